@@ -48,7 +48,7 @@ END //
 
 -- getFaturaListesiData: the invoices dated between the dates ("dd.MM.yyyy" or "yyyy-MM-dd") of the
 -- students of the XML lists, of the series and number range when given, printed or not
--- (YazildiDurum 1 printed, 2 not printed, else all), each with the student, class and debtor, by
+-- (YazildiDurum 1 printed, 0 not printed, else all: the page method sends 2 when no choice is given), each with the student, class and debtor, by
 -- date, series and number.
 CREATE PROCEDURE PRC_MUH_FaturaListesi_rpt(IN OkulXML TEXT, IN SeviyeXML TEXT, IN SinifXML TEXT, IN BaslangicTarihi VARCHAR(30),
   IN BitisTarihi VARCHAR(30), IN FaturaSeri VARCHAR(20), IN FaturaNoBas BIGINT, IN FaturaNoBit BIGINT, IN YazildiDurum TINYINT UNSIGNED)
@@ -69,7 +69,7 @@ BEGIN
       AND (FNC_MUH_Tarih(BitisTarihi) IS NULL OR FB.Tarih < FNC_MUH_Tarih(BitisTarihi) + INTERVAL 1 DAY)
       AND (NULLIF(FaturaSeri, '') IS NULL OR FB.FaturaSeri = FaturaSeri)
       AND (IFNULL(FaturaNoBas, 0) = 0 OR FB.FaturaNo >= FaturaNoBas) AND (IFNULL(FaturaNoBit, 0) = 0 OR FB.FaturaNo <= FaturaNoBit)
-      AND (IFNULL(YazildiDurum, 0) NOT IN (1, 2) OR FB.Yazildi = CASE YazildiDurum WHEN 1 THEN 1 ELSE 0 END)
+      AND (IFNULL(YazildiDurum, 2) NOT IN (0, 1) OR FB.Yazildi = YazildiDurum)
       AND FNC_MUH_XmlFiltre(OkulXML, DY.OkulID) = 1 AND FNC_MUH_XmlFiltre(SeviyeXML, SNF.SeviyeID) = 1
       AND FNC_MUH_XmlFiltre(SinifXML, SNF.SinifID) = 1
     ORDER BY FB.Tarih, FB.FaturaSeri, FB.FaturaNo;

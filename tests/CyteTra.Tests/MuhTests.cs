@@ -370,5 +370,60 @@ namespace CyteTra.Tests
             Assert.Equal(new[] { "Eğitim Ücreti", "Yemek Ücreti" }, Column(toplamlar, "BorcTuru"));
             Assert.Equal(new[] { 310500m, 24000m }, toplamlar.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kalan"])).ToArray());
         }
+
+        // Reports/FaturaListesi_rpt: the page method lists the invoices dated between the dates; with
+        // no printed/not-printed choice it sends 2, which lists them all; 0 lists only the unprinted
+        // ones (the seeded invoice A 1 is printed).
+        [Fact]
+        public void InvoiceListOfTheDates()
+        {
+            Func<byte, DataTable> liste = yazildi => new Muh_FaturaBaslikDAL().getFaturaListesiData(null, null, null, "01.09.2025", "31.12.2025",
+                null, null, null, yazildi).Tables[0];
+            DataTable t = liste(2);
+            Assert.Equal(new[] { "Ahmet Çelik" }, Column(t, "OgrenciAdiSoyadi"));
+            Assert.Equal("A", t.Rows[0]["FaturaSeri"].ToString());
+            Assert.Equal(9000m, Convert.ToDecimal(t.Rows[0]["ToplamTutar"]));
+            Assert.Single(liste(1).Rows.Cast<DataRow>());
+            Assert.Empty(liste(0).Rows.Cast<DataRow>());
+        }
+
+        // Reports/OgrenciCariDurumRaporu_rpt: the page method's summary rows (RowType 1) give each
+        // contract's debt, what was paid and what is left; the payment rows follow their contract.
+        [Fact]
+        public void StudentAccountsShowDebtPaidAndLeft()
+        {
+            DataTable t = new Muh_BorcluSozlesmeleriDAL().getOgrenciCariDurumData(null, null, null, null, null, 2025).Tables[0];
+            DataRow[] ozet = t.Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["RowType"]) == 1).ToArray();
+            DataRow ahmet = ozet.First(r => r["BorcluSozlesmeID"].ToString() == AhmetSozlesme);
+            Assert.Equal(100000m, Convert.ToDecimal(ahmet["Borc"]));
+            Assert.Equal(37000m, Convert.ToDecimal(ahmet["ToplamOdenen"]));
+            Assert.Equal(63000m, Convert.ToDecimal(ahmet["KalanTutar"]));
+            Assert.Equal(3, t.Rows.Cast<DataRow>().Count(r => Convert.ToInt32(r["RowType"]) == 2 && r["BorcluSozlesmeID"].ToString() == AhmetSozlesme));
+        }
+
+        // Reports/OgrencilereGoreOdemeListesi: the page method's list of the school's students with
+        // the number and sum of their payments in the date range.
+        [Fact]
+        public void PaymentsPerStudent()
+        {
+            DataTable t = new Muh_YapilanOdemelerDAL().GetOgrenciBazindaYapilanOdemeListesi(2025, Okul, null, new DateTime(2020, 1, 1),
+                new DateTime(2036, 12, 31), null, null, null).Tables[0];
+            Assert.Equal(new[] { "Ahmet Çelik", "Elif Arslan", "Can Doğan" }, Column(t, "OgrenciAdiSoyadi"));
+            Assert.Equal(new[] { 27000m, 8000m, 4500m }, t.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["OdemeTutari"])).ToArray());
+            Assert.Empty(new Muh_YapilanOdemelerDAL().GetOgrenciBazindaYapilanOdemeListesi(2025, Okul, null, new DateTime(2026, 1, 1),
+                new DateTime(2026, 6, 30), null, null, null).Tables[0].Rows.Cast<DataRow>());
+        }
+
+        // Reports/OgrenciKayitVeOdeme_rpt: the page method's contracts of the year with the student,
+        // the total, the down payment and the net amount after discounts.
+        [Fact]
+        public void RegistrationAndPaymentListOfTheYear()
+        {
+            DataTable t = new Muh_BorcluSozlesmeleriDAL().getOgrenciKayitVeOdemeData(null, null, null, null, null, null, 2025).Tables[0];
+            Assert.Equal(new[] { "Ahmet Çelik", "Ahmet Çelik", "Elif Arslan", "Can Doğan", "Zehra Koç" }, Column(t, "OgrenciAdiSoyadi"));
+            DataRow elif = t.Rows.Cast<DataRow>().First(r => r["OgrenciID"].ToString() == ElifArslan);
+            Assert.Equal(80000m, Convert.ToDecimal(elif["NetTutar"]));
+            Assert.Equal(10000m, Convert.ToDecimal(elif["Pesinat"]));
+        }
     }
 }

@@ -5,14 +5,14 @@
     <telerik:RadDatePicker ID="rdpBasTarih" runat="server" />
     <telerik:RadDatePicker ID="rdpBitTarih" runat="server" />
     <asp:Label ID="lblOkul" runat="server" />
-    <telerik:RadComboBox ID="cmbOkul" runat="server" />
+    <telerik:RadComboBox ID="cmbOkul" runat="server" CheckBoxes="true" />
     <asp:Label ID="lblKasa" runat="server" />
-    <telerik:RadComboBox ID="cmKasalar" runat="server" />
+    <telerik:RadComboBox ID="cmKasalar" runat="server" CheckBoxes="true" />
     <asp:Label ID="lblsda" runat="server" />
-    <telerik:RadComboBox ID="cmGelirGiderTurleri" runat="server" />
+    <telerik:RadComboBox ID="cmGelirGiderTurleri" runat="server" CheckBoxes="true" />
     <asp:Label ID="Label1" runat="server" />
-    <telerik:RadComboBox ID="cmOdeme" runat="server" />
-    <telerik:RadButton ID="AraBtn" runat="server" />
+    <telerik:RadComboBox ID="cmOdeme" runat="server" CheckBoxes="true" />
+    <telerik:RadButton ID="AraBtn" runat="server" OnClick="AraBtn_OnClick" />
     <gnl:bLabel ID="lblErr" runat="server" />
     <telerik:RadButton ID="btnCikis" runat="server" />
 </asp:Content>
