@@ -118,7 +118,7 @@
     <asp:RadioButton ID="rdbPreview" runat="server" />
     <telerik:RadButton ID="btnSozlesmeYazdir" runat="server" />
     <asp:RadioButton ID="rdbWordDocument" runat="server" />
-    <telerik:RadComboBox ID="CmbKayitFormu" runat="server" />
+    <telerik:RadComboBox ID="CmbKayitFormu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbKayitFormu_SelectedIndexChanged" />
     <telerik:RadComboBox ID="CmdOpsiyon" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmdOpsiyon_SelectedIndexChanged" />
     <telerik:RadButton ID="btnKayitFormu" runat="server" />
     <telerik:RadButton ID="btnBRALATIXOdemePlani" runat="server" OnClick="btnBRALATIXOdemePlani_Click" />

@@ -8,7 +8,7 @@
     <gnl:bDropDownList ID="bDropDownList_Okul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Okul_SelectedIndexChanged" />
     <div id="tdEgitimYili" runat="server"></div>
     <gnl:bLabel ID="bLabelEgitimYili" runat="server" />
-    <gnl:bDropDownList ID="bDropDownListEgitimYili" runat="server" />
+    <gnl:bDropDownList ID="bDropDownListEgitimYili" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_EgitimYili_SelectedIndexChanged" />
     <div id="tdSinavTuru" runat="server"></div>
     <gnl:bLabel ID="bLabelSinavTuru" runat="server" />
     <gnl:bDropDownList ID="bDropDownList_Sinavlar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Sinavlar_SelectedIndexChanged" />

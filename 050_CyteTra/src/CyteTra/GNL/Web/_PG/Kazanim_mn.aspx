@@ -6,7 +6,7 @@
     <uc:Component_OgretimProgramlari_OgretimProgramiParametreSecme ID="ParametreSecme" runat="server" />
     <gnl:bButton ID="btnSeviyeDersModelSec" runat="server" OnClick="btnSeviyeDersModelSec_Click" />
     <gnl:bButton ID="btnRapor" runat="server" OnClick="btnRapor_Click" />
-    <gnl:bButton ID="btnRaporSoruSayilari" runat="server" />
+    <gnl:bButton ID="btnRaporSoruSayilari" runat="server" OnClick="btnRaporSorusayilari_Click" />
     <gnl:bButton ID="btnVazgec2" runat="server" />
     <gnl:bLabel ID="lblKazanimKodGuncelleOp" runat="server" />
     <gnl:bButton ID="btnKazanimKodEkleOp" runat="server" OnClick="btnKazanimKodEkleOp_Click" />
