@@ -4,9 +4,14 @@
     <uc:Component_Selectors_OgrenciSelector ID="OgrenciSelector" runat="server" />
     <telerik:RadDateTimePicker ID="dtpBaslangicTarihi" runat="server" />
     <telerik:RadDateTimePicker ID="dtpBitisTarihi" runat="server" />
-    <gnl:bGrid ID="mesajOgrenciGrid" runat="server">
+    <gnl:bActionBar ID="smsActionBar" runat="server" OnActionBarClick="smsActionBar_ActionBarClick">
+        <gnl:bActionButton ID="btnFill" Type="Custom1" />
+        <gnl:bActionButton ID="btnPrint" Type="Print" />
+    </gnl:bActionBar>
+    <gnl:bGrid ID="mesajOgrenciGrid" runat="server" OnNeedDataSource="mesajOgrenciGrid_NeedDataSource">
         <MasterTableView>
             <Columns>
+                <rad:GridBoundColumn UniqueName="SMSKayitID" DataField="SMSKayitID" Visible="false" />
                 <rad:GridBoundColumn UniqueName="AdSoyad" DataField="AdSoyad" />
                 <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
                 <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />

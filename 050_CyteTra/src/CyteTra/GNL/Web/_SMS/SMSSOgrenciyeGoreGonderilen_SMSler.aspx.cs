@@ -16,7 +16,7 @@ using CyteTra.GNL.UI.Web;
 using Microsoft.Reporting.WebForms;
 using Telerik.Web.UI;
 using Telerik.WebControls;
-using GridNeedDataSourceEventArgs = Telerik.Web.UI.GridNeedDataSourceEventArgs;
+using GridNeedDataSourceEventArgs = Telerik.WebControls.GridNeedDataSourceEventArgs; // was Telerik.Web.UI.GridNeedDataSourceEventArgs (mesajOgrenciGrid is a bGrid, a Telerik.WebControls grid)
 using GridDataItem = Telerik.WebControls.GridDataItem; // was Telerik.Web.UI.GridDataItem (mesajOgrenciGrid is a bGrid, whose Items are Telerik.WebControls items)
 using System.Globalization;
 using System.Threading;
