@@ -8,6 +8,8 @@ namespace CyteTra.SNV.Enumeration
     {
         TekKitapcik = 1,
         IkiKitapcik = 2,
-        UcKitapcik = 3
+        UcKitapcik = 3,
+        // Four booklets (A to D), which SinavOgrenciSoruCevaplari names; no member above means it.
+        D = 4
     }
 }

@@ -49,7 +49,8 @@ namespace CyteTra.GNL.UI.Web
             Integer,
             Float,
             Currency,
-            K7YilSagMix = 4
+            K7YilSagMix = 4,
+            DataGrid = 5
             
         };
 

@@ -22,6 +22,8 @@ namespace CyteTra.GNL.Entities
         // Members that pages name and no member above means, numbered after the last one (the
         // code shows no value for them).
         [Description("SubeGruplari_SubesizGrubunOgrenciler")]
-        SubesizGrubunOgrenciler = 5
+        SubesizGrubunOgrenciler = 5,
+        [Description("SubeGruplari_A_Sube")]
+        A_Sube = 6
     }
 }

@@ -139,7 +139,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     // each of its values.
                     if (sinavOptikFormDetaylariBll.AlanAdi == OptikFormAlanDBKarsiliklari.AnaSinifKodu.ToString())
                     {
-                        var snvOptFrmDetay = selectedOptikForm.SinavOptikFormDetaylari.Find(snvOptFrmDetaylariBll => snvOptFrmDetaylariBll.AlanAdi == OptikFormAlanDBKarsiliklari.SinifKodu.ToString());
+                        var snvOptFrmDetay = selectedOptikForm.SinavOptikFormDetaylari.Find(snvOptFrmDetaylariBll => snvOptFrmDetaylariBll.AlanAdi == OptikFormAlanDBKarsiliklari.Sinif.ToString()); // was OptikFormAlanDBKarsiliklari.SinifKodu
                         if (snvOptFrmDetay != null && (snvOptFrmDetay.Baslangic != 0 && snvOptFrmDetay.Bitis != 0) || (sinavOptikFormDetaylariBll.Baslangic == 0 && sinavOptikFormDetaylariBll.Bitis == 0))
                         {
                             continue;
@@ -328,9 +328,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             switch (sinavOptikFormDetaylariBll.OptikFormAlanDBKarsilikID)
             {
-                case (int)OptikFormAlanDBKarsiliklari.SinavAdi:
+                case (int)OptikFormAlanDBKarsiliklari.Sinav: // was OptikFormAlanDBKarsiliklari.SinavAdi
 
-                    CreateTextBox(ref row, false, true, sinavOptikFormDetaylariBll, OptikFormAlanDBKarsiliklari.SinavAdi);
+                    CreateTextBox(ref row, false, true, sinavOptikFormDetaylariBll, OptikFormAlanDBKarsiliklari.Sinav); // was OptikFormAlanDBKarsiliklari.SinavAdi
                     break;
 
                 case (int)OptikFormAlanDBKarsiliklari.Bos:
@@ -343,9 +343,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     CreateDropDownList(ref row, sinavOptikFormDetaylariBll, OptikFormAlanDBKarsiliklari.Cinsiyet);
                     break;
 
-                case (int)OptikFormAlanDBKarsiliklari.KitapcikTuru:
+                case (int)OptikFormAlanDBKarsiliklari.KitapcikTurID: // was OptikFormAlanDBKarsiliklari.KitapcikTuru
                    
-                    CreateDropDownList(ref row, sinavOptikFormDetaylariBll, OptikFormAlanDBKarsiliklari.KitapcikTuru);
+                    CreateDropDownList(ref row, sinavOptikFormDetaylariBll, OptikFormAlanDBKarsiliklari.KitapcikTurID); // was OptikFormAlanDBKarsiliklari.KitapcikTuru
                     break;
 
                 case (int)OptikFormAlanDBKarsiliklari.FormTipi:
@@ -368,9 +368,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     CreateTextBox(ref row, false, true, sinavOptikFormDetaylariBll, OptikFormAlanDBKarsiliklari.SinifAdi);
                     break;
 
-                case (int)OptikFormAlanDBKarsiliklari.SinifKodu:
+                case (int)OptikFormAlanDBKarsiliklari.Sinif: // was OptikFormAlanDBKarsiliklari.SinifKodu
                     
-                    CreateDropDownList(ref row, sinavOptikFormDetaylariBll, OptikFormAlanDBKarsiliklari.SinifKodu);
+                    CreateDropDownList(ref row, sinavOptikFormDetaylariBll, OptikFormAlanDBKarsiliklari.Sinif); // was OptikFormAlanDBKarsiliklari.SinifKodu
                     break;
 
                 case (int)OptikFormAlanDBKarsiliklari.AnaSinifKodu:
@@ -404,8 +404,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 // Both class-code fields share the SinifKodu caption, because each one's drop-down
                 // shows the combined code.
                 case OptikFormAlanDBKarsiliklari.AnaSinifKodu:
-                case OptikFormAlanDBKarsiliklari.SinifKodu:
-                    lblText.Text = ResourceManager.getResourceValue(ResourceManager.getEnumDescription(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.SinifKodu));
+                case OptikFormAlanDBKarsiliklari.Sinif: // was OptikFormAlanDBKarsiliklari.SinifKodu
+                    lblText.Text = ResourceManager.getResourceValue(ResourceManager.getEnumDescription(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.Sinif)); // was OptikFormAlanDBKarsiliklari.SinifKodu
                     break;
 
                 default:
@@ -454,7 +454,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     }
                     break;
 
-                case OptikFormAlanDBKarsiliklari.KitapcikTuru:
+                case OptikFormAlanDBKarsiliklari.KitapcikTurID: // was OptikFormAlanDBKarsiliklari.KitapcikTuru
                    
                     // KitapcikTuru always offers the same two fixed choices: an empty entry and
                     // "G".
@@ -469,7 +469,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     ddlValue.Items.Add(AlriniaKodu);
                     break;
 
-                case OptikFormAlanDBKarsiliklari.SinifKodu:
+                case OptikFormAlanDBKarsiliklari.Sinif: // was OptikFormAlanDBKarsiliklari.SinifKodu
                 case OptikFormAlanDBKarsiliklari.AnaSinifKodu:
                   
                     // Each pass builds one candidate from a row of the class table's DefaultView,
@@ -479,23 +479,23 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     {
                         string ddlValueItem = string.Empty;
 
-                        if (AktifOptikDosyadakiSiniflar.Columns.Contains(OptikFormAlanDBKarsiliklari.SinifKodu.ToString()))
+                        if (AktifOptikDosyadakiSiniflar.Columns.Contains(OptikFormAlanDBKarsiliklari.Sinif.ToString())) // was OptikFormAlanDBKarsiliklari.SinifKodu
                         {
                             // The SinifKodu detail of SeciliOptikForm gives the field width, and
                             // the width decides how the code is read below.
-                            var selectedFormSinifKodu = SeciliOptikForm.SinavOptikFormDetaylari.Find(snvOptikFormDetaylariBll => snvOptikFormDetaylariBll.AlanAdi == OptikFormAlanDBKarsiliklari.SinifKodu.ToString());
+                            var selectedFormSinifKodu = SeciliOptikForm.SinavOptikFormDetaylari.Find(snvOptikFormDetaylariBll => snvOptikFormDetaylariBll.AlanAdi == OptikFormAlanDBKarsiliklari.Sinif.ToString()); // was OptikFormAlanDBKarsiliklari.SinifKodu
                             string sinifKodu;
                             // A one-character class code expands the letters A, B and C into two
                             // digits. For example, "B" becomes "11" and "7" stays "7"; wider codes
                             // are only trimmed.
                             if (selectedFormSinifKodu.Uzunluk == 1)
                             {
-                                sinifKodu = AktifOptikDosyadakiSiniflar.DefaultView.ToTable().Rows[i][OptikFormAlanDBKarsiliklari.SinifKodu.ToString()].ToString().Trim();
+                                sinifKodu = AktifOptikDosyadakiSiniflar.DefaultView.ToTable().Rows[i][OptikFormAlanDBKarsiliklari.Sinif.ToString()].ToString().Trim(); // was OptikFormAlanDBKarsiliklari.SinifKodu
                                 sinifKodu = sinifKodu.Replace("A", "10").Replace("B", "11").Replace("C", "12");
                             }
                             else
                             {
-                                sinifKodu = AktifOptikDosyadakiSiniflar.DefaultView.ToTable().Rows[i][OptikFormAlanDBKarsiliklari.SinifKodu.ToString()].ToString().Trim();
+                                sinifKodu = AktifOptikDosyadakiSiniflar.DefaultView.ToTable().Rows[i][OptikFormAlanDBKarsiliklari.Sinif.ToString()].ToString().Trim(); // was OptikFormAlanDBKarsiliklari.SinifKodu
                             }  
                             
                             if (sinifKodu != string.Empty)
@@ -725,10 +725,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                 switch (grdItem[columnName].Text.Trim().Replace("&nbsp;", "").Trim())
                                 {
                                     case "E":
-                                        ddlEditItemFieldValue.SelectedValueInt32 = (int)Cinsiyetler.Bay;
+                                        ddlEditItemFieldValue.SelectedValueInt32 = (int)Cinsiyetler.Erkek; // was Cinsiyetler.Bay
                                         break;
                                     case "K":
-                                        ddlEditItemFieldValue.SelectedValueInt32 = (int)Cinsiyetler.Bayan;
+                                        ddlEditItemFieldValue.SelectedValueInt32 = (int)Cinsiyetler.Kiz; // was Cinsiyetler.Bayan
                                         break;
                                 }
                             }
@@ -773,9 +773,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             // save path, which fits it to Uzunluk.
                             if (txtEditItemFieldValue != null) txtEditItemFieldValue.Text = grdItem[columnName].Text.Trim().Replace("&nbsp;", "").Trim();
                             break;
-                        case OptikFormAlanDBKarsiliklari.KitapcikTuru:
+                        case OptikFormAlanDBKarsiliklari.KitapcikTurID: // was OptikFormAlanDBKarsiliklari.KitapcikTuru
                             ddlEditItemFieldValue = (bDropDownList)pnlEditItemFields.FindControl(DdlCodeName + sinavOptikFormDetay.OptikFormDetayID.ToString());
-                            columnName = ResourceManager.getEnumCategory(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.KitapcikTuru);
+                            columnName = ResourceManager.getEnumCategory(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.KitapcikTurID); // was OptikFormAlanDBKarsiliklari.KitapcikTuru
                             if (ddlEditItemFieldValue != null) SetDropDownDegeri(ddlEditItemFieldValue, grdItem[columnName].Text.Trim().Replace("&nbsp;", "").Trim());
                             break;
                         case OptikFormAlanDBKarsiliklari.DersTipiSabiti:
@@ -937,10 +937,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                                 {
                                                     switch ((Cinsiyetler)cinsiyetId)
                                                     {
-                                                        case Cinsiyetler.Bay:
+                                                        case Cinsiyetler.Erkek: // was Cinsiyetler.Bay
                                                             optikAlanValue = "E";
                                                             break;
-                                                        case Cinsiyetler.Bayan:
+                                                        case Cinsiyetler.Kiz: // was Cinsiyetler.Bayan
                                                             optikAlanValue = "K";
                                                             break;
                                                     }
@@ -1023,7 +1023,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                             }
                                             break;
 
-                                        case OptikFormAlanDBKarsiliklari.KitapcikTuru:
+                                        case OptikFormAlanDBKarsiliklari.KitapcikTurID: // was OptikFormAlanDBKarsiliklari.KitapcikTuru
                                             var kitapcikTuruDdl = this.FindControlRecursive(pnlEditItemFields, DdlCodeName + sinavOptikFormDetay.OptikFormDetayID.ToString()) as bDropDownList;
                                             if (kitapcikTuruDdl != null)
                                             {
@@ -1670,7 +1670,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                     String getFieldValue = String.Empty;
                                     switch ((OptikFormAlanDBKarsiliklari)item.OptikFormAlanDBKarsilikID)
                                     {
-                                        case OptikFormAlanDBKarsiliklari.AdiSoyadi:
+                                        case OptikFormAlanDBKarsiliklari.AdSoyad: // was OptikFormAlanDBKarsiliklari.AdiSoyadi
                                             getFieldValue = OptikDosyaAlanIcerikDuzenle((_filtered[0]["Adi"].ToString().Trim() + " " + _filtered[0]["Soyadi"].ToString().Trim()).Trim(), item.Baslangic, item.Uzunluk, ogrenciCevaplari);
                                             break;
                                         case OptikFormAlanDBKarsiliklari.OgrenciNo:
@@ -1690,7 +1690,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                             getFieldValue = (convertedValue == String.Empty ? ogrenciCevaplari.Substring(item.Baslangic - 1, item.Uzunluk) : convertedValue);
                                             getFieldValue = OptikDosyaAlanIcerikDuzenle(getFieldValue, item.Baslangic, item.Uzunluk, ogrenciCevaplari);
                                             break;
-                                        case OptikFormAlanDBKarsiliklari.SinifKodu:
+                                        case OptikFormAlanDBKarsiliklari.Sinif: // was OptikFormAlanDBKarsiliklari.SinifKodu
                                             // The class code is shortened to the field width
                                             // first. For example, "11C" in a one-character field
                                             // becomes "B".
@@ -1698,7 +1698,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                             break;
                                         // The section is whatever follows the class prefix in the
                                         // stored class code. For example, "9B" gives "B".
-                                        case OptikFormAlanDBKarsiliklari.Subesi:
+                                        case OptikFormAlanDBKarsiliklari.Sube: // was OptikFormAlanDBKarsiliklari.Subesi
                                             //+-----------------------------------------------+
                                             //| Optik dosyada şube null ise veya eksik ise. 2 |
                                             //+-----------------------------------------------+
@@ -1707,7 +1707,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                         case OptikFormAlanDBKarsiliklari.TCKimlikNo:
                                             getFieldValue = OptikDosyaAlanIcerikDuzenle(_filtered[0]["TCKimlikNo"].ToString().Trim(), item.Baslangic, item.Uzunluk, ogrenciCevaplari);
                                             break;
-                                        case OptikFormAlanDBKarsiliklari.SinavKitapcigi:
+                                        case OptikFormAlanDBKarsiliklari.KitapcikTurID: // was OptikFormAlanDBKarsiliklari.SinavKitapcigi
                                         case OptikFormAlanDBKarsiliklari.HataliOgrenciNo:
                                         case OptikFormAlanDBKarsiliklari.BulunamayanTcKimlikNo:
                                             // These fields are never taken from the database. The
@@ -1881,7 +1881,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                     String getFieldValue = String.Empty;
                                     switch ((OptikFormAlanDBKarsiliklari)item.OptikFormAlanDBKarsilikID)
                                     {
-                                        case OptikFormAlanDBKarsiliklari.AdiSoyadi:
+                                        case OptikFormAlanDBKarsiliklari.AdSoyad: // was OptikFormAlanDBKarsiliklari.AdiSoyadi
                                             getFieldValue = OptikDosyaAlanIcerikDuzenle((_filtered[0]["Adi"].ToString().Trim() + " " + _filtered[0]["Soyadi"].ToString().Trim()).Trim(), item.Baslangic, item.Uzunluk, ogrenciCevaplari);
                                             break;
                                         case OptikFormAlanDBKarsiliklari.OgrenciNo:
@@ -1898,10 +1898,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                             getFieldValue = (convertedValue == String.Empty ? ogrenciCevaplari.Substring(item.Baslangic - 1, item.Uzunluk) : convertedValue);
                                             getFieldValue = OptikDosyaAlanIcerikDuzenle(getFieldValue, item.Baslangic, item.Uzunluk, ogrenciCevaplari);
                                             break;
-                                        case OptikFormAlanDBKarsiliklari.SinifKodu:
+                                        case OptikFormAlanDBKarsiliklari.Sinif: // was OptikFormAlanDBKarsiliklari.SinifKodu
                                             getFieldValue = OptikDosyaAlanIcerikDuzenle(GetSinifForOptikDosya(_filtered[0]["SinifKodu"].ToString().Trim(), item), item.Baslangic, item.Uzunluk, ogrenciCevaplari);
                                             break;
-                                        case OptikFormAlanDBKarsiliklari.Subesi:
+                                        case OptikFormAlanDBKarsiliklari.Sube: // was OptikFormAlanDBKarsiliklari.Subesi
                                             //+-----------------------------------------------+
                                             //| Optik dosyada şube null ise veya eksik ise. 2 |
                                             //+-----------------------------------------------+
@@ -1910,7 +1910,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                         case OptikFormAlanDBKarsiliklari.TCKimlikNo:
                                             getFieldValue = OptikDosyaAlanIcerikDuzenle(_filtered[0]["TCKimlikNo"].ToString().Trim(), item.Baslangic, item.Uzunluk, ogrenciCevaplari);
                                             break;
-                                        case OptikFormAlanDBKarsiliklari.SinavKitapcigi:
+                                        case OptikFormAlanDBKarsiliklari.KitapcikTurID: // was OptikFormAlanDBKarsiliklari.SinavKitapcigi
                                         case OptikFormAlanDBKarsiliklari.HataliOgrenciNo:
                                         case OptikFormAlanDBKarsiliklari.BulunamayanTcKimlikNo:
                                             getFieldValue = ogrenciCevaplari.Substring(item.Baslangic - 1, item.Uzunluk);
@@ -1986,7 +1986,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 case Cinsiyetler.Erkek:
                     cevap = "E";
                     break;
-                case Cinsiyetler.Kadin:
+                case Cinsiyetler.Kiz: // was Cinsiyetler.Kadin
                     cevap = "K";
                     break;
                 default:
@@ -2049,7 +2049,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             String sonuc = sinif;
             // The class field is found by its AlanAdi text, not by its DB mapping ID.
-            SinavOptikFormDetaylariBLL detay = SeciliOptikForm.SinavOptikFormDetaylari.Find(snvOptikFormDetaylari => snvOptikFormDetaylari.AlanAdi == OptikFormAlanDBKarsiliklari.SinifKodu.ToString());
+            SinavOptikFormDetaylariBLL detay = SeciliOptikForm.SinavOptikFormDetaylari.Find(snvOptikFormDetaylari => snvOptikFormDetaylari.AlanAdi == OptikFormAlanDBKarsiliklari.Sinif.ToString()); // was OptikFormAlanDBKarsiliklari.SinifKodu
 
             if (detay != null && detay.Uzunluk != 0)
             {
@@ -2183,7 +2183,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         /// </summary>
         private static Boolean KitapcikIsExist(DataTable dt, SinavKitapcikTurleri kitapcikTurleri, ref DataRow[] filteredRows)
         {
-            String columnName = ResourceManager.getEnumCategory(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.SinavKitapcigi);
+            String columnName = ResourceManager.getEnumCategory(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.KitapcikTurID); // was OptikFormAlanDBKarsiliklari.SinavKitapcigi
 
             if (!dt.Columns.Contains(columnName))
                 return true;
@@ -2193,13 +2193,13 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // Each case allows the letters from A up to its own letter, plus empty.
             switch (kitapcikTurleri)
             {
-                case SinavKitapcikTurleri.A:
+                case SinavKitapcikTurleri.TekKitapcik: // was SinavKitapcikTurleri.A
                     whereClause = columnName + "<>'" + "A" + "' AND " + columnName + "<>''";
                     break;
-                case SinavKitapcikTurleri.B:
+                case SinavKitapcikTurleri.IkiKitapcik: // was SinavKitapcikTurleri.B
                     whereClause = columnName + "<>'" + "A" + "' AND " + columnName + "<>'" + "B" + "' AND " + columnName + "<>''";
                     break;
-                case SinavKitapcikTurleri.C:
+                case SinavKitapcikTurleri.UcKitapcik: // was SinavKitapcikTurleri.C
                     whereClause = columnName + "<>'" + "A" + "' AND " + columnName + "<>'" + "B" + "' AND " + columnName + "<>'" + "C" + "' AND " + columnName + "<>''";
                     break;
                 case SinavKitapcikTurleri.D:
@@ -2345,6 +2345,26 @@ namespace CyteTra.GNL.Web.Component.Sinav
         }
 
         /// <summary>
+        /// True when fewer than enAz cells of the optical row hold a value (the status, order,
+        /// match and action columns are not counted): such a row carries too few fields to be
+        /// a student's sheet.
+        /// </summary>
+        private Boolean SatirdaYeterliAYok(DataRow row, int enAz)
+        {
+            string siraColumn = ResourceManager.getResourceValue("SinavOgrenciSoruCevaplari_Sira");
+            int dolu = 0;
+            foreach (DataColumn col in row.Table.Columns)
+            {
+                if (col.ColumnName == bulunmaDurumuColumn || col.ColumnName == siraColumn ||
+                    col.ColumnName == eslestirOgrenciColumn || col.ColumnName == optikSatirIslemColumn)
+                    continue;
+                if (row[col] != DBNull.Value && Convert.ToString(row[col]).Trim().Trim('\0').Length > 0)
+                    dolu++;
+            }
+            return dolu < enAz;
+        }
+
+        /// <summary>
         /// Girilen string'te tüm karakterlerin null veya whitespace olup olmadığını kontrol eder.
         /// </summary>
         /// <param name="s">Kontrol edilecek string</param>
@@ -2432,7 +2452,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 // Fills student data from the database, matched on the personal identification
                 // number field, and then rebinds the student grid so the result shows.
-                GetOgrenciBilgileriFromDb(OptikFormAlanDBKarsiliklari.StudentPersonalIdentificationNumber);
+                GetOgrenciBilgileriFromDb(OptikFormAlanDBKarsiliklari.TCKimlikNo); // was OptikFormAlanDBKarsiliklari.StudentPersonalIdentificationNumber
                 RebindOgrenciOptikDosyaGuncel();
             }
             catch (Exception ex)
@@ -2452,8 +2472,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 // The helper is called once per field, Branch first and StudentClass second, and
                 // the grid is rebound only after both calls so that it refreshes once.
-                SetColumnValuesUseSelectedOptikDosyaOgrencileriForEmptyColumns(OptikFormAlanDBKarsiliklari.Branch);
-                SetColumnValuesUseSelectedOptikDosyaOgrencileriForEmptyColumns(OptikFormAlanDBKarsiliklari.StudentClass);
+                SetColumnValuesUseSelectedOptikDosyaOgrencileriForEmptyColumns(OptikFormAlanDBKarsiliklari.Sube); // was OptikFormAlanDBKarsiliklari.Branch
+                SetColumnValuesUseSelectedOptikDosyaOgrencileriForEmptyColumns(OptikFormAlanDBKarsiliklari.Sinif); // was OptikFormAlanDBKarsiliklari.StudentClass
 
                 RebindOgrenciOptikDosyaGuncel();
             }
@@ -2471,7 +2491,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 // Same flow as the identification number lookup, but the database match is made on
                 // the student number field.
-                GetOgrenciBilgileriFromDb(OptikFormAlanDBKarsiliklari.StudentNumber);
+                GetOgrenciBilgileriFromDb(OptikFormAlanDBKarsiliklari.OgrenciNo); // was OptikFormAlanDBKarsiliklari.StudentNumber
                 RebindOgrenciOptikDosyaGuncel();
             }
             catch (Exception ex)
@@ -2487,7 +2507,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             try
             {
                 // Fills the student number field from the students of the selected file.
-                SetColumnValuesUseSelectedOptikDosyaOgrencileriForEmptyColumns(OptikFormAlanDBKarsiliklari.StudentNumber);
+                SetColumnValuesUseSelectedOptikDosyaOgrencileriForEmptyColumns(OptikFormAlanDBKarsiliklari.OgrenciNo); // was OptikFormAlanDBKarsiliklari.StudentNumber
                 RebindOgrenciOptikDosyaGuncel();
             }
             catch (Exception ex)
@@ -2504,7 +2524,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 // Fills the school code field through the same helper used for student number and
                 // class.
-                SetColumnValuesUseSelectedOptikDosyaOgrencileriForEmptyColumns(OptikFormAlanDBKarsiliklari.SchoolCode);
+                SetColumnValuesUseSelectedOptikDosyaOgrencileriForEmptyColumns(OptikFormAlanDBKarsiliklari.AlriniaKodu); // was OptikFormAlanDBKarsiliklari.SchoolCode
                 RebindOgrenciOptikDosyaGuncel();
             }
             catch (Exception ex)
@@ -2521,7 +2541,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 // Targets the personal identification number field through the shared helper, not
                 // the database lookup used by the identification number check button.
-                SetColumnValuesUseSelectedOptikDosyaOgrencileriForEmptyColumns(OptikFormAlanDBKarsiliklari.StudentPersonalIdentificationNumber);
+                SetColumnValuesUseSelectedOptikDosyaOgrencileriForEmptyColumns(OptikFormAlanDBKarsiliklari.TCKimlikNo); // was OptikFormAlanDBKarsiliklari.StudentPersonalIdentificationNumber
                 RebindOgrenciOptikDosyaGuncel();
             }
             catch (Exception ex)
@@ -2622,9 +2642,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
             _grdSinavOptikDosyalari.Items[0].Selected = true;
             if (_grdSinavOptikDosyalari.SelectedIndexes.Count > 0)
             {
-                SinavOptikDosyaId = Server.HtmlDecode(((GridDataItem)_grdSinavOptikDosyalari.SelectedItems[0])[SinavOptikDosyalariBLL.DAL.FIELD_SINAVOPTIKDOSYAID].Text).Trim();
-                AlriniaKodu = Server.HtmlDecode(((GridDataItem)_grdSinavOptikDosyalari.SelectedItems[0])[SinavOptikDosyalariBLL.DAL.SP_FIELD_MEBKODU].Text);
-                OkulId = Server.HtmlDecode(((GridDataItem)_grdSinavOptikDosyalari.SelectedItems[0])["OkulID"].Text).Trim();
+                SinavOptikDosyaId = Server.HtmlDecode(((Telerik.WebControls.GridDataItem)_grdSinavOptikDosyalari.SelectedItems[0])[SinavOptikDosyalariBLL.DAL.FIELD_SINAVOPTIKDOSYAID].Text).Trim(); // was (GridDataItem)
+                AlriniaKodu = Server.HtmlDecode(((Telerik.WebControls.GridDataItem)_grdSinavOptikDosyalari.SelectedItems[0])[SinavOptikDosyalariBLL.DAL.SP_FIELD_MEBKODU].Text); // was (GridDataItem)
+                OkulId = Server.HtmlDecode(((Telerik.WebControls.GridDataItem)_grdSinavOptikDosyalari.SelectedItems[0])["OkulID"].Text).Trim(); // was (GridDataItem)
             }
 
             // Reached only when the file grid has rows; the section handler then picks a section
@@ -2799,7 +2819,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             _grdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOptikDosyalari_OkulAdi"), "", SinavOptikDosyalariBLL.DAL.SP_FIELD_OKULADI, SinavOptikDosyalariBLL.DAL.SP_FIELD_OKULADI, true, new Unit(20, UnitType.Percentage), HorizontalAlign.Center); // was bGridColumnType.Data
             // The evaluated flag is shown as an image, through an item template bound to that
             // field.
-            _grdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.ImageItemTemplate, ResourceManager.getResourceValue("SinavOptikDosyalari_isDegerlendirildi"), "", SinavOptikDosyalariBLL.DAL.FIELD_ISDEGERLENDIRILDI, true, new Unit(10, UnitType.Percentage), new ImageItemTemplate(SinavOptikDosyalariBLL.DAL.FIELD_ISDEGERLENDIRILDI), HorizontalAlign.Center);
+            _grdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.Template, ResourceManager.getResourceValue("SinavOptikDosyalari_isDegerlendirildi"), "", SinavOptikDosyalariBLL.DAL.FIELD_ISDEGERLENDIRILDI, true, new Unit(10, UnitType.Percentage), new ImageItemTemplate(SinavOptikDosyalariBLL.DAL.FIELD_ISDEGERLENDIRILDI), HorizontalAlign.Center); // was bGridColumnType.ImageItemTemplate
 
             
             _grdSinavOptikDosyalari.ApplyColumns();
@@ -2852,7 +2872,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // Records that a file was picked during this postback.
             _okulSecildiInBuPostback = true;
 
-            GridDataItem selectedItem = (GridDataItem)_grdSinavOptikDosyalari.SelectedItems[0];
+            Telerik.WebControls.GridDataItem selectedItem = (Telerik.WebControls.GridDataItem)_grdSinavOptikDosyalari.SelectedItems[0]; // was GridDataItem
 
             string yeniDosyaId = Server.HtmlDecode(selectedItem[SinavOptikDosyalariBLL.DAL.FIELD_SINAVOPTIKDOSYAID].Text).Trim();
             // The previous id is kept so the cache for the old file can be cleared once the new id
@@ -2941,7 +2961,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     case OptikFormAlanDBKarsiliklari.BransKodu:
                         column.HeaderText = ResourceManager.getResourceValue(ResourceManager.getEnumDescription(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.BransKodu));
                         break;
-                    case OptikFormAlanDBKarsiliklari.KitapcikTuru:
+                    case OptikFormAlanDBKarsiliklari.KitapcikTurID: // was OptikFormAlanDBKarsiliklari.KitapcikTuru
                         // The header is taken from the SinavKodlamaTipi description, not from
                         // KitapcikTuru's own.
                         column.HeaderText = ResourceManager.getResourceValue(ResourceManager.getEnumDescription(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.SinavKodlamaTipi));
@@ -3966,7 +3986,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         {
             if (row == null || dt == null)
                 return "";
-            string adSoyadColName = ResourceManager.getEnumCategory(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.ADISOYADI);
+            string adSoyadColName = ResourceManager.getEnumCategory(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.AdSoyad); // was OptikFormAlanDBKarsiliklari.ADISOYADI
             if (!string.IsNullOrEmpty(adSoyadColName) && dt.Columns.Contains(adSoyadColName) && row[adSoyadColName] != DBNull.Value && row[adSoyadColName] != null)
                 return row[adSoyadColName].ToString().Trim();
             if (dt.Columns.Contains("ADISOYADI") && row["ADISOYADI"] != DBNull.Value && row["ADISOYADI"] != null)
@@ -4113,7 +4133,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // The comparison ignores case, so TC tokens that differ only in letter case count as
             // the same entry.
             HashSet<string> optikteOlanTcSet = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-            string tcKimlikNoColumn = ResourceManager.getEnumCategory(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.TCKIMLIKNO);
+            string tcKimlikNoColumn = ResourceManager.getEnumCategory(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.TCKimlikNo); // was OptikFormAlanDBKarsiliklari.TCKIMLIKNO
             if (dtOgrenciOptikDosya != null && dtOgrenciOptikDosya.Columns.Contains(tcKimlikNoColumn) && dtOgrenciOptikDosya.Columns.Contains(bulunmaDurumuColumn))
             {
                 foreach (DataRow optikRow in dtOgrenciOptikDosya.Rows)
@@ -4347,10 +4367,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
             string n = OptikAdSoyadGorunumu(adSoyad);
             if (n.Length > 0)
                 return n;
-            string tcCol = ResourceManager.getEnumCategory(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.TCKIMLIKNO);
+            string tcCol = ResourceManager.getEnumCategory(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.TCKimlikNo); // was OptikFormAlanDBKarsiliklari.TCKIMLIKNO
             if (datarow.Row.Table.Columns.Contains(tcCol) && datarow[tcCol] != DBNull.Value && datarow[tcCol].ToString().Trim().Length > 0)
                 return "TC " + datarow[tcCol].ToString().Trim();
-            string noCol = ResourceManager.getEnumCategory(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.OGRENCINO);
+            string noCol = ResourceManager.getEnumCategory(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.OgrenciNo); // was OptikFormAlanDBKarsiliklari.OGRENCINO
             if (datarow.Row.Table.Columns.Contains(noCol) && datarow[noCol] != DBNull.Value && datarow[noCol].ToString().Trim().Length > 0)
                 return "No " + datarow[noCol].ToString().Trim();
             return String.Empty;
@@ -5101,7 +5121,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                 if (string.IsNullOrEmpty(siraDegeri)) siraDegeri = (globalIndex + 1).ToString();
 
-                string kimlikNoCol = ResourceManager.getEnumCategory(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.AdiSoyadi);
+                string kimlikNoCol = ResourceManager.getEnumCategory(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.AdSoyad); // was OptikFormAlanDBKarsiliklari.AdiSoyadi
                 string kimlikNoDegeri = dt.Columns.Contains(kimlikNoCol) && dr[kimlikNoCol] != null && dr[kimlikNoCol] != DBNull.Value
                     ? dr[kimlikNoCol].ToString().Trim()
                     : "";
@@ -5173,7 +5193,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         // Single quotes are doubled so the value stays a literal inside the filter
                         // expression. A null result means no student has this ID number. An empty
                         // ID is never looked up, so bulunduTC stays true.
-                        DataTable dtOgrenciBilgiler = GetOgrenciBilgileri(string.Format("TCKIMLIKNO='{0}'", tcKimlikNo.Replace("'", "''")));
+                        DataRow dtOgrenciBilgiler = GetOgrenciBilgileri(string.Format("TCKIMLIKNO='{0}'", tcKimlikNo.Replace("'", "''"))); // was DataTable
 
                         if (dtOgrenciBilgiler == null)
                         {
@@ -5199,9 +5219,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     }
                 }
 
-                if (dt.Columns.Contains(OptikFormAlanDBKarsiliklari.AdiSoyadi.ToString()))
+                if (dt.Columns.Contains(OptikFormAlanDBKarsiliklari.AdSoyad.ToString())) // was OptikFormAlanDBKarsiliklari.AdiSoyadi
                 {
-                    TableCell adiSoyadiCell = dataItem[OptikFormAlanDBKarsiliklari.AdiSoyadi.ToString()];
+                    TableCell adiSoyadiCell = dataItem[OptikFormAlanDBKarsiliklari.AdSoyad.ToString()]; // was OptikFormAlanDBKarsiliklari.AdiSoyadi
                     string adSoyad = adiSoyadiCell.Text.Trim();
 
                     // The name is normalised only for the lookup; the tooltip shows the text as it
@@ -5357,9 +5377,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     }
                 }
 
-                if (dt.Columns.Contains(OptikFormAlanDBKarsiliklari.AdiSoyadi.ToString()))
+                if (dt.Columns.Contains(OptikFormAlanDBKarsiliklari.AdSoyad.ToString())) // was OptikFormAlanDBKarsiliklari.AdiSoyadi
                 {
-                    string studentName = Server.HtmlDecode(dataItem[OptikFormAlanDBKarsiliklari.AdiSoyadi.ToString()].Text).Trim();
+                    string studentName = Server.HtmlDecode(dataItem[OptikFormAlanDBKarsiliklari.AdSoyad.ToString()].Text).Trim(); // was OptikFormAlanDBKarsiliklari.AdiSoyadi
                     // Returning here only skips the name rewrite, which is the last step for the
                     // row.
                     if (studentName == string.Empty) return;
@@ -5372,7 +5392,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         .Replace(SinavOgrenciSoruCevaplariBLL.sayi5, SinavOgrenciSoruCevaplariBLL.harfS)
                         .Replace(SinavOgrenciSoruCevaplariBLL.sayi6, SinavOgrenciSoruCevaplariBLL.harfU);
 
-                    dataItem[OptikFormAlanDBKarsiliklari.AdiSoyadi.ToString()].Text = studentName;
+                    dataItem[OptikFormAlanDBKarsiliklari.AdSoyad.ToString()].Text = studentName; // was OptikFormAlanDBKarsiliklari.AdiSoyadi
                 }
             }
             catch (Exception)
@@ -5396,7 +5416,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         private bool KilitliIseUyar()
         {
             // Uses the current user's active exam ID when no active exam object is set.
-            int sinavID = AktifSinav != null ? AktifSinav.SinavID : base.CurrentUser.AktifSinavID;
+            string sinavID = AktifSinav != null ? AktifSinav.SinavID : base.CurrentUser.AktifSinavID; // was int
             if (!SinavlarBLL.IsKilitli(sinavID))
                 return false;
 
@@ -5615,7 +5635,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 CyteTra.GNL.Entities.Seviyeler seviyeler = sinavlar.SeviyeID;
                 // Only the eight SeviyeID values listed here get the E-answer check. For any other
                 // level the flow goes straight to the field checks.
-                bool ilkOgretimde = seviyeler == Seviyeler.OkulOncesiTamGun || seviyeler == Seviyeler.OkulOncesiYariGun || seviyeler == Seviyeler.IlkOgretim1 || seviyeler == Seviyeler.IlkOgretim2 || seviyeler == Seviyeler.IlkOgretim3 || seviyeler == Seviyeler.IlkOgretim4 || seviyeler == Seviyeler.IlkOgretim5 || seviyeler == Seviyeler.IlkOgretim6;
+                bool ilkOgretimde = seviyeler == Seviyeler.AnaSinifi || seviyeler == Seviyeler.AnaSinifi || seviyeler == Seviyeler.Ilkokul_1 || seviyeler == Seviyeler.Ilkokul_2 || seviyeler == Seviyeler.Ilkokul_3 || seviyeler == Seviyeler.Ilkokul_4 || seviyeler == Seviyeler.Ortaokul_1 || seviyeler == Seviyeler.Ortaokul_2; // was Seviyeler.OkulOncesiTamGun, Seviyeler.OkulOncesiYariGun, Seviyeler.IlkOgretim1, Seviyeler.IlkOgretim2, Seviyeler.IlkOgretim3, Seviyeler.IlkOgretim4, Seviyeler.IlkOgretim5, Seviyeler.IlkOgretim6
                 if (ilkOgretimde)
                 {
                     // Returns one row per student whose answers contain an "E" in any valid course
@@ -5657,7 +5677,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 else
                 {
                     // The AdiSoyadi check runs only after the TCKimlikNo check has returned true.
-                    hataliTur = ResourceManager.getEnumCategory((Type)typeof(CyteTra.SNV.Enumeration.OptikFormAlanDBKarsiliklari), CyteTra.SNV.Enumeration.OptikFormAlanDBKarsiliklari.AdiSoyadi);
+                    hataliTur = ResourceManager.getEnumCategory((Type)typeof(CyteTra.SNV.Enumeration.OptikFormAlanDBKarsiliklari), CyteTra.SNV.Enumeration.OptikFormAlanDBKarsiliklari.AdSoyad); // was OptikFormAlanDBKarsiliklari.AdiSoyadi
                     if (!EmptyDataControl(dt, hataliTur, ref result))
                     {
                         string result2 = string.Empty;
@@ -5673,9 +5693,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         // The booklet fields are checked only when the exam's booklet type is not
                         // OrtakKitapcik. With a shared booklet, the flow goes straight to the
                         // Cinsiyet check.
-                        if (sinavlar.SinavKitapcikTurID != CyteTra.SNV.Enumeration.SinavKitapcikTurleri.OrtakKitapcik)
+                        if (sinavlar.SinavKitapcikTurID != CyteTra.SNV.Enumeration.SinavKitapcikTurleri.TekKitapcik) // was SinavKitapcikTurleri.OrtakKitapcik
                         {
-                            hataliTur = ResourceManager.getEnumCategory((Type)typeof(CyteTra.SNV.Enumeration.OptikFormAlanDBKarsiliklari), CyteTra.SNV.Enumeration.OptikFormAlanDBKarsiliklari.KitapcikTuru);
+                            hataliTur = ResourceManager.getEnumCategory((Type)typeof(CyteTra.SNV.Enumeration.OptikFormAlanDBKarsiliklari), CyteTra.SNV.Enumeration.OptikFormAlanDBKarsiliklari.KitapcikTurID); // was OptikFormAlanDBKarsiliklari.KitapcikTuru
                             // KitapcikAlani is checked only when the KitapcikTuru check returns
                             // true. When it returns false, neither booklet branch marks the row,
                             // and the flow continues to the Cinsiyet check.
@@ -5726,7 +5746,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             }
                             else
                             {
-                                hataliTur = ResourceManager.getEnumCategory((Type)typeof(CyteTra.SNV.Enumeration.OptikFormAlanDBKarsiliklari), CyteTra.SNV.Enumeration.OptikFormAlanDBKarsiliklari.OkulKodu);
+                                hataliTur = ResourceManager.getEnumCategory((Type)typeof(CyteTra.SNV.Enumeration.OptikFormAlanDBKarsiliklari), CyteTra.SNV.Enumeration.OptikFormAlanDBKarsiliklari.AlriniaKodu); // was OptikFormAlanDBKarsiliklari.OkulKodu
                                 if (!EmptyDataControl(dt, hataliTur, ref result))
                                 {
                                     string result2 = string.Empty;
@@ -5966,7 +5986,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             bool degistirebilir = false;
 
             degistirebilir = (!AktifSinav.IsDegerlendirildi && SinavOgretmen.IsDegistirebilir) || (!AktifSinav.IsDegerlendirildi && AktifSinav.OkulOgretmenID == CurrentUser.Kullanici.OkulOgretmenID);
-            if (CurrentUser.IsInRole(Rol.GenelYonetici.ToString()))
+            if (CurrentUser.IsInRole(Rol.isGenelYonetici.ToString())) // was Rol.GenelYonetici
             {
                 degistirebilir = true;
             }
@@ -6172,7 +6192,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                     tcKimlikNoText.Text = tcKimlikNo;
                                 }
                                 break;
-                            case CyteTra.SNV.Enumeration.OptikFormAlanDBKarsiliklari.AdiSoyadi:
+                            case CyteTra.SNV.Enumeration.OptikFormAlanDBKarsiliklari.AdSoyad: // was OptikFormAlanDBKarsiliklari.AdiSoyadi
                                 CyteTra.GNL.UI.Web.bTextBox adiText = textControl as CyteTra.GNL.UI.Web.bTextBox;
                                 if (adiText != null)
                                 {
@@ -6293,6 +6313,42 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 Page.ClientScript.RegisterStartupScript(this.GetType(), "EslestirHata",
                     new CyteTra.GNL.UI.Web.bMessageBox(this).getInformationMessage("Eşleştirme sırasında hata: " + ex.Message), true);
             }
+        }
+
+        /// <summary>
+        /// Matches optical row sira to the student with this TC number: the match is kept in the
+        /// session (RegisterManualEslestirTc, which the grid's data source applies on every bind),
+        /// the row is marked found in the session table and the grid is rebound. False when no
+        /// file is selected or no student of the school has that number.
+        /// </summary>
+        private bool ApplyRcbEslestirSonuc(int sira, string tcKimlikNo)
+        {
+            if (string.IsNullOrEmpty(SinavOptikDosyaId) || string.IsNullOrEmpty(tcKimlikNo))
+                return false;
+            if (GetOgrenciBilgileri(string.Format("TCKIMLIKNO='{0}'", tcKimlikNo.Trim().Replace("'", "''"))) == null)
+                return false;
+
+            RegisterManualEslestirTc(SinavOptikDosyaId, sira, tcKimlikNo);
+            SyncBulunmaDurumuToSessionTable(sira.ToString(), 1);
+            RebindOgrenciOptikDosyaGuncel();
+            return true;
+        }
+
+        /// <summary>
+        /// The TC number of the student picked in a row's match combo when the combo's own value
+        /// did not come back: the posted "TCKimlikNo|name|no|class|section" hidden field (as for
+        /// rcbOgrenciEslestirme), else the combo's posted value. Null when neither holds one.
+        /// </summary>
+        private string TryResolveTcKimlikPostedForEslestirRcb(RadComboBox combo, string indexStr)
+        {
+            string posted = Request.Form[combo.ClientID + "_SelectedValues"];
+            if (string.IsNullOrEmpty(posted))
+                posted = Request.Form[combo.UniqueID];
+            if (string.IsNullOrEmpty(posted))
+                return null;
+
+            string tcKimlikNo = posted.Split('|')[0].Trim();
+            return tcKimlikNo.Length > 0 ? tcKimlikNo : null;
         }
 
 /*

@@ -725,6 +725,28 @@ namespace CyteTra.GNL.Web.Component.Sinav
             RebindOgrenciOptikDosyaGuncel();
         }
 
+        /// <summary>
+        /// Applies the suggested matches in one go. The argument lists "row|TC" pairs separated by
+        /// ';' (the data-sira and data-tc of each suggestion button); each pair goes through
+        /// ApplyRcbEslestirSonuc, and pairs with a bad row or an empty number are skipped.
+        /// </summary>
+        private void OnerilenEslestirmeleriUygula(string eslestirmeler)
+        {
+            if (string.IsNullOrEmpty(eslestirmeler))
+                return;
+
+            foreach (string cift in eslestirmeler.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                int sep = cift.IndexOf('|');
+                int siraN;
+                if (sep <= 0 || !int.TryParse(cift.Substring(0, sep), out siraN) || siraN < 1)
+                    continue;
+                string tcKimlikNo = cift.Substring(sep + 1).Trim();
+                if (tcKimlikNo.Length > 0 && ApplyRcbEslestirSonuc(siraN, tcKimlikNo))
+                    _rcbEslestirMergeHandled = true;
+            }
+        }
+
 
         private bool OptikSatiriSil(int sira)
         {
@@ -868,12 +890,12 @@ namespace CyteTra.GNL.Web.Component.Sinav
             string adSoyad = GetOptikGridHucreMetni(grdItem,
                 ResourceManager.getEnumCategory(
                     typeof(OptikFormAlanDBKarsiliklari),
-                    OptikFormAlanDBKarsiliklari.OgrenciAdiSoyadi));
+                    OptikFormAlanDBKarsiliklari.AdSoyad)); // was OptikFormAlanDBKarsiliklari.OgrenciAdiSoyadi
 
             string tc = GetOptikGridHucreMetni(grdItem,
                 ResourceManager.getEnumCategory(
                     typeof(OptikFormAlanDBKarsiliklari),
-                    OptikFormAlanDBKarsiliklari.OgrenciTcKimlikNo));
+                    OptikFormAlanDBKarsiliklari.TCKimlikNo)); // was OptikFormAlanDBKarsiliklari.OgrenciTcKimlikNo
 
             string ogrNo = GetOptikGridHucreMetni(grdItem,
                 ResourceManager.getEnumCategory(

@@ -654,7 +654,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                         switch (columnName)
                         {
-                            case OptikFormAlanDBKarsiliklari.OkulKod:
+                            case OptikFormAlanDBKarsiliklari.AlriniaKodu: // was OptikFormAlanDBKarsiliklari.OkulKod
                                 cevapDegeri = optikDosyaSatiri.Substring(sinavOptikFormDetaylariBll.Baslangic - 1, sinavOptikFormDetaylariBll.Uzunluk).Trim();
                                 // A school code that already equals AlriniaKodu is left alone.
                                 if (cevapDegeri == AlriniaKodu)
@@ -701,7 +701,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                 cevapDegeri = OptikDosyaAlanIcerikDuzenle(cevapDegeri, sinavOptikFormDetaylariBll.Baslangic, sinavOptikFormDetaylariBll.Uzunluk, optikDosyaSatiri);
                                 break;
 
-                            case OptikFormAlanDBKarsiliklari.OgrenciTC:
+                            case OptikFormAlanDBKarsiliklari.TCKimlikNo: // was OptikFormAlanDBKarsiliklari.OgrenciTC
                                 cevapDegeri = optikDosyaSatiri.Substring(sinavOptikFormDetaylariBll.Baslangic - 1, sinavOptikFormDetaylariBll.Uzunluk).Trim();
                                 // A value accepted by TCKimlikNoControl is kept.
                                 if (TCKimlikNoControl(cevapDegeri))
@@ -991,7 +991,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 				// adSoyadiColumnName is the column whose non-empty value sets sinavKitapcikExists
 				// below; the name text itself is read from adSoyadiColumnNameRevized or
 				// ADISOYADI1.
-				var adSoyadiColumnName = ResourceManager.getEnumCategory(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.AdýSoyadý);
+				var adSoyadiColumnName = ResourceManager.getEnumCategory(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.AdSoyad); // was OptikFormAlanDBKarsiliklari.AdýSoyadý
 				var adSoyadiColumnNameRevized = FindBestAdSoyadiColumnOnOptikTable(dt);
 
 				var adSoyadiColumnNameRevizedRevized = "ADISOYADI1";
@@ -1977,9 +1977,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     switch (sinav.SeviyeID)
                     {
                         case Seviyeler.IlkOgretim:
-                        case Seviyeler.IlkOgretim1:
-                        case Seviyeler.IlkOgretim2:
-                        case Seviyeler.IlkOgretim3:
+                        case Seviyeler.Ilkokul_1: // was Seviyeler.IlkOgretim1
+                        case Seviyeler.Ilkokul_2: // was Seviyeler.IlkOgretim2
+                        case Seviyeler.Ilkokul_3: // was Seviyeler.IlkOgretim3
                             // The E-option check needs the form's detail rows to know the
                             // questions, so missing details stop evaluation.
                             if (sinavOptikForm.SinavOptikFormDetaylari == null || sinavOptikForm.SinavOptikFormDetaylari.Count == 0)

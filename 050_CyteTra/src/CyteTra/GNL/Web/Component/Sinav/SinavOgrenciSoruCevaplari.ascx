@@ -1,0 +1,63 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.SinavOgrenciSoruCevaplari" %>
+<%@ Register Src="~/Component/Sinav/SinavTabs.ascx" TagPrefix="uc" TagName="SinavTabs" %>
+<asp:HiddenField ID="hfDegerlendirYinelenenTcOnay" runat="server" />
+<telerik:RadButton ID="btnDegerlendir" runat="server" OnClick="btnDegerlendir_Click" />
+<asp:Panel ID="pnlMain" runat="server" />
+<gnl:bLegendLabel ID="bLegendLabel_AktifSinav" runat="server" />
+<uc:SinavTabs ID="sinavTab" runat="server" />
+<table><tr id="trSinavFiltreleri" runat="server"></tr></table>
+<gnl:bLabel ID="lblSinavOptikFormlari" runat="server" />
+<gnl:bDropDownList ID="cmbSinavOptikFormlari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinavOptikFormlari_SelectedIndexChanged" />
+<gnl:bLabel ID="lblSinavBolumleri" runat="server" />
+<gnl:bDropDownList ID="cmbSinavBolumleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinavBolumleri_SelectedIndexChanged" />
+<gnl:bLoadingPanel ID="BLoadingPanel1" runat="server" />
+<gnl:bLinkButton ID="bLinkButton_TopluDegerlendirme" runat="server" OnClick="bLinkButton_TopluDegerlendirme_Click" />
+<gnl:bLabel ID="bLabel_TopluDegerlendirme" runat="server" />
+<gnl:bHelpLabel ID="bhelpLabel1" runat="server" />
+<div id="fsSinavBolumKategorileri" runat="server"></div>
+<gnl:bLegendLabel ID="bLegendLabel_SinavBolumKategorileri" runat="server" />
+<gnl:bLabel ID="lblSinavBolumKategorileri" runat="server" />
+<gnl:bDropDownList ID="cmbSinavBolumKategorileri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinavBolumKategorileri_SelectedIndexChanged" />
+<div id="fsSinavaKatilanOkullar" runat="server"></div>
+<gnl:bLegendLabel ID="bLegendLabel1" runat="server" />
+<asp:Panel ID="pnlSinavOptikDosyalari" runat="server" />
+<gnl:bLoadingPanel ID="lpSinavOptikDosyalari" runat="server" />
+<gnl:bLegendLabel ID="bLegendLabel_OptikDosyaDuzenleme" runat="server" />
+<gnl:bButton ID="btnTCKimlikNoControl" runat="server" OnClick="btnTCKimlikNoControl_Click" />
+<gnl:bButton ID="btnSinifKontrol" runat="server" OnClick="btnSinifKontrol_Click" />
+<gnl:bButton ID="btnOgrenciNoControl" runat="server" OnClick="btnOgrenciNoControl_Click" />
+<gnl:bButton ID="btnOgrenciNoAtama" runat="server" OnClick="btnOgrenciNoAtama_Click" />
+<gnl:bButton ID="btnOkulKoduAtama" runat="server" OnClick="btnOkulKoduAtama_Click" />
+<gnl:bButton ID="btnAlriniaKoduOgrenciNoIleTCKimlikNoAtama" runat="server" OnClick="btnAlriniaKoduOgrenciNoIleTCKimlikNoAtama_Click" />
+<gnl:bButton ID="btnKitapcikAtama" runat="server" OnClick="btnKitapcikAtama_Click" />
+<gnl:bButton ID="btnUygunKitapcikAtama" runat="server" OnClick="btnUygunKitapcikAtama_Click" />
+<telerik:RadMultiPage ID="rmp" runat="server">
+    <telerik:RadPageView ID="rpvOgrenciListe" runat="server" />
+    <telerik:RadPageView ID="rpvDetay" runat="server" />
+</telerik:RadMultiPage>
+<telerik:RadGrid ID="grdOgrenciOptikDosya" runat="server" OnColumnCreated="grdOgrenciOptikDosya_ColumnCreated" OnNeedDataSource="grdOgrenciOptikDosya_NeedDataSource" OnSelectedIndexChanged="grdOgrenciOptikDosya_SelectedIndexChanged" OnItemDataBound="grdOgrenciOptikDosya_ItemDataBound" />
+<telerik:RadComboBox ID="rcbOgrenciEslestirme" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rcbOgrenciEslestirme_SelectedIndexChanged" />
+<asp:Panel ID="pnlEditItemFields" runat="server" />
+<div id="actionBarEditItemFieldsDiv" runat="server"></div>
+<gnl:bActionBar ID="actionBarEditItemFields" runat="server" />
+<gnl:bButton ID="btnOgrenviSinavOptikGeriDon" runat="server" OnClick="btnOgrenviSinavOptikGeriDon_Click" />
+<asp:Panel ID="pnlKitapcikAtama" runat="server" />
+<gnl:bLabel ID="lblSinavKitapciklari" runat="server" />
+<gnl:bDropDownList ID="ddlSinavKitapciklari" runat="server" />
+<gnl:bButton ID="btnKitapcikAta" runat="server" OnClick="BtnKitapcikAtaOnClick" />
+<gnl:bButton ID="btnIptal" runat="server" />
+<gnl:bActionBar ID="actionBarSinavOgrenciSoruCevaplari" runat="server" />
+<div id="divYeniOgrenciOverlay" runat="server"></div>
+<div id="divYeniOgrenciPopup" runat="server"></div>
+<asp:TextBox ID="txtYeniOgrenciTC" runat="server" />
+<asp:TextBox ID="txtYeniOgrenciAd" runat="server" />
+<asp:TextBox ID="txtYeniOgrenciSoyad" runat="server" />
+<asp:DropDownList ID="ddlYeniOgrenciSube" runat="server" />
+<asp:Button ID="btnYeniOgrenciEkle" runat="server" />
+<script type="text/javascript">
+    // A row's suggestion button: matches the row to the suggested student (RaisePostBackEvent "EslestirSatir|row|TC").
+    function QuickEslestirApply(uniqueId, sira, tc, hedef, metin) {
+        __doPostBack(uniqueId, 'EslestirSatir|' + sira + '|' + tc);
+        return false;
+    }
+</script>
