@@ -8,7 +8,7 @@ public partial class _KLS_Reports_IlkogretimKurumlariBilgiFormu_rpt
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl IOKBilgiFormuOgretmenPersonelBinaDiv;
 
-    protected global::CyteTra.GNL.UI.Web.bGrid PanelGrid;
+    protected global::System.Web.UI.WebControls.Panel PanelGrid;
 
     protected global::CyteTra.GNL.UI.Web.bDateTimePicker dtpListeTarihi;
 

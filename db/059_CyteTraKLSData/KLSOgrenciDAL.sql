@@ -74,22 +74,72 @@ BEGIN
     ORDER BY KO.TasimaliOkulAdi;
 END //
 
--- find_forBilgiFormu: the education part of the primary schools' information form: the students of
--- each level by sex (day, boarding, transported) and the number of classes.
+-- find_forBilgiFormu: the education part of the primary schools' information form, the five tables the page
+-- reads by position: 0 each level of the year's students (of the archive type asked for; NULL: all): classes,
+-- day (not boarding) and boarding students by sex, transported, total, those whose year-end result is a pass
+-- (Gecti, Sorumlu_Gecti, Not_Ortalamasiyla_Gecti, Sube_Ogretmenler_Kuruluyla_Gecti) and their share (truncated),
+-- students per class; then one row each: 1 the year's leavers (DE_, AyrilmaArsivi), 2 the students registered at
+-- the school since the first term began (YK_), 3 the graduates (MZ_, Mezunlar); 4 the year's teaching type (the
+-- Tedrisatlar member's name) and the year.
 CREATE PROCEDURE PRC_KLS_IlkogretimBilgiFormuEgitimOgretim(IN DersYiliID CHAR(36), IN OgrenciArsivTurID INT)
 BEGIN
-  SELECT V.SeviyeID, SV.SeviyeAdi, COUNT(DISTINCT V.SinifID) AS SubeSayisi,
-         SUM(V.CinsiyetID = 1 AND IFNULL(OS.Yatili, 0) = 0) AS DE_GND_Erkek, SUM(V.CinsiyetID = 2 AND IFNULL(OS.Yatili, 0) = 0) AS DE_GND_Kiz,
-         SUM(IFNULL(OS.Yatili, 0) = 0) AS DE_GND_Toplam,
-         SUM(V.CinsiyetID = 1 AND IFNULL(OS.Yatili, 0) = 1) AS DE_YTL_Erkek, SUM(V.CinsiyetID = 2 AND IFNULL(OS.Yatili, 0) = 1) AS DE_YTL_Kiz,
-         SUM(IFNULL(OS.Yatili, 0) = 1) AS DE_YTL_Toplam, SUM(IFNULL(KO.Tasimali, 0) = 1) AS DE_TSM_Toplam, COUNT(*) AS DE_Toplam
-    FROM V_KRM_OgrenciSeviyeleri V
-    INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = V.OgrenciSeviyeID
-    LEFT JOIN KLS_Ogrenciler KO ON KO.OgrenciID = V.OgrenciID
-    LEFT JOIN GNL_Seviyeler SV ON SV.SeviyeID = V.SeviyeID
-    WHERE V.DersYiliID = DersYiliID AND (OgrenciArsivTurID IS NULL OR V.OgrenciArsivTurID = OgrenciArsivTurID)
-    GROUP BY V.SeviyeID, SV.SeviyeAdi
-    ORDER BY V.SeviyeID;
+  DROP TEMPORARY TABLE IF EXISTS TMP_KLS_BilgiFormu;
+  CREATE TEMPORARY TABLE TMP_KLS_BilgiFormu AS
+    SELECT V.SeviyeID, SV.SeviyeAdi, V.SinifID, V.CinsiyetID, V.OgrenciArsivTurID AS ArsivTurID, IFNULL(OS.Yatili, 0) AS Yatili,
+           IFNULL(KO.Tasimali, 0) AS Tasimali, IFNULL(YS.SonucID, 0) IN (1, 3, 4, 6) AS Basarili,
+           IFNULL(OOB.KayitTarihi >= DY.Donem1BaslangicTarihi, 0) AS YeniKayit
+      FROM V_KRM_OgrenciSeviyeleri V
+      INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = V.OgrenciSeviyeID
+      INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = V.DersYiliID
+      LEFT JOIN KLS_Ogrenciler KO ON KO.OgrenciID = V.OgrenciID
+      LEFT JOIN GNL_Seviyeler SV ON SV.SeviyeID = V.SeviyeID
+      LEFT JOIN GNL_YilSonuOrtalamalari YS ON YS.OgrenciSeviyeID = V.OgrenciSeviyeID
+      LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = V.OgrenciID AND OOB.OkulID = V.OkulID
+      WHERE V.DersYiliID = DersYiliID;
+  SELECT B.SeviyeID, MAX(B.SeviyeAdi) AS SeviyeAdi, COUNT(DISTINCT B.SinifID) AS SubeSayisi,
+         IFNULL(SUM(B.CinsiyetID = 2 AND B.Yatili = 0), 0) AS GND_Kiz,
+         IFNULL(SUM(B.CinsiyetID = 1 AND B.Yatili = 0), 0) AS GND_Erkek,
+         IFNULL(SUM(B.Yatili = 0), 0) AS GND_Toplam,
+         IFNULL(SUM(B.CinsiyetID = 2 AND B.Yatili = 1), 0) AS YTL_Kiz,
+         IFNULL(SUM(B.CinsiyetID = 1 AND B.Yatili = 1), 0) AS YTL_Erkek,
+         IFNULL(SUM(B.Yatili = 1), 0) AS YTL_Toplam,
+         IFNULL(SUM(B.Tasimali = 1), 0) AS TSM_Toplam,
+         COUNT(*) AS Toplam,
+         SUM(B.Basarili) AS BasariliSayisi, TRUNCATE(SUM(B.Basarili) * 100 / COUNT(*), 0) AS BasariYuzdesi,
+         ROUND(COUNT(*) / COUNT(DISTINCT B.SinifID)) AS BirDersligeDusenOgrenciSayisi
+    FROM TMP_KLS_BilgiFormu B WHERE (OgrenciArsivTurID IS NULL OR B.ArsivTurID = OgrenciArsivTurID)
+    GROUP BY B.SeviyeID ORDER BY B.SeviyeID;
+  SELECT IFNULL(SUM(B.ArsivTurID = 3 AND B.CinsiyetID = 2 AND B.Yatili = 0), 0) AS DE_GND_Kiz,
+         IFNULL(SUM(B.ArsivTurID = 3 AND B.CinsiyetID = 1 AND B.Yatili = 0), 0) AS DE_GND_Erkek,
+         IFNULL(SUM(B.ArsivTurID = 3 AND B.Yatili = 0), 0) AS DE_GND_Toplam,
+         IFNULL(SUM(B.ArsivTurID = 3 AND B.CinsiyetID = 2 AND B.Yatili = 1), 0) AS DE_YTL_Kiz,
+         IFNULL(SUM(B.ArsivTurID = 3 AND B.CinsiyetID = 1 AND B.Yatili = 1), 0) AS DE_YTL_Erkek,
+         IFNULL(SUM(B.ArsivTurID = 3 AND B.Yatili = 1), 0) AS DE_YTL_Toplam,
+         IFNULL(SUM(B.ArsivTurID = 3 AND B.Tasimali = 1), 0) AS DE_TSM_Toplam,
+         IFNULL(SUM(B.ArsivTurID = 3), 0) AS DE_Toplam
+    FROM TMP_KLS_BilgiFormu B;
+  SELECT IFNULL(SUM(B.YeniKayit = 1 AND (OgrenciArsivTurID IS NULL OR B.ArsivTurID = OgrenciArsivTurID) AND B.CinsiyetID = 2 AND B.Yatili = 0), 0) AS YK_GND_Kiz,
+         IFNULL(SUM(B.YeniKayit = 1 AND (OgrenciArsivTurID IS NULL OR B.ArsivTurID = OgrenciArsivTurID) AND B.CinsiyetID = 1 AND B.Yatili = 0), 0) AS YK_GND_Erkek,
+         IFNULL(SUM(B.YeniKayit = 1 AND (OgrenciArsivTurID IS NULL OR B.ArsivTurID = OgrenciArsivTurID) AND B.Yatili = 0), 0) AS YK_GND_Toplam,
+         IFNULL(SUM(B.YeniKayit = 1 AND (OgrenciArsivTurID IS NULL OR B.ArsivTurID = OgrenciArsivTurID) AND B.CinsiyetID = 2 AND B.Yatili = 1), 0) AS YK_YTL_Kiz,
+         IFNULL(SUM(B.YeniKayit = 1 AND (OgrenciArsivTurID IS NULL OR B.ArsivTurID = OgrenciArsivTurID) AND B.CinsiyetID = 1 AND B.Yatili = 1), 0) AS YK_YTL_Erkek,
+         IFNULL(SUM(B.YeniKayit = 1 AND (OgrenciArsivTurID IS NULL OR B.ArsivTurID = OgrenciArsivTurID) AND B.Yatili = 1), 0) AS YK_YTL_Toplam,
+         IFNULL(SUM(B.YeniKayit = 1 AND (OgrenciArsivTurID IS NULL OR B.ArsivTurID = OgrenciArsivTurID) AND B.Tasimali = 1), 0) AS YK_TSM_Toplam,
+         IFNULL(SUM(B.YeniKayit = 1 AND (OgrenciArsivTurID IS NULL OR B.ArsivTurID = OgrenciArsivTurID)), 0) AS YK_Toplam
+    FROM TMP_KLS_BilgiFormu B;
+  SELECT IFNULL(SUM(B.ArsivTurID = 2 AND B.CinsiyetID = 2 AND B.Yatili = 0), 0) AS MZ_GND_Kiz,
+         IFNULL(SUM(B.ArsivTurID = 2 AND B.CinsiyetID = 1 AND B.Yatili = 0), 0) AS MZ_GND_Erkek,
+         IFNULL(SUM(B.ArsivTurID = 2 AND B.Yatili = 0), 0) AS MZ_GND_Toplam,
+         IFNULL(SUM(B.ArsivTurID = 2 AND B.CinsiyetID = 2 AND B.Yatili = 1), 0) AS MZ_YTL_Kiz,
+         IFNULL(SUM(B.ArsivTurID = 2 AND B.CinsiyetID = 1 AND B.Yatili = 1), 0) AS MZ_YTL_Erkek,
+         IFNULL(SUM(B.ArsivTurID = 2 AND B.Yatili = 1), 0) AS MZ_YTL_Toplam,
+         IFNULL(SUM(B.ArsivTurID = 2 AND B.Tasimali = 1), 0) AS MZ_TSM_Toplam,
+         IFNULL(SUM(B.ArsivTurID = 2), 0) AS MZ_Toplam
+    FROM TMP_KLS_BilgiFormu B;
+  SELECT CASE DY.TedrisatID WHEN 1 THEN 'Normal' WHEN 2 THEN 'Ikili' END AS Tedrisat,
+         CONCAT(DY.EgitimYilID, ' - ', DY.EgitimYilID + 1) AS DersYili
+    FROM GNL_DersYillari DY WHERE DY.DersYiliID = DersYiliID;
+  DROP TEMPORARY TABLE TMP_KLS_BilgiFormu;
 END //
 
 -- FindLiseyeAktarilacaklar: the school's students of the last primary level (Ortaokul_4, 9) of the

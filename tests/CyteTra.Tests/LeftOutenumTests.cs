@@ -1,9 +1,13 @@
 /*
  * The exam jobs that came into the web site with the left-out exam components (issue 13), on the
  * seeded database (db/006_CyteTraSNVData/seed.sql): the written exam MAT9-Y1 has one lesson of 4
- * questions and holds 4 questions.
+ * questions and holds 4 questions. The primary schools' information form (/_KLS/Reports/
+ * IlkogretimKurumlariBilgiFormu_rpt.aspx) on the seeded year: 9. Sınıf has 6 students in 2 classes
+ * (4 passed), 10. Sınıf 2 in 1, all 8 registered at the school since the year began.
  */
 using System.Configuration;
+using System.Data;
+using System.Linq;
 using CyteTra.GNL.Data;
 using CyteTra.SNV.Data;
 using MySqlConnector;
@@ -15,6 +19,7 @@ namespace CyteTra.Tests
     {
         private const string YaziliSinav = "5a1e0000-0000-4000-8006-000000000101";
         private const string YaziliSinavDersi = "5a1e0000-0000-4000-8006-000000000131";
+        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
 
         public LeftOutenumTests()
         {
@@ -51,6 +56,36 @@ namespace CyteTra.Tests
             {
                 DersSoruSayisi(4);
             }
+        }
+
+        // The form's first tab: the grid's five tables (levels, leavers, new registrations,
+        // graduates, teaching type and year), which the page reshapes by position.
+        [Fact]
+        public void InformationFormGivesLevelsThenLeaversNewcomersGraduatesAndTheYear()
+        {
+            DataSet ds = new CyteTra.KLS.Data.KLSOgrenciDAL().find_forBilgiFormu(DersYili, 1);
+
+            Assert.Equal(5, ds.Tables.Count);
+            DataRow dokuz = ds.Tables[0].Rows.Cast<DataRow>().Single(r => r["SeviyeAdi"].ToString() == "9. Sınıf");
+            Assert.Equal("6", dokuz["Toplam"].ToString());
+            Assert.Equal("4", dokuz["BasariliSayisi"].ToString());
+            Assert.Equal("8", ds.Tables[2].Rows[0]["YK_Toplam"].ToString());
+            Assert.Equal("2025 - 2026", ds.Tables[4].Rows[0]["DersYili"].ToString());
+        }
+
+        // Its print: one row per level, the total (pass share over all levels: 4 of 8) and the
+        // three summary rows, then the teaching type and year for the layout's header.
+        [Fact]
+        public void InformationFormReportPrintsLevelsTotalAndSummaryRows()
+        {
+            DataSet ds = new CyteTra.KLS.Report.RaporIlkogretimKurumlariBilgiFormu(new CyteTra.KLS.Report.RaporIlkogretimKurumlariBilgiFormuOptions
+                { DersYiliID = DersYili, OgrenciArsivTurID = 1 }).find();
+
+            Assert.Equal(new[] { "9. Sınıf", "10. Sınıf", "Toplam", "Devam Etmeyen Öğrenci Sayısı", "Yeni Kayıt Olan Öğrenci Sayısı", "Mezun Olan Öğrenci Sayısı" },
+                ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["SeviyeAdi"].ToString()).ToArray());
+            Assert.Equal("8", ds.Tables[0].Rows[2]["Toplam"].ToString());
+            Assert.Equal("50", ds.Tables[0].Rows[2]["BasariYuzdesi"].ToString());
+            Assert.Equal("Normal", ds.Tables[1].Rows[0]["Tedrisat"].ToString());
         }
     }
 }

@@ -148,6 +148,10 @@ namespace CyteTra.KLS.Report.Raporlar
             this.lbListeTarihi = new Label();
             this.lbAciklama = new Label();
             this.txtBinaMevLaboratuvar = new TextBox();
+            this.txtPerMev = new TextBox();
+            this.txtPerIhtiyac = new TextBox();
+            this.txtBinaMev = new TextBox();
+            this.txtBinaIhtiyac = new TextBox();
             this.pageHeader.Controls.AddRange(new ARControl[] {
                 this.lbOgretmenBaslik, this.lbMuzik, this.lbSinifOgretmenligi, this.lbAnaSinifi, this.lbResim, this.lbBranslar,
                 this.lbMatematik, this.lbYabanciDil, this.lbTurkce, this.lbDin, this.lbBaslik, this.lbToplam,
@@ -171,7 +175,8 @@ namespace CyteTra.KLS.Report.Raporlar
                 this.txtPerMevDoktor, this.txtPerIhtiyacHemsire, this.txtPerMevHizmetli, this.txtPerIhtiyacDiger, this.txtPerMevDiger, this.txtPerIhtiyacToplam,
                 this.txtBinaMevDerslik, this.txtPerIhtiyacHizmetli, this.txtPerMevToplam, this.txtBinaMevBinaSayisi, this.lbBinaIsinmaSekli, this.lbBinaBaslik,
                 this.txtBinaMevKutuphane, this.txtBinaIhtiyacIsinmaSekli, this.txtBinaIhtiyacLaboratuvar, this.txtBinaMevIsinmaSekli, this.txtBinaMevTasit, this.txtBinaIhtiyacKutuphane,
-                this.txtBinaIhtiyacTasit, this.lbAciklama, this.txtBinaMevLaboratuvar
+                this.txtBinaIhtiyacTasit, this.lbAciklama, this.txtBinaMevLaboratuvar,
+                this.txtPerMev, this.txtPerIhtiyac, this.txtBinaMev, this.txtBinaIhtiyac
             });
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Format += new System.EventHandler(this.pageHeader_Format);
@@ -317,6 +322,10 @@ namespace CyteTra.KLS.Report.Raporlar
             this.lbListeTarihi.Name = "lbListeTarihi";
             this.lbAciklama.Name = "lbAciklama";
             this.txtBinaMevLaboratuvar.Name = "txtBinaMevLaboratuvar";
+            this.txtPerMev.Name = "txtPerMev";
+            this.txtPerIhtiyac.Name = "txtPerIhtiyac";
+            this.txtBinaMev.Name = "txtBinaMev";
+            this.txtBinaIhtiyac.Name = "txtBinaIhtiyac";
             this.PrintWidth = 7.5F;
             this.Sections.Add(this.pageHeader);
             this.Sections.Add(this.detail);
