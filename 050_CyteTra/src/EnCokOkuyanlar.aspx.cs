@@ -23,7 +23,7 @@ public partial class _KTP_EnCokOkuyanlar_mn : ReportMainPage
         if (!Page.IsPostBack)
         {
             BActionBar11.ButtonList.Add(ActionBarButtonType.Custom1, "Kutuphane_Rezervasyonlarim_mn_Ara", true); // was ActionBarButtonType.MIN7
-            BActionBar11.ButtonList.Add(ActionBarButtonType.Custom2); // was ActionBarButtonType.MIN6
+            BActionBar11.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.MIN6
 
             OdunclerGrid1.DataSource = new int[0];
 
@@ -185,7 +185,7 @@ public partial class _KTP_EnCokOkuyanlar_mn : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Custom2: // was ActionBarButtonType.MIN6
+            case ActionBarButtonType.Print: // was ActionBarButtonType.MIN6
                 Preview(this);
                 break;
             case ActionBarButtonType.Custom1: // was ActionBarButtonType.MIN7

@@ -24,7 +24,7 @@ public partial class _KLS_Reports_IlkogretimNotDurumCizelgesi_rpt : CyteTra.GNL.
     {
         if(!IsPostBack)
         {
-            actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Report
+            actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Report
             actionBar.ButtonList.Add(ActionBarButtonType.Cancel);
 
             txtListeTarihi.Text = DateTime.Today.ToShortDateString();
@@ -40,7 +40,7 @@ public partial class _KLS_Reports_IlkogretimNotDurumCizelgesi_rpt : CyteTra.GNL.
 
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Report
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Report
             Preview(this);
         else
             RedirectHomePage();

@@ -23,7 +23,7 @@ using CyteTra.GNL.Report;
 					ddlDonem.DataSourceEnum = typeof(Donemler);
 					ddlDonem.SelectedIndex = 0;
 
-					ActionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Report
+					ActionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Report
 					ActionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
 
 					fillDersGrubu();
@@ -79,7 +79,7 @@ using CyteTra.GNL.Report;
 
 			protected void ActionBar_ActionBarClick(ActionBarEventArgs e) {
 				switch (e.Button.Type) {
-					case ActionBarButtonType.Custom1 : // was ActionBarButtonType.Report
+					case ActionBarButtonType.Print : // was ActionBarButtonType.Report
 						Preview(this);
 					break;
 					default:

@@ -69,7 +69,7 @@ public partial class _KLS_Reports_KarneBasimi_rpt : ReportMainPage
 
     private void actionBarOlustur()
     {
-        KarneActionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Report
+        KarneActionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Report
         KarneActionBar.ButtonList.Add(ActionBarButtonType.Cancel);
 
         bMessageBox messageBox = new bMessageBox(this);
@@ -83,7 +83,7 @@ public partial class _KLS_Reports_KarneBasimi_rpt : ReportMainPage
             case ActionBarButtonType.Cancel:
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Report
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Report
                 Preview(PopUpLiteralPanel);
                 break;
         }

@@ -15,8 +15,8 @@ public partial class _KRM__SNV_NYS_Sinavina_Girecekler_Ogrenci : ReportMainPage
     protected void Page_Load(object sender, EventArgs e)
     {
         if (!Page.IsPostBack) {
-            actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.MIN6
-            actionBar.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.MIN4
+            actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.MIN6
+            actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.MIN4
             tarihDtp.SelectedDate = DateTime.Today;
         }
     }
@@ -24,10 +24,10 @@ public partial class _KRM__SNV_NYS_Sinavina_Girecekler_Ogrenci : ReportMainPage
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
         switch (e.Button.Type) {
-            case ActionBarButtonType.Custom2: // was ActionBarButtonType.MIN4
+            case ActionBarButtonType.Back: // was ActionBarButtonType.MIN4
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Custom1: // was ActionBarButtonType.MIN6
+            case ActionBarButtonType.Print: // was ActionBarButtonType.MIN6
                 Preview(Page);
                 break;
             default:

@@ -36,7 +36,7 @@ public partial class OgrenciSozlesmeTutanagi : ReportMainPage
         if (!this.IsPostBack)
         {
             this.raporActionBar.add(ActionBarButtonType.Print);
-            this.raporActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Report
+            this.raporActionBar.add(ActionBarButtonType.RaporAnaSayfa); // was ActionBarButtonType.Report
             this.raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Center
             this.raporActionBar.ApplytoForm();
 
@@ -66,7 +66,7 @@ public partial class OgrenciSozlesmeTutanagi : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Report
+            case ActionBarButtonType.RaporAnaSayfa: // was ActionBarButtonType.Report
                 RedirectHomePage();
                 break;
             case ActionBarButtonType.Print:

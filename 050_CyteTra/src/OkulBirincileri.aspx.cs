@@ -28,7 +28,7 @@ public partial class _KLS_Reports_OkulBirincileri_rpt : ReportMainPage
         if (!IsPostBack)
         {
             this.actionBar.add(ActionBarButtonType.Print);
-            this.actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Report
+            this.actionBar.add(ActionBarButtonType.RaporAnaSayfa); // was ActionBarButtonType.Report
             this.actionBar.ApplytoForm();
             this.SeviyeSelector1.SelectAllOnLoad = true;
             // The date is kept as free text, so both print paths forward whatever the user typed

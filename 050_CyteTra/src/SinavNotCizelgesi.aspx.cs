@@ -56,8 +56,8 @@ public partial class _GNL_Reports_SinavNotCizelgesi : ReportMainPage
         {
 
 
-            actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Execute
-            actionBar.ButtonList.Add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Reset
+            actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Execute
+            actionBar.ButtonList.Add(ActionBarButtonType.Clear); // was ActionBarButtonType.Reset
 
 
 
@@ -188,7 +188,7 @@ public partial class _GNL_Reports_SinavNotCizelgesi : ReportMainPage
 
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Execute
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Execute
         {
             OpenHtmlGoruntule();
         }

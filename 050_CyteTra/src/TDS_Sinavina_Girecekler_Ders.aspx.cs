@@ -36,7 +36,7 @@ public partial class _KRM__SNV_TDS_Sinavina_Girecekler_Ders : ReportMainPage
         if (!Page.IsPostBack)
         {
             actionBar.add(ActionBarButtonType.Custom1, "TDS_Sinavina_Girecekler_Ders_SinavYapilacakDersleriListele"); // was ActionBarButtonType.TDS_DERS_LISTELE
-            actionBar.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.LISTELE
+            actionBar.add(ActionBarButtonType.List); // was ActionBarButtonType.LISTELE
             actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.ANASAYFA
 
             tarihDtp.SelectedDate = DateTime.Today;
@@ -130,7 +130,7 @@ public partial class _KRM__SNV_TDS_Sinavina_Girecekler_Ders : ReportMainPage
                     Preview(Page);
                 }
                 break;
-            case ActionBarButtonType.Custom2: // was ActionBarButtonType.LISTELE
+            case ActionBarButtonType.List: // was ActionBarButtonType.LISTELE
                 // The student list needs both a class and a course, because buildReport sends both
                 // selections as XML.
                 if (SeviyeBGrid.SelectedIDs.Count < 1 || DersBGrid.SelectedIDs.Count < 1)

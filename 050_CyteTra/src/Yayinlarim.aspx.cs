@@ -18,8 +18,8 @@ public partial class _KTP_AldigimYayinlar_mn : ReportMainPage
     {
         if (!Page.IsPostBack)
         {
-            actionBar.ButtonList.Add(ActionBarButtonType.Custom2); // was ActionBarButtonType.MIN6
-            actionBar.ButtonList.Add(ActionBarButtonType.Custom3); // was ActionBarButtonType.MIN4
+            actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.MIN6
+            actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.MIN4
            
         }
     }
@@ -87,10 +87,10 @@ public partial class _KTP_AldigimYayinlar_mn : ReportMainPage
     {
         switch (e.Button.Type)
         { 
-            case ActionBarButtonType.Custom3:                 // was ActionBarButtonType.MIN4
+            case ActionBarButtonType.Back:                 // was ActionBarButtonType.MIN4
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Custom2: // was ActionBarButtonType.MIN6
+            case ActionBarButtonType.Print: // was ActionBarButtonType.MIN6
                 Preview(this);
         break;
         }

@@ -5,7 +5,7 @@
     <gnl:bDateTimePicker ID="listeTarihiBDateTimePicker" runat="server" />
     <gnl:bTextBox ID="ogrHatAciklamaBTextBox" runat="server" />
     <gnl:bTextBox ID="ogrtAdiSoyadiBTextBox" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <asp:Button ID="stdMetinYukleButton" runat="server" />
     <gnl:bTextBox ID="tutanakIcerikSablonuBTextBox" runat="server" />
 </asp:Content>

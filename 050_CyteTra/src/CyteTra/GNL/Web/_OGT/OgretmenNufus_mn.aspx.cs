@@ -29,7 +29,7 @@ namespace CyteTra.GNL.Web._OGT
                         && !CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi) // was Rol.NufusSorumlusu
                             && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Mudur
                     {
-                        OgretmenBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Quit
+                        OgretmenBActionBar.add(ActionBarButtonType.HOME); // was ActionBarButtonType.Quit
                         OgretmenBActionBar.ButtonList[0].CausesValidation = false;
 
                     }
@@ -46,7 +46,7 @@ namespace CyteTra.GNL.Web._OGT
                         OgretmenBActionBar.add(ActionBarButtonType.Save);
                         OgretmenBActionBar.ButtonList[1].CausesValidation = true;
 
-                        OgretmenBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Quit
+                        OgretmenBActionBar.add(ActionBarButtonType.HOME); // was ActionBarButtonType.Quit
                         OgretmenBActionBar.ButtonList[2].CausesValidation = false;
                         EnableCheckForm = true;
                         CheckForm = false;
@@ -67,7 +67,7 @@ namespace CyteTra.GNL.Web._OGT
                 }
                 else
                 {
-                    OgretmenBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Quit
+                    OgretmenBActionBar.add(ActionBarButtonType.HOME); // was ActionBarButtonType.Quit
                     OgretmenBActionBar.ButtonList[0].CausesValidation = false;
 
                     if (Request.QueryString["id"] != null)
@@ -135,7 +135,7 @@ namespace CyteTra.GNL.Web._OGT
                         SystemError(SystemErrorMessage.saveError, exep); // was SystemErrorMessage.KurumSaveMessage
                     }
                     break;
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Quit
+                case ActionBarButtonType.HOME: // was ActionBarButtonType.Quit
                     RedirectHomePage();
                     break;
             }

@@ -3,7 +3,7 @@
     <gnl:bGrid ID="DersBGrid" runat="server" OnNeedDataSource="DersBGrid_NeedDataSource" />
     <gnl:bDropDownList ID="SeviyeBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="SeviyeBDropDownList_SelectedIndexChanged" />
     <gnl:bGrid ID="SeviyeBGrid" runat="server" OnNeedDataSource="SeviyeBGrid_NeedDataSource" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bRadioButton ID="adiRbt" runat="server" />
     <asp:CheckBox ID="herSiniftaSayfaBasiChk" runat="server" />
     <gnl:bRadioButton ID="numaraRbt" runat="server" />
