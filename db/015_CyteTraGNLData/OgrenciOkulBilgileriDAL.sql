@@ -177,10 +177,11 @@ BEGIN
     ORDER BY K.Adi, K.Soyadi;
 END //
 
--- the students of past years (any school, any year) by name / surname / number, with year and class.
+-- the students of past years (any school, any year) by name / surname / number, with year, class and the
+-- archive type (_GNL/_OgrenciGecmisYillar_mn prints its name).
 CREATE PROCEDURE PRC_GNL_Ogrenci_Find_forGecmisYillar(IN Adi VARCHAR(100), IN Soyadi VARCHAR(100), IN Numarasi INT)
 BEGIN
-  SELECT OS.OgrenciSeviyeID, OS.OgrenciID, OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
+  SELECT OS.OgrenciSeviyeID, OS.OgrenciID, OS.OgrenciArsivTurID, OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
          S.SinifAdi, DY.DersYiliID, DY.EgitimYilID, CONCAT(DY.EgitimYilID, ' - ', DY.EgitimYilID + 1) AS EgitimYili, O.OkulAdi
     FROM GNL_OgrenciSeviyeleri OS
     INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
