@@ -4,10 +4,10 @@
     <uc:Component_BelgeGrid ID="BelgeGrid" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <gnl:bTextBox ID="belgeMetinTxt" runat="server" />
     <asp:Panel ID="belgeMetniPnl" runat="server" />
-    <gnl:bActionBar ID="belowActionBar" runat="server" />
+    <gnl:bActionBar ID="belowActionBar" runat="server" OnActionBarClick="belowActionBar_Clik" />
     <gnl:bCheckBox ID="chkBelgeSayi" runat="server" />
     <gnl:bLabel ID="donemBLabel" runat="server" />
     <gnl:bDropDownList ID="dropDownSayi" runat="server" />

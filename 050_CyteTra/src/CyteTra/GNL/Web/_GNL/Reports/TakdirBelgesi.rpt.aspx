@@ -3,10 +3,10 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_BelgeGrid ID="BGrid" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bTextBox ID="belgeMetinTxt" runat="server" />
     <asp:Panel ID="belgeMetniPnl" runat="server" />
-    <gnl:bActionBar ID="belowActionBar" runat="server" />
+    <gnl:bActionBar ID="belowActionBar" runat="server" OnActionBarClick="belowActionBar_Clik" />
     <gnl:bCheckBox ID="chkBelgeSayi" runat="server" />
     <gnl:bLabel ID="donemBLabel" runat="server" />
     <gnl:bDropDownList ID="dropDownSayi" runat="server" />
