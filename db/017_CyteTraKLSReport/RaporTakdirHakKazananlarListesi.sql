@@ -3,7 +3,8 @@
 -- (OgrenciSeviyeXML) whose term (Donem 1/2) certificate in GNL_YilsonuOrtalamalari is of the kind
 -- asked (RaporTipi, BasariBelgeleri; NULL or 0 = any certificate; 0 in the table is none), with the term averages. BelgeNo
 -- numbers the certificates from BelgeSayi, one up per row when isArtarak (else every row BelgeSayi),
--- zero-padded to SayiGenislik digits; BelgeYazi is the certificate's text, handed back as given.
+-- zero-padded to SayiGenislik digits; BelgeYazi is the certificate's text, handed back as given. Then the
+-- school's three tables (PRC_GNL_Rapor_OkulBilgisi_Find), which rptTakdirHakKazananlarListesi reads as tables 1-3.
 
 DELIMITER //
 
@@ -30,6 +31,8 @@ BEGIN
               AND IFNULL(IF(Donem = 2, Y.Donem2BasariBelgesiID, Y.Donem1BasariBelgesiID), 0) <> 0
               AND (IFNULL(RaporTipi, 0) = 0 OR IF(Donem = 2, Y.Donem2BasariBelgesiID, Y.Donem1BasariBelgesiID) = RaporTipi)) T
     ORDER BY T.SiraNo;
+
+  CALL PRC_GNL_Rapor_OkulBilgisi_Find(DersYiliID);
 END //
 
 DELIMITER ;

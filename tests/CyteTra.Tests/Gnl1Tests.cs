@@ -5,6 +5,7 @@
  * call, on the seeded school. A test that writes removes what it wrote.
  */
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
@@ -14,6 +15,7 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Data.AraKarne;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Entities.AraKarne;
+using CyteTra.GNL.Report;
 using MySqlConnector;
 using Xunit;
 
@@ -313,5 +315,39 @@ namespace CyteTra.Tests
                 Scalar("UPDATE GNL_OgrenciSeviyeleri SET Burslu = 0 WHERE OgrenciSeviyeID = '" + AhmetCelikSeviye + "'");
             }
         }
-}
+
+        // _GNL/_OgrenciGecmisYillar_mn: the past-years search by name gives each row's archive type, which
+        // the grid's ItemDataBound turns into the type's name.
+        [Fact]
+        public void PastYearsSearchGivesEachRowsArchiveType()
+        {
+            DataTable dt = new OgrenciOkulBilgileriDAL().find_forGecmisYillar("Ahmet", "", 0).Tables[0];
+            DataRow ahmet = Assert.Single(dt.Rows.Cast<DataRow>(), r => r["OgrenciSeviyeID"].ToString() == AhmetCelikSeviye);
+            Assert.Equal("101", ahmet["Numarasi"].ToString());
+            Assert.Equal(OgrenciArsivTurleri.Normal, (OgrenciArsivTurleri)Convert.ToInt32(ahmet["OgrenciArsivTurID"]));
+        }
+
+        // BursluOgrenciler_rpt: 9-A's boarders listed as the page's Göster lists them (boarding ticked), then
+        // the list printed for the ticked students with the statuses the report's rows spell out.
+        [Fact]
+        public void BoardingStudentsAreListedAndPrintedWithTheirStatuses()
+        {
+            string siniflar = XMLList.getIDListAsXML(new ArrayList { DokuzA });
+            DataSet ds = new OgrenciSeviyeDAL().find_byBursluYatiliSinifIDXML(siniflar, 1, 15, (short)OgrenciArsivTurleri.Normal, "Numarasi",
+                false, true, false, false, false, false, false);
+            Assert.Equal(new[] { "101", "102", "103" }, ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["Numarasi"].ToString()).ToArray());
+            Assert.Equal(0, Convert.ToInt32(ds.Tables[0].Rows[0]["Servisli"]));
+
+            // The printed list's rows: the report reads each student's statuses, Tasimali, Servisli and
+            // Kaynastirmali included, from the ticked students' places.
+            RaporBursluYatiliOgrencilerListesi rapor = new RaporBursluYatiliOgrencilerListesi("18.12.2026", "YATILI", DersYili);
+            rapor.IDList.AddRange(new[] { AhmetCelikSeviye, "5a1e0000-0000-4000-8000-000000000822" });
+            DataTable satirlar = rapor.find().Tables[0];
+            Assert.Equal(new[] { "Ahmet", "Elif" }, satirlar.Rows.Cast<DataRow>().Select(r => r["Adi"].ToString()).ToArray());
+            Assert.True((bool)satirlar.Rows[0]["Yatili"]);
+            Assert.Equal(0, (int)satirlar.Rows[0]["Servisli"]);
+            Assert.Equal(0, (int)satirlar.Rows[0]["Kaynastirmali"]);
+            Assert.True(satirlar.Columns.Contains("Tasimali"));
+        }
+    }
 }

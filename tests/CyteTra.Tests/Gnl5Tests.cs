@@ -12,6 +12,7 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Data.YemekListesi;
 using CyteTra.GNL.Entities;
+using CyteTra.GNL.Report;
 using MySqlConnector;
 using YemekListesiEntity = CyteTra.GNL.Entities.YemekListesi.YemekListesi;
 using Xunit;
@@ -237,5 +238,24 @@ namespace CyteTra.Tests
             }
             Assert.Empty(dal.getYemekEklenti().Tables[0].Select("YemekEklentiID = '" + id + "'"));
         }
-}
+
+        // _GNL/Reports/OnurBelgesi_rpt, TakdirBelgesi.rpt (the list of those entitled): the ticked students
+        // who hold the term's certificate of the kind, under the school's heading, which the layout reads
+        // from the procedure's school tables (1-3), as the list's report class finds them. Emre Şahin (9-B) holds the seeded first-term Takdir.
+        [Fact]
+        public void CertificateListPrintsTheHoldersUnderTheSchoolsHeading()
+        {
+            TakdirHakKazananlarOptions tho = new TakdirHakKazananlarOptions
+            {
+                belgeTuru = BasariBelgeleri.Takdir_Belgesi, Donem = 1, EgitimYili = EgitimYillari.Yil_2025_2026,
+                Tarih = new DateTime(2026, 1, 23)
+            };
+            var rapor = new CyteTra.KRM.Report.RaporTakdirHakKazananlarListesi(DersYili, tho);
+            rapor.IDList.AddRange(new[] { AhmetCelikSeviye, "5a1e0000-0000-4000-8000-000000000825" });
+            DataSet ds = rapor.find();
+            Assert.Equal(new[] { "Emre" }, ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["Adi"].ToString()).ToArray());
+            Assert.True(ds.Tables.Count >= 4);
+            Assert.Equal("Deneme Lisesi", ds.Tables[1].Rows[0]["OkulAdi"].ToString());
+        }
+    }
 }
