@@ -7,7 +7,7 @@
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />
     <gnl:bCheckBox ID="devamsizCheck" runat="server" />
-    <gnl:bActionBar ID="gosterActionBar" runat="server" />
+    <gnl:bActionBar ID="gosterActionBar" runat="server" OnActionBarClick="gosterActionBar_Click" />
     <asp:HiddenField ID="KaydetOgrenciSeviyeId" runat="server" />
     <asp:HiddenField ID="KaydetSonucId" runat="server" />
     <gnl:bCheckBox ID="kaldiCheck" runat="server" />

@@ -20,12 +20,12 @@
     <gnl:bDropDownList ID="ddlDegerTuru" runat="server" />
     <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDersGrubu_SelectedIndexChanged" />
     <gnl:bGrid ID="degerlerlendirmeGrid" runat="server" OnNeedDataSource="degerlerlendirmeGrid_NeedDataSource" OnSelectedIndexChanged="degerlerlendirmeGrid_SelectedIndexChanged" />
-    <gnl:bDropDownList ID="dersDdl" runat="server" />
+    <gnl:bDropDownList ID="dersDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dersDdl_OnSelectedIndexChanged" />
     <gnl:bLabel ID="lblDersGrubu" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <gnl:bPanel ID="listDiv" runat="server" />
-    <gnl:bDropDownList ID="ogretmenDdl" runat="server" />
+    <gnl:bDropDownList ID="ogretmenDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ogretmenDdl_OnSelectedIndexChanged" />
     <asp:Panel ID="pnlDegrelendirmeTanimlama" runat="server" />
     <asp:TextBox ID="txtDeger1" runat="server" />
     <asp:TextBox ID="txtDeger2" runat="server" />
@@ -37,7 +37,7 @@
     <gnl:bTextBox ID="ver1_Sablon3BTextBox" runat="server" />
     <gnl:bTextBox ID="ver1_Sablon4BTextBox" runat="server" />
     <gnl:bTextBox ID="ver1_Sablon5BTextBox" runat="server" />
-    <gnl:bDropDownList ID="DonemBDropDownlist" runat="server" />
+    <gnl:bDropDownList ID="DonemBDropDownlist" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DonemBDropDownlist_OnSelectedIndexChanged" />
     <table><tr><td id="GorusIsleTD" runat="server">        <gnl:bGrid ID="GorusIsleBGrid" runat="server" />
 </td></tr></table>
 </asp:Content>

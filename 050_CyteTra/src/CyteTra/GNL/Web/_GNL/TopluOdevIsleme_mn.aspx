@@ -3,8 +3,8 @@
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <gnl:bActionBar ID="OgrenciBActionBar" runat="server" OnActionBarClick="OgrenciBActionBar_Click" />
     <gnl:bLabel ID="ProjeAciklamaBLabel" runat="server" />
-    <gnl:bDropDownList ID="dersDdl" runat="server" />
-    <gnl:bDropDownList ID="donemSecDropDownList" runat="server" />
+    <gnl:bDropDownList ID="dersDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dersDdl_OnSelectedIndexChanged" />
+    <gnl:bDropDownList ID="donemSecDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DonemSecbDropDownList_OnSelectedIndexChanged" />
     <gnl:bGrid ID="gridDiv" runat="server" />
-    <gnl:bDropDownList ID="sinifDdl" runat="server" />
+    <gnl:bDropDownList ID="sinifDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="sinifDdl_OnSelectedIndexChanged" />
 </asp:Content>

@@ -5,5 +5,5 @@
     <gnl:bPanel ID="PnlOgrenciListesi" runat="server" />
     <gnl:bButton ID="btnOGrenciListeAl" runat="server" OnClick="btnOGrenciListeAl_Click" />
     <gnl:bGrid ID="GrdOgrencliListesi" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>
