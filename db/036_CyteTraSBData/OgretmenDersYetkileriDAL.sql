@@ -123,11 +123,16 @@ BEGIN
     ORDER BY X.DersAdi;
 END //
 
--- FindDugumIDs: the curriculum nodes (DugumID) the teacher may write for, below ParentDugumID.
+-- FindDugumIDs: the curriculum nodes (DugumID) the teacher may write for, below ParentDugumID, as
+-- the topic pickers list them: the node's text, the year, the lesson code, the bank's question count
+-- (SoruSayisi) and isSelectable 1 for the outcomes (leaves), as FindByKosul gives them.
 CREATE PROCEDURE PRC_SB_OgretmenDersYetkileriFindDugumID(IN OkulID VARCHAR(4000), IN OkulSoruBankaID VARCHAR(4000), IN OgretmenID VARCHAR(4000),
   IN EgitimYilID INT, IN AjaxEnabled TINYINT(1), IN ParentDugumID VARCHAR(4000))
 BEGIN
-  SELECT KD.DugumID, KD.ParentDugumID
+  SELECT KD.DugumID, KD.ParentDugumID, KD.DugumAciklama, DY.EgitimYilID AS EgitimYiliID, DH.DersKodu,
+         FN_SNV_Int((SELECT COUNT(*) FROM SB_Sorular S WHERE S.DugumID = KD.DugumID AND S.isAktif = 1
+                     AND (NULLIF(OkulSoruBankaID, '') IS NULL OR S.OkulSoruBankaID = OkulSoruBankaID))) AS SoruSayisi,
+         FN_SNV_Bit(NOT EXISTS (SELECT 1 FROM KA_Dugumler C WHERE C.ParentDugumID = KD.DugumID)) AS isSelectable
     FROM KA_Dugumler KD
     INNER JOIN KA_OgretimProgramlari OP ON OP.OgretimProgramiID = KD.OgretimProgramiID
     INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OP.DersHavuzuID
@@ -136,7 +141,8 @@ BEGIN
     WHERE KD.isAktif = 1
       AND (NULLIF(OgretmenID, '') IS NULL OR EXISTS (SELECT 1 FROM SB_OgretmenDersYetkileri Y INNER JOIN OGT_OkulOgretmenleri OO ON OO.OkulOgretmenID = Y.OkulOgretmenID
            WHERE OO.OgretmenID = OgretmenID AND OO.OkulID = OkulID AND Y.DersSabitID = D.DersSabitID))
-      AND (AjaxEnabled = 0 OR (NULLIF(ParentDugumID, '') IS NULL AND KD.ParentDugumID IS NULL) OR KD.ParentDugumID = ParentDugumID);
+      AND (AjaxEnabled = 0 OR (NULLIF(ParentDugumID, '') IS NULL AND KD.ParentDugumID IS NULL) OR KD.ParentDugumID = ParentDugumID)
+    ORDER BY D.DersAdi, KD.DugumSira, KD.DugumAciklama;
 END //
 
 DELIMITER ;

@@ -167,6 +167,30 @@ namespace CyteTra.Tests
             }
         }
 
+        // _DDD/_ODP/Aciklamalar.aspx?OgretmenDersPlaniIliskiID=.. (btnSave, btnDelete): the plan step's note
+        // is written, changed under its key as the page keeps it, shown again and deleted.
+        [Fact]
+        public void LessonPlanNoteIsSavedChangedAndDeleted()
+        {
+            var dal = new OgretmenDersPlaniAciklamalariDAL();
+            Guid iliski = Guid.NewGuid();
+            var not = new OgretmenDersPlaniAciklamasi { OgretmenDersPlaniIliskiID = iliski, Aciklama = "Kesirler kartlarla" };
+            dal.Save(not);
+            try
+            {
+                OgretmenDersPlaniAciklamasi okunan = dal.Get(iliski.ToString());
+                Assert.Equal("Kesirler kartlarla", okunan.Aciklama);
+                dal.Save(new OgretmenDersPlaniAciklamasi { AciklamaID = okunan.AciklamaID, OgretmenDersPlaniIliskiID = iliski, Aciklama = "Kesirler şemalarla" });
+                Assert.Equal("Kesirler şemalarla", dal.Get(iliski.ToString()).Aciklama);
+                dal.Delete(okunan.AciklamaID.ToString());
+                Assert.Null(dal.Get(iliski.ToString()));
+            }
+            finally
+            {
+                Sql("DELETE FROM DDD_OgretmenDersPlaniAciklamalari WHERE OgretmenDersPlaniIliskiID = @id", iliski.ToString());
+            }
+        }
+
         // _DDD/_UNITE/GenelBakis.aspx?dugumID=..&pageType=1 (btnSave, btnDelete): a note saved on the
         // unit's overview is listed as "Not - <description>" beside the seeded one, and deleted.
         [Fact]
