@@ -84,12 +84,12 @@ END //
 
 -- GetOgrenciler: the year's students for the pickers: of the level (0: any), class (NULL: any), whose
 -- name contains the text given (NULL or empty: any) and with the number given (0: any); by level,
--- class and name.
+-- class and name. DevamsizlikDurumID is NULL (no session yet; the pickers read it through EtutHelper).
 CREATE PROCEDURE PRC_ETUT_GetOgrenci(IN DersYiliID CHAR(36), IN SeviyeID INT, IN SinifID CHAR(36),
   IN AdiSoyadi VARCHAR(200), IN Numarasi INT)
 BEGIN
   SELECT OS.OgrenciSeviyeID, OS.OgrenciID, S.SinifID, S.SinifKodu, S.SinifAdi, S.SeviyeID, SV.SeviyeAdi,
-         OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi
+         OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, NULL AS DevamsizlikDurumID
     FROM GNL_OgrenciSeviyeleri OS
     INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
@@ -100,7 +100,7 @@ BEGIN
       AND (IFNULL(SeviyeID, 0) = 0 OR S.SeviyeID = SeviyeID)
       AND (SinifID IS NULL OR S.SinifID = SinifID)
       AND (IFNULL(AdiSoyadi, '') = '' OR CONCAT(K.Adi, ' ', K.Soyadi) LIKE CONCAT('%', AdiSoyadi, '%'))
-      AND (IFNULL(Numarasi, 0) = 0 OR OOB.Numarasi = CAST(Numarasi AS CHAR))
+      AND (IFNULL(Numarasi, 0) = 0 OR OOB.Numarasi = CAST(Numarasi AS CHAR) COLLATE utf8mb4_turkish_ci)
     ORDER BY S.SeviyeID, S.SinifKodu, K.Adi, K.Soyadi;
 END //
 

@@ -167,6 +167,16 @@ namespace CyteTra.Tests
             }
         }
 
+        // _ETUT/EtutOgrenciSecimi.aspx (the session's student picker) and EtutOgrenciBazli: a search by
+        // school number finds the student with class and name (failed on a collation mix before).
+        [Fact]
+        public void StudyStudentPickerFindsAStudentByNumber()
+        {
+            DataTable dt = new EtutOgrenciDAL().GetOgrenciler(DersYili, 0, string.Empty, string.Empty, 101);
+            DataRow r = Assert.Single(dt.Rows.Cast<DataRow>());
+            Assert.Equal("9-A 101 Ahmet Çelik " + AhmetSeviye, r["SinifKodu"] + " " + r["Numarasi"] + " " + r["AdiSoyadi"] + " " + r["OgrenciSeviyeID"]);
+        }
+
         // _DDD/_ODP/Aciklamalar.aspx?OgretmenDersPlaniIliskiID=.. (btnSave, btnDelete): the plan step's note
         // is written, changed under its key as the page keeps it, shown again and deleted.
         [Fact]

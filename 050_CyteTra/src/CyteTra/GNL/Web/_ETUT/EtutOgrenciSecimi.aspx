@@ -7,15 +7,29 @@
     <asp:TextBox ID="txtAdiSoyadi" runat="server" />
     <asp:TextBox ID="txtNumara" runat="server" />
     <asp:Literal ID="ltSolSayi" runat="server" />
-    <asp:Repeater ID="rptOgrenci" runat="server" />
+    <table>
+    <asp:Repeater ID="rptOgrenci" runat="server">
+        <ItemTemplate>
+            <tr><td><input type="checkbox" name="secL" value='<%# Eval("OgrenciSeviyeID") %>' <%# Secili(Eval("OgrenciSeviyeID")) ? "checked=\"checked\"" : "" %> /></td>
+                <td><%# Eval("SeviyeAdi") %></td><td><%# Eval("SinifAdi") %></td><td><%# Eval("Numarasi") %></td><td><%# Eval("AdiSoyadi") %></td></tr>
+        </ItemTemplate>
+    </asp:Repeater>
     <asp:Literal ID="ltSolBos" runat="server" />
+    </table>
     <asp:Panel ID="pnlAktar" runat="server" />
     <asp:LinkButton ID="btnListeyeEkle" runat="server" OnClick="btnListeyeEkle_Click" />
     <asp:LinkButton ID="btnListedenCikar" runat="server" OnClick="btnListedenCikar_Click" />
     <asp:Panel ID="pnlSagPanel" runat="server" />
     <asp:Literal ID="ltSagSayi" runat="server" />
-    <asp:Repeater ID="rptSecilen" runat="server" />
+    <table>
+    <asp:Repeater ID="rptSecilen" runat="server">
+        <ItemTemplate>
+            <tr><td><input type="checkbox" name="secR" value='<%# Eval("OgrenciSeviyeID") %>' /></td>
+                <td><%# Eval("SeviyeAdi") %></td><td><%# Eval("SinifAdi") %></td><td><%# Eval("Numarasi") %></td><td><%# Eval("AdiSoyadi") %></td></tr>
+        </ItemTemplate>
+    </asp:Repeater>
     <asp:Literal ID="ltSagBos" runat="server" />
+    </table>
     <asp:Literal ID="ltIpucu" runat="server" />
     <asp:LinkButton ID="btnIptal" runat="server" OnClick="btnIptal_Click" />
     <asp:LinkButton ID="btnEkle" runat="server" OnClick="btnEkle_Click" />
