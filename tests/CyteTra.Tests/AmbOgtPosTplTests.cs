@@ -312,5 +312,41 @@ namespace CyteTra.Tests
             DataSet su = dal.FindHareketler("", "su 0", "", "", "", "", "", "", 2, null, null, null, 0, 0);
             Assert.Equal(new[] { "Ana Kantin" }, Column(su, "IsletmeAdi"));
         }
+
+        // _AMB/StokBirimleri_dt and _mn (stock units): a unit saved as the page saves it is listed for
+        // the school; the page's check refuses its code and name for a new unit and lets the unit
+        // itself be saved again; the _mn page's delete removes it.
+        [Fact]
+        public void StockUnitIsSavedCheckedAndDeleted()
+        {
+            var dal = new StokBirimDAL();
+            string id = dal.save(new StokBirim { StokBirimID = "", OkulID = Okul, StokBirimKodu = "LT", StokBirimAdi = "Litre" });
+            try
+            {
+                Assert.Contains("Litre", Column(dal.Find_ByOkulID(Okul, 1, 50), "StokBirimAdi"));
+                Assert.True(dal.Find_ByStokBirimKoduAdi(new Guid(Okul), Guid.Empty, "LT", "Litre"));
+                Assert.False(dal.Find_ByStokBirimKoduAdi(new Guid(Okul), new Guid(id), "LT", "Litre"));
+            }
+            finally { dal.delete(id); }
+            Assert.DoesNotContain("Litre", Column(dal.Find_ByOkulID(Okul, 1, 50), "StokBirimAdi"));
+        }
+
+        // _OGT/OgretmenDersYetkileri (a teacher's lesson permissions): the grid lists the school's
+        // lessons with the teacher's permission and question count; a ticked box saves the
+        // permission, an unticked one deletes it, as the page's Save does per row.
+        [Fact]
+        public void TeacherLessonPermissionIsSavedAndRemoved()
+        {
+            const string okulOgretmen = "5a1e0000-0000-4000-8000-000000000551";
+            Func<string, string> yetki = ders => CyteTra.SB.Business.OgretmenDersYetkileriBLL.Find(okulOgretmen, EgitimYillari.Yil_2025_2026)
+                .Tables[0].Rows.Cast<DataRow>().Single(r => r["DersAdi"].ToString() == ders)["OgretmenDersYetkiID"].ToString();
+            Assert.NotEqual("", yetki("Matematik"));
+            Assert.Equal("", yetki("Fizik"));
+            var fizik = new CyteTra.SB.Business.OgretmenDersYetkileriBLL { OkulOgretmenID = okulOgretmen, DersSabitID = 207 };
+            fizik.Save();
+            try { Assert.NotEqual("", yetki("Fizik")); }
+            finally { fizik.Delete(); }
+            Assert.Equal("", yetki("Fizik"));
+        }
     }
 }

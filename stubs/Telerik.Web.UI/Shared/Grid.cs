@@ -633,6 +633,9 @@ namespace Telerik.Web.UI
 
     // ----- table view -----
 
+    /// <summary>A plain holder between a table view and its rows, and between the grid and its master table view.</summary>
+    public class GridRowSection : Control { }
+
     /// <summary>
     /// A table of the grid (the master table or a detail table): builds the header, the items,
     /// the footer and the pager from its columns and data.
@@ -650,6 +653,28 @@ namespace Telerik.Web.UI
 
         public GridTableView() { columns = new GridColumnCollection(this); detailTables = new GridTableViewCollection(this); }
         public GridTableView(RadGrid owner) : this() { ownerGrid = owner; }
+
+        // As in the real grid, a row sits two levels under its table view (row -> section -> table view)
+        // and the table view two under the grid (table view -> wrapper -> grid): pages climb
+        // item.Parent.Parent to the table view and a cell's fifth parent to the grid.
+        private Control section = new GridRowSection { ID = "s" };
+        protected override ControlCollection CreateControlCollection() { return new ControlCollection(this); }
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            TableRowSection? open = null;
+            foreach (Control c in section.Controls)
+            {
+                TableRowSection s = c is TableRow ? ((TableRow)c).TableSection : TableRowSection.TableBody;
+                if (open != s)
+                {
+                    if (open != null) writer.RenderEndTag();
+                    writer.RenderBeginTag(s == TableRowSection.TableHeader ? HtmlTextWriterTag.Thead : s == TableRowSection.TableFooter ? HtmlTextWriterTag.Tfoot : HtmlTextWriterTag.Tbody);
+                    open = s;
+                }
+                c.RenderControl(writer);
+            }
+            if (open != null) writer.RenderEndTag();
+        }
 
         private RadGrid ownerGrid;
         public RadGrid OwnerGrid { get { return ownerGrid ?? ParentTableView?.OwnerGrid; } internal set { ownerGrid = value; } }
@@ -839,6 +864,8 @@ namespace Telerik.Web.UI
         private void CreateItems(List<object> rows, bool dataBinding)
         {
             Controls.Clear();
+            section = new GridRowSection { ID = "s" };
+            Controls.Add(section);
             allItems.Clear();
             items = new GridDataItemCollection(); // a rebind gives a new collection: a loop over the old items (a save that rebinds per row) goes on
             itemsCreated = true;
@@ -935,6 +962,8 @@ namespace Telerik.Web.UI
         {
             GridCommandItem item = new GridCommandItem(this) { TableSection = section };
             TableCell cell = new TableCell { ColumnSpan = Math.Max(1, cols.Count) };
+            item.Cells.Add(cell);
+            this.section.Controls.Add(item); // placed first: a command template climbs from its cell to the grid
             if (CommandItemTemplate != null) CommandItemTemplate.InstantiateIn(cell);
             else
             {
@@ -945,7 +974,6 @@ namespace Telerik.Web.UI
                 if (CommandItemSettings.ShowAddNewRecordButton) addCell.Controls.Add(new LinkButton { ID = "AddNew", Text = CommandItemSettings.AddNewRecordText, CommandName = RadGrid.InitInsertCommandName, CausesValidation = false });
                 if (CommandItemSettings.ShowRefreshButton) refreshCell.Controls.Add(new LinkButton { ID = "Refresh", Text = CommandItemSettings.RefreshText, CommandName = RadGrid.RebindGridCommandName, CausesValidation = false });
             }
-            item.Cells.Add(cell);
             AddItem(item, null, dataBinding);
         }
 
@@ -967,7 +995,7 @@ namespace Telerik.Web.UI
                     else cols[i].InitializeCell(item.Cells[i], item);
                 }
             OwnerGrid?.RaiseItemCreated(item);
-            Rows.Add(item);
+            if (item.Parent == null) section.Controls.Add(item);
             if (!dataBinding) return;
             if (cols != null && item.DataItem != null)
                 for (int i = 0; i < cols.Count; i++) cols[i].FillCell(item.Cells[i], item);
@@ -990,7 +1018,7 @@ namespace Telerik.Web.UI
                 cell.Controls.Add(detail);
             }
             allItems.Add(nested);
-            Rows.Add(nested);
+            section.Controls.Add(nested);
             nested.DataBind();
             foreach (GridTableView detail in nested.NestedTableViews) detail.Rebind();
         }
@@ -1054,6 +1082,7 @@ namespace Telerik.Web.UI
             RowClickCommandName = "RowClick", NextPageCommandArgument = "Next", PrevPageCommandArgument = "Prev", FirstPageCommandArgument = "First", LastPageCommandArgument = "Last";
 
         private readonly GridTableView master;
+        private readonly Control wrapper = new GridRowSection { ID = "w" };
         private bool bound;
 
         public RadGrid() : base(HtmlTextWriterTag.Div) { master = new GridTableView(this) { ID = "ctl00" }; }
@@ -1144,7 +1173,8 @@ namespace Telerik.Web.UI
         protected override void OnInit(EventArgs e)
         {
             base.OnInit(e);
-            Controls.Add(master);
+            Controls.Add(wrapper);
+            wrapper.Controls.Add(master);
         }
 
         protected override ControlCollection CreateControlCollection() { return new ControlCollection(this); }
@@ -1152,7 +1182,8 @@ namespace Telerik.Web.UI
         /// <summary>Raises NeedDataSource and binds the master table.</summary>
         public virtual void Rebind()
         {
-            if (!Controls.Contains(master)) Controls.Add(master);
+            if (!Controls.Contains(wrapper)) Controls.Add(wrapper);
+            if (!wrapper.Controls.Contains(master)) wrapper.Controls.Add(master);
             OnNeedDataSource(new GridNeedDataSourceEventArgs(bound ? GridRebindReason.ExplicitRebind : GridRebindReason.InitialLoad));
             DataBind();
         }

@@ -12,5 +12,5 @@
     <gnl:bLabel ID="lblYayinAdi" runat="server" />
     <gnl:bTextBox ID="txtYayinAdi" runat="server" />
     <gnl:bActionBar ID="BActionBar1" runat="server" OnActionBarClick="BActionBar1_ActionBarClick" />
-    <gnl:bGrid ID="OdunclerGrid" runat="server" />
+    <gnl:bGrid ID="OdunclerGrid" runat="server" OnNeedDataSource="BGrid1_NeedDataSource" />
 </asp:Content>

@@ -13,5 +13,5 @@
     <gnl:bLabel ID="lblOkul" runat="server" />
     <gnl:bDropDownList ID="ddlBagliOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlBagliOkullar_SelectedIndexChanged" />
     <gnl:bActionBar ID="BActionBar1" runat="server" OnActionBarClick="BActionBar1_ActionBarClick" />
-    <gnl:bGrid ID="OdunclerGrid" runat="server" OnSelectedIndexChanged="OdunclerGrid_SelectedIndexChanged" />
+    <gnl:bGrid ID="OdunclerGrid" runat="server" OnNeedDataSource="BGrid1_NeedDataSource" OnSelectedIndexChanged="OdunclerGrid_SelectedIndexChanged" />
 </asp:Content>

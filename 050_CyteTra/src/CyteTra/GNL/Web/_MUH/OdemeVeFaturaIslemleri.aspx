@@ -59,7 +59,20 @@
     <telerik:RadDatePicker ID="dtpVadeTarihi" runat="server" />
     <gnl:bCheckBox ID="chkVeliyeBildirimGonder" runat="server" />
     <asp:Label ID="lblTaksitSayisi" runat="server" />
-    <gnl:bRadGrid ID="grdYapilanOdemeler" runat="server" OnSelectedIndexChanged="grdYapilanOdemeler_SelectedIndexChanged" OnNeedDataSource="grdYapilanOdemeler_NeedDataSource" OnItemDataBound="grdYapilanOdemeler_ItemDataBound" />
+    <gnl:bRadGrid ID="grdYapilanOdemeler" runat="server" OnSelectedIndexChanged="grdYapilanOdemeler_SelectedIndexChanged" OnNeedDataSource="grdYapilanOdemeler_NeedDataSource" OnItemDataBound="grdYapilanOdemeler_ItemDataBound" AutoGenerateColumns="false">
+        <MasterTableView DataKeyNames="YapilanOdemeID">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="OdemeTarihi" DataField="OdemeTarihi" DataFormatString="{0:d}" />
+                <telerik:GridBoundColumn UniqueName="FisNo" DataField="FisNo" />
+                <telerik:GridBoundColumn UniqueName="OdemeTutari" DataField="OdemeTutari" DataFormatString="{0:N2}" />
+                <telerik:GridBoundColumn UniqueName="OdemeSekli" DataField="OdemeSekli" />
+                <telerik:GridBoundColumn UniqueName="FaturaNo" DataField="FaturaNo" />
+                <telerik:GridBoundColumn UniqueName="FaturaBaslikID" DataField="FaturaBaslikID" />
+                <telerik:GridBoundColumn UniqueName="EgitimYili" DataField="EgitimYilID" />
+                <telerik:GridBoundColumn UniqueName="DersYiliID" DataField="DersYiliID" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bRadGrid>
     <asp:RadioButton ID="rdbDirectPrint" runat="server" />
     <asp:RadioButton ID="rdbPreview" runat="server" />
     <asp:RadioButton ID="rdbWordDocument" runat="server" />
