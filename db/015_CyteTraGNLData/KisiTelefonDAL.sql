@@ -63,13 +63,15 @@ BEGIN
     ORDER BY KT.KisiTelefonTuru, T.Telefon;
 END //
 
--- findByTur: the person's numbers of one kind.
+-- findByTur: the person's numbers of one kind; TelefonYarim is area code and number (the student
+-- pages show it in a masked box and split it back on save).
 CREATE PROCEDURE PRC_GNL_KisiTelefon_FindByTur(IN KisiID CHAR(36), IN KisiTelefonTuru INT)
 BEGIN
   SELECT KT.TelefonID, KT.KisiID, KT.KisiTelefonTuru,
          ELT(KT.KisiTelefonTuru, 'EvTelefon', 'IsTelefon', 'EvFaks', 'IsFaks', 'CepTelefon', 'CepTelefon2') AS KisiTelefonTuruAciklama,
          T.UlkeKodu, T.AlanKodu, T.Telefon, T.Irtibat,
-         CONCAT_WS(' ', NULLIF(T.AlanKodu, ''), T.Telefon) AS TelefonTam
+         CONCAT_WS(' ', NULLIF(T.AlanKodu, ''), T.Telefon) AS TelefonTam,
+         CONCAT_WS(' ', NULLIF(T.AlanKodu, ''), T.Telefon) AS TelefonYarim
     FROM GNL_KisiTelefonlari KT
     INNER JOIN GNL_Telefonlar T ON T.TelefonID = KT.TelefonID
     WHERE KT.KisiID = KisiID AND KT.KisiTelefonTuru = KisiTelefonTuru

@@ -58,7 +58,8 @@ BEGIN
     AND NOT EXISTS (SELECT 1 FROM GNL_SinifDersleri SD WHERE SD.SinifID = SinifID);
 END //
 
--- getByID / findbySinif: the class.
+-- getByID / findbySinif: the class, with the school of its year (OkulID: the MUH payment pages and
+-- the library's student page read it from getByID).
 CREATE PROCEDURE PRC_GNL_Sinif_Get(IN SinifID CHAR(36))
 BEGIN
   SELECT S.SinifID, S.DersYiliID, S.SeviyeID, S.SinifKodu, S.SinifAdi, S.Sanal, S.SubeGrupID, S.SinifKapasitesi,
@@ -68,7 +69,8 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi,
+         (SELECT DY.OkulID FROM GNL_DersYillari DY WHERE DY.DersYiliID = S.DersYiliID) AS OkulID
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     WHERE S.SinifID = SinifID;

@@ -203,5 +203,19 @@ namespace CyteTra.Tests
             }
             Assert.DoesNotContain(id, new YayineviDAL().Find(Okul, 1, 10).Tables[0].Rows.Cast<DataRow>().Select(r => r["YayineviID"].ToString()));
         }
+
+        // _KTP/OgrenciBilgisiKutuphane (a student's library page), as its RAM request "Ogrenci|<id>"
+        // reads: the class row gives the school of its year, the student's mobile comes as area code
+        // and number (TelefonYarim), and the loans list his books, the open one first.
+        [Fact]
+        public void StudentLibraryPageShowsSchoolPhoneAndLoans()
+        {
+            DataRow seviye = new OgrenciSeviyeDAL().getByID("5a1e0000-0000-4000-8000-000000000821");
+            Assert.Equal(Okul, new SinifDAL().getByID(seviye["SinifID"].ToString())["OkulID"].ToString());
+            DataTable tel = new KisiTelefonDAL().findByTur(AhmetCelik, (int)KisiTelefonTurleri.CepTelefon).Tables[0];
+            Assert.Equal("532 5550201", tel.Rows[0]["TelefonYarim"].ToString());
+            DataTable odunc = new OduncDAL().Find_OduncAldiklarim_By_KisiID(AhmetCelik).Tables[0];
+            Assert.Equal(new[] { "Kuyucaklı Yusuf", "İçimizdeki Şeytan" }, odunc.Rows.Cast<DataRow>().Select(r => r["YayinAdi"].ToString()).ToArray());
+        }
     }
 }

@@ -28,7 +28,18 @@
     <gnl:bLabel ID="lbDogumTarihiYeri" runat="server" />
     <gnl:bLabel ID="lbDogumtarihiYeriValue" runat="server" />
     <gnl:bLabel ID="lbltd" runat="server" />
-    <gnl:bGrid ID="OgrenciKitapGridBilgileri" runat="server" />
+    <gnl:bGrid ID="OgrenciKitapGridBilgileri" runat="server" AutoGenerateColumns="false">
+        <MasterTableView DataKeyNames="OduncID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="YayinAdi" DataField="YayinAdi" />
+                <rad:GridBoundColumn UniqueName="Yazarlar" DataField="Yazarlar" />
+                <rad:GridBoundColumn UniqueName="BarkodNo" DataField="BarkodNo" />
+                <rad:GridBoundColumn UniqueName="VerildigiTarih" DataField="VerildigiTarih" DataFormatString="{0:d}" />
+                <rad:GridBoundColumn UniqueName="IadeAlinacagiTarih" DataField="IadeAlinacagiTarih" DataFormatString="{0:d}" />
+                <rad:GridBoundColumn UniqueName="IadeTarihi" DataField="IadeTarihi" DataFormatString="{0:d}" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndOgrenciSec" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
