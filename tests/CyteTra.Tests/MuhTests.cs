@@ -425,5 +425,36 @@ namespace CyteTra.Tests
             Assert.Equal(80000m, Convert.ToDecimal(elif["NetTutar"]));
             Assert.Equal(10000m, Convert.ToDecimal(elif["Pesinat"]));
         }
+
+        // TopluKalanBorcListesi: the page method lists each contract of the year with what it owes,
+        // what was paid and what is left, with the debtor and the debtor's mobile; the cancelled
+        // contracts are a separate list (none is seeded).
+        [Fact]
+        public void RemainingDebtPerContract()
+        {
+            DataTable t = new Muh_YapilanOdemelerDAL().getTopluKalanBorcData(null, null, null, null, null, null, false, 2025).Tables[0];
+            Assert.Equal(new[] { "Ahmet Çelik", "Ahmet Çelik", "Elif Arslan", "Can Doğan", "Zehra Koç" }, Column(t, "OgrenciAdiSoyadi"));
+            Assert.Equal(new[] { 63000m, 24000m, 72000m, 85500m, 90000m }, t.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["KalanBorc"])).ToArray());
+            Assert.Equal("Fatma Çelik", t.Rows[0]["BorcluAdiSoyadi"].ToString());
+            Assert.Empty(new Muh_YapilanOdemelerDAL().getTopluKalanBorcData(null, null, null, null, null, null, true, 2025).Tables[0].Rows.Cast<DataRow>());
+        }
+
+        // SabitBilgiler/SozlesmeTanimlari (contract templates): a template saved as the page saves it
+        // (its text as UTF-8 bytes) is listed and read back with its text; a delete removes it.
+        [Fact]
+        public void ContractTemplateIsSavedReadBackAndDeleted()
+        {
+            var dal = new Muh_SozlesmelerDAL();
+            string id = dal.save(new Muh_Sozlesmeler { EgitimYilID = 2025, Aciklama = "Deneme Sözleşmesi",
+                SozlesmeMetniHtml = new System.Text.UTF8Encoding().GetBytes("<p>Metin [OgrenciAdiSoyadi]</p>") });
+            try
+            {
+                Assert.Contains("Deneme Sözleşmesi", Column(dal.findAllRows().Tables[0], "Aciklama"));
+                var okunan = (Muh_Sozlesmeler)dal.convertToEntity(dal.getByID(id));
+                Assert.Equal("<p>Metin [OgrenciAdiSoyadi]</p>", System.Text.Encoding.UTF8.GetString(okunan.SozlesmeMetniHtml));
+            }
+            finally { dal.delete(id); }
+            Assert.DoesNotContain("Deneme Sözleşmesi", Column(dal.findAllRows().Tables[0], "Aciklama"));
+        }
     }
 }
