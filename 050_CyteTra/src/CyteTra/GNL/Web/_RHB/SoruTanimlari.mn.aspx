@@ -17,27 +17,13 @@
     <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <gnl:bPanel ID="pnlTanimlanmisSorular" runat="server" />
     <gnl:bGrid ID="grdSoruTanimlari" runat="server" OnNeedDataSource="grdSoruTanimlari_NeedDataSource" OnItemDataBound="grdSoruTanimlari_ItemDataBound" OnItemCommand="grdSoruTanimlari_ItemCommand">
-        <MasterTableView>
+        <MasterTableView DataKeyNames="SoruID">
             <Columns>
-                <rad:GridTemplateColumn UniqueName="Column0" />
-                <rad:GridTemplateColumn UniqueName="Column1" />
-                <rad:GridTemplateColumn UniqueName="Column2" />
-                <rad:GridTemplateColumn UniqueName="Column3" />
-                <rad:GridTemplateColumn UniqueName="Column4" />
-                <rad:GridTemplateColumn UniqueName="Column5" />
-                <rad:GridTemplateColumn UniqueName="Column6" />
-                <rad:GridTemplateColumn UniqueName="Column7" />
-                <rad:GridTemplateColumn UniqueName="Column8" />
-                <rad:GridTemplateColumn UniqueName="AtamaYap">
-                    <ItemTemplate>
-                        <asp:Button ID="btnAtamaYap" runat="server" />
-                    </ItemTemplate>
-                </rad:GridTemplateColumn>
-                <rad:GridTemplateColumn UniqueName="OlumluMu">
-                    <ItemTemplate>
-                        <gnl:bCheckBox ID="chkOlumluMu" runat="server" />
-                    </ItemTemplate>
-                </rad:GridTemplateColumn>
+                <rad:GridBoundColumn UniqueName="SoruID" DataField="SoruID" Display="false" />
+                <rad:GridBoundColumn UniqueName="SoruNo" DataField="SoruNo" />
+                <rad:GridButtonColumn UniqueName="SoruMetni" CommandName="Select" DataTextField="SoruMetni" />
+                <rad:GridBoundColumn UniqueName="BolumTanimi" DataField="BolumTanimi" />
+                <rad:GridBoundColumn UniqueName="GrupTanimi" DataField="GrupTanimi" />
                 <rad:GridTemplateColumn UniqueName="PuanTersDeger">
                     <ItemTemplate>
                         <gnl:bCheckBox ID="chkPuanTersDeger" runat="server" />
@@ -48,6 +34,16 @@
                         <gnl:bDropDownList ID="ddlYorum" runat="server" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="OlumluMu">
+                    <ItemTemplate>
+                        <gnl:bCheckBox ID="chkOlumluMu" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="AtamaYap">
+                    <ItemTemplate>
+                        <asp:Button ID="btnAtamaYap" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
@@ -55,11 +51,13 @@
     <gnl:bGrid ID="grdGrupAtama" runat="server" OnNeedDataSource="grdGrupAtama_NeedDataSource" OnItemDataBound="grdGrupAtama_ItemDataBound">
         <MasterTableView>
             <Columns>
+                <rad:GridBoundColumn UniqueName="GrupID" DataField="GrupID" Display="false" />
                 <rad:GridTemplateColumn UniqueName="SeciliMi">
                     <ItemTemplate>
                         <gnl:bCheckBox ID="chkGrupSeciliMi" runat="server" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
+                <rad:GridBoundColumn UniqueName="GrupBilgisi" DataField="GrupBilgisi" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
