@@ -731,5 +731,96 @@ namespace CyteTra.Tests
             Assert.Equal(new[] { "9-A Ahmet Çelik 167 True ", "9-A Elif Arslan 158 False ", "9-A Can Doğan   " },
                 t.Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)).ToArray());
         }
+
+        // ---- RHB: definitions tried through their pages in session 4 ------------------------------
+
+        private const string ProblemTarama = "5a1e0000-0000-4000-8037-000000000042";
+
+        [Fact]
+        public void RhbSectionIsSavedListedAndAUsedOneIsKept()
+        {
+            // BolumTanimlari_mn: save lists the section under its test; Sil deletes only a section
+            // no question uses (CheckExists empty), "Sınav öncesi" has questions.
+            try
+            {
+                new BolumlerDAL().save(new CyteTra.RHB.Entities.Bolumler { BolumID = "", BolumNo = 9, BolumTanimi = "IZL Bolum", TestTurID = SinavKaygisi });
+                DataRow yeni = new BolumlerDAL().Find(SinavKaygisi).Tables[0].Rows.Cast<DataRow>().Single(r => r["BolumTanimi"].ToString() == "IZL Bolum");
+                Assert.Equal("Sınav öncesi", new BolumlerDAL().Find(SinavKaygisi).Tables[0].Rows[0]["BolumTanimi"]);
+                Assert.Empty(new BolumlerDAL().CheckExists(yeni["BolumID"].ToString()).Tables[0].Rows);
+                Assert.NotEmpty(new BolumlerDAL().CheckExists("5a1e0000-0000-4000-8037-000000000051").Tables[0].Rows);
+                new BolumlerDAL().delete(yeni["BolumID"].ToString());
+                Assert.DoesNotContain("IZL Bolum", Column(new BolumlerDAL().Find(SinavKaygisi).Tables[0], "BolumTanimi"));
+            }
+            finally
+            {
+                Sql("DELETE FROM RHB_Bolumler WHERE BolumTanimi = 'IZL Bolum'");
+            }
+        }
+
+        [Fact]
+        public void RhbQuestionIsSavedAndItsNumberIsTakenInItsTest()
+        {
+            // SoruTanimlari.mn: SaveSorular as soruKaydet calls it; Find lists the test's questions;
+            // Find_BySoruNo (isBolumTanimli) finds the number taken for another question, not for itself.
+            string id = Guid.NewGuid().ToString();
+            try
+            {
+                new SorularDAL().SaveSorular(id, "IZL soru metni", ProblemTarama, null, null, null, false, null, 99);
+                Assert.Equal(new[] { "IZL soru metni" }, Column(new SorularDAL().Find(ProblemTarama).Tables[0], "SoruMetni"));
+                Assert.True(new SorularDAL().Find_BySoruNo(Guid.NewGuid(), "99", ProblemTarama));
+                Assert.False(new SorularDAL().Find_BySoruNo(new Guid(id), "99", ProblemTarama));
+                Assert.False(new SorularDAL().Find_BySoruNo(Guid.NewGuid(), "99", SinavKaygisi));
+                new SorularDAL().delete(id);
+                Assert.Empty(new SorularDAL().Find(ProblemTarama).Tables[0].Rows);
+            }
+            finally
+            {
+                Sql("DELETE FROM RHB_Sorular WHERE SoruID = @p0", id);
+            }
+        }
+
+        [Fact]
+        public void RhbOpticFormIsSavedUnderItsTestAndDeleted()
+        {
+            // OptikFormTanimlama_mn: save2 with a new key, listed by the test; delete.
+            string id = Guid.NewGuid().ToString();
+            try
+            {
+                new OptikFormlarDAL().save2(id, SinavKaygisi, "IZL1", "IZL Optik");
+                Assert.Contains("IZL Optik", Column(new OptikFormlarDAL().FindByTestTurID(SinavKaygisi).Tables[0], "OptikFormAdi"));
+                Assert.DoesNotContain("IZL Optik", Column(new OptikFormlarDAL().FindByTestTurID(ProblemTarama).Tables[0], "OptikFormAdi"));
+                new OptikFormlarDAL().delete(id);
+                Assert.DoesNotContain("IZL Optik", Column(new OptikFormlarDAL().FindByTestTurID(SinavKaygisi).Tables[0], "OptikFormAdi"));
+            }
+            finally
+            {
+                Sql("DELETE FROM RHB_OptikFormlar WHERE OptikFormID = @p0", id);
+            }
+        }
+
+        [Fact]
+        public void RhbOrientationTestIsSavedAndItsNumberIsTakenInTheYear()
+        {
+            // YonelimTestTanimlari: save lists the test first for the school; isTestTanimli
+            // (Find_ByTestNo) refuses the same number for another test of the school and year.
+            string id = Guid.NewGuid().ToString();
+            try
+            {
+                new YonelimTestlerDAL().save(new CyteTra.RHB.Entities.YonelimTestler
+                {
+                    TestID = id, TestNo = 99, TestTurID = "5a1e0000-0000-4000-8037-0000000000e1", TestTarihi = DateTime.Today,
+                    TestAciklama = "IZL Yonelim", RehberlikOgretmenID = Yonetici, OkulID = Okul, DersYiliID = DersYili
+                });
+                Assert.Equal("IZL Yonelim", new YonelimTestlerDAL().Find(Okul, 1, 0).Tables[0].Rows[0]["TestAciklama"]);
+                Assert.True(new YonelimTestlerDAL().Find_ByTestNo(Guid.NewGuid(), "99", Okul, DersYili));
+                Assert.False(new YonelimTestlerDAL().Find_ByTestNo(new Guid(id), "99", Okul, DersYili));
+                new YonelimTestlerDAL().delete(id);
+                Assert.DoesNotContain("IZL Yonelim", Column(new YonelimTestlerDAL().Find(Okul, 1, 0).Tables[0], "TestAciklama"));
+            }
+            finally
+            {
+                Sql("DELETE FROM RHB_YNL_Testler WHERE TestID = @p0", id);
+            }
+        }
     }
 }
