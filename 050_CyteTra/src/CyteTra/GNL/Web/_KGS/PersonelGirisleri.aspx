@@ -3,9 +3,9 @@
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <gnl:bPanel ID="pnlKurumOkul" runat="server" />
     <gnl:bLabel ID="Blabel1" runat="server" />
-    <telerik:RadComboBox ID="cmbKurum" runat="server" />
+    <telerik:RadComboBox ID="cmbKurum" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbKurum_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel2" runat="server" />
-    <telerik:RadComboBox ID="cmbOkul" runat="server" />
+    <telerik:RadComboBox ID="cmbOkul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbOkul_SelectedIndexChanged" />
     <gnl:bPanel ID="pnlKasaHareketleri" runat="server" />
     <gnl:bLabel ID="label1" runat="server" />
     <gnl:bDateTimePicker ID="dtpTarihBaslangic" runat="server" />
