@@ -16,16 +16,27 @@
         <telerik:RadPageView ID="rpvOnayBekleyen" runat="server" />
         <telerik:RadPageView ID="rpvOnaylanmış" runat="server" />
     </telerik:RadMultiPage>
-    <telerik:RadGrid ID="grid1" runat="server" OnItemDataBound="grid1_ItemDataBound" OnNeedDataSource="grid1_NeedDataSource" OnItemCommand="grid1_ItemCommand">
+    <telerik:RadGrid ID="grid1" runat="server" AutoGenerateColumns="false" OnItemDataBound="grid1_ItemDataBound" OnNeedDataSource="grid1_NeedDataSource" OnItemCommand="grid1_ItemCommand">
         <MasterTableView>
             <Columns>
+                <telerik:GridBoundColumn UniqueName="IzinDetayOgrenciID" DataField="IzinDetayOgrenciID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                <telerik:GridBoundColumn UniqueName="BaslangicTarihi" DataField="BaslangicTarihi" />
+                <telerik:GridBoundColumn UniqueName="BitisTarihi" DataField="BitisTarihi" />
+                <telerik:GridBoundColumn UniqueName="IzinAciklama" DataField="IzinAciklama" />
                 <telerik:GridBoundColumn UniqueName="OnayDurumu" DataField="OnayDurumu" />
+                <telerik:GridButtonColumn UniqueName="Detay" CommandName="Detay" Text="Detay" />
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadGrid ID="grid2" runat="server" OnNeedDataSource="grid2_NeedDataSource" OnItemCommand="grid2_ItemCommand" OnItemDataBound="grid2_ItemDataBound">
+    <telerik:RadGrid ID="grid2" runat="server" AutoGenerateColumns="false" OnNeedDataSource="grid2_NeedDataSource" OnItemCommand="grid2_ItemCommand" OnItemDataBound="grid2_ItemDataBound">
         <MasterTableView>
             <Columns>
+                <telerik:GridBoundColumn UniqueName="IzinDetayOgrenciID" DataField="IzinDetayOgrenciID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                <telerik:GridBoundColumn UniqueName="BaslangicTarihi" DataField="BaslangicTarihi" />
+                <telerik:GridBoundColumn UniqueName="BitisTarihi" DataField="BitisTarihi" />
+                <telerik:GridBoundColumn UniqueName="IzinAciklama" DataField="IzinAciklama" />
                 <telerik:GridBoundColumn UniqueName="OnayDurumu" DataField="OnayDurumu" />
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
@@ -33,13 +44,21 @@
                         <asp:Literal ID="litVeliOnaylandi" runat="server" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
+                <telerik:GridButtonColumn UniqueName="Onay" CommandName="Onay" Text="Onay" />
+                <telerik:GridButtonColumn UniqueName="Delete" CommandName="Delete" Text="Sil" />
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadGrid ID="grid3" runat="server" OnItemDataBound="grid3_ItemDataBound" OnItemCommand="grid3_ItemCommand" OnNeedDataSource="grid3_NeedDataSource">
+    <telerik:RadGrid ID="grid3" runat="server" AutoGenerateColumns="false" OnItemDataBound="grid3_ItemDataBound" OnItemCommand="grid3_ItemCommand" OnNeedDataSource="grid3_NeedDataSource">
         <MasterTableView>
             <Columns>
+                <telerik:GridBoundColumn UniqueName="IzinDetayOgrenciID" DataField="IzinDetayOgrenciID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                <telerik:GridBoundColumn UniqueName="BaslangicTarihi" DataField="BaslangicTarihi" />
+                <telerik:GridBoundColumn UniqueName="BitisTarihi" DataField="BitisTarihi" />
+                <telerik:GridBoundColumn UniqueName="IzinAciklama" DataField="IzinAciklama" />
                 <telerik:GridBoundColumn UniqueName="OnayDurumu" DataField="OnayDurumu" />
+                <telerik:GridButtonColumn UniqueName="Detay2" CommandName="Detay2" Text="Detay" />
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
