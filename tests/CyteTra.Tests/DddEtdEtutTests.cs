@@ -177,6 +177,30 @@ namespace CyteTra.Tests
             Assert.Equal("9-A 101 Ahmet Çelik " + AhmetSeviye, r["SinifKodu"] + " " + r["Numarasi"] + " " + r["AdiSoyadi"] + " " + r["OgrenciSeviyeID"]);
         }
 
+        // _DDD/_ETKINLIK/EtkinlikKazanimlari.aspx?EtkinlikID=..&DersYiliID=.. (btnSave): the lesson's curriculum
+        // tree marks the outcomes saved for the activity; saving anew first clears the old ones.
+        [Fact]
+        public void ActivityOutcomesAreMarkedInTheCurriculumTree()
+        {
+            var dal = new EtkinlikKazanimlariDAL();
+            string etkinlik = Guid.NewGuid().ToString();
+            dal.Save(new EtkinlikKazanimi { EtkinlikKazanimID = Guid.Empty, EtkinlikID = new Guid(etkinlik), DugumID = new Guid("5a1e0000-0000-4000-8045-000000000104") }, null);
+            try
+            {
+                DataTable agac = dal.FindByDersHavuzuId("5a1e0000-0000-4000-8000-000000000621", etkinlik);
+                Assert.Equal(new[] { "Asal sayıları ve asal çarpanlara ayırmayı açıklar." },
+                    agac.Rows.Cast<DataRow>().Where(r => r["EtkinlikKazanimID"] != DBNull.Value).Select(r => r["DugumAciklama"].ToString()).ToArray());
+                Assert.Equal(6, agac.Rows.Cast<DataRow>().Count(r => Convert.ToBoolean(r["isKazanim"])));
+                dal.DeleteByEtkinlikId(etkinlik);
+                Assert.All(dal.FindByDersHavuzuId("5a1e0000-0000-4000-8000-000000000621", etkinlik).Rows.Cast<DataRow>(),
+                    r => Assert.Equal(DBNull.Value, r["EtkinlikKazanimID"]));
+            }
+            finally
+            {
+                Sql("DELETE FROM DDD_EtkinlikKazanimlari WHERE EtkinlikID = @id", etkinlik);
+            }
+        }
+
         // _DDD/_ODP/Aciklamalar.aspx?OgretmenDersPlaniIliskiID=.. (btnSave, btnDelete): the plan step's note
         // is written, changed under its key as the page keeps it, shown again and deleted.
         [Fact]

@@ -746,6 +746,14 @@ namespace Telerik.Web.UI
                 RadTreeNode p;
                 if (parent.Length > 0 && byId.TryGetValue(parent, out p)) p.Nodes.Add(made[i]); else Nodes.Add(made[i]);
             }
+            // a node put under its parent before the parent joined the tree got no template yet: it goes
+            // before the child nodes, where Nodes.Add puts it when the tree is rebuilt from view state
+            foreach (RadTreeNode n in made)
+            {
+                if (NodeTemplate == null || !n.Controls.Cast<Control>().All(c => c is RadTreeNode)) continue;
+                Control t = new Control(); NodeTemplate.InstantiateIn(t);
+                int i = 0; foreach (Control c in t.Controls.Cast<Control>().ToList()) n.Controls.AddAt(i++, c);
+            }
             foreach (RadTreeNode n in made) { n.DataBind(); NodeDataBound?.Invoke(this, new RadTreeNodeEventArgs(n)); NodeBound?.Invoke(this, new RadTreeNodeEventArgs(n)); }
         }
 

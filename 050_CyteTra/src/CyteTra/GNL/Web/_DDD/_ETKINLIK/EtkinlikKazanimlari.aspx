@@ -3,12 +3,12 @@
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />
     <gnl:bLabel ID="lblEtkinlikKazanimlariInfo" runat="server" />
-    <telerik:RadComboBox ID="cmbSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinif_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbSinif" runat="server" DataTextField="SinifKodu" DataValueField="SinifID" AutoPostBack="true" OnSelectedIndexChanged="cmbSinif_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbDersHavuzu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersHavuzu_SelectedIndexChanged" />
-    <telerik:RadTreeView ID="tvOgretimProgrami" runat="server" OnNodeDataBound="tvOgretimProgrami_NodeDataBound">
+    <telerik:RadTreeView ID="tvOgretimProgrami" runat="server" DataFieldID="DugumID" DataFieldParentID="ParentDugumID" DataTextField="DugumAciklama" DataValueField="DugumID" OnNodeDataBound="tvOgretimProgrami_NodeDataBound">
         <NodeTemplate>
             <gnl:bCheckBox ID="chkKznm" runat="server" />
-            <asp:HiddenField ID="ekId" runat="server" />
+            <asp:HiddenField ID="ekId" runat="server" Value='<%# DataBinder.Eval(Container, "Value") %>' />
             <gnl:bLabel ID="lblDa" runat="server" />
         </NodeTemplate>
     </telerik:RadTreeView>
