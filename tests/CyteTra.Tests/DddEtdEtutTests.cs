@@ -201,6 +201,34 @@ namespace CyteTra.Tests
             }
         }
 
+        // _DDD/_ETKINLIK/EtkinlikOgrenmeOgretmeSureci.aspx?EtkinlikID=..&EtkinlikSabitTurID=1 (btnNew, kind, btnSave,
+        // btnDelete): a web address is added to the activity's teaching process, listed as "<kind> - <title>" beside
+        // the seeded note (not among its worksheets), and deleted.
+        [Fact]
+        public void ActivityProcessContentIsAddedListedAndDeleted()
+        {
+            const string etkinlik = "5a1e0000-0000-4000-8001-000000000101";
+            var dal = new EtkinlikSabitDetaylariDAL();
+            string id = dal.Save(new EtkinlikSabitDetayi
+            {
+                EtkinlikID = new Guid(etkinlik), EtkinlikSabitTurID = CyteTra.DDD.Enumeration.EtkinlikSabitTurleri.OgrenmeOgretmeSureci,
+                EtkinlikIcerikTurID = CyteTra.DDD.Enumeration.EtkinlikIcerikTurleri.WebAdresi, IcerikAciklamasi = "Bölünebilme videosu", Icerik = "http://127.0.0.1/video"
+            });
+            try
+            {
+                Func<CyteTra.DDD.Enumeration.EtkinlikSabitTurleri, string[]> liste = tur => dal.Find(etkinlik, tur).Rows.Cast<DataRow>()
+                    .Select(r => r["EtkinlikIcerikTurAciklamasi"] + " - " + r["IcerikAciklamasi"]).OrderBy(x => x).ToArray();
+                Assert.Equal(new[] { "Sadece Not - Kartların dağıtılması", "Web Adresi - Bölünebilme videosu" }, liste(CyteTra.DDD.Enumeration.EtkinlikSabitTurleri.OgrenmeOgretmeSureci));
+                Assert.Null(dal.Find(etkinlik, CyteTra.DDD.Enumeration.EtkinlikSabitTurleri.CalismaKagitlari)); // no worksheet: no table, as the page expects
+                dal.Delete(id);
+                Assert.Equal(new[] { "Sadece Not - Kartların dağıtılması" }, liste(CyteTra.DDD.Enumeration.EtkinlikSabitTurleri.OgrenmeOgretmeSureci));
+            }
+            finally
+            {
+                Sql("DELETE FROM DDD_EtkinlikSabitDetaylari WHERE EtkinlikSabitDetayID = @id", id);
+            }
+        }
+
         // _DDD/_ODP/Aciklamalar.aspx?OgretmenDersPlaniIliskiID=.. (btnSave, btnDelete): the plan step's note
         // is written, changed under its key as the page keeps it, shown again and deleted.
         [Fact]

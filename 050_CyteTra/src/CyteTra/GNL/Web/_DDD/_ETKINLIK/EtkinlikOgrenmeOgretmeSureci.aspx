@@ -9,7 +9,9 @@
     <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
     <telerik:RadButton ID="btnExit" runat="server" />
     <div id="divIcerikTuru" runat="server"></div>
-    <telerik:RadComboBox ID="cmbIcerikTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIcerikTuru_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbIcerikTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIcerikTuru_SelectedIndexChanged">
+        <Items><telerik:RadComboBoxItem Text="Sadece Not" Value="1" /><telerik:RadComboBoxItem Text="Resim" Value="2" /><telerik:RadComboBoxItem Text="Web Adresi" Value="3" /></Items>
+    </telerik:RadComboBox>
     <div id="divIcerikTanimi" runat="server"></div>
     <telerik:RadTextBox ID="txtIcerikAciklamasi" runat="server" />
     <div id="divNotlar" runat="server"></div>
