@@ -1,11 +1,11 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ANK.AnketTanimlama" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:CheckBox ID="AnketCheckbox" runat="server" />
-    <telerik:RadComboBox ID="RadComboBox_Ilceler" runat="server" />
-    <telerik:RadComboBox ID="RadComboBox_Iller" runat="server" />
-    <telerik:RadComboBox ID="RadComboBox_KimGorunteleyecek" runat="server" />
-    <telerik:RadComboBox ID="RadComboBox_KimeUygulanacak" runat="server" />
-    <telerik:RadComboBox ID="RadComboBox_KurumAdi" runat="server" />
+    <telerik:RadComboBox ID="RadComboBox_Ilceler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIlceler_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="RadComboBox_Iller" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIller_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="RadComboBox_KimGorunteleyecek" runat="server" CheckBoxes="true" />
+    <telerik:RadComboBox ID="RadComboBox_KimeUygulanacak" runat="server" CheckBoxes="true" />
+    <telerik:RadComboBox ID="RadComboBox_KurumAdi" runat="server" CheckBoxes="true" />
     <telerik:RadDateTimePicker ID="RadDateTimePicker_BaslamaTarihi" runat="server" />
     <telerik:RadDateTimePicker ID="RadDateTimePicker_BitisTarihi" runat="server" />
     <asp:CheckBox ID="SilinsinMiCheckBox" runat="server" />
