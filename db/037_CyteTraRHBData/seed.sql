@@ -149,3 +149,8 @@ INSERT INTO RHB_YNL_OgrenciTestleri (OgrenciTestID, OgrenciSeviyeID, TestID, Der
 INSERT INTO RHB_YNL_OgrenciAlanlari (AlanPuanID, OgrenciTestID, AlanID, Puan) VALUES
  ('5a1e0000-0000-4000-8037-0000000000f6', '5a1e0000-0000-4000-8037-0000000000f5', 1, 1),
  ('5a1e0000-0000-4000-8037-0000000000f7', '5a1e0000-0000-4000-8037-0000000000f5', 2, 0);
+-- A person's online guidance test (KisiTestleri_mn lists the signed-in person's): Ahmet Çelik's entry
+-- for the 9-A anxiety screening.
+INSERT INTO RHB_KisiTestleri (KisiTestID, KisiID, TestID, Sonuc, DersYiliID, OkulID) VALUES
+ ('5a1e0000-0000-4000-8037-0000000000f8', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8037-0000000000b1', NULL,
+  '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001');
