@@ -456,5 +456,28 @@ namespace CyteTra.Tests
             finally { dal.delete(id); }
             Assert.DoesNotContain("Deneme Sözleşmesi", Column(dal.findAllRows().Tables[0], "Aciklama"));
         }
+
+        // KasaIslemleri (cash movements): choosing "income" lists the income kinds (Tur = 1, the page's
+        // condition); a movement saved as the page saves it is listed by the page's condition on the
+        // cash box, institution and school; a delete removes it.
+        [Fact]
+        public void CashMovementIsSavedAndListedForItsCashBox()
+        {
+            Assert.Equal(new[] { "Kantin Geliri", "Kira Geliri" },
+                Column(new Muh_GelirGiderTurleriDAL().getGelirGiderHareketleriBySorgu(" MUH_Gelir_Gider_Turleri.Tur = 1 ").Tables[0], "Aciklama"));
+            var dal = new Muh_GelirGiderHareketleriDAL();
+            string sorgu = " GGH.KasaID = '" + MerkezKasa + "' AND GGH.KurumID = '" + Kurum + "' AND GGH.OkulID = '" + Okul + "'";
+            int once = dal.getBySorgu(sorgu).Tables[0].Rows.Count;
+            string id = dal.save(new Muh_GelirGiderHareketleri { KasaID = MerkezKasa, KurumID = Kurum, OkulID = Okul, Tarih = new DateTime(2025, 12, 1),
+                GelirTutari = 1250, GiderTutari = 0, GelirGiderTurID = "5a1e0000-0000-4000-8021-000000000181", Aciklama = "Deneme kasa geliri", OdemeSekliID = 1 });
+            try
+            {
+                DataTable t = dal.getBySorgu(sorgu).Tables[0];
+                Assert.Equal(once + 1, t.Rows.Count);
+                Assert.Equal(1250m, Convert.ToDecimal(t.Rows.Cast<DataRow>().Single(r => r["Aciklama"].ToString() == "Deneme kasa geliri")["GelirTutari"]));
+            }
+            finally { dal.delete(id); }
+            Assert.Equal(once, dal.getBySorgu(sorgu).Tables[0].Rows.Count);
+        }
     }
 }

@@ -915,9 +915,10 @@ namespace Telerik.Web.UI
                 GridItem none = new GridItem(this, GridItemType.NoRecordsItem, -1);
                 TableCell cell = new TableCell { ColumnSpan = Math.Max(1, cols.Count) };
                 if (NoRecordsTemplate != null) NoRecordsTemplate.InstantiateIn(cell);
-                else cell.Text = IsMaster ? NoMasterRecordsText : NoDetailRecordsText;
                 none.Cells.Add(cell);
                 AddItem(none, null, dataBinding);
+                // set once placed: a text set before gives way to the view state of the row that stood there
+                if (NoRecordsTemplate == null) cell.Text = IsMaster ? NoMasterRecordsText : NoDetailRecordsText;
             }
             for (int i = 0; i < rows.Count; i++)
             {

@@ -13,8 +13,8 @@
     <telerik:RadComboBox ID="cmbOkul" runat="server" />
     <gnl:bPanel ID="pnlKasaHareketleri" runat="server" />
     <gnl:bPanel ID="pnlGelirGider" runat="server" />
-    <asp:RadioButton ID="RdbGelir" runat="server" />
-    <asp:RadioButton ID="RdbGider" runat="server" />
+    <asp:RadioButton ID="RdbGelir" runat="server" GroupName="GelirGider" AutoPostBack="true" OnCheckedChanged="GelirGider_CheckedChanged" />
+    <asp:RadioButton ID="RdbGider" runat="server" GroupName="GelirGider" AutoPostBack="true" OnCheckedChanged="GelirGider_CheckedChanged" />
     <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
@@ -32,9 +32,9 @@
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
     <telerik:RadComboBox ID="cmbOdemeSekli" runat="server" />
     <gnl:bRadGrid ID="grdGelirGiderHareketleri" runat="server" OnSelectedIndexChanged="grdGelirGiderHareketleri_SelectedIndexChanged" OnNeedDataSource="grdGelirGiderHareketleri_NeedDataSource" />
-    <asp:RadioButton ID="rdbDirectPrint" runat="server" />
-    <asp:RadioButton ID="rdbPreview" runat="server" />
-    <asp:RadioButton ID="rdbWordDocument" runat="server" />
+    <asp:RadioButton ID="rdbDirectPrint" runat="server" GroupName="Yazdir" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
+    <asp:RadioButton ID="rdbPreview" runat="server" GroupName="Yazdir" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
+    <asp:RadioButton ID="rdbWordDocument" runat="server" GroupName="Yazdir" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
     <gnl:bLabel ID="Label8" runat="server" />
     <telerik:RadComboBox ID="cmbKasaMakbuzu" runat="server" />
     <telerik:RadButton ID="btnKasaMakbuzuYazdir" runat="server" />
