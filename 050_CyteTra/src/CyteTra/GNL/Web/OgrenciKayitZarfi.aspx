@@ -6,7 +6,7 @@
     <uc:Component_Selectors_OgrenciSelector ID="OgrenciSelector" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <asp:CheckBox ID="chkOgrenciNumarasiGizleGoster" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <gnl:bDateTimePicker ID="listeTarihiBDateTimePicker" runat="server" />
     <gnl:bDropDownList ID="listeTuruBDropDownList" runat="server" />
 </asp:Content>

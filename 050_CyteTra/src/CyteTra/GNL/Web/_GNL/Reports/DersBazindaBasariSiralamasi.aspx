@@ -12,5 +12,5 @@
     <gnl:bRadioButton ID="donem2Rbt" runat="server" />
     <gnl:bRadioButton ID="yilsonuRbt" runat="server" />
     <gnl:bLabel ID="lblMesaj" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>

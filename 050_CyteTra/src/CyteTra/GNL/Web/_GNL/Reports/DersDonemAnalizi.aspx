@@ -6,6 +6,6 @@
     <gnl:bDropDownList ID="DropDers" runat="server" />
     <gnl:bLabel ID="DonemLbl" runat="server" />
     <gnl:bDropDownList ID="DonemDdl" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

@@ -3,5 +3,5 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
     <gnl:bCheckBox ID="rbBasariliKabul" runat="server" />
-    <gnl:bActionBar ID="basariActionBar" runat="server" OnActionBarClick="basariActionBar_ActionBarClick" />
+    <gnl:bActionBar ID="basariActionBar" runat="server" OnActionBarClick="basariActionBar_ActionBarClick"><gnl:bActionButton Type="Print" /></gnl:bActionBar>
 </asp:Content>

@@ -4,7 +4,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
     <uc:Component_Selectors_OgrenciSelector ID="OgrenciSelector" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <gnl:bDateTimePicker ID="tarihBDateTimePicker" runat="server" />
     <gnl:bTextBox ID="sayiBTextBox" runat="server" />
     <gnl:bCheckBox ID="bursluAciklamaCiksinBCheckBox" runat="server" />

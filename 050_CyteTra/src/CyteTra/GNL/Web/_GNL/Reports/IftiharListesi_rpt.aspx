@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_Reports_IftiharListesi_rpt" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bGrid ID="BGrid" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <gnl:bCheckBox ID="siniftaSayfaBasiCheckBox" runat="server" />
     <gnl:bDateTimePicker ID="tarihDateTimePicker" runat="server" />
 </asp:Content>

@@ -5,5 +5,5 @@
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bDateTimePicker ID="listeTarihiBDateTimePicker" runat="server" />
     <gnl:bDropDownList ID="listeTuruBDropDownList" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
 </asp:Content>

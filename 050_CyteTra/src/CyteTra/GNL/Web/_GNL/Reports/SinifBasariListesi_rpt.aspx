@@ -3,7 +3,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <table><tr id="rwbasariKabul" runat="server"></tr></table>
     <table><tr id="rwNotPuan" runat="server"></tr></table>
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bLabel ID="rwbasariKabulLabel" runat="server" />
     <gnl:bRadioButton ID="rbNot" runat="server" />
     <gnl:bLabel ID="lblNotPuan" runat="server" />

@@ -12,6 +12,6 @@
     <gnl:bLabel ID="BLabel_Siralama" runat="server" />
     <gnl:bRadioButtonList ID="BRadioButtonList_Siralama" runat="server" />
     <gnl:bCheckBox ID="BCheckBoxSinifBazinda" runat="server" />
-    <gnl:bActionBar ID="BActionBar1" runat="server" />
+    <gnl:bActionBar ID="BActionBar1" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bWindow ID="BWindow1" runat="server" />
 </asp:Content>
