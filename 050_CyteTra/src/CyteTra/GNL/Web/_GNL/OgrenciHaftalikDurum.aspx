@@ -8,5 +8,5 @@
     <gnl:bLabel ID="BLabel2" runat="server" />
     <telerik:RadDatePicker ID="rdBitTarih" runat="server" />
     <asp:HiddenField ID="HdnLastWeekEnd" runat="server" />
-    <gnl:bActionBar ID="bActionBar" runat="server" />
+    <gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick"><gnl:bActionButton Type="Print" /></gnl:bActionBar>
 </asp:Content>
