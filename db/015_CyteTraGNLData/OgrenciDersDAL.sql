@@ -179,11 +179,15 @@ BEGIN
   SELECT OD.* FROM GNL_OgrenciDersleri OD WHERE OD.DersHavuzuID = DersHavuzuID;
 END //
 
--- find_by_SinifDersHavuzuDonem: the class's students who take the lesson, with the term's score.
+-- find_by_SinifDersHavuzuDonem: the class's students who take the lesson, with the term's score and the
+-- homework/project ticks that _GNL/TopluOdevIsleme_mn shows and saves (save_forOdev writes ProjeAldi; the
+-- page reads the project tick as YProjeAldi for the high-school and IO programs).
 CREATE PROCEDURE PRC_GNL_OgrenciDersleri_Find_By_SinifDersHavuzuDonem(IN SinifID CHAR(36), IN DersHavuzuID CHAR(36), IN DonemID INT)
 BEGIN
   SELECT OD.OgrenciDersID, OS.OgrenciSeviyeID, OS.OgrenciID, OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
-         OD.DersHavuzuID, DN.OgrenciDonemNotID, DN.DonemNotu AS Notu, DN.PuanOrtalamasi
+         OD.DersHavuzuID, DN.OgrenciDonemNotID, DN.DonemNotu AS Notu, DN.PuanOrtalamasi,
+         DN.OdevAldi, DN.ProjeAldi, DN.ProjeAldi AS YProjeAldi, DN.Perf1OdevAldi, DN.Perf2OdevAldi, DN.Perf3OdevAldi,
+         DN.Perf4OdevAldi, DN.Perf5OdevAldi
     FROM GNL_OgrenciDersleri OD
     INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = OD.OgrenciSeviyeID
     INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID

@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Linq;
+using System.Xml;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Data.AraKarne;
@@ -348,6 +349,39 @@ namespace CyteTra.Tests
             Assert.Equal(0, (int)satirlar.Rows[0]["Servisli"]);
             Assert.Equal(0, (int)satirlar.Rows[0]["Kaynastirmali"]);
             Assert.True(satirlar.Columns.Contains("Tasimali"));
+        }
+
+        // _GNL/TopluOdevIsleme_mn: class 9-A and lesson MAT-9 list their students for the term; ticking
+        // Ahmet's project and saving (the XML the page builds for the high-school program) shows the tick on
+        // the next listing.
+        [Fact]
+        public void BulkHomeworkTickIsSavedAndListedAgain()
+        {
+            const string Matematik9 = "5a1e0000-0000-4000-8000-000000000621";
+            DataTable dt = new OgrenciDersDAL().find_by_SinifDersHavuzuDonem(DokuzA, Matematik9, 1).Tables[0];
+            Assert.Equal(new[] { "101", "102", "103" }, dt.Rows.Cast<DataRow>().Select(r => r["Numarasi"].ToString()).ToArray());
+            string ogrenciDersID = dt.Rows[0]["OgrenciDersID"].ToString();
+
+            XMLParameter dataXML = new XMLParameter("IDLIST");
+            XmlElement node = dataXML.Add("DERSNOTLARI_ODEV", null);
+            dataXML.AddAttribute(node, "OgrenciDonemNotID", dt.Rows[0]["OgrenciDonemNotID"].ToString());
+            dataXML.AddAttribute(node, "OgrenciDersID", ogrenciDersID);
+            dataXML.AddAttribute(node, "DonemID", "1");
+            dataXML.AddAttribute(node, "OdevAldi", "0");
+            dataXML.AddAttribute(node, "ProjeAldi", "1");
+            for (int i = 1; i <= 5; i++)
+                dataXML.AddAttribute(node, "Perf" + i + "OdevAldi", "0");
+            try
+            {
+                new OgrenciDonemNotDAL().save_forOdev(dataXML.ToString(), (short)Programlar.Program_Lise);
+                DataRow ahmet = new OgrenciDersDAL().find_by_SinifDersHavuzuDonem(DokuzA, Matematik9, 1).Tables[0].Rows[0];
+                Assert.Equal("True", ahmet["ProjeAldi"].ToString());
+                Assert.Equal("False", ahmet["Perf1OdevAldi"].ToString());
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDersID = '" + ogrenciDersID + "' AND DonemID = 1");
+            }
         }
     }
 }
