@@ -38,6 +38,6 @@
     <gnl:bTextBox ID="ver1_Sablon4BTextBox" runat="server" />
     <gnl:bTextBox ID="ver1_Sablon5BTextBox" runat="server" />
     <gnl:bDropDownList ID="DonemBDropDownlist" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DonemBDropDownlist_OnSelectedIndexChanged" />
-    <table><tr><td id="GorusIsleTD" runat="server">        <gnl:bGrid ID="GorusIsleBGrid" runat="server" />
+    <table><tr><td id="GorusIsleTD" runat="server">
 </td></tr></table>
 </asp:Content>
