@@ -16,7 +16,7 @@
     <gnl:bLabel ID="SiniflarBLabel" runat="server" />
     <uc:Component_Ogrenci_OgrenciProfil ID="OgretmenGorusOgrenciProfil" runat="server" />
     <gnl:bDropDownList ID="DonemBDropDownList" runat="server" />
-    <table><tr><td id="gridTD" runat="server">        <gnl:bGrid ID="OgretmenGorusuBGrid" runat="server" />
+    <table><tr><td id="gridTD" runat="server">
 </td></tr></table>
     <gnl:bActionBar ID="GorusIslemeBActionBar" runat="server" OnActionBarClick="GorusIslemeBActionBar_OnActionBarClick" />
     <gnl:bLabel ID="BLabel1" runat="server" />
