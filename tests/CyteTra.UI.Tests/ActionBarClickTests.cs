@@ -1,0 +1,99 @@
+/*
+ * The action bar's click for a member other than the seven it captions (Help, HOME, List, ...), which
+ * the pages' buttons were pointed at instead of a textless CustomN: bActionBar names such a button
+ * "<bar>___<Type>" and finds it again by its type alone when it is clicked. The bar reads the session
+ * user and builds its DAL as it is created, so it runs in an application domain set up for the site
+ * (its Web.config), with a request that has a session, as ReportPrintTests does.
+ */
+using System;
+using System.IO;
+using System.Linq;
+using System.Web;
+using System.Web.Hosting;
+using System.Web.SessionState;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using CyteTra.GNL.UI.Web;
+using Xunit;
+
+// This test and ReportPrintTests each set up an application domain for the site; run side by side they
+// failed once in six runs, so the assembly's tests run one after the other.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace CyteTra.Tests
+{
+    public class ActionBarClickTests
+    {
+        [Fact]
+        public void AButtonOfAnUncaptionedMemberReachesTheHandlerWithItsType()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "CyteTra.sln")))
+                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
+            string site = Path.Combine(root, "050_CyteTra", "src", "CyteTra", "GNL", "Web") + Path.DirectorySeparatorChar;
+
+            AppDomain domain = AppDomain.CreateDomain("site", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = site + "Web.config" });
+            domain.SetData(".appDomain", "*");
+            domain.SetData(".appPath", site);
+            domain.SetData(".appVPath", "/");
+            domain.SetData(".hostingVirtualPath", "/");
+            domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
+            domain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
+            try
+            {
+                SiteActionBar bar = (SiteActionBar)domain.CreateInstanceAndUnwrap(typeof(SiteActionBar).Assembly.FullName, typeof(SiteActionBar).FullName);
+
+                Assert.Equal(new[] { "bar___Help", "Help" }, bar.Click(ActionBarButtonType.Help));
+                Assert.Equal(new[] { "bar___HOME", "HOME" }, bar.Click(ActionBarButtonType.HOME));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Runs in the site's application domain: a page whose load puts a bar with the member and Back
+    /// in its form and clicks the member's button; answers the button's ID and the type the bar's
+    /// ActionBarClick handler got.
+    /// </summary>
+    public class SiteActionBar : MarshalByRefObject
+    {
+        public string[] Click(ActionBarButtonType type)
+        {
+            HttpContext context = new HttpContext(new SimpleWorkerRequest("Default.aspx", "", new StringWriter()));
+            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
+                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+            HttpContext.Current = context;
+            BarPage page = new BarPage { Type = type };
+            page.ProcessRequest(context);
+            return new[] { page.ButtonID, page.Clicked };
+        }
+
+        private class BarPage : Page
+        {
+            public ActionBarButtonType Type;
+            public string ButtonID;
+            public string Clicked;
+
+            protected override void OnLoad(EventArgs e)
+            {
+                base.OnLoad(e);
+                HtmlForm form = new HtmlForm();
+                Controls.Add(form);
+                bActionBar bar = new bActionBar { ID = "bar" };
+                form.Controls.Add(bar);
+                bar.CheckAuthorization = false;
+                bar.add(Type);
+                bar.add(ActionBarButtonType.Back);
+                bar.ApplytoForm();
+                bar.ActionBarClick += args => Clicked = args.Button.Type.ToString();
+
+                bButton button = bar.Controls.OfType<bButton>().Single(b => b.ID.EndsWith("___" + Type));
+                ButtonID = button.ID.Substring(button.ID.IndexOf("bar___"));
+                ((IPostBackEventHandler)button).RaisePostBackEvent("");
+            }
+        }
+    }
+}
