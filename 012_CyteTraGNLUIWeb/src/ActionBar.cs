@@ -43,6 +43,19 @@ namespace CyteTra.GNL.UI.Web
         RaporAnaSayfa = 20,
         Rpt_Uret = 21,
         Update = 22,
-        Excell_Gonder3 = 23
+        Excell_Gonder3 = 23,
+        Imza = 24,
+        Send = 25,
+        Export = 26,
+        Refresh = 27,
+        Next = 28,
+        All = 29,
+        KeepStatus = 30,
+        WindowClose = 31,
+        ExitWithoutRefresh = 32,
+        Tanimlar = 33,
+        FenrarioCalendar = 34,
+        Dizayn = 35,
+        YeniDenTakvimlenLandirma = 36
     }
 }

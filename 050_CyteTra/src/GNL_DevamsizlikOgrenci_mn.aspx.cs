@@ -80,7 +80,7 @@ public partial class _GNL_DevamsizlikOgrenci_mn : MainPage
             Session.Remove("DataSource");
 
             initCalendar();
-            DevamsizlikActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.FenrarioCalendar
+            DevamsizlikActionBar.add(ActionBarButtonType.FenrarioCalendar);
             DevamsizlikActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.FenrarioHome
             // ButtonList[1] is the second button added, FenrarioHome, so leaving for the home page
             // first runs the script from getCheckFormMessageScript.
@@ -501,7 +501,7 @@ public partial class _GNL_DevamsizlikOgrenci_mn : MainPage
         // home button leaves the page.
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Custom1: // was ActionBarButtonType.FenrarioCalendar
+            case ActionBarButtonType.FenrarioCalendar:
                 saveDevamsizliklar(prevDate);
                 CheckForm = false;
                 // With the session entry gone, the DataBind below makes NeedDataSource create a

@@ -119,7 +119,7 @@ public class _GNL_VeliDegerlendirmeFormu_dt : ReportMainPage
 			// Order fixes the indexes used below: Kaydet is ButtonList[0] and Bastir is
 			// ButtonList[1], so reordering moves the client scripts to other buttons.
 			ActionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Bastir
-			ActionBar.ButtonList.Add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Temizle
+			ActionBar.ButtonList.Add(ActionBarButtonType.Clear); // was ActionBarButtonType.Temizle
 			ActionBar.ApplytoForm();
 
 			// ddl a enum listesi bind ediliyor

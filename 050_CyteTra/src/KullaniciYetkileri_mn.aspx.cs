@@ -80,7 +80,7 @@ public partial class _ADMIN_KullaniciYetkileri_mn : MainPage
 
             actionBar.ButtonList.Add(ActionBarButtonType.Back, "<< Geri"); // was ActionBarButtonType.PreviousPage
             actionBar.ButtonList.Add(ActionBarButtonType.Save);
-            actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.All
+            actionBar.ButtonList.Add(ActionBarButtonType.All);
             actionBar.ButtonList.Add(ActionBarButtonType.Help);
             // This button's handler rebinds the module grid for whichever user is currently
             // selected.

@@ -53,7 +53,7 @@ public partial class KulupDagitim : ReportMainPage
         if (!Page.IsPostBack)
         {
             action.add(ActionBarButtonType.Custom3, "KulupDagitim_Dagit"); // was ActionBarButtonType.PERFORM
-            action.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.PAGE
+            action.add(ActionBarButtonType.HOME); // was ActionBarButtonType.PAGE
             DonemDDL.DataSourceEnum = typeof(Donemler);
             DonemDDL.SelectedValue = ((int)this.CurrentUser.Donem).ToString();
             // Club terms are fixed at 1 to 4 with 2 preselected; dagit converts the chosen value
@@ -87,7 +87,7 @@ public partial class KulupDagitim : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Custom2: RedirectHomePage(); break; // was ActionBarButtonType.PAGE
+            case ActionBarButtonType.HOME: RedirectHomePage(); break; // was ActionBarButtonType.PAGE
             case ActionBarButtonType.Custom1: Preview(PopUpLiteralPanel); break; // was ActionBarButtonType.PDF
             case ActionBarButtonType.Custom3: dagit(); break; // was ActionBarButtonType.PERFORM
         }

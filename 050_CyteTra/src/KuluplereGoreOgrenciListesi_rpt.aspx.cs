@@ -215,7 +215,7 @@ public class KuluplereGoreOgrenciListesi_rpt : MainPage
                 fillKuluplerDrop();
                 donemDropdownDoldur();
                 goster();
-                actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.OpenHTML
+                actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.OpenHTML
                 actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
                 actionBar.ApplytoForm();
 
@@ -244,7 +244,7 @@ public class KuluplereGoreOgrenciListesi_rpt : MainPage
 
             switch (operationtype)
             {
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.OpenHTML
+                case ActionBarButtonType.Print: // was ActionBarButtonType.OpenHTML
                     {
                         printReport();
                         break;

@@ -42,7 +42,7 @@ public class _GNL_Reports_NotIlanCizelgesi_rpt : ReportMainPage
         rprNotIlanOpt = new RaporNotIlanCizelgesiOptions();
         if (!Page.IsPostBack)
         {
-            actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.OpenHTML
+            actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.OpenHTML
             actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
 
             // Sort options are the NotFisiSiralamaTurleri values 1 to 3, labelled by their enum
@@ -99,7 +99,7 @@ public class _GNL_Reports_NotIlanCizelgesi_rpt : ReportMainPage
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
         // Every button other than OpenHTML returns to the home page.
-        if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.OpenHTML
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.OpenHTML
         {
             OpenHtmlGoruntule();
         }

@@ -52,7 +52,7 @@ public partial class _KTP_OgrenciBazindaYayinListesi_mn : ReportMainPage
     {
         if (!Page.IsPostBack)
         {
-            BActionBar11.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Temizle
+            BActionBar11.ButtonList.Add(ActionBarButtonType.Clear); // was ActionBarButtonType.Temizle
             BActionBar11.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Rapor
             btnKisiSec.CausesValidation = false;
             btnKisiSec.Attributes.Add("onclick", "getPerson('Kisi'); return false; ");
@@ -172,7 +172,7 @@ public partial class _KTP_OgrenciBazindaYayinListesi_mn : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Temizle
+            case ActionBarButtonType.Clear: // was ActionBarButtonType.Temizle
                 break;
             case ActionBarButtonType.Print: // was ActionBarButtonType.Rapor
                 Preview(this);

@@ -33,8 +33,8 @@ public partial class OgretmenBazindaOdevListesi_rpt : ReportMainPage
     {
         if (!Page.IsPostBack)
         {
-            ActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.PDF
-            ActionBar.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.PAGE
+            ActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.PDF
+            ActionBar.add(ActionBarButtonType.HOME); // was ActionBarButtonType.PAGE
             // Filled before the ODS parameters are set, because fillOgretmenSecDDL selects the
             // first teacher and that value is copied below.
             fillOgretmenSecDDL();
@@ -63,8 +63,8 @@ public partial class OgretmenBazindaOdevListesi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Custom2: RedirectHomePage(); break; // was ActionBarButtonType.PAGE
-            case ActionBarButtonType.Custom1: printReport(); break; // was ActionBarButtonType.PDF
+            case ActionBarButtonType.HOME: RedirectHomePage(); break; // was ActionBarButtonType.PAGE
+            case ActionBarButtonType.Print: printReport(); break; // was ActionBarButtonType.PDF
         }
     }
 

@@ -29,7 +29,7 @@ public partial class _RHB_OptikFormTanimlama_mn : MainPage
         // the state already restored.
         if (!Page.IsPostBack)
         {
-            ActionBarKaydet.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Temizle
+            ActionBarKaydet.add(ActionBarButtonType.Clear); // was ActionBarButtonType.Temizle
             ActionBarKaydet.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
             ActionBarKaydet.add(ActionBarButtonType.Delete, null, true, null, true, "Rehberlik_RehberlikGorusmeleri_mn_TestBilgisiSil"); // was ActionBarButtonType.Sil
             ActionBarKaydet.ApplytoForm();
@@ -67,7 +67,7 @@ public partial class _RHB_OptikFormTanimlama_mn : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Temizle
+            case ActionBarButtonType.Clear: // was ActionBarButtonType.Temizle
                 ekranBosalt();
                 break;
 

@@ -30,8 +30,8 @@ public partial class PuanOrtalamalarinaGoreSinifKiyasListesi_rpt : ReportMainPag
     {
         if (!Page.IsPostBack)
         {
-            actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.PDF
-            actionBar.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.PAGE
+            actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.PDF
+            actionBar.add(ActionBarButtonType.HOME); // was ActionBarButtonType.PAGE
             fillSeviye();
             fillDonem();
         }
@@ -40,10 +40,10 @@ public partial class PuanOrtalamalarinaGoreSinifKiyasListesi_rpt : ReportMainPag
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Custom2: // was ActionBarButtonType.PAGE
+            case ActionBarButtonType.HOME: // was ActionBarButtonType.PAGE
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Custom1: // was ActionBarButtonType.PDF
+            case ActionBarButtonType.Print: // was ActionBarButtonType.PDF
                 printReport();
                 break;
         }

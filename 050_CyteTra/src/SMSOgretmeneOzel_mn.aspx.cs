@@ -53,7 +53,7 @@ public partial class _SMSOgretmeneOzel_mn : MainPage
             // The send button is added first because ButtonList[0] is used below to attach its
             // client click script.
             actionBar.ButtonList.Add(ActionBarButtonType.New, "VeliyeOzelMesajGonderme_mn_SMSGonder"); // was ActionBarButtonType.AddNew
-            actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Refresh
+            actionBar.ButtonList.Add(ActionBarButtonType.Refresh);
 
             // The grid is first bound to an empty list, then given the teacher DataSet in
             // loadDataIntoOgretmenGrid.
@@ -109,7 +109,7 @@ public partial class _SMSOgretmeneOzel_mn : MainPage
                 { sms.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, phoneItems, MesajGonderimTipleri.OgretmeneGonder); } // was SMSMesajTipleri.bilgi, MesajGonderimTipleri.OgretmenlereOzelSMS
 
                 break;
-            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Refresh
+            case ActionBarButtonType.Refresh:
                 // Refresh redirects to the home page rather than reloading the grid.
                 RedirectHomePage();
                 break;

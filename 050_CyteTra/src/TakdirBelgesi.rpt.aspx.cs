@@ -86,7 +86,7 @@ using System.Data;
 
                 // These two buttons become ButtonList[0] (DocumentText) and ButtonList[1]
                 // (RaporHazirla), and the client checks below rely on that order.
-                actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.DocumentText
+                actionBar.add(ActionBarButtonType.PREVIEW); // was ActionBarButtonType.DocumentText
                 actionBar.add(ActionBarButtonType.Print, "TakdirBelgesi_rpt_TakdirBelgesiButtonText"); // was ActionBarButtonType.RaporHazirla
 
                 // The type list comes from the TakdirBelgesiTurleri enum. The PolisKoleji entry is
@@ -154,7 +154,7 @@ using System.Data;
                     }
                     break;
 
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.DocumentText
+                case ActionBarButtonType.PREVIEW: // was ActionBarButtonType.DocumentText
                     // Previews the list of students entitled to the certificate.
                     raporTuru = 2;
                     Preview(PopUpLiteralPanel);

@@ -54,7 +54,7 @@ public partial class _KRM_Reports_TasdiknameKaybedenBelgesi_rpt : ReportMainPage
             // The order of these calls fixes the button indexes: Onay is index 0 and Goster is
             // index 1, which the client script below relies on.
             raporActionBar.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.Onay
-            raporActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Goster
+            raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Goster
             raporActionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.Iptal
             raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Top
             raporActionBar.ApplytoForm();
@@ -87,7 +87,7 @@ public partial class _KRM_Reports_TasdiknameKaybedenBelgesi_rpt : ReportMainPage
             case ActionBarButtonType.Cancel: // was ActionBarButtonType.Iptal
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Goster
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Goster
                 printReport();
                 break;
             case ActionBarButtonType.Save: // was ActionBarButtonType.Onay

@@ -66,7 +66,7 @@ public partial class _GNL_Reports_TesekkurBelgesi_rpt : ReportMainPage
         
 
             belowActionBar.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.ReportBelow_Onay
-            belowActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Close
+            belowActionBar.add(ActionBarButtonType.HOME); // was ActionBarButtonType.Close
             belowActionBar.ApplytoForm();
             
 			// The order of adding matters: ButtonList[0] and ButtonList[1] below refer to Back and
@@ -146,7 +146,7 @@ public partial class _GNL_Reports_TesekkurBelgesi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Close
+            case ActionBarButtonType.HOME: // was ActionBarButtonType.Close
                 RedirectHomePage();
                 break;
             case ActionBarButtonType.Save: // was ActionBarButtonType.ReportBelow_Onay

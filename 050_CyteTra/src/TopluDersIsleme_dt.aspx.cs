@@ -23,7 +23,7 @@ public partial class _GNL_TopluDersIsleme_dt : MainPage
         if (!Page.IsPostBack)
         {
             DersIslemeBActionBar.add(ActionBarButtonType.New, "TopluDersIsleme_mn_DersIsle", true, "if(" + SinifSelector.GridClientID + ".MasterTableView.SelectedRows.length==0) return false;"); // was ActionBarButtonType.Ekle
-            DersIslemeBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.EkleGeri
+            DersIslemeBActionBar.add(ActionBarButtonType.HOME); // was ActionBarButtonType.EkleGeri
             DersIslemeBActionBar.ApplytoForm();
         }
     }
@@ -34,7 +34,7 @@ public partial class _GNL_TopluDersIsleme_dt : MainPage
             case ActionBarButtonType.New: // was ActionBarButtonType.Ekle
                 if (SinifSelector.SelectedIDList.Count == 1) RedirectPage("~/_GNL/TopluDersIsleme_mn.aspx?ID=" + SinifSelector.SelectedIDList[0]);
                 break;
-            case ActionBarButtonType.Custom1: // was ActionBarButtonType.EkleGeri
+            case ActionBarButtonType.HOME: // was ActionBarButtonType.EkleGeri
                 RedirectHomePage();
                 break;
         }

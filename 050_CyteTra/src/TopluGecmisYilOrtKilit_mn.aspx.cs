@@ -28,7 +28,7 @@ public partial class _GNL_TopluGecmisYilOrtKilit_mn : MainPage
         if (!Page.IsPostBack)
         {
             SinifSecimBActionBar.add(ActionBarButtonType.Custom1, "TopluGecmisYilOrtKilit_mn_Goster"); // was ActionBarButtonType.DoluKutucuk
-            SinifSecimBActionBar.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.EkleGeri
+            SinifSecimBActionBar.add(ActionBarButtonType.HOME); // was ActionBarButtonType.EkleGeri
 
             KilitIslemBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Kapat
 
@@ -59,7 +59,7 @@ public partial class _GNL_TopluGecmisYilOrtKilit_mn : MainPage
             case ActionBarButtonType.Custom1: // was ActionBarButtonType.DoluKutucuk
                 OgrenciBGrid.Rebind();
                 break;
-            case ActionBarButtonType.Custom2: // was ActionBarButtonType.EkleGeri
+            case ActionBarButtonType.HOME: // was ActionBarButtonType.EkleGeri
                 RedirectHomePage();
                 break;
         }

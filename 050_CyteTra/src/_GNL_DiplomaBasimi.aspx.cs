@@ -68,7 +68,7 @@ public partial class _GNL_DiplomaBasimi :ReportMainPage
                    
 
                    fillSinifCbl();
-                   actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Show
+                   actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Show
                    actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Home
                    actionBar.ApplytoForm();
 
@@ -175,7 +175,7 @@ public partial class _GNL_DiplomaBasimi :ReportMainPage
                ActionBarButtonType key =e.Button.Type;
                switch (key)
                {
-                   case ActionBarButtonType.Custom1: // was ActionBarButtonType.Show
+                   case ActionBarButtonType.Print: // was ActionBarButtonType.Show
                        // Preview is inherited from ReportMainPage; the report it shows comes from
                        // buildReport below.
                        Preview(this);

@@ -42,7 +42,7 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiGonderme_rpt : ReportMainPa
 
 		if (!IsPostBack)
 		{
-			raporActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Search
+			raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Search
 			raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
 			// Button 1 is Close, the second button added, so leaving the page never runs
 			// validation.
@@ -182,7 +182,7 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiGonderme_rpt : ReportMainPa
 			case ActionBarButtonType.Back: // was ActionBarButtonType.Close
 				Response.Redirect("~/_GNL/KullaniciEkrani_info.aspx"); ;
 				break;
-			case ActionBarButtonType.Custom1: // was ActionBarButtonType.Search
+			case ActionBarButtonType.Print: // was ActionBarButtonType.Search
 				this.printReport();
 				break;
 		}

@@ -181,7 +181,7 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
 
             actionBar.ButtonList.Add(ActionBarButtonType.Save, ResourceManager.getResourceValue("Kutuphane_Rezervasyon_mn_Kaydet"));
             actionBar.ButtonList.Add(ActionBarButtonType.Delete, ResourceManager.getResourceValue("Kutuphane_Rezervasyon_mn_Sil"));
-            actionPanel.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Next
+            actionPanel.ButtonList.Add(ActionBarButtonType.Next);
             // The Next button only hides the client panel and never posts back. The Edit button
             // added after it is the one handled by actionPanel_ActionBarClick.
             actionPanel[0].Attributes.Add("onclick", "hidePanel();return false;");

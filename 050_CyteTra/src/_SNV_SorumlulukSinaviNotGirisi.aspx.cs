@@ -106,14 +106,14 @@ public partial class _KRM__SNV_SorumlulukSinaviNotGirisi : ReportMainPage
             // printing. Today is the starting value.
             dtpSinavTarihi.SelectedDate = DateTime.Today;
             this.setSorumlulukSinavSayisi();
-            BActionBar2.add(ActionBarButtonType.Custom3); // was ActionBarButtonType.Exit
+            BActionBar2.add(ActionBarButtonType.HOME); // was ActionBarButtonType.Exit
             BActionBar2.add(ActionBarButtonType.Save, "SorumlulukSinaviNotGirisi_dt_Kayit");
             BActionBar2.add(ActionBarButtonType.Custom1, "SorumlulukSinavi_dt_ListeAl"); // was ActionBarButtonType.Report
             // Handled in the browser: the report button shows the report options panel and returns
             // false, so no postback happens.
             BActionBar2.ButtonList[2].ClientOnClick = "changeVisibleControl('goster');return false;";
             BActionBar1.add(ActionBarButtonType.Save, "SorumlulukSinavi_dt_RaporDevam");
-            BActionBar1.add(ActionBarButtonType.Custom3); // was ActionBarButtonType.Exit
+            BActionBar1.add(ActionBarButtonType.HOME); // was ActionBarButtonType.Exit
             // Exit on the report panel only hides the panel on the client; its server-side Exit
             // case does nothing.
             BActionBar1.ButtonList[1].ClientOnClick = "changeVisibleControl('gosterme');return false;";
@@ -194,7 +194,7 @@ public partial class _KRM__SNV_SorumlulukSinaviNotGirisi : ReportMainPage
 
                     break;
                 }
-            case ActionBarButtonType.Custom3: // was ActionBarButtonType.Exit
+            case ActionBarButtonType.HOME: // was ActionBarButtonType.Exit
                 {
                     this.RAM.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                     break;
@@ -210,7 +210,7 @@ public partial class _KRM__SNV_SorumlulukSinaviNotGirisi : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Custom3: // was ActionBarButtonType.Exit
+            case ActionBarButtonType.HOME: // was ActionBarButtonType.Exit
                 break;
             case ActionBarButtonType.Save:
                 // The report is built from selected rows only (getReportSource(true) in

@@ -109,7 +109,7 @@ public partial class _SYVORIA_SYVORIANormDurumu_mn : ReportMainPage
             ActionBar.ButtonList[1].Text = "SYVORIADallaraGoreOgrenciSayilari_mn_Hesapla";
             ActionBar.ButtonList.Add(ActionBarButtonType.Save);
             ActionBar.ButtonList.Add(ActionBarButtonType.Back);
-            ActionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Report
+            ActionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Report
             ActionBar.ApplytoForm();
 
             BransActionBar.ButtonList.Add(ActionBarButtonType.New);
@@ -224,7 +224,7 @@ public partial class _SYVORIA_SYVORIANormDurumu_mn : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Report
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Report
                 printReport();
                 break;
             case ActionBarButtonType.Save:

@@ -3,7 +3,8 @@
  * seeded database (db/006_CyteTraSNVData/seed.sql): the written exam MAT9-Y1 has one lesson of 4
  * questions and holds 4 questions. The primary schools' information form (/_KLS/Reports/
  * IlkogretimKurumlariBilgiFormu_rpt.aspx) on the seeded year: 9. Sınıf has 6 students in 2 classes
- * (4 passed), 10. Sınıf 2 in 1, all 8 registered at the school since the year began.
+ * (4 passed), 10. Sınıf 2 in 1, all 8 registered at the school since the year began; its four teachers
+ * are in Matematik, Fizik, Kimya and Türk Dili ve Edebiyatı.
  */
 using System.Configuration;
 using System.Data;
@@ -86,6 +87,20 @@ namespace CyteTra.Tests
             Assert.Equal("8", ds.Tables[0].Rows[2]["Toplam"].ToString());
             Assert.Equal("50", ds.Tables[0].Rows[2]["BasariYuzdesi"].ToString());
             Assert.Equal("Normal", ds.Tables[1].Rows[0]["Tedrisat"].ToString());
+        }
+
+        // The second tab's teacher grid: one row, read by position after the caption (at most 16
+        // counts: AnaSinifi, SinifOgretmenligi, Turkce, Matematik, FenBilgisi, ...); the school's
+        // teachers are one each in Türkçe and Matematik and two in Fen Bilgisi (Fizik, Kimya).
+        [Fact]
+        public void InformationFormTeachersAreOneRowOfBranchCountsByPosition()
+        {
+            DataTable dt = new CyteTra.KLS.Data.KLSOgretmenDAL().find_forBilgiFormu(DersYili, 1).Tables[0];
+
+            Assert.Equal(1, dt.Rows.Count);
+            Assert.True(dt.Columns.Count <= 17);
+            Assert.Equal(new[] { "0", "0", "1", "1", "2", "0" },
+                Enumerable.Range(1, 6).Select(i => System.Convert.ToInt32(dt.Rows[0][i]).ToString()).ToArray());
         }
     }
 }

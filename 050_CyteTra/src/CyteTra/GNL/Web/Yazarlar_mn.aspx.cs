@@ -36,7 +36,7 @@ namespace CyteTra.GNL.Web
             // postback.
             if (!IsPostBack)
             {
-                this.actionBarKaydet.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.CLEAR
+                this.actionBarKaydet.add(ActionBarButtonType.Clear); // was ActionBarButtonType.CLEAR
                 this.actionBarKaydet.add(ActionBarButtonType.Save); // was ActionBarButtonType.SAVE
                 this.actionBarKaydet.ApplytoForm();
 
@@ -65,7 +65,7 @@ namespace CyteTra.GNL.Web
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.CLEAR
+                case ActionBarButtonType.Clear: // was ActionBarButtonType.CLEAR
                     this.txtAdi.Text = string.Empty;
                     this.txtSoyadi.Text = string.Empty;
                     this.yazarIDHdn.Value = string.Empty;

@@ -82,7 +82,7 @@ namespace CyteTra.GNL.Web
 
 
 
-                this.ActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Refresh
+                this.ActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Refresh
                 this.ActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
                 this.ActionBar.ApplytoForm();
 
@@ -163,7 +163,7 @@ namespace CyteTra.GNL.Web
 
             switch (type)
             {
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Refresh
+                case ActionBarButtonType.Print: // was ActionBarButtonType.Refresh
                     printReport();
                     break;
                 case ActionBarButtonType.Back: // was ActionBarButtonType.Close

@@ -70,8 +70,8 @@ namespace CyteTra.GNL.Web
 
                 // The order of these two adds fixes the indexes: GoGeriYaz is ButtonList[0] and
                 // ListeAl is ButtonList[1], which the client script further down relies on.
-                BActionBar2.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.GoGeriYaz
-                BActionBar2.ButtonList.Add(ActionBarButtonType.Custom2, "SorumlulukSinavi_dt_ListeAl"); // was ActionBarButtonType.ListeAl
+                BActionBar2.ButtonList.Add(ActionBarButtonType.HOME); // was ActionBarButtonType.GoGeriYaz
+                BActionBar2.ButtonList.Add(ActionBarButtonType.List, "SorumlulukSinavi_dt_ListeAl"); // was ActionBarButtonType.ListeAl
                 BActionBar2.ApplytoForm();
                 cbKistas.Enabled = false;
 
@@ -110,11 +110,11 @@ namespace CyteTra.GNL.Web
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.GoGeriYaz
+                case ActionBarButtonType.HOME: // was ActionBarButtonType.GoGeriYaz
                     RAM.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                     break;
 
-                case ActionBarButtonType.Custom2: // was ActionBarButtonType.ListeAl
+                case ActionBarButtonType.List: // was ActionBarButtonType.ListeAl
                     printReport();
                     break;
             }

@@ -303,9 +303,9 @@ namespace CyteTra.GNL.Web._ATF
                     {
                         // Liste_Turu is the button that calls printReport, so only administrators
                         // can print.
-                        bActionBarGelisim.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Liste_Turu
+                        bActionBarGelisim.add(ActionBarButtonType.Print); // was ActionBarButtonType.Liste_Turu
                     }
-                    bActionBarGelisim.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Tanimlar
+                    bActionBarGelisim.add(ActionBarButtonType.Tanimlar);
                     bActionBarGelisim.ApplytoForm();
 
                     chkDonemSonu.Visible = CurrentUser.Kullanici.isYonetici() ? true : false;
@@ -328,7 +328,7 @@ namespace CyteTra.GNL.Web._ATF
                     multiPages.PageViews[1].Visible = true;
 
                     bActionBarGelisim.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
-                    bActionBarGelisim.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Tanimlar
+                    bActionBarGelisim.add(ActionBarButtonType.Tanimlar);
                     bActionBarGelisim.ApplytoForm();
                 }
                 else if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.PDR_Uzmani)) // was Rol.REHBERLIKOGRETMENI, Rol.SINIFOGRETMENI
@@ -347,7 +347,7 @@ namespace CyteTra.GNL.Web._ATF
                     multiPages.SelectedIndex = 1;
 
                     bActionBarGelisim.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
-                    bActionBarGelisim.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Tanimlar
+                    bActionBarGelisim.add(ActionBarButtonType.Tanimlar);
                     bActionBarGelisim.ApplytoForm();
                 }
 
@@ -538,7 +538,7 @@ namespace CyteTra.GNL.Web._ATF
                         KaydetGelisimRaporu();
                     }
                     break;
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Liste_Turu
+                case ActionBarButtonType.Print: // was ActionBarButtonType.Liste_Turu
                     printReport();
                     break;
                 default:

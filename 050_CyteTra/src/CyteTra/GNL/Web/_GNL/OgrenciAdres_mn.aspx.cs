@@ -67,7 +67,7 @@ namespace CyteTra.GNL.Web._GNL
                     CurrentUser.IsInRole(Rol.PDR_Uzmani.ToString()) // was Rol.RehberOgretmen
                     || CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.Admin
                 {
-                    BActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Default
+                    BActionBar.add(ActionBarButtonType.HOME); // was ActionBarButtonType.Default
                     BActionBar.ButtonList[0].CausesValidation = false;
                     BActionBar.ButtonList[0].ClientOnClick = getCheckFormMessageScript();
                 }
@@ -76,7 +76,7 @@ namespace CyteTra.GNL.Web._GNL
                     BActionBar.add(ActionBarButtonType.Back);
                     BActionBar.ButtonList[0].CausesValidation = false;
                     BActionBar.add(ActionBarButtonType.Save);
-                    BActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Default
+                    BActionBar.add(ActionBarButtonType.HOME); // was ActionBarButtonType.Default
                     BActionBar.ButtonList[2].CausesValidation = false;
                     BActionBar.ButtonList[0].ClientOnClick = getCheckFormMessageScript();
                     BActionBar.ButtonList[2].ClientOnClick = getCheckFormMessageScript();
@@ -145,7 +145,7 @@ namespace CyteTra.GNL.Web._GNL
                         SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.Default
                     }
                     break;
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Default
+                case ActionBarButtonType.HOME: // was ActionBarButtonType.Default
                     RedirectHomePage();
                     break;
             }

@@ -72,7 +72,7 @@ namespace CyteTra.GNL.Web._RHB
             if (!IsPostBack)
             {
                 this.fill();
-                BActBtn.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1); // was ActionBarButtonType.Dizayn
+                BActBtn.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Dizayn);
             }
             if (Thread.CurrentThread.CurrentUICulture.Name != "tr")
             {

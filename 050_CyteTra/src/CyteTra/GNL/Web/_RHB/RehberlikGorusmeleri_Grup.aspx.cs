@@ -96,7 +96,7 @@ namespace CyteTra.GNL.Web._RHB
                 else if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Personel)) // was Rol.Operator, Rol.Statu_Kadinlik_Calisanlari
                 {
                     actionBar.add(ActionBarButtonType.Save);
-                    actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Close
+                    actionBar.add(ActionBarButtonType.HOME); // was ActionBarButtonType.Close
                     actionBar.ApplytoForm();
                 }
                 else

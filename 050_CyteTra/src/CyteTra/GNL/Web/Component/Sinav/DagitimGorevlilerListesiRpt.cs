@@ -101,8 +101,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // The Standart button is the identity-card button. actionBar_Click maps Standart to
             // the card report and PrintCurrentPage to the list report.
             actionBar.ButtonList.Add(ActionBarButtonType.Custom1, ResourceManager.getResourceValue("GorevlilerListesiRpt_SinavGorevliKarti"),true,"",true,"","LargeButton"); // was ActionBarButtonType.Standart
-            actionBar.ButtonList.Add(ActionBarButtonType.Custom2); // was ActionBarButtonType.PrintCurrentPage
-            actionBar.ButtonList.Add(ActionBarButtonType.Custom3); // was ActionBarButtonType.ExitWithoutRefresh
+            actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.PrintCurrentPage
+            actionBar.ButtonList.Add(ActionBarButtonType.ExitWithoutRefresh);
 
             if (!string.IsNullOrEmpty(Request.QueryString["sid"]))
             {
@@ -265,7 +265,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         SinavClientDialog.RegisterFromShowMessage(this, "GorevlilerListesiRpt_GorevliKimlikKartiSecimiMsg");
                     }
                     break;
-                case ActionBarButtonType.Custom2: // was ActionBarButtonType.PrintCurrentPage
+                case ActionBarButtonType.Print: // was ActionBarButtonType.PrintCurrentPage
                     if (this.GetSelectedRows().Count > 0)
                     {
                         this.printReport();

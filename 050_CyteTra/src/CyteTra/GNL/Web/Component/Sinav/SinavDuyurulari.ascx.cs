@@ -269,7 +269,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // Button order matters: index 0 is Save and index 1 is KeepStatus, and the lines below
             // address the buttons by these indexes.
             actionBar.ButtonList.Add(ActionBarButtonType.Save, "SinavDuyurulari_Duyur");
-            actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.KeepStatus
+            actionBar.ButtonList.Add(ActionBarButtonType.KeepStatus);
             // JavaScriptSerializer turns each resource text into a quoted JavaScript string
             // literal, so quotes or line breaks in the texts cannot break the generated script.
             JavaScriptSerializer jss = new JavaScriptSerializer();

@@ -113,7 +113,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                 SinavOgretmen = new SinaviGorebilecekOgretmenlerBLL().Get(CurrentUser.AktifSinavID, CurrentUser.Kullanici.OkulOgretmenID);
 
-                actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Export
+                actionBar.ButtonList.Add(ActionBarButtonType.Export);
 
                 loadSinav();
                 JavaScriptSerializer jsSerializer = new JavaScriptSerializer();

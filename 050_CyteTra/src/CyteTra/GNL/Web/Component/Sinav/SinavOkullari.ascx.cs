@@ -208,7 +208,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // not filled twice. Index 0 is Imza and index 1 is Kaydet, by this order.
             if (bActionBar != null && bActionBar.ButtonList.Count == 0)
             {
-                bActionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Imza
+                bActionBar.ButtonList.Add(ActionBarButtonType.Imza);
                 bActionBar.ButtonList.Add(ActionBarButtonType.Save, "SinavKurumlari_OgrenciSave", true, "", true, "SinavKurumlari_OgrenciSaveMSG"); // was ActionBarButtonType.Kaydet
             }
 
@@ -370,7 +370,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         /// </summary>
         protected void bActionBar_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type == ActionBarButtonType.Custom1 || e.Button.Type == ActionBarButtonType.Save) // was ActionBarButtonType.Imza, ActionBarButtonType.Kaydet
+            if (e.Button.Type == ActionBarButtonType.Imza || e.Button.Type == ActionBarButtonType.Save) // was ActionBarButtonType.Kaydet
             {
                 if (KilitliIseUyar())
                     return;
@@ -379,7 +379,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 switch (e.Button.Type)
                 {
-                    case ActionBarButtonType.Custom1: // was ActionBarButtonType.Imza
+                    case ActionBarButtonType.Imza:
                         SaveSinavOkullari();
                         // kaydete basınca kaydetin aktifliğini güncelle
                         bActionBar.ButtonList[0].Enabled = checkSinavOkullari();

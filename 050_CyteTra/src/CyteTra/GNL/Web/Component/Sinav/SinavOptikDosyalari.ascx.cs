@@ -142,7 +142,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             // Indexes 0 and 1 used below are Save and Refresh, by the order they are added here.
             actionBarSinavOptikDosyalari.ButtonList.Add(ActionBarButtonType.Save);
-            actionBarSinavOptikDosyalari.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Refresh
+            actionBarSinavOptikDosyalari.ButtonList.Add(ActionBarButtonType.Refresh);
 
             // Neither action button triggers page validation, so validators on the page do not
             // block a save or refresh.

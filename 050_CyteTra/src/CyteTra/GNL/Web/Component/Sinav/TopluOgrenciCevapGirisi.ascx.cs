@@ -540,7 +540,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             actionBarOgrenciCevaplari.ButtonList[0].Enabled = SadeceTopluOgrenciCevapKaydeder();
             actionBarOgrenciCevaplari.ButtonList.Add(ActionBarButtonType.Custom2, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_SinifOnayla"), true, "if(!CheckPuanSifir(this)) return false;", SadeceTopluOgrenciCevapKaydeder()); // was ActionBarButtonType.Approve
             actionBarOgrenciCevaplari.ButtonList.Add(ActionBarButtonType.Print, CyteTra.GNL.Business.ResourceManager.getResourceValue("__Btn_Yazdir"), true, "", true);
-            actionBarOgrenciCevaplari.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Send
+            actionBarOgrenciCevaplari.ButtonList.Add(ActionBarButtonType.Send);
             btnYazdir.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_OgrPuanlariniTextDosyayaGonder");
             RadButton_OP_CSVye_Gonder.Visible = true;
             RadButton_OP_CSVye_Gonder.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_OgrPuanlariniCVSDosyayaGonder");
@@ -2945,7 +2945,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         CyteTra.GNL.UI.Web.SinavClientDialog.RegisterInformation(this, new CyteTra.GNL.Business.ExceptionManager(myException).Message);
                     }
                     break;
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Send
+                case ActionBarButtonType.Send:
                 case ActionBarButtonType.Delete:
 
                     break;

@@ -62,7 +62,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 // is preview, 2 is close.
                 actionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1, "CokluOrtamIcerikUploader_Yukle"); // was ActionBarButtonType.Image
                 actionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom2, "CokluOrtamIcerik_OnIzleme"); // was ActionBarButtonType.Active
-                actionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom3); // was ActionBarButtonType.WindowClose
+                actionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.WindowClose);
                 // Preview stays disabled until some media exists, because SCRIPT has no value
                 // before that.
                 actionBar.ButtonList[1].Enabled = false;

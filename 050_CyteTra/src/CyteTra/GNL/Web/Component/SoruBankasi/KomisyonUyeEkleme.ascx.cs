@@ -57,7 +57,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             if (!Page.IsPostBack)
             {
                 actionBar.ButtonList.Add(ActionBarButtonType.Save); // was ActionBarButtonType.KAYDET
-                actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.GERI_DON
+                actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.GERI_DON
 
                 // Cancels the save postback with a message when the client grid object
                 // GridOgretmenler has no selected row.

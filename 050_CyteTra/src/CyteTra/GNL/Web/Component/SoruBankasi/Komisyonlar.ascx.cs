@@ -77,7 +77,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             actionBar.ButtonList.Add(ActionBarButtonType.New); // was ActionBarButtonType.YENI
             actionBar.ButtonList.Add(ActionBarButtonType.Edit); // was ActionBarButtonType.DUZENLE
             actionBar.ButtonList.Add(ActionBarButtonType.Delete); // was ActionBarButtonType.SIL
-            actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.GERI_DON
+            actionBar.ButtonList.Add(ActionBarButtonType.HOME); // was ActionBarButtonType.GERI_DON
 
             actionBarUyeler.ButtonList.Add(ActionBarButtonType.New); // was ActionBarButtonType.YENI
             actionBarUyeler.ButtonList.Add(ActionBarButtonType.Delete); // was ActionBarButtonType.SIL
@@ -185,7 +185,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.GERI_DON
+                case ActionBarButtonType.HOME: // was ActionBarButtonType.GERI_DON
                     RedirectHomePage();
                     break;
                 case ActionBarButtonType.New: // was ActionBarButtonType.YENI

@@ -36,7 +36,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             // The button is only added on the first request, so postbacks don't add it again.
             if (!IsPostBack)
             {
-                this.actionBarOgretmenSoruKitapciklari.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.YeniDenTakvimlenLandirma
+                this.actionBarOgretmenSoruKitapciklari.ButtonList.Add(ActionBarButtonType.YeniDenTakvimlenLandirma);
             }
         }
 

@@ -45,7 +45,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             if (!this.Page.IsPostBack)
             {
-                abOgretmenSorulariGunluk.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Send
+                abOgretmenSorulariGunluk.ButtonList.Add(ActionBarButtonType.Send);
                 abOgretmenSorulariGunluk.ButtonList.Add(ActionBarButtonType.Custom2, "KitapcikSorulariKayit_Indir"); // was ActionBarButtonType.Download
                 abOgretmenSorulariGunluk.ButtonList.Add(ActionBarButtonType.Back, null, true, "radCloseNoReloadWindowWithoutBrowserWindowReload();return false;"); // was ActionBarButtonType.Close
 
@@ -96,7 +96,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         protected void abOgretmenSorulariGunluk_ActionBarClick(ActionBarEventArgs e)
         {
             SoruKitapcikID = string.Empty;
-            if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Send
+            if (e.Button.Type == ActionBarButtonType.Send)
             {
                 try
                 {

@@ -29,7 +29,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             {
                 // Only these two buttons are added, and they are the two types
                 // actionBar_ActionBarClick handles.
-                actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Custom1 // was ActionBarButtonType.Icerik_Oku
+                actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Icerik_Oku
                 actionBar.add(ActionBarButtonType.Cancel);
 
                 SetDefaultDonem();
@@ -160,7 +160,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 case ActionBarButtonType.Cancel:
                     RedirectHomePage();
                     break;
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom1 // was ActionBarButtonType.Icerik_Oku
+                case ActionBarButtonType.Print: // was ActionBarButtonType.Icerik_Oku
                     printReport();
                     break;
             }

@@ -39,8 +39,8 @@ namespace CyteTra.GNL.Web._GNL.Reports
         {
             if (!Page.IsPostBack)
             {
-                actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Custom1 // was ActionBarButtonType.YazdirPdf
-                actionBar.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Custom2 // was ActionBarButtonType.Temizle
+                actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.YazdirPdf
+                actionBar.add(ActionBarButtonType.Clear); // was ActionBarButtonType.Temizle
                 BindOgrenciler();
             }
             else
@@ -86,10 +86,10 @@ namespace CyteTra.GNL.Web._GNL.Reports
             ActionBarButtonType _Index = e.Button.Type;
             switch (_Index)
             {
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom1 // was ActionBarButtonType.YazdirPdf
+                case ActionBarButtonType.Print: // was ActionBarButtonType.YazdirPdf
                     printReport();
                     break;
-                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Custom2 // was ActionBarButtonType.Temizle
+                case ActionBarButtonType.Clear: // was ActionBarButtonType.Temizle
                     RedirectHomePage();
                     break;
             }

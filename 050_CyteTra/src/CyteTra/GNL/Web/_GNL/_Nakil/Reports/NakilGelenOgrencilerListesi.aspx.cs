@@ -155,7 +155,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil.Reports
         {
             if (!IsPostBack)
             {
-                raporActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Custom1 // was ActionBarButtonType.excel
+                raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.excel
                 raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Back // was ActionBarButtonType.quit
 
                 raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Right
@@ -179,7 +179,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil.Reports
                     break;
 
 
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom1 // was ActionBarButtonType.excel
+                case ActionBarButtonType.Print: // was ActionBarButtonType.excel
 
                     if (SinifSelector1.SelectedIDList.Count == 0)
                     {
