@@ -54,7 +54,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             if (!this.Page.IsPostBack)
             {
-                actionBarSoruYasamDongusu.ButtonList.Add(ActionBarButtonType.Custom1, null, true,"radCloseNoReloadWindowWithoutBrowserWindowReload();"); // was ActionBarButtonType.ExitWithoutRefresh
+                actionBarSoruYasamDongusu.ButtonList.Add(ActionBarButtonType.ExitWithoutRefresh, null, true,"radCloseNoReloadWindowWithoutBrowserWindowReload();");
                 CurrentSoruID = Request.QueryString[SorularBLL.DAL.FIELD_SORUID].ToString();
                 // This must come after CurrentSoruID is set, because Rebind raises NeedDataSource,
                 // which reads that property.
