@@ -1,6 +1,7 @@
 -- PuanTablolariDAL (RHB_PuanTablolari): the score tables of a test kind: a row of up to 25 level texts
--- (Seviye1-25). PuanTabloTurID tells the table's kind: 1 the header row (FindBaslik), 2 the second
--- header (FindBaslik2), 3 the third (FindBaslik3), other values the table's rows.
+-- (Seviye1-25). PuanTabloTurID is the table's kind (PuanTabloTurleri: 1 general, 2 boys, 3 girls); the
+-- header rows are the fixed keys the page saves them under: ...0000 (FindBaslik), ...0001 (FindBaslik2),
+-- ...0002 (FindBaslik3); FindByTestTurID lists the other rows.
 
 CREATE TABLE IF NOT EXISTS RHB_PuanTablolari (
   PuanTabloID CHAR(36) NOT NULL,
@@ -65,19 +66,19 @@ END //
 -- FindBaslik
 CREATE PROCEDURE PRC_RHB_PuanTablolari_FindBaslik(IN TestTurID CHAR(36))
 BEGIN
-  SELECT P.* FROM RHB_PuanTablolari P WHERE P.TestTurID = TestTurID AND P.PuanTabloTurID = 1 ORDER BY P.PuanTabloAdi;
+  SELECT P.* FROM RHB_PuanTablolari P WHERE P.TestTurID = TestTurID AND P.PuanTabloID = '00000000-0000-0000-0000-000000000000' ORDER BY P.PuanTabloAdi;
 END //
 
 -- FindBaslik2
 CREATE PROCEDURE PRC_RHB_PuanTablolari_FindBaslik2(IN TestTurID CHAR(36))
 BEGIN
-  SELECT P.* FROM RHB_PuanTablolari P WHERE P.TestTurID = TestTurID AND P.PuanTabloTurID = 2 ORDER BY P.PuanTabloAdi;
+  SELECT P.* FROM RHB_PuanTablolari P WHERE P.TestTurID = TestTurID AND P.PuanTabloID = '00000000-0000-0000-0000-000000000001' ORDER BY P.PuanTabloAdi;
 END //
 
 -- FindBaslik3
 CREATE PROCEDURE PRC_RHB_PuanTablolari_FindBaslik3(IN TestTurID CHAR(36))
 BEGIN
-  SELECT P.* FROM RHB_PuanTablolari P WHERE P.TestTurID = TestTurID AND P.PuanTabloTurID = 3 ORDER BY P.PuanTabloAdi;
+  SELECT P.* FROM RHB_PuanTablolari P WHERE P.TestTurID = TestTurID AND P.PuanTabloID = '00000000-0000-0000-0000-000000000002' ORDER BY P.PuanTabloAdi;
 END //
 
 -- FindByOkulID
@@ -93,6 +94,7 @@ BEGIN
   SELECT T.* FROM RHB_PuanTablolari T
     WHERE (TestTurID IS NULL OR T.TestTurID = TestTurID)
       AND (PuanTabloTurID IS NULL OR T.PuanTabloTurID = PuanTabloTurID)
+      AND T.PuanTabloID NOT IN ('00000000-0000-0000-0000-000000000000', '00000000-0000-0000-0000-000000000001', '00000000-0000-0000-0000-000000000002')
     ORDER BY T.PuanTabloTurID, T.PuanTabloAdi;
 END //
 

@@ -58,13 +58,13 @@ INSERT INTO RHB_TestTurleri (TestTurID, TestTuru, UygulamaTurID, HesaplamaTurID,
  ('5a1e0000-0000-4000-8037-000000000041', 'Sınav Kaygısı Ölçeği', 2, 4, 'Puanlar toplanır.', 'Sınav kaygısını ölçer.', 1, 1, 0, 1, 0, 0),
  ('5a1e0000-0000-4000-8037-000000000042', 'Problem Tarama Listesi', 1, 1, 'İşaretlenen maddeler sayılır.', 'Öğrencinin sorunlarını tarar.', 0, 0, 0, 0, 0, 0);
 -- the test kind whose score table _RHB/PuanTablo.aspx shows (its key is fixed in that page's code):
--- the header row (PuanTabloTurID 1) names the levels, the other rows are the table.
+-- the header row (the fixed key FindBaslik reads) names the levels; the general (kind 1) table's rows share its name.
 INSERT INTO RHB_TestTurleri (TestTurID, TestTuru, UygulamaTurID, HesaplamaTurID, Puanlanmasi, NedirNicin, GrubaBagliMi, BolumeBagliMi, OlumluMu, SinifaBagliMi, PuanTabloBagliMi, isKisiBagimsiz) VALUES
  ('c7877aba-f077-4b77-8580-c2510f411b09', 'Başarı Puan Tablosu', 3, 1, 'Ham puan tablodan standart puana çevrilir.', 'Ham puanın karşılığını verir.', 0, 0, 0, 1, 1, 0);
 INSERT INTO RHB_PuanTablolari (PuanTabloID, PuanTabloTurID, PuanTabloAdi, TestTurID, Seviye1, Seviye2, Seviye3, Seviye4, Seviye5, Seviye6) VALUES
- ('5a1e0000-0000-4000-8037-000000000a01', 1, 'Başlık', 'c7877aba-f077-4b77-8580-c2510f411b09', 'Ham', '5. Sınıf', '6. Sınıf', '7. Sınıf', '8. Sınıf', 'Lise'),
- ('5a1e0000-0000-4000-8037-000000000a02', 4, 'Satır 1', 'c7877aba-f077-4b77-8580-c2510f411b09', '10', '45', '42', '40', '38', '35'),
- ('5a1e0000-0000-4000-8037-000000000a03', 4, 'Satır 2', 'c7877aba-f077-4b77-8580-c2510f411b09', '20', '60', '57', '55', '52', '50');
+ ('00000000-0000-0000-0000-000000000000', 1, 'Başlık', 'c7877aba-f077-4b77-8580-c2510f411b09', 'Ham', '5. Sınıf', '6. Sınıf', '7. Sınıf', '8. Sınıf', 'Lise'),
+ ('5a1e0000-0000-4000-8037-000000000a02', 1, 'Genel tablo', 'c7877aba-f077-4b77-8580-c2510f411b09', '10', '45', '42', '40', '38', '35'),
+ ('5a1e0000-0000-4000-8037-000000000a03', 1, 'Genel tablo', 'c7877aba-f077-4b77-8580-c2510f411b09', '20', '60', '57', '55', '52', '50');
 INSERT INTO RHB_Bolumler (BolumID, BolumNo, BolumTanimi, TestTurID) VALUES
  ('5a1e0000-0000-4000-8037-000000000051', 1, 'Sınav öncesi', '5a1e0000-0000-4000-8037-000000000041'),
  ('5a1e0000-0000-4000-8037-000000000052', 2, 'Sınav sırası', '5a1e0000-0000-4000-8037-000000000041');

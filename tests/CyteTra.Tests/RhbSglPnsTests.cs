@@ -799,6 +799,19 @@ namespace CyteTra.Tests
         }
 
         [Fact]
+        public void RhbScoreTableHeaderIsNotARowOfTheGeneralTable()
+        {
+            // PuanTablolari_mn: the header (the fixed key FindBaslik reads) captions the columns; the
+            // general table's rows are listed without it, so the name the page copies from the first
+            // row is the table's, not the header's.
+            const string basari = "c7877aba-f077-4b77-8580-c2510f411b09";
+            Assert.Equal("Ham", new PuanTablolariDAL().FindBaslik(basari).Tables[0].Rows[0]["Seviye1"].ToString());
+            var rows = new PuanTablolariDAL().FindByTestTurID(basari, CyteTra.RHB.Entities.PuanTabloTurleri.Genel).Tables[0];
+            Assert.NotEmpty(Column(rows, "PuanTabloAdi"));
+            Assert.DoesNotContain("Başlık", Column(rows, "PuanTabloAdi"));
+        }
+
+        [Fact]
         public void RhbOrientationTestIsSavedAndItsNumberIsTakenInTheYear()
         {
             // YonelimTestTanimlari: save lists the test first for the school; isTestTanimli
