@@ -14,7 +14,7 @@
     <gnl:bCheckBox ID="kaynastirmaCheck" runat="server" />
     <gnl:bLabel ID="dersYiliLabel" runat="server" />
     <gnl:bDateTimePicker ID="tarihDateTimePicker" runat="server" />
-    <gnl:bActionBar ID="gosterActionBar" runat="server" />
+    <gnl:bActionBar ID="gosterActionBar" runat="server" OnActionBarClick="gosterActionBar_Click" />
     <gnl:bLoadingPanel ID="ogrenciGridLoadingPanel" runat="server" />
     <gnl:bPanel ID="Pnl2" runat="server" />
     <asp:Panel ID="ogrencilerPanel" runat="server" />

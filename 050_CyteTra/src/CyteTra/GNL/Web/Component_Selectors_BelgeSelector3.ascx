@@ -6,5 +6,5 @@
 <gnl:bDateTimePicker ID="dtpBelgeTarihi" runat="server" />
 <gnl:bDateTimePicker ID="dtpIlkBelgeTarihi" runat="server" />
 <gnl:bDateTimePicker ID="dtpSonBelgeTarihi" runat="server" />
-<gnl:bActionBar ID="actionBarGoster" runat="server" />
+<gnl:bActionBar ID="actionBarGoster" runat="server" OnActionBarClick="ActionBarGoster_ActionBarClick" />
 <gnl:bPanel ID="grdPanel" runat="server" />

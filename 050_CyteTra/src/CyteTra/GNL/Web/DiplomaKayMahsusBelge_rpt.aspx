@@ -10,7 +10,7 @@
     <gnl:bDropDownList ID="mezOldOkulBDropDownList" runat="server" />
     <gnl:bLabel ID="ogrDonemiSeriNoBLabel" runat="server" />
     <gnl:bTextBox ID="ogrDonemiSeriNoBTextBox" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <gnl:bTextBox ID="sayiBTextBox" runat="server" />
     <table id="KLSDiplomaTabel" runat="server"></table>
 </asp:Content>

@@ -21,7 +21,7 @@
     <div id="SOKKKalanlarDiv" runat="server"></div>
     <gnl:bCheckBox ID="SOKKKalanlarCheck" runat="server" />
     <gnl:bCheckBox ID="devamsizCheck" runat="server" />
-    <gnl:bActionBar ID="gosterActionBar" runat="server" />
+    <gnl:bActionBar ID="gosterActionBar" runat="server" OnActionBarClick="gosterActionBar_Click" />
     <gnl:bLabel ID="labelOgrenciler" runat="server" />
     <gnl:bLoadingPanel ID="ogrenciGridLoadingPanel" runat="server" />
     <asp:Panel ID="ogrencilerPanel" runat="server" />
@@ -33,7 +33,7 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
 </asp:Content>

@@ -4,5 +4,5 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
     <uc:Component_Selectors_OgrenciSelector ID="OgrenciSelector" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
 </asp:Content>

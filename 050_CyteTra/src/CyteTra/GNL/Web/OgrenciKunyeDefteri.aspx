@@ -6,6 +6,6 @@
     <uc:Component_Selectors_OgrenciSelector ID="OgrenciSelector" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bDropDownList ID="listeTuruBDropDownList" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <asp:RadioButton ID="kunyeDefteriRadio" runat="server" />
 </asp:Content>

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="OgretmenBazindaOdevListesi_rpt" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bActionBar ID="ActionBar" runat="server" />
+    <gnl:bActionBar ID="ActionBar" runat="server" OnActionBarClick="ActionBar_ActionBarClick" />
     <gnl:bDropDownList ID="OgretmenSecDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="OgretmenSecDDL_SelectedIndexChanged" />
     <gnl:bDropDownList ID="DonemSecDDL" runat="server" />
     <gnl:bRadioButtonList ID="OptionsRBL" runat="server">

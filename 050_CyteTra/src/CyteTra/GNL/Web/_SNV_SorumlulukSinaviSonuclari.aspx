@@ -22,7 +22,7 @@
     <gnl:bDropDownList ID="comboSinavNo" runat="server" AutoPostBack="true" OnSelectedIndexChanged="comboSinavNo_SelectedIndexChanged" />
     <gnl:bLoadingPanel ID="loadingPanelOgrenciler" runat="server" />
     <asp:Panel ID="PanelOgrenciler" runat="server" />
-    <gnl:bActionBar ID="BActionBar2" runat="server" />
+    <gnl:bActionBar ID="BActionBar2" runat="server" OnActionBarClick="SorumlulukSinaviSonuclariBActionBar_ActionBarClick" />
     <asp:HiddenField ID="HiddenCheckBox" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />

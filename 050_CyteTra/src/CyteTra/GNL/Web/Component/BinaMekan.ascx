@@ -27,7 +27,7 @@
 <gnl:bLegendLabel ID="lblOkulSecimi" runat="server" />
 <asp:Panel ID="pnlOkulSec" runat="server" />
 <asp:Panel ID="pnlActionBarBinaKatMekanSinavOkulSave" runat="server" />
-<gnl:bActionBar ID="actionBarPanel" runat="server" />
+<gnl:bActionBar ID="actionBarPanel" runat="server" OnActionBarClick="actionBarPanel_ActionBarClick" />
 <gnl:bTreeView ID="tvBinalar" runat="server" OnPreRender="tvBinalar_PreRender">
     <NodeTemplate>
         <asp:HiddenField ID="hdnMekanUsed" runat="server" />
@@ -36,5 +36,5 @@
         <gnl:bLabel ID="lblAd" runat="server" />
     </NodeTemplate>
 </gnl:bTreeView>
-<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 <gnl:bWindow ID="BWindow" runat="server" />

@@ -128,5 +128,5 @@
         </MasterTableView>
     </telerik:RadGrid>
     <gnl:bCheckBox ID="chkDonemSonu" runat="server" />
-    <gnl:bActionBar ID="bActionBarGelisim" runat="server" />
+    <gnl:bActionBar ID="bActionBarGelisim" runat="server" OnActionBarClick="bActionBarGelisim_ActionBarClick" />
 </asp:Content>

@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="AlriniaKoduBLabel" runat="server" />
     <gnl:bLabel ID="KurumAdiBLabel" runat="server" />
-    <gnl:bActionBar ID="KurumBilgisiBActionBar" runat="server" />
+    <gnl:bActionBar ID="KurumBilgisiBActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <telerik:RadAjaxManager ID="RAM" runat="server" />
     <gnl:bLabel ID="TuruBLabel" runat="server" />
     <gnl:bLabel ID="ensonYedekTarihiBLabel" runat="server" />

@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bCheckBox ID="BCheckBoxYilSonuKontroluGecenler" runat="server" AutoPostBack="true" OnCheckedChanged="BCheckBoxYilSonuKontroluGecenler_CheckedChanged" />
     <gnl:bCheckBox ID="BCheckBoxYilSonuKontroluKalanlar" runat="server" AutoPostBack="true" OnCheckedChanged="BCheckBoxYilSonuKontroluKalanlar_CheckedChanged" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bLabel ID="aktifYilBLabel" runat="server" />
     <gnl:bCheckBox ID="beklemelilerBCheckBox" runat="server" />
     <gnl:bCustomValidator ID="customValidator" runat="server" />

@@ -7,5 +7,5 @@
     <asp:Panel ID="grdPanel_1" runat="server" />
     <asp:Panel ID="grdPanel_2" runat="server" />
     <div id="divSummary" runat="server"></div>
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>

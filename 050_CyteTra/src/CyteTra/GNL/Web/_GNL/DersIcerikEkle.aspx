@@ -22,7 +22,7 @@
     <gnl:bHyperlink ID="dosyaLnk" runat="server" />
     <asp:HiddenField ID="DosyaUrlHF" runat="server" />
     <telerik:RadComboBox ID="ddlEklentiler" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bPanel ID="pnlDosyaKayit" runat="server" />
     <asp:Image ID="Image10" runat="server" />
     <gnl:bCheckBox ID="cbEicerik" runat="server" AutoPostBack="true" OnCheckedChanged="cbEicerik_CheckedChanged" />

@@ -43,5 +43,5 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>

@@ -22,7 +22,7 @@
     <gnl:bPanel ID="secenekPnl" runat="server" />
     <gnl:bCheckBox ID="isimlerKucukHarfCheck" runat="server" />
     <gnl:bCheckBox ID="chkSablonluDiploma" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <gnl:bPanel ID="ogrBilgileriPanel" runat="server" />
     <gnl:bLabel ID="yabanciDilLabel" runat="server" />
     <gnl:bTextBox ID="yabanciDilTextBox" runat="server" />

@@ -18,7 +18,7 @@
     <gnl:bLabel ID="islemAciklamaBLabel" runat="server" />
     <gnl:bLinkButton ID="dersYiliBLinkButton" runat="server" />
     <gnl:bLinkButton ID="siniflariOtomatikAtaBLinkButton" runat="server" OnClick="siniflariOtomatikAtaBLinkButton_Click" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <div id="messageWindow" runat="server"></div>
     <gnl:bLabel ID="messageBLabel" runat="server" />
     <gnl:bButton ID="devamBButton" runat="server" />

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_MezunlarArsivineOgrenciAktarma_mn" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="BActionBar1_ActionBarClick" />
     <asp:CheckBox ID="chkMezuniyetBelgesiOlanlar" runat="server" />
     <asp:Panel ID="grdPanel" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="sinifSelector" runat="server" />

@@ -25,5 +25,5 @@
     </gnl:bGrid>
     <gnl:bPanel ID="dersPnl" runat="server" />
     <gnl:bGrid ID="alanDersGrid" runat="server" OnNeedDataSource="alanDersGrid_NeedDataSource" OnItemDataBound="alanDersGrid_ItemDataBound" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>

@@ -24,7 +24,7 @@
     <gnl:bLabel ID="dosyaAdiLblTYT" runat="server" />
     <gnl:bLinkButton ID="lnkSablonTYT" runat="server" />
     <gnl:bLabel ID="aciklamaLblTYT" runat="server" />
-    <gnl:bActionBar ID="actionBarTYT" runat="server" />
+    <gnl:bActionBar ID="actionBarTYT" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bCustomValidator ID="filesizeCvlTYT" runat="server" />
     <telerik:RadGrid ID="RadGrid_Excel_Tyt_Bilgileri" runat="server" OnNeedDataSource="RadGrid_Excel_Tyt_Bilgileri_NeedDataSource">
         <MasterTableView>

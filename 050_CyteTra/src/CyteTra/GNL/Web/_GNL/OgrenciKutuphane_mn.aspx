@@ -7,5 +7,5 @@
     <gnl:bPanel ID="mainPnl" runat="server" />
     <uc:Component_Ogrenci_OgrenciProfil ID="ogrenciProfil" runat="server" />
     <uc:OgrenciKutuphaneBilgisi ID="OgrenciKutuphane" runat="server" />
-    <gnl:bActionBar ID="BActionBar" runat="server" />
+    <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
 </asp:Content>

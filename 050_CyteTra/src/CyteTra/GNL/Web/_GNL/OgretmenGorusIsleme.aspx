@@ -24,7 +24,7 @@
     <gnl:bButton ID="Temizle1BButton" runat="server" />
     <gnl:bTextBox ID="Donem2BTextBox" runat="server" />
     <gnl:bButton ID="Temizle2BButton" runat="server" />
-    <gnl:bActionBar ID="BActionBar1" runat="server" />
+    <gnl:bActionBar ID="BActionBar1" runat="server" OnActionBarClick="GoruslerBActionBar_OnActionBarClick" />
     <gnl:bPanel ID="listDiv" runat="server" />
     <gnl:bPanel ID="SablonDivVer1" runat="server" />
     <gnl:bLabel ID="Sablon1BLabel" runat="server" />

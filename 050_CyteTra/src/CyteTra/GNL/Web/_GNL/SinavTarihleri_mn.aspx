@@ -6,7 +6,7 @@
     <gnl:bDropDownList ID="DropDonem" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDonem_SelectedIndexChanged" />
     <gnl:bDropDownList ID="DropSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropSeviye_SelectedIndexChanged" />
     <gnl:bDropDownList ID="DropSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropSinif_SelectedIndexChanged" />
-    <gnl:bActionBar ID="SinavTarihActionBar" runat="server" />
+    <gnl:bActionBar ID="SinavTarihActionBar" runat="server" OnActionBarClick="SinavTarihActionBar_ActionBarClick" />
     <asp:CheckBox ID="chkTamamenKapali" runat="server" />
     <asp:Label ID="lbUyari" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />

@@ -12,6 +12,6 @@
     <gnl:bDropDownList ID="ServisBDropDownList" runat="server" />
     <gnl:bCheckBox ID="Sabah" runat="server" />
     <gnl:bCheckBox ID="Aksam" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <asp:Button ID="bntAllDelete" runat="server" />
 </asp:Content>

@@ -9,7 +9,7 @@
     <asp:Panel ID="pnlOgrenciGrid" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <asp:Panel ID="pnlKonuGrid" runat="server" />
-    <gnl:bActionBar ID="ActionBar" runat="server" />
+    <gnl:bActionBar ID="ActionBar" runat="server" OnActionBarClick="ActionBar_ActionBarClick" />
     <asp:HiddenField ID="hfOgrenciSeviyeID" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <asp:TextBox ID="txtJavaResult" runat="server" />

@@ -5,7 +5,7 @@
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
     <gnl:bLoadingPanel ID="ogrenciGridLoadingPanel" runat="server" />
     <asp:Panel ID="ogrencilerPanel" runat="server" />
-    <gnl:bActionBar ID="hesaplaActionBar" runat="server" />
+    <gnl:bActionBar ID="hesaplaActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <div id="IptalDevamDiv" runat="server"></div>
     <gnl:bLabel ID="uyariLabel" runat="server" />
     <gnl:bLabel ID="hesaplamayaEsasDegerlerTextBLabel" runat="server" />

@@ -4,7 +4,7 @@
     <gnl:bPanel ID="bPanel1" runat="server" />
     <gnl:bLabel ID="bLabelUpload" runat="server" />
     <upload:bUpload ID="bUploadHDD" runat="server" />
-    <gnl:bActionBar ID="bactionbar_upload" runat="server" />
+    <gnl:bActionBar ID="bactionbar_upload" runat="server" OnActionBarClick="bactionbar_upload_ActionBarClick" />
     <div id="div2" runat="server"></div>
     <telerik:RadPanelBar ID="panelBar" runat="server" />
 </asp:Content>

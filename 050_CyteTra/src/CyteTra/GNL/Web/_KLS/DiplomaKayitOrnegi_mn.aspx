@@ -8,7 +8,7 @@
     <gnl:bDateTimePicker ID="dtpTarih" runat="server" />
     <gnl:bLabel ID="lbListeTuru" runat="server" />
     <gnl:bDropDownList ID="ddlListeTuru" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="BActionBar1_ActionBarClick" />
     <gnl:bLoadingPanel ID="BLoadingPanel1" runat="server" />
     <asp:Panel ID="grdPanel" runat="server" />
     <gnl:bWindow ID="BWindow1" runat="server" />

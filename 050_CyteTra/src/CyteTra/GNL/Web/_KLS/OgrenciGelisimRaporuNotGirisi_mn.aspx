@@ -9,7 +9,7 @@
         </Tabs>
     </gnl:bTabStript>
     <uc:Component_Selectors_SinifSelector ID="GelisimBilgileriSinifSelector" runat="server" />
-    <gnl:bActionBar ID="GelisimGirisBActionBar" runat="server" />
+    <gnl:bActionBar ID="GelisimGirisBActionBar" runat="server" OnActionBarClick="GelisimGirisBActionBar_OnActionBarClick" />
     <asp:Panel ID="GelisimGridDiv" runat="server" />
     <gnl:bTextBox ID="Not1BTextBox" runat="server" />
     <gnl:bTextBox ID="Not2BTextBox" runat="server" />
@@ -19,7 +19,7 @@
     <div id="OgrenciSecDiv" runat="server"></div>
     <asp:Panel ID="Panel1" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
-    <gnl:bActionBar ID="SinifSecBActionBar" runat="server" />
+    <gnl:bActionBar ID="SinifSecBActionBar" runat="server" OnActionBarClick="SinifSecBActionBar_OnActionBarClick" />
     <div id="SinifSecDiv" runat="server"></div>
     <gnl:bLoadingPanel ID="TopluGelisimBLoadingPanel" runat="server" />
     <asp:HiddenField ID="egitimYiliIDHiddenField" runat="server" />

@@ -5,7 +5,7 @@
     <gnl:bDropDownList ID="DonemDropdown" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DonemDropdown_SelectedIndexChanged" />
     <gnl:bDropDownList ID="DropOgrenci" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropOgrenci_SelectedIndexChanged" />
     <gnl:bDropDownList ID="DropSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropSinif_SelectedIndexChanged" />
-    <gnl:bActionBar ID="NotGirisiActionBar" runat="server" />
+    <gnl:bActionBar ID="NotGirisiActionBar" runat="server" OnActionBarClick="NotGirisiActionbar_ActionBarClick" />
     <asp:PlaceHolder ID="NotPlaceHolder" runat="server" />
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
 </asp:Content>

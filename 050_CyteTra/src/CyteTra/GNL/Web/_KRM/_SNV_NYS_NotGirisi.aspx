@@ -8,7 +8,7 @@
     <gnl:bDropDownList ID="ddlDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDers_SelectedIndexChanged" />
     <gnl:bDropDownList ID="ddlSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviye_SelectedIndexChanged" />
     <asp:HiddenField ID="hdnSozluChk" runat="server" />
-    <gnl:bActionBar ID="mainActionBar" runat="server" />
+    <gnl:bActionBar ID="mainActionBar" runat="server" OnActionBarClick="mainActionBar_Click" />
     <gnl:bRadioButtonList ID="rblSiralamaKriterleri" runat="server" />
     <gnl:bDateTimePicker ID="sinavTarihiDtp" runat="server" />
 </asp:Content>

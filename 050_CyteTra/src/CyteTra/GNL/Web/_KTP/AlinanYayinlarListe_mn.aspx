@@ -13,6 +13,6 @@
     <gnl:bDateTimePicker ID="dtpIadeAlinacagiTarih" runat="server" />
     <gnl:bLabel ID="lblYayinAdi" runat="server" />
     <gnl:bTextBox ID="txtYayinAdi" runat="server" />
-    <gnl:bActionBar ID="BActionBar" runat="server" />
+    <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
     <gnl:bGrid ID="OdunclerGrid" runat="server" OnNeedDataSource="OdunclerGrid_NeedDataSource" />
 </asp:Content>

@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bPanel ID="BPanelFiltre" runat="server" />
     <gnl:bGrid ID="OdunclerGrid1" runat="server" />
-    <gnl:bActionBar ID="BActionBar" runat="server" />
+    <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar1_ActionBarClick" />
     <gnl:bTextBox ID="txtYil" runat="server" />
     <gnl:bTextBox ID="txtAy" runat="server" />
 </asp:Content>

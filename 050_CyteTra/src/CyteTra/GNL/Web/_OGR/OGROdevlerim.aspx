@@ -53,6 +53,6 @@
     <gnl:bLabel ID="OgtOnayInfo" runat="server" />
     <asp:Literal ID="ltMdOdev" runat="server" />
     <gnl:bLabel ID="kaydedildiLbl" runat="server" />
-    <gnl:bActionBar ID="actionOgr" runat="server" />
+    <gnl:bActionBar ID="actionOgr" runat="server" OnActionBarClick="actionOgr_ActionBarClick" />
     <telerik:RadButton ID="CikisBtn" runat="server" OnClick="CikisBtn_Click" />
 </asp:Content>

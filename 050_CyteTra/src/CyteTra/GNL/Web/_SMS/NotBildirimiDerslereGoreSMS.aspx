@@ -28,5 +28,5 @@
     <gnl:bButton ID="gosterBtn" runat="server" OnClick="gosterBtn_Click" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
     <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>

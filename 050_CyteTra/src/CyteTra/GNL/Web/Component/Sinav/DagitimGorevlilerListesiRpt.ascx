@@ -33,4 +33,4 @@
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
-<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />

@@ -11,4 +11,4 @@
 <gnl:bLegendLabel ID="lblGorevliSecimi" runat="server" />
 <gnl:bLoadingPanel ID="loadingGorevliler" runat="server" />
 <asp:Panel ID="pnlGorevliler" runat="server" />
-<gnl:bActionBar ID="actionBarYeniGorevli" runat="server" />
+<gnl:bActionBar ID="actionBarYeniGorevli" runat="server" OnActionBarClick="actionBarYeniGorevli_Click" />

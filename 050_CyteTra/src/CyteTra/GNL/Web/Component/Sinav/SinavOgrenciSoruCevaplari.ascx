@@ -39,14 +39,14 @@
 <telerik:RadComboBox ID="rcbOgrenciEslestirme" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rcbOgrenciEslestirme_SelectedIndexChanged" />
 <asp:Panel ID="pnlEditItemFields" runat="server" />
 <div id="actionBarEditItemFieldsDiv" runat="server"></div>
-<gnl:bActionBar ID="actionBarEditItemFields" runat="server" />
+<gnl:bActionBar ID="actionBarEditItemFields" runat="server" OnActionBarClick="actionBarEditItemFields_ActionBarClick" />
 <gnl:bButton ID="btnOgrenviSinavOptikGeriDon" runat="server" OnClick="btnOgrenviSinavOptikGeriDon_Click" />
 <asp:Panel ID="pnlKitapcikAtama" runat="server" />
 <gnl:bLabel ID="lblSinavKitapciklari" runat="server" />
 <gnl:bDropDownList ID="ddlSinavKitapciklari" runat="server" />
 <gnl:bButton ID="btnKitapcikAta" runat="server" OnClick="BtnKitapcikAtaOnClick" />
 <gnl:bButton ID="btnIptal" runat="server" />
-<gnl:bActionBar ID="actionBarSinavOgrenciSoruCevaplari" runat="server" />
+<gnl:bActionBar ID="actionBarSinavOgrenciSoruCevaplari" runat="server" OnActionBarClick="actionBarSinavOgrenciSoruCevaplari_ActionBarClick" />
 <div id="divYeniOgrenciOverlay" runat="server"></div>
 <div id="divYeniOgrenciPopup" runat="server"></div>
 <asp:TextBox ID="txtYeniOgrenciTC" runat="server" />

@@ -4,5 +4,5 @@
 <gnl:bTextBox ID="bTextBox_OgrendiAdi" runat="server" />
 <gnl:bButton ID="bButton_Search" runat="server" OnClick="bButton_Search_Click" />
 <gnl:bTreeView ID="bTreeView_SinavOgrencileri" runat="server" OnNodeExpand="bTreeView_SinavOgrencileri_NodeExpand" OnNodeClick="bTreeView_SinavOgrencileri_NodeClick" />
-<gnl:bActionBar ID="bActionBar" runat="server" />
+<gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick" />
 <asp:PlaceHolder ID="UpdateControl" runat="server" />

@@ -10,7 +10,7 @@
 <gnl:bCheckBox ID="chkOgrenciVeliSinavVisible" runat="server" AutoPostBack="true" OnCheckedChanged="chkOgrenciVeliSinavVisible_CheckedChanged" />
 <gnl:bCheckBox ID="chkIsVeliSiralamaHidden" runat="server" />
 <div id="fsHesaplama" runat="server"></div>
-<gnl:bActionBar ID="actionBarHesaplama" runat="server" />
+<gnl:bActionBar ID="actionBarHesaplama" runat="server" OnActionBarClick="bActionBarHesaplama_ActionBarClick" />
 <div id="fsSinavPuanSiralamaIptali" runat="server"></div>
 <gnl:bLegendLabel ID="lblSinavPuanHesaplamaIptal" runat="server" />
 <gnl:bCheckBox ID="bcheckboxOptikFormDegerlendirme" runat="server" />

@@ -7,5 +7,5 @@
 <gnl:bLabel ID="lblAdayKayitGrubu" runat="server" />
 <gnl:bDropDownList ID="ddlAdayKayitGruplari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlAdayKayitGruplari_SelectedIndexChanged" />
 <asp:Panel ID="pnlOgrenciler" runat="server" />
-<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_OnClick" />
 <uc:SinavOgrencileri ID="SinavOgrencileri" runat="server" />

@@ -9,7 +9,7 @@
     <asp:Panel ID="kaynakPanel" runat="server" />
     <gnl:bLoadingPanel ID="BLoadingPanel1" runat="server" />
     <asp:Panel ID="hedefPanel" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
     <rad:RadWindow ID="msgWindow" runat="server" />
 </asp:Content>

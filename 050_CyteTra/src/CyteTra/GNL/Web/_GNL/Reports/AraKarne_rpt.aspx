@@ -19,7 +19,7 @@
     <gnl:bTextBox ID="aciklamaBTextBox" runat="server" />
     <gnl:bDropDownList ID="belgeTuruDdl" runat="server" />
     <gnl:bDropDownList ID="donemBDropDownList" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <asp:RadioButton ID="rbDuzFormYatayIlkUcOgretmenGoruslu" runat="server" GroupName="KarneFormu" />
     <asp:RadioButton ID="rbDuzFormYatayOgretmenGoruslu" runat="server" GroupName="KarneFormu" />
     <gnl:bDateTimePicker ID="tarihBDateTimePicker" runat="server" />

@@ -20,7 +20,7 @@
     <gnl:bCheckBox ID="CB_OnayAllPages" runat="server" />
     <gnl:bCheckBox ID="CB_OnayMdrYrd" runat="server" />
     <gnl:bCheckBox ID="CB_OnayOgretmen" runat="server" />
-    <gnl:bActionBar ID="ActionBar" runat="server" />
+    <gnl:bActionBar ID="ActionBar" runat="server" OnActionBarClick="ActionBar_ActionBarClick" />
     <gnl:bCustomValidator ID="SecimValidator" runat="server" OnServerValidate="SecimValidator_ServerValidate" />
     <gnl:bLabel ID="NotSecimLabel" runat="server" />
     <gnl:bRadioButton ID="RB_OtomatikSecim" runat="server" />

@@ -21,7 +21,7 @@
     <gnl:bDropDownList ID="okullarBDropDownList" runat="server" />
     <gnl:bTextBox ID="okullarTextBox" runat="server" />
     <div id="okullarTextDiv" runat="server"></div>
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <gnl:bTextBox ID="sayiBTextBox" runat="server" />
     <gnl:bDateTimePicker ID="tarihBDateTimePicker" runat="server" />
     <gnl:bDateTimePicker ID="gelenTarihBDateTimPicker" runat="server" />

@@ -7,6 +7,6 @@
     <gnl:bDateTimePicker ID="belgeTarihiBDateTimePicker" runat="server" />
     <gnl:bLabel ID="belgeTuruBLabel" runat="server" />
     <gnl:bDropDownList ID="belgeTuruBDropDownList" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

@@ -8,5 +8,5 @@
     <asp:Panel ID="pnlDonemSecimi" runat="server" />
     <asp:DropDownList ID="ddlNotTuru" runat="server" />
     <gnl:bGrid ID="GrdOgrencliListesi" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>

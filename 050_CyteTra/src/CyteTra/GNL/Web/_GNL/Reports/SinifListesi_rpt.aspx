@@ -39,7 +39,7 @@
     <div id="krmOptionsDiv" runat="server"></div>
     <gnl:bCheckBox ID="beklemeliBCheckBox" runat="server" />
     <gnl:bCheckBox ID="bursluYatiliBCheckBox" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <gnl:bPanel ID="iletisimListesi" runat="server" />
     <telerik:RadButton ID="rbYazdir" runat="server" OnClick="rbYazdir_Click" />
     <telerik:RadButton ID="ListeAl" runat="server" OnClick="ListeAl_Click" />

@@ -3,7 +3,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bRadioButton ID="projeRadio" runat="server" />
     <gnl:bRadioButton ID="perfOdevRadio" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <gnl:bCheckBox ID="dersOgrtCiksinCheck" runat="server" />
     <div id="perfOdevDiv" runat="server"></div>
     <div id="odevTuruSecimDiv" runat="server"></div>

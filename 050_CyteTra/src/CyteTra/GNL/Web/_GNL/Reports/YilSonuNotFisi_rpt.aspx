@@ -14,7 +14,7 @@
     <gnl:bRadioButtonList ID="IstatistikBRadioButtonList" runat="server" />
     <gnl:bLabel ID="BLabel5" runat="server" />
     <gnl:bRadioButtonList ID="DoluBosBRadioButtonList" runat="server" />
-    <gnl:bActionBar ID="BActionBar" runat="server" />
+    <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
     <gnl:bButton ID="btnTumu" runat="server" OnClick="btnTumu_Click" />
     <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />

@@ -15,7 +15,7 @@
     <gnl:bTimeField ID="tfBitisSaati" runat="server" />
     <gnl:bLabel ID="lblAciklama" runat="server" />
     <gnl:bTextBox ID="txtAciklama" runat="server" />
-    <gnl:bActionBar ID="abSecimTanimlari" runat="server" />
+    <gnl:bActionBar ID="abSecimTanimlari" runat="server" OnActionBarClick="abSecimTanimlari_ActionBarClick" />
     <gnl:bLinkButton ID="btnSonucGoster" runat="server" />
     <gnl:bCheckBox ID="chkOgrenciliSonucGoster" runat="server" />
     <gnl:bCheckBox ID="chkRenkliSonucGoster" runat="server" />
@@ -65,7 +65,7 @@
     <gnl:bTextBox ID="txtKurulOgrenciNo" runat="server" />
     <gnl:bButton ID="btnKurulOgrenciAra" runat="server" OnClick="btnKurulOgrenciAra_Click" />
     <asp:Literal ID="ltrKurulOgrenciBilgisi" runat="server" />
-    <gnl:bActionBar ID="abKurulUyeleri" runat="server" />
+    <gnl:bActionBar ID="abKurulUyeleri" runat="server" OnActionBarClick="abKurulUyeleri_ActionBarClick" />
     <gnl:bGrid ID="grdKurulUyeleri" runat="server" OnItemDataBound="grdKurulUyeleri_ItemDataBound" OnSelectedIndexChanged="grdKurulUyeleri_SelectedIndexChanged" OnNeedDataSource="grdKurulUyeleri_NeedDataSource">
         <MasterTableView>
             <Columns>

@@ -14,7 +14,7 @@
     <gnl:bRadioButton ID="PolisKarneRadioButton" runat="server" />
     <gnl:bRadioButton ID="PolisKarneRadioButton2" runat="server" />
     <gnl:bCheckBox ID="OncekiYillarCiksinCheckBox" runat="server" />
-    <gnl:bActionBar ID="KarneActionBar" runat="server" />
+    <gnl:bActionBar ID="KarneActionBar" runat="server" OnActionBarClick="KarneActionBar_ActionBarClick" />
     <div id="IptalDevamDiv" runat="server"></div>
     <gnl:bPanel ID="uyariPnl" runat="server" />
     <gnl:bLabel ID="KarneCekmedenOnceTextBLabel" runat="server" />
@@ -22,7 +22,7 @@
     <gnl:bLabel ID="AciklamaLabel2" runat="server" />
     <gnl:bLabel ID="AciklamaLabel3" runat="server" />
     <gnl:bLabel ID="AciklamaLabel4" runat="server" />
-    <gnl:bActionBar ID="iptalDevamActionBar" runat="server" />
+    <gnl:bActionBar ID="iptalDevamActionBar" runat="server" OnActionBarClick="iptalDevamActionBar_Click" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bWindow ID="RaporWindow" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />

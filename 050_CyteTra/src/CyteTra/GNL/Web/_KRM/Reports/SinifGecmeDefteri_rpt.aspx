@@ -3,7 +3,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Selectors_OgrenciSelector ID="OgrenciSelector" runat="server" />
     <gnl:bDateTimePicker ID="dtpTarih" runat="server" />
-    <gnl:bActionBar ID="bactionBar" runat="server" />
+    <gnl:bActionBar ID="bactionBar" runat="server" OnActionBarClick="bActionBar_OnClick" />
     <gnl:bRadioButton ID="rbt2560TebliglerDergisi" runat="server" />
     <gnl:bRadioButton ID="rbt2007YiliFormu" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />

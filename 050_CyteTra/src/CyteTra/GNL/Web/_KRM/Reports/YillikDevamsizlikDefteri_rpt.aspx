@@ -8,6 +8,6 @@
     <gnl:bLabel ID="lbTarih" runat="server" />
     <gnl:bDropDownList ID="ddlSiralama" runat="server" />
     <gnl:bTextBox ID="txtTarih" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

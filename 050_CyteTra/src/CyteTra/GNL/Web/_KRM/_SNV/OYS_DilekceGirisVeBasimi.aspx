@@ -25,6 +25,6 @@
     <gnl:bTextBox ID="txtDersYili" runat="server" />
     <gnl:bLabel ID="lblTarih" runat="server" />
     <gnl:bDateTimePicker ID="dtpTarih" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

@@ -16,7 +16,7 @@
     <gnl:bCheckBox ID="chkSayfaBasi" runat="server" AutoPostBack="true" OnCheckedChanged="chkSayfaBasi_CheckedChanged" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <asp:Panel ID="pnlOgrenciler" runat="server" />
-    <gnl:bActionBar ID="_actionBar" runat="server" />
+    <gnl:bActionBar ID="_actionBar" runat="server" OnActionBarClick="_actionBar_Click" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
 </asp:Content>

@@ -8,5 +8,5 @@
     <gnl:bDropDownList ID="ddlSeviyeDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviyeDers_SelectedIndexChanged" />
     <gnl:bDropDownList ID="ddlSeviyeSinif" runat="server" />
     <gnl:bGrid ID="ogrencilerGrid" runat="server" />
-    <gnl:bActionBar ID="raporAB" runat="server" />
+    <gnl:bActionBar ID="raporAB" runat="server" OnActionBarClick="raporAB_ActionBarClick" />
 </asp:Content>

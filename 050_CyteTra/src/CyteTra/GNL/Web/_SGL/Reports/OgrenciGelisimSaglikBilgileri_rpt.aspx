@@ -6,7 +6,7 @@
     <uc:Component_Selectors_OgrenciOkulSelector ID="OgrenciSelector" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
     <gnl:bCheckBox ID="BosChb" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bWindow ID="ReportViewerWindow" runat="server" />
 </asp:Content>

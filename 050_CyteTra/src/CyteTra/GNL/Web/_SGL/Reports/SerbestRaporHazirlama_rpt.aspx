@@ -13,7 +13,7 @@
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
     <gnl:bTextBox ID="TextSablonAdi" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bCheckBox ID="chkExcelExport" runat="server" />
     <gnl:bDropDownList ID="dropDownTemplates" runat="server" />
     <gnl:bGrid ID="excelGrid" runat="server" />

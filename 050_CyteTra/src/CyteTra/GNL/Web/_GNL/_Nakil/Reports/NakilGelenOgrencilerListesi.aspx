@@ -9,7 +9,7 @@
     <gnl:bRadioButton ID="tckimlikNoyaGoreBRadioButton" runat="server" />
     <gnl:bRadioButton ID="SinifaGoreBRadioButton" runat="server" />
     <gnl:bRadioButton ID="BasvuruTarihineGoreBRadioButton" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bGrid ID="nakilGrid" runat="server" OnNeedDataSource="nakilGrid_NeedDataSource" />
 </asp:Content>
