@@ -11,7 +11,7 @@ BEGIN
          OS.OzurluDevamsiz2 AS Donem2OzurluDevamsizlik, OS.OzursuzDevamsiz2 AS Donem2OzursuzDevamsizlik,
          Y.Donem1AgirlikliOrtalama, Y.Donem2AgirlikliOrtalama, Y.YilsonuAgirlikliOrtalama, Y.YilsonuAritmetikOrtalama AS AgirlikliYilsonuPuani,
          Y.SonucID, X.SinifOgretmenGorusu AS Donem1Gorus, X.SinifOgretmenGorusu AS Donem2Gorus,
-         NULL AS Donem1DavranisNotu, NULL AS Donem2DavranisNotu
+         NULL AS Donem1DavranisNotu, NULL AS Donem2DavranisNotu, KOS.StajSuresi, KOS.KalanStajSuresi
     FROM V_KRM_OgrenciSeviyeleri V
     INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = V.OgrenciSeviyeID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = V.DersYiliID
