@@ -62,5 +62,29 @@ namespace CyteTra.Tests
                 File.Delete(file);
             }
         }
+
+        // KarneBasimi's default layout (RaporKarneVakif2009) for Ahmet Çelik of 9-A: its detail_Format
+        // reads StajSuresi and KalanStajSuresi, so its procedure has to return them, else the run stops
+        // at a missing field and the viewer has no document.
+        [Fact]
+        public void KarneVakif2009PrintsTheCardOfTheChosenStudent()
+        {
+            CyteTra.KRM.Report.RaporKarneVakifOptions options = new CyteTra.KRM.Report.RaporKarneVakifOptions();
+            options.karneTuru = CyteTra.KRM.Report.KarneTuru.VakifKarneAlrinia2009;
+            CyteTra.KRM.Report.RaporKarneVakif2009 report = new CyteTra.KRM.Report.RaporKarneVakif2009(options, "5a1e0000-0000-4000-8000-000000000d01");
+            report.IDList.Add("5a1e0000-0000-4000-8000-000000000821");
+            string file = Path.Combine(Path.GetTempPath(), "KarneVakif2009_" + System.Guid.NewGuid().ToString("N") + ".pdf");
+            try
+            {
+                report.Export(file, ReportExportType.PDF);
+                string pdf = File.ReadAllText(file, Encoding.GetEncoding(1252));
+                Assert.Contains("Deneme Lisesi / 101", pdf);
+                Assert.Contains("Ahmet Çelik", pdf);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
     }
 }
