@@ -17,6 +17,9 @@
     <asp:HiddenField ID="Sablon5IDHiddenField" runat="server" />
     <asp:HiddenField ID="SablonDonemHiddenField" runat="server" />
     <telerik:RadButton ID="btnDegerlendir" runat="server" />
+    <gnl:bActionBar ID="gosterDegerlendirme" runat="server" OnActionBarClick="gosterDegerlendirme_ActionBarClick">
+        <gnl:bActionButton Type="Delete" />
+    </gnl:bActionBar>
     <gnl:bDropDownList ID="ddlDegerTuru" runat="server" />
     <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDersGrubu_SelectedIndexChanged" />
     <gnl:bGrid ID="degerlerlendirmeGrid" runat="server" OnNeedDataSource="degerlerlendirmeGrid_NeedDataSource" OnSelectedIndexChanged="degerlerlendirmeGrid_SelectedIndexChanged" />
@@ -32,6 +35,11 @@
     <asp:TextBox ID="txtDeger3" runat="server" />
     <asp:TextBox ID="txtDeger4" runat="server" />
     <asp:TextBox ID="txtDegerKodu" runat="server" />
+    <gnl:bActionBar ID="degerlendirmelerActionBar" runat="server" OnActionBarClick="degerlendirmelerActionBar_ActionBarClick">
+        <gnl:bActionButton Type="New" />
+        <gnl:bActionButton Type="Save" />
+        <gnl:bActionButton Type="Delete" />
+    </gnl:bActionBar>
     <gnl:bTextBox ID="ver1_Sablon1BTextBox" runat="server" />
     <gnl:bTextBox ID="ver1_Sablon2BTextBox" runat="server" />
     <gnl:bTextBox ID="ver1_Sablon3BTextBox" runat="server" />
@@ -40,4 +48,10 @@
     <gnl:bDropDownList ID="DonemBDropDownlist" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DonemBDropDownlist_OnSelectedIndexChanged" />
     <table><tr><td id="GorusIsleTD" runat="server">
 </td></tr></table>
+    <gnl:bActionBar ID="GorusIsleBActionBar" runat="server" OnActionBarClick="GorusIsleBActionBar_OnActionBarClick">
+        <gnl:bActionButton Type="Save" />
+        <gnl:bActionButton Type="Delete" />
+        <gnl:bActionButton Type="Print" />
+        <gnl:bActionButton Type="Back" />
+    </gnl:bActionBar>
 </asp:Content>

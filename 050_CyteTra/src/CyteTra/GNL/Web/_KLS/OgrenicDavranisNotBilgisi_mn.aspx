@@ -11,5 +11,8 @@
     <asp:HiddenField ID="egitimYiliIDHiddenField" runat="server" />
     <asp:Button ID="kopyala1ImageButton" runat="server" />
     <asp:Button ID="kopyala2ImageButton" runat="server" />
+    <gnl:bActionBar ID="DavranisBilgisiBActionBar" runat="server" OnActionBarClick="DavranisBilgisiBActionBar_ActionBarClick">
+        <gnl:bActionButton Type="Save" />
+    </gnl:bActionBar>
     <uc:Component_Ogrenci_OgrenciProfil ID="DavranisOgrenciProfil" runat="server" />
 </asp:Content>

@@ -3,4 +3,8 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bGrid ID="OgretmenGrid" runat="server" />
     <uc:Component_Selectors_OgretmenSelector ID="OgretmenSelector" runat="server" />
+    <gnl:bActionBar ID="OgretmenDevamsizlikBActionBar" runat="server" OnActionBarClick="OgretmenDevamsizlikBActionBar_ActionBarClick">
+        <gnl:bActionButton Type="Print" />
+        <gnl:bActionButton Type="Back" />
+    </gnl:bActionBar>
 </asp:Content>

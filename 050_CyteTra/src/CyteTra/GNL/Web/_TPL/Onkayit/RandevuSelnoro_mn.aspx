@@ -29,4 +29,8 @@
     <gnl:bLegendLabel ID="blblOgrenciAdi" runat="server" />
     <gnl:bTextBox ID="txtOgrenciGorusleri" runat="server" />
     <gnl:bRadioButtonList ID="bRadiobuttonList1" runat="server" />
+    <gnl:bActionBar ID="bactionBar" runat="server" OnActionBarClick="bactionBar_ActionBarClick1">
+        <gnl:bActionButton Type="Save" />
+        <gnl:bActionButton Type="Back" />
+    </gnl:bActionBar>
 </asp:Content>
