@@ -7,5 +7,9 @@
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
     <uc:Component_Selectors_FormOgrenciSelector ID="FormOgrenciSelector" runat="server" />
     <telerik:RadButton ID="RadButton1" runat="server" />
+    <gnl:bActionBar ID="ActionBar" runat="server" OnActionBarClick="ActionBar_Click">
+        <gnl:bActionButton Type="Save" />
+        <gnl:bActionButton Type="Back" />
+    </gnl:bActionBar>
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>
