@@ -6109,7 +6109,16 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
         if (kisi == null || kisi.TCKimlikNo <= 0)
             return;
 
-        Kullanici kullanici = new Kullanici();
+        kullaniciDal.save(ExcelKullanicisi(new Kullanici(), kisi, Rol.Yakin));
+    }
+
+    /// <summary>
+    /// Fills a person's user account as the import makes it: the person's name, T.C. number, gender,
+    /// e-mail and state, this school, user name the T.C. number, first password from IlkSifre, active,
+    /// and the one role given.
+    /// </summary>
+    Kullanici ExcelKullanicisi(Kullanici kullanici, Kisi kisi, Rol rol)
+    {
         kullanici.ID = kisi.ID;
         kullanici.Adi = kisi.Adi;
         kullanici.Soyadi = kisi.Soyadi;
@@ -6124,8 +6133,8 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
         kullanici.SifreSurekliGecerli = true;
         kullanici.Aktif = true;
         kullanici.Rolleri = new List<Rol>();
-        kullanici.Rolleri.Add(Rol.Yakin);
-        kullaniciDal.save(kullanici);
+        kullanici.Rolleri.Add(rol);
+        return kullanici;
     }
 
     /// <summary>
@@ -6141,23 +6150,8 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
             return;
 
         DataRow mevcut = kullaniciDal.getByID(kisiID);
-        Kullanici kullanici = mevcut != null ? (Kullanici)kullaniciDal.convertToEntity(mevcut) : new Kullanici();
-        kullanici.ID = kisi.ID;
-        kullanici.Adi = kisi.Adi;
-        kullanici.Soyadi = kisi.Soyadi;
-        kullanici.Cinsiyeti = kisi.Cinsiyeti;
-        kullanici.TCKimlikNo = kisi.TCKimlikNo;
-        kullanici.ePosta = kisi.ePosta;
+        Kullanici kullanici = ExcelKullanicisi(mevcut != null ? (Kullanici)kullaniciDal.convertToEntity(mevcut) : new Kullanici(), kisi, Rol.Ogrenci);
         kullanici.ePostaSifresi = kisi.ePostaSifresi;
-        kullanici.Yasamiyor = kisi.Yasamiyor;
-        kullanici.KullaniciAdi = kisi.TCKimlikNo.ToString();
-        kullanici.Sifre = CyteTra.GNL.Security.Cryptography.IlkSifre.Uret(kisi.TCKimlikNo);
-        kullanici.Aktif = true;
-        kullanici.SifreSurekliGecerli = true;
-        kullanici.OkulID = CurrentUser.OkulID;
-        kullanici.KurumID = ExcelOkulKurumID();
-        kullanici.Rolleri = new List<Rol>();
-        kullanici.Rolleri.Add(Rol.Ogrenci);
         kullaniciDal.save(kullanici);
     }
 
