@@ -383,5 +383,73 @@ namespace CyteTra.Tests
                 Scalar("DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDersID = '" + ogrenciDersID + "' AND DonemID = 1");
             }
         }
+        // BinaKullanimi_mn: the grid's counts saved as the page sends them (one XML item per room
+        // kind, the row's key or a new one) are listed for the institution per kind.
+        [Fact]
+        public void RoomCountsAreSavedAndListedPerKind()
+        {
+            const string derslik = "5a1e0000-0000-4000-8015-000000001201";
+            string spor = Guid.NewGuid().ToString();
+            var xml = new XMLParameter();
+            foreach (var satir in new[] { new[] { derslik, "1", "14" }, new[] { spor, "3", "1" } })
+            {
+                XmlElement r = xml.Add("BinaKullanimi", "");
+                xml.Add(r, "BinaKullanimID", satir[0]);
+                xml.Add(r, "KurumID", Kurum);
+                xml.Add(r, "MekanTurID", satir[1]);
+                xml.Add(r, "MekanSayisi", satir[2]);
+                xml.Add(r, "OrtakKullanimdami", "0");
+            }
+            var dal = new BinaKullanimDAL();
+            try
+            {
+                Assert.True(dal.save(xml.ToString()));
+                DataTable dt = dal.find(Kurum).Tables[0];
+                Func<int, string> sayi = tur => dt.Select("MekanTurID = " + tur)[0]["MekanSayisi"].ToString();
+                Assert.Equal("14", sayi(1));
+                Assert.Equal("2", sayi(2));
+                Assert.Equal("1", sayi(3));
+            }
+            finally
+            {
+                Scalar("UPDATE GNL_BinaKullanimlari SET MekanSayisi = 12 WHERE BinaKullanimID = '" + derslik + "'");
+                Scalar("DELETE FROM GNL_BinaKullanimlari WHERE BinaKullanimID = '" + spor + "'");
+            }
+        }
+        // DersGrupOgrenciEkle_mn: the students ticked in a lesson group's list (their lesson rows, sent
+        // as the page's IDLIST) become the group's members; an unticked one leaves it.
+        [Fact]
+        public void TickedStudentsBecomeTheLessonGroupsMembers()
+        {
+            const string grup = "5a1e0000-0000-4000-8015-000200000101";
+            var dal = new OgrenciDersGrubuDAL();
+            DataTable liste = dal.find_By_OgrenciDersGrupTanimID(grup).Tables[0];
+            string ahmetMatematik = liste.Select("AdiSoyadi = 'Ahmet Çelik'")[0]["OgrenciDersID"].ToString();
+            string elifMatematik = liste.Select("AdiSoyadi = 'Elif Arslan'")[0]["OgrenciDersID"].ToString();
+            Func<string[], bool> kaydet = dersler =>
+            {
+                var xml = new XMLParameter("IDLIST");
+                foreach (string ders in dersler)
+                    xml.AddAttribute(xml.Add("DGO", null), "ID", ders);
+                var tr = dal.getTransaction();
+                bool sonuc = dal.saveXML(grup, xml.ToString(), tr);
+                tr.Commit();
+                return sonuc;
+            };
+            Func<string[]> secilenler = () => dal.find_By_OgrenciDersGrupTanimID(grup).Tables[0].Select("Sec = 1")
+                .Select(r => r["AdiSoyadi"].ToString()).ToArray();
+            try
+            {
+                Assert.True(kaydet(new[] { ahmetMatematik, elifMatematik }));
+                Assert.Equal(new[] { "Ahmet Çelik", "Elif Arslan" }, secilenler());
+                Assert.True(kaydet(new[] { elifMatematik }));
+                Assert.Equal(new[] { "Elif Arslan" }, secilenler());
+            }
+            finally
+            {
+                kaydet(new[] { ahmetMatematik });
+            }
+            Assert.Equal(new[] { "Ahmet Çelik" }, secilenler());
+        }
     }
 }

@@ -252,5 +252,70 @@ namespace CyteTra.Tests
             }
             Assert.Empty(dal.FindById(id).Tables[0].Rows);
         }
+        // _GNL/DiplomaParametreleri: the page first gives the school its institution type's diploma
+        // forms, then a form chosen in its list becomes the active one and the other is no longer.
+        [Fact]
+        public void ChosenDiplomaFormBecomesTheActiveOne()
+        {
+            const string formA = "5a1e0000-0000-4000-8015-000200000031";
+            const string formB = "5a1e0000-0000-4000-8015-000200000032";
+            var dal = new OkulDiplomaFormDAL();
+            dal.saveXML("", Okul, true);
+            DataTable once = dal.findbyOkulID(Okul).Tables[0];
+            try
+            {
+                foreach (string form in new[] { formB, formA })
+                {
+                    dal.setForumAsAktifForm(form, Okul);
+                    Assert.Equal(form, dal.getAktifForm(Okul));
+                    DataTable dt = dal.findbyOkulID(Okul).Tables[0];
+                    Assert.Equal(new[] { form }, dt.Select("Aktif = 1").Select(r => r["FormID"].ToString()).ToArray());
+                }
+            }
+            finally
+            {
+                foreach (DataRow r in once.Rows)
+                    Scalar("UPDATE GNL_OkulDiplomaFormlari SET Aktif = " + (Convert.ToBoolean(r["Aktif"]) ? 1 : 0) +
+                           " WHERE OkulID = '" + Okul + "' AND FormID = '" + r["FormID"] + "'");
+            }
+        }
+
+        // _GNL/DersGrupTanimi_mn: a lesson group saved with a ticked teacher of the lesson opens with
+        // its name, lists that teacher as selected, and the delete removes it.
+        [Fact]
+        public void LessonGroupIsSavedWithItsTeacherOpenedAndDeleted()
+        {
+            const string fizik = "5a1e0000-0000-4000-8000-000000000622";
+            const string ogretmen = "5a1e0000-0000-4000-8000-000000000544";
+            MaintainableDAL dal = new OgrenciDersGrupTanimiDAL();
+            string id = dal.save(new OgrenciDersGrupTanimi { DersHavuzuID = fizik, OgretmenID = ogretmen, GrupKodu = "B", GrupAdi = "Deney Grubu", TumOkul = false });
+            try
+            {
+                var sb = new System.Text.StringBuilder();
+                using (var wr = System.Xml.XmlWriter.Create(sb))
+                {
+                    wr.WriteStartElement("Nodes");
+                    wr.WriteStartElement("Dugum");
+                    wr.WriteAttributeString("OgrenciDersGrupTanimOgretmenID", Guid.NewGuid().ToString());
+                    wr.WriteAttributeString("OgrenciDersGrupTanimID", id);
+                    wr.WriteAttributeString("OgretmenID", ogretmen);
+                    wr.WriteEndElement();
+                    wr.WriteEndElement();
+                }
+                new OgrenciDersGrupTanimiDAL().SaveXMLDersGrubuOgretmenleri(sb.ToString(), id);
+                var grup = (OgrenciDersGrupTanimi)dal.convertToEntity(dal.getByID(id));
+                Assert.Equal("Deney Grubu", grup.GrupAdi);
+                Assert.Equal("B", grup.GrupKodu);
+                DataTable dt = new OgrenciDersGrupTanimiDAL().FindOgretmenlerByDersHavuzuIDDersGrubuTanimID(fizik, id).Tables[0];
+                Assert.Equal("1", dt.Select("OgretmenID = '" + ogretmen + "'")[0]["isSelected"].ToString());
+                dal.delete(id);
+                Assert.Null(dal.getByID(id));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciDersGrupTanimOgretmenleri WHERE OgrenciDersGrupTanimID = '" + id + "'");
+                Scalar("DELETE FROM GNL_OgrenciDersGrupTanimlari WHERE OgrenciDersGrupTanimID = '" + id + "'");
+            }
+        }
 }
 }
