@@ -130,7 +130,7 @@ END //
 CREATE PROCEDURE PRC_GNL_OdevOzetleri_Find(IN OgretmenID CHAR(36), IN DersYiliID CHAR(36), IN Tumu TINYINT(1))
 BEGIN
   SELECT OT.OdevTanimID, OT.OgretmenID, OT.SinifDersID, OT.OdevTipID, OT.Tanim, OT.Aciklama, OT.Tarih, OT.TeslimTarihi,
-         CONCAT(SN.SinifKodu, ' - ', DRS.DersAdi) AS DersBilgisi, DRS.DersAdi, SN.SinifKodu, CONCAT(K.Adi, ' ', K.Soyadi) AS OgretmenAdi,
+         CONCAT(SN.SinifKodu, ' - ', DRS.DersAdi) AS DersBilgisi, DRS.DersAdi, SN.SinifKodu, SN.SeviyeID, CONCAT(K.Adi, ' ', K.Soyadi) AS OgretmenAdi,
          OT.DosyaID AS TanimDosyaID, D.DosyaAdi AS TanimDosyaAdi, D.DosyaBoyutu AS TanimBoyut
     FROM ODV_OdevTanimlari OT
     INNER JOIN GNL_SinifDersleri SD ON SD.SinifDersID = OT.SinifDersID
@@ -148,7 +148,7 @@ END //
 CREATE PROCEDURE PRC_GNL_OdevOzetleri_FindByOdevTanimID(IN OdevTanimID CHAR(36))
 BEGIN
   SELECT OT.OdevTanimID, OT.OgretmenID, OT.SinifDersID, OT.OdevTipID, OT.Tanim, OT.Aciklama, OT.Tarih, OT.TeslimTarihi,
-         CONCAT(SN.SinifKodu, ' - ', DRS.DersAdi) AS DersBilgisi, DRS.DersAdi, SN.SinifKodu, CONCAT(K.Adi, ' ', K.Soyadi) AS OgretmenAdi,
+         CONCAT(SN.SinifKodu, ' - ', DRS.DersAdi) AS DersBilgisi, DRS.DersAdi, SN.SinifKodu, SN.SeviyeID, CONCAT(K.Adi, ' ', K.Soyadi) AS OgretmenAdi,
          OT.DosyaID AS TanimDosyaID, D.DosyaAdi AS TanimDosyaAdi, D.DosyaBoyutu AS TanimBoyut
     FROM ODV_OdevTanimlari OT
     INNER JOIN GNL_SinifDersleri SD ON SD.SinifDersID = OT.SinifDersID

@@ -844,3 +844,6 @@ INSERT INTO GNL_OgrenciDuzensizlikleri (OgrenciDuzensizlikID, OgrenciSeviyeID, D
 
 -- The relative of the Excel student import (YakinTurleri.Veli, aktarim).
 INSERT IGNORE INTO GNL_YakinTurleri (YakinTurID, YakinTuru) VALUES (33, 'Veli');
+
+-- The student's reading-platform account that _GNL/Okuvaryum.aspx fills its login form with.
+UPDATE GNL_Kisiler SET Okuvaryum_KullaniciAdi = 'ahmet.celik', Okuvaryum_Sifre = 'okuma101' WHERE KisiID = '5a1e0000-0000-4000-8000-000000000801';

@@ -468,5 +468,46 @@ namespace CyteTra.Tests
             Assert.Equal(AhmetCelik, ds.Tables[0].Rows.Cast<DataRow>().Single()["OgrenciID"].ToString());
             Assert.Equal(Okul, ds.Tables[1].Rows[0]["OkulID"].ToString());
         }
+
+        // /OdevTakip/OdevDegerlendirme_dt.aspx?OgretmenID=..: the teacher's homework grouped by level
+        // and class (SeviyeID, SinifKodu); "not evaluated" keeps only homework that a student has
+        // handed in and the teacher has not yet judged (Elif's, once handed in).
+        [Fact]
+        public void HomeworkOverviewGroupsByLevelAndClassAndFiltersTheUnjudged()
+        {
+            const string odev = "5a1e0000-0000-4000-8015-000000004041";
+            const string elifinOdevi = "5a1e0000-0000-4000-8015-000000004043";
+            var ta = new CyteTra.GNL.Data.OdevTakipTableAdapters.OdevOzetleriTableAdapter();
+            Func<bool, DataRow[]> liste = tumu => ta.Find(new Guid("5a1e0000-0000-4000-8000-000000000102"), new Guid(DersYili), tumu)
+                .Rows.Cast<DataRow>().Where(r => r["OdevTanimID"].ToString() == odev).ToArray();
+            DataRow satir = liste(true).Single();
+            Assert.Equal("9-A", satir["SinifKodu"].ToString());
+            Assert.Equal("11", satir["SeviyeID"].ToString());
+            Assert.Empty(liste(false));
+            Scalar("UPDATE ODV_OgrenciOdevleri SET OgrenciOnay = 1 WHERE OgrenciOdevID = '" + elifinOdevi + "'");
+            try
+            {
+                Assert.Single(liste(false));
+            }
+            finally
+            {
+                Scalar("UPDATE ODV_OgrenciOdevleri SET OgrenciOnay = 0 WHERE OgrenciOdevID = '" + elifinOdevi + "'");
+            }
+        }
+
+        // /_GNL/Reports/KullaniciBilgilendirmeFormuGoruntule.aspx: the user information form of the
+        // chosen students: Ahmet with his user name and his mother Fatma Çelik with hers; with
+        // mothers left out the student stands alone.
+        [Fact]
+        public void UserInformationFormGivesStudentAndParentAccounts()
+        {
+            var dal = new KullaniciBilgilendirmeFormuDAL();
+            DataRow satir = dal.Find(Okul, DersYili, new List<string> { AhmetCelik }, null, true, true).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("10000001068", satir["OgrenciKullaniciAdi"].ToString());
+            Assert.Equal("Fatma Çelik", satir["VeliAdSoyad"].ToString());
+            Assert.Equal("10000002058", satir["VeliKullaniciAdi"].ToString());
+            DataTable anneHaric = dal.Find(Okul, DersYili, new List<string> { AhmetCelik }, null, false, true).Tables[0];
+            Assert.Equal(new[] { "" }, Column(anneHaric, "VeliKisiID"));
+        }
 }
 }

@@ -397,5 +397,42 @@ namespace CyteTra.Tests
             Assert.Equal(new[] { "Ahmet Çelik" }, Column(dt, "OgrenciAdiSoyadi"));
             Assert.Equal(new[] { "Lise" }, Column(dt, "OgrenimDurumu")); // the level's name, which the report prints
         }
+
+        // /_GNL/OkulKullaniciIstatistikleriDetay.aspx?KisiID=..&OkulID=..: one person's sign-ins at
+        // the school with the minutes between sign-in and sign-out (the head's seeded hour: 60).
+        [Fact]
+        public void SignInDetailGivesThePersonsSignInsWithTheirLength()
+        {
+            DataTable dt = new CyteTra.SYVORIA.Data.OkulKullaniciIstatistikDAL()
+                .getDetay("5a1e0000-0000-4000-8000-000000000101", "5a1e0000-0000-4000-8000-000000000001").Tables[0];
+            DataRow satir = dt.Select("SistemLoginID = '5a1e0000-0000-4000-8015-000000004051'").Single();
+            Assert.Equal(60, Convert.ToInt32(satir["FarkDakika"]));
+        }
+
+        // /_GNL/OgrenciSecim_all.aspx: the school's students of the year, and through its web method
+        // one student's enrolment history (Ahmet: Deneme Lisesi, 9-A, 101).
+        [Fact]
+        public void StudentSearchListsTheYearsStudentsAndOnesHistory()
+        {
+            const string okul = "5a1e0000-0000-4000-8000-000000000001";
+            var dal = new OgrenciSeviyeDAL();
+            DataTable dt = dal.find_forOgrenciArama(2025, okul, true).Tables[0];
+            Assert.Contains(AhmetCelik, Column(dt, "OgrenciID"));
+            Assert.Contains(ElifArslan, Column(dt, "OgrenciID"));
+            DataRow gecmis = dal.find_forOgrenciAramaGecmis(AhmetCelik, okul).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("9-A", gecmis["SinifKodu"].ToString());
+            Assert.Equal("101", gecmis["Numarasi"].ToString());
+        }
+
+        // /_GNL/Okuvaryum.aspx signed in as the student: the login form for the reading platform is
+        // filled with his account there (KisiDAL.getByID).
+        [Fact]
+        public void ReadingPlatformFormCarriesTheStudentsAccount()
+        {
+            var dal = new KisiDAL();
+            Kisi kisi = (Kisi)dal.convertToEntity(dal.getByID(AhmetCelik));
+            Assert.Equal("ahmet.celik", kisi.Okuvaryum_KullaniciAdi);
+            Assert.Equal("okuma101", kisi.Okuvaryum_Sifre);
+        }
     }
 }
