@@ -844,3 +844,11 @@ INSERT INTO GNL_OgrenciDuzensizlikleri (OgrenciDuzensizlikID, OgrenciSeviyeID, D
 
 -- The relative of the Excel student import (YakinTurleri.Veli, aktarim).
 INSERT IGNORE INTO GNL_YakinTurleri (YakinTurID, YakinTuru) VALUES (33, 'Veli');
+
+-- The written-exam calendar (GNL_SinavTakvimi, SinavTakvimiDAL; keys 5a1e0000-0000-4000-8015-0000000f0xxx):
+-- the first term's common exams of 9-A (Matematik, Fizik) and 9-B (Matematik), so the student's and the
+-- parent's exam calendar (_SNV/OgrenciSinavTakvimi) list them.
+INSERT INTO GNL_SinavTakvimi (SinavTakvimiID, OkulID, DonemID, SinifID, DersID, SinavTarihi, DersSaatID, OrtakSinavinSayisi) VALUES
+ ('5a1e0000-0000-4000-8015-0000000f0001', '5a1e0000-0000-4000-8000-000000000001', 1, '5a1e0000-0000-4000-8000-000000000601', '5a1e0000-0000-4000-8000-000000000611', '2025-11-04', '5a1e0000-0000-4000-8009-000000000112', 1),
+ ('5a1e0000-0000-4000-8015-0000000f0002', '5a1e0000-0000-4000-8000-000000000001', 1, '5a1e0000-0000-4000-8000-000000000601', '5a1e0000-0000-4000-8000-000000000613', '2025-11-06', '5a1e0000-0000-4000-8009-000000000134', 1),
+ ('5a1e0000-0000-4000-8015-0000000f0003', '5a1e0000-0000-4000-8000-000000000001', 1, '5a1e0000-0000-4000-8000-000000000602', '5a1e0000-0000-4000-8000-000000000611', '2025-11-04', '5a1e0000-0000-4000-8009-000000000122', 1);
