@@ -40,7 +40,7 @@ END //
 -- base getByID: the exam's question.
 CREATE PROCEDURE PRC_SNV_SinavSorulari_Get(IN SinavSoruID CHAR(36))
 BEGIN
-  SELECT SS.SinavSoruID, SS.SinavID, SS.SoruID, SS.SinavSoruDurumID, SS.SinavDersID, SS.SoruPuani, SS.SoruAdi, SS.AcikUcluCevap,
+  SELECT SS.SinavSoruID, SS.SinavID, SS.SoruID, IFNULL(SS.SinavSoruDurumID, 0) AS SinavSoruDurumID, SS.SinavDersID, SS.SoruPuani, SS.SoruAdi, SS.AcikUcluCevap,
  SS.DugumID, SS.Sira, SS.SoruAKitapcikcikSirasi, SS.SoruAKitapcikcikSirasi AS SoruAKitapcikSirasi, SR.SoruTurID, SR.BilgisayarNo,
  SR.TasnifNo, SR.SoruKodu, KD.DugumAciklama, BK.BolumKategoriAdi, IFNULL(D.DersAdi, IFNULL(D2.DersAdi, SDS.DersKodu)) AS DersAdi,
  (SELECT KS.Sira FROM SNV_SinavKitapcikSorulari KS INNER JOIN SNV_SinavKitapciklari K ON K.SinavKitapcikID = KS.SinavKitapcikID

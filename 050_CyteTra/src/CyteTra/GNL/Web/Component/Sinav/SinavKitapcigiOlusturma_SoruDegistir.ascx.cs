@@ -389,6 +389,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             DataSet ds = SorularBLL.FindDugumSorulariByDugumID(dugumID, CurrentUser.AktifSoruBankaID);
 
             List<String> Tooltips = new List<string>();
+            List<String> SoruDurumlari = new List<string>(); // the selector colours each button by it
 
             // Only the first table of the data set is read.
             soruSayisi = ds.Tables[0].Rows.Count;
@@ -398,6 +399,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 _SoruGuids[i] = ds.Tables[0].Rows[i][SorularBLL.DAL.FIELD_SORUID].ToString();
                 Tooltips.Add(ds.Tables[0].Rows[i][SorularBLL.DAL.FIELD_SORUTASNIFNO].ToString());
+                SoruDurumlari.Add(ds.Tables[0].Rows[i][SorularBLL.DAL.FIELD_SORUDURUMID].ToString());
             }
 
             SoruGuids = _SoruGuids;
@@ -408,6 +410,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 soruSelector.SoruSayisi = soruSayisi;
                 soruSelector.Tooltips = Tooltips;                
+                soruSelector.SoruDurumID = SoruDurumlari;
             }
         }
 
