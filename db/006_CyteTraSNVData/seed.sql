@@ -23,7 +23,9 @@ INSERT INTO SNV_SinavTurleri (SinavTurID, KurumGrupID, SinavTurAdi, SinavTurAcik
  (108, 1, 'AYT', 'AYT', 5),
  (302, 1, 'Form Grubu', 'Form Grubu', 5),
  (303, 1, 'Ölçme Değerlendirme Grubu', 'Ölçme Değerlendirme Grubu', 5),
- (304, 1, 'Senaryo Grubu', 'Senaryo Grubu', 5);
+ (304, 1, 'Senaryo Grubu', 'Senaryo Grubu', 5),
+ (308, 1, 'STS Lise', 'STS Lise', 5),
+ (409, 1, 'STS Orta Öğretim', 'STS Orta Öğretim', 4);
 
 INSERT INTO SNV_OptikFormAlanTurleri (OptikFormAlanTurID, OptikFormAlanTurAdi) VALUES
  (1, 'Normal'),

@@ -121,7 +121,12 @@
 <gnl:bLabel ID="BLabel_isOnKayitSinavi" runat="server" />
 <gnl:bCheckBox ID="BCheckBox_isOnKayitSinavi" runat="server" />
 <gnl:bLinkButton ID="btnSinavBilgileriKopyala" runat="server" />
-<gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick" />
+<gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick">
+    <gnl:bActionButton Type="New" />
+    <gnl:bActionButton Type="Delete" />
+    <gnl:bActionButton Type="Save" />
+    <gnl:bActionButton Type="Back" />
+</gnl:bActionBar>
 <gnl:bLegendLabel ID="blegendLabelDisable" runat="server" />
 <gnl:bLegendLabel ID="legendLabelSinaviAcanKisi" runat="server" />
 <telerik:RadTabStrip ID="RadTabSinavTanim" runat="server">
