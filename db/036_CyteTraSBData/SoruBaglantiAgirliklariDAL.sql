@@ -28,16 +28,24 @@ BEGIN
     SELECT A.BaglantiliSoruID, A.SoruID, A.Agirlik FROM SB_SoruBaglantiAgirliklari A WHERE A.SoruID = SoruID;
 END //
 
--- FindSoruBenzerlikOranlarinaGoreSoruSayilari: how many questions are alike the question at each
--- degree (Derece_ 10, 20 ... 100 per cent: at least that alike).
+-- FindSoruBenzerlikOranlarinaGoreSoruSayilari: one row, how many questions are alike the question in
+-- each tenth of likeness (Derece_1: 90-100 per cent, Derece_2: 80-90, ... Derece_10: 0-10), as the
+-- approval page's ten links read it.
 CREATE PROCEDURE PRC_SB_SoruBenzerlikDerecelerineGoreSayilarFind_BySoruID(IN SoruID CHAR(36))
 BEGIN
-  SELECT D.Derece AS Derece_, FN_SNV_Int(COUNT(A.BaglantiliSoruID)) AS SoruSayisi
-    FROM (SELECT 10 AS Derece UNION ALL SELECT 20 UNION ALL SELECT 30 UNION ALL SELECT 40 UNION ALL SELECT 50
-          UNION ALL SELECT 60 UNION ALL SELECT 70 UNION ALL SELECT 80 UNION ALL SELECT 90 UNION ALL SELECT 100) D
-    LEFT JOIN SB_SoruBaglantiAgirliklari A ON A.SoruID = SoruID AND A.Agirlik * 100 >= D.Derece
-    GROUP BY D.Derece
-    ORDER BY D.Derece;
+  SELECT
+         COUNT(CASE WHEN LEAST(FLOOR(A.Agirlik * 10), 9) = 9 THEN 1 END) AS Derece_1,
+         COUNT(CASE WHEN LEAST(FLOOR(A.Agirlik * 10), 9) = 8 THEN 1 END) AS Derece_2,
+         COUNT(CASE WHEN LEAST(FLOOR(A.Agirlik * 10), 9) = 7 THEN 1 END) AS Derece_3,
+         COUNT(CASE WHEN LEAST(FLOOR(A.Agirlik * 10), 9) = 6 THEN 1 END) AS Derece_4,
+         COUNT(CASE WHEN LEAST(FLOOR(A.Agirlik * 10), 9) = 5 THEN 1 END) AS Derece_5,
+         COUNT(CASE WHEN LEAST(FLOOR(A.Agirlik * 10), 9) = 4 THEN 1 END) AS Derece_6,
+         COUNT(CASE WHEN LEAST(FLOOR(A.Agirlik * 10), 9) = 3 THEN 1 END) AS Derece_7,
+         COUNT(CASE WHEN LEAST(FLOOR(A.Agirlik * 10), 9) = 2 THEN 1 END) AS Derece_8,
+         COUNT(CASE WHEN LEAST(FLOOR(A.Agirlik * 10), 9) = 1 THEN 1 END) AS Derece_9,
+         COUNT(CASE WHEN LEAST(FLOOR(A.Agirlik * 10), 9) = 0 THEN 1 END) AS Derece_10
+    FROM SB_SoruBaglantiAgirliklari A
+    WHERE A.SoruID = SoruID;
 END //
 
 DELIMITER ;

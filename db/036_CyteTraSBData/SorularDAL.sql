@@ -296,8 +296,9 @@ BEGIN
   ORDER BY O.OnaylanmaTarihi DESC;
 END //
 
--- FindBenzerSorularByOkulSoruBankaIDSoruIDAgirlik: the bank's questions alike the question at least
--- Agirlik (0..1), most alike first, with the likeness (agirlik).
+-- FindBenzerSorularByOkulSoruBankaIDSoruIDAgirlik: the bank's questions alike the question in the
+-- tenth of likeness Agirlik (0: 0-10 per cent ... 9: 90-100, as the approval page's links send it),
+-- most alike first, with the likeness (agirlik).
 CREATE PROCEDURE PRC_SB_Sorular_FindForBenzerlikler(IN OkulSoruBankaID CHAR(36), IN SoruID CHAR(36), IN Agirlik DECIMAL(9,4))
 BEGIN
   SELECT S.SoruID, S.OkulSoruBankaID, S.SoruTurID, S.SoruDurumID, S.CevapYerlesimSekilID, S.SoruSinifID, S.SoruGrupID, S.OgretmenDersYetkiID,
@@ -313,7 +314,7 @@ BEGIN
   LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OP.DersHavuzuID
   LEFT JOIN GNL_Dersler D ON D.DersID = DH.DersID
   INNER JOIN SB_SoruBaglantiAgirliklari A ON A.BaglantiliSoruID = S.SoruID AND A.SoruID = SoruID
-  WHERE (OkulSoruBankaID IS NULL OR S.OkulSoruBankaID = OkulSoruBankaID) AND A.Agirlik >= IFNULL(Agirlik, 0)
+  WHERE (OkulSoruBankaID IS NULL OR S.OkulSoruBankaID = OkulSoruBankaID) AND (Agirlik IS NULL OR LEAST(FLOOR(A.Agirlik * 10), 9) = Agirlik)
   ORDER BY A.Agirlik DESC;
 END //
 
