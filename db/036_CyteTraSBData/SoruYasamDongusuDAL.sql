@@ -37,15 +37,17 @@ END //
 
 -- SoruYasamDongusuFindByUserIdForDailyQuestions: the questions the person (every teacher, when not
 -- given) wrote day by day in the date range: each question's first step with the question's code,
--- topic and lesson, newest first.
+-- topic (with its parent: FullDugumName), bank and lesson, newest first.
 CREATE PROCEDURE PRC_SB_SoruYasamDongusu_FindByUserIDForDailyQuestions(IN KisiID CHAR(36), IN FirstDate DATETIME, IN LastDate DATETIME)
 BEGIN
   SELECT DATE(Y.Tarih) AS Gun, Y.SoruYasamDongusuID, Y.SoruYasamDongusuDurumID, Y.Tarih, Y.Aciklama, Y.KisiID,
-         K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, S.SoruID, S.SoruKodu, S.TasnifNo, S.SoruDurumID, KD.DugumAciklama, D.DersAdi
+         K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, S.SoruID, S.SoruKodu, S.TasnifNo, S.SoruDurumID, S.DugumID, S.OkulSoruBankaID, KD.DugumAciklama,
+         CONCAT_WS(' > ', KP.DugumAciklama, KD.DugumAciklama) AS FullDugumName, D.DersAdi
     FROM SB_SoruYasamDongusu Y
     INNER JOIN SB_Sorular S ON S.SoruID = Y.SoruID
     LEFT JOIN GNL_Kisiler K ON K.KisiID = Y.KisiID
     LEFT JOIN KA_Dugumler KD ON KD.DugumID = S.DugumID
+    LEFT JOIN KA_Dugumler KP ON KP.DugumID = KD.ParentDugumID
     LEFT JOIN KA_OgretimProgramlari OP ON OP.OgretimProgramiID = KD.OgretimProgramiID
     LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OP.DersHavuzuID
     LEFT JOIN GNL_Dersler D ON D.DersID = DH.DersID

@@ -177,3 +177,20 @@ INSERT INTO SB_SoruCokluOrtamIcerikleri (SoruCokluOrtamIcerikID, SoruID, Icerik,
   'bolunebilme.png', '.png', '2025-09-15 10:00:00', 1, 2),
  ('5a1e0000-0000-4000-8036-000000000502', '5a1e0000-0000-4000-8036-000000000102', X'00000018667479706d703432',
   'asal_sayilar.mp4', '.mp4', '2025-09-15 10:05:00', 1, 1);
+
+-- Life cycle (keys 6xx): each question's first step, written by its teacher on its date (the
+-- teacher's daily questions list and the question's life cycle read these).
+INSERT INTO SB_SoruYasamDongusu (SoruYasamDongusuID, SoruID, SoruYasamDongusuDurumID, Tarih, Aciklama, SoruKullanimYeriID, KisiID)
+SELECT CONCAT('5a1e0000-0000-4000-8036-000000000', 500 + CAST(RIGHT(SoruID, 3) AS UNSIGNED)), SoruID, 1, SoruTarihi, NULL, NULL, OgretmenID
+  FROM SB_Sorular WHERE SoruID LIKE '5a1e0000-0000-4000-8036-000000000%';
+
+-- A booklet (key 701) of Deneme Öğretmen's with MAT-01..MAT-04, ready, its stored file a short
+-- stand-in text (the teacher's booklet archive lists it, DownloadKitapcik.aspx?ID= sends it).
+INSERT INTO SB_SoruKitapciklari (SoruKitapcikID, KullaniciID, KitapcikAdi, Aciklama, OlusturulmaTarihi, isHazir, isSilinme, KitapcikIcerigi, isZip) VALUES
+ ('5a1e0000-0000-4000-8036-000000000701', '5a1e0000-0000-4000-8000-000000000102', 'Bolunebilme Testi', 'Sayılar: bölünebilme',
+  '2025-10-01 09:00:00', 1, 0, CAST('Bolunebilme Testi' AS BINARY), 0);
+INSERT INTO SB_KitapcikSorulari (KitapcikSorulariID, SoruKitapcikID, SoruID, Sira) VALUES
+ ('5a1e0000-0000-4000-8036-000000000711', '5a1e0000-0000-4000-8036-000000000701', '5a1e0000-0000-4000-8036-000000000101', 1),
+ ('5a1e0000-0000-4000-8036-000000000712', '5a1e0000-0000-4000-8036-000000000701', '5a1e0000-0000-4000-8036-000000000102', 2),
+ ('5a1e0000-0000-4000-8036-000000000713', '5a1e0000-0000-4000-8036-000000000701', '5a1e0000-0000-4000-8036-000000000103', 3),
+ ('5a1e0000-0000-4000-8036-000000000714', '5a1e0000-0000-4000-8036-000000000701', '5a1e0000-0000-4000-8036-000000000104', 4);
