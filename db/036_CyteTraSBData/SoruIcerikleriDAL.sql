@@ -41,8 +41,8 @@ BEGIN
 END //
 
 -- FindBySoruKelimeleriSoruIcerik: the bank's questions that share keywords with the listed words
--- (<Nodes><Dugum Kelime=".."/></Nodes>) and whose keywords or text hold SoruIcerik, with how many
--- of the words they share (the likely duplicates of a question being written).
+-- (<Nodes><Dugum Kelime=".."/></Nodes>) or whose keywords or text hold SoruIcerik, with how many
+-- of the words they share and the topic path (the question search by content).
 CREATE PROCEDURE PRC_SB_SoruIcerikleri_FindBySoruKelimeleriSoruIcerik(IN KisiID CHAR(36), IN OkulSoruBankaID CHAR(36), IN SoruIcerik VARCHAR(4000),
   IN XMLData LONGTEXT)
 BEGIN
@@ -54,17 +54,19 @@ BEGIN
     SET i = i + 1;
   END WHILE;
   SELECT S.SoruID, S.TasnifNo, S.SoruKodu, S.SoruTarihi, S.AnahtarKelimeler, S.OgretmenID, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
-         FN_SNV_Int(COUNT(DISTINCT SK.KelimeID)) AS OrtakKelimeSayisi
+         S.DugumID, CONCAT_WS(' > ', KP.DugumAciklama, KD.DugumAciklama) AS FullDugumName, FN_SNV_Int(COUNT(DISTINCT SK.KelimeID)) AS OrtakKelimeSayisi
     FROM SB_Sorular S
-    INNER JOIN SB_SoruKelimeleri SK ON SK.SoruID = S.SoruID
-    INNER JOIN SB_Kelimeler KL ON KL.KelimeID = SK.KelimeID
-    INNER JOIN TmpKelimeler T ON T.Kelime = KL.Kelime
+    LEFT JOIN (SB_SoruKelimeleri SK
+               INNER JOIN SB_Kelimeler KL ON KL.KelimeID = SK.KelimeID
+               INNER JOIN TmpKelimeler T ON T.Kelime = KL.Kelime) ON SK.SoruID = S.SoruID
     LEFT JOIN GNL_Kisiler K ON K.KisiID = S.OgretmenID
+    LEFT JOIN KA_Dugumler KD ON KD.DugumID = S.DugumID
+    LEFT JOIN KA_Dugumler KP ON KP.DugumID = KD.ParentDugumID
     WHERE (OkulSoruBankaID IS NULL OR S.OkulSoruBankaID = OkulSoruBankaID)
-      AND (NULLIF(SoruIcerik, '') IS NULL OR S.AnahtarKelimeler LIKE CONCAT('%', SoruIcerik, '%')
+      AND (SK.KelimeID IS NOT NULL OR S.AnahtarKelimeler LIKE CONCAT('%', NULLIF(SoruIcerik, ''), '%')
            OR EXISTS (SELECT 1 FROM SB_SoruIcerikleri I WHERE I.SoruID = S.SoruID AND I.SoruCevaplariID IS NULL
-                      AND CONVERT(I.SoruIcerik USING utf8mb4) LIKE CONVERT(CONCAT('%', SoruIcerik, '%') USING utf8mb4)))
-    GROUP BY S.SoruID, S.TasnifNo, S.SoruKodu, S.SoruTarihi, S.AnahtarKelimeler, S.OgretmenID, K.Adi, K.Soyadi
+                      AND CONVERT(I.SoruIcerik USING utf8mb4) LIKE CONVERT(CONCAT('%', NULLIF(SoruIcerik, ''), '%') USING utf8mb4)))
+    GROUP BY S.SoruID, S.TasnifNo, S.SoruKodu, S.SoruTarihi, S.AnahtarKelimeler, S.OgretmenID, K.Adi, K.Soyadi, S.DugumID, KP.DugumAciklama, KD.DugumAciklama
     ORDER BY OrtakKelimeSayisi DESC;
   DROP TEMPORARY TABLE TmpKelimeler;
 END //

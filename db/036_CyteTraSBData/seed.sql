@@ -1,11 +1,12 @@
--- SB seed: the seeded school's question bank with two committees (Matematik: MAT-9, Deneme Öğretmen;
+-- SB seed: the seeded school's question bank (no user's: the bank the head and, having no bank of
+-- their own, the teachers work in) with two committees (Matematik: MAT-9, Deneme Öğretmen;
 -- Fen: FİZ-9, Ayşe Yıldız) and the teachers' lesson rights, and twelve multiple-choice questions
 -- (four choices, one right) on the outcomes of the KA seed's Matematik 9 and Fizik 9 curricula,
 -- each tied to its outcome. Keys 5a1e0000-0000-4000-8036-000000000xxx: 0xx bank, committees and
 -- rights, 1xx questions, 2xx-3xx choices.
 
 INSERT INTO SB_OkulSoruBankalari (OkulSoruBankaID, OkulID, KullaniciID, BankaAdi, OlusturulmaTarihi, isAktif) VALUES
- ('5a1e0000-0000-4000-8036-000000000001', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000101', 'Deneme Lisesi Soru Bankası', '2025-09-01', 1);
+ ('5a1e0000-0000-4000-8036-000000000001', '5a1e0000-0000-4000-8000-000000000001', NULL, 'Deneme Lisesi Soru Bankası', '2025-09-01', 1);
 
 INSERT INTO SB_Komisyonlar (KomisyonID, OkulSoruBankaID, KomisyonAdi) VALUES
  ('5a1e0000-0000-4000-8036-000000000011', '5a1e0000-0000-4000-8036-000000000001', 'Matematik Komisyonu'),
@@ -194,3 +195,14 @@ INSERT INTO SB_KitapcikSorulari (KitapcikSorulariID, SoruKitapcikID, SoruID, Sir
  ('5a1e0000-0000-4000-8036-000000000712', '5a1e0000-0000-4000-8036-000000000701', '5a1e0000-0000-4000-8036-000000000102', 2),
  ('5a1e0000-0000-4000-8036-000000000713', '5a1e0000-0000-4000-8036-000000000701', '5a1e0000-0000-4000-8036-000000000103', 3),
  ('5a1e0000-0000-4000-8036-000000000714', '5a1e0000-0000-4000-8036-000000000701', '5a1e0000-0000-4000-8036-000000000104', 4);
+
+-- Keywords (keys 8xx): "asal" in MAT-03 and MAT-04, "toplam" in MAT-02 and MAT-03 (the question
+-- content search and the likeness of questions read these).
+INSERT INTO SB_Kelimeler (KelimeID, Kelime) VALUES
+ ('5a1e0000-0000-4000-8036-000000000801', 'asal'),
+ ('5a1e0000-0000-4000-8036-000000000802', 'toplam');
+INSERT INTO SB_SoruKelimeleri (SoruKelimeID, SoruID, KelimeID, KelimeninSorudakiSayisi) VALUES
+ ('5a1e0000-0000-4000-8036-000000000811', '5a1e0000-0000-4000-8036-000000000103', '5a1e0000-0000-4000-8036-000000000801', 1),
+ ('5a1e0000-0000-4000-8036-000000000812', '5a1e0000-0000-4000-8036-000000000104', '5a1e0000-0000-4000-8036-000000000801', 1),
+ ('5a1e0000-0000-4000-8036-000000000813', '5a1e0000-0000-4000-8036-000000000102', '5a1e0000-0000-4000-8036-000000000802', 1),
+ ('5a1e0000-0000-4000-8036-000000000814', '5a1e0000-0000-4000-8036-000000000103', '5a1e0000-0000-4000-8036-000000000802', 1);

@@ -10,9 +10,16 @@
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="Edit">
                 <ItemTemplate>
-                    <asp:PlaceHolder ID="btnEdit" runat="server" />
+                    <gnl:bLinkButton ID="btnEdit" runat="server" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
+            <rad:GridTemplateColumn UniqueName="Delete">
+                <ItemTemplate>
+                    <gnl:bLinkButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+            <rad:GridBoundColumn UniqueName="KitapcikAdi" DataField="KitapcikAdi" />
+            <rad:GridBoundColumn UniqueName="SoruKitapcikID" DataField="SoruKitapcikID" Visible="false" />
         </Columns>
     </MasterTableView>
 </gnl:bGrid>

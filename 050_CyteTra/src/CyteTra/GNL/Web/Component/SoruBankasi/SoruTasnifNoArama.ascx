@@ -20,14 +20,17 @@
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="SoruGoster">
                 <ItemTemplate>
-                    <asp:PlaceHolder ID="imgSoruGoster" runat="server" />
+                    <asp:Image ID="imgSoruGoster" runat="server" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="tcSoruLink">
                 <ItemTemplate>
-                    <asp:PlaceHolder ID="lnkBtnSoru" runat="server" />
+                    <gnl:bLinkButton ID="lnkBtnSoru" runat="server" OnClick="lnkBtnSoru_Click" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
+            <rad:GridBoundColumn UniqueName="FullDugumName" DataField="FullDugumName" Visible="false" />
+            <rad:GridBoundColumn UniqueName="SoruID" DataField="SoruID" Visible="false" />
+            <rad:GridBoundColumn UniqueName="DugumID" DataField="DugumID" Visible="false" />
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
