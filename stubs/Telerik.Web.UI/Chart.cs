@@ -197,7 +197,7 @@ namespace Telerik.Web.UI
         public void RemoveAllSeries() { Series.Clear(); }
         public void Clear() { Series.Clear(); PlotArea.XAxis.Clear(); }
 
-        /// <summary>Each series takes its values from its DataYColumn, or from one column per series.</summary>
+        /// <summary>Each series takes its values from its DataYColumn, or (no series given) one series per numeric column.</summary>
         public override void DataBind()
         {
             base.DataBind();
@@ -206,7 +206,7 @@ namespace Telerik.Web.UI
             List<object> rows = data.Cast<object>().ToList();
             if (Series.Count == 0 && rows.Count > 0)
                 foreach (string f in DataHelper.Fields(rows[0]))
-                    if (f != PlotArea.XAxis.DataLabelsColumn) Series.Add(new ChartSeries(f, DefaultType) { DataYColumn = f });
+                    if (f != PlotArea.XAxis.DataLabelsColumn && DataHelper.Eval(rows[0], f) is IConvertible c && c.GetTypeCode() >= TypeCode.SByte && c.GetTypeCode() <= TypeCode.Decimal) Series.Add(new ChartSeries(f, DefaultType) { DataYColumn = f });
             foreach (ChartSeries s in Series)
             {
                 if (string.IsNullOrEmpty(s.DataYColumn)) continue;

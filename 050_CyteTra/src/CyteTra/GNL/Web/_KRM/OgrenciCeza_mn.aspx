@@ -45,14 +45,25 @@
     <gnl:bTextBox ID="txtIptalAciklama" runat="server" />
     <gnl:bActionBar ID="Ceza_BActionBar" runat="server" OnActionBarClick="Ceza_BActionBar_ActionBarClick" />
     <gnl:bLabel ID="ListeBaslikBLabel" runat="server" />
-    <telerik:RadGrid ID="VCezalarBGrid" runat="server" OnNeedDataSource="VCezalarBGrid_NeedDataSource" OnItemDataBound="VCezalarBGrid_ItemDataBound" OnItemCreated="VCezalarBGrid_ItemCreated">
-        <MasterTableView>
+    <telerik:RadGrid ID="VCezalarBGrid" runat="server" AutoGenerateColumns="false" OnNeedDataSource="VCezalarBGrid_NeedDataSource" OnItemDataBound="VCezalarBGrid_ItemDataBound" OnItemCreated="VCezalarBGrid_ItemCreated">
+        <MasterTableView DataKeyNames="OgrenciCezaID">
             <Columns>
+                <telerik:GridClientSelectColumn UniqueName="Sec" />
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
                         <asp:Label ID="numberLabel" runat="server" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
+                <telerik:GridBoundColumn UniqueName="EgitimYili" DataField="EgitimYili" />
+                <telerik:GridBoundColumn UniqueName="Tarihi" DataField="Tarihi" DataFormatString="{0:dd.MM.yyyy}" />
+                <telerik:GridBoundColumn UniqueName="DisiplinCezasi" DataField="DisiplinCezasi" />
+                <telerik:GridBoundColumn UniqueName="SiraX" />
+                <telerik:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
+                <telerik:GridBoundColumn UniqueName="DusulenDavranisPuani" DataField="DusulenDavranisPuani" />
+                <telerik:GridBoundColumn UniqueName="Sira" DataField="Sira" Display="false" />
+                <telerik:GridBoundColumn UniqueName="Iptal" DataField="Iptal" Display="false" />
+                <telerik:GridBoundColumn UniqueName="DavranisPuaniIadeEdildiMi" DataField="DavranisPuaniIadeEdildiMi" Display="false" />
+                <telerik:GridBoundColumn UniqueName="DersYiliID" DataField="DersYiliID" Display="false" />
                 <telerik:GridTemplateColumn UniqueName="IadeMi">
                     <ItemTemplate>
                         <asp:CheckBox ID="chkIadeMi" runat="server" />
