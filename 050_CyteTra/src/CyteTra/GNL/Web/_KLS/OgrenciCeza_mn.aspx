@@ -39,6 +39,7 @@
     <gnl:bLabel ID="lbIadeTarihi" runat="server" />
     <gnl:bDateTimePicker ID="dateIade" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
+    <gnl:bCheckBox ID="chkIptal" runat="server" />
     <gnl:bLabel ID="lbIptalAciklama" runat="server" />
     <gnl:bTextBox ID="txtIptalAciklama" runat="server" />
     <gnl:bActionBar ID="Ceza_BActionBar" runat="server" OnActionBarClick="Ceza_BActionBar_ActionBarClick" />
