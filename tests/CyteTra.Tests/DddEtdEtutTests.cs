@@ -298,5 +298,41 @@ namespace CyteTra.Tests
             }
             Assert.False(dal.IsExists("Deney tasarlama"));
         }
+
+        // _ETD/OgretmenEtutProgrami.aspx (FillScheduler): the signed-in teacher's calendar holds
+        // their sessions, each titled "lesson - topic" (the scheduler's DataSubjectField).
+        [Fact]
+        public void TeachersCalendarHoldsTheirSessionsByTitle()
+        {
+            DataTable dt = new EtutDAL().findbyOgretmenID(DenemeOgretmen).Tables[0];
+            Assert.Equal(3, dt.Rows.Count);
+            Assert.Contains("Matematik - Tam sayılar", Column(dt, "Baslik"));
+            Assert.All(dt.Rows.Cast<DataRow>(), r => Assert.Equal(DenemeOgretmen, r["OgretmenID"].ToString()));
+        }
+
+        // _ETUT/EtutOgretmenSecimi.aspx (OgretmenleriBagla): the teacher picker lists the school's
+        // teachers with their first and last names.
+        [Fact]
+        public void TeacherPickerListsTheSchoolsTeachers()
+        {
+            DataTable dt = new CyteTra.ETUT.Data.OgretmenZamanTablosuDAL().GetOgretmenlerByOkulId(Okul);
+            DataRow deneme = dt.Rows.Cast<DataRow>().Single(r => r["OgretmenID"].ToString() == DenemeOgretmen);
+            Assert.Equal("Deneme", deneme["Adi"]);
+            Assert.Equal("Öğretmen", deneme["Soyadi"]);
+            Assert.Contains("Yıldız", Column(dt, "Soyadi"));
+        }
+
+        // _ETUT/EtutMekanSecimi.aspx (MekanListesi): the room picker walks the school's buildings,
+        // their floors and the floors' rooms.
+        [Fact]
+        public void RoomPickerWalksBuildingsFloorsAndRooms()
+        {
+            var rooms = from bina in new CyteTra.SNV.Data.BinalarDAL().GetAllByOkulID(Okul).Rows.Cast<DataRow>()
+                        from kat in new CyteTra.SNV.Data.KatlarDAL().GetAllByBinaID(bina["BinaID"].ToString()).Rows.Cast<DataRow>()
+                        from mekan in new CyteTra.SNV.Data.MekanlarDAL().GetAllByKatId(kat["KatID"].ToString()).Rows.Cast<DataRow>()
+                        select bina["Aciklama"] + " / " + kat["Aciklama"] + " / " + mekan["MekanAciklama"] + " / " + mekan["Kapasite"];
+            Assert.Contains("A Blok / Zemin Kat / Konferans Salonu / 60", rooms.ToArray());
+            Assert.Contains("A Blok / 1. Kat / 9-A Sınıfı / 30", rooms.ToArray());
+        }
     }
 }

@@ -301,5 +301,27 @@ namespace CyteTra.Tests
             Assert.True(bl.KalmisMi(CanDogan9A));
             Assert.False(bl.KalmisMi(AhmetCelik9A));
         }
+
+        // _OGR/OGRSosyalBasariGrafigi.aspx as the student (SosyalBasariDurumu.Load): the chart's
+        // two rows, the student's own clubs, sports and books and the class's per-student average.
+        [Fact]
+        public void StudentsSocialChartShowsTheirCountsBesideTheClassAverage()
+        {
+            Execute("INSERT INTO ATF_GelisimSosyal (GelisimSosyalID, OgrenciSeviyeID, DonemID, KulupID, OkuduguKitapSayisi) VALUES "
+                + "('5a1e0000-0000-4000-80ff-000000000026', '" + AhmetCelik9A + "', 1, '5a1e0000-0000-4000-80ff-000000000027', 6)");
+            try
+            {
+                DataTable dt = new OgrenciOkulBilgileriDAL().find_forOgrenciSosyalBasariGrafigi2(Sinif9A, "5a1e0000-0000-4000-8000-000000000801", AhmetCelik9A).Tables[0];
+                DataRow ogrenci = Row(dt, "Kim", "Ogrenci"), sinif = Row(dt, "Kim", "Sinif");
+                Assert.Equal(1m, Convert.ToDecimal(ogrenci["KulupSayisi"]));
+                Assert.Equal(6m, Convert.ToDecimal(ogrenci["OkuduguKitapSayisi"]));
+                Assert.Equal(2m, Convert.ToDecimal(sinif["OkuduguKitapSayisi"]));
+                Assert.Equal(0m, Convert.ToDecimal(sinif["SporSayisi"]));
+            }
+            finally
+            {
+                Execute("DELETE FROM ATF_GelisimSosyal WHERE GelisimSosyalID = '5a1e0000-0000-4000-80ff-000000000026'");
+            }
+        }
     }
 }
