@@ -120,6 +120,34 @@ namespace CyteTra.Tests
             Assert.Equal(0m, Convert.ToDecimal(Scalar("SELECT MalzemeAdet FROM KNT_Malzemeler WHERE MalzemeID = '" + Simit + "'")));
         }
 
+        // MalGeriVerme.mn: a line given back by the main canteen raises the stock by its quantity, is
+        // listed under its document (number, business, day) with its total, and its delete takes it
+        // out of the stock again.
+        [Fact]
+        public void GoodsGivenBackAreListedAndTheirDeleteTakesThemOut()
+        {
+            var dal = new MalGeriVermeDAL();
+            var belgeTarihi = new DateTime(2025, 9, 22);
+            string id = dal.save(new MalHareket
+            {
+                MalzemeID = Simit, HareketTipi = HareketTipleri.GeriVerme, IsletmeID = AnaKantin,
+                MalAlanKisiID = "5a1e0000-0000-4000-8000-000000000101", MalAlanRolID = Rol.Okul_Yoneticisi,
+                BelgeNo = "GV-T", SiraNo = "GV-T", BelgeTarihi = belgeTarihi, IslemTarihi = DateTime.Now,
+                Miktar = 2, NetMiktar = 2, AlisFiyati = 5.4m, ToplamTutari = 10.8m, OnayID = Okul
+            });
+            try
+            {
+                DataSet belge = dal.MalGeriVerme_Find("GV-T", (int)HareketTipleri.GeriVerme, new Guid(AnaKantin), belgeTarihi.AddHours(10));
+                Assert.Equal(new[] { "10.80" }, Column(belge, "ToplamTutari"));
+                Assert.Equal(2m, Convert.ToDecimal(Scalar("SELECT MalzemeAdet FROM KNT_Malzemeler WHERE MalzemeID = '" + Simit + "'")));
+            }
+            finally
+            {
+                Assert.True(dal.delete(id));
+            }
+            Assert.Equal(0m, Convert.ToDecimal(Scalar("SELECT MalzemeAdet FROM KNT_Malzemeler WHERE MalzemeID = '" + Simit + "'")));
+        }
+
         // _AMB_MalCikis_mn (BelgeSelector2) and Miktarlar_mn: the goods-out document of the main
         // canteen is found by the document picker and its line by number, business and day; the
         // stock list shows what the movements left.

@@ -46,7 +46,19 @@
     <gnl:bDropDownList ID="ddlOnay6" runat="server" />
     <gnl:bPanel ID="evrakPnl" runat="server" />
     <asp:Panel ID="grdPanel" runat="server" />
-    <gnl:bGrid ID="grdMalGeriVerme" runat="server" OnNeedDataSource="grdMalGeriVerme_NeedDataSource" OnItemDataBound="grdMalGeriVerme_ItemDataBound" />
+    <gnl:bGrid ID="grdMalGeriVerme" runat="server" SelectedIDUniqueName="MalHareketID" OnNeedDataSource="grdMalGeriVerme_NeedDataSource" OnItemDataBound="grdMalGeriVerme_ItemDataBound" AutoGenerateColumns="false">
+        <MasterTableView DataKeyNames="MalHareketID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="MalHareketID" DataField="MalHareketID" Display="false" />
+                <rad:GridClientSelectColumn UniqueName="Sec" />
+                <rad:GridBoundColumn UniqueName="MalzemeKodu" DataField="MalzemeKodu" />
+                <rad:GridBoundColumn UniqueName="MalzemeAdi" DataField="MalzemeAdi" />
+                <rad:GridBoundColumn UniqueName="Miktar" DataField="Miktar" />
+                <rad:GridBoundColumn UniqueName="AlisFiyati" DataField="AlisFiyati" DataFormatString="{0:0.00} TL" />
+                <rad:GridBoundColumn UniqueName="ToplamTutari" DataField="ToplamTutari" DataFormatString="{0:0.00} TL" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bRequiredFieldValidator ID="MiktarValidator" runat="server" ControlToValidate="txtMiktar" />
     <gnl:bRequiredFieldValidator ID="MalzemeValidator" runat="server" ControlToValidate="txtMalzemeKodu" />
     <gnl:bRequiredFieldValidator ID="SiraNoValidator" runat="server" ControlToValidate="txtSiraNo" />
