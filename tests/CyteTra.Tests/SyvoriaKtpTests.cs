@@ -184,6 +184,21 @@ namespace CyteTra.Tests
             Assert.Equal("Elif", r["Adi"]);
         }
 
+        // _KTP/Rezervasyonlarim_mn.aspx (list, delete): the signed-in reader's reservations with the
+        // book, then the reader's name for the boxes; the selected one's delete removes it.
+        [Fact]
+        public void MyReservationIsListedWithMyNameAndDeleted()
+        {
+            var dal = new RezervasyonDAL();
+            string id = dal.save(new CyteTra.KTP.Entities.Rezervasyon { RezervasyonID = "", YayinID = "5a1e0000-0000-4000-8033-000000000101", KisiID = AhmetCelik,
+                RezerveTarih = DateTime.Today, RezerveBitis = DateTime.Today.AddDays(3) });
+            DataSet ds = dal.Find_ByKisiIDForReport(AhmetCelik);
+            Assert.Equal("Kuyucaklı Yusuf", Rows(ds).Single()["YayinAdi"]);
+            Assert.Equal("Çelik", ds.Tables[1].Rows[0]["Soyadi"]);
+            Assert.True(dal.delete(id));
+            Assert.Empty(Rows(dal.Find_ByKisiIDForReport(AhmetCelik)));
+        }
+
         // _KTP/Yayinevleri_mn: a publisher saved as the page saves it (no key yet) is listed on the
         // school's paged list, whose count the page casts to int, and its delete removes it.
         [Fact]

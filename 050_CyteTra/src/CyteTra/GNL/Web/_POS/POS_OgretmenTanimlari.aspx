@@ -5,6 +5,10 @@
     <gnl:bGrid ID="OgrenciBGrid" runat="server" OnNeedDataSource="OgrenciBGrid_NeedDataSource" OnItemDataBound="OgrenciBGrid_ItemDataBound">
         <MasterTableView>
             <Columns>
+                <rad:GridBoundColumn UniqueName="KisiID" DataField="KisiID" Display="false" />
+                <rad:GridBoundColumn UniqueName="TCKimlikNo" DataField="TCKimlikNo" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
                 <rad:GridTemplateColumn UniqueName="GunlukLimit">
                     <ItemTemplate>
                         <gnl:bTextBox ID="tutarTxt" runat="server" />

@@ -3,7 +3,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="kaydedildiLbl" runat="server" />
     <gnl:bLabel ID="dosyaSecimLbl" runat="server" />
-    <upload:bUpload ID="DosyaLoad" runat="server" OnValidatingFile="DosyaLoad_ValidatingFile" />
+    <upload:bUpload ID="DosyaLoad" runat="server" MaxFileSize="4194304" OnValidatingFile="DosyaLoad_ValidatingFile" />
     <gnl:bLabel ID="dosyaAdiLbl" runat="server" />
     <gnl:bLabel ID="aciklamaLbl" runat="server" />
     <gnl:bLinkButton ID="lnkSablon" runat="server" OnClick="lnkSablon_Click" />
