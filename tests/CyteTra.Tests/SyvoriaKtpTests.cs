@@ -199,6 +199,37 @@ namespace CyteTra.Tests
             Assert.Empty(Rows(dal.Find_ByKisiIDForReport(AhmetCelik)));
         }
 
+        // _SYVORIA/SYVORIAOkulIhtiyaclari_mn.aspx (save): the grid's rows go as one XML, as the page
+        // builds it; the hardware tab then shows the new count and need of the computers.
+        [Fact]
+        public void SchoolNeedsAreSavedFromTheGridXml()
+        {
+            var dal = new OkulIhtiyaciDAL();
+            Func<int, int, string> xml = (mevcut, ihtiyac) =>
+            {
+                var x = new XMLParameter();
+                var e = x.Add("OkulIhtiyaci", "");
+                x.Add(e, "OkulIhtiyacID", "5a1e0000-0000-4000-8044-000000000201");
+                x.Add(e, "OkulID", Okul);
+                x.Add(e, "EgitimYilID", "2025");
+                x.Add(e, "OkulIhtiyacKalemID", "1");
+                x.Add(e, "Mevcut", mevcut.ToString());
+                x.Add(e, "Ihtiyac", ihtiyac.ToString());
+                return x.ToString();
+            };
+            dal.save(xml(25, 12));
+            try
+            {
+                DataRow r = Rows(dal.find(Okul, EgitimYillari.Yil_2025_2026, CyteTra.SYVORIA.Entities.OkulIhtiyacTurleri.Donanim))
+                    .Single(x => x["OkulIhtiyacKalemID"].ToString() == "1");
+                Assert.Equal("25/12", r["Mevcut"] + "/" + r["Ihtiyac"]);
+            }
+            finally
+            {
+                dal.save(xml(20, 10));
+            }
+        }
+
         // _KTP/Yayinevleri_mn: a publisher saved as the page saves it (no key yet) is listed on the
         // school's paged list, whose count the page casts to int, and its delete removes it.
         [Fact]

@@ -13,20 +13,29 @@
     <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <gnl:bPanel ID="pnlOgrenciler" runat="server" />
-    <gnl:bGrid ID="grdOgrenciler" runat="server" OnNeedDataSource="grdOgrenciler_NeedDataSource" OnSelectedIndexChanged="grdOgrenciler_SelectedIndexChanged" />
-    <gnl:bPanel ID="pnlOgrenciCevaplari" runat="server" />
-    <gnl:bGrid ID="grdOgrenciCevaplari" runat="server" OnNeedDataSource="grdOgrenciCevaplari_NeedDataSource" OnItemDataBound="grdOgrenciCevaplari_ItemDataBound">
-        <MasterTableView>
+    <gnl:bGrid ID="grdOgrenciler" runat="server" SelectedIDUniqueName="OgrenciSeviyeID" OnNeedDataSource="grdOgrenciler_NeedDataSource" OnSelectedIndexChanged="grdOgrenciler_SelectedIndexChanged" AutoGenerateColumns="false">
+        <MasterTableView DataKeyNames="OgrenciSeviyeID">
             <Columns>
-                <rad:GridTemplateColumn UniqueName="Column0" />
-                <rad:GridTemplateColumn UniqueName="Column1" />
-                <rad:GridTemplateColumn UniqueName="Column2" />
-                <rad:GridTemplateColumn UniqueName="Column3" />
-                <rad:GridTemplateColumn UniqueName="Column4" />
-                <rad:GridTemplateColumn UniqueName="Column5" />
-                <rad:GridTemplateColumn UniqueName="Column6" />
-                <rad:GridTemplateColumn UniqueName="Column7" />
-                <rad:GridTemplateColumn UniqueName="Column8" />
+                <rad:GridBoundColumn UniqueName="OgrenciSeviyeID" DataField="OgrenciSeviyeID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <rad:GridButtonColumn UniqueName="AdiSoyadi" CommandName="Select" DataTextField="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="Sinifi" DataField="Sinifi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bPanel ID="pnlOgrenciCevaplari" runat="server" />
+    <gnl:bGrid ID="grdOgrenciCevaplari" runat="server" OnNeedDataSource="grdOgrenciCevaplari_NeedDataSource" OnItemDataBound="grdOgrenciCevaplari_ItemDataBound" AutoGenerateColumns="false">
+        <MasterTableView DataKeyNames="OgrenciCevapID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="OgrenciCevapID" DataField="OgrenciCevapID" Display="false" />
+                <rad:GridBoundColumn UniqueName="OgrenciTestID" DataField="OgrenciTestID" Display="false" />
+                <rad:GridBoundColumn UniqueName="TestSoruID" DataField="TestSoruID" Display="false" />
+                <rad:GridBoundColumn UniqueName="SoruNo" DataField="SoruNo" />
+                <rad:GridBoundColumn UniqueName="SoruMetni" DataField="SoruMetni" />
+                <rad:GridBoundColumn UniqueName="SoruCevap" DataField="SoruCevap" Display="false" />
+                <rad:GridBoundColumn UniqueName="SoruPuan" DataField="SoruPuan" Display="false" />
+                <rad:GridBoundColumn UniqueName="SoruAlan" DataField="SoruAlan" Display="false" />
+                <rad:GridBoundColumn UniqueName="OgrCevap" DataField="Cevap" />
                 <rad:GridTemplateColumn UniqueName="OgrenciCevap">
                     <ItemTemplate>
                         <gnl:bCheckBoxList ID="chkCevaplar" runat="server" />

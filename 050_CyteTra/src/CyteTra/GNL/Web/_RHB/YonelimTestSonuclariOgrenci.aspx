@@ -4,18 +4,18 @@
     <asp:Panel ID="updatePnl" runat="server" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <gnl:bPanel ID="pnlOgrenciPuanlari" runat="server" />
-    <gnl:bGrid ID="grdOgrenciler" runat="server" OnItemDataBound="grdOgrenciler_ItemDataBound" OnNeedDataSource="grdOgrenciler_NeedDataSource" OnSelectedIndexChanged="grdOgrenciler_SelectedIndexChanged">
-        <MasterTableView>
+    <gnl:bGrid ID="grdOgrenciler" runat="server" OnItemDataBound="grdOgrenciler_ItemDataBound" OnNeedDataSource="grdOgrenciler_NeedDataSource" SelectedIDUniqueName="OgrenciSeviyeID" OnSelectedIndexChanged="grdOgrenciler_SelectedIndexChanged" AutoGenerateColumns="false">
+        <MasterTableView DataKeyNames="OgrenciSeviyeID">
             <Columns>
-                <rad:GridTemplateColumn UniqueName="Column0" />
-                <rad:GridTemplateColumn UniqueName="Column1" />
-                <rad:GridTemplateColumn UniqueName="Column2" />
-                <rad:GridTemplateColumn UniqueName="Column3" />
-                <rad:GridTemplateColumn UniqueName="Column4" />
-                <rad:GridTemplateColumn UniqueName="Column5" />
-                <rad:GridTemplateColumn UniqueName="Column6" />
-                <rad:GridTemplateColumn UniqueName="Column7" />
-                <rad:GridTemplateColumn UniqueName="Column8" />
+                <rad:GridBoundColumn UniqueName="OgrenciSeviyeID" DataField="OgrenciSeviyeID" Display="false" />
+                <rad:GridBoundColumn UniqueName="OgrenciTestID" DataField="OgrenciTestID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                <rad:GridBoundColumn UniqueName="Sinifi" DataField="Sinifi" />
+                <rad:GridBoundColumn UniqueName="CevapSayisi" DataField="CevapSayisi" />
+                <rad:GridBoundColumn UniqueName="Puan" DataField="Puan" />
+                <rad:GridBoundColumn UniqueName="TestCevapID" DataField="TestCevapID" Display="false" />
                 <rad:GridTemplateColumn UniqueName="SeciliMi">
                     <ItemTemplate>
                         <gnl:bCheckBox ID="chkSeciliMi" runat="server" />
