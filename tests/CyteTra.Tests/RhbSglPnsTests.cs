@@ -700,6 +700,27 @@ namespace CyteTra.Tests
         }
 
         [Fact]
+        public void RhbApplicationTypeIsSavedWithItsLevelsAndScores()
+        {
+            // UygulamaTurleri_mn: a type saved with the levels and scores shown for it is read back
+            // by the type's number.
+            try
+            {
+                new UygulamaTurleriDAL().save(new CyteTra.RHB.Entities.UygulamaTurleri
+                {
+                    UygulamaTurID = CyteTra.RHB.Entities.UygulamaTurleri1.OkBilim, Seviye1 = "Evet", Seviye2 = "Hayır",
+                    Seviye3 = "", Seviye4 = "", Seviye5 = "", Seviye6 = "", Puan1 = 1, Puan2 = 0, NumerikMi = false
+                });
+                DataRow r = new UygulamaTurleriDAL().FindSeviye(27).Tables[0].Rows[0];
+                Assert.Equal("Evet/Hayır 1/0", r["Seviye1"] + "/" + r["Seviye2"] + " " + r["Puan1"] + "/" + r["Puan2"]);
+            }
+            finally
+            {
+                Sql("DELETE FROM RHB_UygulamaTurleri WHERE UygulamaTurID = 27");
+            }
+        }
+
+        [Fact]
         public void RhbMatrixTestResultsCountTheCorrectAnswers()
         {
             // MatrixTestleri_Uygulama_Sonuc: each student who answered, with the correct answers' score.

@@ -54,7 +54,21 @@
     <gnl:bDropDownList ID="ddlOnay6" runat="server" />
     <gnl:bPanel ID="evrakPnl" runat="server" />
     <asp:Panel ID="grdPanel" runat="server" />
-    <gnl:bGrid ID="grdMalCikis" runat="server" OnNeedDataSource="grdMalCikis_NeedDataSource" OnItemDataBound="grdMalCikis_ItemDataBound" />
+    <gnl:bGrid ID="grdMalCikis" runat="server" SelectedIDUniqueName="MalHareketID" OnNeedDataSource="grdMalCikis_NeedDataSource" OnItemDataBound="grdMalCikis_ItemDataBound" AutoGenerateColumns="false">
+        <MasterTableView DataKeyNames="MalHareketID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="MalHareketID" DataField="MalHareketID" Display="false" />
+                <rad:GridClientSelectColumn UniqueName="Sec" />
+                <rad:GridBoundColumn UniqueName="MalzemeKodu" DataField="MalzemeKodu" />
+                <rad:GridBoundColumn UniqueName="MalzemeAdi" DataField="MalzemeAdi" />
+                <rad:GridBoundColumn UniqueName="Miktar" DataField="Miktar" />
+                <rad:GridBoundColumn UniqueName="BirimFiyat" DataField="BirimFiyat" DataFormatString="{0:0.00} TL" />
+                <rad:GridBoundColumn UniqueName="Tutar" DataField="Tutari" DataFormatString="{0:0.00} TL" />
+                <rad:GridBoundColumn UniqueName="KarTutari" DataField="KarTutari" DataFormatString="{0:0.00} TL" />
+                <rad:GridBoundColumn UniqueName="ToplamTutari" DataField="ToplamTutari" DataFormatString="{0:0.00} TL" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bRequiredFieldValidator ID="SıraNoValidator3" runat="server" ControlToValidate="txtIsletmeKodu" />
     <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="txtIsletmeKodu" />
     <gnl:bRequiredFieldValidator ID="IsletmeValidator" runat="server" ControlToValidate="txtIsletmeKodu" />

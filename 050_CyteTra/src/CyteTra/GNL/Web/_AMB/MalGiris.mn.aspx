@@ -13,7 +13,20 @@
     <gnl:bDropDownList ID="ddlOnay6" runat="server" />
     <gnl:bDateTimePicker ID="dtpBelgeTarihi" runat="server" />
     <gnl:bDateTimePicker ID="dtpFaturaTarihi" runat="server" />
-    <gnl:bGrid ID="grdMalGiris" runat="server" OnNeedDataSource="grdMalGiris_NeedDataSource" OnItemDataBound="grdMalGiris_ItemDataBound" />
+    <gnl:bGrid ID="grdMalGiris" runat="server" SelectedIDUniqueName="MalHareketID" OnNeedDataSource="grdMalGiris_NeedDataSource" OnItemDataBound="grdMalGiris_ItemDataBound" AutoGenerateColumns="false">
+        <MasterTableView DataKeyNames="MalHareketID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="MalHareketID" DataField="MalHareketID" Display="false" />
+                <rad:GridClientSelectColumn UniqueName="Sec" />
+                <rad:GridBoundColumn UniqueName="MalzemeKodu" DataField="MalzemeKodu" />
+                <rad:GridBoundColumn UniqueName="MalzemeAdi" DataField="MalzemeAdi" />
+                <rad:GridBoundColumn UniqueName="Miktar" DataField="Miktar" />
+                <rad:GridBoundColumn UniqueName="AlisFiyati" DataField="AlisFiyati" DataFormatString="{0:0.00} TL" />
+                <rad:GridBoundColumn UniqueName="KdvTutari" DataField="KdvTutari" DataFormatString="{0:0.00} TL" />
+                <rad:GridBoundColumn UniqueName="ToplamTutari" DataField="ToplamTutari" DataFormatString="{0:0.00} TL" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bLabel ID="lbBirimFiyat" runat="server" />
     <asp:LinkButton ID="lnkMalzemeSec" runat="server" OnClick="lnkMalzemeSec_Click" />
     <asp:LinkButton ID="lnkTedarikSec" runat="server" OnClick="lnkTedarikSec_Click" />
@@ -28,4 +41,5 @@
     <gnl:bTextBox ID="txtSeriNo" runat="server" />
     <gnl:bTextBox ID="txtSiraNo" runat="server" />
     <gnl:bTextBox ID="txtTedarikciKodu" runat="server" />
+    <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 </asp:Content>
