@@ -323,5 +323,17 @@ namespace CyteTra.Tests
                 Execute("DELETE FROM ATF_GelisimSosyal WHERE GelisimSosyalID = '5a1e0000-0000-4000-80ff-000000000026'");
             }
         }
+
+        // _OGR/OGRSosyalFaaliyetler.aspx as the parent: the activities of the student's class year are
+        // listed (find), and Select opens one on OGRSosyalFaaliyetlerDetay (GetEtkinlik).
+        [Fact]
+        public void ParentListsTheStudentsActivitiesAndOpensOne()
+        {
+            var dal = new CyteTra.ETK.Data.EtkinlikDAL();
+            DataRow satir = Row(dal.find(AhmetCelik9A).Tables[0], "Baslik", "Bahar Konseri");
+            DataRow etkinlik = dal.GetEtkinlik(satir["EtkinlikID"].ToString()).Tables[0].Rows[0];
+            Assert.Equal("Konser", etkinlik["EtkinlikTuru"]);
+            Assert.Equal("Okul korosunun bahar konseri", etkinlik["Detay"]);
+        }
     }
 }
