@@ -13,6 +13,16 @@
     <gnl:bLabel ID="lbRezervasyonSuresi" runat="server" />
     <gnl:bTextBox ID="txtRezervasyonSuresi" runat="server" />
     <gnl:bLabel ID="lbYayinTurleri" runat="server" />
-    <gnl:bGrid ID="grdYayinTurleri" runat="server" OnPageIndexChanged="grdYayinTurleri_PageIndexChanged" OnNeedDataSource="grdYayinTurleri_NeedDataSource" OnItemCommand="grdYayinTurleri_ItemCommand" />
+    <gnl:bGrid ID="grdYayinTurleri" runat="server" SelectedIDUniqueName="YayinTurID" AllowPaging="true" AllowCustomPaging="true" OnPageIndexChanged="grdYayinTurleri_PageIndexChanged" OnNeedDataSource="grdYayinTurleri_NeedDataSource" OnItemCommand="grdYayinTurleri_ItemCommand" AutoGenerateColumns="false">
+        <MasterTableView DataKeyNames="YayinTurID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="YayinTurID" DataField="YayinTurID" Display="false" />
+                <rad:GridButtonColumn UniqueName="Sec" CommandName="Select" DataTextField="YayinTuru" />
+                <rad:GridBoundColumn UniqueName="YayinTuru" DataField="YayinTuru" Display="false" />
+                <rad:GridBoundColumn UniqueName="OduncSuresi" DataField="OduncSuresi" />
+                <rad:GridBoundColumn UniqueName="RezervasyonSuresi" DataField="RezervasyonSuresi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
 </asp:Content>

@@ -6,10 +6,22 @@
     <gnl:bCustomValidator ID="cvError" runat="server" />
     <telerik:RadDateTimePicker ID="dtpBaslamaTarihi" runat="server" />
     <telerik:RadDateTimePicker ID="dtpBitisTarihi" runat="server" />
-    <gnl:bGrid ID="grdMatrixTestSorulari" runat="server" OnNeedDataSource="grdMatrixTestSorulari_NeedDataSource" OnSelectedIndexChanged="grdMatrixTestSorulari_SelectedIndexChanged" />
-    <gnl:bGrid ID="grdMatrixTestleri" runat="server" OnNeedDataSource="grdMatrixTestleri_NeedDataSource" OnSelectedIndexChanged="grdMatrixTestleri_SelectedIndexChanged" OnItemDataBound="grdMatrixTestleri_ItemDataBound">
-        <MasterTableView>
+    <gnl:bGrid ID="grdMatrixTestSorulari" runat="server" OnNeedDataSource="grdMatrixTestSorulari_NeedDataSource" OnSelectedIndexChanged="grdMatrixTestSorulari_SelectedIndexChanged" AutoGenerateColumns="false">
+        <MasterTableView DataKeyNames="SoruID">
             <Columns>
+                <rad:GridBoundColumn UniqueName="SoruNo" DataField="SoruNo" />
+                <rad:GridButtonColumn UniqueName="Soru" CommandName="Select" DataTextField="Soru" />
+                <rad:GridBoundColumn UniqueName="CevaplamaSuresi" DataField="CevaplamaSuresi" />
+                <rad:GridBoundColumn UniqueName="Puan" DataField="Puan" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bGrid ID="grdMatrixTestleri" runat="server" OnNeedDataSource="grdMatrixTestleri_NeedDataSource" OnSelectedIndexChanged="grdMatrixTestleri_SelectedIndexChanged" OnItemDataBound="grdMatrixTestleri_ItemDataBound" AutoGenerateColumns="false">
+        <MasterTableView DataKeyNames="MatrixTestID">
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Aciklama" CommandName="Select" DataTextField="Aciklama" />
+                <rad:GridBoundColumn UniqueName="BaslamaTarihi" DataField="BaslamaTarihi" DataFormatString="{0:d}" />
+                <rad:GridBoundColumn UniqueName="BitisTarihi" DataField="BitisTarihi" DataFormatString="{0:d}" />
                 <rad:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
                         <gnl:bButton ID="btnSonuc" runat="server" />
@@ -18,7 +30,15 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bGrid ID="grdSecenekler" runat="server" OnNeedDataSource="grdSecenekler_NeedDataSource" OnSelectedIndexChanged="grdSecenekler_SelectedIndexChanged" />
+    <gnl:bGrid ID="grdSecenekler" runat="server" OnNeedDataSource="grdSecenekler_NeedDataSource" OnSelectedIndexChanged="grdSecenekler_SelectedIndexChanged" AutoGenerateColumns="false">
+        <MasterTableView DataKeyNames="SecenekID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="GosterimSirasi" DataField="GosterimSirasi" />
+                <rad:GridButtonColumn UniqueName="SecenekMetin" CommandName="Select" DataTextField="SecenekMetin" />
+                <rad:GridCheckBoxColumn UniqueName="DogruMu" DataField="DogruMu" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <asp:Image ID="imgSoru" runat="server" />
     <uc:Component_Rehberlik_MatrixSoruSelector ID="matrixSoruSelector" runat="server" />
     <asp:Panel ID="pnlSecenekler" runat="server" />
