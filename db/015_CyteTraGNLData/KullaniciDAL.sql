@@ -164,7 +164,8 @@ CREATE PROCEDURE PRC_GNL_Kullanici_Find_ByOrigin(IN OkulID CHAR(36), IN DersYili
 BEGIN
   IF OrijinID = 2 THEN
     SELECT K.KisiID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, K.TCKimlikNo,
-           U.KullaniciAdi, IFNULL(U.Sifre, '') AS Sifre, NULL AS SinifAdi, NULL AS Numarasi, NULL AS YakinTurID
+           U.KullaniciAdi, IFNULL(U.Sifre, '') AS Sifre, NULL AS SinifAdi, NULL AS Numarasi, NULL AS YakinTurID,
+           CONCAT(K.Adi, ' ', K.Soyadi) AS AdSoyad -- the teachers' password grid (OgretmenSifreVerme) reads AdSoyad
       FROM OGT_OkulOgretmenleri OO
       INNER JOIN GNL_Kisiler K ON K.KisiID = OO.OgretmenID
       LEFT JOIN GNL_Kullanicilar U ON U.KisiID = K.KisiID
