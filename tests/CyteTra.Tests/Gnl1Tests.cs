@@ -451,5 +451,51 @@ namespace CyteTra.Tests
             }
             Assert.Equal(new[] { "Ahmet Çelik" }, secilenler());
         }
+        // _GNL_DersGrupListesi: the year's lesson groups are listed with their lesson, level, teacher
+        // and member count.
+        [Fact]
+        public void LessonGroupsOfTheYearAreListedWithTheirMemberCount()
+        {
+            DataRow grup = new OgrenciDersGrupTanimiDAL().FindAll(DersYili).Tables[0]
+                .Select("OgrenciDersGrupTanimID = '5a1e0000-0000-4000-8015-000200000101'").Single();
+            Assert.Equal("Matematik", grup["DersAdi"].ToString());
+            Assert.Equal("İleri Matematik", grup["GrupAdi"].ToString());
+            Assert.Equal("9. Sınıf", grup["Seviye"].ToString());
+            Assert.Equal("Deneme Öğretmen", grup["OgretmenAdiSoyadi"].ToString());
+            Assert.Equal("1", grup["Sayi"].ToString());
+        }
+        // ArsivlerArasiAktarim_mn: the ticked students of the archive chosen as "from" move to the
+        // "to" archive in the page's transaction; a ticked student of another archive stays.
+        [Fact]
+        public void TickedStudentsMoveBetweenArchivesFromTheChosenOneOnly()
+        {
+            string okul = Guid.NewGuid().ToString(), yil = Guid.NewGuid().ToString(), sinif = Guid.NewGuid().ToString(),
+                ogrenci1 = Guid.NewGuid().ToString(), ogrenci2 = Guid.NewGuid().ToString(),
+                yer1 = Guid.NewGuid().ToString(), yer2 = Guid.NewGuid().ToString();
+            Scalar("INSERT INTO GNL_Okullar (OkulID, KurumTurID, OkulAdi, ALRINIAKodu) VALUES ('" + okul + "', 0, 'Arşiv Test Okulu 2', 999556)");
+            Scalar("INSERT INTO GNL_DersYillari (DersYiliID, OkulID, EgitimYilID, DonemID, TedrisatID, Aktif) VALUES ('" + yil + "', '" + okul + "', 2024, 2, 1, 0)");
+            Scalar("INSERT INTO GNL_Siniflar (SinifID, DersYiliID, SeviyeID, SinifKodu, SinifAdi) VALUES ('" + sinif + "', '" + yil + "', 11, '9-X', '9-X')");
+            Scalar("INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo) VALUES ('" + ogrenci1 + "', 2, 'Ayrılan', 'Deneme', 10000009556), ('" + ogrenci2 + "', 1, 'Mezun', 'Deneme', 10000009557)");
+            Scalar("INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID) VALUES ('" + yer1 + "', '" + ogrenci1 + "', '" + sinif + "', 1), ('" + yer2 + "', '" + ogrenci2 + "', '" + sinif + "', 2)");
+            var dal = new OgrenciSeviyeDAL();
+            try
+            {
+                var tr = dal.getTransaction();
+                Assert.True(dal.saveXML_forArsiv(XMLList.getIDListAsXML(new List<string> { yer1, yer2 }),
+                    OgrenciArsivTurleri.Normal, OgrenciArsivTurleri.Aktif_ve_Karne, tr));
+                tr.Commit();
+                Assert.Empty(dal.find_bySinifID(sinif, OgrenciArsivTurleri.Normal).Tables[0].Rows);
+                Assert.Equal(new[] { "Ayrılan Deneme" }, Column(dal.find_bySinifID(sinif, OgrenciArsivTurleri.Aktif_ve_Karne).Tables[0], "AdiSoyadi"));
+                Assert.Equal(new[] { "Mezun Deneme" }, Column(dal.find_bySinifID(sinif, OgrenciArsivTurleri.Mezunlar).Tables[0], "AdiSoyadi"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciSeviyeleri WHERE SinifID = '" + sinif + "'");
+                Scalar("DELETE FROM GNL_Kisiler WHERE KisiID IN ('" + ogrenci1 + "', '" + ogrenci2 + "')");
+                Scalar("DELETE FROM GNL_Siniflar WHERE SinifID = '" + sinif + "'");
+                Scalar("DELETE FROM GNL_DersYillari WHERE DersYiliID = '" + yil + "'");
+                Scalar("DELETE FROM GNL_Okullar WHERE OkulID = '" + okul + "'");
+            }
+        }
     }
 }

@@ -317,5 +317,17 @@ namespace CyteTra.Tests
                 Scalar("DELETE FROM GNL_OgrenciDersGrupTanimlari WHERE OgrenciDersGrupTanimID = '" + id + "'");
             }
         }
+        // _GNL/Reports/GelirDurumlarinaGoreVeliler_rpt: the parents of the income levels ticked in the
+        // list (the page's IDLIST) are listed for the school with their student; another level's not.
+        [Fact]
+        public void ParentsAreListedByTheTickedIncomeLevels()
+        {
+            Func<string, DataTable> veliler = gelir => new OgrenciYakiniDAL().findVeliByGelir(
+                "<IDLIST><ID VALUE=\"" + gelir + "\"/></IDLIST>", Okul).Tables[0];
+            DataRow fatma = veliler("3").Select("VeliAdiSoyadi = 'Fatma Çelik'").Single();
+            Assert.Equal("Ahmet Çelik", fatma["OgrenciAdiSoyadi"].ToString());
+            Assert.Equal("Orta", fatma["GelirDurumu"].ToString());
+            Assert.Empty(veliler("4").Select("VeliAdiSoyadi = 'Fatma Çelik'"));
+        }
 }
 }
