@@ -11,3 +11,38 @@ INSERT INTO DRS_OgrenciHizmetler (OgrenciId, HizmetId, DersYiliID, CreateTime) V
 -- a one-page blank PDF (SNV_SinavDersKitapciklari, db/006_CyteTraSNVData).
 INSERT INTO SNV_SinavDersKitapciklari (SinavDersKitapcikID, SinavDersID, KitapcikTurID, DosyaAdi, Dosya) VALUES
   ('5a1e0000-0000-4000-8050-000000000101', '5a1e0000-0000-4000-8006-000000000131', 1, 'MAT9-Y1_A.pdf', 0x255044462d312e340a312030206f626a0a3c3c202f54797065202f436174616c6f67202f5061676573203220302052203e3e0a656e646f626a0a322030206f626a0a3c3c202f54797065202f5061676573202f4b696473205b33203020525d202f436f756e742031203e3e0a656e646f626a0a332030206f626a0a3c3c202f54797065202f50616765202f506172656e74203220302052202f4d65646961426f78205b30203020323030203230305d203e3e0a656e646f626a0a787265660a3020340a303030303030303030302036353533352066200a30303030303030303039203030303030206e200a30303030303030303538203030303030206e200a30303030303030313135203030303030206e200a747261696c65720a3c3c202f53697a652034202f526f6f74203120302052203e3e0a7374617274787265660a3138360a2525454f460a);
+
+-- A second school, a pre-school (KurumTurleri.AnaOkulu 100, whose category 3 is
+-- KurumGruplari.OkulOncesi), with its active year, a teacher, a class and a pupil, so that the pages that fill their
+-- level lists only for pre-school, primary, Zenrodor and middle school groups open
+-- (/_PRF/Rubrikler/RubrikDegerlendirme_mn.aspx, fillSeviyeler). It stands under an institution
+-- key of its own (8050-...2a1, no GNL_Kurumlar row), so the seeded institution's school lists keep
+-- Deneme Lisesi alone. The teacher Selin Aydın signs in with 10000050028 / Yonetici.1
+-- (Ogretmen, 7; password as in db/090_seed.sql) and works only in this school; the class is
+-- 5 Yaş A (level 16, 5 Yaş Grubu) with the pupil Mert Arslan. The rubric evaluated there is in
+-- db/080_CyteTraPRFData/seed.sql.
+INSERT INTO GNL_Okullar (OkulID, KurumID, KurumTurID, OkulAdi, ALRINIAKodu, FenrarioKodu, Sira) VALUES
+  ('5a1e0000-0000-4000-8050-000000000201', '5a1e0000-0000-4000-8050-0000000002a1', 100, 'Deneme Anaokulu', 999003, 999003, 2);
+INSERT INTO GNL_DersYillari (DersYiliID, OkulID, EgitimYilID, DonemID, TedrisatID, Aktif, Donem1BaslangicTarihi, Donem1BitisTarihi,
+  Donem2BaslangicTarihi, Donem2BitisTarihi, Donem1AcikGun, Donem2AcikGun) VALUES
+  ('5a1e0000-0000-4000-8050-000000000202', '5a1e0000-0000-4000-8050-000000000201', 2025, 1, 1, 1, '2025-09-08', '2026-01-16',
+   '2026-02-02', '2026-06-26', 90, 90);
+INSERT INTO GNL_OkulModulleri (OkulModulID, OkulID, ModulID) VALUES
+  ('5a1e0000-0000-4000-8050-000000000203', '5a1e0000-0000-4000-8050-000000000201', 4);
+INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo, ePosta) VALUES
+  ('5a1e0000-0000-4000-8050-000000000211', 2, 'Selin', 'Aydın', 10000050028, 'anaokulu@example.org');
+INSERT INTO GNL_Kullanicilar (KisiID, KurumID, KullaniciAdi, Sifre, SifreSurekliGecerli, SifreSonKullanimTarihi, SonLoginTarihi, Aktif) VALUES
+  ('5a1e0000-0000-4000-8050-000000000211', '5a1e0000-0000-4000-8050-0000000002a1', '10000050028', 'aNr3/FgO+eVwQgmy1bzGaQ==',
+   'qmTPbr5lu1CJS8fe/BIR/A==', 'rlaY4hPZhavURIkJSoGlJqft6BQJgfNtrc6WUCknf3w=', 'gvkvh8tqxzsaV5ouplWDqn9Jp/dMIuc7AuUQXfFezss=', 1);
+INSERT INTO GNL_OkulKullanicilari (OkulKullaniciID, OkulID, KisiID) VALUES
+  ('5a1e0000-0000-4000-8050-000000000212', '5a1e0000-0000-4000-8050-000000000201', '5a1e0000-0000-4000-8050-000000000211');
+INSERT INTO GNL_OkulKullaniciRolleri (OkulKullaniciID, RolID) VALUES ('5a1e0000-0000-4000-8050-000000000212', 7);
+INSERT INTO GNL_Siniflar (SinifID, DersYiliID, SeviyeID, SinifKodu, SinifAdi, Sanal, SubeGrupID, SinifKapasitesi) VALUES
+  ('5a1e0000-0000-4000-8050-000000000221', '5a1e0000-0000-4000-8050-000000000202', 16, 'A5-A', '5 Yaş A Şubesi', 0, 1, 20);
+INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo) VALUES
+  ('5a1e0000-0000-4000-8050-000000000231', 1, 'Mert', 'Arslan', 10000050196);
+INSERT INTO GNL_Ogrenciler (OgrenciID) VALUES ('5a1e0000-0000-4000-8050-000000000231');
+INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Numarasi, KayitTarihi, OgretimSuresi, isAktif) VALUES
+  ('5a1e0000-0000-4000-8050-000000000232', '5a1e0000-0000-4000-8050-000000000231', '5a1e0000-0000-4000-8050-000000000201', '1', '2025-09-08', 1, 1);
+INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID) VALUES
+  ('5a1e0000-0000-4000-8050-000000000233', '5a1e0000-0000-4000-8050-000000000231', '5a1e0000-0000-4000-8050-000000000221', 1);

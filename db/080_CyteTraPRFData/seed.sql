@@ -46,3 +46,23 @@ INSERT INTO PRF_RubrikDegerlendirmeleri (RubrikDegerlendirmeID, RubrikKazanimID,
    '2025-11-20 10:00:00', '5a1e0000-0000-4000-8000-000000000102'),
   ('5a1e0000-0000-4000-8080-000000000362', '5a1e0000-0000-4000-8080-000000000332', '5a1e0000-0000-4000-8080-000000000351', 0, 'İki adımlı problemlerde zorlanıyor.',
    '2025-11-20 10:00:00', '5a1e0000-0000-4000-8000-000000000102');
+
+-- The pre-school's rubric (db/050_CyteTra/seed.sql: Deneme Anaokulu, class 5 Yaş A, pupil Mert
+-- Arslan), which /_PRF/Rubrikler/RubrikDegerlendirme_mn.aspx lists for its teacher: "Renkleri
+-- Tanıma" on level 16 (5 Yaş Grubu), sub-group "Temel Beceriler", kind "Yeterli", one outcome,
+-- used in 5 Yaş A, where Mert has his row and no evaluation yet.
+INSERT INTO PRF_RubrikTanimlari (RubrikID, RubrikAdi, RubrikKodu, SeviyeID, DersHavuzuID, DersYiliID, DonemBas, DonemBit, OkulID, OgrenmeAlani) VALUES
+  ('5a1e0000-0000-4000-8080-000000000401', 'Renkleri Tanıma', 1, 16, NULL, '5a1e0000-0000-4000-8050-000000000202',
+   '2025-09-08', '2026-01-16', '5a1e0000-0000-4000-8050-000000000201', 'Algı');
+INSERT INTO PRF_RubrikAltGrupIliskileri (AltGrupIliskiID, AltGrupID, RubrikID, AltGrup) VALUES
+  ('5a1e0000-0000-4000-8080-000000000411', '5a1e0000-0000-4000-8080-000000000201', '5a1e0000-0000-4000-8080-000000000401', 'Temel Beceriler');
+INSERT INTO PRF_RubrikDegTipIliskileri (DegTipIliskiID, DegerlendirmeTipiID, RubrikID, DegerlendirmeTipi) VALUES
+  ('5a1e0000-0000-4000-8080-000000000421', '5a1e0000-0000-4000-8080-000000000211', '5a1e0000-0000-4000-8080-000000000401', 'Yeterli');
+INSERT INTO PRF_RubrikKazanimlari (RubrikKazanimID, RubrikID, AltGrupIliskiID, DegTipIliskiID, KazanimID, KazanimAciklama, Sirasi) VALUES
+  ('5a1e0000-0000-4000-8080-000000000431', '5a1e0000-0000-4000-8080-000000000401', '5a1e0000-0000-4000-8080-000000000411', '5a1e0000-0000-4000-8080-000000000421',
+   NULL, 'Temel renkleri ayırt eder.', 1);
+INSERT INTO PRF_RubrikSiniflari (RubrikSinifID, SinifID, RubrikID) VALUES
+  ('5a1e0000-0000-4000-8080-000000000441', '5a1e0000-0000-4000-8050-000000000221', '5a1e0000-0000-4000-8080-000000000401');
+INSERT INTO PRF_RubrikOgrencileri (RubrikOgrenciID, RubrikID, SinifID, OgrenciID, Aciklama) VALUES
+  ('5a1e0000-0000-4000-8080-000000000451', '5a1e0000-0000-4000-8080-000000000401', '5a1e0000-0000-4000-8050-000000000221',
+   '5a1e0000-0000-4000-8050-000000000231', NULL);
