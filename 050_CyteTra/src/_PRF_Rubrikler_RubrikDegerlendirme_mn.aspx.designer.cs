@@ -27,5 +27,5 @@ public partial class _PRF_Rubrikler_RubrikDegerlendirme_mn
     protected global::CyteTra.GNL.UI.Web.bLabel lblseciliogrencibilgilendirme;
     protected global::System.Web.UI.WebControls.Panel apanel;
     protected global::CyteTra.GNL.UI.Web.bLabel lbRubrikAdi;
-    protected global::Telerik.Web.UI.RadGrid grdRubrikKazanimlari;
+    protected global::System.Web.UI.WebControls.DataList grdRubrikKazanimlari;
 }

@@ -17,6 +17,7 @@ using CyteTra.IZN.Data;
 using CyteTra.KGS.Data;
 using CyteTra.KGS.Entities;
 using CyteTra.PRF.Data;
+using CyteTra.PRF.Entities;
 using CyteTra.YNL.Data.Dal;
 using MySqlConnector;
 using Xunit;
@@ -252,6 +253,36 @@ namespace CyteTra.Tests
             var degerlendirme = new RubrikDegerlendirmeDAL();
             Assert.Equal(1, degerlendirme.KontrolOgrenciDegerlendirmesi(Rubrik, ro["RubrikOgrenciID"].ToString()));
             Assert.Equal(0, degerlendirme.KontrolOgrenciDegerlendirmesi(Rubrik, Guid.NewGuid().ToString()));
+        }
+
+        // RubrikDegerlendirme_mn on the pre-school (db/050_CyteTra/seed.sql): an outcome ticked for
+        // Mert Arslan is saved as reached with the outcome's text, as kaydetKzn saves it.
+        [Fact]
+        public void PreSchoolRubricOutcomeIsSavedAsReached()
+        {
+            const string rubrik = "5a1e0000-0000-4000-8080-000000000401", kazanim = "5a1e0000-0000-4000-8080-000000000431";
+            var dal = new RubrikDegerlendirmeDAL();
+            var tran = dal.getTransaction();
+            var connection = tran.Connection;
+            try
+            {
+                string ro = new RubrikOgrenciDAL().FindForRubrikDegerlendirme(rubrik, "5a1e0000-0000-4000-8050-000000000221",
+                    "5a1e0000-0000-4000-8050-000000000231").Tables[0].Rows[0]["RubrikOgrenciID"].ToString();
+                DataRow kz = new RubrikKazanimDAL().findByRubrikIDRubrikKazanimID(rubrik, kazanim, tran).Tables[0].Rows[0];
+                dal.save(new RubrikDegerlendirmeleri
+                {
+                    RubrikDegerlendirmeID = Guid.NewGuid().ToString(), RubrikOgrenciID = ro, RubrikKazanimID = kazanim,
+                    SonKayitTarihi = DateTime.Now, KaydedenKisiID = "5a1e0000-0000-4000-8050-000000000211",
+                    KazanimAciklama = kz["KazanimAciklama"].ToString(), TamEdinilmis = true
+                }, tran);
+                DataRow saved = dal.FindOgrenciKAzanim(ro, kazanim, true, tran).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("Temel renkleri ayırt eder.", saved["KazanimAciklama"]);
+            }
+            finally
+            {
+                tran.Rollback();
+                connection.Close();
+            }
         }
 
         // _IZL pages' student choice: the class's students with number and name.

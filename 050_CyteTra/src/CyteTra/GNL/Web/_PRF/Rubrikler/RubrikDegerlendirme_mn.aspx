@@ -11,7 +11,7 @@
                 <telerik:GridTemplateColumn UniqueName="Column3" />
                 <telerik:GridTemplateColumn UniqueName="Column4" />
                 <telerik:GridTemplateColumn UniqueName="Column5" />
-                <telerik:GridButtonColumn UniqueName="Column6" CommandName="Select" />
+                <telerik:GridButtonColumn UniqueName="Column6" CommandName="Degerlendir" />
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
                         <asp:Label ID="numberLabel" runat="server" />
@@ -20,11 +20,18 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadGrid ID="grdOgrenciListesi" runat="server" OnSelectedIndexChanged="grdOgrenciListesi_SelectedIndexChanged" OnItemDataBound="grdOgrenciListesi_ItemDataBound" />
+    <telerik:RadGrid ID="grdOgrenciListesi" runat="server" OnSelectedIndexChanged="grdOgrenciListesi_SelectedIndexChanged" OnItemDataBound="grdOgrenciListesi_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridButtonColumn UniqueName="Sec" CommandName="Select" Text="Seç" />
+                <telerik:GridBoundColumn UniqueName="OgrenciId" DataField="OgrenciID" Display="false" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <gnl:bDateTimePicker ID="dtpBaslangic" runat="server" />
     <gnl:bDateTimePicker ID="dtpBitis" runat="server" />
-    <gnl:bButton ID="btnAra" runat="server" />
-    <gnl:bButton ID="btnListele" runat="server" />
+    <gnl:bButton ID="btnAra" runat="server" OnClick="btnAraClick" />
+    <gnl:bButton ID="btnListele" runat="server" OnClick="btnListeleClick" />
     <telerik:RadComboBox ID="ddlDers" runat="server" />
     <asp:Panel ID="pnl_rubric_wrapper" runat="server" />
     <asp:HiddenField ID="seciliOgrenciIDHdn" runat="server" />
@@ -44,16 +51,27 @@
     <gnl:bLabel ID="lblseciliogrencibilgilendirme" runat="server" />
     <asp:Panel ID="apanel" runat="server" />
     <gnl:bLabel ID="lbRubrikAdi" runat="server" />
-    <telerik:RadGrid ID="grdRubrikKazanimlari" runat="server">
-        <MasterTableView>
-            <Columns>
-                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
-                    <ItemTemplate>
-                        <asp:DataList ID="grdRubrikKazanimGrup" runat="server" />
-                        <asp:Label ID="lblDegTipIliskiID" runat="server" />
-                    </ItemTemplate>
-                </telerik:GridTemplateColumn>
-            </Columns>
-        </MasterTableView>
-    </telerik:RadGrid>
+    <asp:DataList ID="grdRubrikKazanimlari" runat="server" OnItemDataBound="grdRubrikKazanimlari_OnItemDataBound">
+        <ItemTemplate>
+            <asp:Label ID="lblDegTipIliskiID" runat="server" Text='<%# Eval("DegTipIliskiID") %>' style="display:none" />
+            <b><%# Eval("DegerlendirmeTipi") %></b>
+            <asp:DataList ID="grdRubrikKazanimGrup" runat="server" OnItemDataBound="grdRubrikKazanimGrup_OnItemDataBound">
+                <ItemTemplate>
+                    <asp:Label ID="lblAltGrupIliskiID" runat="server" Text='<%# Eval("AltGrupIliskiID") %>' style="display:none" />
+                    <i><%# Eval("AltGrup") %></i>
+                    <asp:DataList ID="grdRubrikKazanimlar" runat="server" OnItemDataBound="grdRubrikKazanimlar_OnItemDataBound">
+                        <ItemTemplate>
+                            <asp:Label ID="lblRubrikKazanimID" runat="server" Text='<%# Eval("RubrikKazanimID") %>' style="display:none" />
+                            <asp:Label ID="lblKazanimSirasi" runat="server" Text='<%# Eval("Sirasi") %>' style="display:none" />
+                            <asp:Label ID="lblKazanimDegerlendirmeTipiID" runat="server" Text='<%# Eval("DegTipIliskiID") %>' style="display:none" />
+                            <asp:CheckBox ID="chkSeciliMi" runat="server" AutoPostBack="true" OnCheckedChanged="chkSeciliMi_CheckChanged" />
+                            <asp:CheckBox ID="chkYarimSeciliMi" runat="server" OnCheckedChanged="chkYarimSeciliMi_CheckChanged" />
+                            <%# Eval("DugumAciklama") %>
+                            <asp:Label ID="lblDegerlendirmeTipi" runat="server" />
+                        </ItemTemplate>
+                    </asp:DataList>
+                </ItemTemplate>
+            </asp:DataList>
+        </ItemTemplate>
+    </asp:DataList>
 </asp:Content>
