@@ -219,26 +219,30 @@ BEGIN
   ORDER BY S.TasnifNo, S.SoruTarihi;
 END //
 
--- FindSoruKazanimlari: the outcomes of the question's curriculum (nodes marked isKazanim), isSelected 1
--- for those the question measures.
+-- FindSoruKazanimlari: the outcomes of the question's curriculum (nodes marked isKazanim, with their
+-- outcome's KazanimID, code and text), isSelected -1 for those the question measures (SB_SoruKazanimlari
+-- holds the outcome's KazanimID), else 0 (an int: the callers test isSelected=-1).
 CREATE PROCEDURE PRC_SB_SoruKazanimlari_Find(IN SoruID CHAR(36), IN EgitimYiliID SMALLINT)
 BEGIN
-  SELECT KZ.DugumID AS KazanimID, KZ.DugumID, KZ.DugumAciklama, KZ.DugumSira, KZ.ParentDugumID, SK.SoruKazanimID,
-         FN_SNV_Bit(SK.SoruKazanimID IS NOT NULL) AS isSelected
+  SELECT KZ.KazanimID, KZ.DugumID, KZ.DugumAciklama, KZ.DugumSira, KZ.ParentDugumID, SK.SoruKazanimID,
+         K.KazanimKodu, IFNULL(K.KazanimAciklama, KZ.DugumAciklama) AS KazanimAciklama,
+         FN_SNV_Int(-(SK.SoruKazanimID IS NOT NULL)) AS isSelected
     FROM SB_Sorular S
     INNER JOIN KA_Dugumler KD ON KD.DugumID = S.DugumID
     INNER JOIN KA_Dugumler KZ ON KZ.OgretimProgramiID = KD.OgretimProgramiID AND KZ.isKazanim = 1 AND KZ.isAktif = 1
-    LEFT JOIN SB_SoruKazanimlari SK ON SK.SoruID = S.SoruID AND SK.KazanimID = KZ.DugumID
+    LEFT JOIN KA_Kazanimlar K ON K.KazanimID = KZ.KazanimID
+    LEFT JOIN SB_SoruKazanimlari SK ON SK.SoruID = S.SoruID AND SK.KazanimID = KZ.KazanimID
     WHERE S.SoruID = SoruID
     ORDER BY KZ.DugumSira, KZ.DugumAciklama;
 END //
 
--- FindSoruKaynakcalari: the question's sources, with their text.
+-- FindSoruKaynakcalari: every source, with its text, isSelected -1 for the question's own sources
+-- (else 0), as the source picker ticks them and the question form lists those of -1.
 CREATE PROCEDURE PRC_SB_SoruKaynakcalari_Find(IN SoruID CHAR(36))
 BEGIN
-  SELECT SK.SoruKaynakcaID, SK.SoruID, SK.KaynakcaID, K.Aciklama
-    FROM SB_SoruKaynakcalari SK INNER JOIN SB_Kaynakcalar K ON K.KaynakcaID = SK.KaynakcaID
-    WHERE SK.SoruID = SoruID ORDER BY K.Aciklama;
+  SELECT SK.SoruKaynakcaID, SK.SoruID, K.KaynakcaID, K.Aciklama, FN_SNV_Int(-(SK.SoruKaynakcaID IS NOT NULL)) AS isSelected
+    FROM SB_Kaynakcalar K LEFT JOIN SB_SoruKaynakcalari SK ON SK.KaynakcaID = K.KaynakcaID AND SK.SoruID = SoruID
+    ORDER BY K.Aciklama;
 END //
 
 -- FindSoruSeviyesi: the level of the question (the level of its node's lesson).
@@ -443,12 +447,14 @@ END //
 -- FindSoruKazanimlariForSoruIdKeyword: as FindSoruKazanimlari, only the outcomes whose text holds Keyword.
 CREATE PROCEDURE PRC_SB_SoruKazanimlari_FindForSoruIDKeyword(IN SoruID CHAR(36), IN Keyword VARCHAR(4000))
 BEGIN
-  SELECT KZ.DugumID AS KazanimID, KZ.DugumID, KZ.DugumAciklama, KZ.DugumSira, KZ.ParentDugumID, SK.SoruKazanimID,
-         FN_SNV_Bit(SK.SoruKazanimID IS NOT NULL) AS isSelected
+  SELECT KZ.KazanimID, KZ.DugumID, KZ.DugumAciklama, KZ.DugumSira, KZ.ParentDugumID, SK.SoruKazanimID,
+         K.KazanimKodu, IFNULL(K.KazanimAciklama, KZ.DugumAciklama) AS KazanimAciklama,
+         FN_SNV_Int(-(SK.SoruKazanimID IS NOT NULL)) AS isSelected
     FROM SB_Sorular S
     INNER JOIN KA_Dugumler KD ON KD.DugumID = S.DugumID
     INNER JOIN KA_Dugumler KZ ON KZ.OgretimProgramiID = KD.OgretimProgramiID AND KZ.isKazanim = 1 AND KZ.isAktif = 1
-    LEFT JOIN SB_SoruKazanimlari SK ON SK.SoruID = S.SoruID AND SK.KazanimID = KZ.DugumID
+    LEFT JOIN KA_Kazanimlar K ON K.KazanimID = KZ.KazanimID
+    LEFT JOIN SB_SoruKazanimlari SK ON SK.SoruID = S.SoruID AND SK.KazanimID = KZ.KazanimID
     WHERE S.SoruID = SoruID AND (NULLIF(Keyword, '') IS NULL OR KZ.DugumAciklama LIKE CONCAT('%', Keyword, '%'))
     ORDER BY KZ.DugumSira, KZ.DugumAciklama;
 END //

@@ -95,11 +95,13 @@ END //
 
 -- GetByDugumId / Get(rootDugumID): the node.
 -- (SeviyeID: the level of the curriculum's lesson, which SoruViewer reads.)
+-- (DugumKodu: the code of the node's outcome, as the answer key matches nodes by code; the
+-- question's outcome picker closes for a node without one.)
 CREATE PROCEDURE PRC_KA_Dugum_FindByDugumID(IN DugumID CHAR(36))
 BEGIN
   SELECT KD.DugumID, KD.ParentDugumID, KD.OgretimProgramiID, KD.KazanimID, KD.DugumAciklama, KD.DugumSira, KD.isKazanim, KD.DugumSure,
  KD.EgitimBaslangicTarihi, KD.DuzeyID, KD.OncekiDugumID, KD.isFenrario, KD.isAktif, KD.FenrarioDugumID, KD.DegerlendirmeTipiID, KD.Tarih,
- MD.DuzeyAciklama, KZ.KazanimKodu, FN_KA_FullDugumName(KD.DugumID) AS FullDugumName, DH.SeviyeID
+ MD.DuzeyAciklama, KZ.KazanimKodu, KZ.KazanimKodu AS DugumKodu, FN_KA_FullDugumName(KD.DugumID) AS FullDugumName, DH.SeviyeID
   FROM KA_Dugumler KD
   LEFT JOIN KA_ModelDuzeyleri MD ON MD.DuzeyID = KD.DuzeyID
   LEFT JOIN KA_Kazanimlar KZ ON KZ.KazanimID = KD.KazanimID
