@@ -177,15 +177,18 @@ BEGIN
   ORDER BY S.SoruTarihi;
 END //
 
--- FindForOnayBekleyenSorularByOkulIDKisiID: the school's questions waiting for approval by a
--- committee the person is an active member of (with that membership's KomisyonUyeID).
+-- FindForOnayBekleyenSorularByOkulIDKisiID: the school's questions waiting for the approval of a
+-- committee the person is an active member of, each with every member it waits for or was decided
+-- by (one row a member: KomisyonUyeID, KomisyonUyeAdi/Soyadi, isOnaylandi true when approved), the
+-- question's rows one after another (the approval list shows the question once, then its members).
 CREATE PROCEDURE PRC_SB_Sorular_FindForOnayBekleyenlerByOkulIDKisiID(IN OkulID CHAR(36), IN KisiID CHAR(36))
 BEGIN
   SELECT S.SoruID, S.OkulSoruBankaID, S.SoruTurID, S.SoruDurumID, S.CevapYerlesimSekilID, S.SoruSinifID, S.SoruGrupID, S.OgretmenDersYetkiID,
  S.DugumID, S.isAktif, S.ZorlukDerecesi, S.AyirtEtmeGuclugu, S.SoruTarihi, S.SoruKodu, S.AnahtarKelimeler, S.TasnifNo, S.BagliSoruID,
  S.isFenrario, S.BilgisayarNo, S.CevapSikHizalama, S.OncekiYilSoruID, S.OgretmenID, S.OgretmenID AS KisiID,
  K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, KD.DugumAciklama,
- CONCAT_WS(' > ', KP.DugumAciklama, KD.DugumAciklama) AS FullDugumName, D.DersAdi, DH.SeviyeID, O.SoruOnayID, O.KomisyonUyeID
+ CONCAT_WS(' > ', KP.DugumAciklama, KD.DugumAciklama) AS FullDugumName, D.DersAdi, DH.SeviyeID, O.SoruOnayID, O.KomisyonUyeID,
+ UK.Adi AS KomisyonUyeAdi, UK.Soyadi AS KomisyonUyeSoyadi, FN_SNV_Bit(IFNULL(O.isOnaylandi, 0)) AS isOnaylandi
   FROM SB_Sorular S
   LEFT JOIN GNL_Kisiler K ON K.KisiID = S.OgretmenID
   LEFT JOIN KA_Dugumler KD ON KD.DugumID = S.DugumID
@@ -193,11 +196,16 @@ BEGIN
   LEFT JOIN KA_OgretimProgramlari OP ON OP.OgretimProgramiID = KD.OgretimProgramiID
   LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OP.DersHavuzuID
   LEFT JOIN GNL_Dersler D ON D.DersID = DH.DersID
-  INNER JOIN SB_SoruOnaylari O ON O.SoruID = S.SoruID AND O.isOnaylandi IS NULL
-  INNER JOIN SB_KomisyonUyeleri U ON U.KomisyonUyeID = O.KomisyonUyeID AND U.isAktif = 1
-  INNER JOIN OGT_OkulOgretmenleri OO ON OO.OkulOgretmenID = U.OkulOgretmenID AND OO.OgretmenID = KisiID
+  INNER JOIN SB_SoruOnaylari O ON O.SoruID = S.SoruID
+  LEFT JOIN SB_KomisyonUyeleri OU ON OU.KomisyonUyeID = O.KomisyonUyeID
+  LEFT JOIN OGT_OkulOgretmenleri OOU ON OOU.OkulOgretmenID = OU.OkulOgretmenID
+  LEFT JOIN GNL_Kisiler UK ON UK.KisiID = OOU.OgretmenID
   INNER JOIN SB_OkulSoruBankalari B ON B.OkulSoruBankaID = S.OkulSoruBankaID AND B.OkulID = OkulID
-  ORDER BY S.SoruTarihi;
+  WHERE EXISTS (SELECT 1 FROM SB_SoruOnaylari W
+                  INNER JOIN SB_KomisyonUyeleri U ON U.KomisyonUyeID = W.KomisyonUyeID AND U.isAktif = 1
+                  INNER JOIN OGT_OkulOgretmenleri OO ON OO.OkulOgretmenID = U.OkulOgretmenID AND OO.OgretmenID = KisiID
+                  WHERE W.SoruID = S.SoruID AND W.isOnaylandi IS NULL)
+  ORDER BY S.SoruTarihi, S.SoruID, UK.Adi, UK.Soyadi;
 END //
 
 -- FindDugumSorulariByDugumID: the bank's questions on the curriculum node, by classification number.
