@@ -177,15 +177,18 @@ BEGIN
   ORDER BY S.SoruTarihi;
 END //
 
--- FindForOnayBekleyenSorularByOkulIDKisiID: the school's questions waiting for approval by a
--- committee the person is an active member of (with that membership's KomisyonUyeID).
+-- FindForOnayBekleyenSorularByOkulIDKisiID: the school's questions waiting for the approval of a
+-- committee the person is an active member of, each with every member it waits for or was decided
+-- by (one row a member: KomisyonUyeID, KomisyonUyeAdi/Soyadi, isOnaylandi true when approved), the
+-- question's rows one after another (the approval list shows the question once, then its members).
 CREATE PROCEDURE PRC_SB_Sorular_FindForOnayBekleyenlerByOkulIDKisiID(IN OkulID CHAR(36), IN KisiID CHAR(36))
 BEGIN
   SELECT S.SoruID, S.OkulSoruBankaID, S.SoruTurID, S.SoruDurumID, S.CevapYerlesimSekilID, S.SoruSinifID, S.SoruGrupID, S.OgretmenDersYetkiID,
  S.DugumID, S.isAktif, S.ZorlukDerecesi, S.AyirtEtmeGuclugu, S.SoruTarihi, S.SoruKodu, S.AnahtarKelimeler, S.TasnifNo, S.BagliSoruID,
  S.isFenrario, S.BilgisayarNo, S.CevapSikHizalama, S.OncekiYilSoruID, S.OgretmenID, S.OgretmenID AS KisiID,
  K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, KD.DugumAciklama,
- CONCAT_WS(' > ', KP.DugumAciklama, KD.DugumAciklama) AS FullDugumName, D.DersAdi, DH.SeviyeID, O.SoruOnayID, O.KomisyonUyeID
+ CONCAT_WS(' > ', KP.DugumAciklama, KD.DugumAciklama) AS FullDugumName, D.DersAdi, DH.SeviyeID, O.SoruOnayID, O.KomisyonUyeID,
+ UK.Adi AS KomisyonUyeAdi, UK.Soyadi AS KomisyonUyeSoyadi, FN_SNV_Bit(IFNULL(O.isOnaylandi, 0)) AS isOnaylandi
   FROM SB_Sorular S
   LEFT JOIN GNL_Kisiler K ON K.KisiID = S.OgretmenID
   LEFT JOIN KA_Dugumler KD ON KD.DugumID = S.DugumID
@@ -193,11 +196,16 @@ BEGIN
   LEFT JOIN KA_OgretimProgramlari OP ON OP.OgretimProgramiID = KD.OgretimProgramiID
   LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OP.DersHavuzuID
   LEFT JOIN GNL_Dersler D ON D.DersID = DH.DersID
-  INNER JOIN SB_SoruOnaylari O ON O.SoruID = S.SoruID AND O.isOnaylandi IS NULL
-  INNER JOIN SB_KomisyonUyeleri U ON U.KomisyonUyeID = O.KomisyonUyeID AND U.isAktif = 1
-  INNER JOIN OGT_OkulOgretmenleri OO ON OO.OkulOgretmenID = U.OkulOgretmenID AND OO.OgretmenID = KisiID
+  INNER JOIN SB_SoruOnaylari O ON O.SoruID = S.SoruID
+  LEFT JOIN SB_KomisyonUyeleri OU ON OU.KomisyonUyeID = O.KomisyonUyeID
+  LEFT JOIN OGT_OkulOgretmenleri OOU ON OOU.OkulOgretmenID = OU.OkulOgretmenID
+  LEFT JOIN GNL_Kisiler UK ON UK.KisiID = OOU.OgretmenID
   INNER JOIN SB_OkulSoruBankalari B ON B.OkulSoruBankaID = S.OkulSoruBankaID AND B.OkulID = OkulID
-  ORDER BY S.SoruTarihi;
+  WHERE EXISTS (SELECT 1 FROM SB_SoruOnaylari W
+                  INNER JOIN SB_KomisyonUyeleri U ON U.KomisyonUyeID = W.KomisyonUyeID AND U.isAktif = 1
+                  INNER JOIN OGT_OkulOgretmenleri OO ON OO.OkulOgretmenID = U.OkulOgretmenID AND OO.OgretmenID = KisiID
+                  WHERE W.SoruID = S.SoruID AND W.isOnaylandi IS NULL)
+  ORDER BY S.SoruTarihi, S.SoruID, UK.Adi, UK.Soyadi;
 END //
 
 -- FindDugumSorulariByDugumID: the bank's questions on the curriculum node, by classification number.
@@ -219,26 +227,30 @@ BEGIN
   ORDER BY S.TasnifNo, S.SoruTarihi;
 END //
 
--- FindSoruKazanimlari: the outcomes of the question's curriculum (nodes marked isKazanim), isSelected 1
--- for those the question measures.
+-- FindSoruKazanimlari: the outcomes of the question's curriculum (nodes marked isKazanim, with their
+-- outcome's KazanimID, code and text), isSelected -1 for those the question measures (SB_SoruKazanimlari
+-- holds the outcome's KazanimID), else 0 (an int: the callers test isSelected=-1).
 CREATE PROCEDURE PRC_SB_SoruKazanimlari_Find(IN SoruID CHAR(36), IN EgitimYiliID SMALLINT)
 BEGIN
-  SELECT KZ.DugumID AS KazanimID, KZ.DugumID, KZ.DugumAciklama, KZ.DugumSira, KZ.ParentDugumID, SK.SoruKazanimID,
-         FN_SNV_Bit(SK.SoruKazanimID IS NOT NULL) AS isSelected
+  SELECT KZ.KazanimID, KZ.DugumID, KZ.DugumAciklama, KZ.DugumSira, KZ.ParentDugumID, SK.SoruKazanimID,
+         K.KazanimKodu, IFNULL(K.KazanimAciklama, KZ.DugumAciklama) AS KazanimAciklama,
+         FN_SNV_Int(-(SK.SoruKazanimID IS NOT NULL)) AS isSelected
     FROM SB_Sorular S
     INNER JOIN KA_Dugumler KD ON KD.DugumID = S.DugumID
     INNER JOIN KA_Dugumler KZ ON KZ.OgretimProgramiID = KD.OgretimProgramiID AND KZ.isKazanim = 1 AND KZ.isAktif = 1
-    LEFT JOIN SB_SoruKazanimlari SK ON SK.SoruID = S.SoruID AND SK.KazanimID = KZ.DugumID
+    LEFT JOIN KA_Kazanimlar K ON K.KazanimID = KZ.KazanimID
+    LEFT JOIN SB_SoruKazanimlari SK ON SK.SoruID = S.SoruID AND SK.KazanimID = KZ.KazanimID
     WHERE S.SoruID = SoruID
     ORDER BY KZ.DugumSira, KZ.DugumAciklama;
 END //
 
--- FindSoruKaynakcalari: the question's sources, with their text.
+-- FindSoruKaynakcalari: every source, with its text, isSelected -1 for the question's own sources
+-- (else 0), as the source picker ticks them and the question form lists those of -1.
 CREATE PROCEDURE PRC_SB_SoruKaynakcalari_Find(IN SoruID CHAR(36))
 BEGIN
-  SELECT SK.SoruKaynakcaID, SK.SoruID, SK.KaynakcaID, K.Aciklama
-    FROM SB_SoruKaynakcalari SK INNER JOIN SB_Kaynakcalar K ON K.KaynakcaID = SK.KaynakcaID
-    WHERE SK.SoruID = SoruID ORDER BY K.Aciklama;
+  SELECT SK.SoruKaynakcaID, SK.SoruID, K.KaynakcaID, K.Aciklama, FN_SNV_Int(-(SK.SoruKaynakcaID IS NOT NULL)) AS isSelected
+    FROM SB_Kaynakcalar K LEFT JOIN SB_SoruKaynakcalari SK ON SK.KaynakcaID = K.KaynakcaID AND SK.SoruID = SoruID
+    ORDER BY K.Aciklama;
 END //
 
 -- FindSoruSeviyesi: the level of the question (the level of its node's lesson).
@@ -443,12 +455,14 @@ END //
 -- FindSoruKazanimlariForSoruIdKeyword: as FindSoruKazanimlari, only the outcomes whose text holds Keyword.
 CREATE PROCEDURE PRC_SB_SoruKazanimlari_FindForSoruIDKeyword(IN SoruID CHAR(36), IN Keyword VARCHAR(4000))
 BEGIN
-  SELECT KZ.DugumID AS KazanimID, KZ.DugumID, KZ.DugumAciklama, KZ.DugumSira, KZ.ParentDugumID, SK.SoruKazanimID,
-         FN_SNV_Bit(SK.SoruKazanimID IS NOT NULL) AS isSelected
+  SELECT KZ.KazanimID, KZ.DugumID, KZ.DugumAciklama, KZ.DugumSira, KZ.ParentDugumID, SK.SoruKazanimID,
+         K.KazanimKodu, IFNULL(K.KazanimAciklama, KZ.DugumAciklama) AS KazanimAciklama,
+         FN_SNV_Int(-(SK.SoruKazanimID IS NOT NULL)) AS isSelected
     FROM SB_Sorular S
     INNER JOIN KA_Dugumler KD ON KD.DugumID = S.DugumID
     INNER JOIN KA_Dugumler KZ ON KZ.OgretimProgramiID = KD.OgretimProgramiID AND KZ.isKazanim = 1 AND KZ.isAktif = 1
-    LEFT JOIN SB_SoruKazanimlari SK ON SK.SoruID = S.SoruID AND SK.KazanimID = KZ.DugumID
+    LEFT JOIN KA_Kazanimlar K ON K.KazanimID = KZ.KazanimID
+    LEFT JOIN SB_SoruKazanimlari SK ON SK.SoruID = S.SoruID AND SK.KazanimID = KZ.KazanimID
     WHERE S.SoruID = SoruID AND (NULLIF(Keyword, '') IS NULL OR KZ.DugumAciklama LIKE CONCAT('%', Keyword, '%'))
     ORDER BY KZ.DugumSira, KZ.DugumAciklama;
 END //
