@@ -1,6 +1,7 @@
 -- Seed rows of the KRM part (keys 5a1e0000-0000-4000-8027-...), on the shared seed: the school's
 -- fields of study with a branch and their lessons, Elif Arslan's (9-A) choice of field, Derya
--- Kurt (10-A) leaving with a certificate (reason 1), a penalty of Can Doğan (9-A, 5 points),
+-- Kurt (10-A) leaving with a certificate (reason 1), two penalties of Can Doğan (9-A, 5 points; the
+-- second cancelled and its points refunded: the list's two check boxes),
 -- the year's level computation, a technical department with its transfer lesson, a field name.
 
 INSERT INTO KRM_AlanBolumler (AlanBolumID, OkulID, AlanBolumAdi, AlanBolumOrtalamasi) VALUES
@@ -22,6 +23,11 @@ INSERT INTO KRM_OgrenciSeviyeleri (OgrenciSeviyeID, TasdiknameNedenID, AlanDalDe
 INSERT INTO KRM_OgrenciCezalari (OgrenciCezaID, OgrenciID, DisiplinCezaDetayID, Tarihi, Aciklama, DusulenDavranisPuani, DersYiliID) VALUES
   ('5a1e0000-0000-4000-8027-000000000031', '5a1e0000-0000-4000-8000-000000000803', 101, '2025-10-14', 'Derse geç kaldı', 5.00,
    '5a1e0000-0000-4000-8000-000000000d01');
+
+INSERT INTO KRM_OgrenciCezalari (OgrenciCezaID, OgrenciID, DisiplinCezaDetayID, Tarihi, Aciklama, DusulenDavranisPuani, DersYiliID,
+    Iptal, IptalAciklama, IadeTarihi, IadeKararNo, DavranisPuaniIadeEdildiMi) VALUES
+  ('5a1e0000-0000-4000-8027-000000000032', '5a1e0000-0000-4000-8000-000000000803', 101, '2025-09-22', 'Törene geç kaldı', 5.00,
+   '5a1e0000-0000-4000-8000-000000000d01', 1, 'Kurul kararı kaldırdı', '2025-10-01', '7', 1);
 
 INSERT INTO KRM_SeviyeHesaplamaSekilleri (DersYiliID, SeviyeID, HesaplamaTurID, SinifGecmeOrtalamasi, AlanDalOrtalamasi, AlanDalEtkisi) VALUES
   ('5a1e0000-0000-4000-8000-000000000d01', 11, 1, 50.00, 50.00, 0),

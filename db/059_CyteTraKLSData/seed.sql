@@ -1,7 +1,8 @@
 -- Seed rows of the KLS part (keys 5a1e0000-0000-4000-8059-...), on the shared seed: the year's three
--- behaviours with Ahmet Çelik's (9-A) first-term grades in two of them, a KLS penalty of Emre Şahin
--- (9-B), Selin Aydın (9-B) a transported student, two skills of 9-A's Matematik in the development
--- report with Ahmet's first-term mark in one, a sanction of Zehra Koç (9-B), the class teacher's
+-- behaviours with Ahmet Çelik's (9-A) first-term grades in two of them, two KLS penalties of Emre
+-- Şahin (9-B; the October one cancelled and its points refunded), Selin Aydın (9-B) a transported
+-- student, two skills of 9-A's Matematik in the development report with Ahmet's first-term mark in
+-- one, a sanction of Zehra Koç (9-B), the class teacher's
 -- view of Ahmet's year.
 
 INSERT INTO KLS_OgrenciDavranislari (OgrenciDavranisID, DersYiliID, DavranisTanimi, Sira) VALUES
@@ -16,6 +17,11 @@ INSERT INTO KLS_OgrenciDavranisNotlari (OgrenciDavranisNotID, DonemID, OgrenciSe
 INSERT INTO KLS_OgrenciCezalari (OgrenciCezaID, OgrenciID, DisiplinCezaDetayID, Tarihi, Aciklama, DusulenDavranisPuani, DersYiliID) VALUES
   ('5a1e0000-0000-4000-8059-000000000021', '5a1e0000-0000-4000-8000-000000000805', 102, '2025-11-03', 'Sınıfı kirletti', 5.00,
    '5a1e0000-0000-4000-8000-000000000d01');
+
+INSERT INTO KLS_OgrenciCezalari (OgrenciCezaID, OgrenciID, DisiplinCezaDetayID, Tarihi, Aciklama, DusulenDavranisPuani, DersYiliID,
+    Iptal, IptalAciklama, IadeTarihi, IadeKararNo, DavranisPuaniIadeEdildiMi) VALUES
+  ('5a1e0000-0000-4000-8059-000000000022', '5a1e0000-0000-4000-8000-000000000805', 102, '2025-10-20', 'Törene geç kaldı', 5.00,
+   '5a1e0000-0000-4000-8000-000000000d01', 1, 'Kurul kararı kaldırdı', '2025-10-27', '7', 1);
 
 INSERT INTO KLS_Ogrenciler (OgrenciID, AtladigiSeviye, Tasimali, TasimaliOkulAdi) VALUES
   ('5a1e0000-0000-4000-8000-000000000806', 0, 1, 'Köy İlkokulu');

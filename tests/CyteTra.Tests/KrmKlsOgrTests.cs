@@ -122,7 +122,8 @@ namespace CyteTra.Tests
         }
 
         // /_KRM/OgrenciCeza_mn.aspx: a penalty is saved for the student, the grid lists it with the
-        // year, the penalty and the deed's article, and the delete removes it.
+        // year, the penalty and the deed's article, its flags as the text "True" that ItemDataBound
+        // ticks the cancelled / refunded check boxes by, and the delete removes it.
         [Fact]
         public void KrmPenaltyIsSavedListedAndDeleted()
         {
@@ -130,7 +131,8 @@ namespace CyteTra.Tests
             string id = dal.save(new KRMOgrenciCeza
             {
                 OgrenciID = CanDogan, DisiplinCezaDetayID = 201, Tarihi = new DateTime(2025, 12, 2),
-                Aciklama = "Derse girmedi", DusulenDavranisPuani = 15m, DersYiliID = DersYili
+                Aciklama = "Derse girmedi", DusulenDavranisPuani = 15m, DersYiliID = DersYili,
+                Iptal = true, DavranisPuaniIadeEdildiMi = true
             });
             try
             {
@@ -138,6 +140,8 @@ namespace CyteTra.Tests
                 Assert.Equal("Okuldan kısa süreli uzaklaştırma", r["DisiplinCezasi"].ToString());
                 Assert.Equal("1", r["Sira"].ToString());
                 Assert.Equal("2025 - 2026", r["EgitimYili"].ToString());
+                Assert.Equal("True", r["Iptal"].ToString());
+                Assert.Equal("True", r["DavranisPuaniIadeEdildiMi"].ToString());
                 Assert.Equal(2, new KRMDisiplinCezaDetayDAL().Find_ByDisiplinCezaDetayID(201));
             }
             finally
