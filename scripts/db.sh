@@ -2,6 +2,8 @@
 # Starts the project's MariaDB on 127.0.0.1:3306 (data under .data/, ignored by git), with
 # lower_case_table_names=1 and sql_mode=MSSQL, creates the database CyteTra from db/ on the first
 # start (or with --reload), and returns once the server answers. A running server is left as it is.
+# Its temporary files go to .data/run/, not the shared /tmp: a MariaDB server starting removes every
+# #sql file in its tmpdir, which breaks the running queries of any other server on the machine.
 set -euo pipefail
 export LC_ALL=C
 cd "$(dirname "$0")/.."
@@ -17,13 +19,13 @@ if [ ! -d "$DATA/mysql" ]; then
   mkdir -p "$DATA"
   mariadb-install-db --no-defaults --datadir="$DATA" --user="$(id -un)" \
     --lower-case-table-names=1 --auth-root-authentication-method=normal \
-    --skip-test-db >"$RUN/install.log" 2>&1
+    --skip-test-db --tmpdir="$RUN" >"$RUN/install.log" 2>&1
   NEW=1
 fi
 
 if ! client -e 'SELECT 1' >/dev/null 2>&1; then
   mariadbd --no-defaults --datadir="$DATA" --user="$(id -un)" --bind-address=127.0.0.1 \
-    --port="$PORT" --socket="$SOCK" --pid-file="$RUN/mariadb.pid" --lower-case-table-names=1 \
+    --port="$PORT" --socket="$SOCK" --pid-file="$RUN/mariadb.pid" --lower-case-table-names=1 --tmpdir="$RUN" \
     --sql-mode=MSSQL --character-set-server=utf8mb4 --collation-server=utf8mb4_turkish_ci \
     --log-error="$RUN/mariadb.err" &
   for i in $(seq 1 60); do client -e 'SELECT 1' >/dev/null 2>&1 && break; sleep 0.5; done

@@ -302,7 +302,7 @@ namespace CyteTra.Tests
             var dal = new OkulKullaniciDAL();
             var ok = (OkulKullanici)dal.convertToEntity(dal.Find_ByOkulIDKisiID(Okul, Yonetici).Tables[0].Rows[0]);
             Assert.Equal(new[] { Rol.Okul_Yoneticisi }, ok.Roller.ToArray());
-            string kisi = "5a1e0000-0000-4000-8000-000000000544";
+            string kisi = "5a1e0000-0000-4000-8000-000000000542"; // Mehmet Kaya: no user at the school yet (544 has the RHB seed's, which the delete would take)
             string id = dal.save(new OkulKullanici { OkulID = Okul, KisiID = kisi, Roller = new List<Rol> { Rol.Ogretmen, Rol.PDR_Uzmani } });
             try
             {
