@@ -462,14 +462,19 @@ BEGIN
 END //
 
 -- FindByOkulIDSinavIDForBinaKatMekan: the school's students of the exam with the room they are
--- seated in (MekanID, MekanKodu, MekanAciklama, SinavSinifKodu), by room and seat.
+-- seated in (MekanID, MekanKodu, MekanAciklama, SinavSinifKodu), by room and seat; per room its exam classes
+-- (SinifAciklama) and the school's students seated there (OgrenciSayisi, INT through FN_SNV_Int: the room tree unboxes it as int).
 CREATE PROCEDURE PRC_SNV_SinavOgrencileri_FindByOkulIDSinavIDForBinaKatMekan(IN OkulID CHAR(36), IN SinavID CHAR(36))
 BEGIN
   SELECT SOG.SinavOgrenciID, SOG.SinavOkulID, SOG.SinavSinifID, SOG.OgrenciSeviyeID, SOG.SinavKitapcikID, SOG.SinavaGirecegiOkulID,
  SOG.OgrenciNumarasi, SOG.MekanYeriSiraNo, SOG.SinifKodu, SOG.TelafiSinavinaGirecekMi, SOG.Girmedi, SOG.SinavOptikDosyaID,
  SO.SinavID, SO.OkulID, O.OkulAdi, OS.OgrenciID, K.KisiID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
  K.TCKimlikNo, OS.SinifID, SN.SinifAdi, SKT.KitapcikTurID, SKT.KitapcikAdi, SKT.KitapcikAciklamasi,
- CASE WHEN SOG.SinavaGirecegiOkulID IS NOT NULL AND SOG.SinavaGirecegiOkulID <> SO.OkulID THEN '* ' ELSE '' END AS isOgrenciDisaridan, SS.MekanID, M.MekanKodu, M.MekanAciklama, SS.SinifKodu AS SinavSinifKodu, M.KatID, KT.BinaID
+ CASE WHEN SOG.SinavaGirecegiOkulID IS NOT NULL AND SOG.SinavaGirecegiOkulID <> SO.OkulID THEN '* ' ELSE '' END AS isOgrenciDisaridan, SS.MekanID, M.MekanKodu, M.MekanAciklama, SS.SinifKodu AS SinavSinifKodu, M.KatID, KT.BinaID,
+ (SELECT GROUP_CONCAT(SS2.SinifKodu ORDER BY SS2.SinifKodu SEPARATOR ', ') FROM SNV_SinavSiniflari SS2
+   WHERE SS2.SinavID = SO.SinavID AND SS2.MekanID = SS.MekanID) AS SinifAciklama,
+ FN_SNV_Int((SELECT COUNT(*) FROM SNV_SinavOgrencileri SOG2 INNER JOIN SNV_SinavSiniflari SS3 ON SS3.SinavSinifID = SOG2.SinavSinifID
+   WHERE SOG2.SinavOkulID = SOG.SinavOkulID AND SS3.MekanID = SS.MekanID)) AS OgrenciSayisi
   FROM SNV_SinavOgrencileri SOG
   INNER JOIN SNV_SinavOkullari SO ON SO.SinavOkulID = SOG.SinavOkulID
   LEFT JOIN GNL_Okullar O ON O.OkulID = SO.OkulID

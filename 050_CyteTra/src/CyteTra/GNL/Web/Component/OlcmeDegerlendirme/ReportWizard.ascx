@@ -65,7 +65,7 @@
 <gnl:bLegendLabel ID="bLegendLabel33" runat="server" />
 <gnl:bLabel ID="blabel41" runat="server" />
 <gnl:bDropDownList ID="bDropDownList_KatilimOraniOrder" runat="server" />
-<gnl:bLinkButton ID="bLinkButton3" runat="server" />
+<gnl:bLinkButton ID="bLinkButton3" runat="server" OnClick="bLinkButton_SinavBazindaListe_SinavKatilimOranlari_Click" />
 <div id="div6" runat="server"></div>
 <gnl:bLegendLabel ID="bLegendLabel36" runat="server" />
 <gnl:bLinkButton ID="bLinkButton5" runat="server" />
@@ -309,7 +309,7 @@
 <gnl:bDropDownList ID="bDropDownList_StandartaUlasamayanOgrenciler" runat="server" />
 <gnl:bLabel ID="blabel60" runat="server" />
 <gnl:bTextBox ID="bTextBasariSiiri" runat="server" />
-<gnl:bLabel ID="blblStndUlsOgrUyari" runat="server" />
+<gnl:bLabel ID="blblStndUlsOgrUyari" runat="server" Visible="false" />
 <gnl:bLinkButton ID="bLinkButton26" runat="server" />
 <gnl:bLinkButton ID="bLinkButton31" runat="server" OnClick="bLinkButton31_Click" />
 <gnl:bLinkButton ID="bLinkButton_StandartaUlasamayan_KonuBazli_Excel" runat="server" OnClick="bLinkButton_StandartaUlasamayan_KonuBazli_Excel_Click" />
@@ -375,7 +375,7 @@
 <gnl:bLinkButton ID="bLinkButton10" runat="server" />
 <div id="div600" runat="server"></div>
 <gnl:bLegendLabel ID="bLegendLabel41" runat="server" />
-<gnl:bLinkButton ID="bLinkButton7" runat="server" />
+<gnl:bLinkButton ID="bLinkButton7" runat="server" OnClick="bLinkButton_OkulIciListeler_SinavaGirmeyenOgrenciler_Click" />
 <div id="div721" runat="server"></div>
 <gnl:bLegendLabel ID="bLegendLabel47" runat="server" />
 <gnl:bLinkButton ID="bLinkButton13" runat="server" />
@@ -383,7 +383,7 @@
 <gnl:bLegendLabel ID="bLegendLabel48" runat="server" />
 <gnl:bLabel ID="blabel51" runat="server" />
 <gnl:bDropDownList ID="bDropDownList_SinifPuanFrekansListesi_PuanTuru" runat="server" />
-<gnl:bLinkButton ID="bLinkButton14" runat="server" />
+<gnl:bLinkButton ID="bLinkButton14" runat="server" OnClick="ReportWizard_OkulIciListeler_SinifAnalizleri_SinifPuanFrekansListesi_Click" />
 <div id="div723" runat="server"></div>
 <gnl:bLegendLabel ID="bLegendLabel49" runat="server" />
 <gnl:bLabel ID="blabel52" runat="server" />

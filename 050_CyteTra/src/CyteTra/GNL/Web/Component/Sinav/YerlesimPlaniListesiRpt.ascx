@@ -19,6 +19,6 @@
 <gnl:bLabel ID="blabelPrint" runat="server" />
 <gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_Click" />
 <gnl:bLabel ID="blabel1" runat="server" />
-<gnl:bActionBar ID="bActionBar1" runat="server" />
+<gnl:bActionBar ID="bActionBar1" runat="server" OnActionBarClick="bActionBarA4_Click" />
 <gnl:bLabel ID="blabel2" runat="server" />
-<gnl:bActionBar ID="bActionBar2" runat="server" />
+<gnl:bActionBar ID="bActionBar2" runat="server" OnActionBarClick="bActionBarA4Yatay_Click" />

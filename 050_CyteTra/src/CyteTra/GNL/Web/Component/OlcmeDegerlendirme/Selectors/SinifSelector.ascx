@@ -6,4 +6,4 @@
 <gnl:bCheckBox ID="bCheckBoxOkulGrubu" runat="server" AutoPostBack="true" OnCheckedChanged="bCheckBoxOkulGrubu_CheckedChanged" />
 <table><tr><td id="trDevletOzel" runat="server"></td></tr></table>
 <gnl:bDropDownList ID="bdropdownListDevletOzel" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bdropdownListDevletOzel_SelectedIndexChanged" />
-<gnl:bTreeView ID="TV" runat="server" />
+<gnl:bTreeView ID="TV" runat="server" CheckBoxes="true" />
