@@ -29,13 +29,25 @@ BEGIN
 END //
 
 -- Find_BySinavIDForRpt: the exam's schools for the schools report: where each is, its name and
--- code, and how many students it has in the exam.
+-- code, and how many students it has in the exam; on each row the exam's header the report control shows (the
+-- organizing school, type, level, date, duration, description; the application mode by its SinavUygulamaSekilleri name:
+-- no name table stands in db/).
 CREATE PROCEDURE PRC_SNV_RPT_SinavOkullari_FindBySinavID(IN SinavID CHAR(36))
 BEGIN
   SELECT SO.SinavOkulID, SO.SinavID, SO.OkulID, O.OkulAdi, O.ALRINIAKodu, IL.IlAdi, ILC.IlceAdi,
-         FN_SNV_Int((SELECT COUNT(*) FROM SNV_SinavOgrencileri SOG WHERE SOG.SinavOkulID = SO.SinavOkulID)) AS OgrenciSayisi
+         FN_SNV_Int((SELECT COUNT(*) FROM SNV_SinavOgrencileri SOG WHERE SOG.SinavOkulID = SO.SinavOkulID)) AS OgrenciSayisi,
+         DK.OkulAdi AS DuzenleyenKurumAdi, ST.SinavTurAdi, FN_SNV_SeviyeAdi(S.SeviyeID) AS SeviyeAdi,
+         CASE S.SinavUygulamaSekliID WHEN 0 THEN 'IlkDefaGetiril' WHEN 1 THEN 'Optik' WHEN 2 THEN 'Online'
+           WHEN 3 THEN 'YaziliKlasik' WHEN 4 THEN 'Elektronik' WHEN 5 THEN 'CEVAP_KITAPCIGI_UZERINDEN'
+           WHEN 6 THEN 'CevrimiciSifirdaCevaplari' WHEN 7 THEN 'SifirdaCevaplari' WHEN 8 THEN 'OgrenciVeVeliTarafindanCozulen'
+           WHEN 9 THEN 'teogvsbk' WHEN 10 THEN 'ElleGiris' WHEN 11 THEN 'NotGirisiHsinav' WHEN 12 THEN 'Dershane'
+         END AS SinavUygulamaSekliAdi,
+         S.SinavTarihi, S.SinavSuresi, S.SinavAciklamasi
     FROM SNV_SinavOkullari SO
     INNER JOIN GNL_Okullar O ON O.OkulID = SO.OkulID
+    INNER JOIN SNV_Sinavlar S ON S.SinavID = SO.SinavID
+    LEFT JOIN GNL_Okullar DK ON DK.OkulID = S.OkulID
+    LEFT JOIN SNV_SinavTurleri ST ON ST.SinavTurID = S.SinavTurID
     LEFT JOIN GNL_Adresler A ON A.AdresID = O.AdresID
     LEFT JOIN GNL_Ilceler ILC ON ILC.IlceID = A.IlceID
     LEFT JOIN GNL_Iller IL ON IL.IlID = ILC.IlID
