@@ -257,5 +257,39 @@ namespace CyteTra.Tests
             Assert.True(ds.Tables.Count >= 4);
             Assert.Equal("Deneme Lisesi", ds.Tables[1].Rows[0]["OkulAdi"].ToString());
         }
+
+        // _GNL/TopluGorusIsleme_sablon?Deger=..: a template slot's Ekle saves the evaluation text as the school's
+        // teaching-practice template; the page lists the school's templates in its slots, and Ekle on a filled
+        // slot (its RaporSabitID) replaces that template's text instead of adding one.
+        [Fact]
+        public void EvaluationTemplateSlotSavesAndThenReplacesTheSchoolsTemplate()
+        {
+            var dal = new RaporSabitDAL();
+            var sablon = new RaporSabit
+            {
+                ID = "00000000-0000-0000-0000-000000000000", OkulID = Okul,
+                RaporSabitTurleri = RaporSabitTurleri.OgretmenlikUygulamasiDegerlendirmeRaporu, Metin = "Uygulama başarılı"
+            };
+            try
+            {
+                sablon.ID = dal.save(sablon);
+                sablon.Metin = "Uygulama çok başarılı";
+                dal.save(sablon);
+                DataTable dt = dal.find(Okul, RaporSabitTurleri.OgretmenlikUygulamasiDegerlendirmeRaporu).Tables[0];
+                DataRow[] ours = dt.Rows.Cast<DataRow>().Where(r => r["RaporSabitID"].ToString() == sablon.ID).ToArray();
+                Assert.Equal("Uygulama çok başarılı", Assert.Single(ours)["Metin"].ToString());
+                Assert.DoesNotContain("Uygulama başarılı", Column(dt, "Metin"));
+            }
+            finally
+            {
+                using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+                using (var cmd = new MySqlCommand("DELETE FROM GNL_RaporSabitleri WHERE RaporSabitID = @RaporSabitID", c))
+                {
+                    cmd.Parameters.AddWithValue("@RaporSabitID", sablon.ID);
+                    c.Open();
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
     }
 }
