@@ -116,33 +116,26 @@ BEGIN
     WHERE OS.SinifID = SinifID;
 END //
 
--- findOgrenciKaldigiDersler: the class's students (of the archive type) with the lessons they failed
--- (GNL_OgrenciYilsonuNotlari.YilsonuBasarili 0, GNL-4's table) or took over by hand; DersleriAta gives the class
--- lessons they are not yet assigned instead.
+-- AtanmayanDersler (TopluDersIsleme_mn): the class's compulsory lessons (GNL_DersHavuzlari.SecmeliDers 0) that its
+-- students of the archive type don't take yet (no GNL_OgrenciDersleri row). DersleriAta 0 answers their count (one
+-- per student and lesson; the DAL unboxes an INT); DersleriAta 1 gives each such student the lesson.
 CREATE PROCEDURE PRC_GNL_OgrenciDers_AtanmayanDersler(IN SinifID CHAR(36), IN OgrenciArsivTurID INT, IN DersleriAta TINYINT(1))
 BEGIN
   IF IFNULL(DersleriAta, 0) = 1 THEN
-    SELECT OS.OgrenciSeviyeID, OS.OgrenciID, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, SD.SinifDersID, SD.DersHavuzuID, D.DersAdi, DH.DersKodu
+    INSERT INTO GNL_OgrenciDersleri (OgrenciDersID, OgrenciSeviyeID, DersHavuzuID, DersiBirakti, ElleSorumlu, YillikProjeAldi)
+    SELECT UUID(), OS.OgrenciSeviyeID, SD.DersHavuzuID, 0, 0, 0
       FROM GNL_OgrenciSeviyeleri OS
-      INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
       INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = OS.SinifID
       INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
-      INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
-      WHERE OS.SinifID = SinifID AND (OgrenciArsivTurID IS NULL OR OS.OgrenciArsivTurID = OgrenciArsivTurID)
-        AND NOT EXISTS (SELECT 1 FROM GNL_OgrenciDersleri OD WHERE OD.OgrenciSeviyeID = OS.OgrenciSeviyeID AND OD.DersHavuzuID = SD.DersHavuzuID)
-      ORDER BY K.Adi, K.Soyadi, SD.Sira;
+      WHERE OS.SinifID = SinifID AND (OgrenciArsivTurID IS NULL OR OS.OgrenciArsivTurID = OgrenciArsivTurID) AND DH.SecmeliDers = 0
+        AND NOT EXISTS (SELECT 1 FROM GNL_OgrenciDersleri OD WHERE OD.OgrenciSeviyeID = OS.OgrenciSeviyeID AND OD.DersHavuzuID = SD.DersHavuzuID);
   ELSE
-    SELECT OS.OgrenciSeviyeID, OS.OgrenciID, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, OD.OgrenciDersID, OD.DersHavuzuID, D.DersAdi,
-           DH.DersKodu, OD.ElleSorumlu, YN.YilsonuNotu
+    SELECT FN_SNV_Int(COUNT(*)) AS Sayi
       FROM GNL_OgrenciSeviyeleri OS
-      INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
-      INNER JOIN GNL_OgrenciDersleri OD ON OD.OgrenciSeviyeID = OS.OgrenciSeviyeID
-      INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OD.DersHavuzuID
-      INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
-      LEFT JOIN GNL_OgrenciYilsonuNotlari YN ON YN.OgrenciDersID = OD.OgrenciDersID
-      WHERE OS.SinifID = SinifID AND (OgrenciArsivTurID IS NULL OR OS.OgrenciArsivTurID = OgrenciArsivTurID)
-        AND (OD.ElleSorumlu = 1 OR YN.YilsonuBasarili = 0)
-      ORDER BY K.Adi, K.Soyadi, D.DersAdi;
+      INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = OS.SinifID
+      INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
+      WHERE OS.SinifID = SinifID AND (OgrenciArsivTurID IS NULL OR OS.OgrenciArsivTurID = OgrenciArsivTurID) AND DH.SecmeliDers = 0
+        AND NOT EXISTS (SELECT 1 FROM GNL_OgrenciDersleri OD WHERE OD.OgrenciSeviyeID = OS.OgrenciSeviyeID AND OD.DersHavuzuID = SD.DersHavuzuID);
   END IF;
 END //
 

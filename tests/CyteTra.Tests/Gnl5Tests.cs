@@ -33,13 +33,16 @@ namespace CyteTra.Tests
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
 
-        private static object Scalar(string sql)
+        private static object Scalar(string sql, params MySqlParameter[] parameters)
         {
             using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
             {
                 c.Open();
                 using (var cmd = new MySqlCommand(sql, c))
+                {
+                    cmd.Parameters.AddRange(parameters);
                     return cmd.ExecuteScalar();
+                }
             }
         }
 
@@ -282,13 +285,35 @@ namespace CyteTra.Tests
             }
             finally
             {
-                using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
-                using (var cmd = new MySqlCommand("DELETE FROM GNL_RaporSabitleri WHERE RaporSabitID = @RaporSabitID", c))
-                {
-                    cmd.Parameters.AddWithValue("@RaporSabitID", sablon.ID);
-                    c.Open();
-                    cmd.ExecuteNonQuery();
-                }
+                Scalar("DELETE FROM GNL_RaporSabitleri WHERE RaporSabitID = @RaporSabitID", new MySqlParameter("@RaporSabitID", sablon.ID));
+            }
+        }
+
+        // _GNL/TopluDersIsleme_mn?ID=<class>: when a student of the class lacks one of its compulsory lessons the page
+        // shows the "assign lessons" link; the link gives every such student the lesson, and the link goes.
+        [Fact]
+        public void AssigningCompulsoryLessonsGivesTheStudentTheLessonHeLacked()
+        {
+            var dal = new OgrenciDersDAL();
+            var seviye = new MySqlParameter("@OgrenciSeviyeID", AhmetCelikSeviye);
+            var ders = new MySqlParameter("@DersHavuzuID", "5a1e0000-0000-4000-8000-000000000621");
+            string seeded = Scalar("SELECT OgrenciDersID FROM GNL_OgrenciDersleri WHERE OgrenciSeviyeID = @OgrenciSeviyeID AND DersHavuzuID = @DersHavuzuID", seviye, ders).ToString();
+            Assert.False(dal.AtanmayanDersVarmi(DokuzA, OgrenciArsivTurleri.Normal));
+            Scalar("DELETE FROM GNL_OgrenciDersleri WHERE OgrenciDersID = @OgrenciDersID", new MySqlParameter("@OgrenciDersID", seeded));
+            try
+            {
+                Assert.True(dal.AtanmayanDersVarmi(DokuzA, OgrenciArsivTurleri.Normal));
+                dal.DersleriAta(DokuzA, OgrenciArsivTurleri.Normal);
+                Assert.False(dal.AtanmayanDersVarmi(DokuzA, OgrenciArsivTurleri.Normal));
+                Assert.Contains(dal.find_bySinif(DokuzA).Tables[0].Rows.Cast<DataRow>(),
+                    r => r["OgrenciSeviyeID"].ToString() == AhmetCelikSeviye && r["DersHavuzuID"].ToString() == "5a1e0000-0000-4000-8000-000000000621");
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciDersleri WHERE OgrenciSeviyeID = @OgrenciSeviyeID AND DersHavuzuID = @DersHavuzuID",
+                    new MySqlParameter("@OgrenciSeviyeID", AhmetCelikSeviye), new MySqlParameter("@DersHavuzuID", "5a1e0000-0000-4000-8000-000000000621"));
+                Scalar("INSERT INTO GNL_OgrenciDersleri (OgrenciDersID, OgrenciSeviyeID, DersHavuzuID, DersiBirakti, ElleSorumlu, YillikProjeAldi) VALUES (@OgrenciDersID, @OgrenciSeviyeID, @DersHavuzuID, 0, 0, 0)",
+                    new MySqlParameter("@OgrenciDersID", seeded), new MySqlParameter("@OgrenciSeviyeID", AhmetCelikSeviye), new MySqlParameter("@DersHavuzuID", "5a1e0000-0000-4000-8000-000000000621"));
             }
         }
     }
