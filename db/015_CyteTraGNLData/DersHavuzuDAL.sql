@@ -541,11 +541,9 @@ CREATE PROCEDURE PRC_GNL_DersHavuzu_SortXML(OUT Result TINYINT(1), IN DersHavuzu
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(IFNULL(DersHavuzuXML, ''), 'count(//Ders)');
   DECLARE i INT DEFAULT 1;
-  DECLARE x LONGTEXT;
   WHILE i <= n DO
-    SET x = CONCAT('<Ders ', SUBSTRING_INDEX(SUBSTRING_INDEX(SUBSTRING_INDEX(DersHavuzuXML, '<Ders ', i + 1), '<Ders ', -1), '/>', 1), '/>');
-    UPDATE GNL_DersHavuzlari SET Sira = CAST(ExtractValue(x, '/Ders/@SiraNo') AS SIGNED)
-     WHERE GNL_DersHavuzlari.DersHavuzuID = ExtractValue(x, '/Ders/@ID');
+    UPDATE GNL_DersHavuzlari SET Sira = CAST(ExtractValue(DersHavuzuXML, CONCAT('//Ders[', i, ']/@SiraNo')) AS SIGNED)
+     WHERE GNL_DersHavuzlari.DersHavuzuID = ExtractValue(DersHavuzuXML, CONCAT('//Ders[', i, ']/@ID'));
     SET i = i + 1;
   END WHILE;
   SET Result = 1;

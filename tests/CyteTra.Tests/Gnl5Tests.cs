@@ -316,5 +316,36 @@ namespace CyteTra.Tests
                     new MySqlParameter("@OgrenciDersID", seeded), new MySqlParameter("@OgrenciSeviyeID", AhmetCelikSeviye), new MySqlParameter("@DersHavuzuID", "5a1e0000-0000-4000-8000-000000000621"));
             }
         }
+
+        // _GNL/DersHavuzu/sort.aspx?DersYiliID=..&SeviyeID=11: Save puts the level's lessons in the order of the list
+        // (its XML built as the page builds it, SiraNo by position); the level's lessons are then listed in that order.
+        [Fact]
+        public void LevelLessonsAreSavedInTheListsOrder()
+        {
+            var dal = new DersHavuzuDAL();
+            Func<string[]> sira = () => dal.find(DersYili, Seviyeler.Lise_1, false).Tables[0].Select("AltDers = 0").Select(r => r["DersHavuzuID"].ToString()).ToArray();
+            Func<string[], string> xml = ids =>
+            {
+                var x = new XMLParameter("DersHavuzu");
+                for (int n = 1; n <= ids.Length; n++)
+                {
+                    System.Xml.XmlElement e = x.Add("Ders", "");
+                    x.AddAttribute(e, "ID", ids[n - 1]);
+                    x.AddAttribute(e, "SiraNo", n.ToString());
+                }
+                return x.ToString();
+            };
+            string[] before = sira();
+            string[] reversed = Enumerable.Reverse(before).ToArray();
+            try
+            {
+                Assert.True(dal.sort(xml(reversed)));
+                Assert.Equal(reversed, sira());
+            }
+            finally
+            {
+                dal.sort(xml(before));
+            }
+        }
     }
 }
