@@ -122,7 +122,8 @@ namespace CyteTra.Tests
         }
 
         // /_KRM/OgrenciCeza_mn.aspx: a penalty is saved for the student, the grid lists it with the
-        // year, the penalty and the deed's article, and the delete removes it.
+        // year, the penalty and the deed's article, its flags as the text "True" that ItemDataBound
+        // ticks the cancelled / refunded check boxes by, and the delete removes it.
         [Fact]
         public void KrmPenaltyIsSavedListedAndDeleted()
         {
@@ -130,7 +131,8 @@ namespace CyteTra.Tests
             string id = dal.save(new KRMOgrenciCeza
             {
                 OgrenciID = CanDogan, DisiplinCezaDetayID = 201, Tarihi = new DateTime(2025, 12, 2),
-                Aciklama = "Derse girmedi", DusulenDavranisPuani = 15m, DersYiliID = DersYili
+                Aciklama = "Derse girmedi", DusulenDavranisPuani = 15m, DersYiliID = DersYili,
+                Iptal = true, DavranisPuaniIadeEdildiMi = true
             });
             try
             {
@@ -138,6 +140,8 @@ namespace CyteTra.Tests
                 Assert.Equal("Okuldan kısa süreli uzaklaştırma", r["DisiplinCezasi"].ToString());
                 Assert.Equal("1", r["Sira"].ToString());
                 Assert.Equal("2025 - 2026", r["EgitimYili"].ToString());
+                Assert.Equal("True", r["Iptal"].ToString());
+                Assert.Equal("True", r["DavranisPuaniIadeEdildiMi"].ToString());
                 Assert.Equal(2, new KRMDisiplinCezaDetayDAL().Find_ByDisiplinCezaDetayID(201));
             }
             finally
@@ -322,6 +326,18 @@ namespace CyteTra.Tests
             {
                 Execute("DELETE FROM ATF_GelisimSosyal WHERE GelisimSosyalID = '5a1e0000-0000-4000-80ff-000000000026'");
             }
+        }
+
+        // _OGR/OGRSosyalFaaliyetler.aspx as the parent: the activities of the student's class year are
+        // listed (find), and Select opens one on OGRSosyalFaaliyetlerDetay (GetEtkinlik).
+        [Fact]
+        public void ParentListsTheStudentsActivitiesAndOpensOne()
+        {
+            var dal = new CyteTra.ETK.Data.EtkinlikDAL();
+            DataRow satir = Row(dal.find(AhmetCelik9A).Tables[0], "Baslik", "Bahar Konseri");
+            DataRow etkinlik = dal.GetEtkinlik(satir["EtkinlikID"].ToString()).Tables[0].Rows[0];
+            Assert.Equal("Konser", etkinlik["EtkinlikTuru"]);
+            Assert.Equal("Okul korosunun bahar konseri", etkinlik["Detay"]);
         }
     }
 }
