@@ -34,7 +34,8 @@ BEGIN
 END //
 
 -- Save(kitapcikID, xmlDoc): <...SoruID=".." Sira=".." Cevap=".."/>: the listed questions not in the
--- booklet yet are added after its last one (or at the place given).
+-- booklet yet are added after its last one (or at the place given). Returns the booklet's key: the DAL reads it
+-- with ExecuteScalar and the booklet save rolls back on an empty answer.
 CREATE PROCEDURE PRC_SB_KitapcikSorulari_Save_Xml(IN SoruKitapcikID CHAR(36), IN XMLData LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(XMLData, 'count(//*[@SoruID])');
@@ -51,6 +52,7 @@ BEGIN
     END IF;
     SET i = i + 1;
   END WHILE;
+  SELECT SoruKitapcikID;
 END //
 
 -- DeleteXml: <...KitapcikSorulariID=".."/>: the listed booklet questions go.
