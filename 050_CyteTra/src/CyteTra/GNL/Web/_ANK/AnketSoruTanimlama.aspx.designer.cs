@@ -12,7 +12,7 @@ namespace CyteTra.GNL.Web._ANK
 
         protected global::CyteTra.GNL.UI.Web.bLabel eksikbilgiLbl;
 
-        protected global::CyteTra.GNL.UI.Web.bGrid grdSoruTanimlama;
+        protected global::Telerik.Web.UI.RadGrid grdSoruTanimlama; // was CyteTra.GNL.UI.Web.bGrid (the grid handlers take Telerik.Web.UI arguments)
 
         protected global::System.Web.UI.WebControls.TextBox TextBox_Aciklama;
 
