@@ -172,6 +172,30 @@ namespace CyteTra.Tests
             Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ANK_AnketYapilacakKisiler WHERE AnketID = '" + id + "'")));
         }
 
+        // _ANK/AnketSoruTanimlama: a question saved is listed in the survey's grid with its type name and
+        // no choices, its order is taken (the page refuses it again), an edit keeps its key, delete removes it.
+        [Fact]
+        public void SurveyQuestionIsSavedListedAndDeleted()
+        {
+            var dal = new AnketSorulariDAL();
+            string id = Guid.NewGuid().ToString();
+            dal.kayit(id, "Test sorusu", "1", Anket, "9");
+            try
+            {
+                Assert.Contains("9", dal.AnketSoruSirasi_GET(Anket).Tables[0].Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+                dal.kayit(id, "Test sorusu 2", "2", Anket, "9");
+                DataRow row = dal.GetSoruByAnketID(Anket).Tables[0].Rows.Cast<DataRow>().Single(r => r["SoruID"].ToString() == id);
+                Assert.Equal("Test sorusu 2", row["Soru"]);
+                Assert.Equal("Text", row["SoruTipi"]);
+                Assert.Equal("0", row["CevapSayisi"].ToString());
+            }
+            finally
+            {
+                dal.DeleteAnketSorulari(id);
+            }
+            Assert.DoesNotContain(id, Column(dal.GetSoruByAnketID(Anket), "SoruID"));
+        }
+
         // _ANK/AnketGoruntuleme and AnketSonuclari: the answer page reads the questions and choices by
         // position; an answer saved is read back and counted in the results; the answerer list (whose
         // procedure name holds a space) shows who answered.

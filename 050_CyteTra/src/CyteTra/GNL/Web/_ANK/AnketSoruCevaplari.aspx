@@ -14,7 +14,7 @@
     <asp:Label ID="Label4" runat="server" />
     <asp:TextBox ID="cevapSayisi" runat="server" />
     <asp:TextBox ID="cevapSayisi_Duzenle" runat="server" />
-    <asp:Button ID="CevapYaz" runat="server" />
+    <asp:Button ID="CevapYaz" runat="server" OnClick="TextGetir_Click" />
     <asp:Label ID="Label3" runat="server" />
     <asp:Panel ID="textCevap2" runat="server" />
     <asp:Label ID="Label_Cevap" runat="server" />
@@ -26,7 +26,21 @@
     <gnl:bLabel ID="kaydedildiLbl" runat="server" />
     <gnl:bLabel ID="ltrUyari" runat="server" />
     <telerik:RadTabStrip ID="RadTabStrip1" runat="server" MultiPageID="RMP" />
-    <telerik:RadGrid ID="grdCevapTanimlama" runat="server" />
+    <telerik:RadGrid ID="grdCevapTanimlama" runat="server" OnNeedDataSource="grdCevaplar_NeedDataSource" OnItemDataBound="grdCevap_ItemDataBound" OnItemCommand="grdCevap_ItemCommand">
+        <MasterTableView AutoGenerateColumns="false" DataKeyNames="AnketSoruCevapID">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="AnketSoruCevapID" DataField="AnketSoruCevapID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="SoruID" DataField="SoruID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="AnketId" DataField="AnketId" Display="false" />
+                <telerik:GridBoundColumn UniqueName="IsChecked" DataField="IsChecked" Display="false" />
+                <telerik:GridBoundColumn UniqueName="CevapSirasi" DataField="CevapSirasi" HeaderText="Sıra" />
+                <telerik:GridBoundColumn UniqueName="Cevap" DataField="Cevap" HeaderText="Cevap" />
+                <telerik:GridButtonColumn UniqueName="Sec" CommandName="Select" Text="Seç" />
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Delete" Text="Sil" />
+                <telerik:GridButtonColumn UniqueName="AllDelete" CommandName="AllDelete" Text="Tüm Sorulardan Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <asp:HiddenField ID="IlkDeger" runat="server" />
     <asp:HiddenField ID="AnketSoruIDHF" runat="server" />
 </asp:Content>
