@@ -196,6 +196,28 @@ namespace CyteTra.Tests
             Assert.DoesNotContain(id, Column(dal.GetSoruByAnketID(Anket), "SoruID"));
         }
 
+        // _ANK/AnketSoruCevaplari: a choice saved for one question is listed after the seeded three with
+        // the columns the grid reads (not for all questions, its survey), then deleted.
+        [Fact]
+        public void SurveyChoiceIsSavedListedAndDeleted()
+        {
+            var dal = new AnketSoruCevapDAL();
+            string soru = "5a1e0000-0000-4000-8015-0000000a0101", id = Guid.NewGuid().ToString();
+            dal.kayit(id, "Test cevabı", soru, false, null, "4");
+            try
+            {
+                DataRow row = dal.GetBySoruID(soru).Tables[0].Rows[3];
+                Assert.Equal(id, row["AnketSoruCevapID"].ToString());
+                Assert.Equal("False", row["IsChecked"].ToString());
+                Assert.Equal(Anket, row["AnketId"].ToString());
+            }
+            finally
+            {
+                dal.DeleteCevap(id);
+            }
+            Assert.Equal(3, dal.GetBySoruID(soru).Tables[0].Rows.Count);
+        }
+
         // _ANK/AnketGoruntuleme and AnketSonuclari: the answer page reads the questions and choices by
         // position; an answer saved is read back and counted in the results; the answerer list (whose
         // procedure name holds a space) shows who answered.
