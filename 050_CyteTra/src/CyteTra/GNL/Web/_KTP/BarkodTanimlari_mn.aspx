@@ -13,20 +13,36 @@
     <gnl:bDropDownList ID="dropTuru" runat="server" />
     <asp:HiddenField ID="etiketDizaynIDHdn" runat="server" />
     <asp:HiddenField ID="etiketTanimIDHdn" runat="server" />
-    <gnl:bGrid ID="grdBarkodDizayn" runat="server" OnNeedDataSource="grdBarkodDizayn_NeedDataSource" OnItemCommand="grdBarkodDizayn_ItemCommand" OnItemDataBound="grdBarkodDizayn_ItemDataBound" />
+    <gnl:bGrid ID="grdBarkodDizayn" runat="server" OnNeedDataSource="grdBarkodDizayn_NeedDataSource" OnItemCommand="grdBarkodDizayn_ItemCommand" OnItemDataBound="grdBarkodDizayn_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridBoundColumn UniqueName="EtiketDizaynID" DataField="EtiketDizaynID" Display="false" />
+                <rad:GridBoundColumn UniqueName="SiraNo" DataField="SiraNo" />
+                <rad:GridButtonColumn UniqueName="Sec" CommandName="Select" Text="Seç" />
+                <rad:GridBoundColumn UniqueName="BilgiTuru" DataField="BilgiTuru" />
+                <rad:GridBoundColumn UniqueName="SatirBilgisi" DataField="SatirBilgisi" />
+                <rad:GridBoundColumn UniqueName="Parametre" DataField="Parametre" Display="false" />
+                <rad:GridBoundColumn UniqueName="FontAdi" DataField="FontAdi" />
+                <rad:GridBoundColumn UniqueName="FontBoyutu" DataField="FontBoyutu" />
+                <rad:GridBoundColumn UniqueName="KalinMi" DataField="KalinMi" />
+                <rad:GridBoundColumn UniqueName="EgikMi" DataField="EgikMi" />
+                <rad:GridBoundColumn UniqueName="AltCizgiliMi" DataField="AltCizgiliMi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bGrid ID="grdBarkodTanimlari" runat="server" OnNeedDataSource="grdBarkodTanimlari_NeedDataSource" OnItemCommand="grdBarkodTanimlari_ItemCommand">
         <MasterTableView>
             <Columns>
-                <rad:GridTemplateColumn UniqueName="Column0" />
-                <rad:GridTemplateColumn UniqueName="Column1" />
-                <rad:GridTemplateColumn UniqueName="Column2" />
-                <rad:GridTemplateColumn UniqueName="Column3" />
-                <rad:GridTemplateColumn UniqueName="Column4" />
-                <rad:GridTemplateColumn UniqueName="Column5" />
-                <rad:GridTemplateColumn UniqueName="Column6" />
-                <rad:GridButtonColumn UniqueName="Column7" CommandName="Select" />
-                <rad:GridTemplateColumn UniqueName="Column8" />
-                <rad:GridButtonColumn UniqueName="Column9" CommandName="Select" />
+                <rad:GridBoundColumn UniqueName="EtiketTanimID" DataField="EtiketTanimID" Display="false" />
+                <rad:GridButtonColumn UniqueName="EtiketAciklamasi" CommandName="Select" DataTextField="EtiketAciklamasi" />
+                <rad:GridBoundColumn UniqueName="SatirSayi" DataField="SatirSayi" />
+                <rad:GridBoundColumn UniqueName="SutunSayi" DataField="SutunSayi" />
+                <rad:GridBoundColumn UniqueName="EtiketEn" DataField="EtiketEn" />
+                <rad:GridBoundColumn UniqueName="EtiketBoy" DataField="EtiketBoy" />
+                <rad:GridBoundColumn UniqueName="KagitTipi" DataField="KagitTipi" />
+                <rad:GridButtonColumn UniqueName="Column7" CommandName="Select1" />
+                <rad:GridButtonColumn UniqueName="Column8" CommandName="PdfShow" Text="Pdf" />
+                <rad:GridButtonColumn UniqueName="Column9" CommandName="Print" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
