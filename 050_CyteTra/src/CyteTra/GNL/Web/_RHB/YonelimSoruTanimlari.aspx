@@ -13,7 +13,7 @@
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bTextBox ID="txtPuan" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
-    <gnl:bCheckBoxList ID="chkAlanlar" runat="server" />
+    <gnl:bCheckBoxList ID="chkAlanlar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="chkList_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <gnl:bTextBox ID="txtAlan" runat="server" />
     <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
