@@ -6,6 +6,9 @@
     <gnl:bGrid ID="grdOptikFormDetaylari" runat="server" OnNeedDataSource="grdOptikFormDetaylari_NeedDataSource" OnItemDataBound="grdOptikFormDetaylari_ItemDataBound">
         <MasterTableView>
             <Columns>
+                <rad:GridBoundColumn UniqueName="OptikFormDetayID" DataField="OptikFormDetayID" Display="false" />
+                <rad:GridBoundColumn UniqueName="TestTuruID" DataField="TestTuruID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Sira" DataField="Sira" />
                 <rad:GridTemplateColumn UniqueName="Baslangic">
                     <ItemTemplate>
                         <gnl:bTextBox ID="txtBaslangic" runat="server" />
