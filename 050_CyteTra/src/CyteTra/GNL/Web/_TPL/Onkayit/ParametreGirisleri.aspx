@@ -30,7 +30,10 @@
     <asp:CheckBox ID="CheckBox7" runat="server" />
     <telerik:RadEditor ID="txtOnKayitKosullari" runat="server" />
     <telerik:RadEditor ID="RadEditor_KVKK" runat="server" />
-    <gnl:bActionBar ID="ActionBar1" runat="server" OnActionBarClick="ActionBar1_ActionBarClick" />
+    <gnl:bActionBar ID="ActionBar1" runat="server" OnActionBarClick="ActionBar1_ActionBarClick">
+        <gnl:bActionButton Type="Save" />
+        <gnl:bActionButton Type="Delete" />
+    </gnl:bActionBar>
     <gnl:bLabel ID="b1" runat="server" />
     <div id="divRandevular" runat="server"></div>
     <gnl:bPanel ID="bPanelRandevuTarihleri" runat="server" />
