@@ -3,9 +3,10 @@
     <telerik:RadAjaxManager ID="RAM" runat="server" />
     <asp:Panel ID="pnlBilgiler" runat="server" />
     <gnl:bLiteral ID="bLiteral1" runat="server" />
-    <telerik:RadGrid ID="grdOnayBekleyenler" runat="server" OnNeedDataSource="grdOnayBekleyenler_NeedDataSource">
-        <MasterTableView>
+    <telerik:RadGrid ID="grdOnayBekleyenler" runat="server" OnNeedDataSource="grdOnayBekleyenler_NeedDataSource" AllowMultiRowSelection="true">
+        <MasterTableView DataKeyNames="VeliRandevuId">
             <Columns>
+                <telerik:GridClientSelectColumn UniqueName="Sec" />
                 <telerik:GridBoundColumn UniqueName="Ogretmen_Adi" DataField="Ogretmen_Adi" />
                 <telerik:GridBoundColumn UniqueName="Ogretmen_Soyadi" DataField="Ogretmen_Soyadi" />
                 <telerik:GridBoundColumn UniqueName="Ogrenci_Adi" DataField="Ogrenci_Adi" />
@@ -26,9 +27,10 @@
     <telerik:RadTextBox ID="ZoomText" runat="server" />
     <telerik:RadButton ID="ZoomSend" runat="server" />
     <gnl:bLiteral ID="bLiteral2" runat="server" />
-    <telerik:RadGrid ID="grdOnaylananlar" runat="server" OnNeedDataSource="grdOnaylananlar_NeedDataSource">
-        <MasterTableView>
+    <telerik:RadGrid ID="grdOnaylananlar" runat="server" OnNeedDataSource="grdOnaylananlar_NeedDataSource" AllowMultiRowSelection="true">
+        <MasterTableView DataKeyNames="VeliRandevuId">
             <Columns>
+                <telerik:GridClientSelectColumn UniqueName="Sec" />
                 <telerik:GridBoundColumn UniqueName="Ogretmen_Adi" DataField="Ogretmen_Adi" />
                 <telerik:GridBoundColumn UniqueName="Ogretmen_Soyadi" DataField="Ogretmen_Soyadi" />
                 <telerik:GridBoundColumn UniqueName="Ogrenci_Adi" DataField="Ogrenci_Adi" />
