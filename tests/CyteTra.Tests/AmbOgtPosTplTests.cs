@@ -305,6 +305,57 @@ namespace CyteTra.Tests
             Assert.Equal(0, dal.findByveliRandevuID(id).Tables[0].Rows.Count);
         }
 
+        // RHB VeliRandevu/RandevuTakip_onay: a parent's coming appointment waits in the head's list;
+        // approved as KaydetBtn does it (read, Onay set, saved) it moves to the approved list.
+        [Fact]
+        public void ParentAppointmentIsApprovedAndMovesToTheApprovedList()
+        {
+            var dal = new VeliRandevuDAL();
+            var bas = DateTime.Today.AddDays(3).AddHours(15);
+            string id = dal.save(new VeliRandevu { SinifOgretmenID = MatematikDokuzA, VeliID = FatmaCelikVeli, BasZamani = bas, BitZamani = bas.AddMinutes(20), Aciklama = "Onay denemesi" });
+            try
+            {
+                Assert.Contains(id, Column(dal.findByTarihOnayByOkulYoneticisi(false, DateTime.Now, DersYili), "VeliRandevuID"));
+                var randevu = (VeliRandevu)dal.convertToEntity(dal.getByID(id));
+                randevu.Onay = true;
+                dal.save(randevu);
+                Assert.DoesNotContain(id, Column(dal.findByTarihOnayByOkulYoneticisi(false, DateTime.Now, DersYili), "VeliRandevuID"));
+                Assert.Contains(id, Column(dal.findByTarihOnayByOkulYoneticisi(true, DateTime.Now, DersYili), "VeliRandevuID"));
+            }
+            finally
+            {
+                dal.deleteByYakinID(FatmaCelikVeli, id);
+            }
+        }
+
+        // Onkayit/ParametreGirisleri: the Save stores the registration conditions and the privacy
+        // text of the education year (TPL_OnKayitKosullariSave, as the page calls it); a second
+        // Save of the year replaces them.
+        [Fact]
+        public void PreRegistrationTextsAreSavedPerYearAndReplaced()
+        {
+            var db = new DAL().DALDatabase;
+            Action<string> kaydet = metin =>
+            {
+                var cmd = db.GetStoredProcCommand("TPL_OnKayitKosullariSave");
+                db.AddInParameter(cmd, "@OnKayitKosullari", DbType.String, metin);
+                db.AddInParameter(cmd, "@KVKK", DbType.String, "KVKK metni");
+                db.AddInParameter(cmd, "@EgitimYilID", DbType.Int32, 2025);
+                db.ExecuteDataSet(cmd);
+            };
+            try
+            {
+                kaydet("Birinci koşullar");
+                kaydet("İkinci koşullar");
+                DataTable t = db.ExecuteDataSet(CommandType.Text, "SELECT OnKayitKosullari, KVKK FROM TPL_OnKayitKosullari WHERE EgitimYilID = 2025").Tables[0];
+                Assert.Equal("İkinci koşullar|KVKK metni", t.Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).Single());
+            }
+            finally
+            {
+                db.ExecuteNonQuery(CommandType.Text, "DELETE FROM TPL_OnKayitKosullari WHERE EgitimYilID = 2025");
+            }
+        }
+
         // SabitBilgiler/ParametreGirisleri_mn: the calendar settings of the parents' appointments.
         [Fact]
         public void AppointmentSettingsAreRead()

@@ -856,5 +856,77 @@ namespace CyteTra.Tests
                 Sql("DELETE FROM RHB_YNL_Testler WHERE TestID = @p0", id);
             }
         }
+            // GrupTanimlari_mn: a group definition is saved and listed with its test type; the page
+        // deletes only one that nothing uses (CheckExists gives no rows), the seeded one is in use.
+        [Fact]
+        public void GroupDefinitionIsSavedListedAndOnlyAnUnusedOneIsFreeToDelete()
+        {
+            var dal = new GrupTanimlariDAL();
+            string id = dal.save(new CyteTra.RHB.Entities.GrupTanimlari { GrupTanimID = "", GrupTanimi = "Deneme Grup", ElemanSayisi = 3, TestTurID = SinavKaygisi, GrupTanimAciklamasi = "deneme" });
+            try
+            {
+                DataRow row = dal.Find(1, 10).Tables[0].Select("GrupTanimID = '" + id + "'").Single();
+                Assert.Equal("Sınav Kaygısı Ölçeği", row["TestTuru"].ToString());
+                Assert.Equal(0, dal.CheckExists(id).Tables[0].Rows.Count);
+                Assert.NotEqual(0, dal.CheckExists("5a1e0000-0000-4000-8037-000000000061").Tables[0].Rows.Count);
+            }
+            finally
+            {
+                dal.delete(id);
+            }
+            Assert.Empty(dal.Find(1, 10).Tables[0].Select("GrupTanimID = '" + id + "'"));
+        }
+
+        // YonelimSoruTanimlari: a question saved with the field its check box wrote ("2") is listed
+        // with the field's name; saved again under its id it is updated, not doubled.
+        [Fact]
+        public void OrientationQuestionIsSavedWithItsFieldAndUpdated()
+        {
+            const string testTuru = "5a1e0000-0000-4000-8037-0000000000e1";
+            var dal = new YonelimSorularDal();
+            string id = Guid.NewGuid().ToString();
+            try
+            {
+                dal.SaveSorular(id, "Resim yapmaktan hoşlanırım.", testTuru, "E", "1", "", 4);
+                dal.SaveSorular(id, "Resim yapmaktan hoşlanırım.", testTuru, "E", "1", "2", 4);
+                DataRow row = dal.Find(testTuru).Tables[0].Select("SoruID = '" + id + "'").Single();
+                Assert.Equal("Sözel", row["AlanAdi"].ToString());
+                Assert.Equal(4, dal.Find(testTuru).Tables[0].Rows.Count);
+            }
+            finally
+            {
+                dal.delete(id);
+            }
+        }
+
+        // YonelimOptikTanimlari: the page makes the test type's eight optical fields on first open
+        // (save2) and its Save writes every row's start and end from the grid XML.
+        [Fact]
+        public void OpticalFieldsAreMadeAndTheirPositionsSaved()
+        {
+            string testTuru = Guid.NewGuid().ToString();
+            var dal = new YonelimOptikFormDetaylariDAL();
+            try
+            {
+                for (int i = 1; i < 9; i++)
+                    dal.save2(Guid.NewGuid().ToString(), testTuru, i == 1 || i == 2 || i == 7 ? 2 : 1, i, i, 0, 0);
+                DataTable t = dal.FindByTestTuruID(testTuru).Tables[0];
+                Assert.Equal(8, t.Rows.Count);
+                string ilk = t.Rows[0]["OptikFormDetayID"].ToString();
+                var xml = new CyteTra.GNL.Business.XMLParameter();
+                var satir = xml.Add("RHB_YNL_OptikFormDetaylari", "");
+                xml.AddAttribute(satir, "OptikFormDetayID", ilk);
+                xml.AddAttribute(satir, "TestTuruID", testTuru);
+                xml.AddAttribute(satir, "Baslangic", "1");
+                xml.AddAttribute(satir, "Bitis", "10");
+                dal.SaveXML(xml.ToString());
+                DataRow row = dal.FindByTestTuruID(testTuru).Tables[0].Rows[0];
+                Assert.Equal(new[] { "1", "10", "10" }, new[] { row["Baslangic"].ToString(), row["Bitis"].ToString(), row["Uzunluk"].ToString() });
+            }
+            finally
+            {
+                Sql("DELETE FROM RHB_YNL_OptikFormDetaylari WHERE TestTuruID = @p0", testTuru);
+            }
+        }
     }
 }
