@@ -35,7 +35,7 @@ DELIMITER //
 CREATE PROCEDURE PRC_SYVORIA_OkulSosyalEtkinligi_Find(IN OkulID CHAR(36), IN EgitimYilID INT, IN SosyalEtkinlikGrupID INT)
 BEGIN
   SELECT K.SosyalEtkinlikGrupID, TR.SosyalEtkinlikGrubu, K.SosyalEtkinlikTurID, K.SosyalEtkinlikTurAciklama, V.OkulSosyalEtkinlikID, OkulID AS OkulID, EgitimYilID AS EgitimYilID,
-         IFNULL(V.OgrenciSayisi, 0) AS OgrenciSayisi, IFNULL(V.OgrenciBasinaEtkinlikSaati, 0) AS OgrenciBasinaEtkinlikSaati,
+         CAST(IFNULL(V.OgrenciSayisi, 0) AS SIGNED) AS OgrenciSayisi, CAST(IFNULL(V.OgrenciBasinaEtkinlikSaati, 0) AS SIGNED) AS OgrenciBasinaEtkinlikSaati,
          IFNULL(V.OgrenciSayisi, 0) * IFNULL(V.OgrenciBasinaEtkinlikSaati, 0) AS Toplam
     FROM SYVORIA_SosyalEtkinlikTurleri K
     LEFT JOIN SYVORIA_SosyalEtkinlikGruplari TR ON TR.SosyalEtkinlikGrupID = K.SosyalEtkinlikGrupID
