@@ -230,6 +230,37 @@ namespace CyteTra.Tests
             }
         }
 
+        // _SYVORIA/SYVORIAOkulSosyalEtkinlikleri_mn (save): the grid's rows go as one XML; the page
+        // shows the stored pupils and hours again in its integer boxes (int.Parse of the cells).
+        [Fact]
+        public void SocialActivityFiguresAreSavedAndComeBackAsWholeNumbers()
+        {
+            var dal = new OkulSosyalEtkinligiDAL();
+            Func<int, int, string> xml = (ogrenci, saat) =>
+            {
+                var x = new XMLParameter();
+                var e = x.Add("OkulSosyalEtkinligi", "");
+                x.Add(e, "OkulSosyalEtkinlikID", "5a1e0000-0000-4000-8044-000000000301");
+                x.Add(e, "OkulID", Okul);
+                x.Add(e, "EgitimYilID", "2025");
+                x.Add(e, "SosyalEtkinlikTurID", "1");
+                x.Add(e, "OgrenciSayisi", ogrenci.ToString());
+                x.Add(e, "OgrenciBasinaEtkinlikSaati", saat.ToString());
+                return x.ToString();
+            };
+            dal.save(xml(30, 3));
+            try
+            {
+                DataRow r = Rows(dal.find(Okul, EgitimYillari.Yil_2025_2026, CyteTra.SYVORIA.Entities.SosyalEtkinlikGruplari.Egzersiz))
+                    .Single(x => x["SosyalEtkinlikTurID"].ToString() == "1");
+                Assert.Equal(new[] { 30, 3 }, new[] { int.Parse(r["OgrenciSayisi"].ToString()), int.Parse(r["OgrenciBasinaEtkinlikSaati"].ToString()) });
+            }
+            finally
+            {
+                dal.save(xml(22, 2));
+            }
+        }
+
         // _KTP/Yayinevleri_mn: a publisher saved as the page saves it (no key yet) is listed on the
         // school's paged list, whose count the page casts to int, and its delete removes it.
         [Fact]
