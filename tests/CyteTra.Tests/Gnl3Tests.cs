@@ -509,5 +509,28 @@ namespace CyteTra.Tests
             DataTable anneHaric = dal.Find(Okul, DersYili, new List<string> { AhmetCelik }, null, false, true).Tables[0];
             Assert.Equal(new[] { "" }, Column(anneHaric, "VeliKisiID"));
         }
-}
+
+        // OgrenciDelete_mn: Sil removes the student's place in the class (btnDelete_Click: delete true
+        // closes the window); without a place (no OgrenciSeviyeID) delete is false and the page shows
+        // SystemErrorMessage_deleteError.
+        [Fact]
+        public void StudentPlaceIsDeletedFromTheClass()
+        {
+            const string yer = "5a1e0000-0000-4000-8999-000000000821";
+            Scalar("CREATE TEMPORARY TABLE T AS SELECT * FROM GNL_OgrenciSeviyeleri WHERE OgrenciSeviyeID = '5a1e0000-0000-4000-8000-000000000821';"
+                + " UPDATE T SET OgrenciSeviyeID = '" + yer + "'; INSERT INTO GNL_OgrenciSeviyeleri SELECT * FROM T; DROP TEMPORARY TABLE T;");
+            var dal = new OgrenciSeviyeDAL();
+            try
+            {
+                Assert.True(dal.delete(yer));
+                Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri WHERE OgrenciSeviyeID = '" + yer + "'")));
+                Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri WHERE OgrenciID = '" + AhmetCelik + "'")));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciSeviyeleri WHERE OgrenciSeviyeID = '" + yer + "'");
+            }
+            Assert.False(dal.delete(""));
+        }
+    }
 }

@@ -434,5 +434,30 @@ namespace CyteTra.Tests
             Assert.Equal("ahmet.celik", kisi.Okuvaryum_KullaniciAdi);
             Assert.Equal("okuma101", kisi.Okuvaryum_Sifre);
         }
+
+        // OgrenciSaglik_mn: Kaydet writes the health card through OgrenciSaglikBilgisi.save (the table
+        // adapter's Save, one row per student) and the card reads it back (Get).
+        [Fact]
+        public void HealthCardIsSavedAndReadBack()
+        {
+            var ta = new CyteTra.GNL.Data.OgrenciSaglikBilgileriTableAdapters.OgrenciSaglikBilgileriTableAdapter();
+            Guid ogrenci = new Guid(ElifArslan);
+            try
+            {
+                ta.OgrenciSaglikBilgileri_Save(ogrenci, null, "Fıstık", "", "", false, true, false, false, false, false, false, "",
+                    false, false, true, false, "", "", "", "Dr. Ayşe Demir", "0312 444 55 66");
+                ta.OgrenciSaglikBilgileri_Save(ogrenci, null, "Fıstık, süt", "", "", false, true, false, false, false, false, false, "",
+                    false, false, true, false, "", "", "", "Dr. Ayşe Demir", "0312 444 55 66");
+                var dt = ta.OgrenciSaglikBilgileri_Get(ogrenci);
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal("Fıstık, süt", dt.Rows[0]["BesinAlerjileri"]);
+                Assert.True(dt[0].BCGAsisi);
+                Assert.Equal("0312 444 55 66", dt.Rows[0]["DoktorTelefonu"]);
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciSaglikBilgileri WHERE OgrenciID = '" + ElifArslan + "'");
+            }
+        }
     }
 }
