@@ -532,5 +532,49 @@ namespace CyteTra.Tests
             }
             Assert.False(dal.delete(""));
         }
+
+        // OgrenciBilgileriGuncelle_mn: Ara lists the class's students (number, names, class) and
+        // Kaydet writes each row back (UpdateOgrenciListesi: a name shorter than 2 letters stays).
+        [Fact]
+        public void ClassListIsEditedInPlace()
+        {
+            var ada = new CyteTra.GNL.Data.OgrenciBilgileriGuncelleTableAdapters.OgrenciListesiTableAdapter();
+            var dt = ada.GetOgrenciListesi(new Guid(DersYili), new Guid(DokuzA), 1);
+            Assert.Equal("Ahmet", dt.Select("Numarasi = 101")[0]["Adi"]);
+            try
+            {
+                ada.UpdateOgrenciListesi(101, "Ahmet Can", null, new Guid(DokuzA), new Guid(DokuzA), new Guid(AhmetCelik));
+                DataRow ahmet = ada.GetOgrenciListesi(new Guid(DersYili), new Guid(DokuzA), 1).Select("Numarasi = 101")[0];
+                Assert.Equal("Ahmet Can", ahmet["Adi"]);
+                Assert.Equal("Çelik", ahmet["Soyadi"]);
+            }
+            finally
+            {
+                Scalar("UPDATE GNL_Kisiler SET Adi = 'Ahmet' WHERE KisiID = '" + AhmetCelik + "'");
+            }
+        }
+
+        // _Aktarim/OgrenciBelgeListesi: the school's documents of the year are listed with class,
+        // number and name; Sil (RowCommand "Sil" with the BelgeID) deletes the one chosen.
+        [Fact]
+        public void StudentDocumentIsListedAndDeleted()
+        {
+            const string kopya = "5a1e0000-0000-4000-8999-000000005021";
+            Scalar("CREATE TEMPORARY TABLE T AS SELECT * FROM GNL_OgrenciBelgeleri WHERE BelgeID = '5a1e0000-0000-4000-8015-000000005021';"
+                + " UPDATE T SET BelgeID = '" + kopya + "'; INSERT INTO GNL_OgrenciBelgeleri SELECT * FROM T; DROP TEMPORARY TABLE T;");
+            var dal = new OgrenciBelgesiDAL();
+            try
+            {
+                DataTable dt = dal.FindForBulk(Okul, DersYili, -1, -1, null, string.Empty, string.Empty, -1L).Tables[0];
+                Assert.Equal(2, dt.Select("Numarasi = 101 AND Adi = 'Ahmet'").Length);
+                dal.delete(kopya);
+                Assert.Equal(new[] { "5a1e0000-0000-4000-8015-000000005021" },
+                    Column(dal.FindForBulk(Okul, DersYili, -1, -1, null, string.Empty, string.Empty, -1L).Tables[0], "BelgeID"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciBelgeleri WHERE BelgeID = '" + kopya + "'");
+            }
+        }
     }
 }

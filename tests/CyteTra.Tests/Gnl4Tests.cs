@@ -459,5 +459,30 @@ namespace CyteTra.Tests
                 Scalar("DELETE FROM GNL_OgrenciSaglikBilgileri WHERE OgrenciID = '" + ElifArslan + "'");
             }
         }
+
+        // RevirTanim.aspx: Düzenle with no infirmary chosen adds one to the school's body, chosen it
+        // renames it, Sil removes it; the list's key carries the count of treatments, which keeps the
+        // seeded "Ana Bina Revir" (3) from being deleted.
+        [Fact]
+        public void InfirmaryIsAddedRenamedAndDeleted()
+        {
+            const string kurum = "5a1e0000-0000-4000-8000-0000000000a1";
+            var dal = new CyteTra.SGL.Data.RevirlerDAL();
+            string id = dal.save(new CyteTra.SGL.Entities.Revirler { RevirID = "", KurumID = kurum, RevirAdi = "Deneme Revir" });
+            try
+            {
+                dal.save(new CyteTra.SGL.Entities.Revirler { RevirID = id, KurumID = kurum, RevirAdi = "Deneme Revir 2" });
+                DataTable dt = dal.Find(kurum).Tables[0];
+                Assert.Equal(new[] { "5a1e0000-0000-4000-8014-000000000201_3", id + "_0" },
+                    dt.Rows.Cast<DataRow>().OrderBy(r => r["RevirAdi"].ToString()).Select(r => r["ItemKey"].ToString()).ToArray());
+                Assert.Contains("Deneme Revir 2", Column(dt, "RevirAdi"));
+                dal.delete(id);
+                Assert.DoesNotContain("Deneme Revir 2", Column(dal.Find(kurum).Tables[0], "RevirAdi"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM SGL_Revirler WHERE RevirAdi LIKE 'Deneme Revir%'");
+            }
+        }
     }
 }

@@ -4,9 +4,16 @@
     <asp:Button ID="btnKomisyonEdit" runat="server" />
     <asp:Button ID="btnMngKomisyonDers" runat="server" />
     <asp:Button ID="btnMngKomisyonUye" runat="server" />
-    <gnl:bGrid ID="grdKomisyonDersleri" runat="server" />
-    <gnl:bGrid ID="grdKomisyonUyeleri" runat="server" />
-    <gnl:bGrid ID="grdKomisyonlar" runat="server" OnSelectedIndexChanged="grdKomisyonlar_SelectedIndexChanged" />
+    <gnl:bGrid ID="grdKomisyonDersleri" runat="server" AutoGenerateColumns="true" />
+    <gnl:bGrid ID="grdKomisyonUyeleri" runat="server" AutoGenerateColumns="true" />
+    <gnl:bGrid ID="grdKomisyonlar" runat="server" AutoGenerateColumns="false" OnSelectedIndexChanged="grdKomisyonlar_SelectedIndexChanged">
+        <MasterTableView DataKeyNames="KomisyonID">
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Select" CommandName="Select" Text="Seç" />
+                <rad:GridBoundColumn UniqueName="KomisyonAdi" DataField="KomisyonAdi" HeaderText="KomisyonAdi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bLabel ID="lblError" runat="server" />
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <telerik:RadWindow ID="wndKomisyonDers" runat="server" />

@@ -6,16 +6,17 @@
     <gnl:bLabel ID="lblSiralama" runat="server" />
     <gnl:bRadioButtonList ID="rdSiralama" runat="server" />
     <gnl:bButton ID="btnAra" runat="server" OnClick="btnAra_Click" />
-    <gnl:bGrid ID="grdOgrenciler" runat="server" OnNeedDataSource="grdOgrenciler_NeedDataSource" OnItemDataBound="grdOgrenciler_ItemDataBound">
-        <MasterTableView>
+    <gnl:bGrid ID="grdOgrenciler" runat="server" AutoGenerateColumns="false" OnNeedDataSource="grdOgrenciler_NeedDataSource" OnItemDataBound="grdOgrenciler_ItemDataBound">
+        <MasterTableView DataKeyNames="OgrenciID">
             <Columns>
+                <rad:GridBoundColumn UniqueName="OgrenciSeviyeID" DataField="OgrenciSeviyeID" Display="false" />
                 <rad:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
                         <gnl:bDropDownList ID="cmbSinifInGrd" runat="server" />
-                        <asp:HiddenField ID="hdSinif" runat="server" />
-                        <gnl:bTextBox ID="txtAdi" runat="server" />
-                        <gnl:bTextBox ID="txtNumarasi" runat="server" />
-                        <gnl:bTextBox ID="txtSoyadi" runat="server" />
+                        <asp:HiddenField ID="hdSinif" runat="server" Value='<%# ((System.Data.DataRow)Container.DataItem)["SinifID"] %>' />
+                        <gnl:bTextBox ID="txtAdi" runat="server" Text='<%# ((System.Data.DataRow)Container.DataItem)["Adi"] %>' />
+                        <gnl:bTextBox ID="txtNumarasi" runat="server" Text='<%# ((System.Data.DataRow)Container.DataItem)["Numarasi"] %>' />
+                        <gnl:bTextBox ID="txtSoyadi" runat="server" Text='<%# ((System.Data.DataRow)Container.DataItem)["Soyadi"] %>' />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
             </Columns>

@@ -21,7 +21,7 @@
                 <ItemTemplate>
                     <asp:HyperLink ID="lnkGoruntule" runat="server" />
                     <asp:HyperLink ID="lnkIndir" runat="server" />
-                    <asp:LinkButton ID="lnkSil" runat="server" />
+                    <asp:LinkButton ID="lnkSil" runat="server" CommandName="Sil" CommandArgument='<%# Eval("BelgeID") %>' />
                 </ItemTemplate>
             </asp:TemplateField>
         </Columns>
