@@ -576,5 +576,34 @@ namespace CyteTra.Tests
                 Scalar("DELETE FROM GNL_OgrenciBelgeleri WHERE BelgeID = '" + kopya + "'");
             }
         }
+
+        // _Nakil/NakilGelenBasvurulari: Kaydet writes an application (temporary class, district, school
+        // number), the year's grid lists it with the class's name, Seç then Kaydet updates it, Sil deletes it.
+        [Fact]
+        public void TransferApplicationIsSavedEditedAndDeleted()
+        {
+            var dal = new CyteTra.GNL.Data.Nakil.NakilGelenOgrencilerDAL();
+            var basvuru = new CyteTra.GNL.Entities._Nakil.NakilGelenOgrenciler
+            {
+                Adi = "Deniz", Soyadi = "Kara", TCKimlik = 10000009991L, OkulAdi = "Atatürk Lisesi", SinifSube = "9-C", OkulNo = 45,
+                BasvuruTarihi = new DateTime(2025, 12, 1), GeciciSinifID = DokuzB, OkulIlceID = 1231, CinsiyetID = 1, NakilNedeni = 1
+            };
+            string id = dal.save(basvuru);
+            try
+            {
+                Func<DataRow> satir = () => dal.GetAllDersYili(DersYili).Tables[0].Select("NakilGelenOgrenciID = '" + id + "'").Single();
+                Assert.Equal("9. Sınıf B Şubesi", satir()["GeciciSinifAdi"]);
+                basvuru.ID = id;
+                basvuru.OkulNo = 46;
+                Assert.Equal(id, dal.save(basvuru));
+                Assert.Equal(46, Convert.ToInt32(satir()["OkulNo"]));
+                dal.DeleteNakil(id);
+                Assert.Empty(dal.GetAllDersYili(DersYili).Tables[0].Select("NakilGelenOgrenciID = '" + id + "'"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_NakilGelenOgrenciler WHERE TCKimlikNo = 10000009991");
+            }
+        }
     }
 }

@@ -78,10 +78,19 @@
     <gnl:bCheckBox ID="NakilGelebilirbCheckbox" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bPanel ID="PanelListe" runat="server" />
-    <gnl:bGrid ID="nakilGrid" runat="server" OnNeedDataSource="nakilGrid_NeedDataSource" OnItemCommand="nakilGrid_ItemCommand">
+    <gnl:bGrid ID="nakilGrid" runat="server" AutoGenerateColumns="false" OnNeedDataSource="nakilGrid_NeedDataSource" OnItemCommand="nakilGrid_ItemCommand">
         <MasterTableView>
             <Columns>
-                <rad:GridButtonColumn UniqueName="Delete" />
+                <rad:GridButtonColumn UniqueName="Select" CommandName="Select" Text="Seç" />
+                <rad:GridBoundColumn UniqueName="NakilGelenOgrenciID" DataField="NakilGelenOgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="IlID" Display="false" />
+                <rad:GridBoundColumn UniqueName="TCKimlikNo" DataField="TCKimlikNo" HeaderText="TCKimlikNo" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" HeaderText="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" HeaderText="Soyadi" />
+                <rad:GridBoundColumn UniqueName="OkulAdi" DataField="OkulAdi" HeaderText="OkulAdi" />
+                <rad:GridBoundColumn UniqueName="GeciciSinifAdi" DataField="GeciciSinifAdi" HeaderText="GeciciSinifAdi" />
+                <rad:GridBoundColumn UniqueName="BasvuruTarihi" DataField="BasvuruTarihi" HeaderText="BasvuruTarihi" DataFormatString="{0:dd.MM.yyyy}" />
+                <rad:GridButtonColumn UniqueName="Delete" CommandName="Delete" Text="Sil" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
