@@ -33,13 +33,16 @@ namespace CyteTra.Tests
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
 
-        private static object Scalar(string sql)
+        private static object Scalar(string sql, params MySqlParameter[] parameters)
         {
             using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
             {
                 c.Open();
                 using (var cmd = new MySqlCommand(sql, c))
+                {
+                    cmd.Parameters.AddRange(parameters);
                     return cmd.ExecuteScalar();
+                }
             }
         }
 
@@ -256,6 +259,93 @@ namespace CyteTra.Tests
             Assert.Equal(new[] { "Emre" }, ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["Adi"].ToString()).ToArray());
             Assert.True(ds.Tables.Count >= 4);
             Assert.Equal("Deneme Lisesi", ds.Tables[1].Rows[0]["OkulAdi"].ToString());
+        }
+
+        // _GNL/TopluGorusIsleme_sablon?Deger=..: a template slot's Ekle saves the evaluation text as the school's
+        // teaching-practice template; the page lists the school's templates in its slots, and Ekle on a filled
+        // slot (its RaporSabitID) replaces that template's text instead of adding one.
+        [Fact]
+        public void EvaluationTemplateSlotSavesAndThenReplacesTheSchoolsTemplate()
+        {
+            var dal = new RaporSabitDAL();
+            var sablon = new RaporSabit
+            {
+                ID = "00000000-0000-0000-0000-000000000000", OkulID = Okul,
+                RaporSabitTurleri = RaporSabitTurleri.OgretmenlikUygulamasiDegerlendirmeRaporu, Metin = "Uygulama başarılı"
+            };
+            try
+            {
+                sablon.ID = dal.save(sablon);
+                sablon.Metin = "Uygulama çok başarılı";
+                dal.save(sablon);
+                DataTable dt = dal.find(Okul, RaporSabitTurleri.OgretmenlikUygulamasiDegerlendirmeRaporu).Tables[0];
+                DataRow[] ours = dt.Rows.Cast<DataRow>().Where(r => r["RaporSabitID"].ToString() == sablon.ID).ToArray();
+                Assert.Equal("Uygulama çok başarılı", Assert.Single(ours)["Metin"].ToString());
+                Assert.DoesNotContain("Uygulama başarılı", Column(dt, "Metin"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_RaporSabitleri WHERE RaporSabitID = @RaporSabitID", new MySqlParameter("@RaporSabitID", sablon.ID));
+            }
+        }
+
+        // _GNL/TopluDersIsleme_mn?ID=<class>: when a student of the class lacks one of its compulsory lessons the page
+        // shows the "assign lessons" link; the link gives every such student the lesson, and the link goes.
+        [Fact]
+        public void AssigningCompulsoryLessonsGivesTheStudentTheLessonHeLacked()
+        {
+            var dal = new OgrenciDersDAL();
+            var seviye = new MySqlParameter("@OgrenciSeviyeID", AhmetCelikSeviye);
+            var ders = new MySqlParameter("@DersHavuzuID", "5a1e0000-0000-4000-8000-000000000621");
+            string seeded = Scalar("SELECT OgrenciDersID FROM GNL_OgrenciDersleri WHERE OgrenciSeviyeID = @OgrenciSeviyeID AND DersHavuzuID = @DersHavuzuID", seviye, ders).ToString();
+            Assert.False(dal.AtanmayanDersVarmi(DokuzA, OgrenciArsivTurleri.Normal));
+            Scalar("DELETE FROM GNL_OgrenciDersleri WHERE OgrenciDersID = @OgrenciDersID", new MySqlParameter("@OgrenciDersID", seeded));
+            try
+            {
+                Assert.True(dal.AtanmayanDersVarmi(DokuzA, OgrenciArsivTurleri.Normal));
+                dal.DersleriAta(DokuzA, OgrenciArsivTurleri.Normal);
+                Assert.False(dal.AtanmayanDersVarmi(DokuzA, OgrenciArsivTurleri.Normal));
+                Assert.Contains(dal.find_bySinif(DokuzA).Tables[0].Rows.Cast<DataRow>(),
+                    r => r["OgrenciSeviyeID"].ToString() == AhmetCelikSeviye && r["DersHavuzuID"].ToString() == "5a1e0000-0000-4000-8000-000000000621");
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciDersleri WHERE OgrenciSeviyeID = @OgrenciSeviyeID AND DersHavuzuID = @DersHavuzuID",
+                    new MySqlParameter("@OgrenciSeviyeID", AhmetCelikSeviye), new MySqlParameter("@DersHavuzuID", "5a1e0000-0000-4000-8000-000000000621"));
+                Scalar("INSERT INTO GNL_OgrenciDersleri (OgrenciDersID, OgrenciSeviyeID, DersHavuzuID, DersiBirakti, ElleSorumlu, YillikProjeAldi) VALUES (@OgrenciDersID, @OgrenciSeviyeID, @DersHavuzuID, 0, 0, 0)",
+                    new MySqlParameter("@OgrenciDersID", seeded), new MySqlParameter("@OgrenciSeviyeID", AhmetCelikSeviye), new MySqlParameter("@DersHavuzuID", "5a1e0000-0000-4000-8000-000000000621"));
+            }
+        }
+
+        // _GNL/DersHavuzu/sort.aspx?DersYiliID=..&SeviyeID=11: Save puts the level's lessons in the order of the list
+        // (its XML built as the page builds it, SiraNo by position); the level's lessons are then listed in that order.
+        [Fact]
+        public void LevelLessonsAreSavedInTheListsOrder()
+        {
+            var dal = new DersHavuzuDAL();
+            Func<string[]> sira = () => dal.find(DersYili, Seviyeler.Lise_1, false).Tables[0].Select("AltDers = 0").Select(r => r["DersHavuzuID"].ToString()).ToArray();
+            Func<string[], string> xml = ids =>
+            {
+                var x = new XMLParameter("DersHavuzu");
+                for (int n = 1; n <= ids.Length; n++)
+                {
+                    System.Xml.XmlElement e = x.Add("Ders", "");
+                    x.AddAttribute(e, "ID", ids[n - 1]);
+                    x.AddAttribute(e, "SiraNo", n.ToString());
+                }
+                return x.ToString();
+            };
+            string[] before = sira();
+            string[] reversed = Enumerable.Reverse(before).ToArray();
+            try
+            {
+                Assert.True(dal.sort(xml(reversed)));
+                Assert.Equal(reversed, sira());
+            }
+            finally
+            {
+                dal.sort(xml(before));
+            }
         }
     }
 }
