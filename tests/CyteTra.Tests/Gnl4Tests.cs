@@ -434,5 +434,55 @@ namespace CyteTra.Tests
             Assert.Equal("ahmet.celik", kisi.Okuvaryum_KullaniciAdi);
             Assert.Equal("okuma101", kisi.Okuvaryum_Sifre);
         }
+
+        // OgrenciSaglik_mn: Kaydet writes the health card through OgrenciSaglikBilgisi.save (the table
+        // adapter's Save, one row per student) and the card reads it back (Get).
+        [Fact]
+        public void HealthCardIsSavedAndReadBack()
+        {
+            var ta = new CyteTra.GNL.Data.OgrenciSaglikBilgileriTableAdapters.OgrenciSaglikBilgileriTableAdapter();
+            Guid ogrenci = new Guid(ElifArslan);
+            try
+            {
+                ta.OgrenciSaglikBilgileri_Save(ogrenci, null, "Fıstık", "", "", false, true, false, false, false, false, false, "",
+                    false, false, true, false, "", "", "", "Dr. Ayşe Demir", "0312 444 55 66");
+                ta.OgrenciSaglikBilgileri_Save(ogrenci, null, "Fıstık, süt", "", "", false, true, false, false, false, false, false, "",
+                    false, false, true, false, "", "", "", "Dr. Ayşe Demir", "0312 444 55 66");
+                var dt = ta.OgrenciSaglikBilgileri_Get(ogrenci);
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal("Fıstık, süt", dt.Rows[0]["BesinAlerjileri"]);
+                Assert.True(dt[0].BCGAsisi);
+                Assert.Equal("0312 444 55 66", dt.Rows[0]["DoktorTelefonu"]);
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciSaglikBilgileri WHERE OgrenciID = '" + ElifArslan + "'");
+            }
+        }
+
+        // RevirTanim.aspx: Düzenle with no infirmary chosen adds one to the school's body, chosen it
+        // renames it, Sil removes it; the list's key carries the count of treatments, which keeps the
+        // seeded "Ana Bina Revir" (3) from being deleted.
+        [Fact]
+        public void InfirmaryIsAddedRenamedAndDeleted()
+        {
+            const string kurum = "5a1e0000-0000-4000-8000-0000000000a1";
+            var dal = new CyteTra.SGL.Data.RevirlerDAL();
+            string id = dal.save(new CyteTra.SGL.Entities.Revirler { RevirID = "", KurumID = kurum, RevirAdi = "Deneme Revir" });
+            try
+            {
+                dal.save(new CyteTra.SGL.Entities.Revirler { RevirID = id, KurumID = kurum, RevirAdi = "Deneme Revir 2" });
+                DataTable dt = dal.Find(kurum).Tables[0];
+                Assert.Equal(new[] { "5a1e0000-0000-4000-8014-000000000201_3", id + "_0" },
+                    dt.Rows.Cast<DataRow>().OrderBy(r => r["RevirAdi"].ToString()).Select(r => r["ItemKey"].ToString()).ToArray());
+                Assert.Contains("Deneme Revir 2", Column(dt, "RevirAdi"));
+                dal.delete(id);
+                Assert.DoesNotContain("Deneme Revir 2", Column(dal.Find(kurum).Tables[0], "RevirAdi"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM SGL_Revirler WHERE RevirAdi LIKE 'Deneme Revir%'");
+            }
+        }
     }
 }
