@@ -15,14 +15,15 @@ CREATE TABLE IF NOT EXISTS KTP_DeweyNumaralari (
 
 DELIMITER //
 
--- Find: the school's entries of one depth under one parent (no parent given: any parent).
+-- Find: the school's entries of one depth under one parent (-1: the top level, saved without a parent;
+-- no parent given: any parent).
 CREATE PROCEDURE PRC_KTP_DeweyNumaralari_FindByOkulIDUstDeweyIDSeviye(IN OkulID CHAR(36), IN UstDeweyID INT, IN Seviye SMALLINT)
 BEGIN
   SELECT D.OkulID, D.DeweyID, D.UstDeweyID, D.DeweyNo, D.DeweyAdi, D.Seviye,
          CONCAT(D.DeweyNo, ' ', IFNULL(D.DeweyAdi, '')) AS DeweyNoAdi
     FROM KTP_DeweyNumaralari D
     WHERE D.OkulID = OkulID AND D.Seviye = Seviye
-      AND (UstDeweyID IS NULL OR D.UstDeweyID = UstDeweyID)
+      AND (UstDeweyID IS NULL OR IFNULL(D.UstDeweyID, -1) = UstDeweyID)
     ORDER BY D.DeweyNo;
 END //
 
@@ -31,7 +32,7 @@ BEGIN
   SELECT D.OkulID, D.DeweyID, D.UstDeweyID, D.DeweyNo, D.DeweyAdi, D.Seviye,
          (SELECT COUNT(*) FROM KTP_Yayinlar Y WHERE Y.OkulID = D.OkulID AND Y.DeweyNo = D.DeweyNo) AS SeviyedeKitapSayisi,
          (WITH RECURSIVE Alt AS (
-             SELECT A.DeweyID, A.DeweyNo FROM KTP_DeweyNumaralari A WHERE A.UstDeweyID = D.DeweyID
+             SELECT A.DeweyID, A.DeweyNo FROM KTP_DeweyNumaralari A WHERE A.UstDeweyID = DeweyID
              UNION ALL
              SELECT B.DeweyID, B.DeweyNo FROM KTP_DeweyNumaralari B INNER JOIN Alt ON B.UstDeweyID = Alt.DeweyID)
           SELECT COUNT(*) FROM KTP_Yayinlar Y INNER JOIN Alt ON Alt.DeweyNo = Y.DeweyNo WHERE Y.OkulID = D.OkulID) AS AltSeviyelerdeKitapSayisi
@@ -39,11 +40,12 @@ BEGIN
     WHERE D.OkulID = OkulID AND D.DeweyID = DeweyID;
 END //
 
--- save: DeweyID 0 or NULL adds an entry (its new number goes back), else updates it.
+-- save: DeweyID -1 (a new entry, as DeweyTanimlama sends it), 0 or NULL adds an entry (its new number
+-- goes back), else updates it.
 CREATE PROCEDURE PRC_KTP_DeweyNumaralari_Save(IN OkulID CHAR(36), INOUT DeweyID INT, IN UstDeweyID INT,
   IN DeweyNo VARCHAR(50), IN DeweyAdi VARCHAR(200), IN Seviye SMALLINT)
 BEGIN
-  IF IFNULL(DeweyID, 0) = 0 THEN
+  IF IFNULL(DeweyID, 0) <= 0 THEN
     INSERT INTO KTP_DeweyNumaralari (OkulID, UstDeweyID, DeweyNo, DeweyAdi, Seviye)
     VALUES (OkulID, UstDeweyID, DeweyNo, DeweyAdi, IFNULL(Seviye, 1));
     SET DeweyID = LAST_INSERT_ID();

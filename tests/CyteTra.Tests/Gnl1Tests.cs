@@ -497,5 +497,28 @@ namespace CyteTra.Tests
                 Scalar("DELETE FROM GNL_Okullar WHERE OkulID = '" + okul + "'");
             }
         }
+
+        // _GNL/AlanBolumDal_mn: a field saved from the name box (no ID: a new one) is listed for the school,
+        // a branch saved under it is listed for the field; Delete removes each.
+        [Fact]
+        public void FieldAndItsBranchAreSavedListedAndDeleted()
+        {
+            string alan = new CyteTra.KRM.Data.KRMAlanBolumDAL().save(new CyteTra.KRM.Entities.KRMAlanBolum { OkulID = Okul, AlanBolumAdi = "Dil Alanı Test", AlanBolumOrtalamasi = 0, ID = "" });
+            try
+            {
+                Assert.Single(new CyteTra.KRM.Data.KRMAlanBolumDAL().find(Okul).Tables[0].Select("AlanBolumAdi = 'Dil Alanı Test' AND AlanBolumID = '" + alan + "'"));
+                string dal = new CyteTra.KRM.Data.KRMDalDAL().save(new CyteTra.KRM.Entities.KRMDal { AlanBolumID = alan, DalAdi = "Yabancı Dil Test", ID = "" });
+                Assert.Single(new CyteTra.KRM.Data.KRMDalDAL().find(alan).Tables[0].Select("DalAdi = 'Yabancı Dil Test' AND DalID = '" + dal + "'"));
+                new CyteTra.KRM.Data.KRMDalDAL().delete(dal);
+                Assert.Empty(new CyteTra.KRM.Data.KRMDalDAL().find(alan).Tables[0].Rows.Cast<DataRow>());
+                new CyteTra.KRM.Data.KRMAlanBolumDAL().delete(alan);
+                Assert.Empty(new CyteTra.KRM.Data.KRMAlanBolumDAL().find(Okul).Tables[0].Select("AlanBolumID = '" + alan + "'"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM KRM_Dallar WHERE AlanBolumID = '" + alan + "'");
+                Scalar("DELETE FROM KRM_AlanBolumler WHERE AlanBolumID = '" + alan + "'");
+            }
+        }
     }
 }

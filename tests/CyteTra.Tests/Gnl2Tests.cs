@@ -329,5 +329,26 @@ namespace CyteTra.Tests
             Assert.Equal("Orta", fatma["GelirDurumu"].ToString());
             Assert.Empty(veliler("4").Select("VeliAdiSoyadi = 'Fatma Çelik'"));
         }
-}
+
+        // DeweyTanimlama: the top level (parent -1) lists the seeded Edebiyat; an entry saved as new (ID -1)
+        // under it is listed at level 2 and owned by the school; Delete removes it.
+        [Fact]
+        public void DeweyEntryIsSavedUnderItsParentAndDeleted()
+        {
+            var dal = new CyteTra.KTP.Data.DeweyNoDAL();
+            Assert.Single(dal.Find(Okul, -1, 1).Tables[0].Select("DeweyAdi = 'Edebiyat'"));
+            int id = int.Parse(dal.save(new CyteTra.KTP.Entities.DeweyNo { OkulID = Okul, DeweyID = -1, UstDeweyID = 1, deweyNo = "820", DeweyAdi = "Test Edebiyatı", Seviye = 2 }));
+            try
+            {
+                Assert.Single(dal.Find(Okul, 1, 2).Tables[0].Select("DeweyAdi = 'Test Edebiyatı'"));
+                Assert.Equal(1, dal.Find_ByOkulIDDeweyID(Okul, id).Tables[0].Rows.Count);
+                Assert.True(dal.delete(id));
+                Assert.Empty(dal.Find(Okul, 1, 2).Tables[0].Select("DeweyAdi = 'Test Edebiyatı'"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM KTP_DeweyNumaralari WHERE DeweyID = " + id);
+            }
+        }
+    }
 }
