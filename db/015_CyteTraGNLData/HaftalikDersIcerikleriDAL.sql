@@ -28,7 +28,7 @@ CREATE TABLE IF NOT EXISTS GNL_HaftalikDersIcerikleri (
 );
 
 CREATE TABLE IF NOT EXISTS GNL_HaftalikDersIcerikTurleri (
-  IcerikTurID INT NOT NULL PRIMARY KEY,
+  ID INT NOT NULL PRIMARY KEY, -- the content type combo's value field (DataValueField "ID")
   IcerikTuru VARCHAR(100) NOT NULL
 );
 
@@ -154,7 +154,7 @@ BEGIN
     INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
     INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
     LEFT JOIN GNL_Kisiler K ON K.KisiID = H.OgretmenID
-    LEFT JOIN GNL_HaftalikDersIcerikTurleri T ON T.IcerikTurID = H.IcerikTurID
+    LEFT JOIN GNL_HaftalikDersIcerikTurleri T ON T.ID = H.IcerikTurID
     WHERE S.DersYiliID = DersYiliId
       AND (Id IS NULL OR (IFNULL(SinifOgretmen, 0) = 1 AND S.SinifID = Id) OR (IFNULL(SinifOgretmen, 0) = 0 AND H.OgretmenID = Id))
     ORDER BY H.Tarih DESC, DP.DersSirasi, H.BaslamaSaati;

@@ -502,7 +502,7 @@ INSERT INTO GNL_HaberOnaylari (HaberID, KisiID, OnayTarihi) VALUES
  ('5a1e0000-0000-4000-8015-000200000011', '5a1e0000-0000-4000-8000-000000000101', '2025-11-03 12:00:00');
 -- The weekly lesson contents' types (IcerikTurID 1 a link, as the weekly programme shows it, 2 a
 -- file) and a link Deneme Öğretmen gave to 9-A's first Monday Matematik hour of 6 October 2025.
-INSERT INTO GNL_HaftalikDersIcerikTurleri (IcerikTurID, IcerikTuru) VALUES (1, 'Bağlantı'), (2, 'Dosya');
+INSERT INTO GNL_HaftalikDersIcerikTurleri (ID, IcerikTuru) VALUES (1, 'Bağlantı'), (2, 'Dosya');
 INSERT INTO GNL_HaftalikDersIcerikleri (ID, DersProgramiID, OgretmenID, Tarih, IcerikTurID, Baslik, Aciklama, IcerikAdresi,
   BaslamaSaati, Aktif, KullaniciID, SonIslemTarihi) VALUES
  ('5a1e0000-0000-4000-8015-000200000021', '5a1e0000-0000-4000-8000-000000000701', '5a1e0000-0000-4000-8000-000000000102',

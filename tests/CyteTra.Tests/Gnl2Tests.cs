@@ -350,5 +350,29 @@ namespace CyteTra.Tests
                 Scalar("DELETE FROM KTP_DeweyNumaralari WHERE DeweyID = " + id);
             }
         }
+
+        // _GNL/_HaftalikDersIcerik/HaftalikDersIcerigiEkle (?DersProgramiID=<hour>&Tarih=..&Saat=..&OgretmenID=..):
+        // the type list gives the combo its values; Kaydet stores a content of the hour with its start time.
+        [Fact]
+        public void WeeklyContentIsSavedForTheHour()
+        {
+            var dal = new HaftalikDersIcerikleriDAL();
+            // the content type combo binds ID / IcerikTuru of this list
+            Assert.Equal("Bağlantı", dal.GetIcerikTurleri().Select("ID = 1")[0]["IcerikTuru"].ToString());
+            string id = Guid.NewGuid().ToString();
+            try
+            {
+                dal.save(new HaftalikDersIcerikleri { ID = id, DersProgramiID = "5a1e0000-0000-4000-8000-000000000701", OgretmenID = "5a1e0000-0000-4000-8000-000000000102",
+                    Tarih = new DateTime(2025, 10, 13), IcerikTurID = 1, Baslik = "Test içerik", Aciklama = "", IcerikAdresi = "https://example.org/t",
+                    BaslamaSaati = new TimeSpan(8, 30, 0), Aktif = true, KullaniciID = Yonetici, SonIslemTarihi = DateTime.Now });
+                var icerik = (HaftalikDersIcerikleri)dal.convertToEntity(dal.getByID(id));
+                Assert.Equal("Test içerik", icerik.Baslik);
+                Assert.Equal(new TimeSpan(8, 30, 0), icerik.BaslamaSaati);
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_HaftalikDersIcerikleri WHERE ID = '" + id + "'");
+            }
+        }
     }
 }
