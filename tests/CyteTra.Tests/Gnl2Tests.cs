@@ -329,5 +329,50 @@ namespace CyteTra.Tests
             Assert.Equal("Orta", fatma["GelirDurumu"].ToString());
             Assert.Empty(veliler("4").Select("VeliAdiSoyadi = 'Fatma Çelik'"));
         }
-}
+
+        // DeweyTanimlama: the top level (parent -1) lists the seeded Edebiyat; an entry saved as new (ID -1)
+        // under it is listed at level 2 and owned by the school; Delete removes it.
+        [Fact]
+        public void DeweyEntryIsSavedUnderItsParentAndDeleted()
+        {
+            var dal = new CyteTra.KTP.Data.DeweyNoDAL();
+            Assert.Single(dal.Find(Okul, -1, 1).Tables[0].Select("DeweyAdi = 'Edebiyat'"));
+            int id = int.Parse(dal.save(new CyteTra.KTP.Entities.DeweyNo { OkulID = Okul, DeweyID = -1, UstDeweyID = 1, deweyNo = "820", DeweyAdi = "Test Edebiyatı", Seviye = 2 }));
+            try
+            {
+                Assert.Single(dal.Find(Okul, 1, 2).Tables[0].Select("DeweyAdi = 'Test Edebiyatı'"));
+                Assert.Equal(1, dal.Find_ByOkulIDDeweyID(Okul, id).Tables[0].Rows.Count);
+                Assert.True(dal.delete(id));
+                Assert.Empty(dal.Find(Okul, 1, 2).Tables[0].Select("DeweyAdi = 'Test Edebiyatı'"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM KTP_DeweyNumaralari WHERE DeweyID = " + id);
+            }
+        }
+
+        // _GNL/_HaftalikDersIcerik/HaftalikDersIcerigiEkle (?DersProgramiID=<hour>&Tarih=..&Saat=..&OgretmenID=..):
+        // the type list gives the combo its values; Kaydet stores a content of the hour with its start time.
+        [Fact]
+        public void WeeklyContentIsSavedForTheHour()
+        {
+            var dal = new HaftalikDersIcerikleriDAL();
+            // the content type combo binds ID / IcerikTuru of this list
+            Assert.Equal("Bağlantı", dal.GetIcerikTurleri().Select("ID = 1")[0]["IcerikTuru"].ToString());
+            string id = Guid.NewGuid().ToString();
+            try
+            {
+                dal.save(new HaftalikDersIcerikleri { ID = id, DersProgramiID = "5a1e0000-0000-4000-8000-000000000701", OgretmenID = "5a1e0000-0000-4000-8000-000000000102",
+                    Tarih = new DateTime(2025, 10, 13), IcerikTurID = 1, Baslik = "Test içerik", Aciklama = "", IcerikAdresi = "https://example.org/t",
+                    BaslamaSaati = new TimeSpan(8, 30, 0), Aktif = true, KullaniciID = Yonetici, SonIslemTarihi = DateTime.Now });
+                var icerik = (HaftalikDersIcerikleri)dal.convertToEntity(dal.getByID(id));
+                Assert.Equal("Test içerik", icerik.Baslik);
+                Assert.Equal(new TimeSpan(8, 30, 0), icerik.BaslamaSaati);
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_HaftalikDersIcerikleri WHERE ID = '" + id + "'");
+            }
+        }
+    }
 }
