@@ -21,7 +21,7 @@ INSERT INTO DDD_OgretmenDersPlaniKavramVeAracTurleri (KavramAracTurID, KavramAra
   (1, 'Kavram / Araç Tanımlı Ünite'), (2, 'Öğretmenin Kullandığı Araç'), (3, 'Öğrencinin Kullandığı Araç'),
   (4, 'Öğrenme Öğretme Yöntem ve Teknikleri'), (5, 'Güvenlik Önlemleri');
 INSERT INTO DDD_OgretmenDersPlaniOgrenmeOgretmeSureciIcerikTurleri (SurecIcerikTurID, SurecIcerikTurAciklamasi) VALUES
-  (1, 'Not'), (2, 'Resim'), (3, 'Web Adresi'), (4, 'Etkinlik');
+  (1, 'Resim'), (2, 'Not'), (3, 'Web Adresi'), (4, 'Etkinlik');
 INSERT INTO DDD_OgretmenDersPlaniOgrenmeOgretmeSureciTurleri (SurecTurID, SurecTurAciklamasi) VALUES
   (1, 'Giriş'), (2, 'Gelişme'), (3, 'Sonuç');
 INSERT INTO DDD_OgretmenDersPlaniOlcmeDegerlendirmeIcerikTurleri (OlcmeDegerlendirmeIcerikTurID, OlcmeDegerlendirmeIcerikTurAciklamasi) VALUES
@@ -106,7 +106,7 @@ INSERT INTO DDD_OgretmenDersPlaniKavramVeAraclari (KavramAracID, OgretmenDersPla
   ('5a1e0000-0000-4000-8001-000000000441', '5a1e0000-0000-4000-8001-000000000411', '5a1e0000-0000-4000-8001-000000000301');
 INSERT INTO DDD_OgretmenDersPlaniOgrenmeOgretmeSurecDetaylari (SurecDetayID, OgretmenDersPlaniIliskiID, SurecTurID,
   SurecIcerikTurID, IcerikAciklamasi, Icerik, EtkinlikID) VALUES
-  ('5a1e0000-0000-4000-8001-000000000451', '5a1e0000-0000-4000-8001-000000000411', 1, 1, 'Giriş', 'Günlük hayattan paylaştırma örnekleri.', NULL),
+  ('5a1e0000-0000-4000-8001-000000000451', '5a1e0000-0000-4000-8001-000000000411', 1, 2, 'Giriş', 'Günlük hayattan paylaştırma örnekleri.', NULL),
   ('5a1e0000-0000-4000-8001-000000000452', '5a1e0000-0000-4000-8001-000000000411', 2, 4, 'Bölünebilme Kartları', '', '5a1e0000-0000-4000-8001-000000000101');
 INSERT INTO DDD_OgretmenDersPlaniOlcmeDegerlendirmeDetaylari (OlcmeDegerlendirmeDetayID, OgretmenDersPlaniIliskiID,
   OlcmeDegerlendirmeTurID, OlcmeDegerlendirmeIcerikTurID, IcerikAciklamasi, Icerik, SinavID, OdevTanimID) VALUES

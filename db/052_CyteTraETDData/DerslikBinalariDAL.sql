@@ -10,11 +10,11 @@ CREATE TABLE IF NOT EXISTS GNL_DerslikBinalari (
 
 DELIMITER //
 
--- save: inserts the building (a new key when none is given) or updates it; the key goes back.
+-- save: inserts the building (a new key when none or the empty Guid, as the room page sends, is given) or updates it; the key goes back.
 CREATE PROCEDURE PRC_GNL_DerslikBinalari_Save(INOUT DerslikBinaID CHAR(36), IN Aciklama VARCHAR(500),
   IN OkulID CHAR(36))
 BEGIN
-  IF DerslikBinaID IS NULL THEN SET DerslikBinaID = UUID(); END IF;
+  IF DerslikBinaID IS NULL OR DerslikBinaID = '00000000-0000-0000-0000-000000000000' THEN SET DerslikBinaID = UUID(); END IF;
   INSERT INTO GNL_DerslikBinalari (DerslikBinaID, OkulID, Aciklama) VALUES (DerslikBinaID, OkulID, Aciklama)
   ON DUPLICATE KEY UPDATE OkulID = VALUES(OkulID), Aciklama = VALUES(Aciklama);
 END //

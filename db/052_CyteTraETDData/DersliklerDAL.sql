@@ -11,11 +11,11 @@ CREATE TABLE IF NOT EXISTS GNL_Derslikler (
 
 DELIMITER //
 
--- save: inserts the classroom (a new key when none is given) or updates it; the key goes back.
+-- save: inserts the classroom (a new key when none or the empty Guid, as the room page sends, is given) or updates it; the key goes back.
 CREATE PROCEDURE PRC_GNL_Derslikler_Save(INOUT DerslikID CHAR(36), IN Aciklama VARCHAR(500),
   IN Kapasite SMALLINT, IN DerslikBinaID VARCHAR(36))
 BEGIN
-  IF DerslikID IS NULL THEN SET DerslikID = UUID(); END IF;
+  IF DerslikID IS NULL OR DerslikID = '00000000-0000-0000-0000-000000000000' THEN SET DerslikID = UUID(); END IF;
   INSERT INTO GNL_Derslikler (DerslikID, DerslikBinaID, Aciklama, Kapasite)
   VALUES (DerslikID, DerslikBinaID, Aciklama, IFNULL(Kapasite, 0))
   ON DUPLICATE KEY UPDATE DerslikBinaID = VALUES(DerslikBinaID), Aciklama = VALUES(Aciklama),

@@ -253,6 +253,36 @@ namespace CyteTra.Tests
             }
         }
 
+        // _DDD/_ODP/OgrenmeOgretmeSureci.aspx?OgretmenDersPlaniIliskiID=..&DugumID=.. (btnNotKaydet; btnNew, kind,
+        // btnSave; btnDelete): the note comes back in the editor (the page reads it as SurecIcerikTurID = 2), a web
+        // address is listed beside it (the other kinds, "<> 2") and deleted.
+        [Fact]
+        public void LessonPlanProcessNoteAndAddressAreSavedShownAndDeleted()
+        {
+            var dal = new OgretmenDersPlaniOgrenmeOgretmeSurecDetaylariDAL();
+            Guid iliski = Guid.NewGuid();
+            var giris = (CyteTra.DDD.Enumeration.OgrenmeOgretmeSureciTurleri)1;
+            try
+            {
+                dal.Save(new OgretmenDersPlaniOgrenmeOgretmeSurecDetayi { OgretmenDersPlaniIliskiID = iliski, SurecTurID = giris,
+                    SurecIcerikTurID = CyteTra.DDD.Enumeration.OgrenmeOgretmeSureciIcerikTurleri.Not, IcerikAciklamasi = "Not", Icerik = "Kartlar dağıtılacak." });
+                string adres = dal.Save(new OgretmenDersPlaniOgrenmeOgretmeSurecDetayi { OgretmenDersPlaniIliskiID = iliski, SurecTurID = giris,
+                    SurecIcerikTurID = CyteTra.DDD.Enumeration.OgrenmeOgretmeSureciIcerikTurleri.WebAdresi, IcerikAciklamasi = "Bölünebilme videosu", Icerik = "http://127.0.0.1/video" });
+                DataTable dt = dal.Find(iliski.ToString(), giris);
+                dt.DefaultView.RowFilter = "SurecIcerikTurID = 2";
+                Assert.Equal(new[] { "Kartlar dağıtılacak." }, Column(dt.DefaultView.ToTable(), "Icerik"));
+                dt.DefaultView.RowFilter = "SurecIcerikTurID <> 2";
+                Assert.Equal(new[] { "Web Adresi - Bölünebilme videosu" },
+                    dt.DefaultView.ToTable().Rows.Cast<DataRow>().Select(r => r["SurecIcerikTurAciklamasi"] + " - " + r["IcerikAciklamasi"]).ToArray());
+                dal.Delete(adres);
+                Assert.Single(dal.Find(iliski.ToString(), giris).Rows);
+            }
+            finally
+            {
+                Sql("DELETE FROM DDD_OgretmenDersPlaniOgrenmeOgretmeSurecDetaylari WHERE OgretmenDersPlaniIliskiID = @id", iliski.ToString());
+            }
+        }
+
         // _DDD/_UNITE/GenelBakis.aspx?dugumID=..&pageType=1 (btnSave, btnDelete): a note saved on the
         // unit's overview is listed as "Not - <description>" beside the seeded one, and deleted.
         [Fact]

@@ -19,9 +19,12 @@
     <telerik:RadButton ID="btnDerslikSil" runat="server" OnClick="btnDerslikSil_Click" />
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
     <gnl:bPanel ID="BPanel1" runat="server" />
-    <telerik:RadGrid ID="grdDerslikler" runat="server" OnItemCommand="grdDerslikler_ItemCommand" OnNeedDataSource="grdDerslikler_NeedDataSource">
-        <MasterTableView>
+    <telerik:RadGrid ID="grdDerslikler" runat="server" AutoGenerateColumns="false" OnItemCommand="grdDerslikler_ItemCommand" OnNeedDataSource="grdDerslikler_NeedDataSource">
+        <MasterTableView DataKeyNames="DerslikID">
             <Columns>
+                <telerik:GridClientSelectColumn UniqueName="Sec" />
+                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="RowClick" Text="Seç" />
+                <telerik:GridBoundColumn UniqueName="DerslikID" DataField="DerslikID" Display="false" />
                 <telerik:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
                 <telerik:GridBoundColumn UniqueName="Kapasite" DataField="Kapasite" />
             </Columns>

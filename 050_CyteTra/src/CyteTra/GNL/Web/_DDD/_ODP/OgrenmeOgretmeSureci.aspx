@@ -20,8 +20,8 @@
     <div id="icerikTuru" runat="server"></div>
     <telerik:RadComboBox ID="cmbIcerikTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIcerikTuru_SelectedIndexChanged">
         <Items>
-            <telerik:RadComboBoxItem Value="1" Text="Not" />
-            <telerik:RadComboBoxItem Value="2" Text="Resim" />
+            <telerik:RadComboBoxItem Value="2" Text="Not" />
+            <telerik:RadComboBoxItem Value="1" Text="Resim" />
             <telerik:RadComboBoxItem Value="3" Text="Web Adresi" />
             <telerik:RadComboBoxItem Value="4" Text="Etkinlik" />
         </Items>
