@@ -283,6 +283,29 @@ namespace CyteTra.Tests
             }
         }
 
+        // _ETD/EtutDerslikTanimlama.aspx (btnDerslikKaydet, btnDerslikSil): a new room is saved with the empty Guid as
+        // its key and gets a key of its own, listed under its building; a room with sessions ("Etüt Salonu 1") is
+        // the one the page refuses to delete (KayitSilinebilirmi).
+        [Fact]
+        public void RoomIsSavedUnderItsBuildingAndARoomInUseIsKept()
+        {
+            const string bina = "5a1e0000-0000-4000-8052-000000000001";
+            var dal = new CyteTra.ETD.Data.DersliklerDAL();
+            var derslik = new CyteTra.ETD.Entities.Derslikler { DerslikID = Guid.Empty.ToString(), DerslikBinaID = bina, Aciklama = "Etüt Salonu 3", Kapasite = 15 };
+            string id = ((CyteTra.GNL.Data.MaintainableDAL)dal).save((CyteTra.GNL.Entities.Entity)derslik);
+            try
+            {
+                Assert.NotEqual(Guid.Empty.ToString(), id);
+                Assert.Equal(new[] { "Birebir Odası", "Etüt Salonu 1", "Etüt Salonu 3" }, Column(dal.findbyDerslikBinaID(bina).Tables[0], "Aciklama"));
+                Assert.Empty(new EtutDAL().findbyDerslikID(id).Tables[0].Rows);
+                Assert.NotEmpty(new EtutDAL().findbyDerslikID("5a1e0000-0000-4000-8052-000000000011").Tables[0].Rows);
+            }
+            finally
+            {
+                Sql("DELETE FROM GNL_Derslikler WHERE DerslikID = @id", id);
+            }
+        }
+
         // _DDD/_UNITE/GenelBakis.aspx?dugumID=..&pageType=1 (btnSave, btnDelete): a note saved on the
         // unit's overview is listed as "Not - <description>" beside the seeded one, and deleted.
         [Fact]
