@@ -87,12 +87,19 @@ BEGIN
     ORDER BY D.Sira, D.DavranisTanimi;
 END //
 
--- find_Rapor_DavranisNotlariListesi: the listed classes' students with their grade of the term in
--- each behaviour (one row per student and behaviour).
+-- find_Rapor_DavranisNotlariListesi: three result sets, as RaporDavranisNotlariListesi.find names them in this order:
+-- the year's behaviours (DAVRANIS_TANIMLARI), the listed classes' students (OGRENCİ_LISTESI, the report's rows:
+-- class, number, name) and each student's grade of the term in each behaviour (DAVRANIS_NOTLARI, the sub-report's
+-- DavranisTanimi and NotDegeri, matched on OgrenciSeviyeID).
 CREATE PROCEDURE PRC_KLS_Rapor_DavranisNotlariListesi(IN DonemID INT, IN DersYiliID CHAR(36), IN SiniflarXML LONGTEXT)
 BEGIN
-  SELECT V.OgrenciSeviyeID, V.OgrenciID, V.Adi, V.Soyadi, V.AdiSoyadi, V.Numarasi, V.SinifID, V.SinifKodu,
-         D.OgrenciDavranisID, D.Sira, D.DavranisTanimi, N.DavranisNotID
+  SELECT D.OgrenciDavranisID, D.Sira, D.DavranisTanimi
+    FROM KLS_OgrenciDavranislari D WHERE D.DersYiliID = DersYiliID ORDER BY D.Sira;
+  SELECT V.OgrenciSeviyeID, V.OgrenciID, V.Adi, V.Soyadi, V.AdiSoyadi, V.Numarasi, V.SinifID, V.SinifKodu
+    FROM V_KRM_OgrenciSeviyeleri V
+    WHERE V.DersYiliID = DersYiliID AND FN_KRM_XmlIcinde(SiniflarXML, V.SinifID)
+    ORDER BY V.SinifKodu, CAST(V.Numarasi AS UNSIGNED);
+  SELECT V.OgrenciSeviyeID, D.OgrenciDavranisID, D.Sira, D.DavranisTanimi, N.DavranisNotID, N.DavranisNotID AS NotDegeri
     FROM V_KRM_OgrenciSeviyeleri V
     INNER JOIN KLS_OgrenciDavranislari D ON D.DersYiliID = V.DersYiliID
     LEFT JOIN KLS_OgrenciDavranisNotlari N ON N.OgrenciSeviyeID = V.OgrenciSeviyeID AND N.OgrenciDavranisID = D.OgrenciDavranisID

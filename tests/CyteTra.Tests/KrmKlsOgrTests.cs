@@ -160,6 +160,19 @@ namespace CyteTra.Tests
             Assert.Empty(dal.find(EmreSahin, new DateTime(2025, 12, 1), new DateTime(2025, 12, 31)).Tables[0].Rows);
         }
 
+        // /_KLS/Reports/DavranisNotlariListesi_rpt.aspx (Print): RaporDavranisNotlariListesi.find names three tables of
+        // the list procedure (behaviours, the classes' students, each student's grade per behaviour).
+        [Fact]
+        public void ConductGradesListGivesBehavioursStudentsAndGrades()
+        {
+            DataSet ds = new KLSOgrenciDavranisNotDAL().find_Rapor_DavranisNotlariListesi(1, DersYili, IdList(Sinif9A));
+            Assert.Equal(3, ds.Tables.Count);
+            Assert.Equal("Okul kurallarına uyar", ds.Tables[0].Rows[0]["DavranisTanimi"]);
+            Assert.Equal(new[] { "101", "102", "103" }, ds.Tables[1].Rows.Cast<DataRow>().Select(r => r["Numarasi"].ToString()).ToArray());
+            DataRow not = ds.Tables[2].Select("OgrenciSeviyeID = '" + AhmetCelik9A + "' AND Sira = 1").Single();
+            Assert.Equal("3", not["NotDegeri"].ToString());
+        }
+
         // /_KLS/OgrenicDavranisNotBilgisi_mn.aspx: the page's save (saveXML2, <IDLIST><DAVRANISLAR .../>)
         // grades a behaviour, the grid shows it; a grade left empty (0) takes it away.
         [Fact]
