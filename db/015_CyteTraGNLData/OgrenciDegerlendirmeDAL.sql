@@ -39,8 +39,9 @@ BEGIN
     WHERE O.OgrenciSeviyeID = OgrenciSeviyeID ORDER BY O.DonemID;
 END //
 
--- <...><Item OgrenciSeviyeID=".." SinifOgretmenID=".." DonemID="1" DegerlendirmeID=".."/>...: one
--- evaluation per student and term (an empty DegerlendirmeID removes it).
+-- <IDLIST><DEGERLENDIRMELER OgrenciSeviyeID=".." SinifOgretmenID=".." DonemID="1" DegerlendirmeID=".."/>...:
+-- a teacher's evaluation slots (up to five) for a student and term. The rows of each (student, term,
+-- teacher) the list names go first, then each slot with a DegerlendirmeID is added (an empty one adds none).
 CREATE PROCEDURE PRC_GNL_OgrenciDegerlendirme_SaveXML(IN XMLData LONGTEXT)
 BEGIN
   DECLARE i INT DEFAULT 1;
@@ -48,11 +49,17 @@ BEGIN
   DECLARE os, so, dg CHAR(36);
   DECLARE dn INT;
   WHILE i <= n DO
+    DELETE FROM GNL_OgrenciDegerlendirmeleri WHERE GNL_OgrenciDegerlendirmeleri.OgrenciSeviyeID = ExtractValue(XMLData, CONCAT('/*/*[', i, ']/@OgrenciSeviyeID'))
+      AND GNL_OgrenciDegerlendirmeleri.DonemID = ExtractValue(XMLData, CONCAT('/*/*[', i, ']/@DonemID'))
+      AND GNL_OgrenciDegerlendirmeleri.SinifOgretmenID <=> NULLIF(ExtractValue(XMLData, CONCAT('/*/*[', i, ']/@SinifOgretmenID')), '');
+    SET i = i + 1;
+  END WHILE;
+  SET i = 1;
+  WHILE i <= n DO
     SET os = ExtractValue(XMLData, CONCAT('/*/*[', i, ']/@OgrenciSeviyeID'));
     SET so = NULLIF(ExtractValue(XMLData, CONCAT('/*/*[', i, ']/@SinifOgretmenID')), '');
     SET dn = ExtractValue(XMLData, CONCAT('/*/*[', i, ']/@DonemID'));
     SET dg = NULLIF(ExtractValue(XMLData, CONCAT('/*/*[', i, ']/@DegerlendirmeID')), '');
-    DELETE FROM GNL_OgrenciDegerlendirmeleri WHERE GNL_OgrenciDegerlendirmeleri.OgrenciSeviyeID = os AND GNL_OgrenciDegerlendirmeleri.DonemID = dn;
     IF dg IS NOT NULL THEN
       INSERT INTO GNL_OgrenciDegerlendirmeleri (OgrenciDegerlendirmeID, SinifOgretmenID, DonemID, OgrenciSeviyeID, DegerlendirmeID)
         VALUES (UUID(), so, dn, os, dg);

@@ -347,5 +347,38 @@ namespace CyteTra.Tests
                 dal.sort(xml(before));
             }
         }
+
+        // _GNL/TopluGorusIsleme_mn: Save sends the teacher's five evaluation slots of each student (IDLIST/DEGERLENDIRMELER,
+        // an empty DegerlendirmeID for an unset slot) in the page's transaction; every slot that holds one is kept.
+        [Fact]
+        public void EveryEvaluationSlotOfTheStudentIsSaved()
+        {
+            const string ogretmen = "5a1e0000-0000-4000-8000-000000000641", ogrenci = "5a1e0000-0000-4000-8000-000000000821";
+            string[] slots = { Guid.NewGuid().ToString(), Guid.NewGuid().ToString(), "", "", "" };
+            var x = new XMLParameter("IDLIST");
+            foreach (string slot in slots)
+            {
+                System.Xml.XmlElement e = x.Add("DEGERLENDIRMELER");
+                x.AddAttribute(e, "OgrenciDegerlendirmeID", "&nbsp;");
+                x.AddAttribute(e, "SinifOgretmenID", ogretmen);
+                x.AddAttribute(e, "DonemID", "2");
+                x.AddAttribute(e, "OgrenciSeviyeID", ogrenci);
+                x.AddAttribute(e, "DegerlendirmeID", slot);
+            }
+            var dal = new OgrenciDegerlendirmeDAL();
+            System.Data.Common.DbTransaction trans = dal.getTransaction();
+            Assert.Equal("", dal.saveXML(x.ToString(), trans));
+            trans.Commit();
+            try
+            {
+                Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GNL_OgrenciDegerlendirmeleri WHERE OgrenciSeviyeID = @os AND DonemID = 2 AND DegerlendirmeID IN (@d1, @d2)",
+                    new MySqlParameter("@os", ogrenci), new MySqlParameter("@d1", slots[0]), new MySqlParameter("@d2", slots[1]))));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciDegerlendirmeleri WHERE OgrenciSeviyeID = @os AND DonemID = 2 AND SinifOgretmenID = @so",
+                    new MySqlParameter("@os", ogrenci), new MySqlParameter("@so", ogretmen));
+            }
+        }
     }
 }
