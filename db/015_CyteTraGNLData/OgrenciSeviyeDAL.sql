@@ -738,12 +738,13 @@ BEGIN
     ORDER BY V.SinifKodu, V.Numarasi;
 END //
 
+-- find(XML) (YillikBasariOrtalamaHesapSonucu): the students <StudentSeviyeIDs><ID>OgrenciSeviyeID</ID>..</StudentSeviyeIDs>.
 CREATE PROCEDURE PRC_GNL_OgrenciSeviye_FindXML_forYilSonuSonuc(IN XMLData LONGTEXT)
 BEGIN
-  DECLARE siniflar TEXT DEFAULT NULLIF(REPLACE(TRIM(ExtractValue(IFNULL(XMLData, ''), '//SINIFLIST/@SinifID')), ' ', ','), '');
+  DECLARE ogrenciler TEXT DEFAULT REPLACE(TRIM(ExtractValue(IFNULL(XMLData, ''), '//ID')), ' ', ',');
   SELECT V.*, YO.SonucID FROM (SELECT OS.OgrenciSeviyeID, OS.OgrenciID, OS.SinifID, OS.OgrenciArsivTurID, OS.DavranisNotu1, OS.DavranisNotu2, OS.DavranisPuani, OS.OzursuzDevamsiz1, OS.OzursuzDevamsiz2, OS.OzurluDevamsiz1, OS.OzurluDevamsiz2, OS.YapilanSosyalEtkinlikSaati, OS.SosyalEtkinlikTamamlandi, OS.KayitYenileme, OS.KayitYenilemeAciklamasi, OS.YetistirmeKursu, OS.YetistirmeKursuAciklamasi, OS.Yatili, OS.Gunduzlu, OS.Parali, OS.Yemekli, OS.Burslu, OS.BursOrani, OS.BursAldigiKurumAdi, OS.KimlikParasi, OS.SeviyedeOkulaKayitli, OS.OkuduguKitapSayisi, OS.BursAciklama, OS.BursDurumId, OS.Tesvikli, OS.TesvikMiktari, K.KisiID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, K.TCKimlikNo, K.CinsiyetID, K.ePosta, K.Yasamiyor, K.EPostaSifresi, ELT(K.CinsiyetID, 'Erkek', 'Kız') AS Cinsiyet, OOB.OgrenciOkulBilgiID, CAST(OOB.Numarasi AS SIGNED) AS Numarasi, OOB.isAktif, OOB.KayitTarihi, OOB.OgretimSuresi, OOB.YabanciDilID, OOB.IkinciYabanciDilID, S.SinifKodu, S.SinifAdi, S.SeviyeID, S.DersYiliID, DY.EgitimYilID, DY.OkulID, O.OkulAdi, O.KurumID FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID INNER JOIN GNL_Okullar O ON O.OkulID = DY.OkulID INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID) V
     LEFT JOIN GNL_YilsonuOrtalamalari YO ON YO.OgrenciSeviyeID = V.OgrenciSeviyeID
-    WHERE FIND_IN_SET(V.SinifID, IFNULL(siniflar, '')) > 0 AND V.OgrenciArsivTurID = 1
+    WHERE FIND_IN_SET(V.OgrenciSeviyeID, ogrenciler) > 0 AND V.OgrenciArsivTurID = 1
     ORDER BY V.SinifKodu, V.Numarasi;
 END //
 

@@ -497,5 +497,25 @@ namespace CyteTra.Tests
                 Scalar("DELETE FROM GNL_Okullar WHERE OkulID = '" + okul + "'");
             }
         }
+
+        // Component/YillikBasariOrtalamaHesapSonucu.ascx: after the year-end calculation the result grid lists the students the
+        // host passed (ogrenciSeviyeIDs), sent as <StudentSeviyeIDs><ID>..</ID>..</StudentSeviyeIDs> as the control writes it.
+        [Fact]
+        public void YearEndResultGridListsThePassedStudents()
+        {
+            var sb = new System.Text.StringBuilder();
+            XmlWriter writer = XmlWriter.Create(sb);
+            writer.WriteStartElement("StudentSeviyeIDs");
+            foreach (string id in new[] { "5a1e0000-0000-4000-8000-000000000821", "5a1e0000-0000-4000-8000-000000000822" })
+            {
+                writer.WriteStartElement("ID");
+                writer.WriteString(id);
+                writer.WriteEndElement();
+            }
+            writer.WriteEndElement();
+            writer.Flush();
+            DataSet ds = new OgrenciSeviyeDAL().find(sb.ToString());
+            Assert.Equal(new[] { "Ahmet Çelik", "Elif Arslan" }, ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["AdiSoyadi"].ToString()).OrderBy(a => a).ToArray());
+        }
     }
 }
