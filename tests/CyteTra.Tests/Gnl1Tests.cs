@@ -497,5 +497,48 @@ namespace CyteTra.Tests
                 Scalar("DELETE FROM GNL_Okullar WHERE OkulID = '" + okul + "'");
             }
         }
+
+        // _GNL/AlanBolumDal_mn: a field saved from the name box (no ID: a new one) is listed for the school,
+        // a branch saved under it is listed for the field; Delete removes each.
+        [Fact]
+        public void FieldAndItsBranchAreSavedListedAndDeleted()
+        {
+            string alan = new CyteTra.KRM.Data.KRMAlanBolumDAL().save(new CyteTra.KRM.Entities.KRMAlanBolum { OkulID = Okul, AlanBolumAdi = "Dil Alanı Test", AlanBolumOrtalamasi = 0, ID = "" });
+            try
+            {
+                Assert.Single(new CyteTra.KRM.Data.KRMAlanBolumDAL().find(Okul).Tables[0].Select("AlanBolumAdi = 'Dil Alanı Test' AND AlanBolumID = '" + alan + "'"));
+                string dal = new CyteTra.KRM.Data.KRMDalDAL().save(new CyteTra.KRM.Entities.KRMDal { AlanBolumID = alan, DalAdi = "Yabancı Dil Test", ID = "" });
+                Assert.Single(new CyteTra.KRM.Data.KRMDalDAL().find(alan).Tables[0].Select("DalAdi = 'Yabancı Dil Test' AND DalID = '" + dal + "'"));
+                new CyteTra.KRM.Data.KRMDalDAL().delete(dal);
+                Assert.Empty(new CyteTra.KRM.Data.KRMDalDAL().find(alan).Tables[0].Rows.Cast<DataRow>());
+                new CyteTra.KRM.Data.KRMAlanBolumDAL().delete(alan);
+                Assert.Empty(new CyteTra.KRM.Data.KRMAlanBolumDAL().find(Okul).Tables[0].Select("AlanBolumID = '" + alan + "'"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM KRM_Dallar WHERE AlanBolumID = '" + alan + "'");
+                Scalar("DELETE FROM KRM_AlanBolumler WHERE AlanBolumID = '" + alan + "'");
+            }
+        }
+
+        // Component/YillikBasariOrtalamaHesapSonucu.ascx: after the year-end calculation the result grid lists the students the
+        // host passed (ogrenciSeviyeIDs), sent as <StudentSeviyeIDs><ID>..</ID>..</StudentSeviyeIDs> as the control writes it.
+        [Fact]
+        public void YearEndResultGridListsThePassedStudents()
+        {
+            var sb = new System.Text.StringBuilder();
+            XmlWriter writer = XmlWriter.Create(sb);
+            writer.WriteStartElement("StudentSeviyeIDs");
+            foreach (string id in new[] { "5a1e0000-0000-4000-8000-000000000821", "5a1e0000-0000-4000-8000-000000000822" })
+            {
+                writer.WriteStartElement("ID");
+                writer.WriteString(id);
+                writer.WriteEndElement();
+            }
+            writer.WriteEndElement();
+            writer.Flush();
+            DataSet ds = new OgrenciSeviyeDAL().find(sb.ToString());
+            Assert.Equal(new[] { "Ahmet Çelik", "Elif Arslan" }, ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["AdiSoyadi"].ToString()).OrderBy(a => a).ToArray());
+        }
     }
 }

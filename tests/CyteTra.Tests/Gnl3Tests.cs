@@ -509,5 +509,101 @@ namespace CyteTra.Tests
             DataTable anneHaric = dal.Find(Okul, DersYili, new List<string> { AhmetCelik }, null, false, true).Tables[0];
             Assert.Equal(new[] { "" }, Column(anneHaric, "VeliKisiID"));
         }
-}
+
+        // OgrenciDelete_mn: Sil removes the student's place in the class (btnDelete_Click: delete true
+        // closes the window); without a place (no OgrenciSeviyeID) delete is false and the page shows
+        // SystemErrorMessage_deleteError.
+        [Fact]
+        public void StudentPlaceIsDeletedFromTheClass()
+        {
+            const string yer = "5a1e0000-0000-4000-8999-000000000821";
+            Scalar("CREATE TEMPORARY TABLE T AS SELECT * FROM GNL_OgrenciSeviyeleri WHERE OgrenciSeviyeID = '5a1e0000-0000-4000-8000-000000000821';"
+                + " UPDATE T SET OgrenciSeviyeID = '" + yer + "'; INSERT INTO GNL_OgrenciSeviyeleri SELECT * FROM T; DROP TEMPORARY TABLE T;");
+            var dal = new OgrenciSeviyeDAL();
+            try
+            {
+                Assert.True(dal.delete(yer));
+                Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri WHERE OgrenciSeviyeID = '" + yer + "'")));
+                Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri WHERE OgrenciID = '" + AhmetCelik + "'")));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciSeviyeleri WHERE OgrenciSeviyeID = '" + yer + "'");
+            }
+            Assert.False(dal.delete(""));
+        }
+
+        // OgrenciBilgileriGuncelle_mn: Ara lists the class's students (number, names, class) and
+        // Kaydet writes each row back (UpdateOgrenciListesi: a name shorter than 2 letters stays).
+        [Fact]
+        public void ClassListIsEditedInPlace()
+        {
+            var ada = new CyteTra.GNL.Data.OgrenciBilgileriGuncelleTableAdapters.OgrenciListesiTableAdapter();
+            var dt = ada.GetOgrenciListesi(new Guid(DersYili), new Guid(DokuzA), 1);
+            Assert.Equal("Ahmet", dt.Select("Numarasi = 101")[0]["Adi"]);
+            try
+            {
+                ada.UpdateOgrenciListesi(101, "Ahmet Can", null, new Guid(DokuzA), new Guid(DokuzA), new Guid(AhmetCelik));
+                DataRow ahmet = ada.GetOgrenciListesi(new Guid(DersYili), new Guid(DokuzA), 1).Select("Numarasi = 101")[0];
+                Assert.Equal("Ahmet Can", ahmet["Adi"]);
+                Assert.Equal("Çelik", ahmet["Soyadi"]);
+            }
+            finally
+            {
+                Scalar("UPDATE GNL_Kisiler SET Adi = 'Ahmet' WHERE KisiID = '" + AhmetCelik + "'");
+            }
+        }
+
+        // _Aktarim/OgrenciBelgeListesi: the school's documents of the year are listed with class,
+        // number and name; Sil (RowCommand "Sil" with the BelgeID) deletes the one chosen.
+        [Fact]
+        public void StudentDocumentIsListedAndDeleted()
+        {
+            const string kopya = "5a1e0000-0000-4000-8999-000000005021";
+            Scalar("CREATE TEMPORARY TABLE T AS SELECT * FROM GNL_OgrenciBelgeleri WHERE BelgeID = '5a1e0000-0000-4000-8015-000000005021';"
+                + " UPDATE T SET BelgeID = '" + kopya + "'; INSERT INTO GNL_OgrenciBelgeleri SELECT * FROM T; DROP TEMPORARY TABLE T;");
+            var dal = new OgrenciBelgesiDAL();
+            try
+            {
+                DataTable dt = dal.FindForBulk(Okul, DersYili, -1, -1, null, string.Empty, string.Empty, -1L).Tables[0];
+                Assert.Equal(2, dt.Select("Numarasi = 101 AND Adi = 'Ahmet'").Length);
+                dal.delete(kopya);
+                Assert.Equal(new[] { "5a1e0000-0000-4000-8015-000000005021" },
+                    Column(dal.FindForBulk(Okul, DersYili, -1, -1, null, string.Empty, string.Empty, -1L).Tables[0], "BelgeID"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciBelgeleri WHERE BelgeID = '" + kopya + "'");
+            }
+        }
+
+        // _Nakil/NakilGelenBasvurulari: Kaydet writes an application (temporary class, district, school
+        // number), the year's grid lists it with the class's name, Seç then Kaydet updates it, Sil deletes it.
+        [Fact]
+        public void TransferApplicationIsSavedEditedAndDeleted()
+        {
+            var dal = new CyteTra.GNL.Data.Nakil.NakilGelenOgrencilerDAL();
+            var basvuru = new CyteTra.GNL.Entities._Nakil.NakilGelenOgrenciler
+            {
+                Adi = "Deniz", Soyadi = "Kara", TCKimlik = 10000009991L, OkulAdi = "Atatürk Lisesi", SinifSube = "9-C", OkulNo = 45,
+                BasvuruTarihi = new DateTime(2025, 12, 1), GeciciSinifID = DokuzB, OkulIlceID = 1231, CinsiyetID = 1, NakilNedeni = 1
+            };
+            string id = dal.save(basvuru);
+            try
+            {
+                Func<DataRow> satir = () => dal.GetAllDersYili(DersYili).Tables[0].Select("NakilGelenOgrenciID = '" + id + "'").Single();
+                Assert.Equal("9. Sınıf B Şubesi", satir()["GeciciSinifAdi"]);
+                basvuru.ID = id;
+                basvuru.OkulNo = 46;
+                Assert.Equal(id, dal.save(basvuru));
+                Assert.Equal(46, Convert.ToInt32(satir()["OkulNo"]));
+                dal.DeleteNakil(id);
+                Assert.Empty(dal.GetAllDersYili(DersYili).Tables[0].Select("NakilGelenOgrenciID = '" + id + "'"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_NakilGelenOgrenciler WHERE TCKimlikNo = 10000009991");
+            }
+        }
+    }
 }
