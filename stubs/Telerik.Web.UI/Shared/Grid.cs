@@ -2,7 +2,8 @@
 // NeedDataSource (first load, Rebind, paging, sorting), builds its columns (declared or generated
 // from the data) and its items as rows of a System.Web Table, keeps the data keys in ViewState,
 // rebuilds the same items on postback so that their controls keep their state, and raises
-// ItemCreated, ItemDataBound, ItemCommand and the command-specific events.
+// ItemCreated, ItemDataBound, ItemCommand and the command-specific events; with
+// ClientSettings.EnablePostBackOnRowClick a click on a data row posts back and selects it (RowClick).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -1074,7 +1075,7 @@ namespace Telerik.Web.UI
 
     /// <summary>The grid: holds the master table, raises the events and handles the commands.</summary>
     [ParseChildren(true), PersistChildren(false)]
-    public class RadGrid : GridBase, INamingContainer
+    public class RadGrid : GridBase, INamingContainer, IPostBackEventHandler
     {
         public const string SelectCommandName = "Select", DeselectCommandName = "Deselect", EditCommandName = "Edit", UpdateCommandName = "Update",
             CancelCommandName = "Cancel", DeleteCommandName = "Delete", InitInsertCommandName = "InitInsert", PerformInsertCommandName = "PerformInsert",
@@ -1249,6 +1250,7 @@ namespace Telerik.Web.UI
                 CheckBox cb = item.FindControl("SelectCheckBox") as CheckBox;
                 if (cb != null) cb.Checked = item.Selected;
                 if (item.Selected) item.ApplyStyle(master.SelectedItemStyle);
+                if (ClientSettings.EnablePostBackOnRowClick) item.Attributes["onclick"] = "if(event.target.closest('a,input,select,textarea,button'))return;" + Page.ClientScript.GetPostBackEventReference(this, RowClickCommandName + ";" + item.ItemIndex);
             }
             base.OnPreRender(e);
         }
@@ -1259,6 +1261,18 @@ namespace Telerik.Web.UI
             if (e == null) return false;
             HandleCommand(e);
             return true;
+        }
+
+        /// <summary>A row click (EnablePostBackOnRowClick) selects the row, then raises ItemCommand "RowClick" and SelectedIndexChanged.</summary>
+        void IPostBackEventHandler.RaisePostBackEvent(string eventArgument)
+        {
+            string[] a = eventArgument.Split(';');
+            GridDataItem item = master.Items.FirstOrDefault(i => a.Length == 2 && i.ItemIndex.ToString() == a[1]);
+            if (a[0] != RowClickCommandName || item == null) return;
+            if (!AllowMultiRowSelection) master.ClearSelectedItems();
+            item.Selected = true;
+            HandleCommand(new GridCommandEventArgs(item, this, new CommandEventArgs(RowClickCommandName, a[1])));
+            OnSelectedIndexChanged(EventArgs.Empty);
         }
 
         private void HandleCommand(GridCommandEventArgs e)
