@@ -11,6 +11,7 @@ CREATE TABLE IF NOT EXISTS RHB_YNL_OptikFormDetaylari (
   Sira INT NULL,
   Baslangic INT NULL,
   Bitis INT NULL,
+  Uzunluk INT AS (Bitis - Baslangic + 1) VIRTUAL, -- an INT column: the page casts it with (int); the expression alone comes back BIGINT
   PRIMARY KEY (OptikFormDetayID)
 );
 
@@ -40,7 +41,7 @@ END //
 -- FindByTestTuruID
 CREATE PROCEDURE PRC_RHB_YNL_OptikFormDetaylari_FindByTestTuruID(IN TestTuruID VARCHAR(4000))
 BEGIN
-  SELECT D.*, (D.Bitis - D.Baslangic + 1) AS Uzunluk FROM RHB_YNL_OptikFormDetaylari D WHERE D.TestTuruID = TestTuruID ORDER BY D.Sira;
+  SELECT D.* FROM RHB_YNL_OptikFormDetaylari D WHERE D.TestTuruID = TestTuruID ORDER BY D.Sira;
 END //
 
 DELIMITER ;

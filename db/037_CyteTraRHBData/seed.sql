@@ -154,3 +154,9 @@ INSERT INTO RHB_YNL_OgrenciAlanlari (AlanPuanID, OgrenciTestID, AlanID, Puan) VA
 INSERT INTO RHB_KisiTestleri (KisiTestID, KisiID, TestID, Sonuc, DersYiliID, OkulID) VALUES
  ('5a1e0000-0000-4000-8037-0000000000f8', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8037-0000000000b1', NULL,
   '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001');
+-- The optical layout of the orientation test kind, as YonelimOptikTanimlari would define it: the student
+-- number in columns 1-3 (Sayi) and one mark per question in columns 4-6 (Karakter). Read by
+-- _RHB/YonelimOgrenciCevaplariOptik.aspx when it cuts an uploaded answer file.
+INSERT INTO RHB_YNL_OptikFormDetaylari (OptikFormDetayID, TestTuruID, OptikformAlanTurID, OptikFormAlanDBKarsilikID, Sira, Baslangic, Bitis) VALUES
+ ('5a1e0000-0000-4000-8037-000000000b01', '5a1e0000-0000-4000-8037-0000000000e1', 2, 2, 1, 1, 3),
+ ('5a1e0000-0000-4000-8037-000000000b02', '5a1e0000-0000-4000-8037-0000000000e1', 1, 6, 2, 4, 6);

@@ -922,6 +922,7 @@ namespace CyteTra.Tests
                 dal.SaveXML(xml.ToString());
                 DataRow row = dal.FindByTestTuruID(testTuru).Tables[0].Rows[0];
                 Assert.Equal(new[] { "1", "10", "10" }, new[] { row["Baslangic"].ToString(), row["Bitis"].ToString(), row["Uzunluk"].ToString() });
+                Assert.Equal(10, (int)row["Uzunluk"]); // YonelimOgrenciCevaplariOptik casts the length with (int)
             }
             finally
             {

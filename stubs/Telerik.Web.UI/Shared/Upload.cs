@@ -92,7 +92,7 @@ namespace Telerik.Web.UI
         public int MaxFileSize { get; set; }
         public string[] AllowedFileExtensions { get; set; } = new string[0];
         public string[] AllowedMimeTypes { get; set; } = new string[0];
-        public string TargetFolder { get; set; }
+        public string TargetFolder { get; set; } = ""; // unset reads as "", as the pages compare it
         public string TargetPhysicalFolder { get; set; }
         public bool OverwriteExistingFiles { get; set; }
         public ControlObjectsVisibility ControlObjectsVisibility { get; set; }
@@ -133,7 +133,7 @@ namespace Telerik.Web.UI
         {
             base.OnLoad(e);
             if (Page != null) Page.Form.Enctype = "multipart/form-data";
-            if (Page != null && Page.IsPostBack && !string.IsNullOrEmpty(TargetFolder ?? TargetPhysicalFolder))
+            if (Page != null && Page.IsPostBack && !string.IsNullOrEmpty(TargetPhysicalFolder ?? TargetFolder))
             {
                 string folder = TargetPhysicalFolder ?? Page.Server.MapPath(TargetFolder);
                 foreach (UploadedFile f in UploadedFiles)

@@ -7,7 +7,20 @@
     <upload:bUpload ID="uplOptikYukle" runat="server" />
     <gnl:bButton ID="btnOptikKaydet" runat="server" OnClick="btnOptikKaydet_Click" />
     <gnl:bPanel ID="pnlOptikDosyaDetaylari" runat="server" />
-    <gnl:bGrid ID="grdOptikFormDetaylari" runat="server" OnNeedDataSource="grdOptikFormDetaylari_NeedDataSource" OnItemCommand="grdOptikFormDetaylari_ItemCommand" OnItemDataBound="grdOptikFormDetaylari_ItemDataBound" />
+    <gnl:bGrid ID="grdOptikFormDetaylari" runat="server" OnNeedDataSource="grdOptikFormDetaylari_NeedDataSource" OnItemCommand="grdOptikFormDetaylari_ItemCommand" OnItemDataBound="grdOptikFormDetaylari_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridBoundColumn UniqueName="TCKIMLIKNO" DataField="TCKIMLIKNO" />
+                <rad:GridBoundColumn UniqueName="OGRENCINO" DataField="OGRENCINO" />
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="ADISOYADI" />
+                <rad:GridBoundColumn UniqueName="Cinsiyet" DataField="CINSIYET" />
+                <rad:GridBoundColumn UniqueName="Sinifi" DataField="SINIF" />
+                <rad:GridBoundColumn UniqueName="Sube" DataField="SUBE" />
+                <rad:GridBoundColumn UniqueName="AlriniaKodu" DataField="OKULKODU" />
+                <rad:GridBoundColumn UniqueName="CEVAPLAR" DataField="CEVAPLAR" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bPanel ID="pnlOptikDosyaDetaylariDuzenleme" runat="server" />
     <gnl:bLabel ID="tckimlikNoLbl" runat="server" />
     <gnl:bLabel ID="ogrencinoLbl" runat="server" />
