@@ -14,21 +14,41 @@
 <gnl:bTextBox ID="txtSoruBaslamSutun" runat="server" />
 <gnl:bActionBar ID="abOptikFormKopyala" runat="server" OnActionBarClick="abOptikFormKopyala_ActionBarClick" />
 <gnl:bActionBar ID="BActionBar1" runat="server" />
-<gnl:bGrid ID="grdOptikFormlar" runat="server" OnNeedDataSource="grdOptikFormlar_NeedDataSource" OnItemCommand="grdOptikFormlar_ItemCommand" />
+<gnl:bGrid ID="grdOptikFormlar" runat="server" OnNeedDataSource="grdOptikFormlar_NeedDataSource" OnItemCommand="grdOptikFormlar_ItemCommand">
+    <ClientSettings EnablePostBackOnRowClick="true"><Selecting AllowRowSelect="true" /></ClientSettings>
+    <MasterTableView>
+        <Columns>
+            <rad:GridBoundColumn UniqueName="OptikFormID" DataField="OptikFormID" Display="false" />
+            <rad:GridBoundColumn UniqueName="OptikFormKodu" DataField="OptikFormKodu" />
+            <rad:GridBoundColumn UniqueName="OptikFormAdi" DataField="OptikFormAdi" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
 <asp:Literal ID="litSecilenOptikFormAdi" runat="server" />
 <gnl:bGrid ID="grdOptikFormDetaylari" runat="server" OnNeedDataSource="grdOptikFormDetaylari_NeedDataSource">
     <MasterTableView>
         <Columns>
-            <rad:GridTemplateColumn UniqueName="TemplateColumn">
+            <rad:GridBoundColumn UniqueName="OptikFormDetayID" DataField="OptikFormDetayID" Display="false" />
+            <rad:GridBoundColumn UniqueName="OptikFormAlanTurID" DataField="OptikFormAlanTurID" Display="false" />
+            <rad:GridBoundColumn UniqueName="SinavDersSabitID" DataField="SinavDersSabitID" Display="false" />
+            <rad:GridBoundColumn UniqueName="OptikFormAlanDBKarsilikID" DataField="OptikFormAlanDBKarsilikID" Display="false" />
+            <rad:GridBoundColumn UniqueName="Sira" DataField="Sira" />
+            <rad:GridTemplateColumn UniqueName="Baslangic">
                 <ItemTemplate>
-                    <gnl:bTextBox ID="txtBaslangic" runat="server" />
-                    <gnl:bTextBox ID="txtBitis" runat="server" />
+                    <gnl:bTextBox ID="txtBaslangic" runat="server" Text='<%# Eval("Baslangic") %>' />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
+            <rad:GridTemplateColumn UniqueName="Bitis">
+                <ItemTemplate>
+                    <gnl:bTextBox ID="txtBitis" runat="server" Text='<%# Eval("Bitis") %>' />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+            <rad:GridBoundColumn UniqueName="BaslangicOrg" DataField="BaslangicOrg" Display="false" />
+            <rad:GridBoundColumn UniqueName="BitisOrg" DataField="BitisOrg" Display="false" />
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
-<gnl:bActionBar ID="abOptikFormKaydet" runat="server" />
+<gnl:bActionBar ID="abOptikFormKaydet" runat="server" OnActionBarClick="abOptikFormTanimlari_ActionBarClick" />
 <gnl:bActionBar ID="abOptikFormTanimlari" runat="server" OnActionBarClick="abOptikFormTanimlari_ActionBarClick" />
 <gnl:bLoadingPanel ID="lpOft" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" />
