@@ -484,5 +484,28 @@ namespace CyteTra.Tests
                 Scalar("DELETE FROM SGL_Revirler WHERE RevirAdi LIKE 'Deneme Revir%'");
             }
         }
+
+        [Fact]
+        public void ElectiveReportCardListsTheStudentsElectiveAndItsTermMark()
+        {
+            // SecmeliDersKarne_mn's list and print source: Ahmet takes the seeded 9th-grade elective
+            // Görsel Sanatlar (mark 85 in term 1); the selector's keys as the page builds the list.
+            const string od = "5a1e0000-0000-4000-8999-000000004034";
+            try
+            {
+                Scalar("INSERT INTO GNL_OgrenciDersleri (OgrenciDersID, OgrenciSeviyeID, DersHavuzuID) VALUES ('" + od + "', '" + AhmetCelik9A + "', '5a1e0000-0000-4000-8015-000000004032');" +
+                    "INSERT INTO GNL_OgrenciDonemNotlari (OgrenciDonemNotID, OgrenciDersID, DonemID, DonemNotu) VALUES ('5a1e0000-0000-4000-8999-000000004035', '" + od + "', 1, '85')");
+                DataTable dt = new CyteTra.GNL.Data.SecmeliDersKarneTableAdapters.SecmeliDersListesiTableAdapter()
+                    .GetSecmeliDersler(1, DersYili, "<IDLIST><ID VALUE='" + AhmetCelik9A + "'/><ID VALUE='" + ElifArslan9A + "'/></IDLIST>");
+                DataRow row = Assert.Single(dt.Rows.Cast<DataRow>());
+                Assert.Equal("Ahmet Çelik", row["AdiSoyadi"]);
+                Assert.Equal("Görsel Sanatlar", row["DersAdi"]);
+                Assert.Equal("85", row["Notu"].ToString());
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDersID = '" + od + "'; DELETE FROM GNL_OgrenciDersleri WHERE OgrenciDersID = '" + od + "'");
+            }
+        }
     }
 }

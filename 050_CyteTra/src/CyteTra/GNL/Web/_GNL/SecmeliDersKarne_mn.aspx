@@ -4,7 +4,17 @@
     <uc:Component_Selectors_OgrenciSelector ID="ucSelector" runat="server" />
     <gnl:bButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
     <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
-    <gnl:bGrid ID="grdSecmeliDersler" runat="server" OnNeedDataSource="grdSecmeliDersler_NeedDataSource" />
+    <gnl:bGrid ID="grdSecmeliDersler" runat="server" OnNeedDataSource="grdSecmeliDersler_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" HeaderText="Numarasi" />
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" HeaderText="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" HeaderText="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="DersAdi" DataField="DersAdi" HeaderText="DersAdi" />
+                <rad:GridBoundColumn UniqueName="Notu" DataField="Notu" HeaderText="Notu" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bLabel ID="lblRaporParametreleri" runat="server" />
     <gnl:bCustomValidator ID="RaporParametreleriValidator" runat="server" />
     <gnl:bLabel ID="lblRaporBaslik1" runat="server" />
