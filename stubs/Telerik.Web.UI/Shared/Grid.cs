@@ -1269,10 +1269,16 @@ namespace Telerik.Web.UI
             string[] a = eventArgument.Split(';');
             GridDataItem item = master.Items.FirstOrDefault(i => a.Length == 2 && i.ItemIndex.ToString() == a[1]);
             if (a[0] != RowClickCommandName || item == null) return;
-            if (!AllowMultiRowSelection) master.ClearSelectedItems();
-            item.Selected = true;
+            Select(master, item);
             HandleCommand(new GridCommandEventArgs(item, this, new CommandEventArgs(RowClickCommandName, a[1])));
             OnSelectedIndexChanged(EventArgs.Empty);
+        }
+
+        /// <summary>Selects the item, the only one unless AllowMultiRowSelection.</summary>
+        private void Select(GridTableView view, GridItem item)
+        {
+            if (!AllowMultiRowSelection) view.ClearSelectedItems();
+            if (item != null) item.Selected = true;
         }
 
         private void HandleCommand(GridCommandEventArgs e)
@@ -1284,8 +1290,7 @@ namespace Telerik.Web.UI
             switch (e.CommandName)
             {
                 case SelectCommandName:
-                    if (!AllowMultiRowSelection) view.ClearSelectedItems();
-                    if (e.Item != null) e.Item.Selected = true;
+                    Select(view, e.Item);
                     OnSelectedIndexChanged(EventArgs.Empty);
                     break;
                 case DeselectCommandName:
