@@ -740,19 +740,14 @@ namespace Telerik.Web.UI
             var byId = new Dictionary<string, RadTreeNode>();
             var made = rows.Select(r => new RadTreeNode(DataHelper.EvalString(r, DataTextField), DataHelper.EvalString(r, DataValueField)) { DataItem = r, NavigateUrl = string.IsNullOrEmpty(DataNavigateUrlField) ? null : DataHelper.EvalString(r, DataNavigateUrlField) }).ToList();
             if (!string.IsNullOrEmpty(DataFieldID)) for (int i = 0; i < rows.Count; i++) byId[DataHelper.EvalString(rows[i], DataFieldID)] = made[i];
+            // each node gets its template before any child node joins it (Nodes.Add gives it only to a node
+            // that is still empty, and a parent may get children before it joins the tree itself)
+            if (NodeTemplate != null) foreach (RadTreeNode n in made) NodeTemplate.InstantiateIn(n);
             for (int i = 0; i < rows.Count; i++)
             {
                 string parent = string.IsNullOrEmpty(DataFieldParentID) ? "" : DataHelper.EvalString(rows[i], DataFieldParentID);
                 RadTreeNode p;
                 if (parent.Length > 0 && byId.TryGetValue(parent, out p)) p.Nodes.Add(made[i]); else Nodes.Add(made[i]);
-            }
-            // a node put under its parent before the parent joined the tree got no template yet: it goes
-            // before the child nodes, where Nodes.Add puts it when the tree is rebuilt from view state
-            foreach (RadTreeNode n in made)
-            {
-                if (NodeTemplate == null || !n.Controls.Cast<Control>().All(c => c is RadTreeNode)) continue;
-                Control t = new Control(); NodeTemplate.InstantiateIn(t);
-                int i = 0; foreach (Control c in t.Controls.Cast<Control>().ToList()) n.Controls.AddAt(i++, c);
             }
             foreach (RadTreeNode n in made) { n.DataBind(); NodeDataBound?.Invoke(this, new RadTreeNodeEventArgs(n)); NodeBound?.Invoke(this, new RadTreeNodeEventArgs(n)); }
         }
