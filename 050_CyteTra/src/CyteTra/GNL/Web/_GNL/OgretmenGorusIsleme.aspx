@@ -18,13 +18,18 @@
     <gnl:bDropDownList ID="DonemBDropDownList" runat="server" />
     <table><tr><td id="gridTD" runat="server">
 </td></tr></table>
-    <gnl:bActionBar ID="GorusIslemeBActionBar" runat="server" OnActionBarClick="GorusIslemeBActionBar_OnActionBarClick" />
+    <gnl:bActionBar ID="GorusIslemeBActionBar" runat="server" OnActionBarClick="GorusIslemeBActionBar_OnActionBarClick">
+        <gnl:bActionButton Type="Save" />
+        <gnl:bActionButton Type="Back" />
+    </gnl:bActionBar>
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bTextBox ID="Donem1BTextBox" runat="server" />
     <gnl:bButton ID="Temizle1BButton" runat="server" />
     <gnl:bTextBox ID="Donem2BTextBox" runat="server" />
     <gnl:bButton ID="Temizle2BButton" runat="server" />
-    <gnl:bActionBar ID="BActionBar1" runat="server" OnActionBarClick="GoruslerBActionBar_OnActionBarClick" />
+    <gnl:bActionBar ID="BActionBar1" runat="server" OnActionBarClick="GoruslerBActionBar_OnActionBarClick">
+        <gnl:bActionButton Type="Save" />
+    </gnl:bActionBar>
     <gnl:bPanel ID="listDiv" runat="server" />
     <gnl:bPanel ID="SablonDivVer1" runat="server" />
     <gnl:bLabel ID="Sablon1BLabel" runat="server" />
