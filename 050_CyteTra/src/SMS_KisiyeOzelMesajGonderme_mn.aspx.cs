@@ -56,7 +56,7 @@ public partial class _SMS_KisiyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
             if (Request.QueryString["Aday"] == null)
             {
                 KisiDAL dal = new KisiDAL();
-                DataSet ds = dal.findTel(OgrenciYakiniID.Value, (int)CyteTra.GNL.Entities.KisiTelefonTurleri.EvTelefon); // was CyteTra.GNL.Entities.KisiTelefon.Ev
+                DataSet ds = dal.findTel(new OgrenciYakiniDAL().findbyid(OgrenciYakiniID.Value).Tables[0].Rows[0]["YakinID"].ToString(), (int)CyteTra.GNL.Entities.KisiTelefonTurleri.EvTelefon); // was OgrenciYakiniID.Value (the relation key, as the send reads it); was CyteTra.GNL.Entities.KisiTelefon.Ev
                 if (ds.Tables[0].Rows.Count == 0)
                 {
                     bLabelUyari2.Text = "Sms göndermek istediğiniz kişinin telefon numarası kayıtlı değildir.";

@@ -45,3 +45,10 @@ INSERT INTO MSJ_MesajYetkileri (ID, OkulID, MesajRolID, YetkiliMesajRolID) VALUE
  ('5a1e0000-0000-4000-8042-000000000303', '5a1e0000-0000-4000-8000-000000000001', 4, 8),
  ('5a1e0000-0000-4000-8042-000000000304', '5a1e0000-0000-4000-8000-000000000001', 2, 4),
  ('5a1e0000-0000-4000-8042-000000000305', '5a1e0000-0000-4000-8000-000000000001', 2, 3);
+
+-- Fatma Çelik's home phone (KisiTelefonTurleri.EvTelefon = 1): the personal SMS page
+-- (KisiyeOzelMesajGonderme_mn) looks up and sends to the relative's home number.
+INSERT INTO GNL_Telefonlar (TelefonID, UlkeKodu, AlanKodu, Telefon) VALUES
+ ('5a1e0000-0000-4000-8042-000000000401', '90', '312', '4440831');
+INSERT INTO GNL_KisiTelefonlari (TelefonID, KisiID, KisiTelefonTuru) VALUES
+ ('5a1e0000-0000-4000-8042-000000000401', '5a1e0000-0000-4000-8000-000000000831', 1);

@@ -307,5 +307,32 @@ namespace CyteTra.Tests
             Assert.Equal(new[] { "4", "9" }, Column(dal.find().Tables[0], "ModulID"));
             Assert.Equal(new[] { "Lise", "Rehberlik" }, Column(dal.Find_ByOkulKullaniciID("5a1e0000-0000-4000-8000-000000000201").Tables[0], "ModulAdi"));
         }
+
+        // _SMS/KisiyeOzelMesajGonderme_mn (from the relatives list, ID = the relation key): the
+        // relation gives the relative, whose home phone is the number; a relative without one gets
+        // the page's warning (no rows); the send saves the message and its record with the number.
+        [Fact]
+        public void PersonalSmsGoesToTheRelativesHomePhoneAndIsRecorded()
+        {
+            var kisiDal = new KisiDAL();
+            Func<string, DataTable> evTelefonu = yakinlik => kisiDal.findTel(new OgrenciYakiniDAL().findbyid(yakinlik)
+                .Tables[0].Rows[0]["YakinID"].ToString(), (int)KisiTelefonTurleri.EvTelefon).Tables[0];
+            Assert.Equal(new[] { "4440831" }, Column(evTelefonu("5a1e0000-0000-4000-8000-000000000841"), "Telefon"));
+            Assert.Empty(evTelefonu("5a1e0000-0000-4000-8000-000000000842").Rows);
+
+            string mesajId = new SMSManager().SMSMesajID("Deneme Lisesi test", Okul, DersYili, (int)SMSMesajTipleri.Ozel, DateTime.Now);
+            try
+            {
+                SMSOgrenciMesajlariBLL.SaveXML(XMLConverter.MakeXmlSMSOgrenciMesajlari(new List<SMSOgrenciMesajlari> { new SMSOgrenciMesajlari {
+                    SMSKayitID = Guid.NewGuid(), SMSMesajID = new Guid(mesajId), DersYiliID = new Guid(DersYili), KisiID = new Guid(AhmetCelik),
+                    GSM = "4440831", GonderimTipi = 1, HesapTuru = "O", HesapKullaniciAdi = "denemelisesi", Tarih = DateTime.Now } }));
+                Assert.Equal("4440831|Deneme Lisesi test|1", Scalar("SELECT CONCAT(K.GSM, '|', M.MesajMetni, '|', M.MesajTuru) FROM GNL_SMSKayitlari K "
+                    + "JOIN GNL_SMSMesajlari M ON M.SMSMesajID = K.SMSMesajID WHERE K.SMSMesajID = '" + mesajId + "' AND K.KisiID = '" + AhmetCelik + "'"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_SMSKayitlari WHERE SMSMesajID = '" + mesajId + "'; DELETE FROM GNL_SMSMesajlari WHERE SMSMesajID = '" + mesajId + "'");
+            }
+        }
     }
 }
