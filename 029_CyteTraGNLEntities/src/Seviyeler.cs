@@ -315,8 +315,6 @@ namespace CyteTra.GNL.Entities
         Selnonia_Hazirlik = 178,
         [Description("Seviyeler_Hazirlik_Ikinci_Donem")]
         Hazirlik_Ikinci_Donem = 179,
-        [Description("Seviyeler_AnaokuluOrta")]
-        AnaokuluOrta = 180,
         [Description("Seviyeler_SurucuKursuBirinci")]
         SurucuKursuBirinci = 181,
         [Description("Seviyeler_SurucuKursu3s")]

@@ -762,7 +762,7 @@ public partial class Component_Selectors_TelerikOgrenciSelector : MainUserContro
         {
             if (Convert.ToInt32(ds_Okul.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
             {
-                this.seviyeDdl.SelectedValue = this.seviyeDdl.Items.FindItemByValue(((int)Seviyeler.AnaokuluOrta).ToString()).Value;
+                this.seviyeDdl.SelectedValue = this.seviyeDdl.Items.FindItemByValue(((int)Seviyeler.Anaokulu_4_Yas).ToString()).Value; // was Seviyeler.AnaokuluOrta (the middle group, 4 years)
             }
             else if (Convert.ToInt32(ds_Okul.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Ilkokul)
             {
