@@ -228,3 +228,46 @@ INSERT INTO MUH_GecmisDonemAlacagi (OgrenciSeviyeID, Tutar) VALUES ('5a1e0000-00
 -- accounting head or system admin.
 INSERT IGNORE INTO OGT_OkulOgretmenleri (OkulOgretmenID, OkulID, OgretmenID) VALUES
   ('5a1e0000-0000-4000-8021-000000000a01', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000101');
+
+-- A middle school (KurumTurleri.Ortaokul 2, group 1 IlkOgretim: levels Ortaokul_1 to Ortaokul_4), for the
+-- debt file page (_MUH/MUH_BorcDosyasiOlusturma.aspx): its student selector preselects Ortaokul_1 for every
+-- school that is not a pre-school, primary school or driving school, which a high school's levels lack.
+-- Under an institution key of its own (…0ba1, no GNL_Kurumlar row), so the seeded institution's school lists
+-- keep Deneme Lisesi alone. Its head signs in with 10000050332 / Yonetici.1 (Okul_Yoneticisi 5; password as
+-- in db/090_seed.sql); class 5-A (level 6, Ortaokul_1) with the pupil Ece Kurt, whose mother Aylin Kurt
+-- owes this year's tuition in three instalments.
+INSERT INTO GNL_Okullar (OkulID, KurumID, KurumTurID, OkulAdi, ALRINIAKodu, FenrarioKodu, Sira) VALUES
+  ('5a1e0000-0000-4000-8021-000000000b01', '5a1e0000-0000-4000-8021-000000000ba1', 2, 'Deneme Ortaokulu', 999004, 999004, 3);
+INSERT INTO GNL_DersYillari (DersYiliID, OkulID, EgitimYilID, DonemID, TedrisatID, Aktif, Donem1BaslangicTarihi, Donem1BitisTarihi,
+  Donem2BaslangicTarihi, Donem2BitisTarihi, Donem1AcikGun, Donem2AcikGun) VALUES
+  ('5a1e0000-0000-4000-8021-000000000b02', '5a1e0000-0000-4000-8021-000000000b01', 2025, 1, 1, 1, '2025-09-08', '2026-01-16',
+   '2026-02-02', '2026-06-26', 90, 90);
+INSERT INTO GNL_OkulModulleri (OkulModulID, OkulID, ModulID) VALUES
+  ('5a1e0000-0000-4000-8021-000000000b03', '5a1e0000-0000-4000-8021-000000000b01', 4);
+INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo, ePosta) VALUES
+  ('5a1e0000-0000-4000-8021-000000000b11', 1, 'Kemal', 'Şahin', 10000050332, 'ortaokul@example.org'),
+  ('5a1e0000-0000-4000-8021-000000000b31', 2, 'Ece', 'Kurt', 10000050400, NULL),
+  ('5a1e0000-0000-4000-8021-000000000b41', 2, 'Aylin', 'Kurt', 10000050578, NULL);
+INSERT INTO GNL_Kullanicilar (KisiID, KurumID, KullaniciAdi, Sifre, SifreSurekliGecerli, SifreSonKullanimTarihi, SonLoginTarihi, Aktif) VALUES
+  ('5a1e0000-0000-4000-8021-000000000b11', '5a1e0000-0000-4000-8021-000000000ba1', '10000050332', 'aNr3/FgO+eVwQgmy1bzGaQ==',
+   'qmTPbr5lu1CJS8fe/BIR/A==', 'rlaY4hPZhavURIkJSoGlJqft6BQJgfNtrc6WUCknf3w=', 'gvkvh8tqxzsaV5ouplWDqn9Jp/dMIuc7AuUQXfFezss=', 1);
+INSERT INTO GNL_OkulKullanicilari (OkulKullaniciID, OkulID, KisiID) VALUES
+  ('5a1e0000-0000-4000-8021-000000000b12', '5a1e0000-0000-4000-8021-000000000b01', '5a1e0000-0000-4000-8021-000000000b11');
+INSERT INTO GNL_OkulKullaniciRolleri (OkulKullaniciID, RolID) VALUES ('5a1e0000-0000-4000-8021-000000000b12', 5);
+INSERT INTO GNL_Siniflar (SinifID, DersYiliID, SeviyeID, SinifKodu, SinifAdi, Sanal, SubeGrupID, SinifKapasitesi) VALUES
+  ('5a1e0000-0000-4000-8021-000000000b21', '5a1e0000-0000-4000-8021-000000000b02', 6, '5-A', '5. Sınıf A Şubesi', 0, 1, 30);
+INSERT INTO GNL_Ogrenciler (OgrenciID) VALUES ('5a1e0000-0000-4000-8021-000000000b31');
+INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Numarasi, KayitTarihi, OgretimSuresi, isAktif) VALUES
+  ('5a1e0000-0000-4000-8021-000000000b32', '5a1e0000-0000-4000-8021-000000000b31', '5a1e0000-0000-4000-8021-000000000b01', '1', '2025-09-08', 1, 1);
+INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID) VALUES
+  ('5a1e0000-0000-4000-8021-000000000b33', '5a1e0000-0000-4000-8021-000000000b31', '5a1e0000-0000-4000-8021-000000000b21', 1);
+INSERT INTO Muh_BorcluBilgileri (BorcluBilgiID, OgrenciID, TCKimlikNo, Adi, Soyadi, CepTelefonu, BorcluKendisi) VALUES
+  ('5a1e0000-0000-4000-8021-000000000b42', '5a1e0000-0000-4000-8021-000000000b31', 10000050578, 'Aylin', 'Kurt', '0532 000 10 05', 0);
+INSERT INTO MUH_BorcluSozlesmeleri (BorcluSozlesmeID, TaahhutNameNo, IslemNumarasi, TaahhutNameTarihi, Pesinat, PesinatAlindi, DersYiliID,
+  OgrenciID, IndirimOrani, NetTutar, GelecekYil, SozlesmeIptalEdildi, OdemeSekliID, TaksitSayisi, ToplamTutar, BorcluKisiID, Onaylandi) VALUES
+  ('5a1e0000-0000-4000-8021-000000000b51', 1, 1, '2025-09-08 10:00:00', 0, 0, '5a1e0000-0000-4000-8021-000000000b02',
+   '5a1e0000-0000-4000-8021-000000000b31', 0, 45000, 0, 0, 1, 3, 45000, '5a1e0000-0000-4000-8021-000000000b41', 1);
+INSERT INTO MUH_BorcluOdemePlani (BorcluOdemePlaniID, BorcluSozlesmeID, OdemeTarihi, TaksitNo, TaksitTutari, Odendi, Iptal, OdenenTutar, TextOlusturuldu) VALUES
+  ('5a1e0000-0000-4000-8021-000000000b61', '5a1e0000-0000-4000-8021-000000000b51', '2025-10-05', 1, 15000, 0, 0, 0, 0),
+  ('5a1e0000-0000-4000-8021-000000000b62', '5a1e0000-0000-4000-8021-000000000b51', '2025-11-05', 2, 15000, 0, 0, 0, 0),
+  ('5a1e0000-0000-4000-8021-000000000b63', '5a1e0000-0000-4000-8021-000000000b51', '2025-12-05', 3, 15000, 0, 0, 0, 0);

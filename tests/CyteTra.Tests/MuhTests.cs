@@ -420,7 +420,7 @@ namespace CyteTra.Tests
         public void RegistrationAndPaymentListOfTheYear()
         {
             DataTable t = new Muh_BorcluSozlesmeleriDAL().getOgrenciKayitVeOdemeData(null, null, null, null, null, null, 2025).Tables[0];
-            Assert.Equal(new[] { "Ahmet Çelik", "Ahmet Çelik", "Elif Arslan", "Can Doğan", "Zehra Koç" }, Column(t, "OgrenciAdiSoyadi"));
+            Assert.Equal(new[] { "Ahmet Çelik", "Ahmet Çelik", "Elif Arslan", "Can Doğan", "Zehra Koç", "Ece Kurt" }, Column(t, "OgrenciAdiSoyadi"));
             DataRow elif = t.Rows.Cast<DataRow>().First(r => r["OgrenciID"].ToString() == ElifArslan);
             Assert.Equal(80000m, Convert.ToDecimal(elif["NetTutar"]));
             Assert.Equal(10000m, Convert.ToDecimal(elif["Pesinat"]));
@@ -433,8 +433,8 @@ namespace CyteTra.Tests
         public void RemainingDebtPerContract()
         {
             DataTable t = new Muh_YapilanOdemelerDAL().getTopluKalanBorcData(null, null, null, null, null, null, false, 2025).Tables[0];
-            Assert.Equal(new[] { "Ahmet Çelik", "Ahmet Çelik", "Elif Arslan", "Can Doğan", "Zehra Koç" }, Column(t, "OgrenciAdiSoyadi"));
-            Assert.Equal(new[] { 63000m, 24000m, 72000m, 85500m, 90000m }, t.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["KalanBorc"])).ToArray());
+            Assert.Equal(new[] { "Ahmet Çelik", "Ahmet Çelik", "Elif Arslan", "Can Doğan", "Zehra Koç", "Ece Kurt" }, Column(t, "OgrenciAdiSoyadi"));
+            Assert.Equal(new[] { 63000m, 24000m, 72000m, 85500m, 90000m, 45000m }, t.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["KalanBorc"])).ToArray());
             Assert.Equal("Fatma Çelik", t.Rows[0]["BorcluAdiSoyadi"].ToString());
             Assert.Empty(new Muh_YapilanOdemelerDAL().getTopluKalanBorcData(null, null, null, null, null, null, true, 2025).Tables[0].Rows.Cast<DataRow>());
         }
@@ -478,6 +478,20 @@ namespace CyteTra.Tests
             }
             finally { dal.delete(id); }
             Assert.Equal(once, dal.getBySorgu(sorgu).Tables[0].Rows.Count);
+        }
+
+        // MUH_BorcDosyasiOlusturma (the debt file): the students picked in the selector go to the
+        // debtor-contract report as the page's XML (OgrencilerXML/OgrenciID); each instalment row gives
+        // the debtor's TC number, school - class, instalment number, amount and name the file is made of.
+        [Fact]
+        public void DebtFileRowsAreTheSelectedStudentsInstalments()
+        {
+            var xml = new CyteTra.GNL.Business.XMLParameter();
+            xml.Add(xml.Add("OgrencilerXML", ""), "OgrenciID", "5a1e0000-0000-4000-8021-000000000b31");
+            DataTable t = new Muh_BorcluSozlesmeleriDAL().getBorcluSozlesmeRaporBySorgu("", xml.ToString(), "").Tables[0];
+            Assert.Equal(new[] { "1", "2", "3" }, Column(t, "TaksitNo"));
+            Assert.All(t.Rows.Cast<DataRow>(), r => Assert.Equal("10000050578 Aylin Kurt Deneme Ortaokulu - 5-A 15000",
+                r["BorcluTCKimlikNo"] + " " + r["BorcluAdiSoyadi"] + " " + r["OkulAdi"] + " - " + r["SinifKodu"] + " " + Convert.ToDecimal(r["TaksitTutari"]).ToString("0")));
         }
     }
 }
