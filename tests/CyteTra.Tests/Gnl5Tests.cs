@@ -380,5 +380,40 @@ namespace CyteTra.Tests
                     new MySqlParameter("@os", ogrenci), new MySqlParameter("@so", ogretmen));
             }
         }
+
+        // VeliyeSerbestMektup_mn: Tara lists the students whose numbers the sort key's range holds
+        // (OgrenciSiralamaAnahtar, number mode 0, gives their IDLIST); Save keeps the letter and
+        // one detail row per ticked student, which the old letters' tab lists.
+        [Fact]
+        public void FreeLetterGoesToTheTickedStudentsOfTheNumberRange()
+        {
+            DataTable range = new OgrenciOkulBilgileriDAL().find_forSiralamaAnahtari(DersYili, 0, "101", "103", OgrenciArsivTurleri.Normal).Tables[0];
+            var ids = new XMLParameter("IDLIST");
+            foreach (DataRow r in range.Rows) ids.AddAttribute(ids.Add("ID", null), "VALUE", r["OgrenciID"].ToString());
+            DataTable grid = new VeliMektupDAL().Find(ids.ToString(), DersYili, 0).Tables[0];
+            Assert.Equal(new[] { "101", "102", "103" }, Column(grid, "Numarasi"));
+
+            var mektup = new VeliMektuplari { VeliMektupID = Guid.NewGuid().ToString(), Metin = "Sayın veli", Tarih = new DateTime(2026, 3, 2), DersYiliID = DersYili, Konu = "Toplantı", Sayi = "12" };
+            new VeliMektupDAL().save(mektup);
+            try
+            {
+                var detay = new XMLParameter();
+                foreach (DataRow r in new[] { grid.Rows[0], grid.Rows[2] })
+                {
+                    System.Xml.XmlElement e = detay.Add("VeliMektupDetaylari", "");
+                    detay.AddAttribute(e, "VeliMektupDetayID", "");
+                    detay.AddAttribute(e, "VeliMektupID", mektup.VeliMektupID);
+                    detay.AddAttribute(e, "OgrenciID", r["OgrenciID"].ToString());
+                }
+                new VeliMektupDetayDAL().SaveXML(detay.ToString());
+                DataTable sent = new VeliMektupDAL().FindByVeliMektupID(mektup.VeliMektupID).Tables[0];
+                Assert.Equal(new[] { "101", "103" }, Column(sent, "Numarasi").OrderBy(n => n).ToArray());
+                Assert.Equal("Toplantı", sent.Rows[0]["Konu"].ToString());
+            }
+            finally
+            {
+                new VeliMektupDAL().delete(mektup.VeliMektupID);
+            }
+        }
     }
 }

@@ -4,13 +4,25 @@
     <gnl:bCustomValidator ID="BCV" runat="server" />
     <gnl:bTabStript ID="BTabStript" runat="server">
         <Tabs>
-            <rad:Tab />
+            <rad:Tab Selected="true" />
             <rad:Tab />
         </Tabs>
     </gnl:bTabStript>
     <gnl:bDropDownList ID="EskiMektupTarihBDDL" runat="server" />
     <uc:Component_OgrenciSiralamaAnahtar ID="OSA" runat="server" />
-    <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource" />
+    <gnl:bButton ID="TaraBtn" runat="server" OnClick="TaraBtn_Click" />
+    <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource">
+        <MasterTableView DataKeyNames="OgrenciID">
+            <Columns>
+                <rad:GridClientSelectColumn UniqueName="ClientSelectColumn" />
+                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="VeliAdiSoyadi" DataField="VeliAdiSoyadi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <asp:Panel ID="Panel0" runat="server" />
     <asp:Panel ID="Panel1" runat="server" />
     <gnl:bTextBox ID="SayiBTB" runat="server" />
