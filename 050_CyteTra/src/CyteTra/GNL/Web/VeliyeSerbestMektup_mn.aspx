@@ -11,7 +11,7 @@
     <gnl:bDropDownList ID="EskiMektupTarihBDDL" runat="server" />
     <uc:Component_OgrenciSiralamaAnahtar ID="OSA" runat="server" />
     <gnl:bButton ID="TaraBtn" runat="server" OnClick="TaraBtn_Click" />
-    <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource">
+    <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" SelectedIDUniqueName="OgrenciID" AllowMultiRowSelection="true" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource">
         <MasterTableView DataKeyNames="OgrenciID">
             <Columns>
                 <rad:GridClientSelectColumn UniqueName="ClientSelectColumn" />
