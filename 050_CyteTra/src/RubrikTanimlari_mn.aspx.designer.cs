@@ -17,14 +17,14 @@ public partial class _PRF_Rubrikler_RubrikTanimlari_mn
     protected global::System.Web.UI.WebControls.HiddenField degTipIliskiIDHdn;
     protected global::System.Web.UI.WebControls.HiddenField rubrikIDHdn;
     protected global::CyteTra.GNL.UI.Web.bTextBox txtRubrikKodu;
-    protected global::CyteTra.GNL.UI.Web.bDropDownList ddlDegTip;
+    protected global::Telerik.Web.UI.RadComboBox ddlDegTip;
     protected global::System.Web.UI.WebControls.HiddenField silinenkazanimlerHdn;
     protected global::CyteTra.GNL.UI.Web.bLabel lblinformationmessage;
     protected global::CyteTra.GNL.UI.Web.bTextBox txtRubrikTanimi;
     protected global::Telerik.Web.UI.RadComboBox ddlSeviye;
     protected global::CyteTra.GNL.UI.Web.bTextBox txtOgrenmeAlani;
     protected global::Telerik.Web.UI.RadComboBox ddlSinif;
-    protected global::CyteTra.GNL.UI.Web.bDropDownList ddlAltGrup;
+    protected global::Telerik.Web.UI.RadComboBox ddlAltGrup;
     protected global::CyteTra.GNL.UI.Web.bListBox grupLb;
     protected global::System.Web.UI.WebControls.HiddenField altGrupIDHdn;
     protected global::System.Web.UI.WebControls.Panel pnlRubrikKazanimlari;

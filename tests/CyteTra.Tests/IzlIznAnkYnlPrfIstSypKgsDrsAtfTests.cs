@@ -301,6 +301,38 @@ namespace CyteTra.Tests
             Assert.Equal(0, degerlendirme.KontrolOgrenciDegerlendirmesi(Rubrik, Guid.NewGuid().ToString()));
         }
 
+        // RubrikTanimlari_mn: Kaydet saves the rubric with the ticked class, sub-group and evaluation
+        // type (rubrikKaydet), Seç reads them back (rubrikGoster), Sil removes the rubric with them.
+        [Fact]
+        public void RubricIsSavedWithItsClassGroupAndTypeAndDeleted()
+        {
+            string id = Guid.NewGuid().ToString();
+            try
+            {
+                new RubrikTanimDAL().save(new RubrikTanimlari
+                {
+                    RubrikID = id, RubrikAdi = "Test rubrik", RubrikKodu = 99, SeviyeID = 11, DersHavuzuID = "5a1e0000-0000-4000-8000-000000000621",
+                    DersYiliID = DersYili, OkulID = Okul, DonemBas = new DateTime(2025, 9, 8), DonemBit = new DateTime(2026, 1, 16), OgrenmeAlani = "Sayılar"
+                });
+                new RubrikSinifDAL().save(new RubrikSiniflari { RubrikSinifID = Guid.NewGuid().ToString(), RubrikID = id, SinifID = Sinif9A });
+                new RubrikAltGrupIliskiDAL().save(new RubrikAltGrupIliskileri
+                { AltGrupIliskiID = Guid.NewGuid().ToString(), RubrikID = id, AltGrupID = "5a1e0000-0000-4000-8080-000000000201", AltGrup = "Temel Beceriler" });
+                new RubrikDegTipIliskiDAL().save(new RubrikDegTipIliskileri
+                { DegTipIliskiID = Guid.NewGuid().ToString(), RubrikID = id, DegerlendirmeTipiID = "5a1e0000-0000-4000-8080-000000000211", DegerlendirmeTipi = "Yeterli" });
+
+                Assert.Equal("Test rubrik", new RubrikTanimDAL().Find(id).Tables[0].Rows[0]["RubrikAdi"]);
+                Assert.Equal(new[] { "9. Sınıf A Şubesi" }, Column(new RubrikSinifDAL().FindByRubrikID(id, ""), "SinifAdi"));
+                Assert.Equal(new[] { "Temel Beceriler" }, Column(new RubrikAltGrupIliskiDAL().FindByRubrikID(id), "AltGrup"));
+                Assert.Equal(new[] { "Yeterli" }, Column(new RubrikDegTipIliskiDAL().FindByRubrikID(id), "DegerlendirmeTipi"));
+            }
+            finally
+            {
+                new RubrikTanimDAL().delete(id);
+            }
+            Assert.Empty(Column(new RubrikSinifDAL().FindByRubrikID(id, ""), "SinifID"));
+            Assert.Equal(0, new RubrikTanimDAL().Find(id).Tables[0].Rows.Count);
+        }
+
         // RubrikDegerlendirme_mn on the pre-school (db/050_CyteTra/seed.sql): an outcome ticked for
         // Mert Arslan is saved as reached with the outcome's text, as kaydetKzn saves it.
         [Fact]

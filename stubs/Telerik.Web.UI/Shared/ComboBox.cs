@@ -75,7 +75,9 @@ namespace Telerik.Web.UI
     public class ItemList<T> : List<T> where T : ListItemBase, new()
     {
         internal Action<T> OnAdd;
+        internal Action OnClear;
         public new void Add(T item) { base.Add(item); OnAdd?.Invoke(item); }
+        public new void Clear() { base.Clear(); OnClear?.Invoke(); }
         public void AddRange(IEnumerable<T> items) { foreach (T i in items) Add(i); }
         public new void Insert(int index, T item) { base.Insert(index, item); OnAdd?.Invoke(item); }
         public T FindItemByValue(string value) { return Find(i => i.Value == value); }
@@ -260,7 +262,18 @@ namespace Telerik.Web.UI
         public RadComboBoxItem(string text, string value) : base(text, value) { }
         public bool IsSeparator { get; set; }
         public RadComboBox ComboBoxParent { get; internal set; }
-        public Control FindControl(string id) { return null; }
+        internal RadComboBoxItemContainer Container;
+        public Control FindControl(string id) { return Container?.FindControl(id); }
+    }
+
+    /// <summary>The control an item's ItemTemplate is made in (the real item is that control itself): a child of
+    /// the combo named "i" + index, the template's Container with the item's Text and DataItem.</summary>
+    public class RadComboBoxItemContainer : Control, INamingContainer
+    {
+        internal RadComboBoxItemContainer(RadComboBoxItem item) { Item = item; }
+        public RadComboBoxItem Item { get; private set; }
+        public string Text { get { return Item.Text; } }
+        public object DataItem { get { return Item.DataItem; } }
     }
 
     public class RadComboBoxItemCollection : ItemList<RadComboBoxItem> { }
@@ -278,10 +291,23 @@ namespace Telerik.Web.UI
 
     /// <summary>
     /// A drop-down list. With AllowCustomText the typed text that matches no item is kept as Text.
+    /// With an ItemTemplate each item gets its own copy of it (made with the item, also when the items come
+    /// back from ViewState, so the template's controls keep their posted state), shown after the list.
     /// </summary>
-    public class RadComboBox : RadListControlBase<RadComboBoxItem, RadComboBoxItemCollection>
+    public class RadComboBox : RadListControlBase<RadComboBoxItem, RadComboBoxItemCollection>, INamingContainer
     {
-        public RadComboBox() : base(HtmlTextWriterTag.Select) { Items.OnAdd = i => i.ComboBoxParent = this; }
+        public RadComboBox() : base(HtmlTextWriterTag.Select)
+        {
+            Items.OnAdd = i =>
+            {
+                i.ComboBoxParent = this;
+                if (ItemTemplate == null) return;
+                i.Container = new RadComboBoxItemContainer(i) { ID = "i" + Controls.Count };
+                ItemTemplate.InstantiateIn(i.Container);
+                Controls.Add(i.Container);
+            };
+            Items.OnClear = () => Controls.Clear();
+        }
 
         public string EmptyMessage { get; set; }
         public string Label { get; set; }
@@ -327,7 +353,7 @@ namespace Telerik.Web.UI
         public event RadComboBoxItemsRequestedEventHandler ItemsRequested;
         public event EventHandler TextChanged;
 
-        protected override void OnItemDataBound(RadComboBoxItem item) { ItemDataBound?.Invoke(this, new RadComboBoxItemEventArgs(item)); }
+        protected override void OnItemDataBound(RadComboBoxItem item) { item.Container?.DataBind(); ItemDataBound?.Invoke(this, new RadComboBoxItemEventArgs(item)); }
 
         protected override bool LoadText(string text)
         {
@@ -345,6 +371,8 @@ namespace Telerik.Web.UI
         }
 
         protected virtual void OnSelectedIndexChanged(RadComboBoxSelectedIndexChangedEventArgs e) { SelectedIndexChanged?.Invoke(this, e); }
+
+        protected override void Render(HtmlTextWriter writer) { base.Render(writer); RenderChildren(writer); }
 
         protected override void RenderContents(HtmlTextWriter writer)
         {

@@ -41,7 +41,11 @@
     <asp:HiddenField ID="degTipIliskiIDHdn" runat="server" />
     <asp:HiddenField ID="rubrikIDHdn" runat="server" />
     <gnl:bTextBox ID="txtRubrikKodu" runat="server" />
-    <gnl:bDropDownList ID="ddlDegTip" runat="server" />
+    <telerik:RadComboBox ID="ddlDegTip" runat="server">
+        <ItemTemplate>
+            <asp:CheckBox ID="chk3" runat="server" Text='<%# DataBinder.Eval(Container, "Text") %>' />
+        </ItemTemplate>
+    </telerik:RadComboBox>
     <asp:HiddenField ID="silinenkazanimlerHdn" runat="server" />
     <gnl:bLabel ID="lblinformationmessage" runat="server" />
     <gnl:bTextBox ID="txtRubrikTanimi" runat="server" />
@@ -49,12 +53,14 @@
     <gnl:bTextBox ID="txtOgrenmeAlani" runat="server" />
     <telerik:RadComboBox ID="ddlSinif" runat="server">
         <ItemTemplate>
-            <asp:CheckBox ID="chk1" runat="server" />
-            <asp:CheckBox ID="chk2" runat="server" />
-            <asp:CheckBox ID="chk3" runat="server" />
+            <asp:CheckBox ID="chk1" runat="server" Text='<%# DataBinder.Eval(Container, "Text") %>' />
         </ItemTemplate>
     </telerik:RadComboBox>
-    <gnl:bDropDownList ID="ddlAltGrup" runat="server" />
+    <telerik:RadComboBox ID="ddlAltGrup" runat="server">
+        <ItemTemplate>
+            <asp:CheckBox ID="chk2" runat="server" Text='<%# DataBinder.Eval(Container, "Text") %>' />
+        </ItemTemplate>
+    </telerik:RadComboBox>
     <gnl:bListBox ID="grupLb" runat="server" />
     <asp:HiddenField ID="altGrupIDHdn" runat="server" />
     <asp:Panel ID="pnlRubrikKazanimlari" runat="server" />
