@@ -291,19 +291,14 @@ END //
 
 CREATE PROCEDURE PRC_GNL_OgrenciDevamsizlik_Find_Toplam(IN DersYiliID CHAR(36), IN OgrenciID CHAR(36))
 BEGIN
-  SELECT OD.OgrenciID, OD.DersYiliID,
-         IFNULL(SUM(CASE WHEN DK.DevamsizlikTurID = 1 AND DATE(OD.Tarih) <= IFNULL(DY.Donem1BitisTarihi, '2999-01-01') THEN DK.Deger END), 0) AS OzurluD1,
-         IFNULL(SUM(CASE WHEN DK.DevamsizlikTurID = 1 AND NOT DATE(OD.Tarih) <= IFNULL(DY.Donem1BitisTarihi, '2999-01-01') THEN DK.Deger END), 0) AS OzurluD2,
-         IFNULL(SUM(CASE WHEN DK.DevamsizlikTurID = 2 AND DATE(OD.Tarih) <= IFNULL(DY.Donem1BitisTarihi, '2999-01-01') THEN DK.Deger END), 0) AS OzursuzD1,
-         IFNULL(SUM(CASE WHEN DK.DevamsizlikTurID = 2 AND NOT DATE(OD.Tarih) <= IFNULL(DY.Donem1BitisTarihi, '2999-01-01') THEN DK.Deger END), 0) AS OzursuzD2,
-         IFNULL(SUM(CASE WHEN DK.DevamsizlikTurID = 1 THEN DK.Deger END), 0) AS OzurluDevamsizlik,
-         IFNULL(SUM(CASE WHEN DK.DevamsizlikTurID = 2 THEN DK.Deger END), 0) AS OzursuzDevamsizlik,
-         IFNULL(SUM(CASE WHEN OD.DevamsizlikKodID = 1 THEN 1 END), 0) AS Gec,
-         IFNULL(SUM(CASE WHEN DK.DevamsizlikTurID IN (1, 2) THEN DK.Deger END), 0) AS ToplamDevamsizlik
+  -- One row per code with its days (ToplamGun), as the absence calendars and the status panel read it;
+  -- a code with no day value (late) counts its days.
+  SELECT OD.DevamsizlikKodID, SUM(CASE WHEN DK.Deger > 0 THEN DK.Deger ELSE 1 END) AS ToplamGun
     FROM GNL_OgrenciDevamsizliklari OD
-    INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = OD.DersYiliID
     INNER JOIN GNL_DevamsizlikKodlari DK ON DK.DevamsizlikKodID = OD.DevamsizlikKodID
-    WHERE OD.DersYiliID = DersYiliID AND OD.OgrenciID = OgrenciID;
+    WHERE OD.DersYiliID = DersYiliID AND OD.OgrenciID = OgrenciID
+    GROUP BY OD.DevamsizlikKodID
+    ORDER BY OD.DevamsizlikKodID;
 END //
 
 -- findByTur: the student's days in the year per code (DevamsizlikKodID, DevamsizlikAdi, its kind).
@@ -316,16 +311,19 @@ BEGIN
     ORDER BY DK.DevamsizlikKodID;
 END //
 
--- FindDevamsizlikPeriyodForDonem: the parts of the day the school's year records absences in (whole
--- day, or morning and afternoon when DevamsizlikSabahOgleAyri), with the term the date of today is in.
+-- FindDevamsizlikPeriyodForDonem: the student's absences in the year, one row each, as the callers sum
+-- them per term: the code's kind (DevamsizlikTurID; 3 is left out by the callers), ToplamaDahil (the
+-- kind counts toward the unexcused total), its days (GunKarsiligi) and the term ('Birinci' up to the
+-- first term's end, else 'Ikinci').
 CREATE PROCEDURE PRC_FindDevamsizlikPeriyodForDonem(IN OkulID CHAR(36), IN DersYiliID CHAR(36), IN OgrenciID CHAR(36))
 BEGIN
-  SELECT P.DevamsizlikPeriyodID, CASE WHEN CURDATE() > IFNULL(DY.Donem1BitisTarihi, '2999-01-01') THEN 2 ELSE 1 END AS DonemID
-    FROM GNL_DersYillari DY
-    INNER JOIN (SELECT 1 AS DevamsizlikPeriyodID UNION ALL SELECT 2 UNION ALL SELECT 3) P
-      ON (IFNULL(DY.DevamsizlikSabahOgleAyri, 0) = 0 AND P.DevamsizlikPeriyodID = 1) OR (DY.DevamsizlikSabahOgleAyri = 1 AND P.DevamsizlikPeriyodID > 1)
-    WHERE DY.DersYiliID = DersYiliID AND (OkulID IS NULL OR DY.OkulID = OkulID)
-    ORDER BY P.DevamsizlikPeriyodID;
+  SELECT OD.OgrenciDevamsizlikID, OD.Tarih, DK.DevamsizlikTurID, CASE WHEN DK.DevamsizlikTurID = 2 THEN 'True' ELSE 'False' END AS ToplamaDahil, DK.Deger AS GunKarsiligi,
+         CASE WHEN DATE(OD.Tarih) <= IFNULL(DY.Donem1BitisTarihi, '2999-01-01') THEN 'Birinci' ELSE 'Ikinci' END AS Donem
+    FROM GNL_OgrenciDevamsizliklari OD
+    INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = OD.DersYiliID
+    INNER JOIN GNL_DevamsizlikKodlari DK ON DK.DevamsizlikKodID = OD.DevamsizlikKodID
+    WHERE OD.DersYiliID = DersYiliID AND OD.OgrenciID = OgrenciID AND (OkulID IS NULL OR DY.OkulID = OkulID)
+    ORDER BY OD.Tarih;
 END //
 
 -- find_forVeliMektup: the listed students' totals for the parent letter (Numara, SinifKodu, AdSoyad,

@@ -28,11 +28,14 @@ END //
 -- SaveXML: the answers the page's browser script posts: under one root, one element per answer with
 -- the attributes OgrenciSeviyeID, VeliDegerlendirmeKonuID and VeliDegerlendirmeDegerID (the script is not in the
 -- repository; these are the names the page hands it); each answer of the term inserted or
--- replaced, an empty value removes it.
+-- replaced, an empty value removes it. VeliDegerlendirmeFormu_dt's own form, <LIST><OGRENCI SeviyeID="..">
+-- <ITEM KonuID=".." DegerID=".."/>..</OGRENCI>..</LIST>, is read the same way after it.
 CREATE PROCEDURE PRC_GNL_VeliDegerlendirme_SaveXML(IN DonemID INT, IN DegerlendirmeXML LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(IFNULL(DegerlendirmeXML, ''), 'count(/*/*[@OgrenciSeviyeID])');
+  DECLARE o INT DEFAULT ExtractValue(IFNULL(DegerlendirmeXML, ''), 'count(/LIST/OGRENCI)');
   DECLARE i INT DEFAULT 1;
+  DECLARE j INT;
   DECLARE p VARCHAR(60);
   DECLARE deger VARCHAR(10);
   WHILE i <= n DO
@@ -49,6 +52,19 @@ BEGIN
               ExtractValue(DegerlendirmeXML, CONCAT(p, 'VeliDegerlendirmeKonuID')), deger)
       ON DUPLICATE KEY UPDATE VeliDegerlendirmeDegerID = VALUES(VeliDegerlendirmeDegerID);
     END IF;
+    SET i = i + 1;
+  END WHILE;
+  SET i = 1;
+  WHILE i <= o DO
+    SET j = 1;
+    WHILE j <= ExtractValue(DegerlendirmeXML, CONCAT('count(/LIST/OGRENCI[', i, ']/ITEM)')) DO
+      SET p = CONCAT('/LIST/OGRENCI[', i, ']/ITEM[', j, ']/@');
+      INSERT INTO GNL_VeliDegerlendirmeleri (VeliDegerlendirmeID, OgrenciSeviyeID, DonemID, VeliDegerlendirmeKonuID, VeliDegerlendirmeDegerID)
+      VALUES (UUID(), ExtractValue(DegerlendirmeXML, CONCAT('/LIST/OGRENCI[', i, ']/@SeviyeID')), DonemID,
+              ExtractValue(DegerlendirmeXML, CONCAT(p, 'KonuID')), ExtractValue(DegerlendirmeXML, CONCAT(p, 'DegerID')))
+      ON DUPLICATE KEY UPDATE VeliDegerlendirmeDegerID = VALUES(VeliDegerlendirmeDegerID);
+      SET j = j + 1;
+    END WHILE;
     SET i = i + 1;
   END WHILE;
 END //

@@ -619,6 +619,10 @@ INSERT INTO GNL_OgrenciDersGruplari (OgrenciDersGrupID, OgrenciDersGrupTanimID, 
 INSERT INTO GNL_GelirDurumlari (GelirDurumuID, GelirDurumu) VALUES
  (0, 'Belirtilmemiş'), (1, 'Geliri yok'), (2, 'Düşük'), (3, 'Orta'), (4, 'Yüksek');
 UPDATE GNL_Yakinlar SET GelirDurumuID = 3 WHERE YakinID = '5a1e0000-0000-4000-8000-000000000831';
+-- Two topics of the year for the parent evaluation form (VeliDegerlendirmeFormu_dt lists them to answer).
+INSERT INTO GNL_VeliDegerlendirmeKonulari (VeliDegerlendirmeKonuID, DersYiliID, KonuAdi, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000200000111', '5a1e0000-0000-4000-8000-000000000d01', 'Ödevlerini düzenli yapar', 1),
+ ('5a1e0000-0000-4000-8015-000200000112', '5a1e0000-0000-4000-8000-000000000d01', 'Okula isteyerek gelir', 2);
 -- GNL-1's rows (keys 5a1e0000-0000-4000-8015-000000001xxx): what the group's list pages show.
 -- The institution's main building (BinaBilgisi_dt/_mn): permanent, the ministry's (ALRINIA), no
 -- rent, central heating (Kaloriferli, fuel Diger), three floors, land bought.

@@ -176,6 +176,34 @@ namespace CyteTra.Tests
             Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GNL_OgrenciDevamsizliklari WHERE OgrenciID = '" + ElifArslan + "' AND Tarih = '2025-12-01'")));
         }
 
+        // DevamsizlikKurs_mn (KursDevamsizlik control, New): the student's ticked days of the year are
+        // saved as one list; the control's boxes read the days per code, its term sums the absences
+        // per term and kind. Saving an empty list clears them.
+        [Fact]
+        public void CourseAbsencesAreSavedAndSummedPerCodeAndTerm()
+        {
+            const string CanDogan = "5a1e0000-0000-4000-8000-000000000803";
+            var dal = new OgrenciDevamsizlikDAL();
+            string xml = "<OgrenciDevamsizliklar><Devamsizlik Tarih=\"10.7.2025\" DevamsizlikKodID=\"2\" DevamsizlikPeriyodID=\"1\" Aciklama=\"\" />"
+                + "<Devamsizlik Tarih=\"10.8.2025\" DevamsizlikKodID=\"1\" DevamsizlikPeriyodID=\"1\" Aciklama=\"\" />"
+                + "<Devamsizlik Tarih=\"2.10.2026\" DevamsizlikKodID=\"3\" DevamsizlikPeriyodID=\"1\" Aciklama=\"\" /></OgrenciDevamsizliklar>";
+            try
+            {
+                dal.saveXML(DersYili, CanDogan, 1, xml);
+                DataTable toplam = dal.findToplam(DersYili, CanDogan).Tables[0];
+                Assert.Equal(new[] { "1", "2", "3" }, Column(toplam, "DevamsizlikKodID"));
+                Assert.Equal(new[] { 1m, 1m, 0.5m }, toplam.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["ToplamGun"])).ToArray());
+                DataTable donem = dal.FindDevamsizlikPeriyodForDonem(Okul, CanDogan, DersYili).Tables[0];
+                Assert.Equal(new[] { "Birinci", "Birinci", "Ikinci" }, Column(donem, "Donem"));
+                Assert.Equal(new[] { "True", "False", "True" }, Column(donem, "ToplamaDahil"));
+            }
+            finally
+            {
+                dal.saveXML(DersYili, CanDogan, 1, "<OgrenciDevamsizliklar />");
+            }
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GNL_OgrenciDevamsizliklari WHERE OgrenciID = '" + CanDogan + "'")));
+        }
+
         // _GNL/Reports/DevamsizlikSiniriniAsanlar_rpt: only the students whose excused and unexcused
         // days lie within the bounds are listed (Ahmet Çelik: 1 excused, 1 unexcused).
         [Fact]

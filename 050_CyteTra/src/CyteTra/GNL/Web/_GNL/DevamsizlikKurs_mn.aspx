@@ -10,4 +10,5 @@
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <uc:Component_KursDevamsizlik ID="KursDevamsizlik1" runat="server" />
+    <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 </asp:Content>
