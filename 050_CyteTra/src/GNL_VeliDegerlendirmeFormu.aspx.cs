@@ -747,7 +747,7 @@ protected override void OnPreRender(EventArgs e)
 				bRadioButton rb = ((GridEditableItem)item)[COL_EVET].Controls[0] as bRadioButton;
 				if (rb != null)
 				{
-					rb.GroupName = groupName;
+					rb.GroupName = groupName; rb.ID = COL_EVET; // a radio posts its ID as its value: with none it was rendered "ctlNN" and read back against its UniqueID
 					if (konuId.Length > 0) rb.Attributes["data-konuid"] = konuId;
 				}
 			}
@@ -756,7 +756,7 @@ protected override void OnPreRender(EventArgs e)
 				bRadioButton rb = ((GridEditableItem)item)[COL_KISMEN].Controls[0] as bRadioButton;
 				if (rb != null)
 				{
-					rb.GroupName = groupName;
+					rb.GroupName = groupName; rb.ID = COL_KISMEN;
 					if (konuId.Length > 0) rb.Attributes["data-konuid"] = konuId;
 				}
 			}
@@ -765,7 +765,7 @@ protected override void OnPreRender(EventArgs e)
 				bRadioButton rb = ((GridEditableItem)item)[COL_HAYIR].Controls[0] as bRadioButton;
 				if (rb != null)
 				{
-					rb.GroupName = groupName;
+					rb.GroupName = groupName; rb.ID = COL_HAYIR;
 					if (konuId.Length > 0) rb.Attributes["data-konuid"] = konuId;
 				}
 			}

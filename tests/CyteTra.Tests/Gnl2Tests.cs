@@ -204,6 +204,28 @@ namespace CyteTra.Tests
             Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GNL_OgrenciDevamsizliklari WHERE OgrenciID = '" + CanDogan + "'")));
         }
 
+        // VeliDegerlendirmeFormu_dt (Kaydet): the form's answers of a student (<LIST><OGRENCI><ITEM>)
+        // are stored for the term and come back as the page reloads them for the chosen student.
+        [Fact]
+        public void ParentEvaluationFormAnswersAreSavedForTheTerm()
+        {
+            const string Konu1 = "5a1e0000-0000-4000-8015-000200000111";
+            const string Konu2 = "5a1e0000-0000-4000-8015-000200000112";
+            try
+            {
+                new VeliDegerlendirmeDAL().SaveXML(Donemler.Donem2, "<LIST><OGRENCI SeviyeID=\"" + AhmetSeviye + "\"><ITEM KonuID=\"" + Konu1
+                    + "\" DegerID=\"1\" /><ITEM KonuID=\"" + Konu2 + "\" DegerID=\"3\" /></OGRENCI></LIST>");
+                DataTable t = new VeliDegerlendirmeDAL().find_ByOgrenciSeviyeID(AhmetSeviye, Donemler.Donem2).Tables[0];
+                Assert.Equal(new[] { Konu1 + "=1", Konu2 + "=3" }, t.Rows.Cast<DataRow>()
+                    .Select(r => r["VeliDegerlendirmeKonuID"] + "=" + r["VeliDegerlendirmeDegerID"]).OrderBy(x => x).ToArray());
+                Assert.Equal(0, new VeliDegerlendirmeDAL().find_ByOgrenciSeviyeID(AhmetSeviye, Donemler.Donem1).Tables[0].Rows.Count);
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_VeliDegerlendirmeleri WHERE OgrenciSeviyeID = '" + AhmetSeviye + "'");
+            }
+        }
+
         // _GNL/Reports/DevamsizlikSiniriniAsanlar_rpt: only the students whose excused and unexcused
         // days lie within the bounds are listed (Ahmet Çelik: 1 excused, 1 unexcused).
         [Fact]
