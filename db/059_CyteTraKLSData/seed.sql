@@ -24,7 +24,14 @@ INSERT INTO KLS_OgrenciCezalari (OgrenciCezaID, OgrenciID, DisiplinCezaDetayID, 
    '5a1e0000-0000-4000-8000-000000000d01', 1, 'Kurul kararı kaldırdı', '2025-10-27', '7', 1);
 
 INSERT INTO KLS_Ogrenciler (OgrenciID, AtladigiSeviye, Tasimali, TasimaliOkulAdi) VALUES
-  ('5a1e0000-0000-4000-8000-000000000806', 0, 1, 'Köy İlkokulu');
+  ('5a1e0000-0000-4000-8000-000000000806', 0, 1, 'Köy İlkokulu'),
+  ('5a1e0000-0000-4000-8000-000000000801', 0, 1, 'Köy İlkokulu'),
+  ('5a1e0000-0000-4000-8000-000000000802', 0, 1, 'Köy İlkokulu');
+-- Elif's home in the district the bussed-students list filters by (Ahmet's is in the shared seed).
+INSERT INTO GNL_Adresler (AdresID, IlceID, Adres, PostaKodu, Semt, Irtibat) VALUES
+  ('5a1e0000-0000-4000-8059-000000000061', 1231, 'Gazi Mustafa Kemal Bulvarı No: 5', '06420', 'Kızılay', 1);
+INSERT INTO GNL_KisiAdresleri (KisiAdresID, AdresID, KisiID, KisiAdresTuru) VALUES
+  ('5a1e0000-0000-4000-8059-000000000062', '5a1e0000-0000-4000-8059-000000000061', '5a1e0000-0000-4000-8000-000000000802', 1);
 
 INSERT INTO KLS_DersGelisimRaporuTanimlari (DersGelisimRaporuTanimID, DersHavuzuID, BeceriAdi, BeceriSirasi) VALUES
   ('5a1e0000-0000-4000-8059-000000000031', '5a1e0000-0000-4000-8000-000000000621', 'Problem çözme', 1),

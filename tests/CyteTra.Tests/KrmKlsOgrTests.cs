@@ -352,5 +352,20 @@ namespace CyteTra.Tests
             Assert.Equal("Konser", etkinlik["EtkinlikTuru"]);
             Assert.Equal("Okul korosunun bahar konseri", etkinlik["Detay"]);
         }
+
+        // /_KLS/Reports/SemtlereGoreTasimaliOgrenciListesi_rpt.aspx: 9-A's students bussed from Köy
+        // İlkokulu who live in Kızılay are listed (Göster, first page of 15), and the detailed form
+        // prints the ticked one only.
+        [Fact]
+        public void BussedStudentsAreListedAndTheTickedOnePrinted()
+        {
+            DataSet ds = new KLSOgrenciSeviyeDAL().find_TasimaliOgrenciler(DersYili, IdList(Sinif9A), "Köy İlkokulu", "Kızılay", "Numarasi", 1, 15, OgrenciArsivTurleri.Normal);
+            Assert.Equal(new[] { "101", "102" }, ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["Numarasi"].ToString()).ToArray());
+            Assert.Equal(2, (int)ds.Tables[1].Rows[0][0]);
+            var options = new CyteTra.KLS.Report.RaporSemtlereGoreTasimaliOgrenciListesiOptions { DersYiliID = DersYili,
+                OgrencilerXML = IdList(ds.Tables[0].Rows[0]["OgrenciID"].ToString()), tip = CyteTra.KLS.Report.RaporSemtlereGoreTasimaliOgrenciListesiTipi.Detayli };
+            DataTable dt = new CyteTra.KLS.Report.RaporSemtlereGoreTasimaliOgrenciListesi(options).find().Tables[0];
+            Assert.Equal(new[] { "Ahmet Kızılay" }, dt.Rows.Cast<DataRow>().Select(r => r["Adi"] + " " + r["Semt"]).ToArray());
+        }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for Telerik's RadGrid, written from CyteTra's callers. The grid asks for its data with
 // NeedDataSource (first load, Rebind, paging, sorting), builds its columns (declared or generated
-// from the data) and its items as rows of a System.Web Table, keeps the data keys in ViewState,
+// from the data) and its items as rows of a System.Web Table, keeps the data keys and the columns added in code in ViewState,
 // rebuilds the same items on postback so that their controls keep their state, and raises
 // ItemCreated, ItemDataBound, ItemCommand and the command-specific events; with
 // ClientSettings.EnablePostBackOnRowClick a click on a data row posts back and selects it (RowClick).
@@ -297,7 +297,9 @@ namespace Telerik.Web.UI
         public bool AutoPostBackOnFilter { get; set; }
         public bool ReadOnly { get; set; }
         public string CurrentFilterValue { get; set; }
-        public int OrderIndex { get; set; }
+        /// <summary>The column's position among the cells of its table's rows (this stand-in renders no structure columns before them).</summary>
+        public int OrderIndex { get { return Owner == null ? -1 : Owner.RenderColumns.IndexOf(this); } }
+        internal bool AddedInCode { get; set; }
         public bool IsBoundToFieldName(string name) { return (this as GridBoundColumn)?.DataField == name; }
         public virtual string ColumnType { get { return GetType().Name; } }
         public TableItemStyle HeaderStyle { get { return headerStyle ?? (headerStyle = new TableItemStyle()); } }
@@ -323,9 +325,25 @@ namespace Telerik.Web.UI
 
         public virtual GridColumn Clone() { return (GridColumn)MemberwiseClone(); }
 
+        // A column kept in its table's view state: its plain settings (text, flag, number, choice) and its three styles.
+        private IEnumerable<System.Reflection.PropertyInfo> StateProperties { get { return GetType().GetProperties().Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0
+            && (p.PropertyType == typeof(string) || p.PropertyType == typeof(string[]) || p.PropertyType.IsPrimitive || p.PropertyType.IsEnum)); } }
+        private static object SaveStyle(Style s) { Style t = new TableItemStyle(); ((IStateManager)t).TrackViewState(); t.CopyFrom(s); return ((IStateManager)t).SaveViewState(); }
         bool IStateManager.IsTrackingViewState { get { return false; } }
-        void IStateManager.LoadViewState(object state) { }
-        object IStateManager.SaveViewState() { return null; }
+        void IStateManager.LoadViewState(object state)
+        {
+            Hashtable h = (Hashtable)state;
+            foreach (System.Reflection.PropertyInfo p in StateProperties) if (h.ContainsKey(p.Name)) p.SetValue(this, h[p.Name], null);
+            ArrayList styles = (ArrayList)h["_styles"];
+            ((IStateManager)HeaderStyle).LoadViewState(styles[0]); ((IStateManager)ItemStyle).LoadViewState(styles[1]); ((IStateManager)FooterStyle).LoadViewState(styles[2]);
+        }
+        object IStateManager.SaveViewState()
+        {
+            Hashtable h = new Hashtable();
+            foreach (System.Reflection.PropertyInfo p in StateProperties) { object v = p.GetValue(this, null); if (v != null) h[p.Name] = v; }
+            h["_styles"] = new ArrayList { SaveStyle(HeaderStyle), SaveStyle(ItemStyle), SaveStyle(FooterStyle) };
+            return h;
+        }
         void IStateManager.TrackViewState() { }
     }
 
@@ -488,8 +506,9 @@ namespace Telerik.Web.UI
         private readonly GridTableView owner;
         public GridColumnCollection() { }
         internal GridColumnCollection(GridTableView owner) { this.owner = owner; }
-        public new void Add(GridColumn column) { column.Owner = owner; base.Add(column); }
-        public new void Insert(int index, GridColumn column) { column.Owner = owner; base.Insert(index, column); }
+        // A column added once its table tracks view state (in code, after the markup's columns) is kept in that view state.
+        public new void Add(GridColumn column) { column.Owner = owner; column.AddedInCode = owner != null && owner.Tracking; base.Add(column); }
+        public new void Insert(int index, GridColumn column) { column.Owner = owner; column.AddedInCode = owner != null && owner.Tracking; base.Insert(index, column); }
         public void AddAt(int index, GridColumn column) { Insert(index, column); }
         public GridColumn FindByUniqueName(string name)
         {
@@ -754,6 +773,26 @@ namespace Telerik.Web.UI
             set.Remove(index);
             if (value) set.Add(index);
             ViewState[key] = set.ToArray();
+        }
+
+        internal bool Tracking { get { return IsTrackingViewState; } }
+        // As RadGrid keeps its structure in view state, the columns added in code on the first request (not on
+        // postback) are saved with the table and made again when its view state loads on the postback.
+        protected override object SaveViewState()
+        {
+            ArrayList added = new ArrayList(columns.Where(c => c.AddedInCode).Select(c => new Triplet(columns.IndexOf(c), c.GetType().AssemblyQualifiedName, ((IStateManager)c).SaveViewState())).ToList());
+            if (added.Count > 0 || ViewState["_added"] != null) ViewState["_added"] = added;
+            return base.SaveViewState();
+        }
+        protected override void LoadViewState(object savedState)
+        {
+            base.LoadViewState(savedState);
+            foreach (Triplet t in (ArrayList)ViewState["_added"] ?? new ArrayList())
+            {
+                GridColumn c = (GridColumn)Activator.CreateInstance(Type.GetType((string)t.Second, true));
+                ((IStateManager)c).LoadViewState(t.Third);
+                columns.Insert(Math.Min((int)t.First, columns.Count), c);
+            }
         }
 
         internal bool AllowPagingResolved { get { return AllowPaging ?? OwnerGrid?.AllowPaging ?? false; } }

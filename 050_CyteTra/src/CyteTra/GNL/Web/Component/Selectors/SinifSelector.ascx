@@ -11,7 +11,7 @@
         <Columns>
             <rad:GridTemplateColumn UniqueName="Column0" />
             <rad:GridButtonColumn UniqueName="Column1" CommandName="Select" />
-            <rad:GridTemplateColumn UniqueName="Column2" />
+            <rad:GridClientSelectColumn UniqueName="Column2" />
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
