@@ -74,13 +74,13 @@ BEGIN
   SET Result = 1;
 END //
 
--- editing: the warnings of the listed students (IDLIST) of the year are removed, but for the steps
--- whose keys Sira keeps ("id,id").
+-- editing: the warnings of the listed students (IDLIST) of the year are removed for the steps whose
+-- ranks (GNL_HesaplamaAraliklari.Sira) the page sends in Sira ("1,3": the ticked "clear warning N" boxes).
 CREATE PROCEDURE PRC_GNL_DevamsizlikUyariTarihi_SaveXML_forDuzenleme(IN XMLData LONGTEXT, IN DersYiliID CHAR(36), IN Sira VARCHAR(8000))
 BEGIN
   DELETE U FROM GNL_DevamsizlikUyariTarihleri U INNER JOIN GNL_HesaplamaAraliklari H ON H.HesapAralikID = U.HesapAralikID
     WHERE H.DersYiliID = DersYiliID AND FIND_IN_SET(U.OgrenciID, REPLACE(ExtractValue(XMLData, '//ID/@VALUE'), ' ', ',')) > 0
-      AND FIND_IN_SET(U.DevamsizlikUyariTarihID, REPLACE(IFNULL(Sira, ''), ' ', '')) = 0;
+      AND FIND_IN_SET(H.Sira, REPLACE(IFNULL(Sira, ''), ' ', '')) > 0;
 END //
 
 DELIMITER ;

@@ -68,7 +68,8 @@ BEGIN
 END //
 
 -- save(XML) and EnsureDonemNotlari: each ITEM's term result is written (found by its key, else by
--- its lesson and term; a new one made when there is none), with the attributes it carries.
+-- its lesson and term; a new one made when there is none), with the attributes it carries; a
+-- YillikProjeAldi (the grade grid's year-project box) goes to the lesson (GNL_OgrenciDersleri).
 CREATE PROCEDURE PRC_GNL_OgrenciDonemNot_SaveXML(IN OgrenciDonemNotXML LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(IFNULL(OgrenciDonemNotXML, ''), 'count(//ITEM)');
@@ -102,6 +103,10 @@ BEGIN
       DN.Hesaplandi = IF(ExtractValue(OgrenciDonemNotXML, CONCAT('count(//ITEM[', i, ']/@Hesaplandi)')) > 0,
                          ExtractValue(OgrenciDonemNotXML, CONCAT(p, 'Hesaplandi')) IN ('1', 'true', 'True'), DN.Hesaplandi)
       WHERE DN.OgrenciDonemNotID = id;
+    IF ExtractValue(OgrenciDonemNotXML, CONCAT('count(//ITEM[', i, ']/@YillikProjeAldi)')) > 0 THEN
+      UPDATE GNL_OgrenciDersleri OD SET OD.YillikProjeAldi = ExtractValue(OgrenciDonemNotXML, CONCAT(p, 'YillikProjeAldi')) IN ('1', 'true')
+       WHERE OD.OgrenciDersID = ders;
+    END IF;
     SET i = i + 1;
   END WHILE;
 END //

@@ -28,13 +28,31 @@ END //
 -- SaveXML: the answers the page's browser script posts: under one root, one element per answer with
 -- the attributes OgrenciSeviyeID, VeliDegerlendirmeKonuID and VeliDegerlendirmeDegerID (the script is not in the
 -- repository; these are the names the page hands it); each answer of the term inserted or
--- replaced, an empty value removes it.
+-- replaced, an empty value removes it. VeliDegerlendirmeFormu_dt's createDegerlendirmeXML sends
+-- <LIST><OGRENCI SeviyeID=".."><ITEM KonuID=".." DegerID=".."/>..</OGRENCI>..</LIST>: each ITEM is
+-- first turned into such an element.
 CREATE PROCEDURE PRC_GNL_VeliDegerlendirme_SaveXML(IN DonemID INT, IN DegerlendirmeXML LONGTEXT)
 BEGIN
-  DECLARE n INT DEFAULT ExtractValue(IFNULL(DegerlendirmeXML, ''), 'count(/*/*[@OgrenciSeviyeID])');
+  DECLARE n INT DEFAULT ExtractValue(IFNULL(DegerlendirmeXML, ''), 'count(/*/OGRENCI)');
   DECLARE i INT DEFAULT 1;
+  DECLARE j INT;
   DECLARE p VARCHAR(60);
   DECLARE deger VARCHAR(10);
+  DECLARE cevaplar LONGTEXT DEFAULT '';
+  WHILE i <= n DO
+    SET j = 1;
+    WHILE j <= ExtractValue(DegerlendirmeXML, CONCAT('count(/*/OGRENCI[', i, ']/ITEM)')) DO
+      SET p = CONCAT('/*/OGRENCI[', i, ']/ITEM[', j, ']/@');
+      SET cevaplar = CONCAT(cevaplar, '<C OgrenciSeviyeID="', ExtractValue(DegerlendirmeXML, CONCAT('/*/OGRENCI[', i, ']/@SeviyeID')),
+        '" VeliDegerlendirmeKonuID="', ExtractValue(DegerlendirmeXML, CONCAT(p, 'KonuID')),
+        '" VeliDegerlendirmeDegerID="', ExtractValue(DegerlendirmeXML, CONCAT(p, 'DegerID')), '"/>');
+      SET j = j + 1;
+    END WHILE;
+    SET i = i + 1;
+  END WHILE;
+  IF n > 0 THEN SET DegerlendirmeXML = CONCAT('<LIST>', cevaplar, '</LIST>'); END IF;
+  SET n = ExtractValue(IFNULL(DegerlendirmeXML, ''), 'count(/*/*[@OgrenciSeviyeID])');
+  SET i = 1;
   WHILE i <= n DO
     SET p = CONCAT('/*/*[@OgrenciSeviyeID][', i, ']/@');
     SET deger = TRIM(ExtractValue(DegerlendirmeXML, CONCAT(p, 'VeliDegerlendirmeDegerID')));

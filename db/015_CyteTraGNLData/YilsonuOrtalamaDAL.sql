@@ -113,7 +113,9 @@ BEGIN
 END //
 
 -- saveXML: many class rows' averages at once, <Table><YilsonuOrtalama><OgrenciSeviyeID/>..a child
--- per column..</YilsonuOrtalama>..</Table>; Result true when they are saved.
+-- per column..</YilsonuOrtalama>..</Table>; Result true when they are saved. Its one caller,
+-- TopluGecmisYilOrtKilit_mn, sends the lock marks <IDLIST><KILIT ID="<OgrenciSeviyeID>" Lock="1|0"/>..</IDLIST>:
+-- each sets (or clears) the row's Kilit.
 CREATE PROCEDURE PRC_GNL_YilsonuOrtalama_SaveXML(INOUT Result TINYINT(1), IN YilSonuOrtBilgisiXML LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(YilSonuOrtBilgisiXML, 'count(/Table/YilsonuOrtalama)');
@@ -186,6 +188,13 @@ BEGIN
     Donem1OnurBelgeNo = VALUES(Donem1OnurBelgeNo),
     Donem2OnurBelgeNo = VALUES(Donem2OnurBelgeNo),
     UstunBasariBelgeNo = VALUES(UstunBasariBelgeNo);
+    SET i = i + 1;
+  END WHILE;
+  SET n = IFNULL(ExtractValue(YilSonuOrtBilgisiXML, 'count(//KILIT)'), 0), i = 1;
+  WHILE i <= n DO
+    INSERT INTO GNL_YilsonuOrtalamalari (OgrenciSeviyeID, Kilit)
+    VALUES (ExtractValue(YilSonuOrtBilgisiXML, CONCAT('//KILIT[', i, ']/@ID')), ExtractValue(YilSonuOrtBilgisiXML, CONCAT('//KILIT[', i, ']/@Lock')) = '1')
+    ON DUPLICATE KEY UPDATE Kilit = VALUES(Kilit);
     SET i = i + 1;
   END WHILE;
   SET Result = 1;

@@ -540,5 +540,138 @@ namespace CyteTra.Tests
             DataSet ds = new OgrenciSeviyeDAL().find(sb.ToString());
             Assert.Equal(new[] { "Ahmet Çelik", "Elif Arslan" }, ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["AdiSoyadi"].ToString()).OrderBy(a => a).ToArray());
         }
+
+        // AdayOgrenciOnaylama_mn: the approval row as the page's XMLParameter sends it; the
+        // scholarship flags come as True/False and the SBS score as a point decimal.
+        [Fact]
+        public void CandidatesApprovalKeepsItsScholarshipFlagsAndScore()
+        {
+            string onay = Guid.NewGuid().ToString();
+            var xml = new XMLParameter();
+            XmlElement e = xml.Add("GNLOnaylananOgrenciler", "");
+            xml.AddAttribute(e, "AdayOgrenciOnayID", onay);
+            xml.AddAttribute(e, "AdayOgrenciID", "5a1e0000-0000-4000-8015-000000004001");
+            xml.AddAttribute(e, "SBS8Puani", "412.5");
+            xml.AddAttribute(e, "GenelBursSartUygunMu", "True");
+            xml.AddAttribute(e, "FenBursSartUygunMu", "False");
+            xml.AddAttribute(e, "AnadoluBursTalebi", "True");
+            xml.AddAttribute(e, "KesinKayitYapildiMi", "0");
+            xml.AddAttribute(e, "IptalMi", "0");
+            try
+            {
+                new AdayOgrenciOnaylariDAL().SaveXML(xml.ToString());
+                Assert.Equal("412.5000|1|0|1", Scalar("SELECT CONCAT_WS('|', SBS8Puani, GenelBursSartUygunMu, FenBursSartUygunMu, AnadoluBursTalebi) FROM GNL_AdayOgrenciOnaylari WHERE AdayOgrenciOnayID = '" + onay + "'").ToString());
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_AdayOgrenciOnaylari WHERE AdayOgrenciOnayID = '" + onay + "'");
+            }
+        }
+
+        // DevamsizlikDuzenleme_mn: the ticked "clear warning N" boxes (1 and 3) remove those steps'
+        // warnings of the chosen student; the second warning stays.
+        [Fact]
+        public void AbsenceWarningEditClearsOnlyTheTickedSteps()
+        {
+            const string ahmet = "5a1e0000-0000-4000-8000-000000000801";
+            string[] araliklar = { Guid.NewGuid().ToString(), Guid.NewGuid().ToString(), Guid.NewGuid().ToString() };
+            var dal = new DevamsizlikUyariTarihiDAL();
+            try
+            {
+                var mektup = new XMLParameter("IDLIST");
+                for (int i = 0; i < 3; i++)
+                {
+                    Scalar("INSERT INTO GNL_HesaplamaAraliklari (HesapAralikID, AralikTurID, DersYiliID, Sira) VALUES ('" + araliklar[i] + "', 1, '" + DersYili + "', " + (i + 1) + ")");
+                    XmlElement dud = mektup.Add("DUD", null);
+                    mektup.AddAttribute(dud, "HesapAralikID", araliklar[i]);
+                    mektup.AddAttribute(dud, "OgrenciID", ahmet);
+                }
+                Assert.True(dal.SaveXML(mektup.ToString(), DateTime.Today));
+                var secilen = new XMLParameter("IDLIST");
+                secilen.AddAttribute(secilen.Add("ID", null), "VALUE", ahmet);
+                dal.SaveXML_ForDuzenleme(secilen.ToString(), DersYili, "1,3");
+                Assert.Equal("2", Scalar("SELECT GROUP_CONCAT(H.Sira) FROM GNL_DevamsizlikUyariTarihleri U JOIN GNL_HesaplamaAraliklari H ON H.HesapAralikID = U.HesapAralikID WHERE U.OgrenciID = '" + ahmet + "'").ToString());
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_DevamsizlikUyariTarihleri WHERE OgrenciID = '" + ahmet + "'");
+                Scalar("DELETE FROM GNL_HesaplamaAraliklari WHERE HesapAralikID IN ('" + string.Join("','", araliklar) + "')");
+            }
+        }
+
+        // TopluNotGirisi (14_15): the term row's XML carries the year-project box, which belongs to the
+        // student's lesson.
+        [Fact]
+        public void GradeEntryKeepsTheYearProjectTick()
+        {
+            const string Matematik9 = "5a1e0000-0000-4000-8000-000000000621";
+            string ogrenciDersID = new OgrenciDersDAL().find_by_SinifDersHavuzuDonem(DokuzA, Matematik9, 1).Tables[0].Rows[0]["OgrenciDersID"].ToString();
+            var sb = new System.Text.StringBuilder();
+            using (XmlWriter w = XmlWriter.Create(sb))
+            {
+                w.WriteStartElement("KlasikTopluNotFisiDonemNotlari");
+                w.WriteStartElement("ITEM");
+                w.WriteAttributeString("OgrenciDonemNotID", "");
+                w.WriteAttributeString("OgrenciDersID", ogrenciDersID);
+                w.WriteAttributeString("DonemID", "1");
+                w.WriteAttributeString("YillikProjeAldi", "1");
+                w.WriteAttributeString("Hesaplandi", "0");
+                w.WriteEndElement();
+                w.WriteEndElement();
+            }
+            var dal = new OgrenciDonemNotDAL();
+            try
+            {
+                var tr = dal.getTransaction();
+                dal.save(sb.ToString(), tr);
+                tr.Commit();
+                Assert.Equal("True", Scalar("SELECT YillikProjeAldi FROM GNL_OgrenciDersleri WHERE OgrenciDersID = '" + ogrenciDersID + "'").ToString());
+            }
+            finally
+            {
+                Scalar("UPDATE GNL_OgrenciDersleri SET YillikProjeAldi = 0 WHERE OgrenciDersID = '" + ogrenciDersID + "'");
+                Scalar("DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDersID = '" + ogrenciDersID + "' AND DonemID = 1");
+            }
+        }
+
+        // VeliDegerlendirmeFormu_dt: createDegerlendirmeXML's shape, a student with his answers as ITEMs.
+        [Fact]
+        public void ParentEvaluationAnswersOfTheFormAreSaved()
+        {
+            string[] konular = { Guid.NewGuid().ToString(), Guid.NewGuid().ToString() };
+            string xml = "<LIST><OGRENCI SeviyeID=\"" + AhmetCelikSeviye + "\"><ITEM KonuID=\"" + konular[0] + "\" DegerID=\"1\" />"
+                + "<ITEM KonuID=\"" + konular[1] + "\" DegerID=\"3\" /></OGRENCI></LIST>";
+            try
+            {
+                new VeliDegerlendirmeDAL().SaveXML(Donemler.Donem1, xml);
+                Assert.Equal("1,3", Scalar("SELECT GROUP_CONCAT(VeliDegerlendirmeDegerID ORDER BY VeliDegerlendirmeDegerID) FROM GNL_VeliDegerlendirmeleri WHERE OgrenciSeviyeID = '" + AhmetCelikSeviye + "' AND DonemID = 1").ToString());
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_VeliDegerlendirmeleri WHERE OgrenciSeviyeID = '" + AhmetCelikSeviye + "'");
+            }
+        }
+
+        // TopluGecmisYilOrtKilit_mn: the lock ticks (KILIT ID/Lock) set and clear the rows' Kilit.
+        [Fact]
+        public void PastYearAverageLocksAreSaved()
+        {
+            var xml = new XMLParameter("IDLIST");
+            XmlElement k = xml.Add("KILIT", null);
+            xml.AddAttribute(k, "ID", AhmetCelikSeviye);
+            xml.AddAttribute(k, "Lock", "1");
+            var dal = new YilsonuOrtalamaDAL();
+            try
+            {
+                var tr = dal.getTransaction();
+                Assert.True(dal.saveXML(xml.ToString(), tr));
+                tr.Commit();
+                Assert.Equal("True", Scalar("SELECT Kilit FROM GNL_YilsonuOrtalamalari WHERE OgrenciSeviyeID = '" + AhmetCelikSeviye + "'").ToString());
+            }
+            finally
+            {
+                Scalar("UPDATE GNL_YilsonuOrtalamalari SET Kilit = 0 WHERE OgrenciSeviyeID = '" + AhmetCelikSeviye + "'");
+            }
+        }
     }
 }
