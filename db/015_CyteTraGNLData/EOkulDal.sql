@@ -147,10 +147,14 @@ END //
 
 -- OgrencilerinNotlariniKaydet: a grade (Puan) of the exam kind in the term for each student's lesson
 -- (the class lesson whose e-Okul name is given): the term grade row is made when there is none.
+-- EOkulBLL.OgrenciNotlariXML (the e-Okul grade import) sends <Table><EOkul_Ogrenciler
+-- OgrenciSeviyeID=".." SinifDersID=".." Puan=".."/></Table>: the lesson is the class lesson's.
 CREATE PROCEDURE PRC_EOkul_Ogrenciler_SavePuanAndDersNotu(IN OgrencilerXML LONGTEXT, IN SinavTanimID INT, IN DonemID INT,
   IN Program INT)
 BEGIN
-  DECLARE n INT DEFAULT ExtractValue(OgrencilerXML, 'count(/Table/Ogrenci)');
+  DECLARE n1 INT DEFAULT ExtractValue(OgrencilerXML, 'count(/Table/Ogrenci)');
+  DECLARE n INT DEFAULT n1 + ExtractValue(OgrencilerXML, 'count(/Table/EOkul_Ogrenciler)');
+  DECLARE p VARCHAR(80);
   DECLARE i INT DEFAULT 1;
   DECLARE ogrenciDers CHAR(36);
   DECLARE donemNot CHAR(36);
@@ -162,6 +166,15 @@ BEGIN
                          WHERE OD.OgrenciSeviyeID = ExtractValue(OgrencilerXML, CONCAT('/Table/Ogrenci[', i, ']/OgrenciSeviyeID'))
                            AND ED.EOkulDersAdi = ExtractValue(OgrencilerXML, CONCAT('/Table/Ogrenci[', i, ']/EOkulDersAdi'))
                          LIMIT 1);
+    SET p = CONCAT('/Table/EOkul_Ogrenciler[', i - n1, ']/@');
+    IF i > n1 THEN
+      SET ogrenciDers = (SELECT OD.OgrenciDersID FROM GNL_OgrenciDersleri OD
+                           INNER JOIN GNL_SinifDersleri SD ON SD.DersHavuzuID = OD.DersHavuzuID
+                           WHERE OD.OgrenciSeviyeID = ExtractValue(OgrencilerXML, CONCAT(p, 'OgrenciSeviyeID'))
+                             AND SD.SinifDersID = ExtractValue(OgrencilerXML, CONCAT(p, 'SinifDersID')) LIMIT 1);
+    ELSE
+      SET p = CONCAT('/Table/Ogrenci[', i, ']/');
+    END IF;
     IF ogrenciDers IS NOT NULL THEN
       SET donemNot = (SELECT DN.OgrenciDonemNotID FROM GNL_OgrenciDonemNotlari DN
                         WHERE DN.OgrenciDersID = ogrenciDers AND DN.DonemID = DonemID LIMIT 1);
@@ -172,7 +185,7 @@ BEGIN
       DELETE FROM GNL_OgrenciDonemNotDetaylari
         WHERE GNL_OgrenciDonemNotDetaylari.OgrenciDonemNotID = donemNot AND GNL_OgrenciDonemNotDetaylari.SinavTanimID = SinavTanimID;
       INSERT INTO GNL_OgrenciDonemNotDetaylari (OgrenciDonemNotDetayID, OgrenciDonemNotID, SinavTanimID, Puan)
-      VALUES (UUID(), donemNot, SinavTanimID, NULLIF(ExtractValue(OgrencilerXML, CONCAT('/Table/Ogrenci[', i, ']/Puan')), ''));
+      VALUES (UUID(), donemNot, SinavTanimID, NULLIF(ExtractValue(OgrencilerXML, CONCAT(p, 'Puan')), ''));
     END IF;
     SET i = i + 1;
   END WHILE;

@@ -104,10 +104,10 @@ BEGIN
 END //
 
 -- find_DersGrubuOgrencileri_By_OgrenciDersGrupTanimXML: the members of the groups listed
--- (<IDLIST><ID VALUE=".."/></IDLIST>), by group, class and number, with the level (Seviye).
+-- (_GNL_DersGrupListesi sends <IDLIST><DGO ID=".."/></IDLIST>), by group, class and number, with the level (Seviye).
 CREATE PROCEDURE PRC_GNL_OgrenciDersGrubuOgrencileri_FindXML(IN OgrenciDersGrupTanimIDleri LONGTEXT, IN ProgramID SMALLINT)
 BEGIN
-  DECLARE gruplar TEXT DEFAULT REPLACE(TRIM(ExtractValue(IFNULL(OgrenciDersGrupTanimIDleri, ''), '//ID/@VALUE')), ' ', ',');
+  DECLARE gruplar TEXT DEFAULT REPLACE(TRIM(ExtractValue(IFNULL(OgrenciDersGrupTanimIDleri, ''), '//DGO/@ID')), ' ', ',');
   SELECT GT.OgrenciDersGrupTanimID, GT.GrupKodu, GT.GrupAdi, D.DersAdi, OS.OgrenciSeviyeID, OS.OgrenciID, OOB.Numarasi,
          K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, S.SinifID, S.SinifKodu, S.SeviyeID, SEV.SeviyeAdi AS Seviye,
          CONCAT(OGK.Adi, ' ', OGK.Soyadi) AS OgretmenAdiSoyadi

@@ -673,5 +673,40 @@ namespace CyteTra.Tests
                 Scalar("UPDATE GNL_YilsonuOrtalamalari SET Kilit = 0 WHERE OgrenciSeviyeID = '" + AhmetCelikSeviye + "'");
             }
         }
+
+        // _GNL_DersGrupListesi: the ticked groups (IDLIST/DGO ID) list their students.
+        [Fact]
+        public void TickedLessonGroupListsItsStudents()
+        {
+            var xml = new XMLParameter("IDLIST");
+            xml.AddAttribute(xml.Add("DGO"), "ID", "5a1e0000-0000-4000-8015-000200000101");
+            DataTable dt = new OgrenciDersGrubuDAL().find_DersGrubuOgrencileri_By_OgrenciDersGrupTanimXML((int)Programlar.Program_Lise, xml.ToString()).Tables[0];
+            Assert.Equal(new[] { "Ahmet Çelik" }, Column(dt, "AdiSoyadi"));
+        }
+
+        // EOkul.asmx EOkulOgrenciNotlariniKayitEt: EOkulBLL.OgrenciNotlariXML's element (the student,
+        // the class lesson, the score) becomes the term's grade of that exam.
+        [Fact]
+        public void EOkulGradeOfTheClassLessonIsSaved()
+        {
+            const string ahmetMatematik = "5a1e0000-0000-4000-8015-3b01255dafc2";
+            var xml = new XMLParameter();
+            XmlElement e = xml.Add("EOkul_Ogrenciler", "");
+            xml.AddAttribute(e, "OgrenciSeviyeID", AhmetCelikSeviye);
+            xml.AddAttribute(e, "SinifDersID", "5a1e0000-0000-4000-8000-000000000631");
+            xml.AddAttribute(e, "Puan", "85.5");
+            object once = Scalar("SELECT OgrenciDonemNotID FROM GNL_OgrenciDonemNotlari WHERE OgrenciDersID = '" + ahmetMatematik + "' AND DonemID = 1");
+            try
+            {
+                new EOkulDal().OgrencilerinNotlariniKaydet(xml.ToString(), 6, 1, (int)Programlar.Program_Lise);
+                Assert.Equal("85.50", Scalar("SELECT D.Puan FROM GNL_OgrenciDonemNotDetaylari D JOIN GNL_OgrenciDonemNotlari DN ON DN.OgrenciDonemNotID = D.OgrenciDonemNotID WHERE DN.OgrenciDersID = '" + ahmetMatematik + "' AND DN.DonemID = 1 AND D.SinavTanimID = 6").ToString());
+            }
+            finally
+            {
+                Scalar("DELETE D FROM GNL_OgrenciDonemNotDetaylari D JOIN GNL_OgrenciDonemNotlari DN ON DN.OgrenciDonemNotID = D.OgrenciDonemNotID WHERE DN.OgrenciDersID = '" + ahmetMatematik + "' AND DN.DonemID = 1 AND D.SinavTanimID = 6");
+                if (once == null)
+                    Scalar("DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDersID = '" + ahmetMatematik + "' AND DonemID = 1");
+            }
+        }
     }
 }
