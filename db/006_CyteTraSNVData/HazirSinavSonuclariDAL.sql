@@ -25,9 +25,10 @@ CREATE TABLE IF NOT EXISTS SNV_HazirSinavGecerliSinavlar (
 
 DELIMITER //
 
--- Kaydet: the institution's scores of its exam (SonuclarXML: <...SinavOgrenciID PuanTipID Puan IlAdi
--- IlceAdi/>) replace those it shared before, with the exams it counts as the same ready-made exam
--- (GecerliSinavlarXML: <...SinavID=".."/>).
+-- Kaydet: the institution's scores of its exam (SonuclarXML: <r o="SinavOgrenciID" p="PuanTipID"
+-- v="Puan" k="OkulID" i="IlID" c="IlceID"/>..., HazirSinavKarsilastirmaBLL.SonuclarXml; the province
+-- and district keys go to IlAdi / IlceAdi, the ranks' partitions) replace those it shared before,
+-- with the exams it counts as the same ready-made exam (GecerliSinavlarXML: <s>SinavID</s>...).
 CREATE PROCEDURE PRC_SNV_HazirSinavSonuclari_Kaydet(IN HazirSinavID CHAR(36), IN Kurum VARCHAR(200), IN SinavID CHAR(36),
   IN GecerliSinavlarXML LONGTEXT, IN SonuclarXML LONGTEXT)
 BEGIN
@@ -35,19 +36,19 @@ BEGIN
   DECLARE i INT DEFAULT 1;
   DECLARE p VARCHAR(100);
   CALL PRC_SNV_HazirSinavSonuclari_Sil(Kurum, SinavID);
-  SET n = IFNULL(ExtractValue(GecerliSinavlarXML, 'count(//*[@SinavID])'), 0);
+  SET n = IFNULL(ExtractValue(GecerliSinavlarXML, 'count(//s)'), 0);
   WHILE i <= n DO
     INSERT INTO SNV_HazirSinavGecerliSinavlar (HazirSinavID, Kurum, SinavID, GecerliSinavID)
-      VALUES (HazirSinavID, Kurum, SinavID, ExtractValue(GecerliSinavlarXML, CONCAT('//*[@SinavID][', i, ']/@SinavID')));
+      VALUES (HazirSinavID, Kurum, SinavID, ExtractValue(GecerliSinavlarXML, CONCAT('//s[', i, ']')));
     SET i = i + 1;
   END WHILE;
-  SET n = IFNULL(ExtractValue(SonuclarXML, 'count(//*[@SinavOgrenciID])'), 0), i = 1;
+  SET n = IFNULL(ExtractValue(SonuclarXML, 'count(//r)'), 0), i = 1;
   WHILE i <= n DO
-    SET p = CONCAT('//*[@SinavOgrenciID][', i, ']/@');
+    SET p = CONCAT('//r[', i, ']/@');
     INSERT INTO SNV_HazirSinavSonuclari (HazirSinavSonucID, HazirSinavID, Kurum, SinavID, SinavOgrenciID, PuanTipID, Puan, IlAdi, IlceAdi)
-      VALUES (UUID(), HazirSinavID, Kurum, SinavID, ExtractValue(SonuclarXML, CONCAT(p, 'SinavOgrenciID')),
-        ExtractValue(SonuclarXML, CONCAT(p, 'PuanTipID')), NULLIF(REPLACE(ExtractValue(SonuclarXML, CONCAT(p, 'Puan')), ',', '.'), ''),
-        NULLIF(ExtractValue(SonuclarXML, CONCAT(p, 'IlAdi')), ''), NULLIF(ExtractValue(SonuclarXML, CONCAT(p, 'IlceAdi')), ''));
+      VALUES (UUID(), HazirSinavID, Kurum, SinavID, ExtractValue(SonuclarXML, CONCAT(p, 'o')),
+        ExtractValue(SonuclarXML, CONCAT(p, 'p')), NULLIF(REPLACE(ExtractValue(SonuclarXML, CONCAT(p, 'v')), ',', '.'), ''),
+        NULLIF(ExtractValue(SonuclarXML, CONCAT(p, 'i')), ''), NULLIF(ExtractValue(SonuclarXML, CONCAT(p, 'c')), ''));
     SET i = i + 1;
   END WHILE;
 END //

@@ -87,10 +87,10 @@ BEGIN
     SET sinav = NULLIF(ExtractValue(DerslerXML, CONCAT('//DERS[', i, ']/@SinavID')), '');
     SET kategori = NULLIF(ExtractValue(DerslerXML, CONCAT('//DERS[', i, ']/@SinavKategoriID')), '');
     SET bolumKategori = NULLIF(ExtractValue(DerslerXML, CONCAT('//DERS[', i, ']/@BolumKategoriID')), '');
-    SET ders = NULLIF(NULLIF(ExtractValue(DerslerXML, CONCAT('//DERS[', i, ']/@SinavDersID')), ''), '&nbsp;');
-    SET havuz = NULLIF(NULLIF(ExtractValue(DerslerXML, CONCAT('//DERS[', i, ']/@DersHavuzuID')), ''), '&nbsp;');
-    SET sabit = NULLIF(NULLIF(ExtractValue(DerslerXML, CONCAT('//DERS[', i, ']/@SinavDersSabitID')), ''), '&nbsp;');
-    IF kategori IS NULL OR kategori = '&nbsp;' THEN
+    SET ders = NULLIF(NULLIF(ExtractValue(DerslerXML, CONCAT('//DERS[', i, ']/@SinavDersID')), ''), '&amp;nbsp;');
+    SET havuz = NULLIF(NULLIF(ExtractValue(DerslerXML, CONCAT('//DERS[', i, ']/@DersHavuzuID')), ''), '&amp;nbsp;');
+    SET sabit = NULLIF(NULLIF(ExtractValue(DerslerXML, CONCAT('//DERS[', i, ']/@SinavDersSabitID')), ''), '&amp;nbsp;');
+    IF kategori IS NULL OR kategori = '&amp;nbsp;' THEN
       SET kategori = (SELECT SK.SinavKategoriID FROM SNV_SinavKategorileri SK WHERE SK.SinavID = sinav AND SK.BolumKategoriID = bolumKategori LIMIT 1);
       IF kategori IS NULL THEN
         SET kategori = UUID();

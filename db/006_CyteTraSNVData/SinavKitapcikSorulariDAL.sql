@@ -216,7 +216,7 @@ BEGIN
     SET soru = ExtractValue(xml, CONCAT(p, 'SinavSoruID'));
     UPDATE SNV_SinavSorulari SS
       SET SS.DugumID = IFNULL(NULLIF(ExtractValue(xml, CONCAT(p, 'DugumID')), ''), SS.DugumID),
-          SS.SoruPuani = IFNULL(NULLIF(ExtractValue(xml, CONCAT(p, 'SoruPuani')), ''), SS.SoruPuani),
+          SS.SoruPuani = IFNULL(NULLIF(REPLACE(ExtractValue(xml, CONCAT(p, 'SoruPuani')), ',', '.'), ''), SS.SoruPuani),
           SS.SoruAKitapcikcikSirasi = IFNULL(NULLIF(ExtractValue(xml, CONCAT(p, 'S1')), ''), SS.SoruAKitapcikcikSirasi)
       WHERE SS.SinavSoruID = soru;
     SET k = 1;
@@ -270,7 +270,7 @@ BEGIN
   DECLARE soru CHAR(36);
   WHILE i <= n DO
     SET p = CONCAT('//*[@SinavSoruID][', i, ']/@');
-    SET anahtar = NULLIF(NULLIF(ExtractValue(SinavKitapcikSorulariXML, CONCAT(p, 'SinavKitapcikSoruID')), ''), '&nbsp;');
+    SET anahtar = NULLIF(NULLIF(ExtractValue(SinavKitapcikSorulariXML, CONCAT(p, 'SinavKitapcikSoruID')), ''), '&amp;nbsp;');
     SET kitapcik = ExtractValue(SinavKitapcikSorulariXML, CONCAT(p, 'SinavKitapcikID'));
     SET soru = ExtractValue(SinavKitapcikSorulariXML, CONCAT(p, 'SinavSoruID'));
     IF anahtar IS NULL THEN

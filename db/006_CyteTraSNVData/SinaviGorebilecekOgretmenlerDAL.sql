@@ -100,23 +100,17 @@ BEGIN
     ORDER BY O.OkulAdi, K.Adi, K.Soyadi;
 END //
 
--- SaveXML: <...OkulOgretmenID=".." isDegistirebilir="0|1"/>: the listed teachers who may see the
--- exam take whether they may change it (a listed teacher without the right gets it).
+-- SaveXML: <SinaviDegistirenler><ID SinaviDegistirecekOgretmenID=".."/>...</SinaviDegistirenler>
+-- (SinaviGorebilecekOgretmenler.ascx.cs SaveSinaviDegistirecekOgretmenler: the keys of the rows whose
+-- change box is ticked): those teachers may change the exam, its other teachers may not.
 CREATE PROCEDURE PRC_SNV_SinaviDegistirecekOgretmenler_SaveXML(IN SinavID CHAR(36), IN xml LONGTEXT)
 BEGIN
-  DECLARE n INT DEFAULT ExtractValue(xml, 'count(//*[@OkulOgretmenID])');
+  DECLARE n INT DEFAULT ExtractValue(xml, 'count(//*[@SinaviDegistirecekOgretmenID])');
   DECLARE i INT DEFAULT 1;
-  DECLARE ogretmen CHAR(36);
-  DECLARE degistirir TINYINT(1);
+  UPDATE SNV_SinaviGorebilecekOgretmenler G SET G.isDegistirebilir = 0 WHERE G.SinavID = SinavID;
   WHILE i <= n DO
-    SET ogretmen = ExtractValue(xml, CONCAT('//*[@OkulOgretmenID][', i, ']/@OkulOgretmenID'));
-    SET degistirir = IFNULL(NULLIF(ExtractValue(xml, CONCAT('//*[@OkulOgretmenID][', i, ']/@isDegistirebilir')), ''), 1);
-    IF EXISTS (SELECT 1 FROM SNV_SinaviGorebilecekOgretmenler G WHERE G.SinavID = SinavID AND G.OkulOgretmenID = ogretmen) THEN
-      UPDATE SNV_SinaviGorebilecekOgretmenler G SET G.isDegistirebilir = degistirir WHERE G.SinavID = SinavID AND G.OkulOgretmenID = ogretmen;
-    ELSE
-      INSERT INTO SNV_SinaviGorebilecekOgretmenler (SinaviGorebilecekOgretmenID, SinavID, OkulOgretmenID, isDegistirebilir)
-        VALUES (UUID(), SinavID, ogretmen, degistirir);
-    END IF;
+    UPDATE SNV_SinaviGorebilecekOgretmenler G SET G.isDegistirebilir = 1 WHERE G.SinavID = SinavID
+      AND G.SinaviGorebilecekOgretmenID = ExtractValue(xml, CONCAT('//*[@SinaviDegistirecekOgretmenID][', i, ']/@SinaviDegistirecekOgretmenID'));
     SET i = i + 1;
   END WHILE;
 END //
