@@ -93,7 +93,8 @@ END //
 -- of -999999999 meaning none): each lesson's term grades (GNL_OgrenciDonemNotlari, made when missing;
 -- an empty grade leaves the term as it is), its year-end grade (GNL_OgrenciYilsonuNotlari) and the
 -- KRM part (KRM_OgrenciYilsonuNotlari), the lesson's flags (GNL_OgrenciDersleri) and the term's
--- homework flag. Other elements (YilsonuNotlari IsRoot) carry no grades.
+-- homework flag; the row's changed year-end exam marks (KarmaBaseNotGirisi.notDetayAdd: <YilsonuNotlari
+-- YilSonuSinavTurID SinavSirasi PuanOrtalamasi Notu/> inside it) go to KRM_YilSonuSinavlari.
 CREATE PROCEDURE PRC_KRM_OgrenciNotlari_SaveXML(IN NotlarXML LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT IFNULL(ExtractValue(NotlarXML, 'count(/*/DonemNotlari)'), 0);
@@ -103,6 +104,8 @@ BEGIN
   DECLARE ders CHAR(36);
   DECLARE notu VARCHAR(10);
   DECLARE puan VARCHAR(30);
+  DECLARE j INT;
+  DECLARE q VARCHAR(100);
   WHILE i <= n DO
     SET p = CONCAT('/*/DonemNotlari[', i, ']/@');
     SET ders = ExtractValue(NotlarXML, CONCAT(p, 'OgrenciDersID'));
@@ -143,6 +146,23 @@ BEGIN
       SET OD.ElleSorumlu = IF(ExtractValue(NotlarXML, CONCAT(p, 'ElleSorumlu')) = '', OD.ElleSorumlu, ExtractValue(NotlarXML, CONCAT(p, 'ElleSorumlu')) = '1'),
           OD.DersiBirakti = IF(ExtractValue(NotlarXML, CONCAT(p, 'DersiBirakti')) = '', OD.DersiBirakti, ExtractValue(NotlarXML, CONCAT(p, 'DersiBirakti')) = '1')
       WHERE OD.OgrenciDersID = ders;
+    SET j = 1;
+    WHILE j <= IFNULL(ExtractValue(NotlarXML, CONCAT('count(/*/DonemNotlari[', i, ']/YilsonuNotlari[@YilSonuSinavTurID])')), 0) DO
+      SET q = CONCAT('/*/DonemNotlari[', i, ']/YilsonuNotlari[@YilSonuSinavTurID][', j, ']/@');
+      SET notu = TRIM(ExtractValue(NotlarXML, CONCAT(q, 'Notu')));
+      SET puan = REPLACE(NULLIF(NULLIF(TRIM(ExtractValue(NotlarXML, CONCAT(q, 'PuanOrtalamasi'))), ''), '-999999999'), ',', '.');
+      IF EXISTS (SELECT 1 FROM KRM_YilSonuSinavlari Y WHERE Y.OgrenciDersID = ders
+          AND Y.YilSonuSinavTurID = ExtractValue(NotlarXML, CONCAT(q, 'YilSonuSinavTurID')) AND Y.SinavSirasi = ExtractValue(NotlarXML, CONCAT(q, 'SinavSirasi'))) THEN
+        UPDATE KRM_YilSonuSinavlari Y SET Y.PuanOrtalamasi = IFNULL(puan, 0), Y.Notu = NULLIF(notu, '')
+          WHERE Y.OgrenciDersID = ders AND Y.YilSonuSinavTurID = ExtractValue(NotlarXML, CONCAT(q, 'YilSonuSinavTurID'))
+            AND Y.SinavSirasi = ExtractValue(NotlarXML, CONCAT(q, 'SinavSirasi'));
+      ELSE
+        INSERT INTO KRM_YilSonuSinavlari (YilSonuSinavID, OgrenciDersID, YilSonuSinavTurID, SinavSirasi, PuanOrtalamasi, Notu)
+          VALUES (UUID(), ders, ExtractValue(NotlarXML, CONCAT(q, 'YilSonuSinavTurID')), ExtractValue(NotlarXML, CONCAT(q, 'SinavSirasi')),
+                  IFNULL(puan, 0), NULLIF(notu, ''));
+      END IF;
+      SET j = j + 1;
+    END WHILE;
     SET i = i + 1;
   END WHILE;
 END //

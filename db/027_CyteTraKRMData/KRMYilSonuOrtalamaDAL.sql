@@ -69,35 +69,80 @@ BEGIN
     WHERE SinifID IS NULL OR OS.SinifID = SinifID;
 END //
 
--- save(ogrenciXML, dersXML): the year-end computation's results in one call: the students' rows
--- (<Ogrenci> elements with the GNL_YilsonuOrtalamalari column names as children: OgrenciSeviyeID,
--- SonucID, YilsonuAgirlikliOrtalama, YilsonuAritmetikOrtalama, YilsonuToplamAgirligi) and the
--- lessons' year-end grades (<Ders>: OgrenciDersID, YilsonuNotu, YilsonuPuani, YilsonuBasarili).
+-- save(ogrenciXML, dersXML): the year-end computation's results in one call (YilSonuHesaplama
+-- .calculateStudentYsNot, the FIELD_ names as attributes, numbers possibly with a decimal comma):
+-- <KRMYilSonuOrtalamalari><Ogrenci OgrenciSeviyeID Donem1BasariBelgesiID Donem1AgirlikliOrtalama
+-- Donem1ToplamDersSaati Donem1PuanAgirliklariToplami [the same of term 2, YilsonuAgirlikliOrtalama
+-- YilsonuToplamDersSaati YilSonuPuanAgirliklariToplami YilSonuToplamZayifSayisi SonucID]><Sinav
+-- YilSonuSinavTurID SinavSirasi SonucID/>...</Ogrenci>... (GNL_YilsonuOrtalamalari, KRM_YilsonuOrtalamalari,
+-- KRM_YilsonuSinavSonuclari; a value left out keeps the stored one) and <KRMOgrenciYilsonuNotlari><Ders
+-- OgrenciDersID YilsonuNotu YilsonuPuani YilSonuPuanAgirligi YilsonuBasarili/>... (GNL_OgrenciYilsonuNotlari,
+-- KRM_OgrenciYilsonuNotlari).
 CREATE PROCEDURE PRC_KRM_YilSonuHesaplama_SaveXML(IN ogrenciXML LONGTEXT, IN dersXML LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT IFNULL(ExtractValue(ogrenciXML, 'count(/*/*)'), 0);
   DECLARE i INT DEFAULT 1;
-  DECLARE p VARCHAR(40);
+  DECLARE j INT;
+  DECLARE p VARCHAR(60);
+  DECLARE q VARCHAR(80);
+  DECLARE os CHAR(36);
   WHILE i <= n DO
-    SET p = CONCAT('/*/*[', i, ']/');
-    INSERT INTO GNL_YilsonuOrtalamalari (OgrenciSeviyeID, SonucID, YilsonuAgirlikliOrtalama, YilsonuAritmetikOrtalama, YilsonuToplamAgirligi)
-      VALUES (ExtractValue(ogrenciXML, CONCAT(p, 'OgrenciSeviyeID')), IFNULL(NULLIF(ExtractValue(ogrenciXML, CONCAT(p, 'SonucID')), ''), 0),
-              IFNULL(NULLIF(ExtractValue(ogrenciXML, CONCAT(p, 'YilsonuAgirlikliOrtalama')), ''), 0),
-              IFNULL(NULLIF(ExtractValue(ogrenciXML, CONCAT(p, 'YilsonuAritmetikOrtalama')), ''), 0),
-              IFNULL(NULLIF(ExtractValue(ogrenciXML, CONCAT(p, 'YilsonuToplamAgirligi')), ''), 0))
-      ON DUPLICATE KEY UPDATE SonucID = VALUES(SonucID), YilsonuAgirlikliOrtalama = VALUES(YilsonuAgirlikliOrtalama),
-        YilsonuAritmetikOrtalama = VALUES(YilsonuAritmetikOrtalama), YilsonuToplamAgirligi = VALUES(YilsonuToplamAgirligi);
+    SET p = CONCAT('/*/*[', i, ']/@');
+    SET os = ExtractValue(ogrenciXML, CONCAT(p, 'OgrenciSeviyeID'));
+    SET @b1 = NULLIF(ExtractValue(ogrenciXML, CONCAT(p, 'Donem1BasariBelgesiID')), ''), @b2 = NULLIF(ExtractValue(ogrenciXML, CONCAT(p, 'Donem2BasariBelgesiID')), ''),
+        @o1 = NULLIF(REPLACE(ExtractValue(ogrenciXML, CONCAT(p, 'Donem1AgirlikliOrtalama')), ',', '.'), ''),
+        @o2 = NULLIF(REPLACE(ExtractValue(ogrenciXML, CONCAT(p, 'Donem2AgirlikliOrtalama')), ',', '.'), ''),
+        @s1 = NULLIF(REPLACE(ExtractValue(ogrenciXML, CONCAT(p, 'Donem1ToplamDersSaati')), ',', '.'), ''),
+        @s2 = NULLIF(REPLACE(ExtractValue(ogrenciXML, CONCAT(p, 'Donem2ToplamDersSaati')), ',', '.'), ''),
+        @oy = NULLIF(REPLACE(ExtractValue(ogrenciXML, CONCAT(p, 'YilsonuAgirlikliOrtalama')), ',', '.'), ''),
+        @sy = NULLIF(REPLACE(ExtractValue(ogrenciXML, CONCAT(p, 'YilsonuToplamDersSaati')), ',', '.'), ''),
+        @sn = NULLIF(ExtractValue(ogrenciXML, CONCAT(p, 'SonucID')), '');
+    INSERT INTO GNL_YilsonuOrtalamalari (OgrenciSeviyeID, SonucID, Donem1BasariBelgesiID, Donem2BasariBelgesiID, Donem1AgirlikliOrtalama,
+        Donem2AgirlikliOrtalama, Donem1ToplamDersSaati, Donem2ToplamDersSaati, YilsonuAgirlikliOrtalama, YilsonuToplamDersSaati)
+      VALUES (os, IFNULL(@sn, 0), IFNULL(@b1, 0), IFNULL(@b2, 0), IFNULL(@o1, 0), IFNULL(@o2, 0), IFNULL(@s1, 0), IFNULL(@s2, 0), IFNULL(@oy, 0), IFNULL(@sy, 0))
+      ON DUPLICATE KEY UPDATE SonucID = IFNULL(@sn, SonucID), Donem1BasariBelgesiID = IFNULL(@b1, Donem1BasariBelgesiID),
+        Donem2BasariBelgesiID = IFNULL(@b2, Donem2BasariBelgesiID), Donem1AgirlikliOrtalama = IFNULL(@o1, Donem1AgirlikliOrtalama),
+        Donem2AgirlikliOrtalama = IFNULL(@o2, Donem2AgirlikliOrtalama), Donem1ToplamDersSaati = IFNULL(@s1, Donem1ToplamDersSaati),
+        Donem2ToplamDersSaati = IFNULL(@s2, Donem2ToplamDersSaati), YilsonuAgirlikliOrtalama = IFNULL(@oy, YilsonuAgirlikliOrtalama),
+        YilsonuToplamDersSaati = IFNULL(@sy, YilsonuToplamDersSaati);
+    SET @p1 = NULLIF(REPLACE(ExtractValue(ogrenciXML, CONCAT(p, 'Donem1PuanAgirliklariToplami')), ',', '.'), ''),
+        @p2 = NULLIF(REPLACE(ExtractValue(ogrenciXML, CONCAT(p, 'Donem2PuanAgirliklariToplami')), ',', '.'), ''),
+        @py = NULLIF(REPLACE(ExtractValue(ogrenciXML, CONCAT(p, 'YilSonuPuanAgirliklariToplami')), ',', '.'), ''),
+        @zy = NULLIF(REPLACE(ExtractValue(ogrenciXML, CONCAT(p, 'YilSonuToplamZayifSayisi')), ',', '.'), '');
+    INSERT INTO KRM_YilsonuOrtalamalari (OgrenciSeviyeID, Donem1PuanAgirliklariToplami, Donem2PuanAgirliklariToplami,
+        YilSonuPuanAgirliklariToplami, YilSonuToplamZayifSayisi) VALUES (os, @p1, @p2, @py, @zy)
+      ON DUPLICATE KEY UPDATE Donem1PuanAgirliklariToplami = IFNULL(@p1, Donem1PuanAgirliklariToplami),
+        Donem2PuanAgirliklariToplami = IFNULL(@p2, Donem2PuanAgirliklariToplami),
+        YilSonuPuanAgirliklariToplami = IFNULL(@py, YilSonuPuanAgirliklariToplami), YilSonuToplamZayifSayisi = IFNULL(@zy, YilSonuToplamZayifSayisi);
+    SET j = 1;
+    WHILE j <= IFNULL(ExtractValue(ogrenciXML, CONCAT('count(/*/*[', i, ']/Sinav)')), 0) DO
+      SET q = CONCAT('/*/*[', i, ']/Sinav[', j, ']/@');
+      SET @tur = ExtractValue(ogrenciXML, CONCAT(q, 'YilSonuSinavTurID')), @sira = ExtractValue(ogrenciXML, CONCAT(q, 'SinavSirasi')),
+          @ss = IFNULL(NULLIF(ExtractValue(ogrenciXML, CONCAT(q, 'SonucID')), ''), 0);
+      IF EXISTS (SELECT 1 FROM KRM_YilsonuSinavSonuclari X WHERE X.OgrenciSeviyeID = os AND X.YilSonuSinavTurID = @tur AND X.SinavSirasi = @sira) THEN
+        UPDATE KRM_YilsonuSinavSonuclari X SET X.SonucID = @ss WHERE X.OgrenciSeviyeID = os AND X.YilSonuSinavTurID = @tur AND X.SinavSirasi = @sira;
+      ELSE
+        INSERT INTO KRM_YilsonuSinavSonuclari (YilsonuSinavSonucID, OgrenciSeviyeID, YilSonuSinavTurID, SinavSirasi, SonucID) VALUES (UUID(), os, @tur, @sira, @ss);
+      END IF;
+      SET j = j + 1;
+    END WHILE;
     SET i = i + 1;
   END WHILE;
   SET n = IFNULL(ExtractValue(dersXML, 'count(/*/*)'), 0);
   SET i = 1;
   WHILE i <= n DO
-    SET p = CONCAT('/*/*[', i, ']/');
+    SET p = CONCAT('/*/*[', i, ']/@');
+    SET os = ExtractValue(dersXML, CONCAT(p, 'OgrenciDersID'));
     INSERT INTO GNL_OgrenciYilsonuNotlari (OgrenciDersID, YilsonuNotu, YilsonuPuani, YilsonuBasarili)
-      VALUES (ExtractValue(dersXML, CONCAT(p, 'OgrenciDersID')), IFNULL(NULLIF(ExtractValue(dersXML, CONCAT(p, 'YilsonuNotu')), ''), ' '),
-              NULLIF(ExtractValue(dersXML, CONCAT(p, 'YilsonuPuani')), ''),
+      VALUES (os, IFNULL(NULLIF(ExtractValue(dersXML, CONCAT(p, 'YilsonuNotu')), ''), ' '),
+              NULLIF(REPLACE(ExtractValue(dersXML, CONCAT(p, 'YilsonuPuani')), ',', '.'), ''),
               ExtractValue(dersXML, CONCAT(p, 'YilsonuBasarili')) IN ('1', 'true', 'True'))
       ON DUPLICATE KEY UPDATE YilsonuNotu = VALUES(YilsonuNotu), YilsonuPuani = VALUES(YilsonuPuani), YilsonuBasarili = VALUES(YilsonuBasarili);
+    SET @pa = NULLIF(REPLACE(ExtractValue(dersXML, CONCAT(p, 'YilSonuPuanAgirligi')), ',', '.'), '');
+    IF @pa IS NOT NULL THEN
+      INSERT INTO KRM_OgrenciYilsonuNotlari (OgrenciDersID, YilSonuPuanAgirligi) VALUES (os, @pa)
+        ON DUPLICATE KEY UPDATE YilSonuPuanAgirligi = @pa;
+    END IF;
     SET i = i + 1;
   END WHILE;
 END //

@@ -63,8 +63,9 @@ BEGIN
     ORDER BY Y.YilSonuSinavTurID, Y.SinavSirasi;
 END //
 
--- save(XML): the exams' points of a grade sheet, one <YilSonuSinav> (any element holding the
--- FIELD_ names as children) per exam: the row of that lesson, kind and order is written.
+-- save(XML): the exams' points of a grade sheet, <KarmaYilsonuSinavlari><ITEM YilSonuSinavID OgrenciDersID
+-- YilSonuSinavTurID SinavSirasi ... PuanAgirligi/>... (TDS_NotGirisi, _SNV_NYS_NotGirisi: the FIELD_ names
+-- as attributes; PuanAgirligi -999999999.0000 is none) per exam: the row of that lesson, kind and order is written.
 CREATE PROCEDURE PRC_KRM_YilsonuSinav_SaveXML(IN YilsonuSinavlariXML LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT IFNULL(ExtractValue(YilsonuSinavlariXML, 'count(/*/*)'), 0);
@@ -72,7 +73,7 @@ BEGIN
   DECLARE p VARCHAR(40);
   DECLARE yid CHAR(36);
   WHILE i <= n DO
-    SET p = CONCAT('/*/*[', i, ']/');
+    SET p = CONCAT('/*/*[', i, ']/@');
     SET yid = NULLIF(ExtractValue(YilsonuSinavlariXML, CONCAT(p, 'YilSonuSinavID')), '');
     CALL PRC_KRM_YilsonuSinav_Save(yid, ExtractValue(YilsonuSinavlariXML, CONCAT(p, 'OgrenciDersID')),
       NULLIF(ExtractValue(YilsonuSinavlariXML, CONCAT(p, 'YilSonuSinavTurID')), ''),
@@ -86,7 +87,7 @@ BEGIN
       NULLIF(ExtractValue(YilsonuSinavlariXML, CONCAT(p, 'SinavBasarisi')), '') IN ('1', 'true', 'True'),
       NULLIF(ExtractValue(YilsonuSinavlariXML, CONCAT(p, 'DersSorumlu')), ''),
       NULLIF(ExtractValue(YilsonuSinavlariXML, CONCAT(p, 'SinavNotOrtalamasi')), ''),
-      NULLIF(ExtractValue(YilsonuSinavlariXML, CONCAT(p, 'PuanAgirligi')), ''));
+      NULLIF(NULLIF(ExtractValue(YilsonuSinavlariXML, CONCAT(p, 'PuanAgirligi')), ''), '-999999999.0000'));
     SET i = i + 1;
   END WHILE;
 END //

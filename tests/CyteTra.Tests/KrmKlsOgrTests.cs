@@ -93,6 +93,101 @@ namespace CyteTra.Tests
             }
         }
 
+        private static string YilSonuSinavi(string ogrenciDersID)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand("SELECT GROUP_CONCAT(CONCAT(YilSonuSinavTurID, '/', SinavSirasi, ' ', YaziliPuani, ' ', SozluPuani, ' ', " +
+                    "PuanOrtalamasi, ' ', Notu, ' ', DilekceVerdi, SinavBasarisi) ORDER BY YilSonuSinavTurID, SinavSirasi) FROM KRM_YilSonuSinavlari WHERE OgrenciDersID = @id", c))
+                {
+                    cmd.Parameters.AddWithValue("@id", ogrenciDersID);
+                    return cmd.ExecuteScalar().ToString();
+                }
+            }
+        }
+
+        // KarmaNotGirisi: a changed year-end exam mark of the row (average-raising exam 1) goes as a
+        // <YilsonuNotlari IsRoot="0" .../> inside the row's DonemNotlari, after the IsRoot="1" one.
+        [Fact]
+        public void GradeEntrysYearEndExamMarkIsSaved()
+        {
+            var dal = new KRMOgrenciNotlariDAL();
+            string ogrenciDersID = Row(dal.Find(AhmetCelik9A, 2).Tables[0], "DersHavuzuID", Matematik9)["OgrenciDersID"].ToString();
+            string xml = "<KarmaOgrenciNotlari><DonemNotlari OgrenciDersID=\"" + ogrenciDersID + "\" Donem1Puani=\"-999999999\" Donem1Notu=\"\"" +
+                " Donem2Puani=\"-999999999\" Donem2Notu=\"\" YilsonuPuani=\"-999999999\" YilsonuNotu=\"\" DonemID=\"2\" ElleSorumlu=\"0\"" +
+                " DersiBirakti=\"0\" OdevAldi=\"0\"><YilsonuNotlari IsRoot=\"1\" /><YilsonuNotlari IsRoot=\"0\" YilSonuSinavTurID=\"1\" SinavSirasi=\"1\"" +
+                " PuanOrtalamasi=\"75.5\" Notu=\"4\" /></DonemNotlari></KarmaOgrenciNotlari>";
+            DbTransaction t = dal.getTransaction();
+            dal.SaveXML(xml, t);
+            t.Commit();
+            try
+            {
+                Assert.Equal("1/1 0.00 0.00 75.50 4 00", YilSonuSinavi(ogrenciDersID));
+            }
+            finally
+            {
+                Execute("DELETE FROM KRM_YilSonuSinavlari WHERE OgrenciDersID = '" + ogrenciDersID + "'");
+            }
+        }
+
+        // TDS_NotGirisi / _SNV_NYS_NotGirisi: the exam sheet's rows go as <ITEM .../> attributes.
+        [Fact]
+        public void YearEndExamSheetIsSaved()
+        {
+            string ogrenciDersID = Row(new KRMOgrenciNotlariDAL().Find(AhmetCelik9A, 2).Tables[0], "DersHavuzuID", Matematik9)["OgrenciDersID"].ToString();
+            string xml = "<KarmaYilsonuSinavlari><ITEM YilSonuSinavID=\"" + Guid.NewGuid() + "\" OgrenciDersID=\"" + ogrenciDersID + "\" YilSonuSinavTurID=\"1\"" +
+                " SinavSirasi=\"2\" DilekceVerdi=\"1\" YaziliPuani=\"60\" SozluPuani=\"70\" PuanOrtalamasi=\"65\" Notu=\"3\" Agirligi=\"0\" SinavBasarisi=\"1\"" +
+                " SinavNotOrtalamasi=\" \" PuanAgirligi=\"-999999999.0000\" /></KarmaYilsonuSinavlari>";
+            var dal = new KRMYilSonuSinavDAL();
+            DbTransaction t = dal.getTransaction();
+            dal.save(xml, t);
+            t.Commit();
+            try
+            {
+                Assert.Equal("1/2 60.00 70.00 65.00 3 11", YilSonuSinavi(ogrenciDersID));
+            }
+            finally
+            {
+                Execute("DELETE FROM KRM_YilSonuSinavlari WHERE OgrenciDersID = '" + ogrenciDersID + "'");
+            }
+        }
+
+        // YilSonuHesaplama.calculateStudentYsNot (after each grade entry's save): the results go as the
+        // FIELD_ names in attributes, the numbers in the page's culture.
+        [Fact]
+        public void YearEndCalculationResultsAreSaved()
+        {
+            string ogrenciSeviyeID = Guid.NewGuid().ToString(), ogrenciDersID = Guid.NewGuid().ToString();
+            string ogrenci = "<KRMYilSonuOrtalamalari><Ogrenci OgrenciSeviyeID=\"" + ogrenciSeviyeID + "\" Donem1BasariBelgesiID=\"0\"" +
+                " Donem1AgirlikliOrtalama=\"72.5\" Donem1ToplamDersSaati=\"10\" Donem1PuanAgirliklariToplami=\"725\" SonucID=\"1\" /></KRMYilSonuOrtalamalari>";
+            string ders = "<KRMOgrenciYilsonuNotlari><Ders OgrenciDersID=\"" + ogrenciDersID + "\" YilsonuNotu=\"4\" YilsonuPuani=\"75,5\"" +
+                " YilSonuPuanAgirligi=\"151\" YilsonuBasarili=\"1\" /></KRMOgrenciYilsonuNotlari>";
+            var dal = new KRMYilSonuOrtalamaDAL();
+            DbTransaction t = dal.getTransaction();
+            dal.save(ogrenci, ders, t);
+            t.Commit();
+            try
+            {
+                using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+                {
+                    c.Open();
+                    using (var cmd = new MySqlCommand("SELECT CONCAT(O.SonucID, ' ', O.Donem1AgirlikliOrtalama, ' ', O.Donem1ToplamDersSaati, ' ', N.YilsonuNotu, ' ', " +
+                        "N.YilsonuPuani, ' ', N.YilsonuBasarili) FROM GNL_YilsonuOrtalamalari O, GNL_OgrenciYilsonuNotlari N WHERE O.OgrenciSeviyeID = @o AND N.OgrenciDersID = @d", c))
+                    {
+                        cmd.Parameters.AddWithValue("@o", ogrenciSeviyeID);
+                        cmd.Parameters.AddWithValue("@d", ogrenciDersID);
+                        Assert.Equal("1 72.5000 10.0000 4 75.50 1", Convert.ToString(cmd.ExecuteScalar()));
+                    }
+                }
+            }
+            finally
+            {
+                Execute("DELETE FROM GNL_YilsonuOrtalamalari WHERE OgrenciSeviyeID = '" + ogrenciSeviyeID + "'; DELETE FROM KRM_YilsonuOrtalamalari WHERE OgrenciSeviyeID = '" +
+                    ogrenciSeviyeID + "'; DELETE FROM GNL_OgrenciYilsonuNotlari WHERE OgrenciDersID = '" + ogrenciDersID + "'; DELETE FROM KRM_OgrenciYilsonuNotlari WHERE OgrenciDersID = '" + ogrenciDersID + "'");
+            }
+        }
+
         // The slip's grid (Component_Karma_OgrenciNotFisiGirisi_06_07) opens each mark's input through
         // Functions.NotKontrol on the row's K<n> code: open while the class lesson has no entry dates,
         // shut once its exam is closed, open again inside an entry window (threw IndexOutOfRange on
