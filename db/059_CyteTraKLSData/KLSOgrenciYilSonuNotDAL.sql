@@ -21,7 +21,7 @@ END //
 
 -- save(XML): <ITEM OgrenciDonemNotID=".." AgirlikliYilSonuNotu=".." AgirlikliYilSonuPuani=".."/>
 -- elements (the grade entry's writer, its key attribute holding the lesson's key); both empty
--- removes the row.
+-- (or -999999999, the year-end computation's "none") removes the row.
 CREATE PROCEDURE PRC_KLS_OgrenciYilSonuNot_SaveXML(IN OgrenciYilSonuNotXML LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT IFNULL(ExtractValue(OgrenciYilSonuNotXML, 'count(/*/*)'), 0);
@@ -32,8 +32,8 @@ BEGIN
   WHILE i <= n DO
     SET k = CONCAT(ExtractValue(OgrenciYilSonuNotXML, CONCAT('/*/*[', i, ']/@OgrenciDonemNotID')),
                    ExtractValue(OgrenciYilSonuNotXML, CONCAT('/*/*[', i, ']/@OgrenciDersID')));
-    SET nt = TRIM(ExtractValue(OgrenciYilSonuNotXML, CONCAT('/*/*[', i, ']/@AgirlikliYilSonuNotu')));
-    SET pu = TRIM(ExtractValue(OgrenciYilSonuNotXML, CONCAT('/*/*[', i, ']/@AgirlikliYilSonuPuani')));
+    SET nt = TRIM(REPLACE(ExtractValue(OgrenciYilSonuNotXML, CONCAT('/*/*[', i, ']/@AgirlikliYilSonuNotu')), '-999999999', ''));
+    SET pu = TRIM(REPLACE(ExtractValue(OgrenciYilSonuNotXML, CONCAT('/*/*[', i, ']/@AgirlikliYilSonuPuani')), '-999999999', ''));
     IF nt = '' AND pu = '' THEN
       DELETE FROM KLS_OgrenciYilSonuNotlari WHERE KLS_OgrenciYilSonuNotlari.OgrenciDersID = k;
     ELSEIF k <> '' THEN

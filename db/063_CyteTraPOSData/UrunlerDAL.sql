@@ -29,12 +29,15 @@ BEGIN
   DECLARE p VARCHAR(30);
   DECLARE grup CHAR(36);
   DECLARE barkod VARCHAR(50);
+  DECLARE ad TEXT;
   WHILE i <= n DO
     SET p = CONCAT('/*/Urun[', i, ']/@');
     SET grup = ExtractValue(`Xml`, CONCAT(p, 'UrunGrubuID'));
     SET barkod = ExtractValue(`Xml`, CONCAT(p, 'BarkodNo'));
+    SET ad = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(`Xml`, CONCAT(p, 'UrunAdi')),
+      '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&');
     IF EXISTS (SELECT 1 FROM POS_Urunler U WHERE U.UrunGrupID = grup AND U.BarkodNo = barkod) THEN
-      UPDATE POS_Urunler U SET U.UrunAdi = ExtractValue(`Xml`, CONCAT(p, 'UrunAdi')),
+      UPDATE POS_Urunler U SET U.UrunAdi = ad,
           U.AlisFiyati = IFNULL(NULLIF(ExtractValue(`Xml`, CONCAT(p, 'AlisFiyati')), ''), 0),
           U.SatisFiyati = IFNULL(NULLIF(ExtractValue(`Xml`, CONCAT(p, 'SatisFiyati')), ''), 0),
           U.KDVOrani = IFNULL(NULLIF(ExtractValue(`Xml`, CONCAT(p, 'KDVOrani')), ''), 0),
@@ -44,7 +47,7 @@ BEGIN
     ELSE
       INSERT INTO POS_Urunler (UrunID, UrunGrupID, UrunAdi, BirimFiyat, KDVOrani, SatisFiyati, AlisFiyati, BarkodNo,
         Aktif, StokKodu)
-      VALUES (UUID(), grup, ExtractValue(`Xml`, CONCAT(p, 'UrunAdi')),
+      VALUES (UUID(), grup, ad,
         IFNULL(NULLIF(ExtractValue(`Xml`, CONCAT(p, 'BirimFiyati')), ''), 0),
         IFNULL(NULLIF(ExtractValue(`Xml`, CONCAT(p, 'KDVOrani')), ''), 0),
         IFNULL(NULLIF(ExtractValue(`Xml`, CONCAT(p, 'SatisFiyati')), ''), 0),

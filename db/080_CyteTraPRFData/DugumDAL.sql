@@ -65,24 +65,32 @@ BEGIN
   DECLARE i INT DEFAULT 1;
   DECLARE p VARCHAR(100);
   DECLARE anahtar CHAR(36);
+  DECLARE aciklama TEXT; DECLARE fenrario VARCHAR(10); DECLARE dt CHAR(36); DECLARE dtVar INT;
   WHILE i <= n DO
     SET p = CONCAT('//*[@DugumAciklama or @DugumID][', i, ']/@');
     SET anahtar = IFNULL(NULLIF(ExtractValue(XmlData, CONCAT(p, 'DugumID')), ''), UUID());
     IF i = 1 THEN SET ilkDugum = anahtar; END IF;
+    SET aciklama = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(XmlData, CONCAT(p, 'DugumAciklama')),
+      '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&');
+    SET fenrario = NULLIF(ExtractValue(XmlData, CONCAT(p, 'isFenrario')), '');
+    SET dtVar = ExtractValue(XmlData, CONCAT('count(', p, 'DegerlendirmeTipiID)'));
+    SET dt = NULLIF(ExtractValue(XmlData, CONCAT(p, 'DegerlendirmeTipiID')), '');
     INSERT INTO PRF_Dugumler (DugumID, ParentDugumID, OgretimProgramiID, KazanimID, DugumAciklama, DugumSira, isKazanim, DugumSure,
-        EgitimBaslangicTarihi, DuzeyID, isAktif, Tarih)
+        EgitimBaslangicTarihi, DuzeyID, isAktif, Tarih, OncekiDugumID, isFenrario, DegerlendirmeTipiID)
       VALUES (anahtar, NULLIF(ExtractValue(XmlData, CONCAT(p, 'ParentDugumID')), ''), NULLIF(ExtractValue(XmlData, CONCAT(p, 'OgretimProgramiID')), ''),
-        NULLIF(ExtractValue(XmlData, CONCAT(p, 'KazanimID')), ''), NULLIF(ExtractValue(XmlData, CONCAT(p, 'DugumAciklama')), ''),
+        NULLIF(ExtractValue(XmlData, CONCAT(p, 'KazanimID')), ''), NULLIF(aciklama, ''),
         NULLIF(ExtractValue(XmlData, CONCAT(p, 'DugumSira')), ''),
         CASE WHEN ExtractValue(XmlData, CONCAT(p, 'isKazanim')) IN ('1', 'true', 'True') THEN 1 ELSE 0 END,
         NULLIF(REPLACE(ExtractValue(XmlData, CONCAT(p, 'DugumSure')), ',', '.'), ''),
         NULLIF(ExtractValue(XmlData, CONCAT(p, 'EgitimBaslangicTarihi')), ''), NULLIF(ExtractValue(XmlData, CONCAT(p, 'DuzeyID')), ''),
-        CASE WHEN ExtractValue(XmlData, CONCAT(p, 'isAktif')) IN ('0', 'false', 'False') THEN 0 ELSE 1 END, NOW())
+        CASE WHEN ExtractValue(XmlData, CONCAT(p, 'isAktif')) IN ('0', 'false', 'False') THEN 0 ELSE 1 END, NOW(),
+        NULLIF(ExtractValue(XmlData, CONCAT(p, 'OncekiDugumID')), ''), CASE WHEN fenrario IN ('1', 'true', 'True') THEN 1 ELSE 0 END, dt)
     ON DUPLICATE KEY UPDATE ParentDugumID = VALUES(ParentDugumID), OgretimProgramiID = IFNULL(VALUES(OgretimProgramiID), OgretimProgramiID),
       KazanimID = IFNULL(VALUES(KazanimID), KazanimID), DugumAciklama = IFNULL(VALUES(DugumAciklama), DugumAciklama),
       DugumSira = IFNULL(VALUES(DugumSira), DugumSira), isKazanim = VALUES(isKazanim), DugumSure = IFNULL(VALUES(DugumSure), DugumSure),
       EgitimBaslangicTarihi = IFNULL(VALUES(EgitimBaslangicTarihi), EgitimBaslangicTarihi), DuzeyID = IFNULL(VALUES(DuzeyID), DuzeyID),
-      isAktif = VALUES(isAktif), Tarih = VALUES(Tarih);
+      isAktif = VALUES(isAktif), Tarih = VALUES(Tarih), OncekiDugumID = IFNULL(VALUES(OncekiDugumID), OncekiDugumID),
+      isFenrario = IF(fenrario IS NULL, isFenrario, VALUES(isFenrario)), DegerlendirmeTipiID = IF(dtVar > 0, dt, DegerlendirmeTipiID);
     SET i = i + 1;
   END WHILE;
 END //

@@ -37,7 +37,7 @@ BEGIN
   DECLARE p VARCHAR(60);
   DECLARE kaz CHAR(36);
   WHILE i <= n DO
-    SET p = CONCAT('(//*[@RubrikKazanimID])[', i, ']/@');
+    SET p = CONCAT('/descendant::*[@RubrikKazanimID][', i, ']/@');
     SET kaz = ExtractValue(RubrikDegerlendirmeXML, CONCAT(p, 'RubrikKazanimID'));
     DELETE FROM PRF_RubrikDegerlendirmeleri WHERE PRF_RubrikDegerlendirmeleri.RubrikOgrenciID = RubrikOgrenciID
       AND PRF_RubrikDegerlendirmeleri.RubrikKazanimID = kaz;

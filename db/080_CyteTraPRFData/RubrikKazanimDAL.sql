@@ -63,7 +63,7 @@ BEGIN
   DECLARE kaz CHAR(36); DECLARE ag CHAR(36); DECLARE dt CHAR(36); DECLARE yeni CHAR(36);
   DECLARE metin TEXT; DECLARE sira INT; DECLARE mevcut CHAR(36);
   WHILE i <= n DO
-    SET p = CONCAT('(//PRFRubrikKazanimlari)[', i, ']/@');
+    SET p = CONCAT('/descendant::PRFRubrikKazanimlari[', i, ']/@');
     SET yeni = NULLIF(ExtractValue(RubrikKazanimlariXML, CONCAT(p, 'RubrikKazanimID')), '');
     SET kaz = NULLIF(ExtractValue(RubrikKazanimlariXML, CONCAT(p, 'KazanimID')), '');
     SET ag = IFNULL(NULLIF(ExtractValue(RubrikKazanimlariXML, CONCAT(p, 'AltGrupIliskiID')), ''), AltGrupIliskiID);
