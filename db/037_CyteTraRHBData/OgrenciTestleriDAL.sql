@@ -40,7 +40,8 @@ BEGIN
   DECLARE n INT DEFAULT ExtractValue(SonuclarXML, 'count(/*/*)');
   DECLARE i INT DEFAULT 1;
   WHILE i <= n DO
-    UPDATE RHB_OgrenciTestleri OT SET OT.Sonuc = ExtractValue(SonuclarXML, CONCAT('/*/*[', i, ']/@Sonuc'))
+    UPDATE RHB_OgrenciTestleri OT SET OT.Sonuc = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(SonuclarXML, CONCAT('/*/*[', i, ']/@Sonuc')),
+        '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&#39;', ''''), '&amp;', '&')
       WHERE OT.OgrenciTestID = LOWER(ExtractValue(SonuclarXML, CONCAT('/*/*[', i, ']/@OgrenciTestID')));
     SET i = i + 1;
   END WHILE;

@@ -42,11 +42,14 @@ BEGIN
   DECLARE n INT DEFAULT IFNULL(ExtractValue(GorusXML, 'count(/*/*)'), 0);
   DECLARE i INT DEFAULT 1;
   DECLARE p VARCHAR(40);
+  DECLARE sg TEXT; DECLARE kg TEXT; DECLARE rg TEXT;
   WHILE i <= n DO
     SET p = CONCAT('/*/*[', i, ']/');
+    SET sg = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(GorusXML, CONCAT(p, 'SinifOgretmenGorusu')), '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&');
+    SET kg = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(GorusXML, CONCAT(p, 'SOKKGenelDegerlendirmesi')), '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&');
+    SET rg = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(GorusXML, CONCAT(p, 'RehberOgretmenGorusu')), '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&');
     INSERT INTO KLS_OgrenciSeviyeleri (OgrenciSeviyeID, SinifOgretmenGorusu, SOKKGenelDegerlendirmesi, RehberOgretmenGorusu)
-      VALUES (ExtractValue(GorusXML, CONCAT(p, 'OgrenciSeviyeID')), ExtractValue(GorusXML, CONCAT(p, 'SinifOgretmenGorusu')),
-              ExtractValue(GorusXML, CONCAT(p, 'SOKKGenelDegerlendirmesi')), ExtractValue(GorusXML, CONCAT(p, 'RehberOgretmenGorusu')))
+      VALUES (ExtractValue(GorusXML, CONCAT(p, 'OgrenciSeviyeID')), sg, kg, rg)
       ON DUPLICATE KEY UPDATE SinifOgretmenGorusu = VALUES(SinifOgretmenGorusu),
         SOKKGenelDegerlendirmesi = VALUES(SOKKGenelDegerlendirmesi), RehberOgretmenGorusu = VALUES(RehberOgretmenGorusu);
     SET i = i + 1;

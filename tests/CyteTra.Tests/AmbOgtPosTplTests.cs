@@ -10,6 +10,7 @@ using System.Data;
 using System.Linq;
 using CyteTra.AMB.Data;
 using CyteTra.AMB.Entities;
+using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.OGT.Data;
@@ -376,6 +377,33 @@ namespace CyteTra.Tests
             Assert.Equal(15m, Convert.ToDecimal(toplam["ToplamSatis"]));
             DataTable urunler = dal.HareketDetaylari_FindByTarih(Okul, "5a1e0000-0000-4000-8063-000000000001", new DateTime(2025, 10, 1), new DateTime(2025, 10, 1), 1);
             Assert.Equal("Su 0,5 L", urunler.Rows.Cast<DataRow>().Single()["UrunAdi"].ToString());
+        }
+
+        // _POS/_POSUrunAktarim (the product import): a product of the Excel grid is written with its
+        // group, name and prices as the page's XML carries them.
+        [Fact]
+        public void ImportedProductKeepsItsNameAndPrices()
+        {
+            const string barkod = "8690000999123";
+            XMLParameter xml = new XMLParameter();
+            System.Xml.XmlElement urun = xml.Add("Urun", "");
+            xml.AddAttribute(urun, "UrunGrubuID", "5a1e0000-0000-4000-8063-000000000011");
+            xml.AddAttribute(urun, "BarkodNo", barkod);
+            xml.AddAttribute(urun, "UrunAdi", "Çay & Simit");
+            xml.AddAttribute(urun, "AlisFiyati", "7.5");
+            xml.AddAttribute(urun, "SatisFiyati", "12.25");
+            xml.AddAttribute(urun, "KDVOrani", "8");
+            xml.AddAttribute(urun, "BirimFiyati", "12.25");
+            xml.AddAttribute(urun, "StokKodu", "CS1");
+            try
+            {
+                new UrunlerDAL().SaveXML(xml.ToString());
+                Assert.Equal("Çay & Simit 12.25", Scalar("SELECT CONCAT(UrunAdi, ' ', SatisFiyati) FROM POS_Urunler WHERE BarkodNo = '" + barkod + "'"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM POS_Urunler WHERE BarkodNo = '" + barkod + "'");
+            }
         }
 
         // Hareketler_mn: every movement with its material, business and supplier by document day,

@@ -6,9 +6,12 @@
  * A test that writes removes what it wrote.
  */
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Linq;
+using System.Xml;
+using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Data.AkademikTakipFormlari;
 using CyteTra.GNL.Entities;
@@ -299,6 +302,37 @@ namespace CyteTra.Tests
             var degerlendirme = new RubrikDegerlendirmeDAL();
             Assert.Equal(1, degerlendirme.KontrolOgrenciDegerlendirmesi(Rubrik, ro["RubrikOgrenciID"].ToString()));
             Assert.Equal(0, degerlendirme.KontrolOgrenciDegerlendirmesi(Rubrik, Guid.NewGuid().ToString()));
+        }
+
+        // RubrikTanimlari_mn (kazanimKaydetBtn_Click): a ticked curriculum node joins the rubric's
+        // sub-group with its text and order, and a node in the removed list goes again.
+        [Fact]
+        public void RubricOutcomeIsAddedAndRemovedAsTheDefinitionPageSavesIt()
+        {
+            const string altGrup = "5a1e0000-0000-4000-8080-000000000311", degTip = "5a1e0000-0000-4000-8080-000000000321",
+                dugum = "5a1e0000-0000-4000-8080-000000000102";
+            var dal = new RubrikKazanimDAL();
+            try
+            {
+                XMLParameter param = new XMLParameter();
+                XmlElement kazanim = param.Add("PRFRubrikKazanimlari", "");
+                param.AddAttribute(kazanim, "RubrikKazanimID", Guid.NewGuid().ToString());
+                param.AddAttribute(kazanim, "RubrikID", Rubrik);
+                param.AddAttribute(kazanim, "AltGrupIliskiID", altGrup);
+                param.AddAttribute(kazanim, "DegTipIliskiID", degTip);
+                param.AddAttribute(kazanim, "KazanimID", dugum);
+                param.AddAttribute(kazanim, "KazanimAciklama", "Gerçek Sayılar & Aralıklar");
+                param.AddAttribute(kazanim, "Sirasi", "3");
+                dal.SaveXML(XMLList.getIDListAsXML(new List<string>()), param.ToString(), Rubrik, altGrup, degTip);
+                DataRow row = dal.findByRubrikIDKazanimIDAltGrupIliskiID(Rubrik, dugum, altGrup, degTip).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("Gerçek Sayılar & Aralıklar 3", row["KazanimAciklama"] + " " + row["Sirasi"]);
+                dal.SaveXML(XMLList.getIDListAsXML(new List<string> { dugum }), new XMLParameter().ToString(), Rubrik, altGrup, degTip);
+                Assert.Empty(dal.findByRubrikIDKazanimIDAltGrupIliskiID(Rubrik, dugum, altGrup, degTip).Tables[0].Rows);
+            }
+            finally
+            {
+                Scalar("DELETE FROM PRF_RubrikKazanimlari WHERE RubrikID = '" + Rubrik + "' AND KazanimID = '" + dugum + "'");
+            }
         }
 
         // RubrikDegerlendirme_mn on the pre-school (db/050_CyteTra/seed.sql): an outcome ticked for

@@ -195,6 +195,86 @@ namespace CyteTra.Tests
             Assert.Equal("-", Row(dal.find_byOgrenciSeviye(AhmetCelik9A, DersYili).Tables[0], "OgrenciDavranisID", Davranis3)["Donem2"].ToString());
         }
 
+        // YilSonuHesaplama (the primary school's year-end computation): a lesson's weighted year-end
+        // grade and score are written; a lesson without a grade (-999999999, its "none") has them removed.
+        [Fact]
+        public void WeightedYearEndGradeIsWrittenAndRemovedWhenTheLessonHasNone()
+        {
+            const string ders = "5a1e0000-0000-4000-8015-331a7e253cab";
+            var dal = new KLSOgrenciYilSonuNotDAL();
+            Func<string, string> xml = deger =>
+            {
+                var sb = new System.Text.StringBuilder();
+                var w = System.Xml.XmlWriter.Create(sb);
+                w.WriteStartElement("KlasikOgrenciYilSonuNotlari");
+                w.WriteStartElement("OgrenciYilSonuNot");
+                w.WriteAttributeString(OgrenciYilsonuNotDAL.FIELD_OGRENCIDERSID, ders);
+                w.WriteAttributeString(KLSOgrenciYilSonuNotDAL.FIELD_AGIRLIKLIYILSONUNOTU, deger);
+                w.WriteAttributeString(KLSOgrenciYilSonuNotDAL.FIELD_AGIRLIKLIYILSONUPUANI, deger);
+                w.WriteEndElement();
+                w.WriteEndElement();
+                w.Close();
+                return sb.ToString();
+            };
+            Action<string> kaydet = x =>
+            {
+                DbTransaction tran = dal.getTransaction();
+                dal.save(x, tran);
+                tran.Commit();
+                tran.Connection?.Close();
+            };
+            try
+            {
+                kaydet(xml("12"));
+                Assert.Equal(12m, Convert.ToDecimal(dal.getByID(ders)["AgirlikliYilSonuNotu"]));
+                kaydet(xml("-999999999"));
+                Assert.Equal(DBNull.Value, dal.getByID(ders)["AgirlikliYilSonuNotu"]);
+            }
+            finally
+            {
+                Execute("DELETE FROM KLS_OgrenciYilSonuNotlari WHERE OgrenciDersID = '" + ders + "'");
+            }
+        }
+
+        // /_KLS/Reports/16.1 (the evaluation minutes): the class teacher's, the counsellor's and the
+        // board's views of a student are written as typed (the page's <GorusBilgileri> XML).
+        [Fact]
+        public void StudentViewsAreWrittenAsTyped()
+        {
+            var dal = new KLSOgrenciSeviyeDAL();
+            DataRow once = dal.getByID(AhmetCelik9A);
+            Func<string, string, string, string> xml = (sinif, kurul, rehber) =>
+            {
+                var sb = new System.Text.StringBuilder();
+                using (var w = System.Xml.XmlWriter.Create(sb))
+                {
+                    w.WriteStartElement("GorusBilgileri");
+                    w.WriteStartElement("GorusBilgi");
+                    w.WriteElementString("OgrenciSeviyeID", AhmetCelik9A);
+                    w.WriteElementString("SinifOgretmenGorusu", sinif);
+                    w.WriteElementString("SOKKGenelDegerlendirmesi", kurul);
+                    w.WriteElementString("RehberOgretmenGorusu", rehber);
+                    w.WriteEndElement();
+                    w.WriteEndElement();
+                }
+                return sb.ToString();
+            };
+            try
+            {
+                Assert.True(dal.saveGoruslerXML(xml("Okuma & yazma <iyi>", "Başarılı", "Ödev > sınav")));
+                DataRow r = dal.getByID(AhmetCelik9A);
+                Assert.Equal("Okuma & yazma <iyi>|Başarılı|Ödev > sınav",
+                    r["SinifOgretmenGorusu"] + "|" + r["SOKKGenelDegerlendirmesi"] + "|" + r["RehberOgretmenGorusu"]);
+            }
+            finally
+            {
+                dal.saveGoruslerXML(xml(once["SinifOgretmenGorusu"].ToString(), once["SOKKGenelDegerlendirmesi"].ToString(),
+                    once["RehberOgretmenGorusu"].ToString()));
+                Execute("UPDATE KLS_OgrenciSeviyeleri SET SinifOgretmenGorusu = NULLIF(SinifOgretmenGorusu, ''), SOKKGenelDegerlendirmesi = " +
+                    "NULLIF(SOKKGenelDegerlendirmesi, ''), RehberOgretmenGorusu = NULLIF(RehberOgretmenGorusu, '') WHERE OgrenciSeviyeID = '" + AhmetCelik9A + "'");
+            }
+        }
+
         // /_KLS/OgrenciGelisimRaporuNotGirisi.aspx: the development report's marks of a student
         // (<Gelisimler .../> elements), read back per skill; GelisimNotID 0 removes the mark.
         [Fact]

@@ -638,6 +638,49 @@ namespace CyteTra.Tests
         }
 
         [Fact]
+        public void RhbTestResultIsWrittenAsTyped()
+        {
+            // TestSonuclari_mn: a changed result goes in the page's <RHBSonuclar .. Sonuc=""/> XML, attribute-encoded
+            // (HttpUtility.HtmlAttributeEncode); the student's test keeps the text as typed.
+            const string ogrenciTest = "5a1e0000-0000-4000-8037-0000000000d1";
+            var dal = new OgrenciTestleriDAL();
+            string once = dal.getByID(ogrenciTest)["Sonuc"].ToString();
+            try
+            {
+                dal.SaveSonuclarXML("<Table><RHBSonuclar OgrenciTestID=\"" + ogrenciTest + "\" OgrenciID=\"" + "5a1e0000-0000-4000-8000-000000000801" +
+                    "\" OgrenciSeviyeID=\"\" TestID=\"5a1e0000-0000-4000-8037-0000000000b1\" Sonuc=\"Kaygı &amp; stres &#39;orta&#39; &lt;izle>\" /></Table>");
+                Assert.Equal("Kaygı & stres 'orta' <izle>", dal.getByID(ogrenciTest)["Sonuc"]);
+            }
+            finally
+            {
+                Sql("UPDATE RHB_OgrenciTestleri SET Sonuc = @p0 WHERE OgrenciTestID = @p1", once, ogrenciTest);
+            }
+        }
+
+        [Fact]
+        public void RhbGroupInfoIsWrittenAsTyped()
+        {
+            // GrupTanimlari_mn (grid save): each row's group info goes in the page's XMLParameter, <RHBGruplar .. GrupBilgisi=""/>.
+            const string grup = "5a1e0000-0000-4000-8037-000000000062";
+            var dal = new GruplarDAL();
+            string once = dal.getByID(grup)["GrupBilgisi"].ToString();
+            try
+            {
+                var xml = new CyteTra.GNL.Business.XMLParameter();
+                var satir = xml.Add("RHBGruplar", "");
+                xml.AddAttribute(satir, "GrupID", grup);
+                xml.AddAttribute(satir, "GrupTanimID", "5a1e0000-0000-4000-8037-000000000061");
+                xml.AddAttribute(satir, "GrupBilgisi", "Bedensel & \"motor\" <gelişim>");
+                dal.SaveXML(xml.ToString());
+                Assert.Equal("Bedensel & \"motor\" <gelişim>", dal.getByID(grup)["GrupBilgisi"]);
+            }
+            finally
+            {
+                Sql("UPDATE RHB_Gruplar SET GrupBilgisi = @p0 WHERE GrupID = @p1", once, grup);
+            }
+        }
+
+        [Fact]
         public void RhbStudentsAnswersAreScoredAndASecondAnswerReplacesTheFirst()
         {
             // _RHB_OgrenciCevaplari_mn: answers as XML; the students with their scores.
