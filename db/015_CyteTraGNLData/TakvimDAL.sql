@@ -22,7 +22,8 @@ END //
 
 -- saveBatch: the year page's whole calendar, <IDLIST><TAKVIM Tarih="dd.MM.yyyy" TatilTur=".."/>..
 -- </IDLIST>, one element per day of the terms: the year's days are replaced by those with a kind
--- (an empty TatilTur is a school day and keeps no row); Result 1.
+-- (an empty TatilTur is a school day and keeps no row); Result 1. TatilTur is the page's letter
+-- (getKeyMapValue: C, P, T), stored as TatilTurleri's Cumartesi 1, Pazar 2, Tatil 3.
 CREATE PROCEDURE PRC_GNL_Takvim_SaveBatch(INOUT Result TINYINT(1), IN XMLData VARCHAR(200000), IN DersYiliID CHAR(36))
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(XMLData, 'count(//TAKVIM)');
@@ -33,7 +34,7 @@ BEGIN
     SET tur = TRIM(ExtractValue(XMLData, CONCAT('//TAKVIM[', i, ']/@TatilTur')));
     IF tur <> '' THEN
       INSERT INTO GNL_Takvimler (TakvimID, DersYiliID, TatilTurID, Tarih)
-      VALUES (UUID(), DersYiliID, CAST(tur AS SIGNED), STR_TO_DATE(ExtractValue(XMLData, CONCAT('//TAKVIM[', i, ']/@Tarih')), '%d.%m.%Y'));
+      VALUES (UUID(), DersYiliID, CASE tur WHEN 'C' THEN 1 WHEN 'P' THEN 2 WHEN 'T' THEN 3 ELSE CAST(tur AS SIGNED) END, STR_TO_DATE(ExtractValue(XMLData, CONCAT('//TAKVIM[', i, ']/@Tarih')), '%d.%m.%Y'));
     END IF;
     SET i = i + 1;
   END WHILE;
@@ -43,7 +44,8 @@ END //
 -- find: the year's days, by date.
 CREATE PROCEDURE PRC_GNL_Takvim_Find(IN DersYiliID CHAR(36))
 BEGIN
-  SELECT T.* FROM GNL_Takvimler T WHERE T.DersYiliID = DersYiliID ORDER BY T.Tarih;
+  SELECT T.*, CASE T.TatilTurID WHEN 1 THEN 'C' WHEN 2 THEN 'P' WHEN 3 THEN 'T' ELSE '' END AS TatilKodu
+    FROM GNL_Takvimler T WHERE T.DersYiliID = DersYiliID ORDER BY T.Tarih;
 END //
 
 -- findTakvimID: the day's row of that kind.

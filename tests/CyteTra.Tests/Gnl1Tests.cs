@@ -248,6 +248,35 @@ namespace CyteTra.Tests
             Assert.False(dal.AktifNobetciMi(Okul, DersYili, DenemeOgretmen, gun, 2));
         }
 
+        // DersYili_mn's calendar (saveTakvim): each day goes as the box's letter (C Saturday, P
+        // Sunday, T holiday, blank a school day); the year keeps the kind and gives the letter back.
+        [Fact]
+        public void YearCalendarKeepsTheKindOfEachDayTheBoxesGive()
+        {
+            string yil = Guid.NewGuid().ToString();
+            var xml = new XMLParameter("IDLIST");
+            foreach (var gun in new[] { new[] { "05.09.2026", "C" }, new[] { "06.09.2026", "P" }, new[] { "07.09.2026", " " }, new[] { "29.10.2026", "T" } })
+            {
+                XmlElement e = xml.Add("TAKVIM");
+                xml.AddAttribute(e, "Tarih", gun[0]);
+                xml.AddAttribute(e, "TatilTur", gun[1]);
+            }
+            var dal = new TakvimDAL();
+            try
+            {
+                var tr = dal.getTransaction();
+                Assert.True(dal.saveBatch(xml.ToString(), yil, tr));
+                tr.Commit();
+                DataTable dt = dal.find(yil).Tables[0];
+                Assert.Equal(new[] { "1", "2", "3" }, Column(dt, "TatilTurID"));
+                Assert.Equal(new[] { "C", "P", "T" }, Column(dt, "TatilKodu"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_Takvimler WHERE DersYiliID = '" + yil + "'");
+            }
+        }
+
         // Aktarim.aspx (the e-Okul export): the one call gives the ten tables the page writes, the
         // school and year first, then the year's classes and its current students.
         [Fact]
