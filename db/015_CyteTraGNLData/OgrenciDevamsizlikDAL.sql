@@ -328,9 +328,14 @@ BEGIN
     ORDER BY P.DevamsizlikPeriyodID;
 END //
 
--- find_forVeliMektup: the listed students' totals for the parent letter (Numara, SinifKodu, AdSoyad,
--- ToplamDevamsizlik and the kinds), up to the date when one is given; Order 1 by class and number,
--- else by name.
+-- find_forVeliMektup (Veliye_Devamsizlik_Mektubu_mn): the students for the absence letter, with their
+-- days (excused and unexcused, DevamsizlikTurID 1/2, as the letter prints them) and the warning step
+-- (GNL_HesaplamaAraliklari of kind 6, ZorunluDevamsizlik, HesaplamaAraligiDAL.sql) the days fall in:
+-- HesapAralikID and Uyari (its Sira, 1-4, matched against the page's four step boxes). Without Tarih
+-- (new letters): the listed students whose days lie from a step's Baslangic to its Bitis. With Tarih
+-- (letters of a saved date): the students warned on that date (GNL_DevamsizlikUyariTarihleri) with the
+-- step they were warned for (only the listed ones, when a list is given) and their days up to it.
+-- Order as the sort-key control's choice: 0 number, 1 name, 2 surname, 3 class and number.
 CREATE PROCEDURE PRC_GNL_OgrenciDevamsizlik_Find_forVeliMektup(IN OgrenciIDList LONGTEXT, IN DersYiliID CHAR(36), IN `Order` SMALLINT, IN Tarih DATETIME)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(IFNULL(OgrenciIDList, ''), 'count(//ID)');
@@ -341,24 +346,32 @@ BEGIN
     INSERT INTO tmp_IDler VALUES (i, ExtractValue(OgrenciIDList, CONCAT('//ID[', i, ']/@VALUE')));
     SET i = i + 1;
   END WHILE;
-  SELECT OS.OgrenciID, OS.OgrenciSeviyeID, OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, S.SinifID, S.SinifKodu, OOB.Numarasi AS Numara, CONCAT(K.Adi, ' ', K.Soyadi) AS AdSoyad,
-         IFNULL(SUM(CASE WHEN DK.DevamsizlikTurID = 1 THEN DK.Deger END), 0) AS OzurluDevamsizlik,
-         IFNULL(SUM(CASE WHEN DK.DevamsizlikTurID = 2 THEN DK.Deger END), 0) AS OzursuzDevamsizlik,
-         IFNULL(SUM(CASE WHEN DK.DevamsizlikTurID IN (1, 2) THEN DK.Deger END), 0) AS ToplamDevamsizlik,
-         CONCAT(VK.Adi, ' ', VK.Soyadi) AS VeliAdiSoyadi
-    FROM GNL_OgrenciSeviyeleri OS
-    INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
-    INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
-    INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
-    LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
-    INNER JOIN tmp_IDler X ON X.ID = OS.OgrenciID
-    LEFT JOIN GNL_OgrenciDevamsizliklari OD ON OD.OgrenciID = OS.OgrenciID AND OD.DersYiliID = S.DersYiliID
-      AND (Tarih IS NULL OR DATE(OD.Tarih) <= DATE(Tarih))
-    LEFT JOIN GNL_DevamsizlikKodlari DK ON DK.DevamsizlikKodID = OD.DevamsizlikKodID
-    LEFT JOIN GNL_Kisiler VK ON VK.KisiID = (SELECT OY.YakinID FROM GNL_OgrenciYakinlari OY WHERE OY.OgrenciID = OS.OgrenciID ORDER BY OY.Veli DESC LIMIT 1)
-    WHERE S.DersYiliID = DersYiliID
-    GROUP BY OS.OgrenciSeviyeID
-    ORDER BY CASE WHEN `Order` = 1 THEN S.SinifKodu END, CASE WHEN `Order` = 1 THEN CAST(OOB.Numarasi AS UNSIGNED) END, K.Adi, K.Soyadi;
+  SELECT T.*, H.HesapAralikID, H.Sira AS Uyari, H.Aciklama AS UyariAciklama
+    FROM (SELECT OS.OgrenciID, OS.OgrenciSeviyeID, OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, S.SinifID, S.SinifKodu,
+                 OOB.Numarasi AS Numara, CONCAT(K.Adi, ' ', K.Soyadi) AS AdSoyad,
+                 IFNULL(SUM(CASE WHEN DK.DevamsizlikTurID = 1 THEN DK.Deger END), 0) AS OzurluDevamsizlik,
+                 IFNULL(SUM(CASE WHEN DK.DevamsizlikTurID = 2 THEN DK.Deger END), 0) AS OzursuzDevamsizlik,
+                 IFNULL(SUM(CASE WHEN DK.DevamsizlikTurID IN (1, 2) THEN DK.Deger END), 0) AS ToplamDevamsizlik,
+                 CONCAT(VK.Adi, ' ', VK.Soyadi) AS VeliAdiSoyadi, MAX(X.ID) IS NOT NULL AS Listede
+            FROM GNL_OgrenciSeviyeleri OS
+            INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+            INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
+            INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+            LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
+            LEFT JOIN tmp_IDler X ON X.ID = OS.OgrenciID
+            LEFT JOIN GNL_OgrenciDevamsizliklari OD ON OD.OgrenciID = OS.OgrenciID AND OD.DersYiliID = S.DersYiliID
+              AND (Tarih IS NULL OR DATE(OD.Tarih) <= DATE(Tarih))
+            LEFT JOIN GNL_DevamsizlikKodlari DK ON DK.DevamsizlikKodID = OD.DevamsizlikKodID
+            LEFT JOIN GNL_Kisiler VK ON VK.KisiID = (SELECT OY.YakinID FROM GNL_OgrenciYakinlari OY WHERE OY.OgrenciID = OS.OgrenciID ORDER BY OY.Veli DESC LIMIT 1)
+            WHERE S.DersYiliID = DersYiliID
+            GROUP BY OS.OgrenciSeviyeID) T
+    INNER JOIN GNL_HesaplamaAraliklari H ON H.DersYiliID = DersYiliID AND H.AralikTurID = 6
+    WHERE (Tarih IS NULL AND T.Listede AND T.ToplamDevamsizlik BETWEEN H.Baslangic AND H.Bitis)
+       OR (Tarih IS NOT NULL AND (n = 0 OR T.Listede)
+           AND EXISTS (SELECT 1 FROM GNL_DevamsizlikUyariTarihleri U
+                         WHERE U.OgrenciID = T.OgrenciID AND U.HesapAralikID = H.HesapAralikID AND DATE(U.Tarih) = DATE(Tarih)))
+    ORDER BY CASE WHEN `Order` = 3 THEN T.SinifKodu END, CASE WHEN `Order` IN (0, 3) THEN CAST(T.Numarasi AS UNSIGNED) END,
+             CASE WHEN `Order` = 2 THEN T.Soyadi END, T.Adi, T.Soyadi, H.Sira;
   DROP TEMPORARY TABLE IF EXISTS tmp_IDler;
 END //
 

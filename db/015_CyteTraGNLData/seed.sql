@@ -764,6 +764,20 @@ INSERT INTO GNL_VeliMektuplari (VeliMektupID, Metin, Tarih, Konu, Sayi, DersYili
    'Veli toplantısı', '2025/12', '5a1e0000-0000-4000-8000-000000000d01');
 INSERT INTO GNL_VeliMektupDetaylari (VeliMektupDetayID, VeliMektupID, OgrenciID) VALUES
   ('5a1e0000-0000-4000-8015-000000005052', '5a1e0000-0000-4000-8015-000000005051', '5a1e0000-0000-4000-8000-000000000801');
+-- The year's four absence warning steps (HesaplamaAraligiDAL, kind 6 ZorunluDevamsizlik, as the year's
+-- absence settings save them) and Zehra Koç (9-B) absent a week, so the absence letter
+-- (Veliye_Devamsizlik_Mektubu_mn) lists Ahmet Çelik (2 days, step 1) and Zehra Koç (5 days, step 2).
+INSERT INTO GNL_HesaplamaAraliklari (HesapAralikID, AralikTurID, DersYiliID, Baslangic, Bitis, Aciklama, Sira) VALUES
+  ('5a1e0000-0000-4000-8015-000000005061', 6, '5a1e0000-0000-4000-8000-000000000d01', 1, 4.5, '1. Uyarı', 1),
+  ('5a1e0000-0000-4000-8015-000000005062', 6, '5a1e0000-0000-4000-8000-000000000d01', 5, 9.5, '2. Uyarı', 2),
+  ('5a1e0000-0000-4000-8015-000000005063', 6, '5a1e0000-0000-4000-8000-000000000d01', 10, 19.5, '3. Uyarı', 3),
+  ('5a1e0000-0000-4000-8015-000000005064', 6, '5a1e0000-0000-4000-8000-000000000d01', 20, 180, '4. Uyarı', 4);
+INSERT INTO GNL_OgrenciDevamsizliklari (OgrenciDevamsizlikID, DersYiliID, OgrenciID, Tarih, DevamsizlikKodID, DevamsizlikPeriyodID, Aciklama) VALUES
+  ('5a1e0000-0000-4000-8015-000000005065', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000804', '2025-11-17', 2, 1, NULL),
+  ('5a1e0000-0000-4000-8015-000000005066', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000804', '2025-11-18', 2, 1, NULL),
+  ('5a1e0000-0000-4000-8015-000000005067', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000804', '2025-11-19', 2, 1, NULL),
+  ('5a1e0000-0000-4000-8015-000000005068', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000804', '2025-11-20', 2, 1, NULL),
+  ('5a1e0000-0000-4000-8015-000000005069', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000804', '2025-11-21', 2, 1, NULL);
 -- SMS-MOBIL-ADMIN-OTHER (issue 29; keys 5a1e0000-0000-4000-8015-0000000029xx): the modules the
 -- menus seed uses (4, 9), an installed version, academic-event headings, a council's minutes
 -- with the class teacher's view on Ahmet Çelik, the canteen's meals with Ahmet's passes today and

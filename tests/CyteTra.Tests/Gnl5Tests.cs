@@ -415,5 +415,34 @@ namespace CyteTra.Tests
                 new VeliMektupDAL().delete(mektup.VeliMektupID);
             }
         }
+
+        // Veliye_Devamsizlik_Mektubu_mn: Tara lists the range's students whose days fall in one of
+        // the year's warning steps (Ahmet Çelik 2 days: step 1; Zehra Koç 5 days: step 2); Save
+        // keeps the ticked student's step under today's date, which the saved dates' tab lists.
+        [Fact]
+        public void AbsenceLetterListsTheStudentsInAWarningStepAndKeepsTheirStep()
+        {
+            DataTable range = new OgrenciOkulBilgileriDAL().find_forSiralamaAnahtari(DersYili, 0, "101", "108", OgrenciArsivTurleri.Normal).Tables[0];
+            var ids = new XMLParameter("IDLIST");
+            foreach (DataRow r in range.Rows) ids.AddAttribute(ids.Add("ID", null), "VALUE", r["OgrenciID"].ToString());
+            DataTable grid = new OgrenciDevamsizlikDAL().find_forVeliMektup(ids.ToString(), DersYili, 0).Tables[0];
+            Assert.Equal(new[] { "101:1", "104:2" }, grid.Rows.Cast<DataRow>().Select(r => r["Numarasi"] + ":" + r["Uyari"]).ToArray());
+
+            DateTime tarih = new DateTime(2025, 11, 28);
+            var dud = new XMLParameter("IDLIST");
+            System.Xml.XmlElement e = dud.Add("DUD", null);
+            dud.AddAttribute(e, "HesapAralikID", grid.Rows[1]["HesapAralikID"].ToString());
+            dud.AddAttribute(e, "OgrenciID", grid.Rows[1]["OgrenciID"].ToString());
+            try
+            {
+                Assert.True(new DevamsizlikUyariTarihiDAL().SaveXML(dud.ToString(), tarih));
+                DataTable saved = new OgrenciDevamsizlikDAL().find_forVeliMektup(null, DersYili, 0, tarih).Tables[0];
+                Assert.Equal(new[] { "104:2" }, saved.Rows.Cast<DataRow>().Select(r => r["Numarasi"] + ":" + r["Uyari"]).ToArray());
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_DevamsizlikUyariTarihleri WHERE Tarih = @Tarih", new MySqlParameter("@Tarih", tarih));
+            }
+        }
     }
 }
