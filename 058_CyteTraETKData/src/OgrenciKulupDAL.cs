@@ -308,7 +308,7 @@ namespace CyteTra.ETK.Data
             DbCommand cmd = this.GetStoredProcCommand(PROCEDURE_SAVE);
 
             this.AddInParameter(cmd, FIELD_OGRENCISEVIYEID, DbType.Guid, GuidIDConverter(OgrenciSeviyeID));
-            this.AddInParameter(cmd, FIELD_OGRENCIKULUPID, DbType.Guid, GuidIDConverter("00000000-0000-0000-0000-000000000000"));
+            this.AddParameter(cmd, FIELD_OGRENCIKULUPID, DbType.Guid, ParameterDirection.InputOutput, FIELD_OGRENCIKULUPID, DataRowVersion.Default, GuidIDConverter("00000000-0000-0000-0000-000000000000")); // was AddInParameter
             this.AddInParameter(cmd, FIELD_KULUPID, DbType.Guid, GuidIDConverter(KulupID));
             this.AddInParameter(cmd, FIELD_DONEMID, DbType.Int32, Donem);
             this.AddInParameter(cmd, FIELD_BASLANGICTARIHI, DbType.DateTime, "1/1/1900");

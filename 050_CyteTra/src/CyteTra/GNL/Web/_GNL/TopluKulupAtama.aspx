@@ -5,17 +5,30 @@
     <telerik:RadNotification ID="RadNotification1" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
     <telerik:RadButton ID="btnListeGetir" runat="server" OnClick="btnListeGetir_Click" />
-    <telerik:RadGrid ID="grdOgrListe" runat="server" OnItemDataBound="grdOgrListe_ItemDataBound" OnItemCommand="grdOgrListe_ItemCommand">
+    <telerik:RadGrid ID="grdOgrListe" runat="server" AutoGenerateColumns="false" OnItemDataBound="grdOgrListe_ItemDataBound" OnItemCommand="grdOgrListe_ItemCommand">
         <MasterTableView>
             <Columns>
+                <telerik:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <telerik:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                <telerik:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
                 <telerik:GridTemplateColumn UniqueName="Donem">
                     <ItemTemplate>
-                        <telerik:RadComboBox ID="cmbDonem" runat="server" />
+                        <telerik:RadComboBox ID="cmbDonem" runat="server" AppendDataBoundItems="true">
+                            <Items>
+                                <telerik:RadComboBoxItem Value="1" Text="1" />
+                                <telerik:RadComboBoxItem Value="2" Text="2" />
+                            </Items>
+                        </telerik:RadComboBox>
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
                 <telerik:GridTemplateColumn UniqueName="Kulup">
                     <ItemTemplate>
                         <telerik:RadComboBox ID="cmbKulupler" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="KaydetColumn">
+                    <ItemTemplate>
+                        <asp:LinkButton ID="btnKaydet" runat="server" CommandName="Kaydet" CommandArgument='<%# Eval("OgrenciSeviyeID") %>' Text="Kaydet" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
             </Columns>
