@@ -156,17 +156,25 @@ BEGIN
     ORDER BY AO.SiraNo;
 END //
 
--- the candidates' report: the report page passes its condition (" AND AO.SinavTipID = 4 ...", on
--- GNL_AdayOgrenciler AO) and its order ("AO.SiraNo ASC") as SQL text.
+-- the candidates' report (AdayOgrenciRaporlari_rpt): the page passes its whole condition (" AO.OkulID= '..' AND
+-- DY.EgitimYilID = 2025 AND X.IptalMi=1", on GNL_AdayOgrenciler AO, the approval as X for one school and as AOO
+-- for all) and its order ("AO.SiraNo ASC") as SQL text; the report's layouts read the columns named below.
 CREATE PROCEDURE PRC_GNL_AdayOgrenciOnaylari_FindForReportsByOkulIdEgitimYilID(IN Sart VARCHAR(8000), IN `Order` VARCHAR(1000),
   IN OkulID CHAR(36), IN EgitimYilID INT)
 BEGIN
-  SET @gnl5_sql = CONCAT('SELECT AO.*, A.*, K.Adi, K.Soyadi, K.TCKimlikNo, CONCAT(K.Adi, '' '', K.Soyadi) AS AdiSoyadi, O.OkulAdi',
+  SET @gnl5_a = IF(OkulID IS NULL, 'AOO', 'X');
+  SET @gnl5_sql = CONCAT('SELECT AO.*, ', @gnl5_a, '.*, K.Adi, K.Soyadi, K.TCKimlikNo, CONCAT(K.Adi, '' '', K.Soyadi) AS OgrenciAdiSoyadi,',
+    ' O.OkulAdi, O.OkulAdi AS TercihEttigiOkul, ', @gnl5_a, '.EkOkulTercihID AS EkOkulTercihi,',
+    ' ', @gnl5_a, '.HazirlikAtlamaSinavKazandiMi AS HazirlikAtlamaSinavSonucu, CONCAT(V.Adi, '' '', V.Soyadi) AS Velisi,',
+    ' V.ePosta AS VeliePosta, TEL.Telefon AS VeliCepTelefon, IFNULL(TEL.Telefon, V.ePosta) AS VeliIletisim',
     ' FROM GNL_AdayOgrenciler AO INNER JOIN GNL_Kisiler K ON K.KisiID = AO.AdayOgrenciID',
     ' INNER JOIN GNL_Okullar O ON O.OkulID = AO.OkulID INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = AO.DersYiliID',
-    ' LEFT JOIN GNL_AdayOgrenciOnaylari A ON A.AdayOgrenciID = AO.AdayOgrenciID',
-    ' WHERE (? IS NULL OR AO.OkulID = ?) AND (? IS NULL OR DY.EgitimYilID = ?) ', IFNULL(Sart, ''),
-    IF(IFNULL(`Order`, '') = '', '', CONCAT(' ORDER BY ', `Order`)));
+    ' LEFT JOIN GNL_AdayOgrenciOnaylari ', @gnl5_a, ' ON ', @gnl5_a, '.AdayOgrenciID = AO.AdayOgrenciID',
+    ' LEFT JOIN GNL_Kisiler V ON V.KisiID = AO.YakinID',
+    ' LEFT JOIN (SELECT KT.KisiID, MIN(CONCAT(IFNULL(TL.AlanKodu, ''''), TL.Telefon)) AS Telefon FROM GNL_KisiTelefonlari KT',
+    ' INNER JOIN GNL_Telefonlar TL ON TL.TelefonID = KT.TelefonID WHERE KT.KisiTelefonTuru = 5 GROUP BY KT.KisiID) TEL',
+    ' ON TEL.KisiID = AO.YakinID WHERE (? IS NULL OR AO.OkulID = ?) AND (? IS NULL OR DY.EgitimYilID = ?) ',
+    IF(IFNULL(Sart, '') = '', '', CONCAT('AND (', Sart, ')')), IF(IFNULL(`Order`, '') = '', '', CONCAT(' ORDER BY ', `Order`)));
   SET @gnl5_okul = OkulID, @gnl5_yil = EgitimYilID;
   PREPARE st FROM @gnl5_sql;
   EXECUTE st USING @gnl5_okul, @gnl5_okul, @gnl5_yil, @gnl5_yil;
