@@ -46,18 +46,28 @@ END //
 -- findHesapTarih names PRC_GNL_DevamsizlikUyariTarihi_Find_ByOgrenciIDDersYiliIDHesapTarih (67
 -- characters): MariaDB allows 64, so it can't be created (joined to SQL Server only).
 
--- the warnings of the students in the IDLIST (or of one student's ID given as text) in the year,
--- by student name (Order 1) or by date.
+-- the students of the IDLIST (or one student's ID given as text) warned in the year, one row per student as
+-- DevamsizlikDuzenleme_mn's grid shows them (Numarasi, Sinifi, Adi, Soyadi, the letter's date at steps 1-4 as
+-- Uyari1..Uyari4), in the sort-key control's order (0 number, 1 name, 2 surname, 3 class).
 CREATE PROCEDURE PRC_GNL_DevamsizlikUyariTarihleri_Find_ByOgrenciIDListDersYiliID(IN OgrenciIDList LONGTEXT, IN DersYiliID CHAR(36),
   IN `Order` SMALLINT)
 BEGIN
-  SELECT U.*, H.Aciklama, H.Sira, H.Baslangic, H.Bitis, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi
+  SELECT U.OgrenciID, MAX(OOB.Numarasi) AS Numarasi, MAX(S.SinifKodu) AS Sinifi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
+         MAX(IF(H.Sira = 1, DATE(U.Tarih), NULL)) AS Uyari1, MAX(IF(H.Sira = 2, DATE(U.Tarih), NULL)) AS Uyari2,
+         MAX(IF(H.Sira = 3, DATE(U.Tarih), NULL)) AS Uyari3, MAX(IF(H.Sira = 4, DATE(U.Tarih), NULL)) AS Uyari4
     FROM GNL_DevamsizlikUyariTarihleri U
     INNER JOIN GNL_HesaplamaAraliklari H ON H.HesapAralikID = U.HesapAralikID
     INNER JOIN GNL_Kisiler K ON K.KisiID = U.OgrenciID
+    LEFT JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciID = U.OgrenciID
+      AND OS.SinifID IN (SELECT S2.SinifID FROM GNL_Siniflar S2 WHERE S2.DersYiliID = DersYiliID)
+    LEFT JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+    LEFT JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
+    LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = U.OgrenciID AND OOB.OkulID = DY.OkulID
     WHERE H.DersYiliID = DersYiliID
       AND (FIND_IN_SET(U.OgrenciID, REPLACE(ExtractValue(OgrenciIDList, '//ID/@VALUE'), ' ', ',')) > 0 OR U.OgrenciID = OgrenciIDList)
-    ORDER BY IF(`Order` = 1, CONCAT(K.Adi, ' ', K.Soyadi), NULL), U.Tarih;
+    GROUP BY U.OgrenciID, K.Adi, K.Soyadi
+    ORDER BY CASE `Order` WHEN 1 THEN K.Adi WHEN 2 THEN K.Soyadi WHEN 3 THEN MAX(S.SinifKodu) ELSE LPAD(MAX(OOB.Numarasi), 10, '0') END,
+      K.Adi, K.Soyadi;
 END //
 
 -- the letters sent on Tarih: <IDLIST><DUD HesapAralikID=".." OgrenciID=".."/>...; Result 1 when saved.
