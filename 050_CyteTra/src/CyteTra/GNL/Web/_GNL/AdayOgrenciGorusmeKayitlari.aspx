@@ -9,6 +9,18 @@
     <gnl:bLabel ID="lblError" runat="server" />
     <asp:Label ID="lblUyari" runat="server" />
     <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <telerik:RadButton ID="btnKaydet" runat="server" />
-    <telerik:RadGrid ID="grdGorusmeler" runat="server" OnNeedDataSource="grdGorusmeler_NeedDataSource" OnItemDataBound="grdGorusmeler_ItemDataBound" OnItemCommand="grdGorusmeler_ItemCommand" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="bButton_Kaydet_Click" />
+    <telerik:RadGrid ID="grdGorusmeler" runat="server" OnNeedDataSource="grdGorusmeler_NeedDataSource" OnItemDataBound="grdGorusmeler_ItemDataBound" OnItemCommand="grdGorusmeler_ItemCommand">
+        <MasterTableView DataKeyNames="GorusmeID" AutoGenerateColumns="false">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="GorusmeID" DataField="GorusmeID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="GorusmeYapanKisiID" DataField="GorusmeYapanKisiID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="GorusmeTarihi" DataField="GorusmeTarihi" HeaderText="Tarih" />
+                <telerik:GridBoundColumn UniqueName="GorusmeYapan" DataField="GorusmeYapan" HeaderText="Görüşmeyi Yapan" />
+                <telerik:GridBoundColumn UniqueName="GorusmeNotu" DataField="GorusmeNotu" HeaderText="Görüşme" />
+                <telerik:GridButtonColumn UniqueName="Select" CommandName="Select" Text="Seç" />
+                <telerik:GridButtonColumn UniqueName="Delete" CommandName="Delete" Text="Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
 </asp:Content>
