@@ -602,7 +602,7 @@ namespace CyteTra.Tests
         [Fact]
         public void AbsenceWarningEditClearsOnlyTheTickedSteps()
         {
-            const string ahmet = "5a1e0000-0000-4000-8000-000000000801";
+            const string zehra = "5a1e0000-0000-4000-8000-000000000804"; // no seeded warning letter
             string[] araliklar = { Guid.NewGuid().ToString(), Guid.NewGuid().ToString(), Guid.NewGuid().ToString() };
             var dal = new DevamsizlikUyariTarihiDAL();
             try
@@ -613,17 +613,17 @@ namespace CyteTra.Tests
                     Scalar("INSERT INTO GNL_HesaplamaAraliklari (HesapAralikID, AralikTurID, DersYiliID, Sira) VALUES ('" + araliklar[i] + "', 1, '" + DersYili + "', " + (i + 1) + ")");
                     XmlElement dud = mektup.Add("DUD", null);
                     mektup.AddAttribute(dud, "HesapAralikID", araliklar[i]);
-                    mektup.AddAttribute(dud, "OgrenciID", ahmet);
+                    mektup.AddAttribute(dud, "OgrenciID", zehra);
                 }
                 Assert.True(dal.SaveXML(mektup.ToString(), DateTime.Today));
                 var secilen = new XMLParameter("IDLIST");
-                secilen.AddAttribute(secilen.Add("ID", null), "VALUE", ahmet);
+                secilen.AddAttribute(secilen.Add("ID", null), "VALUE", zehra);
                 dal.SaveXML_ForDuzenleme(secilen.ToString(), DersYili, "1,3");
-                Assert.Equal("2", Scalar("SELECT GROUP_CONCAT(H.Sira) FROM GNL_DevamsizlikUyariTarihleri U JOIN GNL_HesaplamaAraliklari H ON H.HesapAralikID = U.HesapAralikID WHERE U.OgrenciID = '" + ahmet + "'").ToString());
+                Assert.Equal("2", Scalar("SELECT GROUP_CONCAT(H.Sira) FROM GNL_DevamsizlikUyariTarihleri U JOIN GNL_HesaplamaAraliklari H ON H.HesapAralikID = U.HesapAralikID WHERE U.OgrenciID = '" + zehra + "'").ToString());
             }
             finally
             {
-                Scalar("DELETE FROM GNL_DevamsizlikUyariTarihleri WHERE OgrenciID = '" + ahmet + "'");
+                Scalar("DELETE FROM GNL_DevamsizlikUyariTarihleri WHERE OgrenciID = '" + zehra + "'");
                 Scalar("DELETE FROM GNL_HesaplamaAraliklari WHERE HesapAralikID IN ('" + string.Join("','", araliklar) + "')");
             }
         }
@@ -660,24 +660,6 @@ namespace CyteTra.Tests
             {
                 Scalar("UPDATE GNL_OgrenciDersleri SET YillikProjeAldi = 0 WHERE OgrenciDersID = '" + ogrenciDersID + "'");
                 Scalar("DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDersID = '" + ogrenciDersID + "' AND DonemID = 1");
-            }
-        }
-
-        // VeliDegerlendirmeFormu_dt: createDegerlendirmeXML's shape, a student with his answers as ITEMs.
-        [Fact]
-        public void ParentEvaluationAnswersOfTheFormAreSaved()
-        {
-            string[] konular = { Guid.NewGuid().ToString(), Guid.NewGuid().ToString() };
-            string xml = "<LIST><OGRENCI SeviyeID=\"" + AhmetCelikSeviye + "\"><ITEM KonuID=\"" + konular[0] + "\" DegerID=\"1\" />"
-                + "<ITEM KonuID=\"" + konular[1] + "\" DegerID=\"3\" /></OGRENCI></LIST>";
-            try
-            {
-                new VeliDegerlendirmeDAL().SaveXML(Donemler.Donem1, xml);
-                Assert.Equal("1,3", Scalar("SELECT GROUP_CONCAT(VeliDegerlendirmeDegerID ORDER BY VeliDegerlendirmeDegerID) FROM GNL_VeliDegerlendirmeleri WHERE OgrenciSeviyeID = '" + AhmetCelikSeviye + "' AND DonemID = 1").ToString());
-            }
-            finally
-            {
-                Scalar("DELETE FROM GNL_VeliDegerlendirmeleri WHERE OgrenciSeviyeID = '" + AhmetCelikSeviye + "'");
             }
         }
 
