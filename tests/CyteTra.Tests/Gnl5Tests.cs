@@ -191,6 +191,33 @@ namespace CyteTra.Tests
             }
         }
 
+        // TopluBilgiGirisi (bulk information entry): the fields that stand outside the class row and
+        // the school enrolment (here the bussed-pupil flag and the blood group) reach the student too.
+        [Fact]
+        public void BulkInformationEntrySavesTheFieldsOfTheStudentsOtherTables()
+        {
+            const string can = "5a1e0000-0000-4000-8000-000000000803";
+            var ogrenciler = new XMLParameter("IDLIST");
+            ogrenciler.AddAttribute(ogrenciler.Add("OGRENCILER", null), "OgrenciSeviyeID", "5a1e0000-0000-4000-8000-000000000823");
+            var bilgiler = new XMLParameter("IDLIST");
+            var e = bilgiler.Add("BILGILER", null);
+            bilgiler.AddAttribute(e, "Tasimali", "1");
+            bilgiler.AddAttribute(e, "KanGrubuID", "4");
+            bilgiler.AddAttribute(e, "Il", "");
+            try
+            {
+                Assert.Equal("", new TopluBilgiIslemeDAL().saveXML(ogrenciler.ToString(), bilgiler.ToString(), new XMLParameter("Table").ToString(), null, Okul));
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT Tasimali FROM KLS_Ogrenciler WHERE OgrenciID = '" + can + "'")));
+                Assert.Equal("4", Scalar("SELECT KanGrubuID FROM GNL_Nufuslar WHERE KisiID = '" + can + "'").ToString());
+                Assert.Equal("Konya", Scalar("SELECT Il FROM GNL_Nufuslar WHERE KisiID = '" + can + "'"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM KLS_Ogrenciler WHERE OgrenciID = '" + can + "'");
+                Scalar("UPDATE GNL_Nufuslar SET KanGrubuID = 3 WHERE KisiID = '" + can + "'");
+            }
+        }
+
         // The school choice of the message and password pages: the head's schools of the institution.
         [Fact]
         public void UsersSchoolsAreOfferedForMessages()
