@@ -236,9 +236,9 @@ BEGIN
     ORDER BY K.Adi, K.Soyadi, E.BaslangicZamani;
 END //
 
--- findOgretmenToplamSureler: each listed teacher's sessions between two times (an empty list: every
--- teacher), of the school given (through the lesson's year; NULL: any): the number of sessions, the
--- total minutes and hours, by name.
+-- findOgretmenToplamSureler: each listed teacher's sessions between two times (an empty list, or the
+-- page's <ID VALUE='0'/> for no teacher ticked: every teacher), of the school given (through the
+-- lesson's year; NULL: any): the number of sessions, the total minutes and hours, by name.
 CREATE PROCEDURE PRC_ETD_FindOgretmenToplamSureler(IN BasDate DATETIME, IN BitDate DATETIME,
   IN SelectedOgretmenXML LONGTEXT, IN OkulID CHAR(36))
 BEGIN
@@ -251,7 +251,7 @@ BEGIN
     LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = E.DersHavuzuID
     LEFT JOIN GNL_DersYillari DY ON DY.DersYiliID = DH.DersYiliID
     WHERE E.BaslangicZamani >= BasDate AND E.BaslangicZamani <= BitDate
-      AND (IFNULL(ExtractValue(SelectedOgretmenXML, 'count(//ID)'), 0) = 0
+      AND (IFNULL(ExtractValue(SelectedOgretmenXML, 'count(//ID)'), 0) = 0 OR ExtractValue(SelectedOgretmenXML, '//ID/@VALUE') = '0'
            OR INSTR(LOWER(SelectedOgretmenXML), LOWER(E.OgretmenID)) > 0)
       AND (OkulID IS NULL OR DY.OkulID = OkulID)
     GROUP BY E.OgretmenID, K.Adi, K.Soyadi

@@ -66,6 +66,19 @@ namespace CyteTra.Tests
             Assert.Equal("Öğretmen", dt.Rows[0]["Soyadi"]);
         }
 
+        // _ETD/EtutListe.aspx, monthly totals (grdAylik_NeedDataSource): with no teacher ticked the page
+        // sends <IDLIST><ID VALUE='0'/></IDLIST> and every teacher's sessions are totalled; a ticked
+        // teacher gives his alone.
+        [Fact]
+        public void MonthlyTotalsGiveEveryTeacherWhenNoneIsTicked()
+        {
+            DateTime bas = new DateTime(2025, 1, 1), bit = new DateTime(2026, 12, 31, 23, 59, 0);
+            DataTable hepsi = new EtutDAL().findOgretmenToplamSureler(bas, bit, "<IDLIST><ID VALUE='0'/></IDLIST>", Okul).Tables[0];
+            Assert.Equal(new[] { "Ayşe Yıldız", "Deneme Öğretmen" }, Column(hepsi, "OgretmenAdiSoyadi"));
+            DataTable biri = new EtutDAL().findOgretmenToplamSureler(bas, bit, "<IDLIST>\r\n<ID VALUE=\"" + DenemeOgretmen + "\"/></IDLIST>", Okul).Tables[0];
+            Assert.Equal(new[] { "3" }, Column(biri, "EtutSayisi"));
+        }
+
         // _ETUT/EtutOnlineBasvuru.aspx (Basvur / BasvuruIptal): a student applies to the group
         // session, sees it among their sessions, then cancels it.
         [Fact]
