@@ -602,7 +602,7 @@ namespace CyteTra.Tests
         [Fact]
         public void AbsenceWarningEditClearsOnlyTheTickedSteps()
         {
-            const string ahmet = "5a1e0000-0000-4000-8000-000000000801";
+            const string can = "5a1e0000-0000-4000-8000-000000000803"; // Can Doğan: no seeded warnings (Ahmet has two)
             string[] araliklar = { Guid.NewGuid().ToString(), Guid.NewGuid().ToString(), Guid.NewGuid().ToString() };
             var dal = new DevamsizlikUyariTarihiDAL();
             try
@@ -613,17 +613,17 @@ namespace CyteTra.Tests
                     Scalar("INSERT INTO GNL_HesaplamaAraliklari (HesapAralikID, AralikTurID, DersYiliID, Sira) VALUES ('" + araliklar[i] + "', 1, '" + DersYili + "', " + (i + 1) + ")");
                     XmlElement dud = mektup.Add("DUD", null);
                     mektup.AddAttribute(dud, "HesapAralikID", araliklar[i]);
-                    mektup.AddAttribute(dud, "OgrenciID", ahmet);
+                    mektup.AddAttribute(dud, "OgrenciID", can);
                 }
                 Assert.True(dal.SaveXML(mektup.ToString(), DateTime.Today));
                 var secilen = new XMLParameter("IDLIST");
-                secilen.AddAttribute(secilen.Add("ID", null), "VALUE", ahmet);
+                secilen.AddAttribute(secilen.Add("ID", null), "VALUE", can);
                 dal.SaveXML_ForDuzenleme(secilen.ToString(), DersYili, "1,3");
-                Assert.Equal("2", Scalar("SELECT GROUP_CONCAT(H.Sira) FROM GNL_DevamsizlikUyariTarihleri U JOIN GNL_HesaplamaAraliklari H ON H.HesapAralikID = U.HesapAralikID WHERE U.OgrenciID = '" + ahmet + "'").ToString());
+                Assert.Equal("2", Scalar("SELECT GROUP_CONCAT(H.Sira) FROM GNL_DevamsizlikUyariTarihleri U JOIN GNL_HesaplamaAraliklari H ON H.HesapAralikID = U.HesapAralikID WHERE U.OgrenciID = '" + can + "'").ToString());
             }
             finally
             {
-                Scalar("DELETE FROM GNL_DevamsizlikUyariTarihleri WHERE OgrenciID = '" + ahmet + "'");
+                Scalar("DELETE FROM GNL_DevamsizlikUyariTarihleri WHERE OgrenciID = '" + can + "'");
                 Scalar("DELETE FROM GNL_HesaplamaAraliklari WHERE HesapAralikID IN ('" + string.Join("','", araliklar) + "')");
             }
         }
