@@ -222,3 +222,12 @@ INSERT INTO GNL_Kullanicilar (KisiID, KurumID, KullaniciAdi, Sifre, SifreSurekli
 INSERT INTO GNL_OkulKullanicilari (OkulKullaniciID, OkulID, KisiID) VALUES
  ('5a1e0000-0000-4000-8006-000000000902', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8006-000000000901');
 INSERT INTO GNL_OkulKullaniciRolleri (OkulKullaniciID, RolID) VALUES ('5a1e0000-0000-4000-8006-000000000902', 19);
+
+-- One optical form layout (OptikFormTanimlari lists it; Copy/Varsayilan act on it): student number
+-- at columns 1-4, then MAT's 4 answers (5-8) and FİZ's 3 (9-11); Baslangic/Bitis as first drawn.
+INSERT INTO SNV_OptikFormlar (OptikFormID, SinavTurID, OptikFormKodu, OptikFormAdi, isFenrario, isDersBagimsizForm, SoruBaslamaSutun, TuretilenFormID) VALUES
+ (1, 2, 'DNM_STD', 'Deneme Standart Form', 0, 0, 5, NULL);
+INSERT INTO SNV_OptikFormDetaylari (OptikFormDetayID, OptikFormID, OptikFormAlanTurID, SinavDersSabitID, OptikFormAlanDBKarsilikID, Sira, Baslangic, Bitis, BaslangicOrg, BitisOrg) VALUES
+ (1, 1, 1, NULL, 2, 1, 1, 4, 1, 4),
+ (2, 1, 1, 1, NULL, 2, 5, 8, 5, 8),
+ (3, 1, 1, 2, NULL, 3, 9, 11, 9, 11);

@@ -19,6 +19,7 @@
     <MasterTableView>
         <Columns>
             <rad:GridBoundColumn UniqueName="OptikFormID" DataField="OptikFormID" Display="false" />
+            <rad:GridBoundColumn UniqueName="SinavTurID" DataField="SinavTurID" Display="false" />
             <rad:GridBoundColumn UniqueName="OptikFormKodu" DataField="OptikFormKodu" />
             <rad:GridBoundColumn UniqueName="OptikFormAdi" DataField="OptikFormAdi" />
         </Columns>
