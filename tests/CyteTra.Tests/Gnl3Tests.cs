@@ -462,11 +462,13 @@ namespace CyteTra.Tests
         public void AskerlikBelgesiGivesTheStudentThenTheSchoolPhonesAndHeads()
         {
             DataSet ds = new CyteTra.KRM.Report.RaporAskerlikBelgesi(DersYili, new CyteTra.KRM.Report.AskerlikBelgesiOptions())
-                .find("<IDLIST><ID VALUE='" + AhmetCelik + "'/></IDLIST>", DersYili);
+                .find("<IDLIST><ID VALUE='5a1e0000-0000-4000-8000-000000000821'/></IDLIST>", DersYili); // Ahmet's OgrenciSeviyeID, as the page's selector sends it
 
             Assert.Equal(4, ds.Tables.Count);
             Assert.Equal(AhmetCelik, ds.Tables[0].Rows.Cast<DataRow>().Single()["OgrenciID"].ToString());
             Assert.Equal(Okul, ds.Tables[1].Rows[0]["OkulID"].ToString());
+            var yillar = new CyteTra.KRM.Report.RaporSubReportAskerlikBelgesi_YilYilBasariDurumu { ID = AhmetCelik }; // the year-by-year table
+            Assert.Equal("9-A", yillar.getSiniflar().Single());
         }
 
         // /OdevTakip/OdevDegerlendirme_dt.aspx?OgretmenID=..: the teacher's homework grouped by level
