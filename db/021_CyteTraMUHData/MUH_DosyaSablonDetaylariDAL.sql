@@ -46,10 +46,11 @@ BEGIN
   SELECT D.* FROM MUH_DosyaSablonDetaylari D ORDER BY D.SablonID, D.SatirTipi, D.AlanSirasi;
 END //
 
--- findBySablonID: the template's fields in file order (row type, then position).
+-- findBySablonID: the template's fields in file order (row type, then position). DosyaSablonlari's grid reads
+-- AlanTipi/TextYonu/SatirTipi, BorcluDosyasiOlusturma's file writer AlanTipID/TextYonuID/SatirTipID: both given.
 CREATE PROCEDURE PRC_MUH_DosyaSablonDetaylari_FindBySablonID(IN SablonID CHAR(36))
 BEGIN
-  SELECT D.* FROM MUH_DosyaSablonDetaylari D WHERE D.SablonID = SablonID ORDER BY D.SatirTipi, D.AlanSirasi;
+  SELECT D.*, D.AlanTipi AS AlanTipID, D.TextYonu AS TextYonuID, D.SatirTipi AS SatirTipID FROM MUH_DosyaSablonDetaylari D WHERE D.SablonID = SablonID ORDER BY D.SatirTipi, D.AlanSirasi;
 END //
 
 -- findZorunluAlan: the named field of the template with BaslangicIndex, the 0-based column where

@@ -183,6 +183,16 @@ namespace CyteTra.Tests
             Assert.Equal("6", dal.getMaxFisNo());
         }
 
+        // BorcluDosyasiOlusturma (Yazdır): the debtor template's fields come with the type, direction and
+        // row-kind columns its file writer reads (AlanTipID, TextYonuID, SatirTipID).
+        [Fact]
+        public void DebtorTemplateFieldsGiveTheColumnsTheFileWriterReads()
+        {
+            DataRow alan = new MUH_DosyaSablonDetaylariDAL().findBySablonID("5a1e0000-0000-4000-8021-000000000032").Tables[0].Rows[0];
+            Assert.Equal("1-1", alan["AlanTipID"] + "-" + alan["SatirTipID"]);
+            Assert.Equal(alan["TextYonu"].ToString(), alan["TextYonuID"].ToString());
+        }
+
         // FirmaCariHesap: the firm's invoices with VAT against what was paid to it.
         [Fact]
         public void FirmAccountSummaryAndMovements()
