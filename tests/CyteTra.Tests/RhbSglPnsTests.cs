@@ -117,6 +117,26 @@ namespace CyteTra.Tests
             }
         }
 
+        // /_RHB/OnlineRehberlikTesti_Burdon.aspx?otId=..&tId=..: the third timer files the three sections' counts
+        // (PRC_RHB_BurdonSave), and the page's own check then finds the sitting, so it isn't sat twice.
+        [Fact]
+        public void BurdonSittingIsFiledAndFoundByThePagesCheck()
+        {
+            const string ogrenciTestId = "5a1e0000-0000-4000-8999-0000000000d1";
+            try
+            {
+                new OgrenciCevaplariDAL().Kayit("5a1e0000-0000-4000-8037-0000000000b1", ogrenciTestId, 40, 30, 20, 100, 75, 50, "", "", "", 75, "Çok dikkatli");
+                var dal = new DAL();
+                var cmd = dal.DALDatabase.GetSqlStringCommand("SELECT OgrenciTestID FROM RHB_BurdonTest WHERE OgrenciTestID=@OgrenciTestID");
+                dal.DALDatabase.AddInParameter(cmd, "@OgrenciTestID", DbType.String, ogrenciTestId);
+                Assert.Single(dal.DALDatabase.ExecuteDataSet(cmd).Tables[0].Rows);
+            }
+            finally
+            {
+                Sql("DELETE FROM RHB_BurdonTest WHERE OgrenciTestID = @p0", ogrenciTestId);
+            }
+        }
+
         [Fact]
         public void PnsBuildingWithFloorsIsMadePassiveAndAnEmptyOneIsDeleted()
         {
