@@ -4,20 +4,21 @@
 -- Proje_1-6 = 19-24, Performans_1-6 = 35-40, Perf_Odev_1-6 = 41-46). One mark per term grade and
 -- kind. Its delete is PRC_Genel_Delete. The grade entry saves through SaveXML:
 -- <root><ITEM isDelete="0|1" OgrenciDonemNotID=".." SinavTanimID="n" Puan="85.5"/>..</root>
--- (BaseNotGirisi.notDetayAdd): a mark is set, or removed (isDelete 1, or an empty Puan).
+-- (BaseNotGirisi.notDetayAdd): a mark is set, or removed (isDelete 1, or an empty Puan). Puan also
+-- carries the marks' values (Puanlar: G -777777777, R -888888888, M, -, K ...), hence DECIMAL(12,2).
 
 CREATE TABLE IF NOT EXISTS GNL_OgrenciDonemNotDetaylari (
   OgrenciDonemNotDetayID CHAR(36) NOT NULL PRIMARY KEY,
   OgrenciDonemNotID CHAR(36) NOT NULL,
   SinavTanimID INT NOT NULL,
-  Puan DECIMAL(6,2) NOT NULL,
+  Puan DECIMAL(12,2) NOT NULL,
   UNIQUE KEY UX_GNL_OgrenciDonemNotDetaylari (OgrenciDonemNotID, SinavTanimID)
 );
 
 DELIMITER //
 
 CREATE PROCEDURE PRC_GNL_OgrenciDonemNotDetay_Save(INOUT OgrenciDonemNotDetayID CHAR(36), IN OgrenciDonemNotID CHAR(36), IN SinavTanimID INT,
-  IN Puan DECIMAL(6,2))
+  IN Puan DECIMAL(12,2))
 BEGIN
   IF OgrenciDonemNotDetayID IS NULL THEN
     SET OgrenciDonemNotDetayID = IFNULL((SELECT D.OgrenciDonemNotDetayID FROM GNL_OgrenciDonemNotDetaylari D
@@ -46,7 +47,7 @@ BEGIN
        WHERE GNL_OgrenciDonemNotDetaylari.OgrenciDonemNotID = notID AND GNL_OgrenciDonemNotDetaylari.SinavTanimID = tanim;
     ELSE
       INSERT INTO GNL_OgrenciDonemNotDetaylari (OgrenciDonemNotDetayID, OgrenciDonemNotID, SinavTanimID, Puan)
-      VALUES (UUID(), notID, tanim, CAST(puan AS DECIMAL(6,2)))
+      VALUES (UUID(), notID, tanim, CAST(puan AS DECIMAL(12,2)))
       ON DUPLICATE KEY UPDATE Puan = VALUES(Puan);
     END IF;
     SET x = UpdateXML(x, '//ITEM[1]', '');
@@ -68,7 +69,7 @@ BEGIN
 END //
 
 -- find_ID: the term grade's mark of the kind (and of that value, when given).
-CREATE PROCEDURE PRC_GNL_OgrenciDonemNotDetay_FindByID(IN OgrenciDonemNotID CHAR(36), IN SinavTanimID INT, IN Puan DECIMAL(6,2))
+CREATE PROCEDURE PRC_GNL_OgrenciDonemNotDetay_FindByID(IN OgrenciDonemNotID CHAR(36), IN SinavTanimID INT, IN Puan DECIMAL(12,2))
 BEGIN
   SELECT D.OgrenciDonemNotDetayID, D.OgrenciDonemNotID, D.SinavTanimID, D.Puan
     FROM GNL_OgrenciDonemNotDetaylari D

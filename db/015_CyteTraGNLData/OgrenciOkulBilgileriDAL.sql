@@ -127,7 +127,7 @@ BEGIN
 END //
 
 -- the students of the year (of the kind of archive) whose name / surname / number / class lies
--- between MinValue and `MaxValue` (SelectionType 1 name, 2 surname, 3 number, 4 class code).
+-- between MinValue and `MaxValue` (SelectionType as OgrenciSiralamaAnahtar sends it: 0 number, 1 name, 2 surname, 3 class code).
 CREATE PROCEDURE PRC_GNL_Ogrenci_Find_forSiralamaAnahtari(IN DersYiliID CHAR(36), IN SelectionType SMALLINT, IN MinValue VARCHAR(100),
   IN `MaxValue` VARCHAR(100), IN OgrenciArsivTuru INT)
 BEGIN
@@ -139,10 +139,10 @@ BEGIN
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
     WHERE S.DersYiliID = DersYiliID AND (IFNULL(OgrenciArsivTuru, 0) = 0 OR OS.OgrenciArsivTurID = OgrenciArsivTuru)
       AND (IFNULL(MinValue, '') = '' OR CASE SelectionType WHEN 1 THEN K.Adi >= MinValue WHEN 2 THEN K.Soyadi >= MinValue
-             WHEN 3 THEN CAST(OOB.Numarasi AS UNSIGNED) >= CAST(MinValue AS UNSIGNED) ELSE S.SinifKodu >= MinValue END)
+             WHEN 0 THEN CAST(OOB.Numarasi AS UNSIGNED) >= CAST(MinValue AS UNSIGNED) ELSE S.SinifKodu >= MinValue END)
       AND (IFNULL(`MaxValue`, '') = '' OR CASE SelectionType WHEN 1 THEN K.Adi <= `MaxValue` WHEN 2 THEN K.Soyadi <= `MaxValue`
-             WHEN 3 THEN CAST(OOB.Numarasi AS UNSIGNED) <= CAST(`MaxValue` AS UNSIGNED) ELSE S.SinifKodu <= `MaxValue` END)
-    ORDER BY CASE SelectionType WHEN 1 THEN K.Adi WHEN 2 THEN K.Soyadi WHEN 4 THEN S.SinifKodu ELSE LPAD(OOB.Numarasi, 10, '0') END,
+             WHEN 0 THEN CAST(OOB.Numarasi AS UNSIGNED) <= CAST(`MaxValue` AS UNSIGNED) ELSE S.SinifKodu <= `MaxValue` END)
+    ORDER BY CASE SelectionType WHEN 1 THEN K.Adi WHEN 2 THEN K.Soyadi WHEN 3 THEN S.SinifKodu ELSE LPAD(OOB.Numarasi, 10, '0') END,
       K.Adi, K.Soyadi;
 END //
 

@@ -708,5 +708,51 @@ namespace CyteTra.Tests
                     Scalar("DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDersID = '" + ahmetMatematik + "' AND DonemID = 1");
             }
         }
+
+        // OgrenciSiralamaAnahtar (DevamsizlikDuzenleme_mn, Veliye_Devamsizlik_Mektubu_mn, GecmisYilSonuOrt_mn): its
+        // choices are 0 number, 1 first name, 2 surname, 3 class; a number range gives those students.
+        [Fact]
+        public void StudentRangeByNumberAndByClass()
+        {
+            var dal = new OgrenciOkulBilgileriDAL();
+            Assert.Equal(new[] { "Ahmet Çelik" }, Column(dal.find_forSiralamaAnahtari(DersYili, 0, "101", "101", OgrenciArsivTurleri.Normal).Tables[0], "AdiSoyadi"));
+            Assert.Equal(new[] { "9-B" }, Column(dal.find_forSiralamaAnahtari(DersYili, 3, "9-B", "9-B", OgrenciArsivTurleri.Normal).Tables[0], "SinifKodu").Distinct().ToArray());
+        }
+
+        // TopluNotGirisi (BaseNotGirisi.notDetayAdd): "G" (did not sit) goes out as Puanlar.Girmedi's number
+        // and must come back as that mark, not as a clipped score.
+        [Fact]
+        public void AbsentMarkOfAnExamIsKept()
+        {
+            const string ahmetMatematik = "5a1e0000-0000-4000-8015-3b01255dafc2";
+            string donemNot = Guid.NewGuid().ToString();
+            Scalar("INSERT INTO GNL_OgrenciDonemNotlari (OgrenciDonemNotID, OgrenciDersID, DonemID) VALUES ('" + donemNot + "', '" + ahmetMatematik + "', 2)");
+            var sb = new System.Text.StringBuilder();
+            using (XmlWriter w = XmlWriter.Create(sb))
+            {
+                w.WriteStartElement("KlasikTopluNotFisiDonemNotDetaylari");
+                w.WriteStartElement("ITEM");
+                w.WriteAttributeString("isDelete", "0");
+                w.WriteAttributeString("OgrenciDonemNotID", donemNot);
+                w.WriteAttributeString("SinavTanimID", ((int)SinavTanimlari.Yazili_1).ToString());
+                w.WriteAttributeString("Puan", Converter.SeperatorToSqlSeperator(Puanlar.FromString("G").ToString()));
+                w.WriteEndElement();
+                w.WriteEndElement();
+            }
+            var dal = new OgrenciDonemNotDetayDAL();
+            try
+            {
+                var tr = dal.getTransaction();
+                dal.save(sb.ToString(), Programlar.Program_Lise, tr);
+                tr.Commit();
+                decimal puan = Convert.ToDecimal(Scalar("SELECT Puan FROM GNL_OgrenciDonemNotDetaylari WHERE OgrenciDonemNotID = '" + donemNot + "'"));
+                Assert.Equal(Puanlar.Girmedi, puan);
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciDonemNotDetaylari WHERE OgrenciDonemNotID = '" + donemNot + "'");
+                Scalar("DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDonemNotID = '" + donemNot + "'");
+            }
+        }
     }
 }
