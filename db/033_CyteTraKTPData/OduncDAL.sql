@@ -238,7 +238,8 @@ END //
 
 -- SaveXML: the return page's <Table><KTPOduncler OduncID=".." IadeTarihi="yyyy-MM-dd HH:mm:ss"
 -- AlindigiYayinDurumID=".." CezaliGunSayisi=".." CezaAciklama=".." CezaliMi="1|0"/>...</Table>:
--- each loan is returned with those values and its publication is back on the shelf.
+-- each loan is returned with those values (the note's entities decoded: ExtractValue keeps them) and its
+-- publication is back on the shelf.
 CREATE PROCEDURE PRC_KTP_Odunc_SaveXML(IN OdunclerXML LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(OdunclerXML, 'count(//KTPOduncler)');
@@ -251,7 +252,8 @@ BEGIN
        SET O.IadeTarihi = NULLIF(ExtractValue(OdunclerXML, CONCAT('//KTPOduncler[', i, ']/@IadeTarihi')), ''),
            O.AlindigiYayinDurumID = NULLIF(ExtractValue(OdunclerXML, CONCAT('//KTPOduncler[', i, ']/@AlindigiYayinDurumID')), ''),
            O.CezaliGunSayisi = IFNULL(NULLIF(ExtractValue(OdunclerXML, CONCAT('//KTPOduncler[', i, ']/@CezaliGunSayisi')), ''), 0),
-           O.CezaAciklama = ExtractValue(OdunclerXML, CONCAT('//KTPOduncler[', i, ']/@CezaAciklama')),
+           O.CezaAciklama = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(OdunclerXML, CONCAT('//KTPOduncler[', i, ']/@CezaAciklama')),
+             '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&'),
            O.CezaliMi = IFNULL(NULLIF(ExtractValue(OdunclerXML, CONCAT('//KTPOduncler[', i, ']/@CezaliMi')), ''), 0)
      WHERE O.OduncID = odunc;
     SELECT O.YayinID INTO yayin FROM KTP_Oduncler O WHERE O.OduncID = odunc;

@@ -95,11 +95,12 @@ BEGIN
 END //
 
 -- OgretimPlaninaAktar: the question moves to the node of the active curriculum (with its outcomes,
--- <...KazanimID|DugumID=".."/>, and classification number) in the bank.
+-- <IDLIST><ID VALUE=".."/>...</IDLIST>, XMLList.getIDListAsXML of the chosen outcomes, and classification
+-- number) in the bank.
 CREATE PROCEDURE PRC_SB_Sorular_Save_ForAktarim(IN OkulSoruBankaID CHAR(36), IN SoruID CHAR(36), IN DugumID CHAR(36), IN KazanimXML LONGTEXT,
   IN TasnifNo VARCHAR(4000))
 BEGIN
-  DECLARE n INT DEFAULT IFNULL(ExtractValue(KazanimXML, 'count(//*[@KazanimID or @DugumID])'), 0);
+  DECLARE n INT DEFAULT IFNULL(ExtractValue(KazanimXML, 'count(//ID)'), 0);
   DECLARE i INT DEFAULT 1;
   UPDATE SB_Sorular S SET S.DugumID = DugumID, S.OkulSoruBankaID = IFNULL(OkulSoruBankaID, S.OkulSoruBankaID),
     S.TasnifNo = IFNULL(NULLIF(TasnifNo, ''), S.TasnifNo)
@@ -108,8 +109,7 @@ BEGIN
     DELETE FROM SB_SoruKazanimlari WHERE SB_SoruKazanimlari.SoruID = SoruID;
     WHILE i <= n DO
       INSERT INTO SB_SoruKazanimlari (SoruKazanimID, SoruID, KazanimID)
-        VALUES (UUID(), SoruID, IFNULL(NULLIF(ExtractValue(KazanimXML, CONCAT('//*[@KazanimID or @DugumID][', i, ']/@KazanimID')), ''),
-                                       ExtractValue(KazanimXML, CONCAT('//*[@KazanimID or @DugumID][', i, ']/@DugumID'))));
+        VALUES (UUID(), SoruID, ExtractValue(KazanimXML, CONCAT('//ID[', i, ']/@VALUE')));
       SET i = i + 1;
     END WHILE;
   END IF;

@@ -1,5 +1,6 @@
 -- GruplarDAL (RHB_Gruplar): the groups of a group definition (GrupBilgisi: the group's name).
--- SaveXML takes <Table><RHBGruplar GrupID GrupTanimID GrupBilgisi/>...</Table> (new or changed groups).
+-- SaveXML takes <Table><RHBGruplar GrupID GrupTanimID GrupBilgisi/>...</Table> (new or changed groups);
+-- the name's entities are decoded (ExtractValue keeps them).
 
 CREATE TABLE IF NOT EXISTS RHB_Gruplar (
   GrupID CHAR(36) NOT NULL,
@@ -26,7 +27,7 @@ BEGIN
   DECLARE n INT DEFAULT ExtractValue(GruplarXML, 'count(/*/*)');
   DECLARE i INT DEFAULT 1;
   WHILE i <= n DO
-    INSERT INTO RHB_Gruplar (GrupID, GrupTanimID, GrupBilgisi, KategoriID) VALUES (COALESCE(LOWER(NULLIF(ExtractValue(GruplarXML, CONCAT('/*/*[', i, ']/@GrupID')), '')), UUID()), LOWER(NULLIF(ExtractValue(GruplarXML, CONCAT('/*/*[', i, ']/@GrupTanimID')), '')), NULLIF(ExtractValue(GruplarXML, CONCAT('/*/*[', i, ']/@GrupBilgisi')), ''), LOWER(NULLIF(ExtractValue(GruplarXML, CONCAT('/*/*[', i, ']/@KategoriID')), '')))
+    INSERT INTO RHB_Gruplar (GrupID, GrupTanimID, GrupBilgisi, KategoriID) VALUES (COALESCE(LOWER(NULLIF(ExtractValue(GruplarXML, CONCAT('/*/*[', i, ']/@GrupID')), '')), UUID()), LOWER(NULLIF(ExtractValue(GruplarXML, CONCAT('/*/*[', i, ']/@GrupTanimID')), '')), NULLIF(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(GruplarXML, CONCAT('/*/*[', i, ']/@GrupBilgisi')), '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&'), ''), LOWER(NULLIF(ExtractValue(GruplarXML, CONCAT('/*/*[', i, ']/@KategoriID')), '')))
       ON DUPLICATE KEY UPDATE GrupTanimID = COALESCE(VALUES(GrupTanimID), GrupTanimID), GrupBilgisi = COALESCE(VALUES(GrupBilgisi), GrupBilgisi), KategoriID = COALESCE(VALUES(KategoriID), KategoriID);
     SET i = i + 1;
   END WHILE;

@@ -34,13 +34,15 @@ BEGIN
   END WHILE;
 END //
 
--- SaveSonuclarXML
+-- SaveSonuclarXML: <Table><RHBSonuclar OgrenciTestID Sonuc/>...</Table> (TestSonuclari_mn, the result
+-- text HtmlAttributeEncode'd: its entities are decoded, ExtractValue keeps them).
 CREATE PROCEDURE PRC_RHB_OgrenciTestleri_SaveSonuclarXML(IN SonuclarXML LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(SonuclarXML, 'count(/*/*)');
   DECLARE i INT DEFAULT 1;
   WHILE i <= n DO
-    UPDATE RHB_OgrenciTestleri OT SET OT.Sonuc = ExtractValue(SonuclarXML, CONCAT('/*/*[', i, ']/@Sonuc'))
+    UPDATE RHB_OgrenciTestleri OT SET OT.Sonuc = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(SonuclarXML, CONCAT('/*/*[', i, ']/@Sonuc')),
+        '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&#39;', ''''), '&amp;', '&')
       WHERE OT.OgrenciTestID = LOWER(ExtractValue(SonuclarXML, CONCAT('/*/*[', i, ']/@OgrenciTestID')));
     SET i = i + 1;
   END WHILE;

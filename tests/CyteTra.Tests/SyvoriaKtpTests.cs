@@ -67,18 +67,19 @@ namespace CyteTra.Tests
             xml.AddAttribute(row, "IadeTarihi", DateTime.Today.ToString("yyyy-MM-dd HH:mm:ss"));
             xml.AddAttribute(row, "AlindigiYayinDurumID", "1");
             xml.AddAttribute(row, "CezaliGunSayisi", gecikme.ToString());
-            xml.AddAttribute(row, "CezaAciklama", "");
+            xml.AddAttribute(row, "CezaAciklama", "Kapak yırtık & \"kirli\"");
             xml.AddAttribute(row, "CezaliMi", "1");
             dal.SaveXML(xml.ToString());
             try
             {
                 Assert.Empty(Rows(dal.Find_forDetay_ByOduncAlanKisiID(AhmetCelik)));
+                Assert.Equal("Kapak yırtık & \"kirli\"", Rows(dal.Find_OduncAldiklarim_By_KisiID(AhmetCelik)).Single(r => r["OduncID"].ToString() == AhmetinOduncu)["CezaAciklama"]);
                 DataRow yayin = Rows(new YayinDAL().get("5a1e0000-0000-4000-8033-000000000101")).Single();
                 Assert.True(Convert.ToBoolean(yayin["Iceride"]));
             }
             finally
             {
-                Sql("UPDATE KTP_Oduncler SET IadeTarihi = NULL, CezaliMi = 0, CezaliGunSayisi = 0, AlindigiYayinDurumID = NULL WHERE OduncID = @id", AhmetinOduncu);
+                Sql("UPDATE KTP_Oduncler SET IadeTarihi = NULL, CezaliMi = 0, CezaliGunSayisi = 0, AlindigiYayinDurumID = NULL, CezaAciklama = '' WHERE OduncID = @id", AhmetinOduncu);
                 Sql("UPDATE KTP_Yayinlar SET Iceride = 0 WHERE YayinID = @id", "5a1e0000-0000-4000-8033-000000000101");
             }
         }
