@@ -250,7 +250,8 @@ END //
 -- SaveXML: <SinavSorulari><SinavSoru SinavSoruID SinavID SoruID SinavSoruDurumID SinavDersID
 -- SoruTurID SoruPuani KayitEdilsin SoruAKitapcikSirasi SoruAdi/>...</SinavSorulari>: each question
 -- with KayitEdilsin 1 (or none) is inserted or updated (a new key when it has none), its bank
--- question taking the question type; each with KayitEdilsin 0 is taken out of the exam.
+-- question taking the question type; each with KayitEdilsin 0 is taken out of the exam. The typed
+-- SoruAdi comes back without the entities XmlWriter wrote (ExtractValue keeps them).
 CREATE PROCEDURE PRC_SNV_SinavSorulari_SaveXML(IN SinavSorulariXML LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(SinavSorulariXML, 'count(//*[@SoruID])');
@@ -276,7 +277,8 @@ BEGIN
           NULLIF(ExtractValue(SinavSorulariXML, CONCAT(p, 'SinavSoruDurumID')), ''),
           NULLIF(ExtractValue(SinavSorulariXML, CONCAT(p, 'SinavDersID')), ''),
           NULLIF(ExtractValue(SinavSorulariXML, CONCAT(p, 'SoruPuani')), ''),
-          NULLIF(ExtractValue(SinavSorulariXML, CONCAT(p, 'SoruAdi')), ''),
+          NULLIF(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(SinavSorulariXML, CONCAT(p, 'SoruAdi')),
+            '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&'), ''),
           NULLIF(ExtractValue(SinavSorulariXML, CONCAT(p, 'SoruAKitapcikSirasi')), ''),
           NULLIF(ExtractValue(SinavSorulariXML, CONCAT(p, 'SoruAKitapcikSirasi')), ''))
       ON DUPLICATE KEY UPDATE SoruID = VALUES(SoruID), SinavSoruDurumID = IFNULL(VALUES(SinavSoruDurumID), SinavSoruDurumID),

@@ -488,23 +488,42 @@ BEGIN
     ORDER BY K.Adi, K.Soyadi, SD.Sira;
 END //
 
--- Sinavlar_UpdateDugumlerFromCSV: <Nodes><Dugum SinavSoruID=".." DugumID=".." /></Nodes> (the
--- answer key's outcomes read from a CSV file): each question of the exam takes its node.
+-- Sinavlar_UpdateDugumlerFromCSV: the answer key read from a CSV file (SinavCevapAnahtari.checkFileStructure,
+-- HazirSinavlarBLL: <Nodes><Dugum SoruID=".." DugumAciklama=".." A_SIRA A_CVP [B_SIRA B_CVP ...] KAZANIM1
+-- KAZANIM2/>...</Nodes>, one per exam question in order): the exam's question of SoruID takes its order
+-- (X_SIRA) and right answer (X_CVP, 1 for A) in booklets A-D (KitapcikTurID 1-4), and the outcome
+-- node KAZANIM1 (when it is a node) with its bank question.
 CREATE PROCEDURE PRC_SNV_Sinavlar_UpdateDugumlerFromCSV(IN SinavID CHAR(36), IN XMLData LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(XMLData, 'count(//Dugum)');
   DECLARE i INT DEFAULT 1;
+  DECLARE k INT;
   DECLARE soru CHAR(36);
   DECLARE dugum CHAR(36);
+  DECLARE p VARCHAR(40);
+  DECLARE sira VARCHAR(10);
+  DECLARE cvp VARCHAR(10);
   WHILE i <= n DO
-    SET soru = NULLIF(ExtractValue(XMLData, CONCAT('//Dugum[', i, ']/@SinavSoruID')), '');
-    SET dugum = NULLIF(ExtractValue(XMLData, CONCAT('//Dugum[', i, ']/@DugumID')), '');
-    IF soru IS NULL THEN SET soru = NULLIF(ExtractValue(XMLData, CONCAT('//Dugum[', i, ']/SinavSoruID')), ''); END IF;
-    IF dugum IS NULL THEN SET dugum = NULLIF(ExtractValue(XMLData, CONCAT('//Dugum[', i, ']/DugumID')), ''); END IF;
-    UPDATE SNV_SinavSorulari SET SNV_SinavSorulari.DugumID = dugum
-      WHERE SNV_SinavSorulari.SinavID = SinavID AND SNV_SinavSorulari.SinavSoruID = soru;
-    UPDATE SB_Sorular SR INNER JOIN SNV_SinavSorulari SS ON SS.SoruID = SR.SoruID
-      SET SR.DugumID = dugum WHERE SS.SinavID = SinavID AND SS.SinavSoruID = soru AND dugum IS NOT NULL;
+    SET p = CONCAT('//Dugum[', i, ']/@');
+    SET soru = (SELECT SS.SinavSoruID FROM SNV_SinavSorulari SS
+                 WHERE SS.SinavID = SinavID AND SS.SoruID = ExtractValue(XMLData, CONCAT(p, 'SoruID')) LIMIT 1);
+    SET dugum = (SELECT D.DugumID FROM KA_Dugumler D WHERE D.DugumID = ExtractValue(XMLData, CONCAT(p, 'KAZANIM1')));
+    IF dugum IS NOT NULL THEN
+      UPDATE SNV_SinavSorulari SET SNV_SinavSorulari.DugumID = dugum WHERE SNV_SinavSorulari.SinavSoruID = soru;
+      UPDATE SB_Sorular SR INNER JOIN SNV_SinavSorulari SS ON SS.SoruID = SR.SoruID SET SR.DugumID = dugum WHERE SS.SinavSoruID = soru;
+    END IF;
+    SET k = 1;
+    WHILE k <= 4 DO
+      SET sira = NULLIF(ExtractValue(XMLData, CONCAT(p, CHAR(64 + k USING utf8mb4), '_SIRA')), ''),
+          cvp = NULLIF(ExtractValue(XMLData, CONCAT(p, CHAR(64 + k USING utf8mb4), '_CVP')), '');
+      IF k = 1 AND sira IS NOT NULL THEN
+        UPDATE SNV_SinavSorulari SET SNV_SinavSorulari.SoruAKitapcikcikSirasi = sira WHERE SNV_SinavSorulari.SinavSoruID = soru;
+      END IF;
+      UPDATE SNV_SinavKitapcikSorulari KS INNER JOIN SNV_SinavKitapciklari K ON K.SinavKitapcikID = KS.SinavKitapcikID AND K.KitapcikTurID = k
+        SET KS.Sira = IFNULL(sira, KS.Sira), KS.DogruCevap = IF(cvp IS NULL, KS.DogruCevap, CHAR(64 + cvp USING utf8mb4))
+        WHERE KS.SinavSoruID = soru;
+      SET k = k + 1;
+    END WHILE;
     SET i = i + 1;
   END WHILE;
 END //
