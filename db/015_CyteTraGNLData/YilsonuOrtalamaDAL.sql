@@ -230,8 +230,9 @@ BEGIN
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
     INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
-    LEFT JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS.OgrenciSeviyeID
-    WHERE DY.OkulID = OkulID AND DY.EgitimYilID = EgitimYilID AND (siniflar IS NULL OR FIND_IN_SET(S.SinifID, siniflar) > 0)
+    INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS.OgrenciSeviyeID
+    WHERE DY.OkulID = OkulID AND (EgitimYilID = 0 OR DY.EgitimYilID = EgitimYilID)
+      AND (siniflar IS NULL OR OS.OgrenciID IN (SELECT X.OgrenciID FROM GNL_OgrenciSeviyeleri X WHERE FIND_IN_SET(X.SinifID, siniflar) > 0))
     ORDER BY S.SeviyeID, S.SinifKodu, CAST(OOB.Numarasi AS UNSIGNED);
 END //
 

@@ -5,9 +5,16 @@
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <asp:DropDownList ID="DersYili_bDDL" runat="server" />
     <gnl:bActionBar ID="KilitIslemBActionBar" runat="server" OnActionBarClick="KilitIslemBActionBar_ActionBarClick" />
-    <gnl:bGrid ID="OgrenciBGrid" runat="server" OnNeedDataSource="OgrenciBGrid_NeedDataSource" OnItemDataBound="OgrenciBGrid_ItemDataBound">
-        <MasterTableView>
+    <gnl:bGrid ID="OgrenciBGrid" runat="server" AllowMultiRowSelection="true" OnNeedDataSource="OgrenciBGrid_NeedDataSource" OnItemDataBound="OgrenciBGrid_ItemDataBound">
+        <MasterTableView DataKeyNames="OgrenciSeviyeID">
             <Columns>
+                <rad:GridClientSelectColumn UniqueName="ClientSelectColumn" />
+                <rad:GridBoundColumn UniqueName="OgrenciSeviyeID" DataField="OgrenciSeviyeID" Display="false" />
+                <rad:GridBoundColumn UniqueName="EgitimYilID" DataField="EgitimYilID" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="YilsonuAgirlikliOrtalama" DataField="YilsonuAgirlikliOrtalama" />
                 <rad:GridTemplateColumn UniqueName="Kilit">
                     <ItemTemplate>
                         <gnl:bCheckBox ID="chkKilit" runat="server" />
