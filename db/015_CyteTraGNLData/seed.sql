@@ -619,6 +619,10 @@ INSERT INTO GNL_OgrenciDersGruplari (OgrenciDersGrupID, OgrenciDersGrupTanimID, 
 INSERT INTO GNL_GelirDurumlari (GelirDurumuID, GelirDurumu) VALUES
  (0, 'Belirtilmemiş'), (1, 'Geliri yok'), (2, 'Düşük'), (3, 'Orta'), (4, 'Yüksek');
 UPDATE GNL_Yakinlar SET GelirDurumuID = 3 WHERE YakinID = '5a1e0000-0000-4000-8000-000000000831';
+-- Two topics of the year for the parent evaluation form (VeliDegerlendirmeFormu_dt lists them to answer).
+INSERT INTO GNL_VeliDegerlendirmeKonulari (VeliDegerlendirmeKonuID, DersYiliID, KonuAdi, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000200000111', '5a1e0000-0000-4000-8000-000000000d01', 'Ödevlerini düzenli yapar', 1),
+ ('5a1e0000-0000-4000-8015-000200000112', '5a1e0000-0000-4000-8000-000000000d01', 'Okula isteyerek gelir', 2);
 -- GNL-1's rows (keys 5a1e0000-0000-4000-8015-000000001xxx): what the group's list pages show.
 -- The institution's main building (BinaBilgisi_dt/_mn): permanent, the ministry's (ALRINIA), no
 -- rent, central heating (Kaloriferli, fuel Diger), three floors, land bought.
@@ -718,6 +722,13 @@ INSERT INTO GNL_DersIcerikleri (DersIcerikID, SinifDersID, OgretmenID, Tarih, Ba
 INSERT INTO GNL_DersIcerikDosyalari (DersIcerikDosyaID, DersIcerikID, DosyaAdi, DosyaBoyutu, DosyaUrl, DosyaTipi, DosyaTuru, DosyaUzantisi) VALUES
  ('5a1e0000-0000-4000-8015-000200000092', '5a1e0000-0000-4000-8015-000200000091', 'Kümeler videosu', 0, 'https://example.org/kumeler', NULL, 3, NULL);
 
+-- Letters sent at the year's absence warning steps (GNL-5's steps ..5061 = 1, ..5062 = 2; see the file's end): Ahmet
+-- was warned at steps 1 and 2, Elif at step 1 (DevamsizlikDuzenleme_mn lists and clears them).
+INSERT INTO GNL_DevamsizlikUyariTarihleri (DevamsizlikUyariTarihID, OgrenciID, HesapAralikID, Tarih) VALUES
+ ('5a1e0000-0000-4000-8015-000200000123', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8015-000000005061', '2025-11-10'),
+ ('5a1e0000-0000-4000-8015-000200000124', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8015-000000005062', '2025-12-08'),
+ ('5a1e0000-0000-4000-8015-000200000125', '5a1e0000-0000-4000-8000-000000000802', '5a1e0000-0000-4000-8015-000000005061', '2025-11-10');
+
 -- Room kinds (SNV_MekanTurleri, MekanTurDAL.sql's) that BinaKullanimi_mn lists, one count each;
 -- INSERT IGNORE, as the kinds' own group may seed the same ones.
 INSERT IGNORE INTO SNV_MekanTurleri (MekanTurID, MekanTurAdi) VALUES (1, 'Derslik'), (2, 'Laboratuvar'), (3, 'Spor Salonu');
@@ -764,6 +775,20 @@ INSERT INTO GNL_VeliMektuplari (VeliMektupID, Metin, Tarih, Konu, Sayi, DersYili
    'Veli toplantısı', '2025/12', '5a1e0000-0000-4000-8000-000000000d01');
 INSERT INTO GNL_VeliMektupDetaylari (VeliMektupDetayID, VeliMektupID, OgrenciID) VALUES
   ('5a1e0000-0000-4000-8015-000000005052', '5a1e0000-0000-4000-8015-000000005051', '5a1e0000-0000-4000-8000-000000000801');
+-- The year's four absence warning steps (HesaplamaAraligiDAL, kind 6 ZorunluDevamsizlik, as the year's
+-- absence settings save them) and Zehra Koç (9-B) absent a week, so the absence letter
+-- (Veliye_Devamsizlik_Mektubu_mn) lists Ahmet Çelik (2 days, step 1) and Zehra Koç (5 days, step 2).
+INSERT INTO GNL_HesaplamaAraliklari (HesapAralikID, AralikTurID, DersYiliID, Baslangic, Bitis, Aciklama, Sira) VALUES
+  ('5a1e0000-0000-4000-8015-000000005061', 6, '5a1e0000-0000-4000-8000-000000000d01', 1, 4.5, '1. Uyarı', 1),
+  ('5a1e0000-0000-4000-8015-000000005062', 6, '5a1e0000-0000-4000-8000-000000000d01', 5, 9.5, '2. Uyarı', 2),
+  ('5a1e0000-0000-4000-8015-000000005063', 6, '5a1e0000-0000-4000-8000-000000000d01', 10, 19.5, '3. Uyarı', 3),
+  ('5a1e0000-0000-4000-8015-000000005064', 6, '5a1e0000-0000-4000-8000-000000000d01', 20, 180, '4. Uyarı', 4);
+INSERT INTO GNL_OgrenciDevamsizliklari (OgrenciDevamsizlikID, DersYiliID, OgrenciID, Tarih, DevamsizlikKodID, DevamsizlikPeriyodID, Aciklama) VALUES
+  ('5a1e0000-0000-4000-8015-000000005065', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000804', '2025-11-17', 2, 1, NULL),
+  ('5a1e0000-0000-4000-8015-000000005066', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000804', '2025-11-18', 2, 1, NULL),
+  ('5a1e0000-0000-4000-8015-000000005067', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000804', '2025-11-19', 2, 1, NULL),
+  ('5a1e0000-0000-4000-8015-000000005068', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000804', '2025-11-20', 2, 1, NULL),
+  ('5a1e0000-0000-4000-8015-000000005069', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000804', '2025-11-21', 2, 1, NULL);
 -- SMS-MOBIL-ADMIN-OTHER (issue 29; keys 5a1e0000-0000-4000-8015-0000000029xx): the modules the
 -- menus seed uses (4, 9), an installed version, academic-event headings, a council's minutes
 -- with the class teacher's view on Ahmet Çelik, the canteen's meals with Ahmet's passes today and
@@ -855,3 +880,9 @@ INSERT INTO GNL_SinavTakvimi (SinavTakvimiID, OkulID, DonemID, SinifID, DersID, 
  ('5a1e0000-0000-4000-8015-0000000f0001', '5a1e0000-0000-4000-8000-000000000001', 1, '5a1e0000-0000-4000-8000-000000000601', '5a1e0000-0000-4000-8000-000000000611', '2025-11-04', '5a1e0000-0000-4000-8009-000000000112', 1),
  ('5a1e0000-0000-4000-8015-0000000f0002', '5a1e0000-0000-4000-8000-000000000001', 1, '5a1e0000-0000-4000-8000-000000000601', '5a1e0000-0000-4000-8000-000000000613', '2025-11-06', '5a1e0000-0000-4000-8009-000000000134', 1),
  ('5a1e0000-0000-4000-8015-0000000f0003', '5a1e0000-0000-4000-8000-000000000001', 1, '5a1e0000-0000-4000-8000-000000000602', '5a1e0000-0000-4000-8000-000000000611', '2025-11-04', '5a1e0000-0000-4000-8009-000000000122', 1);
+
+-- GNL-2: the two warning steps the letters above name, as GNL-5's rows give them (branch gnl3); IGNORE keeps
+-- GNL-5's own rows where they are already in.
+INSERT IGNORE INTO GNL_HesaplamaAraliklari (HesapAralikID, AralikTurID, DersYiliID, Baslangic, Bitis, Aciklama, Sira) VALUES
+  ('5a1e0000-0000-4000-8015-000000005061', 6, '5a1e0000-0000-4000-8000-000000000d01', 1, 4.5, '1. Uyarı', 1),
+  ('5a1e0000-0000-4000-8015-000000005062', 6, '5a1e0000-0000-4000-8000-000000000d01', 5, 9.5, '2. Uyarı', 2);
