@@ -185,22 +185,20 @@ BEGIN
     ORDER BY T.SinifKodu, CAST(T.Numarasi AS UNSIGNED);
 END //
 
--- Find_Rapor_SinifDersBasariAnalizi: the listed classes' lessons (DERSLER) and, per class, lesson
--- and sex, how many students have each term grade 0..5 (cnt0..cnt5) and how many passed or failed.
+-- Find_Rapor_SinifDersBasariAnalizi: three tables in the order RaporSinifDersBasariAnalizi names them:
+-- the listed classes (SINIFLAR); per class, lesson and sex, how many students have each term grade
+-- 0..5 (cnt0..cnt5) and how many passed or failed (ISTATISTIKLER); the classes' lessons (DERSLER).
 CREATE PROCEDURE PRC_KRM_Rapor_SinifDersBasariAnalizi_Report(IN DersYiliID CHAR(36), IN SiniflarXML LONGTEXT, IN Donem INT, IN ArsivTurID INT)
 BEGIN
-  SELECT DISTINCT S.SinifID, S.SinifKodu, DH.DersID, D.DersAdi
+  SELECT S.SinifID, S.SinifKodu, S.SinifAdi
     FROM GNL_Siniflar S
-    INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = S.SinifID
-    INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
-    INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
     WHERE S.DersYiliID = DersYiliID AND FN_KRM_XmlIcinde(SiniflarXML, S.SinifID)
-    ORDER BY S.SinifKodu, D.DersAdi;
+    ORDER BY S.SinifKodu;
   SELECT V.SinifID, V.SinifKodu, DH.DersID, D.DersAdi, V.CinsiyetID,
          SUM(DN.DonemNotu = '0') AS cnt0, SUM(DN.DonemNotu = '1') AS cnt1, SUM(DN.DonemNotu = '2') AS cnt2,
          SUM(DN.DonemNotu = '3') AS cnt3, SUM(DN.DonemNotu = '4') AS cnt4, SUM(DN.DonemNotu = '5') AS cnt5,
-         SUM(DN.PuanOrtalamasi >= IFNULL(DH.SinifGecmePuani, 50)) AS ToplamBasarili,
-         SUM(DN.PuanOrtalamasi < IFNULL(DH.SinifGecmePuani, 50)) AS ToplamBasarisiz
+         IFNULL(SUM(DN.PuanOrtalamasi >= IFNULL(DH.SinifGecmePuani, 50)), 0) AS ToplamBasarili,
+         IFNULL(SUM(DN.PuanOrtalamasi < IFNULL(DH.SinifGecmePuani, 50)), 0) AS ToplamBasarisiz
     FROM V_KRM_OgrenciSeviyeleri V
     INNER JOIN GNL_OgrenciDersleri OD ON OD.OgrenciSeviyeID = V.OgrenciSeviyeID
     INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OD.DersHavuzuID
@@ -210,6 +208,13 @@ BEGIN
       AND (ArsivTurID IS NULL OR V.OgrenciArsivTurID = ArsivTurID)
     GROUP BY V.SinifID, V.SinifKodu, DH.DersID, D.DersAdi, V.CinsiyetID
     ORDER BY V.SinifKodu, D.DersAdi, V.CinsiyetID;
+  SELECT DISTINCT DH.DersID, D.DersAdi
+    FROM GNL_Siniflar S
+    INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = S.SinifID
+    INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
+    INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
+    WHERE S.DersYiliID = DersYiliID AND FN_KRM_XmlIcinde(SiniflarXML, S.SinifID)
+    ORDER BY D.DersAdi;
 END //
 
 DELIMITER ;
