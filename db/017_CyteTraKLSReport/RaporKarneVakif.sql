@@ -44,7 +44,7 @@ END //
 
 CREATE PROCEDURE PRC_KLS_Rapor_KarneVakif_SosyalBeceriBilgisi_SubReport(IN OgrenciSeviyeID CHAR(36))
 BEGIN
-  SELECT D.OgrenciDavranisID, D.Sira, D.DavranisTanimi, N1.DavranisNotID AS Donem1Notu, N2.DavranisNotID AS Donem2Notu
+  SELECT D.OgrenciDavranisID, D.Sira, D.DavranisTanimi, N1.DavranisNotID AS Donem1DavranisNotu, N2.DavranisNotID AS Donem2DavranisNotu
     FROM GNL_OgrenciSeviyeleri OS
     INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
     INNER JOIN KLS_OgrenciDavranislari D ON D.DersYiliID = S.DersYiliID
