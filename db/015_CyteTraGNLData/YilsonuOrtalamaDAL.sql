@@ -278,7 +278,7 @@ DELIMITER ;
 -- pupils of the archive kind asked for).
 DELIMITER //
 
--- find_IlkOgretimNotDurumCizelgesi: the chosen students (<IDLIST><ID VALUE=".."/></IDLIST>) with
+-- find_IlkOgretimNotDurumCizelgesi: the students picked in OgrenciSelector (their OgrenciSeviyeIDs, <IDLIST><ID VALUE=".."/></IDLIST>) with
 -- their year-end average (OrtalamaTipi 1: arithmetic, else weighted), class, number and guardian.
 CREATE PROCEDURE PRC_KLS_Rapor_IlkogretimNotDurumCizelgesi_Report(IN OgrencilerXML LONGTEXT, IN OrtalamaTipi INT,
   IN DersYiliID VARCHAR(36), IN OgrenciArsivTuru INT)
@@ -298,7 +298,7 @@ BEGIN
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
     LEFT JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS.OgrenciSeviyeID
-    WHERE FIND_IN_SET(OS.OgrenciID, ogrenciler) > 0 AND S.DersYiliID = DersYiliID
+    WHERE FIND_IN_SET(OS.OgrenciSeviyeID, ogrenciler) > 0 AND S.DersYiliID = DersYiliID
       AND (OgrenciArsivTuru IS NULL OR OS.OgrenciArsivTurID = OgrenciArsivTuru)
     ORDER BY S.SeviyeID, S.SinifKodu, CAST(OOB.Numarasi AS UNSIGNED);
 END //
