@@ -764,6 +764,12 @@ INSERT INTO GNL_GelisGidisBilgileri (GelisGidisBilgiID, GelisGidisIslemTurID, Og
   ('5a1e0000-0000-4000-8015-000000005031', 2, '5a1e0000-0000-4000-8000-000000000806', 0, 'Atatürk Ortaokulu', '700101', '2025-09-01'),
   ('5a1e0000-0000-4000-8015-000000005032', 2, '5a1e0000-0000-4000-8000-000000000807', 0, 'Ataturk Ortaokulu', '700101', '2025-09-01'),
   ('5a1e0000-0000-4000-8015-000000005033', 1, '5a1e0000-0000-4000-8000-000000000808', 0, 'Cumhuriyet Anadolu Lisesi', '700202', '2025-11-03');
+-- The certificate (GelisGidisBelgeTurID 2, Tasdikname) given to the one who went: the graduation-status
+-- letter (MezuniyetDurumuBildirmeBelgesi.rpt) prints only for a student with one.
+INSERT INTO GNL_GelisGidisBilgileri (GelisGidisBilgiID, GelisGidisIslemTurID, OgrenciID, GelisGidisBelgeTurID, IlceID, Okul, ALRINIAKodu,
+  BelgeTarihi, OgrenciOkulBilgiID) VALUES
+  ('5a1e0000-0000-4000-8015-000000005034', 1, '5a1e0000-0000-4000-8000-000000000808', 2, 0, 'Cumhuriyet Anadolu Lisesi', '700202',
+   '2025-11-03', '5a1e0000-0000-4000-8000-000000000818');
 -- An application to move here from another school (NakilGelenOgrencilerDAL), sitting in 9-B for now.
 INSERT INTO GNL_NakilGelenOgrenciler (NakilGelenOgrenciID, Adi, Soyadi, TCKimlikNo, OkulAdi, OkulAdresi, OkulTel, SinifSube, OkulNo,
     BasvuruTarihi, GeciciSinifID, NakilGelebilirMi, CinsiyetID, ALRINIAKodu, BelgeTarihi, BelgeVerilisTarihi, BelgeSayi) VALUES
