@@ -160,6 +160,8 @@ namespace CyteTra.KLS.Report.Raporlar
             this.lblDersAdi2 = new Label();
             this.lblDigerBilgiler1 = new Label();
             this.txtYabanciDil1 = new TextBox();
+            this.txtOnay1 = new TextBox();
+            this.txtOnay2 = new TextBox();
             this.lblDigerBilgilerText = new Label();
             this.lblDersAdi23 = new Label();
             this.lblDersAdi24 = new Label();
@@ -287,7 +289,7 @@ namespace CyteTra.KLS.Report.Raporlar
                 this.lblSinif7Text, this.lblSinif5Text, this.lblDevamsizText, this.lblSinif4OrtAciklama, this.lblSinif5OrtAciklama, this.lblSinif6OrtAciklama,
                 this.lblSinif7OrtAciklama, this.lblTurkce6Notu, this.lblTurkce7Notu, this.lblMatematik6Notu, this.lblMatematik7Notu, this.lblYabanciDil6Notu,
                 this.lblYabanciDil7Notu, this.lblFen6Notu, this.lblFen7Notu, this.lblResim6Notu, this.lblResim7Notu, this.lblMuzik6Notu,
-                this.lblMuzik7Notu, this.lblDersAdi2, this.lblDigerBilgiler1, this.txtYabanciDil1, this.lblDigerBilgilerText, this.lblDersAdi23,
+                this.lblMuzik7Notu, this.lblDersAdi2, this.lblDigerBilgiler1, this.txtYabanciDil1, this.txtOnay1, this.txtOnay2, this.lblDigerBilgilerText, this.lblDersAdi23,
                 this.lblDersAdi24, this.lblDersAdi25, this.lblDers24Yariyil1Notu, this.lblDers23Yariyil1Notu, this.lblDers25Yariyil1Notu, this.lblDers25Yariyil2Notu,
                 this.lblDers24Yariyil2Notu, this.lblDers23Sinavlar, this.lblDers24Sinavlar, this.lblDers23Yariyil2Notu, this.lblDers25Sinavlar, this.lblSinif4Text,
                 this.lblDigerBilgiler2, this.lblDigerBilgiler3, this.lblDigerBilgiler4, this.subReportOncekiYillar, this.lblDers1Projeler, this.lblDers2Projeler,
@@ -488,6 +490,8 @@ namespace CyteTra.KLS.Report.Raporlar
             this.lblDersAdi2.DataField = "DersAdi";
             this.lblDigerBilgiler1.Name = "lblDigerBilgiler1";
             this.txtYabanciDil1.Name = "txtYabanciDil1";
+            this.txtOnay1.Name = "txtOnay1";
+            this.txtOnay2.Name = "txtOnay2";
             this.lblDigerBilgilerText.Name = "lblDigerBilgilerText";
             this.lblDersAdi23.Name = "lblDersAdi23";
             this.lblDersAdi23.DataField = "DersAdi";
