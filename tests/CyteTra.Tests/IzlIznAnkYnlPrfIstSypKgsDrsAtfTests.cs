@@ -15,6 +15,8 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Data.AkademikTakipFormlari;
 using CyteTra.GNL.Entities;
+using CyteTra.GNL.Report.GNL;
+using CyteTra.ETK.Data;
 using CyteTra.IZL.Data;
 using CyteTra.IZN.Data;
 using CyteTra.KGS.Data;
@@ -419,6 +421,50 @@ namespace CyteTra.Tests
             DataSet ds = new CezaYatiliOgrenciSelectorDAL(p).find();
             Assert.Equal(4, ds.Tables[0].Rows.Count);
             Assert.Equal(6, (int)ds.Tables[1].Rows[0][0]);
+        }
+            // Jobs recorded as "no error", checked again (sixth pass): the data calls under the pages' actions.
+
+        // _GNL/TopluKulupAtama: a row's Kaydet assigns the student to the chosen club for the chosen term
+        // (SaveOgrenciKulup; MariaDB refused the key passed as a plain input to the procedure's INOUT).
+        [Fact]
+        public void ClubIsAssignedToOneStudentForATerm()
+        {
+            const string ahmet9A = "5a1e0000-0000-4000-8000-000000000821", satranc = "5a1e0000-0000-4000-8058-000000000001";
+            try
+            {
+                Assert.True(new OgrenciKulupDAL().SaveOgrenciKulup(ahmet9A, satranc, 2));
+                Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GNL_OgrenciKulupleri WHERE OgrenciSeviyeID = '" + ahmet9A + "' AND KulupID = '" + satranc + "' AND DonemID = 2")));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciKulupleri WHERE OgrenciSeviyeID = '" + ahmet9A + "' AND KulupID = '" + satranc + "' AND DonemID = 2");
+            }
+        }
+
+        // _GNL/Reports/SinifDersBasariAnalizi_rpt: the report reads three tables (classes, counts, lessons).
+        [Fact]
+        public void ClassLessonSuccessAnalysisGivesClassesCountsAndLessons()
+        {
+            DataSet ds = new RaporSinifDersBasariAnalizi(new RaporSinifDersBasariAnaliziOptions
+            { SiniflarXML = XMLList.getIDListAsXML(new List<string> { Sinif9A }), DersYiliID = DersYili, Donem = 1, KurumGrup = KurumGruplari.OrtaOgretim }).find();
+            Assert.Equal(new[] { "9-A" }, Column(ds, "SinifKodu"));
+            Assert.Contains("Türk Dili ve Edebiyatı", ds.Tables[2].Rows.Cast<DataRow>().Select(r => r["DersAdi"].ToString()));
+        }
+
+        // _GNL/TopluGecmisYilOrtKilit_mn: Göster with "all years" (0) lists the averages of the chosen class's students.
+        [Fact]
+        public void PastYearAveragesOfAClassAreListedForAllYears()
+        {
+            DataSet ds = new YilsonuOrtalamaDAL().find(Okul, XMLList.getIDListAsXML(new List<string> { Sinif9A }), 0, 2025);
+            Assert.Equal(new[] { "Ahmet", "Elif", "Can" }, Column(ds, "Adi"));
+        }
+
+        // _KLS/Reports/IlkogretimNotDurumCizelgesi.rpt: the sheet of the student picked in OgrenciSelector (its OgrenciSeviyeID).
+        [Fact]
+        public void GradeStatusSheetHasTheStudentPickedInTheSelector()
+        {
+            DataSet ds = new YilsonuOrtalamaDAL().find_IlkOgretimNotDurumCizelgesi(XMLList.getIDListAsXML(new List<string> { "5a1e0000-0000-4000-8000-000000000821" }), 2, DersYili, 1);
+            Assert.Equal(new[] { "Ahmet" }, Column(ds, "OgrenciAdi"));
         }
     }
 }
