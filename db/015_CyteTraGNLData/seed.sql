@@ -729,6 +729,10 @@ INSERT INTO GNL_DevamsizlikUyariTarihleri (DevamsizlikUyariTarihID, OgrenciID, H
  ('5a1e0000-0000-4000-8015-000200000124', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8015-000000005062', '2025-12-08'),
  ('5a1e0000-0000-4000-8015-000200000125', '5a1e0000-0000-4000-8000-000000000802', '5a1e0000-0000-4000-8015-000000005061', '2025-11-10');
 
+-- The head also holds the activities role (Rol.Etkinlikler = 256), which _Etkinlik/GenelFotograflar_mn asks for
+-- before it shows the delete column and deletes a photo.
+INSERT INTO GNL_OkulKullaniciRolleri (OkulKullaniciID, RolID) VALUES ('5a1e0000-0000-4000-8000-000000000201', 256);
+
 -- Room kinds (SNV_MekanTurleri, MekanTurDAL.sql's) that BinaKullanimi_mn lists, one count each;
 -- INSERT IGNORE, as the kinds' own group may seed the same ones.
 INSERT IGNORE INTO SNV_MekanTurleri (MekanTurID, MekanTurAdi) VALUES (1, 'Derslik'), (2, 'Laboratuvar'), (3, 'Spor Salonu');

@@ -11,9 +11,12 @@
     <gnl:bDateTimePicker ID="dtpEklenmeTarihi" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick1" />
     <gnl:bGrid ID="BGrid1" runat="server" OnItemDataBound="BGrid1_ItemDataBound" OnNeedDataSource="BGrid1_NeedDataSource" OnItemCommand="BGrid1_ItemCommand">
-        <MasterTableView>
+        <MasterTableView DataKeyNames="FotografID">
             <Columns>
-                <rad:GridBoundColumn UniqueName="Sil" DataField="Sil" />
+                <rad:GridBoundColumn UniqueName="FotografID" DataField="FotografID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" HeaderText="Etkinlik_GenelFotograflar_Aciklama" />
+                <rad:GridBoundColumn UniqueName="EklenmeTarihi" DataField="EklenmeTarihi" HeaderText="Etkinlik_GenelFotograflar_EklenmeTarihi" DataFormatString="{0:dd.MM.yyyy}" />
+                <rad:GridButtonColumn UniqueName="Sil" CommandName="Delete" Text="Sil" />
                 <rad:GridTemplateColumn UniqueName="Fotograf">
                     <ItemTemplate>
                         <asp:ImageButton ID="Image" runat="server" />
