@@ -9,11 +9,17 @@
 <gnl:bLabel ID="lblDersGrubu" runat="server" />
 <gnl:bDropDownList ID="seviyeDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="seviyeDdl_SelectedIndexChanged" />
 <gnl:bCheckBox ID="chksiniftumu" runat="server" />
+<gnl:bButton ID="AraBButton" runat="server" OnClick="AraBButton_Click" />
 <gnl:bGrid ID="BGrid" runat="server" OnNeedDataSource="BGrid_NeedDataSource" OnSortCommand="BGrid_SortCommand" OnSelectedIndexChanged="BGrid_SelectedIndexChanged">
     <MasterTableView>
         <Columns>
             <rad:GridTemplateColumn UniqueName="Column0" />
-            <rad:GridTemplateColumn UniqueName="Column1" />
+            <rad:GridClientSelectColumn UniqueName="Column1" />
+            <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+            <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+            <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+            <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+            <rad:GridBoundColumn UniqueName="OgrenciSeviyeID" DataField="OgrenciSeviyeID" Display="false" />
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
