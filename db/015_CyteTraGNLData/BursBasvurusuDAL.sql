@@ -176,10 +176,7 @@ BEGIN
             INNER JOIN GNL_Kisiler YK ON YK.KisiID = OY.YakinID LEFT JOIN GNL_Yakinlar Y ON Y.YakinID = OY.YakinID
             LEFT JOIN GNL_Meslekler M ON M.MeslekID = Y.MeslekID
            WHERE OY.OgrenciID = B.OgrenciID AND OY.YakinTurID = 2 LIMIT 1) AS BabaAdiSoyadiMeslek,
-         (SELECT YK.Yasamiyor FROM GNL_OgrenciYakinlari OY INNER JOIN GNL_Kisiler YK ON YK.KisiID = OY.YakinID
-           WHERE OY.OgrenciID = B.OgrenciID AND OY.YakinTurID = 1 LIMIT 1) AS AnneYasamiyor,
-         (SELECT YK.Yasamiyor FROM GNL_OgrenciYakinlari OY INNER JOIN GNL_Kisiler YK ON YK.KisiID = OY.YakinID
-           WHERE OY.OgrenciID = B.OgrenciID AND OY.YakinTurID = 2 LIMIT 1) AS BabaYasamiyor,
+         KA.Yasamiyor AS AnneYasamiyor, KB.Yasamiyor AS BabaYasamiyor,
          NULL AS BirlikteAyri, B.BursOrani AS TalepEdilenBursOrani, B.BursBasvuruTipi AS BursTipi, 'Kayit Yenileme' AS KayitTipi,
          0 AS YeniBasvurumu, NULL AS BurslulukSuresi,
          CASE WHEN B.OnayDurumu = 0 AND B.SonucAciklamasi IS NOT NULL THEN 1 ELSE 0 END AS OnayKazanamadi,
@@ -193,6 +190,9 @@ BEGIN
     INNER JOIN GNL_Siniflar SN ON SN.SinifID = OS.SinifID AND SN.DersYiliID = B.DersYiliID
     LEFT JOIN GNL_Seviyeler SV ON SV.SeviyeID = SN.SeviyeID
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = B.OgrenciID AND OOB.OkulID = DY.OkulID
+    -- the parents' Yasamiyor straight from GNL_Kisiler, so the columns stay boolean (the page writes "False" into empty ones)
+    LEFT JOIN GNL_Kisiler KA ON KA.KisiID = (SELECT OY.YakinID FROM GNL_OgrenciYakinlari OY WHERE OY.OgrenciID = B.OgrenciID AND OY.YakinTurID = 1 LIMIT 1)
+    LEFT JOIN GNL_Kisiler KB ON KB.KisiID = (SELECT OY.YakinID FROM GNL_OgrenciYakinlari OY WHERE OY.OgrenciID = B.OgrenciID AND OY.YakinTurID = 2 LIMIT 1)
    WHERE DY.EgitimYilID = EgitimYiliID
    ORDER BY SN.SinifKodu, K.Adi, K.Soyadi;
 END //

@@ -733,6 +733,11 @@ INSERT INTO GNL_DevamsizlikUyariTarihleri (DevamsizlikUyariTarihID, OgrenciID, H
 -- before it shows the delete column and deletes a photo.
 INSERT INTO GNL_OkulKullaniciRolleri (OkulKullaniciID, RolID) VALUES ('5a1e0000-0000-4000-8000-000000000201', 256);
 
+-- Ahmet's scholarship application of the year for the renewal of enrolment (OgrenciBursOnaylama lists it).
+INSERT INTO GNL_BursBasvurusu (BursBasvuruID, OgrenciID, DersYiliID, AiledekiCocukSayisi, AileninNetToplamGeliri, BursOrani, BasvuruTarihi)
+ VALUES ('5a1e0000-0000-4000-8015-000200000131', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000d01', 2, 30000, 50,
+  '2025-09-15');
+
 -- Room kinds (SNV_MekanTurleri, MekanTurDAL.sql's) that BinaKullanimi_mn lists, one count each;
 -- INSERT IGNORE, as the kinds' own group may seed the same ones.
 INSERT IGNORE INTO SNV_MekanTurleri (MekanTurID, MekanTurAdi) VALUES (1, 'Derslik'), (2, 'Laboratuvar'), (3, 'Spor Salonu');
