@@ -5,7 +5,7 @@
     <gnl:bLabel ID="DonemLb" runat="server" />
     <gnl:bRadioButtonList ID="rd_Donemler" runat="server" />
     <gnl:bLabel ID="lblKulupler" runat="server" />
-    <telerik:RadComboBox ID="kuluplerDdl" runat="server" />
+    <telerik:RadComboBox ID="kuluplerDdl" runat="server" CheckBoxes="true" />
     <gnl:bCheckBox ID="chkImzalar" runat="server" />
     <telerik:RadButton ID="rbYazdir0" runat="server" OnClick="rbYazdir0_Click" />
 </asp:Content>
