@@ -424,5 +424,43 @@ namespace CyteTra.Tests
                 Scalar("DELETE FROM GNL_HaftalikDersIcerikleri WHERE ID = '" + id + "'");
             }
         }
+
+        // _GNL/Reports/AdayOgrenciRaporlari_rpt Listele: the page sends its whole condition (the approval as X for one
+        // school, AOO for all) and the report reads the candidate's and parent's names.
+        [Fact]
+        public void CandidateReportTakesThePagesConditionForOneAndAllSchools()
+        {
+            var dal = new AdayOgrenciOnaylariDAL();
+            DataTable all = dal.FindForReports(" (AO.OkulID= '" + Okul + "' OR AO.OkulID= '" + Okul + "') AND DY.EgitimYilID = 2025 ", "  AO.SiraNo ASC").Tables[0];
+            Assert.Equal(new[] { "Zeynep Çelik", "Deniz Arslan" }, Column(all, "OgrenciAdiSoyadi"));
+            Assert.Equal("Fatma Çelik", all.Rows[0]["Velisi"].ToString());
+            DataTable one = dal.FindForReportsByOkulIdEgitimYili(" AO.OkulID= '" + Okul + "' AND DY.EgitimYilID = 2025 ", "  AO.SiraNo ASC", Okul, (EgitimYillari)2025).Tables[0];
+            Assert.Equal(2, one.Rows.Count);
+            Assert.Empty(dal.FindForReportsByOkulIdEgitimYili(" AO.OkulID= '" + Okul + "' AND DY.EgitimYilID = 2025 AND X.IptalMi=1", "  AO.SiraNo ASC", Okul, (EgitimYillari)2025).Tables[0].Rows);
+        }
+
+        // _GNL/DevamsizlikDuzenleme_mn Tara: one row per warned student with the letter's date at each step.
+        [Fact]
+        public void AbsenceWarningsAreListedOneRowPerStudentWithTheirSteps()
+        {
+            DataTable dt = new DevamsizlikUyariTarihiDAL().FindByOgrenciIDListDersYiliID(Ids(AhmetCelik, ElifArslan), DersYili, 0).Tables[0];
+            Assert.Equal(new[] { "101", "102" }, Column(dt, "Numarasi"));
+            Assert.Equal(new DateTime(2025, 11, 10), Convert.ToDateTime(dt.Rows[0]["Uyari1"]));
+            Assert.Equal(new DateTime(2025, 12, 8), Convert.ToDateTime(dt.Rows[0]["Uyari2"]));
+            Assert.Equal(DBNull.Value, dt.Rows[1]["Uyari2"]);
+        }
+
+        // _GNL/OgrenciBursOnaylama: the re-enrolment applications list; the page writes "False" into the parents'
+        // empty Yasamiyor cells, which a non-boolean column refuses (the grid then stayed empty).
+        [Fact]
+        public void ScholarshipRenewalListTakesThePagesFalseFlags()
+        {
+            DataTable dt = new BursBasvurusuDAL().BursBasvurulari_Get_KayitYenileme(2025).Tables[0];
+            DataRow row = dt.Rows.Cast<DataRow>().Single(r => r["BursBasvuruID"].ToString() == "5a1e0000-0000-4000-8015-000200000131");
+            Assert.Equal("Ahmet Çelik", row["OAdiSoyadi"].ToString());
+            row["BabaYasamiyor"] = false.ToString();
+            row["AnneYasamiyor"] = false.ToString();
+            Assert.False(Convert.ToBoolean(row["BabaYasamiyor"]));
+        }
     }
 }
