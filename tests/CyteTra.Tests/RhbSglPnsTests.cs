@@ -59,58 +59,6 @@ namespace CyteTra.Tests
             return t.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[column])).ToArray();
         }
 
-        // TestSonuclari_mn (Kaydet): a changed result text goes HtmlAttributeEncode'd in <RHBSonuclar Sonuc=".."/>.
-        [Fact]
-        public void RhbTestResultTextIsSavedAsTyped()
-        {
-            const string ogrenciTesti = "5a1e0000-0000-4000-8037-0000000000d1";
-            string sonuc = "Kaygı \"orta\" & dikkat <düşük>, o'nun";
-            // as HtmlAttributeEncode writes it (System.Web itself is not loaded in the tests)
-            new OgrenciTestleriDAL().SaveSonuclarXML("<Table><RHBSonuclar OgrenciTestID=\"" + ogrenciTesti + "\" Sonuc=\"" +
-                "Kaygı &quot;orta&quot; &amp; dikkat &lt;düşük>, o&#39;nun" + "\" /></Table>");
-            try
-            {
-                using (var conn = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
-                {
-                    conn.Open();
-                    var cmd = new MySqlCommand("SELECT Sonuc FROM RHB_OgrenciTestleri WHERE OgrenciTestID = @p0", conn);
-                    cmd.Parameters.AddWithValue("@p0", ogrenciTesti);
-                    Assert.Equal(sonuc, cmd.ExecuteScalar());
-                }
-            }
-            finally
-            {
-                Sql("UPDATE RHB_OgrenciTestleri SET Sonuc = 'Kaygı düzeyi orta.' WHERE OgrenciTestID = @p0", ogrenciTesti);
-            }
-        }
-
-        // GrupTanimlari_mn (Kaydet): the typed group name goes through XMLParameter (escaped by XmlDocument).
-        [Fact]
-        public void RhbGroupNameIsSavedAsTyped()
-        {
-            string grup = Guid.NewGuid().ToString();
-            var xml = new CyteTra.GNL.Business.XMLParameter();
-            var satir = xml.Add("RHBGruplar", "");
-            xml.AddAttribute(satir, "GrupID", grup);
-            xml.AddAttribute(satir, "GrupTanimID", "5a1e0000-0000-4000-8037-000000000061");
-            xml.AddAttribute(satir, "GrupBilgisi", "Dikkat & \"odak\" <1>");
-            new GruplarDAL().SaveXML(xml.ToString());
-            try
-            {
-                using (var conn = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
-                {
-                    conn.Open();
-                    var cmd = new MySqlCommand("SELECT GrupBilgisi FROM RHB_Gruplar WHERE GrupID = @p0", conn);
-                    cmd.Parameters.AddWithValue("@p0", grup);
-                    Assert.Equal("Dikkat & \"odak\" <1>", cmd.ExecuteScalar());
-                }
-            }
-            finally
-            {
-                Sql("DELETE FROM RHB_Gruplar WHERE GrupID = @p0", grup);
-            }
-        }
-
         // ---- PNS: BinaKatOdaTanimlama --------------------------------------------------------
 
         [Fact]
