@@ -248,6 +248,35 @@ namespace CyteTra.Tests
             Assert.False(dal.AktifNobetciMi(Okul, DersYili, DenemeOgretmen, gun, 2));
         }
 
+        // DersYili_mn's calendar (saveTakvim): each day goes as the box's letter (C Saturday, P
+        // Sunday, T holiday, blank a school day); the year keeps the kind and gives the letter back.
+        [Fact]
+        public void YearCalendarKeepsTheKindOfEachDayTheBoxesGive()
+        {
+            string yil = Guid.NewGuid().ToString();
+            var xml = new XMLParameter("IDLIST");
+            foreach (var gun in new[] { new[] { "05.09.2026", "C" }, new[] { "06.09.2026", "P" }, new[] { "07.09.2026", " " }, new[] { "29.10.2026", "T" } })
+            {
+                XmlElement e = xml.Add("TAKVIM");
+                xml.AddAttribute(e, "Tarih", gun[0]);
+                xml.AddAttribute(e, "TatilTur", gun[1]);
+            }
+            var dal = new TakvimDAL();
+            try
+            {
+                var tr = dal.getTransaction();
+                Assert.True(dal.saveBatch(xml.ToString(), yil, tr));
+                tr.Commit();
+                DataTable dt = dal.find(yil).Tables[0];
+                Assert.Equal(new[] { "1", "2", "3" }, Column(dt, "TatilTurID"));
+                Assert.Equal(new[] { "C", "P", "T" }, Column(dt, "TatilKodu"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_Takvimler WHERE DersYiliID = '" + yil + "'");
+            }
+        }
+
         // Aktarim.aspx (the e-Okul export): the one call gives the ten tables the page writes, the
         // school and year first, then the year's classes and its current students.
         [Fact]
@@ -539,6 +568,156 @@ namespace CyteTra.Tests
             writer.Flush();
             DataSet ds = new OgrenciSeviyeDAL().find(sb.ToString());
             Assert.Equal(new[] { "Ahmet Çelik", "Elif Arslan" }, ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["AdiSoyadi"].ToString()).OrderBy(a => a).ToArray());
+        }
+
+        // AdayOgrenciOnaylama_mn: the approval row as the page's XMLParameter sends it; the
+        // scholarship flags come as True/False and the SBS score as a point decimal.
+        [Fact]
+        public void CandidatesApprovalKeepsItsScholarshipFlagsAndScore()
+        {
+            string onay = Guid.NewGuid().ToString();
+            var xml = new XMLParameter();
+            XmlElement e = xml.Add("GNLOnaylananOgrenciler", "");
+            xml.AddAttribute(e, "AdayOgrenciOnayID", onay);
+            xml.AddAttribute(e, "AdayOgrenciID", "5a1e0000-0000-4000-8015-000000004001");
+            xml.AddAttribute(e, "SBS8Puani", "412.5");
+            xml.AddAttribute(e, "GenelBursSartUygunMu", "True");
+            xml.AddAttribute(e, "FenBursSartUygunMu", "False");
+            xml.AddAttribute(e, "AnadoluBursTalebi", "True");
+            xml.AddAttribute(e, "KesinKayitYapildiMi", "0");
+            xml.AddAttribute(e, "IptalMi", "0");
+            try
+            {
+                new AdayOgrenciOnaylariDAL().SaveXML(xml.ToString());
+                Assert.Equal("412.5000|1|0|1", Scalar("SELECT CONCAT_WS('|', SBS8Puani, GenelBursSartUygunMu, FenBursSartUygunMu, AnadoluBursTalebi) FROM GNL_AdayOgrenciOnaylari WHERE AdayOgrenciOnayID = '" + onay + "'").ToString());
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_AdayOgrenciOnaylari WHERE AdayOgrenciOnayID = '" + onay + "'");
+            }
+        }
+
+        // DevamsizlikDuzenleme_mn: the ticked "clear warning N" boxes (1 and 3) remove those steps'
+        // warnings of the chosen student; the second warning stays.
+        [Fact]
+        public void AbsenceWarningEditClearsOnlyTheTickedSteps()
+        {
+            const string zehra = "5a1e0000-0000-4000-8000-000000000804"; // no seeded warning letter
+            string[] araliklar = { Guid.NewGuid().ToString(), Guid.NewGuid().ToString(), Guid.NewGuid().ToString() };
+            var dal = new DevamsizlikUyariTarihiDAL();
+            try
+            {
+                var mektup = new XMLParameter("IDLIST");
+                for (int i = 0; i < 3; i++)
+                {
+                    Scalar("INSERT INTO GNL_HesaplamaAraliklari (HesapAralikID, AralikTurID, DersYiliID, Sira) VALUES ('" + araliklar[i] + "', 1, '" + DersYili + "', " + (i + 1) + ")");
+                    XmlElement dud = mektup.Add("DUD", null);
+                    mektup.AddAttribute(dud, "HesapAralikID", araliklar[i]);
+                    mektup.AddAttribute(dud, "OgrenciID", zehra);
+                }
+                Assert.True(dal.SaveXML(mektup.ToString(), DateTime.Today));
+                var secilen = new XMLParameter("IDLIST");
+                secilen.AddAttribute(secilen.Add("ID", null), "VALUE", zehra);
+                dal.SaveXML_ForDuzenleme(secilen.ToString(), DersYili, "1,3");
+                Assert.Equal("2", Scalar("SELECT GROUP_CONCAT(H.Sira) FROM GNL_DevamsizlikUyariTarihleri U JOIN GNL_HesaplamaAraliklari H ON H.HesapAralikID = U.HesapAralikID WHERE U.OgrenciID = '" + zehra + "'").ToString());
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_DevamsizlikUyariTarihleri WHERE OgrenciID = '" + zehra + "'");
+                Scalar("DELETE FROM GNL_HesaplamaAraliklari WHERE HesapAralikID IN ('" + string.Join("','", araliklar) + "')");
+            }
+        }
+
+        // TopluNotGirisi (14_15): the term row's XML carries the year-project box, which belongs to the
+        // student's lesson.
+        [Fact]
+        public void GradeEntryKeepsTheYearProjectTick()
+        {
+            const string Matematik9 = "5a1e0000-0000-4000-8000-000000000621";
+            string ogrenciDersID = new OgrenciDersDAL().find_by_SinifDersHavuzuDonem(DokuzA, Matematik9, 1).Tables[0].Rows[0]["OgrenciDersID"].ToString();
+            var sb = new System.Text.StringBuilder();
+            using (XmlWriter w = XmlWriter.Create(sb))
+            {
+                w.WriteStartElement("KlasikTopluNotFisiDonemNotlari");
+                w.WriteStartElement("ITEM");
+                w.WriteAttributeString("OgrenciDonemNotID", "");
+                w.WriteAttributeString("OgrenciDersID", ogrenciDersID);
+                w.WriteAttributeString("DonemID", "1");
+                w.WriteAttributeString("YillikProjeAldi", "1");
+                w.WriteAttributeString("Hesaplandi", "0");
+                w.WriteEndElement();
+                w.WriteEndElement();
+            }
+            var dal = new OgrenciDonemNotDAL();
+            try
+            {
+                var tr = dal.getTransaction();
+                dal.save(sb.ToString(), tr);
+                tr.Commit();
+                Assert.Equal("True", Scalar("SELECT YillikProjeAldi FROM GNL_OgrenciDersleri WHERE OgrenciDersID = '" + ogrenciDersID + "'").ToString());
+            }
+            finally
+            {
+                Scalar("UPDATE GNL_OgrenciDersleri SET YillikProjeAldi = 0 WHERE OgrenciDersID = '" + ogrenciDersID + "'");
+                Scalar("DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDersID = '" + ogrenciDersID + "' AND DonemID = 1");
+            }
+        }
+
+        // TopluGecmisYilOrtKilit_mn: the lock ticks (KILIT ID/Lock) set and clear the rows' Kilit.
+        [Fact]
+        public void PastYearAverageLocksAreSaved()
+        {
+            var xml = new XMLParameter("IDLIST");
+            XmlElement k = xml.Add("KILIT", null);
+            xml.AddAttribute(k, "ID", AhmetCelikSeviye);
+            xml.AddAttribute(k, "Lock", "1");
+            var dal = new YilsonuOrtalamaDAL();
+            try
+            {
+                var tr = dal.getTransaction();
+                Assert.True(dal.saveXML(xml.ToString(), tr));
+                tr.Commit();
+                Assert.Equal("True", Scalar("SELECT Kilit FROM GNL_YilsonuOrtalamalari WHERE OgrenciSeviyeID = '" + AhmetCelikSeviye + "'").ToString());
+            }
+            finally
+            {
+                Scalar("UPDATE GNL_YilsonuOrtalamalari SET Kilit = 0 WHERE OgrenciSeviyeID = '" + AhmetCelikSeviye + "'");
+            }
+        }
+
+        // _GNL_DersGrupListesi: the ticked groups (IDLIST/DGO ID) list their students.
+        [Fact]
+        public void TickedLessonGroupListsItsStudents()
+        {
+            var xml = new XMLParameter("IDLIST");
+            xml.AddAttribute(xml.Add("DGO"), "ID", "5a1e0000-0000-4000-8015-000200000101");
+            DataTable dt = new OgrenciDersGrubuDAL().find_DersGrubuOgrencileri_By_OgrenciDersGrupTanimXML((int)Programlar.Program_Lise, xml.ToString()).Tables[0];
+            Assert.Equal(new[] { "Ahmet Çelik" }, Column(dt, "AdiSoyadi"));
+        }
+
+        // EOkul.asmx EOkulOgrenciNotlariniKayitEt: EOkulBLL.OgrenciNotlariXML's element (the student,
+        // the class lesson, the score) becomes the term's grade of that exam.
+        [Fact]
+        public void EOkulGradeOfTheClassLessonIsSaved()
+        {
+            const string ahmetMatematik = "5a1e0000-0000-4000-8015-3b01255dafc2";
+            var xml = new XMLParameter();
+            XmlElement e = xml.Add("EOkul_Ogrenciler", "");
+            xml.AddAttribute(e, "OgrenciSeviyeID", AhmetCelikSeviye);
+            xml.AddAttribute(e, "SinifDersID", "5a1e0000-0000-4000-8000-000000000631");
+            xml.AddAttribute(e, "Puan", "85.5");
+            object once = Scalar("SELECT OgrenciDonemNotID FROM GNL_OgrenciDonemNotlari WHERE OgrenciDersID = '" + ahmetMatematik + "' AND DonemID = 1");
+            try
+            {
+                new EOkulDal().OgrencilerinNotlariniKaydet(xml.ToString(), 6, 1, (int)Programlar.Program_Lise);
+                Assert.Equal("85.50", Scalar("SELECT D.Puan FROM GNL_OgrenciDonemNotDetaylari D JOIN GNL_OgrenciDonemNotlari DN ON DN.OgrenciDonemNotID = D.OgrenciDonemNotID WHERE DN.OgrenciDersID = '" + ahmetMatematik + "' AND DN.DonemID = 1 AND D.SinavTanimID = 6").ToString());
+            }
+            finally
+            {
+                Scalar("DELETE D FROM GNL_OgrenciDonemNotDetaylari D JOIN GNL_OgrenciDonemNotlari DN ON DN.OgrenciDonemNotID = D.OgrenciDonemNotID WHERE DN.OgrenciDersID = '" + ahmetMatematik + "' AND DN.DonemID = 1 AND D.SinavTanimID = 6");
+                if (once == null)
+                    Scalar("DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDersID = '" + ahmetMatematik + "' AND DonemID = 1");
+            }
         }
     }
 }

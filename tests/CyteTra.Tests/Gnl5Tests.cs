@@ -191,6 +191,33 @@ namespace CyteTra.Tests
             }
         }
 
+        // TopluBilgiGirisi (bulk information entry): the fields that stand outside the class row and
+        // the school enrolment (here the bussed-pupil flag and the blood group) reach the student too.
+        [Fact]
+        public void BulkInformationEntrySavesTheFieldsOfTheStudentsOtherTables()
+        {
+            const string can = "5a1e0000-0000-4000-8000-000000000803";
+            var ogrenciler = new XMLParameter("IDLIST");
+            ogrenciler.AddAttribute(ogrenciler.Add("OGRENCILER", null), "OgrenciSeviyeID", "5a1e0000-0000-4000-8000-000000000823");
+            var bilgiler = new XMLParameter("IDLIST");
+            var e = bilgiler.Add("BILGILER", null);
+            bilgiler.AddAttribute(e, "Tasimali", "1");
+            bilgiler.AddAttribute(e, "KanGrubuID", "4");
+            bilgiler.AddAttribute(e, "Il", "");
+            try
+            {
+                Assert.Equal("", new TopluBilgiIslemeDAL().saveXML(ogrenciler.ToString(), bilgiler.ToString(), new XMLParameter("Table").ToString(), null, Okul));
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT Tasimali FROM KLS_Ogrenciler WHERE OgrenciID = '" + can + "'")));
+                Assert.Equal("4", Scalar("SELECT KanGrubuID FROM GNL_Nufuslar WHERE KisiID = '" + can + "'").ToString());
+                Assert.Equal("Konya", Scalar("SELECT Il FROM GNL_Nufuslar WHERE KisiID = '" + can + "'"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM KLS_Ogrenciler WHERE OgrenciID = '" + can + "'");
+                Scalar("UPDATE GNL_Nufuslar SET KanGrubuID = 3 WHERE KisiID = '" + can + "'");
+            }
+        }
+
         // The school choice of the message and password pages: the head's schools of the institution.
         [Fact]
         public void UsersSchoolsAreOfferedForMessages()
@@ -378,6 +405,70 @@ namespace CyteTra.Tests
             {
                 Scalar("DELETE FROM GNL_OgrenciDegerlendirmeleri WHERE OgrenciSeviyeID = @os AND DonemID = 2 AND SinifOgretmenID = @so",
                     new MySqlParameter("@os", ogrenci), new MySqlParameter("@so", ogretmen));
+            }
+        }
+
+        // VeliyeSerbestMektup_mn: Tara lists the students whose numbers the sort key's range holds
+        // (OgrenciSiralamaAnahtar, number mode 0, gives their IDLIST); Save keeps the letter and
+        // one detail row per ticked student, which the old letters' tab lists.
+        [Fact]
+        public void FreeLetterGoesToTheTickedStudentsOfTheNumberRange()
+        {
+            DataTable range = new OgrenciOkulBilgileriDAL().find_forSiralamaAnahtari(DersYili, 0, "101", "103", OgrenciArsivTurleri.Normal).Tables[0];
+            var ids = new XMLParameter("IDLIST");
+            foreach (DataRow r in range.Rows) ids.AddAttribute(ids.Add("ID", null), "VALUE", r["OgrenciID"].ToString());
+            DataTable grid = new VeliMektupDAL().Find(ids.ToString(), DersYili, 0).Tables[0];
+            Assert.Equal(new[] { "101", "102", "103" }, Column(grid, "Numarasi"));
+
+            var mektup = new VeliMektuplari { VeliMektupID = Guid.NewGuid().ToString(), Metin = "Sayın veli", Tarih = new DateTime(2026, 3, 2), DersYiliID = DersYili, Konu = "Toplantı", Sayi = "12" };
+            new VeliMektupDAL().save(mektup);
+            try
+            {
+                var detay = new XMLParameter();
+                foreach (DataRow r in new[] { grid.Rows[0], grid.Rows[2] })
+                {
+                    System.Xml.XmlElement e = detay.Add("VeliMektupDetaylari", "");
+                    detay.AddAttribute(e, "VeliMektupDetayID", "");
+                    detay.AddAttribute(e, "VeliMektupID", mektup.VeliMektupID);
+                    detay.AddAttribute(e, "OgrenciID", r["OgrenciID"].ToString());
+                }
+                new VeliMektupDetayDAL().SaveXML(detay.ToString());
+                DataTable sent = new VeliMektupDAL().FindByVeliMektupID(mektup.VeliMektupID).Tables[0];
+                Assert.Equal(new[] { "101", "103" }, Column(sent, "Numarasi").OrderBy(n => n).ToArray());
+                Assert.Equal("Toplantı", sent.Rows[0]["Konu"].ToString());
+            }
+            finally
+            {
+                new VeliMektupDAL().delete(mektup.VeliMektupID);
+            }
+        }
+
+        // Veliye_Devamsizlik_Mektubu_mn: Tara lists the range's students whose days fall in one of
+        // the year's warning steps (Ahmet Çelik 2 days: step 1; Zehra Koç 5 days: step 2); Save
+        // keeps the ticked student's step under today's date, which the saved dates' tab lists.
+        [Fact]
+        public void AbsenceLetterListsTheStudentsInAWarningStepAndKeepsTheirStep()
+        {
+            DataTable range = new OgrenciOkulBilgileriDAL().find_forSiralamaAnahtari(DersYili, 0, "101", "108", OgrenciArsivTurleri.Normal).Tables[0];
+            var ids = new XMLParameter("IDLIST");
+            foreach (DataRow r in range.Rows) ids.AddAttribute(ids.Add("ID", null), "VALUE", r["OgrenciID"].ToString());
+            DataTable grid = new OgrenciDevamsizlikDAL().find_forVeliMektup(ids.ToString(), DersYili, 0).Tables[0];
+            Assert.Equal(new[] { "101:1", "104:2" }, grid.Rows.Cast<DataRow>().Select(r => r["Numarasi"] + ":" + r["Uyari"]).ToArray());
+
+            DateTime tarih = new DateTime(2025, 11, 28);
+            var dud = new XMLParameter("IDLIST");
+            System.Xml.XmlElement e = dud.Add("DUD", null);
+            dud.AddAttribute(e, "HesapAralikID", grid.Rows[1]["HesapAralikID"].ToString());
+            dud.AddAttribute(e, "OgrenciID", grid.Rows[1]["OgrenciID"].ToString());
+            try
+            {
+                Assert.True(new DevamsizlikUyariTarihiDAL().SaveXML(dud.ToString(), tarih));
+                DataTable saved = new OgrenciDevamsizlikDAL().find_forVeliMektup(null, DersYili, 0, tarih).Tables[0];
+                Assert.Equal(new[] { "104:2" }, saved.Rows.Cast<DataRow>().Select(r => r["Numarasi"] + ":" + r["Uyari"]).ToArray());
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_DevamsizlikUyariTarihleri WHERE Tarih = @Tarih", new MySqlParameter("@Tarih", tarih));
             }
         }
     }
