@@ -22,6 +22,7 @@ BEGIN
     INNER JOIN GNL_Okullar O ON O.OkulID = V.OkulID
     WHERE V.DersYiliID = DersYiliID AND FN_KRM_XmlIcinde(OgrenciSeviyeIDXML, V.OgrenciSeviyeID)
     ORDER BY V.SinifKodu, CAST(V.Numarasi AS UNSIGNED);
+  CALL PRC_GNL_Rapor_OkulBilgisi_Find(DersYiliID);
 END //
 
 CREATE PROCEDURE PRC_GNL_Rapor_OncekiYillarNotCizelgesi_Report(IN OgrenciSeviyeID CHAR(36), IN DersYiliID CHAR(36))
