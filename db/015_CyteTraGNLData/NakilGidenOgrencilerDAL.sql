@@ -134,10 +134,11 @@ BEGIN
     ORDER BY NG.BasvuruTarihi DESC;
 END //
 
--- GetAllDersYiliNakilGidebilir: the year's applications the approval page decides on (not yet gone).
+-- GetAllDersYiliNakilGidebilir: the year's applications the approval page decides on (not yet gone), with
+-- the state its grid colours (NakilGittiMi: Onaylandı, Reddedildi, Beklemede, from NakilGidebilirMi).
 CREATE PROCEDURE PRC_GNL_NakilGidenOgrenciler_GET_DersYili_NakilGelebilir(IN DersYiliID CHAR(36))
 BEGIN
-  SELECT NG.*, NG.NakilGitti AS NakilGittiMi, NG.BasvuruTarihi AS IslemTarih, OS.OgrenciID, K.Adi, K.Soyadi, K.TCKimlikNo AS OgrenciTCKimlikNo,
+  SELECT NG.*, IF(NG.NakilGidebilirMi = 1, 'Onaylandı', IF(NG.NakilGidebilirMi = 0, 'Reddedildi', 'Beklemede')) AS NakilGittiMi, NG.BasvuruTarihi AS IslemTarih, OS.OgrenciID, K.Adi, K.Soyadi, K.TCKimlikNo AS OgrenciTCKimlikNo,
          OOB.Numarasi, OOB.YabanciDilID, OOB.IkinciYabanciDilID, S.SinifID, S.SinifKodu, S.DersYiliID, IC.IlceAdi, IC.IlceID AS IlceId, IC.IlID
     FROM GNL_NakilGidenOgrenciler NG
     INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = NG.OgrenciSeviyeID

@@ -769,6 +769,13 @@ INSERT INTO GNL_NakilGelenOgrenciler (NakilGelenOgrenciID, Adi, Soyadi, TCKimlik
     BasvuruTarihi, GeciciSinifID, NakilGelebilirMi, CinsiyetID, ALRINIAKodu, BelgeTarihi, BelgeVerilisTarihi, BelgeSayi) VALUES
   ('5a1e0000-0000-4000-8015-000000005041', 'Mert', 'Aydın', 10000009012, 'Cumhuriyet Anadolu Lisesi', 'Ankara', '312 5550000', '9-C', 77,
    '2025-10-06 09:00:00', '5a1e0000-0000-4000-8000-000000000602', 1, 1, '700202', '2025-10-03', '2025-10-03', '2025/115');
+-- Burak Öztürk's (10-A) application to move to another school, saved unticked (NakilGidebilirMi 0, as the form
+-- saves it; NakilGidenOgrencilerDAL):
+-- the head's approval page (NakilGidenOnaylama) lists it and approves or refuses it.
+INSERT INTO GNL_NakilGidenOgrenciler (NakilGidenOgrenciID, OgrenciSeviyeID, OkulAdi, OkulAdresi, OkulTel, SinifSube, BasvuruTarihi,
+    NakilGidebilirMi, OkulIlceID, ALRINIAKodu, NakilNedeni, GittigiOkulTur, Aciklama) VALUES
+  ('5a1e0000-0000-4000-8015-000000005071', '5a1e0000-0000-4000-8000-000000000827', 'Cumhuriyet Anadolu Lisesi', 'Ankara',
+   '312 5550000', '10-B', '2025-11-10 09:00:00', 0, 1231, '700202', 4, 3, 'Ailenin taşınması');
 -- The head's free letter to 9-A's parents (VeliMektupDAL).
 INSERT INTO GNL_VeliMektuplari (VeliMektupID, Metin, Tarih, Konu, Sayi, DersYiliID) VALUES
   ('5a1e0000-0000-4000-8015-000000005051', 'Sayın veli, veli toplantısı cuma günü saat 15.00 dedir.', '2025-10-10 09:00:00',

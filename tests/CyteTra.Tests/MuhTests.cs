@@ -493,5 +493,58 @@ namespace CyteTra.Tests
             Assert.All(t.Rows.Cast<DataRow>(), r => Assert.Equal("10000050578 Aylin Kurt Deneme Ortaokulu - 5-A 15000",
                 r["BorcluTCKimlikNo"] + " " + r["BorcluAdiSoyadi"] + " " + r["OkulAdi"] + " - " + r["SinifKodu"] + " " + Convert.ToDecimal(r["TaksitTutari"]).ToString("0")));
         }
+    
+
+        // /_GNL/_Nakil/NakilGidenOnaylama.aspx: the head's list of outgoing transfer applications gives each
+        // with the state its grid colours (NakilGittiMi); Onayla (OnayRedd true) turns Burak Öztürk's
+        // unticked application from "Reddedildi" to "Onaylandı".
+        [Fact]
+        public void OutgoingTransferIsListedWithItsStateAndApproved()
+        {
+            const string basvuru = "5a1e0000-0000-4000-8015-000000005071";
+            var dal = new CyteTra.GNL.Data.Nakil.NakilGidenOgrencilerDAL();
+            Func<DataRow> satir = () => dal.GetAllDersYiliNakilGidebilir(DersYili).Tables[0].Select("NakilGidenOgrenciID = '" + basvuru + "'").Single();
+            Assert.Equal("Reddedildi", satir()["NakilGittiMi"].ToString());
+            Assert.Equal("Burak Öztürk 10-A 6", satir()["Adi"] + " " + satir()["Soyadi"] + " " + satir()["SinifKodu"] + " " + satir()["IlID"]);
+            try
+            {
+                dal.OnayRedd(basvuru, true);
+                Assert.Equal("Onaylandı", satir()["NakilGittiMi"].ToString());
+            }
+            finally
+            {
+                dal.OnayRedd(basvuru, false);
+            }
+        }
+
+        // /_KRM/Reports/YillikDevamsizlikDefteri_rpt.aspx: the register's three tables: a row per month
+        // (G1..G31 the day's code, OZURLU/OZURSUZ), the students and their warnings; Zehra Koç (9-B) was
+        // absent (code 2) 17-21 November.
+        [Fact]
+        public void YearlyAbsenceRegisterHoldsTheDaysAndWarnings()
+        {
+            DataSet ds = new CyteTra.KRM.Report.RaporYillikDevamsizlikDefteri(new CyteTra.KRM.Report.RaporYillikDevamsizlikDefteriOptions
+            {
+                DersYiliID = DersYili, SiniflarXML = CyteTra.GNL.Business.XMLList.getIDListAsXML(new System.Collections.Generic.List<string> { "5a1e0000-0000-4000-8000-000000000601", "5a1e0000-0000-4000-8000-000000000602" }),
+                SortKey = CyteTra.GNL.Entities.NotFisiSiralamaTurleri.Numarasi, ArsivTurID = 1
+            }).find();
+            DataRow[] zehra = ds.Tables["DEVAMSIZLIK_PIVOTLU"].Select("OgrenciSeviyeID = '5a1e0000-0000-4000-8000-000000000824'");
+            Assert.Equal(12, zehra.Length);
+            Assert.Equal("2 2 2 2 2 5", string.Join(" ", new[] { "G17", "G18", "G19", "G20", "G21" }.Select(g => zehra[10][g].ToString())) + " " + Convert.ToDecimal(zehra[10]["OZURSUZ"]).ToString("0"));
+            Assert.Equal("", zehra[9]["G17"].ToString());
+            Assert.Contains("Zehra", Column(ds.Tables["OGRENCI_DETAYLAR"], "Adi"));
+            Assert.Equal(new[] { "1. Uyarı", "2. Uyarı" }, Column(ds.Tables["OGRENCI_UYARILAR"].Select("OgrenciSeviyeID = '5a1e0000-0000-4000-8000-000000000821'").CopyToDataTable(), "Aciklama"));
+        }
+
+        // /_KRM/Reports/SinifGecmeDefteri_rpt.aspx: the book's student table carries each ticked
+        // student's field (BolumIsimAdi), which the page printer reads for every student's page.
+        [Fact]
+        public void ClassPassingBookGivesTheStudentsField()
+        {
+            var rapor = new CyteTra.KRM.Report.RaporSinifGecmeDefteri(new CyteTra.KRM.Report.SinifGecmeDefteriOptions { DersYili = DersYili });
+            rapor.IDList = new System.Collections.Generic.List<string> { "5a1e0000-0000-4000-8000-000000000821", "5a1e0000-0000-4000-8000-000000000822" };
+            DataTable t = rapor.find().Tables[0];
+            Assert.Equal(new[] { "Ahmet Çelik:", "Elif Arslan:Sayısal" }, t.Rows.Cast<DataRow>().Select(r => r["AdiSoyadi"] + ":" + r["BolumIsimAdi"]).ToArray());
+        }
     }
 }

@@ -3,11 +3,15 @@
 <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" OnSelectedIndexChanged="grid_SelectedIndexChanged">
     <MasterTableView>
         <Columns>
-            <rad:GridTemplateColumn UniqueName="TemplateColumn">
-                <ItemTemplate>
-                    <asp:PlaceHolder ID="BLabelKaydedildi" runat="server" />
-                </ItemTemplate>
-            </rad:GridTemplateColumn>
+            <rad:GridButtonColumn UniqueName="Select" CommandName="Select" DataTextField="Tanim" HeaderText="Tanim" />
+            <rad:GridBoundColumn UniqueName="AsiID" DataField="AsiID" Display="false" />
+            <rad:GridBoundColumn UniqueName="AsiTanimID" DataField="AsiTanimID" Display="false" />
+            <rad:GridBoundColumn UniqueName="AsiTarihi" DataField="AsiTarihi" HeaderText="AsiTarihi" DataFormatString="{0:dd.MM.yyyy}" />
+            <rad:GridBoundColumn UniqueName="Asi1Doz" DataField="Asi1Doz" HeaderText="Asi1Doz" DataFormatString="{0:dd.MM.yyyy}" />
+            <rad:GridBoundColumn UniqueName="Asi2Doz" DataField="Asi2Doz" HeaderText="Asi2Doz" DataFormatString="{0:dd.MM.yyyy}" />
+            <rad:GridBoundColumn UniqueName="Asi3Doz" DataField="Asi3Doz" HeaderText="Asi3Doz" DataFormatString="{0:dd.MM.yyyy}" />
+            <rad:GridBoundColumn UniqueName="Asi1Rapel" DataField="Asi1Rapel" HeaderText="Asi1Rapel" DataFormatString="{0:dd.MM.yyyy}" />
+            <rad:GridBoundColumn UniqueName="Asi2Rapel" DataField="Asi2Rapel" HeaderText="Asi2Rapel" DataFormatString="{0:dd.MM.yyyy}" />
         </Columns>
     </MasterTableView>
 </gnl:bGrid>

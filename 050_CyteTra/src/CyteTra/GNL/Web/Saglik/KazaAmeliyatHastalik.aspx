@@ -6,4 +6,5 @@
     <uc:SaglikOgrenciTabs ID="SglOgrTab" runat="server" />
     <uc:Component_SaglikOgrenciProfil ID="OgrProfil" runat="server" />
     <uc:SaglikKazaAmeliyatHastalik ID="AYK" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="_BasariliKayit" />
 </asp:Content>

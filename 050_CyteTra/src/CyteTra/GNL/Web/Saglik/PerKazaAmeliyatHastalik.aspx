@@ -6,4 +6,5 @@
     <uc:SaglikPersonelTabs ID="SaglikPerTab" runat="server" />
     <uc:Component_SaglikKisiProfil ID="saglikKisiProfil" runat="server" />
     <uc:SaglikKazaAmeliyatHastalik ID="AYK" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="_BasariliKayit" />
 </asp:Content>

@@ -50,7 +50,22 @@
     <gnl:bCheckBox ID="NakilGidebilirbCheckbox" runat="server" />
     <gnl:bButton ID="bReddet" runat="server" OnClick="bReddet_Click" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
-    <gnl:bGrid ID="nakilGrid" runat="server" OnNeedDataSource="nakilGrid_NeedDataSource" OnItemCommand="nakilGrid_ItemCommand" OnItemDataBound="nakilGrid_ItemDataBound" />
+    <gnl:bGrid ID="nakilGrid" runat="server" OnNeedDataSource="nakilGrid_NeedDataSource" OnItemCommand="nakilGrid_ItemCommand" OnItemDataBound="nakilGrid_ItemDataBound">
+        <MasterTableView DataKeyNames="NakilGidenOgrenciID">
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Select" CommandName="Select" Text="Seç" />
+                <rad:GridBoundColumn UniqueName="NakilGidenOgrenciID" DataField="NakilGidenOgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="IlID" DataField="IlID" Display="false" />
+                <rad:GridBoundColumn UniqueName="OgrenciTCKimlikNo" DataField="OgrenciTCKimlikNo" HeaderText="TCKimlikNo" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" HeaderText="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" HeaderText="Soyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" HeaderText="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="OkulAdi" DataField="OkulAdi" HeaderText="OkulAdi" />
+                <rad:GridBoundColumn UniqueName="BasvuruTarihi" DataField="BasvuruTarihi" HeaderText="BasvuruTarihi" DataFormatString="{0:dd.MM.yyyy}" />
+                <rad:GridBoundColumn UniqueName="NakilGittiMi" DataField="NakilGittiMi" HeaderText="NakilGittiMi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bLoadingPanel ID="LoadingPanel" runat="server" />
     <gnl:bWindow ID="GelisGidisBWindow" runat="server" />
     <telerik:RadMaskedTextBox ID="OkulTelefonuRTextBox" runat="server" />
