@@ -13,6 +13,22 @@ BEGIN
     LEFT JOIN KRM_AlanBolumler A ON A.AlanBolumID = KOS.AlanBolumID
     WHERE V.DersYiliID = DersYiliID AND FN_KRM_XmlIcinde(OgrenciSeviyeXML, V.OgrenciSeviyeID)
     ORDER BY V.SinifKodu, CAST(V.Numarasi AS UNSIGNED);
+  -- NOTLAR (table 1): each listed student's lessons with their weekly hours, both terms' grades and
+  -- the year-end grade and its weighting (KRM_OgrenciYilsonuNotlari; the 2560 form prints the same
+  -- year-end grade as YilSonuNotu/YilSonuNotAgirligi).
+  SELECT OD.OgrenciSeviyeID, OD.OgrenciDersID, D.DersAdi, DH.HaftalikDersSaati, DH.AlanDalDersi,
+         N1.DonemNotu AS DN_1_Notu, N1.PuanOrtalamasi AS DN_1_Puan, N2.DonemNotu AS DN_2_Notu, N2.PuanOrtalamasi AS DN_2_Puan,
+         Y.DersKesimiNotu, Y.DersKesimiAgirlik, Y.DersKesimiPuani, Y.DersKesimiPuanAgirligi, Y.YilSonuPuanAgirligi,
+         Y.DersKesimiNotu AS YilSonuNotu, Y.DersKesimiAgirlik AS YilSonuNotAgirligi
+    FROM V_KRM_OgrenciSeviyeleri V
+    INNER JOIN GNL_OgrenciDersleri OD ON OD.OgrenciSeviyeID = V.OgrenciSeviyeID
+    INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OD.DersHavuzuID
+    INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
+    LEFT JOIN GNL_OgrenciDonemNotlari N1 ON N1.OgrenciDersID = OD.OgrenciDersID AND N1.DonemID = 1
+    LEFT JOIN GNL_OgrenciDonemNotlari N2 ON N2.OgrenciDersID = OD.OgrenciDersID AND N2.DonemID = 2
+    LEFT JOIN KRM_OgrenciYilsonuNotlari Y ON Y.OgrenciDersID = OD.OgrenciDersID
+    WHERE V.DersYiliID = DersYiliID AND FN_KRM_XmlIcinde(OgrenciSeviyeXML, V.OgrenciSeviyeID)
+    ORDER BY V.SinifKodu, CAST(V.Numarasi AS UNSIGNED), DH.Sira, D.DersAdi;
 END //
 
 DELIMITER ;

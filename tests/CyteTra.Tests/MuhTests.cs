@@ -537,14 +537,16 @@ namespace CyteTra.Tests
         }
 
         // /_KRM/Reports/SinifGecmeDefteri_rpt.aspx: the book's student table carries each ticked
-        // student's field (BolumIsimAdi), which the page printer reads for every student's page.
+        // student's field (BolumIsimAdi), and the lesson table (NOTLAR) the lessons and their weekly hours,
+        // which the page printer reads for every student's page.
         [Fact]
         public void ClassPassingBookGivesTheStudentsField()
         {
             var rapor = new CyteTra.KRM.Report.RaporSinifGecmeDefteri(new CyteTra.KRM.Report.SinifGecmeDefteriOptions { DersYili = DersYili });
             rapor.IDList = new System.Collections.Generic.List<string> { "5a1e0000-0000-4000-8000-000000000821", "5a1e0000-0000-4000-8000-000000000822" };
-            DataTable t = rapor.find().Tables[0];
-            Assert.Equal(new[] { "Ahmet Çelik:", "Elif Arslan:Sayısal" }, t.Rows.Cast<DataRow>().Select(r => r["AdiSoyadi"] + ":" + r["BolumIsimAdi"]).ToArray());
+            DataSet ds = rapor.find();
+            Assert.Equal(new[] { "Ahmet Çelik:", "Elif Arslan:Sayısal" }, ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["AdiSoyadi"] + ":" + r["BolumIsimAdi"]).ToArray());
+            Assert.Contains("Matematik 5", ds.Tables[1].Select("OgrenciSeviyeID = '5a1e0000-0000-4000-8000-000000000821'").Select(r => r["DersAdi"] + " " + Convert.ToDecimal(r["HaftalikDersSaati"]).ToString("0")));
         }
     }
 }
