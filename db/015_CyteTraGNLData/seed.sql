@@ -729,10 +729,6 @@ INSERT INTO GNL_DevamsizlikUyariTarihleri (DevamsizlikUyariTarihID, OgrenciID, H
  ('5a1e0000-0000-4000-8015-000200000124', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8015-000000005062', '2025-12-08'),
  ('5a1e0000-0000-4000-8015-000200000125', '5a1e0000-0000-4000-8000-000000000802', '5a1e0000-0000-4000-8015-000000005061', '2025-11-10');
 
--- The head also holds the activities role (Rol.Etkinlikler = 256), which _Etkinlik/GenelFotograflar_mn asks for
--- before it shows the delete column and deletes a photo.
-INSERT INTO GNL_OkulKullaniciRolleri (OkulKullaniciID, RolID) VALUES ('5a1e0000-0000-4000-8000-000000000201', 256);
-
 -- Ahmet's scholarship application of the year for the renewal of enrolment (OgrenciBursOnaylama lists it).
 INSERT INTO GNL_BursBasvurusu (BursBasvuruID, OgrenciID, DersYiliID, AiledekiCocukSayisi, AileninNetToplamGeliri, BursOrani, BasvuruTarihi)
  VALUES ('5a1e0000-0000-4000-8015-000200000131', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000d01', 2, 30000, 50,
