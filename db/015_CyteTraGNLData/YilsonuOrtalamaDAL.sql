@@ -113,7 +113,9 @@ BEGIN
 END //
 
 -- saveXML: many class rows' averages at once, <Table><YilsonuOrtalama><OgrenciSeviyeID/>..a child
--- per column..</YilsonuOrtalama>..</Table>; Result true when they are saved.
+-- per column..</YilsonuOrtalama>..</Table>; Result true when they are saved. Its one caller,
+-- TopluGecmisYilOrtKilit_mn, sends the lock marks <IDLIST><KILIT ID="<OgrenciSeviyeID>" Lock="1|0"/>..</IDLIST>:
+-- each sets (or clears) the row's Kilit.
 CREATE PROCEDURE PRC_GNL_YilsonuOrtalama_SaveXML(INOUT Result TINYINT(1), IN YilSonuOrtBilgisiXML LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(YilSonuOrtBilgisiXML, 'count(/Table/YilsonuOrtalama)');
@@ -188,6 +190,13 @@ BEGIN
     UstunBasariBelgeNo = VALUES(UstunBasariBelgeNo);
     SET i = i + 1;
   END WHILE;
+  SET n = IFNULL(ExtractValue(YilSonuOrtBilgisiXML, 'count(//KILIT)'), 0), i = 1;
+  WHILE i <= n DO
+    INSERT INTO GNL_YilsonuOrtalamalari (OgrenciSeviyeID, Kilit)
+    VALUES (ExtractValue(YilSonuOrtBilgisiXML, CONCAT('//KILIT[', i, ']/@ID')), ExtractValue(YilSonuOrtBilgisiXML, CONCAT('//KILIT[', i, ']/@Lock')) = '1')
+    ON DUPLICATE KEY UPDATE Kilit = VALUES(Kilit);
+    SET i = i + 1;
+  END WHILE;
   SET Result = 1;
 END //
 
@@ -230,8 +239,9 @@ BEGIN
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
     INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
-    LEFT JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS.OgrenciSeviyeID
-    WHERE DY.OkulID = OkulID AND DY.EgitimYilID = EgitimYilID AND (siniflar IS NULL OR FIND_IN_SET(S.SinifID, siniflar) > 0)
+    INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS.OgrenciSeviyeID
+    WHERE DY.OkulID = OkulID AND (EgitimYilID = 0 OR DY.EgitimYilID = EgitimYilID)
+      AND (siniflar IS NULL OR OS.OgrenciID IN (SELECT X.OgrenciID FROM GNL_OgrenciSeviyeleri X WHERE FIND_IN_SET(X.SinifID, siniflar) > 0))
     ORDER BY S.SeviyeID, S.SinifKodu, CAST(OOB.Numarasi AS UNSIGNED);
 END //
 
@@ -268,7 +278,7 @@ DELIMITER ;
 -- pupils of the archive kind asked for).
 DELIMITER //
 
--- find_IlkOgretimNotDurumCizelgesi: the chosen students (<IDLIST><ID VALUE=".."/></IDLIST>) with
+-- find_IlkOgretimNotDurumCizelgesi: the students picked in OgrenciSelector (their OgrenciSeviyeIDs, <IDLIST><ID VALUE=".."/></IDLIST>) with
 -- their year-end average (OrtalamaTipi 1: arithmetic, else weighted), class, number and guardian.
 CREATE PROCEDURE PRC_KLS_Rapor_IlkogretimNotDurumCizelgesi_Report(IN OgrencilerXML LONGTEXT, IN OrtalamaTipi INT,
   IN DersYiliID VARCHAR(36), IN OgrenciArsivTuru INT)
@@ -288,7 +298,7 @@ BEGIN
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
     LEFT JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS.OgrenciSeviyeID
-    WHERE FIND_IN_SET(OS.OgrenciID, ogrenciler) > 0 AND S.DersYiliID = DersYiliID
+    WHERE FIND_IN_SET(OS.OgrenciSeviyeID, ogrenciler) > 0 AND S.DersYiliID = DersYiliID
       AND (OgrenciArsivTuru IS NULL OR OS.OgrenciArsivTurID = OgrenciArsivTuru)
     ORDER BY S.SeviyeID, S.SinifKodu, CAST(OOB.Numarasi AS UNSIGNED);
 END //

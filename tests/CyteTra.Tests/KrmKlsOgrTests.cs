@@ -93,6 +93,101 @@ namespace CyteTra.Tests
             }
         }
 
+        private static string YilSonuSinavi(string ogrenciDersID)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand("SELECT GROUP_CONCAT(CONCAT(YilSonuSinavTurID, '/', SinavSirasi, ' ', YaziliPuani, ' ', SozluPuani, ' ', " +
+                    "PuanOrtalamasi, ' ', Notu, ' ', DilekceVerdi, SinavBasarisi) ORDER BY YilSonuSinavTurID, SinavSirasi) FROM KRM_YilSonuSinavlari WHERE OgrenciDersID = @id", c))
+                {
+                    cmd.Parameters.AddWithValue("@id", ogrenciDersID);
+                    return cmd.ExecuteScalar().ToString();
+                }
+            }
+        }
+
+        // KarmaNotGirisi: a changed year-end exam mark of the row (average-raising exam 1) goes as a
+        // <YilsonuNotlari IsRoot="0" .../> inside the row's DonemNotlari, after the IsRoot="1" one.
+        [Fact]
+        public void GradeEntrysYearEndExamMarkIsSaved()
+        {
+            var dal = new KRMOgrenciNotlariDAL();
+            string ogrenciDersID = Row(dal.Find(AhmetCelik9A, 2).Tables[0], "DersHavuzuID", Matematik9)["OgrenciDersID"].ToString();
+            string xml = "<KarmaOgrenciNotlari><DonemNotlari OgrenciDersID=\"" + ogrenciDersID + "\" Donem1Puani=\"-999999999\" Donem1Notu=\"\"" +
+                " Donem2Puani=\"-999999999\" Donem2Notu=\"\" YilsonuPuani=\"-999999999\" YilsonuNotu=\"\" DonemID=\"2\" ElleSorumlu=\"0\"" +
+                " DersiBirakti=\"0\" OdevAldi=\"0\"><YilsonuNotlari IsRoot=\"1\" /><YilsonuNotlari IsRoot=\"0\" YilSonuSinavTurID=\"1\" SinavSirasi=\"1\"" +
+                " PuanOrtalamasi=\"75.5\" Notu=\"4\" /></DonemNotlari></KarmaOgrenciNotlari>";
+            DbTransaction t = dal.getTransaction();
+            dal.SaveXML(xml, t);
+            t.Commit();
+            try
+            {
+                Assert.Equal("1/1 0.00 0.00 75.50 4 00", YilSonuSinavi(ogrenciDersID));
+            }
+            finally
+            {
+                Execute("DELETE FROM KRM_YilSonuSinavlari WHERE OgrenciDersID = '" + ogrenciDersID + "'");
+            }
+        }
+
+        // TDS_NotGirisi / _SNV_NYS_NotGirisi: the exam sheet's rows go as <ITEM .../> attributes.
+        [Fact]
+        public void YearEndExamSheetIsSaved()
+        {
+            string ogrenciDersID = Row(new KRMOgrenciNotlariDAL().Find(AhmetCelik9A, 2).Tables[0], "DersHavuzuID", Matematik9)["OgrenciDersID"].ToString();
+            string xml = "<KarmaYilsonuSinavlari><ITEM YilSonuSinavID=\"" + Guid.NewGuid() + "\" OgrenciDersID=\"" + ogrenciDersID + "\" YilSonuSinavTurID=\"1\"" +
+                " SinavSirasi=\"2\" DilekceVerdi=\"1\" YaziliPuani=\"60\" SozluPuani=\"70\" PuanOrtalamasi=\"65\" Notu=\"3\" Agirligi=\"0\" SinavBasarisi=\"1\"" +
+                " SinavNotOrtalamasi=\" \" PuanAgirligi=\"-999999999.0000\" /></KarmaYilsonuSinavlari>";
+            var dal = new KRMYilSonuSinavDAL();
+            DbTransaction t = dal.getTransaction();
+            dal.save(xml, t);
+            t.Commit();
+            try
+            {
+                Assert.Equal("1/2 60.00 70.00 65.00 3 11", YilSonuSinavi(ogrenciDersID));
+            }
+            finally
+            {
+                Execute("DELETE FROM KRM_YilSonuSinavlari WHERE OgrenciDersID = '" + ogrenciDersID + "'");
+            }
+        }
+
+        // YilSonuHesaplama.calculateStudentYsNot (after each grade entry's save): the results go as the
+        // FIELD_ names in attributes, the numbers in the page's culture.
+        [Fact]
+        public void YearEndCalculationResultsAreSaved()
+        {
+            string ogrenciSeviyeID = Guid.NewGuid().ToString(), ogrenciDersID = Guid.NewGuid().ToString();
+            string ogrenci = "<KRMYilSonuOrtalamalari><Ogrenci OgrenciSeviyeID=\"" + ogrenciSeviyeID + "\" Donem1BasariBelgesiID=\"0\"" +
+                " Donem1AgirlikliOrtalama=\"72.5\" Donem1ToplamDersSaati=\"10\" Donem1PuanAgirliklariToplami=\"725\" SonucID=\"1\" /></KRMYilSonuOrtalamalari>";
+            string ders = "<KRMOgrenciYilsonuNotlari><Ders OgrenciDersID=\"" + ogrenciDersID + "\" YilsonuNotu=\"4\" YilsonuPuani=\"75,5\"" +
+                " YilSonuPuanAgirligi=\"151\" YilsonuBasarili=\"1\" /></KRMOgrenciYilsonuNotlari>";
+            var dal = new KRMYilSonuOrtalamaDAL();
+            DbTransaction t = dal.getTransaction();
+            dal.save(ogrenci, ders, t);
+            t.Commit();
+            try
+            {
+                using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+                {
+                    c.Open();
+                    using (var cmd = new MySqlCommand("SELECT CONCAT(O.SonucID, ' ', O.Donem1AgirlikliOrtalama, ' ', O.Donem1ToplamDersSaati, ' ', N.YilsonuNotu, ' ', " +
+                        "N.YilsonuPuani, ' ', N.YilsonuBasarili) FROM GNL_YilsonuOrtalamalari O, GNL_OgrenciYilsonuNotlari N WHERE O.OgrenciSeviyeID = @o AND N.OgrenciDersID = @d", c))
+                    {
+                        cmd.Parameters.AddWithValue("@o", ogrenciSeviyeID);
+                        cmd.Parameters.AddWithValue("@d", ogrenciDersID);
+                        Assert.Equal("1 72.5000 10.0000 4 75.50 1", Convert.ToString(cmd.ExecuteScalar()));
+                    }
+                }
+            }
+            finally
+            {
+                Execute("DELETE FROM GNL_YilsonuOrtalamalari WHERE OgrenciSeviyeID = '" + ogrenciSeviyeID + "'; DELETE FROM KRM_YilsonuOrtalamalari WHERE OgrenciSeviyeID = '" +
+                    ogrenciSeviyeID + "'; DELETE FROM GNL_OgrenciYilsonuNotlari WHERE OgrenciDersID = '" + ogrenciDersID + "'; DELETE FROM KRM_OgrenciYilsonuNotlari WHERE OgrenciDersID = '" + ogrenciDersID + "'");
+            }
+        }
+
         // The slip's grid (Component_Karma_OgrenciNotFisiGirisi_06_07) opens each mark's input through
         // Functions.NotKontrol on the row's K<n> code: open while the class lesson has no entry dates,
         // shut once its exam is closed, open again inside an entry window (threw IndexOutOfRange on
@@ -193,6 +288,86 @@ namespace CyteTra.Tests
                 Assert.Equal("", dal.saveXML2(string.Format(xml, 0)));
             }
             Assert.Equal("-", Row(dal.find_byOgrenciSeviye(AhmetCelik9A, DersYili).Tables[0], "OgrenciDavranisID", Davranis3)["Donem2"].ToString());
+        }
+
+        // YilSonuHesaplama (the primary school's year-end computation): a lesson's weighted year-end
+        // grade and score are written; a lesson without a grade (-999999999, its "none") has them removed.
+        [Fact]
+        public void WeightedYearEndGradeIsWrittenAndRemovedWhenTheLessonHasNone()
+        {
+            const string ders = "5a1e0000-0000-4000-8015-331a7e253cab";
+            var dal = new KLSOgrenciYilSonuNotDAL();
+            Func<string, string> xml = deger =>
+            {
+                var sb = new System.Text.StringBuilder();
+                var w = System.Xml.XmlWriter.Create(sb);
+                w.WriteStartElement("KlasikOgrenciYilSonuNotlari");
+                w.WriteStartElement("OgrenciYilSonuNot");
+                w.WriteAttributeString(OgrenciYilsonuNotDAL.FIELD_OGRENCIDERSID, ders);
+                w.WriteAttributeString(KLSOgrenciYilSonuNotDAL.FIELD_AGIRLIKLIYILSONUNOTU, deger);
+                w.WriteAttributeString(KLSOgrenciYilSonuNotDAL.FIELD_AGIRLIKLIYILSONUPUANI, deger);
+                w.WriteEndElement();
+                w.WriteEndElement();
+                w.Close();
+                return sb.ToString();
+            };
+            Action<string> kaydet = x =>
+            {
+                DbTransaction tran = dal.getTransaction();
+                dal.save(x, tran);
+                tran.Commit();
+                tran.Connection?.Close();
+            };
+            try
+            {
+                kaydet(xml("12"));
+                Assert.Equal(12m, Convert.ToDecimal(dal.getByID(ders)["AgirlikliYilSonuNotu"]));
+                kaydet(xml("-999999999"));
+                Assert.Equal(DBNull.Value, dal.getByID(ders)["AgirlikliYilSonuNotu"]);
+            }
+            finally
+            {
+                Execute("DELETE FROM KLS_OgrenciYilSonuNotlari WHERE OgrenciDersID = '" + ders + "'");
+            }
+        }
+
+        // /_KLS/Reports/16.1 (the evaluation minutes): the class teacher's, the counsellor's and the
+        // board's views of a student are written as typed (the page's <GorusBilgileri> XML).
+        [Fact]
+        public void StudentViewsAreWrittenAsTyped()
+        {
+            var dal = new KLSOgrenciSeviyeDAL();
+            DataRow once = dal.getByID(AhmetCelik9A);
+            Func<string, string, string, string> xml = (sinif, kurul, rehber) =>
+            {
+                var sb = new System.Text.StringBuilder();
+                using (var w = System.Xml.XmlWriter.Create(sb))
+                {
+                    w.WriteStartElement("GorusBilgileri");
+                    w.WriteStartElement("GorusBilgi");
+                    w.WriteElementString("OgrenciSeviyeID", AhmetCelik9A);
+                    w.WriteElementString("SinifOgretmenGorusu", sinif);
+                    w.WriteElementString("SOKKGenelDegerlendirmesi", kurul);
+                    w.WriteElementString("RehberOgretmenGorusu", rehber);
+                    w.WriteEndElement();
+                    w.WriteEndElement();
+                }
+                return sb.ToString();
+            };
+            try
+            {
+                Assert.True(dal.saveGoruslerXML(xml("Okuma & yazma <iyi>", "Başarılı", "Ödev > sınav")));
+                DataRow r = dal.getByID(AhmetCelik9A);
+                Assert.Equal("Okuma & yazma <iyi>|Başarılı|Ödev > sınav",
+                    r["SinifOgretmenGorusu"] + "|" + r["SOKKGenelDegerlendirmesi"] + "|" + r["RehberOgretmenGorusu"]);
+            }
+            finally
+            {
+                dal.saveGoruslerXML(xml(once["SinifOgretmenGorusu"].ToString(), once["SOKKGenelDegerlendirmesi"].ToString(),
+                    once["RehberOgretmenGorusu"].ToString()));
+                Execute("UPDATE KLS_OgrenciSeviyeleri SET SinifOgretmenGorusu = NULLIF(SinifOgretmenGorusu, ''), SOKKGenelDegerlendirmesi = " +
+                    "NULLIF(SOKKGenelDegerlendirmesi, ''), RehberOgretmenGorusu = NULLIF(RehberOgretmenGorusu, '') WHERE OgrenciSeviyeID = '" + AhmetCelik9A + "'");
+            }
         }
 
         // /_KLS/OgrenciGelisimRaporuNotGirisi.aspx: the development report's marks of a student
@@ -351,6 +526,21 @@ namespace CyteTra.Tests
             DataRow etkinlik = dal.GetEtkinlik(satir["EtkinlikID"].ToString()).Tables[0].Rows[0];
             Assert.Equal("Konser", etkinlik["EtkinlikTuru"]);
             Assert.Equal("Okul korosunun bahar konseri", etkinlik["Detay"]);
+        }
+
+        // /_KLS/Reports/SemtlereGoreTasimaliOgrenciListesi_rpt.aspx: 9-A's students bussed from Köy
+        // İlkokulu who live in Kızılay are listed (Göster, first page of 15), and the detailed form
+        // prints the ticked one only.
+        [Fact]
+        public void BussedStudentsAreListedAndTheTickedOnePrinted()
+        {
+            DataSet ds = new KLSOgrenciSeviyeDAL().find_TasimaliOgrenciler(DersYili, IdList(Sinif9A), "Köy İlkokulu", "Kızılay", "Numarasi", 1, 15, OgrenciArsivTurleri.Normal);
+            Assert.Equal(new[] { "101", "102" }, ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["Numarasi"].ToString()).ToArray());
+            Assert.Equal(2, (int)ds.Tables[1].Rows[0][0]);
+            var options = new CyteTra.KLS.Report.RaporSemtlereGoreTasimaliOgrenciListesiOptions { DersYiliID = DersYili,
+                OgrencilerXML = IdList(ds.Tables[0].Rows[0]["OgrenciID"].ToString()), tip = CyteTra.KLS.Report.RaporSemtlereGoreTasimaliOgrenciListesiTipi.Detayli };
+            DataTable dt = new CyteTra.KLS.Report.RaporSemtlereGoreTasimaliOgrenciListesi(options).find().Tables[0];
+            Assert.Equal(new[] { "Ahmet Kızılay" }, dt.Rows.Cast<DataRow>().Select(r => r["Adi"] + " " + r["Semt"]).ToArray());
         }
     }
 }
