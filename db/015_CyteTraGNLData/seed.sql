@@ -722,7 +722,7 @@ INSERT INTO GNL_DersIcerikleri (DersIcerikID, SinifDersID, OgretmenID, Tarih, Ba
 INSERT INTO GNL_DersIcerikDosyalari (DersIcerikDosyaID, DersIcerikID, DosyaAdi, DosyaBoyutu, DosyaUrl, DosyaTipi, DosyaTuru, DosyaUzantisi) VALUES
  ('5a1e0000-0000-4000-8015-000200000092', '5a1e0000-0000-4000-8015-000200000091', 'Kümeler videosu', 0, 'https://example.org/kumeler', NULL, 3, NULL);
 
--- Letters sent at the year's absence warning steps (GNL-5's steps ..5061 = 1, ..5062 = 2; see the file's end): Ahmet
+-- Letters sent at the year's absence warning steps (GNL-5's steps ..5061 = 1, ..5062 = 2): Ahmet
 -- was warned at steps 1 and 2, Elif at step 1 (DevamsizlikDuzenleme_mn lists and clears them).
 INSERT INTO GNL_DevamsizlikUyariTarihleri (DevamsizlikUyariTarihID, OgrenciID, HesapAralikID, Tarih) VALUES
  ('5a1e0000-0000-4000-8015-000200000123', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8015-000000005061', '2025-11-10'),
@@ -892,8 +892,3 @@ INSERT INTO GNL_SinavTakvimi (SinavTakvimiID, OkulID, DonemID, SinifID, DersID, 
  ('5a1e0000-0000-4000-8015-0000000f0002', '5a1e0000-0000-4000-8000-000000000001', 1, '5a1e0000-0000-4000-8000-000000000601', '5a1e0000-0000-4000-8000-000000000613', '2025-11-06', '5a1e0000-0000-4000-8009-000000000134', 1),
  ('5a1e0000-0000-4000-8015-0000000f0003', '5a1e0000-0000-4000-8000-000000000001', 1, '5a1e0000-0000-4000-8000-000000000602', '5a1e0000-0000-4000-8000-000000000611', '2025-11-04', '5a1e0000-0000-4000-8009-000000000122', 1);
 
--- GNL-2: the two warning steps the letters above name, as GNL-5's rows give them (branch gnl3); IGNORE keeps
--- GNL-5's own rows where they are already in.
-INSERT IGNORE INTO GNL_HesaplamaAraliklari (HesapAralikID, AralikTurID, DersYiliID, Baslangic, Bitis, Aciklama, Sira) VALUES
-  ('5a1e0000-0000-4000-8015-000000005061', 6, '5a1e0000-0000-4000-8000-000000000d01', 1, 4.5, '1. Uyarı', 1),
-  ('5a1e0000-0000-4000-8015-000000005062', 6, '5a1e0000-0000-4000-8000-000000000d01', 5, 9.5, '2. Uyarı', 2);
