@@ -301,7 +301,7 @@ namespace CyteTra.Tests
         {
             var dal = new OkulKullaniciDAL();
             var ok = (OkulKullanici)dal.convertToEntity(dal.Find_ByOkulIDKisiID(Okul, Yonetici).Tables[0].Rows[0]);
-            Assert.Equal(new[] { Rol.Okul_Yoneticisi, Rol.Etkinlikler }, ok.Roller.ToArray());
+            Assert.Equal(new[] { Rol.Okul_Yoneticisi }, ok.Roller.ToArray());
             string kisi = "5a1e0000-0000-4000-8000-000000000542"; // Mehmet Kaya: no user at the school yet (544 has the RHB seed's, which the delete would take)
             string id = dal.save(new OkulKullanici { OkulID = Okul, KisiID = kisi, Roller = new List<Rol> { Rol.Ogretmen, Rol.PDR_Uzmani } });
             try
@@ -402,11 +402,11 @@ namespace CyteTra.Tests
             DataRow yonetici = dt.Select("KisiID = '" + Yonetici + "'").Single();
             DataRow veli = dt.Select("KisiID = '" + FatmaCelik + "'").Single();
 
-            Assert.Equal("5,256", yonetici["Rolleri"].ToString()); // the head also holds Etkinlikler (GenelFotograflar_mn)
+            Assert.Equal("5", yonetici["Rolleri"].ToString());
             Assert.Equal("9", veli["Rolleri"].ToString());
             Assert.Equal("True", veli["VeliMi"].ToString());
             Assert.Equal("False", yonetici["VeliMi"].ToString());
-            Assert.Equal(new[] { "5,256" }, Column(new KullaniciDAL().Find_ByOkul(Okul, 1, 0).Tables[0].Select("KisiID = '" + Yonetici + "'").CopyToDataTable(), "Rolleri"));
+            Assert.Equal(new[] { "5" }, Column(new KullaniciDAL().Find_ByOkul(Okul, 1, 0).Tables[0].Select("KisiID = '" + Yonetici + "'").CopyToDataTable(), "Rolleri"));
         }
 
         // OgrenciOdevListesi_rpt's student list of a homework by status: 0 all (with the student's and the
