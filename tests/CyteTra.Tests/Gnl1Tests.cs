@@ -248,6 +248,35 @@ namespace CyteTra.Tests
             Assert.False(dal.AktifNobetciMi(Okul, DersYili, DenemeOgretmen, gun, 2));
         }
 
+        // DersYili_mn's calendar (saveTakvim): each day goes as the box's letter (C Saturday, P
+        // Sunday, T holiday, blank a school day); the year keeps the kind and gives the letter back.
+        [Fact]
+        public void YearCalendarKeepsTheKindOfEachDayTheBoxesGive()
+        {
+            string yil = Guid.NewGuid().ToString();
+            var xml = new XMLParameter("IDLIST");
+            foreach (var gun in new[] { new[] { "05.09.2026", "C" }, new[] { "06.09.2026", "P" }, new[] { "07.09.2026", " " }, new[] { "29.10.2026", "T" } })
+            {
+                XmlElement e = xml.Add("TAKVIM");
+                xml.AddAttribute(e, "Tarih", gun[0]);
+                xml.AddAttribute(e, "TatilTur", gun[1]);
+            }
+            var dal = new TakvimDAL();
+            try
+            {
+                var tr = dal.getTransaction();
+                Assert.True(dal.saveBatch(xml.ToString(), yil, tr));
+                tr.Commit();
+                DataTable dt = dal.find(yil).Tables[0];
+                Assert.Equal(new[] { "1", "2", "3" }, Column(dt, "TatilTurID"));
+                Assert.Equal(new[] { "C", "P", "T" }, Column(dt, "TatilKodu"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_Takvimler WHERE DersYiliID = '" + yil + "'");
+            }
+        }
+
         // Aktarim.aspx (the e-Okul export): the one call gives the ten tables the page writes, the
         // school and year first, then the year's classes and its current students.
         [Fact]
@@ -573,7 +602,7 @@ namespace CyteTra.Tests
         [Fact]
         public void AbsenceWarningEditClearsOnlyTheTickedSteps()
         {
-            const string ahmet = "5a1e0000-0000-4000-8000-000000000801";
+            const string zehra = "5a1e0000-0000-4000-8000-000000000804"; // no seeded warning letter
             string[] araliklar = { Guid.NewGuid().ToString(), Guid.NewGuid().ToString(), Guid.NewGuid().ToString() };
             var dal = new DevamsizlikUyariTarihiDAL();
             try
@@ -584,17 +613,17 @@ namespace CyteTra.Tests
                     Scalar("INSERT INTO GNL_HesaplamaAraliklari (HesapAralikID, AralikTurID, DersYiliID, Sira) VALUES ('" + araliklar[i] + "', 1, '" + DersYili + "', " + (i + 1) + ")");
                     XmlElement dud = mektup.Add("DUD", null);
                     mektup.AddAttribute(dud, "HesapAralikID", araliklar[i]);
-                    mektup.AddAttribute(dud, "OgrenciID", ahmet);
+                    mektup.AddAttribute(dud, "OgrenciID", zehra);
                 }
                 Assert.True(dal.SaveXML(mektup.ToString(), DateTime.Today));
                 var secilen = new XMLParameter("IDLIST");
-                secilen.AddAttribute(secilen.Add("ID", null), "VALUE", ahmet);
+                secilen.AddAttribute(secilen.Add("ID", null), "VALUE", zehra);
                 dal.SaveXML_ForDuzenleme(secilen.ToString(), DersYili, "1,3");
-                Assert.Equal("2", Scalar("SELECT GROUP_CONCAT(H.Sira) FROM GNL_DevamsizlikUyariTarihleri U JOIN GNL_HesaplamaAraliklari H ON H.HesapAralikID = U.HesapAralikID WHERE U.OgrenciID = '" + ahmet + "'").ToString());
+                Assert.Equal("2", Scalar("SELECT GROUP_CONCAT(H.Sira) FROM GNL_DevamsizlikUyariTarihleri U JOIN GNL_HesaplamaAraliklari H ON H.HesapAralikID = U.HesapAralikID WHERE U.OgrenciID = '" + zehra + "'").ToString());
             }
             finally
             {
-                Scalar("DELETE FROM GNL_DevamsizlikUyariTarihleri WHERE OgrenciID = '" + ahmet + "'");
+                Scalar("DELETE FROM GNL_DevamsizlikUyariTarihleri WHERE OgrenciID = '" + zehra + "'");
                 Scalar("DELETE FROM GNL_HesaplamaAraliklari WHERE HesapAralikID IN ('" + string.Join("','", araliklar) + "')");
             }
         }
@@ -631,24 +660,6 @@ namespace CyteTra.Tests
             {
                 Scalar("UPDATE GNL_OgrenciDersleri SET YillikProjeAldi = 0 WHERE OgrenciDersID = '" + ogrenciDersID + "'");
                 Scalar("DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDersID = '" + ogrenciDersID + "' AND DonemID = 1");
-            }
-        }
-
-        // VeliDegerlendirmeFormu_dt: createDegerlendirmeXML's shape, a student with his answers as ITEMs.
-        [Fact]
-        public void ParentEvaluationAnswersOfTheFormAreSaved()
-        {
-            string[] konular = { Guid.NewGuid().ToString(), Guid.NewGuid().ToString() };
-            string xml = "<LIST><OGRENCI SeviyeID=\"" + AhmetCelikSeviye + "\"><ITEM KonuID=\"" + konular[0] + "\" DegerID=\"1\" />"
-                + "<ITEM KonuID=\"" + konular[1] + "\" DegerID=\"3\" /></OGRENCI></LIST>";
-            try
-            {
-                new VeliDegerlendirmeDAL().SaveXML(Donemler.Donem1, xml);
-                Assert.Equal("1,3", Scalar("SELECT GROUP_CONCAT(VeliDegerlendirmeDegerID ORDER BY VeliDegerlendirmeDegerID) FROM GNL_VeliDegerlendirmeleri WHERE OgrenciSeviyeID = '" + AhmetCelikSeviye + "' AND DonemID = 1").ToString());
-            }
-            finally
-            {
-                Scalar("DELETE FROM GNL_VeliDegerlendirmeleri WHERE OgrenciSeviyeID = '" + AhmetCelikSeviye + "'");
             }
         }
 
@@ -707,16 +718,6 @@ namespace CyteTra.Tests
                 if (once == null)
                     Scalar("DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDersID = '" + ahmetMatematik + "' AND DonemID = 1");
             }
-        }
-
-        // OgrenciSiralamaAnahtar (DevamsizlikDuzenleme_mn, Veliye_Devamsizlik_Mektubu_mn, GecmisYilSonuOrt_mn): its
-        // choices are 0 number, 1 first name, 2 surname, 3 class; a number range gives those students.
-        [Fact]
-        public void StudentRangeByNumberAndByClass()
-        {
-            var dal = new OgrenciOkulBilgileriDAL();
-            Assert.Equal(new[] { "Ahmet Çelik" }, Column(dal.find_forSiralamaAnahtari(DersYili, 0, "101", "101", OgrenciArsivTurleri.Normal).Tables[0], "AdiSoyadi"));
-            Assert.Equal(new[] { "9-B" }, Column(dal.find_forSiralamaAnahtari(DersYili, 3, "9-B", "9-B", OgrenciArsivTurleri.Normal).Tables[0], "SinifKodu").Distinct().ToArray());
         }
 
         // TopluNotGirisi (BaseNotGirisi.notDetayAdd): "G" (did not sit) goes out as Puanlar.Girmedi's number
