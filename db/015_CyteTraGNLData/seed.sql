@@ -729,6 +729,15 @@ INSERT INTO GNL_DevamsizlikUyariTarihleri (DevamsizlikUyariTarihID, OgrenciID, H
  ('5a1e0000-0000-4000-8015-000200000124', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8015-000000005062', '2025-12-08'),
  ('5a1e0000-0000-4000-8015-000200000125', '5a1e0000-0000-4000-8000-000000000802', '5a1e0000-0000-4000-8015-000000005061', '2025-11-10');
 
+-- The head also holds the activities role (Rol.Etkinlikler = 256), which _Etkinlik/GenelFotograflar_mn asks for
+-- before it shows the delete column and deletes a photo.
+INSERT INTO GNL_OkulKullaniciRolleri (OkulKullaniciID, RolID) VALUES ('5a1e0000-0000-4000-8000-000000000201', 256);
+
+-- Ahmet's scholarship application of the year for the renewal of enrolment (OgrenciBursOnaylama lists it).
+INSERT INTO GNL_BursBasvurusu (BursBasvuruID, OgrenciID, DersYiliID, AiledekiCocukSayisi, AileninNetToplamGeliri, BursOrani, BasvuruTarihi)
+ VALUES ('5a1e0000-0000-4000-8015-000200000131', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000d01', 2, 30000, 50,
+  '2025-09-15');
+
 -- Room kinds (SNV_MekanTurleri, MekanTurDAL.sql's) that BinaKullanimi_mn lists, one count each;
 -- INSERT IGNORE, as the kinds' own group may seed the same ones.
 INSERT IGNORE INTO SNV_MekanTurleri (MekanTurID, MekanTurAdi) VALUES (1, 'Derslik'), (2, 'Laboratuvar'), (3, 'Spor Salonu');
@@ -764,6 +773,12 @@ INSERT INTO GNL_GelisGidisBilgileri (GelisGidisBilgiID, GelisGidisIslemTurID, Og
   ('5a1e0000-0000-4000-8015-000000005031', 2, '5a1e0000-0000-4000-8000-000000000806', 0, 'Atatürk Ortaokulu', '700101', '2025-09-01'),
   ('5a1e0000-0000-4000-8015-000000005032', 2, '5a1e0000-0000-4000-8000-000000000807', 0, 'Ataturk Ortaokulu', '700101', '2025-09-01'),
   ('5a1e0000-0000-4000-8015-000000005033', 1, '5a1e0000-0000-4000-8000-000000000808', 0, 'Cumhuriyet Anadolu Lisesi', '700202', '2025-11-03');
+-- The certificate (GelisGidisBelgeTurID 2, Tasdikname) given to the one who went: the graduation-status
+-- letter (MezuniyetDurumuBildirmeBelgesi.rpt) prints only for a student with one.
+INSERT INTO GNL_GelisGidisBilgileri (GelisGidisBilgiID, GelisGidisIslemTurID, OgrenciID, GelisGidisBelgeTurID, IlceID, Okul, ALRINIAKodu,
+  BelgeTarihi, OgrenciOkulBilgiID) VALUES
+  ('5a1e0000-0000-4000-8015-000000005034', 1, '5a1e0000-0000-4000-8000-000000000808', 2, 0, 'Cumhuriyet Anadolu Lisesi', '700202',
+   '2025-11-03', '5a1e0000-0000-4000-8000-000000000818');
 -- An application to move here from another school (NakilGelenOgrencilerDAL), sitting in 9-B for now.
 INSERT INTO GNL_NakilGelenOgrenciler (NakilGelenOgrenciID, Adi, Soyadi, TCKimlikNo, OkulAdi, OkulAdresi, OkulTel, SinifSube, OkulNo,
     BasvuruTarihi, GeciciSinifID, NakilGelebilirMi, CinsiyetID, ALRINIAKodu, BelgeTarihi, BelgeVerilisTarihi, BelgeSayi) VALUES

@@ -34,7 +34,8 @@ BEGIN
   END WHILE;
 END //
 
--- SaveSonuclarXML
+-- SaveSonuclarXML: <Table><RHBSonuclar OgrenciTestID Sonuc/>...</Table> (TestSonuclari_mn, the result
+-- text HtmlAttributeEncode'd: its entities are decoded, ExtractValue keeps them).
 CREATE PROCEDURE PRC_RHB_OgrenciTestleri_SaveSonuclarXML(IN SonuclarXML LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(SonuclarXML, 'count(/*/*)');
