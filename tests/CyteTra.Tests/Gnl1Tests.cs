@@ -720,6 +720,16 @@ namespace CyteTra.Tests
             }
         }
 
+        // OgrenciSiralamaAnahtar (DevamsizlikDuzenleme_mn, Veliye_Devamsizlik_Mektubu_mn, GecmisYilSonuOrt_mn): its
+        // choices are 0 number, 1 first name, 2 surname, 3 class; a number range gives those students.
+        [Fact]
+        public void StudentRangeByNumberAndByClass()
+        {
+            var dal = new OgrenciOkulBilgileriDAL();
+            Assert.Equal(new[] { "Ahmet Çelik" }, Column(dal.find_forSiralamaAnahtari(DersYili, 0, "101", "101", OgrenciArsivTurleri.Normal).Tables[0], "AdiSoyadi"));
+            Assert.Equal(new[] { "9-B" }, Column(dal.find_forSiralamaAnahtari(DersYili, 3, "9-B", "9-B", OgrenciArsivTurleri.Normal).Tables[0], "SinifKodu").Distinct().ToArray());
+        }
+
         // TopluNotGirisi (BaseNotGirisi.notDetayAdd): "G" (did not sit) goes out as Puanlar.Girmedi's number
         // and must come back as that mark, not as a clipped score.
         [Fact]
