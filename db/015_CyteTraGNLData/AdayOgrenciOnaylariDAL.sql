@@ -1,6 +1,7 @@
 -- AdayOgrenciOnaylariDAL (GNL_AdayOgrenciOnaylari): the approval of a candidate student
 -- (GNL_AdayOgrenciler, AdayOgrenciDAL): exam scores, scholarship conditions and requests, the school
--- preference, the counsellor's and representative's notes, the final enrolment, the cancellation
+-- preference (OkulTercihID, EkOkulTercihID: an OkulID, as the page's school lists and CurrentUser.OkulID
+-- give it), the counsellor's and representative's notes, the final enrolment, the cancellation
 -- and the exam result (SinavSonucID, KazanmaTurID). Every procedure the DAL names.
 
 CREATE TABLE IF NOT EXISTS GNL_AdayOgrenciOnaylari (
@@ -21,7 +22,7 @@ CREATE TABLE IF NOT EXISTS GNL_AdayOgrenciOnaylari (
   FenBursTalebi TINYINT(1) NULL,
   AnadoluBursTalebi TINYINT(1) NULL,
   SosyalBursTalebi TINYINT(1) NULL,
-  OkulTercihID INT NULL,
+  OkulTercihID CHAR(36) NULL,
   RehberOgretmenGorusu VARCHAR(2000) NULL,
   RehberOgretmenGorusTipi INT NULL,
   RehberOgretmenID CHAR(36) NULL,
@@ -32,7 +33,7 @@ CREATE TABLE IF NOT EXISTS GNL_AdayOgrenciOnaylari (
   OnayTarihi DATETIME NULL,
   KesinKayitYapildiMi TINYINT(1) NOT NULL DEFAULT 0,
   KesinKayitTarihi DATETIME NULL,
-  EkOkulTercihID INT NULL,
+  EkOkulTercihID CHAR(36) NULL,
   IptalMi TINYINT(1) NOT NULL DEFAULT 0,
   IptalAciklamasi VARCHAR(2000) NULL,
   IptalGittigiOkul VARCHAR(250) NULL,

@@ -571,7 +571,7 @@ namespace CyteTra.Tests
         }
 
         // AdayOgrenciOnaylama_mn: the approval row as the page's XMLParameter sends it; the
-        // scholarship flags come as True/False and the SBS score as a point decimal.
+        // scholarship flags come as True/False, the SBS score as a point decimal, the school preference as an OkulID.
         [Fact]
         public void CandidatesApprovalKeepsItsScholarshipFlagsAndScore()
         {
@@ -584,12 +584,13 @@ namespace CyteTra.Tests
             xml.AddAttribute(e, "GenelBursSartUygunMu", "True");
             xml.AddAttribute(e, "FenBursSartUygunMu", "False");
             xml.AddAttribute(e, "AnadoluBursTalebi", "True");
+            xml.AddAttribute(e, "OkulTercihID", Okul);
             xml.AddAttribute(e, "KesinKayitYapildiMi", "0");
             xml.AddAttribute(e, "IptalMi", "0");
             try
             {
                 new AdayOgrenciOnaylariDAL().SaveXML(xml.ToString());
-                Assert.Equal("412.5000|1|0|1", Scalar("SELECT CONCAT_WS('|', SBS8Puani, GenelBursSartUygunMu, FenBursSartUygunMu, AnadoluBursTalebi) FROM GNL_AdayOgrenciOnaylari WHERE AdayOgrenciOnayID = '" + onay + "'").ToString());
+                Assert.Equal("412.5000|1|0|1|" + Okul, Scalar("SELECT CONCAT_WS('|', SBS8Puani, GenelBursSartUygunMu, FenBursSartUygunMu, AnadoluBursTalebi, OkulTercihID) FROM GNL_AdayOgrenciOnaylari WHERE AdayOgrenciOnayID = '" + onay + "'").ToString());
             }
             finally
             {
