@@ -777,7 +777,8 @@ namespace Telerik.Web.UI
 
         internal bool Tracking { get { return IsTrackingViewState; } }
         // As RadGrid keeps its structure in view state, the columns added in code on the first request (not on
-        // postback) are saved with the table and made again when its view state loads on the postback.
+        // postback) are saved with the table and made again when its view state loads on the postback; one that
+        // the code has made again already (in Init, before the view state loads) stands as made.
         protected override object SaveViewState()
         {
             ArrayList added = new ArrayList(columns.Where(c => c.AddedInCode).Select(c => new Triplet(columns.IndexOf(c), c.GetType().AssemblyQualifiedName, ((IStateManager)c).SaveViewState())).ToList());
@@ -791,7 +792,7 @@ namespace Telerik.Web.UI
             {
                 GridColumn c = (GridColumn)Activator.CreateInstance(Type.GetType((string)t.Second, true));
                 ((IStateManager)c).LoadViewState(t.Third);
-                columns.Insert(Math.Min((int)t.First, columns.Count), c);
+                if (columns.FindByUniqueNameSafe(c.UniqueName) == null) columns.Insert(Math.Min((int)t.First, columns.Count), c);
             }
         }
 
