@@ -93,7 +93,8 @@ END //
 -- of -999999999 meaning none): each lesson's term grades (GNL_OgrenciDonemNotlari, made when missing;
 -- an empty grade leaves the term as it is), its year-end grade (GNL_OgrenciYilsonuNotlari) and the
 -- KRM part (KRM_OgrenciYilsonuNotlari), the lesson's flags (GNL_OgrenciDersleri) and the term's
--- homework flag. Other elements (YilsonuNotlari IsRoot) carry no grades.
+-- homework flag; the row's changed year-end exam marks (KarmaBaseNotGirisi.notDetayAdd: <YilsonuNotlari
+-- YilSonuSinavTurID SinavSirasi PuanOrtalamasi Notu/> inside it) go to KRM_YilSonuSinavlari.
 CREATE PROCEDURE PRC_KRM_OgrenciNotlari_SaveXML(IN NotlarXML LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT IFNULL(ExtractValue(NotlarXML, 'count(/*/DonemNotlari)'), 0);
@@ -103,6 +104,8 @@ BEGIN
   DECLARE ders CHAR(36);
   DECLARE notu VARCHAR(10);
   DECLARE puan VARCHAR(30);
+  DECLARE j INT;
+  DECLARE q VARCHAR(100);
   WHILE i <= n DO
     SET p = CONCAT('/*/DonemNotlari[', i, ']/@');
     SET ders = ExtractValue(NotlarXML, CONCAT(p, 'OgrenciDersID'));
@@ -143,6 +146,23 @@ BEGIN
       SET OD.ElleSorumlu = IF(ExtractValue(NotlarXML, CONCAT(p, 'ElleSorumlu')) = '', OD.ElleSorumlu, ExtractValue(NotlarXML, CONCAT(p, 'ElleSorumlu')) = '1'),
           OD.DersiBirakti = IF(ExtractValue(NotlarXML, CONCAT(p, 'DersiBirakti')) = '', OD.DersiBirakti, ExtractValue(NotlarXML, CONCAT(p, 'DersiBirakti')) = '1')
       WHERE OD.OgrenciDersID = ders;
+    SET j = 1;
+    WHILE j <= IFNULL(ExtractValue(NotlarXML, CONCAT('count(/*/DonemNotlari[', i, ']/YilsonuNotlari[@YilSonuSinavTurID])')), 0) DO
+      SET q = CONCAT('/*/DonemNotlari[', i, ']/YilsonuNotlari[@YilSonuSinavTurID][', j, ']/@');
+      SET notu = TRIM(ExtractValue(NotlarXML, CONCAT(q, 'Notu')));
+      SET puan = REPLACE(NULLIF(NULLIF(TRIM(ExtractValue(NotlarXML, CONCAT(q, 'PuanOrtalamasi'))), ''), '-999999999'), ',', '.');
+      IF EXISTS (SELECT 1 FROM KRM_YilSonuSinavlari Y WHERE Y.OgrenciDersID = ders
+          AND Y.YilSonuSinavTurID = ExtractValue(NotlarXML, CONCAT(q, 'YilSonuSinavTurID')) AND Y.SinavSirasi = ExtractValue(NotlarXML, CONCAT(q, 'SinavSirasi'))) THEN
+        UPDATE KRM_YilSonuSinavlari Y SET Y.PuanOrtalamasi = IFNULL(puan, 0), Y.Notu = NULLIF(notu, '')
+          WHERE Y.OgrenciDersID = ders AND Y.YilSonuSinavTurID = ExtractValue(NotlarXML, CONCAT(q, 'YilSonuSinavTurID'))
+            AND Y.SinavSirasi = ExtractValue(NotlarXML, CONCAT(q, 'SinavSirasi'));
+      ELSE
+        INSERT INTO KRM_YilSonuSinavlari (YilSonuSinavID, OgrenciDersID, YilSonuSinavTurID, SinavSirasi, PuanOrtalamasi, Notu)
+          VALUES (UUID(), ders, ExtractValue(NotlarXML, CONCAT(q, 'YilSonuSinavTurID')), ExtractValue(NotlarXML, CONCAT(q, 'SinavSirasi')),
+                  IFNULL(puan, 0), NULLIF(notu, ''));
+      END IF;
+      SET j = j + 1;
+    END WHILE;
     SET i = i + 1;
   END WHILE;
 END //
@@ -165,22 +185,20 @@ BEGIN
     ORDER BY T.SinifKodu, CAST(T.Numarasi AS UNSIGNED);
 END //
 
--- Find_Rapor_SinifDersBasariAnalizi: the listed classes' lessons (DERSLER) and, per class, lesson
--- and sex, how many students have each term grade 0..5 (cnt0..cnt5) and how many passed or failed.
+-- Find_Rapor_SinifDersBasariAnalizi: three tables in the order RaporSinifDersBasariAnalizi names them:
+-- the listed classes (SINIFLAR); per class, lesson and sex, how many students have each term grade
+-- 0..5 (cnt0..cnt5) and how many passed or failed (ISTATISTIKLER); the classes' lessons (DERSLER).
 CREATE PROCEDURE PRC_KRM_Rapor_SinifDersBasariAnalizi_Report(IN DersYiliID CHAR(36), IN SiniflarXML LONGTEXT, IN Donem INT, IN ArsivTurID INT)
 BEGIN
-  SELECT DISTINCT S.SinifID, S.SinifKodu, DH.DersID, D.DersAdi
+  SELECT S.SinifID, S.SinifKodu, S.SinifAdi
     FROM GNL_Siniflar S
-    INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = S.SinifID
-    INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
-    INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
     WHERE S.DersYiliID = DersYiliID AND FN_KRM_XmlIcinde(SiniflarXML, S.SinifID)
-    ORDER BY S.SinifKodu, D.DersAdi;
+    ORDER BY S.SinifKodu;
   SELECT V.SinifID, V.SinifKodu, DH.DersID, D.DersAdi, V.CinsiyetID,
          SUM(DN.DonemNotu = '0') AS cnt0, SUM(DN.DonemNotu = '1') AS cnt1, SUM(DN.DonemNotu = '2') AS cnt2,
          SUM(DN.DonemNotu = '3') AS cnt3, SUM(DN.DonemNotu = '4') AS cnt4, SUM(DN.DonemNotu = '5') AS cnt5,
-         SUM(DN.PuanOrtalamasi >= IFNULL(DH.SinifGecmePuani, 50)) AS ToplamBasarili,
-         SUM(DN.PuanOrtalamasi < IFNULL(DH.SinifGecmePuani, 50)) AS ToplamBasarisiz
+         IFNULL(SUM(DN.PuanOrtalamasi >= IFNULL(DH.SinifGecmePuani, 50)), 0) AS ToplamBasarili,
+         IFNULL(SUM(DN.PuanOrtalamasi < IFNULL(DH.SinifGecmePuani, 50)), 0) AS ToplamBasarisiz
     FROM V_KRM_OgrenciSeviyeleri V
     INNER JOIN GNL_OgrenciDersleri OD ON OD.OgrenciSeviyeID = V.OgrenciSeviyeID
     INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OD.DersHavuzuID
@@ -190,6 +208,13 @@ BEGIN
       AND (ArsivTurID IS NULL OR V.OgrenciArsivTurID = ArsivTurID)
     GROUP BY V.SinifID, V.SinifKodu, DH.DersID, D.DersAdi, V.CinsiyetID
     ORDER BY V.SinifKodu, D.DersAdi, V.CinsiyetID;
+  SELECT DISTINCT DH.DersID, D.DersAdi
+    FROM GNL_Siniflar S
+    INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = S.SinifID
+    INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
+    INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
+    WHERE S.DersYiliID = DersYiliID AND FN_KRM_XmlIcinde(SiniflarXML, S.SinifID)
+    ORDER BY D.DersAdi;
 END //
 
 DELIMITER ;

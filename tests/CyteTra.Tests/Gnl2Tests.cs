@@ -176,6 +176,56 @@ namespace CyteTra.Tests
             Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GNL_OgrenciDevamsizliklari WHERE OgrenciID = '" + ElifArslan + "' AND Tarih = '2025-12-01'")));
         }
 
+        // DevamsizlikKurs_mn (KursDevamsizlik control, New): the student's ticked days of the year are
+        // saved as one list; the control's boxes read the days per code, its term sums the absences
+        // per term and kind. Saving an empty list clears them.
+        [Fact]
+        public void CourseAbsencesAreSavedAndSummedPerCodeAndTerm()
+        {
+            const string CanDogan = "5a1e0000-0000-4000-8000-000000000803";
+            var dal = new OgrenciDevamsizlikDAL();
+            string xml = "<OgrenciDevamsizliklar><Devamsizlik Tarih=\"10.7.2025\" DevamsizlikKodID=\"2\" DevamsizlikPeriyodID=\"1\" Aciklama=\"\" />"
+                + "<Devamsizlik Tarih=\"10.8.2025\" DevamsizlikKodID=\"1\" DevamsizlikPeriyodID=\"1\" Aciklama=\"\" />"
+                + "<Devamsizlik Tarih=\"2.10.2026\" DevamsizlikKodID=\"3\" DevamsizlikPeriyodID=\"1\" Aciklama=\"\" /></OgrenciDevamsizliklar>";
+            try
+            {
+                dal.saveXML(DersYili, CanDogan, 1, xml);
+                DataTable toplam = dal.findToplam(DersYili, CanDogan).Tables[0];
+                Assert.Equal(new[] { "1", "2", "3" }, Column(toplam, "DevamsizlikKodID"));
+                Assert.Equal(new[] { 1m, 1m, 0.5m }, toplam.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["ToplamGun"])).ToArray());
+                DataTable donem = dal.FindDevamsizlikPeriyodForDonem(Okul, CanDogan, DersYili).Tables[0];
+                Assert.Equal(new[] { "Birinci", "Birinci", "Ikinci" }, Column(donem, "Donem"));
+                Assert.Equal(new[] { "True", "False", "True" }, Column(donem, "ToplamaDahil"));
+            }
+            finally
+            {
+                dal.saveXML(DersYili, CanDogan, 1, "<OgrenciDevamsizliklar />");
+            }
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GNL_OgrenciDevamsizliklari WHERE OgrenciID = '" + CanDogan + "'")));
+        }
+
+        // VeliDegerlendirmeFormu_dt (Kaydet): the form's answers of a student (<LIST><OGRENCI><ITEM>)
+        // are stored for the term and come back as the page reloads them for the chosen student.
+        [Fact]
+        public void ParentEvaluationFormAnswersAreSavedForTheTerm()
+        {
+            const string Konu1 = "5a1e0000-0000-4000-8015-000200000111";
+            const string Konu2 = "5a1e0000-0000-4000-8015-000200000112";
+            try
+            {
+                new VeliDegerlendirmeDAL().SaveXML(Donemler.Donem2, "<LIST><OGRENCI SeviyeID=\"" + AhmetSeviye + "\"><ITEM KonuID=\"" + Konu1
+                    + "\" DegerID=\"1\" /><ITEM KonuID=\"" + Konu2 + "\" DegerID=\"3\" /></OGRENCI></LIST>");
+                DataTable t = new VeliDegerlendirmeDAL().find_ByOgrenciSeviyeID(AhmetSeviye, Donemler.Donem2).Tables[0];
+                Assert.Equal(new[] { Konu1 + "=1", Konu2 + "=3" }, t.Rows.Cast<DataRow>()
+                    .Select(r => r["VeliDegerlendirmeKonuID"] + "=" + r["VeliDegerlendirmeDegerID"]).OrderBy(x => x).ToArray());
+                Assert.Equal(0, new VeliDegerlendirmeDAL().find_ByOgrenciSeviyeID(AhmetSeviye, Donemler.Donem1).Tables[0].Rows.Count);
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_VeliDegerlendirmeleri WHERE OgrenciSeviyeID = '" + AhmetSeviye + "'");
+            }
+        }
+
         // _GNL/Reports/DevamsizlikSiniriniAsanlar_rpt: only the students whose excused and unexcused
         // days lie within the bounds are listed (Ahmet Çelik: 1 excused, 1 unexcused).
         [Fact]
@@ -373,6 +423,44 @@ namespace CyteTra.Tests
             {
                 Scalar("DELETE FROM GNL_HaftalikDersIcerikleri WHERE ID = '" + id + "'");
             }
+        }
+
+        // _GNL/Reports/AdayOgrenciRaporlari_rpt Listele: the page sends its whole condition (the approval as X for one
+        // school, AOO for all) and the report reads the candidate's and parent's names.
+        [Fact]
+        public void CandidateReportTakesThePagesConditionForOneAndAllSchools()
+        {
+            var dal = new AdayOgrenciOnaylariDAL();
+            DataTable all = dal.FindForReports(" (AO.OkulID= '" + Okul + "' OR AO.OkulID= '" + Okul + "') AND DY.EgitimYilID = 2025 ", "  AO.SiraNo ASC").Tables[0];
+            Assert.Equal(new[] { "Zeynep Çelik", "Deniz Arslan" }, Column(all, "OgrenciAdiSoyadi"));
+            Assert.Equal("Fatma Çelik", all.Rows[0]["Velisi"].ToString());
+            DataTable one = dal.FindForReportsByOkulIdEgitimYili(" AO.OkulID= '" + Okul + "' AND DY.EgitimYilID = 2025 ", "  AO.SiraNo ASC", Okul, (EgitimYillari)2025).Tables[0];
+            Assert.Equal(2, one.Rows.Count);
+            Assert.Empty(dal.FindForReportsByOkulIdEgitimYili(" AO.OkulID= '" + Okul + "' AND DY.EgitimYilID = 2025 AND X.IptalMi=1", "  AO.SiraNo ASC", Okul, (EgitimYillari)2025).Tables[0].Rows);
+        }
+
+        // _GNL/DevamsizlikDuzenleme_mn Tara: one row per warned student with the letter's date at each step.
+        [Fact]
+        public void AbsenceWarningsAreListedOneRowPerStudentWithTheirSteps()
+        {
+            DataTable dt = new DevamsizlikUyariTarihiDAL().FindByOgrenciIDListDersYiliID(Ids(AhmetCelik, ElifArslan), DersYili, 0).Tables[0];
+            Assert.Equal(new[] { "101", "102" }, Column(dt, "Numarasi"));
+            Assert.Equal(new DateTime(2025, 11, 10), Convert.ToDateTime(dt.Rows[0]["Uyari1"]));
+            Assert.Equal(new DateTime(2025, 12, 8), Convert.ToDateTime(dt.Rows[0]["Uyari2"]));
+            Assert.Equal(DBNull.Value, dt.Rows[1]["Uyari2"]);
+        }
+
+        // _GNL/OgrenciBursOnaylama: the re-enrolment applications list; the page writes "False" into the parents'
+        // empty Yasamiyor cells, which a non-boolean column refuses (the grid then stayed empty).
+        [Fact]
+        public void ScholarshipRenewalListTakesThePagesFalseFlags()
+        {
+            DataTable dt = new BursBasvurusuDAL().BursBasvurulari_Get_KayitYenileme(2025).Tables[0];
+            DataRow row = dt.Rows.Cast<DataRow>().Single(r => r["BursBasvuruID"].ToString() == "5a1e0000-0000-4000-8015-000200000131");
+            Assert.Equal("Ahmet Çelik", row["OAdiSoyadi"].ToString());
+            row["BabaYasamiyor"] = false.ToString();
+            row["AnneYasamiyor"] = false.ToString();
+            Assert.False(Convert.ToBoolean(row["BabaYasamiyor"]));
         }
     }
 }

@@ -6,12 +6,17 @@
  * A test that writes removes what it wrote.
  */
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Linq;
+using System.Xml;
+using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Data.AkademikTakipFormlari;
 using CyteTra.GNL.Entities;
+using CyteTra.GNL.Report.GNL;
+using CyteTra.ETK.Data;
 using CyteTra.IZL.Data;
 using CyteTra.IZN.Data;
 using CyteTra.KGS.Data;
@@ -301,6 +306,69 @@ namespace CyteTra.Tests
             Assert.Equal(0, degerlendirme.KontrolOgrenciDegerlendirmesi(Rubrik, Guid.NewGuid().ToString()));
         }
 
+        // RubrikTanimlari_mn: Kaydet saves the rubric with the ticked class, sub-group and evaluation
+        // type (rubrikKaydet), Seç reads them back (rubrikGoster), Sil removes the rubric with them.
+        [Fact]
+        public void RubricIsSavedWithItsClassGroupAndTypeAndDeleted()
+        {
+            string id = Guid.NewGuid().ToString();
+            try
+            {
+                new RubrikTanimDAL().save(new RubrikTanimlari
+                {
+                    RubrikID = id, RubrikAdi = "Test rubrik", RubrikKodu = 99, SeviyeID = 11, DersHavuzuID = "5a1e0000-0000-4000-8000-000000000621",
+                    DersYiliID = DersYili, OkulID = Okul, DonemBas = new DateTime(2025, 9, 8), DonemBit = new DateTime(2026, 1, 16), OgrenmeAlani = "Sayılar"
+                });
+                new RubrikSinifDAL().save(new RubrikSiniflari { RubrikSinifID = Guid.NewGuid().ToString(), RubrikID = id, SinifID = Sinif9A });
+                new RubrikAltGrupIliskiDAL().save(new RubrikAltGrupIliskileri
+                { AltGrupIliskiID = Guid.NewGuid().ToString(), RubrikID = id, AltGrupID = "5a1e0000-0000-4000-8080-000000000201", AltGrup = "Temel Beceriler" });
+                new RubrikDegTipIliskiDAL().save(new RubrikDegTipIliskileri
+                { DegTipIliskiID = Guid.NewGuid().ToString(), RubrikID = id, DegerlendirmeTipiID = "5a1e0000-0000-4000-8080-000000000211", DegerlendirmeTipi = "Yeterli" });
+
+                Assert.Equal("Test rubrik", new RubrikTanimDAL().Find(id).Tables[0].Rows[0]["RubrikAdi"]);
+                Assert.Equal(new[] { "9. Sınıf A Şubesi" }, Column(new RubrikSinifDAL().FindByRubrikID(id, ""), "SinifAdi"));
+                Assert.Equal(new[] { "Temel Beceriler" }, Column(new RubrikAltGrupIliskiDAL().FindByRubrikID(id), "AltGrup"));
+                Assert.Equal(new[] { "Yeterli" }, Column(new RubrikDegTipIliskiDAL().FindByRubrikID(id), "DegerlendirmeTipi"));
+            }
+            finally
+            {
+                new RubrikTanimDAL().delete(id);
+            }
+            Assert.Empty(Column(new RubrikSinifDAL().FindByRubrikID(id, ""), "SinifID"));
+            Assert.Equal(0, new RubrikTanimDAL().Find(id).Tables[0].Rows.Count);
+        }
+
+        // RubrikTanimlari_mn (kazanimKaydetBtn_Click): a ticked curriculum node joins the rubric's
+        // sub-group with its text and order, and a node in the removed list goes again.
+        [Fact]
+        public void RubricOutcomeIsAddedAndRemovedAsTheDefinitionPageSavesIt()
+        {
+            const string altGrup = "5a1e0000-0000-4000-8080-000000000311", degTip = "5a1e0000-0000-4000-8080-000000000321",
+                dugum = "5a1e0000-0000-4000-8080-000000000102";
+            var dal = new RubrikKazanimDAL();
+            try
+            {
+                XMLParameter param = new XMLParameter();
+                XmlElement kazanim = param.Add("PRFRubrikKazanimlari", "");
+                param.AddAttribute(kazanim, "RubrikKazanimID", Guid.NewGuid().ToString());
+                param.AddAttribute(kazanim, "RubrikID", Rubrik);
+                param.AddAttribute(kazanim, "AltGrupIliskiID", altGrup);
+                param.AddAttribute(kazanim, "DegTipIliskiID", degTip);
+                param.AddAttribute(kazanim, "KazanimID", dugum);
+                param.AddAttribute(kazanim, "KazanimAciklama", "Gerçek Sayılar & Aralıklar");
+                param.AddAttribute(kazanim, "Sirasi", "3");
+                dal.SaveXML(XMLList.getIDListAsXML(new List<string>()), param.ToString(), Rubrik, altGrup, degTip);
+                DataRow row = dal.findByRubrikIDKazanimIDAltGrupIliskiID(Rubrik, dugum, altGrup, degTip).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("Gerçek Sayılar & Aralıklar 3", row["KazanimAciklama"] + " " + row["Sirasi"]);
+                dal.SaveXML(XMLList.getIDListAsXML(new List<string> { dugum }), new XMLParameter().ToString(), Rubrik, altGrup, degTip);
+                Assert.Empty(dal.findByRubrikIDKazanimIDAltGrupIliskiID(Rubrik, dugum, altGrup, degTip).Tables[0].Rows);
+            }
+            finally
+            {
+                Scalar("DELETE FROM PRF_RubrikKazanimlari WHERE RubrikID = '" + Rubrik + "' AND KazanimID = '" + dugum + "'");
+            }
+        }
+
         // RubrikDegerlendirme_mn on the pre-school (db/050_CyteTra/seed.sql): an outcome ticked for
         // Mert Arslan is saved as reached with the outcome's text, as kaydetKzn saves it.
         [Fact]
@@ -353,6 +421,50 @@ namespace CyteTra.Tests
             DataSet ds = new CezaYatiliOgrenciSelectorDAL(p).find();
             Assert.Equal(4, ds.Tables[0].Rows.Count);
             Assert.Equal(6, (int)ds.Tables[1].Rows[0][0]);
+        }
+            // Jobs recorded as "no error", checked again (sixth pass): the data calls under the pages' actions.
+
+        // _GNL/TopluKulupAtama: a row's Kaydet assigns the student to the chosen club for the chosen term
+        // (SaveOgrenciKulup; MariaDB refused the key passed as a plain input to the procedure's INOUT).
+        [Fact]
+        public void ClubIsAssignedToOneStudentForATerm()
+        {
+            const string ahmet9A = "5a1e0000-0000-4000-8000-000000000821", satranc = "5a1e0000-0000-4000-8058-000000000001";
+            try
+            {
+                Assert.True(new OgrenciKulupDAL().SaveOgrenciKulup(ahmet9A, satranc, 2));
+                Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GNL_OgrenciKulupleri WHERE OgrenciSeviyeID = '" + ahmet9A + "' AND KulupID = '" + satranc + "' AND DonemID = 2")));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciKulupleri WHERE OgrenciSeviyeID = '" + ahmet9A + "' AND KulupID = '" + satranc + "' AND DonemID = 2");
+            }
+        }
+
+        // _GNL/Reports/SinifDersBasariAnalizi_rpt: the report reads three tables (classes, counts, lessons).
+        [Fact]
+        public void ClassLessonSuccessAnalysisGivesClassesCountsAndLessons()
+        {
+            DataSet ds = new RaporSinifDersBasariAnalizi(new RaporSinifDersBasariAnaliziOptions
+            { SiniflarXML = XMLList.getIDListAsXML(new List<string> { Sinif9A }), DersYiliID = DersYili, Donem = 1, KurumGrup = KurumGruplari.OrtaOgretim }).find();
+            Assert.Equal(new[] { "9-A" }, Column(ds, "SinifKodu"));
+            Assert.Contains("Türk Dili ve Edebiyatı", ds.Tables[2].Rows.Cast<DataRow>().Select(r => r["DersAdi"].ToString()));
+        }
+
+        // _GNL/TopluGecmisYilOrtKilit_mn: Göster with "all years" (0) lists the averages of the chosen class's students.
+        [Fact]
+        public void PastYearAveragesOfAClassAreListedForAllYears()
+        {
+            DataSet ds = new YilsonuOrtalamaDAL().find(Okul, XMLList.getIDListAsXML(new List<string> { Sinif9A }), 0, 2025);
+            Assert.Equal(new[] { "Ahmet", "Elif", "Can" }, Column(ds, "Adi"));
+        }
+
+        // _KLS/Reports/IlkogretimNotDurumCizelgesi.rpt: the sheet of the student picked in OgrenciSelector (its OgrenciSeviyeID).
+        [Fact]
+        public void GradeStatusSheetHasTheStudentPickedInTheSelector()
+        {
+            DataSet ds = new YilsonuOrtalamaDAL().find_IlkOgretimNotDurumCizelgesi(XMLList.getIDListAsXML(new List<string> { "5a1e0000-0000-4000-8000-000000000821" }), 2, DersYili, 1);
+            Assert.Equal(new[] { "Ahmet" }, Column(ds, "OgrenciAdi"));
         }
     }
 }
