@@ -253,7 +253,7 @@ namespace CyteTra.GNL.Data.DurumPuanTableAdapters
         {
             DbCommand cmd = GetStoredProcCommand(PROCEDURE_FIND);
             AddInParameter(cmd, "OkulID", DbType.Guid, okulID);
-            AddInParameter(cmd, "RaporID", DbType.Int32, raporID);
+            AddInParameter(cmd, "RaporSabitTurID", DbType.Int32, raporID);
             return Fill(new DurumPuan.RaporSabitleriDataTable(), cmd);
         }
 
@@ -263,7 +263,7 @@ namespace CyteTra.GNL.Data.DurumPuanTableAdapters
             DbCommand cmd = GetStoredProcCommand(PROCEDURE_SAVE);
             AddParameter(cmd, "RaporSabitID", DbType.Guid, ParameterDirection.InputOutput, null, DataRowVersion.Default, raporSabitID);
             AddInParameter(cmd, "OkulID", DbType.Guid, okulID);
-            AddInParameter(cmd, "RaporID", DbType.Int32, raporID);
+            AddInParameter(cmd, "RaporSabitTurID", DbType.Int32, raporID);
             AddInParameter(cmd, "Metin", DbType.String, metin);
             int count = Run(cmd);
             raporSabitID = DurumPuan.IDOku(GetParameterValue(cmd, "RaporSabitID")) ?? raporSabitID;

@@ -128,6 +128,28 @@ namespace CyteTra.Tests
             Assert.Empty(ta.Find(ogrenci, "<SINIR><SINIR ID=\"" + GerecGetirmeme + "\" MAXVALUE=\"2\" /></SINIR>", 1).Rows);
         }
 
+        // /_DurumPuan/UyariMektup.aspx: the letter text (kind 5000) is saved for the school and read
+        // back by its kind only, not with the school's other texts (here a kind-1 absence letter text).
+        [Fact]
+        public void WarningLetterTextIsKeptUnderItsKind()
+        {
+            Guid okul = Guid.NewGuid();
+            try
+            {
+                Execute("INSERT INTO GNL_RaporSabitleri (RaporSabitID, OkulID, RaporSabitTurID, Metin) VALUES (UUID(), '" + okul + "', 1, 'baska metin')");
+                var ta = new RaporSabitleriTableAdapter();
+                Guid? id = null;
+                ta.Save(ref id, okul, 5000, "Sayin veli [ADISOYADI]");
+                var row = Assert.Single(ta.Find(okul, 5000));
+                Assert.Equal(id, row.RaporSabitID);
+                Assert.Equal("Sayin veli [ADISOYADI]", row.Metin);
+            }
+            finally
+            {
+                Execute("DELETE FROM GNL_RaporSabitleri WHERE OkulID = '" + okul + "'");
+            }
+        }
+
         // /_DurumPuan/DurumPuanTanimlama.aspx's score box: the year's starting score is saved.
         [Fact]
         public void StartingScoreIsSaved()

@@ -8,9 +8,11 @@
     <asp:CheckBox ID="konuSayiGorunsunChk" runat="server" />
     <asp:TextBox ID="konuTxt" runat="server" />
     <asp:TextBox ID="metinTxt" runat="server" AutoPostBack="true" OnTextChanged="metinTxt_TextChanged" />
-    <gnl:bGrid ID="ogrGrid" runat="server" SelectedIDUniqueName="OgrenciID" OnNeedDataSource="ogrGrid_NeedDataSource" OnItemDataBound="ogrGrid_ItemDataBound">
+    <gnl:bButton ID="taraBtn" runat="server" OnClick="taraBtn_Click" />
+    <gnl:bGrid ID="ogrGrid" runat="server" SelectedIDUniqueName="OgrenciID" AllowMultiRowSelection="true" OnNeedDataSource="ogrGrid_NeedDataSource" OnItemDataBound="ogrGrid_ItemDataBound">
         <MasterTableView>
             <Columns>
+                <rad:GridClientSelectColumn UniqueName="ClientSelectColumn" />
                 <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
                 <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
                 <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
@@ -24,9 +26,10 @@
     <asp:HiddenField ID="raporSabitIDHF" runat="server" />
     <asp:TextBox ID="sayiTxt" runat="server" />
     <gnl:bDateTimePicker ID="tarihDTP" runat="server" />
-    <gnl:bGrid ID="uyariSinirGrid" runat="server" SelectedIDUniqueName="DuzensizlikID" OnItemDataBound="uyariSinirGrid_ItemDataBound" OnNeedDataSource="uyariSinirGrid_NeedDataSource">
+    <gnl:bGrid ID="uyariSinirGrid" runat="server" SelectedIDUniqueName="DuzensizlikID" AllowMultiRowSelection="true" OnItemDataBound="uyariSinirGrid_ItemDataBound" OnNeedDataSource="uyariSinirGrid_NeedDataSource">
         <MasterTableView>
             <Columns>
+                <rad:GridClientSelectColumn UniqueName="ClientSelectColumn" />
                 <rad:GridBoundColumn UniqueName="DuzensizlikID" DataField="DuzensizlikID" Display="false" />
                 <rad:GridBoundColumn UniqueName="DuzensizlikTurID" DataField="DuzensizlikTurID" Display="false" />
                 <rad:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
