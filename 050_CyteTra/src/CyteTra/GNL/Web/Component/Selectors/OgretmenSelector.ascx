@@ -7,7 +7,7 @@
     <MasterTableView>
         <Columns>
             <rad:GridTemplateColumn UniqueName="Column0" />
-            <rad:GridTemplateColumn UniqueName="Column1" />
+            <rad:GridClientSelectColumn UniqueName="Column1" />
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
