@@ -3,7 +3,7 @@
 <gnl:bDropDownList ID="HizmetSinifiBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="HizmetSinifiBDropDownList_SelectedIndexChanged" />
 <gnl:bPanel ID="Pnl" runat="server" />
 <gnl:bDropDownList ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
-<gnl:bGrid ID="BGrid" runat="server" OnNeedDataSource="BGrid_NeedDataSource" OnSortCommand="BGrid_SortCommand">
+<gnl:bGrid ID="BGrid" runat="server" AllowFilteringByColumn="true" OnNeedDataSource="BGrid_NeedDataSource" OnSortCommand="BGrid_SortCommand">
     <MasterTableView>
         <Columns>
             <rad:GridTemplateColumn UniqueName="Column0" />
