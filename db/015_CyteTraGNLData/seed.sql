@@ -722,12 +722,17 @@ INSERT INTO GNL_DersIcerikleri (DersIcerikID, SinifDersID, OgretmenID, Tarih, Ba
 INSERT INTO GNL_DersIcerikDosyalari (DersIcerikDosyaID, DersIcerikID, DosyaAdi, DosyaBoyutu, DosyaUrl, DosyaTipi, DosyaTuru, DosyaUzantisi) VALUES
  ('5a1e0000-0000-4000-8015-000200000092', '5a1e0000-0000-4000-8015-000200000091', 'Kümeler videosu', 0, 'https://example.org/kumeler', NULL, 3, NULL);
 
--- Letters sent at the year's absence warning steps (GNL-5's steps ..5061 = 1, ..5062 = 2; see the file's end): Ahmet
+-- Letters sent at the year's absence warning steps (GNL-5's steps ..5061 = 1, ..5062 = 2): Ahmet
 -- was warned at steps 1 and 2, Elif at step 1 (DevamsizlikDuzenleme_mn lists and clears them).
 INSERT INTO GNL_DevamsizlikUyariTarihleri (DevamsizlikUyariTarihID, OgrenciID, HesapAralikID, Tarih) VALUES
  ('5a1e0000-0000-4000-8015-000200000123', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8015-000000005061', '2025-11-10'),
  ('5a1e0000-0000-4000-8015-000200000124', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8015-000000005062', '2025-12-08'),
  ('5a1e0000-0000-4000-8015-000200000125', '5a1e0000-0000-4000-8000-000000000802', '5a1e0000-0000-4000-8015-000000005061', '2025-11-10');
+
+-- Ahmet's scholarship application of the year for the renewal of enrolment (OgrenciBursOnaylama lists it).
+INSERT INTO GNL_BursBasvurusu (BursBasvuruID, OgrenciID, DersYiliID, AiledekiCocukSayisi, AileninNetToplamGeliri, BursOrani, BasvuruTarihi)
+ VALUES ('5a1e0000-0000-4000-8015-000200000131', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000d01', 2, 30000, 50,
+  '2025-09-15');
 
 -- Room kinds (SNV_MekanTurleri, MekanTurDAL.sql's) that BinaKullanimi_mn lists, one count each;
 -- INSERT IGNORE, as the kinds' own group may seed the same ones.
@@ -764,11 +769,24 @@ INSERT INTO GNL_GelisGidisBilgileri (GelisGidisBilgiID, GelisGidisIslemTurID, Og
   ('5a1e0000-0000-4000-8015-000000005031', 2, '5a1e0000-0000-4000-8000-000000000806', 0, 'Atatürk Ortaokulu', '700101', '2025-09-01'),
   ('5a1e0000-0000-4000-8015-000000005032', 2, '5a1e0000-0000-4000-8000-000000000807', 0, 'Ataturk Ortaokulu', '700101', '2025-09-01'),
   ('5a1e0000-0000-4000-8015-000000005033', 1, '5a1e0000-0000-4000-8000-000000000808', 0, 'Cumhuriyet Anadolu Lisesi', '700202', '2025-11-03');
+-- The certificate (GelisGidisBelgeTurID 2, Tasdikname) given to the one who went: the graduation-status
+-- letter (MezuniyetDurumuBildirmeBelgesi.rpt) prints only for a student with one.
+INSERT INTO GNL_GelisGidisBilgileri (GelisGidisBilgiID, GelisGidisIslemTurID, OgrenciID, GelisGidisBelgeTurID, IlceID, Okul, ALRINIAKodu,
+  BelgeTarihi, OgrenciOkulBilgiID) VALUES
+  ('5a1e0000-0000-4000-8015-000000005034', 1, '5a1e0000-0000-4000-8000-000000000808', 2, 0, 'Cumhuriyet Anadolu Lisesi', '700202',
+   '2025-11-03', '5a1e0000-0000-4000-8000-000000000818');
 -- An application to move here from another school (NakilGelenOgrencilerDAL), sitting in 9-B for now.
 INSERT INTO GNL_NakilGelenOgrenciler (NakilGelenOgrenciID, Adi, Soyadi, TCKimlikNo, OkulAdi, OkulAdresi, OkulTel, SinifSube, OkulNo,
     BasvuruTarihi, GeciciSinifID, NakilGelebilirMi, CinsiyetID, ALRINIAKodu, BelgeTarihi, BelgeVerilisTarihi, BelgeSayi) VALUES
   ('5a1e0000-0000-4000-8015-000000005041', 'Mert', 'Aydın', 10000009012, 'Cumhuriyet Anadolu Lisesi', 'Ankara', '312 5550000', '9-C', 77,
    '2025-10-06 09:00:00', '5a1e0000-0000-4000-8000-000000000602', 1, 1, '700202', '2025-10-03', '2025-10-03', '2025/115');
+-- Burak Öztürk's (10-A) application to move to another school, saved unticked (NakilGidebilirMi 0, as the form
+-- saves it; NakilGidenOgrencilerDAL):
+-- the head's approval page (NakilGidenOnaylama) lists it and approves or refuses it.
+INSERT INTO GNL_NakilGidenOgrenciler (NakilGidenOgrenciID, OgrenciSeviyeID, OkulAdi, OkulAdresi, OkulTel, SinifSube, BasvuruTarihi,
+    NakilGidebilirMi, OkulIlceID, ALRINIAKodu, NakilNedeni, GittigiOkulTur, Aciklama) VALUES
+  ('5a1e0000-0000-4000-8015-000000005071', '5a1e0000-0000-4000-8000-000000000827', 'Cumhuriyet Anadolu Lisesi', 'Ankara',
+   '312 5550000', '10-B', '2025-11-10 09:00:00', 0, 1231, '700202', 4, 3, 'Ailenin taşınması');
 -- The head's free letter to 9-A's parents (VeliMektupDAL).
 INSERT INTO GNL_VeliMektuplari (VeliMektupID, Metin, Tarih, Konu, Sayi, DersYiliID) VALUES
   ('5a1e0000-0000-4000-8015-000000005051', 'Sayın veli, veli toplantısı cuma günü saat 15.00 dedir.', '2025-10-10 09:00:00',
@@ -881,8 +899,3 @@ INSERT INTO GNL_SinavTakvimi (SinavTakvimiID, OkulID, DonemID, SinifID, DersID, 
  ('5a1e0000-0000-4000-8015-0000000f0002', '5a1e0000-0000-4000-8000-000000000001', 1, '5a1e0000-0000-4000-8000-000000000601', '5a1e0000-0000-4000-8000-000000000613', '2025-11-06', '5a1e0000-0000-4000-8009-000000000134', 1),
  ('5a1e0000-0000-4000-8015-0000000f0003', '5a1e0000-0000-4000-8000-000000000001', 1, '5a1e0000-0000-4000-8000-000000000602', '5a1e0000-0000-4000-8000-000000000611', '2025-11-04', '5a1e0000-0000-4000-8009-000000000122', 1);
 
--- GNL-2: the two warning steps the letters above name, as GNL-5's rows give them (branch gnl3); IGNORE keeps
--- GNL-5's own rows where they are already in.
-INSERT IGNORE INTO GNL_HesaplamaAraliklari (HesapAralikID, AralikTurID, DersYiliID, Baslangic, Bitis, Aciklama, Sira) VALUES
-  ('5a1e0000-0000-4000-8015-000000005061', 6, '5a1e0000-0000-4000-8000-000000000d01', 1, 4.5, '1. Uyarı', 1),
-  ('5a1e0000-0000-4000-8015-000000005062', 6, '5a1e0000-0000-4000-8000-000000000d01', 5, 9.5, '2. Uyarı', 2);
