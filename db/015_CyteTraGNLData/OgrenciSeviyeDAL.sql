@@ -492,7 +492,7 @@ END //
 
 -- find_bySinifIDXML: the students of the listed classes, a page of them in the caller's order;
 -- each flag set keeps those with that year-end result (none set: all), BelgeID those with that
--- certificate in term Donem.
+-- certificate in term Donem (BelgeGrid's call: all rows, with the term averages its grid shows).
 CREATE PROCEDURE PRC_GNL_OgrenciSeviye_Find_BySinifIDXML(IN SinifXML LONGTEXT, IN pageNo SMALLINT, IN pageRecCount SMALLINT, IN ArsivTurID SMALLINT, IN OrderColumn VARCHAR(500),
   IN Kalanlar TINYINT(1), IN Gecenler TINYINT(1), IN OrtalamaIleGecenler TINYINT(1), IN SorumluGecenler TINYINT(1),
   IN DevamsizliktanBasarisiz TINYINT(1), IN SOKKKaldi TINYINT(1), IN SOKKGecti TINYINT(1), IN SOKK TINYINT(1), IN BelgeID SMALLINT,
@@ -502,7 +502,7 @@ BEGIN
   DECLARE siralama VARCHAR(500) DEFAULT IFNULL(NULLIF(TRIM(OrderColumn), ''), 'SinifKodu, Numarasi');
   DROP TEMPORARY TABLE IF EXISTS tmp_ogrenci_seviye;
   CREATE TEMPORARY TABLE tmp_ogrenci_seviye AS
-    SELECT V.*, YO.SonucID FROM (SELECT OS.OgrenciSeviyeID, OS.OgrenciID, OS.SinifID, OS.OgrenciArsivTurID, OS.DavranisNotu1, OS.DavranisNotu2, OS.DavranisPuani, OS.OzursuzDevamsiz1, OS.OzursuzDevamsiz2, OS.OzurluDevamsiz1, OS.OzurluDevamsiz2, OS.YapilanSosyalEtkinlikSaati, OS.SosyalEtkinlikTamamlandi, OS.KayitYenileme, OS.KayitYenilemeAciklamasi, OS.YetistirmeKursu, OS.YetistirmeKursuAciklamasi, OS.Yatili, OS.Gunduzlu, OS.Parali, OS.Yemekli, OS.Burslu, OS.BursOrani, OS.BursAldigiKurumAdi, OS.KimlikParasi, OS.SeviyedeOkulaKayitli, OS.OkuduguKitapSayisi, OS.BursAciklama, OS.BursDurumId, OS.Tesvikli, OS.TesvikMiktari, K.KisiID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, K.TCKimlikNo, K.CinsiyetID, K.ePosta, K.Yasamiyor, K.EPostaSifresi, ELT(K.CinsiyetID, 'Erkek', 'Kız') AS Cinsiyet, OOB.OgrenciOkulBilgiID, CAST(OOB.Numarasi AS SIGNED) AS Numarasi, OOB.isAktif, OOB.KayitTarihi, OOB.OgretimSuresi, OOB.YabanciDilID, OOB.IkinciYabanciDilID, S.SinifKodu, S.SinifAdi, S.SeviyeID, S.DersYiliID, DY.EgitimYilID, DY.OkulID, O.OkulAdi, O.KurumID FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID INNER JOIN GNL_Okullar O ON O.OkulID = DY.OkulID INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID) V
+    SELECT V.*, YO.SonucID, YO.Donem1AgirlikliOrtalama AS Donem1PuanAgirliklariOrtalamasi, YO.Donem2AgirlikliOrtalama AS Donem2PuanAgirliklariOrtalamasi FROM (SELECT OS.OgrenciSeviyeID, OS.OgrenciID, OS.SinifID, OS.OgrenciArsivTurID, OS.DavranisNotu1, OS.DavranisNotu2, OS.DavranisPuani, OS.OzursuzDevamsiz1, OS.OzursuzDevamsiz2, OS.OzurluDevamsiz1, OS.OzurluDevamsiz2, OS.YapilanSosyalEtkinlikSaati, OS.SosyalEtkinlikTamamlandi, OS.KayitYenileme, OS.KayitYenilemeAciklamasi, OS.YetistirmeKursu, OS.YetistirmeKursuAciklamasi, OS.Yatili, OS.Gunduzlu, OS.Parali, OS.Yemekli, OS.Burslu, OS.BursOrani, OS.BursAldigiKurumAdi, OS.KimlikParasi, OS.SeviyedeOkulaKayitli, OS.OkuduguKitapSayisi, OS.BursAciklama, OS.BursDurumId, OS.Tesvikli, OS.TesvikMiktari, K.KisiID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, K.TCKimlikNo, K.CinsiyetID, K.ePosta, K.Yasamiyor, K.EPostaSifresi, ELT(K.CinsiyetID, 'Erkek', 'Kız') AS Cinsiyet, OOB.OgrenciOkulBilgiID, CAST(OOB.Numarasi AS SIGNED) AS Numarasi, OOB.isAktif, OOB.KayitTarihi, OOB.OgretimSuresi, OOB.YabanciDilID, OOB.IkinciYabanciDilID, S.SinifKodu, S.SinifAdi, S.SeviyeID, S.DersYiliID, DY.EgitimYilID, DY.OkulID, O.OkulAdi, O.KurumID FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID INNER JOIN GNL_Okullar O ON O.OkulID = DY.OkulID INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID) V
       LEFT JOIN GNL_YilsonuOrtalamalari YO ON YO.OgrenciSeviyeID = V.OgrenciSeviyeID
       WHERE FIND_IN_SET(V.SinifID, IFNULL(siniflar, '')) > 0
         AND (ArsivTurID IS NULL OR ArsivTurID = 0 OR V.OgrenciArsivTurID = ArsivTurID)
@@ -520,7 +520,7 @@ BEGIN
   SET @osv_sql = CONCAT('SELECT T.* FROM (SELECT X.*, ROW_NUMBER() OVER (', siralama, ') AS rownum FROM tmp_ogrenci_seviye X) T',
     ' WHERE ? = 0 OR T.rownum BETWEEN (? - 1) * ? + 1 AND ? * ? ORDER BY T.rownum');
   SET @osv_sayfa = IFNULL(pageNo, 1);
-  SET @osv_adet = IFNULL(pageRecCount, 0);
+  SET @osv_adet = IF(BelgeID IS NULL, IFNULL(pageRecCount, 0), 0); -- the certificate grid's call (BelgeID given) reads every row (AllIDList)
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;

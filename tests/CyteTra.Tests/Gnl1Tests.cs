@@ -140,6 +140,18 @@ namespace CyteTra.Tests
             Assert.Equal(new[] { "Can Doğan" }, Column(kalanlar.Tables[0], "AdiSoyadi"));
         }
 
+        // BelgeGrid (the certificate pages' Göster) calls it with BelgeID 0 and the term: every student
+        // of the ticked class, with the term average its grid shows.
+        [Fact]
+        public void CertificateGridListsTheWholeClassWithTermAverages()
+        {
+            string xml = XMLList.getIDListAsXML(new List<string> { DokuzA });
+            DataTable t = new OgrenciSeviyeDAL().find_bySinifIDXML(xml, (short)DegerlendirmeSinifi.Sinifta, (short)OgrenciDurumlari.KayitliOgrenci,
+                (short)OgrenciArsivTurleri.Normal, "Numarasi", 0, (int)Donemler.Donem1, EgitimYillari.Yil_2025_2026).Tables[0];
+            Assert.Equal(new[] { "101", "102", "103" }, Column(t, "Numarasi"));
+            Assert.Equal(82.5m, Convert.ToDecimal(t.Rows[0]["Donem1PuanAgirliklariOrtalamasi"]));
+        }
+
         // _GNL_MezunlarArsivineOgrenciAktarma_mn and TopluSinifDegistirme_mn: the chosen students go
         // to the graduates' archive, and a place moves to another class. The student sits in a
         // school and year of its own, so that tests running beside it see no seeded row change.
