@@ -332,7 +332,10 @@ BEGIN
            G.Gorev, O.EskiGorevID, O.BransID, B.Brans, O.YanBransID, YB.Brans AS YanBrans, O.MebsisNumarasi,
            O.KurumSicilNo, O.EmekliSicilNo, O.SigortaSicilNo, O.VergiNo, O.VergiDairesi, O.SaglikKarnesiNo,
            O.SaglikKarnesiBitisTarihi, O.EOkulIslemYetkilisi, O.MezunOlunanOkul, O.IseBaslamaTarihi,
-           O.IlkIseBaslamaTarihi, O.OgretmenTurID, OK.OkulID, OK.OkulAdi
+           O.IlkIseBaslamaTarihi, O.OgretmenTurID, OK.OkulID, OK.OkulAdi,
+           (SELECT GROUP_CONCAT(DISTINCT S.SeviyeID ORDER BY S.SeviyeID) FROM GNL_SinifOgretmenleri SO
+              INNER JOIN GNL_Siniflar S ON S.SinifID = SO.SinifID
+              WHERE SO.OgretmenID = O.OgretmenID AND S.DersYiliID = DersYiliID) AS SeviyeID -- the levels the grid and the report spell out
     FROM OGT_Ogretmenler O
       INNER JOIN GNL_Kisiler K ON K.KisiID = O.OgretmenID
       LEFT JOIN OGT_Gorevler G ON G.GorevID = O.GorevID

@@ -174,7 +174,11 @@ namespace Telerik.Web.UI
         private string oldText, oldValue;
         protected bool postedChange;
 
-        bool IPostBackDataHandler.LoadPostData(string postDataKey, NameValueCollection postCollection)
+        // A check-box combo with AutoPostBack posts back when a box is ticked, and a changed set of ticked items counts as a change.
+        private bool checkedChanged;
+        bool IPostBackDataHandler.LoadPostData(string postDataKey, NameValueCollection postCollection) { checkedChanged = false; return LoadPosted(postDataKey, postCollection) | checkedChanged; }
+
+        private bool LoadPosted(string postDataKey, NameValueCollection postCollection)
         {
             if (!Enabled) return false;
             oldText = SelectedItem?.Text; oldValue = SelectedValue;
@@ -182,7 +186,11 @@ namespace Telerik.Web.UI
             if (CheckBoxes)
             {
                 string[] checkedValues = postCollection.GetValues(postDataKey + "$checked") ?? new string[0];
-                for (int i = 0; i < items.Count; i++) items[i].Checked = checkedValues.Contains(i.ToString());
+                for (int i = 0; i < items.Count; i++)
+                {
+                    checkedChanged |= AutoPostBack && items[i].Checked != checkedValues.Contains(i.ToString());
+                    items[i].Checked = checkedValues.Contains(i.ToString());
+                }
             }
             if (posted == null) return LoadText(null);
             if (AllowMultipleSelection)
@@ -248,7 +256,7 @@ namespace Telerik.Web.UI
             if (!CheckBoxes) return;
             for (int i = 0; i < items.Count; i++)
             {
-                writer.Write("<label><input type=\"checkbox\" name=\"" + UniqueID + "$checked\" value=\"" + i + "\"" + (items[i].Checked ? " checked=\"checked\"" : "") + (Enabled && items[i].Enabled ? "" : " disabled=\"disabled\"") + " />");
+                writer.Write("<label><input type=\"checkbox\" name=\"" + UniqueID + "$checked\" value=\"" + i + "\"" + (items[i].Checked ? " checked=\"checked\"" : "") + (Enabled && items[i].Enabled ? "" : " disabled=\"disabled\"") + (AutoPostBack && Page != null ? " onclick=\"" + Page.ClientScript.GetPostBackEventReference(this, "") + "\"" : "") + " />");
                 writer.WriteEncodedText(items[i].Text ?? "");
                 writer.Write("</label> ");
             }
