@@ -22,11 +22,11 @@
     <telerik:RadGrid ID="grdDerslikler" runat="server" AutoGenerateColumns="false" OnItemCommand="grdDerslikler_ItemCommand" OnNeedDataSource="grdDerslikler_NeedDataSource">
         <MasterTableView DataKeyNames="DerslikID">
             <Columns>
-                <telerik:GridClientSelectColumn UniqueName="Sec" />
-                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="RowClick" Text="Seç" />
                 <telerik:GridBoundColumn UniqueName="DerslikID" DataField="DerslikID" Display="false" />
                 <telerik:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
                 <telerik:GridBoundColumn UniqueName="Kapasite" DataField="Kapasite" />
+                <telerik:GridClientSelectColumn UniqueName="Sec" />
+                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="RowClick" Text="Seç" />
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>

@@ -13,9 +13,9 @@
             <Columns>
                 <telerik:GridClientSelectColumn UniqueName="Sec" />
                 <telerik:GridTemplateColumn UniqueName="Sira" />
+                <telerik:GridBoundColumn UniqueName="EtkinlikKategoriTanimAciklamasi" DataField="EtkinlikKategoriTanimAciklamasi" />
                 <telerik:GridBoundColumn UniqueName="EtkinlikKategoriTanimID" DataField="EtkinlikKategoriTanimID" Display="false" />
                 <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" />
-                <telerik:GridBoundColumn UniqueName="EtkinlikKategoriTanimAciklamasi" DataField="EtkinlikKategoriTanimAciklamasi" />
                 <telerik:GridButtonColumn UniqueName="Sil" CommandName="Delete" />
             </Columns>
         </MasterTableView>

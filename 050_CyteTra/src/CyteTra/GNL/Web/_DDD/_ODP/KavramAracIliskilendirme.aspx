@@ -13,9 +13,9 @@
             <Columns>
                 <telerik:GridClientSelectColumn UniqueName="Sec" />
                 <telerik:GridTemplateColumn UniqueName="Sira" />
+                <telerik:GridBoundColumn UniqueName="KavramAracTanimAciklamasi" DataField="KavramAracTanimAciklamasi" />
                 <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" />
                 <telerik:GridButtonColumn UniqueName="Sil" CommandName="Delete" />
-                <telerik:GridBoundColumn UniqueName="KavramAracTanimAciklamasi" DataField="KavramAracTanimAciklamasi" />
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>

@@ -25,6 +25,7 @@
     <telerik:RadGrid ID="grdGunSayisi" runat="server" OnNeedDataSource="grdGunSayisi_NeedDataSource" OnItemDataBound="grdGunSayisi_ItemDataBound" OnItemCommand="grdGunSayisi_ItemCommand">
         <MasterTableView>
             <Columns>
+                <telerik:GridBoundColumn UniqueName="Donem" DataField="Donem" />
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
                         <telerik:RadNumericTextBox ID="txtGunSayisi" runat="server" />
