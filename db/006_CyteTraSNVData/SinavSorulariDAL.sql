@@ -277,8 +277,7 @@ BEGIN
           NULLIF(ExtractValue(SinavSorulariXML, CONCAT(p, 'SinavSoruDurumID')), ''),
           NULLIF(ExtractValue(SinavSorulariXML, CONCAT(p, 'SinavDersID')), ''),
           NULLIF(ExtractValue(SinavSorulariXML, CONCAT(p, 'SoruPuani')), ''),
-          NULLIF(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(SinavSorulariXML, CONCAT(p, 'SoruAdi')),
-            '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&'), ''),
+          NULLIF(FN_GNL_XmlMetin(ExtractValue(SinavSorulariXML, CONCAT(p, 'SoruAdi'))), ''),
           NULLIF(ExtractValue(SinavSorulariXML, CONCAT(p, 'SoruAKitapcikSirasi')), ''),
           NULLIF(ExtractValue(SinavSorulariXML, CONCAT(p, 'SoruAKitapcikSirasi')), ''))
       ON DUPLICATE KEY UPDATE SoruID = VALUES(SoruID), SinavSoruDurumID = IFNULL(VALUES(SinavSoruDurumID), SinavSoruDurumID),

@@ -40,8 +40,7 @@ BEGIN
     SET id_ = ExtractValue(RowsXml, CONCAT(p, 'id'));
     IF id_ = '' THEN SET id_ = UUID(); END IF;
     -- ExtractValue leaves the escaped characters of the note (SecurityElement.Escape) as they are.
-    SET aciklama_ = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(RowsXml, CONCAT(p, 'aciklama')),
-      '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&');
+    SET aciklama_ = FN_GNL_XmlMetin(ExtractValue(RowsXml, CONCAT(p, 'aciklama')));
     INSERT INTO OGT_OgretmenMaasOdemePlani (OgretmenMaasOdemePlaniID, OgretmenID, EgitimYilID, SiraNo, OdemeTuruID,
       Tutar, OdemeTarihi, Odenen, Aciklama)
     VALUES (id_, OgretmenID, EgitimYilID,

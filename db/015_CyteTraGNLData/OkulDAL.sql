@@ -34,6 +34,12 @@ DELIMITER //
 -- read with bool.Parse(...ToString()), as SQL Server's bit gave "True"/"False").
 CREATE FUNCTION FN_GNL_Bit(Deger BIGINT) RETURNS TINYINT(1) DETERMINISTIC RETURN Deger <> 0 //
 
+-- FN_GNL_XmlMetin: an attribute's text as the page wrote it. MariaDB's ExtractValue returns the text with its
+-- entities as written in the XML (&lt; &gt; &quot; &apos; &#39; &amp;); the procedures that store typed text
+-- from page XML decode them here (&amp; last, so "&amp;lt;" stays "&lt;"); the collation of the procedures' literals, as FN_AKT_XmlSatir.
+CREATE FUNCTION FN_GNL_XmlMetin(Metin LONGTEXT) RETURNS LONGTEXT CHARSET utf8mb4 COLLATE utf8mb4_general_ci DETERMINISTIC
+RETURN REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(Metin, '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&#39;', ''''), '&amp;', '&') //
+
 -- save: inserts the school (a new key when none is given) or updates it; the key goes back.
 -- forCevrim (only save(entity, tr, true) sends it) changes nothing here.
 CREATE PROCEDURE PRC_GNL_Okul_Save(INOUT OkulID CHAR(36), IN KurumID CHAR(36), IN KurumTurID INT, IN AlriniaKurumTurID INT,

@@ -252,8 +252,7 @@ BEGIN
        SET O.IadeTarihi = NULLIF(ExtractValue(OdunclerXML, CONCAT('//KTPOduncler[', i, ']/@IadeTarihi')), ''),
            O.AlindigiYayinDurumID = NULLIF(ExtractValue(OdunclerXML, CONCAT('//KTPOduncler[', i, ']/@AlindigiYayinDurumID')), ''),
            O.CezaliGunSayisi = IFNULL(NULLIF(ExtractValue(OdunclerXML, CONCAT('//KTPOduncler[', i, ']/@CezaliGunSayisi')), ''), 0),
-           O.CezaAciklama = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(OdunclerXML, CONCAT('//KTPOduncler[', i, ']/@CezaAciklama')),
-             '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&'),
+           O.CezaAciklama = FN_GNL_XmlMetin(ExtractValue(OdunclerXML, CONCAT('//KTPOduncler[', i, ']/@CezaAciklama'))),
            O.CezaliMi = IFNULL(NULLIF(ExtractValue(OdunclerXML, CONCAT('//KTPOduncler[', i, ']/@CezaliMi')), ''), 0)
      WHERE O.OduncID = odunc;
     SELECT O.YayinID INTO yayin FROM KTP_Oduncler O WHERE O.OduncID = odunc;

@@ -26,7 +26,7 @@ BEGIN
   DECLARE n INT DEFAULT ExtractValue(GruplarXML, 'count(/*/*)');
   DECLARE i INT DEFAULT 1;
   WHILE i <= n DO
-    INSERT INTO RHB_Gruplar (GrupID, GrupTanimID, GrupBilgisi, KategoriID) VALUES (COALESCE(LOWER(NULLIF(ExtractValue(GruplarXML, CONCAT('/*/*[', i, ']/@GrupID')), '')), UUID()), LOWER(NULLIF(ExtractValue(GruplarXML, CONCAT('/*/*[', i, ']/@GrupTanimID')), '')), NULLIF(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(GruplarXML, CONCAT('/*/*[', i, ']/@GrupBilgisi')), '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&#39;', ''''), '&amp;', '&'), ''), LOWER(NULLIF(ExtractValue(GruplarXML, CONCAT('/*/*[', i, ']/@KategoriID')), '')))
+    INSERT INTO RHB_Gruplar (GrupID, GrupTanimID, GrupBilgisi, KategoriID) VALUES (COALESCE(LOWER(NULLIF(ExtractValue(GruplarXML, CONCAT('/*/*[', i, ']/@GrupID')), '')), UUID()), LOWER(NULLIF(ExtractValue(GruplarXML, CONCAT('/*/*[', i, ']/@GrupTanimID')), '')), NULLIF(FN_GNL_XmlMetin(ExtractValue(GruplarXML, CONCAT('/*/*[', i, ']/@GrupBilgisi'))), ''), LOWER(NULLIF(ExtractValue(GruplarXML, CONCAT('/*/*[', i, ']/@KategoriID')), '')))
       ON DUPLICATE KEY UPDATE GrupTanimID = COALESCE(VALUES(GrupTanimID), GrupTanimID), GrupBilgisi = COALESCE(VALUES(GrupBilgisi), GrupBilgisi), KategoriID = COALESCE(VALUES(KategoriID), KategoriID);
     SET i = i + 1;
   END WHILE;

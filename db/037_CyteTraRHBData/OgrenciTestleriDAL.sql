@@ -41,8 +41,7 @@ BEGIN
   DECLARE n INT DEFAULT ExtractValue(SonuclarXML, 'count(/*/*)');
   DECLARE i INT DEFAULT 1;
   WHILE i <= n DO
-    UPDATE RHB_OgrenciTestleri OT SET OT.Sonuc = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(SonuclarXML, CONCAT('/*/*[', i, ']/@Sonuc')),
-        '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&#39;', ''''), '&amp;', '&')
+    UPDATE RHB_OgrenciTestleri OT SET OT.Sonuc = FN_GNL_XmlMetin(ExtractValue(SonuclarXML, CONCAT('/*/*[', i, ']/@Sonuc')))
       WHERE OT.OgrenciTestID = LOWER(ExtractValue(SonuclarXML, CONCAT('/*/*[', i, ']/@OgrenciTestID')));
     SET i = i + 1;
   END WHILE;

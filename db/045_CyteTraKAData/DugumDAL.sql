@@ -62,8 +62,7 @@ BEGIN
     SET p = CONCAT('//*[@DugumAciklama or @DugumID][', i, ']/@');
     SET anahtar = IFNULL(NULLIF(ExtractValue(XmlData, CONCAT(p, 'DugumID')), ''), UUID());
     IF i = 1 THEN SET ilkDugum = anahtar; END IF;
-    SET aciklama = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(XmlData, CONCAT(p, 'DugumAciklama')),
-      '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&');
+    SET aciklama = FN_GNL_XmlMetin(ExtractValue(XmlData, CONCAT(p, 'DugumAciklama')));
     SET fenrario = NULLIF(ExtractValue(XmlData, CONCAT(p, 'isFenrario')), '');
     SET dtVar = ExtractValue(XmlData, CONCAT('count(', p, 'DegerlendirmeTipiID)'));
     SET dt = NULLIF(ExtractValue(XmlData, CONCAT(p, 'DegerlendirmeTipiID')), '');

@@ -45,9 +45,9 @@ BEGIN
   DECLARE sg TEXT; DECLARE kg TEXT; DECLARE rg TEXT;
   WHILE i <= n DO
     SET p = CONCAT('/*/*[', i, ']/');
-    SET sg = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(GorusXML, CONCAT(p, 'SinifOgretmenGorusu')), '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&');
-    SET kg = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(GorusXML, CONCAT(p, 'SOKKGenelDegerlendirmesi')), '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&');
-    SET rg = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(GorusXML, CONCAT(p, 'RehberOgretmenGorusu')), '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&');
+    SET sg = FN_GNL_XmlMetin(ExtractValue(GorusXML, CONCAT(p, 'SinifOgretmenGorusu')));
+    SET kg = FN_GNL_XmlMetin(ExtractValue(GorusXML, CONCAT(p, 'SOKKGenelDegerlendirmesi')));
+    SET rg = FN_GNL_XmlMetin(ExtractValue(GorusXML, CONCAT(p, 'RehberOgretmenGorusu')));
     INSERT INTO KLS_OgrenciSeviyeleri (OgrenciSeviyeID, SinifOgretmenGorusu, SOKKGenelDegerlendirmesi, RehberOgretmenGorusu)
       VALUES (ExtractValue(GorusXML, CONCAT(p, 'OgrenciSeviyeID')), sg, kg, rg)
       ON DUPLICATE KEY UPDATE SinifOgretmenGorusu = VALUES(SinifOgretmenGorusu),

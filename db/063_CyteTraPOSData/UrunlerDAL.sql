@@ -34,8 +34,7 @@ BEGIN
     SET p = CONCAT('/*/Urun[', i, ']/@');
     SET grup = ExtractValue(`Xml`, CONCAT(p, 'UrunGrubuID'));
     SET barkod = ExtractValue(`Xml`, CONCAT(p, 'BarkodNo'));
-    SET ad = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(`Xml`, CONCAT(p, 'UrunAdi')),
-      '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&');
+    SET ad = FN_GNL_XmlMetin(ExtractValue(`Xml`, CONCAT(p, 'UrunAdi')));
     IF EXISTS (SELECT 1 FROM POS_Urunler U WHERE U.UrunGrupID = grup AND U.BarkodNo = barkod) THEN
       UPDATE POS_Urunler U SET U.UrunAdi = ad,
           U.AlisFiyati = IFNULL(NULLIF(ExtractValue(`Xml`, CONCAT(p, 'AlisFiyati')), ''), 0),

@@ -72,7 +72,7 @@ BEGIN
     SET gid = ExtractValue(`Xml`, CONCAT('/Table/OgrenciGenelSonucGorusleri[', i, ']/OgrenciGenelSonucGorusID'));
     SET kim = NULLIF(ExtractValue(`Xml`, CONCAT('/Table/OgrenciGenelSonucGorusleri[', i, ']/OgrenciGenelGorusYazanID')), '');
     SET metin = ExtractValue(`Xml`, CONCAT('/Table/OgrenciGenelSonucGorusleri[', i, ']/OgrenciGenelSonucGorusu'));
-    SET metin = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(metin, '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&');
+    SET metin = FN_GNL_XmlMetin(metin);
     SET osid = ExtractValue(`Xml`, CONCAT('/Table/OgrenciGenelSonucGorusleri[', i, ']/OgrenciSeviyeID'));
     IF gid = '' THEN SET gid = UUID(); END IF;
     INSERT INTO YNL_OgrenciGenelSonucGorusleri (OgrenciGenelSonucGorusID, OgrenciGenelGorusYazanID, OgrenciGenelSonucGorusu, OgrenciSeviyeID, Tarih)

@@ -72,7 +72,7 @@ BEGIN
     SET gid = ExtractValue(`Xml`, CONCAT('/Table/RehberlikOgretmenGorusleri[', i, ']/RehberlikOgretmenGorusID'));
     SET kim = NULLIF(ExtractValue(`Xml`, CONCAT('/Table/RehberlikOgretmenGorusleri[', i, ']/RehberlikOgretmenID')), '');
     SET metin = ExtractValue(`Xml`, CONCAT('/Table/RehberlikOgretmenGorusleri[', i, ']/RehberlikOgretmenGorusu'));
-    SET metin = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(metin, '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&');
+    SET metin = FN_GNL_XmlMetin(metin);
     SET osid = ExtractValue(`Xml`, CONCAT('/Table/RehberlikOgretmenGorusleri[', i, ']/OgrenciSeviyeID'));
     IF gid = '' THEN SET gid = UUID(); END IF;
     INSERT INTO YNL_RehberlikOgretmenGorusleri (RehberlikOgretmenGorusID, RehberlikOgretmenID, RehberlikOgretmenGorusu, OgrenciSeviyeID, Tarih)

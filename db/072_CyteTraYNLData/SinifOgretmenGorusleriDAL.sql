@@ -75,7 +75,7 @@ BEGIN
     SET gid = ExtractValue(`Xml`, CONCAT('/Table/SinifOgretmenGorusleri[', i, ']/SinifOgretmenGorusID'));
     SET kim = NULLIF(ExtractValue(`Xml`, CONCAT('/Table/SinifOgretmenGorusleri[', i, ']/SinifOgretmenID')), '');
     SET metin = ExtractValue(`Xml`, CONCAT('/Table/SinifOgretmenGorusleri[', i, ']/SinifOgretmenGorusu'));
-    SET metin = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(metin, '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&');
+    SET metin = FN_GNL_XmlMetin(metin);
     SET osid = ExtractValue(`Xml`, CONCAT('/Table/SinifOgretmenGorusleri[', i, ']/OgrenciSeviyeID'));
     IF gid = '' THEN SET gid = UUID(); END IF;
     INSERT INTO YNL_SinifOgretmenGorusleri (SinifOgretmenGorusID, SinifOgretmenID, SinifOgretmenGorusu, OgrenciSeviyeID, Tarih)

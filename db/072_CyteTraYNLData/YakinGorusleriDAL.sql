@@ -55,7 +55,7 @@ BEGIN
     SET gid = ExtractValue(`Xml`, CONCAT('/Table/YakinGorusleri[', i, ']/YakinGorusID'));
     SET kim = NULLIF(ExtractValue(`Xml`, CONCAT('/Table/YakinGorusleri[', i, ']/YakinID')), '');
     SET metin = ExtractValue(`Xml`, CONCAT('/Table/YakinGorusleri[', i, ']/YakinGorusu'));
-    SET metin = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(metin, '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&');
+    SET metin = FN_GNL_XmlMetin(metin);
     SET osid = ExtractValue(`Xml`, CONCAT('/Table/YakinGorusleri[', i, ']/OgrenciSeviyeID'));
     IF gid = '' THEN SET gid = UUID(); END IF;
     INSERT INTO YNL_YakinGorusleri (YakinGorusID, YakinID, YakinGorusu, OgrenciSeviyeID, Tarih)

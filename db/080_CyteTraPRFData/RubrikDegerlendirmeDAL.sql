@@ -45,8 +45,7 @@ BEGIN
       SonKayitTarihi, KaydedenKisiID)
     VALUES (UUID(), kaz, RubrikOgrenciID,
       CASE WHEN ExtractValue(RubrikDegerlendirmeXML, CONCAT(p, 'TamEdinilmis')) IN ('1', 'true', 'True') THEN 1 ELSE 0 END,
-      REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(RubrikDegerlendirmeXML, CONCAT(p, 'KazanimAciklama')),
-        '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&'),
+      FN_GNL_XmlMetin(ExtractValue(RubrikDegerlendirmeXML, CONCAT(p, 'KazanimAciklama'))),
       NOW(), KaydedenKisiID);
     SET i = i + 1;
   END WHILE;

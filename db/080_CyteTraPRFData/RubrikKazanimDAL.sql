@@ -68,8 +68,7 @@ BEGIN
     SET kaz = NULLIF(ExtractValue(RubrikKazanimlariXML, CONCAT(p, 'KazanimID')), '');
     SET ag = IFNULL(NULLIF(ExtractValue(RubrikKazanimlariXML, CONCAT(p, 'AltGrupIliskiID')), ''), AltGrupIliskiID);
     SET dt = IFNULL(NULLIF(ExtractValue(RubrikKazanimlariXML, CONCAT(p, 'DegTipIliskiID')), ''), DegTipIliskiID);
-    SET metin = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(RubrikKazanimlariXML, CONCAT(p, 'KazanimAciklama')),
-      '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&');
+    SET metin = FN_GNL_XmlMetin(ExtractValue(RubrikKazanimlariXML, CONCAT(p, 'KazanimAciklama')));
     SET sira = NULLIF(ExtractValue(RubrikKazanimlariXML, CONCAT(p, 'Sirasi')), '');
     SET mevcut = NULL;
     SELECT K.RubrikKazanimID INTO mevcut FROM PRF_RubrikKazanimlari K
