@@ -4,6 +4,7 @@
 using System;
 using System.Data;
 using System.Data.Common;
+using Microsoft.Practices.EnterpriseLibrary.Data.SqlServer;
 
 namespace Microsoft.Practices.EnterpriseLibrary.Data
 {
@@ -67,7 +68,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         {
             DbCommand command = factory.CreateCommand();
             command.CommandType = type;
-            command.CommandText = text;
+            command.CommandText = type == CommandType.StoredProcedure ? TSqlTranslator.ProcedureName(text) : text;
             return command;
         }
 
@@ -185,6 +186,18 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             }
         }
 
+        /// <summary>
+        /// The SQL Server stand-in: a text command's T-SQL becomes MariaDB's dialect, a procedure
+        /// name longer than MariaDB allows its fixed shorter name (SqlServer/TSqlTranslator.cs);
+        /// then the left-out parameters are added.
+        /// </summary>
+        private void Prepare(DbCommand command)
+        {
+            if (command.CommandType == CommandType.Text) command.CommandText = TSqlTranslator.Translate(command.CommandText);
+            else if (command.CommandType == CommandType.StoredProcedure) command.CommandText = TSqlTranslator.ProcedureName(command.CommandText);
+            AddLeftOutParameters(command);
+        }
+
         // ---- running ----
         private T Run<T>(DbCommand command, DbTransaction transaction, Func<DbCommand, T> action)
         {
@@ -192,14 +205,14 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             {
                 command.Connection = transaction.Connection;
                 command.Transaction = transaction;
-                AddLeftOutParameters(command);
+                Prepare(command);
                 return action(command);
             }
             using (DbConnection connection = CreateConnection())
             {
                 connection.Open();
                 command.Connection = connection;
-                try { AddLeftOutParameters(command); return action(command); }
+                try { Prepare(command); return action(command); }
                 finally { command.Connection = null; }
             }
         }
@@ -224,7 +237,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             DbConnection connection = CreateConnection();
             connection.Open();
             command.Connection = connection;
-            try { AddLeftOutParameters(command); return command.ExecuteReader(CommandBehavior.CloseConnection); }
+            try { Prepare(command); return command.ExecuteReader(CommandBehavior.CloseConnection); }
             catch { connection.Close(); throw; }
         }
         public IDataReader ExecuteReader(DbCommand command, DbTransaction transaction) => Run(command, transaction, c => (IDataReader)c.ExecuteReader());
@@ -289,7 +302,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         public int UpdateDataSet(DataSet dataSet, string tableName, DbCommand insertCommand, DbCommand updateCommand, DbCommand deleteCommand, DbTransaction transaction)
         {
             foreach (DbCommand c in new[] { insertCommand, updateCommand, deleteCommand })
-                if (c != null) { c.Connection = transaction.Connection; c.Transaction = transaction; AddLeftOutParameters(c); }
+                if (c != null) { c.Connection = transaction.Connection; c.Transaction = transaction; Prepare(c); }
             return Update(dataSet, tableName, insertCommand, updateCommand, deleteCommand, false);
         }
 
@@ -300,7 +313,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                 connection.Open();
                 DbTransaction transaction = updateBehavior == UpdateBehavior.Transactional ? connection.BeginTransaction() : null;
                 foreach (DbCommand c in new[] { insertCommand, updateCommand, deleteCommand })
-                    if (c != null) { c.Connection = connection; c.Transaction = transaction; AddLeftOutParameters(c); }
+                    if (c != null) { c.Connection = connection; c.Transaction = transaction; Prepare(c); }
                 try
                 {
                     int rows = Update(dataSet, tableName, insertCommand, updateCommand, deleteCommand, updateBehavior == UpdateBehavior.Continue);

@@ -1,0 +1,193 @@
+// The SQL Server stand-in's translator (SQL Server can't be had here; MariaDB is its replacement):
+// it turns the T-SQL of a text command into MariaDB's dialect just before it runs. The text is
+// parsed with ScriptDom; each TranslationVisitor of this assembly (one per construct family)
+// registers edits on the fragments it changes, and the Rewriter applies them by the fragments'
+// offsets. A text that needs no change, or that doesn't parse, passes as it is. One copy, used by
+// the EntLib stand-in (Database) and by the TDS endpoint (stubs/SqlServer).
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
+
+namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
+{
+    /// <summary>What a text becomes: MariaDB's text, and the result columns SQL Server gives as int.</summary>
+    public sealed class Translation
+    {
+        public string Text { get; internal set; }
+        /// <summary>Result columns (by name) that SQL Server types int and MariaDB BIGINT, e.g. COUNT(...).</summary>
+        public ISet<string> Int32Columns { get; } = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+    }
+
+    public static class TSqlTranslator
+    {
+        /// <summary>MariaDB's longest procedure name.</summary>
+        public const int MaxNameLength = 64;
+
+        private static readonly ConcurrentDictionary<string, Translation> cache = new ConcurrentDictionary<string, Translation>();
+        private static readonly Type[] families = typeof(TranslationVisitor).Assembly.GetTypes()
+            .Where(t => t.IsSubclassOf(typeof(TranslationVisitor)) && !t.IsAbstract).OrderBy(t => t.Name, StringComparer.Ordinal).ToArray();
+
+        /// <summary>Set (e.g. CYTETRA_SQL_LOG) to a file that gets each text that changes, before and after.</summary>
+        public static string LogFile = Environment.GetEnvironmentVariable("CYTETRA_SQL_LOG");
+
+        public static string Translate(string sql) => TranslateCommand(sql).Text;
+
+        public static Translation TranslateCommand(string sql)
+        {
+            if (string.IsNullOrEmpty(sql)) return new Translation { Text = sql };
+            return cache.GetOrAdd(sql, text =>
+            {
+                Translation translation = Run(text);
+                // A command that runs twice comes back with the translated text: it stays as it is.
+                if (!ReferenceEquals(translation.Text, text)) cache.TryAdd(translation.Text, translation);
+                return translation;
+            });
+        }
+
+        private static Translation Run(string sql)
+        {
+            var translation = new Translation { Text = sql };
+            TSqlFragment script;
+            IList<ParseError> errors;
+            using (var reader = new StringReader(sql))
+                script = new TSql160Parser(true).Parse(reader, out errors);
+            if (errors.Count > 0 || script == null) { Log(sql, null, errors.Count > 0 ? errors[0].Message : "no script"); return translation; }
+            try
+            {
+                var rewriter = new Rewriter(sql, script);
+                foreach (Type family in families)
+                {
+                    var visitor = (TranslationVisitor)Activator.CreateInstance(family);
+                    visitor.Rewriter = rewriter;
+                    visitor.Result = translation;
+                    visitor.Begin(script);
+                    script.Accept(visitor);
+                }
+                if (rewriter.Changed)
+                {
+                    translation.Text = rewriter.Render(0, sql.Length);
+                    Log(sql, translation.Text, null);
+                }
+            }
+            catch (Exception e) when (!(e is OutOfMemoryException))
+            {
+                translation.Text = sql;
+                Log(sql, null, e.ToString());
+            }
+            return translation;
+        }
+
+        private static void Log(string before, string after, string error)
+        {
+            if (string.IsNullOrEmpty(LogFile)) return;
+            try
+            {
+                lock (cache)
+                    File.AppendAllText(LogFile, "-- T-SQL\n" + before + "\n" + (after != null ? "-- MariaDB\n" + after : "-- unchanged: " + error) + "\n\n");
+            }
+            catch (IOException) { }
+        }
+
+        /// <summary>
+        /// A procedure name longer than MariaDB's 64 characters becomes one fixed shorter name, the
+        /// same for every caller: its first 55 characters, '_' and 8 hex digits of the MD5 of the
+        /// whole name (upper case). db/ creates the procedure under that name. Shorter names pass.
+        /// </summary>
+        public static string ProcedureName(string name)
+        {
+            if (name == null) return null;
+            string bare = name.Trim();
+            if (bare.StartsWith("[dbo].", StringComparison.OrdinalIgnoreCase)) bare = bare.Substring(6);
+            else if (bare.StartsWith("dbo.", StringComparison.OrdinalIgnoreCase)) bare = bare.Substring(4);
+            bare = bare.Trim('[', ']');
+            if (bare.Length <= MaxNameLength) return bare.Length == name.Length ? name : bare;
+            using (MD5 md5 = MD5.Create())
+            {
+                byte[] hash = md5.ComputeHash(Encoding.UTF8.GetBytes(bare.ToUpperInvariant()));
+                string hex = string.Concat(hash.Take(4).Select(b => b.ToString("x2")));
+                return bare.Substring(0, MaxNameLength - 9) + "_" + hex;
+            }
+        }
+    }
+
+    /// <summary>
+    /// One construct family of the translation. Each family is its own visitor (TSqlFragmentVisitor),
+    /// found by reflection and run in name order over the parsed text; it changes nothing itself but
+    /// registers edits on the Rewriter.
+    /// </summary>
+    public abstract class TranslationVisitor : TSqlFragmentVisitor
+    {
+        internal Rewriter Rewriter { get; set; }
+        internal Translation Result { get; set; }
+
+        /// <summary>Called once with the whole script before the visit.</summary>
+        internal virtual void Begin(TSqlFragment script) { }
+
+        /// <summary>The fragment's text with the edits inside it applied.</summary>
+        protected string Text(TSqlFragment fragment) => Rewriter.Text(fragment);
+        /// <summary>The original text of the fragment.</summary>
+        protected string Source(TSqlFragment fragment) => Rewriter.Source.Substring(fragment.StartOffset, fragment.FragmentLength);
+        protected void Replace(TSqlFragment fragment, Func<string> text) => Rewriter.Replace(fragment.StartOffset, fragment.StartOffset + fragment.FragmentLength, text);
+        protected void Replace(TSqlFragment fragment, string text) => Replace(fragment, () => text);
+        protected void Replace(int start, int end, Func<string> text) => Rewriter.Replace(start, end, text);
+    }
+
+    /// <summary>
+    /// Applies edits by offset. Each edit replaces a non-empty range of the original text with the
+    /// text its function builds; that function may call Text(child) for a fragment inside the range,
+    /// which renders the child with the edits inside it. Edits on the same range nest: the one
+    /// registered later is the outer one. Partly overlapping edits are an error (the text passes).
+    /// </summary>
+    internal sealed class Rewriter
+    {
+        private sealed class Edit
+        {
+            public int Start, End, Order;
+            public Func<string> Text;
+            public bool Active;
+        }
+
+        private readonly List<Edit> edits = new List<Edit>();
+        public string Source { get; }
+        public TSqlFragment Script { get; }
+        public bool Changed => edits.Count > 0;
+
+        public Rewriter(string source, TSqlFragment script) { Source = source; Script = script; }
+
+        public void Replace(int start, int end, Func<string> text)
+        {
+            if (end <= start) throw new ArgumentException("An edit replaces a non-empty range.");
+            edits.Add(new Edit { Start = start, End = end, Order = edits.Count, Text = text });
+        }
+
+        public string Text(TSqlFragment fragment) => Render(fragment.StartOffset, fragment.StartOffset + fragment.FragmentLength);
+
+        public string Render(int start, int end)
+        {
+            var inside = edits.Where(e => !e.Active && e.Start >= start && e.End <= end)
+                .OrderBy(e => e.Start).ThenByDescending(e => e.End).ThenByDescending(e => e.Order).ToList();
+            var text = new StringBuilder();
+            int cursor = start, outerEnd = start;
+            foreach (Edit edit in inside)
+            {
+                if (edit.Start < outerEnd)
+                {
+                    if (edit.End <= outerEnd) continue; // inside an edit already applied: its text rendered it
+                    throw new InvalidOperationException("Overlapping edits at " + edit.Start + ".." + edit.End);
+                }
+                text.Append(Source, cursor, edit.Start - cursor);
+                edit.Active = true;
+                try { text.Append(edit.Text()); }
+                finally { edit.Active = false; }
+                cursor = outerEnd = edit.End;
+            }
+            text.Append(Source, cursor, end - cursor);
+            return text.ToString();
+        }
+    }
+}
