@@ -132,22 +132,23 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         protected string Text(TSqlFragment fragment) => Rewriter.Text(fragment);
         /// <summary>The original text of the fragment.</summary>
         protected string Source(TSqlFragment fragment) => Rewriter.Source.Substring(fragment.StartOffset, fragment.FragmentLength);
-        protected void Replace(TSqlFragment fragment, Func<string> text) => Rewriter.Replace(fragment.StartOffset, fragment.StartOffset + fragment.FragmentLength, text);
+        /// <summary>Edits of a higher layer wrap those of a lower one on the same range (statements: 1).</summary>
+        protected void Replace(TSqlFragment fragment, Func<string> text, int layer = 0) => Rewriter.Replace(fragment.StartOffset, fragment.StartOffset + fragment.FragmentLength, text, layer);
         protected void Replace(TSqlFragment fragment, string text) => Replace(fragment, () => text);
-        protected void Replace(int start, int end, Func<string> text) => Rewriter.Replace(start, end, text);
+        protected void Replace(int start, int end, Func<string> text, int layer = 0) => Rewriter.Replace(start, end, text, layer);
     }
 
     /// <summary>
     /// Applies edits by offset. Each edit replaces a non-empty range of the original text with the
     /// text its function builds; that function may call Text(child) for a fragment inside the range,
-    /// which renders the child with the edits inside it. Edits on the same range nest: the one
-    /// registered later is the outer one. Partly overlapping edits are an error (the text passes).
+    /// which renders the child with the edits inside it. Edits on the same range nest: the one of
+    /// the higher layer, then the one registered later, is the outer one. Partly overlapping edits are an error (the text passes).
     /// </summary>
     internal sealed class Rewriter
     {
         private sealed class Edit
         {
-            public int Start, End, Order;
+            public int Start, End, Order, Layer;
             public Func<string> Text;
             public bool Active;
         }
@@ -159,10 +160,10 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
 
         public Rewriter(string source, TSqlFragment script) { Source = source; Script = script; }
 
-        public void Replace(int start, int end, Func<string> text)
+        public void Replace(int start, int end, Func<string> text, int layer = 0)
         {
             if (end <= start) throw new ArgumentException("An edit replaces a non-empty range.");
-            edits.Add(new Edit { Start = start, End = end, Order = edits.Count, Text = text });
+            edits.Add(new Edit { Start = start, End = end, Order = edits.Count, Layer = layer, Text = text });
         }
 
         public string Text(TSqlFragment fragment) => Render(fragment.StartOffset, fragment.StartOffset + fragment.FragmentLength);
@@ -170,7 +171,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         public string Render(int start, int end)
         {
             var inside = edits.Where(e => !e.Active && e.Start >= start && e.End <= end)
-                .OrderBy(e => e.Start).ThenByDescending(e => e.End).ThenByDescending(e => e.Order).ToList();
+                .OrderBy(e => e.Start).ThenByDescending(e => e.End).ThenByDescending(e => e.Layer).ThenByDescending(e => e.Order).ToList();
             var text = new StringBuilder();
             int cursor = start, outerEnd = start;
             foreach (Edit edit in inside)
