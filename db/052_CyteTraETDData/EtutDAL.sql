@@ -203,9 +203,34 @@ BEGIN
     ORDER BY E.BaslangicZamani;
 END //
 
--- FindByOgrencilerTarihOkulOgretmenIDDersHavuzuIDDerslikID names
--- PRC_ETD_Etutler_FindOgrencilerByTarihOgretmenIDDersHavuzuIDDerslikID (70 characters): MariaDB's
--- names stop at 64, so it can't be created (the study-session list's students: SQL Server only).
+-- PRC_ETD_Etutler_FindOgrencilerByTarihOgretmenIDDersHavuzuIDDerslikID
+-- FindByOgrencilerTarihOkulOgretmenIDDersHavuzuIDDerslikID: the sessions of the day with their
+-- students, for the listed teachers (<ID VALUE='0'/>: every teacher), the lesson, classroom and school
+-- given (NULL: any).
+CREATE PROCEDURE PRC_ETD_Etutler_FindOgrencilerByTarihOgretmenIDDersHavu_18276cfd(IN Tarih VARCHAR(50),
+  IN SelectedOgretmenXML LONGTEXT, IN DersHavuzuID CHAR(36), IN DerslikID CHAR(36), IN OkulID CHAR(36))
+BEGIN
+  DECLARE gun DATE DEFAULT FN_ETD_Tarih(Tarih);
+  SELECT E.EtutID, E.BaslangicZamani, E.BitisZamani, E.Konu, DR.DersAdi, D.Aciklama AS Derslik_Aciklama,
+         CONCAT(K.Adi, ' ', K.Soyadi) AS OgretmenAdiSoyadi, EO.OgrenciSeviyeID, OK.Adi, OK.Soyadi,
+         CONCAT(OK.Adi, ' ', OK.Soyadi) AS OgrenciAdiSoyadi
+    FROM ETD_Etutler E
+    INNER JOIN ETD_EtutOgrencileri EO ON EO.EtutID = E.EtutID
+    INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = EO.OgrenciSeviyeID
+    INNER JOIN GNL_Kisiler OK ON OK.KisiID = OS.OgrenciID
+    LEFT JOIN GNL_Kisiler K ON K.KisiID = E.OgretmenID
+    LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = E.DersHavuzuID
+    LEFT JOIN GNL_DersYillari DY ON DY.DersYiliID = DH.DersYiliID
+    LEFT JOIN GNL_Dersler DR ON DR.DersID = DH.DersID
+    LEFT JOIN GNL_Derslikler D ON D.DerslikID = E.DerslikID
+    WHERE DATE(E.BaslangicZamani) = gun
+      AND (IFNULL(ExtractValue(SelectedOgretmenXML, 'count(//ID)'), 0) = 0 OR ExtractValue(SelectedOgretmenXML, '//ID/@VALUE') = '0'
+           OR INSTR(LOWER(SelectedOgretmenXML), LOWER(E.OgretmenID)) > 0)
+      AND (DersHavuzuID IS NULL OR E.DersHavuzuID = DersHavuzuID)
+      AND (DerslikID IS NULL OR E.DerslikID = DerslikID)
+      AND (OkulID IS NULL OR DY.OkulID = OkulID)
+    ORDER BY E.BaslangicZamani, OK.Adi, OK.Soyadi;
+END //
 
 -- findDerslikbyEtutID: the session's classroom with its capacity (the registration's check).
 CREATE PROCEDURE PRC_ETD_Etutler_FindDerslikByEtutID(IN EtutID CHAR(36))

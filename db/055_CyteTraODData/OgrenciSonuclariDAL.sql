@@ -5,9 +5,8 @@
 -- pages save them (Save_XML). Also the real university-entrance results entered for a student
 -- (OD_OgrenciYGSNetleri, OD_OgrenciYGSPuanlari, OD_OgrenciTYTNetleri, OD_OgrenciTYTPuanlari: nets
 -- per section category, scores and ranks per score type) and the written exams' statistics by class.
--- Procedures with names over 64 characters cannot be made in MariaDB (notes, snv.md); among them the
--- grade distribution by school year and class (KlasikSinavSinifNotDagilimi_FindByEgitimYilID...)
--- and every find by lesson group (..OgrenciDersGrupTanimID). FN_OD_Notu turns written-exam points
+-- Procedures whose names pass MariaDB's 64 characters stand under the stand-in's shorter names
+-- (the full name on the comment above each). FN_OD_Notu turns written-exam points
 -- into a grade: the year's table (SNV_PuanNotTablolari) when it has one, else 0-44 1, 45-54 2,
 -- 55-69 3, 70-84 4, 85-100 5. DeleteBySinavOgrenciID's SQL runs as written.
 
@@ -392,6 +391,194 @@ BEGIN
     LEFT JOIN OD_PuanTipleri PT ON PT.PuanTipID = SPT.PuanTipID
    WHERE SOG.SinavOgrenciID = SinavOgrenciID AND (SinavID IS NULL OR SO.SinavID = SinavID)
    ORDER BY SPT.PuanTipID;
+END //
+
+-- The answers of the written exam's students in the lesson, a row per student and question (SoruSira),
+-- with the question's points, the points taken, the right answer, the student's booklet
+-- (KitapcikTurID) and number; one student (SinavOgrenciID), one class (SinifKodu) or, both NULL,
+-- every student. The three finds below call it.
+CREATE PROCEDURE PRC_OD_OgrenciCevaplariWithSoruCevaplari_Liste(IN SinavOgrenciID CHAR(36), IN SinavDersID CHAR(36),
+  IN SinifKodu VARCHAR(50))
+BEGIN
+  SELECT C.SinavOgrenciSoruCevapID, C.SinavOgrenciID, SS.SinavDersID, SS.SinavSoruID, SS.SoruID, S.SoruTurID,
+         IFNULL(KS.Sira, SS.Sira) AS SoruSira, SS.SoruPuani,
+         IFNULL(C.AldigiPuan, CASE WHEN C.isDogru = 1 THEN SS.SoruPuani ELSE 0 END) AS AldigiPuan,
+         IFNULL(KS.DogruCevap, SS.DogruCevap) AS DogruCevap, CAST(C.OgrenciYaniti AS CHAR) AS OgrenciCevap, C.isDogru,
+         KS.SinavKitapcikSoruID, FN_SNV_Int(IFNULL(ODK.KitapcikTurID, IFNULL(K.KitapcikTurID, 1))) AS KitapcikTurID,
+         SOG.OgrenciNumarasi, SOG.OgrenciNumarasi AS Numarasi, SOG.SinifKodu, SOG.TelafiSinavinaGirecekMi,
+         CONCAT(OK.Adi, ' ', OK.Soyadi) AS AdiSoyadi
+    FROM SNV_SinavOgrenciSoruCevaplari C
+    INNER JOIN SNV_SinavSorulari SS ON SS.SinavSoruID = C.SinavSoruID
+    INNER JOIN SNV_SinavOgrencileri SOG ON SOG.SinavOgrenciID = C.SinavOgrenciID
+    LEFT JOIN SNV_SinavOgrenciDersKitapciklari ODK ON ODK.SinavOgrenciID = C.SinavOgrenciID AND ODK.SinavDersID = SS.SinavDersID
+    LEFT JOIN SNV_SinavKitapciklari K ON K.SinavKitapcikID = IFNULL(ODK.SinavKitapcikID, SOG.SinavKitapcikID)
+    LEFT JOIN SNV_SinavKitapcikSorulari KS ON KS.SinavKitapcikID = K.SinavKitapcikID AND KS.SinavSoruID = SS.SinavSoruID
+    LEFT JOIN SB_Sorular S ON S.SoruID = SS.SoruID
+    LEFT JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = SOG.OgrenciSeviyeID
+    LEFT JOIN GNL_Kisiler OK ON OK.KisiID = OS.OgrenciID
+   WHERE SS.SinavDersID = SinavDersID
+     AND (SinavOgrenciID IS NULL OR C.SinavOgrenciID = SinavOgrenciID)
+     AND (NULLIF(SinifKodu, '') IS NULL OR SOG.SinifKodu = SinifKodu)
+   ORDER BY SOG.OgrenciNumarasi, SoruSira;
+END //
+
+-- PRC_OD_OgrenciCevaplariWithSoruCevaplari_FindBySinavOgrenciIDSinavDersID
+CREATE PROCEDURE PRC_OD_OgrenciCevaplariWithSoruCevaplari_FindBySinavOgr_0eddb437(IN SinavOgrenciID CHAR(36), IN SinavDersID CHAR(36))
+BEGIN
+  CALL PRC_OD_OgrenciCevaplariWithSoruCevaplari_Liste(SinavOgrenciID, SinavDersID, NULL);
+END //
+
+-- PRC_OD_OgrenciCevaplariWithSoruCevaplari_FindBySinavDersIDForKlasikSinav
+CREATE PROCEDURE PRC_OD_OgrenciCevaplariWithSoruCevaplari_FindBySinavDer_a104b9f2(IN SinavDersID CHAR(36), IN SinifKodu VARCHAR(50))
+BEGIN
+  CALL PRC_OD_OgrenciCevaplariWithSoruCevaplari_Liste(NULL, SinavDersID, SinifKodu);
+END //
+
+-- PRC_OD_OgrenciCevaplariWithSoruCevaplari_FindByOnlySinavDersIDForKlasikSinav
+CREATE PROCEDURE PRC_OD_OgrenciCevaplariWithSoruCevaplari_FindByOnlySina_940b95b9(IN SinavDersID CHAR(36))
+BEGIN
+  CALL PRC_OD_OgrenciCevaplariWithSoruCevaplari_Liste(NULL, SinavDersID, NULL);
+END //
+
+-- PRC_OD_OgrenciSonuclariWithDersAdiSoruSayisi_FindBySinavOgrenciID
+-- The student's results per lesson (right, wrong, blank, net, points) with the lesson's name, its
+-- number of questions and its section (BolumAdi, BolumKategoriAdi).
+CREATE PROCEDURE PRC_OD_OgrenciSonuclariWithDersAdiSoruSayisi_FindBySina_5b685300(IN SinavOgrenciID CHAR(36))
+BEGIN
+  SELECT R.OgrenciSonucID, R.SinavOgrenciID, R.SinavDersID, R.DogruSayisi, R.YanlisSayisi, R.BosSayisi, R.Net, R.Puan,
+         R.isAcikUclu, SD.SinavDersSabitID, SD.DersSoruSayisi, SK.BolumKategoriID, BK.BolumKategoriAdi, BS.BolumAdi,
+         IFNULL(D.DersAdi, IFNULL(D2.DersAdi, SDS.DersKodu)) AS DersAdi
+    FROM OD_OgrenciSonuclari R
+    INNER JOIN SNV_SinavDersleri SD ON SD.SinavDersID = R.SinavDersID
+    INNER JOIN SNV_SinavKategorileri SK ON SK.SinavKategoriID = SD.SinavKategoriID
+    LEFT JOIN SNV_BolumKategorileri BK ON BK.BolumKategoriID = SK.BolumKategoriID
+    LEFT JOIN SNV_BolumSabitleri BS ON BS.BolumSabitID = BK.BolumSabitID
+    LEFT JOIN SNV_SinavDersSabitleri SDS ON SDS.SinavDersSabitID = SD.SinavDersSabitID
+    LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
+    LEFT JOIN GNL_Dersler D ON D.DersID = DH.DersID
+    LEFT JOIN GNL_Dersler D2 ON D2.DersID = SDS.DersID
+   WHERE R.SinavOgrenciID = SinavOgrenciID
+   ORDER BY IFNULL(SDS.Sira, SD.Sira);
+END //
+
+-- PRC_SNV_KlasikSinavPuanlari_FindBySinavDersIDOgrenciDersGrupTanimID
+-- As FindBySinavDersIDSinifKodu, for the students of the lesson group.
+CREATE PROCEDURE PRC_SNV_KlasikSinavPuanlari_FindBySinavDersIDOgrenciDer_6d354c20(IN SinavDersID CHAR(36), IN OgrenciDersGrupTanimID CHAR(36))
+BEGIN
+  SELECT SOG.SinavOgrenciID, SOG.OgrenciNumarasi, SOG.SinifKodu, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
+         X.Puan, FN_OD_Notu(X.Puan, S.EgitimYilID) AS Notu,
+         (SELECT SUM(SS.SoruPuani) FROM SNV_SinavSorulari SS WHERE SS.SinavDersID = SinavDersID) AS ToplamSoruPuani
+    FROM (SELECT C.SinavOgrenciID, SUM(IFNULL(C.AldigiPuan, CASE WHEN C.isDogru = 1 THEN SS.SoruPuani ELSE 0 END)) AS Puan
+            FROM SNV_SinavOgrenciSoruCevaplari C INNER JOIN SNV_SinavSorulari SS ON SS.SinavSoruID = C.SinavSoruID
+           WHERE SS.SinavDersID = SinavDersID GROUP BY C.SinavOgrenciID) X
+    INNER JOIN SNV_SinavOgrencileri SOG ON SOG.SinavOgrenciID = X.SinavOgrenciID
+    INNER JOIN SNV_SinavOkullari SO ON SO.SinavOkulID = SOG.SinavOkulID
+    INNER JOIN SNV_Sinavlar S ON S.SinavID = SO.SinavID
+    LEFT JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = SOG.OgrenciSeviyeID
+    LEFT JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+   WHERE SOG.OgrenciSeviyeID IN (SELECT OD.OgrenciSeviyeID FROM GNL_OgrenciDersGruplari G
+           INNER JOIN GNL_OgrenciDersleri OD ON OD.OgrenciDersID = G.OgrenciDersID WHERE G.OgrenciDersGrupTanimID = OgrenciDersGrupTanimID)
+   ORDER BY X.Puan DESC, K.Adi, K.Soyadi;
+END //
+
+-- PRC_SNV_KlasikSinavNotlari_FindBySinavDersIDOgrenciDersGrupTanimID
+-- As FindBySinavDersIDSinifKodu (one row a grade, how many, their share), for the lesson group.
+CREATE PROCEDURE PRC_SNV_KlasikSinavNotlari_FindBySinavDersIDOgrenciDers_c8b39322(IN SinavDersID CHAR(36), IN OgrenciDersGrupTanimID CHAR(36))
+BEGIN
+  CREATE OR REPLACE TEMPORARY TABLE TmpKlasikNotlar (Notu VARCHAR(50), Puan DECIMAL(12,6));
+  INSERT INTO TmpKlasikNotlar
+  SELECT FN_OD_Notu(X.Puan, S.EgitimYilID), X.Puan
+    FROM (SELECT C.SinavOgrenciID, SUM(IFNULL(C.AldigiPuan, CASE WHEN C.isDogru = 1 THEN SS.SoruPuani ELSE 0 END)) AS Puan
+            FROM SNV_SinavOgrenciSoruCevaplari C INNER JOIN SNV_SinavSorulari SS ON SS.SinavSoruID = C.SinavSoruID
+           WHERE SS.SinavDersID = SinavDersID GROUP BY C.SinavOgrenciID) X
+    INNER JOIN SNV_SinavOgrencileri SOG ON SOG.SinavOgrenciID = X.SinavOgrenciID
+    INNER JOIN SNV_SinavOkullari SO ON SO.SinavOkulID = SOG.SinavOkulID
+    INNER JOIN SNV_Sinavlar S ON S.SinavID = SO.SinavID
+   WHERE SOG.OgrenciSeviyeID IN (SELECT OD.OgrenciSeviyeID FROM GNL_OgrenciDersGruplari G
+           INNER JOIN GNL_OgrenciDersleri OD ON OD.OgrenciDersID = G.OgrenciDersID WHERE G.OgrenciDersGrupTanimID = OgrenciDersGrupTanimID);
+  SELECT * FROM (
+    SELECT T.Notu, FN_SNV_Int(COUNT(*)) AS OgrenciSayisi,
+           ROUND(100 * COUNT(*) / (SELECT COUNT(*) FROM TmpKlasikNotlar), 2) AS Yuzde, ROUND(AVG(T.Puan), 2) AS OrtalamaPuan
+      FROM TmpKlasikNotlar T GROUP BY T.Notu) G
+  ORDER BY G.Notu;
+  DROP TEMPORARY TABLE TmpKlasikNotlar;
+END //
+
+-- The grade distribution of the exam's lesson for the school year (EgitimYilID) among the students of
+-- a class (SinifID) or of a lesson group (OgrenciDersGrupTanimID): one row a grade from the table (or
+-- 1 to 5) with how many have it (Puan: the grade, as the chart reads it), then the whole. The two
+-- finds below call it.
+CREATE PROCEDURE PRC_SNV_KlasikSinavSinifNotDagilimi_Liste(IN EgitimYilID INT, IN SinavDersID CHAR(36),
+  IN SinifID VARCHAR(36), IN OgrenciDersGrupTanimID CHAR(36))
+BEGIN
+  CREATE OR REPLACE TEMPORARY TABLE TmpKlasikNotlar (Notu VARCHAR(50));
+  INSERT INTO TmpKlasikNotlar
+  SELECT FN_OD_Notu(X.Puan, IFNULL(EgitimYilID, S.EgitimYilID))
+    FROM (SELECT C.SinavOgrenciID, SUM(IFNULL(C.AldigiPuan, CASE WHEN C.isDogru = 1 THEN SS.SoruPuani ELSE 0 END)) AS Puan
+            FROM SNV_SinavOgrenciSoruCevaplari C INNER JOIN SNV_SinavSorulari SS ON SS.SinavSoruID = C.SinavSoruID
+           WHERE SS.SinavDersID = SinavDersID GROUP BY C.SinavOgrenciID) X
+    INNER JOIN SNV_SinavOgrencileri SOG ON SOG.SinavOgrenciID = X.SinavOgrenciID
+    INNER JOIN SNV_SinavOkullari SO ON SO.SinavOkulID = SOG.SinavOkulID
+    INNER JOIN SNV_Sinavlar S ON S.SinavID = SO.SinavID
+    LEFT JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = SOG.OgrenciSeviyeID
+   WHERE (NULLIF(SinifID, '') IS NULL OR OS.SinifID = SinifID)
+     AND (OgrenciDersGrupTanimID IS NULL OR SOG.OgrenciSeviyeID IN (SELECT OD.OgrenciSeviyeID FROM GNL_OgrenciDersGruplari G
+           INNER JOIN GNL_OgrenciDersleri OD ON OD.OgrenciDersID = G.OgrenciDersID WHERE G.OgrenciDersGrupTanimID = OgrenciDersGrupTanimID));
+  CREATE OR REPLACE TEMPORARY TABLE TmpNotlar (Sira INT, Notu VARCHAR(50));
+  INSERT INTO TmpNotlar SELECT T.Sira, T.Notu FROM SNV_PuanNotTablolari T WHERE T.EgitimYilID = EgitimYilID;
+  IF NOT EXISTS (SELECT 1 FROM TmpNotlar) THEN
+    INSERT INTO TmpNotlar VALUES (1, '1'), (2, '2'), (3, '3'), (4, '4'), (5, '5');
+  END IF;
+  SELECT N.Notu AS Puan, N.Notu, FN_SNV_Int((SELECT COUNT(*) FROM TmpKlasikNotlar T WHERE T.Notu = N.Notu)) AS OgrenciSayisi, N.Sira
+    FROM TmpNotlar N
+  UNION ALL
+  SELECT 'Toplam', 'Toplam', FN_SNV_Int((SELECT COUNT(*) FROM TmpKlasikNotlar)), 999
+  ORDER BY 4;
+  DROP TEMPORARY TABLE TmpNotlar;
+  DROP TEMPORARY TABLE TmpKlasikNotlar;
+END //
+
+-- PRC_SNV_KlasikSinavSinifNotDagilimi_FindByEgitimYilIDSinavDersIDSinifKodu (the class by its SinifID)
+CREATE PROCEDURE PRC_SNV_KlasikSinavSinifNotDagilimi_FindByEgitimYilIDSi_983de637(IN EgitimYilID INT, IN SinavID CHAR(36),
+  IN SinavDersID CHAR(36), IN SinifID VARCHAR(36))
+BEGIN
+  CALL PRC_SNV_KlasikSinavSinifNotDagilimi_Liste(EgitimYilID, SinavDersID, SinifID, NULL);
+END //
+
+-- PRC_SNV_KlasikSinavSinifNotDagilimi_FindByEgitimYilIDSinavDersIDOgrenciDersGrupTanimID
+CREATE PROCEDURE PRC_SNV_KlasikSinavSinifNotDagilimi_FindByEgitimYilIDSi_7ed1ff1d(IN EgitimYilID INT, IN SinavID CHAR(36),
+  IN SinavDersID CHAR(36), IN OgrenciDersGrupTanimID CHAR(36))
+BEGIN
+  CALL PRC_SNV_KlasikSinavSinifNotDagilimi_Liste(EgitimYilID, SinavDersID, NULL, OgrenciDersGrupTanimID);
+END //
+
+-- PRC_SNV_KlasikSinavSinifPuanDagilimi_FindBySinavDersIDOgrenciDersGrupTanimID
+-- As FindBySinavDersIDSinifKodu (ten bands of the lesson's full points), for the lesson group.
+CREATE PROCEDURE PRC_SNV_KlasikSinavSinifPuanDagilimi_FindBySinavDersIDO_39f6c5f2(IN SinavDersID CHAR(36), IN OgrenciDersGrupTanimID CHAR(36))
+BEGIN
+  DECLARE tam DECIMAL(12,6) DEFAULT 100;
+  DECLARE toplam INT DEFAULT 0;
+  SELECT IFNULL(NULLIF(SUM(SS.SoruPuani), 0), 100) INTO tam FROM SNV_SinavSorulari SS WHERE SS.SinavDersID = SinavDersID;
+  CREATE OR REPLACE TEMPORARY TABLE TmpKlasikPuanlar (Dilim INT);
+  INSERT INTO TmpKlasikPuanlar
+  SELECT LEAST(9, FLOOR(10 * X.Puan / tam))
+    FROM (SELECT C.SinavOgrenciID, SUM(IFNULL(C.AldigiPuan, CASE WHEN C.isDogru = 1 THEN SS.SoruPuani ELSE 0 END)) AS Puan
+            FROM SNV_SinavOgrenciSoruCevaplari C INNER JOIN SNV_SinavSorulari SS ON SS.SinavSoruID = C.SinavSoruID
+           WHERE SS.SinavDersID = SinavDersID GROUP BY C.SinavOgrenciID) X
+    INNER JOIN SNV_SinavOgrencileri SOG ON SOG.SinavOgrenciID = X.SinavOgrenciID
+   WHERE SOG.OgrenciSeviyeID IN (SELECT OD.OgrenciSeviyeID FROM GNL_OgrenciDersGruplari G
+           INNER JOIN GNL_OgrenciDersleri OD ON OD.OgrenciDersID = G.OgrenciDersID WHERE G.OgrenciDersGrupTanimID = OgrenciDersGrupTanimID);
+  SELECT COUNT(*) INTO toplam FROM TmpKlasikPuanlar;
+  SELECT * FROM (
+    WITH RECURSIVE D AS (SELECT 0 AS Dilim UNION ALL SELECT D.Dilim + 1 FROM D WHERE D.Dilim < 9)
+    SELECT D.Dilim AS Sira, CONCAT(ROUND(D.Dilim * tam / 10), '-', IF(D.Dilim = 9, ROUND(tam), ROUND((D.Dilim + 1) * tam / 10) - 1)) AS PuanAraligi,
+           FN_SNV_Int((SELECT COUNT(*) FROM TmpKlasikPuanlar T WHERE T.Dilim = D.Dilim)) AS OgrenciSayisi,
+           IF(toplam = 0, 0, ROUND(100 * (SELECT COUNT(*) FROM TmpKlasikPuanlar T WHERE T.Dilim = D.Dilim) / toplam, 2)) AS Yuzde
+      FROM D
+    UNION ALL
+    SELECT 10, 'Toplam', FN_SNV_Int(toplam), IF(toplam = 0, 0, 100)) Y
+  ORDER BY Y.Sira;
+  DROP TEMPORARY TABLE TmpKlasikPuanlar;
 END //
 
 DELIMITER ;

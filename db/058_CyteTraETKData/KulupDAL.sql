@@ -113,9 +113,20 @@ BEGIN
    ORDER BY K.Adi, K.Soyadi;
 END //
 
--- FindMudurYardimcilariByKulupIdDersYiliIDIdareciTurID names
--- PRC_GNL_Kulup_FindMudurYardimcilariByKulupIdDersYiliIDIdareciTurID (66 characters): MariaDB
--- takes at most 64, so it is not created (joined to SQL Server only).
+-- PRC_GNL_Kulup_FindMudurYardimcilariByKulupIdDersYiliIDIdareciTurID
+-- FindMudurYardimcilariByKulupIdDersYiliIDIdareciTurID: the year's administrators of the type, each
+-- marked SeciliMudurYardimcisi when the club has them.
+CREATE OR REPLACE PROCEDURE PRC_GNL_Kulup_FindMudurYardimcilariByKulupIdDersYiliIDI_1667d225(IN IdareciTurID INT,
+  IN DersYiliID CHAR(36), IN KulupID CHAR(36))
+BEGIN
+  SELECT I.IdareciID, I.OgretmenID, I.IdareciTurID, I.Unvani, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
+         CASE WHEN EXISTS (SELECT 1 FROM GNL_KulupMudurYardimcilari KM WHERE KM.KulupID = KulupID AND KM.IdareciID = I.IdareciID)
+              THEN 1 ELSE 0 END AS SeciliMudurYardimcisi
+    FROM OGT_Idareciler I
+    INNER JOIN GNL_Kisiler K ON K.KisiID = I.OgretmenID
+   WHERE I.DersYiliID = DersYiliID AND (IdareciTurID IS NULL OR I.IdareciTurID = IdareciTurID)
+   ORDER BY K.Adi, K.Soyadi;
+END //
 
 CREATE OR REPLACE PROCEDURE PRC_GNL_KulupMekan_SaveXML(IN KulupID CHAR(36), IN MekanIDsXML LONGTEXT)
 BEGIN

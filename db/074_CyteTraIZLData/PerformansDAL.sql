@@ -8,8 +8,8 @@
 -- (else the question's) right answer; no answer is blank. PRC_IZL_Yardimci_Sonuclar gathers these rows for the filters given (NULL / 0: no filter) into the
 -- session's TmpIzlSonuc; each find groups them as its page shows them (a student's exam, a class, a
 -- school, a year, a lesson), with its ranks where it sorts by school (isOkulSirali).
--- The finds whose names pass MariaDB's 64 characters can't be created (see the notes). The
--- point-coefficient finds (TYT/AYT/LGS) read IZL_SinavKatsayilari, which holds no rows: the
+-- The finds whose names pass MariaDB's 64 characters stand under the stand-in's shorter names (the
+-- full name on the comment above each). The point-coefficient finds (TYT/AYT/LGS) read IZL_SinavKatsayilari, which holds no rows: the
 -- coefficients are not known here. The combined report card's analyses are kept in
 -- IZL_BirlestirilmisKarneAnalizleri and their cards in IZL_BirlestirilmisKarneAnalizKartlari.
 
@@ -635,6 +635,161 @@ END //
 CREATE PROCEDURE PRC_IZL_LGSKatsayilari_ByDersSabitID()
 BEGIN
   SELECT K.DersSabitID, K.PuanTuru, K.Katsayi FROM IZL_SinavKatsayilari K WHERE K.SinavTurAdi = 'LGS' ORDER BY K.DersSabitID, K.PuanTuru;
+END //
+
+-- PRC_IZL_FindOkulDersEgitimYiliSinifBasarilari_ByOkulIDDersIDEgitimYiliID
+-- The school's classes in the lesson over the year's exams (the lesson tree's class level).
+CREATE PROCEDURE PRC_IZL_FindOkulDersEgitimYiliSinifBasarilari_ByOkulIDD_f0f66ed8(IN OkulID CHAR(36), IN DersSabitID INT, IN EgitimYilID SMALLINT)
+BEGIN
+  CALL PRC_IZL_Yardimci_Sonuclar(IFNULL(OkulID, ''), NULL, EgitimYilID, NULL, NULL, NULL, NULL, DersSabitID, NULL, NULL, NULL, NULL, NULL);
+  SELECT T.OkulID, T.DersSabitID, T.DersAdi, T.EgitimYilID, T.EgitimYilID AS EgitimYiliID, T.SinifID, T.SinifKodu,
+         COUNT(DISTINCT T.SinavID) AS SinavSayisi, COUNT(DISTINCT T.OgrenciID) AS OgrenciSayisi,
+         CAST(AVG(T.Dogru) AS DECIMAL(9,2)) AS DogruOrtalamasi, CAST(AVG(T.Yanlis) AS DECIMAL(9,2)) AS YanlisOrtalamasi,
+         CAST(AVG(T.Net) AS DECIMAL(9,2)) AS NetOrtalamasi, CAST(AVG(T.Puan) AS DECIMAL(9,2)) AS PuanOrtalamasi,
+         CAST(AVG(T.BasariYuzde) AS DECIMAL(9,2)) AS BasariYuzde
+    FROM TmpIzlSonuc T WHERE T.isAltDers = 0
+    GROUP BY T.OkulID, T.DersSabitID, T.DersAdi, T.EgitimYilID, T.SinifID, T.SinifKodu ORDER BY T.SinifKodu;
+END //
+
+-- PRC_IZL_FindOgrenciDersEgitimYiliBasarilari_ByOkulIDDersIDEgitimYiliIDSinifID
+-- The students (of the class; NULL: of the school) in the lesson over the year's exams, with their
+-- rank (Sira); isOkulSirali 1 lists them by success.
+CREATE PROCEDURE PRC_IZL_FindOgrenciDersEgitimYiliBasarilari_ByOkulIDDer_c505007d(IN OkulID CHAR(36), IN DersSabitID INT, IN EgitimYilID SMALLINT,
+  IN SinifID CHAR(36), IN isOkulSirali INT)
+BEGIN
+  CALL PRC_IZL_Yardimci_Sonuclar(IFNULL(OkulID, ''), NULL, EgitimYilID, NULL, NULL, SinifID, NULL, DersSabitID, NULL, NULL, NULL, NULL, NULL);
+  SELECT X.*, RANK() OVER (ORDER BY X.BasariYuzde DESC) AS Sira FROM (
+    SELECT T.OkulID, T.DersSabitID, T.DersAdi, T.EgitimYilID, T.EgitimYilID AS EgitimYiliID, T.SinifID, T.SinifKodu, T.OgrenciID,
+           T.OgrenciID AS UserID, T.OgrenciSeviyeID, T.Numarasi, T.AdiSoyadi,
+           COUNT(DISTINCT T.SinavID) AS SinavSayisi, COUNT(DISTINCT T.OgrenciID) AS OgrenciSayisi,
+         CAST(AVG(T.Dogru) AS DECIMAL(9,2)) AS DogruOrtalamasi, CAST(AVG(T.Yanlis) AS DECIMAL(9,2)) AS YanlisOrtalamasi,
+         CAST(AVG(T.Net) AS DECIMAL(9,2)) AS NetOrtalamasi, CAST(AVG(T.Puan) AS DECIMAL(9,2)) AS PuanOrtalamasi,
+         CAST(AVG(T.BasariYuzde) AS DECIMAL(9,2)) AS BasariYuzde
+      FROM TmpIzlSonuc T WHERE T.isAltDers = 0
+      GROUP BY T.OkulID, T.DersSabitID, T.DersAdi, T.EgitimYilID, T.SinifID, T.SinifKodu, T.OgrenciID, T.OgrenciSeviyeID, T.Numarasi, T.AdiSoyadi) X
+    ORDER BY IF(isOkulSirali = 1, X.BasariYuzde, 0) DESC, X.Numarasi;
+END //
+
+-- PRC_IZL_FindOgrenciDersEgitimYiliSinavlari_ByDersIDEgitimYiliIDUserID
+-- The student's exams of the year in the lesson.
+CREATE PROCEDURE PRC_IZL_FindOgrenciDersEgitimYiliSinavlari_ByDersIDEgit_ae9a4e03(IN DersSabitID INT, IN EgitimYilID SMALLINT, IN OgrenciID CHAR(36))
+BEGIN
+  CALL PRC_IZL_Yardimci_Sonuclar(NULL, NULL, EgitimYilID, NULL, NULL, NULL, IFNULL(OgrenciID, ''), DersSabitID, NULL, NULL, NULL, NULL, NULL);
+  SELECT T.*, T.OgrenciID AS UserID, T.EgitimYilID AS EgitimYiliID FROM TmpIzlSonuc T WHERE T.isAltDers = 0 ORDER BY T.SinavTarihi;
+END //
+
+-- PRC_IZL_FindOkulDersEgitimYiliSinavBasarilari_ByOkulIDDersIDEgitimYiliID
+-- The school's averages in the lesson per exam of the year.
+CREATE PROCEDURE PRC_IZL_FindOkulDersEgitimYiliSinavBasarilari_ByOkulIDD_94dd6228(IN OkulID CHAR(36), IN DersSabitID INT, IN EgitimYilID SMALLINT)
+BEGIN
+  CALL PRC_IZL_Yardimci_Sonuclar(IFNULL(OkulID, ''), NULL, EgitimYilID, NULL, NULL, NULL, NULL, DersSabitID, NULL, NULL, NULL, NULL, NULL);
+  CALL PRC_IZL_Yardimci_OkulDersOrtalamalari();
+END //
+
+-- PRC_IZL_FindOkulDersEgitimYiliSinifSinavBasarilari_ByOkulIDDersIDSinifIDEgitimYiliID
+-- The class's averages in the lesson per exam of the year.
+CREATE PROCEDURE PRC_IZL_FindOkulDersEgitimYiliSinifSinavBasarilari_ByOk_4eca3bf5(IN OkulID CHAR(36), IN DersSabitID INT, IN SinifID CHAR(36),
+  IN EgitimYilID SMALLINT)
+BEGIN
+  CALL PRC_IZL_Yardimci_Sonuclar(IFNULL(OkulID, ''), NULL, EgitimYilID, NULL, NULL, IFNULL(SinifID, ''), NULL, DersSabitID, NULL, NULL, NULL, NULL, NULL);
+  CALL PRC_IZL_Yardimci_OkulDersOrtalamalari();
+END //
+
+-- PRC_IZL_FindOkulEgitimYiliSeviyeSinifBasarilari_ByOkulIDEgitimYiliIDSeviyeID
+-- The level's classes over the year's exams.
+CREATE PROCEDURE PRC_IZL_FindOkulEgitimYiliSeviyeSinifBasarilari_ByOkulI_5cf282fb(IN OkulID CHAR(36), IN EgitimYilID SMALLINT, IN SeviyeID SMALLINT)
+BEGIN
+  CALL PRC_IZL_Yardimci_Sonuclar(IFNULL(OkulID, ''), NULL, EgitimYilID, NULL, NULL, NULL, NULL, NULL, SeviyeID, NULL, NULL, NULL, NULL);
+  CALL PRC_IZL_Yardimci_SinavOzet(0);
+  SELECT O.OkulID, O.EgitimYilID, O.SeviyeID, O.SinifID, O.SinifKodu, COUNT(DISTINCT O.OgrenciID) AS OgrenciSayisi,
+         COUNT(DISTINCT O.SinavID) AS SinavSayisi, CAST(AVG(O.Net) AS DECIMAL(9,2)) AS NetOrtalamasi,
+         CAST(AVG(O.Puan) AS DECIMAL(9,2)) AS PuanOrtalamasi, CAST(AVG(O.BasariYuzde) AS DECIMAL(9,2)) AS BasariYuzde
+    FROM TmpIzlOgrenciSinav O GROUP BY O.OkulID, O.EgitimYilID, O.SeviyeID, O.SinifID, O.SinifKodu ORDER BY O.SinifKodu;
+END //
+
+-- PRC_IZL_FindOkulSinavBasarilari_ByOkulIDSinavTurIDEgitimYilIDDersSabitIDSeviye_OkulBazinda
+-- As FindOkulSinavBasarilari_ByOkulID_OkulBazinda, also by sub-lesson, level and class.
+CREATE PROCEDURE PRC_IZL_FindOkulSinavBasarilari_ByOkulIDSinavTurIDEgiti_6f90d790(IN OkulID CHAR(36), IN SinavTurID INT, IN EgitimYilID INT,
+  IN DersSabitID INT, IN AltDersID CHAR(36), IN SeviyeID INT, IN SinifID CHAR(36))
+BEGIN
+  CALL PRC_IZL_Yardimci_Sonuclar(IFNULL(OkulID, ''), NULL, EgitimYilID, SinavTurID, NULL, SinifID, NULL, DersSabitID, SeviyeID, NULL, NULL, NULL, AltDersID);
+  CALL PRC_IZL_Yardimci_SinavOzet(0);
+  SELECT O.SinavID, O.SinavKodu, O.SinavAciklamasi, O.SinavTarihi, O.SinavTurID, O.SinavTurAdi, O.OkulID, O.OkulAdi, O.EgitimYilID,
+         COUNT(*) AS OgrenciSayisi, MAX(O.SoruSayisi) AS SoruSayisi, CAST(AVG(O.Dogru) AS DECIMAL(9,2)) AS DogruOrtalamasi,
+         CAST(AVG(O.Yanlis) AS DECIMAL(9,2)) AS YanlisOrtalamasi, CAST(AVG(O.Net) AS DECIMAL(9,2)) AS NetOrtalamasi,
+         CAST(AVG(O.Puan) AS DECIMAL(9,2)) AS PuanOrtalamasi, CAST(AVG(O.BasariYuzde) AS DECIMAL(9,2)) AS BasariYuzde
+    FROM TmpIzlOgrenciSinav O
+    GROUP BY O.SinavID, O.SinavKodu, O.SinavAciklamasi, O.SinavTarihi, O.SinavTurID, O.SinavTurAdi, O.OkulID, O.OkulAdi, O.EgitimYilID
+    ORDER BY O.SinavTarihi DESC;
+END //
+
+-- PRC_IZL_OgrenciDersEgitimYiliSinavlari_ByOgrenciIDDersIDEgitimYiliID
+-- The student's exams of the year in the lesson (DersID), oldest first (the lesson's chart).
+CREATE PROCEDURE PRC_IZL_OgrenciDersEgitimYiliSinavlari_ByOgrenciIDDersI_d5159cbc(IN OgrenciID CHAR(36), IN DersID CHAR(36), IN EgitimYilID SMALLINT)
+BEGIN
+  CALL PRC_IZL_Yardimci_Sonuclar(NULL, NULL, EgitimYilID, NULL, NULL, NULL, IFNULL(OgrenciID, ''), NULL, NULL, NULL, NULL, NULL, NULL);
+  SELECT T.* FROM TmpIzlSonuc T WHERE T.isAltDers = 0 AND (DersID IS NULL OR T.DersID = DersID) ORDER BY T.SinavTarihi;
+END //
+
+-- PRC_IZL_OgrenciEgitimYiliDersSBSSinavBasarilari_ByOgrenciIDEgitimYiliID
+-- The student's lessons in the year's SBS exams (SinavTurleri SBS_8, SBS_6, SBS_7, NORMAL_TEST_SINAVI_SBS, SBS4).
+CREATE PROCEDURE PRC_IZL_OgrenciEgitimYiliDersSBSSinavBasarilari_ByOgren_c1b1ea4b(IN OgrenciID CHAR(36), IN EgitimYilID SMALLINT)
+BEGIN
+  CALL PRC_IZL_Yardimci_Sonuclar(NULL, NULL, EgitimYilID, NULL, NULL, NULL, IFNULL(OgrenciID, ''), NULL, NULL, NULL, NULL, NULL, NULL);
+  SELECT T.* FROM TmpIzlSonuc T WHERE T.isAltDers = 0 AND T.SinavTurID IN (305, 306, 307, 315, 320) ORDER BY T.SinavTarihi, T.DersAdi;
+END //
+
+-- PRC_IZL_SinavSinifOgrenciBasarilari_FindBySinavIDOkulIDSinifID_OkulBazinda
+-- As SinavSinifOgrenciBasarilari_FindBySinavIDOkulIDSinifID, of the year given, by points.
+CREATE PROCEDURE PRC_IZL_SinavSinifOgrenciBasarilari_FindBySinavIDOkulID_91fe93ad(IN SinavID CHAR(36), IN OkulID CHAR(36), IN SinifID CHAR(36),
+  IN EgitimYilID INT)
+BEGIN
+  CALL PRC_IZL_Yardimci_Sonuclar(OkulID, NULL, EgitimYilID, NULL, IFNULL(SinavID, ''), NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL);
+  CALL PRC_IZL_Yardimci_SinavOzet(0);
+  SELECT X.* FROM (
+    SELECT O.*, RANK() OVER (PARTITION BY O.SinifID ORDER BY O.Puan DESC) AS SinifSira, RANK() OVER (ORDER BY O.Puan DESC) AS OkulSira
+      FROM TmpIzlOgrenciSinav O) X
+    WHERE SinifID IS NULL OR X.SinifID = SinifID
+    ORDER BY X.Puan DESC, X.Numarasi;
+END //
+
+-- PRC_IZL_YKS_FindOgrenciSinavPuanlari_ByOkulIDOgrenciIDEgitimYilIDDersSabitIDSeviye_OgrenciBazinda
+-- The student's YKS exams per lesson beside his class's and school's averages (as the STS finds).
+CREATE PROCEDURE PRC_IZL_YKS_FindOgrenciSinavPuanlari_ByOkulIDOgrenciIDE_8bec7c4f(IN OkulID CHAR(36), IN OgrenciID CHAR(36), IN SinavTurID INT,
+  IN EgitimYilID INT, IN DersSabitID INT, IN SeviyeID INT, IN AltDersID CHAR(36), IN SinifID CHAR(36), IN isOgrenciVeli TINYINT(1))
+BEGIN
+  CALL PRC_IZL_Yardimci_OgrenciKarsilastirma(OkulID, SinavTurID, AltDersID, IFNULL(OgrenciID, ''));
+END //
+
+-- PRC_IZL_YKS_FindOgrenciSinavNetleri_ByOkulIDOgrenciIDEgitimYilIDDersSabitIDSeviye_OgrenciBazinda
+CREATE PROCEDURE PRC_IZL_YKS_FindOgrenciSinavNetleri_ByOkulIDOgrenciIDEg_0b8e94c9(IN OkulID CHAR(36), IN OgrenciID CHAR(36), IN SinavTurID INT,
+  IN EgitimYilID INT, IN DersSabitID INT, IN SeviyeID INT, IN AltDersID CHAR(36), IN SinifID CHAR(36), IN isOgrenciVeli TINYINT(1))
+BEGIN
+  CALL PRC_IZL_Yardimci_OgrenciKarsilastirma(OkulID, SinavTurID, AltDersID, IFNULL(OgrenciID, ''));
+END //
+
+-- PRC_IZL_YKS_FindOgrenciSinavDersDetaylari_ByOkulIDOgrenciIDEgitimYilIDDersSabitIDSeviye_OgrenciBazinda
+CREATE PROCEDURE PRC_IZL_YKS_FindOgrenciSinavDersDetaylari_ByOkulIDOgren_8e49aab5(IN OkulID CHAR(36), IN OgrenciID CHAR(36), IN SinavTurID INT,
+  IN EgitimYilID INT, IN DersSabitID INT, IN SeviyeID INT, IN AltDersID CHAR(36), IN SinifID CHAR(36), IN isOgrenciVeli TINYINT(1))
+BEGIN
+  CALL PRC_IZL_Yardimci_OgrenciKarsilastirma(OkulID, SinavTurID, AltDersID, IFNULL(OgrenciID, ''));
+END //
+
+-- PRC_IZL_YKS_FindOkulSinavNetOrtalamalari_ByOkulIDSinavTurIDEgitimYilIDDersSabitIDSeviye_OkulBazinda
+-- The school's (or class's) YKS averages per exam and lesson (as the STS finds).
+CREATE PROCEDURE PRC_IZL_YKS_FindOkulSinavNetOrtalamalari_ByOkulIDSinavT_a4089005(IN OkulID CHAR(36), IN SinavTurID INT, IN EgitimYilID INT,
+  IN DersSabitID INT, IN SeviyeID INT, IN AltDersID CHAR(36), IN SinifID CHAR(36))
+BEGIN
+  CALL PRC_IZL_Yardimci_Sonuclar(IFNULL(OkulID, ''), NULL, EgitimYilID, SinavTurID, NULL, SinifID, NULL, DersSabitID, SeviyeID, NULL, NULL, NULL, AltDersID);
+  CALL PRC_IZL_Yardimci_OkulDersOrtalamalari();
+END //
+
+-- PRC_IZL_YKS_FindOkulSinavPuanOrtalamalari_ByOkulIDSinavTurIDEgitimYilIDDersSabitIDSeviye_OkulBazinda
+CREATE PROCEDURE PRC_IZL_YKS_FindOkulSinavPuanOrtalamalari_ByOkulIDSinav_b63cc6d3(IN OkulID CHAR(36), IN SinavTurID INT, IN EgitimYilID INT,
+  IN DersSabitID INT, IN AltDersID CHAR(36), IN SeviyeID INT, IN SinifID CHAR(36))
+BEGIN
+  CALL PRC_IZL_Yardimci_Sonuclar(IFNULL(OkulID, ''), NULL, EgitimYilID, SinavTurID, NULL, SinifID, NULL, DersSabitID, SeviyeID, NULL, NULL, NULL, AltDersID);
+  CALL PRC_IZL_Yardimci_OkulDersOrtalamalari();
 END //
 
 DELIMITER ;

@@ -693,8 +693,8 @@ BEGIN
     ORDER BY DH.SeviyeID, DR.DersAdi;
 END //
 
--- Not here, their names being longer than the 64 characters MariaDB allows:
--- PRC_PRF_Dugum_FindByParentDugumIDOkulSoruBankaIDBaslangicTarihiBitisTarihi,
--- PRC_PRF_Dugum_CreateNewDersHavuzuOgretimProgramiWithDugumleriFromWebServices.
+-- Not here, nothing calling them: PRC_PRF_Dugum_FindByParentDugumIDOkulSoruBankaIDBaslangicTarihiBitisTarihi
+-- (Find_ParentDugumIDOkulSoruBankaIDBaslangicTarihiBitisTarihi, which no caller runs),
+-- PRC_PRF_Dugum_CreateNewDersHavuzuOgretimProgramiWithDugumleriFromWebServices (a constant no method uses).
 
 DELIMITER ;

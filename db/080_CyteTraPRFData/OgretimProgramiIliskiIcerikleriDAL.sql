@@ -58,6 +58,13 @@ BEGIN
   DELETE FROM PRF_OgretimProgramiIliskiIcerikleri WHERE PRF_OgretimProgramiIliskiIcerikleri.IliskiIcerikID = IliskiIcerikID;
 END //
 
--- Not here, their names being longer than the 64 characters MariaDB allows: PRC_PRF_OgretimProgramiIliskiIcerikleri_DeleteOzellikZamanDugumByIliskiIcerikID.
+-- PRC_PRF_OgretimProgramiIliskiIcerikleri_DeleteOzellikZamanDugumByIliskiIcerikID
+-- DeleteOzellikZamanDugumByIliskiIcerikId: the content's kinds, times and nodes (the content stays).
+CREATE PROCEDURE PRC_PRF_OgretimProgramiIliskiIcerikleri_DeleteOzellikZa_d5d03e2f(IN IliskiIcerikID CHAR(36))
+BEGIN
+  DELETE FROM PRF_OgretimProgramiIliskiIcerikOzellikleri WHERE PRF_OgretimProgramiIliskiIcerikOzellikleri.IliskiIcerikID = IliskiIcerikID;
+  DELETE FROM PRF_OgretimProgramiIliskiIcerikZamanlari WHERE PRF_OgretimProgramiIliskiIcerikZamanlari.IliskiIcerikID = IliskiIcerikID;
+  DELETE FROM PRF_OgretimProgramiIliskiIcerikDugumleri WHERE PRF_OgretimProgramiIliskiIcerikDugumleri.IliskiIcerikID = IliskiIcerikID;
+END //
 
 DELIMITER ;

@@ -62,7 +62,25 @@ BEGIN
   DELETE FROM PRF_OgretimProgramiIliskiOzellikleri WHERE PRF_OgretimProgramiIliskiOzellikleri.IliskiOzellikID = IliskiOzellikID;
 END //
 
--- Not here, their names being longer than the 64 characters MariaDB allows: PRC_PRF_OgretimProgramiIliskiOzellikleri_FindByDersHavuzuIDIliskiID,
--- PRC_PRF_OgretimProgramiIliskiOzellikleri_FindWithIliskiOzellikAciklamaByDersHavuzuID.
+-- PRC_PRF_OgretimProgramiIliskiOzellikleri_FindByDersHavuzuIDIliskiID
+-- FindByDersHavuzuIdIliskiId: the lesson's kinds of content of the relation.
+CREATE PROCEDURE PRC_PRF_OgretimProgramiIliskiOzellikleri_FindByDersHavu_d35a9955(IN DersHavuzuID CHAR(36), IN IliskiID CHAR(36))
+BEGIN
+  SELECT IO.* FROM PRF_OgretimProgramiIliskiOzellikleri IO
+   WHERE IO.DersHavuzuID = DersHavuzuID AND (IliskiID IS NULL OR IO.IliskiID = IliskiID);
+END //
+
+-- PRC_PRF_OgretimProgramiIliskiOzellikleri_FindWithIliskiOzellikAciklamaByDersHavuzuID
+-- FindWithIliskiOzellikAciklamaByDersHavuzuId: the lesson's kinds of content with the relation's and
+-- the kind's descriptions.
+CREATE PROCEDURE PRC_PRF_OgretimProgramiIliskiOzellikleri_FindWithIliski_8db6aded(IN DersHavuzuID CHAR(36))
+BEGIN
+  SELECT IO.IliskiOzellikID, IO.DersHavuzuID, IO.IliskiID, IO.OzellikID, I.IliskiAciklama, O.OzellikAciklama
+    FROM PRF_OgretimProgramiIliskiOzellikleri IO
+    LEFT JOIN PRF_OgretimProgramiIliskileri I ON I.IliskiID = IO.IliskiID
+    LEFT JOIN PRF_OgretimProgramiIcerikOzellikleri O ON O.OzellikID = IO.OzellikID
+   WHERE IO.DersHavuzuID = DersHavuzuID
+   ORDER BY I.IliskiAciklama, O.OzellikAciklama;
+END //
 
 DELIMITER ;

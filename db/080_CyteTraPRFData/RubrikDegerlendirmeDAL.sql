@@ -1,8 +1,6 @@
 -- RubrikDegerlendirmeDAL (PRF_RubrikDegerlendirmeleri): a student's evaluation (his rubric row,
 -- RubrikOgrenciID) on an outcome of the rubric (RubrikKazanimID): fully reached (TamEdinilmis) or
 -- the level written (KazanimAciklama), with who saved it last and when.
--- PRC_PRF_RubrikDegerlendirmeleri_FindByAltGrupIliskiIDDegTipIliskiID (FindRubrikDegerlebdirme_
--- ByRubrikIDDegTipIliskiID) can't be created: its name passes MariaDB's 64 characters.
 
 CREATE TABLE IF NOT EXISTS PRF_RubrikDegerlendirmeleri (
   RubrikDegerlendirmeID CHAR(36) NOT NULL PRIMARY KEY,
@@ -94,6 +92,19 @@ END //
 CREATE PROCEDURE PRC_PRF_RubrikDegerlendirmeleri_Delete(IN RubrikDegerlendirmeID CHAR(36))
 BEGIN
   DELETE FROM PRF_RubrikDegerlendirmeleri WHERE PRF_RubrikDegerlendirmeleri.RubrikDegerlendirmeID = RubrikDegerlendirmeID;
+END //
+
+-- PRC_PRF_RubrikDegerlendirmeleri_FindByAltGrupIliskiIDDegTipIliskiID
+-- FindRubrikDegerlebdirme_ByRubrikIDDegTipIliskiID: the evaluations made on the rubric's outcome
+-- (KazanimID) of the sub-group and evaluation type (an evaluated outcome can't be taken out).
+CREATE PROCEDURE PRC_PRF_RubrikDegerlendirmeleri_FindByAltGrupIliskiIDDe_98ebdfe3(IN RubrikID CHAR(36), IN DegTipIliskiID CHAR(36),
+  IN AltGrupIliskiID CHAR(36), IN KazanimID CHAR(36))
+BEGIN
+  SELECT D.*, RK.RubrikID, RK.AltGrupIliskiID, RK.DegTipIliskiID, RK.KazanimID
+    FROM PRF_RubrikDegerlendirmeleri D
+   INNER JOIN PRF_RubrikKazanimlari RK ON RK.RubrikKazanimID = D.RubrikKazanimID
+   WHERE RK.RubrikID = RubrikID AND (DegTipIliskiID IS NULL OR RK.DegTipIliskiID = DegTipIliskiID)
+     AND (AltGrupIliskiID IS NULL OR RK.AltGrupIliskiID = AltGrupIliskiID) AND (KazanimID IS NULL OR RK.KazanimID = KazanimID);
 END //
 
 DELIMITER ;
