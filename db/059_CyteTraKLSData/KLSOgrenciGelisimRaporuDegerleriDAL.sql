@@ -1,9 +1,9 @@
 -- KLSOgrenciGelisimRaporuDegerleriDAL (KLS_OgrenciGelisimRaporuDegerleri): a student's mark
 -- (GelisimRaporuNotTanimID) of a term in a skill of a lesson (KLS_DersGelisimRaporuTanimlari).
--- Every procedure it names (its delete by skill has a name of 70 characters, MariaDB allows 64:
--- it can't be created, joined to SQL Server only; no caller runs it). The XML save takes
--- <Gelisimler OgrenciSeviyeID DersGelisimRaporuTanimID DonemID GelisimNotID/> elements (GelisimNotID
--- 0 or empty removes the mark).
+-- Every procedure it names but its delete by skill
+-- (PRC_KLS_OgrenciGelisimRaporuDegerleriDelete_ByDersGelisimRaporuTanimID: a constant no method
+-- uses). The XML save takes <Gelisimler OgrenciSeviyeID DersGelisimRaporuTanimID DonemID
+-- GelisimNotID/> elements (GelisimNotID 0 or empty removes the mark).
 
 CREATE TABLE IF NOT EXISTS KLS_OgrenciGelisimRaporuDegerleri (
   OgrenciGelisimRaporuDegerID CHAR(36) NOT NULL PRIMARY KEY,
