@@ -1,8 +1,6 @@
 -- SinavKategorileriDAL (SNV_SinavKategorileri): the section categories an exam uses (one row per
 -- BolumKategoriID of its type), with the exam's own mean and standard deviation; the exam's
 -- lessons (SNV_SinavDersleri) hang below them. (Its save procedure name is empty in the DAL.)
--- PRC_SNV_SinavKategorileri_SaveWithDefaultValuesBySinavIDSinavTurID (SaveWithDefaultValuesBySinavIDSinavTurID)
--- is not here: its name is longer than the 64 characters MariaDB allows for a procedure name.
 
 CREATE TABLE IF NOT EXISTS SNV_SinavKategorileri (
   SinavKategoriID CHAR(36) NOT NULL PRIMARY KEY,
@@ -48,6 +46,17 @@ BEGIN
       WHERE SK.SinavKategoriID = ExtractValue(xmlDoc, CONCAT('//*[@SinavKategoriID][', i, ']/@SinavKategoriID'));
     SET i = i + 1;
   END WHILE;
+END //
+
+-- PRC_SNV_SinavKategorileri_SaveWithDefaultValuesBySinavIDSinavTurID: the exam gets each category of
+-- its type's sections it lacks, with the category's default mean and deviation.
+CREATE PROCEDURE PRC_SNV_SinavKategorileri_SaveWithDefaultValuesBySinavI_d1c61532(IN SinavID CHAR(36), IN SinavTurID INT)
+BEGIN
+  INSERT INTO SNV_SinavKategorileri (SinavKategoriID, SinavID, BolumKategoriID, AritmetikOrtalama, StandartSapma)
+    SELECT UUID(), SinavID, BK.BolumKategoriID, BK.AritmetikOrtalama, BK.StandartSapma
+      FROM SNV_BolumKategorileri BK INNER JOIN SNV_BolumSabitleri BS ON BS.BolumSabitID = BK.BolumSabitID
+      WHERE BS.SinavTurID = SinavTurID
+        AND NOT EXISTS (SELECT 1 FROM SNV_SinavKategorileri SK WHERE SK.SinavID = SinavID AND SK.BolumKategoriID = BK.BolumKategoriID);
 END //
 
 DELIMITER ;

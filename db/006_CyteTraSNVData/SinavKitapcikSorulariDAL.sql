@@ -292,7 +292,39 @@ BEGIN
   END WHILE;
 END //
 
--- PRC_SNV_SinavKitapcikSorulari_AktarBySinavIDSoruNumaralariBicimID (Aktar) is not here: its name
--- is longer than the 64 characters MariaDB allows.
+-- PRC_SNV_SinavKitapcikSorulari_AktarBySinavIDSoruNumaralariBicimID (Aktar): the exam keeps the
+-- numbering scheme; each booklet of the exam loses the questions the exam no longer has and gets
+-- the ones it lacks (with their choices in their own order) after its last; the first booklet, and
+-- with DigerKitapciklardaSoruSirasiDegissin every booklet, is numbered in the exam's question order.
+CREATE PROCEDURE PRC_SNV_SinavKitapcikSorulari_AktarBySinavIDSoruNumaral_c3fbb07a(IN SinavID CHAR(36), IN SoruNumaralariBicimID INT,
+  IN DigerKitapciklardaSoruSirasiDegissin TINYINT(1))
+BEGIN
+  UPDATE SNV_Sinavlar S SET S.SoruNumaralandirmaBicimleriID = SoruNumaralariBicimID WHERE S.SinavID = SinavID;
+  DELETE KS FROM SNV_SinavKitapcikSorulari KS INNER JOIN SNV_SinavKitapciklari K ON K.SinavKitapcikID = KS.SinavKitapcikID
+    WHERE K.SinavID = SinavID AND NOT EXISTS (SELECT 1 FROM SNV_SinavSorulari SS WHERE SS.SinavSoruID = KS.SinavSoruID AND SS.SinavID = SinavID);
+  CREATE OR REPLACE TEMPORARY TABLE TmpSorular AS
+    SELECT SS.SinavSoruID, SS.SoruID, ROW_NUMBER() OVER (ORDER BY SD.Sira, SS.Sira, SS.SinavSoruID) AS Sira
+      FROM SNV_SinavSorulari SS LEFT JOIN SNV_SinavDersleri SD ON SD.SinavDersID = SS.SinavDersID
+      WHERE SS.SinavID = SinavID;
+  CREATE OR REPLACE TEMPORARY TABLE TmpYeni AS
+    SELECT UUID() AS SinavKitapcikSoruID, K.SinavKitapcikID, T.SinavSoruID, T.SoruID,
+           (SELECT IFNULL(MAX(KS.Sira), 0) FROM SNV_SinavKitapcikSorulari KS WHERE KS.SinavKitapcikID = K.SinavKitapcikID)
+             + ROW_NUMBER() OVER (PARTITION BY K.SinavKitapcikID ORDER BY T.Sira) AS Sira
+      FROM SNV_SinavKitapciklari K CROSS JOIN TmpSorular T
+      WHERE K.SinavID = SinavID
+        AND NOT EXISTS (SELECT 1 FROM SNV_SinavKitapcikSorulari KS WHERE KS.SinavKitapcikID = K.SinavKitapcikID AND KS.SinavSoruID = T.SinavSoruID);
+  INSERT INTO SNV_SinavKitapcikSorulari (SinavKitapcikSoruID, SinavKitapcikID, SinavSoruID, Sira)
+    SELECT Y.SinavKitapcikSoruID, Y.SinavKitapcikID, Y.SinavSoruID, Y.Sira FROM TmpYeni Y;
+  INSERT INTO SNV_SinavKitapcikSoruCevapSiralari (SinavKitapcikSoruCevapSiraID, SinavKitapcikSoruID, SoruCevaplariID, CevapSiklariSirasi)
+    SELECT UUID(), Y.SinavKitapcikSoruID, C.SoruCevaplariID, C.Sira FROM TmpYeni Y INNER JOIN SB_SoruCevaplari C ON C.SoruID = Y.SoruID;
+  UPDATE SNV_SinavKitapcikSorulari KS INNER JOIN SNV_SinavKitapciklari K ON K.SinavKitapcikID = KS.SinavKitapcikID
+    INNER JOIN TmpSorular T ON T.SinavSoruID = KS.SinavSoruID
+    SET KS.Sira = T.Sira
+    WHERE K.SinavID = SinavID
+      AND (DigerKitapciklardaSoruSirasiDegissin = 1
+           OR K.KitapcikTurID = (SELECT MIN(K2.KitapcikTurID) FROM SNV_SinavKitapciklari K2 WHERE K2.SinavID = SinavID));
+  DROP TEMPORARY TABLE TmpSorular;
+  DROP TEMPORARY TABLE TmpYeni;
+END //
 
 DELIMITER ;

@@ -5,7 +5,8 @@
 -- A student's booklet per lesson stands in SNV_SinavOgrenciDersKitapciklari, the grade transfers of
 -- an exam in SNV_SinavNotAktarimlari. The student lists carry the names the pages read (Adi,
 -- Soyadi, AdiSoyadi, OkulAdi, SinifAdi, KitapcikAdi). Procedures whose names are longer than the
--- 64 characters MariaDB allows are not here (see the list at the end).
+-- 64 characters MariaDB allows stand under the stand-in's shorter name (TSqlTranslator.ProcedureName),
+-- each below a comment naming it in full.
 
 CREATE TABLE IF NOT EXISTS SNV_SinavOgrencileri (
   SinavOgrenciID CHAR(36) NOT NULL PRIMARY KEY,
@@ -824,15 +825,109 @@ BEGIN
     ORDER BY DersAdi;
 END //
 
--- Not here, their names being longer than the 64 characters MariaDB allows:
--- PRC_SNV_SinavOgrencileri_DeleteBySinavIDForSinavaGirmeyenOgrenciler,
--- PRC_SNV_SinavOgrencileri_Find_DersBasariIstatistikleri_GroupBySinavID,
--- PRC_SNV_SinavOgrencileri_Find_ForSinavDuyurulariByOkulIDSinavIDDersYiliID,
--- PRC_SNV_SinavOgrencileri_FindByOgrenciNoUseSinavOgrencileri_ForOptikDosyaEdit_Xml,
--- PRC_SNV_SinavOgrencileri_FindByTcKimlikNoUseSinavOgrencileri_ForOptikDosyaEdit_Xml,
--- PRC_SNV_SinavOgrencileri_FindBySinavOkulIDDersGrubuTanimIDTopluOgrenciCevap,
--- PRC_SNV_SinavOgrencileri_FindBySinavOkulIDSinifKoduForTopluOgrenciCevap,
--- PRC_SNV_SinavOgrencileri_FindOgrenciSayisiMekanKapasitesi_ForSaveDagitim_AltKurumlarda,
--- PRC_SNV_SinavOgrencileri_Save_BySinavOgrenciIDUserIDSinavIDOkulIDOkulSeviyeID.
+-- PRC_SNV_SinavOgrencileri_DeleteBySinavIDForSinavaGirmeyenOgrenciler: the exam's students who did
+-- not sit it (marked absent, or with neither answers nor results) leave the exam.
+CREATE PROCEDURE PRC_SNV_SinavOgrencileri_DeleteBySinavIDForSinavaGirmey_30971696(IN SinavID CHAR(36))
+BEGIN
+  CREATE OR REPLACE TEMPORARY TABLE TmpGirmeyen AS
+    SELECT SOG.SinavOgrenciID FROM SNV_SinavOgrencileri SOG INNER JOIN SNV_SinavOkullari SO ON SO.SinavOkulID = SOG.SinavOkulID
+      WHERE SO.SinavID = SinavID
+        AND (SOG.Girmedi = 1 OR (NOT EXISTS (SELECT 1 FROM SNV_SinavOgrenciSoruCevaplari C WHERE C.SinavOgrenciID = SOG.SinavOgrenciID)
+                                 AND NOT EXISTS (SELECT 1 FROM OD_OgrenciSonuclari R WHERE R.SinavOgrenciID = SOG.SinavOgrenciID)));
+  DELETE DK FROM SNV_SinavOgrenciDersKitapciklari DK INNER JOIN TmpGirmeyen T ON T.SinavOgrenciID = DK.SinavOgrenciID;
+  DELETE SOG FROM SNV_SinavOgrencileri SOG INNER JOIN TmpGirmeyen T ON T.SinavOgrenciID = SOG.SinavOgrenciID;
+  DROP TEMPORARY TABLE TmpGirmeyen;
+END //
+
+-- PRC_SNV_SinavOgrencileri_FindBySinavOkulIDSinifKoduForTopluOgrenciCevap: the school's students of
+-- the exam class for the bulk answer grid (SiraNo, number-class, names, booklet), with the page's
+-- own score columns (MyFields: "0 AS PUAN_1,'' AS BILGI_1,...") and zero totals; by number when
+-- NumarayaGoreSirala, else by name.
+CREATE PROCEDURE PRC_SNV_SinavOgrencileri_FindBySinavOkulIDSinifKoduForT_e04bdda4(IN SinavOkulID CHAR(36), IN SinifKodu VARCHAR(50),
+  IN NumarayaGoreSirala TINYINT(1), IN MyFields LONGTEXT)
+BEGIN
+  SET @sql = CONCAT('SELECT ROW_NUMBER() OVER (ORDER BY ', IF(NumarayaGoreSirala = 1, 'CAST(OOB.Numarasi AS UNSIGNED), K.Adi, K.Soyadi', 'K.Adi, K.Soyadi'), ') AS SiraNo,
+ SOG.SinavKitapcikID, SK.KitapcikTurID, SK.KitapcikAciklamasi, SOG.SinifKodu, SOG.SinavOgrenciID, SOG.SinavSinifID, SOG.OgrenciSeviyeID,
+ OS.OgrenciID, OS.SinifID, SOG.SinavOkulID, SOG.TelafiSinavinaGirecekMi, CONCAT(IFNULL(OOB.Numarasi, ''''), ''-'', IFNULL(SOG.SinifKodu, '''')) AS OgrenciNumarasi,
+ K.KisiID, K.Adi, K.Soyadi, CONCAT(K.Adi, '' '', K.Soyadi) AS AdiSoyadi, K.TCKimlikNo,
+ CASE WHEN SOG.SinavaGirecegiOkulID IS NOT NULL AND SOG.SinavaGirecegiOkulID <> SO.OkulID THEN ''* '' ELSE '''' END AS isOgrenciDisaridan, ',
+    IFNULL(MyFields, ''), ' 0 AS TOPLAM_PUAN_1, 0 AS TOPLAM_PUAN_2, 0 AS NOTU, 0 AS TPS
+  FROM SNV_SinavOgrencileri SOG
+  INNER JOIN SNV_SinavOkullari SO ON SO.SinavOkulID = SOG.SinavOkulID
+  INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = SOG.OgrenciSeviyeID
+  INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+  LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = SO.OkulID
+  LEFT JOIN SNV_SinavKitapciklari SK ON SK.SinavKitapcikID = SOG.SinavKitapcikID
+  WHERE SOG.SinavOkulID = ? AND (SOG.SinifKodu = ? OR (? IN ('''', ''-'') AND SOG.SinifKodu IS NULL))
+  ORDER BY SiraNo');
+  PREPARE s FROM @sql;
+  EXECUTE s USING SinavOkulID, SinifKodu, SinifKodu;
+  DEALLOCATE PREPARE s;
+END //
+
+-- PRC_SNV_SinavOgrencileri_FindByTcKimlikNoUseSinavOgrencileri_ForOptikDosyaEdit_Xml: the exam's
+-- students (of the school and level when given) whose national id is in the optical file's rows
+-- (<Nodes><Dugum Sira=".." TCKimlikNo=".."/>), with what the file's fields are refilled from.
+CREATE PROCEDURE PRC_SNV_SinavOgrencileri_FindByTcKimlikNoUseSinavOgrenc_99eb6bbc(IN SinavID CHAR(36), IN XMLData LONGTEXT,
+  IN SeviyeID INT, IN OkulID CHAR(36), IN EgitimYilID INT)
+BEGIN
+  DECLARE n INT DEFAULT ExtractValue(XMLData, 'count(//Dugum)');
+  DECLARE i INT DEFAULT 1;
+  CREATE OR REPLACE TEMPORARY TABLE TmpTc (Sira BIGINT, TCKimlikNo VARCHAR(20));
+  WHILE i <= n DO
+    INSERT INTO TmpTc VALUES (ExtractValue(XMLData, CONCAT('//Dugum[', i, ']/@Sira')), ExtractValue(XMLData, CONCAT('//Dugum[', i, ']/@TCKimlikNo')));
+    SET i = i + 1;
+  END WHILE;
+  SELECT T.Sira, K.TCKimlikNo, K.KisiID, OS.OgrenciID, K.Adi, K.Soyadi, K.CinsiyetID, FN_ODV_CepTelefonu(K.KisiID) AS CepTelefonu,
+         OS.OgrenciSeviyeID, SN.SinifID, SN.SinifKodu, OOB.Numarasi, O.ALRINIAKodu, SOG.SinavOgrenciID
+    FROM TmpTc T
+    INNER JOIN GNL_Kisiler K ON K.TCKimlikNo = T.TCKimlikNo
+    INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciID = K.KisiID
+    INNER JOIN SNV_SinavOgrencileri SOG ON SOG.OgrenciSeviyeID = OS.OgrenciSeviyeID
+    INNER JOIN SNV_SinavOkullari SO ON SO.SinavOkulID = SOG.SinavOkulID AND SO.SinavID = SinavID AND (OkulID IS NULL OR SO.OkulID = OkulID)
+    INNER JOIN GNL_Siniflar SN ON SN.SinifID = OS.SinifID AND (IFNULL(SeviyeID, 0) = 0 OR SN.SeviyeID = SeviyeID)
+    LEFT JOIN GNL_Okullar O ON O.OkulID = SO.OkulID
+    LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = SO.OkulID
+    ORDER BY T.Sira;
+  DROP TEMPORARY TABLE TmpTc;
+END //
+
+-- PRC_SNV_SinavOgrencileri_FindByOgrenciNoUseSinavOgrencileri_ForOptikDosyaEdit_Xml: the exam's
+-- students of the school (and level when given) whose school number is in the optical file's rows
+-- (<Nodes><Dugum Sira=".." OgrenciNumarasi=".."/>), with what the file's fields are refilled from.
+CREATE PROCEDURE PRC_SNV_SinavOgrencileri_FindByOgrenciNoUseSinavOgrenci_fc92bb55(IN SinavID CHAR(36), IN XMLData LONGTEXT,
+  IN SeviyeID INT, IN OkulID CHAR(36), IN EgitimYilID INT)
+BEGIN
+  DECLARE n INT DEFAULT ExtractValue(XMLData, 'count(//Dugum)');
+  DECLARE i INT DEFAULT 1;
+  CREATE OR REPLACE TEMPORARY TABLE TmpNo (Sira BIGINT, OgrenciNo BIGINT);
+  WHILE i <= n DO
+    INSERT INTO TmpNo VALUES (ExtractValue(XMLData, CONCAT('//Dugum[', i, ']/@Sira')),
+      NULLIF(ExtractValue(XMLData, CONCAT('//Dugum[', i, ']/@OgrenciNumarasi')), ''));
+    SET i = i + 1;
+  END WHILE;
+  SELECT T.Sira, T.OgrenciNo, K.TCKimlikNo, K.KisiID, OS.OgrenciID, K.Adi, K.Soyadi, K.CinsiyetID, FN_ODV_CepTelefonu(K.KisiID) AS CepTelefonu,
+         OS.OgrenciSeviyeID, SN.SinifID, SN.SinifKodu, OOB.Numarasi, O.ALRINIAKodu, SOG.SinavOgrenciID
+    FROM TmpNo T
+    INNER JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OkulID = OkulID AND OOB.Numarasi = T.OgrenciNo
+    INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciID = OOB.OgrenciID
+    INNER JOIN SNV_SinavOgrencileri SOG ON SOG.OgrenciSeviyeID = OS.OgrenciSeviyeID
+    INNER JOIN SNV_SinavOkullari SO ON SO.SinavOkulID = SOG.SinavOkulID AND SO.SinavID = SinavID AND SO.OkulID = OkulID
+    INNER JOIN GNL_Siniflar SN ON SN.SinifID = OS.SinifID AND (IFNULL(SeviyeID, 0) = 0 OR SN.SeviyeID = SeviyeID)
+    INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+    LEFT JOIN GNL_Okullar O ON O.OkulID = SO.OkulID
+    ORDER BY T.Sira;
+  DROP TEMPORARY TABLE TmpNo;
+END //
+
+-- PRC_SNV_SinavOgrencileri_FindOgrenciSayisiMekanKapasitesi_ForSaveDagitim_AltKurumlarda: how many
+-- students the exam has and how many seats the rooms given to its schools have.
+CREATE PROCEDURE PRC_SNV_SinavOgrencileri_FindOgrenciSayisiMekanKapasite_ee8d86c0(IN SinavID CHAR(36))
+BEGIN
+  SELECT (SELECT COUNT(*) FROM SNV_SinavOgrencileri SOG INNER JOIN SNV_SinavOkullari SO ON SO.SinavOkulID = SOG.SinavOkulID
+           WHERE SO.SinavID = SinavID) AS ToplamSinavOgrenciSayisi,
+         (SELECT IFNULL(SUM(M.Kapasite), 0) FROM SNV_SinavOkulMekanlari SM INNER JOIN SNV_Mekanlar M ON M.MekanID = SM.MekanID
+           WHERE SM.SinavID = SinavID) AS ToplamSinavMekanKapasitesi;
+END //
 
 DELIMITER ;

@@ -1,8 +1,6 @@
 -- SinavOkullariDAL (SNV_SinavOkullari): the schools that take part in an exam; the students
 -- (SNV_SinavOgrencileri) hang below them. (Its get, find and delete procedure names are empty in
 -- the DAL.) The lists carry the school's name (OkulAdi) and where it is (IlAdi, IlceAdi).
--- PRC_SNV_SinavOkullari_FindByOlcmeDegerlendirmeBirimiForSinifSelector is not here: its name is
--- longer than the 64 characters MariaDB allows.
 
 CREATE TABLE IF NOT EXISTS SNV_SinavOkullari (
   SinavOkulID CHAR(36) NOT NULL PRIMARY KEY,
@@ -135,6 +133,16 @@ BEGIN
   DELETE FROM SNV_SinavOkullari WHERE SNV_SinavOkullari.SinavID = SinavID
     AND SNV_SinavOkullari.OkulID NOT IN (SELECT T.OkulID FROM TmpOkullar T);
   DROP TEMPORARY TABLE TmpOkullar;
+END //
+
+-- PRC_SNV_SinavOkullari_FindByOlcmeDegerlendirmeBirimiForSinifSelector: the schools that have a
+-- school year in the education year (OkulID, OkulAdi), for the class selector's tree.
+CREATE PROCEDURE PRC_SNV_SinavOkullari_FindByOlcmeDegerlendirmeBirimiFor_49a1e899(IN EgitimYilID INT)
+BEGIN
+  SELECT O.OkulID, O.OkulAdi
+    FROM GNL_Okullar O
+    WHERE EXISTS (SELECT 1 FROM GNL_DersYillari DY WHERE DY.OkulID = O.OkulID AND DY.EgitimYilID = EgitimYilID)
+    ORDER BY O.OkulAdi;
 END //
 
 DELIMITER ;

@@ -98,7 +98,23 @@ BEGIN
                       AND D.SinavOptikFormID = SF.SinavOptikFormID AND D.OptikDosya IS NOT NULL);
 END //
 
--- PRC_SNV_SinavOptikDosyalari_FindBySinavOptikFormIDForUploadedFiles is not here: its name is
--- longer than the 64 characters MariaDB allows.
+-- PRC_SNV_SinavOptikDosyalari_FindBySinavOptikFormIDForUploadedFiles: the files uploaded for the
+-- exam's optical form by every school, with where the school is, its institution and name.
+CREATE PROCEDURE PRC_SNV_SinavOptikDosyalari_FindBySinavOptikFormIDForUp_1c21dcf0(IN SinavOptikFormID CHAR(36))
+BEGIN
+  SELECT IL.IlAdi, ILC.IlceAdi, KR.KurumID, KR.KurumAdi, O.OkulID, O.OkulAdi, O.ALRINIAKodu, SO.SinavOkulID, SO.SinavID,
+         SF.SinavOptikFormID, F.OptikFormAdi, D.SinavOptikDosyaID, D.OptikDosyaAdi, D.OptikDosya, D.isDegerlendirildi
+    FROM SNV_SinavOptikFormlari SF
+    INNER JOIN SNV_SinavOkullari SO ON SO.SinavID = SF.SinavID
+    INNER JOIN SNV_SinavOptikDosyalari D ON D.SinavOkulID = SO.SinavOkulID AND D.SinavOptikFormID = SF.SinavOptikFormID
+    LEFT JOIN SNV_OptikFormlar F ON F.OptikFormID = SF.OptikFormID
+    LEFT JOIN GNL_Okullar O ON O.OkulID = SO.OkulID
+    LEFT JOIN GNL_Kurumlar KR ON KR.KurumID = O.KurumID
+    LEFT JOIN GNL_Adresler A ON A.AdresID = O.AdresID
+    LEFT JOIN GNL_Ilceler ILC ON ILC.IlceID = A.IlceID
+    LEFT JOIN GNL_Iller IL ON IL.IlID = ILC.IlID
+    WHERE SF.SinavOptikFormID = SinavOptikFormID AND D.OptikDosya IS NOT NULL
+    ORDER BY IL.IlAdi, ILC.IlceAdi, KR.KurumAdi, O.OkulAdi;
+END //
 
 DELIMITER ;

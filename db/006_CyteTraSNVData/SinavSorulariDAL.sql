@@ -403,8 +403,44 @@ BEGIN
   CLOSE c;
 END //
 
--- PRC_SNV_SinavSorulari_FindBySinavDersIDSinavIDDugumlerXMLWhereClause is not here: its name is
--- longer than the 64 characters MariaDB allows. PRC_SB_SoruKazanimlari_Save_XML, which
--- SaveSoruKazanimlariFromXML calls, stands in db/036_CyteTraSBData/SoruKazanimlariDAL.sql.
+-- PRC_SB_SoruKazanimlari_Save_XML, which SaveSoruKazanimlariFromXML calls, stands in
+-- db/036_CyteTraSBData/SoruKazanimlariDAL.sql.
+
+-- PRC_SNV_SinavSorulari_FindBySinavDersIDSinavIDDugumlerXMLWhereClause: the active bank questions
+-- (SORU) of the chosen topics (<DUGUMLER><DUGUM ID=".."/>...</DUGUMLER>), written by SoruYazarlari
+-- (a comma-separated list of teachers) and in the question date range when given, that meet
+-- WhereClauseForSoru (a condition on SORU, such as "SORU.OkulSoruBankaID='..' AND BilgisayarNo=5"),
+-- Sec 1 for those the exam's lesson has, with its question's key and score.
+CREATE PROCEDURE PRC_SNV_SinavSorulari_FindBySinavDersIDSinavIDDugumlerX_05b90d0e(IN SinavDersID CHAR(36), IN DugumlerXML LONGTEXT,
+  IN SinavID CHAR(36), IN SoruYazarlari VARCHAR(4000), IN YillikPlanTarihiBaslangic DATETIME, IN YillikPlanTarihiBitis DATETIME,
+  IN SoruTarihiBaslangic DATETIME, IN SoruTarihiBitis DATETIME, IN WhereClauseForSoru LONGTEXT)
+BEGIN
+  DECLARE n INT DEFAULT ExtractValue(DugumlerXML, 'count(//*[@ID])');
+  DECLARE i INT DEFAULT 1;
+  DECLARE w LONGTEXT DEFAULT TRIM(IFNULL(WhereClauseForSoru, ''));
+  CREATE OR REPLACE TEMPORARY TABLE TmpDugum (DugumID CHAR(36));
+  WHILE i <= n DO
+    INSERT INTO TmpDugum VALUES (ExtractValue(DugumlerXML, CONCAT('//*[@ID][', i, ']/@ID')));
+    SET i = i + 1;
+  END WHILE;
+  IF w = '' THEN SET w = '1 = 1'; ELSEIF w LIKE 'AND %' THEN SET w = CONCAT('1 = 1 ', w); END IF;
+  SET @sql = CONCAT('SELECT SORU.SoruID, SORU.SoruKodu, SORU.BilgisayarNo, SORU.TasnifNo, SORU.ZorlukDerecesi, SORU.AyirtEtmeGuclugu,
+ SORU.SoruTurID, SORU.DugumID, KD.DugumAciklama AS DugumKoken, SS.SinavSoruID, SS.SoruAdi, SS.SoruPuani, SS.SinavSoruDurumID,
+ ? AS SinavID, ? AS SinavDersID, DH.DersID, IF(SS.SinavSoruID IS NULL, 0, 1) AS Sec
+  FROM SB_Sorular SORU
+  INNER JOIN TmpDugum T ON T.DugumID = SORU.DugumID
+  LEFT JOIN KA_Dugumler KD ON KD.DugumID = SORU.DugumID
+  LEFT JOIN SNV_SinavSorulari SS ON SS.SoruID = SORU.SoruID AND SS.SinavID = ? AND SS.SinavDersID = ?
+  LEFT JOIN SNV_SinavDersleri SD ON SD.SinavDersID = ?
+  LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
+  WHERE SORU.isAktif = 1 AND (? IS NULL OR FIND_IN_SET(SORU.OgretmenID, ?) > 0)
+    AND (? IS NULL OR SORU.SoruTarihi >= ?) AND (? IS NULL OR SORU.SoruTarihi <= ?) AND (', w, ')
+  ORDER BY Sec DESC, SORU.BilgisayarNo, SORU.SoruKodu');
+  SET @sinav = SinavID, @ders = SinavDersID, @yazar = NULLIF(SoruYazarlari, ''), @bas = SoruTarihiBaslangic, @bit = SoruTarihiBitis;
+  PREPARE st FROM @sql;
+  EXECUTE st USING @sinav, @ders, @sinav, @ders, @ders, @yazar, @yazar, @bas, @bas, @bit, @bit;
+  DEALLOCATE PREPARE st;
+  DROP TEMPORARY TABLE TmpDugum;
+END //
 
 DELIMITER ;

@@ -6,9 +6,6 @@
 -- remain) the group's candidates become exactly those listed, with 0 (an addition) the listed ones
 -- are added. A candidate whose approvals have begun (GNL_AdayOgrenciOnaylari, AdayOgrenciOnaylariDAL's)
 -- makes CheckOnayForGrup return rows: the group can't be deleted then.
--- PRC_GNL_AdayKayitGrupOgrencileri_FindByAdayKayitGrupIDDersYiliIDSinavID (the candidates of a group
--- for moving them into an exam, SistemdekiAdayOgrencilerdenAktarma) is not here: its name is longer
--- than the 64 characters MariaDB allows.
 
 CREATE TABLE IF NOT EXISTS GNL_AdayKayitGrupOgrencileri (
   AdayKayitGrupOgrenciID CHAR(36) NOT NULL PRIMARY KEY,
@@ -119,6 +116,25 @@ BEGIN
     FROM GNL_AdayKayitGrupOgrencileri GO
     WHERE GO.AdayKayitGrupID = AdayKayitGrupID
       AND EXISTS (SELECT 1 FROM GNL_AdayOgrenciOnaylari AOO WHERE AOO.AdayOgrenciID = GO.AdayOgrenciID);
+END //
+
+-- PRC_GNL_AdayKayitGrupOgrencileri_FindByAdayKayitGrupIDDersYiliIDSinavID: the group's candidates
+-- who applied in the school year, for moving them into the exam (SistemdekiAdayOgrencilerdenAktarma):
+-- their number (SiraNo) and the class they will join, Sec 1 for those already in the exam.
+CREATE PROCEDURE PRC_GNL_AdayKayitGrupOgrencileri_FindByAdayKayitGrupIDD_9e53681f(IN AdayKayitGrupID VARCHAR(36), IN DersYiliID CHAR(36),
+  IN SinavID CHAR(36))
+BEGIN
+  SELECT GO.AdayKayitGrupOgrenciID, GO.AdayOgrenciID, GO.AdayOgrenciID AS OgrenciID, GO.AdayKayitGrupID, AO.SiraNo, AO.SiraNo AS Numarasi,
+         AO.SeviyeID, SV.SeviyeAdi, AO.DogumTarihi, AO.OkulID, AO.OgrenciSeviyeID, AO.GelecekYilSinifi AS SinifKodu, K.TCKimlikNo,
+         K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
+         IF(EXISTS (SELECT 1 FROM SNV_SinavOgrencileri SOG INNER JOIN SNV_SinavOkullari SO ON SO.SinavOkulID = SOG.SinavOkulID
+                    WHERE SO.SinavID = SinavID AND SOG.OgrenciSeviyeID = AO.OgrenciSeviyeID), 1, 0) AS Sec
+    FROM GNL_AdayKayitGrupOgrencileri GO
+    INNER JOIN GNL_AdayOgrenciler AO ON AO.AdayOgrenciID = GO.AdayOgrenciID
+    INNER JOIN GNL_Kisiler K ON K.KisiID = GO.AdayOgrenciID
+    LEFT JOIN GNL_Seviyeler SV ON SV.SeviyeID = AO.SeviyeID
+    WHERE GO.AdayKayitGrupID = AdayKayitGrupID AND (DersYiliID IS NULL OR AO.DersYiliID = DersYiliID)
+    ORDER BY AO.SiraNo, K.Adi, K.Soyadi;
 END //
 
 DELIMITER ;

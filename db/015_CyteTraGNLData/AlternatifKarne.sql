@@ -102,7 +102,7 @@ END //
 
 -- GetAlternatifKarneArkaSayfa: the back pages, one per student of the classes in the list (the page's
 -- <IDLIST><ID VALUE='..'/>..</IDLIST>), by class and number; the back-page layouts print Numarasi, Adi
--- and Soyadi. (GetAlternatifKarneGirisYapmayanlar's name has 66 characters: SQL Server only.)
+-- and Soyadi.
 CREATE PROCEDURE PRC_GNL_AlternatifKarneListeler_GetAlternatifKarneArkaSayfa(IN SinifIDListesi LONGTEXT)
 BEGIN
   DECLARE siniflar TEXT DEFAULT NULLIF(REPLACE(TRIM(ExtractValue(IFNULL(SinifIDListesi, ''), '//ID/@VALUE')), ' ', ','), '');
@@ -114,6 +114,27 @@ BEGIN
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
     WHERE FIND_IN_SET(OS.SinifID, IFNULL(siniflar, '')) > 0
     ORDER BY S.SinifAdi, CAST(OOB.Numarasi AS UNSIGNED), K.Adi;
+END //
+
+-- PRC_GNL_AlternatifKarneListeler_GetAlternatifKarneGirisYapmayanlar: the students of the classes in
+-- the list (<IDLIST><ID VALUE='..'/>..</IDLIST>) with each class lesson that has criteria and no
+-- status given to the student yet (Numarasi, Adi, Soyadi, DersAdi), by class, number and lesson.
+CREATE PROCEDURE PRC_GNL_AlternatifKarneListeler_GetAlternatifKarneGiris_d433d3d0(IN SinifIDListesi LONGTEXT)
+BEGIN
+  DECLARE siniflar TEXT DEFAULT NULLIF(REPLACE(TRIM(ExtractValue(IFNULL(SinifIDListesi, ''), '//ID/@VALUE')), ' ', ','), '');
+  SELECT OS.OgrenciID, OOB.Numarasi, K.Adi, K.Soyadi, S.SinifAdi, DR.DersAdi
+    FROM GNL_OgrenciSeviyeleri OS
+    INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+    INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+    INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
+    INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = OS.SinifID
+    INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
+    INNER JOIN GNL_Dersler DR ON DR.DersID = DH.DersID
+    LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
+    WHERE FIND_IN_SET(OS.SinifID, IFNULL(siniflar, '')) > 0
+      AND EXISTS (SELECT 1 FROM GNL_AlternatifKarneKriterler AKK WHERE AKK.DersID = SD.DersHavuzuID)
+      AND NOT EXISTS (SELECT 1 FROM GNL_AlternatifKarne AK WHERE AK.OgrenciID = OS.OgrenciID AND AK.SinifDersID = SD.SinifDersID AND AK.DurumID > 0)
+    ORDER BY S.SinifAdi, CAST(OOB.Numarasi AS UNSIGNED), K.Adi, DR.DersAdi;
 END //
 
 DELIMITER ;

@@ -213,9 +213,14 @@ BEGIN
    LIMIT 1;
 END //
 
--- PRC_Burs_Basvurulari_GuncellenebilmeDurumu_By_OgrenciID_And_DersYiliID (the update flag of the
--- student's applications of the school year) can't be created: its name (72 characters) is longer
--- than MariaDB's 64.
+-- PRC_Burs_Basvurulari_GuncellenebilmeDurumu_By_OgrenciID_And_DersYiliID: the student's applications
+-- of the school year take the update flag (NULL leaves it as it is).
+CREATE PROCEDURE PRC_Burs_Basvurulari_GuncellenebilmeDurumu_By_OgrenciID_15c6ac1e(IN OgrenciID CHAR(36), IN DersYiliID CHAR(36),
+  IN GuncellebilirMi TINYINT(1))
+BEGIN
+  UPDATE GNL_BursBasvurusu B SET B.GuncellebilirMi = IFNULL(GuncellebilirMi, B.GuncellebilirMi)
+    WHERE B.OgrenciID = OgrenciID AND B.DersYiliID = DersYiliID;
+END //
 
 -- an application row with its key, student and year only (the rest at their defaults), when it
 -- isn't there yet.

@@ -198,9 +198,7 @@ BEGIN
     WHERE DY.OkulID = OkulID AND (EgitimYilID IS NULL OR DY.EgitimYilID = EgitimYilID) AND DY.Aktif = 1;
 END //
 
--- What the parents' and pupils' pages may show in the year: everything, the exams. The grades'
--- procedure, PRC_GNL_DersYillari_VeliOgrenciDersNotlariAktiflik_Durumu_Guncelle, has a name of 66
--- characters, longer than MariaDB allows (64): it can't be created (joined to SQL Server only).
+-- What the parents' and pupils' pages may show in the year: everything, the exams, the grades.
 CREATE PROCEDURE PRC_Ogrenci_Veli_Aktiflik(IN DersYiliID CHAR(36), IN Aktif TINYINT(1))
 BEGIN
   UPDATE GNL_DersYillari DY SET DY.VeliOgrenciAktiflikDurumu = IFNULL(Aktif, 0) WHERE DY.DersYiliID = DersYiliID;
@@ -209,6 +207,12 @@ END //
 CREATE PROCEDURE PRC_GNL_DersYillari_VeliOgrenciSinavlarAktiflik_Durumu_Guncelle(IN DersYiliID CHAR(36), IN Aktif TINYINT(1))
 BEGIN
   UPDATE GNL_DersYillari DY SET DY.VeliOgrenciSinavlarAktiflik = IFNULL(Aktif, 0) WHERE DY.DersYiliID = DersYiliID;
+END //
+
+-- PRC_GNL_DersYillari_VeliOgrenciDersNotlariAktiflik_Durumu_Guncelle
+CREATE PROCEDURE PRC_GNL_DersYillari_VeliOgrenciDersNotlariAktiflik_Duru_c7c6aa92(IN DersYiliID CHAR(36), IN Aktif TINYINT(1))
+BEGIN
+  UPDATE GNL_DersYillari DY SET DY.VeliOgrenciDersNotlariAktiflik = IFNULL(Aktif, 0) WHERE DY.DersYiliID = DersYiliID;
 END //
 
 DELIMITER ;

@@ -1,6 +1,6 @@
 -- OgrenciGorusKararBilgileriDAL (SOK_OgrenciGorusKararBilgileri): in a council's minutes, the
 -- class teacher's view (Tip 1) and the council's decision (Tip 2) on a student, with the teacher
--- (OkulOgretmenID) who wrote it. The page gives the key (a new GUID for a new row).
+-- (OkulOgretmenID) who wrote it, and when (MTarih). The page gives the key (a new GUID for a new row).
 
 CREATE TABLE IF NOT EXISTS SOK_OgrenciGorusKararBilgileri (
   OgrenciGorusKararBilgiID CHAR(36) NOT NULL PRIMARY KEY,
@@ -9,6 +9,7 @@ CREATE TABLE IF NOT EXISTS SOK_OgrenciGorusKararBilgileri (
   SokTutanakID CHAR(36) NOT NULL,
   Aciklama TEXT NULL,
   Tip INT NOT NULL DEFAULT 1,
+  MTarih DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP ON UPDATE CURRENT_TIMESTAMP,
   KEY IX_SOK_OgrenciGorusKararBilgileri_Tutanak (SokTutanakID, OgrenciSeviyeID)
 );
 
@@ -40,7 +41,16 @@ BEGIN
    ORDER BY S.SinifKodu, KO.Adi, KO.Soyadi, B.Tip;
 END //
 
--- GetBySokTutanakIDOgrenciSeviyeID names PRC_SOK_OgrenciGorusKararBilgileri_GetBySokTutanakIDOgrenciSeviyeID
--- (70 characters): MariaDB takes at most 64, so it is not created (joined to SQL Server only).
+-- PRC_SOK_OgrenciGorusKararBilgileri_GetBySokTutanakIDOgrenciSeviyeID: the student's view (Tip 1) or
+-- decision (Tip 2) in the minutes.
+CREATE OR REPLACE PROCEDURE PRC_SOK_OgrenciGorusKararBilgileri_GetBySokTutanakIDOgr_d67a7389(IN SokTutanakID CHAR(36),
+  IN OgrenciSeviyeID CHAR(36), IN Tip INT)
+BEGIN
+  SELECT B.OgrenciGorusKararBilgiID, B.OkulOgretmenID, B.OgrenciSeviyeID, B.SokTutanakID, B.Aciklama, B.Tip, B.MTarih
+    FROM SOK_OgrenciGorusKararBilgileri B
+   WHERE B.SokTutanakID = SokTutanakID AND B.OgrenciSeviyeID = OgrenciSeviyeID AND B.Tip = Tip
+   ORDER BY B.MTarih DESC
+   LIMIT 1;
+END //
 
 DELIMITER ;

@@ -147,9 +147,27 @@ BEGIN
       K.Adi, K.Soyadi;
 END //
 
--- Find_BetweenNameSurnameNumberClassByOgretmenID names PRC_GNL_Ogrenci_FindBetween_Name_Surname_
--- Number_Class_ByOgretmenID (66 characters): MariaDB allows 64, so it can't be created (joined to
--- SQL Server only).
+-- PRC_GNL_Ogrenci_FindBetween_Name_Surname_Number_Class_ByOgretmenID: the students of the year (of
+-- the kind of archive) in the teacher's classes whose name / surname / number / class lies between
+-- Bas and Bitis (QueryKey 1 name, 2 surname, 3 number, 4 class code; a bound left empty is none).
+CREATE PROCEDURE PRC_GNL_Ogrenci_FindBetween_Name_Surname_Number_Class_B_9c0de413(IN DersYiliID CHAR(36), IN OgretmenID CHAR(36),
+  IN QueryKey INT, IN Bas VARCHAR(100), IN Bitis VARCHAR(100), IN ArsivTuru INT)
+BEGIN
+  SELECT OS.OgrenciSeviyeID, OS.OgrenciID, OOB.Numarasi, S.SinifKodu, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi
+    FROM GNL_OgrenciSeviyeleri OS
+    INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+    INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
+    INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+    LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
+    WHERE S.DersYiliID = DersYiliID AND OS.OgrenciArsivTurID = ArsivTuru
+      AND EXISTS (SELECT 1 FROM GNL_SinifOgretmenleri SO WHERE SO.SinifID = S.SinifID AND SO.OgretmenID = OgretmenID)
+      AND (IFNULL(Bas, '') = '' OR CASE QueryKey WHEN 1 THEN K.Adi >= Bas WHEN 2 THEN K.Soyadi >= Bas
+             WHEN 3 THEN CAST(OOB.Numarasi AS UNSIGNED) >= CAST(Bas AS UNSIGNED) WHEN 4 THEN S.SinifKodu >= Bas ELSE 1 END)
+      AND (IFNULL(Bitis, '') = '' OR CASE QueryKey WHEN 1 THEN K.Adi <= Bitis WHEN 2 THEN K.Soyadi <= Bitis
+             WHEN 3 THEN CAST(OOB.Numarasi AS UNSIGNED) <= CAST(Bitis AS UNSIGNED) WHEN 4 THEN S.SinifKodu <= Bitis ELSE 1 END)
+    ORDER BY CASE QueryKey WHEN 1 THEN K.Adi WHEN 2 THEN K.Soyadi WHEN 4 THEN S.SinifKodu ELSE LPAD(OOB.Numarasi, 10, '0') END,
+      K.Adi, K.Soyadi;
+END //
 
 -- the students of the classes in the IDLIST.
 CREATE PROCEDURE PRC_GNL_Ogrenci_FindBySiniflarXML(IN SiniflarXML LONGTEXT, IN OgrenciArsivTurID INT)

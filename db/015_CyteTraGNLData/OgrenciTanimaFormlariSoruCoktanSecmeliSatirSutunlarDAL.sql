@@ -2,10 +2,7 @@
 -- the rows (SatirSutun 0) and columns (SatirSutun 1) of a grid question; a row may ask for a text
 -- (MetinAlaniOlarakGoster). Save upserts by the key the page gives; Delete marks the entry deleted
 -- (IsDeleted). GetDeger reads a parent's answer in a grid cell (GNL_OgrenciTanimaFormlari_Sonuc_CoktanSecmeliTablo,
--- OgrenciTanimaFormlariSonucCoktanSecmeliTabloDAL.sql). Not here, their names being longer than the
--- 64 characters MariaDB allows: PRC_OgrenciTanimaFormlari_SoruCoktanSecmeliSatirSutunlar_GetBySoruId,
--- _GetBySoru and PRC_GNL_OgrenciTanimaFormlari_SoruCoktanSecmeliSatirSutunlar_Update (a grid
--- question's rows and columns can't be listed or renamed on MariaDB).
+-- OgrenciTanimaFormlariSonucCoktanSecmeliTabloDAL.sql).
 
 CREATE TABLE IF NOT EXISTS GNL_OgrenciTanimaFormlari_SoruCoktanSecmeliSatirSutunlar (
   ID CHAR(36) NOT NULL PRIMARY KEY,
@@ -51,6 +48,35 @@ BEGIN
     FROM GNL_OgrenciTanimaFormlari_Sonuc S
     INNER JOIN GNL_OgrenciTanimaFormlari_Sonuc_CoktanSecmeliTablo T ON T.SonucID = S.ID
     WHERE S.OgrenciID = OgrenciID AND S.VeliID = veliID AND S.SoruID = soruId AND T.SatirID = satirId AND T.SutunID = sutunId;
+END //
+
+-- PRC_OgrenciTanimaFormlari_SoruCoktanSecmeliSatirSutunlar_GetBySoruId: the question's rows and
+-- columns not deleted, rows first, in order.
+CREATE PROCEDURE PRC_OgrenciTanimaFormlari_SoruCoktanSecmeliSatirSutunla_9d2e82e3(IN SoruID CHAR(36))
+BEGIN
+  SELECT S.ID, S.SoruID, S.Aciklama, S.Sira, S.SatirSutun, S.IsDeleted, S.MetinAlaniOlarakGoster
+    FROM GNL_OgrenciTanimaFormlari_SoruCoktanSecmeliSatirSutunlar S WHERE S.SoruID = SoruID AND S.IsDeleted = 0
+    ORDER BY S.SatirSutun, S.Sira;
+END //
+
+-- PRC_OgrenciTanimaFormlari_SoruCoktanSecmeliSatirSutunlar_GetBySoru: the question's rows
+-- (SatirSutun 0) or columns (1) not deleted, in order.
+CREATE PROCEDURE PRC_OgrenciTanimaFormlari_SoruCoktanSecmeliSatirSutunla_7d360f58(IN SoruID CHAR(36), IN SatirSutun TINYINT(1))
+BEGIN
+  SELECT S.ID, S.SoruID, S.Aciklama, S.Sira, S.SatirSutun, S.IsDeleted, S.MetinAlaniOlarakGoster
+    FROM GNL_OgrenciTanimaFormlari_SoruCoktanSecmeliSatirSutunlar S
+    WHERE S.SoruID = SoruID AND S.SatirSutun = SatirSutun AND S.IsDeleted = 0
+    ORDER BY S.Sira;
+END //
+
+-- PRC_GNL_OgrenciTanimaFormlari_SoruCoktanSecmeliSatirSutunlar_Update: the row or column takes the
+-- text, and whether it asks for a text when given.
+CREATE PROCEDURE PRC_GNL_OgrenciTanimaFormlari_SoruCoktanSecmeliSatirSut_e19d689b(IN ID CHAR(36), IN Aciklama VARCHAR(1000),
+  IN MetinAlaniOlarakGoster TINYINT(1))
+BEGIN
+  UPDATE GNL_OgrenciTanimaFormlari_SoruCoktanSecmeliSatirSutunlar S
+    SET S.Aciklama = Aciklama, S.MetinAlaniOlarakGoster = IFNULL(MetinAlaniOlarakGoster, S.MetinAlaniOlarakGoster)
+    WHERE S.ID = ID;
 END //
 
 DELIMITER ;
