@@ -83,9 +83,32 @@ BEGIN
     ORDER BY D.DersAdi, S.SinifKodu, CAST(OOB.Numarasi AS UNSIGNED), K.Adi;
 END //
 
--- find_forNotGirisi: the grade sheet of the exam: the students signed up for it in the listed
--- lessons, with the points entered so far, by class (isSinifBazinda), then by the order asked for
--- (OrderInt 1 name, else number).
--- PRC_KRM_YilSonuSinavlari_NotGiirisi_Find_ByDersHavuzlariXMLYilSonuSinavTurIDSinavSirasi: its name has 87 characters, MariaDB allows 64: it can't be created (joined to SQL Server only).
+-- PRC_KRM_YilSonuSinavlari_NotGiirisi_Find_ByDersHavuzlariXMLYilSonuSinavTurIDSinavSirasi
+-- (find_forNotGirisi): the grade sheet of the exam: the students signed up for it in the listed
+-- lessons (GNL_DersHavuzlari keys), with the points entered so far for that exam order, by class
+-- (isSinifBazinda), then by the order asked for (OrderInt 1 name, else number).
+CREATE PROCEDURE PRC_KRM_YilSonuSinavlari_NotGiirisi_Find_ByDersHavuzlar_6cb81f74(IN DersHavuzlariXML LONGTEXT, IN YilSonuSinavTurID INT,
+  IN SinavSirasi INT, IN OrderInt INT, IN isSinifBazinda TINYINT(1))
+BEGIN
+  SELECT D.DersAdi, DH.DersHavuzuID, S.SinifID, S.SinifKodu, OOB.Numarasi, K.Adi, K.Soyadi, OS.OgrenciSeviyeID, OD.OgrenciDersID,
+         G.YilSonuSinavTurID, G.SinavSirasi, YS.YilSonuSinavID, YS.DilekceVerdi, YS.SozluPuani, YS.YaziliPuani, YS.PuanOrtalamasi,
+         YS.Notu, YS.Agirligi, YS.SinavBasarisi, YS.PuanAgirligi, YN.YilsonuNotu, YN.YilsonuPuani
+    FROM KRM_YilsonuSinavlarinaGirecekler G
+    INNER JOIN GNL_OgrenciDersleri OD ON OD.OgrenciDersID = G.OgrenciDersID
+    INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = OD.OgrenciSeviyeID
+    INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+    INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
+    INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+    INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OD.DersHavuzuID
+    INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
+    LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
+    LEFT JOIN GNL_OgrenciYilsonuNotlari YN ON YN.OgrenciDersID = OD.OgrenciDersID
+    LEFT JOIN KRM_YilSonuSinavlari YS ON YS.OgrenciDersID = OD.OgrenciDersID AND YS.YilSonuSinavTurID = G.YilSonuSinavTurID
+      AND YS.SinavSirasi = IFNULL(SinavSirasi, G.SinavSirasi)
+    WHERE FN_KRM_XmlIcinde(DersHavuzlariXML, DH.DersHavuzuID) AND G.YilSonuSinavTurID = YilSonuSinavTurID
+      AND (IFNULL(SinavSirasi, 0) = 0 OR G.SinavSirasi = SinavSirasi)
+    ORDER BY D.DersAdi, IF(isSinifBazinda = 1, S.SinifKodu, ''), IF(OrderInt = 1, K.Adi, ''), IF(OrderInt = 1, K.Soyadi, ''),
+      CAST(OOB.Numarasi AS UNSIGNED), K.Adi;
+END //
 
 DELIMITER ;

@@ -35,13 +35,46 @@ BEGIN
     ORDER BY DH.Sira, D.DersAdi;
 END //
 
--- find_OgrenciDersleriBySiniflarXMLSinavTuru: the listed classes' students who signed up for that
--- kind of exam (one row per student, with the number of lessons), by class (isSinifBazinda) and
--- the order asked for (OrderInt 1 name, else number), paged (pageRecCount 0 = all).
--- PRC_KRM_Ogrenci_YilsonuSinavinaGireceklerBySiniflarXMLYilsonuSinavTurID: its name has 71 characters, MariaDB allows 64: it can't be created (joined to SQL Server only).
+-- PRC_KRM_Ogrenci_YilsonuSinavinaGireceklerBySiniflarXMLYilsonuSinavTurID
+-- (find_OgrenciDersleriBySiniflarXMLSinavTuru): the lessons of the listed classes' students signed up
+-- for that kind of exam (one row per lesson: the student's number, name, class and the lesson), by
+-- class (isSinifBazinda) and the order asked for (OrderInt 1 name, else number), paged
+-- (pageRecCount 0 = all).
+CREATE PROCEDURE PRC_KRM_Ogrenci_YilsonuSinavinaGireceklerBySiniflarXMLY_fd397566(IN SiniflarXML LONGTEXT, IN YilsonuSinavTurID INT,
+  IN OrderInt INT, IN isSinifBazinda TINYINT(1), IN pageNo INT, IN pageRecCount INT)
+BEGIN
+  SELECT X.* FROM (
+    SELECT ROW_NUMBER() OVER (ORDER BY IF(isSinifBazinda = 1, S.SinifKodu, ''), IF(OrderInt = 1, K.Adi, ''),
+             IF(OrderInt = 1, K.Soyadi, ''), CAST(OOB.Numarasi AS UNSIGNED), K.Adi, DH.Sira, D.DersAdi) AS SiraNo,
+           OS.OgrenciSeviyeID, OS.OgrenciID, OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
+           S.SinifID, S.SinifKodu, OD.OgrenciDersID, DH.DersHavuzuID, D.DersAdi, G.YilSonuSinavTurID, G.SinavSirasi
+      FROM KRM_YilsonuSinavlarinaGirecekler G
+      INNER JOIN GNL_OgrenciDersleri OD ON OD.OgrenciDersID = G.OgrenciDersID
+      INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = OD.OgrenciSeviyeID
+      INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+      INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
+      INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+      INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OD.DersHavuzuID
+      INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
+      LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
+      WHERE FN_KRM_XmlIcinde(SiniflarXML, S.SinifID) AND G.YilSonuSinavTurID = YilsonuSinavTurID) X
+    WHERE IFNULL(pageRecCount, 0) = 0 OR X.SiraNo > (GREATEST(IFNULL(pageNo, 1), 1) - 1) * pageRecCount
+      AND X.SiraNo <= GREATEST(IFNULL(pageNo, 1), 1) * pageRecCount
+    ORDER BY X.SiraNo;
+END //
 
--- find_BySiniflarXMLSSGGelicekMiYilsonuSinavTurID: the listed classes' lessons, one row per class
+-- PRC_KRM_DersHavuzlari_Find_BySiniflarXMLForYilSonuSinavinaGirecekler
+-- (find_BySiniflarXMLSSGGelicekMiYilsonuSinavTurID): the listed classes' lessons, one row per class
 -- and lesson, with the kind of exam asked for.
--- PRC_KRM_DersHavuzlari_Find_BySiniflarXMLForYilSonuSinavinaGirecekler: its name has 68 characters, MariaDB allows 64: it can't be created (joined to SQL Server only).
+CREATE PROCEDURE PRC_KRM_DersHavuzlari_Find_BySiniflarXMLForYilSonuSinav_165001aa(IN SiniflarXML LONGTEXT, IN YilsonuSinavTurID INT)
+BEGIN
+  SELECT S.SinifID, S.SinifKodu, DH.DersHavuzuID, D.DersAdi, YilsonuSinavTurID AS YilSonuSinavTurID
+    FROM GNL_Siniflar S
+    INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = S.SinifID
+    INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
+    INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
+    WHERE FN_KRM_XmlIcinde(SiniflarXML, S.SinifID)
+    ORDER BY S.SinifKodu, DH.Sira, D.DersAdi;
+END //
 
 DELIMITER ;

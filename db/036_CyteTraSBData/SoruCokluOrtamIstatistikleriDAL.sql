@@ -69,7 +69,16 @@ BEGIN
     WHERE M.SoruID = SoruID;
 END //
 
--- PRC_SB_SoruCokluOrtamIstatistikleri_FindYorumlarBySoruCokluOrtamIcerikID is not here: its name
--- is longer than the 64 characters MariaDB allows.
+-- PRC_SB_SoruCokluOrtamIstatistikleri_FindYorumlarBySoruCokluOrtamIcerikID: the comments on the
+-- media with who wrote them, when, and their vote, newest first.
+CREATE PROCEDURE PRC_SB_SoruCokluOrtamIstatistikleri_FindYorumlarBySoruC_612615e6(IN SoruCokluOrtamIcerikID CHAR(36))
+BEGIN
+  SELECT I.SoruCokluOrtamIstatistikID, I.SoruCokluOrtamIcerikID, I.UserID, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
+         I.IzlenmeTarihi, I.Yorumu, I.Oy
+    FROM SB_SoruCokluOrtamIstatistikleri I
+    LEFT JOIN GNL_Kisiler K ON K.KisiID = I.UserID
+    WHERE I.SoruCokluOrtamIcerikID = SoruCokluOrtamIcerikID AND NULLIF(I.Yorumu, '') IS NOT NULL
+    ORDER BY I.IzlenmeTarihi DESC;
+END //
 
 DELIMITER ;

@@ -58,6 +58,13 @@ BEGIN
   DELETE FROM KA_OgretimProgramiIliskiIcerikleri WHERE KA_OgretimProgramiIliskiIcerikleri.IliskiIcerikID = IliskiIcerikID;
 END //
 
--- Not here, their names being longer than the 64 characters MariaDB allows: PRC_KA_OgretimProgramiIliskiIcerikleri_DeleteOzellikZamanDugumByIliskiIcerikID.
+-- PRC_KA_OgretimProgramiIliskiIcerikleri_DeleteOzellikZamanDugumByIliskiIcerikID: the content's kinds,
+-- nodes and times go.
+CREATE PROCEDURE PRC_KA_OgretimProgramiIliskiIcerikleri_DeleteOzellikZam_0404086c(IN IliskiIcerikID CHAR(36))
+BEGIN
+  DELETE FROM KA_OgretimProgramiIliskiIcerikOzellikleri WHERE KA_OgretimProgramiIliskiIcerikOzellikleri.IliskiIcerikID = IliskiIcerikID;
+  DELETE FROM KA_OgretimProgramiIliskiIcerikDugumleri WHERE KA_OgretimProgramiIliskiIcerikDugumleri.IliskiIcerikID = IliskiIcerikID;
+  DELETE FROM KA_OgretimProgramiIliskiIcerikZamanlari WHERE KA_OgretimProgramiIliskiIcerikZamanlari.IliskiIcerikID = IliskiIcerikID;
+END //
 
 DELIMITER ;

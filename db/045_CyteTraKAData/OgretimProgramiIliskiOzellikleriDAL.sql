@@ -62,7 +62,25 @@ BEGIN
   DELETE FROM KA_OgretimProgramiIliskiOzellikleri WHERE KA_OgretimProgramiIliskiOzellikleri.IliskiOzellikID = IliskiOzellikID;
 END //
 
--- Not here, their names being longer than the 64 characters MariaDB allows: PRC_KA_OgretimProgramiIliskiOzellikleri_FindByDersHavuzuIDIliskiID,
--- PRC_KA_OgretimProgramiIliskiOzellikleri_FindWithIliskiOzellikAciklamaByDersHavuzuID.
+-- PRC_KA_OgretimProgramiIliskiOzellikleri_FindByDersHavuzuIDIliskiID: the lesson's kinds of content
+-- of the relation.
+CREATE PROCEDURE PRC_KA_OgretimProgramiIliskiOzellikleri_FindByDersHavuz_31694850(IN DersHavuzuID CHAR(36), IN IliskiID CHAR(36))
+BEGIN
+  SELECT IO.IliskiOzellikID, IO.DersHavuzuID, IO.IliskiID, IO.OzellikID
+    FROM KA_OgretimProgramiIliskiOzellikleri IO
+    WHERE IO.DersHavuzuID = DersHavuzuID AND IO.IliskiID = IliskiID;
+END //
+
+-- PRC_KA_OgretimProgramiIliskiOzellikleri_FindWithIliskiOzellikAciklamaByDersHavuzuID: the lesson's
+-- relations' kinds of content with the relation's and the kind's descriptions.
+CREATE PROCEDURE PRC_KA_OgretimProgramiIliskiOzellikleri_FindWithIliskiO_fa083675(IN DersHavuzuID CHAR(36))
+BEGIN
+  SELECT IO.IliskiOzellikID, IO.DersHavuzuID, IO.IliskiID, IO.OzellikID, I.IliskiAciklama, O.OzellikAciklama
+    FROM KA_OgretimProgramiIliskiOzellikleri IO
+    LEFT JOIN KA_OgretimProgramiIliskileri I ON I.IliskiID = IO.IliskiID
+    LEFT JOIN KA_OgretimProgramiIcerikOzellikleri O ON O.OzellikID = IO.OzellikID
+    WHERE IO.DersHavuzuID = DersHavuzuID
+    ORDER BY I.IliskiAciklama, O.OzellikAciklama;
+END //
 
 DELIMITER ;
