@@ -61,7 +61,7 @@ BEGIN
     ORDER BY KS.Sira, CS.CevapSiklariSirasi;
 END //
 
--- PRC_SNV_SinavKitapcikSoruCevapSiralari_FindBySinavKitapcikSoruIDSinavOgrenciID is not here: its
--- name is longer than the 64 characters MariaDB allows.
+-- PRC_SNV_SinavKitapcikSoruCevapSiralari_FindBySinavKitapcikSoruIDSinavOgrenciID is not here: nothing
+-- calls Find_BySivavKitapcikSoruIDSinavOgrenciID.
 
 DELIMITER ;

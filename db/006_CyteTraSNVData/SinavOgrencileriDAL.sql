@@ -6,7 +6,10 @@
 -- an exam in SNV_SinavNotAktarimlari. The student lists carry the names the pages read (Adi,
 -- Soyadi, AdiSoyadi, OkulAdi, SinifAdi, KitapcikAdi). Procedures whose names are longer than the
 -- 64 characters MariaDB allows stand under the stand-in's shorter name (TSqlTranslator.ProcedureName),
--- each below a comment naming it in full.
+-- each below a comment naming it in full. Not here: _Find_DersBasariIstatistikleri_GroupBySinavID and
+-- _Save_BySinavOgrenciIDUserIDSinavIDOkulIDOkulSeviyeID (nothing calls their methods),
+-- _Find_ForSinavDuyurulariByOkulIDSinavIDDersYiliID and _FindBySinavOkulIDDersGrubuTanimIDTopluOgrenciCevap
+-- (their methods send their own SQL).
 
 CREATE TABLE IF NOT EXISTS SNV_SinavOgrencileri (
   SinavOgrenciID CHAR(36) NOT NULL PRIMARY KEY,

@@ -43,8 +43,8 @@ BEGIN
     WHERE H.DersYiliID = DersYiliID ORDER BY Tarih DESC;
 END //
 
--- findHesapTarih names PRC_GNL_DevamsizlikUyariTarihi_Find_ByOgrenciIDDersYiliIDHesapTarih (67
--- characters): MariaDB allows 64, so it can't be created (joined to SQL Server only).
+-- PRC_GNL_DevamsizlikUyariTarihi_Find_ByOgrenciIDDersYiliIDHesapTarih (findHesapTarih) is not here:
+-- nothing calls findHesapTarih.
 
 -- the students of the IDLIST (or one student's ID given as text) warned in the year, one row per student as
 -- DevamsizlikDuzenleme_mn's grid shows them (Numarasi, Sinifi, Adi, Soyadi, the letter's date at steps 1-4 as

@@ -8,8 +8,7 @@
 -- carry the columns of the content given to that hour on its date in the week (the page turns each
 -- row into a content entity and shows the active ones): an hour without content gives ID '',
 -- IcerikTurID 0, Aktif 0. PRC_GNL_HaftalikDersIcerikleri_GetOgretmenlerDersDurumlariLinksiz
--- (GetOgretmenDersleriLinksiz, which no page calls) is not here: its name is longer than the 64
--- characters MariaDB allows.
+-- (GetOgretmenDersleriLinksiz) is not here: nothing calls GetOgretmenDersleriLinksiz.
 
 CREATE TABLE IF NOT EXISTS GNL_HaftalikDersIcerikleri (
   ID CHAR(36) NOT NULL PRIMARY KEY,

@@ -222,7 +222,7 @@ BEGIN
 END //
 
 -- PRC_GNL_OgrenciDevamsizlik_Find_ByTarih_OgrenciDevamsizlikSaatleri (find_OgrenciDevamsizlikSaatleri) is
--- not created: its name is longer than the 64 characters MariaDB allows.
+-- not here: nothing calls find_OgrenciDevamsizlikSaatleri.
 
 -- Find_ByTarihAll: every student's absences of the date in the year, by class and number.
 CREATE PROCEDURE PRC_GNL_OgrenciDevamsizlik_Find_ByTarihAll(IN DersYiliID CHAR(36), IN Tarih DATETIME, IN pageNo SMALLINT, IN pageRecCount SMALLINT)

@@ -901,8 +901,8 @@ BEGIN
     ORDER BY DH.SeviyeID, DR.DersAdi;
 END //
 
--- Not here, their names being longer than the 64 characters MariaDB allows:
--- PRC_KA_Dugum_FindByParentDugumIDOkulSoruBankaIDBaslangicTarihiBitisTarihi,
--- PRC_KA_Dugum_CreateNewDersHavuzuOgretimProgramiWithDugumleriFromWebServices.
+-- Not here: PRC_KA_Dugum_FindByParentDugumIDOkulSoruBankaIDBaslangicTarihiBitisTarihi (nothing calls
+-- FindParentDugumIDOkulSoruBankaIDBaslangicTarihiBitisTarihi) and
+-- PRC_KA_Dugum_CreateNewDersHavuzuOgretimProgramiWithDugumleriFromWebServices (no method uses it).
 
 DELIMITER ;
