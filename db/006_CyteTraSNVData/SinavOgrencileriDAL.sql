@@ -861,10 +861,10 @@ BEGIN
   INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
   LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = SO.OkulID
   LEFT JOIN SNV_SinavKitapciklari SK ON SK.SinavKitapcikID = SOG.SinavKitapcikID
-  WHERE SOG.SinavOkulID = ? AND (SOG.SinifKodu = ? OR (? IN ('''', ''-'') AND SOG.SinifKodu IS NULL))
+  WHERE SOG.SinavOkulID = ? AND (SOG.SinifKodu = ? OR (? = 1 AND SOG.SinifKodu IS NULL))
   ORDER BY SiraNo');
   PREPARE s FROM @sql;
-  EXECUTE s USING SinavOkulID, SinifKodu, SinifKodu;
+  EXECUTE s USING SinavOkulID, SinifKodu, SinifKodu IN ('', '-');
   DEALLOCATE PREPARE s;
 END //
 
