@@ -539,6 +539,15 @@ INSERT INTO GNL_OgrenciTanimaFormlari_Sorular (ID, BolumID, Soru, Aciklama, Yani
 INSERT INTO GNL_OgrenciTanimaFormlari_SoruSecenekleri (ID, SoruID, SecenekAciklama, MetinAlaniOlarakGoster, SecildigindeGoster, Sira, IsDeleted) VALUES
  ('5a1e0000-0000-4000-8015-000200000055', '5a1e0000-0000-4000-8015-000200000054', 'Anne ve babasıyla', 0, NULL, 1, 0),
  ('5a1e0000-0000-4000-8015-000200000056', '5a1e0000-0000-4000-8015-000200000054', 'Diğer', 1, NULL, 2, 0);
+-- A grid question of the form (its rows and columns: OgrenciTanimaFormlariSoruCoktanSecmeliSatirSutunlarDAL).
+INSERT INTO GNL_OgrenciTanimaFormlari_Sorular (ID, BolumID, Soru, Aciklama, YanitTuruID, Zorunlu, Sira, IsDeleted) VALUES
+ ('5a1e0000-0000-4000-8015-000200000057', '5a1e0000-0000-4000-8015-000200000052', 'Öğrenci bunları ne sıklıkla yapar?', NULL,
+  '5a1e0000-0000-4000-8015-000200000047', 0, 3, 0);
+INSERT INTO GNL_OgrenciTanimaFormlari_SoruCoktanSecmeliSatirSutunlar (ID, SoruID, Aciklama, Sira, SatirSutun, IsDeleted, MetinAlaniOlarakGoster) VALUES
+ ('5a1e0000-0000-4000-8015-000200000058', '5a1e0000-0000-4000-8015-000200000057', 'Kitap okuma', 1, 0, 0, 0),
+ ('5a1e0000-0000-4000-8015-000200000059', '5a1e0000-0000-4000-8015-000200000057', 'Spor', 2, 0, 0, 0),
+ ('5a1e0000-0000-4000-8015-00020000005a', '5a1e0000-0000-4000-8015-000200000057', 'Her gün', 1, 1, 0, 0),
+ ('5a1e0000-0000-4000-8015-00020000005b', '5a1e0000-0000-4000-8015-000200000057', 'Bazen', 2, 1, 0, 0);
 -- A candidate-registration group of 2025 with Deneme Öğretmen as its representative and Ayşe
 -- Yıldız as a member (the candidates themselves are GNL-4's GNL_AdayOgrenciler rows).
 INSERT INTO GNL_AdayKayitGruplari (AdayKayitGrupID, AdayKayitGrupAdi, OkulID, EgitimYilID) VALUES
