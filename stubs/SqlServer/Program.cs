@@ -238,6 +238,8 @@ namespace CyteTra.Stubs.SqlServer
                 w.Error(2812, 62, 16, "The SQL Server stand-in runs no system procedure with id " + procId + ".");
                 ok = false;
             }
+            else if (name.TrimEnd(']').EndsWith("sp_procedure_params_100_managed", StringComparison.OrdinalIgnoreCase))
+                ok = Guarded(w, () => DescribeProcedure((string)parameters[0].Value, w));
             else ok = Guarded(w, () => RunProcedure(name, parameters, w));
             w.Done(TdsWriter.TokenDoneProc, ok ? TdsWriter.DoneFinal : TdsWriter.DoneError, 0, 0);
         }
@@ -307,6 +309,66 @@ namespace CyteTra.Stubs.SqlServer
                     type.Write(w);
                     type.WriteValue(w, output.Value.Value);
                 }
+            }
+        }
+
+        /// <summary>
+        /// SqlCommandBuilder.DeriveParameters asks sys.sp_procedure_params_100_managed for a procedure's
+        /// parameters: its return value, then each parameter of the MariaDB procedure (from
+        /// information_schema.PARAMETERS) with its direction and the SqlDbType of its type.
+        /// </summary>
+        private void DescribeProcedure(string name, TdsWriter w)
+        {
+            const string sql = @"SELECT CONCAT('@', P.PARAMETER_NAME), P.PARAMETER_MODE, P.DATA_TYPE, P.DTD_IDENTIFIER, P.CHARACTER_MAXIMUM_LENGTH, P.NUMERIC_PRECISION, P.NUMERIC_SCALE
+                FROM information_schema.ROUTINES R LEFT JOIN information_schema.PARAMETERS P ON P.SPECIFIC_SCHEMA = R.ROUTINE_SCHEMA AND P.SPECIFIC_NAME = R.ROUTINE_NAME
+                WHERE R.ROUTINE_SCHEMA = DATABASE() AND R.ROUTINE_NAME = @name AND R.ROUTINE_TYPE = 'PROCEDURE' ORDER BY P.ORDINAL_POSITION";
+            var rows = new List<object[]>();
+            using (var command = new MySqlCommand(sql, db, transaction))
+            {
+                command.Parameters.AddWithValue("@name", TSqlTranslator.ProcedureName(name));
+                using (MySqlDataReader reader = command.ExecuteReader())
+                    while (reader.Read())
+                    {
+                        if (rows.Count == 0) rows.Add(new object[] { "@RETURN_VALUE", (short)4, (short)8, null, (short)10, (short)0 });
+                        if (reader.IsDBNull(0)) continue;
+                        string mode = reader.IsDBNull(1) ? null : reader.GetString(1), type = reader.GetString(2), columnType = reader.GetString(3);
+                        long length = reader.IsDBNull(4) ? 0 : reader.GetInt64(4);
+                        short dbType = SqlDbTypeOf(type, columnType, length);
+                        rows.Add(new object[] { reader.GetString(0), (short)(mode == "INOUT" ? 2 : mode == "OUT" ? 3 : 1), dbType,
+                            dbType == 12 || dbType == 21 ? (object)(int)(length > 4000 ? 0 : length) : null,
+                            reader.IsDBNull(5) ? (short)0 : (short)reader.GetInt64(5), reader.IsDBNull(6) ? (short)0 : (short)reader.GetInt64(6) });
+                    }
+            }
+            var types = new[] { TdsType.Of(TdsType.NVarChar, 256), TdsType.Of(TdsType.IntN, 2), TdsType.Of(TdsType.IntN, 2), TdsType.Of(TdsType.IntN, 4), TdsType.Of(TdsType.IntN, 2), TdsType.Of(TdsType.IntN, 2) };
+            w.Columns(new[] { "PARAMETER_NAME", "PARAMETER_TYPE", "MANAGED_DATA_TYPE", "CHARACTER_MAXIMUM_LENGTH", "NUMERIC_PRECISION", "NUMERIC_SCALE" }, types);
+            foreach (object[] row in rows)
+            {
+                w.Byte(0xD1);
+                for (int i = 0; i < types.Length; i++) types[i].WriteValue(w, row[i]);
+            }
+            w.Done(TdsWriter.TokenDoneInProc, TdsWriter.DoneMore | TdsWriter.DoneCount, 0xC1, rows.Count);
+            w.Byte(0x79); w.Int(0);
+        }
+
+        /// <summary>The SqlDbType (its number) that a MariaDB parameter type stands for; CHAR(36) is a uniqueidentifier.</summary>
+        private static short SqlDbTypeOf(string type, string columnType, long length)
+        {
+            switch (type.ToLowerInvariant())
+            {
+                case "bigint": return 0;
+                case "bit": return 2;
+                case "tinyint": return (short)(columnType.StartsWith("tinyint(1)", StringComparison.OrdinalIgnoreCase) ? 2 : 20);
+                case "smallint": return 16;
+                case "int": case "mediumint": return 8;
+                case "decimal": return 5;
+                case "double": return 6;
+                case "float": return 13;
+                case "datetime": case "timestamp": return 4;
+                case "date": return 31;
+                case "time": return 32;
+                case "char": return (short)(length == 36 ? 14 : 12);
+                case "binary": case "varbinary": case "tinyblob": case "blob": case "mediumblob": case "longblob": return 21;
+                default: return 12;
             }
         }
 
