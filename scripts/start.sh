@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # Starts the site: MariaDB with the schema and seed data (scripts/db.sh), the web project built
 # into the site's bin/, the licence-service stand-in (refuses every call), Debian's
-# fastcgi-mono-server4 on 127.0.0.1:9000 and nginx on 127.0.0.1:8080 in front of it; prints the
+# fastcgi-mono-server4 on 127.0.0.1:9000 and nginx on 127.0.0.1:8080 in front of it, and the SQL
+# Server stand-in (TDS) on 127.0.0.1:1433 for the code that opens SqlClient connections; prints the
 # address. Logs and pid files go to .data/run/.
 set -euo pipefail
 cd "$(dirname "$0")/.."
@@ -13,9 +14,10 @@ mkdir -p "$RUN"
 
 scripts/db.sh
 dotnet build 050_CyteTra/CyteTra.GNL.Web.csproj -v q -clp:NoSummary -nologo
+dotnet build stubs/SqlServer/SqlServer.csproj -v q -clp:NoSummary -nologo
 
 stop() { [ -f "$RUN/$1.pid" ] && kill "$(cat "$RUN/$1.pid")" 2>/dev/null || true; rm -f "$RUN/$1.pid"; }
-stop licence; stop payment; stop sms; stop report; stop fastcgi
+stop licence; stop payment; stop sms; stop report; stop sqlserver; stop fastcgi
 [ -f "$RUN/nginx.pid" ] && nginx -p "$RUN" -c "$RUN/nginx.conf" -s stop 2>/dev/null || true
 
 python3 stubs/LicenceServer/licence_server.py 8091 >"$RUN/licence.log" 2>&1 &
@@ -26,6 +28,8 @@ python3 stubs/SmsGateway/sms_server.py 8094 "$RUN/sms.log" >"$RUN/sms.out" 2>&1 
 echo $! >"$RUN/sms.pid"
 python3 stubs/ReportServer/report_server.py 8095 >"$RUN/report.log" 2>&1 &
 echo $! >"$RUN/report.pid"
+mono stubs/SqlServer/bin/Debug/SqlServer.exe 1433 >"$RUN/sqlserver.log" 2>&1 &
+echo $! >"$RUN/sqlserver.pid"
 
 MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:"$SITE" /socket=tcp:127.0.0.1:9000 \
   /loglevels=Standard /logfile="$RUN/fastcgi.log" >"$RUN/fastcgi.out" 2>&1 &
