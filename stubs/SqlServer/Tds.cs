@@ -17,14 +17,14 @@ namespace CyteTra.Stubs.SqlServer
             Money = 0x3C, DateTime = 0x3D, Flt8 = 0x3E, Money4 = 0x7A, Int8 = 0x7F, Guid = 0x24, IntN = 0x26, BitN = 0x68,
             FltN = 0x6D, MoneyN = 0x6E, DateTimN = 0x6F, DecimalN = 0x6A, NumericN = 0x6C, Date = 0x28, Time = 0x29,
             DateTime2 = 0x2A, DateTimeOffset = 0x2B, BigVarBinary = 0xA5, BigVarChar = 0xA7, BigBinary = 0xAD,
-            BigChar = 0xAF, NVarChar = 0xE7, NChar = 0xEF, Image = 0x22, Text = 0x23, NText = 0x63;
+            BigChar = 0xAF, NVarChar = 0xE7, NChar = 0xEF, Image = 0x22, Text = 0x23, NText = 0x63, Xml = 0xF1;
 
         public byte Type;
         public int Length;            // 0xFFFF: a (max) type, sent in chunks (PLP)
         public byte Precision, Scale;
         public byte[] Collation;
 
-        public bool Plp => Length == 0xFFFF && (Type == BigVarBinary || Type == BigVarChar || Type == NVarChar);
+        public bool Plp => Type == Xml || Length == 0xFFFF && (Type == BigVarBinary || Type == BigVarChar || Type == NVarChar);
 
         public static TdsType Of(byte type, int length, byte precision = 0, byte scale = 0)
             => new TdsType { Type = type, Length = length, Precision = precision, Scale = scale, Collation = (type == NVarChar || type == NChar || type == BigVarChar || type == BigChar || type == Text || type == NText) ? Tds.Collation : null };
@@ -45,6 +45,9 @@ namespace CyteTra.Stubs.SqlServer
                     t.Length = r.UShort(); break;
                 case BigVarChar: case BigChar: case NVarChar: case NChar:
                     t.Length = r.UShort(); t.Collation = r.Bytes(5); break;
+                case Xml: // with its schema collection's name when it has one
+                    if (r.Byte() != 0) { r.BVarChar(); r.BVarChar(); r.Chars(r.UShort()); }
+                    break;
                 case Image:
                     t.Length = r.Int(); break;
                 case Text: case NText:
@@ -85,7 +88,7 @@ namespace CyteTra.Stubs.SqlServer
                 case Money4: return Of(MoneyN, 4);
                 case DateTime: return Of(DateTimN, 8);
                 case DateTim4: return Of(DateTimN, 4);
-                case Null: case Text: case NText: return Of(NVarChar, 0xFFFF);
+                case Null: case Text: case NText: case Xml: return Of(NVarChar, 0xFFFF);
                 case Image: return Of(BigVarBinary, 0xFFFF);
                 case DateTimeOffset: return Of(DateTime2, 0, 0, Scale);
             }
@@ -150,7 +153,7 @@ namespace CyteTra.Stubs.SqlServer
 
         private object Bytes(byte[] b)
         {
-            if (Type == NVarChar || Type == NChar || Type == NText) return Encoding.Unicode.GetString(b);
+            if (Type == NVarChar || Type == NChar || Type == NText || Type == Xml) return Encoding.Unicode.GetString(b);
             if (Type == BigVarChar || Type == BigChar || Type == Text) return Tds.AnsiEncoding.GetString(b);
             return b;
         }
