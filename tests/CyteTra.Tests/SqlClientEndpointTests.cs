@@ -2,15 +2,19 @@
  * The code that opens System.Data.SqlClient connections itself, through the SQL Server stand-in
  * (stubs/SqlServer, TDS on 127.0.0.1:1433, started by scripts/test.sh) on the seeded MariaDB:
  * the medicine reminders' procedures (a result set; an InputOutput bit), the mobile notice log
- * saved through SqlClient and found through the DAL, and a wrong password refused as SQL
- * Server refuses a login. A test that writes removes what it wrote.
+ * saved through SqlClient and found through the DAL, a question image saved through the DAL and
+ * read by a parameterized text through SqlClient, and a wrong password refused as SQL Server
+ * refuses a login. A test that writes removes what it wrote.
  */
 using System;
+using System.Collections;
 using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
+using CyteTra.SB.Data;
 using CyteTra.SGL.Data;
 using MySqlConnector;
 using Xunit;
@@ -84,6 +88,26 @@ namespace CyteTra.Tests
             finally
             {
                 Sql("DELETE FROM GNL_MobilBildirimLog WHERE Baslik = @p0", baslik);
+            }
+        }
+
+        [Fact]
+        public void QuestionImageSavedIsReadThroughSqlClient()
+        {
+            // The exam booklet's questions show their images by id: ImageConverter.GetImage reads
+            // the row with a parameterized SELECT over the DAL's connection string.
+            string id = new ImagesDAL().Save(new Hashtable { { "id", "" }, { "path", "/tds/soru.png" }, { "isdir", false }, { "parentpath", "/tds" },
+                { "createdt", new DateTime(2026, 3, 2, 9, 30, 0) }, { "filename", "soru.png" }, { "filesize", 3 }, { "filedata", new byte[] { 1, 2, 255 } } }, null);
+            try
+            {
+                DALGlobalVariables.connectionstring = SqlClientString();
+                ImageConverter.ImageBLL image = new ImageConverter().GetImage(id);
+                Assert.Equal("soru.png / 3 / 1-2-255 / 2026-03-02 09:30", string.Join(" / ", image.FileName, image.FileSize,
+                    string.Join("-", image.FileData), image.CreateDateTime.Value.ToString("yyyy-MM-dd HH:mm")));
+            }
+            finally
+            {
+                Sql("DELETE FROM SB_Images WHERE id = @p0", id);
             }
         }
 
