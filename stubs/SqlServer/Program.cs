@@ -75,20 +75,27 @@ namespace CyteTra.Stubs.SqlServer
                     if (payload == null) return;
                     if ((status & 0x08) != 0) Reset();
                     var w = new TdsWriter();
-                    switch (type)
+                    try
                     {
-                        case PreLogin: AnswerPreLogin(w); break;
-                        case Login7:
-                            if (!Login(payload, w)) { w.Send(stream, packetSize); return; }
-                            break;
-                        case SqlBatch: Batch(payload, w); break;
-                        case Rpc: Call(payload, w); break;
-                        case TransactionManager: ManageTransaction(payload, w); break;
-                        case Attention: w.Done(TdsWriter.TokenDone, TdsWriter.DoneAttention, 0, 0); break;
-                        default:
-                            w.Error(50000, 1, 16, "The SQL Server stand-in does not take TDS messages of type " + type + ".");
-                            w.Done(TdsWriter.TokenDone, TdsWriter.DoneError, 0, 0);
-                            break;
+                        switch (type)
+                        {
+                            case PreLogin: AnswerPreLogin(w); break;
+                            case Login7:
+                                if (!Login(payload, w)) { w.Send(stream, packetSize); return; }
+                                break;
+                            case SqlBatch: Batch(payload, w); break;
+                            case Rpc: Call(payload, w); break;
+                            case TransactionManager: ManageTransaction(payload, w); break;
+                            case Attention: w.Done(TdsWriter.TokenDone, TdsWriter.DoneAttention, 0, 0); break;
+                            default: throw new NotSupportedException("The SQL Server stand-in does not take TDS messages of type " + type + ".");
+                        }
+                    }
+                    catch (Exception e) when (!(e is IOException) && type != Login7)
+                    {
+                        Console.WriteLine(e);
+                        w = new TdsWriter();
+                        w.Error(50000, 1, 16, e.Message);
+                        w.Done(TdsWriter.TokenDone, TdsWriter.DoneError, 0, 0);
                     }
                     w.Send(stream, packetSize);
                 }

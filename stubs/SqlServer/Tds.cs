@@ -10,14 +10,11 @@ using System.Text;
 
 namespace CyteTra.Stubs.SqlServer
 {
-    /// <summary>A column's or parameter's TYPE_INFO.</summary>
+    /// <summary>A column's or parameter's TYPE_INFO: the nullable types that SqlClient sends as parameters and reads as columns.</summary>
     internal sealed class TdsType
     {
-        public const byte Null = 0x1F, Int1 = 0x30, Bit = 0x32, Int2 = 0x34, Int4 = 0x38, DateTim4 = 0x3A, Flt4 = 0x3B,
-            Money = 0x3C, DateTime = 0x3D, Flt8 = 0x3E, Money4 = 0x7A, Int8 = 0x7F, Guid = 0x24, IntN = 0x26, BitN = 0x68,
-            FltN = 0x6D, MoneyN = 0x6E, DateTimN = 0x6F, DecimalN = 0x6A, NumericN = 0x6C, Date = 0x28, Time = 0x29,
-            DateTime2 = 0x2A, DateTimeOffset = 0x2B, BigVarBinary = 0xA5, BigVarChar = 0xA7, BigBinary = 0xAD,
-            BigChar = 0xAF, NVarChar = 0xE7, NChar = 0xEF, Image = 0x22, Text = 0x23, NText = 0x63, Xml = 0xF1;
+        public const byte Guid = 0x24, IntN = 0x26, BitN = 0x68, FltN = 0x6D, DateTimN = 0x6F, DecimalN = 0x6A, NumericN = 0x6C, Date = 0x28, Time = 0x29,
+            BigVarBinary = 0xA5, BigVarChar = 0xA7, NVarChar = 0xE7, Image = 0x22, NText = 0x63, Xml = 0xF1;
 
         public byte Type;
         public int Length;            // 0xFFFF: a (max) type, sent in chunks (PLP)
@@ -27,33 +24,25 @@ namespace CyteTra.Stubs.SqlServer
         public bool Plp => Type == Xml || Length == 0xFFFF && (Type == BigVarBinary || Type == BigVarChar || Type == NVarChar);
 
         public static TdsType Of(byte type, int length, byte precision = 0, byte scale = 0)
-            => new TdsType { Type = type, Length = length, Precision = precision, Scale = scale, Collation = (type == NVarChar || type == NChar || type == BigVarChar || type == BigChar || type == Text || type == NText) ? Tds.Collation : null };
+            => new TdsType { Type = type, Length = length, Precision = precision, Scale = scale, Collation = type == NVarChar || type == BigVarChar ? Tds.Collation : null };
 
         public static TdsType Read(TdsReader r)
         {
             var t = new TdsType { Type = r.Byte() };
             switch (t.Type)
             {
-                case Null: case Int1: case Bit: case Int2: case Int4: case DateTim4: case Flt4: case Money: case DateTime: case Flt8: case Money4: case Int8:
-                case Date:
-                    break;
-                case Time: case DateTime2: case DateTimeOffset:
-                    t.Scale = r.Byte(); break;
-                case DecimalN: case NumericN:
-                    t.Length = r.Byte(); t.Precision = r.Byte(); t.Scale = r.Byte(); break;
-                case BigVarBinary: case BigBinary:
-                    t.Length = r.UShort(); break;
-                case BigVarChar: case BigChar: case NVarChar: case NChar:
-                    t.Length = r.UShort(); t.Collation = r.Bytes(5); break;
+                case Date: break;
+                case Time: t.Scale = r.Byte(); break;
+                case DecimalN: case NumericN: t.Length = r.Byte(); t.Precision = r.Byte(); t.Scale = r.Byte(); break;
+                case BigVarBinary: t.Length = r.UShort(); break;
+                case BigVarChar: case NVarChar: t.Length = r.UShort(); t.Collation = r.Bytes(5); break;
+                case Image: t.Length = r.Int(); break;
+                case NText: t.Length = r.Int(); t.Collation = r.Bytes(5); break;
                 case Xml: // with its schema collection's name when it has one
                     if (r.Byte() != 0) { r.BVarChar(); r.BVarChar(); r.Chars(r.UShort()); }
                     break;
-                case Image:
-                    t.Length = r.Int(); break;
-                case Text: case NText:
-                    t.Length = r.Int(); t.Collation = r.Bytes(5); break;
-                default:
-                    t.Length = r.Byte(); break; // GUID, INTN, BITN, FLTN, MONEYN, DATETIMN
+                case Guid: case IntN: case BitN: case FltN: case DateTimN: t.Length = r.Byte(); break;
+                default: throw new NotSupportedException("The SQL Server stand-in takes no parameters of TDS type 0x" + t.Type.ToString("X2") + ".");
             }
             return t;
         }
@@ -64,53 +53,20 @@ namespace CyteTra.Stubs.SqlServer
             switch (Type)
             {
                 case Date: break;
-                case Time: case DateTime2: case DateTimeOffset: w.Byte(Scale); break;
+                case Time: w.Byte(Scale); break;
                 case DecimalN: case NumericN: w.Byte((byte)Length); w.Byte(Precision); w.Byte(Scale); break;
-                case BigVarBinary: case BigBinary: w.UShort(Length); break;
-                case BigVarChar: case BigChar: case NVarChar: case NChar: w.UShort(Length); w.Bytes(Collation); break;
+                case BigVarBinary: w.UShort(Length); break;
+                case BigVarChar: case NVarChar: w.UShort(Length); w.Bytes(Collation); break;
                 default: w.Byte((byte)Length); break;
             }
         }
 
-        /// <summary>The type an output parameter goes back in: the nullable form of what the client sent.</summary>
-        public TdsType Returned()
-        {
-            switch (Type)
-            {
-                case Int1: return Of(IntN, 1);
-                case Int2: return Of(IntN, 2);
-                case Int4: return Of(IntN, 4);
-                case Int8: return Of(IntN, 8);
-                case Bit: return Of(BitN, 1);
-                case Flt4: return Of(FltN, 4);
-                case Flt8: return Of(FltN, 8);
-                case Money: return Of(MoneyN, 8);
-                case Money4: return Of(MoneyN, 4);
-                case DateTime: return Of(DateTimN, 8);
-                case DateTim4: return Of(DateTimN, 4);
-                case Null: case Text: case NText: case Xml: return Of(NVarChar, 0xFFFF);
-                case Image: return Of(BigVarBinary, 0xFFFF);
-                case DateTimeOffset: return Of(DateTime2, 0, 0, Scale);
-            }
-            return this;
-        }
+        /// <summary>The type an output parameter goes back in: what the client sent, the long types as (max) ones.</summary>
+        public TdsType Returned() => Type == NText || Type == Xml ? Of(NVarChar, 0xFFFF) : Type == Image ? Of(BigVarBinary, 0xFFFF) : this;
 
         /// <summary>A value as the client sent it (TYPE_INFO's value), as a CLR value or null.</summary>
         public object ReadValue(TdsReader r)
         {
-            switch (Type)
-            {
-                case Null: return null;
-                case Int1: return r.Byte();
-                case Bit: return r.Byte() != 0;
-                case Int2: return (short)r.UShort();
-                case Int4: return r.Int();
-                case Int8: return r.Long();
-                case Flt4: return BitConverter.ToSingle(r.Bytes(4), 0);
-                case Flt8: return BitConverter.ToDouble(r.Bytes(8), 0);
-                case Money: case DateTime: return Fixed(r, Type, 8);
-                case Money4: case DateTim4: return Fixed(r, Type, 4);
-            }
             if (Plp)
             {
                 ulong total = r.ULong();
@@ -122,9 +78,9 @@ namespace CyteTra.Stubs.SqlServer
             int length;
             switch (Type)
             {
-                case BigVarBinary: case BigBinary: case BigVarChar: case BigChar: case NVarChar: case NChar:
+                case BigVarBinary: case BigVarChar: case NVarChar:
                     length = r.UShort(); if (length == 0xFFFF) return null; break;
-                case Image: case Text: case NText:
+                case Image: case NText:
                     length = r.Int(); if (length == -1) return null; break;
                 default:
                     length = r.Byte(); if (length == 0) return null; break;
@@ -136,53 +92,27 @@ namespace CyteTra.Stubs.SqlServer
                 case IntN: return length == 1 ? b[0] : length == 2 ? BitConverter.ToInt16(b, 0) : length == 4 ? BitConverter.ToInt32(b, 0) : (object)BitConverter.ToInt64(b, 0);
                 case BitN: return b[0] != 0;
                 case FltN: return length == 4 ? BitConverter.ToSingle(b, 0) : (object)BitConverter.ToDouble(b, 0);
-                case MoneyN: case DateTimN: return Fixed(new TdsReader(b), Type == MoneyN ? (length == 8 ? Money : Money4) : (length == 8 ? DateTime : DateTim4), length);
+                case DateTimN: // days since 1900-01-01, then 1/300 seconds since midnight
+                    return Tds.DateTimeZero.AddDays(BitConverter.ToInt32(b, 0)).AddMilliseconds(BitConverter.ToUInt32(b, 4) * 10 / 3.0);
                 case DecimalN: case NumericN:
-                    var mantissa = new BigInteger(Concat(b, 1, length - 1));
-                    decimal d = (decimal)mantissa / (decimal)BigInteger.Pow(10, Scale);
+                    var magnitude = new byte[length];  // the bytes after the sign, with a zero byte on top (positive)
+                    Array.Copy(b, 1, magnitude, 0, length - 1);
+                    decimal d = (decimal)new BigInteger(magnitude) / (decimal)BigInteger.Pow(10, Scale);
                     return b[0] == 1 ? d : -d;
-                case Date: return Tds.DayZero.AddDays(Days(b, 0));
-                case Time: return TimeSpan.FromTicks(Ticks(b, 0, length, Scale));
-                case DateTime2: return Tds.DayZero.AddDays(Days(b, length - 3)).AddTicks(Ticks(b, 0, length - 3, Scale));
-                case DateTimeOffset:
-                    return new DateTimeOffset(Tds.DayZero.AddDays(Days(b, length - 5)).AddTicks(Ticks(b, 0, length - 5, Scale)), TimeSpan.Zero)
-                        .ToOffset(TimeSpan.FromMinutes(BitConverter.ToInt16(b, length - 2))).DateTime;
+                case Date: return Tds.DayZero.AddDays(b[0] | b[1] << 8 | b[2] << 16);
+                case Time:
+                    long units = 0;
+                    for (int i = length - 1; i >= 0; i--) units = units << 8 | b[i];
+                    return TimeSpan.FromTicks(units * (long)Math.Pow(10, 7 - Scale));
             }
             return Bytes(b);
         }
 
         private object Bytes(byte[] b)
         {
-            if (Type == NVarChar || Type == NChar || Type == NText || Type == Xml) return Encoding.Unicode.GetString(b);
-            if (Type == BigVarChar || Type == BigChar || Type == Text) return Tds.AnsiEncoding.GetString(b);
+            if (Type == NVarChar || Type == NText || Type == Xml) return Encoding.Unicode.GetString(b);
+            if (Type == BigVarChar) return Tds.AnsiEncoding.GetString(b);
             return b;
-        }
-
-        private static object Fixed(TdsReader r, byte type, int size)
-        {
-            switch (type)
-            {
-                case Money: return ((long)r.Int() << 32 | (uint)r.Int()) / 10000m;
-                case Money4: return r.Int() / 10000m;
-                case DateTime: return Tds.DateTimeZero.AddDays(r.Int()).AddMilliseconds((uint)r.Int() * 10 / 3.0);
-                default: return Tds.DateTimeZero.AddDays(r.UShort()).AddMinutes(r.UShort());
-            }
-        }
-
-        private static byte[] Concat(byte[] b, int start, int count)
-        {
-            var c = new byte[count + 1]; // a zero byte on top keeps the BigInteger positive
-            Array.Copy(b, start, c, 0, count);
-            return c;
-        }
-
-        private static int Days(byte[] b, int at) => b[at] | b[at + 1] << 8 | b[at + 2] << 16;
-
-        private static long Ticks(byte[] b, int at, int count, byte scale)
-        {
-            long units = 0;
-            for (int i = count - 1; i >= 0; i--) units = units << 8 | b[at + i];
-            return units * (long)Math.Pow(10, 7 - scale);
         }
 
         /// <summary>Writes a value (any CLR value or null/DBNull) in this type.</summary>
@@ -208,28 +138,20 @@ namespace CyteTra.Stubs.SqlServer
                     w.Byte((byte)Length);
                     w.Bytes(Length == 4 ? BitConverter.GetBytes(Convert.ToSingle(value)) : BitConverter.GetBytes(Convert.ToDouble(value)));
                     return;
-                case MoneyN:
-                    if (isNull) { w.Byte(0); return; }
-                    long money = (long)Math.Round(Convert.ToDecimal(value) * 10000m);
-                    if (Length == 4) { w.Byte(4); w.Int((int)money); } else { w.Byte(8); w.Int((int)(money >> 32)); w.Int((int)money); }
-                    return;
                 case DateTimN:
                     if (isNull) { w.Byte(0); return; }
                     DateTime dt = Tds.ToDateTime(value);
-                    if (Length == 4) { w.Byte(4); w.UShort((ushort)(dt.Date - Tds.DateTimeZero).Days); w.UShort((ushort)dt.TimeOfDay.TotalMinutes); return; }
                     w.Byte(8); w.Int((dt.Date - Tds.DateTimeZero).Days); w.Int((int)Math.Round(dt.TimeOfDay.Ticks * 300.0 / TimeSpan.TicksPerSecond));
                     return;
                 case Date:
                     if (isNull) { w.Byte(0); return; }
                     w.Byte(3); w.Day((Tds.ToDateTime(value).Date - Tds.DayZero).Days); return;
-                case Time: case DateTime2:
+                case Time:
                     if (isNull) { w.Byte(0); return; }
-                    DateTime at = Type == Time ? default(DateTime) : Tds.ToDateTime(value);
-                    long units = (Type == Time ? (value is TimeSpan ts ? ts : Tds.ToDateTime(value).TimeOfDay) : at.TimeOfDay).Ticks / (long)Math.Pow(10, 7 - Scale);
+                    long units = (value is TimeSpan ts ? ts : Tds.ToDateTime(value).TimeOfDay).Ticks / (long)Math.Pow(10, 7 - Scale);
                     int size = Scale <= 2 ? 3 : Scale <= 4 ? 4 : 5;
-                    w.Byte((byte)(size + (Type == DateTime2 ? 3 : 0)));
+                    w.Byte((byte)size);
                     for (int i = 0; i < size; i++) w.Byte((byte)(units >> 8 * i));
-                    if (Type == DateTime2) w.Day((at.Date - Tds.DayZero).Days);
                     return;
                 case DecimalN: case NumericN:
                     if (isNull) { w.Byte(0); return; }
@@ -245,7 +167,7 @@ namespace CyteTra.Stubs.SqlServer
             }
             // strings and binaries
             byte[] bytes = isNull ? null : Type == BigVarBinary ? (value as byte[] ?? Encoding.UTF8.GetBytes(value.ToString()))
-                : Type == BigVarChar || Type == BigChar ? Tds.AnsiEncoding.GetBytes(Tds.ToText(value)) : Encoding.Unicode.GetBytes(Tds.ToText(value));
+                : Type == BigVarChar ? Tds.AnsiEncoding.GetBytes(Tds.ToText(value)) : Encoding.Unicode.GetBytes(Tds.ToText(value));
             if (Plp)
             {
                 if (bytes == null) { w.Long(-1); return; }
@@ -338,8 +260,6 @@ namespace CyteTra.Stubs.SqlServer
                 BVarChar(names[i]);
             }
         }
-
-        public bool Empty => buffer.Length == 0;
 
         public void Send(Stream stream, int packetSize)
         {
