@@ -301,8 +301,7 @@ namespace CyteTra.Stubs.SqlServer
                     if (d.Direction == ParameterDirection.ReturnValue) continue;
                     string bare = d.ParameterName.TrimStart('@', '?');
                     int given = parameters.FindIndex(x => string.Equals(x.Name.TrimStart('@'), bare, StringComparison.OrdinalIgnoreCase));
-                    var value = new MySqlParameter(bare, given < 0 ? null : parameters[given].Value ?? DBNull.Value) { Direction = d.Direction };
-                    if (given < 0) value.Value = DBNull.Value;
+                    var value = new MySqlParameter(bare, given < 0 ? DBNull.Value : parameters[given].Value ?? DBNull.Value) { Direction = d.Direction };
                     command.Parameters.Add(value);
                     if (given >= 0 && parameters[given].Output) outputs.Add(new KeyValuePair<int, MySqlParameter>(given, value));
                 }
