@@ -1,7 +1,9 @@
 #!/usr/bin/env bash
 # Starts the project's MariaDB on 127.0.0.1:3306 (data under .data/, ignored by git), with
 # lower_case_table_names=1 and sql_mode=MSSQL, creates the database CyteTra from db/ on the first
-# start (or with --reload), and returns once the server answers. A running server is left as it is.
+# start (or with --reload), and the other catalogs the code opens, one per folder
+# db/<part folder>/<CATALOG>/ (that part's DALs whose catalog is CATALOG, and its seed.sql), and
+# returns once the server answers. A running server is left as it is.
 # Its temporary files go to .data/run/, not the shared /tmp: a MariaDB server starting removes every
 # #sql file in its tmpdir, which breaks the running queries of any other server on the machine.
 set -euo pipefail
@@ -47,5 +49,17 @@ if [ "${NEW:-0}" = 1 ] || ! client -e 'USE CyteTra' >/dev/null 2>&1 || [ "${1:-}
     client --default-character-set=utf8mb4 CyteTra < "$f" || { echo "db: $f failed" >&2; exit 1; }
   done
   echo "db: ${#files[@]} files loaded"
+  # The other catalogs, after CyteTra (their views may name its tables): tables and procedures,
+  # then seed.sql, of every part's folder of that name.
+  for c in $(for d in db/*/*/; do basename "$d"; done | sort -u); do
+    client -e "DROP DATABASE IF EXISTS \`$c\`; CREATE DATABASE \`$c\`; GRANT ALL ON \`$c\`.* TO 'cytetra'@'127.0.0.1';"
+    files=()
+    for f in db/*/"$c"/*.sql; do [ "${f##*/}" = seed.sql ] || files+=("$f"); done
+    for f in db/*/"$c"/seed.sql; do files+=("$f"); done
+    for f in "${files[@]}"; do
+      client --default-character-set=utf8mb4 "$c" < "$f" || { echo "db: $f failed" >&2; exit 1; }
+    done
+    echo "db: catalog $c, ${#files[@]} files loaded"
+  done
 fi
 echo "MariaDB on 127.0.0.1:$PORT, database CyteTra (user cytetra)"

@@ -1,7 +1,7 @@
 -- HazirSinavSonuclariDAL (SNV_HazirSinavSonuclari): the scores that institutions (Kurum) share of a
 -- ready-made exam they held, to rank their students across Turkey, the province and the district.
 -- The DAL reaches them in the separate HAZIRSINAVLAR_ SQL Server catalog through SqlClient and
--- with no parameter discovery; here they stand in the one database.
+-- with no parameter discovery; this file stands in that catalog.
 
 CREATE TABLE IF NOT EXISTS SNV_HazirSinavSonuclari (
   HazirSinavSonucID CHAR(36) NOT NULL PRIMARY KEY,

@@ -1,7 +1,7 @@
 -- HazirSinavTalepleriDAL (SNV_HazirSinavTalepleri): schools' requests to add a ready-made exam (the
 -- exam's file and answer key as sent), their approval (TalepDurumu, by whom, when, the ready-made
 -- exam made of it) and the AI check of the answer key (YZDurumu, YZRaporu). The DAL keeps them in
--- the separate HAZIRSINAVLAR_ SQL Server catalog; here they stand in the one database.
+-- the separate HAZIRSINAVLAR_ catalog, where this file stands.
 
 CREATE TABLE IF NOT EXISTS SNV_HazirSinavTalepleri (
   TalepID CHAR(36) NOT NULL PRIMARY KEY,

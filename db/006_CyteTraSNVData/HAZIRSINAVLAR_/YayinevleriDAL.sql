@@ -1,4 +1,5 @@
--- YayinevleriDAL (SNV_Yayinevleri): the publishers of ready-made exams a school uses.
+-- YayinevleriDAL (SNV_Yayinevleri): the publishers of ready-made exams a school uses, in the
+-- HAZIRSINAVLAR_ catalog as the ready-made exams.
 
 CREATE TABLE IF NOT EXISTS SNV_Yayinevleri (
   YayineviID CHAR(36) NOT NULL PRIMARY KEY,

@@ -1,7 +1,7 @@
 -- HazirSinavlarDAL (SNV_HazirSinavlar): ready-made exams of publishers (a type, level, issue,
 -- question and booklet counts, the answer key as XML), as approved for schools. The DAL keeps them
--- in a separate SQL Server catalog (HAZIRSINAVLAR_, reached through SqlClient); here they stand
--- in the one database.
+-- in the separate catalog HAZIRSINAVLAR_ (reached through SqlClient), where this file stands. The
+-- exam type names it joins are the school database's (view SNV_SinavTurleri on CyteTra's table).
 
 CREATE TABLE IF NOT EXISTS SNV_HazirSinavlar (
   HazirSinavID CHAR(36) NOT NULL PRIMARY KEY,
@@ -23,6 +23,8 @@ CREATE TABLE IF NOT EXISTS SNV_HazirSinavlar (
   TamYayinAdi VARCHAR(300) NULL,
   SinavTarihi DATETIME NULL
 );
+
+CREATE OR REPLACE VIEW SNV_SinavTurleri AS SELECT * FROM CyteTra.SNV_SinavTurleri;
 
 DELIMITER //
 
