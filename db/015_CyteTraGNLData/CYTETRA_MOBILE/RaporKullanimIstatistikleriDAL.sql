@@ -1,6 +1,6 @@
 -- RaporKullanimIstatistikleriDAL (RaporKullanimIstatistikleri): which report was printed when, per
--- database. The DAL opens its own SqlClient connections (SQL Server only on this machine: "Keyword
--- not supported: 'port'"); the table and the procedure it names stand here all the same.
+-- database. The DAL opens its own SqlClient connections on the catalog CYTETRA_MOBILE (the main
+-- string with only the catalog changed), where this file stands.
 
 CREATE TABLE IF NOT EXISTS RaporKullanimIstatistikleri (
   DatabaseName VARCHAR(128) NULL,
