@@ -46,3 +46,8 @@ INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Num
   ('5a1e0000-0000-4000-8050-000000000232', '5a1e0000-0000-4000-8050-000000000231', '5a1e0000-0000-4000-8050-000000000201', '1', '2025-09-08', 1, 1);
 INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID) VALUES
   ('5a1e0000-0000-4000-8050-000000000233', '5a1e0000-0000-4000-8050-000000000231', '5a1e0000-0000-4000-8050-000000000221', 1);
+
+-- One exit card of the seeded year for levels 11 and 12 (9-A, 9-B, 10-A), which _RUB/CikisKartlari
+-- lists and common_degerlendirme_raporlari offers (CikisKartlari.sql).
+INSERT INTO RUB_CikisKartlari (CikisKartiID, CikisKartiAdi, SiraNo, DersYiliID, SeviyeIDs) VALUES
+  ('5a1e0000-0000-4000-8050-000000000301', 'Dönem Sonu Çıkış Kartı', 1, '5a1e0000-0000-4000-8000-000000000d01', '11,12');
