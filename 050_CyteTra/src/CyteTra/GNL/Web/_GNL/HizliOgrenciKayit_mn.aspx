@@ -19,6 +19,8 @@
                     <ItemTemplate>
                         <gnl:bDropDownList ID="ddlCinsiyet" runat="server" />
                         <gnl:bDropDownList ID="ddlYabanciDil" runat="server" />
+                        <gnl:bDropDownList ID="BolumuBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="BolumuBDropDownList_SelectedIndexChanged" />
+                        <gnl:bDropDownList ID="DalDdl" runat="server" />
                         <gnl:bRadioButton ID="rblAnneYeni" runat="server" />
                         <gnl:bRadioButton ID="rblBabaYeni" runat="server" />
                         <gnl:bTextBox ID="txtAnneAdiYeni" runat="server" />
