@@ -24,7 +24,8 @@ CREATE TABLE IF NOT EXISTS GNL_OgrenciDetaylari (
   AksamServisAdresi VARCHAR(500) NULL,
   DinMuaf TINYINT(1) NOT NULL DEFAULT 0,
   YDMuaf TINYINT(1) NOT NULL DEFAULT 0,
-  ServisAksamID CHAR(36) NULL
+  ServisAksamID CHAR(36) NULL,
+  ServisGuncellemeTarihi DATETIME NULL
 );
 
 CREATE TABLE IF NOT EXISTS GNL_PotansiyelOgrenciler (
