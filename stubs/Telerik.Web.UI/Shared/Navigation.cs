@@ -191,6 +191,17 @@ namespace Telerik.Web.UI
 #endif
         protected virtual void OnTabClick(TabEventArgs e) { TabClick?.Invoke(this, e); }
 
+        // A tab with an ID in the markup is given to the field of that name of the page or control that holds the strip.
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            foreach (TabItem t in tabs.Where(t => !string.IsNullOrEmpty(t.ID)))
+            {
+                System.Reflection.FieldInfo field = TemplateControl?.GetType().GetField(t.ID, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
+                if (field != null && field.FieldType.IsInstanceOfType(t)) field.SetValue(TemplateControl, t);
+            }
+        }
+
         public override void DataBind()
         {
             base.DataBind();

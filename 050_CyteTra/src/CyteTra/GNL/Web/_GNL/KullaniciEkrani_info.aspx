@@ -1,19 +1,18 @@
 <%@ Page Language="C#" AutoEventWireup="true" MasterPageFile="~/Masters/Master.master" Inherits="_GNL_KullaniciEkrani_info" %>
 <%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>
 <%@ Register Assembly="CyteTra.GNL.UI.Web" Namespace="CyteTra.GNL.UI.Web" TagPrefix="b" %>
+<%@ Register Src="~/Component/KullaniciBilgi.ascx" TagPrefix="uc" TagName="KullaniciBilgi" %>
+<%@ Register Src="~/_GNL/_Mesajlar/GelenMesajlar.ascx" TagPrefix="uc" TagName="GelenMesajlar" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <asp:HiddenField ID="hdnKisiselTakvimZamanID" runat="server" />
     <asp:HiddenField ID="hdnKisiselTakvimID" runat="server" />
     <asp:Panel ID="pnlBilgiler" runat="server">
-        <%-- UserInfo1 (Component_KullaniciBilgi, the user box) is not placed: its Page_Load runs
-             "SELECT TOP 1 ..." and "... DATEADD(day, -1, GETDATE())", which MariaDB can't run. --%>
+        <uc:KullaniciBilgi ID="UserInfo1" runat="server" />
     </asp:Panel>
     <b:bPanel ID="mesajlarPnl" runat="server">
-        <%-- gelenMesajlar (_GNL/_Mesajlar/GelenMesajlar.ascx, the inbox) is not placed: its grid
-             reads GelenMesajlarDAL.FindByKisiId, whose SQL ends in "--and ...", which MariaDB
-             rejects (a comment needs a space after the dashes). --%>
+        <uc:GelenMesajlar ID="gelenMesajlar" runat="server" />
     </b:bPanel>
     <b:bPanel ID="pnlKisiselTakvim" runat="server">
         <telerik:RadScheduler ID="kisiselTakvim" runat="server" SelectedView="WeekView"
