@@ -1,0 +1,63 @@
+/*
+ * Issue 38, construct family "names, hints, TOP": jobs whose given SQL names tables and functions
+ * as dbo.X, reads WITH (NOLOCK), takes TOP 1 (also in an IN subquery) or ends in a "--comment",
+ * each through the first commit's DAL as the program calls it, on the seeded school.
+ */
+using System;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using CyteTra.GNL.Data;
+using CyteTra.MSG.Data;
+using CyteTra.MUH.Data;
+using CyteTra.POS.Data;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class GivenSqlNamesTests
+    {
+        private const string Yonetici = "5a1e0000-0000-4000-8000-000000000101";
+        private const string AhmetCelik = "5a1e0000-0000-4000-8000-000000000801";
+        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
+        private const string Fatura = "5a1e0000-0000-4000-8021-000000000901";
+
+        public GivenSqlNamesTests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        // The canteen card's last balance: SELECT TOP 1 ... WHERE HD.Tarih IN (SELECT TOP 1 ... FROM dbo.POS_Hareketler ...).
+        [Fact]
+        public void KantinKartiSonBakiye()
+        {
+            DataRow row = new HareketlerDAL().FindSonBakiye(AhmetCelik);
+            Assert.Equal(185m, Convert.ToDecimal(row["SonBakiye"]));
+        }
+
+        // The start page's inbox: its SQL ends in "--and RowNum ...".
+        [Fact]
+        public void GelenMesajlar()
+        {
+            DataSet ds = new GelenMesajlarDAL().FindByKisiId(Yonetici);
+            Assert.Equal(new[] { "Veli toplantısı" }, ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["Konu"].ToString()).ToArray());
+        }
+
+        // The school year's first and last term days: FROM GNL_DersYillari WITH (NOLOCK).
+        [Fact]
+        public void DersYiliDonemTarihleri()
+        {
+            DataRow row = new DersYiliDAL().GetDonem1BaslangicDonem2BitisByDersYiliID(DersYili);
+            Assert.Equal(new DateTime(2025, 9, 8), (DateTime)row["Donem1BaslangicTarihi"]);
+            Assert.Equal(new DateTime(2026, 6, 26), (DateTime)row["Donem2BitisTarihi"]);
+        }
+
+        // An invoice with its amount in words: dbo.FNC_MUH_YaziyaCevir(...) and dbo.GNL_OgrenciOkulBilgileri.
+        [Fact]
+        public void FaturaYaziyla()
+        {
+            DataSet ds = new Muh_FaturaBaslikDAL().getFaturaBaslikBySorgu("FB.FaturaBaslikID = '" + Fatura + "'");
+            Assert.Equal("DokuzBinTL", ds.Tables[0].Rows.Cast<DataRow>().Single()["Yaziyla"].ToString());
+        }
+    }
+}
