@@ -121,8 +121,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             }
             else
             {
-                // A text in the style read as a date or time.
-                Call(node, node.Collation, () => "CAST(STR_TO_DATE(" + Text(node.Parameter) + ", '" + format + "') AS " + CastType(type) + ")");
+                // A text in the style read as a date or time; a value that is a date already stays as it is.
+                Call(node, node.Collation, () => "CAST(IFNULL(STR_TO_DATE(" + Text(node.Parameter) + ", '" + format + "'), "
+                    + Text(node.Parameter) + ") AS " + CastType(type) + ")");
             }
         }
 
@@ -132,6 +133,13 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             if (done.Contains(node)) return;
             string type = ColumnType(node);
             if (type != null) Replace(node, type);
+        }
+
+        /// <summary>A select column written `alias = expression` becomes `expression AS alias`.</summary>
+        public override void Visit(SelectScalarExpression node)
+        {
+            if (node.ColumnName != null && node.ColumnName.StartOffset < node.Expression.StartOffset)
+                Replace(node, () => Text(node.Expression) + " AS " + Text(node.ColumnName));
         }
 
         /// <summary>A `+` chain that joins strings becomes one CONCAT (NULL if any operand is NULL, as `+` is).</summary>
