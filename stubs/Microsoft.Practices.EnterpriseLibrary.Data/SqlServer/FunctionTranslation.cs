@@ -28,6 +28,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         private static readonly HashSet<string> stringFunctions = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         { "LTRIM", "RTRIM", "UPPER", "LOWER", "SUBSTRING", "REPLACE", "STUFF", "REPLICATE", "DATENAME", "FORMAT", "NCHAR", "CHAR" };
 
+        /// <summary>Text columns the code joins with `+` and nothing else (the phone number's parts).</summary>
+        private static readonly HashSet<string> stringColumns = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "UlkeKodu", "AlanKodu", "Telefon" };
+
         private readonly HashSet<string> stringVariables = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         private readonly HashSet<TSqlFragment> done = new HashSet<TSqlFragment>();
 
@@ -119,6 +122,11 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                     ? "LEFT(DATE_FORMAT(" + Text(node.Parameter) + ", '" + format + "'), " + length + ")"
                     : "DATE_FORMAT(" + Text(node.Parameter) + ", '" + format + "')");
             }
+            else if (format.StartsWith("%H") && type.SqlDataTypeOption != SqlDataTypeOption.Time)
+            {
+                // A time of day read as a datetime falls on SQL Server's day 0, 1900-01-01.
+                Call(node, node.Collation, () => "TIMESTAMP('1900-01-01', STR_TO_DATE(" + Text(node.Parameter) + ", '" + format + "'))");
+            }
             else
             {
                 // A text in the style read as a date or time; a value that is a date already stays as it is.
@@ -146,6 +154,12 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         public override void Visit(BinaryExpression node)
         {
             if (done.Contains(node) || node.BinaryExpressionType != BinaryExpressionType.Add) return;
+            if (IsDateTime(node.FirstExpression) && node.SecondExpression is CastCall time && IsDateTime(time))
+            {
+                // datetime + datetime: the second is a time of day (SQL Server's day 0) added to the first.
+                Replace(node, () => "ADDTIME(" + Text(node.FirstExpression) + ", CAST(" + Text(time.Parameter) + " AS TIME))");
+                return;
+            }
             var operands = new List<ScalarExpression>();
             Flatten(node, operands);
             if (!operands.Any(IsString)) return;
@@ -163,6 +177,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             else operands.Add(expression);
         }
 
+        private static bool IsDateTime(ScalarExpression e) =>
+            e is CastCall cast && cast.DataType is SqlDataTypeReference type && type.SqlDataTypeOption == SqlDataTypeOption.DateTime;
+
         private bool IsString(ScalarExpression e)
         {
             switch (e)
@@ -173,6 +190,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                 case CastCall cast: return IsCharType(cast.DataType);
                 case ConvertCall convert: return IsCharType(convert.DataType);
                 case VariableReference variable: return stringVariables.Contains(variable.Name);
+                case ColumnReferenceExpression column: return column.MultiPartIdentifier != null && stringColumns.Contains(column.MultiPartIdentifier.Identifiers.Last().Value);
                 case CoalesceExpression coalesce: return coalesce.Expressions.Any(IsString);
                 case SearchedCaseExpression searched: return searched.WhenClauses.Any(w => IsString(w.ThenExpression)) || (searched.ElseExpression != null && IsString(searched.ElseExpression));
                 case SimpleCaseExpression simple: return simple.WhenClauses.Any(w => IsString(w.ThenExpression)) || (simple.ElseExpression != null && IsString(simple.ElseExpression));
