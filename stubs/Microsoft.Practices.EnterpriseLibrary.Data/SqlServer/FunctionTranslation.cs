@@ -10,19 +10,17 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
 {
     public sealed class FunctionTranslation : TranslationVisitor
     {
-        /// <summary>CONVERT's date styles: MariaDB's format and the length of the text it gives.</summary>
+        /// <summary>CONVERT's date styles the code uses, as MariaDB's date formats.</summary>
         private static readonly Dictionary<int, string> styles = new Dictionary<int, string>
         {
             { 102, "%Y.%m.%d" }, { 103, "%d/%m/%Y" }, { 104, "%d.%m.%Y" }, { 105, "%d-%m-%Y" }, { 108, "%H:%i:%s" },
             { 110, "%m-%d-%Y" }, { 112, "%Y%m%d" }, { 114, "%H:%i:%s:%f" }, { 120, "%Y-%m-%d %H:%i:%s" },
         };
 
-        /// <summary>DATEADD/DATEDIFF/DATEPART/DATENAME parts as MariaDB's interval units.</summary>
+        /// <summary>The DATEADD/DATEDIFF/DATEPART parts the code uses, as MariaDB's interval units.</summary>
         private static readonly Dictionary<string, string> units = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         {
-            { "d", "DAY" }, { "dd", "DAY" }, { "day", "DAY" }, { "hh", "HOUR" }, { "hour", "HOUR" }, { "mi", "MINUTE" }, { "n", "MINUTE" },
-            { "minute", "MINUTE" }, { "ss", "SECOND" }, { "s", "SECOND" }, { "second", "SECOND" }, { "m", "MONTH" }, { "mm", "MONTH" },
-            { "month", "MONTH" }, { "yy", "YEAR" }, { "yyyy", "YEAR" }, { "year", "YEAR" }, { "wk", "WEEK" }, { "ww", "WEEK" }, { "week", "WEEK" },
+            { "d", "DAY" }, { "dd", "DAY" }, { "day", "DAY" }, { "hh", "HOUR" }, { "hour", "HOUR" }, { "minute", "MINUTE" }, { "second", "SECOND" },
         };
 
         private static readonly HashSet<string> stringFunctions = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
@@ -60,6 +58,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                 case "STUFF": Call(node, () => "INSERT(" + Args(p) + ")"); break;
                 case "REPLICATE": Call(node, () => "REPEAT(" + Args(p) + ")"); break;
                 case "NCHAR": Call(node, () => "CONVERT(CHAR(" + Text(p[0]) + " USING ucs2) USING utf8mb4)"); break;
+                case "CHAR": Call(node, () => "CONVERT(CHAR(" + Text(p[0]) + " USING latin1) USING utf8mb4)"); break; // latin1 is cp1252
                 case "DB_NAME" when p.Count == 0: Call(node, () => "DATABASE()"); break;
                 case "ISNUMERIC":
                     Call(node, () => "(IFNULL(" + Text(p[0]) + ", '') REGEXP '^[[:space:]]*[-+]?([0-9]+[.]?[0-9]*|[.][0-9]+)([eE][-+]?[0-9]+)?[[:space:]]*$')");
@@ -75,9 +74,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                     Call(node, () => "TIMESTAMPDIFF(" + Unit(p[0]) + ", " + Text(p[1]) + ", " + Text(p[2]) + ")");
                     break;
                 case "DATEPART" when Unit(p[0]) != null: Call(node, () => "EXTRACT(" + Unit(p[0]) + " FROM " + Text(p[1]) + ")"); break;
-                case "DATENAME" when Source(p[0]).Equals("dw", StringComparison.OrdinalIgnoreCase) || Source(p[0]).Equals("weekday", StringComparison.OrdinalIgnoreCase):
-                    Call(node, () => "DAYNAME(" + Text(p[1]) + ")");
-                    break;
+                case "DATENAME" when Source(p[0]).Equals("dw", StringComparison.OrdinalIgnoreCase): Call(node, () => "DAYNAME(" + Text(p[1]) + ")"); break;
                 case "FORMAT" when p.Count == 2 && p[1] is StringLiteral format:
                     Call(node, () => "DATE_FORMAT(" + Text(p[0]) + ", '" + DotNetFormat(format.Value) + "')");
                     break;
@@ -140,7 +137,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         {
             if (done.Contains(node)) return;
             string type = ColumnType(node);
-            if (type != null) Replace(node, type);
+            if (type != null && type != Source(node)) Replace(node, type);
         }
 
         /// <summary>A select column written `alias = expression` becomes `expression AS alias`.</summary>
@@ -236,11 +233,10 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                 case SqlDataTypeOption.NVarChar: case SqlDataTypeOption.VarChar: case SqlDataTypeOption.NChar: case SqlDataTypeOption.Char:
                     string length = Length(type);
                     return length == "MAX" ? "CHAR" : "CHAR(" + (length ?? "30") + ")";
-                case SqlDataTypeOption.Int: case SqlDataTypeOption.BigInt: case SqlDataTypeOption.SmallInt: case SqlDataTypeOption.TinyInt: return "SIGNED";
+                case SqlDataTypeOption.Int: case SqlDataTypeOption.BigInt: return "SIGNED";
                 case SqlDataTypeOption.Bit: return "UNSIGNED";
                 case SqlDataTypeOption.UniqueIdentifier: return "CHAR(36)";
                 case SqlDataTypeOption.Float: return "DOUBLE";
-                case SqlDataTypeOption.Money: return "DECIMAL(19,4)";
                 case SqlDataTypeOption.DateTime: case SqlDataTypeOption.SmallDateTime: return "DATETIME";
                 default: return Source(type);
             }
@@ -254,12 +250,10 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                 case SqlDataTypeOption.NVarChar: case SqlDataTypeOption.VarChar:
                     string length = Length(type);
                     return length == "MAX" ? "LONGTEXT" : "VARCHAR(" + (length ?? "1") + ")";
-                case SqlDataTypeOption.NChar: case SqlDataTypeOption.Char: return "CHAR(" + (Length(type) ?? "1") + ")";
                 case SqlDataTypeOption.UniqueIdentifier: return "CHAR(36)";
                 case SqlDataTypeOption.Bit: return "TINYINT(1)";
                 case SqlDataTypeOption.DateTime: return "DATETIME(3)";
                 case SqlDataTypeOption.SmallDateTime: return "DATETIME";
-                case SqlDataTypeOption.Money: return "DECIMAL(19,4)";
                 case SqlDataTypeOption.Float: return "DOUBLE";
                 default: return null;
             }
@@ -272,8 +266,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             return (pattern.StartsWith("%") ? "" : "^") + body + (pattern.EndsWith("%") ? "" : "$");
         }
 
-        /// <summary>A .NET date format (FORMAT's) as DATE_FORMAT's.</summary>
-        private static string DotNetFormat(string format) => format.Replace("yyyy", "%Y").Replace("MM", "%m").Replace("dd", "%d")
-            .Replace("HH", "%H").Replace("mm", "%i").Replace("ss", "%s");
+        /// <summary>FORMAT's .NET time format as DATE_FORMAT's (the code formats hours and minutes).</summary>
+        private static string DotNetFormat(string format) => format.Replace("HH", "%H").Replace("mm", "%i");
     }
 }
