@@ -2,8 +2,10 @@
 // replacement that hands every call on to ADO.NET through the DbProviderFactory it is given.
 // Only the members that CyteTra calls are here.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using System.Linq;
 using Microsoft.Practices.EnterpriseLibrary.Data.SqlServer;
 
 namespace Microsoft.Practices.EnterpriseLibrary.Data
@@ -198,6 +200,34 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             AddLeftOutParameters(command);
         }
 
+        /// <summary>The result columns that SQL Server gives as int and MariaDB as BIGINT (COUNT), for a translated text command.</summary>
+        private static ISet<string> Int32Columns(DbCommand command)
+            => command.CommandType == CommandType.Text ? TSqlTranslator.TranslateCommand(command.CommandText).Int32Columns : null;
+
+        private static object Int32Scalar(DbCommand command)
+        {
+            object value = command.ExecuteScalar();
+            return value is long number && Int32Columns(command)?.Count > 0 ? (object)checked((int)number) : value;
+        }
+
+        /// <summary>Each such column of the filled tables becomes an int column with the same values.</summary>
+        private static void Int32Tables(DataSet dataSet, ISet<string> columns)
+        {
+            if (columns == null || columns.Count == 0) return;
+            foreach (DataTable table in dataSet.Tables)
+                foreach (DataColumn old in table.Columns.Cast<DataColumn>().Where(c => columns.Contains(c.ColumnName) && c.DataType == typeof(long)).ToList())
+                {
+                    var column = new DataColumn(old.ColumnName + "#int", typeof(int));
+                    table.Columns.Add(column);
+                    foreach (DataRow row in table.Rows) row[column] = row[old] is long number ? (object)checked((int)number) : DBNull.Value;
+                    int ordinal = old.Ordinal;
+                    table.Columns.Remove(old);
+                    column.ColumnName = old.ColumnName;
+                    column.SetOrdinal(ordinal);
+                    table.AcceptChanges();
+                }
+        }
+
         // ---- running ----
         private T Run<T>(DbCommand command, DbTransaction transaction, Func<DbCommand, T> action)
         {
@@ -224,8 +254,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         public int ExecuteNonQuery(string storedProcedureName, params object[] parameterValues) => ExecuteNonQuery(GetStoredProcCommand(storedProcedureName, parameterValues));
         public int ExecuteNonQuery(DbTransaction transaction, string storedProcedureName, params object[] parameterValues) => ExecuteNonQuery(GetStoredProcCommand(storedProcedureName, parameterValues), transaction);
 
-        public object ExecuteScalar(DbCommand command) => Run(command, null, c => c.ExecuteScalar());
-        public object ExecuteScalar(DbCommand command, DbTransaction transaction) => Run(command, transaction, c => c.ExecuteScalar());
+        public object ExecuteScalar(DbCommand command) => Run(command, null, Int32Scalar);
+        public object ExecuteScalar(DbCommand command, DbTransaction transaction) => Run(command, transaction, Int32Scalar);
         public object ExecuteScalar(CommandType commandType, string commandText) => ExecuteScalar(CreateCommand(commandType, commandText));
         public object ExecuteScalar(DbTransaction transaction, CommandType commandType, string commandText) => ExecuteScalar(CreateCommand(commandType, commandText), transaction);
         public object ExecuteScalar(string storedProcedureName, params object[] parameterValues) => ExecuteScalar(GetStoredProcCommand(storedProcedureName, parameterValues));
@@ -261,7 +291,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                     string systemName = "Table";
                     for (int i = 0; i < tableNames.Length; i++)
                         adapter.TableMappings.Add(i == 0 ? systemName : systemName + i, tableNames[i]);
-                    return adapter.Fill(dataSet);
+                    int rows = adapter.Fill(dataSet);
+                    Int32Tables(dataSet, Int32Columns(c));
+                    return rows;
                 }
             });
         }

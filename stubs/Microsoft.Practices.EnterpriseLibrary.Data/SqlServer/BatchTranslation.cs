@@ -1,0 +1,237 @@
+// The SQL Server stand-in's family "batches and control flow": several statements in one text become
+// ';'-separated statements; a text with T-SQL variables or control flow (DECLARE, SET, SELECT @x = ...,
+// IF/ELSE, BEGIN...END, WHILE, BREAK/CONTINUE, PRINT, BEGIN TRAN/COMMIT) becomes one MariaDB compound
+// statement (BEGIN NOT ATOMIC ... END) with its DECLAREs at its head; local variables are named `@x`
+// (a quoted identifier, so MySqlConnector doesn't take them for command parameters); #temp tables and
+// table variables become TEMPORARY tables; MERGE, SCOPE_IDENTITY()/@@IDENTITY and @@ROWCOUNT become
+// MariaDB's forms; and the result columns that SQL Server gives as int (COUNT) are recorded.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
+
+namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
+{
+    public sealed class BatchTranslation : TranslationVisitor
+    {
+        private readonly HashSet<string> locals = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        private readonly List<DeclareVariableElement> declared = new List<DeclareVariableElement>();
+        private readonly Stack<string> loops = new Stack<string>();
+        private bool compound;
+
+        internal override void Begin(TSqlFragment script)
+        {
+            var statements = ((TSqlScript)script).Batches.SelectMany(b => b.Statements).ToList();
+            if (statements.Count == 0) return;
+            var finder = new Finder();
+            script.Accept(finder);
+            compound = finder.Compound;
+            foreach (DeclareVariableStatement d in finder.Declares)
+                foreach (DeclareVariableElement e in d.Declarations) { locals.Add(e.VariableName.Value); declared.Add(e); }
+            foreach (DeclareTableVariableStatement t in finder.Tables) locals.Add(t.Body.VariableName.Value);
+            if (statements.Count > 1 || compound || finder.Temporary) Terminate(statements);
+            if (!compound) return;
+            int start = statements[0].StartOffset, end = statements.Last().StartOffset + statements.Last().FragmentLength;
+            Replace(start, end, () => "BEGIN NOT ATOMIC\n"
+                + string.Concat(declared.Select(e => "DECLARE `" + e.VariableName.Value + "` " + Text(e.DataType) + ";\n"))
+                + Rewriter.Render(start, end) + "\nEND", 2);
+        }
+
+        /// <summary>Each statement of a list ends with ';' (one that renders empty is left out).</summary>
+        private void Terminate(IEnumerable<TSqlStatement> statements)
+        {
+            foreach (TSqlStatement statement in statements)
+                Replace(statement, () =>
+                {
+                    string text = Text(statement).Trim().TrimEnd(';').TrimEnd();
+                    return text.Length == 0 ? "" : Before(statement) + text + ";";
+                }, 1);
+        }
+
+        /// <summary>A temporary table is dropped first, so a pooled connection that made it before takes the text again.</summary>
+        private static string Before(TSqlStatement statement)
+        {
+            SchemaObjectName name = (statement as CreateTableStatement)?.SchemaObjectName ?? (statement as SelectStatement)?.Into;
+            if (name != null && IsTemporary(name))
+                return "DROP TEMPORARY TABLE IF EXISTS " + Quote(name.BaseIdentifier.Value) + "; "
+                    + (statement is SelectStatement ? "CREATE TEMPORARY TABLE " + Quote(name.BaseIdentifier.Value) + " AS " : "");
+            if (statement is DeclareTableVariableStatement table)
+                return "DROP TEMPORARY TABLE IF EXISTS " + Quote(table.Body.VariableName.Value) + "; ";
+            return "";
+        }
+
+        private static bool IsTemporary(SchemaObjectName name) => name?.BaseIdentifier != null && name.BaseIdentifier.Value.StartsWith("#");
+        private static string Quote(string name) => "`" + name + "`";
+
+        // ---- variables ----
+        public override void ExplicitVisit(VariableReference node)
+        {
+            if (locals.Contains(node.Name)) Replace(node, Quote(locals.First(l => string.Equals(l, node.Name, StringComparison.OrdinalIgnoreCase))));
+        }
+
+        public override void ExplicitVisit(DeclareVariableStatement node)
+        {
+            base.ExplicitVisit(node);
+            Replace(node, () => string.Join("; ", node.Declarations.Where(e => e.Value != null).Select(e => "SET " + Quote(e.VariableName.Value) + " = " + Text(e.Value))));
+        }
+
+        public override void ExplicitVisit(DeclareTableVariableStatement node)
+        {
+            base.ExplicitVisit(node);
+            Replace(node, () => "CREATE TEMPORARY TABLE " + Quote(node.Body.VariableName.Value) + " (" + Text(node.Body.Definition) + ")");
+        }
+
+        public override void ExplicitVisit(SetVariableStatement node)
+        {
+            base.ExplicitVisit(node);
+            if (node.AssignmentKind != AssignmentKind.Equals)
+                Replace(node, () => "SET " + Text(node.Variable) + " = " + Text(node.Variable) + " " + Operator(node.AssignmentKind) + " (" + Text(node.Expression) + ")");
+        }
+
+        private static string Operator(AssignmentKind kind) => kind == AssignmentKind.AddEquals ? "+" : kind == AssignmentKind.SubtractEquals ? "-" : kind == AssignmentKind.MultiplyEquals ? "*" : "/";
+
+        /// <summary>SELECT @a = x, @b = y [FROM ...] -> SET / SELECT x, y INTO `@a`, `@b` FROM ... (T-SQL keeps the values when no row comes, and takes one row of many).</summary>
+        public override void ExplicitVisit(QuerySpecification node)
+        {
+            base.ExplicitVisit(node);
+            var sets = node.SelectElements.OfType<SelectSetVariable>().ToList();
+            if (sets.Count == 0) return;
+            if (node.FromClause == null)
+                Replace(node, () => string.Join("; ", sets.Select(s => "SET " + Text(s.Variable) + " = " + Text(s.Expression))));
+            else
+            {
+                TSqlFragment last = node.SelectElements.Last();
+                Replace(sets[0].StartOffset, last.StartOffset + last.FragmentLength, () =>
+                    string.Join(", ", sets.Select(s => Text(s.Expression))) + " INTO " + string.Join(", ", sets.Select(s => Text(s.Variable))));
+                if (node.TopRowFilter == null && node.OrderByClause == null)
+                    Replace(node, () => Text(node) + " LIMIT 1");
+            }
+        }
+
+        // ---- control flow ----
+        public override void ExplicitVisit(IfStatement node)
+        {
+            base.ExplicitVisit(node);
+            Terminate(new[] { node.ThenStatement, node.ElseStatement }.Where(s => s != null));
+            Replace(node, () => "IF " + Between(node, node.ThenStatement) + " THEN " + Text(node.ThenStatement)
+                + (node.ElseStatement != null ? " ELSE " + Text(node.ElseStatement) : "") + " END IF");
+        }
+
+        /// <summary>The condition: the text after the statement's keyword up to the statement it runs.</summary>
+        private string Between(TSqlStatement node, TSqlStatement body) => Rewriter.Render(node.ScriptTokenStream[node.FirstTokenIndex + 1].Offset, body.StartOffset).Trim();
+
+        public override void ExplicitVisit(BeginEndBlockStatement node)
+        {
+            base.ExplicitVisit(node);
+            Terminate(node.StatementList.Statements);
+            if (node.StatementList.Statements.Count == 0) Replace(node, "BEGIN END");
+        }
+
+        public override void ExplicitVisit(WhileStatement node)
+        {
+            string label = "loop" + (loops.Count + 1) + "_" + node.StartOffset;
+            loops.Push(label);
+            base.ExplicitVisit(node);
+            loops.Pop();
+            Terminate(new[] { node.Statement });
+            Replace(node, () => label + ": WHILE " + Between(node, node.Statement) + " DO " + Text(node.Statement) + " END WHILE " + label);
+        }
+
+        public override void ExplicitVisit(BreakStatement node) { if (loops.Count > 0) Replace(node, "LEAVE " + loops.Peek()); }
+        public override void ExplicitVisit(ContinueStatement node) { if (loops.Count > 0) Replace(node, "ITERATE " + loops.Peek()); }
+        public override void ExplicitVisit(PrintStatement node) => Replace(node, "DO 0");
+        public override void ExplicitVisit(BeginTransactionStatement node) => Replace(node, "START TRANSACTION");
+        public override void ExplicitVisit(CommitTransactionStatement node) => Replace(node, "COMMIT");
+        public override void ExplicitVisit(RollbackTransactionStatement node) => Replace(node, "ROLLBACK");
+
+        // ---- temporary tables ----
+        public override void ExplicitVisit(SchemaObjectName node)
+        {
+            if (IsTemporary(node)) Replace(node, Quote(node.BaseIdentifier.Value));
+        }
+
+        public override void ExplicitVisit(CreateTableStatement node)
+        {
+            base.ExplicitVisit(node);
+            if (IsTemporary(node.SchemaObjectName)) Replace(node.StartOffset, node.SchemaObjectName.StartOffset, () => "CREATE TEMPORARY TABLE ");
+        }
+
+        public override void ExplicitVisit(DropTableStatement node)
+        {
+            base.ExplicitVisit(node);
+            if (node.Objects.All(IsTemporary)) Replace(node.StartOffset, node.Objects[0].StartOffset, () => "DROP TEMPORARY TABLE " + (node.IsIfExists ? "IF EXISTS " : ""));
+        }
+
+        /// <summary>T-SQL's "alias = expression" column -> "expression AS alias".</summary>
+        public override void ExplicitVisit(SelectScalarExpression node)
+        {
+            base.ExplicitVisit(node);
+            if (node.ColumnName != null && node.ColumnName.StartOffset < node.Expression.StartOffset)
+                Replace(node, () => Text(node.Expression) + " AS " + Text(node.ColumnName));
+        }
+
+        public override void ExplicitVisit(SelectStatement node)
+        {
+            base.ExplicitVisit(node);
+            if (IsTemporary(node.Into))
+            {
+                // "INTO #t" goes; Before() puts CREATE TEMPORARY TABLE `#t` AS in front of the statement.
+                int into = node.Into.FirstTokenIndex - 1;
+                while (node.ScriptTokenStream[into].TokenType != TSqlTokenType.Into) into--;
+                Replace(node.ScriptTokenStream[into].Offset, node.Into.StartOffset + node.Into.FragmentLength, () => " ");
+            }
+            Int32Columns(node.QueryExpression as QuerySpecification);
+        }
+
+        // ---- identity and row counts ----
+        public override void ExplicitVisit(GlobalVariableExpression node)
+        {
+            if (string.Equals(node.Name, "@@ROWCOUNT", StringComparison.OrdinalIgnoreCase)) Replace(node, "ROW_COUNT()");
+            else if (string.Equals(node.Name, "@@IDENTITY", StringComparison.OrdinalIgnoreCase)) Replace(node, "LAST_INSERT_ID()");
+        }
+
+        public override void ExplicitVisit(FunctionCall node)
+        {
+            base.ExplicitVisit(node);
+            if (string.Equals(node.FunctionName.Value, "SCOPE_IDENTITY", StringComparison.OrdinalIgnoreCase)) Replace(node, "LAST_INSERT_ID()");
+        }
+
+        /// <summary>COUNT(...) is int in SQL Server, BIGINT in MariaDB: its column (by alias, else by its text) is recorded.</summary>
+        private void Int32Columns(QuerySpecification query)
+        {
+            if (query == null) return;
+            foreach (SelectScalarExpression column in query.SelectElements.OfType<SelectScalarExpression>())
+                if (IsCount(column.Expression))
+                    Result.Int32Columns.Add(column.ColumnName?.Value ?? Source(column.Expression));
+        }
+
+        private static bool IsCount(ScalarExpression expression)
+        {
+            while (expression is ParenthesisExpression p) expression = p.Expression;
+            if (expression is ScalarSubquery sub) return (sub.QueryExpression as QuerySpecification)?.SelectElements.FirstOrDefault() is SelectScalarExpression c && IsCount(c.Expression);
+            var call = expression as FunctionCall;
+            if (call == null) return false;
+            string name = call.FunctionName.Value.ToUpperInvariant();
+            return name == "COUNT" || (name == "ISNULL" || name == "COALESCE") && call.Parameters.Count > 0 && IsCount(call.Parameters[0]);
+        }
+
+        /// <summary>What the whole text holds: whether it needs a compound statement, its DECLAREs, temporary tables.</summary>
+        private sealed class Finder : TSqlFragmentVisitor
+        {
+            public bool Compound, Temporary;
+            public readonly List<DeclareVariableStatement> Declares = new List<DeclareVariableStatement>();
+            public readonly List<DeclareTableVariableStatement> Tables = new List<DeclareTableVariableStatement>();
+
+            public override void Visit(DeclareVariableStatement node) { Compound = true; Declares.Add(node); }
+            public override void Visit(DeclareTableVariableStatement node) { Compound = true; Tables.Add(node); }
+            public override void Visit(SetVariableStatement node) => Compound = true;
+            public override void Visit(SelectSetVariable node) => Compound = true;
+            public override void Visit(IfStatement node) => Compound = true;
+            public override void Visit(WhileStatement node) => Compound = true;
+            public override void Visit(BeginEndBlockStatement node) => Compound = true;
+            public override void Visit(PrintStatement node) => Compound = true;
+            public override void Visit(TransactionStatement node) => Compound = true;
+            public override void Visit(SchemaObjectName node) => Temporary |= IsTemporary(node);
+        }
+    }
+}
