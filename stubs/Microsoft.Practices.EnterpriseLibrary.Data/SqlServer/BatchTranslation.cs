@@ -29,11 +29,15 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             foreach (DeclareVariableStatement d in finder.Declares)
                 foreach (DeclareVariableElement e in d.Declarations) { locals.Add(e.VariableName.Value); declared.Add(e); }
             foreach (DeclareTableVariableStatement t in finder.Tables) locals.Add(t.Body.VariableName.Value);
+            // A command parameter that the text assigns becomes a local that starts with the parameter's value.
+            var parameters = finder.Assigned.Where(n => !locals.Contains(n)).Distinct(StringComparer.OrdinalIgnoreCase).ToList();
+            locals.UnionWith(parameters);
             if (statements.Count > 1 || compound || finder.Temporary) Terminate(statements);
             if (!compound) return;
             int start = statements[0].StartOffset, end = statements.Last().StartOffset + statements.Last().FragmentLength;
             Replace(start, end, () => "BEGIN NOT ATOMIC\n"
                 + string.Concat(declared.Select(e => "DECLARE `" + e.VariableName.Value + "` " + Text(e.DataType) + ";\n"))
+                + string.Concat(parameters.Select(n => "DECLARE `" + n + "` TEXT DEFAULT " + n + ";\n"))
                 + Rewriter.Render(start, end) + "\nEND", 2);
         }
 
@@ -224,8 +228,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
 
             public override void Visit(DeclareVariableStatement node) { Compound = true; Declares.Add(node); }
             public override void Visit(DeclareTableVariableStatement node) { Compound = true; Tables.Add(node); }
-            public override void Visit(SetVariableStatement node) => Compound = true;
-            public override void Visit(SelectSetVariable node) => Compound = true;
+            public readonly List<string> Assigned = new List<string>();
+            public override void Visit(SetVariableStatement node) { Compound = true; Assigned.Add(node.Variable.Name); }
+            public override void Visit(SelectSetVariable node) { Compound = true; Assigned.Add(node.Variable.Name); }
             public override void Visit(IfStatement node) => Compound = true;
             public override void Visit(WhileStatement node) => Compound = true;
             public override void Visit(BeginEndBlockStatement node) => Compound = true;
