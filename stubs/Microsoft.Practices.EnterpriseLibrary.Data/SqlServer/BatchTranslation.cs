@@ -149,9 +149,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         public override void ExplicitVisit(RollbackTransactionStatement node) => Replace(node, "ROLLBACK");
 
         // ---- temporary tables ----
-        public override void ExplicitVisit(SchemaObjectName node)
+        public override void ExplicitVisit(Identifier node)
         {
-            if (IsTemporary(node)) Replace(node, Quote(node.BaseIdentifier.Value));
+            if (node.Value.StartsWith("#")) Replace(node, Quote(node.Value));
         }
 
         public override void ExplicitVisit(CreateTableStatement node)
@@ -185,6 +185,17 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                 Replace(node.ScriptTokenStream[into].Offset, node.Into.StartOffset + node.Into.FragmentLength, () => " ");
             }
             Int32Columns(node.QueryExpression as QuerySpecification);
+        }
+
+        /// <summary>EXEC proc a, b -> CALL proc(a, b) (under its MariaDB name); the system procedures (sp_...) pass.</summary>
+        public override void ExplicitVisit(ExecuteStatement node)
+        {
+            base.ExplicitVisit(node);
+            var procedure = node.ExecuteSpecification.ExecutableEntity as ExecutableProcedureReference;
+            SchemaObjectName name = procedure?.ProcedureReference?.ProcedureReference?.Name;
+            if (name == null || name.BaseIdentifier.Value.StartsWith("sp_", StringComparison.OrdinalIgnoreCase) || node.ExecuteSpecification.Variable != null
+                || procedure.Parameters.Any(p => p.Variable != null)) return;
+            Replace(node, () => "CALL " + TSqlTranslator.ProcedureName(Text(name)) + "(" + string.Join(", ", procedure.Parameters.Select(p => Text(p.ParameterValue))) + ")");
         }
 
         // ---- identity and row counts ----
