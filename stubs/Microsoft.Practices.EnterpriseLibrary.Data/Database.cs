@@ -228,6 +228,51 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                 }
         }
 
+        /// <summary>A reader that gives those columns' BIGINT values as int.</summary>
+        private sealed class Int32Reader : DbDataReader
+        {
+            private readonly DbDataReader reader;
+            private readonly ISet<string> columns;
+            private Int32Reader(DbDataReader reader, ISet<string> columns) { this.reader = reader; this.columns = columns; }
+            public static IDataReader Wrap(DbCommand command, DbDataReader reader)
+                => Int32Columns(command)?.Count > 0 ? new Int32Reader(reader, Int32Columns(command)) : (IDataReader)reader;
+            private bool Int32(int i) => reader.GetFieldType(i) == typeof(long) && columns.Contains(reader.GetName(i));
+            public override object GetValue(int i) => Int32(i) && reader.GetValue(i) is long number ? checked((int)number) : reader.GetValue(i);
+            public override object this[int i] => GetValue(i);
+            public override object this[string name] => GetValue(reader.GetOrdinal(name));
+            public override int GetValues(object[] values) { int n = Math.Min(values.Length, FieldCount); for (int i = 0; i < n; i++) values[i] = GetValue(i); return n; }
+            public override Type GetFieldType(int i) => Int32(i) ? typeof(int) : reader.GetFieldType(i);
+            public override int GetInt32(int i) => Int32(i) ? checked((int)reader.GetInt64(i)) : reader.GetInt32(i);
+            public override int Depth => reader.Depth;
+            public override int FieldCount => reader.FieldCount;
+            public override bool HasRows => reader.HasRows;
+            public override bool IsClosed => reader.IsClosed;
+            public override int RecordsAffected => reader.RecordsAffected;
+            public override bool GetBoolean(int i) => reader.GetBoolean(i);
+            public override byte GetByte(int i) => reader.GetByte(i);
+            public override long GetBytes(int i, long offset, byte[] buffer, int at, int length) => reader.GetBytes(i, offset, buffer, at, length);
+            public override char GetChar(int i) => reader.GetChar(i);
+            public override long GetChars(int i, long offset, char[] buffer, int at, int length) => reader.GetChars(i, offset, buffer, at, length);
+            public override string GetDataTypeName(int i) => reader.GetDataTypeName(i);
+            public override DateTime GetDateTime(int i) => reader.GetDateTime(i);
+            public override decimal GetDecimal(int i) => reader.GetDecimal(i);
+            public override double GetDouble(int i) => reader.GetDouble(i);
+            public override System.Collections.IEnumerator GetEnumerator() => new DbEnumerator(this);
+            public override float GetFloat(int i) => reader.GetFloat(i);
+            public override Guid GetGuid(int i) => reader.GetGuid(i);
+            public override short GetInt16(int i) => reader.GetInt16(i);
+            public override long GetInt64(int i) => reader.GetInt64(i);
+            public override string GetName(int i) => reader.GetName(i);
+            public override int GetOrdinal(string name) => reader.GetOrdinal(name);
+            public override string GetString(int i) => reader.GetString(i);
+            public override DataTable GetSchemaTable() => reader.GetSchemaTable();
+            public override bool IsDBNull(int i) => reader.IsDBNull(i);
+            public override bool NextResult() => reader.NextResult();
+            public override bool Read() => reader.Read();
+            public override void Close() => reader.Close();
+            protected override void Dispose(bool disposing) { if (disposing) reader.Dispose(); base.Dispose(disposing); }
+        }
+
         // ---- running ----
         private T Run<T>(DbCommand command, DbTransaction transaction, Func<DbCommand, T> action)
         {
@@ -267,10 +312,10 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             DbConnection connection = CreateConnection();
             connection.Open();
             command.Connection = connection;
-            try { Prepare(command); return command.ExecuteReader(CommandBehavior.CloseConnection); }
+            try { Prepare(command); return Int32Reader.Wrap(command, command.ExecuteReader(CommandBehavior.CloseConnection)); }
             catch { connection.Close(); throw; }
         }
-        public IDataReader ExecuteReader(DbCommand command, DbTransaction transaction) => Run(command, transaction, c => (IDataReader)c.ExecuteReader());
+        public IDataReader ExecuteReader(DbCommand command, DbTransaction transaction) => Run(command, transaction, c => Int32Reader.Wrap(c, c.ExecuteReader()));
         public IDataReader ExecuteReader(CommandType commandType, string commandText) => ExecuteReader(CreateCommand(commandType, commandText));
         public IDataReader ExecuteReader(DbTransaction transaction, CommandType commandType, string commandText) => ExecuteReader(CreateCommand(commandType, commandText), transaction);
         public IDataReader ExecuteReader(string storedProcedureName, params object[] parameterValues) => ExecuteReader(GetStoredProcCommand(storedProcedureName, parameterValues));
