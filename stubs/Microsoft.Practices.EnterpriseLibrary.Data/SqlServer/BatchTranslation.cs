@@ -3,8 +3,8 @@
 // IF/ELSE, BEGIN...END, WHILE, BREAK/CONTINUE, PRINT, BEGIN TRAN/COMMIT) becomes one MariaDB compound
 // statement (BEGIN NOT ATOMIC ... END) with its DECLAREs at its head; local variables are named `@x`
 // (a quoted identifier, so MySqlConnector doesn't take them for command parameters); #temp tables and
-// table variables become TEMPORARY tables; MERGE, SCOPE_IDENTITY()/@@IDENTITY and @@ROWCOUNT become
-// MariaDB's forms; and the result columns that SQL Server gives as int (COUNT) are recorded.
+// table variables become TEMPORARY tables; EXEC, MERGE, SCOPE_IDENTITY()/@@IDENTITY and @@ROWCOUNT
+// become MariaDB's forms; and the result columns that SQL Server gives as int (COUNT) are recorded.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -166,14 +166,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             if (node.Objects.All(IsTemporary)) Replace(node.StartOffset, node.Objects[0].StartOffset, () => "DROP TEMPORARY TABLE " + (node.IsIfExists ? "IF EXISTS " : ""));
         }
 
-        /// <summary>T-SQL's "alias = expression" column -> "expression AS alias".</summary>
-        public override void ExplicitVisit(SelectScalarExpression node)
-        {
-            base.ExplicitVisit(node);
-            if (node.ColumnName != null && node.ColumnName.StartOffset < node.Expression.StartOffset)
-                Replace(node, () => Text(node.Expression) + " AS " + Text(node.ColumnName));
-        }
-
         public override void ExplicitVisit(SelectStatement node)
         {
             base.ExplicitVisit(node);
@@ -196,6 +188,41 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             if (name == null || name.BaseIdentifier.Value.StartsWith("sp_", StringComparison.OrdinalIgnoreCase) || node.ExecuteSpecification.Variable != null
                 || procedure.Parameters.Any(p => p.Variable != null)) return;
             Replace(node, () => "CALL " + TSqlTranslator.ProcedureName(Text(name)) + "(" + string.Join(", ", procedure.Parameters.Select(p => p.ParameterValue is IdentifierLiteral word ? "'" + word.Value + "'" : Text(p.ParameterValue))) + ")");
+        }
+
+        /// <summary>
+        /// MERGE t USING s ON c WHEN MATCHED THEN UPDATE SET x = v WHEN NOT MATCHED THEN INSERT (...) VALUES (...)
+        /// -> UPDATE t JOIN s ON c SET t.x = v; INSERT INTO t (...) SELECT ... FROM s WHERE NOT EXISTS (SELECT 1 FROM t WHERE c).
+        /// </summary>
+        public override void ExplicitVisit(MergeStatement node)
+        {
+            base.ExplicitVisit(node);
+            MergeSpecification merge = node.MergeSpecification;
+            var target = (NamedTableReference)merge.Target;
+            string alias = merge.TableAlias?.Value ?? target.Alias?.Value ?? target.SchemaObject.BaseIdentifier.Value;
+            var update = merge.ActionClauses.Select(a => a.Action).OfType<UpdateMergeAction>().FirstOrDefault();
+            var insert = merge.ActionClauses.Select(a => a.Action).OfType<InsertMergeAction>().FirstOrDefault();
+            Replace(node, () =>
+            {
+                string table = Text(target.SchemaObject) + " AS " + alias, source = MergeSource(merge.TableReference), on = Text(merge.SearchCondition);
+                var statements = new List<string>();
+                if (update != null)
+                    statements.Add("UPDATE " + table + " JOIN " + source + " ON " + on + " SET " + string.Join(", ", update.SetClauses.OfType<AssignmentSetClause>()
+                        .Select(c => alias + "." + c.Column.MultiPartIdentifier.Identifiers.Last().Value + " = " + Text(c.NewValue))));
+                if (insert != null)
+                    statements.Add("INSERT INTO " + Text(target.SchemaObject) + " (" + string.Join(", ", insert.Columns.Select(c => c.MultiPartIdentifier.Identifiers.Last().Value))
+                        + ") SELECT " + string.Join(", ", ((ValuesInsertSource)insert.Source).RowValues[0].ColumnValues.Select(Text))
+                        + " FROM " + source + " WHERE NOT EXISTS (SELECT 1 FROM " + table + " WHERE " + on + ")");
+                return string.Join(";\n", statements);
+            });
+        }
+
+        /// <summary>A MERGE's source: a derived table as it is, one row of VALUES as a SELECT of named values.</summary>
+        private string MergeSource(TableReference source)
+        {
+            if (!(source is InlineDerivedTable values)) return Text(source);
+            var row = values.RowValues[0].ColumnValues;
+            return "(SELECT " + string.Join(", ", row.Select((v, i) => Text(v) + " AS " + values.Columns[i].Value)) + ") AS " + values.Alias.Value;
         }
 
         // ---- identity and row counts ----
