@@ -40,6 +40,11 @@ CREATE FUNCTION FN_GNL_Bit(Deger BIGINT) RETURNS TINYINT(1) DETERMINISTIC RETURN
 CREATE FUNCTION FN_GNL_XmlMetin(Metin LONGTEXT) RETURNS LONGTEXT CHARSET utf8mb4 COLLATE utf8mb4_general_ci DETERMINISTIC
 RETURN REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(Metin, '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&#39;', ''''), '&amp;', '&') //
 
+-- FN_GNL_XmlDeger: the value at a path built per row (the SQL Server stand-in reads the i-th node of page XML
+-- as /descendant::Name[i]); in a query MariaDB's ExtractValue takes only a constant path, a parameter counts as one.
+CREATE FUNCTION FN_GNL_XmlDeger(Xml LONGTEXT, Yol VARCHAR(500)) RETURNS LONGTEXT CHARSET utf8mb4 COLLATE utf8mb4_general_ci DETERMINISTIC
+RETURN ExtractValue(Xml, Yol) //
+
 -- save: inserts the school (a new key when none is given) or updates it; the key goes back.
 -- forCevrim (only save(entity, tr, true) sends it) changes nothing here.
 CREATE PROCEDURE PRC_GNL_Okul_Save(INOUT OkulID CHAR(36), IN KurumID CHAR(36), IN KurumTurID INT, IN AlriniaKurumTurID INT,
