@@ -42,6 +42,7 @@ RETURN REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(Metin, '&lt;', '<'), '&gt
 
 -- FN_GNL_XmlDeger: the value at a path built per row (the SQL Server stand-in reads the i-th node of page XML
 -- as /descendant::Name[i]); in a query MariaDB's ExtractValue takes only a constant path, a parameter counts as one.
+-- The collation of FN_GNL_XmlMetin.
 CREATE FUNCTION FN_GNL_XmlDeger(Xml LONGTEXT, Yol VARCHAR(500)) RETURNS LONGTEXT CHARSET utf8mb4 COLLATE utf8mb4_general_ci DETERMINISTIC
 RETURN ExtractValue(Xml, Yol) //
 

@@ -146,13 +146,18 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             string name = type.Split('(')[0].Trim().ToLowerInvariant();
             switch (name)
             {
-                case "uniqueidentifier": return "CAST(NULLIF(" + value + ", '') AS CHAR(36))";
+                // Keys in the tables' collation, so they compare with their columns.
+                case "uniqueidentifier": return "CAST(NULLIF(" + value + ", '') AS CHAR(36) CHARACTER SET utf8mb4) COLLATE utf8mb4_turkish_ci";
                 case "int": case "bigint": case "smallint": case "tinyint": case "bit": return "CAST(NULLIF(" + value + ", '') AS SIGNED)";
                 case "decimal": case "numeric": case "money": case "float": case "real":
                     // The pages write numbers with the Turkish decimal comma.
                     return "CAST(REPLACE(NULLIF(" + value + ", ''), ',', '.') AS " + (name == "float" || name == "real" ? "DOUBLE" : "DECIMAL" + (type.Contains("(") ? type.Substring(type.IndexOf('(')) : "(19,4)")) + ")";
                 case "date": case "datetime": case "smalldatetime": return "CAST(NULLIF(" + value + ", '') AS DATETIME)";
-                default: return "FN_GNL_XmlMetin(" + value + ")";
+                default:
+                    // Text cut to the type's length, e.g. VARCHAR(3).
+                    int length;
+                    string text = "FN_GNL_XmlMetin(" + value + ")";
+                    return int.TryParse(type.Split('(', ')').ElementAtOrDefault(1), out length) ? "LEFT(" + text + ", " + length + ")" : text;
             }
         }
     }
