@@ -66,6 +66,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             if (cast.DataType is XmlDataTypeReference) Replace(cast, () => Text(cast.Parameter));
         }
 
+        // DECLARE @x XML: the XML's text.
+        public override void Visit(XmlDataTypeReference type) => Replace(type, "LONGTEXT");
+
         public override void Visit(ExecuteSpecification exec)
         {
             var procedure = exec.ExecutableEntity as ExecutableProcedureReference;
