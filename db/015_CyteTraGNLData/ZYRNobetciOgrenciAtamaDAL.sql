@@ -42,4 +42,10 @@ BEGIN
     ORDER BY K.Adi, K.Soyadi;
 END //
 
+-- GetActiveLokasyonlar: the active places (ZYR_Lokasyon), the columns of the duty table.
+CREATE PROCEDURE sp_GetActiveLokasyonlar()
+BEGIN
+  SELECT L.LokasyonID, L.LokasyonAdi FROM ZYR_Lokasyon L WHERE L.Aktiflik = 1 ORDER BY L.LokasyonAdi;
+END //
+
 DELIMITER ;
