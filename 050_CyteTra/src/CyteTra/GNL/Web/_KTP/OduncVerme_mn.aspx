@@ -7,7 +7,18 @@
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <uc:Component_Kisi_Foto ID="KisiFotograf" runat="server" />
     <uc:Component_Yayin_YayinFoto ID="YayinFotograf" runat="server" />
-    <gnl:bGrid ID="OdunclerGrid" runat="server" OnNeedDataSource="OdunclerGrid_NeedDataSource" OnItemCommand="OdunclerGrid_ItemCommand" />
+    <gnl:bGrid ID="OdunclerGrid" runat="server" OnNeedDataSource="OdunclerGrid_NeedDataSource" OnItemCommand="OdunclerGrid_ItemCommand">
+        <MasterTableView>
+            <Columns>
+                <rad:GridBoundColumn UniqueName="OduncID" DataField="OduncID" Display="false" />
+                <rad:GridBoundColumn UniqueName="YayinID" DataField="YayinID" Display="false" />
+                <rad:GridBoundColumn UniqueName="YayinAdi" DataField="YayinAdi" />
+                <rad:GridBoundColumn UniqueName="BarkodNo" DataField="BarkodNo" />
+                <rad:GridBoundColumn UniqueName="VerildigiTarih" DataField="VerildigiTarih" DataFormatString="{0:d}" />
+                <rad:GridBoundColumn UniqueName="IadeAlinacagiTarih" DataField="IadeAlinacagiTarih" DataFormatString="{0:d}" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
     <gnl:bButton ID="btnKisiSec" runat="server" OnClick="btnKisiSec_Click" />
     <gnl:bButton ID="btnYayinSec" runat="server" />
