@@ -15,10 +15,46 @@
                     <ItemTemplate>
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
-                <rad:GridTemplateColumn UniqueName="Weekday">
+                <rad:GridTemplateColumn UniqueName="Weekday1">
                     <ItemTemplate>
-                        <asp:HiddenField ID="Hw" runat="server" />
-                        <asp:Label ID="Lw" runat="server" />
+                        <asp:HiddenField ID="Hw1" runat="server" />
+                        <asp:Label ID="Lw1" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="Weekday2">
+                    <ItemTemplate>
+                        <asp:HiddenField ID="Hw2" runat="server" />
+                        <asp:Label ID="Lw2" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="Weekday3">
+                    <ItemTemplate>
+                        <asp:HiddenField ID="Hw3" runat="server" />
+                        <asp:Label ID="Lw3" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="Weekday4">
+                    <ItemTemplate>
+                        <asp:HiddenField ID="Hw4" runat="server" />
+                        <asp:Label ID="Lw4" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="Weekday5">
+                    <ItemTemplate>
+                        <asp:HiddenField ID="Hw5" runat="server" />
+                        <asp:Label ID="Lw5" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="Weekday6">
+                    <ItemTemplate>
+                        <asp:HiddenField ID="Hw6" runat="server" />
+                        <asp:Label ID="Lw6" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="Weekday7">
+                    <ItemTemplate>
+                        <asp:HiddenField ID="Hw7" runat="server" />
+                        <asp:Label ID="Lw7" runat="server" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
             </Columns>
