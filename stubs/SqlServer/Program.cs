@@ -75,20 +75,27 @@ namespace CyteTra.Stubs.SqlServer
                     if (payload == null) return;
                     if ((status & 0x08) != 0) Reset();
                     var w = new TdsWriter();
-                    switch (type)
+                    try
                     {
-                        case PreLogin: AnswerPreLogin(w); break;
-                        case Login7:
-                            if (!Login(payload, w)) { w.Send(stream, packetSize); return; }
-                            break;
-                        case SqlBatch: Batch(payload, w); break;
-                        case Rpc: Call(payload, w); break;
-                        case TransactionManager: ManageTransaction(payload, w); break;
-                        case Attention: w.Done(TdsWriter.TokenDone, TdsWriter.DoneAttention, 0, 0); break;
-                        default:
-                            w.Error(50000, 1, 16, "The SQL Server stand-in does not take TDS messages of type " + type + ".");
-                            w.Done(TdsWriter.TokenDone, TdsWriter.DoneError, 0, 0);
-                            break;
+                        switch (type)
+                        {
+                            case PreLogin: AnswerPreLogin(w); break;
+                            case Login7:
+                                if (!Login(payload, w)) { w.Send(stream, packetSize); return; }
+                                break;
+                            case SqlBatch: Batch(payload, w); break;
+                            case Rpc: Call(payload, w); break;
+                            case TransactionManager: ManageTransaction(payload, w); break;
+                            case Attention: w.Done(TdsWriter.TokenDone, TdsWriter.DoneAttention, 0, 0); break;
+                            default: throw new NotSupportedException("The SQL Server stand-in does not take TDS messages of type " + type + ".");
+                        }
+                    }
+                    catch (Exception e) when (!(e is IOException) && type != Login7)
+                    {
+                        Console.WriteLine(e);
+                        w = new TdsWriter();
+                        w.Error(50000, 1, 16, e.Message);
+                        w.Done(TdsWriter.TokenDone, TdsWriter.DoneError, 0, 0);
                     }
                     w.Send(stream, packetSize);
                 }
@@ -294,8 +301,7 @@ namespace CyteTra.Stubs.SqlServer
                     if (d.Direction == ParameterDirection.ReturnValue) continue;
                     string bare = d.ParameterName.TrimStart('@', '?');
                     int given = parameters.FindIndex(x => string.Equals(x.Name.TrimStart('@'), bare, StringComparison.OrdinalIgnoreCase));
-                    var value = new MySqlParameter(bare, given < 0 ? null : parameters[given].Value ?? DBNull.Value) { Direction = d.Direction };
-                    if (given < 0) value.Value = DBNull.Value;
+                    var value = new MySqlParameter(bare, given < 0 ? DBNull.Value : parameters[given].Value ?? DBNull.Value) { Direction = d.Direction };
                     command.Parameters.Add(value);
                     if (given >= 0 && parameters[given].Output) outputs.Add(new KeyValuePair<int, MySqlParameter>(given, value));
                 }
