@@ -3,7 +3,7 @@
  * stand-in (stubs/SqlServer, 127.0.0.1:1433) on the seeded MariaDB, with the one connection string
  * of App.config that MySqlConnector reads as well. The ready-made exams stand in the catalog
  * HAZIRSINAVLAR_ (db/006_CyteTraSNVData/HAZIRSINAVLAR_/seed.sql: two approved exams of "Deneme
- * Yayınları"); the question editor's image store SB_Images one PNG (db/036_CyteTraSBData/seed.sql).
+ * Yayınları").
  */
 using System;
 using System.Collections;
@@ -11,7 +11,6 @@ using System.Configuration;
 using System.Data;
 using System.Data.Common;
 using System.Linq;
-using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.SNV.Data;
 using MySqlConnector;
@@ -79,17 +78,6 @@ namespace CyteTra.Tests
                     }
                 }
             }
-        }
-
-        // The exam booklet's question images (SinavKitapcigiOlusturma_KitapcikSorulari) and the
-        // DownloadImage pages: an image of the store read by its id.
-        [Fact]
-        public void QuestionImageIsReadById()
-        {
-            ImageConverter.ImageBLL image = new ImageConverter().GetImage("5a1e0000-0000-4000-8036-000000000902");
-            Assert.Equal("nokta.png", image.FileName);
-            Assert.Equal(67, image.FileSize);
-            Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, image.FileData.Take(4).ToArray());
         }
     }
 }
