@@ -1,5 +1,5 @@
 -- The quick student registration page (/_GNL/HizliOgrenciKayit_mn.aspx, _GNL_HizliOgrenciKayit_mn.aspx.cs):
--- the two procedures it calls for the mother and father. The page calls them through
+-- the two procedures it calls for the mother and father, and the class list of its parents' grid. The page calls them through
 -- System.Data.SqlClient (SqlConnection / the transaction's connection cast to SqlConnection), which
 -- can't reach MariaDB: written for the data they keep, the page's calls are SQL Server only.
 -- - PRC_GNL_AnneBabaKayitHizli (a new student's save): for the mother (YakinTurID 1, CinsiyetID 2)
@@ -73,6 +73,34 @@ BEGIN
   CALL PRC_GNL_AnneBabaKayitHizli_Telefon(OgrenciID, OgrenciTelefon);
   CALL PRC_GNL_AnneBabaKayitHizli_Yakin(OgrenciID, 1, 2, AnneTC, AnneAdi, AnneSoyadi, AnneTelefon, VeliAnne);
   CALL PRC_GNL_AnneBabaKayitHizli_Yakin(OgrenciID, 2, 1, BabaTC, BabaAdi, BabaSoyadi, BabaTelefon, VeliBaba);
+END //
+
+-- PRC_GNL_TopluOgrenciVeliBilgileriGet (the parents' grid of the chosen class): the class's current
+-- students by number, each with the mobile phones and the mother's and father's name and identity
+-- number, and which of them is the guardian (Veli: Anne, Baba or empty).
+CREATE PROCEDURE PRC_GNL_TopluOgrenciVeliBilgileriGet(IN DersYiliID CHAR(36), IN SinifID CHAR(36))
+BEGIN
+  SELECT OS.OgrenciID, OS.OgrenciSeviyeID, OOB.Numarasi, CONCAT(K.Adi, ' ', K.Soyadi) AS OgrenciAdiSoyadi,
+         (SELECT T.Telefon FROM GNL_KisiTelefonlari KT JOIN GNL_Telefonlar T ON T.TelefonID = KT.TelefonID
+           WHERE KT.KisiID = OS.OgrenciID AND KT.KisiTelefonTuru = 5 LIMIT 1) AS OgrenciTel,
+         CONCAT(AK.Adi, ' ', AK.Soyadi) AS AnneAdiSoyadi, AK.TCKimlikNo AS AnneTC,
+         (SELECT T.Telefon FROM GNL_KisiTelefonlari KT JOIN GNL_Telefonlar T ON T.TelefonID = KT.TelefonID
+           WHERE KT.KisiID = AK.KisiID AND KT.KisiTelefonTuru = 5 LIMIT 1) AS AnneTel,
+         CONCAT(BK.Adi, ' ', BK.Soyadi) AS BabaAdiSoyadi, BK.TCKimlikNo AS BabaTC,
+         (SELECT T.Telefon FROM GNL_KisiTelefonlari KT JOIN GNL_Telefonlar T ON T.TelefonID = KT.TelefonID
+           WHERE KT.KisiID = BK.KisiID AND KT.KisiTelefonTuru = 5 LIMIT 1) AS BabaTel,
+         CASE WHEN A.Veli = 1 THEN 'Anne' WHEN B.Veli = 1 THEN 'Baba' ELSE '' END AS Veli
+    FROM GNL_OgrenciSeviyeleri OS
+    INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID AND S.DersYiliID = DersYiliID
+    INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
+    INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+    LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
+    LEFT JOIN GNL_OgrenciYakinlari A ON A.OgrenciID = OS.OgrenciID AND A.YakinTurID = 1
+    LEFT JOIN GNL_Kisiler AK ON AK.KisiID = A.YakinID
+    LEFT JOIN GNL_OgrenciYakinlari B ON B.OgrenciID = OS.OgrenciID AND B.YakinTurID = 2
+    LEFT JOIN GNL_Kisiler BK ON BK.KisiID = B.YakinID
+    WHERE OS.SinifID = SinifID AND OS.OgrenciArsivTurID = 1
+    ORDER BY CAST(OOB.Numarasi AS UNSIGNED);
 END //
 
 DELIMITER ;
