@@ -14,6 +14,14 @@
     <gnl:bButton ID="KaydetButton" runat="server" OnClick="KaydetButton_Click" />
     <gnl:bButton ID="VazgecButton" runat="server" OnClick="VazgecButton_Click" />
     <gnl:bPanel ID="HizmetListesiPanel" runat="server" />
-    <gnl:bGrid ID="HizmetlerGrid" runat="server" OnNeedDataSource="HizmetlerGrid_NeedDataSource" OnItemCommand="HizmetlerGrid_ItemCommand" OnItemDataBound="HizmetlerGrid_ItemDataBound" />
+    <gnl:bGrid ID="HizmetlerGrid" runat="server" OnNeedDataSource="HizmetlerGrid_NeedDataSource" OnItemCommand="HizmetlerGrid_ItemCommand" OnItemDataBound="HizmetlerGrid_ItemDataBound">
+        <MasterTableView DataKeyNames="HizmetId">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="Tanim" DataField="Tanim" />
+                <rad:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
+                <rad:GridBoundColumn UniqueName="Aktif" DataField="Aktif" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
 </asp:Content>
