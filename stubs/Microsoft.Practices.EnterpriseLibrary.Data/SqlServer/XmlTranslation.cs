@@ -90,7 +90,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
 
         public override void Visit(OpenXmlTableReference openXml)
         {
-            if (openXml.SchemaDeclarationItems.Count == 0) return;
             string pattern = ((StringLiteral)openXml.RowPattern).Value;
             // Flags 2 (element-centric) read child elements, else attributes.
             string prefix = openXml.Flags is IntegerLiteral && ((IntegerLiteral)openXml.Flags).Value == "2" ? "/" : "/@";
@@ -101,8 +100,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                 if (document == null) throw new InvalidOperationException("OPENXML without sp_xml_preparedocument: " + handle);
                 string xml = Text(document.Item3);
                 string columns = string.Join(", ", openXml.SchemaDeclarationItems.Select(item =>
-                    Typed(NodeValue(xml, LastStep(pattern), "x_i", item.Mapping != null ? "/" + ((StringLiteral)item.Mapping).Value : prefix + item.ColumnDefinition.ColumnIdentifier.Value),
-                        Source(item.ColumnDefinition.DataType)) + " AS " + Text(item.ColumnDefinition.ColumnIdentifier)));
+                    Typed(NodeValue(xml, LastStep(pattern), "x_i", prefix + item.ColumnDefinition.ColumnIdentifier.Value), Source(item.ColumnDefinition.DataType))
+                    + " AS " + Text(item.ColumnDefinition.ColumnIdentifier)));
                 return "(SELECT " + columns + " FROM " + Nodes(xml, pattern, "x_i") + " AS x_n) AS " + (openXml.Alias != null ? Text(openXml.Alias) : "x_openxml");
             });
         }
@@ -151,11 +150,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             {
                 // Keys in the tables' collation, so they compare with their columns.
                 case "uniqueidentifier": return "CAST(NULLIF(" + value + ", '') AS CHAR(36) CHARACTER SET utf8mb4) COLLATE utf8mb4_turkish_ci";
-                case "int": case "bigint": case "smallint": case "tinyint": case "bit": return "CAST(NULLIF(" + value + ", '') AS SIGNED)";
-                case "decimal": case "numeric": case "money": case "float": case "real":
-                    // The pages write numbers with the Turkish decimal comma.
-                    return "CAST(REPLACE(NULLIF(" + value + ", ''), ',', '.') AS " + (name == "float" || name == "real" ? "DOUBLE" : "DECIMAL" + (type.Contains("(") ? type.Substring(type.IndexOf('(')) : "(19,4)")) + ")";
-                case "date": case "datetime": case "smalldatetime": return "CAST(NULLIF(" + value + ", '') AS DATETIME)";
+                case "int": case "bigint": case "smallint": return "CAST(NULLIF(" + value + ", '') AS SIGNED)";
+                case "decimal": return "CAST(NULLIF(" + value + ", '') AS DECIMAL" + (type.Contains("(") ? type.Substring(type.IndexOf('(')) : "(18,0)") + ")";
                 default:
                     // Text cut to the type's length, e.g. VARCHAR(3).
                     int length;
