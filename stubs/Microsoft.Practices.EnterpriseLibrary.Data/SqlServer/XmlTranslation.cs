@@ -23,7 +23,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             var forXml = query.ForClause as XmlForClause;
             if (forXml == null || query.SelectElements.Count != 1 || !(query.SelectElements[0] is SelectScalarExpression)) return;
             bool typed = forXml.Options.Any(o => o.OptionKind == XmlForClauseOptions.Type);
-            bool distinct = query.UniqueRowFilter == UniqueRowFilter.Distinct || query.GroupByClause != null;
+            bool distinct = query.GroupByClause != null;
             Replace(query, () =>
             {
                 // Without TYPE, SQL Server gives the text entity-escaped; GROUP BY's groups are the distinct items.
