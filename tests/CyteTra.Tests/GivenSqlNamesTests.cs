@@ -1,6 +1,7 @@
 /*
  * Issue 38, construct family "names, hints, TOP": jobs whose given SQL names tables and functions
- * as dbo.X, reads WITH (NOLOCK), takes TOP 1 (also in an IN subquery) or ends in a "--comment",
+ * as dbo.X, reads WITH (NOLOCK), takes TOP 1 (also in an IN subquery), ends in a "--comment" or
+ * looks a table up in INFORMATION_SCHEMA under schema dbo,
  * each through the first commit's DAL as the program calls it, on the seeded school.
  */
 using System;
@@ -10,7 +11,9 @@ using System.Linq;
 using CyteTra.GNL.Data;
 using CyteTra.MSG.Data;
 using CyteTra.MUH.Data;
+using CyteTra.OGT.Data;
 using CyteTra.POS.Data;
+using MySqlConnector;
 using Xunit;
 
 namespace CyteTra.Tests
@@ -21,6 +24,7 @@ namespace CyteTra.Tests
         private const string AhmetCelik = "5a1e0000-0000-4000-8000-000000000801";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         private const string Fatura = "5a1e0000-0000-4000-8021-000000000901";
+        private const string Ogretmen = "5a1e0000-0000-4000-8000-000000000102";
 
         public GivenSqlNamesTests()
         {
@@ -58,6 +62,29 @@ namespace CyteTra.Tests
         {
             DataSet ds = new Muh_FaturaBaslikDAL().getFaturaBaslikBySorgu("FB.FaturaBaslikID = '" + Fatura + "'");
             Assert.Equal("DokuzBinTL", ds.Tables[0].Rows.Cast<DataRow>().Single()["Yaziyla"].ToString());
+        }
+
+        // A teacher's hourly rates for a month from the monthly history (an earlier month's row):
+        // the table is found by INFORMATION_SCHEMA.TABLES WHERE TABLE_SCHEMA = N'dbo'.
+        [Fact]
+        public void OgretmenAylikUcretTarihcesi()
+        {
+            Execute("INSERT INTO OGT_OgretmenUcretiAylik VALUES ('" + Ogretmen + "', '" + DersYili + "', 2025, 11, 150, 100)");
+            try
+            {
+                Assert.True(new OgretmenUcretiDAL().GetEffectiveUcretForMonth(Ogretmen, DersYili, 2025, 12, out decimal ders, out decimal etut));
+                Assert.Equal(new[] { 150m, 100m }, new[] { ders, etut });
+            }
+            finally { Execute("DELETE FROM OGT_OgretmenUcretiAylik WHERE OgretmenID = '" + Ogretmen + "'"); }
+        }
+
+        private static void Execute(string sql)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand(sql, c)) cmd.ExecuteNonQuery();
+            }
         }
     }
 }

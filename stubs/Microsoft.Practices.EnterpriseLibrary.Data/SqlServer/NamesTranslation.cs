@@ -53,6 +53,15 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                 Replace(target.StartOffset, node.FunctionName.StartOffset, () => "");
         }
 
+        // INFORMATION_SCHEMA's TABLE_SCHEMA = N'dbo': MariaDB's schema is the database.
+        public override void Visit(BooleanComparisonExpression node)
+        {
+            if (node.FirstExpression is ColumnReferenceExpression column && node.SecondExpression is StringLiteral schema
+                && string.Equals(schema.Value, "dbo", StringComparison.OrdinalIgnoreCase)
+                && column.MultiPartIdentifier.Identifiers[column.MultiPartIdentifier.Count - 1].Value.EndsWith("_SCHEMA", StringComparison.OrdinalIgnoreCase))
+                Replace(schema, "DATABASE()");
+        }
+
         // EXEC X: a name over MariaDB's 64 characters becomes the one db/ creates.
         public override void Visit(ExecutableProcedureReference node)
         {
