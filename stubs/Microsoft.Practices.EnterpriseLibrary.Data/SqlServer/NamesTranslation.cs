@@ -86,12 +86,20 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             Replace(tokens[first].Offset, tokens[last].Offset + tokens[last].Text.Length, () => " ");
         }
 
-        public override void Visit(PrimaryExpression node) => Collate(node.Collation);
+        public override void Visit(PrimaryExpression node)
+        {
+            // N'...' is utf8mb3 in MariaDB, which takes no utf8mb4 collation: the literal goes without N.
+            if (Collate(node.Collation) && node is StringLiteral literal && literal.IsNational && Source(literal).StartsWith("N", StringComparison.OrdinalIgnoreCase))
+                Replace(literal.StartOffset, literal.StartOffset + 1, () => "");
+        }
+
         public override void Visit(ColumnDefinitionBase node) => Collate(node.Collation);
 
-        private void Collate(Identifier collation)
+        private bool Collate(Identifier collation)
         {
-            if (collation != null && collations.TryGetValue(collation.Value, out string name)) Replace(collation, name);
+            if (collation == null || !collations.TryGetValue(collation.Value, out string name)) return false;
+            Replace(collation, name);
+            return true;
         }
 
         // SET NOCOUNT / XACT_ABORT / ANSI_...: no such session options in MariaDB.
