@@ -1,8 +1,8 @@
 /*
  * Issue 38, construct family "names, hints, TOP": jobs whose given SQL names tables and functions
- * as dbo.X, reads WITH (NOLOCK), takes TOP 1 (also in an IN subquery), ends in a "--comment" or
- * looks a table up in INFORMATION_SCHEMA under schema dbo,
- * each through the first commit's DAL as the program calls it, on the seeded school.
+ * as dbo.X or [dbo].[X], reads WITH (NOLOCK), takes TOP 1 (also in an IN subquery), ends in a
+ * "--comment" or looks a table up in INFORMATION_SCHEMA under schema dbo, each through the first
+ * commit's DAL as the program calls it, on the seeded school.
  */
 using System;
 using System.Configuration;
@@ -13,6 +13,7 @@ using CyteTra.MSG.Data;
 using CyteTra.MUH.Data;
 using CyteTra.OGT.Data;
 using CyteTra.POS.Data;
+using CyteTra.TPL.Data;
 using MySqlConnector;
 using Xunit;
 
@@ -62,6 +63,14 @@ namespace CyteTra.Tests
         {
             DataSet ds = new Muh_FaturaBaslikDAL().getFaturaBaslikBySorgu("FB.FaturaBaslikID = '" + Fatura + "'");
             Assert.Equal("DokuzBinTL", ds.Tables[0].Rows.Cast<DataRow>().Single()["Yaziyla"].ToString());
+        }
+
+        // The pre-registration's first free appointment: SELECT TOP 1 ... FROM [dbo].[ONK_Randevular] ... Order By Tarih.
+        [Fact]
+        public void OnKayitIlkBosRandevu()
+        {
+            DataRow row = new OnkayitRandevuDAL().getFirstEmpty(DersYili);
+            Assert.Equal(new DateTime(2026, 4, 6, 9, 0, 0), (DateTime)row["Tarih"]);
         }
 
         // A teacher's hourly rates for a month from the monthly history (an earlier month's row):
