@@ -1,8 +1,9 @@
 // Construct family "names, hints, TOP" of the SQL Server stand-in's translator: schema-qualified
 // names (dbo.X, [dbo].X, Catalog.dbo.X -> Catalog.X) of tables, columns, functions and procedures
 // (a procedure's name mapped as TSqlTranslator.ProcedureName maps it) and INFORMATION_SCHEMA's
-// schema 'dbo' (the database), table hints dropped, SQL Server collations to MariaDB's, "--comment" given the space MariaDB needs, the session SETs
-// MariaDB has no use for, and TOP n to LIMIT n.
+// schema 'dbo' (the database), table hints dropped, SQL Server collations to MariaDB's,
+// "--comment" given the space MariaDB needs, the session SETs MariaDB has no use for, and TOP n
+// to LIMIT n.
 using System;
 using System.Collections.Generic;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
