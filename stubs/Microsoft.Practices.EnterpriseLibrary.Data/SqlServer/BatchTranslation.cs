@@ -3,7 +3,7 @@
 // IF/ELSE, BEGIN...END, WHILE, BREAK/CONTINUE, PRINT, BEGIN TRAN/COMMIT) becomes one MariaDB compound
 // statement (BEGIN NOT ATOMIC ... END) with its DECLAREs at its head; local variables are named `@x`
 // (a quoted identifier, so MySqlConnector doesn't take them for command parameters); #temp tables and
-// table variables become TEMPORARY tables; EXEC, MERGE, SCOPE_IDENTITY()/@@IDENTITY and @@ROWCOUNT
+// table variables become TEMPORARY tables; a self-reading CTE is WITH RECURSIVE; EXEC, MERGE, SCOPE_IDENTITY()/@@IDENTITY and @@ROWCOUNT
 // become MariaDB's forms; and the result columns that SQL Server gives as int (COUNT) are recorded.
 using System;
 using System.Collections.Generic;
@@ -225,6 +225,18 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             return "(SELECT " + string.Join(", ", row.Select((v, i) => Text(v) + " AS " + values.Columns[i].Value)) + ") AS " + values.Alias.Value;
         }
 
+        /// <summary>A common table expression that reads itself needs WITH RECURSIVE in MariaDB.</summary>
+        public override void ExplicitVisit(WithCtesAndXmlNamespaces node)
+        {
+            base.ExplicitVisit(node);
+            var names = new Finder();
+            foreach (CommonTableExpression cte in node.CommonTableExpressions) cte.QueryExpression.Accept(names);
+            if (!node.CommonTableExpressions.Any(cte => names.Names.Any(t => string.Equals(t, cte.ExpressionName.Value, StringComparison.OrdinalIgnoreCase)))) return;
+            int with = node.FirstTokenIndex;
+            while (node.ScriptTokenStream[with].TokenType != TSqlTokenType.With) with++;
+            Replace(node.ScriptTokenStream[with].Offset, node.ScriptTokenStream[with].Offset + 4, () => "WITH RECURSIVE");
+        }
+
         // ---- identity and row counts ----
         public override void ExplicitVisit(GlobalVariableExpression node)
         {
@@ -274,7 +286,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             public override void Visit(BeginEndBlockStatement node) => Compound = true;
             public override void Visit(PrintStatement node) => Compound = true;
             public override void Visit(TransactionStatement node) => Compound = true;
-            public override void Visit(SchemaObjectName node) => Temporary |= IsTemporary(node);
+            public readonly List<string> Names = new List<string>();
+            public override void Visit(SchemaObjectName node) { Temporary |= IsTemporary(node); Names.Add(node.BaseIdentifier?.Value); }
         }
     }
 }
