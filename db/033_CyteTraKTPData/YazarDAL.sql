@@ -70,4 +70,19 @@ BEGIN
   DELETE FROM KTP_Yazarlar WHERE KTP_Yazarlar.YazarID = YazarID;
 END //
 
+-- PRC_Find_Paging (named by the SQL text of YazarDAL, YayinDAL and OgrenciOkulBilgileriDAL): one page
+-- of the caller's numbered temporary table (its rownum column), then the table's row count and page
+-- count as INTs; pageRecCount 0 is every row.
+CREATE PROCEDURE PRC_Find_Paging(IN TableName VARCHAR(128), IN pageNo INT, IN pageRecCount INT)
+BEGIN
+  DECLARE toplam, sayfa INT;
+  SET @pagingTable = CONCAT('`', REPLACE(TableName, '`', ''), '`');
+  EXECUTE IMMEDIATE CONCAT('SELECT COUNT(*) INTO @pagingCount FROM ', @pagingTable);
+  SET toplam = @pagingCount;
+  SET sayfa = IF(IFNULL(pageRecCount, 0) = 0, 1, CEILING(toplam / pageRecCount));
+  EXECUTE IMMEDIATE CONCAT('SELECT * FROM ', @pagingTable, ' WHERE ? = 0 OR rownum BETWEEN ? AND ? ORDER BY rownum')
+    USING IFNULL(pageRecCount, 0), (pageNo - 1) * pageRecCount + 1, pageNo * pageRecCount;
+  SELECT toplam AS KayitSayisi, sayfa AS SayfaSayisi;
+END //
+
 DELIMITER ;

@@ -9,6 +9,9 @@ using System.Data;
 using System.Linq;
 using CyteTra.DDD.Data;
 using CyteTra.GNL.Data;
+using CyteTra.IZN.Data;
+using CyteTra.KTP.Data;
+using CyteTra.KTP.Entities;
 using CyteTra.POS.Data;
 using CyteTra.POS.Entities;
 using MySqlConnector;
@@ -21,6 +24,7 @@ namespace CyteTra.Tests
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string Ogrenci = "5a1e0000-0000-4000-8000-000000000801";
         private const string Sinif9A = "5a1e0000-0000-4000-8000-000000000601";
+        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
 
         public GivenSqlBatchTests()
         {
@@ -72,6 +76,24 @@ namespace CyteTra.Tests
             var dal = new HaftalikDersIcerikleriDAL();
             Assert.NotEmpty(dal.GetHaftalikSinifDersProgrami(Sinif9A, new DateTime(2025, 10, 6)).Rows);
             Assert.Empty(dal.GetHaftalikSinifDersProgrami(Sinif9A, new DateTime(2026, 3, 2)).Rows);
+        }
+
+        // The leave pages' settings check: BEGIN SELECT ... END.
+        [Fact]
+        public void LeaveSettingsCheckReadsTheYearsRow()
+        {
+            var dal = new IzinIslemTanimlariDAL();
+            Assert.True(dal.KayitVarMi(DersYili));
+            Assert.Equal("True", dal.GetVeliAktiflik(DersYili).Tables[0].Rows[0]["IsVeliDurum"].ToString());
+        }
+
+        // The library's author list: SELECT ... INTO #TempPagingTable, then EXEC PRC_Find_Paging on it (rows, then the count as int).
+        [Fact]
+        public void AuthorListPagesItsTemporaryTable()
+        {
+            DataSet ds = new YazarDAL().Find_ByYazarTurID(Okul, YazarTurleri.Yazar, 1, 1);
+            Assert.Single(ds.Tables[0].Rows);
+            Assert.Equal(2, (int)ds.Tables[1].Rows[0][0]);
         }
 
         // The activity committee check unboxes COUNT(...) as (int).
