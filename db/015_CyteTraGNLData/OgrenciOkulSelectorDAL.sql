@@ -1,7 +1,7 @@
 -- OgrenciOkulSelectorDAL: the school student selector's search (Component/Selectors/
 -- OgrenciOkulSelector): the students of a school year, as OgrenciSelectorDAL's search (see
 -- OgrenciSelectorDAL.sql) with the school (OkulID) as a filter too and no level. First result the
--- page of rows, second the number of all rows.
+-- page of rows, second the number of all rows as an INT (the selector unboxes it as Int32).
 
 DELIMITER //
 
@@ -11,6 +11,7 @@ CREATE PROCEDURE PRC_GNL_OgrenciSeviye_Find_forSearchOkul(IN DersYiliID CHAR(36)
 BEGIN
   DECLARE siniflar TEXT DEFAULT NULLIF(REPLACE(TRIM(ExtractValue(IFNULL(SinifXML, ''), '//ID/@VALUE')), ' ', ','), '');
   DECLARE siralama VARCHAR(500) DEFAULT IFNULL(NULLIF(TRIM(OrderStr), ''), 'ORDER BY SinifKodu, Numarasi');
+  DECLARE toplam INT;
   DROP TEMPORARY TABLE IF EXISTS tmp_ogrenci_secici;
   CREATE TEMPORARY TABLE tmp_ogrenci_secici AS
     SELECT OS.OgrenciSeviyeID, OS.OgrenciID, OOB.OgrenciOkulBilgiID, CAST(OOB.Numarasi AS UNSIGNED) AS Numarasi, K.CinsiyetID,
@@ -39,7 +40,8 @@ BEGIN
   PREPARE ogrenci_secici FROM @secici_sql;
   EXECUTE ogrenci_secici USING @secici_adet, @secici_sayfa, @secici_adet, @secici_sayfa, @secici_adet;
   DEALLOCATE PREPARE ogrenci_secici;
-  SELECT COUNT(*) AS Toplam FROM tmp_ogrenci_secici;
+  SELECT COUNT(*) INTO toplam FROM tmp_ogrenci_secici;
+  SELECT toplam AS Toplam;
   DROP TEMPORARY TABLE tmp_ogrenci_secici;
 END //
 

@@ -9,6 +9,7 @@ using System.Data;
 using System.Linq;
 using CyteTra.DDD.Data;
 using CyteTra.GNL.Data;
+using CyteTra.GNL.Entities;
 using CyteTra.IZN.Data;
 using CyteTra.KTP.Data;
 using CyteTra.KTP.Entities;
@@ -94,6 +95,15 @@ namespace CyteTra.Tests
             DataSet ds = new YazarDAL().Find_ByYazarTurID(Okul, YazarTurleri.Yazar, 1, 1);
             Assert.Single(ds.Tables[0].Rows);
             Assert.Equal(2, (int)ds.Tables[1].Rows[0][0]);
+        }
+
+        // The school student selector (Component/Selectors/OgrenciOkulSelector) unboxes its count as Int32.
+        [Fact]
+        public void SchoolStudentSelectorGivesItsCountAsInt()
+        {
+            var parameters = new OgrenciOkulSelectorParameters { DersYiliID = DersYili, OkulID = Okul, OgrenciArsivTuru = OgrenciArsivTurleri.Normal, PageIndex = 1, PageSize = 0, OgretmenID = "" };
+            DataSet ds = new OgrenciOkulSelectorDAL(parameters).find();
+            Assert.Equal(ds.Tables[0].Rows.Count, (int)ds.Tables[1].Rows[0][0]);
         }
 
         // The activity committee check unboxes COUNT(...) as (int).
