@@ -3,8 +3,9 @@
 // IF/ELSE, BEGIN...END, WHILE, BREAK/CONTINUE, PRINT, BEGIN TRAN/COMMIT) becomes one MariaDB compound
 // statement (BEGIN NOT ATOMIC ... END) with its DECLAREs at its head; local variables are named `@x`
 // (a quoted identifier, so MySqlConnector doesn't take them for command parameters); #temp tables and
-// table variables become TEMPORARY tables; a self-reading CTE is WITH RECURSIVE; EXEC, MERGE, SCOPE_IDENTITY()/@@IDENTITY and @@ROWCOUNT
-// become MariaDB's forms; and the result columns that SQL Server gives as int (COUNT) are recorded.
+// table variables become TEMPORARY tables; a self-reading CTE is WITH RECURSIVE; EXEC, MERGE,
+// SCOPE_IDENTITY()/@@IDENTITY and @@ROWCOUNT become MariaDB's forms; and the result columns that SQL
+// Server gives as int (COUNT) are recorded.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -271,16 +272,17 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             return name == "COUNT" || (name == "ISNULL" || name == "COALESCE") && call.Parameters.Count > 0 && IsCount(call.Parameters[0]);
         }
 
-        /// <summary>What the whole text holds: whether it needs a compound statement, its DECLAREs, temporary tables.</summary>
+        /// <summary>What the whole text holds: whether it needs a compound statement, its DECLAREs, the variables it assigns, the names it reads.</summary>
         private sealed class Finder : TSqlFragmentVisitor
         {
             public bool Compound, Temporary;
             public readonly List<DeclareVariableStatement> Declares = new List<DeclareVariableStatement>();
             public readonly List<DeclareTableVariableStatement> Tables = new List<DeclareTableVariableStatement>();
+            public readonly List<string> Assigned = new List<string>();
+            public readonly List<string> Names = new List<string>();
 
             public override void Visit(DeclareVariableStatement node) { Compound = true; Declares.Add(node); }
             public override void Visit(DeclareTableVariableStatement node) { Compound = true; Tables.Add(node); }
-            public readonly List<string> Assigned = new List<string>();
             public override void Visit(SetVariableStatement node) { Compound = true; Assigned.Add(node.Variable.Name); }
             public override void Visit(SelectSetVariable node) { Compound = true; Assigned.Add(node.Variable.Name); }
             public override void Visit(IfStatement node) => Compound = true;
@@ -288,7 +290,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             public override void Visit(BeginEndBlockStatement node) => Compound = true;
             public override void Visit(PrintStatement node) => Compound = true;
             public override void Visit(TransactionStatement node) => Compound = true;
-            public readonly List<string> Names = new List<string>();
             public override void Visit(SchemaObjectName node) { Temporary |= IsTemporary(node); Names.Add(node.BaseIdentifier?.Value); }
         }
     }
