@@ -53,10 +53,11 @@ BEGIN
     WHERE G.OgrenciID = OgrenciID AND (DersYiliID IS NULL OR G.DersYiliID = DersYiliID) ORDER BY G.GorusTarihi DESC;
 END //
 
--- the class's current students by number.
+-- the class's current students by number (Ogrenci: the name the teacher's notes page lists).
 CREATE PROCEDURE PRC_GNL_OgrenciGetBySinifID(IN SinifID CHAR(36))
 BEGIN
-  SELECT OS.OgrenciSeviyeID, OS.OgrenciID, OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi
+  SELECT OS.OgrenciSeviyeID, OS.OgrenciID, OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
+         CONCAT(K.Adi, ' ', K.Soyadi) AS Ogrenci
     FROM GNL_OgrenciSeviyeleri OS
     INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
