@@ -82,6 +82,10 @@
     </telerik:RadGrid>
     <telerik:RadGrid ID="grdGelisimRaporlari" runat="server" OnNeedDataSource="grdGelisimRaporlari_NeedDataSource" OnItemDataBound="grdGelisimRaporlari_ItemDataBound">
         <MasterTableView>
+            <ColumnGroups>
+                <telerik:GridColumnGroup Name="Akademik" />
+                <telerik:GridColumnGroup Name="Kisisel" />
+            </ColumnGroups>
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="Column0" />
                 <telerik:GridTemplateColumn UniqueName="Column1" />
