@@ -6,6 +6,9 @@ using System.Configuration;
 using System.Data;
 using System.Linq;
 using CyteTra.GNL.Data;
+using CyteTra.GNL.Data.AkademikTakipFormlari;
+using CyteTra.GNL.Entities;
+using MySqlConnector;
 using Xunit;
 
 namespace CyteTra.Tests
@@ -13,10 +16,21 @@ namespace CyteTra.Tests
     public class PagesNullReference1Tests
     {
         private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
+        private const string ElifArslan = "5a1e0000-0000-4000-8000-000000000802";
+        private const string ElifArslanSeviye = "5a1e0000-0000-4000-8000-000000000822";
 
         public PagesNullReference1Tests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        private static void Execute(string sql)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                new MySqlCommand(sql, c).ExecuteNonQuery();
+            }
         }
 
         // _GNL/OgretmenGorusleri: the class combo's students are listed by their Ogrenci column.
@@ -25,6 +39,26 @@ namespace CyteTra.Tests
         {
             DataTable dt = new OgretmenGorusleriDAL().GetOgrenci(DokuzA).Tables[0];
             Assert.Contains("Ahmet Çelik", dt.Rows.Cast<DataRow>().Select(r => r["Ogrenci"].ToString()));
+        }
+
+        // _ATF/GelisimRaporu, social tab: Kaydet sends each row of the class (Nodes/Dugum) and the
+        // class list then shows the student's book count.
+        [Fact]
+        public void DevelopmentReportSocialTabSavesTheStudentsBookCount()
+        {
+            var dal = new GelisimRaporlariDAL();
+            try
+            {
+                dal.SaveXML("<Nodes><Dugum OgrenciSeviyeID=\"" + ElifArslanSeviye + "\" OgrenciID=\"" + ElifArslan
+                    + "\" KulupID=\"\" SporDalID=\"\" LisansliSporDalID=\"\" EnstrumanID=\"\" DonemID=\"1\" OkuduguKitap=\"7\" /></Nodes>");
+                DataRow row = dal.findGelisimSosyalBySinifIDDonemID(DokuzA, Donemler.Donem1).Tables[0].Rows.Cast<DataRow>()
+                    .Single(r => r["OgrenciSeviyeID"].ToString() == ElifArslanSeviye);
+                Assert.Equal("7", row["OkuduguKitapSayisi"].ToString());
+            }
+            finally
+            {
+                Execute("DELETE FROM ATF_GelisimSosyal WHERE OgrenciSeviyeID = '" + ElifArslanSeviye + "'");
+            }
         }
     }
 }
