@@ -3,7 +3,7 @@
     <asp:Label ID="lblMesaj" runat="server" />
     <gnl:bLabel ID="lbAciklama" runat="server" />
     <gnl:bTextBox ID="txtTestAciklama" runat="server" />
-    <gnl:bButton ID="Onay" runat="server" />
-    <gnl:bButton ID="Onaylama" runat="server" />
+    <gnl:bButton ID="Onay" runat="server" OnClick="SaveLinkButton_Click" />
+    <gnl:bButton ID="Onaylama" runat="server" OnClick="SaveLinkButton2_Click" />
     <gnl:bLabel ID="lbAciklamaOnay" runat="server" />
 </asp:Content>
