@@ -26,6 +26,7 @@
                         <asp:Literal ID="litVeliDurum" runat="server" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
+                <telerik:GridButtonColumn UniqueName="Onay" CommandName="Onay" Text="Onay" />
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
