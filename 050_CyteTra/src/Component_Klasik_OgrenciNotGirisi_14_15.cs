@@ -314,7 +314,7 @@ public class Component_Klasik_OgrenciNotGirisi_14_15 : KlasikNotGirisi_14_15  {
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersHavuzuID", "DersHavuzuID", false); // was bGridColumnType.Label
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "AgirlikliUstDersID", "AgirlikliUstDersID", false); // was bGridColumnType.Label
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "AltDersAgirligi", "AltDersAgirligi", false); // was bGridColumnType.Label
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K1 ", "K1 ", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K1", "K1", false); // was bGridColumnType.Label
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K2", "K2", false); // was bGridColumnType.Label
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K3", "K3", false); // was bGridColumnType.Label
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K4", "K4", false); // was bGridColumnType.Label

@@ -91,20 +91,55 @@ BEGIN
 END //
 
 -- find_by_OgrenciSeviye: the student's lessons with the term's score (Notu, PuanOrtalamasi of the term
--- DonemID); the parts of compound lessons only with AltDersleriGetir.
+-- DonemID); the parts of compound lessons only with AltDersleriGetir. For the grade entry of one student
+-- (Klasik OgrenciNotGirisi_14_15) also both terms' and the year-end scores, the term's marks pivoted by
+-- exam kind (Yazili1-4 = 1-4, Proje1-2 = 19-20, Perf1-5 = 35-39) and K<n>, kind n's entry permission
+-- for Functions.NotKontrol ('0' unless the class lesson's GNL_SinavTarihleri row checks dates or is closed).
 CREATE PROCEDURE PRC_GNL_OgrenciDers_Not_Find_By_OgrenciSeviye(IN OgrenciSeviyeID CHAR(36), IN DonemID INT, IN AltDersleriGetir TINYINT(1))
 BEGIN
   SELECT OD.OgrenciDersID, OD.OgrenciSeviyeID, OD.DersHavuzuID, OD.DersiBirakti, OD.ElleSorumlu, OD.YillikProjeAldi, SD.SinifDersID,
          D.DersID, D.DersSabitID, D.DersAdi, DH.DersKodu, DH.HaftalikDersSaati, DH.UstDersID, DH.SinifGecmeNotu,
-         DN.OgrenciDonemNotID, DN.DonemNotu AS Notu, DN.PuanOrtalamasi, DN.KanaatNotu
+         DN.OgrenciDonemNotID, DN.DonemNotu AS Notu, DN.PuanOrtalamasi, DN.KanaatNotu,
+         D1.PuanOrtalamasi AS Donem1_PuanOrtalamasi, D1.DonemNotu AS Donem1_DonemNotu,
+         D2.PuanOrtalamasi AS Donem2_PuanOrtalamasi, D2.DonemNotu AS Donem2_DonemNotu,
+         Y.YilsonuPuani AS YilSonuPuani, Y.YilsonuNotu AS YilSonuNotu,
+         Y.YilsonuToplamPuanAgirligi AS AgirlikliYilsonuPuani, Y.YilsonuToplamAgirligi AS AgirlikliYilSonuNotu,
+         MAX(CASE WHEN ND.SinavTanimID = 1 THEN ND.Puan END) AS Yazili1,
+         MAX(CASE WHEN ND.SinavTanimID = 2 THEN ND.Puan END) AS Yazili2,
+         MAX(CASE WHEN ND.SinavTanimID = 3 THEN ND.Puan END) AS Yazili3,
+         MAX(CASE WHEN ND.SinavTanimID = 4 THEN ND.Puan END) AS Yazili4,
+         MAX(CASE WHEN ND.SinavTanimID = 19 THEN ND.Puan END) AS Proje1,
+         MAX(CASE WHEN ND.SinavTanimID = 20 THEN ND.Puan END) AS Proje2,
+         MAX(CASE WHEN ND.SinavTanimID = 35 THEN ND.Puan END) AS Perf1,
+         MAX(CASE WHEN ND.SinavTanimID = 36 THEN ND.Puan END) AS Perf2,
+         MAX(CASE WHEN ND.SinavTanimID = 37 THEN ND.Puan END) AS Perf3,
+         MAX(CASE WHEN ND.SinavTanimID = 38 THEN ND.Puan END) AS Perf4,
+         MAX(CASE WHEN ND.SinavTanimID = 39 THEN ND.Puan END) AS Perf5,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 1 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K1,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 2 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K2,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 3 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K3,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 4 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K4,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 19 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K19,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 20 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K20,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 35 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K35,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 36 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K36,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 37 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K37,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 38 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K38,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 39 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K39
     FROM GNL_OgrenciDersleri OD
     INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = OD.OgrenciSeviyeID
     INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OD.DersHavuzuID
     INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
     LEFT JOIN GNL_SinifDersleri SD ON SD.SinifID = OS.SinifID AND SD.DersHavuzuID = OD.DersHavuzuID
     LEFT JOIN GNL_OgrenciDonemNotlari DN ON DN.OgrenciDersID = OD.OgrenciDersID AND DN.DonemID = DonemID
+    LEFT JOIN GNL_OgrenciDonemNotDetaylari ND ON ND.OgrenciDonemNotID = DN.OgrenciDonemNotID
+    LEFT JOIN GNL_OgrenciDonemNotlari D1 ON D1.OgrenciDersID = OD.OgrenciDersID AND D1.DonemID = 1
+    LEFT JOIN GNL_OgrenciDonemNotlari D2 ON D2.OgrenciDersID = OD.OgrenciDersID AND D2.DonemID = 2
+    LEFT JOIN GNL_OgrenciYilsonuNotlari Y ON Y.OgrenciDersID = OD.OgrenciDersID
+    LEFT JOIN GNL_SinavTarihleri ST ON ST.SinifDersID = SD.SinifDersID AND ST.DonemID = DonemID
     WHERE OD.OgrenciSeviyeID = OgrenciSeviyeID AND (IFNULL(AltDersleriGetir, 0) = 1 OR DH.UstDersID IS NULL)
-    ORDER BY SD.Sira, D.DersAdi;
+    GROUP BY OD.OgrenciDersID
+    ORDER BY MAX(SD.Sira), D.DersAdi;
 END //
 
 -- find_bySinif: the lessons the class's students take (one row per student and lesson).
