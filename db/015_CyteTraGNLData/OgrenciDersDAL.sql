@@ -233,7 +233,7 @@ CREATE PROCEDURE PRC_KLS_OgrenciDersleri_Find(IN OgrenciSeviyeID CHAR(36))
 BEGIN
   SELECT OD.OgrenciDersID, OD.OgrenciSeviyeID, OD.DersHavuzuID, S.DersYiliID, DH.HaftalikDersSaati, D.DersAdi,
          D1.PuanOrtalamasi AS Donem1_PuanOrtalamasi, D2.PuanOrtalamasi AS Donem2_PuanOrtalamasi,
-         YN.YetistirmeKursuNotu, 0 AS Kilit, 0 AS Bitis
+         YN.YetistirmeKursuNotu, FN_GNL_Bit(0) AS Kilit, FN_GNL_Bit(0) AS Bitis
     FROM GNL_OgrenciDersleri OD
     INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = OD.OgrenciSeviyeID
     INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID

@@ -2,6 +2,7 @@
  * Issue 40, first half of the pages that ended in a NullReferenceException: each job that now runs,
  * through the data classes the page calls, on the seeded school.
  */
+using System;
 using System.Configuration;
 using System.Data;
 using System.Linq;
@@ -16,6 +17,7 @@ namespace CyteTra.Tests
     public class PagesNullReference1Tests
     {
         private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
+        private const string AhmetCelikSeviye = "5a1e0000-0000-4000-8000-000000000821";
         private const string ElifArslan = "5a1e0000-0000-4000-8000-000000000802";
         private const string ElifArslanSeviye = "5a1e0000-0000-4000-8000-000000000822";
 
@@ -59,6 +61,19 @@ namespace CyteTra.Tests
             {
                 Execute("DELETE FROM ATF_GelisimSosyal WHERE OgrenciSeviyeID = '" + ElifArslanSeviye + "'");
             }
+        }
+
+        // _KLS/OgrenciNotBilgisi_mn?ID=<student year>: the 14_15 grade entry binds both terms' scores and
+        // the term's marks by exam kind; its save's year-end step reads the lessons' lock flag as a bool.
+        [Fact]
+        public void StudentsGradeEntryListsTheTermsMarksByExamKind()
+        {
+            var dal = new OgrenciDersDAL();
+            DataTable dt = dal.find_by_OgrenciSeviye(AhmetCelikSeviye, 1, true).Tables[0];
+            DataRow tde = dt.Rows.Cast<DataRow>().Single(r => r["DersAdi"].ToString() == "Türk Dili ve Edebiyatı");
+            Assert.Equal(80m, Convert.ToDecimal(tde["Yazili1"]));
+            Assert.True(dt.Columns.Contains("Donem2_PuanOrtalamasi") && dt.Columns.Contains("K20"));
+            Assert.False((bool)dal.find(AhmetCelikSeviye).Tables[0].Rows[0]["Kilit"]);
         }
     }
 }
