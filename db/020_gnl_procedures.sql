@@ -72,8 +72,9 @@ CREATE PROCEDURE PRC_GNL_Okul_Get(IN OkulID CHAR(36))
 BEGIN
   -- with its kind's group (KurumGrupID; GNL_KurumTurleri, db/015_CyteTraGNLData/OkulDAL.sql), which
   -- the student selector's level list reads, and Checked (1: the school asked for, which the
-  -- announcement and news pages' school lists tick; FN_GNL_Bit, db/015_CyteTraGNLData/OkulDAL.sql)
-  SELECT O.*, KT.KurumGrupID, FN_GNL_Bit(1) AS Checked FROM GNL_Okullar O LEFT JOIN GNL_KurumTurleri KT ON KT.KurumTurID = O.KurumTurID
+  -- announcement and news pages' school lists tick; FN_GNL_Bit, db/015_CyteTraGNLData/OkulDAL.sql), and
+  -- the school's code as Mebkodu, which the receipt and invoice pages put before the student number
+  SELECT O.*, KT.KurumGrupID, FN_GNL_Bit(1) AS Checked, O.ALRINIAKodu AS Mebkodu FROM GNL_Okullar O LEFT JOIN GNL_KurumTurleri KT ON KT.KurumTurID = O.KurumTurID
    WHERE O.OkulID = OkulID;
 END //
 

@@ -126,21 +126,47 @@ BEGIN
 END //
 
 -- find_by_OgrenciSeviye: the student's lessons with the term's grade, the year-end grade and the
--- exams (the student's grade page): one row per lesson.
+-- exams (the student's grade page): one row per lesson; with both terms' points and grades, the
+-- average-raising (OYS_Puan_1-2) and responsibility (SS_Puan_1-10) exams by their order and the
+-- lesson flags, the columns the grade components (Component/Karma) bind. Skill, traineeship and
+-- cut-off points have no table: NULL.
 CREATE PROCEDURE PRC_KRM_OgrenciDers_YilsonuSinav_Find_By_OgrenciSeviye(IN OgrenciSeviyeID CHAR(36), IN DonemID INT)
 BEGIN
   SELECT OD.OgrenciDersID, OD.OgrenciSeviyeID, OD.DersHavuzuID, D.DersID, D.DersAdi, DH.HaftalikDersSaati, DH.DersAgirligi,
          DN.OgrenciDonemNotID, DN.DonemNotu, DN.PuanOrtalamasi, YN.YilsonuNotu, YN.YilsonuPuani, YN.YilsonuBasarili,
          CASE WHEN YN.OgrenciDersID IS NOT NULL AND YN.YilsonuBasarili = 0 THEN 'S' ELSE '' END AS YilsonuSorumlu,
          OYS.PuanOrtalamasi AS OYSPuanOrtalamasi, OYS.Notu AS OYSNotu, SS.PuanOrtalamasi AS SSPuanOrtalamasi, SS.Notu AS SSNotu,
-         FN_KRM_Bit(0) AS isBeceriNotuGirisiGizle
+         FN_KRM_Bit(0) AS isBeceriNotuGirisiGizle,
+         DN1.PuanOrtalamasi AS Donem1_Puani, DN1.DonemNotu AS Donem1_DonemNotu, DN2.PuanOrtalamasi AS Donem2_Puani,
+         DN2.DonemNotu AS Donem2_DonemNotu, NULL AS BeceriPuani, NULL AS StajSinavPuani, NULL AS DersKesimiPuani,
+         YS.OYS_Puan_1, YS.OYS_Puan_2, YS.SS_Puan_1, YS.SS_Puan_2, YS.SS_Puan_3, YS.SS_Puan_4, YS.SS_Puan_5, YS.SS_Puan_6,
+         YS.SS_Puan_7, YS.SS_Puan_8, YS.SS_Puan_9, YS.SS_Puan_10, YN.YilsonuPuani AS YilSonuPuani, YN.YilsonuNotu AS YilSonuNotu,
+         YN.YilsonuToplamAgirligi, IFNULL(YN.YetistirmeKursunaGirecek, FN_KRM_Bit(0)) AS YetistirmeKursunaGirecek,
+         IFNULL(DN.OdevAldi, FN_KRM_Bit(0)) AS OdevAldi, FN_KRM_Bit(0) AS AlanDalDersi, NULL AS SinifGecmeNotu,
+         OD.DersiBirakti, OD.ElleSorumlu, DH.isPuanNotHesapDahil
     FROM GNL_OgrenciDersleri OD
     INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OD.DersHavuzuID
     INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
     LEFT JOIN GNL_OgrenciDonemNotlari DN ON DN.OgrenciDersID = OD.OgrenciDersID AND DN.DonemID = DonemID
+    LEFT JOIN GNL_OgrenciDonemNotlari DN1 ON DN1.OgrenciDersID = OD.OgrenciDersID AND DN1.DonemID = 1
+    LEFT JOIN GNL_OgrenciDonemNotlari DN2 ON DN2.OgrenciDersID = OD.OgrenciDersID AND DN2.DonemID = 2
     LEFT JOIN GNL_OgrenciYilsonuNotlari YN ON YN.OgrenciDersID = OD.OgrenciDersID
     LEFT JOIN KRM_YilSonuSinavlari OYS ON OYS.OgrenciDersID = OD.OgrenciDersID AND OYS.YilSonuSinavTurID = 1 AND OYS.SinavSirasi = 1
     LEFT JOIN KRM_YilSonuSinavlari SS ON SS.OgrenciDersID = OD.OgrenciDersID AND SS.YilSonuSinavTurID = 2 AND SS.SinavSirasi = 1
+    LEFT JOIN (SELECT Y.OgrenciDersID,
+         MAX(CASE WHEN Y.YilSonuSinavTurID = 1 AND Y.SinavSirasi = 1 THEN Y.PuanOrtalamasi END) AS OYS_Puan_1,
+         MAX(CASE WHEN Y.YilSonuSinavTurID = 1 AND Y.SinavSirasi = 2 THEN Y.PuanOrtalamasi END) AS OYS_Puan_2,
+         MAX(CASE WHEN Y.YilSonuSinavTurID = 2 AND Y.SinavSirasi = 1 THEN Y.PuanOrtalamasi END) AS SS_Puan_1,
+         MAX(CASE WHEN Y.YilSonuSinavTurID = 2 AND Y.SinavSirasi = 2 THEN Y.PuanOrtalamasi END) AS SS_Puan_2,
+         MAX(CASE WHEN Y.YilSonuSinavTurID = 2 AND Y.SinavSirasi = 3 THEN Y.PuanOrtalamasi END) AS SS_Puan_3,
+         MAX(CASE WHEN Y.YilSonuSinavTurID = 2 AND Y.SinavSirasi = 4 THEN Y.PuanOrtalamasi END) AS SS_Puan_4,
+         MAX(CASE WHEN Y.YilSonuSinavTurID = 2 AND Y.SinavSirasi = 5 THEN Y.PuanOrtalamasi END) AS SS_Puan_5,
+         MAX(CASE WHEN Y.YilSonuSinavTurID = 2 AND Y.SinavSirasi = 6 THEN Y.PuanOrtalamasi END) AS SS_Puan_6,
+         MAX(CASE WHEN Y.YilSonuSinavTurID = 2 AND Y.SinavSirasi = 7 THEN Y.PuanOrtalamasi END) AS SS_Puan_7,
+         MAX(CASE WHEN Y.YilSonuSinavTurID = 2 AND Y.SinavSirasi = 8 THEN Y.PuanOrtalamasi END) AS SS_Puan_8,
+         MAX(CASE WHEN Y.YilSonuSinavTurID = 2 AND Y.SinavSirasi = 9 THEN Y.PuanOrtalamasi END) AS SS_Puan_9,
+         MAX(CASE WHEN Y.YilSonuSinavTurID = 2 AND Y.SinavSirasi = 10 THEN Y.PuanOrtalamasi END) AS SS_Puan_10
+       FROM KRM_YilSonuSinavlari Y GROUP BY Y.OgrenciDersID) YS ON YS.OgrenciDersID = OD.OgrenciDersID
     WHERE OD.OgrenciSeviyeID = OgrenciSeviyeID
     ORDER BY DH.Sira, D.DersAdi;
 END //
