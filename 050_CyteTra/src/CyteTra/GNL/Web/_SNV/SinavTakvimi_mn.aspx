@@ -12,8 +12,24 @@
     <gnl:bLabel ID="bLabel_SinavTarihi" runat="server" />
     <gnl:bDateTimePicker ID="bDateTimePicker_SinavTarihi" runat="server" />
     <gnl:bLabel ID="bLabel_KacinciOrtakSinavSayisi" runat="server" />
-    <asp:DropDownList ID="DropDownList_KacinciOrtakSinavSayisi" runat="server" />
-    <gnl:bGrid ID="bGrid_Siniflar" runat="server" />
+    <asp:DropDownList ID="DropDownList_KacinciOrtakSinavSayisi" runat="server">
+        <asp:ListItem Value="1" Text="1" Selected="true" />
+        <asp:ListItem Value="2" Text="2" />
+        <asp:ListItem Value="3" Text="3" />
+    </asp:DropDownList>
+    <gnl:bGrid ID="bGrid_Siniflar" runat="server">
+        <MasterTableView DataKeyNames="SinifID">
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="column_SecilenSiniflar">
+                    <ItemTemplate>
+                        <gnl:bCheckBox ID="bCheckBox_Sinif" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridBoundColumn DataField="SinifID" UniqueName="SinifID" Visible="false" />
+                <rad:GridBoundColumn DataField="SinifAdi" UniqueName="SinifAdi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bButton ID="bButton_YeniKayit" runat="server" OnClick="bButton_YeniKayit_Click" />
     <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" />
     <gnl:bPanel ID="bPanel_Guncelle" runat="server" />
@@ -26,17 +42,47 @@
     <gnl:bLabel ID="bLabel5" runat="server" />
     <gnl:bDateTimePicker ID="bDateTimePicker_Guncelle_SinavSirasiSaati" runat="server" />
     <gnl:bLabel ID="bLabel6" runat="server" />
-    <asp:DropDownList ID="DropDownList_Guncelle_OrtakSinavProgrami" runat="server" />
+    <asp:DropDownList ID="DropDownList_Guncelle_OrtakSinavProgrami" runat="server">
+        <asp:ListItem Value="1" Text="1" Selected="true" />
+        <asp:ListItem Value="2" Text="2" />
+        <asp:ListItem Value="3" Text="3" />
+    </asp:DropDownList>
     <gnl:bButton ID="bButton_GuncelleKaydet" runat="server" OnClick="bButton_GuncelleKaydet_Click" />
     <gnl:bButton ID="bButton_Guncelle_Iptal" runat="server" OnClick="bButton_Guncelle_Iptal_Click" />
     <asp:HiddenField ID="HiddenField_SinavTakvimi" runat="server" />
     <gnl:bPanel ID="BPanel_Sinavlar" runat="server" />
     <gnl:bButton ID="bButton_YeniSinavKaydet" runat="server" OnClick="bButton_YeniSinavKaydet_Click" />
     <gnl:bLabel ID="bLabel2" runat="server" />
-    <asp:DropDownList ID="DropDownList_OrtakSinavSeciniz" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDownList_OrtakSinavSeciniz_SelectedIndexChanged" />
+    <asp:DropDownList ID="DropDownList_OrtakSinavSeciniz" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDownList_OrtakSinavSeciniz_SelectedIndexChanged">
+        <asp:ListItem Value="1" Text="1" Selected="true" />
+        <asp:ListItem Value="2" Text="2" />
+        <asp:ListItem Value="3" Text="3" />
+    </asp:DropDownList>
     <gnl:bButton ID="btnSinavKurallari" runat="server" OnClick="btnSinavKurallari_Click" />
     <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
-    <gnl:bGrid ID="bGrid_SinavTakvimi" runat="server" />
+    <gnl:bGrid ID="bGrid_SinavTakvimi" runat="server">
+        <MasterTableView DataKeyNames="SinavTakvimiID">
+            <Columns>
+                <rad:GridBoundColumn DataField="SinavTakvimiID" UniqueName="SinavTakvimiID" Visible="false" />
+                <rad:GridBoundColumn DataField="sinifAdi" UniqueName="sinifAdi" />
+                <rad:GridBoundColumn DataField="DersAdi" UniqueName="DersAdi" />
+                <rad:GridBoundColumn DataField="SinavTarihi" UniqueName="SinavTarihi" DataFormatString="{0:d}" />
+                <rad:GridBoundColumn DataField="DersSirasiSaati" UniqueName="DersSirasiSaati" />
+                <rad:GridTemplateColumn UniqueName="OrtakSinavinSayisi">
+                    <ItemTemplate>
+                        <gnl:bLabel ID="bLabel_OSS" runat="server" Text='<%# Eval("OrtakSinavinSayisi") %>' />
+                        <gnl:bLabel ID="bLabel1" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="Islemler">
+                    <ItemTemplate>
+                        <gnl:bButton ID="bButton_Guncelle" runat="server" OnClick="bButton_Guncelle_Click" />
+                        <gnl:bButton ID="bButton_Sil" runat="server" OnClick="bButton_Sil_Click" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bPanel ID="BPanel_SinavKurallari" runat="server" />
     <gnl:bLabel ID="BLabel_Kurallar_Basarili" runat="server" />
     <gnl:bLabel ID="BLabel_Kurallar_Hatali" runat="server" />
