@@ -4,16 +4,33 @@
     <gnl:bLabel ID="lblError" runat="server" />
     <telerik:RadComboBox ID="cmbEgitimYillari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbEgitimYillari_SelectedIndexChanged" />
     <telerik:RadTabStrip ID="rtsSeviyeler" runat="server" AutoPostBack="true" OnTabClick="rtsSeviyeler_TabClick" />
-    <telerik:RadGrid ID="grdEtkinlikler" runat="server" OnItemDataBound="grdEtkinlikler_ItemDataBound">
-        <MasterTableView>
+    <telerik:RadGrid ID="grdEtkinlikler" runat="server" AutoGenerateColumns="false" ShowFooter="true" OnItemDataBound="grdEtkinlikler_ItemDataBound">
+        <MasterTableView DataKeyNames="SeviyeID,SinifID">
             <Columns>
-                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
-                    <ItemTemplate>
-                        <telerik:RadNumericTextBox ID="txt" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtSatir" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtToplam" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtToplamSatir" runat="server" />
-                    </ItemTemplate>
+                <telerik:GridBoundColumn DataField="Siniflar" UniqueName="Siniflar" />
+                <telerik:GridTemplateColumn UniqueName="Bilimsel" HeaderText="Bilimsel">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtBilimsel" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtToplamBilimsel" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Sanatsal" HeaderText="Sanatsal">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtSanatsal" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtToplamSanatsal" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Sportif" HeaderText="Sportif">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtSportif" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtToplamSportif" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Kulturel" HeaderText="Kulturel">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtKulturel" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtToplamKulturel" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Sosyal" HeaderText="Sosyal">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtSosyal" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtToplamSosyal" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Satir" HeaderText="Satir">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtSatir" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtToplamSatir" runat="server" /></FooterTemplate>
                 </telerik:GridTemplateColumn>
             </Columns>
         </MasterTableView>
