@@ -1,0 +1,124 @@
+/*
+ * Issue 40's second half of the pages that ended in a NullReferenceException, each job through the
+ * first commit's data classes as its page calls them, on the seeded database: the student's
+ * year-end grade page (_KRM/OgrenciYSSBilgisi_mn), the printed invoice (_MUH/FaturaGoster), the
+ * written-exam calendar (_SNV/SinavTakvimi_mn) and the school's academic activity counts
+ * (_SYVORIA/Performans/AkademikEtkinlik).
+ */
+using System;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Entities;
+using CyteTra.KRM.Data;
+using CyteTra.SYVORIA.Data;
+using CyteTra.SYVORIA.Entities;
+using MySqlConnector;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class PagesNullReference2Tests
+    {
+        private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
+        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
+        private const string Sinif9A = "5a1e0000-0000-4000-8000-000000000601";
+        private const string AhmetCelik = "5a1e0000-0000-4000-8000-000000000801";
+        private const string AhmetCelik9A = "5a1e0000-0000-4000-8000-000000000821";
+        private const string Matematik = "5a1e0000-0000-4000-8000-000000000611";
+        private const string BirinciDersSaati = "5a1e0000-0000-4000-8009-000000000111";
+        private const string Kulturel = "90CB68C6-E71D-4572-B7F6-3C1562F2916B";
+
+        public PagesNullReference2Tests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        private static object Scalar(string sql, string id)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand(sql, c))
+                {
+                    cmd.Parameters.AddWithValue("@id", id);
+                    return cmd.ExecuteScalar();
+                }
+            }
+        }
+
+        // _KRM/OgrenciYSSBilgisi_mn.aspx?ID=<student year>&EgitimYili=2025: the Karma grade grid lists
+        // the student's lessons with both terms' points and grades and the exam columns it binds.
+        [Fact]
+        public void YearEndGradePageListsTheLessonsWithTheColumnsItsGridBinds()
+        {
+            DataTable dt = new KRMYilSonuSinavDAL().find_by_OgrenciSeviye(AhmetCelik9A, 1).Tables[0];
+            Assert.Contains(dt.Rows.Cast<DataRow>(), r => (string)r["DersAdi"] == "Matematik");
+            foreach (string c in new[] { "Donem1_Puani", "Donem1_DonemNotu", "Donem2_Puani", "Donem2_DonemNotu", "BeceriPuani",
+                "OYS_Puan_1", "SS_Puan_10", "YilSonuPuani", "YilSonuNotu", "YilsonuToplamAgirligi", "OdevAldi", "AlanDalDersi",
+                "SinifGecmeNotu", "DersiBirakti", "ElleSorumlu", "YetistirmeKursunaGirecek", "isPuanNotHesapDahil" })
+                Assert.True(dt.Columns.Contains(c), c);
+            foreach (DataRow r in dt.Rows)
+                Assert.Equal(r["DonemNotu"], r["Donem1_DonemNotu"]);
+        }
+
+        // _MUH/FaturaGoster.aspx (the invoice print): the school's code before the student number,
+        // and the student's invoices of the year taken together, as the page reads them.
+        [Fact]
+        public void InvoicePrintGetsTheSchoolCodeAndTheMergedInvoiceTotals()
+        {
+            Assert.Equal("999001", new OkulDAL().getByID(Okul)["Mebkodu"].ToString());
+
+            DataSet ds = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text,
+                "EXEC dbo.PRC_MUH_BirlestirilmisFaturalar_OgrenciIDDersYiliID '" + AhmetCelik + "', '" + DersYili + "', '9000.00'");
+            DataRow r = ds.Tables[0].Rows[0];
+            decimal toplam = Convert.ToDecimal(Scalar("SELECT SUM(ToplamTutar) FROM Muh_FaturaBaslik WHERE OgrenciID = @id AND DersYiliID = '" + DersYili + "'", AhmetCelik));
+            Assert.Equal(Math.Round(toplam, 2), Convert.ToDecimal(r["BirlestirilmisFaturaTutariKDVDahil"]));
+            Assert.Equal(Convert.ToDecimal(r["BirlestirilmisFaturaTutariKDVDahil"]),
+                Convert.ToDecimal(r["BirlestirilmisFaturaTutariKDVHaric"]) + Convert.ToDecimal(r["BirlestirilmisFaturaToplamKDV"]));
+            Assert.False(string.IsNullOrEmpty(r["BirlestirilmisYaziyla"].ToString()));
+        }
+
+        // _SNV/SinavTakvimi_mn.aspx (save): a common exam for 9-A, second exam of the term; the
+        // calendar filtered by that exam number lists it, and delete takes it off again.
+        [Fact]
+        public void ExamCalendarSavesAClassExamAndListsItUnderItsExamNumber()
+        {
+            var dal = new SinavTakvimiDAL();
+            string id = Guid.NewGuid().ToString();
+            Assert.Equal(1, dal.SaveSinavTakvimi(id, 1, Okul, Sinif9A, Matematik, new DateTime(2025, 12, 10), BirinciDersSaati, 2));
+            try
+            {
+                DataRow r = dal.SinavTakvimi_GetSinavlar(Okul, DersYili, 2).Tables[0].Rows.Cast<DataRow>()
+                    .Single(x => x["SinavTakvimiID"].ToString() == id);
+                Assert.Equal("Matematik", r["DersAdi"]);
+                Assert.Equal(new DateTime(2025, 12, 10), Convert.ToDateTime(r["SinavTarihi"]));
+                Assert.DoesNotContain(dal.SinavTakvimi_GetSinavlar(Okul, DersYili, 1).Tables[0].Rows.Cast<DataRow>(),
+                    x => x["SinavTakvimiID"].ToString() == id);
+            }
+            finally
+            {
+                dal.delete(id);
+            }
+            Assert.DoesNotContain(dal.SinavTakvimi_GetSinavlar(Okul, DersYili, 2).Tables[0].Rows.Cast<DataRow>(),
+                x => x["SinavTakvimiID"].ToString() == id);
+        }
+
+        // _SYVORIA/Performans/AkademikEtkinlik.aspx, level tab 9 (save): 9-A's cultural activities
+        // are saved per class and category; the level's grid shows them in the Kulturel column.
+        [Fact]
+        public void AcademicActivityCountsAreSavedPerClassAndShownOnTheLevelTab()
+        {
+            var dal = new AkademikEtkinliklerDAL();
+            dal.save(new AkademikEtkinlikler
+            {
+                EtkinlikID = Guid.NewGuid().ToString(), AkademikEtkinlikKategoriID = Kulturel, OkulID = Okul,
+                EgitimYiliID = 2025, SeviyeID = 11, SinifID = Sinif9A, EtkinlikSayisi = 4
+            });
+            DataRow r = dal.FindBySeviyeID(Okul, (EgitimYillari)2025, "11", false).Rows.Cast<DataRow>()
+                .Single(x => x["SinifID"].ToString() == Sinif9A);
+            Assert.Equal(4, Convert.ToInt32(r["Kulturel"]));
+        }
+    }
+}
