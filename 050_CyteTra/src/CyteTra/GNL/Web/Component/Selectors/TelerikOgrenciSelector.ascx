@@ -1,5 +1,18 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_TelerikOgrenciSelector" %>
-<telerik:RadGrid ID="BGrid" runat="server" />
+<telerik:RadGrid ID="BGrid" runat="server" AutoGenerateColumns="false">
+    <MasterTableView DataKeyNames="OgrenciID">
+        <Columns>
+            <telerik:GridTemplateColumn UniqueName="SeciliMi">
+                <ItemTemplate><gnl:bCheckBox ID="chkSeciliMi" runat="server" /></ItemTemplate>
+            </telerik:GridTemplateColumn>
+            <telerik:GridBoundColumn DataField="OgrenciID" UniqueName="OgrenciID" Visible="false" />
+            <telerik:GridBoundColumn DataField="SinifKodu" UniqueName="SinifKodu" />
+            <telerik:GridBoundColumn DataField="Numarasi" UniqueName="Numarasi" />
+            <telerik:GridBoundColumn DataField="Adi" UniqueName="Adi" />
+            <telerik:GridBoundColumn DataField="Soyadi" UniqueName="Soyadi" />
+        </Columns>
+    </MasterTableView>
+</telerik:RadGrid>
 <gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
 <telerik:RadComboBox ID="cmbEgitimYili" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbEgitimYili_SelectedIndexChanged" />
 <gnl:bButton ID="AraBButton" runat="server" OnClick="AraBButton_Click" />
