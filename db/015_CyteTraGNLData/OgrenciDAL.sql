@@ -3,6 +3,13 @@
 -- writes the person through PRC_GNL_Kisi_Save first and then the student row under the same ID;
 -- its get returns the person's columns (KisiDAL.convertToEntity) with OgrenciID.
 -- PRC_GNL_Ogrenci_Find_BySinifID, which SinifDAL names too, stands in SinifDAL.sql.
+-- GNL_Cinsiyetler: the genders (CinsiyetID as GNL_Kisiler holds it, Cinsiyetler: 1 Erkek, 2 Kız),
+-- whose name OgrenciDAL's and the note print's given SQL join in.
+CREATE TABLE IF NOT EXISTS GNL_Cinsiyetler (
+  CinsiyetID INT NOT NULL PRIMARY KEY,
+  Cinsiyet VARCHAR(20) NOT NULL
+);
+
 DELIMITER //
 
 -- FindLatestOkul: the school and school year of the student's (KisiID) latest class.

@@ -271,3 +271,16 @@ INSERT INTO MUH_BorcluOdemePlani (BorcluOdemePlaniID, BorcluSozlesmeID, OdemeTar
   ('5a1e0000-0000-4000-8021-000000000b61', '5a1e0000-0000-4000-8021-000000000b51', '2025-10-05', 1, 15000, 0, 0, 0, 0),
   ('5a1e0000-0000-4000-8021-000000000b62', '5a1e0000-0000-4000-8021-000000000b51', '2025-11-05', 2, 15000, 0, 0, 0, 0),
   ('5a1e0000-0000-4000-8021-000000000b63', '5a1e0000-0000-4000-8021-000000000b51', '2025-12-05', 3, 15000, 0, 0, 0, 0);
+
+-- A promissory-note design (MUH_Senetler, key ...8021-000000000c01) and Ahmet Çelik's merged note
+-- for the first instalments of his two contracts (...601 education, ...605), note 1 of 2025
+-- (MUH_BorcluSenetleri ...c11/c12 on instalments ...711/...761; MUH_BirlestirilmisOdemePlanlari ...c21/c22),
+-- which _MUH/SozlesmeBirlestirmeIslemleri lists and _MUH/SenetGoster_BirlestirilmisOdemePlanlari prints.
+INSERT INTO MUH_Senetler (SenetID, Aciklama, SenetMetniHtml, OdemeSekliID) VALUES
+  ('5a1e0000-0000-4000-8021-000000000c01', 'Senet', '<p>Senet No: [SenetNo] ([SenetSiraNo]) Tutar: [TaksitOdemeTutari] Vade: [HerTaksidinOdemeTarihi]</p>', 3);
+INSERT INTO MUH_BorcluSenetleri (BorcluSenetID, BorcluOdemePlaniID, BorcluSenetNo, EgitimYilID, BorcluSenetSiraNo, isYazdirildi, BorcluTopluSenetNo, OdemeSekliID) VALUES
+  ('5a1e0000-0000-4000-8021-000000000c11', '5a1e0000-0000-4000-8021-000000000711', 1, 2025, '1/10', 0, 1, 3),
+  ('5a1e0000-0000-4000-8021-000000000c12', '5a1e0000-0000-4000-8021-000000000761', 2, 2025, '1/8', 0, 1, 3);
+INSERT INTO MUH_BirlestirilmisOdemePlanlari (BirlestirilmisOdemePlaniID, BorcluOdemePlaniID, BorcluSenetID) VALUES
+  ('5a1e0000-0000-4000-8021-000000000c21', '5a1e0000-0000-4000-8021-000000000711', '5a1e0000-0000-4000-8021-000000000c11'),
+  ('5a1e0000-0000-4000-8021-000000000c22', '5a1e0000-0000-4000-8021-000000000761', '5a1e0000-0000-4000-8021-000000000c11');

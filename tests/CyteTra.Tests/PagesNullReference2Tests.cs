@@ -2,8 +2,9 @@
  * Issue 40's second half of the pages that ended in a NullReferenceException, each job through the
  * first commit's data classes as its page calls them, on the seeded database: the student's
  * year-end grade page (_KRM/OgrenciYSSBilgisi_mn), the printed invoice (_MUH/FaturaGoster), the
- * written-exam calendar (_SNV/SinavTakvimi_mn) and the school's academic activity counts
- * (_SYVORIA/Performans/AkademikEtkinlik).
+ * written-exam calendar (_SNV/SinavTakvimi_mn), the school's academic activity counts
+ * (_SYVORIA/Performans/AkademikEtkinlik) and the merged promissory note's print
+ * (_MUH/SenetGoster_BirlestirilmisOdemePlanlari).
  */
 using System;
 using System.Configuration;
@@ -12,6 +13,7 @@ using System.Linq;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.KRM.Data;
+using CyteTra.MUH.Data;
 using CyteTra.SYVORIA.Data;
 using CyteTra.SYVORIA.Entities;
 using MySqlConnector;
@@ -29,6 +31,9 @@ namespace CyteTra.Tests
         private const string Matematik = "5a1e0000-0000-4000-8000-000000000611";
         private const string BirinciDersSaati = "5a1e0000-0000-4000-8009-000000000111";
         private const string Kulturel = "90CB68C6-E71D-4572-B7F6-3C1562F2916B";
+        private const string AhmetSozlesme = "5a1e0000-0000-4000-8021-000000000601";
+        private const string SenetDizayni = "5a1e0000-0000-4000-8021-000000000c01";
+        private const string AhmetBirlesikSenet = "5a1e0000-0000-4000-8021-000000000c11";
 
         public PagesNullReference2Tests()
         {
@@ -119,6 +124,25 @@ namespace CyteTra.Tests
             DataRow r = dal.FindBySeviyeID(Okul, (EgitimYillari)2025, "11", false).Rows.Cast<DataRow>()
                 .Single(x => x["SinifID"].ToString() == Sinif9A);
             Assert.Equal(4, Convert.ToInt32(r["Kulturel"]));
+        }
+
+        // _MUH/SozlesmeBirlestirmeIslemleri (the merged plans and the note design) opens
+        // SenetGoster_BirlestirilmisOdemePlanlari.aspx?SenetDizaynID=..&SenetNo=..&TaksitNo=..; the print
+        // reads the design and one row per instalment of the merged contracts.
+        [Fact]
+        public void MergedNotePrintReadsTheDesignAndTheMergedInstalments()
+        {
+            var dal = new MuhBorcluSenetleriDAL();
+            Assert.Equal(3, new MuhSenetlerDAL().Get(new Guid(SenetDizayni)).OdemeSekliID);
+            DataRow plan = dal.GetBirlestirilmisOdemePlanlari(AhmetSozlesme, "3").Rows.Cast<DataRow>()
+                .First(r => r["BorcluSenetID"].ToString() == AhmetBirlesikSenet);
+            int senetNo = dal.findBorcluSenetNoByBorcluSenetID(AhmetBirlesikSenet);
+            Assert.Equal(1, senetNo);
+
+            DataTable senetler = dal.GetSenetlerFindByBorcluSozlesmeIdSenetNoListForBirlesOdemePlanlari(
+                senetNo.ToString(), plan["BorcluTopluSenetNo"].ToString(), (EgitimYillari)2025);
+            Assert.Equal(new[] { 3000m, 9000m }, senetler.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["TaksitTutari"])).OrderBy(x => x));
+            Assert.All(senetler.Rows.Cast<DataRow>(), r => Assert.Equal("Çelik", r["OgrenciSoyadi"]));
         }
     }
 }
