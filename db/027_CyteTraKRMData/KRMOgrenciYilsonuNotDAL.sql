@@ -53,15 +53,22 @@ END //
 
 -- find(ogrenciSeviyeID): the student's lessons as the year-end computation reads them: the
 -- lesson's hours, weight, pass grade, whether it is a field/branch lesson, both terms' grades and
--- points, the year-end rows.
+-- points, the year-end rows; with the school year (EgitimYilID), the terms' points as
+-- YilSonuHesaplama reads them (Donem1_/Donem2_PuanOrtalamasi) and the student's lock (Kilit,
+-- GNL_YilsonuOrtalamalari; none: not locked).
 CREATE PROCEDURE PRC_KRM_OgrenciDersleri_Find(IN OgrenciSeviyeID CHAR(36))
 BEGIN
   SELECT OD.OgrenciDersID, OD.OgrenciSeviyeID, OD.DersHavuzuID, OD.DersiBirakti, OD.ElleSorumlu, DH.DersID, D.DersAdi,
          DH.HaftalikDersSaati, DH.DersAgirligi, DH.SinifGecmeNotu, DH.SinifGecmePuani, DH.AlanDalDersi, DH.SecmeliDers,
          DN1.DonemNotu AS Donem1Notu, DN1.PuanOrtalamasi AS Donem1PuanOrtalamasi,
          DN2.DonemNotu AS Donem2Notu, DN2.PuanOrtalamasi AS Donem2PuanOrtalamasi,
-         YN.YilsonuNotu, YN.YilsonuPuani AS GNLYilsonuPuani, YN.YilsonuBasarili, X.*
+         YN.YilsonuNotu, YN.YilsonuPuani AS GNLYilsonuPuani, YN.YilsonuBasarili, X.*,
+         DY.EgitimYilID, DN1.PuanOrtalamasi AS Donem1_PuanOrtalamasi, DN2.PuanOrtalamasi AS Donem2_PuanOrtalamasi,
+         FN_KRM_Bit(IFNULL((SELECT YO.Kilit FROM GNL_YilsonuOrtalamalari YO WHERE YO.OgrenciSeviyeID = OD.OgrenciSeviyeID), 0)) AS Kilit
     FROM GNL_OgrenciDersleri OD
+    INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = OD.OgrenciSeviyeID
+    INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+    INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
     INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OD.DersHavuzuID
     INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
     LEFT JOIN GNL_OgrenciDonemNotlari DN1 ON DN1.OgrenciDersID = OD.OgrenciDersID AND DN1.DonemID = 1

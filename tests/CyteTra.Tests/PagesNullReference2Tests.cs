@@ -68,6 +68,22 @@ namespace CyteTra.Tests
                 Assert.Equal(r["DonemNotu"], r["Donem1_DonemNotu"]);
         }
 
+        // _KRM/OgrenciYSSBilgisi_mn.aspx (a teacher's Save): after the grades, YilSonuHesaplama reads the
+        // student's lessons with the school year, the lock and both terms' points.
+        [Fact]
+        public void YearEndGradeSaveComputesFromTheLessonsWithYearLockAndTermPoints()
+        {
+            DataTable dt = new KRMOgrenciYilsonuNotDAL().find(AhmetCelik9A, null).Tables[0];
+            Assert.Contains(dt.Rows.Cast<DataRow>(), r => (string)r["DersAdi"] == "Matematik");
+            Assert.False((bool)dt.Rows[0]["Kilit"]);
+            Assert.Equal(2025, Convert.ToInt32(dt.Rows[0]["EgitimYilID"]));
+            foreach (DataRow r in dt.Rows)
+            {
+                Assert.Equal(r["Donem1PuanOrtalamasi"], r["Donem1_PuanOrtalamasi"]);
+                Assert.Equal(r["Donem2PuanOrtalamasi"], r["Donem2_PuanOrtalamasi"]);
+            }
+        }
+
         // _MUH/FaturaGoster.aspx (the invoice print): the school's code before the student number,
         // and the student's invoices of the year taken together, as the page reads them.
         [Fact]
