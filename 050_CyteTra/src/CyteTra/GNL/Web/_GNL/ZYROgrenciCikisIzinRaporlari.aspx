@@ -2,7 +2,12 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />
-    <gnl:bTabStript ID="tabRapor" runat="server" AutoPostBack="true" OnTabClick="tabRapor_TabClick" />
+    <gnl:bTabStript ID="tabRapor" runat="server" AutoPostBack="true" OnTabClick="tabRapor_TabClick">
+        <Tabs>
+            <rad:Tab />
+            <rad:Tab />
+        </Tabs>
+    </gnl:bTabStript>
     <gnl:bPanel ID="pnlGunluk" runat="server" />
     <gnl:bDateTimePicker ID="dtpGunlukBas" runat="server" />
     <gnl:bDateTimePicker ID="dtpGunlukBit" runat="server" />

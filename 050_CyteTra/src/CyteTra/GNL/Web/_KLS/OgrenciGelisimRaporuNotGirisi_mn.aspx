@@ -19,7 +19,10 @@
     <div id="OgrenciSecDiv" runat="server"></div>
     <asp:Panel ID="Panel1" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
-    <gnl:bActionBar ID="SinifSecBActionBar" runat="server" OnActionBarClick="SinifSecBActionBar_OnActionBarClick" />
+    <gnl:bActionBar ID="SinifSecBActionBar" runat="server" OnActionBarClick="SinifSecBActionBar_OnActionBarClick">
+        <gnl:bActionButton Type="Back" />
+        <gnl:bActionButton Type="Cancel" />
+    </gnl:bActionBar>
     <div id="SinifSecDiv" runat="server"></div>
     <gnl:bLoadingPanel ID="TopluGelisimBLoadingPanel" runat="server" />
     <asp:HiddenField ID="egitimYiliIDHiddenField" runat="server" />
