@@ -51,3 +51,7 @@ INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciA
 -- lists and common_degerlendirme_raporlari offers (CikisKartlari.sql).
 INSERT INTO RUB_CikisKartlari (CikisKartiID, CikisKartiAdi, SiraNo, DersYiliID, SeviyeIDs) VALUES
   ('5a1e0000-0000-4000-8050-000000000301', 'Dönem Sonu Çıkış Kartı', 1, '5a1e0000-0000-4000-8000-000000000d01', '11,12');
+
+-- The seeded school's year holds two make-up exams (SorumlulukSinavSayisi), which the make-up exam
+-- pages (_SNV_SorumlulukSinaviSonuclari, ...) offer as exam numbers 1 and 2.
+UPDATE GNL_DersYillari SET SorumlulukSinavSayisi = 2 WHERE DersYiliID = '5a1e0000-0000-4000-8000-000000000d01';
