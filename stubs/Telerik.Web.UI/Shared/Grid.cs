@@ -1287,9 +1287,10 @@ namespace Telerik.Web.UI
         protected override void OnPreRender(EventArgs e)
         {
             if (!bound && Page != null && !Page.IsPostBack) Rebind();
+            bool selectColumn = master.RenderColumns.OfType<GridClientSelectColumn>().Any();
             foreach (GridDataItem item in master.Items)
             {
-                CheckBox cb = item.FindControl("SelectCheckBox") as CheckBox;
+                CheckBox cb = selectColumn ? item.FindControl("SelectCheckBox") as CheckBox : null;
                 if (cb != null) cb.Checked = item.Selected;
                 if (item.Selected) item.ApplyStyle(master.SelectedItemStyle);
                 if (ClientSettings.EnablePostBackOnRowClick) item.Attributes["onclick"] = "if(event.target.closest('a,input,select,textarea,button'))return;" + Page.ClientScript.GetPostBackEventReference(this, RowClickCommandName + ";" + item.ItemIndex);

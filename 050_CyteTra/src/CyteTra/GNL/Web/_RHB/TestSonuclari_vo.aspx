@@ -1,5 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeBehind="TestSonuclari.aspx.cs" EnableEventValidation="false" Inherits="_RHB_TestSonuclari_vo"
     MasterPageFile="~/Page/MasterPage/MasterPage_Temp.master" %>
+<%@ Register TagPrefix="telerik" Namespace="Telerik.WebControls" Assembly="Telerik.WebControls" %>
 
 <asp:Content ID="cnt1" ContentPlaceHolderID="pageContent" runat="server">
      <cc1:bPanel ID="pnlListeleme" runat="server">
