@@ -17,7 +17,7 @@ dotnet build 050_CyteTra/CyteTra.GNL.Web.csproj -v q -clp:NoSummary -nologo
 dotnet build stubs/SqlServer/SqlServer.csproj -v q -clp:NoSummary -nologo
 
 stop() { [ -f "$RUN/$1.pid" ] && kill "$(cat "$RUN/$1.pid")" 2>/dev/null || true; rm -f "$RUN/$1.pid"; }
-stop licence; stop payment; stop sms; stop report; stop sqlserver; stop fastcgi
+stop licence; stop payment; stop sms; stop report; stop partner; stop sqlserver; stop fastcgi
 [ -f "$RUN/nginx.pid" ] && nginx -p "$RUN" -c "$RUN/nginx.conf" -s stop 2>/dev/null || true
 
 python3 stubs/LicenceServer/licence_server.py 8091 >"$RUN/licence.log" 2>&1 &
@@ -28,6 +28,8 @@ python3 stubs/SmsGateway/sms_server.py 8094 "$RUN/sms.log" >"$RUN/sms.out" 2>&1 
 echo $! >"$RUN/sms.pid"
 python3 stubs/ReportServer/report_server.py 8095 >"$RUN/report.log" 2>&1 &
 echo $! >"$RUN/report.pid"
+python3 stubs/PartnerServices/partner_server.py 8096 >"$RUN/partner.log" 2>&1 &
+echo $! >"$RUN/partner.pid"
 mono stubs/SqlServer/bin/Debug/SqlServer.exe 1433 >"$RUN/sqlserver.log" 2>&1 &
 echo $! >"$RUN/sqlserver.pid"
 
