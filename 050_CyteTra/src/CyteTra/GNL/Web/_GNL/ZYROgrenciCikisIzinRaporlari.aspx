@@ -14,13 +14,50 @@
     <gnl:bTextBox ID="txtOkulNo" runat="server" />
     <gnl:bButton ID="btnGunlukListele" runat="server" OnClick="btnGunlukListele_Click" />
     <gnl:bButton ID="btnGunlukExcel" runat="server" OnClick="btnGunlukExcel_Click" />
-    <gnl:bGrid ID="BGridGunluk" runat="server" />
+    <gnl:bGrid ID="BGridGunluk" runat="server">
+        <MasterTableView>
+            <Columns>
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" HeaderText="Numarasi" />
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" HeaderText="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" HeaderText="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="IzinTarihi" DataField="IzinTarihi" HeaderText="IzinTarihi" />
+                <rad:GridBoundColumn UniqueName="BaslangicSaati" DataField="BaslangicSaati" HeaderText="BaslangicSaati" />
+                <rad:GridBoundColumn UniqueName="BitisSaati" DataField="BitisSaati" HeaderText="BitisSaati" />
+                <rad:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" HeaderText="Aciklama" />
+                <rad:GridBoundColumn UniqueName="OlusturanAdiSoyadi" DataField="OlusturanAdiSoyadi" HeaderText="OlusturanAdiSoyadi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bPanel ID="pnlAylik" runat="server" />
     <gnl:bDateTimePicker ID="dtpAylikBas" runat="server" />
     <gnl:bDateTimePicker ID="dtpAylikBit" runat="server" />
     <gnl:bButton ID="btnAylikListele" runat="server" OnClick="btnAylikListele_Click" />
     <gnl:bButton ID="btnAylikExcel" runat="server" OnClick="btnAylikExcel_Click" />
-    <gnl:bGrid ID="BGridAylik" runat="server" OnItemCommand="BGridAylik_ItemCommand" />
+    <gnl:bGrid ID="BGridAylik" runat="server" OnItemCommand="BGridAylik_ItemCommand">
+        <MasterTableView DataKeyNames="OgrenciSeviyeID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="Ay" DataField="Ay" HeaderText="Ay" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" HeaderText="Numarasi" />
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" HeaderText="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" HeaderText="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="IzinSayisi" DataField="IzinSayisi" HeaderText="IzinSayisi" />
+                <rad:GridButtonColumn UniqueName="ShowDetails" CommandName="ShowDetails" Text="Detay" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bPanel ID="pnlAylikDetay" runat="server" />
-    <gnl:bGrid ID="BGridAylikDetay" runat="server" />
+    <gnl:bGrid ID="BGridAylikDetay" runat="server">
+        <MasterTableView>
+            <Columns>
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" HeaderText="Numarasi" />
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" HeaderText="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" HeaderText="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="IzinTarihi" DataField="IzinTarihi" HeaderText="IzinTarihi" />
+                <rad:GridBoundColumn UniqueName="BaslangicSaati" DataField="BaslangicSaati" HeaderText="BaslangicSaati" />
+                <rad:GridBoundColumn UniqueName="BitisSaati" DataField="BitisSaati" HeaderText="BitisSaati" />
+                <rad:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" HeaderText="Aciklama" />
+                <rad:GridBoundColumn UniqueName="OlusturanAdiSoyadi" DataField="OlusturanAdiSoyadi" HeaderText="OlusturanAdiSoyadi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
 </asp:Content>
