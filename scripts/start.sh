@@ -28,12 +28,26 @@ python3 stubs/SmsGateway/sms_server.py 8094 "$RUN/sms.log" >"$RUN/sms.out" 2>&1 
 echo $! >"$RUN/sms.pid"
 python3 stubs/ReportServer/report_server.py 8095 >"$RUN/report.log" 2>&1 &
 echo $! >"$RUN/report.pid"
-python3 stubs/PartnerServices/partner_server.py 8096 >"$RUN/partner.log" 2>&1 &
+# The partner stand-in answers https as the partner host with a certificate made here once, signed by
+# a CA that the site's Mono trusts through its own config folder (XDG_CONFIG_HOME below).
+TLS="$RUN/partner"
+if [ ! -f "$TLS/partner.pem" ]; then
+  mkdir -p "$TLS/config/.mono/new-certs/Trust"
+  openssl req -x509 -newkey rsa:2048 -nodes -keyout "$TLS/ca.key" -out "$TLS/ca.pem" -days 3650 \
+    -subj "/CN=CyteTra partner stand-in CA" 2>/dev/null
+  openssl req -newkey rsa:2048 -nodes -keyout "$TLS/partner.key" -out "$TLS/partner.csr" \
+    -subj "/CN=www.morpakampus.com" 2>/dev/null
+  printf 'subjectAltName=DNS:www.morpakampus.com\nbasicConstraints=CA:FALSE\nextendedKeyUsage=serverAuth\n' >"$TLS/ext.cnf"
+  openssl x509 -req -in "$TLS/partner.csr" -CA "$TLS/ca.pem" -CAkey "$TLS/ca.key" -CAcreateserial \
+    -out "$TLS/partner.pem" -days 3650 -extfile "$TLS/ext.cnf" 2>/dev/null
+  cp "$TLS/ca.pem" "$TLS/config/.mono/new-certs/Trust/$(openssl x509 -in "$TLS/ca.pem" -noout -subject_hash).0"
+fi
+python3 stubs/PartnerServices/partner_server.py 8096 "$TLS" >"$RUN/partner.log" 2>&1 &
 echo $! >"$RUN/partner.pid"
 mono stubs/SqlServer/bin/Debug/SqlServer.exe 1433 >"$RUN/sqlserver.log" 2>&1 &
 echo $! >"$RUN/sqlserver.pid"
 
-MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:"$SITE" /socket=tcp:127.0.0.1:9000 \
+XDG_CONFIG_HOME="$TLS/config" MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:"$SITE" /socket=tcp:127.0.0.1:9000 \
   /loglevels=Standard /logfile="$RUN/fastcgi.log" >"$RUN/fastcgi.out" 2>&1 &
 echo $! >"$RUN/fastcgi.pid"
 

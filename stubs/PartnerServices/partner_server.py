@@ -1,11 +1,17 @@
 #!/usr/bin/env python3
-"""Stand-in for the partner learning service that _OGR/GarajAkademi.aspx.cs reads
-(http://lms.bilisimgarajakademisi.com/services/GetUserActivity?tcKimlikNo=...); the real host can't
-be had. Web.config's defaultProxy sends the site's outgoing http requests here, so a request names
-its full address. GetUserActivity answers every student with the same two activities in the JSON
-shape the page reads (Status, Exception, Data: Id, Adi, DersAdi, DersId, DersAltAlanAdi,
-DersAltAlanId, Durum, GecenSure); any other address answers 404. Usage: partner_server.py PORT"""
+"""Stand-in for the partner services the student pages read; the real hosts can't be had.
+Web.config's defaultProxy sends the site's outgoing requests here: an http request names its full
+address, an https one asks to CONNECT to its host, and the tunnel is answered here as that host with
+the certificate TLS_DIR holds (scripts/start.sh makes it, signed by a CA that the site's Mono trusts).
+- _OGR/GarajAkademi.aspx.cs: http://lms.bilisimgarajakademisi.com/services/GetUserActivity answers
+  every student with the same two activities in the JSON shape the page reads (Status, Exception,
+  Data: Id, Adi, DersAdi, DersId, DersAltAlanAdi, DersAltAlanId, Durum, GecenSure).
+- _OGR/Morpa.aspx.cs: https://www.morpakampus.com/api.asp?at=ac answers every student with one
+  sign-in code and domain (<S><U authcode=".." domain=".."/></S>).
+Any other address answers 404. Usage: partner_server.py PORT TLS_DIR"""
 import json
+import os
+import ssl
 import sys
 from http.server import BaseHTTPRequestHandler, HTTPServer
 from urllib.parse import urlsplit
@@ -16,11 +22,29 @@ ACTIVITIES = {"Status": True, "Exception": None, "Data": [
     {"Id": 2, "Adi": "Döngüler", "DersAdi": "Bilişim Teknolojileri", "DersId": 1,
      "DersAltAlanAdi": "Kodlama", "DersAltAlanId": 1, "Durum": 0, "GecenSure": 10}]}
 
+MORPA = '<S><U authcode="STANDIN0001" domain="www.morpakampus.com"/></S>'
+
 class Partner(BaseHTTPRequestHandler):
+    def do_CONNECT(self):
+        if self.path != "www.morpakampus.com:443":
+            self.send_error(404)
+            return
+        self.send_response(200, "Connection established")
+        self.end_headers()
+        tls = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
+        tls.load_cert_chain(os.path.join(sys.argv[2], "partner.pem"), os.path.join(sys.argv[2], "partner.key"))
+        self.connection = tls.wrap_socket(self.connection, server_side=True)
+        self.rfile = self.connection.makefile("rb")
+        self.wfile = self.connection.makefile("wb")
+        self.handle_one_request()
+        self.close_connection = True
     def do_GET(self):
         url = urlsplit(self.path)
-        if url.hostname == "lms.bilisimgarajakademisi.com" and url.path == "/services/GetUserActivity":
+        host = url.hostname or (self.headers.get("Host") or "").split(":")[0]
+        if host == "lms.bilisimgarajakademisi.com" and url.path == "/services/GetUserActivity":
             body, status = json.dumps(ACTIVITIES).encode("utf-8"), 200
+        elif host == "www.morpakampus.com" and url.path == "/api.asp" and "at=ac" in url.query:
+            body, status = MORPA.encode("utf-8"), 200
         else:
             body, status = b"not found", 404
         self.send_response(status)
