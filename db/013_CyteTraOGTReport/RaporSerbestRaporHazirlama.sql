@@ -45,10 +45,12 @@ BEGIN
     ' LEFT JOIN OGT_Gorevler G ON G.GorevID = O.GorevID LEFT JOIN OGT_Branslar B ON B.BransID = O.BransID',
     ' LEFT JOIN OGT_Branslar YB ON YB.BransID = O.YanBransID LEFT JOIN OGT_SicilBilgileri S ON S.OgretmenID = O.OgretmenID',
     ' WHERE OK.KurumID = ? AND (IFNULL(?, 0) = 0 OR O.ArsivTurID = ?)',
-    ' AND (IFNULL(ExtractValue(?, ''count(//ID)''), 0) = 0',
-    ' OR FIND_IN_SET(O.OgretmenID, REPLACE(ExtractValue(?, ''//ID/@VALUE''), '' '', '','')) > 0)',
+    ' AND (LENGTH(?) = 0 OR FIND_IN_SET(O.OgretmenID, ?) > 0)',
     ' ORDER BY K.Adi, K.Soyadi');
-  SET @kurum = KurumID, @arsiv = OgretmenArsivTurID, @liste = IFNULL(OgretmenlerXML, '<IDLIST/>');
+  -- the teachers' ids ("id,id"), read here: ExtractValue in the prepared text mixes its literals'
+  -- collation with the XML's
+  SET @kurum = KurumID, @arsiv = OgretmenArsivTurID,
+    @liste = REPLACE(TRIM(ExtractValue(IFNULL(OgretmenlerXML, ''), '//ID/@VALUE')), ' ', ',');
   PREPARE stmtSerbestRapor FROM @sql;
   EXECUTE stmtSerbestRapor USING @kurum, @arsiv, @arsiv, @liste, @liste;
   DEALLOCATE PREPARE stmtSerbestRapor;
