@@ -50,6 +50,25 @@ namespace CyteTra.Tests
         }
 
         [Fact]
+        public void StaffFreeReportGivesTheChosenTeacherWithTheCataloguesColumns()
+        {
+            // _OGT/SerbestRaporHazirlama_rpt: the columns offered by ~/Sabitler/SerbestRaporKolonlariOGT.xml
+            // ('+'-joined keys), the teacher chosen in the selector, PRC_OGT_Rapor_SerbestRaporHazirlama as the page calls it
+            string[] keys = System.Xml.Linq.XDocument.Load(SiteFile("Sabitler/SerbestRaporKolonlariOGT.xml")).Root
+                .Elements("Kolon").Select(k => (string)k.Attribute("Key")).ToArray();
+            var db = new DAL().DALDatabase;
+            var cmd = db.GetStoredProcCommand("PRC_OGT_Rapor_SerbestRaporHazirlama");
+            db.AddInParameter(cmd, "KurumID", DbType.Guid, new Guid("5a1e0000-0000-4000-8000-0000000000a1"));
+            db.AddInParameter(cmd, "OgretmenlerXML", DbType.Xml, "<IDLIST><ID VALUE=\"" + DenemeOgretmen + "\" /></IDLIST>");
+            db.AddInParameter(cmd, "OgretmenArsivTurID", DbType.Int32, 0);
+            db.AddInParameter(cmd, "Columns", DbType.String, string.Join("+", keys));
+            DataRow row = Assert.Single(db.ExecuteDataSet(cmd).Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal("Deneme", row["Adi"]);
+            Assert.Equal("10000000278", row["TC_KimlikNo"].ToString());
+            Assert.All(keys, k => Assert.NotEqual(DBNull.Value, row[k]));
+        }
+
+        [Fact]
         public void UpgradeListHoldsTheDatabaseVersionWithNothingAfterIt()
         {
             // _INSTALL/UpgradeFrame Page_Load: the version list and the database's version, as the page reads them
