@@ -3,8 +3,9 @@
 // IF/ELSE, BEGIN...END, WHILE, BREAK/CONTINUE, PRINT, BEGIN TRAN/COMMIT) becomes one MariaDB compound
 // statement (BEGIN NOT ATOMIC ... END) with its DECLAREs at its head; local variables are named `@x`
 // (a quoted identifier, so MySqlConnector doesn't take them for command parameters); #temp tables and
-// table variables become TEMPORARY tables; EXEC, MERGE, SCOPE_IDENTITY()/@@IDENTITY and @@ROWCOUNT
-// become MariaDB's forms; and the result columns that SQL Server gives as int (COUNT) are recorded.
+// table variables become TEMPORARY tables; a self-reading CTE is WITH RECURSIVE; EXEC, MERGE,
+// SCOPE_IDENTITY()/@@IDENTITY and @@ROWCOUNT become MariaDB's forms; and the result columns that SQL
+// Server gives as int (COUNT) are recorded.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -179,14 +180,16 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             Int32Columns(node.QueryExpression as QuerySpecification);
         }
 
-        /// <summary>EXEC proc a, b -> CALL proc(a, b) (under its MariaDB name; a bare word is a string); the system procedures (sp_...) pass.</summary>
+        /// <summary>
+        /// EXEC proc a, b (or @x = a, @y = b, in the procedure's order) -> CALL proc(a, b) under its MariaDB name; a bare
+        /// word is a string; the system procedures (sp_...) pass.
+        /// </summary>
         public override void ExplicitVisit(ExecuteStatement node)
         {
             base.ExplicitVisit(node);
             var procedure = node.ExecuteSpecification.ExecutableEntity as ExecutableProcedureReference;
             SchemaObjectName name = procedure?.ProcedureReference?.ProcedureReference?.Name;
-            if (name == null || name.BaseIdentifier.Value.StartsWith("sp_", StringComparison.OrdinalIgnoreCase) || node.ExecuteSpecification.Variable != null
-                || procedure.Parameters.Any(p => p.Variable != null)) return;
+            if (name == null || name.BaseIdentifier.Value.StartsWith("sp_", StringComparison.OrdinalIgnoreCase) || node.ExecuteSpecification.Variable != null) return;
             Replace(node, () => "CALL " + TSqlTranslator.ProcedureName(Text(name)) + "(" + string.Join(", ", procedure.Parameters.Select(p => p.ParameterValue is IdentifierLiteral word ? "'" + word.Value + "'" : Text(p.ParameterValue))) + ")");
         }
 
@@ -225,6 +228,18 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             return "(SELECT " + string.Join(", ", row.Select((v, i) => Text(v) + " AS " + values.Columns[i].Value)) + ") AS " + values.Alias.Value;
         }
 
+        /// <summary>A common table expression that reads itself needs WITH RECURSIVE in MariaDB.</summary>
+        public override void ExplicitVisit(WithCtesAndXmlNamespaces node)
+        {
+            base.ExplicitVisit(node);
+            var names = new Finder();
+            foreach (CommonTableExpression cte in node.CommonTableExpressions) cte.QueryExpression.Accept(names);
+            if (!node.CommonTableExpressions.Any(cte => names.Names.Any(t => string.Equals(t, cte.ExpressionName.Value, StringComparison.OrdinalIgnoreCase)))) return;
+            int with = node.FirstTokenIndex;
+            while (node.ScriptTokenStream[with].TokenType != TSqlTokenType.With) with++;
+            Replace(node.ScriptTokenStream[with].Offset, node.ScriptTokenStream[with].Offset + 4, () => "WITH RECURSIVE");
+        }
+
         // ---- identity and row counts ----
         public override void ExplicitVisit(GlobalVariableExpression node)
         {
@@ -257,16 +272,17 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             return name == "COUNT" || (name == "ISNULL" || name == "COALESCE") && call.Parameters.Count > 0 && IsCount(call.Parameters[0]);
         }
 
-        /// <summary>What the whole text holds: whether it needs a compound statement, its DECLAREs, temporary tables.</summary>
+        /// <summary>What the whole text holds: whether it needs a compound statement, its DECLAREs, the variables it assigns, the names it reads.</summary>
         private sealed class Finder : TSqlFragmentVisitor
         {
             public bool Compound, Temporary;
             public readonly List<DeclareVariableStatement> Declares = new List<DeclareVariableStatement>();
             public readonly List<DeclareTableVariableStatement> Tables = new List<DeclareTableVariableStatement>();
+            public readonly List<string> Assigned = new List<string>();
+            public readonly List<string> Names = new List<string>();
 
             public override void Visit(DeclareVariableStatement node) { Compound = true; Declares.Add(node); }
             public override void Visit(DeclareTableVariableStatement node) { Compound = true; Tables.Add(node); }
-            public readonly List<string> Assigned = new List<string>();
             public override void Visit(SetVariableStatement node) { Compound = true; Assigned.Add(node.Variable.Name); }
             public override void Visit(SelectSetVariable node) { Compound = true; Assigned.Add(node.Variable.Name); }
             public override void Visit(IfStatement node) => Compound = true;
@@ -274,7 +290,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             public override void Visit(BeginEndBlockStatement node) => Compound = true;
             public override void Visit(PrintStatement node) => Compound = true;
             public override void Visit(TransactionStatement node) => Compound = true;
-            public override void Visit(SchemaObjectName node) => Temporary |= IsTemporary(node);
+            public override void Visit(SchemaObjectName node) { Temporary |= IsTemporary(node); Names.Add(node.BaseIdentifier?.Value); }
         }
     }
 }
