@@ -916,3 +916,12 @@ INSERT INTO GNL_SinavTakvimi (SinavTakvimiID, OkulID, DonemID, SinifID, DersID, 
 -- Key 5a1e0000-0000-4000-8015-0000000c0001.
 INSERT INTO GNL_Servisler (ServisID, KurumID, ServisNumarasi, Plaka, Marka, Model, ServisKapasite, Guzergah) VALUES
   ('5a1e0000-0000-4000-8015-0000000c0001', '5a1e0000-0000-4000-8000-0000000000a1', '1', '06 ABC 123', 'Otokar', 2020, 27, 'Çankaya - Okul');
+
+-- The uniform shop's sign-in (RSUniformsDAL): Basic user rsuniforms, password RSUniforms.1 (salt cytetra);
+-- Fatma Çelik's e-mail, with which the shop signs her in (with the last five digits of Ahmet's TC number, 01068).
+INSERT INTO GNL_RSUniformsAyarlar (KullaniciAdi, SifreSalt, SifreHash, SchoolCode, SeviyeSemasi, Aktif) VALUES
+  ('rsuniforms', 'cytetra', '20e404b77b0d6e395f503b3a4801aff751dd2d54f2ed87f376abada9f9a6a3cd', '999001', 2, 1);
+UPDATE GNL_Kisiler SET ePosta = 'fatma.celik@example.org' WHERE KisiID = '5a1e0000-0000-4000-8000-000000000831';
+
+-- The mobile app's key for Services/MobilBildirimLog.ashx (MobilBildirimLogDAL.ucAnahtari: Authorization: Bearer <key>).
+INSERT INTO GNL_MobilBildirimAyarlar (Anahtar, Aktif) VALUES ('cytetra-mobil-anahtar', 1);
