@@ -407,9 +407,9 @@ CREATE PROCEDURE PRC_MUH_GecikenOdemeler_Otomatik(IN KurumID CHAR(36), IN Gecmis
 BEGIN
   SELECT BOP.BorcluOdemePlaniID, BOP.BorcluSozlesmeID, BOP.TaksitNo, BOP.OdemeTarihi, BOP.TaksitTutari,
          BOP.TaksitTutari - IFNULL(BOP.OdenenTutar, 0) AS KalanTutar, DATEDIFF(CURDATE(), BOP.OdemeTarihi) AS GecikenGun,
-         OKL.KurumID, DY.OkulID, OKL.OkulAdi, BS.OgrenciID, K.Adi AS OgrenciAdi, K.Soyadi AS OgrenciSoyadi,
-         IFNULL(BS.BorcluKisiID, BS.OgrenciID) AS BorcluKisiID, CONCAT(BK.Adi, ' ', BK.Soyadi) AS BorcluAdiSoyadi,
-         OP.Aciklama AS OdemePlaniAciklama
+         OKL.KurumID, DY.OkulID, OKL.OkulAdi, BS.OgrenciID, CONCAT(K.Adi, ' ', K.Soyadi) AS Ogrenci,
+         IFNULL(BS.BorcluKisiID, BS.OgrenciID) AS BorcluKisiID, CONCAT(BK.Adi, ' ', BK.Soyadi) AS Borclu,
+         OP.Aciklama
     FROM MUH_BorcluOdemePlani BOP
     INNER JOIN MUH_BorcluSozlesmeleri BS ON BS.BorcluSozlesmeID = BOP.BorcluSozlesmeID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = BS.DersYiliID
