@@ -83,10 +83,10 @@ BEGIN
     FROM KGS_Hareketler KH WHERE KH.HareketID = HareketID;
 END //
 
--- save: inserts or updates the pass and writes the key back. A pass given by card number alone
--- (saveGecis: card and time) is put on the card's owner: the teacher, else the student's place in
--- the latest class.
-CREATE PROCEDURE PRC_KGS_Hareketler_Save(INOUT HareketID CHAR(36), IN OgrenciSeviyeID CHAR(36), IN KullanimZamani DATETIME,
+-- save: inserts or updates the pass. A pass given by card number alone (saveGecis: card and time,
+-- the key as an IN value, NULL; the only caller) is put on the card's owner: the teacher, else the
+-- student's place in the latest class.
+CREATE PROCEDURE PRC_KGS_Hareketler_Save(IN HareketID CHAR(36), IN OgrenciSeviyeID CHAR(36), IN KullanimZamani DATETIME,
   IN IstasyonID CHAR(36), IN OgretmenID CHAR(36), IN KartNumarasi VARCHAR(50))
 BEGIN
   DECLARE kisi CHAR(36);

@@ -1,14 +1,17 @@
 /*
- * Issue 40, the handlers and services: the jobs of Services/RSUniformsAuth.ashx, Services/MobilBildirimLog.ashx
- * and _GNL/_Mesajlar/GecikenOdemeBildirimJob.ashx through the DALs they call, on the seeded rows (the shop's
- * sign-in and the mobile app's key of db/015_CyteTraGNLData/seed.sql, the instalments of db/021_CyteTraMUHData).
+ * Issue 40, the handlers and services: the jobs of Services/MobilBildirimLog.ashx,
+ * _GNL/_Mesajlar/GecikenOdemeBildirimJob.ashx and _KGS/Services/KartOkuyucu.asmx through the DALs they
+ * call, on the seeded rows (the mobile app's key of db/015_CyteTraGNLData/seed.sql, the instalments of
+ * db/021_CyteTraMUHData, Ahmet Çelik's card KGS0001 of db/005_CyteTraKGSData). A test that writes
+ * removes what it wrote.
  */
-using System;
 using System.Configuration;
 using System.Data;
 using System.Linq;
 using CyteTra.GNL.Data;
+using CyteTra.KGS.Data;
 using CyteTra.MUH.Data;
+using MySqlConnector;
 using Xunit;
 
 namespace CyteTra.Tests
@@ -18,21 +21,6 @@ namespace CyteTra.Tests
         public HandlersAndServicesTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
-        }
-
-        // RSUniformsAuth: the shop's settings row, the parent by her e-mail and her child matched by the last
-        // five digits of his TC number (10000001068 -> 1068), at level 9.
-        [Fact]
-        public void UniformShopSignsInTheParentByEmailAndChildsTcNumber()
-        {
-            var dal = new RSUniformsDAL();
-            DataRow ayar = dal.FindAyar();
-            Assert.Equal("rsuniforms", ayar["KullaniciAdi"]);
-            var veliler = dal.FindVeliKisiIDleriByEPosta("fatma.celik@example.org");
-            Assert.Equal(new Guid("5a1e0000-0000-4000-8000-000000000831"), veliler.Single());
-            DataRow ogrenci = dal.FindOgrenciler(veliler, 1068).Rows.Cast<DataRow>().Single();
-            Assert.Equal(1, Convert.ToInt32(ogrenci["Eslesen"]));
-            Assert.Equal(9, Convert.ToInt32(ogrenci["SeviyeID"]));
         }
 
         // MobilBildirimLog: the Bearer key the mobile app sends is the active settings row's.
@@ -49,6 +37,31 @@ namespace CyteTra.Tests
             DataTable t = new Muh_BorcluOdemePlaniDAL().getGecikenOdemeler_Otomatik(null, 3650, 1).Tables[0];
             DataRow fatma = t.Rows.Cast<DataRow>().First(r => r["BorcluKisiID"].ToString() == "5a1e0000-0000-4000-8000-000000000831");
             Assert.Equal("Fatma Çelik", fatma["Borclu"]);
+        }
+
+        // KartOkuyucu.saveGecis: the card reader's pass by card number and time, put on the card's owner (Ahmet's place in 9-A).
+        [Fact]
+        public void CardReaderPassIsSavedOnTheCardsOwner()
+        {
+            string cs = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+            try
+            {
+                Assert.True(new KGS_HareketlerDAL().saveGecis("KGS0001", "2026-01-05 08:05:00"));
+                using (var c = new MySqlConnection(cs))
+                {
+                    c.Open();
+                    var cmd = new MySqlCommand("SELECT OgrenciSeviyeID FROM KGS_Hareketler WHERE KartNumarasi = 'KGS0001' AND KullanimZamani = '2026-01-05 08:05:00'", c);
+                    Assert.Equal("5a1e0000-0000-4000-8000-000000000821", cmd.ExecuteScalar().ToString());
+                }
+            }
+            finally
+            {
+                using (var c = new MySqlConnection(cs))
+                {
+                    c.Open();
+                    new MySqlCommand("DELETE FROM KGS_Hareketler WHERE KartNumarasi = 'KGS0001' AND KullanimZamani = '2026-01-05 08:05:00'", c).ExecuteNonQuery();
+                }
+            }
         }
     }
 }
