@@ -1,8 +1,9 @@
 // Construct family "names, hints, TOP" of the SQL Server stand-in's translator: schema-qualified
 // names (dbo.X, [dbo].X, Catalog.dbo.X -> Catalog.X) of tables, columns, functions and procedures
-// (a procedure's name mapped as TSqlTranslator.ProcedureName maps it), table hints dropped, SQL
-// Server collations to MariaDB's, "--comment" given the space MariaDB needs, the session SETs
-// MariaDB has no use for, and TOP n to LIMIT n.
+// (a procedure's name mapped as TSqlTranslator.ProcedureName maps it) and INFORMATION_SCHEMA's
+// schema 'dbo' (the database), table hints dropped, SQL Server collations to MariaDB's,
+// "--comment" given the space MariaDB needs, the session SETs MariaDB has no use for, and TOP n
+// to LIMIT n.
 using System;
 using System.Collections.Generic;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
@@ -53,6 +54,15 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                 Replace(target.StartOffset, node.FunctionName.StartOffset, () => "");
         }
 
+        // INFORMATION_SCHEMA's TABLE_SCHEMA = N'dbo': MariaDB's schema is the database.
+        public override void Visit(BooleanComparisonExpression node)
+        {
+            if (node.FirstExpression is ColumnReferenceExpression column && node.SecondExpression is StringLiteral schema
+                && string.Equals(schema.Value, "dbo", StringComparison.OrdinalIgnoreCase)
+                && column.MultiPartIdentifier.Identifiers[column.MultiPartIdentifier.Count - 1].Value.EndsWith("_SCHEMA", StringComparison.OrdinalIgnoreCase))
+                Replace(schema, "DATABASE()");
+        }
+
         // EXEC X: a name over MariaDB's 64 characters becomes the one db/ creates.
         public override void Visit(ExecutableProcedureReference node)
         {
@@ -77,12 +87,20 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             Replace(tokens[first].Offset, tokens[last].Offset + tokens[last].Text.Length, () => " ");
         }
 
-        public override void Visit(PrimaryExpression node) => Collate(node.Collation);
+        public override void Visit(PrimaryExpression node)
+        {
+            // N'...' is utf8mb3 in MariaDB, which takes no utf8mb4 collation: the literal goes without N.
+            if (Collate(node.Collation) && node is StringLiteral literal && literal.IsNational && Source(literal).StartsWith("N", StringComparison.OrdinalIgnoreCase))
+                Replace(literal.StartOffset, literal.StartOffset + 1, () => "");
+        }
+
         public override void Visit(ColumnDefinitionBase node) => Collate(node.Collation);
 
-        private void Collate(Identifier collation)
+        private bool Collate(Identifier collation)
         {
-            if (collation != null && collations.TryGetValue(collation.Value, out string name)) Replace(collation, name);
+            if (collation == null || !collations.TryGetValue(collation.Value, out string name)) return false;
+            Replace(collation, name);
+            return true;
         }
 
         // SET NOCOUNT / XACT_ABORT / ANSI_...: no such session options in MariaDB.
