@@ -44,7 +44,7 @@ BEGIN
   PREPARE burslu_secici FROM @burslu_secici_sql;
   EXECUTE burslu_secici USING @burslu_secici_adet, @burslu_secici_sayfa, @burslu_secici_adet, @burslu_secici_sayfa, @burslu_secici_adet;
   DEALLOCATE PREPARE burslu_secici;
-  SELECT COUNT(*) AS Toplam FROM tmp_burslu_secici;
+  SELECT FN_SNV_Int(COUNT(*)) AS Toplam FROM tmp_burslu_secici;
   DROP TEMPORARY TABLE tmp_burslu_secici;
 END //
 

@@ -46,7 +46,7 @@ BEGIN
   PREPARE krm_secici FROM @krm_secici_sql;
   EXECUTE krm_secici USING @krm_secici_adet, @krm_secici_sayfa, @krm_secici_adet, @krm_secici_sayfa, @krm_secici_adet;
   DEALLOCATE PREPARE krm_secici;
-  SELECT COUNT(*) AS Toplam FROM tmp_krm_secici;
+  SELECT FN_SNV_Int(COUNT(*)) AS Toplam FROM tmp_krm_secici;
   DROP TEMPORARY TABLE tmp_krm_secici;
 END //
 

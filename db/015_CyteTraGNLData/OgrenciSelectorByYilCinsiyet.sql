@@ -46,7 +46,7 @@ BEGIN
   PREPARE ogrenci_secici FROM @secici_sql;
   EXECUTE ogrenci_secici USING @secici_adet, @secici_sayfa, @secici_adet, @secici_sayfa, @secici_adet;
   DEALLOCATE PREPARE ogrenci_secici;
-  SELECT COUNT(*) AS Toplam FROM tmp_ogrenci_secici;
+  SELECT FN_SNV_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_secici;
   DROP TEMPORARY TABLE tmp_ogrenci_secici;
 END //
 

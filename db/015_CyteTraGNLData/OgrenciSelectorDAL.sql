@@ -8,8 +8,8 @@
 -- The first result is the page of rows (rownum their place in the order), the second the number of
 -- all rows (the selector's virtual item count). The rows carry the class row's absences
 -- (OzursuzDevamsiz1/2, OzurluDevamsiz1/2: columns of GNL_OgrenciSeviyeleri added here) and, for
--- the boarding-school selector, Yatili says whether the student boards. The penalised-student
--- selector (CezaOgrenciSelector.ascx) unboxes its count as int: FN_SNV_Int (SinavlarDAL.sql) types it.
+-- the boarding-school selector, Yatili says whether the student boards. The selectors unbox the count
+-- as int (CezaOgrenciSelector.ascx, OgrenciSelectorNakilOnayli.ascx): FN_SNV_Int (SinavlarDAL.sql) types it.
 
 ALTER TABLE GNL_OgrenciSeviyeleri
   ADD COLUMN IF NOT EXISTS OzursuzDevamsiz1 DECIMAL(6,2) NOT NULL DEFAULT 0,
@@ -56,7 +56,7 @@ BEGIN
   PREPARE ogrenci_secici FROM @secici_sql;
   EXECUTE ogrenci_secici USING @secici_adet, @secici_sayfa, @secici_adet, @secici_sayfa, @secici_adet;
   DEALLOCATE PREPARE ogrenci_secici;
-  SELECT COUNT(*) AS Toplam FROM tmp_ogrenci_secici;
+  SELECT FN_SNV_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_secici;
   DROP TEMPORARY TABLE tmp_ogrenci_secici;
 END //
 
@@ -102,7 +102,7 @@ BEGIN
   PREPARE ogrenci_secici FROM @secici_sql;
   EXECUTE ogrenci_secici USING @secici_adet, @secici_sayfa, @secici_adet, @secici_sayfa, @secici_adet;
   DEALLOCATE PREPARE ogrenci_secici;
-  SELECT COUNT(*) AS Toplam FROM tmp_ogrenci_secici;
+  SELECT FN_SNV_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_secici;
   DROP TEMPORARY TABLE tmp_ogrenci_secici;
 END //
 
