@@ -299,8 +299,8 @@ namespace Telerik.Web.UI
         public TooltipsAppearance TooltipsAppearance { get; } = new TooltipsAppearance();
         public SeriesAppearance Appearance { get; } = new SeriesAppearance();
     }
-    public class ColumnSeries : SeriesBase { }
-    public class BarSeries : ColumnSeries { }
+    public class BarSeries : SeriesBase { }
+    public class ColumnSeries : BarSeries { }
     public class SeriesCollection : List<SeriesBase> { }
 
     public class AxisItem { public AxisItem() { } public AxisItem(string text) { LabelText = text; } public string LabelText { get; set; } }
