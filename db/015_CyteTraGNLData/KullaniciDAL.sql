@@ -165,9 +165,11 @@ BEGIN
   IF OrijinID = 2 THEN
     SELECT K.KisiID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, K.TCKimlikNo,
            U.KullaniciAdi, IFNULL(U.Sifre, '') AS Sifre, NULL AS SinifAdi, NULL AS Numarasi, NULL AS YakinTurID,
-           CONCAT(K.Adi, ' ', K.Soyadi) AS AdSoyad -- the teachers' password grid (OgretmenSifreVerme) reads AdSoyad
+           CONCAT(K.Adi, ' ', K.Soyadi) AS AdSoyad, -- the teachers' password grid (OgretmenSifreVerme) reads AdSoyad
+           OG.BransID -- and BransID
       FROM OGT_OkulOgretmenleri OO
       INNER JOIN GNL_Kisiler K ON K.KisiID = OO.OgretmenID
+      LEFT JOIN OGT_Ogretmenler OG ON OG.OgretmenID = K.KisiID
       LEFT JOIN GNL_Kullanicilar U ON U.KisiID = K.KisiID
       WHERE OO.OkulID = OkulID
       ORDER BY K.Adi, K.Soyadi;

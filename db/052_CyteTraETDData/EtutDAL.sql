@@ -263,16 +263,21 @@ END //
 
 -- findOgretmenToplamSureler: each listed teacher's sessions between two times (an empty list, or the
 -- page's <ID VALUE='0'/> for no teacher ticked: every teacher), of the school given (through the
--- lesson's year; NULL: any): the number of sessions, the total minutes and hours, by name.
+-- lesson's year; NULL: any): the number of sessions, the total minutes and hours, the students
+-- registered to them and those of them who came (came or late), by name.
 CREATE PROCEDURE PRC_ETD_FindOgretmenToplamSureler(IN BasDate DATETIME, IN BitDate DATETIME,
   IN SelectedOgretmenXML LONGTEXT, IN OkulID CHAR(36))
 BEGIN
   SELECT E.OgretmenID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS OgretmenAdiSoyadi,
          CAST(COUNT(*) AS INT) AS EtutSayisi,
          CAST(SUM(TIMESTAMPDIFF(MINUTE, E.BaslangicZamani, E.BitisZamani)) AS INT) AS ToplamSure,
-         CAST(SUM(TIMESTAMPDIFF(MINUTE, E.BaslangicZamani, E.BitisZamani)) / 60 AS DECIMAL(10,2)) AS ToplamSaat
+         CAST(SUM(TIMESTAMPDIFF(MINUTE, E.BaslangicZamani, E.BitisZamani)) / 60 AS DECIMAL(10,2)) AS ToplamSaat,
+         CAST(IFNULL(SUM(EO.OgrenciSayisi), 0) AS INT) AS OgrenciSayisi,
+         CAST(IFNULL(SUM(EO.KatilanOgrenciSayisi), 0) AS INT) AS KatilanOgrenciSayisi
     FROM ETD_Etutler E
     INNER JOIN GNL_Kisiler K ON K.KisiID = E.OgretmenID
+    LEFT JOIN (SELECT EtutID, COUNT(*) AS OgrenciSayisi, SUM(DevamDurumu <> 200003) AS KatilanOgrenciSayisi
+                 FROM ETD_EtutOgrencileri GROUP BY EtutID) EO ON EO.EtutID = E.EtutID
     LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = E.DersHavuzuID
     LEFT JOIN GNL_DersYillari DY ON DY.DersYiliID = DH.DersYiliID
     WHERE E.BaslangicZamani >= BasDate AND E.BaslangicZamani <= BitDate

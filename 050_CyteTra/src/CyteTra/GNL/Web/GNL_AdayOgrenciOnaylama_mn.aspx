@@ -25,9 +25,9 @@
     <telerik:RadGrid ID="OgrenciListesiBGrid" runat="server" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource" OnPreRender="OgrenciListesiBGrid_PreRender" OnItemDataBound="OgrenciListesiBGrid_ItemDataBound" OnItemCreated="OgrenciListesiBGrid_ItemCreated">
         <MasterTableView>
             <Columns>
-                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                <telerik:GridTemplateColumn UniqueName="Sira">
                     <ItemTemplate>
-                        <asp:PlaceHolder ID="numberLabel" runat="server" />
+                        <asp:Label ID="numberLabel" runat="server" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
                 <telerik:GridTemplateColumn UniqueName="AdayKayitGorusmeTipiID">

@@ -17,6 +17,10 @@
                         <gnl:bButton ID="bE" runat="server" OnClick="bE_Click" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
+                <rad:GridBoundColumn UniqueName="YazarID" DataField="YazarID" Display="false" />
+                <rad:GridButtonColumn UniqueName="Select" CommandName="Select" Text="Seç" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" HeaderText="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" HeaderText="Soyadi" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>

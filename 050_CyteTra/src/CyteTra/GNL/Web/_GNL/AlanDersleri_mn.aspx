@@ -13,5 +13,15 @@
     <gnl:bLabel ID="seviyelerLbl" runat="server" />
     <gnl:bDropDownList ID="seviyelerDdl" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
-    <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" OnItemDataBound="grid_ItemDataBound" />
+    <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" OnItemDataBound="grid_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridClientSelectColumn />
+                <rad:GridBoundColumn UniqueName="AlanDersID" DataField="AlanDersID" Display="false" />
+                <rad:GridBoundColumn UniqueName="DersAdi" DataField="DersAdi" HeaderText="DersAdi" />
+                <rad:GridBoundColumn UniqueName="SeviyeID" DataField="SeviyeID" HeaderText="SeviyeID" />
+                <rad:GridBoundColumn UniqueName="Sira" DataField="Sira" HeaderText="Sira" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
 </asp:Content>

@@ -14,7 +14,18 @@
     <gnl:bLabel ID="SifreGizliBLabel" runat="server" />
     <gnl:bLabel ID="ArsivBLabel" runat="server" />
     <gnl:bRadioButtonList ID="ArsivTuruBRadioButtonList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ArsivTuruBRadioButtonList_SelectedIndexChanged" />
-    <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" OnItemDataBound="grid_ItemDataBound" />
+    <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" OnItemDataBound="grid_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridClientSelectColumn />
+                <rad:GridBoundColumn UniqueName="KisiID" DataField="KisiID" Display="false" />
+                <rad:GridBoundColumn UniqueName="AdSoyad" DataField="AdSoyad" HeaderText="AdSoyad" />
+                <rad:GridBoundColumn UniqueName="TCKimlikNo" DataField="TCKimlikNo" HeaderText="TCKimlikNo" />
+                <rad:GridBoundColumn UniqueName="BransID" DataField="BransID" HeaderText="BransID" />
+                <rad:GridBoundColumn UniqueName="KullaniciAdi" DataField="KullaniciAdi" HeaderText="KullaniciAdi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bActionBar ID="OgretmenSifreActionBar" runat="server" />
     <gnl:bButton ID="geriBtn" runat="server" />
 </asp:Content>
