@@ -22,7 +22,7 @@
     <gnl:bTextBox ID="TcKimlikBTextBox" runat="server" />
     <gnl:bActionBar ID="OgrenciAraActionBar" runat="server" OnActionBarClick="OgrenciAraActionBar_ActionBarClick" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
-    <telerik:RadGrid ID="OgrenciListesiBGrid" runat="server" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource" OnPreRender="OgrenciListesiBGrid_PreRender" OnItemDataBound="OgrenciListesiBGrid_ItemDataBound" OnItemCreated="OgrenciListesiBGrid_ItemCreated">
+    <telerik:RadGrid ID="OgrenciListesiBGrid" runat="server" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource" OnPreRender="OgrenciListesiBGrid_PreRender" OnItemDataBound="OgrenciListesiBGrid_ItemDataBound" OnItemCreated="OgrenciListesiBGrid_ItemCreated" AutoGenerateColumns="false">
         <MasterTableView>
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="Sira">
@@ -30,6 +30,24 @@
                         <asp:Label ID="numberLabel" runat="server" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
+                <telerik:GridBoundColumn UniqueName="AdayOgrenciID" DataField="AdayOgrenciID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="AdayKayitGrupID" DataField="AdayKayitGrupID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="AdayKayitGrupOgrenciID" DataField="AdayKayitGrupOgrenciID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="AdayOgrenciOnayID" DataField="AdayOgrenciOnayID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="RehberOgretmenID" DataField="RehberOgretmenID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="OgrenciIsleriGorevliID" DataField="OgrenciIsleriGorevliID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="TemsilciID" DataField="TemsilciID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="OnayTarihi" DataField="OnayTarihi" Display="false" />
+                <telerik:GridBoundColumn UniqueName="KesinKayitYapildiMi" DataField="KesinKayitYapildiMi" Display="false" />
+                <telerik:GridBoundColumn UniqueName="OnayYapilacakMiKontrol" DataField="OnayYapilacakMi" Display="false" />
+                <telerik:GridBoundColumn UniqueName="AdayNo" DataField="AdayNo" HeaderText="AdayNo" />
+                <telerik:GridBoundColumn UniqueName="TCKimlikNo" DataField="TCKimlikNo" HeaderText="TCKimlikNo" />
+                <telerik:GridBoundColumn UniqueName="SeviyeAdi" DataField="SeviyeAdi" HeaderText="SeviyeAdi" />
+                <telerik:GridBoundColumn UniqueName="GeldigiOkul" DataField="GeldigiOkul" HeaderText="GeldigiOkul" />
+                <telerik:GridBoundColumn UniqueName="Velisi" DataField="Velisi" HeaderText="Velisi" />
+                <telerik:GridBoundColumn UniqueName="VeliIletisim" DataField="VeliIletisim" HeaderText="VeliIletisim" />
+                <telerik:GridBoundColumn UniqueName="SinavTipi" DataField="SinavTipi" HeaderText="SinavTipi" />
+                <telerik:GridBoundColumn UniqueName="OgrenciGorusmeTipiGrup" DataField="OgrenciGorusmeTipiGrup" HeaderText="OgrenciGorusmeTipiGrup" />
                 <telerik:GridTemplateColumn UniqueName="AdayKayitGorusmeTipiID">
                     <ItemTemplate>
                         <gnl:bDropDownList ID="ddlOgrenciGorusmeTipi" runat="server" />

@@ -19,29 +19,40 @@
 <gnl:bGrid ID="grdSinavlar" runat="server" OnItemDataBound="grdSinavlar_ItemDataBound" OnSelectedIndexChanged="grdSinavlar_SelectedIndexChanged">
     <MasterTableView>
         <Columns>
+            <rad:GridBoundColumn UniqueName="SinavID" DataField="SinavID" Display="false" />
+            <rad:GridBoundColumn UniqueName="SinavUygulamaSekliID" DataField="SinavUygulamaSekliID" Display="false" />
+            <rad:GridBoundColumn UniqueName="NotDonemID" DataField="NotDonemID" Display="false" />
+            <rad:GridBoundColumn UniqueName="isNotAktarildi" DataField="isNotAktarildi" Display="false" />
+            <rad:GridBoundColumn UniqueName="isOgrenciVeliSinavVisible" DataField="isOgrenciVeliSinavVisible" Display="false" />
+            <rad:GridBoundColumn UniqueName="isDegerlendirildi" DataField="isDegerlendirildi" Display="false" />
+            <rad:GridBoundColumn UniqueName="SinavKodu" DataField="SinavKodu" HeaderText="SinavKodu" />
+            <rad:GridBoundColumn UniqueName="SinavAciklamasi" DataField="SinavAciklamasi" HeaderText="SinavAciklamasi" />
+            <rad:GridBoundColumn UniqueName="SinavTurAdi" DataField="SinavTurAdi" HeaderText="SinavTurAdi" />
+            <rad:GridBoundColumn UniqueName="SinavTarihi" DataField="SinavTarihi" HeaderText="SinavTarihi" />
+            <rad:GridBoundColumn UniqueName="SinavBitisTarihi" DataField="SinavBitisTarihi" HeaderText="SinavBitisTarihi" />
             <rad:GridTemplateColumn UniqueName="NotAktarimi">
                 <ItemTemplate>
-                    <asp:PlaceHolder ID="imgIsNotAktarildi" runat="server" />
+                    <asp:Image ID="imgIsNotAktarildi" runat="server" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="OgrenciVeliSinavVisible">
                 <ItemTemplate>
-                    <asp:PlaceHolder ID="imgOgrVeliSnvVisible" runat="server" />
+                    <asp:Image ID="imgOgrVeliSnvVisible" runat="server" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="SinavDetay">
                 <ItemTemplate>
-                    <asp:PlaceHolder ID="btnSinavDetay" runat="server" />
+                    <gnl:bLinkButton ID="btnSinavDetay" runat="server" CommandName="Select" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="SinavDurumu">
                 <ItemTemplate>
-                    <asp:PlaceHolder ID="imgSinavDurum" runat="server" />
+                    <asp:Image ID="imgSinavDurum" runat="server" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="SinavNotDonemi">
                 <ItemTemplate>
-                    <asp:PlaceHolder ID="sinavDonem" runat="server" />
+                    <gnl:bLabel ID="sinavDonem" runat="server" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
         </Columns>
