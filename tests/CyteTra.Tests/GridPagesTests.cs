@@ -1,0 +1,45 @@
+/*
+ * Grid pages (issue 40): the data the pages' grids are given holds the columns their item events
+ * read, each through the data class the page calls, on the seeded MariaDB.
+ */
+using System;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using CyteTra.ETD.Data;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Entities;
+using CyteTra.OGT.Data;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class GridPagesTests
+    {
+        private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
+        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
+
+        public GridPagesTests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        // _ETD/EtutListe.aspx (grdAylik): each teacher's students and those who came, summed in the footer.
+        [Fact]
+        public void MonthlyTotalsCountTheStudents()
+        {
+            DataTable t = new EtutDAL().findOgretmenToplamSureler(new DateTime(2025, 1, 1), new DateTime(2026, 12, 31, 23, 59, 0),
+                "<IDLIST><ID VALUE='0'/></IDLIST>", Okul).Tables[0];
+            Assert.Equal(new[] { "1/1", "4/4" }, t.Rows.Cast<DataRow>().Select(r => r["OgrenciSayisi"] + "/" + r["KatilanOgrenciSayisi"]));
+        }
+
+        // _GNL/OgretmenSifreVerme.aspx: the teachers' grid shows each teacher's branch by BransID.
+        [Fact]
+        public void TeachersPasswordGridHasTheirBranch()
+        {
+            DataTable t = new KullaniciDAL().Find_ByOrigin(Okul, DersYili, KisiTipleri.Ogretmen, 1, "").Tables[0];
+            DataRow r = t.Rows.Cast<DataRow>().Single(x => x["TCKimlikNo"].ToString() == "10000000278");
+            Assert.Equal("Matematik", new OgretmenBransDAL().getText(r["BransID"].ToString()));
+        }
+    }
+}
