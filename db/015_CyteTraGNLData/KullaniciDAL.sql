@@ -15,6 +15,20 @@ CREATE TABLE IF NOT EXISTS GNL_SistemLogin (
   LogoutTarih DATETIME NULL
 );
 
+-- The password reset (SifreSifirla): the user's last password change and whether the next sign-in
+-- must change it; the last three passwords replaced (SifreHash, the encrypted text).
+ALTER TABLE GNL_Kullanicilar
+  ADD COLUMN IF NOT EXISTS SifreSonGuncellenmeTarihi DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS SifreDegistirmeZorunlu BIT NOT NULL DEFAULT 0;
+
+CREATE TABLE IF NOT EXISTS GNL_KullaniciSifreGecmisi (
+  GNL_KullaniciSifreGecmisiID CHAR(36) NOT NULL PRIMARY KEY,
+  KisiID CHAR(36) NOT NULL,
+  SifreHash VARCHAR(500) NOT NULL,
+  KayitTarihi DATETIME NOT NULL,
+  KEY IX_GNL_KullaniciSifreGecmisi_Kisi (KisiID)
+);
+
 DELIMITER //
 
 -- save: the user row (insert or update by KisiID) and, where a school is given, the user at that
