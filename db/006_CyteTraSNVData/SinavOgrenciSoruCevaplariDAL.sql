@@ -145,14 +145,17 @@ BEGIN
   CALL PRC_SNV_SinavOgrenciSoruCevaplari_FindIstatistikBySinavOgrenciID(SinavOgrenciID);
 END //
 
--- FindIstatistikBySinavOgrenciIDDersBazindaLoadDers: the student's totals per lesson (one row each).
+-- FindIstatistikBySinavOgrenciIDDersBazindaLoadDers: the student's totals per lesson (one row each;
+-- the exam viewer's lesson table reads them by DersKodu as DersSoruSayisi, DogruSayisi, YanlisSayisi,
+-- BosSayisi and Net).
 CREATE PROCEDURE PRC_OD_OgrenciSonuclariDersBazinda_GetBySinavOgrenciIDLoadDers(IN SinavOgrenciID CHAR(36))
 BEGIN
   SELECT X.*, X.CevaplananSoruSayisi - X.DogruCevap AS YanlisCevap, X.ToplamSoruSayisi - X.CevaplananSoruSayisi AS BosBirakilanSoruSayisi,
-         X.ToplamSoruSayisi - X.CevaplananSoruSayisi AS Bos,
+         X.ToplamSoruSayisi - X.CevaplananSoruSayisi AS Bos, X.ToplamSoruSayisi AS DersSoruSayisi, X.DogruCevap AS DogruSayisi,
+         X.CevaplananSoruSayisi - X.DogruCevap AS YanlisSayisi, X.ToplamSoruSayisi - X.CevaplananSoruSayisi AS BosSayisi,
          X.DogruCevap - CASE WHEN IFNULL(X.DogruSilenYanlisSayisi, 0) > 0 THEN (X.CevaplananSoruSayisi - X.DogruCevap) / X.DogruSilenYanlisSayisi ELSE 0 END AS Net
   FROM (
-    SELECT SD.SinavDersID, IFNULL(D.DersAdi, IFNULL(D2.DersAdi, SDS.DersKodu)) AS DersAdi, S.DogruSilenYanlisSayisi, IFNULL(SDS.Sira, SD.Sira) AS Sira,
+    SELECT SD.SinavDersID, IFNULL(D.DersAdi, IFNULL(D2.DersAdi, SDS.DersKodu)) AS DersAdi, IFNULL(SDS.DersKodu, IFNULL(DH.DersKodu, D.DersAdi)) AS DersKodu, S.DogruSilenYanlisSayisi, IFNULL(SDS.Sira, SD.Sira) AS Sira,
            FN_SNV_Int((SELECT COUNT(*) FROM SNV_SinavSorulari SS WHERE SS.SinavDersID = SD.SinavDersID)) AS ToplamSoruSayisi,
            FN_SNV_Int((SELECT COUNT(*) FROM SNV_SinavOgrenciSoruCevaplari C INNER JOIN SNV_SinavSorulari SS ON SS.SinavSoruID = C.SinavSoruID
                         WHERE C.SinavOgrenciID = SOG.SinavOgrenciID AND SS.SinavDersID = SD.SinavDersID

@@ -42,7 +42,7 @@
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="SinavDetay">
                 <ItemTemplate>
-                    <gnl:bLinkButton ID="btnSinavDetay" runat="server" CommandName="Select" />
+                    <gnl:bLinkButton ID="btnSinavDetay" runat="server" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="SinavDurumu">
