@@ -10,6 +10,7 @@ using CyteTra.ETD.Data;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.OGT.Data;
+using CyteTra.SNV.Business;
 using Xunit;
 
 namespace CyteTra.Tests
@@ -40,6 +41,16 @@ namespace CyteTra.Tests
             DataTable t = new KullaniciDAL().Find_ByOrigin(Okul, DersYili, KisiTipleri.Ogretmen, 1, "").Tables[0];
             DataRow r = t.Rows.Cast<DataRow>().Single(x => x["TCKimlikNo"].ToString() == "10000000278");
             Assert.Equal("Matematik", new OgretmenBransDAL().getText(r["BransID"].ToString()));
+        }
+
+        // _SNV/SinavSecimi_mn.aspx (a row clicked, the exam viewer's lesson table): Ahmet's results in the
+        // trial exam per lesson code.
+        [Fact]
+        public void ExamViewerGivesTheLessonTotalsByCode()
+        {
+            DataTable t = SinavOgrenciSoruCevaplariBLL.FindIstatistikBySinavOgrenciIDDersBazindaLoadDers("5a1e0000-0000-4000-8006-000000000281").Tables[0];
+            Assert.Equal(new[] { "MAT 4 3 1 0", "FİZ 3 3 0 0" }, t.Rows.Cast<DataRow>().Select(r =>
+                r["DersKodu"] + " " + r["DersSoruSayisi"] + " " + r["DogruSayisi"] + " " + r["YanlisSayisi"] + " " + r["BosSayisi"]));
         }
     }
 }
