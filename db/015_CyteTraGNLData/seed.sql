@@ -558,6 +558,11 @@ INSERT INTO GNL_AdayKayitGruplari (AdayKayitGrupID, AdayKayitGrupAdi, OkulID, Eg
 INSERT INTO GNL_AdayKayitGrupUyeleri (AdayKayitGrupUyeID, OgretmenID, AdayKayitGrupID, TemsilciMi) VALUES
  ('5a1e0000-0000-4000-8015-000200000062', '5a1e0000-0000-4000-8000-000000000102', '5a1e0000-0000-4000-8015-000200000061', 1),
  ('5a1e0000-0000-4000-8015-000200000063', '5a1e0000-0000-4000-8000-000000000541', '5a1e0000-0000-4000-8015-000200000061', 0);
+-- The school's candidate-registration setting for 9th grade (the approval page reads the counsellor's
+-- approval and level-test ranges from it; without a row it asks for the classes to be opened).
+INSERT INTO GNL_AdayKayitAyarlari (AdayKayitAyarID, OkulID, SeviyeID, KontenjanSayisi, RehberOnaySeviyeBas, RehberOnaySeviyeBit,
+  DuzeySeviyeBas, DuzeySeviyeBit) VALUES
+ ('5a1e0000-0000-4000-8015-000200000064', '5a1e0000-0000-4000-8000-000000000001', 11, 30, 11, 11, 11, 11);
 -- The absence codes (DevamsizlikKodlariDAL.sql): the DevamsizlikKodlari enum's members, the days each
 -- counts and how: unexcused the absences, the penalties and the suspension; not counted the empty code,
 -- being late, school duty and activities; excused all others.
