@@ -15,12 +15,11 @@
     <gnl:bLabel ID="ArsivBLabel" runat="server" />
     <gnl:bRadioButtonList ID="ArsivTuruBRadioButtonList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ArsivTuruBRadioButtonList_SelectedIndexChanged" />
     <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" OnItemDataBound="grid_ItemDataBound">
-        <MasterTableView>
+        <MasterTableView DataKeyNames="KisiID">
             <Columns>
-                <rad:GridClientSelectColumn />
+                <rad:GridClientSelectColumn UniqueName="Select" />
                 <rad:GridBoundColumn UniqueName="KisiID" DataField="KisiID" Display="false" />
                 <rad:GridBoundColumn UniqueName="AdSoyad" DataField="AdSoyad" HeaderText="AdSoyad" />
-                <rad:GridBoundColumn UniqueName="TCKimlikNo" DataField="TCKimlikNo" HeaderText="TCKimlikNo" />
                 <rad:GridBoundColumn UniqueName="BransID" DataField="BransID" HeaderText="BransID" />
                 <rad:GridBoundColumn UniqueName="KullaniciAdi" DataField="KullaniciAdi" HeaderText="KullaniciAdi" />
             </Columns>
