@@ -1,0 +1,159 @@
+// The translator's family of query shapes MariaDB writes otherwise: OUTER/CROSS APPLY of a subquery
+// (the columns read from it become correlated scalar subqueries; CROSS APPLY keeps the rows where the
+// subquery finds one), PIVOT (conditional aggregation), UPDATE alias SET ... FROM (MariaDB's
+// multi-table UPDATE), a bare `*` after other columns (each table's `t.*`), Catalog..Table
+// (Catalog.Table) and sys.databases (information_schema.SCHEMATA).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
+
+namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
+{
+    public sealed class QueryTranslation : TranslationVisitor
+    {
+        public override void Visit(QuerySpecification node)
+        {
+            if (node.FromClause == null) return;
+            var applies = new List<UnqualifiedJoin>();
+            foreach (TableReference table in node.FromClause.TableReferences) Applies(table, applies);
+            foreach (UnqualifiedJoin apply in applies)
+            {
+                var derived = (QueryDerivedTable)apply.SecondTableReference;
+                var query = (QuerySpecification)derived.QueryExpression;
+                string alias = derived.Alias.Value;
+                // x.Column: the expression of x's column, as a subquery that reads x's first row.
+                var finder = new ColumnFinder(alias);
+                node.Accept(finder);
+                foreach (ColumnReferenceExpression column in finder.Columns)
+                {
+                    string name = column.MultiPartIdentifier.Identifiers.Last().Value;
+                    ScalarExpression expression = query.SelectElements.OfType<SelectScalarExpression>().First(e => ColumnName(e)?.Equals(name, StringComparison.OrdinalIgnoreCase) == true).Expression;
+                    // A column selected as it is keeps its name.
+                    string named = node.SelectElements.OfType<SelectScalarExpression>().Any(e => e.Expression == column && e.ColumnName == null) ? " AS " + name : "";
+                    Replace(column, () => "(SELECT " + Text(expression) + " " + Rest(query) + ")" + named);
+                }
+                // An aggregate without GROUP BY gives one row always.
+                var aggregates = new AggregateFinder();
+                foreach (SelectElement element in query.SelectElements) element.Accept(aggregates);
+                bool oneRow = query.GroupByClause == null && aggregates.Found;
+                Replace(apply, () => Text(apply.FirstTableReference)
+                    + (apply.UnqualifiedJoinType == UnqualifiedJoinType.CrossApply && !oneRow ? " JOIN (SELECT 1) AS " + Text(derived.Alias) + " ON EXISTS (SELECT 1 " + Rest(query) + ")" : ""));
+            }
+        }
+
+        /// <summary>The subquery after its select list: FROM ... ORDER BY, and TOP n as LIMIT n.</summary>
+        private string Rest(QuerySpecification query)
+        {
+            string text = Rewriter.Render(query.FromClause.StartOffset, query.StartOffset + query.FragmentLength);
+            if (query.TopRowFilter == null) return text;
+            ScalarExpression count = query.TopRowFilter.Expression is ParenthesisExpression p ? p.Expression : query.TopRowFilter.Expression;
+            return text + " LIMIT " + Text(count);
+        }
+
+        private static string ColumnName(SelectScalarExpression element) =>
+            element.ColumnName?.Value ?? (element.Expression as ColumnReferenceExpression)?.MultiPartIdentifier.Identifiers.Last().Value;
+
+        private static void Applies(TableReference table, List<UnqualifiedJoin> applies)
+        {
+            if (table is JoinTableReference join)
+            {
+                Applies(join.FirstTableReference, applies);
+                Applies(join.SecondTableReference, applies);
+            }
+            if (table is UnqualifiedJoin apply && apply.UnqualifiedJoinType != UnqualifiedJoinType.CrossJoin
+                && apply.SecondTableReference is QueryDerivedTable derived && derived.QueryExpression is QuerySpecification query && query.FromClause != null)
+                applies.Add(apply);
+        }
+
+        private sealed class AggregateFinder : TSqlFragmentVisitor
+        {
+            private static readonly HashSet<string> names = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "COUNT", "COUNT_BIG", "SUM", "MIN", "MAX", "AVG" };
+            public bool Found;
+            public override void Visit(FunctionCall node) => Found |= names.Contains(node.FunctionName.Value);
+        }
+
+        private sealed class ColumnFinder : TSqlFragmentVisitor
+        {
+            private readonly string alias;
+            public readonly List<ColumnReferenceExpression> Columns = new List<ColumnReferenceExpression>();
+            public ColumnFinder(string alias) { this.alias = alias; }
+            public override void Visit(ColumnReferenceExpression node)
+            {
+                IList<Identifier> ids = node.MultiPartIdentifier?.Identifiers;
+                if (ids != null && ids.Count == 2 && ids[0].Value.Equals(alias, StringComparison.OrdinalIgnoreCase)) Columns.Add(node);
+            }
+        }
+
+        // (source) PIVOT (AGG(v) FOR c IN ([a], [b])) p: the source's other columns grouped, one AGG(CASE ...) per value.
+        public override void Visit(PivotedTableReference node)
+        {
+            var source = (node.TableReference as QueryDerivedTable)?.QueryExpression as QuerySpecification;
+            if (source == null) return;
+            string pivot = node.PivotColumn.MultiPartIdentifier.Identifiers.Last().Value;
+            var values = new HashSet<string>(node.ValueColumns.Select(v => v.MultiPartIdentifier.Identifiers.Last().Value), StringComparer.OrdinalIgnoreCase);
+            var groups = source.SelectElements.OfType<SelectScalarExpression>().Select(ColumnName)
+                .Where(n => n != null && !n.Equals(pivot, StringComparison.OrdinalIgnoreCase) && !values.Contains(n)).ToList();
+            string function = Source(node.AggregateFunctionIdentifier);
+            Replace(node, () => "(SELECT " + string.Concat(groups.Select(g => g + ", "))
+                + string.Join(", ", node.InColumns.Select(v => function + "(CASE WHEN " + Text(node.PivotColumn) + " = '" + v.Value.Replace("'", "''") + "' THEN "
+                    + Text(node.ValueColumns[0]) + " END) AS " + Source(v)))
+                + " FROM " + Text(node.TableReference) + (groups.Count > 0 ? " GROUP BY " + string.Join(", ", groups) : "") + ") AS " + Text(node.Alias));
+        }
+
+        // UPDATE a SET ... FROM t a JOIN ... WHERE ... -> UPDATE t a JOIN ... SET ... WHERE ...
+        public override void Visit(UpdateSpecification node)
+        {
+            if (node.FromClause == null) return;
+            string target = Source(node.Target);
+            var names = new List<string>();
+            foreach (TableReference table in node.FromClause.TableReferences) Exposed(table, names);
+            // A target that the FROM doesn't name (UPDATE T SET ... FROM X WHERE ...) joins it first.
+            bool joined = names.Contains(target, StringComparer.OrdinalIgnoreCase);
+            Replace(node, () => "UPDATE " + (joined ? "" : Text(node.Target) + ", ") + string.Join(", ", node.FromClause.TableReferences.Select(Text))
+                + " SET " + string.Join(", ", node.SetClauses.Select(s => s is AssignmentSetClause a && a.Column?.MultiPartIdentifier.Count == 1 ? target + "." + Text(a) : Text(s)))
+                + (node.WhereClause != null ? " " + Text(node.WhereClause) : ""));
+        }
+
+        // SELECT a, * FROM ...: MariaDB takes a bare * only first.
+        public override void Visit(SelectStarExpression node)
+        {
+            if (node.Qualifier != null) return;
+            if (!owner.TryGetValue(node, out QuerySpecification query) || query.SelectElements[0] == node || query.FromClause == null) return;
+            var names = new List<string>();
+            foreach (TableReference table in query.FromClause.TableReferences) Exposed(table, names);
+            Replace(node, string.Join(", ", names.Select(n => n + ".*")));
+        }
+
+        private readonly Dictionary<SelectStarExpression, QuerySpecification> owner = new Dictionary<SelectStarExpression, QuerySpecification>();
+
+        internal override void Begin(TSqlFragment script) => script.Accept(new StarOwners { Owner = owner });
+
+        private sealed class StarOwners : TSqlFragmentVisitor
+        {
+            public Dictionary<SelectStarExpression, QuerySpecification> Owner;
+            public override void Visit(QuerySpecification node)
+            {
+                foreach (SelectStarExpression star in node.SelectElements.OfType<SelectStarExpression>()) Owner[star] = node;
+            }
+        }
+
+        private static void Exposed(TableReference table, List<string> names)
+        {
+            if (table is JoinTableReference join) { Exposed(join.FirstTableReference, names); Exposed(join.SecondTableReference, names); }
+            else if (table is TableReferenceWithAlias aliased && aliased.Alias != null) names.Add(aliased.Alias.Value);
+            else if (table is NamedTableReference named) names.Add(named.SchemaObject.BaseIdentifier.Value);
+        }
+
+        public override void Visit(NamedTableReference node)
+        {
+            SchemaObjectName name = node.SchemaObject;
+            // sys.databases: the databases' names, all online.
+            if (name.SchemaIdentifier?.Value.Equals("sys", StringComparison.OrdinalIgnoreCase) == true && name.BaseIdentifier.Value.Equals("databases", StringComparison.OrdinalIgnoreCase))
+                Replace(node, () => "(SELECT SCHEMA_NAME AS name, 0 AS state FROM information_schema.SCHEMATA) AS " + (node.Alias != null ? Text(node.Alias) : "databases"));
+            // Catalog..Table: no schema between the two dots.
+            else if (name.DatabaseIdentifier != null && name.SchemaIdentifier?.Value == "")
+                Replace(name.DatabaseIdentifier.StartOffset + name.DatabaseIdentifier.FragmentLength, name.BaseIdentifier.StartOffset, () => ".");
+        }
+    }
+}
