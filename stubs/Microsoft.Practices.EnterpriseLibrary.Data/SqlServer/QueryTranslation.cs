@@ -145,6 +145,16 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             else if (table is NamedTableReference named) names.Add(named.SchemaObject.BaseIdentifier.Value);
         }
 
+        // ;WITH ... first in the text: MariaDB takes no empty statement before it.
+        public override void Visit(SelectStatement node)
+        {
+            if (node.WithCtesAndXmlNamespaces == null) return;
+            IList<TSqlParserToken> tokens = node.ScriptTokenStream;
+            for (int i = 0; i < node.FirstTokenIndex; i++)
+                if (tokens[i].TokenType == TSqlTokenType.Semicolon) Replace(tokens[i].Offset, tokens[i].Offset + 1, () => "");
+                else if (tokens[i].TokenType != TSqlTokenType.WhiteSpace && tokens[i].TokenType != TSqlTokenType.SingleLineComment && tokens[i].TokenType != TSqlTokenType.MultilineComment) return;
+        }
+
         public override void Visit(NamedTableReference node)
         {
             SchemaObjectName name = node.SchemaObject;
