@@ -36,15 +36,16 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                 // An aggregate without GROUP BY gives one row always.
                 var aggregates = new AggregateFinder();
                 foreach (SelectElement element in query.SelectElements) element.Accept(aggregates);
-                bool oneRow = query.GroupByClause == null && aggregates.Found;
+                bool oneRow = query.FromClause == null || query.GroupByClause == null && aggregates.Found;
                 Replace(apply, () => Text(apply.FirstTableReference)
                     + (apply.UnqualifiedJoinType == UnqualifiedJoinType.CrossApply && !oneRow ? " JOIN (SELECT 1) AS " + Text(derived.Alias) + " ON EXISTS (SELECT 1 " + Rest(query) + ")" : ""));
             }
         }
 
-        /// <summary>The subquery after its select list: FROM ... ORDER BY, and TOP n as LIMIT n.</summary>
+        /// <summary>The subquery after its select list: FROM ... ORDER BY (if it has a FROM), and TOP n as LIMIT n.</summary>
         private string Rest(QuerySpecification query)
         {
+            if (query.FromClause == null) return "";
             string text = Rewriter.Render(query.FromClause.StartOffset, query.StartOffset + query.FragmentLength);
             if (query.TopRowFilter == null) return text;
             ScalarExpression count = query.TopRowFilter.Expression is ParenthesisExpression p ? p.Expression : query.TopRowFilter.Expression;
@@ -62,7 +63,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                 Applies(join.SecondTableReference, applies);
             }
             if (table is UnqualifiedJoin apply && apply.UnqualifiedJoinType != UnqualifiedJoinType.CrossJoin
-                && apply.SecondTableReference is QueryDerivedTable derived && derived.QueryExpression is QuerySpecification query && query.FromClause != null)
+                && apply.SecondTableReference is QueryDerivedTable derived && derived.QueryExpression is QuerySpecification)
                 applies.Add(apply);
         }
 
