@@ -2,7 +2,8 @@
 // (the columns read from it become correlated scalar subqueries; CROSS APPLY keeps the rows where the
 // subquery finds one), PIVOT (conditional aggregation), UPDATE alias SET ... FROM (MariaDB's
 // multi-table UPDATE), a bare `*` after other columns (each table's `t.*`), Catalog..Table
-// (Catalog.Table) and sys.databases (information_schema.SCHEMATA).
+// (Catalog.Table), sys.databases (information_schema.SCHEMATA), a ";" before a first WITH, and
+// WITH RECURSIVE for a CTE that reads itself.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -154,6 +155,27 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             for (int i = 0; i < node.FirstTokenIndex; i++)
                 if (tokens[i].TokenType == TSqlTokenType.Semicolon) Replace(tokens[i].Offset, tokens[i].Offset + 1, () => "");
                 else if (tokens[i].TokenType != TSqlTokenType.WhiteSpace && tokens[i].TokenType != TSqlTokenType.SingleLineComment && tokens[i].TokenType != TSqlTokenType.MultilineComment) return;
+        }
+
+        // A CTE that reads itself: MariaDB's WITH RECURSIVE.
+        public override void Visit(WithCtesAndXmlNamespaces node)
+        {
+            var tables = new TableFinder();
+            foreach (CommonTableExpression cte in node.CommonTableExpressions)
+            {
+                tables.Names.Clear();
+                cte.QueryExpression.Accept(tables);
+                if (!tables.Names.Contains(cte.ExpressionName.Value)) continue;
+                TSqlParserToken with = node.ScriptTokenStream[node.FirstTokenIndex];
+                Replace(with.Offset, with.Offset + with.Text.Length, () => "WITH RECURSIVE");
+                return;
+            }
+        }
+
+        private sealed class TableFinder : TSqlFragmentVisitor
+        {
+            public readonly HashSet<string> Names = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            public override void Visit(NamedTableReference node) => Names.Add(node.SchemaObject.BaseIdentifier.Value);
         }
 
         public override void Visit(NamedTableReference node)
