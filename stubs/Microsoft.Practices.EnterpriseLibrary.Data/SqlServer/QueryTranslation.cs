@@ -2,8 +2,9 @@
 // (the columns read from it become correlated scalar subqueries; CROSS APPLY keeps the rows where the
 // subquery finds one), PIVOT (conditional aggregation), UPDATE alias SET ... FROM (MariaDB's
 // multi-table UPDATE), a bare `*` after other columns (each table's `t.*`), Catalog..Table
-// (Catalog.Table), sys.databases (information_schema.SCHEMATA), a ";" before a first WITH, and
-// WITH RECURSIVE for a CTE that reads itself.
+// (Catalog.Table), sys.databases and sysobjects (information_schema), SELECT ... INTO a table
+// (CREATE TABLE ... AS SELECT), a ";" before a first WITH, and WITH RECURSIVE for a CTE that
+// reads itself.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -150,6 +151,15 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         // ;WITH ... first in the text: MariaDB takes no empty statement before it.
         public override void Visit(SelectStatement node)
         {
+            // SELECT ... INTO Table (not a #temp table, which the batch family makes): CREATE TABLE Table AS SELECT ...
+            string into = node.Into?.BaseIdentifier.Value;
+            if (into != null && !into.StartsWith("#"))
+            {
+                int start = node.Into.FirstTokenIndex - 1;
+                while (node.ScriptTokenStream[start].TokenType != TSqlTokenType.Into) start--;
+                Replace(node.ScriptTokenStream[start].Offset, node.Into.StartOffset + node.Into.FragmentLength, () => " ");
+                Replace(node, () => "CREATE TABLE " + Text(node.Into) + " AS " + Rewriter.Render(node.StartOffset, node.StartOffset + node.FragmentLength));
+            }
             if (node.WithCtesAndXmlNamespaces == null) return;
             IList<TSqlParserToken> tokens = node.ScriptTokenStream;
             for (int i = 0; i < node.FirstTokenIndex; i++)
@@ -184,6 +194,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             // sys.databases: the databases' names, all online.
             if (name.SchemaIdentifier?.Value.Equals("sys", StringComparison.OrdinalIgnoreCase) == true && name.BaseIdentifier.Value.Equals("databases", StringComparison.OrdinalIgnoreCase))
                 Replace(node, () => "(SELECT SCHEMA_NAME AS name, 0 AS state FROM information_schema.SCHEMATA) AS " + (node.Alias != null ? Text(node.Alias) : "databases"));
+            // sysobjects: the database's tables (xtype 'U').
+            else if (name.SchemaIdentifier == null && name.BaseIdentifier.Value.Equals("sysobjects", StringComparison.OrdinalIgnoreCase))
+                Replace(node, () => "(SELECT TABLE_NAME AS name, 'U' AS xtype FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE()) AS " + (node.Alias != null ? Text(node.Alias) : "sysobjects"));
             // Catalog..Table: no schema between the two dots.
             else if (name.DatabaseIdentifier != null && name.SchemaIdentifier?.Value == "")
                 Replace(name.DatabaseIdentifier.StartOffset + name.DatabaseIdentifier.FragmentLength, name.BaseIdentifier.StartOffset, () => ".");
