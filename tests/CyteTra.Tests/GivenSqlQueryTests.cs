@@ -1,7 +1,8 @@
 /*
- * Issue 38, construct family "query shapes": jobs whose given SQL reads an OUTER APPLY subquery,
- * a PIVOT, T-SQL's UPDATE alias SET ... FROM ... JOIN and a recursive CTE, "SELECT a, *" or begins
- * with ";WITH", each through the first commit's DAL as the program calls it, on the seeded school.
+ * Issue 38, construct family "query shapes": jobs whose given SQL reads an OUTER or CROSS APPLY
+ * subquery, a PIVOT, T-SQL's UPDATE alias SET ... FROM ... JOIN and a recursive CTE, "SELECT a, *"
+ * or begins with ";WITH", each through the first commit's DAL as the program calls it, on the
+ * seeded school.
  */
 using System;
 using System.Collections.Generic;
@@ -45,6 +46,17 @@ namespace CyteTra.Tests
             DataSet ds = new OgretmenYetkileriDAL().Find_OkulOgrencileri(DersYili, OgrenciArsivTurleri.Normal, null, null, null);
             DataRow row = ds.Tables[0].Rows.Cast<DataRow>().First(r => r["OgrenciID"].ToString() == AhmetCelik);
             Assert.Equal("Zeynep Demir", row["AtananRehber"].ToString());
+        }
+
+        // The uniform shop's students of a parent: each with the level a CROSS APPLY (SELECT TOP 1 ...) finds.
+        [Fact]
+        public void VelininOgrencileriSeviyeleriyle()
+        {
+            DataTable table = new RSUniformsDAL().FindOgrenciler(new List<Guid> { new Guid("5a1e0000-0000-4000-8000-000000000831") }, 1068);
+            DataRow row = table.Rows.Cast<DataRow>().Single();
+            Assert.Equal(AhmetCelik, row["OgrenciID"].ToString());
+            Assert.Equal(11, Convert.ToInt32(row["SeviyeID"]));
+            Assert.Equal(1, Convert.ToInt32(row["Eslesen"]));
         }
 
         // The attendance chart by absence type: the month counts come from a PIVOT.
