@@ -3,8 +3,7 @@
 // subquery finds one), PIVOT (conditional aggregation), UPDATE alias SET ... FROM (MariaDB's
 // multi-table UPDATE), a bare `*` after other columns (each table's `t.*`), Catalog..Table
 // (Catalog.Table), sys.databases and sysobjects (information_schema), SELECT ... INTO a table
-// (CREATE TABLE ... AS SELECT), a ";" before a first WITH, and WITH RECURSIVE for a CTE that
-// reads itself.
+// (CREATE TABLE ... AS SELECT) and a ";" before a first WITH.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -148,7 +147,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             else if (table is NamedTableReference named) names.Add(named.SchemaObject.BaseIdentifier.Value);
         }
 
-        // ;WITH ... first in the text: MariaDB takes no empty statement before it.
         public override void Visit(SelectStatement node)
         {
             // SELECT ... INTO Table (not a #temp table, which the batch family makes): CREATE TABLE Table AS SELECT ...
@@ -160,32 +158,12 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                 Replace(node.ScriptTokenStream[start].Offset, node.Into.StartOffset + node.Into.FragmentLength, () => " ");
                 Replace(node, () => "CREATE TABLE " + Text(node.Into) + " AS " + Rewriter.Render(node.StartOffset, node.StartOffset + node.FragmentLength));
             }
+            // ;WITH ... first in the text: MariaDB takes no empty statement before it.
             if (node.WithCtesAndXmlNamespaces == null) return;
             IList<TSqlParserToken> tokens = node.ScriptTokenStream;
             for (int i = 0; i < node.FirstTokenIndex; i++)
                 if (tokens[i].TokenType == TSqlTokenType.Semicolon) Replace(tokens[i].Offset, tokens[i].Offset + 1, () => "");
                 else if (tokens[i].TokenType != TSqlTokenType.WhiteSpace && tokens[i].TokenType != TSqlTokenType.SingleLineComment && tokens[i].TokenType != TSqlTokenType.MultilineComment) return;
-        }
-
-        // A CTE that reads itself: MariaDB's WITH RECURSIVE.
-        public override void Visit(WithCtesAndXmlNamespaces node)
-        {
-            var tables = new TableFinder();
-            foreach (CommonTableExpression cte in node.CommonTableExpressions)
-            {
-                tables.Names.Clear();
-                cte.QueryExpression.Accept(tables);
-                if (!tables.Names.Contains(cte.ExpressionName.Value)) continue;
-                TSqlParserToken with = node.ScriptTokenStream[node.FirstTokenIndex];
-                Replace(with.Offset, with.Offset + with.Text.Length, () => "WITH RECURSIVE");
-                return;
-            }
-        }
-
-        private sealed class TableFinder : TSqlFragmentVisitor
-        {
-            public readonly HashSet<string> Names = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-            public override void Visit(NamedTableReference node) => Names.Add(node.SchemaObject.BaseIdentifier.Value);
         }
 
         public override void Visit(NamedTableReference node)
