@@ -24,6 +24,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         {
             var statements = ((TSqlScript)script).Batches.SelectMany(b => b.Statements).ToList();
             if (statements.Count == 0) return;
+            // T-SQL's leading ';' (";WITH ...") goes: MariaDB takes it for an empty statement.
+            int lead = Rewriter.Source.IndexOf(';');
+            if (lead >= 0 && Rewriter.Source.Substring(0, statements[0].StartOffset).Trim() == ";") Replace(lead, lead + 1, () => "");
             var finder = new Finder();
             script.Accept(finder);
             compound = finder.Compound;
