@@ -1,0 +1,61 @@
+/*
+ * Given SQL once joined to SQL Server only (issue 38, second sweep): each job through the data class
+ * its page calls, on the seeded MariaDB.
+ */
+using System;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using CyteTra.ETD.Data;
+using CyteTra.GNL.Data;
+using CyteTra.POS.Data;
+using CyteTra.SNV.Data;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class GivenSqlSweep2Tests
+    {
+        private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
+        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
+        private const string Ogretmen = "5a1e0000-0000-4000-8000-000000000102";
+
+        public GivenSqlSweep2Tests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        // The exam pages' tabs (SinavlarDAL.CheckForSinavTabs): ";WITH ... AS (...)" counts of the exam's parts.
+        [Fact]
+        public void ExamTabsSeeTheBookletQuestionsAndSchools()
+        {
+            DataRow row = new SinavlarDAL().CheckForSinavTabs("5a1e0000-0000-4000-8006-000000000201", Okul).Tables[0].Rows[0];
+            Assert.Equal("1", row["SinavKitapcikSorulari"].ToString());
+            Assert.Equal("1", row["SinavOkulSayisi"].ToString());
+        }
+
+        // _POS/POS_Yuklemeler: the card balance, a DECLARE @ToplamHarcama / IF EXISTS ... SET batch (top-ups 200, sales 15).
+        [Fact]
+        public void CardBalanceIsTopUpsLessSales()
+        {
+            Assert.Equal(185m, Convert.ToDecimal(new HareketlerDAL().FindBakiyeByKisiID("5a1e0000-0000-4000-8000-000000000801")["Bakiye"]));
+        }
+
+        // _ETD/EtutOgrenciDevamsizlik: the study sessions in a range, named by D.DersAdi + ... + CONVERT(NVARCHAR(20), .., 120).
+        [Fact]
+        public void StudySessionIsNamedWithItsStartInStyle120()
+        {
+            var start = new DateTime(2026, 12, 19, 15, 0, 0);
+            DataTable t = new EtutDAL().findEtutByOgretmenIdOkulIdZaman(Ogretmen, start.AddHours(-1), start.AddHours(2), Okul).Tables[0];
+            Assert.Contains(" Baş: 2026-12-19 15:00:00     Bit: 2026-12-19 16:00:00", t.Rows.Cast<DataRow>().Single()["EtutAciklama"].ToString());
+        }
+
+        // The year selector behind the student selector (DersYiliDAL.find_byOkulEgitimYil): SET NOCOUNT ON batch.
+        [Fact]
+        public void SchoolYearIsFoundByItsYear()
+        {
+            Assert.Equal(DersYili, new DersYiliDAL().find_byOkulEgitimYil(Okul, 2025).Tables[0].Rows[0]["DersYiliID"].ToString());
+        }
+
+    }
+}
