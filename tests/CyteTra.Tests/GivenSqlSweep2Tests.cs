@@ -45,9 +45,9 @@ namespace CyteTra.Tests
         [Fact]
         public void StudySessionIsNamedWithItsStartInStyle120()
         {
-            var start = new DateTime(2026, 12, 19, 15, 0, 0);
+            var start = DateTime.Today.AddHours(15); // the seeded session: today 15:00-16:00
             DataTable t = new EtutDAL().findEtutByOgretmenIdOkulIdZaman(Ogretmen, start.AddHours(-1), start.AddHours(2), Okul).Tables[0];
-            Assert.Contains(" Baş: 2026-12-19 15:00:00     Bit: 2026-12-19 16:00:00", t.Rows.Cast<DataRow>().Single()["EtutAciklama"].ToString());
+            Assert.Contains(" Baş: " + start.ToString("yyyy-MM-dd HH:mm:ss") + "     Bit: " + start.AddHours(1).ToString("yyyy-MM-dd HH:mm:ss"), t.Rows.Cast<DataRow>().Single()["EtutAciklama"].ToString());
         }
 
         // The year selector behind the student selector (DersYiliDAL.find_byOkulEgitimYil): SET NOCOUNT ON batch.
@@ -56,6 +56,5 @@ namespace CyteTra.Tests
         {
             Assert.Equal(DersYili, new DersYiliDAL().find_byOkulEgitimYil(Okul, 2025).Tables[0].Rows[0]["DersYiliID"].ToString());
         }
-
     }
 }
