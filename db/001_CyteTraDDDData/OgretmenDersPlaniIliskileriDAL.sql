@@ -12,3 +12,8 @@ CREATE TABLE IF NOT EXISTS DDD_OgretmenDersPlaniIliskileri (
   isOnaylandi TINYINT(1) NOT NULL DEFAULT 0,
   OnaylanmaTarihi DATETIME NULL
 );
+
+-- GetFullDugumName: the function the DAL's SQL (and OgretmenDersPlaniDigerDersIliskileriDAL's) calls as
+-- dbo.GetFullDugumName: a curriculum node's name with its parents', root first (FN_KA_FullDugumName).
+CREATE FUNCTION GetFullDugumName(DugumID CHAR(36)) RETURNS VARCHAR(4000) READS SQL DATA
+RETURN FN_KA_FullDugumName(DugumID);

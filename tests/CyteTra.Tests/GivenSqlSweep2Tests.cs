@@ -6,8 +6,10 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.Linq;
+using CyteTra.DDD.Data;
 using CyteTra.ETD.Data;
 using CyteTra.GNL.Data;
+using CyteTra.GNL.Entities;
 using CyteTra.POS.Data;
 using CyteTra.SNV.Data;
 using Xunit;
@@ -55,6 +57,21 @@ namespace CyteTra.Tests
         public void SchoolYearIsFoundByItsYear()
         {
             Assert.Equal(DersYili, new DersYiliDAL().find_byOkulEgitimYil(Okul, 2025).Tables[0].Rows[0]["DersYiliID"].ToString());
+        }
+
+        // _GNL/ZYRNobetciOgrenciAtama: the duty table's columns, "EXEC sp_GetActiveLokasyonlar" (a procedure of db/, not a system one).
+        [Fact]
+        public void DutyPlacesComeFromTheirProcedure()
+        {
+            Assert.Equal("Ana Giriş", new ZYRNobetciOgrenciAtamaDAL().GetActiveLokasyonlar().Rows.Cast<DataRow>().Single()["LokasyonAdi"]);
+        }
+
+        // _DDD/_ODP/DersPlaniArama: the teacher's planned topics, each named by dbo.GetFullDugumName (db/001's function).
+        [Fact]
+        public void PlannedTopicIsNamedWithItsParents()
+        {
+            DataTable t = new OgretmenDersPlaniIliskileriDAL().FindKayitliKonular("5a1e0000-0000-4000-8000-000000000551", EgitimYillari.Yil_2025_2026);
+            Assert.Equal("Sayılar > Doğal Sayılar", t.Rows.Cast<DataRow>().Single()["DugumAciklamaWithParents"]);
         }
     }
 }

@@ -185,14 +185,14 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
 
         /// <summary>
         /// EXEC proc a, b (or @x = a, @y = b, in the procedure's order) -> CALL proc(a, b) under its MariaDB name; a bare
-        /// word is a string; the system procedures (sp_...) pass.
+        /// word is a string; the system procedures (sp_xml_..., sp_executesql) pass.
         /// </summary>
         public override void ExplicitVisit(ExecuteStatement node)
         {
             base.ExplicitVisit(node);
             var procedure = node.ExecuteSpecification.ExecutableEntity as ExecutableProcedureReference;
             SchemaObjectName name = procedure?.ProcedureReference?.ProcedureReference?.Name;
-            if (name == null || name.BaseIdentifier.Value.StartsWith("sp_", StringComparison.OrdinalIgnoreCase) || node.ExecuteSpecification.Variable != null) return;
+            if (name == null || name.BaseIdentifier.Value.StartsWith("sp_xml_", StringComparison.OrdinalIgnoreCase) || name.BaseIdentifier.Value.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) || node.ExecuteSpecification.Variable != null) return;
             Replace(node, () => "CALL " + TSqlTranslator.ProcedureName(Text(name)) + "(" + string.Join(", ", procedure.Parameters.Select(p => p.ParameterValue is IdentifierLiteral word ? "'" + word.Value + "'" : Text(p.ParameterValue))) + ")");
         }
 
