@@ -122,4 +122,14 @@ BEGIN
   END WHILE;
 END //
 
+-- Get_Count (_SYP/SinavYerleriPlanlama's text "EXEC PRC_SNV_Mekanlar_Get_Count '<OkulID>'"): how many rooms the
+-- school's buildings have (MekanSayisi); the page offers "add a room" when there are none.
+CREATE PROCEDURE PRC_SNV_Mekanlar_Get_Count(IN OkulID CHAR(36))
+BEGIN
+  SELECT COUNT(*) AS MekanSayisi FROM SNV_Mekanlar M
+  INNER JOIN SNV_Katlar K ON K.KatID = M.KatID
+  INNER JOIN SNV_Binalar B ON B.BinaID = K.BinaID
+  WHERE B.OkulID = OkulID;
+END //
+
 DELIMITER ;

@@ -73,5 +73,13 @@ namespace CyteTra.Tests
             DataTable t = new OgretmenDersPlaniIliskileriDAL().FindKayitliKonular("5a1e0000-0000-4000-8000-000000000551", EgitimYillari.Yil_2025_2026);
             Assert.Equal("Sayılar > Doğal Sayılar", t.Rows.Cast<DataRow>().Single()["DugumAciklamaWithParents"]);
         }
+
+        // _SYP/SinavYerleriPlanlama: the school's room count, the page's text "EXEC PRC_SNV_Mekanlar_Get_Count '<OkulID>'".
+        [Fact]
+        public void ExamPlanningCountsTheSchoolsRooms()
+        {
+            DataSet ds = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, "EXEC PRC_SNV_Mekanlar_Get_Count '" + Okul + "'");
+            Assert.Equal("3", ds.Tables[0].Rows[0]["MekanSayisi"].ToString());
+        }
     }
 }
