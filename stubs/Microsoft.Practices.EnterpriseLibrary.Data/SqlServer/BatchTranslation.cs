@@ -24,6 +24,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         {
             var statements = ((TSqlScript)script).Batches.SelectMany(b => b.Statements).ToList();
             if (statements.Count == 0) return;
+            // T-SQL's leading ';' (";WITH ...") goes: MariaDB takes it for an empty statement.
+            int lead = Rewriter.Source.IndexOf(';');
+            if (lead >= 0 && Rewriter.Source.Substring(0, statements[0].StartOffset).Trim() == ";") Replace(lead, lead + 1, () => "");
             var finder = new Finder();
             script.Accept(finder);
             compound = finder.Compound;
@@ -182,14 +185,14 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
 
         /// <summary>
         /// EXEC proc a, b (or @x = a, @y = b, in the procedure's order) -> CALL proc(a, b) under its MariaDB name; a bare
-        /// word is a string; the system procedures (sp_...) pass.
+        /// word is a string; the system procedures (sp_xml_..., sp_executesql) pass.
         /// </summary>
         public override void ExplicitVisit(ExecuteStatement node)
         {
             base.ExplicitVisit(node);
             var procedure = node.ExecuteSpecification.ExecutableEntity as ExecutableProcedureReference;
             SchemaObjectName name = procedure?.ProcedureReference?.ProcedureReference?.Name;
-            if (name == null || name.BaseIdentifier.Value.StartsWith("sp_", StringComparison.OrdinalIgnoreCase) || node.ExecuteSpecification.Variable != null) return;
+            if (name == null || name.BaseIdentifier.Value.StartsWith("sp_xml_", StringComparison.OrdinalIgnoreCase) || name.BaseIdentifier.Value.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) || node.ExecuteSpecification.Variable != null) return;
             Replace(node, () => "CALL " + TSqlTranslator.ProcedureName(Text(name)) + "(" + string.Join(", ", procedure.Parameters.Select(p => p.ParameterValue is IdentifierLiteral word ? "'" + word.Value + "'" : Text(p.ParameterValue))) + ")");
         }
 
