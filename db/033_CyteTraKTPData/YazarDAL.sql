@@ -70,4 +70,28 @@ BEGIN
   DELETE FROM KTP_Yazarlar WHERE KTP_Yazarlar.YazarID = YazarID;
 END //
 
+-- PRC_Find_Paging (EXEC'd by YazarDAL.Find_ByYazarTurID, YayinDAL's search and
+-- OgrenciOkulBilgileriDAL.find_forBosOgrenciNoTekrarsiz): the rows of the session's temporary
+-- table TabloAdi (numbered in its rownum column) on page pageNo of pageRecCount rows (0: all), then
+-- one row with the row count and the page count.
+CREATE PROCEDURE PRC_Find_Paging(IN TabloAdi VARCHAR(128), IN pageNo INT, IN pageRecCount INT)
+BEGIN
+  DECLARE toplam INT DEFAULT 0;
+  DECLARE sayfa INT DEFAULT 1;
+  SET @sql = CONCAT('SELECT COUNT(*) INTO @toplam FROM `', TabloAdi, '`');
+  PREPARE stmt FROM @sql;
+  EXECUTE stmt;
+  DEALLOCATE PREPARE stmt;
+  SET @sql = CONCAT('SELECT * FROM `', TabloAdi, '`',
+    CASE WHEN IFNULL(pageRecCount, 0) > 0
+         THEN CONCAT(' WHERE rownum > ', (GREATEST(IFNULL(pageNo, 1), 1) - 1) * pageRecCount, ' AND rownum <= ', GREATEST(IFNULL(pageNo, 1), 1) * pageRecCount)
+         ELSE '' END, ' ORDER BY rownum');
+  PREPARE stmt FROM @sql;
+  EXECUTE stmt;
+  DEALLOCATE PREPARE stmt;
+  SET toplam = @toplam;
+  SET sayfa = CASE WHEN IFNULL(pageRecCount, 0) > 0 THEN CEILING(toplam / pageRecCount) ELSE 1 END;
+  SELECT toplam AS KayitSayisi, sayfa AS SayfaSayisi;
+END //
+
 DELIMITER ;

@@ -1,0 +1,30 @@
+/*
+ * The database's gaps that the translated T-SQL reached (tables, procedures and functions that db/
+ * lacked), each through the first commit's DAL as its page calls it, on the seeded school.
+ */
+using System.Configuration;
+using CyteTra.GNL.Data;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class ExposedGapsTests
+    {
+        private const string OkulID = "5a1e0000-0000-4000-8000-000000000001";
+        private const string DersYiliID = "5a1e0000-0000-4000-8000-000000000d01";
+
+        public ExposedGapsTests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        // Yazarlar_mn: one page of the school's authors through PRC_Find_Paging, and their count as int.
+        [Fact]
+        public void YazarlarSayfaSayfa()
+        {
+            var ds = new CyteTra.KTP.Data.YazarDAL().Find_ByYazarTurID(OkulID, CyteTra.KTP.Entities.YazarTurleri.Yazar, 1, 50);
+            Assert.True(ds.Tables[0].Rows.Count > 0);
+            Assert.Equal(ds.Tables[0].Rows.Count, (int)ds.Tables[1].Rows[0][0]);
+        }
+    }
+}
