@@ -51,3 +51,6 @@ INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciA
 -- lists and common_degerlendirme_raporlari offers (CikisKartlari.sql).
 INSERT INTO RUB_CikisKartlari (CikisKartiID, CikisKartiAdi, SiraNo, DersYiliID, SeviyeIDs) VALUES
   ('5a1e0000-0000-4000-8050-000000000301', 'Dönem Sonu Çıkış Kartı', 1, '5a1e0000-0000-4000-8000-000000000d01', '11,12');
+
+-- The institution's pre-registration settings (one row, as the pages read Rows[0]).
+INSERT INTO ONK_KurumAyarlari (isGelecekYil, isAktifYil, KayitliOgrenciBursBasvursun) VALUES (1, 1, 1);

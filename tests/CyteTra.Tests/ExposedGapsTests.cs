@@ -2,7 +2,9 @@
  * The database's gaps that the translated T-SQL reached (tables, procedures and functions that db/
  * lacked), each through the first commit's DAL as its page calls it, on the seeded school.
  */
+using System;
 using System.Configuration;
+using System.Data;
 using CyteTra.GNL.Data;
 using Xunit;
 
@@ -25,6 +27,14 @@ namespace CyteTra.Tests
             var ds = new CyteTra.KTP.Data.YazarDAL().Find_ByYazarTurID(OkulID, CyteTra.KTP.Entities.YazarTurleri.Yazar, 1, 50);
             Assert.True(ds.Tables[0].Rows.Count > 0);
             Assert.Equal(ds.Tables[0].Rows.Count, (int)ds.Tables[1].Rows[0][0]);
+        }
+
+        // AdayOgrenciAtamalari_mn: the institution's pre-registration flags, read as the page reads them.
+        [Fact]
+        public void OnKayitKurumAyarlari()
+        {
+            var ds = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, "SELECT isOgrencilerGelecekYilHavuzunaDussun,isOgrencilerKesinKayittanSonraKaydedilsin FROM dbo.ONK_KurumAyarlari");
+            Assert.False(Convert.ToBoolean(ds.Tables[0].Rows[0]["isOgrencilerKesinKayittanSonraKaydedilsin"].ToString()));
         }
     }
 }

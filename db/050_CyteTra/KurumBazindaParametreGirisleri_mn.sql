@@ -1,0 +1,17 @@
+-- _TPL/Onkayit/KurumBazindaParametreGirisleri_mn (the institution's pre-registration settings):
+-- one row of flags that the page reads (`SELECT * FROM ONK_KurumAyarlari`) and saves with one
+-- UPDATE; BursBasvuru, AdayOgrenciAtamalari, SozlesmeIslemleri and the candidate's registration
+-- read single flags of it.
+
+CREATE TABLE IF NOT EXISTS ONK_KurumAyarlari (
+  isGelecekYil BOOLEAN NOT NULL DEFAULT 0,
+  isAktifYil BOOLEAN NOT NULL DEFAULT 0,
+  isPlanla BOOLEAN NOT NULL DEFAULT 0,
+  isOgrencilerGelecekYilHavuzunaDussun BOOLEAN NOT NULL DEFAULT 0,
+  isOgrencilerKesinKayittanSonraKaydedilsin BOOLEAN NOT NULL DEFAULT 0,
+  SinavaGirenOgrencilerBursBasvursun BOOLEAN NOT NULL DEFAULT 0,
+  OncekiSinavaGirenOgrencilerBursBasvursun BOOLEAN NOT NULL DEFAULT 0,
+  KayitliOgrenciBursBasvursun BOOLEAN NOT NULL DEFAULT 0,
+  SMS BOOLEAN NOT NULL DEFAULT 0,
+  isAyniAndaRandevuAlinmasin BOOLEAN NOT NULL DEFAULT 0
+);
