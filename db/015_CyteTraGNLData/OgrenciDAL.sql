@@ -3,6 +3,20 @@
 -- writes the person through PRC_GNL_Kisi_Save first and then the student row under the same ID;
 -- its get returns the person's columns (KisiDAL.convertToEntity) with OgrenciID.
 -- PRC_GNL_Ogrenci_Find_BySinifID, which SinifDAL names too, stands in SinifDAL.sql.
+-- GNL_Cinsiyetler: the genders by CinsiyetID (1 Erkek, 2 Kadin: CinsiyetlerErkekKadin), whose name
+-- Cinsiyet OgrenciDAL's student list and the quick registration's gender list read; GNL_YabanciDiller:
+-- the foreign languages by YabanciDilID, whose name YabanciDil the same list and OgrenciHizliKayitDAL read.
+
+CREATE TABLE IF NOT EXISTS GNL_Cinsiyetler (
+  CinsiyetID INT NOT NULL PRIMARY KEY,
+  Cinsiyet VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS GNL_YabanciDiller (
+  YabanciDilID INT NOT NULL PRIMARY KEY,
+  YabanciDil VARCHAR(50) NOT NULL
+);
+
 DELIMITER //
 
 -- FindLatestOkul: the school and school year of the student's (KisiID) latest class.

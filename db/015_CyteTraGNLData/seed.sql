@@ -916,3 +916,7 @@ INSERT INTO GNL_SinavTakvimi (SinavTakvimiID, OkulID, DonemID, SinifID, DersID, 
 -- Key 5a1e0000-0000-4000-8015-0000000c0001.
 INSERT INTO GNL_Servisler (ServisID, KurumID, ServisNumarasi, Plaka, Marka, Model, ServisKapasite, Guzergah) VALUES
   ('5a1e0000-0000-4000-8015-0000000c0001', '5a1e0000-0000-4000-8000-0000000000a1', '1', '06 ABC 123', 'Otokar', 2020, 27, 'Çankaya - Okul');
+
+-- The genders and foreign languages (OgrenciDAL.sql's GNL_Cinsiyetler, GNL_YabanciDiller).
+INSERT INTO GNL_Cinsiyetler (CinsiyetID, Cinsiyet) VALUES (1, 'Erkek'), (2, 'Kadın');
+INSERT INTO GNL_YabanciDiller (YabanciDilID, YabanciDil) VALUES (1, 'İngilizce'), (2, 'Almanca'), (3, 'Fransızca');

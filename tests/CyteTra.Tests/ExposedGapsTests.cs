@@ -6,6 +6,7 @@ using System;
 using System.Configuration;
 using System.Data;
 using CyteTra.GNL.Data;
+using CyteTra.GNL.Entities;
 using Xunit;
 
 namespace CyteTra.Tests
@@ -35,6 +36,15 @@ namespace CyteTra.Tests
         {
             var ds = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, "SELECT isOgrencilerGelecekYilHavuzunaDussun,isOgrencilerKesinKayittanSonraKaydedilsin FROM dbo.ONK_KurumAyarlari");
             Assert.False(Convert.ToBoolean(ds.Tables[0].Rows[0]["isOgrencilerKesinKayittanSonraKaydedilsin"].ToString()));
+        }
+
+        // HizliOgrenciKayit_mn: the class's students with their gender and foreign language names.
+        [Fact]
+        public void HizliKayitOgrenciListesi()
+        {
+            int sayi;
+            var dt = new OgrenciHizliKayitDAL().find<DataTable>(Programlar.Program_Lise, "5a1e0000-0000-4000-8000-000000000601", OgrenciArsivTurleri.Normal, string.Empty, 0, 50, out sayi);
+            Assert.True(sayi > 0);
         }
     }
 }
