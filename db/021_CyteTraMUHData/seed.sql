@@ -271,3 +271,7 @@ INSERT INTO MUH_BorcluOdemePlani (BorcluOdemePlaniID, BorcluSozlesmeID, OdemeTar
   ('5a1e0000-0000-4000-8021-000000000b61', '5a1e0000-0000-4000-8021-000000000b51', '2025-10-05', 1, 15000, 0, 0, 0, 0),
   ('5a1e0000-0000-4000-8021-000000000b62', '5a1e0000-0000-4000-8021-000000000b51', '2025-11-05', 2, 15000, 0, 0, 0, 0),
   ('5a1e0000-0000-4000-8021-000000000b63', '5a1e0000-0000-4000-8021-000000000b51', '2025-12-05', 3, 15000, 0, 0, 0, 0);
+
+-- One promissory note template (MuhSenetlerDAL.sql), which SenetTanimlamalari lists.
+INSERT INTO MUH_Senetler (SenetID, Aciklama, SenetMetniHtml, OdemeSekliID) VALUES
+  ('5a1e0000-0000-4000-8021-000000000c01', 'Standart senet', '<p>İşbu senet mukabilinde ...</p>', 3);

@@ -46,5 +46,21 @@ namespace CyteTra.Tests
             var dt = new OgrenciHizliKayitDAL().find<DataTable>(Programlar.Program_Lise, "5a1e0000-0000-4000-8000-000000000601", OgrenciArsivTurleri.Normal, string.Empty, 0, 50, out sayi);
             Assert.True(sayi > 0);
         }
+
+        // SenetTanimlamalari: a new promissory note template saved, read back and deleted.
+        [Fact]
+        public void SenetSablonuKaydet()
+        {
+            var dal = new CyteTra.MUH.Data.MuhSenetlerDAL();
+            Guid id = dal.Save(new CyteTra.MUH.Entities.Muh_Senetler { Aciklama = "Deneme senedi", SenetMetniHtml = "<p>metin</p>", OdemeSekliID = 3 });
+            try
+            {
+                Assert.Equal("Deneme senedi", dal.Get(id).Aciklama);
+            }
+            finally
+            {
+                dal.Delete(id);
+            }
+        }
     }
 }
