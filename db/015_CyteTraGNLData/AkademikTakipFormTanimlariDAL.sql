@@ -83,7 +83,7 @@ CREATE TABLE IF NOT EXISTS GNL_AkademikTakipFormPerformansTeslim (
   OkulID CHAR(36) NULL
 );
 
-CREATE TABLE IF NOT EXISTS GNL_AkademikTakipFormPerformansTarihleri (
+CREATE TABLE IF NOT EXISTS GNL_AkademikTakipFormPerformasTarihleri (
   PerformansTarihID CHAR(36) NOT NULL PRIMARY KEY,
   DonemID SMALLINT NULL,
   DersYiliID CHAR(36) NULL,
@@ -291,7 +291,7 @@ END //
 CREATE PROCEDURE PRC_GNL_AkademikTakipFormPerformasTarihleriSave(IN PerformansTarihID CHAR(36), IN DonemID SMALLINT, IN DersYiliID CHAR(36),
   IN OkulID CHAR(36), IN PerformansKontrolTarih DATETIME, IN PerformansTeslimTarih DATETIME)
 BEGIN
-  INSERT INTO GNL_AkademikTakipFormPerformansTarihleri (PerformansTarihID, DonemID, DersYiliID, OkulID, PerformansKontrolTarih, PerformansTeslimTarih)
+  INSERT INTO GNL_AkademikTakipFormPerformasTarihleri (PerformansTarihID, DonemID, DersYiliID, OkulID, PerformansKontrolTarih, PerformansTeslimTarih)
   VALUES (IFNULL(PerformansTarihID, UUID()), DonemID, DersYiliID, OkulID, PerformansKontrolTarih, PerformansTeslimTarih)
   ON DUPLICATE KEY UPDATE DonemID = VALUES(DonemID), DersYiliID = VALUES(DersYiliID), OkulID = VALUES(OkulID),
     PerformansKontrolTarih = VALUES(PerformansKontrolTarih), PerformansTeslimTarih = VALUES(PerformansTeslimTarih);
@@ -300,7 +300,7 @@ END //
 CREATE PROCEDURE PRC_GNL_AkademikTakipFormPerformasTarihleriGetAll(IN OkulID CHAR(36), IN DersYiliID CHAR(36), IN DonemID SMALLINT)
 BEGIN
   SELECT P.PerformansTarihID, P.DonemID, P.DersYiliID, P.OkulID, P.PerformansKontrolTarih, P.PerformansTeslimTarih
-    FROM GNL_AkademikTakipFormPerformansTarihleri P
+    FROM GNL_AkademikTakipFormPerformasTarihleri P
     WHERE P.OkulID = OkulID AND P.DersYiliID = DersYiliID AND (IFNULL(DonemID, 0) = 0 OR P.DonemID = DonemID)
     ORDER BY P.PerformansKontrolTarih;
 END //
@@ -308,12 +308,12 @@ END //
 CREATE PROCEDURE PRC_GNL_AkademikTakipFormPerformasTarihleriFindByID(IN PerformansTarihID CHAR(36))
 BEGIN
   SELECT P.PerformansTarihID, P.DonemID, P.DersYiliID, P.OkulID, P.PerformansKontrolTarih, P.PerformansTeslimTarih
-    FROM GNL_AkademikTakipFormPerformansTarihleri P WHERE P.PerformansTarihID = PerformansTarihID;
+    FROM GNL_AkademikTakipFormPerformasTarihleri P WHERE P.PerformansTarihID = PerformansTarihID;
 END //
 
 CREATE PROCEDURE PRC_GNL_AkademikTakipFormPerformasTarihleriDelete(IN PerformansTarihID CHAR(36))
 BEGIN
-  DELETE FROM GNL_AkademikTakipFormPerformansTarihleri WHERE GNL_AkademikTakipFormPerformansTarihleri.PerformansTarihID = PerformansTarihID;
+  DELETE FROM GNL_AkademikTakipFormPerformasTarihleri WHERE GNL_AkademikTakipFormPerformasTarihleri.PerformansTarihID = PerformansTarihID;
 END //
 
 -- The number of criteria of the year: list, delete, save.

@@ -275,7 +275,7 @@ INSERT INTO GNL_AkademikTakipFormKriterTanimlari (AkademikTakipFormKriterTanimID
   ('5a1e0000-0000-4000-8015-0000000b0611', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', 'Kitap getirme', 1, 1);
 INSERT INTO GNL_AkademikTakipMiniTestTanim (AkademikTakipMiniTestID, DersYiliID, OkulID, TanimAdi) VALUES
   ('5a1e0000-0000-4000-8015-0000000b0621', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001', 'Mini Test 1');
-INSERT INTO GNL_AkademikTakipFormPerformansTarihleri (PerformansTarihID, DonemID, DersYiliID, OkulID, PerformansKontrolTarih, PerformansTeslimTarih) VALUES
+INSERT INTO GNL_AkademikTakipFormPerformasTarihleri (PerformansTarihID, DonemID, DersYiliID, OkulID, PerformansKontrolTarih, PerformansTeslimTarih) VALUES
   ('5a1e0000-0000-4000-8015-0000000b0631', 1, '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001',
    '2025-12-01 00:00:00', '2025-12-15 00:00:00');
 -- GNL-3's rows (keys 5a1e0000-0000-4000-8015-00000000 3xxx): what the group's list pages show.

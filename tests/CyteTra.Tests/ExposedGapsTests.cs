@@ -62,5 +62,17 @@ namespace CyteTra.Tests
                 dal.Delete(id);
             }
         }
+
+        // AkademikTakipFormu_mn: the term's performance-work dates, read with the page's own SQL.
+        [Fact]
+        public void AkademikTakipPerformansTarihleri()
+        {
+            var db = new DAL().DALDatabase;
+            var cmd = db.GetSqlStringCommand("SELECT * FROM  dbo.GNL_AkademikTakipFormPerformasTarihleri   WHERE OkulID = @OkulID  AND  DersYiliID=@DersYiliID  AND  DonemID=@DonemID Order By PerformansKontrolTarih ASC");
+            db.AddInParameter(cmd, "@OkulID", DbType.String, OkulID);
+            db.AddInParameter(cmd, "@DersYiliID", DbType.String, DersYiliID);
+            db.AddInParameter(cmd, "@DonemID", DbType.String, "1");
+            Assert.Equal(new DateTime(2025, 12, 1), Convert.ToDateTime(db.ExecuteDataSet(cmd).Tables[0].Rows[0]["PerformansKontrolTarih"]));
+        }
     }
 }
