@@ -5,7 +5,13 @@
 -- own row's, else the sum of its classes'. save updates the row of that school, year, level, class
 -- and category (the page sends a new key each time), else adds it. Hesapla: the events of the
 -- academic-events part (AT_AkademikEtkinlikler) are not tied to classes, so the saved figures are
--- given.
+-- given. AT_AkademikEtkinlikKategorileri: the categories by KategoriID with their names
+-- (KategoriAdi), which the lists pivot on and the academic-events page (_AT/AkademikEtkinlikler) offers.
+
+CREATE TABLE IF NOT EXISTS AT_AkademikEtkinlikKategorileri (
+  KategoriID CHAR(36) NOT NULL PRIMARY KEY,
+  KategoriAdi VARCHAR(100) NOT NULL
+);
 
 CREATE TABLE IF NOT EXISTS SYVORIA_AkademikEtkinlikler (
   EtkinlikID CHAR(36) NOT NULL PRIMARY KEY,

@@ -95,3 +95,9 @@ INSERT INTO SYVORIA_PersonelDurumlari (PersonelDurumID, OkulID, EgitimYilID, Gor
 
 INSERT INTO SYVORIA_PersonelHizmetDurumu (ID, OkulID, EgitimYilID, HizmetSinifID, OlmasiGereken, Mevcut, Ihtiyac) VALUES
   ('5a1e0000-0000-4000-8044-000000001001', '5a1e0000-0000-4000-8000-000000000001', 2025, 1, 6, 4, 2);
+
+-- The five academic-event categories (AkademikEtkinliklerDAL.sql), under the keys the performance page names.
+INSERT INTO AT_AkademikEtkinlikKategorileri (KategoriID, KategoriAdi) VALUES
+  ('abdda3af-64a2-4d3d-a890-3fe3cda8ab5a', 'Bilimsel'), ('71c0388a-a1ba-445c-9ca7-aa279775f706', 'Sanatsal'),
+  ('47fd1f24-ad80-4ae3-85d9-26532797961c', 'Sportif'), ('90cb68c6-e71d-4572-b7f6-3c1562f2916b', 'Kültürel'),
+  ('215046ca-754c-4a8a-a2a4-2e0353cf67b5', 'Sosyal');

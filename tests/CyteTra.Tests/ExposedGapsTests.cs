@@ -74,5 +74,13 @@ namespace CyteTra.Tests
             db.AddInParameter(cmd, "@DonemID", DbType.String, "1");
             Assert.Equal(new DateTime(2025, 12, 1), Convert.ToDateTime(db.ExecuteDataSet(cmd).Tables[0].Rows[0]["PerformansKontrolTarih"]));
         }
+
+        // _AT/AkademikEtkinlikler: the event categories the page offers, sorted by name.
+        [Fact]
+        public void AkademikEtkinlikKategorileri()
+        {
+            var dt = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, "SELECT * FROM AT_AkademikEtkinlikKategorileri ORDER BY KategoriAdi").Tables[0];
+            Assert.Equal("Bilimsel", dt.Rows[0]["KategoriAdi"]);
+        }
     }
 }
