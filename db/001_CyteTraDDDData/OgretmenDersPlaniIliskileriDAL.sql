@@ -12,3 +12,14 @@ CREATE TABLE IF NOT EXISTS DDD_OgretmenDersPlaniIliskileri (
   isOnaylandi TINYINT(1) NOT NULL DEFAULT 0,
   OnaylanmaTarihi DATETIME NULL
 );
+
+-- dbo.GetFullDugumName(DugumID), which the DAL's lists select as DugumAciklamaWithParents: the
+-- curriculum node's name with its parents' (KAData's FN_KA_FullDugumName).
+DELIMITER //
+
+CREATE FUNCTION GetFullDugumName(DugumID CHAR(36)) RETURNS VARCHAR(4000) READS SQL DATA
+BEGIN
+  RETURN FN_KA_FullDugumName(DugumID);
+END //
+
+DELIMITER ;

@@ -5,6 +5,7 @@
 using System;
 using System.Configuration;
 using System.Data;
+using System.Linq;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using Xunit;
@@ -81,6 +82,14 @@ namespace CyteTra.Tests
         {
             var dt = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, "SELECT * FROM AT_AkademikEtkinlikKategorileri ORDER BY KategoriAdi").Tables[0];
             Assert.Equal("Bilimsel", dt.Rows[0]["KategoriAdi"]);
+        }
+
+        // DersPlaniBilgisi: the lesson's topics, each named with its parents through dbo.GetFullDugumName.
+        [Fact]
+        public void DersPlaniKonulariTamAdiyla()
+        {
+            var dt = new CyteTra.DDD.Data.OgretmenDersPlaniIliskileriDAL().FindDersHavuzuKonulari("5a1e0000-0000-4000-8000-000000000621");
+            Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["DugumAciklamaWithParents"].ToString() == "Sayılar > Doğal Sayılar");
         }
     }
 }
