@@ -141,4 +141,10 @@ BEGIN
    ORDER BY Tarih;
 END //
 
+-- dbo.GetFormattedTime(Saat, 1), which GetOrtakSinav joins into the lesson's hours: the time as HH:mm.
+CREATE FUNCTION GetFormattedTime(Saat DATETIME, Bicim INT) RETURNS VARCHAR(5) DETERMINISTIC
+BEGIN
+  RETURN DATE_FORMAT(Saat, '%H:%i');
+END //
+
 DELIMITER ;

@@ -91,5 +91,13 @@ namespace CyteTra.Tests
             var dt = new CyteTra.DDD.Data.OgretmenDersPlaniIliskileriDAL().FindDersHavuzuKonulari("5a1e0000-0000-4000-8000-000000000621");
             Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["DugumAciklamaWithParents"].ToString() == "Sayılar > Doğal Sayılar");
         }
+
+        // OrtakSinavOzet: a common exam's sitting with its lesson hour's start and end (dbo.GetFormattedTime).
+        [Fact]
+        public void OrtakSinavDersSaati()
+        {
+            var row = new EtkinlikTakvimDAL().GetOrtakSinav("5a1e0000-0000-4000-8015-0000000f0001").Tables[0].Rows[0];
+            Assert.Matches(@"^\d+\.DERS - \d\d:\d\d - \d\d:\d\d$", row["DersSirasiSaati"].ToString());
+        }
     }
 }
