@@ -884,4 +884,13 @@ BEGIN
   SELECT V.* FROM (SELECT OS.OgrenciSeviyeID, OS.OgrenciID, OS.SinifID, OS.OgrenciArsivTurID, OS.DavranisNotu1, OS.DavranisNotu2, OS.DavranisPuani, OS.OzursuzDevamsiz1, OS.OzursuzDevamsiz2, OS.OzurluDevamsiz1, OS.OzurluDevamsiz2, OS.YapilanSosyalEtkinlikSaati, OS.SosyalEtkinlikTamamlandi, OS.KayitYenileme, OS.KayitYenilemeAciklamasi, OS.YetistirmeKursu, OS.YetistirmeKursuAciklamasi, OS.Yatili, OS.Gunduzlu, OS.Parali, OS.Yemekli, OS.Burslu, OS.BursOrani, OS.BursAldigiKurumAdi, OS.KimlikParasi, OS.SeviyedeOkulaKayitli, OS.OkuduguKitapSayisi, OS.BursAciklama, OS.BursDurumId, OS.Tesvikli, OS.TesvikMiktari, K.KisiID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, K.TCKimlikNo, K.CinsiyetID, K.ePosta, K.Yasamiyor, K.EPostaSifresi, ELT(K.CinsiyetID, 'Erkek', 'Kız') AS Cinsiyet, OOB.OgrenciOkulBilgiID, CAST(OOB.Numarasi AS SIGNED) AS Numarasi, OOB.isAktif, OOB.KayitTarihi, OOB.OgretimSuresi, OOB.YabanciDilID, OOB.IkinciYabanciDilID, S.SinifKodu, S.SinifAdi, S.SeviyeID, S.DersYiliID, DY.EgitimYilID, DY.OkulID, O.OkulAdi, O.KurumID FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID INNER JOIN GNL_Okullar O ON O.OkulID = DY.OkulID INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID) V WHERE V.OgrenciSeviyeID = YeniOgrenciSeviyeID;
 END //
 
+-- dbo.FNC_GNL_KisiTelefonlari(KisiID), which FindYeniOgrencilerOkulIdSinifIdEgitimYilId (less its last
+-- character) and the appointment list show: the person's numbers, each followed by a comma.
+CREATE FUNCTION FNC_GNL_KisiTelefonlari(KisiID CHAR(36)) RETURNS VARCHAR(1000) READS SQL DATA
+BEGIN
+  RETURN IFNULL((SELECT GROUP_CONCAT(CONCAT_WS(' ', NULLIF(T.AlanKodu, ''), T.Telefon), ',' ORDER BY KT.KisiTelefonTuru SEPARATOR '')
+    FROM GNL_KisiTelefonlari KT INNER JOIN GNL_Telefonlar T ON T.TelefonID = KT.TelefonID
+    WHERE KT.KisiID = KisiID), '');
+END //
+
 DELIMITER ;

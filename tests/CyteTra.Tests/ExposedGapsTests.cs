@@ -99,5 +99,13 @@ namespace CyteTra.Tests
             var row = new EtkinlikTakvimDAL().GetOrtakSinav("5a1e0000-0000-4000-8015-0000000f0001").Tables[0].Rows[0];
             Assert.Matches(@"^\d+\.DERS - \d\d:\d\d - \d\d:\d\d$", row["DersSirasiSaati"].ToString());
         }
+
+        // YeniKayitliOgrenciler: the year's new students with their guardian's phone numbers (dbo.FNC_GNL_KisiTelefonlari).
+        [Fact]
+        public void YeniOgrencilerVeliTelefonlari()
+        {
+            var dt = new OgrenciSeviyeDAL().FindYeniOgrencilerOkulIdSinifIdEgitimYilId(OkulID, null, EgitimYillari.Yil_2025_2026).Tables[0];
+            Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["Telefonlar"].ToString().Length > 0 && r["Telefonlar"].ToString() != "Telefon Bilgisi Yok" && !r["Telefonlar"].ToString().EndsWith(","));
+        }
     }
 }
