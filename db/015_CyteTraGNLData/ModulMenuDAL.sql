@@ -70,4 +70,26 @@ BEGIN
   END WHILE;
 END //
 
+-- dbo.FNC_ModulMenuleri_FindMasterParent(ModulMenuID, ModulID), which FindModulAltMenuleri and the
+-- menu-permission lists show as ModulMenuTamAdi: the menu's name with its parents' in the module,
+-- top first, joined with " > ".
+CREATE FUNCTION FNC_ModulMenuleri_FindMasterParent(ModulMenuID DECIMAL(18,0), ModulID SMALLINT) RETURNS VARCHAR(4000) READS SQL DATA
+BEGIN
+  DECLARE ad VARCHAR(4000) DEFAULT '';
+  DECLARE parca VARCHAR(200);
+  DECLARE ust DECIMAL(18,0);
+  DECLARE adim INT DEFAULT 0;
+  WHILE IFNULL(ModulMenuID, 0) <> 0 AND adim < 20 DO
+    SET parca = NULL, ust = NULL;
+    SELECT M.ModulMenuAdi, M.UstModulMenuID INTO parca, ust FROM GNL_ModulMenuleri M WHERE M.ModulMenuID = ModulMenuID AND M.ModulID = ModulID;
+    IF parca IS NULL THEN SET ModulMenuID = 0;
+    ELSE
+      SET ad = IF(ad = '', parca, CONCAT(parca, ' > ', ad));
+      SET ModulMenuID = ust;
+    END IF;
+    SET adim = adim + 1;
+  END WHILE;
+  RETURN ad;
+END //
+
 DELIMITER ;

@@ -107,5 +107,13 @@ namespace CyteTra.Tests
             var dt = new OgrenciSeviyeDAL().FindYeniOgrencilerOkulIdSinifIdEgitimYilId(OkulID, null, EgitimYillari.Yil_2025_2026).Tables[0];
             Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["Telefonlar"].ToString().Length > 0 && r["Telefonlar"].ToString() != "Telefon Bilgisi Yok" && !r["Telefonlar"].ToString().EndsWith(","));
         }
+
+        // RolYetkilendirme: a role's sub-menus, each named with its parents (dbo.FNC_ModulMenuleri_FindMasterParent).
+        [Fact]
+        public void RolAltMenuleriTamAdiyla()
+        {
+            var dt = new ModulMenuDAL().FindModulAltMenuleri("4", 4000, "5");
+            Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["ModulMenuTamAdi"].ToString() == "Modul_Fenrario_Lise > Menu_Genel > Menu_KullaniciEkrani");
+        }
     }
 }
