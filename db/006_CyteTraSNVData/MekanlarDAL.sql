@@ -122,4 +122,13 @@ BEGIN
   END WHILE;
 END //
 
+-- PRC_SNV_Mekanlar_Get_Count, which SinavYerleriPlanlama EXECs with the school: the number of its
+-- rooms (MekanSayisi).
+CREATE PROCEDURE PRC_SNV_Mekanlar_Get_Count(IN OkulID CHAR(36))
+BEGIN
+  SELECT COUNT(*) AS MekanSayisi
+    FROM SNV_Mekanlar M INNER JOIN SNV_Katlar K ON K.KatID = M.KatID INNER JOIN SNV_Binalar B ON B.BinaID = K.BinaID
+    WHERE B.OkulID = OkulID;
+END //
+
 DELIMITER ;
