@@ -115,5 +115,14 @@ namespace CyteTra.Tests
             var dt = new ModulMenuDAL().FindModulAltMenuleri("4", 4000, "5");
             Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["ModulMenuTamAdi"].ToString() == "Modul_Fenrario_Lise > Menu_Genel > Menu_KullaniciEkrani");
         }
+
+        // DevamsizlikBildirimAyarlari: the year's lesson hours per order with each day's hour, as the page EXECs it.
+        [Fact]
+        public void DevamsizlikBildirimDersSaatleri()
+        {
+            var dt = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, "exec PRC_GNL_DevamsizlikDersSaatleri_Find '" + DersYiliID + "','1','1'").Tables[0];
+            Assert.Equal(36, dt.Rows[0]["Gun1_DersSaatID"].ToString().Length);
+            Assert.Equal("0", dt.Rows[0]["CheckColumn"].ToString());
+        }
     }
 }

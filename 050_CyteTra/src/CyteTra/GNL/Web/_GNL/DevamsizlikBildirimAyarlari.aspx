@@ -27,6 +27,16 @@
                         <asp:CheckBox ID="isEnabledChk" runat="server" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
+                <rad:GridBoundColumn UniqueName="DersSirasi" DataField="DersSirasi" />
+                <rad:GridBoundColumn UniqueName="DersBaslangicBitisSaati" DataField="DersBaslangicBitisSaati" />
+                <rad:GridBoundColumn UniqueName="CheckColumn" DataField="CheckColumn" Display="false" />
+                <rad:GridBoundColumn UniqueName="Gun1_DersSaatID" DataField="Gun1_DersSaatID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Gun2_DersSaatID" DataField="Gun2_DersSaatID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Gun3_DersSaatID" DataField="Gun3_DersSaatID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Gun4_DersSaatID" DataField="Gun4_DersSaatID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Gun5_DersSaatID" DataField="Gun5_DersSaatID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Gun6_DersSaatID" DataField="Gun6_DersSaatID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Gun7_DersSaatID" DataField="Gun7_DersSaatID" Display="false" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
