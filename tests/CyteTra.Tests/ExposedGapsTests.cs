@@ -124,5 +124,13 @@ namespace CyteTra.Tests
             Assert.Equal(36, dt.Rows[0]["Gun1_DersSaatID"].ToString().Length);
             Assert.Equal("0", dt.Rows[0]["CheckColumn"].ToString());
         }
+
+        // MuhasebeMesajlari: the institution's overdue instalments of a date range with the debtor to message, as the page EXECs it.
+        [Fact]
+        public void GecikenOdemeler()
+        {
+            var dt = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, "EXEC PRC_MUH_GecikenOdemeler '5a1e0000-0000-4000-8000-0000000000a1','<IDLIST />','2025-9-1','" + DateTime.Today.AddDays(-1).ToString("yyyy-M-d") + "'").Tables[0];
+            Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["Borclu"].ToString() == "Emine Doğan" && r["OdemeTarihi"].ToString() == "05.10.2025");
+        }
     }
 }
