@@ -52,3 +52,7 @@ INSERT INTO GNL_Telefonlar (TelefonID, UlkeKodu, AlanKodu, Telefon) VALUES
  ('5a1e0000-0000-4000-8042-000000000401', '90', '312', '4440831');
 INSERT INTO GNL_KisiTelefonlari (TelefonID, KisiID, KisiTelefonTuru) VALUES
  ('5a1e0000-0000-4000-8042-000000000401', '5a1e0000-0000-4000-8000-000000000831', 1);
+
+-- One e-mail event (EmailOlaylariDAL.sql), which EmailListesi_mn lists.
+INSERT INTO GNL_EmailOlaylari (OlayID, GirisSaati, CikisSaati, Saat1, Saat2, ProfilAdi, AktifMi, OlusturmaTarihi) VALUES
+  ('5a1e0000-0000-4000-8042-000000000e01', '08:00', '17:00', '12:00', '15:00', 'Okul', 1, '2025-09-08 09:00:00');

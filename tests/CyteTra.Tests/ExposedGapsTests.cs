@@ -132,5 +132,13 @@ namespace CyteTra.Tests
             var dt = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, "EXEC PRC_MUH_GecikenOdemeler '5a1e0000-0000-4000-8000-0000000000a1','<IDLIST />','2025-9-1','" + DateTime.Today.AddDays(-1).ToString("yyyy-M-d") + "'").Tables[0];
             Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["Borclu"].ToString() == "Emine Doğan" && r["OdemeTarihi"].ToString() == "05.10.2025");
         }
+
+        // EmailListesi_mn: every e-mail event through SP_ES_GetEmailList.
+        [Fact]
+        public void EmailListesi()
+        {
+            var dt = new CyteTra.MSG.Data.EmailOlaylariDAL().GetAllEmail().Tables[0];
+            Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["ProfilAdi"].ToString() == "Okul");
+        }
     }
 }
