@@ -54,3 +54,7 @@ INSERT INTO RUB_CikisKartlari (CikisKartiID, CikisKartiAdi, SiraNo, DersYiliID, 
 
 -- The institution's pre-registration settings (one row, as the pages read Rows[0]).
 INSERT INTO ONK_KurumAyarlari (isGelecekYil, isAktifYil, KayitliOgrenciBursBasvursun) VALUES (1, 1, 1);
+
+-- One exam seating plan of the school year (SinavYerleriPlanlama.sql), not yet placed.
+INSERT INTO SYP_SinavYerleriPlanlama (SinavYerleriPlanlamaID, DersYiliID, SinavYerleriPlanlamaAdi, Tarih, Saat, Sure, TamDagit, Dagitildi) VALUES
+  ('5a1e0000-0000-4000-8050-000000000e01', '5a1e0000-0000-4000-8000-000000000d01', '1. Dönem Ortak Sınav', '2025-11-04 00:00:00', '09:20', 40, 1, 0);

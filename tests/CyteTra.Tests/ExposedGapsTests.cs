@@ -140,5 +140,13 @@ namespace CyteTra.Tests
             var dt = new CyteTra.MSG.Data.EmailOlaylariDAL().GetAllEmail().Tables[0];
             Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["ProfilAdi"].ToString() == "Okul");
         }
+
+        // SinavYerleriPlanlama: the year's exam seating plans, newest first, as the page reads them.
+        [Fact]
+        public void SinavYerleriPlanlari()
+        {
+            var dt = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, "SELECT * FROM SYP_SinavYerleriPlanlama WHERE DersYiliID='" + DersYiliID + "' ORDER BY Tarih Desc").Tables[0];
+            Assert.False(Convert.ToBoolean(dt.Rows[0]["Dagitildi"].ToString()));
+        }
     }
 }
