@@ -70,27 +70,18 @@ BEGIN
   DELETE FROM KTP_Yazarlar WHERE KTP_Yazarlar.YazarID = YazarID;
 END //
 
--- PRC_Find_Paging (EXEC'd by YazarDAL.Find_ByYazarTurID, YayinDAL's search and
--- OgrenciOkulBilgileriDAL.find_forBosOgrenciNoTekrarsiz): the rows of the session's temporary
--- table TabloAdi (numbered in its rownum column) on page pageNo of pageRecCount rows (0: all), then
--- one row with the row count and the page count.
-CREATE PROCEDURE PRC_Find_Paging(IN TabloAdi VARCHAR(128), IN pageNo INT, IN pageRecCount INT)
+-- PRC_Find_Paging (named by the SQL text of YazarDAL, YayinDAL and OgrenciOkulBilgileriDAL): one page
+-- of the caller's numbered temporary table (its rownum column), then the table's row count and page
+-- count as INTs; pageRecCount 0 is every row.
+CREATE PROCEDURE PRC_Find_Paging(IN TableName VARCHAR(128), IN pageNo INT, IN pageRecCount INT)
 BEGIN
-  DECLARE toplam INT DEFAULT 0;
-  DECLARE sayfa INT DEFAULT 1;
-  SET @sql = CONCAT('SELECT COUNT(*) INTO @toplam FROM `', TabloAdi, '`');
-  PREPARE stmt FROM @sql;
-  EXECUTE stmt;
-  DEALLOCATE PREPARE stmt;
-  SET @sql = CONCAT('SELECT * FROM `', TabloAdi, '`',
-    CASE WHEN IFNULL(pageRecCount, 0) > 0
-         THEN CONCAT(' WHERE rownum > ', (GREATEST(IFNULL(pageNo, 1), 1) - 1) * pageRecCount, ' AND rownum <= ', GREATEST(IFNULL(pageNo, 1), 1) * pageRecCount)
-         ELSE '' END, ' ORDER BY rownum');
-  PREPARE stmt FROM @sql;
-  EXECUTE stmt;
-  DEALLOCATE PREPARE stmt;
-  SET toplam = @toplam;
-  SET sayfa = CASE WHEN IFNULL(pageRecCount, 0) > 0 THEN CEILING(toplam / pageRecCount) ELSE 1 END;
+  DECLARE toplam, sayfa INT;
+  SET @pagingTable = CONCAT('`', REPLACE(TableName, '`', ''), '`');
+  EXECUTE IMMEDIATE CONCAT('SELECT COUNT(*) INTO @pagingCount FROM ', @pagingTable);
+  SET toplam = @pagingCount;
+  SET sayfa = IF(IFNULL(pageRecCount, 0) = 0, 1, CEILING(toplam / pageRecCount));
+  EXECUTE IMMEDIATE CONCAT('SELECT * FROM ', @pagingTable, ' WHERE ? = 0 OR rownum BETWEEN ? AND ? ORDER BY rownum')
+    USING IFNULL(pageRecCount, 0), (pageNo - 1) * pageRecCount + 1, pageNo * pageRecCount;
   SELECT toplam AS KayitSayisi, sayfa AS SayfaSayisi;
 END //
 
