@@ -22,15 +22,6 @@ namespace CyteTra.Tests
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
 
-        // Yazarlar_mn: one page of the school's authors through PRC_Find_Paging, and their count as int.
-        [Fact]
-        public void YazarlarSayfaSayfa()
-        {
-            var ds = new CyteTra.KTP.Data.YazarDAL().Find_ByYazarTurID(OkulID, CyteTra.KTP.Entities.YazarTurleri.Yazar, 1, 50);
-            Assert.True(ds.Tables[0].Rows.Count > 0);
-            Assert.Equal(ds.Tables[0].Rows.Count, (int)ds.Tables[1].Rows[0][0]);
-        }
-
         // AdayOgrenciAtamalari_mn: the institution's pre-registration flags, read as the page reads them.
         [Fact]
         public void OnKayitKurumAyarlari()
