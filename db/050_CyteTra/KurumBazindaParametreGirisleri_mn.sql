@@ -1,7 +1,9 @@
 -- _TPL/Onkayit/KurumBazindaParametreGirisleri_mn (the institution's pre-registration settings):
 -- one row of flags that the page reads (`SELECT * FROM ONK_KurumAyarlari`) and saves with one
 -- UPDATE; BursBasvuru, AdayOgrenciAtamalari, SozlesmeIslemleri and the candidate's registration
--- read single flags of it.
+-- read single flags of it. ONK_SeviyeGirisTurleri: per level (SeviyeID) whether it takes an entrance
+-- exam (GirisTuru), which the page fills with every level of GNL_Seviyeler and makes ONK_Seviyeleri
+-- and ONK_DekontSeviyeleri from (SELECT ... INTO) where they are missing.
 
 CREATE TABLE IF NOT EXISTS ONK_KurumAyarlari (
   isGelecekYil BOOLEAN NOT NULL DEFAULT 0,
@@ -14,4 +16,9 @@ CREATE TABLE IF NOT EXISTS ONK_KurumAyarlari (
   KayitliOgrenciBursBasvursun BOOLEAN NOT NULL DEFAULT 0,
   SMS BOOLEAN NOT NULL DEFAULT 0,
   isAyniAndaRandevuAlinmasin BOOLEAN NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS ONK_SeviyeGirisTurleri (
+  SeviyeID INT NOT NULL PRIMARY KEY,
+  GirisTuru TINYINT(1) NOT NULL DEFAULT 0
 );
