@@ -3,13 +3,12 @@
 -- writes the person through PRC_GNL_Kisi_Save first and then the student row under the same ID;
 -- its get returns the person's columns (KisiDAL.convertToEntity) with OgrenciID.
 -- PRC_GNL_Ogrenci_Find_BySinifID, which SinifDAL names too, stands in SinifDAL.sql.
--- GNL_Cinsiyetler: the genders by CinsiyetID (1 Erkek, 2 Kadin: CinsiyetlerErkekKadin), whose name
--- Cinsiyet OgrenciDAL's student list and the quick registration's gender list read; GNL_YabanciDiller:
--- the foreign languages by YabanciDilID, whose name YabanciDil the same list and OgrenciHizliKayitDAL read.
-
+-- GNL_Cinsiyetler: the genders (CinsiyetID as GNL_Kisiler holds it, Cinsiyetler: 1 Erkek, 2 Kız),
+-- whose name OgrenciDAL's and the note print's given SQL join in; GNL_YabanciDiller: the foreign
+-- languages by YabanciDilID, whose name YabanciDil the same list and OgrenciHizliKayitDAL read.
 CREATE TABLE IF NOT EXISTS GNL_Cinsiyetler (
   CinsiyetID INT NOT NULL PRIMARY KEY,
-  Cinsiyet VARCHAR(50) NOT NULL
+  Cinsiyet VARCHAR(20) NOT NULL
 );
 
 CREATE TABLE IF NOT EXISTS GNL_YabanciDiller (

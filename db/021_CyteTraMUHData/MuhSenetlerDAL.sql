@@ -1,9 +1,10 @@
--- MuhSenetlerDAL (the promissory note templates of SenetTanimlamalari): its own SQL reads, lists,
--- deletes and saves the rows of MUH_Senetler.
+-- MuhSenetlerDAL (MUH_Senetler): the promissory-note designs: the note's HTML text with its
+-- [placeholders], a description and the kind of payment it is for (OdemeSekliID, 3: note). The DAL
+-- reads and writes them with given SQL; it names no procedure.
 
 CREATE TABLE IF NOT EXISTS MUH_Senetler (
   SenetID CHAR(36) NOT NULL PRIMARY KEY,
-  Aciklama VARCHAR(250) NULL,
+  Aciklama VARCHAR(200) NULL,
   SenetMetniHtml LONGTEXT NULL,
-  OdemeSekliID INT NOT NULL DEFAULT 0
+  OdemeSekliID INT NOT NULL DEFAULT 3
 );
