@@ -1,11 +1,19 @@
 -- _GNL/DevamsizlikBildirimAyarlari (the absence notice settings): the lesson hours of the school year
 -- for which absence notices go (GNL_DevamsizlikDersSaatleri), which the page lists and saves with
--- its own EXEC statements.
+-- its own EXEC statements; GNL_SaveDevamsizlikAyarlari, which its save EXECs with named arguments:
+-- the school's notice settings (GNL_DevamsizlikAyarlari of Devamsizlik_mn.sql; flags as 'True'/'False').
+-- GNL_OgrenciDevamsizlikAyarlari: per school whether students get the SMS too, kept as the page
+-- writes it ('True'/'False', which Convert.ToBoolean reads back).
 
 CREATE TABLE IF NOT EXISTS GNL_DevamsizlikDersSaatleri (
   DersYiliID CHAR(36) NOT NULL,
   DersSaatID CHAR(36) NOT NULL,
   PRIMARY KEY (DersYiliID, DersSaatID)
+);
+
+CREATE TABLE IF NOT EXISTS GNL_OgrenciDevamsizlikAyarlari (
+  OkulID CHAR(36) NOT NULL PRIMARY KEY,
+  SMS VARCHAR(5) NOT NULL DEFAULT 'False'
 );
 
 DELIMITER //
@@ -40,6 +48,17 @@ BEGIN
       VALUES (DersYiliID, ExtractValue(DersSaatleriXml, CONCAT('//DersSaatleri[', i, ']/DersSaatID')));
     SET i = i + 1;
   END WHILE;
+END //
+
+CREATE PROCEDURE GNL_SaveDevamsizlikAyarlari(IN OkulID CHAR(36), IN SMS VARCHAR(5), IN Mail VARCHAR(5), IN Bildirim VARCHAR(5), IN Sure VARCHAR(20),
+  IN DersSirasi VARCHAR(5), IN IsTekBildirimGitsin VARCHAR(5), IN IsGunIciDevamsizlikGirebilsin VARCHAR(5), IN IsOnaysizBildirimGonderilsin VARCHAR(5))
+BEGIN
+  INSERT INTO GNL_DevamsizlikAyarlari (OkulID, SMS, Mail, Bildirim, Sure, DersSirasi, IsTekBildirimGitsin, IsGunIciDevamsizlikGirebilsin, IsOnaysizBildirimGonderilsin)
+  VALUES (OkulID, SMS = 'True', Mail = 'True', Bildirim = 'True', NULLIF(Sure, ''), DersSirasi = 'True', IsTekBildirimGitsin = 'True',
+          IsGunIciDevamsizlikGirebilsin = 'True', IsOnaysizBildirimGonderilsin = 'True')
+  ON DUPLICATE KEY UPDATE SMS = VALUES(SMS), Mail = VALUES(Mail), Bildirim = VALUES(Bildirim), Sure = VALUES(Sure), DersSirasi = VALUES(DersSirasi),
+    IsTekBildirimGitsin = VALUES(IsTekBildirimGitsin), IsGunIciDevamsizlikGirebilsin = VALUES(IsGunIciDevamsizlikGirebilsin),
+    IsOnaysizBildirimGonderilsin = VALUES(IsOnaysizBildirimGonderilsin);
 END //
 
 DELIMITER ;

@@ -107,13 +107,25 @@ namespace CyteTra.Tests
             Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["ModulMenuTamAdi"].ToString() == "Modul_Fenrario_Lise > Menu_Genel > Menu_KullaniciEkrani");
         }
 
-        // DevamsizlikBildirimAyarlari: the year's lesson hours per order with each day's hour, as the page EXECs it.
+        // DevamsizlikBildirimAyarlari: the chosen lesson hours saved and listed back ticked, as the page EXECs them.
         [Fact]
         public void DevamsizlikBildirimDersSaatleri()
         {
-            var dt = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, "exec PRC_GNL_DevamsizlikDersSaatleri_Find '" + DersYiliID + "','1','1'").Tables[0];
-            Assert.Equal(36, dt.Rows[0]["Gun1_DersSaatID"].ToString().Length);
-            Assert.Equal("0", dt.Rows[0]["CheckColumn"].ToString());
+            var db = new DAL().DALDatabase;
+            var xp = new CyteTra.GNL.Business.XMLParameter();
+            xp.Add(xp.Add("DersSaatleri", ""), "DersSaatID", "5a1e0000-0000-4000-8009-000000000111");
+            try
+            {
+                db.ExecuteDataSet(CommandType.Text, "EXEC PRC_GNL_DevamsizlikDersSaatleri_Save '" + Convert.ToString(xp).Replace("'", "''") + "', '" + DersYiliID + "'");
+                var dt = db.ExecuteDataSet(CommandType.Text, "exec PRC_GNL_DevamsizlikDersSaatleri_Find '" + DersYiliID + "','1','1'").Tables[0];
+                Assert.Equal("5a1e0000-0000-4000-8009-000000000111", dt.Rows[0]["Gun1_DersSaatID"].ToString());
+                Assert.Equal("1", dt.Rows[0]["CheckColumn"].ToString());
+                Assert.Equal("0", dt.Rows[1]["CheckColumn"].ToString());
+            }
+            finally
+            {
+                db.ExecuteDataSet(CommandType.Text, "EXEC PRC_GNL_DevamsizlikDersSaatleri_Save '<Table />', '" + DersYiliID + "'");
+            }
         }
 
         // MuhasebeMesajlari: the institution's overdue instalments of a date range with the debtor to message, as the page EXECs it.
