@@ -4,10 +4,16 @@
 -- its get returns the person's columns (KisiDAL.convertToEntity) with OgrenciID.
 -- PRC_GNL_Ogrenci_Find_BySinifID, which SinifDAL names too, stands in SinifDAL.sql.
 -- GNL_Cinsiyetler: the genders (CinsiyetID as GNL_Kisiler holds it, Cinsiyetler: 1 Erkek, 2 Kız),
--- whose name OgrenciDAL's and the note print's given SQL join in.
+-- whose name OgrenciDAL's and the note print's given SQL join in; GNL_YabanciDiller: the foreign
+-- languages by YabanciDilID, whose name YabanciDil the same list and OgrenciHizliKayitDAL read.
 CREATE TABLE IF NOT EXISTS GNL_Cinsiyetler (
   CinsiyetID INT NOT NULL PRIMARY KEY,
   Cinsiyet VARCHAR(20) NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS GNL_YabanciDiller (
+  YabanciDilID INT NOT NULL PRIMARY KEY,
+  YabanciDil VARCHAR(50) NOT NULL
 );
 
 DELIMITER //

@@ -52,6 +52,13 @@ INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciA
 INSERT INTO RUB_CikisKartlari (CikisKartiID, CikisKartiAdi, SiraNo, DersYiliID, SeviyeIDs) VALUES
   ('5a1e0000-0000-4000-8050-000000000301', 'Dönem Sonu Çıkış Kartı', 1, '5a1e0000-0000-4000-8000-000000000d01', '11,12');
 
+-- The institution's pre-registration settings (one row, as the pages read Rows[0]).
+INSERT INTO ONK_KurumAyarlari (isGelecekYil, isAktifYil, KayitliOgrenciBursBasvursun) VALUES (1, 1, 1);
+
+-- One exam seating plan of the school year (SinavYerleriPlanlama.sql), not yet placed.
+INSERT INTO SYP_SinavYerleriPlanlama (SinavYerleriPlanlamaID, DersYiliID, SinavYerleriPlanlamaAdi, Tarih, Saat, Sure, TamDagit, Dagitildi) VALUES
+  ('5a1e0000-0000-4000-8050-000000000e01', '5a1e0000-0000-4000-8000-000000000d01', '1. Dönem Ortak Sınav', '2025-11-04 00:00:00', '09:20', 40, 1, 0);
+
 -- The seeded school's year holds two make-up exams (SorumlulukSinavSayisi), which the make-up exam
 -- pages (_SNV_SorumlulukSinaviSonuclari, ...) offer as exam numbers 1 and 2.
 UPDATE GNL_DersYillari SET SorumlulukSinavSayisi = 2 WHERE DersYiliID = '5a1e0000-0000-4000-8000-000000000d01';
