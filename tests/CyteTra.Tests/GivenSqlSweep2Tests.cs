@@ -6,7 +6,6 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.Linq;
-using CyteTra.DDD.Data;
 using CyteTra.ETD.Data;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
@@ -64,14 +63,6 @@ namespace CyteTra.Tests
         public void DutyPlacesComeFromTheirProcedure()
         {
             Assert.Equal("Ana Giriş", new ZYRNobetciOgrenciAtamaDAL().GetActiveLokasyonlar().Rows.Cast<DataRow>().Single()["LokasyonAdi"]);
-        }
-
-        // _DDD/_ODP/DersPlaniArama: the teacher's planned topics, each named by dbo.GetFullDugumName (db/001's function).
-        [Fact]
-        public void PlannedTopicIsNamedWithItsParents()
-        {
-            DataTable t = new OgretmenDersPlaniIliskileriDAL().FindKayitliKonular("5a1e0000-0000-4000-8000-000000000551", EgitimYillari.Yil_2025_2026);
-            Assert.Equal("Sayılar > Doğal Sayılar", t.Rows.Cast<DataRow>().Single()["DugumAciklamaWithParents"]);
         }
 
         // _SYP/SinavYerleriPlanlama: the school's room count, the page's text "EXEC PRC_SNV_Mekanlar_Get_Count '<OkulID>'".

@@ -138,12 +138,15 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         }
 
         // MariaDB takes no LIMIT in an IN subquery, nor an outer column in a derived table: x IN
-        // (SELECT TOP 1 ...) becomes x = (SELECT ... LIMIT 1), which may refer to the outer query.
+        // (SELECT TOP 1 ...) becomes x = (SELECT ... LIMIT 1), which may refer to the outer query;
+        // any other x [NOT] IN (SELECT TOP n ...) reads the subquery as a derived table.
         public override void Visit(InPredicate node)
         {
-            if (!node.NotDefined && node.Subquery?.QueryExpression is QuerySpecification query && query.TopRowFilter != null
-                && Source(query.TopRowFilter.Expression).Trim('(', ')', ' ') == "1")
+            if (!(node.Subquery?.QueryExpression is QuerySpecification query) || query.TopRowFilter == null) return;
+            if (!node.NotDefined && Source(query.TopRowFilter.Expression).Trim('(', ')', ' ') == "1")
                 Replace(node, () => Text(node.Expression) + " = (" + Text(query) + ")");
+            else
+                Replace(node.Subquery, () => "(SELECT * FROM (" + Text(query) + ") AS TopIn)");
         }
     }
 }

@@ -3,7 +3,7 @@
 // subquery finds one), PIVOT (conditional aggregation), UPDATE alias SET ... FROM (MariaDB's
 // multi-table UPDATE), a bare `*` after other columns (each table's `t.*`), Catalog..Table
 // (Catalog.Table), sys.databases and sysobjects (information_schema), SELECT ... INTO a table
-// (CREATE TABLE ... AS SELECT) and a ";" before a first WITH.
+// (CREATE TABLE ... AS SELECT).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -158,12 +158,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                 Replace(node.ScriptTokenStream[start].Offset, node.Into.StartOffset + node.Into.FragmentLength, () => " ");
                 Replace(node, () => "CREATE TABLE " + Text(node.Into) + " AS " + Rewriter.Render(node.StartOffset, node.StartOffset + node.FragmentLength));
             }
-            // ;WITH ... first in the text: MariaDB takes no empty statement before it.
-            if (node.WithCtesAndXmlNamespaces == null) return;
-            IList<TSqlParserToken> tokens = node.ScriptTokenStream;
-            for (int i = 0; i < node.FirstTokenIndex; i++)
-                if (tokens[i].TokenType == TSqlTokenType.Semicolon) Replace(tokens[i].Offset, tokens[i].Offset + 1, () => "");
-                else if (tokens[i].TokenType != TSqlTokenType.WhiteSpace && tokens[i].TokenType != TSqlTokenType.SingleLineComment && tokens[i].TokenType != TSqlTokenType.MultilineComment) return;
         }
 
         public override void Visit(NamedTableReference node)
