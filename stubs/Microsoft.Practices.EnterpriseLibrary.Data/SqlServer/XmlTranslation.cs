@@ -66,6 +66,11 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             if (cast.DataType is XmlDataTypeReference) Replace(cast, () => Text(cast.Parameter));
         }
 
+        public override void Visit(ConvertCall convert)
+        {
+            if (convert.DataType is XmlDataTypeReference) Replace(convert, () => Text(convert.Parameter));
+        }
+
         // DECLARE @x XML: the XML's text.
         public override void Visit(XmlDataTypeReference type) => Replace(type, "LONGTEXT");
 

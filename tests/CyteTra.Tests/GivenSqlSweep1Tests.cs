@@ -1,0 +1,162 @@
+/*
+ * Given SQL (issue 38), README's "joined to SQL Server only" jobs tried again: each through the data
+ * class the page calls, on the seeded MariaDB. A test that writes removes what it wrote.
+ */
+using System;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using CyteTra.GDR.Data;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Data.Pansiyon;
+using CyteTra.GNL.Entities;
+using CyteTra.IZN.Data;
+using CyteTra.OGT.Data;
+using CyteTra.POS.Data;
+using CyteTra.SNV.Data;
+using CyteTra.TPL.Data;
+using MySqlConnector;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class GivenSqlSweep1Tests
+    {
+        private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
+        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
+        private const string Ogretmen = "5a1e0000-0000-4000-8000-000000000102";
+        private const string AhmetSeviye = "5a1e0000-0000-4000-8000-000000000821";
+
+        public GivenSqlSweep1Tests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        private static object Scalar(string sql)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand(sql, c))
+                    return cmd.ExecuteScalar();
+            }
+        }
+
+        // Parents' appointments of a teacher (VeliRandevu pages): `+` names, two-argument ISNULL.
+        [Fact]
+        public void TeacherAppointmentsShowNamesAndLesson()
+        {
+            DataTable t = new VeliRandevuDAL().RandevufindByOgretmenByID(Ogretmen, null, null, "single").Tables[0];
+            Assert.Equal(2, t.Rows.Count);
+            Assert.Equal("Deneme Öğretmen", t.Rows[0]["OgretmenAdi"].ToString());
+            Assert.StartsWith("[ ", t.Rows[0]["Ders_Ogretmen"].ToString());
+            Assert.EndsWith(" ] Deneme Öğretmen", t.Rows[0]["Ders_Ogretmen"].ToString());
+        }
+
+        // The appointment's online flag: a `BEGIN SELECT ... END` batch.
+        [Fact]
+        public void OnlineFlagOfAnAppointment()
+        {
+            DataTable t = new VeliRandevuDAL().GetOnlineRandevu("5a1e0000-0000-4000-8019-000000000011").Tables[0];
+            Assert.False(Convert.ToBoolean(t.Rows.Cast<DataRow>().Single()["OnlineRandevu"]));
+        }
+
+        // The school's class teachers by year (OkulOgretmenDAL): `(KS.Adi + ' ' + KS.Soyadi)` sorted.
+        [Fact]
+        public void ClassTeachersOfTheYearByFullName()
+        {
+            DataTable t = new OkulOgretmenDAL().find_OgretmenlerByOkulDersYiliTur(Okul, DersYili, OgretmenTurleri.SinifOgretmeni).Tables[0];
+            Assert.Equal("Deneme Öğretmen", t.Rows.Cast<DataRow>().Single(r => r["KisiID"].ToString() == Ogretmen)["AdiSoyadi"].ToString());
+        }
+
+        // The leave pages' parent approval: the approval saved, then the DECLARE @D / IF NOT EXISTS check.
+        [Fact]
+        public void ParentApprovalIsSeenByTheLeaveCheck()
+        {
+            const string izin = "5a1e0000-0000-4000-8062-000000000101";
+            var dal = new IzinVeliOnayDAL();
+            Assert.Equal(1, Convert.ToInt32(dal.Sorgula2(izin).Tables[0].Rows[0]["Deger"]));
+            try
+            {
+                dal.Onay(izin, DateTime.Today, "Uygundur");
+                Assert.Equal(0, Convert.ToInt32(dal.Sorgula2(izin).Tables[0].Rows[0]["Deger"]));
+            }
+            finally
+            {
+                Scalar("DELETE FROM IZN_IzinVeliOnay WHERE IzinDetayOgrenciID = '" + izin + "'");
+            }
+        }
+
+        // The leave request's dates (İzinOnaylama): `BEGIN SELECT ... END`.
+        [Fact]
+        public void LeaveRequestDates()
+        {
+            DataRow r = new IzinDetayOgrenciDAL().Getİzin("5a1e0000-0000-4000-8062-000000000101").Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new DateTime(2026, 6, 20, 9, 0, 0), Convert.ToDateTime(r["BaslangicTarihi"]));
+        }
+
+        // POS person cards (card definitions' save): `DECLARE @x XML = CONVERT(XML, @pXML); EXEC dbo.PRC_...`.
+        [Fact]
+        public void CardHolderSaveWritesTheCardAndLimit()
+        {
+            const string kisi = "5a1e0000-0000-4000-8000-000000000803";
+            try
+            {
+                new KisilerDAL().SaveXML("<Table><POSKisiler KisiID=\"" + kisi + "\" KartID=\"KARTSW1\" GunlukLimit=\"40\" /></Table>");
+                Assert.Equal("KARTSW1", Scalar("SELECT KartID FROM POS_Kisiler WHERE KisiID = '" + kisi + "'"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM POS_KartKayitlari WHERE KisiID = '" + kisi + "'");
+                Scalar("DELETE FROM POS_Kisiler WHERE KisiID = '" + kisi + "'");
+            }
+        }
+
+        // The boarding house's "place or move": the student's active place (`SELECT TOP 1 ... dbo.`).
+        [Fact]
+        public void ActiveBoardingPlaceOfTheStudent()
+        {
+            DataRow r = new PansiyonOgrenciOdaYerlesimDAL().GetAktifYerlesimByOgrenciSeviye(AhmetSeviye);
+            Assert.Equal("5a1e0000-0000-4000-8015-00000b000021", r["OdaID"].ToString());
+        }
+
+        // The exam lesson constant of a lesson in a section category: `SELECT TOP 1`.
+        [Fact]
+        public void ExamLessonConstantOfALesson()
+        {
+            Assert.Equal(2, new SinavDersSabitleriDAL().FindSinavDersSabitIDByDersIDAndBolumKategoriID("5a1e0000-0000-4000-8000-000000000613", 1));
+        }
+
+        // Birthday SMS: the batch stored, then read back by SendSmswithRedHakki (`SELECT TOP(1) ... ORDER BY`).
+        [Fact]
+        public void StoredSmsBatchIsReadBackNewestFirst()
+        {
+            string kisi = Guid.NewGuid().ToString();
+            var dal = new SMSMesajDAL();
+            try
+            {
+                dal.SaveTopluMesaj(kisi, DateTime.Now.AddMinutes(-1), "eski");
+                dal.SaveTopluMesaj(kisi, DateTime.Now, "yeni");
+                Assert.Equal("yeni", dal.FindTopluMesaj(kisi).Tables[0].Rows.Cast<DataRow>().Single()["Mesaj"].ToString());
+            }
+            finally
+            {
+                Scalar("DELETE FROM TMP_TopluMesaj WHERE KisiID = '" + kisi + "'");
+            }
+        }
+
+        // The daily report's "clear all" (GDR): `DELETE FROM [dbo].[GDR_OgrenciDurumlari]`.
+        [Fact]
+        public void DailyReportClearAllRemovesTheDaysAnswers()
+        {
+            var tarih = new DateTime(2030, 1, 2);
+            var dal = new OgrenciDurumlariDAL();
+            dal.save(new CyteTra.GDR.Entities.OgrenciDurumlari { OgrenciSeviyeID = AhmetSeviye, OgretmenID = Ogretmen, Tarih = tarih,
+                DurumGrupID = "5a1e0000-0000-4000-8030-000000000001", DurumDurumID = "5a1e0000-0000-4000-8030-000000000011",
+                DurumCevapID = "5a1e0000-0000-4000-8030-000000000021", CevapDeger = true }, null);
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GDR_OgrenciDurumlari WHERE Tarih = '2030-01-02'")));
+            dal.OgrenciDurumDelete(AhmetSeviye, tarih);
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GDR_OgrenciDurumlari WHERE Tarih = '2030-01-02'")));
+        }
+    }
+}
