@@ -29,6 +29,12 @@ CREATE TABLE IF NOT EXISTS MSJ_MesajKutulari (
   KEY IX_MSJ_MesajKutulari_KisiID (KisiID)
 );
 
+-- The kinds of a person's phone (KisiTelefonTurleri); GetGSMByKisiID's SQL joins it for the mobile (5).
+CREATE TABLE IF NOT EXISTS GNL_KisiTelefonTurleri (
+  KisiTelefonTurID SMALLINT NOT NULL PRIMARY KEY,
+  Aciklama VARCHAR(50) NOT NULL
+);
+
 DELIMITER //
 
 -- save(mesaj): the recipient has opened the message (MesajGoster): the inbox row is marked read.

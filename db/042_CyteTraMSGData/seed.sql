@@ -52,3 +52,7 @@ INSERT INTO GNL_Telefonlar (TelefonID, UlkeKodu, AlanKodu, Telefon) VALUES
  ('5a1e0000-0000-4000-8042-000000000401', '90', '312', '4440831');
 INSERT INTO GNL_KisiTelefonlari (TelefonID, KisiID, KisiTelefonTuru) VALUES
  ('5a1e0000-0000-4000-8042-000000000401', '5a1e0000-0000-4000-8000-000000000831', 1);
+
+-- The kinds of a person's phone (the KisiTelefonTurleri enum).
+INSERT INTO GNL_KisiTelefonTurleri (KisiTelefonTurID, Aciklama) VALUES
+ (1, 'EvTelefon'), (2, 'IsTelefon'), (3, 'EvFaks'), (4, 'IsFaks'), (5, 'CepTelefon'), (6, 'CepTelefon2');

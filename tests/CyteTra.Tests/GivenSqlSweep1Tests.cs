@@ -8,11 +8,16 @@ using System.Data;
 using System.Linq;
 using CyteTra.GDR.Data;
 using CyteTra.GNL.Data;
+using CyteTra.ETK.Data;
+using CyteTra.GNL.Data.AkademikTakipFormDersleri;
 using CyteTra.GNL.Data.Pansiyon;
 using CyteTra.GNL.Entities;
 using CyteTra.IZN.Data;
+using CyteTra.KA.Data;
+using CyteTra.MSG.Data;
 using CyteTra.OGT.Data;
 using CyteTra.POS.Data;
+using CyteTra.PRF.Data;
 using CyteTra.SNV.Data;
 using CyteTra.TPL.Data;
 using MySqlConnector;
@@ -157,6 +162,125 @@ namespace CyteTra.Tests
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GDR_OgrenciDurumlari WHERE Tarih = '2030-01-02'")));
             dal.OgrenciDurumDelete(AhmetSeviye, tarih);
             Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GDR_OgrenciDurumlari WHERE Tarih = '2030-01-02'")));
+        }
+        // The exam pages' tabs (SinavTabs): a `;WITH` of four CTEs read in CASEs.
+        [Fact]
+        public void ExamTabsCheckSeesSchoolsStudentsAndAnswers()
+        {
+            DataRow r = new SinavlarDAL().CheckForSinavTabs("5a1e0000-0000-4000-8006-000000000101", Okul).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(1, Convert.ToInt32(r["SinavOkulSayisi"]));
+            Assert.Equal(1, Convert.ToInt32(r["SinavOgrencileri"]));
+        }
+
+        // An exam's class lesson teacher: a join on `SinifKodu COLLATE TURKISH_CI_AS`.
+        [Fact]
+        public void ExamClassLessonTeacher()
+        {
+            DataRow r = new OgretmenDAL().FindSinifDersOgretmeni("5a1e0000-0000-4000-8006-000000000211", "1", (EgitimYillari)2025,
+                "5a1e0000-0000-4000-8006-000000000201", "9-A").Rows.Cast<DataRow>().Single();
+            Assert.Equal("Öğretmen", r["Soyadi"].ToString());
+        }
+
+        // A person's mobile number for an SMS: `dbo.` tables, `AlanKodu + '' + Telefon`.
+        [Fact]
+        public void MobileNumberOfAPerson()
+        {
+            const string telefon = "(SELECT TelefonID FROM GNL_KisiTelefonlari WHERE KisiID = '5a1e0000-0000-4000-8000-000000000801' AND KisiTelefonTuru = 5)";
+            try
+            {
+                Scalar("UPDATE GNL_Telefonlar SET Irtibat = 1 WHERE TelefonID = " + telefon);
+                Assert.Equal("5325550201", new GelenMesajlarDAL().GetGSMByKisiID("5a1e0000-0000-4000-8000-000000000801"));
+            }
+            finally
+            {
+                Scalar("UPDATE GNL_Telefonlar SET Irtibat = NULL WHERE TelefonID = " + telefon);
+            }
+        }
+
+        // Pre-registration's free appointments (RandevuZamanDegistir): SET LANGUAGE, DATENAME, CONVERT 104/108.
+        [Fact]
+        public void FreePreRegistrationAppointmentsWithTheirDay()
+        {
+            DataTable t = new OnkayitRandevuDAL().FindAllEmpty(DersYili).Tables[0];
+            Assert.Contains(t.Rows.Cast<DataRow>(), r => r.ItemArray.Contains("06.04.2026 09:00 (Pazartesi)"));
+        }
+
+        // A teacher's fee of the year joined to the course year: `SELECT TOP 1`.
+        [Fact]
+        public void TeachersFeeOfTheYear()
+        {
+            DataRow r = new OgretmenUcretiDAL().GetForOgretmenByEgitimYilJoinDersYili(Ogretmen, 2025, Okul).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(30000m, r.ItemArray.OfType<decimal>().Max());
+        }
+
+        // The exam's schools a school user may see (exam students page): `TOP 1`, COLLATE, `dbo.`.
+        [Fact]
+        public void ExamSchoolsOfTheSchoolUser()
+        {
+            DataRow r = new SinavOkullariDAL().FindBySinavIDKisiIDForOkulKullanicilariSinavYetkilileri("5a1e0000-0000-4000-8006-000000000101", Ogretmen, true).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Contains("Deneme Lisesi", r.ItemArray);
+        }
+
+        // The school's course year by calendar year (most class filters): a `SET NOCOUNT ON` batch.
+        [Fact]
+        public void CourseYearOfTheSchoolByYear()
+        {
+            DataRow r = new DersYiliDAL().find_byOkulEgitimYil(Okul, 2025).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(DersYili, r["DersYiliID"].ToString());
+        }
+
+        // The school's latest course years: `SELECT TOP (@n)`.
+        [Fact]
+        public void LatestCourseYearOfTheSchool()
+        {
+            Assert.Equal(DersYili, new DersYiliDAL().find_byOkulID(Okul).Tables[0].Rows.Cast<DataRow>().Single()["DersYiliID"].ToString());
+        }
+
+        // The student selector (OgrenciKucukSelector): `dbo.` names, `KS.Adi + ' ' + KS.Soyadi`.
+        [Fact]
+        public void StudentSelectorListsByName()
+        {
+            DataTable t = new OgrenciOkulBilgileriDAL().Find_BetweenNameSurnameNumberClass(DersYili, 1, "A", "Z", OgrenciArsivTurleri.Normal, null, false).Tables[0];
+            Assert.Contains(t.Rows.Cast<DataRow>(), r => r.ItemArray.Contains("Ahmet Çelik"));
+        }
+
+        // The message page's senders of the school: `dbo.`, `+` names.
+        [Fact]
+        public void SendersOfTheSchool()
+        {
+            DataTable t = new GonderilenMesajlarDAL().FindGonderenOkulKullanicilari(Okul).Tables[0];
+            Assert.Contains(t.Rows.Cast<DataRow>(), r => r.ItemArray.Contains("Deneme Öğretmen"));
+        }
+
+        // The class book's timetable classes: `dbo.`, OUTER APPLY, CONVERT(DATE, ...).
+        [Fact]
+        public void ClassBookTimetableClasses()
+        {
+            DataTable t = new DersDefteriDAL().findDersProgramiSubeleri(Okul, DersYili, 1);
+            Assert.Contains(t.Rows.Cast<DataRow>(), r => r.ItemArray.Contains("9-A"));
+        }
+
+        // The academic follow-up's mini tests: `TOP(1)`, `CONVERT(NVARCHAR(10), Tarih, 104)`.
+        [Fact]
+        public void MiniTestFormWithItsDate()
+        {
+            DataTable t = new AkademikTakipFormTanimlariDAL().GetMiniTestAkademikTakipForm(Okul, DersYili, 1);
+            Assert.Contains(t.Rows.Cast<DataRow>(), r => r.ItemArray.Contains("21.11.2025"));
+        }
+
+        // A student's rubrics (ATF): `dbo.` names and a #temp table.
+        [Fact]
+        public void RubricsOfAStudent()
+        {
+            DataTable t = new RubrikTanimDAL().FindRubrikByOgrenciIDDersYiliIDOkulID("5a1e0000-0000-4000-8000-000000000801", DersYili, Okul, false).Tables[0];
+            Assert.Contains(t.Rows.Cast<DataRow>(), r => r.ItemArray.Contains("Problem Çözme"));
+        }
+
+        // The event kinds (ETK): `dbo.` names.
+        [Fact]
+        public void EventKinds()
+        {
+            Assert.Contains(new EtkinlikDAL().GetEtkinlikTurleri().Tables[0].Rows.Cast<DataRow>(), r => r.ItemArray.Contains("Balo"));
         }
     }
 }

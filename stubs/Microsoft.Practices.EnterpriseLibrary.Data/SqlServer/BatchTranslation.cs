@@ -24,6 +24,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         {
             var statements = ((TSqlScript)script).Batches.SelectMany(b => b.Statements).ToList();
             if (statements.Count == 0) return;
+            // A text that starts with ';' (";WITH ...") starts with its first statement.
+            string head = Rewriter.Source.Substring(0, statements[0].StartOffset);
+            if (head.Contains(";") && head.Replace(";", "").Trim().Length == 0) Replace(0, statements[0].StartOffset, () => "");
             var finder = new Finder();
             script.Accept(finder);
             compound = finder.Compound;
