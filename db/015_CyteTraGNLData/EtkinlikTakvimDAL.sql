@@ -141,4 +141,9 @@ BEGIN
    ORDER BY Tarih;
 END //
 
+-- GetFormattedTime: a lesson hour's time of day as HH:mm (GetOrtakSinav's "3.DERS - 09:00 - 09:40"; the
+-- callers give Tip 1).
+CREATE FUNCTION GetFormattedTime(Saat DATETIME, Tip INT) RETURNS VARCHAR(5) DETERMINISTIC
+  RETURN DATE_FORMAT(Saat, '%H:%i') //
+
 DELIMITER ;

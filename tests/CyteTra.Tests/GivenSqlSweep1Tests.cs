@@ -282,5 +282,45 @@ namespace CyteTra.Tests
         {
             Assert.Contains(new EtkinlikDAL().GetEtkinlikTurleri().Tables[0].Rows.Cast<DataRow>(), r => r.ItemArray.Contains("Balo"));
         }
+        // The lesson outcomes of the chosen levels (KA): sp_xml_preparedocument, OPENXML into a #temp table.
+        [Fact]
+        public void OutcomesOfTheChosenLevels()
+        {
+            DataTable t = new CyteTra.KA.Data.KazanimlarDAL().findBySeviyeXMLDersyiliID("<IDLIST><ID VALUE=\"11\"/></IDLIST>", DersYili).Tables[0];
+            Assert.Contains(t.Rows.Cast<DataRow>(), r => r.ItemArray.Contains("Lise Fizik"));
+        }
+
+        // The calendar's exam detail (_TakvimSayfalari/SinavOzet): `dbo.`, CONVERT(VARCHAR(10), ..., 104).
+        [Fact]
+        public void CalendarExamDetail()
+        {
+            DataRow r = new EtkinlikTakvimDAL().GetSinav("5a1e0000-0000-4000-8006-000000000101").Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Contains("20.10.2025", r.ItemArray);
+        }
+
+        // The calendar's parent appointment detail (_TakvimSayfalari/veliRandevuOzet).
+        [Fact]
+        public void CalendarParentAppointmentDetail()
+        {
+            DataRow r = new EtkinlikTakvimDAL().GetVeliRandevu("5a1e0000-0000-4000-8019-000000000011").Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Contains("15.10.2025", r.ItemArray);
+        }
+
+        // The calendar's common exam detail (_TakvimSayfalari/OrtakSinavOzet): `CONVERT(NVARCHAR(50), n) + '. ORTAK SINAV'`, dbo.GetFormattedTime.
+        [Fact]
+        public void CalendarCommonExamDetail()
+        {
+            DataRow r = new EtkinlikTakvimDAL().GetOrtakSinav("5a1e0000-0000-4000-8015-0000000f0001").Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("1. ORTAK SINAV", r["Sinav"].ToString());
+            Assert.Equal("1.DERS - 08:30 - 09:10", r["DersSirasiSaati"].ToString());
+        }
+
+        // The class selector (Component/Selectors/SinifSelector) choosing a level: `ISNULL(@SeviyeID, -1)`, `Adi+' '+Soyadi`.
+        [Fact]
+        public void ClassSelectorListsTheLevelsClasses()
+        {
+            DataTable t = new SinifDAL().Find(new SinifDAL.SinifDalParameters { DersYiliId = DersYili, Seviye = Seviyeler.Lise_1 }).Tables[0];
+            Assert.Equal(new[] { "9-A", "9-B" }, t.Rows.Cast<DataRow>().Select(r => r["SinifKodu"].ToString()).OrderBy(k => k));
+        }
     }
 }
