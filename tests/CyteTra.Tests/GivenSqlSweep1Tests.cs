@@ -17,6 +17,7 @@ using CyteTra.KA.Data;
 using CyteTra.MSG.Data;
 using CyteTra.OGT.Data;
 using CyteTra.POS.Data;
+using CyteTra.SGL.Data;
 using CyteTra.PRF.Data;
 using CyteTra.SNV.Data;
 using CyteTra.TPL.Data;
@@ -321,6 +322,43 @@ namespace CyteTra.Tests
         {
             DataTable t = new SinifDAL().Find(new SinifDAL.SinifDalParameters { DersYiliId = DersYili, Seviye = Seviyeler.Lise_1 }).Tables[0];
             Assert.Equal(new[] { "9-A", "9-B" }, t.Rows.Cast<DataRow>().Select(r => r["SinifKodu"].ToString()).OrderBy(k => k));
+        }
+        // The message pool (MSJ): `IF NOT EXISTS ... INSERT ... ELSE UPDATE` on `dbo.`, then the delete.
+        [Fact]
+        public void MessagePoolSaveUpdatesThenDeletes()
+        {
+            string id = Guid.NewGuid().ToString();
+            var dal = new MesajHavuzuDAL();
+            dal.save(id, Ogretmen, "Veli toplantısı", "Cuma 15:00");
+            dal.save(id, Ogretmen, "Veli toplantısı", "Cuma 16:00");
+            Assert.Equal("Cuma 16:00", dal.FindByMesajHavuzID(id).Tables[0].Rows.Cast<DataRow>().Single()["Mesaj"].ToString());
+            dal.delete(id);
+            Assert.Empty(dal.FindByMesajHavuzID(id).Tables[0].Rows);
+        }
+
+        // The student deletion check: a DECLARE batch with `SELECT @x = ...` and `name = (SELECT COUNT(*) ...)` columns.
+        [Fact]
+        public void StudentDeletionCheckCountsContractsAndDebts()
+        {
+            OgrenciSilmeSayaclari s = new OgrenciSilmeKontrolDAL().Find(AhmetSeviye, Okul);
+            Assert.Equal(2, s.BuYilSozlesmeSayisi);
+            Assert.Equal(1, s.OgrenciBorcluSayisi);
+            Assert.Equal(1, s.YakinBorcluSayisi);
+        }
+
+        // The parent details completion looks the student up by TC number: `SELECT TOP 1`.
+        [Fact]
+        public void PersonFoundByTcNumber()
+        {
+            Assert.Equal("5a1e0000-0000-4000-8000-000000000801", new VeliBilgiTamamlamaDAL().FindKisiIDByTCKimlikNo(10000001068));
+        }
+
+        // _SGL/VerilenIlacListesi's medicine list: `dbo.SGL_Tanimlar` ...
+        [Fact]
+        public void MedicinesOfTheInfirmary()
+        {
+            DataTable t = new TeshisTedavilerDAL().Find_IlaclarWithVerilenByTeshisTedaviID(string.Empty).Tables[0];
+            Assert.Contains(t.Rows.Cast<DataRow>(), r => r.ItemArray.Contains("İbuprofen"));
         }
     }
 }
