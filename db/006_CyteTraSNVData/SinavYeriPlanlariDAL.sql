@@ -83,4 +83,13 @@ BEGIN
   END WHILE;
 END //
 
+-- FNC_MekanSinavSorumluIsimGetir: the names of the room's responsible teachers in the exam, joined by
+-- ', ' (FindPlanMekanSelectedSinav's "room (names )").
+CREATE FUNCTION FNC_MekanSinavSorumluIsimGetir(MekanID CHAR(36), SinavID CHAR(36)) RETURNS VARCHAR(4000) READS SQL DATA
+  RETURN (SELECT GROUP_CONCAT(CONCAT(K.Adi, ' ', K.Soyadi) ORDER BY K.Adi, K.Soyadi SEPARATOR ', ')
+            FROM SNV_MekanSorumlulari MS
+            INNER JOIN OGT_OkulOgretmenleri OO ON OO.OkulOgretmenID = MS.OkulOgretmenID
+            INNER JOIN GNL_Kisiler K ON K.KisiID = OO.OgretmenID
+           WHERE MS.MekanID = MekanID AND MS.SinavID = SinavID) //
+
 DELIMITER ;
