@@ -19,6 +19,7 @@ using CyteTra.OGT.Data;
 using CyteTra.POS.Data;
 using CyteTra.SGL.Data;
 using CyteTra.PRF.Data;
+using CyteTra.RHB.Data;
 using CyteTra.SNV.Data;
 using CyteTra.TPL.Data;
 using MySqlConnector;
@@ -359,6 +360,31 @@ namespace CyteTra.Tests
         {
             DataTable t = new TeshisTedavilerDAL().Find_IlaclarWithVerilenByTeshisTedaviID(string.Empty).Tables[0];
             Assert.Contains(t.Rows.Cast<DataRow>(), r => r.ItemArray.Contains("İbuprofen"));
+        }
+        // The counselling referrals list (RehberlikServisineSevk_mn): OUTER APPLY, TOP, `dbo.`, `x = expr` aliases.
+        [Fact]
+        public void CounsellingReferralsList()
+        {
+            DataTable t = new GorusmeDAL().Find_Sevkler(Okul, DersYili, null, null, null, null, null, null, 1, 20).Tables[0];
+            Assert.Contains(t.Rows.Cast<DataRow>(), r => r.ItemArray.Contains("Zehra Koç"));
+        }
+
+        // The counselling tests list (SoruKagidiBasimi_mn): OUTER APPLY (SELECT COUNT(*) ...).
+        [Fact]
+        public void CounsellingTestsList()
+        {
+            DataTable t = new TestlerDAL().Find_TestListesi(Okul, DersYili, null, null, null, null, null, null, 1, 20).Tables[0];
+            Assert.Contains(t.Rows.Cast<DataRow>(), r => r.ItemArray.Contains("Sınav Kaygısı Ölçeği"));
+        }
+
+        // The class book's timetable of a class: two OUTER APPLY (SELECT TOP 1 ... ORDER BY) for the hour and the teacher.
+        [Fact]
+        public void ClassBookTimetableOfAClass()
+        {
+            DataTable t = new DersDefteriDAL().findSubeDersProgrami(Okul, DersYili, 1, "5a1e0000-0000-4000-8000-000000000601");
+            DataRow first = t.Rows[0];
+            Assert.Equal("Matematik", first["DersAdi"].ToString());
+            Assert.Equal("Deneme Öğretmen", first["OgretmenAdiSoyadi"].ToString());
         }
     }
 }
