@@ -56,3 +56,6 @@ INSERT INTO GNL_KisiTelefonlari (TelefonID, KisiID, KisiTelefonTuru) VALUES
 -- One e-mail event (EmailOlaylariDAL.sql), which EmailListesi_mn lists.
 INSERT INTO GNL_EmailOlaylari (OlayID, GirisSaati, CikisSaati, Saat1, Saat2, ProfilAdi, AktifMi, OlusturmaTarihi) VALUES
   ('5a1e0000-0000-4000-8042-000000000e01', '08:00', '17:00', '12:00', '15:00', 'Okul', 1, '2025-09-08 09:00:00');
+-- The kinds of a person's phone (the KisiTelefonTurleri enum).
+INSERT INTO GNL_KisiTelefonTurleri (KisiTelefonTurID, Aciklama) VALUES
+ (1, 'EvTelefon'), (2, 'IsTelefon'), (3, 'EvFaks'), (4, 'IsFaks'), (5, 'CepTelefon'), (6, 'CepTelefon2');
