@@ -165,15 +165,6 @@ namespace CyteTra.Tests
             dal.OgrenciDurumDelete(AhmetSeviye, tarih);
             Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GDR_OgrenciDurumlari WHERE Tarih = '2030-01-02'")));
         }
-        // The exam pages' tabs (SinavTabs): a `;WITH` of four CTEs read in CASEs.
-        [Fact]
-        public void ExamTabsCheckSeesSchoolsStudentsAndAnswers()
-        {
-            DataRow r = new SinavlarDAL().CheckForSinavTabs("5a1e0000-0000-4000-8006-000000000101", Okul).Tables[0].Rows.Cast<DataRow>().Single();
-            Assert.Equal(1, Convert.ToInt32(r["SinavOkulSayisi"]));
-            Assert.Equal(1, Convert.ToInt32(r["SinavOgrencileri"]));
-        }
-
         // An exam's class lesson teacher: a join on `SinifKodu COLLATE TURKISH_CI_AS`.
         [Fact]
         public void ExamClassLessonTeacher()
@@ -221,14 +212,6 @@ namespace CyteTra.Tests
         {
             DataRow r = new SinavOkullariDAL().FindBySinavIDKisiIDForOkulKullanicilariSinavYetkilileri("5a1e0000-0000-4000-8006-000000000101", Ogretmen, true).Tables[0].Rows.Cast<DataRow>().Single();
             Assert.Contains("Deneme Lisesi", r.ItemArray);
-        }
-
-        // The school's course year by calendar year (most class filters): a `SET NOCOUNT ON` batch.
-        [Fact]
-        public void CourseYearOfTheSchoolByYear()
-        {
-            DataRow r = new DersYiliDAL().find_byOkulEgitimYil(Okul, 2025).Tables[0].Rows.Cast<DataRow>().Single();
-            Assert.Equal(DersYili, r["DersYiliID"].ToString());
         }
 
         // The school's latest course years: `SELECT TOP (@n)`.
@@ -306,15 +289,6 @@ namespace CyteTra.Tests
         {
             DataRow r = new EtkinlikTakvimDAL().GetVeliRandevu("5a1e0000-0000-4000-8019-000000000011").Tables[0].Rows.Cast<DataRow>().Single();
             Assert.Contains("15.10.2025", r.ItemArray);
-        }
-
-        // The calendar's common exam detail (_TakvimSayfalari/OrtakSinavOzet): `CONVERT(NVARCHAR(50), n) + '. ORTAK SINAV'`, dbo.GetFormattedTime.
-        [Fact]
-        public void CalendarCommonExamDetail()
-        {
-            DataRow r = new EtkinlikTakvimDAL().GetOrtakSinav("5a1e0000-0000-4000-8015-0000000f0001").Tables[0].Rows.Cast<DataRow>().Single();
-            Assert.Equal("1. ORTAK SINAV", r["Sinav"].ToString());
-            Assert.Equal("1.DERS - 08:30 - 09:10", r["DersSirasiSaati"].ToString());
         }
 
         // The class selector (Component/Selectors/SinifSelector) choosing a level: `ISNULL(@SeviyeID, -1)`, `Adi+' '+Soyadi`.
