@@ -40,6 +40,24 @@ namespace CyteTra.Tests
             Assert.Equal(185m, Convert.ToDecimal(row["SonBakiye"]));
         }
 
+        // A password change keeps the last three old passwords: DELETE ... NOT IN (SELECT TOP 3 ... ORDER BY ...).
+        [Fact]
+        public void SifreGecmisiSonUcunuTutar()
+        {
+            var dal = new KullaniciDAL();
+            string sifre = new DAL().DALDatabase.ExecuteScalar(CommandType.Text, "SELECT Sifre FROM GNL_Kullanicilar WHERE KisiID = '" + Ogretmen + "'").ToString();
+            try
+            {
+                foreach (string yeni in new[] { "Gecmis.1a", "Gecmis.2b", "Gecmis.3c", "Gecmis.4d" })
+                    Assert.Equal(1, dal.SaveSifreWithHistory(Ogretmen, yeni));
+                Assert.Equal(3L, Convert.ToInt64(new DAL().DALDatabase.ExecuteScalar(CommandType.Text, "SELECT COUNT(*) FROM GNL_KullaniciSifreGecmisi WHERE KisiID = '" + Ogretmen + "'")));
+            }
+            finally
+            {
+                new DAL().DALDatabase.ExecuteNonQuery(CommandType.Text, "DELETE FROM GNL_KullaniciSifreGecmisi WHERE KisiID = '" + Ogretmen + "'; UPDATE GNL_Kullanicilar SET Sifre = '" + sifre + "' WHERE KisiID = '" + Ogretmen + "'");
+            }
+        }
+
         // The start page's inbox: its SQL ends in "--and RowNum ...".
         [Fact]
         public void GelenMesajlar()
