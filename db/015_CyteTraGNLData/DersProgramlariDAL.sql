@@ -8,7 +8,9 @@ CREATE TABLE IF NOT EXISTS GNL_DersProgramlari (
   DonemID INT NOT NULL,
   HaftaGunu INT NOT NULL,
   DersSirasi INT NOT NULL,
-  SinifDersID CHAR(36) NOT NULL
+  SinifDersID CHAR(36) NOT NULL,
+  DersSaatID CHAR(36) NULL  -- the lesson hour (GNL_DersSaatleri) the hour is given, which the study-hour
+                            -- tables read (KurumZamanTablosuDAL); NULL: the hour of its day and order
 );
 
 -- The year's timetable of a term kept aside (SaveDersProgramiYedek) before it is changed: a copy of

@@ -6,7 +6,20 @@
 -- Rows carry the student (OgrenciAdiSoyadi, Numarasi, SinifKodu of the meeting's year), the type,
 -- reasons, result and the guidance teacher's and sender's names. Guidance teachers are the school's
 -- teachers with role 20 or 21, as the DAL's own SQL has it. The DAL's inline SQL (OUTER APPLY, TOP,
--- dbo.) runs on SQL Server only.
+-- dbo.) runs through the SQL Server stand-in's translation; it also reads and writes a group meeting's
+-- students (RHB_GorusmeGrupOgrencileri) and its reasons (RHB_GorusmeNedenDetaylari), below.
+
+CREATE TABLE IF NOT EXISTS RHB_GorusmeGrupOgrencileri (
+  GorusmeID CHAR(36) NOT NULL,
+  OgrenciSeviyeID CHAR(36) NOT NULL,
+  PRIMARY KEY (GorusmeID, OgrenciSeviyeID)
+);
+
+CREATE TABLE IF NOT EXISTS RHB_GorusmeNedenDetaylari (
+  GorusmeID CHAR(36) NOT NULL,
+  GorusmeNedeniID CHAR(36) NOT NULL,
+  PRIMARY KEY (GorusmeID, GorusmeNedeniID)
+);
 
 CREATE TABLE IF NOT EXISTS RHB_Gorusmeler (
   GorusmeID CHAR(36) NOT NULL,

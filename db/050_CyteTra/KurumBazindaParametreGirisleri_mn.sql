@@ -22,3 +22,12 @@ CREATE TABLE IF NOT EXISTS ONK_SeviyeGirisTurleri (
   SeviyeID INT NOT NULL PRIMARY KEY,
   GirisTuru TINYINT(1) NOT NULL DEFAULT 0
 );
+
+-- PRC_AktifKullanilanEgitimYilD (the page's text "exec PRC_AktifKullanilanEgitimYilD"): the school year in
+-- use (EgitimYilID of the active course years, the latest first), which labels this year and the next.
+DELIMITER //
+CREATE PROCEDURE PRC_AktifKullanilanEgitimYilD()
+BEGIN
+  SELECT MAX(DY.EgitimYilID) AS EgitimYilID FROM GNL_DersYillari DY WHERE DY.Aktif = 1;
+END //
+DELIMITER ;

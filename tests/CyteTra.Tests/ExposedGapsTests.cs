@@ -151,5 +151,38 @@ namespace CyteTra.Tests
             var dt = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, "SELECT * FROM SYP_SinavYerleriPlanlama WHERE DersYiliID='" + DersYiliID + "' ORDER BY Tarih Desc").Tables[0];
             Assert.False(Convert.ToBoolean(dt.Rows[0]["Dagitildi"].ToString()));
         }
+
+        // KurumBazindaParametreGirisleri_mn: the school year in use, by the page's text "exec PRC_AktifKullanilanEgitimYilD".
+        [Fact]
+        public void AktifEgitimYili()
+        {
+            var ds = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, "exec PRC_AktifKullanilanEgitimYilD");
+            Assert.Equal("2025", ds.Tables[0].Rows[0]["EgitimYilID"].ToString());
+        }
+
+        // RehberlikGorusmeleri_mn: a group meeting's students, saved from the page's ID list and read back.
+        [Fact]
+        public void GorusmeGrupOgrencileri()
+        {
+            const string gorusme = "5a1e0000-0000-4000-8037-000000000021";
+            var dal = new CyteTra.RHB.Data.GorusmeDAL();
+            try
+            {
+                dal.Kaydet_GorusmeDetaylari(gorusme, null, "<IDLIST><ID VALUE=\"5a1e0000-0000-4000-8000-000000000821\"/></IDLIST>");
+                Assert.Equal("5a1e0000-0000-4000-8000-000000000821", dal.Find_GorusmeOgrencileri(gorusme).Tables[0].Rows.Cast<DataRow>().Single()["OgrenciSeviyeID"].ToString());
+            }
+            finally
+            {
+                dal.Kaydet_GorusmeDetaylari(gorusme, null, null);
+            }
+        }
+
+        // EtutTanimlama: the teacher's lessons in the study-hour table, each at its lesson hour (DP.DersSaatID or the day's order).
+        [Fact]
+        public void OgretmenDersProgramiEtutTablosunda()
+        {
+            var dt = new CyteTra.ETUT.Data.KurumZamanTablosuDAL().GetOgretmenDersProgrami(DersYiliID, "5a1e0000-0000-4000-8000-000000000102", new DateTime(2025, 10, 13), new DateTime(2025, 10, 17));
+            Assert.NotEmpty(dt.Rows.Cast<DataRow>());
+        }
     }
 }
