@@ -76,3 +76,15 @@ INSERT INTO KTP_Rezervasyonlar (RezervasyonID, YayinID, KisiID, RezerveTarih, Re
 INSERT INTO KTP_Yorumlar (YorumID, YayinID, KisiID, Tarih, Yorum) VALUES
   ('5a1e0000-0000-4000-8033-000000000501', '5a1e0000-0000-4000-8033-000000000103', '5a1e0000-0000-4000-8000-000000000801',
    DATE_SUB(CURDATE(), INTERVAL 44 DAY), 'Çok beğendim.');
+
+-- The institution's library manager (Rol.Kutuphane_Yoneticisi, 23), for whom the library pages list the
+-- schools of the institution's library (e.g. /_KTP/AlinanYayinlarSinifBazindaListe_mn.aspx): signs in with
+-- 10000003352 / Yonetici.1 (password as in db/090_seed.sql). Keys 9xx.
+INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo, ePosta) VALUES
+ ('5a1e0000-0000-4000-8033-000000000901', 2, 'Derya', 'Kitapçı', 10000003352, 'kutuphane@example.org');
+INSERT INTO GNL_Kullanicilar (KisiID, KurumID, KullaniciAdi, Sifre, SifreSurekliGecerli, SifreSonKullanimTarihi, SonLoginTarihi, Aktif) VALUES
+ ('5a1e0000-0000-4000-8033-000000000901', '5a1e0000-0000-4000-8000-0000000000a1', '10000003352', 'aNr3/FgO+eVwQgmy1bzGaQ==',
+  'qmTPbr5lu1CJS8fe/BIR/A==', 'rlaY4hPZhavURIkJSoGlJqft6BQJgfNtrc6WUCknf3w=', 'gvkvh8tqxzsaV5ouplWDqn9Jp/dMIuc7AuUQXfFezss=', 1);
+INSERT INTO GNL_OkulKullanicilari (OkulKullaniciID, OkulID, KisiID) VALUES
+ ('5a1e0000-0000-4000-8033-000000000902', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8033-000000000901');
+INSERT INTO GNL_OkulKullaniciRolleri (OkulKullaniciID, RolID) VALUES ('5a1e0000-0000-4000-8033-000000000902', 23);

@@ -295,5 +295,16 @@ namespace CyteTra.Tests
             DataTable odunc = new OduncDAL().Find_OduncAldiklarim_By_KisiID(AhmetCelik).Tables[0];
             Assert.Equal(new[] { "Kuyucaklı Yusuf", "İçimizdeki Şeytan" }, odunc.Rows.Cast<DataRow>().Select(r => r["YayinAdi"].ToString()).ToArray());
         }
+
+        // AlinanYayinlarSinifBazindaListe_mn as the library manager: the institution's library schools, then 9-A's loans
+        // (the page's text: SET DATEFORMAT, dbo.).
+        [Fact]
+        public void KutuphaneYoneticisiSinifinOdunclerini()
+        {
+            DataTable okullar = new OkulDAL().Find_ByKutuphaneKurumID("5a1e0000-0000-4000-8000-0000000000a1").Tables[0];
+            Assert.Contains(okullar.Rows.Cast<DataRow>(), r => r["OkulID"].ToString() == Okul);
+            DataTable oduncler = new OduncDAL().Find_forAldiklarimListeSinifBazinda("5a1e0000-0000-4000-8000-000000000601", null, null, null, null, false).Tables[0];
+            Assert.Contains(oduncler.Rows.Cast<DataRow>(), r => r["Adi"].ToString() == "Ahmet" && r["YayinID"].ToString() == "5a1e0000-0000-4000-8033-000000000101");
+        }
     }
 }
