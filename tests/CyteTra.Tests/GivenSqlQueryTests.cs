@@ -107,5 +107,13 @@ namespace CyteTra.Tests
                 Scalar("UPDATE GNL_ModulMenuleri SET Roller = '5' WHERE ModulMenuID IN (4010, 4011)");
             }
         }
+
+        // The card service's admin check (AksKartService): the school's users of a role, through [dbo].SPLIT(@OkulID, ',').
+        [Fact]
+        public void OkulunRoldekiKullanicilari()
+        {
+            DataSet ds = new RollerDal().FindKisiID("5a1e0000-0000-4000-8000-000000000001", 5);
+            Assert.Equal("5a1e0000-0000-4000-8000-000000000101", ds.Tables[0].Rows.Cast<DataRow>().Single()["KisiID"].ToString());
+        }
     }
 }

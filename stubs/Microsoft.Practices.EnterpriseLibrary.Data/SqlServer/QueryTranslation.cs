@@ -3,7 +3,7 @@
 // subquery finds one), PIVOT (conditional aggregation), UPDATE alias SET ... FROM (MariaDB's
 // multi-table UPDATE), a bare `*` after other columns (each table's `t.*`), Catalog..Table
 // (Catalog.Table), sys.databases and sysobjects (information_schema), SELECT ... INTO a table
-// (CREATE TABLE ... AS SELECT).
+// (CREATE TABLE ... AS SELECT) and the table function dbo.SPLIT (JSON_TABLE).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -158,6 +158,15 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                 Replace(node.ScriptTokenStream[start].Offset, node.Into.StartOffset + node.Into.FragmentLength, () => " ");
                 Replace(node, () => "CREATE TABLE " + Text(node.Into) + " AS " + Rewriter.Render(node.StartOffset, node.StartOffset + node.FragmentLength));
             }
+        }
+
+        // FROM dbo.SPLIT(@list, ',') (a table function of SQL Server's database): the list's items as rows
+        // (column Items), through JSON_TABLE, as MariaDB has no table functions.
+        public override void Visit(SchemaObjectFunctionTableReference node)
+        {
+            if (!node.SchemaObject.BaseIdentifier.Value.Equals("SPLIT", StringComparison.OrdinalIgnoreCase) || node.Parameters.Count != 2) return;
+            Replace(node, () => "JSON_TABLE(CONCAT('[\"', REPLACE(" + Text(node.Parameters[0]) + ", " + Text(node.Parameters[1]) + ", '\",\"'), '\"]'), '$[*]' COLUMNS (Items VARCHAR(4000) PATH '$')) AS "
+                + (node.Alias?.Value ?? "SPLIT"));
         }
 
         public override void Visit(NamedTableReference node)
