@@ -1,6 +1,6 @@
 // Construct family "names, hints, TOP" of the SQL Server stand-in's translator: schema-qualified
 // names (dbo.X, [dbo].X, Catalog.dbo.X -> Catalog.X) of tables, columns, functions and procedures
-// (a procedure's name mapped as TSqlTranslator.ProcedureName maps it) and INFORMATION_SCHEMA's
+// (the batch family's CALL maps a procedure's name as TSqlTranslator.ProcedureName does) and INFORMATION_SCHEMA's
 // schema 'dbo' (the database), table hints dropped, SQL Server collations to MariaDB's,
 // "--comment" given the space MariaDB needs, the session SETs MariaDB has no use for, and TOP n
 // to LIMIT n.
@@ -61,14 +61,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                 && string.Equals(schema.Value, "dbo", StringComparison.OrdinalIgnoreCase)
                 && column.MultiPartIdentifier.Identifiers[column.MultiPartIdentifier.Count - 1].Value.EndsWith("_SCHEMA", StringComparison.OrdinalIgnoreCase))
                 Replace(schema, "DATABASE()");
-        }
-
-        // EXEC X: a name over MariaDB's 64 characters becomes the one db/ creates.
-        public override void Visit(ExecutableProcedureReference node)
-        {
-            Identifier name = node.ProcedureReference?.ProcedureReference?.Name?.BaseIdentifier;
-            string mapped = name == null ? null : TSqlTranslator.ProcedureName(name.Value);
-            if (mapped != null && mapped != name.Value) Replace(name, mapped);
         }
 
         // WITH (NOLOCK), (NOLOCK), WITH (ROWLOCK): dropped with their parentheses.
