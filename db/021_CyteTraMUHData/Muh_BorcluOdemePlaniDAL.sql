@@ -137,7 +137,7 @@ CREATE FUNCTION FNC_MUH_BorcluOdemePlaniKaynak() RETURNS TEXT DETERMINISTIC
 BEGIN
   RETURN CONCAT(
     'SELECT BOP.BorcluOdemePlaniID, BOP.BorcluSozlesmeID, IFNULL(BOP.OdemeTarihi, ''1980-01-01'') AS OdemeTarihi, BOP.TaksitNo,',
-    ' BOP.TaksitTutari, BOP.TaksitTutariYedek, BOP.Odendi, BOP.OdemeAciklamasi, BOP.Iptal, BOP.FaturaDetayID,',
+    ' CAST(BOP.TaksitTutari AS DOUBLE) AS TaksitTutari, BOP.TaksitTutariYedek, BOP.Odendi, BOP.OdemeAciklamasi, BOP.Iptal, BOP.FaturaDetayID,',
     ' IFNULL(BOP.OdenenTutar, 0) AS OdenenTutar, BOP.TextOlusturuldu,',
     ' BOP.TaksitTutari - IFNULL(BOP.OdenenTutar, 0) AS KalanTutar,',
     ' ROUND(BOP.TaksitTutari / (1 + IFNULL(OP.KDVOrani, 0) / 100), 2) AS OdenecekTutarKDVHaric,',

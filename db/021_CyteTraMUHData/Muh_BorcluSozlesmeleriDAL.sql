@@ -99,6 +99,7 @@ BEGIN
     '   * (1 - IFNULL(BS.IndirimOrani2, 0) / 100), 2) * (1 - IFNULL(BS.IndirimOrani3, 0) / 100), 2)), 2) AS ToplamIndirim,',
     ' CASE WHEN BS.SozlesmeIptalEdildi = 1 THEN IFNULL(BS.NetTutar, 0) - IFNULL(BS.IadeTutari, 0) ELSE BS.NetTutar END',
     '   AS SozlesmeIptalliNetTutar,',
+    ' ROUND(IFNULL(BS.NetTutar, 0) / (1 + IFNULL(OP.KDVOrani, 0) / 100), 2) AS OdenecekTutarKDVHaric,',
     ' IFNULL(OD.ToplamOdenen, 0) + CASE WHEN BS.PesinatAlindi = 1 THEN IFNULL(BS.Pesinat, 0) ELSE 0 END AS ToplamOdenen,',
     ' IFNULL(BS.Pesinat, 0) + IFNULL(BS.NetTutar, 0) - IFNULL(OD.ToplamOdenen, 0)',
     '   - CASE WHEN BS.PesinatAlindi = 1 THEN IFNULL(BS.Pesinat, 0) ELSE 0 END AS KalanTutar,',

@@ -79,5 +79,7 @@
     <div id="rowKayitliOgrenciBurs" runat="server"></div>
     <asp:CheckBox ID="CheckBoxKayitliOgrenciBursBasvursun" runat="server" />
     <gnl:bHyperlink ID="BHyperlinkAdayOgrenciIndirimleri" runat="server" />
-    <gnl:bActionBar ID="ActionBar1" runat="server" OnActionBarClick="ActionBar1_ActionBarClick" />
+    <gnl:bActionBar ID="ActionBar1" runat="server" OnActionBarClick="ActionBar1_ActionBarClick">
+        <gnl:bActionButton Type="Save" />
+    </gnl:bActionBar>
 </asp:Content>
