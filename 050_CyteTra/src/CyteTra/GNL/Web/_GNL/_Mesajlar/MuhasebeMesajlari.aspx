@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._Mesajlar.MuhasebeMesajlari" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="lblSozlesme" runat="server" />
-    <telerik:RadComboBox ID="cmdSozlesme" runat="server" />
+    <telerik:RadComboBox ID="cmdSozlesme" runat="server" CheckBoxes="true" DataTextField="Aciklama" DataValueField="SozlesmeID" />
     <gnl:bLabel ID="lblTarihler" runat="server" />
     <gnl:bDateTimePicker ID="dtpTarihBaslangic" runat="server" />
     <gnl:bDateTimePicker ID="dtpTarihBitis" runat="server" />
@@ -23,9 +23,57 @@
         </Tabs>
     </telerik:RadTabStrip>
     <asp:Panel ID="pnlGecikenler" runat="server" />
-    <gnl:bGrid ID="grdGeciken" runat="server" />
+    <gnl:bGrid ID="grdGeciken" runat="server">
+        <MasterTableView>
+            <Columns>
+                <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="Borclu" DataField="Borclu" />
+                <rad:GridBoundColumn UniqueName="BorcluTelefon" DataField="BorcluTelefon" />
+                <rad:GridBoundColumn UniqueName="OdemeTarihi" DataField="OdemeTarihi" />
+                <rad:GridBoundColumn UniqueName="TaksitTutari" DataField="TaksitTutari" />
+                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="BorcluKisiID" DataField="BorcluKisiID" Display="false" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <asp:Panel ID="pnlYaklasan" runat="server" />
-    <gnl:bGrid ID="grdYaklasan" runat="server" />
+    <gnl:bGrid ID="grdYaklasan" runat="server">
+        <MasterTableView>
+            <Columns>
+                <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="Borclu" DataField="Borclu" />
+                <rad:GridBoundColumn UniqueName="BorcluTelefon" DataField="BorcluTelefon" />
+                <rad:GridBoundColumn UniqueName="OdemeTarihi" DataField="OdemeTarihi" />
+                <rad:GridBoundColumn UniqueName="TaksitTutari" DataField="TaksitTutari" />
+                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="BorcluKisiID" DataField="BorcluKisiID" Display="false" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <asp:Panel ID="pnlYapilan" runat="server" />
-    <gnl:bGrid ID="grdYapilan" runat="server" />
+    <gnl:bGrid ID="grdYapilan" runat="server">
+        <MasterTableView>
+            <Columns>
+                <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="Borclu" DataField="Borclu" />
+                <rad:GridBoundColumn UniqueName="BorcluTelefon" DataField="BorcluTelefon" />
+                <rad:GridBoundColumn UniqueName="OdemeTarihi" DataField="OdemeTarihi" />
+                <rad:GridBoundColumn UniqueName="TaksitTutari" DataField="TaksitTutari" />
+                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="BorcluKisiID" DataField="BorcluKisiID" Display="false" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
 </asp:Content>
