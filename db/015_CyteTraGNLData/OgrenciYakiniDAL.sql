@@ -92,7 +92,7 @@ BEGIN
   CALL PRC_GNL_OgrenciYakin_Get(OgrenciYakinID);
 END //
 
--- find: the student's relatives (parent first), with phone and address.
+-- find: the student's relatives (parent first), with phone (and mobile, home and work phones) and address.
 CREATE PROCEDURE PRC_GNL_OgrenciYakin_Find(IN OgrenciID VARCHAR(36))
 BEGIN
   SELECT K.*, IFNULL(Y.OgrenimDurumuID, 0) AS OgrenimDurumuID, IFNULL(Y.GelirDurumuID, 0) AS GelirDurumuID,
@@ -102,6 +102,12 @@ BEGIN
          (SELECT CONCAT_WS(' ', NULLIF(T.AlanKodu, ''), T.Telefon) FROM GNL_KisiTelefonlari KT
             INNER JOIN GNL_Telefonlar T ON T.TelefonID = KT.TelefonID WHERE KT.KisiID = OY.YakinID
             ORDER BY KT.KisiTelefonTuru DESC LIMIT 1) AS TelefonTam,
+         (SELECT CONCAT_WS(' ', NULLIF(T.AlanKodu, ''), T.Telefon) FROM GNL_KisiTelefonlari KT INNER JOIN GNL_Telefonlar T
+            ON T.TelefonID = KT.TelefonID WHERE KT.KisiID = OY.YakinID AND KT.KisiTelefonTuru = 5 LIMIT 1) AS CepTel,
+         (SELECT CONCAT_WS(' ', NULLIF(T.AlanKodu, ''), T.Telefon) FROM GNL_KisiTelefonlari KT INNER JOIN GNL_Telefonlar T
+            ON T.TelefonID = KT.TelefonID WHERE KT.KisiID = OY.YakinID AND KT.KisiTelefonTuru = 1 LIMIT 1) AS EvTel,
+         (SELECT CONCAT_WS(' ', NULLIF(T.AlanKodu, ''), T.Telefon) FROM GNL_KisiTelefonlari KT INNER JOIN GNL_Telefonlar T
+            ON T.TelefonID = KT.TelefonID WHERE KT.KisiID = OY.YakinID AND KT.KisiTelefonTuru = 2 LIMIT 1) AS IsTel,
          (SELECT A.Adres FROM GNL_KisiAdresleri KA INNER JOIN GNL_Adresler A ON A.AdresID = KA.AdresID
             WHERE KA.KisiID = OY.YakinID ORDER BY KA.KisiAdresTuru LIMIT 1) AS AdresTam
     FROM GNL_OgrenciYakinlari OY
