@@ -62,3 +62,15 @@ INSERT INTO SYP_SinavYerleriPlanlama (SinavYerleriPlanlamaID, DersYiliID, SinavY
 -- The seeded school's year holds two make-up exams (SorumlulukSinavSayisi), which the make-up exam
 -- pages (_SNV_SorumlulukSinaviSonuclari, ...) offer as exam numbers 1 and 2.
 UPDATE GNL_DersYillari SET SorumlulukSinavSayisi = 2 WHERE DersYiliID = '5a1e0000-0000-4000-8000-000000000d01';
+
+-- The candidate Zeynep Çelik (10000003032) signs in on /_GNL/_OnKayit/AdayOgrenciGirisEkrani_Selnoro.aspx
+-- with her TC number alone: the page signs in with its fixed candidate password (stored as
+-- Crypto.Encrypt gives it) at the school where she is a user. Her interview (a past slot) was
+-- positive, which /_GNL/_OnKayit/BursVeKayitSonuclari_Selnoro.aspx shows.
+INSERT INTO GNL_Kullanicilar (KisiID, KurumID, KullaniciAdi, Sifre, SifreSurekliGecerli, SifreSonKullanimTarihi, SonLoginTarihi, Aktif) VALUES
+  ('5a1e0000-0000-4000-8015-000000004001', '5a1e0000-0000-4000-8000-0000000000a1', '10000003032', 'C5J144n0qqCIdjCUAELjegyUVi8UVUsUthw71jhSttg=',
+   'qmTPbr5lu1CJS8fe/BIR/A==', 'rlaY4hPZhavURIkJSoGlJqft6BQJgfNtrc6WUCknf3w=', 'gvkvh8tqxzsaV5ouplWDqn9Jp/dMIuc7AuUQXfFezss=', 1);
+INSERT INTO GNL_OkulKullanicilari (OkulKullaniciID, OkulID, KisiID) VALUES
+  ('5a1e0000-0000-4000-8050-000000000401', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8015-000000004001');
+INSERT INTO ONK_Randevular (RandevuID, DersYiliID, AdayOgrenciID, Tarih, isEnabled, GorusmeNotlari, isOlumlu) VALUES
+  ('5a1e0000-0000-4000-8050-000000000402', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8015-000000004001', '2026-04-07 09:00:00', 0, NULL, 1);

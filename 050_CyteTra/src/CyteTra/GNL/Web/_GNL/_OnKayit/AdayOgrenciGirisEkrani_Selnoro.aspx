@@ -10,7 +10,7 @@
         <gnl:bLabel ID="bLabel_Head" runat="server" />
         <asp:Panel ID="Panel_GirisKontrol" runat="server" />
         <telerik:RadTextBox ID="RadTextBox_OTc" runat="server" />
-        <gnl:bButton ID="bButton_OKontrolEt" runat="server" OnClick="bButton_OKontrolEt_Click" />
+        <gnl:bButton ID="bButton_OKontrolEt" runat="server" CheckAuthorization="false" OnClick="bButton_OKontrolEt_Click" />
         <gnl:bLabel ID="bLabel_HataMesaj" runat="server" />
         <asp:Panel ID="Panel_Menuler" runat="server" />
         <asp:LinkButton ID="LinkButton_AdayBilgileriGuncelle" runat="server" OnClick="LinkButton_AdayBilgileriGuncelle_Click" />

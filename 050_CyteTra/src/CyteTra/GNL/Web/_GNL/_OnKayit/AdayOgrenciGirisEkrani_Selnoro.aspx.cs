@@ -433,6 +433,8 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                     Thread.CurrentPrincipal = new SystemUser(this.RadTextBox_OTc.Text, "1EgC+LIfhDjgMBt+5GAFeqQ==", alriniaKodu);
                     HttpContext.Current.Session[SystemUser.SESSIONUSERKEY] = (SystemUser)Thread.CurrentPrincipal;
                     HttpContext.Current.Session.Timeout = 720;
+                    // the session's cultures, which MainPage sets on each page, as Login.aspx stores them
+                    HttpContext.Current.Session["Culture"] = HttpContext.Current.Session["CultureUI"] = Thread.CurrentThread.CurrentUICulture;
                     SystemUser user = (SystemUser)Thread.CurrentPrincipal;
                     string message = "";
 
