@@ -34,6 +34,26 @@ namespace CyteTra.Tests
             Assert.Equal("5325550101", r["VeliGSM"].ToString());
         }
 
+        // KurumBazindaParametreGirisleri_mn's Save: the institution's pre-registration settings as the
+        // page writes them (next year off, SMS on), read back as the page reads them.
+        [Fact]
+        public void PreRegistrationSettingsAreSaved()
+        {
+            var db = new DAL().DALDatabase;
+            const string kaydet = "UPDATE ONK_KurumAyarlari SET isGelecekYil={0} ,isAktifYil=1 ,isPlanla=0 ,isOgrencilerGelecekYilHavuzunaDussun=0 ,isOgrencilerKesinKayittanSonraKaydedilsin=0 ,SinavaGirenOgrencilerBursBasvursun=0 ,OncekiSinavaGirenOgrencilerBursBasvursun=0 ,KayitliOgrenciBursBasvursun=1 ,SMS={1} ,isAyniAndaRandevuAlinmasin=0";
+            try
+            {
+                db.ExecuteDataSet(CommandType.Text, string.Format(kaydet, 0, 1));
+                DataRow r = db.ExecuteDataSet(CommandType.Text, "SELECT * FROM ONK_KurumAyarlari").Tables[0].Rows[0];
+                Assert.False(Convert.ToBoolean(r["isGelecekYil"].ToString()));
+                Assert.True(Convert.ToBoolean(r["SMS"].ToString()));
+            }
+            finally
+            {
+                db.ExecuteDataSet(CommandType.Text, string.Format(kaydet, 1, 0));
+            }
+        }
+
         // AdayOgrenciGirisEkrani_Selnoro and BursVeKayitSonuclari_Selnoro: the candidate signs in with
         // her TC number (the page's own candidate password), and her interview result is positive.
         [Fact]
