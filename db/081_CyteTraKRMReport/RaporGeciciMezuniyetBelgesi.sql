@@ -1,5 +1,6 @@
 -- RaporGeciciMezuniyetBelgesi (081): the temporary graduation certificate of the listed students (with
--- the photograph when asked: no table holds one here, NULL).
+-- the photograph when asked: no table holds one here, NULL), then the school's three tables as
+-- PRC_GNL_Rapor_OkulBilgisi_Find gives them (OKUL, TEL, IDARECI: buildDataset names them by position).
 
 DELIMITER //
 
@@ -10,6 +11,8 @@ BEGIN
     LEFT JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = V.OgrenciSeviyeID
     WHERE V.DersYiliID = DersYiliID AND FN_KRM_XmlIcinde(OgrenciSeviyeIDXML, V.OgrenciSeviyeID)
     ORDER BY V.SinifKodu, CAST(V.Numarasi AS UNSIGNED);
+
+  CALL PRC_GNL_Rapor_OkulBilgisi_Find(DersYiliID);
 END //
 
 DELIMITER ;

@@ -89,10 +89,10 @@
     <gnl:bTextBox ID="TelefonAlanKoduBTextBox" runat="server" />
     <gnl:bLabel ID="TelefonNoBLabel" runat="server" />
     <gnl:bTextBox ID="TelefonNoBTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="TelefonNoRequiredFieldValidator" runat="server" ControlToValidate="TelefonNoBTextBox" />
+    <gnl:bRequiredFieldValidator ID="TelefonNoRequiredFieldValidator" runat="server" ControlToValidate="TelefonNoBTextBox" ValidationGroup="Telefon" />
     <gnl:bCheckBox ID="TelefonIrtibatBCheckBox" runat="server" />
     <gnl:bButton ID="btnTelefonVazgec" runat="server" OnClick="btnTelefonVazgec_Click" />
-    <gnl:bButton ID="btnTelefonKaydet" runat="server" OnClick="btnTelefonKaydet_Click" />
+    <gnl:bButton ID="btnTelefonKaydet" runat="server" OnClick="btnTelefonKaydet_Click" ValidationGroup="Telefon" />
     <div id="TelefonEkleAlani" runat="server"></div>
     <gnl:bButton ID="btnTelefonEkle" runat="server" OnClick="btnTelefonEkle_Click" />
     <div id="kartBaslik" runat="server"></div>
