@@ -935,3 +935,8 @@ UPDATE GNL_Kisiler SET ePosta = 'fatma.celik@example.org' WHERE KisiID = '5a1e00
 
 -- The mobile app's key for Services/MobilBildirimLog.ashx (MobilBildirimLogDAL.ucAnahtari: Authorization: Bearer <key>).
 INSERT INTO GNL_MobilBildirimAyarlar (Anahtar, Aktif) VALUES ('cytetra-mobil-anahtar', 1);
+
+-- The ministry's kinds of institution (AlriniaKurumTuruDAL), the school form's combo: the seeded school and
+-- institution have 0, "not given"; OkulBilgisi_mn saves the chosen one.
+INSERT INTO GNL_AlriniaKurumTurleri (AlriniaKurumTurID, AlriniaKurumTuru) VALUES
+ (0, 'Belirtilmemiş'), (1, 'Resmi'), (2, 'Özel');
