@@ -940,3 +940,8 @@ INSERT INTO GNL_MobilBildirimAyarlar (Anahtar, Aktif) VALUES ('cytetra-mobil-ana
 -- institution have 0, "not given"; OkulBilgisi_mn saves the chosen one.
 INSERT INTO GNL_AlriniaKurumTurleri (AlriniaKurumTurID, AlriniaKurumTuru) VALUES
  (0, 'Belirtilmemiş'), (1, 'Resmi'), (2, 'Özel');
+
+-- A sub-lesson of Matematik (AltDers, the same DersSabitID 201), which the lesson pool's sub-lesson window
+-- (DersHavuzu_mn?UstDersID=<MAT-9>, opened from DersHavuzu_dt's row button) lists to put under MAT-9.
+INSERT INTO GNL_Dersler (DersID, OkulID, DersSabitID, DersAdi, AltDers) VALUES
+ ('5a1e0000-0000-4000-8015-000000006001', '5a1e0000-0000-4000-8000-000000000001', 201, 'Geometri', 1);
