@@ -4,6 +4,7 @@
 -- and whether it is used (ZamanDurumID 1), as the timetable control (ZamanTabloControl) writes them
 -- with its inline SQL. The adapter's two procedures; PRC_GNL_DersSaatleri_Save_Auto, which
 -- Component_DersSaatleri runs as an EXEC statement, is the GNL pages' (given SQL MariaDB can't run).
+-- DersSirasi is SMALLINT: ZamanTabloControl reads it with SqlDataReader.GetInt16.
 
 CREATE TABLE IF NOT EXISTS GNL_DersSaatleri (
   DersSaatID CHAR(36) NOT NULL PRIMARY KEY,
@@ -11,7 +12,7 @@ CREATE TABLE IF NOT EXISTS GNL_DersSaatleri (
   SubeGrupID INT NOT NULL DEFAULT 1,
   BaslangicSaati DATETIME NOT NULL,
   BitisSaati DATETIME NOT NULL,
-  DersSirasi INT NOT NULL,
+  DersSirasi SMALLINT NOT NULL,
   Gun INT NOT NULL,
   ZamanDurumID INT NOT NULL DEFAULT 1
 );

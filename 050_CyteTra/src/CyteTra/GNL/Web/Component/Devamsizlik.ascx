@@ -26,7 +26,10 @@
 <gnl:bTextBox ID="DevamsizlikBaslangic4BTextBox" runat="server" />
 <gnl:bTextBox ID="DevamsizlikBitis4BTextBox" runat="server" />
 <gnl:bLabel ID="DevamsizlikParamLegendLabel" runat="server" />
-<gnl:bRadioButtonList ID="DevamsizlikSabahOgleAyriBRBL" runat="server" />
+<gnl:bRadioButtonList ID="DevamsizlikSabahOgleAyriBRBL" runat="server">
+    <asp:ListItem Value="1" Text="Component_Devamsizlik_SabahOgleAyri" />
+    <asp:ListItem Value="0" Text="Component_Devamsizlik_TamGun" />
+</gnl:bRadioButtonList>
 <asp:Label ID="OgleArasiSaatiLabel" runat="server" />
 <asp:TextBox ID="OgleArasiSaatiTextBox" runat="server" />
 <asp:HiddenField ID="DevamsizlikID1HiddenField" runat="server" />
