@@ -429,7 +429,8 @@ BEGIN
          ONY.OgrenciIsleriGorevliID, ONY.TemsilciID, ONY.TemsilciNotu, ONY.OnayYapilacakMi, ONY.OnayTarihi,
          ONY.KesinKayitYapildiMi, ONY.KesinKayitTarihi, ONY.EkOkulTercihID, ONY.IptalMi, ONY.IptalAciklamasi,
          ONY.IptalGittigiOkul, ONY.HazirlikOkuduMu, ONY.HazirlikSinavAtladiMi, ONY.HazirlikAtlamaSinavKazandiMi,
-         ONY.RehberRandevuTarihiSaati, ONY.SinavSonucID, ONY.KazanmaTurID, ONY.IngilizceYazKursunaGirmeliMi, ONY.EkAciklama
+         ONY.RehberRandevuTarihiSaati, ONY.SinavSonucID, ONY.KazanmaTurID, ONY.IngilizceYazKursunaGirmeliMi, ONY.EkAciklama,
+         ONY.AdayKayitGorusmeTipiID, ONY.OgrenciGorusmeTipiBireysel, ONY.OgrenciGorusmeTipiGrup, ONY.KararTurID, ONY.OkulSiralamasi, ONY.KayitTurID, ONY.BursKazandigiOkul, ONY.KesinKayitEdildigiOkul, ONY.KayitYaptirdiMi, ONY.HazirlikAtlamaSinavinaGirecekMi, ONY.HazirlikAtlamaSinavDonemi, ONY.HazirlikAtlamaSinavSonucu, ONY.DBSSinav1Tarihi, ONY.DBSSinav1Donemi, ONY.DBSSinav1Sonucu, ONY.DBSSinav2Tarihi, ONY.DBSSinav2Donemi, ONY.DBSSinav2Sonucu, ONY.DBSSinav3Tarihi, ONY.DBSSinav3Donemi, ONY.DBSSinav3Sonucu
     FROM GNL_AdayOgrenciler AO
     INNER JOIN GNL_Kisiler K ON K.KisiID = AO.AdayOgrenciID
     LEFT JOIN GNL_Seviyeler SV ON SV.SeviyeID = AO.SeviyeID

@@ -2,7 +2,11 @@
 -- (GNL_AdayOgrenciler, AdayOgrenciDAL): exam scores, scholarship conditions and requests, the school
 -- preference (OkulTercihID, EkOkulTercihID: an OkulID, as the page's school lists and CurrentUser.OkulID
 -- give it), the counsellor's and representative's notes, the final enrolment, the cancellation
--- and the exam result (SinavSonucID, KazanmaTurID). Every procedure the DAL names.
+-- and the exam result (SinavSonucID, KazanmaTurID); what the approval page (GNL_AdayOgrenciOnaylama_mn)
+-- reads and sends besides: the interview (AdayKayitGorusmeTipiID 0 individual with the counsellor
+-- OgrenciGorusmeTipiBireysel, 1 in the group OgrenciGorusmeTipiGrup), the decision (KararTurID), the
+-- school ranking, registration type and schools (an OkulID), whether the candidate registered, the
+-- preparation-class exam and the three placement exams (DBSSinav1-3). Every procedure the DAL names.
 
 CREATE TABLE IF NOT EXISTS GNL_AdayOgrenciOnaylari (
   AdayOgrenciOnayID CHAR(36) NOT NULL PRIMARY KEY,
@@ -45,7 +49,28 @@ CREATE TABLE IF NOT EXISTS GNL_AdayOgrenciOnaylari (
   KazanmaTurID VARCHAR(50) NULL,
   SinavID CHAR(36) NULL,
   IngilizceYazKursunaGirmeliMi TINYINT(1) NULL,
-  EkAciklama VARCHAR(2000) NULL
+  EkAciklama VARCHAR(2000) NULL,
+  AdayKayitGorusmeTipiID INT NULL,
+  OgrenciGorusmeTipiBireysel CHAR(36) NULL,
+  OgrenciGorusmeTipiGrup CHAR(36) NULL,
+  KararTurID INT NULL,
+  OkulSiralamasi INT NULL,
+  KayitTurID INT NULL,
+  BursKazandigiOkul CHAR(36) NULL,
+  KesinKayitEdildigiOkul CHAR(36) NULL,
+  KayitYaptirdiMi TINYINT(1) NULL,
+  HazirlikAtlamaSinavinaGirecekMi TINYINT(1) NULL,
+  HazirlikAtlamaSinavDonemi INT NULL,
+  HazirlikAtlamaSinavSonucu INT NULL,
+  DBSSinav1Tarihi DATETIME NULL,
+  DBSSinav1Donemi INT NULL,
+  DBSSinav1Sonucu INT NULL,
+  DBSSinav2Tarihi DATETIME NULL,
+  DBSSinav2Donemi INT NULL,
+  DBSSinav2Sonucu INT NULL,
+  DBSSinav3Tarihi DATETIME NULL,
+  DBSSinav3Donemi INT NULL,
+  DBSSinav3Sonucu INT NULL
 );
 
 DELIMITER //
@@ -59,7 +84,7 @@ END //
 
 -- SaveXML: <...><GNLOnaylananOgrenciler AdayOgrenciOnayID=".." AdayOgrenciID=".." .../>...; a row
 -- with no AdayOgrenciOnayID gets one (one approval per candidate); an empty attribute is NULL; the
--- page sends the scholarship flags as True/False.
+-- page sends the scholarship flags and KayitYaptirdiMi as True/False.
 CREATE PROCEDURE PRC_GNL_AdayOgrenciOnaylari_SaveXML(IN OnaylananOgrencilerXML LONGTEXT)
 BEGIN
   DECLARE i INT DEFAULT 1;
@@ -75,9 +100,12 @@ BEGIN
       SELECT A.AdayOgrenciOnayID INTO id FROM GNL_AdayOgrenciOnaylari A WHERE A.AdayOgrenciID = aday LIMIT 1;
     END IF;
     IF id IS NULL THEN SET id = UUID(); END IF;
-    INSERT INTO GNL_AdayOgrenciOnaylari (AdayOgrenciOnayID, AdayOgrenciID, SBS8Puani, OYPPuani, TMNetPuani, FMNetPuani, YuzdelikDilimi, GenelBursSartUygunMu, FenBursSartUygunMu, AnadoluBursSartUygunMu, SosyalBursSartUygunMu, GenelBursTalebi, FenBursTalebi, AnadoluBursTalebi, SosyalBursTalebi, OkulTercihID, RehberOgretmenGorusu, RehberOgretmenGorusTipi, RehberOgretmenID, OgrenciIsleriGorevliID, TemsilciID, TemsilciNotu, OnayYapilacakMi, OnayTarihi, KesinKayitYapildiMi, EkOkulTercihID, IptalMi, IptalAciklamasi, IptalGittigiOkul, HazirlikOkuduMu, RehberRandevuTarihiSaati, KazanmaTurID)
-      VALUES (id, aday, NULLIF(ExtractValue(X, CONCAT(p, '/@SBS8Puani')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@OYPPuani')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@TMNetPuani')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@FMNetPuani')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@YuzdelikDilimi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@GenelBursSartUygunMu')), '') IN ('1', 'true'), NULLIF(ExtractValue(X, CONCAT(p, '/@FenBursSartUygunMu')), '') IN ('1', 'true'), NULLIF(ExtractValue(X, CONCAT(p, '/@AnadoluBursSartUygunMu')), '') IN ('1', 'true'), NULLIF(ExtractValue(X, CONCAT(p, '/@SosyalBursSartUygunMu')), '') IN ('1', 'true'), NULLIF(ExtractValue(X, CONCAT(p, '/@GenelBursTalebi')), '') IN ('1', 'true'), NULLIF(ExtractValue(X, CONCAT(p, '/@FenBursTalebi')), '') IN ('1', 'true'), NULLIF(ExtractValue(X, CONCAT(p, '/@AnadoluBursTalebi')), '') IN ('1', 'true'), NULLIF(ExtractValue(X, CONCAT(p, '/@SosyalBursTalebi')), '') IN ('1', 'true'), NULLIF(ExtractValue(X, CONCAT(p, '/@OkulTercihID')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@RehberOgretmenGorusu')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@RehberOgretmenGorusTipi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@RehberOgretmenID')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@OgrenciIsleriGorevliID')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@TemsilciID')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@TemsilciNotu')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@OnayYapilacakMi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@OnayTarihi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@KesinKayitYapildiMi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@EkOkulTercihID')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@IptalMi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@IptalAciklamasi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@IptalGittigiOkul')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@HazirlikOkuduMu')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@RehberRandevuTarihiSaati')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@KazanmaTurID')), ''))
-      ON DUPLICATE KEY UPDATE SBS8Puani = VALUES(SBS8Puani), OYPPuani = VALUES(OYPPuani), TMNetPuani = VALUES(TMNetPuani), FMNetPuani = VALUES(FMNetPuani), YuzdelikDilimi = VALUES(YuzdelikDilimi), GenelBursSartUygunMu = VALUES(GenelBursSartUygunMu), FenBursSartUygunMu = VALUES(FenBursSartUygunMu), AnadoluBursSartUygunMu = VALUES(AnadoluBursSartUygunMu), SosyalBursSartUygunMu = VALUES(SosyalBursSartUygunMu), GenelBursTalebi = VALUES(GenelBursTalebi), FenBursTalebi = VALUES(FenBursTalebi), AnadoluBursTalebi = VALUES(AnadoluBursTalebi), SosyalBursTalebi = VALUES(SosyalBursTalebi), OkulTercihID = VALUES(OkulTercihID), RehberOgretmenGorusu = VALUES(RehberOgretmenGorusu), RehberOgretmenGorusTipi = VALUES(RehberOgretmenGorusTipi), RehberOgretmenID = VALUES(RehberOgretmenID), OgrenciIsleriGorevliID = VALUES(OgrenciIsleriGorevliID), TemsilciID = VALUES(TemsilciID), TemsilciNotu = VALUES(TemsilciNotu), OnayYapilacakMi = VALUES(OnayYapilacakMi), OnayTarihi = VALUES(OnayTarihi), KesinKayitYapildiMi = VALUES(KesinKayitYapildiMi), EkOkulTercihID = VALUES(EkOkulTercihID), IptalMi = VALUES(IptalMi), IptalAciklamasi = VALUES(IptalAciklamasi), IptalGittigiOkul = VALUES(IptalGittigiOkul), HazirlikOkuduMu = VALUES(HazirlikOkuduMu), RehberRandevuTarihiSaati = VALUES(RehberRandevuTarihiSaati), KazanmaTurID = VALUES(KazanmaTurID);
+    INSERT INTO GNL_AdayOgrenciOnaylari (AdayOgrenciOnayID, AdayOgrenciID, SBS8Puani, OYPPuani, TMNetPuani, FMNetPuani, YuzdelikDilimi, GenelBursSartUygunMu, FenBursSartUygunMu, AnadoluBursSartUygunMu, SosyalBursSartUygunMu, GenelBursTalebi, FenBursTalebi, AnadoluBursTalebi, SosyalBursTalebi, OkulTercihID, RehberOgretmenGorusu, RehberOgretmenGorusTipi, RehberOgretmenID, OgrenciIsleriGorevliID, TemsilciID, TemsilciNotu, OnayYapilacakMi, OnayTarihi, KesinKayitYapildiMi, EkOkulTercihID, IptalMi, IptalAciklamasi, IptalGittigiOkul, HazirlikOkuduMu, RehberRandevuTarihiSaati, KazanmaTurID,
+        AdayKayitGorusmeTipiID, OgrenciGorusmeTipiBireysel, OgrenciGorusmeTipiGrup, KararTurID, OkulSiralamasi, KayitTurID, BursKazandigiOkul, KesinKayitEdildigiOkul, KayitYaptirdiMi, HazirlikAtlamaSinavinaGirecekMi, HazirlikAtlamaSinavDonemi, HazirlikAtlamaSinavSonucu, DBSSinav1Tarihi, DBSSinav1Donemi, DBSSinav1Sonucu, DBSSinav2Tarihi, DBSSinav2Donemi, DBSSinav2Sonucu, DBSSinav3Tarihi, DBSSinav3Donemi, DBSSinav3Sonucu)
+      VALUES (id, aday, NULLIF(ExtractValue(X, CONCAT(p, '/@SBS8Puani')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@OYPPuani')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@TMNetPuani')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@FMNetPuani')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@YuzdelikDilimi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@GenelBursSartUygunMu')), '') IN ('1', 'true'), NULLIF(ExtractValue(X, CONCAT(p, '/@FenBursSartUygunMu')), '') IN ('1', 'true'), NULLIF(ExtractValue(X, CONCAT(p, '/@AnadoluBursSartUygunMu')), '') IN ('1', 'true'), NULLIF(ExtractValue(X, CONCAT(p, '/@SosyalBursSartUygunMu')), '') IN ('1', 'true'), NULLIF(ExtractValue(X, CONCAT(p, '/@GenelBursTalebi')), '') IN ('1', 'true'), NULLIF(ExtractValue(X, CONCAT(p, '/@FenBursTalebi')), '') IN ('1', 'true'), NULLIF(ExtractValue(X, CONCAT(p, '/@AnadoluBursTalebi')), '') IN ('1', 'true'), NULLIF(ExtractValue(X, CONCAT(p, '/@SosyalBursTalebi')), '') IN ('1', 'true'), NULLIF(ExtractValue(X, CONCAT(p, '/@OkulTercihID')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@RehberOgretmenGorusu')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@RehberOgretmenGorusTipi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@RehberOgretmenID')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@OgrenciIsleriGorevliID')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@TemsilciID')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@TemsilciNotu')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@OnayYapilacakMi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@OnayTarihi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@KesinKayitYapildiMi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@EkOkulTercihID')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@IptalMi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@IptalAciklamasi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@IptalGittigiOkul')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@HazirlikOkuduMu')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@RehberRandevuTarihiSaati')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@KazanmaTurID')), ''),
+        NULLIF(ExtractValue(X, CONCAT(p, '/@AdayKayitGorusmeTipiID')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@OgrenciGorusmeTipiBireysel')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@OgrenciGorusmeTipiGrup')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@KararTurID')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@OkulSiralamasi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@KayitTurID')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@BursKazandigiOkul')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@KesinKayitEdildigiOkul')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@KayitYaptirdiMi')), '') IN ('1', 'true'), NULLIF(ExtractValue(X, CONCAT(p, '/@HazirlikAtlamaSinavinaGirecekMi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@HazirlikAtlamaSinavDonemi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@HazirlikAtlamaSinavSonucu')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@DBSSinav1Tarihi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@DBSSinav1Donemi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@DBSSinav1Sonucu')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@DBSSinav2Tarihi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@DBSSinav2Donemi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@DBSSinav2Sonucu')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@DBSSinav3Tarihi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@DBSSinav3Donemi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@DBSSinav3Sonucu')), ''))
+      ON DUPLICATE KEY UPDATE SBS8Puani = VALUES(SBS8Puani), OYPPuani = VALUES(OYPPuani), TMNetPuani = VALUES(TMNetPuani), FMNetPuani = VALUES(FMNetPuani), YuzdelikDilimi = VALUES(YuzdelikDilimi), GenelBursSartUygunMu = VALUES(GenelBursSartUygunMu), FenBursSartUygunMu = VALUES(FenBursSartUygunMu), AnadoluBursSartUygunMu = VALUES(AnadoluBursSartUygunMu), SosyalBursSartUygunMu = VALUES(SosyalBursSartUygunMu), GenelBursTalebi = VALUES(GenelBursTalebi), FenBursTalebi = VALUES(FenBursTalebi), AnadoluBursTalebi = VALUES(AnadoluBursTalebi), SosyalBursTalebi = VALUES(SosyalBursTalebi), OkulTercihID = VALUES(OkulTercihID), RehberOgretmenGorusu = VALUES(RehberOgretmenGorusu), RehberOgretmenGorusTipi = VALUES(RehberOgretmenGorusTipi), RehberOgretmenID = VALUES(RehberOgretmenID), OgrenciIsleriGorevliID = VALUES(OgrenciIsleriGorevliID), TemsilciID = VALUES(TemsilciID), TemsilciNotu = VALUES(TemsilciNotu), OnayYapilacakMi = VALUES(OnayYapilacakMi), OnayTarihi = VALUES(OnayTarihi), KesinKayitYapildiMi = VALUES(KesinKayitYapildiMi), EkOkulTercihID = VALUES(EkOkulTercihID), IptalMi = VALUES(IptalMi), IptalAciklamasi = VALUES(IptalAciklamasi), IptalGittigiOkul = VALUES(IptalGittigiOkul), HazirlikOkuduMu = VALUES(HazirlikOkuduMu), RehberRandevuTarihiSaati = VALUES(RehberRandevuTarihiSaati), KazanmaTurID = VALUES(KazanmaTurID),
+        AdayKayitGorusmeTipiID = VALUES(AdayKayitGorusmeTipiID), OgrenciGorusmeTipiBireysel = VALUES(OgrenciGorusmeTipiBireysel), OgrenciGorusmeTipiGrup = VALUES(OgrenciGorusmeTipiGrup), KararTurID = VALUES(KararTurID), OkulSiralamasi = VALUES(OkulSiralamasi), KayitTurID = VALUES(KayitTurID), BursKazandigiOkul = VALUES(BursKazandigiOkul), KesinKayitEdildigiOkul = VALUES(KesinKayitEdildigiOkul), KayitYaptirdiMi = VALUES(KayitYaptirdiMi), HazirlikAtlamaSinavinaGirecekMi = VALUES(HazirlikAtlamaSinavinaGirecekMi), HazirlikAtlamaSinavDonemi = VALUES(HazirlikAtlamaSinavDonemi), HazirlikAtlamaSinavSonucu = VALUES(HazirlikAtlamaSinavSonucu), DBSSinav1Tarihi = VALUES(DBSSinav1Tarihi), DBSSinav1Donemi = VALUES(DBSSinav1Donemi), DBSSinav1Sonucu = VALUES(DBSSinav1Sonucu), DBSSinav2Tarihi = VALUES(DBSSinav2Tarihi), DBSSinav2Donemi = VALUES(DBSSinav2Donemi), DBSSinav2Sonucu = VALUES(DBSSinav2Sonucu), DBSSinav3Tarihi = VALUES(DBSSinav3Tarihi), DBSSinav3Donemi = VALUES(DBSSinav3Donemi), DBSSinav3Sonucu = VALUES(DBSSinav3Sonucu);
     SET i = i + 1;
   END WHILE;
 END //
