@@ -558,10 +558,6 @@ INSERT INTO GNL_AdayKayitGruplari (AdayKayitGrupID, AdayKayitGrupAdi, OkulID, Eg
 INSERT INTO GNL_AdayKayitGrupUyeleri (AdayKayitGrupUyeID, OgretmenID, AdayKayitGrupID, TemsilciMi) VALUES
  ('5a1e0000-0000-4000-8015-000200000062', '5a1e0000-0000-4000-8000-000000000102', '5a1e0000-0000-4000-8015-000200000061', 1),
  ('5a1e0000-0000-4000-8015-000200000063', '5a1e0000-0000-4000-8000-000000000541', '5a1e0000-0000-4000-8015-000200000061', 0);
--- The two candidates in the group, whom its representative lists on the approval page (GNL_AdayOgrenciOnaylama_mn).
-INSERT INTO GNL_AdayKayitGrupOgrencileri (AdayKayitGrupOgrenciID, AdayOgrenciID, AdayKayitGrupID) VALUES
- ('5a1e0000-0000-4000-8015-000200000601', '5a1e0000-0000-4000-8015-000000004001', '5a1e0000-0000-4000-8015-000200000061'),
- ('5a1e0000-0000-4000-8015-000200000602', '5a1e0000-0000-4000-8015-000000004002', '5a1e0000-0000-4000-8015-000200000061');
 -- The school's candidate-registration setting for 9th grade (the approval page reads the counsellor's
 -- approval and level-test ranges from it; without a row it asks for the classes to be opened).
 INSERT INTO GNL_AdayKayitAyarlari (AdayKayitAyarID, OkulID, SeviyeID, KontenjanSayisi, RehberOnaySeviyeBas, RehberOnaySeviyeBit,

@@ -144,13 +144,15 @@ namespace CyteTra.Tests
             }
         }
 
-        // GNL_AdayOgrenciOnaylama_mn, the group's representative: Kaydet sends each candidate's row and
-        // the list reads the approval fields back.
+        // GNL_AdayOgrenciOnaylama_mn, the group's representative, with a candidate put in the group:
+        // Kaydet sends each candidate's row and the list reads the approval fields back.
         [Fact]
         public void CandidateApprovalStoresTheInterviewExamsAndRegistration()
         {
             const string aday = "5a1e0000-0000-4000-8015-000000004001";
             const string grup = "5a1e0000-0000-4000-8015-000200000061";
+            const string uye = "5a1e0000-0000-4000-8015-000200000601";
+            Execute("INSERT INTO GNL_AdayKayitGrupOgrencileri (AdayKayitGrupOgrenciID, AdayOgrenciID, AdayKayitGrupID) VALUES ('" + uye + "', '" + aday + "', '" + grup + "')");
             try
             {
                 new AdayOgrenciOnaylariDAL().SaveXML("<ROOT><GNLOnaylananOgrenciler AdayOgrenciOnayID=\"" + Guid.NewGuid() + "\" AdayOgrenciID=\"" + aday
@@ -170,6 +172,7 @@ namespace CyteTra.Tests
             finally
             {
                 Execute("DELETE FROM GNL_AdayOgrenciOnaylari WHERE AdayOgrenciID = '" + aday + "'");
+                Execute("DELETE FROM GNL_AdayKayitGrupOgrencileri WHERE AdayKayitGrupOgrenciID = '" + uye + "'");
             }
         }
 
