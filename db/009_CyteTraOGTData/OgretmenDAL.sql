@@ -489,11 +489,12 @@ BEGIN
     ORDER BY SO.OgretmenTurID, D.DersAdi, K.Adi, K.Soyadi;
 END //
 
--- find_BySinifID: the teachers of the class (each once), with their roles' rows' lesson names.
+-- find_BySinifID: the teachers of the class (each once), with their roles' rows' lesson names and
+-- e-mail addresses (OgrenciOgretmenBilgisi_mn links them).
 CREATE PROCEDURE PRC_OGR_OgrenciOgretmenleri_Find_bySinifID(IN SinifID CHAR(36))
 BEGIN
   SELECT SO.SinifOgretmenID, SO.OgretmenID, K.KisiID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
-         SO.OgretmenTurID, SO.DersHavuzuID, D.DersAdi
+         SO.OgretmenTurID, SO.DersHavuzuID, D.DersAdi, K.ePosta
     FROM GNL_SinifOgretmenleri SO
     INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
     LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SO.DersHavuzuID

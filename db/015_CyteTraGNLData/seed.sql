@@ -268,6 +268,10 @@ INSERT INTO ATF_GelisimRaporlari (GelisimRaporuID, OgrenciSeviyeID, OkulOgretmen
   KisiselGucluYonler, KisiselZayifYonler, PDROkulOgretmenID, RehberlikDegerlendirmesi, Tarih) VALUES
   ('5a1e0000-0000-4000-8015-0000000b0501', '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8000-000000000551', 1,
    'Matematik', 'Fizik', 'Liderlik', 'Dikkat', NULL, 'Sayısal alana uygun.', '2026-01-10 00:00:00');
+-- Deneme Öğretmen is 9-A's guidance teacher too (OgretmenTurleri.RehberOgretmen 3): the development
+-- report (_ATF/GelisimRaporu) lists a teacher's classes as class and guidance teacher together.
+INSERT INTO GNL_SinifOgretmenleri (SinifOgretmenID, SinifID, OgretmenID, OgretmenTurID) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0511', '5a1e0000-0000-4000-8000-000000000601', '5a1e0000-0000-4000-8000-000000000102', 3);
 INSERT INTO GNL_AkademikTakipFormTanimlari (AkademikTakipFormID, OkulID, DersYiliID, DonemID, Tarih, Aciklama, IsVeliGorsun, IsOgrenciGorsun) VALUES
   ('5a1e0000-0000-4000-8015-0000000b0601', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', 1,
    '2025-11-21 00:00:00', 'Kasım Takip Formu', 1, 0);

@@ -42,10 +42,16 @@ INSERT INTO GNL_Siniflar (SinifID, DersYiliID, SeviyeID, SinifKodu, SinifAdi, Sa
 INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo) VALUES
   ('5a1e0000-0000-4000-8050-000000000231', 1, 'Mert', 'Arslan', 10000050196);
 INSERT INTO GNL_Ogrenciler (OgrenciID) VALUES ('5a1e0000-0000-4000-8050-000000000231');
-INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Numarasi, KayitTarihi, OgretimSuresi, isAktif) VALUES
-  ('5a1e0000-0000-4000-8050-000000000232', '5a1e0000-0000-4000-8050-000000000231', '5a1e0000-0000-4000-8050-000000000201', '1', '2025-09-08', 1, 1);
-INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID) VALUES
-  ('5a1e0000-0000-4000-8050-000000000233', '5a1e0000-0000-4000-8050-000000000231', '5a1e0000-0000-4000-8050-000000000221', 1);
+-- The pupil's school record and place in the year carry a new pupil's values (no language, scores or
+-- scholarship, enrolled at the level), as the shared students' do: the pupil's pages (the observation
+-- form) read them through OgrenciOkulBilgileriDAL/OgrenciSeviyeDAL.convertToEntity, which unbox them.
+INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Numarasi, KayitTarihi, OgretimSuresi, YabanciDilID, isAktif) VALUES
+  ('5a1e0000-0000-4000-8050-000000000232', '5a1e0000-0000-4000-8050-000000000231', '5a1e0000-0000-4000-8050-000000000201', '1', '2025-09-08', 1, 0, 1);
+INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID, DavranisPuani, YapilanSosyalEtkinlikSaati,
+  SosyalEtkinlikTamamlandi, KayitYenileme, YetistirmeKursu, Gunduzlu, Parali, Yemekli, Burslu, BursAldigiKurumAdi, BursOrani, KimlikParasi,
+  SeviyedeOkulaKayitli, OkuduguKitapSayisi, BursDurumId, Tesvikli, TesvikMiktari) VALUES
+  ('5a1e0000-0000-4000-8050-000000000233', '5a1e0000-0000-4000-8050-000000000231', '5a1e0000-0000-4000-8050-000000000221', 1, 0, 0,
+   0, 0, 0, 0, 0, 0, 0, '', 0, 0, 1, 0, 0, 0, 0);
 
 -- One exit card of the seeded year for levels 11 and 12 (9-A, 9-B, 10-A), which _RUB/CikisKartlari
 -- lists and common_degerlendirme_raporlari offers (CikisKartlari.sql).

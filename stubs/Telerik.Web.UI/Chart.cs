@@ -197,9 +197,12 @@ namespace Telerik.Web.UI
         public void RemoveAllSeries() { Series.Clear(); }
         public void Clear() { Series.Clear(); PlotArea.XAxis.Clear(); }
 
+        private bool bound;
+
         /// <summary>Each series takes its values from its DataYColumn, or (no series given) one series per numeric column.</summary>
         public override void DataBind()
         {
+            bound = true;
             base.DataBind();
             IEnumerable data = DataHelper.Resolve(DataSource, null);
             if (data == null) return;
@@ -225,6 +228,13 @@ namespace Telerik.Web.UI
                 PlotArea.XAxis.Clear();
                 foreach (object row in rows) PlotArea.XAxis.AddItem(DataHelper.EvalString(row, PlotArea.XAxis.DataLabelsColumn));
             }
+        }
+
+        /// <summary>A DataSource that the code set and didn't bind is bound before the chart renders.</summary>
+        protected override void OnPreRender(EventArgs e)
+        {
+            if (!bound && DataSource != null) DataBind();
+            base.OnPreRender(e);
         }
 
         protected override void RenderContents(HtmlTextWriter writer)

@@ -9,7 +9,15 @@
     <asp:HiddenField ID="hiddenField_GozlemTarihID" runat="server" />
     <gnl:bDateTimePicker ID="bDateTimePicker_Tarih" runat="server" />
     <gnl:bActionBar ID="BActionBar_GozlemTarihiKaydet" runat="server" />
-    <gnl:bGrid ID="BGrid_GozlemTarihi" runat="server" OnNeedDataSource="BGrid_GozlemTarihi_NeedDataSource" />
+    <gnl:bGrid ID="BGrid_GozlemTarihi" runat="server" AutoGenerateColumns="false" OnNeedDataSource="BGrid_GozlemTarihi_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <rad:GridClientSelectColumn UniqueName="ClientSelectColumn" />
+                <rad:GridBoundColumn UniqueName="GozlemTarihID" DataField="GozlemTarihID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Tarih" DataField="Tarih" DataFormatString="{0:dd.MM.yyyy}" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bActionBar ID="BActionBar_Geri" runat="server" />
     <gnl:bTabStript ID="BTabStript" runat="server" AutoPostBack="true" OnTabClick="BTabStript_TabClick">
         <Tabs>
