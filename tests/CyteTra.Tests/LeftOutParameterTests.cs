@@ -32,7 +32,7 @@ namespace CyteTra.Tests
         public void TeacherAssignmentsOfEveryRoleWhenTheRoleIsLeftOut()
         {
             SinifOgretmenDAL dal = new SinifOgretmenDAL();
-            Assert.Equal(new[] { "9-A/1", "9-A/4", "9-B/4", "10-A/4" }, Atamalar(dal.find_byOgretmenIDTurID(MatematikOgretmeni, -1)));
+            Assert.Equal(new[] { "9-A/1", "9-A/3", "9-A/4", "9-B/4", "10-A/4" }, Atamalar(dal.find_byOgretmenIDTurID(MatematikOgretmeni, -1)));
             Assert.Equal(new[] { "9-A/1" }, Atamalar(dal.find_byOgretmenIDTurID(MatematikOgretmeni, (int)OgretmenTurleri.SinifOgretmeni)));
         }
     }
