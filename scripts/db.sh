@@ -34,9 +34,10 @@ if ! client -e 'SELECT 1' >/dev/null 2>&1; then
 fi
 
 if [ "${NEW:-0}" = 1 ] || ! client -e 'USE CyteTra' >/dev/null 2>&1 || [ "${1:-}" = "--reload" ]; then
+  # mysql.proc: the SQL Server stand-in reads a procedure's body for INSERT INTO #t EXEC proc.
   client -e "DROP DATABASE IF EXISTS CyteTra; CREATE DATABASE CyteTra;
     CREATE USER IF NOT EXISTS 'cytetra'@'127.0.0.1' IDENTIFIED BY 'cytetra';
-    GRANT ALL ON CyteTra.* TO 'cytetra'@'127.0.0.1';"
+    GRANT ALL ON CyteTra.* TO 'cytetra'@'127.0.0.1'; GRANT SELECT ON mysql.proc TO 'cytetra'@'127.0.0.1';"
   # Tables and procedures first: the files that stand at db/ (all but the seed files), then
   # each part's files db/<part folder>/*.sql (one per DAL class, all but seed.sql); then the
   # seed rows: db/*seed*.sql, then db/<part folder>/seed.sql. Each group in name order.

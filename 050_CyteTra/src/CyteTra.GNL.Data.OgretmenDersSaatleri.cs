@@ -15,7 +15,16 @@ namespace CyteTra.GNL.Data
     {
         public class OgretmenDersSaatleriDataTable : DataTable
         {
-            public OgretmenDersSaatleriDataTable() : base("OgretmenDersSaatleri") { }
+            /// <summary>The columns stand before a row is loaded, so a day without lessons filters as an empty table.</summary>
+            public OgretmenDersSaatleriDataTable() : base("OgretmenDersSaatleri")
+            {
+                Columns.Add("DersID", typeof(Guid));
+                Columns.Add("DersSirasi", typeof(int));
+                Columns.Add("HaftaGunu", typeof(int));
+                Columns.Add("BaslangicSaati", typeof(DateTime));
+                Columns.Add("BitisSaati", typeof(DateTime));
+                Columns.Add("Aciklama", typeof(string));
+            }
 
             public DataColumn DersIDColumn
             {

@@ -4,8 +4,8 @@
 // statement (BEGIN NOT ATOMIC ... END) with its DECLAREs at its head; local variables are named `@x`
 // (a quoted identifier, so MySqlConnector doesn't take them for command parameters); #temp tables and
 // table variables become TEMPORARY tables; a self-reading CTE is WITH RECURSIVE; EXEC, MERGE,
-// SCOPE_IDENTITY()/@@IDENTITY and @@ROWCOUNT become MariaDB's forms; and the result columns that SQL
-// Server gives as int (COUNT) are recorded.
+// SCOPE_IDENTITY()/@@IDENTITY and @@ROWCOUNT become MariaDB's forms; INSERT INTO #t EXEC proc runs the
+// procedure's SELECT into #t; and the result columns that SQL Server gives as int (COUNT) are recorded.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -193,7 +193,29 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             var procedure = node.ExecuteSpecification.ExecutableEntity as ExecutableProcedureReference;
             SchemaObjectName name = procedure?.ProcedureReference?.ProcedureReference?.Name;
             if (name == null || name.BaseIdentifier.Value.StartsWith("sp_xml_", StringComparison.OrdinalIgnoreCase) || name.BaseIdentifier.Value.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) || node.ExecuteSpecification.Variable != null) return;
-            Replace(node, () => "CALL " + TSqlTranslator.ProcedureName(Text(name)) + "(" + string.Join(", ", procedure.Parameters.Select(p => p.ParameterValue is IdentifierLiteral word ? "'" + word.Value + "'" : Text(p.ParameterValue))) + ")");
+            Replace(node, () => "CALL " + TSqlTranslator.ProcedureName(Text(name)) + "(" + string.Join(", ", procedure.Parameters.Select(Argument)) + ")");
+        }
+
+        private string Argument(ExecuteParameter p) => p.ParameterValue is IdentifierLiteral word ? "'" + word.Value + "'" : Text(p.ParameterValue);
+
+        /// <summary>
+        /// INSERT INTO #t EXEC proc a, b: MariaDB can't insert a procedure's result set, so the procedure's body (one
+        /// SELECT, as db/ writes the procedures that are called so) runs as INSERT INTO #t SELECT ..., in a block whose
+        /// locals are named and typed as the procedure's parameters and hold a, b (body and parameters read from
+        /// information_schema as the text runs).
+        /// </summary>
+        public override void ExplicitVisit(InsertStatement node)
+        {
+            base.ExplicitVisit(node);
+            var procedure = (node.InsertSpecification.InsertSource as ExecuteInsertSource)?.Execute.ExecutableEntity as ExecutableProcedureReference;
+            SchemaObjectName name = procedure?.ProcedureReference?.ProcedureReference?.Name;
+            if (name == null) return;
+            Replace(node, () => "BEGIN NOT ATOMIC DECLARE s LONGTEXT; SELECT CONCAT('BEGIN NOT ATOMIC ', GROUP_CONCAT(CONCAT('DECLARE ', P.PARAMETER_NAME, ' ', "
+                + "P.DTD_IDENTIFIER, ' DEFAULT ', ELT(P.ORDINAL_POSITION, " + string.Join(", ", procedure.Parameters.Select(p => "QUOTE(" + Argument(p) + ")"))
+                + "), '; ') ORDER BY P.ORDINAL_POSITION SEPARATOR ''), REGEXP_REPLACE(R.ROUTINE_DEFINITION, '^BEGIN[[:space:]]+SELECT', 'BEGIN INSERT INTO "
+                + Text(node.InsertSpecification.Target) + " SELECT'), '; END') INTO s FROM information_schema.ROUTINES R JOIN information_schema.PARAMETERS P "
+                + "ON P.SPECIFIC_SCHEMA = R.ROUTINE_SCHEMA AND P.SPECIFIC_NAME = R.ROUTINE_NAME WHERE R.ROUTINE_SCHEMA = DATABASE() AND R.ROUTINE_NAME = '"
+                + TSqlTranslator.ProcedureName(Text(name)) + "'; EXECUTE IMMEDIATE s; END");
         }
 
         /// <summary>
