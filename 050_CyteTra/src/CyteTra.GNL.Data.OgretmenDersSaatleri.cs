@@ -18,7 +18,7 @@ namespace CyteTra.GNL.Data
             /// <summary>The columns stand before a row is loaded, so a day without lessons filters as an empty table.</summary>
             public OgretmenDersSaatleriDataTable() : base("OgretmenDersSaatleri")
             {
-                Columns.Add("DersID", typeof(Guid));
+                Columns.Add("DersID", typeof(string));
                 Columns.Add("DersSirasi", typeof(int));
                 Columns.Add("HaftaGunu", typeof(int));
                 Columns.Add("BaslangicSaati", typeof(DateTime));

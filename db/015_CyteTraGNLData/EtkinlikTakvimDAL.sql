@@ -1,12 +1,15 @@
 -- EtkinlikTakvimDAL: the weekly calendar (HaftalikProgram) and the personal agenda (KisiselAjanda).
 -- GetProgram* give one row per calendar item: ID (the item's key in its own table), Tanim, Tarih,
 -- BitisTarihi and Renk, the kind, numbered in the order of the procedures' switches (1 homework,
--- 2 event, 3 study hour, 4 meal, 5 exam, 6 meeting, 7 announcement, 8 news, 9 library, 10 grade,
+-- 2 event, 3 study hour, 4 meal, 5 exam, 6 meeting, 7 announcement, 8 news, 9 library, 10 note,
 -- 11 common exam); the page colours an item by it. Items come from the kinds whose tables db/
 -- holds: homework (ODV_OdevTanimlari / ODV_OgrenciOdevleri), events (the user's own calendar,
--- GNL_KisiselTakvimlari), exams (SNV_Sinavlar), meetings (the parents' appointments, VLG_VeliRandevu)
--- and common exams (GNL_SinavTakvimi); the other kinds' switches give no rows. The agenda's notes (GNL_KisiselAjandaNotlar) are read and deleted by the
--- DAL's own SQL.
+-- GNL_KisiselTakvimlari), study hours (ETD_Etutler), exams (SNV_Sinavlar), meetings (the parents'
+-- appointments, VLG_VeliRandevu), library loans (KTP_Oduncler, from issue to due date), the user's
+-- agenda notes (GNL_KisiselAjandaNotlar) and common exams (GNL_SinavTakvimi); the other kinds'
+-- switches give no rows. The calendar's summary pages (_GNL/_TakvimSayfalari/*Ozet.aspx) take an
+-- item's ID (EtutID, SinavID, VeliRandevuID, OduncID, AjandaNotID, OrtakSinavID). The agenda's notes
+-- are read and deleted by the DAL's own SQL.
 
 CREATE TABLE IF NOT EXISTS GNL_KisiselAjandaNotlar (
   AjandaNotID CHAR(36) NOT NULL PRIMARY KEY,
@@ -29,7 +32,8 @@ BEGIN
 END //
 
 -- a student's (or his parent's) calendar: his homework by due date, the exams of his level at his
--- school, the parent's appointments (KisiID the parent), the common exams of his class.
+-- school, the parent's appointments (KisiID the parent), the common exams of his class, his study
+-- hours and loans, the user's notes.
 CREATE PROCEDURE GNL_PRC_GetProgram_OgrenciYakin(IN OgrenciSeviyeID CHAR(36), IN KisiID CHAR(36), IN IsOdev TINYINT(1), IN IsEtkinlik TINYINT(1),
   IN IsEtut TINYINT(1), IN IsYemek TINYINT(1), IN IsSinav TINYINT(1), IN IsToplanti TINYINT(1), IN IsDuyuru TINYINT(1), IN IsHaber TINYINT(1),
   IN IsKutuphane TINYINT(1), IN IsNot TINYINT(1), IN IsOrtakSinav TINYINT(1))
@@ -64,6 +68,21 @@ BEGIN
     LEFT JOIN GNL_DersSaatleri DS ON DS.DersSaatID = ST.DersSaatID
    WHERE OS.OgrenciSeviyeID = OgrenciSeviyeID AND IFNULL(IsOrtakSinav, 0) = 1
   UNION ALL
+  SELECT E.EtutID, E.Konu, E.BaslangicZamani, E.BitisZamani, 3
+    FROM ETD_EtutOgrencileri EO
+    INNER JOIN ETD_Etutler E ON E.EtutID = EO.EtutID
+   WHERE EO.OgrenciSeviyeID = OgrenciSeviyeID AND IFNULL(IsEtut, 0) = 1
+  UNION ALL
+  SELECT O.OduncID, Y.YayinAdi, O.VerildigiTarih, O.IadeAlinacagiTarih, 9
+    FROM GNL_OgrenciSeviyeleri OS
+    INNER JOIN KTP_Oduncler O ON O.OduncAlanKisiID = OS.OgrenciID
+    INNER JOIN KTP_Yayinlar Y ON Y.YayinID = O.YayinID
+   WHERE OS.OgrenciSeviyeID = OgrenciSeviyeID AND IFNULL(IsKutuphane, 0) = 1
+  UNION ALL
+  SELECT N.AjandaNotID, N.Tanim, N.BaslamaTarihi, N.BitisTarihi, 10
+    FROM GNL_KisiselAjandaNotlar N
+   WHERE N.KisiID = KisiID AND IFNULL(IsNot, 0) = 1
+  UNION ALL
   SELECT KTZ.KisiselTakvimZamanID, KTZ.Baslik, KTZ.BaslamaSaat, KTZ.BitisSaat, 2
     FROM GNL_KisiselTakvimlari KT
     INNER JOIN GNL_KisiselTakvimZamanlari KTZ ON KTZ.KisiselTakvimID = KT.KisiselTakvimID
@@ -72,7 +91,7 @@ BEGIN
 END //
 
 -- a teacher's calendar: the homework he gave by due date, his exams, his appointments with parents,
--- the common exams of the classes and lessons he teaches, his own events.
+-- the common exams of the classes and lessons he teaches, his own events, study hours, loans and notes.
 CREATE PROCEDURE GNL_PRC_GetProgram_Ogretmen(IN KisiID CHAR(36), IN IsOdev TINYINT(1), IN IsEtkinlik TINYINT(1), IN IsEtut TINYINT(1),
   IN IsYemek TINYINT(1), IN IsSinav TINYINT(1), IN IsToplanti TINYINT(1), IN IsDuyuru TINYINT(1), IN IsHaber TINYINT(1),
   IN IsKutuphane TINYINT(1), IN IsNot TINYINT(1), IN IsOrtakSinav TINYINT(1))
@@ -107,6 +126,19 @@ BEGIN
     LEFT JOIN GNL_DersSaatleri DS ON DS.DersSaatID = ST.DersSaatID
    WHERE SO.OgretmenID = KisiID AND IFNULL(IsOrtakSinav, 0) = 1
   UNION ALL
+  SELECT E.EtutID, E.Konu, E.BaslangicZamani, E.BitisZamani, 3
+    FROM ETD_Etutler E
+   WHERE E.OgretmenID = KisiID AND IFNULL(IsEtut, 0) = 1
+  UNION ALL
+  SELECT O.OduncID, Y.YayinAdi, O.VerildigiTarih, O.IadeAlinacagiTarih, 9
+    FROM KTP_Oduncler O
+    INNER JOIN KTP_Yayinlar Y ON Y.YayinID = O.YayinID
+   WHERE O.OduncAlanKisiID = KisiID AND IFNULL(IsKutuphane, 0) = 1
+  UNION ALL
+  SELECT N.AjandaNotID, N.Tanim, N.BaslamaTarihi, N.BitisTarihi, 10
+    FROM GNL_KisiselAjandaNotlar N
+   WHERE N.KisiID = KisiID AND IFNULL(IsNot, 0) = 1
+  UNION ALL
   SELECT KTZ.KisiselTakvimZamanID, KTZ.Baslik, KTZ.BaslamaSaat, KTZ.BitisSaat, 2
     FROM GNL_KisiselTakvimlari KT
     INNER JOIN GNL_KisiselTakvimZamanlari KTZ ON KTZ.KisiselTakvimID = KT.KisiselTakvimID
@@ -114,7 +146,7 @@ BEGIN
    ORDER BY Tarih;
 END //
 
--- a manager's calendar: the exams and common exams of the schools he is a user of, his own events.
+-- a manager's calendar: the exams and common exams of the schools he is a user of, his own events and notes.
 CREATE PROCEDURE GNL_PRC_GetProgram_Yonetici(IN KisiID CHAR(36), IN IsEtkinlik TINYINT(1), IN IsDuyuru TINYINT(1), IN IsHaber TINYINT(1),
   IN IsSinav TINYINT(1), IN IsYemek TINYINT(1), IN IsNot TINYINT(1), IN IsOrtakSinav TINYINT(1))
 BEGIN
@@ -133,6 +165,10 @@ BEGIN
     LEFT JOIN GNL_DersSaatleri DS ON DS.DersSaatID = ST.DersSaatID
    WHERE ST.OkulID IN (SELECT OK.OkulID FROM GNL_OkulKullanicilari OK WHERE OK.KisiID = KisiID)
      AND IFNULL(IsOrtakSinav, 0) = 1
+  UNION ALL
+  SELECT N.AjandaNotID, N.Tanim, N.BaslamaTarihi, N.BitisTarihi, 10
+    FROM GNL_KisiselAjandaNotlar N
+   WHERE N.KisiID = KisiID AND IFNULL(IsNot, 0) = 1
   UNION ALL
   SELECT KTZ.KisiselTakvimZamanID, KTZ.Baslik, KTZ.BaslamaSaat, KTZ.BitisSaat, 2
     FROM GNL_KisiselTakvimlari KT

@@ -744,19 +744,24 @@ BEGIN
 END //
 
 -- findDersSaatleriByKurumYoneticisi: the same, for the administrator, with whether each hour's roll call
--- was taken (YoklamaAlindi).
+-- was taken (YoklamaAlindi); DersID, the hour's times and Aciklama as PRC_GNL_DersProgrami_Find_forOgretmenDersSaatleri
+-- (db/050_CyteTra/OgretmenDersSaatleri.sql) gives them.
 CREATE PROCEDURE PRC_GNL_DersProgrami_Find_forOgretmenDersSaatleriKurumYoneticisi(IN SinifID CHAR(36), IN Tarih DATETIME)
 BEGIN
-  SELECT DP.DersProgramiID, DP.DonemID, DP.HaftaGunu, DP.DersSirasi, DP.SinifDersID, SD.SinifID, S.SinifKodu, SD.DersHavuzuID, D.DersID,
-         D.DersAdi, DH.DersKodu,
+  SELECT DP.DersProgramiID, DP.DonemID, DP.HaftaGunu, DP.DersSirasi, DP.SinifDersID, SD.SinifID, S.SinifKodu, SD.DersHavuzuID,
+         CONCAT(DP.SinifDersID, '|', DP.DersSirasi) AS DersID, D.DersAdi, DH.DersKodu,
          EXISTS (SELECT 1 FROM GNL_DevamsizlikDersYoklamalari Y WHERE Y.SinifDersID = DP.SinifDersID AND Y.Tarih = DATE(Tarih)
-                   AND Y.DersSirasi = DP.DersSirasi) AS YoklamaAlindi
+                   AND Y.DersSirasi = DP.DersSirasi) AS YoklamaAlindi, DS.BaslangicSaati, DS.BitisSaati,
+         CONCAT(DP.DersSirasi, '. Ders ', D.DersAdi, ' (', DATE_FORMAT(DS.BaslangicSaati, '%H:%i'), '-', DATE_FORMAT(DS.BitisSaati, '%H:%i'), ')') AS Aciklama
     FROM GNL_DersProgramlari DP
     INNER JOIN GNL_SinifDersleri SD ON SD.SinifDersID = DP.SinifDersID
     INNER JOIN GNL_Siniflar S ON S.SinifID = SD.SinifID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
     INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
     INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
+    LEFT JOIN GNL_DersSaatleri DS ON DS.DersSaatID = (SELECT X.DersSaatID FROM GNL_DersSaatleri X
+                                                        WHERE X.DersYiliID = S.DersYiliID AND X.DersSirasi = DP.DersSirasi
+                                                          AND (X.Gun IS NULL OR X.Gun = DP.HaftaGunu) LIMIT 1)
     WHERE SD.SinifID = SinifID AND DP.HaftaGunu = WEEKDAY(Tarih) + 1
       AND DP.DonemID = CASE WHEN DATE(Tarih) > IFNULL(DY.Donem1BitisTarihi, '2999-01-01') THEN 2 ELSE 1 END
     ORDER BY DP.DersSirasi;

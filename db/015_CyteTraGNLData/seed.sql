@@ -213,6 +213,12 @@ INSERT INTO GNL_KisiselTakvimZamanlari (KisiselTakvimZamanID, KisiselTakvimID, B
  ('5a1e0000-0000-4000-8000-000000000913', '5a1e0000-0000-4000-8000-000000000903', 'Veli toplantısı', '9-A sınıf öğretmeni ile görüşme', CURDATE() + INTERVAL 12 HOUR, CURDATE() + INTERVAL 13 HOUR, DAYOFMONTH(CURDATE()), 1),
  ('5a1e0000-0000-4000-8000-000000000914', '5a1e0000-0000-4000-8000-000000000904', 'Fizik ödevi teslimi', 'Hareket konusu', CURDATE() + INTERVAL 13 HOUR, CURDATE() + INTERVAL 14 HOUR, DAYOFMONTH(CURDATE()), 1);
 
+-- A note in Deneme Öğretmen's agenda today (GNL_KisiselAjandaNotlar, EtkinlikTakvimDAL.sql), which his
+-- calendar shows and _GNL/_TakvimSayfalari/NotOzet.aspx?AjandaNotID=... sums up.
+INSERT INTO GNL_KisiselAjandaNotlar (AjandaNotID, KisiID, Tanim, BaslamaTarihi, BitisTarihi) VALUES
+ ('5a1e0000-0000-4000-8015-000000100001', '5a1e0000-0000-4000-8000-000000000102', '9-A yazılı kağıtlarını oku',
+  CURDATE() + INTERVAL 15 HOUR, CURDATE() + INTERVAL 16 HOUR);
+
 -- Surveys (ANK, AnketDAL ...): "Okul Memnuniyet Anketi" for the school's teachers and parents
 -- (roles 7, 9; results for the head, role 5), published, open for the school year, with a choice
 -- question (three answers) and a written one; Deneme Öğretmen has answered, Fatma Çelik not yet.
