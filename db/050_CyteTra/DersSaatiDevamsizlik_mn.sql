@@ -46,3 +46,21 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- whether parents are told of an absence taken now: the lesson hour of the school's active year that
+-- holds the current time on today's weekday is one that the absence notice settings chose
+-- (GNL_DevamsizlikDersSaatleri), as the bit VeliBildirim.
+CREATE PROCEDURE PRC_GNL_DevamsizlikDersSaatleriVeliBildirim(IN OkulID CHAR(36))
+BEGIN
+  DECLARE VeliBildirim TINYINT(1) DEFAULT EXISTS (
+    SELECT 1 FROM GNL_DersYillari DY
+      INNER JOIN GNL_DevamsizlikDersSaatleri DDS ON DDS.DersYiliID = DY.DersYiliID
+      INNER JOIN GNL_DersSaatleri DS ON DS.DersSaatID = DDS.DersSaatID
+     WHERE DY.OkulID = OkulID AND DY.Aktif = 1 AND DS.Gun = WEEKDAY(NOW()) + 1
+       AND TIME(NOW()) BETWEEN TIME(DS.BaslangicSaati) AND TIME(DS.BitisSaati));
+  SELECT VeliBildirim;
+END //
+
+DELIMITER ;

@@ -62,3 +62,7 @@ INSERT INTO SYP_SinavYerleriPlanlama (SinavYerleriPlanlamaID, DersYiliID, SinavY
 -- The seeded school's year holds two make-up exams (SorumlulukSinavSayisi), which the make-up exam
 -- pages (_SNV_SorumlulukSinaviSonuclari, ...) offer as exam numbers 1 and 2.
 UPDATE GNL_DersYillari SET SorumlulukSinavSayisi = 2 WHERE DersYiliID = '5a1e0000-0000-4000-8000-000000000d01';
+
+-- The school's absence notice settings (GNL_DevamsizlikAyarlari, Devamsizlik_mn.sql), every channel off,
+-- which the lesson-hour attendance page (_OGT/DersSaatiDevamsizlik_mn) reads before it saves a roll call.
+INSERT INTO GNL_DevamsizlikAyarlari (OkulID) VALUES ('5a1e0000-0000-4000-8000-000000000001');
