@@ -19,6 +19,7 @@ namespace CyteTra.Tests
         private const string Ogretmen = "5a1e0000-0000-4000-8000-000000000102";
         private const string AhmetSeviye = "5a1e0000-0000-4000-8000-000000000821";
         private const string Ahmet = "5a1e0000-0000-4000-8000-000000000801";
+        private const string Sinif9B = "5a1e0000-0000-4000-8000-000000000602";
 
         // The timetable columns of both pages' #tmp, in the procedure's order.
         private const string Tmp = "CREATE TABLE #tmp (HaftaGunu INT, DersSirasi INT, SinifDersID UNIQUEIDENTIFIER, DersAdi NVARCHAR(200), "
@@ -73,6 +74,22 @@ namespace CyteTra.Tests
             Assert.Equal("9-A", monday1["SinifKodu"].ToString());
             Assert.Equal("Matematik", monday1["DersAdi"].ToString());
             Assert.Equal("08:30 - 09:10", monday1["DersBaslangicBitisSaati"].ToString());
+        }
+
+        // DersSaatiDevamsizlik_mn's save marks the class's hour as taken on today's date, which it sends as text.
+        [Fact]
+        public void AttendanceRollCallOfTheDay()
+        {
+            var dal = new OgrenciDevamsizlikDAL();
+            try
+            {
+                DataRow r = dal.saveDevamsizlikTam(DersYili, 1, new System.DateTime(2025, 10, 13).ToShortDateString(), Sinif9B, true).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(new System.DateTime(2025, 10, 13), (System.DateTime)r["Tarih"]);
+            }
+            finally
+            {
+                dal.saveDevamsizlikTam(DersYili, 1, new System.DateTime(2025, 10, 13).ToShortDateString(), Sinif9B, false);
+            }
         }
 
         // DersSaatiDevamsizlik_mn.FillSinif for the head: every class's timetable of the term.
