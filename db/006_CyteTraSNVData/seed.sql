@@ -60,10 +60,10 @@ INSERT INTO SNV_Katlar (KatID, BinaID, Aciklama) VALUES
  ('5a1e0000-0000-4000-8006-000000000002', '5a1e0000-0000-4000-8006-000000000001', 'Zemin Kat'),
  ('5a1e0000-0000-4000-8006-000000000003', '5a1e0000-0000-4000-8006-000000000001', '1. Kat');
 
-INSERT INTO SNV_Mekanlar (MekanID, KatID, MekanTurID, MekanKodu, MekanAciklama, Kapasite, ArkaSiraSayisi, YanSiraSayisi, SiraOgrenciSayisi, GozlemciSayisi, isONK) VALUES
- ('5a1e0000-0000-4000-8006-000000000004', '5a1e0000-0000-4000-8006-000000000002', 1, 'Z-01', 'Konferans Salonu', 60, 10, 3, 2, 2, 0),
- ('5a1e0000-0000-4000-8006-000000000005', '5a1e0000-0000-4000-8006-000000000003', 1, '101', '9-A Sınıfı', 30, 5, 3, 2, 1, 0),
- ('5a1e0000-0000-4000-8006-000000000006', '5a1e0000-0000-4000-8006-000000000003', 1, '102', '9-B Sınıfı', 30, 5, 3, 2, 1, 0);
+INSERT INTO SNV_Mekanlar (MekanID, KatID, MekanTurID, MekanKodu, MekanAciklama, Kapasite, ArkaSiraSayisi, YanSiraSayisi, SiraOgrenciSayisi, GozlemciSayisi, isONK, MaxEtutKapasiteSayisi) VALUES
+ ('5a1e0000-0000-4000-8006-000000000004', '5a1e0000-0000-4000-8006-000000000002', 1, 'Z-01', 'Konferans Salonu', 60, 10, 3, 2, 2, 0, 0),
+ ('5a1e0000-0000-4000-8006-000000000005', '5a1e0000-0000-4000-8006-000000000003', 1, '101', '9-A Sınıfı', 30, 5, 3, 2, 1, 0, 0),
+ ('5a1e0000-0000-4000-8006-000000000006', '5a1e0000-0000-4000-8006-000000000003', 1, '102', '9-B Sınıfı', 30, 5, 3, 2, 1, 0, 0);
 
 INSERT INTO SNV_Sinavlar (SinavID, OkulID, OkulOgretmenID, SinavTurID, SeviyeID, SinavUygulamaSekliID, KitapcikTurID, SinavKodu, SinavAciklamasi, SinavTarihi, SinavBitisTarihi, SinavSuresi, KitapcikSayisi, DogruSilenYanlisSayisi, EgitimYilID, SoruNumaralandirmaBicimleriID, isOgrenciVeliSinavVisible, NotDonemID, YaziliStsSinavDersiDersHavuzuID, SinavSoruSecimTurID) VALUES
  ('5a1e0000-0000-4000-8006-000000000101', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000551', 1, 11, 3, 1, 'MAT9-Y1', '9. Sınıf Matematik 1. Yazılı', '2025-10-20 09:00', '2025-10-20 09:40', 40, 1, 0, 2025, 1, 1, 1, '5a1e0000-0000-4000-8000-000000000621', 1),

@@ -1,9 +1,9 @@
 /*
  * Issue 40, pages that stopped on a missing row, procedure or construct: the calendar's summary pages
- * (_GNL/_TakvimSayfalari/*Ozet.aspx) opened with an item of the calendar, and the timetables that the
- * class book (_GNL/DersDefteriHaftalikDersProgrami) and the lesson-hour attendance page
- * (_OGT/DersSaatiDevamsizlik_mn) read through INSERT INTO #tmp EXEC, each as the program calls it, on
- * the seeded MariaDB.
+ * (_GNL/_TakvimSayfalari/*Ozet.aspx) opened with an item of the calendar, the study-hour page's room
+ * pick, the timetables that the class book (_GNL/DersDefteriHaftalikDersProgrami) and the lesson-hour
+ * attendance page (_OGT/DersSaatiDevamsizlik_mn) read through INSERT INTO #tmp EXEC, and that page's
+ * roll call of the day, each as the program calls it, on the seeded MariaDB.
  */
 using System.Configuration;
 using System.Data;
@@ -62,6 +62,15 @@ namespace CyteTra.Tests
             var dal = new EtkinlikTakvimDAL();
             string id = Item(dal.GetProgramByOgretmen(Ogretmen, false, false, false, false, false, false, false, false, false, true, false).Tables[0], 10);
             Assert.Equal("9-A yazılı kağıtlarını oku", dal.getAjandaByAjandaNotID(id).Tables[0].Rows.Cast<DataRow>().Single()["Tanim"].ToString());
+        }
+
+        // EtutTanimlama's room pick (SetMekan): the room with its capacity and its limit of study hours at a time.
+        [Fact]
+        public void StudyHourRoomPick()
+        {
+            var mekan = new CyteTra.SNV.Data.MekanlarDAL().GetById("5a1e0000-0000-4000-8006-000000000004");
+            Assert.Equal(60, mekan.Kapasite);
+            Assert.Equal(0, mekan.MaxEtutKapasiteSayisi);
         }
 
         // DersDefteriHaftalikDersProgrami.FillSinif: the teacher's timetable of the term.
