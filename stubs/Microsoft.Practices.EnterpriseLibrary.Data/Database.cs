@@ -87,7 +87,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             ((IDbDataParameter)parameter).Scale = scale;
             parameter.SourceColumn = sourceColumn;
             parameter.SourceVersion = sourceVersion;
-            // A date given as text is read in the current culture, as SqlClient converts it (MariaDB would take "19.12.2026" as no date).
+            // A date given as text is read in the current culture, as SqlClient converts it (MariaDB
+            // would take "19.12.2026" as no date).
             parameter.Value = value is string text && (dbType == DbType.DateTime || dbType == DbType.Date) && DateTime.TryParse(text, out DateTime date) ? date : value ?? DBNull.Value;
             command.Parameters.Add(parameter);
         }
