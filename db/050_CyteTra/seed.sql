@@ -80,3 +80,7 @@ INSERT INTO GNL_OkulKullanicilari (OkulKullaniciID, OkulID, KisiID) VALUES
   ('5a1e0000-0000-4000-8050-000000000401', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8015-000000004001');
 INSERT INTO ONK_Randevular (RandevuID, DersYiliID, AdayOgrenciID, Tarih, isEnabled, GorusmeNotlari, isOlumlu) VALUES
   ('5a1e0000-0000-4000-8050-000000000402', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8015-000000004001', '2026-04-07 09:00:00', 0, NULL, 1);
+
+-- The school's absence notice settings (GNL_DevamsizlikAyarlari, Devamsizlik_mn.sql), every channel off,
+-- which the lesson-hour attendance page (_OGT/DersSaatiDevamsizlik_mn) reads before it saves a roll call.
+INSERT INTO GNL_DevamsizlikAyarlari (OkulID) VALUES ('5a1e0000-0000-4000-8000-000000000001');
