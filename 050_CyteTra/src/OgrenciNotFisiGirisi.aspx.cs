@@ -263,7 +263,7 @@ public class _KRM_OgrenciNotFisiGirisi : MainPage
             DropOgrenci.Items.Add(new ListItem(dr["Numarasi"].ToString() + " - " + dr["Adi"].ToString() + " " + dr["Soyadi"].ToString(), dr["OgrenciSeviyeID"].ToString()));
         }
 
-        if (ds.Tables[0].Rows.Count > 0) // was ds.Tables.Count > 0
+        if (ds.Tables[0].Rows.Count > 0)
             seviyeId = (int)ds.Tables[0].Rows[0]["SeviyeID"];
     }
     #endregion Sınıf ve Ogrenci Secimleri
