@@ -68,7 +68,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 
         private DbCommand CreateCommand(CommandType type, string text)
         {
-            DbCommand command = factory.CreateCommand();
+            DbCommand command = new Command(factory.CreateCommand());
             command.CommandType = type;
             command.CommandText = type == CommandType.StoredProcedure ? TSqlTranslator.ProcedureName(text) : text;
             return command;
@@ -130,10 +130,11 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             if (open) command.Connection.Open();
             try
             {
+                DbCommand provider = (command as Command)?.Inner ?? command;
                 DbCommandBuilder builder = factory.CreateCommandBuilder();
-                var derive = builder?.GetType().GetMethod("DeriveParameters", new[] { command.GetType() });
+                var derive = builder?.GetType().GetMethod("DeriveParameters", new[] { provider.GetType() });
                 if (derive == null) throw new NotSupportedException("The provider cannot discover parameters.");
-                derive.Invoke(null, new object[] { command });
+                derive.Invoke(null, new object[] { provider });
             }
             finally
             {
@@ -201,8 +202,11 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         }
 
         /// <summary>The result columns that SQL Server gives as int and MariaDB as BIGINT (COUNT), for a translated text command.</summary>
-        private static ISet<string> Int32Columns(DbCommand command)
-            => command.CommandType == CommandType.Text ? TSqlTranslator.TranslateCommand(command.CommandText).Int32Columns : null;
+        private static ISet<string> Int32Columns(DbCommand command) => Translated(command)?.Int32Columns;
+
+        /// <summary>A text command's translation; null for a procedure.</summary>
+        private static Translation Translated(DbCommand command)
+            => command.CommandType == CommandType.Text ? TSqlTranslator.TranslateCommand(command.CommandText) : null;
 
         private static object Int32Scalar(DbCommand command)
         {
@@ -210,16 +214,16 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             return value is long number && Int32Columns(command)?.Count > 0 ? (object)checked((int)number) : value;
         }
 
-        /// <summary>Each such column of the filled tables becomes an int column with the same values.</summary>
-        private static void Int32Tables(DataSet dataSet, ISet<string> columns)
+        /// <summary>Each such number column of the filled tables becomes a column of the type (int, bool) with the same values.</summary>
+        private static void Retype(DataSet dataSet, ISet<string> columns, Type type)
         {
             if (columns == null || columns.Count == 0) return;
             foreach (DataTable table in dataSet.Tables)
-                foreach (DataColumn old in table.Columns.Cast<DataColumn>().Where(c => columns.Contains(c.ColumnName) && c.DataType == typeof(long)).ToList())
+                foreach (DataColumn old in table.Columns.Cast<DataColumn>().Where(c => columns.Contains(c.ColumnName) && c.DataType != type && c.DataType.IsPrimitive).ToList())
                 {
-                    var column = new DataColumn(old.ColumnName + "#int", typeof(int));
+                    var column = new DataColumn(old.ColumnName + "#" + type.Name, type);
                     table.Columns.Add(column);
-                    foreach (DataRow row in table.Rows) row[column] = row[old] is long number ? (object)checked((int)number) : DBNull.Value;
+                    foreach (DataRow row in table.Rows) row[column] = row[old] is DBNull ? DBNull.Value : Convert.ChangeType(row[old], type);
                     int ordinal = old.Ordinal;
                     table.Columns.Remove(old);
                     column.ColumnName = old.ColumnName;
@@ -271,6 +275,71 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             public override bool Read() => reader.Read();
             public override void Close() => reader.Close();
             protected override void Dispose(bool disposing) { if (disposing) reader.Dispose(); base.Dispose(disposing); }
+        }
+
+        /// <summary>
+        /// The command the code is given: the provider's command, whose parameter collection also
+        /// takes another provider's parameters (the code adds SqlParameters to it), each as a
+        /// parameter of this provider with the same name, type, direction, size and value.
+        /// </summary>
+        private sealed class Command : DbCommand
+        {
+            public readonly DbCommand Inner;
+            private readonly Parameters parameters;
+            public Command(DbCommand inner) { Inner = inner; parameters = new Parameters(inner); }
+            public override string CommandText { get => Inner.CommandText; set => Inner.CommandText = value; }
+            public override int CommandTimeout { get => Inner.CommandTimeout; set => Inner.CommandTimeout = value; }
+            public override CommandType CommandType { get => Inner.CommandType; set => Inner.CommandType = value; }
+            public override bool DesignTimeVisible { get => Inner.DesignTimeVisible; set => Inner.DesignTimeVisible = value; }
+            public override UpdateRowSource UpdatedRowSource { get => Inner.UpdatedRowSource; set => Inner.UpdatedRowSource = value; }
+            protected override DbConnection DbConnection { get => Inner.Connection; set => Inner.Connection = value; }
+            protected override DbTransaction DbTransaction { get => Inner.Transaction; set => Inner.Transaction = value; }
+            protected override DbParameterCollection DbParameterCollection => parameters;
+            protected override DbParameter CreateDbParameter() => Inner.CreateParameter();
+            protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => Inner.ExecuteReader(behavior);
+            public override int ExecuteNonQuery() => Inner.ExecuteNonQuery();
+            public override object ExecuteScalar() => Inner.ExecuteScalar();
+            public override void Prepare() => Inner.Prepare();
+            public override void Cancel() => Inner.Cancel();
+            protected override void Dispose(bool disposing) { if (disposing) Inner.Dispose(); base.Dispose(disposing); }
+        }
+
+        /// <summary>The provider command's parameters; another provider's parameter is added as a copy.</summary>
+        private sealed class Parameters : DbParameterCollection
+        {
+            private readonly DbCommand command;
+            public Parameters(DbCommand command) { this.command = command; }
+            private DbParameterCollection Inner => command.Parameters;
+            private object Own(object value)
+            {
+                if (!(value is DbParameter given) || value.GetType() == command.CreateParameter().GetType()) return value;
+                DbParameter own = command.CreateParameter();
+                own.ParameterName = given.ParameterName;
+                own.DbType = given.DbType;
+                own.Direction = given.Direction;
+                own.Size = given.Size;
+                own.Value = given.Value ?? DBNull.Value;
+                return own;
+            }
+            public override int Add(object value) => Inner.Add(Own(value));
+            public override void AddRange(Array values) { foreach (object value in values) Add(value); }
+            public override void Insert(int index, object value) => Inner.Insert(index, Own(value));
+            protected override void SetParameter(int index, DbParameter value) => Inner[index] = (DbParameter)Own(value);
+            protected override void SetParameter(string parameterName, DbParameter value) => Inner[parameterName] = (DbParameter)Own(value);
+            protected override DbParameter GetParameter(int index) => Inner[index];
+            protected override DbParameter GetParameter(string parameterName) => Inner[parameterName];
+            public override int Count => Inner.Count;
+            public override object SyncRoot => Inner.SyncRoot;
+            public override void Clear() => Inner.Clear();
+            public override bool Contains(object value) => Inner.Contains(value);
+            public override bool Contains(string value) => Inner.Contains(value);
+            public override void CopyTo(Array array, int index) => Inner.CopyTo(array, index);
+            public override System.Collections.IEnumerator GetEnumerator() => Inner.GetEnumerator();
+            public override int IndexOf(object value) => Inner.IndexOf(value);
+            public override int IndexOf(string parameterName) => Inner.IndexOf(parameterName);
+            public override void Remove(object value) => Inner.Remove(value);
+            public override void RemoveAt(int index) => Inner.RemoveAt(index);
+            public override void RemoveAt(string parameterName) => Inner.RemoveAt(parameterName);
         }
 
         // ---- running ----
@@ -337,7 +406,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                     for (int i = 0; i < tableNames.Length; i++)
                         adapter.TableMappings.Add(i == 0 ? systemName : systemName + i, tableNames[i]);
                     int rows = adapter.Fill(dataSet);
-                    Int32Tables(dataSet, Int32Columns(c));
+                    Retype(dataSet, Int32Columns(c), typeof(int));
+                    Retype(dataSet, Translated(c)?.BooleanColumns, typeof(bool));
                     return rows;
                 }
             });

@@ -140,9 +140,10 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             if (type != null && type != Source(node)) Replace(node, type);
         }
 
-        /// <summary>A select column written `alias = expression` becomes `expression AS alias`.</summary>
+        /// <summary>A select column written `alias = expression` becomes `expression AS alias`; a bit column's alias is recorded.</summary>
         public override void Visit(SelectScalarExpression node)
         {
+            if (node.ColumnName != null && IsBit(node.Expression)) Result.BooleanColumns.Add(node.ColumnName.Value);
             if (node.ColumnName != null && node.ColumnName.StartOffset < node.Expression.StartOffset)
                 Replace(node, () => Text(node.Expression) + " AS " + Text(node.ColumnName));
         }
@@ -173,6 +174,10 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             }
             else operands.Add(expression);
         }
+
+        private static bool IsBit(ScalarExpression e) => e is CastCall cast
+            ? cast.DataType is SqlDataTypeReference type && type.SqlDataTypeOption == SqlDataTypeOption.Bit
+            : e is SearchedCaseExpression c && c.WhenClauses.All(w => IsBit(w.ThenExpression)) && (c.ElseExpression == null || IsBit(c.ElseExpression));
 
         private static bool IsDateTime(ScalarExpression e) =>
             e is CastCall cast && cast.DataType is SqlDataTypeReference type && type.SqlDataTypeOption == SqlDataTypeOption.DateTime;

@@ -15,12 +15,14 @@ using Microsoft.SqlServer.TransactSql.ScriptDom;
 
 namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
 {
-    /// <summary>What a text becomes: MariaDB's text, and the result columns SQL Server gives as int.</summary>
+    /// <summary>What a text becomes: MariaDB's text, and the result columns SQL Server gives as int or bit.</summary>
     public sealed class Translation
     {
         public string Text { get; internal set; }
         /// <summary>Result columns (by name) that SQL Server types int and MariaDB BIGINT, e.g. COUNT(...).</summary>
         public ISet<string> Int32Columns { get; } = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>Result columns (by alias) that SQL Server types bit and MariaDB as a number: CAST(x AS BIT), or a CASE of them.</summary>
+        public ISet<string> BooleanColumns { get; } = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
     }
 
     public static class TSqlTranslator
