@@ -1,9 +1,15 @@
--- OdevTanimlariDAL: the homework parameters (ODV_Parametreler: a name, active or not).
+-- OdevTanimlariDAL: the homework parameters (ODV_Parametreler: a name, active or not), and the
+-- homework kinds that its report joins (ODV_OdevTipleri: the OdevTipleri enum's members).
 
 CREATE TABLE IF NOT EXISTS ODV_Parametreler (
   OdevParametreID CHAR(36) NOT NULL PRIMARY KEY,
   ParametreAdi VARCHAR(200) NOT NULL,
   isAktif TINYINT(1) NOT NULL DEFAULT 1
+);
+
+CREATE TABLE IF NOT EXISTS ODV_OdevTipleri (
+  OdevTipID TINYINT NOT NULL PRIMARY KEY,
+  OdevTipi VARCHAR(100) NOT NULL
 );
 
 DELIMITER //

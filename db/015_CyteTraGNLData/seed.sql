@@ -392,12 +392,16 @@ INSERT INTO GNL_Dersler (DersID, OkulID, DersSabitID, DersAdi) VALUES
 INSERT INTO GNL_DersHavuzlari (DersHavuzuID, DersYiliID, DersID, DersKodu, KisaDersKodu, SeviyeID, HaftalikDersSaati, SecmeliDers, Sira) VALUES
  ('5a1e0000-0000-4000-8015-000000004032', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8015-000000004031',
   'GÖR-9', 'GÖR', 11, 2, 1, 5);
+-- The homework kinds (ODV_OdevTipleri), one per OdevTipleri member, which the homework reports join.
+INSERT INTO ODV_OdevTipleri (OdevTipID, OdevTipi) VALUES
+ (1, 'Ev Ödevi'), (2, 'Dönem Ödevi'), (3, 'Proje Ödevi'), (4, 'Performans Ödevi'), (5, 'Dijital Ödev'), (6, 'Program'),
+ (7, 'Sözlü'), (8, 'Dosya'), (9, 'Web'), (10, 'Kağıt'), (11, 'Sınav'), (12, 'Bireysel Etüt'), (13, 'Grup Etüdü');
 -- A homework of 9-A's Matematik (teacher 102, OdevTakip's tables), handed to Ahmet and Elif: Ahmet
 -- answered and the teacher accepted it; Elif has not seen it yet.
 INSERT INTO ODV_OdevTanimlari (OdevTanimID, SinifDersID, OgretmenID, Tarih, Tanim, Aciklama, TeslimTarihi, OdevTipID,
   NotIleDegerlendirilsin, DonemNotunaEtkiEtsin) VALUES
  ('5a1e0000-0000-4000-8015-000000004041', '5a1e0000-0000-4000-8000-000000000631', '5a1e0000-0000-4000-8000-000000000102',
-  '2025-10-06 09:00:00', 'Denklemler', 'Kitaptaki 1-20 arası sorular', '2025-10-13 09:00:00', 0, 0, 0);
+  '2025-10-06 09:00:00', 'Denklemler', 'Kitaptaki 1-20 arası sorular', '2025-10-13 09:00:00', 1, 0, 0);
 INSERT INTO ODV_OgrenciOdevleri (OgrenciOdevID, OdevTanimID, OgrenciID, OdevOnayID, OgrenciGordu, OgrenciOnay, OgrenciCevap,
   OgrenciTeslimTarihi, OgretmenDegerlendirme) VALUES
  ('5a1e0000-0000-4000-8015-000000004042', '5a1e0000-0000-4000-8015-000000004041', '5a1e0000-0000-4000-8000-000000000801', 1, 1, 1,

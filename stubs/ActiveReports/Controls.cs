@@ -126,6 +126,8 @@ namespace DataDynamics.ActiveReports
     {
         private string html;
         public string RTF { get; set; }
+        /// <summary>The plain text of its content: empty, never null, until it is set or bound.</summary>
+        public override string Text { get { return base.Text ?? string.Empty; } set { base.Text = value; } }
         public bool AutoReplaceFields { get; set; }
         public int SelectionStart { get; set; }
         public int SelectionLength { get; set; }

@@ -29,7 +29,22 @@
     <telerik:RadButton ID="btnExcel" runat="server" OnClick="btnExcel_Click" />
     <telerik:RadButton ID="btnCancel" runat="server" OnClick="btnCancel_Click" />
     <gnl:bPanel ID="PnlOdevGrid" runat="server" />
-    <telerik:RadGrid ID="grdOdevler" runat="server" OnItemDataBound="grdOdevler_ItemDataBound" OnNeedDataSource="grdOdevler_NeedDataSource" />
+    <telerik:RadGrid ID="grdOdevler" runat="server" AutoGenerateColumns="false" OnItemDataBound="grdOdevler_ItemDataBound" OnNeedDataSource="grdOdevler_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="Tarih" DataField="Tarih" DataFormatString="{0:dd.MM.yyyy}" />
+                <telerik:GridBoundColumn UniqueName="TeslimTarihi" DataField="TeslimTarihi" DataFormatString="{0:dd.MM.yyyy}" />
+                <telerik:GridBoundColumn UniqueName="SeviyeAdi" DataField="SeviyeAdi" />
+                <telerik:GridBoundColumn UniqueName="SinifAdi" DataField="SinifAdi" />
+                <telerik:GridBoundColumn UniqueName="OgretmenAdiSoyadi" DataField="OgretmenAdiSoyadi" />
+                <telerik:GridBoundColumn UniqueName="Tanim" DataField="Tanim" />
+                <telerik:GridBoundColumn UniqueName="DersAdi" DataField="DersAdi" />
+                <telerik:GridBoundColumn UniqueName="OdevKonulari" DataField="OdevKonulari" />
+                <telerik:GridBoundColumn UniqueName="OdevTipi" DataField="OdevTipi" />
+                <telerik:GridBoundColumn UniqueName="VerilenOgrenciSayisi" DataField="VerilenOgrenciSayisi" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <asp:Image ID="Image1" runat="server" />
