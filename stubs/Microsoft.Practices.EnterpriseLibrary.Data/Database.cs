@@ -130,7 +130,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             if (open) command.Connection.Open();
             try
             {
-                DbCommand provider = (command as Command)?.Inner ?? command;
+                DbCommand provider = Provider(command);
                 DbCommandBuilder builder = factory.CreateCommandBuilder();
                 var derive = builder?.GetType().GetMethod("DeriveParameters", new[] { provider.GetType() });
                 if (derive == null) throw new NotSupportedException("The provider cannot discover parameters.");
@@ -304,6 +304,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             protected override void Dispose(bool disposing) { if (disposing) Inner.Dispose(); base.Dispose(disposing); }
         }
 
+        /// <summary>The provider's own command (a data adapter or command builder takes only that).</summary>
+        private static DbCommand Provider(DbCommand command) => (command as Command)?.Inner ?? command;
+
         /// <summary>The provider command's parameters; another provider's parameter is added as a copy.</summary>
         private sealed class Parameters : DbParameterCollection
         {
@@ -401,7 +404,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             {
                 using (DbDataAdapter adapter = factory.CreateDataAdapter())
                 {
-                    adapter.SelectCommand = c;
+                    adapter.SelectCommand = Provider(c);
                     string systemName = "Table";
                     for (int i = 0; i < tableNames.Length; i++)
                         adapter.TableMappings.Add(i == 0 ? systemName : systemName + i, tableNames[i]);
@@ -479,9 +482,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         {
             using (DbDataAdapter adapter = factory.CreateDataAdapter())
             {
-                adapter.InsertCommand = insertCommand;
-                adapter.UpdateCommand = updateCommand;
-                adapter.DeleteCommand = deleteCommand;
+                adapter.InsertCommand = Provider(insertCommand);
+                adapter.UpdateCommand = Provider(updateCommand);
+                adapter.DeleteCommand = Provider(deleteCommand);
                 adapter.ContinueUpdateOnError = continueOnError;
                 return adapter.Update(dataSet.Tables[tableName]);
             }

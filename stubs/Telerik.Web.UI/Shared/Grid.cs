@@ -499,6 +499,14 @@ namespace Telerik.Web.UI
             ITemplate t = item.ItemType == GridItemType.Footer ? FooterTemplate : item.Edit && EditItemTemplate != null ? EditItemTemplate : ItemTemplate;
             if (t != null) t.InstantiateIn(cell);
         }
+
+        /// <summary>Without an item template, a data cell shows the value of DataField (else of the field its UniqueName names) as text.</summary>
+        public override void FillCell(TableCell cell, GridItem item)
+        {
+            if (ItemTemplate != null || item.Edit) return;
+            object v = DataHelper.Eval(item.DataItem, string.IsNullOrEmpty(DataField) ? UniqueName : DataField);
+            cell.Text = v == null || v == DBNull.Value ? "&nbsp;" : v.ToString();
+        }
     }
 
     public class GridColumnCollection : List<GridColumn>
