@@ -8,7 +8,15 @@
     <uc:Component_Selectors_YayinSelector ID="ys" runat="server" />
     <asp:Label ID="lblYorumlarBaslik" runat="server" />
     <asp:TextBox ID="txtYayinAdi" runat="server" />
-    <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" />
+    <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="Tarih" DataField="Tarih" DataFormatString="{0:dd.MM.yyyy}" />
+                <rad:GridBoundColumn UniqueName="Yorum" DataField="Yorum" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bButton ID="btnGeri" runat="server" OnClick="btnGeri_Click" />
     <gnl:bButton ID="btnIleri" runat="server" OnClick="btnIleri_Click" />
 </asp:Content>
