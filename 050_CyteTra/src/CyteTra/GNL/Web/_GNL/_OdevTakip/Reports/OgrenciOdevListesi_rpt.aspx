@@ -29,7 +29,8 @@
     <telerik:RadButton ID="btnCancel" runat="server" OnClick="btnCancel_Click" />
     <gnl:bPanel ID="PnlOdevGrid" runat="server" />
     <telerik:RadGrid ID="grdOdevler" runat="server" OnNeedDataSource="grdOdevler_NeedDataSource">
-        <MasterTableView>
+        <ClientSettings EnablePostBackOnRowClick="true"><Selecting AllowRowSelect="true" /></ClientSettings>
+        <MasterTableView DataKeyNames="OdevTanimID">
             <Columns>
                 <telerik:GridBoundColumn UniqueName="Tarih" DataField="Tarih" />
                 <telerik:GridBoundColumn UniqueName="TeslimTarihi" DataField="TeslimTarihi" />
@@ -46,7 +47,7 @@
     <telerik:RadComboBox ID="ddlOgrenciOdevDurumu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgrenciOdevDurumu_SelectedIndexChanged" />
     <gnl:bPanel ID="PnlOgrenci" runat="server" />
     <telerik:RadGrid ID="ogrenciGrid" runat="server">
-        <MasterTableView>
+        <MasterTableView DataKeyNames="OgrenciID">
             <Columns>
                 <telerik:GridBoundColumn UniqueName="SinifAdi" DataField="SinifAdi" />
                 <telerik:GridBoundColumn UniqueName="OgrenciAdiSoyadi" DataField="OgrenciAdiSoyadi" />
