@@ -13,9 +13,30 @@
     <asp:Literal ID="ltInfo" runat="server" />
     <asp:Literal ID="ltKpi" runat="server" />
     <asp:Literal ID="ltYonBadge" runat="server" />
-    <gnl:bGrid ID="odevGrid" runat="server" OnItemCommand="odevGrid_ItemCommand" OnNeedDataSource="odevGrid_NeedDataSource" OnItemDataBound="odevGrid_ItemDataBound" />
+    <gnl:bGrid ID="odevGrid" runat="server" ShowFooter="true" SelectedIDUniqueName="OgretmenID" OnItemCommand="odevGrid_ItemCommand" OnNeedDataSource="odevGrid_NeedDataSource" OnItemDataBound="odevGrid_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Select" CommandName="Select" Text="Seç" />
+                <rad:GridBoundColumn UniqueName="OgretmenID" DataField="OgretmenID" Display="false" />
+                <rad:GridBoundColumn UniqueName="OgretmenAdiSoyadi" DataField="OgretmenAdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="OdevSayisi" DataField="OdevSayisi" />
+                <rad:GridBoundColumn UniqueName="OgrenciSayisi" DataField="OgrenciSayisi" />
+                <rad:GridBoundColumn UniqueName="DegerlendirilmemisOdevSayisi" DataField="DegerlendirilmemisOdevSayisi" />
+                <rad:GridBoundColumn UniqueName="KabulEdilenOdevSayisi" DataField="KabulEdilenOdevSayisi" />
+                <rad:GridBoundColumn UniqueName="KabulEdilmeyenOdevSayisi" DataField="KabulEdilmeyenOdevSayisi" />
+                <rad:GridBoundColumn UniqueName="YapilmayanOdevSayisi" DataField="YapilmayanOdevSayisi" />
+                <rad:GridBoundColumn UniqueName="EksikYapilanOdevSayisi" DataField="EksikYapilanOdevSayisi" />
+                <rad:GridBoundColumn UniqueName="GorulenOdevSayisi" DataField="GorulenOdevSayisi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <asp:TextBox ID="txtAra" runat="server" />
     <asp:Literal ID="ltMsg" runat="server" />
     <asp:Literal ID="ltPager" runat="server" />
-    <asp:Repeater ID="rptList" runat="server" OnItemCommand="rptList_ItemCommand" />
+    <asp:Repeater ID="rptList" runat="server" OnItemCommand="rptList_ItemCommand">
+        <ItemTemplate>
+            <div><%# Eval("Tanim") %> <%# Eval("SinifAdi") %> <%# Eval("DersAdi") %> <%# Eval("Tarih", "{0:dd.MM.yyyy}") %> <%# Eval("TeslimTarihi", "{0:dd.MM.yyyy}") %>
+                <asp:LinkButton ID="btnSil" runat="server" CommandName="Sil" CommandArgument='<%# Eval("OdevTanimID") %>' Text="Sil" /></div>
+        </ItemTemplate>
+    </asp:Repeater>
 </asp:Content>
