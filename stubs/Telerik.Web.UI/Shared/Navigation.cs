@@ -259,6 +259,8 @@ namespace Telerik.Web.UI
         public int SelectedIndex { get { return (int?)ViewState["SelectedIndex"] ?? 0; } set { ViewState["SelectedIndex"] = value; } }
         public TabViewItem SelectedPageView { get { int i = SelectedIndex; return i >= 0 && i < pageViews.Count ? pageViews[i] : null; } }
         public TabViewItem FindPageViewByID(string id) { return pageViews.Find(p => p.ID == id); }
+        /// <summary>Only the selected page view's content is loaded: the others count as not visible.</summary>
+        public bool RenderSelectedPageOnly { get; set; }
         protected override ControlCollection CreateControlCollection() { return new ControlCollection(this); }
         protected override void RenderContents(HtmlTextWriter writer)
         {
@@ -286,6 +288,7 @@ namespace Telerik.Web.UI
             set { RadMultiPage mp = Parent as RadMultiPage; if (mp != null && value) mp.SelectedIndex = Index; }
         }
         public RadMultiPage MultiPage { get { return Parent as RadMultiPage; } }
+        public override bool Visible { get { return base.Visible && (MultiPage == null || !MultiPage.RenderSelectedPageOnly || Selected); } set { base.Visible = value; } }
         protected override void RenderContents(HtmlTextWriter writer)
         {
             if (!string.IsNullOrEmpty(ContentUrl)) writer.Write("<iframe src=\"" + ResolveUrl(ContentUrl) + "\" style=\"width:100%;height:100%;border:0\"></iframe>");

@@ -11,33 +11,25 @@
     <telerik:RadTabStrip ID="rtsKlasikSinav" runat="server" MultiPageID="mpKlasikSinav">
         <Tabs>
             <telerik:RadTab PageViewID="RadPageView1" />
-            <telerik:RadTab PageViewID="pvKlasikSinav" />
-            <telerik:RadTab PageViewID="pvSinavBilgiToplama" />
-            <telerik:RadTab PageViewID="pvSinavKitapcigiOlusturma" />
-            <telerik:RadTab PageViewID="pvSinavCevapAnahtari" />
-            <telerik:RadTab PageViewID="pvTopluOgrenciCevapGirisi" />
-            <telerik:RadTab PageViewID="pvSinavPuanHesaplama" />
-            <telerik:RadTab PageViewID="pvSinavNotAktarimi" />
+            <telerik:RadTab PageViewID="pvKlasikSinav" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=KlasikSinav" />
+            <telerik:RadTab PageViewID="pvSinavBilgiToplama" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=SinavBilgiToplama" />
+            <telerik:RadTab PageViewID="pvSinavKitapcigiOlusturma" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=SinavKitapcigiOlusturma" Value="3" />
+            <telerik:RadTab PageViewID="pvSinavCevapAnahtari" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=SinavCevapAnahtari" />
+            <telerik:RadTab PageViewID="pvTopluOgrenciCevapGirisi" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=TopluOgrenciCevapGirisi" />
+            <telerik:RadTab PageViewID="pvSinavPuanHesaplama" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=SinavPuanHesaplama" />
+            <telerik:RadTab PageViewID="pvSinavNotAktarimi" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=SinavNotAktarimi" Value="6" />
         </Tabs>
     </telerik:RadTabStrip>
-    <telerik:RadMultiPage ID="mpKlasikSinav" runat="server">
+    <telerik:RadMultiPage ID="mpKlasikSinav" runat="server" RenderSelectedPageOnly="true">
         <telerik:RadPageView ID="RadPageView1" runat="server" />
-        <telerik:RadPageView ID="pvKlasikSinav" runat="server" />
-        <telerik:RadPageView ID="pvSinavBilgiToplama" runat="server" />
-        <telerik:RadPageView ID="pvSinavKitapcigiOlusturma" runat="server" />
-        <telerik:RadPageView ID="pvSinavCevapAnahtari" runat="server" />
-        <telerik:RadPageView ID="pvTopluOgrenciCevapGirisi" runat="server" />
-        <telerik:RadPageView ID="pvSinavPuanHesaplama" runat="server" />
-        <telerik:RadPageView ID="pvSinavNotAktarimi" runat="server" />
+        <telerik:RadPageView ID="pvKlasikSinav" runat="server"><uc:KlasikSinav ID="KlasikSinav" runat="server" /></telerik:RadPageView>
+        <telerik:RadPageView ID="pvSinavBilgiToplama" runat="server"><uc:SinavBilgiToplama ID="SinavBilgiToplama" runat="server" /></telerik:RadPageView>
+        <telerik:RadPageView ID="pvSinavKitapcigiOlusturma" runat="server"><uc:SinavKitapcigiOlusturma ID="SinavKitapcigiOlusturma" runat="server" /><uc:SinavKitapcikViewer ID="SinavKitapcikViewer" runat="server" /></telerik:RadPageView>
+        <telerik:RadPageView ID="pvSinavCevapAnahtari" runat="server"><uc:SinavCevapAnahtari ID="SinavCevapAnahtari" runat="server" /></telerik:RadPageView>
+        <telerik:RadPageView ID="pvTopluOgrenciCevapGirisi" runat="server"><uc:TopluOgrenciCevapGirisi ID="TopluOgrenciCevapGirisi" runat="server" /></telerik:RadPageView>
+        <telerik:RadPageView ID="pvSinavPuanHesaplama" runat="server"><uc:SinavPuanHesaplama ID="SinavPuanHesaplama" runat="server" /></telerik:RadPageView>
+        <telerik:RadPageView ID="pvSinavNotAktarimi" runat="server"><uc:SinavNotPuanAktarimi ID="SinavNotAktarimi" runat="server" /></telerik:RadPageView>
     </telerik:RadMultiPage>
-    <uc:KlasikSinav ID="KlasikSinav" runat="server" />
-    <uc:SinavBilgiToplama ID="SinavBilgiToplama" runat="server" />
-    <uc:SinavKitapcigiOlusturma ID="SinavKitapcigiOlusturma" runat="server" />
-    <uc:SinavKitapcikViewer ID="SinavKitapcikViewer" runat="server" />
-    <uc:SinavCevapAnahtari ID="SinavCevapAnahtari" runat="server" />
-    <uc:TopluOgrenciCevapGirisi ID="TopluOgrenciCevapGirisi" runat="server" />
-    <uc:SinavPuanHesaplama ID="SinavPuanHesaplama" runat="server" />
-    <uc:SinavNotPuanAktarimi ID="SinavNotAktarimi" runat="server" />
     <gnl:bWindow ID="BWindow1" runat="server" />
     <telerik:RadCodeBlock ID="rcb" runat="server" />
 </asp:Content>
