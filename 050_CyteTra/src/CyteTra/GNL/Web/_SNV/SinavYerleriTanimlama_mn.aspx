@@ -6,14 +6,15 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadTabStrip ID="tsSinavYerleri" runat="server" AutoPostBack="true" OnTabClick="tsSinavYerleri_TabClick">
         <Tabs>
-            <telerik:RadTab />
-            <telerik:RadTab />
-            <telerik:RadTab />
+            <telerik:RadTab ID="tabMekanlar" Value="0" />
+            <telerik:RadTab ID="tabSinavGorevlileri" Value="1" />
+            <telerik:RadTab ID="tabDagitimGruplama" Value="2" />
         </Tabs>
     </telerik:RadTabStrip>
-    <asp:MultiView ID="mvSinavYerleri" runat="server" />
-    <uc:MekanTanimlari ID="MekanTanimlari" runat="server" />
-    <uc:SinavGorevlisiTanimlari ID="SinavGorevlisiTanimlari" runat="server" />
-    <uc:DagitimGruplama ID="DagitimGruplama" runat="server" />
-    <uc:DagitimSinavOgrencileri ID="DagitimSinavOgrencileri" runat="server" />
+    <asp:MultiView ID="mvSinavYerleri" runat="server">
+        <asp:View ID="viewMekanlar" runat="server"><uc:MekanTanimlari ID="MekanTanimlari" runat="server" /></asp:View>
+        <asp:View ID="viewSinavGorevlileri" runat="server"><uc:SinavGorevlisiTanimlari ID="SinavGorevlisiTanimlari" runat="server" /></asp:View>
+        <asp:View ID="viewDagitimGruplama" runat="server"><uc:DagitimGruplama ID="DagitimGruplama" runat="server" /></asp:View>
+        <asp:View ID="viewSinavOgrencileri" runat="server"><uc:DagitimSinavOgrencileri ID="DagitimSinavOgrencileri" runat="server" /></asp:View>
+    </asp:MultiView>
 </asp:Content>
