@@ -37,7 +37,14 @@
     <gnl:bButton ID="bButton_Yeni" runat="server" OnClick="bButton_Yeni_Click" />
     <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" />
     <gnl:bPanel ID="bPanel_SinavPlanlari" runat="server" />
-    <telerik:RadGrid ID="RadGrid_SinavYerleriPlanlamari" runat="server" OnItemDataBound="RadGrid_SinavYerleriPlanlamari_ItemDataBound" OnItemCommand="RadGrid_SinavYerleriPlanlamari_ItemCommand" />
+    <telerik:RadGrid ID="RadGrid_SinavYerleriPlanlamari" runat="server" OnItemDataBound="RadGrid_SinavYerleriPlanlamari_ItemDataBound" OnItemCommand="RadGrid_SinavYerleriPlanlamari_ItemCommand">
+        <MasterTableView DataKeyNames="SinavYerleriPlanlamaID">
+            <Columns>
+                <telerik:GridButtonColumn UniqueName="Sec" CommandName="Sec" DataTextField="SinavYerleriPlanlamaAdi" />
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <gnl:bPanel ID="bPanel_Mekan" runat="server" />
     <asp:Literal ID="Literal_MekanUyari" runat="server" />
     <gnl:bLabel ID="bLabel_SecilenOgrenciSayisi" runat="server" />
@@ -71,7 +78,7 @@
                 <telerik:GridBoundColumn UniqueName="Kaldir" DataField="Kaldir" />
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
-                        <telerik:RadComboBox ID="RadComboBox_Dersler" runat="server" />
+                        <telerik:RadComboBox ID="RadComboBox_Dersler" runat="server" CheckBoxes="true" />
                         <telerik:RadComboBox ID="RadComboBox_Kitapcik" runat="server" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
@@ -148,8 +155,12 @@
     <asp:DropDownList ID="DropDownList_SoruKagidiDers" runat="server" />
     <asp:DropDownList ID="DropDownList_SoruKagidiKitapcik" runat="server" />
     <asp:TextBox ID="TextBox_SoruKagidiBaslik" runat="server" />
-    <asp:DropDownList ID="DropDownList_SoruKagidiPunto" runat="server" />
-    <asp:DropDownList ID="DropDownList_SoruKagidiSatirSil" runat="server" />
+    <asp:DropDownList ID="DropDownList_SoruKagidiPunto" runat="server">
+        <asp:ListItem Value="12" /><asp:ListItem Value="14" /><asp:ListItem Value="16" />
+    </asp:DropDownList>
+    <asp:DropDownList ID="DropDownList_SoruKagidiSatirSil" runat="server">
+        <asp:ListItem Value="0" /><asp:ListItem Value="1" /><asp:ListItem Value="2" />
+    </asp:DropDownList>
     <asp:CheckBoxList ID="CheckBoxList_SoruKagidiSalon" runat="server" />
     <asp:CheckBox ID="CheckBox_SoruKagidiOkulAdi" runat="server" />
     <asp:CheckBox ID="CheckBox_SoruKagidiKitapcik" runat="server" />
