@@ -399,13 +399,14 @@ BEGIN
 END //
 
 -- Find_Sinavogrencileri_SinavAktarilabilirmi: what the grade transfer checks (one row): the exam's
--- type (SinavTuru), its number of lessons and the total of its question scores.
+-- type (SinavTuru), its number of lessons and the total of its question scores (INT: the page unboxes
+-- both as int).
 CREATE PROCEDURE PRC_SNV_Sinavogrencileri_FindSinavAktarilabilirmi(IN SinavID CHAR(36))
 BEGIN
   SELECT S.SinavTurID AS SinavTuru,
          FN_SNV_Int((SELECT COUNT(*) FROM SNV_SinavDersleri SD INNER JOIN SNV_SinavKategorileri SK ON SK.SinavKategoriID = SD.SinavKategoriID
                      WHERE SK.SinavID = S.SinavID)) AS SinavdakiDersSayisi,
-         (SELECT IFNULL(SUM(SS.SoruPuani), 0) FROM SNV_SinavSorulari SS WHERE SS.SinavID = S.SinavID) AS ToplamSoruPuani,
+         FN_SNV_Int((SELECT IFNULL(SUM(SS.SoruPuani), 0) FROM SNV_SinavSorulari SS WHERE SS.SinavID = S.SinavID)) AS ToplamSoruPuani,
          FN_SNV_Int((SELECT COUNT(*) FROM SNV_SinavOkullari SO INNER JOIN SNV_SinavOgrencileri SOG ON SOG.SinavOkulID = SO.SinavOkulID
                      WHERE SO.SinavID = S.SinavID)) AS OgrenciSayisi
     FROM SNV_Sinavlar S WHERE S.SinavID = SinavID;

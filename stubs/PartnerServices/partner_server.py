@@ -8,6 +8,9 @@ the certificate TLS_DIR holds (scripts/start.sh makes it, signed by a CA that th
   Data: Id, Adi, DersAdi, DersId, DersAltAlanAdi, DersAltAlanId, Durum, GecenSure).
 - _OGR/Morpa.aspx.cs: https://www.morpakampus.com/api.asp?at=ac answers every student with one
   sign-in code and domain (<S><U authcode=".." domain=".."/></S>).
+- Component/SoruBankasi/MathMLEdit.ascx.cs (ImageConverter.EquationImageLink): the equation image
+  server http://eq.equation-server.example/Image.aspx?ml=..&font=..&size=..&type=.. answers every
+  equation with the same 1x1 grey PNG (no renderer here), which the editor stores as the picture.
 Any other address answers 404. Usage: partner_server.py PORT TLS_DIR"""
 import json
 import os
@@ -23,6 +26,8 @@ ACTIVITIES = {"Status": True, "Exception": None, "Data": [
      "DersAltAlanAdi": "Kodlama", "DersAltAlanId": 1, "Durum": 0, "GecenSure": 10}]}
 
 MORPA = '<S><U authcode="STANDIN0001" domain="www.morpakampus.com"/></S>'
+
+EQUATION_PNG = bytes.fromhex('89504e470d0a1a0a0000000d49484452000000010000000108000000003a7e9b550000000a49444154789c636800000082008177cd72b60000000049454e44ae426082')
 
 class Partner(BaseHTTPRequestHandler):
     def do_CONNECT(self):
@@ -45,10 +50,12 @@ class Partner(BaseHTTPRequestHandler):
             body, status = json.dumps(ACTIVITIES).encode("utf-8"), 200
         elif host == "www.morpakampus.com" and url.path == "/api.asp" and "at=ac" in url.query:
             body, status = MORPA.encode("utf-8"), 200
+        elif host == "eq.equation-server.example" and url.path == "/Image.aspx":
+            body, status = EQUATION_PNG, 200
         else:
             body, status = b"not found", 404
         self.send_response(status)
-        self.send_header("Content-Type", "application/json; charset=utf-8")
+        self.send_header("Content-Type", "image/png" if body is EQUATION_PNG else "application/json; charset=utf-8")
         self.send_header("Content-Length", str(len(body)))
         self.end_headers()
         self.wfile.write(body)

@@ -269,6 +269,12 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         {
             while (expression is ParenthesisExpression p) expression = p.Expression;
             if (expression is ScalarSubquery sub) return (sub.QueryExpression as QuerySpecification)?.SelectElements.FirstOrDefault() is SelectScalarExpression c && IsCount(c.Expression);
+            // CASE WHEN ... THEN 0 ELSE COUNT(*) END: int when its results are counts or whole numbers.
+            if (expression is SearchedCaseExpression sc)
+            {
+                var results = sc.WhenClauses.Select(w => w.ThenExpression).Concat(new[] { sc.ElseExpression }).Where(r => r != null).ToList();
+                return results.Any(IsCount) && results.All(r => r is IntegerLiteral || IsCount(r));
+            }
             var call = expression as FunctionCall;
             if (call == null) return false;
             string name = call.FunctionName.Value.ToUpperInvariant();

@@ -32,6 +32,8 @@
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
-<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />
+<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click">
+    <gnl:bActionButton Type="Save" />
+</gnl:bActionBar>
 <gnl:bLegendLabel ID="blabel4" runat="server" />
 <gnl:bGrid ID="grdSinavOgrencileri" runat="server" OnNeedDataSource="grdSinavOgrencileri_NeedDataSource" OnItemDataBound="grdSinavOgrencileri_ItemDataBound" />
