@@ -54,6 +54,17 @@ namespace CyteTra.Tests
             }
         }
 
+        // _SNV/KlasikSinav_mn.aspx?page=SinavBilgiToplama&sid=<DNM9-1>: the exam's schools and classes
+        // with their student counts, which the students tree unboxes as int.
+        [Fact]
+        public void ExamStudentsTreeCountsEachClass()
+        {
+            DataRow[] siniflar = CyteTra.SNV.Business.SinavOgrencileriBLL.FindBySinavIDKisiIDForOkulKullanicilariSinavYetkilileri(
+                "5a1e0000-0000-4000-8006-000000000201", "5a1e0000-0000-4000-8000-000000000101", true).Tables[0].Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(new[] { "9-A", "9-B" }, siniflar.Select(r => r["SinifKodu"].ToString()));
+            Assert.All(siniflar, r => Assert.True((int)r["OgrenciSayisi"] > 0));
+        }
+
         // _SYP/SinavYerleriPlanlama: a plan's rooms and classes saved, the students placed on the
         // seats, the question papers' students read (SoruKagidiIndir.ashx sends them), the plan deleted.
         [Fact]
