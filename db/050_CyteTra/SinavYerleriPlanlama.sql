@@ -221,6 +221,37 @@ BEGIN
   DELETE FROM SYP_SinavYerleriPlanlama WHERE SYP_SinavYerleriPlanlama.SinavYerleriPlanlamaID = SinavYerleriPlanlamaID;
 END //
 
+-- _SYP/OgrSinavYerlerim (SqlClient): the signed-in student's seats in the year's plans (only the
+-- plans from today on when SadeceGelecek), with the plan, building, floor, room and seat number.
+CREATE PROCEDURE PRC_SYP_OgrSinavYerlerim_Liste(IN KullaniciID CHAR(36), IN DersYiliID CHAR(36), IN SadeceGelecek TINYINT(1))
+BEGIN
+  SELECT CONCAT(K.Adi, ' ', K.Soyadi) AS OgrenciAdiSoyadi, S.SinifAdi, P.SinavYerleriPlanlamaAdi, P.Tarih, P.Saat, P.Sure,
+         B.Aciklama AS BinaAdi, KT.Aciklama AS KatAdi, M.MekanKodu, SMS.SNVSiraNo, OS.OgrenciID, OS.OgrenciSeviyeID
+    FROM SYP_SinavYerleriPlanlama P
+    INNER JOIN SYP_SinavMekanlari SM ON SM.SinavYerleriPlanlamaID = P.SinavYerleriPlanlamaID
+    INNER JOIN SYP_SinavMekanSiralari SMS ON SMS.SinavMekanID = SM.SinavMekanID
+    INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = SMS.OgrenciSeviyeID
+    INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+    INNER JOIN SNV_Mekanlar M ON M.MekanID = SM.MekanID INNER JOIN SNV_Katlar KT ON KT.KatID = M.KatID INNER JOIN SNV_Binalar B ON B.BinaID = KT.BinaID
+    WHERE OS.OgrenciID = KullaniciID AND P.DersYiliID = DersYiliID AND (IFNULL(SadeceGelecek, 0) = 0 OR P.Tarih >= CURDATE())
+    ORDER BY P.Tarih, P.Saat;
+END //
+
+-- _SYP/OgtSinavYerlerim (SqlClient): the signed-in teacher's observer duties in the year's plans,
+-- with the room watched (Gorev 'Gözlemci').
+CREATE PROCEDURE PRC_SYP_OgretmenSinavGorevlerim_Liste(IN KullaniciID CHAR(36), IN SadeceGelecek TINYINT(1), IN DersYiliID CHAR(36))
+BEGIN
+  SELECT SM.SinavMekanID, P.SinavYerleriPlanlamaAdi, P.Tarih, P.Saat, P.Sure,
+         B.Aciklama AS BinaAdi, KT.Aciklama AS KatAdi, M.MekanKodu, 'Gözlemci' AS Gorev
+    FROM SYP_SinavYerleriPlanlama P
+    INNER JOIN SYP_SinavGozlemcileri SG ON SG.SinavYerleriPlanlamaID = P.SinavYerleriPlanlamaID
+    INNER JOIN SYP_SinavGozlemciMekanlari SGM ON SGM.SinavGozlemciID = SG.SinavGozlemciID
+    INNER JOIN SYP_SinavMekanlari SM ON SM.SinavMekanID = SGM.SinavMekanID
+    INNER JOIN SNV_Mekanlar M ON M.MekanID = SM.MekanID INNER JOIN SNV_Katlar KT ON KT.KatID = M.KatID INNER JOIN SNV_Binalar B ON B.BinaID = KT.BinaID
+    WHERE SG.OgretmenID = KullaniciID AND P.DersYiliID = DersYiliID AND (IFNULL(SadeceGelecek, 0) = 0 OR P.Tarih >= CURDATE())
+    ORDER BY P.Tarih, P.Saat;
+END //
+
 -- The observers of a plan's room, "Name Surname, ..." (the placement grid's heading).
 CREATE FUNCTION FNC_SYP_GetSinifGozlemcileri(SinavMekanID CHAR(36)) RETURNS VARCHAR(1000) READS SQL DATA
 BEGIN

@@ -1,12 +1,14 @@
 /*
  * Issue 40, question bank and exam pages: the jobs their pages do, through the first commit's
- * business classes and the pages' own SQL (DAL().DALDatabase), on the seeded school (its rooms 101,
- * 102, Z-01 of db/006_CyteTraSNVData/seed.sql, classes 9-A and 9-B with three students each).
+ * business classes and the pages' own SQL (DAL().DALDatabase, or SqlClient through the SQL Server
+ * stand-in where the page opens its own connection), on the seeded school (its rooms 101, 102, Z-01
+ * of db/006_CyteTraSNVData/seed.sql, classes 9-A and 9-B with three students each).
  */
 using System;
 using System.Configuration;
 using System.Data;
 using System.Data.Common;
+using System.Data.SqlClient;
 using System.Linq;
 using CyteTra.GNL.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data;
@@ -70,17 +72,9 @@ namespace CyteTra.Tests
         [Fact]
         public void StudentsArePlacedAndGetTheirQuestionPapers()
         {
-            string plan = Guid.NewGuid().ToString();
-            Sql("EXEC PRC_SYP_SinavYerleriPlanlama_Save @SinavYerleriPlanlamaID = '" + plan + "', @DersYiliID = '" + DersYiliID + "', @SinavYerleriPlanlamaAdi = 'Test', @Tarih = '2025-11-04', @Saat = '09:20', @Sure = 40, @TamDagit = 0, @Dagitildi = 0");
+            string plan = YerlesmisPlan();
             try
             {
-                foreach (string mekan in new[] { "5a1e0000-0000-4000-8006-000000000005", "5a1e0000-0000-4000-8006-000000000006" })
-                    Sql("EXEC PRC_SYP_SinavMekanlari_Save @SinavYerleriPlanlamaID = '" + plan + "', @MekanID = '" + mekan + "', @MekanCinsiyetID = 0, @AyniSiraFarkliCinsiyet = 0");
-                Sql("EXEC PRC_SYP_SinavMekanSiralari_Save_Default @SinavYerleriPlanlamaID='" + plan + "'");
-                foreach (string sinif in new[] { "5a1e0000-0000-4000-8000-000000000601", "5a1e0000-0000-4000-8000-000000000602" })
-                    Sql("EXEC PRC_SYP_SinavSinifDersleri_Save @SinavYerleriPlanlamaID = '" + plan + "', @SinifID = '" + sinif + "', @DersID = NULL, @KitapcikID = 1");
-                Sql("EXEC PRC_SYP_SinavMekanSiralari_Save_OgrenciSeviyeID @SinavYerleriPlanlamaID = '" + plan + "', @TamDagit = '0', @MekanKapasiteleriniDoldur = 1, @MekanlariEsitDoldur = 0, @OncelikSirasi = N''");
-
                 Database db = new DAL().DALDatabase;
                 DbCommand cmd = db.GetSqlStringCommand(
                     "SELECT ISNULL(NULLIF(M.MekanKodu, ''), M.MekanAciklama) AS Salon, SMS.SNVSiraNo, dbo.FNC_GetOgrenciNumarasiFromOgrenciSeviyeID(OS.OgrenciSeviyeID) AS Numarasi " +
@@ -100,6 +94,57 @@ namespace CyteTra.Tests
                 Sql("EXEC PRC_SYP_SinavYerleriPlanlama_Delete @SinavYerleriPlanlamaID='" + plan + "'");
             }
             Assert.Equal("0", Sql("SELECT COUNT(*) AS n FROM SYP_SinavMekanlari WHERE SinavYerleriPlanlamaID = '" + plan + "'").Tables[0].Rows[0]["n"].ToString());
+        }
+
+        // _SYP/OgrSinavYerlerim (student Ahmet Çelik) and _SYP/OgtSinavYerlerim (Deneme Öğretmen, the
+        // observer of room 101): each reads its own exam place over SqlClient as the page does.
+        [Fact]
+        public void StudentAndObserverSeeTheirExamPlaces()
+        {
+            string plan = YerlesmisPlan();
+            try
+            {
+                Sql("EXEC PRC_SYP_SinavGozlemciMekanlari_Save_Default @SinavYerleriPlanlamaID='" + plan + "'");
+                Sql("EXEC PRC_SYP_SinavGozlemcileri_Save @SinavYerleriPlanlamaID = '" + plan + "', @MekanID = '5a1e0000-0000-4000-8006-000000000005', @OgretmenID = '5a1e0000-0000-4000-8000-000000000102'");
+
+                DataRow yer = Sp("dbo.PRC_SYP_OgrSinavYerlerim_Liste", "@KullaniciID", new Guid("5a1e0000-0000-4000-8000-000000000801"), "@DersYiliID", new Guid(DersYiliID), "@SadeceGelecek", false);
+                Assert.Equal("101", yer["MekanKodu"]);
+                Assert.Equal(1, Convert.ToInt32(yer["SNVSiraNo"]));
+                DataRow gorev = Sp("dbo.PRC_SYP_OgretmenSinavGorevlerim_Liste", "@KullaniciID", "5a1e0000-0000-4000-8000-000000000102", "@SadeceGelecek", false, "@DersYiliID", DersYiliID);
+                Assert.Equal("101", gorev["MekanKodu"]);
+                Assert.Equal("Gözlemci", gorev["Gorev"]);
+            }
+            finally
+            {
+                Sql("EXEC PRC_SYP_SinavYerleriPlanlama_Delete @SinavYerleriPlanlamaID='" + plan + "'");
+            }
+        }
+
+        // A plan saved as the page saves it: rooms 101 and 102 with their seats, 9-A and 9-B, placed.
+        private static string YerlesmisPlan()
+        {
+            string plan = Guid.NewGuid().ToString();
+            Sql("EXEC PRC_SYP_SinavYerleriPlanlama_Save @SinavYerleriPlanlamaID = '" + plan + "', @DersYiliID = '" + DersYiliID + "', @SinavYerleriPlanlamaAdi = 'Test', @Tarih = '2025-11-04', @Saat = '09:20', @Sure = 40, @TamDagit = 0, @Dagitildi = 0");
+            foreach (string mekan in new[] { "5a1e0000-0000-4000-8006-000000000005", "5a1e0000-0000-4000-8006-000000000006" })
+                Sql("EXEC PRC_SYP_SinavMekanlari_Save @SinavYerleriPlanlamaID = '" + plan + "', @MekanID = '" + mekan + "', @MekanCinsiyetID = 0, @AyniSiraFarkliCinsiyet = 0");
+            Sql("EXEC PRC_SYP_SinavMekanSiralari_Save_Default @SinavYerleriPlanlamaID='" + plan + "'");
+            foreach (string sinif in new[] { "5a1e0000-0000-4000-8000-000000000601", "5a1e0000-0000-4000-8000-000000000602" })
+                Sql("EXEC PRC_SYP_SinavSinifDersleri_Save @SinavYerleriPlanlamaID = '" + plan + "', @SinifID = '" + sinif + "', @DersID = NULL, @KitapcikID = 1");
+            Sql("EXEC PRC_SYP_SinavMekanSiralari_Save_OgrenciSeviyeID @SinavYerleriPlanlamaID = '" + plan + "', @TamDagit = '0', @MekanKapasiteleriniDoldur = 1, @MekanlariEsitDoldur = 0, @OncelikSirasi = N''");
+            return plan;
+        }
+
+        private static DataRow Sp(string name, params object[] parameters)
+        {
+            using (SqlConnection con = new SqlConnection(DALGlobalVariables.connectionstring))
+            using (SqlCommand cmd = new SqlCommand(name, con) { CommandType = CommandType.StoredProcedure })
+            using (SqlDataAdapter da = new SqlDataAdapter(cmd))
+            {
+                for (int i = 0; i < parameters.Length; i += 2) cmd.Parameters.AddWithValue((string)parameters[i], parameters[i + 1]);
+                DataTable t = new DataTable();
+                da.Fill(t);
+                return Assert.Single(t.Rows.Cast<DataRow>());
+            }
         }
 
         private static DataSet Sql(string text)
