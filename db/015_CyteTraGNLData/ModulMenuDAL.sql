@@ -8,6 +8,10 @@
 -- KisiMenuYetkileriDAL read.
 ALTER TABLE GNL_ModulMenuleri ADD COLUMN IF NOT EXISTS faIcon VARCHAR(100) NULL;
 
+-- The module's cached menu tables, which TruncateMenuTable empties once a role's menus change.
+CREATE TABLE IF NOT EXISTS TMP_Menu (ModulId SMALLINT NOT NULL);
+CREATE TABLE IF NOT EXISTS TMP_Menuler (ModulId SMALLINT NOT NULL);
+
 DELIMITER //
 
 -- getByModulMenuIDModulID: the URL of the module's menu row.

@@ -955,3 +955,23 @@ INSERT INTO GNL_AlriniaKurumTurleri (AlriniaKurumTurID, AlriniaKurumTuru) VALUES
 -- (DersHavuzu_mn?UstDersID=<MAT-9>, opened from DersHavuzu_dt's row button) lists to put under MAT-9.
 INSERT INTO GNL_Dersler (DersID, OkulID, DersSabitID, DersAdi, AltDers) VALUES
  ('5a1e0000-0000-4000-8015-000000006001', '5a1e0000-0000-4000-8000-000000000001', 201, 'Geometri', 1);
+
+-- The middle school Deneme Ortaokulu (db/021_CyteTraMUHData/seed.sql, Lise module only) has a teacher,
+-- Derya Koç, who signs in with 10000050646 / Yonetici.1 (Ogretmen, 7; password as in db/090_seed.sql), and
+-- each of its users holds full rights (GNL_KisiMenuYetkileri, as RolYetkilendirme's grant writes them) on
+-- the pages of the Lise menu that the user's role has: the roles the role authorization page lists.
+-- Keys 5a1e0000-0000-4000-8015-000000007xxx.
+INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo) VALUES
+  ('5a1e0000-0000-4000-8015-000000007001', 2, 'Derya', 'Koç', 10000050646);
+INSERT INTO GNL_Kullanicilar (KisiID, KurumID, KullaniciAdi, Sifre, SifreSurekliGecerli, SifreSonKullanimTarihi, SonLoginTarihi, Aktif) VALUES
+  ('5a1e0000-0000-4000-8015-000000007001', '5a1e0000-0000-4000-8021-000000000ba1', '10000050646', 'aNr3/FgO+eVwQgmy1bzGaQ==',
+   'qmTPbr5lu1CJS8fe/BIR/A==', 'rlaY4hPZhavURIkJSoGlJqft6BQJgfNtrc6WUCknf3w=', 'gvkvh8tqxzsaV5ouplWDqn9Jp/dMIuc7AuUQXfFezss=', 1);
+INSERT INTO GNL_OkulKullanicilari (OkulKullaniciID, OkulID, KisiID) VALUES
+  ('5a1e0000-0000-4000-8015-000000007002', '5a1e0000-0000-4000-8021-000000000b01', '5a1e0000-0000-4000-8015-000000007001');
+INSERT INTO GNL_OkulKullaniciRolleri (OkulKullaniciID, RolID) VALUES ('5a1e0000-0000-4000-8015-000000007002', 7);
+INSERT INTO GNL_KisiMenuYetkileri (KisiMenuYetkiID, ModulMenuID, OkulKullaniciID, IsCreate, IsRead, IsUpdate, IsDelete) VALUES
+  ('5a1e0000-0000-4000-8015-000000007011', 4002, '5a1e0000-0000-4000-8021-000000000b12', 1, 1, 1, 1),
+  ('5a1e0000-0000-4000-8015-000000007012', 4003, '5a1e0000-0000-4000-8021-000000000b12', 1, 1, 1, 1),
+  ('5a1e0000-0000-4000-8015-000000007013', 4011, '5a1e0000-0000-4000-8021-000000000b12', 1, 1, 1, 1),
+  ('5a1e0000-0000-4000-8015-000000007014', 4002, '5a1e0000-0000-4000-8015-000000007002', 1, 1, 1, 1),
+  ('5a1e0000-0000-4000-8015-000000007015', 4003, '5a1e0000-0000-4000-8015-000000007002', 1, 1, 1, 1);

@@ -75,21 +75,12 @@ namespace CyteTra.Tests
             Assert.Equal(3, table.Rows.Count);
         }
 
-        // Role screen: a module's main menus for a role, SELECT ROW_NUMBER() OVER(...) MenuSira, *, 0 as RolExist
-        // (the seeded menus have no first page, which the list asks for: the test gives two one).
+        // Role screen: a module's main menus for a role, SELECT ROW_NUMBER() OVER(...) MenuSira, *, 0 as RolExist.
         [Fact]
         public void RolAnaMenuleri()
         {
-            try
-            {
-                Scalar("UPDATE GNL_ModulMenuleri SET IlkDeger = 'x' WHERE ModulMenuID IN (4001, 4010)");
-                DataTable table = new ModulMenuDAL().FindModulAnaMenuleriForRole("4", "5");
-                Assert.Equal(new[] { "1 Menu_Genel", "2 Menu_Yonetim" }, table.Rows.Cast<DataRow>().Select(r => r["MenuSira"] + " " + r["ModulMenuAdi"]).ToArray());
-            }
-            finally
-            {
-                Scalar("UPDATE GNL_ModulMenuleri SET IlkDeger = '' WHERE ModulMenuID IN (4001, 4010)");
-            }
+            DataTable table = new ModulMenuDAL().FindModulAnaMenuleriForRole("4", "5");
+            Assert.Equal(new[] { "1 Menu_Genel", "2 Menu_Yonetim" }, table.Rows.Cast<DataRow>().Select(r => r["MenuSira"] + " " + r["ModulMenuAdi"]).ToArray());
         }
 
         // Role screen: a role given to a menu reaches its parents, written by UPDATE MM SET ... FROM GNL_ModulMenuleri MM INNER JOIN (...).

@@ -14,24 +14,63 @@
         <telerik:RadPageView ID="pv1" runat="server" />
         <telerik:RadPageView ID="pv2" runat="server" />
     </telerik:RadMultiPage>
-    <telerik:RadGrid ID="grdRoller" runat="server" />
-    <telerik:RadGrid ID="grdModulAnaMenuleri" runat="server" />
-    <gnl:bButton ID="btnGetAllAnaMenu" runat="server" />
-    <telerik:RadGrid ID="grdModulAltMenuleri" runat="server" />
-    <gnl:bActionBar ID="abRolYetkilendirme" runat="server" OnActionBarClick="abRolYetkilendirme_OnActionBarClick" />
-    <telerik:RadGrid ID="grdKisiRoller" runat="server" />
-    <telerik:RadGrid ID="grdOkulKullanicilari" runat="server">
-        <MasterTableView>
+    <telerik:RadGrid ID="grdRoller" runat="server" OnSelectedIndexChanged="grdRoller_OnSelectedIndexChanged">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="RolID" AutoGenerateColumns="false">
             <Columns>
-                <telerik:GridBoundColumn UniqueName="isSelected" DataField="isSelected" />
+                <telerik:GridBoundColumn UniqueName="RolAdi" DataField="RolAdi" />
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <gnl:bButton ID="btnCokluKullaniciIslem" runat="server" />
-    <telerik:RadGrid ID="grdKisiModulAnaMenuleri" runat="server" />
-    <telerik:RadGrid ID="grdKisiMenuYetkileri" runat="server">
-        <MasterTableView>
+    <telerik:RadGrid ID="grdModulAnaMenuleri" runat="server" OnSelectedIndexChanged="grdModulAnaMenuleri_OnSelectedIndexChanged" OnItemDataBound="grdModulAnaMenuleri_OnItemDataBound" OnRowDrop="grdModulAnaMenuleri_OnRowDrop">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="ModulMenuID,Sira,ModulID" AutoGenerateColumns="false">
             <Columns>
+                <telerik:GridBoundColumn UniqueName="ModulMenuAdi" DataField="ModulMenuAdi" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <gnl:bButton ID="btnGetAllAnaMenu" runat="server" OnClick="btnGetAllAnaMenu_OnClick" />
+    <telerik:RadGrid ID="grdModulAltMenuleri" runat="server" AllowMultiRowSelection="true" OnItemDataBound="grdModulAltMenuleri_OnItemDataBound">
+        <MasterTableView DataKeyNames="ModulMenuID" AutoGenerateColumns="false">
+            <Columns>
+                <telerik:GridClientSelectColumn UniqueName="ClientSelectColumn" />
+                <telerik:GridBoundColumn UniqueName="ModulMenuTamAdi" DataField="ModulMenuTamAdi" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <gnl:bActionBar ID="abRolYetkilendirme" runat="server" OnActionBarClick="abRolYetkilendirme_OnActionBarClick" />
+    <telerik:RadGrid ID="grdKisiRoller" runat="server" OnSelectedIndexChanged="grdKisiRoller_OnSelectedIndexChanged">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="RolID" AutoGenerateColumns="false">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="RolAdi" DataField="RolAdi" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <telerik:RadGrid ID="grdOkulKullanicilari" runat="server" OnSelectedIndexChanged="grdOkulKullanicilari_OnSelectedIndexChanged">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="OkulKullaniciID" AutoGenerateColumns="false">
+            <Columns>
+                <telerik:GridClientSelectColumn UniqueName="isSelected" Visible="false" />
+                <telerik:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                <telerik:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <gnl:bButton ID="btnCokluKullaniciIslem" runat="server" Value="0" OnClick="btnCokluKullaniciIslem_OnClick" />
+    <telerik:RadGrid ID="grdKisiModulAnaMenuleri" runat="server" OnSelectedIndexChanged="grdKisiModulAnaMenuleri_OnSelectedIndexChanged">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="ModulMenuID" AutoGenerateColumns="false">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="ModulMenuAdi" DataField="ModulMenuAdi" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <telerik:RadGrid ID="grdKisiMenuYetkileri" runat="server" OnItemDataBound="grdKisiMenuYetkileri_OnItemDataBound">
+        <MasterTableView DataKeyNames="KisiMenuYetkiID,ModulMenuID" AutoGenerateColumns="false">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="ModulMenuTamAdi" DataField="ModulMenuTamAdi" />
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
                         <gnl:bCheckBox ID="chkIsCreate" runat="server" />
