@@ -76,7 +76,7 @@ END //
 
 -- dbo.FNC_ModulMenuleri_FindMasterParent(ModulMenuID, ModulID), which FindModulAltMenuleri and the
 -- menu-permission lists show as ModulMenuTamAdi: the menu's name with its parents' in the module,
--- top first, joined with " > ".
+-- top first, joined with "@@" (the callers split it there and show each part's resource text).
 CREATE FUNCTION FNC_ModulMenuleri_FindMasterParent(ModulMenuID DECIMAL(18,0), ModulID SMALLINT) RETURNS VARCHAR(4000) READS SQL DATA
 BEGIN
   DECLARE ad VARCHAR(4000) DEFAULT '';
@@ -88,7 +88,7 @@ BEGIN
     SELECT M.ModulMenuAdi, M.UstModulMenuID INTO parca, ust FROM GNL_ModulMenuleri M WHERE M.ModulMenuID = ModulMenuID AND M.ModulID = ModulID;
     IF parca IS NULL THEN SET ModulMenuID = 0;
     ELSE
-      SET ad = IF(ad = '', parca, CONCAT(parca, ' > ', ad));
+      SET ad = IF(ad = '', parca, CONCAT(parca, '@@', ad));
       SET ModulMenuID = ust;
     END IF;
     SET adim = adim + 1;

@@ -104,7 +104,7 @@ namespace CyteTra.Tests
         public void RolAltMenuleriTamAdiyla()
         {
             var dt = new ModulMenuDAL().FindModulAltMenuleri("4", 4000, "5");
-            Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["ModulMenuTamAdi"].ToString() == "Modul_Fenrario_Lise > Menu_Genel > Menu_KullaniciEkrani");
+            Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["ModulMenuTamAdi"].ToString() == "Modul_Fenrario_Lise@@Menu_Genel@@Menu_KullaniciEkrani");
         }
 
         // DevamsizlikBildirimAyarlari: the chosen lesson hours saved and listed back ticked, as the page EXECs them.
