@@ -778,11 +778,15 @@ namespace Telerik.Web.UI
         internal bool Tracking { get { return IsTrackingViewState; } }
         // As RadGrid keeps its structure in view state, the columns added in code on the first request (not on
         // postback) are saved with the table and made again when its view state loads on the postback; one that
-        // the code has made again already (in Init, before the view state loads) stands as made.
+        // the code has made again already (in Init, before the view state loads) stands as made. Each column's
+        // Visible, which the code may switch, is kept by its UniqueName.
         protected override object SaveViewState()
         {
             ArrayList added = new ArrayList(columns.Where(c => c.AddedInCode).Select(c => new Triplet(columns.IndexOf(c), c.GetType().AssemblyQualifiedName, ((IStateManager)c).SaveViewState())).ToList());
             if (added.Count > 0 || ViewState["_added"] != null) ViewState["_added"] = added;
+            Hashtable visible = new Hashtable();
+            foreach (GridColumn c in columns) visible[c.UniqueName] = c.Visible;
+            ViewState["_visible"] = visible;
             return base.SaveViewState();
         }
         protected override void LoadViewState(object savedState)
@@ -794,6 +798,8 @@ namespace Telerik.Web.UI
                 ((IStateManager)c).LoadViewState(t.Third);
                 if (columns.FindByUniqueNameSafe(c.UniqueName) == null) columns.Insert(Math.Min((int)t.First, columns.Count), c);
             }
+            Hashtable visible = (Hashtable)ViewState["_visible"] ?? new Hashtable();
+            foreach (GridColumn c in columns) if (visible.ContainsKey(c.UniqueName)) c.Visible = (bool)visible[c.UniqueName];
         }
 
         internal bool AllowPagingResolved { get { return AllowPaging ?? OwnerGrid?.AllowPaging ?? false; } }
