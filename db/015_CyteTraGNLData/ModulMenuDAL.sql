@@ -8,6 +8,10 @@
 -- KisiMenuYetkileriDAL read.
 ALTER TABLE GNL_ModulMenuleri ADD COLUMN IF NOT EXISTS faIcon VARCHAR(100) NULL;
 
+-- The module's cached menu tables, which TruncateMenuTable empties once a role's menus change.
+CREATE TABLE IF NOT EXISTS TMP_Menu (ModulId SMALLINT NOT NULL);
+CREATE TABLE IF NOT EXISTS TMP_Menuler (ModulId SMALLINT NOT NULL);
+
 DELIMITER //
 
 -- getByModulMenuIDModulID: the URL of the module's menu row.
@@ -72,7 +76,7 @@ END //
 
 -- dbo.FNC_ModulMenuleri_FindMasterParent(ModulMenuID, ModulID), which FindModulAltMenuleri and the
 -- menu-permission lists show as ModulMenuTamAdi: the menu's name with its parents' in the module,
--- top first, joined with " > ".
+-- top first, joined with "@@" (the callers split it there and show each part's resource text).
 CREATE FUNCTION FNC_ModulMenuleri_FindMasterParent(ModulMenuID DECIMAL(18,0), ModulID SMALLINT) RETURNS VARCHAR(4000) READS SQL DATA
 BEGIN
   DECLARE ad VARCHAR(4000) DEFAULT '';
@@ -84,7 +88,7 @@ BEGIN
     SELECT M.ModulMenuAdi, M.UstModulMenuID INTO parca, ust FROM GNL_ModulMenuleri M WHERE M.ModulMenuID = ModulMenuID AND M.ModulID = ModulID;
     IF parca IS NULL THEN SET ModulMenuID = 0;
     ELSE
-      SET ad = IF(ad = '', parca, CONCAT(parca, ' > ', ad));
+      SET ad = IF(ad = '', parca, CONCAT(parca, '@@', ad));
       SET ModulMenuID = ust;
     END IF;
     SET adim = adim + 1;
