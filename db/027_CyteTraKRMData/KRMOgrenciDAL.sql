@@ -47,8 +47,10 @@ END //
 -- find_forMezuniyet: the year's students of the levels AltSinifSeviyesi..SonSinifSeviyesi (the
 -- last one: those who finish the school) whose year-end result is a pass (Sonuclar 1, 3, 4, 6),
 -- with their diploma average (DiplomaNotu/DiplomaPuani: the year-end averages of the year) and the
--- averages of their secondary years (Lise1..Lise4), their field (BolumIsimAdi); Filter: a part of
--- the name or number. Rows of the classes of the last level only.
+-- averages of their secondary years (Lise1..Lise4), the course length, the number of those levels
+-- done at home and abroad (YurtIci/YurtDisiSeviyeSayisi), their field (BolumIsimAdi) and the
+-- enrolment's diploma (departure 1, document 3: VerilisTarihi, BelgeTarihi, BelgeSayi); Filter: a
+-- part of the name or number. Rows of the classes of the last level only.
 CREATE PROCEDURE PRC_KRM_Ogrenci_Find_forMezuniyet(IN DersYiliID CHAR(36), IN OgrenciArsivTurID INT, IN AltSinifSeviyesi INT,
   IN SonSinifSeviyesi INT, IN Filter VARCHAR(200))
 BEGIN
@@ -56,7 +58,14 @@ BEGIN
          V.SinifID, V.SinifKodu, V.SeviyeID, Y.YilsonuAgirlikliOrtalama AS DiplomaNotu, Y.YilsonuAritmetikOrtalama AS DiplomaPuani,
          FN_KRM_SeviyeOrtalamasi(V.OgrenciID, 11, 1) AS Lise1, FN_KRM_SeviyeOrtalamasi(V.OgrenciID, 12, 1) AS Lise2,
          FN_KRM_SeviyeOrtalamasi(V.OgrenciID, 13, 1) AS Lise3, FN_KRM_SeviyeOrtalamasi(V.OgrenciID, 14, 1) AS Lise4,
-         A.AlanBolumAdi AS BolumIsimAdi, DY.YilSonuPuanYuvarlansin, KO.MezuniyetTarihi
+         A.AlanBolumAdi AS BolumIsimAdi, DY.YilSonuPuanYuvarlansin, KO.MezuniyetTarihi, OOB.OgretimSuresi,
+         (SELECT COUNT(DISTINCT CASE WHEN Y2.YurtDisi = 0 THEN S2.SeviyeID END) FROM GNL_OgrenciSeviyeleri OS2
+            INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID INNER JOIN GNL_YilsonuOrtalamalari Y2 ON Y2.OgrenciSeviyeID = OS2.OgrenciSeviyeID
+            WHERE OS2.OgrenciID = V.OgrenciID AND S2.SeviyeID BETWEEN 11 AND 14) AS YurtIciSeviyeSayisi,
+         (SELECT COUNT(DISTINCT CASE WHEN Y2.YurtDisi = 1 THEN S2.SeviyeID END) FROM GNL_OgrenciSeviyeleri OS2
+            INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID INNER JOIN GNL_YilsonuOrtalamalari Y2 ON Y2.OgrenciSeviyeID = OS2.OgrenciSeviyeID
+            WHERE OS2.OgrenciID = V.OgrenciID AND S2.SeviyeID BETWEEN 11 AND 14) AS YurtDisiSeviyeSayisi,
+         D.VerilisTarihi, D.BelgeTarihi, D.BelgeSayi
     FROM V_KRM_OgrenciSeviyeleri V
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = V.DersYiliID
     INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = V.OgrenciSeviyeID
@@ -64,6 +73,8 @@ BEGIN
     LEFT JOIN KRM_OgrenciSeviyeleri KOS ON KOS.OgrenciSeviyeID = V.OgrenciSeviyeID
     LEFT JOIN KRM_AlanBolumler A ON A.AlanBolumID = KOS.AlanBolumID
     LEFT JOIN KRM_Ogrenciler KO ON KO.OgrenciID = V.OgrenciID
+    LEFT JOIN GNL_GelisGidisBilgileri D ON D.OgrenciOkulBilgiID = OOB.OgrenciOkulBilgiID AND D.GelisGidisIslemTurID = 1
+      AND D.GelisGidisBelgeTurID = 3
     WHERE V.DersYiliID = DersYiliID AND (OgrenciArsivTurID IS NULL OR V.OgrenciArsivTurID = OgrenciArsivTurID)
       AND V.SeviyeID = SonSinifSeviyesi AND Y.SonucID IN (1, 3, 4, 6)
       AND (IFNULL(Filter, '') = '' OR V.AdiSoyadi LIKE CONCAT('%', Filter, '%') OR V.Numarasi = Filter)

@@ -59,3 +59,25 @@ INSERT INTO GNL_OgrenciYilsonuNotlari (OgrenciDersID, YilsonuNotu, YilsonuPuani,
 INSERT INTO KRM_YilsonuSinavlarinaGirecekler (OgrenciDersID, YilSonuSinavTurID, SinavSirasi)
   SELECT OD.OgrenciDersID, 1, 1 FROM GNL_OgrenciDersleri OD
     WHERE OD.OgrenciSeviyeID = '5a1e0000-0000-4000-8000-000000000823' AND OD.DersHavuzuID = '5a1e0000-0000-4000-8000-000000000621';
+
+-- The school's final-year class (the school teaches four years: Lise_4, 14), 12-A, for the
+-- graduation pages (_KRM_MezuniyeteHakKazananlar_mn, KRM_MezunYazisi_rpt): Mert Aksoy (121) and Esra
+-- Tekin (122), current pupils who passed the year (result Gecti, 1) with their year-end averages.
+INSERT INTO GNL_Siniflar (SinifID, DersYiliID, SeviyeID, SinifKodu, SinifAdi, Sanal, SubeGrupID, SinifKapasitesi) VALUES
+  ('5a1e0000-0000-4000-8027-000000000601', '5a1e0000-0000-4000-8000-000000000d01', 14, '12-A', '12. Sınıf A Şubesi', 0, 1, 30);
+INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo) VALUES
+  ('5a1e0000-0000-4000-8027-000000000801', 1, 'Mert', 'Aksoy', 10000001822),
+  ('5a1e0000-0000-4000-8027-000000000802', 2, 'Esra', 'Tekin', 10000001990);
+INSERT INTO GNL_Ogrenciler (OgrenciID) VALUES
+  ('5a1e0000-0000-4000-8027-000000000801'),
+  ('5a1e0000-0000-4000-8027-000000000802');
+INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Numarasi, KayitTarihi, OgretimSuresi, isAktif) VALUES
+  ('5a1e0000-0000-4000-8027-000000000811', '5a1e0000-0000-4000-8027-000000000801', '5a1e0000-0000-4000-8000-000000000001', '121', '2022-09-12', 4, 1),
+  ('5a1e0000-0000-4000-8027-000000000812', '5a1e0000-0000-4000-8027-000000000802', '5a1e0000-0000-4000-8000-000000000001', '122', '2022-09-12', 4, 1);
+INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID) VALUES
+  ('5a1e0000-0000-4000-8027-000000000821', '5a1e0000-0000-4000-8027-000000000801', '5a1e0000-0000-4000-8027-000000000601', 1),
+  ('5a1e0000-0000-4000-8027-000000000822', '5a1e0000-0000-4000-8027-000000000802', '5a1e0000-0000-4000-8027-000000000601', 1);
+INSERT INTO GNL_YilsonuOrtalamalari (OgrenciSeviyeID, SonucID, Donem1AgirlikliOrtalama, Donem2AgirlikliOrtalama, Donem1AritmetikOrtalama,
+    Donem2AritmetikOrtalama, YilsonuAgirlikliOrtalama, YilsonuAritmetikOrtalama) VALUES
+  ('5a1e0000-0000-4000-8027-000000000821', 1, 76.80, 80.00, 76.00, 79.00, 78.40, 77.50),
+  ('5a1e0000-0000-4000-8027-000000000822', 1, 90.50, 92.00, 89.00, 91.00, 91.25, 90.00);

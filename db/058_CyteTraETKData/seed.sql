@@ -22,3 +22,19 @@ INSERT INTO ETK_EtkinlikKisileri (EtkinlikKisiID, EtkinlikID, KisiID) VALUES
  ('5a1e0000-0000-4000-8058-000000000111', '5a1e0000-0000-4000-8058-000000000101', '5a1e0000-0000-4000-8000-000000000801');
 INSERT INTO TPH_ToplumsalHizmetKisileri (ToplumsalHizmetKisiID, EtkinlikID, KisiID) VALUES
  ('5a1e0000-0000-4000-8058-000000000121', '5a1e0000-0000-4000-8058-000000000102', '5a1e0000-0000-4000-8000-000000000801');
+
+-- The school's activities officer (Rol.Etkinlikler, 256), the role for which the general photos page
+-- (/_GNL/_Etkinlik/GenelFotograflar_mn.aspx) uploads and deletes photos: signs in with 10000058048 /
+-- Yonetici.1 (password as in db/090_seed.sql); and a photo of the spring concert (a 1x1 PNG) it lists.
+INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo, ePosta) VALUES
+ ('5a1e0000-0000-4000-8058-000000000901', 2, 'Gamze', 'Tunç', 10000058048, 'etkinlik@example.org');
+INSERT INTO GNL_Kullanicilar (KisiID, KurumID, KullaniciAdi, Sifre, SifreSurekliGecerli, SifreSonKullanimTarihi, SonLoginTarihi, Aktif) VALUES
+ ('5a1e0000-0000-4000-8058-000000000901', '5a1e0000-0000-4000-8000-0000000000a1', '10000058048', 'aNr3/FgO+eVwQgmy1bzGaQ==',
+  'qmTPbr5lu1CJS8fe/BIR/A==', 'rlaY4hPZhavURIkJSoGlJqft6BQJgfNtrc6WUCknf3w=', 'gvkvh8tqxzsaV5ouplWDqn9Jp/dMIuc7AuUQXfFezss=', 1);
+INSERT INTO GNL_OkulKullanicilari (OkulKullaniciID, OkulID, KisiID) VALUES
+ ('5a1e0000-0000-4000-8058-000000000902', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8058-000000000901');
+INSERT INTO GNL_OkulKullaniciRolleri (OkulKullaniciID, RolID) VALUES ('5a1e0000-0000-4000-8058-000000000902', 256);
+INSERT INTO ETK_EtkinlikFotograflari (FotografID, Fotograf, Aciklama, EklenmeTarihi) VALUES
+ ('5a1e0000-0000-4000-8058-000000000911',
+  FROM_BASE64('iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAQAAAC1HAwCAAAAC0lEQVR42mNkYAAAAAYAAjCB0C8AAAAASUVORK5CYII='), 'Bahar konseri provası',
+  '2025-12-01 10:00:00');
