@@ -1,6 +1,7 @@
 -- OgrenciSelectorByTasdiknameAlanlar (OgrenciSelectorDAL's search without the level): the students
--- who leave with a certificate (KRM_OgrenciSeviyeleri.TasdiknameNedenID set). The rows, page and
--- count as the base selector's (PRC_GNL_OgrenciSeviye_Find_forSearch).
+-- who leave with a certificate (KRM_OgrenciSeviyeleri.TasdiknameNedenID set, or a departure with a
+-- Tasdikname, GelisGidisIslemTurID 1 and GelisGidisBelgeTurID 2, as Tasdikname_rpt records one). The
+-- rows, page and count as the base selector's (PRC_GNL_OgrenciSeviye_Find_forSearch).
 
 DELIMITER //
 
@@ -23,8 +24,10 @@ BEGIN
       INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
       LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
       WHERE S.DersYiliID = DersYiliID
-        AND EXISTS (SELECT 1 FROM KRM_OgrenciSeviyeleri KOS WHERE KOS.OgrenciSeviyeID = OS.OgrenciSeviyeID
+        AND (EXISTS (SELECT 1 FROM KRM_OgrenciSeviyeleri KOS WHERE KOS.OgrenciSeviyeID = OS.OgrenciSeviyeID
                AND IFNULL(KOS.TasdiknameNedenID, 0) <> 0)
+          OR EXISTS (SELECT 1 FROM GNL_GelisGidisBilgileri GG WHERE GG.OgrenciID = OS.OgrenciID AND GG.GelisGidisIslemTurID = 1
+               AND GG.GelisGidisBelgeTurID = 2))
         AND (ArsivTurID IS NULL OR OS.OgrenciArsivTurID = ArsivTurID)
         AND (siniflar IS NULL OR FIND_IN_SET(S.SinifID, siniflar) > 0)
         AND (IFNULL(TCKimlikNo, 0) = 0 OR CAST(K.TCKimlikNo AS CHAR) LIKE CONCAT('%', TCKimlikNo, '%'))
