@@ -43,7 +43,7 @@ namespace CyteTra.Tests
         public void LevelsOfTheSchoolsInTheOpenXmlList()
         {
             DataTable seviyeler = new SeviyeDAL().FindSeviyeAdiByOkulIDsXMLEgitimYilID("<IDLIST><ID VALUE=\"" + OkulID + "\"/></IDLIST>", EgitimYillari.Yil_2025_2026).Tables[0];
-            Assert.Equal(new[] { "9. Sınıf", "10. Sınıf" }, seviyeler.Rows.Cast<DataRow>().Select(r => r["SeviyeAdi"].ToString()).ToArray());
+            Assert.Equal(new[] { "9. Sınıf", "10. Sınıf", "12. Sınıf" }, seviyeler.Rows.Cast<DataRow>().Select(r => r["SeviyeAdi"].ToString()).ToArray());
         }
 
         [Fact]

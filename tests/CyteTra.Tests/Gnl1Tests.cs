@@ -298,8 +298,8 @@ namespace CyteTra.Tests
             Assert.Equal(10, ds.Tables.Count);
             Assert.Equal("Deneme Lisesi", ds.Tables[0].Rows[0]["OkulAdi"].ToString());
             Assert.Equal("2025", ds.Tables[0].Rows[0]["EgitimYili"].ToString());
-            Assert.Equal(new[] { "10-A", "9-A", "9-B" }, Column(ds.Tables[1], "SinifKodu"));
-            Assert.Equal(8, ds.Tables[2].Rows.Count);
+            Assert.Equal(new[] { "10-A", "12-A", "9-A", "9-B" }, Column(ds.Tables[1], "SinifKodu"));
+            Assert.Equal(10, ds.Tables[2].Rows.Count);
             Assert.Contains("10000001068", Column(ds.Tables[2], "TCKimlikNo"));
             Assert.Equal(12, ds.Tables[3].Rows.Count);
         }

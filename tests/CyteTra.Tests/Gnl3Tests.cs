@@ -118,8 +118,8 @@ namespace CyteTra.Tests
         {
             var dal = new SinifDAL();
             DataTable dt = dal.find(DersYili).Tables[0];
-            Assert.Equal(new[] { "9-A", "9-B", "10-A" }, Column(dt, "SinifKodu"));
-            Assert.Equal(new[] { "3", "3", "2" }, Column(dt, "SinifOgrenciSayisi"));
+            Assert.Equal(new[] { "9-A", "9-B", "10-A", "12-A" }, Column(dt, "SinifKodu"));
+            Assert.Equal(new[] { "3", "3", "2", "2" }, Column(dt, "SinifOgrenciSayisi"));
             Assert.Equal("Deneme Öğretmen", dt.Rows[0]["SinifOgretmeni"].ToString());
             string id = dal.save(new Sinif { DersYiliID = DersYili, Seviye = Seviyeler.Lise_1, SinifKodu = "9-Z", SinifAdi = "9. Sınıf Z Şubesi" });
             try
@@ -190,7 +190,7 @@ namespace CyteTra.Tests
                 Assert.Equal(kart, dal.save(new OgrenciKartlari { OkulID = Okul, OgrenciID = "5a1e0000-0000-4000-8000-000000000802", OgrenciKartTurID = 2, KartNo = "T-8", IsAktif = true }));
                 dt = dal.GetOgrenciKartListesi(DersYili, null, null);
                 Assert.Equal("T-8", dt.Rows.Cast<DataRow>().Single(r => r["Adi"].ToString() == "Elif")["Turnike"].ToString());
-                Assert.Equal(8, dt.Rows.Count);
+                Assert.Equal(10, dt.Rows.Count);
             }
             finally
             {

@@ -82,10 +82,10 @@ namespace CyteTra.Tests
             DataSet ds = new CyteTra.KLS.Report.RaporIlkogretimKurumlariBilgiFormu(new CyteTra.KLS.Report.RaporIlkogretimKurumlariBilgiFormuOptions
                 { DersYiliID = DersYili, OgrenciArsivTurID = 1 }).find();
 
-            Assert.Equal(new[] { "9. Sınıf", "10. Sınıf", "Toplam", "Devam Etmeyen Öğrenci Sayısı", "Yeni Kayıt Olan Öğrenci Sayısı", "Mezun Olan Öğrenci Sayısı" },
+            Assert.Equal(new[] { "9. Sınıf", "10. Sınıf", "12. Sınıf", "Toplam", "Devam Etmeyen Öğrenci Sayısı", "Yeni Kayıt Olan Öğrenci Sayısı", "Mezun Olan Öğrenci Sayısı" },
                 ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["SeviyeAdi"].ToString()).ToArray());
-            Assert.Equal("8", ds.Tables[0].Rows[2]["Toplam"].ToString());
-            Assert.Equal("50", ds.Tables[0].Rows[2]["BasariYuzdesi"].ToString());
+            Assert.Equal("10", ds.Tables[0].Rows[3]["Toplam"].ToString());
+            Assert.Equal("60", ds.Tables[0].Rows[3]["BasariYuzdesi"].ToString());
             Assert.Equal("Normal", ds.Tables[1].Rows[0]["Tedrisat"].ToString());
         }
 

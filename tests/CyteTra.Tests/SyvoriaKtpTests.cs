@@ -137,8 +137,8 @@ namespace CyteTra.Tests
         public void StudentCountsByLevel()
         {
             DataTable dt = new YillaraGoreOgrenciSayisiDAL().findOkulSeviyeOgrenciSayilari(Okul, EgitimYillari.Yil_2025_2026);
-            Assert.Equal(new[] { "9. Sınıf", "10. Sınıf" }, dt.Rows.Cast<DataRow>().Select(r => r["SeviyeAdi"].ToString()).ToArray());
-            Assert.Equal(new[] { 6, 2 }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["2"])).ToArray());
+            Assert.Equal(new[] { "9. Sınıf", "10. Sınıf", "12. Sınıf" }, dt.Rows.Cast<DataRow>().Select(r => r["SeviyeAdi"].ToString()).ToArray());
+            Assert.Equal(new[] { 6, 2, 2 }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["2"])).ToArray());
         }
 
         // _SYVORIA/SYVORIAOkulMevcudu_info.aspx: the school roll per level, saved and counted, with
@@ -151,9 +151,9 @@ namespace CyteTra.Tests
                                            dal.FindIstatistikByCalculation(null, null, null, Okul, EgitimYillari.Yil_2025_2026, false) })
             {
                 DataRow[] r = Rows(ds);
-                Assert.Equal(new[] { 2.0, 1.0 }, r.Select(x => Convert.ToDouble(x["SubeSayisi"])).ToArray());
-                Assert.Equal(new[] { 6.0, 2.0 }, r.Select(x => Convert.ToDouble(x["Toplam"])).ToArray());
-                Assert.Equal(new[] { 3.0, 2.0 }, r.Select(x => Convert.ToDouble(x["SinifMevcudu"])).ToArray());
+                Assert.Equal(new[] { 2.0, 1.0, 1.0 }, r.Select(x => Convert.ToDouble(x["SubeSayisi"])).ToArray());
+                Assert.Equal(new[] { 6.0, 2.0, 2.0 }, r.Select(x => Convert.ToDouble(x["Toplam"])).ToArray());
+                Assert.Equal(new[] { 3.0, 2.0, 2.0 }, r.Select(x => Convert.ToDouble(x["SinifMevcudu"])).ToArray());
             }
         }
 
@@ -163,8 +163,8 @@ namespace CyteTra.Tests
         public void ClassChartAddsEachClassesGirlsAndBoys()
         {
             DataRow[] r = Rows(new OkulMevcuduDAL().findForSubeler(Okul, EgitimYillari.Yil_2025_2026, true));
-            Assert.Equal(new[] { "9-A", "9-B", "10-A" }, r.Select(x => x["SinifKodu"].ToString()).ToArray());
-            Assert.Equal(new[] { 3, 3, 2 }, r.Select(x => (int)x["KizSayisi"] + (int)x["ErkekSayisi"]).ToArray());
+            Assert.Equal(new[] { "9-A", "9-B", "10-A", "12-A" }, r.Select(x => x["SinifKodu"].ToString()).ToArray());
+            Assert.Equal(new[] { 3, 3, 2, 2 }, r.Select(x => (int)x["KizSayisi"] + (int)x["ErkekSayisi"]).ToArray());
         }
 
         // _SYVORIA/SYVORIAOkulAkademikNotOrtalamalari_mn.aspx: a level's lessons with their averages,
