@@ -2,9 +2,9 @@
 -- (OgrenciSeviyeID) or the teacher, the station, the card and the time. The lists take the page's
 -- WHERE condition as text (Sart; SQL Server ran it as dynamic SQL) over the aliases the pages name:
 -- KH (KGS_Hareketler), OKL (GNL_Okullar), SNF (GNL_Siniflar) for students, OGT (OGT_Ogretmenler) for
--- staff. The gates pages' conditions compare KH.KullanimZamani with CONVERT(DATETIME, '...', 102),
--- which MariaDB can't run (see the notes). Order: an ORDER BY list the page gives (names and
--- ASC/DESC only), else by time.
+-- staff. The gates pages' conditions compare KH.KullanimZamani with CONVERT(DATETIME, '...', 102):
+-- the COMMENT has the stand-in translate Sart (see the notes). Order: an ORDER BY list the page
+-- gives (names and ASC/DESC only), else by time.
 
 CREATE TABLE IF NOT EXISTS KGS_Hareketler (
   HareketID CHAR(36) NOT NULL PRIMARY KEY,
@@ -18,6 +18,7 @@ CREATE TABLE IF NOT EXISTS KGS_Hareketler (
 DELIMITER //
 
 CREATE PROCEDURE PRC_KGS_Hareketler_FindOgrenciGirisleriBySorgu(IN Sart VARCHAR(4000), IN `Order` VARCHAR(4000))
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   SET @kgs_sql = CONCAT(
     'SELECT KH.HareketID, KH.KullanimZamani, KH.KartNumarasi, KH.IstasyonID, IST.Aciklama, IST.HareketTipi, ',
@@ -41,6 +42,7 @@ BEGIN
 END //
 
 CREATE PROCEDURE PRC_KGS_Hareketler_FindOgretmenGirisleriBySorgu(IN Sart VARCHAR(4000), IN `Order` VARCHAR(4000))
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   SET @kgs_sql = CONCAT(
     'SELECT KH.HareketID, KH.KullanimZamani, KH.KartNumarasi, KH.IstasyonID, IST.Aciklama, IST.HareketTipi, ',
@@ -61,6 +63,7 @@ END //
 -- The teachers with no pass that meets the condition; the condition's teacher filter (the school's
 -- teachers, `OGT.OgretmenID IN (...)` as the page builds it) also chooses the teachers listed.
 CREATE PROCEDURE PRC_KGS_Hareketler_FindGelmeyenOgretmenBySorgu(IN Sart VARCHAR(4000), IN `Order` VARCHAR(4000))
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   SET @kgs_sql = CONCAT(
     'SELECT OGT.OgretmenID, KS.TCKimlikNo, KS.Adi, KS.Soyadi, CONCAT(KS.Adi, '' '', KS.Soyadi) AS AdiSoyadi, BR.Brans ',

@@ -16,6 +16,7 @@ CREATE TABLE IF NOT EXISTS KGS_KisiKartlari (
 DELIMITER //
 
 CREATE PROCEDURE PRC_KGS_KisiKartlari_FindOgrenciKartlariBySorgu(IN Sart VARCHAR(4000), IN `Order` VARCHAR(4000))
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   SET @kgs_sql = CONCAT(
     'SELECT KK.KisiKartID, OS.OgrenciID AS OgrenciId, OS.OgrenciSeviyeID, OOB.Numarasi, KSOGR.TCKimlikNo, ',
@@ -37,6 +38,7 @@ BEGIN
 END //
 
 CREATE PROCEDURE PRC_KGS_KisiKartlari_FindOgretmenKartlariBySorgu(IN Sart VARCHAR(4000), IN `Order` VARCHAR(4000))
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   SET @kgs_sql = CONCAT(
     'SELECT KK.KisiKartID, OGT.OgretmenID AS OgretmenId, KSOGT.TCKimlikNo, KSOGT.Adi, KSOGT.Soyadi, ',

@@ -299,6 +299,7 @@ END //
 CREATE PROCEDURE PRC_SNV_SinavSorulari_CreateRandom(IN DugumlerXML LONGTEXT, IN SinavID CHAR(36), IN SoruYazarlari VARCHAR(4000),
   IN YillikPlanTarihiBaslangic DATETIME, IN YillikPlanTarihiBitis DATETIME, IN SoruTarihiBaslangic DATETIME, IN SoruTarihiBitis DATETIME,
   IN WhereClauseForSoru LONGTEXT)
+  COMMENT 'T-SQL condition: WhereClauseForSoru'
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(DugumlerXML, 'count(//*[@ID or @DugumID])');
   DECLARE i INT DEFAULT 1;
@@ -414,6 +415,7 @@ END //
 CREATE PROCEDURE PRC_SNV_SinavSorulari_FindBySinavDersIDSinavIDDugumlerX_05b90d0e(IN SinavDersID CHAR(36), IN DugumlerXML LONGTEXT,
   IN SinavID CHAR(36), IN SoruYazarlari VARCHAR(4000), IN YillikPlanTarihiBaslangic DATETIME, IN YillikPlanTarihiBitis DATETIME,
   IN SoruTarihiBaslangic DATETIME, IN SoruTarihiBitis DATETIME, IN WhereClauseForSoru LONGTEXT)
+  COMMENT 'T-SQL condition: WhereClauseForSoru'
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(DugumlerXML, 'count(//*[@ID])');
   DECLARE i INT DEFAULT 1;

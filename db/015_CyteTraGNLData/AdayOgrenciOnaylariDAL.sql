@@ -191,6 +191,7 @@ END //
 -- for all) and its order ("AO.SiraNo ASC") as SQL text; the report's layouts read the columns named below.
 CREATE PROCEDURE PRC_GNL_AdayOgrenciOnaylari_FindForReportsByOkulIdEgitimYilID(IN Sart VARCHAR(8000), IN `Order` VARCHAR(1000),
   IN OkulID CHAR(36), IN EgitimYilID INT)
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   SET @gnl5_a = IF(OkulID IS NULL, 'AOO', 'X');
   SET @gnl5_sql = CONCAT('SELECT AO.*, ', @gnl5_a, '.*, K.Adi, K.Soyadi, K.TCKimlikNo, CONCAT(K.Adi, '' '', K.Soyadi) AS OgrenciAdiSoyadi,',
@@ -212,6 +213,7 @@ BEGIN
 END //
 
 CREATE PROCEDURE PRC_GNL_AdayOgrenciOnaylari_FindForReports(IN Sart VARCHAR(8000), IN `Order` VARCHAR(1000))
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   CALL PRC_GNL_AdayOgrenciOnaylari_FindForReportsByOkulIdEgitimYilID(Sart, `Order`, NULL, NULL);
 END //

@@ -144,6 +144,7 @@ END //
 -- find_ByWhereClause (the institution selector): the caller's condition word for word, over the
 -- institutions (KRM) with their schools (OKL) and their address's district (ILCE).
 CREATE PROCEDURE PRC_GNL_Okul_FindByWhereClause(IN WhereClause VARCHAR(4000))
+  COMMENT 'T-SQL condition: WhereClause'
 BEGIN
   SET @kurum_where_sql = CONCAT(
     'SELECT KRM.KurumID, KRM.KurumAdi, KRM.ALRINIAKodu, KRM.KurumTurID, OKL.OkulID, OKL.OkulAdi, ILCE.IlceID, ILCE.IlceAdi',

@@ -11,6 +11,7 @@ DELIMITER //
 
 CREATE PROCEDURE PRC_GNL_OgrenciSeviye_Find_forSearchOkul_ForNewSelector(IN SinifXML LONGTEXT, IN OrderStr VARCHAR(4000),
   IN Sart TEXT, IN pageNo SMALLINT, IN pageRecCount SMALLINT)
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   DECLARE toplam INT DEFAULT 0;
   SET @liste = NULLIF(TRIM(IFNULL(SinifXML, '')), '');

@@ -18,6 +18,7 @@ END //
 -- UPDATE TableName SET FieldName = YeniBilgi WHERE KosulStr.
 CREATE PROCEDURE PRC_GNL_OgrenciTopluBilgiDegistirme_Save(IN YeniBilgi VARCHAR(4000), IN FieldName VARCHAR(500),
   IN TableName VARCHAR(500), IN KosulStr VARCHAR(8000))
+  COMMENT 'T-SQL condition: KosulStr'
 BEGIN
   SET @gnl5_sql = CONCAT('UPDATE ', TableName, ' SET ', FieldName, ' = ? WHERE ', KosulStr);
   SET @gnl5_deger = YeniBilgi;

@@ -44,6 +44,7 @@ END //
 -- "DosyaID = '...'"), in the caller's order (" MUH_BankaTextDosyalari.OlusturmaTarihi desc"); an
 -- empty or left-out condition or order is none.
 CREATE PROCEDURE PRC_MUH_BankaTextDosyalari_FindBySorgu(IN Sart VARCHAR(4000), IN `Order` VARCHAR(4000))
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   SET @sql = CONCAT('SELECT MUH_BankaTextDosyalari.* FROM MUH_BankaTextDosyalari',
     CASE WHEN TRIM(IFNULL(Sart, '')) = '' THEN '' ELSE CONCAT(' WHERE ', Sart) END,

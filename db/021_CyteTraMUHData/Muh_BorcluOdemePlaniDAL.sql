@@ -153,6 +153,7 @@ END //
 -- = '...'", "BS.BorcluSozlesmeID ='...'"), in the caller's order ("BOP.TaksitNo"; by default the
 -- instalment number).
 CREATE PROCEDURE PRC_MUH_BorcluOdemePlani_GetBySorgu(IN Sart TEXT, IN `Order` TEXT)
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   SET @sql = CONCAT(FNC_MUH_BorcluOdemePlaniKaynak(),
     CASE WHEN TRIM(IFNULL(Sart, '')) = '' THEN '' ELSE CONCAT(' WHERE ', Sart) END,
@@ -176,6 +177,7 @@ END //
 -- line that Sart picks (" AND BS.OgrenciID = '...'"), and the down payments without one that Sart2
 -- picks (TaksitNo 0, "<plan> Peşinat", due on the down-payment date), by student, date and number.
 CREATE PROCEDURE PRC_MUH_TopluFaturaOlusturma_GetBySorgu(IN Sart TEXT, IN Sart2 TEXT, IN `Order` TEXT)
+  COMMENT 'T-SQL condition: Sart, Sart2'
 BEGIN
   SET @sql = CONCAT('SELECT X.* FROM (',
     FNC_MUH_BorcluOdemePlaniKaynak(), ' WHERE BOP.FaturaDetayID IS NULL AND BOP.Iptal = 0 AND BS.SozlesmeIptalEdildi = 0 ',
@@ -210,6 +212,7 @@ END //
 -- dbo.MUH_BorcluSozlesmeleri.TaahhutnameTarihi >= '...'"; the dbo. schema is dropped), each with the
 -- student, class, contract, plan and debtor, by school, class and number.
 CREATE PROCEDURE PRC_MUH_BorcluOgrenciler_GetBySorgu(IN Sart TEXT, IN `Order` TEXT)
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   SET @sql = CONCAT('SELECT MUH_BorcluOdemePlani.BorcluOdemePlaniID, MUH_BorcluOdemePlani.BorcluSozlesmeID,',
     ' MUH_BorcluOdemePlani.TaksitNo, MUH_BorcluOdemePlani.OdemeTarihi, MUH_BorcluOdemePlani.TaksitTutari,',

@@ -188,6 +188,7 @@ END //
 -- getByID (BorcluSozlesmeID) and getBorcluSozlesmeBySorgu (Sart, Order, Sart2) share this
 -- procedure; each leaves the other's parameters out (NULL). Both give contract rows X.
 CREATE PROCEDURE PRC_MUH_BorcluSozlesmeleri_Get(IN BorcluSozlesmeID CHAR(36), IN Sart TEXT, IN `Order` TEXT, IN Sart2 TEXT)
+  COMMENT 'T-SQL condition: Sart, Sart2'
 BEGIN
   IF TRIM(IFNULL(Sart, '')) = '' AND BorcluSozlesmeID IS NOT NULL THEN
     CALL PRC_MUH_BorcluSozlesmeleri_Liste(CONCAT('BS.BorcluSozlesmeID = ''', REPLACE(BorcluSozlesmeID, '''', ''), ''''), NULL, NULL, NULL);
@@ -198,6 +199,7 @@ END //
 
 -- getBorcluSozlesmeBySorgu_MEV: the same contract rows (for the ministry's forms).
 CREATE PROCEDURE PRC_MUH_BorcluSozlesmeleri_Get_MEV(IN Sart TEXT, IN `Order` TEXT, IN Sart2 TEXT)
+  COMMENT 'T-SQL condition: Sart, Sart2'
 BEGIN
   CALL PRC_MUH_BorcluSozlesmeleri_Liste(Sart, Sart2, `Order`, NULL);
 END //
@@ -205,6 +207,7 @@ END //
 -- getBorcluSozlesmeBySorguDinamik: the contract rows when discount kinds are dynamic: the contracts
 -- that have discounts of their own (Muh_BorcluSozlesmesi_Indirimleri), with their list (Indirimler).
 CREATE PROCEDURE PRC_MUH_BorcluSozlesmeleri_GetByDinamikIndirim(IN Sart TEXT, IN `Order` TEXT)
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   CALL PRC_MUH_BorcluSozlesmeleri_Liste(Sart, 'X.BorcluSozlesmeID IN (SELECT BSI.BorcluSozlesmeID FROM Muh_BorcluSozlesmesi_Indirimleri BSI)',
     `Order`, NULL);
@@ -212,6 +215,7 @@ END //
 
 -- getBorcluSozlesmePesinatlariBySorgu: the contract rows that carry a down payment.
 CREATE PROCEDURE PRC_MUH_BorcluSozlesmeleri_Pesinat_GetBySorgu(IN Sart TEXT, IN `Order` TEXT, IN Sart2 TEXT)
+  COMMENT 'T-SQL condition: Sart, Sart2'
 BEGIN
   CALL PRC_MUH_BorcluSozlesmeleri_Liste(Sart,
     CONCAT('IFNULL(X.Pesinat, 0) > 0', CASE WHEN TRIM(IFNULL(Sart2, '')) = '' THEN '' ELSE CONCAT(' AND (', Sart2, ')') END),
@@ -222,6 +226,7 @@ END //
 -- picks (SNF class, DY1 its school year: "... AND DY1.EgitimYilID = 2025") who had a contract in an
 -- earlier year and have none in that year, by school, class and number.
 CREATE PROCEDURE PRC_MUH_BorcluSozlesmeleri_SozlesmeYapilmayanlar(IN Sart TEXT, IN `Order` TEXT)
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   SET @sql = CONCAT('SELECT X.* FROM (SELECT OS.OgrenciSeviyeID, OS.OgrenciID, SNF.SinifID, SNF.SeviyeID, SNF.SinifKodu,',
     ' SNF.SinifAdi, DY1.DersYiliID, DY1.EgitimYilID, CONCAT(DY1.EgitimYilID, ''-'', DY1.EgitimYilID + 1) AS EgitimYili,',
@@ -253,6 +258,7 @@ END //
 -- that names the tables (MUH_BorcluSozlesmeleri.OgrenciID = '...', GNL_DersYillari.EgitimYilID =
 -- '2025', TaahhutnameNo = 12); Order an order on X (" X.Numarasi, X.TaksitNo ASC").
 CREATE PROCEDURE PRC_MUH_BorcluSozlesmeleri_Report(IN Sart TEXT, IN OgrenciXML LONGTEXT, IN `Order` TEXT)
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   SET @liste = OgrenciXML;
   SET @sql = CONCAT('SELECT X.* FROM (SELECT C.*, BOP.BorcluOdemePlaniID, BOP.TaksitNo, BOP.OdemeTarihi, BOP.TaksitTutari,',

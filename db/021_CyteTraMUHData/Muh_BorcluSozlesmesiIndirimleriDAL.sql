@@ -50,6 +50,7 @@ END //
 -- getBySorgu: the discount rows that the caller's condition picks, each with the discount's code,
 -- description and group, in the order the rates apply (or the caller's order).
 CREATE PROCEDURE PRC_MUH_BorcluSozlesmesi_Indirimleri_GetBySorgu(IN Sart VARCHAR(4000), IN `Order` VARCHAR(4000))
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   SET @sql = CONCAT('SELECT BSI.BorcluSozlesmesiIndirimID, BSI.BorcluSozlesmeID, BSI.IndirimID, BSI.Indirim, BSI.Tutar,',
     ' I.Kod, I.Aciklama, I.IndirimGrupID, I.Sira, I.Tek, I.StokKodu, I.IsSerbestTutar,',

@@ -51,6 +51,7 @@ END //
 -- counts BTGS: "... AND BTGS.Yil = 2025 AND BTGS.Donem = 1 AND BTGS.OkulID = '...'"), each once,
 -- in the caller's order on the groups IG and discounts I ("IG.Sira DESC,I.Sira DESC").
 CREATE PROCEDURE PRC_MUH_FaturaDetay_GetIndirimlerBySorgu(IN Sart TEXT, IN `Order` TEXT, IN Sart2 TEXT, IN Sart3 TEXT)
+  COMMENT 'T-SQL condition: Sart, Sart2, Sart3'
 BEGIN
   SET @alanlar = 'IG.Sira AS Sira, IG.Kod AS GrupKodu, IG.Aciklama AS GrupAciklama, I.Kod, I.IndirimID, I.Aciklama, BSI.Tutar, BSI.Indirim,';
   SET @baglanti = CONCAT(' INNER JOIN Muh_BorcluSozlesmesi_Indirimleri BSI ON BSI.BorcluSozlesmeID = BS.BorcluSozlesmeID',

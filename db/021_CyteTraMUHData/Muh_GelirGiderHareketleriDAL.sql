@@ -64,6 +64,7 @@ END //
 -- GGH.KurumID = '...' AND GGH.OkulID = '...'"), newest first, with the kind, box, school, payment
 -- kind and person named.
 CREATE PROCEDURE PRC_MUH_Gelir_Gider_Hareketleri_GetBySorgu(IN Sart VARCHAR(4000))
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   SET @sql = CONCAT('SELECT GGH.*, T.Tur, T.Aciklama AS GelirGiderTurAdi, KS.Aciklama AS KasaAdi, O.OkulAdi,',
     ' OS.Aciklama AS OdemeSekli, CONCAT(P.Adi, '' '', P.Soyadi) AS PersonelAdiSoyadi',

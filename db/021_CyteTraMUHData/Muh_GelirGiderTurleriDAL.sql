@@ -43,6 +43,7 @@ END //
 -- getGelirGiderHareketleriBySorgu: the kinds that the caller's condition picks
 -- ("MUH_Gelir_Gider_Turleri.Tur = 2", "... Tur IN (1,2)"), by code.
 CREATE PROCEDURE PRC_MUH_Gelir_Gider_Turleri_GetBySart(IN Sart VARCHAR(4000))
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   SET @sql = CONCAT('SELECT MUH_Gelir_Gider_Turleri.GelirGiderTurID, MUH_Gelir_Gider_Turleri.Tur, MUH_Gelir_Gider_Turleri.Kod,',
     ' MUH_Gelir_Gider_Turleri.Aciklama FROM MUH_Gelir_Gider_Turleri',

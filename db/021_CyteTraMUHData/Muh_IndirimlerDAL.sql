@@ -62,6 +62,7 @@ END //
 
 -- getBySorgu: the discounts that the caller's condition picks, in order.
 CREATE PROCEDURE PRC_MUH_Indirimler_GetBySorgu(IN Sart TEXT)
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   SET @sql = CONCAT('SELECT I.*, IG.Kod AS GrupKodu, IG.Aciklama AS GrupAciklama FROM MUH_Indirimler I',
     ' LEFT JOIN MUH_IndirimGruplari IG ON IG.IndirimGrupID = I.IndirimGrupID',

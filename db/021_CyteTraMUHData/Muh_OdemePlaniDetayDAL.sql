@@ -25,6 +25,7 @@ END //
 -- getByID (OdemePlaniDetayID) and getOdemePlaniDetayBySorgu (Sart, a condition on
 -- MUH_OdemePlaniDetay) share this procedure; each leaves the other's parameter out (NULL).
 CREATE PROCEDURE PRC_MUH_OdemePlaniDetay_Get(IN OdemePlaniDetayID CHAR(36), IN Sart VARCHAR(4000))
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   IF TRIM(IFNULL(Sart, '')) = '' THEN
     SELECT D.* FROM MUH_OdemePlaniDetay D WHERE D.OdemePlaniDetayID = OdemePlaniDetayID;

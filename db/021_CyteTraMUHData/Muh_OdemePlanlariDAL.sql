@@ -52,6 +52,7 @@ END //
 
 -- getOdemePlaniBySorgu: the plans that the caller's condition picks, by name.
 CREATE PROCEDURE PRC_MUH_OdemePlanlari_GetBySart(IN Sart VARCHAR(4000))
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   SET @sql = CONCAT('SELECT MUH_OdemePlanlari.*, MUH_BorcTurleri.Aciklama AS BorcTuruAciklama FROM MUH_OdemePlanlari',
     ' LEFT JOIN MUH_BorcTurleri ON MUH_BorcTurleri.BorcTurID = MUH_OdemePlanlari.BorcTurID',

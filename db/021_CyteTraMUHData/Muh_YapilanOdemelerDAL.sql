@@ -127,6 +127,7 @@ END //
 -- getYapilanOdemelerBySorgu: the payments that the caller's condition picks, in the caller's order
 -- (by default by date).
 CREATE PROCEDURE PRC_MUH_YapilanOdemeler_GetBySorgu(IN Sart TEXT, IN `Order` TEXT)
+  COMMENT 'T-SQL condition: Sart'
 BEGIN
   SET @sql = CONCAT(FNC_MUH_YapilanOdemeKaynak(),
     CASE WHEN TRIM(IFNULL(Sart, '')) = '' THEN '' ELSE CONCAT(' WHERE ', Sart) END,

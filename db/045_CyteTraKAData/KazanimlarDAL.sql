@@ -86,6 +86,7 @@ END //
 CREATE PROCEDURE PRC_KA_Kazanim_FindSoruSayilariForKonularWithZorlukDereceleri(IN SoruYazarlari VARCHAR(4000),
   IN YillikPlanTarihiBaslangic DATETIME, IN YillikPlanTarihiBitis DATETIME, IN SoruTarihiBaslangic DATETIME, IN SoruTarihiBitis DATETIME,
   IN WhereClauseForSoru VARCHAR(4000), IN DugumlerXML LONGTEXT, IN SinavDersID CHAR(36))
+  COMMENT 'T-SQL condition: WhereClauseForSoru'
 BEGIN
   DECLARE n INT DEFAULT IFNULL(ExtractValue(DugumlerXML, 'count(//*[@DugumID or @ID])'), 0);
   DECLARE i INT DEFAULT 1;

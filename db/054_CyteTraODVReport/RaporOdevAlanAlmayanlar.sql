@@ -14,6 +14,7 @@ DELIMITER //
 
 CREATE PROCEDURE PRC_GNL_Rapor_OdevProjeAlanlarAlmayanlarListesi_Report(IN SinifID CHAR(36), IN DonemID INT, IN OgrenciArsivTurID INT,
   IN DersHavuzuClause LONGTEXT, IN ExtraFilter LONGTEXT, IN SortKey INT)
+  COMMENT 'T-SQL condition: ExtraFilter'
 BEGIN
   DROP TEMPORARY TABLE IF EXISTS tmp_odevproje;
   CREATE TEMPORARY TABLE tmp_odevproje AS

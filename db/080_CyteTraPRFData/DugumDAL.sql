@@ -420,6 +420,7 @@ END //
 CREATE PROCEDURE PRC_PRF_Dugum_FindTopOfOgretimPlaniWithSoruSayilari(IN Seviyeler VARCHAR(4000), IN DerslerXML VARCHAR(4000), IN DersYiliID CHAR(36),
   IN SoruYazarlari VARCHAR(4000), IN YillikPlanTarihiBaslangic DATETIME, IN YillikPlanTarihiBitis DATETIME, IN SoruTarihiBaslangic DATETIME,
   IN SoruTarihiBitis DATETIME, IN WhereClauseForSoru VARCHAR(4000))
+  COMMENT 'T-SQL condition: WhereClauseForSoru'
 BEGIN
   CALL PRC_PRF_Yardimci_SoruFiltresi(SoruYazarlari, YillikPlanTarihiBaslangic, YillikPlanTarihiBitis, SoruTarihiBaslangic, SoruTarihiBitis, WhereClauseForSoru);
   CREATE OR REPLACE TEMPORARY TABLE TmpKokler (DugumID CHAR(36) NOT NULL PRIMARY KEY);
@@ -461,6 +462,7 @@ END //
 CREATE PROCEDURE PRC_PRF_Dugum_FindChildsByParentDugumIDWhereClause(IN ParentDugumID CHAR(36), IN SoruYazarlari VARCHAR(4000),
   IN YillikPlanTarihiBaslangic DATETIME, IN YillikPlanTarihiBitis DATETIME, IN SoruTarihiBaslangic DATETIME, IN SoruTarihiBitis DATETIME,
   IN WhereClauseForSoru VARCHAR(4000))
+  COMMENT 'T-SQL condition: WhereClauseForSoru'
 BEGIN
   CALL PRC_PRF_Yardimci_SoruFiltresi(SoruYazarlari, YillikPlanTarihiBaslangic, YillikPlanTarihiBitis, SoruTarihiBaslangic, SoruTarihiBitis, WhereClauseForSoru);
   CREATE OR REPLACE TEMPORARY TABLE TmpKokSayilari (DugumID CHAR(36) NOT NULL PRIMARY KEY, SoruSayisi INT NOT NULL);
@@ -493,6 +495,7 @@ END //
 CREATE PROCEDURE PRC_PRF_Dugum_FindSoruSayilariForKonularWithZorlukDereceleri(IN SoruYazarlari VARCHAR(4000), IN YillikPlanTarihiBaslangic DATETIME,
   IN YillikPlanTarihiBitis DATETIME, IN SoruTarihiBaslangic DATETIME, IN SoruTarihiBitis DATETIME, IN WhereClauseForSoru VARCHAR(4000),
   IN DugumlerXML LONGTEXT, IN SinavDersID CHAR(36))
+  COMMENT 'T-SQL condition: WhereClauseForSoru'
 BEGIN
   DECLARE n INT DEFAULT IFNULL(ExtractValue(DugumlerXML, 'count(//*[@DugumID or @ID])'), 0);
   DECLARE i INT DEFAULT 1;

@@ -2,10 +2,12 @@
 // replacement that hands every call on to ADO.NET through the DbProviderFactory it is given.
 // Only the members that CyteTra calls are here.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Microsoft.Practices.EnterpriseLibrary.Data.SqlServer;
 
 namespace Microsoft.Practices.EnterpriseLibrary.Data
@@ -194,13 +196,50 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         /// <summary>
         /// The SQL Server stand-in: a text command's T-SQL becomes MariaDB's dialect, a procedure
         /// name longer than MariaDB allows its fixed shorter name (SqlServer/TSqlTranslator.cs);
-        /// then the left-out parameters are added.
+        /// then the left-out parameters are added, and the conditions a procedure runs as SQL translated.
         /// </summary>
         private void Prepare(DbCommand command)
         {
             if (command.CommandType == CommandType.Text) command.CommandText = TSqlTranslator.Translate(command.CommandText);
             else if (command.CommandType == CommandType.StoredProcedure) command.CommandText = TSqlTranslator.ProcedureName(command.CommandText);
             AddLeftOutParameters(command);
+            TranslateConditions(command);
+        }
+
+        /// <summary>Per catalog and procedure: the parameters whose value it runs as a condition.</summary>
+        private static readonly ConcurrentDictionary<string, string[]> conditionParameters = new ConcurrentDictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>
+        /// A page may hand a procedure a T-SQL condition as a parameter value, which the procedure runs
+        /// as dynamic SQL; such a procedure names those parameters in its COMMENT ("T-SQL condition:
+        /// Sart, Sart2"). Each such value is translated as the condition of "SELECT 1 WHERE ..." (one
+        /// that begins with AND or OR after "1=1", one that begins with WHERE as it stands).
+        /// </summary>
+        private static void TranslateConditions(DbCommand command)
+        {
+            if (command.CommandType != CommandType.StoredProcedure) return;
+            string[] names = conditionParameters.GetOrAdd(command.Connection.Database + "." + command.CommandText, key =>
+            {
+                using (DbCommand comment = command.Connection.CreateCommand())
+                {
+                    comment.Transaction = command.Transaction;
+                    comment.CommandText = "SELECT ROUTINE_COMMENT FROM information_schema.ROUTINES WHERE ROUTINE_SCHEMA = DATABASE() AND ROUTINE_TYPE = 'PROCEDURE' AND ROUTINE_NAME = @name";
+                    DbParameter name = comment.CreateParameter();
+                    name.ParameterName = "@name";
+                    name.Value = command.CommandText;
+                    comment.Parameters.Add(name);
+                    Match mark = Regex.Match(comment.ExecuteScalar() as string ?? "", @"T-SQL condition:([\w, ]+)");
+                    return mark.Success ? mark.Groups[1].Value.Split(',').Select(n => n.Trim()).ToArray() : new string[0];
+                }
+            });
+            foreach (DbParameter parameter in command.Parameters)
+                if (parameter.Value is string condition && names.Contains(parameter.ParameterName.TrimStart('@', '?'), StringComparer.OrdinalIgnoreCase))
+                {
+                    string head = Regex.IsMatch(condition, @"^\s*WHERE\b", RegexOptions.IgnoreCase) ? "SELECT 1 "
+                        : Regex.IsMatch(condition, @"^\s*(AND|OR)\b", RegexOptions.IgnoreCase) ? "SELECT 1 WHERE 1=1 " : "SELECT 1 WHERE ";
+                    string translated = TSqlTranslator.Translate(head + condition);
+                    if (translated.StartsWith(head, StringComparison.Ordinal)) parameter.Value = translated.Substring(head.Length);
+                }
         }
 
         /// <summary>The result columns that SQL Server gives as int and MariaDB as BIGINT (COUNT), for a translated text command.</summary>

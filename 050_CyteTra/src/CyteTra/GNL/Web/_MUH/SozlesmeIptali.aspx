@@ -14,7 +14,7 @@
     <gnl:bRadButton ID="btnSozlesmeGeriAl" runat="server" OnClick="btnSozlesmeGeriAl_Click" />
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
     <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnItemDataBound="grdOdemePlaniDetay_ItemDataBound" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource">
-        <MasterTableView>
+        <MasterTableView DataKeyNames="BorcluOdemePlaniId">
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="OdemeTarihi">
                     <ItemTemplate>
