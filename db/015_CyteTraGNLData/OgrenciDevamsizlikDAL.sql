@@ -201,11 +201,19 @@ BEGIN
     LIMIT lim OFFSET ofs;
 END //
 
-CREATE PROCEDURE PRC_GNL_OgrenciDevamsizlik_Find_ByTarih(IN DersYiliID CHAR(36), IN OgrenciID CHAR(36), IN Tarih VARCHAR(30), IN pageNo SMALLINT,
+-- find by date: Tarih is the pages' date expression (" CONVERT(DATETIME, '2025-10-6 00:00:00', 102)"),
+-- which SQL Server ran as SQL; the COMMENT has the stand-in translate it, and it is run here.
+CREATE PROCEDURE PRC_GNL_OgrenciDevamsizlik_Find_ByTarih(IN DersYiliID CHAR(36), IN OgrenciID CHAR(36), IN Tarih VARCHAR(4000), IN pageNo SMALLINT,
   IN pageRecCount SMALLINT)
+  COMMENT 'T-SQL expression: Tarih'
 BEGIN
   DECLARE lim INT DEFAULT IF(IFNULL(pageRecCount, 0) = 0, 1000000, pageRecCount);
   DECLARE ofs INT DEFAULT IF(IFNULL(pageRecCount, 0) = 0, 0, (GREATEST(IFNULL(pageNo, 1), 1) - 1) * pageRecCount);
+  SET @gnl_tarih = NULL;
+  SET @gnl_sql = CONCAT('SELECT DATE(', Tarih, ') INTO @gnl_tarih');
+  PREPARE gnl_stmt FROM @gnl_sql;
+  EXECUTE gnl_stmt;
+  DEALLOCATE PREPARE gnl_stmt;
   SELECT OD.OgrenciDevamsizlikID, OD.DersYiliID, OD.OgrenciID, OD.Tarih, OD.DevamsizlikKodID, OD.DevamsizlikPeriyodID, OD.Aciklama,
          DK.DevamsizlikAdi, DK.Kategori, DK.DevamsizlikTurID, DK.Deger, OS.OgrenciSeviyeID, OOB.Numarasi, K.Adi, K.Soyadi,
          CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, S.SinifID, S.SinifKodu
@@ -216,7 +224,7 @@ BEGIN
     LEFT JOIN GNL_Siniflar S ON S.DersYiliID = OD.DersYiliID AND S.SinifID IN (SELECT X2.SinifID FROM GNL_OgrenciSeviyeleri X2 WHERE X2.OgrenciID = OD.OgrenciID)
     LEFT JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciID = OD.OgrenciID AND OS.SinifID = S.SinifID
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OD.OgrenciID AND OOB.OkulID = DY.OkulID
-    WHERE OD.DersYiliID = DersYiliID AND OD.OgrenciID = OgrenciID AND DATE(OD.Tarih) = DATE(Tarih)
+    WHERE OD.DersYiliID = DersYiliID AND OD.OgrenciID = OgrenciID AND DATE(OD.Tarih) = @gnl_tarih
     ORDER BY OD.DevamsizlikPeriyodID
     LIMIT lim OFFSET ofs;
 END //

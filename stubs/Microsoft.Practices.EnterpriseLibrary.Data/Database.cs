@@ -196,29 +196,30 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         /// <summary>
         /// The SQL Server stand-in: a text command's T-SQL becomes MariaDB's dialect, a procedure
         /// name longer than MariaDB allows its fixed shorter name (SqlServer/TSqlTranslator.cs);
-        /// then the left-out parameters are added, and the conditions a procedure runs as SQL translated.
+        /// then the left-out parameters are added, and the T-SQL values a procedure runs as SQL translated.
         /// </summary>
         private void Prepare(DbCommand command)
         {
             if (command.CommandType == CommandType.Text) command.CommandText = TSqlTranslator.Translate(command.CommandText);
             else if (command.CommandType == CommandType.StoredProcedure) command.CommandText = TSqlTranslator.ProcedureName(command.CommandText);
             AddLeftOutParameters(command);
-            TranslateConditions(command);
+            TranslateSqlValues(command);
         }
 
-        /// <summary>Per catalog and procedure: the parameters whose value it runs as a condition.</summary>
-        private static readonly ConcurrentDictionary<string, string[]> conditionParameters = new ConcurrentDictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>Per catalog and procedure: the parameters whose value it runs as SQL, and as what (condition, expression).</summary>
+        private static readonly ConcurrentDictionary<string, Dictionary<string, string>> sqlParameters = new ConcurrentDictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>
-        /// A page may hand a procedure a T-SQL condition as a parameter value, which the procedure runs
-        /// as dynamic SQL; such a procedure names those parameters in its COMMENT ("T-SQL condition:
-        /// Sart, Sart2"). Each such value is translated as the condition of "SELECT 1 WHERE ..." (one
-        /// that begins with AND or OR after "1=1", one that begins with WHERE as it stands).
+        /// A page may hand a procedure T-SQL as a parameter value, which the procedure runs as dynamic
+        /// SQL; such a procedure names those parameters in its COMMENT ("T-SQL condition: Sart, Sart2",
+        /// "T-SQL expression: Tarih"). A condition is translated as that of "SELECT 1 WHERE ..." (one
+        /// that begins with AND or OR after "1=1", one that begins with WHERE as it stands), an
+        /// expression as that of "SELECT ...".
         /// </summary>
-        private static void TranslateConditions(DbCommand command)
+        private static void TranslateSqlValues(DbCommand command)
         {
             if (command.CommandType != CommandType.StoredProcedure) return;
-            string[] names = conditionParameters.GetOrAdd(command.Connection.Database + "." + command.CommandText, key =>
+            Dictionary<string, string> kinds = sqlParameters.GetOrAdd(command.Connection.Database + "." + command.CommandText, key =>
             {
                 using (DbCommand comment = command.Connection.CreateCommand())
                 {
@@ -228,16 +229,19 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                     name.ParameterName = "@name";
                     name.Value = command.CommandText;
                     comment.Parameters.Add(name);
-                    Match mark = Regex.Match(comment.ExecuteScalar() as string ?? "", @"T-SQL condition:([\w, ]+)");
-                    return mark.Success ? mark.Groups[1].Value.Split(',').Select(n => n.Trim()).ToArray() : new string[0];
+                    var marked = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                    foreach (Match mark in Regex.Matches(comment.ExecuteScalar() as string ?? "", @"T-SQL (condition|expression):([\w, ]+)"))
+                        foreach (string n in mark.Groups[2].Value.Split(',')) marked[n.Trim()] = mark.Groups[1].Value;
+                    return marked;
                 }
             });
             foreach (DbParameter parameter in command.Parameters)
-                if (parameter.Value is string condition && names.Contains(parameter.ParameterName.TrimStart('@', '?'), StringComparer.OrdinalIgnoreCase))
+                if (parameter.Value is string text && kinds.TryGetValue(parameter.ParameterName.TrimStart('@', '?'), out string kind))
                 {
-                    string head = Regex.IsMatch(condition, @"^\s*WHERE\b", RegexOptions.IgnoreCase) ? "SELECT 1 "
-                        : Regex.IsMatch(condition, @"^\s*(AND|OR)\b", RegexOptions.IgnoreCase) ? "SELECT 1 WHERE 1=1 " : "SELECT 1 WHERE ";
-                    string translated = TSqlTranslator.Translate(head + condition);
+                    string head = kind == "expression" ? "SELECT "
+                        : Regex.IsMatch(text, @"^\s*WHERE\b", RegexOptions.IgnoreCase) ? "SELECT 1 "
+                        : Regex.IsMatch(text, @"^\s*(AND|OR)\b", RegexOptions.IgnoreCase) ? "SELECT 1 WHERE 1=1 " : "SELECT 1 WHERE ";
+                    string translated = TSqlTranslator.Translate(head + text);
                     if (translated.StartsWith(head, StringComparison.Ordinal)) parameter.Value = translated.Substring(head.Length);
                 }
         }

@@ -2,7 +2,8 @@
  * The jobs whose page hands a DAL a T-SQL condition as a parameter value (CONVERT(DATETIME, '...',
  * 102) on the chosen dates), which the procedure runs as SQL: the entry gates' lists (_KGS/
  * OgrenciGirisleri, PersonelGirisleri) and the contract cancel (_MUH/SozlesmeIptali), each with the
- * condition the page builds, on the seeded school. A test that writes puts the seed rows back.
+ * condition the page builds; and the absence pages' day, a T-SQL date expression. On the seeded
+ * school; a test that writes puts the seed rows back.
  */
 using System;
 using System.Configuration;
@@ -21,6 +22,8 @@ namespace CyteTra.Tests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DenemeOgretmen = "5a1e0000-0000-4000-8000-000000000102";
+        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
+        private const string AhmetCelik = "5a1e0000-0000-4000-8000-000000000801";
         private const string ZehraSozlesme = "5a1e0000-0000-4000-8021-000000000604";
 
         public ConditionValuesTests()
@@ -107,6 +110,16 @@ namespace CyteTra.Tests
             {
                 Execute("UPDATE MUH_BorcluOdemePlani SET TaksitTutari = 9000, TaksitTutariYedek = NULL, Iptal = 0, OdemeAciklamasi = NULL WHERE BorcluSozlesmeID = '" + ZehraSozlesme + "'");
             }
+        }
+
+        // _OGT/DersSaatiDevamsizlik_mn (and the other absence pages): the student's absence record of
+        // the chosen day, which decides the roll call's radio (the day given as the pages write it).
+        [Fact]
+        public void AbsencePagesReadTheStudentsRecordOfTheDay()
+        {
+            DateTime gun = new DateTime(2025, 11, 3);
+            string tarih = " CONVERT(DATETIME, '" + gun.Year + "-" + gun.Month + "-" + gun.Day + " 00:00:00', 102)";
+            Assert.Equal(new[] { "4" }, Column(new OgrenciDevamsizlikDAL().find(DersYili, AhmetCelik, tarih), "DevamsizlikKodID"));
         }
     }
 }
