@@ -2,10 +2,12 @@
 // replacement that hands every call on to ADO.NET through the DbProviderFactory it is given.
 // Only the members that CyteTra calls are here.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Microsoft.Practices.EnterpriseLibrary.Data.SqlServer;
 
 namespace Microsoft.Practices.EnterpriseLibrary.Data
@@ -194,13 +196,54 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         /// <summary>
         /// The SQL Server stand-in: a text command's T-SQL becomes MariaDB's dialect, a procedure
         /// name longer than MariaDB allows its fixed shorter name (SqlServer/TSqlTranslator.cs);
-        /// then the left-out parameters are added.
+        /// then the left-out parameters are added, and the T-SQL values a procedure runs as SQL translated.
         /// </summary>
         private void Prepare(DbCommand command)
         {
             if (command.CommandType == CommandType.Text) command.CommandText = TSqlTranslator.Translate(command.CommandText);
             else if (command.CommandType == CommandType.StoredProcedure) command.CommandText = TSqlTranslator.ProcedureName(command.CommandText);
             AddLeftOutParameters(command);
+            TranslateSqlValues(command);
+        }
+
+        /// <summary>Per catalog and procedure: the parameters whose value it runs as SQL, and as what (condition, expression).</summary>
+        private static readonly ConcurrentDictionary<string, Dictionary<string, string>> sqlParameters = new ConcurrentDictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>
+        /// A page may hand a procedure T-SQL as a parameter value, which the procedure runs as dynamic
+        /// SQL; such a procedure names those parameters in its COMMENT ("T-SQL condition: Sart, Sart2",
+        /// "T-SQL expression: Tarih"). A condition is translated as that of "SELECT 1 WHERE ..." (one
+        /// that begins with AND or OR after "1=1", one that begins with WHERE as it stands), an
+        /// expression as that of "SELECT ...".
+        /// </summary>
+        private static void TranslateSqlValues(DbCommand command)
+        {
+            if (command.CommandType != CommandType.StoredProcedure) return;
+            Dictionary<string, string> kinds = sqlParameters.GetOrAdd(command.Connection.Database + "." + command.CommandText, key =>
+            {
+                using (DbCommand comment = command.Connection.CreateCommand())
+                {
+                    comment.Transaction = command.Transaction;
+                    comment.CommandText = "SELECT ROUTINE_COMMENT FROM information_schema.ROUTINES WHERE ROUTINE_SCHEMA = DATABASE() AND ROUTINE_TYPE = 'PROCEDURE' AND ROUTINE_NAME = @name";
+                    DbParameter name = comment.CreateParameter();
+                    name.ParameterName = "@name";
+                    name.Value = command.CommandText;
+                    comment.Parameters.Add(name);
+                    var marked = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                    foreach (Match mark in Regex.Matches(comment.ExecuteScalar() as string ?? "", @"T-SQL (condition|expression):([\w, ]+)"))
+                        foreach (string n in mark.Groups[2].Value.Split(',')) marked[n.Trim()] = mark.Groups[1].Value;
+                    return marked;
+                }
+            });
+            foreach (DbParameter parameter in command.Parameters)
+                if (parameter.Value is string text && kinds.TryGetValue(parameter.ParameterName.TrimStart('@', '?'), out string kind))
+                {
+                    string head = kind == "expression" ? "SELECT "
+                        : Regex.IsMatch(text, @"^\s*WHERE\b", RegexOptions.IgnoreCase) ? "SELECT 1 "
+                        : Regex.IsMatch(text, @"^\s*(AND|OR)\b", RegexOptions.IgnoreCase) ? "SELECT 1 WHERE 1=1 " : "SELECT 1 WHERE ";
+                    string translated = TSqlTranslator.Translate(head + text);
+                    if (translated.StartsWith(head, StringComparison.Ordinal)) parameter.Value = translated.Substring(head.Length);
+                }
         }
 
         /// <summary>The result columns that SQL Server gives as int and MariaDB as BIGINT (COUNT), for a translated text command.</summary>
