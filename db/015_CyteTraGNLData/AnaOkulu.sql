@@ -102,10 +102,20 @@ BEGIN
   SELECT T.* FROM GNL_AnaOkuluGozlemTarihleri T WHERE T.OgrenciID = OgrenciID AND T.DersYiliID = DersYiliID ORDER BY T.Tarih;
 END //
 
+-- GozlemTarihleri_Save: the date, and an unrated result (Sonuc NULL) at it for each outcome of its year
+-- that has none yet, which the observation form then rates (OgrenciGozlemleri_SaveXML).
 CREATE PROCEDURE PRC_GNL_AnaOkuluGozlemTarihleri_Save(IN GozlemTarihID CHAR(36), IN Tarih DATETIME, IN DersYiliID CHAR(36), IN OgrenciID CHAR(36))
 BEGIN
-  INSERT INTO GNL_AnaOkuluGozlemTarihleri (GozlemTarihID, DersYiliID, OgrenciID, Tarih) VALUES (IFNULL(GozlemTarihID, UUID()), DersYiliID, OgrenciID, Tarih)
+  IF GozlemTarihID IS NULL THEN SET GozlemTarihID = UUID(); END IF;
+  INSERT INTO GNL_AnaOkuluGozlemTarihleri (GozlemTarihID, DersYiliID, OgrenciID, Tarih) VALUES (GozlemTarihID, DersYiliID, OgrenciID, Tarih)
   ON DUPLICATE KEY UPDATE Tarih = VALUES(Tarih);
+  INSERT IGNORE INTO GNL_AnaOkuluOgrenciGozlemleri (OgrenciGozlemID, GozlemTarihID, DersYiliKazanimID)
+    SELECT UUID(), T.GozlemTarihID, K.DersYiliKazanimID
+      FROM GNL_AnaOkuluGozlemTarihleri T
+      INNER JOIN GNL_AnaOkuluDersYiliAlanlari A ON A.DersYiliID = T.DersYiliID
+      INNER JOIN GNL_AnaOkuluDersYiliAmaclari M ON M.DersYiliAlanID = A.DersYiliAlanID
+      INNER JOIN GNL_AnaOkuluDersYiliKazanimlari K ON K.DersYiliAmacID = M.DersYiliAmacID
+     WHERE T.GozlemTarihID = GozlemTarihID;
 END //
 
 -- GozlemTarihleri_Delete: the date with its results.

@@ -955,3 +955,32 @@ INSERT INTO GNL_AlriniaKurumTurleri (AlriniaKurumTurID, AlriniaKurumTuru) VALUES
 -- (DersHavuzu_mn?UstDersID=<MAT-9>, opened from DersHavuzu_dt's row button) lists to put under MAT-9.
 INSERT INTO GNL_Dersler (DersID, OkulID, DersSabitID, DersAdi, AltDers) VALUES
  ('5a1e0000-0000-4000-8015-000000006001', '5a1e0000-0000-4000-8000-000000000001', 201, 'Geometri', 1);
+
+-- The pre-school curriculum of Deneme Anaokulu's year (8050-...202, db/050_CyteTra/seed.sql): its five
+-- development areas, whose AlanIDs are the Values of the area tabs of _KLS/_ANA/OgrenciGozlemFormuBilgisi_mn
+-- and _GNL/_ANA/AlanAmacKazanimTanimlama_mn (…0001 cognitive, …0002 language, …0003 self-care,
+-- …0004 motor, …0005 social-emotional), one goal in each and two outcomes per goal (AnaOkulu.sql).
+-- Keys 5a1e0000-0000-4000-8015-000000110xxx: 01x areas, 02x goals, 03x outcomes.
+INSERT INTO GNL_AnaOkuluDersYiliAlanlari (DersYiliAlanID, DersYiliID, AlanID, AlanAdi) VALUES
+ ('5a1e0000-0000-4000-8015-000000110011', '5a1e0000-0000-4000-8050-000000000202', '00000000-0000-0000-0000-000000000001', 'Bilişsel Gelişim'),
+ ('5a1e0000-0000-4000-8015-000000110012', '5a1e0000-0000-4000-8050-000000000202', '00000000-0000-0000-0000-000000000002', 'Dil Gelişimi'),
+ ('5a1e0000-0000-4000-8015-000000110013', '5a1e0000-0000-4000-8050-000000000202', '00000000-0000-0000-0000-000000000003', 'Öz Bakım Becerileri'),
+ ('5a1e0000-0000-4000-8015-000000110014', '5a1e0000-0000-4000-8050-000000000202', '00000000-0000-0000-0000-000000000004', 'Motor Gelişim'),
+ ('5a1e0000-0000-4000-8015-000000110015', '5a1e0000-0000-4000-8050-000000000202', '00000000-0000-0000-0000-000000000005', 'Sosyal ve Duygusal Gelişim');
+INSERT INTO GNL_AnaOkuluDersYiliAmaclari (DersYiliAmacID, DersYiliAlanID, AmacAdi) VALUES
+ ('5a1e0000-0000-4000-8015-000000110021', '5a1e0000-0000-4000-8015-000000110011', 'Nesne/durum/olaya dikkatini verir.'),
+ ('5a1e0000-0000-4000-8015-000000110022', '5a1e0000-0000-4000-8015-000000110012', 'Sesleri ayırt eder.'),
+ ('5a1e0000-0000-4000-8015-000000110023', '5a1e0000-0000-4000-8015-000000110013', 'Bedeniyle ilgili temizlik kurallarını uygular.'),
+ ('5a1e0000-0000-4000-8015-000000110024', '5a1e0000-0000-4000-8015-000000110014', 'Yer değiştirme hareketleri yapar.'),
+ ('5a1e0000-0000-4000-8015-000000110025', '5a1e0000-0000-4000-8015-000000110015', 'Kendine ait özellikleri tanıtır.');
+INSERT INTO GNL_AnaOkuluDersYiliKazanimlari (DersYiliKazanimID, DersYiliAmacID, KazanimAdi) VALUES
+ ('5a1e0000-0000-4000-8015-000000110031', '5a1e0000-0000-4000-8015-000000110021', 'Dikkat edilmesi gereken nesne/durum/olaya odaklanır.'),
+ ('5a1e0000-0000-4000-8015-000000110032', '5a1e0000-0000-4000-8015-000000110021', 'Dikkatini çeken nesne/durum/olaya yönelik sorular sorar.'),
+ ('5a1e0000-0000-4000-8015-000000110033', '5a1e0000-0000-4000-8015-000000110022', 'Sesin geldiği yönü söyler.'),
+ ('5a1e0000-0000-4000-8015-000000110034', '5a1e0000-0000-4000-8015-000000110022', 'Sesin kaynağının ne olduğunu söyler.'),
+ ('5a1e0000-0000-4000-8015-000000110035', '5a1e0000-0000-4000-8015-000000110023', 'Ellerini yıkar.'),
+ ('5a1e0000-0000-4000-8015-000000110036', '5a1e0000-0000-4000-8015-000000110023', 'Dişlerini fırçalar.'),
+ ('5a1e0000-0000-4000-8015-000000110037', '5a1e0000-0000-4000-8015-000000110024', 'Yönergeler doğrultusunda yürür.'),
+ ('5a1e0000-0000-4000-8015-000000110038', '5a1e0000-0000-4000-8015-000000110024', 'Yönergeler doğrultusunda koşar.'),
+ ('5a1e0000-0000-4000-8015-000000110039', '5a1e0000-0000-4000-8015-000000110025', 'Adını ve soyadını söyler.'),
+ ('5a1e0000-0000-4000-8015-00000011003a', '5a1e0000-0000-4000-8015-000000110025', 'Yaşını söyler.');

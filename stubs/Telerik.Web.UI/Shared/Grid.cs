@@ -251,6 +251,8 @@ namespace Telerik.Web.UI
         public GridDataItem ParentItem { get; private set; }
         public List<GridTableView> NestedTableViews { get; } = new List<GridTableView>();
         public TableCell NestedViewCell { get { return Cells.Count > 0 ? Cells[Cells.Count - 1] : null; } }
+        // Shown only while its parent item is expanded.
+        protected override void Render(HtmlTextWriter writer) { if (ParentItem.Expanded) base.Render(writer); }
     }
 
     public class GridItemCollection : List<GridItem> { }
@@ -402,6 +404,21 @@ namespace Telerik.Web.UI
         public override string UniqueName { get { return base.UniqueName ?? "ClientSelectColumn"; } set { base.UniqueName = value; } }
         public override void InitializeHeaderCell(TableCell cell) { cell.Text = string.IsNullOrEmpty(HeaderText) ? "&nbsp;" : HeaderText; }
         public override void InitializeCell(TableCell cell, GridItem item) { cell.Controls.Add(new CheckBox { ID = "SelectCheckBox" }); }
+    }
+
+    /// <summary>The expand column of a table with detail tables: a button in each data row that expands or collapses it (ExpandCollapse).</summary>
+    public class GridExpandColumn : GridColumn
+    {
+        public override void InitializeCell(TableCell cell, GridItem item)
+        {
+            if (item is GridDataItem && item.ItemIndex >= 0)
+                cell.Controls.Add(new ExpandButton { ID = "ExpandCollapseButton", CommandName = RadGrid.ExpandCollapseCommandName, CausesValidation = false });
+        }
+        // "-" while its item is expanded, "+" otherwise.
+        private class ExpandButton : LinkButton
+        {
+            protected override void OnPreRender(EventArgs e) { Text = ((GridItem)NamingContainer).Expanded ? "-" : "+"; base.OnPreRender(e); }
+        }
     }
 
     public class GridButtonColumn : GridColumn
@@ -804,7 +821,7 @@ namespace Telerik.Web.UI
         internal int ItemCountAll { get { return (int?)ViewState["_count"] ?? 0; } }
         internal bool RowsInViewState { get { return ViewState["_rows"] != null; } }
         // The structure columns the grid puts before the table's own (expand, row indicator): their cells lead every row, hidden.
-        private readonly GridColumn[] structureColumns = { new GridColumn { UniqueName = "ExpandColumn", Visible = false }, new GridColumn { UniqueName = "RowIndicator", Visible = false } };
+        private readonly GridColumn[] structureColumns = { new GridExpandColumn { UniqueName = "ExpandColumn", Visible = false }, new GridColumn { UniqueName = "RowIndicator", Visible = false } };
         /// <summary>The columns in the order of the cells: the structure columns, declared columns, then generated ones.</summary>
         public List<GridColumn> RenderColumns { get { return structureColumns.Concat(columns).Concat(autoColumns).ToList(); } }
 
@@ -914,8 +931,11 @@ namespace Telerik.Web.UI
             items = new GridDataItemCollection(); // a rebind gives a new collection: a loop over the old items (a save that rebinds per row) goes on
             itemsCreated = true;
             ChildControlsCreated = true;
+            structureColumns[0].Visible = DetailTables.Count > 0 || NestedViewTemplate != null;
             List<GridColumn> cols = RenderColumns;
             RadGrid g = OwnerGrid;
+            // The items whose nested view stands: the expanded ones when binding, those of the view state on a postback.
+            List<int> nested = dataBinding ? new List<int>() : new List<int>((int[])ViewState["_nested"] ?? new int[0]);
             bool showHeader = ShowHeader && (g == null || g.ShowHeader) && (rows.Count > 0 || ShowHeadersWhenNoRecords);
 
             if (CommandItemDisplay == GridCommandItemDisplay.Top || CommandItemDisplay == GridCommandItemDisplay.TopAndBottom)
@@ -934,7 +954,10 @@ namespace Telerik.Web.UI
                     if (!c.Display) cell.Style["display"] = "none";
                     header.Cells.Add(cell);
                 }
+                bool[] shown = cols.Select(c => c.Visible).ToArray();
                 AddItem(header, null, dataBinding);
+                // a column shown or hidden while the header binds shows or hides its header cell too
+                for (int i = 0; i < cols.Count; i++) if (cols[i].Visible != shown[i]) header.Cells[i].Visible = cols[i].Visible;
                 if (AllowFilteringByColumn || (g != null && g.AllowFilteringByColumn))
                 {
                     // the filter row: a text box per column holding the column's filter value
@@ -982,8 +1005,10 @@ namespace Telerik.Web.UI
                 if (dataBinding && (HierarchyDefaultExpanded && DetailTables.Count > 0)) item.Expanded = true;
                 AddItem(item, cols, dataBinding);
                 items.Add(item);
-                if (dataBinding && item.Expanded && (DetailTables.Count > 0 || NestedViewTemplate != null)) AddNestedView(item, cols.Count);
+                if (dataBinding && item.Expanded && (DetailTables.Count > 0 || NestedViewTemplate != null)) nested.Add(i);
+                if (nested.Contains(i)) AddNestedView(item, cols.Count, dataBinding);
             }
+            if (dataBinding) ViewState["_nested"] = nested.ToArray();
             if (ShowFooter && (g == null || g.ShowFooter))
             {
                 GridFooterItem footer = new GridFooterItem(this);
@@ -1048,7 +1073,7 @@ namespace Telerik.Web.UI
             OwnerGrid?.RaiseItemDataBound(item);
         }
 
-        private void AddNestedView(GridDataItem parent, int span)
+        private void AddNestedView(GridDataItem parent, int span, bool dataBinding)
         {
             GridNestedViewItem nested = new GridNestedViewItem(this, parent);
             nested.ID = "nv" + parent.ItemIndex;
@@ -1064,6 +1089,7 @@ namespace Telerik.Web.UI
             }
             allItems.Add(nested);
             section.Controls.Add(nested);
+            if (!dataBinding) return; // on a postback the detail tables make their items again from their view state
             nested.DataBind();
             foreach (GridTableView detail in nested.NestedTableViews) detail.Rebind();
         }

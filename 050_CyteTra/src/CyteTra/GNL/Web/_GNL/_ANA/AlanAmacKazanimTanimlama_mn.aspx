@@ -2,7 +2,11 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bTabStript ID="BTabStript" runat="server" AutoPostBack="true" OnTabClick="BTabStript_TabClick">
         <Tabs>
-            <rad:Tab />
+            <rad:Tab Text="AlanAmacKazanim_mn_BilisselAlan" Value="00000000-0000-0000-0000-000000000001" />
+            <rad:Tab Text="AlanAmacKazanim_mn_DilAlani" Value="00000000-0000-0000-0000-000000000002" />
+            <rad:Tab Text="AlanAmacKazanim_mn_OzbakimBecerileri" Value="00000000-0000-0000-0000-000000000003" />
+            <rad:Tab Text="AlanAmacKazanim_mn_Psikomotor" Value="00000000-0000-0000-0000-000000000004" />
+            <rad:Tab Text="AlanAmacKazanim_mn_SosyalDuygusal" Value="00000000-0000-0000-0000-000000000005" />
         </Tabs>
     </gnl:bTabStript>
     <gnl:bPanel ID="bPanel_Amac" runat="server" />
