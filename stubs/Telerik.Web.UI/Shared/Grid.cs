@@ -934,7 +934,8 @@ namespace Telerik.Web.UI
             structureColumns[0].Visible = DetailTables.Count > 0 || NestedViewTemplate != null;
             List<GridColumn> cols = RenderColumns;
             RadGrid g = OwnerGrid;
-            // The items whose nested view stands: the expanded ones when binding, those of the view state on a postback.
+            // As in a hierarchical grid every data item has its nested view (ChildItem), whose detail tables bind only
+            // while it is expanded; on a postback the nested views of the view state are made again.
             List<int> nested = dataBinding ? new List<int>() : new List<int>((int[])ViewState["_nested"] ?? new int[0]);
             bool showHeader = ShowHeader && (g == null || g.ShowHeader) && (rows.Count > 0 || ShowHeadersWhenNoRecords);
 
@@ -1005,7 +1006,7 @@ namespace Telerik.Web.UI
                 if (dataBinding && (HierarchyDefaultExpanded && DetailTables.Count > 0)) item.Expanded = true;
                 AddItem(item, cols, dataBinding);
                 items.Add(item);
-                if (dataBinding && item.Expanded && (DetailTables.Count > 0 || NestedViewTemplate != null)) nested.Add(i);
+                if (dataBinding && (DetailTables.Count > 0 || NestedViewTemplate != null)) nested.Add(i);
                 if (nested.Contains(i)) AddNestedView(item, cols.Count, dataBinding);
             }
             if (dataBinding) ViewState["_nested"] = nested.ToArray();
@@ -1089,7 +1090,7 @@ namespace Telerik.Web.UI
             }
             allItems.Add(nested);
             section.Controls.Add(nested);
-            if (!dataBinding) return; // on a postback the detail tables make their items again from their view state
+            if (!dataBinding || !parent.Expanded) return; // on a postback the detail tables make their items again from their view state
             nested.DataBind();
             foreach (GridTableView detail in nested.NestedTableViews) detail.Rebind();
         }
