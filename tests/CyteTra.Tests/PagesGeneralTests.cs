@@ -58,6 +58,16 @@ namespace CyteTra.Tests
         // _GNL/Reports/GeciciMezuniyetBelgesi_rpt, Print: the certificate of the ticked student, whose
         // buildDataset names the school's three tables after the students and records the issue.
         [Fact]
+        public void FreeStudentNumbersSkipTheNumbersInUse()
+        {
+            DataSet free = new OgrenciOkulBilgileriDAL().find_forBosOgrenciNoTekrarsiz(OkulID, DersYili, 115, 130, 1, 72);
+            var numbers = free.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0])).ToList();
+            Assert.Equal(14, numbers.Count);
+            Assert.DoesNotContain(121L, numbers);
+            Assert.Contains(130L, numbers);
+        }
+
+        [Fact]
         public void TemporaryGraduationCertificatePrintsTheStudentAndRecordsIt()
         {
             var rapor = new RaporGeciciMezuniyetBelgesi(DersYili, "2025 - 2026", new GeciciMezuniyetBelgesiOptions { BelgeTarihi = "19.12.2026" });

@@ -2,11 +2,24 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bTextBox ID="BasNumaraBTextBox" runat="server" />
     <gnl:bTextBox ID="BitNumaraBTextBox" runat="server" />
-    <gnl:bActionBar ID="BosOgrNoBActionBar" runat="server" OnActionBarClick="BosOgrNoBActionBar_OnActionBarClick" />
+    <gnl:bActionBar ID="GosterBActionBar" runat="server" OnActionBarClick="GosterBActionBar_OnActionBarClick"><gnl:bActionButton Type="List" /></gnl:bActionBar>
+    <gnl:bActionBar ID="BosOgrNoBActionBar" runat="server" OnActionBarClick="BosOgrNoBActionBar_OnActionBarClick"><gnl:bActionButton Type="Print" /><gnl:bActionButton Type="Cancel" /></gnl:bActionBar>
     <asp:Literal ID="BosOgrenciBLiteral" runat="server" />
     <asp:Panel ID="NumaralarPanel" runat="server" />
-    <asp:Table ID="NumralarTable" runat="server" />
-    <table id="footerTable" runat="server"></table>
+    <asp:Table ID="NumralarTable" runat="server">
+        <asp:TableHeaderRow>
+            <asp:TableHeaderCell Text="BosOgrenciNumaralari_mn_OgrNo" /><asp:TableHeaderCell Text="BosOgrenciNumaralari_mn_KullanimSayisi" />
+            <asp:TableHeaderCell Text="BosOgrenciNumaralari_mn_OgrNo" /><asp:TableHeaderCell Text="BosOgrenciNumaralari_mn_KullanimSayisi" />
+            <asp:TableHeaderCell Text="BosOgrenciNumaralari_mn_OgrNo" /><asp:TableHeaderCell Text="BosOgrenciNumaralari_mn_KullanimSayisi" />
+            <asp:TableHeaderCell Text="BosOgrenciNumaralari_mn_OgrNo" /><asp:TableHeaderCell Text="BosOgrenciNumaralari_mn_KullanimSayisi" />
+        </asp:TableHeaderRow>
+        <asp:TableRow><asp:TableCell ColumnSpan="8" Text="BosOgrenciNumaralari_mn_BosNumaralar" /></asp:TableRow>
+    </asp:Table>
+    <table id="footerTable" runat="server"><tr><td>
+        <gnl:bButton ID="geriBButton" runat="server" Text="BosOgrenciNumaralari_mn_Geri" OnClick="geriBButton_OnClick" />
+        <gnl:bButton ID="sayfaGitBButton" runat="server" Text="BosOgrenciNumaralari_mn_SayfaGit" OnClick="sayfaGitBButton_OnClick" />
+        <gnl:bButton ID="ileriBButton" runat="server" Text="BosOgrenciNumaralari_mn_Ileri" OnClick="ileriBButton_OnClick" />
+    </td></tr></table>
     <asp:Panel ID="mainPanel" runat="server" />
     <gnl:bTextBox ID="sayfaBTextBox" runat="server" />
     <asp:HiddenField ID="pageTypeHiddenField" runat="server" />
