@@ -10,6 +10,7 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Security.User;
+using CyteTra.MUH.Data;
 using Xunit;
 
 namespace CyteTra.Tests
@@ -21,6 +22,16 @@ namespace CyteTra.Tests
         public PagesAccountsMessagesTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        // KayitFormuGoster: the contract's payment plan, whose instalment amounts the form unboxes as
+        // (double), as SQL Server's float gives them.
+        [Fact]
+        public void RegistrationFormReadsThePlanAmountsAsDouble()
+        {
+            DataTable plan = new Muh_BorcluOdemePlaniDAL().getOdemePlaniByBorcluSozlesmeId("5a1e0000-0000-4000-8021-000000000601").Tables[0];
+            Assert.NotEmpty(plan.Rows);
+            Assert.IsType<double>(plan.Rows[0]["TaksitTutari"]);
         }
 
         // SMSDogumGunu_mn, whose stored batch SendSmswithRedHakki sends: 9-A's birthdays of 14 March
