@@ -24,6 +24,11 @@
 <gnl:bGrid ID="grdSinavOkulOgrenciDersHavuzlari" runat="server" OnNeedDataSource="grdSinavOkulOgrenciDersHavuzlari_NeedDataSource" OnItemDataBound="grdSinavOkulOgrenciDersHavuzlari_ItemDataBound">
     <MasterTableView>
         <Columns>
+            <rad:GridBoundColumn UniqueName="SinavOkulOgrenciDersHavuzuID" DataField="SinavOkulOgrenciDersHavuzuID" Display="false" />
+            <rad:GridBoundColumn UniqueName="SinavDersID" DataField="SinavDersID" Display="false" />
+            <rad:GridBoundColumn UniqueName="OkulID" DataField="OkulID" Display="false" />
+            <rad:GridBoundColumn UniqueName="DersHavuzuID" DataField="DersHavuzuID" Display="false" />
+            <rad:GridBoundColumn UniqueName="OkulAdi" DataField="OkulAdi" />
             <rad:GridTemplateColumn UniqueName="DersHavuzu">
                 <ItemTemplate>
                     <gnl:bDropDownList ID="ddlOkulDersHavuzlari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkulDersHavuzlari_SelectedIndexChanged" />
@@ -36,4 +41,19 @@
     <gnl:bActionButton Type="Save" />
 </gnl:bActionBar>
 <gnl:bLegendLabel ID="blabel4" runat="server" />
-<gnl:bGrid ID="grdSinavOgrencileri" runat="server" OnNeedDataSource="grdSinavOgrencileri_NeedDataSource" OnItemDataBound="grdSinavOgrencileri_ItemDataBound" />
+<gnl:bGrid ID="grdSinavOgrencileri" runat="server" SelectedIDUniqueName="SinavOgrenciID" AllowMultiRowSelection="true" OnNeedDataSource="grdSinavOgrencileri_NeedDataSource" OnItemDataBound="grdSinavOgrencileri_ItemDataBound">
+    <MasterTableView DataKeyNames="SinavOgrenciID">
+        <Columns>
+            <rad:GridClientSelectColumn UniqueName="ClientSelectColumn" />
+            <rad:GridBoundColumn UniqueName="SinavOgrenciID" DataField="SinavOgrenciID" Display="false" />
+            <rad:GridBoundColumn UniqueName="Sira" DataField="Sira" />
+            <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+            <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+            <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+            <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+            <rad:GridBoundColumn UniqueName="Puan" DataField="Puan" />
+            <rad:GridBoundColumn UniqueName="PuanNotu" DataField="PuanNotu" />
+            <rad:GridBoundColumn UniqueName="KayitliPuan" DataField="KayitliPuan" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>

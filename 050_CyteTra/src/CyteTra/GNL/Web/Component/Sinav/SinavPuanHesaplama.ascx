@@ -20,13 +20,41 @@
 <gnl:bLabel ID="bLabel_SinavVeliRaporlariniHazirlama" runat="server" />
 <gnl:bLinkButton ID="bLinkButton_SinavVeliRaporlariniHazirlama" runat="server" OnClick="bLinkButton_SinavVeliRaporlariniHazirlama_Click" />
 <table><tr id="trYaziliSinavSinifOnaylari" runat="server"></tr></table>
-<gnl:bGrid ID="grdYaziliSinavSinifOnaylari" runat="server" OnItemDataBound="grdYaziliSinavSinifOnaylari_ItemDataBound" />
+<gnl:bGrid ID="grdYaziliSinavSinifOnaylari" runat="server" OnItemDataBound="grdYaziliSinavSinifOnaylari_ItemDataBound">
+    <MasterTableView>
+        <Columns>
+            <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+            <rad:GridBoundColumn UniqueName="Onay" DataField="Onay" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
 <telerik:RadButton ID="btnYazdir" runat="server" />
 <div id="fsSinavRaporlari" runat="server"></div>
 <gnl:bButton ID="btnSinavRaporlari" runat="server" OnClick="btnSinavRaporlari_Click" />
 <gnl:bButton ID="btnOkulSonucBelgesi" runat="server" OnClick="btnOkulSonucBelgesi_Click" />
 <table id="tableSMS" runat="server"></table>
-<gnl:bGrid ID="grdSinavOgrencileri" runat="server" OnItemDataBound="grdSinavOgrencileri_ItemDataBound" OnNeedDataSource="grdSinavOgrencileri_NeedDataSource" />
+<gnl:bGrid ID="grdSinavOgrencileri" runat="server" SelectedIDUniqueName="SinavOgrenciID" AllowMultiRowSelection="true" OnItemDataBound="grdSinavOgrencileri_ItemDataBound" OnNeedDataSource="grdSinavOgrencileri_NeedDataSource">
+    <MasterTableView DataKeyNames="SinavOgrenciID">
+        <Columns>
+            <rad:GridClientSelectColumn UniqueName="ClientSelectColumn" />
+            <rad:GridBoundColumn UniqueName="Sira" />
+            <rad:GridBoundColumn UniqueName="SinavOgrenciID" DataField="SinavOgrenciID" Display="false" />
+            <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+            <rad:GridBoundColumn UniqueName="column_Girmedi" DataField="Girmedi" Display="false" />
+            <rad:GridBoundColumn UniqueName="OgrenciNumarasi" DataField="OgrenciNumarasi" />
+            <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+            <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+            <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+            <rad:GridBoundColumn UniqueName="CepTelefonu" DataField="CepTelefonu" />
+            <rad:GridBoundColumn UniqueName="VeliCepTelefonu" DataField="VeliCepTelefonu" />
+            <rad:GridBoundColumn UniqueName="AnneCepTelefonu" DataField="AnneCepTelefonu" />
+            <rad:GridBoundColumn UniqueName="BabaCepTelefonu" DataField="BabaCepTelefonu" />
+            <rad:GridBoundColumn UniqueName="ePosta" DataField="ePosta" />
+            <rad:GridBoundColumn UniqueName="EPostaVeli" DataField="EPostaVeli" />
+            <rad:GridBoundColumn UniqueName="Mesaj" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
 <gnl:bLabel ID="lblSmsKime" runat="server" />
 <gnl:bDropDownList ID="ddlMesajGondermeSecenekleri" runat="server" />
 <gnl:bLabel ID="lblSiralamaGonder" runat="server" />
