@@ -144,7 +144,9 @@ BEGIN
   ORDER BY IFNULL(SS.SoruAKitapcikcikSirasi, SS.Sira), SS.Sira;
 END //
 
--- FindPuanPaylasimi: the lesson's questions with their scores, and the lesson's total.
+-- FindPuanPaylasimi: the lesson's questions with their scores, and the lesson's total; the score as
+-- entered (GirilenSoruPuani), no share flag (PuanPaylastir 0: a shared score is stored as the score) and
+-- no share added (PaylasimEki NULL).
 CREATE PROCEDURE PRC_SNV_SinavSorulari_PuanPaylasimi_Get(IN SinavID CHAR(36), IN SinavDersID CHAR(36))
 BEGIN
   SELECT SS.SinavSoruID, SS.SinavID, SS.SoruID, SS.SinavSoruDurumID, SS.SinavDersID, SS.SoruPuani, SS.SoruAdi, SS.AcikUcluCevap,
@@ -166,7 +168,8 @@ BEGIN
    WHERE KS.SinavSoruID = SS.SinavSoruID AND K.KitapcikTurID = 3 LIMIT 1) AS CevapC,
  (SELECT FN_SNV_DogruCevap(KS.SinavKitapcikSoruID) FROM SNV_SinavKitapcikSorulari KS INNER JOIN SNV_SinavKitapciklari K ON K.SinavKitapcikID = KS.SinavKitapcikID
    WHERE KS.SinavSoruID = SS.SinavSoruID AND K.KitapcikTurID = 4 LIMIT 1) AS CevapD,
-    (SELECT IFNULL(SUM(X.SoruPuani), 0) FROM SNV_SinavSorulari X WHERE X.SinavDersID = SS.SinavDersID) AS ToplamPuan
+    (SELECT IFNULL(SUM(X.SoruPuani), 0) FROM SNV_SinavSorulari X WHERE X.SinavDersID = SS.SinavDersID) AS ToplamPuan,
+    SS.SoruPuani AS GirilenSoruPuani, 0 AS PuanPaylastir, NULL AS PaylasimEki
   FROM SNV_SinavSorulari SS
   LEFT JOIN SB_Sorular SR ON SR.SoruID = SS.SoruID
   LEFT JOIN KA_Dugumler KD ON KD.DugumID = IFNULL(SS.DugumID, SR.DugumID)

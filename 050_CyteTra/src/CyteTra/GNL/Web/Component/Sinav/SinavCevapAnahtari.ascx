@@ -7,36 +7,86 @@
 <uc:SinavTabs ID="sinavTab" runat="server" />
 <gnl:bLoadingPanel ID="loadingPanel" runat="server" />
 <gnl:bGrid ID="C2" runat="server" OnNeedDataSource="C2_NeedDataSource" OnDetailTableDataBind="C2_DetailTableDataBind" OnItemDataBound="C2_ItemDataBound" OnItemCommand="C2_ItemCommand">
-    <MasterTableView>
+    <MasterTableView DataKeyNames="SinavDersID">
         <Columns>
-            <rad:GridBoundColumn UniqueName="S2" DataField="S2" />
-            <rad:GridBoundColumn UniqueName="U2" DataField="U2" />
-            <rad:GridBoundColumn UniqueName="S3" DataField="S3" />
-            <rad:GridBoundColumn UniqueName="U3" DataField="U3" />
-            <rad:GridBoundColumn UniqueName="S4" DataField="S4" />
-            <rad:GridBoundColumn UniqueName="U4" DataField="U4" />
-            <rad:GridBoundColumn UniqueName="CevapSiklariSirasi" DataField="CevapSiklariSirasi" />
-            <rad:GridBoundColumn UniqueName="U1" DataField="U1" />
-            <rad:GridTemplateColumn UniqueName="TemplateColumn">
-                <ItemTemplate>
-                    <asp:PlaceHolder ID="CA" runat="server" />
-                    <asp:PlaceHolder ID="CB" runat="server" />
-                    <asp:PlaceHolder ID="CC" runat="server" />
-                    <asp:PlaceHolder ID="CD" runat="server" />
-                    <asp:PlaceHolder ID="b" runat="server" />
-                    <asp:Literal ID="ltrCevapSikki" runat="server" />
-                    <gnl:bTextBox ID="txtAcikUcluCevap" runat="server" />
-                    <gnl:bTextBox ID="txtBilisselDuzey" runat="server" />
-                    <gnl:bTextBox ID="txtDugumKodu" runat="server" />
-                    <gnl:bTextBox ID="txtPuan" runat="server" />
-                </ItemTemplate>
-            </rad:GridTemplateColumn>
+            <rad:GridButtonColumn UniqueName="Ac" CommandName="ExpandCollapse" Text="+" />
+            <rad:GridBoundColumn UniqueName="SinavDersID" DataField="SinavDersID" Display="false" />
+            <rad:GridBoundColumn UniqueName="DersAdi" DataField="DersAdi" />
+            <rad:GridBoundColumn UniqueName="DersSoruSayisi" DataField="DersSoruSayisi" />
             <rad:GridTemplateColumn UniqueName="TemplateColumnKaydet">
                 <ItemTemplate>
-                    <gnl:bLinkButton ID="bLinkButtonKaydet" runat="server" />
+                    <gnl:bLinkButton ID="bLinkButtonKaydet" runat="server" CommandName="Kaydet" Enabled="false" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
         </Columns>
+        <DetailTables>
+            <rad:GridTableView Name="Detail" DataKeyNames="SinavSoruID">
+                <Columns>
+                    <rad:GridBoundColumn UniqueName="SinavSoruID" DataField="SinavSoruID" Display="false" />
+                    <rad:GridBoundColumn UniqueName="Sira" DataField="Sira" />
+                    <rad:GridTemplateColumn UniqueName="S1">
+                        <ItemTemplate>
+                            <gnl:bJSDropDownList ID="SA" runat="server" Enabled="1" DefaultValue='<%# Eval("SiraA") %>' />
+                        </ItemTemplate>
+                    </rad:GridTemplateColumn>
+                    <rad:GridTemplateColumn UniqueName="U1">
+                        <ItemTemplate>
+                            <gnl:bJSDropDownList ID="CA" runat="server" Enabled="1" DefaultValue='<%# Eval("CevapA") %>' />
+                        </ItemTemplate>
+                    </rad:GridTemplateColumn>
+                    <rad:GridTemplateColumn UniqueName="S2">
+                        <ItemTemplate>
+                            <gnl:bJSDropDownList ID="SB" runat="server" Enabled="1" DefaultValue='<%# Eval("SiraB") %>' />
+                        </ItemTemplate>
+                    </rad:GridTemplateColumn>
+                    <rad:GridTemplateColumn UniqueName="U2">
+                        <ItemTemplate>
+                            <gnl:bJSDropDownList ID="CB" runat="server" Enabled="1" DefaultValue='<%# Eval("CevapB") %>' />
+                        </ItemTemplate>
+                    </rad:GridTemplateColumn>
+                    <rad:GridTemplateColumn UniqueName="S3">
+                        <ItemTemplate>
+                            <gnl:bJSDropDownList ID="SC" runat="server" Enabled="1" DefaultValue='<%# Eval("SiraC") %>' />
+                        </ItemTemplate>
+                    </rad:GridTemplateColumn>
+                    <rad:GridTemplateColumn UniqueName="U3">
+                        <ItemTemplate>
+                            <gnl:bJSDropDownList ID="CC" runat="server" Enabled="1" DefaultValue='<%# Eval("CevapC") %>' />
+                        </ItemTemplate>
+                    </rad:GridTemplateColumn>
+                    <rad:GridTemplateColumn UniqueName="S4">
+                        <ItemTemplate>
+                            <gnl:bJSDropDownList ID="SD" runat="server" Enabled="1" DefaultValue='<%# Eval("SiraD") %>' />
+                        </ItemTemplate>
+                    </rad:GridTemplateColumn>
+                    <rad:GridTemplateColumn UniqueName="U4">
+                        <ItemTemplate>
+                            <gnl:bJSDropDownList ID="CD" runat="server" Enabled="1" DefaultValue='<%# Eval("CevapD") %>' />
+                        </ItemTemplate>
+                    </rad:GridTemplateColumn>
+                    <rad:GridTemplateColumn UniqueName="D">
+                        <ItemTemplate>
+                            <gnl:bJSDropDownList ID="D" runat="server" isUseDictionary="1" DefaultValue='<%# Eval("DugumID") %>' />
+                        </ItemTemplate>
+                    </rad:GridTemplateColumn>
+                    <rad:GridTemplateColumn UniqueName="CevapSiklariSirasi" Visible="false">
+                        <ItemTemplate>
+                            <gnl:bTextBox ID="txtAcikUcluCevap" runat="server" Visible="false" />
+                        </ItemTemplate>
+                    </rad:GridTemplateColumn>
+                    <rad:GridTemplateColumn UniqueName="TemplateColumn">
+                        <ItemTemplate>
+                            <asp:PlaceHolder ID="b" runat="server" />
+                            <asp:Literal ID="ltrCevapSikki" runat="server" />
+                            <gnl:bTextBox ID="txtBilisselDuzey" runat="server" />
+                            <gnl:bTextBox ID="txtDugumKodu" runat="server" />
+                            <gnl:bTextBox ID="txtPuan" runat="server" />
+                            <asp:Literal ID="ltrPaylasimEki" runat="server" />
+                        </ItemTemplate>
+                    </rad:GridTemplateColumn>
+                </Columns>
+            </rad:GridTableView>
+        </DetailTables>
     </MasterTableView>
 </gnl:bGrid>
 <gnl:bLegendLabel ID="lblDosyadanCevapAnahtariYukleme" runat="server" />
