@@ -1,3 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._SNV.YeniSinav_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Sinav/YeniSinav.ascx" TagPrefix="uc" TagName="YeniSinav" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <uc:YeniSinav ID="ucYeniSinav" runat="server" />
 </asp:Content>

@@ -105,7 +105,12 @@
 <gnl:bCheckBox ID="chkIsOkulKitapcikCevapAnahtariOptikFormVisible" runat="server" />
 <gnl:bLabel ID="BLabel_isOnKayitSinavi" runat="server" />
 <gnl:bCheckBox ID="BCheckBox_isOnKayitSinavi" runat="server" />
-<gnl:bActionBar ID="bActionBar" runat="server" />
+<gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick">
+    <gnl:bActionButton Type="New" />
+    <gnl:bActionButton Type="Delete" />
+    <gnl:bActionButton Type="Save" />
+    <gnl:bActionButton Type="Custom2" />
+</gnl:bActionBar>
 <gnl:bLinkButton ID="btnSinavBilgileriKopyala" runat="server" />
 <gnl:bLegendLabel ID="blegendLabelDisable" runat="server" />
 <gnl:bLegendLabel ID="legendLabelSinaviAcanKisi" runat="server" />
