@@ -1,10 +1,9 @@
 // The translator's family of query shapes MariaDB writes otherwise: OUTER/CROSS APPLY of a subquery
 // (the columns read from it become correlated scalar subqueries; CROSS APPLY keeps the rows where the
 // subquery finds one), PIVOT (conditional aggregation), UPDATE alias SET ... FROM (MariaDB's
-// multi-table UPDATE), DELETE Table FROM Table alias (DELETE alias), a bare `*` after other columns
-// (each table's `t.*`), Catalog..Table (Catalog.Table), sys.databases and sysobjects
-// (information_schema), SELECT ... INTO a table (CREATE TABLE ... AS SELECT) and the table function
-// dbo.SPLIT (JSON_TABLE).
+// multi-table UPDATE), a bare `*` after other columns (each table's `t.*`), Catalog..Table
+// (Catalog.Table), sys.databases and sysobjects (information_schema), SELECT ... INTO a table
+// (CREATE TABLE ... AS SELECT) and the table function dbo.SPLIT (JSON_TABLE).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -117,19 +116,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                 + " SET " + string.Join(", ", node.SetClauses.Select(s => s is AssignmentSetClause a && a.Column?.MultiPartIdentifier.Count == 1 ? target + "." + Text(a) : Text(s)))
                 + (node.WhereClause != null ? " " + Text(node.WhereClause) : ""));
         }
-
-        // DELETE Table FROM Table a JOIN ...: MariaDB names the table to delete from by its alias.
-        public override void Visit(DeleteSpecification node)
-        {
-            if (node.FromClause == null || !(node.Target is NamedTableReference target) || target.Alias != null) return;
-            string alias = node.FromClause.TableReferences.SelectMany(Named).FirstOrDefault(t => t.Alias != null
-                && t.SchemaObject.BaseIdentifier.Value.Equals(target.SchemaObject.BaseIdentifier.Value, StringComparison.OrdinalIgnoreCase))?.Alias.Value;
-            if (alias != null) Replace(node.Target, alias);
-        }
-
-        private static IEnumerable<NamedTableReference> Named(TableReference table) =>
-            table is JoinTableReference join ? Named(join.FirstTableReference).Concat(Named(join.SecondTableReference))
-            : table is NamedTableReference named ? new[] { named } : Enumerable.Empty<NamedTableReference>();
 
         // SELECT a, * FROM ...: MariaDB takes a bare * only first.
         public override void Visit(SelectStarExpression node)
