@@ -990,7 +990,8 @@ namespace Telerik.Web.UI
                 if (dataBinding && (HierarchyDefaultExpanded && DetailTables.Count > 0)) item.Expanded = true;
                 AddItem(item, cols, dataBinding);
                 items.Add(item);
-                if (dataBinding && item.Expanded && (DetailTables.Count > 0 || NestedViewTemplate != null)) AddNestedView(item, cols.Count);
+                // on a postback an expanded row's detail tables are made again and ask for their data
+                if ((dataBinding || DetailTables.Count > 0) && item.Expanded && (DetailTables.Count > 0 || NestedViewTemplate != null)) AddNestedView(item, cols.Count);
             }
             if (ShowFooter && (g == null || g.ShowFooter))
             {
