@@ -9,7 +9,6 @@
 <gnl:bGrid ID="C2" runat="server" OnNeedDataSource="C2_NeedDataSource" OnDetailTableDataBind="C2_DetailTableDataBind" OnItemDataBound="C2_ItemDataBound" OnItemCommand="C2_ItemCommand">
     <MasterTableView DataKeyNames="SinavDersID">
         <Columns>
-            <rad:GridButtonColumn UniqueName="Ac" CommandName="ExpandCollapse" Text="+" />
             <rad:GridBoundColumn UniqueName="SinavDersID" DataField="SinavDersID" Display="false" />
             <rad:GridBoundColumn UniqueName="DersAdi" DataField="DersAdi" />
             <rad:GridBoundColumn UniqueName="DersSoruSayisi" DataField="DersSoruSayisi" />
