@@ -356,11 +356,12 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         private sealed class Parameters : DbParameterCollection
         {
             private readonly DbCommand command;
-            public Parameters(DbCommand command) { this.command = command; }
+            private readonly Type provider; // the provider's own parameter type
+            public Parameters(DbCommand command) { this.command = command; provider = command.CreateParameter().GetType(); }
             private DbParameterCollection Inner => command.Parameters;
             private object Own(object value)
             {
-                if (!(value is DbParameter given) || value.GetType() == command.CreateParameter().GetType()) return value;
+                if (!(value is DbParameter given) || value.GetType() == provider) return value;
                 DbParameter own = command.CreateParameter();
                 own.ParameterName = given.ParameterName;
                 own.DbType = given.DbType;
