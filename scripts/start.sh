@@ -63,6 +63,7 @@ http {
   server {
     listen 127.0.0.1:$PORT;
     root $SITE;
+    charset utf-8;
     location = / { return 302 /Login.aspx; }
     location / {
       index Login.aspx;
