@@ -322,10 +322,10 @@ BEGIN
 END //
 
 -- findForSeviyeDers: the school's teachers (OkulID NULL: of every school), or those of them who teach
--- the lesson (DersID) at the level (SeviyeID) or the teacher given in the year, with the personnel
+-- one of the lessons (DersID, a comma list) at the level (SeviyeID) or the teacher given in the year, with the personnel
 -- columns that the personnel form lists (PersonelOzlukBilgiFormu_rpt).
 CREATE PROCEDURE PRC_OGT_Ogretmen_Find_SeviyeDers(IN OkulID CHAR(36), IN SeviyeID VARCHAR(10), IN DersYiliID CHAR(36),
-  IN DersID VARCHAR(36), IN OgretmenID VARCHAR(36))
+  IN DersID LONGTEXT, IN OgretmenID VARCHAR(36))
 BEGIN
   SELECT DISTINCT O.OgretmenID, K.KisiID, K.TCKimlikNo, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
            K.CinsiyetID, K.ePosta, O.ArsivTurID, O.OgrenimDurumID, O.GorevDurumID, O.HizmetSinifID, O.GorevID,
@@ -350,14 +350,14 @@ BEGIN
           INNER JOIN GNL_Siniflar S ON S.SinifID = SO.SinifID
           INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SO.DersHavuzuID
           WHERE SO.OgretmenID = O.OgretmenID AND S.DersYiliID = DersYiliID
-            AND (SeviyeID IS NULL OR S.SeviyeID = SeviyeID) AND (DersID IS NULL OR DH.DersID = DersID)))
+            AND (SeviyeID IS NULL OR S.SeviyeID = SeviyeID) AND (DersID IS NULL OR FIND_IN_SET(DH.DersID, DersID))))
     ORDER BY K.Adi, K.Soyadi;
 END //
 
 -- findForPersonelOzluk: the same teachers for the personnel form's report (rptPersonelOzlukBilgiFormu:
 -- a page per OgretmenID).
 CREATE PROCEDURE PRC_OGT_Ogretmen_Find_ForPersonelOzluk(IN OkulID CHAR(36), IN SeviyeID VARCHAR(10), IN DersYiliID CHAR(36),
-  IN DersID VARCHAR(36), IN OgretmenID VARCHAR(36))
+  IN DersID LONGTEXT, IN OgretmenID VARCHAR(36))
 BEGIN
   SELECT DISTINCT O.OgretmenID, K.KisiID, K.TCKimlikNo, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
            K.CinsiyetID, K.ePosta, O.ArsivTurID, O.OgrenimDurumID, O.GorevDurumID, O.HizmetSinifID, O.GorevID,
@@ -379,7 +379,7 @@ BEGIN
           INNER JOIN GNL_Siniflar S ON S.SinifID = SO.SinifID
           INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SO.DersHavuzuID
           WHERE SO.OgretmenID = O.OgretmenID AND S.DersYiliID = DersYiliID
-            AND (SeviyeID IS NULL OR S.SeviyeID = SeviyeID) AND (DersID IS NULL OR DH.DersID = DersID)))
+            AND (SeviyeID IS NULL OR S.SeviyeID = SeviyeID) AND (DersID IS NULL OR FIND_IN_SET(DH.DersID, DersID))))
     ORDER BY K.Adi, K.Soyadi;
 END //
 

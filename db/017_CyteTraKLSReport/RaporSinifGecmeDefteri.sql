@@ -3,7 +3,7 @@
 -- year-end weighted averages of grades 4..8, DortAgirNot..SekizAgirNot: levels 5..9), the assessment
 -- minutes (the teachers' views, KLS_OgrenciSeviyeleri) and the diploma register (the diploma grade:
 -- this year's weighted year-end average). Birth data, parents' names, nationality and the
--- language are held by no table here (NULL).
+-- language are held by no table here (NULL). Each ends with the school heading tables 1-3 its layout reads.
 
 DELIMITER //
 
@@ -20,6 +20,7 @@ BEGIN
     LEFT JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = V.OgrenciSeviyeID
     WHERE V.DersYiliID = DersYiliID AND FN_KRM_XmlIcinde(OgrenciSeviyeXML, V.OgrenciSeviyeID)
     ORDER BY V.SinifKodu, CAST(V.Numarasi AS UNSIGNED);
+  CALL PRC_GNL_Rapor_OkulBilgisi_Find(DersYiliID);
 END //
 
 CREATE PROCEDURE PRC_KLS_Rapor_DegerlendirmeTutanagi_Report(IN OgrenciSeviyeXML LONGTEXT, IN DersYiliID CHAR(36))
@@ -30,6 +31,7 @@ BEGIN
     LEFT JOIN KLS_OgrenciSeviyeleri X ON X.OgrenciSeviyeID = V.OgrenciSeviyeID
     WHERE V.DersYiliID = DersYiliID AND FN_KRM_XmlIcinde(OgrenciSeviyeXML, V.OgrenciSeviyeID)
     ORDER BY V.SinifKodu, CAST(V.Numarasi AS UNSIGNED);
+  CALL PRC_GNL_Rapor_OkulBilgisi_Find(DersYiliID);
 END //
 
 -- the diploma register (isKlasik: the classic grading, the same rows).
@@ -45,6 +47,7 @@ BEGIN
     LEFT JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = V.OgrenciSeviyeID
     WHERE V.DersYiliID = DersYiliID AND FN_KRM_XmlIcinde(OgrenciSeviyeXML, V.OgrenciSeviyeID)
     ORDER BY V.SinifKodu, CAST(V.Numarasi AS UNSIGNED);
+  CALL PRC_GNL_Rapor_OkulBilgisi_Find(DersYiliID);
 END //
 
 DELIMITER ;

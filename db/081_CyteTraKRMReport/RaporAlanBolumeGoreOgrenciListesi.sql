@@ -1,6 +1,6 @@
 -- RaporAlanBolumeGoreOgrenciListesi (081): the students of the listed classes by field of study
 -- (KRM_OgrenciSeviyeleri.AlanBolumID among BolumIsimIDXML), with the branch, sex and the first
--- foreign language; and its Alanlar class: the school's fields (the page's choice).
+-- foreign language, then the school heading tables 1-3 the layout reads; and its Alanlar class: the school's fields (the page's choice).
 
 DELIMITER //
 
@@ -18,6 +18,7 @@ BEGIN
       AND (BolumIsimIDXML IS NULL OR FN_KRM_XmlIcinde(BolumIsimIDXML, A.AlanBolumID))
     ORDER BY A.AlanBolumAdi, CASE OrderColumn WHEN 'Adi' THEN V.Adi WHEN 'Soyadi' THEN V.Soyadi WHEN 'SinifKodu' THEN V.SinifKodu ELSE '' END,
              V.SinifKodu, CAST(V.Numarasi AS UNSIGNED);
+  CALL PRC_GNL_Rapor_OkulBilgisi_Find(DersYiliID);
 END //
 
 CREATE PROCEDURE PRC_KRM_Rapor_AlanlarListesi_Find(IN OkulID CHAR(36))

@@ -422,6 +422,21 @@ namespace CyteTra.Tests
             DataRow gecmis = dal.find_forOgrenciAramaGecmis(AhmetCelik, okul).Tables[0].Rows.Cast<DataRow>().Single();
             Assert.Equal("9-A", gecmis["SinifKodu"].ToString());
             Assert.Equal("101", gecmis["Numarasi"].ToString());
+            Assert.Equal("2025-2026", gecmis["EgitimYili"].ToString()); // the web method's Yil
+        }
+
+        // /_GNL/Reports/DerslereGoreOgretmenler_rpt.aspx: two lessons ticked (the page's comma list)
+        // list the teachers of both, Deneme Öğretmen (Matematik) and Ayşe Yıldız (Fizik).
+        [Fact]
+        public void TeachersByLessonsListsTheTeachersOfEveryTickedLesson()
+        {
+            DataTable dt = new CyteTra.OGT.Data.OgretmenDAL().findForSeviyeDers("5a1e0000-0000-4000-8000-000000000001",
+                "5a1e0000-0000-4000-8000-000000000611,5a1e0000-0000-4000-8000-000000000613",
+                "5a1e0000-0000-4000-8000-000000000d01", "", "").Tables[0];
+            string[] adlar = dt.Rows.Cast<DataRow>().Select(r => r["AdiSoyadi"].ToString()).ToArray();
+            Assert.Contains("Deneme Öğretmen", adlar);
+            Assert.Contains("Ayşe Yıldız", adlar);
+            Assert.DoesNotContain("Mehmet Kaya", adlar);
         }
 
         // /_GNL/Okuvaryum.aspx signed in as the student: the login form for the reading platform is

@@ -413,14 +413,16 @@ namespace CyteTra.Tests
         }
 
         // /_KRM/Reports/AlanBolumeGoreOgrenciListesi_rpt.aspx: the page's field choice and the
-        // report's rows: Elif Arslan in Sayısal / Fen Bilimleri.
+        // report's rows: Elif Arslan in Sayısal / Fen Bilimleri, under the school's heading.
         [Fact]
         public void FieldListReportListsTheFieldsStudents()
         {
             DataTable alanlar = new Alanlar().getAlanlar("5a1e0000-0000-4000-8000-000000000001");
             Assert.Equal(new[] { "Eşit Ağırlık", "Sayısal" }, alanlar.Rows.Cast<DataRow>().Select(r => r["AlanBolumAdi"].ToString()).ToArray());
-            DataTable dt = new RaporAlanBolumeGoreOgrenciListesi().find(IdList(Sinif9A), IdList("5a1e0000-0000-4000-8027-000000000001"),
-                DersYili, "Adi").Tables[0];
+            DataSet ds = new RaporAlanBolumeGoreOgrenciListesi().find(IdList(Sinif9A), IdList("5a1e0000-0000-4000-8027-000000000001"),
+                DersYili, "Adi");
+            Assert.Equal("Deneme Lisesi", ds.Tables[1].Rows[0]["OkulAdi"]); // the layout's school heading tables 1-3
+            DataTable dt = ds.Tables[0];
             DataRow r = Row(dt, "OgrenciSeviyeID", ElifArslan9A);
             Assert.Equal("Sayısal / Fen Bilimleri", r["AlanDal"].ToString());
             Assert.Single(dt.Rows);

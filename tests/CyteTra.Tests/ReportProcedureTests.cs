@@ -41,6 +41,17 @@ namespace CyteTra.Tests
             Assert.Equal("Deneme Lisesi", ds.Tables[1].Rows[0]["OkulAdi"]);
         }
 
+        // /_KRM/Reports/DiplomaDefteri_rpt.aspx (and the class-passing book and assessment minutes of the same
+        // file): the register's rows, then the school heading tables 1-3 that each layout reads.
+        [Fact]
+        public void DiplomaRegisterGivesTheStudentThenTheSchoolTables()
+        {
+            DataSet ds = new CyteTra.KLS.Report.RaporDiplomaDefteri().find(string.Format(IdList, AhmetSeviye, "x"), DersYiliID, true);
+
+            Assert.Equal("Ahmet Çelik", Assert.Single(ds.Tables[0].Rows.Cast<DataRow>())["AdiSoyadi"]);
+            Assert.Equal("Deneme Lisesi", ds.Tables[1].Rows[0]["OkulAdi"]);
+        }
+
         [Fact]
         public void NufusKayitZarfiGivesTheHealthSheetRowOfTheListedStudent()
         {
