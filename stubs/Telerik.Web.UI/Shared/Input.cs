@@ -139,7 +139,7 @@ namespace Telerik.Web.UI
             get
             {
                 string text = Text ?? "", mask = Mask ?? "";
-                if (mask.Length == 0) return text;
+                if (mask.Length == 0 || HasLiterals(text, mask)) return text;
                 var sb = new System.Text.StringBuilder();
                 int i = 0;
                 foreach (char m in mask)
@@ -149,6 +149,16 @@ namespace Telerik.Web.UI
                 }
                 return sb.ToString();
             }
+        }
+
+        /// <summary>Text the code set with the mask's literals already in their places ("17:30" for "##:##").</summary>
+        private static bool HasLiterals(string text, string mask)
+        {
+            string shape = mask.Replace("<", "").Replace(">", "").Replace("\\", "");
+            if (text.Length != shape.Length) return false;
+            for (int i = 0; i < shape.Length; i++)
+                if (!IsSlot(shape[i]) && text[i] != shape[i]) return false;
+            return true;
         }
 
         protected override bool LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection)
