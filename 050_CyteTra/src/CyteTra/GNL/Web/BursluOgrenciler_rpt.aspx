@@ -39,4 +39,8 @@
     <gnl:bCheckBox ID="tasimaliCheck" runat="server" />
     <gnl:bCheckBox ID="yatiliCheck" runat="server" />
     <gnl:bCheckBox ID="yemekliCheck" runat="server" />
+    <script type="text/javascript">
+        // The number of rows ticked in the grid: the report buttons print only when it is not 0.
+        function SelectedRowsCount() { return document.querySelectorAll('#<%= BGrid.ClientID %> input[id$="SelectCheckBox"]:checked').length; }
+    </script>
 </asp:Content>

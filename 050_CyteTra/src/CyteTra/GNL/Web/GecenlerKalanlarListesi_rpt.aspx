@@ -36,4 +36,8 @@
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
+    <script type="text/javascript">
+        // The number of rows ticked in the grid: the report buttons print only when it is not 0.
+        function _SelectedRowsCount() { return document.querySelectorAll('#<%= BGrid.ClientID %> input[id$="SelectCheckBox"]:checked').length; }
+    </script>
 </asp:Content>

@@ -22,3 +22,7 @@
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
+<script type="text/javascript">
+    // The number of rows ticked in the grid: the report buttons print only when it is not 0.
+    function SelectedRowsCount() { return Math.max(document.querySelectorAll('#<%= BGrid.ClientID %> input[id$="SelectCheckBox"]:checked').length, parseInt(document.getElementById('<%= SelectedRowsCount.ClientID %>').value, 10) || 0); }
+</script>

@@ -33,3 +33,7 @@
 <asp:HiddenField ID="SelectedRowsCount" runat="server" />
 <asp:HiddenField ID="hdnQueryKey" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+<script type="text/javascript">
+    // The number of rows ticked in the grid: the report buttons print only when it is not 0.
+    function OgrenciSelectedRowsCount() { return document.querySelectorAll('#<%= ogrenciGrid.ClientID %> input[id$="SelectCheckBox"]:checked').length; }
+</script>

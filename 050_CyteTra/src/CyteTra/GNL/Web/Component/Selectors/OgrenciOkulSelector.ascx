@@ -27,3 +27,7 @@
     </MasterTableView>
 </gnl:bGrid>
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+<script type="text/javascript">
+    // The number of rows ticked in the grid: the report buttons print only when it is not 0.
+    function OgrenciSelectedRowsCount() { return document.querySelectorAll('#<%= BGrid.ClientID %> input[id$="SelectCheckBox"]:checked').length; }
+</script>

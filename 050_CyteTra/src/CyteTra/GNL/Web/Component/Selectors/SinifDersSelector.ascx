@@ -8,3 +8,7 @@
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
+<script type="text/javascript">
+    // The number of rows ticked in the grid: the report buttons print only when it is not 0.
+    function SinifDersSelector_SelectedRowsCount() { return document.querySelectorAll('#<%= BGrid.ClientID %> input[id$="SelectCheckBox"]:checked').length; }
+</script>

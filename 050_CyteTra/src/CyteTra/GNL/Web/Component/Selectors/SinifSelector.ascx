@@ -16,3 +16,7 @@
     </MasterTableView>
 </gnl:bGrid>
 <rad:RadAjaxManager ID="ssRAM" runat="server" />
+<script type="text/javascript">
+    // The number of rows ticked in the grid: the report buttons print only when it is not 0.
+    function SelectedRowsCount() { return document.querySelectorAll('#<%= BGrid.ClientID %> input[id$="SelectCheckBox"]:checked').length; }
+</script>

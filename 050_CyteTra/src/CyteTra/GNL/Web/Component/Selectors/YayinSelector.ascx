@@ -74,3 +74,7 @@
 <gnl:bLabel ID="lbYorumGiriniz" runat="server" />
 <gnl:bButton ID="btnYorumKaydet" runat="server" OnClick="btnYorumKaydet_Click" />
 <gnl:bButton ID="btnGeri" runat="server" OnClick="btnGeri_Click" />
+<script type="text/javascript">
+    // The number of rows ticked in the grid: the report buttons print only when it is not 0.
+    function YayinSelectedRowsCount() { return document.querySelectorAll('#<%= grid.ClientID %> input[id$="SelectCheckBox"]:checked').length; }
+</script>

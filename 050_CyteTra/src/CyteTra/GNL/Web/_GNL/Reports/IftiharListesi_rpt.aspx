@@ -4,4 +4,8 @@
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <gnl:bCheckBox ID="siniftaSayfaBasiCheckBox" runat="server" />
     <gnl:bDateTimePicker ID="tarihDateTimePicker" runat="server" />
+    <script type="text/javascript">
+        // The number of rows ticked in the grid: the report buttons print only when it is not 0.
+        function SelectedRowsCount() { return document.querySelectorAll('#<%= BGrid.ClientID %> input[id$="SelectCheckBox"]:checked').length; }
+    </script>
 </asp:Content>
