@@ -28,21 +28,21 @@ python3 stubs/SmsGateway/sms_server.py 8094 "$RUN/sms.log" >"$RUN/sms.out" 2>&1 
 echo $! >"$RUN/sms.pid"
 python3 stubs/ReportServer/report_server.py 8095 >"$RUN/report.log" 2>&1 &
 echo $! >"$RUN/report.pid"
-# The partner stand-in answers https as the partner host with a certificate made here once, signed by
-# a CA that the site's Mono trusts through its own config folder (XDG_CONFIG_HOME below).
+# The partner stand-in answers https as the partner hosts (and the push service) with a certificate made
+# here once, signed by a CA that the site's Mono trusts through its own config folder (XDG_CONFIG_HOME below).
 TLS="$RUN/partner"
-if [ ! -f "$TLS/partner.pem" ]; then
+if ! grep -qs onesignal.com "$TLS/ext.cnf"; then
   mkdir -p "$TLS/config/.mono/new-certs/Trust"
   openssl req -x509 -newkey rsa:2048 -nodes -keyout "$TLS/ca.key" -out "$TLS/ca.pem" -days 3650 \
     -subj "/CN=CyteTra partner stand-in CA" 2>/dev/null
   openssl req -newkey rsa:2048 -nodes -keyout "$TLS/partner.key" -out "$TLS/partner.csr" \
     -subj "/CN=www.morpakampus.com" 2>/dev/null
-  printf 'subjectAltName=DNS:www.morpakampus.com\nbasicConstraints=CA:FALSE\nextendedKeyUsage=serverAuth\n' >"$TLS/ext.cnf"
+  printf 'subjectAltName=DNS:www.morpakampus.com,DNS:onesignal.com\nbasicConstraints=CA:FALSE\nextendedKeyUsage=serverAuth\n' >"$TLS/ext.cnf"
   openssl x509 -req -in "$TLS/partner.csr" -CA "$TLS/ca.pem" -CAkey "$TLS/ca.key" -CAcreateserial \
     -out "$TLS/partner.pem" -days 3650 -extfile "$TLS/ext.cnf" 2>/dev/null
   cp "$TLS/ca.pem" "$TLS/config/.mono/new-certs/Trust/$(openssl x509 -in "$TLS/ca.pem" -noout -subject_hash).0"
 fi
-python3 stubs/PartnerServices/partner_server.py 8096 "$TLS" >"$RUN/partner.log" 2>&1 &
+python3 stubs/PartnerServices/partner_server.py 8096 "$TLS" "$RUN/push.log" >"$RUN/partner.log" 2>&1 &
 echo $! >"$RUN/partner.pid"
 mono stubs/SqlServer/bin/Debug/SqlServer.exe 1433 >"$RUN/sqlserver.log" 2>&1 &
 echo $! >"$RUN/sqlserver.pid"
