@@ -129,6 +129,7 @@ namespace CyteTra.GNL.Web.Services {
 			string govde = JsonConvert.SerializeObject(new { hata = mesaj });
 			context.Response.StatusCode = kod;
 			if (kod == 401) context.Items["RSUniforms.Api401Body"] = govde;
+			context.Response.SuppressFormsAuthenticationRedirect = kod == 401;
 			context.Response.Write(govde);
 		}
 

@@ -204,6 +204,7 @@ namespace CyteTra.GNL.Web.Services {
 			context.Response.StatusCode = statusCode;
 			context.Response.TrySkipIisCustomErrors = true;
 			if (statusCode == 401) context.Items[CONTEXT_401_BODY_KEY] = govde;
+			context.Response.SuppressFormsAuthenticationRedirect = statusCode == 401;
 			context.Response.Write(govde);
 		}
 

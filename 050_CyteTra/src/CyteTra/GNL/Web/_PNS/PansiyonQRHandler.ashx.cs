@@ -57,6 +57,7 @@ namespace CyteTra.GNL.Web._PNS
             if (oturum == null || oturum.Kullanici == null)
             {
                 context.Response.StatusCode = 401;
+                context.Response.SuppressFormsAuthenticationRedirect = true;
                 Yaz(context, "{\"hata\":\"Oturum bulunamadı.\"}");
                 return;
             }

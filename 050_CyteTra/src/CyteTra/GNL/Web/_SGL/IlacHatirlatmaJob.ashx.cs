@@ -100,6 +100,7 @@ namespace CyteTra.GNL.Web._SGL
             if (!TokenEsit(gelenToken, ayarToken.Trim()))
             {
                 context.Response.StatusCode = 401;
+                context.Response.SuppressFormsAuthenticationRedirect = true;
                 Yaz(context, "{\"hata\":\"Geçersiz token.\"}");
                 return;
             }

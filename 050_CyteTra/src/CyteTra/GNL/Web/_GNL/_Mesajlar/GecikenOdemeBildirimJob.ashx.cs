@@ -82,6 +82,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                 // The same error body is also stored in HttpContext.Items under this key, in
                 // addition to being written below.
                 context.Items["RSUniforms.Api401Body"] = "{\"hata\":\"Geçersiz token.\"}";
+                context.Response.SuppressFormsAuthenticationRedirect = true;
                 context.Response.StatusCode = 401;
                 Yaz(context, "{\"hata\":\"Geçersiz token.\"}");
                 return;
