@@ -80,3 +80,18 @@ INSERT INTO SGL_IlacUygulamalari (IlacUygulamaID, IlacSaatID, Tarih, DurumID, Uy
  ('5a1e0000-0000-4000-8014-000000000821', '5a1e0000-0000-4000-8014-000000000811', CURDATE(), 1, '5a1e0000-0000-4000-8000-000000000102', CURDATE() + INTERVAL 10 HOUR, NULL);
 
 INSERT INTO SGL_IlacTakipAyarlari (OkulID, HatirlatmaAktif, VarsayilanHatirlatmaDakika) VALUES ('5a1e0000-0000-4000-8000-000000000001', 1, 10);
+
+-- IlacHatirlatmaJob.ashx (the scheduler's medicine reminder, a push through the push-service stand-in):
+-- Zehra Koç's iron syrup, every day at 03:00, 09:00, 15:00 and 21:00, so that with tolerans=180 one
+-- dose is due whenever the job is called; it tells the managers (the head). Her parent Murat Koç
+-- sees her, so marking a dose on IlacTakibi.aspx tells him.
+INSERT INTO SGL_IlacTakipleri (IlacTakipID, OkulID, DersYiliID, OgrenciID, IlacAdi, Doz, KullanimSekli, BaslangicTarihi, BitisTarihi, Gunler,
+  OgretmenlereBildir, IdarecilereBildir, VeliIzniVar, VeliIzinAciklamasi, VeliGirdi, Aktif, OlusturanKisiID) VALUES
+ ('5a1e0000-0000-4000-8014-e46000000001', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000804',
+  'Demir şurubu', '5 ml', 'Ağızdan', CURDATE() - INTERVAL 7 DAY, CURDATE() + INTERVAL 60 DAY, 127, 0, 1, 1, 'Veli onayı yazılı alındı', 0, 1,
+  '5a1e0000-0000-4000-8000-000000000101');
+INSERT INTO SGL_IlacSaatleri (IlacSaatID, IlacTakipID, Dakika, SiraNo) VALUES
+ ('5a1e0000-0000-4000-8014-e46000000011', '5a1e0000-0000-4000-8014-e46000000001', 180, 1),
+ ('5a1e0000-0000-4000-8014-e46000000012', '5a1e0000-0000-4000-8014-e46000000001', 540, 2),
+ ('5a1e0000-0000-4000-8014-e46000000013', '5a1e0000-0000-4000-8014-e46000000001', 900, 3),
+ ('5a1e0000-0000-4000-8014-e46000000014', '5a1e0000-0000-4000-8014-e46000000001', 1260, 4);
