@@ -21,19 +21,12 @@ BEGIN
   END WHILE;
 END //
 
--- the student's (the class's) timetable of the term: day, hour, lesson and its teacher.
+-- the student's (the class's) timetable of the term in the grid's shape (OGRHaftalikDersProgrami2 reads
+-- Gun<i>_SinifDersID per weekday): the rows of the timetable page's PRC_GNL_DersProgrami_Find
+-- (db/050_CyteTra/DersProgramlari.sql), for the class or, without one, the student's level's class.
 CREATE PROCEDURE PRC_GNL_DersProgrami_FindForOgrenci(IN SinifID CHAR(36), IN DonemID INT, IN OgrenciSeviyeID CHAR(36))
 BEGIN
-  SELECT DP.DersProgramiID, DP.DonemID, DP.HaftaGunu, DP.DersSirasi, DP.SinifDersID, D.DersAdi, DH.DersKodu,
-         (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
-           WHERE SO.SinifID = SD.SinifID AND SO.DersHavuzuID = SD.DersHavuzuID LIMIT 1) AS OgretmenAdiSoyadi
-    FROM GNL_DersProgramlari DP
-    INNER JOIN GNL_SinifDersleri SD ON SD.SinifDersID = DP.SinifDersID
-    INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
-    INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
-    WHERE SD.SinifID = IFNULL(SinifID, (SELECT OS.SinifID FROM GNL_OgrenciSeviyeleri OS WHERE OS.OgrenciSeviyeID = OgrenciSeviyeID))
-      AND (DonemID IS NULL OR DP.DonemID = DonemID)
-    ORDER BY DP.HaftaGunu, DP.DersSirasi;
+  CALL PRC_GNL_DersProgrami_Find(IFNULL(SinifID, (SELECT OS.SinifID FROM GNL_OgrenciSeviyeleri OS WHERE OS.OgrenciSeviyeID = OgrenciSeviyeID)), DonemID);
 END //
 
 DELIMITER ;

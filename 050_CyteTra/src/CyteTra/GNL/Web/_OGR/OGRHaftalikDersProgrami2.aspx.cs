@@ -122,14 +122,13 @@ namespace CyteTra.GNL.Web._OGR
 
         #region fillDataSource
         /// <summary>
-        /// Binds the timetable, then replaces the session dictionary with one built from the class
-        /// courses and their Ders-type teachers.
+        /// Replaces the session dictionary with one built from the class courses and their Ders-type
+        /// teachers, then binds the timetable, whose ItemDataBound reads the dictionary.
         /// </summary>
         private void fillDataSource()
         {
             DersProgramlariTableAdapter adap = new DersProgramlariTableAdapter();
             planGrid.DataSource = adap.FindForOgrenci(Converter.GuidIDConverter(SinifID), Convert.ToInt32(CurrentUser.Donem), Converter.GuidIDConverter(OgrenciSeviyeID));
-            planGrid.DataBind();
 
             ClassSubjectsList = new Dictionary<Nullable<Guid>, ClassSubjects>();
 
@@ -161,6 +160,7 @@ namespace CyteTra.GNL.Web._OGR
                 ClassSubjectsList[_sinifDersID].ClassSubjectTeacherIDs = retIDS;
                 ClassSubjectsList[_sinifDersID].PersonFullNames = retNames;
             }
+            planGrid.DataBind();
         }        
         #endregion fillDataSource
 
