@@ -93,7 +93,8 @@ END //
 -- find_by_OgrenciSeviye: the student's lessons with the term's score (Notu, PuanOrtalamasi of the term
 -- DonemID); the parts of compound lessons only with AltDersleriGetir. For the grade entry of one student
 -- (Klasik OgrenciNotGirisi_14_15) also both terms' and the year-end scores, the term's marks pivoted by
--- exam kind (Yazili1-4 = 1-4, Proje1-2 = 19-20, Perf1-5 = 35-39) and K<n>, kind n's entry permission
+-- exam kind (Yazili1-6 = 1-6, Sozlu1-6 = 7-12, Odev1 = 13, Proje1-2 = 19-20, Perf1-5 = 35-39), the lesson
+-- teacher's name (DersOgretmenAdi/Soyadi, the grades page OGRNotBilgisi_new) and K<n>, kind n's entry permission
 -- for Functions.NotKontrol ('0' unless the class lesson's GNL_SinavTarihleri row checks dates or is closed).
 CREATE PROCEDURE PRC_GNL_OgrenciDers_Not_Find_By_OgrenciSeviye(IN OgrenciSeviyeID CHAR(36), IN DonemID INT, IN AltDersleriGetir TINYINT(1))
 BEGIN
@@ -104,10 +105,23 @@ BEGIN
          D2.PuanOrtalamasi AS Donem2_PuanOrtalamasi, D2.DonemNotu AS Donem2_DonemNotu,
          Y.YilsonuPuani AS YilSonuPuani, Y.YilsonuNotu AS YilSonuNotu,
          Y.YilsonuToplamPuanAgirligi AS AgirlikliYilsonuPuani, Y.YilsonuToplamAgirligi AS AgirlikliYilSonuNotu,
+         (SELECT K.Adi FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
+           WHERE SO.SinifID = OS.SinifID AND SO.DersHavuzuID = OD.DersHavuzuID LIMIT 1) AS DersOgretmenAdi,
+         (SELECT K.Soyadi FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
+           WHERE SO.SinifID = OS.SinifID AND SO.DersHavuzuID = OD.DersHavuzuID LIMIT 1) AS DersOgretmenSoyadi,
          MAX(CASE WHEN ND.SinavTanimID = 1 THEN ND.Puan END) AS Yazili1,
          MAX(CASE WHEN ND.SinavTanimID = 2 THEN ND.Puan END) AS Yazili2,
          MAX(CASE WHEN ND.SinavTanimID = 3 THEN ND.Puan END) AS Yazili3,
          MAX(CASE WHEN ND.SinavTanimID = 4 THEN ND.Puan END) AS Yazili4,
+         MAX(CASE WHEN ND.SinavTanimID = 5 THEN ND.Puan END) AS Yazili5,
+         MAX(CASE WHEN ND.SinavTanimID = 6 THEN ND.Puan END) AS Yazili6,
+         MAX(CASE WHEN ND.SinavTanimID = 7 THEN ND.Puan END) AS Sozlu1,
+         MAX(CASE WHEN ND.SinavTanimID = 8 THEN ND.Puan END) AS Sozlu2,
+         MAX(CASE WHEN ND.SinavTanimID = 9 THEN ND.Puan END) AS Sozlu3,
+         MAX(CASE WHEN ND.SinavTanimID = 10 THEN ND.Puan END) AS Sozlu4,
+         MAX(CASE WHEN ND.SinavTanimID = 11 THEN ND.Puan END) AS Sozlu5,
+         MAX(CASE WHEN ND.SinavTanimID = 12 THEN ND.Puan END) AS Sozlu6,
+         MAX(CASE WHEN ND.SinavTanimID = 13 THEN ND.Puan END) AS Odev1,
          MAX(CASE WHEN ND.SinavTanimID = 19 THEN ND.Puan END) AS Proje1,
          MAX(CASE WHEN ND.SinavTanimID = 20 THEN ND.Puan END) AS Proje2,
          MAX(CASE WHEN ND.SinavTanimID = 35 THEN ND.Puan END) AS Perf1,

@@ -1008,3 +1008,14 @@ INSERT INTO GNL_AnaOkuluDersYiliKazanimlari (DersYiliKazanimID, DersYiliAmacID, 
  ('5a1e0000-0000-4000-8015-000000110038', '5a1e0000-0000-4000-8015-000000110024', 'Yönergeler doğrultusunda koşar.'),
  ('5a1e0000-0000-4000-8015-000000110039', '5a1e0000-0000-4000-8015-000000110025', 'Adını ve soyadını söyler.'),
  ('5a1e0000-0000-4000-8015-00000011003a', '5a1e0000-0000-4000-8015-000000110025', 'Yaşını söyler.');
+
+-- The student's grades page (/_OGR/OGRNotBilgisi_new.aspx): Ahmet Çelik's (level 821) first-term Fizik
+-- (lesson 623) written exams 1 and 2 (72 and 84) and first oral mark (SinavTanimlari.Sozlu_1, 7: 90).
+INSERT INTO GNL_OgrenciDonemNotlari (OgrenciDonemNotID, OgrenciDersID, DonemID)
+  SELECT '5a1e0000-0000-4000-8015-e50000000001', OD.OgrenciDersID, 1
+    FROM GNL_OgrenciDersleri OD
+    WHERE OD.OgrenciSeviyeID = '5a1e0000-0000-4000-8000-000000000821' AND OD.DersHavuzuID = '5a1e0000-0000-4000-8000-000000000623';
+INSERT INTO GNL_OgrenciDonemNotDetaylari (OgrenciDonemNotDetayID, OgrenciDonemNotID, SinavTanimID, Puan) VALUES
+  ('5a1e0000-0000-4000-8015-e50000000002', '5a1e0000-0000-4000-8015-e50000000001', 1, 72.00),
+  ('5a1e0000-0000-4000-8015-e50000000003', '5a1e0000-0000-4000-8015-e50000000001', 2, 84.00),
+  ('5a1e0000-0000-4000-8015-e50000000004', '5a1e0000-0000-4000-8015-e50000000001', 7, 90.00);
