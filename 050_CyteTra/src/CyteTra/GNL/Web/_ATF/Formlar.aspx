@@ -56,7 +56,10 @@
     <telerik:RadComboBox ID="ddlAtfler1" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <telerik:RadComboBox ID="ddlSiniflar" runat="server" />
-    <gnl:bActionBar ID="atfGirisActionBar" runat="server" OnActionBarClick="atfGirisActionBar_ActionBarClick" />
+    <gnl:bActionBar ID="atfGirisActionBar" runat="server" OnActionBarClick="atfGirisActionBar_ActionBarClick">
+        <gnl:bActionButton ID="btnSave" Type="Save" />
+        <gnl:bActionButton ID="btnListeAl" Type="Print" />
+    </gnl:bActionBar>
     <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 </asp:Content>
