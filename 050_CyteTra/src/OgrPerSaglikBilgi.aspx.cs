@@ -26,11 +26,11 @@ public partial class OgrPerSaglikBilgi : MainPage
             string entityID = "";
             bool isOgrenci = true;
 
-            // Veli is checked first, so a user who holds both roles takes the parent branch and
-            // uses UserID rather than AktifOgrenciID.
+            // Veli is checked first, so a user who holds both roles takes the parent branch: the
+            // chosen child's record.
             if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
-                 entityID = CurrentUser.UserID;
+                 entityID = CurrentUser.AktifOgrenciID; // was CurrentUser.UserID
                  isOgrenci = true;
             }
             else if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))

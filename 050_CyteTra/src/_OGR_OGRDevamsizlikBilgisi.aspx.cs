@@ -138,8 +138,8 @@ public partial class _OGR_OGRDevamsizlikBilgisi : MainPage
 
             if (base.CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.VEL
             {
-                // For a parent, the user's own ID is used as the student ID.
-                OgrenciID = base.CurrentUser.UserID;
+                // For a parent, the chosen child is the student.
+                OgrenciID = base.CurrentUser.AktifOgrenciID; // was base.CurrentUser.UserID
             }
             else if (base.CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.OGR
             {

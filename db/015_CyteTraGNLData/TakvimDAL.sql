@@ -1,5 +1,6 @@
 -- TakvimDAL (GNL_Takvimler): the school year's calendar, one row per day that is not a plain school
--- day (TatilTurID: the kind of holiday the year page's letter codes stand for). Every procedure the
+-- day (TatilTurID: the kind of holiday the year page's letter codes stand for; a row of kind 0 is a
+-- school day, TatilKodu N, which the absence calendar Component/YillikDevamsizlik gives a box). Every procedure the
 -- DAL names (delete is the base class's PRC_Genel_Delete).
 
 CREATE TABLE IF NOT EXISTS GNL_Takvimler (
@@ -44,7 +45,7 @@ END //
 -- find: the year's days, by date.
 CREATE PROCEDURE PRC_GNL_Takvim_Find(IN DersYiliID CHAR(36))
 BEGIN
-  SELECT T.*, CASE T.TatilTurID WHEN 1 THEN 'C' WHEN 2 THEN 'P' WHEN 3 THEN 'T' ELSE '' END AS TatilKodu
+  SELECT T.*, CASE T.TatilTurID WHEN 0 THEN 'N' WHEN 1 THEN 'C' WHEN 2 THEN 'P' WHEN 3 THEN 'T' ELSE '' END AS TatilKodu
     FROM GNL_Takvimler T WHERE T.DersYiliID = DersYiliID ORDER BY T.Tarih;
 END //
 

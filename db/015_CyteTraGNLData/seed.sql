@@ -1019,3 +1019,11 @@ INSERT INTO GNL_OgrenciDonemNotDetaylari (OgrenciDonemNotDetayID, OgrenciDonemNo
   ('5a1e0000-0000-4000-8015-e50000000002', '5a1e0000-0000-4000-8015-e50000000001', 1, 72.00),
   ('5a1e0000-0000-4000-8015-e50000000003', '5a1e0000-0000-4000-8015-e50000000001', 2, 84.00),
   ('5a1e0000-0000-4000-8015-e50000000004', '5a1e0000-0000-4000-8015-e50000000001', 7, 90.00);
+
+-- The absence pages' year calendar (/_OGR/OGRDevamsizlikBilgisi.aspx, Component/YillikDevamsizlik):
+-- 2025-2026's term days: weekdays school days (kind 0, TatilKodu N), Saturdays 1 (C) and Sundays 2 (P).
+INSERT INTO GNL_Takvimler (TakvimID, DersYiliID, TatilTurID, Tarih)
+WITH RECURSIVE G AS (SELECT 0 AS N, DATE '2025-09-08' AS Tarih UNION ALL SELECT N + 1, Tarih + INTERVAL 1 DAY FROM G WHERE Tarih < DATE '2026-06-26')
+SELECT CONCAT('5a1e0000-0000-4000-8015-e50', LPAD(G.N, 9, '0')), '5a1e0000-0000-4000-8000-000000000d01',
+       CASE DAYOFWEEK(G.Tarih) WHEN 7 THEN 1 WHEN 1 THEN 2 ELSE 0 END, G.Tarih
+  FROM G WHERE G.Tarih <= DATE '2026-01-16' OR G.Tarih >= DATE '2026-02-02';
