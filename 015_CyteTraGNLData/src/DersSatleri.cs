@@ -12,9 +12,11 @@ namespace CyteTra.GNL.Data
 {
     public class DersSatleri : DataSet
     {
+        [Serializable]
         public class DersSaatleriDataTable : TypedDataTable<DersSaatleriRow>
         {
             public DersSaatleriDataTable() : base("DersSaatleri", b => new DersSaatleriRow(b)) { }
+            protected DersSaatleriDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
         }
 
         public class DersSaatleriRow : DataRow

@@ -76,8 +76,11 @@ namespace CyteTra.GNL.Data
 
     /// <summary>
     /// A DataTable whose rows are TRow: table[i] and foreach give typed rows. Columns come from the
-    /// loaded result.
+    /// loaded result. A table kept in view state is serialized as a DataTable is (the derived table
+    /// marks itself [Serializable] and passes the serialization constructor on); read back, its rows
+    /// are made by TRow's DataRowBuilder constructor.
     /// </summary>
+    [Serializable]
     public class TypedDataTable<TRow> : DataTable, IEnumerable<TRow> where TRow : DataRow
     {
         private readonly Func<DataRowBuilder, TRow> _newRow;
@@ -85,6 +88,10 @@ namespace CyteTra.GNL.Data
         public TypedDataTable(string tableName, Func<DataRowBuilder, TRow> newRow) : base(tableName)
         {
             _newRow = newRow;
+        }
+
+        protected TypedDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+        {
         }
 
         public TRow this[int index]
@@ -106,7 +113,8 @@ namespace CyteTra.GNL.Data
 
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
         {
-            return _newRow(builder);
+            return _newRow != null ? _newRow(builder)
+                : (TRow)Activator.CreateInstance(typeof(TRow), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new object[] { builder }, null);
         }
 
         protected override Type GetRowType()

@@ -78,10 +78,10 @@ BEGIN
     WHERE OOB.OgrenciID = OgrenciID ORDER BY OOB.isAktif DESC, O.OkulAdi;
 END //
 
--- the student's class in the year.
+-- the student's class in the year, with its section group (SubeGrupID: the appointment page's lesson hours).
 CREATE PROCEDURE PRC_GNL_Ogrenci_GetForSinifID(IN OgrenciID CHAR(36), IN DersYiliID CHAR(36))
 BEGIN
-  SELECT OS.OgrenciSeviyeID, OS.SinifID, S.SinifKodu, S.SinifAdi, S.SeviyeID, OS.OgrenciArsivTurID
+  SELECT OS.OgrenciSeviyeID, OS.SinifID, S.SinifKodu, S.SinifAdi, S.SeviyeID, S.SubeGrupID, OS.OgrenciArsivTurID
     FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
     WHERE OS.OgrenciID = OgrenciID AND S.DersYiliID = DersYiliID;
 END //
