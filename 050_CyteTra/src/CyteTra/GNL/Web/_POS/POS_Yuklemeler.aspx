@@ -34,6 +34,9 @@
     <gnl:bGrid ID="kisitlamaGrid" runat="server" OnNeedDataSource="kisitlamaGrid_NeedDataSource" OnItemCommand="kisitlamaGrid_ItemCommand">
         <MasterTableView>
             <Columns>
+                <rad:GridBoundColumn UniqueName="UrunID" DataField="UrunID" Display="false" />
+                <rad:GridBoundColumn UniqueName="UrunGrubu" DataField="UrunGrubu" />
+                <rad:GridBoundColumn UniqueName="UrunAdi" DataField="UrunAdi" />
                 <rad:GridButtonColumn UniqueName="Delete" />
             </Columns>
         </MasterTableView>
@@ -46,9 +49,12 @@
     <gnl:bDateTimePicker ID="tarihDtp" runat="server" />
     <gnl:bTextBox ID="tutarTxt" runat="server" />
     <gnl:bActionBar ID="yuklemeActionBar" runat="server" OnActionBarClick="yuklemeActionBar_ActionBarClick" />
-    <gnl:bGrid ID="yuklemeGrid" runat="server" OnNeedDataSource="yuklemeGrid_NeedDataSource" OnItemCommand="yuklemeGrid_ItemCommand" OnItemDataBound="yuklemeGrid_ItemDataBound">
+    <gnl:bGrid ID="yuklemeGrid" runat="server" OnNeedDataSource="yuklemeGrid_NeedDataSource" OnItemCommand="yuklemeGrid_ItemCommand" OnItemDataBound="yuklemeGrid_ItemDataBound" ShowFooter="true">
         <MasterTableView>
             <Columns>
+                <rad:GridBoundColumn UniqueName="YuklemeID" DataField="YuklemeID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Tarih" DataField="Tarih" />
+                <rad:GridBoundColumn UniqueName="Tutar" DataField="Tutar" />
                 <rad:GridButtonColumn UniqueName="Delete" />
             </Columns>
         </MasterTableView>
