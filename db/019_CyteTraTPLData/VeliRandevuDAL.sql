@@ -292,7 +292,7 @@ BEGIN
 END //
 
 -- VeliRandevuFindByYakinID: the appointments of the parent's row (VeliID, the student's relative row
--- OgrenciYakinID).
+-- OgrenciYakinID) or of the parent's person (YakinID: RandevuTakip_mn passes the signed-in parent).
 CREATE PROCEDURE PRC_VLG_VeliRandevu_FindByYakinID(IN VeliID CHAR(36))
 BEGIN
   SELECT VR.VeliRandevuID, VR.VeliRandevuID AS RandevuId, VR.SinifOgretmenID, VR.VeliID,
@@ -311,7 +311,7 @@ BEGIN
     LEFT JOIN GNL_Kisiler VE ON VE.KisiID = OY.YakinID
     LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SO.DersHavuzuID
     LEFT JOIN GNL_Dersler D ON D.DersID = DH.DersID
-    WHERE VR.VeliID = VeliID
+    WHERE VR.VeliID = VeliID OR OY.YakinID = VeliID
     ORDER BY VR.BasZamani;
 END //
 

@@ -11,6 +11,7 @@ using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
 using CyteTra.GNL.Data;
 using CyteTra.POS.Data;
+using CyteTra.TPL.Data;
 using Xunit;
 
 namespace CyteTra.Tests
@@ -76,6 +77,14 @@ namespace CyteTra.Tests
             var back = (DersSatleri.DersSaatleriDataTable)f.Deserialize(ms);
             Assert.Equal(saatler.Rows.Count, back.Count);
             Assert.Equal(saatler.Rows[0]["DersSirasi"].ToString(), back[0].DersSirasi.ToString());
+        }
+
+        [Fact]
+        public void ParentsAppointmentsAreFoundByTheParentsPerson()
+        {
+            // _TPL/VeliRandevu/RandevuTakip_mn.FillgrdYaklasanRandevular: PRC_VLG_VeliRandevu_FindByYakinID with CurrentUser.UserID
+            DataTable t = new VeliRandevuDAL().VeliRandevuFindByYakinID("5a1e0000-0000-4000-8000-000000000831").Tables[0];
+            Assert.Equal(new[] { "Ahmet Çelik", "Ahmet Çelik" }, t.Rows.Cast<DataRow>().Select(r => r["OgrenciAdi"].ToString()).ToArray());
         }
 
         [Fact]
