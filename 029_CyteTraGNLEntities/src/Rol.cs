@@ -712,6 +712,16 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("Roller_Ogrenci_Not_Kaydet")]
         Ogrenci_Not_Kaydet = 329,
         [DescriptionAttribute("Roller_Ogrenci_Not_Giris")]
-        Ogrenci_Not_Giris = 330
+        Ogrenci_Not_Giris = 330,
+        // Roles that OgrenciSelector, _KRM_TopluNotGirisi_dt and SubeOgretmenKurulu test beside
+        // Ogretmen, which no member above means (next free values).
+        [DescriptionAttribute("Roller_OGRETMENI")]
+        OGRETMENI = 331,
+        [DescriptionAttribute("Roller_BolumOgretmeni")]
+        BolumOgretmeni = 332,
+        [DescriptionAttribute("Roller_OzelEgitimOgretmeni")]
+        OzelEgitimOgretmeni = 333,
+        [DescriptionAttribute("Roller_OfflineOzelEgitimOgretmeni")]
+        OfflineOzelEgitimOgretmeni = 334
     }
 }

@@ -165,7 +165,13 @@ namespace CyteTra.GNL.Report
         // Members that pages name and no member above means, numbered after the last one (the
         // code shows no value for them).
         [Description("RaporTakdirBelgesi_TakdirBelgesiTurleri_OzelMatbu")]
-        OzelMatbu = 8
+        OzelMatbu = 8,
+        // The honour forms that UstunBasariBelgesi_rpt takes out of its list (next free values).
+        [Description("RaporTakdirBelgesi_TakdirBelgesiTurleri_FenrarioLazerOnur")]
+        FenrarioLazerOnur = 9,
+
+        [Description("RaporTakdirBelgesi_TakdirBelgesiTurleri_FenrarioOnur")]
+        FenrarioOnur = 10
     }
 
     public enum RaporSinifListesiListeTuru

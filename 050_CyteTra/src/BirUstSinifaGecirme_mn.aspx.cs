@@ -98,7 +98,7 @@ public class _GNL_BirUstSinifaGecirme_mn : MainPage
                     "BirUstSinifaGecirme_mn_Geri");
             this.actionBar.add(ActionBarButtonType.Save, // was ActionBarButtonType.Kaydet
                     "BirUstSinifaGecirme_mn_Aktar", true, confirmMsg);
-            this.actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Anasayfa
+            this.actionBar.add(ActionBarButtonType.HOME); // was ActionBarButtonType.Anasayfa
 
             // The tables are loaded on the first request and again after a save.
             loadDataTables();
@@ -486,7 +486,7 @@ public class _GNL_BirUstSinifaGecirme_mn : MainPage
             this.ogrenciGrid.Rebind();
             this.aktarilmayanlarGrid.Rebind();
         }
-        else if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.Anasayfa
+        else if (e.Button.Type == ActionBarButtonType.HOME) // was ActionBarButtonType.Anasayfa
         {
             RedirectHomePage();
         }

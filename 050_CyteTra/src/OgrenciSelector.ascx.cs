@@ -554,7 +554,7 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
         if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) &&  // was Rol.OGRETMEN, Rol.MUDUR
             !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) // was Rol.MUDUR_YARDIMCISI, Rol.REHBER
             && !CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru) && !CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru) && // was Rol.KOORDINATOR, Rol.ALT_KOORDINATOR
-            !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) { // was Rol.OGRETMENI
+            !CurrentUser.Kullanici.IsInRole(Rol.OGRETMENI)) {
             dsSinif = (new SinifDAL()).Find_forDersYiliIDSeviyeIDOgretmenID(CurrentUser.DersYiliID, Seviye, (CurrentUser.Kullanici as Kisi).ID);
                 OGRMODU = 1;
         }
@@ -584,7 +584,7 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
         // they teach. Every other user gets the school-type level list, in graduation mode when
         // isForMezuniyetIslemleri is set.
         if (!String.IsNullOrEmpty(EtutID) && (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && // was Rol.OGRETMEN
-            CurrentUser.Kullanici.IsInRole(Rol.Ogretmen))) // was Rol.OGRETMENI
+            CurrentUser.Kullanici.IsInRole(Rol.OGRETMENI)))
         {
             dtSeviye = new SeviyeDAL().Find_ByOgretmenID(CurrentUser.DersYiliID, (CurrentUser.Kullanici as Kisi).ID).Tables[0];
         }
@@ -601,7 +601,7 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
         // A default level is picked only when no EtutID is set and the user holds neither teacher
         // role; otherwise the first bound item stays selected.
         if (String.IsNullOrEmpty(EtutID) && ( !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && // was Rol.OGRETMEN
-                                             !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) )) {  // was Rol.OGRETMENI
+                                             !CurrentUser.Kullanici.IsInRole(Rol.OGRETMENI) )) { 
             // Each branch picks one level by school type, with one set for normal use and one for
             // graduation mode. FindByValue must find that level in the bound list.
             if (!isForMezuniyetIslemleri) { 
@@ -624,7 +624,7 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
                 if ((CurrentUser.OkulTuru == KurumTurleri.Ilkokul)) { // was KurumTurleri.IlkOgretim
                     seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ortaokul_1).ToString()).Value; // was Seviyeler.Ilkogretim5
                 } else if ((CurrentUser.OkulTuru == KurumTurleri.Genel_Lise)) { // was KurumTurleri.Ortaogretim
-                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_4).ToString()).Value; // was Seviyeler.Ortaogretim9
+                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_1).ToString()).Value; // was Seviyeler.Ortaogretim9
                 } else if ((CurrentUser.OkulTuru == KurumTurleri.Mesleki_Ve_Teknik_Egitim_Uygulayan_Lise)) { // was KurumTurleri.MesleketEgitimi
                     seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_4).ToString()).Value; // was Seviyeler.Abkisi16
                 } else if ((Int32)CurrentUser.OkulTuru == 200) {
@@ -669,7 +669,7 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
         if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) && // was Rol.OGRETMEN, Rol.MUDUR
             !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) // was Rol.MUDUR_YARDIMCISI, Rol.REHBER
             && !CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru) && !CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru) && // was Rol.KOORDINATOR, Rol.ALT_KOORDINATOR
-            !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OGRETMENI
+            !CurrentUser.Kullanici.IsInRole(Rol.OGRETMENI))
         {
             param.OgretmenID = (CurrentUser.Kullanici as Kisi).ID;
         }

@@ -80,10 +80,10 @@ public class _GNL_Reports_UstunBasariBelgesi_rpt : ReportMainPage
             takdirBelgeTurleriBDropDownList.Items.FindByValue(Convert.ToString((int)TakdirBelgesiTurleri.Fenrario)).Text = "Fenrario (EVR-32)";
 
             // The two Onur types are removed from the list, so they cannot be chosen on this page.
-            ListItem item = takdirBelgeTurleriBDropDownList.Items.FindByValue(Convert.ToString((int)TakdirBelgesiTurleri.FenrarioLazer)); // was TakdirBelgesiTurleri.FenrarioLazerOnur
+            ListItem item = takdirBelgeTurleriBDropDownList.Items.FindByValue(Convert.ToString((int)TakdirBelgesiTurleri.FenrarioLazerOnur));
             takdirBelgeTurleriBDropDownList.Items.Remove(item);
 
-            item = takdirBelgeTurleriBDropDownList.Items.FindByValue(Convert.ToString((int)TakdirBelgesiTurleri.Fenrario)); // was TakdirBelgesiTurleri.FenrarioOnur
+            item = takdirBelgeTurleriBDropDownList.Items.FindByValue(Convert.ToString((int)TakdirBelgesiTurleri.FenrarioOnur));
             takdirBelgeTurleriBDropDownList.Items.Remove(item);
 
             bMessageBox mb = new bMessageBox(this);

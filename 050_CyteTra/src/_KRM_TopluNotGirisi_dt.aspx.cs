@@ -737,7 +737,7 @@ public class _KRM_TopluNotGirisi_dt : MainPage
         DataSet ds;
         if (CurrentUser.IsInRole(Rol.Ogretmen.ToString())) // was Rol.SinifOgretmeni
         {
-            if (!CurrentUser.IsInRole(Rol.Ogretmen.ToString()) && !CurrentUser.IsInRole(Rol.BolumSekreteri.ToString()) && !CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString())) // was Rol.BolumOgretmeni, Rol.LiseMuduru
+            if (!CurrentUser.IsInRole(Rol.BolumOgretmeni.ToString()) && !CurrentUser.IsInRole(Rol.BolumSekreteri.ToString()) && !CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString())) // was Rol.LiseMuduru
                 ds = new CyteTra.GNL.Data.SinifDAL()
                     .find_forSearch(CurrentUser.DersYiliID, ((Kisi)CurrentUser.Kullanici).ID);
             else
@@ -774,7 +774,7 @@ public class _KRM_TopluNotGirisi_dt : MainPage
         DataSet ds;
         if (CurrentUser.IsInRole(Rol.Ogretmen.ToString())) // was Rol.SinifOgretmeni
         {
-            if (!CurrentUser.IsInRole(Rol.Ogretmen.ToString()) && !CurrentUser.IsInRole(Rol.BolumSekreteri.ToString()) && !CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString())) // was Rol.BolumOgretmeni, Rol.LiseMuduru
+            if (!CurrentUser.IsInRole(Rol.BolumOgretmeni.ToString()) && !CurrentUser.IsInRole(Rol.BolumSekreteri.ToString()) && !CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString())) // was Rol.LiseMuduru
                 ds = sd.find_forSearch_byKisiID(SinifID, CurrentUser.UserID);
             else
                 ds = sd.find_forSearch(SinifID);

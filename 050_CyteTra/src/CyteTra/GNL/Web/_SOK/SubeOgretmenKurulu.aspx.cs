@@ -428,7 +428,7 @@ namespace CyteTra.GNL.Web._SOK
                         break;
                 }
             }
-            else if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || isSinifOgretmeni || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || // was Rol.OzelEgitimOgretmeni, Rol.OkulOgretmeni, Rol.OfflineOzelEgitimOgretmeni
+            else if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || isSinifOgretmeni || CurrentUser.Kullanici.IsInRole(Rol.OzelEgitimOgretmeni) || CurrentUser.Kullanici.IsInRole(Rol.OfflineOzelEgitimOgretmeni) || // was Rol.OkulOgretmeni
                      CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru)) // was Rol.DanismanOgretmen, Rol.Pdr_UzmaniKoordinatoru, Rol.RehberlikUzmani_Koordinator
             {
                 switch (index)
@@ -499,7 +499,7 @@ namespace CyteTra.GNL.Web._SOK
                 multiPages.FindPageViewByID("mpSokTutanakOgretmenGorusleri").Selected = true;
                 butonKontrol(1);
             }
-            else if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OfflineOzelEgitimOgretmeni, Rol.OzelEgitimOgretmeni
+            else if (CurrentUser.Kullanici.IsInRole(Rol.OzelEgitimOgretmeni) || CurrentUser.Kullanici.IsInRole(Rol.OfflineOzelEgitimOgretmeni))
             {
                 lblPdr.Visible = false;
                 ddlPdr.Visible = false;
@@ -1306,8 +1306,8 @@ namespace CyteTra.GNL.Web._SOK
                 // The course remarks tab is withheld from Pdr_UzmaniKoordinatoru, DanismanOgretmen
                 // and both OzelEgitim roles even when the user also holds another role.
                 if (!CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) // was Rol.DanismanOgretmen, Rol.Pdr_UzmaniKoordinatoru
-                    && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) // was Rol.OzelEgitimOgretmeni
-                    && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OfflineOzelEgitimOgretmeni
+                    && !CurrentUser.Kullanici.IsInRole(Rol.OzelEgitimOgretmeni)
+                    && !CurrentUser.Kullanici.IsInRole(Rol.OfflineOzelEgitimOgretmeni))
                 {
                     tab = new RadTab();
                     tab.Text = ResourceManager.getResourceValue("SubeOgretmenKurulu_Tab_Gorusler");
@@ -1319,8 +1319,8 @@ namespace CyteTra.GNL.Web._SOK
                 // isSinifOgretmeni must be set here, before the class teacher tab check below and
                 // before ogretmenYoneticiSecim, both of which read it.
                 isSinifOgretmeni = ogretmenTurKontrol(CurrentUser.UserID, OgretmenTurleri.SinifOgretmeni);
-                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || // was Rol.OzelEgitimOgretmeni, Rol.Yonetici
-                    CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OfflineOzelEgitimOgretmeni
+                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OzelEgitimOgretmeni) || // was Rol.Yonetici
+                    CurrentUser.Kullanici.IsInRole(Rol.OfflineOzelEgitimOgretmeni))
                 {
                     tab = new RadTab();
                     tab.Text = ResourceManager.getResourceValue("SubeOgretmenKurulu_Tab_PdrOgrenciGorusBilgileri");
@@ -1350,8 +1350,8 @@ namespace CyteTra.GNL.Web._SOK
                 if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || // was Rol.Pdr_UzmaniKoordinatoru, Rol.Yonetici
                     CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || // was Rol.DanismanOgretmen
                     CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || // was Rol.RehberlikUzmani_Koordinator
-                    CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || // was Rol.OzelEgitimOgretmeni
-                    CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OfflineOzelEgitimOgretmeni
+                    CurrentUser.Kullanici.IsInRole(Rol.OzelEgitimOgretmeni) ||
+                    CurrentUser.Kullanici.IsInRole(Rol.OfflineOzelEgitimOgretmeni))
                 {
                     tab = new RadTab();
                     tab.Text = ResourceManager.getResourceValue("SubeOgretmenKurulu_Tab_ListeSinif");

@@ -1029,7 +1029,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 {
                     ngobs.OgretimSuresi = 4;
                 }
-                else if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Anadolu
+                else if (CurrentUser.OkulGrubu == KurumGruplari.Anadolu_Lisesi) // was KurumGruplari.Anadolu
                 {
                     ngobs.OgretimSuresi = 2;
                 }
