@@ -15,5 +15,14 @@
     <gnl:bLabel ID="toplamGecInfo" runat="server" />
     <gnl:bLabel ID="sonOgrDurumLb" runat="server" />
     <gnl:bLabel ID="sonOgrDurumInfo" runat="server" />
-    <gnl:bGrid ID="BGrid" runat="server" OnItemDataBound="BGrid_ItemDataBound" />
+    <gnl:bGrid ID="BGrid" runat="server" OnItemDataBound="BGrid_ItemDataBound" OnNeedDataSource="Grid_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <rad:GridBoundColumn UniqueName="Tarih" DataField="Tarih" HeaderText="Tarih" DataFormatString="{0:dd.MM.yyyy}" />
+                <rad:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" HeaderText="Aciklama" />
+                <rad:GridBoundColumn UniqueName="Puan" DataField="Puan" HeaderText="Puan" />
+                <rad:GridBoundColumn UniqueName="OgretmenAdiSoyadi" DataField="OgretmenAdiSoyadi" HeaderText="OgretmenAdiSoyadi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
 </asp:Content>
