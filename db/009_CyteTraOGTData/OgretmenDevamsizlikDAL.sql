@@ -41,23 +41,28 @@ BEGIN
     WHERE OGT_OgretmenDevamsizliklari.OgretmenDevamsizlikID = OgretmenDevamsizlikID;
 END //
 
--- find_ByID: the teacher's absences in the year, by day.
+-- find_ByID: the teacher's absences in the year, by day, with the kind's name (DevamsizlikAdi, the
+-- entry page's grid column).
 CREATE PROCEDURE PRC_OGT_OgretmenDevamsizlikFindByID(IN OgretmenID CHAR(36), IN DersYiliID CHAR(36))
 BEGIN
-  SELECT T.*, T.OgretmenDevamsizlikID AS ID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, K.TCKimlikNo
+  SELECT T.*, T.OgretmenDevamsizlikID AS ID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, K.TCKimlikNo,
+         DK.DevamsizlikAdi
     FROM OGT_OgretmenDevamsizliklari T
     INNER JOIN GNL_Kisiler K ON K.KisiID = T.OgretmenID
+    LEFT JOIN GNL_DevamsizlikKodlari DK ON DK.DevamsizlikKodID = T.DevamsizlikKodID
     WHERE T.OgretmenID = OgretmenID AND T.DersYiliID = DersYiliID
     ORDER BY T.Tarih;
 END //
 
 -- find_ByOgretmenlerXML: the year's absences of the teachers in <IDLIST><ID VALUE="..."/>...</IDLIST>,
--- by name and day (OgretmenDevamsizlikListesi_rpt).
+-- by name and day, with the kind's name (OgretmenDevamsizlikListesi_rpt reads DevamsizlikAdi).
 CREATE PROCEDURE PRC_OGT_OgretmenDevamsizlikFindByOgretmenlerXML(IN OgretmenlerXML LONGTEXT, IN DersYiliID CHAR(36))
 BEGIN
-  SELECT T.*, T.OgretmenDevamsizlikID AS ID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, K.TCKimlikNo
+  SELECT T.*, T.OgretmenDevamsizlikID AS ID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, K.TCKimlikNo,
+         DK.DevamsizlikAdi
     FROM OGT_OgretmenDevamsizliklari T
     INNER JOIN GNL_Kisiler K ON K.KisiID = T.OgretmenID
+    LEFT JOIN GNL_DevamsizlikKodlari DK ON DK.DevamsizlikKodID = T.DevamsizlikKodID
     WHERE T.DersYiliID = DersYiliID
       AND FIND_IN_SET(T.OgretmenID, REPLACE(ExtractValue(OgretmenlerXML, '//ID/@VALUE'), ' ', ',')) > 0
     ORDER BY K.Adi, K.Soyadi, T.Tarih;

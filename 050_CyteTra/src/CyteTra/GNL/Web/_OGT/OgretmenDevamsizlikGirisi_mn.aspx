@@ -17,7 +17,10 @@
     <gnl:bDropDownList ID="ddlDevamsizlikPeriyodu" runat="server" />
     <gnl:bLabel ID="lbAciklama" runat="server" />
     <gnl:bTextBox ID="txtAciklama" runat="server" />
-    <gnl:bActionBar ID="OgretmenDevamsizlikBActionBar" runat="server" OnActionBarClick="OgretmenDevamsizlikBActionBar_ActionBarClick" />
+    <gnl:bActionBar ID="OgretmenDevamsizlikBActionBar" runat="server" OnActionBarClick="OgretmenDevamsizlikBActionBar_ActionBarClick">
+        <gnl:bActionButton Type="Save" />
+        <gnl:bActionButton Type="Back" />
+    </gnl:bActionBar>
     <asp:Panel ID="Panel1" runat="server" />
     <div id="Fieldset1" runat="server"></div>
     <gnl:bGrid ID="OgretmenGrid" runat="server" />
