@@ -68,7 +68,7 @@ public partial class _AMB_Malzemeler_mn : ReportMainPage
             {
                 MalzemeDAL malzemeDAL = new MalzemeDAL();
                 malzemeDAL.delete(malzemeselector.SelectedID);
-                malzemeselector.DataBind();
+                malzemeselector.dataBind(); // was DataBind
             }
             catch (Exception ex)
             {
