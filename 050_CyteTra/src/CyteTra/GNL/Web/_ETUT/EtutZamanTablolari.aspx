@@ -1,7 +1,8 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ETUT.EtutZamanTablolari" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <asp:Panel ID="pnlMesaj" runat="server" />
-    <asp:Literal ID="ltMesaj" runat="server" />
+    <asp:Panel ID="pnlMesaj" runat="server" Visible="false" EnableViewState="false">
+        <asp:Literal ID="ltMesaj" runat="server" />
+    </asp:Panel>
     <asp:LinkButton ID="tabKurum" runat="server" CommandArgument="kurum" OnCommand="Sekme_Command" />
     <asp:LinkButton ID="tabOgretmen" runat="server" CommandArgument="ogretmen" OnCommand="Sekme_Command" />
     <asp:LinkButton ID="tabMekan" runat="server" CommandArgument="mekan" OnCommand="Sekme_Command" />
