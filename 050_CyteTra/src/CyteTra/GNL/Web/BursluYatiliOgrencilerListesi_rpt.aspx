@@ -18,7 +18,7 @@
     <gnl:bLoadingPanel ID="ogrenciGridLoadingPanel" runat="server" />
     <gnl:bPanel ID="Pnl2" runat="server" />
     <asp:Panel ID="ogrencilerPanel" runat="server" />
-    <gnl:bGrid ID="BGrid" runat="server">
+    <gnl:bGrid ID="BGrid" runat="server" OnPageIndexChanged="Grid_PageIndexChanged" OnNeedDataSource="Grid_NeedDataSource" OnSortCommand="Grid_OnSortCommand">
         <MasterTableView>
             <Columns>
                 <rad:GridTemplateColumn UniqueName="Column0" />

@@ -5,7 +5,7 @@
     <gnl:bActionBar ID="gosterActionBar" runat="server" OnActionBarClick="gosterActionBar_Click" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
     <gnl:bLoadingPanel ID="loading" runat="server" />
-    <gnl:bGrid ID="BGrid" runat="server" />
+    <gnl:bGrid ID="BGrid" runat="server" OnNeedDataSource="Grid_NeedDataSource" OnSortCommand="Grid_OnSortCommand" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bLabel ID="listeTuruLabel" runat="server" />

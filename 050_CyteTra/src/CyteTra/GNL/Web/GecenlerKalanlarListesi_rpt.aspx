@@ -25,7 +25,7 @@
     <gnl:bLabel ID="labelOgrenciler" runat="server" />
     <gnl:bLoadingPanel ID="ogrenciGridLoadingPanel" runat="server" />
     <asp:Panel ID="ogrencilerPanel" runat="server" />
-    <gnl:bGrid ID="BGrid" runat="server">
+    <gnl:bGrid ID="BGrid" runat="server" OnNeedDataSource="Grid_NeedDataSource" OnSortCommand="Grid_OnSortCommand">
         <MasterTableView>
             <Columns>
                 <rad:GridTemplateColumn UniqueName="Column0" />

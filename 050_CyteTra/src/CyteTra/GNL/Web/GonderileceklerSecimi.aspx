@@ -12,7 +12,7 @@
     <rad:RadGrid ID="kulupGrid" runat="server" />
     <rad:RadMultiPage ID="multiPage" runat="server" />
     <gnl:bGrid ID="sinifGrid" runat="server" />
-    <rad:RadTabStrip ID="filterRTS" runat="server" MultiPageID="multiPage">
+    <rad:RadTabStrip ID="filterRTS" runat="server" MultiPageID="multiPage" OnTabClick="tabStript_TabClick">
         <Tabs>
             <rad:Tab />
         </Tabs>

@@ -15,7 +15,7 @@
     <gnl:bLabel ID="OgrencilerLabel" runat="server" />
     <gnl:bLoadingPanel ID="ogrenciGridLoadingPanel" runat="server" />
     <asp:Panel ID="ogrencilerPanel" runat="server" />
-    <gnl:bGrid ID="BGrid" runat="server">
+    <gnl:bGrid ID="BGrid" runat="server" OnPageIndexChanged="Grid_PageIndexChanged" OnNeedDataSource="Grid_NeedDataSource" OnSortCommand="Grid_OnSortCommand">
         <MasterTableView>
             <Columns>
                 <rad:GridTemplateColumn UniqueName="Column0" />

@@ -8,7 +8,7 @@
     <gnl:bTextBox ID="kayitSayisiTxt" runat="server" />
     <gnl:bDateTimePicker ID="BasTarDTP" runat="server" />
     <gnl:bDateTimePicker ID="BitTarDTP" runat="server" />
-    <gnl:bRadioButtonList ID="SiralamaRBL" runat="server" />
+    <gnl:bRadioButtonList ID="SiralamaRBL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="SiralamaRBL_IndexChanged" />
     <gnl:bRadioButton ID="RevirTeshisRB" runat="server" AutoPostBack="true" OnCheckedChanged="RevirTeshisRB_CheckedChanged" />
     <gnl:bLabel ID="RevirdeTeshisLb" runat="server" />
     <gnl:bDropDownList ID="RevirdeTeshisDDL" runat="server" />

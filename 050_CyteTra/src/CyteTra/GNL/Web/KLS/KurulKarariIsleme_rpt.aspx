@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="KLS_KurulKarariIsleme_rpt" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bGrid ID="BGridListe" runat="server" />
+    <gnl:bGrid ID="BGridListe" runat="server" OnPageIndexChanged="Grid_PageIndexChanged" OnNeedDataSource="Grid_NeedDataSource" OnItemDataBound="Grid_ItemDataBound" />
     <asp:DropDownList ID="SOKKKarariDropDown" runat="server" />
     <asp:HiddenField ID="SelectedRowsCount" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />

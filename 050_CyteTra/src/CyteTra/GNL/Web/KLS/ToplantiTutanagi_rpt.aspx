@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="KLS_ToplantiTutanagi_rpt" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bGrid ID="BGrid" runat="server" />
+    <gnl:bGrid ID="BGrid" runat="server" OnPageIndexChanged="Grid_PageIndexChanged" OnSelectedIndexChanged="Grid_SelectedIndexChanged" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <asp:HiddenField ID="SelectedRowsCount" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />

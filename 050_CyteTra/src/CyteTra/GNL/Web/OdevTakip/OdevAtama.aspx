@@ -10,7 +10,7 @@
     <gnl:bLabel ID="SinifDersLb" runat="server" />
     <telerik:RadComboBox ID="RadComboBox_SinifDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="RadComboBox_SinifDers_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel3" runat="server" />
-    <gnl:bDropDownList ID="ddlDersGrubu" runat="server" />
+    <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DersGrubu_SelectedIndexChanged" />
     <gnl:bPanel ID="PanelGrupOgrencileri" runat="server" />
     <rad:RadTreeView ID="btvOgretimProgrami" runat="server" OnNodeExpand="btvOgretimProgrami_NodeExpand" />
     <asp:Button ID="btnKazanimSync" runat="server" />

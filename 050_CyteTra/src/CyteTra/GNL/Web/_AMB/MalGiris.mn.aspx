@@ -3,7 +3,7 @@
     <gnl:bLabel ID="TutarInfo" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
-    <gnl:bCheckBox ID="ckFiyat" runat="server" />
+    <gnl:bCheckBox ID="ckFiyat" runat="server" AutoPostBack="true" OnCheckedChanged="ckFiyat_CheckChanged" />
     <gnl:bDropDownList ID="ddlAlinmaSuretleri" runat="server" />
     <gnl:bDropDownList ID="ddlOnay1" runat="server" />
     <gnl:bDropDownList ID="ddlOnay2" runat="server" />

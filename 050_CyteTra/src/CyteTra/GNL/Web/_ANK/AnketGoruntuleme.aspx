@@ -3,7 +3,7 @@
     <asp:Panel ID="pnlAnket" runat="server" />
     <asp:Label ID="Label_AnketAdi" runat="server" />
     <asp:LinkButton ID="TestLinkButton" runat="server" />
-    <asp:LinkButton ID="TestGeriLinkButton" runat="server" />
+    <asp:LinkButton ID="TestGeriLinkButton" runat="server" OnClick="TestGeriLinkButton_Click1" />
     <asp:Label ID="lblOK" runat="server" />
     <gnl:bButton ID="btnYayin" runat="server" />
     <gnl:bButton ID="btnDon" runat="server" />

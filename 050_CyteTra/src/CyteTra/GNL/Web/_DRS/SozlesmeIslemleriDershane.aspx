@@ -114,7 +114,7 @@
     <gnl:bRadButton ID="btnOnayla" runat="server" OnClick="btnOnayla_Click" />
     <telerik:RadButton ID="btnOdemePlaniOlustur" runat="server" />
     <telerik:RadButton ID="btnSil" runat="server" />
-    <asp:RadioButton ID="rdbDirectPrint" runat="server" />
+    <asp:RadioButton ID="rdbDirectPrint" runat="server" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
     <asp:RadioButton ID="rdbPreview" runat="server" />
     <telerik:RadButton ID="btnSozlesmeYazdir" runat="server" />
     <asp:RadioButton ID="rdbWordDocument" runat="server" />
@@ -166,7 +166,7 @@
     <telerik:RadMaskedTextBox ID="txtBorcluFaxNumarasi" runat="server" />
     <asp:Label ID="lblMeslegi" runat="server" />
     <telerik:RadComboBox ID="cmbMeslek" runat="server" />
-    <asp:ImageButton ID="imgMeslekBilgisi" runat="server" />
+    <asp:ImageButton ID="imgMeslekBilgisi" runat="server" OnClick="imgMeslekBilgisi_click" />
     <gnl:bCustomValidator ID="CustomValidator" runat="server" />
     <gnl:bPanel ID="pnlMeslekTanim" runat="server" />
     <asp:TextBox ID="grupAdiTxt" runat="server" />

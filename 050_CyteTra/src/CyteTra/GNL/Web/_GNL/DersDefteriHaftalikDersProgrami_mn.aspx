@@ -9,5 +9,5 @@
     <asp:Button ID="btnRapor" runat="server" OnClick="btnRapor_Click" />
     <telerik:RadComboBox ID="DropDownListSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDownListSeviye_SelectedIndexChanged" />
     <telerik:RadComboBox ID="DropDownListDersHavuzu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDownListDersHavuzu_SelectedIndexChanged" />
-    <telerik:RadGrid ID="DersDefteri" runat="server" />
+    <telerik:RadGrid ID="DersDefteri" runat="server" OnNeedDataSource="gridDersDefteri_NeedDataSource" />
 </asp:Content>

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.DersHavuzuDersSecimi_sel" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bGrid ID="dersGrid" runat="server">
+    <gnl:bGrid ID="dersGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource">
         <MasterTableView>
             <Columns>
                 <rad:GridBoundColumn UniqueName="AlanDalDersi" DataField="AlanDalDersi" />

@@ -9,7 +9,7 @@
     <gnl:bLabel ID="LabelDers" runat="server" />
     <gnl:bDropDownList ID="DropDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDers_SelectedIndexChanged" />
     <gnl:bLabel ID="LabelKonu" runat="server" />
-    <rad:RadTreeView ID="btvOgretimProgrami" runat="server" OnNodeExpand="btvOgretimProgrami_NodeExpand" />
+    <rad:RadTreeView ID="btvOgretimProgrami" runat="server" OnNodeExpand="btvOgretimProgrami_NodeExpand" OnNodeCheck="btvOgretimProgrami_OnNodeCheck" />
     <asp:HiddenField ID="dersIcerikIDHdn" runat="server" />
     <asp:HiddenField ID="dersIcerikDosyaIDHdn" runat="server" />
     <asp:Panel ID="downloadPnl" runat="server" />
@@ -27,7 +27,7 @@
     <asp:HiddenField ID="hdDersYiliID" runat="server" />
     <asp:HiddenField ID="hdFilter" runat="server" />
     <asp:HiddenField ID="hddugumID" runat="server" />
-    <telerik:RadGrid ID="IcerikGRD" runat="server" />
+    <telerik:RadGrid ID="IcerikGRD" runat="server" OnNeedDataSource="icerikGrid_NeedDataSource" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="UrlWindow" runat="server" />
     <gnl:bCustomValidator ID="customValidator" runat="server" />

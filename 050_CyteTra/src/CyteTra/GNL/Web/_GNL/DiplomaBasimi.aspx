@@ -7,7 +7,7 @@
     <gnl:bCheckBox ID="sadeceDiplomaAlanlarCheck" runat="server" />
     <gnl:bButton ID="gosterBtn" runat="server" OnClick="gosterBtn_Click" />
     <gnl:bButton ID="dipKaydetBtn" runat="server" OnClick="dipKaydetBtn_Click" />
-    <gnl:bGrid ID="BGrid" runat="server" OnItemDataBound="BGrid_ItemDataBound" OnNeedDataSource="BGrid_NeedDataSource" OnItemCommand="BGrid_ItemCommand">
+    <gnl:bGrid ID="BGrid" runat="server" OnItemDataBound="BGrid_ItemDataBound" OnNeedDataSource="BGrid_NeedDataSource" OnItemCommand="BGrid_ItemCommand" OnSortCommand="BGrid_OnSortCommand">
         <MasterTableView>
             <Columns>
                 <rad:GridButtonColumn UniqueName="Detay" />

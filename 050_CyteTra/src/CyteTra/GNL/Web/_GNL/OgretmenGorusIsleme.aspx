@@ -15,7 +15,7 @@
     <asp:HiddenField ID="OgrenciGorus2IDHiddenField" runat="server" />
     <gnl:bLabel ID="SiniflarBLabel" runat="server" />
     <uc:Component_Ogrenci_OgrenciProfil ID="OgretmenGorusOgrenciProfil" runat="server" />
-    <gnl:bDropDownList ID="DonemBDropDownList" runat="server" />
+    <gnl:bDropDownList ID="DonemBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DonemBDropDownList_OnSelectedIndexChanged" />
     <table><tr><td id="gridTD" runat="server">
 </td></tr></table>
     <gnl:bActionBar ID="GorusIslemeBActionBar" runat="server" OnActionBarClick="GorusIslemeBActionBar_OnActionBarClick">

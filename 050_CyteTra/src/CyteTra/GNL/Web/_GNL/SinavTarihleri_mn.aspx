@@ -7,7 +7,7 @@
     <gnl:bDropDownList ID="DropSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropSeviye_SelectedIndexChanged" />
     <gnl:bDropDownList ID="DropSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropSinif_SelectedIndexChanged" />
     <gnl:bActionBar ID="SinavTarihActionBar" runat="server" OnActionBarClick="SinavTarihActionBar_ActionBarClick" />
-    <asp:CheckBox ID="chkTamamenKapali" runat="server" />
+    <asp:CheckBox ID="chkTamamenKapali" runat="server" AutoPostBack="true" OnCheckedChanged="chkTamamenKapali_CheckChanged" />
     <asp:Label ID="lbUyari" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bGrid ID="bGrid" runat="server" OnNeedDataSource="bGrid_NeedDataSource" OnItemDataBound="bGrid_ItemDataBound">

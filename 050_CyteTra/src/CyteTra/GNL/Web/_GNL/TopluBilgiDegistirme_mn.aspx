@@ -4,6 +4,6 @@
     <gnl:bLabel ID="BilgilerBLabel" runat="server" />
     <gnl:bActionBar ID="TopluBilgiDegistirBActionBar" runat="server" OnActionBarClick="TopluBilgiDegistirBActionBar_OnActionBarClick" />
     <gnl:bTextBox ID="YeniBilgiBTextBox" runat="server" />
-    <gnl:bDropDownList ID="bilgiBDropDownList" runat="server" />
+    <gnl:bDropDownList ID="bilgiBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bilgiBDropDownList_OnSelectedIndexChanged" />
     <asp:HiddenField ID="bilgiHiddenField" runat="server" />
 </asp:Content>

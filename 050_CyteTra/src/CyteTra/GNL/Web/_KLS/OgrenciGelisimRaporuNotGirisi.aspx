@@ -2,7 +2,7 @@
 <%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLoadingPanel ID="TopluGelisimBLoadingPanel" runat="server" />
-    <gnl:bTabStript ID="BTabStript1" runat="server">
+    <gnl:bTabStript ID="BTabStript1" runat="server" OnTabClick="BTabStript_OnTabClick">
         <Tabs>
             <rad:Tab />
             <rad:Tab />
@@ -37,5 +37,5 @@
     <asp:HiddenField ID="secilimiHiddenField" runat="server" />
     <asp:HiddenField ID="egitimYiliIDHiddenField" runat="server" />
     <asp:HiddenField ID="ogrenciseviyeHDN" runat="server" />
-    <rad:RadAjaxManager ID="RAM" runat="server" />
+    <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_onAjaxRequest" />
 </asp:Content>

@@ -2,7 +2,7 @@
 <%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="AciklamaBLabel" runat="server" />
-    <gnl:bTabStript ID="BTabStript1" runat="server">
+    <gnl:bTabStript ID="BTabStript1" runat="server" OnTabClick="BTabStript_OnTabClick">
         <Tabs>
             <rad:Tab />
             <rad:Tab />
@@ -18,7 +18,7 @@
     </asp:Panel>
     <div id="OgrenciSecDiv" runat="server"></div>
     <asp:Panel ID="Panel1" runat="server" />
-    <rad:RadAjaxManager ID="RAM" runat="server" />
+    <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_onAjaxRequest" />
     <gnl:bActionBar ID="SinifSecBActionBar" runat="server" OnActionBarClick="SinifSecBActionBar_OnActionBarClick">
         <gnl:bActionButton Type="Back" />
         <gnl:bActionButton Type="Cancel" />

@@ -12,5 +12,5 @@
     <gnl:bLabel ID="lblKonusu" runat="server" />
     <gnl:bTextBox ID="txtKonusu" runat="server" />
     <gnl:bActionBar ID="BActionBar11" runat="server" OnActionBarClick="BActionBar1_ActionBarClick" />
-    <gnl:bGrid ID="OdunclerGrid1" runat="server" />
+    <gnl:bGrid ID="OdunclerGrid1" runat="server" OnNeedDataSource="BGrid1_NeedDataSource" />
 </asp:Content>

@@ -8,9 +8,9 @@
     <telerik:RadComboBox ID="CmbKasa" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbKasa_SelectedIndexChanged" />
     <gnl:bPanel ID="pnlKurumOkul" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
-    <telerik:RadComboBox ID="cmbKurum" runat="server" />
+    <telerik:RadComboBox ID="cmbKurum" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbKurum_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel2" runat="server" />
-    <telerik:RadComboBox ID="cmbOkul" runat="server" />
+    <telerik:RadComboBox ID="cmbOkul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbOkul_SelectedIndexChanged" />
     <gnl:bPanel ID="pnlKasaHareketleri" runat="server" />
     <gnl:bPanel ID="pnlGelirGider" runat="server" />
     <asp:RadioButton ID="RdbGelir" runat="server" GroupName="GelirGider" AutoPostBack="true" OnCheckedChanged="GelirGider_CheckedChanged" />

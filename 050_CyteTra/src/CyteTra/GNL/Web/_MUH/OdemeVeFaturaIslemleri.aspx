@@ -73,7 +73,7 @@
             </Columns>
         </MasterTableView>
     </gnl:bRadGrid>
-    <asp:RadioButton ID="rdbDirectPrint" runat="server" />
+    <asp:RadioButton ID="rdbDirectPrint" runat="server" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
     <asp:RadioButton ID="rdbPreview" runat="server" />
     <asp:RadioButton ID="rdbWordDocument" runat="server" />
     <asp:Label ID="Label8" runat="server" />

@@ -105,11 +105,11 @@
     <telerik:RadButton ID="btnSilIndirim" runat="server" />
     <asp:Label ID="Label5" runat="server" />
     <telerik:RadNumericTextBox ID="txtNetTutar" runat="server" />
-    <asp:RadioButton ID="rdbDirectPrint" runat="server" />
+    <asp:RadioButton ID="rdbDirectPrint" runat="server" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
     <asp:RadioButton ID="rdbPreview" runat="server" />
     <telerik:RadButton ID="btnSozlesmeYazdir" runat="server" />
     <asp:RadioButton ID="rdbWordDocument" runat="server" />
-    <telerik:RadComboBox ID="CmbKayitFormu" runat="server" />
+    <telerik:RadComboBox ID="CmbKayitFormu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbKayitFormu_SelectedIndexChanged" />
     <telerik:RadComboBox ID="CmdOpsiyon" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmdOpsiyon_SelectedIndexChanged" />
     <telerik:RadButton ID="btnKayitFormu" runat="server" />
     <telerik:RadButton ID="btnBRALATIXOdemePlani" runat="server" OnClick="btnBRALATIXOdemePlani_Click" />
@@ -157,7 +157,7 @@
     <telerik:RadMaskedTextBox ID="txtBorcluFaxNumarasi" runat="server" />
     <asp:Label ID="lblMeslegi" runat="server" />
     <telerik:RadComboBox ID="cmbMeslek" runat="server" />
-    <asp:ImageButton ID="imgMeslekBilgisi" runat="server" />
+    <asp:ImageButton ID="imgMeslekBilgisi" runat="server" OnClick="imgMeslekBilgisi_click" />
     <gnl:bCustomValidator ID="CustomValidator" runat="server" />
     <gnl:bPanel ID="pnlMeslekTanim" runat="server" />
     <asp:TextBox ID="grupAdiTxt" runat="server" />

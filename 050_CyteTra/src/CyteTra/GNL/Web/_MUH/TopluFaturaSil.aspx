@@ -4,9 +4,9 @@
     <gnl:bPanel ID="pnlTopluFaturaIslemleri" runat="server" />
     <gnl:bPanel ID="pnlKurumOkul" runat="server" />
     <gnl:bLabel ID="Blabel1" runat="server" />
-    <telerik:RadComboBox ID="cmbKurum" runat="server" />
+    <telerik:RadComboBox ID="cmbKurum" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbKurum_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel2" runat="server" />
-    <telerik:RadComboBox ID="cmbOkul" runat="server" />
+    <telerik:RadComboBox ID="cmbOkul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbOkul_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel6" runat="server" />
     <telerik:RadComboBox ID="CmbSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbSeviye_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel5" runat="server" />

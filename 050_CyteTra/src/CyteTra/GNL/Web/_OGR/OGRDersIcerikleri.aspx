@@ -12,6 +12,6 @@
     <gnl:bLabel ID="lbPaylasimSecenekleri" runat="server" />
     <gnl:bDropDownList ID="ddlPaylasimSecenekleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlPaylasimSecenekleri_SelectedIndexChanged" />
     <gnl:bPanel ID="Pnl" runat="server" />
-    <telerik:RadGrid ID="IcerikGRD" runat="server" />
+    <telerik:RadGrid ID="IcerikGRD" runat="server" OnNeedDataSource="icerikGrid_NeedDataSource" />
     <telerik:RadAjaxManager ID="RAM" runat="server" />
 </asp:Content>

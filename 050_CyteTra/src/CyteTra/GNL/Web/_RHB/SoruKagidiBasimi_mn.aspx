@@ -20,7 +20,7 @@
     <asp:Literal ID="ltFormBaslik" runat="server" />
     <asp:Literal ID="ltFormMeta" runat="server" />
     <asp:LinkButton ID="btnListeyeDon" runat="server" OnClick="btnListeyeDon_Click" />
-    <asp:DropDownList ID="ddlTestTuru" runat="server" />
+    <asp:DropDownList ID="ddlTestTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTestTuru_Changed" />
     <asp:Literal ID="ltTurIpucu" runat="server" />
     <asp:TextBox ID="txtTestNo" runat="server" />
     <input type="text" id="dtTarih" runat="server" />
@@ -28,7 +28,7 @@
     <input type="text" id="dtBitTarih" runat="server" />
     <input type="text" id="tmBit" runat="server" />
     <asp:TextBox ID="txtAciklama" runat="server" />
-    <asp:DropDownList ID="ddlUygulanacakRol" runat="server" />
+    <asp:DropDownList ID="ddlUygulanacakRol" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlUygulanacakRol_Changed" />
     <asp:Panel ID="pnlSinif" runat="server" />
     <asp:DropDownList ID="ddlSinif" runat="server" />
     <asp:TextBox ID="txtYonerge" runat="server" />

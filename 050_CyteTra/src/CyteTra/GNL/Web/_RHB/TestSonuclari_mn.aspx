@@ -15,7 +15,7 @@
     <asp:LinkButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" />
     <asp:Literal ID="ltSonuclar" runat="server" />
     <asp:LinkButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <asp:DropDownList ID="ddlOgrenci" runat="server" />
+    <asp:DropDownList ID="ddlOgrenci" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgrenci_Changed" />
     <asp:Literal ID="ltDagilimAlt" runat="server" />
     <asp:Literal ID="ltDagilimSutun" runat="server" />
     <asp:Literal ID="ltDagilimCizgi" runat="server" />

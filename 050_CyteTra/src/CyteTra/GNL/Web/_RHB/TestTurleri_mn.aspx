@@ -21,10 +21,10 @@
     <asp:Literal ID="ltSoruOzet" runat="server" />
     <asp:Panel ID="pnlUygulama" runat="server" />
     <asp:LinkButton ID="btnUygulamaKaydet" runat="server" OnClick="btnUygulamaKaydet_Click" />
-    <asp:DropDownList ID="ddlUygulamaTur" runat="server" />
+    <asp:DropDownList ID="ddlUygulamaTur" runat="server" AutoPostBack="true" OnSelectedIndexChanged="UygulamaTur_Changed" />
     <asp:Literal ID="ltSeviyeler" runat="server" />
     <asp:Panel ID="pnlHesaplama" runat="server" />
-    <asp:DropDownList ID="ddlHesTur" runat="server" />
+    <asp:DropDownList ID="ddlHesTur" runat="server" AutoPostBack="true" OnSelectedIndexChanged="HesTur_Changed" />
     <asp:Panel ID="fvHesTest" runat="server" />
     <asp:DropDownList ID="ddlHesTest" runat="server" />
     <asp:Panel ID="pnlHesNot" runat="server" />
@@ -76,14 +76,14 @@
     <asp:TextBox ID="txtBolumNo" runat="server" />
     <asp:TextBox ID="txtBolumTanimi" runat="server" />
     <asp:LinkButton ID="btnBolumKaydet" runat="server" OnClick="btnBolumKaydet_Click" />
-    <asp:DropDownList ID="ddlSoruModalTest" runat="server" />
+    <asp:DropDownList ID="ddlSoruModalTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="SoruModalTest_Changed" />
     <asp:TextBox ID="txtSoruNo" runat="server" />
     <asp:TextBox ID="txtSoruMetni" runat="server" />
     <asp:DropDownList ID="ddlSoruBolumSec" runat="server" />
     <asp:LinkButton ID="btnSoruModalKaydet" runat="server" OnClick="btnSoruModalKaydet_Click" />
     <asp:Panel ID="pnlGrup" runat="server" />
     <asp:LinkButton ID="btnYeniGrup" runat="server" />
-    <asp:DropDownList ID="ddlGrupTest" runat="server" />
+    <asp:DropDownList ID="ddlGrupTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="GrupTest_Changed" />
     <asp:Literal ID="ltGrupListe" runat="server" />
     <asp:Literal ID="ltBaslikOzet" runat="server" />
     <asp:Literal ID="ltGrupBaslik" runat="server" />

@@ -3,7 +3,7 @@
 <%@ Register Src="~/Component/Selectors/OgretmenSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgretmenSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="SuccessLb" runat="server" />
-    <gnl:bTabStript ID="bTabStript" runat="server" />
+    <gnl:bTabStript ID="bTabStript" runat="server" OnTabClick="BTabStript_TabClick" />
     <asp:Panel ID="OgrenciPanel" runat="server" />
     <uc:Component_Selectors_OgrenciOkulSelector ID="OgrenciSelectorUC" runat="server" />
     <asp:Panel ID="OgretmenPanel" runat="server" />

@@ -9,7 +9,7 @@
     <gnl:bDropDownList ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
     <gnl:bLabel ID="SiniflarLabel" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
-    <gnl:bLinkButton ID="lnkSinif" runat="server" />
+    <gnl:bLinkButton ID="lnkSinif" runat="server" OnClick="lnkSinif_OnClick" />
     <gnl:bLinkButton ID="lnkTumu" runat="server" OnClick="lnkTumu_Click" />
     <gnl:bLinkButton ID="lnkHicbiri" runat="server" OnClick="lnkHicbiri_Click" />
     <gnl:bCheckBoxList ID="classCbl" runat="server" />

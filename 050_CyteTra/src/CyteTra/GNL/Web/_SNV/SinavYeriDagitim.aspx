@@ -19,7 +19,7 @@
         <asp:View ID="viewDagitimGruplama" runat="server" />
     </asp:MultiView>
     <gnl:bLabel ID="lblKayitliPlanlar" runat="server" />
-    <gnl:bGrid ID="grdSinavYeriPlanlari_ForMekan" runat="server" OnSelectedIndexChanged="grdSinavYeriPlanlari_ForMekan_SelectedIndexChanged" OnItemDataBound="grdSinavYeriPlanlari_ForMekan_ItemDataBound" />
+    <gnl:bGrid ID="grdSinavYeriPlanlari_ForMekan" runat="server" OnSelectedIndexChanged="grdSinavYeriPlanlari_ForMekan_SelectedIndexChanged" OnItemDataBound="grdSinavYeriPlanlari_ForMekan_ItemDataBound" OnNeedDataSource="grdSinavYeriPlanlari_NeedDataSource" />
     <gnl:bActionBar ID="actionBarPlanSinav" runat="server" OnActionBarClick="actionBarPlanSinav_ActionBarClick" />
     <uc:SinavGorevlisiTanimlari ID="SinavGorevlisiTanimlari" runat="server" />
     <asp:RadioButtonList ID="rblSecenek" runat="server" />

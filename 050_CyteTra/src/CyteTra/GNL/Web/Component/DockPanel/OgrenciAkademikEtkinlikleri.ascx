@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.DockPanel.OgrenciAkademikEtkinlikleri" %>
-<telerik:RadGrid ID="gridGecmisKayitlar" runat="server">
+<telerik:RadGrid ID="gridGecmisKayitlar" runat="server" OnItemDataBound="gridGecmisKayitlar_ItemDataBound1">
     <MasterTableView>
         <Columns>
             <telerik:GridTemplateColumn UniqueName="TemplateColumn">

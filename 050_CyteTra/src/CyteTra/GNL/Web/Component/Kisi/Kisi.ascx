@@ -16,6 +16,6 @@
 <gnl:bTextBox ID="TcKimlikNoBTextBox" runat="server" />
 <gnl:bCheckBox ID="YasamiyorBCheckBox" runat="server" />
 <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" />
-<gnl:bCheckBox ID="chkTC" runat="server" />
+<gnl:bCheckBox ID="chkTC" runat="server" AutoPostBack="true" OnCheckedChanged="tc_CheckChanged" />
 <gnl:bCustomValidator ID="cvError" runat="server" />
 <gnl:bTextBox ID="ePostaBTextBox" runat="server" />

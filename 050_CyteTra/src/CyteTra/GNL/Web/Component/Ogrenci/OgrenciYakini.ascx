@@ -3,12 +3,12 @@
 <%@ Register Src="~/Component/KullaniciBilgisi.ascx" TagPrefix="uc" TagName="KullaniciBilgisi" %>
 <gnl:bCustomValidator ID="CustomValidator" runat="server" />
 <gnl:bLabel ID="CinsiyetBLabel" runat="server" />
-<gnl:bDropDownList ID="YakinlikTuruBDropDownList" runat="server" />
+<gnl:bDropDownList ID="YakinlikTuruBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="YakinlikTuruBDropDownList_SelectedIndexchanged" />
 <gnl:bLabel ID="BLabelAyniOkulda" runat="server" />
-<gnl:bCheckBox ID="BCheckBoxAyniOkulda" runat="server" />
+<gnl:bCheckBox ID="BCheckBoxAyniOkulda" runat="server" AutoPostBack="true" OnCheckedChanged="BCheckBoxAyniOkulda_CheckChanged" />
 <uc:Component_Kisi_KisiYakin ID="YakinKisiBilgisi" runat="server" />
 <gnl:bLabel ID="VeliBLabel" runat="server" />
-<asp:CheckBox ID="VeliCheckBox" runat="server" />
+<asp:CheckBox ID="VeliCheckBox" runat="server" AutoPostBack="true" OnCheckedChanged="VeliCheckBox_CheckChanged" />
 <gnl:bLabel ID="lbBilgiGorsun" runat="server" />
 <asp:CheckBox ID="CheckBoxBilgiGorsun" runat="server" />
 <gnl:bLabel ID="VelayetSahibiBLabel" runat="server" />
@@ -23,7 +23,7 @@
 <gnl:bTextBox ID="txtMezun" runat="server" />
 <gnl:bLabel ID="MeslekBLabel" runat="server" />
 <gnl:bDropDownList ID="MeslekBDropDownList" runat="server" />
-<asp:LinkButton ID="imgMeslekBilgisi" runat="server" />
+<asp:LinkButton ID="imgMeslekBilgisi" runat="server" OnClick="imgMeslekBilgisi_click" />
 <gnl:bLabel ID="BLabel1" runat="server" />
 <gnl:bTextBox ID="MeslekDetayiBTextBox" runat="server" />
 <gnl:bLabel ID="BLabel2" runat="server" />

@@ -221,7 +221,7 @@
 <gnl:bLegendLabel ID="bLegendLabel57" runat="server" />
 <gnl:bLabel ID="blabel55" runat="server" />
 <gnl:bDropDownList ID="bDropDownList_BasariAnalizleri_SinifBazinda_DersOgrenciRpt_YGS_SadecePuan_A4" runat="server" />
-<gnl:bLinkButton ID="bLinkButtonbLinkButton_BasariAnalizleri_SinifBazinda_DersOgrenciRpt_YGS_SadecePuan_A4" runat="server" />
+<gnl:bLinkButton ID="bLinkButtonbLinkButton_BasariAnalizleri_SinifBazinda_DersOgrenciRpt_YGS_SadecePuan_A4" runat="server" OnClick="bLinkButton_BasariAnalizleri_SinifBazinda_DersOgrenciRpt_YGS_SadecePuan_A4_Click" />
 <div id="div351" runat="server"></div>
 <gnl:bLegendLabel ID="bLegendLabel14" runat="server" />
 <gnl:bLabel ID="blabel29" runat="server" />

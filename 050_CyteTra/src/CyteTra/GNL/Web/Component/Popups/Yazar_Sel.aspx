@@ -3,7 +3,7 @@
     <gnl:bActionBar ID="actionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <gnl:bActionBar ID="actionBarList" runat="server" OnActionBarClick="actionBarList_Click" />
     <gnl:bDropDownList ID="dropTuru" runat="server" />
-    <gnl:bGrid ID="grdYazarlar" runat="server" OnPageIndexChanged="grdYazarlar_PageIndexChanged" />
+    <gnl:bGrid ID="grdYazarlar" runat="server" OnPageIndexChanged="grdYazarlar_PageIndexChanged" OnNeedDataSource="grid_NeedDataSource" />
     <asp:HiddenField ID="hdnHdnYazarIDClientID" runat="server" />
     <asp:HiddenField ID="hdnHdnYazariClientID" runat="server" />
     <asp:HiddenField ID="hdnTxtYazariClientID" runat="server" />

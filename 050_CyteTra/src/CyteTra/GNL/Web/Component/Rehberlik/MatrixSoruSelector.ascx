@@ -51,7 +51,7 @@
     </MasterTableView>
 </gnl:bGrid>
 <telerik:RadProgressManager ID="RadProgressManager1" runat="server" />
-<telerik:RadAsyncUpload ID="AsyncUpload1" runat="server" />
+<telerik:RadAsyncUpload ID="AsyncUpload1" runat="server" OnFileUploaded="AsyncUpload1_OnFileUploaded" />
 <telerik:RadButton ID="btnResimYukle" runat="server" OnClick="btnResimYukle_Click" />
 <telerik:RadProgressArea ID="RadProgressArea1" runat="server" />
 <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" />

@@ -7,7 +7,7 @@
 <gnl:bTextBox ID="txtAdi" runat="server" />
 <gnl:bLabel ID="lblSoyadi" runat="server" />
 <gnl:bTextBox ID="txtSoyadi" runat="server" />
-<gnl:bButton ID="btnAra" runat="server" />
+<gnl:bButton ID="btnAra" runat="server" OnClick="btnAra_click" />
 <gnl:bLabel ID="KisilerLabel" runat="server" />
 <gnl:bLoadingPanel ID="LoadingPanel" runat="server" />
 <gnl:bGrid ID="BGrid" runat="server" OnNeedDataSource="BGrid_NeedDataSource" OnSortCommand="BGrid_SortCommand" OnPageIndexChanged="BGrid_PageIndexChanged" OnItemDataBound="BGrid_ItemDataBound">

@@ -1,7 +1,7 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_KisiSelector" %>
 <telerik:RadAjaxManager ID="RAM" runat="server" />
 <asp:HiddenField ID="SelectedRowsCount" runat="server" />
-<gnl:bButton ID="btnAra" runat="server" />
+<gnl:bButton ID="btnAra" runat="server" OnClick="btnAra_click" />
 <gnl:bDropDownList ID="ddlKisiTipleri" runat="server" />
 <gnl:bLabel ID="lblAdi" runat="server" />
 <asp:Label ID="lblKisiTuru" runat="server" />

@@ -3,8 +3,8 @@
 <gnl:bTextBox ID="OgrenciNoBTextBox" runat="server" />
 <telerik:RadAjaxManager ID="RAM" runat="server" />
 <asp:HiddenField ID="SelectedRowsCount" runat="server" />
-<gnl:bButton ID="btnAra" runat="server" />
-<gnl:bDropDownList ID="ddlKisiTipleri" runat="server" />
+<gnl:bButton ID="btnAra" runat="server" OnClick="btnAra_click" />
+<gnl:bDropDownList ID="ddlKisiTipleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlKisiTipleri_SelectedIndexchanged" />
 <gnl:bDropDownList ID="ddlOkullar" runat="server" />
 <gnl:bLabel ID="lblAdi" runat="server" />
 <asp:Label ID="lblKisiTuru" runat="server" />

@@ -14,7 +14,7 @@
             <rad:GridBoundColumn UniqueName="DersSoruSayisi" DataField="DersSoruSayisi" />
             <rad:GridTemplateColumn UniqueName="TemplateColumnKaydet">
                 <ItemTemplate>
-                    <gnl:bLinkButton ID="bLinkButtonKaydet" runat="server" CommandName="Kaydet" Enabled="false" />
+                    <gnl:bLinkButton ID="bLinkButtonKaydet" runat="server" CommandName="Kaydet" Enabled="false" OnClick="bLinkButtonkaydet_Click" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
         </Columns>
@@ -125,7 +125,7 @@
 <gnl:bLinkButton ID="lnkKitapcikD" runat="server" />
 <upload:bUpload ID="buKitapcikD" runat="server" />
 <table><tr id="trKitapciklariYukle" runat="server"></tr></table>
-<gnl:bButton ID="btnKitapciklariYukle" runat="server" />
+<gnl:bButton ID="btnKitapciklariYukle" runat="server" OnClick="btnKitapciklariYukle_OnClick" />
 <gnl:bGrid ID="grdSinavDersKitapciklari" runat="server" OnNeedDataSource="grdSinavDersKitapciklari_NeedDataSource" OnItemDataBound="grdSinavDersKitapciklari_ItemDataBound">
     <MasterTableView>
         <Columns>
@@ -164,5 +164,5 @@
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
-<gnl:bButton ID="btnDersKitapcikSave" runat="server" />
+<gnl:bButton ID="btnDersKitapcikSave" runat="server" OnClick="btnDersKitapcikSave_OnClick" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

@@ -114,12 +114,12 @@
 <gnl:bLinkButton ID="btnSinavBilgileriKopyala" runat="server" />
 <gnl:bLegendLabel ID="blegendLabelDisable" runat="server" />
 <gnl:bLegendLabel ID="legendLabelSinaviAcanKisi" runat="server" />
-<telerik:RadTabStrip ID="RadTabSinavTanim" runat="server">
+<telerik:RadTabStrip ID="RadTabSinavTanim" runat="server" OnTabClick="RadTabSinavTanim_OnTabClick">
     <Tabs>
         <telerik:RadTab />
     </Tabs>
 </telerik:RadTabStrip>
 <asp:Label ID="lblMesaj" runat="server" />
 <telerik:RadEditor ID="RadEditorForSinavMetni" runat="server" />
-<gnl:bButton ID="btnSinavTanimSave" runat="server" />
+<gnl:bButton ID="btnSinavTanimSave" runat="server" OnClick="btnSinavTanimSave_OnClick" />
 <asp:Literal ID="ltrscript" runat="server" />

@@ -7,8 +7,8 @@
     <telerik:RadTabStrip ID="ts" runat="server" AutoPostBack="true" OnTabClick="ts_TabClick" DataTextField="SurecTurAciklamasi" DataValueField="SurecTurID" SelectedIndex="0" />
     <telerik:RadEditor ID="edtNot" runat="server" />
     <telerik:RadButton ID="btnNotKaydet" runat="server" OnClick="btnNotKaydet_Click" />
-    <telerik:RadButton ID="btnNotTemizle" runat="server" />
-    <telerik:RadButton ID="btnSurecDetaylariEkle" runat="server" />
+    <telerik:RadButton ID="btnNotTemizle" runat="server" OnClick="btnNotTemizle_OnClick" />
+    <telerik:RadButton ID="btnSurecDetaylariEkle" runat="server" OnClick="btnSurecDetaylariEkle_OnClick" />
     <asp:Panel ID="pnlSurecDetaylari" runat="server" />
     <div id="surecDetay" runat="server"></div>
     <asp:Panel ID="pnlSurecDetaylariListesi" runat="server" />

@@ -5,7 +5,7 @@
     <asp:Label ID="lblDers" runat="server" />
     <telerik:RadComboBox ID="cmbDersler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersler_SelectedIndexChanged" />
     <asp:Label ID="Label2" runat="server" />
-    <telerik:RadComboBox ID="cmbDugumler" runat="server" />
+    <telerik:RadComboBox ID="cmbDugumler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbDugumler_SelectedIndexChanged" />
     <asp:Label ID="Label3" runat="server" />
     <gnl:bTextBox ID="btextboxUniteSaati" runat="server" />
     <telerik:RadTabStrip ID="ts" runat="server" MultiPageID="mp">

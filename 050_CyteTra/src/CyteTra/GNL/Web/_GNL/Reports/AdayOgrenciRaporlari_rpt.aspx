@@ -2,9 +2,9 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bPanel ID="pnlOkullar" runat="server" />
     <gnl:bLabel ID="lbKurum" runat="server" />
-    <telerik:RadComboBox ID="cmbKurum" runat="server" />
+    <telerik:RadComboBox ID="cmbKurum" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbKurum_SelectedIndexChanged" />
     <gnl:bLabel ID="lbOkul" runat="server" />
-    <telerik:RadComboBox ID="cmbOkul" runat="server" />
+    <telerik:RadComboBox ID="cmbOkul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbOkul_SelectedIndexChanged" />
     <gnl:bLabel ID="lbRaporBaslik" runat="server" />
     <telerik:RadTextBox ID="txtUstRaporBaslik" runat="server" />
     <gnl:bLabel ID="lbAltRaporBaslik" runat="server" />

@@ -7,7 +7,7 @@
     <gnl:bCheckBox ID="rbBasariliKabul" runat="server" />
     <gnl:bRadioButton ID="rbBirinciDonem" runat="server" AutoPostBack="true" OnCheckedChanged="rbBirinciDonem_CheckedChanged" />
     <gnl:bRadioButton ID="rbIkinciDonem" runat="server" AutoPostBack="true" OnCheckedChanged="rbIkinciDonem_CheckedChanged" />
-    <asp:RadioButton ID="rbYilSonu" runat="server" />
+    <asp:RadioButton ID="rbYilSonu" runat="server" AutoPostBack="true" OnCheckedChanged="rbYilsonu_CheckedChanged" />
     <gnl:bCheckBox ID="rbYilSonunaGoreKabul" runat="server" />
     <asp:RadioButton ID="rbYuzdeleri" runat="server" />
     <table><tr id="rwbasariKabul" runat="server"></tr></table>

@@ -2,8 +2,8 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadComboBox ID="CmbSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbSeviye_SelectedIndexChanged" />
     <gnl:bCheckBox ID="chkIptal" runat="server" />
-    <telerik:RadComboBox ID="cmbKurum" runat="server" />
-    <telerik:RadComboBox ID="cmbOkul" runat="server" />
+    <telerik:RadComboBox ID="cmbKurum" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbKurum_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbOkul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbOkul_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbSinif" runat="server" />
     <telerik:RadGrid ID="grdListe" runat="server" OnNeedDataSource="grdListe_NeedDataSource" />
     <gnl:bPanel ID="pnlAramaKriter" runat="server" />

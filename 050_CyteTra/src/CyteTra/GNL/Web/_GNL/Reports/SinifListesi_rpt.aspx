@@ -35,7 +35,7 @@
     <gnl:bLabel ID="onayLegendLabel" runat="server" />
     <gnl:bRadioButton ID="sinifOnay" runat="server" />
     <gnl:bRadioButton ID="secilenOnay" runat="server" />
-    <gnl:bButton ID="onayButton" runat="server" />
+    <gnl:bButton ID="onayButton" runat="server" OnClick="OnayButton_Click" />
     <div id="krmOptionsDiv" runat="server"></div>
     <gnl:bCheckBox ID="beklemeliBCheckBox" runat="server" />
     <gnl:bCheckBox ID="bursluYatiliBCheckBox" runat="server" />

@@ -57,7 +57,7 @@
     <telerik:RadComboBox ID="cmbDonem" runat="server" />
     <telerik:RadButton ID="btnOgrenciKulupAtama" runat="server" OnClick="btnOgrenciKulupAtama_Click" />
     <telerik:RadButton ID="btnKuluptenCikar" runat="server" OnClick="btnKuluptenCikar_Click" />
-    <telerik:RadGrid ID="grdOgrenci" runat="server" OnItemDataBound="grdOgrenci_ItemDataBound">
+    <telerik:RadGrid ID="grdOgrenci" runat="server" OnItemDataBound="grdOgrenci_ItemDataBound" OnSortCommand="grdOgrenci_OnSort" OnPageIndexChanged="grdOgrenci_PageIndexChange" OnPageSizeChanged="grdOgrenci_PageSizeChange">
         <MasterTableView>
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">

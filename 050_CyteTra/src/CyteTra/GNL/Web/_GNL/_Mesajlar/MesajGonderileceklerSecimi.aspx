@@ -19,7 +19,7 @@
     <gnl:bLabel ID="personNameLbl" runat="server" />
     <gnl:bTextBox ID="personSurnameTxt" runat="server" />
     <telerik:RadButton ID="searchBtn" runat="server" OnClick="searchBtn_Click" />
-    <gnl:bGrid ID="grid" runat="server" OnItemDataBound="grid_ItemDataBound" />
+    <gnl:bGrid ID="grid" runat="server" OnItemDataBound="grid_ItemDataBound" OnNeedDataSource="Grid_NeedDataSource" />
     <div id="recipientsDiv" runat="server"></div>
     <asp:HiddenField ID="recipientIDs" runat="server" />
     <asp:HiddenField ID="hdnMesajTipi" runat="server" />

@@ -17,8 +17,8 @@
     <gnl:bTextBox ID="txtAciklama" runat="server" />
     <gnl:bActionBar ID="abSecimTanimlari" runat="server" OnActionBarClick="abSecimTanimlari_ActionBarClick" />
     <gnl:bLinkButton ID="btnSonucGoster" runat="server" />
-    <gnl:bCheckBox ID="chkOgrenciliSonucGoster" runat="server" />
-    <gnl:bCheckBox ID="chkRenkliSonucGoster" runat="server" />
+    <gnl:bCheckBox ID="chkOgrenciliSonucGoster" runat="server" AutoPostBack="true" OnCheckedChanged="chkOgrenciliSonucGoster_checkchanged" />
+    <gnl:bCheckBox ID="chkRenkliSonucGoster" runat="server" AutoPostBack="true" OnCheckedChanged="chkRenkliSonucGoster_checkchanged" />
     <gnl:bPanel ID="Bpanel1" runat="server" />
     <gnl:bGrid ID="grdSecimler" runat="server" OnSelectedIndexChanged="grdSecimler_SelectedIndexChanged" OnNeedDataSource="grdSecimler_NeedDataSource" />
     <asp:UpdatePanel ID="updatePanel" runat="server" />

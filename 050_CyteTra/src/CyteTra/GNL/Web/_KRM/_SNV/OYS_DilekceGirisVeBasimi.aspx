@@ -8,7 +8,7 @@
     <gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
     <gnl:bRadioButton ID="rdbTumOgrenciler" runat="server" />
     <gnl:bRadioButton ID="rdbGirmesiGerekenler" runat="server" />
-    <gnl:bButton ID="btnOgrencileriGetir" runat="server" />
+    <gnl:bButton ID="btnOgrencileriGetir" runat="server" OnClick="ogrencileriGetir_OnClick" />
     <gnl:bPanel ID="BPanel2" runat="server" />
     <gnl:bLabel ID="lblSinavSirasi" runat="server" />
     <gnl:bDropDownList ID="ddlSinavSirasi" runat="server" />

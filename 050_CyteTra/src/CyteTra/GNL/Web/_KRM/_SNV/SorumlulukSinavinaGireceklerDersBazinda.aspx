@@ -7,6 +7,6 @@
     <gnl:bDropDownList ID="comboSinavNo" runat="server" AutoPostBack="true" OnSelectedIndexChanged="comboSinavNo_SelectedIndexChanged" />
     <gnl:bDropDownList ID="ddlSeviyeDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviyeDers_SelectedIndexChanged" />
     <gnl:bDropDownList ID="ddlSeviyeSinif" runat="server" />
-    <gnl:bGrid ID="ogrencilerGrid" runat="server" />
+    <gnl:bGrid ID="ogrencilerGrid" runat="server" OnNeedDataSource="OgrenciBGrid_NeedDataSource" />
     <gnl:bActionBar ID="raporAB" runat="server" OnActionBarClick="raporAB_ActionBarClick" />
 </asp:Content>

@@ -21,7 +21,7 @@
     <gnl:bCheckBox ID="BCheckBox1" runat="server" />
     <gnl:bButton ID="btnOgrencileriGetir" runat="server" OnClick="btnOgrencileriGetir_Click" />
     <gnl:bPanel ID="BPanel3" runat="server" />
-    <gnl:bGrid ID="grdOgrenciler" runat="server" OnItemDataBound="grdOgrenciler_ItemDataBound">
+    <gnl:bGrid ID="grdOgrenciler" runat="server" OnItemDataBound="grdOgrenciler_ItemDataBound" OnNeedDataSource="OgrenciBGrid_NeedDataSource">
         <MasterTableView>
             <Columns>
                 <rad:GridTemplateColumn UniqueName="Dersler">

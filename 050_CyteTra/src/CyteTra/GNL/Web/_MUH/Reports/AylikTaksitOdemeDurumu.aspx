@@ -6,7 +6,7 @@
     <asp:Label ID="lblBitis" runat="server" />
     <telerik:RadDatePicker ID="dpBitis" runat="server" />
     <asp:Label ID="lblOkul" runat="server" />
-    <telerik:RadComboBox ID="cmbOkul" runat="server" />
+    <telerik:RadComboBox ID="cmbOkul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbOkul_SelectedIndexChanged" />
     <asp:Label ID="lblBorcTuru" runat="server" />
     <telerik:RadComboBox ID="cmbBorcTuru" runat="server" />
     <asp:Button ID="btnGetir" runat="server" OnClick="btnGetir_Click" />

@@ -3,8 +3,8 @@
     <gnl:bPanel ID="bPanel" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bDateTimePicker ID="rdpBasTarih" runat="server" />
-    <asp:LinkButton ID="lnkOncekiGun" runat="server" />
-    <asp:LinkButton ID="lnkBulunduguGun" runat="server" />
+    <asp:LinkButton ID="lnkOncekiGun" runat="server" OnClick="OncekiGun_Click" />
+    <asp:LinkButton ID="lnkBulunduguGun" runat="server" OnClick="BulunduguGun_Click" />
     <gnl:bButton ID="btnListe" runat="server" OnClick="btnListe_Click" />
     <gnl:bPanel ID="bPanel1" runat="server" />
     <gnl:bLabel ID="Label1" runat="server" />

@@ -5,7 +5,7 @@
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
     <uc:Component_Selectors_OgrenciOkulSelector ID="OgrenciSelector" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
-    <gnl:bCheckBox ID="BosChb" runat="server" />
+    <gnl:bCheckBox ID="BosChb" runat="server" AutoPostBack="true" OnCheckedChanged="BosChb_Checked" />
     <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bWindow ID="ReportViewerWindow" runat="server" />

@@ -8,7 +8,7 @@
     <gnl:bCheckBox ID="konuSayiBilgisiBCheckBox" runat="server" />
     <gnl:bTextBox ID="konuBTextBox" runat="server" />
     <gnl:bTextBox ID="sayiBTextBox" runat="server" />
-    <gnl:bCheckBox ID="belgeTarihiBCheckBox" runat="server" />
+    <gnl:bCheckBox ID="belgeTarihiBCheckBox" runat="server" AutoPostBack="true" OnCheckedChanged="belgeTarihiBCheckBox_CheckChanged" />
     <gnl:bLabel ID="belgeTarihiBLabel" runat="server" />
     <gnl:bDateTimePicker ID="belgeTarihiBDateTimePicker" runat="server" />
     <asp:HiddenField ID="__KonuSayiChecked" runat="server" />

@@ -9,7 +9,7 @@
     <gnl:bTextBox ID="konuBTextBox" runat="server" />
     <gnl:bLabel ID="belgeTarihiBLabel" runat="server" />
     <gnl:bDateTimePicker ID="belgeTarihiBDateTimePicker" runat="server" />
-    <gnl:bCheckBox ID="belgeTarihiBCheckBox" runat="server" />
+    <gnl:bCheckBox ID="belgeTarihiBCheckBox" runat="server" AutoPostBack="true" OnCheckedChanged="belgeTarihiBCheckBox_CheckChanged" />
     <gnl:bTextBox ID="kurum1BTextBox" runat="server" />
     <gnl:bTextBox ID="kurum2BTextBox" runat="server" />
     <gnl:bTextBox ID="kurum3BTextBox" runat="server" />

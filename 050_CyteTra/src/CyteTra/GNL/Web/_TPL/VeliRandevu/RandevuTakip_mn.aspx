@@ -3,7 +3,7 @@
     <telerik:RadAjaxManager ID="RAM" runat="server" />
     <gnl:bPanel ID="BPanel3" runat="server" />
     <telerik:RadGrid ID="grdYaklasanRandevular" runat="server" />
-    <telerik:RadButton ID="BtnIptal" runat="server" />
+    <telerik:RadButton ID="BtnIptal" runat="server" OnClick="btnIptal_Click" />
     <telerik:RadButton ID="GitBtn" runat="server" OnClick="GitBtn_Click" />
     <gnl:bPanel ID="pnlBilgiler" runat="server" />
     <asp:CustomValidator ID="vldResultGenel" runat="server" />
