@@ -22,6 +22,6 @@
     <gnl:bDateTimePicker ID="Tar1DTP" runat="server" />
     <gnl:bLabel ID="Tar2Lb" runat="server" />
     <gnl:bDateTimePicker ID="Tar2DTP" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

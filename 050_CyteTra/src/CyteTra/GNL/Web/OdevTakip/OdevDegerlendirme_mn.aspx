@@ -36,7 +36,9 @@
     <gnl:bRadioButton ID="redRblAll" runat="server" AutoPostBack="true" OnCheckedChanged="redRblAll_CheckedChanged" />
     <gnl:bRadioButton ID="yapmadiRblAll" runat="server" AutoPostBack="true" OnCheckedChanged="yapmadiRblAll_CheckedChanged" />
     <gnl:bRadioButton ID="eksikYaptiRbAll" runat="server" AutoPostBack="true" OnCheckedChanged="eksikYaptiRbAll_CheckedChanged" />
-    <gnl:bActionBar ID="bActionGridSave" runat="server" OnActionBarClick="bActionGridSave_Click" />
+    <gnl:bActionBar ID="bActionGridSave" runat="server" OnActionBarClick="bActionGridSave_Click">
+        <gnl:bActionButton Type="Save" />
+    </gnl:bActionBar>
     <asp:Panel ID="updatedPnl" runat="server" />
     <gnl:bPanel ID="pnlCevap" runat="server" />
     <uc:Component_Ogrenci_OgrenciProfil ID="ogrenciProfil" runat="server" />

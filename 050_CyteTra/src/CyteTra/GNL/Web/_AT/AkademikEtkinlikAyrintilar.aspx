@@ -68,7 +68,12 @@
     <gnl:bTextBox ID="BelgeUrlTxt" runat="server" />
     <gnl:bLabel ID="BLabel8" runat="server" />
     <gnl:bCheckBox ID="IsOdulluChk" runat="server" />
-    <gnl:bActionBar ID="aeaActionBar" runat="server" OnActionBarClick="aeaActionBar_ActionBarClick" />
+    <gnl:bActionBar ID="aeaActionBar" runat="server" OnActionBarClick="aeaActionBar_ActionBarClick">
+        <gnl:bActionButton Type="New" />
+        <gnl:bActionButton Type="Save" />
+        <gnl:bActionButton Type="Delete" />
+        <gnl:bActionButton Type="Print" />
+    </gnl:bActionBar>
     <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 </asp:Content>

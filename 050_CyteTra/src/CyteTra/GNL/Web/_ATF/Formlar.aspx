@@ -56,7 +56,12 @@
     <telerik:RadComboBox ID="ddlAtfler1" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <telerik:RadComboBox ID="ddlSiniflar" runat="server" />
-    <gnl:bActionBar ID="atfGirisActionBar" runat="server" OnActionBarClick="atfGirisActionBar_ActionBarClick" />
+    <gnl:bActionBar ID="atfGirisActionBar" runat="server" OnActionBarClick="atfGirisActionBar_ActionBarClick">
+        <gnl:bActionButton Type="New" />
+        <gnl:bActionButton Type="Save" />
+        <gnl:bActionButton Type="Cancel" />
+        <gnl:bActionButton Type="Print" />
+    </gnl:bActionBar>
     <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 </asp:Content>

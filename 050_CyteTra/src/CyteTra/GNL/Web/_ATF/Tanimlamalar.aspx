@@ -64,5 +64,9 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bActionBar ID="atfActionBar" runat="server" OnActionBarClick="atfActionBar_ActionBarClick" />
+    <gnl:bActionBar ID="atfActionBar" runat="server" OnActionBarClick="atfActionBar_ActionBarClick">
+        <gnl:bActionButton Type="New" />
+        <gnl:bActionButton Type="Delete" />
+        <gnl:bActionButton Type="Save" />
+    </gnl:bActionBar>
 </asp:Content>

@@ -23,5 +23,8 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
+    <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick">
+        <gnl:bActionButton Type="Save" />
+        <gnl:bActionButton Type="Back" />
+    </gnl:bActionBar>
 </asp:Content>

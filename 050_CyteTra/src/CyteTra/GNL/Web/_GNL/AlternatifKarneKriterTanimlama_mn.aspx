@@ -7,6 +7,11 @@
     <gnl:bLabel ID="lblKriter" runat="server" />
     <gnl:bTextBox ID="txtKriterTanim" runat="server" />
     <gnl:bTextBox ID="txtSiraNo" runat="server" />
-    <gnl:bActionBar ID="abKriter" runat="server" OnActionBarClick="abKriter_ActionBarClick" />
+    <gnl:bActionBar ID="abKriter" runat="server" OnActionBarClick="abKriter_ActionBarClick">
+        <gnl:bActionButton Type="Cancel" />
+        <gnl:bActionButton Type="Delete" />
+        <gnl:bActionButton Type="Custom1" />
+        <gnl:bActionButton Type="Save" />
+    </gnl:bActionBar>
     <gnl:bGrid ID="grdKriterler" runat="server" OnNeedDataSource="grdKriterler_NeedDataSource" OnSelectedIndexChanged="grdKriterler_SelectedIndexChanged" />
 </asp:Content>

@@ -16,7 +16,11 @@
     <gnl:bHyperlink ID="dosyaLnk" runat="server" />
     <asp:HiddenField ID="DosyaUrlHF" runat="server" />
     <telerik:RadComboBox ID="ddlEklentiler" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick">
+        <gnl:bActionButton Type="New" />
+        <gnl:bActionButton Type="Save" />
+        <gnl:bActionButton Type="Back" />
+    </gnl:bActionBar>
     <gnl:bPanel ID="BPanel2" runat="server" />
     <asp:RadioButtonList ID="rdbtnlistchoises" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rdbtnlistchoises_SelectedIndexChanged" />
     <gnl:bButton ID="Bbtnsearch" runat="server" OnClick="Bbtnsearch_Click" />

@@ -76,7 +76,9 @@
     <gnl:bPanel ID="copyPnl" runat="server" />
     <gnl:bLabel ID="copyFromLbl" runat="server" />
     <gnl:bDropDownList ID="copyFromDdl" runat="server" />
-    <gnl:bActionBar ID="actionCopy" runat="server" OnActionBarClick="actionCopy_ActionBarClick" />
+    <gnl:bActionBar ID="actionCopy" runat="server" OnActionBarClick="actionCopy_ActionBarClick">
+        <gnl:bActionButton Type="Custom2" />
+    </gnl:bActionBar>
     <gnl:bWindow ID="BWindow1" runat="server" />
     <asp:LinkButton ID="sekmeDersProgrami" runat="server" />
     <asp:LinkButton ID="sekmeNobetciOgretmen" runat="server" />

@@ -18,7 +18,7 @@
     <gnl:bButton ID="SifreSifirlaBButton" runat="server" OnClick="SifreSifirlaBButton_Click" />
     <gnl:bLabel ID="SifreGizliBLabel" runat="server" />
     <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bButton ID="formGoster" runat="server" OnClick="formGoster_Click" />
     <gnl:bButton ID="formEposta" runat="server" OnClick="formEposta_Click" />
     <gnl:bLabel ID="formUyari" runat="server" />

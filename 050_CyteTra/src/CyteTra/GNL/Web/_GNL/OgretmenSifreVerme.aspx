@@ -25,6 +25,6 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bActionBar ID="OgretmenSifreActionBar" runat="server" />
+    <gnl:bActionBar ID="OgretmenSifreActionBar" runat="server" OnActionBarClick="OgretmenSifreActionBar_ActionBarClick" />
     <gnl:bButton ID="geriBtn" runat="server" />
 </asp:Content>

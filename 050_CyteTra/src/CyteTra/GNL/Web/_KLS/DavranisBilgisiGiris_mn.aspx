@@ -19,7 +19,10 @@
     <div id="OgrenciSecDiv" runat="server"></div>
     <asp:Panel ID="Panel1" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_onAjaxRequest" />
-    <gnl:bActionBar ID="SinifSecBActionBar" runat="server" OnActionBarClick="SinifSecBActionBar_OnActionBarClick" />
+    <gnl:bActionBar ID="SinifSecBActionBar" runat="server" OnActionBarClick="SinifSecBActionBar_OnActionBarClick">
+        <gnl:bActionButton Type="Cancel" />
+        <gnl:bActionButton Type="Back" />
+    </gnl:bActionBar>
     <div id="SinifSecDiv" runat="server"></div>
     <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
     <gnl:bPanel ID="dersGrubuPanel" runat="server" />

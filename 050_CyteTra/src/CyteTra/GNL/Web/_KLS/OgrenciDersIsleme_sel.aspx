@@ -10,5 +10,7 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bActionBar ID="ActionBar" runat="server" OnActionBarClick="ActionBar_ActionBarClick" />
+    <gnl:bActionBar ID="ActionBar" runat="server" OnActionBarClick="ActionBar_ActionBarClick">
+        <gnl:bActionButton Type="Save" />
+    </gnl:bActionBar>
 </asp:Content>

@@ -17,7 +17,10 @@
     <gnl:bPanel ID="dersGrubuPanel" runat="server" />
     <gnl:bLabel ID="lblDersGrubu" runat="server" />
     <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
-    <gnl:bActionBar ID="SinifSecBActionBar" runat="server" OnActionBarClick="SinifSecBActionBar_OnActionBarClick" />
+    <gnl:bActionBar ID="SinifSecBActionBar" runat="server" OnActionBarClick="SinifSecBActionBar_OnActionBarClick">
+        <gnl:bActionButton Type="Cancel" />
+        <gnl:bActionButton Type="Back" />
+    </gnl:bActionBar>
     <div id="OgrenciSecDiv" runat="server"></div>
     <asp:Panel ID="OgrenciGridDiv" runat="server">
         <gnl:bGrid ID="OgrenciSecBGrid" runat="server" />

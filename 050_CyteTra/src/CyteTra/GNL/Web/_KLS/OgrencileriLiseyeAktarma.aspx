@@ -4,7 +4,10 @@
     <gnl:bLegendLabel ID="BLabel2" runat="server" />
     <asp:Panel ID="pnlOkullar" runat="server" />
     <gnl:bGrid ID="grdOkullar" runat="server" />
-    <gnl:bActionBar ID="abYeniYilOgrenciAktarim" runat="server" />
+    <gnl:bActionBar ID="abYeniYilOgrenciAktarim" runat="server" OnActionBarClick="abYeniYilOgrenciAktarim_ActionBarClick">
+        <gnl:bActionButton Type="Save" />
+        <gnl:bActionButton Type="Back" />
+    </gnl:bActionBar>
     <gnl:bLinkButton ID="siniflariOtomatikAtaBLinkButton" runat="server" OnClick="siniflariOtomatikAtaBLinkButton_Click" />
     <gnl:bLinkButton ID="EskiNumaralariBLinkButton" runat="server" OnClick="EskiNumaralariBLinkButton_Click" />
     <div id="lblTekrarUyari" runat="server"></div>

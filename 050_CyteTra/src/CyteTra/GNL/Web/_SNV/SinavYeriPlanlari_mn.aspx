@@ -23,12 +23,12 @@
     <gnl:bTextBox ID="txtPlanAciklama" runat="server" />
     <gnl:bRequiredFieldValidator ID="rfvPlanAciklama" runat="server" ControlToValidate="txtPlanAciklama" />
     <gnl:bGrid ID="grdSinavYeriPlanlari" runat="server" OnNeedDataSource="grdSinavYeriPlanlari_NeedDataSource" OnSelectedIndexChanged="grdSinavYeriPlanlari_SelectedIndexChanged" />
-    <gnl:bActionBar ID="actionBarPlan" runat="server" />
+    <gnl:bActionBar ID="actionBarPlan" runat="server" OnActionBarClick="actionBarPlan_ActionBarClick" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bTreeView ID="tvBinalar" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bGrid ID="grdSinavYeriPlanlari_ForMekan" runat="server" OnSelectedIndexChanged="grdSinavYeriPlanlari_ForMekan_SelectedIndexChanged" />
-    <gnl:bActionBar ID="actionBarPlanMekan" runat="server" />
+    <gnl:bActionBar ID="actionBarPlanMekan" runat="server" OnActionBarClick="actionBarPlanMekan_ActionBarClick" />
     <gnl:bTreeView ID="tvMekanlar" runat="server" OnNodeClick="tvMekanlar_NodeClick" />
     <gnl:bButton ID="BButton1" runat="server" />
     <asp:PlaceHolder ID="PlaceHHolder1" runat="server" />

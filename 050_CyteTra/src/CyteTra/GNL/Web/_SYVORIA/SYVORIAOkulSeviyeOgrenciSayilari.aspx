@@ -4,6 +4,8 @@
     <gnl:bLabel ID="OkulSeviyeOgrenciSayilariLegendBLabel" runat="server" />
     <asp:Panel ID="OkulSeviyeOgrenciSayilariPanel" runat="server" />
     <asp:PlaceHolder ID="OkulSeviyeOgrenciSayilariPh" runat="server" />
-    <gnl:bActionBar ID="ogrenciSayActionBar" runat="server" OnActionBarClick="ogrenciSayActionBar_ActionBarClick" />
+    <gnl:bActionBar ID="ogrenciSayActionBar" runat="server" OnActionBarClick="ogrenciSayActionBar_ActionBarClick">
+        <gnl:bActionButton Type="Print" />
+    </gnl:bActionBar>
     <rad:RadAjaxManager ID="OkulSeviyeOgrenciSayilariRadAjaxManager" runat="server" />
 </asp:Content>

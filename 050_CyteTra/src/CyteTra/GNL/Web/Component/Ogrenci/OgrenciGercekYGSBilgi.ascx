@@ -35,4 +35,4 @@
 <asp:TextBox ID="txtBasariSirasi4" runat="server" />
 <asp:TextBox ID="txtBasariSirasi5" runat="server" />
 <asp:TextBox ID="txtBasariSirasi6" runat="server" />
-<gnl:bActionBar ID="bActionBar" runat="server" />
+<gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick" />

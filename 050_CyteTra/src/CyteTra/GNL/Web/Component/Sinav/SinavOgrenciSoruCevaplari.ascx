@@ -39,7 +39,11 @@
 <telerik:RadComboBox ID="rcbOgrenciEslestirme" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rcbOgrenciEslestirme_SelectedIndexChanged" />
 <asp:Panel ID="pnlEditItemFields" runat="server" />
 <div id="actionBarEditItemFieldsDiv" runat="server"></div>
-<gnl:bActionBar ID="actionBarEditItemFields" runat="server" OnActionBarClick="actionBarEditItemFields_ActionBarClick" />
+<gnl:bActionBar ID="actionBarEditItemFields" runat="server" OnActionBarClick="actionBarEditItemFields_ActionBarClick">
+    <gnl:bActionButton Type="Delete" />
+    <gnl:bActionButton Type="Save" />
+    <gnl:bActionButton Type="Cancel" />
+</gnl:bActionBar>
 <gnl:bButton ID="btnOgrenviSinavOptikGeriDon" runat="server" OnClick="btnOgrenviSinavOptikGeriDon_Click" />
 <asp:Panel ID="pnlKitapcikAtama" runat="server" />
 <gnl:bLabel ID="lblSinavKitapciklari" runat="server" />

@@ -35,14 +35,14 @@
 <gnl:bPanel ID="BPanel1" runat="server" />
 <asp:Panel ID="pnlTopluOgrenciCevaplari" runat="server" />
 <asp:Panel ID="Panel2" runat="server" />
-<gnl:bActionBar ID="actionBarOgrenciCevaplari" runat="server" />
+<gnl:bActionBar ID="actionBarOgrenciCevaplari" runat="server" OnActionBarClick="actionBarOgrenciCevaplari_ActionBarClick" />
 <table><tr id="trCSV" runat="server"></tr></table>
 <gnl:bLegendLabel ID="bLegendLabel3" runat="server" />
 <asp:Panel ID="Panel3" runat="server" />
 <gnl:bLegendLabel ID="bLinkButton_CsvOrnek" runat="server" />
 <gnl:bLabel ID="BLabel4" runat="server" />
 <upload:bUpload ID="BUploadOgrenciYanitlari" runat="server" />
-<gnl:bActionBar ID="actionBarUpload" runat="server" />
+<gnl:bActionBar ID="actionBarUpload" runat="server" OnActionBarClick="actionBarUpload_ActionBarClick" />
 <gnl:bLegendLabel ID="bLinkButton_CsvYuklemeAciklama" runat="server" />
 <telerik:RadButton ID="btnYazdir" runat="server" />
 <telerik:RadButton ID="RadButton_OP_CSVye_Gonder" runat="server" OnClick="RadButton_OP_CSVye_Gonder_Click" />

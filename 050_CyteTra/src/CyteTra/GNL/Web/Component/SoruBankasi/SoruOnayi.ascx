@@ -21,8 +21,12 @@
 <gnl:bLinkButton ID="bLinkButtonYuzde_10" runat="server" />
 <gnl:bLegendLabel ID="lblIslemAciklamasi" runat="server" />
 <gnl:bTextBox ID="txtIslemAciklamasi" runat="server" />
-<gnl:bActionBar ID="abIade" runat="server" OnActionBarClick="abIade_Click" />
-<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />
+<gnl:bActionBar ID="abIade" runat="server" OnActionBarClick="abIade_Click">
+    <gnl:bActionButton Type="Custom1" />
+</gnl:bActionBar>
+<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click">
+    <gnl:bActionButton Type="Custom2" />
+</gnl:bActionBar>
 <gnl:bCheckBox ID="bcheckbox_moveSoru" runat="server" />
 <gnl:bListBox ID="lbSoruKazanimlari" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" />

@@ -7,5 +7,7 @@
     <gnl:bLabel ID="lbDonem" runat="server" />
     <gnl:bDropDownList ID="DonemSecDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DonemSecDDL_SelectedIndexChanged" />
     <gnl:bGrid ID="kulupOgrenciGrid" runat="server" OnNeedDataSource="kulupOgrenciGrid_NeedDataSource" />
-    <gnl:bActionBar ID="kulupOgrencileriActionBar" runat="server" OnActionBarClick="kulupOgrencileriActionBar_ActionBarClick" />
+    <gnl:bActionBar ID="kulupOgrencileriActionBar" runat="server" OnActionBarClick="kulupOgrencileriActionBar_ActionBarClick">
+        <gnl:bActionButton Type="Print" />
+    </gnl:bActionBar>
 </asp:Content>

@@ -15,7 +15,11 @@
     <gnl:bTimeField ID="tfBitisSaati" runat="server" />
     <gnl:bLabel ID="lblAciklama" runat="server" />
     <gnl:bTextBox ID="txtAciklama" runat="server" />
-    <gnl:bActionBar ID="abSecimTanimlari" runat="server" OnActionBarClick="abSecimTanimlari_ActionBarClick" />
+    <gnl:bActionBar ID="abSecimTanimlari" runat="server" OnActionBarClick="abSecimTanimlari_ActionBarClick">
+        <gnl:bActionButton Type="Save" />
+        <gnl:bActionButton Type="New" />
+        <gnl:bActionButton Type="Delete" />
+    </gnl:bActionBar>
     <gnl:bLinkButton ID="btnSonucGoster" runat="server" />
     <gnl:bCheckBox ID="chkOgrenciliSonucGoster" runat="server" AutoPostBack="true" OnCheckedChanged="chkOgrenciliSonucGoster_checkchanged" />
     <gnl:bCheckBox ID="chkRenkliSonucGoster" runat="server" AutoPostBack="true" OnCheckedChanged="chkRenkliSonucGoster_checkchanged" />
@@ -65,7 +69,11 @@
     <gnl:bTextBox ID="txtKurulOgrenciNo" runat="server" />
     <gnl:bButton ID="btnKurulOgrenciAra" runat="server" OnClick="btnKurulOgrenciAra_Click" />
     <asp:Literal ID="ltrKurulOgrenciBilgisi" runat="server" />
-    <gnl:bActionBar ID="abKurulUyeleri" runat="server" OnActionBarClick="abKurulUyeleri_ActionBarClick" />
+    <gnl:bActionBar ID="abKurulUyeleri" runat="server" OnActionBarClick="abKurulUyeleri_ActionBarClick">
+        <gnl:bActionButton Type="Save" />
+        <gnl:bActionButton Type="New" />
+        <gnl:bActionButton Type="Delete" />
+    </gnl:bActionBar>
     <gnl:bGrid ID="grdKurulUyeleri" runat="server" OnItemDataBound="grdKurulUyeleri_ItemDataBound" OnSelectedIndexChanged="grdKurulUyeleri_SelectedIndexChanged" OnNeedDataSource="grdKurulUyeleri_NeedDataSource">
         <MasterTableView>
             <Columns>

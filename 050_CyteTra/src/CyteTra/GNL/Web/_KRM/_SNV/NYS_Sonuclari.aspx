@@ -5,5 +5,5 @@
     <gnl:bPanel ID="Pnl" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bDateTimePicker ID="listeTarihiDtp" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>

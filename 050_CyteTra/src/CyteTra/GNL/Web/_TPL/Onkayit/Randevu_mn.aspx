@@ -32,5 +32,8 @@
     <gnl:bTextBox ID="txtOgrenciGorusleri" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
     <gnl:bRadioButtonList ID="bRadiobuttonList1" runat="server" />
-    <gnl:bActionBar ID="bactionBar" runat="server" OnActionBarClick="bactionBar_ActionBarClick1" />
+    <gnl:bActionBar ID="bactionBar" runat="server" OnActionBarClick="bactionBar_ActionBarClick1">
+        <gnl:bActionButton Type="Save" />
+        <gnl:bActionButton Type="Back" />
+    </gnl:bActionBar>
 </asp:Content>
