@@ -7,8 +7,9 @@
 <body>
     <form id="formVeliBilgi" runat="server">
         <asp:Image ID="imgDravitorLogo" runat="server" />
-        <asp:Panel ID="pnlHata" runat="server" />
-        <asp:Literal ID="ltrHata" runat="server" />
+        <asp:Panel ID="pnlHata" runat="server" Visible="false" EnableViewState="false">
+            <asp:Literal ID="ltrHata" runat="server" />
+        </asp:Panel>
         <asp:TextBox ID="txtTcKimlikNo" runat="server" />
         <asp:DropDownList ID="ddlYakinlik" runat="server" />
         <asp:TextBox ID="txtAdi" runat="server" />

@@ -4,8 +4,9 @@
     <asp:Literal ID="litBilgi" runat="server" />
     <asp:LinkButton ID="btnGeriHaftalik" runat="server" OnClick="btnGeriHaftalik_Click" />
     <asp:LinkButton ID="btnGeriDevamsizlik" runat="server" />
-    <asp:Panel ID="pnlVekil" runat="server" />
-    <asp:Literal ID="litVekil" runat="server" />
+    <asp:Panel ID="pnlVekil" runat="server" Visible="false">
+        <asp:Literal ID="litVekil" runat="server" />
+    </asp:Panel>
     <asp:Panel ID="pnlKaydedildi" runat="server" />
     <asp:Panel ID="pnlHata" runat="server" />
     <asp:Literal ID="litHata" runat="server" />

@@ -1,7 +1,8 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.OgrenciBirlestirme_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <asp:Panel ID="pnlMesaj" runat="server" />
-    <asp:Literal ID="ltMesaj" runat="server" />
+    <asp:Panel ID="pnlMesaj" runat="server" Visible="false" EnableViewState="false">
+        <asp:Literal ID="ltMesaj" runat="server" />
+    </asp:Panel>
     <asp:HiddenField ID="hfKalacak" runat="server" />
     <asp:HiddenField ID="hfSilinecek" runat="server" />
     <asp:HiddenField ID="hfSekme" runat="server" />

@@ -2,8 +2,9 @@
 <%@ Register Assembly="CyteTra.GNL.UI.Web" Namespace="CyteTra.GNL.UI.Web.Component.Upload" TagPrefix="upload" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:Literal ID="ltOgrenciAd" runat="server" />
-    <asp:Panel ID="pnlSaveMsg" runat="server" />
-    <asp:Literal ID="ltSaveMsg" runat="server" />
+    <asp:Panel ID="pnlSaveMsg" runat="server" Visible="false" EnableViewState="false">
+        <asp:Literal ID="ltSaveMsg" runat="server" />
+    </asp:Panel>
     <asp:Literal ID="ltKpiBekleyen" runat="server" />
     <asp:Literal ID="ltKpiTeslim" runat="server" />
     <asp:Literal ID="ltKpiKabul" runat="server" />

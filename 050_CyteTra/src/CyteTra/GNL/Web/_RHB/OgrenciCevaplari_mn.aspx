@@ -3,8 +3,9 @@
     <asp:Literal ID="ltMeta" runat="server" />
     <asp:Literal ID="ltSonucLink" runat="server" />
     <asp:Literal ID="ltOzne" runat="server" />
-    <asp:Panel ID="pnlMesaj" runat="server" />
-    <asp:Literal ID="ltMesaj" runat="server" />
+    <asp:Panel ID="pnlMesaj" runat="server" Visible="false" EnableViewState="false">
+        <asp:Literal ID="ltMesaj" runat="server" />
+    </asp:Panel>
     <asp:Literal ID="ltKatilimOzet" runat="server" />
     <asp:TextBox ID="txtOgrAra" runat="server" />
     <asp:LinkButton ID="btnOgrAra" runat="server" OnClick="btnOgrAra_Click" />

@@ -12,8 +12,9 @@
     <input type="text" id="dtBit" runat="server" />
     <asp:LinkButton ID="btnUygula" runat="server" />
     <asp:Literal ID="ltKpi" runat="server" />
-    <asp:Panel ID="pnlMesaj" runat="server" />
-    <asp:Literal ID="ltMesaj" runat="server" />
+    <asp:Panel ID="pnlMesaj" runat="server" Visible="false" EnableViewState="false">
+        <asp:Literal ID="ltMesaj" runat="server" />
+    </asp:Panel>
     <asp:Literal ID="ltSekmeler" runat="server" />
     <asp:LinkButton ID="btnSekme" runat="server" OnClick="btnSekme_Click" />
     <asp:Panel ID="pnlTabListe" runat="server" />

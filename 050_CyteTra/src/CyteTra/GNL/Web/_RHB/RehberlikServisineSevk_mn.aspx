@@ -10,8 +10,9 @@
     <input type="text" id="dtBit" runat="server" />
     <asp:LinkButton ID="btnUygula" runat="server" />
     <asp:Literal ID="ltKpi" runat="server" />
-    <asp:Panel ID="pnlMesaj" runat="server" />
-    <asp:Literal ID="ltMesaj" runat="server" />
+    <asp:Panel ID="pnlMesaj" runat="server" Visible="false" EnableViewState="false">
+        <asp:Literal ID="ltMesaj" runat="server" />
+    </asp:Panel>
     <asp:Literal ID="ltListe" runat="server" />
     <asp:Literal ID="ltOzet" runat="server" />
     <asp:Literal ID="ltSayfalar" runat="server" />

@@ -1,8 +1,9 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_RHB_SoruKagidiBasimi_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:UpdatePanel ID="upListe" runat="server" />
-    <asp:Panel ID="pnlMesaj" runat="server" />
-    <asp:Literal ID="ltMesaj" runat="server" />
+    <asp:Panel ID="pnlMesaj" runat="server" Visible="false" EnableViewState="false">
+        <asp:Literal ID="ltMesaj" runat="server" />
+    </asp:Panel>
     <asp:Panel ID="pnlListe" runat="server" />
     <asp:LinkButton ID="btnYeniTest" runat="server" OnClick="btnYeniTest_Click" />
     <asp:TextBox ID="txtAra" runat="server" />

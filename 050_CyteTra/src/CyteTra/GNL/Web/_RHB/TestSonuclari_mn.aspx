@@ -6,8 +6,9 @@
     <asp:Literal ID="ltCevapLink" runat="server" />
     <asp:Literal ID="ltOzne" runat="server" />
     <asp:Literal ID="ltKpi" runat="server" />
-    <asp:Panel ID="pnlMesaj" runat="server" />
-    <asp:Literal ID="ltMesaj" runat="server" />
+    <asp:Panel ID="pnlMesaj" runat="server" Visible="false" EnableViewState="false">
+        <asp:Literal ID="ltMesaj" runat="server" />
+    </asp:Panel>
     <input type="text" id="dtListe" runat="server" />
     <asp:TextBox ID="txtListeAciklama" runat="server" />
     <asp:DropDownList ID="ddlSinifBas" runat="server" />

@@ -2,8 +2,9 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:UpdatePanel ID="upMdSoru" runat="server" />
     <asp:UpdatePanel ID="upSekme" runat="server" />
-    <asp:Panel ID="pnlMesaj" runat="server" />
-    <asp:Literal ID="ltMesaj" runat="server" />
+    <asp:Panel ID="pnlMesaj" runat="server" Visible="false" EnableViewState="false">
+        <asp:Literal ID="ltMesaj" runat="server" />
+    </asp:Panel>
     <asp:Literal ID="ltSekmeler" runat="server" />
     <asp:LinkButton ID="btnSekme" runat="server" OnClick="btnSekme_Click" />
     <asp:Panel ID="pnlTest" runat="server" />
