@@ -66,7 +66,7 @@
     </gnl:bGrid>
     <gnl:bActionBar ID="atfActionBar" runat="server" OnActionBarClick="atfActionBar_ActionBarClick">
         <gnl:bActionButton Type="New" />
-        <gnl:bActionButton Type="Delete" />
         <gnl:bActionButton Type="Save" />
+        <gnl:bActionButton Type="Delete" />
     </gnl:bActionBar>
 </asp:Content>

@@ -68,8 +68,8 @@
     </gnl:bGrid>
     <gnl:bActionBar ID="atfActionBar" runat="server" OnActionBarClick="atfActionBar_ActionBarClick">
         <gnl:bActionButton Type="New" />
-        <gnl:bActionButton Type="Delete" />
         <gnl:bActionButton Type="Save" />
+        <gnl:bActionButton Type="Delete" />
         <gnl:bActionButton Type="Back" />
     </gnl:bActionBar>
 </asp:Content>
