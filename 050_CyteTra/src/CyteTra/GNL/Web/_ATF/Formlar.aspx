@@ -57,7 +57,9 @@
     <gnl:bLabel ID="BLabel3" runat="server" />
     <telerik:RadComboBox ID="ddlSiniflar" runat="server" />
     <gnl:bActionBar ID="atfGirisActionBar" runat="server" OnActionBarClick="atfGirisActionBar_ActionBarClick">
+        <gnl:bActionButton Type="New" />
         <gnl:bActionButton ID="btnSave" Type="Save" />
+        <gnl:bActionButton Type="Cancel" />
         <gnl:bActionButton ID="btnListeAl" Type="Print" />
     </gnl:bActionBar>
     <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />

@@ -9,14 +9,18 @@
     <gnl:bLabel ID="LabelDers" runat="server" />
     <gnl:bDropDownList ID="DropDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDers_SelectedIndexChanged" />
     <gnl:bLabel ID="LabelKonu" runat="server" />
-    <rad:RadTreeView ID="btvOgretimProgrami" runat="server" OnNodeExpand="btvOgretimProgrami_NodeExpand" />
+    <rad:RadTreeView ID="btvOgretimProgrami" runat="server" OnNodeExpand="btvOgretimProgrami_NodeExpand" OnNodeCheck="btvOgretimProgrami_OnNodeCheck" />
     <asp:HiddenField ID="dersIcerikIDHdn" runat="server" />
     <asp:HiddenField ID="dersIcerikDosyaIDHdn" runat="server" />
     <asp:Panel ID="downloadPnl" runat="server" />
     <gnl:bHyperlink ID="dosyaLnk" runat="server" />
     <asp:HiddenField ID="DosyaUrlHF" runat="server" />
     <telerik:RadComboBox ID="ddlEklentiler" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick">
+        <gnl:bActionButton Type="New" />
+        <gnl:bActionButton Type="Save" />
+        <gnl:bActionButton Type="Back" />
+    </gnl:bActionBar>
     <gnl:bPanel ID="BPanel2" runat="server" />
     <asp:RadioButtonList ID="rdbtnlistchoises" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rdbtnlistchoises_SelectedIndexChanged" />
     <gnl:bButton ID="Bbtnsearch" runat="server" OnClick="Bbtnsearch_Click" />
@@ -27,7 +31,7 @@
     <asp:HiddenField ID="hdDersYiliID" runat="server" />
     <asp:HiddenField ID="hdFilter" runat="server" />
     <asp:HiddenField ID="hddugumID" runat="server" />
-    <telerik:RadGrid ID="IcerikGRD" runat="server" />
+    <telerik:RadGrid ID="IcerikGRD" runat="server" OnNeedDataSource="icerikGrid_NeedDataSource" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="UrlWindow" runat="server" />
     <gnl:bCustomValidator ID="customValidator" runat="server" />

@@ -2,7 +2,7 @@
 <%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLoadingPanel ID="TopluGelisimBLoadingPanel" runat="server" />
-    <gnl:bTabStript ID="BTabStript1" runat="server">
+    <gnl:bTabStript ID="BTabStript1" runat="server" OnTabClick="BTabStript_OnTabClick">
         <Tabs>
             <rad:Tab />
             <rad:Tab />
@@ -17,7 +17,10 @@
     <gnl:bPanel ID="dersGrubuPanel" runat="server" />
     <gnl:bLabel ID="lblDersGrubu" runat="server" />
     <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
-    <gnl:bActionBar ID="SinifSecBActionBar" runat="server" OnActionBarClick="SinifSecBActionBar_OnActionBarClick" />
+    <gnl:bActionBar ID="SinifSecBActionBar" runat="server" OnActionBarClick="SinifSecBActionBar_OnActionBarClick">
+        <gnl:bActionButton Type="Cancel" />
+        <gnl:bActionButton Type="Back" />
+    </gnl:bActionBar>
     <div id="OgrenciSecDiv" runat="server"></div>
     <asp:Panel ID="OgrenciGridDiv" runat="server">
         <gnl:bGrid ID="OgrenciSecBGrid" runat="server" />
@@ -37,5 +40,5 @@
     <asp:HiddenField ID="secilimiHiddenField" runat="server" />
     <asp:HiddenField ID="egitimYiliIDHiddenField" runat="server" />
     <asp:HiddenField ID="ogrenciseviyeHDN" runat="server" />
-    <rad:RadAjaxManager ID="RAM" runat="server" />
+    <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_onAjaxRequest" />
 </asp:Content>

@@ -1,8 +1,9 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_RHB_SoruKagidiBasimi_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:UpdatePanel ID="upListe" runat="server" />
-    <asp:Panel ID="pnlMesaj" runat="server" />
-    <asp:Literal ID="ltMesaj" runat="server" />
+    <asp:Panel ID="pnlMesaj" runat="server" Visible="false" EnableViewState="false">
+        <asp:Literal ID="ltMesaj" runat="server" />
+    </asp:Panel>
     <asp:Panel ID="pnlListe" runat="server" />
     <asp:LinkButton ID="btnYeniTest" runat="server" OnClick="btnYeniTest_Click" />
     <asp:TextBox ID="txtAra" runat="server" />
@@ -20,7 +21,7 @@
     <asp:Literal ID="ltFormBaslik" runat="server" />
     <asp:Literal ID="ltFormMeta" runat="server" />
     <asp:LinkButton ID="btnListeyeDon" runat="server" OnClick="btnListeyeDon_Click" />
-    <asp:DropDownList ID="ddlTestTuru" runat="server" />
+    <asp:DropDownList ID="ddlTestTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTestTuru_Changed" />
     <asp:Literal ID="ltTurIpucu" runat="server" />
     <asp:TextBox ID="txtTestNo" runat="server" />
     <input type="text" id="dtTarih" runat="server" />
@@ -28,7 +29,7 @@
     <input type="text" id="dtBitTarih" runat="server" />
     <input type="text" id="tmBit" runat="server" />
     <asp:TextBox ID="txtAciklama" runat="server" />
-    <asp:DropDownList ID="ddlUygulanacakRol" runat="server" />
+    <asp:DropDownList ID="ddlUygulanacakRol" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlUygulanacakRol_Changed" />
     <asp:Panel ID="pnlSinif" runat="server" />
     <asp:DropDownList ID="ddlSinif" runat="server" />
     <asp:TextBox ID="txtYonerge" runat="server" />

@@ -6,8 +6,9 @@
     <asp:Literal ID="ltCevapLink" runat="server" />
     <asp:Literal ID="ltOzne" runat="server" />
     <asp:Literal ID="ltKpi" runat="server" />
-    <asp:Panel ID="pnlMesaj" runat="server" />
-    <asp:Literal ID="ltMesaj" runat="server" />
+    <asp:Panel ID="pnlMesaj" runat="server" Visible="false" EnableViewState="false">
+        <asp:Literal ID="ltMesaj" runat="server" />
+    </asp:Panel>
     <input type="text" id="dtListe" runat="server" />
     <asp:TextBox ID="txtListeAciklama" runat="server" />
     <asp:DropDownList ID="ddlSinifBas" runat="server" />
@@ -15,7 +16,7 @@
     <asp:LinkButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" />
     <asp:Literal ID="ltSonuclar" runat="server" />
     <asp:LinkButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <asp:DropDownList ID="ddlOgrenci" runat="server" />
+    <asp:DropDownList ID="ddlOgrenci" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgrenci_Changed" />
     <asp:Literal ID="ltDagilimAlt" runat="server" />
     <asp:Literal ID="ltDagilimSutun" runat="server" />
     <asp:Literal ID="ltDagilimCizgi" runat="server" />
