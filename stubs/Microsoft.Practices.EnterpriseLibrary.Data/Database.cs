@@ -29,7 +29,10 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         public string ConnectionString => connectionString;
         public DbProviderFactory DbProviderFactory => factory;
 
-        public virtual DbConnection CreateConnection()
+        /// <summary>The code's own connection: a command it makes (CreateCommand) runs through the stand-in as this class's do.</summary>
+        public virtual DbConnection CreateConnection() => new Connection(ProviderConnection(), this);
+
+        private DbConnection ProviderConnection()
         {
             DbConnection connection = factory.CreateConnection();
             connection.ConnectionString = connectionString;
@@ -53,7 +56,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         public DbCommand GetStoredProcCommandWithSourceColumns(string storedProcedureName, params string[] sourceColumns)
         {
             DbCommand command = GetStoredProcCommand(storedProcedureName);
-            using (DbConnection connection = CreateConnection())
+            using (DbConnection connection = ProviderConnection())
             {
                 command.Connection = connection;
                 DiscoverParameters(command);
@@ -148,7 +151,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 
         private void AssignParameters(DbCommand command, object[] values)
         {
-            using (DbConnection connection = CreateConnection())
+            using (DbConnection connection = ProviderConnection())
             {
                 command.Connection = connection;
                 DiscoverParameters(command);
@@ -182,7 +185,13 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                 string name = parameter.ParameterName.TrimStart('@', '?');
                 bool given = false;
                 foreach (DbParameter p in command.Parameters)
-                    if (string.Equals(p.ParameterName.TrimStart('@', '?'), name, StringComparison.OrdinalIgnoreCase)) { given = true; break; }
+                    if (string.Equals(p.ParameterName.TrimStart('@', '?'), name, StringComparison.OrdinalIgnoreCase))
+                    {
+                        given = true;
+                        // A bit parameter given the text "True" / "False" gets the bit, as SQL Server converts it.
+                        p.Value = Translation.BitValue(p.Value, parameter.DbType == DbType.Boolean);
+                        break;
+                    }
                 if (given) continue;
                 DbParameter leftOut = command.CreateParameter();
                 leftOut.ParameterName = BuildParameterName(name);
@@ -200,7 +209,14 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         /// </summary>
         private void Prepare(DbCommand command)
         {
-            if (command.CommandType == CommandType.Text) command.CommandText = TSqlTranslator.Translate(command.CommandText);
+            Schema.Load(command.Connection, command.Transaction);
+            if (command.CommandType == CommandType.Text)
+            {
+                Translation translation = TSqlTranslator.TranslateCommand(command.CommandText);
+                command.CommandText = translation.Text;
+                foreach (DbParameter parameter in command.Parameters)
+                    parameter.Value = Translation.BitValue(parameter.Value, parameter.DbType == DbType.Boolean || translation.BitParameters.Contains(parameter.ParameterName.TrimStart('@', '?')));
+            }
             else if (command.CommandType == CommandType.StoredProcedure) command.CommandText = TSqlTranslator.ProcedureName(command.CommandText);
             AddLeftOutParameters(command);
             TranslateSqlValues(command);
@@ -253,8 +269,17 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         private static Translation Translated(DbCommand command)
             => command.CommandType == CommandType.Text ? TSqlTranslator.TranslateCommand(command.CommandText) : null;
 
-        private static object Int32Scalar(DbCommand command)
+        private int NonQuery(DbCommand command)
         {
+            if (Translated(command)?.Parts == null) return command.ExecuteNonQuery();
+            RunParts(command, Translated(command).Parts);
+            return -1;
+        }
+
+        private object Int32Scalar(DbCommand command)
+        {
+            if (Translated(command)?.Parts is IList<Part> parts)
+                return RunParts(command, parts).FirstOrDefault(t => t.Columns.Count > 0 && t.Rows.Count > 0)?.Rows[0][0];
             object value = command.ExecuteScalar();
             return value is long number && Int32Columns(command)?.Count > 0 ? (object)checked((int)number) : value;
         }
@@ -331,21 +356,57 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         {
             public readonly DbCommand Inner;
             private readonly Parameters parameters;
+            /// <summary>The Database whose connection made the command: it runs translated when the code runs it itself.</summary>
+            public Database Owner;
             public Command(DbCommand inner) { Inner = inner; parameters = new Parameters(inner); }
             public override string CommandText { get => Inner.CommandText; set => Inner.CommandText = value; }
             public override int CommandTimeout { get => Inner.CommandTimeout; set => Inner.CommandTimeout = value; }
             public override CommandType CommandType { get => Inner.CommandType; set => Inner.CommandType = value; }
             public override bool DesignTimeVisible { get => Inner.DesignTimeVisible; set => Inner.DesignTimeVisible = value; }
             public override UpdateRowSource UpdatedRowSource { get => Inner.UpdatedRowSource; set => Inner.UpdatedRowSource = value; }
-            protected override DbConnection DbConnection { get => Inner.Connection; set => Inner.Connection = value; }
+            protected override DbConnection DbConnection { get => Inner.Connection; set => Inner.Connection = value is Connection own ? own.Inner : value; }
             protected override DbTransaction DbTransaction { get => Inner.Transaction; set => Inner.Transaction = value; }
             protected override DbParameterCollection DbParameterCollection => parameters;
             protected override DbParameter CreateDbParameter() => Inner.CreateParameter();
-            protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => Inner.ExecuteReader(behavior);
-            public override int ExecuteNonQuery() => Inner.ExecuteNonQuery();
-            public override object ExecuteScalar() => Inner.ExecuteScalar();
+            protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { Owner?.PrepareOwn(this); return Inner.ExecuteReader(behavior); }
+            public override int ExecuteNonQuery() { Owner?.PrepareOwn(this); return Inner.ExecuteNonQuery(); }
+            public override object ExecuteScalar() { Owner?.PrepareOwn(this); return Inner.ExecuteScalar(); }
             public override void Prepare() => Inner.Prepare();
             public override void Cancel() => Inner.Cancel();
+            protected override void Dispose(bool disposing) { if (disposing) Inner.Dispose(); base.Dispose(disposing); }
+        }
+
+        /// <summary>
+        /// A command that the code made from its connection and runs itself: prepared as this class prepares its
+        /// own, unless this class is running it (then it is prepared already).
+        /// </summary>
+        private void PrepareOwn(DbCommand command)
+        {
+            if (!running) Prepare(command);
+        }
+
+        [ThreadStatic] private static bool running;
+
+        /// <summary>
+        /// The connection the code is given: the provider's, whose commands (CreateCommand) are this class's
+        /// commands, so that their text runs translated too.
+        /// </summary>
+        private sealed class Connection : DbConnection
+        {
+            public readonly DbConnection Inner;
+            private readonly Database owner;
+            public Connection(DbConnection inner, Database owner) { Inner = inner; this.owner = owner; }
+            public override string ConnectionString { get => Inner.ConnectionString; set => Inner.ConnectionString = value; }
+            public override string Database => Inner.Database;
+            public override string DataSource => Inner.DataSource;
+            public override string ServerVersion => Inner.ServerVersion;
+            public override ConnectionState State => Inner.State;
+            public override int ConnectionTimeout => Inner.ConnectionTimeout;
+            public override void ChangeDatabase(string databaseName) => Inner.ChangeDatabase(databaseName);
+            public override void Open() => Inner.Open();
+            public override void Close() => Inner.Close();
+            protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => Inner.BeginTransaction(isolationLevel);
+            protected override DbCommand CreateDbCommand() => new Command(Inner.CreateCommand()) { Owner = owner };
             protected override void Dispose(bool disposing) { if (disposing) Inner.Dispose(); base.Dispose(disposing); }
         }
 
@@ -399,19 +460,27 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                 command.Connection = transaction.Connection;
                 command.Transaction = transaction;
                 Prepare(command);
-                return action(command);
+                return Running(command, action);
             }
-            using (DbConnection connection = CreateConnection())
+            using (DbConnection connection = ProviderConnection())
             {
                 connection.Open();
                 command.Connection = connection;
-                try { Prepare(command); return action(command); }
+                try { Prepare(command); return Running(command, action); }
                 finally { command.Connection = null; }
             }
         }
 
-        public int ExecuteNonQuery(DbCommand command) => Run(command, null, c => c.ExecuteNonQuery());
-        public int ExecuteNonQuery(DbCommand command, DbTransaction transaction) => Run(command, transaction, c => c.ExecuteNonQuery());
+        private static T Running<T>(DbCommand command, Func<DbCommand, T> action)
+        {
+            bool outer = running;
+            running = true;
+            try { return action(command); }
+            finally { running = outer; }
+        }
+
+        public int ExecuteNonQuery(DbCommand command) => Run(command, null, NonQuery);
+        public int ExecuteNonQuery(DbCommand command, DbTransaction transaction) => Run(command, transaction, NonQuery);
         public int ExecuteNonQuery(CommandType commandType, string commandText) => ExecuteNonQuery(CreateCommand(commandType, commandText));
         public int ExecuteNonQuery(DbTransaction transaction, CommandType commandType, string commandText) => ExecuteNonQuery(CreateCommand(commandType, commandText), transaction);
         public int ExecuteNonQuery(string storedProcedureName, params object[] parameterValues) => ExecuteNonQuery(GetStoredProcCommand(storedProcedureName, parameterValues));
@@ -427,13 +496,77 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         /// <summary>Without a transaction the reader owns its connection and closes it with itself.</summary>
         public IDataReader ExecuteReader(DbCommand command)
         {
-            DbConnection connection = CreateConnection();
+            DbConnection connection = ProviderConnection();
             connection.Open();
             command.Connection = connection;
-            try { Prepare(command); return Int32Reader.Wrap(command, command.ExecuteReader(CommandBehavior.CloseConnection)); }
+            try { Prepare(command); return Running(command, c => Reader(c, CommandBehavior.CloseConnection)); }
             catch { connection.Close(); throw; }
         }
-        public IDataReader ExecuteReader(DbCommand command, DbTransaction transaction) => Run(command, transaction, c => Int32Reader.Wrap(c, c.ExecuteReader()));
+        public IDataReader ExecuteReader(DbCommand command, DbTransaction transaction) => Run(command, transaction, c => Reader(c, CommandBehavior.Default));
+
+        /// <summary>A text in parts is read whole first: its tables' reader (the connection closed when the behaviour says so).</summary>
+        private IDataReader Reader(DbCommand command, CommandBehavior behavior)
+        {
+            if (!(Translated(command)?.Parts is IList<Part> parts)) return Int32Reader.Wrap(command, command.ExecuteReader(behavior));
+            var dataSet = new DataSet();
+            foreach (DataTable table in RunParts(command, parts)) { table.TableName = "Table" + dataSet.Tables.Count; dataSet.Tables.Add(table); }
+            if (behavior == CommandBehavior.CloseConnection) command.Connection.Close();
+            return dataSet.CreateDataReader();
+        }
+
+        /// <summary>
+        /// A text that runs T-SQL it builds (EXEC sp_executesql): its parts run in turn on the command's connection, so a
+        /// #temp table of one is seen by the next; the text a part builds is translated and run with the values it gives,
+        /// and its result sets are the command's (SqlServer/TSqlTranslator.cs, Part).
+        /// </summary>
+        private List<DataTable> RunParts(DbCommand command, IList<Part> parts)
+        {
+            var tables = new List<DataTable>();
+            string text = command.CommandText;
+            try
+            {
+                foreach (Part part in parts)
+                {
+                    command.CommandText = part.Translation.Text;
+                    List<DataTable> results = Fill(command, part.Translation);
+                    if (!part.Builds) { tables.AddRange(results); continue; }
+                    DataTable built = results.Last();
+                    tables.AddRange(results.Take(results.Count - 1));
+                    if (built.Rows.Count == 0 || built.Rows[0][0] is DBNull) continue; // a NULL text runs nothing, as in SQL Server
+                    DbCommand dynamic = CreateCommand(CommandType.Text, Convert.ToString(built.Rows[0][0]));
+                    dynamic.Connection = command.Connection;
+                    dynamic.Transaction = command.Transaction;
+                    for (int i = 0; i < part.Parameters.Count; i++)
+                    {
+                        DbParameter value = dynamic.CreateParameter();
+                        value.ParameterName = part.Parameters[i];
+                        value.Value = built.Rows[0][i + 1];
+                        dynamic.Parameters.Add(value);
+                    }
+                    Prepare(dynamic);
+                    Translation translation = Translated(dynamic);
+                    tables.AddRange(translation.Parts != null ? RunParts(dynamic, translation.Parts) : Fill(dynamic, translation));
+                }
+            }
+            finally { command.CommandText = text; }
+            return tables;
+        }
+
+        /// <summary>The result sets of a command, as tables of no DataSet.</summary>
+        private List<DataTable> Fill(DbCommand command, Translation translation)
+        {
+            var dataSet = new DataSet { Locale = System.Globalization.CultureInfo.InvariantCulture };
+            using (DbDataAdapter adapter = factory.CreateDataAdapter())
+            {
+                adapter.SelectCommand = Provider(command);
+                adapter.Fill(dataSet);
+            }
+            Retype(dataSet, translation?.Int32Columns, typeof(int));
+            Retype(dataSet, translation?.BooleanColumns, typeof(bool));
+            List<DataTable> tables = dataSet.Tables.Cast<DataTable>().ToList();
+            dataSet.Tables.Clear();
+            return tables;
+        }
         public IDataReader ExecuteReader(CommandType commandType, string commandText) => ExecuteReader(CreateCommand(commandType, commandText));
         public IDataReader ExecuteReader(DbTransaction transaction, CommandType commandType, string commandText) => ExecuteReader(CreateCommand(commandType, commandText), transaction);
         public IDataReader ExecuteReader(string storedProcedureName, params object[] parameterValues) => ExecuteReader(GetStoredProcCommand(storedProcedureName, parameterValues));
@@ -448,6 +581,17 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         {
             Run(command, transaction, c =>
             {
+                if (Translated(c)?.Parts is IList<Part> parts)
+                {
+                    List<DataTable> tables = RunParts(c, parts);
+                    for (int i = 0; i < tables.Count; i++)
+                    {
+                        string name = i < tableNames.Length ? tableNames[i] : "Table" + (i == 0 ? "" : i.ToString());
+                        if (dataSet.Tables.Contains(name)) dataSet.Tables[name].Merge(tables[i]);
+                        else { tables[i].TableName = name; dataSet.Tables.Add(tables[i]); }
+                    }
+                    return tables.Sum(t => t.Rows.Count);
+                }
                 using (DbDataAdapter adapter = factory.CreateDataAdapter())
                 {
                     adapter.SelectCommand = Provider(c);
@@ -504,7 +648,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 
         public int UpdateDataSet(DataSet dataSet, string tableName, DbCommand insertCommand, DbCommand updateCommand, DbCommand deleteCommand, UpdateBehavior updateBehavior)
         {
-            using (DbConnection connection = CreateConnection())
+            using (DbConnection connection = ProviderConnection())
             {
                 connection.Open();
                 DbTransaction transaction = updateBehavior == UpdateBehavior.Transactional ? connection.BeginTransaction() : null;

@@ -183,6 +183,7 @@ namespace CyteTra.Stubs.SqlServer
             {
                 db = new MySqlConnection(settings.ConnectionString);
                 db.Open();
+                Schema.Load(db);
             }
             catch (MySqlException e)
             {
@@ -278,7 +279,7 @@ namespace CyteTra.Stubs.SqlServer
             using (var command = new MySqlCommand(translation.Text, db, transaction))
             {
                 foreach (Parameter parameter in parameters)
-                    command.Parameters.AddWithValue(parameter.Name, parameter.Value ?? DBNull.Value);
+                    command.Parameters.AddWithValue(parameter.Name, Translation.BitValue(parameter.Value, translation.BitParameters.Contains(parameter.Name.TrimStart('@'))) ?? DBNull.Value);
                 Execute(command, translation.Int32Columns, w, inProcedure);
             }
         }
@@ -301,7 +302,7 @@ namespace CyteTra.Stubs.SqlServer
                     if (d.Direction == ParameterDirection.ReturnValue) continue;
                     string bare = d.ParameterName.TrimStart('@', '?');
                     int given = parameters.FindIndex(x => string.Equals(x.Name.TrimStart('@'), bare, StringComparison.OrdinalIgnoreCase));
-                    var value = new MySqlParameter(bare, given < 0 ? DBNull.Value : parameters[given].Value ?? DBNull.Value) { Direction = d.Direction };
+                    var value = new MySqlParameter(bare, given < 0 ? DBNull.Value : Translation.BitValue(parameters[given].Value, d.DbType == DbType.Boolean) ?? DBNull.Value) { Direction = d.Direction };
                     command.Parameters.Add(value);
                     if (given >= 0 && parameters[given].Output) outputs.Add(new KeyValuePair<int, MySqlParameter>(given, value));
                 }

@@ -3,7 +3,8 @@
 // IF/ELSE, BEGIN...END, WHILE, BREAK/CONTINUE, PRINT, BEGIN TRAN/COMMIT) becomes one MariaDB compound
 // statement (BEGIN NOT ATOMIC ... END) with its DECLAREs at its head; local variables are named `@x`
 // (a quoted identifier, so MySqlConnector doesn't take them for command parameters); #temp tables and
-// table variables become TEMPORARY tables; a self-reading CTE is WITH RECURSIVE; EXEC, MERGE,
+// table variables become TEMPORARY tables (an IDENTITY column AUTO_INCREMENT, left out of an INSERT
+// without a column list); a self-reading CTE is WITH RECURSIVE; EXEC (named arguments in the procedure's order), MERGE,
 // SCOPE_IDENTITY()/@@IDENTITY and @@ROWCOUNT become MariaDB's forms; INSERT INTO #t EXEC proc runs the
 // procedure's SELECT into #t; and the result columns that SQL Server gives as int (COUNT) are recorded.
 using System;
@@ -18,6 +19,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         private readonly HashSet<string> locals = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         private readonly List<DeclareVariableElement> declared = new List<DeclareVariableElement>();
         private readonly Stack<string> loops = new Stack<string>();
+        /// <summary>The #temp tables (and table variables) with an IDENTITY column: their other columns, which an INSERT without a column list fills.</summary>
+        private readonly Dictionary<string, List<string>> identityTables = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
         private bool compound;
 
         internal override void Begin(TSqlFragment script)
@@ -33,6 +36,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             foreach (DeclareVariableStatement d in finder.Declares)
                 foreach (DeclareVariableElement e in d.Declarations) { locals.Add(e.VariableName.Value); declared.Add(e); }
             foreach (DeclareTableVariableStatement t in finder.Tables) locals.Add(t.Body.VariableName.Value);
+            foreach (var table in finder.Created.Where(t => t.Value.ColumnDefinitions.Any(c => c.IdentityOptions != null)))
+                identityTables[table.Key] = table.Value.ColumnDefinitions.Where(c => c.IdentityOptions == null).Select(c => c.ColumnIdentifier.Value).ToList();
             // A command parameter that the text assigns becomes a local that starts with the parameter's value.
             var parameters = finder.Assigned.Where(n => !locals.Contains(n)).Distinct(StringComparer.OrdinalIgnoreCase).ToList();
             locals.UnionWith(parameters);
@@ -158,6 +163,13 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             if (node.Value.StartsWith("#")) Replace(node, Quote(node.Value));
         }
 
+        /// <summary>IDENTITY(seed, step) -> AUTO_INCREMENT (a key, as MariaDB wants it).</summary>
+        public override void ExplicitVisit(ColumnDefinition node)
+        {
+            base.ExplicitVisit(node);
+            if (node.IdentityOptions != null) Replace(node.IdentityOptions, "AUTO_INCREMENT UNIQUE");
+        }
+
         public override void ExplicitVisit(CreateTableStatement node)
         {
             base.ExplicitVisit(node);
@@ -193,7 +205,22 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             var procedure = node.ExecuteSpecification.ExecutableEntity as ExecutableProcedureReference;
             SchemaObjectName name = procedure?.ProcedureReference?.ProcedureReference?.Name;
             if (name == null || name.BaseIdentifier.Value.StartsWith("sp_xml_", StringComparison.OrdinalIgnoreCase) || name.BaseIdentifier.Value.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) || node.ExecuteSpecification.Variable != null) return;
-            Replace(node, () => "CALL " + TSqlTranslator.ProcedureName(Text(name)) + "(" + string.Join(", ", procedure.Parameters.Select(Argument)) + ")");
+            Replace(node, () => "CALL " + (name.DatabaseIdentifier != null ? name.DatabaseIdentifier.Value + "." : "") + TSqlTranslator.ProcedureName(name.BaseIdentifier.Value)
+                + "(" + string.Join(", ", Arguments(name, procedure.Parameters)) + ")");
+        }
+
+        /// <summary>
+        /// The arguments in the procedure's order: named ones (@x = a) go to the parameter of that name
+        /// (Schema), and a parameter left out gets NULL, as SQL Server's parameter defaults; unnamed
+        /// ones, or those of a procedure not known, in the order written.
+        /// </summary>
+        private IEnumerable<string> Arguments(SchemaObjectName name, IList<ExecuteParameter> given)
+        {
+            string bare = TSqlTranslator.ProcedureName(name.BaseIdentifier.Value);
+            IList<string> declared = Schema.Parameters(name.DatabaseIdentifier != null ? name.DatabaseIdentifier.Value + "." + bare : bare);
+            if (declared == null || given.Count == 0 || given.Any(p => p.Variable == null)) return given.Select(Argument);
+            return declared.Select(d => given.FirstOrDefault(p => string.Equals(p.Variable.Name.TrimStart('@'), d, StringComparison.OrdinalIgnoreCase)))
+                .Select(p => p == null ? "NULL" : Argument(p));
         }
 
         private string Argument(ExecuteParameter p) => p.ParameterValue is IdentifierLiteral word ? "'" + word.Value + "'" : Text(p.ParameterValue);
@@ -207,6 +234,10 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         public override void ExplicitVisit(InsertStatement node)
         {
             base.ExplicitVisit(node);
+            // INSERT INTO #t SELECT / VALUES without a column list: SQL Server leaves the IDENTITY column out, MariaDB wants the others named.
+            if (node.InsertSpecification.Columns.Count == 0 && node.InsertSpecification.Target is NamedTableReference into && !(node.InsertSpecification.InsertSource is ExecuteInsertSource)
+                && identityTables.TryGetValue(into.SchemaObject.BaseIdentifier.Value, out List<string> columns))
+                Replace(into, () => Text(into) + " (" + string.Join(", ", columns) + ")");
             var procedure = (node.InsertSpecification.InsertSource as ExecuteInsertSource)?.Execute.ExecutableEntity as ExecutableProcedureReference;
             SchemaObjectName name = procedure?.ProcedureReference?.ProcedureReference?.Name;
             if (name == null) return;
@@ -313,7 +344,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             public readonly List<string> Names = new List<string>();
 
             public override void Visit(DeclareVariableStatement node) { Compound = true; Declares.Add(node); }
-            public override void Visit(DeclareTableVariableStatement node) { Compound = true; Tables.Add(node); }
+            public override void Visit(DeclareTableVariableStatement node) { Compound = true; Tables.Add(node); Created[node.Body.VariableName.Value] = node.Body.Definition; }
+            public readonly Dictionary<string, TableDefinition> Created = new Dictionary<string, TableDefinition>(StringComparer.OrdinalIgnoreCase);
+            public override void Visit(CreateTableStatement node) { if (node.Definition != null) Created[node.SchemaObjectName.BaseIdentifier.Value] = node.Definition; }
             public override void Visit(SetVariableStatement node) { Compound = true; Assigned.Add(node.Variable.Name); }
             public override void Visit(SelectSetVariable node) { Compound = true; Assigned.Add(node.Variable.Name); }
             public override void Visit(IfStatement node) => Compound = true;

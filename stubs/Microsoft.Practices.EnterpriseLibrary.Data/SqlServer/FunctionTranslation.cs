@@ -60,6 +60,14 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                 case "NCHAR": Call(node, () => "CONVERT(CHAR(" + Text(p[0]) + " USING ucs2) USING utf8mb4)"); break;
                 case "CHAR": Call(node, () => "CONVERT(CHAR(" + Text(p[0]) + " USING latin1) USING utf8mb4)"); break; // latin1 is cp1252
                 case "DB_NAME" when p.Count == 0: Call(node, () => "DATABASE()"); break;
+                // A database's id: MariaDB numbers none, so it is a fixed number made from its name (DatabaseId).
+                case "DB_ID" when p.Count == 0: Call(node, () => DatabaseId("DATABASE()")); break;
+                case "DB_ID" when p.Count == 1:
+                    Call(node, () => "(SELECT " + DatabaseId("SCHEMA_NAME") + " FROM information_schema.SCHEMATA WHERE SCHEMA_NAME = " + Text(p[0]) + ")");
+                    break;
+                case "DB_NAME" when p.Count == 1:
+                    Call(node, () => "(SELECT SCHEMA_NAME FROM information_schema.SCHEMATA WHERE " + DatabaseId("SCHEMA_NAME") + " = " + Text(p[0]) + ")");
+                    break;
                 case "ISNUMERIC":
                     Call(node, () => "(IFNULL(" + Text(p[0]) + ", '') REGEXP '^[[:space:]]*[-+]?([0-9]+[.]?[0-9]*|[.][0-9]+)([eE][-+]?[0-9]+)?[[:space:]]*$')");
                     break;
@@ -88,6 +96,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                     break;
             }
         }
+
+        /// <summary>The id of the database named: the low 15 bits of the CRC32 of its name, the same on every start.</summary>
+        private static string DatabaseId(string name) => "(CRC32(" + name + ") & 32767)";
 
         public override void Visit(CastCall node) => Cast(node, node.DataType, node.Parameter, node.Collation);
 

@@ -3,7 +3,8 @@
 // subquery finds one), PIVOT (conditional aggregation), UPDATE alias SET ... FROM (MariaDB's
 // multi-table UPDATE), a bare `*` after other columns (each table's `t.*`), Catalog..Table
 // (Catalog.Table), sys.databases and sysobjects (information_schema), SELECT ... INTO a table
-// (CREATE TABLE ... AS SELECT) and the table function dbo.SPLIT (JSON_TABLE).
+// (CREATE TABLE ... AS SELECT), the table function dbo.SPLIT and db/'s table functions (JSON_TABLE), DELETE T FROM T alias
+// (MariaDB names the alias) and DELETE through a CTE (by the table's key).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -140,6 +141,12 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             }
         }
 
+        private static void Named(TableReference table, List<NamedTableReference> names)
+        {
+            if (table is JoinTableReference join) { Named(join.FirstTableReference, names); Named(join.SecondTableReference, names); }
+            else if (table is NamedTableReference named) names.Add(named);
+        }
+
         private static void Exposed(TableReference table, List<string> names)
         {
             if (table is JoinTableReference join) { Exposed(join.FirstTableReference, names); Exposed(join.SecondTableReference, names); }
@@ -164,9 +171,65 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         // (column Items), through JSON_TABLE, as MariaDB has no table functions.
         public override void Visit(SchemaObjectFunctionTableReference node)
         {
+            // A table function of db/ (MariaDB has none): its JSON array of rows read through JSON_TABLE, with the columns its COMMENT names.
+            string columns = Schema.TableFunction(node.SchemaObject.BaseIdentifier.Value);
+            if (columns != null)
+            {
+                Replace(node, () => "JSON_TABLE(" + node.SchemaObject.BaseIdentifier.Value + "(" + string.Join(", ", node.Parameters.Select(Text)) + "), '$[*]' COLUMNS ("
+                    + string.Join(", ", columns.Split(',').Select(c => c.Trim()).Select(c => c + " PATH '$." + c.Split(' ')[0] + "'")) + ")) AS "
+                    + (node.Alias?.Value ?? node.SchemaObject.BaseIdentifier.Value));
+                return;
+            }
             if (!node.SchemaObject.BaseIdentifier.Value.Equals("SPLIT", StringComparison.OrdinalIgnoreCase) || node.Parameters.Count != 2) return;
             Replace(node, () => "JSON_TABLE(CONCAT('[\"', REPLACE(" + Text(node.Parameters[0]) + ", " + Text(node.Parameters[1]) + ", '\",\"'), '\"]'), '$[*]' COLUMNS (Items VARCHAR(4000) PATH '$')) AS "
                 + (node.Alias?.Value ?? "SPLIT"));
+        }
+
+        /// <summary>
+        /// WITH c AS (SELECT ... FROM t [WHERE ...]) DELETE FROM c WHERE ...: MariaDB deletes from tables only, so the rows
+        /// of t that the CTE's row meets are found by t's key: DELETE FROM t WHERE key IN (SELECT key FROM (the CTE's
+        /// SELECT with the key) AS c WHERE ...). A #temp table, which has no key, gets a numbered column for the time
+        /// of the DELETE.
+        /// </summary>
+        public override void Visit(DeleteStatement node)
+        {
+            DeleteSpecification delete = node.DeleteSpecification;
+            var target = delete.Target as NamedTableReference;
+            // DELETE [FROM] T FROM T alias JOIN ...: MariaDB's multi-table DELETE names the table by its alias.
+            if (target != null && target.Alias == null && delete.FromClause != null)
+            {
+                var names = new List<NamedTableReference>();
+                foreach (TableReference from in delete.FromClause.TableReferences) Named(from, names);
+                string alias = names.FirstOrDefault(n => n.Alias != null && string.Equals(n.SchemaObject.BaseIdentifier.Value, target.SchemaObject.BaseIdentifier.Value, StringComparison.OrdinalIgnoreCase))?.Alias.Value;
+                if (alias != null)
+                {
+                    int start = target.FirstTokenIndex;
+                    if (node.ScriptTokenStream[start - 1].TokenType == TSqlTokenType.From) start--;
+                    else if (node.ScriptTokenStream[start - 1].TokenType == TSqlTokenType.WhiteSpace && node.ScriptTokenStream[start - 2].TokenType == TSqlTokenType.From) start -= 2;
+                    Replace(node.ScriptTokenStream[start].Offset, target.StartOffset + target.FragmentLength, () => alias);
+                }
+                return;
+            }
+            var cte = node.WithCtesAndXmlNamespaces?.CommonTableExpressions.FirstOrDefault(c => target != null && target.SchemaObject.SchemaIdentifier == null
+                && string.Equals(c.ExpressionName.Value, target.SchemaObject.BaseIdentifier.Value, StringComparison.OrdinalIgnoreCase));
+            var query = cte?.QueryExpression as QuerySpecification;
+            if (query == null || delete.FromClause != null || cte.Columns.Count > 0 || query.FromClause?.TableReferences.Count != 1 || !(query.FromClause.TableReferences[0] is NamedTableReference table)) return;
+            string name = table.SchemaObject.BaseIdentifier.Value, owner = table.Alias?.Value ?? name;
+            bool temporary = name.StartsWith("#");
+            IList<string> key = temporary ? new[] { "__cyte_rid" } : Schema.Key(table.SchemaObject.DatabaseIdentifier != null ? table.SchemaObject.DatabaseIdentifier.Value + "." + name : name);
+            if (key.Count == 0) return;
+            string keys = string.Join(", ", key.Select(k => "`" + k + "`"));
+            Replace(node, () =>
+            {
+                string tableText = Text(table.SchemaObject);
+                string select = "SELECT " + string.Join(", ", key.Select(k => "`" + owner + "`.`" + k + "` AS `" + k + "`")) + ", " + string.Join(", ", query.SelectElements.Select(Text))
+                    + " " + Text(query.FromClause) + (query.WhereClause != null ? " " + Text(query.WhereClause) : "");
+                string deleted = "DELETE FROM " + tableText + " WHERE (" + keys + ") IN (SELECT " + keys + " FROM (" + select + ") AS " + cte.ExpressionName.Value
+                    + (delete.WhereClause != null ? " " + Text(delete.WhereClause) : "") + ")";
+                return temporary
+                    ? "ALTER TABLE " + tableText + " ADD COLUMN __cyte_rid INT AUTO_INCREMENT UNIQUE; " + deleted + "; ALTER TABLE " + tableText + " DROP COLUMN __cyte_rid"
+                    : deleted;
+            });
         }
 
         public override void Visit(NamedTableReference node)
@@ -174,7 +237,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             SchemaObjectName name = node.SchemaObject;
             // sys.databases: the databases' names, all online.
             if (name.SchemaIdentifier?.Value.Equals("sys", StringComparison.OrdinalIgnoreCase) == true && name.BaseIdentifier.Value.Equals("databases", StringComparison.OrdinalIgnoreCase))
-                Replace(node, () => "(SELECT SCHEMA_NAME AS name, 0 AS state FROM information_schema.SCHEMATA) AS " + (node.Alias != null ? Text(node.Alias) : "databases"));
+                Replace(node, () => "(SELECT SCHEMA_NAME AS name, 0 AS state FROM information_schema.SCHEMATA) AS " + (node.Alias != null ? Text(node.Alias) : "`databases`"));
             // sysobjects: the database's tables (xtype 'U').
             else if (name.SchemaIdentifier == null && name.BaseIdentifier.Value.Equals("sysobjects", StringComparison.OrdinalIgnoreCase))
                 Replace(node, () => "(SELECT TABLE_NAME AS name, 'U' AS xtype FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE()) AS " + (node.Alias != null ? Text(node.Alias) : "sysobjects"));

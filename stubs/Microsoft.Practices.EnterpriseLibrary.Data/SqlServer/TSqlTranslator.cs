@@ -2,7 +2,8 @@
 // it turns the T-SQL of a text command into MariaDB's dialect just before it runs. The text is
 // parsed with ScriptDom; each TranslationVisitor of this assembly (one per construct family)
 // registers edits on the fragments it changes, and the Rewriter applies them by the fragments'
-// offsets. A text that needs no change, or that doesn't parse, passes as it is. One copy, used by
+// offsets. A text that needs no change, or that doesn't parse, passes as it is; a text that runs T-SQL
+// it builds (EXEC sp_executesql) is cut into parts that run in turn (Part). One copy, used by
 // the EntLib stand-in (Database) and by the TDS endpoint (stubs/SqlServer).
 using System;
 using System.Collections.Concurrent;
@@ -23,6 +24,36 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         public ISet<string> Int32Columns { get; } = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         /// <summary>Result columns (by alias) that SQL Server types bit and MariaDB as a number: CAST(x AS BIT), or a CASE of them.</summary>
         public ISet<string> BooleanColumns { get; } = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>Command parameters (without '@') that meet a bit column: their text 'True' / 'False' goes as the bit.</summary>
+        public ISet<string> BitParameters { get; } = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>
+        /// A text that runs T-SQL it builds (EXEC sp_executesql @sql) runs in parts, in one session: null for a text that
+        /// runs as one (Text).
+        /// </summary>
+        public IList<Part> Parts { get; internal set; }
+
+        /// <summary>
+        /// The value a parameter goes with: the text "True" / "False" as the bit when the parameter meets a
+        /// bit (SQL Server converts it), anything else as it is.
+        /// </summary>
+        public static object BitValue(object value, bool meetsBit)
+        {
+            if (!meetsBit || !(value is string text)) return value;
+            text = text.Trim();
+            return text.Equals("True", StringComparison.OrdinalIgnoreCase) ? (object)true : text.Equals("False", StringComparison.OrdinalIgnoreCase) ? (object)false : value;
+        }
+    }
+
+    /// <summary>
+    /// One part of a text that runs T-SQL it builds. A part that builds (Builds) ends with a SELECT of the built text and
+    /// of the values it takes (Parameters, by name): its last result set is not the command's; the text that it gives is
+    /// translated and run next, with those values, and its result sets are the command's.
+    /// </summary>
+    public sealed class Part
+    {
+        public Translation Translation { get; internal set; }
+        public bool Builds { get; internal set; }
+        public IList<string> Parameters { get; internal set; } = new string[0];
     }
 
     public static class TSqlTranslator
@@ -61,6 +92,12 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             if (errors.Count > 0 || script == null) { Log(sql, null, errors.Count > 0 ? errors[0].Message : "no script"); return translation; }
             try
             {
+                var statements = ((TSqlScript)script).Batches.SelectMany(b => b.Statements).ToList();
+                if (statements.Any(s => ExecuteSql(s) != null))
+                {
+                    translation.Parts = Split(sql, statements);
+                    return translation;
+                }
                 var rewriter = new Rewriter(sql, script);
                 foreach (Type family in families)
                 {
@@ -82,6 +119,47 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                 Log(sql, null, e.ToString());
             }
             return translation;
+        }
+
+        /// <summary>EXEC sp_executesql text [, N'@a type, ...', values]: its procedure reference; else null.</summary>
+        private static ExecutableProcedureReference ExecuteSql(TSqlStatement statement)
+        {
+            var procedure = (statement as ExecuteStatement)?.ExecuteSpecification.ExecutableEntity as ExecutableProcedureReference;
+            string name = procedure?.ProcedureReference?.ProcedureReference?.Name?.BaseIdentifier.Value;
+            return string.Equals(name, "sp_executesql", StringComparison.OrdinalIgnoreCase) && procedure.Parameters.Count > 0 ? procedure : null;
+        }
+
+        /// <summary>
+        /// The text cut at each top-level EXEC sp_executesql: the statements before it, then SELECT of its text and
+        /// values, make one part that builds; the statements after the last make the last part. (A local variable lives
+        /// in its part: the statements after an EXEC don't see those before it.)
+        /// </summary>
+        private static IList<Part> Split(string sql, IList<TSqlStatement> statements)
+        {
+            var parts = new List<Part>();
+            int from = 0;
+            Func<TSqlFragment, string> source = f => sql.Substring(f.StartOffset, f.FragmentLength);
+            foreach (TSqlStatement statement in statements)
+            {
+                ExecutableProcedureReference execute = ExecuteSql(statement);
+                if (execute == null) continue;
+                var names = new List<string>();
+                if (execute.Parameters.Count > 1 && execute.Parameters[1].ParameterValue is StringLiteral definitions)
+                    foreach (string definition in System.Text.RegularExpressions.Regex.Split(definitions.Value, @",(?![^(]*\))"))
+                        if (definition.Trim().StartsWith("@")) names.Add(definition.Trim().Split(' ', '\t', '\r', '\n')[0]);
+                var values = execute.Parameters.Skip(2).ToList();
+                string select = "SELECT " + source(execute.Parameters[0].ParameterValue) + string.Concat(names.Select((n, i) =>
+                {
+                    ExecuteParameter value = values.FirstOrDefault(v => string.Equals(v.Variable?.Name, n, StringComparison.OrdinalIgnoreCase))
+                        ?? (i < values.Count && values[i].Variable == null ? values[i] : null);
+                    return ", " + (value == null ? "NULL" : source(value.ParameterValue));
+                }));
+                parts.Add(new Part { Translation = TranslateCommand(sql.Substring(from, statement.StartOffset - from) + "\n" + select), Builds = true, Parameters = names });
+                from = statement.StartOffset + statement.FragmentLength;
+            }
+            string rest = sql.Substring(from);
+            if (rest.Trim().Trim(';').Trim().Length > 0) parts.Add(new Part { Translation = TranslateCommand(rest) });
+            return parts;
         }
 
         private static void Log(string before, string after, string error)

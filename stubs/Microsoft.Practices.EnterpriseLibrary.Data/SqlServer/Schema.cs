@@ -1,0 +1,109 @@
+// The SQL Server stand-in's knowledge of the databases (SQL Server can't be had here; MariaDB is its
+// replacement): SQL Server reads a text against its tables and procedures, so some of its meaning
+// rests on them: 'True' meeting a bit column is 1, EXEC's named arguments go to the procedure's
+// parameters of those names. The translator reads the tables' columns (with their bit columns and
+// keys) and the procedures' parameters once per process from information_schema of the catalogs
+// the login sees; the EntLib stand-in and the TDS endpoint load it with their first open connection.
+using System;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.Linq;
+
+namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
+{
+    public static class Schema
+    {
+        private sealed class Table
+        {
+            public readonly List<string> Columns = new List<string>();
+            public readonly HashSet<string> Bits = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            public readonly HashSet<string> Known = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            public readonly List<string> Key = new List<string>();
+        }
+
+        private static readonly object gate = new object();
+        // By table name and by catalog.table; procedures by name and by catalog.name.
+        private static Dictionary<string, Table> tables = new Dictionary<string, Table>(StringComparer.OrdinalIgnoreCase);
+        private static Dictionary<string, List<string>> procedures = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
+        // Table functions: a function of db/ whose COMMENT reads "Table columns: A INT, B CHAR(36)" gives its rows as a JSON array.
+        private static Dictionary<string, string> tableFunctions = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+
+        public static bool Loaded { get; private set; }
+
+        /// <summary>Reads the tables and procedures through an open connection, the first time only.</summary>
+        public static void Load(DbConnection connection, DbTransaction transaction = null)
+        {
+            if (Loaded) return;
+            lock (gate)
+            {
+                if (Loaded) return;
+                var t = new Dictionary<string, Table>(StringComparer.OrdinalIgnoreCase);
+                var p = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
+                const string system = "('mysql', 'information_schema', 'performance_schema', 'sys')";
+                Read(connection, transaction, "SELECT TABLE_SCHEMA, TABLE_NAME, COLUMN_NAME, COLUMN_TYPE, COLUMN_KEY FROM information_schema.COLUMNS WHERE TABLE_SCHEMA NOT IN "
+                    + system + " ORDER BY TABLE_SCHEMA, TABLE_NAME, ORDINAL_POSITION", row =>
+                    {
+                        foreach (string name in new[] { row[0] + "." + row[1], row[1] })
+                        {
+                            if (!t.TryGetValue(name, out Table table)) t[name] = table = new Table();
+                            if (!table.Known.Add(row[2])) continue;
+                            table.Columns.Add(row[2]);
+                            if (row[3].StartsWith("tinyint(1)", StringComparison.OrdinalIgnoreCase) || row[3].StartsWith("bit(1)", StringComparison.OrdinalIgnoreCase)) table.Bits.Add(row[2]);
+                            if (row[4] == "PRI") table.Key.Add(row[2]);
+                        }
+                    });
+                Read(connection, transaction, "SELECT SPECIFIC_SCHEMA, SPECIFIC_NAME, PARAMETER_NAME FROM information_schema.PARAMETERS WHERE ROUTINE_TYPE = 'PROCEDURE' AND SPECIFIC_SCHEMA NOT IN "
+                    + system + " AND PARAMETER_NAME IS NOT NULL ORDER BY SPECIFIC_SCHEMA, SPECIFIC_NAME, ORDINAL_POSITION", row =>
+                    {
+                        string qualified = row[0] + "." + row[1];
+                        if (!p.TryGetValue(qualified, out List<string> list)) p[qualified] = list = new List<string>();
+                        list.Add(row[2]);
+                        // The bare name is the procedure of the connection's own catalog, which the caller names first.
+                        if (string.Equals(row[0], connection.Database, StringComparison.OrdinalIgnoreCase) || !p.ContainsKey(row[1])) p[row[1]] = list;
+                    });
+                var f = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                Read(connection, transaction, "SELECT ROUTINE_SCHEMA, ROUTINE_NAME, ROUTINE_COMMENT FROM information_schema.ROUTINES WHERE ROUTINE_TYPE = 'FUNCTION' AND ROUTINE_SCHEMA NOT IN "
+                    + system + " AND ROUTINE_COMMENT LIKE 'Table columns:%'", row =>
+                    {
+                        string columns = row[2].Substring("Table columns:".Length).Trim();
+                        f[row[0] + "." + row[1]] = columns;
+                        if (string.Equals(row[0], connection.Database, StringComparison.OrdinalIgnoreCase) || !f.ContainsKey(row[1])) f[row[1]] = columns;
+                    });
+                tables = t;
+                procedures = p;
+                tableFunctions = f;
+                Loaded = true;
+            }
+        }
+
+        private static void Read(DbConnection connection, DbTransaction transaction, string sql, Action<string[]> row)
+        {
+            using (DbCommand command = connection.CreateCommand())
+            {
+                command.Transaction = transaction;
+                command.CommandText = sql;
+                using (DbDataReader reader = command.ExecuteReader())
+                    while (reader.Read())
+                        row(Enumerable.Range(0, reader.FieldCount).Select(i => reader.IsDBNull(i) ? "" : Convert.ToString(reader.GetValue(i))).ToArray());
+            }
+        }
+
+        private static Table Find(string table) => table != null && tables.TryGetValue(table.Trim('[', ']', '`'), out Table found) ? found : null;
+
+        /// <summary>Whether the table has the column (null: the table is not known).</summary>
+        public static bool? HasColumn(string table, string column) => Find(table)?.Known.Contains(column);
+
+        /// <summary>Whether the table's column is a bit (TINYINT(1)).</summary>
+        public static bool IsBit(string table, string column) => Find(table)?.Bits.Contains(column) == true;
+
+        /// <summary>The table's primary key columns (empty when it has none or is not known).</summary>
+        public static IList<string> Key(string table) => (IList<string>)Find(table)?.Key ?? new string[0];
+
+        /// <summary>A table function's columns ("A INT, B CHAR(36)"), null for another name.</summary>
+        public static string TableFunction(string name) => name != null && tableFunctions.TryGetValue(name, out string columns) ? columns : null;
+
+        /// <summary>The procedure's parameters in their order (null: not known); name as "proc" or "catalog.proc".</summary>
+        public static IList<string> Parameters(string procedure)
+            => procedure != null && procedures.TryGetValue(procedure.Replace("`", "").Replace("[", "").Replace("]", ""), out List<string> list) ? list : null;
+    }
+}
