@@ -1,7 +1,8 @@
 -- KRMOgrenciDAL (KRM_Ogrenciler): a secondary-school student's own data: the school he came from,
 -- graduation date, entry from a vocational school, the workplace-opening certificate. Every
 -- procedure KRMOgrenciDAL names. find_MezunOlamayanlar(sinifXML, ...) is the DAL's own T-SQL batch
--- (sp_xml_preparedocument, #tables): joined to SQL Server only.
+-- (sp_xml_preparedocument, #tables, EXEC sp_executesql of the text it builds), which reads the functions
+-- FNC_KRM_IsOgrenciGecti and FNC_KRM_OgrencininGectigiSeviyeler at the end of this file.
 
 CREATE TABLE IF NOT EXISTS KRM_Ogrenciler (
   OgrenciID CHAR(36) NOT NULL PRIMARY KEY,
@@ -119,6 +120,32 @@ BEGIN
     ORDER BY T.RowNum;
   SELECT FN_KRM_Int(COUNT(*)) AS Toplam FROM tmp_krm_oys;
   DROP TEMPORARY TABLE IF EXISTS tmp_krm_oys;
+END //
+
+DELIMITER ;
+
+-- find_MezunOlamayanlar(sinifXML, ...)'s functions. FNC_KRM_IsOgrenciGecti: 1 when the student passed the
+-- level's year (year-end result Gecti, Sorumlu_Gecti, Not_Ortalamasiyla_Gecti or
+-- Sube_Ogretmenler_Kuruluyla_Gecti), else 0. FNC_KRM_OgrencininGectigiSeviyeler, a table function: the
+-- levels the student passed, one row each (as a JSON array; the stand-in reads it through JSON_TABLE with
+-- the columns its COMMENT names).
+DELIMITER //
+
+CREATE FUNCTION FNC_KRM_IsOgrenciGecti(OgrenciSeviyeID CHAR(36)) RETURNS INT
+  READS SQL DATA
+BEGIN
+  RETURN IF(EXISTS (SELECT 1 FROM GNL_YilsonuOrtalamalari Y WHERE Y.OgrenciSeviyeID = OgrenciSeviyeID AND Y.SonucID IN (1, 3, 4, 6)), 1, 0);
+END //
+
+CREATE FUNCTION FNC_KRM_OgrencininGectigiSeviyeler(OgrenciID CHAR(36)) RETURNS LONGTEXT
+  READS SQL DATA
+  COMMENT 'Table columns: SeviyeID INT'
+BEGIN
+  RETURN (SELECT IFNULL(JSON_ARRAYAGG(JSON_OBJECT('SeviyeID', L.SeviyeID)), '[]')
+    FROM (SELECT DISTINCT SN.SeviyeID FROM GNL_OgrenciSeviyeleri OS
+            INNER JOIN GNL_Siniflar SN ON SN.SinifID = OS.SinifID
+            INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS.OgrenciSeviyeID
+            WHERE OS.OgrenciID = OgrenciID AND Y.SonucID IN (1, 3, 4, 6)) L);
 END //
 
 DELIMITER ;

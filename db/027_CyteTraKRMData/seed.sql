@@ -81,3 +81,43 @@ INSERT INTO GNL_YilsonuOrtalamalari (OgrenciSeviyeID, SonucID, Donem1AgirlikliOr
     Donem2AritmetikOrtalama, YilsonuAgirlikliOrtalama, YilsonuAritmetikOrtalama) VALUES
   ('5a1e0000-0000-4000-8027-000000000821', 1, 76.80, 80.00, 76.00, 79.00, 78.40, 77.50),
   ('5a1e0000-0000-4000-8027-000000000822', 1, 90.50, 92.00, 89.00, 91.00, 91.25, 90.00);
+
+-- The graduation list for chosen classes (KRMOgrenciDAL.find_MezunOlamayanlar with a class list), on a
+-- school of its own so that Deneme Lisesi's counts stay: Eski Lise (a high school under an institution
+-- key of its own, …e45a1, no users), four past years 2021-2024 and a class a year (9-A .. 12-A). In
+-- 2024-2025's 12-A, Deniz Koç (401) passed all four levels there, the school's course length (4), and
+-- can graduate; Can Yılmaz (402) failed the year (result Kaldi, 2) and can't.
+INSERT INTO GNL_Okullar (OkulID, KurumID, KurumTurID, OkulAdi, ALRINIAKodu, FenrarioKodu, Sira) VALUES
+  ('5a1e0000-0000-4000-8027-e45000000b01', '5a1e0000-0000-4000-8027-e450000e45a1', 4, 'Eski Lise', 999045, 999045, 9);
+INSERT INTO GNL_DersYillari (DersYiliID, OkulID, EgitimYilID, DonemID, TedrisatID, Aktif) VALUES
+  ('5a1e0000-0000-4000-8027-e45000000d21', '5a1e0000-0000-4000-8027-e45000000b01', 2021, 2, 1, 0),
+  ('5a1e0000-0000-4000-8027-e45000000d22', '5a1e0000-0000-4000-8027-e45000000b01', 2022, 2, 1, 0),
+  ('5a1e0000-0000-4000-8027-e45000000d23', '5a1e0000-0000-4000-8027-e45000000b01', 2023, 2, 1, 0),
+  ('5a1e0000-0000-4000-8027-e45000000d24', '5a1e0000-0000-4000-8027-e45000000b01', 2024, 2, 1, 0);
+INSERT INTO GNL_Siniflar (SinifID, DersYiliID, SeviyeID, SinifKodu, SinifAdi, Sanal, SubeGrupID, SinifKapasitesi) VALUES
+  ('5a1e0000-0000-4000-8027-e45000000611', '5a1e0000-0000-4000-8027-e45000000d21', 11, '9-A', '9. Sınıf A Şubesi', 0, 1, 30),
+  ('5a1e0000-0000-4000-8027-e45000000612', '5a1e0000-0000-4000-8027-e45000000d22', 12, '10-A', '10. Sınıf A Şubesi', 0, 1, 30),
+  ('5a1e0000-0000-4000-8027-e45000000613', '5a1e0000-0000-4000-8027-e45000000d23', 13, '11-A', '11. Sınıf A Şubesi', 0, 1, 30),
+  ('5a1e0000-0000-4000-8027-e45000000614', '5a1e0000-0000-4000-8027-e45000000d24', 14, '12-A', '12. Sınıf A Şubesi', 0, 1, 30);
+INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo) VALUES
+  ('5a1e0000-0000-4000-8027-e45000000801', 2, 'Deniz', 'Koç', 10000045010),
+  ('5a1e0000-0000-4000-8027-e45000000802', 1, 'Can', 'Yılmaz', 10000045012);
+INSERT INTO GNL_Ogrenciler (OgrenciID) VALUES
+  ('5a1e0000-0000-4000-8027-e45000000801'),
+  ('5a1e0000-0000-4000-8027-e45000000802');
+INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Numarasi, KayitTarihi, OgretimSuresi, isAktif) VALUES
+  ('5a1e0000-0000-4000-8027-e45000000811', '5a1e0000-0000-4000-8027-e45000000801', '5a1e0000-0000-4000-8027-e45000000b01', '401', '2021-09-13', 4, 1),
+  ('5a1e0000-0000-4000-8027-e45000000812', '5a1e0000-0000-4000-8027-e45000000802', '5a1e0000-0000-4000-8027-e45000000b01', '402', '2021-09-13', 4, 1);
+INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID) VALUES
+  ('5a1e0000-0000-4000-8027-e45000000821', '5a1e0000-0000-4000-8027-e45000000801', '5a1e0000-0000-4000-8027-e45000000611', 1),
+  ('5a1e0000-0000-4000-8027-e45000000822', '5a1e0000-0000-4000-8027-e45000000801', '5a1e0000-0000-4000-8027-e45000000612', 1),
+  ('5a1e0000-0000-4000-8027-e45000000823', '5a1e0000-0000-4000-8027-e45000000801', '5a1e0000-0000-4000-8027-e45000000613', 1),
+  ('5a1e0000-0000-4000-8027-e45000000824', '5a1e0000-0000-4000-8027-e45000000801', '5a1e0000-0000-4000-8027-e45000000614', 1),
+  ('5a1e0000-0000-4000-8027-e45000000825', '5a1e0000-0000-4000-8027-e45000000802', '5a1e0000-0000-4000-8027-e45000000614', 1);
+INSERT INTO GNL_YilsonuOrtalamalari (OgrenciSeviyeID, SonucID, Donem1AgirlikliOrtalama, Donem2AgirlikliOrtalama, Donem1AritmetikOrtalama,
+    Donem2AritmetikOrtalama, YilsonuAgirlikliOrtalama, YilsonuAritmetikOrtalama) VALUES
+  ('5a1e0000-0000-4000-8027-e45000000821', 1, 70.00, 72.00, 70.00, 72.00, 71.00, 71.00),
+  ('5a1e0000-0000-4000-8027-e45000000822', 1, 74.00, 75.00, 74.00, 75.00, 74.50, 74.50),
+  ('5a1e0000-0000-4000-8027-e45000000823', 1, 77.00, 78.00, 77.00, 78.00, 77.50, 77.50),
+  ('5a1e0000-0000-4000-8027-e45000000824', 1, 80.00, 81.00, 80.00, 81.00, 80.50, 80.50),
+  ('5a1e0000-0000-4000-8027-e45000000825', 2, 40.00, 42.00, 40.00, 42.00, 41.00, 41.00);

@@ -2,8 +2,8 @@
 -- for which absence notices go (GNL_DevamsizlikDersSaatleri), which the page lists and saves with
 -- its own EXEC statements; GNL_SaveDevamsizlikAyarlari, which its save EXECs with named arguments:
 -- the school's notice settings (GNL_DevamsizlikAyarlari of Devamsizlik_mn.sql; flags as 'True'/'False').
--- GNL_OgrenciDevamsizlikAyarlari: per school whether students get the SMS too, kept as the page
--- writes it ('True'/'False', which Convert.ToBoolean reads back).
+-- GNL_OgrenciDevamsizlikAyarlari: per school whether students get the SMS too, a bit (the page writes
+-- 'True'/'False', which the SQL Server stand-in gives as 1/0; Convert.ToBoolean reads it back).
 
 CREATE TABLE IF NOT EXISTS GNL_DevamsizlikDersSaatleri (
   DersYiliID CHAR(36) NOT NULL,
@@ -13,7 +13,7 @@ CREATE TABLE IF NOT EXISTS GNL_DevamsizlikDersSaatleri (
 
 CREATE TABLE IF NOT EXISTS GNL_OgrenciDevamsizlikAyarlari (
   OkulID CHAR(36) NOT NULL PRIMARY KEY,
-  SMS VARCHAR(5) NOT NULL DEFAULT 'False'
+  SMS TINYINT(1) NOT NULL DEFAULT 0
 );
 
 DELIMITER //
