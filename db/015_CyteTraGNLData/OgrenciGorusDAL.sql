@@ -55,13 +55,14 @@ BEGIN
 END //
 
 -- Find(sinifOgretmenID, donem, dersHavuzuID) (TopluGorusIsleme): the students of the teacher's class
--- with their comments of terms 1 and 2 from that teacher.
+-- (the name also as OgrenciAdiSoyadi, which the page's grid shows) with their comments of terms 1 and 2
+-- from that teacher.
 CREATE PROCEDURE PRC_GNL_OgrenciGorus_Find_forGorusler(IN DersHavuzuID CHAR(36), IN SinifOgretmenID CHAR(36), IN DonemID INT)
 BEGIN
   SELECT V.*, SinifOgretmenID AS SinifOgretmenID, DersHavuzuID AS DersHavuzuID,
          IFNULL(G1.OgrenciGorusID, '00000000-0000-0000-0000-000000000000') AS OGID1, G1.Gorus AS Gorus1,
          IFNULL(G2.OgrenciGorusID, '00000000-0000-0000-0000-000000000000') AS OGID2, G2.Gorus AS Gorus2
-    FROM (SELECT OS.OgrenciSeviyeID, OS.OgrenciID, OS.SinifID, OS.OgrenciArsivTurID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, CAST(OOB.Numarasi AS UNSIGNED) AS Numarasi, S.SinifKodu FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID) V
+    FROM (SELECT OS.OgrenciSeviyeID, OS.OgrenciID, OS.SinifID, OS.OgrenciArsivTurID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS OgrenciAdiSoyadi, CAST(OOB.Numarasi AS UNSIGNED) AS Numarasi, S.SinifKodu FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID) V
     INNER JOIN GNL_SinifOgretmenleri SO ON SO.SinifID = V.SinifID AND SO.SinifOgretmenID = SinifOgretmenID
     LEFT JOIN GNL_OgrenciGorusleri G1 ON G1.SinifOgretmenID = SO.SinifOgretmenID AND G1.OgrenciSeviyeID = V.OgrenciSeviyeID AND G1.DonemID = 1
     LEFT JOIN GNL_OgrenciGorusleri G2 ON G2.SinifOgretmenID = SO.SinifOgretmenID AND G2.OgrenciSeviyeID = V.OgrenciSeviyeID AND G2.DonemID = 2
@@ -77,7 +78,7 @@ BEGIN
   SELECT V.*, SinifOgretmenID AS SinifOgretmenID, DersHavuzuID AS DersHavuzuID, OgrenciDersGrupTanimID AS OgrenciDersGrupTanimID,
          IFNULL(G1.OgrenciGorusID, '00000000-0000-0000-0000-000000000000') AS OGID1, G1.Gorus AS Gorus1,
          IFNULL(G2.OgrenciGorusID, '00000000-0000-0000-0000-000000000000') AS OGID2, G2.Gorus AS Gorus2
-    FROM (SELECT OS.OgrenciSeviyeID, OS.OgrenciID, OS.SinifID, OS.OgrenciArsivTurID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, CAST(OOB.Numarasi AS UNSIGNED) AS Numarasi, S.SinifKodu FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID) V
+    FROM (SELECT OS.OgrenciSeviyeID, OS.OgrenciID, OS.SinifID, OS.OgrenciArsivTurID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS OgrenciAdiSoyadi, CAST(OOB.Numarasi AS UNSIGNED) AS Numarasi, S.SinifKodu FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID) V
     INNER JOIN GNL_OgrenciDersleri OD ON OD.OgrenciSeviyeID = V.OgrenciSeviyeID
     INNER JOIN GNL_OgrenciDersGruplari ODG ON ODG.OgrenciDersID = OD.OgrenciDersID AND ODG.OgrenciDersGrupTanimID = OgrenciDersGrupTanimID
     LEFT JOIN GNL_OgrenciGorusleri G1 ON G1.SinifOgretmenID = SinifOgretmenID AND G1.OgrenciSeviyeID = V.OgrenciSeviyeID AND G1.DonemID = 1

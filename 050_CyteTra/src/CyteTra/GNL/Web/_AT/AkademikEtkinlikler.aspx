@@ -16,6 +16,11 @@
     <gnl:bLabel ID="lblBaslik0" runat="server" />
     <gnl:bTextBox ID="BaslikTxt0" runat="server" />
     <gnl:bRequiredFieldValidator ID="alanlar0rfv" runat="server" ControlToValidate="rblKategoriAdi" />
-    <gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick" />
+    <gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick">
+        <gnl:bActionButton Type="New" />
+        <gnl:bActionButton Type="Save" />
+        <gnl:bActionButton Type="Delete" />
+        <gnl:bActionButton Type="Cancel" />
+    </gnl:bActionBar>
     <gnl:bButton ID="aktifBtn" runat="server" OnClick="aktifBtn_Click" />
 </asp:Content>
