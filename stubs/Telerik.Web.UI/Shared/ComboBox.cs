@@ -138,7 +138,9 @@ namespace Telerik.Web.UI
         {
             OnDataBinding(EventArgs.Empty);
             IEnumerable data = DataHelper.Resolve(DataSource, DataMember);
-            if (!AppendDataBoundItems) items.Clear();
+            // as a list control's data binding: the items go only when there is data to bind (items that a
+            // DataBinding handler adds to a list without a DataSource stay)
+            if (data != null && !AppendDataBoundItems) items.Clear();
             if (data != null)
                 foreach (object row in data)
                 {
