@@ -400,10 +400,14 @@ END //
 
 -- Find_Sinavogrencileri_SinavAktarilabilirmi: what the grade transfer checks (one row): the exam's
 -- type (SinavTuru), its number of lessons and the total of its question scores (INT: the page unboxes
--- both as int).
+-- both as int). SinavTuru is the kind the transfer takes: an exam of one lesson (sub-lessons aside) is a
+-- single-lesson exam, 495 (SinavTurleri.TekDersSinavi), else the exam's own type (TEOG, KPSS, KYSS, ...):
+-- the exam page keeps its active exam only for the types Optik and AYT_YKS, which the transfer's list
+-- doesn't name, so the stored type alone would never let a mark through.
 CREATE PROCEDURE PRC_SNV_Sinavogrencileri_FindSinavAktarilabilirmi(IN SinavID CHAR(36))
 BEGIN
-  SELECT S.SinavTurID AS SinavTuru,
+  SELECT FN_SNV_Int(CASE WHEN (SELECT COUNT(*) FROM SNV_SinavDersleri SD INNER JOIN SNV_SinavKategorileri SK ON SK.SinavKategoriID = SD.SinavKategoriID
+                                WHERE SK.SinavID = S.SinavID AND IFNULL(SD.isAltDers, 0) = 0) = 1 THEN 495 ELSE S.SinavTurID END) AS SinavTuru,
          FN_SNV_Int((SELECT COUNT(*) FROM SNV_SinavDersleri SD INNER JOIN SNV_SinavKategorileri SK ON SK.SinavKategoriID = SD.SinavKategoriID
                      WHERE SK.SinavID = S.SinavID)) AS SinavdakiDersSayisi,
          FN_SNV_Int((SELECT IFNULL(SUM(SS.SoruPuani), 0) FROM SNV_SinavSorulari SS WHERE SS.SinavID = S.SinavID)) AS ToplamSoruPuani,

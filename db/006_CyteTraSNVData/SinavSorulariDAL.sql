@@ -108,10 +108,14 @@ BEGIN
   DROP TEMPORARY TABLE TmpDugumler;
 END //
 
--- FindBySinavIDSinavDersID: the lesson's questions in the exam, in order.
+-- FindBySinavIDSinavDersID: the lesson's questions in the exam, in order; with each booklet's order and
+-- score of the question by the booklet's letter (A_SoruSira, A_SoruPuani .. D_, which the bulk answer
+-- entry sorts and reads by the booklet a student sits).
 CREATE PROCEDURE PRC_SNV_SinavSorulari_FindBySinavIDSinavDersID(IN SinavID CHAR(36), IN SinavDersID CHAR(36))
 BEGIN
-  SELECT SS.SinavSoruID, SS.SinavID, SS.SoruID, SS.SinavSoruDurumID, SS.SinavDersID, SS.SoruPuani, SS.SoruAdi, SS.AcikUcluCevap,
+  SELECT Q.*, Q.SiraA AS A_SoruSira, Q.SiraB AS B_SoruSira, Q.SiraC AS C_SoruSira, Q.SiraD AS D_SoruSira,
+         Q.SoruPuani AS A_SoruPuani, Q.SoruPuani AS B_SoruPuani, Q.SoruPuani AS C_SoruPuani, Q.SoruPuani AS D_SoruPuani
+  FROM (SELECT SS.SinavSoruID, SS.SinavID, SS.SoruID, SS.SinavSoruDurumID, SS.SinavDersID, SS.SoruPuani, SS.SoruAdi, SS.AcikUcluCevap,
  SS.DugumID, SS.Sira, SS.SoruAKitapcikcikSirasi, SS.SoruAKitapcikcikSirasi AS SoruAKitapcikSirasi, SR.SoruTurID, SR.BilgisayarNo,
  SR.TasnifNo, SR.SoruKodu, KD.DugumAciklama, BK.BolumKategoriAdi, IFNULL(D.DersAdi, IFNULL(D2.DersAdi, SDS.DersKodu)) AS DersAdi,
  (SELECT KS.Sira FROM SNV_SinavKitapcikSorulari KS INNER JOIN SNV_SinavKitapciklari K ON K.SinavKitapcikID = KS.SinavKitapcikID
@@ -140,8 +144,8 @@ BEGIN
   LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
   LEFT JOIN GNL_Dersler D ON D.DersID = DH.DersID
   LEFT JOIN GNL_Dersler D2 ON D2.DersID = SDS.DersID
-  WHERE SS.SinavID = SinavID AND (SinavDersID IS NULL OR SS.SinavDersID = SinavDersID)
-  ORDER BY IFNULL(SS.SoruAKitapcikcikSirasi, SS.Sira), SS.Sira;
+  WHERE SS.SinavID = SinavID AND (SinavDersID IS NULL OR SS.SinavDersID = SinavDersID)) Q
+  ORDER BY IFNULL(Q.SoruAKitapcikcikSirasi, Q.Sira), Q.Sira;
 END //
 
 -- FindPuanPaylasimi: the lesson's questions with their scores, and the lesson's total; the score as

@@ -22,3 +22,10 @@ INSERT INTO OD_SinavPuanTipleri (SinavPuanTipID, SinavID, PuanTipID, TabanPuan, 
 
 CALL PRC_OD_SinavSonuclari_Hesapla('5a1e0000-0000-4000-8006-000000000101');
 CALL PRC_OD_SinavSonuclari_Hesapla('5a1e0000-0000-4000-8006-000000000201');
+
+-- Job: /_SNV/KlasikSinav_mn.aspx?page=SinavNotAktarimi (grade transfer): the score type of the
+-- single-lesson optical exam MAT9-T1 (db/006_CyteTraSNVData/seed.sql), out of 100 (10 points a net times
+-- 2.5, four questions); the exam is left to be evaluated on its page (SinavPuanHesaplama).
+-- Key 5a1e0000-0000-4000-8055-e47000000001.
+INSERT INTO OD_SinavPuanTipleri (SinavPuanTipID, SinavID, PuanTipID, TabanPuan, EnKucukPuan, EnBuyukPuan, ToplamSabiti, CarpimSabiti) VALUES
+ ('5a1e0000-0000-4000-8055-e47000000001', '5a1e0000-0000-4000-8006-e47000000001', 25, 0, 0, 100, 0, 2.5);

@@ -1,7 +1,7 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.SinavNotPuanAktarimi" %>
 <%@ Register Src="~/Component/Sinav/SinavTabs.ascx" TagPrefix="uc" TagName="SinavTabs" %>
 <uc:SinavTabs ID="sinavTab" runat="server" />
-<div id="divAciklama" runat="server"></div>
+<div id="divAciklama" runat="server" visible="false"></div>
 <gnl:bLegendLabel ID="blegend1" runat="server" />
 <gnl:bLabel ID="blabel11" runat="server" />
 <gnl:bLabel ID="blabel2" runat="server" />

@@ -35,7 +35,7 @@
 <gnl:bPanel ID="BPanel1" runat="server" />
 <asp:Panel ID="pnlTopluOgrenciCevaplari" runat="server" />
 <asp:Panel ID="Panel2" runat="server" />
-<gnl:bActionBar ID="actionBarOgrenciCevaplari" runat="server" />
+<gnl:bActionBar ID="actionBarOgrenciCevaplari" runat="server" OnActionBarClick="actionBarOgrenciCevaplari_ActionBarClick" />
 <table><tr id="trCSV" runat="server"></tr></table>
 <gnl:bLegendLabel ID="bLegendLabel3" runat="server" />
 <asp:Panel ID="Panel3" runat="server" />
