@@ -451,8 +451,12 @@ BEGIN
     ORDER BY D.DersAdi;
 END //
 
--- findOgrencilerBySinifDersID: the students (of the archive type asked) of the
--- classes of the listed class lessons who take those lessons, with the lesson (1 Normal when none is given).
+-- findOgrencilerBySinifDersID: the students (of the archive type asked) of the classes of the listed
+-- class lessons who take those lessons, a row for each lesson and term (DonemID 1, 2) with the marks
+-- the grade SMS pages read by the codes of the grade slots (GNL_SinavTanimlari): Y1..Y6 written 1-6,
+-- S1..S6 performance / oral 7-12, O1..O6 homework 13-18, P1..P6 project 19-24, DP1..DP6 lesson
+-- activities 35-40, PO1..PO6 performance homework 41-46; D1 and D2 the first and second term's grade,
+-- YS the year-end grade.
 CREATE PROCEDURE PRC_GNL_GetOgrencilerBySinifDersID(IN SinifDersXML LONGTEXT, IN DersYiliID CHAR(36), IN OgrenciArsivTurID INT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(IFNULL(SinifDersXML, ''), 'count(//ID)');
@@ -463,8 +467,45 @@ BEGIN
     INSERT INTO tmp_IDler VALUES (i, ExtractValue(SinifDersXML, CONCAT('//ID[', i, ']/@VALUE')));
     SET i = i + 1;
   END WHILE;
-  SELECT DISTINCT OS.OgrenciSeviyeID, OS.OgrenciID, OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
-         S.SinifID, S.SinifKodu, SD.SinifDersID, SD.DersHavuzuID, D.DersAdi
+  SELECT OS.OgrenciSeviyeID, OS.OgrenciID, OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
+         S.SinifID, S.SinifKodu, SD.SinifDersID, SD.DersHavuzuID, D.DersAdi, DH.DersKodu, T.DonemID,
+         MAX(CASE WHEN ND.SinavTanimID = 1 THEN ND.Puan END) AS Y1,
+         MAX(CASE WHEN ND.SinavTanimID = 2 THEN ND.Puan END) AS Y2,
+         MAX(CASE WHEN ND.SinavTanimID = 3 THEN ND.Puan END) AS Y3,
+         MAX(CASE WHEN ND.SinavTanimID = 4 THEN ND.Puan END) AS Y4,
+         MAX(CASE WHEN ND.SinavTanimID = 5 THEN ND.Puan END) AS Y5,
+         MAX(CASE WHEN ND.SinavTanimID = 6 THEN ND.Puan END) AS Y6,
+         MAX(CASE WHEN ND.SinavTanimID = 7 THEN ND.Puan END) AS S1,
+         MAX(CASE WHEN ND.SinavTanimID = 8 THEN ND.Puan END) AS S2,
+         MAX(CASE WHEN ND.SinavTanimID = 9 THEN ND.Puan END) AS S3,
+         MAX(CASE WHEN ND.SinavTanimID = 10 THEN ND.Puan END) AS S4,
+         MAX(CASE WHEN ND.SinavTanimID = 11 THEN ND.Puan END) AS S5,
+         MAX(CASE WHEN ND.SinavTanimID = 12 THEN ND.Puan END) AS S6,
+         MAX(CASE WHEN ND.SinavTanimID = 13 THEN ND.Puan END) AS O1,
+         MAX(CASE WHEN ND.SinavTanimID = 14 THEN ND.Puan END) AS O2,
+         MAX(CASE WHEN ND.SinavTanimID = 15 THEN ND.Puan END) AS O3,
+         MAX(CASE WHEN ND.SinavTanimID = 16 THEN ND.Puan END) AS O4,
+         MAX(CASE WHEN ND.SinavTanimID = 17 THEN ND.Puan END) AS O5,
+         MAX(CASE WHEN ND.SinavTanimID = 18 THEN ND.Puan END) AS O6,
+         MAX(CASE WHEN ND.SinavTanimID = 19 THEN ND.Puan END) AS P1,
+         MAX(CASE WHEN ND.SinavTanimID = 20 THEN ND.Puan END) AS P2,
+         MAX(CASE WHEN ND.SinavTanimID = 21 THEN ND.Puan END) AS P3,
+         MAX(CASE WHEN ND.SinavTanimID = 22 THEN ND.Puan END) AS P4,
+         MAX(CASE WHEN ND.SinavTanimID = 23 THEN ND.Puan END) AS P5,
+         MAX(CASE WHEN ND.SinavTanimID = 24 THEN ND.Puan END) AS P6,
+         MAX(CASE WHEN ND.SinavTanimID = 35 THEN ND.Puan END) AS DP1,
+         MAX(CASE WHEN ND.SinavTanimID = 36 THEN ND.Puan END) AS DP2,
+         MAX(CASE WHEN ND.SinavTanimID = 37 THEN ND.Puan END) AS DP3,
+         MAX(CASE WHEN ND.SinavTanimID = 38 THEN ND.Puan END) AS DP4,
+         MAX(CASE WHEN ND.SinavTanimID = 39 THEN ND.Puan END) AS DP5,
+         MAX(CASE WHEN ND.SinavTanimID = 40 THEN ND.Puan END) AS DP6,
+         MAX(CASE WHEN ND.SinavTanimID = 41 THEN ND.Puan END) AS PO1,
+         MAX(CASE WHEN ND.SinavTanimID = 42 THEN ND.Puan END) AS PO2,
+         MAX(CASE WHEN ND.SinavTanimID = 43 THEN ND.Puan END) AS PO3,
+         MAX(CASE WHEN ND.SinavTanimID = 44 THEN ND.Puan END) AS PO4,
+         MAX(CASE WHEN ND.SinavTanimID = 45 THEN ND.Puan END) AS PO5,
+         MAX(CASE WHEN ND.SinavTanimID = 46 THEN ND.Puan END) AS PO6,
+         MAX(N1.DonemNotu) AS D1, MAX(N2.DonemNotu) AS D2, MAX(YS.YilsonuNotu) AS YS
     FROM GNL_SinifDersleri SD
     INNER JOIN GNL_Siniflar S ON S.SinifID = SD.SinifID
     INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
@@ -473,15 +514,24 @@ BEGIN
     INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.SinifID = SD.SinifID
     INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
+    INNER JOIN (SELECT 1 AS DonemID UNION ALL SELECT 2) T
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
+    LEFT JOIN GNL_OgrenciDersleri OD ON OD.OgrenciSeviyeID = OS.OgrenciSeviyeID AND OD.DersHavuzuID = SD.DersHavuzuID
+    LEFT JOIN GNL_OgrenciDonemNotlari N ON N.OgrenciDersID = OD.OgrenciDersID AND N.DonemID = T.DonemID
+    LEFT JOIN GNL_OgrenciDonemNotDetaylari ND ON ND.OgrenciDonemNotID = N.OgrenciDonemNotID
+    LEFT JOIN GNL_OgrenciDonemNotlari N1 ON N1.OgrenciDersID = OD.OgrenciDersID AND N1.DonemID = 1
+    LEFT JOIN GNL_OgrenciDonemNotlari N2 ON N2.OgrenciDersID = OD.OgrenciDersID AND N2.DonemID = 2
+    LEFT JOIN GNL_OgrenciYilsonuNotlari YS ON YS.OgrenciDersID = OD.OgrenciDersID
     WHERE (DersYiliID IS NULL OR S.DersYiliID = DersYiliID) AND OS.OgrenciArsivTurID = IFNULL(OgrenciArsivTurID, 1)
-      AND (NOT EXISTS (SELECT 1 FROM GNL_OgrenciDersleri OD WHERE OD.OgrenciSeviyeID = OS.OgrenciSeviyeID)
-           OR EXISTS (SELECT 1 FROM GNL_OgrenciDersleri OD WHERE OD.OgrenciSeviyeID = OS.OgrenciSeviyeID AND OD.DersHavuzuID = SD.DersHavuzuID))
-    ORDER BY S.SinifKodu, CAST(OOB.Numarasi AS UNSIGNED);
+      AND (NOT EXISTS (SELECT 1 FROM GNL_OgrenciDersleri OD2 WHERE OD2.OgrenciSeviyeID = OS.OgrenciSeviyeID) OR OD.OgrenciDersID IS NOT NULL)
+    GROUP BY OS.OgrenciSeviyeID, SD.SinifDersID, T.DonemID
+    ORDER BY S.SinifKodu, CAST(OOB.Numarasi AS UNSIGNED), DH.DersKodu, T.DonemID;
   DROP TEMPORARY TABLE IF EXISTS tmp_IDler;
 END //
 
--- findOgrenciBilgileriBySinifDersID: the same students with their parent (VeliAdiSoyadi, VeliID).
+-- findOgrenciBilgileriBySinifDersID: the same students, one row each, with their guardian (VeliAdiSoyadi,
+-- VeliID) and the mobiles the grade SMS goes to (VeliGSM, AnneGSM, BabaGSM; '' when none); then the grade
+-- slots (GNL_SinavTanimlari).
 CREATE PROCEDURE PRC_GNL_GetOgrenciBilgileriBySinifDersID(IN SinifDersXML LONGTEXT, IN DersYiliID CHAR(36), IN OgrenciArsivTurID INT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(IFNULL(SinifDersXML, ''), 'count(//ID)');
@@ -493,12 +543,12 @@ BEGIN
     SET i = i + 1;
   END WHILE;
   SELECT DISTINCT OS.OgrenciSeviyeID, OS.OgrenciID, OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
-         S.SinifID, S.SinifKodu, SD.SinifDersID, SD.DersHavuzuID, D.DersAdi, VK.KisiID AS VeliID,
-         CONCAT(VK.Adi, ' ', VK.Soyadi) AS VeliAdiSoyadi
+         S.SinifID, S.SinifKodu, VK.KisiID AS VeliID, CONCAT(VK.Adi, ' ', VK.Soyadi) AS VeliAdiSoyadi,
+         IFNULL((SELECT FN_SMS_KisiGSM(Y.YakinID) FROM GNL_OgrenciYakinlari Y WHERE Y.OgrenciID = OS.OgrenciID AND Y.Veli = 1 LIMIT 1), '') AS VeliGSM,
+         IFNULL((SELECT FN_SMS_KisiGSM(Y.YakinID) FROM GNL_OgrenciYakinlari Y WHERE Y.OgrenciID = OS.OgrenciID AND Y.YakinTurID = 1 LIMIT 1), '') AS AnneGSM,
+         IFNULL((SELECT FN_SMS_KisiGSM(Y.YakinID) FROM GNL_OgrenciYakinlari Y WHERE Y.OgrenciID = OS.OgrenciID AND Y.YakinTurID = 2 LIMIT 1), '') AS BabaGSM
     FROM GNL_SinifDersleri SD
     INNER JOIN GNL_Siniflar S ON S.SinifID = SD.SinifID
-    INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
-    INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
     INNER JOIN tmp_IDler X ON X.ID = SD.SinifDersID
     INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.SinifID = SD.SinifID
     INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
@@ -510,6 +560,7 @@ BEGIN
       AND (NOT EXISTS (SELECT 1 FROM GNL_OgrenciDersleri OD WHERE OD.OgrenciSeviyeID = OS.OgrenciSeviyeID)
            OR EXISTS (SELECT 1 FROM GNL_OgrenciDersleri OD WHERE OD.OgrenciSeviyeID = OS.OgrenciSeviyeID AND OD.DersHavuzuID = SD.DersHavuzuID))
     ORDER BY S.SinifKodu, CAST(OOB.Numarasi AS UNSIGNED);
+  SELECT ST.SinavTanimID, ST.SinavTanimi, ST.SinavTurID FROM GNL_SinavTanimlari ST ORDER BY ST.SinavTanimID;
   DROP TEMPORARY TABLE IF EXISTS tmp_IDler;
 END //
 

@@ -27,6 +27,23 @@
     <gnl:bTextBox ID="txtMsgHeader" runat="server" />
     <gnl:bButton ID="gosterBtn" runat="server" OnClick="gosterBtn_Click" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
-    <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound" />
+    <gnl:bGrid ID="ogrenciGrid" runat="server" AllowMultiRowSelection="true" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
+                <rad:GridBoundColumn UniqueName="OgrenciSeviyeID" DataField="OgrenciSeviyeID" Display="false" />
+                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" Display="false" />
+                <rad:GridBoundColumn UniqueName="VeliGSM" DataField="VeliGSM" />
+                <rad:GridBoundColumn UniqueName="AnneGSM" DataField="AnneGSM" />
+                <rad:GridBoundColumn UniqueName="BabaGSM" DataField="BabaGSM" />
+                <rad:GridBoundColumn UniqueName="Mesaj" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>
