@@ -29,6 +29,8 @@ namespace CyteTra.Tests
         const string AhmetSinavda = "5a1e0000-0000-4000-8006-000000000181";
         const string MatematikGrubu = "5a1e0000-0000-4000-8015-000200000101";
         const string TestSinavi = "5a1e0000-0000-4000-8006-000000000201";
+        const string KlasikSinav = "5a1e0000-0000-4000-8006-000000000101";
+        const string TekDersSinavi = "5a1e0000-0000-4000-8006-e47000000001";
         const EgitimYillari Yil = (EgitimYillari)2025;
 
         public LongProcedureNames2Tests()
@@ -123,9 +125,9 @@ namespace CyteTra.Tests
             Assert.Contains("9-A", Column(dal.FindOkulDersEgitimYiliSinifBasarilari_ByOkulIDDersIDEgitimYiliID(Okul, "201", Yil), "SinifKodu"));
             DataSet ogrenciler = dal.FindOgrenciDersEgitimYiliBasarilari_ByOkulIDDersIDEgitimYiliIDSinifID(Okul, "201", Yil, Sinif9A, true);
             Assert.Contains(Ahmet, Column(ogrenciler, "UserID"));
-            Assert.Single(dal.FindOgrenciDersEgitimYiliSinavlari_ByDersIDEgitimYiliIDUserID("201", Yil, Ahmet).Tables[0].Rows);
-            Assert.Equal(new[] { TestSinavi }, Column(dal.FindOkulDersEgitimYiliSinavBasarilari_ByOkulIDDersIDEgitimYiliID(Okul, "201", Yil), "SinavID"));
-            Assert.Equal(new[] { TestSinavi }, Column(dal.FindOkulDersEgitimYiliSinifSinavBasarilari_ByOkulIDDersIDSinifIDEgitimYiliID(Okul, "201", Sinif9A, Yil), "SinavID"));
+            Assert.Equal(new[] { KlasikSinav, TestSinavi, TekDersSinavi }, Column(dal.FindOgrenciDersEgitimYiliSinavlari_ByDersIDEgitimYiliIDUserID("201", Yil, Ahmet), "SinavID"));
+            Assert.Equal(new[] { KlasikSinav, TestSinavi, TekDersSinavi }, Column(dal.FindOkulDersEgitimYiliSinavBasarilari_ByOkulIDDersIDEgitimYiliID(Okul, "201", Yil), "SinavID"));
+            Assert.Equal(new[] { KlasikSinav, TestSinavi, TekDersSinavi }, Column(dal.FindOkulDersEgitimYiliSinifSinavBasarilari_ByOkulIDDersIDSinifIDEgitimYiliID(Okul, "201", Sinif9A, Yil), "SinavID"));
             Assert.Contains("9-A", Column(dal.FindOkulEgitimYiliSeviyeSinifBasarilari_ByOkulIDEgitimYiliIDSeviyeID(Okul, Yil, (Seviyeler)11), "SinifKodu"));
         }
 
@@ -145,7 +147,7 @@ namespace CyteTra.Tests
         {
             var dal = new PerformansDAL();
             DataSet okul = dal.FindOkulSinavBasarilari_ByOkulID_SinavTur_Yil_Ders_Seviye(Okul, (SinavTurleri)2, Yil, null, null, null, null);
-            Assert.Equal(new[] { TestSinavi }, Column(okul, "SinavID"));
+            Assert.Equal(new[] { TekDersSinavi, TestSinavi }, Column(okul, "SinavID"));
             Assert.Contains("201", Column(dal.FindOkulYksSinavNetOrtalamalari_OkulBazinda(Okul, 2, 2025, null, null, null, null), "DersSabitID"));
             Assert.Contains("201", Column(dal.FindOkulYksSinavPuanOrtalamalari_OkulBazinda(Okul, (SinavTurleri)2, Yil, null, null, null, null), "DersSabitID"));
             DataSet puan = dal.FindOgrenciYKSPuanlari(Okul, Ahmet, 2, null, null, null, null, null, false);
