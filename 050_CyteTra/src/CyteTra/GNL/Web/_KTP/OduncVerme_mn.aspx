@@ -46,4 +46,11 @@
     <gnl:bTextBox ID="txtYazari" runat="server" />
     <gnl:bTextBox ID="txtZimmetNo" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <script type="text/javascript">
+        // The person button opens the library's person picker (OgrenciSecim_mn) in a window; the
+        // picker sends its choice back as "id,Kisi", the argument of this page's AJAX request.
+        function getPerson(tur) {
+            window.open('OgrenciSecim_mn.aspx?Master=window', tur + 'Secim', 'width=900,height=650,scrollbars=yes,resizable=yes');
+        }
+    </script>
 </asp:Content>

@@ -71,4 +71,11 @@
     <asp:HiddenField ID="oduncYayinIDHdn" runat="server" />
     <gnl:bRequiredFieldValidator ID="KisiValidator" runat="server" ControlToValidate="txtTcKimlikNo" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <script type="text/javascript">
+        // The person button opens the library's person picker (OgrenciSecim_mn) in a window; the
+        // picker sends its choice back as "id,Kisi", the argument of this page's AJAX request.
+        function getPerson(tur) {
+            window.open('OgrenciSecim_mn.aspx?Master=window', tur + 'Secim', 'width=900,height=650,scrollbars=yes,resizable=yes');
+        }
+    </script>
 </asp:Content>

@@ -15,5 +15,18 @@
     <telerik:RadButton ID="btnEtkinlikExit" runat="server" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndEtkinlikSearch" runat="server" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // The saved activity goes back to the page that holds this form: the activity
+            // screen (EtkinlikIslemleri) reads EtkinlikID from its address and opens all of its
+            // tabs on that activity.
+            function returnToParentPage(etkinlikId) {
+                var opener = window.opener || (window.parent !== window ? window.parent : null);
+                if (!opener) return;
+                var url = opener.location.href.split('#')[0].replace(/([?&])EtkinlikID=[^&]*&?/i, '$1').replace(/[?&]$/, '');
+                opener.location.href = url + (url.indexOf('?') < 0 ? '?' : '&') + 'EtkinlikID=' + encodeURIComponent(etkinlikId);
+                if (window.opener) window.close();
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -22,5 +22,26 @@
     </telerik:RadGrid>
     <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" />
     <telerik:RadButton ID="btnIptal" runat="server" />
-    <telerik:RadCodeBlock ID="rcb" runat="server" />
+    <telerik:RadCodeBlock ID="rcb" runat="server">
+        <script type="text/javascript">
+            // The saved categories go back to the page that opened this window: the activity's
+            // categories (EtkinlikKategorileri) take the list's name as the argument of their
+            // AJAX request and bind the lists again.
+            function returnToParentPage(etkinlikKategoriTurId) {
+                var opener = window.opener || (window.parent !== window ? window.parent : null);
+                if (!opener) return;
+                var listeler = { '1': 'TemelBeceriler', '2': 'Kavramlar', '3': 'Materyaller', '4': 'Kaynaklar' };
+                // The page's own AJAX manager: of the opener's managers, the one with the shortest client
+                // ID (a user control's manager sits deeper).
+                var page = null;
+                for (var name in opener) {
+                    var manager = null;
+                    try { manager = opener[name]; } catch (e) { }
+                    if (manager && typeof manager.ajaxRequest === 'function' && (page === null || name.length < page.length)) page = name;
+                }
+                if (page !== null) opener[page].ajaxRequest(listeler[etkinlikKategoriTurId]);
+                if (window.opener) window.close();
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

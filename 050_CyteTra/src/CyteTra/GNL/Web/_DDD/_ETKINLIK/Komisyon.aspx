@@ -4,5 +4,18 @@
     <telerik:RadTextBox ID="txtKomisyonAdi" runat="server" />
     <telerik:RadButton ID="btnKomisyonSave" runat="server" OnClick="btnKomisyonSave_Click" />
     <telerik:RadButton ID="btnKomisyonExit" runat="server" />
-    <telerik:RadCodeBlock ID="rcb" runat="server" />
+    <telerik:RadCodeBlock ID="rcb" runat="server">
+        <script type="text/javascript">
+            // The saved committee goes back to the page that opened this window: the committee
+            // list (KomisyonTanimlamalari) reads KomisyonID from its address and shows that
+            // committee selected with its members and lessons.
+            function returnToParentPage(komisyonId) {
+                var opener = window.opener || (window.parent !== window ? window.parent : null);
+                if (!opener) return;
+                var url = opener.location.href.split('#')[0].replace(/([?&])KomisyonID=[^&]*&?/i, '$1').replace(/[?&]$/, '');
+                opener.location.href = url + (url.indexOf('?') < 0 ? '?' : '&') + 'KomisyonID=' + encodeURIComponent(komisyonId);
+                if (window.opener) window.close();
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -4,5 +4,18 @@
     <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
     <telerik:RadButton ID="btnIptal" runat="server" />
     <telerik:RadGrid ID="grdKomisyonUyeleri" runat="server" OnItemDataBound="grdKomisyonUyeleri_ItemDataBound" />
-    <telerik:RadCodeBlock ID="rcb" runat="server" />
+    <telerik:RadCodeBlock ID="rcb" runat="server">
+        <script type="text/javascript">
+            // The saved committee goes back to the page that opened this window: the committee
+            // list (KomisyonTanimlamalari) reads KomisyonID from its address and shows that
+            // committee selected with its members and lessons.
+            function returnToParentPage(komisyonId) {
+                var opener = window.opener || (window.parent !== window ? window.parent : null);
+                if (!opener) return;
+                var url = opener.location.href.split('#')[0].replace(/([?&])KomisyonID=[^&]*&?/i, '$1').replace(/[?&]$/, '');
+                opener.location.href = url + (url.indexOf('?') < 0 ? '?' : '&') + 'KomisyonID=' + encodeURIComponent(komisyonId);
+                if (window.opener) window.close();
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

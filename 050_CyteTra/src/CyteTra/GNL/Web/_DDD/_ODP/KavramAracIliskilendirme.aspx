@@ -21,5 +21,24 @@
     </telerik:RadGrid>
     <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" />
     <telerik:RadButton ID="btnIptal" runat="server" />
-    <telerik:RadCodeBlock ID="rcb" runat="server" />
+    <telerik:RadCodeBlock ID="rcb" runat="server">
+        <script type="text/javascript">
+            // The saved concepts and tools go back to the page that opened this window (the
+            // lesson plan's KavramAraclar or AktifDers), whose AJAX request binds its lists again.
+            function returnToParentPage(kavramAracTurId) {
+                var opener = window.opener || (window.parent !== window ? window.parent : null);
+                if (!opener) return;
+                // The page's own AJAX manager: of the opener's managers, the one with the shortest client
+                // ID (a user control's manager sits deeper).
+                var page = null;
+                for (var name in opener) {
+                    var manager = null;
+                    try { manager = opener[name]; } catch (e) { }
+                    if (manager && typeof manager.ajaxRequest === 'function' && (page === null || name.length < page.length)) page = name;
+                }
+                if (page !== null) opener[page].ajaxRequest(kavramAracTurId);
+                if (window.opener) window.close();
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
