@@ -8,4 +8,17 @@
     <gnl:bTextBox ID="txtCharsCount" runat="server" />
     <gnl:bLabel ID="bLabelUyari" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
+    <telerik:RadCodeBlock ID="rcbSms" runat="server">
+        <script type="text/javascript">
+            // The message sent is the header and the body joined by one space; the count box
+            // shows how many characters that text has.
+            function kelimeKontrol() {
+                var header = document.getElementById('<%= txtMsgHeader.ClientID %>');
+                var body = document.getElementById('<%= txtMsjBody.ClientID %>');
+                var count = document.getElementById('<%= txtCharsCount.ClientID %>');
+                if (!header || !body || !count) return;
+                count.value = (header.value + ' ' + body.value).length;
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -43,4 +43,17 @@
     <asp:HiddenField ID="hdnSelectedGrupID" runat="server" />
     <asp:HiddenField ID="hdnSelectedGrupAdi" runat="server" />
     <rad:RadAjaxManager ID="RadAjaxManager1" runat="server" />
+    <telerik:RadCodeBlock ID="rcbSms" runat="server">
+        <script type="text/javascript">
+            // The message sent is the header and the body joined by one space; the count box
+            // shows how many characters that text has.
+            function kelimeKontrol() {
+                var header = document.getElementById('<%= txtMsgHeader.ClientID %>');
+                var body = document.getElementById('<%= txtMsjBody.ClientID %>');
+                var count = document.getElementById('<%= txtCharsCount.ClientID %>');
+                if (!header || !body || !count) return;
+                count.value = (header.value + ' ' + body.value).length;
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -48,4 +48,27 @@
     <gnl:bLabel ID="PersonelKalanSms" runat="server" />
     <gnl:bGrid ID="grdPersonel" runat="server" OnNeedDataSource="grdPersonel_NeedDataSource" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
+    <telerik:RadCodeBlock ID="rcbSms" runat="server">
+        <script type="text/javascript">
+            // The message sent is the trimmed body, after the trimmed header and one space when
+            // there is a header; the count box shows how many characters that text has.
+            function kelimeKontrol() {
+                var header = document.getElementById('<%= txtMsgHeader.ClientID %>');
+                var body = document.getElementById('<%= txtMsjBody.ClientID %>');
+                var count = document.getElementById('<%= txtCharsCount.ClientID %>');
+                if (!header || !body || !count) return;
+                var baslik = header.value.replace(/^\s+|\s+$/g, '');
+                var metin = body.value.replace(/^\s+|\s+$/g, '');
+                count.value = (baslik === '' ? metin : baslik + ' ' + metin).length;
+            }
+            // The send goes on only when there is a message body to send.
+            function smsControl() {
+                var body = document.getElementById('<%= txtMsjBody.ClientID %>');
+                if (body.value.replace(/^\s+|\s+$/g, '') !== '') return true;
+                alert('<%= HttpUtility.JavaScriptStringEncode(CyteTra.GNL.Business.ResourceManager.getResourceValue("VeliyeOzelMesajGonderme_mn_Mesaj")) %>');
+                body.focus();
+                return false;
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
