@@ -75,3 +75,16 @@
 <asp:PlaceHolder ID="sutunluPH" runat="server" />
 <gnl:bLegendLabel ID="lblSoruKazanimlari" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+<telerik:RadCodeBlock ID="rcbTasnifNoArama" runat="server">
+    <script type="text/javascript">
+        // The search opens with the cursor in the computer-number box.
+        function focusBilgisayarNo() {
+            var txt = document.getElementById('<%= txtBilgisayarNo.ClientID %>');
+            if (txt) txt.focus();
+        }
+        // Enter in the computer-number box runs that search, as its button does.
+        function btnBilgisayarNoAraOnKeyPress() {
+            document.getElementById('<%= btnBilgisayarNoAra.ClientID %>').click();
+        }
+    </script>
+</telerik:RadCodeBlock>
