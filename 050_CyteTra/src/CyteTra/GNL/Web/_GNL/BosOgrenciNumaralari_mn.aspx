@@ -26,4 +26,14 @@
     <asp:HiddenField ID="pageNoHiddenField" runat="server" />
     <asp:HiddenField ID="objectIDHiddenField" runat="server" />
     <div id="numaralarFieldSet" runat="server"></div>
+    <script type="text/javascript">
+        // The chosen free number goes into the opener's number box (the ObjID the opener gave),
+        // and the window closes.
+        function geriyeDon(objID, numara) {
+            var opener = window.opener || (window.parent !== window ? window.parent : null);
+            var kutu = opener ? opener.document.getElementById(objID) : null;
+            if (kutu) kutu.value = numara;
+            if (window.opener) window.close();
+        }
+    </script>
 </asp:Content>

@@ -23,3 +23,15 @@
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
+<telerik:RadCodeBlock ID="rcbSinifTumu" runat="server">
+    <script type="text/javascript">
+        // "All classes" ticks or unticks the first sinifSayisi classes of the class list.
+        function selectallsinif(sinifSayisi) {
+            var tumu = document.getElementById('<%= chksiniftumu.ClientID %>');
+            for (var i = 0; i < sinifSayisi; i++) {
+                var chk = document.getElementById('<%= SinifBCheckBoxList.ClientID %>_' + i);
+                if (chk) chk.checked = tumu.checked;
+            }
+        }
+    </script>
+</telerik:RadCodeBlock>

@@ -32,3 +32,13 @@
 <asp:HiddenField ID="hdnSinavID" runat="server" />
 <gnl:bLoadingPanel ID="lpSinavDuyurulari" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+<script type="text/javascript">
+    // The button posts back only once the user confirms the question; the click itself never
+    // posts.
+    function sinavOnaySonraPostBack(name, argument, title, message) {
+        var postBack = function () { __doPostBack(name, argument); };
+        if (typeof showDravitorOnayModal === 'function') showDravitorOnayModal(title, message, postBack);
+        else if (confirm(message)) postBack();
+        return false;
+    }
+</script>

@@ -17,3 +17,13 @@
 <gnl:bTextBox ID="bTextBox_LeftMargin" runat="server" />
 <gnl:bButton ID="btnOptik" runat="server" OnClick="btnOptik_Click" />
 <rad:RadAjaxManager ID="RAM" runat="server" />
+<script type="text/javascript">
+    // The button posts back only once the user confirms the question; the click itself never
+    // posts.
+    function sinavOnaySonraPostBack(name, argument, title, message) {
+        var postBack = function () { __doPostBack(name, argument); };
+        if (typeof showDravitorOnayModal === 'function') showDravitorOnayModal(title, message, postBack);
+        else if (confirm(message)) postBack();
+        return false;
+    }
+</script>

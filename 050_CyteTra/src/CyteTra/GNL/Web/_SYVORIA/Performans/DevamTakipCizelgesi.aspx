@@ -125,4 +125,21 @@
     </telerik:RadGrid>
     <telerik:RadButton ID="btnHesaplaTur" runat="server" OnClick="btnHesaplaTur_Click" />
     <telerik:RadButton ID="btnKaydetTur" runat="server" OnClick="btnKaydetTur_Click" />
+    <script type="text/javascript">
+        // The absence boxes named by the array are added up into the box the last argument names
+        // (a row's, a month's or the whole table's total).
+        function devamsizlikToplam() {
+            var hedef = arguments[arguments.length - 1], toplamDeger = 0;
+            for (var a = 0; a < arguments.length - 1; a++) {
+                var kutular = [].concat(arguments[a]);
+                for (var i = 0; i < kutular.length; i++) {
+                    var kutu = document.getElementById(kutular[i]);
+                    var deger = kutu ? parseFloat(kutu.value.replace(',', '.')) : NaN;
+                    if (!isNaN(deger)) toplamDeger += deger;
+                }
+            }
+            var toplamKutu = document.getElementById(hedef);
+            if (toplamKutu) toplamKutu.value = toplamDeger;
+        }
+    </script>
 </asp:Content>

@@ -45,4 +45,21 @@
     <telerik:RadButton ID="btnYeniTanim" runat="server" OnClick="btnYeniTanim_Click" />
     <telerik:RadButton ID="btnKaydetTanim" runat="server" OnClick="btnKaydetTanim_Click" />
     <telerik:RadGrid ID="gridProje" runat="server" OnNeedDataSource="gridProje_NeedDataSource" OnItemCommand="gridProje_ItemCommand" />
+    <script type="text/javascript">
+        // The boxes named by the arrays before the last argument are added up into the box the
+        // last argument names (a row's or a column's total).
+        function toplam() {
+            var hedef = arguments[arguments.length - 1], toplamDeger = 0;
+            for (var a = 0; a < arguments.length - 1; a++) {
+                var kutular = [].concat(arguments[a]);
+                for (var i = 0; i < kutular.length; i++) {
+                    var kutu = document.getElementById(kutular[i]);
+                    var deger = kutu ? parseFloat(kutu.value.replace(',', '.')) : NaN;
+                    if (!isNaN(deger)) toplamDeger += deger;
+                }
+            }
+            var toplamKutu = document.getElementById(hedef);
+            if (toplamKutu) toplamKutu.value = toplamDeger;
+        }
+    </script>
 </asp:Content>
