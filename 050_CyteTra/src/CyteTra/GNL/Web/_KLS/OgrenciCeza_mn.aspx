@@ -79,4 +79,15 @@
     <gnl:bActionBar ID="OgrenciCeza_mn_BActionBar" runat="server" OnActionBarClick="OgrenciCeza_mn_BActionBar_ActionBarClick" />
     <asp:PlaceHolder ID="PH" runat="server" />
     <asp:HiddenField ID="HF_OgrenciCezaID" runat="server" />
+    <script type="text/javascript">
+        // The penalty's Delete posts only after the user confirms it: the first click asks, the
+        // confirmation clicks the button again and lets it through.
+        function ogkDspSilSor(btn) {
+            if (btn.onayVerildi) return true;
+            var sil = function () { btn.onayVerildi = true; btn.click(); };
+            if (typeof showDravitorOnayModal === 'function') showDravitorOnayModal('Sil', 'Ceza kaydı silinsin mi?', sil);
+            else if (confirm('Ceza kaydı silinsin mi?')) sil();
+            return false;
+        }
+    </script>
 </asp:Content>
