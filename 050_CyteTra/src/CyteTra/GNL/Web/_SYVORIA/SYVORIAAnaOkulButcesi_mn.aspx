@@ -6,12 +6,4 @@
     <asp:Panel ID="OkulButcesiGelirPanel" runat="server" />
     <asp:Panel ID="OkulButcesiGiderPanel" runat="server" />
     <rad:RadAjaxManager ID="OkulButcesiRadAjaxManager" runat="server" />
-    <script type="text/javascript">
-        // A box's amount as a number: a decimal comma is read as a point; an empty or unreadable
-        // box counts 0.
-        function floatParse(text) {
-            var value = parseFloat(String(text).replace(',', '.'));
-            return isNaN(value) ? 0 : value;
-        }
-    </script>
 </asp:Content>

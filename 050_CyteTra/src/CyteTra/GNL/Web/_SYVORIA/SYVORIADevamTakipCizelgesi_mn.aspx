@@ -8,12 +8,4 @@
     <asp:Panel ID="DevamTakipCizelgesiPanel" runat="server" />
     <gnl:bActionBar ID="DevamTakipCizelgesiBActionBar" runat="server" />
     <rad:RadAjaxManager ID="DevamTakipCizelgesiRadAjaxManager" runat="server" />
-    <script type="text/javascript">
-        // A box's amount as a number: a decimal comma is read as a point; an empty or unreadable
-        // box counts 0.
-        function floatParse(text) {
-            var value = parseFloat(String(text).replace(',', '.'));
-            return isNaN(value) ? 0 : value;
-        }
-    </script>
 </asp:Content>
