@@ -18,3 +18,12 @@
 <asp:TextBox ID="txtKazanim" runat="server" />
 <asp:TextBox ID="txtSure" runat="server" />
 <asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+<telerik:RadCodeBlock ID="rcbSure" runat="server">
+    <script type="text/javascript">
+        // When the opener asks for no duration (isg=0), the duration box is hidden.
+        function divSureDisplay() {
+            var sure = document.getElementById('<%= txtSure.ClientID %>');
+            if (sure) sure.style.display = 'none';
+        }
+    </script>
+</telerik:RadCodeBlock>

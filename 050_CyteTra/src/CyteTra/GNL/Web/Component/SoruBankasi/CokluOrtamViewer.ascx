@@ -23,3 +23,11 @@
 <asp:HiddenField ID="hdnStar4" runat="server" />
 <asp:HiddenField ID="hdnStar5" runat="server" />
 <asp:HiddenField ID="hdnCikis" runat="server" />
+<script type="text/javascript">
+    // Closes this window: the browser window the page opened, or the window box it sits in.
+    function closeWindow() {
+        if (window.opener) window.close();
+        else if (window.frameElement) window.frameElement.parentNode.style.display = 'none';
+        return false;
+    }
+</script>

@@ -28,3 +28,11 @@
 <rad:RadAjaxManager ID="RAM" runat="server" />
 <asp:HiddenField ID="hdnCokluOrtamURL" runat="server" />
 <gnl:bLinkButton ID="bLinkButtonYuzde_" runat="server" />
+<script type="text/javascript">
+    // Closes this window: the browser window the page opened, or the window box it sits in.
+    function closeWindow() {
+        if (window.opener) window.close();
+        else if (window.frameElement) window.frameElement.parentNode.style.display = 'none';
+        return false;
+    }
+</script>
