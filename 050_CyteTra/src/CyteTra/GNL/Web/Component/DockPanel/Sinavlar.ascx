@@ -26,3 +26,15 @@
 </asp:Repeater>
 <div id="divanalizler" runat="server"></div>
 <div id="iframeAnaliz" runat="server"></div>
+<telerik:RadCodeBlock ID="rcbSinavYok" runat="server">
+    <script type="text/javascript">
+        // With no exam to list, the "no exams" label shows in place of the list and the waiting
+        // picture goes.
+        function visible() {
+            var yok = document.getElementById('<%= bLabelSinavYok.ClientID %>');
+            var bekle = document.getElementById('<%= imgWaitSinav.ClientID %>');
+            if (yok) yok.style.display = 'block';
+            if (bekle) bekle.style.display = 'none';
+        }
+    </script>
+</telerik:RadCodeBlock>

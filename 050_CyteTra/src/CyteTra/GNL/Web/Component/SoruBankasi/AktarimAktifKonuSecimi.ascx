@@ -23,3 +23,23 @@
 <gnl:bCustomValidator ID="kazanimRv" runat="server" OnServerValidate="kazanimRv_ServerValidate" />
 <gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick" />
 <rad:RadAjaxManager ID="RAM" runat="server" />
+<telerik:RadCodeBlock ID="rcbCokluKazanim" runat="server">
+    <script type="text/javascript">
+        // The several-outcomes part (the add/remove bar and the chosen outcomes' grid) shows only
+        // while "several outcomes" is ticked; the save then takes the chosen grid's outcomes.
+        function setCokluKazanimHidden() {
+            var ids = ['<%= abEkleSil.ClientID %>', '<%= lblSecilenKazanimlar.ClientID %>', '<%= grdSecilenKazanimlar.ClientID %>'];
+            for (var i = 0; i < ids.length; i++) {
+                var e = document.getElementById(ids[i]);
+                if (e) e.style.display = 'none';
+            }
+        }
+        function SetCokluKazanimVisible() {
+            var ids = ['<%= abEkleSil.ClientID %>', '<%= lblSecilenKazanimlar.ClientID %>', '<%= grdSecilenKazanimlar.ClientID %>'];
+            for (var i = 0; i < ids.length; i++) {
+                var e = document.getElementById(ids[i]);
+                if (e) e.style.display = '';
+            }
+        }
+    </script>
+</telerik:RadCodeBlock>
