@@ -19,3 +19,39 @@
 <asp:HiddenField ID="hdnSelectedDugumID" runat="server" />
 <asp:HiddenField ID="hdnSelectedKazanimText" runat="server" />
 <gnl:bGrid ID="gridSinavBazinda" runat="server" OnNeedDataSource="gridSinavBazinda_NeedDataSource" OnItemCommand="gridSinavBazinda_ItemCommand" />
+<telerik:RadCodeBlock ID="rcbKazanimAgaci" runat="server">
+    <div id="<%= ClientID %>_kazanimAgaci"></div>
+    <script type="text/javascript">
+        // The outcome tree from the flat list the code sends (id, parentId, text, kazanimId and
+        // the percentages): a node under its parent, its success beside its name; a click posts
+        // "node|outcome" back with the page as the target, which this control takes as the
+        // node's choice and binds its grid.
+        function renderKazanimTree(nodes) {
+            var kutu = document.getElementById('<%= ClientID %>_kazanimAgaci');
+            if (!kutu) return;
+            kutu.innerHTML = '';
+            var varMi = {}, cocuklar = {};
+            for (var i = 0; i < nodes.length; i++) varMi[nodes[i].id] = true;
+            for (var i = 0; i < nodes.length; i++) {
+                var ebeveyn = nodes[i].parentId && varMi[nodes[i].parentId] ? nodes[i].parentId : '';
+                (cocuklar[ebeveyn] = cocuklar[ebeveyn] || []).push(nodes[i]);
+            }
+            var dal = function (yer, liste) {
+                var ul = document.createElement('ul');
+                for (var j = 0; j < liste.length; j++) {
+                    var n = liste[j], li = document.createElement('li'), a = document.createElement('a');
+                    a.href = 'javascript:void(0);';
+                    a.appendChild(document.createTextNode(n.text + (n.basariYuzde != null ? ' (%' + n.basariYuzde + ')' : '')));
+                    a.onclick = (function (n) {
+                        return function () { __doPostBack('<%= Page.UniqueID %>', n.id + (n.kazanimId ? '|' + n.kazanimId : '')); return false; };
+                    })(n);
+                    li.appendChild(a);
+                    if (cocuklar[n.id]) dal(li, cocuklar[n.id]);
+                    ul.appendChild(li);
+                }
+                yer.appendChild(ul);
+            };
+            if (cocuklar['']) dal(kutu, cocuklar['']);
+        }
+    </script>
+</telerik:RadCodeBlock>
