@@ -31,4 +31,25 @@
         </MasterTableView>
     </telerik:RadGrid>
     <telerik:RadGrid ID="grid3" runat="server" OnItemDataBound="grid3_ItemDataBound" OnNeedDataSource="grid3_NeedDataSource" />
+    <telerik:RadCodeBlock ID="rcbIznOnay" runat="server">
+        <script type="text/javascript">
+            // A row's button opens its leave page (the request's key is in the session) in the
+            // modal panel; the page, once it has recorded the decision, asks this page to close the
+            // modal (closeIznOnayModal) or to refresh its lists (refreshIznGrid).
+            function testSecim() {
+                var modal = document.getElementById('<%= pnlIznOnayModal.ClientID %>');
+                modal.innerHTML = '<iframe src="_zinOnaylamaYonetici.aspx?Master=window" style="width:100%;height:460px;border:0"></iframe>';
+                modal.style.display = 'block';
+            }
+            function closeIznOnayModal() {
+                var modal = document.getElementById('<%= pnlIznOnayModal.ClientID %>');
+                modal.style.display = 'none';
+                modal.innerHTML = '';
+                refreshIznGrid();
+            }
+            function refreshIznGrid() {
+                document.getElementById('<%= btnRefreshGrids.ClientID %>').click();
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
