@@ -49,4 +49,14 @@
     <asp:Literal ID="ltAltBar" runat="server" />
     <asp:Panel ID="pnlEskiLejant" runat="server" />
     <asp:Literal ID="ltTakvimLejant" runat="server" />
+    <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
+        <script type="text/javascript">
+            // A tab posts its number in hfSekme, the postback target the code names for it.
+            function dybSekme(sekme) {
+                document.getElementById('<%= hfSekme.ClientID %>').value = sekme;
+                __doPostBack('<%= hfSekme.UniqueID %>', '');
+                return false;
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -43,4 +43,14 @@
     <asp:Literal ID="ltVeliOnayMesaj" runat="server" />
     <gnl:bButton ID="VeliDevamBButton" runat="server" OnClick="VeliDevamBButton_Click" />
     <asp:PlaceHolder ID="phKimlik" runat="server" />
+    <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
+        <script type="text/javascript">
+            // A tab posts its number in hfSekme, the postback target the code names for it.
+            function ogkYakinSekme(sekme) {
+                document.getElementById('<%= hfSekme.ClientID %>').value = sekme;
+                __doPostBack('<%= hfSekme.UniqueID %>', '');
+                return false;
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

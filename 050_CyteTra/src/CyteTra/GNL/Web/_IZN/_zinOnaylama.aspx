@@ -6,4 +6,16 @@
     <gnl:bButton ID="Onay" runat="server" OnClick="SaveLinkButton_Click" />
     <gnl:bButton ID="Onaylama" runat="server" OnClick="SaveLinkButton2_Click" />
     <gnl:bLabel ID="lbAciklamaOnay" runat="server" />
+    <telerik:RadCodeBlock ID="rcbToast" runat="server">
+        <script type="text/javascript">
+            // The decision's message (the toast) goes after a few seconds, as the window itself
+            // closes 3.5 seconds after the decision.
+            function pnsToastAutoHide() {
+                setTimeout(function () {
+                    var toast = document.getElementById('<%= lblMesaj.ClientID %>');
+                    if (toast) toast.style.display = 'none';
+                }, 3000);
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

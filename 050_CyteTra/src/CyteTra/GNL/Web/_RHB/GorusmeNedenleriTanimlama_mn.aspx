@@ -15,4 +15,14 @@
     <input type="checkbox" id="chkAktif" runat="server" />
     <asp:LinkButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
     <asp:LinkButton ID="btnSilOnay" runat="server" OnClick="btnSilOnay_Click" />
+    <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
+        <script type="text/javascript">
+            // A tab posts its key in hfSekme (btnSekmeDegistir).
+            function pdrSekmeGec(sekme) {
+                document.getElementById('<%= hfSekme.ClientID %>').value = sekme;
+                __doPostBack('<%= btnSekmeDegistir.UniqueID %>', '');
+                return false;
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -38,4 +38,31 @@
     <asp:Literal ID="ltKatilimSayfalar" runat="server" />
     <asp:HiddenField ID="hfKatilimSayfa" runat="server" />
     <asp:LinkButton ID="btnKatilimSayfa" runat="server" OnClick="btnKatilimSayfa_Click" />
+    <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
+        <script type="text/javascript">
+            // A page button posts its page in hfKatilimSayfa (btnKatilimSayfa).
+            function cvpSayfa(sayfa) {
+                document.getElementById('<%= hfKatilimSayfa.ClientID %>').value = sayfa;
+                __doPostBack('<%= btnKatilimSayfa.UniqueID %>', '');
+                return false;
+            }
+            // A participant's row posts its key in hfKatilimciID (btnKatilimciSec).
+            function cvpSec(id) {
+                document.getElementById('<%= hfKatilimciID.ClientID %>').value = id;
+                __doPostBack('<%= btnKatilimciSec.UniqueID %>', '');
+                return false;
+            }
+            // Taking a participant out of the test asks first; confirmed, it posts the key in
+            // hfSilID (btnKatilimciSilOnay).
+            function cvpKatilimciSil(id, ad) {
+                var sil = function () {
+                    document.getElementById('<%= hfSilID.ClientID %>').value = id;
+                    __doPostBack('<%= btnKatilimciSilOnay.UniqueID %>', '');
+                };
+                if (typeof showDravitorOnayModal === 'function') showDravitorOnayModal('Testten çıkar', ad + ' testten çıkarılsın mı?', sil);
+                else if (confirm(ad + ' testten çıkarılsın mı?')) sil();
+                return false;
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -20,4 +20,15 @@
     <asp:HiddenField ID="hfSolSayfa" runat="server" />
     <asp:HiddenField ID="hfSagSayfa" runat="server" />
     <asp:LinkButton ID="btnSayfa" runat="server" OnClick="btnSayfa_Click" />
+    <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
+        <script type="text/javascript">
+            // A page button posts the page of its table ("sol": all teachers, "sag": the assigned
+            // ones) in hfSolSayfa or hfSagSayfa (btnSayfa).
+            function pdrSayfa(tur, sayfa) {
+                document.getElementById(tur == 'sol' ? '<%= hfSolSayfa.ClientID %>' : '<%= hfSagSayfa.ClientID %>').value = sayfa;
+                __doPostBack('<%= btnSayfa.UniqueID %>', '');
+                return false;
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

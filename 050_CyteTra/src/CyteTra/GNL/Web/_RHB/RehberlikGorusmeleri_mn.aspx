@@ -65,4 +65,26 @@
     <asp:LinkButton ID="btnKisiYenile" runat="server" OnClick="btnKisiYenile_Click" />
     <asp:Literal ID="ltKayitOzet" runat="server" />
     <asp:LinkButton ID="btnYeni2" runat="server" />
+    <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
+        <script type="text/javascript">
+            // The list / calendar tabs post their key in hfSekme (btnSekme).
+            function grsSekme(sekme) {
+                document.getElementById('<%= hfSekme.ClientID %>').value = sekme;
+                __doPostBack('<%= btnSekme.UniqueID %>', '');
+                return false;
+            }
+            // A page button posts its page in hfSayfa (btnSayfaGit).
+            function grsSayfa(sayfa) {
+                document.getElementById('<%= hfSayfa.ClientID %>').value = sayfa;
+                __doPostBack('<%= btnSayfaGit.UniqueID %>', '');
+                return false;
+            }
+            // A row (or its open button) posts the meeting's key in hfGorusmeID (btnSatirAc).
+            function grsAcKayit(id) {
+                document.getElementById('<%= hfGorusmeID.ClientID %>').value = id;
+                __doPostBack('<%= btnSatirAc.UniqueID %>', '');
+                return false;
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -34,4 +34,14 @@
     <asp:Literal ID="ltKayitOzet" runat="server" />
     <asp:LinkButton ID="btnYeniSevk2" runat="server" />
     <asp:LinkButton ID="btnSilOnay" runat="server" OnClick="btnSilOnay_Click" />
+    <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
+        <script type="text/javascript">
+            // A page button posts its page in hfSayfa (btnSayfaGit).
+            function sevkSayfa(sayfa) {
+                document.getElementById('<%= hfSayfa.ClientID %>').value = sayfa;
+                __doPostBack('<%= btnSayfaGit.UniqueID %>', '');
+                return false;
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -51,4 +51,30 @@
     <asp:Literal ID="ltKayitNo" runat="server" />
     <asp:Literal ID="ltKayitLink" runat="server" />
     <asp:LinkButton ID="btnSilOnay" runat="server" OnClick="btnSilOnay_Click" />
+    <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
+        <script type="text/javascript">
+            // A page button posts its page in hfSayfa (btnSayfaGit).
+            function testSayfa(sayfa) {
+                document.getElementById('<%= hfSayfa.ClientID %>').value = sayfa;
+                __doPostBack('<%= btnSayfaGit.UniqueID %>', '');
+                return false;
+            }
+            // The edit button posts the test's key in hfTestID (btnDuzenle).
+            function testDuzenle(id) {
+                document.getElementById('<%= hfTestID.ClientID %>').value = id;
+                __doPostBack('<%= btnDuzenle.UniqueID %>', '');
+                return false;
+            }
+            // The delete button asks first; confirmed, it posts the test's key in hfSilID (btnSilOnay).
+            function testSilSor(id, ad) {
+                var sil = function () {
+                    document.getElementById('<%= hfSilID.ClientID %>').value = id;
+                    __doPostBack('<%= btnSilOnay.UniqueID %>', '');
+                };
+                if (typeof showDravitorOnayModal === 'function') showDravitorOnayModal('Sil', ad + ' silinsin mi?', sil);
+                else if (confirm(ad + ' silinsin mi?')) sil();
+                return false;
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -29,4 +29,14 @@
     <asp:Literal ID="ltSonucSayfalar" runat="server" />
     <asp:HiddenField ID="hfSonucSayfa" runat="server" />
     <asp:LinkButton ID="btnSonucSayfa" runat="server" OnClick="btnSonucSayfa_Click" />
+    <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
+        <script type="text/javascript">
+            // A page button posts its page in hfSonucSayfa (btnSonucSayfa).
+            function sncSayfa(sayfa) {
+                document.getElementById('<%= hfSonucSayfa.ClientID %>').value = sayfa;
+                __doPostBack('<%= btnSonucSayfa.UniqueID %>', '');
+                return false;
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
