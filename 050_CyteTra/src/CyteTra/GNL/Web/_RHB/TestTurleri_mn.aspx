@@ -131,4 +131,33 @@
     <asp:HiddenField ID="hfSiraTipi" runat="server" />
     <asp:Literal ID="ltPuanlama" runat="server" />
     <asp:HiddenField ID="hfPuanlama" runat="server" />
+    <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
+        <script type="text/javascript">
+            // A tab posts its key in hfSekme (btnSekme, whose postback redraws the chosen tab).
+            function ttSekmeGec(sekme) {
+                document.getElementById('<%= hfSekme.ClientID %>').value = sekme;
+                __doPostBack('<%= btnSekme.UniqueID %>', '');
+                return false;
+            }
+            // A page button posts the page of its list ("test" or "soru") in hfTestSayfa or
+            // hfSoruSayfa (btnSayfa).
+            function ttSayfa(tur, sayfa) {
+                document.getElementById(tur == 'soru' ? '<%= hfSoruSayfa.ClientID %>' : '<%= hfTestSayfa.ClientID %>').value = sayfa;
+                __doPostBack('<%= btnSayfa.UniqueID %>', '');
+                return false;
+            }
+            // A group's row is chosen in hfGrupTanimID; the redraw marks it and shows its titles.
+            function ttGrupSec(id) {
+                document.getElementById('<%= hfGrupTanimID.ClientID %>').value = id;
+                __doPostBack('<%= btnSekme.UniqueID %>', '');
+                return false;
+            }
+            // An optical form's row is chosen in hfOptikFormID; the redraw marks it and shows it.
+            function ttOptikSec(id) {
+                document.getElementById('<%= hfOptikFormID.ClientID %>').value = id;
+                __doPostBack('<%= btnSekme.UniqueID %>', '');
+                return false;
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
