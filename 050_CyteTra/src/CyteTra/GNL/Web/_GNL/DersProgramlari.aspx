@@ -109,4 +109,24 @@
     <asp:LinkButton ID="btnNobetYerEkle" runat="server" OnClick="btnNobetYerEkle_Click" />
     <asp:Literal ID="ltNobetYerListe" runat="server" />
     <asp:LinkButton ID="btnNobetYerKaydet" runat="server" OnClick="btnNobetYerKaydet_Click" />
+    <telerik:RadCodeBlock ID="rcbNobet" runat="server">
+        <script type="text/javascript">
+            // The duty places' commands ("yer-yukari|id", "yer-asagi|id", "yergun|..", "yerler",
+            // "yer-sil|id") post in NobetKomutArg through lnkNobetKomut.
+            function nobetKomut(komut) {
+                document.getElementById('<%= NobetKomutArg.ClientID %>').value = komut;
+                __doPostBack('<%= lnkNobetKomut.UniqueID %>', '');
+                return false;
+            }
+            // A place's delete asks first (naming the place and how many duties use it), then posts
+            // "yer-sil|id".
+            function nobetYerSil(link) {
+                var soru = link.getAttribute('data-ad') + ' silinsin mi? (' + link.getAttribute('data-adet') + ' kayıt)';
+                var sil = function () { nobetKomut('yer-sil|' + link.getAttribute('data-id')); };
+                if (typeof showDravitorOnayModal === 'function') showDravitorOnayModal('Sil', soru, sil);
+                else if (confirm(soru)) sil();
+                return false;
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
