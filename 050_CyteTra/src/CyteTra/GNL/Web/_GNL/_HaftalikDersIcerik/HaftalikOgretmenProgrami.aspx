@@ -25,4 +25,14 @@
     <telerik:RadButton ID="rdBtnSinifSonraki" runat="server" OnClick="rdBtnSinifSonraki_Click" />
     <telerik:RadButton ID="BtnSinifIcerik" runat="server" />
     <asp:PlaceHolder ID="phTable" runat="server" />
+    <script type="text/javascript">
+        // A lesson content that is a web address opens at its address in a new window.
+        function openURL(kullaniciId, adres, icerikId) {
+            window.open(adres, '_blank');
+        }
+        // A content file opens through its download page (IcerikIndir.aspx?id=..) in a new window.
+        function openLink(adres) {
+            window.open(adres, '_blank');
+        }
+    </script>
 </asp:Content>
