@@ -18,6 +18,15 @@
 <gnl:bButton ID="btnOptik" runat="server" OnClick="btnOptik_Click" />
 <rad:RadAjaxManager ID="RAM" runat="server" />
 <script type="text/javascript">
+    // A lesson's start box fills the end box beside it (the next column): start + the lesson's
+    // question count (data-soru-sayisi) - 1, as the save reads the two.
+    function hesaplaBitis(baslangic) {
+        var bas = parseInt(baslangic.value, 10), soru = parseInt(baslangic.getAttribute('data-soru-sayisi'), 10);
+        var hucre = baslangic.parentNode;
+        while (hucre && hucre.tagName != 'TD') hucre = hucre.parentNode;
+        var bitis = hucre && hucre.nextElementSibling ? hucre.nextElementSibling.querySelector('input') : null;
+        if (bitis && !isNaN(bas) && !isNaN(soru)) bitis.value = bas + soru - 1;
+    }
     // The button posts back only once the user confirms the question; the click itself never
     // posts.
     function sinavOnaySonraPostBack(name, argument, title, message) {
