@@ -14,4 +14,12 @@
     <asp:Literal ID="ltGrid" runat="server" />
     <asp:HiddenField ID="hfCat" runat="server" />
     <asp:HiddenField ID="hfList" runat="server" />
+    <telerik:RadCodeBlock ID="rcbFiltre" runat="server">
+        <script type="text/javascript">
+            // A changed date filter applies at once, as the apply button (btnUygula) does.
+            function lstFiltreUygula() {
+                __doPostBack('<%= btnUygula.UniqueID %>', '');
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

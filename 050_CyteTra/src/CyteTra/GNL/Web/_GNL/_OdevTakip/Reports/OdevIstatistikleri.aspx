@@ -20,4 +20,12 @@
     <asp:Literal ID="ltOgtFoot" runat="server" />
     <asp:Literal ID="ltOgtInfo" runat="server" />
     <asp:HiddenField ID="hfActiveTab" runat="server" />
+    <telerik:RadCodeBlock ID="rcbFiltre" runat="server">
+        <script type="text/javascript">
+            // A changed date filter lists again at once, as the list button does.
+            function istFiltreUygula() {
+                __doPostBack('<%= btnListeleOgrenci.UniqueID %>', '');
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
