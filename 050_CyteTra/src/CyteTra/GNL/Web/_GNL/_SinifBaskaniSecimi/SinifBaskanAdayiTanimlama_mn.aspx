@@ -79,4 +79,11 @@
     </gnl:bGrid>
     <rad:RadAjaxManager ID="RAM" runat="server" />
     <gnl:bWindow ID="bWindowBaslanlikSonuc" runat="server" />
+    <script type="text/javascript">
+        // "Show the results" opens the election's results page (SinifBaskanligiSonuclari reads
+        // SecimID from its address) in a window.
+        function openwindow(secimId) {
+            window.open('SinifBaskanligiSonuclari.aspx?Master=window&SecimID=' + encodeURIComponent(secimId), 'SecimSonuclari', 'width=900,height=650,scrollbars=yes,resizable=yes');
+        }
+    </script>
 </asp:Content>
