@@ -23,3 +23,22 @@
 <gnl:bTextBox ID="txtBitisAdi" runat="server" />
 <gnl:bTextBox ID="txtBitisNumarasi" runat="server" />
 <gnl:bTextBox ID="txtBitisSoyadi" runat="server" />
+<telerik:RadCodeBlock ID="rcbKriter" runat="server">
+    <script type="text/javascript">
+        // Each criterion's radio shows that criterion's from/to boxes and hides the others'.
+        function changeVisibleControl(kriter) {
+            var kutular = {
+                'adi': ['<%= txtBasAdi.ClientID %>', '<%= txtBitisAdi.ClientID %>'],
+                'soyadi': ['<%= txtBasSoyadi.ClientID %>', '<%= txtBitisSoyadi.ClientID %>'],
+                'numarasi': ['<%= txtBasNumarasi.ClientID %>', '<%= txtBitisNumarasi.ClientID %>'],
+                'sinifi': ['<%= dropBasSinif.ClientID %>', '<%= dropBitisSinif.ClientID %>']
+            };
+            for (var k in kutular) {
+                for (var i = 0; i < kutular[k].length; i++) {
+                    var e = document.getElementById(kutular[k][i]);
+                    if (e) e.style.display = k == kriter ? '' : 'none';
+                }
+            }
+        }
+    </script>
+</telerik:RadCodeBlock>

@@ -33,3 +33,22 @@
 <asp:HiddenField ID="SelectedRowsCount" runat="server" />
 <asp:HiddenField ID="hdnQueryKey" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+<telerik:RadCodeBlock ID="rcbKriter" runat="server">
+    <script type="text/javascript">
+        // Each criterion's radio shows that criterion's from/to boxes and hides the others'.
+        function changeVisibleControl(kriter) {
+            var kutular = {
+                'adi': ['<%= txtBasAdi.ClientID %>', '<%= txtBitisAdi.ClientID %>'],
+                'soyadi': ['<%= txtBasSoyadi.ClientID %>', '<%= txtBitisSoyadi.ClientID %>'],
+                'numarasi': ['<%= txtBasNumarasi.ClientID %>', '<%= txtBitisNumarasi.ClientID %>'],
+                'sinifi': ['<%= dropBasSinif.ClientID %>', '<%= dropBitisSinif.ClientID %>']
+            };
+            for (var k in kutular) {
+                for (var i = 0; i < kutular[k].length; i++) {
+                    var e = document.getElementById(kutular[k][i]);
+                    if (e) e.style.display = k == kriter ? '' : 'none';
+                }
+            }
+        }
+    </script>
+</telerik:RadCodeBlock>
