@@ -13,7 +13,7 @@
 <gnl:bGrid ID="BGrid" runat="server" OnNeedDataSource="BGrid_NeedDataSource" OnSortCommand="BGrid_SortCommand" OnPageIndexChanged="BGrid_PageIndexChanged" OnItemDataBound="BGrid_ItemDataBound">
     <MasterTableView>
         <Columns>
-            <rad:GridTemplateColumn UniqueName="Column0" />
+            <rad:GridTemplateColumn UniqueName="SiraCol" />
             <rad:GridTemplateColumn UniqueName="Column1">
                 <HeaderTemplate> <asp:CheckBox ID="chkTumu" runat="server" /></HeaderTemplate>
                 <ItemTemplate> <asp:CheckBox ID="chkSec" runat="server" /></ItemTemplate>

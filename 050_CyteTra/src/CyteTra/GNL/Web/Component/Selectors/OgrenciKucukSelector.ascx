@@ -33,7 +33,24 @@
 <asp:HiddenField ID="SelectedRowsCount" runat="server" />
 <asp:HiddenField ID="hdnQueryKey" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
-<script type="text/javascript">
-    // The number of rows ticked in the grid: the report buttons print only when it is not 0.
-    function OgrenciSelectedRowsCount() { return document.querySelectorAll('#<%= ogrenciGrid.ClientID %> input[id$="SelectCheckBox"]:checked').length; }
-</script>
+<telerik:RadCodeBlock ID="rcbKriter" runat="server">
+    <script type="text/javascript">
+        // Each criterion's radio shows that criterion's from/to boxes and hides the others'.
+        function changeVisibleControl(kriter) {
+            var kutular = {
+                'adi': ['<%= txtBasAdi.ClientID %>', '<%= txtBitisAdi.ClientID %>'],
+                'soyadi': ['<%= txtBasSoyadi.ClientID %>', '<%= txtBitisSoyadi.ClientID %>'],
+                'numarasi': ['<%= txtBasNumarasi.ClientID %>', '<%= txtBitisNumarasi.ClientID %>'],
+                'sinifi': ['<%= dropBasSinif.ClientID %>', '<%= dropBitisSinif.ClientID %>']
+            };
+            for (var k in kutular) {
+                for (var i = 0; i < kutular[k].length; i++) {
+                    var e = document.getElementById(kutular[k][i]);
+                    if (e) e.style.display = k == kriter ? '' : 'none';
+                }
+            }
+        }
+        // The number of rows ticked in the grid: the report buttons print only when it is not 0.
+        function OgrenciSelectedRowsCount() { return document.querySelectorAll('#<%= ogrenciGrid.ClientID %> input[id$="SelectCheckBox"]:checked').length; }
+    </script>
+</telerik:RadCodeBlock>

@@ -27,7 +27,17 @@
     </MasterTableView>
 </gnl:bGrid>
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
-<script type="text/javascript">
-    // The number of rows ticked in the grid: the report buttons print only when it is not 0.
-    function OgrenciSelectedRowsCount() { return document.querySelectorAll('#<%= BGrid.ClientID %> input[id$="SelectCheckBox"]:checked').length; }
-</script>
+<telerik:RadCodeBlock ID="rcbSinifTumu" runat="server">
+    <script type="text/javascript">
+        // "All classes" ticks or unticks the first sinifSayisi classes of the class list.
+        function selectallsinif(sinifSayisi) {
+            var tumu = document.getElementById('<%= chksiniftumu.ClientID %>');
+            for (var i = 0; i < sinifSayisi; i++) {
+                var chk = document.getElementById('<%= SinifBCheckBoxList.ClientID %>_' + i);
+                if (chk) chk.checked = tumu.checked;
+            }
+        }
+        // The number of rows ticked in the grid: the report buttons print only when it is not 0.
+        function OgrenciSelectedRowsCount() { return document.querySelectorAll('#<%= BGrid.ClientID %> input[id$="SelectCheckBox"]:checked').length; }
+    </script>
+</telerik:RadCodeBlock>
