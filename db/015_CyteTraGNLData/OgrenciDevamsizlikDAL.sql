@@ -613,9 +613,14 @@ BEGIN
   DROP TEMPORARY TABLE IF EXISTS tmp_IDler;
 END //
 
--- Find_SMS_BelirliBirTarihtekiDevamsizlik: the listed classes' students absent between the dates with
--- one of the listed codes (all with TumDevamsizlikTurleri 1), one row per entry, with the parent;
--- IsOnaysizBildirimGonderilsin 0 leaves out entries already notified.
+-- Find_SMS_BelirliBirTarihtekiDevamsizlik (the absence notices page, _SMS/Devamsizlik_mn): the listed
+-- classes' students absent between the dates with one of the listed codes (all with
+-- TumDevamsizlikTurleri 1), one row per student and day as the page's grid and message read it: the
+-- day's codes by part of the day (TamGun, Sabah, Ogle: DevamsizlikPeriyodID 1, 2, 3; 0 where none), the
+-- year's excused and unexcused days (YilsonuOzurlu, YilsonuOzursuz), the student (OgrenciID, Numarasi,
+-- Adi, Soyadi, AdSoyad, SinifKodu) and the mobiles of the guardian, mother and father (VeliGSM,
+-- AnneGSM, BabaGSM). IsOnaysizBildirimGonderilsin 0 leaves out the days whose class roll call is not
+-- approved (GNL_SinifDevamsizlikOnaylari).
 CREATE PROCEDURE PRC_GNL_SMS_BelliBirTarihtekiDevamsizlik(IN DersYiliID CHAR(36), IN SiniflarXML LONGTEXT, IN BasTarih DATETIME, IN BitTarih DATETIME,
   IN DevamsizlikSabahOgleAyri INT, IN ArsivTurID INT, IN DevamsizlikKodlariXML LONGTEXT, IN TumDevamsizlikTurleri INT,
   IN IsOnaysizBildirimGonderilsin INT)
@@ -628,27 +633,36 @@ BEGIN
     INSERT INTO tmp_IDler VALUES (i, ExtractValue(SiniflarXML, CONCAT('//ID[', i, ']/@VALUE')));
     SET i = i + 1;
   END WHILE;
-  SELECT OD.OgrenciDevamsizlikID, OD.DersYiliID, OD.OgrenciID, OD.Tarih, OD.DevamsizlikKodID, OD.DevamsizlikPeriyodID, OD.Aciklama,
-         DK.DevamsizlikAdi, DK.Kategori, DK.DevamsizlikTurID, DK.Deger, OS.OgrenciSeviyeID, OOB.Numarasi, K.Adi, K.Soyadi,
-         CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, S.SinifID, S.SinifKodu, VK.KisiID AS VeliID, CONCAT(VK.Adi, ' ', VK.Soyadi) AS VeliAdiSoyadi
-    FROM GNL_OgrenciDevamsizliklari OD
-    INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = OD.DersYiliID
-    LEFT JOIN GNL_DevamsizlikKodlari DK ON DK.DevamsizlikKodID = OD.DevamsizlikKodID
-    INNER JOIN GNL_Kisiler K ON K.KisiID = OD.OgrenciID
-    LEFT JOIN GNL_Siniflar S ON S.DersYiliID = OD.DersYiliID AND S.SinifID IN (SELECT X2.SinifID FROM GNL_OgrenciSeviyeleri X2 WHERE X2.OgrenciID = OD.OgrenciID)
-    LEFT JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciID = OD.OgrenciID AND OS.SinifID = S.SinifID
-    LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OD.OgrenciID AND OOB.OkulID = DY.OkulID
-    INNER JOIN tmp_IDler X ON X.ID = S.SinifID
-    LEFT JOIN GNL_Kisiler VK ON VK.KisiID = (SELECT OY.YakinID FROM GNL_OgrenciYakinlari OY WHERE OY.OgrenciID = OS.OgrenciID ORDER BY OY.Veli DESC LIMIT 1)
-    WHERE OD.DersYiliID = DersYiliID AND DATE(OD.Tarih) BETWEEN DATE(BasTarih) AND DATE(BitTarih)
-      AND OS.OgrenciArsivTurID = IFNULL(ArsivTurID, 1)
-      AND (IFNULL(TumDevamsizlikTurleri, 0) = 1
-           OR LOCATE(CONCAT('"', OD.DevamsizlikKodID, '"'), IFNULL(DevamsizlikKodlariXML, '')) > 0
-           OR LOCATE(CONCAT('>', OD.DevamsizlikKodID, '<'), IFNULL(DevamsizlikKodlariXML, '')) > 0)
-      AND (IFNULL(IsOnaysizBildirimGonderilsin, 0) = 1
-           OR NOT EXISTS (SELECT 1 FROM GNL_OgrenciDevamsizlikBildirimleri B WHERE B.DersYiliID = OD.DersYiliID AND B.OgrenciID = OD.OgrenciID
-                            AND B.Tarih = DATE(OD.Tarih)))
-    ORDER BY S.SinifKodu, CAST(OOB.Numarasi AS UNSIGNED), OD.Tarih;
+  SELECT V.*, CONCAT(V.Adi, ' ', V.Soyadi) AS AdSoyad, CONCAT(V.Adi, ' ', V.Soyadi) AS AdiSoyadi,
+         IFNULL((SELECT SUM(DK.Deger) FROM GNL_OgrenciDevamsizliklari Y INNER JOIN GNL_DevamsizlikKodlari DK ON DK.DevamsizlikKodID = Y.DevamsizlikKodID
+                  WHERE Y.DersYiliID = V.DersYiliID AND Y.OgrenciID = V.OgrenciID AND DK.DevamsizlikTurID = 1), 0) AS YilsonuOzurlu,
+         IFNULL((SELECT SUM(DK.Deger) FROM GNL_OgrenciDevamsizliklari Y INNER JOIN GNL_DevamsizlikKodlari DK ON DK.DevamsizlikKodID = Y.DevamsizlikKodID
+                  WHERE Y.DersYiliID = V.DersYiliID AND Y.OgrenciID = V.OgrenciID AND DK.DevamsizlikTurID = 2), 0) AS YilsonuOzursuz,
+         IFNULL((SELECT FN_SMS_KisiGSM(OY.YakinID) FROM GNL_OgrenciYakinlari OY WHERE OY.OgrenciID = V.OgrenciID AND OY.Veli = 1 LIMIT 1), '') AS VeliGSM,
+         IFNULL((SELECT FN_SMS_KisiGSM(OY.YakinID) FROM GNL_OgrenciYakinlari OY WHERE OY.OgrenciID = V.OgrenciID AND OY.YakinTurID = 1 LIMIT 1), '') AS AnneGSM,
+         IFNULL((SELECT FN_SMS_KisiGSM(OY.YakinID) FROM GNL_OgrenciYakinlari OY WHERE OY.OgrenciID = V.OgrenciID AND OY.YakinTurID = 2 LIMIT 1), '') AS BabaGSM
+    FROM (
+      SELECT OD.DersYiliID, OD.OgrenciID, DATE(OD.Tarih) AS Tarih, OS.OgrenciSeviyeID, OOB.Numarasi, K.Adi, K.Soyadi, S.SinifID, S.SinifKodu,
+             IFNULL(MAX(CASE WHEN OD.DevamsizlikPeriyodID = 1 THEN OD.DevamsizlikKodID END), 0) AS TamGun,
+             IFNULL(MAX(CASE WHEN OD.DevamsizlikPeriyodID = 2 THEN OD.DevamsizlikKodID END), 0) AS Sabah,
+             IFNULL(MAX(CASE WHEN OD.DevamsizlikPeriyodID = 3 THEN OD.DevamsizlikKodID END), 0) AS Ogle
+        FROM GNL_OgrenciDevamsizliklari OD
+        INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = OD.DersYiliID
+        INNER JOIN GNL_Kisiler K ON K.KisiID = OD.OgrenciID
+        INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciID = OD.OgrenciID
+        INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID AND S.DersYiliID = OD.DersYiliID
+        INNER JOIN tmp_IDler X ON X.ID = S.SinifID
+        LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OD.OgrenciID AND OOB.OkulID = DY.OkulID
+       WHERE OD.DersYiliID = DersYiliID AND DATE(OD.Tarih) BETWEEN DATE(BasTarih) AND DATE(BitTarih)
+         AND OS.OgrenciArsivTurID = IFNULL(ArsivTurID, 1)
+         AND (IFNULL(TumDevamsizlikTurleri, 0) = 1
+              OR LOCATE(CONCAT('"', OD.DevamsizlikKodID, '"'), IFNULL(DevamsizlikKodlariXML, '')) > 0
+              OR LOCATE(CONCAT('>', OD.DevamsizlikKodID, '<'), IFNULL(DevamsizlikKodlariXML, '')) > 0)
+         AND (IFNULL(IsOnaysizBildirimGonderilsin, 0) = 1
+              OR EXISTS (SELECT 1 FROM GNL_SinifDevamsizlikOnaylari SO WHERE SO.SinifID = S.SinifID AND SO.Tarih = DATE(OD.Tarih)))
+       GROUP BY OD.DersYiliID, OD.OgrenciID, DATE(OD.Tarih), OS.OgrenciSeviyeID, OOB.Numarasi, K.Adi, K.Soyadi, S.SinifID, S.SinifKodu
+    ) V
+    ORDER BY V.SinifKodu, CAST(V.Numarasi AS UNSIGNED), V.Tarih;
   DROP TEMPORARY TABLE IF EXISTS tmp_IDler;
 END //
 

@@ -7,19 +7,30 @@
     <gnl:bDateTimePicker ID="bDateTimePicker1" runat="server" />
     <gnl:bDateTimePicker ID="bDateTimePicker2" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
-    <telerik:RadComboBox ID="rcbSiniflar" runat="server" />
+    <telerik:RadComboBox ID="rcbSiniflar" runat="server" CheckBoxes="true" />
     <gnl:bCheckBox ID="chkGonderen" runat="server" />
     <gnl:bLabel ID="lbLegend_DK" runat="server" />
-    <telerik:RadComboBox ID="rcbDevamsizlikKodlari" runat="server" />
-    <gnl:bButton ID="BButton1" runat="server" />
+    <telerik:RadComboBox ID="rcbDevamsizlikKodlari" runat="server" CheckBoxes="true" />
+    <gnl:bButton ID="BButton1" runat="server" OnClick="gosterBtn_Click" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
-    <gnl:bGrid ID="ogrenciGrid" runat="server" OnItemDataBound="ogrenciGrid_ItemDataBound" OnNeedDataSource="ogrenciGrid_NeedDataSource">
+    <gnl:bGrid ID="ogrenciGrid" runat="server" AllowMultiRowSelection="true" OnItemDataBound="ogrenciGrid_ItemDataBound" OnNeedDataSource="ogrenciGrid_NeedDataSource">
         <MasterTableView>
             <Columns>
+                <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <rad:GridBoundColumn UniqueName="AdSoyad" DataField="AdSoyad" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="Tarih" DataField="Tarih" DataFormatString="{0:d}" />
                 <rad:GridBoundColumn UniqueName="TamGun" DataField="TamGun" />
                 <rad:GridBoundColumn UniqueName="Sabah" DataField="Sabah" />
                 <rad:GridBoundColumn UniqueName="Ogle" DataField="Ogle" />
-                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <rad:GridTemplateColumn UniqueName="Mesaj" />
+                <rad:GridBoundColumn UniqueName="VeliGSM" DataField="VeliGSM" />
+                <rad:GridBoundColumn UniqueName="AnneGSM" DataField="AnneGSM" />
+                <rad:GridBoundColumn UniqueName="BabaGSM" DataField="BabaGSM" />
+                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" Display="false" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" Display="false" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
@@ -37,4 +48,8 @@
     <gnl:bCheckBox ID="chkMail" runat="server" />
     <gnl:bCheckBox ID="chkBildirim" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
+    <script type="text/javascript">
+        // The grid's client object that the send button's check reads: MasterTableView.SelectedRows, the ticked rows.
+        window['<%= ogrenciGrid.ClientID %>'] = { MasterTableView: { get SelectedRows() { return document.querySelectorAll('#<%= ogrenciGrid.ClientID %> input[id$="SelectCheckBox"]:checked'); } } };
+    </script>
 </asp:Content>
