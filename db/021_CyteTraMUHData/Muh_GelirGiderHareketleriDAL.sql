@@ -15,7 +15,9 @@ CREATE TABLE IF NOT EXISTS MUH_Gelir_Gider_Hareketleri (
   GiderTutari DOUBLE NOT NULL DEFAULT 0,
   Aciklama VARCHAR(500) NULL,
   PersonelID CHAR(36) NULL,
-  OdemeSekliID INT NULL
+  OdemeSekliID INT NULL,
+  YapilanOdemeID CHAR(36) NULL,
+  SozlesmePesinatID CHAR(36) NULL
 );
 
 CREATE TABLE IF NOT EXISTS MUH_OdemeSekilleri (
