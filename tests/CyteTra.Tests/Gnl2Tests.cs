@@ -138,18 +138,18 @@ namespace CyteTra.Tests
             var dal = new OgrenciDersDAL();
             DataTable lessons = dal.find_DerslerByOgrenciSeviyeID(AhmetSeviye, DersYili).Tables[0];
             Assert.Equal(4, lessons.Rows.Count);
-            string fizik = lessons.Rows.Cast<DataRow>().Single(r => r["DersAdi"].ToString() == "Fizik")["DersHavuzuID"].ToString();
-            string item = "<Table><ITEM OID=\"" + AhmetSeviye + "\" DID=\"" + fizik + "\" ATA=\"{0}\"/></Table>";
+            string kimya = lessons.Rows.Cast<DataRow>().Single(r => r["DersAdi"].ToString() == "Kimya")["DersHavuzuID"].ToString(); // no marks: taking it away drops them
+            string item = "<Table><ITEM OID=\"" + AhmetSeviye + "\" DID=\"" + kimya + "\" ATA=\"{0}\"/></Table>";
             try
             {
                 dal.SaveXML(string.Format(item, "0"));
-                Assert.DoesNotContain("Fizik", Column(dal.find_DerslerByOgrenciSeviyeID(AhmetSeviye, DersYili).Tables[0], "DersAdi"));
+                Assert.DoesNotContain("Kimya", Column(dal.find_DerslerByOgrenciSeviyeID(AhmetSeviye, DersYili).Tables[0], "DersAdi"));
             }
             finally
             {
                 dal.SaveXML(string.Format(item, "1"));
             }
-            Assert.Contains("Fizik", Column(dal.find_DerslerByOgrenciSeviyeID(AhmetSeviye, DersYili).Tables[0], "DersAdi"));
+            Assert.Contains("Kimya", Column(dal.find_DerslerByOgrenciSeviyeID(AhmetSeviye, DersYili).Tables[0], "DersAdi"));
         }
 
         // DevamsizlikSinif_mn: a class's roll call of a day is saved; the class list shows each

@@ -233,7 +233,9 @@ namespace CyteTra.Tests
                 SinifXML = "<IDLIST><ID VALUE=\"5a1e0000-0000-4000-8000-000000000601\"/></IDLIST>",
                 DersYiliID = new System.Guid(DersYiliID), OgrenciArsivTuru = 1, DonemID = 1, SinavTur = "1000" }));
 
-            DataRow r = Assert.Single(ds.Tables["DATA"].Select("N1 IS NOT NULL"));
+            DataRow[] satirlar = ds.Tables["DATA"].Select("N1 IS NOT NULL");
+            Assert.Equal(new[] { "Fizik", "Türk Dili ve Edebiyatı" }, satirlar.Select(x => x["DersAdi"].ToString()).OrderBy(x => x).ToArray());
+            DataRow r = satirlar.Single(x => x["DersAdi"].ToString() == "Türk Dili ve Edebiyatı");
             Assert.Equal("9-A", r["SinifKodu"]);
             Assert.Equal(80m, System.Convert.ToDecimal(r["N1"]));
             Assert.Equal(90m, System.Convert.ToDecimal(r["N2"]));
