@@ -11,6 +11,7 @@ mono stubs/SqlServer/bin/Debug/SqlServer.exe 1433 >.data/run/sqlserver-test.log 
 echo $! >.data/run/sqlserver-test.pid
 trap 'kill "$(cat .data/run/sqlserver-test.pid)" 2>/dev/null || true; rm -f .data/run/sqlserver-test.pid' EXIT
 for i in $(seq 1 20); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.5; done
+if command -v node >/dev/null; then node --test tests/Scripts.Tests/; fi
 for project in tests/*/*.csproj; do
   dotnet test "$project" --no-build -v q --nologo
 done
