@@ -217,12 +217,12 @@ namespace CyteTra.KRM.UI.Web
 
                 // notDetayAdd writes one detail element per cell, keyed by the same
                 // ogrenciDonemNotID and by the exam definition passed in.
-                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S1], ogrenciDonemNotID, SinavTanimlari.Yazili_1); // was SinavTanimlari.Sinav_Notu_1
-                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S2], ogrenciDonemNotID, SinavTanimlari.Yazili_2); // was SinavTanimlari.Sinav_Notu_2
-                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S3], ogrenciDonemNotID, SinavTanimlari.Yazili_3); // was SinavTanimlari.Sinav_Notu_3
-                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S4], ogrenciDonemNotID, SinavTanimlari.Yazili_4); // was SinavTanimlari.Sinav_Notu_4
-                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S5], ogrenciDonemNotID, SinavTanimlari.Yazili_5); // was SinavTanimlari.Sinav_Notu_5
-                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S6], ogrenciDonemNotID, SinavTanimlari.Yazili_6); // was SinavTanimlari.Sinav_Notu_6
+                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S1], ogrenciDonemNotID, SinavTanimlari.Sozlu_1); // was SinavTanimlari.Sinav_Notu_1
+                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S2], ogrenciDonemNotID, SinavTanimlari.Sozlu_2); // was SinavTanimlari.Sinav_Notu_2
+                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S3], ogrenciDonemNotID, SinavTanimlari.Sozlu_3); // was SinavTanimlari.Sinav_Notu_3
+                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S4], ogrenciDonemNotID, SinavTanimlari.Sozlu_4); // was SinavTanimlari.Sinav_Notu_4
+                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S5], ogrenciDonemNotID, SinavTanimlari.Sozlu_5); // was SinavTanimlari.Sinav_Notu_5
+                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S6], ogrenciDonemNotID, SinavTanimlari.Sozlu_6); // was SinavTanimlari.Sinav_Notu_6
                 notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[Y1], ogrenciDonemNotID, SinavTanimlari.Yazili_1);
                 notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[Y2], ogrenciDonemNotID, SinavTanimlari.Yazili_2);
                 notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[Y3], ogrenciDonemNotID, SinavTanimlari.Yazili_3);
