@@ -26,21 +26,24 @@ function sayfa(degerler) {
 
 test('typed marks give the row its term average and grade, which the save stores', () => {
     const { ctx, tr, kutular } = sayfa({ 3: '85', 9: '70' });
-    ctx.satirOrtalamasiHesapla(tr);
+    ctx.notSatiriHesapla(tr);
     assert.strictEqual(kutular[20].value, '77.5');
     assert.strictEqual(kutular[19].value, '4');
 });
 
-test('mark letters and empty boxes are left out of the average, and an average keeps two decimals', () => {
+test('an absence (G) counts as 0, a report (R) and empty boxes are left out, the mean keeps four decimals', () => {
     const { ctx, tr, kutular } = sayfa({ 3: '90', 4: 'G', 5: '45', 9: 'R', 10: '50,5' });
-    ctx.satirOrtalamasiHesapla(tr);
-    assert.strictEqual(kutular[20].value, '61.83');
-    assert.strictEqual(kutular[19].value, '3');
+    ctx.notSatiriHesapla(tr);
+    assert.strictEqual(kutular[20].value, '46.375');
+    assert.strictEqual(kutular[19].value, '1');
+    const ikinci = sayfa({ 3: '85', 4: '70', 5: '71' });
+    ikinci.ctx.notSatiriHesapla(ikinci.tr);
+    assert.strictEqual(ikinci.kutular[20].value, '75.3333');
 });
 
 test('a row whose marks are all taken away loses its average and grade', () => {
-    const { ctx, tr, kutular } = sayfa({ 19: '4', 20: '77.5', 3: 'G' });
-    ctx.satirOrtalamasiHesapla(tr);
+    const { ctx, tr, kutular } = sayfa({ 19: '4', 20: '77.5', 9: 'R' });
+    ctx.notSatiriHesapla(tr);
     assert.strictEqual(kutular[20].value, '');
     assert.strictEqual(kutular[19].value, '');
 });

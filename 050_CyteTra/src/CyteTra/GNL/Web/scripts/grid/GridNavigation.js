@@ -1,5 +1,6 @@
-// Keyboard moves in the entry grids: a box with onkeydown="keyDown(this)" sends Enter and the
-// down arrow to the box in the same column of the next row, the up arrow to the row above.
+// Keyboard moves and numbers of the entry grids (grade grids, SYVORIA's tables): a box with
+// onkeydown="keyDown(this)" sends Enter and the down arrow to the box in the same column of the
+// next row, the up arrow to the row above; floatParse reads a box's amount for the pages' totals.
 function keyDown(kutu) {
     var e = window.event;
     if (!e) return true;
@@ -14,4 +15,11 @@ function keyDown(kutu) {
         sira += adim;
     }
     return true;
+}
+
+// The number a box holds, with a comma or a dot as the decimal separator; 0 for an empty or
+// unreadable box (the SYVORIA pages' totals add them up).
+function floatParse(metin) {
+    var n = parseFloat(String(metin === undefined || metin === null ? '' : metin).replace(/\s/g, '').replace(',', '.'));
+    return isNaN(n) ? 0 : n;
 }

@@ -10,23 +10,33 @@ function notKutusu(tr, col) {
     return td ? td.querySelector('input') : null;
 }
 
-// A box's score as a number, or null when it is empty or holds a mark letter (R, G, M, K, -).
-function puanDegeri(kutu) {
-    if (!kutu) return null;
-    var t = kutu.value.replace(/\s/g, '').replace(',', '.');
-    if (t === '' || isNaN(t)) return null;
-    return parseFloat(t);
+// The texts of the boxes in the given columns of a row.
+function notMetinleri(tr, kolonlar) {
+    var m = [];
+    for (var i = 0; i < kolonlar.length; i++) {
+        var kutu = notKutusu(tr, kolonlar[i]);
+        m.push(kutu ? kutu.value : '');
+    }
+    return m;
 }
 
-// The mean of the given scores rounded to two decimals, or null when there is none.
-function puanOrtalamasi(puanlar) {
-    var toplam = 0, sayi = 0;
-    for (var i = 0; i < puanlar.length; i++) {
-        if (puanlar[i] === null || puanlar[i] === undefined) continue;
-        toplam += puanlar[i]; sayi++;
+// The mean of marks as the server counts them (KlasikNotHesaplama_14_15.getAverage): G (absent),
+// K (copying) and '-' count as 0, other letters (R, M) and empty boxes are left out, and the mean
+// keeps at most four decimals. '' when nothing counts, '-' when only dashes were given.
+function puanOrtalamasi(notlar) {
+    var toplam = 0, adet = 0, bos = true, tire = false;
+    for (var i = 0; i < notlar.length; i++) {
+        var s = String(notlar[i] === null || notlar[i] === undefined ? '' : notlar[i]).replace(/\s/g, '').toUpperCase();
+        if (s !== '' && s !== '-') bos = false;
+        if (s === '-') { tire = true; s = '0'; }
+        if (s === 'G' || s === 'K') s = '0';
+        s = s.replace(',', '.');
+        if (s === '' || isNaN(s)) continue;
+        toplam += parseFloat(s); adet++;
     }
-    if (sayi === 0) return null;
-    return Math.round(toplam / sayi * 100) / 100;
+    if (adet === 0) return '';
+    if (tire && bos) return '-';
+    return String(Math.round(toplam / adet * 10000) / 10000);
 }
 
 // The grade of a score from the table (the first range that holds it), '' when none does.
@@ -40,3 +50,18 @@ function puanToNot(puan, tablo) {
     return '';
 }
 
+// A "received" box of the row (homework, project, performance homework): ticked, its columns' mark
+// boxes open; unticked, they are emptied and locked; then the module's script (KRMNotOrtalamalari.js
+// or KLSNotOrtalamalari.js) computes the row's averages again.
+function chkChg(chk, kolonlar) {
+    var tr = chk.closest('tr');
+    for (var i = 0; i < kolonlar.length; i++) {
+        var kutu = notKutusu(tr, kolonlar[i]);
+        if (!kutu) continue;
+        if (!chk.checked) kutu.value = '';
+        kutu.readOnly = !chk.checked;
+        kutu.setAttribute('rd', chk.checked ? '0' : '1');
+        kutu.className = chk.checked ? 'NtE' : 'NtD';
+    }
+    if (typeof notSatiriHesapla === 'function') notSatiriHesapla(tr);
+}
