@@ -10,17 +10,19 @@ const grid = path.join(__dirname, '../../050_CyteTra/src/CyteTra/GNL/Web/scripts
 // readPuanNotTablo's string of the year's table (Sabitler/KarmaPuanNotTablo2013.xml's bands).
 const TABLO = '5-85.00-100.00/4-70.00-84.99/3-60.00-69.99/2-50.00-59.99/1-0.00-49.99/';
 
-// A page with the slip's variables (registerVariables of KarmaNotFisiGirisi) and one grade row:
-// cells 0-1 the lesson, then the boxes by column number (scores in 3-8 and 9-14, homework 18 with
-// its box 17, project 16 with its box 15, the term grade 19 and the average 20).
+// A page with the slip's variables (registerVariables of KarmaNotFisiGirisi: numbers counted from
+// the weekly hours, HDS_column 0) and one grade row: cells 0-1 the lesson's code and name, then the
+// boxes by column number (written 3-8, oral 9-14, project 16, homework 18, the term grade 19 and
+// the average 20).
 function sayfa(degerler) {
     const ctx = { document: { addEventListener() {} }, PuanNotTablosu: TABLO,
-        AddColumnSource: [9, 10, 11, 12, 13, 14, 3, 4, 5, 6, 7, 8, 18, 16], PuanOrtColumn: [20, -1], NotOrtColumn: [19, -1] };
+        HDS_column: 0, AddColumnSource: [9, 10, 11, 12, 13, 14, 3, 4, 5, 6, 7, 8, 18, 16], PuanOrtColumn: [20, -1], NotOrtColumn: [19, -1] };
     vm.createContext(ctx);
     for (const f of ['NotOrtalamalari.js', 'KRMNotOrtalamalari.js']) vm.runInContext(fs.readFileSync(path.join(grid, f), 'utf8'), ctx, { filename: f });
     const kutular = [];
     for (let c = 0; c < 21; c++) kutular.push({ value: degerler[c] || '', setAttribute() {} });
-    const tr = { cells: [{}, {}].concat(kutular.map(k => ({ querySelector: () => k }))) };
+    const ders = { querySelector: () => null };
+    const tr = { cells: [ders, ders].concat(kutular.map(k => ({ querySelector: () => k }))) };
     return { ctx, tr, kutular };
 }
 

@@ -1,13 +1,22 @@
 // Shared arithmetic of the grade grids (BaseNotGirisi and KRMNotFisiGirisi load it before the
-// module's averages script). The page's variables give the columns as numbers counted from the
-// third cell of a row (the first two hold the lesson or the student), as ColClick's numbers are,
-// and PuanNotTablosu the year's score-to-grade table as "grade-from-to/" segments.
+// module's averages script). The page's variables give the grid's columns by number and
+// PuanNotTablosu the year's score-to-grade table as "grade-from-to/" segments. A page that declares
+// HDS_column counts its columns from the weekly-hours column (the lesson's name, and code, come
+// before it); the others count every column of the row from 0.
+
+// How many cells of the row stand before the column numbered 0.
+function notSutunKaydirma(tr) {
+    if (typeof HDS_column === 'undefined' || HDS_column < 0) return 0;
+    for (var i = 0; i < tr.cells.length; i++)
+        if (tr.cells[i].querySelector && tr.cells[i].querySelector('input[tf]')) return i - HDS_column;
+    return 0;
+}
 
 // The input in column col of the grid row tr, or null.
 function notKutusu(tr, col) {
     if (col === undefined || col === null || col < 0) return null;
-    var td = tr.cells[col + 2];
-    return td ? td.querySelector('input') : null;
+    var td = tr.cells[col + notSutunKaydirma(tr)];
+    return td && td.querySelector ? td.querySelector('input') : null;
 }
 
 // The texts of the boxes in the given columns of a row.
