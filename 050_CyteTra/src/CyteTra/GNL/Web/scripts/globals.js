@@ -1,4 +1,5 @@
-// The site's own script for every MainPage page (MainPage registers it): the unsaved-changes flag.
+// The site's own script for every MainPage page (MainPage registers it): the unsaved-changes flag
+// and the report pages' option switches.
 // MainPage.EnableCheckForm writes the hidden fields __CHECKFORM (1: this page asks before leaving)
 // and __CHECKFORMVALUE (0 at load); a bTextBox with ChangeCtrl calls OnChgFrm() on change, and the
 // master's showChangeMessage() asks for confirmation when CheckForm() says '1'.
@@ -11,4 +12,30 @@ function CheckForm() {
     var c = document.getElementsByName('__CHECKFORM');
     var v = document.getElementsByName('__CHECKFORMVALUE');
     return (c.length > 0 && c[0].value == '1' && v.length > 0 && v[0].value == '1') ? '1' : '0';
+}
+
+// The report pages' option switches: an element (by id) and, for the ...AndParent forms, the node
+// around it (the span a check box renders with its label) are disabled/enabled or hidden/shown.
+function toggleControlDisabled(id, disabled) {
+    var e = document.getElementById(id);
+    if (e) e.disabled = disabled;
+}
+
+function toggleControlAndParentDisabled(id, disabled) {
+    var e = document.getElementById(id);
+    if (!e) return;
+    e.disabled = disabled;
+    if (e.parentNode && e.parentNode.nodeType === 1) e.parentNode.disabled = disabled;
+}
+
+function toggleControlVisibility(id, visible) {
+    var e = document.getElementById(id);
+    if (e) e.style.display = visible ? '' : 'none';
+}
+
+function toggleControlAndParentVisibility(id, visible) {
+    var e = document.getElementById(id);
+    if (!e) return;
+    e.style.display = visible ? '' : 'none';
+    if (e.parentNode && e.parentNode.style) e.parentNode.style.display = visible ? '' : 'none';
 }
