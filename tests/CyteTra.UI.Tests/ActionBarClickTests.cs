@@ -73,6 +73,13 @@ namespace CyteTra.Tests
 
         private class BarPage : Page
         {
+            // The header every site page has: the site's theme (App_Themes/Default) puts its stylesheets there.
+            protected override void FrameworkInitialize()
+            {
+                base.FrameworkInitialize();
+                Controls.Add(new System.Web.UI.HtmlControls.HtmlHead());
+            }
+
             public ActionBarButtonType Type;
             public string ButtonID;
             public string Clicked;

@@ -116,6 +116,13 @@ namespace CyteTra.Tests
 
         private class PrintPage : Page
         {
+            // The header every site page has: the site's theme (App_Themes/Default) puts its stylesheets there.
+            protected override void FrameworkInitialize()
+            {
+                base.FrameworkInitialize();
+                Controls.Add(new System.Web.UI.HtmlControls.HtmlHead());
+            }
+
             public ReportParameters Parameters;
             public string Pdf;
 
