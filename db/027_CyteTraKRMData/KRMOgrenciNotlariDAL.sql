@@ -13,7 +13,8 @@ DELIMITER //
 -- Find: the student's lessons with the term's marks, grade and points; the slip also shows both
 -- terms' grades (Donem1_/Donem2_DonemNotu), the given term's (AktifDonemNotu), the lesson code, whether
 -- it counts in the average (isPuanNotHesapDahil) and whether it has sub-lessons (AltDersiVar, read
--- as a bool).
+-- as a bool); the homework and project flags stay TINYINT(1) (NULL without a term row), so the
+-- slip's boxes read them as True/False.
 CREATE PROCEDURE PRC_KRM_OgrenciNotFisleri_Find(IN OgrenciSeviyeID CHAR(36), IN DonemID INT)
 BEGIN
   SELECT OD.OgrenciDersID, OD.OgrenciSeviyeID, OD.DersHavuzuID, D.DersID, D.DersAdi, DH.HaftalikDersSaati, DH.DersAgirligi,
@@ -21,8 +22,8 @@ BEGIN
          (SELECT N1.DonemNotu FROM GNL_OgrenciDonemNotlari N1 WHERE N1.OgrenciDersID = OD.OgrenciDersID AND N1.DonemID = 1 LIMIT 1) AS Donem1_DonemNotu,
          (SELECT N2.DonemNotu FROM GNL_OgrenciDonemNotlari N2 WHERE N2.OgrenciDersID = OD.OgrenciDersID AND N2.DonemID = 2 LIMIT 1) AS Donem2_DonemNotu,
          CASE WHEN EXISTS (SELECT 1 FROM GNL_DersHavuzlari A WHERE A.UstDersID = DH.DersHavuzuID) THEN 'True' ELSE 'False' END AS AltDersiVar,
-         DN.OgrenciDonemNotID, DN.DonemNotu, DN.PuanOrtalamasi, DN.KanaatNotu, IFNULL(DN.OdevAldi, 0) AS OdevAldi,
-         IFNULL(DN.ProjeAldi, 0) AS ProjeAldi,
+         DN.OgrenciDonemNotID, DN.DonemNotu, DN.PuanOrtalamasi, DN.KanaatNotu, DN.OdevAldi,
+         DN.ProjeAldi,
          MAX(CASE WHEN ND.SinavTanimID = 1 THEN ND.Puan END) AS Yazili1,
          MAX(CASE WHEN ND.SinavTanimID = 2 THEN ND.Puan END) AS Yazili2,
          MAX(CASE WHEN ND.SinavTanimID = 3 THEN ND.Puan END) AS Yazili3,
