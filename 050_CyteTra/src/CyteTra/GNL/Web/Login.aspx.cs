@@ -3,8 +3,8 @@
  * the licence values and the connection the way the candidate login does (subdomain, else the
  * FenrarioOkulKodu setting; the "CyteTra" connection string), signs the user in through SystemUser
  * with the TC number and password, keeps the user in the session under SystemUser.SESSIONUSERKEY
- * with the active school year and the first module of its school, and sends it to
- * ~/_GNL/Default.aspx. A refused login shows SystemUser's own message.
+ * with its school's name, kind and group, the active school year and the first module of its
+ * school, and sends it to ~/_GNL/Default.aspx. A refused login shows SystemUser's own message.
  */
 using System;
 using System.Configuration;
@@ -96,6 +96,17 @@ public partial class Login : System.Web.UI.Page
         {
             user.lisans = lisans;
             user.OkulID = user.Kullanici.OkulID;
+            // The school's name, kind and group, as the header's school change sets them: the
+            // header's student path sets only OkulID, and the level lists read the kind and group.
+            OkulDAL okulDal = new OkulDAL();
+            DataRow okulRow = okulDal.getByID(user.OkulID);
+            if (okulRow != null)
+            {
+                Okul okul = (Okul)okulDal.convertToEntity(okulRow);
+                user.OkulAdi = okul.OkulAdi;
+                user.OkulTuru = okul.KurumTuru;
+                user.OkulGrubu = (KurumGruplari)Convert.ToInt32(EnumerationManager.getEnumCategory(typeof(KurumTurleri), okul.KurumTuru));
+            }
             user.tryAktifDersYiliGetir();
             // The school's first module is the selected program, as on the header's school change.
             DataSet dsOkulModul = new OkulModulDAL().Find_ByOkulID(user.OkulID);
