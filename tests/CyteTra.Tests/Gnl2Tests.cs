@@ -138,7 +138,8 @@ namespace CyteTra.Tests
             var dal = new OgrenciDersDAL();
             DataTable lessons = dal.find_DerslerByOgrenciSeviyeID(AhmetSeviye, DersYili).Tables[0];
             Assert.Equal(4, lessons.Rows.Count);
-            string fizik = lessons.Rows.Cast<DataRow>().Single(r => r["DersAdi"].ToString() == "Fizik")["DersHavuzuID"].ToString();
+            DataRow fizikRow = lessons.Rows.Cast<DataRow>().Single(r => r["DersAdi"].ToString() == "Fizik");
+            string fizik = fizikRow["DersHavuzuID"].ToString();
             string item = "<Table><ITEM OID=\"" + AhmetSeviye + "\" DID=\"" + fizik + "\" ATA=\"{0}\"/></Table>";
             try
             {
@@ -148,6 +149,8 @@ namespace CyteTra.Tests
             finally
             {
                 dal.SaveXML(string.Format(item, "1"));
+                // the assigned lesson gets a new key; the seeded one keeps the seed's marks (OGRNotBilgisi_new's test)
+                Scalar("UPDATE GNL_OgrenciDersleri SET OgrenciDersID = '" + fizikRow["OgrenciDersID"] + "' WHERE OgrenciSeviyeID = '" + AhmetSeviye + "' AND DersHavuzuID = '" + fizik + "'");
             }
             Assert.Contains("Fizik", Column(dal.find_DerslerByOgrenciSeviyeID(AhmetSeviye, DersYili).Tables[0], "DersAdi"));
         }

@@ -233,7 +233,7 @@ namespace CyteTra.Tests
                 SinifXML = "<IDLIST><ID VALUE=\"5a1e0000-0000-4000-8000-000000000601\"/></IDLIST>",
                 DersYiliID = new System.Guid(DersYiliID), OgrenciArsivTuru = 1, DonemID = 1, SinavTur = "1000" }));
 
-            DataRow r = Assert.Single(ds.Tables["DATA"].Select("N1 IS NOT NULL"));
+            DataRow r = Assert.Single(ds.Tables["DATA"].Select("N1 IS NOT NULL AND DersAdi = 'Türk Dili ve Edebiyatı'")); // Fizik has the seed's marks too
             Assert.Equal("9-A", r["SinifKodu"]);
             Assert.Equal(80m, System.Convert.ToDecimal(r["N1"]));
             Assert.Equal(90m, System.Convert.ToDecimal(r["N2"]));

@@ -37,13 +37,46 @@ namespace CyteTra.Tests
             OkulDAL okulDal = new OkulDAL();
             Okul okul = (Okul)okulDal.convertToEntity(okulDal.getByID(user.OkulID));
             user.OkulTuru = okul.KurumTuru;
-            user.OkulGrubu = (KurumGruplari)Convert.ToInt32(EnumerationManager.getEnumCategory(typeof(KurumTurleri), okul.KurumTuru));
+            user.OkulGrubu = LevelList.InOwnDomain(l => l.Grubu(okul.KurumTuru));
 
             // OgrenciSelector.fillSeviyeBox: a Genel_Lise picks Lise_4 in SeviyeHelper's list
             Assert.Equal(KurumTurleri.Genel_Lise, user.OkulTuru);
             Assert.Equal(KurumGruplari.OrtaOgretim, user.OkulGrubu);
-            DataTable seviyeler = SeviyeHelper.GetSeviyeler(user.OkulGrubu, user.OkulTuru, user.EgitimYili, user.OkulID);
-            Assert.Contains(((int)Seviyeler.Lise_4).ToString(), seviyeler.Rows.Cast<DataRow>().Select(r => r["SeviyeID"].ToString()));
+            Assert.Contains(((int)Seviyeler.Lise_4).ToString(),
+                LevelList.InOwnDomain(l => l.SeviyeIDs(user.OkulGrubu, user.OkulTuru, user.EgitimYili, user.OkulID)));
+        }
+    }
+
+    /// <summary>
+    /// The login's group of a school kind (EnumerationManager.getEnumCategory) and the selector's level list
+    /// (SeviyeHelper.GetSeviyeler) in an application domain of their own: both read through
+    /// HttpContext.GetGlobalResourceObject, which under Mono leaves ConfigurationManager without the CyteTra
+    /// connection string for the rest of the domain (see CyteTra.Report.Tests.csproj), so each call gets a new one.
+    /// </summary>
+    public class LevelList : MarshalByRefObject
+    {
+        public static T InOwnDomain<T>(Func<LevelList, T> call)
+        {
+            AppDomain domain = AppDomain.CreateDomain("levels", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                return call((LevelList)domain.CreateInstanceAndUnwrap(typeof(LevelList).Assembly.FullName, typeof(LevelList).FullName));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        public KurumGruplari Grubu(KurumTurleri turu)
+        {
+            return (KurumGruplari)Convert.ToInt32(EnumerationManager.getEnumCategory(typeof(KurumTurleri), turu));
+        }
+
+        public string[] SeviyeIDs(KurumGruplari grubu, KurumTurleri turu, EgitimYillari yil, string okulId)
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+            return SeviyeHelper.GetSeviyeler(grubu, turu, yil, okulId).Rows.Cast<DataRow>().Select(r => r["SeviyeID"].ToString()).ToArray();
         }
     }
 }
