@@ -1,0 +1,82 @@
+/*
+ * Pages made for the student that failed for him (issue 50, second part): the study-hour pages
+ * (_ETD/OgrenciEtutleri, _ETD/OgrenciEtutKayit) and the other pages that hold the student selector.
+ * The selector fills its level list from the session's school kind and group and picks the kind's
+ * default level in it; the header's student path sets only the school's ID, so the kind and group
+ * are the ones the login sets from the school's row.
+ */
+using System;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using CyteTra.GNL.Business;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Entities;
+using CyteTra.GNL.Security.User;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class StudentPagesTests
+    {
+        private const int OkulAlriniaKodu = 999001;
+
+        public StudentPagesTests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        [Fact]
+        public void StudentsSessionGivesALevelListThatHoldsTheSelectorsDefaultLevel()
+        {
+            // Login: the student's school, then its kind and group from the school's row
+            SystemUser user = new SystemUser("10000001068", "Ogrenci.1", OkulAlriniaKodu);
+            Assert.True(user.IsLoginAccepted());
+            user.OkulID = user.Kullanici.OkulID;
+            Assert.True(user.tryAktifDersYiliGetir());
+            OkulDAL okulDal = new OkulDAL();
+            Okul okul = (Okul)okulDal.convertToEntity(okulDal.getByID(user.OkulID));
+            user.OkulTuru = okul.KurumTuru;
+            user.OkulGrubu = LevelList.InOwnDomain(l => l.Grubu(okul.KurumTuru));
+
+            // OgrenciSelector.fillSeviyeBox: a Genel_Lise picks Lise_4 in SeviyeHelper's list
+            Assert.Equal(KurumTurleri.Genel_Lise, user.OkulTuru);
+            Assert.Equal(KurumGruplari.OrtaOgretim, user.OkulGrubu);
+            Assert.Contains(((int)Seviyeler.Lise_4).ToString(),
+                LevelList.InOwnDomain(l => l.SeviyeIDs(user.OkulGrubu, user.OkulTuru, user.EgitimYili, user.OkulID)));
+        }
+    }
+
+    /// <summary>
+    /// The login's group of a school kind (EnumerationManager.getEnumCategory) and the selector's level list
+    /// (SeviyeHelper.GetSeviyeler) in an application domain of their own: both read through
+    /// HttpContext.GetGlobalResourceObject, which under Mono leaves ConfigurationManager without the CyteTra
+    /// connection string for the rest of the domain (see CyteTra.Report.Tests.csproj), so each call gets a new one.
+    /// </summary>
+    public class LevelList : MarshalByRefObject
+    {
+        public static T InOwnDomain<T>(Func<LevelList, T> call)
+        {
+            AppDomain domain = AppDomain.CreateDomain("levels", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                return call((LevelList)domain.CreateInstanceAndUnwrap(typeof(LevelList).Assembly.FullName, typeof(LevelList).FullName));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        public KurumGruplari Grubu(KurumTurleri turu)
+        {
+            return (KurumGruplari)Convert.ToInt32(EnumerationManager.getEnumCategory(typeof(KurumTurleri), turu));
+        }
+
+        public string[] SeviyeIDs(KurumGruplari grubu, KurumTurleri turu, EgitimYillari yil, string okulId)
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+            return SeviyeHelper.GetSeviyeler(grubu, turu, yil, okulId).Rows.Cast<DataRow>().Select(r => r["SeviyeID"].ToString()).ToArray();
+        }
+    }
+}
