@@ -624,7 +624,7 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
                 if ((CurrentUser.OkulTuru == KurumTurleri.Ilkokul)) { // was KurumTurleri.IlkOgretim
                     seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ortaokul_1).ToString()).Value; // was Seviyeler.Ilkogretim5
                 } else if ((CurrentUser.OkulTuru == KurumTurleri.Genel_Lise)) { // was KurumTurleri.Ortaogretim
-                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_1).ToString()).Value; // was Seviyeler.Ortaogretim9
+                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_4).ToString()).Value; // was Seviyeler.Ortaogretim9 (a high school's graduation level list holds Lise_4 only)
                 } else if ((CurrentUser.OkulTuru == KurumTurleri.Mesleki_Ve_Teknik_Egitim_Uygulayan_Lise)) { // was KurumTurleri.MesleketEgitimi
                     seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_4).ToString()).Value; // was Seviyeler.Abkisi16
                 } else if ((Int32)CurrentUser.OkulTuru == 200) {
