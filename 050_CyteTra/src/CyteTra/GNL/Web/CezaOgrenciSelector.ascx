@@ -42,3 +42,14 @@
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
+<telerik:RadCodeBlock ID="rcbToast" runat="server">
+    <script type="text/javascript">
+        // The message (lblMesaj, shown as a toast after a save or an error) goes away after a few seconds.
+        function cezaScheduleToastHide() {
+            setTimeout(function () {
+                var toast = document.getElementById('<%= lblMesaj.ClientID %>');
+                if (toast) toast.style.display = 'none';
+            }, 4000);
+        }
+    </script>
+</telerik:RadCodeBlock>

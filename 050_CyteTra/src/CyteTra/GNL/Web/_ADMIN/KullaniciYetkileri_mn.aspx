@@ -31,4 +31,20 @@
     </gnl:bGrid>
     <gnl:bActionBar ID="actionBar" runat="server" />
     <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
+    <script type="text/javascript">
+        // A right's tick in the permission grid (R, W, D boxes of a row, in that order): a tick also
+        // ticks the rights before it (writing and deleting need reading), an untick also unticks the
+        // rights after it.
+        function chkAll(chk) {
+            var tr = chk.parentNode;
+            while (tr && tr.tagName != 'TR') tr = tr.parentNode;
+            if (!tr) return;
+            var kutular = tr.querySelectorAll('input[type=checkbox]');
+            var sira = Array.prototype.indexOf.call(kutular, chk);
+            for (var i = 0; i < kutular.length; i++) {
+                if (chk.checked && i < sira) kutular[i].checked = true;
+                if (!chk.checked && i > sira) kutular[i].checked = false;
+            }
+        }
+    </script>
 </asp:Content>

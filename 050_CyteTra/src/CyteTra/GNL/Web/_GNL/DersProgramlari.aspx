@@ -64,11 +64,12 @@
     <gnl:bCustomValidator ID="customErrorCvl" runat="server" />
     <asp:HiddenField ID="CellOpenArg" runat="server" />
     <asp:LinkButton ID="lnkOpenCellPanel" runat="server" OnClick="lnkOpenCellPanel_Click" />
-    <gnl:bPanel ID="Pnl" runat="server" />
-    <asp:Panel ID="subjectPnl" runat="server" />
-    <gnl:bLabel ID="dersLbl" runat="server" />
-    <gnl:bDropDownList ID="dersDdl" runat="server" />
-    <gnl:bActionBar ID="actionPanel" runat="server" OnActionBarClick="actionPanel_ActionBarClick" />
+    <gnl:bPanel ID="Pnl" runat="server" style="display:none; position:absolute">
+        <asp:Panel ID="subjectPnl" runat="server" />
+        <gnl:bLabel ID="dersLbl" runat="server" />
+        <gnl:bDropDownList ID="dersDdl" runat="server" />
+        <gnl:bActionBar ID="actionPanel" runat="server" OnActionBarClick="actionPanel_ActionBarClick" />
+    </gnl:bPanel>
     <asp:HiddenField ID="Weekday" runat="server" />
     <asp:HiddenField ID="RowIndex" runat="server" />
     <asp:HiddenField ID="PnlLeft" runat="server" />
@@ -98,19 +99,31 @@
     <asp:LinkButton ID="lnkNobetHucreAc" runat="server" OnClick="lnkNobetHucreAc_Click" />
     <asp:HiddenField ID="NobetKomutArg" runat="server" />
     <asp:LinkButton ID="lnkNobetKomut" runat="server" OnClick="lnkNobetKomut_Click" />
-    <asp:Literal ID="ltNobetHucreBaslik" runat="server" />
-    <asp:Literal ID="ltNobetOgrListe" runat="server" />
-    <asp:LinkButton ID="btnNobetHucreKaydet" runat="server" OnClick="btnNobetHucreKaydet_Click" />
-    <asp:LinkButton ID="btnNobetHucreTemizle" runat="server" OnClick="btnNobetHucreTemizle_Click" />
-    <asp:Literal ID="ltNobetYerGunBaslik" runat="server" />
-    <asp:Literal ID="ltNobetYerGunListe" runat="server" />
-    <asp:LinkButton ID="btnNobetYerGunKaydet" runat="server" OnClick="btnNobetYerGunKaydet_Click" />
-    <asp:LinkButton ID="btnNobetYerGunTemizle" runat="server" OnClick="btnNobetYerGunTemizle_Click" />
-    <asp:Literal ID="ltNobetYerMesaj" runat="server" />
-    <asp:TextBox ID="txtNobetYeniYer" runat="server" />
-    <asp:LinkButton ID="btnNobetYerEkle" runat="server" OnClick="btnNobetYerEkle_Click" />
-    <asp:Literal ID="ltNobetYerListe" runat="server" />
-    <asp:LinkButton ID="btnNobetYerKaydet" runat="server" OnClick="btnNobetYerKaydet_Click" />
+    <div id="nobetHucreModal" class="nobet-modal" style="display:none">
+        <asp:Literal ID="ltNobetHucreBaslik" runat="server" />
+        <asp:Literal ID="ltNobetOgrListe" runat="server" />
+        <asp:LinkButton ID="btnNobetHucreKaydet" runat="server" OnClick="btnNobetHucreKaydet_Click" />
+        <asp:LinkButton ID="btnNobetHucreTemizle" runat="server" OnClick="btnNobetHucreTemizle_Click" />
+        <a href="#" onclick="this.parentNode.style.display='none'; return false;">Kapat</a>
+    </div>
+    <div id="nobetYerGunModal" class="nobet-modal" style="display:none">
+        <asp:Literal ID="ltNobetYerGunBaslik" runat="server" />
+        <input type="text" id="nobetYerGunAra" />
+        <div id="nobetYerGunListe">
+            <asp:Literal ID="ltNobetYerGunListe" runat="server" />
+        </div>
+        <asp:LinkButton ID="btnNobetYerGunKaydet" runat="server" OnClick="btnNobetYerGunKaydet_Click" />
+        <asp:LinkButton ID="btnNobetYerGunTemizle" runat="server" OnClick="btnNobetYerGunTemizle_Click" />
+        <a href="#" onclick="this.parentNode.style.display='none'; return false;">Kapat</a>
+    </div>
+    <div id="nobetYerModal" class="nobet-modal" style="display:none">
+        <asp:Literal ID="ltNobetYerMesaj" runat="server" />
+        <asp:TextBox ID="txtNobetYeniYer" runat="server" />
+        <asp:LinkButton ID="btnNobetYerEkle" runat="server" OnClick="btnNobetYerEkle_Click" />
+        <asp:Literal ID="ltNobetYerListe" runat="server" />
+        <asp:LinkButton ID="btnNobetYerKaydet" runat="server" OnClick="btnNobetYerKaydet_Click" />
+        <a href="#" onclick="this.parentNode.style.display='none'; return false;">Kapat</a>
+    </div>
     <telerik:RadCodeBlock ID="rcbNobet" runat="server">
         <script type="text/javascript">
             // The duty places' commands ("yer-yukari|id", "yer-asagi|id", "yergun|..", "yerler",
@@ -128,6 +141,50 @@
                 if (typeof showDravitorOnayModal === 'function') showDravitorOnayModal('Sil', soru, sil);
                 else if (confirm(soru)) sil();
                 return false;
+            }
+            // A cell of the duty table ("yyyyMMdd|lesson order") posts in NobetHucreArg through
+            // lnkNobetHucreAc, which fills the cell's teacher list and opens its window.
+            function nobetHucreAc(arg) {
+                document.getElementById('<%= NobetHucreArg.ClientID %>').value = arg;
+                __doPostBack('<%= lnkNobetHucreAc.UniqueID %>', '');
+                return false;
+            }
+            // Opens a duty window; with a search box and a list, typing in the box leaves only the
+            // list's rows that hold the text.
+            function nobetModalAc(modalID, araID, listeID) {
+                var modal = document.getElementById(modalID);
+                if (!modal) return;
+                modal.style.display = '';
+                var ara = araID ? document.getElementById(araID) : null, liste = listeID ? document.getElementById(listeID) : null;
+                if (ara && liste) {
+                    ara.value = '';
+                    ara.oninput = function () {
+                        var aranan = ara.value.toLocaleLowerCase('tr-TR'), satirlar = liste.getElementsByTagName('tr');
+                        for (var i = 0; i < satirlar.length; i++) {
+                            if (satirlar[i].getElementsByTagName('th').length) continue;
+                            satirlar[i].style.display = satirlar[i].textContent.toLocaleLowerCase('tr-TR').indexOf(aranan) >= 0 ? '' : 'none';
+                        }
+                    };
+                    ara.focus();
+                }
+            }
+            // A timetable cell: its place (where the lesson panel opens) into PnlLeft / PnlTop, "row,WeekdayN"
+            // into CellOpenArg, then lnkOpenCellPanel posts, which fills the panel's lesson list.
+            function showPanel(satir, gun, hucre) {
+                var r = hucre.getBoundingClientRect();
+                document.getElementById('<%= PnlLeft.ClientID %>').value = Math.round(r.left + window.pageXOffset) + 'px';
+                document.getElementById('<%= PnlTop.ClientID %>').value = Math.round(r.bottom + window.pageYOffset) + 'px';
+                document.getElementById('<%= CellOpenArg.ClientID %>').value = satir + ',' + gun;
+                __doPostBack('<%= lnkOpenCellPanel.UniqueID %>', '');
+            }
+            // The lesson panel's buttons (Add, Remove post on; Back only) hide the panel.
+            function hidePanel() {
+                var p = document.getElementById('<%= Pnl.ClientID %>');
+                if (p) p.style.display = 'none';
+            }
+            // The lesson cell's window (its teacher list written into ltNobetOgrListe).
+            function nobetPanelAc() {
+                nobetModalAc('nobetHucreModal');
             }
         </script>
     </telerik:RadCodeBlock>

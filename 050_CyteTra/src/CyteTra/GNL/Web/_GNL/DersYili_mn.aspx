@@ -57,6 +57,18 @@
                 __doPostBack('<%= hfSekme.UniqueID %>', '');
                 return false;
             }
+            // A calendar day's key press (its default action is cancelled by the caller): one of the
+            // calendar letters (Saturday, Sunday, holiday) is written into the box, a space empties
+            // it (an open day); any other key leaves the box as it was.
+            function keyControl(txt) {
+                var e = window.event, key = e ? (e.key || String.fromCharCode(e.which || e.keyCode)) : '';
+                var harfler = '<%= CalendarKeys %>';
+                if (!key || key.length != 1) return;
+                if (key == ' ') { txt.value = ''; return; }
+                var harf = key.toLocaleUpperCase('tr-TR');
+                if (harfler.indexOf(harf) >= 0) txt.value = harf;
+                else if (harfler.indexOf(key) >= 0) txt.value = key;
+            }
         </script>
     </telerik:RadCodeBlock>
 </asp:Content>

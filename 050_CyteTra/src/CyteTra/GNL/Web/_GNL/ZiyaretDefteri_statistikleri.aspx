@@ -14,7 +14,11 @@
     <gnl:bDateTimePicker ID="tarihCld2" runat="server" />
     <gnl:bButton ID="btn_Listele" runat="server" />
     <gnl:bGrid ID="BGridZiyaretciSayilari" runat="server" OnItemCommand="BGridZiyaretciSayilari_ItemCommand" />
-    <gnl:bGrid ID="BgridDetails" runat="server" />
+    <div id="ziyaretDetayModal" style="display:none">
+        <span id="ziyaretDetayBaslik"></span>
+        <gnl:bGrid ID="BgridDetails" runat="server" />
+        <a href="#" onclick="document.getElementById('ziyaretDetayModal').style.display = 'none'; return false;">Kapat</a>
+    </div>
     <asp:UpdatePanel ID="upGrafik" runat="server" UpdateMode="Conditional" />
     <asp:PlaceHolder ID="phGrafik" runat="server" />
     <gnl:bPanel ID="hatPnl" runat="server" />
@@ -22,4 +26,12 @@
     <gnl:bDropDownList ID="ddlAySecilen" runat="server" />
     <gnl:bButton ID="btnListeleGorusulenKisi" runat="server" OnClick="btnListeleGorusulenKisi_Click" />
     <gnl:bGrid ID="BGridGorusulenKisiler" runat="server" />
+    <script type="text/javascript">
+        // A month's row of the visitor counts: its visits (BgridDetails, bound on the server) in a
+        // window headed with the month.
+        function openModal(ay) {
+            document.getElementById('ziyaretDetayBaslik').textContent = ay || '';
+            document.getElementById('ziyaretDetayModal').style.display = '';
+        }
+    </script>
 </asp:Content>

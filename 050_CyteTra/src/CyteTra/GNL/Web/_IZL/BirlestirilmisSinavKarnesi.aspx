@@ -12,19 +12,22 @@
     <gnl:bDropDownList ID="bDropDownList_Analiz" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Analiz_SelectedIndexChanged" />
     <gnl:bButton ID="btnSon5Sinav" runat="server" OnClick="btnSon5Sinav_Click" />
     <gnl:bButton ID="btnSon10Sinav" runat="server" OnClick="btnSon10Sinav_Click" />
-    <asp:Panel ID="pnlOpenModalLink" runat="server" />
+    <asp:Panel ID="pnlOpenModalLink" runat="server">
+        <a href="#" onclick="openKarneModal(); return false;">Birleşik Karne</a>
+    </asp:Panel>
     <gnl:bButton ID="btnPdfAl" runat="server" />
     <asp:Literal ID="litAnalizTamamMesaj" runat="server" />
-    <asp:Panel ID="pnlKarneModal" runat="server" />
-    <gnl:bLabel ID="bLabelSinif" runat="server" />
-    <gnl:bDropDownList ID="bDropDownList_Sinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Sinif_SelectedIndexChanged" />
-    <gnl:bLabel ID="bLabelOgrenciler" runat="server" />
-    <asp:Panel ID="wrapOgr" runat="server" />
-    <telerik:RadComboBox ID="cmbOgrenciler" runat="server" />
-    <gnl:bButton ID="btnBirlesikKarneAl" runat="server" OnClick="btnBirlesikKarneAl_Click" />
-    <asp:Panel ID="wrapSin" runat="server" />
-    <gnl:bLabel ID="bLabelSinavlar" runat="server" />
-    <telerik:RadComboBox ID="cmbSinavlar" runat="server" />
+    <asp:Panel ID="pnlKarneModal" runat="server" style="display:none">
+        <gnl:bLabel ID="bLabelSinif" runat="server" />
+        <gnl:bDropDownList ID="bDropDownList_Sinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Sinif_SelectedIndexChanged" />
+        <gnl:bLabel ID="bLabelOgrenciler" runat="server" />
+        <asp:Panel ID="wrapOgr" runat="server" />
+        <telerik:RadComboBox ID="cmbOgrenciler" runat="server" />
+        <gnl:bButton ID="btnBirlesikKarneAl" runat="server" OnClick="btnBirlesikKarneAl_Click" />
+        <asp:Panel ID="wrapSin" runat="server" />
+        <gnl:bLabel ID="bLabelSinavlar" runat="server" />
+        <telerik:RadComboBox ID="cmbSinavlar" runat="server" />
+    </asp:Panel>
     <asp:HiddenField ID="hdnSelectedOgrenciIDs" runat="server" />
     <asp:HiddenField ID="hdnSelectedSinavIDs" runat="server" />
     <asp:HiddenField ID="hdnOpenKarneModal" runat="server" />
@@ -44,4 +47,22 @@
             <asp:Panel ID="pnlKonuKazanimItem" runat="server" />
         </ItemTemplate>
     </asp:Repeater>
+    <telerik:RadCodeBlock ID="rcbKarneModal" runat="server">
+        <script type="text/javascript">
+            // The class / student / exam window of a chosen analysis: shown after an analysis is
+            // chosen or saved (hdnOpenKarneModal "1", openKarneModal), hidden once its cards are listed.
+            function openKarneModal() {
+                var p = document.getElementById('<%= pnlKarneModal.ClientID %>');
+                if (p) p.style.display = '';
+            }
+            function closeKarneModal() {
+                var p = document.getElementById('<%= pnlKarneModal.ClientID %>');
+                if (p) p.style.display = 'none';
+                document.getElementById('<%= hdnOpenKarneModal.ClientID %>').value = '';
+            }
+            (function () {
+                if (document.getElementById('<%= hdnOpenKarneModal.ClientID %>').value == '1') openKarneModal();
+            })();
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -30,4 +30,32 @@
     <asp:HiddenField ID="ogrenciseviyeHDN" runat="server" />
     <asp:HiddenField ID="secilimiHiddenField" runat="server" />
     <asp:HiddenField ID="seviyeTurIDHDN" runat="server" />
+    <script type="text/javascript">
+        // A mark box's key-up: the up and down arrows move to the box of the same column in the row
+        // above or below; a typed character that is not a digit is taken out again (the save reads
+        // each box as a number).
+        function keyControl(txt) {
+            var e = window.event, key = e ? (e.keyCode || e.which) : 0;
+            if (key == 38 || key == 40) {
+                var td = txt.parentNode;
+                while (td && td.tagName != 'TD') td = td.parentNode;
+                if (!td) return;
+                var tr = td.parentNode, col = td.cellIndex;
+                while ((tr = (key == 38 ? tr.previousElementSibling : tr.nextElementSibling))) {
+                    var cell = tr.cells[col], next = cell ? cell.querySelector('input[type=text]') : null;
+                    if (next) { next.focus(); next.select(); return; }
+                }
+                return;
+            }
+            if (/\D/.test(txt.value)) txt.value = txt.value.replace(/\D/g, '');
+        }
+        // The copy button: each copy box's mark into every mark box of its term's column.
+        function kopyalaImageButton_OnClick(not1, not2) {
+            var boxes = document.querySelectorAll('input[sira]');
+            for (var i = 0; i < boxes.length; i++) {
+                var kaynak = boxes[i].getAttribute('sira') == '1' ? not1 : not2;
+                if (kaynak && kaynak.value != '') boxes[i].value = kaynak.value;
+            }
+        }
+    </script>
 </asp:Content>

@@ -61,16 +61,26 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
-    <gnl:bPanel ID="Pnl" runat="server" />
-    <asp:Panel ID="subjectPnl" runat="server" />
-    <gnl:bLabel ID="lbOduncVerilme" runat="server" />
-    <gnl:bDateTimePicker ID="dtpOduncVerilmeTarihi" runat="server" />
-    <gnl:bLabel ID="lbOduncIade" runat="server" />
-    <gnl:bDateTimePicker ID="dtpOduncIadeAlinacagiTarihi" runat="server" />
-    <gnl:bActionBar ID="actionPanel" runat="server" OnActionBarClick="actionPanel_ActionBarClick" />
+    <gnl:bPanel ID="Pnl" runat="server">
+        <asp:Panel ID="subjectPnl" runat="server" />
+        <gnl:bLabel ID="lbOduncVerilme" runat="server" />
+        <gnl:bDateTimePicker ID="dtpOduncVerilmeTarihi" runat="server" />
+        <gnl:bLabel ID="lbOduncIade" runat="server" />
+        <gnl:bDateTimePicker ID="dtpOduncIadeAlinacagiTarihi" runat="server" />
+        <gnl:bActionBar ID="actionPanel" runat="server" OnActionBarClick="actionPanel_ActionBarClick" />
+    </gnl:bPanel>
     <asp:HiddenField ID="oduncYayinIDHdn" runat="server" />
     <gnl:bRequiredFieldValidator ID="KisiValidator" runat="server" ControlToValidate="txtTcKimlikNo" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadCodeBlock ID="rcbPanel" runat="server">
+        <script type="text/javascript">
+            // The loan panel's Next button (no postback) hides the panel.
+            function hidePanel() {
+                var p = document.getElementById('<%= Pnl.ClientID %>');
+                if (p) p.style.display = 'none';
+            }
+        </script>
+    </telerik:RadCodeBlock>
     <script type="text/javascript">
         // The person button opens the library's person picker (OgrenciSecim_mn) in a window; the
         // picker sends its choice back as "id,Kisi", the argument of this page's AJAX request.

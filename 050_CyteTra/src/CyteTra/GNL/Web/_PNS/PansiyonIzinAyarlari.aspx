@@ -6,4 +6,15 @@
     <asp:CheckBox ID="chkVeliOnay" runat="server" />
     <asp:CheckBox ID="chkSaatlikIzin" runat="server" />
     <asp:Button ID="btnPnsIzinAyarKaydet" runat="server" OnClick="btnPnsIzinAyarKaydet_Click" />
+    <telerik:RadCodeBlock ID="rcbToast" runat="server">
+        <script type="text/javascript">
+            // The message (lblMesaj, shown as a toast after a save or an error) goes away after a few seconds.
+            function pnsScheduleToastHide() {
+                setTimeout(function () {
+                    var toast = document.getElementById('<%= lblMesaj.ClientID %>');
+                    if (toast) toast.style.display = 'none';
+                }, 4000);
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

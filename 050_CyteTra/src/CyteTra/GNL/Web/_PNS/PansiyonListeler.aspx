@@ -58,4 +58,15 @@
         <FooterTemplate></table></FooterTemplate>
     </asp:Repeater>
     <asp:PlaceHolder ID="phIznNoRecords" runat="server" />
+    <telerik:RadCodeBlock ID="rcbToast" runat="server">
+        <script type="text/javascript">
+            // The message (lblMesaj, shown as a toast after a save or an error) goes away after a few seconds.
+            function pnsScheduleToastHide() {
+                setTimeout(function () {
+                    var toast = document.getElementById('<%= lblMesaj.ClientID %>');
+                    if (toast) toast.style.display = 'none';
+                }, 4000);
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

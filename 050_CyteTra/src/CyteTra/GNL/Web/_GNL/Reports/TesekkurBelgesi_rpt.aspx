@@ -23,4 +23,19 @@
     <asp:TextBox ID="txtFont" runat="server" />
     <table><tr id="trOzelMatbuSecenek" runat="server"></tr></table>
     <gnl:bCheckBox ID="chkBelgeSayi" runat="server" />
+    <telerik:RadCodeBlock ID="rcbListeBasi" runat="server">
+        <script type="text/javascript">
+            // The list header's box: ticked, the decision number and subject can be written; unticked,
+            // they are read-only again.
+            function toggleListeAciklamaDivReadOnly() {
+                var chk = document.getElementById('<%= listeBasiAciklamaBCheckBox.ClientID %>');
+                if (chk && chk.tagName != 'INPUT') chk = chk.querySelector('input');
+                var yazilabilir = chk && chk.checked;
+                ['<%= karaNoTextBox.ClientID %>', '<%= konuBTextBox.ClientID %>'].forEach(function (id) {
+                    var txt = document.getElementById(id);
+                    if (txt) txt.readOnly = !yazilabilir;
+                });
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

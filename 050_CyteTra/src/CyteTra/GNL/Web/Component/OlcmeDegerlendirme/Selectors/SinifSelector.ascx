@@ -7,3 +7,13 @@
 <table><tr><td id="trDevletOzel" runat="server"></td></tr></table>
 <gnl:bDropDownList ID="bdropdownListDevletOzel" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bdropdownListDevletOzel_SelectedIndexChanged" />
 <gnl:bTreeView ID="TV" runat="server" CheckBoxes="true" />
+<script type="text/javascript">
+    // The "all" box: every node of the class tree ticked or unticked with it.
+    function allNodesChange(tree, chk) {
+        if (typeof tree === 'string') tree = document.getElementById(tree);
+        if (!tree) return true;
+        var kutular = tree.querySelectorAll('input[type=checkbox]');
+        for (var i = 0; i < kutular.length; i++) kutular[i].checked = chk.checked;
+        return true;
+    }
+</script>
