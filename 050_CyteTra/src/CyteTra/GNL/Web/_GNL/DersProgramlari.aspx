@@ -81,18 +81,19 @@
         <gnl:bActionButton Type="Custom2" />
     </gnl:bActionBar>
     <gnl:bWindow ID="BWindow1" runat="server" />
-    <asp:LinkButton ID="sekmeDersProgrami" runat="server" />
-    <asp:LinkButton ID="sekmeNobetciOgretmen" runat="server" />
+    <asp:LinkButton ID="sekmeDersProgrami" runat="server" Text="Ders Programı" OnCommand="Sekme_Command" CommandArgument="dersprog" />
+    <asp:LinkButton ID="sekmeNobetciOgretmen" runat="server" Text="Nöbetçi Öğretmen" OnCommand="Sekme_Command" CommandArgument="nobetci" />
     <asp:Panel ID="pnlSekmeDersProgrami" runat="server" />
     <asp:Panel ID="pnlSekmeNobetciOgretmen" runat="server" />
-    <asp:LinkButton ID="btnNobetGorunumSaat" runat="server" />
-    <asp:LinkButton ID="btnNobetGorunumYer" runat="server" />
-    <asp:LinkButton ID="btnNobetOncekiHafta" runat="server" OnClick="btnNobetOncekiHafta_Click" />
+    <asp:LinkButton ID="btnNobetGorunumSaat" runat="server" Text="Saat" OnCommand="NobetGorunum_Command" CommandArgument="saat" />
+    <asp:LinkButton ID="btnNobetGorunumYer" runat="server" Text="Yer" OnCommand="NobetGorunum_Command" CommandArgument="yer" />
+    <asp:LinkButton ID="btnNobetOncekiHafta" runat="server" Text="Önceki Hafta" OnClick="btnNobetOncekiHafta_Click" />
     <asp:Literal ID="ltNobetHafta" runat="server" />
-    <asp:LinkButton ID="btnNobetSonrakiHafta" runat="server" OnClick="btnNobetSonrakiHafta_Click" />
-    <asp:LinkButton ID="btnNobetBuHafta" runat="server" OnClick="btnNobetBuHafta_Click" />
-    <asp:LinkButton ID="btnNobetOncekiHaftadanDoldur" runat="server" OnClick="btnNobetOncekiHaftadanDoldur_Click" />
-    <asp:LinkButton ID="btnNobetTemizle" runat="server" OnClick="btnNobetTemizle_Click" />
+    <asp:LinkButton ID="btnNobetSonrakiHafta" runat="server" Text="Sonraki Hafta" OnClick="btnNobetSonrakiHafta_Click" />
+    <asp:LinkButton ID="btnNobetBuHafta" runat="server" Text="Bu Hafta" OnClick="btnNobetBuHafta_Click" />
+    <asp:LinkButton ID="btnNobetOncekiHaftadanDoldur" runat="server" Text="Önceki Haftadan Doldur" OnClick="btnNobetOncekiHaftadanDoldur_Click" />
+    <asp:LinkButton ID="btnNobetTemizle" runat="server" Text="Temizle" OnClick="btnNobetTemizle_Click" />
+    <a href="#" onclick="return nobetKomut('yerler');">Nöbet Yerleri</a>
     <asp:Literal ID="ltNobetMesaj" runat="server" />
     <asp:Literal ID="ltNobetTablo" runat="server" />
     <asp:HiddenField ID="NobetHucreArg" runat="server" />
@@ -102,8 +103,8 @@
     <div id="nobetHucreModal" class="nobet-modal" style="display:none">
         <asp:Literal ID="ltNobetHucreBaslik" runat="server" />
         <asp:Literal ID="ltNobetOgrListe" runat="server" />
-        <asp:LinkButton ID="btnNobetHucreKaydet" runat="server" OnClick="btnNobetHucreKaydet_Click" />
-        <asp:LinkButton ID="btnNobetHucreTemizle" runat="server" OnClick="btnNobetHucreTemizle_Click" />
+        <asp:LinkButton ID="btnNobetHucreKaydet" runat="server" Text="Kaydet" OnClick="btnNobetHucreKaydet_Click" />
+        <asp:LinkButton ID="btnNobetHucreTemizle" runat="server" Text="Temizle" OnClick="btnNobetHucreTemizle_Click" />
         <a href="#" onclick="this.parentNode.style.display='none'; return false;">Kapat</a>
     </div>
     <div id="nobetYerGunModal" class="nobet-modal" style="display:none">
@@ -112,16 +113,16 @@
         <div id="nobetYerGunListe">
             <asp:Literal ID="ltNobetYerGunListe" runat="server" />
         </div>
-        <asp:LinkButton ID="btnNobetYerGunKaydet" runat="server" OnClick="btnNobetYerGunKaydet_Click" />
-        <asp:LinkButton ID="btnNobetYerGunTemizle" runat="server" OnClick="btnNobetYerGunTemizle_Click" />
+        <asp:LinkButton ID="btnNobetYerGunKaydet" runat="server" Text="Kaydet" OnClick="btnNobetYerGunKaydet_Click" />
+        <asp:LinkButton ID="btnNobetYerGunTemizle" runat="server" Text="Temizle" OnClick="btnNobetYerGunTemizle_Click" />
         <a href="#" onclick="this.parentNode.style.display='none'; return false;">Kapat</a>
     </div>
     <div id="nobetYerModal" class="nobet-modal" style="display:none">
         <asp:Literal ID="ltNobetYerMesaj" runat="server" />
         <asp:TextBox ID="txtNobetYeniYer" runat="server" />
-        <asp:LinkButton ID="btnNobetYerEkle" runat="server" OnClick="btnNobetYerEkle_Click" />
+        <asp:LinkButton ID="btnNobetYerEkle" runat="server" Text="Ekle" OnClick="btnNobetYerEkle_Click" />
         <asp:Literal ID="ltNobetYerListe" runat="server" />
-        <asp:LinkButton ID="btnNobetYerKaydet" runat="server" OnClick="btnNobetYerKaydet_Click" />
+        <asp:LinkButton ID="btnNobetYerKaydet" runat="server" Text="Kaydet" OnClick="btnNobetYerKaydet_Click" />
         <a href="#" onclick="this.parentNode.style.display='none'; return false;">Kapat</a>
     </div>
     <telerik:RadCodeBlock ID="rcbNobet" runat="server">
