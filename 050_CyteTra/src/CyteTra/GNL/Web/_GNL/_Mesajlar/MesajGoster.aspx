@@ -10,9 +10,10 @@
     <gnl:bLabel ID="fromTxt" runat="server" />
     <gnl:bLabel ID="messageDateTxt" runat="server" />
     <asp:Panel ID="pnlOkunma" runat="server" />
-    <div id="divOkunma" runat="server"></div>
-    <asp:Label ID="lblOkunma" runat="server" />
-    <div id="lblOkunmaIcon" runat="server"></div>
+    <div id="divOkunma" runat="server">
+        <asp:Label ID="lblOkunma" runat="server" />
+        <div id="lblOkunmaIcon" runat="server"></div>
+    </div>
     <gnl:bLabel ID="textTxt" runat="server" />
     <gnl:bTextBox ID="bTextTxt" runat="server" />
     <asp:Panel ID="pnlEklentiler" runat="server" />
