@@ -8,8 +8,8 @@
     <gnl:bLabel ID="BLabel5" runat="server" />
     <gnl:bCheckBoxList ID="chkUyarilar" runat="server" />
     <gnl:bLabel ID="lbLegend" runat="server" />
-    <gnl:bRadioButton ID="radioTarama" runat="server" />
-    <gnl:bRadioButton ID="radioUyari" runat="server" />
+    <gnl:bRadioButton ID="radioTarama" runat="server" GroupName="taramaUyari" />
+    <gnl:bRadioButton ID="radioUyari" runat="server" GroupName="taramaUyari" />
     <gnl:bLabel ID="lbLegendTarama" runat="server" />
     <gnl:bDropDownList ID="dropTaramaTarihleri" runat="server" />
     <gnl:bLabel ID="lblLegendUyari" runat="server" />
@@ -24,4 +24,20 @@
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
     <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
+    <telerik:RadCodeBlock ID="rcbTaramaUyari" runat="server">
+        <script type="text/javascript">
+            // Scan or warning: a past scan's date list (scan), else the date range of the warnings.
+            function toggleControlDisplay() {
+                var tarama = document.getElementById('<%= radioTarama.ClientID %>');
+                if (tarama && tarama.tagName != 'INPUT') tarama = tarama.querySelector('input');
+                var taramaSecili = tarama && tarama.checked;
+                ['<%= lbLegendTarama.ClientID %>', '<%= dropTaramaTarihleri.ClientID %>'].forEach(function (id) {
+                    var e = document.getElementById(id); if (e) e.style.display = taramaSecili ? '' : 'none';
+                });
+                ['<%= lblLegendUyari.ClientID %>', '<%= dateTimeBasTarih.ClientID %>', '<%= dateTimeBitisTarih.ClientID %>'].forEach(function (id) {
+                    var e = document.getElementById(id); if (e) e.style.display = taramaSecili ? 'none' : '';
+                });
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
