@@ -20,4 +20,16 @@
     <gnl:bDropDownList ID="YilDropdown" runat="server" AutoPostBack="true" OnSelectedIndexChanged="YilDropdown_SelectedIndexChanged" />
     <asp:HyperLink ID="Madde42Hyperlink" runat="server" />
     <div id="maddeNoSpan" runat="server"></div>
+    <script type="text/javascript">
+        // The add-lesson button: the student's lesson page (OgrenciDersIsleme_sel) for the year and term
+        // chosen in the page's two lists, in a window of the given size.
+        function dersIslemeEkraniAc(url, idAdi, id, yilAdi, yilListeID, donemAdi, donemListeID, genislik, yukseklik) {
+            var yil = document.getElementById(yilListeID), donem = document.getElementById(donemListeID);
+            var adres = url + '?' + idAdi + '=' + encodeURIComponent(id)
+                + '&' + yilAdi + '=' + encodeURIComponent(yil ? yil.value : '')
+                + '&' + donemAdi + '=' + encodeURIComponent(donem ? donem.value : '');
+            window.open(adres, 'dersIsleme', 'width=' + genislik + ',height=' + yukseklik + ',resizable=yes,scrollbars=yes');
+            return false;
+        }
+    </script>
 </asp:Content>
