@@ -80,4 +80,21 @@
     <asp:CheckBox ID="chkNewOdaAktif" runat="server" />
     <asp:Button ID="btnOdaYeni" runat="server" OnClick="btnOdaYeni_Click" />
     <asp:Button ID="btnOdaEkle" runat="server" OnClick="btnOdaEkle_Click" />
+    <script type="text/javascript">
+        // A room's row clicked (not on one of its links or boxes): the room opens for editing, as its
+        // Düzenle link does (rows already being edited get no click).
+        // A building's or floor's card clicked (not on one of its links or boxes): its pick link.
+        function __pnsCardClick(e, linkID) {
+            var hedef = e && (e.target || e.srcElement);
+            if (hedef && hedef.closest && hedef.closest('a,input,select,textarea,button')) return;
+            var link = document.getElementById(linkID);
+            if (link) link.click();
+        }
+        function __pnsOdaRowClick(satir, e) {
+            var hedef = e && (e.target || e.srcElement);
+            if (hedef && hedef.closest && hedef.closest('a,input,select,textarea,button')) return;
+            var duzenle = satir.querySelector('a[id*="lnkOdaDuzenle"]');
+            if (duzenle) duzenle.click();
+        }
+    </script>
 </asp:Content>
