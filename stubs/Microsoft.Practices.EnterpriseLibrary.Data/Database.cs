@@ -271,8 +271,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 
         private int NonQuery(DbCommand command)
         {
-            if (Translated(command)?.Parts == null) return command.ExecuteNonQuery();
-            RunParts(command, Translated(command).Parts);
+            if (!(Translated(command)?.Parts is IList<Part> parts)) return command.ExecuteNonQuery();
+            RunParts(command, parts);
             return -1;
         }
 
