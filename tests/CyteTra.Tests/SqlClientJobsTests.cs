@@ -31,7 +31,7 @@ namespace CyteTra.Tests
         public void ReadyMadeExamsAreListed()
         {
             DataTable t = new HazirSinavlarDAL().Find(null).Tables[0];
-            Assert.Equal(new[] { "Deneme Yayınları LGS 1", "Deneme Yayınları TYT 1" },
+            Assert.Equal(new[] { "Deneme Yayınları TYT 2", "Deneme Yayınları LGS 1", "Deneme Yayınları TYT 1" },
                 t.Rows.Cast<DataRow>().Select(r => r["TamYayinAdi"].ToString()).ToArray());
             Assert.All(t.Rows.Cast<DataRow>(), r => Assert.Equal("Deneme Yayınları", r["YayineviAdi"]));
         }

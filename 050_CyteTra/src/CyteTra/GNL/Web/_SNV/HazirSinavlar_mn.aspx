@@ -35,4 +35,73 @@
     <asp:HiddenField ID="hdnManualOptikDersSira" runat="server" />
     <asp:Button ID="btnParametreleriKaydet" runat="server" OnClick="btnParametreleriKaydet_Click" />
     <gnl:bButton ID="btnAnalizEt" runat="server" OnClick="btnAnalizEt_Click" />
+    <telerik:RadCodeBlock ID="rcbHazirSinavlar" runat="server">
+    <script type="text/javascript">
+        // An exam's answer key (its "Görüntüle" button, data-hazir-sinav-id): the key that
+        // Services/HazirSinavCevapAnahtari.ashx answers, as a table (subject, topic, each booklet's
+        // question number and answer, outcomes) in a box under the button's row, closed by its
+        // button; a refusal's message is shown as it comes.
+        function showCevapAnahtari(btn) {
+            var id = btn.getAttribute('data-hazir-sinav-id');
+            var xhr = new XMLHttpRequest();
+            xhr.open('GET', '<%= ResolveUrl("~/Services/HazirSinavCevapAnahtari.ashx") %>?hazirSinavID=' + encodeURIComponent(id), true);
+            xhr.onload = function () {
+                var r;
+                try { r = JSON.parse(xhr.responseText); } catch (e) { alert(xhr.responseText); return; }
+                if (!r.ok) { alert(r.mesaj); return; }
+                var esc = function (s) { var d = document.createElement('div'); d.textContent = s == null ? '' : s; return d.innerHTML; };
+                var h = '<table border="1" cellspacing="0" cellpadding="3"><tr><th>Ders</th>';
+                if (r.konuVarMi) h += '<th>Konu</th>';
+                for (var k = 0; k < r.kitapciklar.length; k++) h += '<th>' + esc(r.kitapciklar[k]) + ' Sıra</th><th>' + esc(r.kitapciklar[k]) + ' Cevap</th>';
+                if (r.kazanimlarVarMi) h += '<th>Kazanımlar</th>';
+                h += '</tr>';
+                for (var i = 0; i < r.satirlar.length; i++) {
+                    var s = r.satirlar[i];
+                    h += '<tr><td>' + esc(s.ders) + '</td>';
+                    if (r.konuVarMi) h += '<td>' + esc(s.konu) + '</td>';
+                    for (var j = 0; j < s.hucreler.length; j++) h += '<td>' + esc(s.hucreler[j].sira) + '</td><td>' + esc(s.hucreler[j].cevap) + '</td>';
+                    if (r.kazanimlarVarMi) h += '<td>' + esc(s.kazanimlar.join('; ')) + '</td>';
+                    h += '</tr>';
+                }
+                h += '</table>';
+                var kutu = document.getElementById('cevapAnahtariKutu');
+                if (!kutu) {
+                    kutu = document.createElement('div');
+                    kutu.id = 'cevapAnahtariKutu';
+                    document.body.appendChild(kutu);
+                }
+                kutu.innerHTML = '<div>Toplam soru: ' + r.toplamSoru + '</div>' + h
+                    + '<button type="button" onclick="this.parentNode.style.display=\'none\';">Kapat</button>';
+                kutu.style.display = '';
+                btn.parentNode.appendChild(kutu);
+            };
+            xhr.send();
+            return false;
+        }
+
+        // The subject order of the optical file preview: the arrows move a subject's row up or down
+        // and the order (the rows' data-ders joined by the unit separator, U+001F) goes into the
+        // list's hidden field (data-hidden-name of a session's list, else hdnManualOptikDersSira),
+        // which the parameters' save reads.
+        function optikDersSiraYaz(ul) {
+            var adlar = [];
+            for (var i = 0; i < ul.children.length; i++) adlar.push(ul.children[i].getAttribute('data-ders'));
+            var ad = ul.getAttribute('data-hidden-name');
+            var alan = ad ? document.getElementsByName(ad)[0] : document.getElementById('<%= hdnManualOptikDersSira.ClientID %>');
+            if (alan) alan.value = adlar.join('\u001F');
+        }
+        function optikDersSiraMoveUp(btn) {
+            var li = btn.parentNode.parentNode;
+            if (li.previousElementSibling) li.parentNode.insertBefore(li, li.previousElementSibling);
+            optikDersSiraYaz(li.parentNode);
+            return false;
+        }
+        function optikDersSiraMoveDown(btn) {
+            var li = btn.parentNode.parentNode;
+            if (li.nextElementSibling) li.parentNode.insertBefore(li.nextElementSibling, li);
+            optikDersSiraYaz(li.parentNode);
+            return false;
+        }
+    </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

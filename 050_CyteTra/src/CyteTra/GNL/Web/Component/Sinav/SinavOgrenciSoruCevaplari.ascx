@@ -64,4 +64,15 @@
         __doPostBack(uniqueId, 'EslestirSatir|' + sira + '|' + tc);
         return false;
     }
+
+    // Evaluation with a national ID number on several rows of the optical file: the list the server
+    // sends (html) is asked about; confirmed, the hidden field (hfId) gets "1" and the evaluate
+    // button (its UniqueID) posts again, so the repeated rows are left out and the evaluation runs.
+    function showDegerlendirYinelenenTcConfirm(html, btnUniqueId, hfId) {
+        var d = document.createElement('div');
+        d.innerHTML = html.replace(/<\/(p|li)>/gi, '\n');
+        if (!confirm(d.textContent)) return;
+        document.getElementById(hfId).value = '1';
+        __doPostBack(btnUniqueId, '');
+    }
 </script>

@@ -23,6 +23,30 @@
 <asp:HiddenField ID="hdnStar4" runat="server" />
 <asp:HiddenField ID="hdnStar5" runat="server" />
 <asp:HiddenField ID="hdnCikis" runat="server" />
+<telerik:RadCodeBlock ID="rcbYildizlar" runat="server">
+<script type="text/javascript">
+    // The vote stars (img1..img5): the pointer over a star lights it and the ones before it
+    // (StarLight), the ones after it go dark (StarLight2); each star's class from the server (the
+    // average's stars) is kept in its hdnStar field first, and leaving the star puts those back.
+    var yildizlar = ['<%= img1.ClientID %>', '<%= img2.ClientID %>', '<%= img3.ClientID %>', '<%= img4.ClientID %>', '<%= img5.ClientID %>'];
+    var yildizSaklananlar = ['<%= hdnStar1.ClientID %>', '<%= hdnStar2.ClientID %>', '<%= hdnStar3.ClientID %>', '<%= hdnStar4.ClientID %>', '<%= hdnStar5.ClientID %>'];
+    function onover(id) {
+        var n = yildizlar.indexOf(id);
+        for (var i = 0; i < 5; i++) {
+            var yildiz = document.getElementById(yildizlar[i]), sakla = document.getElementById(yildizSaklananlar[i]);
+            if (sakla.value === '') sakla.value = yildiz.className;
+            yildiz.className = i <= n ? 'StarLight' : 'StarLight2';
+        }
+    }
+    function onout() {
+        for (var i = 0; i < 5; i++) {
+            var sakla = document.getElementById(yildizSaklananlar[i]);
+            if (sakla.value !== '') document.getElementById(yildizlar[i]).className = sakla.value;
+            sakla.value = '';
+        }
+    }
+</script>
+</telerik:RadCodeBlock>
 <script type="text/javascript">
     // Closes this window: the browser window the page opened, or the window box it sits in.
     function closeWindow() {
