@@ -119,7 +119,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 actionBar.add(ActionBarButtonType.Save, "Tamam"); // was ActionBarButtonType.Tamam
                 actionBar.add(ActionBarButtonType.Cancel, "İptal"); // was ActionBarButtonType.Iptal
 
-                actionBar.ButtonList[0].ClientOnClick = "setHTML();window.close();top.parent.opener.focus();return;";
+                actionBar.ButtonList[0].ClientOnClick = "window.setHTML();window.close();top.parent.opener.focus();return;"; // was setHTML();... (in an onclick, setHTML is the button's own Element.setHTML in current browsers)
                 actionBar.ButtonList[1].ClientOnClick = "window.close();top.parent.opener.focus();return;";
             }
         }
