@@ -17,4 +17,17 @@
     <telerik:RadTabStrip ID="rtsSeviyeler" runat="server" AutoPostBack="true" OnTabClick="rtsSeviyeler_TabClick" />
     <telerik:RadTabStrip ID="rtsSiniflar" runat="server" AutoPostBack="true" OnTabClick="rtsSiniflar_TabClick" />
     <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <script type="text/javascript">
+        // A row's links: the student's past absences (devamsizlik) and term averages (dersort) open
+        // in a window; the pages take the row's OgrenciSeviyeID as OgrenciID. false keeps the link's
+        // own href from running.
+        function devamsizlik(ogrenciSeviyeID, index) {
+            window.open('_OgrenciGecmisDevamsizliklari.aspx?OgrenciID=' + ogrenciSeviyeID, 'GecmisDevamsizliklar', 'width=700,height=500,scrollbars=yes,resizable=yes');
+            return false;
+        }
+        function dersort(ogrenciSeviyeID, index) {
+            window.open('_OgrenciDonemOrtalamalari.aspx?OgrenciID=' + ogrenciSeviyeID, 'DonemOrtalamalari', 'width=700,height=500,scrollbars=yes,resizable=yes');
+            return false;
+        }
+    </script>
 </asp:Content>
