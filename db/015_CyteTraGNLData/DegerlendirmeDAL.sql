@@ -43,10 +43,11 @@ BEGIN
     ORDER BY D.DegerlendirmeKodu LIMIT s, n;
 END //
 
--- with the kind as text (DegerlendirmeTuru, the kind's number: no table names the kinds).
+-- with the kind as text (DegerlendirmeTuru1, as the comment pages read it: the kind's number, no table
+-- names the kinds).
 CREATE PROCEDURE PRC_GNL_Degerlendirme_Find_withTurAdi(IN DegerlendirmeTurID INT)
 BEGIN
-  SELECT D.*, CAST(D.DegerlendirmeTurID AS CHAR) AS DegerlendirmeTuru FROM GNL_Degerlendirmeler D
+  SELECT D.*, CAST(D.DegerlendirmeTurID AS CHAR) AS DegerlendirmeTuru1 FROM GNL_Degerlendirmeler D
     WHERE DegerlendirmeTurID IS NULL OR DegerlendirmeTurID = 0 OR D.DegerlendirmeTurID = DegerlendirmeTurID
     ORDER BY D.DegerlendirmeTurID, D.DegerlendirmeKodu;
 END //

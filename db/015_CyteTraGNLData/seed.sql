@@ -1027,3 +1027,8 @@ WITH RECURSIVE G AS (SELECT 0 AS N, DATE '2025-09-08' AS Tarih UNION ALL SELECT 
 SELECT CONCAT('5a1e0000-0000-4000-8015-e50', LPAD(G.N, 9, '0')), '5a1e0000-0000-4000-8000-000000000d01',
        CASE DAYOFWEEK(G.Tarih) WHEN 7 THEN 1 WHEN 1 THEN 2 ELSE 0 END, G.Tarih
   FROM G WHERE G.Tarih <= DATE '2026-01-16' OR G.Tarih >= DATE '2026-02-02';
+-- TopluGorusIsleme_mn (the evaluation codes' list of a code box): two codes of kind 1 (Calisma), one of kind 2 (Katilim).
+INSERT INTO GNL_Degerlendirmeler (DegerlendirmeID, DegerlendirmeTurID, DegerlendirmeKodu, Degerlendirme1, Degerlendirme2, Degerlendirme3, Degerlendirme4) VALUES
+  ('5a1e0000-0000-4000-8051-51d000000001', 1, 'A', 'Derslerine düzenli çalışıyor', NULL, NULL, NULL),
+  ('5a1e0000-0000-4000-8051-51d000000002', 1, 'B', 'Çalışmasını artırmalı', NULL, NULL, NULL),
+  ('5a1e0000-0000-4000-8051-51d000000003', 2, 'A', 'Derse etkin katılıyor', NULL, NULL, NULL);
