@@ -1,9 +1,12 @@
 /*
  * The evaluation codes' list of the teachers' comment pages (TopluGorusIsleme_mn): for each kind the page
  * writes the codes (DegerlendirmeDAL.find_withTurAdi) into its list and the kind's name, read as
- * DegerlendirmeTuru1, into the list's header. Seeded: codes A and B of kind 1 (Calisma).
+ * DegerlendirmeTuru1, into the list's header; the grid (OgrenciGorusDAL.Find) shows in each student's
+ * slot n the code of kind n the teacher gave in the term, '- ' for none. Seeded: codes A and B of kind 1
+ * (Calisma), 9-A's Fizik teacher (SinifOgretmen ...644) and its students.
  */
 using System.Configuration;
+using System.Data.Common;
 using System.Data;
 using System.Linq;
 using CyteTra.GNL.Data;
@@ -26,6 +29,34 @@ namespace CyteTra.Tests
             DataRow[] kodlar = t.Rows.Cast<DataRow>().Where(r => r["DegerlendirmeID"].ToString().StartsWith("5a1e0000-0000-4000-8051-51d")).ToArray();
             Assert.Equal(new[] { "A", "B" }, kodlar.Select(r => r["DegerlendirmeKodu"].ToString()));
             Assert.Equal("1", kodlar[0]["DegerlendirmeTuru1"].ToString());
+        }
+
+        [Fact]
+        public void SavedCodeComesBackInItsSlotOfTheGrid()
+        {
+            const string fizik9A = "5a1e0000-0000-4000-8000-000000000644", ahmet = "5a1e0000-0000-4000-8000-000000000821";
+            string liste = "<IDLIST><DEGERLENDIRMELER OgrenciDegerlendirmeID=\"\" SinifOgretmenID=\"" + fizik9A + "\" DonemID=\"2\" OgrenciSeviyeID=\"" + ahmet
+                + "\" DegerlendirmeID=\"{0}\"/></IDLIST>";
+            try
+            {
+                Kaydet(string.Format(liste, "5a1e0000-0000-4000-8051-51d000000002"));
+                DataRow satir = new OgrenciGorusDAL().Find(fizik9A, Donemler.Donem2, "5a1e0000-0000-4000-8000-000000000623").Tables[0]
+                    .Rows.Cast<DataRow>().Single(r => r["OgrenciSeviyeID"].ToString() == ahmet);
+                Assert.Equal(new[] { "B", "- " }, new[] { satir["DKodu1"].ToString(), satir["DKodu2"].ToString() });
+                Assert.Equal("5a1e0000-0000-4000-8051-51d000000002", satir["DID1"].ToString());
+            }
+            finally
+            {
+                Kaydet(string.Format(liste, ""));
+            }
+        }
+
+        private static void Kaydet(string liste)
+        {
+            OgrenciDegerlendirmeDAL dal = new OgrenciDegerlendirmeDAL();
+            DbTransaction trans = dal.getTransaction();
+            dal.saveXML(liste, trans);
+            trans.Commit();
         }
     }
 }
