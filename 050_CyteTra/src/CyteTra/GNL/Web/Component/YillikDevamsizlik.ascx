@@ -50,3 +50,53 @@
 <asp:HiddenField ID="HiddenSelectorID" runat="server" />
 <asp:HiddenField ID="hdnCol" runat="server" />
 <asp:HiddenField ID="hdnRow" runat="server" />
+<telerik:RadCodeBlock ID="rcbToplamlar" runat="server">
+<script type="text/javascript">
+    // The totals follow a day's code as the server's totals count it (loadTotalDevamsizlikInfo): code n
+    // (its place in abbreviationsTam, the enum's order) adds its days (a half-day code 0.5, the others 1)
+    // to its category's box, then the three sums follow: excused (txtOzurlu), unexcused (txtOzursuz:
+    // Devamsiz + Ceza) and without effect (txtEtkisiz). DevamsizGunSayisi keeps the year's own Devamsiz
+    // days; the Devamsiz box shows them with the earlier unexcused days (changeOnceki) added.
+    var ydKutular = [null, 'Gec', 'Devamsiz', 'Devamsiz', 'Raporlu', 'Raporlu', 'Ceza', 'Ceza', 'Izin', 'Izin', 'Nobet', 'Nobet',
+        'Sevk', 'Sevk', 'Faaliyet', 'Faaliyet', 'Mazeret', 'Mazeret', 'Heyet', 'Heyet', 'Yangin', 'Dogal_Afet', 'Saglik_Kurulu',
+        'Tutuklama', 'Okuldan_Uzaklastirma', 'Karantina'];
+    function ydKutu(ad) { return document.getElementById('<%= ClientID %>_' + ad); }
+    function ydSayi(kutu) { var n = parseFloat(String(kutu ? kutu.value : '').replace(',', '.')); return isNaN(n) ? 0 : n; }
+    function ydYaz(kutu, n) { if (kutu) kutu.value = String(Math.round(n * 10) / 10).replace('.', ','); }
+    function ydToplam(adlar) { var t = 0; for (var i = 0; i < adlar.length; i++) t += ydSayi(ydKutu(adlar[i] + 'TextBox')); return t; }
+    function ydSeciliGun() {
+        var s = document.getElementById('<%= HiddenSelectorID.ClientID %>');
+        return s && s.value ? document.getElementById(s.value) : null;
+    }
+    // kod: a day's code before (eski true: it leaves the totals) or after a change (false: it joins them).
+    function devamsizliktoToplam(kod, eski) {
+        var gun = ydSeciliGun();
+        if (gun) gun.setAttribute('data-kod', eski ? '' : kod);
+        var n = kod ? abbreviationsTam.indexOf(kod) : -1;
+        if (n < 1 || n >= ydKutular.length) return;
+        var fark = (n >= 3 && n <= 19 && n % 2 == 1 ? 0.5 : 1) * (eski ? -1 : 1);
+        ydYaz(ydKutu(ydKutular[n] + 'TextBox'), ydSayi(ydKutu(ydKutular[n] + 'TextBox')) + fark);
+        if (ydKutular[n] == 'Devamsiz') ydYaz(ydKutu('DevamsizGunSayisi'), ydSayi(ydKutu('DevamsizGunSayisi')) + fark);
+        ydSonuclar();
+    }
+    function ydSonuclar() {
+        ydYaz(ydKutu('txtOzurlu'), ydToplam(['Raporlu', 'Izin', 'Nobet', 'Sevk', 'Heyet', 'Yangin', 'Dogal_Afet', 'Saglik_Kurulu', 'Tutuklama', 'Okuldan_Uzaklastirma']));
+        ydYaz(ydKutu('txtOzursuz'), ydToplam(['Devamsiz', 'Ceza']));
+        ydYaz(ydKutu('txtEtkisiz'), ydToplam(['Faaliyet', 'Karantina']));
+    }
+    // An earlier unexcused box changed: the Devamsiz box shows the year's days with both earlier values.
+    function changeOnceki() {
+        ydYaz(ydKutu('DevamsizTextBox'), ydSayi(ydKutu('DevamsizGunSayisi')) + ydSayi(ydKutu('OncekiDevamsizlik_Ozursuz1TextBox'))
+            + ydSayi(ydKutu('OncekiDevamsizlik_Ozursuz2TextBox')));
+        ydSonuclar();
+    }
+    // A code typed into a day's box (the selector's customized mode): the old code leaves the totals,
+    // the typed one joins them (a key in another control's box changes nothing here).
+    function mykeypress(kod) {
+        var gun = ydSeciliGun();
+        if (!gun || gun !== document.activeElement) return;
+        devamsizliktoToplam(gun.hasAttribute('data-kod') ? gun.getAttribute('data-kod') : gun.defaultValue, true);
+        devamsizliktoToplam(gun.value, false);
+    }
+</script>
+</telerik:RadCodeBlock>
