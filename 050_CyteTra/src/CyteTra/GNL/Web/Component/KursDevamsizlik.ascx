@@ -13,3 +13,9 @@
 <gnl:bTextBox ID="ToplamTextBox" runat="server" />
 <div id="ListeDiv" runat="server"></div>
 <table id="DevamsizliklarTable" runat="server"></table>
+<script type="text/javascript">
+    // A day box clicked: its code goes to the clipboard.
+    function CopyToClipboard(metin) {
+        if (navigator.clipboard) navigator.clipboard.writeText(metin);
+    }
+</script>

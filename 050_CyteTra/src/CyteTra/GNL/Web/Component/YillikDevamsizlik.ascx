@@ -98,5 +98,34 @@
         devamsizliktoToplam(gun.hasAttribute('data-kod') ? gun.getAttribute('data-kod') : gun.defaultValue, true);
         devamsizliktoToplam(gun.value, false);
     }
+    // A day box focused (F) shows the code list beside it; a key (kD) or a picked code hides it; the arrow
+    // keys (navigate, from kD and kU) move to the next open day box that way. Where KursDevamsizlik is on
+    // the same page its own versions (registered before) stay.
+    if (typeof showMenu != 'function') {
+        window.showMenu = function (kutu) {
+            var liste = document.getElementById('<%= DevamsizliklarTable.ClientID %>'), r = kutu.getBoundingClientRect();
+            liste.style.position = 'absolute';
+            liste.style.background = 'white';
+            liste.style.left = (r.right + window.scrollX + 4) + 'px';
+            liste.style.top = (r.top + window.scrollY) + 'px';
+            liste.style.display = '';
+        };
+        window.hideMenu = function () {
+            document.getElementById('<%= DevamsizliklarTable.ClientID %>').style.display = 'none';
+        };
+        window.navigate = function (kutu) {
+            var k = window.event ? window.event.keyCode : 0, td = kutu.closest('td'), hedef = null, c = td, s = td.parentNode;
+            if (k == 37 || k == 39) {
+                while (!hedef && (c = (k == 37 ? c.previousElementSibling : c.nextElementSibling))) hedef = c.querySelector('input[type=text]:not([disabled])');
+            } else if (k == 38 || k == 40) {
+                while (!hedef && (s = (k == 38 ? s.previousElementSibling : s.nextElementSibling))) hedef = s.cells[td.cellIndex] ? s.cells[td.cellIndex].querySelector('input[type=text]:not([disabled])') : null;
+            }
+            if (hedef) hedef.focus();
+        };
+    }
+    // A day box clicked: its code goes to the clipboard.
+    function CopyToClipboard(metin) {
+        if (navigator.clipboard) navigator.clipboard.writeText(metin);
+    }
 </script>
 </telerik:RadCodeBlock>
