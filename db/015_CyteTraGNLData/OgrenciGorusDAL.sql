@@ -86,19 +86,34 @@ BEGIN
     ORDER BY V.Numarasi;
 END //
 
--- FindByOgrenciDersGrubTanimID: the same for the students of the lesson group
+-- FindByOgrenciDersGrubTanimID: the same (evaluations included) for the students of the lesson group
 -- (GNL_OgrenciDersGruplari -> GNL_OgrenciDersleri).
 CREATE PROCEDURE PRC_GNL_OgrenciGorus_Find_forGoruslerByDersGrupTanimID(IN DersHavuzuID CHAR(36), IN SinifOgretmenID CHAR(36),
   IN DonemID INT, IN OgrenciDersGrupTanimID CHAR(36))
 BEGIN
   SELECT V.*, SinifOgretmenID AS SinifOgretmenID, DersHavuzuID AS DersHavuzuID, OgrenciDersGrupTanimID AS OgrenciDersGrupTanimID,
          IFNULL(G1.OgrenciGorusID, '00000000-0000-0000-0000-000000000000') AS OGID1, G1.Gorus AS Gorus1,
-         IFNULL(G2.OgrenciGorusID, '00000000-0000-0000-0000-000000000000') AS OGID2, G2.Gorus AS Gorus2
+         IFNULL(G2.OgrenciGorusID, '00000000-0000-0000-0000-000000000000') AS OGID2, G2.Gorus AS Gorus2,
+         O1.OgrenciDegerlendirmeID AS ODID1, IFNULL(D1.DegerlendirmeKodu, '- ') AS DKodu1, D1.DegerlendirmeID AS DID1,
+         O2.OgrenciDegerlendirmeID AS ODID2, IFNULL(D2.DegerlendirmeKodu, '- ') AS DKodu2, D2.DegerlendirmeID AS DID2,
+         O3.OgrenciDegerlendirmeID AS ODID3, IFNULL(D3.DegerlendirmeKodu, '- ') AS DKodu3, D3.DegerlendirmeID AS DID3,
+         O4.OgrenciDegerlendirmeID AS ODID4, IFNULL(D4.DegerlendirmeKodu, '- ') AS DKodu4, D4.DegerlendirmeID AS DID4,
+         O5.OgrenciDegerlendirmeID AS ODID5, IFNULL(D5.DegerlendirmeKodu, '- ') AS DKodu5, D5.DegerlendirmeID AS DID5
     FROM (SELECT OS.OgrenciSeviyeID, OS.OgrenciID, OS.SinifID, OS.OgrenciArsivTurID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS OgrenciAdiSoyadi, CAST(OOB.Numarasi AS UNSIGNED) AS Numarasi, S.SinifKodu FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID) V
     INNER JOIN GNL_OgrenciDersleri OD ON OD.OgrenciSeviyeID = V.OgrenciSeviyeID
     INNER JOIN GNL_OgrenciDersGruplari ODG ON ODG.OgrenciDersID = OD.OgrenciDersID AND ODG.OgrenciDersGrupTanimID = OgrenciDersGrupTanimID
     LEFT JOIN GNL_OgrenciGorusleri G1 ON G1.SinifOgretmenID = SinifOgretmenID AND G1.OgrenciSeviyeID = V.OgrenciSeviyeID AND G1.DonemID = 1
     LEFT JOIN GNL_OgrenciGorusleri G2 ON G2.SinifOgretmenID = SinifOgretmenID AND G2.OgrenciSeviyeID = V.OgrenciSeviyeID AND G2.DonemID = 2
+    LEFT JOIN (GNL_OgrenciDegerlendirmeleri O1 INNER JOIN GNL_Degerlendirmeler D1 ON D1.DegerlendirmeID = O1.DegerlendirmeID AND D1.DegerlendirmeTurID = 1)
+      ON O1.OgrenciSeviyeID = V.OgrenciSeviyeID AND O1.SinifOgretmenID = SinifOgretmenID AND O1.DonemID = DonemID
+    LEFT JOIN (GNL_OgrenciDegerlendirmeleri O2 INNER JOIN GNL_Degerlendirmeler D2 ON D2.DegerlendirmeID = O2.DegerlendirmeID AND D2.DegerlendirmeTurID = 2)
+      ON O2.OgrenciSeviyeID = V.OgrenciSeviyeID AND O2.SinifOgretmenID = SinifOgretmenID AND O2.DonemID = DonemID
+    LEFT JOIN (GNL_OgrenciDegerlendirmeleri O3 INNER JOIN GNL_Degerlendirmeler D3 ON D3.DegerlendirmeID = O3.DegerlendirmeID AND D3.DegerlendirmeTurID = 3)
+      ON O3.OgrenciSeviyeID = V.OgrenciSeviyeID AND O3.SinifOgretmenID = SinifOgretmenID AND O3.DonemID = DonemID
+    LEFT JOIN (GNL_OgrenciDegerlendirmeleri O4 INNER JOIN GNL_Degerlendirmeler D4 ON D4.DegerlendirmeID = O4.DegerlendirmeID AND D4.DegerlendirmeTurID = 4)
+      ON O4.OgrenciSeviyeID = V.OgrenciSeviyeID AND O4.SinifOgretmenID = SinifOgretmenID AND O4.DonemID = DonemID
+    LEFT JOIN (GNL_OgrenciDegerlendirmeleri O5 INNER JOIN GNL_Degerlendirmeler D5 ON D5.DegerlendirmeID = O5.DegerlendirmeID AND D5.DegerlendirmeTurID = 5)
+      ON O5.OgrenciSeviyeID = V.OgrenciSeviyeID AND O5.SinifOgretmenID = SinifOgretmenID AND O5.DonemID = DonemID
     WHERE V.OgrenciArsivTurID = 1
     ORDER BY V.SinifKodu, V.Numarasi;
 END //
