@@ -6,7 +6,7 @@
 <gnl:bTextBox ID="Ozursuz2TextBox" runat="server" />
 <script type="text/javascript">
     // An earlier-absence box left: a typed '.' becomes the ',' that the save reads as the decimal
-    // separator (the page runs in the Turkish culture, where '.' only groups thousands).
+    // separator; the page runs in the Turkish culture, where '.' only groups thousands.
     function _blur(box) {
         box.value = box.value.replace(/\./g, ',');
     }

@@ -52,11 +52,11 @@
 <asp:HiddenField ID="hdnRow" runat="server" />
 <telerik:RadCodeBlock ID="rcbToplamlar" runat="server">
 <script type="text/javascript">
-    // The totals follow a day's code as the server's totals count it (loadTotalDevamsizlikInfo): code n
-    // (its place in abbreviationsTam, the enum's order) adds its days (a half-day code 0.5, the others 1)
-    // to its category's box, then the three sums follow: excused (txtOzurlu), unexcused (txtOzursuz:
-    // Devamsiz + Ceza) and without effect (txtEtkisiz). DevamsizGunSayisi keeps the year's own Devamsiz
-    // days; the Devamsiz box shows them with the earlier unexcused days (changeOnceki) added.
+    // The totals follow a day's code as the server's totals count it, see loadTotalDevamsizlikInfo: code n,
+    // its place in abbreviationsTam = the enum's order, adds its days - a half-day code 0.5, the others 1 -
+    // to its category's box, then the three sums follow: excused = txtOzurlu, unexcused = txtOzursuz =
+    // Devamsiz + Ceza, without effect = txtEtkisiz. DevamsizGunSayisi keeps the year's own Devamsiz days;
+    // after changeOnceki the Devamsiz box shows them with the earlier unexcused days added.
     var ydKutular = [null, 'Gec', 'Devamsiz', 'Devamsiz', 'Raporlu', 'Raporlu', 'Ceza', 'Ceza', 'Izin', 'Izin', 'Nobet', 'Nobet',
         'Sevk', 'Sevk', 'Faaliyet', 'Faaliyet', 'Mazeret', 'Mazeret', 'Heyet', 'Heyet', 'Yangin', 'Dogal_Afet', 'Saglik_Kurulu',
         'Tutuklama', 'Okuldan_Uzaklastirma', 'Karantina'];
@@ -68,7 +68,7 @@
         var s = document.getElementById('<%= HiddenSelectorID.ClientID %>');
         return s && s.value ? document.getElementById(s.value) : null;
     }
-    // kod: a day's code before (eski true: it leaves the totals) or after a change (false: it joins them).
+    // kod: a day's code before a change, eski true: it leaves the totals; or after it, false: it joins them.
     function devamsizliktoToplam(kod, eski) {
         var gun = ydSeciliGun();
         if (gun) gun.setAttribute('data-kod', eski ? '' : kod);
@@ -90,17 +90,17 @@
             + ydSayi(ydKutu('OncekiDevamsizlik_Ozursuz2TextBox')));
         ydSonuclar();
     }
-    // A code typed into a day's box (the selector's customized mode): the old code leaves the totals,
-    // the typed one joins them (a key in another control's box changes nothing here).
+    // A code typed into a day's box, the selector's customized mode: the old code leaves the totals,
+    // the typed one joins them; a key in another control's box changes nothing here.
     function mykeypress(kod) {
         var gun = ydSeciliGun();
         if (!gun || gun !== document.activeElement) return;
         devamsizliktoToplam(gun.hasAttribute('data-kod') ? gun.getAttribute('data-kod') : gun.defaultValue, true);
         devamsizliktoToplam(gun.value, false);
     }
-    // A day box focused (F) shows the code list beside it; a key (kD) or a picked code hides it; the arrow
-    // keys (navigate, from kD and kU) move to the next open day box that way. Where KursDevamsizlik is on
-    // the same page its own versions (registered before) stay.
+    // A day box focused, F, shows the code list beside it; a key, kD, or a picked code hides it; the arrow
+    // keys, navigate from kD and kU, move to the next open day box that way. Where KursDevamsizlik is on
+    // the same page its own versions, registered before, stay.
     if (typeof showMenu != 'function') {
         window.showMenu = function (kutu) {
             var liste = document.getElementById('<%= DevamsizliklarTable.ClientID %>'), r = kutu.getBoundingClientRect();

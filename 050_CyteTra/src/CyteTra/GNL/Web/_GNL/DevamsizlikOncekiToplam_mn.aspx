@@ -9,8 +9,8 @@
     <telerik:RadCodeBlock ID="rcbDevamsizlik" runat="server">
         <script type="text/javascript">
             // An absence box keeps its value when it takes the focus; when it loses it with another
-            // value, its id goes into EditedItems ("id;id;..."), which the save reads to know the
-            // changed rows (the save button does nothing while it is empty).
+            // value, its id goes into EditedItems as "id;id;...", which the save reads to know the
+            // changed rows; the save button does nothing while it is empty.
             function focusFunc(box) {
                 box.setAttribute('data-eski', box.value);
             }

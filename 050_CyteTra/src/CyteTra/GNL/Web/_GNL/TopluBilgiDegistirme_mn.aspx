@@ -7,8 +7,8 @@
     <gnl:bDropDownList ID="bilgiBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bilgiBDropDownList_OnSelectedIndexChanged" />
     <asp:HiddenField ID="bilgiHiddenField" runat="server" />
     <script type="text/javascript">
-        // A name's cell clicked: its row's box is ticked or unticked (the save changes the ticked
-        // names to the new one).
+        // A name's cell clicked: its row's box is ticked or unticked; the save changes the ticked
+        // names to the new one.
         function selectBilgi(cell) {
             var chk = cell.parentNode.querySelector('input[type=checkbox]');
             if (chk) chk.checked = !chk.checked;

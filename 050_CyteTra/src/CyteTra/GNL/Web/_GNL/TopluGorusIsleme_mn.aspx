@@ -55,8 +55,8 @@
         <gnl:bActionButton Type="Back" />
     </gnl:bActionBar>
     <script type="text/javascript">
-        // A student's code box takes the focus: it becomes the box that the code list (listDiv,
-        // filled by setDegerlendirmeText for the box's slot, dtip 1-5) writes to.
+        // A student's code box takes the focus: it becomes the box that the code list writes to; listDiv,
+        // filled by setDegerlendirmeText for the box's slot, dtip 1-5.
         var aktifKutu = null, aktifGizli = null;
         function setActiveControl(txt, hdn) {
             aktifKutu = txt;
@@ -64,14 +64,14 @@
             setDegerlendirmeText(txt.getAttribute('dtip'));
         }
         // A code of the list clicked: the box shows the code, its hidden field keeps the code's id,
-        // which the save reads (the empty row clears both).
+        // which the save reads; the empty row clears both.
         function setControlToValue(kod, id) {
             if (!aktifKutu) return;
             aktifKutu.value = kod;
             aktifGizli.value = id;
         }
-        // A comment box left: its text goes into the comment (1 or 2) of the row of the active code
-        // box, in that row's hidden field (hdnGorus1/hdnGorus2) that the save reads.
+        // A comment box left: its text goes into comment 1 or 2 of the row of the active code box,
+        // in that row's hidden field hdnGorus1/hdnGorus2 that the save reads.
         function setGorusTextToGrid(box, no) {
             if (!aktifKutu) return;
             var gizli = aktifKutu.closest('tr').querySelectorAll('td > input[type=hidden]:only-child');

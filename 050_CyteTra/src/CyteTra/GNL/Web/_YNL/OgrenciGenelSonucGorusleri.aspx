@@ -18,7 +18,7 @@
     <telerik:RadTabStrip ID="rtsSiniflar" runat="server" AutoPostBack="true" OnTabClick="rtsSiniflar_TabClick" />
     <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
     <script type="text/javascript">
-        // A row's links: the student's past absences (devamsizlik) and term averages (dersort) open
+        // A row's links: the student's past absences, devamsizlik, and term averages, dersort, open
         // in a window; the pages take the row's OgrenciSeviyeID as OgrenciID. false keeps the link's
         // own href from running.
         function devamsizlik(ogrenciSeviyeID, index) {

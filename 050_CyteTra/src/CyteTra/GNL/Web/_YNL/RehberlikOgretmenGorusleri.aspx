@@ -23,7 +23,7 @@
     <telerik:RadWindow ID="UserListDialog" runat="server" />
     <telerik:RadCodeBlock ID="RadCodeBlock" runat="server" />
     <script type="text/javascript">
-        // A row's links: the student's past absences (devamsizlik) and term averages (dersort) open
+        // A row's links: the student's past absences, devamsizlik, and term averages, dersort, open
         // in a window; the pages take the row's OgrenciSeviyeID as OgrenciID. false keeps the link's
         // own href from running.
         function devamsizlik(ogrenciSeviyeID, index) {
