@@ -64,6 +64,7 @@ http {
     listen 127.0.0.1:$PORT;
     root $SITE;
     charset utf-8;
+    client_max_body_size 4m;  # as ASP.NET's own request limit (maxRequestLength, 4096 KB by default)
     location = / { return 302 /Login.aspx; }
     location / {
       index Login.aspx;

@@ -10,8 +10,8 @@
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
-                        <asp:HyperLink ID="hpLDersOrt" runat="server" />
-                        <asp:HyperLink ID="hpLDevamsizlik" runat="server" />
+                        <asp:HyperLink ID="hpLDersOrt" runat="server" Text="Ortalamalar" />
+                        <asp:HyperLink ID="hpLDevamsizlik" runat="server" Text="Devamsızlık" />
                         <telerik:RadTextBox ID="txtRehberlikOgretmenGorusu" runat="server" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
