@@ -1,0 +1,165 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_RHB_TestTurleri_mn" MasterPageFile="~/Masters/Master.master" %>
+<%-- The test settings page's first tab (the iframe src of _RHB/TestParametreleri/TestParametreleri.aspx): the test kinds page, _RHB_TestTurleri_mn, as at ~/_RHB/TestTurleri_mn.aspx. --%>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:UpdatePanel ID="upMdSoru" runat="server" />
+    <asp:UpdatePanel ID="upSekme" runat="server" />
+    <asp:Panel ID="pnlMesaj" runat="server" Visible="false" EnableViewState="false">
+        <asp:Literal ID="ltMesaj" runat="server" />
+    </asp:Panel>
+    <asp:Literal ID="ltSekmeler" runat="server" />
+    <asp:LinkButton ID="btnSekme" runat="server" OnClick="btnSekme_Click" />
+    <asp:Panel ID="pnlTest" runat="server" />
+    <asp:Literal ID="ltTestListe" runat="server" />
+    <asp:Literal ID="ltTestOzet" runat="server" />
+    <asp:Panel ID="pnlBolum" runat="server" />
+    <asp:LinkButton ID="btnYeniBolum" runat="server" />
+    <asp:DropDownList ID="ddlBolumTest" runat="server" />
+    <asp:Literal ID="ltBolumListe" runat="server" />
+    <asp:Panel ID="pnlSoru" runat="server" />
+    <asp:LinkButton ID="btnYeniSoru" runat="server" />
+    <asp:DropDownList ID="ddlSoruTest" runat="server" />
+    <asp:DropDownList ID="ddlSoruBolum" runat="server" />
+    <asp:Literal ID="ltSoruListe" runat="server" />
+    <asp:Literal ID="ltSoruOzet" runat="server" />
+    <asp:Panel ID="pnlUygulama" runat="server" />
+    <asp:LinkButton ID="btnUygulamaKaydet" runat="server" OnClick="btnUygulamaKaydet_Click" />
+    <asp:DropDownList ID="ddlUygulamaTur" runat="server" AutoPostBack="true" OnSelectedIndexChanged="UygulamaTur_Changed" />
+    <asp:Literal ID="ltSeviyeler" runat="server" />
+    <asp:Panel ID="pnlHesaplama" runat="server" />
+    <asp:DropDownList ID="ddlHesTur" runat="server" AutoPostBack="true" OnSelectedIndexChanged="HesTur_Changed" />
+    <asp:Panel ID="fvHesTest" runat="server" />
+    <asp:DropDownList ID="ddlHesTest" runat="server" />
+    <asp:Panel ID="pnlHesNot" runat="server" />
+    <asp:Literal ID="ltHesNot" runat="server" />
+    <asp:Panel ID="pnlPuanRanji" runat="server" />
+    <asp:Panel ID="fvArkSecilen" runat="server" />
+    <asp:Panel ID="fvArkHn" runat="server" />
+    <asp:Panel ID="fvArkHm" runat="server" />
+    <asp:TextBox ID="txtMinPuan" runat="server" />
+    <asp:TextBox ID="txtMaxPuan" runat="server" />
+    <asp:Panel ID="pnlPuanYorum" runat="server" />
+    <asp:Literal ID="ltPuanYorum" runat="server" />
+    <asp:TextBox ID="txtYorumBas" runat="server" />
+    <asp:TextBox ID="txtYorumBit" runat="server" />
+    <asp:TextBox ID="txtYorumMetni" runat="server" />
+    <asp:LinkButton ID="btnPuanYorumEkle" runat="server" OnClick="btnPuanYorumEkle_Click" />
+    <asp:Panel ID="pnlMaddeYorum" runat="server" />
+    <asp:Literal ID="ltMaddeYorum" runat="server" />
+    <asp:TextBox ID="txtMaddeNo" runat="server" />
+    <asp:TextBox ID="txtMaddeYorum" runat="server" />
+    <asp:TextBox ID="txtMaddeKisaltma" runat="server" />
+    <asp:LinkButton ID="btnMaddeYorumEkle" runat="server" OnClick="btnMaddeYorumEkle_Click" />
+    <asp:Panel ID="pnlArkadas" runat="server" />
+    <asp:TextBox ID="txtSecilenSayi" runat="server" />
+    <asp:TextBox ID="txtHnSayi" runat="server" />
+    <asp:TextBox ID="txtHmSayi" runat="server" />
+    <asp:LinkButton ID="btnArkadasKaydet" runat="server" OnClick="btnArkadasKaydet_Click" />
+    <asp:Panel ID="pnlHesBilgi" runat="server" />
+    <asp:Literal ID="ltHesBilgi" runat="server" />
+    <asp:HiddenField ID="hfSekme" runat="server" />
+    <asp:HiddenField ID="hfKayitID" runat="server" />
+    <asp:HiddenField ID="hfSilID" runat="server" />
+    <asp:HiddenField ID="hfSilTur" runat="server" />
+    <asp:TextBox ID="txtTestAdi" runat="server" />
+    <asp:DropDownList ID="ddlUygulama" runat="server" />
+    <asp:DropDownList ID="ddlHesaplama" runat="server" />
+    <input type="checkbox" id="chkKisiBagimsiz" runat="server" />
+    <input type="checkbox" id="chkGrup" runat="server" />
+    <input type="checkbox" id="chkBolum" runat="server" />
+    <input type="checkbox" id="chkPuanTablo" runat="server" />
+    <input type="checkbox" id="chkSinif" runat="server" />
+    <input type="checkbox" id="chkOlumlu" runat="server" />
+    <asp:TextBox ID="txtNedirNicin" runat="server" />
+    <asp:TextBox ID="txtYanitlanmasi" runat="server" />
+    <asp:TextBox ID="txtPuanlanmasi" runat="server" />
+    <asp:TextBox ID="txtYorumlanmasi" runat="server" />
+    <asp:LinkButton ID="btnTestKaydet" runat="server" OnClick="btnTestKaydet_Click" />
+    <asp:DropDownList ID="ddlBolumModalTest" runat="server" />
+    <asp:TextBox ID="txtBolumNo" runat="server" />
+    <asp:TextBox ID="txtBolumTanimi" runat="server" />
+    <asp:LinkButton ID="btnBolumKaydet" runat="server" OnClick="btnBolumKaydet_Click" />
+    <asp:DropDownList ID="ddlSoruModalTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="SoruModalTest_Changed" />
+    <asp:TextBox ID="txtSoruNo" runat="server" />
+    <asp:TextBox ID="txtSoruMetni" runat="server" />
+    <asp:DropDownList ID="ddlSoruBolumSec" runat="server" />
+    <asp:LinkButton ID="btnSoruModalKaydet" runat="server" OnClick="btnSoruModalKaydet_Click" />
+    <asp:Panel ID="pnlGrup" runat="server" />
+    <asp:LinkButton ID="btnYeniGrup" runat="server" />
+    <asp:DropDownList ID="ddlGrupTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="GrupTest_Changed" />
+    <asp:Literal ID="ltGrupListe" runat="server" />
+    <asp:Literal ID="ltBaslikOzet" runat="server" />
+    <asp:Literal ID="ltGrupBaslik" runat="server" />
+    <asp:Panel ID="pnlBaslikKaydet" runat="server" />
+    <asp:LinkButton ID="btnBaslikKaydet" runat="server" OnClick="btnBaslikKaydet_Click" />
+    <asp:Panel ID="pnlPuan" runat="server" />
+    <asp:LinkButton ID="btnPuanKaydet" runat="server" OnClick="btnPuanKaydet_Click" />
+    <asp:DropDownList ID="ddlPuanTest" runat="server" />
+    <asp:DropDownList ID="ddlPuanTabloTur" runat="server" />
+    <asp:TextBox ID="txtPuanTabloAdi" runat="server" />
+    <asp:Literal ID="ltTestSayfalar" runat="server" />
+    <asp:Literal ID="ltSoruSayfalar" runat="server" />
+    <asp:HiddenField ID="hfTestSayfa" runat="server" />
+    <asp:HiddenField ID="hfSoruSayfa" runat="server" />
+    <asp:LinkButton ID="btnSayfa" runat="server" OnClick="btnSayfa_Click" />
+    <asp:CheckBox ID="chkBaslikGruptan" runat="server" />
+    <asp:Literal ID="ltSeviyeBilgi" runat="server" />
+    <asp:Literal ID="ltSeviyeIzgara" runat="server" />
+    <asp:Panel ID="pnlOptik" runat="server" />
+    <asp:LinkButton ID="btnYeniOptik" runat="server" />
+    <asp:Literal ID="ltOptikListe" runat="server" />
+    <asp:Literal ID="ltOptikOzet" runat="server" />
+    <asp:Literal ID="ltOptikDetay" runat="server" />
+    <asp:Panel ID="pnlOptikAlanOlustur" runat="server" />
+    <asp:LinkButton ID="btnOptikAlanOlustur" runat="server" OnClick="btnOptikAlanOlustur_Click" />
+    <asp:Panel ID="pnlOptikKaydet" runat="server" />
+    <asp:LinkButton ID="btnOptikDetayKaydet" runat="server" OnClick="btnOptikDetayKaydet_Click" />
+    <asp:HiddenField ID="hfGrupTanimID" runat="server" />
+    <asp:HiddenField ID="hfGrupTestID" runat="server" />
+    <asp:HiddenField ID="hfModalAcik" runat="server" />
+    <asp:HiddenField ID="hfOptikFormID" runat="server" />
+    <asp:LinkButton ID="btnSecim" runat="server" OnClick="btnSecim_Click" />
+    <asp:TextBox ID="txtGrupTanimi" runat="server" />
+    <asp:TextBox ID="txtElemanSayisi" runat="server" />
+    <asp:TextBox ID="txtGrupAciklama" runat="server" />
+    <asp:LinkButton ID="btnGrupKaydet" runat="server" OnClick="btnGrupKaydet_Click" />
+    <asp:DropDownList ID="ddlOptikTest" runat="server" />
+    <asp:TextBox ID="txtOptikKodu" runat="server" />
+    <asp:TextBox ID="txtOptikAdi" runat="server" />
+    <asp:LinkButton ID="btnOptikKaydet" runat="server" OnClick="btnOptikKaydet_Click" />
+    <asp:DropDownList ID="ddlDetayTipi" runat="server" />
+    <asp:LinkButton ID="btnSilOnay" runat="server" OnClick="btnSilOnay_Click" />
+    <asp:Literal ID="ltSeviyeBilgisi" runat="server" />
+    <asp:Literal ID="ltSiraTipi" runat="server" />
+    <asp:HiddenField ID="hfSiraTipi" runat="server" />
+    <asp:Literal ID="ltPuanlama" runat="server" />
+    <asp:HiddenField ID="hfPuanlama" runat="server" />
+    <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
+        <script type="text/javascript">
+            // A tab posts its key in hfSekme (btnSekme, whose postback redraws the chosen tab).
+            function ttSekmeGec(sekme) {
+                document.getElementById('<%= hfSekme.ClientID %>').value = sekme;
+                __doPostBack('<%= btnSekme.UniqueID %>', '');
+                return false;
+            }
+            // A page button posts the page of its list ("test" or "soru") in hfTestSayfa or
+            // hfSoruSayfa (btnSayfa).
+            function ttSayfa(tur, sayfa) {
+                document.getElementById(tur == 'soru' ? '<%= hfSoruSayfa.ClientID %>' : '<%= hfTestSayfa.ClientID %>').value = sayfa;
+                __doPostBack('<%= btnSayfa.UniqueID %>', '');
+                return false;
+            }
+            // A group's row is chosen in hfGrupTanimID; the redraw marks it and shows its titles.
+            function ttGrupSec(id) {
+                document.getElementById('<%= hfGrupTanimID.ClientID %>').value = id;
+                __doPostBack('<%= btnSekme.UniqueID %>', '');
+                return false;
+            }
+            // An optical form's row is chosen in hfOptikFormID; the redraw marks it and shows it.
+            function ttOptikSec(id) {
+                document.getElementById('<%= hfOptikFormID.ClientID %>').value = id;
+                __doPostBack('<%= btnSekme.UniqueID %>', '');
+                return false;
+            }
+        </script>
+    </telerik:RadCodeBlock>
+</asp:Content>
