@@ -29,27 +29,21 @@ namespace CyteTra.Tests
         [Fact]
         public void StudentsSessionGivesALevelListThatHoldsTheSelectorsDefaultLevel()
         {
-            // Login: the student's school, then its kind and group from the school's row
+            // The student's school and year; its kind and group are the ones the login keeps in the
+            // session (Genel_Lise, OrtaOgretim: CyteTra.UI.Tests LoginSessionTests)
             SystemUser user = new SystemUser("10000001068", "Ogrenci.1", OkulAlriniaKodu);
             Assert.True(user.IsLoginAccepted());
             user.OkulID = user.Kullanici.OkulID;
             Assert.True(user.tryAktifDersYiliGetir());
-            OkulDAL okulDal = new OkulDAL();
-            Okul okul = (Okul)okulDal.convertToEntity(okulDal.getByID(user.OkulID));
-            user.OkulTuru = okul.KurumTuru;
-            user.OkulGrubu = LevelList.InOwnDomain(l => l.Grubu(okul.KurumTuru));
 
             // OgrenciSelector.fillSeviyeBox: a Genel_Lise picks Lise_4 in SeviyeHelper's list
-            Assert.Equal(KurumTurleri.Genel_Lise, user.OkulTuru);
-            Assert.Equal(KurumGruplari.OrtaOgretim, user.OkulGrubu);
             Assert.Contains(((int)Seviyeler.Lise_4).ToString(),
-                LevelList.InOwnDomain(l => l.SeviyeIDs(user.OkulGrubu, user.OkulTuru, user.EgitimYili, user.OkulID)));
+                LevelList.InOwnDomain(l => l.SeviyeIDs(KurumGruplari.OrtaOgretim, KurumTurleri.Genel_Lise, user.EgitimYili, user.OkulID)));
         }
     }
 
     /// <summary>
-    /// The login's group of a school kind (EnumerationManager.getEnumCategory) and the selector's level list
-    /// (SeviyeHelper.GetSeviyeler) in an application domain of their own: both read through
+    /// The selector's level list (SeviyeHelper.GetSeviyeler) in an application domain of its own: it reads through
     /// HttpContext.GetGlobalResourceObject, which under Mono leaves ConfigurationManager without the CyteTra
     /// connection string for the rest of the domain (see CyteTra.Report.Tests.csproj), so each call gets a new one.
     /// </summary>
@@ -66,11 +60,6 @@ namespace CyteTra.Tests
             {
                 AppDomain.Unload(domain);
             }
-        }
-
-        public KurumGruplari Grubu(KurumTurleri turu)
-        {
-            return (KurumGruplari)Convert.ToInt32(EnumerationManager.getEnumCategory(typeof(KurumTurleri), turu));
         }
 
         public string[] SeviyeIDs(KurumGruplari grubu, KurumTurleri turu, EgitimYillari yil, string okulId)
