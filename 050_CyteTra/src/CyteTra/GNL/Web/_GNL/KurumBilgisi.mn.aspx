@@ -75,10 +75,10 @@
     <asp:PlaceHolder ID="phKampusBos" runat="server" />
     <gnl:bLabel ID="lblKampusAdi" runat="server" />
     <gnl:bTextBox ID="txtKampusAdi" runat="server" />
-    <gnl:bRequiredFieldValidator ID="KampusAdiRequiredFieldValidator" runat="server" ControlToValidate="txtKampusAdi" />
+    <gnl:bRequiredFieldValidator ID="KampusAdiRequiredFieldValidator" runat="server" ControlToValidate="txtKampusAdi" ValidationGroup="Kampus" />
     <gnl:bLabel ID="lblKampusAciklamasi" runat="server" />
     <gnl:bTextBox ID="txtKampusAciklamasi" runat="server" />
     <gnl:bButton ID="btnKampusVazgec" runat="server" OnClick="btnKampusVazgec_Click" />
-    <gnl:bButton ID="btnKampusKaydet" runat="server" OnClick="btnKampusKaydet_Click" />
+    <gnl:bButton ID="btnKampusKaydet" runat="server" OnClick="btnKampusKaydet_Click" ValidationGroup="Kampus" />
     <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
 </asp:Content>

@@ -17,7 +17,7 @@
     <asp:CheckBox ID="CheckBox6" runat="server" />
     <asp:CheckBox ID="CheckBox7" runat="server" />
     <gnl:bPanel ID="pnlRandevular" runat="server" />
-    <telerik:RadScheduler ID="schRandevu" runat="server" OnTimeSlotCreated="schRandevu_TimeSlotCreated" OnAppointmentDataBound="schRandevu_AppointmentDataBound" OnAppointmentContextMenuItemClicked="schRandevu_AppointmentContextMenuItemClicked" OnTimeSlotContextMenuItemClicked="schRandevu_TimeSlotContextMenuItemClicked" />
+    <telerik:RadScheduler ID="schRandevu" runat="server" DataKeyField="RandevuID" DataStartField="Tarih" DataEndField="Tarih2" DataSubjectField="OgrenciAdiSoyadi" OnTimeSlotCreated="schRandevu_TimeSlotCreated" OnAppointmentDataBound="schRandevu_AppointmentDataBound" OnAppointmentContextMenuItemClicked="schRandevu_AppointmentContextMenuItemClicked" OnTimeSlotContextMenuItemClicked="schRandevu_TimeSlotContextMenuItemClicked" />
     <telerik:RadSchedulerContextMenu ID="context" runat="server" />
     <telerik:RadSchedulerContextMenu ID="timeslot" runat="server" />
     <gnl:bPanel ID="BPanelDuzenle" runat="server" />
