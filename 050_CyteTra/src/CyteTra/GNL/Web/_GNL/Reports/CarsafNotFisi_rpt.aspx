@@ -7,15 +7,15 @@
     <uc:Component_Selectors_SinifSelector ID="SinifSelector" runat="server" />
     <gnl:bCustomValidator ID="SinifRequiredValidator" runat="server" />
     <gnl:bLabel ID="SiralamaLabel" runat="server" />
-    <gnl:bRadioButton ID="RB_Numara" runat="server" />
-    <gnl:bRadioButton ID="RB_Soyad" runat="server" />
-    <gnl:bRadioButton ID="RB_Ad" runat="server" />
+    <gnl:bRadioButton ID="RB_Numara" runat="server" GroupName="siralama" />
+    <gnl:bRadioButton ID="RB_Soyad" runat="server" GroupName="siralama" />
+    <gnl:bRadioButton ID="RB_Ad" runat="server" GroupName="siralama" />
     <gnl:bLabel ID="DonemlerLabel" runat="server" />
-    <gnl:bRadioButton ID="RB_Donem1" runat="server" />
-    <gnl:bRadioButton ID="RB_Donem2" runat="server" />
+    <gnl:bRadioButton ID="RB_Donem1" runat="server" GroupName="donem" />
+    <gnl:bRadioButton ID="RB_Donem2" runat="server" GroupName="donem" />
     <gnl:bLabel ID="CiktiTuruLabel" runat="server" />
-    <gnl:bRadioButton ID="RB_LaserMatbu" runat="server" />
-    <gnl:bRadioButton ID="RB_Duz" runat="server" />
+    <gnl:bRadioButton ID="RB_LaserMatbu" runat="server" GroupName="ciktiTuru" />
+    <gnl:bRadioButton ID="RB_Duz" runat="server" GroupName="ciktiTuru" />
     <gnl:bLabel ID="OnaylarLabel" runat="server" />
     <gnl:bCheckBox ID="CB_OnayAllPages" runat="server" />
     <gnl:bCheckBox ID="CB_OnayMdrYrd" runat="server" />
@@ -23,8 +23,8 @@
     <gnl:bActionBar ID="ActionBar" runat="server" OnActionBarClick="ActionBar_ActionBarClick" />
     <gnl:bCustomValidator ID="SecimValidator" runat="server" OnServerValidate="SecimValidator_ServerValidate" />
     <gnl:bLabel ID="NotSecimLabel" runat="server" />
-    <gnl:bRadioButton ID="RB_OtomatikSecim" runat="server" />
-    <gnl:bRadioButton ID="RB_ManualSecim" runat="server" />
+    <gnl:bRadioButton ID="RB_OtomatikSecim" runat="server" GroupName="notSecim" />
+    <gnl:bRadioButton ID="RB_ManualSecim" runat="server" GroupName="notSecim" />
     <asp:Panel ID="OtomatikSecimPanel" runat="server" />
     <gnl:bLabel ID="OtomatikSecimLabel" runat="server" />
     <gnl:bCheckBox ID="DersPerfOrtalama" runat="server" />
@@ -39,30 +39,30 @@
     <gnl:bCheckBox ID="CB_Sinav5" runat="server" />
     <gnl:bCheckBox ID="CB_Sinav6" runat="server" />
     <div id="dersicPerf" runat="server"></div>
-    <gnl:bRadioButton ID="RB_DersIciPer" runat="server" />
+    <gnl:bRadioButton ID="RB_DersIciPer" runat="server" GroupName="dersIciPer" />
     <gnl:bCheckBox ID="CB_DersPerf1" runat="server" />
     <gnl:bCheckBox ID="CB_DersPerf2" runat="server" />
     <gnl:bCheckBox ID="CB_DersPerf3" runat="server" />
     <gnl:bCheckBox ID="CB_DersPerf4" runat="server" />
     <gnl:bCheckBox ID="CB_DersPerf5" runat="server" />
-    <gnl:bRadioButton ID="RB_DersIciPerOrt" runat="server" />
+    <gnl:bRadioButton ID="RB_DersIciPerOrt" runat="server" GroupName="dersIciPer" />
     <div id="perfOdevleri" runat="server"></div>
-    <gnl:bRadioButton ID="RB_PerOdev" runat="server" />
+    <gnl:bRadioButton ID="RB_PerOdev" runat="server" GroupName="perOdev" />
     <gnl:bCheckBox ID="CB_PerOdev1" runat="server" />
     <gnl:bCheckBox ID="CB_PerOdev2" runat="server" />
     <gnl:bCheckBox ID="CB_PerOdev3" runat="server" />
-    <gnl:bRadioButton ID="RB_PerOdevOrt" runat="server" />
+    <gnl:bRadioButton ID="RB_PerOdevOrt" runat="server" GroupName="perOdev" />
     <div id="perfCalismalari" runat="server"></div>
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bCheckBox ID="CB_Sozlu1" runat="server" />
     <gnl:bCheckBox ID="CB_Sozlu2" runat="server" />
     <gnl:bCheckBox ID="CB_Sozlu3" runat="server" />
     <gnl:bLabel ID="LB_Proje" runat="server" />
-    <gnl:bRadioButton ID="RB_Proje" runat="server" />
+    <gnl:bRadioButton ID="RB_Proje" runat="server" GroupName="proje" />
     <gnl:bCheckBox ID="CB_Proje1" runat="server" />
     <gnl:bCheckBox ID="CB_Proje2" runat="server" />
     <gnl:bCheckBox ID="CB_Proje3" runat="server" />
-    <gnl:bRadioButton ID="RB_ProjeOrt" runat="server" />
+    <gnl:bRadioButton ID="RB_ProjeOrt" runat="server" GroupName="proje" />
     <div id="uygulama" runat="server"></div>
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bCheckBox ID="CB_Sozlu4" runat="server" />
@@ -74,4 +74,43 @@
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bWindow ID="ReportViewerWindow" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
+    <telerik:RadCodeBlock ID="rcbNotSecim" runat="server">
+        <script type="text/javascript">
+            // One grade group's two radios: its average (clear...) unticks and disables the group's
+            // boxes, since buildReport then reads the average instead of them; its single grades
+            // (set...(false)) enable them again.
+            function carsafKutular(ids, disabled, untick) {
+                for (var i = 0; i < ids.length; i++) {
+                    var e = document.getElementById(ids[i]);
+                    if (!e) continue;
+                    if (untick) e.checked = false;
+                    e.disabled = disabled;
+                }
+            }
+            var carsafDersPer = ['<%= CB_DersPerf1.ClientID %>', '<%= CB_DersPerf2.ClientID %>', '<%= CB_DersPerf3.ClientID %>', '<%= CB_DersPerf4.ClientID %>', '<%= CB_DersPerf5.ClientID %>'];
+            var carsafPerOdev = ['<%= CB_PerOdev1.ClientID %>', '<%= CB_PerOdev2.ClientID %>', '<%= CB_PerOdev3.ClientID %>'];
+            var carsafProje = ['<%= CB_Proje1.ClientID %>', '<%= CB_Proje2.ClientID %>', '<%= CB_Proje3.ClientID %>'];
+            // The boxes the classic sheet reads by hand (exams 1-4, in-class performance,
+            // performance homework, project): the laser (pre-printed) form holds four such
+            // columns (rptCarsafNotFisi_LazerMatbu reads Notlar[0..3]), so with it a fifth tick is
+            // taken back; the plain sheet holds them all.
+            function allowCheck(kutu) {
+                var e = kutu.tagName == 'INPUT' ? kutu : kutu.querySelector('input');
+                var lazer = document.getElementById('<%= RB_LaserMatbu.ClientID %>');
+                if (!e || !e.checked || !lazer || !lazer.checked) return true;
+                var ids = ['<%= CB_Sinav1.ClientID %>', '<%= CB_Sinav2.ClientID %>', '<%= CB_Sinav3.ClientID %>', '<%= CB_Sinav4.ClientID %>'].concat(carsafDersPer, carsafPerOdev, carsafProje);
+                var n = 0;
+                ids.forEach(function (id) { var c = document.getElementById(id); if (c && c.checked) n++; });
+                if (n <= 4) return true;
+                e.checked = false;
+                return false;
+            }
+            function clearDersPer() { carsafKutular(carsafDersPer, true, true); }
+            function setDersPer(disabled) { carsafKutular(carsafDersPer, disabled, false); }
+            function clearPerOdev() { carsafKutular(carsafPerOdev, true, true); }
+            function setPerOdev(disabled) { carsafKutular(carsafPerOdev, disabled, false); }
+            function clearProje() { carsafKutular(carsafProje, true, true); }
+            function setProje(disabled) { carsafKutular(carsafProje, disabled, false); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
