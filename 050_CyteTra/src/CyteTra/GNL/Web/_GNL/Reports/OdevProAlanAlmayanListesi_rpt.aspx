@@ -11,4 +11,18 @@
     <gnl:bLabel ID="OdevSayisiBLabel" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bTextBox ID="DersYiliBTextBox" runat="server" />
+    <telerik:RadCodeBlock ID="rcbSecenekler" runat="server">
+        <script type="text/javascript">
+            // The assignment type or the list kind changed: the homework-count condition (which
+            // homework's flag the report tests) is read for a homework list only; a project list
+            // tests the yearly project flag, so the condition is hidden for it.
+            function reportOptionsChanged(list) {
+                var tur = document.getElementById('<%= OdevProjeBDropDownList.ClientID %>');
+                var goster = !tur || tur.value == '0';
+                ['<%= OdevSayisiBLabel.ClientID %>', '<%= OdevSayisiBDropDownList.ClientID %>'].forEach(function (id) {
+                    var e = document.getElementById(id); if (e) e.style.display = goster ? '' : 'none';
+                });
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
