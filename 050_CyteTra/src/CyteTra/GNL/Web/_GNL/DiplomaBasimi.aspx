@@ -10,7 +10,9 @@
     <gnl:bGrid ID="BGrid" runat="server" OnItemDataBound="BGrid_ItemDataBound" OnNeedDataSource="BGrid_NeedDataSource" OnItemCommand="BGrid_ItemCommand" OnSortCommand="BGrid_OnSortCommand">
         <MasterTableView>
             <Columns>
-                <rad:GridButtonColumn UniqueName="Detay" />
+                <rad:GridButtonColumn UniqueName="Detay" CommandName="Show" />
+                <rad:GridBoundColumn UniqueName="OgrenciSeviyeID" DataField="OgrenciSeviyeID" />
+                <rad:GridBoundColumn UniqueName="GelisGidisBilgiID" DataField="GelisGidisBilgiID" />
                 <rad:GridTemplateColumn UniqueName="DiplomaGuvenlikNo">
                     <ItemTemplate>
                         <gnl:bTextBox ID="diplomaGuvenlikNoTxt" runat="server" />
@@ -72,4 +74,26 @@
     <gnl:bTextBox ID="ilceTextBox" runat="server" />
     <gnl:bLabel ID="BLabel12" runat="server" />
     <rad:RadAjaxTimer ID="ajaxTimer" runat="server" />
+    <telerik:RadCodeBlock ID="rcbDiploma" runat="server">
+        <script type="text/javascript">
+            // "Names lower-case except the first letters" (isimlerKucukHarfCheck, which buildReport
+            // hands to the diploma): the detail panel's person names are shown as the diploma will
+            // print them, "Ayşe Nur" when ticked, "AYŞE NUR" (as the code fills them) when not.
+            function toggleNamesCase(kucuk) {
+                ['<%= babaAdiTextBox.ClientID %>', '<%= anaAdiTextBox.ClientID %>', '<%= okulMuduruTextBox.ClientID %>', '<%= mudurYardTextBox.ClientID %>'].forEach(function (id) {
+                    var e = document.getElementById(id);
+                    if (!e) return;
+                    e.value = kucuk
+                        ? e.value.toLocaleLowerCase('tr-TR').replace(/(^|[\s-])(\S)/g, function (m, a, h) { return a + h.toLocaleUpperCase('tr-TR'); })
+                        : e.value.toLocaleUpperCase('tr-TR');
+                });
+            }
+            // The timer's client tick (ajaxTimer.OnClientTick): true (the school has no active
+            // diploma form) lets the tick go on to the server, whose handler sends the user to the
+            // diploma parameters; false stops it there.
+            function aTimerClientClick(formYok) {
+                return formYok;
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
