@@ -105,4 +105,45 @@
     <asp:Literal ID="ltKazanimBos" runat="server" />
     <asp:Literal ID="ltOgrGroups" runat="server" />
     <asp:HiddenField ID="hfSelectedOgr" runat="server" />
+    <telerik:RadCodeBlock ID="rcbOgrenciler" runat="server">
+        <script type="text/javascript">
+            // The students step (BuildOgrGroups): one card per class, a box per student
+            // (data-ogr: OgrenciID). hfSelectedOgr holds the chosen IDs, comma-separated, which
+            // the code reads back on the next postback (OgrSelectedSet).
+            function ogrSecimYaz() {
+                var hf = document.getElementById('<%= hfSelectedOgr.ClientID %>');
+                if (!hf) return;
+                var secili = hf.value ? hf.value.split(',') : [];
+                var set = {};
+                secili.forEach(function (id) { if (id) set[id.toUpperCase()] = id; });
+                document.querySelectorAll('input.ogrBox').forEach(function (b) {
+                    var id = b.getAttribute('data-ogr');
+                    if (!id) return;
+                    if (b.checked) set[id.toUpperCase()] = id; else delete set[id.toUpperCase()];
+                    var tr = b.closest('tr'); if (tr) tr.className = b.checked ? 'sel' : '';
+                });
+                hf.value = Object.keys(set).map(function (k) { return set[k]; }).join(',');
+                document.querySelectorAll('.stu-group').forEach(function (g) {
+                    var kutular = g.querySelectorAll('input.ogrBox'), n = 0;
+                    kutular.forEach(function (b) { if (b.checked) n++; });
+                    var say = g.querySelector('.gsel'); if (say) say.textContent = n;
+                    var hepsi = g.querySelector('input.ogrGroupAll'); if (hepsi) hepsi.checked = kutular.length > 0 && n == kutular.length;
+                });
+            }
+            // A student's box was clicked.
+            function ogrBoxClick() { ogrSecimYaz(); }
+            // A class card's box ticks or unticks all of its students.
+            function ogrGroupToggle(kutu) {
+                var g = kutu.closest('.stu-group');
+                if (g) g.querySelectorAll('input.ogrBox').forEach(function (b) { b.checked = kutu.checked; });
+                ogrSecimYaz();
+            }
+            // A class card's head folds its student table away or back.
+            function ogrCollapse(bas) {
+                var g = bas.closest('.stu-group'), tablo = g && g.querySelector('.table-wrap');
+                if (tablo) tablo.style.display = tablo.style.display == 'none' ? '' : 'none';
+            }
+            document.addEventListener('DOMContentLoaded', function () { if (document.querySelector('input.ogrBox')) ogrSecimYaz(); });
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
