@@ -137,4 +137,23 @@
     <telerik:RadWindowManager ID="RWM" runat="server" />
     <telerik:RadWindow ID="rwOgrenciSec" runat="server" />
     <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="rcbKarsiTaraf" runat="server">
+        <script type="text/javascript">
+            // The incoming / outgoing modal's counterparty (KT) part: only the field of the chosen
+            // kind is shown (Personel: the staff list, Firma: the company list, Serbest: the free
+            // name, Ogrenci: the chosen student and its picker), as ApplyKarsiTaraf reads them.
+            var mhKtAlanlar = {
+                Geldi: { Personel: ['<%= cmbGeldiPersonel.ClientID %>'], Firma: ['<%= cmbGeldiFirma.ClientID %>'], Serbest: ['<%= txtGeldiSerbest.ClientID %>'],
+                         Ogrenci: ['<%= lblGeldiOgrenciAd.ClientID %>', '<%= btnGeldiOgrenciSec.ClientID %>'] },
+                Cikti: { Personel: ['<%= cmbCiktiPersonel.ClientID %>'], Firma: ['<%= cmbCiktiFirma.ClientID %>'], Serbest: ['<%= txtCiktiSerbest.ClientID %>'],
+                         Ogrenci: ['<%= lblCiktiOgrenciAd.ClientID %>', '<%= btnCiktiOgrenciSec.ClientID %>'] }
+            };
+            function mhKtToggle(yon, tur) {
+                var alanlar = mhKtAlanlar[yon];
+                if (!alanlar) return;
+                for (var k in alanlar)
+                    alanlar[k].forEach(function (id) { var e = document.getElementById(id); if (e) e.style.display = k == tur ? '' : 'none'; });
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
