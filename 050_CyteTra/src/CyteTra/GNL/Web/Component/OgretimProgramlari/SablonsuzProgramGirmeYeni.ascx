@@ -33,4 +33,48 @@
 <asp:HiddenField ID="H4GirilecekDuzeyID" runat="server" />
 <asp:HiddenField ID="hdnKazanimUrl" runat="server" />
 <gnl:bWindow ID="BWindow" runat="server" />
+<telerik:RadCodeBlock ID="rcbDugum" runat="server">
+    <script type="text/javascript">
+        // The programme tree (t1) and its node editor: the text (txtDugumAciklama), the outcome's
+        // hours (txtKazanimSure), Ekle (btnEkle: a child of the selected node) and Düzenle
+        // (btnDuzenle: the selected node). The selected node is the one whose link is bold.
+        function sablonsuzSeciliDugumler() {
+            var t = document.getElementById('<%= t1.ClientID %>');
+            return t ? Array.prototype.map.call(t.querySelectorAll('li > a > b'), function (b) { return b.parentNode.parentNode; }) : [];
+        }
+        function getSelectedCount() { return sablonsuzSeciliDugumler().length; }
+        function sablonsuzDuzenleyici(goster, yeni) {
+            ['<%= lblDuzenleme.ClientID %>', '<%= txtDugumAciklama.ClientID %>', '<%= lblKazanimSuresi.ClientID %>', '<%= txtKazanimSure.ClientID %>'].forEach(function (id) {
+                var e = document.getElementById(id); if (e) e.style.display = goster ? '' : 'none';
+            });
+            var ekle = document.getElementById('<%= btnEkle.ClientID %>'), duzenle = document.getElementById('<%= btnDuzenle.ClientID %>');
+            if (ekle) ekle.style.display = goster && yeni ? '' : 'none';
+            if (duzenle) duzenle.style.display = goster && !yeni ? '' : 'none';
+        }
+        // New: an empty editor for a child of the selected node.
+        function setVisibleDugumForYeni() {
+            document.getElementById('<%= txtDugumAciklama.ClientID %>').value = '';
+            document.getElementById('<%= txtKazanimSure.ClientID %>').value = '';
+            sablonsuzDuzenleyici(true, true);
+        }
+        // Edit (or a node with no outcome clicked): the editor holds the selected node's text and
+        // hours (its labels L1 and L2).
+        function setVisibleDugumForDuzenleme() {
+            var d = sablonsuzSeciliDugumler()[0];
+            if (d) {
+                var l1 = d.querySelector(':scope > [id$="_L1"]'), l2 = d.querySelector(':scope > [id$="_L2"]');
+                document.getElementById('<%= txtDugumAciklama.ClientID %>').value = l1 ? l1.textContent : '';
+                document.getElementById('<%= txtKazanimSure.ClientID %>').value = l2 ? l2.textContent : '';
+            }
+            sablonsuzDuzenleyici(true, false);
+        }
+        // An active node that is an outcome: no editor (the bar's Edit stays).
+        function setHiddenDugum() { sablonsuzDuzenleyici(false, false); }
+        // After a click or a change: the selected node is scrolled into sight.
+        function setVisibleDugum() {
+            var d = sablonsuzSeciliDugumler()[0];
+            if (d && d.scrollIntoView) d.scrollIntoView({ block: 'nearest' });
+        }
+    </script>
+</telerik:RadCodeBlock>
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
