@@ -11,8 +11,8 @@
         <MasterTableView>
             <Columns>
                 <rad:GridButtonColumn UniqueName="Detay" CommandName="Show" />
-                <rad:GridBoundColumn UniqueName="OgrenciSeviyeID" DataField="OgrenciSeviyeID" />
-                <rad:GridBoundColumn UniqueName="GelisGidisBilgiID" DataField="GelisGidisBilgiID" />
+                <rad:GridBoundColumn UniqueName="OgrenciSeviyeID" DataField="OgrenciSeviyeID" Display="false" />
+                <rad:GridBoundColumn UniqueName="GelisGidisBilgiID" DataField="GelisGidisBilgiID" Display="false" />
                 <rad:GridTemplateColumn UniqueName="DiplomaGuvenlikNo">
                     <ItemTemplate>
                         <gnl:bTextBox ID="diplomaGuvenlikNoTxt" runat="server" />
