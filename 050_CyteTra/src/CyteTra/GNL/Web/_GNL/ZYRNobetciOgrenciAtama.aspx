@@ -5,7 +5,11 @@
     <telerik:RadWindow ID="rwIcerikGoruntuleme" runat="server" />
     <telerik:RadAjaxManager ID="AjaxManager" runat="server" OnAjaxRequest="AjaxManager_AjaxRequest" />
     <asp:Panel ID="pnlMain" runat="server" />
-    <asp:Menu ID="MenuUzep" runat="server" OnMenuItemClick="MenuUzep_MenuItemClick" />
+    <asp:Menu ID="MenuUzep" runat="server" RenderingMode="Table" OnMenuItemClick="MenuUzep_MenuItemClick">
+        <Items>
+            <asp:MenuItem Value="0" Text="ViewUzepOgretmen" Selected="true" />
+        </Items>
+    </asp:Menu>
     <asp:MultiView ID="MultiViewUzep" runat="server">
         <asp:View ID="ViewUzepOgretmen" runat="server" />
     </asp:MultiView>

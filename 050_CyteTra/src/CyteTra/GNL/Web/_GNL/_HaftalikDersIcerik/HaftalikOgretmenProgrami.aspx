@@ -6,7 +6,13 @@
     <telerik:RadWindow ID="rwIcerikGecmisi" runat="server" />
     <telerik:RadAjaxManager ID="AjaxManager" runat="server" OnAjaxRequest="AjaxManager_AjaxRequest" />
     <asp:Panel ID="pnlMain" runat="server" />
-    <asp:Menu ID="MenuUzep" runat="server" OnMenuItemClick="MenuUzep_MenuItemClick" />
+    <asp:Menu ID="MenuUzep" runat="server" RenderingMode="Table" OnMenuItemClick="MenuUzep_MenuItemClick">
+        <Items>
+            <asp:MenuItem Value="0" Text="ViewUzepOgretmen" Selected="true" />
+            <asp:MenuItem Value="1" Text="ViewUzepSinif" />
+            <asp:MenuItem Value="2" Text="ViewUzepAnlikCanlıDers" />
+        </Items>
+    </asp:Menu>
     <asp:MultiView ID="MultiViewUzep" runat="server">
         <asp:View ID="ViewUzepOgretmen" runat="server" />
         <asp:View ID="ViewUzepSinif" runat="server" />
