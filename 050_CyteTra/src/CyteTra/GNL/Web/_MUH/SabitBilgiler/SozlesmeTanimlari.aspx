@@ -21,8 +21,12 @@
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
     <telerik:RadButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
-    <gnl:bPanel ID="pnlSozlesmeParametre" runat="server" />
-    <gnl:bPanel ID="pnlKayitFormuParametre" runat="server" />
+    <table id="TblParametreSozlesmeCl"><tr><td>
+        <gnl:bPanel ID="pnlSozlesmeParametre" runat="server" />
+    </td></tr></table>
+    <table id="TblParametreKayitCl"><tr><td>
+        <gnl:bPanel ID="pnlKayitFormuParametre" runat="server" />
+    </td></tr></table>
     <asp:Literal ID="ltScript" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
