@@ -172,9 +172,9 @@ public partial class _GNL_DersHavuzu_dt : MainPage
             callMsg.Append(@"<script language='javascript'>");
             callMsg.Append(@"function Sor()");
             callMsg.Append(@"{");
-            // The confirm expression from bMessageBox is used directly as the if condition, and
-            // the postback reference runs only when it is true.
-            callMsg.Append(@"if " + mb + " {" + postbackEvent + "} else {return false;}");
+            // The confirm statement from bMessageBox returns false when the user cancels, so the
+            // postback reference after it runs only when the user accepts.
+            callMsg.Append(mb + " " + postbackEvent + ";"); // was @"if " + mb + " {" + postbackEvent + "} else {return false;}"
             callMsg.Append(@"}");
             callMsg.Append(@"Sor();");
             callMsg.Append(@"</script>");
