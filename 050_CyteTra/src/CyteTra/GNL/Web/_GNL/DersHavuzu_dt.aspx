@@ -19,4 +19,25 @@
     <gnl:bActionBar ID="dhAB" runat="server" OnActionBarClick="dhAB_ActionBarClick" />
     <gnl:bTabStript ID="dhTabs" runat="server" AutoPostBack="true" OnTabClick="dhTabs_TabClick" />
     <gnl:bLabel ID="warningLbl" runat="server" />
+    <telerik:RadCodeBlock ID="rcbDersHavuzu" runat="server">
+        <script type="text/javascript">
+            // The create button's click: the button posts back only after the question (onay) is
+            // answered with OK. Where the school has HDD transfer lessons (HddDersSayisi), it first says
+            // they are not matched yet (hddBaslik, hddMesaj) and offers to match them first (the action
+            // bar's matching window) or to go on without matching (devam).
+            function dhVarsayilanDersleriIsle() {
+                var metin = <%= VarsayilanDersMetinleriJs %>;
+                var isle = function () { __doPostBack('<%= CreateDersHavuzuBLinkButton.UniqueID %>', ''); };
+                var sor = function () { showDravitorOnayModal(metin.baslik, metin.onay, isle); };
+                if (<%= HddDersSayisi %> > 0) {
+                    jQuery.confirm({ title: metin.hddBaslik, content: metin.hddMesaj, buttons: {
+                        onceEslestir: { text: metin.onceEslestir, action: function () { RadShowWindow('DersSabitiEslestirme_mn.aspx?Master=Window', 940, 640); } },
+                        devam: { text: metin.devam, action: sor } } });
+                } else {
+                    sor();
+                }
+                return false;
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
