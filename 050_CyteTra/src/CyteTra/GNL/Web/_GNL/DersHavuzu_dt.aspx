@@ -21,10 +21,10 @@
     <gnl:bLabel ID="warningLbl" runat="server" />
     <telerik:RadCodeBlock ID="rcbDersHavuzu" runat="server">
         <script type="text/javascript">
-            // The create button's click: the button posts back only after the question (onay) is
-            // answered with OK. Where the school has HDD transfer lessons (HddDersSayisi), it first says
-            // they are not matched yet (hddBaslik, hddMesaj) and offers to match them first (the action
-            // bar's matching window) or to go on without matching (devam).
+            // The create button's click: the button posts back only after the question onay is
+            // answered with OK. Where the school has HDD transfer lessons, HddDersSayisi above 0, it
+            // first says they are not matched yet, hddBaslik and hddMesaj, and offers to match them
+            // first in the action bar's matching window, onceEslestir, or to go on without, devam.
             function dhVarsayilanDersleriIsle() {
                 var metin = <%= VarsayilanDersMetinleriJs %>;
                 var isle = function () { __doPostBack('<%= CreateDersHavuzuBLinkButton.UniqueID %>', ''); };
