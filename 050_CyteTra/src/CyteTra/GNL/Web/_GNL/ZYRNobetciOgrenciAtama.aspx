@@ -7,7 +7,7 @@
     <asp:Panel ID="pnlMain" runat="server" />
     <asp:Menu ID="MenuUzep" runat="server" RenderingMode="Table" OnMenuItemClick="MenuUzep_MenuItemClick">
         <Items>
-            <asp:MenuItem Value="0" Text="ViewUzepOgretmen" Selected="true" />
+            <asp:MenuItem Value="0" Selected="true" />
         </Items>
     </asp:Menu>
     <asp:MultiView ID="MultiViewUzep" runat="server">

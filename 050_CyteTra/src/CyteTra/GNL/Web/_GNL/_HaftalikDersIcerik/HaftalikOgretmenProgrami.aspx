@@ -8,9 +8,9 @@
     <asp:Panel ID="pnlMain" runat="server" />
     <asp:Menu ID="MenuUzep" runat="server" RenderingMode="Table" OnMenuItemClick="MenuUzep_MenuItemClick">
         <Items>
-            <asp:MenuItem Value="0" Text="ViewUzepOgretmen" Selected="true" />
-            <asp:MenuItem Value="1" Text="ViewUzepSinif" />
-            <asp:MenuItem Value="2" Text="ViewUzepAnlikCanlıDers" />
+            <asp:MenuItem Value="0" Selected="true" />
+            <asp:MenuItem Value="1" />
+            <asp:MenuItem Value="2" />
         </Items>
     </asp:Menu>
     <asp:MultiView ID="MultiViewUzep" runat="server">
