@@ -25,6 +25,11 @@
             // answered with OK. Where the school has HDD transfer lessons, HddDersSayisi above 0, it
             // first says they are not matched yet, hddBaslik and hddMesaj, and offers to match them
             // first in the action bar's matching window, onceEslestir, or to go on without, devam.
+            // The load-time question, CheckDersHavuzu's startup script, posts back as the create button
+            // while the page is still loading. Mono's form onsubmit calls window.ValidatorOnSubmit
+            // unguarded and defines it only after the startup scripts; until then validation is not
+            // active and the postback goes on, as the guarded call of .NET lets it.
+            window.ValidatorOnSubmit = function () { return true; };
             function dhVarsayilanDersleriIsle() {
                 var metin = <%= VarsayilanDersMetinleriJs %>;
                 var isle = function () { __doPostBack('<%= CreateDersHavuzuBLinkButton.UniqueID %>', ''); };
