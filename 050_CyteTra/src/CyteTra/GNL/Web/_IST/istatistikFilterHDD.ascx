@@ -23,3 +23,4 @@
 <gnl:bLabel ID="BLabel6" runat="server" />
 <gnl:bListBox ID="blb_grafikTablo" runat="server" />
 <div id="ISTGraph" runat="server"></div>
+<asp:PlaceHolder ID="CanvasJSPlaceHolder" runat="server"><script type="text/javascript" src="<%= ResolveUrl("~/scripts/canvasjs.min.js") %>"></script></asp:PlaceHolder>

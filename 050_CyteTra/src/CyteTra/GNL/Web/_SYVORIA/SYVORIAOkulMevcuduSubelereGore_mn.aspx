@@ -10,4 +10,6 @@
     <gnl:bActionBar ID="yazdirActionbar" runat="server" />
     <rad:RadAjaxManager ID="OkulMevcuduRadAjaxManager" runat="server" />
     <gnl:bWindow ID="BWindow1" runat="server" />
+    <asp:PlaceHolder ID="CanvasJSPlaceHolder" runat="server"><script type="text/javascript" src="<%= ResolveUrl("~/scripts/canvasjs.min.js") %>"></script></asp:PlaceHolder>
+    <div id="chartContainer"></div>
 </asp:Content>

@@ -5,4 +5,6 @@
     <asp:Panel ID="YillaraGoreOgrenciSayisiPanel" runat="server" />
     <gnl:bActionBar ID="YillaraGoreOgrenciSayisiBActionBar" runat="server" />
     <rad:RadAjaxManager ID="YillaraGoreOgrenciSayisiRadAjaxManager" runat="server" />
+    <asp:PlaceHolder ID="CanvasJSPlaceHolder" runat="server"><script type="text/javascript" src="<%= ResolveUrl("~/scripts/canvasjs.min.js") %>"></script></asp:PlaceHolder>
+    <div id="chartContainer"></div>
 </asp:Content>
