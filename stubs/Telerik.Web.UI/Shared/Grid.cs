@@ -1005,7 +1005,8 @@ namespace Telerik.Web.UI
             for (int i = 0; i < rows.Count; i++)
             {
                 GridDataItem item = new GridDataItem(this, i % 2 == 0 ? GridItemType.Item : GridItemType.AlternatingItem, i);
-                item.ID = "it" + i;
+                // named as the real grid names its data items (ctl04, ctl06, ...: two apart), which the entry grids' scripts walk
+                item.ID = "ctl" + (4 + 2 * i).ToString("00");
                 item.DataSetIndex = (AllowPagingResolved && !AllowCustomPaging ? CurrentPageIndex * PageSize : 0) + i;
                 item.ApplyStyle(i % 2 == 0 ? ItemStyle : AlternatingItemStyle);
                 foreach (GridColumn c in cols)
