@@ -187,8 +187,8 @@ public partial class _SYVORIA_SYVORIANormDurumu_mn : ReportMainPage
         strBuilder.Append("var objectArr = new Array();\n");
         foreach (string key in columnObjects.Keys)
             strBuilder.Append("objectArr[" + key + "] = '" + columnObjects[key] + "';\n");
-        // Indexes with no registered control are skipped silently.
-        strBuilder.Append("if (!document.getElementById(objectArr[index])) return;\n");
+        // Indexes with no registered control, or no total box (the delete column), are skipped silently.
+        strBuilder.Append("if (!document.getElementById(objectArr[index]) || !document.getElementById(totalObjectArr[index])) return;\n");
         strBuilder.Append("var element = document.getElementById(objectArr[index]);\n");
         // Climbs four parents from the input (cell, row, section, table) to reach the table, then
         // reads the row and cell positions.
@@ -202,8 +202,8 @@ public partial class _SYVORIA_SYVORIANormDurumu_mn : ReportMainPage
         strBuilder.Append("for(i=row;i<table.rows.length-1;i++){\n");
         // The first descendant element of each cell is taken as the value holder; cells without
         // one are ignored.
-        strBuilder.Append("  if(table.rows[i].cells[cell].all[0] != null){\n");
-        strBuilder.Append("      var obj = table.rows[i].cells[cell].all[0];\n");
+        strBuilder.Append("  if(table.rows[i].cells[cell].querySelector('*') != null){\n"); // was .all[0]
+        strBuilder.Append("      var obj = table.rows[i].cells[cell].querySelector('*');\n"); // was .all[0]
         strBuilder.Append("      value += obj.value.length > 0 ? eval(obj.value) : 0;\n");
         strBuilder.Append("  }\n");
         strBuilder.Append("}\n");

@@ -11,4 +11,5 @@
     <gnl:bCheckBoxList ID="BranslarCheckBoxList" runat="server" />
     <gnl:bActionBar ID="BransActionBar" runat="server" />
     <gnl:bWindow ID="BWindow1" runat="server" />
+    <asp:PlaceHolder ID="GridNavigationPlaceHolder" runat="server"><script type="text/javascript" src="<%= ResolveUrl("~/scripts/grid/GridNavigation.js") %>"></script></asp:PlaceHolder>
 </asp:Content>
