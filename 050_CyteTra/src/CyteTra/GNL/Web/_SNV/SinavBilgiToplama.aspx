@@ -4,4 +4,32 @@
     <input type="hidden" id="sid" runat="server" />
     <input type="hidden" id="ooid" runat="server" />
     <uc:SinavBilgiToplama ID="ucSinavBilgiToplama" runat="server" />
+    <div id="divSinavSiniflari"></div>
+    <telerik:RadCodeBlock ID="rcbGoster" runat="server">
+        <script type="text/javascript">
+            // Called at every load: lists the classes of the active exam (sid) that the signed-in
+            // teacher (ooid) works on, as the exam service's GetSinavSiniflari gives them.
+            function Goster() {
+                var div = document.getElementById('divSinavSiniflari');
+                var sinavId = document.getElementById('<%= sid.ClientID %>').value;
+                var okulOgretmenId = document.getElementById('<%= ooid.ClientID %>').value;
+                div.style.display = '';
+                if (sinavId == '' || okulOgretmenId == '') return;
+                $.ajax({
+                    type: 'POST', url: '<%= ResolveUrl("~/Services/Sinav.asmx/GetSinavSiniflari") %>',
+                    contentType: 'application/json; charset=utf-8', dataType: 'json',
+                    data: JSON.stringify({ sinavId: sinavId, okulOgretmenId: okulOgretmenId }),
+                    success: function (r) {
+                        div.innerHTML = '';
+                        $.each(r.d || [], function (i, sinif) { $('<div></div>').text(sinif.SinifKodu).appendTo(div); });
+                    }
+                });
+            }
+            // Called after Goster for a course-centre exam already shown to students and parents:
+            // the class list is hidden.
+            function Gizle() {
+                document.getElementById('divSinavSiniflari').style.display = 'none';
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
