@@ -1080,8 +1080,10 @@ namespace Telerik.Web.UI
                     }
                     else cols[i].InitializeCell(item.Cells[i], item);
                 }
-            OwnerGrid?.RaiseItemCreated(item);
+            // placed before ItemCreated, as the real grid's items are: a client ID read there (a footer box's, for
+            // the entry grids' total scripts) is the one the page renders
             if (item.Parent == null) section.Controls.Add(item);
+            OwnerGrid?.RaiseItemCreated(item);
             if (!dataBinding) return;
             if (cols != null && item.DataItem != null)
                 for (int i = 0; i < cols.Count; i++) cols[i].FillCell(item.Cells[i], item);
