@@ -1005,7 +1005,8 @@ namespace Telerik.Web.UI
             for (int i = 0; i < rows.Count; i++)
             {
                 GridDataItem item = new GridDataItem(this, i % 2 == 0 ? GridItemType.Item : GridItemType.AlternatingItem, i);
-                item.ID = "it" + i;
+                // named as the real grid names its data items (ctl04, ctl06, ...: two apart), which the entry grids' scripts walk
+                item.ID = "ctl" + (4 + 2 * i).ToString("00");
                 item.DataSetIndex = (AllowPagingResolved && !AllowCustomPaging ? CurrentPageIndex * PageSize : 0) + i;
                 item.ApplyStyle(i % 2 == 0 ? ItemStyle : AlternatingItemStyle);
                 foreach (GridColumn c in cols)
@@ -1079,8 +1080,10 @@ namespace Telerik.Web.UI
                     }
                     else cols[i].InitializeCell(item.Cells[i], item);
                 }
-            OwnerGrid?.RaiseItemCreated(item);
+            // placed before ItemCreated, as the real grid's items are: a client ID read there (a footer box's, for
+            // the entry grids' total scripts) is the one the page renders
             if (item.Parent == null) section.Controls.Add(item);
+            OwnerGrid?.RaiseItemCreated(item);
             if (!dataBinding) return;
             if (cols != null && item.DataItem != null)
                 for (int i = 0; i < cols.Count; i++) cols[i].FillCell(item.Cells[i], item);
