@@ -596,13 +596,14 @@ BEGIN
   ORDER BY O.OkulAdi, SOG.SinifKodu, SOG.OgrenciNumarasi, K.Adi, K.Soyadi;
 END //
 
--- FindBySinavOkulIDSinifKodu: the students of the school's exam class.
+-- FindBySinavOkulIDSinifKodu: the students of the school's exam class, each with the booklet they sit
+-- (KitapcikTurID, and its name as Kitapcik: the exam service's GetSinavSinifOgrencileri reads both).
 CREATE PROCEDURE PRC_SNV_SinavOgrencileri_FindBySinavOkulIDSinifKodu(IN SinavOkulID CHAR(36), IN SinifKodu VARCHAR(50))
 BEGIN
   SELECT SOG.SinavOgrenciID, SOG.SinavOkulID, SOG.SinavSinifID, SOG.OgrenciSeviyeID, SOG.SinavKitapcikID, SOG.SinavaGirecegiOkulID,
  SOG.OgrenciNumarasi, SOG.MekanYeriSiraNo, SOG.SinifKodu, SOG.TelafiSinavinaGirecekMi, SOG.Girmedi, SOG.SinavOptikDosyaID,
  SO.SinavID, SO.OkulID, O.OkulAdi, OS.OgrenciID, K.KisiID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
- K.TCKimlikNo, OS.SinifID, SN.SinifAdi, SKT.KitapcikTurID, SKT.KitapcikAdi, SKT.KitapcikAciklamasi,
+ K.TCKimlikNo, OS.SinifID, SN.SinifAdi, SKT.KitapcikTurID, SKT.KitapcikAdi, SKT.KitapcikAdi AS Kitapcik, SKT.KitapcikAciklamasi,
  CASE WHEN SOG.SinavaGirecegiOkulID IS NOT NULL AND SOG.SinavaGirecegiOkulID <> SO.OkulID THEN '* ' ELSE '' END AS isOgrenciDisaridan
   FROM SNV_SinavOgrencileri SOG
   INNER JOIN SNV_SinavOkullari SO ON SO.SinavOkulID = SOG.SinavOkulID
