@@ -228,9 +228,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         /// <summary>
         /// A page may hand a procedure T-SQL as a parameter value, which the procedure runs as dynamic
         /// SQL; such a procedure names those parameters in its COMMENT ("T-SQL condition: Sart, Sart2",
-        /// "T-SQL expression: Tarih"). A condition is translated as that of "SELECT 1 WHERE ..." (one
-        /// that begins with AND or OR after "1=1", one that begins with WHERE as it stands), an
-        /// expression as that of "SELECT ...".
+        /// "T-SQL expression: Tarih"), and TSqlTranslator.TranslateValue translates them.
         /// </summary>
         private static void TranslateSqlValues(DbCommand command)
         {
@@ -246,20 +244,13 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                     name.Value = command.CommandText;
                     comment.Parameters.Add(name);
                     var marked = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-                    foreach (Match mark in Regex.Matches(comment.ExecuteScalar() as string ?? "", @"T-SQL (condition|expression):([\w, ]+)"))
-                        foreach (string n in mark.Groups[2].Value.Split(',')) marked[n.Trim()] = mark.Groups[1].Value;
+                    foreach (KeyValuePair<string, string> mark in Schema.SqlValueMarks(comment.ExecuteScalar() as string)) marked[mark.Key] = mark.Value;
                     return marked;
                 }
             });
             foreach (DbParameter parameter in command.Parameters)
                 if (parameter.Value is string text && kinds.TryGetValue(parameter.ParameterName.TrimStart('@', '?'), out string kind))
-                {
-                    string head = kind == "expression" ? "SELECT "
-                        : Regex.IsMatch(text, @"^\s*WHERE\b", RegexOptions.IgnoreCase) ? "SELECT 1 "
-                        : Regex.IsMatch(text, @"^\s*(AND|OR)\b", RegexOptions.IgnoreCase) ? "SELECT 1 WHERE 1=1 " : "SELECT 1 WHERE ";
-                    string translated = TSqlTranslator.Translate(head + text);
-                    if (translated.StartsWith(head, StringComparison.Ordinal)) parameter.Value = translated.Substring(head.Length);
-                }
+                    parameter.Value = TSqlTranslator.TranslateValue(kind, text);
         }
 
         /// <summary>The result columns that SQL Server gives as int and MariaDB as BIGINT (COUNT), for a translated text command.</summary>

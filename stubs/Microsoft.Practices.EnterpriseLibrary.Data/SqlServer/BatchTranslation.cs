@@ -212,18 +212,24 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         /// <summary>
         /// The arguments in the procedure's order: named ones (@x = a) go to the parameter of that name
         /// (Schema), and a parameter left out gets NULL, as SQL Server's parameter defaults; unnamed
-        /// ones, or those of a procedure not known, in the order written.
+        /// ones, or those of a procedure not known, in the order written. A text given to a parameter that the
+        /// procedure runs as SQL (its COMMENT: "T-SQL columns: Alanlar") is translated as the EntLib stand-in's values.
         /// </summary>
         private IEnumerable<string> Arguments(SchemaObjectName name, IList<ExecuteParameter> given)
         {
             string bare = TSqlTranslator.ProcedureName(name.BaseIdentifier.Value);
-            IList<string> declared = Schema.Parameters(name.DatabaseIdentifier != null ? name.DatabaseIdentifier.Value + "." + bare : bare);
-            if (declared == null || given.Count == 0 || given.Any(p => p.Variable == null)) return given.Select(Argument);
-            return declared.Select(d => given.FirstOrDefault(p => string.Equals(p.Variable.Name.TrimStart('@'), d, StringComparison.OrdinalIgnoreCase)))
-                .Select(p => p == null ? "NULL" : Argument(p));
+            string procedure = name.DatabaseIdentifier != null ? name.DatabaseIdentifier.Value + "." + bare : bare;
+            IList<string> declared = Schema.Parameters(procedure);
+            if (declared == null || given.Count == 0 || given.Any(p => p.Variable == null))
+                return given.Select((p, i) => Argument(p, declared != null && i < declared.Count ? Schema.SqlValueKind(procedure, declared[i]) : null));
+            return declared.Select(d => new { d, p = given.FirstOrDefault(p => string.Equals(p.Variable.Name.TrimStart('@'), d, StringComparison.OrdinalIgnoreCase)) })
+                .Select(a => a.p == null ? "NULL" : Argument(a.p, Schema.SqlValueKind(procedure, a.d)));
         }
 
-        private string Argument(ExecuteParameter p) => p.ParameterValue is IdentifierLiteral word ? "'" + word.Value + "'" : Text(p.ParameterValue);
+        private string Argument(ExecuteParameter p, string sqlKind)
+            => p.ParameterValue is IdentifierLiteral word ? "'" + word.Value + "'"
+             : p.ParameterValue is StringLiteral text && sqlKind != null ? "'" + TSqlTranslator.TranslateValue(sqlKind, text.Value).Replace("'", "''") + "'"
+             : Text(p.ParameterValue);
 
         /// <summary>
         /// INSERT INTO #t EXEC proc a, b: MariaDB can't insert a procedure's result set, so the procedure's body (one
@@ -242,7 +248,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             SchemaObjectName name = procedure?.ProcedureReference?.ProcedureReference?.Name;
             if (name == null) return;
             Replace(node, () => "BEGIN NOT ATOMIC DECLARE s LONGTEXT; SELECT CONCAT('BEGIN NOT ATOMIC ', GROUP_CONCAT(CONCAT('DECLARE ', P.PARAMETER_NAME, ' ', "
-                + "P.DTD_IDENTIFIER, ' DEFAULT ', ELT(P.ORDINAL_POSITION, " + string.Join(", ", procedure.Parameters.Select(p => "QUOTE(" + Argument(p) + ")"))
+                + "P.DTD_IDENTIFIER, ' DEFAULT ', ELT(P.ORDINAL_POSITION, " + string.Join(", ", procedure.Parameters.Select(p => "QUOTE(" + Argument(p, null) + ")"))
                 + "), '; ') ORDER BY P.ORDINAL_POSITION SEPARATOR ''), REGEXP_REPLACE(R.ROUTINE_DEFINITION, '^BEGIN[[:space:]]+SELECT', 'BEGIN INSERT INTO "
                 + Text(node.InsertSpecification.Target) + " SELECT'), '; END') INTO s FROM information_schema.ROUTINES R JOIN information_schema.PARAMETERS P "
                 + "ON P.SPECIFIC_SCHEMA = R.ROUTINE_SCHEMA AND P.SPECIFIC_NAME = R.ROUTINE_NAME WHERE R.ROUTINE_SCHEMA = DATABASE() AND R.ROUTINE_NAME = '"

@@ -28,6 +28,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         // Table functions: a function of db/ whose COMMENT reads "Table columns: A INT, B CHAR(36)" gives its rows as a JSON array.
         private static Dictionary<string, string> tableFunctions = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
+        // Procedures' parameters whose value the procedure runs as SQL, and as what (COMMENT "T-SQL columns: Alanlar").
+        private static Dictionary<string, Dictionary<string, string>> sqlValues = new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
+
         public static bool Loaded { get; private set; }
 
         /// <summary>Reads the tables and procedures through an open connection, the first time only.</summary>
@@ -69,8 +72,17 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                         f[row[0] + "." + row[1]] = columns;
                         if (string.Equals(row[0], connection.Database, StringComparison.OrdinalIgnoreCase) || !f.ContainsKey(row[1])) f[row[1]] = columns;
                     });
+                var v = new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
+                Read(connection, transaction, "SELECT ROUTINE_SCHEMA, ROUTINE_NAME, ROUTINE_COMMENT FROM information_schema.ROUTINES WHERE ROUTINE_TYPE = 'PROCEDURE' AND ROUTINE_SCHEMA NOT IN "
+                    + system + " AND ROUTINE_COMMENT LIKE '%T-SQL %'", row =>
+                    {
+                        var marks = SqlValueMarks(row[2]).ToDictionary(m => m.Key, m => m.Value, StringComparer.OrdinalIgnoreCase);
+                        v[row[0] + "." + row[1]] = marks;
+                        if (string.Equals(row[0], connection.Database, StringComparison.OrdinalIgnoreCase) || !v.ContainsKey(row[1])) v[row[1]] = marks;
+                    });
                 tables = t;
                 procedures = p;
+                sqlValues = v;
                 tableFunctions = f;
                 Loaded = true;
             }
@@ -101,6 +113,18 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
 
         /// <summary>A table function's columns ("A INT, B CHAR(36)"), null for another name.</summary>
         public static string TableFunction(string name) => name != null && tableFunctions.TryGetValue(name, out string columns) ? columns : null;
+
+        /// <summary>The parameters a procedure's COMMENT names as run as SQL ("T-SQL condition: Sart, Sart2"), with their kind.</summary>
+        public static IEnumerable<KeyValuePair<string, string>> SqlValueMarks(string comment)
+        {
+            foreach (System.Text.RegularExpressions.Match mark in System.Text.RegularExpressions.Regex.Matches(comment ?? "", @"T-SQL (condition|expression|columns):([\w, ]+)"))
+                foreach (string n in mark.Groups[2].Value.Split(',')) yield return new KeyValuePair<string, string>(n.Trim(), mark.Groups[1].Value);
+        }
+
+        /// <summary>What the procedure runs its parameter's value as (condition, expression, columns); null for a plain value.</summary>
+        public static string SqlValueKind(string procedure, string parameter)
+            => procedure != null && parameter != null && sqlValues.TryGetValue(procedure.Replace("`", "").Replace("[", "").Replace("]", ""), out Dictionary<string, string> marks)
+               && marks.TryGetValue(parameter, out string kind) ? kind : null;
 
         /// <summary>The procedure's parameters in their order (null: not known); name as "proc" or "catalog.proc".</summary>
         public static IList<string> Parameters(string procedure)

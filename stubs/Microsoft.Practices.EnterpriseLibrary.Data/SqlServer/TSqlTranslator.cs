@@ -70,6 +70,24 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
 
         public static string Translate(string sql) => TranslateCommand(sql).Text;
 
+        /// <summary>
+        /// A value that a procedure runs as SQL (its COMMENT names the parameter: "T-SQL condition: Sart",
+        /// "T-SQL expression: Tarih", "T-SQL columns: Alanlar") in MariaDB's dialect: a condition as that of
+        /// "SELECT 1 WHERE ..." (one that begins with AND or OR after "1=1", one that begins with WHERE as it
+        /// stands), an expression as that of "SELECT ...", select columns that end with a comma as those of
+        /// "SELECT ... 1"; a value that doesn't parse stays as it is.
+        /// </summary>
+        public static string TranslateValue(string kind, string text)
+        {
+            string head = kind == "expression" || kind == "columns" ? "SELECT "
+                : System.Text.RegularExpressions.Regex.IsMatch(text, @"^\s*WHERE\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase) ? "SELECT 1 "
+                : System.Text.RegularExpressions.Regex.IsMatch(text, @"^\s*(AND|OR)\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase) ? "SELECT 1 WHERE 1=1 " : "SELECT 1 WHERE ";
+            string tail = kind == "columns" && text.TrimEnd().EndsWith(",") ? " 1" : "";
+            string translated = Translate(head + text + tail);
+            return translated.StartsWith(head, StringComparison.Ordinal) && translated.EndsWith(tail, StringComparison.Ordinal)
+                ? translated.Substring(head.Length, translated.Length - head.Length - tail.Length) : text;
+        }
+
         public static Translation TranslateCommand(string sql)
         {
             if (string.IsNullOrEmpty(sql)) return new Translation { Text = sql };
