@@ -22,5 +22,5 @@
 <gnl:bListBox ID="blb_grafikSayisi" runat="server" />
 <gnl:bLabel ID="BLabel6" runat="server" />
 <gnl:bListBox ID="blb_grafikTablo" runat="server" />
-<div id="ISTGraph" runat="server"></div>
+<div id="ISTGraph" runat="server"><div  id='chartContainer'></div></div>
 <asp:PlaceHolder ID="CanvasJSPlaceHolder" runat="server"><script type="text/javascript" src="<%= ResolveUrl("~/scripts/canvasjs.min.js") %>"></script></asp:PlaceHolder>
