@@ -4,4 +4,11 @@
     <gnl:bLabel ID="lblWarning" runat="server" />
     <asp:PlaceHolder ID="oklGRD" runat="server" />
     <gnl:bActionBar ID="koAB" runat="server" OnActionBarClick="koAB_ActionBarClick" />
+    <script type="text/javascript">
+        // The header box ticks or unticks every row's box (cbSelect) of the list.
+        function OkulCheckAll(kutu) {
+            var k = document.querySelectorAll('input[type=checkbox][id$="_cbSelect"]');
+            for (var i = 0; i < k.length; i++) if (!k[i].disabled) k[i].checked = kutu.checked;
+        }
+    </script>
 </asp:Content>

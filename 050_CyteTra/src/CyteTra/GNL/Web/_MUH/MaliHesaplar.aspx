@@ -11,25 +11,28 @@
     <asp:Literal ID="litBanka" runat="server" />
     <asp:Literal ID="litBankaAdet" runat="server" />
     <gnl:bRadButton ID="btnYeniHesap" runat="server" OnClick="btnYeniHesap_Click" />
-    <telerik:RadWindow ID="rwHesapForm" runat="server" />
-    <asp:Panel ID="pnlForm" runat="server" />
-    <asp:Label ID="lblResult" runat="server" />
-    <telerik:RadTextBox ID="txtKod" runat="server" />
-    <telerik:RadTextBox ID="txtHesapAdi" runat="server" />
-    <telerik:RadComboBox ID="cmbHesapTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbHesapTuru_SelectedIndexChanged" />
-    <telerik:RadComboBox ID="cmbParaBirim" runat="server" />
-    <telerik:RadNumericTextBox ID="txtBaslangicBakiyesi" runat="server" />
-    <telerik:RadComboBox ID="cmbMaliDonemler" runat="server" />
-    <asp:Panel ID="pnlBagliBanka" runat="server" />
-    <telerik:RadComboBox ID="cmbBagliBanka" runat="server" />
-    <asp:Panel ID="pnlIban" runat="server" />
-    <telerik:RadTextBox ID="txtIban" runat="server" />
-    <telerik:RadTextBox ID="txtAciklama" runat="server" />
-    <asp:CheckBox ID="chkAktif" runat="server" />
-    <asp:Label ID="lblHesapMesaj" runat="server" />
-    <telerik:RadButton ID="btnIptal" runat="server" />
-    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnSil" runat="server" />
+    <telerik:RadWindow ID="rwHesapForm" runat="server">
+        <ContentTemplate>
+            <asp:Panel ID="pnlForm" runat="server" />
+            <asp:Label ID="lblResult" runat="server" />
+            <telerik:RadTextBox ID="txtKod" runat="server" />
+            <telerik:RadTextBox ID="txtHesapAdi" runat="server" />
+            <telerik:RadComboBox ID="cmbHesapTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbHesapTuru_SelectedIndexChanged" />
+            <telerik:RadComboBox ID="cmbParaBirim" runat="server" />
+            <telerik:RadNumericTextBox ID="txtBaslangicBakiyesi" runat="server" />
+            <telerik:RadComboBox ID="cmbMaliDonemler" runat="server" />
+            <asp:Panel ID="pnlBagliBanka" runat="server" />
+            <telerik:RadComboBox ID="cmbBagliBanka" runat="server" />
+            <asp:Panel ID="pnlIban" runat="server" />
+            <telerik:RadTextBox ID="txtIban" runat="server" />
+            <telerik:RadTextBox ID="txtAciklama" runat="server" />
+            <asp:CheckBox ID="chkAktif" runat="server" />
+            <asp:Label ID="lblHesapMesaj" runat="server" />
+            <telerik:RadButton ID="btnIptal" runat="server" />
+            <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+            <telerik:RadButton ID="btnSil" runat="server" />
+        </ContentTemplate>
+    </telerik:RadWindow>
     <telerik:RadTabStrip ID="rtsMaliHesap" runat="server" MultiPageID="rmpMaliHesap">
         <Tabs>
             <telerik:RadTab PageViewID="pvMaliHesaplar" />
@@ -65,59 +68,71 @@
     <gnl:bRadButton ID="btnParaGeldi" runat="server" OnClick="btnParaGeldi_Click" />
     <gnl:bRadButton ID="btnParaCikti" runat="server" OnClick="btnParaCikti_Click" />
     <gnl:bRadGrid ID="grdHareketler" runat="server" OnNeedDataSource="grdHareketler_NeedDataSource" />
-    <telerik:RadWindow ID="rwParaGeldiForm" runat="server" />
-    <asp:Panel ID="pnlParaGeldi" runat="server" />
-    <telerik:RadDatePicker ID="dtpGeldi" runat="server" />
-    <asp:Literal ID="litGeldiPB" runat="server" />
-    <telerik:RadNumericTextBox ID="txtGeldiTutar" runat="server" />
-    <asp:RadioButtonList ID="rblGeldiKT" runat="server" />
-    <telerik:RadComboBox ID="cmbGeldiPersonel" runat="server" />
-    <telerik:RadComboBox ID="cmbGeldiFirma" runat="server" />
-    <div id="lblGeldiOgrenciAd" runat="server"></div>
-    <telerik:RadButton ID="btnGeldiOgrenciSec" runat="server" />
-    <asp:HiddenField ID="hdnGeldiOgrenciID" runat="server" />
-    <telerik:RadTextBox ID="txtGeldiSerbest" runat="server" />
-    <telerik:RadComboBox ID="cmbGeldiTip" runat="server" />
-    <telerik:RadTextBox ID="txtGeldiAciklama" runat="server" />
-    <asp:Label ID="lblGeldiMesaj" runat="server" />
-    <telerik:RadButton ID="btnGeldiIptal" runat="server" />
-    <gnl:bRadButton ID="btnGeldiKaydet" runat="server" OnClick="btnGeldiKaydet_Click" />
-    <telerik:RadWindow ID="rwParaCiktiForm" runat="server" />
-    <asp:Panel ID="pnlParaCikti" runat="server" />
-    <telerik:RadDatePicker ID="dtpCikti" runat="server" />
-    <asp:Literal ID="litCiktiPB" runat="server" />
-    <telerik:RadNumericTextBox ID="txtCiktiTutar" runat="server" />
-    <asp:RadioButtonList ID="rblCiktiKT" runat="server" />
-    <telerik:RadComboBox ID="cmbCiktiPersonel" runat="server" />
-    <telerik:RadComboBox ID="cmbCiktiFirma" runat="server" />
-    <div id="lblCiktiOgrenciAd" runat="server"></div>
-    <telerik:RadButton ID="btnCiktiOgrenciSec" runat="server" />
-    <asp:HiddenField ID="hdnCiktiOgrenciID" runat="server" />
-    <telerik:RadTextBox ID="txtCiktiSerbest" runat="server" />
-    <telerik:RadComboBox ID="cmbCiktiTip" runat="server" />
-    <telerik:RadTextBox ID="txtCiktiAciklama" runat="server" />
-    <asp:Label ID="lblCiktiMesaj" runat="server" />
-    <telerik:RadButton ID="btnCiktiIptal" runat="server" />
-    <gnl:bRadButton ID="btnCiktiKaydet" runat="server" OnClick="btnCiktiKaydet_Click" />
+    <telerik:RadWindow ID="rwParaGeldiForm" runat="server">
+        <ContentTemplate>
+            <asp:Panel ID="pnlParaGeldi" runat="server" />
+            <telerik:RadDatePicker ID="dtpGeldi" runat="server" />
+            <asp:Literal ID="litGeldiPB" runat="server" />
+            <telerik:RadNumericTextBox ID="txtGeldiTutar" runat="server" />
+            <asp:RadioButtonList ID="rblGeldiKT" runat="server" />
+            <telerik:RadComboBox ID="cmbGeldiPersonel" runat="server" />
+            <telerik:RadComboBox ID="cmbGeldiFirma" runat="server" />
+            <div id="lblGeldiOgrenciAd" runat="server"></div>
+            <telerik:RadButton ID="btnGeldiOgrenciSec" runat="server" />
+            <asp:HiddenField ID="hdnGeldiOgrenciID" runat="server" />
+            <telerik:RadTextBox ID="txtGeldiSerbest" runat="server" />
+            <telerik:RadComboBox ID="cmbGeldiTip" runat="server" />
+            <telerik:RadTextBox ID="txtGeldiAciklama" runat="server" />
+            <asp:Label ID="lblGeldiMesaj" runat="server" />
+            <telerik:RadButton ID="btnGeldiIptal" runat="server" />
+            <gnl:bRadButton ID="btnGeldiKaydet" runat="server" OnClick="btnGeldiKaydet_Click" />
+        </ContentTemplate>
+    </telerik:RadWindow>
+    <telerik:RadWindow ID="rwParaCiktiForm" runat="server">
+        <ContentTemplate>
+            <asp:Panel ID="pnlParaCikti" runat="server" />
+            <telerik:RadDatePicker ID="dtpCikti" runat="server" />
+            <asp:Literal ID="litCiktiPB" runat="server" />
+            <telerik:RadNumericTextBox ID="txtCiktiTutar" runat="server" />
+            <asp:RadioButtonList ID="rblCiktiKT" runat="server" />
+            <telerik:RadComboBox ID="cmbCiktiPersonel" runat="server" />
+            <telerik:RadComboBox ID="cmbCiktiFirma" runat="server" />
+            <div id="lblCiktiOgrenciAd" runat="server"></div>
+            <telerik:RadButton ID="btnCiktiOgrenciSec" runat="server" />
+            <asp:HiddenField ID="hdnCiktiOgrenciID" runat="server" />
+            <telerik:RadTextBox ID="txtCiktiSerbest" runat="server" />
+            <telerik:RadComboBox ID="cmbCiktiTip" runat="server" />
+            <telerik:RadTextBox ID="txtCiktiAciklama" runat="server" />
+            <asp:Label ID="lblCiktiMesaj" runat="server" />
+            <telerik:RadButton ID="btnCiktiIptal" runat="server" />
+            <gnl:bRadButton ID="btnCiktiKaydet" runat="server" OnClick="btnCiktiKaydet_Click" />
+        </ContentTemplate>
+    </telerik:RadWindow>
     <gnl:bRadButton ID="btnAktarim" runat="server" OnClick="btnAktarim_Click" />
-    <telerik:RadWindow ID="rwAktarimForm" runat="server" />
-    <asp:Panel ID="pnlAktarim" runat="server" />
-    <telerik:RadComboBox ID="cmbAktarimKaynak" runat="server" />
-    <telerik:RadComboBox ID="cmbAktarimHedef" runat="server" />
-    <asp:Literal ID="litAktarimPB" runat="server" />
-    <telerik:RadNumericTextBox ID="txtAktarimTutar" runat="server" />
-    <telerik:RadDatePicker ID="dtpAktarim" runat="server" />
-    <telerik:RadTextBox ID="txtAktarimAciklama" runat="server" />
-    <asp:Label ID="lblAktarimMesaj" runat="server" />
-    <telerik:RadButton ID="btnAktarimIptal" runat="server" />
-    <gnl:bRadButton ID="btnAktarimKaydet" runat="server" OnClick="btnAktarimKaydet_Click" />
-    <telerik:RadWindow ID="rwYazdirFiltre" runat="server" />
-    <asp:Panel ID="pnlYazdirFiltre" runat="server" />
-    <telerik:RadDatePicker ID="dtpYzdBas" runat="server" />
-    <telerik:RadDatePicker ID="dtpYzdBit" runat="server" />
-    <asp:Label ID="lblYzdHata" runat="server" />
-    <telerik:RadButton ID="btnYazdirIptal" runat="server" />
-    <gnl:bRadButton ID="btnYazdirOnayla" runat="server" OnClick="btnYazdirOnayla_Click" />
+    <telerik:RadWindow ID="rwAktarimForm" runat="server">
+        <ContentTemplate>
+            <asp:Panel ID="pnlAktarim" runat="server" />
+            <telerik:RadComboBox ID="cmbAktarimKaynak" runat="server" />
+            <telerik:RadComboBox ID="cmbAktarimHedef" runat="server" />
+            <asp:Literal ID="litAktarimPB" runat="server" />
+            <telerik:RadNumericTextBox ID="txtAktarimTutar" runat="server" />
+            <telerik:RadDatePicker ID="dtpAktarim" runat="server" />
+            <telerik:RadTextBox ID="txtAktarimAciklama" runat="server" />
+            <asp:Label ID="lblAktarimMesaj" runat="server" />
+            <telerik:RadButton ID="btnAktarimIptal" runat="server" />
+            <gnl:bRadButton ID="btnAktarimKaydet" runat="server" OnClick="btnAktarimKaydet_Click" />
+        </ContentTemplate>
+    </telerik:RadWindow>
+    <telerik:RadWindow ID="rwYazdirFiltre" runat="server">
+        <ContentTemplate>
+            <asp:Panel ID="pnlYazdirFiltre" runat="server" />
+            <telerik:RadDatePicker ID="dtpYzdBas" runat="server" />
+            <telerik:RadDatePicker ID="dtpYzdBit" runat="server" />
+            <asp:Label ID="lblYzdHata" runat="server" />
+            <telerik:RadButton ID="btnYazdirIptal" runat="server" />
+            <gnl:bRadButton ID="btnYazdirOnayla" runat="server" OnClick="btnYazdirOnayla_Click" />
+        </ContentTemplate>
+    </telerik:RadWindow>
     <gnl:bPanel ID="pnlTumHareketler" runat="server" />
     <telerik:RadAjaxPanel ID="rapTumHareketler" runat="server" />
     <telerik:RadDatePicker ID="dtpThBas" runat="server" />
@@ -133,8 +148,28 @@
     <asp:Literal ID="litThGiren" runat="server" />
     <asp:Literal ID="litThCikan" runat="server" />
     <asp:Literal ID="litThKayit" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // The account, money-in, money-out, transfer and print-filter forms are windows that the
+            // server opens (OpenXxx()) when a button asks for a form or a save finds an error, and
+            // closes (CloseXxx()) once the save is done.
+            function mhPencere(id, acik) {
+                var w = document.getElementById(id);
+                if (w) w.style.display = acik ? '' : 'none';
+            }
+            function OpenHesapForm() { mhPencere('<%= rwHesapForm.ClientID %>', true); }
+            function CloseHesapForm() { mhPencere('<%= rwHesapForm.ClientID %>', false); }
+            function OpenParaGeldi() { mhPencere('<%= rwParaGeldiForm.ClientID %>', true); }
+            function CloseParaGeldi() { mhPencere('<%= rwParaGeldiForm.ClientID %>', false); }
+            function OpenParaCikti() { mhPencere('<%= rwParaCiktiForm.ClientID %>', true); }
+            function CloseParaCikti() { mhPencere('<%= rwParaCiktiForm.ClientID %>', false); }
+            function OpenAktarim() { mhPencere('<%= rwAktarimForm.ClientID %>', true); }
+            function CloseAktarim() { mhPencere('<%= rwAktarimForm.ClientID %>', false); }
+            function OpenYazdirFiltre() { mhPencere('<%= rwYazdirFiltre.ClientID %>', true); }
+            function CloseYazdirFiltre() { mhPencere('<%= rwYazdirFiltre.ClientID %>', false); }
+        </script>
+    </telerik:RadCodeBlock>
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RWM" runat="server" />
     <telerik:RadWindow ID="rwOgrenciSec" runat="server" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
 </asp:Content>
