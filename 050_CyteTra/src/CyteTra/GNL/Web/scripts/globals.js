@@ -39,3 +39,29 @@ function toggleControlAndParentVisibility(id, visible) {
     e.style.display = visible ? '' : 'none';
     if (e.parentNode && e.parentNode.style) e.parentNode.style.display = visible ? '' : 'none';
 }
+
+// The pages' windows opened by name (wndX): a browser window of that name on the given address.
+// WindowOpenUrl(name, url): the contract, invoice, study-hour and appointment windows;
+// OpenWindow(name, url, width, height): the exam pages' exam picker.
+function WindowOpenUrl(name, url) {
+    window.open(url, name, 'width=900,height=650,scrollbars=yes,resizable=yes');
+    return false;
+}
+
+function OpenWindow(name, url, width, height) {
+    window.open(url, name, 'width=' + width + ',height=' + height + ',scrollbars=yes,resizable=yes');
+    return false;
+}
+
+// A popup page closes itself when its work is done: Close(arg) after a save ('save', 'ok'), an
+// addition ('ekle', 'tekekle') or a cancel ('iptal'); what was chosen stays where the page put it
+// (the database or the session) for the page that opened it.
+function Close(arg) {
+    window.close();
+}
+
+// The document pages (invoice, receipt, contract, registration form, ...) with P=1 print the shown
+// document once it has loaded (their body's onload calls Yazdir after two seconds).
+function Yazdir() {
+    window.print();
+}

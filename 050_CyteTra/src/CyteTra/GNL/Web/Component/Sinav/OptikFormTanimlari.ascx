@@ -1,18 +1,21 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.OptikFormTanimlari" %>
 <telerik:RadWindowManager ID="rwm" runat="server" />
-<telerik:RadWindow ID="rwKopya" runat="server" />
-<gnl:bLegendLabel ID="bLegendLabel1" runat="server" />
-<gnl:bLabel ID="lblOptikFormKodu" runat="server" />
-<gnl:bTextBox ID="txtOptikFormKodu" runat="server" />
-<gnl:bRequiredFieldValidator ID="rfvTxtOptikFormKodu" runat="server" ControlToValidate="txtOptikFormKodu" />
-<gnl:bLabel ID="lblOptikFormOptikFormAdi" runat="server" />
-<gnl:bTextBox ID="txtOptikFormAdi" runat="server" />
-<gnl:bRequiredFieldValidator ID="rfvTxtOptikFormAdi" runat="server" ControlToValidate="txtOptikFormAdi" />
-<gnl:bLabel ID="lblDersBagimsizForm" runat="server" />
-<asp:CheckBox ID="chbDersBagimsizForm" runat="server" />
-<gnl:bLabel ID="lblSoruBaslamaSutunu" runat="server" />
-<gnl:bTextBox ID="txtSoruBaslamSutun" runat="server" />
-<gnl:bActionBar ID="abOptikFormKopyala" runat="server" OnActionBarClick="abOptikFormKopyala_ActionBarClick" />
+<telerik:RadWindow ID="rwKopya" runat="server">
+    <ContentTemplate>
+        <gnl:bLegendLabel ID="bLegendLabel1" runat="server" />
+        <gnl:bLabel ID="lblOptikFormKodu" runat="server" />
+        <gnl:bTextBox ID="txtOptikFormKodu" runat="server" />
+        <gnl:bRequiredFieldValidator ID="rfvTxtOptikFormKodu" runat="server" ControlToValidate="txtOptikFormKodu" />
+        <gnl:bLabel ID="lblOptikFormOptikFormAdi" runat="server" />
+        <gnl:bTextBox ID="txtOptikFormAdi" runat="server" />
+        <gnl:bRequiredFieldValidator ID="rfvTxtOptikFormAdi" runat="server" ControlToValidate="txtOptikFormAdi" />
+        <gnl:bLabel ID="lblDersBagimsizForm" runat="server" />
+        <asp:CheckBox ID="chbDersBagimsizForm" runat="server" />
+        <gnl:bLabel ID="lblSoruBaslamaSutunu" runat="server" />
+        <gnl:bTextBox ID="txtSoruBaslamSutun" runat="server" />
+        <gnl:bActionBar ID="abOptikFormKopyala" runat="server" OnActionBarClick="abOptikFormKopyala_ActionBarClick" />
+    </ContentTemplate>
+</telerik:RadWindow>
 <gnl:bActionBar ID="BActionBar1" runat="server" />
 <gnl:bGrid ID="grdOptikFormlar" runat="server" OnNeedDataSource="grdOptikFormlar_NeedDataSource" OnItemCommand="grdOptikFormlar_ItemCommand">
     <ClientSettings EnablePostBackOnRowClick="true"><Selecting AllowRowSelect="true" /></ClientSettings>
@@ -53,3 +56,23 @@
 <gnl:bActionBar ID="abOptikFormTanimlari" runat="server" OnActionBarClick="abOptikFormTanimlari_ActionBarClick" />
 <gnl:bLoadingPanel ID="lpOft" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" />
+<telerik:RadCodeBlock ID="rcbOptikForm" runat="server">
+    <script type="text/javascript">
+        // Kopyala opens the copy window (new code, name and settings for a copy of the chosen form);
+        // its Save posts the copy.
+        function Kopyala() {
+            document.getElementById('<%= rwKopya.ClientID %>').style.display = '';
+        }
+        // Varsayilan asks before the chosen form's rows are overwritten with the default values,
+        // Sil before the chosen form is deleted; confirmed, the button posts (its onclick returns
+        // before the postback that follows it, so the function makes it).
+        function Varsayilan(dugme) {
+            if (confirm(dugme.value + '?')) __doPostBack(dugme.name, '');
+            return false;
+        }
+        function Sil(dugme) {
+            if (confirm(dugme.value + '?')) __doPostBack(dugme.name, '');
+            return false;
+        }
+    </script>
+</telerik:RadCodeBlock>
