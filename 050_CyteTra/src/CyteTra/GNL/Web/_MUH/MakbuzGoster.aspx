@@ -3,4 +3,5 @@
     <asp:CustomValidator ID="vldResultOgr" runat="server" />
     <telerik:RadButton ID="RadButton1" runat="server" />
     <telerik:RadButton ID="RadButton2" runat="server" />
+    <asp:Literal ID="HtmlDokum" runat="server" />
 </asp:Content>
