@@ -13,3 +13,9 @@
 <gnl:bTextBox ID="ToplamTextBox" runat="server" />
 <div id="ListeDiv" runat="server"></div>
 <table id="DevamsizliklarTable" runat="server"></table>
+<script type="text/javascript">
+    // A click on a day's absence box copies its value to the clipboard, to paste into another day's box.
+    function CopyToClipboard(deger) {
+        if (navigator.clipboard) navigator.clipboard.writeText(deger).catch(function () { });
+    }
+</script>

@@ -50,3 +50,9 @@
 <asp:HiddenField ID="HiddenSelectorID" runat="server" />
 <asp:HiddenField ID="hdnCol" runat="server" />
 <asp:HiddenField ID="hdnRow" runat="server" />
+<script type="text/javascript">
+    // A click on a day's absence box copies its value to the clipboard, to paste into another day's box.
+    function CopyToClipboard(deger) {
+        if (navigator.clipboard) navigator.clipboard.writeText(deger).catch(function () { });
+    }
+</script>

@@ -25,4 +25,8 @@
     <asp:HiddenField ID="pageNoHidden" runat="server" />
     <asp:HiddenField ID="currentPageNoHidden" runat="server" />
     <rad:RadAjaxManager ID="dgoRAM" runat="server" />
+    <script type="text/javascript">
+        // After the save's message the window closes.
+        function KaydetSonrasiKapat() { window.close(); }
+    </script>
 </asp:Content>

@@ -6,4 +6,12 @@
     <gnl:bPanel ID="Pnl" runat="server" />
     <gnl:bActionBar ID="TopluDersIsleBActionBar" runat="server" OnActionBarClick="TopluDersIsleBActionBar_ActionBarClick" />
     <gnl:bGrid ID="grdPH" runat="server" />
+    <script type="text/javascript">
+        // The action bar's "Tümünü Seç" ticks every lesson box of the list (SelectAll(true)); the
+        // list's boxes are the page's only ones.
+        function SelectAll(secili) {
+            var k = document.querySelectorAll('input[type=checkbox]');
+            for (var i = 0; i < k.length; i++) if (!k[i].disabled) k[i].checked = secili;
+        }
+    </script>
 </asp:Content>

@@ -14,4 +14,8 @@
     <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
     <asp:HiddenField ID="hdnID" runat="server" />
+    <script type="text/javascript">
+        // After the appointment is saved or deleted the edit window closes.
+        function CancelEdit() { window.close(); }
+    </script>
 </asp:Content>
