@@ -6,7 +6,7 @@
     <asp:HiddenField ID="DerslikIDHF" runat="server" />
     <gnl:bLabel ID="lblDerslikBinasi" runat="server" />
     <telerik:RadComboBox ID="cmbDerslikBinalari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDerslikBinalari_SelectedIndexChanged" />
-    <asp:Button ID="btnYeniDerslikBinasiEkleOpenWindow" runat="server" OnClick="btnYeniDerslikBinasiEkleOpenWindow_Click" />
+    <asp:Button ID="btnYeniDerslikBinasiEkleOpenWindow" runat="server" CausesValidation="false" OnClick="btnYeniDerslikBinasiEkleOpenWindow_Click" />
     <gnl:bCustomValidator ID="BRequiredFieldValidator4" runat="server" />
     <gnl:bLabel ID="lblDerslik" runat="server" />
     <telerik:RadTextBox ID="txtDerslikAciklama" runat="server" />
@@ -31,18 +31,29 @@
         </MasterTableView>
     </telerik:RadGrid>
     <telerik:RadWindowManager ID="RadWindowManager1" runat="server" />
-    <telerik:RadWindow ID="wndDerslikBinasiDuzenle" runat="server" />
-    <asp:Panel ID="updatePnlWindow" runat="server" />
-    <gnl:bLabel ID="BLabel5" runat="server" />
-    <telerik:RadComboBox ID="ddlKurumListe" runat="server" />
-    <gnl:bLabel ID="BLabel6" runat="server" />
-    <telerik:RadComboBox ID="ddlOkulListe" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkulListe_SelectedIndexChanged" />
-    <asp:CheckBox ID="chkHepsi" runat="server" AutoPostBack="true" OnCheckedChanged="chkHepsi_CheckedChanged" />
-    <gnl:bLabel ID="lblDerslikBinasiAciklama" runat="server" />
-    <asp:TextBox ID="txtDerslikBinasiAciklama" runat="server" />
-    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator2" runat="server" ControlToValidate="txtDerslikAciklama" />
-    <telerik:RadButton ID="btnDerslikBinasiKaydet" runat="server" OnClick="btnDerslikBinasiKaydet_Click" />
-    <telerik:RadButton ID="btnDerslikBinasiSil" runat="server" OnClick="btnDerslikBinasiSil_Click" />
+    <telerik:RadWindow ID="wndDerslikBinasiDuzenle" runat="server">
+        <ContentTemplate>
+            <asp:Panel ID="updatePnlWindow" runat="server" />
+            <gnl:bLabel ID="BLabel5" runat="server" />
+            <telerik:RadComboBox ID="ddlKurumListe" runat="server" />
+            <gnl:bLabel ID="BLabel6" runat="server" />
+            <telerik:RadComboBox ID="ddlOkulListe" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkulListe_SelectedIndexChanged" />
+            <asp:CheckBox ID="chkHepsi" runat="server" AutoPostBack="true" OnCheckedChanged="chkHepsi_CheckedChanged" />
+            <gnl:bLabel ID="lblDerslikBinasiAciklama" runat="server" />
+            <asp:TextBox ID="txtDerslikBinasiAciklama" runat="server" />
+            <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator2" runat="server" ControlToValidate="txtDerslikAciklama" />
+            <telerik:RadButton ID="btnDerslikBinasiKaydet" runat="server" OnClick="btnDerslikBinasiKaydet_Click" />
+            <telerik:RadButton ID="btnDerslikBinasiSil" runat="server" OnClick="btnDerslikBinasiSil_Click" />
+        </ContentTemplate>
+    </telerik:RadWindow>
+    <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server">
+        <script type="text/javascript">
+            // The building window (new or chosen building's name, save, delete) opens when its
+            // button asks (true) and closes once the building is saved (false).
+            function DerslikBinalariDuzenleWindow(acik) {
+                document.getElementById('<%= wndDerslikBinasiDuzenle.ClientID %>').style.display = acik ? '' : 'none';
+            }
+        </script>
+    </telerik:RadCodeBlock>
     <telerik:RadAjaxManager ID="RAM" runat="server" />
-    <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server" />
 </asp:Content>
