@@ -581,7 +581,9 @@ BEGIN
 END //
 
 -- GetOkulSinavDurum: the answers of a class's students in one lesson of the exam, one row per
--- student (No, AdiSoyadi, SinifAdi, Kitapcik/KitapcikAdi, Soru1..SoruN with the answer given).
+-- student (No, AdiSoyadi, SinifAdi, Kitapcik/KitapcikAdi: the booklet's name, which the page matches
+-- with the answer key's KitapcikAdi, the exam's DogruSilenYanlisSayisi, Soru1..SoruN with the answer
+-- given, last).
 CREATE PROCEDURE PRC_SNV_OkulSinavDurum(IN SinavID CHAR(36), IN SinifID VARCHAR(4000), IN DersSabitID INT,
   IN SinifKodu VARCHAR(4000), IN SinavOkulID CHAR(36))
 BEGIN
@@ -596,9 +598,10 @@ BEGIN
     WHERE SKT.SinavID = SinavID AND SDS.DersSabitID = DersSabitID;
   CREATE OR REPLACE TEMPORARY TABLE TmpSinavDurum AS
     SELECT SOG.SinavOgrenciID, SOG.OgrenciNumarasi AS No, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
-           IFNULL(SN.SinifAdi, SOG.SinifKodu) AS SinifAdi, SKT.KitapcikTurID AS Kitapcik, SKT.KitapcikAdi,
-           KS.Sira AS SoruNo, CONVERT(C.OgrenciYaniti USING utf8mb4) AS Cevap
+           IFNULL(SN.SinifAdi, SOG.SinifKodu) AS SinifAdi, SKT.KitapcikAdi AS Kitapcik, SKT.KitapcikAdi,
+           S.DogruSilenYanlisSayisi, KS.Sira AS SoruNo, CONVERT(C.OgrenciYaniti USING utf8mb4) AS Cevap
       FROM SNV_SinavOkullari SO
+      INNER JOIN SNV_Sinavlar S ON S.SinavID = SO.SinavID
       INNER JOIN SNV_SinavOgrencileri SOG ON SOG.SinavOkulID = SO.SinavOkulID
       INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = SOG.OgrenciSeviyeID
       INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
@@ -613,9 +616,9 @@ BEGIN
         AND (SinavOkulID IS NULL OR SO.SinavOkulID = SinavOkulID)
         AND (NULLIF(SinifID, '') IS NULL OR OS.SinifID = SinifID)
         AND (NULLIF(SinifKodu, '') IS NULL OR SOG.SinifKodu = SinifKodu);
-  SET @sql = CONCAT('SELECT X.No, X.AdiSoyadi, X.SinifAdi, X.Kitapcik, X.KitapcikAdi',
+  SET @sql = CONCAT('SELECT X.No, X.AdiSoyadi, X.SinifAdi, X.Kitapcik, X.KitapcikAdi, X.DogruSilenYanlisSayisi',
     IF(cols IS NULL, '', CONCAT(', ', cols)),
-    ' FROM TmpSinavDurum X GROUP BY X.SinavOgrenciID, X.No, X.AdiSoyadi, X.SinifAdi, X.Kitapcik, X.KitapcikAdi ORDER BY X.No');
+    ' FROM TmpSinavDurum X GROUP BY X.SinavOgrenciID, X.No, X.AdiSoyadi, X.SinifAdi, X.Kitapcik, X.KitapcikAdi, X.DogruSilenYanlisSayisi ORDER BY X.No');
   PREPARE st FROM @sql;
   EXECUTE st;
   DEALLOCATE PREPARE st;
