@@ -14,8 +14,8 @@
 <div id="ListeDiv" runat="server"></div>
 <table id="DevamsizliklarTable" runat="server"></table>
 <script type="text/javascript">
-    // A day box clicked: its code goes to the clipboard.
-    function CopyToClipboard(metin) {
-        if (navigator.clipboard) navigator.clipboard.writeText(metin);
+    // A click on a day's absence box copies its value to the clipboard, to paste into another day's box.
+    function CopyToClipboard(deger) {
+        if (navigator.clipboard) navigator.clipboard.writeText(deger).catch(function () { });
     }
 </script>
