@@ -73,16 +73,16 @@
     <asp:TextBox ID="txtYanitlanmasi" runat="server" />
     <asp:TextBox ID="txtPuanlanmasi" runat="server" />
     <asp:TextBox ID="txtYorumlanmasi" runat="server" />
-    <asp:LinkButton ID="btnTestKaydet" runat="server" OnClick="btnTestKaydet_Click" />
+    <asp:LinkButton ID="btnTestKaydet" runat="server" Text="Kaydet" OnClick="btnTestKaydet_Click" />
     <asp:DropDownList ID="ddlBolumModalTest" runat="server" />
     <asp:TextBox ID="txtBolumNo" runat="server" />
     <asp:TextBox ID="txtBolumTanimi" runat="server" />
-    <asp:LinkButton ID="btnBolumKaydet" runat="server" OnClick="btnBolumKaydet_Click" />
+    <asp:LinkButton ID="btnBolumKaydet" runat="server" Text="Kaydet" OnClick="btnBolumKaydet_Click" />
     <asp:DropDownList ID="ddlSoruModalTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="SoruModalTest_Changed" />
     <asp:TextBox ID="txtSoruNo" runat="server" />
     <asp:TextBox ID="txtSoruMetni" runat="server" />
     <asp:DropDownList ID="ddlSoruBolumSec" runat="server" />
-    <asp:LinkButton ID="btnSoruModalKaydet" runat="server" OnClick="btnSoruModalKaydet_Click" />
+    <asp:LinkButton ID="btnSoruModalKaydet" runat="server" Text="Kaydet" OnClick="btnSoruModalKaydet_Click" />
     <asp:Panel ID="pnlGrup" runat="server" />
     <asp:LinkButton ID="btnYeniGrup" runat="server" />
     <asp:DropDownList ID="ddlGrupTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="GrupTest_Changed" />
@@ -121,12 +121,15 @@
     <asp:TextBox ID="txtGrupTanimi" runat="server" />
     <asp:TextBox ID="txtElemanSayisi" runat="server" />
     <asp:TextBox ID="txtGrupAciklama" runat="server" />
-    <asp:LinkButton ID="btnGrupKaydet" runat="server" OnClick="btnGrupKaydet_Click" />
+    <asp:LinkButton ID="btnGrupKaydet" runat="server" Text="Kaydet" OnClick="btnGrupKaydet_Click" />
     <asp:DropDownList ID="ddlOptikTest" runat="server" />
     <asp:TextBox ID="txtOptikKodu" runat="server" />
     <asp:TextBox ID="txtOptikAdi" runat="server" />
-    <asp:LinkButton ID="btnOptikKaydet" runat="server" OnClick="btnOptikKaydet_Click" />
-    <asp:DropDownList ID="ddlDetayTipi" runat="server" />
+    <asp:LinkButton ID="btnOptikKaydet" runat="server" Text="Kaydet" OnClick="btnOptikKaydet_Click" />
+    <asp:DropDownList ID="ddlDetayTipi" runat="server">
+        <asp:ListItem Value="0" Text="Kategoriye Bağlı" />
+        <asp:ListItem Value="1" Text="Yoruma Bağlı" />
+    </asp:DropDownList>
     <asp:LinkButton ID="btnSilOnay" runat="server" OnClick="btnSilOnay_Click" />
     <asp:Literal ID="ltSeviyeBilgisi" runat="server" />
     <asp:Literal ID="ltSiraTipi" runat="server" />
@@ -159,6 +162,75 @@
                 document.getElementById('<%= hfOptikFormID.ClientID %>').value = id;
                 __doPostBack('<%= btnSekme.UniqueID %>', '');
                 return false;
+            }
+            // A test kind's edit button fills the test form (hfKayitID: its key; btnTestKaydet saves it).
+            function ttTestDuzenle(id, ad, uygulama, hesaplama, nedir, yanit, puan, yorum, grup, bolum, puanTablo, sinif, olumlu, kisiBagimsiz) {
+                document.getElementById('<%= hfKayitID.ClientID %>').value = id;
+                document.getElementById('<%= txtTestAdi.ClientID %>').value = ad;
+                document.getElementById('<%= ddlUygulama.ClientID %>').value = uygulama;
+                document.getElementById('<%= ddlHesaplama.ClientID %>').value = hesaplama;
+                document.getElementById('<%= txtNedirNicin.ClientID %>').value = nedir;
+                document.getElementById('<%= txtYanitlanmasi.ClientID %>').value = yanit;
+                document.getElementById('<%= txtPuanlanmasi.ClientID %>').value = puan;
+                document.getElementById('<%= txtYorumlanmasi.ClientID %>').value = yorum;
+                document.getElementById('<%= chkGrup.ClientID %>').checked = grup == 1;
+                document.getElementById('<%= chkBolum.ClientID %>').checked = bolum == 1;
+                document.getElementById('<%= chkPuanTablo.ClientID %>').checked = puanTablo == 1;
+                document.getElementById('<%= chkSinif.ClientID %>').checked = sinif == 1;
+                document.getElementById('<%= chkOlumlu.ClientID %>').checked = olumlu == 1;
+                document.getElementById('<%= chkKisiBagimsiz.ClientID %>').checked = kisiBagimsiz == 1;
+                document.getElementById('<%= txtTestAdi.ClientID %>').focus();
+            }
+            // A section's edit button fills the section form (btnBolumKaydet).
+            function ttBolumDuzenle(id, no, tanim, testTur) {
+                document.getElementById('<%= hfKayitID.ClientID %>').value = id;
+                document.getElementById('<%= ddlBolumModalTest.ClientID %>').value = testTur;
+                document.getElementById('<%= txtBolumNo.ClientID %>').value = no;
+                document.getElementById('<%= txtBolumTanimi.ClientID %>').value = tanim;
+                document.getElementById('<%= txtBolumTanimi.ClientID %>').focus();
+            }
+            // A question's edit button fills the question form (btnSoruModalKaydet).
+            function ttSoruDuzenle(id, no, metin, bolum, testTur) {
+                document.getElementById('<%= hfKayitID.ClientID %>').value = id;
+                document.getElementById('<%= ddlSoruModalTest.ClientID %>').value = testTur;
+                document.getElementById('<%= txtSoruNo.ClientID %>').value = no;
+                document.getElementById('<%= txtSoruMetni.ClientID %>').value = metin;
+                document.getElementById('<%= ddlSoruBolumSec.ClientID %>').value = bolum;
+                document.getElementById('<%= txtSoruMetni.ClientID %>').focus();
+            }
+            // A group's edit button fills the group form; hfGrupTestID gives its test when the list
+            // shows "*" (btnGrupKaydet).
+            function ttGrupDuzenle(id, ad, eleman, aciklama, kategoriYorum, testTur, baslik) {
+                document.getElementById('<%= hfKayitID.ClientID %>').value = id;
+                document.getElementById('<%= hfGrupTestID.ClientID %>').value = testTur;
+                document.getElementById('<%= txtGrupTanimi.ClientID %>').value = ad;
+                document.getElementById('<%= txtElemanSayisi.ClientID %>').value = eleman;
+                document.getElementById('<%= txtGrupAciklama.ClientID %>').value = aciklama;
+                document.getElementById('<%= ddlDetayTipi.ClientID %>').value = kategoriYorum == 1 ? '1' : '0';
+                document.getElementById('<%= txtGrupTanimi.ClientID %>').focus();
+            }
+            // An optical form's edit button fills the form's fields (btnOptikKaydet).
+            function ttOptikDuzenle(id, testTur, kod, ad) {
+                document.getElementById('<%= hfKayitID.ClientID %>').value = id;
+                document.getElementById('<%= ddlOptikTest.ClientID %>').value = testTur;
+                document.getElementById('<%= txtOptikKodu.ClientID %>').value = kod;
+                document.getElementById('<%= txtOptikAdi.ClientID %>').value = ad;
+                document.getElementById('<%= txtOptikKodu.ClientID %>').focus();
+            }
+            // A delete button asks, then posts the kind and key in hfSilTur and hfSilID (btnSilOnay).
+            function ttSilSor(tur, id, ad) {
+                if (!confirm('"' + ad + '" silinsin mi?')) return false;
+                document.getElementById('<%= hfSilTur.ClientID %>').value = tur;
+                document.getElementById('<%= hfSilID.ClientID %>').value = id;
+                __doPostBack('<%= btnSilOnay.UniqueID %>', '');
+                return false;
+            }
+            // A field's start or end typed in shows its length (end - start + 1; 0 when the start is
+            // below 1 or the end before the start), as the server draws it.
+            function ttOptikUzunluk(did) {
+                var bas = parseInt(document.getElementById('ttOpBas_' + did).value, 10);
+                var bit = parseInt(document.getElementById('ttOpBit_' + did).value, 10);
+                document.getElementById('ttOpUzn_' + did).innerHTML = isNaN(bas) || isNaN(bit) || bas < 1 || bit < bas ? 0 : bit - bas + 1;
             }
         </script>
     </telerik:RadCodeBlock>
