@@ -1,10 +1,12 @@
--- GruplarDAL (RHB_Gruplar): the groups of a group definition (GrupBilgisi: the group's name).
+-- GruplarDAL (RHB_Gruplar): the groups of a group definition (GrupBilgisi: the group's name; GrupNo: its
+-- number, 1 .. the definition's ElemanSayisi, which BaslikTamamla / FazlaBaslikSil keep and the test kinds page shows).
 -- SaveXML takes <Table><RHBGruplar GrupID GrupTanimID GrupBilgisi/>...</Table> (new or changed groups).
 
 CREATE TABLE IF NOT EXISTS RHB_Gruplar (
   GrupID CHAR(36) NOT NULL,
   GrupTanimID CHAR(36) NULL,
   GrupBilgisi VARCHAR(500) NULL,
+  GrupNo INT NULL,
   KategoriID CHAR(36) NULL,
   PRIMARY KEY (GrupID)
 );
@@ -39,7 +41,7 @@ BEGIN
          (SELECT GROUP_CONCAT(K.Kategori ORDER BY K.Kategori SEPARATOR ', ') FROM RHB_GrupKategoriDetaylari D
             INNER JOIN RHB_GrupKategorileri K ON K.KategoriID = D.KategoriID WHERE D.GrupID = GR.GrupID) AS Kategori
     FROM RHB_Gruplar GR INNER JOIN RHB_GrupTanimlari GT ON GT.GrupTanimID = GR.GrupTanimID
-    WHERE GR.GrupTanimID = GrupTanimID ORDER BY GR.GrupBilgisi;
+    WHERE GR.GrupTanimID = GrupTanimID ORDER BY GR.GrupNo, GR.GrupBilgisi;
 END //
 
 -- base delete(ID)

@@ -160,3 +160,6 @@ INSERT INTO RHB_KisiTestleri (KisiTestID, KisiID, TestID, Sonuc, DersYiliID, Oku
 INSERT INTO RHB_YNL_OptikFormDetaylari (OptikFormDetayID, TestTuruID, OptikformAlanTurID, OptikFormAlanDBKarsilikID, Sira, Baslangic, Bitis) VALUES
  ('5a1e0000-0000-4000-8037-000000000b01', '5a1e0000-0000-4000-8037-0000000000e1', 2, 2, 1, 1, 3),
  ('5a1e0000-0000-4000-8037-000000000b02', '5a1e0000-0000-4000-8037-0000000000e1', 1, 6, 2, 4, 6);
+-- The test kinds page's group titles (_RHB/TestTurleri_mn.aspx, Grup Tanımları): the seeded titles carry their numbers.
+UPDATE RHB_Gruplar SET GrupNo = 1 WHERE GrupID = '5a1e0000-0000-4000-8037-000000000062';
+UPDATE RHB_Gruplar SET GrupNo = 2 WHERE GrupID = '5a1e0000-0000-4000-8037-000000000063';

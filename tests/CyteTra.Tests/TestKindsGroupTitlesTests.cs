@@ -1,0 +1,44 @@
+/*
+ * The test kinds page (/_RHB/TestTurleri_mn.aspx, Grup Tanımları): saving a group brings its numbered titles
+ * in line with its element count (GruplarDAL.BaslikTamamla, then FazlaBaslikSil, as btnGrupKaydet_Click
+ * calls them), on the seeded group "Kaygı boyutları" (2 elements, titles 1 Bedensel and 2 Zihinsel).
+ */
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using CyteTra.GNL.Data;
+using CyteTra.RHB.Data;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class TestKindsGroupTitlesTests
+    {
+        private const string KaygiBoyutlari = "5a1e0000-0000-4000-8037-000000000061";
+
+        public TestKindsGroupTitlesTests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        [Fact]
+        public void GroupSaveAddsAndRemovesNumberedTitles()
+        {
+            var dal = new GruplarDAL();
+            try
+            {
+                // Three elements: title 3 is added, 1 and 2 stay with their text.
+                Assert.Equal(1, dal.BaslikTamamla(KaygiBoyutlari, 3));
+                DataRow[] basliklar = dal.FindGruplar(KaygiBoyutlari).Tables[0].Rows.Cast<DataRow>().ToArray();
+                Assert.Equal(new[] { "1", "2", "3" }, basliklar.Select(r => r["GrupNo"].ToString()).ToArray());
+                Assert.Equal("Bedensel", basliklar[0]["GrupBilgisi"].ToString());
+            }
+            finally
+            {
+                // Back to two: the empty title 3 goes, none of the removed had text.
+                Assert.Equal(new[] { 1, 0 }, dal.FazlaBaslikSil(KaygiBoyutlari, 2));
+            }
+            Assert.Equal(2, dal.BaslikSayisi(KaygiBoyutlari));
+        }
+    }
+}
