@@ -1,7 +1,7 @@
 -- OptikFormDetaylariDAL (RHB_OptikFormDetaylari): the fields of an optical form: what the field holds
 -- (OptikformAlanTurID, OptikFormAlanDBKarsilikID: the number, name, class, answers ...), its order and
 -- its first and last column (and their original values). A new field takes the next number
--- (OptikFormDetayID 0). SaveXML takes <Table><X OptikFormDetayID OptikFormID ... /> rows to write.
+-- (OptikFormDetayID 0), or the number save2 is given when no field has it. SaveXML takes <Table><X OptikFormDetayID OptikFormID ... /> rows to write.
 
 CREATE TABLE IF NOT EXISTS RHB_OptikFormDetaylari (
   OptikFormDetayID INT AUTO_INCREMENT NOT NULL,
@@ -15,6 +15,24 @@ CREATE TABLE IF NOT EXISTS RHB_OptikFormDetaylari (
   BitisOrg INT NULL,
   PRIMARY KEY (OptikFormDetayID)
 );
+
+-- The lookups that FindDetayliByOptikFormID joins and FindAlanKarsiliklari lists: the members of the
+-- RHB enums OptikFormAlanDBKarsiliklari (what a field holds) and OptikFormAlanTurleri (its kind).
+CREATE TABLE IF NOT EXISTS RHB_OptikFormAlanDBKarsiliklari (
+  OptikFormAlanDBKarsilikID INT NOT NULL,
+  OptikFormAlanDBKarsilikAdi VARCHAR(100) NOT NULL,
+  PRIMARY KEY (OptikFormAlanDBKarsilikID)
+);
+INSERT IGNORE INTO RHB_OptikFormAlanDBKarsiliklari (OptikFormAlanDBKarsilikID, OptikFormAlanDBKarsilikAdi) VALUES
+ (1, 'TCKIMLIKNO'), (2, 'OGRENCINO'), (3, 'ADISOYADI'), (4, 'CINSIYET'), (5, 'SINIF'), (6, 'CEVAPLAR'),
+ (7, 'OKULKODU'), (8, 'SUBE'), (9, 'YASGRUBU'), (10, 'KONUM'), (11, 'EGITIM'), (12, 'SURE');
+
+CREATE TABLE IF NOT EXISTS RHB_OptikFormAlanTurleri (
+  OptikFormAlanTurID INT NOT NULL,
+  OptikFormAlanTurAdi VARCHAR(100) NOT NULL,
+  PRIMARY KEY (OptikFormAlanTurID)
+);
+INSERT IGNORE INTO RHB_OptikFormAlanTurleri (OptikFormAlanTurID, OptikFormAlanTurAdi) VALUES (1, 'Karakter'), (2, 'Sayi');
 
 
 DELIMITER //
@@ -54,6 +72,10 @@ BEGIN
   IF COALESCE(OptikFormDetayID, 0) = 0 THEN
     INSERT INTO RHB_OptikFormDetaylari (OptikFormID, OptikformAlanTurID, OptikFormAlanDBKarsilikID, Sira, Baslangic, Bitis, BaslangicOrg, BitisOrg)
     VALUES (OptikFormID, OptikformAlanTurID, OptikFormAlanDBKarsilikID, Sira, Baslangic, Bitis, BaslangicOrg, BitisOrg);
+  ELSEIF NOT EXISTS (SELECT 1 FROM RHB_OptikFormDetaylari D WHERE D.OptikFormDetayID = OptikFormDetayID) THEN
+    -- save2 with the key its caller took from SonrakiDetayID: a new field under that key
+    INSERT INTO RHB_OptikFormDetaylari (OptikFormDetayID, OptikFormID, OptikformAlanTurID, OptikFormAlanDBKarsilikID, Sira, Baslangic, Bitis, BaslangicOrg, BitisOrg)
+    VALUES (OptikFormDetayID, OptikFormID, OptikformAlanTurID, OptikFormAlanDBKarsilikID, Sira, Baslangic, Bitis, BaslangicOrg, BitisOrg);
   ELSE
     UPDATE RHB_OptikFormDetaylari D SET D.OptikFormID = COALESCE(OptikFormID, D.OptikFormID),
       D.OptikformAlanTurID = COALESCE(OptikformAlanTurID, D.OptikformAlanTurID),
