@@ -13,7 +13,7 @@
     <asp:HiddenField ID="hfSilID" runat="server" />
     <asp:TextBox ID="txtAd" runat="server" />
     <input type="checkbox" id="chkAktif" runat="server" />
-    <asp:LinkButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <asp:LinkButton ID="btnKaydet" runat="server" Text="Kaydet" OnClick="btnKaydet_Click" />
     <asp:LinkButton ID="btnSilOnay" runat="server" OnClick="btnSilOnay_Click" />
     <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
         <script type="text/javascript">
@@ -21,6 +21,20 @@
             function pdrSekmeGec(sekme) {
                 document.getElementById('<%= hfSekme.ClientID %>').value = sekme;
                 __doPostBack('<%= btnSekmeDegistir.UniqueID %>', '');
+                return false;
+            }
+            // A row's edit button fills the form (hfKayitID: its id; btnKaydet saves it).
+            function pdrDuzenle(id, ad, aktif) {
+                document.getElementById('<%= hfKayitID.ClientID %>').value = id;
+                document.getElementById('<%= txtAd.ClientID %>').value = ad;
+                document.getElementById('<%= chkAktif.ClientID %>').checked = aktif == 1;
+                document.getElementById('<%= txtAd.ClientID %>').focus();
+            }
+            // A row's delete button asks, then posts its id in hfSilID (btnSilOnay).
+            function pdrSilSor(id, ad) {
+                if (!confirm('"' + ad + '" silinsin mi?')) return false;
+                document.getElementById('<%= hfSilID.ClientID %>').value = id;
+                __doPostBack('<%= btnSilOnay.UniqueID %>', '');
                 return false;
             }
         </script>

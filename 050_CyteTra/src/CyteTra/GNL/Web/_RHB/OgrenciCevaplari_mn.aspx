@@ -64,6 +64,21 @@
                 else if (confirm(ad + ' testten çıkarılsın mı?')) sil();
                 return false;
             }
+            // An answer chosen shows its points (the option's data-p) in pn_<question>, the total in
+            // cvpTopPuan and the count of unanswered questions in cvpEksik, as the server draws them.
+            function cvpTopla() {
+                var secimler = document.querySelectorAll('select[data-puan]');
+                var toplam = 0, cevapsiz = 0;
+                for (var i = 0; i < secimler.length; i++) {
+                    var p = secimler[i].options[secimler[i].selectedIndex].getAttribute('data-p');
+                    if (secimler[i].value == '') cevapsiz++;
+                    else toplam += parseInt(p, 10) || 0;
+                    document.getElementById('pn_' + secimler[i].getAttribute('data-puan')).innerHTML = secimler[i].value == '' ? '—' : p;
+                }
+                document.getElementById('cvpTopPuan').innerHTML = toplam;
+                var eksik = document.getElementById('cvpEksik');
+                if (eksik) eksik.innerHTML = cevapsiz > 0 ? cevapsiz + ' soru cevapsız' : 'Cevapsız soru yok';
+            }
         </script>
     </telerik:RadCodeBlock>
 </asp:Content>

@@ -29,6 +29,12 @@
                 __doPostBack('<%= btnSayfa.UniqueID %>', '');
                 return false;
             }
+            // A table's header box ticks or unticks every row box of that table.
+            function pdrTumunuSec(tabloID, kutu) {
+                var kutular = document.getElementById(tabloID).getElementsByTagName('tbody')[0].getElementsByTagName('input');
+                for (var i = 0; i < kutular.length; i++)
+                    if (kutular[i].type == 'checkbox') kutular[i].checked = kutu.checked;
+            }
         </script>
     </telerik:RadCodeBlock>
 </asp:Content>

@@ -43,6 +43,20 @@
                 __doPostBack('<%= btnSayfaGit.UniqueID %>', '');
                 return false;
             }
+            // A row's detail button shows the student and the referral's text (given HTML-encoded).
+            function sevkDetay(bilgi, metin) {
+                var d = document.createElement('div');
+                d.innerHTML = metin;
+                alert(bilgi + '\n\n' + d.textContent);
+                return false;
+            }
+            // A waiting referral's delete button asks, then posts its id in hfSilID (btnSilOnay).
+            function sevkSilSor(id, bilgi) {
+                if (!confirm(bilgi + ' sevki silinsin mi?')) return false;
+                document.getElementById('<%= hfSilID.ClientID %>').value = id;
+                __doPostBack('<%= btnSilOnay.UniqueID %>', '');
+                return false;
+            }
         </script>
     </telerik:RadCodeBlock>
 </asp:Content>
