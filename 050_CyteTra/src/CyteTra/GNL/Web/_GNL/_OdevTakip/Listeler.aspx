@@ -20,6 +20,18 @@
             function lstFiltreUygula() {
                 __doPostBack('<%= btnUygula.UniqueID %>', '');
             }
+            // A category tab posts its key in hfCat; the list is left empty, so the redraw opens the
+            // category's first list (any postback redraws; btnUygula's).
+            function konsolKat(kat) {
+                document.getElementById('<%= hfCat.ClientID %>').value = kat;
+                document.getElementById('<%= hfList.ClientID %>').value = '';
+                __doPostBack('<%= btnUygula.UniqueID %>', '');
+            }
+            // A list pill posts its id in hfList.
+            function konsolListe(liste) {
+                document.getElementById('<%= hfList.ClientID %>').value = liste;
+                __doPostBack('<%= btnUygula.UniqueID %>', '');
+            }
         </script>
     </telerik:RadCodeBlock>
 </asp:Content>
