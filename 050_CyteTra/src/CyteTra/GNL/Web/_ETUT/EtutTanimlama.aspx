@@ -153,4 +153,13 @@
     <asp:Panel ID="pnlTekrarOnay" runat="server" />
     <asp:Literal ID="ltTekrarOnay" runat="server" />
     <asp:LinkButton ID="btnTekrarOnay" runat="server" OnClick="btnTekrarOnay_Click" />
+    <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
+        <script type="text/javascript">
+            // A page button posts its page (0-based) in hfSayfa (btnSayfa).
+            function etutSayfa(sayfa) {
+                document.getElementById('<%= hfSayfa.ClientID %>').value = sayfa;
+                __doPostBack('<%= btnSayfa.UniqueID %>', '');
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
