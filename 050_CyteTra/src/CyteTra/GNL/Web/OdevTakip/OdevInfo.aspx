@@ -9,6 +9,7 @@
     <asp:DropDownList ID="ddlTip" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTip_SelectedIndexChanged" />
     <div id="fldOgretmen" runat="server"></div>
     <asp:HiddenField ID="hfSayfa" runat="server" />
+    <asp:LinkButton ID="btnSayfaGit" runat="server" OnClick="btnSayfaGit_Click" />
     <asp:Literal ID="ltFoot" runat="server" />
     <asp:Literal ID="ltInfo" runat="server" />
     <asp:Literal ID="ltKpi" runat="server" />
@@ -39,4 +40,13 @@
                 <asp:LinkButton ID="btnSil" runat="server" CommandName="Sil" CommandArgument='<%# Eval("OdevTanimID") %>' Text="Sil" /></div>
         </ItemTemplate>
     </asp:Repeater>
+    <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
+        <script type="text/javascript">
+            // A page button posts its page (0-based) in hfSayfa (btnSayfaGit).
+            function sayfaGit(sayfa) {
+                document.getElementById('<%= hfSayfa.ClientID %>').value = sayfa;
+                __doPostBack('<%= btnSayfaGit.UniqueID %>', '');
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
