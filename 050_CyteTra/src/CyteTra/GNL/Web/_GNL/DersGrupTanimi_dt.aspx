@@ -8,4 +8,14 @@
     <gnl:bActionBar ID="dhAB" runat="server" OnActionBarClick="dhAB_ActionBarClick" />
     <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
     <gnl:bWindow ID="BWindow1" runat="server" />
+    <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
+        <script type="text/javascript">
+            // A row's group or student button first makes that row (its index) the grid's selected row,
+            // through Telerik's client grid where it runs.
+            function gridRowClick(index) {
+                var grid = $find('<%= DerslerBGrid.ClientID %>');
+                if (grid) grid.get_masterTableView().selectItem(index);
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
