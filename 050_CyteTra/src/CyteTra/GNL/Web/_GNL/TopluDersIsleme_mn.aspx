@@ -6,4 +6,15 @@
     <gnl:bPanel ID="Pnl" runat="server" />
     <gnl:bActionBar ID="TopluDersIsleBActionBar" runat="server" OnActionBarClick="TopluDersIsleBActionBar_ActionBarClick" />
     <gnl:bGrid ID="grdPH" runat="server" />
+    <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
+        <script type="text/javascript">
+            // The pointer over a student's cell marks that column (the cells whose mc call names the
+            // same column) in every row, and takes the mark off when it leaves.
+            function mc(kolon, acik) {
+                var hucreler = document.querySelectorAll('[onmouseover^="mc(' + kolon + ',"]');
+                for (var i = 0; i < hucreler.length; i++)
+                    hucreler[i].style.backgroundColor = acik ? '#ffffcc' : '';
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
