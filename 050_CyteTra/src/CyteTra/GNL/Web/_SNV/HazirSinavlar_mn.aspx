@@ -102,6 +102,14 @@
             optikDersSiraYaz(li.parentNode);
             return false;
         }
+        // A lesson's start column typed in moves its end to cover its questions (start + data-soru-sayisi - 1),
+        // in the param_bit_ box of the same detail.
+        function optikParamBaslangicDegisti(kutu) {
+            var bas = parseInt(kutu.value, 10), sayi = parseInt(kutu.getAttribute('data-soru-sayisi'), 10);
+            if (isNaN(bas) || isNaN(sayi)) return;
+            var bit = document.getElementsByName('param_bit_' + kutu.getAttribute('data-detay-id'))[0];
+            if (bit) bit.value = bas + sayi - 1;
+        }
     </script>
     </telerik:RadCodeBlock>
 </asp:Content>
