@@ -1,12 +1,17 @@
 -- TestSorulariDAL (RHB_TestSorulari): the questions of a test (copied from its kind's questions), with a
 -- text of their own when SaveSoruMetni changed it. SaveXML replaces the test's questions with
--- <Table><X TestSoruID TestID SoruID/>...</Table>. Rows carry the question's number, text and section.
+-- <Table><X TestSoruID TestID SoruID/>...</Table>. Rows carry the question's number, text and section
+-- (SoruNo, BolumID from the question, TestTurID from the test: OgrenciCevaplariDAL / OgrenciTestleriDAL /
+-- KisiTestCevaplariDAL's given SQL reads them from TS).
 
 CREATE TABLE IF NOT EXISTS RHB_TestSorulari (
   TestSoruID CHAR(36) NOT NULL,
   TestID CHAR(36) NULL,
   SoruID CHAR(36) NULL,
   SoruMetni LONGTEXT NULL,
+  SoruNo INT NULL,
+  TestTurID CHAR(36) NULL,
+  BolumID CHAR(36) NULL,
   PRIMARY KEY (TestSoruID)
 );
 
@@ -32,6 +37,8 @@ BEGIN
       LOWER(ExtractValue(TestSorulariXML, CONCAT('/*/*[', i, ']/@SoruID'))));
     SET i = i + 1;
   END WHILE;
+  UPDATE RHB_TestSorulari TS INNER JOIN RHB_Sorular S ON S.SoruID = TS.SoruID INNER JOIN RHB_Testler T ON T.TestID = TS.TestID
+    SET TS.SoruNo = S.SoruNo, TS.BolumID = S.BolumID, TS.TestTurID = T.TestTurID WHERE TS.TestID = TestID;
 END //
 
 -- SaveSoruMetni
@@ -40,7 +47,9 @@ BEGIN
   IF EXISTS (SELECT 1 FROM RHB_TestSorulari TS WHERE TS.TestSoruID = TestSoruID) THEN
     UPDATE RHB_TestSorulari TS SET TS.SoruMetni = SoruMetni WHERE TS.TestSoruID = TestSoruID;
   ELSE
-    INSERT INTO RHB_TestSorulari (TestSoruID, TestID, SoruID, SoruMetni) VALUES (COALESCE(TestSoruID, UUID()), TestID, SoruID, SoruMetni);
+    INSERT INTO RHB_TestSorulari (TestSoruID, TestID, SoruID, SoruMetni, SoruNo, TestTurID, BolumID)
+      SELECT COALESCE(TestSoruID, UUID()), TestID, SoruID, SoruMetni, S.SoruNo, (SELECT T.TestTurID FROM RHB_Testler T WHERE T.TestID = TestID), S.BolumID
+        FROM (SELECT 1) X LEFT JOIN RHB_Sorular S ON S.SoruID = SoruID;
   END IF;
 END //
 

@@ -163,3 +163,6 @@ INSERT INTO RHB_YNL_OptikFormDetaylari (OptikFormDetayID, TestTuruID, OptikformA
 -- The test kinds page's group titles (_RHB/TestTurleri_mn.aspx, Grup Tanımları): the seeded titles carry their numbers.
 UPDATE RHB_Gruplar SET GrupNo = 1 WHERE GrupID = '5a1e0000-0000-4000-8037-000000000062';
 UPDATE RHB_Gruplar SET GrupNo = 2 WHERE GrupID = '5a1e0000-0000-4000-8037-000000000063';
+-- The student answers page (_RHB/OgrenciCevaplari_mn.aspx?TestNo=1): the seeded test's questions carry their number, section and test kind.
+UPDATE RHB_TestSorulari TS INNER JOIN RHB_Sorular S ON S.SoruID = TS.SoruID INNER JOIN RHB_Testler T ON T.TestID = TS.TestID
+  SET TS.SoruNo = S.SoruNo, TS.BolumID = S.BolumID, TS.TestTurID = T.TestTurID WHERE TS.TestID = '5a1e0000-0000-4000-8037-0000000000b1';

@@ -3,7 +3,9 @@
  * in line with its element count (GruplarDAL.BaslikTamamla, then FazlaBaslikSil, as btnGrupKaydet_Click
  * calls them), on the seeded group "Kaygı boyutları" (2 elements, titles 1 Bedensel and 2 Zihinsel); saving an
  * optical form (Optik Form) adds its standard fields (OptikFormDetaylariDAL.save2 under SonrakiDetayID's key for each
- * of FindAlanKarsiliklari's mappings) and lists them by name (FindDetayliByOptikFormID).
+ * of FindAlanKarsiliklari's mappings) and lists them by name (FindDetayliByOptikFormID); the student answers page
+ * (/_RHB/OgrenciCevaplari_mn.aspx?TestNo=1) reads a participant's answers by question number
+ * (OgrenciCevaplariDAL.FindByOgrenciTestId): Ahmet's answers to the seeded test, 2, 1, 1, 2, 0, 1.
  */
 using System;
 using System.Configuration;
@@ -67,6 +69,14 @@ namespace CyteTra.Tests
                 dal.delete(form);
                 new OptikFormlarDAL().delete(form);
             }
+        }
+    
+        [Fact]
+        public void StudentAnswersAreReadByQuestionNumber()
+        {
+            DataRow[] cevaplar = new OgrenciCevaplariDAL().FindByOgrenciTestId("5a1e0000-0000-4000-8037-0000000000d1", "-").Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(new[] { "1", "2", "3", "4", "5", "6" }, cevaplar.Select(r => r["SoruNo"].ToString()).ToArray());
+            Assert.Equal(new[] { "2", "1", "1", "2", "0", "1" }, cevaplar.Select(r => Convert.ToInt32(r["Puan"]).ToString()).ToArray());
         }
     }
 }
