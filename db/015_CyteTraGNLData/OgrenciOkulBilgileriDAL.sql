@@ -213,18 +213,38 @@ BEGIN
     ORDER BY DY.EgitimYilID DESC, K.Adi, K.Soyadi;
 END //
 
--- the diploma's details of the student's year: person, school, class, year-end average.
+-- the diploma's details of the student's year (DiplomaBasimi's detail panel): person, civil registry
+-- (GNL_Nufuslar), first foreign language, field and branch (KRM_OgrenciSeviyeleri), the school the
+-- student graduated from before (the arrival row with a diploma: GelisGidisIslemTurID 2, document 3),
+-- and this school's diploma (the enrolment's departure row with a diploma, 1 / 3, as SaveDiplomaXML
+-- writes it: BelgeSayi the number, BelgeTarihi the date, the degree's name), its mark and score the
+-- year-end weighted average while no diploma row holds them.
 CREATE PROCEDURE PRC_GNL_Ogrenci_FindDiplomaBilgileri(IN OgrenciSeviyeID CHAR(36))
 BEGIN
-  SELECT OS.OgrenciSeviyeID, OS.OgrenciID, K.Adi, K.Soyadi, K.TCKimlikNo, OOB.Numarasi, OOB.KayitTarihi, O.OkulAdi,
-         S.SinifAdi, CONCAT(DY.EgitimYilID, ' - ', DY.EgitimYilID + 1) AS EgitimYili, YO.YilsonuAgirlikliOrtalama, YO.SonucID
+  SELECT OS.OgrenciSeviyeID, OS.OgrenciID, K.Adi, K.Soyadi, K.TCKimlikNo, K.CinsiyetID, N.BabaAdi, N.AnaAdi, N.DogumYeri, N.DogumTarihi,
+         YD.YabanciDil, A.AlanBolumAdi AS AlanDal, DL.DalAdi AS BolumAdi, OOB.Numarasi, OOB.KayitTarihi, O.OkulAdi,
+         S.SinifAdi, CONCAT(DY.EgitimYilID, ' - ', DY.EgitimYilID + 1) AS EgitimYili, YO.YilsonuAgirlikliOrtalama, YO.SonucID,
+         IFNULL(G.DiplomaNotu, YO.YilsonuAgirlikliOrtalama) AS DiplomaNotu, IFNULL(G.DiplomaPuani, YO.YilsonuAgirlikliOrtalama) AS DiplomaPuani,
+         G.GelisGidisBilgiID, G.BelgeSayi AS DiplomaNumarasi, G.BelgeTarihi AS DiplomaTarihi, G.VerilisTarihi,
+         ELT(G.DiplomaDereceID, 'Pekiyi', 'İyi', 'Orta', 'Geçer') AS DiplomaDerecesi, G.DiplomaGuvenlikNo,
+         (SELECT GM.Okul FROM GNL_GelisGidisBilgileri GM WHERE GM.OgrenciID = OS.OgrenciID AND GM.GelisGidisIslemTurID = 2
+             AND GM.GelisGidisBelgeTurID = 3 ORDER BY GM.BelgeTarihi DESC LIMIT 1) AS MezunOldOkul
     FROM GNL_OgrenciSeviyeleri OS
     INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
     INNER JOIN GNL_Okullar O ON O.OkulID = DY.OkulID
     INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+    LEFT JOIN GNL_Nufuslar N ON N.KisiID = OS.OgrenciID
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
+    LEFT JOIN GNL_YabanciDiller YD ON YD.YabanciDilID = OOB.YabanciDilID
+    LEFT JOIN KRM_OgrenciSeviyeleri KOS ON KOS.OgrenciSeviyeID = OS.OgrenciSeviyeID
+    LEFT JOIN KRM_AlanBolumler A ON A.AlanBolumID = KOS.AlanBolumID
+    LEFT JOIN KRM_Dallar DL ON DL.DalID = KOS.DalID
     LEFT JOIN GNL_YilsonuOrtalamalari YO ON YO.OgrenciSeviyeID = OS.OgrenciSeviyeID
+    LEFT JOIN GNL_GelisGidisBilgileri G ON G.GelisGidisBilgiID = (SELECT GD.GelisGidisBilgiID FROM GNL_GelisGidisBilgileri GD
+        WHERE GD.OgrenciID = OS.OgrenciID AND GD.GelisGidisIslemTurID = 1 AND GD.GelisGidisBelgeTurID = 3
+          AND (GD.OgrenciOkulBilgiID IS NULL OR GD.OgrenciOkulBilgiID = OOB.OgrenciOkulBilgiID)
+        ORDER BY GD.IslemTarihi DESC LIMIT 1)
     WHERE OS.OgrenciSeviyeID = OgrenciSeviyeID;
 END //
 
