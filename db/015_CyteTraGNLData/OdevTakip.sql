@@ -290,7 +290,7 @@ END //
 
 -- PRC_GNL_SinifDers_Find, which SinifDersTableAdapter.Find calls with (DersYiliID, OgretmenID) for
 -- the teacher's class lessons (SinifDersKey, SinifDersInfo), is SinifDersDAL's (SinifDersDAL.sql),
--- which takes (SinifID, WithAltDers): one procedure, two callers that don't agree.
+-- which takes (SinifID, WithAltDers) too: each caller's parameters there, the others left NULL.
 
 CREATE PROCEDURE PRC_GNL_OdevNotlari_Find(IN OdevTanimID CHAR(36))
 BEGIN

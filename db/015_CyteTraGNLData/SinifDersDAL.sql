@@ -104,8 +104,13 @@ BEGIN
 END //
 
 -- find(SinifID, WithAltDers): the class's lessons in their order; without WithAltDers the parts of
--- compound lessons (UstDersID set) are left out.
-CREATE PROCEDURE PRC_GNL_SinifDers_Find(IN SinifID CHAR(36), IN WithAltDers TINYINT(1))
+-- compound lessons (UstDersID set) are left out. The homework wizard's SinifDersTableAdapter.Find
+-- calls the same name with (DersYiliID, OgretmenID), the other two left NULL: the year's class
+-- lessons the teacher gives (GNL_SinifOgretmenleri), sub-lessons too, each with SinifDersKey
+-- (SinifDersID|SinifID|DersHavuzuID|DersID|OgretmenID, as the wizard splits it; upper case, as SQL
+-- Server writes a GUID as text, which the wizard compares with the student grid's SinifID.ToUpper())
+-- and SinifDersInfo ("class | lesson").
+CREATE PROCEDURE PRC_GNL_SinifDers_Find(IN SinifID CHAR(36), IN WithAltDers TINYINT(1), IN DersYiliID CHAR(36), IN OgretmenID CHAR(36))
 BEGIN
   SELECT SD.SinifDersID, SD.SinifID, SD.DersHavuzuID, SD.Sira, SD.KarneSirasi, SD.NotGirisiTamamD1, SD.NotGirisiTamamD2,
          SD.SecmeliDersKarnedeGoster, S.SinifKodu, S.SinifAdi, S.SeviyeID, S.DersYiliID, DH.DersID, DH.DersKodu, DH.KisaDersKodu,
@@ -116,13 +121,17 @@ BEGIN
          (SELECT GROUP_CONCAT(CONCAT(K.Adi, ' ', K.Soyadi) SEPARATOR ', ') FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = SD.SinifID AND SO.DersHavuzuID = SD.DersHavuzuID AND SO.OgretmenTurID = 4) AS DersOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
-            WHERE SO.SinifID = SD.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni
+            WHERE SO.SinifID = SD.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
+         UPPER(CONCAT(SD.SinifDersID, '|', SD.SinifID, '|', SD.DersHavuzuID, '|', DH.DersID, '|', IFNULL(OgretmenID, ''))) AS SinifDersKey,
+         CONCAT(S.SinifKodu, ' | ', D.DersAdi) AS SinifDersInfo
     FROM GNL_SinifDersleri SD
     INNER JOIN GNL_Siniflar S ON S.SinifID = SD.SinifID
     INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
     INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
-    WHERE SD.SinifID = SinifID AND (IFNULL(WithAltDers, 0) = 1 OR DH.UstDersID IS NULL)
-    ORDER BY SD.Sira, D.DersAdi;
+    WHERE (SD.SinifID = SinifID OR (SinifID IS NULL AND S.DersYiliID = DersYiliID)) AND (IFNULL(WithAltDers, 1) = 1 OR DH.UstDersID IS NULL)
+      AND (OgretmenID IS NULL OR EXISTS (SELECT 1 FROM GNL_SinifOgretmenleri ST WHERE ST.SinifID = SD.SinifID
+             AND ST.DersHavuzuID = SD.DersHavuzuID AND ST.OgretmenID = OgretmenID))
+    ORDER BY S.SinifKodu, SD.Sira, D.DersAdi;
 END //
 
 CREATE PROCEDURE PRC_GNL_SinifDers_Find_bySinifID(IN SinifID CHAR(36))
