@@ -583,7 +583,7 @@ namespace Telerik.Web.UI
         internal object SaveState()
         {
             string[] keys = attributes == null ? new string[0] : attributes.Keys.Cast<string>().ToArray();
-            return new object[] { Text, Value, NavigateUrl, ToolTip, Checked, Expanded, Selected, Enabled, keys, keys.Select(k => attributes[k]).ToArray(), Category, ImageUrl, Nodes.Select(n => n.SaveState()).ToArray(), (int)ExpandMode, Checkable };
+            return new object[] { Text, Value, NavigateUrl, ToolTip, Checked, Expanded, Selected, Enabled, keys, keys.Select(k => attributes[k]).ToArray(), Category, ImageUrl, Nodes.Select(n => n.SaveState()).ToArray(), (int)ExpandMode, Checkable, ID };
         }
         internal static RadTreeNode LoadState(object state, RadTreeNodeCollection into)
         {
@@ -591,6 +591,8 @@ namespace Telerik.Web.UI
             RadTreeNode n = new RadTreeNode { Text = (string)s[0], Value = (string)s[1], NavigateUrl = (string)s[2], ToolTip = (string)s[3], Checked = (bool)s[4], Expanded = (bool)s[5], Selected = (bool)s[6], Enabled = (bool)s[7], Category = (string)s[10], ImageUrl = (string)s[11], ExpandMode = (ExpandMode)s[13], Checkable = (bool)s[14] };
             string[] keys = (string[])s[8]; string[] vals = (string[])s[9];
             for (int k = 0; k < keys.Length; k++) n.Attributes[keys[k]] = vals[k];
+            // back under the ID it was rendered with (a copy, in no tree yet, gets a new one where it joins)
+            if (into.owner != null) n.ID = (string)s[15];
             into.Add(n);
             foreach (object c in (object[])s[12]) LoadState(c, n.Nodes);
             return n;
@@ -625,13 +627,16 @@ namespace Telerik.Web.UI
     /// <summary>Child nodes; each added node also becomes a child control of its owner.</summary>
     public class RadTreeNodeCollection : List<RadTreeNode>
     {
-        private readonly Control owner;
+        internal readonly Control owner;
         public RadTreeNodeCollection() { }
         internal RadTreeNodeCollection(Control owner) { this.owner = owner; }
         public new void Add(RadTreeNode node)
         {
             base.Add(node);
             if (owner == null) return;
+            // a node's ID is kept in its state, so that after a postback its template's controls (and
+            // their posted values) are the same node's: the first free n<k> among its siblings
+            for (int k = 0; node.ID == null; k++) if (!this.Any(x => x.ID == (owner as RadTreeView)?.ID + "n" + k)) node.ID = (owner as RadTreeView)?.ID + "n" + k;
             owner.Controls.Add(node);
             RadTreeView tree = owner as RadTreeView ?? ((owner as RadTreeNode)?.TreeView);
             if (tree != null && tree.NodeTemplate != null && node.Controls.Count == 0) tree.NodeTemplate.InstantiateIn(node);

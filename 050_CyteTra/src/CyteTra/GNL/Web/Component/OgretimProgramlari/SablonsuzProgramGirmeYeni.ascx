@@ -3,10 +3,10 @@
 <gnl:bLoadingPanel ID="loadingOgretimProgrami" runat="server" />
 <gnl:bTreeView ID="t1" runat="server" OnNodeBound="t1_NodeBound" OnNodeClick="t1_Click">
     <NodeTemplate>
-        <asp:HiddenField ID="H7" runat="server" />
-        <asp:Label ID="L1" runat="server" />
-        <asp:Label ID="L2" runat="server" />
-        <asp:PlaceHolder ID="txtDugumSira" runat="server" />
+        <asp:HiddenField ID="H7" runat="server" Value='<%# Container.DataItem == null ? ((HiddenField)Container.FindControl("H7")).Value : string.Format("D={0}||IK={1}||DZ={2}||S={3}||K={4}||O={5}||IB={6}||IA={7}", DataBinder.Eval(Container.DataItem, "DugumID"), DataBinder.Eval(Container.DataItem, "isKazanim"), DataBinder.Eval(Container.DataItem, "DuzeyID"), DataBinder.Eval(Container.DataItem, "DugumSure"), DataBinder.Eval(Container.DataItem, "KazanimID"), DataBinder.Eval(Container.DataItem, "OncekiDugumID"), Convert.ToInt32(DataBinder.Eval(Container.DataItem, "isFenrario")), Convert.ToInt32(DataBinder.Eval(Container.DataItem, "isAktif"))) %>' />
+        <asp:Label ID="L1" runat="server" Text='<%# Container.DataItem == null ? ((Label)Container.FindControl("L1")).Text : DataBinder.Eval(Container.DataItem, "DugumAciklama") %>' />
+        <asp:Label ID="L2" runat="server" Text='<%# Container.DataItem == null ? ((Label)Container.FindControl("L2")).Text : DataBinder.Eval(Container.DataItem, "DugumSure") %>' />
+        <gnl:bTextBox ID="txtDugumSira" runat="server" Text='<%# Container.DataItem == null ? ((TextBox)Container.FindControl("txtDugumSira")).Text : DataBinder.Eval(Container.DataItem, "DugumSira") %>' />
     </NodeTemplate>
 </gnl:bTreeView>
 <gnl:bLegendLabel ID="lLblOgretimProgramiModeli" runat="server" />
