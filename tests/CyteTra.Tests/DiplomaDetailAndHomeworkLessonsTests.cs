@@ -1,6 +1,7 @@
 /*
  * Two lists that pages read from db/ procedures: the diploma printing page's detail panel
- * (/_GNL/DiplomaBasimi.aspx, a row's Detay: OgrenciOkulBilgileriDAL.findDiplomaBilgileri) and the homework
+ * (/_GNL/DiplomaBasimi.aspx, a row's Detay: OgrenciOkulBilgileriDAL.findDiplomaBilgileri; the security number
+ * typed in its grid, OgrenciSeviyeDAL.find_forDiploma_bySinifIDXML and SaveDipXML) and the homework
  * wizard's class lessons (/OdevTakip/OdevAtama.aspx: SinifDersTableAdapter.Find, which calls SinifDersDAL's
  * PRC_GNL_SinifDers_Find with the year and the teacher), on the seeded 12-A (Mert Aksoy) and Deneme
  * Öğretmen's Matematik lessons.
@@ -41,6 +42,10 @@ namespace CyteTra.Tests
             try
             {
                 gelisGidis.saveDiplomaXML(xml, false);
+                // the grid of those who get a diploma carries the diploma row; its security number is saved there
+                DataRow satir = new OgrenciSeviyeDAL().find_forDiploma_bySinifIDXML("<IDLIST><ID VALUE=\"5a1e0000-0000-4000-8027-000000000601\"/></IDLIST>",
+                    1, 0, 1, "Numarasi", true).Tables[0].Rows[0];
+                gelisGidis.SaveDipXML("<Liste><DiplomaGuvNolari GelisGidisBilgiID=\"" + satir["GelisGidisBilgiID"] + "\" DiplomaGuvenlikNo=\"DG-42\"/></Liste>");
                 DataRow dr = new OgrenciOkulBilgileriDAL().findDiplomaBilgileri(MertSeviye).Tables[0].Rows[0];
                 foreach (string kolon in new[] { "Adi", "Soyadi", "BabaAdi", "AnaAdi", "DogumYeri", "DogumTarihi", "TCKimlikNo", "YabanciDil",
                     "AlanDal", "BolumAdi", "DiplomaNotu", "DiplomaPuani", "DiplomaNumarasi", "DiplomaTarihi", "VerilisTarihi",
@@ -53,6 +58,7 @@ namespace CyteTra.Tests
                 Assert.Equal(new DateTime(2026, 7, 1), Convert.ToDateTime(dr["VerilisTarihi"]));
                 Assert.Equal(78.4m, Convert.ToDecimal(dr["DiplomaPuani"]));
                 Assert.Equal("İyi", dr["DiplomaDerecesi"].ToString());
+                Assert.Equal("DG-42", dr["DiplomaGuvenlikNo"].ToString());
             }
             finally
             {
