@@ -110,7 +110,13 @@
     <div id="notCheckRow" runat="server"></div>
     <div id="notFieldsRow" runat="server"></div>
     <asp:CheckBox ID="cbPickAll" runat="server" AutoPostBack="true" OnCheckedChanged="cbPickAll_CheckedChanged" />
-    <asp:Repeater ID="rptPick" runat="server" />
+    <asp:Repeater ID="rptPick" runat="server">
+        <ItemTemplate>
+            <div class="pick-row"><asp:CheckBox ID="cbPick" runat="server" AutoPostBack="true" OnCheckedChanged="cbPick_CheckedChanged" Checked='<%# Eval("Secili") %>' Text='<%# Eval("Sube") + " · " + Eval("Ders") %>' />
+            <asp:HiddenField ID="hfKey" runat="server" Value='<%# Eval("Key") %>' />
+            <span class="muted"><%# Eval("HDS") %> · <%# Eval("Ogretmen") %> · <%# Eval("Ogr") %></span></div>
+        </ItemTemplate>
+    </asp:Repeater>
     <asp:Literal ID="ltPickChips" runat="server" />
     <asp:Repeater ID="rptKazanim" runat="server" OnItemCommand="rptKazanim_ItemCommand" />
     <asp:Literal ID="ltKazanimBos" runat="server" />
