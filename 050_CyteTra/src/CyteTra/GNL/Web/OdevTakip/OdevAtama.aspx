@@ -53,7 +53,18 @@
     <gnl:bCheckBox ID="BCheckBox_BildirimGonder" runat="server" />
     <asp:Repeater ID="rptDosya" runat="server" OnItemCommand="rptDosya_ItemCommand" />
     <gnl:bPanel ID="PnlOgrenci" runat="server" />
-    <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound" />
+    <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="SinifID" DataField="SinifID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bLabel ID="ErrorLB" runat="server" />
     <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <asp:Panel ID="pnlListe" runat="server" />
@@ -99,7 +110,13 @@
     <div id="notCheckRow" runat="server"></div>
     <div id="notFieldsRow" runat="server"></div>
     <asp:CheckBox ID="cbPickAll" runat="server" AutoPostBack="true" OnCheckedChanged="cbPickAll_CheckedChanged" />
-    <asp:Repeater ID="rptPick" runat="server" />
+    <asp:Repeater ID="rptPick" runat="server">
+        <ItemTemplate>
+            <div class="pick-row"><asp:CheckBox ID="cbPick" runat="server" AutoPostBack="true" OnCheckedChanged="cbPick_CheckedChanged" Checked='<%# Eval("Secili") %>' Text='<%# Eval("Sube") + " · " + Eval("Ders") %>' />
+            <asp:HiddenField ID="hfKey" runat="server" Value='<%# Eval("Key") %>' />
+            <span class="muted"><%# Eval("HDS") %> · <%# Eval("Ogretmen") %> · <%# Eval("Ogr") %></span></div>
+        </ItemTemplate>
+    </asp:Repeater>
     <asp:Literal ID="ltPickChips" runat="server" />
     <asp:Repeater ID="rptKazanim" runat="server" OnItemCommand="rptKazanim_ItemCommand" />
     <asp:Literal ID="ltKazanimBos" runat="server" />
