@@ -43,16 +43,16 @@
     <gnl:bActionBar ID="actionSingleDewey" runat="server" OnActionBarClick="actionSingleDewey_ActionBarClick" />
     <telerik:RadCodeBlock ID="rcbDewey" runat="server">
         <script type="text/javascript">
-            // The single-entry panel (number, name, Save / Delete). hdnButtonID: the level being
-            // added or edited, hdnDeweyID: the entry's ID (empty for a new one), as saveDewey and
+            // The single-entry panel [number, name, Save / Delete]. hdnButtonID: the level being
+            // added or edited, hdnDeweyID: the entry's ID [empty for a new one], as saveDewey and
             // removeDewey read them.
             var deweyPanel = ['<%= lblYeniDeweyParent.ClientID %>', '<%= lblYeniDeweyInfo.ClientID %>', '<%= lblYeniDeweyNo.ClientID %>', '<%= txtYeniDeweyNo.ClientID %>',
                 '<%= lblYeniDeweyTanim.ClientID %>', '<%= txtYeniDeweyTanim.ClientID %>', '<%= lbDeweyKitapInfo.ClientID %>', '<%= actionSingleDewey.ClientID %>'];
             function deweyPanelGoster(goster) {
                 deweyPanel.forEach(function (id) { var e = document.getElementById(id); if (e) e.style.display = goster ? '' : 'none'; });
             }
-            // A level's New: an empty entry under the item chosen in the list one level up (none
-            // for level 1); without that choice nothing opens. No postback (returns false).
+            // A level's New: an empty entry under the item chosen in the list one level up [none
+            // for level 1]; without that choice nothing opens. No postback [returns false].
             function openNewDeweyScreen(seviye, ustListe) {
                 if (ustListe && ustListe.selectedIndex < 0) return false;
                 document.getElementById('<%= hdnButtonID.ClientID %>').value = seviye;
@@ -66,7 +66,7 @@
                 deweyPanelGoster(true);
                 return false;
             }
-            // A level's Edit (singleDeweyEdit filled the panel and the hidden fields).
+            // A level's Edit [singleDeweyEdit filled the panel and the hidden fields].
             function toggleControlDisplayEdit(seviye, listeID) {
                 deweyPanelGoster(true);
             }

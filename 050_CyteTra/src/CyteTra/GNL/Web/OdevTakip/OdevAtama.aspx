@@ -124,9 +124,9 @@
     <asp:HiddenField ID="hfSelectedOgr" runat="server" />
     <telerik:RadCodeBlock ID="rcbOgrenciler" runat="server">
         <script type="text/javascript">
-            // The students step (BuildOgrGroups): one card per class, a box per student
+            // The students step [BuildOgrGroups]: one card per class, a box per student
             // (data-ogr: OgrenciID). hfSelectedOgr holds the chosen IDs, comma-separated, which
-            // the code reads back on the next postback (OgrSelectedSet).
+            // the code reads back on the next postback [OgrSelectedSet].
             function ogrSecimYaz() {
                 var hf = document.getElementById('<%= hfSelectedOgr.ClientID %>');
                 if (!hf) return;

@@ -48,8 +48,8 @@
     </telerik:RadWindow>
     <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server">
         <script type="text/javascript">
-            // The building window (new or chosen building's name, save, delete) opens when its
-            // button asks (true) and closes once the building is saved (false).
+            // The building window [new or chosen building's name, save, delete] opens when its
+            // button asks [true] and closes once the building is saved [false].
             function DerslikBinalariDuzenleWindow(acik) {
                 document.getElementById('<%= wndDerslikBinasiDuzenle.ClientID %>').style.display = acik ? '' : 'none';
             }

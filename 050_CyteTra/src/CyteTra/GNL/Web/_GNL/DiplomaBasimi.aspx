@@ -88,7 +88,7 @@
                         : e.value.toLocaleUpperCase('tr-TR');
                 });
             }
-            // The timer's client tick (ajaxTimer.OnClientTick): true (the school has no active
+            // The timer's client tick [ajaxTimer.OnClientTick]: true [the school has no active
             // diploma form) lets the tick go on to the server, whose handler sends the user to the
             // diploma parameters; false stops it there.
             function aTimerClientClick(formYok) {

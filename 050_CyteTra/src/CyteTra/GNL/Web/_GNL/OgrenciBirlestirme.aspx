@@ -35,13 +35,13 @@
     </div>
     <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
         <script type="text/javascript">
-            // A command ("sec|kalacak|silinecek", "kalacak|id", "degistir", "kaldir|k", "onizle", "birlestir" ...)
-            // is posted in hfKomut (lnkKomut).
+            // A command ["sec|kalacak|silinecek", "kalacak|id", "degistir", "kaldir|k", "onizle", "birlestir" ...]
+            // is posted in hfKomut [lnkKomut].
             function obrKomut(komut) {
                 document.getElementById('<%= hfKomut.ClientID %>').value = komut;
                 __doPostBack('<%= lnkKomut.UniqueID %>', '');
             }
-            // Shows the window of that id (mdOnay: the merge's confirmation; mdSonuc: its result).
+            // Shows the window of that id [mdOnay: the merge's confirmation; mdSonuc: its result].
             function obrModalAc(id) {
                 document.getElementById(id).style.display = 'block';
             }

@@ -51,8 +51,8 @@
                 __doPostBack('<%= hfSekme.UniqueID %>', '');
                 return false;
             }
-            // A relative was saved (or the contact tab shown): the student's relatives list that
-            // opened this page in a window of its own (window.opener) reloads to show it. In a
+            // A relative was saved [or the contact tab shown]: the student's relatives list that
+            // opened this page in a window of its own [window.opener] reloads to show it. In a
             // frame the page around it is left alone: its reload would close the frame.
             function ogkYakinKaydedildi() {
                 var liste = window.opener;

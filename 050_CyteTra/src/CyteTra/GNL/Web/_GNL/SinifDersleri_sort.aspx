@@ -7,7 +7,7 @@
     <gnl:bActionBar ID="sortAB" runat="server" OnActionBarClick="sortAB_ActionBarClick" />
     <telerik:RadCodeBlock ID="rcbSira" runat="server">
         <script type="text/javascript">
-            // The arrows move the chosen lesson one place up or down in the list; the order (the
+            // The arrows move the chosen lesson one place up or down in the list; the order [the
             // lessons' keys joined by ';') goes into hiddenList, which the save numbers 1, 2, ...
             function siraYaz(liste) {
                 var d = [];

@@ -151,8 +151,8 @@
     <telerik:RadCodeBlock ID="RCB" runat="server">
         <script type="text/javascript">
             // The account, money-in, money-out, transfer and print-filter forms are windows that the
-            // server opens (OpenXxx()) when a button asks for a form or a save finds an error, and
-            // closes (CloseXxx()) once the save is done.
+            // server opens [OpenXxx[]] when a button asks for a form or a save finds an error, and
+            // closes [CloseXxx[]] once the save is done.
             function mhPencere(id, acik) {
                 var w = document.getElementById(id);
                 if (w) w.style.display = acik ? '' : 'none';
@@ -174,8 +174,8 @@
     <telerik:RadWindow ID="rwOgrenciSec" runat="server" />
     <telerik:RadCodeBlock ID="rcbKarsiTaraf" runat="server">
         <script type="text/javascript">
-            // The incoming / outgoing modal's counterparty (KT) part: only the field of the chosen
-            // kind is shown (Personel: the staff list, Firma: the company list, Serbest: the free
+            // The incoming / outgoing modal's counterparty [KT] part: only the field of the chosen
+            // kind is shown [Personel: the staff list, Firma: the company list, Serbest: the free
             // name, Ogrenci: the chosen student and its picker), as ApplyKarsiTaraf reads them.
             var mhKtAlanlar = {
                 Geldi: { Personel: ['<%= cmbGeldiPersonel.ClientID %>'], Firma: ['<%= cmbGeldiFirma.ClientID %>'], Serbest: ['<%= txtGeldiSerbest.ClientID %>'],

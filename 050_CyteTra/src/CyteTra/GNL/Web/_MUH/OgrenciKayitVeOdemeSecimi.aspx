@@ -9,7 +9,7 @@
     <gnl:bLabel ID="lblerr" runat="server" />
     <telerik:RadCodeBlock ID="rcbSecim" runat="server">
         <script type="text/javascript">
-            // The contract's form went to the report viewer (its own window): this selection
+            // The contract's form went to the report viewer [its own window]: this selection
             // window closes, nothing handed back to its opener. (Before RAM, whose response
             // scripts call it.)
             function returnCanceled() {

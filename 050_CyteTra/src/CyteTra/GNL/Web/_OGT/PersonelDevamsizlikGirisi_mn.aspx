@@ -34,8 +34,8 @@
     <asp:Panel ID="pnlPopupDur6Btn" runat="server" />
     <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
         <script type="text/javascript">
-            // A status typed for a cell (0 unmarks; 6 only where its button panel shows) goes into the
-            // cell's data-dur and class and into hfCellState ("key=status;..."), which the save reads.
+            // A status typed for a cell [0 unmarks; 6 only where its button panel shows] goes into the
+            // cell's data-dur and class and into hfCellState ["key=status;..."], which the save reads.
             function pdDurumSor(mevcut) {
                 var enFazla = <%= pnlPopupDur6Btn.Visible ? 6 : 5 %>;
                 var v = prompt('<%= JsPdDurumPopupBaslik %>\n<%= JsPdPopupLblDurumSec %> (0-' + enFazla + ')', mevcut);

@@ -17,20 +17,20 @@
     <asp:LinkButton ID="btnSilOnay" runat="server" OnClick="btnSilOnay_Click" />
     <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
         <script type="text/javascript">
-            // A tab posts its key in hfSekme (btnSekmeDegistir).
+            // A tab posts its key in hfSekme [btnSekmeDegistir].
             function pdrSekmeGec(sekme) {
                 document.getElementById('<%= hfSekme.ClientID %>').value = sekme;
                 __doPostBack('<%= btnSekmeDegistir.UniqueID %>', '');
                 return false;
             }
-            // A row's edit button fills the form (hfKayitID: its id; btnKaydet saves it).
+            // A row's edit button fills the form [hfKayitID: its id; btnKaydet saves it].
             function pdrDuzenle(id, ad, aktif) {
                 document.getElementById('<%= hfKayitID.ClientID %>').value = id;
                 document.getElementById('<%= txtAd.ClientID %>').value = ad;
                 document.getElementById('<%= chkAktif.ClientID %>').checked = aktif == 1;
                 document.getElementById('<%= txtAd.ClientID %>').focus();
             }
-            // A row's delete button asks, then posts its id in hfSilID (btnSilOnay).
+            // A row's delete button asks, then posts its id in hfSilID [btnSilOnay].
             function pdrSilSor(id, ad) {
                 if (!confirm('"' + ad + '" silinsin mi?')) return false;
                 document.getElementById('<%= hfSilID.ClientID %>').value = id;

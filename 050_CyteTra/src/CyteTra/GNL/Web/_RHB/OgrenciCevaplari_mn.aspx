@@ -41,20 +41,20 @@
     <asp:LinkButton ID="btnKatilimSayfa" runat="server" OnClick="btnKatilimSayfa_Click" />
     <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
         <script type="text/javascript">
-            // A page button posts its page in hfKatilimSayfa (btnKatilimSayfa).
+            // A page button posts its page in hfKatilimSayfa [btnKatilimSayfa].
             function cvpSayfa(sayfa) {
                 document.getElementById('<%= hfKatilimSayfa.ClientID %>').value = sayfa;
                 __doPostBack('<%= btnKatilimSayfa.UniqueID %>', '');
                 return false;
             }
-            // A participant's row posts its key in hfKatilimciID (btnKatilimciSec).
+            // A participant's row posts its key in hfKatilimciID [btnKatilimciSec].
             function cvpSec(id) {
                 document.getElementById('<%= hfKatilimciID.ClientID %>').value = id;
                 __doPostBack('<%= btnKatilimciSec.UniqueID %>', '');
                 return false;
             }
             // Taking a participant out of the test asks first; confirmed, it posts the key in
-            // hfSilID (btnKatilimciSilOnay).
+            // hfSilID [btnKatilimciSilOnay].
             function cvpKatilimciSil(id, ad) {
                 var sil = function () {
                     document.getElementById('<%= hfSilID.ClientID %>').value = id;
@@ -64,7 +64,7 @@
                 else if (confirm(ad + ' testten çıkarılsın mı?')) sil();
                 return false;
             }
-            // An answer chosen shows its points (the option's data-p) in pn_<question>, the total in
+            // An answer chosen shows its points [the option's data-p] in pn_<question>, the total in
             // cvpTopPuan and the count of unanswered questions in cvpEksik, as the server draws them.
             function cvpTopla() {
                 var secimler = document.querySelectorAll('select[data-puan]');

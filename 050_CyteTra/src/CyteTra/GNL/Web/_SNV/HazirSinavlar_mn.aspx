@@ -37,8 +37,8 @@
     <gnl:bButton ID="btnAnalizEt" runat="server" OnClick="btnAnalizEt_Click" />
     <telerik:RadCodeBlock ID="rcbHazirSinavlar" runat="server">
     <script type="text/javascript">
-        // An exam's answer key (its "Görüntüle" button, data-hazir-sinav-id): the key that
-        // Services/HazirSinavCevapAnahtari.ashx answers, as a table (subject, topic, each booklet's
+        // An exam's answer key [its "Görüntüle" button, data-hazir-sinav-id]: the key that
+        // Services/HazirSinavCevapAnahtari.ashx answers, as a table [subject, topic, each booklet's
         // question number and answer, outcomes) in a box under the button's row, closed by its
         // button; a refusal's message is shown as it comes.
         function showCevapAnahtari(btn) {
@@ -80,8 +80,8 @@
         }
 
         // The subject order of the optical file preview: the arrows move a subject's row up or down
-        // and the order (the rows' data-ders joined by the unit separator, U+001F) goes into the
-        // list's hidden field (data-hidden-name of a session's list, else hdnManualOptikDersSira),
+        // and the order [the rows' data-ders joined by the unit separator, U+001F] goes into the
+        // list's hidden field [data-hidden-name of a session's list, else hdnManualOptikDersSira],
         // which the parameters' save reads.
         function optikDersSiraYaz(ul) {
             var adlar = [];
@@ -102,7 +102,7 @@
             optikDersSiraYaz(li.parentNode);
             return false;
         }
-        // A lesson's start column typed in moves its end to cover its questions (start + data-soru-sayisi - 1),
+        // A lesson's start column typed in moves its end to cover its questions [start + data-soru-sayisi - 1],
         // in the param_bit_ box of the same detail.
         function optikParamBaslangicDegisti(kutu) {
             var bas = parseInt(kutu.value, 10), sayi = parseInt(kutu.getAttribute('data-soru-sayisi'), 10);

@@ -7,9 +7,9 @@
     <div id="divSinavSiniflari"></div>
     <telerik:RadCodeBlock ID="rcbGoster" runat="server">
         <script type="text/javascript">
-            // Called at every load: lists the classes of the active exam (sid) that the signed-in
-            // teacher (ooid) works on, as the exam service's GetSinavSiniflari gives them; a class
-            // clicked lists its students in the exam with their booklets (GetSinavSinifOgrencileri).
+            // Called at every load: lists the classes of the active exam [sid] that the signed-in
+            // teacher [ooid] works on, as the exam service's GetSinavSiniflari gives them; a class
+            // clicked lists its students in the exam with their booklets [GetSinavSinifOgrencileri].
             function Goster() {
                 var div = document.getElementById('divSinavSiniflari');
                 var sinavId = document.getElementById('<%= sid.ClientID %>').value;

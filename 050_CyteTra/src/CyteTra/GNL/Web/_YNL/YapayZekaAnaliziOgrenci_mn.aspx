@@ -27,7 +27,7 @@
         // The generate button shows the waiting sign while its postback runs; the answer hides it.
         function YZ_ShowLoading() { document.getElementById('yzLoading').style.display = ''; }
         function YZ_HideLoading() { document.getElementById('yzLoading').style.display = 'none'; }
-        // The rendered analysis gives each lesson's bar its share (data-pct, 0..100) as its width.
+        // The rendered analysis gives each lesson's bar its share [data-pct, 0..100] as its width.
         function YZ_AfterRender() {
             var b = document.querySelectorAll('.progress-bar[data-pct]');
             for (var i = 0; i < b.length; i++) b[i].style.width = b[i].getAttribute('data-pct') + '%';

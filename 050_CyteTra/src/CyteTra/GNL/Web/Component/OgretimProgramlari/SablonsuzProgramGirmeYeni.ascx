@@ -35,8 +35,8 @@
 <gnl:bWindow ID="BWindow" runat="server" />
 <telerik:RadCodeBlock ID="rcbDugum" runat="server">
     <script type="text/javascript">
-        // The programme tree (t1) and its node editor: the text (txtDugumAciklama), the outcome's
-        // hours (txtKazanimSure), Ekle (btnEkle: a child of the selected node) and Düzenle
+        // The programme tree [t1] and its node editor: the text [txtDugumAciklama], the outcome's
+        // hours [txtKazanimSure], Ekle [btnEkle: a child of the selected node] and Düzenle
         // (btnDuzenle: the selected node). The selected node is the one whose link is bold.
         function sablonsuzSeciliDugumler() {
             var t = document.getElementById('<%= t1.ClientID %>');
@@ -57,8 +57,8 @@
             document.getElementById('<%= txtKazanimSure.ClientID %>').value = '';
             sablonsuzDuzenleyici(true, true);
         }
-        // Edit (or a node with no outcome clicked): the editor holds the selected node's text and
-        // hours (its labels L1 and L2).
+        // Edit [or a node with no outcome clicked]: the editor holds the selected node's text and
+        // hours [its labels L1 and L2].
         function setVisibleDugumForDuzenleme() {
             var d = sablonsuzSeciliDugumler()[0];
             if (d) {
@@ -68,7 +68,7 @@
             }
             sablonsuzDuzenleyici(true, false);
         }
-        // An active node that is an outcome: no editor (the bar's Edit stays).
+        // An active node that is an outcome: no editor [the bar's Edit stays].
         function setHiddenDugum() { sablonsuzDuzenleyici(false, false); }
         // After a click or a change: the selected node is scrolled into sight.
         function setVisibleDugum() {

@@ -58,13 +58,13 @@
 <rad:RadAjaxManager ID="RAM" runat="server" />
 <telerik:RadCodeBlock ID="rcbOptikForm" runat="server">
     <script type="text/javascript">
-        // Kopyala opens the copy window (new code, name and settings for a copy of the chosen form);
+        // Kopyala opens the copy window [new code, name and settings for a copy of the chosen form];
         // its Save posts the copy.
         function Kopyala() {
             document.getElementById('<%= rwKopya.ClientID %>').style.display = '';
         }
         // Varsayilan asks before the chosen form's rows are overwritten with the default values,
-        // Sil before the chosen form is deleted; confirmed, the button posts (its onclick returns
+        // Sil before the chosen form is deleted; confirmed, the button posts [its onclick returns
         // before the postback that follows it, so the function makes it).
         function Varsayilan(dugme) {
             if (confirm(dugme.value + '?')) __doPostBack(dugme.name, '');

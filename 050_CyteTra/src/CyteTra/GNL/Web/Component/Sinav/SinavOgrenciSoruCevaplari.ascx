@@ -59,15 +59,15 @@
 <asp:DropDownList ID="ddlYeniOgrenciSube" runat="server" />
 <asp:Button ID="btnYeniOgrenciEkle" runat="server" />
 <script type="text/javascript">
-    // A row's suggestion button: matches the row to the suggested student (RaisePostBackEvent "EslestirSatir|row|TC").
+    // A row's suggestion button: matches the row to the suggested student [RaisePostBackEvent "EslestirSatir|row|TC"].
     function QuickEslestirApply(uniqueId, sira, tc, hedef, metin) {
         __doPostBack(uniqueId, 'EslestirSatir|' + sira + '|' + tc);
         return false;
     }
 
     // Evaluation with a national ID number on several rows of the optical file: the list the server
-    // sends (html) is asked about; confirmed, the hidden field (hfId) gets "1" and the evaluate
-    // button (its UniqueID) posts again, so the repeated rows are left out and the evaluation runs.
+    // sends [html] is asked about; confirmed, the hidden field [hfId] gets "1" and the evaluate
+    // button [its UniqueID] posts again, so the repeated rows are left out and the evaluation runs.
     function showDegerlendirYinelenenTcConfirm(html, btnUniqueId, hfId) {
         var d = document.createElement('div');
         d.innerHTML = html.replace(/<\/(p|li)>/gi, '\n');

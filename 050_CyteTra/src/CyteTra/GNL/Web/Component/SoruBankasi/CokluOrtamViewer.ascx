@@ -25,8 +25,8 @@
 <asp:HiddenField ID="hdnCikis" runat="server" />
 <telerik:RadCodeBlock ID="rcbYildizlar" runat="server">
 <script type="text/javascript">
-    // The vote stars (img1..img5): the pointer over a star lights it and the ones before it
-    // (StarLight), the ones after it go dark (StarLight2); each star's class from the server (the
+    // The vote stars [img1..img5]: the pointer over a star lights it and the ones before it
+    // [StarLight], the ones after it go dark [StarLight2]; each star's class from the server [the
     // average's stars) is kept in its hdnStar field first, and leaving the star puts those back.
     var yildizlar = ['<%= img1.ClientID %>', '<%= img2.ClientID %>', '<%= img3.ClientID %>', '<%= img4.ClientID %>', '<%= img5.ClientID %>'];
     var yildizSaklananlar = ['<%= hdnStar1.ClientID %>', '<%= hdnStar2.ClientID %>', '<%= hdnStar3.ClientID %>', '<%= hdnStar4.ClientID %>', '<%= hdnStar5.ClientID %>'];

@@ -76,7 +76,7 @@
     <rad:RadAjaxManager ID="RAM" runat="server" />
     <telerik:RadCodeBlock ID="rcbNotSecim" runat="server">
         <script type="text/javascript">
-            // One grade group's two radios: its average (clear...) unticks and disables the group's
+            // One grade group's two radios: its average [clear...] unticks and disables the group's
             // boxes, since buildReport then reads the average instead of them; its single grades
             // (set...(false)) enable them again.
             function carsafKutular(ids, disabled, untick) {
@@ -90,9 +90,9 @@
             var carsafDersPer = ['<%= CB_DersPerf1.ClientID %>', '<%= CB_DersPerf2.ClientID %>', '<%= CB_DersPerf3.ClientID %>', '<%= CB_DersPerf4.ClientID %>', '<%= CB_DersPerf5.ClientID %>'];
             var carsafPerOdev = ['<%= CB_PerOdev1.ClientID %>', '<%= CB_PerOdev2.ClientID %>', '<%= CB_PerOdev3.ClientID %>'];
             var carsafProje = ['<%= CB_Proje1.ClientID %>', '<%= CB_Proje2.ClientID %>', '<%= CB_Proje3.ClientID %>'];
-            // The boxes the classic sheet reads by hand (exams 1-4, in-class performance,
-            // performance homework, project): the laser (pre-printed) form holds four such
-            // columns (rptCarsafNotFisi_LazerMatbu reads Notlar[0..3]), so with it a fifth tick is
+            // The boxes the classic sheet reads by hand [exams 1-4, in-class performance,
+            // performance homework, project]: the laser [pre-printed] form holds four such
+            // columns [rptCarsafNotFisi_LazerMatbu reads Notlar[0..3]], so with it a fifth tick is
             // taken back; the plain sheet holds them all.
             function allowCheck(kutu) {
                 var e = kutu.tagName == 'INPUT' ? kutu : kutu.querySelector('input');

@@ -21,7 +21,7 @@
     <img id="backToDropDownImg" runat="server" />
     <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
         <script type="text/javascript">
-            // The school list's "other" entry (-2) swaps the list for the typed school name's box ...
+            // The school list's "other" entry [-2] swaps the list for the typed school name's box ...
             function dropDownToTextBox(dropDownId, textDivId) {
                 if (document.getElementById(dropDownId).value != '-2') return true;
                 document.getElementById(dropDownId).style.visibility = 'hidden';

@@ -13,7 +13,7 @@
     <gnl:bTextBox ID="DersYiliBTextBox" runat="server" />
     <telerik:RadCodeBlock ID="rcbSecenekler" runat="server">
         <script type="text/javascript">
-            // The assignment type or the list kind changed: the homework-count condition (which
+            // The assignment type or the list kind changed: the homework-count condition [which
             // homework's flag the report tests) is read for a homework list only; a project list
             // tests the yearly project flag, so the condition is hidden for it.
             function reportOptionsChanged(list) {

@@ -44,17 +44,17 @@
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <telerik:RadCodeBlock ID="rcbSablon" runat="server">
     <script type="text/javascript">
-        // Template save: shows the template-name field (name box and its save button) and puts
+        // Template save: shows the template-name field [name box and its save button] and puts
         // the cursor in the box.
         function changeSablonAdiVisible() {
             document.getElementById('<%= FieldSetSablonAdi.ClientID %>').style.display = '';
             document.getElementById('<%= TextSablonAdi.ClientID %>').focus();
         }
-        // A template's columns into the right list: the chosen template (its sablonDetay holds the
+        // A template's columns into the right list: the chosen template [its sablonDetay holds the
         // column values joined by '+') is remembered in hdnSelectedIndex for Delete, the right
         // list's columns go back to the left one, the template's columns move to the right in the
         // template's order, and the four hidden fields the report reads are written from the right
-        // list (value, text, colWidth, colType of each column, each followed by '+').
+        // list [value, text, colWidth, colType of each column, each followed by '+'].
         function openTemplate() {
             var dd = document.getElementById('<%= dropDownTemplates.ClientID %>');
             var sol = document.getElementById('<%= listBoxLeft.ClientID %>');

@@ -33,11 +33,11 @@
             ad.style.display = '';
             ad.focus();
         }
-        // A template's columns into the right list: the chosen template (its sablonDetay holds the
+        // A template's columns into the right list: the chosen template [its sablonDetay holds the
         // column values joined by '+') is remembered in hdnSelectedIndex for Delete, the right
         // list's columns go back to the left one, the template's columns move to the right in the
         // template's order, and the four hidden fields the report reads are written from the right
-        // list (value, text, colWidth, colType of each column, each followed by '+').
+        // list [value, text, colWidth, colType of each column, each followed by '+'].
         function openTemplate() {
             var dd = document.getElementById('<%= dropDownTemplates.ClientID %>');
             var sol = document.getElementById('<%= listBoxLeft.ClientID %>');

@@ -138,14 +138,14 @@
     <asp:HiddenField ID="hfPuanlama" runat="server" />
     <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
         <script type="text/javascript">
-            // A tab posts its key in hfSekme (btnSekme, whose postback redraws the chosen tab).
+            // A tab posts its key in hfSekme [btnSekme, whose postback redraws the chosen tab].
             function ttSekmeGec(sekme) {
                 document.getElementById('<%= hfSekme.ClientID %>').value = sekme;
                 __doPostBack('<%= btnSekme.UniqueID %>', '');
                 return false;
             }
-            // A page button posts the page of its list ("test" or "soru") in hfTestSayfa or
-            // hfSoruSayfa (btnSayfa).
+            // A page button posts the page of its list ["test" or "soru"] in hfTestSayfa or
+            // hfSoruSayfa [btnSayfa].
             function ttSayfa(tur, sayfa) {
                 document.getElementById(tur == 'soru' ? '<%= hfSoruSayfa.ClientID %>' : '<%= hfTestSayfa.ClientID %>').value = sayfa;
                 __doPostBack('<%= btnSayfa.UniqueID %>', '');
@@ -163,7 +163,7 @@
                 __doPostBack('<%= btnSekme.UniqueID %>', '');
                 return false;
             }
-            // A test kind's edit button fills the test form (hfKayitID: its key; btnTestKaydet saves it).
+            // A test kind's edit button fills the test form [hfKayitID: its key; btnTestKaydet saves it].
             function ttTestDuzenle(id, ad, uygulama, hesaplama, nedir, yanit, puan, yorum, grup, bolum, puanTablo, sinif, olumlu, kisiBagimsiz) {
                 document.getElementById('<%= hfKayitID.ClientID %>').value = id;
                 document.getElementById('<%= txtTestAdi.ClientID %>').value = ad;
@@ -181,7 +181,7 @@
                 document.getElementById('<%= chkKisiBagimsiz.ClientID %>').checked = kisiBagimsiz == 1;
                 document.getElementById('<%= txtTestAdi.ClientID %>').focus();
             }
-            // A section's edit button fills the section form (btnBolumKaydet).
+            // A section's edit button fills the section form [btnBolumKaydet].
             function ttBolumDuzenle(id, no, tanim, testTur) {
                 document.getElementById('<%= hfKayitID.ClientID %>').value = id;
                 document.getElementById('<%= ddlBolumModalTest.ClientID %>').value = testTur;
@@ -189,7 +189,7 @@
                 document.getElementById('<%= txtBolumTanimi.ClientID %>').value = tanim;
                 document.getElementById('<%= txtBolumTanimi.ClientID %>').focus();
             }
-            // A question's edit button fills the question form (btnSoruModalKaydet).
+            // A question's edit button fills the question form [btnSoruModalKaydet].
             function ttSoruDuzenle(id, no, metin, bolum, testTur) {
                 document.getElementById('<%= hfKayitID.ClientID %>').value = id;
                 document.getElementById('<%= ddlSoruModalTest.ClientID %>').value = testTur;
@@ -209,7 +209,7 @@
                 document.getElementById('<%= ddlDetayTipi.ClientID %>').value = kategoriYorum == 1 ? '1' : '0';
                 document.getElementById('<%= txtGrupTanimi.ClientID %>').focus();
             }
-            // An optical form's edit button fills the form's fields (btnOptikKaydet).
+            // An optical form's edit button fills the form's fields [btnOptikKaydet].
             function ttOptikDuzenle(id, testTur, kod, ad) {
                 document.getElementById('<%= hfKayitID.ClientID %>').value = id;
                 document.getElementById('<%= ddlOptikTest.ClientID %>').value = testTur;
@@ -217,7 +217,7 @@
                 document.getElementById('<%= txtOptikAdi.ClientID %>').value = ad;
                 document.getElementById('<%= txtOptikKodu.ClientID %>').focus();
             }
-            // A delete button asks, then posts the kind and key in hfSilTur and hfSilID (btnSilOnay).
+            // A delete button asks, then posts the kind and key in hfSilTur and hfSilID [btnSilOnay].
             function ttSilSor(tur, id, ad) {
                 if (!confirm('"' + ad + '" silinsin mi?')) return false;
                 document.getElementById('<%= hfSilTur.ClientID %>').value = tur;
@@ -225,7 +225,7 @@
                 __doPostBack('<%= btnSilOnay.UniqueID %>', '');
                 return false;
             }
-            // A field's start or end typed in shows its length (end - start + 1; 0 when the start is
+            // A field's start or end typed in shows its length [end - start + 1; 0 when the start is
             // below 1 or the end before the start), as the server draws it.
             function ttOptikUzunluk(did) {
                 var bas = parseInt(document.getElementById('ttOpBas_' + did).value, 10);
