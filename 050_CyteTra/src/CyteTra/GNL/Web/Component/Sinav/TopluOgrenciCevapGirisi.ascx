@@ -47,3 +47,38 @@
 <telerik:RadButton ID="btnYazdir" runat="server" />
 <telerik:RadButton ID="RadButton_OP_CSVye_Gonder" runat="server" OnClick="RadButton_OP_CSVye_Gonder_Click" />
 <gnl:bLoadingPanel ID="blpSinavOgrencisi" runat="server" />
+<telerik:RadCodeBlock ID="rcbTopluOgrenciCevapGirisi" runat="server">
+<script type="text/javascript">
+    // No active exam: the exam selection page, as this page's selection tab opens it.
+    function SinavSecClientOnClick() {
+        location.href = '<%= ResolveUrl(String.IsNullOrEmpty(Request.QueryString["SinavTab"]) ? "~/_SNV/SinavSecimi_mn.aspx?TopluOgrenciCevap=1" : "~/_SNV/SinavSecimi_mn.aspx?SinavTab=1") %>';
+    }
+
+    // The class approval: students of the answers grid whose total score is 0 are named in a
+    // question; the approval goes on when there are none or when it is confirmed.
+    function CheckPuanSifir(dugme) {
+        var grid = document.getElementById('<%= ClientID %>_GRD_TOC');
+        if (!grid) return true;
+        var toplamBaslik = '<%= HttpUtility.JavaScriptStringEncode(CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_ToplamPuan")) %>';
+        var adBaslik = '<%= HttpUtility.JavaScriptStringEncode(CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_AdiSoyadi")) %>';
+        var satirlar = grid.getElementsByTagName('tr'), toplam = -1, ad = -1, adlar = [];
+        for (var i = 0; i < satirlar.length; i++) {
+            var h = satirlar[i].cells;
+            if (toplam < 0) {
+                for (var j = 0; j < h.length; j++) {
+                    var t = h[j].textContent.replace(/^\s+|\s+$/g, '');
+                    if (t == toplamBaslik) toplam = j;
+                    if (t == adBaslik) ad = j;
+                }
+                continue;
+            }
+            if (h.length <= toplam) continue;
+            var kutu = h[toplam].getElementsByTagName('input')[0];
+            if (kutu && parseFloat(kutu.value.replace(',', '.')) == 0)
+                adlar.push(ad >= 0 ? h[ad].textContent.replace(/^\s+|\s+$/g, '') : String(i));
+        }
+        if (adlar.length == 0) return true;
+        return confirm('<%= HttpUtility.JavaScriptStringEncode(CyteTra.GNL.Business.ResourceManager.getResourceValue("Sinav_TopluCevapGirisi_ToplamPuanSifirOgrenciMsg")) %>\n' + adlar.join('\n'));
+    }
+</script>
+</telerik:RadCodeBlock>
