@@ -13,4 +13,19 @@
     <asp:HiddenField ID="hfOgrenciSeviyeID" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <asp:TextBox ID="txtJavaResult" runat="server" />
+    <script type="text/javascript">
+        // The term's stored answers, which the server's FillHashTable startup script puts here: per
+        // OgrenciSeviyeID a KonuCollection of KonuItems (topic, answer value).
+        var HashTable = {};
+        function KonuItem(konu, deger) {
+            this.VeliDegerlendirmeKonuID = konu;
+            this.VeliDegerlendirmeDegerID = deger;
+        }
+        function KonuCollection() {
+            this.Items = [];
+        }
+        KonuCollection.prototype.AddItem = function (item) {
+            this.Items.push(item);
+        };
+    </script>
 </asp:Content>
