@@ -9,8 +9,11 @@
 -- the kept student has too are joined; the identity number moves when only the removed record's is
 -- valid; the removed person, student and user rows go. Report: Durum (ONIZLEME, UYGULANDI, HATA)
 -- and Mesaj, then Tablo/Islem/Adet per table and kind of change (TASINDI moved, BIRLESTIRILDI
--- joined, SUBE class rows compared, TC number moved), then the grade conflicts (none are looked
--- for here: the lesson rows move with the class row).
+-- joined, SUBE class rows compared, TC number moved), then the grade conflicts (Baglam the lesson
+-- and term, Tablo/Kolon the grade, the two values). A lesson that both joined class rows take is
+-- joined into the kept one's lesson row (its term rows, scores and year-end rows with it, the kept
+-- one's grades filling only its empty ones); differing grades of one lesson and term stop the
+-- merge (DURDURULDU, nothing changed) unless NotCakismasindaKalaniKullan keeps the kept one's.
 
 CREATE TABLE IF NOT EXISTS GNL_OgrenciBirlestirmeKayitlari (
   OgrenciBirlestirmeKayitID CHAR(36) NOT NULL PRIMARY KEY,
@@ -114,7 +117,7 @@ END //
 -- it is tried and undone (a preview).
 CREATE PROCEDURE PRC_GNL_OgrenciBirlestir(IN OkulID CHAR(36), IN KalacakOgrenciID CHAR(36), IN SilinecekOgrenciID CHAR(36),
   IN Uygula TINYINT(1), IN NotCakismasindaKalaniKullan TINYINT(1), IN IslemYapanKisiID CHAR(36))
-BEGIN
+birlestir: BEGIN
   DECLARE bitti INT DEFAULT 0;
   DECLARE n INT DEFAULT 0;
   DECLARE tablo VARCHAR(64);
@@ -129,6 +132,15 @@ BEGIN
         AND C.TABLE_NAME NOT IN ('gnl_ogrenciler', 'gnl_ogrenciseviyeleri', 'gnl_ogrencibirlestirmekayitlari')
         AND C.EXTRA NOT LIKE '%GENERATED%'
       ORDER BY C.TABLE_NAME;
+  -- the rows hanging on a joined term row, then on a joined lesson row
+  DECLARE dersTablolar CURSOR FOR
+    SELECT C.TABLE_NAME, C.COLUMN_NAME FROM information_schema.COLUMNS C
+      INNER JOIN information_schema.TABLES T ON T.TABLE_SCHEMA = C.TABLE_SCHEMA AND T.TABLE_NAME = C.TABLE_NAME
+        AND T.TABLE_TYPE = 'BASE TABLE'
+      WHERE C.TABLE_SCHEMA = DATABASE() AND C.COLUMN_NAME IN ('OgrenciDonemNotID', 'OgrenciDersID')
+        AND C.TABLE_NAME <> 'gnl_ogrencidersleri'
+        AND NOT (C.TABLE_NAME = 'gnl_ogrencidonemnotlari' AND C.COLUMN_NAME = 'OgrenciDonemNotID')
+      ORDER BY C.COLUMN_NAME = 'OgrenciDersID', C.TABLE_NAME;
   DECLARE CONTINUE HANDLER FOR NOT FOUND SET bitti = 1;
   DECLARE EXIT HANDLER FOR SQLEXCEPTION
   BEGIN
@@ -140,10 +152,16 @@ BEGIN
            CAST(NULL AS CHAR(50)) AS KalacakDeger, CAST(NULL AS CHAR(50)) AS SilinecekDeger FROM DUAL WHERE 1 = 0;
     DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_rapor;
     DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_sube;
+    DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_ders;
+    DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_donem;
+    DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_cakisma;
   END;
 
   DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_rapor;
   DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_sube;
+  DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_ders;
+  DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_donem;
+  DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_cakisma;
   CREATE TEMPORARY TABLE tmp_birlestir_rapor (Tablo VARCHAR(64), Islem VARCHAR(20), Adet INT) ENGINE = MEMORY;
   IF KalacakOgrenciID IS NULL OR SilinecekOgrenciID IS NULL OR KalacakOgrenciID = SilinecekOgrenciID
      OR NOT EXISTS (SELECT 1 FROM GNL_Kisiler K WHERE K.KisiID = KalacakOgrenciID)
@@ -166,13 +184,101 @@ BEGIN
       WHERE OSS.OgrenciID = SilinecekOgrenciID;
   INSERT INTO tmp_birlestir_rapor SELECT 'GNL_OgrenciSeviyeleri', 'SUBE', COUNT(*) FROM tmp_birlestir_sube;
 
+  -- lessons both joined class rows take (removed lesson row -> kept one) and their terms both have
+  CREATE TEMPORARY TABLE tmp_birlestir_ders ENGINE = MEMORY AS
+    SELECT ODS.OgrenciDersID AS Silinecek, ODK.OgrenciDersID AS Kalacak, D.DersAdi
+      FROM tmp_birlestir_sube B
+      INNER JOIN GNL_OgrenciDersleri ODS ON ODS.OgrenciSeviyeID = B.Silinecek
+      INNER JOIN GNL_OgrenciDersleri ODK ON ODK.OgrenciSeviyeID = B.Kalacak AND ODK.DersHavuzuID = ODS.DersHavuzuID
+      LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = ODS.DersHavuzuID
+      LEFT JOIN GNL_Dersler D ON D.DersID = DH.DersID;
+  CREATE TEMPORARY TABLE tmp_birlestir_donem ENGINE = MEMORY AS
+    SELECT DNS.OgrenciDonemNotID AS Silinecek, DNK.OgrenciDonemNotID AS Kalacak,
+           CONCAT(IFNULL(BD.DersAdi, ''), ', ', DNS.DonemID, '. dönem') AS Baglam
+      FROM tmp_birlestir_ders BD
+      INNER JOIN GNL_OgrenciDonemNotlari DNS ON DNS.OgrenciDersID = BD.Silinecek
+      INNER JOIN GNL_OgrenciDonemNotlari DNK ON DNK.OgrenciDersID = BD.Kalacak AND DNK.DonemID = DNS.DonemID;
+
+  -- grade conflicts: one lesson and term with a different grade or score on each side
+  CREATE TEMPORARY TABLE tmp_birlestir_cakisma (Baglam VARCHAR(200), Tablo VARCHAR(64), Kolon VARCHAR(64),
+    KalacakDeger VARCHAR(50), SilinecekDeger VARCHAR(50)) ENGINE = MEMORY;
+  INSERT INTO tmp_birlestir_cakisma
+    SELECT BN.Baglam, 'GNL_OgrenciDonemNotlari', 'DonemNotu', DNK.DonemNotu, DNS.DonemNotu
+      FROM tmp_birlestir_donem BN
+      INNER JOIN GNL_OgrenciDonemNotlari DNS ON DNS.OgrenciDonemNotID = BN.Silinecek
+      INNER JOIN GNL_OgrenciDonemNotlari DNK ON DNK.OgrenciDonemNotID = BN.Kalacak
+      WHERE TRIM(DNK.DonemNotu) <> '' AND TRIM(DNS.DonemNotu) <> '' AND DNK.DonemNotu <> DNS.DonemNotu;
+  INSERT INTO tmp_birlestir_cakisma
+    SELECT BN.Baglam, 'GNL_OgrenciDonemNotlari', 'KanaatNotu', DNK.KanaatNotu, DNS.KanaatNotu
+      FROM tmp_birlestir_donem BN
+      INNER JOIN GNL_OgrenciDonemNotlari DNS ON DNS.OgrenciDonemNotID = BN.Silinecek
+      INNER JOIN GNL_OgrenciDonemNotlari DNK ON DNK.OgrenciDonemNotID = BN.Kalacak
+      WHERE TRIM(DNK.KanaatNotu) <> '' AND TRIM(DNS.KanaatNotu) <> '' AND DNK.KanaatNotu <> DNS.KanaatNotu;
+  INSERT INTO tmp_birlestir_cakisma
+    SELECT CONCAT(BN.Baglam, ' (', DS.SinavTanimID, ')'), 'GNL_OgrenciDonemNotDetaylari', 'Puan', DK.Puan, DS.Puan
+      FROM tmp_birlestir_donem BN
+      INNER JOIN GNL_OgrenciDonemNotDetaylari DS ON DS.OgrenciDonemNotID = BN.Silinecek
+      INNER JOIN GNL_OgrenciDonemNotDetaylari DK ON DK.OgrenciDonemNotID = BN.Kalacak AND DK.SinavTanimID = DS.SinavTanimID
+      WHERE DK.Puan <> DS.Puan;
+  IF IFNULL(NotCakismasindaKalaniKullan, 0) = 0 AND EXISTS (SELECT 1 FROM tmp_birlestir_cakisma) THEN
+    ROLLBACK;
+    SELECT 'DURDURULDU' AS Durum, 'Aynı dersin aynı döneminde iki öğrencinin farklı notu var; birleştirme durduruldu, hiçbir değişiklik yapılmadı.' AS Mesaj;
+    SELECT R.Tablo, R.Islem, R.Adet FROM tmp_birlestir_rapor R;
+    SELECT C.Baglam, C.Tablo, C.Kolon, C.KalacakDeger, C.SilinecekDeger FROM tmp_birlestir_cakisma C;
+    DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_rapor;
+    DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_sube;
+    DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_ders;
+    DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_donem;
+    DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_cakisma;
+    LEAVE birlestir;
+  END IF;
+
+  -- the kept term row keeps its grades and takes the removed one's where it has none
+  UPDATE GNL_OgrenciDonemNotlari DNK
+    INNER JOIN tmp_birlestir_donem BN ON BN.Kalacak = DNK.OgrenciDonemNotID
+    INNER JOIN GNL_OgrenciDonemNotlari DNS ON DNS.OgrenciDonemNotID = BN.Silinecek
+    SET DNK.DonemNotu = IF(TRIM(DNK.DonemNotu) <> '', DNK.DonemNotu, DNS.DonemNotu),
+        DNK.KanaatNotu = IF(TRIM(DNK.KanaatNotu) <> '', DNK.KanaatNotu, DNS.KanaatNotu),
+        DNK.PuanOrtalamasi = IFNULL(DNK.PuanOrtalamasi, DNS.PuanOrtalamasi);
+  -- rows on a joined term row, then on a joined lesson row, move to the kept one; those the kept
+  -- one has too (same key) stay the kept one's and the removed one's go
+  OPEN dersTablolar;
+  ders_dongu: LOOP
+    FETCH dersTablolar INTO tablo, kolon;
+    IF bitti = 1 THEN LEAVE ders_dongu; END IF;
+    SET @birlestir_sql = CONCAT('UPDATE IGNORE `', tablo, '` X INNER JOIN ',
+      IF(kolon = 'OgrenciDersID', 'tmp_birlestir_ders', 'tmp_birlestir_donem'), ' B ON B.Silinecek = X.`', kolon,
+      '` SET X.`', kolon, '` = B.Kalacak');
+    PREPARE birlestir_adim FROM @birlestir_sql;
+    EXECUTE birlestir_adim;
+    SET n = ROW_COUNT(); IF n > 0 THEN INSERT INTO tmp_birlestir_rapor VALUES (tablo, 'TASINDI', n); END IF;
+    DEALLOCATE PREPARE birlestir_adim;
+    SET @birlestir_sql = CONCAT('DELETE X FROM `', tablo, '` X INNER JOIN ',
+      IF(kolon = 'OgrenciDersID', 'tmp_birlestir_ders', 'tmp_birlestir_donem'), ' B ON B.Silinecek = X.`', kolon, '`');
+    PREPARE birlestir_adim FROM @birlestir_sql;
+    EXECUTE birlestir_adim;
+    SET n = ROW_COUNT(); IF n > 0 THEN INSERT INTO tmp_birlestir_rapor VALUES (tablo, 'BIRLESTIRILDI', n); END IF;
+    DEALLOCATE PREPARE birlestir_adim;
+  END LOOP;
+  CLOSE dersTablolar;
+  SET bitti = 0;
+  DELETE OD FROM GNL_OgrenciDersleri OD INNER JOIN tmp_birlestir_ders B ON B.Silinecek = OD.OgrenciDersID;
+  SET n = ROW_COUNT(); IF n > 0 THEN INSERT INTO tmp_birlestir_rapor VALUES ('GNL_OgrenciDersleri', 'BIRLESTIRILDI', n); END IF;
+
   OPEN tablolar;
   tablo_dongu: LOOP
     FETCH tablolar INTO tablo, kolon;
     IF bitti = 1 THEN LEAVE tablo_dongu; END IF;
     IF kolon = 'OgrenciSeviyeID' THEN
-      SET @birlestir_sql = CONCAT('UPDATE `', tablo, '` X INNER JOIN tmp_birlestir_sube B ON B.Silinecek = X.OgrenciSeviyeID',
+      -- a row the kept class row has too (same key) stays the kept one's; the removed one's goes
+      SET @birlestir_sql = CONCAT('UPDATE IGNORE `', tablo, '` X INNER JOIN tmp_birlestir_sube B ON B.Silinecek = X.OgrenciSeviyeID',
         ' SET X.OgrenciSeviyeID = B.Kalacak WHERE B.Kalacak IS NOT NULL');
+      PREPARE birlestir_adim FROM @birlestir_sql;
+      EXECUTE birlestir_adim;
+      SET n = ROW_COUNT(); IF n > 0 THEN INSERT INTO tmp_birlestir_rapor VALUES (tablo, 'BIRLESTIRILDI', n); END IF;
+      DEALLOCATE PREPARE birlestir_adim;
+      SET @birlestir_sql = CONCAT('DELETE X FROM `', tablo, '` X INNER JOIN tmp_birlestir_sube B ON B.Silinecek = X.OgrenciSeviyeID',
+        ' WHERE B.Kalacak IS NOT NULL');
       PREPARE birlestir_adim FROM @birlestir_sql;
       EXECUTE birlestir_adim;
       SET n = ROW_COUNT(); IF n > 0 THEN INSERT INTO tmp_birlestir_rapor VALUES (tablo, 'BIRLESTIRILDI', n); END IF;
@@ -196,12 +302,18 @@ BEGIN
         WHERE GNL_OgrenciYakinlari.OgrenciID = SilinecekOgrenciID;
       SET n = ROW_COUNT(); IF n > 0 THEN INSERT INTO tmp_birlestir_rapor VALUES ('GNL_OgrenciYakinlari', 'TASINDI', n); END IF;
     ELSE
-      SET @birlestir_sql = CONCAT('UPDATE `', tablo, '` SET `', kolon, '` = ? WHERE `', kolon, '` = ?');
+      SET @birlestir_sql = CONCAT('UPDATE IGNORE `', tablo, '` SET `', kolon, '` = ? WHERE `', kolon, '` = ?');
       SET @birlestir_k = KalacakOgrenciID;
       SET @birlestir_s = SilinecekOgrenciID;
       PREPARE birlestir_adim FROM @birlestir_sql;
       EXECUTE birlestir_adim USING @birlestir_k, @birlestir_s;
       SET n = ROW_COUNT(); IF n > 0 THEN INSERT INTO tmp_birlestir_rapor VALUES (tablo, 'TASINDI', n); END IF;
+      DEALLOCATE PREPARE birlestir_adim;
+      -- a row the kept student has too (same key) stays the kept one's; the removed one's goes
+      SET @birlestir_sql = CONCAT('DELETE FROM `', tablo, '` WHERE `', kolon, '` = ?');
+      PREPARE birlestir_adim FROM @birlestir_sql;
+      EXECUTE birlestir_adim USING @birlestir_s;
+      SET n = ROW_COUNT(); IF n > 0 THEN INSERT INTO tmp_birlestir_rapor VALUES (tablo, 'BIRLESTIRILDI', n); END IF;
       DEALLOCATE PREPARE birlestir_adim;
     END IF;
   END LOOP;
@@ -242,11 +354,13 @@ BEGIN
     SELECT 'ONIZLEME' AS Durum, '' AS Mesaj;
   END IF;
   SELECT R.Tablo, R.Islem, R.Adet FROM tmp_birlestir_rapor R;
-  SELECT CAST(NULL AS CHAR(200)) AS Baglam, CAST(NULL AS CHAR(64)) AS Tablo, CAST(NULL AS CHAR(64)) AS Kolon,
-         CAST(NULL AS CHAR(50)) AS KalacakDeger, CAST(NULL AS CHAR(50)) AS SilinecekDeger FROM DUAL WHERE 1 = 0;
+  SELECT C.Baglam, C.Tablo, C.Kolon, C.KalacakDeger, C.SilinecekDeger FROM tmp_birlestir_cakisma C;
   DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_rapor;
   DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_sube;
-END //
+  DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_ders;
+  DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_donem;
+  DROP TEMPORARY TABLE IF EXISTS tmp_birlestir_cakisma;
+END birlestir //
 
 -- Kayitlar: the merges done at the school, newest first.
 CREATE PROCEDURE PRC_GNL_OgrenciBirlestir_Kayitlar(IN OkulID CHAR(36))
