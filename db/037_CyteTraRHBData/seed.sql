@@ -110,10 +110,11 @@ INSERT INTO RHB_OgrenciTestleri (OgrenciTestID, OgrenciID, OgrenciSeviyeID, Test
  ('5a1e0000-0000-4000-8037-0000000000d1', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8037-0000000000b1', '5a1e0000-0000-4000-8000-000000000d01', 'Kaygı düzeyi orta.'),
  ('5a1e0000-0000-4000-8037-0000000000d2', '5a1e0000-0000-4000-8000-000000000802', '5a1e0000-0000-4000-8000-000000000822', '5a1e0000-0000-4000-8037-0000000000b1', '5a1e0000-0000-4000-8000-000000000d01', 'Kaygı düzeyi düşük.'),
  ('5a1e0000-0000-4000-8037-0000000000d3', '5a1e0000-0000-4000-8000-000000000803', '5a1e0000-0000-4000-8000-000000000823', '5a1e0000-0000-4000-8037-0000000000b1', '5a1e0000-0000-4000-8000-000000000d01', NULL);
--- Ahmet: 2, 1, 1, 2, 0, 1 (7); Elif: 0, 1, 0, 1, 0, 1 (3); Can has not answered.
+-- Ahmet: 2, 1, 1, 2, 0, 1 (7); Elif: 0, 1, 0, 1, 0, 1 (3); Can has not answered. The answer is the
+-- option's letter, as OgrenciCevaplari_mn saves it (the test kind's scale 2: A 2, B 1, C 0 points).
 INSERT INTO RHB_OgrenciCevaplari (OgrenciCevapID, OgrenciTestID, TestSoruID, Cevap, Puan)
 SELECT CONCAT('5a1e0000-0000-4000-8037-0000000001', RIGHT(OT.OgrenciTestID, 1), RIGHT(TS.TestSoruID, 1)), OT.OgrenciTestID, TS.TestSoruID,
-       CASE P.Puan WHEN 2 THEN 'Her zaman' WHEN 1 THEN 'Bazen' ELSE 'Hiçbir zaman' END, P.Puan
+       CASE P.Puan WHEN 2 THEN 'A' WHEN 1 THEN 'B' ELSE 'C' END, P.Puan
   FROM RHB_OgrenciTestleri OT
   INNER JOIN (SELECT 'd1' AS O, '1' AS S, 2 AS Puan UNION ALL SELECT 'd1', '2', 1 UNION ALL SELECT 'd1', '3', 1 UNION ALL SELECT 'd1', '4', 2
               UNION ALL SELECT 'd1', '5', 0 UNION ALL SELECT 'd1', '6', 1 UNION ALL SELECT 'd2', '1', 0 UNION ALL SELECT 'd2', '2', 1
