@@ -246,18 +246,24 @@ birlestir: BEGIN
   ders_dongu: LOOP
     FETCH dersTablolar INTO tablo, kolon;
     IF bitti = 1 THEN LEAVE ders_dongu; END IF;
+    -- the removed one's rows are counted first: an UPDATE IGNORE's ROW_COUNT counts the skipped too
+    SET @birlestir_sql = CONCAT('SELECT COUNT(*) INTO @birlestir_n FROM `', tablo, '` X INNER JOIN ',
+      IF(kolon = 'OgrenciDersID', 'tmp_birlestir_ders', 'tmp_birlestir_donem'), ' B ON B.Silinecek = X.`', kolon, '`');
+    PREPARE birlestir_adim FROM @birlestir_sql;
+    EXECUTE birlestir_adim;
+    DEALLOCATE PREPARE birlestir_adim;
     SET @birlestir_sql = CONCAT('UPDATE IGNORE `', tablo, '` X INNER JOIN ',
       IF(kolon = 'OgrenciDersID', 'tmp_birlestir_ders', 'tmp_birlestir_donem'), ' B ON B.Silinecek = X.`', kolon,
       '` SET X.`', kolon, '` = B.Kalacak');
     PREPARE birlestir_adim FROM @birlestir_sql;
     EXECUTE birlestir_adim;
-    SET n = ROW_COUNT(); IF n > 0 THEN INSERT INTO tmp_birlestir_rapor VALUES (tablo, 'TASINDI', n); END IF;
     DEALLOCATE PREPARE birlestir_adim;
     SET @birlestir_sql = CONCAT('DELETE X FROM `', tablo, '` X INNER JOIN ',
       IF(kolon = 'OgrenciDersID', 'tmp_birlestir_ders', 'tmp_birlestir_donem'), ' B ON B.Silinecek = X.`', kolon, '`');
     PREPARE birlestir_adim FROM @birlestir_sql;
     EXECUTE birlestir_adim;
     SET n = ROW_COUNT(); IF n > 0 THEN INSERT INTO tmp_birlestir_rapor VALUES (tablo, 'BIRLESTIRILDI', n); END IF;
+    IF @birlestir_n - n > 0 THEN INSERT INTO tmp_birlestir_rapor VALUES (tablo, 'TASINDI', @birlestir_n - n); END IF;
     DEALLOCATE PREPARE birlestir_adim;
   END LOOP;
   CLOSE dersTablolar;
@@ -271,18 +277,22 @@ birlestir: BEGIN
     IF bitti = 1 THEN LEAVE tablo_dongu; END IF;
     IF kolon = 'OgrenciSeviyeID' THEN
       -- a row the kept class row has too (same key) stays the kept one's; the removed one's goes
+      SET @birlestir_sql = CONCAT('SELECT COUNT(*) INTO @birlestir_n FROM `', tablo, '` X INNER JOIN tmp_birlestir_sube B',
+        ' ON B.Silinecek = X.OgrenciSeviyeID WHERE B.Kalacak IS NOT NULL');
+      PREPARE birlestir_adim FROM @birlestir_sql;
+      EXECUTE birlestir_adim;
+      DEALLOCATE PREPARE birlestir_adim;
       SET @birlestir_sql = CONCAT('UPDATE IGNORE `', tablo, '` X INNER JOIN tmp_birlestir_sube B ON B.Silinecek = X.OgrenciSeviyeID',
         ' SET X.OgrenciSeviyeID = B.Kalacak WHERE B.Kalacak IS NOT NULL');
       PREPARE birlestir_adim FROM @birlestir_sql;
       EXECUTE birlestir_adim;
-      SET n = ROW_COUNT(); IF n > 0 THEN INSERT INTO tmp_birlestir_rapor VALUES (tablo, 'BIRLESTIRILDI', n); END IF;
       DEALLOCATE PREPARE birlestir_adim;
       SET @birlestir_sql = CONCAT('DELETE X FROM `', tablo, '` X INNER JOIN tmp_birlestir_sube B ON B.Silinecek = X.OgrenciSeviyeID',
         ' WHERE B.Kalacak IS NOT NULL');
       PREPARE birlestir_adim FROM @birlestir_sql;
       EXECUTE birlestir_adim;
-      SET n = ROW_COUNT(); IF n > 0 THEN INSERT INTO tmp_birlestir_rapor VALUES (tablo, 'BIRLESTIRILDI', n); END IF;
       DEALLOCATE PREPARE birlestir_adim;
+      IF @birlestir_n > 0 THEN INSERT INTO tmp_birlestir_rapor VALUES (tablo, 'BIRLESTIRILDI', @birlestir_n); END IF;
     ELSEIF tablo = 'gnl_ogrenciokulbilgileri' THEN
       DELETE FROM GNL_OgrenciOkulBilgileri
         WHERE GNL_OgrenciOkulBilgileri.OgrenciID = SilinecekOgrenciID
@@ -302,18 +312,22 @@ birlestir: BEGIN
         WHERE GNL_OgrenciYakinlari.OgrenciID = SilinecekOgrenciID;
       SET n = ROW_COUNT(); IF n > 0 THEN INSERT INTO tmp_birlestir_rapor VALUES ('GNL_OgrenciYakinlari', 'TASINDI', n); END IF;
     ELSE
-      SET @birlestir_sql = CONCAT('UPDATE IGNORE `', tablo, '` SET `', kolon, '` = ? WHERE `', kolon, '` = ?');
       SET @birlestir_k = KalacakOgrenciID;
       SET @birlestir_s = SilinecekOgrenciID;
+      SET @birlestir_sql = CONCAT('SELECT COUNT(*) INTO @birlestir_n FROM `', tablo, '` WHERE `', kolon, '` = ?');
+      PREPARE birlestir_adim FROM @birlestir_sql;
+      EXECUTE birlestir_adim USING @birlestir_s;
+      DEALLOCATE PREPARE birlestir_adim;
+      SET @birlestir_sql = CONCAT('UPDATE IGNORE `', tablo, '` SET `', kolon, '` = ? WHERE `', kolon, '` = ?');
       PREPARE birlestir_adim FROM @birlestir_sql;
       EXECUTE birlestir_adim USING @birlestir_k, @birlestir_s;
-      SET n = ROW_COUNT(); IF n > 0 THEN INSERT INTO tmp_birlestir_rapor VALUES (tablo, 'TASINDI', n); END IF;
       DEALLOCATE PREPARE birlestir_adim;
       -- a row the kept student has too (same key) stays the kept one's; the removed one's goes
       SET @birlestir_sql = CONCAT('DELETE FROM `', tablo, '` WHERE `', kolon, '` = ?');
       PREPARE birlestir_adim FROM @birlestir_sql;
       EXECUTE birlestir_adim USING @birlestir_s;
       SET n = ROW_COUNT(); IF n > 0 THEN INSERT INTO tmp_birlestir_rapor VALUES (tablo, 'BIRLESTIRILDI', n); END IF;
+      IF @birlestir_n - n > 0 THEN INSERT INTO tmp_birlestir_rapor VALUES (tablo, 'TASINDI', @birlestir_n - n); END IF;
       DEALLOCATE PREPARE birlestir_adim;
     END IF;
   END LOOP;
