@@ -1032,19 +1032,3 @@ INSERT INTO GNL_Degerlendirmeler (DegerlendirmeID, DegerlendirmeTurID, Degerlend
   ('5a1e0000-0000-4000-8051-51d000000001', 1, 'A', 'Derslerine düzenli çalışıyor', NULL, NULL, NULL),
   ('5a1e0000-0000-4000-8051-51d000000002', 1, 'B', 'Çalışmasını artırmalı', NULL, NULL, NULL),
   ('5a1e0000-0000-4000-8051-51d000000003', 2, 'A', 'Derse etkin katılıyor', NULL, NULL, NULL);
-
--- OgrenciBirlestirme: Can Doğan entered twice (number 903, 9-A): the duplicate takes Matematik
--- (DersHavuzu 621, which the first record takes too) with a 1st-term grade and a written score.
-INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo) VALUES
-  ('5a1e0000-0000-4000-8051-51c100000001', 1, 'Can', 'Doğan', 10000009903);
-INSERT INTO GNL_Ogrenciler (OgrenciID) VALUES ('5a1e0000-0000-4000-8051-51c100000001');
-INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Numarasi, isAktif, KayitTarihi) VALUES
-  ('5a1e0000-0000-4000-8051-51c100000002', '5a1e0000-0000-4000-8051-51c100000001', '5a1e0000-0000-4000-8000-000000000001', '903', 1, '2025-09-08');
-INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID) VALUES
-  ('5a1e0000-0000-4000-8051-51c100000003', '5a1e0000-0000-4000-8051-51c100000001', '5a1e0000-0000-4000-8000-000000000601', 1);
-INSERT INTO GNL_OgrenciDersleri (OgrenciDersID, OgrenciSeviyeID, DersHavuzuID) VALUES
-  ('5a1e0000-0000-4000-8051-51c100000004', '5a1e0000-0000-4000-8051-51c100000003', '5a1e0000-0000-4000-8000-000000000621');
-INSERT INTO GNL_OgrenciDonemNotlari (OgrenciDonemNotID, OgrenciDersID, DonemID, DonemNotu) VALUES
-  ('5a1e0000-0000-4000-8051-51c100000005', '5a1e0000-0000-4000-8051-51c100000004', 1, '4');
-INSERT INTO GNL_OgrenciDonemNotDetaylari (OgrenciDonemNotDetayID, OgrenciDonemNotID, SinavTanimID, Puan) VALUES
-  ('5a1e0000-0000-4000-8051-51c100000006', '5a1e0000-0000-4000-8051-51c100000005', 1, 70);
