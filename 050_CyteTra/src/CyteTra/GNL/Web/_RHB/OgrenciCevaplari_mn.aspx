@@ -18,7 +18,7 @@
     <asp:Panel ID="pnlCevapAksiyon" runat="server" />
     <asp:Literal ID="ltEksikNot" runat="server" />
     <asp:LinkButton ID="btnCevapSil" runat="server" OnClick="btnCevapSil_Click" />
-    <asp:LinkButton ID="btnCevapKaydet" runat="server" OnClick="btnCevapKaydet_Click" />
+    <asp:LinkButton ID="btnCevapKaydet" runat="server" OnClick="btnCevapKaydet_Click" Text="Kaydet" />
     <asp:HiddenField ID="hfTestID" runat="server" />
     <asp:HiddenField ID="hfPencere" runat="server" />
     <asp:HiddenField ID="hfKatilimciID" runat="server" />
