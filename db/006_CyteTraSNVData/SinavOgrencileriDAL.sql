@@ -451,12 +451,12 @@ BEGIN
                 WHERE SO.SinavID = SinavID);
 END //
 
--- FindBySinavOgrenciID: the exam's student.
+-- FindBySinavOgrenciID: the exam's student (with the person's CinsiyetID: the answer-entry form shows it).
 CREATE PROCEDURE PRC_SNV_SinavOgrencileri_FindBySinavOgrenciID(IN SinavOgrenciID CHAR(36))
 BEGIN
   SELECT SOG.SinavOgrenciID, SOG.SinavOkulID, SOG.SinavSinifID, SOG.OgrenciSeviyeID, SOG.SinavKitapcikID, SOG.SinavaGirecegiOkulID,
  SOG.OgrenciNumarasi, SOG.MekanYeriSiraNo, SOG.SinifKodu, SOG.TelafiSinavinaGirecekMi, SOG.Girmedi, SOG.SinavOptikDosyaID,
- SO.SinavID, SO.OkulID, O.OkulAdi, OS.OgrenciID, K.KisiID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
+ SO.SinavID, SO.OkulID, O.OkulAdi, OS.OgrenciID, K.KisiID, K.Adi, K.Soyadi, K.CinsiyetID, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
  K.TCKimlikNo, OS.SinifID, SN.SinifAdi, SKT.KitapcikTurID, SKT.KitapcikAdi, SKT.KitapcikAciklamasi,
  CASE WHEN SOG.SinavaGirecegiOkulID IS NOT NULL AND SOG.SinavaGirecegiOkulID <> SO.OkulID THEN '* ' ELSE '' END AS isOgrenciDisaridan, S.SinavKodu, S.SinavAciklamasi, S.SinavTarihi, S.SinavTurID
   FROM SNV_SinavOgrencileri SOG

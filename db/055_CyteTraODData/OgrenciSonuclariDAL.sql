@@ -395,7 +395,8 @@ END //
 
 -- The answers of the written exam's students in the lesson, a row per student and question (SoruSira),
 -- with the question's points, the points taken, the right answer, the student's booklet
--- (KitapcikTurID) and number; one student (SinavOgrenciID), one class (SinifKodu) or, both NULL,
+-- (KitapcikTurID) and number, the open-ended answer (AcikUcluOgrenciYaniti) and the exam's type (SinavTurID:
+-- the answer-entry grid's cells); one student (SinavOgrenciID), one class (SinifKodu) or, both NULL,
 -- every student. The three finds below call it.
 CREATE PROCEDURE PRC_OD_OgrenciCevaplariWithSoruCevaplari_Liste(IN SinavOgrenciID CHAR(36), IN SinavDersID CHAR(36),
   IN SinifKodu VARCHAR(50))
@@ -403,10 +404,10 @@ BEGIN
   SELECT C.SinavOgrenciSoruCevapID, C.SinavOgrenciID, SS.SinavDersID, SS.SinavSoruID, SS.SoruID, S.SoruTurID,
          IFNULL(KS.Sira, SS.Sira) AS SoruSira, SS.SoruPuani,
          IFNULL(C.AldigiPuan, CASE WHEN C.isDogru = 1 THEN SS.SoruPuani ELSE 0 END) AS AldigiPuan,
-         IFNULL(KS.DogruCevap, SS.DogruCevap) AS DogruCevap, CAST(C.OgrenciYaniti AS CHAR) AS OgrenciCevap, C.isDogru,
+         IFNULL(KS.DogruCevap, SS.DogruCevap) AS DogruCevap, CAST(C.OgrenciYaniti AS CHAR) AS OgrenciCevap, C.AcikUcluOgrenciYaniti, C.isDogru,
          KS.SinavKitapcikSoruID, FN_SNV_Int(IFNULL(ODK.KitapcikTurID, IFNULL(K.KitapcikTurID, 1))) AS KitapcikTurID,
          SOG.OgrenciNumarasi, SOG.OgrenciNumarasi AS Numarasi, SOG.SinifKodu, SOG.TelafiSinavinaGirecekMi,
-         CONCAT(OK.Adi, ' ', OK.Soyadi) AS AdiSoyadi
+         CONCAT(OK.Adi, ' ', OK.Soyadi) AS AdiSoyadi, SV.SinavTurID
     FROM SNV_SinavOgrenciSoruCevaplari C
     INNER JOIN SNV_SinavSorulari SS ON SS.SinavSoruID = C.SinavSoruID
     INNER JOIN SNV_SinavOgrencileri SOG ON SOG.SinavOgrenciID = C.SinavOgrenciID
@@ -416,6 +417,8 @@ BEGIN
     LEFT JOIN SB_Sorular S ON S.SoruID = SS.SoruID
     LEFT JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = SOG.OgrenciSeviyeID
     LEFT JOIN GNL_Kisiler OK ON OK.KisiID = OS.OgrenciID
+    LEFT JOIN SNV_SinavOkullari SO ON SO.SinavOkulID = SOG.SinavOkulID
+    LEFT JOIN SNV_Sinavlar SV ON SV.SinavID = SO.SinavID
    WHERE SS.SinavDersID = SinavDersID
      AND (SinavOgrenciID IS NULL OR C.SinavOgrenciID = SinavOgrenciID)
      AND (NULLIF(SinifKodu, '') IS NULL OR SOG.SinifKodu = SinifKodu)
