@@ -12,8 +12,8 @@ namespace CyteTra.SNV.Enumeration
         // Members that pages name and no member above means, numbered after the last one (the
         // code shows no value for them).
         Iptal = 4,
-        // 0 for a question with no state stored, as the other "unknown" members of the project.
-        Bilinmiyor = 0,
+        Bilinmiyor = 8, // was 0: a question with no state stored reads 0 (IFNULL), and the answer entry's save
+                        // turned every such question's answer into neither right nor wrong
         Kontrol = 5,
         GzAr = 6,
         BaskaAdayla = 7
