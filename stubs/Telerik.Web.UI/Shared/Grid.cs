@@ -210,7 +210,8 @@ namespace Telerik.Web.UI
 
     public class GridDataInsertItem : GridDataItem
     {
-        public GridDataInsertItem(GridTableView owner) : base(owner, GridItemType.Item, -1) { }
+        // in edit mode from the start, as the real grid's insert item is: its type is EditItem, not a data row's
+        public GridDataInsertItem(GridTableView owner) : base(owner, GridItemType.EditItem, -1) { }
     }
 
     public class GridHeaderItem : GridItem
@@ -1068,6 +1069,10 @@ namespace Telerik.Web.UI
             allItems.Add(item);
             GridEditableItem editable = item as GridEditableItem;
             bool editing = editable != null && (item.Edit || item is GridDataInsertItem);
+            // placed before its column editors and ItemCreated, as the real grid's items are: an editor that reads its
+            // container's Page, and a client ID read in ItemCreated (a footer box's, for the entry grids' total
+            // scripts), find the item in the page
+            if (item.Parent == null) section.Controls.Add(item);
             if (cols != null)
                 for (int i = 0; i < cols.Count; i++)
                 {
@@ -1080,9 +1085,6 @@ namespace Telerik.Web.UI
                     }
                     else cols[i].InitializeCell(item.Cells[i], item);
                 }
-            // placed before ItemCreated, as the real grid's items are: a client ID read there (a footer box's, for
-            // the entry grids' total scripts) is the one the page renders
-            if (item.Parent == null) section.Controls.Add(item);
             OwnerGrid?.RaiseItemCreated(item);
             if (!dataBinding) return;
             if (cols != null && item.DataItem != null)
