@@ -20,19 +20,19 @@
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadCodeBlock ID="rcbDevamsizlik" runat="server">
         <script type="text/javascript">
-            // The insert row's number box (onchange): RAM_AjaxRequest looks the student up and fills the row.
+            // The insert row's number box [onchange]: RAM_AjaxRequest looks the student up and fills the row.
             function FindOgrenci(value) {
                 __doPostBack('<%= RAM.UniqueID %>', 'OgrenciNo_' + value);
                 // the box's own AutoPostBack posts right after this and would replace the request
                 __doPostBack = function () { };
             }
-            // Split mode: Enter in the morning selector moves on to the afternoon selector (its ClientID).
+            // Split mode: Enter in the morning selector moves on to the afternoon selector [its ClientID].
             function FocusOgleSelector(id) {
                 if ((window.event || {}).keyCode != 13) return;
                 // the selector's first control is its code box
                 document.querySelector('[id^="' + id + '_"]').focus();
             }
-            // Enter in the (last) code selector adds the row with the code typed in its box.
+            // Enter in the [last] code selector adds the row with the code typed in its box.
             function Save(box) {
                 if ((window.event || {}).keyCode != 13) return;
                 __doPostBack('<%= RAM.UniqueID %>', 'DevamsizlikKodu_' + box.value);

@@ -78,21 +78,21 @@
 </script>
 <telerik:RadCodeBlock ID="rcbOptikSatir" runat="server">
 <script type="text/javascript">
-    // A row's edit button: the server opens the row's edit fields (RaisePostBackEvent "DuzenleSatir|row").
+    // A row's edit button: the server opens the row's edit fields [RaisePostBackEvent "DuzenleSatir|row"].
     function OptikSatirDuzenle(uniqueId, sira) {
         __doPostBack(uniqueId, 'DuzenleSatir|' + sira);
         return false;
     }
 
     // A row's delete button: asked with the row's name/TC/number; confirmed, the server deletes the
-    // line from the optical file (RaisePostBackEvent "SilSatir|row").
+    // line from the optical file [RaisePostBackEvent "SilSatir|row"].
     function OptikSatirSil(uniqueId, sira, kim) {
         if (confirm((kim ? kim + '\n' : '') + 'Öğrenciyi optik dosyadan sil?'))
             __doPostBack(uniqueId, 'SilSatir|' + sira);
         return false;
     }
 
-    // Hides the edit fields' action bar (Delete/Save/Cancel) and its holder when no row is edited.
+    // Hides the edit fields' action bar [Delete/Save/Cancel] and its holder when no row is edited.
     function ActionBarEditItemFieldsDivHide() {
         var ids = ['<%= actionBarEditItemFieldsDiv.ClientID %>', '<%= actionBarEditItemFields.ClientID %>'];
         for (var i = 0; i < ids.length; i++) {

@@ -7,8 +7,8 @@
 <gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick" />
 <asp:PlaceHolder ID="UpdateControl" runat="server" />
 <script type="text/javascript">
-    // The tree's Delete (a class or a student of the exam): asked first, and if the exam has been
-    // evaluated (degerlendirildi "True") the question says so; confirmed, the button posts itself.
+    // The tree's Delete [a class or a student of the exam]: asked first, and if the exam has been
+    // evaluated [degerlendirildi "True"] the question says so; confirmed, the button posts itself.
     function SelectedNodeDeleteConfirmMsg(dugme, degerlendirildi) {
         var soru = dugme.value + '?';
         if (degerlendirildi == 'True') soru = 'SinavOptikDosyalari_isDegerlendirildi\n' + soru;
