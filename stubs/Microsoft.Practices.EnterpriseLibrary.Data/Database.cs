@@ -2,12 +2,10 @@
 // replacement that hands every call on to ADO.NET through the DbProviderFactory it is given.
 // Only the members that CyteTra calls are here.
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Linq;
-using System.Text.RegularExpressions;
 using Microsoft.Practices.EnterpriseLibrary.Data.SqlServer;
 
 namespace Microsoft.Practices.EnterpriseLibrary.Data
@@ -222,34 +220,18 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             TranslateSqlValues(command);
         }
 
-        /// <summary>Per catalog and procedure: the parameters whose value it runs as SQL, and as what (condition, expression).</summary>
-        private static readonly ConcurrentDictionary<string, Dictionary<string, string>> sqlParameters = new ConcurrentDictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
-
         /// <summary>
         /// A page may hand a procedure T-SQL as a parameter value, which the procedure runs as dynamic
         /// SQL; such a procedure names those parameters in its COMMENT ("T-SQL condition: Sart, Sart2",
-        /// "T-SQL expression: Tarih"), and TSqlTranslator.TranslateValue translates them.
+        /// "T-SQL expression: Tarih"), which Schema reads with the procedures, and TSqlTranslator.TranslateValue
+        /// translates them.
         /// </summary>
         private static void TranslateSqlValues(DbCommand command)
         {
             if (command.CommandType != CommandType.StoredProcedure) return;
-            Dictionary<string, string> kinds = sqlParameters.GetOrAdd(command.Connection.Database + "." + command.CommandText, key =>
-            {
-                using (DbCommand comment = command.Connection.CreateCommand())
-                {
-                    comment.Transaction = command.Transaction;
-                    comment.CommandText = "SELECT ROUTINE_COMMENT FROM information_schema.ROUTINES WHERE ROUTINE_SCHEMA = DATABASE() AND ROUTINE_TYPE = 'PROCEDURE' AND ROUTINE_NAME = @name";
-                    DbParameter name = comment.CreateParameter();
-                    name.ParameterName = "@name";
-                    name.Value = command.CommandText;
-                    comment.Parameters.Add(name);
-                    var marked = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-                    foreach (KeyValuePair<string, string> mark in Schema.SqlValueMarks(comment.ExecuteScalar() as string)) marked[mark.Key] = mark.Value;
-                    return marked;
-                }
-            });
+            string procedure = command.Connection.Database + "." + command.CommandText;
             foreach (DbParameter parameter in command.Parameters)
-                if (parameter.Value is string text && kinds.TryGetValue(parameter.ParameterName.TrimStart('@', '?'), out string kind))
+                if (parameter.Value is string text && Schema.SqlValueKind(procedure, parameter.ParameterName.TrimStart('@', '?')) is string kind)
                     parameter.Value = TSqlTranslator.TranslateValue(kind, text);
         }
 
