@@ -84,3 +84,19 @@ INSERT INTO ONK_Randevular (RandevuID, DersYiliID, AdayOgrenciID, Tarih, isEnabl
 -- The school's absence notice settings (GNL_DevamsizlikAyarlari, Devamsizlik_mn.sql), every channel off,
 -- which the lesson-hour attendance page (_OGT/DersSaatiDevamsizlik_mn) reads before it saves a roll call.
 INSERT INTO GNL_DevamsizlikAyarlari (OkulID) VALUES ('5a1e0000-0000-4000-8000-000000000001');
+
+-- The shortcut score calculation's base scores and test coefficients
+-- (_SNV/LYS|TYT|YKSKisaYoldanPuanHesaplamaKatsayilari): a few score types each, values for trying the pages.
+INSERT INTO OD_LYSTabanPuanlari (LYSTabanPuanID, PuanTuru, Katsayi) VALUES
+  (1, 'MF-1', 100), (2, 'TM-1', 100), (3, 'TS-1', 100), (4, 'DİL-1', 100);
+INSERT INTO OD_LYSKatsayilari (LYSKatsayiID, PuanTuru, TestAdi, Katsayi) VALUES
+  (1, 'MF-1', 'Matematik', 3.2), (2, 'MF-1', 'Fizik', 1.1), (3, 'TM-1', 'Matematik', 3.2),
+  (4, 'TM-1', 'Edebiyat', 1.6), (5, 'TS-1', 'Edebiyat', 2.4), (6, 'DİL-1', 'Yabancı Dil', 3);
+INSERT INTO OD_TYTTabanPuanlari (TYTTabanPuanID, PuanTuru, Katsayi) VALUES (1, 'TYT', 100);
+INSERT INTO OD_TYTKatsayilari (TYTKatsayiID, PuanTuru, TestAdi, Katsayi) VALUES
+  (1, 'TYT', 'Türkçe', 3.3), (2, 'TYT', 'Sosyal Bilimler', 3.4), (3, 'TYT', 'Temel Matematik', 3.3), (4, 'TYT', 'Fen Bilimleri', 3.4);
+INSERT INTO OD_YKSTabanPuanlari (YKSTabanPuanID, PuanTuru, Katsayi) VALUES
+  (1, 'SAY', 100), (2, 'SÖZ', 100), (3, 'EA', 100), (4, 'DİL', 100);
+INSERT INTO OD_YKSKatsayilari (YKSKatsayiID, PuanTuru, TestAdi, Katsayi) VALUES
+  (1, 'SAY', 'TYT Türkçe', 1.3), (2, 'SAY', 'AYT Matematik', 3), (3, 'SAY', 'AYT Fizik', 2.9),
+  (4, 'SÖZ', 'AYT Edebiyat', 3), (5, 'EA', 'AYT Matematik', 3), (6, 'DİL', 'YDT', 3);

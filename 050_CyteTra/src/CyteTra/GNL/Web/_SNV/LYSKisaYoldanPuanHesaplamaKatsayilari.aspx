@@ -10,9 +10,38 @@
         </Tabs>
     </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="RMP" runat="server">
-        <telerik:RadPageView ID="RadPageView_LYSTabanPuanlari" runat="server" />
-        <telerik:RadPageView ID="RadPageView_LYSKatsayilari" runat="server" />
+        <telerik:RadPageView ID="RadPageView_LYSTabanPuanlari" runat="server">
+            <telerik:RadGrid ID="RadGrid_LYSTabanPuanlari" runat="server" OnNeedDataSource="RadGrid_LYSTabanPuanlari_NeedDataSource">
+                <MasterTableView>
+                    <Columns>
+                        <telerik:GridBoundColumn UniqueName="column_LYSTabanPuanID" DataField="LYSTabanPuanID" />
+                        <telerik:GridBoundColumn UniqueName="PuanTuru" DataField="PuanTuru" />
+                        <telerik:GridTemplateColumn UniqueName="RadTextBox_TabanPuan">
+                            <ItemTemplate>
+                                <telerik:RadTextBox ID="RadTextBox_TabanPuan" runat="server" Text='<%# Eval("Katsayi") %>' />
+                                <telerik:RadButton ID="RadButton_TabanPuan_Guncelle" runat="server" OnClick="RadButton_TabanPuan_Guncelle_Click" />
+                            </ItemTemplate>
+                        </telerik:GridTemplateColumn>
+                    </Columns>
+                </MasterTableView>
+            </telerik:RadGrid>
+        </telerik:RadPageView>
+        <telerik:RadPageView ID="RadPageView_LYSKatsayilari" runat="server">
+            <telerik:RadGrid ID="RadGrid_LYSKatsayilari" runat="server" OnNeedDataSource="RadGrid_LYSKatsayilari_NeedDataSource">
+                <MasterTableView>
+                    <Columns>
+                        <telerik:GridBoundColumn UniqueName="column_LYSKatsayiID" DataField="LYSKatsayiID" />
+                        <telerik:GridBoundColumn UniqueName="PuanTuru" DataField="PuanTuru" />
+                        <telerik:GridBoundColumn UniqueName="TestAdi" DataField="TestAdi" />
+                        <telerik:GridTemplateColumn UniqueName="RadTextBox_Katsayi">
+                            <ItemTemplate>
+                                <telerik:RadTextBox ID="RadTextBox_Katsayi" runat="server" Text='<%# Eval("Katsayi") %>' />
+                                <telerik:RadButton ID="RadButton_Katsayi_Guncelle" runat="server" OnClick="RadButton_Katsayi_Guncelle_Click" />
+                            </ItemTemplate>
+                        </telerik:GridTemplateColumn>
+                    </Columns>
+                </MasterTableView>
+            </telerik:RadGrid>
+        </telerik:RadPageView>
     </telerik:RadMultiPage>
-    <telerik:RadGrid ID="RadGrid_LYSTabanPuanlari" runat="server" OnNeedDataSource="RadGrid_LYSTabanPuanlari_NeedDataSource" />
-    <telerik:RadGrid ID="RadGrid_LYSKatsayilari" runat="server" OnNeedDataSource="RadGrid_LYSKatsayilari_NeedDataSource" />
 </asp:Content>

@@ -10,9 +10,38 @@
         </Tabs>
     </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="RMP" runat="server">
-        <telerik:RadPageView ID="RadPageView_YKSTabanPuanlari" runat="server" />
-        <telerik:RadPageView ID="RadPageView_YKSKatsayilari" runat="server" />
+        <telerik:RadPageView ID="RadPageView_YKSTabanPuanlari" runat="server">
+            <telerik:RadGrid ID="RadGrid_YKSTabanPuanlari" runat="server" OnNeedDataSource="RadGrid_YKSTabanPuanlari_NeedDataSource">
+                <MasterTableView>
+                    <Columns>
+                        <telerik:GridBoundColumn UniqueName="column_YKSTabanPuanID" DataField="YKSTabanPuanID" />
+                        <telerik:GridBoundColumn UniqueName="PuanTuru" DataField="PuanTuru" />
+                        <telerik:GridTemplateColumn UniqueName="RadTextBox_TabanPuan">
+                            <ItemTemplate>
+                                <telerik:RadTextBox ID="RadTextBox_TabanPuan" runat="server" Text='<%# Eval("Katsayi") %>' />
+                                <telerik:RadButton ID="RadButton_TabanPuan_Guncelle" runat="server" OnClick="RadButton_TabanPuan_Guncelle_Click" />
+                            </ItemTemplate>
+                        </telerik:GridTemplateColumn>
+                    </Columns>
+                </MasterTableView>
+            </telerik:RadGrid>
+        </telerik:RadPageView>
+        <telerik:RadPageView ID="RadPageView_YKSKatsayilari" runat="server">
+            <telerik:RadGrid ID="RadGrid_YKSKatsayilari" runat="server" OnNeedDataSource="RadGrid_YKSKatsayilari_NeedDataSource">
+                <MasterTableView>
+                    <Columns>
+                        <telerik:GridBoundColumn UniqueName="column_YKSKatsayiID" DataField="YKSKatsayiID" />
+                        <telerik:GridBoundColumn UniqueName="PuanTuru" DataField="PuanTuru" />
+                        <telerik:GridBoundColumn UniqueName="TestAdi" DataField="TestAdi" />
+                        <telerik:GridTemplateColumn UniqueName="RadTextBox_Katsayi">
+                            <ItemTemplate>
+                                <telerik:RadTextBox ID="RadTextBox_Katsayi" runat="server" Text='<%# Eval("Katsayi") %>' />
+                                <telerik:RadButton ID="RadButton_Katsayi_Guncelle" runat="server" OnClick="RadButton_Katsayi_Guncelle_Click" />
+                            </ItemTemplate>
+                        </telerik:GridTemplateColumn>
+                    </Columns>
+                </MasterTableView>
+            </telerik:RadGrid>
+        </telerik:RadPageView>
     </telerik:RadMultiPage>
-    <telerik:RadGrid ID="RadGrid_YKSTabanPuanlari" runat="server" OnNeedDataSource="RadGrid_YKSTabanPuanlari_NeedDataSource" />
-    <telerik:RadGrid ID="RadGrid_YKSKatsayilari" runat="server" OnNeedDataSource="RadGrid_YKSKatsayilari_NeedDataSource" />
 </asp:Content>

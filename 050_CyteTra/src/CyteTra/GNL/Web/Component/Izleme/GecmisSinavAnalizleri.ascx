@@ -20,14 +20,14 @@
 <gnl:bButton ID="btnPuanlarListesi" runat="server" OnClick="btnPuanlarListesi_Click" />
 <gnl:bButton ID="btnBasariListesi" runat="server" OnClick="btnBasariListesi_Click" />
 <gnl:bButton ID="btnNetListesi" runat="server" OnClick="btnNetListesi_Click" />
-<gnl:bButton ID="btnSinavOgrenciKonu" runat="server" />
-<gnl:bButton ID="btnSinifKonu" runat="server" />
-<gnl:bButton ID="btnOgrenciKonu" runat="server" />
-<gnl:bButton ID="btnKazanim1" runat="server" />
-<gnl:bButton ID="btnKazanim2" runat="server" />
-<gnl:bButton ID="btnKazanimSinif" runat="server" />
-<gnl:bButton ID="btnKazanimOgrenci" runat="server" />
-<gnl:bButton ID="btnKazanimFoto" runat="server" />
+<gnl:bButton ID="btnSinavOgrenciKonu" runat="server" OnClick="btnSinavKonuAnalizi_Click" />
+<gnl:bButton ID="btnSinifKonu" runat="server" OnClick="btnSinavKonuAnalizi_SinifBazinda_Karsilastirmali_Click" />
+<gnl:bButton ID="btnOgrenciKonu" runat="server" OnClick="btnSinavKonuAnalizi_OgrenciBazinda_Karsilastirmali_Click" />
+<gnl:bButton ID="btnKazanim1" runat="server" OnClick="btnSinavKazanimAnalizi_Click" />
+<gnl:bButton ID="btnKazanim2" runat="server" OnClick="btnSinavKazanimAnalizi2_Click" />
+<gnl:bButton ID="btnKazanimSinif" runat="server" OnClick="btnSinavKazanimAnalizi_SinifBazinda_Karsilastirmali_Click" />
+<gnl:bButton ID="btnKazanimOgrenci" runat="server" OnClick="btnSinavKazanimAnalizi_OgrenciBazinda_Karsilastirmali_Click" />
+<gnl:bButton ID="btnKazanimFoto" runat="server" OnClick="btnSinavKazanimAnalizi_OgrenciBazinda_Fotografli_Click" />
 <asp:Panel ID="pnlParamSection" runat="server" />
 <asp:Panel ID="pnlParamBosWrap" runat="server" />
 <asp:Literal ID="litParamBosMesaj" runat="server" />
