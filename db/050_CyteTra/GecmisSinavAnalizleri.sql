@@ -1,8 +1,8 @@
 -- Component/Izleme/GecmisSinavAnalizleri (the past-exam analyses of /_IZL/GecmisSinavAnalizleri_mn):
 -- the chosen classes (@sinifxml, <VALUES><ID OkulID=".." SinifID=".."/>) and exams (@sinavxml,
 -- <ID SinavID=".."/>) give the students' rows of those exams. PRC_IZL_RPT_Yardimci_GecmisSinav gathers
--- one row per student and question of the booklet the student took (right as the answer says, else
--- against the booklet's key; no answer is blank; the points got and the question's points) into a
+-- one row per student and question of the booklet the student took (right as the answer says, else an
+-- open answer given the question's full points, else the answer against the booklet's key; no answer is blank; the points got and the question's points) into a
 -- session table; the reports group it:
 -- - score list: each student's score per exam and score type (OD_OgrenciPuanlari; @PuanTipKodu filters
 --   the score type) with the class, school and all-schools means; the written-exam list gives the
@@ -25,8 +25,9 @@ BEGIN
          K.Adi, K.Soyadi, SD.SinavDersID, IFNULL(SD.Sira, 0) AS DersKoduSirasi, IFNULL(SDS.DersKodu, DH.DersKodu) AS DersKodu,
          IFNULL(D.DersAdi, IFNULL(SDS.DersKodu, DH.DersKodu)) AS DersAdi, SS.DugumID, IFNULL(KS.Sira, SS.Sira) AS SoruAKitapcikcikSirasi,
          CASE WHEN C.isDogru IS NOT NULL THEN C.isDogru
+              WHEN C.AldigiPuan IS NOT NULL AND SS.SoruPuani > 0 THEN C.AldigiPuan >= SS.SoruPuani
               WHEN IFNULL(CONVERT(C.OgrenciYaniti USING utf8mb4), '') = '' THEN NULL
-              WHEN CONVERT(C.OgrenciYaniti USING utf8mb4) = IFNULL(KS.DogruCevap, SS.DogruCevap) THEN 1 ELSE 0 END AS isDogru,
+              WHEN CONVERT(C.OgrenciYaniti USING utf8mb4) COLLATE utf8mb4_turkish_ci = IFNULL(KS.DogruCevap, SS.DogruCevap) THEN 1 ELSE 0 END AS isDogru,
          C.AldigiPuan, SS.SoruPuani
     FROM SNV_SinavOgrencileri SOG
     INNER JOIN SNV_SinavOkullari SOK ON SOK.SinavOkulID = SOG.SinavOkulID

@@ -18,7 +18,34 @@
     <gnl:bDropDownList ID="bDropDownList_Seviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Seviye_SelectedIndexChanged" />
     <gnl:bLabel ID="bLabel_SubesiSec" runat="server" />
     <gnl:bDropDownList ID="bDropDownList_Subeler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Subeler_SelectedIndexChanged" />
-    <telerik:RadGrid ID="RadGrid_GercekYGSBilgileri" runat="server" OnNeedDataSource="RadGrid_GercekYGSBilgileri_NeedDataSource" />
+    <telerik:RadGrid ID="RadGrid_GercekYGSBilgileri" runat="server" AutoGenerateColumns="false" OnNeedDataSource="RadGrid_GercekYGSBilgileri_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="column_OgrenciSeviyeId" DataField="OgrenciSeviyeId" HeaderText="OgrenciSeviyeId" />
+                <telerik:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" HeaderText="Numarasi" />
+                <telerik:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" HeaderText="AdiSoyadi" />
+                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                        <asp:TextBox ID="TextBox_TurkceDogru" runat="server" Text='<%# Eval("trkDogru") %>' />
+                        <asp:TextBox ID="TextBox_TurkceYanlis" runat="server" Text='<%# Eval("trkYanlis") %>' />
+                        <asp:TextBox ID="TextBox_SosyalDogru" runat="server" Text='<%# Eval("sosDogru") %>' />
+                        <asp:TextBox ID="TextBox_SosyalYanlis" runat="server" Text='<%# Eval("sosYanlis") %>' />
+                        <asp:TextBox ID="TextBox_TemelMatematikDogru" runat="server" Text='<%# Eval("matDogru") %>' />
+                        <asp:TextBox ID="TextBox_TemelMatematikYanlis" runat="server" Text='<%# Eval("matYanlis") %>' />
+                        <asp:TextBox ID="TextBox_FenBilimleriDogru" runat="server" Text='<%# Eval("fenDogru") %>' />
+                        <asp:TextBox ID="TextBox_FenBilimleriYanlis" runat="server" Text='<%# Eval("fenYanlis") %>' />
+                        <asp:TextBox ID="TextBox_YGS_1" runat="server" Text='<%# Eval("ygsPuani1") %>' />
+                        <asp:TextBox ID="TextBox_YGS_2" runat="server" Text='<%# Eval("ygsPuani2") %>' />
+                        <asp:TextBox ID="TextBox_YGS_3" runat="server" Text='<%# Eval("ygsPuani3") %>' />
+                        <asp:TextBox ID="TextBox_YGS_4" runat="server" Text='<%# Eval("ygsPuani4") %>' />
+                        <asp:TextBox ID="TextBox_YGS_5" runat="server" Text='<%# Eval("ygsPuani5") %>' />
+                        <asp:TextBox ID="TextBox_YGS_6" runat="server" Text='<%# Eval("ygsPuani6") %>' />
+                        <telerik:RadButton ID="RadButton_Kaydet" runat="server" Text="RadButton_Kaydet" OnClick="RadButton_Kaydet_Click" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <gnl:bLabel ID="dosyaSecimLbl" runat="server" />
     <upload:bUpload ID="DosyaLoad" runat="server" OnValidatingFile="DosyaLoad_ValidatingFile" />
     <gnl:bLabel ID="dosyaAdiLbl" runat="server" />

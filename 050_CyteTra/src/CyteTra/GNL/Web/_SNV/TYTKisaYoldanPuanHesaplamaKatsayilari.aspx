@@ -5,21 +5,21 @@
     <gnl:bPanel ID="bPanel" runat="server" />
     <telerik:RadTabStrip ID="RTS" runat="server" MultiPageID="RMP" AutoPostBack="true" OnTabClick="RTS_TabClick">
         <Tabs>
-            <telerik:RadTab PageViewID="RadPageView_TYTTabanPuanlari" />
-            <telerik:RadTab PageViewID="RadPageView_TYTKatsayilari" />
+            <telerik:RadTab PageViewID="RadPageView_TYTTabanPuanlari" Text="RadPageView_TYTTabanPuanlari" />
+            <telerik:RadTab PageViewID="RadPageView_TYTKatsayilari" Text="RadPageView_TYTKatsayilari" />
         </Tabs>
     </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="RMP" runat="server">
         <telerik:RadPageView ID="RadPageView_TYTTabanPuanlari" runat="server">
-            <telerik:RadGrid ID="RadGrid_TYTTabanPuanlari" runat="server" OnNeedDataSource="RadGrid_TYTTabanPuanlari_NeedDataSource">
+            <telerik:RadGrid ID="RadGrid_TYTTabanPuanlari" runat="server" AutoGenerateColumns="false" OnNeedDataSource="RadGrid_TYTTabanPuanlari_NeedDataSource">
                 <MasterTableView>
                     <Columns>
-                        <telerik:GridBoundColumn UniqueName="column_TYTTabanPuanID" DataField="TYTTabanPuanID" />
-                        <telerik:GridBoundColumn UniqueName="PuanTuru" DataField="PuanTuru" />
+                        <telerik:GridBoundColumn UniqueName="column_TYTTabanPuanID" DataField="TYTTabanPuanID" HeaderText="TYTTabanPuanID" />
+                        <telerik:GridBoundColumn UniqueName="PuanTuru" DataField="PuanTuru" HeaderText="PuanTuru" />
                         <telerik:GridTemplateColumn UniqueName="RadTextBox_TabanPuan">
                             <ItemTemplate>
                                 <telerik:RadTextBox ID="RadTextBox_TabanPuan" runat="server" Text='<%# Eval("Katsayi") %>' />
-                                <telerik:RadButton ID="RadButton_TabanPuan_Guncelle" runat="server" OnClick="RadButton_TabanPuan_Guncelle_Click" />
+                                <telerik:RadButton ID="RadButton_TabanPuan_Guncelle" runat="server" Text="RadButton_TabanPuan_Guncelle" OnClick="RadButton_TabanPuan_Guncelle_Click" />
                             </ItemTemplate>
                         </telerik:GridTemplateColumn>
                     </Columns>
@@ -27,16 +27,16 @@
             </telerik:RadGrid>
         </telerik:RadPageView>
         <telerik:RadPageView ID="RadPageView_TYTKatsayilari" runat="server">
-            <telerik:RadGrid ID="RadGrid_TYTKatsayilari" runat="server" OnNeedDataSource="RadGrid_TYTKatsayilari_NeedDataSource">
+            <telerik:RadGrid ID="RadGrid_TYTKatsayilari" runat="server" AutoGenerateColumns="false" OnNeedDataSource="RadGrid_TYTKatsayilari_NeedDataSource">
                 <MasterTableView>
                     <Columns>
-                        <telerik:GridBoundColumn UniqueName="column_TYTKatsayiID" DataField="TYTKatsayiID" />
-                        <telerik:GridBoundColumn UniqueName="PuanTuru" DataField="PuanTuru" />
-                        <telerik:GridBoundColumn UniqueName="TestAdi" DataField="TestAdi" />
+                        <telerik:GridBoundColumn UniqueName="column_TYTKatsayiID" DataField="TYTKatsayiID" HeaderText="TYTKatsayiID" />
+                        <telerik:GridBoundColumn UniqueName="PuanTuru" DataField="PuanTuru" HeaderText="PuanTuru" />
+                        <telerik:GridBoundColumn UniqueName="TestAdi" DataField="TestAdi" HeaderText="TestAdi" />
                         <telerik:GridTemplateColumn UniqueName="RadTextBox_Katsayi">
                             <ItemTemplate>
                                 <telerik:RadTextBox ID="RadTextBox_Katsayi" runat="server" Text='<%# Eval("Katsayi") %>' />
-                                <telerik:RadButton ID="RadButton_Katsayi_Guncelle" runat="server" OnClick="RadButton_Katsayi_Guncelle_Click" />
+                                <telerik:RadButton ID="RadButton_Katsayi_Guncelle" runat="server" Text="RadButton_Katsayi_Guncelle" OnClick="RadButton_Katsayi_Guncelle_Click" />
                             </ItemTemplate>
                         </telerik:GridTemplateColumn>
                     </Columns>
