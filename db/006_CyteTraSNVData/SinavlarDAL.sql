@@ -430,8 +430,11 @@ BEGIN
     ORDER BY S.SinavTarihi DESC, S.SinavKodu;
 END //
 
--- FindByOkulIDForSinavSelector: the school's exams of the list type (SinavTurID; 0 = every type),
--- for the exam selector (SinavID, SinavAciklamasi, SinavTurID, EgitimYilID), newest first.
+-- FindByOkulIDForSinavSelector: the school's exams of the list group (SinavTurID: SinavListeTurleri;
+-- 0 = every type), for the exam selector (SinavID, SinavAciklamasi, SinavTurID, EgitimYilID), newest
+-- first. A group takes the exam types of its name: STS_IO, STS_Lise, STS the optical and tracking
+-- exams (Optik 2, STS 365, KURUMICISTS 404), LGS 5, YAZILI_IO and YAZILI_LISE the written ones
+-- (Yazili 1, 457, 460), TYT 107, YKS 3 and 4, YKS_TYT those three.
 CREATE PROCEDURE PRC_SNV_Sinavlar_Find_ByOkulIDForSinavSelector(IN OkulID CHAR(36), IN SinavTurID INT, IN KurumTurID INT)
 BEGIN
   SELECT S.SinavID, CONCAT(IFNULL(S.SinavKodu, ''), ' / ', IFNULL(S.SinavAciklamasi, '')) AS SinavAciklamasi,
@@ -439,7 +442,9 @@ BEGIN
     FROM SNV_Sinavlar S
     LEFT JOIN SNV_SinavTurleri ST ON ST.SinavTurID = S.SinavTurID
     WHERE (S.OkulID = OkulID OR EXISTS (SELECT 1 FROM SNV_SinavOkullari SO WHERE SO.SinavID = S.SinavID AND SO.OkulID = OkulID))
-      AND (IFNULL(SinavTurID, 0) = 0 OR S.SinavTurID = SinavTurID)
+      AND (IFNULL(SinavTurID, 0) = 0 OR FIND_IN_SET(S.SinavTurID, CASE SinavTurID WHEN 1 THEN '2,365,404' WHEN 4 THEN '2,365,404'
+             WHEN 8 THEN '2,365,404' WHEN 2 THEN '5' WHEN 3 THEN '1,457,460' WHEN 5 THEN '1,457,460' WHEN 6 THEN '107'
+             WHEN 7 THEN '3,4' WHEN 9 THEN '3,4,107' ELSE '' END) > 0)
     ORDER BY S.EgitimYilID DESC, S.SinavTarihi DESC;
 END //
 

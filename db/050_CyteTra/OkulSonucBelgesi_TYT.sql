@@ -63,7 +63,7 @@ CREATE PROCEDURE PRC_OD_OkulSonucBelgesi_TYT_Grid_BySinavID(IN SinavID CHAR(36))
 BEGIN
   CALL PRC_OD_OkulSonucBelgesi_Yardimci(SinavID);
   SELECT D.SinavOgrenciID, D.Sube, D.AdiSoyadi, D.DersKodu, D.DS, D.YS, D.NET FROM TmpOsbDers D ORDER BY D.Sube, D.AdiSoyadi, D.DersSira;
-  SELECT T.SinavOgrenciID, P.Puan,
+  SELECT T.SinavOgrenciID, CAST(P.Puan AS DECIMAL(12,3)) AS Puan,
          (SELECT R.Sira FROM OD_OgrenciPuanSiralari R WHERE R.OgrenciPuanID = T.OgrenciPuanID AND R.PuanSiralamaTipID = 1 LIMIT 1) AS SubeSira,
          (SELECT R.Sira FROM OD_OgrenciPuanSiralari R WHERE R.OgrenciPuanID = T.OgrenciPuanID AND R.PuanSiralamaTipID = 2 LIMIT 1) AS OkulSira
     FROM TmpOsbOgrenci T LEFT JOIN OD_OgrenciPuanlari P ON P.OgrenciPuanID = T.OgrenciPuanID;

@@ -9,25 +9,25 @@
 <gnl:bLabel ID="lblSeviye" runat="server" />
 <gnl:bDropDownList ID="ddlSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviye_SelectedIndexChanged" />
 <gnl:bLabel ID="lblSinif" runat="server" />
-<telerik:RadComboBox ID="cmbSiniflar" runat="server" />
+<telerik:RadComboBox ID="cmbSiniflar" runat="server" CheckBoxes="true" />
 <gnl:bLabel ID="lblSinavTurleri" runat="server" />
-<telerik:RadComboBox ID="cmbSinavTurleri" runat="server" />
+<telerik:RadComboBox ID="cmbSinavTurleri" runat="server" AutoPostBack="true" />
 <gnl:bLabel ID="lblSinavlar" runat="server" />
-<telerik:RadComboBox ID="cmbSinavlar" runat="server" />
-<gnl:bButton ID="btnPdfAl" runat="server" />
-<gnl:bButton ID="btnExcelAktar" runat="server" OnClick="btnExcelAktar_Click" />
+<telerik:RadComboBox ID="cmbSinavlar" runat="server" CheckBoxes="true" />
+<gnl:bButton ID="btnPdfAl" runat="server" Text="btnPdfAl" />
+<gnl:bButton ID="btnExcelAktar" runat="server" Text="btnExcelAktar" OnClick="btnExcelAktar_Click" />
 <gnl:bLabel ID="lblPuanListesiUyari" runat="server" />
-<gnl:bButton ID="btnPuanlarListesi" runat="server" OnClick="btnPuanlarListesi_Click" />
-<gnl:bButton ID="btnBasariListesi" runat="server" OnClick="btnBasariListesi_Click" />
-<gnl:bButton ID="btnNetListesi" runat="server" OnClick="btnNetListesi_Click" />
-<gnl:bButton ID="btnSinavOgrenciKonu" runat="server" OnClick="btnSinavKonuAnalizi_Click" />
-<gnl:bButton ID="btnSinifKonu" runat="server" OnClick="btnSinavKonuAnalizi_SinifBazinda_Karsilastirmali_Click" />
-<gnl:bButton ID="btnOgrenciKonu" runat="server" OnClick="btnSinavKonuAnalizi_OgrenciBazinda_Karsilastirmali_Click" />
-<gnl:bButton ID="btnKazanim1" runat="server" OnClick="btnSinavKazanimAnalizi_Click" />
-<gnl:bButton ID="btnKazanim2" runat="server" OnClick="btnSinavKazanimAnalizi2_Click" />
-<gnl:bButton ID="btnKazanimSinif" runat="server" OnClick="btnSinavKazanimAnalizi_SinifBazinda_Karsilastirmali_Click" />
-<gnl:bButton ID="btnKazanimOgrenci" runat="server" OnClick="btnSinavKazanimAnalizi_OgrenciBazinda_Karsilastirmali_Click" />
-<gnl:bButton ID="btnKazanimFoto" runat="server" OnClick="btnSinavKazanimAnalizi_OgrenciBazinda_Fotografli_Click" />
+<gnl:bButton ID="btnPuanlarListesi" runat="server" Text="btnPuanlarListesi" OnClick="btnPuanlarListesi_Click" />
+<gnl:bButton ID="btnBasariListesi" runat="server" Text="btnBasariListesi" OnClick="btnBasariListesi_Click" />
+<gnl:bButton ID="btnNetListesi" runat="server" Text="btnNetListesi" OnClick="btnNetListesi_Click" />
+<gnl:bButton ID="btnSinavOgrenciKonu" runat="server" Text="btnSinavOgrenciKonu" OnClick="btnSinavKonuAnalizi_Click" />
+<gnl:bButton ID="btnSinifKonu" runat="server" Text="btnSinifKonu" OnClick="btnSinavKonuAnalizi_SinifBazinda_Karsilastirmali_Click" />
+<gnl:bButton ID="btnOgrenciKonu" runat="server" Text="btnOgrenciKonu" OnClick="btnSinavKonuAnalizi_OgrenciBazinda_Karsilastirmali_Click" />
+<gnl:bButton ID="btnKazanim1" runat="server" Text="btnKazanim1" OnClick="btnSinavKazanimAnalizi_Click" />
+<gnl:bButton ID="btnKazanim2" runat="server" Text="btnKazanim2" OnClick="btnSinavKazanimAnalizi2_Click" />
+<gnl:bButton ID="btnKazanimSinif" runat="server" Text="btnKazanimSinif" OnClick="btnSinavKazanimAnalizi_SinifBazinda_Karsilastirmali_Click" />
+<gnl:bButton ID="btnKazanimOgrenci" runat="server" Text="btnKazanimOgrenci" OnClick="btnSinavKazanimAnalizi_OgrenciBazinda_Karsilastirmali_Click" />
+<gnl:bButton ID="btnKazanimFoto" runat="server" Text="btnKazanimFoto" OnClick="btnSinavKazanimAnalizi_OgrenciBazinda_Fotografli_Click" />
 <asp:Panel ID="pnlParamSection" runat="server" />
 <asp:Panel ID="pnlParamBosWrap" runat="server" />
 <asp:Literal ID="litParamBosMesaj" runat="server" />
@@ -42,14 +42,14 @@
 <gnl:bLabel ID="lblPuanStsAlt" runat="server" />
 <gnl:bDropDownList ID="ddlPuanListesiStsAlt" runat="server" />
 <asp:Panel ID="pnlParamPuanListeleBtn" runat="server" />
-<gnl:bButton ID="btnPuanListesiListele" runat="server" OnClick="btnPuanListesiListele_Click" />
+<gnl:bButton ID="btnPuanListesiListele" runat="server" Text="btnPuanListesiListele" OnClick="btnPuanListesiListele_Click" />
 <asp:Panel ID="pnlParamDersBasariNet" runat="server" />
 <gnl:bLabel ID="lblDersler" runat="server" />
 <gnl:bDropDownList ID="bdropdownListDersler" runat="server" />
 <asp:Panel ID="pnlParamBasariListeleBtn" runat="server" />
-<gnl:bButton ID="btnBasariListesiListele" runat="server" OnClick="btnBasariListesiListele_Click" />
+<gnl:bButton ID="btnBasariListesiListele" runat="server" Text="btnBasariListesiListele" OnClick="btnBasariListesiListele_Click" />
 <asp:Panel ID="pnlParamNetListeleBtn" runat="server" />
-<gnl:bButton ID="btnNetListesiListele" runat="server" OnClick="btnNetListesiListele_Click" />
+<gnl:bButton ID="btnNetListesiListele" runat="server" Text="btnNetListesiListele" OnClick="btnNetListesiListele_Click" />
 <asp:Panel ID="pnlParamCheckboxes" runat="server" />
 <gnl:bCheckBox ID="chkOrtalama" runat="server" />
 <gnl:bCheckBox ID="chkOrtlamaSinif" runat="server" />
@@ -57,7 +57,7 @@
 <gnl:bCheckBox ID="chkYorum" runat="server" />
 <gnl:bCheckBox ID="chkSoruSayisi" runat="server" />
 <asp:Panel ID="pnlParamKonuListeleBtn" runat="server" />
-<gnl:bButton ID="btnKonuRaporListele" runat="server" OnClick="btnKonuRaporListele_Click" />
+<gnl:bButton ID="btnKonuRaporListele" runat="server" Text="btnKonuRaporListele" OnClick="btnKonuRaporListele_Click" />
 <asp:HiddenField ID="hidSinifCheckAllState" runat="server" />
 <asp:HiddenField ID="hidSeciliSinavIdleri" runat="server" />
 <div id="printHeader" runat="server"></div>
