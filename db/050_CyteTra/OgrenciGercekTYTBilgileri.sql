@@ -20,7 +20,7 @@ BEGIN
          (SELECT N.DogruSayisi FROM OD_OgrenciTYTNetleri N WHERE N.OgrenciSeviyeID = OS.OgrenciSeviyeID AND N.BolumKategoriID = 113 LIMIT 1) AS fenDogru,
          (SELECT N.YanlisSayisi FROM OD_OgrenciTYTNetleri N WHERE N.OgrenciSeviyeID = OS.OgrenciSeviyeID AND N.BolumKategoriID = 113 LIMIT 1) AS fenYanlis,
          (SELECT N.Net FROM OD_OgrenciTYTNetleri N WHERE N.OgrenciSeviyeID = OS.OgrenciSeviyeID AND N.BolumKategoriID = 113 LIMIT 1) AS fenNet,
-         (SELECT P.Puan FROM OD_OgrenciTYTPuanlari P WHERE P.OgrenciSeviyeID = OS.OgrenciSeviyeID AND P.PuanTipID = 26 LIMIT 1) AS tytPuani
+         (SELECT CAST(P.Puan AS DECIMAL(12,3)) FROM OD_OgrenciTYTPuanlari P WHERE P.OgrenciSeviyeID = OS.OgrenciSeviyeID AND P.PuanTipID = 26 LIMIT 1) AS tytPuani
     FROM GNL_OgrenciSeviyeleri OS
     INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID

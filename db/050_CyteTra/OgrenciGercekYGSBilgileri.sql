@@ -20,12 +20,12 @@ BEGIN
          (SELECT N.DogruSayisi FROM OD_OgrenciYGSNetleri N WHERE N.OgrenciSeviyeID = OS.OgrenciSeviyeID AND N.BolumKategoriID = 113 LIMIT 1) AS fenDogru,
          (SELECT N.YanlisSayisi FROM OD_OgrenciYGSNetleri N WHERE N.OgrenciSeviyeID = OS.OgrenciSeviyeID AND N.BolumKategoriID = 113 LIMIT 1) AS fenYanlis,
          (SELECT N.Net FROM OD_OgrenciYGSNetleri N WHERE N.OgrenciSeviyeID = OS.OgrenciSeviyeID AND N.BolumKategoriID = 113 LIMIT 1) AS fenNet,
-         (SELECT P.Puan FROM OD_OgrenciYGSPuanlari P WHERE P.OgrenciSeviyeID = OS.OgrenciSeviyeID AND P.PuanTipID = 20 LIMIT 1) AS ygsPuani1,
-         (SELECT P.Puan FROM OD_OgrenciYGSPuanlari P WHERE P.OgrenciSeviyeID = OS.OgrenciSeviyeID AND P.PuanTipID = 21 LIMIT 1) AS ygsPuani2,
-         (SELECT P.Puan FROM OD_OgrenciYGSPuanlari P WHERE P.OgrenciSeviyeID = OS.OgrenciSeviyeID AND P.PuanTipID = 22 LIMIT 1) AS ygsPuani3,
-         (SELECT P.Puan FROM OD_OgrenciYGSPuanlari P WHERE P.OgrenciSeviyeID = OS.OgrenciSeviyeID AND P.PuanTipID = 23 LIMIT 1) AS ygsPuani4,
-         (SELECT P.Puan FROM OD_OgrenciYGSPuanlari P WHERE P.OgrenciSeviyeID = OS.OgrenciSeviyeID AND P.PuanTipID = 24 LIMIT 1) AS ygsPuani5,
-         (SELECT P.Puan FROM OD_OgrenciYGSPuanlari P WHERE P.OgrenciSeviyeID = OS.OgrenciSeviyeID AND P.PuanTipID = 25 LIMIT 1) AS ygsPuani6
+         (SELECT CAST(P.Puan AS DECIMAL(12,3)) FROM OD_OgrenciYGSPuanlari P WHERE P.OgrenciSeviyeID = OS.OgrenciSeviyeID AND P.PuanTipID = 20 LIMIT 1) AS ygsPuani1,
+         (SELECT CAST(P.Puan AS DECIMAL(12,3)) FROM OD_OgrenciYGSPuanlari P WHERE P.OgrenciSeviyeID = OS.OgrenciSeviyeID AND P.PuanTipID = 21 LIMIT 1) AS ygsPuani2,
+         (SELECT CAST(P.Puan AS DECIMAL(12,3)) FROM OD_OgrenciYGSPuanlari P WHERE P.OgrenciSeviyeID = OS.OgrenciSeviyeID AND P.PuanTipID = 22 LIMIT 1) AS ygsPuani3,
+         (SELECT CAST(P.Puan AS DECIMAL(12,3)) FROM OD_OgrenciYGSPuanlari P WHERE P.OgrenciSeviyeID = OS.OgrenciSeviyeID AND P.PuanTipID = 23 LIMIT 1) AS ygsPuani4,
+         (SELECT CAST(P.Puan AS DECIMAL(12,3)) FROM OD_OgrenciYGSPuanlari P WHERE P.OgrenciSeviyeID = OS.OgrenciSeviyeID AND P.PuanTipID = 24 LIMIT 1) AS ygsPuani5,
+         (SELECT CAST(P.Puan AS DECIMAL(12,3)) FROM OD_OgrenciYGSPuanlari P WHERE P.OgrenciSeviyeID = OS.OgrenciSeviyeID AND P.PuanTipID = 25 LIMIT 1) AS ygsPuani6
     FROM GNL_OgrenciSeviyeleri OS
     INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
