@@ -1,7 +1,7 @@
 -- _GNL/AdayOgrenciKayit_mn (a pre-registration candidate's record and final registration):
--- - PRC_SNV_Mekanlar_AdayOgrenciID_Find: the room (Mekan: SNV_Mekanlar's description) of the class of
---   the exam the candidate sits (SNV_SinavOgrencileri: the candidate's student-year key once registered,
---   else the candidate's own key), the latest exam first;
+-- - PRC_SNV_Mekanlar_AdayOgrenciID_Find: the room (Mekan: SNV_Mekanlar's description) of the exam class
+--   of the candidate (the person AdayOgrenciID, through the student-year row of the exam's student, as
+--   the page's own final-registration SQL joins them) in the pre-registration exams, the latest first;
 -- - PRC_AdayKayitKontenjanKontrolu (OkulID, DersYiliID, SeviyeID, given positionally): the level's
 --   quota at the school (GNL_AdayKayitAyarlari.KontenjanSayisi, 0 when none is set) and the pupils
 --   registered in the year's classes of the level (KayitliOgrenciSayisi); the final registration stops
@@ -16,11 +16,11 @@ CREATE PROCEDURE PRC_SNV_Mekanlar_AdayOgrenciID_Find(IN AdayOgrenciID CHAR(36))
 BEGIN
   SELECT M.MekanID, M.MekanAciklama AS Mekan, M.MekanKodu, SN.SinavID
     FROM SNV_SinavOgrencileri SOG
+    INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = SOG.OgrenciSeviyeID
     INNER JOIN SNV_SinavSiniflari SS ON SS.SinavSinifID = SOG.SinavSinifID
     INNER JOIN SNV_Mekanlar M ON M.MekanID = SS.MekanID
     INNER JOIN SNV_Sinavlar SN ON SN.SinavID = SS.SinavID
-   WHERE SOG.OgrenciSeviyeID = AdayOgrenciID
-      OR SOG.OgrenciSeviyeID IN (SELECT A.OgrenciSeviyeID FROM GNL_AdayOgrenciler A WHERE A.AdayOgrenciID = AdayOgrenciID)
+   WHERE OS.OgrenciID = AdayOgrenciID AND SN.isOnKayitSinavi = 1
    ORDER BY SN.SinavTarihi DESC;
 END //
 

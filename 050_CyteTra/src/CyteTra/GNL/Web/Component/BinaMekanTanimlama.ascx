@@ -1,8 +1,31 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.BinaMekanTanimlama" %>
 <telerik:RadMultiPage ID="rmpMekanTanimlama" runat="server" />
-<telerik:RadGrid ID="gridBina" runat="server" OnNeedDataSource="gridBina_NeedDataSource" OnItemCommand="gridBina_ItemCommand" OnInsertCommand="gridBina_InsertCommand" OnUpdateCommand="gridBina_UpdateCommand" />
-<telerik:RadGrid ID="gridKat" runat="server" OnNeedDataSource="gridKat_NeedDataSource" OnItemCommand="gridKat_ItemCommand" OnInsertCommand="gridKat_InsertCommand" OnUpdateCommand="gridKat_UpdateCommand" />
-<telerik:RadGrid ID="gridMekan" runat="server" OnNeedDataSource="gridMekan_NeedDataSource" OnItemCommand="gridMekan_ItemCommand" />
+<telerik:RadGrid ID="gridBina" runat="server" AutoGenerateColumns="false" OnNeedDataSource="gridBina_NeedDataSource" OnItemCommand="gridBina_ItemCommand" OnInsertCommand="gridBina_InsertCommand" OnUpdateCommand="gridBina_UpdateCommand">
+    <ClientSettings EnablePostBackOnRowClick="true" />
+    <MasterTableView DataKeyNames="BinaID">
+        <Columns>
+            <telerik:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" HeaderText="Aciklama" />
+        </Columns>
+    </MasterTableView>
+</telerik:RadGrid>
+<telerik:RadGrid ID="gridKat" runat="server" AutoGenerateColumns="false" OnNeedDataSource="gridKat_NeedDataSource" OnItemCommand="gridKat_ItemCommand" OnInsertCommand="gridKat_InsertCommand" OnUpdateCommand="gridKat_UpdateCommand">
+    <ClientSettings EnablePostBackOnRowClick="true" />
+    <MasterTableView DataKeyNames="KatID">
+        <Columns>
+            <telerik:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" HeaderText="Aciklama" />
+        </Columns>
+    </MasterTableView>
+</telerik:RadGrid>
+<telerik:RadGrid ID="gridMekan" runat="server" AutoGenerateColumns="false" OnNeedDataSource="gridMekan_NeedDataSource" OnItemCommand="gridMekan_ItemCommand">
+    <MasterTableView DataKeyNames="MekanID">
+        <Columns>
+            <telerik:GridBoundColumn UniqueName="MekanKodu" DataField="MekanKodu" HeaderText="MekanKodu" />
+            <telerik:GridBoundColumn UniqueName="MekanAciklama" DataField="MekanAciklama" HeaderText="MekanAciklama" />
+            <telerik:GridBoundColumn UniqueName="Kapasite" DataField="Kapasite" HeaderText="Kapasite" />
+            <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" Text="Duzenle" />
+        </Columns>
+    </MasterTableView>
+</telerik:RadGrid>
 <telerik:RadComboBox ID="cmbSeviyeler" runat="server" />
 <telerik:RadComboBox ID="cmbMekanTuru" runat="server" />
 <asp:TextBox ID="txtMekanKodu" runat="server" />
