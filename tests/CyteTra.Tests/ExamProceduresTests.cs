@@ -7,7 +7,9 @@
  * Matematik, 157.5 points, first in his class); the past-exam analyses
  * (Component/Izleme/GecmisSinavAnalizleri) list 9-A's nets; the candidate's final registration checks
  * the 9th grade's quota (30, db/015_CyteTraGNLData/seed.sql); a student's real TYT result saved as the
- * entry page saves it comes back in the page's class list. A test that writes puts back what it changed.
+ * entry page saves it comes back in the page's class list; a room without seats (101, 5 back rows, 3 desks
+ * of 2) gets them when its seat plan is drawn, the given SQL's integer divisions giving the seat's place.
+ * A test that writes puts back what it changed.
  */
 using System;
 using System.Configuration;
@@ -173,6 +175,53 @@ namespace CyteTra.Tests
                     .Tables[0].Rows.Cast<DataRow>().Single(x => Convert.ToString(x["OgrenciSeviyeId"]) == ahmetSeviye);
                 Assert.Equal(new[] { 30m, 5m, 15m, 2m, 25m, 3m, 12m, 4m, 345.5m },
                     new[] { "trkDogru", "trkYanlis", "sosDogru", "sosYanlis", "matDogru", "matYanlis", "fenDogru", "fenYanlis", "tytPuani" }.Select(c => Convert.ToDecimal(r[c])).ToArray());
+            }
+            finally
+            {
+                sil();
+            }
+        }
+        [Fact]
+        public void ARoomsSeatPlanGivesItsSeatsWithTheirRowAndColumn()
+        {
+            const string oda101 = "5a1e0000-0000-4000-8006-000000000005";
+            Action sil = () =>
+            {
+                using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+                {
+                    c.Open();
+                    new MySqlCommand("DELETE FROM SNV_SinavYeriMekanSiralari WHERE MekanID = '" + oda101 + "'", c).ExecuteNonQuery();
+                }
+            };
+            sil();
+            try
+            {
+                var sb = new System.Text.StringBuilder();
+                sb.AppendLine("EXEC PRC_SNV_SinavYeriMekanSiralari_Default '" + oda101 + "'");
+                sb.AppendLine("SELECT  CONVERT(NVARCHAR(50), MekanSiraID) + '.' + CONVERT(NVARCHAR(1), isKapali) AS MekanSiraID,");
+                sb.AppendLine("        SiraNo ,");
+                sb.AppendLine("        isKapali ,");
+                sb.AppendLine("        SiraOgrenciSayisi ,");
+                sb.AppendLine("        CASE WHEN SiraNo % ArkaSiraSayisi = 0 THEN ArkaSiraSayisi");
+                sb.AppendLine("             ELSE SiraNo % ArkaSiraSayisi");
+                sb.AppendLine("        END AS YatayNo,");
+                sb.AppendLine("        CASE WHEN SiraNo % ArkaSiraSayisi = 0 THEN SiraNo / ArkaSiraSayisi");
+                sb.AppendLine("             ELSE SiraNo / ArkaSiraSayisi + 1");
+                sb.AppendLine("        END AS DikeyNo");
+                sb.AppendLine("INTO    #T");
+                sb.AppendLine("FROM    SNV_SinavYeriMekanSiralari SMS");
+                sb.AppendLine("        INNER JOIN SNV_Mekanlar M ON M.MekanID = SMS.MekanID");
+                sb.AppendLine("WHERE   SMS.MekanID = '" + oda101 + "'");
+                sb.AppendLine("SELECT  *");
+                sb.AppendLine("FROM    #T");
+                sb.AppendLine("ORDER BY YatayNo ,");
+                sb.AppendLine("        SiraNo");
+                sb.AppendLine("DROP TABLE #T");
+                DataTable dt = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, sb.ToString()).Tables[0];
+                Assert.Equal(30, dt.Rows.Count);
+                DataRow yedi = dt.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["SiraNo"]) == 7);
+                Assert.Equal(new[] { "2", "2", "False" }, new[] { "YatayNo", "DikeyNo", "isKapali" }.Select(c => yedi[c].ToString()).ToArray());
+                Assert.EndsWith(".0", Convert.ToString(yedi["MekanSiraID"]));
             }
             finally
             {
