@@ -9,6 +9,7 @@
  * the 9th grade's quota (30, db/015_CyteTraGNLData/seed.sql); a student's real TYT result saved as the
  * entry page saves it comes back in the page's class list; a room without seats (101, 5 back rows, 3 desks
  * of 2) gets them when its seat plan is drawn, the given SQL's integer divisions giving the seat's place.
+ * An online exam's calculation first keeps the exam (PRC_YDK_SNV_SaveSinavID), once.
  * A test that writes puts back what it changed.
  */
 using System;
@@ -226,6 +227,31 @@ namespace CyteTra.Tests
             finally
             {
                 sil();
+            }
+        }
+        [Fact]
+        public void AnOnlineExamsCalculationKeepsTheExamOnce()
+        {
+            Func<DataSet> kaydet = () =>
+            {
+                var db = new DAL().DALDatabase;
+                DbCommand cmd = db.GetSqlStringCommand("EXEC PRC_YDK_SNV_SaveSinavID @SinavID");
+                db.AddInParameter(cmd, "@SinavID", DbType.String, DNM9_1);
+                return db.ExecuteDataSet(cmd);
+            };
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                try
+                {
+                    kaydet();
+                    kaydet();
+                    Assert.Equal(1L, Convert.ToInt64(new MySqlCommand("SELECT COUNT(*) FROM YDK_SNV_Sinavlar WHERE SinavID = '" + DNM9_1 + "'", c).ExecuteScalar()));
+                }
+                finally
+                {
+                    new MySqlCommand("DELETE FROM YDK_SNV_Sinavlar WHERE SinavID = '" + DNM9_1 + "'", c).ExecuteNonQuery();
+                }
             }
         }
     }
