@@ -2,8 +2,8 @@
 -- the chosen classes (@sinifxml, <VALUES><ID OkulID=".." SinifID=".."/>) and exams (@sinavxml,
 -- <ID SinavID=".."/>) give the students' rows of those exams. PRC_IZL_RPT_Yardimci_GecmisSinav gathers
 -- one row per student and question of the booklet the student took (right as the answer says, else an
--- open answer given the question's full points, else the answer against the booklet's key; no answer is blank; the points got and the question's points) into a
--- session table; the reports group it:
+-- open answer given the question's full points, else the answer against the booklet's key; no answer
+-- is blank; the points got and the question's points) into a session table; the reports group it:
 -- - score list: each student's score per exam and score type (OD_OgrenciPuanlari; @PuanTipKodu filters
 --   the score type) with the class, school and all-schools means; the written-exam list gives the
 --   points per exam lesson (SinavDersAdi, @SinavDersAdi filters it);
