@@ -197,16 +197,47 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
 
         /// <summary>
         /// EXEC proc a, b (or @x = a, @y = b, in the procedure's order) -> CALL proc(a, b) under its MariaDB name; a bare
-        /// word is a string; the system procedures (sp_xml_..., sp_executesql) pass.
+        /// word is a string; EXEC sp_executesql N'text' [, N'@a type, ...', values] inside a block (IF, BEGIN...END) runs
+        /// its text in place, translated, with its parameters as the values given; the other system procedures
+        /// (sp_xml_..., sp_executesql of a variable) pass.
         /// </summary>
         public override void ExplicitVisit(ExecuteStatement node)
         {
             base.ExplicitVisit(node);
             var procedure = node.ExecuteSpecification.ExecutableEntity as ExecutableProcedureReference;
             SchemaObjectName name = procedure?.ProcedureReference?.ProcedureReference?.Name;
+            if (name != null && name.BaseIdentifier.Value.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) && procedure.Parameters.Count > 0
+                && procedure.Parameters[0].ParameterValue is StringLiteral executed)
+            {
+                Replace(node, () => Executed(executed.Value, procedure.Parameters));
+                return;
+            }
             if (name == null || name.BaseIdentifier.Value.StartsWith("sp_xml_", StringComparison.OrdinalIgnoreCase) || name.BaseIdentifier.Value.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) || node.ExecuteSpecification.Variable != null) return;
             Replace(node, () => "CALL " + (name.DatabaseIdentifier != null ? name.DatabaseIdentifier.Value + "." : "") + TSqlTranslator.ProcedureName(name.BaseIdentifier.Value)
                 + "(" + string.Join(", ", Arguments(name, procedure.Parameters)) + ")");
+        }
+
+        /// <summary>The text that EXEC sp_executesql runs, translated, each parameter it declares read as the value given for it.</summary>
+        private string Executed(string text, IList<ExecuteParameter> given)
+        {
+            Translation inner = TSqlTranslator.TranslateCommand(text);
+            Result.Int32Columns.UnionWith(inner.Int32Columns);
+            Result.BooleanColumns.UnionWith(inner.BooleanColumns);
+            Result.BitParameters.UnionWith(inner.BitParameters);
+            string translated = inner.Text.Trim().TrimEnd(';').TrimEnd();
+            if (given.Count < 2 || !(given[1].ParameterValue is StringLiteral definitions)) return translated;
+            var values = given.Skip(2).ToList();
+            var names = System.Text.RegularExpressions.Regex.Split(definitions.Value, @",(?![^(]*\))").Select(d => d.Trim())
+                .Where(d => d.StartsWith("@")).Select(d => d.Split(' ', '\t', '\r', '\n')[0]).ToList();
+            for (int i = 0; i < names.Count; i++)
+            {
+                ExecuteParameter value = values.FirstOrDefault(v => string.Equals(v.Variable?.Name, names[i], StringComparison.OrdinalIgnoreCase))
+                    ?? (i < values.Count && values[i].Variable == null ? values[i] : null);
+                string argument = value == null ? "NULL" : Text(value.ParameterValue);
+                translated = System.Text.RegularExpressions.Regex.Replace(translated, @"(?<![\w@`])" + System.Text.RegularExpressions.Regex.Escape(names[i]) + @"(?![\w@])",
+                    _ => argument, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            }
+            return translated;
         }
 
         /// <summary>

@@ -16,17 +16,22 @@
     <asp:HiddenField ID="hfSekme" runat="server" />
     <div id="kartSekme" runat="server"></div>
     <asp:Literal ID="ltSekmeBaslik" runat="server" />
-    <asp:Panel ID="DersYiliPanel" runat="server" />
-    <uc:Component_DersYili ID="DersYiliUC" runat="server" />
+    <asp:Panel ID="DersYiliPanel" runat="server">
+        <uc:Component_DersYili ID="DersYiliUC" runat="server" />
+    </asp:Panel>
     <gnl:bActionBar ID="abGecmisYilIslemleri" runat="server" OnActionBarClick="abGecmisYilIslemleri_ActionBarClick" />
-    <asp:Panel ID="IdareciListePanel" runat="server" />
-    <uc:Component_Ogretmen_IdareciListe ID="IdareciListeUC" runat="server" />
-    <asp:Panel ID="PuanNotPanel" runat="server" />
-    <uc:Component_PuanNot ID="PuanNotUC" runat="server" />
-    <asp:Panel ID="DevamsizlikPanel" runat="server" />
-    <uc:Component_Devamsizlik ID="DevamsizlikUC" runat="server" />
-    <asp:Panel ID="TakdirTesekkurPanel" runat="server" />
-    <uc:Component_TakdirTesekkur ID="TakdirTesekkurUC" runat="server" />
+    <asp:Panel ID="IdareciListePanel" runat="server">
+        <uc:Component_Ogretmen_IdareciListe ID="IdareciListeUC" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="PuanNotPanel" runat="server">
+        <uc:Component_PuanNot ID="PuanNotUC" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="DevamsizlikPanel" runat="server">
+        <uc:Component_Devamsizlik ID="DevamsizlikUC" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="TakdirTesekkurPanel" runat="server">
+        <uc:Component_TakdirTesekkur ID="TakdirTesekkurUC" runat="server" />
+    </asp:Panel>
     <asp:Panel ID="TakvimPanel" runat="server" />
     <gnl:bLabel ID="Component_Takvim_LegendLabel" runat="server" />
     <asp:PlaceHolder ID="TakvimPlaceHolder" runat="server">
@@ -34,12 +39,15 @@
     </asp:PlaceHolder>
     <gnl:bLabel ID="Component_Takvim_LegendLgnLabel" runat="server" />
     <asp:PlaceHolder ID="TakvimLegendPlaceHolder" runat="server" />
-    <asp:Panel ID="VeliDegerlendirmeMaddePanel" runat="server" />
-    <uc:Component_VeliDegerlendirmeMadde ID="VeliDegerlendirmeMaddeUC" runat="server" />
-    <asp:Panel ID="DersSaatleriPanel" runat="server" />
-    <uc:ZamanTabloControl ID="DersSaatleriUC" runat="server" />
-    <asp:Panel ID="DersUygulamaSureleriPanel" runat="server" />
-    <uc:DersUygulamaSureleri ID="DersUygulamaSureUC" runat="server" />
+    <asp:Panel ID="VeliDegerlendirmeMaddePanel" runat="server">
+        <uc:Component_VeliDegerlendirmeMadde ID="VeliDegerlendirmeMaddeUC" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="DersSaatleriPanel" runat="server">
+        <uc:ZamanTabloControl ID="DersSaatleriUC" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="DersUygulamaSureleriPanel" runat="server">
+        <uc:DersUygulamaSureleri ID="DersUygulamaSureUC" runat="server" />
+    </asp:Panel>
     <gnl:bCustomValidator ID="BCustomValidator" runat="server" />
     <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
