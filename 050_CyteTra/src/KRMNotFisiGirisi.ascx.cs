@@ -1778,10 +1778,10 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
         OgrenciDonemNotDAL OgrDonDal = new CyteTra.GNL.Data.OgrenciDonemNotDAL();
         OgrenciDonemNotDetayDAL OgrDonDetayDal = new OgrenciDonemNotDetayDAL();
         CyteTra.GNL.Data.OgrenciDonemNotlariLogTableAdapters.OgrenciDonemNotlariLogTableAdapter logAdapter = new CyteTra.GNL.Data.OgrenciDonemNotlariLogTableAdapters.OgrenciDonemNotlariLogTableAdapter();
-        // The transaction is opened on the log adapter and its SqlTransaction is passed to every
+        // The transaction is opened on the log adapter and its transaction is passed to every
         // write, so all the writes commit or roll back together.
         logAdapter.BeginTransaction();
-        System.Data.SqlClient.SqlTransaction trans = (System.Data.SqlClient.SqlTransaction)logAdapter.GetTransaction();
+        System.Data.Common.DbTransaction trans = logAdapter.GetTransaction(); // was SqlTransaction
 
         try
         {

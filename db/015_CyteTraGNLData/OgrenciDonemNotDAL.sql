@@ -161,6 +161,51 @@ BEGIN
     SET UDN.PuanOrtalamasi = ROUND(A.Ortalama, 2);
 END //
 
+-- AnaDersYazililariniHesapla (UpdateUstDersNotlari runs it for a class and its parent lesson when a
+-- sub-lesson's marks are saved; the KRM Excel import for each student it saved): the parent lesson's
+-- written exams (Yazılı 1-6, SinavTanimID 1-6) become, term by term, what the grade slip's sub-lesson
+-- columns give (AltDersNotYardimcisi.AnaDersPuani): the sub-lessons' (GNL_DersHavuzlari.UstDersID, of the
+-- parent's year and level, weight DersAgirligi > 0) numeric scores times their weights, over the total
+-- weight of those sub-lessons; a written exam whose sub-lesson marks are only letters (negative Puanlar
+-- codes) is cleared, one no sub-lesson has a mark for is left as it is. The parent's term result is made
+-- when missing. A filter left NULL is no filter.
+CREATE PROCEDURE PRC_GNL_NotFisi_AnaDersYazilisiHesapla(IN SinifID CHAR(36), IN UstDersID CHAR(36), IN OgrenciSeviyeID CHAR(36))
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmp_anaders_yazili;
+  CREATE TEMPORARY TABLE tmp_anaders_yazili AS
+    SELECT UOD.OgrenciDersID, ADN.DonemID, D.SinavTanimID,
+           SUM(CASE WHEN D.Puan >= 0 THEN D.Puan * AH.DersAgirligi END) AS Toplam, MAX(W.ToplamAgirlik) AS ToplamAgirlik
+      FROM GNL_OgrenciSeviyeleri OS
+      INNER JOIN GNL_OgrenciDersleri UOD ON UOD.OgrenciSeviyeID = OS.OgrenciSeviyeID
+      INNER JOIN GNL_DersHavuzlari UH ON UH.DersHavuzuID = UOD.DersHavuzuID
+      INNER JOIN (SELECT AW.UstDersID, AW.DersYiliID, AW.SeviyeID, SUM(AW.DersAgirligi) AS ToplamAgirlik FROM GNL_DersHavuzlari AW
+                   WHERE AW.UstDersID IS NOT NULL AND AW.DersAgirligi > 0 GROUP BY AW.UstDersID, AW.DersYiliID, AW.SeviyeID) W
+        ON W.UstDersID = UH.DersHavuzuID AND W.DersYiliID = UH.DersYiliID AND W.SeviyeID = UH.SeviyeID
+      INNER JOIN GNL_DersHavuzlari AH ON AH.UstDersID = UH.DersHavuzuID AND AH.DersYiliID = UH.DersYiliID
+                                     AND AH.SeviyeID = UH.SeviyeID AND AH.DersAgirligi > 0
+      INNER JOIN GNL_OgrenciDersleri AOD ON AOD.OgrenciSeviyeID = OS.OgrenciSeviyeID AND AOD.DersHavuzuID = AH.DersHavuzuID
+      INNER JOIN GNL_OgrenciDonemNotlari ADN ON ADN.OgrenciDersID = AOD.OgrenciDersID
+      INNER JOIN GNL_OgrenciDonemNotDetaylari D ON D.OgrenciDonemNotID = ADN.OgrenciDonemNotID AND D.SinavTanimID BETWEEN 1 AND 6
+      WHERE (SinifID IS NULL OR OS.SinifID = SinifID) AND (UstDersID IS NULL OR UH.DersHavuzuID = UstDersID)
+        AND (OgrenciSeviyeID IS NULL OR OS.OgrenciSeviyeID = OgrenciSeviyeID)
+      GROUP BY UOD.OgrenciDersID, ADN.DonemID, D.SinavTanimID;
+  INSERT INTO GNL_OgrenciDonemNotlari (OgrenciDonemNotID, OgrenciDersID, DonemID)
+    SELECT UUID(), T.OgrenciDersID, T.DonemID
+      FROM (SELECT DISTINCT Y.OgrenciDersID, Y.DonemID FROM tmp_anaders_yazili Y WHERE Y.Toplam IS NOT NULL) T
+      WHERE NOT EXISTS (SELECT 1 FROM GNL_OgrenciDonemNotlari DN WHERE DN.OgrenciDersID = T.OgrenciDersID AND DN.DonemID = T.DonemID);
+  INSERT INTO GNL_OgrenciDonemNotDetaylari (OgrenciDonemNotDetayID, OgrenciDonemNotID, SinavTanimID, Puan)
+    SELECT UUID(), DN.OgrenciDonemNotID, Y.SinavTanimID, ROUND(Y.Toplam / Y.ToplamAgirlik, 2)
+      FROM tmp_anaders_yazili Y
+      INNER JOIN GNL_OgrenciDonemNotlari DN ON DN.OgrenciDersID = Y.OgrenciDersID AND DN.DonemID = Y.DonemID
+      WHERE Y.Toplam IS NOT NULL
+    ON DUPLICATE KEY UPDATE Puan = VALUES(Puan);
+  DELETE D FROM GNL_OgrenciDonemNotDetaylari D
+    INNER JOIN GNL_OgrenciDonemNotlari DN ON DN.OgrenciDonemNotID = D.OgrenciDonemNotID
+    INNER JOIN tmp_anaders_yazili Y ON Y.OgrenciDersID = DN.OgrenciDersID AND Y.DonemID = DN.DonemID AND Y.SinavTanimID = D.SinavTanimID
+    WHERE Y.Toplam IS NULL;
+  DROP TEMPORARY TABLE tmp_anaders_yazili;
+END //
+
 -- DonemNotHesapla (TopluDonemOrtalamasiHesaplama): for the students of the listed classes in the
 -- listed lessons, the term score becomes the mean of the term's exam scores
 -- (GNL_OgrenciDonemNotDetaylari) and is marked computed; Program changes nothing here.

@@ -55,8 +55,8 @@ END //
 CREATE PROCEDURE PRC_GNL_SinavTarih_Find(IN SinifID CHAR(36), IN DersHavuzuID CHAR(36), IN ModulID INT, IN EgitimYilID INT, IN DonemID INT)
 BEGIN
   SELECT ST.SinavTarihID, SD.SinifDersID, N.SinavTanimID, N.SinavTanimID AS SinavTanim, DonemID AS DonemID, ST.Tarihi,
-         IFNULL(ST.NotGirisKontrolu, 0) AS NotGirisKontrolu, ST.NotGirisBaslamaTarihi, ST.NotGirisBitisTarihi,
-         IFNULL(ST.isTamamenKapali, 0) AS isTamamenKapali
+         FN_GNL_Bit(IFNULL(ST.NotGirisKontrolu, 0)) AS NotGirisKontrolu, ST.NotGirisBaslamaTarihi, ST.NotGirisBitisTarihi,
+         FN_GNL_Bit(IFNULL(ST.isTamamenKapali, 0)) AS isTamamenKapali
     FROM GNL_SinifDersleri SD
     INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
     INNER JOIN (SELECT T.SinifDersID, T.SinavTanimID FROM GNL_SinavTarihleri T WHERE T.DonemID = DonemID
@@ -75,8 +75,8 @@ CREATE PROCEDURE PRC_GNL_SinavTarih_FindByOgrenciDersGrupTanimID(IN OgrenciDersG
   IN EgitimYilID INT, IN DonemID INT)
 BEGIN
   SELECT GT.SinavDersGrupTarihID AS SinavTarihID, OgrenciDersGrupTanimID AS SinifDersID, Y.n AS SinavTanimID, Y.n AS SinavTanim,
-         DonemID AS DonemID, GT.Tarihi, IFNULL(GT.NotGirisKontrolu, 0) AS NotGirisKontrolu, GT.NotGirisBaslamaTarihi,
-         GT.NotGirisBitisTarihi, IFNULL(GT.isTamamenKapali, 0) AS isTamamenKapali
+         DonemID AS DonemID, GT.Tarihi, FN_GNL_Bit(IFNULL(GT.NotGirisKontrolu, 0)) AS NotGirisKontrolu, GT.NotGirisBaslamaTarihi,
+         GT.NotGirisBitisTarihi, FN_GNL_Bit(IFNULL(GT.isTamamenKapali, 0)) AS isTamamenKapali
     FROM (SELECT 1 AS n UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6) Y
     LEFT JOIN GNL_SinavDersGrupTarihleri GT ON GT.OgrenciDersGrupTanimID = OgrenciDersGrupTanimID AND GT.SinavTanimID = Y.n AND GT.DonemID = DonemID
     WHERE Y.n <= 2 OR GT.SinavDersGrupTarihID IS NOT NULL

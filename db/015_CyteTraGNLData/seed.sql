@@ -959,6 +959,18 @@ INSERT INTO GNL_AlriniaKurumTurleri (AlriniaKurumTurID, AlriniaKurumTuru) VALUES
 -- (DersHavuzu_mn?UstDersID=<MAT-9>, opened from DersHavuzu_dt's row button) lists to put under MAT-9.
 INSERT INTO GNL_Dersler (DersID, OkulID, DersSabitID, DersAdi, AltDers) VALUES
  ('5a1e0000-0000-4000-8015-000000006001', '5a1e0000-0000-4000-8000-000000000001', 201, 'Geometri', 1);
+-- Geometri is 10-A's sub-lesson of Matematik (GEO-10 under MAT-10, weight 1), a lesson of the class that its two
+-- students take: the grade slip of MAT-10 shows its written exams, and saving GEO-10's slip recomputes
+-- MAT-10's (OgrenciDonemNotDAL.UpdateUstDersNotlari).
+INSERT INTO GNL_DersHavuzlari (DersHavuzuID, DersYiliID, DersID, DersKodu, KisaDersKodu, SeviyeID, HaftalikDersSaati, Sira, UstDersID,
+  DersAgirligi) VALUES
+ ('5a1e0000-0000-4000-8015-000000006002', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8015-000000006001', 'GEO-10',
+  'GEO', 12, 2, 5, '5a1e0000-0000-4000-8000-000000000625', 1);
+INSERT INTO GNL_SinifDersleri (SinifDersID, SinifID, DersHavuzuID, Sira, KarneSirasi) VALUES
+ ('5a1e0000-0000-4000-8015-000000006003', '5a1e0000-0000-4000-8000-000000000603', '5a1e0000-0000-4000-8015-000000006002', 5, 5);
+INSERT INTO GNL_OgrenciDersleri (OgrenciDersID, OgrenciSeviyeID, DersHavuzuID) VALUES
+ ('5a1e0000-0000-4000-8015-000000006004', '5a1e0000-0000-4000-8000-000000000827', '5a1e0000-0000-4000-8015-000000006002'),
+ ('5a1e0000-0000-4000-8015-000000006005', '5a1e0000-0000-4000-8000-000000000828', '5a1e0000-0000-4000-8015-000000006002');
 
 -- The middle school Deneme Ortaokulu (db/021_CyteTraMUHData/seed.sql, Lise module only) has a teacher,
 -- Derya Koç, who signs in with 10000050646 / Yonetici.1 (Ogretmen, 7; password as in db/090_seed.sql), and
