@@ -107,12 +107,12 @@ BEGIN
     WHERE Y.OgretmenDersYetkiID = OgretmenDersYetkiID;
 END //
 
--- Find: the lessons of the teacher's school in the year (DersSabitID, DersAdi), isSelected 1 for
--- those the teacher may write questions for.
+-- Find: the lessons of the teacher's school in the year (DersSabitID, DersAdi: a main lesson's name, not
+-- that of a sub-lesson sharing its DersSabitID), isSelected 1 for those the teacher may write questions for.
 CREATE PROCEDURE PRC_SB_OgretmenDersYetkileri_Find(IN OkulOgretmenID VARCHAR(4000), IN EgitimYilID INT)
 BEGIN
   SELECT X.DersSabitID, X.DersAdi, Y.OgretmenDersYetkiID, Y.SoruSayisi, FN_SNV_Bit(Y.OgretmenDersYetkiID IS NOT NULL) AS isSelected
-    FROM (SELECT D.DersSabitID, MIN(D.DersAdi) AS DersAdi
+    FROM (SELECT D.DersSabitID, IFNULL(MIN(CASE WHEN D.AltDers = 0 THEN D.DersAdi END), MIN(D.DersAdi)) AS DersAdi
             FROM OGT_OkulOgretmenleri OO
             INNER JOIN GNL_DersYillari DY ON DY.OkulID = OO.OkulID AND DY.EgitimYilID = EgitimYilID
             INNER JOIN GNL_DersHavuzlari DH ON DH.DersYiliID = DY.DersYiliID

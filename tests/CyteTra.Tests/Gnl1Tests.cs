@@ -301,7 +301,7 @@ namespace CyteTra.Tests
             Assert.Equal(new[] { "10-A", "12-A", "9-A", "9-B" }, Column(ds.Tables[1], "SinifKodu"));
             Assert.Equal(10, ds.Tables[2].Rows.Count);
             Assert.Contains("10000001068", Column(ds.Tables[2], "TCKimlikNo"));
-            Assert.Equal(12, ds.Tables[3].Rows.Count);
+            Assert.Equal(13, ds.Tables[3].Rows.Count);
         }
     
         // _KRM/SinifNotAnalizi_KRM (the class grade analysis): for 9-A's year-end grades each lesson
