@@ -65,3 +65,24 @@ function Close(arg) {
 function Yazdir() {
     window.print();
 }
+
+// The student record's Delete and Archive (_GNL/OgrenciKayit_mn, _DRS/OgrenciKayit_mn): the page keeps
+// in hidden fields whether the student has no library loan out, no exam and no contract, note or
+// invoice ("True"; PRC_OGR_Silinebilir_*). Each kind the student has is warned of with its message,
+// and the button posts only when the user confirms each (the Delete also confirms its own message).
+function silinebilirOnay(mesajlar) {
+    var alanlar = ['HiddenField_kitapDurumu', 'HiddenField_SinavDurumu', 'HiddenField_SozlesmeSenetFaturaDurumu'];
+    for (var i = 0; i < alanlar.length; i++) {
+        var h = document.querySelector('[id$="' + alanlar[i] + '"]');
+        if (h && h.value != 'True' && !confirm(mesajlar[i])) return false;
+    }
+    return true;
+}
+
+function deleteConfirmation(mesaj, kitapMesaj, sinavMesaj, muhasebeMesaj) {
+    return silinebilirOnay([kitapMesaj, sinavMesaj, muhasebeMesaj]) && confirm(mesaj);
+}
+
+function arsivConfirmation(kitapMesaj, sinavMesaj, muhasebeMesaj) {
+    return silinebilirOnay([kitapMesaj, sinavMesaj, muhasebeMesaj]);
+}
