@@ -18,3 +18,19 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- PRC_ONK_Randevular_Update_Cumartesi: after Save has made the year's free appointment slots with the
+-- weekday hours, Saturdays keep only the free slots (no candidate) that start within the weekend
+-- hours (HaftaSonuBaslangicSaati to HaftaSonuBitisSaati, passed as time-of-day texts): the others
+-- of the year's Saturdays go.
+CREATE PROCEDURE PRC_ONK_Randevular_Update_Cumartesi(IN DersYiliID CHAR(36), IN BaslangicSaati VARCHAR(20), IN BitisSaati VARCHAR(20))
+BEGIN
+  DELETE FROM ONK_Randevular
+    WHERE ONK_Randevular.DersYiliID = DersYiliID AND ONK_Randevular.AdayOgrenciID IS NULL
+      AND DAYOFWEEK(ONK_Randevular.Tarih) = 7
+      AND (TIME(ONK_Randevular.Tarih) < CAST(BaslangicSaati AS TIME) OR TIME(ONK_Randevular.Tarih) >= CAST(BitisSaati AS TIME));
+END //
+
+DELIMITER ;

@@ -6,6 +6,21 @@ INSERT INTO DRS_Hizmetler (HizmetId, Tanim, Aciklama, Aktif, CreateTime, UpdateT
 INSERT INTO DRS_OgrenciHizmetler (OgrenciId, HizmetId, DersYiliID, CreateTime) VALUES
   ('5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8050-000000000001', '5a1e0000-0000-4000-8000-000000000d01', '2025-09-01 00:00:00');
 
+-- The visitors' book (ZYR_Detay, db/015_CyteTraGNLData) of 2025-2026, which the statistics page
+-- (_GNL/ZiyaretDefteri_statistikleri, ZiyaretDefteri.sql) counts: two visits to Deneme Öğretmen in
+-- October 2025 and one to the head in November 2025, at the main entrance.
+INSERT INTO ZYR_Detay (ZiyaretciID, ZiyaretciAdiSoyadi, TCKimlikNo, GirisLokasyonID, GorusmekIstenenKisiID, KartNo, KayitTarihi,
+  GirisTarihi, CikisTarihi, DersYiliID, GorusulmeDurumu, Aciklama) VALUES
+  ('5a1e0000-0000-4000-8050-000000005501', 'Hasan Yılmaz', 10000009001, '5a1e0000-0000-4000-8015-000000003061',
+   '5a1e0000-0000-4000-8000-000000000102', 'Z1', '2025-10-14 10:00:00', '2025-10-14 10:00:00', '2025-10-14 10:40:00',
+   '5a1e0000-0000-4000-8000-000000000d01', 1, 'Veli görüşmesi'),
+  ('5a1e0000-0000-4000-8050-000000005502', 'Ayten Kara', 10000009002, '5a1e0000-0000-4000-8015-000000003061',
+   '5a1e0000-0000-4000-8000-000000000102', 'Z2', '2025-10-21 11:00:00', '2025-10-21 11:00:00', '2025-10-21 11:30:00',
+   '5a1e0000-0000-4000-8000-000000000d01', 1, 'Kitap teslimi'),
+  ('5a1e0000-0000-4000-8050-000000005503', 'Hasan Yılmaz', 10000009001, '5a1e0000-0000-4000-8015-000000003061',
+   '5a1e0000-0000-4000-8000-000000000101', 'Z1', '2025-11-05 09:30:00', '2025-11-05 09:30:00', '2025-11-05 10:00:00',
+   '5a1e0000-0000-4000-8000-000000000d01', 1, 'Kayıt işlemleri');
+
 -- The online exam's lesson booklet that Services/OnlineSinavDersKitapcigi.ashx serves
 -- (?SinavId=<exam>&SinavDersKitapcikId=<booklet>): booklet A of the 9th-grade maths exam's lesson,
 -- a one-page blank PDF (SNV_SinavDersKitapciklari, db/006_CyteTraSNVData).
@@ -84,18 +99,3 @@ INSERT INTO ONK_Randevular (RandevuID, DersYiliID, AdayOgrenciID, Tarih, isEnabl
 -- The school's absence notice settings (GNL_DevamsizlikAyarlari, Devamsizlik_mn.sql), every channel off,
 -- which the lesson-hour attendance page (_OGT/DersSaatiDevamsizlik_mn) reads before it saves a roll call.
 INSERT INTO GNL_DevamsizlikAyarlari (OkulID) VALUES ('5a1e0000-0000-4000-8000-000000000001');
-
--- The visitors' book (ZYR_Detay, db/015_CyteTraGNLData) of 2025-2026, which the statistics page
--- (_GNL/ZiyaretDefteri_statistikleri, ZiyaretDefteri.sql) counts: two visits to Deneme Öğretmen in
--- October 2025 and one to the head in November 2025, at the main entrance.
-INSERT INTO ZYR_Detay (ZiyaretciID, ZiyaretciAdiSoyadi, TCKimlikNo, GirisLokasyonID, GorusmekIstenenKisiID, KartNo, KayitTarihi,
-  GirisTarihi, CikisTarihi, DersYiliID, GorusulmeDurumu, Aciklama) VALUES
-  ('5a1e0000-0000-4000-8050-000000005501', 'Hasan Yılmaz', 10000009001, '5a1e0000-0000-4000-8015-000000003061',
-   '5a1e0000-0000-4000-8000-000000000102', 'Z1', '2025-10-14 10:00:00', '2025-10-14 10:00:00', '2025-10-14 10:40:00',
-   '5a1e0000-0000-4000-8000-000000000d01', 1, 'Veli görüşmesi'),
-  ('5a1e0000-0000-4000-8050-000000005502', 'Ayten Kara', 10000009002, '5a1e0000-0000-4000-8015-000000003061',
-   '5a1e0000-0000-4000-8000-000000000102', 'Z2', '2025-10-21 11:00:00', '2025-10-21 11:00:00', '2025-10-21 11:30:00',
-   '5a1e0000-0000-4000-8000-000000000d01', 1, 'Kitap teslimi'),
-  ('5a1e0000-0000-4000-8050-000000005503', 'Hasan Yılmaz', 10000009001, '5a1e0000-0000-4000-8015-000000003061',
-   '5a1e0000-0000-4000-8000-000000000101', 'Z1', '2025-11-05 09:30:00', '2025-11-05 09:30:00', '2025-11-05 10:00:00',
-   '5a1e0000-0000-4000-8000-000000000d01', 1, 'Kayıt işlemleri');
