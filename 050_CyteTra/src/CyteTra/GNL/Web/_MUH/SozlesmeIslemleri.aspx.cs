@@ -705,7 +705,7 @@ namespace CyteTra.GNL.Web._MUH
                         if (dsTemp.Tables[0].Rows.Count > 0)
                         {
                             SelectedDersYiliID = dsTemp.Tables[0].Rows[0]["DersYiliID"].ToString();
-                            okulID = dsTemp.Tables[0].Rows[0]["OkulID"].ToString();
+                            okulID = new DersYiliDAL().getbyid(SelectedDersYiliID).Tables[0].Rows[0]["OkulID"].ToString(); // was dsTemp's OkulID, which the query doesn't select
 
                         }
 

@@ -43,7 +43,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 sorgu = sorgu + "EXEC dbo.PRC_OnKayit_Aday_Ogrenciler_Gorusme_Bilgilerini_GetByEgitimYilID";
                 // A tab separates the parameter from the procedure name, and the year value is
                 // appended as text.
-                sorgu = sorgu + "\t@EgitimYilID = " + CurrentUser.EgitimYili;
+                sorgu = sorgu + "\t@EgitimYilID = " + (int)CurrentUser.EgitimYili;
 
                 CyteTra.GNL.Data.DAL ADAL = new CyteTra.GNL.Data.DAL();
 

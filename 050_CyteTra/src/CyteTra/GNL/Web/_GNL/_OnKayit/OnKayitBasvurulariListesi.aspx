@@ -27,13 +27,26 @@
     <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" />
     <telerik:RadCodeBlock ID="rdbScripts" runat="server" />
     <telerik:RadGrid ID="RadGrid_OnKayitBasvurulariListesi" runat="server" OnNeedDataSource="RadGrid_OnKayitBasvurulariListesi_NeedDataSource" OnPageIndexChanged="RadGrid_OnKayitBasvurulariListesi_PageIndexChanged" OnSelectedIndexChanged="RadGrid_OnKayitBasvurulariListesi_SelectedIndexChanged" OnItemDataBound="RadGrid_OnKayitBasvurulariListesi_ItemDataBound" OnItemCommand="RadGrid_OnKayitBasvurulariListesi_ItemCommand">
-        <MasterTableView>
+        <MasterTableView AutoGenerateColumns="false">
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
                         <telerik:RadComboBox ID="RadComboBox_Columns" runat="server" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
+                <telerik:GridBoundColumn UniqueName="column_KisiID" DataField="KisiID" HeaderText="KisiID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="column_TCKimlikNo" DataField="TCKimlikNo" HeaderText="TCKimlikNo" />
+                <telerik:GridBoundColumn UniqueName="column_AdSoyad" DataField="AdSoyad" HeaderText="AdSoyad" />
+                <telerik:GridBoundColumn UniqueName="column_SeviyeAdi" DataField="SeviyeAdi" HeaderText="SeviyeAdi" />
+                <telerik:GridBoundColumn UniqueName="column_GeldigiOkul" DataField="GeldigiOkul" HeaderText="GeldigiOkul" />
+                <telerik:GridBoundColumn UniqueName="column_SinavID" DataField="SinavID" HeaderText="SinavID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="column_SinavTarihi" DataField="SinavTarihi" HeaderText="SinavTarihi" />
+                <telerik:GridBoundColumn UniqueName="column_AdayOgrenciOnayID" DataField="AdayOgrenciOnayID" HeaderText="AdayOgrenciOnayID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="column_aooSinavID" DataField="aooSinavID" HeaderText="aooSinavID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="column_SinavSonucID" DataField="SinavSonucID" HeaderText="SinavSonucID" />
+                <telerik:GridBoundColumn UniqueName="column_KazanmaTurID" DataField="KazanmaTurID" HeaderText="KazanmaTurID" />
+                <telerik:GridBoundColumn UniqueName="column_IngilizceYazKursunaGirmeliMi" DataField="IngilizceYazKursunaGirmeliMi" HeaderText="IngilizceYazKursunaGirmeliMi" />
+                <telerik:GridBoundColumn UniqueName="column_EkAciklama" DataField="EkAciklama" HeaderText="EkAciklama" />
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
