@@ -26,7 +26,10 @@
     <asp:Label ID="lbKaporaTarihi" runat="server" />
     <telerik:RadDateTimePicker ID="dtpKaporaTarihi" runat="server" />
     <gnl:bPanel ID="pnlSozlesmeler" runat="server" />
-    <gnl:bRadGrid ID="grdSozlesmeler" runat="server" OnSelectedIndexChanged="grdSozlesmeler_SelectedIndexChanged" OnNeedDataSource="grdSozlesmeler_NeedDataSource" OnItemDataBound="grdSozlesmeler_ItemDataBound" />
+    <gnl:bRadGrid ID="grdSozlesmeler" runat="server" OnSelectedIndexChanged="grdSozlesmeler_SelectedIndexChanged" OnNeedDataSource="grdSozlesmeler_NeedDataSource" OnItemDataBound="grdSozlesmeler_ItemDataBound">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="BorcluSozlesmeID" />
+    </gnl:bRadGrid>
     <gnl:bPanel ID="pnlSozlesme" runat="server" />
     <asp:CustomValidator ID="vldResult" runat="server" />
     <asp:Label ID="lblSozlesme" runat="server" />

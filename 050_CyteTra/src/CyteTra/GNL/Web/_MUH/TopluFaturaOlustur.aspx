@@ -3,9 +3,9 @@
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <gnl:bPanel ID="pnlTopluFaturaIslemleri" runat="server" />
     <gnl:bPanel ID="PnlIslemTuru" runat="server" />
-    <asp:RadioButton ID="rdbTaksit" runat="server" />
-    <asp:RadioButton ID="rdbSozlesme" runat="server" />
-    <asp:RadioButton ID="rdbGunBazindaFaturalandir" runat="server" />
+    <asp:RadioButton ID="rdbTaksit" runat="server" GroupName="IslemTuru" AutoPostBack="true" OnCheckedChanged="IslemTuru_CheckedChanged" />
+    <asp:RadioButton ID="rdbSozlesme" runat="server" GroupName="IslemTuru" AutoPostBack="true" OnCheckedChanged="IslemTuru_CheckedChanged" />
+    <asp:RadioButton ID="rdbGunBazindaFaturalandir" runat="server" GroupName="IslemTuru" AutoPostBack="true" OnCheckedChanged="IslemTuru_CheckedChanged" />
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <asp:Label ID="lblBorcTuru" runat="server" />
