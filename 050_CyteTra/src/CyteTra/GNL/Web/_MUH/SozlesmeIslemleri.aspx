@@ -106,6 +106,7 @@
     <gnl:bRadButton ID="btnYeniIndirim" runat="server" OnClick="btnYeniIndirim_Click" />
     <gnl:bRadButton ID="btnKaydetIndirim" runat="server" OnClick="btnKaydetIndirim_Click" />
     <telerik:RadButton ID="btnSilIndirim" runat="server" />
+    <gnl:bRadGrid ID="grdBorcluSozlesmesiIndirimleri" runat="server" OnNeedDataSource="grdBorcluSozlesmesiIndirimleri_NeedDataSource" />
     <asp:Label ID="Label5" runat="server" />
     <telerik:RadNumericTextBox ID="txtNetTutar" runat="server" />
     <asp:RadioButton ID="rdbDirectPrint" runat="server" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
