@@ -109,8 +109,10 @@ namespace Telerik.Web.UI
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            // The client-side entry point: ajaxRequest(argument) posts back to this control.
-            string script = "window['" + ClientID + "']={ajaxRequest:function(a){" + Page.ClientScript.GetPostBackEventReference(this, "@@").Replace("'@@'", "a") + "}};";
+            // The client-side entry point: ajaxRequest(argument) posts back to this control (AjaxRequest
+            // in the older generation's spelling, which the curriculum page's New calls).
+            string script = "window['" + ClientID + "']={ajaxRequest:function(a){" + Page.ClientScript.GetPostBackEventReference(this, "@@").Replace("'@@'", "a") + "}};"
+                + "window['" + ClientID + "'].AjaxRequest=window['" + ClientID + "'].ajaxRequest;";
             Page.ClientScript.RegisterClientScriptBlock(typeof(RadAjaxManager), ClientID, script, true);
         }
 

@@ -1,6 +1,7 @@
 // Stand-in for Telerik's RadComboBox and RadListBox, written from CyteTra's callers: the items are
 // kept in ViewState, bound from DataSource with DataTextField/DataValueField, and posted back as a
-// plain HTML select; SelectedIndexChanged is raised when the posted value differs.
+// plain HTML select; SelectedIndexChanged is raised when the posted value differs. $find gives a
+// combo's set_visible/get_element and a list box's get_items().get_count() (RadClient.js).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -382,6 +383,7 @@ namespace Telerik.Web.UI
 
         protected virtual void OnSelectedIndexChanged(RadComboBoxSelectedIndexChangedEventArgs e) { SelectedIndexChanged?.Invoke(this, e); }
 
+        protected override void AddAttributesToRender(HtmlTextWriter writer) { writer.AddAttribute("data-rad", "RadComboBox"); base.AddAttributesToRender(writer); } // what $find makes of it (RadClient.js)
         protected override void Render(HtmlTextWriter writer) { base.Render(writer); RenderChildren(writer); }
 
         protected override void RenderContents(HtmlTextWriter writer)
@@ -486,6 +488,7 @@ namespace Telerik.Web.UI
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
+            writer.AddAttribute("data-rad", "RadListBox"); // what $find makes of it (RadClient.js)
             writer.AddAttribute(HtmlTextWriterAttribute.Size, Math.Max(2, Math.Min(Items.Count, 10)).ToString());
             base.AddAttributesToRender(writer);
         }

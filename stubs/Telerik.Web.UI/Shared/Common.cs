@@ -1,6 +1,6 @@
-// Stand-in for the shared base of Telerik's RadControls (skin settings, data-source reading),
-// written from CyteTra's callers. Compiled into Telerik.Web.UI and, with WEBCONTROLS defined,
-// into Telerik.WebControls.
+// Stand-in for the shared base of Telerik's RadControls (skin settings, the client script's
+// registration, data-source reading), written from CyteTra's callers. Compiled into Telerik.Web.UI
+// and, with WEBCONTROLS defined, into Telerik.WebControls.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -25,6 +25,8 @@ namespace Telerik.Web.UI
         public RenderMode RenderMode { get; set; }
         public string OnClientLoad { get; set; }
         public bool EnableTheming { get { return base.EnableTheming; } set { base.EnableTheming = value; } }
+        /// <summary>Every Rad control registers the stand-in's client script (once per page).</summary>
+        protected override void OnPreRender(EventArgs e) { base.OnPreRender(e); RadClientScript.Register(Page); }
     }
 
     public enum RenderMode { Classic, Lightweight, Mobile, Native, Auto }

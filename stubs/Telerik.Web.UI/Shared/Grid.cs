@@ -4,6 +4,8 @@
 // rebuilds the same items on postback so that their controls keep their state, and raises
 // ItemCreated, ItemDataBound, ItemCommand and the command-specific events; with
 // ClientSettings.EnablePostBackOnRowClick a click on a data row posts back and selects it (RowClick).
+// In the browser the grid's client object (RadClient.js) selects rows and posts the selection in the
+// grid's own field, which the grid reads back into its items' Selected (SelectedItems).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -1164,7 +1166,7 @@ namespace Telerik.Web.UI
 
     /// <summary>The grid: holds the master table, raises the events and handles the commands.</summary>
     [ParseChildren(true), PersistChildren(false)]
-    public class RadGrid : GridBase, INamingContainer, IPostBackEventHandler
+    public class RadGrid : GridBase, INamingContainer, IPostBackEventHandler, IPostBackDataHandler
     {
         public const string SelectCommandName = "Select", DeselectCommandName = "Deselect", EditCommandName = "Edit", UpdateCommandName = "Update",
             CancelCommandName = "Cancel", DeleteCommandName = "Delete", InitInsertCommandName = "InitInsert", PerformInsertCommandName = "PerformInsert",
@@ -1318,13 +1320,53 @@ namespace Telerik.Web.UI
             // data once the page has loaded, as on the first load, unless it has left the page by then.
             if (Page != null && Page.IsPostBack && master.EnableViewState && !master.RowsInViewState && !bound)
                 Page.LoadComplete += (s, a) => { if (!bound && Visible && Parents().Any(c => c is Page)) Rebind(); };
-            if (Page != null && Page.IsPostBack) { EnsureChildControls(); ReadSelection(); }
+            if (Page != null && Page.IsPostBack) { EnsureChildControls(); ReadSelection(); ApplyPostedSelection(); }
             // First load: the grid asks for its data once the page has loaded, before the page's
             // PreRender (Page.Load, NeedDataSource, ItemCreated, ItemDataBound, Page.PreRender).
             if (Page != null && !Page.IsPostBack && !bound) Page.LoadComplete += (s, a) => { if (!bound && Visible) Rebind(); };
         }
 
         private IEnumerable<Control> Parents() { for (Control c = Parent; c != null; c = c.Parent) yield return c; }
+
+        // ----- the client object -----
+
+        private string postedSelection;
+
+        /// <summary>The selection the client object posted (item indexes, comma-separated) in the grid's field,
+        /// read before the page's Load as the real grid's client state is; a table that makes its rows again
+        /// in Load (no view state) takes it then.</summary>
+        bool IPostBackDataHandler.LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection)
+        {
+            postedSelection = postCollection[postDataKey];
+            ApplyPostedSelection();
+            return false;
+        }
+        void IPostBackDataHandler.RaisePostDataChangedEvent() { }
+
+        private void ApplyPostedSelection()
+        {
+            if (postedSelection == null || master.Items.Count == 0) return;
+            string[] chosen = postedSelection.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            foreach (GridDataItem item in master.Items) item.Selected = chosen.Contains(item.ItemIndex.ToString());
+            postedSelection = null;
+        }
+
+        /// <summary>After the grid: the field that posts its selection and its client object (the master
+        /// table's data rows, whether a click selects a row, the client events the code set).</summary>
+        protected override void Render(HtmlTextWriter writer)
+        {
+            base.Render(writer);
+            writer.Write("<input type=\"hidden\" id=\"" + ClientID + "_sel\" name=\"" + UniqueID + "\" value=\""
+                + string.Join(",", master.Items.Where(i => i.Selected).Select(i => i.ItemIndex)) + "\" />");
+            GridClientEvents ev = ClientSettings.ClientEvents;
+            var events = new[] { "OnGridCreated", ev.OnGridCreated, "OnRowCreated", ev.OnRowCreated, "OnRowClick", ev.OnRowClick, "OnRowDblClick", ev.OnRowDblClick,
+                "OnRowSelecting", ev.OnRowSelecting, "OnRowSelected", ev.OnRowSelected, "OnRowDeselected", ev.OnRowDeselected };
+            string names = "";
+            for (int i = 0; i < events.Length; i += 2) if (!string.IsNullOrEmpty(events[i + 1])) names += (names.Length > 0 ? "," : "") + events[i] + ":" + RadClientScript.Quote(events[i + 1]);
+            string rows = string.Join(",", master.Items.Where(i => i.Visible).Select(i => "[" + RadClientScript.Quote(i.ClientID) + "," + i.ItemIndex + "]"));
+            RadClientScript.Write(writer, "RadClient.grid(" + RadClientScript.Quote(ClientID) + ",{field:" + RadClientScript.Quote(ClientID + "_sel") + ",rows:[" + rows + "],rowSelect:"
+                + (ClientSettings.Selecting.AllowRowSelect ? "true" : "false") + ",multi:" + (AllowMultiRowSelection ? "true" : "false") + ",events:{" + names + "}});");
+        }
 
         /// <summary>Reads the select check boxes of a GridClientSelectColumn back into Selected.</summary>
         private void ReadSelection()

@@ -1,7 +1,8 @@
 // Stand-in for Telerik's navigation controls (RadTabStrip, RadMultiPage/RadPageView, RadTreeView,
 // RadMenu/RadContextMenu, RadPanelBar), written from CyteTra's callers. Items render as links
 // that post back; the strip selects a tab and switches the multi-page it names, the tree keeps
-// its nodes in ViewState and raises NodeClick/NodeCheck, the menus raise ItemClick.
+// its nodes in ViewState and raises NodeClick/NodeCheck, the menus raise ItemClick. In the browser
+// the tree's client object gives AllNodes and $find gives a multi-page's set_selectedIndex (RadClient.js).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -262,6 +263,7 @@ namespace Telerik.Web.UI
         /// <summary>Only the selected page view's content is loaded: the others count as not visible.</summary>
         public bool RenderSelectedPageOnly { get; set; }
         protected override ControlCollection CreateControlCollection() { return new ControlCollection(this); }
+        protected override void AddAttributesToRender(HtmlTextWriter writer) { writer.AddAttribute("data-rad", "RadMultiPage"); base.AddAttributesToRender(writer); }
         protected override void RenderContents(HtmlTextWriter writer)
         {
             TabViewItem p = SelectedPageView;
@@ -289,6 +291,7 @@ namespace Telerik.Web.UI
         }
         public RadMultiPage MultiPage { get { return Parent as RadMultiPage; } }
         public override bool Visible { get { return base.Visible && (MultiPage == null || !MultiPage.RenderSelectedPageOnly || Selected); } set { base.Visible = value; } }
+        protected override void AddAttributesToRender(HtmlTextWriter writer) { writer.AddAttribute("data-rad-index", Index.ToString()); base.AddAttributesToRender(writer); }
         protected override void RenderContents(HtmlTextWriter writer)
         {
             if (!string.IsNullOrEmpty(ContentUrl)) writer.Write("<iframe src=\"" + ResolveUrl(ContentUrl) + "\" style=\"width:100%;height:100%;border:0\"></iframe>");
@@ -820,5 +823,7 @@ namespace Telerik.Web.UI
         }
 
         protected override void RenderContents(HtmlTextWriter writer) { foreach (RadTreeNode n in Nodes) n.RenderNode(writer, this); }
+        /// <summary>After the tree, its client object (window[ClientID].AllNodes: the rendered nodes).</summary>
+        protected override void Render(HtmlTextWriter writer) { base.Render(writer); RadClientScript.Write(writer, "RadClient.tree(" + RadClientScript.Quote(ClientID) + ");"); }
     }
 }

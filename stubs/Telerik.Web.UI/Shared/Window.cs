@@ -1,6 +1,7 @@
 // Stand-in for Telerik's RadWindow and RadWindowManager, written from CyteTra's callers. A window
 // renders its content (an iframe on NavigateUrl, or its ContentTemplate) in a box that is shown
-// when VisibleOnPageLoad is set; RadAlert/RadConfirm messages render as a visible message box.
+// when VisibleOnPageLoad is set, and its client object (RadClient.js: SetSize, SetUrl, Show, Close,
+// CallBack) right after it; RadAlert/RadConfirm messages render as a visible message box.
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -39,6 +40,9 @@ namespace Telerik.Web.UI
         public Unit MinWidth { get; set; }
         public Unit MinHeight { get; set; }
         public WindowBehaviors Behaviors { get; set; } = WindowBehaviors.Default;
+        /// <summary>The function of the page holding the window that the window's client CallBack(value)
+        /// calls with (window, value); a window of a manager takes the manager's when it has none.</summary>
+        public string ClientCallBackFunction { get; set; }
         [PersistenceMode(PersistenceMode.InnerProperty), TemplateInstance(TemplateInstance.Single)]
         public ITemplate ContentTemplate { get; set; }
         public Control ContentContainer { get { EnsureChildControls(); return contentContainer; } }
@@ -61,10 +65,24 @@ namespace Telerik.Web.UI
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
-            if (VisibleTitlebar && !string.IsNullOrEmpty(Title)) writer.Write("<div class=\"rwTitlebar\">" + HttpUtility.HtmlEncode(Title) + "</div>");
+            if (VisibleTitlebar) writer.Write("<div class=\"rwTitlebar\">" + HttpUtility.HtmlEncode(Title) + " <a href=\"#\" data-rad-close=\"1\">x</a></div>");
             if (!string.IsNullOrEmpty(NavigateUrl) && VisibleOnPageLoad)
                 writer.Write("<iframe name=\"" + ID + "\" src=\"" + HttpUtility.HtmlAttributeEncode(ResolveUrl(NavigateUrl)) + "\" style=\"width:100%;height:" + (Height.IsEmpty ? "400px" : Height.ToString()) + ";border:0\"></iframe>");
             base.RenderContents(writer);
+        }
+
+        protected override void Render(HtmlTextWriter writer)
+        {
+            base.Render(writer);
+            RenderClientObject(writer);
+        }
+
+        /// <summary>The window's client object: its name (ID), URL, size and callback function.</summary>
+        protected void RenderClientObject(HtmlTextWriter writer)
+        {
+            string callBack = ClientCallBackFunction ?? (Parent as RadWindowManager)?.ClientCallBackFunction;
+            RadClientScript.Write(writer, "RadClient.window(" + RadClientScript.Quote(ClientID) + ",{name:" + RadClientScript.Quote(ID) + ",url:" + RadClientScript.Quote(string.IsNullOrEmpty(NavigateUrl) ? "" : ResolveUrl(NavigateUrl))
+                + ",width:" + (Width.Type == UnitType.Pixel ? Width.Value : 0) + ",height:" + (Height.Type == UnitType.Pixel ? Height.Value : 0) + ",callBack:" + RadClientScript.Quote(callBack) + "});");
         }
     }
 
@@ -97,11 +115,16 @@ namespace Telerik.Web.UI
             foreach (RadWindow w in windows) Controls.Add(w);
         }
 
+        /// <summary>The manager's box holds its messages, its windows (each with its client object) and the
+        /// windows that radopen makes on the client.</summary>
         protected override void Render(HtmlTextWriter writer)
         {
+            writer.Write("<div id=\"" + ClientID + "\">");
             foreach (string m in messages) writer.Write("<div class=\"rwAlert\" style=\"border:1px solid #888;padding:8px;margin:4px\">" + m + "</div>");
+            RadClientScript.Write(writer, "RadClient.manager(" + RadClientScript.Quote(ClientID) + ");");
             foreach (RadWindow w in windows) w.RenderControl(writer);
             if (ContentTemplate != null) ContentContainer.RenderControl(writer);
+            writer.Write("</div>");
         }
     }
 

@@ -35,15 +35,15 @@
 <gnl:bHyperlink ID="BlnkPDRgunlukGorusme" runat="server" />
 <gnl:bLabel ID="oldPasswordLbl" runat="server" />
 <gnl:bTextBox ID="oldPasswordTxt" runat="server" />
-<gnl:bRequiredFieldValidator ID="oldPasswordRfv" runat="server" ControlToValidate="oldPasswordTxt" />
+<gnl:bRequiredFieldValidator ID="oldPasswordRfv" runat="server" ControlToValidate="oldPasswordTxt" ValidationGroup="Sifre" />
 <gnl:bCustomValidator ID="oldPasswordCvd" runat="server" />
 <gnl:bLabel ID="passwordLbl" runat="server" />
 <gnl:bTextBox ID="passwordTxt" runat="server" />
-<gnl:bRequiredFieldValidator ID="passwordRfv" runat="server" ControlToValidate="passwordTxt" />
+<gnl:bRequiredFieldValidator ID="passwordRfv" runat="server" ControlToValidate="passwordTxt" ValidationGroup="Sifre" />
 <gnl:bLabel ID="confirmPasswordLbl" runat="server" />
 <gnl:bTextBox ID="confirmPasswordTxt" runat="server" />
-<gnl:bRequiredFieldValidator ID="confirmPasswordRfv" runat="server" ControlToValidate="confirmPasswordTxt" />
+<gnl:bRequiredFieldValidator ID="confirmPasswordRfv" runat="server" ControlToValidate="confirmPasswordTxt" ValidationGroup="Sifre" />
 <gnl:bButton ID="RastgeleSifreBButton" runat="server" OnClick="RastgeleSifreBButton_Click" />
-<telerik:RadButton ID="changePasswordBtn" runat="server" OnClick="changePasswordBtn_Click" />
+<telerik:RadButton ID="changePasswordBtn" runat="server" ValidationGroup="Sifre" OnClick="changePasswordBtn_Click" />
 <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server" />
 <telerik:RadAjaxManagerProxy ID="AjaxManagerProxy1" runat="server" />

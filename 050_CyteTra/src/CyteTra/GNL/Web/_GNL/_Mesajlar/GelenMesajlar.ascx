@@ -10,5 +10,6 @@
             <rad:GridBoundColumn UniqueName="Tarih" DataField="Tarih" HeaderText="Tarih" />
         </Columns>
     </MasterTableView>
+    <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
 </gnl:bGrid>
-<gnl:bLinkButton ID="deleteLnk" runat="server" OnClick="deleteLnk_Click" />
+<gnl:bLinkButton ID="deleteLnk" runat="server" Text="deleteLnk" OnClick="deleteLnk_Click" />

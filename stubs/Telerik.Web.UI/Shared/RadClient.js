@@ -1,0 +1,212 @@
+// Stand-in for the browser side of Telerik's RadControls, written from CyteTra's callers: the one
+// script of the stand-in, registered by its controls (RadClientScript.cs) and compiled into both
+// Telerik.Web.UI and Telerik.WebControls. It gives only what the project's scripts call:
+// - windows: GetRadWindowManager().GetWindowByName(name) with SetSize, SetUrl, Show, Close,
+//   BrowserWindow and CallBack(value); radopen(url, name); a window's page finds it through
+//   frameElement.radWindow (MainPage's GetRadWindow);
+// - radalert(text, width, height, title): a message box;
+// - grids: window[<grid ClientID>].MasterTableView with Rows and SelectedRows (each row's Index and
+//   Control); rows selected by a click where the server allows row selection, and by the select
+//   column's boxes; the client events the code sets (raised when the page defines them); the
+//   selection posted in the grid's field, which the server reads back into SelectedItems;
+//   $find(<grid>).get_masterTableView().selectItem(index);
+// - window[<tree ClientID>].AllNodes; $find of a RadComboBox (set_visible, get_element), a
+//   RadListBox (get_items().get_count()) and a RadMultiPage (set_selectedIndex).
+(function (w, d) {
+    if (w.RadClient) return;
+    var C = w.RadClient = { objects: {}, windows: [], managers: [] };
+
+    // A client event: the function of that name, when the page defines one.
+    function fire(ctx, name, args) {
+        var f = name ? w[name] : null;
+        return typeof f === 'function' ? f.apply(ctx, args || []) : undefined;
+    }
+
+    // $find: the stand-in's objects first, then what ASP.NET AJAX's $find finds.
+    function hookFind() {
+        if (w.$find && w.$find.rad) return;
+        var prev = w.$find;
+        w.$find = function (id) {
+            return C.objects[id] || C.lazy(id) || (prev ? prev.apply(this, arguments) : null);
+        };
+        w.$find.rad = true;
+    }
+    hookFind();
+    d.addEventListener('DOMContentLoaded', hookFind);
+
+    C.lazy = function (id) {
+        var el = d.getElementById(id), kind = el && el.getAttribute('data-rad');
+        if (!kind) return null;
+        var o = { get_element: function () { return el; } };
+        if (kind === 'RadComboBox') o.set_visible = function (v) { el.style.display = v ? '' : 'none'; };
+        if (kind === 'RadListBox') o.get_items = function () { return { get_count: function () { return el.options.length; } }; };
+        if (kind === 'RadMultiPage') o.set_selectedIndex = function (i) {
+            var views = el.querySelectorAll('[data-rad-index]');
+            for (var k = 0; k < views.length; k++) views[k].style.display = views[k].getAttribute('data-rad-index') == i ? '' : 'none';
+        };
+        return C.objects[id] = o;
+    };
+
+    // ----- windows -----
+
+    function Window(div, o) {
+        this.Control = div;
+        this.Name = o.name;
+        this.Url = o.url;
+        this.Width = o.width || 400;
+        this.Height = o.height || 400;
+        this.ClientCallBackFunction = o.callBack;
+        this.BrowserWindow = w;
+        var frame = div.querySelector('iframe');
+        if (frame) frame.radWindow = this;
+    }
+    Window.prototype.SetSize = function (width, height) {
+        this.Width = width; this.Height = height;
+        this.Control.style.width = width + 'px';
+        var frame = this.Control.querySelector('iframe');
+        if (frame) frame.style.height = (height - 30) + 'px';
+    };
+    Window.prototype.SetUrl = function (url) {
+        this.Url = url;
+        var frame = this.Control.querySelector('iframe');
+        if (frame && this.Control.style.display !== 'none') frame.src = url;
+    };
+    Window.prototype.Show = function () {
+        var div = this.Control, frame = div.querySelector('iframe');
+        if (!frame) {
+            frame = d.createElement('iframe');
+            frame.name = this.Name;
+            frame.style.border = '0';
+            frame.style.width = '100%';
+            div.appendChild(frame);
+        }
+        frame.radWindow = this;
+        frame.style.height = (this.Height - 30) + 'px';
+        frame.src = this.Url;
+        div.style.cssText = 'position:fixed;top:20px;left:20px;z-index:1000;background:#fff;border:1px solid #888;width:' + this.Width + 'px';
+    };
+    // The window is hidden, its frame stays: the page in it goes on running the script that closed it
+    // (MainPage's radCloseNoReloadWindow reads GetRadWindow() again after Close).
+    Window.prototype.Close = function () { this.Control.style.display = 'none'; };
+    // Hands a value back to the page that holds the window: closes it and calls that page's
+    // function named by the window's ClientCallBackFunction with (window, value).
+    Window.prototype.CallBack = function (value) {
+        this.Close();
+        var f = this.ClientCallBackFunction && this.BrowserWindow[this.ClientCallBackFunction];
+        if (typeof f === 'function') f.call(this.BrowserWindow, this, value);
+    };
+
+    C.window = function (id, o) {
+        var div = d.getElementById(id);
+        if (!div) return;
+        var wnd = new Window(div, o);
+        var close = div.querySelector('[data-rad-close]');
+        if (close) close.onclick = function () { wnd.Close(); return false; };
+        C.windows.push(wnd);
+        C.objects[id] = wnd;
+        hookFind();
+    };
+
+    function findWindow(name) {
+        for (var i = 0; i < C.windows.length; i++) if (C.windows[i].Name === name) return C.windows[i];
+        return null;
+    }
+
+    var manager = {
+        GetWindowByName: findWindow,
+        // A window of that name, else a new one on the manager.
+        Open: function (url, name) {
+            var wnd = name ? findWindow(name) : null;
+            if (!wnd) {
+                var div = d.createElement('div');
+                div.id = 'RadWindow_' + (name || C.windows.length);
+                div.style.display = 'none';
+                C.managers[0].appendChild(div);
+                C.window(div.id, { name: name });
+                wnd = C.objects[div.id];
+            }
+            wnd.SetUrl(url);
+            wnd.Show();
+            return wnd;
+        }
+    };
+    C.manager = function (id) { var el = d.getElementById(id); if (el) C.managers.push(el); hookFind(); };
+    w.GetRadWindowManager = function () { return C.managers.length ? manager : null; };
+    w.radopen = function (url, name) { return GetRadWindowManager().Open(url, name); };
+
+    w.radalert = function (text, width, height, title) {
+        var box = d.createElement('div');
+        box.style.cssText = 'position:fixed;top:40px;left:40px;z-index:1001;background:#fff;border:1px solid #888;padding:8px;width:' + (width || 300) + 'px';
+        box.className = 'radalert';
+        box.innerHTML = (title ? '<b></b><br/>' : '') + '<div></div><button type="button">OK</button>';
+        if (title) box.querySelector('b').textContent = title;
+        box.querySelector('div').innerHTML = text;
+        box.querySelector('button').onclick = function () { box.parentNode.removeChild(box); };
+        (d.body || d.documentElement).appendChild(box);
+    };
+
+    // ----- grids -----
+
+    // o: field (the hidden field that posts the selection), rows ([row id, item index]), rowSelect
+    // (AllowRowSelect), multi (AllowMultiRowSelection), events (the client event names the code set).
+    C.grid = function (id, o) {
+        var ev = o.events || {}, field = d.getElementById(o.field);
+        var grid = { ClientID: id, Control: d.getElementById(id) };
+        var tv = grid.MasterTableView = { Owner: grid, Rows: [], SelectedRows: [] };
+        grid.get_masterTableView = function () { return tv; };
+
+        function post() {
+            tv.SelectedRows = tv.Rows.filter(function (r) { return r.Selected; });
+            if (field) field.value = tv.SelectedRows.map(function (r) { return r.ItemIndex; }).join(',');
+        }
+        function set(row, on, e) {
+            if (row.Selected === on) return;
+            if (on && fire(tv, ev.OnRowSelecting, [row.Index, e]) === false) return;
+            row.Selected = on;
+            var box = row.Control.querySelector('input[type=checkbox][id$="SelectCheckBox"]');
+            if (box) box.checked = on;
+            row.Control.style.backgroundColor = on ? '#dde' : '';
+            post();
+            fire(tv, on ? ev.OnRowSelected : ev.OnRowDeselected, [row.Index]);
+        }
+        // Selects the row, the only one unless several may be selected and kept is asked.
+        function select(row, keep, e) {
+            if (!o.multi || !keep) tv.Rows.forEach(function (r) { if (r !== row) set(r, false, e); });
+            set(row, keep && o.multi && e ? !row.Selected : true, e);
+        }
+        // $find(<grid>).get_masterTableView(): selectItem keeps the other selected rows where several may be selected.
+        tv.selectItem = function (index) { var row = tv.Rows[index]; if (row) select(row, o.multi); };
+        tv.deselectItem = function (index) { var row = tv.Rows[index]; if (row) set(row, false); };
+
+        var chosen = (field && field.value ? field.value.split(',') : []);
+        o.rows.forEach(function (r, i) {
+            var tr = d.getElementById(r[0]);
+            if (!tr) return;
+            var row = { Index: tv.Rows.length, ItemIndex: r[1], Control: tr, Owner: tv, Selected: chosen.indexOf(String(r[1])) >= 0 };
+            tv.Rows.push(row);
+            tr.addEventListener('click', function (e) {
+                var t = e.target;
+                if (t.type === 'checkbox' && /SelectCheckBox$/.test(t.id)) {
+                    if (t.checked && !o.multi) tv.Rows.forEach(function (r) { if (r !== row) set(r, false, e); });
+                    set(row, t.checked, e);
+                    t.checked = row.Selected;
+                }
+                else if (o.rowSelect && !t.closest('a,input,select,textarea,button,label')) select(row, e.ctrlKey, e);
+                fire(tv, ev.OnRowClick, [row.Index, e]);
+            });
+            tr.addEventListener('dblclick', function (e) { fire(tv, ev.OnRowDblClick, [row.Index, e]); });
+        });
+        post();
+        w[id] = C.objects[id] = grid;
+        hookFind();
+        tv.Rows.forEach(function (r) { fire(tv, ev.OnRowCreated, [r.Index]); });
+        fire(grid, ev.OnGridCreated, []);
+    };
+
+    // ----- tree -----
+
+    C.tree = function (id) {
+        var el = d.getElementById(id);
+        w[id] = C.objects[id] = { Control: el, AllNodes: el ? [].slice.call(el.querySelectorAll('li')) : [] };
+    };
+})(window, document);
