@@ -21,3 +21,4 @@
 </asp:Repeater>
 <asp:PlaceHolder ID="phYakinBos" runat="server" />
 <asp:Literal ID="ltBosMesaj" runat="server" />
+<gnl:bWindow ID="BWindow1" runat="server" />

@@ -45,4 +45,5 @@
             }
         </script>
     </telerik:RadCodeBlock>
+    <gnl:bWindow ID="BWindow1" runat="server" />
 </asp:Content>

@@ -23,4 +23,5 @@
     <asp:CheckBox ID="DetailCB" runat="server" AutoPostBack="true" OnCheckedChanged="DetailCB_CheckedChanged" />
     <gnl:bCalendar ID="Calendar" runat="server" />
     <gnl:bDropDownList ID="DevamsizlikDropDownListTamGun" runat="server" />
+    <gnl:bWindow ID="BWindow1" runat="server" />
 </asp:Content>

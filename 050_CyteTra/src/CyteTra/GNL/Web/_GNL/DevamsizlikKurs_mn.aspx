@@ -11,4 +11,5 @@
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <uc:Component_KursDevamsizlik ID="KursDevamsizlik1" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <gnl:bWindow ID="BWindow1" runat="server" />
 </asp:Content>

@@ -14,4 +14,5 @@
     <gnl:bTextBox ID="TCKimlikTextBox" runat="server" />
     <gnl:bDropDownList ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
     <gnl:bCheckBoxList ID="rollerCH" runat="server" />
+    <gnl:bWindow ID="BWindow1" runat="server" />
 </asp:Content>

@@ -52,5 +52,21 @@
     <asp:Button ID="btnDerslerReload" runat="server" />
     <gnl:bCustomValidator ID="CV" runat="server" />
     <gnl:bWindow ID="bWindowSinifBilgisi" runat="server" />
+    <telerik:RadCodeBlock ID="rcbDersPencereleri" runat="server">
+        <script type="text/javascript">
+            // The class's lesson windows: lessons to add (SinifDersleri_sel), the lesson and report-card order
+            // (SinifDersleri_sort, SaveField S / KS), on this class; their save calls derslerReload, which
+            // opens the class again with its lessons.
+            (function () {
+                var pencereler = { '<%= DersEkleBButton.ClientID %>': 'SinifDersleri_sel.aspx?Master=Window&ID=',
+                    '<%= DersSirasiBButton.ClientID %>': 'SinifDersleri_sort.aspx?Master=Window&SaveField=S&ID=',
+                    '<%= KarneSirasiBButton.ClientID %>': 'SinifDersleri_sort.aspx?Master=Window&SaveField=KS&ID=' };
+                for (var id in pencereler) (function (dugme, url) {
+                    if (dugme) dugme.onclick = function () { return RadShowWindow(url + '<%= SinifID %>', 700, 500); };
+                })(document.getElementById(id), pencereler[id]);
+            })();
+            function derslerReload(oWindow) { location.href = location.href; }
+        </script>
+    </telerik:RadCodeBlock>
     <gnl:bDualListBox ID="ogretmenlerDlb" runat="server" />
 </asp:Content>

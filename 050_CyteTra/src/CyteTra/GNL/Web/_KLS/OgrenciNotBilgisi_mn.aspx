@@ -32,4 +32,5 @@
             return false;
         }
     </script>
+    <gnl:bWindow ID="BWindow1" runat="server" />
 </asp:Content>

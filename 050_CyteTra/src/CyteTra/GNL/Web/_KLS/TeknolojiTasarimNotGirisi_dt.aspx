@@ -9,4 +9,5 @@
     <gnl:bActionBar ID="NotGirisiBActionBar" runat="server" OnActionBarClick="NotGirisiBActionBar_ActionBarClick" />
     <gnl:bActionBar ID="SinifDersSecimiBActionBar" runat="server" OnActionBarClick="SinifDersSecimiBActionBar_ActionBarClick" />
     <asp:PlaceHolder ID="nPH" runat="server" />
+    <gnl:bWindow ID="BWindow1" runat="server" />
 </asp:Content>

@@ -25,4 +25,5 @@
     </gnl:bGrid>
     <gnl:bCustomValidator ID="filesizeCvl" runat="server" />
     <asp:PlaceHolder ID="nPH" runat="server" />
+    <gnl:bWindow ID="BWindow1" runat="server" />
 </asp:Content>

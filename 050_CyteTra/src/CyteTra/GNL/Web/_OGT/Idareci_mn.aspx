@@ -26,4 +26,13 @@
     <asp:PlaceHolder ID="phImzaNot" runat="server" />
     <asp:PlaceHolder ID="phImzaBos" runat="server" />
     <asp:CustomValidator ID="fileExtensionCvl" runat="server" />
+    <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <gnl:bWindow ID="BWindow1" runat="server" ClientCallBackFunction="CallBackFunction" />
+    <telerik:RadCodeBlock ID="rcbPencere" runat="server">
+        <script type="text/javascript">
+            // The teacher selection window (OgretmenBButton's RadShowWindow) hands back "OgretmenID_<key>",
+            // which RAM_AjaxRequest takes.
+            function CallBackFunction(radWindow, returnValue) { <%= RAM.ClientID %>.ajaxRequest(returnValue); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -26,5 +26,11 @@
     <gnl:bGrid ID="OgretmenGrid" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <asp:HiddenField ID="hiddenSelected" runat="server" />
-    <gnl:bWindow ID="OgretmenWindow" runat="server" />
+    <gnl:bWindow ID="OgretmenWindow" runat="server" ClientCallBackFunction="CallBackFunction" />
+    <telerik:RadCodeBlock ID="rcbPencere" runat="server">
+        <script type="text/javascript">
+            // The directory's teacher selection window hands back "OgretmenID_<key>", which RAM_AjaxRequest takes.
+            function CallBackFunction(radWindow, returnValue) { <%= RAM.ClientID %>.ajaxRequest(returnValue); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -9,6 +9,7 @@
 <body>
     <form id="form1" runat="server">
         <uc:SoruDuzenle ID="SoruDuzenle" runat="server" />
+        <gnl:bWindow ID="BWindow1" runat="server" />
     </form>
 </body>
 </html>

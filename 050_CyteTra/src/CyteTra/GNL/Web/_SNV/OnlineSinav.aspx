@@ -2,4 +2,5 @@
 <%@ Register Src="~/Component/Sinav/OnlineSinav.ascx" TagPrefix="uc" TagName="OnlineSinav" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:OnlineSinav ID="ucOnlineSinav" runat="server" />
+    <gnl:bWindow ID="BWindow1" runat="server" />
 </asp:Content>

@@ -15,3 +15,4 @@
 <asp:HiddenField ID="testIDHdn" runat="server" />
 <asp:HiddenField ID="testTuruHdn" runat="server" />
 <asp:HiddenField ID="ogrenciIDHdn" runat="server" />
+<gnl:bWindow ID="BWindow1" runat="server" />

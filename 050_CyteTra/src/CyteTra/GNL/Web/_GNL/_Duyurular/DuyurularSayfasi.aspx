@@ -10,4 +10,5 @@
         </ItemTemplate>
     </telerik:RadListView>
     <telerik:RadAjaxManager ID="RadAjaxManager1" runat="server" />
+    <gnl:bWindow ID="BWindow1" runat="server" />
 </asp:Content>
