@@ -613,7 +613,12 @@ namespace Telerik.Web.UI
                 writer.Write("<input type=\"checkbox\" name=\"" + tree.UniqueID + "$c\" value=\"" + path + "\"" + (Checked ? " checked=\"checked\"" : "") + (tree.AutoPostBackOnCheck ? " onclick=\"" + Page.ClientScript.GetPostBackEventReference(tree, "k" + path) + "\"" : "") + " /> ");
             string href = !string.IsNullOrEmpty(NavigateUrl) ? ResolveUrl(NavigateUrl) : Page.ClientScript.GetPostBackClientHyperlink(tree, "s" + path);
             writer.Write("<a href=\"" + href + "\"" + (string.IsNullOrEmpty(ToolTip) ? "" : " title=\"" + System.Web.HttpUtility.HtmlAttributeEncode(ToolTip) + "\"") + ">" + (Selected ? "<b>" + Text + "</b>" : Text) + "</a>");
+            // A node's template content selects the node when clicked, as the node's text does (not a
+            // click on a box or link in it).
+            bool template = Controls.Cast<Control>().Any(c => !(c is RadTreeNode));
+            if (template) writer.Write("<span onclick=\"if(!event.target.closest('input,select,textarea,a'))" + Page.ClientScript.GetPostBackEventReference(tree, "s" + path) + "\">");
             foreach (Control c in Controls) if (!(c is RadTreeNode)) c.RenderControl(writer);
+            if (template) writer.Write("</span>");
             if (Expanded && Nodes.Count > 0)
             {
                 writer.Write("<ul>");

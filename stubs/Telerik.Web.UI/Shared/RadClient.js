@@ -9,7 +9,7 @@
 //   Control); rows selected by a click where the server allows row selection, and by the select
 //   column's boxes; the client events the code sets (raised when the page defines them); the
 //   selection posted in the grid's field, which the server reads back into SelectedItems;
-//   $find(<grid>).get_masterTableView().selectItem(index);
+//   $find(<grid>).get_masterTableView() with selectItem(index) / deselectItem(index);
 // - window[<tree ClientID>].AllNodes; $find of a RadComboBox (set_visible, get_element), a
 //   RadListBox (get_items().get_count()) and a RadMultiPage (set_selectedIndex).
 (function (w, d) {

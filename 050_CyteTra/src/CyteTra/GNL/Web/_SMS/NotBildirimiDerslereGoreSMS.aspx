@@ -46,8 +46,4 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
-    <script type="text/javascript">
-        // The grid's client object that the send button's check reads: MasterTableView.SelectedRows, the ticked rows.
-        window['<%= ogrenciGrid.ClientID %>'] = { MasterTableView: { get SelectedRows() { return document.querySelectorAll('#<%= ogrenciGrid.ClientID %> input[id$="SelectCheckBox"]:checked'); } } };
-    </script>
 </asp:Content>

@@ -33,4 +33,6 @@
         <gnl:bActionButton Type="Save" />
         <gnl:bActionButton Type="Back" />
     </gnl:bActionBar>
+    <%-- The window manager that the SMS link's radopen(url, 'rwRandevu') opens its window in. --%>
+    <telerik:RadWindowManager ID="RadWindowManager1" runat="server" />
 </asp:Content>
