@@ -82,7 +82,7 @@ namespace Telerik.Web.UI
         {
             string callBack = ClientCallBackFunction ?? (Parent as RadWindowManager)?.ClientCallBackFunction;
             RadClientScript.Write(writer, "RadClient.window(" + RadClientScript.Quote(ClientID) + ",{name:" + RadClientScript.Quote(ID) + ",url:" + RadClientScript.Quote(string.IsNullOrEmpty(NavigateUrl) ? "" : ResolveUrl(NavigateUrl))
-                + ",width:" + (Width.Type == UnitType.Pixel ? Width.Value : 0) + ",height:" + (Height.Type == UnitType.Pixel ? Height.Value : 0) + ",callBack:" + RadClientScript.Quote(callBack) + "});");
+                + ",width:" + (Width.Type == UnitType.Pixel ? (int)Width.Value : 0) + ",height:" + (Height.Type == UnitType.Pixel ? (int)Height.Value : 0) + ",callBack:" + RadClientScript.Quote(callBack) + "});");
         }
     }
 
