@@ -244,8 +244,10 @@ namespace Telerik.Web.UI
 
     /// <summary>
     /// A date picker that posts back a plain HTML date input; SelectedDate and DbSelectedDate hold
-    /// the value, SelectedDateChanged is raised when the posted date differs.
+    /// the value, SelectedDateChanged is raised when the posted date differs. Validators (a required
+    /// field validator on the picker) read ValidationDate, empty while no date is chosen.
     /// </summary>
+    [ValidationProperty("ValidationDate")]
     public class RadDatePicker : RadWebControl, IPostBackDataHandler
     {
         private RadDateInput dateInput;
@@ -286,6 +288,7 @@ namespace Telerik.Web.UI
         }
 
         public bool IsEmpty { get { return !SelectedDate.HasValue; } }
+        public string ValidationDate { get { return SelectedDate.HasValue ? SelectedDate.Value.ToString("yyyy-MM-dd-HH-mm-ss", CultureInfo.InvariantCulture) : ""; } }
         public void Clear() { SelectedDate = null; }
 
         public event SelectedDateChangedEventHandler SelectedDateChanged;

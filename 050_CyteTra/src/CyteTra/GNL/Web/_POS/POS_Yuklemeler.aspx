@@ -10,14 +10,14 @@
     <uc:Component_PersonelProfil ID="personelProfil" runat="server" />
     <gnl:bLabel ID="lbTcKimlik" runat="server" />
     <gnl:bTextBox ID="txtTcKimlik" runat="server" />
-    <gnl:bButton ID="araOgrBtn" runat="server" OnClick="araOgrBtn_Click" />
+    <gnl:bButton ID="araOgrBtn" runat="server" Text="araOgrBtn" OnClick="araOgrBtn_Click" />
     <gnl:bLabel ID="okulNoLbl" runat="server" />
     <gnl:bTextBox ID="okulNoTxt" runat="server" />
-    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" />
+    <gnl:bButton ID="araBtn" runat="server" Text="araBtn" OnClick="araBtn_Click" />
     <gnl:bLabel ID="kartNoLbl" runat="server" />
     <gnl:bTextBox ID="kartNoTxt" runat="server" />
-    <gnl:bButton ID="araKartBtn" runat="server" OnClick="araKartBtn_Click" />
-    <asp:RequiredFieldValidator ID="rFvKartNo" runat="server" ControlToValidate="kartNoTxt" />
+    <gnl:bButton ID="araKartBtn" runat="server" Text="araKartBtn" OnClick="araKartBtn_Click" />
+    <asp:RequiredFieldValidator ID="rFvKartNo" runat="server" Text="rFvKartNo" ValidationGroup="tanimlama" ControlToValidate="kartNoTxt" />
     <gnl:bLabel ID="gunlukLimitLbl" runat="server" />
     <gnl:bTextBox ID="gunlukLimitTxt" runat="server" />
     <gnl:bLabel ID="lblBakiye" runat="server" />
@@ -26,7 +26,7 @@
     <asp:Panel ID="hesapPnl" runat="server" />
     <gnl:bPanel ID="kisitlamaPnl" runat="server" />
     <gnl:bLabel ID="grupLbl" runat="server" />
-    <gnl:bRequiredFieldValidator ID="grupRfv" runat="server" ControlToValidate="grupDdl" />
+    <gnl:bRequiredFieldValidator ID="grupRfv" runat="server" Text="grupRfv" ValidationGroup="kisitlama" ControlToValidate="grupDdl" />
     <gnl:bLabel ID="urunLbl" runat="server" />
     <gnl:bDropDownList ID="grupDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="grupDdl_SelectedIndexChanged" />
     <gnl:bDropDownList ID="urunDdl" runat="server" />
@@ -43,9 +43,9 @@
     </gnl:bGrid>
     <gnl:bPanel ID="yuklemePnl" runat="server" />
     <gnl:bLabel ID="tarihLbl" runat="server" />
-    <gnl:bRequiredFieldValidator ID="tarihRfv" runat="server" ControlToValidate="txtTcKimlik" />
+    <gnl:bRequiredFieldValidator ID="tarihRfv" runat="server" Text="tarihRfv" ValidationGroup="yukleme" ControlToValidate="tarihDtp" />
     <gnl:bLabel ID="tutarLbl" runat="server" />
-    <gnl:bRequiredFieldValidator ID="tutarRfv" runat="server" ControlToValidate="tutarTxt" />
+    <gnl:bRequiredFieldValidator ID="tutarRfv" runat="server" Text="tutarRfv" ValidationGroup="yukleme" ControlToValidate="tutarTxt" />
     <gnl:bDateTimePicker ID="tarihDtp" runat="server" />
     <gnl:bTextBox ID="tutarTxt" runat="server" />
     <gnl:bActionBar ID="yuklemeActionBar" runat="server" OnActionBarClick="yuklemeActionBar_ActionBarClick" />
