@@ -13,24 +13,24 @@
     <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DersGrubu_SelectedIndexChanged" />
     <gnl:bPanel ID="PanelGrupOgrencileri" runat="server" />
     <rad:RadTreeView ID="btvOgretimProgrami" runat="server" OnNodeExpand="btvOgretimProgrami_NodeExpand" />
-    <asp:Button ID="btnKazanimSync" runat="server" />
+    <asp:Button ID="btnKazanimSync" runat="server" Text="btnKazanimSync" />
     <asp:Literal ID="ltAgacBos" runat="server" />
     <gnl:bPanel ID="pnlOdevTanim" runat="server" />
     <asp:HiddenField ID="OdevTanimIDHF" runat="server" />
     <gnl:bLabel ID="TanimLb" runat="server" />
-    <gnl:bRequiredFieldValidator ID="RFVTanim" runat="server" ControlToValidate="TanimTxt" />
+    <gnl:bRequiredFieldValidator ID="RFVTanim" runat="server" Text="RFVTanim" ControlToValidate="TanimTxt" />
     <gnl:bTextBox ID="TanimTxt" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <telerik:RadEditor ID="odevText2" runat="server" />
-    <gnl:bRequiredFieldValidator ID="RFVAciklama" runat="server" ControlToValidate="odevlerDDL" />
+    <gnl:bRequiredFieldValidator ID="RFVAciklama" runat="server" Text="RFVAciklama" ControlToValidate="odevlerDDL" />
     <gnl:bLabel ID="TarihLb" runat="server" />
-    <gnl:bRequiredFieldValidator ID="RFVTarih" runat="server" ControlToValidate="TarihDTP" />
+    <gnl:bRequiredFieldValidator ID="RFVTarih" runat="server" Text="RFVTarih" ControlToValidate="TarihDTP" />
     <input type="text" id="TarihDTP" runat="server" />
     <gnl:bLabel ID="TeslimTrhLb" runat="server" />
-    <gnl:bRequiredFieldValidator ID="RFVTeslimTrh" runat="server" ControlToValidate="TeslimTrhDTP" />
+    <gnl:bRequiredFieldValidator ID="RFVTeslimTrh" runat="server" Text="RFVTeslimTrh" ControlToValidate="TeslimTrhDTP" />
     <input type="text" id="TeslimTrhDTP" runat="server" />
     <gnl:bLabel ID="OdevTipiLb" runat="server" />
-    <gnl:bRequiredFieldValidator ID="RFVOdevTipi" runat="server" ControlToValidate="OdevTipiDDL" />
+    <gnl:bRequiredFieldValidator ID="RFVOdevTipi" runat="server" Text="RFVOdevTipi" ControlToValidate="OdevTipiDDL" />
     <gnl:bDropDownList ID="OdevTipiDDL" runat="server" />
     <gnl:bCheckBox ID="NotIleDegerlendirmeCB" runat="server" AutoPostBack="true" OnCheckedChanged="NotIleDegerlendirmeCB_CheckedChanged" />
     <gnl:bLabel ID="NotIleDegerlendirmeLb" runat="server" />
@@ -65,25 +65,25 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bLabel ID="ErrorLB" runat="server" />
+    <gnl:bLabel ID="ErrorLB" runat="server" Text="ErrorLB" Visible="false" />
     <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <asp:Panel ID="pnlListe" runat="server" />
     <asp:Literal ID="ltKpiOdev" runat="server" />
-    <asp:LinkButton ID="btnYeniOdev" runat="server" OnClick="btnYeniOdev_Click" />
-    <asp:LinkButton ID="btnVazgec" runat="server" OnClick="btnVazgec_Click" />
+    <asp:LinkButton ID="btnYeniOdev" runat="server" Text="btnYeniOdev" OnClick="btnYeniOdev_Click" />
+    <asp:LinkButton ID="btnVazgec" runat="server" Text="btnVazgec" OnClick="btnVazgec_Click" />
     <asp:Literal ID="ltYonBadge" runat="server" />
     <asp:TextBox ID="txtAraOdev" runat="server" />
     <asp:DropDownList ID="ddlOgretmenL" runat="server" />
     <asp:DropDownList ID="ddlSinifL" runat="server" />
     <asp:DropDownList ID="ddlDersL" runat="server" />
     <asp:DropDownList ID="ddlTipL" runat="server" />
-    <asp:LinkButton ID="btnUygulaOdev" runat="server" OnClick="btnUygulaOdev_Click" />
+    <asp:LinkButton ID="btnUygulaOdev" runat="server" Text="btnUygulaOdev" OnClick="btnUygulaOdev_Click" />
     <asp:Repeater ID="rptOdevler" runat="server" OnItemCommand="rptOdevler_ItemCommand" />
     <asp:Literal ID="ltOdevFoot" runat="server" />
     <asp:Literal ID="ltOdevInfo" runat="server" />
     <asp:Literal ID="ltOdevPager" runat="server" />
     <asp:HiddenField ID="hfOdevSayfa" runat="server" />
-    <asp:LinkButton ID="btnOdevSayfaGit" runat="server" OnClick="btnOdevSayfaGit_Click" />
+    <asp:LinkButton ID="btnOdevSayfaGit" runat="server" Text="btnOdevSayfaGit" OnClick="btnOdevSayfaGit_Click" />
     <div id="divBaslik" runat="server"></div>
     <asp:Literal ID="ltWizTitle" runat="server" />
     <asp:MultiView ID="wizMV" runat="server" ActiveViewIndex="0">
@@ -95,15 +95,15 @@
     </asp:MultiView>
     <asp:Literal ID="ltStepNow" runat="server" />
     <asp:Literal ID="ltStepCtx" runat="server" />
-    <asp:LinkButton ID="stp1" runat="server" />
-    <asp:LinkButton ID="stp2" runat="server" />
-    <asp:LinkButton ID="stp3" runat="server" />
-    <asp:LinkButton ID="stp4" runat="server" />
-    <asp:LinkButton ID="stp5" runat="server" />
-    <asp:LinkButton ID="btnBack" runat="server" OnClick="btnBack_Click" />
-    <asp:LinkButton ID="btnSkip" runat="server" OnClick="btnSkip_Click" />
-    <asp:LinkButton ID="btnNext" runat="server" OnClick="btnNext_Click" />
-    <asp:LinkButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
+    <asp:LinkButton ID="stp1" runat="server" Text="stp1" CommandArgument="0" OnClick="Step_Click" />
+    <asp:LinkButton ID="stp2" runat="server" Text="stp2" CommandArgument="1" OnClick="Step_Click" />
+    <asp:LinkButton ID="stp3" runat="server" Text="stp3" CommandArgument="2" OnClick="Step_Click" />
+    <asp:LinkButton ID="stp4" runat="server" Text="stp4" CommandArgument="3" OnClick="Step_Click" />
+    <asp:LinkButton ID="stp5" runat="server" Text="stp5" CommandArgument="4" OnClick="Step_Click" />
+    <asp:LinkButton ID="btnBack" runat="server" Text="btnBack" OnClick="btnBack_Click" />
+    <asp:LinkButton ID="btnSkip" runat="server" Text="btnSkip" OnClick="btnSkip_Click" />
+    <asp:LinkButton ID="btnNext" runat="server" Text="btnNext" OnClick="btnNext_Click" />
+    <asp:LinkButton ID="btnSave" runat="server" Text="btnSave" OnClick="btnSave_Click" />
     <asp:TextBox ID="txtOgretmenRO" runat="server" />
     <asp:DropDownList ID="ddlOgretmenSec" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmenSec_SelectedIndexChanged" />
     <asp:DropDownList ID="ddlYilDonem" runat="server" />

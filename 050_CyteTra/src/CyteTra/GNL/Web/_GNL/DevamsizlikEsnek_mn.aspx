@@ -16,9 +16,9 @@
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bLabel ID="OgrenciNoLabel" runat="server" />
     <gnl:bTextBox ID="OgrenciNoTextBox" runat="server" />
-    <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" />
-    <gnl:bRequiredFieldValidator ID="OgrenciNumarasiRequiredFieldValidator" runat="server" ControlToValidate="OgrenciNoTextBox" />
-    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" />
+    <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" Text="DevamsizlikGun_mn_OgrenciNumarasiValidator" />
+    <gnl:bRequiredFieldValidator ID="OgrenciNumarasiRequiredFieldValidator" runat="server" Text="OgrenciNumarasiRequiredFieldValidator" ControlToValidate="OgrenciNoTextBox" />
+    <gnl:bButton ID="araBtn" runat="server" Text="araBtn" OnClick="araBtn_Click" />
     <table><tr id="IkiliTedrisatRow" runat="server"></tr></table>
     <gnl:bLabel ID="DevamsizlikPeriyodLabel" runat="server" />
     <gnl:bDropDownList ID="DevamsizlikPeriyodDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DevamsizlikPeriyodDDL_SelectedIndexChanged" />

@@ -5,8 +5,8 @@
     <asp:Panel ID="SinifPanel" runat="server" />
     <gnl:bCheckBoxList ID="sinifCbl" runat="server" />
     <gnl:bCheckBox ID="sadeceDiplomaAlanlarCheck" runat="server" />
-    <gnl:bButton ID="gosterBtn" runat="server" OnClick="gosterBtn_Click" />
-    <gnl:bButton ID="dipKaydetBtn" runat="server" OnClick="dipKaydetBtn_Click" />
+    <gnl:bButton ID="gosterBtn" runat="server" Text="gosterBtn" OnClick="gosterBtn_Click" />
+    <gnl:bButton ID="dipKaydetBtn" runat="server" Text="dipKaydetBtn" OnClick="dipKaydetBtn_Click" />
     <gnl:bGrid ID="BGrid" runat="server" OnItemDataBound="BGrid_ItemDataBound" OnNeedDataSource="BGrid_NeedDataSource" OnItemCommand="BGrid_ItemCommand" OnSortCommand="BGrid_OnSortCommand">
         <MasterTableView>
             <Columns>
@@ -37,8 +37,8 @@
     <gnl:bLabel ID="dogumTarihiLabel" runat="server" />
     <gnl:bTextBox ID="dogumTarihiTextBox" runat="server" />
     <gnl:bLabel ID="cinsiyetiLabel" runat="server" />
-    <gnl:bRadioButton ID="kizRadioButton" runat="server" />
-    <gnl:bRadioButton ID="erkekRadioButton" runat="server" />
+    <gnl:bRadioButton ID="kizRadioButton" runat="server" Text="kizRadioButton" GroupName="cinsiyet" />
+    <gnl:bRadioButton ID="erkekRadioButton" runat="server" Text="erkekRadioButton" GroupName="cinsiyet" />
     <gnl:bLabel ID="tcKimlikLabel" runat="server" />
     <gnl:bTextBox ID="tcKimlikNoTextBox" runat="server" />
     <gnl:bLabel ID="dahOnceMznOkulLabel" runat="server" />

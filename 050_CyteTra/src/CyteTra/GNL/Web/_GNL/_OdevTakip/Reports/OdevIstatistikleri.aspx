@@ -6,8 +6,8 @@
     <asp:DropDownList ID="ddlOgretmen" runat="server" />
     <input type="text" id="rdBas" runat="server" />
     <input type="text" id="rdBit" runat="server" />
-    <asp:LinkButton ID="btnListeleOgrenci" runat="server" OnClick="btnListeleOgrenci_Click" />
-    <asp:LinkButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" />
+    <asp:LinkButton ID="btnListeleOgrenci" runat="server" OnClick="btnListeleOgrenci_Click" Text="btnListeleOgrenci" />
+    <asp:LinkButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" Text="btnTemizle" />
     <gnl:bLabel ID="errorLabel" runat="server" />
     <asp:Repeater ID="rptOgrenci" runat="server" />
     <asp:Literal ID="ltFoot" runat="server" />
