@@ -1032,3 +1032,9 @@ INSERT INTO GNL_Degerlendirmeler (DegerlendirmeID, DegerlendirmeTurID, Degerlend
   ('5a1e0000-0000-4000-8051-51d000000001', 1, 'A', 'Derslerine düzenli çalışıyor', NULL, NULL, NULL),
   ('5a1e0000-0000-4000-8051-51d000000002', 1, 'B', 'Çalışmasını artırmalı', NULL, NULL, NULL),
   ('5a1e0000-0000-4000-8051-51d000000003', 2, 'A', 'Derse etkin katılıyor', NULL, NULL, NULL);
+
+-- AlternatifKarne_mn (the alternative report card): the statuses a criterion takes, and one criterion
+-- of the level-11 Matematik lesson (the lesson pool ..621), so 9-A's Matematik students get a row each.
+INSERT INTO GNL_AlternatifKarneDurumlar (DurumID, Durum) VALUES (1, 'Geliştirilmeli'), (2, 'İyi'), (3, 'Çok İyi');
+INSERT INTO GNL_AlternatifKarneKriterler (KriterID, DersID, Kriter) VALUES
+  ('5a1e0000-0000-4000-8015-0000000ac001', '5a1e0000-0000-4000-8000-000000000621', 'Problem çözme adımlarını uygular');

@@ -177,15 +177,15 @@ namespace CyteTra.Tests
             try
             {
                 Assert.Contains(new AlternatifKarneTableAdapter().GetAlternatifKarneOgrenciler(Matematik9A, Sinif9A, 1), r => r.OgrenciID == AhmetCelik);
-                DataRow k = Assert.Single(new AlternatifKarneKriterTableAdapter().GetAlternatifKarneKriter(Matematik9A, AhmetCelik).Rows.Cast<DataRow>());
+                DataRow k = Assert.Single(new AlternatifKarneKriterTableAdapter().GetAlternatifKarneKriter(Matematik9A, AhmetCelik).Rows.Cast<DataRow>(), r => r["KriterID"].ToString() == kriter);
                 Assert.Equal(4, k.ItemArray.Length);
                 Assert.Equal(9901, Convert.ToInt32(k["DurumID"]));
                 DataRow r2 = new AlternatifKarneRaporTableAdapter().GetAlternatifKarneRapor(Sinif9A).Rows.Cast<DataRow>()
-                    .Single(r => r["OgrenciID"].ToString() == AhmetCelik.ToString());
+                    .Single(r => r["OgrenciID"].ToString() == AhmetCelik.ToString() && r["Kriter"].ToString() == "Test: problem çözme");
                 Assert.Equal("Test: iyi", r2["Durum"]);
                 Assert.Equal("Test: problem çözme", r2["Kriter"]);
                 Assert.Single(new AlternatifKarneRaporTableAdapter().GetAlternatifKarneRapor2("'" + Sinif9A + "'").Rows.Cast<DataRow>(),
-                    r => r["OgrenciID"].ToString() == AhmetCelik.ToString());
+                    r => r["OgrenciID"].ToString() == AhmetCelik.ToString() && r["Kriter"].ToString() == "Test: problem çözme");
             }
             finally
             {

@@ -949,6 +949,7 @@ namespace Telerik.Web.UI
             section = new GridRowSection { ID = "s" };
             Controls.Add(section);
             allItems.Clear();
+            collapsedOnBind.Clear();
             items = new GridDataItemCollection(); // a rebind gives a new collection: a loop over the old items (a save that rebinds per row) goes on
             itemsCreated = true;
             ChildControlsCreated = true;
@@ -1115,9 +1116,26 @@ namespace Telerik.Web.UI
             }
             allItems.Add(nested);
             section.Controls.Add(nested);
-            if (!dataBinding || !parent.Expanded) return; // on a postback the detail tables make their items again from their view state
+            if (!dataBinding) return; // on a postback the detail tables make their items again from their view state
+            if (!parent.Expanded) { collapsedOnBind.Add(nested); return; }
+            BindNested(nested);
+        }
+
+        private void BindNested(GridNestedViewItem nested)
+        {
             nested.DataBind();
             foreach (GridTableView detail in nested.NestedTableViews) detail.Rebind();
+        }
+
+        // The rows bound collapsed; one that the page expands after the bind (in DataBound) binds its detail
+        // tables before rendering, as the real grid's do.
+        private readonly List<GridNestedViewItem> collapsedOnBind = new List<GridNestedViewItem>();
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            foreach (GridNestedViewItem nested in collapsedOnBind) if (nested.ParentItem.Expanded) BindNested(nested);
+            collapsedOnBind.Clear();
+            base.OnPreRender(e);
         }
 
         internal GridTableView CloneFor(GridDataItem parent)

@@ -4,21 +4,33 @@
     <gnl:bLabel ID="lblInfo" runat="server" />
     <gnl:bLabel ID="lblSinif" runat="server" />
     <gnl:bDropDownList ID="cmbSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinif_SelectedIndexChanged" />
-    <gnl:bDropDownList ID="cmbDersler" runat="server" />
+    <gnl:bDropDownList ID="cmbDersler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="grdDersler_SelectedIndexChanged" />
     <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDersGrubu_SelectedIndexChanged" OnDataBound="ddlDersGrubu_DataBound" />
     <asp:Literal ID="ltrDersAdi" runat="server" />
-    <gnl:bButton ID="btnDurumKaydet" runat="server" OnClick="btnDurumKaydet_Click" />
+    <gnl:bButton ID="btnDurumKaydet" runat="server" Text="btnDurumKaydet" OnClick="btnDurumKaydet_Click" />
     <gnl:bCustomValidator ID="KaydetValidator" runat="server" />
     <gnl:bGrid ID="grdOgrenciler" runat="server" OnNeedDataSource="grdOgrenciler_NeedDataSource" OnItemDataBound="grdOgrenciler_ItemDataBound" OnDetailTableDataBind="grdOgrenciler_DetailTableDataBind" OnItemCommand="grdOgrenciler_ItemCommand">
-        <MasterTableView>
+        <MasterTableView DataKeyNames="OgrenciID">
             <Columns>
-                <rad:GridTemplateColumn UniqueName="TemplateColumn">
-                    <ItemTemplate>
-                        <asp:HiddenField ID="hdnKriterID" runat="server" />
-                        <gnl:bRadioButtonList ID="rdDurumSec" runat="server" />
-                    </ItemTemplate>
-                </rad:GridTemplateColumn>
+                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="SinifDersID" DataField="SinifDersID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" HeaderText="Numarasi" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" HeaderText="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" HeaderText="Soyadi" />
             </Columns>
+            <DetailTables>
+                <rad:GridTableView Name="Detail">
+                    <Columns>
+                        <rad:GridBoundColumn UniqueName="Kriter" DataField="Kriter" HeaderText="Kriter" />
+                        <rad:GridTemplateColumn UniqueName="TemplateColumn">
+                            <ItemTemplate>
+                                <asp:HiddenField ID="hdnKriterID" runat="server" Value='<%# Eval("KriterID") %>' />
+                                <gnl:bRadioButtonList ID="rdDurumSec" runat="server" DataTextField="Durum" DataValueField="DurumID" RepeatDirection="Horizontal" />
+                            </ItemTemplate>
+                        </rad:GridTemplateColumn>
+                    </Columns>
+                </rad:GridTableView>
+            </DetailTables>
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bPanel ID="pnlYazdir" runat="server" />
@@ -41,6 +53,6 @@
     <rad:RadAjaxPanel ID="RadAjaxPanel2" runat="server" />
     <gnl:bCheckBox ID="chkSinifSec" runat="server" AutoPostBack="true" OnCheckedChanged="chkSinifSec_CheckedChanged" />
     <uc:Component_Selectors_SinifSelector ID="ucSinifSelector" runat="server" />
-    <gnl:bButton ID="btnYazdir2" runat="server" OnClick="btnYazdir2_Click" />
+    <gnl:bButton ID="btnYazdir2" runat="server" Text="btnYazdir2" OnClick="btnYazdir2_Click" />
     <asp:Panel ID="PopUpRapor" runat="server" />
 </asp:Content>
