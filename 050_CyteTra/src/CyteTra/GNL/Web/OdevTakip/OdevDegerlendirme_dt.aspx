@@ -3,8 +3,8 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bPanel ID="pnlOdevler" runat="server" />
     <uc:Component_KisiProfil ID="kisiProfil" runat="server" />
-    <gnl:bRadioButton ID="tumuRbt" runat="server" AutoPostBack="true" OnCheckedChanged="tumuRbt_CheckedChanged" />
-    <gnl:bRadioButton ID="degerlendirilmemisRbt" runat="server" AutoPostBack="true" OnCheckedChanged="degerlendirilmemisRbt_CheckedChanged" />
+    <gnl:bRadioButton ID="tumuRbt" runat="server" Text="tumuRbt" GroupName="odevler" Checked="true" AutoPostBack="true" OnCheckedChanged="tumuRbt_CheckedChanged" />
+    <gnl:bRadioButton ID="degerlendirilmemisRbt" runat="server" Text="degerlendirilmemisRbt" GroupName="odevler" AutoPostBack="true" OnCheckedChanged="degerlendirilmemisRbt_CheckedChanged" />
     <telerik:RadGrid ID="odevGrid" runat="server" AutoGenerateColumns="false" OnItemCommand="odevGrid_ItemCommand" OnNeedDataSource="odevGrid_NeedDataSource" OnItemDataBound="odevGrid_ItemDataBound">
         <MasterTableView>
             <GroupByExpressions>
@@ -21,5 +21,5 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <gnl:bButton ID="listeBtn" runat="server" OnClick="listeBtn_Click" />
+    <gnl:bButton ID="listeBtn" runat="server" Text="listeBtn" OnClick="listeBtn_Click" />
 </asp:Content>

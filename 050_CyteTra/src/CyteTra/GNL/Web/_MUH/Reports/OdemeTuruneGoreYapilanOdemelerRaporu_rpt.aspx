@@ -12,11 +12,24 @@
     <asp:Label ID="Label5" runat="server" />
     <gnl:bDateTimePicker ID="TarihBitis" runat="server" />
     <gnl:bCheckBox ID="chkFatura" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" Text="btnListele" OnClick="btnListele_Click" />
     <asp:Label ID="lblHata" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
-    <telerik:RadButton ID="btnExceleAktar" runat="server" />
-    <asp:Repeater ID="rptOdemeler" runat="server" />
+    <telerik:RadButton ID="btnExceleAktar" runat="server" Text="btnExceleAktar" OnClick="btnExcel_Click" />
+    <asp:Repeater ID="rptOdemeler" runat="server">
+        <HeaderTemplate><table></HeaderTemplate>
+        <ItemTemplate>
+            <tr>
+                <td><%# Eval("Yil") %></td>
+                <td><%# GetAyAdi(Eval("Ay")) %></td>
+                <td><%# SafeOdemeSekliAciklama(Container.DataItem) %></td>
+                <td><%# Eval("Banka_Aciklama") %></td>
+                <td><%# Eval("OdemeTutari", "{0:C2}") %></td>
+                <td><%# Eval("Pesinat", "{0:C2}") %></td>
+            </tr>
+        </ItemTemplate>
+        <FooterTemplate></table></FooterTemplate>
+    </asp:Repeater>
     <asp:Label ID="lblTopOdeme" runat="server" />
     <asp:Label ID="lblTopPesinat" runat="server" />
 </asp:Content>
