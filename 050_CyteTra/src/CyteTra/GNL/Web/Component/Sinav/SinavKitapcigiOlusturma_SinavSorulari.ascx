@@ -63,12 +63,12 @@
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="SoruDegistir">
                 <ItemTemplate>
-                    <asp:PlaceHolder ID="lnkBtnDegistir" runat="server" />
+                    <gnl:bLinkButton ID="lnkBtnDegistir" runat="server" Text="lnkBtnDegistir" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="SoruGoster">
                 <ItemTemplate>
-                    <asp:PlaceHolder ID="imgSoruGoster" runat="server" />
+                    <asp:Image ID="imgSoruGoster" runat="server" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="SorununAdi">
@@ -83,3 +83,14 @@
 <gnl:bRadioButtonList ID="rbSoruNumaralandirma" runat="server" />
 <gnl:bCheckBox ID="chkDigerKitapciklardaSoruSiralariDegissin" runat="server" />
 <gnl:bLabel ID="lblDipNot" runat="server" />
+<script type="text/javascript">
+    // A question's swap link [grdSorular's SoruDegistir column]: the swap page (url,
+    // SinavKitapcigiOlusturma_SoruDegistir_mn.aspx, which reads ssid, sdid, svy and tip) for the exam
+    // question, its lesson and the exam's levels, in a window; the swap page closes it with
+    // radCloseWindow, which reloads this page.
+    function rdirectDegistir(sinavSoruID, dersID, seviyeler, url, tip) {
+        radopen(url + '?ssid=' + encodeURIComponent(sinavSoruID) + '&sdid=' + encodeURIComponent(dersID)
+            + '&svy=' + encodeURIComponent(seviyeler) + '&tip=' + encodeURIComponent(tip), null);
+        return false;
+    }
+</script>

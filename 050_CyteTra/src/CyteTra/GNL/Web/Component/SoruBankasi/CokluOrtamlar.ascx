@@ -20,3 +20,12 @@
 <gnl:bLinkButton ID="lnkBtnGeri" runat="server" OnClick="lnkBtnGeri_Click" />
 <gnl:bLinkButton ID="lnkBtnIleri" runat="server" OnClick="lnkBtnIleri_Click" />
 <gnl:bWindow ID="BWindowCO" runat="server" />
+<script type="text/javascript">
+    // A found medium's title or video clicked [dlVideos_ItemDataBound]: the media viewer (url,
+    // CokluOrtamViewer_mn.aspx?ss=500) for its question (sid) in this control's window [BWindowCO's
+    // RadShowWindow].
+    function showRadWindow(url, sid) {
+        RadShowWindow(url + '&sid=' + encodeURIComponent(sid), 800, 600);
+        return false;
+    }
+</script>

@@ -23,3 +23,12 @@
 <gnl:bActionBar ID="actionBar" runat="server" />
 <asp:HiddenField ID="hdnCokluOrtamURL" runat="server" />
 <gnl:bWindow ID="BWindow2" runat="server" />
+<script type="text/javascript">
+    // The multimedia button [actionBar's Custom2]: the question's media viewer (hdnCokluOrtamURL,
+    // CokluOrtamViewer_mn.aspx, which reads the question sid and the media's side size ss, "undefined"
+    // when none is given) in this control's window [BWindow2's RadShowWindow].
+    function redirectCokluOrtam(sid, ss) {
+        RadShowWindow(document.getElementById('<%= hdnCokluOrtamURL.ClientID %>').value + '?sid=' + encodeURIComponent(sid) + '&ss=' + ss, 800, 600);
+        return false;
+    }
+</script>
