@@ -68,8 +68,9 @@ BEGIN
 END //
 
 -- save(XML) and EnsureDonemNotlari: each ITEM's term result is written (found by its key, else by
--- its lesson and term; a new one made when there is none), with the attributes it carries; a
--- YillikProjeAldi (the grade grid's year-project box) goes to the lesson (GNL_OgrenciDersleri).
+-- its lesson and term; a new one made when there is none), with the attributes it carries (a blank
+-- score, the grids' marker -999999999 (Puanlar.Null), is stored as NULL); a YillikProjeAldi (the
+-- grade grid's year-project box) goes to the lesson (GNL_OgrenciDersleri).
 CREATE PROCEDURE PRC_GNL_OgrenciDonemNot_SaveXML(IN OgrenciDonemNotXML LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(IFNULL(OgrenciDonemNotXML, ''), 'count(//ITEM)');
@@ -99,7 +100,7 @@ BEGIN
       DN.ProjeAldi = IF(ExtractValue(OgrenciDonemNotXML, CONCAT('count(//ITEM[', i, ']/@ProjeAldi)')) > 0,
                         ExtractValue(OgrenciDonemNotXML, CONCAT(p, 'ProjeAldi')) IN ('1', 'true', 'True'), DN.ProjeAldi),
       DN.PuanOrtalamasi = IF(ExtractValue(OgrenciDonemNotXML, CONCAT('count(//ITEM[', i, ']/@PuanOrtalamasi)')) > 0,
-                             NULLIF(REPLACE(ExtractValue(OgrenciDonemNotXML, CONCAT(p, 'PuanOrtalamasi')), ',', '.'), ''), DN.PuanOrtalamasi),
+                             NULLIF(NULLIF(REPLACE(ExtractValue(OgrenciDonemNotXML, CONCAT(p, 'PuanOrtalamasi')), ',', '.'), '') + 0, -999999999), DN.PuanOrtalamasi),
       DN.Hesaplandi = IF(ExtractValue(OgrenciDonemNotXML, CONCAT('count(//ITEM[', i, ']/@Hesaplandi)')) > 0,
                          ExtractValue(OgrenciDonemNotXML, CONCAT(p, 'Hesaplandi')) IN ('1', 'true', 'True'), DN.Hesaplandi)
       WHERE DN.OgrenciDonemNotID = id;

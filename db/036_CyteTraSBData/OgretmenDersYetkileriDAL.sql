@@ -108,10 +108,13 @@ BEGIN
 END //
 
 -- Find: the lessons of the teacher's school in the year (DersSabitID, DersAdi), isSelected 1 for
--- those the teacher may write questions for.
+-- those the teacher may write questions for, SoruSayisi the bank's questions written under that right
+-- (0 without one: the permission page locks a right whose count is above 0).
 CREATE PROCEDURE PRC_SB_OgretmenDersYetkileri_Find(IN OkulOgretmenID VARCHAR(4000), IN EgitimYilID INT)
 BEGIN
-  SELECT X.DersSabitID, X.DersAdi, Y.OgretmenDersYetkiID, Y.SoruSayisi, FN_SNV_Bit(Y.OgretmenDersYetkiID IS NOT NULL) AS isSelected
+  SELECT X.DersSabitID, X.DersAdi, Y.OgretmenDersYetkiID,
+         FN_SNV_Int((SELECT COUNT(*) FROM SB_Sorular S WHERE S.OgretmenDersYetkiID = Y.OgretmenDersYetkiID)) AS SoruSayisi,
+         FN_SNV_Bit(Y.OgretmenDersYetkiID IS NOT NULL) AS isSelected
     FROM (SELECT D.DersSabitID, MIN(D.DersAdi) AS DersAdi
             FROM OGT_OkulOgretmenleri OO
             INNER JOIN GNL_DersYillari DY ON DY.OkulID = OO.OkulID AND DY.EgitimYilID = EgitimYilID

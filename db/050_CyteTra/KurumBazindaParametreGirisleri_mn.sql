@@ -22,6 +22,9 @@ CREATE TABLE IF NOT EXISTS ONK_SeviyeGirisTurleri (
   SeviyeID INT NOT NULL PRIMARY KEY,
   GirisTuru TINYINT(1) NOT NULL DEFAULT 0
 );
+-- A row per level (GNL_Seviyeler, the Seviyeler enum), no entrance exam: the page's first load makes
+-- ONK_Seviyeleri and ONK_DekontSeviyeleri from these rows, and the receipt levels' ticks update them.
+INSERT IGNORE INTO ONK_SeviyeGirisTurleri (SeviyeID, GirisTuru) SELECT S.SeviyeID, 0 FROM GNL_Seviyeler S;
 
 -- PRC_AktifKullanilanEgitimYilD (the page's text "exec PRC_AktifKullanilanEgitimYilD"): the school year in
 -- use (EgitimYilID of the active course years, the latest first), which labels this year and the next.

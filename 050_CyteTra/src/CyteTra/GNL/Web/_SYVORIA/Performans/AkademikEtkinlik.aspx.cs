@@ -186,12 +186,12 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
                 // request.
                 _alanlar.Add("Satir", "");
                 GridFooterItem item = (GridFooterItem)e.Item;
-                string textboxClientIdArray = "['";
                 // For each key, gathers the ids of that column's box in every row and builds a
                 // toplam call that targets the footer box txtToplam{key}.
                 for (int i = 0; i < _alanlar.Keys.Count; i++)
                 {
                     string key = _alanlar.Keys.ElementAt(i);
+                    string textboxClientIdArray = "['";
                     for (int m = 0; m < grdEtkinlikler.MasterTableView.Items.Count; m++)
                     {
                         RadNumericTextBox txt = (RadNumericTextBox)grdEtkinlikler.MasterTableView.Items[m].FindControl("txt" + key);
