@@ -83,6 +83,8 @@
 <gnl:bRadioButtonList ID="rbSoruNumaralandirma" runat="server" />
 <gnl:bCheckBox ID="chkDigerKitapciklardaSoruSiralariDegissin" runat="server" />
 <gnl:bLabel ID="lblDipNot" runat="server" />
+<%-- The window manager that rdirectDegistir's radopen opens the swap page in. --%>
+<rad:RadWindowManager ID="RadWindowManager1" runat="server" />
 <script type="text/javascript">
     // A question's swap link [grdSorular's SoruDegistir column]: the swap page (url,
     // SinavKitapcigiOlusturma_SoruDegistir_mn.aspx, which reads ssid, sdid, svy and tip) for the exam
