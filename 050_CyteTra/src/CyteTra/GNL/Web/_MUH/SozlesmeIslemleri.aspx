@@ -26,7 +26,10 @@
     <asp:Label ID="lbKaporaTarihi" runat="server" />
     <telerik:RadDateTimePicker ID="dtpKaporaTarihi" runat="server" />
     <gnl:bPanel ID="pnlSozlesmeler" runat="server" />
-    <gnl:bRadGrid ID="grdSozlesmeler" runat="server" OnSelectedIndexChanged="grdSozlesmeler_SelectedIndexChanged" OnNeedDataSource="grdSozlesmeler_NeedDataSource" OnItemDataBound="grdSozlesmeler_ItemDataBound" />
+    <gnl:bRadGrid ID="grdSozlesmeler" runat="server" OnSelectedIndexChanged="grdSozlesmeler_SelectedIndexChanged" OnNeedDataSource="grdSozlesmeler_NeedDataSource" OnItemDataBound="grdSozlesmeler_ItemDataBound">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="BorcluSozlesmeID" />
+    </gnl:bRadGrid>
     <gnl:bPanel ID="pnlSozlesme" runat="server" />
     <asp:CustomValidator ID="vldResult" runat="server" />
     <asp:Label ID="lblSozlesme" runat="server" />
@@ -103,6 +106,7 @@
     <gnl:bRadButton ID="btnYeniIndirim" runat="server" OnClick="btnYeniIndirim_Click" />
     <gnl:bRadButton ID="btnKaydetIndirim" runat="server" OnClick="btnKaydetIndirim_Click" />
     <telerik:RadButton ID="btnSilIndirim" runat="server" />
+    <gnl:bRadGrid ID="grdBorcluSozlesmesiIndirimleri" runat="server" OnNeedDataSource="grdBorcluSozlesmesiIndirimleri_NeedDataSource" />
     <asp:Label ID="Label5" runat="server" />
     <telerik:RadNumericTextBox ID="txtNetTutar" runat="server" />
     <asp:RadioButton ID="rdbDirectPrint" runat="server" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
