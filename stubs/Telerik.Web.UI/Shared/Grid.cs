@@ -807,7 +807,8 @@ namespace Telerik.Web.UI
         // As RadGrid keeps its structure in view state, the columns added in code on the first request (not on
         // postback) are saved with the table and made again when its view state loads on the postback; one that
         // the code has made again already (in Init, before the view state loads) stands as made. Each column's
-        // Visible, which the code may switch, is kept by its UniqueName.
+        // Visible, which the code may switch, is kept by its UniqueName, and so is a button column's Text
+        // (a page may set it on the first load only).
         protected override object SaveViewState()
         {
             ArrayList added = new ArrayList(columns.Where(c => c.AddedInCode).Select(c => new Triplet(columns.IndexOf(c), c.GetType().AssemblyQualifiedName, ((IStateManager)c).SaveViewState())).ToList());
@@ -815,6 +816,9 @@ namespace Telerik.Web.UI
             Hashtable visible = new Hashtable();
             foreach (GridColumn c in columns) visible[c.UniqueName] = c.Visible;
             ViewState["_visible"] = visible;
+            Hashtable texts = new Hashtable();
+            foreach (GridButtonColumn c in columns.OfType<GridButtonColumn>()) texts[c.UniqueName] = c.Text;
+            ViewState["_text"] = texts;
             return base.SaveViewState();
         }
         protected override void LoadViewState(object savedState)
@@ -828,6 +832,8 @@ namespace Telerik.Web.UI
             }
             Hashtable visible = (Hashtable)ViewState["_visible"] ?? new Hashtable();
             foreach (GridColumn c in columns) if (visible.ContainsKey(c.UniqueName)) c.Visible = (bool)visible[c.UniqueName];
+            Hashtable texts = (Hashtable)ViewState["_text"] ?? new Hashtable();
+            foreach (GridButtonColumn c in columns.OfType<GridButtonColumn>()) if (texts.ContainsKey(c.UniqueName)) c.Text = (string)texts[c.UniqueName];
         }
 
         internal bool AllowPagingResolved { get { return AllowPaging ?? OwnerGrid?.AllowPaging ?? false; } }
@@ -945,6 +951,7 @@ namespace Telerik.Web.UI
             section = new GridRowSection { ID = "s" };
             Controls.Add(section);
             allItems.Clear();
+            collapsedOnBind.Clear();
             items = new GridDataItemCollection(); // a rebind gives a new collection: a loop over the old items (a save that rebinds per row) goes on
             itemsCreated = true;
             ChildControlsCreated = true;
@@ -1111,9 +1118,26 @@ namespace Telerik.Web.UI
             }
             allItems.Add(nested);
             section.Controls.Add(nested);
-            if (!dataBinding || !parent.Expanded) return; // on a postback the detail tables make their items again from their view state
+            if (!dataBinding) return; // on a postback the detail tables make their items again from their view state
+            if (!parent.Expanded) { collapsedOnBind.Add(nested); return; }
+            BindNested(nested);
+        }
+
+        private void BindNested(GridNestedViewItem nested)
+        {
             nested.DataBind();
             foreach (GridTableView detail in nested.NestedTableViews) detail.Rebind();
+        }
+
+        // The rows bound collapsed; one that the page expands after the bind (in DataBound) binds its detail
+        // tables before rendering, as the real grid's do.
+        private readonly List<GridNestedViewItem> collapsedOnBind = new List<GridNestedViewItem>();
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            foreach (GridNestedViewItem nested in collapsedOnBind) if (nested.ParentItem.Expanded) BindNested(nested);
+            collapsedOnBind.Clear();
+            base.OnPreRender(e);
         }
 
         internal GridTableView CloneFor(GridDataItem parent)
