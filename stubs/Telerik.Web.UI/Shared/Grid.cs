@@ -3,7 +3,8 @@
 // from the data) and its items as rows of a System.Web Table, keeps the data keys and the columns added in code in ViewState,
 // rebuilds the same items on postback so that their controls keep their state, and raises
 // ItemCreated, ItemDataBound, ItemCommand and the command-specific events; with
-// ClientSettings.EnablePostBackOnRowClick a click on a data row posts back and selects it (RowClick).
+// ClientSettings.EnablePostBackOnRowClick a click on a data row posts back and selects it (RowClick), after the
+// row's client events (OnRowClick) have run, as the real grid raises them first.
 // In the browser the grid's client object (RadClient.js) selects rows and posts the selection in the
 // grid's own field, which the grid reads back into its items' Selected (SelectedItems).
 using System;
@@ -1412,7 +1413,7 @@ namespace Telerik.Web.UI
                 CheckBox cb = selectColumn ? item.FindControl("SelectCheckBox") as CheckBox : null;
                 if (cb != null) cb.Checked = item.Selected;
                 if (item.Selected) item.ApplyStyle(master.SelectedItemStyle);
-                if (ClientSettings.EnablePostBackOnRowClick) item.Attributes["onclick"] = "if(event.target.closest('a,input,select,textarea,button'))return;" + Page.ClientScript.GetPostBackEventReference(this, RowClickCommandName + ";" + item.ItemIndex);
+                if (ClientSettings.EnablePostBackOnRowClick) item.Attributes["onclick"] = "if(event.target.closest('a,input,select,textarea,button'))return;setTimeout(function(){" + Page.ClientScript.GetPostBackEventReference(this, RowClickCommandName + ";" + item.ItemIndex) + "},0);";
             }
             base.OnPreRender(e);
         }
