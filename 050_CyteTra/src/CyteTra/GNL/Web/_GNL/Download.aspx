@@ -6,7 +6,7 @@
 </head>
 <body>
     <form id="form1" runat="server">
-        <gnl:bButton ID="downloadBButton" runat="server" />
+        <gnl:bButton ID="downloadBButton" runat="server" OnClick="BButton1_Click" />
         <gnl:bLabel ID="downloadBLabel" runat="server" />
         <asp:Literal ID="ltrJs" runat="server" />
     </form>

@@ -3,14 +3,8 @@
 <html>
 <head id="Head1" runat="server">
     <title></title>
-    <script type="text/javascript">
-        // The viewer that showReport's script embeds where it stands: the element "arv" the page's
-        // toolbar script and ControlLoaded handler address, showing the document the page serves at
-        // ReportViewer.aspx?ReturnReport=1 (the DataPath that handler gives it).
-        function EmbedARV() {
-            document.write('<iframe id="arv" src="ReportViewer.aspx?ReturnReport=1" width="100%" height="600"></iframe>');
-        }
-    </script>
+    <%-- EmbedARV: the viewer "arv" (toolbar and report frame) that showReport's script embeds where it stands --%>
+    <script type="text/javascript" src="../../scripts/EmbedARV.js"></script>
 </head>
 <body>
     <form id="form1" runat="server">
@@ -19,6 +13,17 @@
         <asp:Literal ID="ScriptLiteral" runat="server" />
         <gnl:bWindow ID="Window" runat="server" />
         <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+        <telerik:RadCodeBlock ID="rcbViewer" runat="server">
+            <script type="text/javascript">
+                // The toolbar's click handler [ToolbarClick] hands its tool to the page: Word, Excel, Pdf,
+                // Ayarlar or Cikis, which RAM_AjaxRequest switches on.
+                function CallBack(arg) {
+                    window['<%= RAM.ClientID %>'].ajaxRequest(arg);
+                }
+            </script>
+        </telerik:RadCodeBlock>
+        <%-- the page's toolbar script (editToolBar) runs once the viewer has loaded --%>
+        <script for="arv" event="ControlLoaded()">editToolBar();</script>
     </form>
 </body>
 </html>
