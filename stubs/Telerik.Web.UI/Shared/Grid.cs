@@ -990,7 +990,7 @@ namespace Telerik.Web.UI
             if (IsItemInserted)
             {
                 GridDataInsertItem insert = new GridDataInsertItem(this) { ID = "ins" };
-                foreach (GridColumn c in cols) insert.Cells.Add(new GridTableCell { Visible = c.Visible });
+                foreach (GridColumn c in cols) { TableCell cell = new GridTableCell { Visible = c.Visible }; if (!c.Display) cell.Style["display"] = "none"; insert.Cells.Add(cell); }
                 AddItem(insert, cols, dataBinding);
             }
             if (rows.Count == 0)
@@ -1275,11 +1275,26 @@ namespace Telerik.Web.UI
         {
             if (!Controls.Contains(wrapper)) Controls.Add(wrapper);
             if (!wrapper.Controls.Contains(master)) wrapper.Controls.Add(master);
-            OnNeedDataSource(new GridNeedDataSourceEventArgs(bound ? GridRebindReason.ExplicitRebind : GridRebindReason.InitialLoad));
-            DataBind();
+            asking = true;
+            try { OnNeedDataSource(new GridNeedDataSourceEventArgs(bound ? GridRebindReason.ExplicitRebind : GridRebindReason.InitialLoad)); }
+            finally { asking = false; }
+            Bind();
         }
 
+        private bool asking;
+
+        /// <summary>
+        /// Binds the master table; with no data source set (none is kept from an earlier request) it asks
+        /// for one first (NeedDataSource), as Rebind does: pages that keep their rows elsewhere (the daily
+        /// absence entry's session table) change them and call DataBind.
+        /// </summary>
         public override void DataBind()
+        {
+            if (DataSource == null && string.IsNullOrEmpty(DataSourceID) && NeedDataSource != null && !asking) Rebind();
+            else Bind();
+        }
+
+        private void Bind()
         {
             bound = true;
             OnDataBinding(EventArgs.Empty);

@@ -32,6 +32,13 @@
                 // the selector's first control is its code box
                 document.querySelector('[id^="' + id + '_"]').focus();
             }
+            // The grid's column event [OnColumnCreated] puts the cursor in the insert row's box the server
+            // names: the number box, or, once the student is found, the code box, which stays disabled until then.
+            function setFocus(id) {
+                var box = document.getElementById(id);
+                box.disabled = false;
+                box.focus();
+            }
             // Enter in the [last] code selector adds the row with the code typed in its box.
             function Save(box) {
                 if ((window.event || {}).keyCode != 13) return;
