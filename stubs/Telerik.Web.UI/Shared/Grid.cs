@@ -704,11 +704,15 @@ namespace Telerik.Web.UI
         // and the table view two under the grid (table view -> wrapper -> grid): pages climb
         // item.Parent.Parent to the table view and a cell's fifth parent to the grid.
         private Control section = new GridRowSection { ID = "s" };
+        // While a row is inserted, the rows above the data rows (top command item, header, filter row, insert
+        // item) stand in one holder first in the section: the daily absence entry finds its insert row at
+        // MasterTableView.Controls[0].Controls[0].Controls[2].
+        private Control head;
         protected override ControlCollection CreateControlCollection() { return new ControlCollection(this); }
         protected override void RenderContents(HtmlTextWriter writer)
         {
             TableRowSection? open = null;
-            foreach (Control c in section.Controls)
+            foreach (Control c in section.Controls.Cast<Control>().SelectMany(x => x == head ? x.Controls.Cast<Control>() : new[] { x }))
             {
                 TableRowSection s = c is TableRow ? ((TableRow)c).TableSection : TableRowSection.TableBody;
                 if (open != s)
@@ -942,6 +946,8 @@ namespace Telerik.Web.UI
             Controls.Clear();
             section = new GridRowSection { ID = "s" };
             Controls.Add(section);
+            head = IsItemInserted ? new GridRowSection { ID = "h" } : null;
+            if (head != null) section.Controls.Add(head);
             allItems.Clear();
             items = new GridDataItemCollection(); // a rebind gives a new collection: a loop over the old items (a save that rebinds per row) goes on
             itemsCreated = true;
@@ -1050,7 +1056,7 @@ namespace Telerik.Web.UI
             GridCommandItem item = new GridCommandItem(this) { TableSection = section };
             TableCell cell = new TableCell { ColumnSpan = Math.Max(1, cols.Count) };
             item.Cells.Add(cell);
-            this.section.Controls.Add(item); // placed first: a command template climbs from its cell to the grid
+            (head != null && section == TableRowSection.TableHeader ? head : this.section).Controls.Add(item); // placed first: a command template climbs from its cell to the grid
             if (CommandItemTemplate != null) CommandItemTemplate.InstantiateIn(cell);
             else
             {
@@ -1072,7 +1078,7 @@ namespace Telerik.Web.UI
             // placed before its column editors and ItemCreated, as the real grid's items are: an editor that reads its
             // container's Page, and a client ID read in ItemCreated (a footer box's, for the entry grids' total
             // scripts), find the item in the page
-            if (item.Parent == null) section.Controls.Add(item);
+            if (item.Parent == null) (head != null && (item is GridHeaderItem || item is GridFilteringItem || item is GridDataInsertItem) ? head : section).Controls.Add(item);
             if (cols != null)
                 for (int i = 0; i < cols.Count; i++)
                 {
