@@ -1381,7 +1381,7 @@ namespace Telerik.Web.UI
                 + string.Join(",", master.Items.Where(i => i.Selected).Select(i => i.ItemIndex)) + "\" />");
             GridClientEvents ev = ClientSettings.ClientEvents;
             var events = new[] { "OnGridCreated", ev.OnGridCreated, "OnRowCreated", ev.OnRowCreated, "OnRowClick", ev.OnRowClick, "OnRowDblClick", ev.OnRowDblClick,
-                "OnRowSelecting", ev.OnRowSelecting, "OnRowSelected", ev.OnRowSelected, "OnRowDeselected", ev.OnRowDeselected };
+                "OnRowSelecting", ev.OnRowSelecting, "OnRowSelected", ev.OnRowSelected, "OnRowDeselected", ev.OnRowDeselected, "OnColumnCreated", ev.OnColumnCreated };
             string names = "";
             for (int i = 0; i < events.Length; i += 2) if (!string.IsNullOrEmpty(events[i + 1])) names += (names.Length > 0 ? "," : "") + events[i] + ":" + RadClientScript.Quote(events[i + 1]);
             string rows = string.Join(",", master.Items.Where(i => i.Visible).Select(i => "[" + RadClientScript.Quote(i.ClientID) + "," + i.ItemIndex + "]"));

@@ -16,9 +16,11 @@
     if (w.RadClient) return;
     var C = w.RadClient = { objects: {}, windows: [], managers: [] };
 
-    // A client event: the function of that name, when the page defines one.
+    // A client event: the function of that name, when the page defines one, or the call the code wrote
+    // in its place (the daily absence entry's OnColumnCreated, "setFocus('<box id>');").
     function fire(ctx, name, args) {
         var f = name ? w[name] : null;
+        if (typeof f !== 'function' && name && /\(/.test(name)) return new Function(name).apply(ctx);
         return typeof f === 'function' ? f.apply(ctx, args || []) : undefined;
     }
 
@@ -200,6 +202,7 @@
         w[id] = C.objects[id] = grid;
         hookFind();
         tv.Rows.forEach(function (r) { fire(tv, ev.OnRowCreated, [r.Index]); });
+        fire(tv, ev.OnColumnCreated, []); // once for the table's columns
         fire(grid, ev.OnGridCreated, []);
     };
 
