@@ -707,11 +707,15 @@ namespace Telerik.Web.UI
         // and the table view two under the grid (table view -> wrapper -> grid): pages climb
         // item.Parent.Parent to the table view and a cell's fifth parent to the grid.
         private Control section = new GridRowSection { ID = "s" };
+        // While a row is inserted, the rows above the data rows (top command item, header, filter row, insert
+        // item) stand in one holder first in the section: the daily absence entry finds its insert row at
+        // MasterTableView.Controls[0].Controls[0].Controls[2].
+        private Control head;
         protected override ControlCollection CreateControlCollection() { return new ControlCollection(this); }
         protected override void RenderContents(HtmlTextWriter writer)
         {
             TableRowSection? open = null;
-            foreach (Control c in section.Controls)
+            foreach (Control c in section.Controls.Cast<Control>().SelectMany(x => x == head ? x.Controls.Cast<Control>() : new[] { x }))
             {
                 TableRowSection s = c is TableRow ? ((TableRow)c).TableSection : TableRowSection.TableBody;
                 if (open != s)
@@ -951,6 +955,8 @@ namespace Telerik.Web.UI
             Controls.Clear();
             section = new GridRowSection { ID = "s" };
             Controls.Add(section);
+            head = IsItemInserted ? new GridRowSection { ID = "h" } : null;
+            if (head != null) section.Controls.Add(head);
             allItems.Clear();
             collapsedOnBind.Clear();
             items = new GridDataItemCollection(); // a rebind gives a new collection: a loop over the old items (a save that rebinds per row) goes on
@@ -1000,7 +1006,7 @@ namespace Telerik.Web.UI
             if (IsItemInserted)
             {
                 GridDataInsertItem insert = new GridDataInsertItem(this) { ID = "ins" };
-                foreach (GridColumn c in cols) insert.Cells.Add(new GridTableCell { Visible = c.Visible });
+                foreach (GridColumn c in cols) { TableCell cell = new GridTableCell { Visible = c.Visible }; if (!c.Display) cell.Style["display"] = "none"; insert.Cells.Add(cell); }
                 AddItem(insert, cols, dataBinding);
             }
             if (rows.Count == 0)
@@ -1060,7 +1066,7 @@ namespace Telerik.Web.UI
             GridCommandItem item = new GridCommandItem(this) { TableSection = section };
             TableCell cell = new TableCell { ColumnSpan = Math.Max(1, cols.Count) };
             item.Cells.Add(cell);
-            this.section.Controls.Add(item); // placed first: a command template climbs from its cell to the grid
+            (head != null && section == TableRowSection.TableHeader ? head : this.section).Controls.Add(item); // placed first: a command template climbs from its cell to the grid
             if (CommandItemTemplate != null) CommandItemTemplate.InstantiateIn(cell);
             else
             {
@@ -1082,7 +1088,7 @@ namespace Telerik.Web.UI
             // placed before its column editors and ItemCreated, as the real grid's items are: an editor that reads its
             // container's Page, and a client ID read in ItemCreated (a footer box's, for the entry grids' total
             // scripts), find the item in the page
-            if (item.Parent == null) section.Controls.Add(item);
+            if (item.Parent == null) (head != null && (item is GridHeaderItem || item is GridFilteringItem || item is GridDataInsertItem) ? head : section).Controls.Add(item);
             if (cols != null)
                 for (int i = 0; i < cols.Count; i++)
                 {
@@ -1302,11 +1308,26 @@ namespace Telerik.Web.UI
         {
             if (!Controls.Contains(wrapper)) Controls.Add(wrapper);
             if (!wrapper.Controls.Contains(master)) wrapper.Controls.Add(master);
-            OnNeedDataSource(new GridNeedDataSourceEventArgs(bound ? GridRebindReason.ExplicitRebind : GridRebindReason.InitialLoad));
-            DataBind();
+            asking = true;
+            try { OnNeedDataSource(new GridNeedDataSourceEventArgs(bound ? GridRebindReason.ExplicitRebind : GridRebindReason.InitialLoad)); }
+            finally { asking = false; }
+            Bind();
         }
 
+        private bool asking;
+
+        /// <summary>
+        /// Binds the master table; with no data source set (none is kept from an earlier request) it asks
+        /// for one first (NeedDataSource), as Rebind does: pages that keep their rows elsewhere (the daily
+        /// absence entry's session table) change them and call DataBind.
+        /// </summary>
         public override void DataBind()
+        {
+            if (DataSource == null && string.IsNullOrEmpty(DataSourceID) && NeedDataSource != null && !asking) Rebind();
+            else Bind();
+        }
+
+        private void Bind()
         {
             bound = true;
             OnDataBinding(EventArgs.Empty);
@@ -1385,7 +1406,7 @@ namespace Telerik.Web.UI
                 + string.Join(",", master.Items.Where(i => i.Selected).Select(i => i.ItemIndex)) + "\" />");
             GridClientEvents ev = ClientSettings.ClientEvents;
             var events = new[] { "OnGridCreated", ev.OnGridCreated, "OnRowCreated", ev.OnRowCreated, "OnRowClick", ev.OnRowClick, "OnRowDblClick", ev.OnRowDblClick,
-                "OnRowSelecting", ev.OnRowSelecting, "OnRowSelected", ev.OnRowSelected, "OnRowDeselected", ev.OnRowDeselected };
+                "OnRowSelecting", ev.OnRowSelecting, "OnRowSelected", ev.OnRowSelected, "OnRowDeselected", ev.OnRowDeselected, "OnColumnCreated", ev.OnColumnCreated };
             string names = "";
             for (int i = 0; i < events.Length; i += 2) if (!string.IsNullOrEmpty(events[i + 1])) names += (names.Length > 0 ? "," : "") + events[i] + ":" + RadClientScript.Quote(events[i + 1]);
             string rows = string.Join(",", master.Items.Where(i => i.Visible).Select(i => "[" + RadClientScript.Quote(i.ClientID) + "," + i.ItemIndex + "]"));
