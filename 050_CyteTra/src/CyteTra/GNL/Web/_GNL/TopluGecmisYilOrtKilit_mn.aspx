@@ -2,7 +2,7 @@
 <%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="AciklamaBLabel" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Text="BLabelKaydedildi" />
     <asp:DropDownList ID="DersYili_bDDL" runat="server" />
     <gnl:bActionBar ID="KilitIslemBActionBar" runat="server" OnActionBarClick="KilitIslemBActionBar_ActionBarClick" />
     <gnl:bGrid ID="OgrenciBGrid" runat="server" AllowMultiRowSelection="true" OnNeedDataSource="OgrenciBGrid_NeedDataSource" OnItemDataBound="OgrenciBGrid_ItemDataBound">
