@@ -1,6 +1,7 @@
 -- _GNL/Reports/ServisOgrenciAtama (names it itself, over System.Data.SqlClient, on no DAL): puts the
 -- student of that school number (active, at the school of the year) on the bus of that plate, and
--- notes when (ServisGuncellemeTarihi, by which the page lists a bus's students, latest first).
+-- notes when (ServisGuncellemeTarihi, by which the page lists a bus's students, latest first); the list's
+-- Sil takes the student of that school number (active) off the bus.
 
 DELIMITER //
 
@@ -12,6 +13,14 @@ BEGIN
       INNER JOIN GNL_DersYillari DY ON DY.OkulID = OOB.OkulID AND DY.DersYiliID = DersYiliID
       WHERE OOB.Numarasi = OgrenciNo AND OOB.isAktif = 1
     ON DUPLICATE KEY UPDATE ServisID = VALUES(ServisID), ServisGuncellemeTarihi = VALUES(ServisGuncellemeTarihi);
+END //
+
+CREATE PROCEDURE Sil_Ogrenci_Servis(IN OgrenciNo VARCHAR(20))
+BEGIN
+  UPDATE GNL_OgrenciDetaylari D
+    INNER JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = D.OgrenciID
+    SET D.ServisID = NULL, D.ServisGuncellemeTarihi = NOW()
+    WHERE OOB.Numarasi = OgrenciNo AND OOB.isAktif = 1;
 END //
 
 DELIMITER ;

@@ -46,18 +46,20 @@
     <gnl:bGrid ID="grdOgrenciVeliBilgileri" runat="server" OnNeedDataSource="grdOgrenciVeliBilgileri_NeedDataSource">
         <MasterTableView>
             <Columns>
+                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="OgrenciSeviyeID" DataField="OgrenciSeviyeID" Display="false" />
                 <rad:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
-                        <asp:CheckBox ID="anneRbl" runat="server" />
-                        <asp:CheckBox ID="babaRbl" runat="server" />
-                        <asp:TextBox ID="txtAnneAdiSoyadi" runat="server" />
-                        <asp:TextBox ID="txtAnneTC" runat="server" />
-                        <asp:TextBox ID="txtAnneTel" runat="server" />
-                        <asp:TextBox ID="txtBabaAdiSoyadi" runat="server" />
-                        <asp:TextBox ID="txtBabaTC" runat="server" />
-                        <asp:TextBox ID="txtBabaTel" runat="server" />
-                        <asp:TextBox ID="txtOgrenciAdiSoyadi" runat="server" />
-                        <asp:TextBox ID="txtOgrenciTel" runat="server" />
+                        <asp:CheckBox ID="anneRbl" runat="server" Checked='<%# Eval("VeliSecimi").ToString() == "Anne" %>' />
+                        <asp:CheckBox ID="babaRbl" runat="server" Checked='<%# Eval("VeliSecimi").ToString() == "Baba" %>' />
+                        <asp:TextBox ID="txtAnneAdiSoyadi" runat="server" Text='<%# Eval("AnneAdiSoyadi") %>' />
+                        <asp:TextBox ID="txtAnneTC" runat="server" Text='<%# Eval("AnneTC") %>' />
+                        <asp:TextBox ID="txtAnneTel" runat="server" Text='<%# Eval("AnneTel") %>' />
+                        <asp:TextBox ID="txtBabaAdiSoyadi" runat="server" Text='<%# Eval("BabaAdiSoyadi") %>' />
+                        <asp:TextBox ID="txtBabaTC" runat="server" Text='<%# Eval("BabaTC") %>' />
+                        <asp:TextBox ID="txtBabaTel" runat="server" Text='<%# Eval("BabaTel") %>' />
+                        <asp:TextBox ID="txtOgrenciAdiSoyadi" runat="server" Text='<%# Eval("OgrenciAdiSoyadi") %>' />
+                        <asp:TextBox ID="txtOgrenciTel" runat="server" Text='<%# Eval("OgrenciTel") %>' />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
             </Columns>

@@ -17,14 +17,24 @@
         <gnl:bLabel ID="BLabel6" runat="server" />
         <gnl:bDropDownList ID="ddlSubeler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSubeler_SelectedIndexChanged" />
         <gnl:bLabel ID="BLabel3" runat="server" />
-        <telerik:RadComboBox ID="lstOgrenciler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="lstOgrenciler_SelectedIndexChanged" />
+        <telerik:RadComboBox ID="lstOgrenciler" runat="server" CheckBoxes="true" AutoPostBack="true" OnSelectedIndexChanged="lstOgrenciler_SelectedIndexChanged" />
         <gnl:bButton ID="BButton1" runat="server" OnClick="btnKaydetServisOgrenci_Click" />
         <gnl:bPanel ID="BPanel3" runat="server" />
         <gnl:bLabel ID="BLabel4" runat="server" />
         <gnl:bTextBox ID="txtOgrenciNo" runat="server" />
         <gnl:bButton ID="BButton2" runat="server" OnClick="btnKaydetServisOgrenciNo_Click" />
         <gnl:bPanel ID="servisPnl" runat="server" />
-        <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSourceServisOgrenci" OnItemCommand="grid_ItemCommandServisOgrenci" />
+        <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSourceServisOgrenci" OnItemCommand="grid_ItemCommandServisOgrenci">
+            <MasterTableView DataKeyNames="OgrenciNo">
+                <Columns>
+                    <rad:GridBoundColumn UniqueName="OgrenciNo" DataField="OgrenciNo" />
+                    <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                    <rad:GridBoundColumn UniqueName="Subesi" DataField="Subesi" />
+                    <rad:GridBoundColumn UniqueName="ServisPlakasi" DataField="ServisPlakasi" />
+                    <rad:GridButtonColumn UniqueName="Sil" CommandName="Delete" Text="Sil" />
+                </Columns>
+            </MasterTableView>
+        </gnl:bGrid>
     </form>
 </body>
 </html>

@@ -21,8 +21,8 @@
                 <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
                 <rad:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
-                        <asp:RadioButton ID="varRbl" runat="server" />
-                        <asp:RadioButton ID="yokRbl" runat="server" AutoPostBack="true" OnCheckedChanged="yokRbl_CheckedChanged" />
+                        <asp:RadioButton ID="varRbl" runat="server" GroupName="Yoklama" Checked='<%# Convert.ToString(Eval("YoklamaDurumu")) == "True" %>' />
+                        <asp:RadioButton ID="yokRbl" runat="server" GroupName="Yoklama" Checked='<%# Convert.ToString(Eval("YoklamaDurumu")) == "False" %>' AutoPostBack="true" OnCheckedChanged="yokRbl_CheckedChanged" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
             </Columns>
