@@ -23,7 +23,7 @@
         </Tabs>
     </telerik:RadTabStrip>
     <asp:Panel ID="pnlGecikenler" runat="server" />
-    <gnl:bGrid ID="grdGeciken" runat="server">
+    <gnl:bGrid ID="grdGeciken" runat="server" AllowMultiRowSelection="true">
         <MasterTableView>
             <Columns>
                 <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
@@ -41,7 +41,7 @@
         </MasterTableView>
     </gnl:bGrid>
     <asp:Panel ID="pnlYaklasan" runat="server" />
-    <gnl:bGrid ID="grdYaklasan" runat="server">
+    <gnl:bGrid ID="grdYaklasan" runat="server" AllowMultiRowSelection="true">
         <MasterTableView>
             <Columns>
                 <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
@@ -59,7 +59,7 @@
         </MasterTableView>
     </gnl:bGrid>
     <asp:Panel ID="pnlYapilan" runat="server" />
-    <gnl:bGrid ID="grdYapilan" runat="server">
+    <gnl:bGrid ID="grdYapilan" runat="server" AllowMultiRowSelection="true">
         <MasterTableView>
             <Columns>
                 <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
