@@ -76,8 +76,9 @@
     <asp:PlaceHolder ID="phTelefonTablo" runat="server" />
     <asp:Repeater ID="rptTelefonlar" runat="server" OnItemDataBound="rptTelefonlar_ItemDataBound">
         <ItemTemplate>
-            <gnl:bButton ID="btnTelefonDuzenle" runat="server" OnClick="btnTelefonDuzenle_Click" />
-            <gnl:bButton ID="btnTelefonSil" runat="server" OnClick="btnTelefonSil_Click" />
+            <%# Eval("TelefonTam") %>
+            <gnl:bButton ID="btnTelefonDuzenle" runat="server" OnClick="btnTelefonDuzenle_Click" CommandArgument='<%# Eval("TelefonID") %>' />
+            <gnl:bButton ID="btnTelefonSil" runat="server" OnClick="btnTelefonSil_Click" CommandArgument='<%# Eval("TelefonID") %>' />
         </ItemTemplate>
     </asp:Repeater>
     <asp:PlaceHolder ID="phTelefonBos" runat="server" />
