@@ -1,5 +1,6 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_PuanNot" %>
 <gnl:bLabel ID="PuanNotComponent_LegendLabel" runat="server" />
+<div id="PuanNotTablosu">
 <gnl:bLabel ID="HeaderNotBLabel" runat="server" />
 <gnl:bLabel ID="HeaderBaslangicPuanBLabel" runat="server" />
 <gnl:bLabel ID="HeaderBitisPuanBLabel" runat="server" />
@@ -29,6 +30,7 @@
 <gnl:bTextBox ID="PuanNotBaslangicPuan6BTextBox" runat="server" />
 <gnl:bTextBox ID="PuanNotBitisPuan6BTextBox" runat="server" />
 <gnl:bLabel ID="PuanNotAciklama6BLabel" runat="server" />
+</div>
 <gnl:bLabel ID="DersYili_mn_ParametrelerTableHeader" runat="server" />
 <div id="YilSonuHesaplaRow" runat="server"></div>
 <gnl:bLabel ID="YilSonuHesaplaBLabel" runat="server" />

@@ -59,6 +59,12 @@
     <asp:Literal ID="ltTakvimLejant" runat="server" />
     <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
         <script type="text/javascript">
+            // The grade tab's score-to-grade table hidden (the grade component asks for it from 2013 on,
+            // for schools outside the high-school group).
+            function HideTable() {
+                var t = document.getElementById('PuanNotTablosu');
+                if (t) t.style.display = 'none';
+            }
             // A tab posts its number in hfSekme, the postback target the code names for it.
             function dybSekme(sekme) {
                 document.getElementById('<%= hfSekme.ClientID %>').value = sekme;
