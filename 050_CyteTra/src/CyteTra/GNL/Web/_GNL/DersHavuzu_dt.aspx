@@ -2,10 +2,20 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bCustomValidator ID="CV" runat="server" />
     <asp:Button ID="CreateDersHavuzuBLinkButton" runat="server" OnClick="CreateDersHavuzuBLinkButton_Click" />
-    <gnl:bGrid ID="DersHavuzuBGrid" runat="server" OnItemDataBound="DersHavuzuBGrid_ItemDataBound" OnNeedDataSource="DersHavuzuBGrid_NeedDataSource">
+    <gnl:bGrid ID="DersHavuzuBGrid" runat="server" OnItemDataBound="DersHavuzuBGrid_ItemDataBound" OnNeedDataSource="DersHavuzuBGrid_NeedDataSource" SelectedIDUniqueName="DersHavuzuID" ShowFooter="true">
         <MasterTableView>
             <Columns>
+                <rad:GridBoundColumn UniqueName="DersHavuzuID" DataField="DersHavuzuID" Display="false" />
+                <rad:GridBoundColumn UniqueName="AltDers" DataField="AltDers" Display="false" />
+                <rad:GridBoundColumn UniqueName="DersKodu" DataField="DersKodu" />
+                <rad:GridBoundColumn UniqueName="DersAdi" DataField="DersAdi" />
+                <rad:GridBoundColumn UniqueName="HaftalikDersSaati" DataField="HaftalikDersSaati" />
+                <rad:GridBoundColumn UniqueName="SinifGecmeNotu" DataField="SinifGecmeNotu" />
+                <rad:GridBoundColumn UniqueName="TakdirTesekkurNotu" DataField="TakdirTesekkurNotu" />
+                <rad:GridCheckBoxColumn UniqueName="SecmeliDers" DataField="SecmeliDers" />
                 <rad:GridBoundColumn UniqueName="AlanDalDersi" DataField="AlanDalDersi" />
+                <rad:GridCheckBoxColumn UniqueName="isPuanNotGirilsin" DataField="isPuanNotGirilsin" />
+                <rad:GridCheckBoxColumn UniqueName="isPuanNotHesapDahil" DataField="isPuanNotHesapDahil" />
                 <rad:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
                         <gnl:bButton ID="btnSub" runat="server" />
@@ -30,6 +40,11 @@
             // unguarded and defines it only after the startup scripts; until then validation is not
             // active and the postback goes on, as the guarded call of .NET lets it.
             window.ValidatorOnSubmit = function () { return true; };
+            // A row's sub-lesson button: that row selected before its window opens.
+            function gridRowClick(index) {
+                var grid = $find('<%= DersHavuzuBGrid.ClientID %>');
+                if (grid) grid.get_masterTableView().selectItem(index);
+            }
             function dhVarsayilanDersleriIsle() {
                 var metin = <%= VarsayilanDersMetinleriJs %>;
                 var isle = function () { __doPostBack('<%= CreateDersHavuzuBLinkButton.UniqueID %>', ''); };
