@@ -2,23 +2,24 @@
 -- details (state, inclusion kind, transport and the morning/evening bus, GNL_Servisler's; family;
 -- religious-culture and foreign-language exemptions; report-card password), and the prospective
 -- students a family names (GNL_PotansiyelOgrenciler: a sibling who may enrol in a year and class).
--- Every procedure the DAL names.
+-- Every procedure the DAL names. The DAL reads the state, kinds, family counts and entry score as
+-- values, so a row that the bus pages insert with the student alone holds 0 there (their "none" members).
 
 CREATE TABLE IF NOT EXISTS GNL_OgrenciDetaylari (
   OgrenciID CHAR(36) NOT NULL PRIMARY KEY,
-  OgrenciDurumID INT NULL,
-  KaynastirmaTurID INT NULL,
-  UlasimSekliID INT NULL,
+  OgrenciDurumID INT NULL DEFAULT 0,
+  KaynastirmaTurID INT NULL DEFAULT 0,
+  UlasimSekliID INT NULL DEFAULT 0,
   ServisID CHAR(36) NULL,
   AnneBabaAyri TINYINT(1) NOT NULL DEFAULT 0,
   BankaKartNumarasi VARCHAR(50) NULL,
-  KardesSayisi TINYINT UNSIGNED NULL,
-  KacinciCocuk TINYINT UNSIGNED NULL,
-  OkuldakiKardesSayisi TINYINT UNSIGNED NULL,
+  KardesSayisi TINYINT UNSIGNED NULL DEFAULT 0,
+  KacinciCocuk TINYINT UNSIGNED NULL DEFAULT 0,
+  OkuldakiKardesSayisi TINYINT UNSIGNED NULL DEFAULT 0,
   KarnemNetBilgiGonderimi TINYINT(1) NOT NULL DEFAULT 0,
   KarnemNetSifresi VARCHAR(100) NULL,
   KarnemNetSifreTarihi DATETIME NULL,
-  GirisNotPuan DECIMAL(8,3) NULL,
+  GirisNotPuan DECIMAL(8,3) NULL DEFAULT 0,
   KabulEdildigiSinif VARCHAR(50) NULL,
   SabahServisAdresi VARCHAR(500) NULL,
   AksamServisAdresi VARCHAR(500) NULL,

@@ -143,8 +143,8 @@ INSERT INTO GNL_Ogrenciler (OgrenciID) VALUES
  ('5a1e0000-0000-4000-8000-000000000807'),
  ('5a1e0000-0000-4000-8000-000000000808');
 
--- Each student's details row (GNL_OgrenciDetaylari, OgrenciDetayDAL.sql), with nothing filled: the bus
--- assignment page (_GNL/Reports/ServisOgrenciAtama) lists a class's students through it.
+-- Each student's details row (GNL_OgrenciDetaylari, OgrenciDetayDAL.sql; the rest at its defaults): the
+-- bus assignment page (_GNL/Reports/ServisOgrenciAtama) lists a class's students through it.
 INSERT INTO GNL_OgrenciDetaylari (OgrenciID) VALUES
  ('5a1e0000-0000-4000-8000-000000000801'), ('5a1e0000-0000-4000-8000-000000000802'),
  ('5a1e0000-0000-4000-8000-000000000803'), ('5a1e0000-0000-4000-8000-000000000804'),

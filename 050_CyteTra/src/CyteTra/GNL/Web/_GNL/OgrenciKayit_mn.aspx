@@ -11,7 +11,7 @@
     <gnl:bLabel ID="OgrenciKartBLabel" runat="server" />
     <uc:Component_Ogrenci_OgrenciFihrist ID="ogrencifihrist" runat="server" />
     <uc:Component_Ogrenci_OgrenciBilgi ID="ogrenciBilgi" runat="server" />
-    <uc:OgrenciTabs ID="ogrenciTabs" runat="server" OnLoad="ogrenciTabs_Load" />
+    <uc:OgrenciTabs ID="ogrenciTabs" runat="server" OnLoad="ogrenciTabs_Load" OnOgrenciTabClicked="ogrenciTabs_OgrenciTabClicked" />
     <div id="kartSekme" runat="server"></div>
     <div id="kartSekmeBaslik" runat="server"></div>
     <asp:Literal ID="ltSekmeBaslik" runat="server" />
