@@ -8,5 +8,5 @@
     <telerik:RadComboBox ID="ddlBranslar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlBranslar_SelectedIndexChanged" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <telerik:RadGrid ID="grdOretmenler" runat="server" />
-    <gnl:bButton ID="ActionBar" runat="server" />
+    <gnl:bButton ID="ActionBar" runat="server" Text="ActionBar" />
 </asp:Content>

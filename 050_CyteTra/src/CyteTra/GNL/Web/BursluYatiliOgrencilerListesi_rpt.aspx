@@ -26,7 +26,7 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bButton ID="actionBar" runat="server" />
+    <gnl:bButton ID="actionBar" runat="server" Text="actionBar" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
     <script type="text/javascript">

@@ -16,8 +16,8 @@
 <gnl:bTextBox ID="OgrenciAdiBTextBox" runat="server" />
 <gnl:bLabel ID="OgrenciSoyadiBLabel" runat="server" />
 <gnl:bTextBox ID="OgrenciSoyadiBTextBox" runat="server" />
-<gnl:bButton ID="AraBButton" runat="server" OnClick="AraBButton_Click" />
-<gnl:bButton ID="TemizleBButton" runat="server" OnClick="TemizleBButton_Click" />
+<gnl:bButton ID="AraBButton" runat="server" OnClick="AraBButton_Click" Text="AraBButton" />
+<gnl:bButton ID="TemizleBButton" runat="server" OnClick="TemizleBButton_Click" Text="TemizleBButton" />
 <gnl:bLoadingPanel ID="loading" runat="server" />
 <asp:Panel ID="pnlCezaEkle" runat="server" />
 <asp:Literal ID="litCezaOgrenciOzet" runat="server" />
@@ -27,15 +27,15 @@
 <gnl:bDateTimePicker ID="dtpCezaBitis" runat="server" />
 <rad:RadTimePicker ID="dpCezaSaati" runat="server" />
 <asp:HiddenField ID="hidCezaOgrenciID" runat="server" />
-<gnl:bButton ID="btnCezaKaydet" runat="server" OnClick="btnCezaKaydet_Click" />
-<gnl:bButton ID="btnCezaVazgec" runat="server" OnClick="btnCezaVazgec_Click" />
+<gnl:bButton ID="btnCezaKaydet" runat="server" OnClick="btnCezaKaydet_Click" Text="btnCezaKaydet" />
+<gnl:bButton ID="btnCezaVazgec" runat="server" OnClick="btnCezaVazgec_Click" Text="btnCezaVazgec" />
 <gnl:bGrid ID="BGrid" runat="server" OnNeedDataSource="BGrid_NeedDataSource" OnSortCommand="BGrid_SortCommand" OnSelectedIndexChanged="BGrid_SelectedIndexChanged" OnCancelCommand="BGrid_CancelCommand" OnItemDataBound="BGrid_ItemDataBound" OnItemCommand="BGrid_ItemCommand">
     <MasterTableView>
         <Columns>
             <rad:GridTemplateColumn UniqueName="Column0" />
             <rad:GridTemplateColumn UniqueName="TemplateColumn">
                 <ItemTemplate>
-                    <asp:LinkButton ID="btnCezaEkle" runat="server" />
+                    <asp:LinkButton ID="btnCezaEkle" runat="server" Text="btnCezaEkle" />
                     <asp:Literal ID="litDurum" runat="server" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>

@@ -4,5 +4,5 @@
     <gnl:bDropDownList ID="DonemDDL" runat="server" />
     <uc:Component_Selectors_OgretmenSelector ID="OgtSelect" runat="server" />
     <asp:RadioButtonList ID="DavranisTurRBL" runat="server" />
-    <gnl:bButton ID="btnListeAl" runat="server" OnClick="btnListeAl_Click" />
+    <gnl:bButton ID="btnListeAl" runat="server" OnClick="btnListeAl_Click" Text="btnListeAl" />
 </asp:Content>

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL_AdayOgrenciOnaylama_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server" />
-    <gnl:bCustomValidator ID="CvError" runat="server" />
+    <gnl:bCustomValidator ID="CvError" runat="server" Text="CvError" />
     <gnl:bLoadingPanel ID="BLP" runat="server" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <gnl:bLabel ID="lbInfo" runat="server" />

@@ -8,6 +8,6 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bLabel ID="GelisGidisBLabel" runat="server" />
-    <telerik:RadButton ID="IptalBtn" runat="server" />
+    <telerik:RadButton ID="IptalBtn" runat="server" Text="GeldigiGittigiOkul_Sec_Iptal" />
     <asp:ObjectDataSource ID="ODS" runat="server" />
 </asp:Content>

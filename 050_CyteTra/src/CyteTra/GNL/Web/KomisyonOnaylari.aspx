@@ -1,8 +1,8 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="KomisyonOnaylari" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
-    <asp:Button ID="btnEtkinlikOnay" runat="server" OnClick="btnEtkinlikOnay_Click" />
-    <asp:Button ID="btnIncelemeOnay" runat="server" OnClick="btnIncelemeOnay_Click" />
+    <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" Text="btnDelete" />
+    <asp:Button ID="btnEtkinlikOnay" runat="server" OnClick="btnEtkinlikOnay_Click" Text="btnEtkinlikOnay" />
+    <asp:Button ID="btnIncelemeOnay" runat="server" OnClick="btnIncelemeOnay_Click" Text="btnIncelemeOnay" />
     <telerik:RadEditor ID="editorIslemAciklamasi" runat="server" />
     <telerik:RadGrid ID="grdEtkinlikOnaylari" runat="server" OnSelectedIndexChanged="grdEtkinlikOnaylari_SelectedIndexChanged" />
     <telerik:RadGrid ID="grdEtkinlikler" runat="server" OnItemDataBound="grdEtkinlikler_ItemDataBound" OnPreRender="grdEtkinlikler_PreRender" OnSelectedIndexChanged="grdEtkinlikler_SelectedIndexChanged">
@@ -10,7 +10,7 @@
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="Onay">
                     <ItemTemplate>
-                        <asp:LinkButton ID="lnkOnay" runat="server" />
+                        <asp:LinkButton ID="lnkOnay" runat="server" Text="lnkOnay" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
             </Columns>

@@ -1,9 +1,9 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="KomisyonTanimlamalari" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <asp:Button ID="btnKomisyonDelete" runat="server" OnClick="btnKomisyonDelete_Click" />
-    <asp:Button ID="btnKomisyonEdit" runat="server" />
-    <asp:Button ID="btnMngKomisyonDers" runat="server" />
-    <asp:Button ID="btnMngKomisyonUye" runat="server" />
+    <asp:Button ID="btnKomisyonDelete" runat="server" OnClick="btnKomisyonDelete_Click" Text="btnKomisyonDelete" />
+    <asp:Button ID="btnKomisyonEdit" runat="server" Text="btnKomisyonEdit" />
+    <asp:Button ID="btnMngKomisyonDers" runat="server" Text="btnMngKomisyonDers" />
+    <asp:Button ID="btnMngKomisyonUye" runat="server" Text="btnMngKomisyonUye" />
     <gnl:bGrid ID="grdKomisyonDersleri" runat="server" AutoGenerateColumns="true" />
     <gnl:bGrid ID="grdKomisyonUyeleri" runat="server" AutoGenerateColumns="true" />
     <gnl:bGrid ID="grdKomisyonlar" runat="server" AutoGenerateColumns="false" OnSelectedIndexChanged="grdKomisyonlar_SelectedIndexChanged">

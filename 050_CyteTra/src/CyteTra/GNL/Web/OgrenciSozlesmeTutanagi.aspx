@@ -6,6 +6,6 @@
     <gnl:bTextBox ID="ogrHatAciklamaBTextBox" runat="server" />
     <gnl:bTextBox ID="ogrtAdiSoyadiBTextBox" runat="server" />
     <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
-    <asp:Button ID="stdMetinYukleButton" runat="server" />
+    <asp:Button ID="stdMetinYukleButton" runat="server" Text="stdMetinYukleButton" />
     <gnl:bTextBox ID="tutanakIcerikSablonuBTextBox" runat="server" />
 </asp:Content>

@@ -22,13 +22,13 @@
             </MasterTableView>
         </telerik:RadGrid>
         <div id="divSilButonu" runat="server"></div>
-        <asp:Button ID="btnSecilenleriSil" runat="server" OnClick="btnSecilenleriSil_Click" />
-        <asp:Button ID="btnSilmedenDevam" runat="server" OnClick="btnSilmedenDevam_Click" />
+        <asp:Button ID="btnSecilenleriSil" runat="server" OnClick="btnSecilenleriSil_Click" Text="btnSecilenleriSil" />
+        <asp:Button ID="btnSilmedenDevam" runat="server" OnClick="btnSilmedenDevam_Click" Text="btnSilmedenDevam" />
         <asp:Panel ID="pnlKimlik" runat="server" />
         <div id="spnKullaniciAdi" runat="server"></div>
         <div id="spnSifre" runat="server"></div>
         <asp:HiddenField ID="hdnKimlikMetni" runat="server" />
-        <asp:Button ID="btnDevamEt" runat="server" OnClick="btnDevamEt_Click" />
+        <asp:Button ID="btnDevamEt" runat="server" OnClick="btnDevamEt_Click" Text="btnDevamEt" />
     </form>
 </body>
 </html>

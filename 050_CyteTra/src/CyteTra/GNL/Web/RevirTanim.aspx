@@ -3,7 +3,7 @@
     <asp:TextBox ID="RevirAdiTxt" runat="server" />
     <asp:HiddenField ID="RevirIDHF" runat="server" />
     <asp:ListBox ID="RevirLst" runat="server" AutoPostBack="true" OnSelectedIndexChanged="RevirLst_SelectedIndexChanged" />
-    <asp:Button ID="DuzenleRevirBtn" runat="server" OnClick="DuzenleRevirBtn_Click" />
-    <asp:Button ID="SilRevirBtn" runat="server" OnClick="SilRevirBtn_Click" />
-    <asp:Button ID="YeniRevirBtn" runat="server" />
+    <asp:Button ID="DuzenleRevirBtn" runat="server" OnClick="DuzenleRevirBtn_Click" Text="DuzenleRevirBtn" />
+    <asp:Button ID="SilRevirBtn" runat="server" OnClick="SilRevirBtn_Click" Text="SilRevirBtn" />
+    <asp:Button ID="YeniRevirBtn" runat="server" Text="YeniRevirBtn" />
 </asp:Content>

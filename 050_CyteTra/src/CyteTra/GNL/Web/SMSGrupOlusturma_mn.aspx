@@ -7,14 +7,14 @@
     <gnl:bGrid ID="smsGrupGrid" runat="server" OnNeedDataSource="smsGrupGrid_NeedDataSource" OnSelectedIndexChanged="smsGrupGrid_SelectedIndexChanged" />
     <gnl:bLabel ID="lbYeniGrupAdi" runat="server" />
     <gnl:bTextBox ID="txtYenigrupAdi" runat="server" />
-    <gnl:bButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <gnl:bButton ID="btnDuzenle" runat="server" OnClick="btnDuzenle_Click" />
-    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
-    <gnl:bButton ID="btnYeniGrupEkle" runat="server" OnClick="btnYeniGrupEkle_Click" />
+    <gnl:bButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <gnl:bButton ID="btnDuzenle" runat="server" OnClick="btnDuzenle_Click" Text="SMSGrupOlusturma_mn_Duzenle" />
+    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" Text="SMSGrupOlusturma_mn_Sil" />
+    <gnl:bButton ID="btnYeniGrupEkle" runat="server" OnClick="btnYeniGrupEkle_Click" Text="btnYeniGrupEkle" />
     <gnl:bLabel ID="lbGrupDuzenle" runat="server" />
     <gnl:bTextBox ID="txtGrupDuzenle" runat="server" />
-    <gnl:bButton ID="btnGrupDuzenle" runat="server" />
-    <gnl:bButton ID="btnGrupOgrenciGoster" runat="server" OnClick="btnGrupOgrenciGoster_Click" />
+    <gnl:bButton ID="btnGrupDuzenle" runat="server" Text="btnGrupDuzenle" />
+    <gnl:bButton ID="btnGrupOgrenciGoster" runat="server" OnClick="btnGrupOgrenciGoster_Click" Text="btnGrupOgrenciGoster" />
     <uc:Component_Selectors_OgrenciKucukSelector ID="OgrenciKucukSelector1" runat="server" />
     <asp:Panel ID="leftRightPanel" runat="server" />
     <asp:ImageButton ID="ImageButtonRight" runat="server" OnClick="ImageButtonRight_Click" />

@@ -20,26 +20,26 @@
 <gnl:bLabel ID="lbDegerlendirmeTipleri" runat="server" />
 <gnl:bDropDownList ID="ddlDegTip" runat="server" />
 <asp:ImageButton ID="imgAltGruplar" runat="server" />
-<gnl:bButton ID="btnTumuneAta" runat="server" OnClick="btnTumuneAta_Click" />
+<gnl:bButton ID="btnTumuneAta" runat="server" OnClick="btnTumuneAta_Click" Text="btnTumuneAta" />
 <gnl:bLabel ID="lblKazanimSuresi" runat="server" />
 <gnl:bTextBox ID="txtKazanimSure" runat="server" />
-<gnl:bButton ID="btnEkle" runat="server" OnClick="btnEkle_Click" />
-<gnl:bButton ID="btnDuzenle" runat="server" />
+<gnl:bButton ID="btnEkle" runat="server" OnClick="btnEkle_Click" Text="btnEkle" />
+<gnl:bButton ID="btnDuzenle" runat="server" Text="btnDuzenle" />
 <gnl:bActionBar ID="bActionBarOgrPrg" runat="server" OnActionBarClick="bActionBarOgrPrg_Click" />
 <gnl:bCheckBox ID="chkSilinenleriGetir" runat="server" AutoPostBack="true" OnCheckedChanged="chkSilinenleriGetir_CheckedChanged" />
 <div id="divSiraGuncelle" runat="server"></div>
-<gnl:bButton ID="btnSiraGuncelle" runat="server" OnClick="btnSiraGuncelle_Click" />
-<gnl:bButton ID="btnOgrPrgSil" runat="server" OnClick="btnOgrPrgSil_Click" />
+<gnl:bButton ID="btnSiraGuncelle" runat="server" OnClick="btnSiraGuncelle_Click" Text="btnSiraGuncelle" />
+<gnl:bButton ID="btnOgrPrgSil" runat="server" OnClick="btnOgrPrgSil_Click" Text="btnOgrPrgSil" />
 <gnl:bLabel ID="lblFenrario" runat="server" />
 <gnl:bLabel ID="lblSizin" runat="server" />
 <gnl:bLabel ID="lblSilinmis" runat="server" />
 <gnl:bPanel ID="altGrupPnl" runat="server" />
 <asp:TextBox ID="grupAdiTxt" runat="server" />
-<gnl:bButton ID="duzenleBtn" runat="server" OnClick="duzenleBtn_Click" />
-<gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" />
-<gnl:bButton ID="yeniBtn" runat="server" OnClick="yeniBtn_Click" />
+<gnl:bButton ID="duzenleBtn" runat="server" OnClick="duzenleBtn_Click" Text="duzenleBtn" />
+<gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" Text="silBtn" />
+<gnl:bButton ID="yeniBtn" runat="server" OnClick="yeniBtn_Click" Text="yeniBtn" />
 <gnl:bListBox ID="grupLb" runat="server" />
-<gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" />
+<gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="kapatBtn" />
 <asp:HiddenField ID="H4GirilecekDuzeyID" runat="server" />
 <asp:HiddenField ID="altGrupIDHdn" runat="server" />
 <asp:HiddenField ID="hdnKazanimUrl" runat="server" />

@@ -77,4 +77,4 @@
 <gnl:bCheckBoxList ID="SaglikTaramaCBL" runat="server" />
 <gnl:bPanel ID="aciklamaPnl" runat="server" />
 <gnl:bTextBox ID="AciklamaTxt" runat="server" />
-<gnl:bButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
+<gnl:bButton ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />

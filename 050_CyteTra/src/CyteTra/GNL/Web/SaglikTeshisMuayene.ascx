@@ -1,23 +1,23 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="SaglikTeshisMuayene" %>
 <gnl:bPanel ID="teshisPnl" runat="server" />
 <gnl:bLabel ID="KayitTarihiLb" runat="server" />
-<gnl:bRequiredFieldValidator ID="RFVKayitTarihi" runat="server" ControlToValidate="KayitNoTxt" />
+<gnl:bRequiredFieldValidator ID="RFVKayitTarihi" runat="server" ControlToValidate="KayitNoTxt" Text="SaglikTeshisMuayene_RFVKayitTarihi" />
 <gnl:bDateTimePicker ID="KayitTarihiDTP" runat="server" />
 <gnl:bLabel ID="KayitNoLb" runat="server" />
-<gnl:bRequiredFieldValidator ID="RFVKayitNo" runat="server" ControlToValidate="KayitNoTxt" />
+<gnl:bRequiredFieldValidator ID="RFVKayitNo" runat="server" ControlToValidate="KayitNoTxt" Text="SaglikTeshisMuayene_RFVKayitNo" />
 <gnl:bTextBox ID="KayitNoTxt" runat="server" />
 <gnl:bLabel ID="GirisSaatLbl" runat="server" />
-<gnl:bRequiredFieldValidator ID="RFVGirisSaati" runat="server" ControlToValidate="KayitNoTxt" />
+<gnl:bRequiredFieldValidator ID="RFVGirisSaati" runat="server" ControlToValidate="KayitNoTxt" Text="SaglikTeshisMuayene_RFVGirisSaati" />
 <gnl:bTimeField ID="GirisTime" runat="server" />
 <gnl:bLabel ID="CikisSaatLbl" runat="server" />
 <gnl:bTimeField ID="CikisTime" runat="server" />
 <gnl:bLabel ID="SikayetLb" runat="server" />
 <gnl:bTextBox ID="SikayetTxt" runat="server" />
 <gnl:bLabel ID="RevirAdiLb" runat="server" />
-<gnl:bRequiredFieldValidator ID="RFVRevirAdi" runat="server" ControlToValidate="KayitNoTxt" />
+<gnl:bRequiredFieldValidator ID="RFVRevirAdi" runat="server" ControlToValidate="KayitNoTxt" Text="SaglikTeshisMuayene_RFVRevirAdi" />
 <gnl:bDropDownList ID="RevirDDL" runat="server" />
 <gnl:bLabel ID="RevirdeTeshisLb" runat="server" />
-<gnl:bRequiredFieldValidator ID="RFVRevirdeTeshis" runat="server" ControlToValidate="RevirdeTeshisDDL" />
+<gnl:bRequiredFieldValidator ID="RFVRevirdeTeshis" runat="server" ControlToValidate="RevirdeTeshisDDL" Text="SaglikTeshisMuayene_RFVRevirdeTeshis" />
 <gnl:bDropDownList ID="RevirdeTeshisDDL" runat="server" />
 <gnl:bLabel ID="RevirdeTeshisAciklamaLb" runat="server" />
 <gnl:bTextBox ID="TanimAciklamaTxt" runat="server" />

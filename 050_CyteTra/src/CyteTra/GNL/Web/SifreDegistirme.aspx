@@ -13,8 +13,8 @@
         <telerik:RadTextBox ID="text_yenisifre" runat="server" />
         <telerik:RadTextBox ID="text_yenisifretekrar" runat="server" />
         <telerik:RadTextBox ID="text_eposta" runat="server" />
-        <gnl:bButton ID="RastgeleSifreBButton" runat="server" OnClick="RastgeleSifreBButton_Click" />
-        <asp:Button ID="Button_Save" runat="server" OnClick="Button_Save_Click" />
+        <gnl:bButton ID="RastgeleSifreBButton" runat="server" OnClick="RastgeleSifreBButton_Click" Text="RastgeleSifreBButton" />
+        <asp:Button ID="Button_Save" runat="server" OnClick="Button_Save_Click" Text="Button_Save" />
         <asp:ScriptManager ID="ASM" runat="server" />
     </form>
 </body>

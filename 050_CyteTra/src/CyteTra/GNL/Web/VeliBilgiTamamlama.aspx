@@ -18,8 +18,8 @@
         <asp:TextBox ID="txtEposta" runat="server" />
         <asp:Literal ID="ltrKvkkMetni" runat="server" />
         <asp:CheckBox ID="chkKvkkOnay" runat="server" />
-        <asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-        <asp:Button ID="btnDahaSonra" runat="server" OnClick="btnDahaSonra_Click" />
+        <asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+        <asp:Button ID="btnDahaSonra" runat="server" OnClick="btnDahaSonra_Click" Text="btnDahaSonra" />
     </form>
 </body>
 </html>

@@ -10,7 +10,7 @@
     </gnl:bTabStript>
     <gnl:bDropDownList ID="EskiMektupTarihBDDL" runat="server" />
     <uc:Component_OgrenciSiralamaAnahtar ID="OSA" runat="server" />
-    <gnl:bButton ID="TaraBtn" runat="server" OnClick="TaraBtn_Click" />
+    <gnl:bButton ID="TaraBtn" runat="server" OnClick="TaraBtn_Click" Text="TaraBtn" />
     <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" SelectedIDUniqueName="OgrenciID" AllowMultiRowSelection="true" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource">
         <MasterTableView DataKeyNames="OgrenciID">
             <Columns>

@@ -13,7 +13,7 @@
     <asp:Panel ID="Panel1" runat="server" />
     <gnl:bLabel ID="EskiMektupTarihBLabel" runat="server" />
     <gnl:bDropDownList ID="EskiMektupTarihBDDL" runat="server" />
-    <gnl:bButton ID="TaraBtn" runat="server" OnClick="TaraBtn_Click" />
+    <gnl:bButton ID="TaraBtn" runat="server" OnClick="TaraBtn_Click" Text="TaraBtn" />
     <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" SelectedIDUniqueName="OgrenciID" AllowMultiRowSelection="true" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource">
         <MasterTableView DataKeyNames="OgrenciID">
             <Columns>
@@ -31,7 +31,7 @@
     <gnl:bPanel ID="listePnl" runat="server" />
     <gnl:bLabel ID="ListeSecimBLabel" runat="server" />
     <gnl:bDropDownList ID="ListeSecimBDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ListeSecimBDDL_SelectedIndexChanged" />
-    <gnl:bButton ID="btnRaporSabitleri" runat="server" OnClick="btnRaporSabitleri_Click" />
+    <gnl:bButton ID="btnRaporSabitleri" runat="server" OnClick="btnRaporSabitleri_Click" Text="btnRaporSabitleri" />
     <gnl:bLabel ID="MektupMetinBLabel" runat="server" />
     <gnl:bTextBox ID="MetinBTB" runat="server" AutoPostBack="true" OnTextChanged="MetinBTB_TextChanged" />
     <gnl:bLabel ID="MetinAciklamaBLabel" runat="server" />

@@ -14,7 +14,7 @@
             <Columns>
                 <rad:GridTemplateColumn UniqueName="Sil">
                     <ItemTemplate>
-                        <gnl:bButton ID="bE" runat="server" OnClick="bE_Click" />
+                        <gnl:bButton ID="bE" runat="server" OnClick="bE_Click" Text="bE" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
                 <rad:GridBoundColumn UniqueName="YazarID" DataField="YazarID" Display="false" />

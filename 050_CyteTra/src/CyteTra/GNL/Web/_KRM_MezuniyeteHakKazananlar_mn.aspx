@@ -11,15 +11,15 @@
     <gnl:bTextBox ID="BaslangicDiplomaNoBTextBox" runat="server" />
     <gnl:bLabel ID="DiplomaTarihiBLabel" runat="server" />
     <gnl:bDateTimePicker ID="DiplomaTarihiBDateTimePicker" runat="server" />
-    <gnl:bButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" />
+    <gnl:bButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" Text="MezuniyeteHakKazananlar_mn_Goster" />
     <gnl:bActionBar ID="actionBarReport" runat="server" OnActionBarClick="actionBarReport_ActionBarClick" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <asp:Panel ID="pnlGrid" runat="server" />
-    <gnl:bLinkButton ID="lnkHarcListesiYaz" runat="server" OnClick="lnkHarcListesiYaz_Click" />
-    <gnl:bLinkButton ID="lnkDiplomaHakKazananlarListesi" runat="server" OnClick="lnkDiplomaHakKazananlarListesi_Click" />
-    <gnl:bLinkButton ID="lnkDiplomaBilgileriniTemizle" runat="server" OnClick="lnkDiplomaBilgileriniTemizle_Click" />
-    <gnl:bLinkButton ID="lnkHarcListesiSubat" runat="server" OnClick="lnkHarcListesiSubat_Click" />
-    <gnl:bLinkButton ID="lnkListe" runat="server" OnClick="lnkListe_Click" />
+    <gnl:bLinkButton ID="lnkHarcListesiYaz" runat="server" OnClick="lnkHarcListesiYaz_Click" Text="MezuniyeteHakKazananlar_mn_HarcListesiYaz" />
+    <gnl:bLinkButton ID="lnkDiplomaHakKazananlarListesi" runat="server" OnClick="lnkDiplomaHakKazananlarListesi_Click" Text="MezuniyeteHakKazananlar_mn_DiplomaHakKazananlarListesi" />
+    <gnl:bLinkButton ID="lnkDiplomaBilgileriniTemizle" runat="server" OnClick="lnkDiplomaBilgileriniTemizle_Click" Text="MezuniyeteHakKazananlar_mn_DiplomaBilgileriniTemizle" />
+    <gnl:bLinkButton ID="lnkHarcListesiSubat" runat="server" OnClick="lnkHarcListesiSubat_Click" Text="lnkHarcListesiSubat" />
+    <gnl:bLinkButton ID="lnkListe" runat="server" OnClick="lnkListe_Click" Text="lnkListe" />
     <gnl:bCustomValidator ID="CValidator" runat="server" />
     <gnl:bWindow ID="BWindow1" runat="server" />
 </asp:Content>

@@ -8,7 +8,7 @@
     <gnl:bLoadingPanel ID="SinifLoadingPanel" runat="server" />
     <asp:Panel ID="SinifPanel" runat="server" />
     <gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
-    <gnl:bButton ID="btnDersleriGetir" runat="server" OnClick="btnDersleriGetir_Click" />
+    <gnl:bButton ID="btnDersleriGetir" runat="server" OnClick="btnDersleriGetir_Click" Text="btnDersleriGetir" />
     <gnl:bPanel ID="pnlSinav" runat="server" />
     <gnl:bLabel ID="LabelSinavNo1" runat="server" />
     <gnl:bLabel ID="LabelSinavNo2" runat="server" />
@@ -21,7 +21,7 @@
     <gnl:bLoadingPanel ID="DersLoadingPanel" runat="server" />
     <asp:Panel ID="DersPanel" runat="server" />
     <gnl:bDropDownList ID="ddlDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDers_SelectedIndexChanged" />
-    <gnl:bButton ID="btnOgrencileriGetir" runat="server" OnClick="btnOgrencileriGetir_Click" />
+    <gnl:bButton ID="btnOgrencileriGetir" runat="server" OnClick="btnOgrencileriGetir_Click" Text="btnOgrencileriGetir" />
     <gnl:bPanel ID="PanelOgrenci" runat="server" />
     <gnl:bLoadingPanel ID="loadingPanelOgrenciler" runat="server" />
     <asp:Panel ID="PanelOgrenciler" runat="server" />

@@ -18,7 +18,7 @@
     <gnl:bLabel ID="lbAyrac" runat="server" />
     <gnl:bLabel ID="lbTarihAy" runat="server" />
     <gnl:bDropDownList ID="ayDdl" runat="server" />
-    <gnl:bButton ID="gosterBtn" runat="server" OnClick="gosterBtn_Click" />
+    <gnl:bButton ID="gosterBtn" runat="server" OnClick="gosterBtn_Click" Text="gosterBtn" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
     <gnl:bGrid ID="ogrenciGrid" runat="server" AutoGenerateColumns="false" AllowMultiRowSelection="true" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound">
         <MasterTableView>

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_SMSOgretmeneOzel_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:Panel ID="grdPanel" runat="server" />
-    <gnl:bButton ID="btnSelectTemplateMessage" runat="server" />
+    <gnl:bButton ID="btnSelectTemplateMessage" runat="server" Text="btnSelectTemplateMessage" />
     <gnl:bCheckBox ID="chkGonderen" runat="server" />
     <gnl:bTextBox ID="txtMsgHeader" runat="server" />
     <gnl:bTextBox ID="txtMsjBody" runat="server" />

@@ -12,7 +12,7 @@
     <gnl:bCheckBox ID="cbKistas" runat="server" />
     <gnl:bLabel ID="lbSinavKomisyonuBaskani" runat="server" />
     <gnl:bTextBox ID="txtSinavKomisyonuBaskani" runat="server" />
-    <gnl:bButton ID="btnOgrencileriGetir" runat="server" OnClick="btnOgrencileriGetir_Click" />
+    <gnl:bButton ID="btnOgrencileriGetir" runat="server" OnClick="btnOgrencileriGetir_Click" Text="btnOgrencileriGetir" />
     <gnl:bPanel ID="PanelOgrenci" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <asp:Panel ID="Panel1" runat="server" />

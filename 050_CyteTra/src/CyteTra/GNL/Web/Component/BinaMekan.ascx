@@ -5,7 +5,7 @@
 <gnl:bDropDownList ID="bDropDownList_MekanTuru" runat="server" />
 <gnl:bLabel ID="BLabel1" runat="server" />
 <gnl:bTextBox ID="txtAciklama" runat="server" />
-<gnl:bRequiredFieldValidator ID="bRequiredFieldValidator3" runat="server" ControlToValidate="bDropDownList_MekanTuru" />
+<gnl:bRequiredFieldValidator ID="bRequiredFieldValidator3" runat="server" ControlToValidate="bDropDownList_MekanTuru" Text="bRequiredFieldValidator3" />
 <table id="tblMekanKoduMekanTuruKapasite" runat="server"></table>
 <table><tr id="trMekanTuru" runat="server"></tr></table>
 <gnl:bLabel ID="BLabel5" runat="server" />

@@ -3,7 +3,7 @@
 <gnl:bLabel ID="KullaniciAdiBTextBox" runat="server" />
 <gnl:bLabel ID="KullaniciSifreBLabel" runat="server" />
 <gnl:bLabel ID="SifreGizliBLabel" runat="server" />
-<gnl:bButton ID="SifreSifirlaBButton" runat="server" OnClick="SifreSifirlaBButton_Click" />
+<gnl:bButton ID="SifreSifirlaBButton" runat="server" OnClick="SifreSifirlaBButton_Click" Text="SifreSifirlaBButton" />
 <gnl:bLabel ID="AktifBLabel" runat="server" />
 <gnl:bCheckBox ID="KullaniciAktifBCheckBox" runat="server" />
 <gnl:bLabel ID="KullaniciRolleriBLabel" runat="server" />

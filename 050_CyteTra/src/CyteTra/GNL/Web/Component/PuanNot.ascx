@@ -54,30 +54,30 @@
 <table><tr id="SinifAlanDalGecmeLise1" runat="server"></tr></table>
 <gnl:bLabel ID="Lise1BLbl" runat="server" />
 <gnl:bTextBox ID="Lise1SGBTextBox" runat="server" />
-<gnl:bRequiredFieldValidator ID="Lise1SGBRfv" runat="server" ControlToValidate="Lise1SGBTextBox" />
+<gnl:bRequiredFieldValidator ID="Lise1SGBRfv" runat="server" ControlToValidate="Lise1SGBTextBox" Text="Lise1SGBRfv" />
 <gnl:bTextBox ID="Lise1ADGBTextBox" runat="server" />
-<gnl:bRequiredFieldValidator ID="Lise1ADGBRfv" runat="server" ControlToValidate="Lise1ADGBTextBox" />
+<gnl:bRequiredFieldValidator ID="Lise1ADGBRfv" runat="server" ControlToValidate="Lise1ADGBTextBox" Text="Lise1ADGBRfv" />
 <gnl:bCheckBox ID="Lise1ADEBCheckBox" runat="server" />
 <table><tr id="SinifAlanDalGecmeLise2" runat="server"></tr></table>
 <gnl:bLabel ID="Lise2BLbl" runat="server" />
 <gnl:bTextBox ID="Lise2SGBTextBox" runat="server" />
-<gnl:bRequiredFieldValidator ID="Lise2SGBRfv" runat="server" ControlToValidate="Lise2SGBTextBox" />
+<gnl:bRequiredFieldValidator ID="Lise2SGBRfv" runat="server" ControlToValidate="Lise2SGBTextBox" Text="Lise2SGBRfv" />
 <gnl:bTextBox ID="Lise2ADGBTextBox" runat="server" />
-<gnl:bRequiredFieldValidator ID="Lise2ADGBRfv" runat="server" ControlToValidate="Lise2ADGBTextBox" />
+<gnl:bRequiredFieldValidator ID="Lise2ADGBRfv" runat="server" ControlToValidate="Lise2ADGBTextBox" Text="Lise2ADGBRfv" />
 <gnl:bCheckBox ID="Lise2ADEBCheckBox" runat="server" />
 <table><tr id="SinifAlanDalGecmeLise3" runat="server"></tr></table>
 <gnl:bLabel ID="Lise3BLbl" runat="server" />
 <gnl:bTextBox ID="Lise3SGBTextBox" runat="server" />
-<gnl:bRequiredFieldValidator ID="Lise3SGBRfv" runat="server" ControlToValidate="Lise3SGBTextBox" />
+<gnl:bRequiredFieldValidator ID="Lise3SGBRfv" runat="server" ControlToValidate="Lise3SGBTextBox" Text="Lise3SGBRfv" />
 <gnl:bTextBox ID="Lise3ADGBTextBox" runat="server" />
-<gnl:bRequiredFieldValidator ID="Lise3ADGBRfv" runat="server" ControlToValidate="Lise3ADGBTextBox" />
+<gnl:bRequiredFieldValidator ID="Lise3ADGBRfv" runat="server" ControlToValidate="Lise3ADGBTextBox" Text="Lise3ADGBRfv" />
 <gnl:bCheckBox ID="Lise3ADEBCheckBox" runat="server" />
 <table><tr id="SinifAlanDalGecmeLise4" runat="server"></tr></table>
 <gnl:bLabel ID="Lise4BLbl" runat="server" />
 <gnl:bTextBox ID="Lise4SGBTextBox" runat="server" />
-<gnl:bRequiredFieldValidator ID="Lise4SGBRfv" runat="server" ControlToValidate="Lise4SGBTextBox" />
+<gnl:bRequiredFieldValidator ID="Lise4SGBRfv" runat="server" ControlToValidate="Lise4SGBTextBox" Text="Lise4SGBRfv" />
 <gnl:bTextBox ID="Lise4ADGBTextBox" runat="server" />
-<gnl:bRequiredFieldValidator ID="Lise4ADGBRfv" runat="server" ControlToValidate="Lise4ADGBTextBox" />
+<gnl:bRequiredFieldValidator ID="Lise4ADGBRfv" runat="server" ControlToValidate="Lise4ADGBTextBox" Text="Lise4ADGBRfv" />
 <gnl:bCheckBox ID="Lise4ADEBCheckBox" runat="server" />
 <gnl:bTextBox ID="Lise" runat="server" />
 <gnl:bLabel ID="PuanNot" runat="server" />

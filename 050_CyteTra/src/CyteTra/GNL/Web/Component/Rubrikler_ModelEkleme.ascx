@@ -9,4 +9,4 @@
 <gnl:bListBox ID="ltbDuzeyler" runat="server" />
 <rad:RadTreeView ID="rTreeViewYeniModelDuzeyleri" runat="server" />
 <gnl:bTextBox ID="txtDuzeyEkle" runat="server" />
-<gnl:bButton ID="btnYeniDuzeyEkle" runat="server" OnClick="btnYeniDuzeyEkle_Click" />
+<gnl:bButton ID="btnYeniDuzeyEkle" runat="server" OnClick="btnYeniDuzeyEkle_Click" Text="btnYeniDuzeyEkle" />

@@ -7,7 +7,7 @@
 <gnl:bTextBox ID="txtKonuAdi" runat="server" />
 <gnl:bTextBox ID="txtSira" runat="server" />
 <asp:Repeater ID="rptMaddeler" runat="server" OnItemCommand="rptMaddeler_ItemCommand" />
-<gnl:bLinkButton ID="lnkBtnIlkDegerler" runat="server" OnClick="lnkBtnIlkDegerler_Click" />
+<gnl:bLinkButton ID="lnkBtnIlkDegerler" runat="server" OnClick="lnkBtnIlkDegerler_Click" Text="lnkBtnIlkDegerler" />
 <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
 <asp:PlaceHolder ID="phBos" runat="server" />
-<gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+<gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />

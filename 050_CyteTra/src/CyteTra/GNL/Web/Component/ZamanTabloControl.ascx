@@ -6,17 +6,17 @@
 <asp:TextBox ID="txtDersSuresi" runat="server" />
 <asp:TextBox ID="txtTeneffus" runat="server" />
 <asp:TextBox ID="txtDersSayisi" runat="server" />
-<asp:Button ID="btnSaatleriOlustur" runat="server" OnClick="btnSaatleriOlustur_Click" />
-<asp:Button ID="btnTumSaatleriSil" runat="server" OnClick="btnTumSaatleriSil_Click" />
+<asp:Button ID="btnSaatleriOlustur" runat="server" OnClick="btnSaatleriOlustur_Click" Text="btnSaatleriOlustur" />
+<asp:Button ID="btnTumSaatleriSil" runat="server" OnClick="btnTumSaatleriSil_Click" Text="btnTumSaatleriSil" />
 <asp:Repeater ID="rptDersSaatleri" runat="server" OnItemCommand="rptDersSaatleri_ItemCommand" />
 <asp:Panel ID="pnlDuzenle" runat="server" />
 <asp:Label ID="lblDersBilgi" runat="server" />
 <gnl:bTimeField ID="txtBaslangic" runat="server" />
 <gnl:bTimeField ID="txtBitis" runat="server" />
-<asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-<asp:Button ID="btnHaftayaUyarla" runat="server" OnClick="btnHaftayaUyarla_Click" />
-<asp:Button ID="btnSil" runat="server" OnClick="btnSil_Click" />
-<asp:Button ID="btnKapat" runat="server" OnClick="btnKapat_Click" />
+<asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+<asp:Button ID="btnHaftayaUyarla" runat="server" OnClick="btnHaftayaUyarla_Click" Text="btnHaftayaUyarla" />
+<asp:Button ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" />
+<asp:Button ID="btnKapat" runat="server" OnClick="btnKapat_Click" Text="btnKapat" />
 <asp:HiddenField ID="hfDersSirasi" runat="server" />
 <asp:HiddenField ID="hfGun" runat="server" />
 <asp:HiddenField ID="hfDersSaatID" runat="server" />

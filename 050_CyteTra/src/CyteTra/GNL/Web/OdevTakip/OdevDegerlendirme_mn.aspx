@@ -30,7 +30,7 @@
     </asp:Repeater>
     <asp:Literal ID="ltEvalBos" runat="server" />
     <asp:HiddenField ID="hfSelRow" runat="server" />
-    <asp:LinkButton ID="lnkRowSelect" runat="server" OnClick="lnkRowSelect_Click" />
+    <asp:LinkButton ID="lnkRowSelect" runat="server" OnClick="lnkRowSelect_Click" Text="lnkRowSelect" />
     <gnl:bRadioButton ID="degerlendirilmemisRblAll" runat="server" AutoPostBack="true" OnCheckedChanged="degerlendirilmemisRblAll_CheckedChanged" />
     <gnl:bRadioButton ID="kabulRblAll" runat="server" AutoPostBack="true" OnCheckedChanged="kabulRblAll_CheckedChanged" />
     <gnl:bRadioButton ID="redRblAll" runat="server" AutoPostBack="true" OnCheckedChanged="redRblAll_CheckedChanged" />
@@ -56,7 +56,7 @@
     <gnl:bDropDownList ID="odevOnayDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="odevOnayDDL_SelectedIndexChanged" />
     <gnl:bLabel ID="OdevNotuLb" runat="server" />
     <gnl:bTextBox ID="OdevNotuTxt" runat="server" />
-    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator3" runat="server" ControlToValidate="OdevNotuTxt" />
+    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator3" runat="server" ControlToValidate="OdevNotuTxt" Text="BRequiredFieldValidator3" />
     <gnl:bLabel ID="warningLB" runat="server" />
     <gnl:bLabel ID="InfoLb" runat="server" />
     <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
@@ -69,16 +69,16 @@
     <gnl:bLoadingPanel ID="loading" runat="server" />
     <asp:Literal ID="ltEvTitle" runat="server" />
     <asp:Literal ID="ltEvMeta" runat="server" />
-    <asp:LinkButton ID="btnListeyeDon" runat="server" OnClick="btnListeyeDon_Click" />
+    <asp:LinkButton ID="btnListeyeDon" runat="server" OnClick="btnListeyeDon_Click" Text="btnListeyeDon" />
     <asp:Panel ID="pnlEmptyRight" runat="server" />
     <asp:Literal ID="ltStuName" runat="server" />
     <asp:Literal ID="ltStuMeta" runat="server" />
     <asp:Literal ID="ltNoFile" runat="server" />
     <asp:Literal ID="ltTeslimWrap" runat="server" />
     <asp:Literal ID="ltStuBadge" runat="server" />
-    <asp:LinkButton ID="btnSaveStu" runat="server" OnClick="btnSaveStu_Click" />
-    <asp:LinkButton ID="btnNextStu" runat="server" OnClick="btnNextStu_Click" />
+    <asp:LinkButton ID="btnSaveStu" runat="server" OnClick="btnSaveStu_Click" Text="btnSaveStu" />
+    <asp:LinkButton ID="btnNextStu" runat="server" OnClick="btnNextStu_Click" Text="btnNextStu" />
     <asp:Panel ID="pnlAnsFooter" runat="server" />
     <asp:Literal ID="ltSecili" runat="server" />
-    <asp:LinkButton ID="btnSaveAll" runat="server" OnClick="btnSaveAll_Click" />
+    <asp:LinkButton ID="btnSaveAll" runat="server" OnClick="btnSaveAll_Click" Text="btnSaveAll" />
 </asp:Content>

@@ -15,9 +15,9 @@
     <gnl:bTextBox ID="txtSoyadi" runat="server" />
     <gnl:bTextBox ID="txtTcKimlikNo" runat="server" />
     <gnl:bTextBox ID="OkulNoBTextBox" runat="server" />
-    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" />
-    <gnl:bButton ID="btnKisiAra" runat="server" OnClick="btnKisiAra_Click" />
-    <gnl:bButton ID="btnTemizleKisi" runat="server" OnClick="btnTemizleKisi_Click" />
+    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" Text="araBtn" />
+    <gnl:bButton ID="btnKisiAra" runat="server" OnClick="btnKisiAra_Click" Text="btnKisiAra" />
+    <gnl:bButton ID="btnTemizleKisi" runat="server" OnClick="btnTemizleKisi_Click" Text="btnTemizleKisi" />
     <uc:SaglikBilgi ID="KisiSaglikBilgi" runat="server" />
     <uc:Component_SaglikOgrenciProfil ID="SglOgrProfil" runat="server" />
 </asp:Content>

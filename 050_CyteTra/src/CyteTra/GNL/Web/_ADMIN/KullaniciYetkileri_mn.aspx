@@ -30,7 +30,7 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bActionBar ID="actionBar" runat="server" />
-    <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
+    <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" Text="CV" />
     <script type="text/javascript">
         // A right's tick in the permission grid (R, W, D boxes of a row, in that order): a tick also
         // ticks the rights before it (writing and deleting need reading), an untick also unticks the

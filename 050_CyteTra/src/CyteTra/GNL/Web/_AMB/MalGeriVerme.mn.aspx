@@ -3,7 +3,7 @@
     <gnl:bPanel ID="belgePnl" runat="server" />
     <gnl:bLabel ID="lbIsletmeKoduAdi" runat="server" />
     <gnl:bTextBox ID="txtIsletmeKodu" runat="server" />
-    <gnl:bLinkButton ID="lnkIsletmeSec" runat="server" OnClick="lnkIsletmeSec_Click" />
+    <gnl:bLinkButton ID="lnkIsletmeSec" runat="server" OnClick="lnkIsletmeSec_Click" Text="lnkIsletmeSec" />
     <gnl:bLabel ID="lbSiraNo" runat="server" />
     <gnl:bTextBox ID="txtSiraNo" runat="server" />
     <gnl:bLabel ID="lbBelgeNo" runat="server" />
@@ -14,23 +14,23 @@
     <gnl:bDateTimePicker ID="dtpBelgeTarihi" runat="server" />
     <gnl:bLabel ID="lbSeriNo" runat="server" />
     <gnl:bTextBox ID="txtSeriNo" runat="server" />
-    <gnl:bButton ID="btnNewBelge" runat="server" OnClick="btnNewBelge_Click" />
-    <gnl:bButton ID="btnSecBelge" runat="server" OnClick="btnSecBelge_Click" />
-    <gnl:bButton ID="btnFindBelge" runat="server" OnClick="btnFindBelge_Click" />
+    <gnl:bButton ID="btnNewBelge" runat="server" OnClick="btnNewBelge_Click" Text="btnNewBelge" />
+    <gnl:bButton ID="btnSecBelge" runat="server" OnClick="btnSecBelge_Click" Text="btnSecBelge" />
+    <gnl:bButton ID="btnFindBelge" runat="server" OnClick="btnFindBelge_Click" Text="btnFindBelge" />
     <gnl:bPanel ID="tutarPnl" runat="server" />
     <gnl:bLabel ID="ToplamTutLb" runat="server" />
     <gnl:bLabel ID="ToplamTutInfo" runat="server" />
     <gnl:bPanel ID="malzemePnl" runat="server" />
     <gnl:bLabel ID="lbMalzemeKoduAdi" runat="server" />
     <gnl:bTextBox ID="txtMalzemeKodu" runat="server" />
-    <gnl:bLinkButton ID="lnkMalzemeSec" runat="server" OnClick="lnkMalzemeSec_Click" />
+    <gnl:bLinkButton ID="lnkMalzemeSec" runat="server" OnClick="lnkMalzemeSec_Click" Text="lnkMalzemeSec" />
     <gnl:bLabel ID="lbAlisFiyati" runat="server" />
     <gnl:bTextBox ID="txtAlisFiyati" runat="server" />
     <gnl:bLabel ID="lbMiktar" runat="server" />
     <gnl:bTextBox ID="txtMiktar" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
-    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
-    <gnl:bButton ID="btnYaz" runat="server" OnClick="btnYaz_Click" />
+    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" />
+    <gnl:bButton ID="btnYaz" runat="server" OnClick="btnYaz_Click" Text="btnYaz" />
     <gnl:bPanel ID="ListePnl" runat="server" />
     <gnl:bLabel ID="lbOnay1" runat="server" />
     <gnl:bDropDownList ID="ddlOnay1" runat="server" />
@@ -59,10 +59,10 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bRequiredFieldValidator ID="MiktarValidator" runat="server" ControlToValidate="txtMiktar" />
-    <gnl:bRequiredFieldValidator ID="MalzemeValidator" runat="server" ControlToValidate="txtMalzemeKodu" />
-    <gnl:bRequiredFieldValidator ID="SiraNoValidator" runat="server" ControlToValidate="txtSiraNo" />
-    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="txtIsletmeKodu" />
-    <gnl:bRequiredFieldValidator ID="IsletmeValidator" runat="server" ControlToValidate="txtIsletmeKodu" />
+    <gnl:bRequiredFieldValidator ID="MiktarValidator" runat="server" ControlToValidate="txtMiktar" Text="MiktarValidator" />
+    <gnl:bRequiredFieldValidator ID="MalzemeValidator" runat="server" ControlToValidate="txtMalzemeKodu" Text="MalzemeValidator" />
+    <gnl:bRequiredFieldValidator ID="SiraNoValidator" runat="server" ControlToValidate="txtSiraNo" Text="SiraNoValidator" />
+    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="txtIsletmeKodu" Text="BRequiredFieldValidator1" />
+    <gnl:bRequiredFieldValidator ID="IsletmeValidator" runat="server" ControlToValidate="txtIsletmeKodu" Text="IsletmeValidator" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 </asp:Content>

@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="TutarInfo" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
-    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
+    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" />
     <gnl:bCheckBox ID="ckFiyat" runat="server" AutoPostBack="true" OnCheckedChanged="ckFiyat_CheckChanged" />
     <gnl:bDropDownList ID="ddlAlinmaSuretleri" runat="server" />
     <gnl:bDropDownList ID="ddlOnay1" runat="server" />
@@ -28,8 +28,8 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bLabel ID="lbBirimFiyat" runat="server" />
-    <asp:LinkButton ID="lnkMalzemeSec" runat="server" OnClick="lnkMalzemeSec_Click" />
-    <asp:LinkButton ID="lnkTedarikSec" runat="server" OnClick="lnkTedarikSec_Click" />
+    <asp:LinkButton ID="lnkMalzemeSec" runat="server" OnClick="lnkMalzemeSec_Click" Text="lnkMalzemeSec" />
+    <asp:LinkButton ID="lnkTedarikSec" runat="server" OnClick="lnkTedarikSec_Click" Text="lnkTedarikSec" />
     <gnl:bTextBox ID="txtBelgeNo" runat="server" />
     <gnl:bTextBox ID="txtBirimFiyat" runat="server" />
     <gnl:bTextBox ID="txtCiltNo" runat="server" />

@@ -26,7 +26,7 @@
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bTextBox ID="txtMalzemeAdet" runat="server" />
     <gnl:bActionBar ID="actionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
-    <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
-    <gnl:bRequiredFieldValidator ID="RFVKod" runat="server" ControlToValidate="txtMalzemeKodu" />
-    <gnl:bRequiredFieldValidator ID="RFVAd" runat="server" ControlToValidate="txtMalzemeAdi" />
+    <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" Text="CV" />
+    <gnl:bRequiredFieldValidator ID="RFVKod" runat="server" ControlToValidate="txtMalzemeKodu" Text="RFVKod" />
+    <gnl:bRequiredFieldValidator ID="RFVAd" runat="server" ControlToValidate="txtMalzemeAdi" Text="RFVAd" />
 </asp:Content>

@@ -2,5 +2,5 @@
 <%@ Register Src="~/Component/Selectors/OnaySelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OnaySelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Selectors_OnaySelector ID="OnaySelector1" runat="server" />
-    <gnl:bButton ID="BButton1" runat="server" OnClick="BButton1_Click" />
+    <gnl:bButton ID="BButton1" runat="server" OnClick="BButton1_Click" Text="BButton1" />
 </asp:Content>

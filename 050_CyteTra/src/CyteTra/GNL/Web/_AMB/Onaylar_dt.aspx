@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bPanel ID="YayinSelectorPnl" runat="server" />
     <gnl:bLabel ID="lbOnayKodu" runat="server" />
-    <gnl:bRequiredFieldValidator ID="RFVKod" runat="server" ControlToValidate="txtOnayKodu" />
+    <gnl:bRequiredFieldValidator ID="RFVKod" runat="server" ControlToValidate="txtOnayKodu" Text="RFVKod" />
     <gnl:bTextBox ID="txtOnayKodu" runat="server" />
     <gnl:bLabel ID="lbOnayAdi" runat="server" />
     <gnl:bTextBox ID="txtOnayAdi" runat="server" />

@@ -2,9 +2,9 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:Panel ID="pnlAnket" runat="server" />
     <asp:Label ID="Label_AnketAdi" runat="server" />
-    <asp:LinkButton ID="TestLinkButton" runat="server" />
-    <asp:LinkButton ID="TestGeriLinkButton" runat="server" OnClick="TestGeriLinkButton_Click1" />
+    <asp:LinkButton ID="TestLinkButton" runat="server" Text="TestLinkButton" />
+    <asp:LinkButton ID="TestGeriLinkButton" runat="server" OnClick="TestGeriLinkButton_Click1" Text="TestGeriLinkButton" />
     <asp:Label ID="lblOK" runat="server" />
-    <gnl:bButton ID="btnYayin" runat="server" />
-    <gnl:bButton ID="btnDon" runat="server" />
+    <gnl:bButton ID="btnYayin" runat="server" Text="btnYayin" />
+    <gnl:bButton ID="btnDon" runat="server" Text="btnDon" />
 </asp:Content>

@@ -14,7 +14,7 @@
     <asp:Label ID="Label4" runat="server" />
     <asp:TextBox ID="cevapSayisi" runat="server" />
     <asp:TextBox ID="cevapSayisi_Duzenle" runat="server" />
-    <asp:Button ID="CevapYaz" runat="server" OnClick="TextGetir_Click" />
+    <asp:Button ID="CevapYaz" runat="server" OnClick="TextGetir_Click" Text="CevapYaz" />
     <asp:Label ID="Label3" runat="server" />
     <asp:Panel ID="textCevap2" runat="server" />
     <asp:Label ID="Label_Cevap" runat="server" />

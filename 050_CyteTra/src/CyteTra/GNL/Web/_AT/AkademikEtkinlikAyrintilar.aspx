@@ -10,8 +10,8 @@
     <uc:Component_Ogrenci_OgrenciFihrist ID="OgrenciFihrist1" runat="server" />
     <gnl:bLabel ID="OgrenciNoLabel" runat="server" />
     <gnl:bTextBox ID="OgrenciNoTextBox" runat="server" />
-    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" />
-    <gnl:bLinkButton ID="lnkSevkMesaj" runat="server" />
+    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" Text="araBtn" />
+    <gnl:bLinkButton ID="lnkSevkMesaj" runat="server" Text="lnkSevkMesaj" />
     <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" />
     <gnl:bPanel ID="updatePnl" runat="server" />
     <uc:Component_Ogrenci_OgrenciProfil ID="RehberlikOgrenciProfil" runat="server" />
@@ -57,13 +57,13 @@
     <telerik:RadComboBox ID="ddlOgretmen" runat="server" OnItemDataBound="ddlOgretmen_ItemDataBound" />
     <gnl:bLabel ID="BLabel4" runat="server" />
     <upload:bUpload ID="DosyaLoadResim" runat="server" />
-    <gnl:bLinkButton ID="lbResim" runat="server" OnClick="lbResim_Click" />
+    <gnl:bLinkButton ID="lbResim" runat="server" OnClick="lbResim_Click" Text="lbResim" />
     <gnl:bLabel ID="BLabel5" runat="server" />
     <upload:bUpload ID="DosyaLoadWord" runat="server" />
-    <gnl:bLinkButton ID="lbWord" runat="server" OnClick="lbWord_Click" />
+    <gnl:bLinkButton ID="lbWord" runat="server" OnClick="lbWord_Click" Text="lbWord" />
     <gnl:bLabel ID="BLabel6" runat="server" />
     <upload:bUpload ID="DosyaLoadSunum" runat="server" />
-    <gnl:bLinkButton ID="lbSunum" runat="server" OnClick="lbSunum_Click" />
+    <gnl:bLinkButton ID="lbSunum" runat="server" OnClick="lbSunum_Click" Text="lbSunum" />
     <gnl:bLabel ID="BLabel7" runat="server" />
     <gnl:bTextBox ID="BelgeUrlTxt" runat="server" />
     <gnl:bLabel ID="BLabel8" runat="server" />

@@ -6,7 +6,7 @@
     <gnl:bRadioButtonList ID="rblKategoriAdi" runat="server" />
     <gnl:bLabel ID="lblBaslik" runat="server" />
     <gnl:bTextBox ID="BaslikTxt" runat="server" />
-    <gnl:bRequiredFieldValidator ID="baslikrfv" runat="server" ControlToValidate="BaslikTxt" />
+    <gnl:bRequiredFieldValidator ID="baslikrfv" runat="server" ControlToValidate="BaslikTxt" Text="baslikrfv" />
     <gnl:bActionBar ID="bActionBar1" runat="server" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <gnl:bDropDownList ID="ddlAnaBaslik" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlAnaBaslik_SelectedIndexChanged" OnDataBound="ddlAnaBaslik_DataBound" />
@@ -15,12 +15,12 @@
     <asp:Panel ID="pnlTanimlama" runat="server" />
     <gnl:bLabel ID="lblBaslik0" runat="server" />
     <gnl:bTextBox ID="BaslikTxt0" runat="server" />
-    <gnl:bRequiredFieldValidator ID="alanlar0rfv" runat="server" ControlToValidate="rblKategoriAdi" />
+    <gnl:bRequiredFieldValidator ID="alanlar0rfv" runat="server" ControlToValidate="rblKategoriAdi" Text="alanlar0rfv" />
     <gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick">
         <gnl:bActionButton Type="New" />
         <gnl:bActionButton Type="Save" />
         <gnl:bActionButton Type="Delete" />
         <gnl:bActionButton Type="Cancel" />
     </gnl:bActionBar>
-    <gnl:bButton ID="aktifBtn" runat="server" OnClick="aktifBtn_Click" />
+    <gnl:bButton ID="aktifBtn" runat="server" OnClick="aktifBtn_Click" Text="aktifBtn" />
 </asp:Content>

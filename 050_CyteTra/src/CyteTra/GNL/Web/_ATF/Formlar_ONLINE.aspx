@@ -33,8 +33,8 @@
     <asp:Panel ID="pnlOgrenciTextBox" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
     <gnl:bTextBox ID="OgrenciNoTextBox" runat="server" />
-    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" />
-    <gnl:bLinkButton ID="lnkSevkMesaj" runat="server" />
+    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" Text="araBtn" />
+    <gnl:bLinkButton ID="lnkSevkMesaj" runat="server" Text="lnkSevkMesaj" />
     <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" />
     <gnl:bPanel ID="updatePnl" runat="server" />
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />

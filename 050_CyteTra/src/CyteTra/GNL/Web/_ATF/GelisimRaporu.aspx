@@ -21,9 +21,9 @@
         <telerik:RadPageView ID="mvAkademik" runat="server" />
     </telerik:RadMultiPage>
     <table><tr id="trAdding" runat="server"></tr></table>
-    <gnl:bButton ID="btnKlpAdd" runat="server" />
-    <gnl:bButton ID="btnSporAdd" runat="server" />
-    <gnl:bButton ID="btnEnstrumanAdd" runat="server" />
+    <gnl:bButton ID="btnKlpAdd" runat="server" Text="btnKlpAdd" />
+    <gnl:bButton ID="btnSporAdd" runat="server" Text="btnSporAdd" />
+    <gnl:bButton ID="btnEnstrumanAdd" runat="server" Text="btnEnstrumanAdd" />
     <telerik:RadAjaxPanel ID="rapConfiguration" runat="server" />
     <telerik:RadWindow ID="modalPopupKLP" runat="server" />
     <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
@@ -31,9 +31,9 @@
     <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server" />
     <asp:Label ID="Label1" runat="server" />
     <telerik:RadTextBox ID="txtYeniSpor" runat="server" />
-    <asp:RequiredFieldValidator ID="RequiredFieldValidator2" runat="server" ControlToValidate="ddlSiniflar" />
-    <telerik:RadButton ID="btnSporSave" runat="server" OnClick="btnSporSave_Click" />
-    <telerik:RadButton ID="btnSporYeni" runat="server" OnClick="btnSporYeni_Click" />
+    <asp:RequiredFieldValidator ID="RequiredFieldValidator2" runat="server" ControlToValidate="ddlSiniflar" Text="RequiredFieldValidator2" />
+    <telerik:RadButton ID="btnSporSave" runat="server" OnClick="btnSporSave_Click" Text="btnSporSave" />
+    <telerik:RadButton ID="btnSporYeni" runat="server" OnClick="btnSporYeni_Click" Text="btnSporYeni" />
     <asp:HiddenField ID="hdnSporDalID" runat="server" />
     <telerik:RadGrid ID="grdSporDallari" runat="server" OnNeedDataSource="grdSporDallari_NeedDataSource" OnSelectedIndexChanged="grdSporDallari_SelectedIndexChanged" />
     <telerik:RadAjaxPanel ID="RadAjaxPanel2" runat="server" />
@@ -41,9 +41,9 @@
     <telerik:RadCodeBlock ID="RadCodeBlock2" runat="server" />
     <asp:Label ID="Label2" runat="server" />
     <telerik:RadTextBox ID="txtYeniEnstruman" runat="server" />
-    <asp:RequiredFieldValidator ID="RequiredFieldValidator3" runat="server" ControlToValidate="ddlSiniflar" />
-    <telerik:RadButton ID="btnEnstrumanSave" runat="server" OnClick="btnEnstrumanSave_Click" />
-    <telerik:RadButton ID="btnEnstrumanYeni" runat="server" OnClick="btnEnstrumanYeni_Click" />
+    <asp:RequiredFieldValidator ID="RequiredFieldValidator3" runat="server" ControlToValidate="ddlSiniflar" Text="RequiredFieldValidator3" />
+    <telerik:RadButton ID="btnEnstrumanSave" runat="server" OnClick="btnEnstrumanSave_Click" Text="btnEnstrumanSave" />
+    <telerik:RadButton ID="btnEnstrumanYeni" runat="server" OnClick="btnEnstrumanYeni_Click" Text="btnEnstrumanYeni" />
     <asp:HiddenField ID="hdnEnstrumanID" runat="server" />
     <telerik:RadGrid ID="grdEnstrumanlar" runat="server" OnNeedDataSource="grdEnstrumanlar_NeedDataSource" OnSelectedIndexChanged="grdEnstrumanlar_SelectedIndexChanged" />
     <telerik:RadGrid ID="grdSosyal" runat="server" OnNeedDataSource="grdSosyal_NeedDataSource" OnItemDataBound="grdSosyal_ItemDataBound">

@@ -11,7 +11,7 @@
     <gnl:bLabel ID="BLabel1" runat="server" />
     <upload:bUpload ID="DosyaLoad" runat="server" MaxFileSize="4194304" OnValidatingFile="DosyaLoad_ValidatingFile" />
     <gnl:bLabel ID="dosyaAdiLbl" runat="server" />
-    <gnl:bLinkButton ID="lnkSablon" runat="server" OnClick="lnkSablon_Click" />
+    <gnl:bLinkButton ID="lnkSablon" runat="server" OnClick="lnkSablon_Click" Text="lnkSablon" />
     <gnl:bLabel ID="aciklamaLbl" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <asp:Button ID="btnExcelSaveNextChunk" runat="server" OnClick="btnExcelSaveNextChunk_Click" style="display:none" />

@@ -6,13 +6,13 @@
     <gnl:bLabel ID="bLabelTanim" runat="server" />
     <input type="hidden" id="hizmetIDTextBox" runat="server" />
     <gnl:bTextBox ID="TanimTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="TanimRequiredValidator" runat="server" ControlToValidate="TanimTextBox" />
+    <gnl:bRequiredFieldValidator ID="TanimRequiredValidator" runat="server" ControlToValidate="TanimTextBox" Text="TanimRequiredValidator" />
     <gnl:bLabel ID="bLabelAciklama" runat="server" />
     <gnl:bTextBox ID="AciklamaTextBox" runat="server" />
     <gnl:bLabel ID="bLabelAktif" runat="server" />
     <asp:CheckBox ID="AktifCheckBox" runat="server" />
     <gnl:bButton ID="KaydetButton" runat="server" OnClick="KaydetButton_Click" />
-    <gnl:bButton ID="VazgecButton" runat="server" OnClick="VazgecButton_Click" />
+    <gnl:bButton ID="VazgecButton" runat="server" OnClick="VazgecButton_Click" Text="VazgecButton" />
     <gnl:bPanel ID="HizmetListesiPanel" runat="server" />
     <gnl:bGrid ID="HizmetlerGrid" runat="server" OnNeedDataSource="HizmetlerGrid_NeedDataSource" OnItemCommand="HizmetlerGrid_ItemCommand" OnItemDataBound="HizmetlerGrid_ItemDataBound">
         <MasterTableView DataKeyNames="HizmetId">

@@ -5,11 +5,11 @@
     <gnl:bPanel ID="pnlHizmet" runat="server" />
     <asp:CheckBoxList ID="HizmetlerCheckBoxList" runat="server" />
     <gnl:bPanel ID="pnlButtons" runat="server" />
-    <gnl:bButton ID="btnSinifaGore" runat="server" OnClick="btnSinifaGore_Click" />
-    <gnl:bButton ID="btnHizmeteGore" runat="server" OnClick="btnHizmeteGore_Click" />
-    <gnl:bButton ID="btnExcel" runat="server" OnClick="btnExcel_Click" />
-    <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
-    <gnl:bButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" />
+    <gnl:bButton ID="btnSinifaGore" runat="server" OnClick="btnSinifaGore_Click" Text="btnSinifaGore" />
+    <gnl:bButton ID="btnHizmeteGore" runat="server" OnClick="btnHizmeteGore_Click" Text="btnHizmeteGore" />
+    <gnl:bButton ID="btnExcel" runat="server" OnClick="btnExcel_Click" Text="btnExcel" />
+    <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
+    <gnl:bButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" Text="btnTemizle" />
     <gnl:bPanel ID="pnlSubeOgrenci" runat="server" />
     <telerik:RadGrid ID="grdSubeOgrenci" runat="server" OnNeedDataSource="grdSubeOgrenci_NeedDataSource" OnDataBound="grdSubeOgrenci_DataBound" />
     <gnl:bLabel ID="lblInfo" runat="server" />

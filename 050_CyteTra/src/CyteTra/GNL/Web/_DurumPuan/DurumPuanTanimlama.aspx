@@ -16,8 +16,8 @@
     <asp:HiddenField ID="duzensizlikIDHF" runat="server" />
     <gnl:bRadioButtonList ID="puanTipRBL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="puanTipRBL_SelectedIndexChanged" />
     <gnl:bTextBox ID="puanTxt" runat="server" />
-    <asp:Button ID="durumPuanBtn" runat="server" OnClick="durumPuanBtn_Click" />
+    <asp:Button ID="durumPuanBtn" runat="server" OnClick="durumPuanBtn_Click" Text="durumPuanBtn" />
     <gnl:bActionBar ID="editAction" runat="server" OnActionBarClick="editAction_ActionBarClick" />
-    <gnl:bCustomValidator ID="durumPuanCV" runat="server" OnServerValidate="durumPuanCV_ServerValidate" />
-    <gnl:bCustomValidator ID="puanCV" runat="server" OnServerValidate="puanCV_ServerValidate" />
+    <gnl:bCustomValidator ID="durumPuanCV" runat="server" OnServerValidate="durumPuanCV_ServerValidate" Text="durumPuanCV" />
+    <gnl:bCustomValidator ID="puanCV" runat="server" OnServerValidate="puanCV_ServerValidate" Text="puanCV" />
 </asp:Content>

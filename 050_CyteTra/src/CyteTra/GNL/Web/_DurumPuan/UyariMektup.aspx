@@ -8,7 +8,7 @@
     <asp:CheckBox ID="konuSayiGorunsunChk" runat="server" />
     <asp:TextBox ID="konuTxt" runat="server" />
     <asp:TextBox ID="metinTxt" runat="server" AutoPostBack="true" OnTextChanged="metinTxt_TextChanged" />
-    <gnl:bButton ID="taraBtn" runat="server" OnClick="taraBtn_Click" />
+    <gnl:bButton ID="taraBtn" runat="server" OnClick="taraBtn_Click" Text="taraBtn" />
     <gnl:bGrid ID="ogrGrid" runat="server" SelectedIDUniqueName="OgrenciID" AllowMultiRowSelection="true" OnNeedDataSource="ogrGrid_NeedDataSource" OnItemDataBound="ogrGrid_ItemDataBound">
         <MasterTableView>
             <Columns>

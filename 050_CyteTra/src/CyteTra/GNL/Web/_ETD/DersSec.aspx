@@ -3,8 +3,8 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
-    <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" />
-    <telerik:RadButton ID="btnIptal" runat="server" />
+    <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" Text="btnTamam" />
+    <telerik:RadButton ID="btnIptal" runat="server" Text="btnIptal" />
     <uc:Component_Selectors_SeviyeDersSelector ID="ucDersSelect" runat="server" EnablePostBackOnRowClick="false" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
 </asp:Content>

@@ -1,8 +1,8 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ETD.DerslikSec" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
-    <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" />
-    <telerik:RadButton ID="btnIptal" runat="server" />
+    <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" Text="btnTamam" />
+    <telerik:RadButton ID="btnIptal" runat="server" Text="btnIptal" />
     <asp:Label ID="lblDerslikBinasi" runat="server" />
     <telerik:RadComboBox ID="cmbDerslikBinalari" runat="server" DataTextField="Aciklama" DataValueField="DerslikBinaID" AutoPostBack="true" OnSelectedIndexChanged="cmbDerslikBinalari_SelectedIndexChanged" />
     <asp:CheckBox ID="chkHepsi" runat="server" AutoPostBack="true" OnCheckedChanged="chkHepsi_CheckedChanged" />

@@ -6,14 +6,14 @@
     <asp:HiddenField ID="DerslikIDHF" runat="server" />
     <gnl:bLabel ID="lblDerslikBinasi" runat="server" />
     <telerik:RadComboBox ID="cmbDerslikBinalari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDerslikBinalari_SelectedIndexChanged" />
-    <asp:Button ID="btnYeniDerslikBinasiEkleOpenWindow" runat="server" CausesValidation="false" OnClick="btnYeniDerslikBinasiEkleOpenWindow_Click" />
-    <gnl:bCustomValidator ID="BRequiredFieldValidator4" runat="server" />
+    <asp:Button ID="btnYeniDerslikBinasiEkleOpenWindow" runat="server" CausesValidation="false" OnClick="btnYeniDerslikBinasiEkleOpenWindow_Click" Text="btnYeniDerslikBinasiEkleOpenWindow" />
+    <gnl:bCustomValidator ID="BRequiredFieldValidator4" runat="server" Text="BRequiredFieldValidator4" />
     <gnl:bLabel ID="lblDerslik" runat="server" />
     <telerik:RadTextBox ID="txtDerslikAciklama" runat="server" />
-    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator3" runat="server" ControlToValidate="txtDerslikAciklama" />
+    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator3" runat="server" ControlToValidate="txtDerslikAciklama" Text="BRequiredFieldValidator3" />
     <gnl:bLabel ID="lblDerslikKapasite" runat="server" />
     <telerik:RadNumericTextBox ID="txtDerslikKapasite" runat="server" />
-    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="txtDerslikAciklama" />
+    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="txtDerslikAciklama" Text="BRequiredFieldValidator1" />
     <telerik:RadButton ID="btnDerslikYeni" runat="server" OnClick="btnDerslikYeni_Click" />
     <telerik:RadButton ID="btnDerslikKaydet" runat="server" OnClick="btnDerslikKaydet_Click" />
     <telerik:RadButton ID="btnDerslikSil" runat="server" OnClick="btnDerslikSil_Click" />
@@ -41,7 +41,7 @@
             <asp:CheckBox ID="chkHepsi" runat="server" AutoPostBack="true" OnCheckedChanged="chkHepsi_CheckedChanged" />
             <gnl:bLabel ID="lblDerslikBinasiAciklama" runat="server" />
             <asp:TextBox ID="txtDerslikBinasiAciklama" runat="server" />
-            <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator2" runat="server" ControlToValidate="txtDerslikAciklama" />
+            <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator2" runat="server" ControlToValidate="txtDerslikAciklama" Text="BRequiredFieldValidator2" />
             <telerik:RadButton ID="btnDerslikBinasiKaydet" runat="server" OnClick="btnDerslikBinasiKaydet_Click" />
             <telerik:RadButton ID="btnDerslikBinasiSil" runat="server" OnClick="btnDerslikBinasiSil_Click" />
         </ContentTemplate>

@@ -29,9 +29,9 @@
     <telerik:RadComboBox ID="cmbOgretmenler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOgretmenler_SelectedIndexChanged" />
     <gnl:bLabel ID="lblDers" runat="server" />
     <telerik:RadComboBox ID="cmbDersler" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <telerik:RadButton ID="rbExcelListe" runat="server" OnClick="rbExcelListe_Click" />
-    <telerik:RadButton ID="rbYazdir" runat="server" OnClick="rbYazdir_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
+    <telerik:RadButton ID="rbExcelListe" runat="server" OnClick="rbExcelListe_Click" Text="rbExcelListe" />
+    <telerik:RadButton ID="rbYazdir" runat="server" OnClick="rbYazdir_Click" Text="rbYazdir" />
     <telerik:RadGrid ID="grdEtut" runat="server" OnNeedDataSource="grdEtut_NeedDataSource" />
     <table><tr id="Tr1" runat="server"></tr></table>
     <gnl:bLabel ID="lbKurum" runat="server" />
@@ -45,9 +45,9 @@
     <telerik:RadDatePicker ID="rdBitTarih" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <telerik:RadComboBox ID="cmbOgretmenler1" runat="server" />
-    <telerik:RadButton ID="btnListeleAylik" runat="server" OnClick="btnListeleAylik_Click" />
-    <telerik:RadButton ID="rbExcelAylik" runat="server" OnClick="rbExcelAylik_Click" />
-    <telerik:RadButton ID="btnListeleAylikYazdir" runat="server" OnClick="btnListeleAylikYazdir_Click" />
+    <telerik:RadButton ID="btnListeleAylik" runat="server" OnClick="btnListeleAylik_Click" Text="btnListeleAylik" />
+    <telerik:RadButton ID="rbExcelAylik" runat="server" OnClick="rbExcelAylik_Click" Text="rbExcelAylik" />
+    <telerik:RadButton ID="btnListeleAylikYazdir" runat="server" OnClick="btnListeleAylikYazdir_Click" Text="btnListeleAylikYazdir" />
     <telerik:RadGrid ID="grdAylik" runat="server" OnItemDataBound="grdAylik_ItemDataBound" OnNeedDataSource="grdAylik_NeedDataSource" />
     <uc:OgrenciEtutBilgileri ID="OgrenciEtutBilgileri1" runat="server" />
     <gnl:bLabel ID="BLabel7" runat="server" />
@@ -56,8 +56,8 @@
     <telerik:RadDatePicker ID="rdBitDerslik" runat="server" />
     <gnl:bLabel ID="BLabel9" runat="server" />
     <telerik:RadComboBox ID="cmbDerslikLst" runat="server" />
-    <telerik:RadButton ID="btnDerslikGoster" runat="server" OnClick="btnDerslikGoster_Click" />
-    <telerik:RadButton ID="btnDersliklerExcel" runat="server" OnClick="btnDersliklerExcel_Click" />
-    <telerik:RadButton ID="btnDerslikYazdir" runat="server" OnClick="btnDerslikYazdir_Click" />
+    <telerik:RadButton ID="btnDerslikGoster" runat="server" OnClick="btnDerslikGoster_Click" Text="btnDerslikGoster" />
+    <telerik:RadButton ID="btnDersliklerExcel" runat="server" OnClick="btnDersliklerExcel_Click" Text="btnDersliklerExcel" />
+    <telerik:RadButton ID="btnDerslikYazdir" runat="server" OnClick="btnDerslikYazdir_Click" Text="btnDerslikYazdir" />
     <telerik:RadGrid ID="grdDerslik" runat="server" OnNeedDataSource="grdDerslik_NeedDataSource" />
 </asp:Content>

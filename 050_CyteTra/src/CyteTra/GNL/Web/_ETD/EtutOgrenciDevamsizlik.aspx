@@ -6,7 +6,7 @@
     <telerik:RadDatePicker ID="rdBasTarih" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <telerik:RadDatePicker ID="rdBitTarih" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <telerik:RadComboBox ID="cmbEtutler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbEtutler_SelectedIndexChanged" />
     <gnl:bCheckBox ID="chkSMS" runat="server" />
@@ -38,6 +38,6 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="rbYazdir" runat="server" OnClick="rbYazdir_Click" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="rbYazdir" runat="server" OnClick="rbYazdir_Click" Text="rbYazdir" />
 </asp:Content>

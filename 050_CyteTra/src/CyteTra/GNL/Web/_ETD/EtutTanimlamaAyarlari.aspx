@@ -4,10 +4,10 @@
     <gnl:bLabel ID="lblError" runat="server" />
     <asp:HiddenField ID="hfZamanAyarID" runat="server" />
     <input type="text" id="txtGunlukDersSayisi" runat="server" />
-    <asp:RequiredFieldValidator ID="rfvDersSayisi" runat="server" ControlToValidate="txtGunlukDersSayisi" />
+    <asp:RequiredFieldValidator ID="rfvDersSayisi" runat="server" ControlToValidate="txtGunlukDersSayisi" Text="rfvDersSayisi" />
     <input type="text" id="txtTeneffusSuresi" runat="server" />
-    <asp:RequiredFieldValidator ID="rfvTeneffusSuresi" runat="server" ControlToValidate="txtTeneffusSuresi" />
-    <asp:LinkButton ID="btnKaydetZaman" runat="server" OnClick="btnKaydetZaman_Click" />
+    <asp:RequiredFieldValidator ID="rfvTeneffusSuresi" runat="server" ControlToValidate="txtTeneffusSuresi" Text="rfvTeneffusSuresi" />
+    <asp:LinkButton ID="btnKaydetZaman" runat="server" OnClick="btnKaydetZaman_Click" Text="btnKaydetZaman" />
     <gnl:bCheckBox ID="chkOgrSMS" runat="server" />
     <gnl:bCheckBox ID="chkOgrEposta" runat="server" />
     <gnl:bCheckBox ID="chkSMS" runat="server" />
@@ -21,16 +21,16 @@
     <gnl:bCheckBox ID="chkSMSVeli" runat="server" />
     <gnl:bCheckBox ID="chkMail" runat="server" />
     <gnl:bCheckBox ID="chkBildirim" runat="server" />
-    <asp:LinkButton ID="btnKaydetBildirim" runat="server" OnClick="btnKaydetBildirim_Click" />
+    <asp:LinkButton ID="btnKaydetBildirim" runat="server" OnClick="btnKaydetBildirim_Click" Text="btnKaydetBildirim" />
     <div id="gizle1" runat="server"></div>
     <gnl:bLabel ID="MektupMetinBLabel" runat="server" />
     <asp:TextBox ID="txtAciklama" runat="server" />
     <div id="gizle" runat="server"></div>
     <gnl:bActionBar ID="ActionBar" runat="server" OnActionBarClick="ActionBar_ActionBarClick" />
     <asp:HiddenField ID="hfAktifSekme" runat="server" />
-    <button id="tabZaman" runat="server"></button>
-    <button id="tabBildirim" runat="server"></button>
-    <button id="tabLimit" runat="server"></button>
+    <button id="tabZaman" runat="server">tabZaman</button>
+    <button id="tabBildirim" runat="server">tabBildirim</button>
+    <button id="tabLimit" runat="server">tabLimit</button>
     <asp:Panel ID="pnlZamanSekme" runat="server" />
     <asp:Panel ID="pnlBildirimSekme" runat="server" />
     <asp:Panel ID="pnlLimitSekme" runat="server" />
@@ -41,5 +41,5 @@
         </ItemTemplate>
     </asp:Repeater>
     <asp:Literal ID="ltLimitBos" runat="server" />
-    <asp:LinkButton ID="btnKaydetLimit" runat="server" OnClick="btnKaydetLimit_Click" />
+    <asp:LinkButton ID="btnKaydetLimit" runat="server" OnClick="btnKaydetLimit_Click" Text="btnKaydetLimit" />
 </asp:Content>

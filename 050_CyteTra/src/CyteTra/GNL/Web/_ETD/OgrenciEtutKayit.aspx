@@ -5,11 +5,11 @@
     <asp:Panel ID="SelectorPanel" runat="server" />
     <uc:Component_Selectors_OgrenciSelector ID="ucOgrenciSelector" runat="server" />
     <div id="lblUyari" runat="server"></div>
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnOgrenciCikar" runat="server" OnClick="btnOgrenciCikar_Click" />
-    <telerik:RadButton ID="btnOgrenciEkle" runat="server" OnClick="btnOgrenciEkle_Click" />
-    <telerik:RadButton ID="btnRapor1" runat="server" />
-    <telerik:RadButton ID="btnIptal" runat="server" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnOgrenciCikar" runat="server" OnClick="btnOgrenciCikar_Click" Text="btnOgrenciCikar" />
+    <telerik:RadButton ID="btnOgrenciEkle" runat="server" OnClick="btnOgrenciEkle_Click" Text="btnOgrenciEkle" />
+    <telerik:RadButton ID="btnRapor1" runat="server" Text="btnRapor1" />
+    <telerik:RadButton ID="btnIptal" runat="server" Text="btnIptal" />
     <telerik:RadGrid ID="grdOgrenciler" runat="server" AutoGenerateColumns="false" OnNeedDataSource="grdOgrenciler_NeedDataSource" OnItemDataBound="grdOgrenciler_ItemDataBound">
         <MasterTableView DataKeyNames="OgrenciSeviyeId" AutoGenerateColumns="false">
             <Columns>

@@ -3,9 +3,9 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
-    <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" />
+    <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" Text="btnTamam" />
     <div id="lblselectedchar" runat="server"></div>
-    <telerik:RadButton ID="btnIptal" runat="server" />
+    <telerik:RadButton ID="btnIptal" runat="server" Text="btnIptal" />
     <uc:Fihrist ID="Fihrist" runat="server" OnCharSelected="Fihrist_CharSelected" />
     <telerik:RadGrid ID="grdOgretmenler" runat="server" OnNeedDataSource="grdOgretmenler_NeedDataSource">
         <MasterTableView DataKeyNames="OgretmenID" AutoGenerateColumns="false">

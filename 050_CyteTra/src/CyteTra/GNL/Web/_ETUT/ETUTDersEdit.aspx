@@ -3,7 +3,7 @@
     <asp:Literal ID="ltlInfo" runat="server" />
     <telerik:RadMaskedTextBox ID="txtBaslamaSaati" runat="server" Mask="##:##" />
     <telerik:RadMaskedTextBox ID="txtBitisSaati" runat="server" Mask="##:##" />
-    <telerik:RadButton ID="btnHaftayaUyarla" runat="server" OnClick="btnHaftayaUyarla_Click" />
-    <telerik:RadButton ID="btnBuguneUyarla" runat="server" OnClick="btnBuguneUyarla_Click" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnHaftayaUyarla" runat="server" OnClick="btnHaftayaUyarla_Click" Text="btnHaftayaUyarla" />
+    <telerik:RadButton ID="btnBuguneUyarla" runat="server" OnClick="btnBuguneUyarla_Click" Text="btnBuguneUyarla" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
 </asp:Content>

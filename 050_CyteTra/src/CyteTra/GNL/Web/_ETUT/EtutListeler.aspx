@@ -42,7 +42,7 @@
                             <ItemTemplate><label class="ms-item"><input type="checkbox" value="<%# Eval("Value") %>"><span><%# Eval("Text") %></span></label></ItemTemplate>
                         </asp:Repeater>
                     </div><asp:HiddenField runat="server" ID="hfDers" />
-                    <asp:Button runat="server" ID="btnDersDegisti" style="display:none" CausesValidation="false" OnClick="btnDersDegisti_Click" />
+                    <asp:Button runat="server" ID="btnDersDegisti" style="display:none" CausesValidation="false" OnClick="btnDersDegisti_Click" Text="btnDersDegisti" />
                 </asp:Panel>
             </div>
             <div class="f">

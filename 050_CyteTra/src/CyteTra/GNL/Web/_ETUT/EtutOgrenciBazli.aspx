@@ -5,5 +5,5 @@
     <asp:Literal ID="ltDonemBilgisi" runat="server" />
     <asp:Literal ID="ltGrid" runat="server" />
     <asp:HiddenField ID="hfSecim" runat="server" />
-    <asp:Button ID="btnDevam" runat="server" OnClick="btnDevam_Click" />
+    <asp:Button ID="btnDevam" runat="server" OnClick="btnDevam_Click" Text="btnDevam" />
 </asp:Content>

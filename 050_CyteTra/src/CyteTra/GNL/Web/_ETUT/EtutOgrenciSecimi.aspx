@@ -31,9 +31,9 @@
     <asp:Literal ID="ltSagBos" runat="server" />
     </table>
     <asp:Literal ID="ltIpucu" runat="server" />
-    <asp:LinkButton ID="btnIptal" runat="server" OnClick="btnIptal_Click" />
-    <asp:LinkButton ID="btnEkle" runat="server" OnClick="btnEkle_Click" />
+    <asp:LinkButton ID="btnIptal" runat="server" OnClick="btnIptal_Click" Text="btnIptal" />
+    <asp:LinkButton ID="btnEkle" runat="server" OnClick="btnEkle_Click" Text="btnEkle" />
     <asp:HiddenField ID="hfTekSecim" runat="server" />
-    <asp:Button ID="btnTekSec" runat="server" OnClick="btnTekSec_Click" />
+    <asp:Button ID="btnTekSec" runat="server" OnClick="btnTekSec_Click" Text="btnTekSec" />
     <asp:HiddenField ID="hfTek" runat="server" />
 </asp:Content>

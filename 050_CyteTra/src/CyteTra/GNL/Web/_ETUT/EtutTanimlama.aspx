@@ -5,7 +5,7 @@
     <asp:HiddenField ID="hfSayfa" runat="server" />
     <asp:Button ID="btnSayfa" runat="server" OnClick="btnSayfa_Click" />
     <asp:Literal ID="ltListeYazdirVeri" runat="server" />
-    <asp:Button ID="btnCizelgeYukle" runat="server" OnClick="btnCizelgeYukle_Click" />
+    <asp:Button ID="btnCizelgeYukle" runat="server" OnClick="btnCizelgeYukle_Click" Text="btnCizelgeYukle" />
     <asp:HiddenField ID="hfSekme" runat="server" />
     <asp:HiddenField ID="hfCizelgeHafta" runat="server" />
     <asp:HiddenField ID="hfCizelgeKip" runat="server" />
@@ -13,8 +13,8 @@
     <asp:HiddenField ID="hfCizelgeMod" runat="server" />
     <asp:HiddenField ID="hfCizelgeSecim" runat="server" />
     <asp:HiddenField ID="hfCizelgeEtutID" runat="server" />
-    <asp:Button ID="btnCizelgeMusaitlik" runat="server" OnClick="btnCizelgeMusaitlik_Click" />
-    <asp:Button ID="btnCizelgeEtutAc" runat="server" OnClick="btnCizelgeEtutAc_Click" />
+    <asp:Button ID="btnCizelgeMusaitlik" runat="server" OnClick="btnCizelgeMusaitlik_Click" Text="btnCizelgeMusaitlik" />
+    <asp:Button ID="btnCizelgeEtutAc" runat="server" OnClick="btnCizelgeEtutAc_Click" Text="btnCizelgeEtutAc" />
     <asp:Literal ID="ltCizelgeMusaitlik" runat="server" />
     <asp:Literal ID="ltCizelgeVeri" runat="server" />
     <asp:HiddenField ID="hfCzHucre" runat="server" />
@@ -23,13 +23,13 @@
     <asp:HiddenField ID="hfCzMekan" runat="server" />
     <asp:HiddenField ID="hfCzOgrenci" runat="server" />
     <asp:HiddenField ID="hfCzVurgu" runat="server" />
-    <asp:Button ID="btnCizelgeDuzenle" runat="server" OnClick="btnCizelgeDuzenle_Click" />
-    <asp:Button ID="btnCizelgeDevamsizlik" runat="server" OnClick="btnCizelgeDevamsizlik_Click" />
+    <asp:Button ID="btnCizelgeDuzenle" runat="server" OnClick="btnCizelgeDuzenle_Click" Text="btnCizelgeDuzenle" />
+    <asp:Button ID="btnCizelgeDevamsizlik" runat="server" OnClick="btnCizelgeDevamsizlik_Click" Text="btnCizelgeDevamsizlik" />
     <asp:Panel ID="pnlListe" runat="server" />
     <asp:Panel ID="pnlForm" runat="server" />
     <asp:Literal ID="ltInfo" runat="server" />
     <asp:Literal ID="Literal1" runat="server" />
-    <asp:LinkButton ID="btnYeniEtut" runat="server" OnClick="btnYeniEtut_Click" />
+    <asp:LinkButton ID="btnYeniEtut" runat="server" OnClick="btnYeniEtut_Click" Text="btnYeniEtut" />
     <asp:Panel ID="cmbOgretmenFiltre" runat="server" />
     <asp:Repeater ID="rptFOgretmen" runat="server" />
     <asp:HiddenField ID="hfOgretmenFiltre" runat="server" />
@@ -39,7 +39,7 @@
     <asp:Panel ID="cmbDersFiltre" runat="server" />
     <asp:Repeater ID="rptFDers" runat="server" />
     <asp:HiddenField ID="hfDersFiltre" runat="server" />
-    <asp:Button ID="btnDersFiltreDegisti" runat="server" OnClick="btnDersFiltreDegisti_Click" />
+    <asp:Button ID="btnDersFiltreDegisti" runat="server" OnClick="btnDersFiltreDegisti_Click" Text="btnDersFiltreDegisti" />
     <asp:Panel ID="cmbKonuFiltre" runat="server" />
     <asp:Repeater ID="rptFKonu" runat="server" />
     <asp:HiddenField ID="hfKonuFiltre" runat="server" />
@@ -53,25 +53,25 @@
     <asp:Panel ID="cmbEtutTuruFiltre" runat="server" />
     <asp:Repeater ID="rptFTur" runat="server" />
     <asp:HiddenField ID="hfTurFiltre" runat="server" />
-    <asp:Button ID="btnFiltreDegisti" runat="server" OnClick="btnFiltreDegisti_Click" />
+    <asp:Button ID="btnFiltreDegisti" runat="server" OnClick="btnFiltreDegisti_Click" Text="btnFiltreDegisti" />
     <asp:Literal ID="ltKayitSayisi" runat="server" />
-    <asp:LinkButton ID="thBaslamaTarihi" runat="server" />
-    <asp:LinkButton ID="thBitisTarihi" runat="server" />
-    <asp:LinkButton ID="thBaslamaSaati" runat="server" />
-    <asp:LinkButton ID="thBitisSaati" runat="server" />
-    <asp:LinkButton ID="thOgretmen" runat="server" />
-    <asp:LinkButton ID="thMekan" runat="server" />
-    <asp:LinkButton ID="thDers" runat="server" />
-    <asp:LinkButton ID="thKonu" runat="server" />
-    <asp:LinkButton ID="thSure" runat="server" />
-    <asp:LinkButton ID="thDurum" runat="server" />
-    <asp:LinkButton ID="thTur" runat="server" />
-    <asp:LinkButton ID="thOgrenciSayisi" runat="server" />
+    <asp:LinkButton ID="thBaslamaTarihi" runat="server" Text="thBaslamaTarihi" />
+    <asp:LinkButton ID="thBitisTarihi" runat="server" Text="thBitisTarihi" />
+    <asp:LinkButton ID="thBaslamaSaati" runat="server" Text="thBaslamaSaati" />
+    <asp:LinkButton ID="thBitisSaati" runat="server" Text="thBitisSaati" />
+    <asp:LinkButton ID="thOgretmen" runat="server" Text="thOgretmen" />
+    <asp:LinkButton ID="thMekan" runat="server" Text="thMekan" />
+    <asp:LinkButton ID="thDers" runat="server" Text="thDers" />
+    <asp:LinkButton ID="thKonu" runat="server" Text="thKonu" />
+    <asp:LinkButton ID="thSure" runat="server" Text="thSure" />
+    <asp:LinkButton ID="thDurum" runat="server" Text="thDurum" />
+    <asp:LinkButton ID="thTur" runat="server" Text="thTur" />
+    <asp:LinkButton ID="thOgrenciSayisi" runat="server" Text="thOgrenciSayisi" />
     <asp:Repeater ID="rptEtutler" runat="server" OnItemCommand="rptEtutler_ItemCommand" OnItemDataBound="rptEtutler_ItemDataBound">
         <ItemTemplate>
-            <asp:LinkButton ID="lnkDevamsizlik" runat="server" />
-            <asp:LinkButton ID="lnkDuzenle" runat="server" />
-            <asp:LinkButton ID="lnkSil" runat="server" />
+            <asp:LinkButton ID="lnkDevamsizlik" runat="server" Text="lnkDevamsizlik" />
+            <asp:LinkButton ID="lnkDuzenle" runat="server" Text="lnkDuzenle" />
+            <asp:LinkButton ID="lnkSil" runat="server" Text="lnkSil" />
             <asp:Literal ID="ltBaslamaSaati" runat="server" />
             <asp:Literal ID="ltBaslamaTarihi" runat="server" />
             <asp:Literal ID="ltBitisSaati" runat="server" />
@@ -83,11 +83,11 @@
     <asp:Literal ID="ltEtutBos" runat="server" />
     <asp:Literal ID="ltOzet" runat="server" />
     <asp:Literal ID="ltFormBaslik" runat="server" />
-    <asp:LinkButton ID="btnEtutListesineGeriDon" runat="server" OnClick="btnEtutListesineGeriDon_Click" />
+    <asp:LinkButton ID="btnEtutListesineGeriDon" runat="server" OnClick="btnEtutListesineGeriDon_Click" Text="btnEtutListesineGeriDon" />
     <asp:Literal ID="ltError" runat="server" />
     <asp:Panel ID="pnlOgretmen" runat="server" />
     <asp:TextBox ID="txtOgretmen" runat="server" />
-    <button id="btnOgretmenSec" runat="server"></button>
+    <button id="btnOgretmenSec" runat="server">EtutTanimlama_OgretmenSec</button>
     <asp:HiddenField ID="hfOgretmenID" runat="server" />
     <asp:Panel ID="pnlMekan" runat="server" />
     <asp:TextBox ID="txtMekan" runat="server" />
@@ -109,50 +109,50 @@
     <asp:TextBox ID="txtTekOgrenci" runat="server" />
     <asp:Panel ID="pnlCokluOgrenciSecimi" runat="server" />
     <asp:Literal ID="ltOgrenciZorunlu" runat="server" />
-    <asp:LinkButton ID="btnTopluOgrenciSeçimi" runat="server" />
+    <asp:LinkButton ID="btnTopluOgrenciSeçimi" runat="server" Text="btnTopluOgrenciSeçimi" />
     <asp:Literal ID="ltOgrenciSayisi" runat="server" />
-    <asp:Button ID="btnOgretmenGetir" runat="server" OnClick="btnOgretmenGetir_Click" />
-    <asp:Button ID="btnMekanGetir" runat="server" OnClick="btnMekanGetir_Click" />
-    <asp:Button ID="btnOgrenciGetir" runat="server" OnClick="btnOgrenciGetir_Click" />
-    <asp:Button ID="btnTopluOgrenciGetir" runat="server" OnClick="btnTopluOgrenciGetir_Click" />
+    <asp:Button ID="btnOgretmenGetir" runat="server" OnClick="btnOgretmenGetir_Click" Text="btnOgretmenGetir" />
+    <asp:Button ID="btnMekanGetir" runat="server" OnClick="btnMekanGetir_Click" Text="btnMekanGetir" />
+    <asp:Button ID="btnOgrenciGetir" runat="server" OnClick="btnOgrenciGetir_Click" Text="btnOgrenciGetir" />
+    <asp:Button ID="btnTopluOgrenciGetir" runat="server" OnClick="btnTopluOgrenciGetir_Click" Text="btnTopluOgrenciGetir" />
     <asp:Panel ID="pnlZamanTablosu" runat="server" />
-    <asp:LinkButton ID="btnOncekiHafta" runat="server" OnClick="btnOncekiHafta_Click" />
+    <asp:LinkButton ID="btnOncekiHafta" runat="server" OnClick="btnOncekiHafta_Click" Text="btnOncekiHafta" />
     <asp:Literal ID="txtHaftaAraligi" runat="server" />
-    <asp:LinkButton ID="btnSonrakiHafta" runat="server" OnClick="btnSonrakiHafta_Click" />
-    <asp:LinkButton ID="btnOncekiHaftadanDoldur" runat="server" OnClick="btnOncekiHaftadanDoldur_Click" />
-    <asp:LinkButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" />
-    <asp:Button ID="btnSec" runat="server" OnClick="btnSec_Click" />
+    <asp:LinkButton ID="btnSonrakiHafta" runat="server" OnClick="btnSonrakiHafta_Click" Text="btnSonrakiHafta" />
+    <asp:LinkButton ID="btnOncekiHaftadanDoldur" runat="server" OnClick="btnOncekiHaftadanDoldur_Click" Text="btnOncekiHaftadanDoldur" />
+    <asp:LinkButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" Text="btnTemizle" />
+    <asp:Button ID="btnSec" runat="server" OnClick="btnSec_Click" Text="btnSec" />
     <uc:ETUTZamanTabloDS ID="ucETUTZamanTabloControl" runat="server" />
     <asp:Literal ID="ltZtIpucu" runat="server" />
     <asp:Literal ID="ltSecSayi" runat="server" />
-    <asp:LinkButton ID="btnEtutKaydet" runat="server" OnClick="btnEtutKaydet_Click" />
-    <asp:LinkButton ID="btnEtutGuncelle" runat="server" OnClick="btnEtutGuncelle_Click" />
+    <asp:LinkButton ID="btnEtutKaydet" runat="server" OnClick="btnEtutKaydet_Click" Text="btnEtutKaydet" />
+    <asp:LinkButton ID="btnEtutGuncelle" runat="server" OnClick="btnEtutGuncelle_Click" Text="btnEtutGuncelle" />
     <asp:Panel ID="pnlDevamsizlik" runat="server" />
     <asp:Literal ID="ltDevamsizlikBaslik" runat="server" />
-    <asp:LinkButton ID="btnOgrenciEkle" runat="server" />
-    <asp:LinkButton ID="btnOgrenciSil" runat="server" OnClick="btnOgrenciSil_Click" />
-    <asp:LinkButton ID="btnDevamsiz" runat="server" OnClick="btnDevamsiz_Click" />
-    <asp:LinkButton ID="btnGec" runat="server" OnClick="btnGec_Click" />
-    <asp:LinkButton ID="btnIptal" runat="server" OnClick="btnIptal_Click" />
+    <asp:LinkButton ID="btnOgrenciEkle" runat="server" Text="btnOgrenciEkle" />
+    <asp:LinkButton ID="btnOgrenciSil" runat="server" OnClick="btnOgrenciSil_Click" Text="btnOgrenciSil" />
+    <asp:LinkButton ID="btnDevamsiz" runat="server" OnClick="btnDevamsiz_Click" Text="btnDevamsiz" />
+    <asp:LinkButton ID="btnGec" runat="server" OnClick="btnGec_Click" Text="btnGec" />
+    <asp:LinkButton ID="btnIptal" runat="server" OnClick="btnIptal_Click" Text="btnIptal" />
     <asp:Repeater ID="rptOgrenci" runat="server" OnItemDataBound="rptOgrenci_ItemDataBound" OnItemCommand="rptOgrenci_ItemCommand">
         <ItemTemplate>
             <asp:CheckBox ID="chkSec" runat="server" />
             <asp:HiddenField ID="hfOgrenciSeviyeID" runat="server" />
-            <asp:LinkButton ID="lnkDevamsiz" runat="server" />
-            <asp:LinkButton ID="lnkGec" runat="server" />
-            <asp:LinkButton ID="lnkVar" runat="server" />
+            <asp:LinkButton ID="lnkDevamsiz" runat="server" Text="lnkDevamsiz" />
+            <asp:LinkButton ID="lnkGec" runat="server" Text="lnkGec" />
+            <asp:LinkButton ID="lnkVar" runat="server" Text="lnkVar" />
             <asp:Literal ID="ltDevamDurumu" runat="server" />
         </ItemTemplate>
     </asp:Repeater>
     <asp:Literal ID="ltOgrenciBos" runat="server" />
-    <asp:LinkButton ID="RadButton1" runat="server" />
+    <asp:LinkButton ID="RadButton1" runat="server" Text="RadButton1" />
     <asp:Label ID="lblMekanKapasitesi" runat="server" />
     <asp:Panel ID="pnlSil" runat="server" />
     <asp:Literal ID="ltSilAd" runat="server" />
-    <asp:LinkButton ID="btnSilOnay" runat="server" OnClick="btnSilOnay_Click" />
+    <asp:LinkButton ID="btnSilOnay" runat="server" OnClick="btnSilOnay_Click" Text="btnSilOnay" />
     <asp:Panel ID="pnlTekrarOnay" runat="server" />
     <asp:Literal ID="ltTekrarOnay" runat="server" />
-    <asp:LinkButton ID="btnTekrarOnay" runat="server" OnClick="btnTekrarOnay_Click" />
+    <asp:LinkButton ID="btnTekrarOnay" runat="server" OnClick="btnTekrarOnay_Click" Text="btnTekrarOnay" />
     <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
         <script type="text/javascript">
             // A page button posts its page (0-based) in hfSayfa (btnSayfa).

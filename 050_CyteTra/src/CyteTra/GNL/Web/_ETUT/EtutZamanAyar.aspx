@@ -5,8 +5,8 @@
     <gnl:bPanel ID="pnlZamanAyar" runat="server" />
     <asp:HiddenField ID="hfZamanAyarID" runat="server" />
     <telerik:RadNumericTextBox ID="txtGunlukDersSayisi" runat="server" />
-    <asp:RequiredFieldValidator ID="rfvDersSayisi" runat="server" ControlToValidate="txtGunlukDersSayisi" />
+    <asp:RequiredFieldValidator ID="rfvDersSayisi" runat="server" ControlToValidate="txtGunlukDersSayisi" Text="rfvDersSayisi" />
     <telerik:RadNumericTextBox ID="txtTeneffusSuresi" runat="server" />
-    <asp:RequiredFieldValidator ID="rfvTeneffusSuresi" runat="server" ControlToValidate="txtTeneffusSuresi" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <asp:RequiredFieldValidator ID="rfvTeneffusSuresi" runat="server" ControlToValidate="txtTeneffusSuresi" Text="rfvTeneffusSuresi" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
 </asp:Content>

@@ -12,7 +12,7 @@
         <telerik:RadPageView ID="pvDurumEdit" runat="server" />
     </telerik:RadMultiPage>
     <asp:HiddenField ID="hfDurumGrupId" runat="server" />
-    <telerik:RadButton ID="btnDurumGruplariEkle" runat="server" OnClick="btnDurumGruplariEkle_Click" />
+    <telerik:RadButton ID="btnDurumGruplariEkle" runat="server" OnClick="btnDurumGruplariEkle_Click" Text="btnDurumGruplariEkle" />
     <telerik:RadGrid ID="gridDurumGruplari" runat="server" AutoGenerateColumns="false" OnNeedDataSource="gridDurumGruplari_NeedDataSource" OnItemCommand="gridDurumGruplari_ItemCommand">
         <MasterTableView DataKeyNames="ID">
             <Columns>
@@ -24,16 +24,16 @@
         </MasterTableView>
     </telerik:RadGrid>
     <telerik:RadTextBox ID="txtDurumGrubu" runat="server" />
-    <asp:RequiredFieldValidator ID="rfvDurumGrubu" runat="server" ControlToValidate="txtDurumGrubu" />
+    <asp:RequiredFieldValidator ID="rfvDurumGrubu" runat="server" ControlToValidate="txtDurumGrubu" Text="rfvDurumGrubu" />
     <telerik:RadNumericTextBox ID="txtDurumGrubuSira" runat="server" />
-    <telerik:RadButton ID="btnDurumGrubuKaydet" runat="server" OnClick="btnDurumGrubuKaydet_Click" />
-    <telerik:RadButton ID="btnDurumGrubuIptal" runat="server" OnClick="btnDurumGrubuIptal_Click" />
+    <telerik:RadButton ID="btnDurumGrubuKaydet" runat="server" OnClick="btnDurumGrubuKaydet_Click" Text="btnDurumGrubuKaydet" />
+    <telerik:RadButton ID="btnDurumGrubuIptal" runat="server" OnClick="btnDurumGrubuIptal_Click" Text="btnDurumGrubuIptal" />
     <telerik:RadMultiPage ID="rmpDurumlar" runat="server">
         <telerik:RadPageView ID="pvDurumlar" runat="server" />
         <telerik:RadPageView ID="pvDurumList" runat="server" />
     </telerik:RadMultiPage>
     <asp:HiddenField ID="hfDurumId" runat="server" />
-    <telerik:RadButton ID="btnDurumEkle" runat="server" OnClick="btnDurumEkle_Click" />
+    <telerik:RadButton ID="btnDurumEkle" runat="server" OnClick="btnDurumEkle_Click" Text="btnDurumEkle" />
     <telerik:RadGrid ID="gridDurumlar" runat="server" AutoGenerateColumns="false" OnNeedDataSource="gridDurumlar_NeedDataSource" OnItemCommand="gridDurumlar_ItemCommand">
         <MasterTableView DataKeyNames="ID">
             <Columns>
@@ -48,15 +48,15 @@
     <telerik:RadComboBox ID="cmbDurumGrubu" runat="server" />
     <telerik:RadTextBox ID="txtDurum" runat="server" />
     <telerik:RadNumericTextBox ID="txtDurumSira" runat="server" />
-    <telerik:RadButton ID="btnDurumKaydet" runat="server" OnClick="btnDurumKaydet_Click" />
-    <telerik:RadButton ID="btnDurumIptal" runat="server" OnClick="btnDurumIptal_Click" />
+    <telerik:RadButton ID="btnDurumKaydet" runat="server" OnClick="btnDurumKaydet_Click" Text="btnDurumKaydet" />
+    <telerik:RadButton ID="btnDurumIptal" runat="server" OnClick="btnDurumIptal_Click" Text="btnDurumIptal" />
     <telerik:RadMultiPage ID="rmpGrupCevaplari" runat="server">
         <telerik:RadPageView ID="pvGrupCevaplari" runat="server" />
         <telerik:RadPageView ID="pvGrupCevapList" runat="server" />
         <telerik:RadPageView ID="pvGrupCevapEdit" runat="server" />
     </telerik:RadMultiPage>
     <asp:HiddenField ID="hfGrupCevapID" runat="server" />
-    <telerik:RadButton ID="btnGrupCevapEkle" runat="server" OnClick="btnGrupCevapEkle_Click" />
+    <telerik:RadButton ID="btnGrupCevapEkle" runat="server" OnClick="btnGrupCevapEkle_Click" Text="btnGrupCevapEkle" />
     <telerik:RadGrid ID="gridGrupCevap" runat="server" AutoGenerateColumns="false" OnNeedDataSource="gridGrupCevap_NeedDataSource" OnItemCommand="gridGrupCevap_ItemCommand">
         <MasterTableView DataKeyNames="ID">
             <Columns>
@@ -71,6 +71,6 @@
     <telerik:RadComboBox ID="cmbDurumGrubu2" runat="server" />
     <telerik:RadTextBox ID="txtGrupCevap" runat="server" />
     <telerik:RadNumericTextBox ID="txtGrupCevapSira" runat="server" />
-    <telerik:RadButton ID="btnGrupCevapKaydet" runat="server" OnClick="btnGrupCevapKaydet_Click" />
-    <telerik:RadButton ID="btnGrupCevapIptal" runat="server" OnClick="btnGrupCevapIptal_Click" />
+    <telerik:RadButton ID="btnGrupCevapKaydet" runat="server" OnClick="btnGrupCevapKaydet_Click" Text="btnGrupCevapKaydet" />
+    <telerik:RadButton ID="btnGrupCevapIptal" runat="server" OnClick="btnGrupCevapIptal_Click" Text="btnGrupCevapIptal" />
 </asp:Content>

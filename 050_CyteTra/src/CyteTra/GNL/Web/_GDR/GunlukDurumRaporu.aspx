@@ -22,9 +22,9 @@
     </telerik:RadGrid>
     <gnl:bPanel ID="pnlRapor" runat="server" />
     <telerik:RadDatePicker ID="rdpRaporTarihi" runat="server" AutoPostBack="true" OnSelectedDateChanged="rdpRaporTarihi_SelectedDateChanged" />
-    <telerik:RadButton ID="btnRaporGoster" runat="server" OnClick="btnRaporGoster_Click" />
-    <telerik:RadButton ID="btnKaydet" runat="server" />
-    <telerik:RadButton ID="btnTumunuTemizle" runat="server" />
+    <telerik:RadButton ID="btnRaporGoster" runat="server" OnClick="btnRaporGoster_Click" Text="btnRaporGoster" />
+    <telerik:RadButton ID="btnKaydet" runat="server" Text="btnKaydet" />
+    <telerik:RadButton ID="btnTumunuTemizle" runat="server" Text="btnTumunuTemizle" />
     <asp:Panel ID="pnlRaporTable" runat="server" />
     <asp:PlaceHolder ID="phRaporTable" runat="server" />
 </asp:Content>

@@ -5,7 +5,7 @@
     <telerik:RadDatePicker ID="rdpTarihBitis" runat="server" />
     <telerik:RadTimePicker ID="rtpSaatBaslangic" runat="server" />
     <telerik:RadTimePicker ID="rtpSaatBitis" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <telerik:RadButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
+    <telerik:RadButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" Text="btnTemizle" />
     <telerik:RadGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" />
 </asp:Content>

@@ -4,8 +4,8 @@
     <gnl:bPanel ID="pnl" runat="server" />
     <asp:HiddenField ID="hfID" runat="server" />
     <telerik:RadTextBox ID="txtWebServisToken" runat="server" />
-    <telerik:RadButton ID="btnYeniTokenOlustur" runat="server" OnClick="btnYeniTokenOlustur_Click" />
-    <telerik:RadButton ID="btnTokenKopyala" runat="server" />
+    <telerik:RadButton ID="btnYeniTokenOlustur" runat="server" OnClick="btnYeniTokenOlustur_Click" Text="btnYeniTokenOlustur" />
+    <telerik:RadButton ID="btnTokenKopyala" runat="server" Text="btnTokenKopyala" />
     <asp:CheckBox ID="chbAktif" runat="server" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
 </asp:Content>

@@ -10,7 +10,7 @@
     <gnl:bDropDownList ID="ddlSeviyeDuzey2" runat="server" />
     <gnl:bLabel ID="Blabel1" runat="server" />
     <gnl:bTextBox ID="txtMaksimumDBSSayi" runat="server" />
-    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator2" runat="server" ControlToValidate="ddlSeviyeRehber1" />
+    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator2" runat="server" ControlToValidate="ddlSeviyeRehber1" Text="BRequiredFieldValidator2" />
     <gnl:bCheckBox ID="chkOdemeYapilmadanKayit" runat="server" />
     <gnl:bCheckBox ID="chkDBSSinavTarihiCiksin" runat="server" />
     <gnl:bCheckBox ID="chkDBSSinavDonemiCiksin" runat="server" />
@@ -20,13 +20,13 @@
     <gnl:bLabel ID="lbBarajPuıani" runat="server" />
     <gnl:bTextBox ID="txtBarajPuani" runat="server" />
     <gnl:bLabel ID="lbRezervasyonLimiti" runat="server" />
-    <gnl:bRequiredFieldValidator ID="RFVKontenjanSayisi" runat="server" ControlToValidate="txtKontenjanSayisi" />
+    <gnl:bRequiredFieldValidator ID="RFVKontenjanSayisi" runat="server" ControlToValidate="txtKontenjanSayisi" Text="RFVKontenjanSayisi" />
     <gnl:bTextBox ID="txtKontenjanSayisi" runat="server" />
     <gnl:bLabel ID="lbBasBosNo" runat="server" />
-    <gnl:bRequiredFieldValidator ID="Brequiredfieldvalidator1" runat="server" ControlToValidate="ddlSeviyeRehber1" />
+    <gnl:bRequiredFieldValidator ID="Brequiredfieldvalidator1" runat="server" ControlToValidate="ddlSeviyeRehber1" Text="Brequiredfieldvalidator1" />
     <gnl:bTextBox ID="txtBasBosNo" runat="server" />
     <gnl:bLabel ID="lbBitBosNo" runat="server" />
-    <gnl:bRequiredFieldValidator ID="BitisBosOlamaz" runat="server" ControlToValidate="ddlSeviyeRehber1" />
+    <gnl:bRequiredFieldValidator ID="BitisBosOlamaz" runat="server" ControlToValidate="ddlSeviyeRehber1" Text="BitisBosOlamaz" />
     <gnl:bTextBox ID="txtBitBosNo" runat="server" />
     <table><tr id="tr_9SinifOnKayitDurumu" runat="server"></tr></table>
     <gnl:bLabel ID="Blabel2" runat="server" />

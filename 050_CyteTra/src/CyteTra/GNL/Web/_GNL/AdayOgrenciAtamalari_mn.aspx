@@ -9,7 +9,7 @@
     <gnl:bLabel ID="lbOgrenciAdi" runat="server" />
     <gnl:bLabel ID="lbAtanabilecekBos" runat="server" />
     <gnl:bDropDownList ID="NumarasiDropDownList" runat="server" />
-    <gnl:bButton ID="bButton_OtomatikNoAta" runat="server" OnClick="bButton_OtomatikNoAta_Click" />
+    <gnl:bButton ID="bButton_OtomatikNoAta" runat="server" OnClick="bButton_OtomatikNoAta_Click" Text="bButton_OtomatikNoAta" />
     <gnl:bLabel ID="lbNumarasi" runat="server" />
     <gnl:bTextBox ID="txtNumarasi" runat="server" />
     <gnl:bLabel ID="BlabelErrorNo" runat="server" />

@@ -8,8 +8,8 @@
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />
     <asp:Label ID="lblUyari" runat="server" />
-    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="bButton_Kaydet_Click" />
+    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="bButton_Kaydet_Click" Text="btnKaydet" />
     <telerik:RadGrid ID="grdGorusmeler" runat="server" OnNeedDataSource="grdGorusmeler_NeedDataSource" OnItemDataBound="grdGorusmeler_ItemDataBound" OnItemCommand="grdGorusmeler_ItemCommand">
         <MasterTableView DataKeyNames="GorusmeID" AutoGenerateColumns="false">
             <Columns>

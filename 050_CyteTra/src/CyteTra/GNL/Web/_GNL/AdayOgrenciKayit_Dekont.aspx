@@ -5,12 +5,12 @@
     <gnl:bLoadingPanel ID="BLP" runat="server" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <gnl:bLabel ID="BLabelError" runat="server" />
-    <gnl:bButton ID="btnOnaylanmayanlar" runat="server" OnClick="btnOnaylanmayanlar_Click" />
-    <gnl:bButton ID="btnOnaylananlar" runat="server" OnClick="btnOnaylananlar_Click" />
+    <gnl:bButton ID="btnOnaylanmayanlar" runat="server" OnClick="btnOnaylanmayanlar_Click" Text="btnOnaylanmayanlar" />
+    <gnl:bButton ID="btnOnaylananlar" runat="server" OnClick="btnOnaylananlar_Click" Text="btnOnaylananlar" />
     <gnl:bPanel ID="detayPnl" runat="server" />
-    <gnl:bButton ID="btnDekontIndir" runat="server" OnClick="btnDekontIndir_Click" />
-    <gnl:bButton ID="btnOnayla" runat="server" OnClick="btnOnayla_Click" />
-    <gnl:bButton ID="btnGeriAl" runat="server" OnClick="btnGeriAl_Click" />
+    <gnl:bButton ID="btnDekontIndir" runat="server" OnClick="btnDekontIndir_Click" Text="btnDekontIndir" />
+    <gnl:bButton ID="btnOnayla" runat="server" OnClick="btnOnayla_Click" Text="btnOnayla" />
+    <gnl:bButton ID="btnGeriAl" runat="server" OnClick="btnGeriAl_Click" Text="btnGeriAl" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
     <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" OnItemCommand="OgrenciListesiBGrid_ItemCommand" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource">
         <MasterTableView DataKeyNames="AdayOgrenciID">

@@ -22,7 +22,7 @@
     <gnl:bLabel ID="bLabel_SinavTarihi" runat="server" />
     <gnl:bLegendLabel ID="bLegendLabel3" runat="server" />
     <asp:Panel ID="pnlSinavDersleri" runat="server" />
-    <gnl:bButton ID="bButton_KesinKaydaKaydet" runat="server" OnClick="bButton_KesinKaydaKaydet_Click" />
+    <gnl:bButton ID="bButton_KesinKaydaKaydet" runat="server" OnClick="bButton_KesinKaydaKaydet_Click" Text="bButton_KesinKaydaKaydet" />
     <telerik:RadCodeBlock ID="rdbScripts" runat="server" />
     <gnl:bPanel ID="kayitPnl" runat="server" />
     <gnl:bLabel ID="lbSiraNo" runat="server" />
@@ -34,24 +34,24 @@
     <telerik:RadDatePicker ID="BasvuruTarihiBDropDownList" runat="server" />
     <gnl:bLabel ID="TcKimlikNobLabel" runat="server" />
     <gnl:bTextBox ID="TcKimlikBTextBox" runat="server" AutoPostBack="true" OnTextChanged="TcKimlikBTextBox_TextChanged" />
-    <gnl:bRequiredFieldValidator ID="TcKimlikNoRFV" runat="server" ControlToValidate="bDropDownList_Sinavlar" />
+    <gnl:bRequiredFieldValidator ID="TcKimlikNoRFV" runat="server" ControlToValidate="bDropDownList_Sinavlar" Text="TcKimlikNoRFV" />
     <gnl:bLabel ID="AdiBLabel" runat="server" />
     <gnl:bTextBox ID="AdiBTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="AdiRFV" runat="server" ControlToValidate="grupAdiTxt" />
+    <gnl:bRequiredFieldValidator ID="AdiRFV" runat="server" ControlToValidate="grupAdiTxt" Text="AdiRFV" />
     <gnl:bLabel ID="SoyadiBLabel" runat="server" />
     <gnl:bTextBox ID="SoyadiBTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="SoyadiRFV" runat="server" ControlToValidate="SoyadiBTextBox" />
+    <gnl:bRequiredFieldValidator ID="SoyadiRFV" runat="server" ControlToValidate="SoyadiBTextBox" Text="SoyadiRFV" />
     <gnl:bLabel ID="CinsiyetBLabel" runat="server" />
     <gnl:bDropDownList ID="CinsiyetBDropDownList" runat="server" />
     <gnl:bLabel ID="lbDogumTarihiYeri" runat="server" />
     <telerik:RadDatePicker ID="dtpDogumTarihi" runat="server" />
-    <gnl:bRequiredFieldValidator ID="RFVDogumTarihi" runat="server" ControlToValidate="bDropDownList_Sinavlar" />
+    <gnl:bRequiredFieldValidator ID="RFVDogumTarihi" runat="server" ControlToValidate="bDropDownList_Sinavlar" Text="RFVDogumTarihi" />
     <gnl:bLabel ID="lbDogumYeri" runat="server" />
     <gnl:bTextBox ID="txtDogumYeri" runat="server" />
-    <gnl:bRequiredFieldValidator ID="RFVDogumYeri" runat="server" ControlToValidate="txtDogumYeri" />
+    <gnl:bRequiredFieldValidator ID="RFVDogumYeri" runat="server" ControlToValidate="txtDogumYeri" Text="RFVDogumYeri" />
     <gnl:bLabel ID="BirUstSinifaGecirme_dt_SinifSeviyesi" runat="server" />
     <gnl:bDropDownList ID="SeviyeBDropDownList" runat="server" />
-    <gnl:bRequiredFieldValidator ID="RFVSeviye" runat="server" ControlToValidate="SeviyeBDropDownList" />
+    <gnl:bRequiredFieldValidator ID="RFVSeviye" runat="server" ControlToValidate="SeviyeBDropDownList" Text="RFVSeviye" />
     <gnl:bLabel ID="lbYabanciDili" runat="server" />
     <gnl:bDropDownList ID="ddlYabanciDiller" runat="server" />
     <gnl:bLabel ID="lbYabanciDili0" runat="server" />
@@ -73,16 +73,16 @@
     <gnl:bLabel ID="lbSinavTipi" runat="server" />
     <gnl:bDropDownList ID="ddlSinavTipi" runat="server" />
     <table><tr id="tr_BursBasvuruFormu" runat="server"></tr></table>
-    <gnl:bButton ID="bButton_BursBasvuruFormu" runat="server" />
+    <gnl:bButton ID="bButton_BursBasvuruFormu" runat="server" Text="bButton_BursBasvuruFormu" />
     <table><tr id="tr_BursBasvuruGuncellemDurumu" runat="server"></tr></table>
     <gnl:bLabel ID="BLabel_GuncellemeDurumu" runat="server" />
     <gnl:bCheckBox ID="BCheckBox_BursBasvurusuGuncellemeDurumu" runat="server" AutoPostBack="true" OnCheckedChanged="BCheckBox_BursBasvurusuGuncellemeDurumu_CheckedChanged" />
-    <gnl:bButton ID="btnDekontIndir" runat="server" OnClick="btnDekontIndir_Click" />
-    <gnl:bButton ID="btnFormlar" runat="server" OnClick="btnFormlar_Click" />
-    <gnl:bButton ID="bButton_GorusmeSonucuEkle" runat="server" OnClick="bButton_GorusmeSonucuEkle_Click" />
-    <telerik:RadButton ID="btnAdayGorusme" runat="server" />
-    <gnl:bButton ID="bButton_KesinKaydaGonder" runat="server" OnClick="bButton_KesinKaydaGonder_Click" />
-    <gnl:bButton ID="bButton_KesinKayittanGeriAl" runat="server" OnClick="bButton_KesinKayittanGeriAl_Click" />
+    <gnl:bButton ID="btnDekontIndir" runat="server" OnClick="btnDekontIndir_Click" Text="btnDekontIndir" />
+    <gnl:bButton ID="btnFormlar" runat="server" OnClick="btnFormlar_Click" Text="btnFormlar" />
+    <gnl:bButton ID="bButton_GorusmeSonucuEkle" runat="server" OnClick="bButton_GorusmeSonucuEkle_Click" Text="bButton_GorusmeSonucuEkle" />
+    <telerik:RadButton ID="btnAdayGorusme" runat="server" Text="btnAdayGorusme" />
+    <gnl:bButton ID="bButton_KesinKaydaGonder" runat="server" OnClick="bButton_KesinKaydaGonder_Click" Text="bButton_KesinKaydaGonder" />
+    <gnl:bButton ID="bButton_KesinKayittanGeriAl" runat="server" OnClick="bButton_KesinKayittanGeriAl_Click" Text="bButton_KesinKayittanGeriAl" />
     <gnl:bActionBar ID="OgrenciEkleBActionBar" runat="server" OnActionBarClick="OgrenciEkleBActionBar_ActionBarClick" />
     <gnl:bPanel ID="BPanelDuzenle" runat="server" />
     <gnl:bLabel ID="BLabel6" runat="server" />
@@ -104,17 +104,17 @@
     <gnl:bRadioButton ID="bRadioButton_SinavaGirmedi" runat="server" />
     <gnl:bCheckBox ID="bCheckBox_IngYazKursu" runat="server" />
     <gnl:bTextBox ID="bTextBox_Aciklama" runat="server" />
-    <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" />
+    <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" Text="bButton_Kaydet" />
     <gnl:bPanel ID="VelikayitPnl" runat="server" />
     <gnl:bLabel ID="VeliTcKimlikNobLabel" runat="server" />
     <gnl:bTextBox ID="VeliTcKimlikBTextBox" runat="server" AutoPostBack="true" OnTextChanged="VeliTcKimlikBTextBox_TextChanged" />
-    <gnl:bRequiredFieldValidator ID="VeliTcKimlikNoRFV" runat="server" ControlToValidate="bDropDownList_Sinavlar" />
+    <gnl:bRequiredFieldValidator ID="VeliTcKimlikNoRFV" runat="server" ControlToValidate="bDropDownList_Sinavlar" Text="VeliTcKimlikNoRFV" />
     <gnl:bLabel ID="VeliAdiBLabel" runat="server" />
     <gnl:bTextBox ID="VeliAdiBTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="VeliAdiRFV" runat="server" ControlToValidate="VeliAdiBTextBox" />
+    <gnl:bRequiredFieldValidator ID="VeliAdiRFV" runat="server" ControlToValidate="VeliAdiBTextBox" Text="VeliAdiRFV" />
     <gnl:bLabel ID="VeliSoyadiBLabel" runat="server" />
     <gnl:bTextBox ID="VeliSoyadiBTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="VeliSoyadiRFV" runat="server" ControlToValidate="VeliSoyadiBTextBox" />
+    <gnl:bRequiredFieldValidator ID="VeliSoyadiRFV" runat="server" ControlToValidate="VeliSoyadiBTextBox" Text="VeliSoyadiRFV" />
     <gnl:bLabel ID="lbYakinligi" runat="server" />
     <gnl:bDropDownList ID="YakinligiBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="YakinligiBDropDownList_SelectedIndexChanged" />
     <gnl:bLabel ID="VeliCinsiyetBLabel" runat="server" />
@@ -129,14 +129,14 @@
     <gnl:bTextBox ID="txtBorcluEmailAdresi" runat="server" />
     <gnl:bLabel ID="lblBorcluCepTelefonu" runat="server" />
     <gnl:bTextBox ID="txtBorcluCepTelefonu" runat="server" />
-    <gnl:bRequiredFieldValidator ID="CepRFV" runat="server" ControlToValidate="txtBorcluCepTelefonu" />
+    <gnl:bRequiredFieldValidator ID="CepRFV" runat="server" ControlToValidate="txtBorcluCepTelefonu" Text="CepRFV" />
     <gnl:bLabel ID="lblBorcluEvTelefonu" runat="server" />
     <gnl:bTextBox ID="txtBorcluEvTelefonu" runat="server" />
     <gnl:bLabel ID="lblBorcluIsTelefonu" runat="server" />
     <gnl:bTextBox ID="txtBorcluIsTelefonu" runat="server" />
     <gnl:bLabel ID="AdresBLabel" runat="server" />
     <gnl:bTextBox ID="AdresTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="AdresRFV" runat="server" ControlToValidate="AdresTextBox" />
+    <gnl:bRequiredFieldValidator ID="AdresRFV" runat="server" ControlToValidate="AdresTextBox" Text="AdresRFV" />
     <uc:Component_IlceSelector ID="IlceSelector" runat="server" />
     <gnl:bLabel ID="PostaKoduBLabel" runat="server" />
     <gnl:bTextBox ID="PostaKoduTextBox" runat="server" />
@@ -144,7 +144,7 @@
     <gnl:bTextBox ID="SemtTextBox" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bTextBox ID="IsAdresTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="bDropDownList_Sinavlar" />
+    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="bDropDownList_Sinavlar" Text="BRequiredFieldValidator1" />
     <uc:Component_IlceSelector ID="IlceSelector1" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <gnl:bTextBox ID="IsPostaKoduTextBox" runat="server" />
@@ -157,14 +157,14 @@
     <gnl:bLabel ID="AdresBLabel0" runat="server" />
     <gnl:bCheckBox ID="chkDilekceliKayitMi" runat="server" />
     <gnl:bActionBar ID="OgrenciYakinEkleBActionBar" runat="server" OnActionBarClick="OgrenciYakinEkleBActionBar_ActionBarClick" />
-    <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
+    <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
     <gnl:bPanel ID="ExcelPanel" runat="server" />
     <gnl:bLabel ID="aciklamaLbl" runat="server" />
     <gnl:bLabel ID="dosyaSecimLbl" runat="server" />
     <upload:bUpload ID="DosyaLoad" runat="server" OnValidatingFile="DosyaLoad_ValidatingFile" />
     <gnl:bLabel ID="dosyaAdiLbl" runat="server" />
-    <gnl:bButton ID="btnExcelYukle" runat="server" OnClick="btnExcel_Click" />
-    <gnl:bLinkButton ID="lnkSablon" runat="server" OnClick="lnkSablon_Click" />
+    <gnl:bButton ID="btnExcelYukle" runat="server" OnClick="btnExcel_Click" Text="btnExcelYukle" />
+    <gnl:bLinkButton ID="lnkSablon" runat="server" OnClick="lnkSablon_Click" Text="lnkSablon" />
     <div id="uyariDiv" runat="server"></div>
     <gnl:bLabel ID="uyariLbl" runat="server" />
     <gnl:bPanel ID="pnlOgrenciYakinlari" runat="server" />
@@ -177,7 +177,7 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
-    <gnl:bButton ID="btnexcel" runat="server" OnClick="btnexcel_Click1" />
+    <gnl:bButton ID="btnexcel" runat="server" OnClick="btnexcel_Click1" Text="btnexcel" />
     <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" OnItemCommand="OgrenciListesiBGrid_ItemCommand" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource" OnItemDataBound="OgrenciListesiBGrid_ItemDataBound">
         <MasterTableView>
             <Columns>
@@ -197,11 +197,11 @@
     </gnl:bGrid>
     <gnl:bPanel ID="pnlMeslekTanim" runat="server" />
     <gnl:bTextBox ID="grupAdiTxt" runat="server" />
-    <gnl:bButton ID="duzenleBtn" runat="server" OnClick="duzenleBtn_Click" />
-    <gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" />
-    <gnl:bButton ID="yeniBtn" runat="server" OnClick="yeniBtn_Click" />
+    <gnl:bButton ID="duzenleBtn" runat="server" OnClick="duzenleBtn_Click" Text="duzenleBtn" />
+    <gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" Text="silBtn" />
+    <gnl:bButton ID="yeniBtn" runat="server" OnClick="yeniBtn_Click" Text="yeniBtn" />
     <gnl:bListBox ID="grupLb" runat="server" />
-    <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" />
+    <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="kapatBtn" />
     <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
     <asp:HiddenField ID="meslekIDHdn" runat="server" />
     <asp:HiddenField ID="AdayOgrenciIDHiddenField" runat="server" />

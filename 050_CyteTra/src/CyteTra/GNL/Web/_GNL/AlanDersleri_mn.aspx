@@ -3,10 +3,10 @@
     <gnl:bPanel ID="alanPnl" runat="server" />
     <gnl:bLabel ID="alanlarLbl" runat="server" />
     <gnl:bDropDownList ID="alanlarDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="alanlarDdl_SelectedIndexChanged" />
-    <gnl:bRequiredFieldValidator ID="alanlarRfv" runat="server" ControlToValidate="alanlarDdl" />
+    <gnl:bRequiredFieldValidator ID="alanlarRfv" runat="server" ControlToValidate="alanlarDdl" Text="alanlarRfv" />
     <gnl:bLabel ID="alanOrtalamasiLbl" runat="server" />
     <gnl:bTextBox ID="alanOrtalamasiTxt" runat="server" />
-    <gnl:bRequiredFieldValidator ID="alanOrtalamasiRfv" runat="server" ControlToValidate="alanOrtalamasiTxt" />
+    <gnl:bRequiredFieldValidator ID="alanOrtalamasiRfv" runat="server" ControlToValidate="alanOrtalamasiTxt" Text="alanOrtalamasiRfv" />
     <gnl:bPanel ID="derslerPnl" runat="server" />
     <gnl:bLabel ID="deslerLbl" runat="server" />
     <gnl:bDropDownList ID="derslerDdl" runat="server" />

@@ -23,6 +23,6 @@
     <asp:HiddenField ID="hdArkaSayfa" runat="server" />
     <asp:HiddenField ID="hdArkaSayfaCift" runat="server" />
     <gnl:bDropDownList ID="cmbRaporTip" runat="server" />
-    <gnl:bButton ID="btnYazdir2" runat="server" OnClick="btnYazdir2_Click" />
+    <gnl:bButton ID="btnYazdir2" runat="server" OnClick="btnYazdir2_Click" Text="btnYazdir2" />
     <asp:Panel ID="PopUpRapor" runat="server" />
 </asp:Content>

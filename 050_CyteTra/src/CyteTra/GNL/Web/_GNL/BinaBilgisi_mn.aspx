@@ -5,7 +5,7 @@
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bLabel ID="AciklamaBLabel" runat="server" />
     <gnl:bTextBox ID="AciklamaBTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="AciklamaBRequiredFieldValidator" runat="server" ControlToValidate="AciklamaBTextBox" />
+    <gnl:bRequiredFieldValidator ID="AciklamaBRequiredFieldValidator" runat="server" ControlToValidate="AciklamaBTextBox" Text="AciklamaBRequiredFieldValidator" />
     <gnl:bLabel ID="YapimTarihiBLabel" runat="server" />
     <gnl:bDateTimePicker ID="YapimTarihiBDateTimePicker" runat="server" />
     <gnl:bLabel ID="BinaDurumuBLabel" runat="server" />

@@ -6,7 +6,7 @@
     <gnl:bLabel ID="aktifYilBLabel" runat="server" />
     <gnl:bCheckBox ID="beklemelilerBCheckBox" runat="server" />
     <gnl:bCustomValidator ID="customValidator" runat="server" />
-    <gnl:bButton ID="devamBButton" runat="server" />
+    <gnl:bButton ID="devamBButton" runat="server" Text="devamBButton" />
     <gnl:bCheckBox ID="gecenlerBCheckBox" runat="server" />
     <gnl:bLabel ID="gecilecekYilBLabel" runat="server" />
     <asp:Panel ID="grdPanel" runat="server" />

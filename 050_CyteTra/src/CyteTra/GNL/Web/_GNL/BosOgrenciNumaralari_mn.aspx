@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bTextBox ID="BasNumaraBTextBox" runat="server" />
     <gnl:bTextBox ID="BitNumaraBTextBox" runat="server" />
-    <gnl:bActionBar ID="GosterBActionBar" runat="server" OnActionBarClick="GosterBActionBar_OnActionBarClick"><gnl:bActionButton Type="List" /></gnl:bActionBar>
+    <gnl:bActionBar ID="GosterBActionBar" runat="server" OnActionBarClick="GosterBActionBar_OnActionBarClick"><gnl:bActionButton Type="List" Text="BosOgrenciNumaralari_mn_Goster" /></gnl:bActionBar>
     <gnl:bActionBar ID="BosOgrNoBActionBar" runat="server" OnActionBarClick="BosOgrNoBActionBar_OnActionBarClick"><gnl:bActionButton Type="Print" /><gnl:bActionButton Type="Cancel" /></gnl:bActionBar>
     <asp:Literal ID="BosOgrenciBLiteral" runat="server" />
     <asp:Panel ID="NumaralarPanel" runat="server" />

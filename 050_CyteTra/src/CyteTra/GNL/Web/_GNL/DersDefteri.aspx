@@ -3,7 +3,7 @@
     <asp:Literal ID="litDersAdi" runat="server" />
     <asp:Literal ID="litBilgi" runat="server" />
     <asp:LinkButton ID="btnGeriHaftalik" runat="server" OnClick="btnGeriHaftalik_Click" />
-    <asp:LinkButton ID="btnGeriDevamsizlik" runat="server" />
+    <asp:LinkButton ID="btnGeriDevamsizlik" runat="server" Text="btnGeriDevamsizlik" />
     <asp:Panel ID="pnlVekil" runat="server" Visible="false">
         <asp:Literal ID="litVekil" runat="server" />
     </asp:Panel>
@@ -20,8 +20,8 @@
     <asp:TextBox ID="konuTxt" runat="server" />
     <asp:TextBox ID="aciklamaTxt" runat="server" />
     <asp:CheckBox ID="chkKonuIslendi" runat="server" />
-    <asp:LinkButton ID="btnKonuKaydet" runat="server" />
-    <asp:LinkButton ID="btnKonuYeni" runat="server" />
+    <asp:LinkButton ID="btnKonuKaydet" runat="server" Text="btnKonuKaydet" />
+    <asp:LinkButton ID="btnKonuYeni" runat="server" Text="btnKonuYeni" />
     <asp:Literal ID="litKonuSayisi" runat="server" />
     <asp:PlaceHolder ID="phKonular" runat="server" />
     <asp:Repeater ID="rptKonular" runat="server" OnItemDataBound="rptKonular_ItemDataBound" OnItemCommand="rptKonular_ItemCommand">

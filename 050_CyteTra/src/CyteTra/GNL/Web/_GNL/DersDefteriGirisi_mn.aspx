@@ -6,11 +6,11 @@
     <asp:HiddenField ID="hfTarih" runat="server" OnValueChanged="hfTarih_ValueChanged" />
     <asp:DropDownList ID="ddlSube" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSube_SelectedIndexChanged" />
     <asp:DropDownList ID="ddlDersSaati" runat="server" />
-    <asp:LinkButton ID="btnDefterAc" runat="server" OnClick="btnDefterAc_Click" />
+    <asp:LinkButton ID="btnDefterAc" runat="server" OnClick="btnDefterAc_Click" Text="btnDefterAc" />
     <asp:Literal ID="litHafta" runat="server" />
-    <asp:LinkButton ID="btnOncekiHafta" runat="server" OnClick="btnOncekiHafta_Click" />
-    <asp:LinkButton ID="btnBuHafta" runat="server" OnClick="btnBuHafta_Click" />
-    <asp:LinkButton ID="btnSonrakiHafta" runat="server" OnClick="btnSonrakiHafta_Click" />
+    <asp:LinkButton ID="btnOncekiHafta" runat="server" OnClick="btnOncekiHafta_Click" Text="btnOncekiHafta" />
+    <asp:LinkButton ID="btnBuHafta" runat="server" OnClick="btnBuHafta_Click" Text="btnBuHafta" />
+    <asp:LinkButton ID="btnSonrakiHafta" runat="server" OnClick="btnSonrakiHafta_Click" Text="btnSonrakiHafta" />
     <asp:PlaceHolder ID="phTablo" runat="server" />
     <asp:Repeater ID="rptProgram" runat="server" OnItemCommand="rptProgram_ItemCommand" />
     <asp:PlaceHolder ID="phBos" runat="server" />

@@ -6,7 +6,7 @@
     <telerik:RadDateTimePicker ID="RadDateTimePicker_BaslamaTarihi" runat="server" />
     <telerik:RadDateTimePicker ID="RadDateTimePicker_BitisTarihi" runat="server" />
     <gnl:bLabel ID="lblUyari" runat="server" />
-    <asp:Button ID="btnRapor" runat="server" OnClick="btnRapor_Click" />
+    <asp:Button ID="btnRapor" runat="server" OnClick="btnRapor_Click" Text="btnRapor" />
     <telerik:RadComboBox ID="DropDownListSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDownListSeviye_SelectedIndexChanged" />
     <telerik:RadComboBox ID="DropDownListDersHavuzu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDownListDersHavuzu_SelectedIndexChanged" />
     <telerik:RadGrid ID="DersDefteri" runat="server" OnNeedDataSource="gridDersDefteri_NeedDataSource" />

@@ -8,7 +8,7 @@
                 <rad:GridBoundColumn UniqueName="AlanDalDersi" DataField="AlanDalDersi" />
                 <rad:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
-                        <gnl:bButton ID="btnSub" runat="server" />
+                        <gnl:bButton ID="btnSub" runat="server" Text="btnSub" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
             </Columns>

@@ -16,7 +16,7 @@
     <gnl:bDropDownList ID="SeviyeBDropDownList" runat="server" />
     <gnl:bTextBox ID="SinavSayisiBTextBox" runat="server" />
     <gnl:bDropDownList ID="SinavSekliBDropDownList" runat="server" />
-    <gnl:bButton ID="SinifSecBButton" runat="server" />
+    <gnl:bButton ID="SinifSecBButton" runat="server" Text="SinifSecBButton" />
     <gnl:bTextBox ID="TTNBTextBox" runat="server" />
     <gnl:bLabel ID="bLabelUstDersDersKodu" runat="server" />
     <asp:TextBox ID="txtKazanimDersKodu" runat="server" />
@@ -26,7 +26,7 @@
     <gnl:bLabel ID="bLabelUstDersDersAdi" runat="server" />
     <gnl:bLabel ID="bLabelUstDersHDS" runat="server" />
     <gnl:bDualListBox ID="BDualListBox1" runat="server" />
-    <gnl:bRequiredFieldValidator ID="DersAgirligiRequired" runat="server" ControlToValidate="DersAgirligiBTextBox" />
+    <gnl:bRequiredFieldValidator ID="DersAgirligiRequired" runat="server" ControlToValidate="DersAgirligiBTextBox" Text="DersHavuzu_mn_DersAgirligiRequired" />
     <table><tr id="RowUstDers" runat="server"></tr></table>
     <table><tr id="rowAlanDalDersi" runat="server"></tr></table>
     <table><tr id="rowDersAgirligi" runat="server"></tr></table>

@@ -23,7 +23,7 @@
     </gnl:bActionBar>
     <gnl:bPanel ID="BPanel2" runat="server" />
     <asp:RadioButtonList ID="rdbtnlistchoises" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rdbtnlistchoises_SelectedIndexChanged" />
-    <gnl:bButton ID="Bbtnsearch" runat="server" OnClick="Bbtnsearch_Click" />
+    <gnl:bButton ID="Bbtnsearch" runat="server" OnClick="Bbtnsearch_Click" Text="Bbtnsearch" />
     <gnl:bPanel ID="gridler" runat="server" />
     <asp:HiddenField ID="hdsinifID" runat="server" />
     <asp:HiddenField ID="hddersID" runat="server" />
@@ -34,6 +34,6 @@
     <telerik:RadGrid ID="IcerikGRD" runat="server" OnNeedDataSource="icerikGrid_NeedDataSource" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="UrlWindow" runat="server" />
-    <gnl:bCustomValidator ID="customValidator" runat="server" />
+    <gnl:bCustomValidator ID="customValidator" runat="server" Text="customValidator" />
     <telerik:RadAjaxManager ID="RAM" runat="server" />
 </asp:Content>

@@ -61,7 +61,7 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bActionBar ID="actionbarBottom" runat="server" OnActionBarClick="actionbarBottom_ActionBarClick" />
-    <gnl:bCustomValidator ID="customErrorCvl" runat="server" />
+    <gnl:bCustomValidator ID="customErrorCvl" runat="server" Text="customErrorCvl" />
     <asp:HiddenField ID="CellOpenArg" runat="server" />
     <asp:LinkButton ID="lnkOpenCellPanel" runat="server" OnClick="lnkOpenCellPanel_Click" />
     <gnl:bPanel ID="Pnl" runat="server" style="display:none; position:absolute">
@@ -78,7 +78,7 @@
     <gnl:bLabel ID="copyFromLbl" runat="server" />
     <gnl:bDropDownList ID="copyFromDdl" runat="server" />
     <gnl:bActionBar ID="actionCopy" runat="server" OnActionBarClick="actionCopy_ActionBarClick">
-        <gnl:bActionButton Type="Custom2" />
+        <gnl:bActionButton Type="Custom2" Text="actionCopy" />
     </gnl:bActionBar>
     <gnl:bWindow ID="BWindow1" runat="server" />
     <asp:LinkButton ID="sekmeDersProgrami" runat="server" Text="Ders Programı" OnCommand="Sekme_Command" CommandArgument="dersprog" />

@@ -14,7 +14,7 @@
     <gnl:bLabel ID="Label1" runat="server" />
     <asp:Panel ID="pnldevamsizlik" runat="server" />
     <gnl:bLabel ID="lblUyari" runat="server" />
-    <gnl:bButton ID="btnOnayla" runat="server" OnClick="btnOnayla_Click" />
+    <gnl:bButton ID="btnOnayla" runat="server" OnClick="btnOnayla_Click" Text="DersSaatiDevamsizlikOnay_Onayla" />
     <gnl:bLabel ID="lblOgrenciNumarasiHeader" runat="server" />
     <gnl:bLabel ID="lblSinifi" runat="server" />
     <gnl:bLabel ID="lblOgrenciAdiHeader" runat="server" />
@@ -42,7 +42,7 @@
     <gnl:bTextBox ID="txtRaporBaslik1" runat="server" />
     <gnl:bLabel ID="lblSinifMevcuduValue" runat="server" />
     <gnl:bLabel ID="lblSinifValue" runat="server" />
-    <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
+    <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
     <asp:Panel ID="pnlDevamTablosu" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />

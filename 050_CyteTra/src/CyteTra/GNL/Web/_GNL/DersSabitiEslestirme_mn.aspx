@@ -6,6 +6,6 @@
     <asp:PlaceHolder ID="phTablo" runat="server" />
     <asp:Repeater ID="rptDersler" runat="server" />
     <asp:PlaceHolder ID="phBos" runat="server" />
-    <gnl:bButton ID="btnEslestir" runat="server" OnClick="btnEslestir_Click" />
+    <gnl:bButton ID="btnEslestir" runat="server" OnClick="btnEslestir_Click" Text="btnEslestir" />
     <asp:Literal ID="ltAdaylar" runat="server" />
 </asp:Content>

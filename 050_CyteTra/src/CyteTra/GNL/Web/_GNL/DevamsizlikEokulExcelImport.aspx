@@ -5,10 +5,10 @@
     <asp:Label ID="lblSuccess" runat="server" />
     <gnl:bPanel ID="pnlUpload" runat="server" />
     <telerik:RadAsyncUpload ID="ruDevamsizlik" runat="server" OnFileUploaded="ruDevamsizlik_FileUploaded" />
-    <telerik:RadButton ID="btnUpload" runat="server" />
+    <telerik:RadButton ID="btnUpload" runat="server" Text="btnUpload" />
     <gnl:bPanel ID="pnlListe" runat="server" />
-    <telerik:RadButton ID="btnYeniDosyaYukle" runat="server" OnClick="btnYeniDosyaYukle_Click" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnYeniDosyaYukle" runat="server" OnClick="btnYeniDosyaYukle_Click" Text="btnYeniDosyaYukle" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadGrid ID="gridDevamsizlik" runat="server" OnNeedDataSource="gridDevamsizlik_NeedDataSource" OnItemDataBound="gridDevamsizlik_ItemDataBound" />
     <telerik:RadAjaxLoadingPanel ID="lp" runat="server" />
     <telerik:RadAjaxManager ID="ram" runat="server" />

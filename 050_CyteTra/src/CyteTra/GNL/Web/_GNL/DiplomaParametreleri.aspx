@@ -5,7 +5,7 @@
     <gnl:bDropDownList ID="diplomaFormlariDropDown" runat="server" AutoPostBack="true" OnSelectedIndexChanged="diplomaFormlari_IndexChanged" />
     <gnl:bLoadingPanel ID="parametrelerGridLoadingPanel" runat="server" />
     <asp:Panel ID="parametrelerPanel" runat="server" />
-    <gnl:bButton ID="standarParamsButton" runat="server" OnClick="StandartButton_Click" />
+    <gnl:bButton ID="standarParamsButton" runat="server" OnClick="StandartButton_Click" Text="standarParamsButton" />
     <gnl:bActionBar ID="actionBar" runat="server" />
     <asp:HiddenField ID="fontBoyuHidden" runat="server" />
     <asp:HiddenField ID="italikYaziHidden" runat="server" />

@@ -16,7 +16,7 @@
         </MasterTableView>
     </gnl:bGrid>
     <uc:Component_OgrenciSiralamaAnahtar ID="OSA" runat="server" />
-    <asp:Button ID="AnahtarButton" runat="server" OnClick="AnahtarButton_Click" />
+    <asp:Button ID="AnahtarButton" runat="server" OnClick="AnahtarButton_Click" Text="GecmisYilSonuOrt_mn_AnahtarButton" />
     <gnl:bActionBar ID="YilSonuBActionBar" runat="server" OnActionBarClick="YilSonuBActionBar_ActionBarClick" />
     <gnl:bPanel ID="pnl" runat="server" />
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />

@@ -7,10 +7,10 @@
     <gnl:bLabel ID="lblWarning" runat="server" />
     <gnl:bLabel ID="lblSinif" runat="server" />
     <gnl:bDropDownList ID="cmbSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinif_SelectedIndexChanged" />
-    <gnl:bButton ID="btnYeniKayit" runat="server" OnClick="btnYeniKayit_Click" />
-    <gnl:bButton ID="btnKaydet1" runat="server" />
-    <gnl:bButton ID="BButton20" runat="server" />
-    <gnl:bButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" />
+    <gnl:bButton ID="btnYeniKayit" runat="server" OnClick="btnYeniKayit_Click" Text="btnYeniKayit" />
+    <gnl:bButton ID="btnKaydet1" runat="server" Text="btnKaydet1" />
+    <gnl:bButton ID="BButton20" runat="server" Text="BButton20" />
+    <gnl:bButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" Text="btnTemizle" />
     <gnl:bPanel ID="pnlYeniOgrenci" runat="server" />
     <gnl:bGrid ID="grdYeniOgrenci" runat="server" OnItemDataBound="grdYeniOgrenci_ItemDataBound">
         <MasterTableView>

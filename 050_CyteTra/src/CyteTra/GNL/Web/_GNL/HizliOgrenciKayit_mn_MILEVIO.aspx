@@ -8,7 +8,7 @@
     <uc:Component_Kisi_Foto ID="Fotograf1" runat="server" />
     <gnl:bLabel ID="HizliOgrenciKayit_mn_SinifbLabel" runat="server" />
     <telerik:RadComboBox ID="cmbSinif" runat="server" />
-    <gnl:bButton ID="gosterButton" runat="server" OnClick="gosterButton_Click" />
+    <gnl:bButton ID="gosterButton" runat="server" OnClick="gosterButton_Click" Text="gosterButton" />
     <gnl:bLabel ID="AdiBLabel" runat="server" />
     <gnl:bTextBox ID="AdiBTextBox" runat="server" />
     <gnl:bLabel ID="TCBlabel" runat="server" />

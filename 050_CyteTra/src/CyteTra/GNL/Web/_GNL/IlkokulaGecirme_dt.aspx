@@ -16,11 +16,11 @@
     <gnl:bCheckBox ID="BCheckBoxYilSonuKontrolu" runat="server" AutoPostBack="true" OnCheckedChanged="BCheckBoxYilSonuKontrolu_CheckedChanged" />
     <gnl:bLabel ID="aciklamaBLabel" runat="server" />
     <gnl:bLabel ID="islemAciklamaBLabel" runat="server" />
-    <gnl:bLinkButton ID="dersYiliBLinkButton" runat="server" />
-    <gnl:bLinkButton ID="siniflariOtomatikAtaBLinkButton" runat="server" OnClick="siniflariOtomatikAtaBLinkButton_Click" />
+    <gnl:bLinkButton ID="dersYiliBLinkButton" runat="server" Text="dersYiliBLinkButton" />
+    <gnl:bLinkButton ID="siniflariOtomatikAtaBLinkButton" runat="server" OnClick="siniflariOtomatikAtaBLinkButton_Click" Text="siniflariOtomatikAtaBLinkButton" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <div id="messageWindow" runat="server"></div>
     <gnl:bLabel ID="messageBLabel" runat="server" />
-    <gnl:bButton ID="devamBButton" runat="server" />
-    <gnl:bButton ID="iptalBButton" runat="server" OnClick="iptalBButton_Click" />
+    <gnl:bButton ID="devamBButton" runat="server" Text="devamBButton" />
+    <gnl:bButton ID="iptalBButton" runat="server" OnClick="iptalBButton_Click" Text="iptalBButton" />
 </asp:Content>

@@ -8,8 +8,8 @@
     <telerik:RadDateTimePicker ID="baslamaTarihi" runat="server" />
     <telerik:RadDateTimePicker ID="bitisTarihi" runat="server" />
     <asp:Label ID="lblUyari" runat="server" />
-    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
-    <telerik:RadButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" />
+    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />
+    <telerik:RadButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" Text="btnGoster" />
     <telerik:RadScheduler ID="Ajanda" runat="server" OnAppointmentContextMenuItemClicking="Ajanda_AppointmentContextMenuItemClicking" OnTimeSlotContextMenuItemClicked="Ajanda_TimeSlotContextMenuItemClicked" OnAppointmentInsert="Ajanda_AppointmentInsert" OnAppointmentUpdate="Ajanda_AppointmentUpdate" OnAppointmentDelete="Ajanda_AppointmentDelete" OnAppointmentDataBound="Ajanda_AppointmentDataBound" />
     <telerik:RadSchedulerContextMenu ID="SchedulerAppointmentContextMenu" runat="server" />
 </asp:Content>

@@ -8,7 +8,7 @@
     <gnl:bTextBox ID="KullaniciAdiBTextBox" runat="server" AutoPostBack="true" OnTextChanged="KullaniciAdiBTextBox_TextChanged" />
     <gnl:bActionBar ID="KullaniciBActionBar" runat="server" OnActionBarClick="KullaniciBActionBar_ActionBarClick" />
     <asp:CustomValidator ID="KullaniciValidator" runat="server" OnServerValidate="KullaniciValidator_ServerValidate" />
-    <gnl:bButton ID="SifreSifirlaBButton" runat="server" OnClick="SifreSifirlaBButton_Click" />
+    <gnl:bButton ID="SifreSifirlaBButton" runat="server" OnClick="SifreSifirlaBButton_Click" Text="SifreSifirlaBButton" />
     <gnl:bTextBox ID="SifreSonGecerlilikBTextBox" runat="server" />
     <gnl:bCheckBox ID="SifreSurekliGecerliBCheckBox" runat="server" />
     <gnl:bTextBox ID="TCKimlikTextBox" runat="server" />

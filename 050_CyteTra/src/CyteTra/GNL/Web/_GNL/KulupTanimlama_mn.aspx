@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bPanel ID="pnlKlupBilgi" runat="server" />
     <gnl:bLabel ID="KulupAdiLb" runat="server" />
-    <gnl:bRequiredFieldValidator ID="KulupAdiRFV" runat="server" ControlToValidate="KulupAdiTxt" />
+    <gnl:bRequiredFieldValidator ID="KulupAdiRFV" runat="server" ControlToValidate="KulupAdiTxt" Text="KulupAdiRFV" />
     <gnl:bTextBox ID="KulupAdiTxt" runat="server" />
     <gnl:bLabel ID="KontenjanLb" runat="server" />
     <gnl:bTextBox ID="KontenjanTxt" runat="server" />

@@ -52,8 +52,8 @@
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bTextBox ID="CagriYonetimiSifre" runat="server" />
     <gnl:bCheckBox ID="BCheckBoxFirma1" runat="server" />
-    <gnl:bButton ID="btnCagriSil" runat="server" OnClick="btnCagriSil_Click" />
-    <gnl:bButton ID="btnCagriKaydet" runat="server" OnClick="btnCagriKaydet_Click" />
+    <gnl:bButton ID="btnCagriSil" runat="server" OnClick="btnCagriSil_Click" Text="btnCagriSil" />
+    <gnl:bButton ID="btnCagriKaydet" runat="server" OnClick="btnCagriKaydet_Click" Text="btnCagriKaydet" />
     <div id="kartGiris" runat="server"></div>
     <asp:Panel ID="pnlGirisMesaj" runat="server" />
     <asp:Literal ID="ltGirisMesaj" runat="server" />
@@ -61,24 +61,24 @@
     <gnl:bCheckBox ID="BCheckBoxEmail" runat="server" />
     <gnl:bLabel ID="BLabelSms" runat="server" />
     <gnl:bCheckBox ID="BCheckBoxSms" runat="server" />
-    <gnl:bButton ID="btnGirisKaydet" runat="server" OnClick="btnGirisKaydet_Click" />
+    <gnl:bButton ID="btnGirisKaydet" runat="server" OnClick="btnGirisKaydet_Click" Text="btnGirisKaydet" />
     <div id="kartKampus" runat="server"></div>
     <asp:Panel ID="pnlKampusMesaj" runat="server" />
     <asp:Literal ID="ltKampusMesaj" runat="server" />
     <asp:PlaceHolder ID="phKampusTablo" runat="server" />
     <asp:Repeater ID="rptKampusler" runat="server" OnItemDataBound="rptKampusler_ItemDataBound">
         <ItemTemplate>
-            <gnl:bButton ID="btnKampusDuzenle" runat="server" OnClick="btnKampusDuzenle_Click" />
-            <gnl:bButton ID="btnKampusSil" runat="server" OnClick="btnKampusSil_Click" />
+            <gnl:bButton ID="btnKampusDuzenle" runat="server" OnClick="btnKampusDuzenle_Click" Text="btnKampusDuzenle" />
+            <gnl:bButton ID="btnKampusSil" runat="server" OnClick="btnKampusSil_Click" Text="btnKampusSil" />
         </ItemTemplate>
     </asp:Repeater>
     <asp:PlaceHolder ID="phKampusBos" runat="server" />
     <gnl:bLabel ID="lblKampusAdi" runat="server" />
     <gnl:bTextBox ID="txtKampusAdi" runat="server" />
-    <gnl:bRequiredFieldValidator ID="KampusAdiRequiredFieldValidator" runat="server" ControlToValidate="txtKampusAdi" ValidationGroup="Kampus" />
+    <gnl:bRequiredFieldValidator ID="KampusAdiRequiredFieldValidator" runat="server" ControlToValidate="txtKampusAdi" ValidationGroup="Kampus" Text="KampusAdiRequiredFieldValidator" />
     <gnl:bLabel ID="lblKampusAciklamasi" runat="server" />
     <gnl:bTextBox ID="txtKampusAciklamasi" runat="server" />
-    <gnl:bButton ID="btnKampusVazgec" runat="server" OnClick="btnKampusVazgec_Click" />
-    <gnl:bButton ID="btnKampusKaydet" runat="server" OnClick="btnKampusKaydet_Click" ValidationGroup="Kampus" />
-    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <gnl:bButton ID="btnKampusVazgec" runat="server" OnClick="btnKampusVazgec_Click" Text="btnKampusVazgec" />
+    <gnl:bButton ID="btnKampusKaydet" runat="server" OnClick="btnKampusKaydet_Click" ValidationGroup="Kampus" Text="btnKampusKaydet" />
+    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
 </asp:Content>

@@ -6,7 +6,7 @@
     <telerik:RadComboBox ID="cmbSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSeviye_SelectedIndexChanged" />
     <gnl:bLabel ID="lblOgrenci" runat="server" />
     <telerik:RadComboBox ID="cmbOgrenci" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOgrenci_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <asp:HiddenField ID="load" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
     <gnl:bLoadingPanel ID="loading" runat="server" />

@@ -7,7 +7,7 @@
     <gnl:bLabel ID="BLabel4" runat="server" />
     <asp:Panel ID="SinifPanel" runat="server" />
     <gnl:bCheckBoxList ID="sinifCbl" runat="server" />
-    <gnl:bButton ID="gosterBtn" runat="server" OnClick="gosterBtn_Click" />
+    <gnl:bButton ID="gosterBtn" runat="server" OnClick="gosterBtn_Click" Text="OgrenciAlanTercihleri_mn_Goster" />
     <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemCommand="ogrenciGrid_ItemCommand">
         <MasterTableView>
             <Columns>

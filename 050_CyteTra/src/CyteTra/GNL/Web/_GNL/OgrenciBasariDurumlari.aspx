@@ -9,8 +9,8 @@
     <telerik:RadComboBox ID="cmbSinavTanimlari" runat="server" />
     <gnl:bLabel ID="lblSinif" runat="server" />
     <telerik:RadComboBox ID="cmbSiniflar" runat="server" />
-    <gnl:bButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <gnl:bButton ID="btnPdfAl" runat="server" />
+    <gnl:bButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
+    <gnl:bButton ID="btnPdfAl" runat="server" Text="btnPdfAl" />
     <asp:HiddenField ID="hidSinifCheckAllState" runat="server" />
     <div id="printHeader" runat="server"></div>
     <asp:Literal ID="litUyari" runat="server" />

@@ -5,7 +5,7 @@
     <gnl:bDropDownList ID="cmbSinif" runat="server" />
     <gnl:bLabel ID="lblSiralama" runat="server" />
     <gnl:bRadioButtonList ID="rdSiralama" runat="server" />
-    <gnl:bButton ID="btnAra" runat="server" OnClick="btnAra_Click" />
+    <gnl:bButton ID="btnAra" runat="server" OnClick="btnAra_Click" Text="btnAra" />
     <gnl:bGrid ID="grdOgrenciler" runat="server" AutoGenerateColumns="false" OnNeedDataSource="grdOgrenciler_NeedDataSource" OnItemDataBound="grdOgrenciler_ItemDataBound">
         <MasterTableView DataKeyNames="OgrenciID">
             <Columns>
@@ -22,5 +22,5 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
 </asp:Content>

@@ -14,9 +14,9 @@
     <gnl:bDropDownList ID="ddLBursBasvuruTipi" runat="server" />
     <gnl:bLabel ID="bLabel_SonucAciklamasi" runat="server" />
     <telerik:RadTextBox ID="RadTextBox_SonucAciklamasi" runat="server" />
-    <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" />
+    <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" Text="bButton_Kaydet" />
     <telerik:RadCodeBlock ID="rdbScripts" runat="server" />
-    <gnl:bButton ID="bButton_exportToExcel" runat="server" OnClick="bButton_exportToExcel_Click" />
+    <gnl:bButton ID="bButton_exportToExcel" runat="server" OnClick="bButton_exportToExcel_Click" Text="bButton_exportToExcel" />
     <telerik:RadGrid ID="RadGrid_Burs_Basvurulari" runat="server" OnNeedDataSource="RadGrid_Burs_Basvurulari_NeedDataSource" OnPageIndexChanged="RadGrid_Burs_Basvurulari_PageIndexChanged" OnSelectedIndexChanged="RadGrid_Burs_Basvurulari_SelectedIndexChanged" OnItemDataBound="RadGrid_Burs_Basvurulari_ItemDataBound">
         <ClientSettings EnablePostBackOnRowClick="true" />
         <MasterTableView DataKeyNames="BursBasvuruID" AutoGenerateColumns="false">

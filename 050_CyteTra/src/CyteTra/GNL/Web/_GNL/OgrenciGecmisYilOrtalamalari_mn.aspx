@@ -7,5 +7,5 @@
     <gnl:bActionBar ID="OgrYSN_BActionBar" runat="server" OnActionBarClick="OgrYSN_BActionBar_ActionBarClick" />
     <asp:Literal ID="ltAltBar" runat="server" />
     <asp:Literal ID="ltOgrenciAlt" runat="server" />
-    <asp:LinkButton ID="lnkOgrenciKayitDon" runat="server" OnClick="lnkOgrenciKayitDon_Click" />
+    <asp:LinkButton ID="lnkOgrenciKayitDon" runat="server" OnClick="lnkOgrenciKayitDon_Click" Text="lnkOgrenciKayitDon" />
 </asp:Content>

@@ -22,7 +22,7 @@
     <gnl:bLabel ID="dosyaSecimLbl" runat="server" />
     <upload:bUpload ID="DosyaLoad" runat="server" OnValidatingFile="DosyaLoad_ValidatingFile" />
     <gnl:bLabel ID="dosyaAdiLbl" runat="server" />
-    <gnl:bLinkButton ID="lnkSablon" runat="server" OnClick="lnkSablon_Click" />
+    <gnl:bLinkButton ID="lnkSablon" runat="server" OnClick="lnkSablon_Click" Text="lnkSablon" />
     <gnl:bLabel ID="aciklamaLbl" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bCustomValidator ID="filesizeCvl" runat="server" />

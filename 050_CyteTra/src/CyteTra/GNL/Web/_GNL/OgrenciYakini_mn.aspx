@@ -41,7 +41,7 @@
     <asp:PlaceHolder ID="phAlt" runat="server" />
     <asp:PlaceHolder ID="phVeliOnay" runat="server" />
     <asp:Literal ID="ltVeliOnayMesaj" runat="server" />
-    <gnl:bButton ID="VeliDevamBButton" runat="server" OnClick="VeliDevamBButton_Click" />
+    <gnl:bButton ID="VeliDevamBButton" runat="server" OnClick="VeliDevamBButton_Click" Text="VeliDevamBButton" />
     <asp:PlaceHolder ID="phKimlik" runat="server" />
     <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
         <script type="text/javascript">

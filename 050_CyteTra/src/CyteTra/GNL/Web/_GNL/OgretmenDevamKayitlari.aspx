@@ -13,5 +13,5 @@
     <telerik:RadDatePicker ID="rdBitTarih" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bCheckBox ID="cbDetay" runat="server" />
-    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
+    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
 </asp:Content>

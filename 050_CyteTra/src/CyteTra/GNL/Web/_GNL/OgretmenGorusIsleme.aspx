@@ -24,43 +24,43 @@
     </gnl:bActionBar>
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bTextBox ID="Donem1BTextBox" runat="server" />
-    <gnl:bButton ID="Temizle1BButton" runat="server" />
+    <gnl:bButton ID="Temizle1BButton" runat="server" Text="Temizle1BButton" />
     <gnl:bTextBox ID="Donem2BTextBox" runat="server" />
-    <gnl:bButton ID="Temizle2BButton" runat="server" />
+    <gnl:bButton ID="Temizle2BButton" runat="server" Text="Temizle2BButton" />
     <gnl:bActionBar ID="BActionBar1" runat="server" OnActionBarClick="GoruslerBActionBar_OnActionBarClick">
         <gnl:bActionButton Type="Save" />
     </gnl:bActionBar>
     <gnl:bPanel ID="listDiv" runat="server" />
     <gnl:bPanel ID="SablonDivVer1" runat="server" />
     <gnl:bLabel ID="Sablon1BLabel" runat="server" />
-    <gnl:bButton ID="ver1_sablon1EkleBButton" runat="server" />
+    <gnl:bButton ID="ver1_sablon1EkleBButton" runat="server" Text="ver1_sablon1EkleBButton" />
     <gnl:bTextBox ID="ver1_Sablon1BTextBox" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
-    <gnl:bButton ID="ver1_sablon2EkleBButton" runat="server" />
+    <gnl:bButton ID="ver1_sablon2EkleBButton" runat="server" Text="ver1_sablon2EkleBButton" />
     <gnl:bTextBox ID="ver1_Sablon2BTextBox" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
-    <gnl:bButton ID="ver1_sablon3EkleBButton" runat="server" />
+    <gnl:bButton ID="ver1_sablon3EkleBButton" runat="server" Text="ver1_sablon3EkleBButton" />
     <gnl:bTextBox ID="ver1_Sablon3BTextBox" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
-    <gnl:bButton ID="ver1_sablon4EkleBButton" runat="server" />
+    <gnl:bButton ID="ver1_sablon4EkleBButton" runat="server" Text="ver1_sablon4EkleBButton" />
     <gnl:bTextBox ID="ver1_Sablon4BTextBox" runat="server" />
     <gnl:bLabel ID="BLabel5" runat="server" />
-    <gnl:bButton ID="ver1_sablon5EkleBButton" runat="server" />
+    <gnl:bButton ID="ver1_sablon5EkleBButton" runat="server" Text="ver1_sablon5EkleBButton" />
     <gnl:bTextBox ID="ver1_Sablon5BTextBox" runat="server" />
     <gnl:bPanel ID="SablonDivAl1" runat="server" />
     <gnl:bLabel ID="BLabel6" runat="server" />
-    <gnl:bButton ID="SablondanVerButton1" runat="server" />
+    <gnl:bButton ID="SablondanVerButton1" runat="server" Text="SablondanVerButton1" />
     <gnl:bTextBox ID="Al1_Sablon1BTextBox" runat="server" />
     <gnl:bLabel ID="BLabel7" runat="server" />
-    <gnl:bButton ID="SablondanVerButton2" runat="server" />
+    <gnl:bButton ID="SablondanVerButton2" runat="server" Text="SablondanVerButton2" />
     <gnl:bTextBox ID="Al1_Sablon2BTextBox" runat="server" />
     <gnl:bLabel ID="BLabel8" runat="server" />
-    <gnl:bButton ID="SablondanVerButton3" runat="server" />
+    <gnl:bButton ID="SablondanVerButton3" runat="server" Text="SablondanVerButton3" />
     <gnl:bTextBox ID="Al1_Sablon3BTextBox" runat="server" />
     <gnl:bLabel ID="BLabel9" runat="server" />
-    <gnl:bButton ID="SablondanVerButton4" runat="server" />
+    <gnl:bButton ID="SablondanVerButton4" runat="server" Text="SablondanVerButton4" />
     <gnl:bTextBox ID="Al1_Sablon4BTextBox" runat="server" />
     <gnl:bLabel ID="BLabel10" runat="server" />
-    <gnl:bButton ID="SablondanVerButton5" runat="server" />
+    <gnl:bButton ID="SablondanVerButton5" runat="server" Text="SablondanVerButton5" />
     <gnl:bTextBox ID="Al1_Sablon5BTextBox" runat="server" />
 </asp:Content>

@@ -8,7 +8,7 @@
     <telerik:RadComboBox ID="cmbOgrenci" runat="server" />
     <telerik:RadTextBox ID="txtIdare" runat="server" />
     <telerik:RadTextBox ID="txtVeli" runat="server" />
-    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadGrid ID="grdGorusler" runat="server" OnNeedDataSource="grdGorusler_NeedDataSource" OnItemCommand="grdGorusler_ItemCommand" />
 </asp:Content>

@@ -10,7 +10,7 @@
     <gnl:bLabel ID="lbOkul" runat="server" />
     <telerik:RadComboBox ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
     <gnl:bPanel ID="Pnl" runat="server" />
-    <gnl:bButton ID="SifreSifirlaBButton" runat="server" OnClick="SifreSifirlaBButton_Click" />
+    <gnl:bButton ID="SifreSifirlaBButton" runat="server" OnClick="SifreSifirlaBButton_Click" Text="SifreSifirlaBButton" />
     <gnl:bLabel ID="SifreGizliBLabel" runat="server" />
     <gnl:bLabel ID="ArsivBLabel" runat="server" />
     <gnl:bRadioButtonList ID="ArsivTuruBRadioButtonList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ArsivTuruBRadioButtonList_SelectedIndexChanged" />
@@ -26,5 +26,5 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bActionBar ID="OgretmenSifreActionBar" runat="server" OnActionBarClick="OgretmenSifreActionBar_ActionBarClick" />
-    <gnl:bButton ID="geriBtn" runat="server" />
+    <gnl:bButton ID="geriBtn" runat="server" Text="geriBtn" />
 </asp:Content>

@@ -9,11 +9,11 @@
     <asp:HiddenField ID="BaslikIDHD" runat="server" />
     <gnl:bLabel ID="OkulAdiBLabel" runat="server" />
     <gnl:bTextBox ID="OkulAdiBTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="OkulAdiBRequiredFieldValidator" runat="server" ControlToValidate="OkulAdiBTextBox" />
+    <gnl:bRequiredFieldValidator ID="OkulAdiBRequiredFieldValidator" runat="server" ControlToValidate="OkulAdiBTextBox" Text="OkulAdiBRequiredFieldValidator" />
     <div id="fvAlriniaKodu" runat="server"></div>
     <gnl:bLabel ID="AlriniaKoduBLabel" runat="server" />
     <gnl:bTextBox ID="AlriniaKoduBTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="AlriniaKoduBRequiredFieldValidator" runat="server" ControlToValidate="AlriniaKoduBTextBox" />
+    <gnl:bRequiredFieldValidator ID="AlriniaKoduBRequiredFieldValidator" runat="server" ControlToValidate="AlriniaKoduBTextBox" Text="AlriniaKoduBRequiredFieldValidator" />
     <div id="fvKurumKisaAdi" runat="server"></div>
     <gnl:bLabel ID="KurumKisaAdilbl" runat="server" />
     <gnl:bTextBox ID="KurumKisaAdiTxt" runat="server" />
@@ -76,8 +76,8 @@
     <asp:PlaceHolder ID="phTelefonTablo" runat="server" />
     <asp:Repeater ID="rptTelefonlar" runat="server" OnItemDataBound="rptTelefonlar_ItemDataBound">
         <ItemTemplate>
-            <gnl:bButton ID="btnTelefonDuzenle" runat="server" OnClick="btnTelefonDuzenle_Click" />
-            <gnl:bButton ID="btnTelefonSil" runat="server" OnClick="btnTelefonSil_Click" />
+            <gnl:bButton ID="btnTelefonDuzenle" runat="server" OnClick="btnTelefonDuzenle_Click" Text="btnTelefonDuzenle" />
+            <gnl:bButton ID="btnTelefonSil" runat="server" OnClick="btnTelefonSil_Click" Text="btnTelefonSil" />
         </ItemTemplate>
     </asp:Repeater>
     <asp:PlaceHolder ID="phTelefonBos" runat="server" />
@@ -90,17 +90,17 @@
     <gnl:bTextBox ID="TelefonAlanKoduBTextBox" runat="server" />
     <gnl:bLabel ID="TelefonNoBLabel" runat="server" />
     <gnl:bTextBox ID="TelefonNoBTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="TelefonNoRequiredFieldValidator" runat="server" ControlToValidate="TelefonNoBTextBox" ValidationGroup="Telefon" />
+    <gnl:bRequiredFieldValidator ID="TelefonNoRequiredFieldValidator" runat="server" ControlToValidate="TelefonNoBTextBox" ValidationGroup="Telefon" Text="TelefonNoRequiredFieldValidator" />
     <gnl:bCheckBox ID="TelefonIrtibatBCheckBox" runat="server" />
-    <gnl:bButton ID="btnTelefonVazgec" runat="server" OnClick="btnTelefonVazgec_Click" />
-    <gnl:bButton ID="btnTelefonKaydet" runat="server" OnClick="btnTelefonKaydet_Click" ValidationGroup="Telefon" />
+    <gnl:bButton ID="btnTelefonVazgec" runat="server" OnClick="btnTelefonVazgec_Click" Text="btnTelefonVazgec" />
+    <gnl:bButton ID="btnTelefonKaydet" runat="server" OnClick="btnTelefonKaydet_Click" ValidationGroup="Telefon" Text="btnTelefonKaydet" />
     <div id="TelefonEkleAlani" runat="server"></div>
-    <gnl:bButton ID="btnTelefonEkle" runat="server" OnClick="btnTelefonEkle_Click" />
+    <gnl:bButton ID="btnTelefonEkle" runat="server" OnClick="btnTelefonEkle_Click" Text="btnTelefonEkle" />
     <div id="kartBaslik" runat="server"></div>
     <gnl:bLabel ID="lbYabanciDil" runat="server" />
     <gnl:bDropDownList ID="ddlYabanciDiller" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlYabanciDiller_SelectedIndexChanged" />
     <gnl:bTextBox ID="BaslikBTextBox" runat="server" />
-    <gnl:bButton ID="baslikBtn" runat="server" OnClick="baslikBtn_Click" />
+    <gnl:bButton ID="baslikBtn" runat="server" OnClick="baslikBtn_Click" Text="baslikBtn" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <gnl:bTextBox ID="BTextBox_SMTPHostName" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
@@ -126,8 +126,8 @@
     <gnl:bLabel ID="BLabel12" runat="server" />
     <gnl:bTextBox ID="txtEOkulKullaniciSifresi" runat="server" />
     <gnl:bLabel ID="bLabelOkulSayisiLimiti" runat="server" />
-    <gnl:bButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
-    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <gnl:bButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" />
+    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <div id="AlanDalScriptBlok" runat="server"></div>
 </asp:Content>

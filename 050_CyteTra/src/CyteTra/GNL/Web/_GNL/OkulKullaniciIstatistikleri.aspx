@@ -5,7 +5,7 @@
     <telerik:RadComboBox ID="RcbRoller" runat="server" />
     <telerik:RadDateTimePicker ID="dtpTarihBaslangic" runat="server" />
     <telerik:RadDateTimePicker ID="dtpTarihBitis" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
     <telerik:RadCodeBlock ID="rcb" runat="server" />
     <telerik:RadGrid ID="grdGiris" runat="server" OnNeedDataSource="grdGiris_NeedDataSource" />
     <telerik:RadGrid ID="grdGirisOgrenciYakin" runat="server" OnNeedDataSource="grdGirisOgrenciYakin_NeedDataSource" />

@@ -2,8 +2,8 @@
 <%@ Register Src="~/Component/Selectors/OgrenciSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgrenciSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Selectors_OgrenciSelector ID="ucSelector" runat="server" />
-    <gnl:bButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
+    <gnl:bButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
+    <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
     <gnl:bGrid ID="grdSecmeliDersler" runat="server" OnNeedDataSource="grdSecmeliDersler_NeedDataSource">
         <MasterTableView>
             <Columns>
@@ -25,6 +25,6 @@
     <gnl:bTextBox ID="txtImzaSahibi" runat="server" />
     <gnl:bLabel ID="lblImzaSahibiUnvani" runat="server" />
     <gnl:bTextBox ID="txtImzaSahibiUnvani" runat="server" />
-    <gnl:bButton ID="btnRaporParametreKaydet" runat="server" OnClick="btnRaporParametreKaydet_Click" />
+    <gnl:bButton ID="btnRaporParametreKaydet" runat="server" OnClick="btnRaporParametreKaydet_Click" Text="btnRaporParametreKaydet" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

@@ -13,13 +13,13 @@
     <gnl:bPanel ID="BPanel1" runat="server" />
     <gnl:bLabel ID="servisNoLbl" runat="server" />
     <gnl:bTextBox ID="servisNoTxt" runat="server" />
-    <gnl:bRequiredFieldValidator ID="servisNoRfv" runat="server" ControlToValidate="servisNoTxt" />
+    <gnl:bRequiredFieldValidator ID="servisNoRfv" runat="server" ControlToValidate="servisNoTxt" Text="servisNoRfv" />
     <gnl:bLabel ID="BLabel14" runat="server" />
     <gnl:bTextBox ID="txtMarka" runat="server" />
     <gnl:bLabel ID="plakaLbl" runat="server" />
     <gnl:bTextBox ID="plakaTxt" runat="server" />
     <gnl:bTextBox ID="txtServisHatti" runat="server" />
-    <gnl:bRequiredFieldValidator ID="plakaRfv" runat="server" ControlToValidate="plakaTxt" />
+    <gnl:bRequiredFieldValidator ID="plakaRfv" runat="server" ControlToValidate="plakaTxt" Text="plakaRfv" />
     <gnl:bLabel ID="BLabel15" runat="server" />
     <gnl:bTextBox ID="txtModel" runat="server" />
     <gnl:bLabel ID="aciklamaLbl" runat="server" />
@@ -41,17 +41,17 @@
     <gnl:bTextBox ID="soforEPostaTxt" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bTextBox ID="soforAdiTxt" runat="server" />
-    <gnl:bRequiredFieldValidator ID="soforAdiRfv" runat="server" ControlToValidate="soforAdiTxt" />
+    <gnl:bRequiredFieldValidator ID="soforAdiRfv" runat="server" ControlToValidate="soforAdiTxt" Text="soforAdiRfv" />
     <gnl:bLabel ID="BLabel10" runat="server" />
     <gnl:bTextBox ID="soforUlkeKodu1Txt" runat="server" />
     <gnl:bTextBox ID="soforAlanKodu1Txt" runat="server" />
     <gnl:bTextBox ID="soforTelefonNo1Txt" runat="server" />
     <asp:HiddenField ID="soforTelefonNo1ID" runat="server" />
-    <gnl:bRequiredFieldValidator ID="soforAlanKodu1Rfv" runat="server" ControlToValidate="soforAlanKodu1Txt" />
-    <gnl:bRequiredFieldValidator ID="soforTelefonNo1Rfv" runat="server" ControlToValidate="soforTelefonNo1Txt" />
+    <gnl:bRequiredFieldValidator ID="soforAlanKodu1Rfv" runat="server" ControlToValidate="soforAlanKodu1Txt" Text="soforAlanKodu1Rfv" />
+    <gnl:bRequiredFieldValidator ID="soforTelefonNo1Rfv" runat="server" ControlToValidate="soforTelefonNo1Txt" Text="soforTelefonNo1Rfv" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <gnl:bTextBox ID="soforSoyadiTxt" runat="server" />
-    <gnl:bRequiredFieldValidator ID="soforSoyadiRfv" runat="server" ControlToValidate="soforSoyadiTxt" />
+    <gnl:bRequiredFieldValidator ID="soforSoyadiRfv" runat="server" ControlToValidate="soforSoyadiTxt" Text="soforSoyadiRfv" />
     <gnl:bLabel ID="BLabel11" runat="server" />
     <gnl:bTextBox ID="soforUlkeKodu2Txt" runat="server" />
     <gnl:bTextBox ID="soforAlanKodu2Txt" runat="server" />
@@ -90,5 +90,5 @@
     <asp:Panel ID="updatedPnl" runat="server" />
     <gnl:bPanel ID="geoPnl" runat="server" />
     <uc:ServisTakibi ID="servisTakibi" runat="server" />
-    <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" />
+    <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="ServisTanimlari_Kapat" />
 </asp:Content>

@@ -5,7 +5,7 @@
     <gnl:bPanel ID="sinifPnl" runat="server" />
     <gnl:bLabel ID="SinifKoduBLabel" runat="server" />
     <gnl:bTextBox ID="SinifKoduBTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="SinifKoduRequired" runat="server" ControlToValidate="SinifKoduBTextBox" />
+    <gnl:bRequiredFieldValidator ID="SinifKoduRequired" runat="server" ControlToValidate="SinifKoduBTextBox" Text="SinifBilgisi_mn_SinifKoduRequired" />
     <gnl:bLabel ID="MudurYardimcisiBLabel" runat="server" />
     <gnl:bDropDownList ID="ddl_MudurYardimcisi" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddl_MudurYardimcisi_SelectedIndexChanged" OnDataBound="ddl_MudurYardimcisi_DataBound" />
     <gnl:bTextBox ID="MudurYardimcisiTxt" runat="server" />
@@ -15,23 +15,23 @@
     <telerik:RadComboBox ID="ddlSinifBaskani" runat="server" />
     <gnl:bLabel ID="SinifAdiBLabel" runat="server" />
     <gnl:bTextBox ID="SinifAdiBTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="SinifAdiRequired" runat="server" ControlToValidate="SinifAdiBTextBox" />
+    <gnl:bRequiredFieldValidator ID="SinifAdiRequired" runat="server" ControlToValidate="SinifAdiBTextBox" Text="SinifBilgisi_mn_SinifAdiRequired" />
     <gnl:bLabel ID="SinifOgretmeniBLabel" runat="server" />
     <gnl:bTextBox ID="SinifOgretmeniTxt" runat="server" />
     <asp:HiddenField ID="SinifOgretmeniHf" runat="server" />
-    <gnl:bButton ID="btnSinifOgretmeni" runat="server" />
+    <gnl:bButton ID="btnSinifOgretmeni" runat="server" Text="SinifBilgisi_mn_SinifOgretmeni" />
     <gnl:bLabel ID="lblSinifBaskaniYardimcisi" runat="server" />
     <telerik:RadComboBox ID="ddlSinifBaskaniYardimcisi" runat="server" />
     <gnl:bLabel ID="SinifSeviyesiBLabel" runat="server" />
     <gnl:bDropDownList ID="SinifSeviyesiBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="SinifSeviyesiBDropDownList_SelectedIndexChanged" />
     <gnl:bTextBox ID="SinifKoduOriginalBTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="SinifSeviyeRequired" runat="server" ControlToValidate="SinifSeviyesiBDropDownList" />
+    <gnl:bRequiredFieldValidator ID="SinifSeviyeRequired" runat="server" ControlToValidate="SinifSeviyesiBDropDownList" Text="SinifBilgisi_mn_SinifSeviyeRequired" />
     <table><tr><td id="tdRehberOgretmen1" runat="server"></td></tr></table>
     <gnl:bLabel ID="RehberOgretmenBLabel" runat="server" />
     <table><tr><td id="tdRehberOgretmen2" runat="server"></td></tr></table>
     <gnl:bTextBox ID="RehberOgretmeniTxt" runat="server" />
     <asp:HiddenField ID="RehberOgretmeniHf" runat="server" />
-    <gnl:bButton ID="btnRehberOgretmeni" runat="server" />
+    <gnl:bButton ID="btnRehberOgretmeni" runat="server" Text="btnRehberOgretmeni" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bDropDownList ID="ddlSinifMekani" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSinifMekani_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel1" runat="server" />
@@ -41,15 +41,15 @@
     <table><tr><td id="tdTanitimOgretmen2" runat="server"></td></tr></table>
     <gnl:bTextBox ID="TanitimOgretmeniTxt" runat="server" />
     <asp:HiddenField ID="TanitimOgretmeniHf" runat="server" />
-    <gnl:bButton ID="btnTanitimOgretmeni" runat="server" />
+    <gnl:bButton ID="btnTanitimOgretmeni" runat="server" Text="btnTanitimOgretmeni" />
     <gnl:bPanel ID="derslerPnl" runat="server" />
     <asp:Panel ID="gridPnl" runat="server" />
     <table><tr id="trSubeButtonSet" runat="server"></tr></table>
-    <gnl:bButton ID="DersEkleBButton" runat="server" />
-    <gnl:bButton ID="DersSirasiBButton" runat="server" />
-    <gnl:bButton ID="KarneSirasiBButton" runat="server" />
+    <gnl:bButton ID="DersEkleBButton" runat="server" Text="DersEkleBButton" />
+    <gnl:bButton ID="DersSirasiBButton" runat="server" Text="DersSirasiBButton" />
+    <gnl:bButton ID="KarneSirasiBButton" runat="server" Text="KarneSirasiBButton" />
     <gnl:bActionBar ID="SinifBilgisiBActionBar" runat="server" OnActionBarClick="SinifBilgisiBActionBar_ActionBarClick" />
-    <asp:Button ID="btnDerslerReload" runat="server" />
+    <asp:Button ID="btnDerslerReload" runat="server" Text="btnDerslerReload" />
     <gnl:bCustomValidator ID="CV" runat="server" />
     <gnl:bWindow ID="bWindowSinifBilgisi" runat="server" />
     <gnl:bDualListBox ID="ogretmenlerDlb" runat="server" />

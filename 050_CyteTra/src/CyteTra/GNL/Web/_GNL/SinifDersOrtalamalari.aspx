@@ -2,5 +2,5 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bPanel ID="pnlOrtalama" runat="server" />
     <telerik:RadComboBox ID="cmbSeviye" runat="server" />
-    <telerik:RadButton ID="btnRapor" runat="server" OnClick="btnRapor_Click" />
+    <telerik:RadButton ID="btnRapor" runat="server" OnClick="btnRapor_Click" Text="btnRapor" />
 </asp:Content>

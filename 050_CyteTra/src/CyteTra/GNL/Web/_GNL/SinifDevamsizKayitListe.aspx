@@ -9,5 +9,5 @@
     <gnl:bDateTimePicker ID="dtpBaslangicTarihi" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
     <gnl:bDateTimePicker ID="dtpBitisTarihi" runat="server" />
-    <telerik:RadButton ID="rbYazdir0" runat="server" OnClick="rbYazdir0_Click" />
+    <telerik:RadButton ID="rbYazdir0" runat="server" OnClick="rbYazdir0_Click" Text="rbYazdir0" />
 </asp:Content>

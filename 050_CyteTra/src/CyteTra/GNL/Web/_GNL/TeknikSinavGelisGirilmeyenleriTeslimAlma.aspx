@@ -3,5 +3,5 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Selectors_OgrenciSelector ID="OgrenciSelector1" runat="server" />
     <gnl:bCheckBox ID="chkBilgiFormu" runat="server" />
-    <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
+    <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
 </asp:Content>

@@ -7,8 +7,8 @@
     <telerik:RadComboBox ID="ddlOkulListe" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkulListe_SelectedIndexChanged" />
     <gnl:bLabel ID="lbSinifi" runat="server" />
     <telerik:RadComboBox ID="ddlSiniflar" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <telerik:RadButton ID="btnExcelListe" runat="server" OnClick="btnExcelListe_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
+    <telerik:RadButton ID="btnExcelListe" runat="server" OnClick="btnExcelListe_Click" Text="btnExcelListe" />
     <gnl:bLabel ID="lblSonuc" runat="server" />
     <telerik:RadGrid ID="grdOgrenciSeviyeleri" runat="server" OnNeedDataSource="grdOgrenciSeviyeleri_NeedDataSource">
         <MasterTableView>

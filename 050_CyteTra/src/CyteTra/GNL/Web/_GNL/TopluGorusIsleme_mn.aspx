@@ -16,7 +16,7 @@
     <asp:HiddenField ID="Sablon4IDHiddenField" runat="server" />
     <asp:HiddenField ID="Sablon5IDHiddenField" runat="server" />
     <asp:HiddenField ID="SablonDonemHiddenField" runat="server" />
-    <telerik:RadButton ID="btnDegerlendir" runat="server" />
+    <telerik:RadButton ID="btnDegerlendir" runat="server" Text="btnDegerlendir" />
     <gnl:bActionBar ID="gosterDegerlendirme" runat="server" OnActionBarClick="gosterDegerlendirme_ActionBarClick">
         <gnl:bActionButton Type="Delete" />
     </gnl:bActionBar>

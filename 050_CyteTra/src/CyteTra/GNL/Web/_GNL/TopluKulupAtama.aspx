@@ -4,7 +4,7 @@
     <uc:Component_Selectors_OgrenciSelector ID="OgrenciSelector" runat="server" />
     <telerik:RadNotification ID="RadNotification1" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
-    <telerik:RadButton ID="btnListeGetir" runat="server" OnClick="btnListeGetir_Click" />
+    <telerik:RadButton ID="btnListeGetir" runat="server" OnClick="btnListeGetir_Click" Text="btnListeGetir" />
     <telerik:RadGrid ID="grdOgrListe" runat="server" AutoGenerateColumns="false" OnItemDataBound="grdOgrListe_ItemDataBound" OnItemCommand="grdOgrListe_ItemCommand">
         <MasterTableView>
             <Columns>
@@ -41,7 +41,7 @@
     <gnl:bLabel ID="lbDonem2" runat="server" />
     <gnl:bDropDownList ID="ddlKulup2" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlKulup2_SelectedIndexChanged" />
     <gnl:bLabel ID="lbkontenjan2" runat="server" />
-    <gnl:bButton ID="aktarBtn" runat="server" OnClick="aktarBtn_Click" />
+    <gnl:bButton ID="aktarBtn" runat="server" OnClick="aktarBtn_Click" Text="aktarBtn" />
     <gnl:bLabel ID="SuccessLabel" runat="server" />
     <gnl:bLabel ID="ErrorLabel" runat="server" />
 </asp:Content>

@@ -5,7 +5,7 @@
     <gnl:bPanel ID="pnlServis" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
     <gnl:bPanel ID="PnlOgrenciListesi" runat="server" />
-    <gnl:bButton ID="btnOGrenciListeAl" runat="server" OnClick="btnOGrenciListeAl_Click" />
+    <gnl:bButton ID="btnOGrenciListeAl" runat="server" OnClick="btnOGrenciListeAl_Click" Text="btnOGrenciListeAl" />
     <gnl:bGrid ID="GrdOgrencliListesi" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
     <asp:Panel ID="sPnl" runat="server" />
@@ -13,5 +13,5 @@
     <gnl:bCheckBox ID="Sabah" runat="server" />
     <gnl:bCheckBox ID="Aksam" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
-    <asp:Button ID="bntAllDelete" runat="server" />
+    <asp:Button ID="bntAllDelete" runat="server" Text="bntAllDelete" />
 </asp:Content>

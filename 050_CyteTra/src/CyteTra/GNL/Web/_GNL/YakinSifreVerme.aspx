@@ -12,26 +12,26 @@
     <gnl:bRadioButton ID="soyadaGoreBRadioButton" runat="server" />
     <gnl:bRadioButton ID="adaGoreBRadioButton" runat="server" />
     <gnl:bRadioButton ID="SinifaGoreBRadioButton" runat="server" />
-    <gnl:bButton ID="bGoster" runat="server" OnClick="bGoster_Click" />
+    <gnl:bButton ID="bGoster" runat="server" OnClick="bGoster_Click" Text="bGoster" />
     <gnl:bActionBar ID="raporActionBar" runat="server" />
-    <gnl:bCustomValidator ID="cvError" runat="server" />
+    <gnl:bCustomValidator ID="cvError" runat="server" Text="cvError" />
     <gnl:bPanel ID="kullaniciPnl" runat="server" />
-    <gnl:bButton ID="SifreSifirlaBButton" runat="server" OnClick="SifreSifirlaBButton_Click" />
+    <gnl:bButton ID="SifreSifirlaBButton" runat="server" OnClick="SifreSifirlaBButton_Click" Text="SifreSifirlaBButton" />
     <gnl:bLabel ID="SifreGizliBLabel" runat="server" />
     <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" OnItemDataBound="grid_ItemDataBound" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bTextBox ID="smsMetni" runat="server" />
-    <gnl:bButton ID="smsGonder" runat="server" OnClick="smsGonder_Click" />
-    <gnl:bButton ID="formGoster" runat="server" OnClick="formGoster_Click" />
-    <gnl:bButton ID="formEposta" runat="server" OnClick="formEposta_Click" />
+    <gnl:bButton ID="smsGonder" runat="server" OnClick="smsGonder_Click" Text="smsGonder" />
+    <gnl:bButton ID="formGoster" runat="server" OnClick="formGoster_Click" Text="formGoster" />
+    <gnl:bButton ID="formEposta" runat="server" OnClick="formEposta_Click" Text="formEposta" />
     <gnl:bLabel ID="formUyari" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
-    <gnl:bButton ID="geriBtn" runat="server" />
+    <gnl:bButton ID="geriBtn" runat="server" Text="geriBtn" />
     <asp:Panel ID="formSecenekPanel" runat="server" />
     <gnl:bLabel ID="formSecenekBaslik" runat="server" />
     <gnl:bLabel ID="formSecenekAciklama" runat="server" />
     <gnl:bCheckBox ID="chkAnneDahil" runat="server" />
     <gnl:bCheckBox ID="chkBabaDahil" runat="server" />
-    <gnl:bButton ID="formSecenekDevam" runat="server" OnClick="formSecenekDevam_Click" />
-    <gnl:bButton ID="formSecenekVazgec" runat="server" OnClick="formSecenekVazgec_Click" />
+    <gnl:bButton ID="formSecenekDevam" runat="server" OnClick="formSecenekDevam_Click" Text="formSecenekDevam" />
+    <gnl:bButton ID="formSecenekVazgec" runat="server" OnClick="formSecenekVazgec_Click" Text="formSecenekVazgec" />
 </asp:Content>

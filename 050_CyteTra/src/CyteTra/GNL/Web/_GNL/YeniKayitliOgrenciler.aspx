@@ -6,8 +6,8 @@
     <telerik:RadComboBox ID="ddlOkulListe" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkulListe_SelectedIndexChanged" />
     <gnl:bLabel ID="lbSinifi" runat="server" />
     <telerik:RadComboBox ID="SinifiDropDownList" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <telerik:RadButton ID="rbExcelListe" runat="server" OnClick="rbExcelListe_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
+    <telerik:RadButton ID="rbExcelListe" runat="server" OnClick="rbExcelListe_Click" Text="rbExcelListe" />
     <gnl:bLabel ID="lblSonuc" runat="server" />
     <telerik:RadGrid ID="grdOgrenciSeviyeleri" runat="server" OnNeedDataSource="grdOgrenciSeviyeleri_NeedDataSource">
         <MasterTableView>

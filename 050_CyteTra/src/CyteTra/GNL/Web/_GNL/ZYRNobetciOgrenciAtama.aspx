@@ -13,8 +13,8 @@
     <asp:MultiView ID="MultiViewUzep" runat="server">
         <asp:View ID="ViewUzepOgretmen" runat="server" />
     </asp:MultiView>
-    <telerik:RadButton ID="btnOncekiHafta" runat="server" OnClick="btnOncekiHafta_Click" />
+    <telerik:RadButton ID="btnOncekiHafta" runat="server" OnClick="btnOncekiHafta_Click" Text="btnOncekiHafta" />
     <asp:Label ID="lblHaftaAraligi" runat="server" />
-    <telerik:RadButton ID="btnSonrakiHafta" runat="server" OnClick="btnSonrakiHafta_Click" />
+    <telerik:RadButton ID="btnSonrakiHafta" runat="server" OnClick="btnSonrakiHafta_Click" Text="btnSonrakiHafta" />
     <asp:PlaceHolder ID="phTable" runat="server" />
 </asp:Content>

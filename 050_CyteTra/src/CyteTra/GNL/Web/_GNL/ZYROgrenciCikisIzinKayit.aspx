@@ -12,8 +12,8 @@
     <gnl:bLabel ID="lblAciklama" runat="server" />
     <gnl:bTextBox ID="txtAciklama" runat="server" />
     <asp:HiddenField ID="hfOgrenciCikisIzinID" runat="server" />
-    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <gnl:bButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" />
+    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <gnl:bButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" Text="btnTemizle" />
     <gnl:bPanel ID="pnlListe" runat="server" />
     <gnl:bGrid ID="BGridBugun" runat="server" OnItemCommand="BGridBugun_ItemCommand" />
 </asp:Content>

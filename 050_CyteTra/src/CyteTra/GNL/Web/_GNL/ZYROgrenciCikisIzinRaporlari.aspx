@@ -12,8 +12,8 @@
     <gnl:bDateTimePicker ID="dtpGunlukBas" runat="server" />
     <gnl:bDateTimePicker ID="dtpGunlukBit" runat="server" />
     <gnl:bTextBox ID="txtOkulNo" runat="server" />
-    <gnl:bButton ID="btnGunlukListele" runat="server" OnClick="btnGunlukListele_Click" />
-    <gnl:bButton ID="btnGunlukExcel" runat="server" OnClick="btnGunlukExcel_Click" />
+    <gnl:bButton ID="btnGunlukListele" runat="server" OnClick="btnGunlukListele_Click" Text="btnGunlukListele" />
+    <gnl:bButton ID="btnGunlukExcel" runat="server" OnClick="btnGunlukExcel_Click" Text="btnGunlukExcel" />
     <gnl:bGrid ID="BGridGunluk" runat="server">
         <MasterTableView>
             <Columns>
@@ -31,8 +31,8 @@
     <gnl:bPanel ID="pnlAylik" runat="server" />
     <gnl:bDateTimePicker ID="dtpAylikBas" runat="server" />
     <gnl:bDateTimePicker ID="dtpAylikBit" runat="server" />
-    <gnl:bButton ID="btnAylikListele" runat="server" OnClick="btnAylikListele_Click" />
-    <gnl:bButton ID="btnAylikExcel" runat="server" OnClick="btnAylikExcel_Click" />
+    <gnl:bButton ID="btnAylikListele" runat="server" OnClick="btnAylikListele_Click" Text="btnAylikListele" />
+    <gnl:bButton ID="btnAylikExcel" runat="server" OnClick="btnAylikExcel_Click" Text="btnAylikExcel" />
     <gnl:bGrid ID="BGridAylik" runat="server" OnItemCommand="BGridAylik_ItemCommand">
         <MasterTableView DataKeyNames="OgrenciSeviyeID">
             <Columns>

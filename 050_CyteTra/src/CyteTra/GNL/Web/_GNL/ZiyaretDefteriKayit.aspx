@@ -20,7 +20,7 @@
     <gnl:bDateTimePicker ID="rdtpZiyaretTarihiGiris" runat="server" />
     <gnl:bLabel ID="lblZiyaretAciklama" runat="server" />
     <gnl:bTextBox ID="txtZiyaretAciklama" runat="server" />
-    <gnl:bButton ID="btnGirisKaydet" runat="server" OnClick="btnGirisKaydet_Click" />
+    <gnl:bButton ID="btnGirisKaydet" runat="server" OnClick="btnGirisKaydet_Click" Text="btnGirisKaydet" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bGrid ID="BGrid2" runat="server" OnItemCommand="BGrid2_ItemCommand" />
     <gnl:bPanel ID="cikisPnl" runat="server" />
@@ -36,10 +36,10 @@
     <telerik:RadComboBox ID="rcbLokasyonCikis" runat="server" />
     <gnl:bLabel ID="lblZiyaretTarihiCikis" runat="server" />
     <gnl:bDateTimePicker ID="rdtpZiyaretTarihiCikis1" runat="server" />
-    <gnl:bButton ID="btnCikisKaydet" runat="server" OnClick="btnCikisKaydet_Click" />
+    <gnl:bButton ID="btnCikisKaydet" runat="server" OnClick="btnCikisKaydet_Click" Text="btnCikisKaydet" />
     <gnl:bLabel ID="aciklama2" runat="server" />
     <gnl:bGrid ID="BGrid1" runat="server" OnItemCommand="BGrid1_ItemCommand" />
     <gnl:bPanel ID="pnlIzinliOgrenciler" runat="server" />
-    <gnl:bButton ID="btnIzinListele" runat="server" OnClick="btnIzinListele_Click" />
+    <gnl:bButton ID="btnIzinListele" runat="server" OnClick="btnIzinListele_Click" Text="btnIzinListele" />
     <gnl:bGrid ID="BGridIzinliOgrenciler" runat="server" />
 </asp:Content>

@@ -7,8 +7,8 @@
     <gnl:bLabel ID="trhBit" runat="server" />
     <gnl:bDateTimePicker ID="tarihCld1" runat="server" />
     <gnl:bDateTimePicker ID="tarihCld2" runat="server" />
-    <gnl:bButton ID="btn_Listele" runat="server" />
+    <gnl:bButton ID="btn_Listele" runat="server" Text="btn_Listele" />
     <gnl:bPanel ID="servisPnl" runat="server" />
     <gnl:bGrid ID="BGrid1" runat="server" />
-    <telerik:RadButton ID="btnYazdir" runat="server" />
+    <telerik:RadButton ID="btnYazdir" runat="server" Text="btnYazdir" />
 </asp:Content>

@@ -10,5 +10,5 @@
     <gnl:bCheckBox ID="chkMudurYrdOnay" runat="server" />
     <gnl:bLabel ID="lblOgretmenOnay" runat="server" />
     <gnl:bCheckBox ID="chkOgretmenOnay" runat="server" />
-    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
 </asp:Content>

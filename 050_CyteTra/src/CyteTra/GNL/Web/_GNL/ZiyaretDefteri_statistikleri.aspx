@@ -12,7 +12,7 @@
     <gnl:bLabel ID="trhBit" runat="server" />
     <gnl:bDateTimePicker ID="tarihCld1" runat="server" />
     <gnl:bDateTimePicker ID="tarihCld2" runat="server" />
-    <gnl:bButton ID="btn_Listele" runat="server" />
+    <gnl:bButton ID="btn_Listele" runat="server" Text="btn_Listele" />
     <gnl:bGrid ID="BGridZiyaretciSayilari" runat="server" OnItemCommand="BGridZiyaretciSayilari_ItemCommand" />
     <div id="ziyaretDetayModal" style="display:none">
         <span id="ziyaretDetayBaslik"></span>
@@ -24,7 +24,7 @@
     <gnl:bPanel ID="hatPnl" runat="server" />
     <gnl:bLabel ID="lblSecilenAy" runat="server" />
     <gnl:bDropDownList ID="ddlAySecilen" runat="server" />
-    <gnl:bButton ID="btnListeleGorusulenKisi" runat="server" OnClick="btnListeleGorusulenKisi_Click" />
+    <gnl:bButton ID="btnListeleGorusulenKisi" runat="server" OnClick="btnListeleGorusulenKisi_Click" Text="btnListeleGorusulenKisi" />
     <gnl:bGrid ID="BGridGorusulenKisiler" runat="server" />
     <script type="text/javascript">
         // A month's row of the visitor counts: its visits (BgridDetails, bound on the server) in a

@@ -13,7 +13,7 @@
 <gnl:bListBox ID="ddl_ListeTuru" runat="server" />
 <gnl:bLabel ID="BLabel2" runat="server" />
 <gnl:bListBox ID="blb_ListeBilgisi" runat="server" />
-<gnl:bButton ID="bbtn1" runat="server" OnClick="bbtn1_Click" />
+<gnl:bButton ID="bbtn1" runat="server" OnClick="bbtn1_Click" Text="bbtn1" />
 <gnl:bLabel ID="BLabel3" runat="server" />
 <gnl:bListBox ID="blb_grafikboyu" runat="server" />
 <gnl:bLabel ID="BLabel4" runat="server" />

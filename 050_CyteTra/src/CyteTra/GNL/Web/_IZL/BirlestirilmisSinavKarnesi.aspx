@@ -10,12 +10,12 @@
     <asp:Panel ID="pnlAnalizFilter" runat="server" />
     <gnl:bLabel ID="bLabelAnalizIlk" runat="server" />
     <gnl:bDropDownList ID="bDropDownList_Analiz" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Analiz_SelectedIndexChanged" />
-    <gnl:bButton ID="btnSon5Sinav" runat="server" OnClick="btnSon5Sinav_Click" />
-    <gnl:bButton ID="btnSon10Sinav" runat="server" OnClick="btnSon10Sinav_Click" />
+    <gnl:bButton ID="btnSon5Sinav" runat="server" OnClick="btnSon5Sinav_Click" Text="btnSon5Sinav" />
+    <gnl:bButton ID="btnSon10Sinav" runat="server" OnClick="btnSon10Sinav_Click" Text="btnSon10Sinav" />
     <asp:Panel ID="pnlOpenModalLink" runat="server">
         <a href="#" onclick="openKarneModal(); return false;">Birleşik Karne</a>
     </asp:Panel>
-    <gnl:bButton ID="btnPdfAl" runat="server" />
+    <gnl:bButton ID="btnPdfAl" runat="server" Text="btnPdfAl" />
     <asp:Literal ID="litAnalizTamamMesaj" runat="server" />
     <asp:Panel ID="pnlKarneModal" runat="server" style="display:none">
         <gnl:bLabel ID="bLabelSinif" runat="server" />
@@ -23,7 +23,7 @@
         <gnl:bLabel ID="bLabelOgrenciler" runat="server" />
         <asp:Panel ID="wrapOgr" runat="server" />
         <telerik:RadComboBox ID="cmbOgrenciler" runat="server" />
-        <gnl:bButton ID="btnBirlesikKarneAl" runat="server" OnClick="btnBirlesikKarneAl_Click" />
+        <gnl:bButton ID="btnBirlesikKarneAl" runat="server" OnClick="btnBirlesikKarneAl_Click" Text="btnBirlesikKarneAl" />
         <asp:Panel ID="wrapSin" runat="server" />
         <gnl:bLabel ID="bLabelSinavlar" runat="server" />
         <telerik:RadComboBox ID="cmbSinavlar" runat="server" />

@@ -11,9 +11,9 @@
     <gnl:bDropDownList ID="bDropDownList_Sinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Sinif_SelectedIndexChanged" />
     <gnl:bLabel ID="bLabelOgrenci" runat="server" />
     <gnl:bDropDownList ID="bDropDownList_Ogrenci" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Ogrenci_SelectedIndexChanged" />
-    <gnl:bButton ID="btnSon5Sinav" runat="server" OnClick="btnSon5Sinav_Click" />
-    <gnl:bButton ID="btnSon10Sinav" runat="server" OnClick="btnSon10Sinav_Click" />
-    <gnl:bButton ID="btnPdfAl" runat="server" />
+    <gnl:bButton ID="btnSon5Sinav" runat="server" OnClick="btnSon5Sinav_Click" Text="btnSon5Sinav" />
+    <gnl:bButton ID="btnSon10Sinav" runat="server" OnClick="btnSon10Sinav_Click" Text="btnSon10Sinav" />
+    <gnl:bButton ID="btnPdfAl" runat="server" Text="btnPdfAl" />
     <div id="bskPrintHeaderOAR" runat="server"></div>
     <asp:Literal ID="litPrintHeader" runat="server" />
     <asp:Panel ID="pnlEmptyMessage" runat="server" />

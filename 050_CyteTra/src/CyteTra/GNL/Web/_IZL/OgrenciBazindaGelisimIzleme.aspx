@@ -30,7 +30,7 @@
     <div id="tdMetric" runat="server"></div>
     <gnl:bLabel ID="bLabelMetric" runat="server" />
     <asp:RadioButtonList ID="rbMetric" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rbMetric_SelectedIndexChanged" />
-    <gnl:bLinkButton ID="btnExcelExport" runat="server" OnClick="btnExcelExport_Click" />
+    <gnl:bLinkButton ID="btnExcelExport" runat="server" OnClick="btnExcelExport_Click" Text="btnExcelExport" />
     <asp:Panel ID="pnlInitialHint" runat="server" />
     <gnl:bLabel ID="lblInitialHint" runat="server" />
     <asp:Panel ID="pnlYaziliHint" runat="server" />

@@ -3,7 +3,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
     <gnl:bPanel ID="PnlOgrenciListesi" runat="server" />
-    <asp:Button ID="btnOGrenciListeAlHidden" runat="server" />
+    <asp:Button ID="btnOGrenciListeAlHidden" runat="server" Text="btnOGrenciListeAlHidden" />
     <gnl:bGrid ID="GrdOgrencliListesi" runat="server" />
     <gnl:bCheckBox ID="chkVeliGorunur" runat="server" />
     <gnl:bTreeView ID="bTRW" runat="server" OnNodeClick="bTRW_NodeClick" />

@@ -12,8 +12,8 @@
         <telerik:RadPageView ID="CezaListeleme" runat="server" />
     </telerik:RadMultiPage>
     <uc:Component_Selectors_CezaOgrenciSelector ID="CezaOgrenciSelector" runat="server" />
-    <gnl:bLinkButton ID="btnCezaPdfExport" runat="server" />
-    <gnl:bLinkButton ID="btnCezaExcelExport" runat="server" OnClick="btnCezaExcelExport_Click" />
+    <gnl:bLinkButton ID="btnCezaPdfExport" runat="server" Text="btnCezaPdfExport" />
+    <gnl:bLinkButton ID="btnCezaExcelExport" runat="server" OnClick="btnCezaExcelExport_Click" Text="btnCezaExcelExport" />
     <asp:Literal ID="litCezaPrintTable" runat="server" />
     <telerik:RadGrid ID="gridCeza" runat="server" OnItemDataBound="gridCeza_ItemDataBound" OnNeedDataSource="gridCeza_NeedDataSource" OnItemCommand="gridCeza_ItemCommand" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />

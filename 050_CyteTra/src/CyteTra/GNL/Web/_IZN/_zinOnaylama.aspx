@@ -3,8 +3,8 @@
     <asp:Label ID="lblMesaj" runat="server" />
     <gnl:bLabel ID="lbAciklama" runat="server" />
     <gnl:bTextBox ID="txtTestAciklama" runat="server" />
-    <gnl:bButton ID="Onay" runat="server" OnClick="SaveLinkButton_Click" />
-    <gnl:bButton ID="Onaylama" runat="server" OnClick="SaveLinkButton2_Click" />
+    <gnl:bButton ID="Onay" runat="server" OnClick="SaveLinkButton_Click" Text="Onay" />
+    <gnl:bButton ID="Onaylama" runat="server" OnClick="SaveLinkButton2_Click" Text="Onaylama" />
     <gnl:bLabel ID="lbAciklamaOnay" runat="server" />
     <telerik:RadCodeBlock ID="rcbToast" runat="server">
         <script type="text/javascript">

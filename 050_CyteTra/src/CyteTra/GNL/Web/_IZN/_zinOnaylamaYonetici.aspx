@@ -9,7 +9,7 @@
     <asp:Literal ID="litVeliAciklama" runat="server" />
     <gnl:bLabel ID="lbAciklama" runat="server" />
     <gnl:bTextBox ID="txtTestAciklama" runat="server" />
-    <gnl:bButton ID="Onay" runat="server" OnClick="Onay_Click" />
-    <gnl:bButton ID="Onaylama" runat="server" OnClick="Onaylama_Click" />
+    <gnl:bButton ID="Onay" runat="server" OnClick="Onay_Click" Text="Onay" />
+    <gnl:bButton ID="Onaylama" runat="server" OnClick="Onaylama_Click" Text="Onaylama" />
     <gnl:bLabel ID="lbAciklamaOnay" runat="server" />
 </asp:Content>

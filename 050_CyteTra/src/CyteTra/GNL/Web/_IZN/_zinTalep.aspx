@@ -40,7 +40,7 @@
                 <telerik:GridBoundColumn UniqueName="OnayDurumu" DataField="OnayDurumu" />
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
-                        <asp:LinkButton ID="btnVeliOnay" runat="server" />
+                        <asp:LinkButton ID="btnVeliOnay" runat="server" Text="btnVeliOnay" />
                         <asp:Literal ID="litVeliOnaylandi" runat="server" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>

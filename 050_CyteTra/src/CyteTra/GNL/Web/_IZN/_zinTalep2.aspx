@@ -13,7 +13,7 @@
     <rad:RadTimePicker ID="dpBitSaati" runat="server" />
     <gnl:bLabel ID="lbTestAciklama" runat="server" />
     <gnl:bTextBox ID="txtTestAciklama" runat="server" />
-    <gnl:bButton ID="btnkaydet" runat="server" OnClick="btnkaydet_Click" />
+    <gnl:bButton ID="btnkaydet" runat="server" OnClick="btnkaydet_Click" Text="btnkaydet" />
     <gnl:bPanel ID="tlp" runat="server" />
     <asp:Literal ID="ltlInfo2" runat="server" />
 </asp:Content>

@@ -3,7 +3,7 @@
     <gnl:bLoadingPanel ID="BLP" runat="server" />
     <asp:Button ID="btnRefreshGrids" runat="server" OnClick="btnRefreshGrids_Click" />
     <asp:Panel ID="pnlIznOnayModal" runat="server" />
-    <asp:HyperLink ID="lnkPansiyonIzinAyarlari" runat="server" />
+    <asp:HyperLink ID="lnkPansiyonIzinAyarlari" runat="server" Text="lnkPansiyonIzinAyarlari" />
     <telerik:RadTabStrip ID="RadTabStrips2" runat="server" MultiPageID="RadTabStrip2">
         <Tabs>
             <telerik:RadTab PageViewID="rpvOnaylanmamış" />

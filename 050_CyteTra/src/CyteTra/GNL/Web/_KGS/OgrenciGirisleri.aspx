@@ -19,8 +19,8 @@
     <telerik:RadDatePicker ID="dtpTarihBaslangic" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <telerik:RadDatePicker ID="dtpTarihBitis" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
+    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
     <asp:CustomValidator ID="vldTopluOdeme" runat="server" />
     <gnl:bPanel ID="pnlTaksitListesi" runat="server" />
     <telerik:RadGrid ID="grdOgrenciGirisleri" runat="server" OnNeedDataSource="grdOgrenciGirisleri_NeedDataSource" />

@@ -15,8 +15,8 @@
     <gnl:bPanel ID="pnlKasaHareketleri" runat="server" />
     <gnl:bLabel ID="label1" runat="server" />
     <telerik:RadTextBox ID="txtTCKimlikNo" runat="server" />
-    <gnl:bButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <gnl:bButton ID="btn_Kaydet" runat="server" OnClick="btnKaydet_Click" />
+    <gnl:bButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
+    <gnl:bButton ID="btn_Kaydet" runat="server" OnClick="btnKaydet_Click" Text="btn_Kaydet" />
     <gnl:bPanel ID="pnlTaksitListesi" runat="server" />
     <telerik:RadGrid ID="grdOgrenciKartlari" runat="server" OnNeedDataSource="grdOgrenciKartlari_NeedDataSource">
         <MasterTableView>
@@ -40,7 +40,7 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
+    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndPersonelSec" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

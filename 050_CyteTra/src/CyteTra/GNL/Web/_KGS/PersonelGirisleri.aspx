@@ -13,9 +13,9 @@
     <gnl:bDateTimePicker ID="dtpTarihBitis" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
     <telerik:RadComboBox ID="cmbIstasyon" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <telerik:RadButton ID="btnListele2" runat="server" OnClick="btnListele2_Click" />
-    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
+    <telerik:RadButton ID="btnListele2" runat="server" OnClick="btnListele2_Click" Text="btnListele2" />
+    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
     <asp:CustomValidator ID="vldTopluOdeme" runat="server" />
     <gnl:bPanel ID="pnlTaksitListesi" runat="server" />

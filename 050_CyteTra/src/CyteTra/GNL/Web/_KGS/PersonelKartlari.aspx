@@ -10,8 +10,8 @@
     <gnl:bPanel ID="pnlKasaHareketleri" runat="server" />
     <gnl:bLabel ID="label1" runat="server" />
     <telerik:RadTextBox ID="txtTCKimlikNo" runat="server" />
-    <gnl:bButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <gnl:bButton ID="btn_Kaydet" runat="server" OnClick="btnKaydet_Click" />
+    <gnl:bButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
+    <gnl:bButton ID="btn_Kaydet" runat="server" OnClick="btnKaydet_Click" Text="btn_Kaydet" />
     <asp:CustomValidator ID="vldTopluOdeme" runat="server" />
     <gnl:bPanel ID="pnlTaksitListesi" runat="server" />
     <telerik:RadGrid ID="grdPersonelKartlari" runat="server" OnNeedDataSource="grdPersonelKartlari_NeedDataSource">
@@ -35,7 +35,7 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
+    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndPersonelSec" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

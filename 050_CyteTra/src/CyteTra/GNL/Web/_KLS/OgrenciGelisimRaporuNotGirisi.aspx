@@ -9,7 +9,7 @@
         </Tabs>
     </gnl:bTabStript>
     <asp:Panel ID="Panel1" runat="server" />
-    <gnl:bCustomValidator ID="CV" runat="server" />
+    <gnl:bCustomValidator ID="CV" runat="server" Text="CV" />
     <asp:HiddenField ID="seviyeTurIDHDN" runat="server" />
     <div id="SinifSecDiv" runat="server"></div>
     <gnl:bLabel ID="lblError" runat="server" />

@@ -8,8 +8,8 @@
         <gnl:bActionButton Type="Save" />
         <gnl:bActionButton Type="Back" />
     </gnl:bActionBar>
-    <gnl:bLinkButton ID="siniflariOtomatikAtaBLinkButton" runat="server" OnClick="siniflariOtomatikAtaBLinkButton_Click" />
-    <gnl:bLinkButton ID="EskiNumaralariBLinkButton" runat="server" OnClick="EskiNumaralariBLinkButton_Click" />
+    <gnl:bLinkButton ID="siniflariOtomatikAtaBLinkButton" runat="server" OnClick="siniflariOtomatikAtaBLinkButton_Click" Text="siniflariOtomatikAtaBLinkButton" />
+    <gnl:bLinkButton ID="EskiNumaralariBLinkButton" runat="server" OnClick="EskiNumaralariBLinkButton_Click" Text="EskiNumaralariBLinkButton" />
     <div id="lblTekrarUyari" runat="server"></div>
     <gnl:bLegendLabel ID="BLegendLabel1" runat="server" />
     <asp:Panel ID="pnlOgrenciler" runat="server" />

@@ -9,8 +9,8 @@
     <gnl:bLiteral ID="closeWindowBLiteral" runat="server" />
     <asp:Literal ID="davranislarBLiteral" runat="server" />
     <asp:HiddenField ID="egitimYiliIDHiddenField" runat="server" />
-    <asp:Button ID="kopyala1ImageButton" runat="server" />
-    <asp:Button ID="kopyala2ImageButton" runat="server" />
+    <asp:Button ID="kopyala1ImageButton" runat="server" Text="kopyala1ImageButton" />
+    <asp:Button ID="kopyala2ImageButton" runat="server" Text="kopyala2ImageButton" />
     <gnl:bActionBar ID="DavranisBilgisiBActionBar" runat="server" OnActionBarClick="DavranisBilgisiBActionBar_ActionBarClick">
         <gnl:bActionButton Type="Save" />
     </gnl:bActionBar>

@@ -2,7 +2,7 @@
 <%@ Register Src="~/Component/Ogrenci/OgrenciProfil.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciProfil" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:Literal ID="ltOgrenciBaslik" runat="server" />
-    <asp:HyperLink ID="lnkGeriDon" runat="server" />
+    <asp:HyperLink ID="lnkGeriDon" runat="server" Text="lnkGeriDon" />
     <gnl:bActionBar ID="OgrenciCeza_mn_BActionBar" runat="server" OnActionBarClick="OgrenciCeza_mn_BActionBar_ActionBarClick" />
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
     <div id="Pnl" runat="server"></div>
@@ -15,7 +15,7 @@
     <gnl:bDateTimePicker ID="TarihBDTP" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bTextBox ID="AciklamaBTB" runat="server" />
-    <gnl:bRequiredFieldValidator ID="aciklamaRFV" runat="server" ControlToValidate="AciklamaBTB" />
+    <gnl:bRequiredFieldValidator ID="aciklamaRFV" runat="server" ControlToValidate="AciklamaBTB" Text="aciklamaRFV" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bLabel ID="lbCezaTuru" runat="server" />
     <gnl:bDropDownList ID="dropCezaTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dropCezaTuru_SelectedIndexChanged" />
@@ -24,10 +24,10 @@
     <gnl:bDropDownList ID="CezaDetayBDDL" runat="server" />
     <gnl:bLabel ID="lbDusulenDP" runat="server" />
     <gnl:bTextBox ID="txtDusulenDP" runat="server" />
-    <gnl:bRequiredFieldValidator ID="dusulenRFV" runat="server" ControlToValidate="txtDusulenDP" />
+    <gnl:bRequiredFieldValidator ID="dusulenRFV" runat="server" ControlToValidate="txtDusulenDP" Text="dusulenRFV" />
     <gnl:bLabel ID="lbKararTarihi" runat="server" />
     <gnl:bDateTimePicker ID="dateKarar" runat="server" />
-    <gnl:bRequiredFieldValidator ID="dateKararRFV" runat="server" ControlToValidate="txtDavranisPuani" />
+    <gnl:bRequiredFieldValidator ID="dateKararRFV" runat="server" ControlToValidate="txtDavranisPuani" Text="dateKararRFV" />
     <gnl:bLabel ID="lbKararAciklama" runat="server" />
     <gnl:bTextBox ID="txtKararAciklama" runat="server" />
     <gnl:bCheckBox ID="chkOdulBelgesiAlamaz" runat="server" />

@@ -8,7 +8,7 @@
     <gnl:bLoadingPanel ID="SinifLoadingPanel" runat="server" />
     <asp:Panel ID="SinifPanel" runat="server" />
     <gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
-    <gnl:bButton ID="btnDersleriGetir" runat="server" OnClick="btnDersleriGetir_Click" />
+    <gnl:bButton ID="btnDersleriGetir" runat="server" OnClick="btnDersleriGetir_Click" Text="OYS_Sinavina_Girecekler_Ders_DersleriGetir" />
     <gnl:bPanel ID="BPanel3" runat="server" />
     <gnl:bLabel ID="lblDers" runat="server" />
     <gnl:bLoadingPanel ID="DersLoadingPanel" runat="server" />
@@ -16,7 +16,7 @@
     <gnl:bCheckBoxList ID="DersBCheckBoxList" runat="server" />
     <gnl:bCheckBox ID="chkSorumlulukSinavlariGelsinMi" runat="server" />
     <gnl:bCheckBox ID="chkAlanDegisikligiYapanOgrencilerinSorumluOlduguDerslerCiksin" runat="server" />
-    <gnl:bButton ID="btnOgrencileriGetir" runat="server" OnClick="btnOgrencileriGetir_Click" />
+    <gnl:bButton ID="btnOgrencileriGetir" runat="server" OnClick="btnOgrencileriGetir_Click" Text="OYS_Sinavina_Girecekler_Ders_OgrencileriGetir" />
     <gnl:bPanel ID="PanelOgrenci" runat="server" />
     <gnl:bLoadingPanel ID="OgrenciLoadingPanel" runat="server" />
     <asp:Panel ID="PanelOgrenciDersleri" runat="server" />

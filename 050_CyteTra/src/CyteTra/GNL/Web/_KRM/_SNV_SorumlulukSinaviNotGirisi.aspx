@@ -5,8 +5,8 @@
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" />
     <gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
-    <asp:Button ID="btnDersGetir" runat="server" OnClick="btnDersGetir_Click" />
-    <asp:Button ID="btnOgrenciGetir" runat="server" OnClick="btnOgrenciGetir_Click" />
+    <asp:Button ID="btnDersGetir" runat="server" OnClick="btnDersGetir_Click" Text="btnDersGetir" />
+    <asp:Button ID="btnOgrenciGetir" runat="server" OnClick="btnOgrenciGetir_Click" Text="btnOgrenciGetir" />
     <gnl:bDropDownList ID="comboSinavNo" runat="server" AutoPostBack="true" OnSelectedIndexChanged="comboSinavNo_SelectedIndexChanged" />
     <gnl:bDropDownList ID="ddlDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDers_SelectedIndexChanged" />
     <gnl:bDropDownList ID="ddlSeviyeDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviyeDers_SelectedIndexChanged" />

@@ -3,7 +3,7 @@
     <gnl:bActionBar ID="ActionBarBarkodDizayn" runat="server" OnActionBarClick="ActionBarBarkodDizayn_ActionBarClick" />
     <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-    <asp:Button ID="btnKagitKaydet" runat="server" />
+    <asp:Button ID="btnKagitKaydet" runat="server" Text="btnKagitKaydet" />
     <asp:DropDownList ID="ddlBarCodeTipi" runat="server" />
     <asp:DropDownList ID="ddlBilgi" runat="server" />
     <asp:DropDownList ID="ddlBilgiTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlBilgiTuru_SelectedIndexChanged" />

@@ -6,6 +6,6 @@
     <gnl:bLabel ID="DosyaAdiBLabel" runat="server" />
     <upload:bUpload ID="bUploadResim" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
-    <gnl:bCustomValidator ID="DosyaBCustomValidator" runat="server" OnServerValidate="DosyaBCustomValidator_ServerValidate" />
-    <gnl:bCustomValidator ID="KaydetBCustomValidator" runat="server" OnServerValidate="KaydetBCustomValidator_ServerValidate" />
+    <gnl:bCustomValidator ID="DosyaBCustomValidator" runat="server" OnServerValidate="DosyaBCustomValidator_ServerValidate" Text="DosyaBCustomValidator" />
+    <gnl:bCustomValidator ID="KaydetBCustomValidator" runat="server" OnServerValidate="KaydetBCustomValidator_ServerValidate" Text="KaydetBCustomValidator" />
 </asp:Content>

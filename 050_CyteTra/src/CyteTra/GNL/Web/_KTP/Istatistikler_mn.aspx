@@ -32,7 +32,7 @@
         <asp:ListItem Value="50" />
         <asp:ListItem Value="100" />
     </gnl:bDropDownList>
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
     <uc:CinsiyetDagilim ID="CinsiyetDagilim1" runat="server" />
     <uc:SinifTumDagilim ID="SinifTumDagilim1" runat="server" />
     <uc:EnCokDagilim ID="EnCokDagilim1" runat="server" />

@@ -4,11 +4,11 @@
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <gnl:bLabel ID="lblIsbn" runat="server" />
     <gnl:bTextBox ID="txtIsbn" runat="server" />
-    <gnl:bButton ID="btnISBNGetir" runat="server" />
+    <gnl:bButton ID="btnISBNGetir" runat="server" Text="btnISBNGetir" />
     <asp:Label ID="lblUyari" runat="server" />
     <gnl:bLabel ID="lbBarkodNo" runat="server" />
-    <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
-    <gnl:bRequiredFieldValidator ID="RFVKod" runat="server" ControlToValidate="txtBarkodNo" />
+    <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" Text="CV" />
+    <gnl:bRequiredFieldValidator ID="RFVKod" runat="server" ControlToValidate="txtBarkodNo" Text="RFVKod" />
     <gnl:bTextBox ID="txtBarkodNo" runat="server" />
     <telerik:RadBarcode ID="RadBarcode1" runat="server" />
     <gnl:bLabel ID="lbZimmetNo" runat="server" />
@@ -19,14 +19,14 @@
     <gnl:bTextBox ID="txtYazari" runat="server" />
     <gnl:bLabel ID="lbYayinTuru" runat="server" />
     <gnl:bDropDownList ID="dropTuru" runat="server" />
-    <gnl:bButton ID="yayinturSecimBtn" runat="server" />
+    <gnl:bButton ID="yayinturSecimBtn" runat="server" Text="yayinturSecimBtn" />
     <gnl:bLabel ID="lbYayinEvi" runat="server" />
     <telerik:RadComboBox ID="ddlYayinevi" runat="server" />
-    <gnl:bButton ID="yayineviSecimBtn" runat="server" />
+    <gnl:bButton ID="yayineviSecimBtn" runat="server" Text="yayineviSecimBtn" />
     <gnl:bLabel ID="lblDeweyNo" runat="server" />
     <gnl:bTextBox ID="txtDeweyNo" runat="server" />
     <gnl:bTextBox ID="txtDeweyAdi" runat="server" />
-    <gnl:bButton ID="deweyNoSecimBtn" runat="server" />
+    <gnl:bButton ID="deweyNoSecimBtn" runat="server" Text="deweyNoSecimBtn" />
     <gnl:bLabel ID="lbDiller" runat="server" />
     <gnl:bDropDownList ID="dropDiller" runat="server" />
     <gnl:bLabel ID="lbIceride" runat="server" />
@@ -49,12 +49,12 @@
     <gnl:bTextBox ID="txtRafNo" runat="server" />
     <gnl:bLabel ID="lbSiraNo" runat="server" />
     <gnl:bTextBox ID="txtSiraNo" runat="server" />
-    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <gnl:bButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" />
-    <gnl:bRequiredFieldValidator ID="rfvYayinEvi" runat="server" ControlToValidate="txtIsbn" />
-    <gnl:bRequiredFieldValidator ID="rfvYayinAdi" runat="server" ControlToValidate="txtYayinAdi" />
-    <gnl:bRequiredFieldValidator ID="rfvDeweyNo" runat="server" ControlToValidate="txtDeweyNo" />
-    <gnl:bRequiredFieldValidator ID="rfvDeweyAdi" runat="server" ControlToValidate="txtDeweyAdi" />
-    <gnl:bRequiredFieldValidator ID="rfvYayinTuru" runat="server" ControlToValidate="txtIsbn" />
+    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <gnl:bButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" Text="btnTemizle" />
+    <gnl:bRequiredFieldValidator ID="rfvYayinEvi" runat="server" ControlToValidate="txtIsbn" Text="rfvYayinEvi" />
+    <gnl:bRequiredFieldValidator ID="rfvYayinAdi" runat="server" ControlToValidate="txtYayinAdi" Text="rfvYayinAdi" />
+    <gnl:bRequiredFieldValidator ID="rfvDeweyNo" runat="server" ControlToValidate="txtDeweyNo" Text="rfvDeweyNo" />
+    <gnl:bRequiredFieldValidator ID="rfvDeweyAdi" runat="server" ControlToValidate="txtDeweyAdi" Text="rfvDeweyAdi" />
+    <gnl:bRequiredFieldValidator ID="rfvYayinTuru" runat="server" ControlToValidate="txtIsbn" Text="rfvYayinTuru" />
     <telerik:RadAjaxManager ID="RadAjaxManager1" runat="server" OnAjaxRequest="RadAjaxManager1_AjaxRequest" />
 </asp:Content>

@@ -53,10 +53,10 @@
     <telerik:RadTextBox ID="txtSinifi" runat="server" />
     <gnl:bTextBox ID="txtSoyadi" runat="server" />
     <gnl:bTextBox ID="txtTcKimlikNo" runat="server" />
-    <asp:Button ID="btnKisiAra" runat="server" OnClick="btnKisiAra_Click" />
-    <asp:Button ID="btnKisiSec" runat="server" OnClick="btnKisiSec_Click" />
-    <asp:Button ID="btnTemizleKisi" runat="server" OnClick="btnTemizleKisi_Click" />
-    <asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <asp:Button ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <asp:Button ID="btnKisiAra" runat="server" OnClick="btnKisiAra_Click" Text="btnKisiAra" />
+    <asp:Button ID="btnKisiSec" runat="server" OnClick="btnKisiSec_Click" Text="btnKisiSec" />
+    <asp:Button ID="btnTemizleKisi" runat="server" OnClick="btnTemizleKisi_Click" Text="btnTemizleKisi" />
+    <asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <asp:Button ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 </asp:Content>

@@ -19,9 +19,9 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <gnl:bButton ID="btnKisiSec" runat="server" OnClick="btnKisiSec_Click" />
-    <gnl:bButton ID="btnYayinSec" runat="server" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="OduncVerme_mn_Kaydet" />
+    <gnl:bButton ID="btnKisiSec" runat="server" OnClick="btnKisiSec_Click" Text="btnKisiSec" />
+    <gnl:bButton ID="btnYayinSec" runat="server" Text="btnYayinSec" />
     <gnl:bDateTimePicker ID="dtpOduncIadeAlinacagiTarihi" runat="server" />
     <gnl:bDateTimePicker ID="dtpOduncVerilmeTarihi" runat="server" />
     <gnl:bLabel ID="lbAramaHata" runat="server" />

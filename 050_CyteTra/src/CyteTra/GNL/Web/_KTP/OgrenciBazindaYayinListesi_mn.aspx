@@ -8,8 +8,8 @@
     <uc:Component_Kisi_Foto ID="KisiFotograf" runat="server" />
     <gnl:bLabel ID="TcKimlikNoBLabel" runat="server" />
     <gnl:bTextBox ID="txtTcKimlikNo" runat="server" />
-    <gnl:bButton ID="btnKisiAra" runat="server" OnClick="btnKisiAra_Click" />
-    <gnl:bButton ID="btnKisiSec" runat="server" OnClick="btnKisiSec_Click" />
+    <gnl:bButton ID="btnKisiAra" runat="server" OnClick="btnKisiAra_Click" Text="btnKisiAra" />
+    <gnl:bButton ID="btnKisiSec" runat="server" OnClick="btnKisiSec_Click" Text="btnKisiSec" />
     <gnl:bLabel ID="lblNumara" runat="server" />
     <gnl:bTextBox ID="txtNumara" runat="server" />
     <gnl:bLabel ID="AdiBLabel" runat="server" />
@@ -20,7 +20,7 @@
     <gnl:bTextBox ID="txtSinifi" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bTextBox ID="txtOkulu" runat="server" />
-    <gnl:bButton ID="btnTemizleKisi" runat="server" OnClick="btnTemizleKisi_Click" />
+    <gnl:bButton ID="btnTemizleKisi" runat="server" OnClick="btnTemizleKisi_Click" Text="btnTemizleKisi" />
     <gnl:bLabel ID="BLabel8" runat="server" />
     <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand" />
     <gnl:bLabel ID="lbOduncAlinanlar" runat="server" />
@@ -36,7 +36,7 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bActionBar ID="BActionBar11" runat="server" OnActionBarClick="BActionBar1_ActionBarClick" />
-    <gnl:bRequiredFieldValidator ID="KisiValidator" runat="server" ControlToValidate="txtTcKimlikNo" />
+    <gnl:bRequiredFieldValidator ID="KisiValidator" runat="server" ControlToValidate="txtTcKimlikNo" Text="KisiValidator" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <script type="text/javascript">
         // The person button opens the library's person picker (OgrenciSecim_mn) in a window; the

@@ -4,9 +4,9 @@
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <gnl:bPanel ID="pnlOgrenci" runat="server" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-    <gnl:bCustomValidator ID="CV" runat="server" />
+    <gnl:bCustomValidator ID="CV" runat="server" Text="CV" />
     <div id="DivForm" runat="server"></div>
-    <asp:CustomValidator ID="vldOgrenci" runat="server" />
+    <asp:CustomValidator ID="vldOgrenci" runat="server" Text="vldOgrenci" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <uc:Component_Kisi_Foto ID="OgrenciFotograf" runat="server" />
     <gnl:bLabel ID="lbAdiSoyadi1" runat="server" />

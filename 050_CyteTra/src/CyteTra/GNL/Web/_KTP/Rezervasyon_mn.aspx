@@ -21,9 +21,9 @@
     <gnl:bTextBox ID="txtSinifi" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <gnl:bTextBox ID="txtOkulu" runat="server" />
-    <gnl:bButton ID="btnTemizleKisi" runat="server" OnClick="btnTemizleKisi_Click" />
-    <gnl:bButton ID="btnKisiAra" runat="server" OnClick="btnKisiAra_Click" />
-    <gnl:bButton ID="btnKisiSec" runat="server" OnClick="btnKisiSec_Click" />
+    <gnl:bButton ID="btnTemizleKisi" runat="server" OnClick="btnTemizleKisi_Click" Text="btnTemizleKisi" />
+    <gnl:bButton ID="btnKisiAra" runat="server" OnClick="btnKisiAra_Click" Text="btnKisiAra" />
+    <gnl:bButton ID="btnKisiSec" runat="server" OnClick="btnKisiSec_Click" Text="btnKisiSec" />
     <gnl:bLabel ID="BLabel8" runat="server" />
     <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand" />
     <gnl:bLabel ID="BLabel5" runat="server" />
@@ -37,9 +37,9 @@
     <gnl:bTextBox ID="txtZimmetNo" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bTextBox ID="txtYayinAdi" runat="server" />
-    <gnl:bButton ID="btnTemizleYayin" runat="server" OnClick="btnTemizleYayin_Click" />
-    <gnl:bButton ID="btnYayinAra" runat="server" OnClick="btnYayinAra_Click" />
-    <gnl:bButton ID="btnYayinSec" runat="server" OnClick="btnYayinSec_Click" />
+    <gnl:bButton ID="btnTemizleYayin" runat="server" OnClick="btnTemizleYayin_Click" Text="btnTemizleYayin" />
+    <gnl:bButton ID="btnYayinAra" runat="server" OnClick="btnYayinAra_Click" Text="btnYayinAra" />
+    <gnl:bButton ID="btnYayinSec" runat="server" OnClick="btnYayinSec_Click" Text="btnYayinSec" />
     <gnl:bLabel ID="lbYazari0" runat="server" />
     <gnl:bDateTimePicker ID="dtpRezervasBaslangicTarihi" runat="server" />
     <gnl:bLabel ID="lbYazari" runat="server" />
@@ -70,7 +70,7 @@
         <gnl:bActionBar ID="actionPanel" runat="server" OnActionBarClick="actionPanel_ActionBarClick" />
     </gnl:bPanel>
     <asp:HiddenField ID="oduncYayinIDHdn" runat="server" />
-    <gnl:bRequiredFieldValidator ID="KisiValidator" runat="server" ControlToValidate="txtTcKimlikNo" />
+    <gnl:bRequiredFieldValidator ID="KisiValidator" runat="server" ControlToValidate="txtTcKimlikNo" Text="KisiValidator" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadCodeBlock ID="rcbPanel" runat="server">
         <script type="text/javascript">

@@ -7,9 +7,9 @@
     <gnl:bDropDownList ID="ddlYayinevi" runat="server" />
     <gnl:bLabel ID="lblYayinturu" runat="server" />
     <gnl:bDropDownList ID="ddlYayinTuru" runat="server" />
-    <gnl:bButton ID="btnFiltrele" runat="server" OnClick="btnFiltrele_Click" />
-    <gnl:bButton ID="btnExcel" runat="server" />
-    <gnl:bButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" />
+    <gnl:bButton ID="btnFiltrele" runat="server" OnClick="btnFiltrele_Click" Text="btnFiltrele" />
+    <gnl:bButton ID="btnExcel" runat="server" Text="btnExcel" />
+    <gnl:bButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" Text="btnTemizle" />
     <gnl:bButton ID="btnToplamGoster" runat="server" OnClick="btnToplamGoster_Click" />
     <gnl:bGrid ID="GridYayinAdetSayisi" runat="server" OnNeedDataSource="GridYayinAdetSayisi_NeedDataSource" />
     <gnl:bGrid ID="GridYayinToplam" runat="server" OnNeedDataSource="GridYayinToplam_NeedDataSource" />

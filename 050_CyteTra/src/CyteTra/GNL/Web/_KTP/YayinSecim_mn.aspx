@@ -3,7 +3,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <uc:Component_Selectors_YayinSelectorYeni ID="YayinSelector1" runat="server" />
-    <gnl:bButton ID="btnYayinSec" runat="server" OnClick="btnYayinSec_Click" />
+    <gnl:bButton ID="btnYayinSec" runat="server" OnClick="btnYayinSec_Click" Text="btnYayinSec" />
     <script type="text/javascript">
         // The choice ("id,kind") goes back to the page that opened this window as the argument
         // of that page's AJAX request, and the window closes.

@@ -3,12 +3,12 @@
     <gnl:bLabel ID="lbSilmeError" runat="server" />
     <asp:HiddenField ID="yayinturIDHdn" runat="server" />
     <gnl:bLabel ID="lbYayinTuru" runat="server" />
-    <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
-    <gnl:bRequiredFieldValidator ID="RFVYayinTuru" runat="server" ControlToValidate="txtYayinTuru" />
+    <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" Text="CV" />
+    <gnl:bRequiredFieldValidator ID="RFVYayinTuru" runat="server" ControlToValidate="txtYayinTuru" Text="RFVYayinTuru" />
     <gnl:bTextBox ID="txtYayinTuru" runat="server" />
-    <gnl:bRequiredFieldValidator ID="RFVRezervasyonSuresi" runat="server" ControlToValidate="txtRezervasyonSuresi" />
+    <gnl:bRequiredFieldValidator ID="RFVRezervasyonSuresi" runat="server" ControlToValidate="txtRezervasyonSuresi" Text="RFVRezervasyonSuresi" />
     <gnl:bLabel ID="lbOduncSuresi" runat="server" />
-    <gnl:bRequiredFieldValidator ID="RFVOduncSuresi" runat="server" ControlToValidate="txtOduncSuresi" />
+    <gnl:bRequiredFieldValidator ID="RFVOduncSuresi" runat="server" ControlToValidate="txtOduncSuresi" Text="RFVOduncSuresi" />
     <gnl:bTextBox ID="txtOduncSuresi" runat="server" />
     <gnl:bLabel ID="lbRezervasyonSuresi" runat="server" />
     <gnl:bTextBox ID="txtRezervasyonSuresi" runat="server" />

@@ -14,7 +14,7 @@
                 <rad:GridBoundColumn DataField="Yayinevi" UniqueName="Yayinevi" />
                 <rad:GridTemplateColumn UniqueName="Sil">
                     <ItemTemplate>
-                        <gnl:bButton ID="bE" runat="server" OnClick="bE_Click" />
+                        <gnl:bButton ID="bE" runat="server" OnClick="bE_Click" Text="bE" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
             </Columns>

@@ -6,7 +6,7 @@
     <gnl:bLabel ID="lblTarihAraligi" runat="server" />
     <gnl:bDateTimePicker ID="BasTarih" runat="server" />
     <gnl:bDateTimePicker ID="BitTarih" runat="server" />
-    <telerik:RadButton ID="AraBtn" runat="server" OnClick="AraBtn_Click" />
+    <telerik:RadButton ID="AraBtn" runat="server" OnClick="AraBtn_Click" Text="AraBtn" />
     <asp:Label ID="lblHata" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
 </asp:Content>

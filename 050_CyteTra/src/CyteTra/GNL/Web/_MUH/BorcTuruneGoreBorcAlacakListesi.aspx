@@ -6,9 +6,9 @@
     <gnl:bLabel ID="lblBaslangicTarihi" runat="server" />
     <gnl:bDateTimePicker ID="BasTarih" runat="server" />
     <gnl:bDateTimePicker ID="BitTarih" runat="server" />
-    <telerik:RadButton ID="AraBtn" runat="server" OnClick="AraBtn_Click" />
+    <telerik:RadButton ID="AraBtn" runat="server" OnClick="AraBtn_Click" Text="AraBtn" />
     <asp:Label ID="lblHata" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
-    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" />
+    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" Text="btnExceleAktar" />
     <asp:Repeater ID="rptBorcListe" runat="server" />
 </asp:Content>

@@ -12,9 +12,9 @@
     <telerik:RadTextBox ID="txtFtpKullaniciAdi" runat="server" />
     <gnl:bLabel ID="lbFtpSifre" runat="server" />
     <telerik:RadTextBox ID="txtFtpSifre" runat="server" />
-    <telerik:RadButton ID="btnIptal" runat="server" />
-    <gnl:bRadButton ID="btnGonder" runat="server" OnClick="btnGonder_Click" />
-    <telerik:RadButton ID="btnYenile" runat="server" OnClick="btnYenile_Click" />
+    <telerik:RadButton ID="btnIptal" runat="server" Text="btnIptal" />
+    <gnl:bRadButton ID="btnGonder" runat="server" OnClick="btnGonder_Click" Text="btnGonder" />
+    <telerik:RadButton ID="btnYenile" runat="server" OnClick="btnYenile_Click" Text="btnYenile" />
     <telerik:RadGrid ID="grdDosyalar" runat="server" OnItemCreated="grdDosyalar_ItemCreated" OnItemCommand="grdDosyalar_ItemCommand" OnItemDataBound="grdDosyalar_ItemDataBound" OnPreRender="grdDosyalar_PreRender" OnNeedDataSource="grdDosyalar_NeedDataSource">
         <MasterTableView>
             <Columns>

@@ -25,13 +25,13 @@
     <telerik:RadComboBox ID="cbBankaGruplari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cbBankaGruplari_SelectedIndexChanged" />
     <asp:Label ID="Label2" runat="server" />
     <telerik:RadComboBox ID="cbBankalar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cbBankalar_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
     <gnl:bPanel ID="pnlDosyaSablonlari" runat="server" />
     <gnl:bLabel ID="lblSablon" runat="server" />
     <telerik:RadComboBox ID="cbSablonlar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cbSablonlar_SelectedIndexChanged" />
-    <gnl:bRadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
-    <telerik:RadButton ID="btnDosyalar" runat="server" OnClick="btnDosyalar_Click" />
+    <gnl:bRadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
+    <telerik:RadButton ID="btnDosyalar" runat="server" OnClick="btnDosyalar_Click" Text="btnDosyalar" />
     <gnl:bPanel ID="pnlBorcluOgrenciler" runat="server" />
     <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource">
         <MasterTableView>

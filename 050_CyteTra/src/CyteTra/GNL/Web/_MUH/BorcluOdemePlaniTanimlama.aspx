@@ -4,20 +4,20 @@
     <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
     <gnl:bPanel ID="pnlOdemePlaniDetay" runat="server" />
     <asp:CustomValidator ID="vldResult" runat="server" />
-    <gnl:bRadButton ID="btnOdemeYenile" runat="server" OnClick="btnOdemeYenile_Click" />
+    <gnl:bRadButton ID="btnOdemeYenile" runat="server" OnClick="btnOdemeYenile_Click" Text="btnOdemeYenile" />
     <asp:RadioButton ID="rdbilktaksit" runat="server" />
     <asp:RadioButton ID="rdbsontaksit" runat="server" />
     <asp:RadioButton ID="rdbPesinat" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
-    <gnl:bRadButton ID="btnKusurat" runat="server" OnClick="btnKusurat_Click" />
+    <gnl:bRadButton ID="btnKusurat" runat="server" OnClick="btnKusurat_Click" Text="btnKusurat" />
     <gnl:bLabel ID="lblodemegunu" runat="server" />
     <telerik:RadNumericTextBox ID="txtOdemeGunu" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <telerik:RadNumericTextBox ID="txtOdemeAy" runat="server" />
-    <telerik:RadButton ID="btnTarihleriUygula" runat="server" OnClick="btnTarihleriUygula_Click" />
-    <gnl:bRadButton ID="btnOdemePlaniKaydet" runat="server" OnClick="btnOdemePlaniKaydet_Click" />
-    <gnl:bRadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" />
+    <telerik:RadButton ID="btnTarihleriUygula" runat="server" OnClick="btnTarihleriUygula_Click" Text="btnTarihleriUygula" />
+    <gnl:bRadButton ID="btnOdemePlaniKaydet" runat="server" OnClick="btnOdemePlaniKaydet_Click" Text="btnOdemePlaniKaydet" />
+    <gnl:bRadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
+    <telerik:RadButton ID="btnCikis" runat="server" Text="btnCikis" />
     <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnItemDataBound="grdOdemePlaniDetay_ItemDataBound" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource">
         <MasterTableView>
             <Columns>

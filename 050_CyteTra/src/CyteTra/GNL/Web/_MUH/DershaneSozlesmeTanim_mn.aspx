@@ -20,9 +20,9 @@
     <asp:CheckBox ID="chkAktif" runat="server" />
     <asp:Label ID="lblSerbest" runat="server" />
     <asp:CheckBox ID="chkSerbest" runat="server" />
-    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <gnl:bRadButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <gnl:bRadButton ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" />
     <asp:Literal ID="ltScript" runat="server" />
     <gnl:bPanel ID="pnlListe" runat="server" />
     <gnl:bRadGrid ID="grdSozlesmeler" runat="server" OnNeedDataSource="grdSozlesmeler_NeedDataSource" OnSelectedIndexChanged="grdSozlesmeler_SelectedIndexChanged" />

@@ -12,10 +12,10 @@
     <gnl:bLabel ID="lblSablon" runat="server" />
     <telerik:RadComboBox ID="cbSablonlar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cbSablonlar_SelectedIndexChanged" />
     <telerik:RadTextBox ID="txtSablon" runat="server" />
-    <gnl:bRadButton ID="btnYeniSablon" runat="server" OnClick="btnYeniSablon_Click" />
-    <gnl:bRadButton ID="btnSablonEkle" runat="server" OnClick="btnSablonEkle_Click" />
-    <gnl:bRadButton ID="btnSablonSil" runat="server" OnClick="btnSablonSil_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" />
+    <gnl:bRadButton ID="btnYeniSablon" runat="server" OnClick="btnYeniSablon_Click" Text="btnYeniSablon" />
+    <gnl:bRadButton ID="btnSablonEkle" runat="server" OnClick="btnSablonEkle_Click" Text="btnSablonEkle" />
+    <gnl:bRadButton ID="btnSablonSil" runat="server" OnClick="btnSablonSil_Click" Text="btnSablonSil" />
+    <telerik:RadButton ID="btnCikis" runat="server" Text="btnCikis" />
     <gnl:bPanel ID="pnlSablonAlanlari" runat="server" />
     <gnl:bLabel ID="lbAlanTuru" runat="server" />
     <gnl:bLabel ID="lbAlanTipi" runat="server" />
@@ -32,9 +32,9 @@
     <telerik:RadComboBox ID="cbTextYonu" runat="server" />
     <telerik:RadTextBox ID="txtBosluKKarakteri" runat="server" />
     <telerik:RadTextBox ID="txtAlanSirasi" runat="server" />
-    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <gnl:bRadButton ID="btnSablonAlaniEkle" runat="server" OnClick="btnSablonAlaniEkle_Click" />
-    <gnl:bRadButton ID="btnSablonAlanSil" runat="server" OnClick="btnSablonAlanSil_Click" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <gnl:bRadButton ID="btnSablonAlaniEkle" runat="server" OnClick="btnSablonAlaniEkle_Click" Text="btnSablonAlaniEkle" />
+    <gnl:bRadButton ID="btnSablonAlanSil" runat="server" OnClick="btnSablonAlanSil_Click" Text="btnSablonAlanSil" />
     <telerik:RadGrid ID="grdSablonAlanlari" runat="server" OnNeedDataSource="grdSablonAlanlari_NeedDataSource" OnSelectedIndexChanged="grdSablonAlanlari_SelectedIndexChanged" OnItemDataBound="grdSablonAlanlari_ItemDataBound" AutoGenerateColumns="false">
         <MasterTableView DataKeyNames="SablonDetayID">
             <Columns>

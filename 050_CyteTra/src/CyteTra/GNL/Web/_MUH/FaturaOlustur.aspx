@@ -5,8 +5,8 @@
     <asp:CustomValidator ID="vldResult" runat="server" />
     <asp:Label ID="lblSozlesme" runat="server" />
     <telerik:RadComboBox ID="cmbSozlesmeler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSozlesmeler_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnFaturaKaydet" runat="server" OnClick="btnFaturaKaydet_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <telerik:RadButton ID="btnFaturaKaydet" runat="server" OnClick="btnFaturaKaydet_Click" Text="btnFaturaKaydet" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
     <telerik:RadGrid ID="grdYapilanOdemeler" runat="server" OnItemDataBound="grdYapilanOdemeler_ItemDataBound" OnNeedDataSource="grdYapilanOdemeler_NeedDataSource">
         <MasterTableView>
             <Columns>

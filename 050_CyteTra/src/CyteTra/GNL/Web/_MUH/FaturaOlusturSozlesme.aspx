@@ -8,12 +8,12 @@
     <asp:RadioButton ID="RdbKalanTutarBolunsun" runat="server" />
     <telerik:RadNumericTextBox ID="txtbol" runat="server" />
     <asp:Label ID="label1" runat="server" />
-    <telerik:RadButton ID="btnUygula" runat="server" OnClick="btnUygula_Click" />
+    <telerik:RadButton ID="btnUygula" runat="server" OnClick="btnUygula_Click" Text="btnUygula" />
     <asp:RadioButton ID="rdbKalanTutarGunSayisi" runat="server" />
     <telerik:RadNumericTextBox ID="txtgunsayisi" runat="server" />
     <asp:Label ID="label2" runat="server" />
-    <gnl:bRadButton ID="btnFaturaKaydet" runat="server" OnClick="btnFaturaKaydet_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <gnl:bRadButton ID="btnFaturaKaydet" runat="server" OnClick="btnFaturaKaydet_Click" Text="btnFaturaKaydet" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
     <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnItemDataBound="grdOdemePlaniDetay_ItemDataBound" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource">
         <MasterTableView>
             <Columns>

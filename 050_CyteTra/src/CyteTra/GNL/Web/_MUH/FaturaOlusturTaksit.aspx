@@ -5,8 +5,8 @@
     <asp:CustomValidator ID="vldResult" runat="server" />
     <asp:Label ID="lblSozlesme" runat="server" />
     <telerik:RadComboBox ID="cmbSozlesmeler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSozlesmeler_SelectedIndexChanged" />
-    <gnl:bRadButton ID="btnFaturaKaydet" runat="server" OnClick="btnFaturaKaydet_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <gnl:bRadButton ID="btnFaturaKaydet" runat="server" OnClick="btnFaturaKaydet_Click" Text="btnFaturaKaydet" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
     <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnItemDataBound="grdOdemePlaniDetay_ItemDataBound" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource">
         <MasterTableView>
             <Columns>

@@ -9,9 +9,9 @@
     <gnl:bDateTimePicker ID="BDateTimeBasTarih" runat="server" />
     <gnl:bLabel ID="lblBitisTarihi" runat="server" />
     <gnl:bDateTimePicker ID="BDateTimeBitTarih" runat="server" />
-    <telerik:RadButton ID="AraBtn" runat="server" OnClick="AraBtn_Click" />
+    <telerik:RadButton ID="AraBtn" runat="server" OnClick="AraBtn_Click" Text="AraBtn" />
     <asp:Label ID="lblHata" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
-    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" />
+    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" Text="btnExceleAktar" />
     <asp:Repeater ID="rptGenelBilgiListe" runat="server" />
 </asp:Content>

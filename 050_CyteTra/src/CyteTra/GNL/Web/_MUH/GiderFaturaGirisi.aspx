@@ -21,9 +21,9 @@
     <telerik:RadTextBox ID="txtFaturaKdv" runat="server" />
     <gnl:bLabel ID="BLabel8" runat="server" />
     <telerik:RadDatePicker ID="dtpVadeTarihi" runat="server" />
-    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnSil" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
     <gnl:bGrid ID="grdGiderFatura" runat="server" OnNeedDataSource="grdGiderFatura_NeedDataSource" OnItemCommand="grdGiderFatura_ItemCommand" OnItemDataBound="grdGiderFatura_ItemDataBound" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />

@@ -7,7 +7,7 @@
     <telerik:RadComboBox ID="cmbSeviyeler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSeviyeler_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbSiniflar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSiniflar_SelectedIndexChanged" />
     <telerik:RadGrid ID="gridOgrenciler" runat="server" OnNeedDataSource="gridOgrenciler_NeedDataSource" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
     <gnl:bPanel ID="pnl1" runat="server" />
     <telerik:RadGrid ID="gridFaturaPlani" runat="server" OnNeedDataSource="gridFaturaPlani_NeedDataSource" OnItemDataBound="gridFaturaPlani_ItemDataBound" />
     <telerik:RadCodeBlock ID="rcb" runat="server" />

@@ -11,9 +11,9 @@
     <gnl:bDateTimePicker ID="BasTarih" runat="server" />
     <asp:Label ID="Label1" runat="server" />
     <gnl:bDateTimePicker ID="BitTarih" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" />
+    <telerik:RadButton ID="btnListele" runat="server" Text="btnListele" />
     <asp:Label ID="lblHata" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
-    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" />
+    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" Text="btnExceleAktar" />
     <asp:Repeater ID="rptIndirimListe" runat="server" />
 </asp:Content>

@@ -15,10 +15,10 @@
     <gnl:bPanel ID="pnlGelirGider" runat="server" />
     <asp:RadioButton ID="RdbGelir" runat="server" GroupName="GelirGider" AutoPostBack="true" OnCheckedChanged="GelirGider_CheckedChanged" />
     <asp:RadioButton ID="RdbGider" runat="server" GroupName="GelirGider" AutoPostBack="true" OnCheckedChanged="GelirGider_CheckedChanged" />
-    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
-    <telerik:RadButton ID="btnSil" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
     <gnl:bLabel ID="Label1" runat="server" />
     <gnl:bLabel ID="Label2" runat="server" />
     <gnl:bLabel ID="Label3" runat="server" />
@@ -37,7 +37,7 @@
     <asp:RadioButton ID="rdbWordDocument" runat="server" GroupName="Yazdir" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
     <gnl:bLabel ID="Label8" runat="server" />
     <telerik:RadComboBox ID="cmbKasaMakbuzu" runat="server" />
-    <telerik:RadButton ID="btnKasaMakbuzuYazdir" runat="server" />
+    <telerik:RadButton ID="btnKasaMakbuzuYazdir" runat="server" Text="btnKasaMakbuzuYazdir" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndPersonelSec" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

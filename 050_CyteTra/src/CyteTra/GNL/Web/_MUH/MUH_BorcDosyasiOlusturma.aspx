@@ -2,5 +2,5 @@
 <%@ Register Src="~/Component/Selectors/TelerikOgrenciSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_TelerikOgrenciSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Selectors_TelerikOgrenciSelector ID="TelerikOgrenciSelector" runat="server" />
-    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
+    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
 </asp:Content>

@@ -10,7 +10,7 @@
     <asp:Literal ID="litPos" runat="server" />
     <asp:Literal ID="litBanka" runat="server" />
     <asp:Literal ID="litBankaAdet" runat="server" />
-    <gnl:bRadButton ID="btnYeniHesap" runat="server" OnClick="btnYeniHesap_Click" />
+    <gnl:bRadButton ID="btnYeniHesap" runat="server" OnClick="btnYeniHesap_Click" Text="btnYeniHesap" />
     <telerik:RadWindow ID="rwHesapForm" runat="server">
         <ContentTemplate>
             <asp:Panel ID="pnlForm" runat="server" />
@@ -28,9 +28,9 @@
             <telerik:RadTextBox ID="txtAciklama" runat="server" />
             <asp:CheckBox ID="chkAktif" runat="server" />
             <asp:Label ID="lblHesapMesaj" runat="server" />
-            <telerik:RadButton ID="btnIptal" runat="server" />
-            <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-            <telerik:RadButton ID="btnSil" runat="server" />
+            <telerik:RadButton ID="btnIptal" runat="server" Text="btnIptal" />
+            <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+            <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
         </ContentTemplate>
     </telerik:RadWindow>
     <telerik:RadTabStrip ID="rtsMaliHesap" runat="server" MultiPageID="rmpMaliHesap">
@@ -51,12 +51,12 @@
     <telerik:RadTextBox ID="txtFiltreAra" runat="server" />
     <gnl:bRadGrid ID="grdHesaplar" runat="server" OnNeedDataSource="grdHesaplar_NeedDataSource" OnSelectedIndexChanged="grdHesaplar_SelectedIndexChanged" />
     <asp:Panel ID="pnlDetay" runat="server" />
-    <gnl:bRadButton ID="btnListeyeDon" runat="server" />
+    <gnl:bRadButton ID="btnListeyeDon" runat="server" Text="btnListeyeDon" />
     <asp:Literal ID="litDetayKod" runat="server" />
     <asp:Literal ID="litDetayAd" runat="server" />
     <asp:Literal ID="litDetayAltBilgi" runat="server" />
-    <gnl:bRadButton ID="btnYazdirDetay" runat="server" OnClick="btnYazdirDetay_Click" />
-    <gnl:bRadButton ID="btnDuzenleDetay" runat="server" OnClick="btnDuzenleDetay_Click" />
+    <gnl:bRadButton ID="btnYazdirDetay" runat="server" OnClick="btnYazdirDetay_Click" Text="btnYazdirDetay" />
+    <gnl:bRadButton ID="btnDuzenleDetay" runat="server" OnClick="btnDuzenleDetay_Click" Text="btnDuzenleDetay" />
     <asp:Literal ID="litDkBaslangicHesap" runat="server" />
     <asp:Literal ID="litDetayBaslangic" runat="server" />
     <asp:Literal ID="litDkBuAyGirenHesap" runat="server" />
@@ -65,8 +65,8 @@
     <asp:Literal ID="litDetayBuAyCikan" runat="server" />
     <asp:Literal ID="litDkMevcutHesap" runat="server" />
     <asp:Literal ID="litDetayMevcut" runat="server" />
-    <gnl:bRadButton ID="btnParaGeldi" runat="server" OnClick="btnParaGeldi_Click" />
-    <gnl:bRadButton ID="btnParaCikti" runat="server" OnClick="btnParaCikti_Click" />
+    <gnl:bRadButton ID="btnParaGeldi" runat="server" OnClick="btnParaGeldi_Click" Text="btnParaGeldi" />
+    <gnl:bRadButton ID="btnParaCikti" runat="server" OnClick="btnParaCikti_Click" Text="btnParaCikti" />
     <gnl:bRadGrid ID="grdHareketler" runat="server" OnNeedDataSource="grdHareketler_NeedDataSource" />
     <telerik:RadWindow ID="rwParaGeldiForm" runat="server">
         <ContentTemplate>
@@ -78,14 +78,14 @@
             <telerik:RadComboBox ID="cmbGeldiPersonel" runat="server" />
             <telerik:RadComboBox ID="cmbGeldiFirma" runat="server" />
             <div id="lblGeldiOgrenciAd" runat="server"></div>
-            <telerik:RadButton ID="btnGeldiOgrenciSec" runat="server" />
+            <telerik:RadButton ID="btnGeldiOgrenciSec" runat="server" Text="btnGeldiOgrenciSec" />
             <asp:HiddenField ID="hdnGeldiOgrenciID" runat="server" />
             <telerik:RadTextBox ID="txtGeldiSerbest" runat="server" />
             <telerik:RadComboBox ID="cmbGeldiTip" runat="server" />
             <telerik:RadTextBox ID="txtGeldiAciklama" runat="server" />
             <asp:Label ID="lblGeldiMesaj" runat="server" />
-            <telerik:RadButton ID="btnGeldiIptal" runat="server" />
-            <gnl:bRadButton ID="btnGeldiKaydet" runat="server" OnClick="btnGeldiKaydet_Click" />
+            <telerik:RadButton ID="btnGeldiIptal" runat="server" Text="btnGeldiIptal" />
+            <gnl:bRadButton ID="btnGeldiKaydet" runat="server" OnClick="btnGeldiKaydet_Click" Text="btnGeldiKaydet" />
         </ContentTemplate>
     </telerik:RadWindow>
     <telerik:RadWindow ID="rwParaCiktiForm" runat="server">
@@ -98,17 +98,17 @@
             <telerik:RadComboBox ID="cmbCiktiPersonel" runat="server" />
             <telerik:RadComboBox ID="cmbCiktiFirma" runat="server" />
             <div id="lblCiktiOgrenciAd" runat="server"></div>
-            <telerik:RadButton ID="btnCiktiOgrenciSec" runat="server" />
+            <telerik:RadButton ID="btnCiktiOgrenciSec" runat="server" Text="btnCiktiOgrenciSec" />
             <asp:HiddenField ID="hdnCiktiOgrenciID" runat="server" />
             <telerik:RadTextBox ID="txtCiktiSerbest" runat="server" />
             <telerik:RadComboBox ID="cmbCiktiTip" runat="server" />
             <telerik:RadTextBox ID="txtCiktiAciklama" runat="server" />
             <asp:Label ID="lblCiktiMesaj" runat="server" />
-            <telerik:RadButton ID="btnCiktiIptal" runat="server" />
-            <gnl:bRadButton ID="btnCiktiKaydet" runat="server" OnClick="btnCiktiKaydet_Click" />
+            <telerik:RadButton ID="btnCiktiIptal" runat="server" Text="btnCiktiIptal" />
+            <gnl:bRadButton ID="btnCiktiKaydet" runat="server" OnClick="btnCiktiKaydet_Click" Text="btnCiktiKaydet" />
         </ContentTemplate>
     </telerik:RadWindow>
-    <gnl:bRadButton ID="btnAktarim" runat="server" OnClick="btnAktarim_Click" />
+    <gnl:bRadButton ID="btnAktarim" runat="server" OnClick="btnAktarim_Click" Text="btnAktarim" />
     <telerik:RadWindow ID="rwAktarimForm" runat="server">
         <ContentTemplate>
             <asp:Panel ID="pnlAktarim" runat="server" />
@@ -119,8 +119,8 @@
             <telerik:RadDatePicker ID="dtpAktarim" runat="server" />
             <telerik:RadTextBox ID="txtAktarimAciklama" runat="server" />
             <asp:Label ID="lblAktarimMesaj" runat="server" />
-            <telerik:RadButton ID="btnAktarimIptal" runat="server" />
-            <gnl:bRadButton ID="btnAktarimKaydet" runat="server" OnClick="btnAktarimKaydet_Click" />
+            <telerik:RadButton ID="btnAktarimIptal" runat="server" Text="btnAktarimIptal" />
+            <gnl:bRadButton ID="btnAktarimKaydet" runat="server" OnClick="btnAktarimKaydet_Click" Text="btnAktarimKaydet" />
         </ContentTemplate>
     </telerik:RadWindow>
     <telerik:RadWindow ID="rwYazdirFiltre" runat="server">
@@ -129,8 +129,8 @@
             <telerik:RadDatePicker ID="dtpYzdBas" runat="server" />
             <telerik:RadDatePicker ID="dtpYzdBit" runat="server" />
             <asp:Label ID="lblYzdHata" runat="server" />
-            <telerik:RadButton ID="btnYazdirIptal" runat="server" />
-            <gnl:bRadButton ID="btnYazdirOnayla" runat="server" OnClick="btnYazdirOnayla_Click" />
+            <telerik:RadButton ID="btnYazdirIptal" runat="server" Text="btnYazdirIptal" />
+            <gnl:bRadButton ID="btnYazdirOnayla" runat="server" OnClick="btnYazdirOnayla_Click" Text="btnYazdirOnayla" />
         </ContentTemplate>
     </telerik:RadWindow>
     <gnl:bPanel ID="pnlTumHareketler" runat="server" />
@@ -142,7 +142,7 @@
     <telerik:RadComboBox ID="cmbThTip" runat="server" />
     <telerik:RadTextBox ID="txtThKK" runat="server" />
     <telerik:RadTextBox ID="txtThAciklama" runat="server" />
-    <gnl:bRadButton ID="btnThYazdir" runat="server" OnClick="btnThYazdir_Click" />
+    <gnl:bRadButton ID="btnThYazdir" runat="server" OnClick="btnThYazdir_Click" Text="btnThYazdir" />
     <asp:Label ID="lblThHata" runat="server" />
     <gnl:bRadGrid ID="grdTumHareketler" runat="server" OnNeedDataSource="grdTumHareketler_NeedDataSource" />
     <asp:Literal ID="litThGiren" runat="server" />

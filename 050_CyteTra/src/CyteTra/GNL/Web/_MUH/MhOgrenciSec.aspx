@@ -6,9 +6,9 @@
     <telerik:RadComboBox ID="cmbOkul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOkul_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSeviye_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinif_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnAra" runat="server" />
-    <telerik:RadButton ID="btnIptal" runat="server" />
-    <telerik:RadButton ID="btnTamam" runat="server" />
+    <telerik:RadButton ID="btnAra" runat="server" Text="btnAra" />
+    <telerik:RadButton ID="btnIptal" runat="server" Text="btnIptal" />
+    <telerik:RadButton ID="btnTamam" runat="server" Text="btnTamam" />
     <telerik:RadGrid ID="grdOgrenciler" runat="server" OnNeedDataSource="grdOgrenciler_NeedDataSource" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />

@@ -21,9 +21,9 @@
     <telerik:RadComboBox ID="cmbOdemeSekli" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOdemeSekli_SelectedIndexChanged" />
     <gnl:bLabel ID="Vade" runat="server" />
     <telerik:RadDatePicker ID="dtpVadeTarihi" runat="server" />
-    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnSil" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
     <gnl:bGrid ID="grdOdemeler" runat="server" OnNeedDataSource="grdOdemeler_NeedDataSource" OnItemCommand="grdOdemeler_ItemCommand" OnItemDataBound="grdOdemeler_ItemDataBound" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />

@@ -36,11 +36,11 @@
     <asp:Label ID="label18" runat="server" />
     <telerik:RadDatePicker ID="dtpPesinatTarihi" runat="server" />
     <asp:Label ID="lblPesinatOdemeTipi" runat="server" />
-    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnKalanTaksitleriOde" runat="server" />
-    <telerik:RadButton ID="btnBRALATIXSozlesme" runat="server" />
-    <telerik:RadButton ID="btnSil" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnKalanTaksitleriOde" runat="server" Text="btnKalanTaksitleriOde" />
+    <telerik:RadButton ID="btnBRALATIXSozlesme" runat="server" Text="btnBRALATIXSozlesme" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
     <asp:Label ID="label1" runat="server" />
     <asp:Label ID="Label2" runat="server" />
     <asp:Label ID="Label3" runat="server" />
@@ -78,18 +78,18 @@
     <asp:RadioButton ID="rdbWordDocument" runat="server" />
     <asp:Label ID="Label8" runat="server" />
     <telerik:RadComboBox ID="cmbMakbuz" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbMakbuz_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnMakbuzYazdir" runat="server" OnClick="btnMakbuzYazdir_Click" />
-    <telerik:RadButton ID="btnOgrenciCariHesapHareketListesi" runat="server" OnClick="btnOgrenciCariHesapHareketListesi_Click" />
+    <telerik:RadButton ID="btnMakbuzYazdir" runat="server" OnClick="btnMakbuzYazdir_Click" Text="btnMakbuzYazdir" />
+    <telerik:RadButton ID="btnOgrenciCariHesapHareketListesi" runat="server" OnClick="btnOgrenciCariHesapHareketListesi_Click" Text="btnOgrenciCariHesapHareketListesi" />
     <div id="div_KaraListeyeGonder" runat="server"></div>
     <gnl:bLabel ID="BLabel_KaraListeBilgileri" runat="server" />
     <telerik:RadComboBox ID="RadComboBox_KaraListeSebepleri" runat="server" />
-    <gnl:bButton ID="bButton_KaraListeyeEkle" runat="server" OnClick="bButton_KaraListeyeEkle_Click" />
+    <gnl:bButton ID="bButton_KaraListeyeEkle" runat="server" OnClick="bButton_KaraListeyeEkle_Click" Text="bButton_KaraListeyeEkle" />
     <gnl:bPanel ID="BPanel_Fatura" runat="server" />
     <asp:CustomValidator ID="vldFatura" runat="server" />
-    <gnl:bRadButton ID="btnFaturaYeni" runat="server" OnClick="btnFaturaYeni_Click" />
-    <gnl:bRadButton ID="btnFaturaKaydet" runat="server" OnClick="btnFaturaKaydet_Click" />
-    <telerik:RadButton ID="btnFaturaSil" runat="server" />
-    <telerik:RadButton ID="btnFaturaCikis" runat="server" OnClick="btnFaturaCikis_Click" />
+    <gnl:bRadButton ID="btnFaturaYeni" runat="server" OnClick="btnFaturaYeni_Click" Text="btnFaturaYeni" />
+    <gnl:bRadButton ID="btnFaturaKaydet" runat="server" OnClick="btnFaturaKaydet_Click" Text="btnFaturaKaydet" />
+    <telerik:RadButton ID="btnFaturaSil" runat="server" Text="btnFaturaSil" />
+    <telerik:RadButton ID="btnFaturaCikis" runat="server" OnClick="btnFaturaCikis_Click" Text="btnFaturaCikis" />
     <asp:Panel ID="pnlElleFaturaGiris" runat="server" />
     <gnl:bCheckBox ID="chkElleFaturaGiris" runat="server" AutoPostBack="true" OnCheckedChanged="chkElleFaturaGiris_CheckedChanged" />
     <gnl:bLegendLabel ID="lblElleGirisAciklama" runat="server" />
@@ -108,9 +108,9 @@
     <telerik:RadNumericTextBox ID="txtFaturaToplamTutar" runat="server" />
     <telerik:RadTextBox ID="txtFaturaAciklama" runat="server" />
     <gnl:bRadGrid ID="grdFaturaBaslik" runat="server" OnSelectedIndexChanged="grdFaturaBaslik_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnFaturaOlusturTaksit" runat="server" />
-    <telerik:RadButton ID="btnFaturaOlusturSozlesme" runat="server" />
-    <telerik:RadButton ID="btnFaturaDetaySil" runat="server" />
+    <telerik:RadButton ID="btnFaturaOlusturTaksit" runat="server" Text="btnFaturaOlusturTaksit" />
+    <telerik:RadButton ID="btnFaturaOlusturSozlesme" runat="server" Text="btnFaturaOlusturSozlesme" />
+    <telerik:RadButton ID="btnFaturaDetaySil" runat="server" Text="btnFaturaDetaySil" />
     <telerik:RadGrid ID="grdFaturaDetay" runat="server" OnSelectedIndexChanged="grdFaturaDetay_SelectedIndexChanged">
         <MasterTableView>
             <Columns>
@@ -127,14 +127,14 @@
     <asp:RadioButton ID="RdbFaturaWord" runat="server" />
     <asp:Label ID="Label9" runat="server" />
     <telerik:RadComboBox ID="cmbFatura" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbFatura_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnFaturaYazdir" runat="server" />
+    <telerik:RadButton ID="btnFaturaYazdir" runat="server" Text="btnFaturaYazdir" />
     <gnl:bPanel ID="pnlSenetIslemleri" runat="server" />
     <asp:CustomValidator ID="vldSenetIslemleri" runat="server" />
-    <gnl:bRadButton ID="btnSenetSaveAll" runat="server" OnClick="btnSenetSaveAll_Click" />
+    <gnl:bRadButton ID="btnSenetSaveAll" runat="server" OnClick="btnSenetSaveAll_Click" Text="btnSenetSaveAll" />
     <asp:Label ID="Label19" runat="server" />
     <telerik:RadComboBox ID="cmbSenetDizaynlari" runat="server" />
-    <telerik:RadButton ID="btnPrintSenet" runat="server" OnClick="btnPrintSenet_Click" />
-    <gnl:bRadButton ID="btnSenetSil" runat="server" OnClick="btnSenetSil_Click" />
+    <telerik:RadButton ID="btnPrintSenet" runat="server" OnClick="btnPrintSenet_Click" Text="btnPrintSenet" />
+    <gnl:bRadButton ID="btnSenetSil" runat="server" OnClick="btnSenetSil_Click" Text="btnSenetSil" />
     <telerik:RadGrid ID="grdOdemePlaniSenetBasimi" runat="server" OnNeedDataSource="grdOdemePlaniSenetBasimi_NeedDataSource">
         <MasterTableView>
             <Columns>
@@ -153,9 +153,9 @@
     <telerik:RadDatePicker ID="dtpGorusmeTarihi" runat="server" />
     <asp:Label ID="label23" runat="server" />
     <telerik:RadTextBox ID="txtGorusme" runat="server" />
-    <telerik:RadButton ID="btnYeniGorusme" runat="server" OnClick="btnYeniGorusme_Click" />
-    <telerik:RadButton ID="btnGorusmeKaydet" runat="server" OnClick="btnGorusmeKaydet_Click" />
-    <telerik:RadButton ID="btnGorusmeSil" runat="server" OnClick="btnGorusmeSil_Click" />
+    <telerik:RadButton ID="btnYeniGorusme" runat="server" OnClick="btnYeniGorusme_Click" Text="btnYeniGorusme" />
+    <telerik:RadButton ID="btnGorusmeKaydet" runat="server" OnClick="btnGorusmeKaydet_Click" Text="btnGorusmeKaydet" />
+    <telerik:RadButton ID="btnGorusmeSil" runat="server" OnClick="btnGorusmeSil_Click" Text="btnGorusmeSil" />
     <telerik:RadGrid ID="grd_GorusmeKayitlari" runat="server" OnNeedDataSource="grd_GorusmeKayitlari_NeedDataSource" OnSelectedIndexChanged="grd_GorusmeKayitlari_SelectedIndexChanged" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndOgrenciSec" runat="server" />

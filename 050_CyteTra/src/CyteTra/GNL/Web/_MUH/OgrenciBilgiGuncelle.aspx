@@ -20,7 +20,7 @@
     <asp:Label ID="lblDogumYeriTarihi" runat="server" />
     <telerik:RadTextBox ID="txtDogumYeriTarihi" runat="server" />
     <telerik:RadComboBox ID="cmbYakinTurleri" runat="server" />
-    <telerik:RadButton ID="btnBilgiKopyala" runat="server" OnClick="btnBilgiKopyala_Click" />
+    <telerik:RadButton ID="btnBilgiKopyala" runat="server" OnClick="btnBilgiKopyala_Click" Text="btnBilgiKopyala" />
     <gnl:bPanel ID="pnlBorcluBilgisi" runat="server" />
     <asp:Label ID="lblBorcluTcKimlikNo" runat="server" />
     <telerik:RadTextBox ID="txtBorcluTcKimlikNo" runat="server" />
@@ -46,8 +46,8 @@
     <telerik:RadTextBox ID="txtBankaHesapNo" runat="server" />
     <asp:Label ID="lblIBANNo" runat="server" />
     <telerik:RadTextBox ID="txtIBANNo" runat="server" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnSozlesme" runat="server" OnClick="btnSozlesme_Click" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnSozlesme" runat="server" OnClick="btnSozlesme_Click" Text="btnSozlesme" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndOgrenciSec" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

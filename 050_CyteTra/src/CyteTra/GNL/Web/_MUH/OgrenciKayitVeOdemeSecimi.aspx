@@ -4,8 +4,8 @@
     <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
     <asp:Label ID="lblSozlesme" runat="server" />
     <telerik:RadComboBox ID="cmbSozlesmeler" runat="server" DataTextField="Sozlesme" DataValueField="BorcluSozlesmeID" />
-    <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" />
-    <telerik:RadButton ID="btnIptal" runat="server" />
+    <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" Text="btnTamam" />
+    <telerik:RadButton ID="btnIptal" runat="server" Text="btnIptal" />
     <gnl:bLabel ID="lblerr" runat="server" />
     <telerik:RadCodeBlock ID="rcbSecim" runat="server">
         <script type="text/javascript">

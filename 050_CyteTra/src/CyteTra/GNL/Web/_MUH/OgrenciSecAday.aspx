@@ -2,8 +2,8 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
-    <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" />
-    <telerik:RadButton ID="btnIptal" runat="server" />
+    <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" Text="btnTamam" />
+    <telerik:RadButton ID="btnIptal" runat="server" Text="btnIptal" />
     <telerik:RadGrid ID="grdOgrenciler" runat="server" OnItemCreated="grdOgrenciler_ItemCreated" OnItemCommand="grdOgrenciler_ItemCommand" OnPreRender="grdOgrenciler_PreRender" OnNeedDataSource="grdOgrenciler_NeedDataSource" AllowFilteringByColumn="true" AutoGenerateColumns="false">
         <MasterTableView DataKeyNames="AdayOgrenciID">
             <Columns>

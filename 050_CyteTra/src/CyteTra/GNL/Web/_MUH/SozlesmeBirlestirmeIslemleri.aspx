@@ -3,7 +3,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <gnl:bPanel ID="pnlOgrenci" runat="server" />
-    <asp:CustomValidator ID="vldResultOgr" runat="server" />
+    <asp:CustomValidator ID="vldResultOgr" runat="server" Text="vldResultOgr" />
     <uc:Component_Kisi_Foto ID="Fotograf1" runat="server" />
     <asp:Label ID="lblTckimlikNo" runat="server" />
     <telerik:RadNumericTextBox ID="txtTcKimlikNo" runat="server" />
@@ -16,7 +16,7 @@
     <asp:Label ID="lblSinifi" runat="server" />
     <telerik:RadTextBox ID="txtSinifi" runat="server" />
     <gnl:bPanel ID="pnlSozlesme" runat="server" />
-    <asp:CustomValidator ID="vldResult" runat="server" />
+    <asp:CustomValidator ID="vldResult" runat="server" Text="vldResult" />
     <telerik:RadGrid ID="grdSozlesmeler" runat="server" OnSelectedIndexChanged="grdSozlesmeler_SelectedIndexChanged" OnNeedDataSource="grdSozlesmeler_NeedDataSource">
         <MasterTableView>
             <Columns>
@@ -38,16 +38,16 @@
         </Tabs>
     </telerik:RadTabStrip>
     <gnl:bPanel ID="pnlYapilanOdemeler" runat="server" />
-    <asp:CustomValidator ID="vldYapilanOdemeler" runat="server" />
+    <asp:CustomValidator ID="vldYapilanOdemeler" runat="server" Text="vldYapilanOdemeler" />
     <asp:Label ID="label17" runat="server" />
     <telerik:RadNumericTextBox ID="txtpesinat" runat="server" />
     <asp:Label ID="label18" runat="server" />
     <telerik:RadDatePicker ID="dtpPesinatTarihi" runat="server" />
     <asp:CheckBox ID="chkTekodemeler" runat="server" AutoPostBack="true" OnCheckedChanged="chkTekodemeler_CheckedChanged" />
-    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
-    <telerik:RadButton ID="btnSil" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
     <telerik:RadComboBox ID="cmb_Odeme_KapatmaSekli" runat="server" />
     <asp:Label ID="label1" runat="server" />
     <asp:Label ID="Label2" runat="server" />
@@ -82,14 +82,14 @@
     <asp:RadioButton ID="rdbWordDocument" runat="server" />
     <asp:Label ID="Label8" runat="server" />
     <telerik:RadComboBox ID="cmbMakbuz" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbMakbuz_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnMakbuzYazdir" runat="server" OnClick="btnMakbuzYazdir_Click" />
-    <telerik:RadButton ID="btnOgrenciCariHesapHareketListesi" runat="server" OnClick="btnOgrenciCariHesapHareketListesi_Click" />
+    <telerik:RadButton ID="btnMakbuzYazdir" runat="server" OnClick="btnMakbuzYazdir_Click" Text="btnMakbuzYazdir" />
+    <telerik:RadButton ID="btnOgrenciCariHesapHareketListesi" runat="server" OnClick="btnOgrenciCariHesapHareketListesi_Click" Text="btnOgrenciCariHesapHareketListesi" />
     <gnl:bPanel ID="BPanel_Fatura" runat="server" />
-    <asp:CustomValidator ID="vldFatura" runat="server" />
-    <telerik:RadButton ID="btnFaturaYeni" runat="server" OnClick="btnFaturaYeni_Click" />
-    <telerik:RadButton ID="btnFaturaKaydet" runat="server" OnClick="btnFaturaKaydet_Click" />
-    <telerik:RadButton ID="btnFaturaSil" runat="server" />
-    <telerik:RadButton ID="btnFaturaCikis" runat="server" OnClick="btnFaturaCikis_Click" />
+    <asp:CustomValidator ID="vldFatura" runat="server" Text="vldFatura" />
+    <telerik:RadButton ID="btnFaturaYeni" runat="server" OnClick="btnFaturaYeni_Click" Text="btnFaturaYeni" />
+    <telerik:RadButton ID="btnFaturaKaydet" runat="server" OnClick="btnFaturaKaydet_Click" Text="btnFaturaKaydet" />
+    <telerik:RadButton ID="btnFaturaSil" runat="server" Text="btnFaturaSil" />
+    <telerik:RadButton ID="btnFaturaCikis" runat="server" OnClick="btnFaturaCikis_Click" Text="btnFaturaCikis" />
     <asp:Panel ID="pnlElleFaturaGiris" runat="server" />
     <gnl:bCheckBox ID="chkElleFaturaGiris" runat="server" AutoPostBack="true" OnCheckedChanged="chkElleFaturaGiris_CheckedChanged" />
     <gnl:bLegendLabel ID="lblElleGirisAciklama" runat="server" />
@@ -108,9 +108,9 @@
     <telerik:RadNumericTextBox ID="txtFaturaToplamTutar" runat="server" />
     <telerik:RadTextBox ID="txtFaturaAciklama" runat="server" />
     <telerik:RadGrid ID="grdFaturaBaslik" runat="server" OnSelectedIndexChanged="grdFaturaBaslik_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnFaturaOlusturTaksit" runat="server" />
-    <telerik:RadButton ID="btnFaturaOlusturSozlesme" runat="server" />
-    <telerik:RadButton ID="btnFaturaDetaySil" runat="server" />
+    <telerik:RadButton ID="btnFaturaOlusturTaksit" runat="server" Text="btnFaturaOlusturTaksit" />
+    <telerik:RadButton ID="btnFaturaOlusturSozlesme" runat="server" Text="btnFaturaOlusturSozlesme" />
+    <telerik:RadButton ID="btnFaturaDetaySil" runat="server" Text="btnFaturaDetaySil" />
     <telerik:RadGrid ID="grdFaturaDetay" runat="server" OnSelectedIndexChanged="grdFaturaDetay_SelectedIndexChanged">
         <MasterTableView>
             <Columns>
@@ -127,17 +127,17 @@
     <asp:RadioButton ID="RdbFaturaWord" runat="server" />
     <asp:Label ID="Label9" runat="server" />
     <telerik:RadComboBox ID="cmbFatura" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbFatura_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnFaturaYazdir" runat="server" />
+    <telerik:RadButton ID="btnFaturaYazdir" runat="server" Text="btnFaturaYazdir" />
     <gnl:bPanel ID="pnlSenetIslemleri" runat="server" />
-    <asp:CustomValidator ID="vldSenetIslemleri" runat="server" />
+    <asp:CustomValidator ID="vldSenetIslemleri" runat="server" Text="vldSenetIslemleri" />
     <div id="DivSenetOlustur" runat="server"></div>
-    <gnl:bRadButton ID="btnSenetSaveAll" runat="server" OnClick="btnSenetSaveAll_Click" />
+    <gnl:bRadButton ID="btnSenetSaveAll" runat="server" OnClick="btnSenetSaveAll_Click" Text="btnSenetSaveAll" />
     <gnl:bPanel ID="pnlSenetYazdir" runat="server" />
-    <telerik:RadButton ID="btnOdemeTipiSave" runat="server" OnClick="btnOdemeTipiSave_Click" />
+    <telerik:RadButton ID="btnOdemeTipiSave" runat="server" OnClick="btnOdemeTipiSave_Click" Text="btnOdemeTipiSave" />
     <asp:Label ID="Label19" runat="server" />
     <telerik:RadComboBox ID="cmbSenetDizaynlari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSenetDizaynlari_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnPrintSenet" runat="server" OnClick="btnPrintSenet_Click" />
-    <telerik:RadButton ID="btnBirOdPlanlariniSil" runat="server" OnClick="btnBirOdPlanlariniSil_Click" />
+    <telerik:RadButton ID="btnPrintSenet" runat="server" OnClick="btnPrintSenet_Click" Text="btnPrintSenet" />
+    <telerik:RadButton ID="btnBirOdPlanlariniSil" runat="server" OnClick="btnBirOdPlanlariniSil_Click" Text="btnBirOdPlanlariniSil" />
     <telerik:RadGrid ID="grdOdemePlaniSenetBasimi" runat="server" OnNeedDataSource="grdOdemePlaniSenetBasimi_NeedDataSource">
         <MasterTableView>
             <Columns>
@@ -166,7 +166,7 @@
         </MasterTableView>
     </telerik:RadGrid>
     <telerik:RadComboBox ID="cmbCariOdemeKayitFormu" runat="server" />
-    <telerik:RadButton ID="btnCariOdemeKayitFormu" runat="server" OnClick="btnCariOdemeKayitFormu_Click" />
+    <telerik:RadButton ID="btnCariOdemeKayitFormu" runat="server" OnClick="btnCariOdemeKayitFormu_Click" Text="btnCariOdemeKayitFormu" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndOgrenciSec" runat="server" />
     <telerik:RadWindow ID="wndFaturaOlustur" runat="server" />

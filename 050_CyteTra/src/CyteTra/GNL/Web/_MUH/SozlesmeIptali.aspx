@@ -8,11 +8,11 @@
     <telerik:RadNumericTextBox ID="txtIadeTutari" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
     <telerik:RadDateTimePicker ID="dtpIptalTarihi" runat="server" />
-    <telerik:RadButton ID="btnRefresh" runat="server" OnClick="btnRefresh_Click" />
+    <telerik:RadButton ID="btnRefresh" runat="server" OnClick="btnRefresh_Click" Text="btnRefresh" />
     <gnl:bRadButton ID="btnSonOdemetarihiSet" runat="server" OnClick="btnSonOdemetarihiSet_Click" />
-    <gnl:bRadButton ID="btnSozlesmeIptal" runat="server" OnClick="btnSozlesmeIptal_Click" />
-    <gnl:bRadButton ID="btnSozlesmeGeriAl" runat="server" OnClick="btnSozlesmeGeriAl_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <gnl:bRadButton ID="btnSozlesmeIptal" runat="server" OnClick="btnSozlesmeIptal_Click" Text="btnSozlesmeIptal" />
+    <gnl:bRadButton ID="btnSozlesmeGeriAl" runat="server" OnClick="btnSozlesmeGeriAl_Click" Text="btnSozlesmeGeriAl" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
     <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnItemDataBound="grdOdemePlaniDetay_ItemDataBound" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource">
         <MasterTableView DataKeyNames="BorcluOdemePlaniId">
             <Columns>

@@ -11,15 +11,15 @@
     <telerik:RadTextBox ID="txtFtpKullaniciAdi" runat="server" />
     <gnl:bLabel ID="lbFtpSifre" runat="server" />
     <telerik:RadTextBox ID="txtFtpSifre" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
     <gnl:bLabel ID="lbDosya" runat="server" />
     <telerik:RadGrid ID="cblDosyalar" runat="server" OnPageIndexChanged="cblDosyalar_PageIndexChanged" />
     <gnl:bLabel ID="lblUyar" runat="server" />
-    <gnl:bRadButton ID="btnDosyaAl" runat="server" OnClick="btnDosyaAl_Click" />
+    <gnl:bRadButton ID="btnDosyaAl" runat="server" OnClick="btnDosyaAl_Click" Text="btnDosyaAl" />
     <gnl:bLabel ID="lblSablon" runat="server" />
     <telerik:RadComboBox ID="cbSablonlar" runat="server" />
-    <telerik:RadButton ID="btnCikis" runat="server" />
-    <gnl:bRadButton ID="btnAktar" runat="server" OnClick="btnAktar_Click" />
+    <telerik:RadButton ID="btnCikis" runat="server" Text="btnCikis" />
+    <gnl:bRadButton ID="btnAktar" runat="server" OnClick="btnAktar_Click" Text="btnAktar" />
     <telerik:RadGrid ID="grdDosyalar" runat="server" OnItemCreated="grdDosyalar_ItemCreated" OnItemCommand="grdDosyalar_ItemCommand" OnItemDataBound="grdDosyalar_ItemDataBound" OnNeedDataSource="grdDosyalar_NeedDataSource" OnPreRender="grdDosyalar_PreRender">
         <MasterTableView>
             <Columns>

@@ -11,9 +11,9 @@
     <gnl:bDateTimePicker ID="BasTarih" runat="server" />
     <asp:Label ID="Label1" runat="server" />
     <gnl:bDateTimePicker ID="BitTarih" runat="server" />
-    <telerik:RadButton ID="actionBarOdemeDetay" runat="server" OnClick="AraBtn_Click" />
+    <telerik:RadButton ID="actionBarOdemeDetay" runat="server" OnClick="AraBtn_Click" Text="actionBarOdemeDetay" />
     <asp:Label ID="lblHata" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
-    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" />
+    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" Text="btnExceleAktar" />
     <asp:Repeater ID="rptTaksitListe" runat="server" />
 </asp:Content>

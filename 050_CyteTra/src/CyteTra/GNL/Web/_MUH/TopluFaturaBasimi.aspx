@@ -26,15 +26,15 @@
     <asp:RadioButton ID="rdbYazilanlar" runat="server" />
     <asp:RadioButton ID="rdbYazilmayanlar" runat="server" />
     <asp:RadioButton ID="rdbTumu" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
     <telerik:RadGrid ID="grdFaturaBaslik" runat="server" OnNeedDataSource="grdFaturaBaslik_NeedDataSource" />
     <asp:RadioButton ID="RdbFaturaYazici" runat="server" />
     <asp:RadioButton ID="RdbFaturaOnizle" runat="server" />
     <asp:Label ID="Label9" runat="server" />
     <telerik:RadComboBox ID="cmbFatura" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbFatura_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnFaturaYazdir" runat="server" />
-    <telerik:RadButton ID="RadButton_EFatura" runat="server" OnClick="RadButton_EFatura_Click" />
+    <telerik:RadButton ID="btnFaturaYazdir" runat="server" Text="btnFaturaYazdir" />
+    <telerik:RadButton ID="RadButton_EFatura" runat="server" OnClick="RadButton_EFatura_Click" Text="RadButton_EFatura" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndPersonelSec" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

@@ -17,8 +17,8 @@
     <telerik:RadDatePicker ID="dtpTarihBaslangic" runat="server" />
     <telerik:RadDatePicker ID="dtpTarihBitis" runat="server" />
     <gnl:bLabel ID="BLabel7" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <gnl:bRadButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
+    <gnl:bRadButton ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" />
     <gnl:bLabel ID="lblsilhata" runat="server" />
     <gnl:bPanel ID="pnlTaksitListesi" runat="server" />
     <telerik:RadGrid ID="grdFaturaList" runat="server" OnNeedDataSource="grdFaturaList_NeedDataSource">

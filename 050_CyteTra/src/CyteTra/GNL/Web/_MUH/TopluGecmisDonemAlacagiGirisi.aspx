@@ -12,5 +12,5 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadButton ID="RadButton_Kaydet" runat="server" OnClick="RadButton_Kaydet_Click" />
+    <telerik:RadButton ID="RadButton_Kaydet" runat="server" OnClick="RadButton_Kaydet_Click" Text="RadButton_Kaydet" />
 </asp:Content>

@@ -5,7 +5,7 @@
     <gnl:bPanel ID="pnlServis" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
     <gnl:bPanel ID="PnlOgrenciListesi" runat="server" />
-    <gnl:bButton ID="btnOGrenciListeAl" runat="server" OnClick="btnOGrenciListeAl_Click" />
+    <gnl:bButton ID="btnOGrenciListeAl" runat="server" OnClick="btnOGrenciListeAl_Click" Text="btnOGrenciListeAl" />
     <gnl:bGrid ID="GrdOgrencliListesi" runat="server" />
     <asp:Label ID="Label_IndirimGrubu" runat="server" />
     <telerik:RadComboBox ID="RadComboBox_IndirimGruplari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="RadComboBox_IndirimGruplari_SelectedIndexChanged" />
@@ -13,5 +13,5 @@
     <telerik:RadComboBox ID="RadComboBox_Indirim" runat="server" />
     <asp:Label ID="Label1" runat="server" />
     <telerik:RadComboBox ID="RadComboBox_BorcGrubu" runat="server" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
 </asp:Content>

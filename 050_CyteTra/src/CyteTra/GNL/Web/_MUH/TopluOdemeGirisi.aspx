@@ -21,8 +21,8 @@
     <gnl:bLabel ID="BLabel3" runat="server" />
     <telerik:RadDatePicker ID="dtpTarihBaslangic" runat="server" />
     <telerik:RadDatePicker ID="dtpTarihBitis" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
     <asp:CustomValidator ID="vldTopluOdeme" runat="server" />
     <gnl:bPanel ID="pnlOdemeNo" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
@@ -31,7 +31,7 @@
     <telerik:RadDatePicker ID="dtpOdemeTarihi" runat="server" />
     <telerik:RadComboBox ID="cmbOdemeSekli" runat="server" />
     <telerik:RadComboBox ID="cmbBanka" runat="server" />
-    <gnl:bRadButton ID="btnOdemeOlustur" runat="server" OnClick="btnOdemeOlustur_Click" />
+    <gnl:bRadButton ID="btnOdemeOlustur" runat="server" OnClick="btnOdemeOlustur_Click" Text="btnOdemeOlustur" />
     <gnl:bCheckBox ID="chkManuelTutar" runat="server" AutoPostBack="true" OnCheckedChanged="chkManuelTutar_CheckedChanged" />
     <gnl:bPanel ID="pnlTaksitListesi" runat="server" />
     <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource">

@@ -5,7 +5,7 @@
     <gnl:bPanel ID="pnlServis" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
     <gnl:bPanel ID="PnlOgrenciListesi" runat="server" />
-    <gnl:bButton ID="btnOGrenciListeAl" runat="server" OnClick="btnOGrenciListeAl_Click" />
+    <gnl:bButton ID="btnOGrenciListeAl" runat="server" OnClick="btnOGrenciListeAl_Click" Text="btnOGrenciListeAl" />
     <gnl:bGrid ID="GrdOgrencliListesi" runat="server" />
     <asp:Label ID="lblSozlesme" runat="server" />
     <telerik:RadComboBox ID="cmbSozlesmeler" runat="server" />
@@ -15,5 +15,5 @@
     <telerik:RadComboBox ID="cmbOdemePlani" runat="server" />
     <asp:Label ID="Label10" runat="server" />
     <telerik:RadComboBox ID="cmbOdemeSekli" runat="server" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
 </asp:Content>

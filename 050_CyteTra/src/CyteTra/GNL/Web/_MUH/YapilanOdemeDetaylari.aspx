@@ -11,10 +11,10 @@
     <gnl:bDateTimePicker ID="BasTarih" runat="server" />
     <gnl:bLabel ID="lblBitisTarihi" runat="server" />
     <gnl:bDateTimePicker ID="BitTarih" runat="server" />
-    <telerik:RadButton ID="actionBarOdemeDetayt" runat="server" OnClick="actionBarOdemeDetayt_Click" />
+    <telerik:RadButton ID="actionBarOdemeDetayt" runat="server" OnClick="actionBarOdemeDetayt_Click" Text="actionBarOdemeDetayt" />
     <asp:Label ID="lblHata" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
     <asp:Label ID="lblToplamTutar" runat="server" />
-    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" />
+    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" Text="btnExceleAktar" />
     <asp:Repeater ID="rptListe" runat="server" />
 </asp:Content>

@@ -7,7 +7,7 @@
     <table><tr><td id="td_SebepGirme" runat="server"></td></tr></table>
     <gnl:bLabel ID="bLabel_SebepAciklama" runat="server" />
     <telerik:RadTextBox ID="RadTextBox_Sebep" runat="server" />
-    <gnl:bButton ID="bButton_SebepKaydet" runat="server" OnClick="bButton_SebepKaydet_Click" />
+    <gnl:bButton ID="bButton_SebepKaydet" runat="server" OnClick="bButton_SebepKaydet_Click" Text="bButton_SebepKaydet" />
     <telerik:RadGrid ID="RadGrid_KaraListeSebepleri" runat="server" OnNeedDataSource="RadGrid_KaraListeSebepleri_NeedDataSource" />
     <asp:HiddenField ID="HiddenField_SebepSoruID" runat="server" />
 </asp:Content>

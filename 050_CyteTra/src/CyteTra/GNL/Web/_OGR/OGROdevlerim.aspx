@@ -9,9 +9,9 @@
     <asp:Literal ID="ltKpiTeslim" runat="server" />
     <asp:Literal ID="ltKpiKabul" runat="server" />
     <asp:TextBox ID="txtAra" runat="server" AutoPostBack="true" OnTextChanged="txtAra_TextChanged" />
-    <asp:LinkButton ID="lnkFltTumu" runat="server" />
-    <asp:LinkButton ID="lnkFltBekleyen" runat="server" />
-    <asp:LinkButton ID="lnkFltTeslim" runat="server" />
+    <asp:LinkButton ID="lnkFltTumu" runat="server" Text="lnkFltTumu" />
+    <asp:LinkButton ID="lnkFltBekleyen" runat="server" Text="lnkFltBekleyen" />
+    <asp:LinkButton ID="lnkFltTeslim" runat="server" Text="lnkFltTeslim" />
     <asp:Repeater ID="rptOdev" runat="server" OnItemCommand="rptOdev_ItemCommand" />
     <asp:Literal ID="ltListeBos" runat="server" />
     <asp:Panel ID="pnlEmptyDetail" runat="server" />
@@ -34,14 +34,14 @@
     <asp:HyperLink ID="lnkOgrDosya" runat="server" />
     <asp:Literal ID="ltOgrDosyaBoyut" runat="server" />
     <asp:HiddenField ID="DosyaIDHF" runat="server" />
-    <asp:LinkButton ID="btnDosyaSil" runat="server" />
+    <asp:LinkButton ID="btnDosyaSil" runat="server" Text="btnDosyaSil" />
     <asp:Literal ID="ltTeslimTarihi" runat="server" />
     <gnl:bDateTimePicker ID="OgrenciTeslimTarihiDTP" runat="server" />
     <gnl:bCheckBox ID="OdevTamamlandiChk" runat="server" />
     <asp:Literal ID="ltKilitBilgi" runat="server" />
-    <asp:LinkButton ID="btnTaslak" runat="server" OnClick="btnTaslak_Click" />
-    <asp:LinkButton ID="btnTeslim" runat="server" />
-    <asp:LinkButton ID="btnTeslimOnayli" runat="server" OnClick="btnTeslimOnayli_Click" />
+    <asp:LinkButton ID="btnTaslak" runat="server" OnClick="btnTaslak_Click" Text="btnTaslak" />
+    <asp:LinkButton ID="btnTeslim" runat="server" Text="btnTeslim" />
+    <asp:LinkButton ID="btnTeslimOnayli" runat="server" OnClick="btnTeslimOnayli_Click" Text="btnTeslimOnayli" />
     <asp:Panel ID="pnlVeli" runat="server" />
     <asp:Literal ID="OdevVeliAciklamaInfo" runat="server" />
     <gnl:bLabel ID="VeliOgrenciTeslimTarihiInfo" runat="server" />
@@ -55,5 +55,5 @@
     <asp:Literal ID="ltMdOdev" runat="server" />
     <gnl:bLabel ID="kaydedildiLbl" runat="server" />
     <gnl:bActionBar ID="actionOgr" runat="server" OnActionBarClick="actionOgr_ActionBarClick" />
-    <telerik:RadButton ID="CikisBtn" runat="server" OnClick="CikisBtn_Click" />
+    <telerik:RadButton ID="CikisBtn" runat="server" OnClick="CikisBtn_Click" Text="CikisBtn" />
 </asp:Content>

@@ -149,10 +149,10 @@
     <gnl:bLabel ID="blabelTelNo" runat="server" />
     <gnl:bDropDownList ID="bDropDownList_TelNo" runat="server" />
     <gnl:bCheckBox ID="chkGonderen" runat="server" />
-    <gnl:bButton ID="bbutton_SendSMS" runat="server" OnClick="bbutton_SendSMS_Click" />
+    <gnl:bButton ID="bbutton_SendSMS" runat="server" OnClick="bbutton_SendSMS_Click" Text="bbutton_SendSMS" />
     <table><tr id="trSifre" runat="server"></tr></table>
     <gnl:bLabel ID="blabel_TelSifre" runat="server" />
     <gnl:bTextBox ID="btextBoxTelSifre" runat="server" />
-    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <gnl:bLabel ID="GizliBilgiAciklamaLabel" runat="server" />
 </asp:Content>

@@ -14,8 +14,8 @@
     <gnl:bLabel ID="SinifiValueLabel" runat="server" />
     <gnl:bLabel ID="TCKimlikNoValueLabel" runat="server" />
     <gnl:bLabel ID="YabanciDilValueLabel" runat="server" />
-    <gnl:bButton ID="bButton_KaraListeyeEkle" runat="server" OnClick="bButton_KaraListeyeEkle_Click" />
-    <asp:Button ID="bYazdirButton" runat="server" />
+    <gnl:bButton ID="bButton_KaraListeyeEkle" runat="server" OnClick="bButton_KaraListeyeEkle_Click" Text="bButton_KaraListeyeEkle" />
+    <asp:Button ID="bYazdirButton" runat="server" Text="bYazdirButton" />
     <telerik:RadGrid ID="grdListe" runat="server" />
     <asp:HiddenField ID="hdnPrintHtml" runat="server" />
     <gnl:bLabel ID="lbDogumtarihiYeriValue" runat="server" />
@@ -32,6 +32,6 @@
     <table><tr id="TRMuhasebeBilgileri4" runat="server"></tr></table>
     <table><tr id="TRSinavlar" runat="server"></tr></table>
     <table><tr id="tr_KaraListeyeGonder" runat="server"></tr></table>
-    <a id="geriLink" runat="server"></a>
+    <a id="geriLink" runat="server">geriLink</a>
     <uc:OgrenciSinavBilgileri ID="OgrSinav" runat="server" />
 </asp:Content>

@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" />
-    <telerik:RadButton ID="getirCheck" runat="server" OnClick="getirCheck_Click" />
+    <telerik:RadButton ID="getirCheck" runat="server" OnClick="getirCheck_Click" Text="getirCheck" />
     <telerik:RadGrid ID="grdEtkinlik" runat="server" OnNeedDataSource="grdEtkinlik_NeedDataSource" OnItemCommand="grdEtkinlik_ItemCommand">
         <MasterTableView>
             <Columns>

@@ -4,9 +4,9 @@
     <asp:PlaceHolder ID="phOgrenciBaslik" runat="server" />
     <asp:Literal ID="ltOgrenciBaslik" runat="server" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-    <gnl:bButton ID="pdfButton" runat="server" OnClick="pdfButton_Click" />
-    <gnl:bButton ID="btnExcel" runat="server" OnClick="btnExcel_Click" />
-    <gnl:bButton ID="btnGeri" runat="server" OnClick="btnGeri_Click" />
+    <gnl:bButton ID="pdfButton" runat="server" OnClick="pdfButton_Click" Text="pdfButton" />
+    <gnl:bButton ID="btnExcel" runat="server" OnClick="btnExcel_Click" Text="btnExcel" />
+    <gnl:bButton ID="btnGeri" runat="server" OnClick="btnGeri_Click" Text="btnGeri" />
     <gnl:bTextBox ID="txtAdSoyad" runat="server" />
     <gnl:bTextBox ID="txtSinifNo" runat="server" />
     <gnl:bTextBox ID="txtDogumYeri" runat="server" />
@@ -57,5 +57,5 @@
     <gnl:bTextBox ID="txtElestirilenDavranislar" runat="server" />
     <gnl:bCheckBox ID="chkElestiriHaklilik" runat="server" />
     <gnl:bTextBox ID="txtEkNotlar" runat="server" />
-    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
 </asp:Content>

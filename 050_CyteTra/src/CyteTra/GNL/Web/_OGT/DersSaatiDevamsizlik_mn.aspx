@@ -7,7 +7,7 @@
     <gnl:bDropDownList ID="DropDownListDersSaati" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDownListDersSaati_SelectedIndexChanged" />
     <gnl:bDropDownList ID="DropDownListSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDownListSinif_SelectedIndexChanged" />
     <gnl:bLabel ID="TarihLabel" runat="server" />
-    <asp:Button ID="btnDersDefteri" runat="server" OnClick="btnDersDefteri_Click" />
+    <asp:Button ID="btnDersDefteri" runat="server" OnClick="btnDersDefteri_Click" Text="btnDersDefteri" />
     <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDersGrubu_SelectedIndexChanged" />
     <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" OnItemDataBound="grid_ItemDataBound1">
         <MasterTableView>

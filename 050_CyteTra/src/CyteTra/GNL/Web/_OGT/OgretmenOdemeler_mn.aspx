@@ -55,7 +55,7 @@
     <asp:Literal ID="litMaaslarBaslik" runat="server" />
     <asp:LinkButton ID="lnkMaasEkle" runat="server" OnClick="lnkMaasEkle_Click" />
     <asp:LinkButton ID="lnkKaydetMaasPlani" runat="server" OnClick="lnkKaydetMaasPlani_Click" />
-    <asp:LinkButton ID="lnkMaasPlaniTarihSync" runat="server" OnClick="lnkMaasPlaniTarihSync_Click" />
+    <asp:LinkButton ID="lnkMaasPlaniTarihSync" runat="server" OnClick="lnkMaasPlaniTarihSync_Click" Text="lnkMaasPlaniTarihSync" />
     <asp:Label ID="litMaasPlaniBos" runat="server" />
     <asp:Literal ID="litKolonSiraNo" runat="server" />
     <asp:Literal ID="litKolonOdemeTuru" runat="server" />

@@ -4,7 +4,7 @@
     <asp:Panel ID="pnlShell" runat="server" />
     <asp:Literal ID="litPageTitle" runat="server" />
     <asp:Literal ID="litPageDesc" runat="server" />
-    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="PersonelOdemeParametreleri_mn_Kaydet" />
     <asp:Literal ID="litBanner" runat="server" />
     <gnl:bLabel ID="lblEgitimYili" runat="server" />
     <asp:DropDownList ID="ddlEgitimYili" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlEgitimYili_SelectedIndexChanged" />

@@ -41,7 +41,7 @@
     <asp:Panel ID="pnlOzetHeroUyari" runat="server" />
     <asp:Literal ID="litOzetUyariBaslik" runat="server" />
     <asp:Literal ID="litOzetUyariMetin" runat="server" />
-    <asp:LinkButton ID="btnPoOzetDetayGor" runat="server" OnClick="btnPoOzetDetayGor_Click" />
+    <asp:LinkButton ID="btnPoOzetDetayGor" runat="server" OnClick="btnPoOzetDetayGor_Click" Text="btnPoOzetDetayGor" />
     <asp:Panel ID="pnlPoEksikDetay" runat="server" />
     <asp:Literal ID="litPoEksikDetayBaslik" runat="server" />
     <asp:Literal ID="litPoEksikDetayGiris1" runat="server" />
@@ -50,7 +50,7 @@
     <asp:Literal ID="litPoEksikDetayToplam" runat="server" />
     <asp:HyperLink ID="lnkPoDevamsizlikGit" runat="server" />
     <asp:Button ID="btnPoEksikDetayKapat" runat="server" OnClick="btnPoEksikDetayKapat_Click" />
-    <asp:Button ID="btnPoEksikDetayKapatUst" runat="server" />
+    <asp:Button ID="btnPoEksikDetayKapatUst" runat="server" Text="btnPoEksikDetayKapatUst" />
     <asp:Panel ID="pnlOzetPanelKok" runat="server" />
     <gnl:bLabel ID="lblOzetKartDers" runat="server" />
     <gnl:bLabel ID="lblOzetKartEtut" runat="server" />

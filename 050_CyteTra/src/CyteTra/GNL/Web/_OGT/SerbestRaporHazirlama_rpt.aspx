@@ -5,13 +5,13 @@
     <gnl:bPanel ID="Pnl" runat="server" />
     <gnl:bDropDownList ID="dropDownTemplates" runat="server" />
     <asp:HiddenField ID="hdnSelectedIndex" runat="server" />
-    <gnl:bButton ID="ButtonTemplateOpen" runat="server" />
-    <gnl:bButton ID="ButtonTemplateSave" runat="server" />
-    <gnl:bButton ID="ButtonTemplateDelete" runat="server" OnClick="ButtonTemplateDelete_Click" />
+    <gnl:bButton ID="ButtonTemplateOpen" runat="server" Text="ButtonTemplateOpen" />
+    <gnl:bButton ID="ButtonTemplateSave" runat="server" Text="ButtonTemplateSave" />
+    <gnl:bButton ID="ButtonTemplateDelete" runat="server" OnClick="ButtonTemplateDelete_Click" Text="ButtonTemplateDelete" />
     <div id="FieldSetSablonAdi" runat="server" style="display:none">
         <gnl:bLabel ID="LabelSablonAdi" runat="server" />
         <gnl:bTextBox ID="TextSablonAdi" runat="server" />
-        <gnl:bButton ID="ButtonTemplateSave2" runat="server" OnClick="ButtonTemplateSave2_Click" />
+        <gnl:bButton ID="ButtonTemplateSave2" runat="server" OnClick="ButtonTemplateSave2_Click" Text="ButtonTemplateSave2" />
     </div>
     <gnl:bLabel ID="DegiskenlerLabel" runat="server" />
     <gnl:bLabel ID="ErrorLb" runat="server" />
@@ -20,14 +20,14 @@
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bLabel ID="BLabelSutun" runat="server" />
     <gnl:bDropDownList ID="DropDownSutun" runat="server" />
-    <gnl:bButton ID="showDivWidth" runat="server" />
+    <gnl:bButton ID="showDivWidth" runat="server" Text="showDivWidth" />
     <gnl:bLabel ID="BLabel_Tarih" runat="server" />
     <gnl:bDateTimePicker ID="BText_Tarih" runat="server" />
     <gnl:bLabel ID="BLabel_Kagit" runat="server" />
     <gnl:bRadioButtonList ID="radioKagit" runat="server" />
     <gnl:bLabel ID="BLabel_Baslik" runat="server" />
     <gnl:bTextBox ID="BText_Baslik" runat="server" />
-    <gnl:bButton ID="actionBar" runat="server" OnClick="actionBar_Click" />
+    <gnl:bButton ID="actionBar" runat="server" OnClick="actionBar_Click" Text="actionBar" />
     <asp:HiddenField ID="hiddenValues" runat="server" />
     <asp:HiddenField ID="hiddenTexts" runat="server" />
     <asp:HiddenField ID="hiddenWidths" runat="server" />

@@ -20,8 +20,8 @@
     <gnl:bLabel ID="lblIslemSonucu" runat="server" />
     <asp:Panel ID="pnlIslemSonucu" runat="server" />
     <gnl:bGrid ID="grdIslemSonucu" runat="server" />
-    <gnl:bButton ID="btnGeri" runat="server" />
+    <gnl:bButton ID="btnGeri" runat="server" Text="OgretimProgramiAktarim_Geri" />
     <gnl:bLabel ID="lblEgitimYiliBilgileriEksikMsg" runat="server" />
-    <gnl:bButton ID="btnIleri" runat="server" />
+    <gnl:bButton ID="btnIleri" runat="server" Text="OgretimProgramiAktarim_Ileri" />
     <rad:RadAjaxManager ID="ram" runat="server" />
 </asp:Content>

@@ -20,9 +20,9 @@
     <asp:DropDownList ID="ddlBinaCinsiyet" runat="server" />
     <asp:TextBox ID="txtBinaAdi" runat="server" />
     <asp:CheckBox ID="chkBinaAktif" runat="server" />
-    <asp:Button ID="btnBinaYeni" runat="server" OnClick="btnBinaYeni_Click" />
-    <asp:Button ID="btnBinaKaydet" runat="server" OnClick="btnBinaKaydet_Click" />
-    <asp:Button ID="btnBinaSilSecili" runat="server" OnClick="btnBinaSilSecili_Click" />
+    <asp:Button ID="btnBinaYeni" runat="server" OnClick="btnBinaYeni_Click" Text="btnBinaYeni" />
+    <asp:Button ID="btnBinaKaydet" runat="server" OnClick="btnBinaKaydet_Click" Text="btnBinaKaydet" />
+    <asp:Button ID="btnBinaSilSecili" runat="server" OnClick="btnBinaSilSecili_Click" Text="btnBinaSilSecili" />
     <asp:Panel ID="pnlKatUyari" runat="server" />
     <asp:Repeater ID="rptKatlar" runat="server" OnItemDataBound="rptKatlar_ItemDataBound" OnItemCommand="rptKatlar_ItemCommand">
         <ItemTemplate>
@@ -38,9 +38,9 @@
     <asp:DropDownList ID="ddlKatCinsiyet" runat="server" />
     <asp:TextBox ID="txtKatAdi" runat="server" />
     <asp:CheckBox ID="chkKatAktif" runat="server" />
-    <asp:Button ID="btnKatYeni" runat="server" OnClick="btnKatYeni_Click" />
-    <asp:Button ID="btnKatKaydet" runat="server" OnClick="btnKatKaydet_Click" />
-    <asp:Button ID="btnKatSilSecili" runat="server" OnClick="btnKatSilSecili_Click" />
+    <asp:Button ID="btnKatYeni" runat="server" OnClick="btnKatYeni_Click" Text="btnKatYeni" />
+    <asp:Button ID="btnKatKaydet" runat="server" OnClick="btnKatKaydet_Click" Text="btnKatKaydet" />
+    <asp:Button ID="btnKatSilSecili" runat="server" OnClick="btnKatSilSecili_Click" Text="btnKatSilSecili" />
     <asp:Literal ID="litKatBaslikBina" runat="server" />
     <asp:Literal ID="litOdaBaslikKat" runat="server" />
     <asp:Panel ID="pnlOdaUyari" runat="server" />
@@ -78,8 +78,8 @@
     <asp:DropDownList ID="ddlNewOdaCins" runat="server" />
     <asp:TextBox ID="txtNewOdaAck" runat="server" />
     <asp:CheckBox ID="chkNewOdaAktif" runat="server" />
-    <asp:Button ID="btnOdaYeni" runat="server" OnClick="btnOdaYeni_Click" />
-    <asp:Button ID="btnOdaEkle" runat="server" OnClick="btnOdaEkle_Click" />
+    <asp:Button ID="btnOdaYeni" runat="server" OnClick="btnOdaYeni_Click" Text="btnOdaYeni" />
+    <asp:Button ID="btnOdaEkle" runat="server" OnClick="btnOdaEkle_Click" Text="btnOdaEkle" />
     <script type="text/javascript">
         // A room's row clicked (not on one of its links or boxes): the room opens for editing, as its
         // Düzenle link does (rows already being edited get no click).

@@ -63,12 +63,12 @@
     <asp:TextBox ID="txtFiltAd" runat="server" />
     <asp:DropDownList ID="ddlFiltSinif" runat="server" />
     <asp:DropDownList ID="ddlFiltCins" runat="server" />
-    <asp:Button ID="btnFiltYenile" runat="server" />
-    <asp:Button ID="btnFiltTemizle" runat="server" OnClick="btnFiltTemizle_Click" />
-    <asp:Button ID="btnFiltYerlesmemis" runat="server" OnClick="btnFiltYerlesmemis_Click" />
-    <asp:Button ID="btnFiltOdayaUygun" runat="server" OnClick="btnFiltOdayaUygun_Click" />
-    <asp:Button ID="btnFiltTum" runat="server" OnClick="btnFiltTum_Click" />
-    <asp:Button ID="btnFiltBaskaOda" runat="server" OnClick="btnFiltBaskaOda_Click" />
+    <asp:Button ID="btnFiltYenile" runat="server" Text="btnFiltYenile" />
+    <asp:Button ID="btnFiltTemizle" runat="server" OnClick="btnFiltTemizle_Click" Text="btnFiltTemizle" />
+    <asp:Button ID="btnFiltYerlesmemis" runat="server" OnClick="btnFiltYerlesmemis_Click" Text="btnFiltYerlesmemis" />
+    <asp:Button ID="btnFiltOdayaUygun" runat="server" OnClick="btnFiltOdayaUygun_Click" Text="btnFiltOdayaUygun" />
+    <asp:Button ID="btnFiltTum" runat="server" OnClick="btnFiltTum_Click" Text="btnFiltTum" />
+    <asp:Button ID="btnFiltBaskaOda" runat="server" OnClick="btnFiltBaskaOda_Click" Text="btnFiltBaskaOda" />
     <asp:GridView ID="gvYatili" runat="server" OnRowDataBound="gvYatili_RowDataBound" OnRowCommand="gvYatili_RowCommand" DataKeyNames="OgrenciSeviyeID,OgrenciID" AutoGenerateColumns="false">
         <Columns>
             <asp:TemplateField>
@@ -94,6 +94,6 @@
     <asp:TextBox ID="txtAtaYatak" runat="server" />
     <asp:TextBox ID="txtAtaDolap" runat="server" />
     <asp:TextBox ID="txtAtaAck" runat="server" />
-    <asp:Button ID="btnOdayaAta" runat="server" OnClick="btnOdayaAta_Click" />
-    <asp:Button ID="btnAtaVazgec" runat="server" OnClick="btnAtaVazgec_Click" />
+    <asp:Button ID="btnOdayaAta" runat="server" OnClick="btnOdayaAta_Click" Text="btnOdayaAta" />
+    <asp:Button ID="btnAtaVazgec" runat="server" OnClick="btnAtaVazgec_Click" Text="btnAtaVazgec" />
 </asp:Content>

@@ -18,9 +18,9 @@
     <asp:Literal ID="litYatak" runat="server" />
     <asp:Literal ID="litDolap" runat="server" />
     <asp:Panel ID="pnlBosDurum" runat="server" />
-    <asp:Button ID="btnDevOnceki" runat="server" OnClick="btnDevOnceki_Click" />
+    <asp:Button ID="btnDevOnceki" runat="server" OnClick="btnDevOnceki_Click" Text="btnDevOnceki" />
     <asp:Literal ID="litDevAy" runat="server" />
-    <asp:Button ID="btnDevSonraki" runat="server" OnClick="btnDevSonraki_Click" />
+    <asp:Button ID="btnDevSonraki" runat="server" OnClick="btnDevSonraki_Click" Text="btnDevSonraki" />
     <asp:Repeater ID="rptDevamsizlikGun" runat="server">
         <ItemTemplate><span class='<%# Eval("CssClass") %>' title='<%# Eval("Title") %>'><%# Eval("GunNo") %></span></ItemTemplate>
     </asp:Repeater>
@@ -29,5 +29,5 @@
     <asp:Repeater ID="rptIzin" runat="server">
         <ItemTemplate><div><%# Eval("BaslangicText") %> – <%# Eval("BitisText") %> <%# Eval("DurumHtml") %> <%# Eval("AciklamaText") %></div></ItemTemplate>
     </asp:Repeater>
-    <asp:HyperLink ID="lnkIzinTalep" runat="server" />
+    <asp:HyperLink ID="lnkIzinTalep" runat="server" Text="lnkIzinTalep" />
 </asp:Content>

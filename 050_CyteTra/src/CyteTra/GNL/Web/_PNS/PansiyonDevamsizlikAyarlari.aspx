@@ -12,10 +12,10 @@
         <asp:ListItem Value="32" Text="Cmt" />
         <asp:ListItem Value="64" Text="Paz" />
     </asp:CheckBoxList>
-    <asp:LinkButton ID="lnkYHepsi" runat="server" OnClick="lnkYHepsi_Click" />
-    <asp:LinkButton ID="lnkYHaftaIci" runat="server" OnClick="lnkYHaftaIci_Click" />
-    <asp:LinkButton ID="lnkYHaftaSonu" runat="server" OnClick="lnkYHaftaSonu_Click" />
-    <asp:Button ID="btnYoklamaEkle" runat="server" OnClick="btnYoklamaEkle_Click" />
+    <asp:LinkButton ID="lnkYHepsi" runat="server" OnClick="lnkYHepsi_Click" Text="lnkYHepsi" />
+    <asp:LinkButton ID="lnkYHaftaIci" runat="server" OnClick="lnkYHaftaIci_Click" Text="lnkYHaftaIci" />
+    <asp:LinkButton ID="lnkYHaftaSonu" runat="server" OnClick="lnkYHaftaSonu_Click" Text="lnkYHaftaSonu" />
+    <asp:Button ID="btnYoklamaEkle" runat="server" OnClick="btnYoklamaEkle_Click" Text="btnYoklamaEkle" />
     <asp:Label ID="lblYoklamaMesaj" runat="server" />
     <asp:GridView ID="gvYoklama" runat="server" OnRowCommand="gvYoklama_RowCommand" AutoGenerateColumns="false">
         <Columns>

@@ -5,7 +5,7 @@
     <asp:CheckBox ID="chkIzinAktiflik" runat="server" />
     <asp:CheckBox ID="chkVeliOnay" runat="server" />
     <asp:CheckBox ID="chkSaatlikIzin" runat="server" />
-    <asp:Button ID="btnPnsIzinAyarKaydet" runat="server" OnClick="btnPnsIzinAyarKaydet_Click" />
+    <asp:Button ID="btnPnsIzinAyarKaydet" runat="server" OnClick="btnPnsIzinAyarKaydet_Click" Text="btnPnsIzinAyarKaydet" />
     <telerik:RadCodeBlock ID="rcbToast" runat="server">
         <script type="text/javascript">
             // The message (lblMesaj, shown as a toast after a save or an error) goes away after a few seconds.

@@ -14,9 +14,9 @@
         <telerik:RadPageView ID="pvDevamsizlik" runat="server" />
         <telerik:RadPageView ID="pvIzin" runat="server" />
     </telerik:RadMultiPage>
-    <gnl:bLinkButton ID="btnOgrPdf" runat="server" />
-    <gnl:bLinkButton ID="btnOgrExcel" runat="server" OnClick="btnOgrExcel_Click" />
-    <asp:Button ID="btnOgrTemizle" runat="server" OnClick="btnOgrTemizle_Click" />
+    <gnl:bLinkButton ID="btnOgrPdf" runat="server" Text="btnOgrPdf" />
+    <gnl:bLinkButton ID="btnOgrExcel" runat="server" OnClick="btnOgrExcel_Click" Text="btnOgrExcel" />
+    <asp:Button ID="btnOgrTemizle" runat="server" OnClick="btnOgrTemizle_Click" Text="btnOgrTemizle" />
     <asp:Literal ID="litOgrPrintHeader" runat="server" />
     <asp:Literal ID="litOgrPrintTable" runat="server" />
     <asp:Panel ID="pnlOgrTable" runat="server" />
@@ -30,9 +30,9 @@
     <asp:PlaceHolder ID="phOgrNoRecords" runat="server" />
     <gnl:bDateTimePicker ID="dtpDevBas" runat="server" AutoPostBack="true" OnSelectedDateChanged="dtpDevBas_SelectedDateChanged" />
     <gnl:bDateTimePicker ID="dtpDevBit" runat="server" AutoPostBack="true" OnSelectedDateChanged="dtpDevBit_SelectedDateChanged" />
-    <gnl:bLinkButton ID="btnDevPdf" runat="server" />
-    <gnl:bLinkButton ID="btnDevExcel" runat="server" OnClick="btnDevExcel_Click" />
-    <asp:Button ID="btnDevTemizle" runat="server" OnClick="btnDevTemizle_Click" />
+    <gnl:bLinkButton ID="btnDevPdf" runat="server" Text="btnDevPdf" />
+    <gnl:bLinkButton ID="btnDevExcel" runat="server" OnClick="btnDevExcel_Click" Text="btnDevExcel" />
+    <asp:Button ID="btnDevTemizle" runat="server" OnClick="btnDevTemizle_Click" Text="btnDevTemizle" />
     <asp:Literal ID="litDevPrintTable" runat="server" />
     <asp:Panel ID="pnlDevTable" runat="server" />
     <asp:Repeater ID="rptPnsDevamsizlik" runat="server">
@@ -45,9 +45,9 @@
     <asp:PlaceHolder ID="phDevNoRecords" runat="server" />
     <gnl:bDateTimePicker ID="dtpIznBas" runat="server" AutoPostBack="true" OnSelectedDateChanged="dtpIznBas_SelectedDateChanged" />
     <gnl:bDateTimePicker ID="dtpIznBit" runat="server" AutoPostBack="true" OnSelectedDateChanged="dtpIznBit_SelectedDateChanged" />
-    <gnl:bLinkButton ID="btnIznPdf" runat="server" />
-    <gnl:bLinkButton ID="btnIznExcel" runat="server" OnClick="btnIznExcel_Click" />
-    <asp:Button ID="btnIznTemizle" runat="server" OnClick="btnIznTemizle_Click" />
+    <gnl:bLinkButton ID="btnIznPdf" runat="server" Text="btnIznPdf" />
+    <gnl:bLinkButton ID="btnIznExcel" runat="server" OnClick="btnIznExcel_Click" Text="btnIznExcel" />
+    <asp:Button ID="btnIznTemizle" runat="server" OnClick="btnIznTemizle_Click" Text="btnIznTemizle" />
     <asp:Literal ID="litIznPrintTable" runat="server" />
     <asp:Panel ID="pnlIznTable" runat="server" />
     <asp:Repeater ID="rptPnsIzin" runat="server">

@@ -10,11 +10,11 @@
     <asp:Literal ID="litOzetBosGenel" runat="server" />
     <asp:Literal ID="litOzetBosFiltreBaslik" runat="server" />
     <asp:Literal ID="litOzetBosFiltre" runat="server" />
-    <asp:Button ID="btnOnceki" runat="server" OnClick="btnOnceki_Click" />
+    <asp:Button ID="btnOnceki" runat="server" OnClick="btnOnceki_Click" Text="btnOnceki" />
     <asp:Literal ID="litDonemBaslik" runat="server" />
-    <asp:Button ID="btnSonraki" runat="server" OnClick="btnSonraki_Click" />
-    <asp:Button ID="btnGorunumHafta" runat="server" OnClick="btnGorunumHafta_Click" />
-    <asp:Button ID="btnGorunumAy" runat="server" OnClick="btnGorunumAy_Click" />
+    <asp:Button ID="btnSonraki" runat="server" OnClick="btnSonraki_Click" Text="btnSonraki" />
+    <asp:Button ID="btnGorunumHafta" runat="server" OnClick="btnGorunumHafta_Click" Text="btnGorunumHafta" />
+    <asp:Button ID="btnGorunumAy" runat="server" OnClick="btnGorunumAy_Click" Text="btnGorunumAy" />
     <asp:Panel ID="pnlHaftaTakvim" runat="server" />
     <asp:Repeater ID="rptGunler" runat="server" OnItemDataBound="rptGunler_ItemDataBound" OnItemCommand="rptGunler_ItemCommand">
         <ItemTemplate>
@@ -32,7 +32,7 @@
     </asp:Repeater>
     <asp:Panel ID="mpModal" runat="server" />
     <asp:Literal ID="litModalBaslik" runat="server" />
-    <asp:Button ID="btnModalKapat" runat="server" OnClick="btnModalKapat_Click" />
+    <asp:Button ID="btnModalKapat" runat="server" OnClick="btnModalKapat_Click" Text="btnModalKapat" />
     <asp:Literal ID="litAtaBaslik" runat="server" />
     <asp:DropDownList ID="ddlAtaBina" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlAtaBina_SelectedIndexChanged" />
     <asp:Panel ID="pnlKatComboWrap" runat="server" />
@@ -40,10 +40,10 @@
     <asp:DropDownList ID="ddlAtaBelletmen" runat="server" />
     <asp:TextBox ID="txtAtaAciklama" runat="server" />
     <asp:CheckBox ID="chkAtaAktif" runat="server" />
-    <asp:Button ID="btnNobetKaydet" runat="server" OnClick="btnNobetKaydet_Click" />
-    <asp:Button ID="btnNobetGuncelle" runat="server" OnClick="btnNobetGuncelle_Click" />
-    <asp:Button ID="btnAtaSil" runat="server" OnClick="btnAtaSil_Click" />
-    <asp:Button ID="btnPanelTemizle" runat="server" OnClick="btnPanelTemizle_Click" />
+    <asp:Button ID="btnNobetKaydet" runat="server" OnClick="btnNobetKaydet_Click" Text="btnNobetKaydet" />
+    <asp:Button ID="btnNobetGuncelle" runat="server" OnClick="btnNobetGuncelle_Click" Text="btnNobetGuncelle" />
+    <asp:Button ID="btnAtaSil" runat="server" OnClick="btnAtaSil_Click" Text="btnAtaSil" />
+    <asp:Button ID="btnPanelTemizle" runat="server" OnClick="btnPanelTemizle_Click" Text="btnPanelTemizle" />
     <asp:GridView ID="gvSeciliGun" runat="server" OnRowCommand="gvSeciliGun_RowCommand" DataKeyNames="NobetAtamaID" AutoGenerateColumns="false">
         <Columns>
             <asp:BoundField DataField="AdSoyad" />

@@ -12,7 +12,7 @@
     <asp:Panel ID="pnlYoklamaSecim" runat="server" />
     <asp:DropDownList ID="ddlYoklama" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlYoklama_SelectedIndexChanged" />
     <asp:Panel ID="pnlListele" runat="server" />
-    <asp:Button ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <asp:Button ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
     <asp:GridView ID="gvOgrenciler" runat="server" OnRowDataBound="gvOgrenciler_RowDataBound" DataKeyNames="OgrenciSeviyeID,OgrenciID" AutoGenerateColumns="false">
         <Columns>
             <asp:BoundField DataField="OkulNo" />
@@ -32,7 +32,7 @@
             </asp:TemplateField>
         </Columns>
     </asp:GridView>
-    <asp:Button ID="btnPnsDevKaydet" runat="server" OnClick="btnPnsDevKaydet_Click" />
+    <asp:Button ID="btnPnsDevKaydet" runat="server" OnClick="btnPnsDevKaydet_Click" Text="btnPnsDevKaydet" />
     <telerik:RadCodeBlock ID="rcbToast" runat="server">
         <script type="text/javascript">
             // The message (lblMesaj, shown as a toast after a save or an error) goes away after a few seconds.

@@ -4,9 +4,9 @@
     <asp:Panel ID="pnlUyari" runat="server" />
     <asp:Literal ID="litUyari" runat="server" />
     <asp:Panel ID="pnlIcerik" runat="server" />
-    <asp:Button ID="btnOnceki" runat="server" OnClick="btnOnceki_Click" />
+    <asp:Button ID="btnOnceki" runat="server" OnClick="btnOnceki_Click" Text="btnOnceki" />
     <asp:Literal ID="litAyBaslik" runat="server" />
-    <asp:Button ID="btnSonraki" runat="server" OnClick="btnSonraki_Click" />
+    <asp:Button ID="btnSonraki" runat="server" OnClick="btnSonraki_Click" Text="btnSonraki" />
     <asp:Repeater ID="rptAyHucre" runat="server" OnItemCommand="rptAyHucre_ItemCommand">
         <ItemTemplate>
             <asp:LinkButton ID="lnkGun" runat="server" CommandName="PickGun" CommandArgument='<%# Eval("TarihArg") %>' Text='<%# Eval("GunNoGoster") %>' />
@@ -15,12 +15,12 @@
     </asp:Repeater>
     <asp:Panel ID="mpDetayModal" runat="server" />
     <asp:Literal ID="litModalBaslik" runat="server" />
-    <asp:Button ID="btnModalKapat" runat="server" OnClick="btnModalKapat_Click" />
+    <asp:Button ID="btnModalKapat" runat="server" OnClick="btnModalKapat_Click" Text="btnModalKapat" />
     <asp:Panel ID="pnlDetayBos" runat="server" />
     <asp:Repeater ID="rptNobetDetay" runat="server">
         <ItemTemplate>
             <div><%# Eval("GorevAlanAdi") %> — <%# Eval("KonumMetni") %> — <%# Eval("AciklamaMetni") %> <span class='<%# Eval("AktifPillClass") %>'><%# Eval("AktifMetni") %></span></div>
         </ItemTemplate>
     </asp:Repeater>
-    <asp:HyperLink ID="lnkDevamsizlik" runat="server" />
+    <asp:HyperLink ID="lnkDevamsizlik" runat="server" Text="lnkDevamsizlik" />
 </asp:Content>

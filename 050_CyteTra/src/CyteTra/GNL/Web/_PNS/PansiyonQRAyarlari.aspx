@@ -6,7 +6,7 @@
     <asp:CheckBox ID="chkQREvci" runat="server" />
     <asp:CheckBox ID="chkVeliBildirim" runat="server" />
     <asp:TextBox ID="txtSure" runat="server" />
-    <asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <asp:TextBox ID="txtZamanAd" runat="server" />
     <asp:TextBox ID="txtBaslangicSaat" runat="server" />
     <asp:TextBox ID="txtBitisSaat" runat="server" />
@@ -19,10 +19,10 @@
         <asp:ListItem Value="32" Text="Cmt" />
         <asp:ListItem Value="64" Text="Paz" />
     </asp:CheckBoxList>
-    <asp:LinkButton ID="lnkHepsi" runat="server" OnClick="lnkHepsi_Click" />
-    <asp:LinkButton ID="lnkHaftaIci" runat="server" OnClick="lnkHaftaIci_Click" />
-    <asp:LinkButton ID="lnkHaftaSonu" runat="server" OnClick="lnkHaftaSonu_Click" />
-    <asp:Button ID="btnZamanEkle" runat="server" OnClick="btnZamanEkle_Click" />
+    <asp:LinkButton ID="lnkHepsi" runat="server" OnClick="lnkHepsi_Click" Text="lnkHepsi" />
+    <asp:LinkButton ID="lnkHaftaIci" runat="server" OnClick="lnkHaftaIci_Click" Text="lnkHaftaIci" />
+    <asp:LinkButton ID="lnkHaftaSonu" runat="server" OnClick="lnkHaftaSonu_Click" Text="lnkHaftaSonu" />
+    <asp:Button ID="btnZamanEkle" runat="server" OnClick="btnZamanEkle_Click" Text="btnZamanEkle" />
     <asp:Label ID="lblZamanMesaj" runat="server" />
     <asp:GridView ID="gvZaman" runat="server" OnRowCommand="gvZaman_RowCommand" AutoGenerateColumns="false">
         <Columns>

@@ -10,7 +10,7 @@
     <asp:TextBox ID="txtOkulNo" runat="server" />
     <asp:DropDownList ID="ddlSinif" runat="server" />
     <asp:RadioButtonList ID="rblHareket" runat="server" />
-    <asp:Button ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <asp:Button ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
     <asp:Label ID="lblHareketMesaj" runat="server" />
     <asp:GridView ID="gvHareket" runat="server" />
     <asp:HiddenField ID="hfAktifSekme" runat="server" />

@@ -7,7 +7,7 @@
     <uc:Component_Ogrenci_OgrenciProfil ID="ogrenciProfil" runat="server" />
     <gnl:bLabel ID="okulNoLbl" runat="server" />
     <gnl:bTextBox ID="okulNoTxt" runat="server" />
-    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" />
+    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" Text="araBtn" />
     <gnl:bLabel ID="kartNoLbl" runat="server" />
     <gnl:bTextBox ID="kartNoTxt" runat="server" />
     <gnl:bLabel ID="gunlukLimitLbl" runat="server" />

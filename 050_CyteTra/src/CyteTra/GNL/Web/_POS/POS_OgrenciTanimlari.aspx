@@ -14,13 +14,13 @@
                 </rad:GridTemplateColumn>
                 <rad:GridTemplateColumn UniqueName="KartID">
                     <ItemTemplate>
-                        <gnl:bCustomValidator ID="kartIDCv" runat="server" />
+                        <gnl:bCustomValidator ID="kartIDCv" runat="server" Text="kartIDCv" />
                         <gnl:bTextBox ID="kartIDTxt" runat="server" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bCustomValidator ID="kartIDCheckCv" runat="server" />
+    <gnl:bCustomValidator ID="kartIDCheckCv" runat="server" Text="kartIDCheckCv" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>

@@ -3,9 +3,9 @@
     <gnl:bLabel ID="kaydedildiLbl" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
     <gnl:bLabel ID="terminalNoLbl" runat="server" />
-    <gnl:bRequiredFieldValidator ID="terminalNoRfv" runat="server" ControlToValidate="terminalNoTxt" />
+    <gnl:bRequiredFieldValidator ID="terminalNoRfv" runat="server" ControlToValidate="terminalNoTxt" Text="terminalNoRfv" />
     <gnl:bLabel ID="terminalAdiLbl" runat="server" />
-    <gnl:bRequiredFieldValidator ID="terminalAdiRfv" runat="server" ControlToValidate="terminalAdiTxt" />
+    <gnl:bRequiredFieldValidator ID="terminalAdiRfv" runat="server" ControlToValidate="terminalAdiTxt" Text="terminalAdiRfv" />
     <gnl:bLabel ID="macLbl" runat="server" />
     <gnl:bLabel ID="ipLbl" runat="server" />
     <gnl:bLabel ID="comPortLbl" runat="server" />

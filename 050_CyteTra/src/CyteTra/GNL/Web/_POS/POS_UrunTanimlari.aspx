@@ -4,20 +4,20 @@
     <gnl:bLabel ID="lblUyari" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
     <gnl:bLabel ID="grupLbl" runat="server" />
-    <gnl:bRequiredFieldValidator ID="grupRfv" runat="server" ControlToValidate="grupLb" />
+    <gnl:bRequiredFieldValidator ID="grupRfv" runat="server" ControlToValidate="grupLb" Text="grupRfv" />
     <gnl:bDropDownList ID="grupDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="grupDdl_SelectedIndexChanged" />
     <gnl:bLabel ID="urunAdiLbl" runat="server" />
-    <gnl:bRequiredFieldValidator ID="urunAdiRfv" runat="server" ControlToValidate="urunAdiTxt" />
+    <gnl:bRequiredFieldValidator ID="urunAdiRfv" runat="server" ControlToValidate="urunAdiTxt" Text="urunAdiRfv" />
     <gnl:bTextBox ID="urunAdiTxt" runat="server" />
     <asp:HiddenField ID="urunID" runat="server" />
     <gnl:bLabel ID="barkodNoLbl" runat="server" />
     <gnl:bTextBox ID="barkodNoTxt" runat="server" />
-    <gnl:bCustomValidator ID="barkodNoCv" runat="server" OnServerValidate="barkodNoCv_ServerValidate" />
-    <gnl:bButton ID="btnBarKodAra" runat="server" OnClick="btnBarKodAra_Click" />
+    <gnl:bCustomValidator ID="barkodNoCv" runat="server" OnServerValidate="barkodNoCv_ServerValidate" Text="barkodNoCv" />
+    <gnl:bButton ID="btnBarKodAra" runat="server" OnClick="btnBarKodAra_Click" Text="btnBarKodAra" />
     <gnl:bLabel ID="barkodNo2Lbl" runat="server" />
     <gnl:bTextBox ID="barkodNo2Txt" runat="server" />
     <gnl:bLabel ID="satisFiyatiLbl" runat="server" />
-    <gnl:bRequiredFieldValidator ID="satisFiyatiRfv" runat="server" ControlToValidate="satisFiyatiTxt" />
+    <gnl:bRequiredFieldValidator ID="satisFiyatiRfv" runat="server" ControlToValidate="satisFiyatiTxt" Text="satisFiyatiRfv" />
     <gnl:bTextBox ID="satisFiyatiTxt" runat="server" />
     <gnl:bLabel ID="stokKodulbl" runat="server" />
     <gnl:bTextBox ID="stokKoduTxt" runat="server" />
@@ -30,18 +30,18 @@
     <gnl:bLabel ID="kdvLbl" runat="server" />
     <gnl:bTextBox ID="kdvTxt" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
-    <gnl:bButton ID="listeBtn" runat="server" OnClick="listeBtn_Click" />
-    <gnl:bButton ID="grupBtn" runat="server" OnClick="grupBtn_Click" />
-    <gnl:bHyperlink ID="excelBtn" runat="server" />
+    <gnl:bButton ID="listeBtn" runat="server" OnClick="listeBtn_Click" Text="listeBtn" />
+    <gnl:bButton ID="grupBtn" runat="server" OnClick="grupBtn_Click" Text="grupBtn" />
+    <gnl:bHyperlink ID="excelBtn" runat="server" Text="excelBtn" />
     <gnl:bGrid ID="urunlerGrid" runat="server" OnNeedDataSource="urunlerGrid_NeedDataSource" OnItemCommand="urunlerGrid_ItemCommand" />
     <gnl:bPanel ID="grupPnl" runat="server" />
     <gnl:bLabel ID="grupAdiLbl" runat="server" />
     <gnl:bTextBox ID="grupAdiTxt" runat="server" />
     <asp:HiddenField ID="grupIDHdn" runat="server" />
-    <gnl:bRequiredFieldValidator ID="grupAdiRfv" runat="server" ControlToValidate="grupAdiTxt" />
-    <gnl:bButton ID="duzenleBtn" runat="server" />
-    <gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" />
-    <gnl:bButton ID="yeniBtn" runat="server" />
+    <gnl:bRequiredFieldValidator ID="grupAdiRfv" runat="server" ControlToValidate="grupAdiTxt" Text="grupAdiRfv" />
+    <gnl:bButton ID="duzenleBtn" runat="server" Text="duzenleBtn" />
+    <gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" Text="silBtn" />
+    <gnl:bButton ID="yeniBtn" runat="server" Text="yeniBtn" />
     <gnl:bListBox ID="grupLb" runat="server" AutoPostBack="true" OnSelectedIndexChanged="grupLb_SelectedIndexChanged" />
-    <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" />
+    <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="POS_UrunTanimlari_Kapat" />
 </asp:Content>

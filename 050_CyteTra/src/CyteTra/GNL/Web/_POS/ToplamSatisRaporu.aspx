@@ -21,7 +21,7 @@
     <gnl:bPanel ID="pnlDuzenle" runat="server" />
     <gnl:bLabel ID="lblSatis" runat="server" />
     <gnl:bTextBox ID="txtSatis" runat="server" />
-    <asp:Button ID="btnDuzenle" runat="server" OnClick="btnDuzenle_Click" />
+    <asp:Button ID="btnDuzenle" runat="server" OnClick="btnDuzenle_Click" Text="btnDuzenle" />
     <gnl:bPanel ID="pnlSatislar" runat="server" />
     <gnl:bGrid ID="SatislarGRD" runat="server" OnNeedDataSource="SatislarGRD_NeedDataSource" OnColumnCreated="SatislarGRD_ColumnCreated" OnPreRender="SatislarGRD_PreRender" OnItemCommand="SatislarGRD_ItemCommand">
         <MasterTableView>

@@ -6,7 +6,7 @@
     <upload:bUpload ID="DosyaLoad" runat="server" MaxFileSize="4194304" OnValidatingFile="DosyaLoad_ValidatingFile" />
     <gnl:bLabel ID="dosyaAdiLbl" runat="server" />
     <gnl:bLabel ID="aciklamaLbl" runat="server" />
-    <gnl:bLinkButton ID="lnkSablon" runat="server" OnClick="lnkSablon_Click" />
+    <gnl:bLinkButton ID="lnkSablon" runat="server" OnClick="lnkSablon_Click" Text="lnkSablon" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bCustomValidator ID="filesizeCvl" runat="server" />
     <gnl:bCustomValidator ID="excelCv" runat="server" />

@@ -32,8 +32,8 @@
     <gnl:bPanel ID="BPanel1" runat="server" />
     <uc:Component_Selectors_OgrenciKucukSelector ID="OgrSelect" runat="server" />
     <gnl:bPanel ID="PnlOgrenciler" runat="server" />
-    <gnl:bButton ID="btnOgrenciSecimi" runat="server" OnClick="btnOgrenciSecimi_Click" />
-    <gnl:bButton ID="btnOgrenciCikar" runat="server" OnClick="btnOgrenciCikar_Click" />
+    <gnl:bButton ID="btnOgrenciSecimi" runat="server" OnClick="btnOgrenciSecimi_Click" Text="EnvanterOlustur_mn_OgrenciSecimi" />
+    <gnl:bButton ID="btnOgrenciCikar" runat="server" OnClick="btnOgrenciCikar_Click" Text="EnvanterOlustur_mn_OgrenciCikar" />
     <gnl:bGrid ID="grdOgrenciSecimi" runat="server" OnNeedDataSource="grdOgrenciSecimi_NeedDataSource" />
     <gnl:bActionBar ID="ActionBarYKS" runat="server" OnActionBarClick="ActionBarYKS_ActionBarClick" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

@@ -8,7 +8,7 @@
         <gnl:bLabel ID="lblError" runat="server" CssClass="error"></gnl:bLabel>
         <gnl:bCustomValidator ID="RehberlikBCustomValidator" runat="server" Display="Dynamic"
             ErrorMessage="" SetFocusOnError="true"
-            ValidationGroup="Ogrenci" EnableClientScript="false"></gnl:bCustomValidator>
+            ValidationGroup="Ogrenci" EnableClientScript="false" Text="RehberlikBCustomValidator"></gnl:bCustomValidator>
         <fieldset>
             <ul class="inputList">
                 <li>

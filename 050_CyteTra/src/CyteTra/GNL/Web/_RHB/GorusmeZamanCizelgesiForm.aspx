@@ -11,7 +11,7 @@
     <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" />
     <gnl:bLabel ID="OgrenciNoLabel" runat="server" />
     <gnl:bTextBox ID="OgrenciNoTextBox" runat="server" />
-    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" />
+    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" Text="araBtn" />
     <gnl:bLoadingPanel ID="BPanel1" runat="server" />
     <gnl:bPanel ID="ogrenciBilgileriPanel" runat="server" />
     <asp:Panel ID="updatePnl" runat="server" />

@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bPanel ID="pnlKisiselTakvim" runat="server" />
     <asp:Label ID="Label1" runat="server" />
-    <asp:LinkButton ID="LinkButtonKullaniciTakvimi" runat="server" OnClick="LinkButtonKullaniciTakvimi_Click" />
+    <asp:LinkButton ID="LinkButtonKullaniciTakvimi" runat="server" OnClick="LinkButtonKullaniciTakvimi_Click" Text="LinkButtonKullaniciTakvimi" />
     <gnl:bLabel ID="lblRehberOgretmen" runat="server" />
     <gnl:bDropDownList ID="cmbRehberlikOgretmenleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbRehberlikOgretmenleri_SelectedIndexChanged" />
     <gnl:bActionBar ID="BActBtn" runat="server" />

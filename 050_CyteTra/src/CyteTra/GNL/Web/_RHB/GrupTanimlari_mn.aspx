@@ -4,7 +4,7 @@
     <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <gnl:bActionBar ID="ActionBarYorum" runat="server" OnActionBarClick="ActionBarYorum_ActionBarClick" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-    <asp:Button ID="btnKategoriDetayKaydet" runat="server" OnClick="btnKategoriDetayKaydet_Click" />
+    <asp:Button ID="btnKategoriDetayKaydet" runat="server" OnClick="btnKategoriDetayKaydet_Click" Text="btnKategoriDetayKaydet" />
     <gnl:bCustomValidator ID="cvGenelError" runat="server" />
     <asp:DropDownList ID="ddlKategoriYorum" runat="server" />
     <asp:DropDownList ID="ddlKategoriler" runat="server" />

@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <div id="pnlOgrenciSonuc" runat="server"></div>
     <gnl:bLabel ID="lblTestBitti" runat="server" />
-    <gnl:bHyperlink ID="btnGeriDon" runat="server" />
+    <gnl:bHyperlink ID="btnGeriDon" runat="server" Text="btnGeriDon" />
     <gnl:bPanel ID="pnlOgretmenSonuc" runat="server" />
     <gnl:bCustomValidator ID="cvErr" runat="server" />
     <gnl:bGrid ID="grdOgrenciMatrixSonuc" runat="server" OnNeedDataSource="grdOgrenciMatrixSonuc_NeedDataSource" OnItemDataBound="grdOgrenciMatrixSonuc_ItemDataBound" OnItemCommand="grdOgrenciMatrixSonuc_ItemCommand">

@@ -24,7 +24,7 @@
                 <rad:GridBoundColumn UniqueName="BitisTarihi" DataField="BitisTarihi" DataFormatString="{0:d}" />
                 <rad:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
-                        <gnl:bButton ID="btnSonuc" runat="server" />
+                        <gnl:bButton ID="btnSonuc" runat="server" Text="btnSonuc" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
             </Columns>

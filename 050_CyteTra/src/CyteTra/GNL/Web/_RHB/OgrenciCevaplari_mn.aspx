@@ -8,16 +8,16 @@
     </asp:Panel>
     <asp:Literal ID="ltKatilimOzet" runat="server" />
     <asp:TextBox ID="txtOgrAra" runat="server" />
-    <asp:LinkButton ID="btnOgrAra" runat="server" OnClick="btnOgrAra_Click" />
-    <asp:LinkButton ID="btnCoklu" runat="server" />
-    <asp:LinkButton ID="btnOptik" runat="server" />
+    <asp:LinkButton ID="btnOgrAra" runat="server" OnClick="btnOgrAra_Click" Text="btnOgrAra" />
+    <asp:LinkButton ID="btnCoklu" runat="server" Text="btnCoklu" />
+    <asp:LinkButton ID="btnOptik" runat="server" Text="btnOptik" />
     <asp:Literal ID="ltKatilimci" runat="server" />
     <asp:Literal ID="ltKatilimSayi" runat="server" />
     <asp:Literal ID="ltCevapKim" runat="server" />
     <asp:Literal ID="ltCevaplar" runat="server" />
     <asp:Panel ID="pnlCevapAksiyon" runat="server" />
     <asp:Literal ID="ltEksikNot" runat="server" />
-    <asp:LinkButton ID="btnCevapSil" runat="server" OnClick="btnCevapSil_Click" />
+    <asp:LinkButton ID="btnCevapSil" runat="server" OnClick="btnCevapSil_Click" Text="btnCevapSil" />
     <asp:LinkButton ID="btnCevapKaydet" runat="server" OnClick="btnCevapKaydet_Click" Text="Kaydet" />
     <asp:HiddenField ID="hfTestID" runat="server" />
     <asp:HiddenField ID="hfPencere" runat="server" />
@@ -25,16 +25,16 @@
     <asp:HiddenField ID="hfSilID" runat="server" />
     <asp:LinkButton ID="btnKatilimciSec" runat="server" OnClick="btnKatilimciSec_Click" />
     <asp:Literal ID="ltOgrenciSonuc" runat="server" />
-    <asp:LinkButton ID="btnOgrEkle" runat="server" OnClick="btnOgrEkle_Click" />
+    <asp:LinkButton ID="btnOgrEkle" runat="server" OnClick="btnOgrEkle_Click" Text="btnOgrEkle" />
     <asp:DropDownList ID="ddlCokluSinif" runat="server" />
-    <asp:LinkButton ID="btnCokluEkle" runat="server" OnClick="btnCokluEkle_Click" />
+    <asp:LinkButton ID="btnCokluEkle" runat="server" OnClick="btnCokluEkle_Click" Text="btnCokluEkle" />
     <asp:DropDownList ID="ddlOptikForm" runat="server" />
     <asp:FileUpload ID="fuOptik" runat="server" />
     <asp:Literal ID="ltOptikDurum" runat="server" />
     <asp:Literal ID="ltOptikSatir" runat="server" />
-    <asp:LinkButton ID="btnCozumle" runat="server" OnClick="btnCozumle_Click" />
-    <asp:LinkButton ID="btnOptikAktar" runat="server" OnClick="btnOptikAktar_Click" />
-    <asp:LinkButton ID="btnCevapSilOnay" runat="server" OnClick="btnCevapSilOnay_Click" />
+    <asp:LinkButton ID="btnCozumle" runat="server" OnClick="btnCozumle_Click" Text="btnCozumle" />
+    <asp:LinkButton ID="btnOptikAktar" runat="server" OnClick="btnOptikAktar_Click" Text="btnOptikAktar" />
+    <asp:LinkButton ID="btnCevapSilOnay" runat="server" OnClick="btnCevapSilOnay_Click" Text="btnCevapSilOnay" />
     <asp:LinkButton ID="btnKatilimciSilOnay" runat="server" OnClick="btnKatilimciSilOnay_Click" />
     <asp:Literal ID="ltKatilimSayfalar" runat="server" />
     <asp:HiddenField ID="hfKatilimSayfa" runat="server" />

@@ -4,12 +4,12 @@
     <asp:DropDownList ID="ddlOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmen_SelectedIndexChanged" />
     <asp:DropDownList ID="ddlSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSinif_SelectedIndexChanged" />
     <asp:TextBox ID="txtAra" runat="server" />
-    <asp:LinkButton ID="btnUygula" runat="server" OnClick="btnUygula_Click" />
+    <asp:LinkButton ID="btnUygula" runat="server" OnClick="btnUygula_Click" Text="btnUygula" />
     <asp:Literal ID="ltMesaj" runat="server" />
     <asp:Literal ID="ltSolSayi" runat="server" />
     <asp:Literal ID="ltSol" runat="server" />
-    <asp:LinkButton ID="btnAta" runat="server" OnClick="btnAta_Click" />
-    <asp:LinkButton ID="btnCikar" runat="server" OnClick="btnCikar_Click" />
+    <asp:LinkButton ID="btnAta" runat="server" OnClick="btnAta_Click" Text="btnAta" />
+    <asp:LinkButton ID="btnCikar" runat="server" OnClick="btnCikar_Click" Text="btnCikar" />
     <asp:Literal ID="ltSagBaslik" runat="server" />
     <asp:Literal ID="ltSagSayi" runat="server" />
     <asp:Literal ID="ltSag" runat="server" />

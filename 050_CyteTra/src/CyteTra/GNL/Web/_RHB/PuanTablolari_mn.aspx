@@ -63,5 +63,5 @@
     <gnl:bPanel ID="pnlPuanTablosu" runat="server" />
     <asp:HiddenField ID="hdnPuanTabloID" runat="server" />
     <asp:HiddenField ID="hdnTestTurID" runat="server" />
-    <gnl:bCustomValidator ID="cvGenelError" runat="server" />
+    <gnl:bCustomValidator ID="cvGenelError" runat="server" Text="cvGenelError" />
 </asp:Content>

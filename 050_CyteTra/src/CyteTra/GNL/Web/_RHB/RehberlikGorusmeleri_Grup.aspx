@@ -34,8 +34,8 @@
     <gnl:bPanel ID="pnlOgrenciler" runat="server" />
     <uc:Component_Selectors_OgrenciKucukSelector ID="OgrSelect" runat="server" />
     <gnl:bPanel ID="BPanel1" runat="server" />
-    <gnl:bButton ID="btnOgrenciSecimi" runat="server" OnClick="btnOgrenciSecimi_Click" />
-    <gnl:bButton ID="btnOgrenciCikar" runat="server" OnClick="btnOgrenciCikar_Click" />
+    <gnl:bButton ID="btnOgrenciSecimi" runat="server" OnClick="btnOgrenciSecimi_Click" Text="btnOgrenciSecimi" />
+    <gnl:bButton ID="btnOgrenciCikar" runat="server" OnClick="btnOgrenciCikar_Click" Text="btnOgrenciCikar" />
     <gnl:bGrid ID="grdOgrenciSecimi" runat="server" OnNeedDataSource="grdOgrenciSecimi_NeedDataSource" />
     <asp:HiddenField ID="grupgorusmeIDHdn" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

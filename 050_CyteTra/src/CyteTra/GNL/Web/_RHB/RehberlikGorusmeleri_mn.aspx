@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:UpdatePanel ID="upListe" runat="server" />
     <asp:Panel ID="pnlListe" runat="server" />
-    <asp:LinkButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
+    <asp:LinkButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <asp:TextBox ID="txtAra" runat="server" />
     <asp:DropDownList ID="ddlFiltreRehber" runat="server" />
     <asp:DropDownList ID="ddlFiltreTur" runat="server" />
@@ -10,7 +10,7 @@
     <asp:DropDownList ID="ddlFiltreDurum" runat="server" />
     <input type="text" id="dtBas" runat="server" />
     <input type="text" id="dtBit" runat="server" />
-    <asp:LinkButton ID="btnUygula" runat="server" />
+    <asp:LinkButton ID="btnUygula" runat="server" Text="btnUygula" />
     <asp:Literal ID="ltKpi" runat="server" />
     <asp:Panel ID="pnlMesaj" runat="server" Visible="false" EnableViewState="false">
         <asp:Literal ID="ltMesaj" runat="server" />
@@ -23,14 +23,14 @@
     <asp:Literal ID="ltSayfalar" runat="server" />
     <asp:Panel ID="pnlTabTakvim" runat="server" />
     <asp:Literal ID="ltAyBaslik" runat="server" />
-    <asp:LinkButton ID="btnAyGeri" runat="server" OnClick="btnAyGeri_Click" />
-    <asp:LinkButton ID="btnBugun" runat="server" OnClick="btnBugun_Click" />
-    <asp:LinkButton ID="btnAyIleri" runat="server" OnClick="btnAyIleri_Click" />
+    <asp:LinkButton ID="btnAyGeri" runat="server" OnClick="btnAyGeri_Click" Text="btnAyGeri" />
+    <asp:LinkButton ID="btnBugun" runat="server" OnClick="btnBugun_Click" Text="btnBugun" />
+    <asp:LinkButton ID="btnAyIleri" runat="server" OnClick="btnAyIleri_Click" Text="btnAyIleri" />
     <asp:Literal ID="ltTakvim" runat="server" />
     <asp:Panel ID="pnlForm" runat="server" />
     <asp:Literal ID="ltFormBaslik" runat="server" />
     <asp:Literal ID="ltFormMeta" runat="server" />
-    <asp:LinkButton ID="btnListeyeDon" runat="server" OnClick="btnListeyeDon_Click" />
+    <asp:LinkButton ID="btnListeyeDon" runat="server" OnClick="btnListeyeDon_Click" Text="btnListeyeDon" />
     <asp:Panel ID="pnlSevk" runat="server" />
     <asp:Literal ID="ltSevkBilgi" runat="server" />
     <asp:Panel ID="fvOgr" runat="server" />
@@ -45,7 +45,7 @@
     <asp:DropDownList ID="ddlDurum" runat="server" />
     <input type="checkbox" id="chkGizli" runat="server" />
     <asp:LinkButton ID="btnVazgec" runat="server" />
-    <asp:LinkButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <asp:LinkButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <asp:HiddenField ID="hfGorunum" runat="server" />
     <asp:HiddenField ID="hfSekme" runat="server" />
     <asp:HiddenField ID="hfSayfa" runat="server" />
@@ -63,9 +63,9 @@
     <asp:HiddenField ID="hfKayitAcik" runat="server" />
     <asp:LinkButton ID="btnSayfaGit" runat="server" OnClick="btnSayfaGit_Click" />
     <asp:LinkButton ID="btnSatirAc" runat="server" OnClick="btnSatirAc_Click" />
-    <asp:LinkButton ID="btnKisiYenile" runat="server" OnClick="btnKisiYenile_Click" />
+    <asp:LinkButton ID="btnKisiYenile" runat="server" OnClick="btnKisiYenile_Click" Text="btnKisiYenile" />
     <asp:Literal ID="ltKayitOzet" runat="server" />
-    <asp:LinkButton ID="btnYeni2" runat="server" />
+    <asp:LinkButton ID="btnYeni2" runat="server" Text="btnYeni2" />
     <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
         <script type="text/javascript">
             // The list / calendar tabs post their key in hfSekme (btnSekme).

@@ -10,7 +10,7 @@
     <gnl:bLabel ID="lbSoruBolumu" runat="server" />
     <gnl:bDropDownList ID="ddlSoruBolumu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSoruBolumu_SelectedIndexChanged" />
     <gnl:bLabel ID="lbSoruNo" runat="server" />
-    <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
+    <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" Text="CV" />
     <gnl:bTextBox ID="txtSoruNo" runat="server" />
     <gnl:bLabel ID="lbSoruMetni" runat="server" />
     <gnl:bTextBox ID="edtSoruMetni" runat="server" />
@@ -41,7 +41,7 @@
                 </rad:GridTemplateColumn>
                 <rad:GridTemplateColumn UniqueName="AtamaYap">
                     <ItemTemplate>
-                        <asp:Button ID="btnAtamaYap" runat="server" />
+                        <asp:Button ID="btnAtamaYap" runat="server" Text="btnAtamaYap" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
             </Columns>
@@ -61,9 +61,9 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bButton ID="btnGrupKaydet" runat="server" OnClick="btnGrupKaydet_Click" />
-    <gnl:bButton ID="btnSorularKaydet" runat="server" OnClick="btnSorularKaydet_Click" />
-    <gnl:bButton ID="btnPuanTablo" runat="server" OnClick="btnPuanTablo_Click" />
+    <gnl:bButton ID="btnGrupKaydet" runat="server" OnClick="btnGrupKaydet_Click" Text="btnGrupKaydet" />
+    <gnl:bButton ID="btnSorularKaydet" runat="server" OnClick="btnSorularKaydet_Click" Text="btnSorularKaydet" />
+    <gnl:bButton ID="btnPuanTablo" runat="server" OnClick="btnPuanTablo_Click" Text="btnPuanTablo" />
     <asp:HiddenField ID="testTurIDHdn" runat="server" />
     <asp:HiddenField ID="soruIDHdn" runat="server" />
     <asp:HiddenField ID="ustuneKaydetHdn" runat="server" />

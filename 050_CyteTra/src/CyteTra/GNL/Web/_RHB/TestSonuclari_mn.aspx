@@ -13,9 +13,9 @@
     <asp:TextBox ID="txtListeAciklama" runat="server" />
     <asp:DropDownList ID="ddlSinifBas" runat="server" />
     <asp:DropDownList ID="ddlSinifBit" runat="server" />
-    <asp:LinkButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" />
+    <asp:LinkButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" Text="btnGoster" />
     <asp:Literal ID="ltSonuclar" runat="server" />
-    <asp:LinkButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <asp:LinkButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <asp:DropDownList ID="ddlOgrenci" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgrenci_Changed" />
     <asp:Literal ID="ltDagilimAlt" runat="server" />
     <asp:Literal ID="ltDagilimSutun" runat="server" />

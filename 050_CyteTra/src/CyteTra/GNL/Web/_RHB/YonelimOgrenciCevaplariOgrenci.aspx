@@ -9,7 +9,7 @@
     <uc:Component_Ogrenci_OgrenciFihrist ID="OgrenciFihrist" runat="server" />
     <gnl:bLabel ID="OgrenciNoLabel" runat="server" />
     <gnl:bTextBox ID="OgrenciNoTextBox" runat="server" />
-    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" />
+    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" Text="araBtn" />
     <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <gnl:bPanel ID="pnlOgrenciler" runat="server" />

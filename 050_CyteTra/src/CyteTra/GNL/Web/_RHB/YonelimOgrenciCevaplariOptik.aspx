@@ -5,7 +5,7 @@
     <gnl:bPanel ID="ogrenciOptikPnl" runat="server" />
     <gnl:bPanel ID="pnlOptikDosyaDetay" runat="server" />
     <upload:bUpload ID="uplOptikYukle" runat="server" />
-    <gnl:bButton ID="btnOptikKaydet" runat="server" OnClick="btnOptikKaydet_Click" />
+    <gnl:bButton ID="btnOptikKaydet" runat="server" OnClick="btnOptikKaydet_Click" Text="btnOptikKaydet" />
     <gnl:bPanel ID="pnlOptikDosyaDetaylari" runat="server" />
     <gnl:bGrid ID="grdOptikFormDetaylari" runat="server" OnNeedDataSource="grdOptikFormDetaylari_NeedDataSource" OnItemCommand="grdOptikFormDetaylari_ItemCommand" OnItemDataBound="grdOptikFormDetaylari_ItemDataBound">
         <MasterTableView>
@@ -41,7 +41,7 @@
     <gnl:bActionBar ID="actionBarOptik" runat="server" OnActionBarClick="actionBarOptik_ActionBarClick" />
     <gnl:bActionBar ID="actionBarOptikAktar" runat="server" OnActionBarClick="actionBarOptikAktar_ActionBarClick" />
     <gnl:bCustomValidator ID="DosyaBCustomValidator" runat="server" />
-    <gnl:bCustomValidator ID="KaydetBCustomValidator" runat="server" />
+    <gnl:bCustomValidator ID="KaydetBCustomValidator" runat="server" Text="KaydetBCustomValidator" />
     <asp:HiddenField ID="testIDHdn" runat="server" />
     <asp:HiddenField ID="hdnOptikFormID" runat="server" />
     <asp:HiddenField ID="hdnOptikFormDetayID" runat="server" />

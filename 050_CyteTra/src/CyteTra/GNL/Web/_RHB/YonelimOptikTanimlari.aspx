@@ -24,5 +24,5 @@
     </gnl:bGrid>
     <gnl:bActionBar ID="ActionBarOptikDetay" runat="server" OnActionBarClick="ActionBarOptikDetay_ActionBarClick" />
     <asp:HiddenField ID="optikFormDetayIDHdn" runat="server" />
-    <gnl:bCustomValidator ID="cvGenelError" runat="server" />
+    <gnl:bCustomValidator ID="cvGenelError" runat="server" Text="cvGenelError" />
 </asp:Content>

@@ -26,7 +26,7 @@
         </MasterTableView>
     </gnl:bGrid>
     <asp:HiddenField ID="puanYorumIDHdn" runat="server" />
-    <gnl:bCustomValidator ID="cvError" runat="server" />
+    <gnl:bCustomValidator ID="cvError" runat="server" Text="cvError" />
     <gnl:bDropDownList ID="ddlCinsiyet" runat="server" />
     <gnl:bDropDownList ID="ddlAlanlar" runat="server" />
 </asp:Content>

@@ -4,7 +4,7 @@
     <gnl:bLabel ID="lbError" runat="server" />
     <gnl:bPanel ID="pnlSoruTanimlama" runat="server" />
     <gnl:bLabel ID="lbSoruNo" runat="server" />
-    <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
+    <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" Text="CV" />
     <gnl:bTextBox ID="txtSoruNo" runat="server" />
     <gnl:bLabel ID="lbSoruMetni" runat="server" />
     <gnl:bTextBox ID="edtSoruMetni" runat="server" />

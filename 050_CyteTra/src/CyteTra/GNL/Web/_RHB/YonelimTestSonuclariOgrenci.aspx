@@ -29,7 +29,7 @@
     <gnl:bDateTimePicker ID="dtpListeTarihi" runat="server" />
     <gnl:bLabel ID="lbListeAciklama" runat="server" />
     <gnl:bTextBox ID="txtListeAciklamasi" runat="server" />
-    <gnl:bButton ID="btnGrafik" runat="server" OnClick="btnGrafik_Click" />
+    <gnl:bButton ID="btnGrafik" runat="server" OnClick="btnGrafik_Click" Text="btnGrafik" />
     <asp:HiddenField ID="testIDHdn" runat="server" />
     <asp:HiddenField ID="ogrenciIDHdn" runat="server" />
     <asp:HiddenField ID="raporTuruHdn" runat="server" />

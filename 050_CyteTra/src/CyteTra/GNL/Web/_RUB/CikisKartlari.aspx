@@ -6,6 +6,6 @@
     <asp:TextBox ID="txtSiraNo" runat="server" />
     <asp:Label ID="lblSeviyeler" runat="server" />
     <asp:CheckBoxList ID="cblSeviyeler" runat="server" />
-    <asp:Button ID="btnNew" runat="server" OnClick="btnNew_Click" />
-    <asp:Button ID="btnAddOrUpdate" runat="server" OnClick="btnAddOrUpdate_Click" />
+    <asp:Button ID="btnNew" runat="server" OnClick="btnNew_Click" Text="btnNew" />
+    <asp:Button ID="btnAddOrUpdate" runat="server" OnClick="btnAddOrUpdate_Click" Text="btnAddOrUpdate" />
 </asp:Content>

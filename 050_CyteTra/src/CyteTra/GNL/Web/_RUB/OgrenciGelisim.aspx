@@ -5,5 +5,5 @@
     <!-- Sınıf Seçimi -->
         <asp:ListBox ID="ddlSiniflar" runat="server" SelectionMode="Multiple" ></asp:ListBox>
         <br />
-<asp:Button ID="btn" runat="server" OnClick="btn_Click" /> 
+<asp:Button ID="btn" runat="server" OnClick="btn_Click" Text="btn" /> 
 </asp:Content>

@@ -11,8 +11,8 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <asp:Button ID="DuzenleAciklamaBtn" runat="server" OnClick="DuzenleAciklamaBtn_Click" />
-    <asp:Button ID="IlkDegerlerBtn" runat="server" OnClick="IlkDegerlerBtn_Click" />
-    <asp:Button ID="SilAciklamaBtn" runat="server" OnClick="SilAciklamaBtn_Click" />
-    <asp:Button ID="YeniAciklamaBtn" runat="server" />
+    <asp:Button ID="DuzenleAciklamaBtn" runat="server" OnClick="DuzenleAciklamaBtn_Click" Text="DuzenleAciklamaBtn" />
+    <asp:Button ID="IlkDegerlerBtn" runat="server" OnClick="IlkDegerlerBtn_Click" Text="IlkDegerlerBtn" />
+    <asp:Button ID="SilAciklamaBtn" runat="server" OnClick="SilAciklamaBtn_Click" Text="SilAciklamaBtn" />
+    <asp:Button ID="YeniAciklamaBtn" runat="server" Text="YeniAciklamaBtn" />
 </asp:Content>

@@ -8,8 +8,8 @@
     <telerik:RadComboBox ID="saglikPersoneliDDL" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <telerik:RadComboBox ID="ilacDDL" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <telerik:RadButton ID="rbExcelListe" runat="server" OnClick="rbExcelListe_Click" />
-    <telerik:RadButton ID="rbYazdir" runat="server" OnClick="rbYazdir_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
+    <telerik:RadButton ID="rbExcelListe" runat="server" OnClick="rbExcelListe_Click" Text="rbExcelListe" />
+    <telerik:RadButton ID="rbYazdir" runat="server" OnClick="rbYazdir_Click" Text="rbYazdir" />
     <telerik:RadGrid ID="grdIlaclar" runat="server" OnNeedDataSource="grdIlaclar_NeedDataSource" />
 </asp:Content>

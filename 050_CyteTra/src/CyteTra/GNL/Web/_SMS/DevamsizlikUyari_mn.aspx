@@ -20,7 +20,7 @@
     <gnl:bCheckBox ID="chkGonderen" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <gnl:bTextBox ID="txtMsgHeader" runat="server" />
-    <gnl:bButton ID="gosterBtn" runat="server" OnClick="gosterBtn_Click" />
+    <gnl:bButton ID="gosterBtn" runat="server" OnClick="gosterBtn_Click" Text="gosterBtn" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
     <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />

@@ -11,7 +11,7 @@
     <gnl:bCheckBox ID="chkGonderen" runat="server" />
     <gnl:bLabel ID="lbLegend_DK" runat="server" />
     <telerik:RadComboBox ID="rcbDevamsizlikKodlari" runat="server" CheckBoxes="true" />
-    <gnl:bButton ID="BButton1" runat="server" OnClick="gosterBtn_Click" />
+    <gnl:bButton ID="BButton1" runat="server" OnClick="gosterBtn_Click" Text="BButton1" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
     <gnl:bGrid ID="ogrenciGrid" runat="server" AllowMultiRowSelection="true" OnItemDataBound="ogrenciGrid_ItemDataBound" OnNeedDataSource="ogrenciGrid_NeedDataSource">
         <MasterTableView>

@@ -25,7 +25,7 @@
     <gnl:bRadioButton ID="brKarneBilgisi" runat="server" />
     <gnl:bLabel ID="BLabel12" runat="server" />
     <gnl:bTextBox ID="txtMsgHeader" runat="server" />
-    <gnl:bButton ID="gosterBtn" runat="server" OnClick="gosterBtn_Click" />
+    <gnl:bButton ID="gosterBtn" runat="server" OnClick="gosterBtn_Click" Text="gosterBtn" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
     <gnl:bGrid ID="ogrenciGrid" runat="server" AllowMultiRowSelection="true" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound">
         <MasterTableView>

@@ -9,7 +9,7 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" />
+    <gnl:bButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" Text="SMSGrubaKisaMesajGonderme_mn_Goster" />
     <gnl:bLoadingPanel ID="BLoadingPanel1" runat="server" />
     <asp:Panel ID="pnlOgrenci" runat="server" />
     <gnl:bGrid ID="gruptakiOgrencilerGrid" runat="server">
@@ -34,7 +34,7 @@
     <gnl:bRadioButtonList ID="ddlMesajGondermeSecenekleri" runat="server" />
     <gnl:bCheckBox ID="chkGonderen" runat="server" />
     <gnl:bLabel ID="lbSmsLegend" runat="server" />
-    <gnl:bButton ID="btnSelectTemplateMessage" runat="server" />
+    <gnl:bButton ID="btnSelectTemplateMessage" runat="server" Text="btnSelectTemplateMessage" />
     <gnl:bTextBox ID="txtMsgHeader" runat="server" />
     <gnl:bTextBox ID="txtMsjBody" runat="server" />
     <gnl:bTextBox ID="txtCharsCount" runat="server" />

@@ -5,7 +5,7 @@
     <telerik:RadDateTimePicker ID="dtpBaslangicTarihi" runat="server" />
     <telerik:RadDateTimePicker ID="dtpBitisTarihi" runat="server" />
     <gnl:bActionBar ID="smsActionBar" runat="server" OnActionBarClick="smsActionBar_ActionBarClick">
-        <gnl:bActionButton ID="btnFill" Type="Custom1" />
+        <gnl:bActionButton ID="btnFill" Type="Custom1" Text="btnFill" />
         <gnl:bActionButton ID="btnPrint" Type="Print" />
     </gnl:bActionBar>
     <gnl:bGrid ID="mesajOgrenciGrid" runat="server" OnNeedDataSource="mesajOgrenciGrid_NeedDataSource">

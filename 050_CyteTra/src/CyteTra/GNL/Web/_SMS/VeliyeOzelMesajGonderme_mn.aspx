@@ -13,7 +13,7 @@
     <gnl:bLinkButton ID="lnkTumu" runat="server" OnClick="lnkTumu_Click" />
     <gnl:bLinkButton ID="lnkHicbiri" runat="server" OnClick="lnkHicbiri_Click" />
     <gnl:bCheckBoxList ID="classCbl" runat="server" />
-    <gnl:bButton ID="searchBtn" runat="server" OnClick="searchBtn_Click" />
+    <gnl:bButton ID="searchBtn" runat="server" OnClick="searchBtn_Click" Text="searchBtn" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bDropDownList ID="ddlMesajGondermeSecenekleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlMesajGondermeSecenekleri_SelectedIndexChanged" />
     <gnl:bCheckBox ID="chkGonderen" runat="server" AutoPostBack="true" OnCheckedChanged="chkGonderen_CheckedChanged" />
@@ -27,7 +27,7 @@
     <gnl:bTextBox ID="txtCharsCount" runat="server" />
     <gnl:bLabel ID="lblSmsCount" runat="server" />
     <gnl:bTextBox ID="txtSmsCount" runat="server" />
-    <gnl:bRequiredFieldValidator ID="mesajRfv" runat="server" ControlToValidate="ddlMesajHavuzu" />
+    <gnl:bRequiredFieldValidator ID="mesajRfv" runat="server" ControlToValidate="ddlMesajHavuzu" Text="mesajRfv" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
     <gnl:bLabel ID="kalanSMSLbl" runat="server" />
     <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource" />

@@ -6,16 +6,16 @@
             <Columns>
                 <rad:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
-                        <gnl:bButton ID="btnDetay" runat="server" OnClick="btnDetay_Click" />
-                        <gnl:bButton ID="btnDosyaYukle" runat="server" OnClick="btnDosyaYukle_Click" />
-                        <gnl:bButton ID="btnOnayla" runat="server" OnClick="btnOnayla_Click" />
-                        <gnl:bButton ID="btnReddet" runat="server" OnClick="btnReddet_Click" />
-                        <gnl:bButton ID="btnYZDonustur" runat="server" OnClick="btnYZDonustur_Click" />
+                        <gnl:bButton ID="btnDetay" runat="server" OnClick="btnDetay_Click" Text="btnDetay" />
+                        <gnl:bButton ID="btnDosyaYukle" runat="server" OnClick="btnDosyaYukle_Click" Text="btnDosyaYukle" />
+                        <gnl:bButton ID="btnOnayla" runat="server" OnClick="btnOnayla_Click" Text="btnOnayla" />
+                        <gnl:bButton ID="btnReddet" runat="server" OnClick="btnReddet_Click" Text="btnReddet" />
+                        <gnl:bButton ID="btnYZDonustur" runat="server" OnClick="btnYZDonustur_Click" Text="btnYZDonustur" />
                         <asp:FileUpload ID="fuCevapAnahtari" runat="server" />
                         <asp:Label ID="lblSeviye" runat="server" />
                         <asp:Label ID="lblTalepDurumu" runat="server" />
                         <asp:HyperLink ID="lnkDuzenle" runat="server" />
-                        <asp:HyperLink ID="lnkOrijinalIndir" runat="server" />
+                        <asp:HyperLink ID="lnkOrijinalIndir" runat="server" Text="lnkOrijinalIndir" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
             </Columns>

@@ -14,7 +14,7 @@
     <asp:Panel ID="pnlHazirSinavlarTable" runat="server" />
     <asp:Repeater ID="rptHazirSinavlar" runat="server" OnItemDataBound="rptHazirSinavlar_ItemDataBound">
         <ItemTemplate>
-            <asp:Button ID="btnSinaviSec" runat="server" />
+            <asp:Button ID="btnSinaviSec" runat="server" Text="btnSinaviSec" />
             <asp:Label ID="lblKazanimlariVarMi" runat="server" />
             <asp:Label ID="lblYeniBadge" runat="server" />
             <asp:Literal ID="litCevapAnahtari" runat="server" />
@@ -29,11 +29,11 @@
     <asp:HiddenField ID="hdnRowPopupTitle" runat="server" />
     <asp:HiddenField ID="hdnShowOturum2" runat="server" />
     <asp:HiddenField ID="hdnOptikDosyaTuru" runat="server" />
-    <asp:Button ID="btnDeleteSinavOnPopupClose" runat="server" OnClick="btnDeleteSinavOnPopupClose_Click" />
+    <asp:Button ID="btnDeleteSinavOnPopupClose" runat="server" OnClick="btnDeleteSinavOnPopupClose_Click" Text="btnDeleteSinavOnPopupClose" />
     <select id="ddlTYTSinav" runat="server"></select>
     <asp:Literal ID="litHizalamaContent" runat="server" />
     <asp:HiddenField ID="hdnManualOptikDersSira" runat="server" />
-    <asp:Button ID="btnParametreleriKaydet" runat="server" OnClick="btnParametreleriKaydet_Click" />
+    <asp:Button ID="btnParametreleriKaydet" runat="server" OnClick="btnParametreleriKaydet_Click" Text="btnParametreleriKaydet" />
     <gnl:bButton ID="btnAnalizEt" runat="server" OnClick="btnAnalizEt_Click" />
     <telerik:RadCodeBlock ID="rcbHazirSinavlar" runat="server">
     <script type="text/javascript">

@@ -11,5 +11,5 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" />
+    <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" Text="bButton_Kaydet" />
 </asp:Content>

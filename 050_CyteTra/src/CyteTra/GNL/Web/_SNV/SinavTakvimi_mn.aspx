@@ -30,8 +30,8 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bButton ID="bButton_YeniKayit" runat="server" OnClick="bButton_YeniKayit_Click" />
-    <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" />
+    <gnl:bButton ID="bButton_YeniKayit" runat="server" OnClick="bButton_YeniKayit_Click" Text="bButton_YeniKayit" />
+    <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" Text="bButton_Kaydet" />
     <gnl:bPanel ID="bPanel_Guncelle" runat="server" />
     <gnl:bLabel ID="BLabel_Guncelle_Basarili" runat="server" />
     <gnl:bLabel ID="BLabel_Guncelle_Hatali" runat="server" />
@@ -47,19 +47,19 @@
         <asp:ListItem Value="2" Text="2" />
         <asp:ListItem Value="3" Text="3" />
     </asp:DropDownList>
-    <gnl:bButton ID="bButton_GuncelleKaydet" runat="server" OnClick="bButton_GuncelleKaydet_Click" />
-    <gnl:bButton ID="bButton_Guncelle_Iptal" runat="server" OnClick="bButton_Guncelle_Iptal_Click" />
+    <gnl:bButton ID="bButton_GuncelleKaydet" runat="server" OnClick="bButton_GuncelleKaydet_Click" Text="bButton_GuncelleKaydet" />
+    <gnl:bButton ID="bButton_Guncelle_Iptal" runat="server" OnClick="bButton_Guncelle_Iptal_Click" Text="bButton_Guncelle_Iptal" />
     <asp:HiddenField ID="HiddenField_SinavTakvimi" runat="server" />
     <gnl:bPanel ID="BPanel_Sinavlar" runat="server" />
-    <gnl:bButton ID="bButton_YeniSinavKaydet" runat="server" OnClick="bButton_YeniSinavKaydet_Click" />
+    <gnl:bButton ID="bButton_YeniSinavKaydet" runat="server" OnClick="bButton_YeniSinavKaydet_Click" Text="bButton_YeniSinavKaydet" />
     <gnl:bLabel ID="bLabel2" runat="server" />
     <asp:DropDownList ID="DropDownList_OrtakSinavSeciniz" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDownList_OrtakSinavSeciniz_SelectedIndexChanged">
         <asp:ListItem Value="1" Text="1" Selected="true" />
         <asp:ListItem Value="2" Text="2" />
         <asp:ListItem Value="3" Text="3" />
     </asp:DropDownList>
-    <gnl:bButton ID="btnSinavKurallari" runat="server" OnClick="btnSinavKurallari_Click" />
-    <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
+    <gnl:bButton ID="btnSinavKurallari" runat="server" OnClick="btnSinavKurallari_Click" Text="btnSinavKurallari" />
+    <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
     <gnl:bGrid ID="bGrid_SinavTakvimi" runat="server">
         <MasterTableView DataKeyNames="SinavTakvimiID">
             <Columns>
@@ -76,8 +76,8 @@
                 </rad:GridTemplateColumn>
                 <rad:GridTemplateColumn UniqueName="Islemler">
                     <ItemTemplate>
-                        <gnl:bButton ID="bButton_Guncelle" runat="server" OnClick="bButton_Guncelle_Click" />
-                        <gnl:bButton ID="bButton_Sil" runat="server" OnClick="bButton_Sil_Click" />
+                        <gnl:bButton ID="bButton_Guncelle" runat="server" OnClick="bButton_Guncelle_Click" Text="bButton_Guncelle" />
+                        <gnl:bButton ID="bButton_Sil" runat="server" OnClick="bButton_Sil_Click" Text="bButton_Sil" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
             </Columns>
@@ -87,6 +87,6 @@
     <gnl:bLabel ID="BLabel_Kurallar_Basarili" runat="server" />
     <gnl:bLabel ID="BLabel_Kurallar_Hatali" runat="server" />
     <telerik:RadEditor ID="SinavKurallariHtml" runat="server" />
-    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
 </asp:Content>

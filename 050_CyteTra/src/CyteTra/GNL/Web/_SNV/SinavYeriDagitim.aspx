@@ -3,7 +3,7 @@
 <%@ Register Src="~/Component/Sinav/SinavGorevlisiTanimlari.ascx" TagPrefix="uc" TagName="SinavGorevlisiTanimlari" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bWindow ID="bWindow" runat="server" />
-    <gnl:bLinkButton ID="btnSinavSecimi" runat="server" />
+    <gnl:bLinkButton ID="btnSinavSecimi" runat="server" Text="btnSinavSecimi" />
     <gnl:bLegendLabel ID="lblSinavSecimAciklama" runat="server" />
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />

@@ -21,7 +21,7 @@
     <uc:BinaMekan ID="BinaMekan1" runat="server" />
     <gnl:bLabel ID="lblPlanAciklama" runat="server" />
     <gnl:bTextBox ID="txtPlanAciklama" runat="server" />
-    <gnl:bRequiredFieldValidator ID="rfvPlanAciklama" runat="server" ControlToValidate="txtPlanAciklama" />
+    <gnl:bRequiredFieldValidator ID="rfvPlanAciklama" runat="server" ControlToValidate="txtPlanAciklama" Text="rfvPlanAciklama" />
     <gnl:bGrid ID="grdSinavYeriPlanlari" runat="server" OnNeedDataSource="grdSinavYeriPlanlari_NeedDataSource" OnSelectedIndexChanged="grdSinavYeriPlanlari_SelectedIndexChanged" />
     <gnl:bActionBar ID="actionBarPlan" runat="server" OnActionBarClick="actionBarPlan_ActionBarClick" />
     <gnl:bLabel ID="BLabel1" runat="server" />
@@ -30,6 +30,6 @@
     <gnl:bGrid ID="grdSinavYeriPlanlari_ForMekan" runat="server" OnSelectedIndexChanged="grdSinavYeriPlanlari_ForMekan_SelectedIndexChanged" />
     <gnl:bActionBar ID="actionBarPlanMekan" runat="server" OnActionBarClick="actionBarPlanMekan_ActionBarClick" />
     <gnl:bTreeView ID="tvMekanlar" runat="server" OnNodeClick="tvMekanlar_NodeClick" />
-    <gnl:bButton ID="BButton1" runat="server" />
+    <gnl:bButton ID="BButton1" runat="server" Text="BButton1" />
     <asp:PlaceHolder ID="PlaceHHolder1" runat="server" />
 </asp:Content>

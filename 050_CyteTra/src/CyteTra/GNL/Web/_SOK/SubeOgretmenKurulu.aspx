@@ -69,8 +69,8 @@
     <asp:Panel ID="pnlOgrenciTextBox" runat="server" />
     <gnl:bLabel ID="BLabel21" runat="server" />
     <gnl:bTextBox ID="OgrenciNoTextBox" runat="server" />
-    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" />
-    <gnl:bLinkButton ID="lnkSevkMesaj" runat="server" />
+    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" Text="araBtn" />
+    <gnl:bLinkButton ID="lnkSevkMesaj" runat="server" Text="lnkSevkMesaj" />
     <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" />
     <gnl:bPanel ID="updatePnl" runat="server" />
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
@@ -103,7 +103,7 @@
         <gnl:bActionButton ID="btnNew" Type="New" />
         <gnl:bActionButton ID="btnDelete" Type="Delete" />
         <gnl:bActionButton ID="btnSave" Type="Save" />
-        <gnl:bActionButton ID="btnListe" Type="Custom1" />
+        <gnl:bActionButton ID="btnListe" Type="Custom1" Text="btnListe" />
         <gnl:bActionButton ID="btnCancel" Type="Cancel" />
     </gnl:bActionBar>
     <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />

@@ -16,7 +16,7 @@
     <telerik:RadComboBox ID="cmbEgitimYillari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbEgitimYillari_SelectedIndexChanged" />
     <telerik:RadTabStrip ID="rtsSeviyeler" runat="server" AutoPostBack="true" OnTabClick="rtsSeviyeler_TabClick" />
     <telerik:RadTabStrip ID="rtsSiniflar" runat="server" AutoPostBack="true" OnTabClick="rtsSiniflar_TabClick" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <script type="text/javascript">
         // A row's links: the student's past absences, devamsizlik, and term averages, dersort, open
         // in a window; the pages take the row's OgrenciSeviyeID as OgrenciID. false keeps the link's

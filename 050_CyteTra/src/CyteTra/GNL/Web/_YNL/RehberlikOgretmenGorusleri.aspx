@@ -18,7 +18,7 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadWindowManager ID="RWM" runat="server" />
     <telerik:RadWindow ID="UserListDialog" runat="server" />
     <telerik:RadCodeBlock ID="RadCodeBlock" runat="server" />

@@ -15,8 +15,8 @@
     <gnl:bDropDownList ID="ddlAnalizGecmisi" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlAnalizGecmisi_SelectedIndexChanged" />
     <div id="tdAnalizUret" runat="server"></div>
     <asp:Panel ID="wrapAnalizUret" runat="server" />
-    <asp:LinkButton ID="btnAnalizUret" runat="server" OnClick="btnAnalizUret_Click" />
-    <asp:LinkButton ID="btnPdfTable" runat="server" />
+    <asp:LinkButton ID="btnAnalizUret" runat="server" OnClick="btnAnalizUret_Click" Text="btnAnalizUret" />
+    <asp:LinkButton ID="btnPdfTable" runat="server" Text="btnPdfTable" />
     <div id="pnlAnaliz" runat="server"></div>
     <div id="spnAnalizKaynak" runat="server"></div>
     <asp:Panel ID="pnlAiDisclaimer" runat="server" />

@@ -19,7 +19,7 @@
 <gnl:bTextBox ID="NobetTextBox" runat="server" />
 <gnl:bLabel ID="MazaretLabel" runat="server" />
 <gnl:bTextBox ID="MazaretTextBox" runat="server" />
-<gnl:bHyperlink ID="BHyperDevamsizlikBilgisi" runat="server" />
+<gnl:bHyperlink ID="BHyperDevamsizlikBilgisi" runat="server" Text="BHyperDevamsizlikBilgisi" />
 <gnl:bLegendLabel ID="bLegendLabel_devamsizlikDetaylari" runat="server" />
 <telerik:RadGrid ID="bGridDevamsizlik" runat="server">
     <MasterTableView>

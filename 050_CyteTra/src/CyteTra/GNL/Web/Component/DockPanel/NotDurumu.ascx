@@ -2,7 +2,7 @@
 <div id="imgWait" runat="server"></div>
 <table id="tableOgrenci" runat="server"></table>
 <asp:PlaceHolder ID="Not_07_08_PlaceHolder" runat="server" />
-<gnl:bHyperlink ID="BHyperNotDetaylari" runat="server" />
+<gnl:bHyperlink ID="BHyperNotDetaylari" runat="server" Text="BHyperNotDetaylari" />
 <div id="divYonetici" runat="server"></div>
 <gnl:bLabel ID="blabel_istatistikTuru" runat="server" />
 <gnl:bDropDownList ID="bdropdownlist_istatistikTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bdropdownlist_istatistikTuru_SelectedIndexChanged" />

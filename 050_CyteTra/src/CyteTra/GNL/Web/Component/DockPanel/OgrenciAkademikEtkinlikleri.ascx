@@ -4,9 +4,9 @@
         <Columns>
             <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                 <ItemTemplate>
-                    <gnl:bHyperlink ID="hypLinkResim" runat="server" />
-                    <gnl:bHyperlink ID="hypLinkSunum" runat="server" />
-                    <gnl:bHyperlink ID="hypLinkWord" runat="server" />
+                    <gnl:bHyperlink ID="hypLinkResim" runat="server" Text="hypLinkResim" />
+                    <gnl:bHyperlink ID="hypLinkSunum" runat="server" Text="hypLinkSunum" />
+                    <gnl:bHyperlink ID="hypLinkWord" runat="server" Text="hypLinkWord" />
                 </ItemTemplate>
             </telerik:GridTemplateColumn>
         </Columns>

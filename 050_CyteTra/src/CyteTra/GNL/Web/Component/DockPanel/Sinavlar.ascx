@@ -4,7 +4,7 @@
         <telerik:RadTab />
     </Tabs>
 </telerik:RadTabStrip>
-<gnl:bLinkButton ID="blinkButtonClose" runat="server" />
+<gnl:bLinkButton ID="blinkButtonClose" runat="server" Text="blinkButtonClose" />
 <div id="imgWaitSinav" runat="server"></div>
 <div id="divSinavTuru" runat="server"></div>
 <gnl:bLabel ID="blabel_sinavlar_SinavTuru" runat="server" />

@@ -9,5 +9,5 @@
 <gnl:bLabel ID="blabel17" runat="server" />
 <gnl:bDropDownList ID="bDropDownList_IlceListeleri_IlceAdi" runat="server" />
 <gnl:bLabel ID="blabel1" runat="server" />
-<gnl:bLinkButton ID="blinkButton_Ders" runat="server" OnClick="blinkButton_Ders_Click" />
-<gnl:bLinkButton ID="blinkButton_SinavDers" runat="server" OnClick="blinkButton_SinavDers_Click" />
+<gnl:bLinkButton ID="blinkButton_Ders" runat="server" OnClick="blinkButton_Ders_Click" Text="blinkButton_Ders" />
+<gnl:bLinkButton ID="blinkButton_SinavDers" runat="server" OnClick="blinkButton_SinavDers_Click" Text="blinkButton_SinavDers" />

@@ -16,8 +16,8 @@
 <gnl:bRadioButtonList ID="bRadioButtonList_BasariSirasi" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bRadioButtonList_BasariSirasi_SelectedIndexChanged" />
 <gnl:bLabel ID="bLabelSinavTuru" runat="server" />
 <gnl:bDropDownList ID="bDropDownList_Sinavlar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Sinavlar_SelectedIndexChanged" />
-<gnl:bLinkButton ID="blinkButtonPrintPage" runat="server" />
-<gnl:bLinkButton ID="blinkButtonPrint" runat="server" />
+<gnl:bLinkButton ID="blinkButtonPrintPage" runat="server" Text="blinkButtonPrintPage" />
+<gnl:bLinkButton ID="blinkButtonPrint" runat="server" Text="blinkButtonPrint" />
 <gnl:bGrid ID="C2" runat="server" OnNeedDataSource="C2_NeedDataSource" OnDetailTableDataBind="C2_DetailTableDataBind" OnItemDataBound="C2_ItemDataBound">
     <MasterTableView>
         <Columns>

@@ -11,10 +11,10 @@
 <div id="tdSinif" runat="server"></div>
 <gnl:bLabel ID="bLabelSinif" runat="server" />
 <gnl:bDropDownList ID="bDropDownList_Sinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Sinif_SelectedIndexChanged" />
-<gnl:bLinkButton ID="btnExcelExport" runat="server" OnClick="btnExcelExport_Click" />
+<gnl:bLinkButton ID="btnExcelExport" runat="server" OnClick="btnExcelExport_Click" Text="btnExcelExport" />
 <asp:HiddenField ID="hdnTreeExportJson" runat="server" />
 <asp:HiddenField ID="hdnSelectedKazanimID" runat="server" />
-<asp:LinkButton ID="btnTreeNodeSelect" runat="server" OnClick="btnTreeNodeSelect_Click" />
+<asp:LinkButton ID="btnTreeNodeSelect" runat="server" OnClick="btnTreeNodeSelect_Click" Text="btnTreeNodeSelect" />
 <asp:HiddenField ID="hdnTreeScrollTop" runat="server" />
 <asp:HiddenField ID="hdnSelectedDugumID" runat="server" />
 <asp:HiddenField ID="hdnSelectedKazanimText" runat="server" />

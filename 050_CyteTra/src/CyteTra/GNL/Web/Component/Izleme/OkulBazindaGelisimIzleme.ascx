@@ -27,7 +27,7 @@
 <div id="pnlMetric" runat="server"></div>
 <gnl:bLabel ID="bLabelMetrik" runat="server" />
 <asp:RadioButtonList ID="rblMetric" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rblMetric_SelectedIndexChanged" />
-<gnl:bLinkButton ID="btnExcelExport" runat="server" OnClick="btnExcelExport_Click" />
+<gnl:bLinkButton ID="btnExcelExport" runat="server" OnClick="btnExcelExport_Click" Text="btnExcelExport" />
 <asp:Panel ID="pnlStartHint" runat="server" />
 <gnl:bLabel ID="lblStartHint" runat="server" />
 <asp:HiddenField ID="hfChartData" runat="server" />

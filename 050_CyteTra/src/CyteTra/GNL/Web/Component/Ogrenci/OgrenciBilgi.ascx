@@ -1,6 +1,6 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Ogrenci_OgrenciBilgi" %>
 <%@ Register Src="~/Component/Kisi/Foto.ascx" TagPrefix="uc" TagName="Component_Kisi_Foto" %>
-<gnl:bButton ID="kayitButton" runat="server" OnClick="kayitButton_Click" />
+<gnl:bButton ID="kayitButton" runat="server" OnClick="kayitButton_Click" Text="kayitButton" />
 <asp:Panel ID="updatePnl" runat="server" />
 <telerik:RadWindowManager ID="RadWindowManager1" runat="server" />
 <telerik:RadWindow ID="RadWindow1" runat="server" />
@@ -8,7 +8,7 @@
 <gnl:bLabel ID="errorLabel" runat="server" />
 <gnl:bLabel ID="OkulNoBLabel" runat="server" />
 <gnl:bTextBox ID="OkulNoBTextBox" runat="server" />
-<gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" />
+<gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" Text="araBtn" />
 <asp:ImageButton ID="OkulNoBulImageButton" runat="server" />
 <gnl:bLabel ID="SinifBLabel" runat="server" />
 <gnl:bDropDownList ID="SinifBDropDownList" runat="server" />
@@ -28,10 +28,10 @@
 <table><tr id="trArsivBilgi" runat="server"></tr></table>
 <asp:Label ID="lblArsivTuru" runat="server" />
 <asp:Label ID="lblEgitimYili" runat="server" />
-<asp:LinkButton ID="DersleriAtaBLinkButton" runat="server" OnClick="DersleriAtaBLinkButton_Click" />
+<asp:LinkButton ID="DersleriAtaBLinkButton" runat="server" OnClick="DersleriAtaBLinkButton_Click" Text="DersleriAtaBLinkButton" />
 <gnl:bCustomValidator ID="OkulNoBCustomValidator" runat="server" OnServerValidate="OkulNoBCustomValidator_ServerValidate" />
-<gnl:bRequiredFieldValidator ID="SinifRequired" runat="server" ControlToValidate="SinifBDropDownList" />
-<gnl:bRequiredFieldValidator ID="OkulNoRequired" runat="server" ControlToValidate="OkulNoBTextBox" />
-<gnl:bRequiredFieldValidator ID="AdiRequired" runat="server" ControlToValidate="AdiTextBox" />
-<gnl:bRequiredFieldValidator ID="SoyadiRequired" runat="server" ControlToValidate="SoyadiBTextBox" />
+<gnl:bRequiredFieldValidator ID="SinifRequired" runat="server" ControlToValidate="SinifBDropDownList" Text="SinifRequired" />
+<gnl:bRequiredFieldValidator ID="OkulNoRequired" runat="server" ControlToValidate="OkulNoBTextBox" Text="OkulNoRequired" />
+<gnl:bRequiredFieldValidator ID="AdiRequired" runat="server" ControlToValidate="AdiTextBox" Text="AdiRequired" />
+<gnl:bRequiredFieldValidator ID="SoyadiRequired" runat="server" ControlToValidate="SoyadiBTextBox" Text="SoyadiRequired" />
 <rad:RadAjaxManager ID="RAM" runat="server" />

@@ -12,4 +12,4 @@
 <gnl:bDropDownList ID="ddl_ServisBursu" runat="server" />
 <gnl:bLabel ID="bLabel_SonucAciklamasi" runat="server" />
 <telerik:RadTextBox ID="RadTextBox_SonucAciklamasi" runat="server" />
-<gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" />
+<gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" Text="bButton_Kaydet" />

@@ -13,8 +13,8 @@
 <table><tr id="trDerslik" runat="server"></tr></table>
 <gnl:bLabel ID="BLabel8" runat="server" />
 <telerik:RadComboBox ID="cmbDerslikOgrenci" runat="server" />
-<telerik:RadButton ID="btnListeleOgrenci" runat="server" OnClick="btnListeleOgrenci_Click" />
-<telerik:RadButton ID="rbExcel" runat="server" OnClick="rbExcel_Click" />
-<telerik:RadButton ID="btnYazdirOgrenci" runat="server" OnClick="btnYazdirOgrenci_Click" />
+<telerik:RadButton ID="btnListeleOgrenci" runat="server" OnClick="btnListeleOgrenci_Click" Text="btnListeleOgrenci" />
+<telerik:RadButton ID="rbExcel" runat="server" OnClick="rbExcel_Click" Text="rbExcel" />
+<telerik:RadButton ID="btnYazdirOgrenci" runat="server" OnClick="btnYazdirOgrenci_Click" Text="btnYazdirOgrenci" />
 <telerik:RadGrid ID="grdOgrenciler" runat="server" OnNeedDataSource="grdOgrenciler_NeedDataSource" />
 <telerik:RadAjaxManager ID="RAM" runat="server" />

@@ -64,7 +64,7 @@
 <asp:PlaceHolder ID="phKayitTablo" runat="server" />
 <asp:Repeater ID="rptKayitlar" runat="server" OnItemDataBound="rptKayitlar_ItemDataBound">
     <ItemTemplate>
-        <gnl:bButton ID="btnKayitSil" runat="server" OnClick="btnKayitSil_Click" />
+        <gnl:bButton ID="btnKayitSil" runat="server" OnClick="btnKayitSil_Click" Text="btnKayitSil" />
         <asp:PlaceHolder ID="phIslem" runat="server" />
     </ItemTemplate>
 </asp:Repeater>

@@ -10,7 +10,7 @@
 <asp:PlaceHolder ID="phTelefonTablo" runat="server" />
 <asp:Repeater ID="rptTelefonlar" runat="server" OnItemDataBound="rptTelefonlar_ItemDataBound">
     <ItemTemplate>
-        <gnl:bButton ID="btnTelefonSil" runat="server" OnClick="btnTelefonSil_Click" />
+        <gnl:bButton ID="btnTelefonSil" runat="server" OnClick="btnTelefonSil_Click" Text="btnTelefonSil" />
         <asp:PlaceHolder ID="phIslem" runat="server" />
     </ItemTemplate>
 </asp:Repeater>
@@ -24,14 +24,14 @@
 <gnl:bTextBox ID="TelefonAlanKoduBTextBox" runat="server" />
 <gnl:bLabel ID="TelefonNoBLabel" runat="server" />
 <gnl:bTextBox ID="TelefonNoBTextBox" runat="server" />
-<gnl:bRequiredFieldValidator ID="TelefonNoRequiredFieldValidator" runat="server" ControlToValidate="TelefonNoBTextBox" />
+<gnl:bRequiredFieldValidator ID="TelefonNoRequiredFieldValidator" runat="server" ControlToValidate="TelefonNoBTextBox" Text="TelefonNoRequiredFieldValidator" />
 <gnl:bLabel ID="TelefonDahiliBLabel" runat="server" />
 <gnl:bTextBox ID="TelefonDahiliBTextBox" runat="server" />
 <gnl:bCheckBox ID="TelefonIrtibatBCheckBox" runat="server" />
-<gnl:bButton ID="btnTelefonVazgec" runat="server" OnClick="btnTelefonVazgec_Click" />
-<gnl:bButton ID="btnTelefonKaydet" runat="server" OnClick="btnTelefonKaydet_Click" />
+<gnl:bButton ID="btnTelefonVazgec" runat="server" OnClick="btnTelefonVazgec_Click" Text="btnTelefonVazgec" />
+<gnl:bButton ID="btnTelefonKaydet" runat="server" OnClick="btnTelefonKaydet_Click" Text="btnTelefonKaydet" />
 <div id="TelefonEkleAlani" runat="server"></div>
-<gnl:bButton ID="btnTelefonEkle" runat="server" OnClick="btnTelefonEkle_Click" />
+<gnl:bButton ID="btnTelefonEkle" runat="server" OnClick="btnTelefonEkle_Click" Text="btnTelefonEkle" />
 <div id="TelefonKopyalaAlani" runat="server"></div>
 <gnl:bButton ID="btnTelKopyalaTumu" runat="server" />
 <gnl:bButton ID="btnTelKopyalaAnne" runat="server" />

@@ -4,8 +4,8 @@
 <gnl:bLabel ID="aciklamaLbl" runat="server" />
 <gnl:bButton ID="downBtn" runat="server" />
 <gnl:bButton ID="upBtn" runat="server" />
-<asp:Button ID="iptalBtn" runat="server" />
+<asp:Button ID="iptalBtn" runat="server" Text="iptalBtn" />
 <asp:ListBox ID="kulupLb" runat="server" />
 <asp:ListBox ID="secKulupLb" runat="server" />
-<asp:Button ID="tamamBtn" runat="server" />
+<asp:Button ID="tamamBtn" runat="server" Text="tamamBtn" />
 <asp:Image ID="SecImg" runat="server" />

@@ -10,8 +10,8 @@
 <gnl:bLabel ID="BLabel6" runat="server" />
 <telerik:RadDatePicker ID="rdBitOgrenci" runat="server" />
 <gnl:bCheckBox ID="chkGrafik" runat="server" />
-<telerik:RadButton ID="btnListeleOgrenci" runat="server" OnClick="btnListeleOgrenci_Click" />
-<telerik:RadButton ID="rbExcel" runat="server" OnClick="rbExcel_Click" />
-<telerik:RadButton ID="btnYazdirOgrenci" runat="server" OnClick="btnYazdirOgrenci_Click" />
+<telerik:RadButton ID="btnListeleOgrenci" runat="server" OnClick="btnListeleOgrenci_Click" Text="btnListeleOgrenci" />
+<telerik:RadButton ID="rbExcel" runat="server" OnClick="rbExcel_Click" Text="rbExcel" />
+<telerik:RadButton ID="btnYazdirOgrenci" runat="server" OnClick="btnYazdirOgrenci_Click" Text="btnYazdirOgrenci" />
 <telerik:RadGrid ID="grdOgrenciOdevIstatistikleri" runat="server" OnNeedDataSource="grdOgrenciOdevIstatistikleri_NeedDataSource" />
 <telerik:RadAjaxManager ID="RAM" runat="server" />

@@ -9,7 +9,7 @@
 <asp:PlaceHolder ID="phBoyKiloTablo" runat="server" />
 <asp:Repeater ID="BGridOgrenciBoyKilo" runat="server" OnItemDataBound="BGridOgrenciBoyKilo_ItemDataBound">
     <ItemTemplate>
-        <gnl:bButton ID="btnBoyKiloSil" runat="server" OnClick="btnBoyKiloSil_Click" />
+        <gnl:bButton ID="btnBoyKiloSil" runat="server" OnClick="btnBoyKiloSil_Click" Text="btnBoyKiloSil" />
         <asp:PlaceHolder ID="phIslem" runat="server" />
     </ItemTemplate>
 </asp:Repeater>
@@ -24,10 +24,10 @@
 <gnl:bLabel ID="BLabel27" runat="server" />
 <gnl:bTextBox ID="bTextBox_Kilo" runat="server" />
 <div id="BActionBar_BoyKiloKaydet" runat="server"></div>
-<gnl:bButton ID="btnBoyKiloVazgec" runat="server" OnClick="btnBoyKiloVazgec_Click" />
-<gnl:bButton ID="btnBoyKiloKaydet" runat="server" OnClick="btnBoyKiloKaydet_Click" />
+<gnl:bButton ID="btnBoyKiloVazgec" runat="server" OnClick="btnBoyKiloVazgec_Click" Text="btnBoyKiloVazgec" />
+<gnl:bButton ID="btnBoyKiloKaydet" runat="server" OnClick="btnBoyKiloKaydet_Click" Text="btnBoyKiloKaydet" />
 <div id="BActionBarOgrenciBoyKilo" runat="server"></div>
-<gnl:bButton ID="btnBoyKiloEkle" runat="server" OnClick="btnBoyKiloEkle_Click" />
+<gnl:bButton ID="btnBoyKiloEkle" runat="server" OnClick="btnBoyKiloEkle_Click" Text="btnBoyKiloEkle" />
 <gnl:bLabel ID="bLabelAsilar" runat="server" />
 <gnl:bCheckBox ID="bCheckBox_BCGAsisi" runat="server" />
 <gnl:bLabel ID="BLabel1" runat="server" />

@@ -46,7 +46,7 @@
 <gnl:bDropDownList ID="ddlKayitYili" runat="server" />
 <gnl:bLabel ID="KayitOlunacakSinif" runat="server" />
 <gnl:bDropDownList ID="SeviyeBDropDownList" runat="server" />
-<gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
+<gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" />
 <div id="BPanel1" runat="server"></div>
 <gnl:bLabel ID="BLabel5" runat="server" />
 <gnl:bTextBox ID="TextAdiSoyadi1" runat="server" />
@@ -54,7 +54,7 @@
 <gnl:bDropDownList ID="ddlKayitYili1" runat="server" />
 <gnl:bLabel ID="BLabel7" runat="server" />
 <gnl:bDropDownList ID="SeviyeBDropDownList1" runat="server" />
-<gnl:bButton ID="btnSil1" runat="server" OnClick="btnSil1_Click" />
+<gnl:bButton ID="btnSil1" runat="server" OnClick="btnSil1_Click" Text="btnSil1" />
 <div id="BPanel2" runat="server"></div>
 <gnl:bLabel ID="BLabel8" runat="server" />
 <gnl:bTextBox ID="TextAdiSoyadi2" runat="server" />
@@ -62,6 +62,6 @@
 <gnl:bDropDownList ID="ddlKayitYili2" runat="server" />
 <gnl:bLabel ID="BLabel10" runat="server" />
 <gnl:bDropDownList ID="SeviyeBDropDownList2" runat="server" />
-<gnl:bButton ID="btnSil2" runat="server" OnClick="btnSil2_Click" />
+<gnl:bButton ID="btnSil2" runat="server" OnClick="btnSil2_Click" Text="btnSil2" />
 <div id="pnlGenelBilgiler" runat="server"></div>
 <div id="pnlKullaniciBilgileri" runat="server"></div>

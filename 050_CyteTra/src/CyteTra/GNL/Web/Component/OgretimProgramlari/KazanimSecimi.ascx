@@ -13,11 +13,11 @@
     </MasterTableView>
 </gnl:bGrid>
 <gnl:bTextBox ID="txtAranacakKelime" runat="server" />
-<asp:Button ID="btnAra" runat="server" OnClick="btnAra_Click" />
+<asp:Button ID="btnAra" runat="server" OnClick="btnAra_Click" Text="KazanimSecimi_Ara" />
 <asp:TextBox ID="txtBeceri" runat="server" />
 <asp:TextBox ID="txtKazanim" runat="server" />
 <asp:TextBox ID="txtSure" runat="server" />
-<asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+<asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="KazanimSecimi_Kaydet" />
 <telerik:RadCodeBlock ID="rcbSure" runat="server">
     <script type="text/javascript">
         // When the opener asks for no duration (isg=0), the duration box is hidden.

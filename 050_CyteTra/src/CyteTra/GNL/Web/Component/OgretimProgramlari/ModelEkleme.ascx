@@ -13,8 +13,8 @@
 <asp:ImageButton ID="ibtnAsagi" runat="server" OnClick="ibtnAsagi_Click" />
 <gnl:bLegendLabel ID="BLegendLabel4" runat="server" />
 <gnl:bTextBox ID="txtDuzeyEkle" runat="server" />
-<gnl:bButton ID="btnYeniDuzeyEkle" runat="server" OnClick="btnYeniDuzeyEkle_Click" />
-<gnl:bButton ID="btnYeniModel" runat="server" OnClick="btnYeniModel_Click" />
-<gnl:bButton ID="bBtnTamam" runat="server" OnClick="bBtnTamam_Click" />
-<gnl:bButton ID="bBtnIptal" runat="server" OnClick="bBtnIptal_Click" />
+<gnl:bButton ID="btnYeniDuzeyEkle" runat="server" OnClick="btnYeniDuzeyEkle_Click" Text="ModelEkleme_YeniDuzeyEkle" />
+<gnl:bButton ID="btnYeniModel" runat="server" OnClick="btnYeniModel_Click" Text="btnYeniModel" />
+<gnl:bButton ID="bBtnTamam" runat="server" OnClick="bBtnTamam_Click" Text="bBtnTamam" />
+<gnl:bButton ID="bBtnIptal" runat="server" OnClick="bBtnIptal_Click" Text="bBtnIptal" />
 <gnl:bLiteral ID="BLiteral1" runat="server" />

@@ -20,13 +20,13 @@
 <gnl:bTextBox ID="txtDugumAciklama" runat="server" />
 <gnl:bLabel ID="lblKazanimSuresi" runat="server" />
 <gnl:bTextBox ID="txtKazanimSure" runat="server" />
-<gnl:bButton ID="btnEkle" runat="server" OnClick="btnEkle_Click" />
-<gnl:bButton ID="btnDuzenle" runat="server" />
+<gnl:bButton ID="btnEkle" runat="server" OnClick="btnEkle_Click" Text="btnEkle" />
+<gnl:bButton ID="btnDuzenle" runat="server" Text="btnDuzenle" />
 <gnl:bActionBar ID="bActionBarOgrPrg" runat="server" OnActionBarClick="bActionBarOgrPrg_Click" />
 <gnl:bCheckBox ID="chkSilinenleriGetir" runat="server" AutoPostBack="true" OnCheckedChanged="chkSilinenleriGetir_CheckedChanged" />
 <div id="divSiraGuncelle" runat="server"></div>
-<gnl:bButton ID="btnSiraGuncelle" runat="server" OnClick="btnSiraGuncelle_Click" />
-<gnl:bButton ID="btnOgrPrgSil" runat="server" OnClick="btnOgrPrgSil_Click" />
+<gnl:bButton ID="btnSiraGuncelle" runat="server" OnClick="btnSiraGuncelle_Click" Text="btnSiraGuncelle" />
+<gnl:bButton ID="btnOgrPrgSil" runat="server" OnClick="btnOgrPrgSil_Click" Text="btnOgrPrgSil" />
 <gnl:bLabel ID="lblFenrario" runat="server" />
 <gnl:bLabel ID="lblSizin" runat="server" />
 <gnl:bLabel ID="lblSilinmis" runat="server" />

@@ -5,7 +5,7 @@
 <asp:HiddenField ID="HiddenSeciliOgretimProgramiSayisi" runat="server" />
 <asp:HiddenField ID="HdnSelectedOgretimProgramlari" runat="server" />
 <gnl:bTabStript ID="dhTabs" runat="server" AutoPostBack="true" OnTabClick="dhTabs_TabClick" />
-<gnl:bButton ID="btnSorgula" runat="server" OnClick="btnSorgula_Click" />
+<gnl:bButton ID="btnSorgula" runat="server" OnClick="btnSorgula_Click" Text="btnSorgula" />
 <asp:Panel ID="pnlDersHavuzu" runat="server" />
 <gnl:bGrid ID="DersHavuzuBGrid" runat="server" OnNeedDataSource="DersHavuzuBGrid_NeedDataSource" OnItemCommand="DersHavuzuBGrid_ItemCommand" OnItemDataBound="DersHavuzuBGrid_ItemDataBound">
     <MasterTableView>
@@ -31,4 +31,4 @@
 <asp:Panel ID="pnlServisProgrami" runat="server" />
 <asp:Literal ID="ltServisProgramiBaslik" runat="server" />
 <asp:Literal ID="ltServisProgrami" runat="server" />
-<gnl:bButton ID="btnGuncelle" runat="server" OnClick="btnGuncelle_Click" />
+<gnl:bButton ID="btnGuncelle" runat="server" OnClick="btnGuncelle_Click" Text="btnGuncelle" />

@@ -2,7 +2,7 @@
 <gnl:bPanel ID="Pnl" runat="server" />
 <gnl:bLabel ID="BLabel1" runat="server" />
 <gnl:bTextBox ID="OkulAdiBTextBox" runat="server" />
-<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="OkulAdiBTextBox" />
+<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="OkulAdiBTextBox" Text="BRequiredFieldValidator1" />
 <gnl:bLabel ID="BLabel3" runat="server" />
 <gnl:bTextBox ID="BolumAdiBTextBox" runat="server" />
 <gnl:bLabel ID="BLabel5" runat="server" />

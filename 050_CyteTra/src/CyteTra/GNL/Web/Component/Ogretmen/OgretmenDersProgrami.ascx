@@ -27,5 +27,5 @@
 <telerik:RadComboBox ID="RadComboBox_Cuma" runat="server" />
 <telerik:RadComboBox ID="RadComboBox_Cumartesi" runat="server" />
 <telerik:RadComboBox ID="RadComboBox_Pazar" runat="server" />
-<gnl:bButton ID="bButton_Geri" runat="server" OnClick="bButton_Geri_Click" />
-<gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" />
+<gnl:bButton ID="bButton_Geri" runat="server" OnClick="bButton_Geri_Click" Text="bButton_Geri" />
+<gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" Text="bButton_Kaydet" />

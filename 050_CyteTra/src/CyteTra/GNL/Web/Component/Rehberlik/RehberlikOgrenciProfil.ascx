@@ -7,8 +7,8 @@
 <gnl:bLabel ID="AdiMinimizedBLabel" runat="server" />
 <gnl:bLabel ID="SoyadiMinimizedBLabel" runat="server" />
 <div id="NormalProfile" runat="server"></div>
-<gnl:bButton ID="btnOzet" runat="server" OnClick="btnOzet_Click" />
-<gnl:bButton ID="btnAile" runat="server" OnClick="btnAile_Click" />
+<gnl:bButton ID="btnOzet" runat="server" OnClick="btnOzet_Click" Text="btnOzet" />
+<gnl:bButton ID="btnAile" runat="server" OnClick="btnAile_Click" Text="btnAile" />
 <uc:Component_Kisi_Foto ID="OgrenciFotograf" runat="server" />
 <gnl:bLabel ID="tcKimlikNoLbl" runat="server" />
 <gnl:bLabel ID="adLbl" runat="server" />

@@ -9,7 +9,7 @@
 <gnl:bLabel ID="lblDersGrubu" runat="server" />
 <gnl:bDropDownList ID="seviyeDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="seviyeDdl_SelectedIndexChanged" />
 <gnl:bCheckBox ID="chksiniftumu" runat="server" />
-<gnl:bButton ID="AraBButton" runat="server" OnClick="AraBButton_Click" />
+<gnl:bButton ID="AraBButton" runat="server" OnClick="AraBButton_Click" Text="AraBButton" />
 <gnl:bGrid ID="BGrid" runat="server" OnNeedDataSource="BGrid_NeedDataSource" OnSortCommand="BGrid_SortCommand" OnSelectedIndexChanged="BGrid_SelectedIndexChanged">
     <MasterTableView>
         <Columns>

@@ -16,7 +16,7 @@
 <gnl:bTextBox ID="OgrenciAdiBTextBox" runat="server" />
 <gnl:bLabel ID="OgrenciSoyadiBLabel" runat="server" />
 <gnl:bTextBox ID="OgrenciSoyadiBTextBox" runat="server" />
-<gnl:bButton ID="AraBButton" runat="server" OnClick="AraBButton_Click" />
+<gnl:bButton ID="AraBButton" runat="server" OnClick="AraBButton_Click" Text="AraBButton" />
 <gnl:bLoadingPanel ID="loading" runat="server" />
 <gnl:bGrid ID="BGrid" runat="server" OnNeedDataSource="BGrid_NeedDataSource" OnSortCommand="BGrid_SortCommand">
     <MasterTableView>

@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_OgrenciSelectorNakilOnayli" %>
-<gnl:bButton ID="AraBButton" runat="server" OnClick="AraBButton_Click" />
+<gnl:bButton ID="AraBButton" runat="server" OnClick="AraBButton_Click" Text="AraBButton" />
 <gnl:bTextBox ID="OgrenciAdiBTextBox" runat="server" />
 <gnl:bTextBox ID="OgrenciNumarasiBTextBox" runat="server" />
 <gnl:bTextBox ID="OgrenciSoyadiBTextBox" runat="server" />

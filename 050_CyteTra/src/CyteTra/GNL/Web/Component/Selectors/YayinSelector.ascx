@@ -62,8 +62,8 @@
 <gnl:bActionBar ID="actionBarGoster" runat="server" OnActionBarClick="ActionBarGoster_ActionBarClick" />
 <gnl:bLabel ID="lblYayinlar" runat="server" />
 <asp:Panel ID="grdPanel" runat="server" />
-<asp:Button ID="btnIlkSayfa" runat="server" OnClick="btnIlkSayfa_Click" />
-<asp:Button ID="btnSonSayfa" runat="server" OnClick="btnSonSayfa_Click" />
+<asp:Button ID="btnIlkSayfa" runat="server" OnClick="btnIlkSayfa_Click" Text="btnIlkSayfa" />
+<asp:Button ID="btnSonSayfa" runat="server" OnClick="btnSonSayfa_Click" Text="btnSonSayfa" />
 <asp:HiddenField ID="hdnSelectedYayinID" runat="server" />
 <gnl:bLabel ID="BLabel3" runat="server" />
 <gnl:bLabel ID="BLabel4" runat="server" />
@@ -72,8 +72,8 @@
 <gnl:bLabel ID="BLabel5" runat="server" />
 <gnl:bTextBox ID="txtYorum" runat="server" />
 <gnl:bLabel ID="lbYorumGiriniz" runat="server" />
-<gnl:bButton ID="btnYorumKaydet" runat="server" OnClick="btnYorumKaydet_Click" />
-<gnl:bButton ID="btnGeri" runat="server" OnClick="btnGeri_Click" />
+<gnl:bButton ID="btnYorumKaydet" runat="server" OnClick="btnYorumKaydet_Click" Text="Component_Selectors_YayinSelector_YorumKaydet" />
+<gnl:bButton ID="btnGeri" runat="server" OnClick="btnGeri_Click" Text="Component_Selectors_YayinSelector_Geri" />
 <script type="text/javascript">
     // The number of rows ticked in the grid: the report buttons print only when it is not 0.
     function YayinSelectedRowsCount() { return document.querySelectorAll('#<%= grid.ClientID %> input[id$="SelectCheckBox"]:checked').length; }

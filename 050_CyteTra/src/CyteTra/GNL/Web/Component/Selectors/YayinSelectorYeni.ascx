@@ -2,7 +2,7 @@
 <telerik:RadBarcode ID="RadBarcode1" runat="server" />
 <telerik:RadWindow ID="RadWindow1" runat="server" />
 <gnl:bLinkButton ID="bLinkYorumlar" runat="server" OnClick="bLinkYorumlar_Click" />
-<gnl:bButton ID="btnGeri" runat="server" OnClick="btnGeri_Click" />
+<gnl:bButton ID="btnGeri" runat="server" OnClick="btnGeri_Click" Text="btnGeri" />
 <gnl:bDropDownList ID="ddlYayinevi" runat="server" />
 <gnl:bDropDownList ID="dropArsiv" runat="server" />
 <gnl:bDropDownList ID="dropDiller" runat="server" />
@@ -52,8 +52,8 @@
             <rad:GridBoundColumn UniqueName="Rezerve" DataField="Rezerve" />
             <rad:GridTemplateColumn UniqueName="İslemler">
                 <ItemTemplate>
-                    <telerik:RadButton ID="btnYayinOdunc" runat="server" />
-                    <telerik:RadButton ID="btnYayinRezerve" runat="server" />
+                    <telerik:RadButton ID="btnYayinOdunc" runat="server" Text="btnYayinOdunc" />
+                    <telerik:RadButton ID="btnYayinRezerve" runat="server" Text="btnYayinRezerve" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
         </Columns>

@@ -1,7 +1,7 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.DagitimGorevlilerListesiRpt" %>
 <%@ Register Src="~/Component/Sinav/OgrenciSinavBilgileri.ascx" TagPrefix="uc" TagName="OgrenciSinavBilgileri" %>
 <gnl:bWindow ID="bWindow" runat="server" />
-<gnl:bLinkButton ID="btnSinavSecimi" runat="server" />
+<gnl:bLinkButton ID="btnSinavSecimi" runat="server" Text="btnSinavSecimi" />
 <gnl:bLegendLabel ID="lblSinavSecimAciklama" runat="server" />
 <asp:Panel ID="pnlOkulSecimi" runat="server" />
 <gnl:bLegendLabel ID="legendLabelOkullar" runat="server" />

@@ -1,6 +1,6 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.DagitimGruplama" %>
 <gnl:bWindow ID="bWindow" runat="server" />
-<gnl:bLinkButton ID="btnSinavSecimi" runat="server" />
+<gnl:bLinkButton ID="btnSinavSecimi" runat="server" Text="btnSinavSecimi" />
 <gnl:bLegendLabel ID="lblSinavSecimAciklama" runat="server" />
 <gnl:bLabel ID="bLabelGrupOgrenciSayisi" runat="server" />
 <gnl:bTextBox ID="bTextBox_GruptakiOgrenciSayisi" runat="server" />

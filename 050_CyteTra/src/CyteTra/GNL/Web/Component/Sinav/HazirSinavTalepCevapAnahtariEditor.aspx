@@ -11,10 +11,10 @@
     <asp:HiddenField ID="hdnIsaretler" runat="server" />
     <asp:Panel ID="pnlYZKontrol" runat="server" />
     <asp:CheckBox ID="chkYZKontrol" runat="server" />
-    <asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <asp:HyperLink ID="lnkGeri" runat="server" />
+    <asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <asp:HyperLink ID="lnkGeri" runat="server" Text="lnkGeri" />
     <asp:Label ID="lblMesaj" runat="server" />
     <asp:Panel ID="pnlHata" runat="server" />
     <asp:Label ID="lblHata" runat="server" />
-    <asp:HyperLink ID="lnkGeriHata" runat="server" />
+    <asp:HyperLink ID="lnkGeriHata" runat="server" Text="lnkGeriHata" />
 </asp:Content>

@@ -22,37 +22,37 @@
 <gnl:bDropDownList ID="ddlSinavTuru" runat="server" />
 <gnl:bLabel ID="BLabel7" runat="server" />
 <gnl:bDateTimePicker ID="dtpSinavTarihi" runat="server" />
-<gnl:bRequiredFieldValidator ID="rfvSinavTarihi" runat="server" ControlToValidate="ddlSinavSinifSeviyesi" />
+<gnl:bRequiredFieldValidator ID="rfvSinavTarihi" runat="server" ControlToValidate="ddlSinavSinifSeviyesi" Text="rfvSinavTarihi" />
 <gnl:bLabel ID="BLabel13" runat="server" />
 <gnl:bDateTimePicker ID="dtpSinavBitisTarihi" runat="server" />
-<gnl:bRequiredFieldValidator ID="rfvSinavBitisTarihi" runat="server" ControlToValidate="ddlSinavSinifSeviyesi" />
-<gnl:bCustomValidator ID="cvSinavBitisTarihi" runat="server" OnServerValidate="cvSinavBitisTarihi_ServerValidate" />
+<gnl:bRequiredFieldValidator ID="rfvSinavBitisTarihi" runat="server" ControlToValidate="ddlSinavSinifSeviyesi" Text="rfvSinavBitisTarihi" />
+<gnl:bCustomValidator ID="cvSinavBitisTarihi" runat="server" OnServerValidate="cvSinavBitisTarihi_ServerValidate" Text="cvSinavBitisTarihi" />
 <gnl:bLabel ID="BLabel4" runat="server" />
 <gnl:bDropDownList ID="ddlKitapcikSayisi" runat="server" />
 <gnl:bLabel ID="BLabel5" runat="server" />
 <gnl:bTextBox ID="txtSinavKodu" runat="server" />
-<gnl:bRequiredFieldValidator ID="rfvSinavKodu" runat="server" ControlToValidate="txtSinavKodu" />
+<gnl:bRequiredFieldValidator ID="rfvSinavKodu" runat="server" ControlToValidate="txtSinavKodu" Text="rfvSinavKodu" />
 <gnl:bLabel ID="BLabel6" runat="server" />
 <gnl:bTextBox ID="txtSinavAciklamasi" runat="server" />
-<gnl:bRequiredFieldValidator ID="rfvSinavAciklamasi" runat="server" ControlToValidate="txtSinavAciklamasi" />
+<gnl:bRequiredFieldValidator ID="rfvSinavAciklamasi" runat="server" ControlToValidate="txtSinavAciklamasi" Text="rfvSinavAciklamasi" />
 <gnl:bLabel ID="BLabel18" runat="server" />
 <gnl:bCheckBox ID="chkIsKayitliKonu" runat="server" />
 <gnl:bLegendLabel ID="BLabel8" runat="server" />
 <gnl:bLabel ID="BLabel3" runat="server" />
 <rad:RadTimePicker ID="tpSinavSaati" runat="server" />
-<gnl:bRequiredFieldValidator ID="rfvSinavSaati" runat="server" ControlToValidate="ddlSinavSinifSeviyesi" />
+<gnl:bRequiredFieldValidator ID="rfvSinavSaati" runat="server" ControlToValidate="ddlSinavSinifSeviyesi" Text="rfvSinavSaati" />
 <gnl:bLabel ID="BLabel14" runat="server" />
 <rad:RadTimePicker ID="tpSinavBitisSaati" runat="server" AutoPostBack="true" OnSelectedDateChanged="tpSinavBitisSaati_SelectedDateChanged" />
-<gnl:bRequiredFieldValidator ID="rfvSinavBitisSaati" runat="server" ControlToValidate="ddlSinavSinifSeviyesi" />
+<gnl:bRequiredFieldValidator ID="rfvSinavBitisSaati" runat="server" ControlToValidate="ddlSinavSinifSeviyesi" Text="rfvSinavBitisSaati" />
 <gnl:bLabel ID="BLabel9" runat="server" />
 <gnl:bTextBox ID="txtSinavSuresi" runat="server" />
-<gnl:bRequiredFieldValidator ID="rfvSinavSuresi" runat="server" ControlToValidate="txtSinavSuresi" />
+<gnl:bRequiredFieldValidator ID="rfvSinavSuresi" runat="server" ControlToValidate="txtSinavSuresi" Text="rfvSinavSuresi" />
 <gnl:bLabel ID="BLabel19" runat="server" />
 <gnl:bDropDownList ID="ddlSoruNumaralandirmaBicimi" runat="server" />
 <gnl:bLabel ID="BLabel24" runat="server" />
 <gnl:bDropDownList ID="ddlSinavSoruSecimTuru" runat="server" />
 <gnl:bLabel ID="BLabel16" runat="server" />
-<gnl:bButton ID="btnSinaviGorebilecekOgretmenler" runat="server" />
+<gnl:bButton ID="btnSinaviGorebilecekOgretmenler" runat="server" Text="btnSinaviGorebilecekOgretmenler" />
 <gnl:bLabel ID="lblOgrSoruIncele" runat="server" />
 <gnl:bCheckBox ID="chkOgrenciSinavSoruVisible" runat="server" />
 <gnl:bLabel ID="BLabel17" runat="server" />
@@ -66,7 +66,7 @@
 <gnl:bLabel ID="BLabel27" runat="server" />
 <gnl:bCheckBox ID="chkIsOkulKitapcikCevapAnahtariOptikFormVisible" runat="server" />
 <gnl:bActionBar ID="abKlasikSinav" runat="server" OnActionBarClick="abKlasikSinav_ActionBarClick" />
-<gnl:bButton ID="btnSinavSil" runat="server" OnClick="btnSinavSil_Click" />
-<gnl:bLinkButton ID="btnSinavBilgileriKopyala" runat="server" OnClick="btnSinavBilgileriKopyala_Click" />
+<gnl:bButton ID="btnSinavSil" runat="server" OnClick="btnSinavSil_Click" Text="btnSinavSil" />
+<gnl:bLinkButton ID="btnSinavBilgileriKopyala" runat="server" OnClick="btnSinavBilgileriKopyala_Click" Text="btnSinavBilgileriKopyala" />
 <gnl:bLegendLabel ID="blegendLabelDisable" runat="server" />
 <gnl:bLegendLabel ID="legendLabelSinaviAcanKisi" runat="server" />

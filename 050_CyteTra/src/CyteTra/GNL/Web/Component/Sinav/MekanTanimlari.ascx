@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.MekanTanimlari" %>
-<gnl:bLinkButton ID="btnSinavSecimi" runat="server" />
+<gnl:bLinkButton ID="btnSinavSecimi" runat="server" Text="btnSinavSecimi" />
 <gnl:bLegendLabel ID="lblSinavSecimAciklama" runat="server" />
 <asp:Panel ID="pnlOkulTuruOkulSecimi" runat="server" />
 <gnl:bLegendLabel ID="legendLabelOkullar" runat="server" />
@@ -12,7 +12,7 @@
 <gnl:bDropDownList ID="bDropDownList_MekanTuru" runat="server" />
 <gnl:bLabel ID="BLabel1" runat="server" />
 <gnl:bTextBox ID="txtAciklama" runat="server" />
-<gnl:bRequiredFieldValidator ID="bRequiredFieldValidator3" runat="server" ControlToValidate="ddlKurumTurleri" />
+<gnl:bRequiredFieldValidator ID="bRequiredFieldValidator3" runat="server" ControlToValidate="ddlKurumTurleri" Text="bRequiredFieldValidator3" />
 <table id="tblMekanKoduMekanTuruKapasite" runat="server"></table>
 <table><tr id="trMekanTuru" runat="server"></tr></table>
 <gnl:bLabel ID="BLabel5" runat="server" />

@@ -28,7 +28,7 @@
 <gnl:bDropDownList ID="ddlCinsiyet" runat="server" />
 <gnl:bLabel ID="lblKitapcik" runat="server" />
 <gnl:bDropDownList ID="ddlKitapcik" runat="server" />
-<gnl:bButton ID="btnKitapcikKaydet" runat="server" OnClick="btnKitapcikKaydet_Click" />
+<gnl:bButton ID="btnKitapcikKaydet" runat="server" OnClick="btnKitapcikKaydet_Click" Text="btnKitapcikKaydet" />
 <gnl:bLegendLabel ID="bLegendLabel2" runat="server" />
 <gnl:bGrid ID="grdOgrenciPuanSira" runat="server" OnNeedDataSource="grdOgrenciPuanSira_NeedDataSource" OnColumnCreated="grdOgrenciPuanSira_ColumnCreated" />
 <gnl:bLegendLabel ID="bLegendLabel3" runat="server" />

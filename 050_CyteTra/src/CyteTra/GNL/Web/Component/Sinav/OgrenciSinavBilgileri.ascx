@@ -5,4 +5,4 @@
 <div id="divOnlineSinav" runat="server"></div>
 <gnl:bLegendLabel ID="bLegendLabel_DersBazinda" runat="server" />
 <gnl:bGrid ID="grdDersBazinda" runat="server" OnNeedDataSource="grdDersBazinda_NeedDataSource" OnColumnCreated="grdDersBazinda_ColumnCreated" />
-<gnl:bLinkButton ID="bLinkButtonSinavSonucBelgeleri" runat="server" />
+<gnl:bLinkButton ID="bLinkButtonSinavSonucBelgeleri" runat="server" Text="bLinkButtonSinavSonucBelgeleri" />

@@ -1,23 +1,23 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.OnlineSinav" %>
 <%@ Register Src="~/Component/Sinav/SinavTabs.ascx" TagPrefix="uc" TagName="SinavTabs" %>
-<gnl:bButton ID="bButton_Sil2" runat="server" OnClick="bButton_Sil2_Click" />
+<gnl:bButton ID="bButton_Sil2" runat="server" OnClick="bButton_Sil2_Click" Text="bButton_Sil2" />
 <gnl:bLegendLabel ID="bLegendLabel_AktifSinav" runat="server" />
 <uc:SinavTabs ID="sinavTab" runat="server" />
 <gnl:bLabel ID="Label1" runat="server" />
 <gnl:bDropDownList ID="bDropDownList_SinavTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_SinavTuru_SelectedIndexChanged" />
-<gnl:bRequiredFieldValidator ID="br1" runat="server" ControlToValidate="bDropDownList_SinavTuru" />
+<gnl:bRequiredFieldValidator ID="br1" runat="server" ControlToValidate="bDropDownList_SinavTuru" Text="br1" />
 <table><tr id="trGercekYGS" runat="server"></tr></table>
 <gnl:bLabel ID="BLabelGercekYGS" runat="server" />
 <gnl:bCheckBox ID="chkGercekYGSKullan" runat="server" AutoPostBack="true" OnCheckedChanged="chkGercekYGSKullan_CheckedChanged" />
 <table><tr id="trYGS" runat="server"></tr></table>
 <gnl:bLabel ID="BLabelYGS" runat="server" />
 <gnl:bTextBox ID="bTextBoxYGS" runat="server" />
-<gnl:bButton ID="bButtonYGS" runat="server" OnClick="bButtonYGS_Click" />
+<gnl:bButton ID="bButtonYGS" runat="server" OnClick="bButtonYGS_Click" Text="bButtonYGS" />
 <gnl:bDropDownList ID="bDropDownListYGS" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownListYGS_SelectedIndexChanged" />
 <table><tr id="trTYT" runat="server"></tr></table>
 <gnl:bLabel ID="BLabelTYT" runat="server" />
 <gnl:bTextBox ID="bTextBoxTYT" runat="server" />
-<gnl:bButton ID="bButtonTYT" runat="server" OnClick="bButtonTYT_Click" />
+<gnl:bButton ID="bButtonTYT" runat="server" OnClick="bButtonTYT_Click" Text="bButtonTYT" />
 <gnl:bDropDownList ID="bDropDownListTYT" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownListTYT_SelectedIndexChanged" />
 <table><tr id="trChkTelafiSinavi" runat="server"></tr></table>
 <gnl:bLabel ID="lblTelafiSinavi" runat="server" />
@@ -30,7 +30,7 @@
 <gnl:bTextBox ID="txtTelafiSinavi" runat="server" />
 <gnl:bLabel ID="BLabel1" runat="server" />
 <gnl:bDropDownList ID="bDropDownList_SinavSeviyesi" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_SinavSeviyesi_SelectedIndexChanged" />
-<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="bDropDownList_SinavTuru" />
+<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="bDropDownList_SinavTuru" Text="BRequiredFieldValidator1" />
 <table><tr id="trYaziliStsSinavDersiDersHavuzuID" runat="server"></tr></table>
 <gnl:bLabel ID="lblTekDersIcinDersHavuzuSec" runat="server" />
 <gnl:bDropDownList ID="ddlTekDersIcinDersHavuzu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTekDersIcinDersHavuzu_SelectedIndexChanged" />
@@ -39,31 +39,31 @@
 <telerik:RadComboBox ID="ddlDersGrubu" runat="server" OnItemDataBound="ddlDersGrubu_ItemDataBound" />
 <gnl:bLabel ID="BLabel4" runat="server" />
 <gnl:bDropDownList ID="bDropDownListKitapcikSayisi" runat="server" />
-<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator3" runat="server" ControlToValidate="bDropDownList_SinavTuru" />
+<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator3" runat="server" ControlToValidate="bDropDownList_SinavTuru" Text="BRequiredFieldValidator3" />
 <gnl:bLabel ID="BLabel5" runat="server" />
 <gnl:bTextBox ID="bTextBox_SinavKodu" runat="server" />
-<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator4" runat="server" ControlToValidate="bDropDownList_SinavTuru" />
+<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator4" runat="server" ControlToValidate="bDropDownList_SinavTuru" Text="BRequiredFieldValidator4" />
 <gnl:bLabel ID="BLabel6" runat="server" />
 <gnl:bTextBox ID="bTextBox_SinavAciklamasi" runat="server" />
-<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator5" runat="server" ControlToValidate="bDropDownList_SinavTuru" />
+<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator5" runat="server" ControlToValidate="bDropDownList_SinavTuru" Text="BRequiredFieldValidator5" />
 <gnl:bLabel ID="BLabel7" runat="server" />
 <gnl:bDateTimePicker ID="bDateTimePicker_SinavTarihi" runat="server" />
-<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator6" runat="server" ControlToValidate="bDropDownList_SinavTuru" />
+<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator6" runat="server" ControlToValidate="bDropDownList_SinavTuru" Text="BRequiredFieldValidator6" />
 <gnl:bLabel ID="BLabel3" runat="server" />
 <rad:RadTimePicker ID="radTimePicker_SinavSaati" runat="server" />
-<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator8" runat="server" ControlToValidate="bDropDownList_SinavTuru" />
+<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator8" runat="server" ControlToValidate="bDropDownList_SinavTuru" Text="BRequiredFieldValidator8" />
 <gnl:bLabel ID="BLabel13" runat="server" />
 <gnl:bDateTimePicker ID="dtpSinavBitisTarihi" runat="server" />
-<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator9" runat="server" ControlToValidate="bDropDownList_SinavTuru" />
-<gnl:bCustomValidator ID="bCustomValidator_BitisTarihi" runat="server" OnServerValidate="bCustomValidator_BitisTarihi_ServerValidate" />
+<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator9" runat="server" ControlToValidate="bDropDownList_SinavTuru" Text="BRequiredFieldValidator9" />
+<gnl:bCustomValidator ID="bCustomValidator_BitisTarihi" runat="server" OnServerValidate="bCustomValidator_BitisTarihi_ServerValidate" Text="bCustomValidator_BitisTarihi" />
 <gnl:bLabel ID="BLabel14" runat="server" />
 <rad:RadTimePicker ID="tpSinavBitisSaati" runat="server" AutoPostBack="true" OnSelectedDateChanged="tpSinavBitisSaati_SelectedDateChanged" />
-<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator10" runat="server" ControlToValidate="bDropDownList_SinavTuru" />
+<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator10" runat="server" ControlToValidate="bDropDownList_SinavTuru" Text="BRequiredFieldValidator10" />
 <gnl:bLabel ID="BLabel26" runat="server" />
 <gnl:bDateTimePicker ID="BDateTimePicker_SonBasimOnayTarihi" runat="server" />
 <gnl:bLabel ID="BLabel8" runat="server" />
 <gnl:bTextBox ID="bTextBox_SinavSuresi" runat="server" />
-<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator7" runat="server" ControlToValidate="bDropDownList_SinavTuru" />
+<gnl:bRequiredFieldValidator ID="BRequiredFieldValidator7" runat="server" ControlToValidate="bDropDownList_SinavTuru" Text="BRequiredFieldValidator7" />
 <gnl:bLabel ID="BLabel9" runat="server" />
 <gnl:bTextBox ID="bTextBox_DogruSilenYanlisSayisi" runat="server" />
 <gnl:bLegendLabel ID="lblTeogsAciklamasi" runat="server" />
@@ -74,7 +74,7 @@
 <table><tr id="trDigerOgretmenlerGorsun" runat="server"></tr></table>
 <gnl:bLabel ID="BLabel16" runat="server" />
 <gnl:bCheckBox ID="bCheckBox_DigerOgretmenlerGorsun" runat="server" />
-<gnl:bButton ID="btnSinaviGorebilecekOgretmenler" runat="server" />
+<gnl:bButton ID="btnSinaviGorebilecekOgretmenler" runat="server" Text="btnSinaviGorebilecekOgretmenler" />
 <table><tr id="trOgrenciVeliSinavVisible" runat="server"></tr></table>
 <gnl:bLabel ID="BLabel20" runat="server" />
 <gnl:bCheckBox ID="chkOgrenciVeliSinavVisible" runat="server" />
@@ -120,7 +120,7 @@
 <gnl:bCheckBox ID="chkIsOkulKitapcikCevapAnahtariOptikFormVisible" runat="server" />
 <gnl:bLabel ID="BLabel_isOnKayitSinavi" runat="server" />
 <gnl:bCheckBox ID="BCheckBox_isOnKayitSinavi" runat="server" />
-<gnl:bLinkButton ID="btnSinavBilgileriKopyala" runat="server" />
+<gnl:bLinkButton ID="btnSinavBilgileriKopyala" runat="server" Text="btnSinavBilgileriKopyala" />
 <gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick">
     <gnl:bActionButton Type="New" />
     <gnl:bActionButton Type="Delete" />
@@ -136,5 +136,5 @@
 </telerik:RadTabStrip>
 <asp:Label ID="lblMesaj" runat="server" />
 <telerik:RadEditor ID="RadEditorForSinavMetni" runat="server" />
-<gnl:bButton ID="btnSinavTanimSave" runat="server" OnClick="btnSinavTanimSave_OnClick" />
+<gnl:bButton ID="btnSinavTanimSave" runat="server" OnClick="btnSinavTanimSave_OnClick" Text="btnSinavTanimSave" />
 <asp:Literal ID="ltrscript" runat="server" />

@@ -5,10 +5,10 @@
         <gnl:bLegendLabel ID="bLegendLabel1" runat="server" />
         <gnl:bLabel ID="lblOptikFormKodu" runat="server" />
         <gnl:bTextBox ID="txtOptikFormKodu" runat="server" />
-        <gnl:bRequiredFieldValidator ID="rfvTxtOptikFormKodu" runat="server" ControlToValidate="txtOptikFormKodu" />
+        <gnl:bRequiredFieldValidator ID="rfvTxtOptikFormKodu" runat="server" ControlToValidate="txtOptikFormKodu" Text="rfvTxtOptikFormKodu" />
         <gnl:bLabel ID="lblOptikFormOptikFormAdi" runat="server" />
         <gnl:bTextBox ID="txtOptikFormAdi" runat="server" />
-        <gnl:bRequiredFieldValidator ID="rfvTxtOptikFormAdi" runat="server" ControlToValidate="txtOptikFormAdi" />
+        <gnl:bRequiredFieldValidator ID="rfvTxtOptikFormAdi" runat="server" ControlToValidate="txtOptikFormAdi" Text="rfvTxtOptikFormAdi" />
         <gnl:bLabel ID="lblDersBagimsizForm" runat="server" />
         <asp:CheckBox ID="chbDersBagimsizForm" runat="server" />
         <gnl:bLabel ID="lblSoruBaslamaSutunu" runat="server" />

@@ -14,7 +14,7 @@
             <rad:GridBoundColumn UniqueName="DersSoruSayisi" DataField="DersSoruSayisi" />
             <rad:GridTemplateColumn UniqueName="TemplateColumnKaydet">
                 <ItemTemplate>
-                    <gnl:bLinkButton ID="bLinkButtonKaydet" runat="server" CommandName="Kaydet" Enabled="false" OnClick="bLinkButtonkaydet_Click" />
+                    <gnl:bLinkButton ID="bLinkButtonKaydet" runat="server" CommandName="Kaydet" Enabled="false" OnClick="bLinkButtonkaydet_Click" Text="bLinkButtonKaydet" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
         </Columns>
@@ -93,39 +93,39 @@
 <upload:bUpload ID="cevapAnahtariUploader" runat="server" />
 <gnl:bLabel ID="BLabel3" runat="server" />
 <gnl:bDropDownList ID="ddlSinavOptikFormlari" runat="server" />
-<gnl:bButton ID="btnCevapAnahtariYukle" runat="server" OnClick="btnCevapAnahtariYukle_Click" />
+<gnl:bButton ID="btnCevapAnahtariYukle" runat="server" OnClick="btnCevapAnahtariYukle_Click" Text="btnCevapAnahtariYukle" />
 <gnl:bHelpLabel ID="lblCevapAnahtariYuklemeHelp" runat="server" />
 <gnl:bLegendLabel ID="BLegendLabel3" runat="server" />
-<gnl:bButton ID="btnSinavCevapAnahtariVer" runat="server" OnClick="btnSinavCevapAnahtariVer_Click" />
+<gnl:bButton ID="btnSinavCevapAnahtariVer" runat="server" OnClick="btnSinavCevapAnahtariVer_Click" Text="btnSinavCevapAnahtariVer" />
 <div id="divDosyadanSinavKonulariYukleme" runat="server"></div>
 <gnl:bLegendLabel ID="BLegendLabel1" runat="server" />
 <gnl:bLabel ID="BLabel4" runat="server" />
 <upload:bUpload ID="BUploadSinavDosyasi" runat="server" />
-<gnl:bButton ID="BButton_SinavCSVYukle" runat="server" />
+<gnl:bButton ID="BButton_SinavCSVYukle" runat="server" Text="BButton_SinavCSVYukle" />
 <gnl:bHelpLabel ID="BHelpLabel1" runat="server" />
 <gnl:bLegendLabel ID="bLinkButton_CsvOrnek" runat="server" />
-<gnl:bButton ID="bButton_Liste" runat="server" OnClick="bButton_Liste_Click" />
-<gnl:bButton ID="bButton_ListeOzet" runat="server" OnClick="bButton_ListeOzet_Click" />
+<gnl:bButton ID="bButton_Liste" runat="server" OnClick="bButton_Liste_Click" Text="bButton_Liste" />
+<gnl:bButton ID="bButton_ListeOzet" runat="server" OnClick="bButton_ListeOzet_Click" Text="bButton_ListeOzet" />
 <div id="divDisaridanSinavKitapcigiYukleme" runat="server"></div>
 <gnl:bLegendLabel ID="BLegendLabel2" runat="server" />
 <table><tr id="trKitapcikA" runat="server"></tr></table>
 <gnl:bLabel ID="lblKitapcikA" runat="server" />
-<gnl:bLinkButton ID="lnkKitapcikA" runat="server" />
+<gnl:bLinkButton ID="lnkKitapcikA" runat="server" Text="SinavCevapAnahtari_KitapcikA" />
 <upload:bUpload ID="buKitapcikA" runat="server" />
 <table><tr id="trKitapcikB" runat="server"></tr></table>
 <gnl:bLabel ID="lblKitapcikB" runat="server" />
-<gnl:bLinkButton ID="lnkKitapcikB" runat="server" />
+<gnl:bLinkButton ID="lnkKitapcikB" runat="server" Text="SinavCevapAnahtari_KitapcikB" />
 <upload:bUpload ID="buKitapcikB" runat="server" />
 <table><tr id="trKitapcikC" runat="server"></tr></table>
 <gnl:bLabel ID="lblKitapcikC" runat="server" />
-<gnl:bLinkButton ID="lnkKitapcikC" runat="server" />
+<gnl:bLinkButton ID="lnkKitapcikC" runat="server" Text="SinavCevapAnahtari_KitapcikC" />
 <upload:bUpload ID="buKitapcikC" runat="server" />
 <table><tr id="trKitapcikD" runat="server"></tr></table>
 <gnl:bLabel ID="lblKitapcikD" runat="server" />
-<gnl:bLinkButton ID="lnkKitapcikD" runat="server" />
+<gnl:bLinkButton ID="lnkKitapcikD" runat="server" Text="SinavCevapAnahtari_KitapcikD" />
 <upload:bUpload ID="buKitapcikD" runat="server" />
 <table><tr id="trKitapciklariYukle" runat="server"></tr></table>
-<gnl:bButton ID="btnKitapciklariYukle" runat="server" OnClick="btnKitapciklariYukle_OnClick" />
+<gnl:bButton ID="btnKitapciklariYukle" runat="server" OnClick="btnKitapciklariYukle_OnClick" Text="SinavCevapAnahtari_KitapciklariYukle" />
 <gnl:bGrid ID="grdSinavDersKitapciklari" runat="server" OnNeedDataSource="grdSinavDersKitapciklari_NeedDataSource" OnItemDataBound="grdSinavDersKitapciklari_ItemDataBound">
     <MasterTableView>
         <Columns>
@@ -133,36 +133,36 @@
                 <ItemTemplate>
                     <asp:HiddenField ID="AKitabiDosyaID" runat="server" />
                     <upload:bUpload ID="dersKitapcikA" runat="server" />
-                    <gnl:bLinkButton ID="lbIndirA" runat="server" />
-                    <gnl:bLinkButton ID="lbSilA" runat="server" />
+                    <gnl:bLinkButton ID="lbIndirA" runat="server" Text="lbIndirA" />
+                    <gnl:bLinkButton ID="lbSilA" runat="server" Text="lbSilA" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="BKitapcigi">
                 <ItemTemplate>
                     <asp:HiddenField ID="BKitabiDosyaID" runat="server" />
                     <upload:bUpload ID="dersKitapcikB" runat="server" />
-                    <gnl:bLinkButton ID="lbIndirB" runat="server" />
-                    <gnl:bLinkButton ID="lbSilB" runat="server" />
+                    <gnl:bLinkButton ID="lbIndirB" runat="server" Text="lbIndirB" />
+                    <gnl:bLinkButton ID="lbSilB" runat="server" Text="lbSilB" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="CKitapcigi">
                 <ItemTemplate>
                     <asp:HiddenField ID="CKitabiDosyaID" runat="server" />
                     <upload:bUpload ID="dersKitapcikC" runat="server" />
-                    <gnl:bLinkButton ID="lbIndirC" runat="server" />
-                    <gnl:bLinkButton ID="lbSilC" runat="server" />
+                    <gnl:bLinkButton ID="lbIndirC" runat="server" Text="lbIndirC" />
+                    <gnl:bLinkButton ID="lbSilC" runat="server" Text="lbSilC" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="DKitapcigi">
                 <ItemTemplate>
                     <asp:HiddenField ID="DKitabiDosyaID" runat="server" />
                     <upload:bUpload ID="dersKitapcikD" runat="server" />
-                    <gnl:bLinkButton ID="lbIndirD" runat="server" />
-                    <gnl:bLinkButton ID="lbSilD" runat="server" />
+                    <gnl:bLinkButton ID="lbIndirD" runat="server" Text="lbIndirD" />
+                    <gnl:bLinkButton ID="lbSilD" runat="server" Text="lbSilD" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
-<gnl:bButton ID="btnDersKitapcikSave" runat="server" OnClick="btnDersKitapcikSave_OnClick" />
+<gnl:bButton ID="btnDersKitapcikSave" runat="server" OnClick="btnDersKitapcikSave_OnClick" Text="btnDersKitapcikSave" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

@@ -1,6 +1,6 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.SinavGorevlisiTanimlari" %>
 <gnl:bWindow ID="bWindow" runat="server" />
-<gnl:bLinkButton ID="btnSinavSecimi" runat="server" />
+<gnl:bLinkButton ID="btnSinavSecimi" runat="server" Text="btnSinavSecimi" />
 <gnl:bLegendLabel ID="lblSinavSecimAciklama" runat="server" />
 <asp:Panel ID="pnlOkulSecimi" runat="server" />
 <gnl:bLegendLabel ID="legendLabelOkullar" runat="server" />

@@ -38,7 +38,7 @@
     </asp:View>
 </asp:MultiView>
 <div id="divSoru" runat="server"></div>
-<gnl:bLinkButton ID="lnkKapat" runat="server" />
+<gnl:bLinkButton ID="lnkKapat" runat="server" Text="SinavKitapcigiOlusturma_Kapat" />
 <table><tr><td id="tdSoruMetni" runat="server"></td></tr></table>
 <asp:Panel ID="PanelCevapSiklariAltAlta" runat="server" />
 <table><tr><td id="secenekNoTdAltAlta1" runat="server"></td></tr></table>
@@ -76,6 +76,6 @@
 <asp:Panel ID="PanelCevapSiklariSutunlu" runat="server" />
 <asp:PlaceHolder ID="sutunluPH" runat="server" />
 <gnl:bLegendLabel ID="lblSoruKazanimlari" runat="server" />
-<gnl:bButton ID="btnGeri" runat="server" OnClick="btnGeri_Click" />
+<gnl:bButton ID="btnGeri" runat="server" OnClick="btnGeri_Click" Text="btnGeri" />
 <gnl:bButton ID="btnIleri" runat="server" OnClick="btnIleri_Click" />
 <asp:HiddenField ID="hdnIndex" runat="server" />

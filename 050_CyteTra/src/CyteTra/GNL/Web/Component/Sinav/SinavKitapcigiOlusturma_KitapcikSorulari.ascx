@@ -24,14 +24,14 @@
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
-<gnl:bButton ID="btnYukari" runat="server" OnClick="btnYukari_Click" />
-<gnl:bButton ID="btnAsagi" runat="server" OnClick="btnAsagi_Click" />
+<gnl:bButton ID="btnYukari" runat="server" OnClick="btnYukari_Click" Text="btnYukari" />
+<gnl:bButton ID="btnAsagi" runat="server" OnClick="btnAsagi_Click" Text="btnAsagi" />
 <gnl:bCheckBox ID="bCheckbox_ZipFile" runat="server" />
 <gnl:bLabel ID="lblSecenklerKaristirilsinMi" runat="server" />
 <gnl:bCheckBox ID="chkSeceneklerKaristirilsinMi" runat="server" />
 <gnl:bLabel ID="lblDipNot" runat="server" />
 <div id="divSoru" runat="server"></div>
-<gnl:bLinkButton ID="lnkKapat" runat="server" />
+<gnl:bLinkButton ID="lnkKapat" runat="server" Text="lnkKapat" />
 <table><tr><td id="tdSoruMetni" runat="server"></td></tr></table>
 <asp:Panel ID="PanelCevapSiklariAltAlta" runat="server" />
 <table><tr><td id="secenekNoTdAltAlta1" runat="server"></td></tr></table>

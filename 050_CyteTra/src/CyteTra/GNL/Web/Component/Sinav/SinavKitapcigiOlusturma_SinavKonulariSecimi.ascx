@@ -19,7 +19,7 @@
 <gnl:bLegendLabel ID="lLblKonuSecimi" runat="server" />
 <gnl:bLegendLabel ID="lblSeviyeler" runat="server" />
 <gnl:bCheckBoxList ID="ddlSeviyeler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviyeler_SelectedIndexChanged" />
-<gnl:bButton ID="bButton_Yenile" runat="server" OnClick="bButton_Yenile_Click" />
+<gnl:bButton ID="bButton_Yenile" runat="server" OnClick="bButton_Yenile_Click" Text="bButton_Yenile" />
 <gnl:bLegendLabel ID="bllOgretimProgramiGuncelleme" runat="server" />
 <gnl:bLoadingPanel ID="loadingKonular" runat="server" />
 <gnl:bTreeView ID="tvKn" runat="server" OnNodeExpand="tvKn_NodeExpand" />

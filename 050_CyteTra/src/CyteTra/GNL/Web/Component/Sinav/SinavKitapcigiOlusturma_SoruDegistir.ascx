@@ -13,7 +13,7 @@
 <div id="MainDiv" runat="server"></div>
 <asp:Label ID="bLabel_SoruNo" runat="server" />
 <gnl:bLegendLabel ID="bLegendLabel_AktifKonu" runat="server" />
-<gnl:bButton ID="bButton_KonuSec" runat="server" />
+<gnl:bButton ID="bButton_KonuSec" runat="server" Text="bButton_KonuSec" />
 <gnl:bLegendLabel ID="bLegendLabel_SoruDurumu" runat="server" />
 <uc:SoruViewerWord ID="SoruGoster" runat="server" />
 <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />

@@ -29,4 +29,4 @@
 <gnl:bCheckBoxList ID="chkLstZorlukDereceleri" runat="server" />
 <gnl:bLegendLabel ID="lLblAyirtEtmeGuclugu" runat="server" />
 <gnl:bCheckBoxList ID="chkLstAyirtEtmeGuclugu" runat="server" />
-<gnl:bButton ID="btnGetir" runat="server" OnClick="btnGetir_Click" />
+<gnl:bButton ID="btnGetir" runat="server" OnClick="btnGetir_Click" Text="btnGetir" />

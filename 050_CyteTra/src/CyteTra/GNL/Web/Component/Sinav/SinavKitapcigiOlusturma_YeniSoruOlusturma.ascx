@@ -14,7 +14,7 @@
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
-<gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+<gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
 <asp:HiddenField ID="hdnCurrentID" runat="server" />
 <asp:HiddenField ID="hdnLastSoruSay" runat="server" />
 <asp:HiddenField ID="hdnLastKalanSoruSay" runat="server" />

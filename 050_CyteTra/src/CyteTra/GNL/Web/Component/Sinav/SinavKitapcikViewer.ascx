@@ -2,9 +2,9 @@
 <%@ Register Src="~/Component/Sinav/SinavTabs.ascx" TagPrefix="uc" TagName="SinavTabs" %>
 <uc:SinavTabs ID="sinavTab" runat="server" />
 <gnl:bDropDownList ID="ddlSinavKitapciklari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSinavKitapciklari_SelectedIndexChanged" />
-<gnl:bLinkButton ID="lBtnKitapcikDuzenle" runat="server" OnClick="lBtnKitapcikDuzenle_Click" />
-<gnl:bLinkButton ID="BLinkButtonKitapciklar" runat="server" OnClick="BLinkButtonKitapciklar_Click" />
-<gnl:bLinkButton ID="lBtnKitapcikSil" runat="server" OnClick="lBtnKitapcikSil_Click" />
+<gnl:bLinkButton ID="lBtnKitapcikDuzenle" runat="server" OnClick="lBtnKitapcikDuzenle_Click" Text="SinavKitapcikViewer_KitapcikDuzenle" />
+<gnl:bLinkButton ID="BLinkButtonKitapciklar" runat="server" OnClick="BLinkButtonKitapciklar_Click" Text="BLinkButtonKitapciklar" />
+<gnl:bLinkButton ID="lBtnKitapcikSil" runat="server" OnClick="lBtnKitapcikSil_Click" Text="SinavKitapcikViewer_KitapcikSil" />
 <gnl:bRadioButtonList ID="rbSoruNumaralandirma" runat="server" />
 <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />
 <gnl:bCheckBox ID="bCheckbox_ZipFile" runat="server" />
@@ -25,7 +25,7 @@
     </MasterTableView>
 </gnl:bGrid>
 <div id="divSoru" runat="server"></div>
-<gnl:bLinkButton ID="lnkKapat" runat="server" />
+<gnl:bLinkButton ID="lnkKapat" runat="server" Text="lnkKapat" />
 <table><tr><td id="tdSoruMetni" runat="server"></td></tr></table>
 <asp:Panel ID="PanelCevapSiklariAltAlta" runat="server" />
 <table><tr><td id="secenekNoTdAltAlta1" runat="server"></td></tr></table>

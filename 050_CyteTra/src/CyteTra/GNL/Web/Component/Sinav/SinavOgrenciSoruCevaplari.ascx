@@ -1,7 +1,7 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.SinavOgrenciSoruCevaplari" %>
 <%@ Register Src="~/Component/Sinav/SinavTabs.ascx" TagPrefix="uc" TagName="SinavTabs" %>
 <asp:HiddenField ID="hfDegerlendirYinelenenTcOnay" runat="server" />
-<telerik:RadButton ID="btnDegerlendir" runat="server" OnClick="btnDegerlendir_Click" />
+<telerik:RadButton ID="btnDegerlendir" runat="server" OnClick="btnDegerlendir_Click" Text="SinavOgrenciSoruCevaplari_Degerlendir" />
 <asp:Panel ID="pnlMain" runat="server" />
 <gnl:bLegendLabel ID="bLegendLabel_AktifSinav" runat="server" />
 <uc:SinavTabs ID="sinavTab" runat="server" />
@@ -11,7 +11,7 @@
 <gnl:bLabel ID="lblSinavBolumleri" runat="server" />
 <gnl:bDropDownList ID="cmbSinavBolumleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinavBolumleri_SelectedIndexChanged" />
 <gnl:bLoadingPanel ID="BLoadingPanel1" runat="server" />
-<gnl:bLinkButton ID="bLinkButton_TopluDegerlendirme" runat="server" OnClick="bLinkButton_TopluDegerlendirme_Click" />
+<gnl:bLinkButton ID="bLinkButton_TopluDegerlendirme" runat="server" OnClick="bLinkButton_TopluDegerlendirme_Click" Text="bLinkButton_TopluDegerlendirme" />
 <gnl:bLabel ID="bLabel_TopluDegerlendirme" runat="server" />
 <gnl:bHelpLabel ID="bhelpLabel1" runat="server" />
 <div id="fsSinavBolumKategorileri" runat="server"></div>
@@ -23,14 +23,14 @@
 <asp:Panel ID="pnlSinavOptikDosyalari" runat="server" />
 <gnl:bLoadingPanel ID="lpSinavOptikDosyalari" runat="server" />
 <gnl:bLegendLabel ID="bLegendLabel_OptikDosyaDuzenleme" runat="server" />
-<gnl:bButton ID="btnTCKimlikNoControl" runat="server" OnClick="btnTCKimlikNoControl_Click" />
-<gnl:bButton ID="btnSinifKontrol" runat="server" OnClick="btnSinifKontrol_Click" />
-<gnl:bButton ID="btnOgrenciNoControl" runat="server" OnClick="btnOgrenciNoControl_Click" />
-<gnl:bButton ID="btnOgrenciNoAtama" runat="server" OnClick="btnOgrenciNoAtama_Click" />
-<gnl:bButton ID="btnOkulKoduAtama" runat="server" OnClick="btnOkulKoduAtama_Click" />
-<gnl:bButton ID="btnAlriniaKoduOgrenciNoIleTCKimlikNoAtama" runat="server" OnClick="btnAlriniaKoduOgrenciNoIleTCKimlikNoAtama_Click" />
-<gnl:bButton ID="btnKitapcikAtama" runat="server" OnClick="btnKitapcikAtama_Click" />
-<gnl:bButton ID="btnUygunKitapcikAtama" runat="server" OnClick="btnUygunKitapcikAtama_Click" />
+<gnl:bButton ID="btnTCKimlikNoControl" runat="server" OnClick="btnTCKimlikNoControl_Click" Text="SinavOgrenciSoruCevaplari_TCKimlikNoControl" />
+<gnl:bButton ID="btnSinifKontrol" runat="server" OnClick="btnSinifKontrol_Click" Text="SinavOgrenciSoruCevaplari_SinifKontrol" />
+<gnl:bButton ID="btnOgrenciNoControl" runat="server" OnClick="btnOgrenciNoControl_Click" Text="SinavOgrenciSoruCevaplari_OgrenciNoControl" />
+<gnl:bButton ID="btnOgrenciNoAtama" runat="server" OnClick="btnOgrenciNoAtama_Click" Text="SinavOgrenciSoruCevaplari_OgrenciNoAtama" />
+<gnl:bButton ID="btnOkulKoduAtama" runat="server" OnClick="btnOkulKoduAtama_Click" Text="SinavOgrenciSoruCevaplari_OkulKoduAtama" />
+<gnl:bButton ID="btnAlriniaKoduOgrenciNoIleTCKimlikNoAtama" runat="server" OnClick="btnAlriniaKoduOgrenciNoIleTCKimlikNoAtama_Click" Text="SinavOgrenciSoruCevaplari_AlriniaKoduOgrenciNoIleTcKimlikNoAtama" />
+<gnl:bButton ID="btnKitapcikAtama" runat="server" OnClick="btnKitapcikAtama_Click" Text="SinavOgrenciSoruCevaplari_KitapcikAtama" />
+<gnl:bButton ID="btnUygunKitapcikAtama" runat="server" OnClick="btnUygunKitapcikAtama_Click" Text="SinavOgrenciSoruCevaplari_UygunKitapcikAtama" />
 <telerik:RadMultiPage ID="rmp" runat="server">
     <telerik:RadPageView ID="rpvOgrenciListe" runat="server" />
     <telerik:RadPageView ID="rpvDetay" runat="server" />
@@ -44,12 +44,12 @@
     <gnl:bActionButton Type="Save" />
     <gnl:bActionButton Type="Cancel" />
 </gnl:bActionBar>
-<gnl:bButton ID="btnOgrenviSinavOptikGeriDon" runat="server" OnClick="btnOgrenviSinavOptikGeriDon_Click" />
+<gnl:bButton ID="btnOgrenviSinavOptikGeriDon" runat="server" OnClick="btnOgrenviSinavOptikGeriDon_Click" Text="btnOgrenviSinavOptikGeriDon" />
 <asp:Panel ID="pnlKitapcikAtama" runat="server" />
 <gnl:bLabel ID="lblSinavKitapciklari" runat="server" />
 <gnl:bDropDownList ID="ddlSinavKitapciklari" runat="server" />
-<gnl:bButton ID="btnKitapcikAta" runat="server" OnClick="BtnKitapcikAtaOnClick" />
-<gnl:bButton ID="btnIptal" runat="server" />
+<gnl:bButton ID="btnKitapcikAta" runat="server" OnClick="BtnKitapcikAtaOnClick" Text="btnKitapcikAta" />
+<gnl:bButton ID="btnIptal" runat="server" Text="btnIptal" />
 <gnl:bActionBar ID="actionBarSinavOgrenciSoruCevaplari" runat="server" OnActionBarClick="actionBarSinavOgrenciSoruCevaplari_ActionBarClick" />
 <div id="divYeniOgrenciOverlay" runat="server"></div>
 <div id="divYeniOgrenciPopup" runat="server"></div>
@@ -57,7 +57,7 @@
 <asp:TextBox ID="txtYeniOgrenciAd" runat="server" />
 <asp:TextBox ID="txtYeniOgrenciSoyad" runat="server" />
 <asp:DropDownList ID="ddlYeniOgrenciSube" runat="server" />
-<asp:Button ID="btnYeniOgrenciEkle" runat="server" />
+<asp:Button ID="btnYeniOgrenciEkle" runat="server" Text="btnYeniOgrenciEkle" />
 <script type="text/javascript">
     // A row's suggestion button: matches the row to the suggested student [RaisePostBackEvent "EslestirSatir|row|TC"].
     function QuickEslestirApply(uniqueId, sira, tc, hedef, metin) {

@@ -2,7 +2,7 @@
 <gnl:bLegendLabel ID="blenegdLabel" runat="server" />
 <gnl:bLabel ID="sinavOgrencileri_Ogrenci" runat="server" />
 <gnl:bTextBox ID="bTextBox_OgrendiAdi" runat="server" />
-<gnl:bButton ID="bButton_Search" runat="server" OnClick="bButton_Search_Click" />
+<gnl:bButton ID="bButton_Search" runat="server" OnClick="bButton_Search_Click" Text="bButton_Search" />
 <gnl:bTreeView ID="bTreeView_SinavOgrencileri" runat="server" OnNodeExpand="bTreeView_SinavOgrencileri_NodeExpand" OnNodeClick="bTreeView_SinavOgrencileri_NodeClick" />
 <gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick" />
 <asp:PlaceHolder ID="UpdateControl" runat="server" />

@@ -9,7 +9,7 @@
 <asp:Panel ID="pnlSinavOptikFormDetaylari" runat="server" />
 <gnl:bLegendLabel ID="bLegendLabel5" runat="server" />
 <upload:bUpload ID="zipUploader" runat="server" />
-<gnl:bButton ID="btnZipUploader" runat="server" OnClick="btnZipUploader_Click" />
+<gnl:bButton ID="btnZipUploader" runat="server" OnClick="btnZipUploader_Click" Text="btnZipUploader" />
 <gnl:bLegendLabel ID="bLegendLabel1" runat="server" />
 <asp:Panel ID="pnlSinavOptikDosyalari" runat="server" />
 <gnl:bActionBar ID="actionBarSinavOptikDosyalari" runat="server" OnActionBarClick="actionBarSinavOptikDosyalari_ActionBarClick" />

@@ -5,7 +5,7 @@
 <gnl:bLoadingPanel ID="blpOptikFormTanimlari" runat="server" />
 <gnl:bLegendLabel ID="bLegendLabel1" runat="server" />
 <gnl:bDropDownList ID="ddlOptikFormlar" runat="server" />
-<gnl:bButton ID="btnEkle" runat="server" OnClick="btnEkle_Click" />
+<gnl:bButton ID="btnEkle" runat="server" OnClick="btnEkle_Click" Text="btnEkle" />
 <asp:Panel ID="pnlSinavOptikFormlari" runat="server" />
 <asp:Panel ID="pnlSinavOptikFormDetaylari" runat="server" />
 <gnl:bActionBar ID="bActionBarOptikFormTanimlari" runat="server" OnActionBarClick="bActionBarOptikFormTanimlari_ActionBarClick" />
@@ -15,7 +15,7 @@
 <gnl:bTextBox ID="bTextBox_TopMargin" runat="server" />
 <gnl:bLabel ID="bLabel62" runat="server" />
 <gnl:bTextBox ID="bTextBox_LeftMargin" runat="server" />
-<gnl:bButton ID="btnOptik" runat="server" OnClick="btnOptik_Click" />
+<gnl:bButton ID="btnOptik" runat="server" OnClick="btnOptik_Click" Text="btnOptik" />
 <rad:RadAjaxManager ID="RAM" runat="server" />
 <script type="text/javascript">
     // A lesson's start box fills the end box beside it (the next column): start + the lesson's

@@ -15,10 +15,10 @@
 <gnl:bLegendLabel ID="lblSinavPuanHesaplamaIptal" runat="server" />
 <gnl:bCheckBox ID="bcheckboxOptikFormDegerlendirme" runat="server" />
 <gnl:bLabel ID="LblSinavIptalUyari" runat="server" />
-<gnl:bButton ID="bLinkButton_SinavPuanHesaplama_Iptal" runat="server" OnClick="bLinkButton_SinavPuanHesaplama_Iptal_Click" />
+<gnl:bButton ID="bLinkButton_SinavPuanHesaplama_Iptal" runat="server" OnClick="bLinkButton_SinavPuanHesaplama_Iptal_Click" Text="bLinkButton_SinavPuanHesaplama_Iptal" />
 <rad:RadAjaxTimer ID="RadAjaxTimer1" runat="server" OnTick="RadAjaxTimer1_Tick" />
 <gnl:bLabel ID="bLabel_SinavVeliRaporlariniHazirlama" runat="server" />
-<gnl:bLinkButton ID="bLinkButton_SinavVeliRaporlariniHazirlama" runat="server" OnClick="bLinkButton_SinavVeliRaporlariniHazirlama_Click" />
+<gnl:bLinkButton ID="bLinkButton_SinavVeliRaporlariniHazirlama" runat="server" OnClick="bLinkButton_SinavVeliRaporlariniHazirlama_Click" Text="bLinkButton_SinavVeliRaporlariniHazirlama" />
 <table><tr id="trYaziliSinavSinifOnaylari" runat="server"></tr></table>
 <gnl:bGrid ID="grdYaziliSinavSinifOnaylari" runat="server" OnItemDataBound="grdYaziliSinavSinifOnaylari_ItemDataBound">
     <MasterTableView>
@@ -28,10 +28,10 @@
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
-<telerik:RadButton ID="btnYazdir" runat="server" />
+<telerik:RadButton ID="btnYazdir" runat="server" Text="btnYazdir" />
 <div id="fsSinavRaporlari" runat="server"></div>
-<gnl:bButton ID="btnSinavRaporlari" runat="server" OnClick="btnSinavRaporlari_Click" />
-<gnl:bButton ID="btnOkulSonucBelgesi" runat="server" OnClick="btnOkulSonucBelgesi_Click" />
+<gnl:bButton ID="btnSinavRaporlari" runat="server" OnClick="btnSinavRaporlari_Click" Text="btnSinavRaporlari" />
+<gnl:bButton ID="btnOkulSonucBelgesi" runat="server" OnClick="btnOkulSonucBelgesi_Click" Text="btnOkulSonucBelgesi" />
 <table id="tableSMS" runat="server"></table>
 <gnl:bGrid ID="grdSinavOgrencileri" runat="server" SelectedIDUniqueName="SinavOgrenciID" AllowMultiRowSelection="true" OnItemDataBound="grdSinavOgrencileri_ItemDataBound" OnNeedDataSource="grdSinavOgrencileri_NeedDataSource">
     <MasterTableView DataKeyNames="SinavOgrenciID">
@@ -62,9 +62,9 @@
 <gnl:bDropDownList ID="dllYKSSiralamaGoster" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dllYKSSiralamaGoster_SelectedIndexChanged" />
 <gnl:bCheckBox ID="chkDetay" runat="server" />
 <gnl:bCheckBox ID="chkGonderen" runat="server" />
-<gnl:bButton ID="btnSmsGonder" runat="server" OnClick="btnSmsGonder_Click" />
+<gnl:bButton ID="btnSmsGonder" runat="server" OnClick="btnSmsGonder_Click" Text="SinavPuanHesaplama_SmsGonder" />
 <gnl:bLabel ID="BLabel1" runat="server" />
 <gnl:bTextBox ID="bTextBox_EMailAdmin" runat="server" />
-<gnl:bButton ID="BButton_EmailAdmin" runat="server" OnClick="BButton_EmailAdmin_Click" />
+<gnl:bButton ID="BButton_EmailAdmin" runat="server" OnClick="BButton_EmailAdmin_Click" Text="BButton_EmailAdmin" />
 <gnl:bDropDownList ID="ddlEmailGondermeSecenekleri" runat="server" />
-<gnl:bButton ID="BButton_EmailOgrenci" runat="server" OnClick="BButton_EmailOgrenci_Click" />
+<gnl:bButton ID="BButton_EmailOgrenci" runat="server" OnClick="BButton_EmailOgrenci_Click" Text="BButton_EmailOgrenci" />

@@ -6,9 +6,9 @@
 <gnl:bDropDownList ID="ddlDonem" runat="server" />
 <gnl:bLabel ID="lblSinavTuru" runat="server" />
 <gnl:bDropDownList ID="ddlSinavTuru" runat="server" />
-<gnl:bButton ID="btnYaziliSinavAra" runat="server" OnClick="btnYaziliSinavAra_Click" />
-<gnl:bLinkButton ID="lnkBtnSinavlariniz" runat="server" OnClick="lnkBtnSinavlariniz_Click" />
-<gnl:bLinkButton ID="lnkBtnYakinOgrenciSinavlari" runat="server" OnClick="lnkBtnYakinOgrenciSinavlari_Click" />
+<gnl:bButton ID="btnYaziliSinavAra" runat="server" OnClick="btnYaziliSinavAra_Click" Text="btnYaziliSinavAra" />
+<gnl:bLinkButton ID="lnkBtnSinavlariniz" runat="server" OnClick="lnkBtnSinavlariniz_Click" Text="SinavSecimi_Sinavlariniz" />
+<gnl:bLinkButton ID="lnkBtnYakinOgrenciSinavlari" runat="server" OnClick="lnkBtnYakinOgrenciSinavlari_Click" Text="SinavSecimi_YakinOgrenciSinavlari" />
 <gnl:bLinkButton ID="lnkDegerlendirilmis" runat="server" OnClick="lnkDegerlendirilmis_Click" />
 <gnl:bLabel ID="blabel_sinavlar_SinavTuru" runat="server" />
 <gnl:bDropDownList ID="bdropdownlist_sinavTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bdropdownlist_sinavTuru_SelectedIndexChanged" />

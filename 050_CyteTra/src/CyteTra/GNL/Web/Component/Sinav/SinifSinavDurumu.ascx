@@ -3,7 +3,7 @@
 <telerik:RadAjaxPanel ID="pnlAjaxPanel" runat="server" />
 <asp:Literal ID="ltInfo" runat="server" />
 <telerik:RadComboBox ID="cmbDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDers_SelectedIndexChanged" />
-<gnl:bButton ID="btnYazdir" runat="server" />
+<gnl:bButton ID="btnYazdir" runat="server" Text="btnYazdir" />
 <div id="divYazdirBaslik" runat="server"><asp:Literal ID="ltYazdirBaslik" runat="server" /></div>
 <div id="divYazdirTablo" runat="server"><asp:PlaceHolder ID="phTable" runat="server" /></div>
 <script type="text/javascript">

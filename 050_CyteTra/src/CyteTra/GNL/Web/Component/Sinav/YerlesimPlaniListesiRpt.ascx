@@ -2,7 +2,7 @@
 <%@ Register Src="~/Component/Sinav/DagitimOkulSinavOgrencileri.ascx" TagPrefix="uc" TagName="DagitimOkulSinavOgrencileri" %>
 <%@ Register Src="~/Component/Sinav/OgrenciSinavBilgileri.ascx" TagPrefix="uc" TagName="OgrenciSinavBilgileri" %>
 <gnl:bWindow ID="bWindow" runat="server" />
-<gnl:bLinkButton ID="btnSinavSecimi" runat="server" />
+<gnl:bLinkButton ID="btnSinavSecimi" runat="server" Text="btnSinavSecimi" />
 <gnl:bLegendLabel ID="lblSinavSecimAciklama" runat="server" />
 <asp:Panel ID="pnlOkulSecimi" runat="server" />
 <gnl:bLegendLabel ID="legendLabelOkullar" runat="server" />

@@ -6,7 +6,7 @@
 <gnl:bLabel ID="bLabel4" runat="server" />
 <gnl:bLabel ID="bLabel5" runat="server" />
 <gnl:bTextBox ID="soruTasnifNoTxt" runat="server" />
-<gnl:bRequiredFieldValidator ID="soruTasnifNoRfv" runat="server" ControlToValidate="soruTasnifNoTxt" />
+<gnl:bRequiredFieldValidator ID="soruTasnifNoRfv" runat="server" ControlToValidate="soruTasnifNoTxt" Text="soruTasnifNoRfv" />
 <gnl:bDropDownList ID="kullanimYeriDdl" runat="server" />
 <gnl:bDropDownList ID="uniteDdl" runat="server" />
 <gnl:bDropDownList ID="testDdl" runat="server" />

@@ -11,9 +11,9 @@
 <gnl:bButton ID="img3" runat="server" />
 <gnl:bButton ID="img4" runat="server" />
 <gnl:bButton ID="img5" runat="server" />
-<gnl:bHyperlink ID="hlYorumYaz" runat="server" />
+<gnl:bHyperlink ID="hlYorumYaz" runat="server" Text="CokluOrtamViewer_YorumYaz" />
 <gnl:bTextBox ID="txtYorum" runat="server" />
-<gnl:bLinkButton ID="lbkBtnYorumGonder" runat="server" OnClick="lbkBtnYorumGonder_Click" />
+<gnl:bLinkButton ID="lbkBtnYorumGonder" runat="server" OnClick="lbkBtnYorumGonder_Click" Text="lbkBtnYorumGonder" />
 <asp:Repeater ID="rptYorumlar" runat="server" />
 <gnl:bActionBar ID="actionBar" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" />

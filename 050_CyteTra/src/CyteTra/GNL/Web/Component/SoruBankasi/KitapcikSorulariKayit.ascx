@@ -4,12 +4,12 @@
         <Columns>
             <rad:GridTemplateColumn UniqueName="Change">
                 <ItemTemplate>
-                    <gnl:bLinkButton ID="btnChange" runat="server" />
+                    <gnl:bLinkButton ID="btnChange" runat="server" Text="btnChange" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="View">
                 <ItemTemplate>
-                    <gnl:bLinkButton ID="btnView" runat="server" />
+                    <gnl:bLinkButton ID="btnView" runat="server" Text="btnView" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="checkbox">
@@ -22,7 +22,7 @@
 </gnl:bGrid>
 <gnl:bLabel ID="lblKitapcikAdi" runat="server" />
 <gnl:bTextBox ID="txtKitapcikAdi" runat="server" />
-<gnl:bRequiredFieldValidator ID="rfvKitapcikAdi" runat="server" ControlToValidate="txtKitapcikAdi" />
+<gnl:bRequiredFieldValidator ID="rfvKitapcikAdi" runat="server" ControlToValidate="txtKitapcikAdi" Text="rfvKitapcikAdi" />
 <gnl:bLabel ID="lblKitapcikAciklamasi" runat="server" />
 <gnl:bTextBox ID="txtKitapcikAciklamasi" runat="server" />
 <gnl:bCheckBox ID="bCheckbox_ZipFile" runat="server" />

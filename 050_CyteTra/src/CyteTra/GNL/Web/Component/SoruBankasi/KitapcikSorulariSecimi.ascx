@@ -6,8 +6,8 @@
 <gnl:bDropDownList ID="uniteDdl1" runat="server" />
 <gnl:bDropDownList ID="testDdl1" runat="server" />
 <gnl:bDropDownList ID="soruNoDdl1" runat="server" />
-<gnl:bButton ID="btnSayfayiYenile" runat="server" OnClick="btnSayfayiYenile_Click" />
-<gnl:bButton ID="BButton_SelectAll" runat="server" />
+<gnl:bButton ID="btnSayfayiYenile" runat="server" OnClick="btnSayfayiYenile_Click" Text="KitapcikSorulariSecimi_SayfayiYenile" />
+<gnl:bButton ID="BButton_SelectAll" runat="server" Text="BButton_SelectAll" />
 <gnl:bCheckBox ID="bCheckBox_KullanilanSorularGelmesin" runat="server" />
 <gnl:bCheckBox ID="bCheckBox_SinavdaKullanilanSorularGelmesin" runat="server" />
 <gnl:bLoadingPanel ID="lpKitapcikSorulariSecimi" runat="server" />

@@ -5,17 +5,17 @@
         <Columns>
             <rad:GridTemplateColumn UniqueName="Download">
                 <ItemTemplate>
-                    <gnl:bLinkButton ID="btnDownload" runat="server" />
+                    <gnl:bLinkButton ID="btnDownload" runat="server" Text="btnDownload" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="Edit">
                 <ItemTemplate>
-                    <gnl:bLinkButton ID="btnEdit" runat="server" />
+                    <gnl:bLinkButton ID="btnEdit" runat="server" Text="btnEdit" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="Delete">
                 <ItemTemplate>
-                    <gnl:bLinkButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
+                    <gnl:bLinkButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" Text="btnDelete" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridBoundColumn UniqueName="KitapcikAdi" DataField="KitapcikAdi" />

@@ -2,7 +2,7 @@
 <asp:HiddenField ID="hdnSoruGostermeURL" runat="server" />
 <gnl:bWindow ID="BWindow" runat="server">
     <ContentTemplate>
-        <gnl:bLinkButton ID="lnkButton" runat="server" />
+        <gnl:bLinkButton ID="lnkButton" runat="server" Text="lnkButton" />
     </ContentTemplate>
 </gnl:bWindow>
 <gnl:bDropDownList ID="soruBankalariDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="soruBankalariDdl_SelectedIndexChanged" />

@@ -17,11 +17,11 @@
 <uc:SoruBankasiSelector ID="SoruBankasiSelector" runat="server" />
 <asp:Label ID="bLabel_SoruNo" runat="server" />
 <gnl:bLinkButton ID="btnAktifKonu" runat="server" />
-<gnl:bButton ID="btnKonuSecimi" runat="server" OnClick="btnKonuSecimi_OnClick" />
+<gnl:bButton ID="btnKonuSecimi" runat="server" OnClick="btnKonuSecimi_OnClick" Text="btnKonuSecimi" />
 <gnl:bLegendLabel ID="bLegendLabel3" runat="server" />
-<gnl:bButton ID="btnTasnifNoArama" runat="server" OnClick="btnTasnifNoArama_OnClick" />
+<gnl:bButton ID="btnTasnifNoArama" runat="server" OnClick="btnTasnifNoArama_OnClick" Text="btnTasnifNoArama" />
 <gnl:bLabel ID="lblGunlukSorular" runat="server" />
-<gnl:bButton ID="btnGunlukSorular" runat="server" OnClick="btnGunlukSorular_OnClick" />
+<gnl:bButton ID="btnGunlukSorular" runat="server" OnClick="btnGunlukSorular_OnClick" Text="btnGunlukSorular" />
 <table id="MainTable" runat="server"></table>
 <uc:SoruGoster ID="SoruGoster" runat="server" />
 <asp:Panel ID="pnlMain" runat="server" />
@@ -38,7 +38,7 @@
 <asp:Button ID="imgBagliSoru" runat="server" OnClick="imgBagliSoru_OnClick" />
 <asp:HiddenField ID="hdnBagliSoru" runat="server" />
 <gnl:bLabel ID="lblSoruDurumu" runat="server" />
-<gnl:bLinkButton ID="btnSoruDurumu" runat="server" OnClick="btnSoruDurumu_OnClick" />
+<gnl:bLinkButton ID="btnSoruDurumu" runat="server" OnClick="btnSoruDurumu_OnClick" Text="btnSoruDurumu" />
 <gnl:bLegendLabel ID="bLegendLabel_SoruDurumu" runat="server" />
 <gnl:bLabel ID="bLabel18" runat="server" />
 <gnl:bLabel ID="bLabelBilgisayarNo" runat="server" />
@@ -78,15 +78,15 @@
 <gnl:bDropDownList ID="bDropDownList_SoruyuHazirlayan" runat="server" />
 <gnl:bLabel ID="bLabel10" runat="server" />
 <gnl:bDropDownList ID="bDropDownList_SoruyuAitKaynaklar" runat="server" />
-<gnl:bButton ID="btnKaynakEkle" runat="server" OnClick="btnKaynakEkle_OnClick" />
+<gnl:bButton ID="btnKaynakEkle" runat="server" OnClick="btnKaynakEkle_OnClick" Text="btnKaynakEkle" />
 <gnl:bLabel ID="bLabel11" runat="server" />
 <gnl:bTextBox ID="BTextBoxAnahtarKelimeler" runat="server" />
 <gnl:bLabel ID="bLabel13" runat="server" />
 <gnl:bTextBox ID="bTextBox_ZorlukDereceleri" runat="server" />
 <gnl:bListBox ID="bListBoxSoruKazanimlari" runat="server" />
-<gnl:bButton ID="btnSoruKazanimEkle" runat="server" OnClick="btnSoruKazanimEkle_OnClick" />
+<gnl:bButton ID="btnSoruKazanimEkle" runat="server" OnClick="btnSoruKazanimEkle_OnClick" Text="btnSoruKazanimEkle" />
 <gnl:bActionBar ID="abCustom" runat="server" OnActionBarClick="abCustom_ActionBarClick" />
 <gnl:bActionBar ID="abSoruGirisi" runat="server" OnActionBarClick="abSoruGirisi_ActionBarClick" />
 <gnl:bLegendLabel ID="bLegendSoruLisans" runat="server" />
 <gnl:bCustomValidator ID="tasnifNoCv" runat="server" OnServerValidate="tasnifNoCv_ServerValidate" />
-<gnl:bLinkButton ID="bLinkButtonHelp" runat="server" />
+<gnl:bLinkButton ID="bLinkButtonHelp" runat="server" Text="bLinkButtonHelp" />

@@ -4,5 +4,5 @@
 <table><tr id="KaynakcaPanelID" runat="server"></tr></table>
 <gnl:bLabel ID="bLabel_KaynakcaAdi" runat="server" />
 <gnl:bTextBox ID="bTextBox_Kaynakca_Adi" runat="server" />
-<gnl:bRequiredFieldValidator ID="bRequiredFieldValidator_KaynakcaAdi" runat="server" ControlToValidate="bTextBox_Kaynakca_Adi" />
+<gnl:bRequiredFieldValidator ID="bRequiredFieldValidator_KaynakcaAdi" runat="server" ControlToValidate="bTextBox_Kaynakca_Adi" Text="bRequiredFieldValidator_KaynakcaAdi" />
 <gnl:bActionBar ID="bActionBarKaynakcaKaydet" runat="server" OnActionBarClick="bActionBarKaynakcaKaydet_ActionBarClick" />

@@ -2,7 +2,7 @@
 <%@ Register Src="~/Component/SoruBankasi/KazanimSecimi.ascx" TagPrefix="uc" TagName="KazanimSecimi" %>
 <uc:KazanimSecimi ID="KazanimSecimi" runat="server" />
 <gnl:bTextBox ID="txtAranacakKelime" runat="server" />
-<gnl:bButton ID="btnAra" runat="server" OnClick="btnAra_Click" />
+<gnl:bButton ID="btnAra" runat="server" OnClick="btnAra_Click" Text="btnAra" />
 <gnl:bLabel ID="lblAciklama" runat="server" />
 <gnl:bActionBar ID="bActionBarSoruKazanimlariUst" runat="server" OnActionBarClick="bActionBarSoruKazanimlariUst_ActionBarClick" />
 <asp:Panel ID="panelSoruKazanimlari" runat="server" />

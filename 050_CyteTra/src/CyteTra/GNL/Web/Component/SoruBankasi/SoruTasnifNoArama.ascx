@@ -7,10 +7,10 @@
 <gnl:bDropDownList ID="ddlUnite" runat="server" />
 <gnl:bDropDownList ID="ddlTest" runat="server" />
 <gnl:bDropDownList ID="ddlSoruNo" runat="server" />
-<gnl:bButton ID="btnTasnifNoAra" runat="server" OnClick="btnTasnifNoAra_Click" />
+<gnl:bButton ID="btnTasnifNoAra" runat="server" OnClick="btnTasnifNoAra_Click" Text="btnTasnifNoAra" />
 <gnl:bLegendLabel ID="BLegendLabel3" runat="server" />
 <gnl:bTextBox ID="txtSoruIcerik" runat="server" />
-<gnl:bButton ID="btnSoruIcerikAra" runat="server" OnClick="btnSoruIcerikAra_Click" />
+<gnl:bButton ID="btnSoruIcerikAra" runat="server" OnClick="btnSoruIcerikAra_Click" Text="btnSoruIcerikAra" />
 <gnl:bGrid ID="grdSorular" runat="server" OnItemDataBound="grdSorular_ItemDataBound">
     <MasterTableView>
         <Columns>
@@ -36,7 +36,7 @@
 </gnl:bGrid>
 <gnl:bActionBar ID="abTasnifNoBilgisayarNoArama" runat="server" />
 <div id="divSoru" runat="server"></div>
-<gnl:bLinkButton ID="lnkKapat" runat="server" />
+<gnl:bLinkButton ID="lnkKapat" runat="server" Text="lnkKapat" />
 <table><tr><td id="tdSoruMetni" runat="server"></td></tr></table>
 <asp:Panel ID="PanelCevapSiklariAltAlta" runat="server" />
 <table><tr><td id="secenekNoTdAltAlta1" runat="server"></td></tr></table>

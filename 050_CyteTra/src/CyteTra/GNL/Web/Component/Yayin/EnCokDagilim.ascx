@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Yayin.EnCokDagilim" %>
-<telerik:RadButton ID="rbExcelListe" runat="server" OnClick="rbExcelListe_Click" />
+<telerik:RadButton ID="rbExcelListe" runat="server" OnClick="rbExcelListe_Click" Text="rbExcelListe" />
 <table><tr><td id="thTum" runat="server"></td></tr></table>
 <gnl:bLabel ID="BLabel3" runat="server" />
 <table><tr><td id="thSinif" runat="server"></td></tr></table>

@@ -14,8 +14,8 @@
 <div id="tdDers" runat="server"></div>
 <gnl:bLabel ID="lblDers" runat="server" />
 <gnl:bDropDownList ID="ddlDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDers_SelectedIndexChanged" />
-<gnl:bLinkButton ID="btnExcelExport" runat="server" OnClick="btnExcelExport_Click" />
-<asp:LinkButton ID="btnHedefleriKaydet" runat="server" OnClick="btnHedefleriKaydet_Click" />
+<gnl:bLinkButton ID="btnExcelExport" runat="server" OnClick="btnExcelExport_Click" Text="btnExcelExport" />
+<asp:LinkButton ID="btnHedefleriKaydet" runat="server" OnClick="btnHedefleriKaydet_Click" Text="btnHedefleriKaydet" />
 <asp:HiddenField ID="hdnTargetsJson" runat="server" />
 <asp:HiddenField ID="HiddenField2" runat="server" />
 <asp:HiddenField ID="HiddenField1" runat="server" />

@@ -11,8 +11,8 @@
     <telerik:RadComboBox ID="cmbDersler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersler_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbAciklamaTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbAciklamaTuru_SelectedIndexChanged" />
     <telerik:RadGrid ID="grdAciklamaTanimlari" runat="server" OnItemDataBound="grdAciklamaTanimlari_ItemDataBound" />
-    <telerik:RadButton ID="btnIliskiSave" runat="server" OnClick="btnIliskiSave_Click" />
-    <telerik:RadButton ID="btnIliskiCikis" runat="server" />
+    <telerik:RadButton ID="btnIliskiSave" runat="server" OnClick="btnIliskiSave_Click" Text="btnIliskiSave" />
+    <telerik:RadButton ID="btnIliskiCikis" runat="server" Text="btnIliskiCikis" />
     <telerik:RadGrid ID="grdAciklamaIliskileri" runat="server" />
     <telerik:RadCodeBlock ID="rcb" runat="server" />
 </asp:Content>

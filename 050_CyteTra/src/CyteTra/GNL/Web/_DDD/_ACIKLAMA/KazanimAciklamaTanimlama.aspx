@@ -5,22 +5,22 @@
     <gnl:bPanel ID="pnlAciklamaTanimlama" runat="server" />
     <telerik:RadComboBox ID="cmbDersler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersler_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbAciklamaTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbAciklamaTuru_SelectedIndexChanged" />
-    <asp:Button ID="btnAciklamaTuruAdd" runat="server" OnClick="btnAciklamaTuruAdd_Click" />
-    <asp:Button ID="btnAciklamaTuruEdit" runat="server" OnClick="btnAciklamaTuruEdit_Click" />
-    <asp:Button ID="btnAciklamaTuruDelete" runat="server" OnClick="btnAciklamaTuruDelete_Click" />
+    <asp:Button ID="btnAciklamaTuruAdd" runat="server" OnClick="btnAciklamaTuruAdd_Click" Text="btnAciklamaTuruAdd" />
+    <asp:Button ID="btnAciklamaTuruEdit" runat="server" OnClick="btnAciklamaTuruEdit_Click" Text="btnAciklamaTuruEdit" />
+    <asp:Button ID="btnAciklamaTuruDelete" runat="server" OnClick="btnAciklamaTuruDelete_Click" Text="btnAciklamaTuruDelete" />
     <gnl:bPanel ID="pnlAciklamaTuru" runat="server" />
     <telerik:RadTextBox ID="txtAciklamaTuru" runat="server" />
-    <telerik:RadButton ID="btnAciklamaTuruSave" runat="server" OnClick="btnAciklamaTuruSave_Click" />
+    <telerik:RadButton ID="btnAciklamaTuruSave" runat="server" OnClick="btnAciklamaTuruSave_Click" Text="btnAciklamaTuruSave" />
     <telerik:RadGrid ID="grdAciklamaTanimlari" runat="server" />
-    <telerik:RadButton ID="btnAciklamaTanimiAdd" runat="server" OnClick="btnAciklamaTanimiAdd_Click" />
-    <telerik:RadButton ID="btnAciklamaTanimiEdit" runat="server" OnClick="btnAciklamaTanimiEdit_Click" />
-    <telerik:RadButton ID="btnAciklamaTanimiDelete" runat="server" OnClick="btnAciklamaTanimiDelete_Click" />
-    <telerik:RadButton ID="btnAciklamaTanimiCikis" runat="server" />
+    <telerik:RadButton ID="btnAciklamaTanimiAdd" runat="server" OnClick="btnAciklamaTanimiAdd_Click" Text="btnAciklamaTanimiAdd" />
+    <telerik:RadButton ID="btnAciklamaTanimiEdit" runat="server" OnClick="btnAciklamaTanimiEdit_Click" Text="btnAciklamaTanimiEdit" />
+    <telerik:RadButton ID="btnAciklamaTanimiDelete" runat="server" OnClick="btnAciklamaTanimiDelete_Click" Text="btnAciklamaTanimiDelete" />
+    <telerik:RadButton ID="btnAciklamaTanimiCikis" runat="server" Text="btnAciklamaTanimiCikis" />
     <gnl:bPanel ID="pnlAciklamaTanimi" runat="server" />
     <telerik:RadNumericTextBox ID="txtSira" runat="server" />
     <telerik:RadTextBox ID="txtBaslik" runat="server" />
     <telerik:RadTextBox ID="txtKisaBaslik" runat="server" />
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
-    <telerik:RadButton ID="btnAciklamaTanimiSave" runat="server" OnClick="btnAciklamaTanimiSave_Click" />
+    <telerik:RadButton ID="btnAciklamaTanimiSave" runat="server" OnClick="btnAciklamaTanimiSave_Click" Text="btnAciklamaTanimiSave" />
     <telerik:RadCodeBlock ID="rcb" runat="server" />
 </asp:Content>

@@ -8,11 +8,11 @@
     <telerik:RadTextBox ID="txtEtkinlikAdi" runat="server" />
     <telerik:RadComboBox ID="cmbEtkinlikTuru" runat="server" DataTextField="EtkinlikTurAciklama" DataValueField="EtkinlikTurID" />
     <telerik:RadComboBox ID="cmbUygulamaSuresi" runat="server" DataTextField="Aciklama" DataValueField="DersUygulamaSureID" />
-    <telerik:RadButton ID="btnEtkinlikNew" runat="server" OnClick="btnEtkinlikNew_Click" />
-    <telerik:RadButton ID="btnEtkinlikSave" runat="server" OnClick="btnEtkinlikSave_Click" />
-    <telerik:RadButton ID="btnEtkinlikOnayaGonder" runat="server" OnClick="btnEtkinlikOnayaGonder_Click" />
-    <telerik:RadButton ID="btnEtkinlikDelete" runat="server" OnClick="btnEtkinlikDelete_Click" />
-    <telerik:RadButton ID="btnEtkinlikExit" runat="server" />
+    <telerik:RadButton ID="btnEtkinlikNew" runat="server" OnClick="btnEtkinlikNew_Click" Text="btnEtkinlikNew" />
+    <telerik:RadButton ID="btnEtkinlikSave" runat="server" OnClick="btnEtkinlikSave_Click" Text="btnEtkinlikSave" />
+    <telerik:RadButton ID="btnEtkinlikOnayaGonder" runat="server" OnClick="btnEtkinlikOnayaGonder_Click" Text="btnEtkinlikOnayaGonder" />
+    <telerik:RadButton ID="btnEtkinlikDelete" runat="server" OnClick="btnEtkinlikDelete_Click" Text="btnEtkinlikDelete" />
+    <telerik:RadButton ID="btnEtkinlikExit" runat="server" Text="btnEtkinlikExit" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndEtkinlikSearch" runat="server" />
     <telerik:RadCodeBlock ID="RCB" runat="server">

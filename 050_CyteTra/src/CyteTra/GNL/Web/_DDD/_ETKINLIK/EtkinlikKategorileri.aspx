@@ -1,13 +1,13 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DDD._ETKINLIK.EtkinlikKategorileri" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadListBox ID="lbTemelBeceriler" runat="server" DataTextField="EtkinlikKategoriTanimAciklamasi" DataValueField="EtkinlikKategoriID" />
-    <asp:Button ID="btnTemelBeceriAdd" runat="server" />
+    <asp:Button ID="btnTemelBeceriAdd" runat="server" Text="btnTemelBeceriAdd" />
     <telerik:RadListBox ID="lbKavramlar" runat="server" DataTextField="EtkinlikKategoriTanimAciklamasi" DataValueField="EtkinlikKategoriID" />
-    <asp:Button ID="btnKavramlarAdd" runat="server" />
+    <asp:Button ID="btnKavramlarAdd" runat="server" Text="btnKavramlarAdd" />
     <telerik:RadListBox ID="lbMateryaller" runat="server" DataTextField="EtkinlikKategoriTanimAciklamasi" DataValueField="EtkinlikKategoriID" />
-    <asp:Button ID="btnMateryallerAdd" runat="server" />
+    <asp:Button ID="btnMateryallerAdd" runat="server" Text="btnMateryallerAdd" />
     <telerik:RadListBox ID="lbKaynaklar" runat="server" DataTextField="EtkinlikKategoriTanimAciklamasi" DataValueField="EtkinlikKategoriID" />
-    <asp:Button ID="btnKaynaklarAdd" runat="server" />
+    <asp:Button ID="btnKaynaklarAdd" runat="server" Text="btnKaynaklarAdd" />
     <telerik:RadAjaxLoadingPanel ID="alp" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />

@@ -12,7 +12,7 @@
             <gnl:bLabel ID="lblDa" runat="server" />
         </NodeTemplate>
     </telerik:RadTreeView>
-    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
-    <telerik:RadButton ID="btnExit" runat="server" />
+    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />
+    <telerik:RadButton ID="btnExit" runat="server" Text="btnExit" />
     <telerik:RadCodeBlock ID="RCB" runat="server" />
 </asp:Content>

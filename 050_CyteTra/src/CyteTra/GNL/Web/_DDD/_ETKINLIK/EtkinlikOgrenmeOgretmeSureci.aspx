@@ -5,9 +5,9 @@
     <asp:HiddenField ID="hdnSelectedType" runat="server" />
     <asp:HiddenField ID="hdnEstId" runat="server" />
     <telerik:RadListBox ID="lbIcerikler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="lbIcerikler_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" />
-    <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
-    <telerik:RadButton ID="btnExit" runat="server" />
+    <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" Text="btnNew" />
+    <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" Text="btnDelete" />
+    <telerik:RadButton ID="btnExit" runat="server" Text="btnExit" />
     <div id="divIcerikTuru" runat="server"></div>
     <telerik:RadComboBox ID="cmbIcerikTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIcerikTuru_SelectedIndexChanged">
         <Items><telerik:RadComboBoxItem Text="Sadece Not" Value="1" /><telerik:RadComboBoxItem Text="Resim" Value="2" /><telerik:RadComboBoxItem Text="Web Adresi" Value="3" /></Items>
@@ -25,8 +25,8 @@
     <asp:Panel ID="ResultsPanel" runat="server" />
     <asp:Panel ID="ValidFiles" runat="server" />
     <asp:Panel ID="InvalidFiles" runat="server" />
-    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
-    <telerik:RadButton ID="btnCancel" runat="server" OnClick="btnCancel_Click" />
+    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />
+    <telerik:RadButton ID="btnCancel" runat="server" OnClick="btnCancel_Click" Text="btnCancel" />
     <telerik:RadAjaxLoadingPanel ID="alp" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" />
     <telerik:RadCodeBlock ID="RCB" runat="server" />

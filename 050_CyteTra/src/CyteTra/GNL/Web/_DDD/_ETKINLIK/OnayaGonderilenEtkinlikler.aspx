@@ -5,6 +5,6 @@
     <telerik:RadGrid ID="grdEtkinlikler" runat="server" OnItemDataBound="grdEtkinlikler_ItemDataBound" OnSelectedIndexChanged="grdEtkinlikler_SelectedIndexChanged" />
     <telerik:RadGrid ID="grdEtkinlikOnaylari" runat="server" OnSelectedIndexChanged="grdEtkinlikOnaylari_SelectedIndexChanged" />
     <telerik:RadEditor ID="editorIslemAciklamasi" runat="server" />
-    <telerik:RadButton ID="btnExit" runat="server" />
+    <telerik:RadButton ID="btnExit" runat="server" Text="btnExit" />
     <telerik:RadCodeBlock ID="RCB" runat="server" />
 </asp:Content>

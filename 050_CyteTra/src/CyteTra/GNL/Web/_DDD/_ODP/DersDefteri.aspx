@@ -10,9 +10,9 @@
     <div id="lblDers" runat="server"></div>
     <div id="lblKonu" runat="server"></div>
     <div id="lblHarita" runat="server"></div>
-    <telerik:RadButton ID="btnOncekiKonu" runat="server" OnClick="btnOncekiKonu_Click" />
-    <telerik:RadButton ID="btnOnay" runat="server" OnClick="btnOnay_Click" />
-    <telerik:RadButton ID="btnSonrakiKonu" runat="server" OnClick="btnSonrakiKonu_Click" />
+    <telerik:RadButton ID="btnOncekiKonu" runat="server" OnClick="btnOncekiKonu_Click" Text="btnOncekiKonu" />
+    <telerik:RadButton ID="btnOnay" runat="server" OnClick="btnOnay_Click" Text="btnOnay" />
+    <telerik:RadButton ID="btnSonrakiKonu" runat="server" OnClick="btnSonrakiKonu_Click" Text="btnSonrakiKonu" />
     <gnl:bLabel ID="lblInfo" runat="server" />
     <telerik:RadTabStrip ID="ts" runat="server" MultiPageID="mp">
         <Tabs>

@@ -8,6 +8,6 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadButton ID="btnIptal" runat="server" />
+    <telerik:RadButton ID="btnIptal" runat="server" Text="btnIptal" />
     <telerik:RadCodeBlock ID="rcb" runat="server" />
 </asp:Content>

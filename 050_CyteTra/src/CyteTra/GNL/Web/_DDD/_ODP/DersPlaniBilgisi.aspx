@@ -12,10 +12,10 @@
     <telerik:RadGrid ID="grdKazanimlar" runat="server" OnItemDataBound="grdKazanimlar_ItemDataBound" />
     <div id="suresi" runat="server"></div>
     <telerik:RadComboBox ID="cmbUygulamaSuresi" runat="server" />
-    <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" />
-    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
-    <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
-    <telerik:RadButton ID="btnExit" runat="server" />
+    <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" Text="btnNew" />
+    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />
+    <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" Text="btnDelete" />
+    <telerik:RadButton ID="btnExit" runat="server" Text="btnExit" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndDersPlaniSearch" runat="server" />
     <telerik:RadCodeBlock ID="rcb" runat="server" />

@@ -16,8 +16,8 @@
             <gnl:bLabel ID="lblDa" runat="server" />
         </NodeTemplate>
     </telerik:RadTreeView>
-    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
-    <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
-    <telerik:RadButton ID="btnExit" runat="server" />
+    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />
+    <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" Text="btnDelete" />
+    <telerik:RadButton ID="btnExit" runat="server" Text="btnExit" />
     <telerik:RadCodeBlock ID="RCB" runat="server" />
 </asp:Content>

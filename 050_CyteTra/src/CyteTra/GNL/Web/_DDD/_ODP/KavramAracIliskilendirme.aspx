@@ -1,11 +1,11 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DDD._ODP.KavramAracIliskilendirme" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="lblError" runat="server" />
-    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_OnClick" />
+    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_OnClick" Text="btnYeni" />
     <asp:Panel ID="pnlTanim" runat="server" Visible="false">
         <telerik:RadTextBox ID="txtAciklama" runat="server" />
-        <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_OnClick" />
-        <telerik:RadButton ID="btnTanimIptal" runat="server" OnClick="btnTanimIptal_OnClick" />
+        <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_OnClick" Text="btnKaydet" />
+        <telerik:RadButton ID="btnTanimIptal" runat="server" OnClick="btnTanimIptal_OnClick" Text="btnTanimIptal" />
     </asp:Panel>
     <asp:HiddenField ID="hfKavramAracTanimID" runat="server" />
     <telerik:RadGrid ID="grdKavramVeAracTanimlari" runat="server" AllowFilteringByColumn="true" AutoGenerateColumns="false" OnItemDataBound="grdKavramVeAracTanimlari_ItemDataBound" OnItemCommand="grdKavramVeAracTanimlari_ItemCommand" OnNeedDataSource="grdKavramVeAracTanimlari_NeedDataSource" OnPreRender="grdKavramVeAracTanimlari_PreRender">
@@ -14,13 +14,13 @@
                 <telerik:GridClientSelectColumn UniqueName="Sec" />
                 <telerik:GridTemplateColumn UniqueName="Sira" />
                 <telerik:GridBoundColumn UniqueName="KavramAracTanimAciklamasi" DataField="KavramAracTanimAciklamasi" />
-                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" />
-                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Delete" />
+                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" Text="Duzenle" />
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Delete" Text="Sil" />
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" />
-    <telerik:RadButton ID="btnIptal" runat="server" />
+    <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" Text="btnTamam" />
+    <telerik:RadButton ID="btnIptal" runat="server" Text="btnIptal" />
     <telerik:RadCodeBlock ID="rcb" runat="server">
         <script type="text/javascript">
             // The saved concepts and tools go back to the page that opened this window (the

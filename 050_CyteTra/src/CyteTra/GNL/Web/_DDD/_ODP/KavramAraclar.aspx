@@ -1,10 +1,10 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DDD._ODP.KavramAraclar" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <asp:Button ID="btnGuvenlikOnlemleri" runat="server" />
-    <asp:Button ID="btnOgrenciAracGerecKaynak" runat="server" />
-    <asp:Button ID="btnOgretmenAracGerecKaynak" runat="server" />
-    <asp:Button ID="btnUniteKavramSembol" runat="server" />
-    <asp:Button ID="btnYontemTeknik" runat="server" />
+    <asp:Button ID="btnGuvenlikOnlemleri" runat="server" Text="btnGuvenlikOnlemleri" />
+    <asp:Button ID="btnOgrenciAracGerecKaynak" runat="server" Text="btnOgrenciAracGerecKaynak" />
+    <asp:Button ID="btnOgretmenAracGerecKaynak" runat="server" Text="btnOgretmenAracGerecKaynak" />
+    <asp:Button ID="btnUniteKavramSembol" runat="server" Text="btnUniteKavramSembol" />
+    <asp:Button ID="btnYontemTeknik" runat="server" Text="btnYontemTeknik" />
     <telerik:RadListBox ID="lbGuvenlikOnlemleri" runat="server" DataTextField="KavramAracTanimAciklamasi" DataValueField="KavramAracID" />
     <telerik:RadListBox ID="lbOgrenciAracGerecKaynak" runat="server" DataTextField="KavramAracTanimAciklamasi" DataValueField="KavramAracID" />
     <telerik:RadListBox ID="lbOgrenmeOgretmenYontemTeknik" runat="server" DataTextField="KavramAracTanimAciklamasi" DataValueField="KavramAracID" />

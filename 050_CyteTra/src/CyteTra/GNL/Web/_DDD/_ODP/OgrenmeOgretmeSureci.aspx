@@ -6,16 +6,16 @@
     <asp:HiddenField ID="hdnSelectedType" runat="server" />
     <telerik:RadTabStrip ID="ts" runat="server" AutoPostBack="true" OnTabClick="ts_TabClick" DataTextField="SurecTurAciklamasi" DataValueField="SurecTurID" SelectedIndex="0" />
     <telerik:RadEditor ID="edtNot" runat="server" />
-    <telerik:RadButton ID="btnNotKaydet" runat="server" OnClick="btnNotKaydet_Click" />
-    <telerik:RadButton ID="btnNotTemizle" runat="server" OnClick="btnNotTemizle_OnClick" />
-    <telerik:RadButton ID="btnSurecDetaylariEkle" runat="server" OnClick="btnSurecDetaylariEkle_OnClick" />
+    <telerik:RadButton ID="btnNotKaydet" runat="server" OnClick="btnNotKaydet_Click" Text="btnNotKaydet" />
+    <telerik:RadButton ID="btnNotTemizle" runat="server" OnClick="btnNotTemizle_OnClick" Text="btnNotTemizle" />
+    <telerik:RadButton ID="btnSurecDetaylariEkle" runat="server" OnClick="btnSurecDetaylariEkle_OnClick" Text="btnSurecDetaylariEkle" />
     <asp:Panel ID="pnlSurecDetaylari" runat="server" />
     <div id="surecDetay" runat="server"></div>
     <asp:Panel ID="pnlSurecDetaylariListesi" runat="server" />
     <telerik:RadListBox ID="lbSurecDetaylari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="lbSurecDetaylari_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" />
-    <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
-    <telerik:RadButton ID="btnExit" runat="server" />
+    <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" Text="btnNew" />
+    <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" Text="btnDelete" />
+    <telerik:RadButton ID="btnExit" runat="server" Text="btnExit" />
     <div id="divIcerikTuru" runat="server"></div>
     <div id="icerikTuru" runat="server"></div>
     <telerik:RadComboBox ID="cmbIcerikTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIcerikTuru_SelectedIndexChanged">
@@ -50,7 +50,7 @@
     <asp:Panel ID="ResultsPanel" runat="server" />
     <asp:Panel ID="ValidFiles" runat="server" />
     <asp:Panel ID="InvalidFiles" runat="server" />
-    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
-    <telerik:RadButton ID="btnCancel" runat="server" OnClick="btnCancel_Click" />
+    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />
+    <telerik:RadButton ID="btnCancel" runat="server" OnClick="btnCancel_Click" Text="btnCancel" />
     <telerik:RadCodeBlock ID="RCB" runat="server" />
 </asp:Content>

@@ -7,9 +7,9 @@
     <telerik:RadTabStrip ID="ts" runat="server" AutoPostBack="true" OnTabClick="ts_TabClick" DataTextField="OlcmeDegerlendirmeTurAciklamasi" DataValueField="OlcmeDegerlendirmeTurID" SelectedIndex="0" />
     <div id="surecDetay" runat="server"></div>
     <telerik:RadListBox ID="lbOlcmeDegerlendirmeDetaylari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="lbOlcmeDegerlendirmeDetaylari_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" />
-    <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
-    <telerik:RadButton ID="btnExit" runat="server" />
+    <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" Text="btnNew" />
+    <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" Text="btnDelete" />
+    <telerik:RadButton ID="btnExit" runat="server" Text="btnExit" />
     <div id="divIcerikTuru" runat="server"></div>
     <div id="icerikTuru" runat="server"></div>
     <telerik:RadComboBox ID="cmbIcerikTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIcerikTuru_SelectedIndexChanged">
@@ -49,7 +49,7 @@
     </telerik:RadGrid>
     <div id="divNotlar" runat="server"></div>
     <telerik:RadEditor ID="editorNotlar" runat="server" />
-    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
-    <telerik:RadButton ID="btnCancel" runat="server" OnClick="btnCancel_Click" />
+    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />
+    <telerik:RadButton ID="btnCancel" runat="server" OnClick="btnCancel_Click" Text="btnCancel" />
     <telerik:RadCodeBlock ID="RCB" runat="server" />
 </asp:Content>

@@ -11,10 +11,10 @@
         <gnl:bLabel ID="lblError" runat="server" />
         <asp:HiddenField ID="hdnSelectedType" runat="server" />
         <telerik:RadListBox ID="lbIcerikler" runat="server" />
-        <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" />
-        <telerik:RadButton ID="btnEdit" runat="server" OnClick="btnEdit_Click" />
-        <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
-        <telerik:RadButton ID="btnIptal" runat="server" />
+        <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" Text="btnNew" />
+        <telerik:RadButton ID="btnEdit" runat="server" OnClick="btnEdit_Click" Text="btnEdit" />
+        <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" Text="btnDelete" />
+        <telerik:RadButton ID="btnIptal" runat="server" Text="btnIptal" />
         <div id="divIcerikTuru" runat="server"></div>
         <telerik:RadComboBox ID="cmbIcerikTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIcerikTuru_SelectedIndexChanged">
             <Items>
@@ -36,8 +36,8 @@
         <asp:Panel ID="ResultsPanel" runat="server" />
         <asp:Panel ID="ValidFiles" runat="server" />
         <asp:Panel ID="InvalidFiles" runat="server" />
-        <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
-        <telerik:RadButton ID="btnCancel" runat="server" OnClick="btnCancel_Click" />
+        <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />
+        <telerik:RadButton ID="btnCancel" runat="server" OnClick="btnCancel_Click" Text="btnCancel" />
         <telerik:RadScriptManager ID="RadScriptManager1" runat="server" />
         <telerik:RadCodeBlock ID="RCB" runat="server" />
     </form>

@@ -6,7 +6,7 @@
     <asp:HiddenField ID="__KonudaOgrenciChecked" runat="server" />
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
     <uc:Component_Selectors_FormOgrenciSelector ID="FormOgrenciSelector" runat="server" />
-    <telerik:RadButton ID="RadButton1" runat="server" />
+    <telerik:RadButton ID="RadButton1" runat="server" Text="RadButton1" />
     <gnl:bActionBar ID="ActionBar" runat="server" OnActionBarClick="ActionBar_Click">
         <gnl:bActionButton Type="Save" />
         <gnl:bActionButton Type="Back" />

@@ -34,6 +34,6 @@
     <gnl:bCheckBox ID="chbKurumdakiIlkogretim" runat="server" />
     <gnl:bCheckBox ID="chbOgrenciTanimaCalismasi" runat="server" />
     <gnl:bLabel ID="ErrorLabel" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

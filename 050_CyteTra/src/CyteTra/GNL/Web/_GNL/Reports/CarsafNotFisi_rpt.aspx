@@ -5,7 +5,7 @@
     <asp:HiddenField ID="hdnEgitimYilID" runat="server" />
     <asp:HiddenField ID="hdnProgram" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelector" runat="server" />
-    <gnl:bCustomValidator ID="SinifRequiredValidator" runat="server" />
+    <gnl:bCustomValidator ID="SinifRequiredValidator" runat="server" Text="SinifRequiredValidator" />
     <gnl:bLabel ID="SiralamaLabel" runat="server" />
     <gnl:bRadioButton ID="RB_Numara" runat="server" GroupName="siralama" />
     <gnl:bRadioButton ID="RB_Soyad" runat="server" GroupName="siralama" />

@@ -10,5 +10,5 @@
     <gnl:bRadioButton ID="RB_Turkce" runat="server" />
     <gnl:bRadioButton ID="RB_English" runat="server" />
     <gnl:bRadioButton ID="RB_French" runat="server" />
-    <telerik:RadButton ID="rbYazdir0" runat="server" OnClick="rbYazdir0_Click" />
+    <telerik:RadButton ID="rbYazdir0" runat="server" OnClick="rbYazdir0_Click" Text="rbYazdir0" />
 </asp:Content>

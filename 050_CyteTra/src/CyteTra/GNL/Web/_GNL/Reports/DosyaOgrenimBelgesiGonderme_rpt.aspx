@@ -7,7 +7,7 @@
     <uc:Component_Selectors_OgrenciSelector ID="OgrenciSelector" runat="server" />
     <table><tr id="actionBarTR" runat="server"></tr></table>
     <asp:CustomValidator ID="avalidator" runat="server" />
-    <asp:Button ID="devamButton" runat="server" />
+    <asp:Button ID="devamButton" runat="server" Text="devamButton" />
     <gnl:bCheckBox ID="diplomalariniBCheckBox" runat="server" />
     <gnl:bCheckBox ID="dosyalariniBCheckBox" runat="server" />
     <gnl:bTextBox ID="gelenSayiBTextBox" runat="server" />

@@ -2,7 +2,7 @@
 <%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
-    <asp:Button ID="btnSinifChanged" runat="server" OnClick="btnSinifChanged_Click" />
+    <asp:Button ID="btnSinifChanged" runat="server" OnClick="btnSinifChanged_Click" Text="btnSinifChanged" />
     <gnl:bPanel ID="PnlOgrenciListesi" runat="server" />
     <asp:Panel ID="pnlBosMesaj" runat="server" />
     <asp:Panel ID="pnlDonemSecimi" runat="server" />

@@ -7,8 +7,8 @@
     <telerik:RadComboBox ID="ddlOkulListe" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkulListe_SelectedIndexChanged" />
     <gnl:bLabel ID="lbSinifi" runat="server" />
     <telerik:RadComboBox ID="SinifiDropDownList" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <telerik:RadButton ID="rbYazdir" runat="server" OnClick="rbYazdir_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
+    <telerik:RadButton ID="rbYazdir" runat="server" OnClick="rbYazdir_Click" Text="rbYazdir" />
     <gnl:bLabel ID="lblSonuc" runat="server" />
     <telerik:RadGrid ID="grdOgrenciPuanlari" runat="server" OnColumnCreated="grdOgrenciPuanlari_ColumnCreated" />
 </asp:Content>

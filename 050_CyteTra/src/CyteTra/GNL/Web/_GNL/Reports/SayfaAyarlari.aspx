@@ -26,9 +26,9 @@
     <gnl:bTextBox ID="logoUstTxt" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bTextBox ID="logoSolTxt" runat="server" />
-    <gnl:bButton ID="VarsayilanDegerlerBButton" runat="server" OnClick="VarsayilanDegerlerBButton_Click" />
-    <gnl:bButton ID="KaydetBButton" runat="server" OnClick="KaydetBButton_Click" />
-    <gnl:bButton ID="CikisBButton" runat="server" OnClick="CikisBButton_Click" />
+    <gnl:bButton ID="VarsayilanDegerlerBButton" runat="server" OnClick="VarsayilanDegerlerBButton_Click" Text="VarsayilanDegerlerBButton" />
+    <gnl:bButton ID="KaydetBButton" runat="server" OnClick="KaydetBButton_Click" Text="KaydetBButton" />
+    <gnl:bButton ID="CikisBButton" runat="server" OnClick="CikisBButton_Click" Text="CikisBButton" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
 </asp:Content>

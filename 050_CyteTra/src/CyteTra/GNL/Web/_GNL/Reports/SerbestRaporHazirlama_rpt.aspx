@@ -3,19 +3,19 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
     <gnl:bPanel ID="PnlOgrenciListesi" runat="server" />
-    <gnl:bButton ID="btnOGrenciListeAl" runat="server" OnClick="btnOGrenciListeAl_Click" />
+    <gnl:bButton ID="btnOGrenciListeAl" runat="server" OnClick="btnOGrenciListeAl_Click" Text="btnOGrenciListeAl" />
     <gnl:bGrid ID="GrdOgrencliListesi" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
     <gnl:bLabel ID="SablonlarLabel" runat="server" />
     <gnl:bDropDownList ID="dropDownTemplates" runat="server" />
     <asp:HiddenField ID="hdnSelectedIndex" runat="server" />
-    <gnl:bButton ID="ButtonTemplateOpen" runat="server" />
-    <gnl:bButton ID="ButtonTemplateSave" runat="server" />
-    <gnl:bButton ID="ButtonTemplateDelete" runat="server" OnClick="ButtonTemplateDelete_Click" />
+    <gnl:bButton ID="ButtonTemplateOpen" runat="server" Text="ButtonTemplateOpen" />
+    <gnl:bButton ID="ButtonTemplateSave" runat="server" Text="ButtonTemplateSave" />
+    <gnl:bButton ID="ButtonTemplateDelete" runat="server" OnClick="ButtonTemplateDelete_Click" Text="ButtonTemplateDelete" />
     <div id="FieldSetSablonAdi" runat="server" style="display:none">
         <gnl:bLabel ID="LabelSablonAdi" runat="server" />
         <gnl:bTextBox ID="TextSablonAdi" runat="server" />
-        <gnl:bButton ID="ButtonTemplateSave2" runat="server" OnClick="ButtonTemplateSave2_Click" />
+        <gnl:bButton ID="ButtonTemplateSave2" runat="server" OnClick="ButtonTemplateSave2_Click" Text="ButtonTemplateSave2" />
     </div>
     <gnl:bLabel ID="DegiskenlerLabel" runat="server" />
     <gnl:bLabel ID="ErrorLb" runat="server" />
@@ -26,7 +26,7 @@
     <gnl:bRadioButtonList ID="radioKagit" runat="server" AutoPostBack="true" OnSelectedIndexChanged="radioKagit_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabelSutun" runat="server" />
     <gnl:bDropDownList ID="DropDownSutun" runat="server" />
-    <gnl:bButton ID="showDivWidth" runat="server" />
+    <gnl:bButton ID="showDivWidth" runat="server" Text="showDivWidth" />
     <gnl:bLabel ID="BLabel_Tarih" runat="server" />
     <gnl:bDateTimePicker ID="BDateTimePicker_Tarih" runat="server" />
     <gnl:bLabel ID="BLabel_Baslik" runat="server" />

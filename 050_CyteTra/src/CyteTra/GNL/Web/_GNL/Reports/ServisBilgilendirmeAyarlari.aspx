@@ -10,5 +10,5 @@
     <gnl:bCheckBox ID="chkMail" runat="server" />
     <gnl:bLabel ID="lblBildirim" runat="server" />
     <gnl:bCheckBox ID="chkBildirim" runat="server" />
-    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
 </asp:Content>

@@ -12,17 +12,17 @@
         <gnl:bPanel ID="BPanel1" runat="server" />
         <gnl:bLabel ID="lblOgrenciSubesi" runat="server" />
         <gnl:bDropDownList ID="ddlServisler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlServisOgrenci_SelectedIndexChanged" />
-        <gnl:bButton ID="BButtonPlakaKaydet" runat="server" />
+        <gnl:bButton ID="BButtonPlakaKaydet" runat="server" Text="BButtonPlakaKaydet" />
         <gnl:bPanel ID="BPanel2" runat="server" />
         <gnl:bLabel ID="BLabel6" runat="server" />
         <gnl:bDropDownList ID="ddlSubeler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSubeler_SelectedIndexChanged" />
         <gnl:bLabel ID="BLabel3" runat="server" />
         <telerik:RadComboBox ID="lstOgrenciler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="lstOgrenciler_SelectedIndexChanged" />
-        <gnl:bButton ID="BButton1" runat="server" OnClick="btnKaydetServisOgrenci_Click" />
+        <gnl:bButton ID="BButton1" runat="server" OnClick="btnKaydetServisOgrenci_Click" Text="BButton1" />
         <gnl:bPanel ID="BPanel3" runat="server" />
         <gnl:bLabel ID="BLabel4" runat="server" />
         <gnl:bTextBox ID="txtOgrenciNo" runat="server" />
-        <gnl:bButton ID="BButton2" runat="server" OnClick="btnKaydetServisOgrenciNo_Click" />
+        <gnl:bButton ID="BButton2" runat="server" OnClick="btnKaydetServisOgrenciNo_Click" Text="BButton2" />
         <gnl:bPanel ID="servisPnl" runat="server" />
         <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSourceServisOgrenci" OnItemCommand="grid_ItemCommandServisOgrenci" />
     </form>

@@ -9,8 +9,8 @@
     <gnl:bDateTimePicker ID="tarihCld" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bDropDownList ID="ddlServisPlaka" runat="server" />
-    <gnl:bButton ID="BButton2" runat="server" OnClick="btnListeleServisYoklamaGelis_Click" />
-    <gnl:bButton ID="BButton3" runat="server" OnClick="btnListeleServisYoklamaGidis_Click" />
+    <gnl:bButton ID="BButton2" runat="server" OnClick="btnListeleServisYoklamaGelis_Click" Text="BButton2" />
+    <gnl:bButton ID="BButton3" runat="server" OnClick="btnListeleServisYoklamaGidis_Click" Text="BButton3" />
     <gnl:bLabel ID="BLabel4" runat="server" />
     <gnl:bGrid ID="BGrid" runat="server">
         <MasterTableView>
@@ -30,12 +30,12 @@
     </gnl:bGrid>
     <gnl:bLabel ID="lblGelenSayisi" runat="server" />
     <gnl:bLabel ID="lblGelmedikleriSayisi" runat="server" />
-    <gnl:bButton ID="BButton1" runat="server" OnClick="btnKaydet_Click" />
+    <gnl:bButton ID="BButton1" runat="server" OnClick="btnKaydet_Click" Text="BButton1" />
     <gnl:bPanel ID="hatPnl" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <gnl:bDateTimePicker ID="tarihCdl2" runat="server" />
-    <gnl:bButton ID="btn_Gelis2" runat="server" OnClick="btnListeleServisYoklamaGelis_Click2" />
-    <gnl:bButton ID="btn_Gidis2" runat="server" OnClick="btnListeleServisYoklamaGidis_Click2" />
+    <gnl:bButton ID="btn_Gelis2" runat="server" OnClick="btnListeleServisYoklamaGelis_Click2" Text="btn_Gelis2" />
+    <gnl:bButton ID="btn_Gidis2" runat="server" OnClick="btnListeleServisYoklamaGidis_Click2" Text="btn_Gidis2" />
     <gnl:bLabel ID="aciklama2" runat="server" />
     <gnl:bGrid ID="BGrid1" runat="server" />
     <gnl:bLabel ID="lblToplamOgrenci" runat="server" />

@@ -6,5 +6,5 @@
     <telerik:RadComboBox ID="ddlBitisSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlBitisSeviye_SelectedIndexChanged" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <telerik:RadGrid ID="grdSubeListesi" runat="server" />
-    <gnl:bButton ID="ActionBar" runat="server" />
+    <gnl:bButton ID="ActionBar" runat="server" Text="ActionBar" />
 </asp:Content>

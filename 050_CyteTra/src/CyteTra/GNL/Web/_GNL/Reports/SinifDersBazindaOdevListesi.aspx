@@ -9,5 +9,5 @@
     <telerik:RadComboBox ID="siniflarDdl" runat="server" />
     <gnl:bLabel ID="lblDersler" runat="server" />
     <telerik:RadComboBox ID="DerslerDdl" runat="server" />
-    <telerik:RadButton ID="rbYazdir0" runat="server" OnClick="rbYazdir0_Click" />
+    <telerik:RadButton ID="rbYazdir0" runat="server" OnClick="rbYazdir0_Click" Text="rbYazdir0" />
 </asp:Content>

@@ -41,9 +41,9 @@
     <gnl:bCheckBox ID="bursluYatiliBCheckBox" runat="server" />
     <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <gnl:bPanel ID="iletisimListesi" runat="server" />
-    <telerik:RadButton ID="rbYazdir" runat="server" OnClick="rbYazdir_Click" />
-    <telerik:RadButton ID="ListeAl" runat="server" OnClick="ListeAl_Click" />
-    <telerik:RadButton ID="ListeAl2" runat="server" OnClick="ListeAl2_Click" />
+    <telerik:RadButton ID="rbYazdir" runat="server" OnClick="rbYazdir_Click" Text="rbYazdir" />
+    <telerik:RadButton ID="ListeAl" runat="server" OnClick="ListeAl_Click" Text="ListeAl" />
+    <telerik:RadButton ID="ListeAl2" runat="server" OnClick="ListeAl2_Click" Text="ListeAl2" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <asp:Panel ID="OnayPopUpLiteralPanel" runat="server" />
     <gnl:bWindow ID="bwindow" runat="server" />

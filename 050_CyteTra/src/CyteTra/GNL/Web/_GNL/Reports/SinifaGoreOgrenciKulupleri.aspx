@@ -9,5 +9,5 @@
     <telerik:RadComboBox ID="cmbSinif" runat="server" />
     <gnl:bLabel ID="DonemLb" runat="server" />
     <gnl:bRadioButtonList ID="rd_Donemler" runat="server" />
-    <telerik:RadButton ID="rbYazdir0" runat="server" OnClick="rbYazdir0_Click" />
+    <telerik:RadButton ID="rbYazdir0" runat="server" OnClick="rbYazdir0_Click" Text="rbYazdir0" />
 </asp:Content>

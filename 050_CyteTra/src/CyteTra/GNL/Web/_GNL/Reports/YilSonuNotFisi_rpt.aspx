@@ -15,7 +15,7 @@
     <gnl:bLabel ID="BLabel5" runat="server" />
     <gnl:bRadioButtonList ID="DoluBosBRadioButtonList" runat="server" />
     <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
-    <gnl:bButton ID="btnTumu" runat="server" OnClick="btnTumu_Click" />
-    <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
+    <gnl:bButton ID="btnTumu" runat="server" OnClick="btnTumu_Click" Text="btnTumu" />
+    <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" Text="CV" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

@@ -20,6 +20,6 @@
     <gnl:bTextBox ID="dersTxt" runat="server" />
     <gnl:bLabel ID="sureLb" runat="server" />
     <gnl:bTextBox ID="sureTxt" runat="server" />
-    <asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="kaydetBtn" runat="server" />
+    <asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="kaydetBtn" runat="server" Text="kaydetBtn" />
 </asp:Content>

@@ -21,6 +21,6 @@
     <telerik:RadComboBox ID="rcmb_Ogretmen" runat="server" />
     <telerik:RadFormDecorator ID="RadFormDecorator1" runat="server" />
     <telerik:RadEditor ID="radText" runat="server" />
-    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
 </asp:Content>

@@ -5,7 +5,7 @@
     <asp:Image ID="imgHaberResim" runat="server" />
     <asp:Label ID="lblBaslik" runat="server" />
     <asp:Label ID="lblTarih" runat="server" />
-    <gnl:bLinkButton ID="blinkButtonClose" runat="server" />
+    <gnl:bLinkButton ID="blinkButtonClose" runat="server" Text="blinkButtonClose" />
     <gnl:bActionBar ID="bactionbar" runat="server" OnActionBarClick="bactionbar_ActionBarClick" />
     <asp:Label ID="lblMesaj" runat="server" />
     <asp:Panel ID="Panel_Dosya" runat="server" />

@@ -10,10 +10,10 @@
     <asp:Panel ID="pnlDosya" runat="server" />
     <asp:Panel ID="pnlDosyaLink" runat="server" />
     <asp:HyperLink ID="hlDosya" runat="server" />
-    <telerik:RadButton ID="btnDosyaSil" runat="server" OnClick="btnDosyaSil_Click" />
+    <telerik:RadButton ID="btnDosyaSil" runat="server" OnClick="btnDosyaSil_Click" Text="btnDosyaSil" />
     <asp:FileUpload ID="upDosya" runat="server" />
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
     <asp:CheckBox ID="chbAktif" runat="server" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnKapat" runat="server" OnClick="btnKapat_Click" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnKapat" runat="server" OnClick="btnKapat_Click" Text="btnKapat" />
 </asp:Content>

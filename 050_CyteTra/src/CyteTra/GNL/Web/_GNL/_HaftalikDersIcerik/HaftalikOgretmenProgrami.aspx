@@ -20,16 +20,16 @@
     </asp:MultiView>
     <div id="divOgretmen" runat="server"></div>
     <telerik:RadComboBox ID="cmbOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOgretmen_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnOncekiHafta" runat="server" OnClick="btnOncekiHafta_Click" />
+    <telerik:RadButton ID="btnOncekiHafta" runat="server" OnClick="btnOncekiHafta_Click" Text="btnOncekiHafta" />
     <asp:Label ID="lblHaftaAraligi" runat="server" />
-    <telerik:RadButton ID="btnSonrakiHafta" runat="server" OnClick="btnSonrakiHafta_Click" />
+    <telerik:RadButton ID="btnSonrakiHafta" runat="server" OnClick="btnSonrakiHafta_Click" Text="btnSonrakiHafta" />
     <table><tr><td id="tdIcerikGecmisi" runat="server"></td></tr></table>
     <asp:PlaceHolder ID="phIcerikGecmisi" runat="server" />
     <telerik:RadComboBox ID="RadComboBoxSiniflar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="RadComboBoxSiniflar_SelectedIndexChanged" />
-    <telerik:RadButton ID="rdBtnSinifOnceki" runat="server" OnClick="rdBtnSinifOnceki_Click" />
+    <telerik:RadButton ID="rdBtnSinifOnceki" runat="server" OnClick="rdBtnSinifOnceki_Click" Text="rdBtnSinifOnceki" />
     <asp:Label ID="lblSinifTarih" runat="server" />
-    <telerik:RadButton ID="rdBtnSinifSonraki" runat="server" OnClick="rdBtnSinifSonraki_Click" />
-    <telerik:RadButton ID="BtnSinifIcerik" runat="server" />
+    <telerik:RadButton ID="rdBtnSinifSonraki" runat="server" OnClick="rdBtnSinifSonraki_Click" Text="rdBtnSinifSonraki" />
+    <telerik:RadButton ID="BtnSinifIcerik" runat="server" Text="BtnSinifIcerik" />
     <asp:PlaceHolder ID="phTable" runat="server" />
     <script type="text/javascript">
         // A lesson content that is a web address opens at its address in a new window.

@@ -6,7 +6,7 @@
     <telerik:RadComboBox ID="kuluplerDdl" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <telerik:RadComboBox ID="cmbMudurYardimci" runat="server" />
-    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
-    <telerik:RadButton ID="rbYazdir0" runat="server" OnClick="rbYazdir0_Click" />
+    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />
+    <telerik:RadButton ID="rbYazdir0" runat="server" OnClick="rbYazdir0_Click" Text="rbYazdir0" />
     <telerik:RadGrid ID="grdKulupSorumluMudurYardimcilari" runat="server" OnNeedDataSource="grdKulupSorumluMudurYardimcilari_NeedDataSource" />
 </asp:Content>

@@ -10,12 +10,12 @@
     <telerik:RadTextBox ID="txtKulupAdi" runat="server" />
     <telerik:RadComboBox ID="cmbBazKulup" runat="server" />
     <telerik:RadAjaxPanel ID="rapConfiguration" runat="server" />
-    <telerik:RadButton ID="btnYeniBazKulup" runat="server" />
+    <telerik:RadButton ID="btnYeniBazKulup" runat="server" Text="btnYeniBazKulup" />
     <telerik:RadWindow ID="modalPopup" runat="server" />
     <telerik:RadCodeBlock ID="rcb1" runat="server" />
     <asp:Label ID="lblClosex" runat="server" />
     <telerik:RadTextBox ID="txtYeniBazKulup" runat="server" />
-    <telerik:RadButton ID="btnBazKulupKaydet" runat="server" OnClick="btnBazKulupKaydet_Click" />
+    <telerik:RadButton ID="btnBazKulupKaydet" runat="server" OnClick="btnBazKulupKaydet_Click" Text="btnBazKulupKaydet" />
     <telerik:RadGrid ID="grdBazKulup" runat="server" OnNeedDataSource="grdBazKulup_NeedDataSource" OnItemDataBound="grdBazKulup_ItemDataBound" OnItemCommand="grdBazKulup_ItemCommand">
         <MasterTableView>
             <Columns>
@@ -31,12 +31,12 @@
     <telerik:RadComboBox ID="cmbMekanlar" runat="server" OnItemDataBound="cmbMekanlar_ItemDataBound" />
     <telerik:RadComboBox ID="cmbOgretmenler" runat="server" OnItemDataBound="cmbOgretmenler_ItemDataBound" />
     <telerik:RadComboBox ID="cmbMudurYardimci" runat="server" OnItemDataBound="cmbMudurYardimci_ItemDataBound" />
-    <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" />
-    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
-    <telerik:RadButton ID="BtnExit" runat="server" />
+    <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" Text="btnNew" />
+    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />
+    <telerik:RadButton ID="BtnExit" runat="server" Text="BtnExit" />
     <telerik:RadDock ID="rdKulupler" runat="server" />
-    <telerik:RadButton ID="rbYazdir0" runat="server" OnClick="rbYazdir0_Click" />
-    <telerik:RadButton ID="rbAktar" runat="server" OnClick="rbAktar_Click" />
+    <telerik:RadButton ID="rbYazdir0" runat="server" OnClick="rbYazdir0_Click" Text="rbYazdir0" />
+    <telerik:RadButton ID="rbAktar" runat="server" OnClick="rbAktar_Click" Text="rbAktar" />
     <telerik:RadGrid ID="grdKulupler" runat="server" OnNeedDataSource="grdKulupler_NeedDataSource" OnItemDataBound="grdKulupler_ItemDataBound" OnItemCommand="grdKulupler_ItemCommand">
         <MasterTableView>
             <Columns>
@@ -49,14 +49,14 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadButton ID="rbYazdir1" runat="server" />
+    <telerik:RadButton ID="rbYazdir1" runat="server" Text="rbYazdir1" />
     <telerik:RadDock ID="rdOgrenciler" runat="server" />
     <telerik:RadComboBox ID="cmbOgrKulup" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOgrKulup_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSeviye_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbSube" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSube_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbDonem" runat="server" />
-    <telerik:RadButton ID="btnOgrenciKulupAtama" runat="server" OnClick="btnOgrenciKulupAtama_Click" />
-    <telerik:RadButton ID="btnKuluptenCikar" runat="server" OnClick="btnKuluptenCikar_Click" />
+    <telerik:RadButton ID="btnOgrenciKulupAtama" runat="server" OnClick="btnOgrenciKulupAtama_Click" Text="btnOgrenciKulupAtama" />
+    <telerik:RadButton ID="btnKuluptenCikar" runat="server" OnClick="btnKuluptenCikar_Click" Text="btnKuluptenCikar" />
     <telerik:RadGrid ID="grdOgrenci" runat="server" OnItemDataBound="grdOgrenci_ItemDataBound" OnSortCommand="grdOgrenci_OnSort" OnPageIndexChanged="grdOgrenci_PageIndexChange" OnPageSizeChanged="grdOgrenci_PageSizeChange">
         <MasterTableView>
             <Columns>
@@ -74,7 +74,7 @@
     <telerik:RadComboBox ID="cmbTercihKulup" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbTercihKulup_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbTercihDonem" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbTercihDonem_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbTercihSira" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbTercihSira_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnTercihtenKulupAtama" runat="server" OnClick="btnTercihtenKulupAtama_Click" />
+    <telerik:RadButton ID="btnTercihtenKulupAtama" runat="server" OnClick="btnTercihtenKulupAtama_Click" Text="btnTercihtenKulupAtama" />
     <telerik:RadGrid ID="grdVeliTercih" runat="server" OnItemDataBound="grdVeliTercih_ItemDataBound">
         <MasterTableView>
             <Columns>

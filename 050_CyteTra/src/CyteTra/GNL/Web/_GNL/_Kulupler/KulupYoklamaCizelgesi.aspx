@@ -7,5 +7,5 @@
     <gnl:bLabel ID="lblKulupler" runat="server" />
     <telerik:RadComboBox ID="kuluplerDdl" runat="server" CheckBoxes="true" />
     <gnl:bCheckBox ID="chkImzalar" runat="server" />
-    <telerik:RadButton ID="rbYazdir0" runat="server" OnClick="rbYazdir0_Click" />
+    <telerik:RadButton ID="rbYazdir0" runat="server" OnClick="rbYazdir0_Click" Text="rbYazdir0" />
 </asp:Content>

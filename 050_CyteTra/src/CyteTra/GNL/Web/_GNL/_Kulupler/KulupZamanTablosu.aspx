@@ -7,7 +7,7 @@
     <telerik:RadComboBox ID="kuluplerDdl" runat="server" />
     <gnl:bLabel ID="Blabel1" runat="server" />
     <telerik:RadCalendar ID="RadCalendar1" runat="server" />
-    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
+    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />
     <gnl:bRadioButtonList ID="rblOptions" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rblOptions_SelectedIndexChanged" />
     <table><tr id="trByDate" runat="server"></tr></table>
     <telerik:RadGrid ID="grdKulupTakvimleriByDate" runat="server">

@@ -18,15 +18,15 @@
     <gnl:bTextBox ID="personNameTxt" runat="server" />
     <gnl:bLabel ID="personNameLbl" runat="server" />
     <gnl:bTextBox ID="personSurnameTxt" runat="server" />
-    <telerik:RadButton ID="searchBtn" runat="server" OnClick="searchBtn_Click" />
+    <telerik:RadButton ID="searchBtn" runat="server" OnClick="searchBtn_Click" Text="searchBtn" />
     <gnl:bGrid ID="grid" runat="server" OnItemDataBound="grid_ItemDataBound" OnNeedDataSource="Grid_NeedDataSource" />
     <div id="recipientsDiv" runat="server"></div>
     <asp:HiddenField ID="recipientIDs" runat="server" />
     <asp:HiddenField ID="hdnMesajTipi" runat="server" />
     <asp:HiddenField ID="recipientNames" runat="server" />
     <asp:HiddenField ID="statusIDs" runat="server" />
-    <gnl:bButton ID="okBtn" runat="server" />
-    <gnl:bButton ID="cancelBtn" runat="server" />
+    <gnl:bButton ID="okBtn" runat="server" Text="okBtn" />
+    <gnl:bButton ID="cancelBtn" runat="server" Text="cancelBtn" />
     <asp:HiddenField ID="load" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
     <gnl:bLoadingPanel ID="loading" runat="server" />

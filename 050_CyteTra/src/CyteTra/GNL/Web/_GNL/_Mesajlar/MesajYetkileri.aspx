@@ -16,7 +16,7 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadAjaxLoadingPanel ID="lp" runat="server" />
     <telerik:RadAjaxManager ID="ramMesajYetkileri" runat="server" />
 </asp:Content>

@@ -5,7 +5,7 @@
     <gnl:bLabel ID="lblTarihler" runat="server" />
     <gnl:bDateTimePicker ID="dtpTarihBaslangic" runat="server" />
     <gnl:bDateTimePicker ID="dtpTarihBitis" runat="server" />
-    <asp:Button ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <asp:Button ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
     <asp:Label ID="kalanSMSLbl" runat="server" />
     <asp:TextBox ID="txtMesaj" runat="server" />
     <asp:RadioButtonList ID="rblOtoBildirim" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rblOtoBildirim_SelectedIndexChanged">
@@ -14,7 +14,7 @@
         <asp:ListItem Text="Haftada bir" Value="7" />
     </asp:RadioButtonList>
     <asp:Label ID="lblOtoBildirimDurum" runat="server" />
-    <asp:Button ID="btnMesaj" runat="server" OnClick="btnMesaj_Click" />
+    <asp:Button ID="btnMesaj" runat="server" OnClick="btnMesaj_Click" Text="btnMesaj" />
     <telerik:RadTabStrip ID="tabStript" runat="server" AutoPostBack="true" OnTabClick="tabStript_TabClick">
         <Tabs>
             <telerik:RadTab Text="Geciken Ödemeler" />

@@ -6,29 +6,29 @@
     <gnl:bPanel ID="PanelGrup" runat="server" />
     <gnl:bLabel ID="TcKimlikNoBLabel" runat="server" />
     <telerik:RadNumericTextBox ID="TcKimlikBTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="TcKimlikNoRFV" runat="server" ControlToValidate="TcKimlikBTextBox" />
+    <gnl:bRequiredFieldValidator ID="TcKimlikNoRFV" runat="server" ControlToValidate="TcKimlikBTextBox" Text="TcKimlikNoRFV" />
     <gnl:bLabel ID="AdiBLabel" runat="server" />
     <telerik:RadTextBox ID="AdiBTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="AdiRFV" runat="server" ControlToValidate="AdiBTextBox" />
+    <gnl:bRequiredFieldValidator ID="AdiRFV" runat="server" ControlToValidate="AdiBTextBox" Text="AdiRFV" />
     <gnl:bLabel ID="SoyadiBLabel" runat="server" />
     <telerik:RadTextBox ID="SoyadiBTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="SoyadiRFV" runat="server" ControlToValidate="SoyadiBTextBox" />
+    <gnl:bRequiredFieldValidator ID="SoyadiRFV" runat="server" ControlToValidate="SoyadiBTextBox" Text="SoyadiRFV" />
     <gnl:bLabel ID="NakilGeldigiOkulTurBLabel" runat="server" />
     <telerik:RadComboBox ID="NakilGeldigiOkulTurBDropDownList" runat="server" />
     <gnl:bLabel ID="OkulAdiBLabel" runat="server" />
     <telerik:RadTextBox ID="GeldigiOkulBTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="GeldigiOkulRFV" runat="server" ControlToValidate="GeldigiOkulBTextBox" />
-    <gnl:bButton ID="GelisOkulSecBtn" runat="server" />
+    <gnl:bRequiredFieldValidator ID="GeldigiOkulRFV" runat="server" ControlToValidate="GeldigiOkulBTextBox" Text="GeldigiOkulRFV" />
+    <gnl:bButton ID="GelisOkulSecBtn" runat="server" Text="GelisOkulSecBtn" />
     <gnl:bLabel ID="AlriniaKoduBLabel" runat="server" />
     <telerik:RadTextBox ID="AlriniaKoduBTextBox" runat="server" />
     <gnl:bLabel ID="AdresBLabel" runat="server" />
     <telerik:RadTextBox ID="AdresBTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="AdresRFV" runat="server" ControlToValidate="AdresBTextBox" />
+    <gnl:bRequiredFieldValidator ID="AdresRFV" runat="server" ControlToValidate="AdresBTextBox" Text="AdresRFV" />
     <gnl:bLabel ID="OkulIliBLabel" runat="server" />
     <gnl:bDropDownList ID="IlBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="IlBDropDownList_SelectedIndexChanged" />
     <gnl:bLabel ID="OkulTelefonuBLabel" runat="server" />
     <telerik:RadMaskedTextBox ID="OkulTelefonuRTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="OkulTelefonuRFV" runat="server" ControlToValidate="OkulTelefonuRTextBox" />
+    <gnl:bRequiredFieldValidator ID="OkulTelefonuRFV" runat="server" ControlToValidate="OkulTelefonuRTextBox" Text="OkulTelefonuRFV" />
     <gnl:bLabel ID="OkulEmailBLabel" runat="server" />
     <telerik:RadTextBox ID="OkulEmailBTextBox" runat="server" />
     <gnl:bLabel ID="OkulIlcesiBLabel" runat="server" />
@@ -41,10 +41,10 @@
     <telerik:RadMaskedTextBox ID="OkulFaksiRTextBox" runat="server" />
     <gnl:bLabel ID="GeldigiOkulSubeBLabel" runat="server" />
     <telerik:RadTextBox ID="GeldigiOkulSubeBTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="GeldigiOkulSubeRFV" runat="server" ControlToValidate="GeldigiOkulSubeBTextBox" />
+    <gnl:bRequiredFieldValidator ID="GeldigiOkulSubeRFV" runat="server" ControlToValidate="GeldigiOkulSubeBTextBox" Text="GeldigiOkulSubeRFV" />
     <gnl:bLabel ID="GeldigiOkulNoBLabel" runat="server" />
     <telerik:RadNumericTextBox ID="GeldigiOkulNoBTextBox" runat="server" />
-    <gnl:bRequiredFieldValidator ID="GeldigiOkulNoRFV" runat="server" ControlToValidate="GeldigiOkulNoBTextBox" />
+    <gnl:bRequiredFieldValidator ID="GeldigiOkulNoRFV" runat="server" ControlToValidate="GeldigiOkulNoBTextBox" Text="GeldigiOkulNoRFV" />
     <gnl:bLabel ID="CinsiyetBLabel" runat="server" />
     <telerik:RadComboBox ID="CinsiyetBDropDownList" runat="server" />
     <gnl:bLabel ID="YabanciDilLabel" runat="server" />
@@ -95,7 +95,7 @@
         </MasterTableView>
     </gnl:bGrid>
     <asp:HiddenField ID="IlHidden" runat="server" />
-    <asp:LinkButton ID="DersleriAtaBLinkButton" runat="server" OnClick="DersleriAtaBLinkButton_Click" />
+    <asp:LinkButton ID="DersleriAtaBLinkButton" runat="server" OnClick="DersleriAtaBLinkButton_Click" Text="DersleriAtaBLinkButton" />
     <asp:HiddenField ID="NakilGelenIDHiddenNew" runat="server" />
     <asp:HiddenField ID="NakilGelenIDHidden" runat="server" />
     <asp:HiddenField ID="IlceHidden" runat="server" />

@@ -9,5 +9,5 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bButton ID="IptalBtn" runat="server" />
+    <gnl:bButton ID="IptalBtn" runat="server" Text="IptalBtn" />
 </asp:Content>

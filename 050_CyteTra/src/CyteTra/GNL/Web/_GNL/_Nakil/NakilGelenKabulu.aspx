@@ -78,7 +78,7 @@
     <gnl:bLabel ID="YeniOkulNoBLabel" runat="server" />
     <gnl:bTextBox ID="OgrenciNoBTextBox" runat="server" />
     <asp:ImageButton ID="OkulNoBulImageButton" runat="server" />
-    <gnl:bButton ID="bReddet" runat="server" OnClick="bReddet_Click" />
+    <gnl:bButton ID="bReddet" runat="server" OnClick="bReddet_Click" Text="bReddet" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bPanel ID="PanelListe" runat="server" />
     <gnl:bGrid ID="nakilGrid" runat="server" OnNeedDataSource="nakilGrid_NeedDataSource" OnItemCommand="nakilGrid_ItemCommand" OnItemDataBound="nakilGrid_ItemDataBound">
@@ -116,7 +116,7 @@
     <asp:HiddenField ID="OgrenciSeviyeIDHiddenField" runat="server" />
     <asp:HiddenField ID="IlceHidden" runat="server" />
     <asp:PlaceHolder ID="PH" runat="server" />
-    <asp:LinkButton ID="DersleriAtaBLinkButton" runat="server" OnClick="DersleriAtaBLinkButton_Click" />
+    <asp:LinkButton ID="DersleriAtaBLinkButton" runat="server" OnClick="DersleriAtaBLinkButton_Click" Text="DersleriAtaBLinkButton" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
     <gnl:bWindow ID="ogrenciNoBWindow" runat="server" />
 </asp:Content>

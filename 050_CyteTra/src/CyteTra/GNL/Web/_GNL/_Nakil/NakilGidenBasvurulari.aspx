@@ -6,7 +6,7 @@
     <gnl:bPanel ID="PanelGrup" runat="server" />
     <gnl:bLabel ID="TcKimlikNoBLabel" runat="server" />
     <gnl:bTextBox ID="TcKimlikBTextBox" runat="server" />
-    <gnl:bButton ID="OgrenciBulBButton" runat="server" OnClick="OgrenciBulBButton_Click" />
+    <gnl:bButton ID="OgrenciBulBButton" runat="server" OnClick="OgrenciBulBButton_Click" Text="OgrenciBulBButton" />
     <gnl:bLabel ID="AdiBLabel" runat="server" />
     <gnl:bTextBox ID="AdiBTextBox" runat="server" />
     <gnl:bLabel ID="SoyadiBLabel" runat="server" />
@@ -19,7 +19,7 @@
     <gnl:bDropDownList ID="NakilGidecegiOkulTurBDropDownList" runat="server" />
     <gnl:bLabel ID="OkulAdiBLabel" runat="server" />
     <gnl:bTextBox ID="GidecegiOkulBTextBox" runat="server" />
-    <gnl:bButton ID="GelisOkulSecBtn" runat="server" />
+    <gnl:bButton ID="GelisOkulSecBtn" runat="server" Text="GelisOkulSecBtn" />
     <gnl:bLabel ID="AlriniaKoduBLabel" runat="server" />
     <gnl:bTextBox ID="AlriniaKoduBTextBox" runat="server" />
     <gnl:bLabel ID="AdresBLabel" runat="server" />
@@ -72,7 +72,7 @@
                 <rad:GridBoundColumn UniqueName="OkulAdi" DataField="OkulAdi" HeaderText="OkulAdi" />
                 <rad:GridBoundColumn UniqueName="IlceAdi" DataField="IlceAdi" HeaderText="IlceAdi" />
                 <rad:GridBoundColumn UniqueName="BasvuruTarihi" DataField="BasvuruTarihi" HeaderText="BasvuruTarihi" DataFormatString="{0:dd.MM.yyyy}" />
-                <rad:GridButtonColumn UniqueName="Delete" />
+                <rad:GridButtonColumn UniqueName="Delete" Text="Delete" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>

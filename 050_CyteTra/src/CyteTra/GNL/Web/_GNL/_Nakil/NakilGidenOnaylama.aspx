@@ -48,7 +48,7 @@
     <gnl:bTextBox ID="BTextBoxIlID" runat="server" />
     <gnl:bTextBox ID="BTextBoxIlceID" runat="server" />
     <gnl:bCheckBox ID="NakilGidebilirbCheckbox" runat="server" />
-    <gnl:bButton ID="bReddet" runat="server" OnClick="bReddet_Click" />
+    <gnl:bButton ID="bReddet" runat="server" OnClick="bReddet_Click" Text="bReddet" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bGrid ID="nakilGrid" runat="server" OnNeedDataSource="nakilGrid_NeedDataSource" OnItemCommand="nakilGrid_ItemCommand" OnItemDataBound="nakilGrid_ItemDataBound">
         <MasterTableView DataKeyNames="NakilGidenOgrenciID">

@@ -6,7 +6,7 @@
     <asp:DropDownList ID="ddlTip" runat="server" />
     <input type="text" id="rdBas" runat="server" />
     <input type="text" id="rdBit" runat="server" />
-    <asp:LinkButton ID="btnTemizle" runat="server" />
+    <asp:LinkButton ID="btnTemizle" runat="server" Text="btnTemizle" />
     <asp:LinkButton ID="btnUygula" runat="server" />
     <asp:Literal ID="ltKpis" runat="server" />
     <asp:Literal ID="ltTabs" runat="server" />

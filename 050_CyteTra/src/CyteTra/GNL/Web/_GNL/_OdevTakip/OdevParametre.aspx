@@ -26,6 +26,6 @@
             </div>
         </ItemTemplate>
     </asp:Repeater>
-    <gnl:bButton ID="btnVarsayilan" runat="server" OnClick="btnVarsayilan_Click" />
-    <gnl:bButton ID="btnEposta" runat="server" OnClick="btnEposta_Click" />
+    <gnl:bButton ID="btnVarsayilan" runat="server" OnClick="btnVarsayilan_Click" Text="btnVarsayilan" />
+    <gnl:bButton ID="btnEposta" runat="server" OnClick="btnEposta_Click" Text="btnEposta" />
 </asp:Content>

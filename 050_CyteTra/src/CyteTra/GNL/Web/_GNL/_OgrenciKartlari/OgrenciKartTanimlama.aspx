@@ -7,7 +7,7 @@
     <asp:PlaceHolder ID="phTable" runat="server">
         <asp:Table ID="Ogrenciler" runat="server" />
     </asp:PlaceHolder>
-    <asp:Button ID="btnSaveTop" runat="server" OnClientClick="return false;" />
-    <asp:Button ID="btnSaveBottom" runat="server" OnClientClick="return false;" />
+    <asp:Button ID="btnSaveTop" runat="server" OnClientClick="return false;" Text="btnSaveTop" />
+    <asp:Button ID="btnSaveBottom" runat="server" OnClientClick="return false;" Text="btnSaveBottom" />
     <asp:Literal ID="ltInfo" runat="server" />
 </asp:Content>

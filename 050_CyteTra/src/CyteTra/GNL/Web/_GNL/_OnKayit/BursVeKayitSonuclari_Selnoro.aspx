@@ -26,7 +26,7 @@
     <asp:Panel ID="Panel_SinavaGirmedi" runat="server" />
     <asp:Panel ID="Panel_HenuzAciklanamadi" runat="server" />
     <gnl:bLabel ID="lblHenuzAciklanamadi" runat="server" />
-    <gnl:bButton ID="bButton_KayitFormlari" runat="server" OnClick="bButton_KayitFormlari_Click" />
+    <gnl:bButton ID="bButton_KayitFormlari" runat="server" OnClick="bButton_KayitFormlari_Click" Text="bButton_KayitFormlari" />
     <gnl:bLabel ID="bLabel_SinifBaslik" runat="server" />
     <gnl:bLabel ID="bLabel_Sinifi" runat="server" />
     <gnl:bLabel ID="bLabel_GeldigiOkulBaslik" runat="server" />

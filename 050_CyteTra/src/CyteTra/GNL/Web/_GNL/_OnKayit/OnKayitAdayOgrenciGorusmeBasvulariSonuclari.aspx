@@ -22,7 +22,7 @@
     <gnl:bTextBox ID="bTextBox_ServisBursu" runat="server" />
     <gnl:bCheckBox ID="bCheckBox_IngYazKursu" runat="server" />
     <gnl:bTextBox ID="bTextBox_Aciklama" runat="server" />
-    <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" />
+    <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" Text="bButton_Kaydet" />
     <telerik:RadCodeBlock ID="rdbScripts" runat="server" />
     <telerik:RadGrid ID="RadGrid_OnKayitToplantiBasvurulariSonuclari" runat="server" OnNeedDataSource="RadGrid_OnKayitToplantiBasvurulariSonuclari_NeedDataSource" OnSelectedIndexChanged="RadGrid_OnKayitToplantiBasvurulariSonuclari_SelectedIndexChanged" OnPageIndexChanged="RadGrid_OnKayitToplantiBasvurulariSonuclari_PageIndexChanged" OnItemDataBound="RadGrid_OnKayitToplantiBasvurulariSonuclari_ItemDataBound" />
     <telerik:RadContextMenu ID="RadContextMenu_SonucEkle" runat="server" OnItemClick="RadContextMenu_SonucEkle_ItemClick" />

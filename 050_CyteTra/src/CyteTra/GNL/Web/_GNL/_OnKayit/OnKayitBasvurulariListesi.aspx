@@ -24,7 +24,7 @@
     <gnl:bTextBox ID="bTextBox_ServisBursu" runat="server" />
     <gnl:bCheckBox ID="bCheckBox_IngYazKursu" runat="server" />
     <gnl:bTextBox ID="bTextBox_Aciklama" runat="server" />
-    <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" />
+    <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" Text="bButton_Kaydet" />
     <telerik:RadCodeBlock ID="rdbScripts" runat="server" />
     <telerik:RadGrid ID="RadGrid_OnKayitBasvurulariListesi" runat="server" OnNeedDataSource="RadGrid_OnKayitBasvurulariListesi_NeedDataSource" OnPageIndexChanged="RadGrid_OnKayitBasvurulariListesi_PageIndexChanged" OnSelectedIndexChanged="RadGrid_OnKayitBasvurulariListesi_SelectedIndexChanged" OnItemDataBound="RadGrid_OnKayitBasvurulariListesi_ItemDataBound" OnItemCommand="RadGrid_OnKayitBasvurulariListesi_ItemCommand">
         <MasterTableView>

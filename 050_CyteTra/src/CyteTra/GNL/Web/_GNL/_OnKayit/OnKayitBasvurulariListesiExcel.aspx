@@ -13,5 +13,5 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <asp:Button ID="btnExcelDisari" runat="server" OnClick="btnExcelDisari_Click" />
+    <asp:Button ID="btnExcelDisari" runat="server" OnClick="btnExcelDisari_Click" Text="btnExcelDisari" />
 </asp:Content>

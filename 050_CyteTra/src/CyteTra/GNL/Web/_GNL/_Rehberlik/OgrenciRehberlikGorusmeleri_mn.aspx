@@ -3,7 +3,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Selectors_OgrenciKucukSelector ID="OgrenciKucukSelector1" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
-    <gnl:bButton ID="btnRapor" runat="server" OnClick="btnRapor_Click" />
+    <gnl:bButton ID="btnRapor" runat="server" OnClick="btnRapor_Click" Text="btnRapor" />
     <gnl:bWindow ID="ReportWindow" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <rad:RadAjaxManager ID="RadAjaxManager1" runat="server" />

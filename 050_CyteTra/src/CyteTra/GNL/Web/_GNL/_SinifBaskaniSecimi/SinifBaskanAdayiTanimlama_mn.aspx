@@ -20,7 +20,7 @@
         <gnl:bActionButton Type="New" />
         <gnl:bActionButton Type="Delete" />
     </gnl:bActionBar>
-    <gnl:bLinkButton ID="btnSonucGoster" runat="server" />
+    <gnl:bLinkButton ID="btnSonucGoster" runat="server" Text="btnSonucGoster" />
     <gnl:bCheckBox ID="chkOgrenciliSonucGoster" runat="server" AutoPostBack="true" OnCheckedChanged="chkOgrenciliSonucGoster_checkchanged" />
     <gnl:bCheckBox ID="chkRenkliSonucGoster" runat="server" AutoPostBack="true" OnCheckedChanged="chkRenkliSonucGoster_checkchanged" />
     <gnl:bPanel ID="Bpanel1" runat="server" />
@@ -52,8 +52,8 @@
     <gnl:bPanel ID="Bpanel2" runat="server" />
     <asp:Panel ID="pnlOgrenciAra" runat="server" />
     <uc:Component_Selectors_OgrenciOkulSelector ID="ucSelector" runat="server" />
-    <gnl:bButton ID="btnAdayEkle" runat="server" OnClick="btnAdayEkle_Click" />
-    <gnl:bButton ID="btnAdaycikar" runat="server" OnClick="btnAdaycikar_Click" />
+    <gnl:bButton ID="btnAdayEkle" runat="server" OnClick="btnAdayEkle_Click" Text="btnAdayEkle" />
+    <gnl:bButton ID="btnAdaycikar" runat="server" OnClick="btnAdaycikar_Click" Text="btnAdaycikar" />
     <gnl:bPanel ID="pnlAdayListesi" runat="server" />
     <gnl:bListBox ID="lstAdayListesi" runat="server" AutoPostBack="true" OnSelectedIndexChanged="lstAdayListesi_SelectedIndexChanged" />
     <asp:ImageButton ID="ibtnYukari" runat="server" OnClick="ibtnYukari_Click" />
@@ -67,7 +67,7 @@
     <gnl:bDropDownList ID="ddlOkullar" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bTextBox ID="txtKurulOgrenciNo" runat="server" />
-    <gnl:bButton ID="btnKurulOgrenciAra" runat="server" OnClick="btnKurulOgrenciAra_Click" />
+    <gnl:bButton ID="btnKurulOgrenciAra" runat="server" OnClick="btnKurulOgrenciAra_Click" Text="btnKurulOgrenciAra" />
     <asp:Literal ID="ltrKurulOgrenciBilgisi" runat="server" />
     <gnl:bActionBar ID="abKurulUyeleri" runat="server" OnActionBarClick="abKurulUyeleri_ActionBarClick">
         <gnl:bActionButton Type="Save" />

@@ -16,5 +16,5 @@
         </ItemTemplate>
     </asp:DataList>
     <gnl:bLabel ID="ltrAdayOgrenciBos" runat="server" />
-    <gnl:bButton ID="btnOyverBos" runat="server" OnClick="btnOyverBos_Click" />
+    <gnl:bButton ID="btnOyverBos" runat="server" OnClick="btnOyverBos_Click" Text="btnOyverBos" />
 </asp:Content>

@@ -1,8 +1,8 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._YemekListeleri.YemekListesiTanimlama" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/Component/Mesaj_FileUploader.ascx" TagPrefix="uc" TagName="Component_Mesaj_FileUploader" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bCustomValidator ID="CV" runat="server" />
-    <gnl:bCustomValidator ID="filesizeCvl" runat="server" />
+    <gnl:bCustomValidator ID="CV" runat="server" Text="CV" />
+    <gnl:bCustomValidator ID="filesizeCvl" runat="server" Text="filesizeCvl" />
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />
@@ -17,8 +17,8 @@
     <gnl:bTextBox ID="txtBaslik" runat="server" />
     <gnl:bLabel ID="BLabel12" runat="server" />
     <uc:Component_Mesaj_FileUploader ID="flUploader" runat="server" />
-    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="YemekListesiTanimlama_Yeni" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="YemekListesiTanimlama_Kaydet" />
     <gnl:bPanel ID="YemekListeleri" runat="server" />
     <telerik:RadGrid ID="grdYemekListesi" runat="server" AutoGenerateColumns="false" OnNeedDataSource="grdYemekListesi_NeedDataSource" OnItemCommand="grdYemekListesi_ItemCommand">
         <MasterTableView DataKeyNames="YemekEklentiID">

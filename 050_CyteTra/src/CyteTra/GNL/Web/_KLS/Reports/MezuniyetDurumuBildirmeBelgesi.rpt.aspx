@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bTextBox ID="txtOgrenciNo" runat="server" AutoPostBack="true" OnTextChanged="txtOgrenciNo_TextChanged" />
-    <gnl:bButton ID="btnOgrenciBul" runat="server" OnClick="btnOgrenciBul_Click" />
+    <gnl:bButton ID="btnOgrenciBul" runat="server" OnClick="btnOgrenciBul_Click" Text="btnOgrenciBul" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bTextBox ID="txtOgrenciAdSoyad" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />

@@ -5,7 +5,7 @@
     <gnl:bPanel ID="Pnl" runat="server" />
     <gnl:bLabel ID="alanLegendLabel" runat="server" />
     <gnl:bCheckBoxList ID="alanlarBCheckBoxList" runat="server" />
-    <gnl:bButton ID="alanlarHepsiniSecButton" runat="server" />
+    <gnl:bButton ID="alanlarHepsiniSecButton" runat="server" Text="alanlarHepsiniSecButton" />
     <gnl:bLabel ID="siralamLabel" runat="server" />
     <gnl:bRadioButton ID="numarayaGoreBRadioButton" runat="server" />
     <gnl:bRadioButton ID="soyadaGoreBRadioButton" runat="server" />

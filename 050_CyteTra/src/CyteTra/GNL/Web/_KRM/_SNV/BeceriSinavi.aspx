@@ -12,7 +12,7 @@
     <gnl:bRadioButton ID="rbSinifBilgilerinden" runat="server" />
     <gnl:bCheckBox ID="cbSadeceBarajDersleri" runat="server" />
     <gnl:bActionBar ID="DersleriGetirBActionBar" runat="server" OnActionBarClick="DersleriGetirBActionBar_ActionBarClick">
-        <gnl:bActionButton ID="btnDersleriGetir" Type="Custom1" />
+        <gnl:bActionButton ID="btnDersleriGetir" Type="Custom1" Text="btnDersleriGetir" />
     </gnl:bActionBar>
     <gnl:bPanel ID="BPanel4" runat="server" />
     <gnl:bLabel ID="lblDers" runat="server" />
@@ -30,7 +30,7 @@
     <gnl:bLabel ID="lbTarihi" runat="server" />
     <gnl:bDateTimePicker ID="dtpTarih" runat="server" />
     <gnl:bActionBar ID="OgrencileriGetirBActionBar" runat="server" OnActionBarClick="OgrencileriGetirBActionBar_ActionBarClick">
-        <gnl:bActionButton ID="btnOgrencileriGetir" Type="Custom1" />
+        <gnl:bActionButton ID="btnOgrencileriGetir" Type="Custom1" Text="btnOgrencileriGetir" />
     </gnl:bActionBar>
     <gnl:bPanel ID="BPanel1" runat="server" />
     <gnl:bLoadingPanel ID="loadingPanelOgrenciler" runat="server" />
@@ -38,7 +38,7 @@
     <gnl:bActionBar ID="BActionBar2" runat="server" OnActionBarClick="BeceriSinaviBActionBar_ActionBarClick">
         <gnl:bActionButton ID="btnKaydet" Type="Save" />
         <gnl:bActionButton ID="btnYazdir" Type="Print" />
-        <gnl:bActionButton ID="btnExcel" Type="Custom2" />
+        <gnl:bActionButton ID="btnExcel" Type="Custom2" Text="btnExcel" />
         <gnl:bActionButton ID="btnGeri" Type="Back" />
     </gnl:bActionBar>
     <rad:RadAjaxManager ID="RAM2" runat="server" />

@@ -8,14 +8,14 @@
     <gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
     <gnl:bRadioButton ID="rdbTumOgrenciler" runat="server" />
     <gnl:bRadioButton ID="rdbGirmesiGerekenler" runat="server" />
-    <gnl:bButton ID="btnOgrencileriGetir" runat="server" OnClick="ogrencileriGetir_OnClick" />
+    <gnl:bButton ID="btnOgrencileriGetir" runat="server" OnClick="ogrencileriGetir_OnClick" Text="OYS_DilekceGirisVeBasimi_OgrencileriGetir" />
     <gnl:bPanel ID="BPanel2" runat="server" />
     <gnl:bLabel ID="lblSinavSirasi" runat="server" />
     <gnl:bDropDownList ID="ddlSinavSirasi" runat="server" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <asp:Panel ID="pnlOgrenciler" runat="server" />
     <asp:Panel ID="pnlDersler" runat="server" />
-    <gnl:bButton ID="btnDersleriKaydet" runat="server" />
+    <gnl:bButton ID="btnDersleriKaydet" runat="server" Text="btnDersleriKaydet" />
     <gnl:bPanel ID="BPanel3" runat="server" />
     <gnl:bRadioButton ID="rbNumarayaGore" runat="server" />
     <gnl:bRadioButton ID="rbSoyadaGore" runat="server" />

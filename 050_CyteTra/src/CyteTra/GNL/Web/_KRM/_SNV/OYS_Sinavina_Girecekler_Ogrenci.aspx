@@ -5,7 +5,7 @@
     <gnl:bLabel ID="sinifLbl" runat="server" />
     <asp:Panel ID="SinifPanel" runat="server" />
     <gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
-    <gnl:bButton ID="btnOgrencileriGetir" runat="server" OnClick="ogrencileriGetir_OnClick" />
+    <gnl:bButton ID="btnOgrencileriGetir" runat="server" OnClick="ogrencileriGetir_OnClick" Text="btnOgrencileriGetir" />
     <gnl:bPanel ID="BPanel3" runat="server" />
     <gnl:bRadioButton ID="rbNumarayaGore" runat="server" />
     <gnl:bRadioButton ID="rbSoyadaGore" runat="server" />

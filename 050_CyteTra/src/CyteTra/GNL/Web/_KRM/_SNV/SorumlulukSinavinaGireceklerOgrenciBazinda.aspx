@@ -19,14 +19,14 @@
     <gnl:bRadioButton ID="rbDetaysiz" runat="server" />
     <gnl:bRadioButton ID="rbDetayli" runat="server" />
     <gnl:bCheckBox ID="BCheckBox1" runat="server" />
-    <gnl:bButton ID="btnOgrencileriGetir" runat="server" OnClick="btnOgrencileriGetir_Click" />
+    <gnl:bButton ID="btnOgrencileriGetir" runat="server" OnClick="btnOgrencileriGetir_Click" Text="btnOgrencileriGetir" />
     <gnl:bPanel ID="BPanel3" runat="server" />
     <gnl:bGrid ID="grdOgrenciler" runat="server" OnItemDataBound="grdOgrenciler_ItemDataBound" OnNeedDataSource="OgrenciBGrid_NeedDataSource">
         <MasterTableView>
             <Columns>
                 <rad:GridTemplateColumn UniqueName="Dersler">
                     <ItemTemplate>
-                        <gnl:bButton ID="btnDersler" runat="server" OnClick="btnDersler_Click" />
+                        <gnl:bButton ID="btnDersler" runat="server" OnClick="btnDersler_Click" Text="btnDersler" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
             </Columns>

@@ -8,14 +8,14 @@
     <gnl:bLoadingPanel ID="SinifLoadingPanel" runat="server" />
     <asp:Panel ID="SinifPanel" runat="server" />
     <gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
-    <gnl:bButton ID="btnDersleriGetir" runat="server" OnClick="btnDersleriGetir_Click" />
+    <gnl:bButton ID="btnDersleriGetir" runat="server" OnClick="btnDersleriGetir_Click" Text="btnDersleriGetir" />
     <gnl:bPanel ID="BPanel4" runat="server" />
     <gnl:bLabel ID="lblDers" runat="server" />
     <gnl:bDropDownList ID="ddlDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDers_SelectedIndexChanged" />
     <gnl:bLabel ID="lblSiralama" runat="server" />
     <gnl:bRadioButtonList ID="rblSiralamaKriterleri" runat="server" />
     <gnl:bCheckBox ID="cbSinifBazinda" runat="server" />
-    <gnl:bButton ID="btnOgrencileriGetir" runat="server" OnClick="btnOgrencileriGetir_Click" />
+    <gnl:bButton ID="btnOgrencileriGetir" runat="server" OnClick="btnOgrencileriGetir_Click" Text="btnOgrencileriGetir" />
     <gnl:bPanel ID="BPanel2" runat="server" />
     <gnl:bCheckBox ID="chkSozluGirisiYapilsin" runat="server" />
     <gnl:bCheckBox ID="chkIkiyeBolunsunMu" runat="server" />

@@ -10,10 +10,10 @@
     <telerik:RadTextBox ID="txtKod" runat="server" />
     <asp:Label ID="lblAciklama" runat="server" />
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
-    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnSil" runat="server" />
-    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
     <telerik:RadGrid ID="grdCariKart" runat="server" OnSelectedIndexChanged="grdCariKart_SelectedIndexChanged" OnNeedDataSource="grdCariKart_NeedDataSource" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />

@@ -13,8 +13,8 @@
     <asp:Label ID="lblPesinOdemedeIndirimOrani" runat="server" />
     <asp:Label ID="lblPesinOdemeTutari" runat="server" />
     <asp:Panel ID="Panel_OdemeSekli" runat="server" />
-    <gnl:bButton ID="bButton_TaksitliOde" runat="server" OnClick="bButton_TaksitliOde_Click" />
-    <gnl:bButton ID="bButton_PesinOde" runat="server" OnClick="bButton_PesinOde_Click" />
+    <gnl:bButton ID="bButton_TaksitliOde" runat="server" OnClick="bButton_TaksitliOde_Click" Text="bButton_TaksitliOde" />
+    <gnl:bButton ID="bButton_PesinOde" runat="server" OnClick="bButton_PesinOde_Click" Text="bButton_PesinOde" />
     <asp:Panel ID="Panel_Taksitli" runat="server" />
     <asp:Label ID="lblNetTutar2" runat="server" />
     <asp:Label ID="Label_GecmisDonemAlacagi" runat="server" />
@@ -25,7 +25,7 @@
     <asp:RadioButtonList ID="RadioButtonList_Taksit" runat="server" />
     <asp:CheckBox ID="CheckBox_KrediKarti_Taksitli" runat="server" />
     <asp:CheckBox ID="CheckBox_KMH_Taksitli" runat="server" />
-    <gnl:bButton ID="bButton_OdemePlaniOlustur_Taksitli" runat="server" OnClick="bButton_OdemePlaniOlustur_Taksitli_Click" />
+    <gnl:bButton ID="bButton_OdemePlaniOlustur_Taksitli" runat="server" OnClick="bButton_OdemePlaniOlustur_Taksitli_Click" Text="bButton_OdemePlaniOlustur_Taksitli" />
     <asp:Label ID="Label_Taksit_Sayisi" runat="server" />
     <asp:Label ID="Label_Panel_Taksitli" runat="server" />
     <asp:Panel ID="Panel_OdemePlani_Taksitli" runat="server" />
@@ -48,5 +48,5 @@
     <gnl:bLiteral ID="bLiteral_IBAN" runat="server" />
     <asp:Panel ID="Panel_Odeme" runat="server" />
     <telerik:RadButton ID="RadButton_OdemeYap" runat="server" OnClick="RadButton_OdemeYap_Click" />
-    <telerik:RadButton ID="RadButton_SozlesmeYazdir" runat="server" />
+    <telerik:RadButton ID="RadButton_SozlesmeYazdir" runat="server" Text="RadButton_SozlesmeYazdir" />
 </asp:Content>

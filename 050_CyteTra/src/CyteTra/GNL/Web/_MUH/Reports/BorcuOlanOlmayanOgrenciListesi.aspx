@@ -6,7 +6,7 @@
     <gnl:bLabel ID="BLabel2" runat="server" />
     <telerik:RadComboBox ID="cmbCariAy" runat="server" />
     <gnl:bCheckBox ID="chkBorcuOlmayanlarListesi" runat="server" />
-    <telerik:RadButton ID="btnYazdir" runat="server" />
+    <telerik:RadButton ID="btnYazdir" runat="server" Text="btnYazdir" />
     <asp:Label ID="lblHata" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
     <asp:Panel ID="ScriptPanel" runat="server" />

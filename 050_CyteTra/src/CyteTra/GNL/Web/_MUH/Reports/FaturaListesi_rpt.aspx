@@ -16,7 +16,7 @@
     <asp:RadioButton ID="rdbYazilanlar" runat="server" />
     <asp:RadioButton ID="rdbYazilmayanlar" runat="server" />
     <asp:RadioButton ID="rdbTumu" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" />
+    <telerik:RadButton ID="btnListele" runat="server" Text="btnListele" />
     <asp:Label ID="lblHata" runat="server" />
     <gnl:bPanel ID="faturaListesiTable" runat="server" />
 </asp:Content>

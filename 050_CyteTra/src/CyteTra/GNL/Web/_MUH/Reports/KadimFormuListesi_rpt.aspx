@@ -10,8 +10,8 @@
     <telerik:RadDatePicker ID="dtpTarihBaslangic" runat="server" />
     <telerik:RadDatePicker ID="dtpTarihBitis" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
-    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" />
+    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
+    <telerik:RadButton ID="btnCikis" runat="server" Text="btnCikis" />
     <asp:Panel ID="ScriptPanel" runat="server" />
     <rad:RadAjaxManager ID="ram" runat="server" />
 </asp:Content>

@@ -12,7 +12,7 @@
     <telerik:RadComboBox ID="cmGelirGiderTurleri" runat="server" CheckBoxes="true" />
     <asp:Label ID="Label1" runat="server" />
     <telerik:RadComboBox ID="cmOdeme" runat="server" CheckBoxes="true" />
-    <telerik:RadButton ID="AraBtn" runat="server" OnClick="AraBtn_OnClick" />
+    <telerik:RadButton ID="AraBtn" runat="server" OnClick="AraBtn_OnClick" Text="AraBtn" />
     <gnl:bLabel ID="lblErr" runat="server" />
-    <telerik:RadButton ID="btnCikis" runat="server" />
+    <telerik:RadButton ID="btnCikis" runat="server" Text="btnCikis" />
 </asp:Content>

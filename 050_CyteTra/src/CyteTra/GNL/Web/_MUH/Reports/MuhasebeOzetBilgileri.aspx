@@ -2,9 +2,9 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bPanel ID="pnlMain" runat="server" />
     <telerik:RadComboBox ID="dersyiliDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dersyiliDdl_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
-    <telerik:RadButton ID="btnIndirimlerPdf" runat="server" />
-    <telerik:RadButton ID="btnKalanBorcListesi" runat="server" OnClick="btnKalanBorcListesi_Click" />
+    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
+    <telerik:RadButton ID="btnIndirimlerPdf" runat="server" Text="btnIndirimlerPdf" />
+    <telerik:RadButton ID="btnKalanBorcListesi" runat="server" OnClick="btnKalanBorcListesi_Click" Text="btnKalanBorcListesi" />
     <telerik:RadTabStrip ID="TabStrip1" runat="server" MultiPageID="RadMultiPag1">
         <Tabs>
             <telerik:RadTab PageViewID="RadPageView1" />

@@ -11,9 +11,9 @@
     <gnl:bDateTimePicker ID="TarihBaslangic" runat="server" />
     <asp:Label ID="Label2" runat="server" />
     <gnl:bDateTimePicker ID="TarihBitis" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
     <asp:Label ID="lblHata" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
-    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" />
+    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" Text="btnExceleAktar" />
     <asp:Repeater ID="rptTaksitler" runat="server" />
 </asp:Content>

@@ -21,8 +21,8 @@
     <telerik:RadComboBox ID="cmbOdemePlani" runat="server" />
     <gnl:bPanel ID="pnlTarih" runat="server" />
     <gnl:bRadioButtonList ID="rdoSiralamaList" runat="server" />
-    <telerik:RadButton ID="btnExcel" runat="server" OnClick="btnExcel_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" />
+    <telerik:RadButton ID="btnExcel" runat="server" OnClick="btnExcel_Click" Text="btnExcel" />
+    <telerik:RadButton ID="btnCikis" runat="server" Text="btnCikis" />
     <gnl:bLabel ID="lblErr" runat="server" />
     <asp:Panel ID="ScriptPanel" runat="server" />
 </asp:Content>

@@ -8,9 +8,9 @@
     <asp:Label ID="Label5" runat="server" />
     <gnl:bDateTimePicker ID="TarihBitis" runat="server" />
     <asp:CheckBox ID="chkTahsilatAraligiCiksin" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
     <asp:Label ID="lblHata" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
-    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" />
+    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" Text="btnExceleAktar" />
     <asp:Repeater ID="rptListe" runat="server" />
 </asp:Content>

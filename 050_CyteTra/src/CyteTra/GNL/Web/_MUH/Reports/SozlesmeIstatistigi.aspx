@@ -3,6 +3,6 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:SozlesmeFiltreleme ID="sozlesmeFiltreleme1" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
-    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" />
+    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" Text="btnExceleAktar" />
     <asp:Repeater ID="rptSozlesme" runat="server" />
 </asp:Content>

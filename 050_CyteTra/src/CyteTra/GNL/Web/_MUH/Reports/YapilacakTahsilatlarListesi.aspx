@@ -8,8 +8,8 @@
     <gnl:bDateTimePicker ID="TarihBaslangic" runat="server" />
     <asp:Label ID="Label5" runat="server" />
     <gnl:bDateTimePicker ID="TarihBitis" runat="server" />
-    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
+    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
     <asp:Label ID="lblHata" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
-    <telerik:RadButton ID="btnExcel" runat="server" OnClick="btnExcel_Click" />
+    <telerik:RadButton ID="btnExcel" runat="server" OnClick="btnExcel_Click" Text="btnExcel" />
 </asp:Content>

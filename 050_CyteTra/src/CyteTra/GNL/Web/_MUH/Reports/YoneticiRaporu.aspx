@@ -4,7 +4,7 @@
     <uc:SozlesmeFiltreleme ID="sozlesmeFiltreleme1" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
     <asp:Label ID="lblHata" runat="server" />
-    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" />
-    <telerik:RadButton ID="btnPdfAl" runat="server" OnClick="btnPdfAl_Click" />
+    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" Text="btnExceleAktar" />
+    <telerik:RadButton ID="btnPdfAl" runat="server" OnClick="btnPdfAl_Click" Text="btnPdfAl" />
     <asp:Repeater ID="rptYoneticiRaporu" runat="server" />
 </asp:Content>

@@ -12,11 +12,11 @@
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
     <asp:Label ID="Label2" runat="server" />
     <telerik:RadComboBox ID="cmdEgitimYili" runat="server" />
-    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" />
-    <telerik:RadButton ID="btnGunSayisi" runat="server" OnClick="btnGunSayisi_Click" />
-    <gnl:bRadButton ID="btnSil" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnCikis" runat="server" Text="btnCikis" />
+    <telerik:RadButton ID="btnGunSayisi" runat="server" OnClick="btnGunSayisi_Click" Text="btnGunSayisi" />
+    <gnl:bRadButton ID="btnSil" runat="server" Text="btnSil" />
     <gnl:bRadGrid ID="grdBorcTuru" runat="server" OnSelectedIndexChanged="grdBorcTuru_SelectedIndexChanged" OnNeedDataSource="grdBorcTuru_NeedDataSource" />
     <gnl:bPanel ID="pblGunSayisi" runat="server" />
     <asp:Label ID="lblBorcTuruResultLabel" runat="server" />
@@ -34,7 +34,7 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadButton ID="btnGunSayisiKaydet" runat="server" OnClick="btnGunSayisiKaydet_Click" />
+    <telerik:RadButton ID="btnGunSayisiKaydet" runat="server" OnClick="btnGunSayisiKaydet_Click" Text="btnGunSayisiKaydet" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadCodeBlock ID="RCB" runat="server" />

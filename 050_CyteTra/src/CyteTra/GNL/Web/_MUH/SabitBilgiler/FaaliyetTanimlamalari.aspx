@@ -8,9 +8,9 @@
     <telerik:RadTextBox ID="txtKod" runat="server" />
     <asp:Label ID="lblAciklama" runat="server" />
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
-    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnSil" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
     <gnl:bRadGrid ID="grdFaaliyet" runat="server" OnSelectedIndexChanged="grdFaaliyet_SelectedIndexChanged" OnNeedDataSource="grdFaaliyet_NeedDataSource" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />

@@ -24,9 +24,9 @@
     <telerik:RadTextBox ID="txtYetkiliTelefon" runat="server" />
     <asp:Label ID="YetkiliEposta" runat="server" />
     <telerik:RadTextBox ID="txtYetkiliEposta" runat="server" />
-    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnSil" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
     <gnl:bGrid ID="grdFirma" runat="server" OnNeedDataSource="grdFirma_NeedDataSource" OnItemCommand="grdFirma_ItemCommand" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />

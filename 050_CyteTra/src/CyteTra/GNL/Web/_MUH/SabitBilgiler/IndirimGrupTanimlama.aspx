@@ -10,10 +10,10 @@
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
     <asp:Label ID="Label2" runat="server" />
     <telerik:RadNumericTextBox ID="txtSira" runat="server" />
-    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" />
-    <telerik:RadButton ID="btnSil" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnCikis" runat="server" Text="btnCikis" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
     <gnl:bRadGrid ID="grdIndirimGruplari" runat="server" OnSelectedIndexChanged="grdIndirimGruplari_SelectedIndexChanged" OnNeedDataSource="grdIndirimGruplari_NeedDataSource" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />

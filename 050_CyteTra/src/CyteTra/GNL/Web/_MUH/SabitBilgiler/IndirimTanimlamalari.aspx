@@ -11,10 +11,10 @@
     <telerik:RadTextBox ID="txtAciklamaGrup" runat="server" />
     <asp:Label ID="Label6" runat="server" />
     <telerik:RadNumericTextBox ID="txtSiraGrup" runat="server" />
-    <gnl:bRadButton ID="btnYeniGrup" runat="server" OnClick="btnYeniGrup_Click" />
-    <gnl:bRadButton ID="btnKaydetGrup" runat="server" OnClick="btnKaydetGrup_Click" />
-    <telerik:RadButton ID="btnCikisGrup" runat="server" />
-    <telerik:RadButton ID="btnSilGrup" runat="server" />
+    <gnl:bRadButton ID="btnYeniGrup" runat="server" OnClick="btnYeniGrup_Click" Text="btnYeniGrup" />
+    <gnl:bRadButton ID="btnKaydetGrup" runat="server" OnClick="btnKaydetGrup_Click" Text="btnKaydetGrup" />
+    <telerik:RadButton ID="btnCikisGrup" runat="server" Text="btnCikisGrup" />
+    <telerik:RadButton ID="btnSilGrup" runat="server" Text="btnSilGrup" />
     <gnl:bRadGrid ID="grdIndirimGruplari" runat="server" OnSelectedIndexChanged="grdIndirimGruplari_SelectedIndexChanged" OnNeedDataSource="grdIndirimGruplari_NeedDataSource" />
     <gnl:bPanel ID="pnlIndirimler" runat="server" />
     <asp:Label ID="lblResultLabel" runat="server" />
@@ -34,10 +34,10 @@
     <asp:CheckBox ID="TekCheckBox" runat="server" />
     <asp:Label ID="Label2" runat="server" />
     <telerik:RadNumericTextBox ID="txtSira" runat="server" />
-    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
-    <telerik:RadButton ID="btnSil" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
     <gnl:bRadGrid ID="grdIndirimler" runat="server" OnSelectedIndexChanged="grdIndirimler_SelectedIndexChanged" OnNeedDataSource="grdIndirimler_NeedDataSource" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

@@ -10,11 +10,11 @@
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
     <asp:Label ID="lblOkul" runat="server" />
     <telerik:RadComboBox ID="cmbOkul" runat="server" />
-    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnAktif" runat="server" OnClick="btnAktif_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
-    <telerik:RadButton ID="btnSil" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnAktif" runat="server" OnClick="btnAktif_Click" Text="btnAktif" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
     <gnl:bRadGrid ID="grdKasa" runat="server" OnSelectedIndexChanged="grdKasa_SelectedIndexChanged" OnNeedDataSource="grdKasa_NeedDataSource" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />

@@ -25,20 +25,20 @@
     <asp:CheckBox ID="chkAktif" runat="server" />
     <asp:Label ID="lblSerbest" runat="server" />
     <asp:CheckBox ID="chkSerbest" runat="server" />
-    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
-    <telerik:RadButton ID="btnSil" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
     <gnl:bRadGrid ID="grdOdemePlanlari" runat="server" OnSelectedIndexChanged="grdOdemePlanlari_SelectedIndexChanged" OnNeedDataSource="grdOdemePlanlari_NeedDataSource" />
     <gnl:bPanel ID="pnlOdemePlaniDetay" runat="server" />
     <asp:Label ID="lblOdemePlaniDetayResultLabel" runat="server" />
-    <gnl:bRadButton ID="btnOdemePlaniOlustur" runat="server" OnClick="btnOdemePlaniOlustur_Click" />
+    <gnl:bRadButton ID="btnOdemePlaniOlustur" runat="server" OnClick="btnOdemePlaniOlustur_Click" Text="btnOdemePlaniOlustur" />
     <gnl:bLabel ID="lblodemegunu" runat="server" />
     <telerik:RadNumericTextBox ID="txtOdemeGunu" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <telerik:RadNumericTextBox ID="txtBaslangicAy" runat="server" />
-    <gnl:bRadButton ID="btnTarihleriUygula" runat="server" OnClick="btnTarihleriUygula_Click" />
-    <gnl:bRadButton ID="btnOdemePlaniKaydet" runat="server" OnClick="btnOdemePlaniKaydet_Click" />
+    <gnl:bRadButton ID="btnTarihleriUygula" runat="server" OnClick="btnTarihleriUygula_Click" Text="btnTarihleriUygula" />
+    <gnl:bRadButton ID="btnOdemePlaniKaydet" runat="server" OnClick="btnOdemePlaniKaydet_Click" Text="btnOdemePlaniKaydet" />
     <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource">
         <MasterTableView>
             <Columns>

@@ -29,7 +29,7 @@
     <asp:Label ID="Label18" runat="server" />
     <gnl:bCheckBox ID="chkOtoTutarveKDV" runat="server" />
     <asp:Label ID="Label19" runat="server" />
-    <gnl:bButton ID="btnFaturaNoSifirla" runat="server" OnClick="btnFaturaNoSifirla_Click" />
+    <gnl:bButton ID="btnFaturaNoSifirla" runat="server" OnClick="btnFaturaNoSifirla_Click" Text="btnFaturaNoSifirla" />
     <asp:Label ID="blbSifirlandi" runat="server" />
     <asp:Label ID="Label20" runat="server" />
     <gnl:bCheckBox ID="chkSozlesmeOnay" runat="server" />
@@ -44,8 +44,8 @@
     <gnl:bTextBox ID="txtNetsisSifresi" runat="server" />
     <asp:Label ID="Label9" runat="server" />
     <gnl:bTextBox ID="txtNetsisSubeKodu" runat="server" />
-    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <gnl:bRadButton ID="btnCikis" runat="server" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <gnl:bRadButton ID="btnCikis" runat="server" Text="btnCikis" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <asp:Label ID="Label22" runat="server" />
     <telerik:RadNumericTextBox ID="RadNumericTextBox_PesinOdemedeIndirimOrani" runat="server" />
@@ -65,9 +65,9 @@
     <telerik:RadNumericTextBox ID="txtIslemNoBas" runat="server" />
     <asp:Label ID="Label15" runat="server" />
     <telerik:RadNumericTextBox ID="txtIslemNoBit" runat="server" />
-    <gnl:bRadButton ID="btnKampusYeni" runat="server" OnClick="btnKampusYeni_Click" />
-    <gnl:bRadButton ID="btnKampusKaydet" runat="server" OnClick="btnKampusKaydet_Click" />
-    <gnl:bRadButton ID="btnKampusSil" runat="server" />
+    <gnl:bRadButton ID="btnKampusYeni" runat="server" OnClick="btnKampusYeni_Click" Text="btnKampusYeni" />
+    <gnl:bRadButton ID="btnKampusKaydet" runat="server" OnClick="btnKampusKaydet_Click" Text="btnKampusKaydet" />
+    <gnl:bRadButton ID="btnKampusSil" runat="server" Text="btnKampusSil" />
     <gnl:bRadGrid ID="grdKampusParametreleri" runat="server" OnSelectedIndexChanged="grdKampusParametreleri_SelectedIndexChanged" OnNeedDataSource="grdKampusParametreleri_NeedDataSource" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />

@@ -8,10 +8,10 @@
     <asp:Label ID="lblAciklama" runat="server" />
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
     <telerik:RadComboBox ID="cmbOdemeSekilleri" runat="server" />
-    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" />
-    <telerik:RadButton ID="btnSil" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnCikis" runat="server" Text="btnCikis" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
     <gnl:bPanel ID="pnlSenetTaslak" runat="server" />
     <telerik:RadEditor ID="SenetMetniHtml" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

@@ -14,13 +14,13 @@
     <gnl:bLabel ID="lblAlriniaHata" runat="server" />
     <asp:Label ID="Label3" runat="server" />
     <gnl:bCheckBox ID="chkIsAlriniaSozlesme" runat="server" AutoPostBack="true" OnCheckedChanged="chkIsAlriniaSozlesme_CheckedChanged" />
-    <gnl:bLinkButton ID="lbGetALRINIASozlesme" runat="server" OnClick="lbGetALRINIASozlesme_Click" />
+    <gnl:bLinkButton ID="lbGetALRINIASozlesme" runat="server" OnClick="lbGetALRINIASozlesme_Click" Text="lbGetALRINIASozlesme" />
     <gnl:bPanel ID="pnlSozlesmeTaslak" runat="server" />
     <telerik:RadEditor ID="SozlesmeMetniHtml" runat="server" />
-    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
     <table id="TblParametreSozlesmeCl"><tr><td>
         <gnl:bPanel ID="pnlSozlesmeParametre" runat="server" />
     </td></tr></table>

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_OGT_Reports_PersonelOzlukBilgiFormu_rpt" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bButton ID="ActionBar" runat="server" />
+    <gnl:bButton ID="ActionBar" runat="server" Text="ActionBar" />
     <telerik:RadGrid ID="grdOgretmenListesi" runat="server" OnItemDataBound="grdOgretmenListesi_ItemDataBound" OnSortCommand="grdOgretmenListesi_SortCommand" OnNeedDataSource="grdOgretmenListesi_NeedDataSource">
         <MasterTableView>
             <Columns>

@@ -41,8 +41,8 @@
     <asp:HiddenField ID="rubrikOgrenciIDHdn" runat="server" />
     <gnl:bTextBox ID="txtAciklama" runat="server" />
     <telerik:RadEditor ID="RadEditor1" runat="server" />
-    <gnl:bButton ID="btnKazanimKaydet" runat="server" OnClick="btnKazanimKaydet_Click" />
-    <gnl:bButton ID="btnKazanimSil" runat="server" OnClick="btnKazanimSil_Click" />
+    <gnl:bButton ID="btnKazanimKaydet" runat="server" OnClick="btnKazanimKaydet_Click" Text="btnKazanimKaydet" />
+    <gnl:bButton ID="btnKazanimSil" runat="server" OnClick="btnKazanimSil_Click" Text="btnKazanimSil" />
     <gnl:bTextBox ID="txtRubrikTanimi" runat="server" />
     <gnl:bTextBox ID="txtRubrikKodu" runat="server" />
     <telerik:RadComboBox ID="ddlSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviye_SelectedIndexChanged" />

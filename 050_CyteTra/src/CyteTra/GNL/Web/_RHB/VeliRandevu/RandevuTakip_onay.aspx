@@ -20,12 +20,12 @@
         </MasterTableView>
     </telerik:RadGrid>
     <telerik:RadButton ID="KaydetBtn" runat="server" OnClick="KaydetBtn_Click" />
-    <telerik:RadButton ID="IptalBtn" runat="server" OnClick="IptalBtn_Click" />
+    <telerik:RadButton ID="IptalBtn" runat="server" OnClick="IptalBtn_Click" Text="IptalBtn" />
     <telerik:RadWindowManager ID="RadWindowManager1" runat="server" />
     <telerik:RadWindow ID="ZoomWindow" runat="server" />
     <asp:Label ID="lblZoom" runat="server" />
     <telerik:RadTextBox ID="ZoomText" runat="server" />
-    <telerik:RadButton ID="ZoomSend" runat="server" />
+    <telerik:RadButton ID="ZoomSend" runat="server" Text="ZoomSend" />
     <gnl:bLiteral ID="bLiteral2" runat="server" />
     <telerik:RadGrid ID="grdOnaylananlar" runat="server" OnNeedDataSource="grdOnaylananlar_NeedDataSource" AllowMultiRowSelection="true">
         <MasterTableView DataKeyNames="VeliRandevuId">
@@ -44,15 +44,15 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadButton ID="GitBtnn" runat="server" OnClick="GitBtnn_Click" />
+    <telerik:RadButton ID="GitBtnn" runat="server" OnClick="GitBtnn_Click" Text="GitBtnn" />
     <gnl:bLiteral ID="bLiteral3" runat="server" />
     <telerik:RadGrid ID="grdIptal" runat="server" OnNeedDataSource="grdIptal_NeedDataSource" />
     <asp:Panel ID="NormalOnay" runat="server" />
-    <telerik:RadButton ID="RadButton1" runat="server" />
+    <telerik:RadButton ID="RadButton1" runat="server" Text="RadButton1" />
     <telerik:RadWindowManager ID="RadWindowManagerIptal" runat="server" />
     <telerik:RadWindow ID="IptalWindow" runat="server" />
     <asp:Label ID="lblIptal" runat="server" />
     <telerik:RadTextBox ID="MailTextPopup" runat="server" />
-    <telerik:RadButton ID="MailSendPopup" runat="server" />
+    <telerik:RadButton ID="MailSendPopup" runat="server" Text="MailSendPopup" />
     <gnl:bLabel ID="bLabel_IptalHata" runat="server" />
 </asp:Content>

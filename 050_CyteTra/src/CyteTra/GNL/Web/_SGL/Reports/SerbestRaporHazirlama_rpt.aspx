@@ -5,8 +5,8 @@
     <gnl:bDateTimePicker ID="BDateTimePicker_Tarih" runat="server" />
     <gnl:bRadioButtonList ID="BRadioButtonList_Siralama" runat="server" />
     <gnl:bTextBox ID="BText_Baslik" runat="server" />
-    <gnl:bButton ID="ButtonTemplateOpen" runat="server" />
-    <gnl:bButton ID="ButtonTemplateSave" runat="server" />
+    <gnl:bButton ID="ButtonTemplateOpen" runat="server" Text="ButtonTemplateOpen" />
+    <gnl:bButton ID="ButtonTemplateSave" runat="server" Text="ButtonTemplateSave" />
     <gnl:bDropDownList ID="DropDownSutun" runat="server" />
     <gnl:bLabel ID="ErrorLb" runat="server" />
     <gnl:bGrid ID="GrdOgrencliListesi" runat="server" />

@@ -67,8 +67,8 @@
         </MasterTableView>
     </telerik:RadGrid>
     <telerik:RadGrid ID="gridDevamsizlikKarsilastirma" runat="server" OnColumnCreated="gridDevamsizlikKarsilastirma_ColumnCreated" />
-    <telerik:RadButton ID="btnHesapla" runat="server" OnClick="btnHesapla_Click" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnHesapla" runat="server" OnClick="btnHesapla_Click" Text="btnHesapla" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <asp:PlaceHolder ID="phGrafik" runat="server" />
     <telerik:RadTabStrip ID="rtsSeviyelerTur" runat="server" MultiPageID="rmpDevamsizlikTakip" AutoPostBack="true" OnTabClick="rtsSeviyelerTur_TabClick" />
     <telerik:RadTabStrip ID="rtsSiniflarTur" runat="server" MultiPageID="rmpDevamsizlikTakip" AutoPostBack="true" OnTabClick="rtsSiniflarTur_TabClick" />
@@ -123,8 +123,8 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadButton ID="btnHesaplaTur" runat="server" OnClick="btnHesaplaTur_Click" />
-    <telerik:RadButton ID="btnKaydetTur" runat="server" OnClick="btnKaydetTur_Click" />
+    <telerik:RadButton ID="btnHesaplaTur" runat="server" OnClick="btnHesaplaTur_Click" Text="btnHesaplaTur" />
+    <telerik:RadButton ID="btnKaydetTur" runat="server" OnClick="btnKaydetTur_Click" Text="btnKaydetTur" />
     <script type="text/javascript">
         // The absence boxes named by the array are added up into the box the last argument names
         // (a row's, a month's or the whole table's total).

@@ -44,7 +44,7 @@
         </MasterTableView>
     </telerik:RadGrid>
     <telerik:RadGrid ID="grdDisiplinKarsilastirma" runat="server" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadTabStrip ID="rtsSeviyeler2" runat="server" MultiPageID="rmpDevamsizlikTakip" AutoPostBack="true" OnTabClick="rtsSeviyeler2_TabClick" />
     <telerik:RadButton ID="btnBasariKarsilastirma" runat="server" OnClick="btnBasariKarsilastirma_Click" />
     <telerik:RadGrid ID="grdTablo2" runat="server" AutoGenerateColumns="false" ShowFooter="true" OnItemDataBound="grdTablo2_ItemDataBound" OnItemCommand="grdTablo2_ItemCommand">
@@ -75,8 +75,8 @@
         </MasterTableView>
     </telerik:RadGrid>
     <telerik:RadGrid ID="grdBasariKarsilastirma" runat="server" OnColumnCreated="grdBasariKarsilastirma_ColumnCreated" />
-    <telerik:RadButton ID="btnHesapla2" runat="server" OnClick="btnHesapla2_Click" />
-    <telerik:RadButton ID="btnKaydet2" runat="server" OnClick="btnKaydet2_Click" />
+    <telerik:RadButton ID="btnHesapla2" runat="server" OnClick="btnHesapla2_Click" Text="btnHesapla2" />
+    <telerik:RadButton ID="btnKaydet2" runat="server" OnClick="btnKaydet2_Click" Text="btnKaydet2" />
     <asp:PlaceHolder ID="grafikHolder" runat="server" />
     <asp:PlaceHolder ID="grafikHolderBasari" runat="server" />
 </asp:Content>

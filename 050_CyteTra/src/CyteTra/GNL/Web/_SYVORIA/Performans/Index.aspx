@@ -5,7 +5,7 @@
     <telerik:RadComboBox ID="cmbIller" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIller_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbIlceler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIlceler_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbOkullar" runat="server" />
-    <telerik:RadButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" />
+    <telerik:RadButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" Text="btnGoster" />
     <asp:Panel ID="pnlPages" runat="server" />
     <telerik:RadMultiPage ID="RadMultiPage11" runat="server">
         <telerik:RadPageView ID="RadPageView11" runat="server" />

@@ -8,7 +8,7 @@
     <telerik:RadTabStrip ID="rtsDersler" runat="server" AutoPostBack="true" OnTabClick="rtsDersler_TabClick" />
     <telerik:RadGrid ID="grdNotlar" runat="server" />
     <telerik:RadGrid ID="grdKarsilastirma" runat="server" OnColumnCreated="grdKarsilastirma_ColumnCreated" />
-    <telerik:RadButton ID="btnHesapla" runat="server" OnClick="btnHesapla_Click" />
+    <telerik:RadButton ID="btnHesapla" runat="server" OnClick="btnHesapla_Click" Text="btnHesapla" />
     <telerik:RadAjaxLoadingPanel ID="lp" runat="server" />
     <telerik:RadAjaxManager ID="radAjaxManager" runat="server" />
 </asp:Content>

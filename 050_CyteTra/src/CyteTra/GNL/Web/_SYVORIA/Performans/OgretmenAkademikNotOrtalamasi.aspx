@@ -17,8 +17,8 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadButton ID="btnHesapla" runat="server" OnClick="btnHesapla_Click" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnHesapla" runat="server" OnClick="btnHesapla_Click" Text="btnHesapla" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <asp:PlaceHolder ID="grafikHolder" runat="server" />
     <telerik:RadAjaxLoadingPanel ID="lp" runat="server" />
     <telerik:RadAjaxManager ID="radAjaxManager" runat="server" />

@@ -20,8 +20,8 @@
         </MasterTableView>
     </telerik:RadGrid>
     <telerik:RadGrid ID="grdKarsilastirma" runat="server" OnColumnCreated="grdKarsilastirma_ColumnCreated" />
-    <telerik:RadButton ID="btnHesapla" runat="server" OnClick="btnHesapla_Click" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnHesapla" runat="server" OnClick="btnHesapla_Click" Text="btnHesapla" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <asp:PlaceHolder ID="grafikHolder" runat="server" />
     <telerik:RadAjaxLoadingPanel ID="lp" runat="server" />
 </asp:Content>

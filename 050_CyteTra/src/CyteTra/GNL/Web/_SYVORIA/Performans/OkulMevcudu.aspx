@@ -34,7 +34,7 @@
         </MasterTableView>
     </telerik:RadGrid>
     <telerik:RadGrid ID="grdMevcutKarsilastirma" runat="server" />
-    <telerik:RadButton ID="btnHesapla" runat="server" OnClick="btnHesapla_Click" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnHesapla" runat="server" OnClick="btnHesapla_Click" Text="btnHesapla" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <asp:PlaceHolder ID="grafikHolder" runat="server" />
 </asp:Content>

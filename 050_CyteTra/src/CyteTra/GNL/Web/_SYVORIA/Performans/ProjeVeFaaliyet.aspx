@@ -24,7 +24,7 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadButton ID="btnKaydetDurum" runat="server" />
+    <telerik:RadButton ID="btnKaydetDurum" runat="server" Text="btnKaydetDurum" />
     <asp:PlaceHolder ID="phGrafik" runat="server" />
     <telerik:RadTabStrip ID="rtsTanim" runat="server" />
     <telerik:RadMultiPage ID="rmpTanim" runat="server">
@@ -34,16 +34,16 @@
     </telerik:RadMultiPage>
     <asp:ValidationSummary ID="vs" runat="server" />
     <telerik:RadTextBox ID="txtKodAdi" runat="server" />
-    <asp:RequiredFieldValidator ID="rfvKodAdi" runat="server" ControlToValidate="txtKodAdi" />
-    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <asp:RequiredFieldValidator ID="rfvKodAdi" runat="server" ControlToValidate="txtKodAdi" Text="rfvKodAdi" />
+    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadGrid ID="grdKod" runat="server" OnNeedDataSource="grdKod_NeedDataSource" OnItemCommand="grdKod_ItemCommand" />
     <asp:ValidationSummary ID="ValidationSummary1" runat="server" />
     <telerik:RadComboBox ID="cmbKod" runat="server" />
     <telerik:RadTextBox ID="txtAdi" runat="server" />
-    <asp:RequiredFieldValidator ID="frvtxtAdi" runat="server" ControlToValidate="txtKodAdi" />
-    <telerik:RadButton ID="btnYeniTanim" runat="server" OnClick="btnYeniTanim_Click" />
-    <telerik:RadButton ID="btnKaydetTanim" runat="server" OnClick="btnKaydetTanim_Click" />
+    <asp:RequiredFieldValidator ID="frvtxtAdi" runat="server" ControlToValidate="txtKodAdi" Text="frvtxtAdi" />
+    <telerik:RadButton ID="btnYeniTanim" runat="server" OnClick="btnYeniTanim_Click" Text="btnYeniTanim" />
+    <telerik:RadButton ID="btnKaydetTanim" runat="server" OnClick="btnKaydetTanim_Click" Text="btnKaydetTanim" />
     <telerik:RadGrid ID="gridProje" runat="server" OnNeedDataSource="gridProje_NeedDataSource" OnItemCommand="gridProje_ItemCommand" />
     <script type="text/javascript">
         // The boxes named by the arrays before the last argument are added up into the box the

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._TPL.Onkayit.ParametreGirisleri_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bPanel ID="PnlSabitBilgiler" runat="server" />
-    <asp:CustomValidator ID="vldResult" runat="server" />
+    <asp:CustomValidator ID="vldResult" runat="server" Text="vldResult" />
     <gnl:bLabel ID="lblDonemBas1" runat="server" />
     <telerik:RadDatePicker ID="dpDonemBas1" runat="server" />
     <gnl:bLabel ID="lblDonemBit1" runat="server" />
@@ -10,7 +10,7 @@
     <telerik:RadTimePicker ID="tpBasSaat" runat="server" />
     <gnl:bLabel ID="lblBitisSaati" runat="server" />
     <telerik:RadTimePicker ID="tpBitSaat" runat="server" />
-    <gnl:bLinkButton ID="lnkDersSaatAyarla" runat="server" OnClick="lnkDersSaatAyarla_Click" />
+    <gnl:bLinkButton ID="lnkDersSaatAyarla" runat="server" OnClick="lnkDersSaatAyarla_Click" Text="lnkDersSaatAyarla" />
     <telerik:RadTimePicker ID="tpBasSaatCtesi" runat="server" />
     <telerik:RadTimePicker ID="tpBitSaatCtesi" runat="server" />
     <gnl:bLabel ID="lblMinIptalGun" runat="server" />

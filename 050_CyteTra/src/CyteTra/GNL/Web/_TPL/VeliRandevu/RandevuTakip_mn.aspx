@@ -3,8 +3,8 @@
     <telerik:RadAjaxManager ID="RAM" runat="server" />
     <gnl:bPanel ID="BPanel3" runat="server" />
     <telerik:RadGrid ID="grdYaklasanRandevular" runat="server" />
-    <telerik:RadButton ID="BtnIptal" runat="server" OnClick="btnIptal_Click" />
-    <telerik:RadButton ID="GitBtn" runat="server" OnClick="GitBtn_Click" />
+    <telerik:RadButton ID="BtnIptal" runat="server" OnClick="btnIptal_Click" Text="BtnIptal" />
+    <telerik:RadButton ID="GitBtn" runat="server" OnClick="GitBtn_Click" Text="GitBtn" />
     <gnl:bPanel ID="pnlBilgiler" runat="server" />
     <asp:CustomValidator ID="vldResultGenel" runat="server" />
     <gnl:bLabel ID="lblOgrenci" runat="server" />

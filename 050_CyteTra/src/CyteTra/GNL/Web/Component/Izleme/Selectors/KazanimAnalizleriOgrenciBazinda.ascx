@@ -15,7 +15,7 @@
 <div id="tdOgrenci" runat="server"></div>
 <gnl:bLabel ID="bLabelOgrenci" runat="server" />
 <gnl:bDropDownList ID="bDropDownList_Ogrenciler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Ogrenciler_SelectedIndexChanged" />
-<gnl:bLinkButton ID="btnExcelExport" runat="server" OnClick="btnExcelExport_Click" />
+<gnl:bLinkButton ID="btnExcelExport" runat="server" OnClick="btnExcelExport_Click" Text="btnExcelExport" />
 <asp:HiddenField ID="hdnTreeExportJson" runat="server" />
 <asp:HiddenField ID="hdnSelectedKazanimID" runat="server" />
 <asp:HiddenField ID="hdnSelectedDugumID" runat="server" />

@@ -2,7 +2,7 @@
 <%@ Register Src="~/Component/Selectors/BelgeSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_BelgeSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Selectors_BelgeSelector ID="BelgeSelector1" runat="server" />
-    <gnl:bButton ID="BButton1" runat="server" OnClick="BButton1_Click" />
+    <gnl:bButton ID="BButton1" runat="server" OnClick="BButton1_Click" Text="BButton1" />
     <script type="text/javascript">
         // The choice ("id,kind") goes back to the page that opened this window as the argument
         // of that page's AJAX request, and the window closes.

@@ -11,7 +11,7 @@
     <gnl:bRadioButton ID="adaGoreBRadioButton" runat="server" />
     <gnl:bRadioButton ID="SinifaGoreBRadioButton" runat="server" />
     <gnl:bRadioButton ID="BasvuruTarihineGoreBRadioButton" runat="server" />
-    <gnl:bButton ID="bGoster" runat="server" OnClick="bGoster_Click" />
+    <gnl:bButton ID="bGoster" runat="server" OnClick="bGoster_Click" Text="bGoster" />
     <gnl:bActionBar ID="raporActionBar" runat="server" />
     <gnl:bPanel ID="PanelListe" runat="server" />
     <gnl:bGrid ID="nakilGrid" runat="server" OnNeedDataSource="nakilGrid_NeedDataSource" />
@@ -19,5 +19,5 @@
     <asp:Panel ID="OnayPopUpLiteralPanel" runat="server" />
     <gnl:bWindow ID="bwindow" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
-    <asp:LinkButton ID="UyariBLinkButton" runat="server" OnClick="UyariBLinkButton_Click" />
+    <asp:LinkButton ID="UyariBLinkButton" runat="server" OnClick="UyariBLinkButton_Click" Text="UyariBLinkButton" />
 </asp:Content>

@@ -6,7 +6,7 @@
     <gnl:bPanel ID="PanelList" runat="server" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
-    <gnl:bButton ID="bGoster" runat="server" OnClick="bGoster_Click" />
+    <gnl:bButton ID="bGoster" runat="server" OnClick="bGoster_Click" Text="bGoster" />
     <gnl:bPanel ID="PanelListe" runat="server" />
     <gnl:bGrid ID="nakilGrid" runat="server" OnNeedDataSource="nakilGrid_NeedDataSource" OnItemCommand="nakilGrid_ItemCommand" />
     <asp:HiddenField ID="IlHidden" runat="server" />
@@ -65,7 +65,7 @@
     <asp:Panel ID="ilceSelectorDiv" runat="server" />
     <uc:Component_IlceSelector ID="IlceSelector1" runat="server" />
     <gnl:bCheckBox ID="konudaOgrIsmiBCheckBox" runat="server" />
-    <gnl:bButton ID="bGonder" runat="server" OnClick="bGonder_Click" />
+    <gnl:bButton ID="bGonder" runat="server" OnClick="bGonder_Click" Text="bGonder" />
     <gnl:bActionBar ID="raporActionBar" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bWindow ID="ReportViewerWindow" runat="server" />

@@ -4,7 +4,7 @@
     <asp:DropDownList ID="ddlSinif" runat="server" />
     <telerik:RadDatePicker ID="rdBas" runat="server" />
     <telerik:RadDatePicker ID="rdBit" runat="server" />
-    <asp:LinkButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <asp:LinkButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
     <asp:Literal ID="ltUyari" runat="server" />
     <asp:Literal ID="ltOzet" runat="server" />
     <asp:Repeater ID="rptOgrenci" runat="server" />

@@ -65,11 +65,11 @@
     <gnl:bLabel ID="lblSmsKime" runat="server" />
     <gnl:bDropDownList ID="ddlMesajGondermeSecenekleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlMesajGondermeSecenekleri_SelectedIndexChanged" />
     <gnl:bCheckBox ID="chkGonderen" runat="server" />
-    <gnl:bButton ID="btnSmsGonder" runat="server" OnClick="btnSmsGonder_Click" />
+    <gnl:bButton ID="btnSmsGonder" runat="server" OnClick="btnSmsGonder_Click" Text="btnSmsGonder" />
     <table><tr id="epostaGonderSecenekler" runat="server"></tr></table>
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bDropDownList ID="ddlEmailGondermeSecenekleri" runat="server" />
-    <gnl:bButton ID="BButton_EmailOgrenci" runat="server" OnClick="BButton_EmailOgrenci_Click" />
+    <gnl:bButton ID="BButton_EmailOgrenci" runat="server" OnClick="BButton_EmailOgrenci_Click" Text="BButton_EmailOgrenci" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" />

@@ -24,7 +24,7 @@
         <telerik:RadPageView ID="rpvMiniTestTanimlamaEkrani" runat="server" />
         <telerik:RadPageView ID="rpvRapor" runat="server" />
     </telerik:RadMultiPage>
-    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
+    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <telerik:RadGrid ID="grdFormlar" runat="server" OnItemCommand="grdFormlar_ItemCommand" OnNeedDataSource="grdFormlar_NeedDataSource" />
     <asp:HiddenField ID="hdAkademikTakipFormID" runat="server" />
     <gnl:bLabel ID="lblTarih" runat="server" />
@@ -35,33 +35,33 @@
     <gnl:bCheckBox ID="chkOgrenci" runat="server" />
     <gnl:bLabel ID="BLabel5" runat="server" />
     <gnl:bCheckBox ID="chkVeli" runat="server" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnIptal" runat="server" OnClick="btnIptal_Click" />
-    <telerik:RadButton ID="btnYeniKriter" runat="server" OnClick="btnYeniKriter_Click" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnIptal" runat="server" OnClick="btnIptal_Click" Text="btnIptal" />
+    <telerik:RadButton ID="btnYeniKriter" runat="server" OnClick="btnYeniKriter_Click" Text="btnYeniKriter" />
     <telerik:RadGrid ID="grdKriter" runat="server" OnNeedDataSource="grdKriter_NeedDataSource" OnItemCommand="grdKriter_ItemCommand" />
     <asp:Panel ID="kriterSayi" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <telerik:RadNumericTextBox ID="kriterSayiText" runat="server" />
-    <telerik:RadButton ID="kategoriSayi" runat="server" OnClick="kategoriSayi_Click" />
+    <telerik:RadButton ID="kategoriSayi" runat="server" OnClick="kategoriSayi_Click" Text="kategoriSayi" />
     <telerik:RadGrid ID="grdKriterSayi" runat="server" OnNeedDataSource="grdKriterSayi_NeedDataSource" OnItemCommand="grdKriterSayi_ItemCommand" />
     <asp:HiddenField ID="hfKriterID" runat="server" />
     <telerik:RadTextBox ID="txtKriterAciklama" runat="server" />
     <gnl:bDropDownList ID="veriGirisDDL" runat="server" />
     <telerik:RadNumericTextBox ID="txtPuanKriterSirasi" runat="server" />
-    <telerik:RadButton ID="btnPuanKategoriKaydet" runat="server" OnClick="btnPuanKategoriKaydet_Click" />
-    <telerik:RadButton ID="btnPuanKategoriIptal" runat="server" OnClick="btnPuanKategoriIptal_Click" />
+    <telerik:RadButton ID="btnPuanKategoriKaydet" runat="server" OnClick="btnPuanKategoriKaydet_Click" Text="btnPuanKategoriKaydet" />
+    <telerik:RadButton ID="btnPuanKategoriIptal" runat="server" OnClick="btnPuanKategoriIptal_Click" Text="btnPuanKategoriIptal" />
     <asp:HiddenField ID="performansHdn" runat="server" />
     <gnl:bLabel ID="kontrolTarih" runat="server" />
     <gnl:bDateTimePicker ID="dtpPerformansKontrol" runat="server" />
     <gnl:bLabel ID="teslimTarih" runat="server" />
     <gnl:bDateTimePicker ID="dtpPerformansTeslim" runat="server" />
-    <telerik:RadButton ID="btnPerformansTarih" runat="server" OnClick="btnPerformansTarih_Click" />
+    <telerik:RadButton ID="btnPerformansTarih" runat="server" OnClick="btnPerformansTarih_Click" Text="btnPerformansTarih" />
     <telerik:RadGrid ID="grdPerformans" runat="server" OnNeedDataSource="grdPerformans_NeedDataSource" OnItemCommand="grdPerformans_ItemCommand" />
-    <telerik:RadButton ID="btnYeniMiniTest" runat="server" OnClick="btnYeniMiniTest_Click" />
+    <telerik:RadButton ID="btnYeniMiniTest" runat="server" OnClick="btnYeniMiniTest_Click" Text="btnYeniMiniTest" />
     <telerik:RadGrid ID="gridMini" runat="server" OnNeedDataSource="gridMini_NeedDataSource" OnItemCommand="gridMini_ItemCommand" />
     <asp:HiddenField ID="hdnMiniTest" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bTextBox ID="txtMiniTestTanim" runat="server" />
-    <telerik:RadButton ID="btnMiniKaydet" runat="server" OnClick="btnMiniKaydet_Click" />
-    <telerik:RadButton ID="btnIptalMini" runat="server" OnClick="btnIptalMini_Click" />
+    <telerik:RadButton ID="btnMiniKaydet" runat="server" OnClick="btnMiniKaydet_Click" Text="btnMiniKaydet" />
+    <telerik:RadButton ID="btnIptalMini" runat="server" OnClick="btnIptalMini_Click" Text="btnIptalMini" />
 </asp:Content>

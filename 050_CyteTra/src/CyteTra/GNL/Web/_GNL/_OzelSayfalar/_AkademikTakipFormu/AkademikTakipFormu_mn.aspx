@@ -16,16 +16,16 @@
     <telerik:RadComboBox ID="ddlSinif" runat="server" />
     <gnl:bLabel ID="rptForm" runat="server" />
     <telerik:RadComboBox ID="ddlFormlar" runat="server" />
-    <telerik:RadButton ID="btnRaporFormveSubeBazinda" runat="server" OnClick="btnRaporFormveSubeBazinda_Click" />
-    <telerik:RadButton ID="btnRaporFormveSubeBazindaBirikimli" runat="server" OnClick="btnRaporFormveSubeBazindaBirikimli_Click" />
+    <telerik:RadButton ID="btnRaporFormveSubeBazinda" runat="server" OnClick="btnRaporFormveSubeBazinda_Click" Text="btnRaporFormveSubeBazinda" />
+    <telerik:RadButton ID="btnRaporFormveSubeBazindaBirikimli" runat="server" OnClick="btnRaporFormveSubeBazindaBirikimli_Click" Text="btnRaporFormveSubeBazindaBirikimli" />
     <gnl:bPanel ID="pnlOgretmen" runat="server" />
     <gnl:bLabel ID="BLabel12" runat="server" />
     <gnl:bDropDownList ID="dersDdlOgretmen" runat="server" />
     <gnl:bLabel ID="BLabel5" runat="server" />
     <gnl:bDropDownList ID="ddlDersGrubuOgretmen" runat="server" />
     <gnl:bPanel ID="pnlNotGirisi" runat="server" />
-    <telerik:RadButton ID="btnKaydet" runat="server" />
-    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
+    <telerik:RadButton ID="btnKaydet" runat="server" Text="btnKaydet" />
+    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
     <asp:Panel ID="PerformansTarih" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <gnl:bLabel ID="performansKontrol" runat="server" />
@@ -36,8 +36,8 @@
     <telerik:RadComboBox ID="rptSeviyeDDL" runat="server" />
     <gnl:bLabel ID="BLabel7" runat="server" />
     <telerik:RadComboBox ID="rptSinifDDL" runat="server" />
-    <telerik:RadButton ID="kriterBazliRapor" runat="server" OnClick="kriterBazliRapor_Click" />
-    <telerik:RadButton ID="MiniCheckBox" runat="server" OnClick="MiniCheckBox_Click" />
+    <telerik:RadButton ID="kriterBazliRapor" runat="server" OnClick="kriterBazliRapor_Click" Text="kriterBazliRapor" />
+    <telerik:RadButton ID="MiniCheckBox" runat="server" OnClick="MiniCheckBox_Click" Text="MiniCheckBox" />
     <asp:Panel ID="pnlYoneticiVeOgretmen" runat="server" />
     <asp:PlaceHolder ID="ph" runat="server" />
     <asp:Panel ID="pnlYakinVeOgrenci" runat="server" />

@@ -17,7 +17,7 @@
     <gnl:bPanel ID="BPanel1" runat="server" />
     <telerik:RadGrid ID="grdOgrenciler" runat="server" OnItemCommand="grdOgrenciler_ItemCommand" OnNeedDataSource="grdOgrenciler_NeedDataSource" />
     <gnl:bPanel ID="BPanel2" runat="server" />
-    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
+    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
     <telerik:RadCodeBlock ID="cdb" runat="server" />
     <asp:Panel ID="pnlOgrenciBilgileri" runat="server" />
     <asp:Label ID="lblOgrenciNumarasi" runat="server" />
@@ -25,12 +25,12 @@
     <asp:Label ID="lblOgrenciAdiSoyadi" runat="server" />
     <asp:Label ID="lblDersAdi" runat="server" />
     <asp:Panel ID="pnlNotGirisi" runat="server" />
-    <telerik:RadButton ID="btnKaydet" runat="server" />
-    <telerik:RadButton ID="btnIptal" runat="server" OnClick="btnIptal_Click" />
+    <telerik:RadButton ID="btnKaydet" runat="server" Text="btnKaydet" />
+    <telerik:RadButton ID="btnIptal" runat="server" OnClick="btnIptal_Click" Text="btnIptal" />
     <asp:Literal ID="ltPuanTuruDataList" runat="server" />
     <asp:PlaceHolder ID="ph" runat="server" />
     <asp:PlaceHolder ID="phGorus" runat="server" />
-    <telerik:RadButton ID="btnKaydet2" runat="server" />
-    <telerik:RadButton ID="btnIptal2" runat="server" />
+    <telerik:RadButton ID="btnKaydet2" runat="server" Text="btnKaydet2" />
+    <telerik:RadButton ID="btnIptal2" runat="server" Text="btnIptal2" />
     <telerik:RadAjaxManager ID="ajmArakarne" runat="server" OnAjaxRequest="ajmArakarne_AjaxRequest" />
 </asp:Content>

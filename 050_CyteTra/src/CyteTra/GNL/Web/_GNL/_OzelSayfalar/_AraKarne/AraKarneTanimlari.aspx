@@ -32,40 +32,40 @@
         <telerik:RadPageView ID="rpvGorusDonemleriListesi" runat="server" />
         <telerik:RadPageView ID="rpvGorusDonemiTanimlama" runat="server" />
     </telerik:RadMultiPage>
-    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
+    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <telerik:RadGrid ID="grdDersler" runat="server" OnItemCommand="grdDersler_ItemCommand" OnNeedDataSource="grdDersler_NeedDataSource" />
     <asp:HiddenField ID="hfAraKarneDersID" runat="server" />
     <telerik:RadComboBox ID="cmbDersSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersSeviye_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbDersKodu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersKodu_SelectedIndexChanged" />
     <telerik:RadTextBox ID="txtDersAdiTR" runat="server" />
     <telerik:RadTextBox ID="txtDersAdi" runat="server" />
-    <asp:RequiredFieldValidator ID="rfvDersAdi" runat="server" ControlToValidate="txtDersAdi" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnIptal" runat="server" OnClick="btnIptal_Click" />
-    <telerik:RadButton ID="btnYeniDonem" runat="server" OnClick="btnYeniDonem_Click" />
+    <asp:RequiredFieldValidator ID="rfvDersAdi" runat="server" ControlToValidate="txtDersAdi" Text="rfvDersAdi" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="btnIptal" runat="server" OnClick="btnIptal_Click" Text="btnIptal" />
+    <telerik:RadButton ID="btnYeniDonem" runat="server" OnClick="btnYeniDonem_Click" Text="btnYeniDonem" />
     <telerik:RadGrid ID="grdDonemler" runat="server" OnItemCommand="grdDonemler_ItemCommand" OnNeedDataSource="grdDonemler_NeedDataSource" />
     <asp:HiddenField ID="hfDonemTanimiID" runat="server" />
     <telerik:RadComboBox ID="cmbDonemSeviyeler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDonemSeviyeler_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbDonemDersleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDonemDersleri_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbDonemPuanKategori" runat="server" />
     <telerik:RadTextBox ID="txtDonemAdi" runat="server" />
-    <asp:RequiredFieldValidator ID="rfvDonemDersleri" runat="server" ControlToValidate="txtDersAdiTR" />
+    <asp:RequiredFieldValidator ID="rfvDonemDersleri" runat="server" ControlToValidate="txtDersAdiTR" Text="rfvDonemDersleri" />
     <telerik:RadTextBox ID="txtDonemAdiTR" runat="server" />
     <telerik:RadNumericTextBox ID="txtDonemSira" runat="server" />
-    <telerik:RadButton ID="btnDonemKaydet" runat="server" OnClick="btnDonemKaydet_Click" />
-    <telerik:RadButton ID="btnDonemIptal" runat="server" OnClick="btnDonemIptal_Click" />
-    <telerik:RadButton ID="btnYeniPuanKategori" runat="server" OnClick="btnYeniPuanKategori_Click" />
+    <telerik:RadButton ID="btnDonemKaydet" runat="server" OnClick="btnDonemKaydet_Click" Text="btnDonemKaydet" />
+    <telerik:RadButton ID="btnDonemIptal" runat="server" OnClick="btnDonemIptal_Click" Text="btnDonemIptal" />
+    <telerik:RadButton ID="btnYeniPuanKategori" runat="server" OnClick="btnYeniPuanKategori_Click" Text="btnYeniPuanKategori" />
     <telerik:RadGrid ID="grdPuanKategorileri" runat="server" OnItemCommand="grdPuanKategorileri_ItemCommand" OnNeedDataSource="grdPuanKategorileri_NeedDataSource" />
     <asp:HiddenField ID="hfPuanKategoriID" runat="server" />
     <telerik:RadComboBox ID="cmbPuanKategoriSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbPuanKategoriSeviye_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbPuanKategoriDersleri" runat="server" />
     <telerik:RadTextBox ID="txtKategoriAciklama" runat="server" />
-    <asp:RequiredFieldValidator ID="rfvKategoriAciklama" runat="server" ControlToValidate="txtKategoriAciklama" />
+    <asp:RequiredFieldValidator ID="rfvKategoriAciklama" runat="server" ControlToValidate="txtKategoriAciklama" Text="rfvKategoriAciklama" />
     <telerik:RadTextBox ID="txtKategoriAciklamaTR" runat="server" />
     <telerik:RadNumericTextBox ID="txtPuanKategoriSirasi" runat="server" />
-    <telerik:RadButton ID="btnPuanKategoriKaydet" runat="server" OnClick="btnPuanKategoriKaydet_Click" />
-    <telerik:RadButton ID="btnPuanKategoriIptal" runat="server" OnClick="btnPuanKategoriIptal_Click" />
-    <telerik:RadButton ID="btnYeniDersYetenek" runat="server" OnClick="btnYeniDersYetenek_Click" />
+    <telerik:RadButton ID="btnPuanKategoriKaydet" runat="server" OnClick="btnPuanKategoriKaydet_Click" Text="btnPuanKategoriKaydet" />
+    <telerik:RadButton ID="btnPuanKategoriIptal" runat="server" OnClick="btnPuanKategoriIptal_Click" Text="btnPuanKategoriIptal" />
+    <telerik:RadButton ID="btnYeniDersYetenek" runat="server" OnClick="btnYeniDersYetenek_Click" Text="btnYeniDersYetenek" />
     <telerik:RadGrid ID="grdDersYetenek" runat="server" OnItemCommand="grdDersYetenek_ItemCommand" OnNeedDataSource="grdDersYetenek_NeedDataSource" />
     <asp:HiddenField ID="hfDersYetenekId" runat="server" />
     <telerik:RadComboBox ID="cmbYetenekSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbYetenekSeviye_SelectedIndexChanged" />
@@ -74,28 +74,28 @@
     <telerik:RadTextBox ID="txtYetenekAciklama" runat="server" />
     <telerik:RadTextBox ID="txtYetenekAciklamaTR" runat="server" />
     <telerik:RadNumericTextBox ID="txtSira" runat="server" />
-    <telerik:RadButton ID="btnYetenekKaydet" runat="server" OnClick="btnYetenekKaydet_Click" />
-    <telerik:RadButton ID="btnYetenekIptal" runat="server" OnClick="btnYetenekIptal_Click" />
-    <telerik:RadButton ID="btnYeniPuanTuru" runat="server" OnClick="btnYeniPuanTuru_Click" />
+    <telerik:RadButton ID="btnYetenekKaydet" runat="server" OnClick="btnYetenekKaydet_Click" Text="btnYetenekKaydet" />
+    <telerik:RadButton ID="btnYetenekIptal" runat="server" OnClick="btnYetenekIptal_Click" Text="btnYetenekIptal" />
+    <telerik:RadButton ID="btnYeniPuanTuru" runat="server" OnClick="btnYeniPuanTuru_Click" Text="btnYeniPuanTuru" />
     <telerik:RadGrid ID="grdPuanTurleri" runat="server" OnItemCommand="grdPuanTurleri_ItemCommand" OnNeedDataSource="grdPuanTurleri_NeedDataSource" />
     <asp:HiddenField ID="hfPuanTuruId" runat="server" />
     <telerik:RadComboBox ID="cmbPuanTuruSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbPuanTuruSeviye_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbPuanTuruDers" runat="server" />
     <telerik:RadTextBox ID="txtPuanTuru" runat="server" />
-    <asp:RequiredFieldValidator ID="rfvPuanTuru" runat="server" ControlToValidate="txtPuanTuru" />
+    <asp:RequiredFieldValidator ID="rfvPuanTuru" runat="server" ControlToValidate="txtPuanTuru" Text="rfvPuanTuru" />
     <telerik:RadTextBox ID="txtPuanTuruKisa" runat="server" />
     <telerik:RadNumericTextBox ID="txtPuanTuruSirasi" runat="server" />
-    <telerik:RadButton ID="btnPuanTuruKaydet" runat="server" OnClick="btnPuanTuruKaydet_Click" />
-    <telerik:RadButton ID="btnPuanTuruIptal" runat="server" OnClick="btnPuanTuruIptal_Click" />
-    <telerik:RadButton ID="btnYeniGorusDonemi" runat="server" OnClick="btnYeniGorusDonemi_Click" />
+    <telerik:RadButton ID="btnPuanTuruKaydet" runat="server" OnClick="btnPuanTuruKaydet_Click" Text="btnPuanTuruKaydet" />
+    <telerik:RadButton ID="btnPuanTuruIptal" runat="server" OnClick="btnPuanTuruIptal_Click" Text="btnPuanTuruIptal" />
+    <telerik:RadButton ID="btnYeniGorusDonemi" runat="server" OnClick="btnYeniGorusDonemi_Click" Text="btnYeniGorusDonemi" />
     <telerik:RadGrid ID="grdGorusDonemleri" runat="server" OnItemCommand="grdGorusDonemleri_ItemCommand" OnNeedDataSource="grdGorusDonemleri_NeedDataSource" />
     <asp:HiddenField ID="hfGorusDonemId" runat="server" />
     <telerik:RadComboBox ID="cmbGorusDonemiSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbGorusDonemiSeviye_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbGorusDonemiDers" runat="server" />
     <telerik:RadTextBox ID="txtGorusDonemiAdi" runat="server" />
-    <asp:RequiredFieldValidator ID="RequiredFieldValidator1" runat="server" ControlToValidate="txtDersAdiTR" />
+    <asp:RequiredFieldValidator ID="RequiredFieldValidator1" runat="server" ControlToValidate="txtDersAdiTR" Text="RequiredFieldValidator1" />
     <telerik:RadTextBox ID="txtGorusDonemiAdiTR" runat="server" />
     <telerik:RadNumericTextBox ID="txtGorusDonemiSirasi" runat="server" />
-    <telerik:RadButton ID="btnGorusDonemiKaydet" runat="server" OnClick="btnGorusDonemiKaydet_Click" />
-    <telerik:RadButton ID="btnGorusDonemiIptal" runat="server" OnClick="btnGorusDonemiIptal_Click" />
+    <telerik:RadButton ID="btnGorusDonemiKaydet" runat="server" OnClick="btnGorusDonemiKaydet_Click" Text="btnGorusDonemiKaydet" />
+    <telerik:RadButton ID="btnGorusDonemiIptal" runat="server" OnClick="btnGorusDonemiIptal_Click" Text="btnGorusDonemiIptal" />
 </asp:Content>

@@ -6,7 +6,7 @@
     <asp:Literal ID="ltFormBasligi" runat="server" />
     <asp:Literal ID="ltFormAciklama" runat="server" />
     <asp:Literal ID="ltForm" runat="server" />
-    <input type="button" id="btnFormGonder" runat="server" />
-    <input type="reset" id="btnReset" runat="server" />
+    <input type="button" id="btnFormGonder" runat="server" value="btnFormGonder" />
+    <input type="reset" id="btnReset" runat="server" value="btnReset" />
     <telerik:RadCodeBlock ID="rcb" runat="server" />
 </asp:Content>

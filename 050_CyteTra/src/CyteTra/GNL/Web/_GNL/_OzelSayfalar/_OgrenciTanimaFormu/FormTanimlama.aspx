@@ -7,30 +7,30 @@
         <telerik:RadPageView ID="rpvFormTanimlama" runat="server" />
         <telerik:RadPageView ID="rpvSoruTanimlari" runat="server" />
     </telerik:RadMultiPage>
-    <telerik:RadButton ID="btnYeniForm" runat="server" OnClick="btnYeniForm_Click" />
+    <telerik:RadButton ID="btnYeniForm" runat="server" OnClick="btnYeniForm_Click" Text="btnYeniForm" />
     <telerik:RadGrid ID="grdForm" runat="server" OnItemCommand="grdForm_ItemCommand" OnNeedDataSource="grdForm_NeedDataSource" />
     <asp:HiddenField ID="hfOgrenciTanimaFormlariID" runat="server" />
     <asp:Panel ID="pnlMain" runat="server" />
     <telerik:RadTextBox ID="txtFormAdi" runat="server" />
-    <asp:RequiredFieldValidator ID="rfvFormAdi" runat="server" ControlToValidate="txtFormAdi" />
+    <asp:RequiredFieldValidator ID="rfvFormAdi" runat="server" ControlToValidate="txtFormAdi" Text="rfvFormAdi" />
     <telerik:RadTextBox ID="txtFormBasligi" runat="server" />
-    <asp:RequiredFieldValidator ID="rfvFormBasligi" runat="server" ControlToValidate="txtFormBasligi" />
+    <asp:RequiredFieldValidator ID="rfvFormBasligi" runat="server" ControlToValidate="txtFormBasligi" Text="rfvFormBasligi" />
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
-    <asp:RequiredFieldValidator ID="rfvAciklama" runat="server" ControlToValidate="txtAciklama" />
+    <asp:RequiredFieldValidator ID="rfvAciklama" runat="server" ControlToValidate="txtAciklama" Text="rfvAciklama" />
     <telerik:RadComboBox ID="cmbEgitimYili" runat="server" />
     <telerik:RadComboBox ID="cmbRol" runat="server" />
-    <telerik:RadButton ID="btnFormKaydet" runat="server" OnClick="btnFormKaydet_Click" />
-    <telerik:RadButton ID="btnFormIptal" runat="server" OnClick="btnFormIptal_Click" />
-    <telerik:RadButton ID="btnListeyeGeriDon" runat="server" OnClick="btnListeyeGeriDon_Click" />
-    <telerik:RadButton ID="btnOnizleme" runat="server" OnClick="btnOnizleme_Click" />
+    <telerik:RadButton ID="btnFormKaydet" runat="server" OnClick="btnFormKaydet_Click" Text="btnFormKaydet" />
+    <telerik:RadButton ID="btnFormIptal" runat="server" OnClick="btnFormIptal_Click" Text="btnFormIptal" />
+    <telerik:RadButton ID="btnListeyeGeriDon" runat="server" OnClick="btnListeyeGeriDon_Click" Text="btnListeyeGeriDon" />
+    <telerik:RadButton ID="btnOnizleme" runat="server" OnClick="btnOnizleme_Click" Text="btnOnizleme" />
     <asp:Panel ID="pnlSorular" runat="server" />
     <telerik:RadTreeView ID="rtvSorular" runat="server" OnContextMenuItemClick="rtvSorular_ContextMenuItemClick" OnNodeClick="rtvSorular_NodeClick" OnNodeDrop="rtvSorular_NodeDrop" OnNodeEdit="rtvSorular_NodeEdit" />
     <telerik:RadTreeViewContextMenu ID="rtvSorular_BolumContextMenu" runat="server" />
     <telerik:RadTreeViewContextMenu ID="rtvSorular_SoruContextMenu" runat="server" />
     <asp:Panel ID="pnlSoruTanimlama" runat="server" />
-    <telerik:RadButton ID="btnSoruKaydetUst" runat="server" />
-    <telerik:RadButton ID="btnSoruKaydetYeniUst" runat="server" />
-    <telerik:RadButton ID="btnSoruSilUst" runat="server" />
+    <telerik:RadButton ID="btnSoruKaydetUst" runat="server" Text="btnSoruKaydetUst" />
+    <telerik:RadButton ID="btnSoruKaydetYeniUst" runat="server" Text="btnSoruKaydetYeniUst" />
+    <telerik:RadButton ID="btnSoruSilUst" runat="server" Text="btnSoruSilUst" />
     <telerik:RadTextBox ID="txtSoru" runat="server" />
     <telerik:RadTextBox ID="txtSoruAciklama" runat="server" />
     <telerik:RadComboBox ID="cmbYanitTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbYanitTuru_SelectedIndexChanged" />
@@ -54,21 +54,21 @@
     </asp:Repeater>
     <telerik:RadTextBox ID="txtSoruSecenek" runat="server" />
     <asp:CheckBox ID="cbSecenekMetinAlaniGoster" runat="server" />
-    <telerik:RadButton ID="btnSoruSecenekKaydet" runat="server" />
+    <telerik:RadButton ID="btnSoruSecenekKaydet" runat="server" Text="btnSoruSecenekKaydet" />
     <asp:Panel ID="pnlSecmeliTablo" runat="server" />
     <asp:Repeater ID="rptSecmeliTabloSatir" runat="server" />
     <telerik:RadTextBox ID="txtSatirAciklama" runat="server" />
     <asp:CheckBox ID="cbMetinAlaniGosterSatir" runat="server" />
-    <telerik:RadButton ID="btnSatirEkle" runat="server" OnClick="btnSatirEkle_Click" />
+    <telerik:RadButton ID="btnSatirEkle" runat="server" OnClick="btnSatirEkle_Click" Text="btnSatirEkle" />
     <asp:Repeater ID="rptSecmeliTalobSutun" runat="server" />
     <telerik:RadTextBox ID="txtSutunAciklama" runat="server" />
-    <telerik:RadButton ID="btnSutunEkle" runat="server" OnClick="btnSutunEkle_Click" />
+    <telerik:RadButton ID="btnSutunEkle" runat="server" OnClick="btnSutunEkle_Click" Text="btnSutunEkle" />
     <asp:Panel ID="pnlTarih" runat="server" />
     <telerik:RadDatePicker ID="rdpTarih" runat="server" />
     <asp:Panel ID="pnlSaat" runat="server" />
     <telerik:RadTimePicker ID="rtpSaat" runat="server" />
     <asp:CheckBox ID="cbZorunlu" runat="server" />
-    <telerik:RadButton ID="btnSoruKaydetAlt" runat="server" />
-    <telerik:RadButton ID="btnSoruKaydetYeniAlt" runat="server" />
-    <telerik:RadButton ID="btnSoruSilAlt_Click" runat="server" />
+    <telerik:RadButton ID="btnSoruKaydetAlt" runat="server" Text="btnSoruKaydetAlt" />
+    <telerik:RadButton ID="btnSoruKaydetYeniAlt" runat="server" Text="btnSoruKaydetYeniAlt" />
+    <telerik:RadButton ID="btnSoruSilAlt_Click" runat="server" Text="btnSoruSilAlt_Click" />
 </asp:Content>

@@ -12,17 +12,17 @@
     <asp:Literal ID="ltTestListe" runat="server" />
     <asp:Literal ID="ltTestOzet" runat="server" />
     <asp:Panel ID="pnlBolum" runat="server" />
-    <asp:LinkButton ID="btnYeniBolum" runat="server" />
+    <asp:LinkButton ID="btnYeniBolum" runat="server" Text="btnYeniBolum" />
     <asp:DropDownList ID="ddlBolumTest" runat="server" />
     <asp:Literal ID="ltBolumListe" runat="server" />
     <asp:Panel ID="pnlSoru" runat="server" />
-    <asp:LinkButton ID="btnYeniSoru" runat="server" />
+    <asp:LinkButton ID="btnYeniSoru" runat="server" Text="btnYeniSoru" />
     <asp:DropDownList ID="ddlSoruTest" runat="server" />
     <asp:DropDownList ID="ddlSoruBolum" runat="server" />
     <asp:Literal ID="ltSoruListe" runat="server" />
     <asp:Literal ID="ltSoruOzet" runat="server" />
     <asp:Panel ID="pnlUygulama" runat="server" />
-    <asp:LinkButton ID="btnUygulamaKaydet" runat="server" OnClick="btnUygulamaKaydet_Click" />
+    <asp:LinkButton ID="btnUygulamaKaydet" runat="server" OnClick="btnUygulamaKaydet_Click" Text="btnUygulamaKaydet" />
     <asp:DropDownList ID="ddlUygulamaTur" runat="server" AutoPostBack="true" OnSelectedIndexChanged="UygulamaTur_Changed" />
     <asp:Literal ID="ltSeviyeler" runat="server" />
     <asp:Panel ID="pnlHesaplama" runat="server" />
@@ -42,18 +42,18 @@
     <asp:TextBox ID="txtYorumBas" runat="server" />
     <asp:TextBox ID="txtYorumBit" runat="server" />
     <asp:TextBox ID="txtYorumMetni" runat="server" />
-    <asp:LinkButton ID="btnPuanYorumEkle" runat="server" OnClick="btnPuanYorumEkle_Click" />
+    <asp:LinkButton ID="btnPuanYorumEkle" runat="server" OnClick="btnPuanYorumEkle_Click" Text="btnPuanYorumEkle" />
     <asp:Panel ID="pnlMaddeYorum" runat="server" />
     <asp:Literal ID="ltMaddeYorum" runat="server" />
     <asp:TextBox ID="txtMaddeNo" runat="server" />
     <asp:TextBox ID="txtMaddeYorum" runat="server" />
     <asp:TextBox ID="txtMaddeKisaltma" runat="server" />
-    <asp:LinkButton ID="btnMaddeYorumEkle" runat="server" OnClick="btnMaddeYorumEkle_Click" />
+    <asp:LinkButton ID="btnMaddeYorumEkle" runat="server" OnClick="btnMaddeYorumEkle_Click" Text="btnMaddeYorumEkle" />
     <asp:Panel ID="pnlArkadas" runat="server" />
     <asp:TextBox ID="txtSecilenSayi" runat="server" />
     <asp:TextBox ID="txtHnSayi" runat="server" />
     <asp:TextBox ID="txtHmSayi" runat="server" />
-    <asp:LinkButton ID="btnArkadasKaydet" runat="server" OnClick="btnArkadasKaydet_Click" />
+    <asp:LinkButton ID="btnArkadasKaydet" runat="server" OnClick="btnArkadasKaydet_Click" Text="btnArkadasKaydet" />
     <asp:Panel ID="pnlHesBilgi" runat="server" />
     <asp:Literal ID="ltHesBilgi" runat="server" />
     <asp:HiddenField ID="hfSekme" runat="server" />
@@ -84,15 +84,15 @@
     <asp:DropDownList ID="ddlSoruBolumSec" runat="server" />
     <asp:LinkButton ID="btnSoruModalKaydet" runat="server" Text="Kaydet" OnClick="btnSoruModalKaydet_Click" />
     <asp:Panel ID="pnlGrup" runat="server" />
-    <asp:LinkButton ID="btnYeniGrup" runat="server" />
+    <asp:LinkButton ID="btnYeniGrup" runat="server" Text="btnYeniGrup" />
     <asp:DropDownList ID="ddlGrupTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="GrupTest_Changed" />
     <asp:Literal ID="ltGrupListe" runat="server" />
     <asp:Literal ID="ltBaslikOzet" runat="server" />
     <asp:Literal ID="ltGrupBaslik" runat="server" />
     <asp:Panel ID="pnlBaslikKaydet" runat="server" />
-    <asp:LinkButton ID="btnBaslikKaydet" runat="server" OnClick="btnBaslikKaydet_Click" />
+    <asp:LinkButton ID="btnBaslikKaydet" runat="server" OnClick="btnBaslikKaydet_Click" Text="btnBaslikKaydet" />
     <asp:Panel ID="pnlPuan" runat="server" />
-    <asp:LinkButton ID="btnPuanKaydet" runat="server" OnClick="btnPuanKaydet_Click" />
+    <asp:LinkButton ID="btnPuanKaydet" runat="server" OnClick="btnPuanKaydet_Click" Text="btnPuanKaydet" />
     <asp:DropDownList ID="ddlPuanTest" runat="server" />
     <asp:DropDownList ID="ddlPuanTabloTur" runat="server" />
     <asp:TextBox ID="txtPuanTabloAdi" runat="server" />
@@ -105,19 +105,19 @@
     <asp:Literal ID="ltSeviyeBilgi" runat="server" />
     <asp:Literal ID="ltSeviyeIzgara" runat="server" />
     <asp:Panel ID="pnlOptik" runat="server" />
-    <asp:LinkButton ID="btnYeniOptik" runat="server" />
+    <asp:LinkButton ID="btnYeniOptik" runat="server" Text="btnYeniOptik" />
     <asp:Literal ID="ltOptikListe" runat="server" />
     <asp:Literal ID="ltOptikOzet" runat="server" />
     <asp:Literal ID="ltOptikDetay" runat="server" />
     <asp:Panel ID="pnlOptikAlanOlustur" runat="server" />
-    <asp:LinkButton ID="btnOptikAlanOlustur" runat="server" OnClick="btnOptikAlanOlustur_Click" />
+    <asp:LinkButton ID="btnOptikAlanOlustur" runat="server" OnClick="btnOptikAlanOlustur_Click" Text="btnOptikAlanOlustur" />
     <asp:Panel ID="pnlOptikKaydet" runat="server" />
-    <asp:LinkButton ID="btnOptikDetayKaydet" runat="server" OnClick="btnOptikDetayKaydet_Click" />
+    <asp:LinkButton ID="btnOptikDetayKaydet" runat="server" OnClick="btnOptikDetayKaydet_Click" Text="btnOptikDetayKaydet" />
     <asp:HiddenField ID="hfGrupTanimID" runat="server" />
     <asp:HiddenField ID="hfGrupTestID" runat="server" />
     <asp:HiddenField ID="hfModalAcik" runat="server" />
     <asp:HiddenField ID="hfOptikFormID" runat="server" />
-    <asp:LinkButton ID="btnSecim" runat="server" OnClick="btnSecim_Click" />
+    <asp:LinkButton ID="btnSecim" runat="server" OnClick="btnSecim_Click" Text="btnSecim" />
     <asp:TextBox ID="txtGrupTanimi" runat="server" />
     <asp:TextBox ID="txtElemanSayisi" runat="server" />
     <asp:TextBox ID="txtGrupAciklama" runat="server" />

@@ -10,12 +10,12 @@
     <telerik:RadDatePicker ID="dpDonemBas2" runat="server" />
     <gnl:bLabel ID="lblDonemBit2" runat="server" />
     <telerik:RadDatePicker ID="dpDonemBit2" runat="server" />
-    <gnl:bLinkButton ID="lnkDonemBilgileriAl" runat="server" OnClick="lnkDonemBilgileriAl_Click" />
+    <gnl:bLinkButton ID="lnkDonemBilgileriAl" runat="server" OnClick="lnkDonemBilgileriAl_Click" Text="lnkDonemBilgileriAl" />
     <gnl:bLabel ID="lblBaslangicSaati" runat="server" />
     <telerik:RadTimePicker ID="tpBasSaat" runat="server" />
     <gnl:bLabel ID="lblBitisSaati" runat="server" />
     <telerik:RadTimePicker ID="tpBitSaat" runat="server" />
-    <gnl:bLinkButton ID="lnkDersSaatAyarla" runat="server" OnClick="lnkDersSaatAyarla_Click" />
+    <gnl:bLinkButton ID="lnkDersSaatAyarla" runat="server" OnClick="lnkDersSaatAyarla_Click" Text="lnkDersSaatAyarla" />
     <gnl:bLabel ID="lblMinBasvuruGun" runat="server" />
     <telerik:RadNumericTextBox ID="txtMinBasvuruGun" runat="server" />
     <gnl:bLabel ID="Label4" runat="server" />
