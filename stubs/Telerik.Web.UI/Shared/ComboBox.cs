@@ -134,6 +134,9 @@ namespace Telerik.Web.UI
 
         protected virtual void OnItemDataBound(T item) { }
 
+        /// <summary>Raised when DataBind has made the items (the pages put their "choose" item first).</summary>
+        public event EventHandler DataBound;
+
         public override void DataBind()
         {
             OnDataBinding(EventArgs.Empty);
@@ -151,6 +154,7 @@ namespace Telerik.Web.UI
                     items.Add(item);
                     OnItemDataBound(item);
                 }
+            DataBound?.Invoke(this, EventArgs.Empty);
             for (int i = 0; i < items.Count; i++) items[i].Index = i;
         }
 

@@ -1,7 +1,7 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component_Rubrikler_SablonsuzProgramGirmeYeni" %>
 <gnl:bPanel ID="PanelGrupOgrencileri" runat="server" />
 <gnl:bLoadingPanel ID="loadingOgretimProgrami" runat="server" />
-<gnl:bTreeView ID="t1" runat="server" OnNodeBound="t1_NodeBound">
+<gnl:bTreeView ID="t1" runat="server" OnNodeBound="t1_NodeBound" OnNodeClick="t1_Click">
     <NodeTemplate>
         <asp:HiddenField ID="H7" runat="server" />
         <asp:Label ID="L1" runat="server" />

@@ -20,7 +20,7 @@
     <gnl:bLabel ID="lblTarih" runat="server" />
     <telerik:RadComboBox ID="ddlAtfler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlAtfler_SelectedIndexChanged" />
     <gnl:bLabel ID="lblOgretmen" runat="server" />
-    <telerik:RadComboBox ID="ddlOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmen_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="ddlOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmen_SelectedIndexChanged" OnDataBound="ddlOgretmen_DataBound" />
     <gnl:bLabel ID="BLabel12" runat="server" />
     <gnl:bDropDownList ID="dersDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dersDdl_SelectedIndexChanged" />
     <gnl:bLabel ID="lblDersGrubu" runat="server" />
@@ -55,7 +55,7 @@
     <gnl:bLabel ID="BLabel2" runat="server" />
     <telerik:RadComboBox ID="ddlAtfler1" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
-    <telerik:RadComboBox ID="ddlSiniflar" runat="server" />
+    <telerik:RadComboBox ID="ddlSiniflar" runat="server" OnDataBound="ddlSiniflar_DataBound" />
     <gnl:bActionBar ID="atfGirisActionBar" runat="server" OnActionBarClick="atfGirisActionBar_ActionBarClick">
         <gnl:bActionButton Type="New" />
         <gnl:bActionButton ID="btnSave" Type="Save" />

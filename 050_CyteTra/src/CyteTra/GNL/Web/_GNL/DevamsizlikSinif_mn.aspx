@@ -8,7 +8,7 @@
     <gnl:bDropDownList ID="ddlSinif" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <gnl:bDropDownList ID="PeriyodDdl" runat="server" />
-    <asp:Button ID="listeleactionbar" runat="server" Text="listeleactionbar" />
+    <asp:Button ID="listeleactionbar" runat="server" Text="listeleactionbar" OnClick="listeleactionbar_ActionBarClick" />
     <gnl:bLabel ID="bLabelKayitVar" runat="server" />
     <gnl:bLabel ID="aciklama" runat="server" />
     <gnl:bGrid ID="BGrid" runat="server" OnNeedDataSource="BGrid_NeedDataSource" OnItemDataBound="BGrid_ItemDataBound">

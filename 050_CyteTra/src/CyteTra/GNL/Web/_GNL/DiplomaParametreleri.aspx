@@ -6,7 +6,7 @@
     <gnl:bLoadingPanel ID="parametrelerGridLoadingPanel" runat="server" />
     <asp:Panel ID="parametrelerPanel" runat="server" />
     <gnl:bButton ID="standarParamsButton" runat="server" OnClick="StandartButton_Click" Text="standarParamsButton" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <asp:HiddenField ID="fontBoyuHidden" runat="server" />
     <asp:HiddenField ID="italikYaziHidden" runat="server" />
     <asp:HiddenField ID="koyuYaziHidden" runat="server" />

@@ -39,7 +39,7 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bLabel ID="lblOgretmen" runat="server" />
-    <telerik:RadComboBox ID="ddlOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmen_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="ddlOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmen_SelectedIndexChanged" OnDataBound="ddlOgretmen_DataBound" />
     <gnl:bLabel ID="BLabel12" runat="server" />
     <gnl:bDropDownList ID="ddlDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDers_SelectedIndexChanged" />
     <gnl:bDropDownList ID="ddlDersIlkokul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDersIlkokul_SelectedIndexChanged" />
@@ -47,21 +47,21 @@
     <gnl:bLabel ID="lblDersGrubu" runat="server" />
     <gnl:bDropDownList ID="ddlDersGrubu" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
-    <telerik:RadComboBox ID="ddlTutanak" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTutanak_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="ddlTutanak" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTutanak_SelectedIndexChanged" OnDataBound="ddlTutanak_DataBound" />
     <asp:PlaceHolder ID="GorusGridPlaceHolder" runat="server" />
     <gnl:bLabel ID="lblPdr" runat="server" />
-    <telerik:RadComboBox ID="ddlPdr" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlPdr_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="ddlPdr" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlPdr_SelectedIndexChanged" OnDataBound="ddlPdr_DataBound" />
     <gnl:bLabel ID="BLabel18" runat="server" />
     <gnl:bDropDownList ID="ddlpdrSube" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlpdrSube_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel4" runat="server" />
-    <telerik:RadComboBox ID="ddlTutanak0" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTutanak0_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="ddlTutanak0" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTutanak0_SelectedIndexChanged" OnDataBound="ddlTutanak0_DataBound" />
     <asp:PlaceHolder ID="OgretmenGorusGridPlaceHolder" runat="server" />
     <gnl:bLabel ID="lblOgretmen0" runat="server" />
-    <telerik:RadComboBox ID="ddlOgretmen0" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmen0_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="ddlOgretmen0" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmen0_SelectedIndexChanged" OnDataBound="ddlOgretmen0_DataBound" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <gnl:bDropDownList ID="ddlDers0" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDers0_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel20" runat="server" />
-    <telerik:RadComboBox ID="ddlTutanak3" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTutanak3_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="ddlTutanak3" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTutanak3_SelectedIndexChanged" OnDataBound="ddlTutanak3_DataBound" />
     <gnl:bLegendLabel ID="bLegendLabel1" runat="server" />
     <gnl:bTextBox ID="txtSinifOgretmenGorusu" runat="server" />
     <asp:Panel ID="pnlFihrist" runat="server" />
@@ -75,7 +75,7 @@
     <gnl:bPanel ID="updatePnl" runat="server" />
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
-    <telerik:RadComboBox ID="ddlTutanak1" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTutanak1_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="ddlTutanak1" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTutanak1_SelectedIndexChanged" OnDataBound="ddlTutanak1_DataBound" />
     <gnl:bLabel ID="BLabel17" runat="server" />
     <gnl:bCheckBox ID="chkKarar0" runat="server" />
     <asp:Panel ID="pnlSok" runat="server" />
@@ -92,9 +92,9 @@
     <gnl:bLabel ID="BLabel10" runat="server" />
     <gnl:bTextBox ID="txtKarar" runat="server" />
     <gnl:bLabel ID="BLabel14" runat="server" />
-    <telerik:RadComboBox ID="ddlSiniflar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSiniflar_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="ddlSiniflar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSiniflar_SelectedIndexChanged" OnDataBound="ddlSiniflar_DataBound" />
     <gnl:bLabel ID="BLabel16" runat="server" />
-    <telerik:RadComboBox ID="ddlTutanak2" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTutanak2_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="ddlTutanak2" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTutanak2_SelectedIndexChanged" OnDataBound="ddlTutanak2_DataBound" />
     <gnl:bLabel ID="BLabel15" runat="server" />
     <gnl:bCheckBox ID="chkKarar1" runat="server" />
     <gnl:bLabel ID="BLabel23" runat="server" />

@@ -9,7 +9,7 @@
     <asp:View ID="vwSinavKriter" runat="server" />
     <asp:View ID="vwTasnifNo" runat="server" />
 </asp:MultiView>
-<uc:SinavKitapcigiOlusturma_SoruKriterleri ID="SinavKriter" runat="server" />
+<uc:SinavKitapcigiOlusturma_SoruKriterleri ID="SinavKriter" runat="server" OnClickGetir="SinavKriter_Click" />
 <gnl:bLegendLabel ID="lLblTasnifNo" runat="server" />
 <gnl:bDropDownList ID="kullanimYeriDdl" runat="server" />
 <gnl:bDropDownList ID="uniteDdl" runat="server" />

@@ -30,7 +30,7 @@
     <telerik:RadNumericTextBox ID="txtKulupKontenjan" runat="server" AutoPostBack="true" OnTextChanged="txtKulupKontenjan_TextChanged" />
     <telerik:RadComboBox ID="cmbMekanlar" runat="server" OnItemDataBound="cmbMekanlar_ItemDataBound" />
     <telerik:RadComboBox ID="cmbOgretmenler" runat="server" OnItemDataBound="cmbOgretmenler_ItemDataBound" />
-    <telerik:RadComboBox ID="cmbMudurYardimci" runat="server" OnItemDataBound="cmbMudurYardimci_ItemDataBound" />
+    <telerik:RadComboBox ID="cmbMudurYardimci" runat="server" OnItemDataBound="cmbMudurYardimci_ItemDataBound" OnDataBound="cmbMudurYardimci_DataBound" />
     <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" Text="btnNew" />
     <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />
     <telerik:RadButton ID="BtnExit" runat="server" Text="BtnExit" />

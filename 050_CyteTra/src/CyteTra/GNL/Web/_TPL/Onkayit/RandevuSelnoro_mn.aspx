@@ -12,7 +12,7 @@
     <asp:CheckBox ID="CheckBox6" runat="server" />
     <asp:CheckBox ID="CheckBox7" runat="server" />
     <gnl:bPanel ID="pnlRandevular" runat="server" />
-    <gnl:bGrid ID="bRadGridRandevu" runat="server">
+    <gnl:bGrid ID="bRadGridRandevu" runat="server" OnItemDataBound="bRadGridRandevu_DataBound">
         <MasterTableView>
             <Columns>
                 <rad:GridTemplateColumn UniqueName="OgrenciResim">

@@ -4,7 +4,7 @@
     <gnl:bLabel ID="lblError" runat="server" />
     <gnl:bPanel ID="pnlkurumYoneticisi" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
-    <telerik:RadComboBox ID="ddlOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmen_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="ddlOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmen_SelectedIndexChanged" OnDataBound="ddlOgretmen_DataBound" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bDropDownList ID="dersDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dersDdl_SelectedIndexChanged" />
     <gnl:bLabel ID="lblDersGrubu" runat="server" />
