@@ -8,7 +8,7 @@
     <gnl:bLabel ID="lblSinif" runat="server" />
     <gnl:bDropDownList ID="cmbSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinif_SelectedIndexChanged" />
     <gnl:bButton ID="btnYeniKayit" runat="server" OnClick="btnYeniKayit_Click" Text="btnYeniKayit" />
-    <gnl:bButton ID="btnKaydet1" runat="server" Text="btnKaydet1" />
+    <gnl:bButton ID="btnKaydet1" runat="server" Text="btnKaydet1" OnClick="btnKaydet_Click" />
     <gnl:bButton ID="BButton20" runat="server" Text="BButton20" />
     <gnl:bButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" Text="btnTemizle" />
     <gnl:bPanel ID="pnlYeniOgrenci" runat="server" />

@@ -22,7 +22,7 @@
     <gnl:bLabel ID="dosyaSecimLblTYT" runat="server" />
     <upload:bUpload ID="DosyaLoadTYT" runat="server" />
     <gnl:bLabel ID="dosyaAdiLblTYT" runat="server" />
-    <gnl:bLinkButton ID="lnkSablonTYT" runat="server" Text="lnkSablonTYT" />
+    <gnl:bLinkButton ID="lnkSablonTYT" runat="server" Text="lnkSablonTYT" OnClick="lnkSablon_Click" />
     <gnl:bLabel ID="aciklamaLblTYT" runat="server" />
     <gnl:bActionBar ID="actionBarTYT" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bCustomValidator ID="filesizeCvlTYT" runat="server" />

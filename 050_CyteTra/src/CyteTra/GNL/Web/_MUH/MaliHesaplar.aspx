@@ -51,7 +51,7 @@
     <telerik:RadTextBox ID="txtFiltreAra" runat="server" />
     <gnl:bRadGrid ID="grdHesaplar" runat="server" OnNeedDataSource="grdHesaplar_NeedDataSource" OnSelectedIndexChanged="grdHesaplar_SelectedIndexChanged" />
     <asp:Panel ID="pnlDetay" runat="server" />
-    <gnl:bRadButton ID="btnListeyeDon" runat="server" Text="btnListeyeDon" />
+    <gnl:bRadButton ID="btnListeyeDon" runat="server" Text="btnListeyeDon" OnClick="lnkListeyeDon_Click" />
     <asp:Literal ID="litDetayKod" runat="server" />
     <asp:Literal ID="litDetayAd" runat="server" />
     <asp:Literal ID="litDetayAltBilgi" runat="server" />

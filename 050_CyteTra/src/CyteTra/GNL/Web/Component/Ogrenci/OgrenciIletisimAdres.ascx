@@ -33,9 +33,9 @@
 <div id="TelefonEkleAlani" runat="server"></div>
 <gnl:bButton ID="btnTelefonEkle" runat="server" OnClick="btnTelefonEkle_Click" Text="btnTelefonEkle" />
 <div id="TelefonKopyalaAlani" runat="server"></div>
-<gnl:bButton ID="btnTelKopyalaTumu" runat="server" />
-<gnl:bButton ID="btnTelKopyalaAnne" runat="server" />
-<gnl:bButton ID="btnTelKopyalaBaba" runat="server" />
+<gnl:bButton ID="btnTelKopyalaTumu" runat="server" OnClick="btnTelefonKopyala_Click" />
+<gnl:bButton ID="btnTelKopyalaAnne" runat="server" CommandArgument="Anne" OnClick="btnTelefonKopyala_Click" />
+<gnl:bButton ID="btnTelKopyalaBaba" runat="server" CommandArgument="Baba" OnClick="btnTelefonKopyala_Click" />
 <div id="kartAdres" runat="server"></div>
 <gnl:bLabel ID="AdresBLabel" runat="server" />
 <gnl:bLabel ID="AdresMetniBLabel" runat="server" />
@@ -47,9 +47,9 @@
 <gnl:bLabel ID="PostaKoduBLabel" runat="server" />
 <gnl:bTextBox ID="PostaKoduBTextBox" runat="server" />
 <div id="AdresKopyalaAlani" runat="server"></div>
-<gnl:bButton ID="btnAdresKopyalaTumu" runat="server" />
-<gnl:bButton ID="btnAdresKopyalaAnne" runat="server" />
-<gnl:bButton ID="btnAdresKopyalaBaba" runat="server" />
+<gnl:bButton ID="btnAdresKopyalaTumu" runat="server" OnClick="btnAdresKopyala_Click" />
+<gnl:bButton ID="btnAdresKopyalaAnne" runat="server" CommandArgument="Anne" OnClick="btnAdresKopyala_Click" />
+<gnl:bButton ID="btnAdresKopyalaBaba" runat="server" CommandArgument="Baba" OnClick="btnAdresKopyala_Click" />
 <div id="kartVeli" runat="server"></div>
 <asp:Literal ID="ltVeliSayisi" runat="server" />
 <asp:PlaceHolder ID="phAnneBabaAyri" runat="server" />
