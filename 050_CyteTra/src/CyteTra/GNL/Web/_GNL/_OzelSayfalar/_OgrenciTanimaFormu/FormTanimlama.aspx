@@ -28,9 +28,9 @@
     <telerik:RadTreeViewContextMenu ID="rtvSorular_BolumContextMenu" runat="server" />
     <telerik:RadTreeViewContextMenu ID="rtvSorular_SoruContextMenu" runat="server" />
     <asp:Panel ID="pnlSoruTanimlama" runat="server" />
-    <telerik:RadButton ID="btnSoruKaydetUst" runat="server" Text="btnSoruKaydetUst" />
-    <telerik:RadButton ID="btnSoruKaydetYeniUst" runat="server" Text="btnSoruKaydetYeniUst" />
-    <telerik:RadButton ID="btnSoruSilUst" runat="server" Text="btnSoruSilUst" />
+    <telerik:RadButton ID="btnSoruKaydetUst" runat="server" Text="btnSoruKaydetUst" OnClick="btnSoruKaydet_Click" />
+    <telerik:RadButton ID="btnSoruKaydetYeniUst" runat="server" Text="btnSoruKaydetYeniUst" OnClick="btnSoruKaydetYeni_Click" />
+    <telerik:RadButton ID="btnSoruSilUst" runat="server" Text="btnSoruSilUst" OnClick="btnSoruSil_Click" />
     <telerik:RadTextBox ID="txtSoru" runat="server" />
     <telerik:RadTextBox ID="txtSoruAciklama" runat="server" />
     <telerik:RadComboBox ID="cmbYanitTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbYanitTuru_SelectedIndexChanged" />
@@ -42,25 +42,34 @@
     <asp:Panel ID="pnlSecenekler" runat="server" />
     <asp:Repeater ID="rptSoruSecenekleri" runat="server">
         <ItemTemplate>
-            <asp:CheckBox ID="cbMetinAlaniGosterItem" runat="server" />
-            <asp:CheckBox ID="cbMetinAlaniGosterSatirItem" runat="server" />
-            <asp:HiddenField ID="hfSatirID" runat="server" />
-            <asp:HiddenField ID="hfSecenekId" runat="server" />
-            <asp:HiddenField ID="hfSutunID" runat="server" />
-            <telerik:RadTextBox ID="txtSatirItem" runat="server" />
-            <telerik:RadTextBox ID="txtSecenekItem" runat="server" />
-            <telerik:RadTextBox ID="txtSutunItem" runat="server" />
+            <asp:HiddenField ID="hfSecenekId" runat="server" Value='<%# Eval("ID") %>' />
+            <telerik:RadTextBox ID="txtSecenekItem" runat="server" Text='<%# Eval("SecenekAciklama") %>' />
+            <asp:CheckBox ID="cbMetinAlaniGosterItem" runat="server" Checked='<%# Eval("MetinAlaniOlarakGoster") %>' />
+            <telerik:RadButton ID="btnSecenekSil" runat="server" Text="btnSecenekSil" Value='<%# Eval("ID") %>' OnClick="btnSecenekSil_Click" />
         </ItemTemplate>
     </asp:Repeater>
     <telerik:RadTextBox ID="txtSoruSecenek" runat="server" />
     <asp:CheckBox ID="cbSecenekMetinAlaniGoster" runat="server" />
     <telerik:RadButton ID="btnSoruSecenekKaydet" runat="server" Text="btnSoruSecenekKaydet" />
     <asp:Panel ID="pnlSecmeliTablo" runat="server" />
-    <asp:Repeater ID="rptSecmeliTabloSatir" runat="server" />
+    <asp:Repeater ID="rptSecmeliTabloSatir" runat="server">
+        <ItemTemplate>
+            <asp:HiddenField ID="hfSatirID" runat="server" Value='<%# Eval("ID") %>' />
+            <telerik:RadTextBox ID="txtSatirItem" runat="server" Text='<%# Eval("Aciklama") %>' />
+            <asp:CheckBox ID="cbMetinAlaniGosterSatirItem" runat="server" Checked='<%# Eval("MetinAlaniOlarakGoster") %>' />
+            <telerik:RadButton ID="btnSatirSutunSil" runat="server" Text="btnSatirSutunSil" Value='<%# Eval("ID") %>' OnClick="btnSatirSutunSil_Click" />
+        </ItemTemplate>
+    </asp:Repeater>
     <telerik:RadTextBox ID="txtSatirAciklama" runat="server" />
     <asp:CheckBox ID="cbMetinAlaniGosterSatir" runat="server" />
     <telerik:RadButton ID="btnSatirEkle" runat="server" OnClick="btnSatirEkle_Click" Text="btnSatirEkle" />
-    <asp:Repeater ID="rptSecmeliTalobSutun" runat="server" />
+    <asp:Repeater ID="rptSecmeliTalobSutun" runat="server">
+        <ItemTemplate>
+            <asp:HiddenField ID="hfSutunID" runat="server" Value='<%# Eval("ID") %>' />
+            <telerik:RadTextBox ID="txtSutunItem" runat="server" Text='<%# Eval("Aciklama") %>' />
+            <telerik:RadButton ID="btnSatirSutunSil" runat="server" Text="btnSatirSutunSil" Value='<%# Eval("ID") %>' OnClick="btnSatirSutunSil_Click" />
+        </ItemTemplate>
+    </asp:Repeater>
     <telerik:RadTextBox ID="txtSutunAciklama" runat="server" />
     <telerik:RadButton ID="btnSutunEkle" runat="server" OnClick="btnSutunEkle_Click" Text="btnSutunEkle" />
     <asp:Panel ID="pnlTarih" runat="server" />
@@ -68,7 +77,7 @@
     <asp:Panel ID="pnlSaat" runat="server" />
     <telerik:RadTimePicker ID="rtpSaat" runat="server" />
     <asp:CheckBox ID="cbZorunlu" runat="server" />
-    <telerik:RadButton ID="btnSoruKaydetAlt" runat="server" Text="btnSoruKaydetAlt" />
-    <telerik:RadButton ID="btnSoruKaydetYeniAlt" runat="server" Text="btnSoruKaydetYeniAlt" />
+    <telerik:RadButton ID="btnSoruKaydetAlt" runat="server" Text="btnSoruKaydetAlt" OnClick="btnSoruKaydet_Click" />
+    <telerik:RadButton ID="btnSoruKaydetYeniAlt" runat="server" Text="btnSoruKaydetYeniAlt" OnClick="btnSoruKaydetYeni_Click" />
     <telerik:RadButton ID="btnSoruSilAlt_Click" runat="server" Text="btnSoruSilAlt_Click" />
 </asp:Content>
