@@ -23,7 +23,7 @@ namespace Telerik.Web.UI
     {
         public RadButton() : base(HtmlTextWriterTag.Input) { }
         public string Text { get { return (string)ViewState["Text"] ?? ""; } set { ViewState["Text"] = value; } }
-        public string Value { get; set; }
+        public string Value { get { return (string)ViewState["Value"]; } set { ViewState["Value"] = value; } }
         public bool ReadOnly { get; set; }
         public string CommandName { get; set; }
         public string CommandArgument { get; set; }

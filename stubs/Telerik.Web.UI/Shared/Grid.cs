@@ -780,8 +780,8 @@ namespace Telerik.Web.UI
         public int CurrentPageIndex { get { return (int?)ViewState["CurrentPageIndex"] ?? 0; } set { ViewState["CurrentPageIndex"] = value; } }
         public int VirtualItemCount { get { return (int?)ViewState["VirtualItemCount"] ?? 0; } set { ViewState["VirtualItemCount"] = value; } }
         public int PageCount { get { int n = AllowCustomPaging ? VirtualItemCount : (int?)ViewState["_count"] ?? 0; return AllowPagingResolved ? Math.Max(1, (n + PageSize - 1) / PageSize) : 1; } }
-        public string NoMasterRecordsText { get; set; } = "No records to display.";
-        public string NoDetailRecordsText { get; set; } = "No child records to display.";
+        public string NoMasterRecordsText { get { return (string)ViewState["NoMasterRecordsText"] ?? "No records to display."; } set { ViewState["NoMasterRecordsText"] = value; } }
+        public string NoDetailRecordsText { get { return (string)ViewState["NoDetailRecordsText"] ?? "No child records to display."; } set { ViewState["NoDetailRecordsText"] = value; } }
         public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; }
         public bool ShowHeadersWhenNoRecords { get; set; } = true;
@@ -806,10 +806,26 @@ namespace Telerik.Web.UI
         // postback) are saved with the table and made again when its view state loads on the postback; one that
         // the code has made again already (in Init, before the view state loads) stands as made. Each column's
         // Visible, which the code may switch, is kept by its UniqueName.
+        private Hashtable markupStart;
+        protected override void TrackViewState()
+        {
+            base.TrackViewState();
+            markupStart = new Hashtable();
+            foreach (GridColumn c in columns.Where(c => !c.AddedInCode)) markupStart[c.UniqueName] = ((IStateManager)c).SaveViewState();
+        }
         protected override object SaveViewState()
         {
             ArrayList added = new ArrayList(columns.Where(c => c.AddedInCode).Select(c => new Triplet(columns.IndexOf(c), c.GetType().AssemblyQualifiedName, ((IStateManager)c).SaveViewState())).ToList());
             if (added.Count > 0 || ViewState["_added"] != null) ViewState["_added"] = added;
+            // The markup's columns keep the settings the code changed (a header text, a confirm text, Display), which
+            // pages set on the first load only, as the real grid keeps them in its view state; by UniqueName.
+            Hashtable markup = new Hashtable();
+            foreach (GridColumn c in columns.Where(c => !c.AddedInCode))
+            {
+                Hashtable now = (Hashtable)((IStateManager)c).SaveViewState(), start = markupStart?[c.UniqueName] as Hashtable;
+                if (start == null || now.Keys.Cast<string>().Any(k => k != "_styles" && !Equals(now[k], start[k]))) markup[c.UniqueName] = now;
+            }
+            if (markup.Count > 0 || ViewState["_markup"] != null) ViewState["_markup"] = markup;
             Hashtable visible = new Hashtable();
             foreach (GridColumn c in columns) visible[c.UniqueName] = c.Visible;
             ViewState["_visible"] = visible;
@@ -818,6 +834,8 @@ namespace Telerik.Web.UI
         protected override void LoadViewState(object savedState)
         {
             base.LoadViewState(savedState);
+            Hashtable markup = (Hashtable)ViewState["_markup"] ?? new Hashtable();
+            foreach (GridColumn c in columns.Where(c => !c.AddedInCode)) if (markup[c.UniqueName] != null) ((IStateManager)c).LoadViewState(markup[c.UniqueName]);
             foreach (Triplet t in (ArrayList)ViewState["_added"] ?? new ArrayList())
             {
                 GridColumn c = (GridColumn)Activator.CreateInstance(Type.GetType((string)t.Second, true));

@@ -702,7 +702,7 @@ namespace Telerik.Web.UI
         [PersistenceMode(PersistenceMode.InnerProperty), TemplateContainer(typeof(RadTreeNode))]
         public ITemplate NodeTemplate { get; set; }
         [PersistenceMode(PersistenceMode.InnerProperty)]
-        public bool CheckBoxes { get; set; }
+        public bool CheckBoxes { get { return (bool?)ViewState["CheckBoxes"] ?? false; } set { ViewState["CheckBoxes"] = value; } }
         public bool CheckChildNodes { get; set; }
         public bool MultipleSelect { get; set; }
         public bool EnableDragAndDrop { get; set; }
