@@ -20,13 +20,13 @@
 <gnl:bHyperlink ID="hypMessage" runat="server" />
 <gnl:bLabel ID="bLabel_OgrenciSubeNo_Text" runat="server" />
 <gnl:bLabel ID="bLabel_OgrenciSubeNo" runat="server" />
-<gnl:bHyperlink ID="BHyperlink_OnlineOdeme" runat="server" />
+<gnl:bHyperlink ID="BHyperlink_OnlineOdeme" runat="server" Text="BHyperlink_OnlineOdeme" />
 <gnl:bHyperlink ID="hypToplanti" runat="server" />
 <gnl:bLabel ID="lblVersiyonText" runat="server" />
 <gnl:bHyperlink ID="lblVersiyon" runat="server" />
 <gnl:bHyperlink ID="hypOdev" runat="server" />
-<gnl:bHyperlink ID="hypIletisim" runat="server" />
-<gnl:bHyperlink ID="YemekListesi" runat="server" />
+<gnl:bHyperlink ID="hypIletisim" runat="server" Text="hypIletisim" />
+<gnl:bHyperlink ID="YemekListesi" runat="server" Text="YemekListesi" />
 <gnl:bLabel ID="TopKisiSayiLbl" runat="server" />
 <asp:MultiView ID="mvPDRgunlukGorusmeleri" runat="server">
     <asp:View ID="view1" runat="server" />
@@ -39,11 +39,11 @@
 <gnl:bCustomValidator ID="oldPasswordCvd" runat="server" />
 <gnl:bLabel ID="passwordLbl" runat="server" />
 <gnl:bTextBox ID="passwordTxt" runat="server" />
-<gnl:bRequiredFieldValidator ID="passwordRfv" runat="server" ControlToValidate="passwordTxt" ValidationGroup="Sifre" />
+<gnl:bRequiredFieldValidator ID="passwordRfv" runat="server" ControlToValidate="passwordTxt" ValidationGroup="Sifre" Text="passwordRfv" />
 <gnl:bLabel ID="confirmPasswordLbl" runat="server" />
 <gnl:bTextBox ID="confirmPasswordTxt" runat="server" />
 <gnl:bRequiredFieldValidator ID="confirmPasswordRfv" runat="server" ControlToValidate="confirmPasswordTxt" ValidationGroup="Sifre" />
-<gnl:bButton ID="RastgeleSifreBButton" runat="server" OnClick="RastgeleSifreBButton_Click" />
+<gnl:bButton ID="RastgeleSifreBButton" runat="server" OnClick="RastgeleSifreBButton_Click" Text="RastgeleSifreBButton" />
 <telerik:RadButton ID="changePasswordBtn" runat="server" ValidationGroup="Sifre" OnClick="changePasswordBtn_Click" />
 <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server" />
 <telerik:RadAjaxManagerProxy ID="AjaxManagerProxy1" runat="server" />

@@ -12,7 +12,7 @@
     <gnl:bLabel ID="trhBit" runat="server" />
     <gnl:bDateTimePicker ID="tarihCld1" runat="server" />
     <gnl:bDateTimePicker ID="tarihCld2" runat="server" />
-    <gnl:bButton ID="btn_Listele" runat="server" OnClick="btnListele_Click" />
+    <gnl:bButton ID="btn_Listele" runat="server" OnClick="btnListele_Click" Text="btn_Listele" />
     <gnl:bGrid ID="BGridZiyaretciSayilari" runat="server" OnItemCommand="BGridZiyaretciSayilari_ItemCommand">
         <MasterTableView>
             <Columns>
@@ -47,7 +47,7 @@
         <asp:ListItem Value="5" /><asp:ListItem Value="6" /><asp:ListItem Value="7" /><asp:ListItem Value="8" />
         <asp:ListItem Value="9" /><asp:ListItem Value="10" /><asp:ListItem Value="11" /><asp:ListItem Value="12" />
     </gnl:bDropDownList>
-    <gnl:bButton ID="btnListeleGorusulenKisi" runat="server" OnClick="btnListeleGorusulenKisi_Click" />
+    <gnl:bButton ID="btnListeleGorusulenKisi" runat="server" OnClick="btnListeleGorusulenKisi_Click" Text="btnListeleGorusulenKisi" />
     <gnl:bGrid ID="BGridGorusulenKisiler" runat="server">
         <MasterTableView>
             <Columns>

@@ -38,7 +38,7 @@
     <telerik:RadComboBox ID="cmbBorcTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbBorcTuru_SelectedIndexChanged" />
     <asp:Label ID="lblOdemePlani" runat="server" />
     <telerik:RadComboBox ID="cmbOdemePlani" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOdemePlani_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnOdemePlaniDegistir" runat="server" OnClick="btnOdemePlaniDegistir_Click" />
+    <telerik:RadButton ID="btnOdemePlaniDegistir" runat="server" OnClick="btnOdemePlaniDegistir_Click" Text="btnOdemePlaniDegistir" />
     <asp:Label ID="lblYakini" runat="server" />
     <telerik:RadComboBox ID="cmdSozlesmeyeAitYakin" runat="server" />
     <asp:Label ID="lblTaksitSayisi" runat="server" />
@@ -65,7 +65,7 @@
     <telerik:RadDateTimePicker ID="dtpPesinatOdemeTarihi" runat="server" />
     <asp:Label ID="lblPesinatMakbuzu" runat="server" />
     <telerik:RadComboBox ID="cmbPesinatMakbuzu" runat="server" />
-    <telerik:RadButton ID="btnPesinatMakbuzuYazdir" runat="server" OnClick="btnPesinatMakbuzuYazdir_Click" />
+    <telerik:RadButton ID="btnPesinatMakbuzuYazdir" runat="server" OnClick="btnPesinatMakbuzuYazdir_Click" Text="btnPesinatMakbuzuYazdir" />
     <asp:Label ID="lblToplamPesinatTutari" runat="server" />
     <telerik:RadNumericTextBox ID="txtToplamPesinatTutari" runat="server" />
     <asp:Label ID="lblKrediKarti" runat="server" />
@@ -81,11 +81,11 @@
     <asp:Label ID="Label21" runat="server" />
     <asp:CheckBox ID="chkIndirimKullanilsin" runat="server" AutoPostBack="true" OnCheckedChanged="chkIndirimKullanilsin_CheckedChanged" />
     <asp:Label ID="lblDersYiliNotify" runat="server" />
-    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
-    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <gnl:bRadButton ID="btnOnayla" runat="server" OnClick="btnOnayla_Click" />
-    <telerik:RadButton ID="btnOdemePlaniOlustur" runat="server" />
-    <telerik:RadButton ID="btnSil" runat="server" />
+    <telerik:RadButton ID="btnOdemePlaniOlustur" runat="server" Text="btnOdemePlaniOlustur" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
     <gnl:bPanel ID="pnlIndirimlerSabit" runat="server" />
     <asp:Label ID="lblSozlesmeIndirim" runat="server" />
     <telerik:RadComboBox ID="cmbSozlesmeIndirim" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSozlesmeIndirim_SelectedIndexChanged" />
@@ -103,30 +103,30 @@
     <telerik:RadComboBox ID="cmbIndirimDinamik" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIndirimDinamik_SelectedIndexChanged" />
     <telerik:RadNumericTextBox ID="txtIndirimOraniDinamik" runat="server" />
     <telerik:RadNumericTextBox ID="txtIndirimSerbestTutar" runat="server" AutoPostBack="true" OnTextChanged="txtIndirimSerbestTutar_TextChanged" />
-    <gnl:bRadButton ID="btnYeniIndirim" runat="server" OnClick="btnYeniIndirim_Click" />
-    <gnl:bRadButton ID="btnKaydetIndirim" runat="server" OnClick="btnKaydetIndirim_Click" />
-    <telerik:RadButton ID="btnSilIndirim" runat="server" />
+    <gnl:bRadButton ID="btnYeniIndirim" runat="server" OnClick="btnYeniIndirim_Click" Text="btnYeniIndirim" />
+    <gnl:bRadButton ID="btnKaydetIndirim" runat="server" OnClick="btnKaydetIndirim_Click" Text="btnKaydetIndirim" />
+    <telerik:RadButton ID="btnSilIndirim" runat="server" Text="btnSilIndirim" />
     <gnl:bRadGrid ID="grdBorcluSozlesmesiIndirimleri" runat="server" OnNeedDataSource="grdBorcluSozlesmesiIndirimleri_NeedDataSource" />
     <asp:Label ID="Label5" runat="server" />
     <telerik:RadNumericTextBox ID="txtNetTutar" runat="server" />
     <asp:RadioButton ID="rdbDirectPrint" runat="server" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
     <asp:RadioButton ID="rdbPreview" runat="server" />
-    <telerik:RadButton ID="btnSozlesmeYazdir" runat="server" />
+    <telerik:RadButton ID="btnSozlesmeYazdir" runat="server" Text="btnSozlesmeYazdir" />
     <asp:RadioButton ID="rdbWordDocument" runat="server" />
     <telerik:RadComboBox ID="CmbKayitFormu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbKayitFormu_SelectedIndexChanged" />
     <telerik:RadComboBox ID="CmdOpsiyon" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmdOpsiyon_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnKayitFormu" runat="server" />
-    <telerik:RadButton ID="btnBRALATIXOdemePlani" runat="server" OnClick="btnBRALATIXOdemePlani_Click" />
-    <telerik:RadButton ID="btnOgrenciCariFormu" runat="server" OnClick="btnOgrenciCariFormu_Click" />
-    <telerik:RadButton ID="btnOgrenciCariHesapHareketListesi" runat="server" OnClick="btnOgrenciCariHesapHareketListesi_Click" />
-    <telerik:RadButton ID="btnOdemeVeFatura" runat="server" OnClick="btnOdemeVeFatura_Click" />
-    <telerik:RadButton ID="btnOdemePlaniBirlestirSayfaAc" runat="server" OnClick="btnOdemePlaniBirlestirSayfaAc_Click" />
+    <telerik:RadButton ID="btnKayitFormu" runat="server" Text="btnKayitFormu" />
+    <telerik:RadButton ID="btnBRALATIXOdemePlani" runat="server" OnClick="btnBRALATIXOdemePlani_Click" Text="btnBRALATIXOdemePlani" />
+    <telerik:RadButton ID="btnOgrenciCariFormu" runat="server" OnClick="btnOgrenciCariFormu_Click" Text="btnOgrenciCariFormu" />
+    <telerik:RadButton ID="btnOgrenciCariHesapHareketListesi" runat="server" OnClick="btnOgrenciCariHesapHareketListesi_Click" Text="btnOgrenciCariHesapHareketListesi" />
+    <telerik:RadButton ID="btnOdemeVeFatura" runat="server" OnClick="btnOdemeVeFatura_Click" Text="btnOdemeVeFatura" />
+    <telerik:RadButton ID="btnOdemePlaniBirlestirSayfaAc" runat="server" OnClick="btnOdemePlaniBirlestirSayfaAc_Click" Text="btnOdemePlaniBirlestirSayfaAc" />
     <gnl:bPanel ID="pnlSozlesmeIptali" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <asp:CheckBox ID="chkSozlesmeIptal" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
     <telerik:RadDateTimePicker ID="dtpIptalTarihi" runat="server" />
-    <telerik:RadButton ID="btnSozlesmeIptal" runat="server" />
+    <telerik:RadButton ID="btnSozlesmeIptal" runat="server" Text="btnSozlesmeIptal" />
     <gnl:bLabel ID="BLabel5" runat="server" />
     <telerik:RadNumericTextBox ID="txtIadeTutari" runat="server" />
     <gnl:bPanel ID="pnlBorcluBilgisi" runat="server" />
@@ -140,7 +140,7 @@
     <telerik:RadTextBox ID="txtBorcluCariKodu" runat="server" />
     <asp:Label ID="lblBorcluAdi" runat="server" />
     <telerik:RadTextBox ID="txtBorcluAdi" runat="server" />
-    <telerik:RadButton ID="btnBilgiKopyala" runat="server" OnClick="btnBilgiKopyala_Click" />
+    <telerik:RadButton ID="btnBilgiKopyala" runat="server" OnClick="btnBilgiKopyala_Click" Text="btnBilgiKopyala" />
     <asp:Label ID="lblBorcluSoyadi" runat="server" />
     <telerik:RadTextBox ID="txtBorcluSoyadi" runat="server" />
     <asp:Label ID="Label14" runat="server" />
@@ -150,7 +150,7 @@
     <telerik:RadComboBox ID="cmbBorcluIlce" runat="server" />
     <telerik:RadTextBox ID="txtBorcluSemt" runat="server" />
     <telerik:RadTextBox ID="txtBorcluAdresi" runat="server" />
-    <telerik:RadButton ID="chkBorcluIrtibat" runat="server" />
+    <telerik:RadButton ID="chkBorcluIrtibat" runat="server" Text="chkBorcluIrtibat" />
     <asp:Label ID="lblBorcluEmailAdresi" runat="server" />
     <telerik:RadTextBox ID="txtBorcluEmailAdresi" runat="server" />
     <asp:Label ID="lblBorcluCepTelefonu" runat="server" />
@@ -165,11 +165,11 @@
     <gnl:bCustomValidator ID="CustomValidator" runat="server" />
     <gnl:bPanel ID="pnlMeslekTanim" runat="server" />
     <asp:TextBox ID="grupAdiTxt" runat="server" />
-    <gnl:bButton ID="duzenleBtn" runat="server" OnClick="duzenleBtn_Click" />
-    <gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" />
-    <gnl:bButton ID="yeniBtn" runat="server" OnClick="yeniBtn_Click" />
+    <gnl:bButton ID="duzenleBtn" runat="server" OnClick="duzenleBtn_Click" Text="duzenleBtn" />
+    <gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" Text="silBtn" />
+    <gnl:bButton ID="yeniBtn" runat="server" OnClick="yeniBtn_Click" Text="yeniBtn" />
     <asp:ListBox ID="grupLb" runat="server" />
-    <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" />
+    <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="kapatBtn" />
     <asp:HiddenField ID="meslekIDHdn" runat="server" />
     <asp:Label ID="Label11" runat="server" />
     <telerik:RadComboBox ID="cmbBanka" runat="server" />
@@ -190,9 +190,9 @@
     <telerik:RadNumericTextBox ID="txtmaas" runat="server" />
     <asp:Label ID="lblBorcluAciklama" runat="server" />
     <telerik:RadTextBox ID="txtBorcluAciklama" runat="server" />
-    <telerik:RadButton ID="btnBorcluKaydet" runat="server" />
-    <telerik:RadButton ID="btnYeniYakin" runat="server" />
-    <telerik:RadButton ID="btnBorcluCikis" runat="server" />
+    <telerik:RadButton ID="btnBorcluKaydet" runat="server" Text="btnBorcluKaydet" />
+    <telerik:RadButton ID="btnYeniYakin" runat="server" Text="btnYeniYakin" />
+    <telerik:RadButton ID="btnBorcluCikis" runat="server" Text="btnBorcluCikis" />
     <gnl:bPanel ID="pnlKardesler" runat="server" />
     <telerik:RadGrid ID="grdKardesler" runat="server" OnNeedDataSource="grdKardesler_NeedDataSource" />
     <gnl:bPanel ID="pnlMuhasebeOnay" runat="server" />
@@ -210,7 +210,7 @@
     <telerik:RadNumericTextBox ID="txtTesvik" runat="server" />
     <asp:Label ID="Label20" runat="server" />
     <asp:CheckBox ID="chkServis" runat="server" />
-    <telerik:RadButton ID="btnMuhasebeOnayKaydet" runat="server" OnClick="btnMuhasebeOnayKaydet_Click" />
+    <telerik:RadButton ID="btnMuhasebeOnayKaydet" runat="server" OnClick="btnMuhasebeOnayKaydet_Click" Text="btnMuhasebeOnayKaydet" />
     <gnl:bPanel ID="pnlBRALATIX" runat="server" />
     <asp:Label ID="lblBRALATIXBursBasvuruTipi" runat="server" />
     <asp:Label ID="Label23" runat="server" />

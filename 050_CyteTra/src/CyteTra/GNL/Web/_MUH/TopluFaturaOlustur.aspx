@@ -6,7 +6,7 @@
     <asp:RadioButton ID="rdbTaksit" runat="server" GroupName="IslemTuru" AutoPostBack="true" OnCheckedChanged="IslemTuru_CheckedChanged" />
     <asp:RadioButton ID="rdbSozlesme" runat="server" GroupName="IslemTuru" AutoPostBack="true" OnCheckedChanged="IslemTuru_CheckedChanged" />
     <asp:RadioButton ID="rdbGunBazindaFaturalandir" runat="server" GroupName="IslemTuru" AutoPostBack="true" OnCheckedChanged="IslemTuru_CheckedChanged" />
-    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <asp:Label ID="lblBorcTuru" runat="server" />
     <telerik:RadComboBox ID="cmbBorcTuru" runat="server" />
@@ -29,7 +29,7 @@
     <telerik:RadDatePicker ID="dtpTarihBaslangic" runat="server" />
     <telerik:RadDatePicker ID="dtpTarihBitis" runat="server" />
     <telerik:RadComboBox ID="cmbDonem" runat="server" />
-    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
     <gnl:bPanel ID="pnlSozlesmeTutari" runat="server" />
     <asp:Label ID="label17" runat="server" />
     <telerik:RadNumericTextBox ID="txtbol" runat="server" />
@@ -37,7 +37,7 @@
     <asp:Label ID="label1" runat="server" />
     <telerik:RadNumericTextBox ID="RadNumericTextBox_IndirimOrani" runat="server" />
     <asp:Label ID="label3" runat="server" />
-    <telerik:RadButton ID="btnUygula" runat="server" OnClick="btnUygula_Click" />
+    <telerik:RadButton ID="btnUygula" runat="server" OnClick="btnUygula_Click" Text="btnUygula" />
     <asp:CustomValidator ID="vldGelirGiderHareketleri" runat="server" />
     <gnl:bPanel ID="pnlFaturaNo" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
@@ -46,10 +46,10 @@
     <telerik:RadDatePicker ID="dtpFaturaTarihi" runat="server" />
     <telerik:RadTextBox ID="txtFaturaSeri" runat="server" />
     <telerik:RadNumericTextBox ID="txtFaturaNoBas" runat="server" />
-    <gnl:bRadButton ID="btnFaturaOlustur" runat="server" OnClick="btnFaturaOlustur_Click" />
+    <gnl:bRadButton ID="btnFaturaOlustur" runat="server" OnClick="btnFaturaOlustur_Click" Text="btnFaturaOlustur" />
     <asp:Label ID="Label9" runat="server" />
     <telerik:RadComboBox ID="cmbFatura" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbFatura_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnFaturaYazdir" runat="server" />
+    <telerik:RadButton ID="btnFaturaYazdir" runat="server" Text="btnFaturaYazdir" />
     <gnl:bPanel ID="pnlTaksitListesi" runat="server" />
     <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource">
         <MasterTableView>
@@ -62,7 +62,7 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadButton ID="btnSil" runat="server" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
     <telerik:RadGrid ID="gridDonemlikEgitimUcreti" runat="server" OnNeedDataSource="gridDonemlikEgitimUcreti_NeedDataSource">
         <MasterTableView>
             <Columns>

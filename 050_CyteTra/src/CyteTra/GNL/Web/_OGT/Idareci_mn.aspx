@@ -10,7 +10,7 @@
     <asp:HiddenField ID="IdareciIDHiddenField" runat="server" />
     <asp:PlaceHolder ID="IdareciPH" runat="server" />
     <asp:RadioButtonList ID="IdareciTuruBRadioButtonList" runat="server" />
-    <gnl:bButton ID="OgretmenBButton" runat="server" />
+    <gnl:bButton ID="OgretmenBButton" runat="server" Text="OgretmenBButton" />
     <asp:HiddenField ID="OgretmenIDHiddenField" runat="server" />
     <gnl:bTextBox ID="OnayBTextBox" runat="server" />
     <gnl:bTextBox ID="UnvanBTextBox" runat="server" />
@@ -25,7 +25,7 @@
     <asp:PlaceHolder ID="phImzaYukle" runat="server" />
     <asp:PlaceHolder ID="phImzaNot" runat="server" />
     <asp:PlaceHolder ID="phImzaBos" runat="server" />
-    <asp:CustomValidator ID="fileExtensionCvl" runat="server" />
+    <asp:CustomValidator ID="fileExtensionCvl" runat="server" Text="fileExtensionCvl" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <gnl:bWindow ID="BWindow1" runat="server" ClientCallBackFunction="CallBackFunction" />
     <telerik:RadCodeBlock ID="rcbPencere" runat="server">

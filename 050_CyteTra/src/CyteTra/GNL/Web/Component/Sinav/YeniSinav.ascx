@@ -109,7 +109,7 @@
     <gnl:bActionButton Type="New" />
     <gnl:bActionButton Type="Delete" />
     <gnl:bActionButton Type="Save" />
-    <gnl:bActionButton Type="Custom2" />
+    <gnl:bActionButton Type="Custom2" Text="Custom2" />
 </gnl:bActionBar>
 <gnl:bLinkButton ID="btnSinavBilgileriKopyala" runat="server" Text="btnSinavBilgileriKopyala" />
 <gnl:bLegendLabel ID="blegendLabelDisable" runat="server" />
