@@ -20,7 +20,7 @@
 <gnl:bRequiredFieldValidator ID="RFVAsiTanim" runat="server" ControlToValidate="AsiTanimDDL" Text="SaglikAsi_RFVAsiTanim" />
 <gnl:bDropDownList ID="AsiTanimDDL" runat="server" />
 <gnl:bLabel ID="AsiTarihiLb" runat="server" />
-<gnl:bRequiredFieldValidator ID="RFVAsiTarihi" runat="server" ControlToValidate="AsiTanimDDL" Text="SaglikAsi_RFVAsiTarihi" />
+<gnl:bRequiredFieldValidator ID="RFVAsiTarihi" runat="server" ControlToValidate="AsiTarihiDTP" Text="SaglikAsi_RFVAsiTarihi" />
 <gnl:bDateTimePicker ID="AsiTarihiDTP" runat="server" />
 <gnl:bLabel ID="Asi1DozLb" runat="server" />
 <gnl:bDateTimePicker ID="Asi1DozDTP" runat="server" />

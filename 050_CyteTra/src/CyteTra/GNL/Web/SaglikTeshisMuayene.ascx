@@ -1,7 +1,7 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="SaglikTeshisMuayene" %>
 <gnl:bPanel ID="teshisPnl" runat="server" />
 <gnl:bLabel ID="KayitTarihiLb" runat="server" />
-<gnl:bRequiredFieldValidator ID="RFVKayitTarihi" runat="server" ControlToValidate="KayitNoTxt" Text="SaglikTeshisMuayene_RFVKayitTarihi" />
+<gnl:bRequiredFieldValidator ID="RFVKayitTarihi" runat="server" ControlToValidate="KayitTarihiDTP" Text="SaglikTeshisMuayene_RFVKayitTarihi" />
 <gnl:bDateTimePicker ID="KayitTarihiDTP" runat="server" />
 <gnl:bLabel ID="KayitNoLb" runat="server" />
 <gnl:bRequiredFieldValidator ID="RFVKayitNo" runat="server" ControlToValidate="KayitNoTxt" Text="SaglikTeshisMuayene_RFVKayitNo" />

@@ -10,5 +10,5 @@
     <gnl:bDateTimePicker ID="dtpTarih" runat="server" />
     <gnl:bTextBox ID="aciklamaTxt" runat="server" />
     <gnl:bActionBar ID="BActionBar1" runat="server" OnActionBarClick="BActionBar1_ActionBarClick" />
-    <gnl:bRequiredFieldValidator ID="TarihValidator" runat="server" ControlToValidate="aciklamaTxt" Text="TarihValidator" />
+    <gnl:bRequiredFieldValidator ID="TarihValidator" runat="server" ControlToValidate="dtpTarih" Text="TarihValidator" />
 </asp:Content>

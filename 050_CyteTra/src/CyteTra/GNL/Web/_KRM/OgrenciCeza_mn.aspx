@@ -27,7 +27,7 @@
     <gnl:bRequiredFieldValidator ID="dusulenRFV" runat="server" ControlToValidate="txtDusulenDP" Text="dusulenRFV" />
     <gnl:bLabel ID="lbKararTarihi" runat="server" />
     <gnl:bDateTimePicker ID="dateKarar" runat="server" />
-    <gnl:bRequiredFieldValidator ID="dateKararRFV" runat="server" ControlToValidate="txtDavranisPuani" Text="dateKararRFV" />
+    <gnl:bRequiredFieldValidator ID="dateKararRFV" runat="server" ControlToValidate="dateKarar" Text="dateKararRFV" />
     <gnl:bLabel ID="lbKararAciklama" runat="server" />
     <gnl:bTextBox ID="txtKararAciklama" runat="server" />
     <gnl:bCheckBox ID="chkOdulBelgesiAlamaz" runat="server" />

@@ -24,12 +24,12 @@
 <gnl:bTextBox ID="TelefonAlanKoduBTextBox" runat="server" />
 <gnl:bLabel ID="TelefonNoBLabel" runat="server" />
 <gnl:bTextBox ID="TelefonNoBTextBox" runat="server" />
-<gnl:bRequiredFieldValidator ID="TelefonNoRequiredFieldValidator" runat="server" ControlToValidate="TelefonNoBTextBox" Text="TelefonNoRequiredFieldValidator" />
+<gnl:bRequiredFieldValidator ID="TelefonNoRequiredFieldValidator" runat="server" ControlToValidate="TelefonNoBTextBox" Text="TelefonNoRequiredFieldValidator" ValidationGroup="ogkTelefon" />
 <gnl:bLabel ID="TelefonDahiliBLabel" runat="server" />
 <gnl:bTextBox ID="TelefonDahiliBTextBox" runat="server" />
 <gnl:bCheckBox ID="TelefonIrtibatBCheckBox" runat="server" />
 <gnl:bButton ID="btnTelefonVazgec" runat="server" OnClick="btnTelefonVazgec_Click" Text="btnTelefonVazgec" />
-<gnl:bButton ID="btnTelefonKaydet" runat="server" OnClick="btnTelefonKaydet_Click" Text="btnTelefonKaydet" />
+<gnl:bButton ID="btnTelefonKaydet" runat="server" OnClick="btnTelefonKaydet_Click" Text="btnTelefonKaydet" ValidationGroup="ogkTelefon" />
 <div id="TelefonEkleAlani" runat="server"></div>
 <gnl:bButton ID="btnTelefonEkle" runat="server" OnClick="btnTelefonEkle_Click" Text="btnTelefonEkle" />
 <div id="TelefonKopyalaAlani" runat="server"></div>

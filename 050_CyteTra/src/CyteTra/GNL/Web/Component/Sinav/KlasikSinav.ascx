@@ -22,10 +22,10 @@
 <gnl:bDropDownList ID="ddlSinavTuru" runat="server" />
 <gnl:bLabel ID="BLabel7" runat="server" />
 <gnl:bDateTimePicker ID="dtpSinavTarihi" runat="server" />
-<gnl:bRequiredFieldValidator ID="rfvSinavTarihi" runat="server" ControlToValidate="ddlSinavSinifSeviyesi" Text="rfvSinavTarihi" />
+<gnl:bRequiredFieldValidator ID="rfvSinavTarihi" runat="server" ControlToValidate="dtpSinavTarihi" Text="rfvSinavTarihi" />
 <gnl:bLabel ID="BLabel13" runat="server" />
 <gnl:bDateTimePicker ID="dtpSinavBitisTarihi" runat="server" />
-<gnl:bRequiredFieldValidator ID="rfvSinavBitisTarihi" runat="server" ControlToValidate="ddlSinavSinifSeviyesi" Text="rfvSinavBitisTarihi" />
+<gnl:bRequiredFieldValidator ID="rfvSinavBitisTarihi" runat="server" ControlToValidate="dtpSinavBitisTarihi" Text="rfvSinavBitisTarihi" />
 <gnl:bCustomValidator ID="cvSinavBitisTarihi" runat="server" OnServerValidate="cvSinavBitisTarihi_ServerValidate" Text="cvSinavBitisTarihi" />
 <gnl:bLabel ID="BLabel4" runat="server" />
 <gnl:bDropDownList ID="ddlKitapcikSayisi" runat="server" />
@@ -40,10 +40,10 @@
 <gnl:bLegendLabel ID="BLabel8" runat="server" />
 <gnl:bLabel ID="BLabel3" runat="server" />
 <rad:RadTimePicker ID="tpSinavSaati" runat="server" />
-<gnl:bRequiredFieldValidator ID="rfvSinavSaati" runat="server" ControlToValidate="ddlSinavSinifSeviyesi" Text="rfvSinavSaati" />
+<gnl:bRequiredFieldValidator ID="rfvSinavSaati" runat="server" ControlToValidate="tpSinavSaati" Text="rfvSinavSaati" />
 <gnl:bLabel ID="BLabel14" runat="server" />
 <rad:RadTimePicker ID="tpSinavBitisSaati" runat="server" AutoPostBack="true" OnSelectedDateChanged="tpSinavBitisSaati_SelectedDateChanged" />
-<gnl:bRequiredFieldValidator ID="rfvSinavBitisSaati" runat="server" ControlToValidate="ddlSinavSinifSeviyesi" Text="rfvSinavBitisSaati" />
+<gnl:bRequiredFieldValidator ID="rfvSinavBitisSaati" runat="server" ControlToValidate="tpSinavBitisSaati" Text="rfvSinavBitisSaati" />
 <gnl:bLabel ID="BLabel9" runat="server" />
 <gnl:bTextBox ID="txtSinavSuresi" runat="server" />
 <gnl:bRequiredFieldValidator ID="rfvSinavSuresi" runat="server" ControlToValidate="txtSinavSuresi" Text="rfvSinavSuresi" />

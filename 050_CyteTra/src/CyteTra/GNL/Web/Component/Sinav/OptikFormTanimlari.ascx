@@ -5,10 +5,10 @@
         <gnl:bLegendLabel ID="bLegendLabel1" runat="server" />
         <gnl:bLabel ID="lblOptikFormKodu" runat="server" />
         <gnl:bTextBox ID="txtOptikFormKodu" runat="server" />
-        <gnl:bRequiredFieldValidator ID="rfvTxtOptikFormKodu" runat="server" ControlToValidate="txtOptikFormKodu" Text="rfvTxtOptikFormKodu" />
+        <gnl:bRequiredFieldValidator ID="rfvTxtOptikFormKodu" runat="server" ControlToValidate="txtOptikFormKodu" Text="rfvTxtOptikFormKodu" ValidationGroup="grpCopy" />
         <gnl:bLabel ID="lblOptikFormOptikFormAdi" runat="server" />
         <gnl:bTextBox ID="txtOptikFormAdi" runat="server" />
-        <gnl:bRequiredFieldValidator ID="rfvTxtOptikFormAdi" runat="server" ControlToValidate="txtOptikFormAdi" Text="rfvTxtOptikFormAdi" />
+        <gnl:bRequiredFieldValidator ID="rfvTxtOptikFormAdi" runat="server" ControlToValidate="txtOptikFormAdi" Text="rfvTxtOptikFormAdi" ValidationGroup="grpCopy" />
         <gnl:bLabel ID="lblDersBagimsizForm" runat="server" />
         <asp:CheckBox ID="chbDersBagimsizForm" runat="server" />
         <gnl:bLabel ID="lblSoruBaslamaSutunu" runat="server" />

@@ -31,16 +31,16 @@
     <telerik:RadComboBox ID="RadComboBox_ABBirlikteAyri" runat="server" />
     <gnl:bLabel ID="bLabel_ABMezunOkulBolum" runat="server" />
     <telerik:RadTextBox ID="RadTextBox__AMezunOkuluBolumu" runat="server" />
-    <gnl:bRequiredFieldValidator ID="BRFV_AMezunOkuluBolumu" runat="server" ControlToValidate="bTextBox_OAdiSoyadi" Text="BRFV_AMezunOkuluBolumu" />
+    <gnl:bRequiredFieldValidator ID="BRFV_AMezunOkuluBolumu" runat="server" ControlToValidate="RadTextBox__AMezunOkuluBolumu" Text="BRFV_AMezunOkuluBolumu" />
     <telerik:RadTextBox ID="RadTextBox_BMezunOkulu" runat="server" />
-    <gnl:bRequiredFieldValidator ID="BRFV_BMezunOkulu" runat="server" ControlToValidate="bTextBox_OAdiSoyadi" Text="BRFV_BMezunOkulu" />
+    <gnl:bRequiredFieldValidator ID="BRFV_BMezunOkulu" runat="server" ControlToValidate="RadTextBox_BMezunOkulu" Text="BRFV_BMezunOkulu" />
     <telerik:RadComboBox ID="RadComboBox_ACalismaDurumu" runat="server" />
     <telerik:RadComboBox ID="RadComboBox_BCalismaDurumu" runat="server" />
     <telerik:RadComboBox ID="RadComboBox_AMeslek" runat="server" />
     <telerik:RadComboBox ID="RadComboBox_BMeslek" runat="server" />
     <gnl:bLabel ID="bLabel_AileCocukSayisi" runat="server" />
     <gnl:bTextBox ID="bTextBox_AileCocukSayisi" runat="server" />
-    <gnl:bRequiredFieldValidator ID="BRFV_AiledeCocukSayisi" runat="server" ControlToValidate="bTextBox_OAdiSoyadi" Text="BRFV_AiledeCocukSayisi" />
+    <gnl:bRequiredFieldValidator ID="BRFV_AiledeCocukSayisi" runat="server" ControlToValidate="bTextBox_AileCocukSayisi" Text="BRFV_AiledeCocukSayisi" />
     <gnl:bLabel ID="bLabel_AileninEkonomikDurumu" runat="server" />
     <gnl:bLabel ID="bLabel_AED_Maddeleri" runat="server" />
     <gnl:bLabel ID="bLabel_AED_A" runat="server" />
@@ -90,11 +90,11 @@
     <gnl:bLabel ID="bLabel_AEM_C" runat="server" />
     <gnl:bLabel ID="bLabel_AEM_C_Ek" runat="server" />
     <telerik:RadTextBox ID="RadTextBox__KendiEvleriVarmi" runat="server" />
-    <gnl:bRequiredFieldValidator ID="BRFV_KendiEvleriVarmi" runat="server" ControlToValidate="bTextBox_OAdiSoyadi" Text="BRFV_KendiEvleriVarmi" />
+    <gnl:bRequiredFieldValidator ID="BRFV_KendiEvleriVarmi" runat="server" ControlToValidate="RadTextBox__KendiEvleriVarmi" Text="BRFV_KendiEvleriVarmi" />
     <gnl:bLabel ID="bLabel_AED_D" runat="server" />
     <gnl:bLabel ID="bLabel_AED_DEk" runat="server" />
     <telerik:RadTextBox ID="RadTextBox_ArabalariVarMi" runat="server" />
-    <gnl:bRequiredFieldValidator ID="BRFV_ArabalariVarMi" runat="server" ControlToValidate="bTextBox_OAdiSoyadi" Text="BRFV_ArabalariVarMi" />
+    <gnl:bRequiredFieldValidator ID="BRFV_ArabalariVarMi" runat="server" ControlToValidate="RadTextBox_ArabalariVarMi" Text="BRFV_ArabalariVarMi" />
     <telerik:RadTextBox ID="RadTextBox_IlaveBilgi" runat="server" />
     <asp:Panel ID="Panel_BursIhtiyaci" runat="server" />
     <gnl:bLabel ID="bLabel_BursIhtiyaci" runat="server" />

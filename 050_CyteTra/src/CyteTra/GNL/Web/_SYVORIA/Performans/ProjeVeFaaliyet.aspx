@@ -41,7 +41,7 @@
     <asp:ValidationSummary ID="ValidationSummary1" runat="server" />
     <telerik:RadComboBox ID="cmbKod" runat="server" />
     <telerik:RadTextBox ID="txtAdi" runat="server" />
-    <asp:RequiredFieldValidator ID="frvtxtAdi" runat="server" ControlToValidate="txtKodAdi" Text="frvtxtAdi" />
+    <asp:RequiredFieldValidator ID="frvtxtAdi" runat="server" ControlToValidate="txtAdi" Text="frvtxtAdi" />
     <telerik:RadButton ID="btnYeniTanim" runat="server" OnClick="btnYeniTanim_Click" Text="btnYeniTanim" />
     <telerik:RadButton ID="btnKaydetTanim" runat="server" OnClick="btnKaydetTanim_Click" Text="btnKaydetTanim" />
     <telerik:RadGrid ID="gridProje" runat="server" OnNeedDataSource="gridProje_NeedDataSource" OnItemCommand="gridProje_ItemCommand" />
