@@ -12,7 +12,7 @@
     <gnl:bLabel ID="bLabelAktif" runat="server" />
     <asp:CheckBox ID="AktifCheckBox" runat="server" />
     <gnl:bButton ID="KaydetButton" runat="server" OnClick="KaydetButton_Click" />
-    <gnl:bButton ID="VazgecButton" runat="server" OnClick="VazgecButton_Click" Text="VazgecButton" />
+    <gnl:bButton ID="VazgecButton" runat="server" OnClick="VazgecButton_Click" Text="VazgecButton" CausesValidation="false" />
     <gnl:bPanel ID="HizmetListesiPanel" runat="server" />
     <gnl:bGrid ID="HizmetlerGrid" runat="server" OnNeedDataSource="HizmetlerGrid_NeedDataSource" OnItemCommand="HizmetlerGrid_ItemCommand" OnItemDataBound="HizmetlerGrid_ItemDataBound">
         <MasterTableView DataKeyNames="HizmetId">

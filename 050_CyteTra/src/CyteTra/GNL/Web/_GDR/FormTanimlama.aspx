@@ -27,7 +27,7 @@
     <asp:RequiredFieldValidator ID="rfvDurumGrubu" runat="server" ControlToValidate="txtDurumGrubu" Text="rfvDurumGrubu" />
     <telerik:RadNumericTextBox ID="txtDurumGrubuSira" runat="server" />
     <telerik:RadButton ID="btnDurumGrubuKaydet" runat="server" OnClick="btnDurumGrubuKaydet_Click" Text="btnDurumGrubuKaydet" />
-    <telerik:RadButton ID="btnDurumGrubuIptal" runat="server" OnClick="btnDurumGrubuIptal_Click" Text="btnDurumGrubuIptal" />
+    <telerik:RadButton ID="btnDurumGrubuIptal" runat="server" OnClick="btnDurumGrubuIptal_Click" Text="btnDurumGrubuIptal" CausesValidation="false" />
     <telerik:RadMultiPage ID="rmpDurumlar" runat="server">
         <telerik:RadPageView ID="pvDurumlar" runat="server" />
         <telerik:RadPageView ID="pvDurumList" runat="server" />
@@ -49,7 +49,7 @@
     <telerik:RadTextBox ID="txtDurum" runat="server" />
     <telerik:RadNumericTextBox ID="txtDurumSira" runat="server" />
     <telerik:RadButton ID="btnDurumKaydet" runat="server" OnClick="btnDurumKaydet_Click" Text="btnDurumKaydet" />
-    <telerik:RadButton ID="btnDurumIptal" runat="server" OnClick="btnDurumIptal_Click" Text="btnDurumIptal" />
+    <telerik:RadButton ID="btnDurumIptal" runat="server" OnClick="btnDurumIptal_Click" Text="btnDurumIptal" CausesValidation="false" />
     <telerik:RadMultiPage ID="rmpGrupCevaplari" runat="server">
         <telerik:RadPageView ID="pvGrupCevaplari" runat="server" />
         <telerik:RadPageView ID="pvGrupCevapList" runat="server" />
@@ -72,5 +72,5 @@
     <telerik:RadTextBox ID="txtGrupCevap" runat="server" />
     <telerik:RadNumericTextBox ID="txtGrupCevapSira" runat="server" />
     <telerik:RadButton ID="btnGrupCevapKaydet" runat="server" OnClick="btnGrupCevapKaydet_Click" Text="btnGrupCevapKaydet" />
-    <telerik:RadButton ID="btnGrupCevapIptal" runat="server" OnClick="btnGrupCevapIptal_Click" Text="btnGrupCevapIptal" />
+    <telerik:RadButton ID="btnGrupCevapIptal" runat="server" OnClick="btnGrupCevapIptal_Click" Text="btnGrupCevapIptal" CausesValidation="false" />
 </asp:Content>

@@ -201,7 +201,7 @@
     <gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" Text="silBtn" />
     <gnl:bButton ID="yeniBtn" runat="server" OnClick="yeniBtn_Click" Text="yeniBtn" />
     <gnl:bListBox ID="grupLb" runat="server" />
-    <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="kapatBtn" />
+    <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="kapatBtn" CausesValidation="false" />
     <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
     <asp:HiddenField ID="meslekIDHdn" runat="server" />
     <asp:HiddenField ID="AdayOgrenciIDHiddenField" runat="server" />

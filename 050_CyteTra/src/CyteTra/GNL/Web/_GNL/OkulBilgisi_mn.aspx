@@ -92,7 +92,7 @@
     <gnl:bTextBox ID="TelefonNoBTextBox" runat="server" />
     <gnl:bRequiredFieldValidator ID="TelefonNoRequiredFieldValidator" runat="server" ControlToValidate="TelefonNoBTextBox" ValidationGroup="Telefon" Text="TelefonNoRequiredFieldValidator" />
     <gnl:bCheckBox ID="TelefonIrtibatBCheckBox" runat="server" />
-    <gnl:bButton ID="btnTelefonVazgec" runat="server" OnClick="btnTelefonVazgec_Click" Text="btnTelefonVazgec" />
+    <gnl:bButton ID="btnTelefonVazgec" runat="server" OnClick="btnTelefonVazgec_Click" Text="btnTelefonVazgec" CausesValidation="false" />
     <gnl:bButton ID="btnTelefonKaydet" runat="server" OnClick="btnTelefonKaydet_Click" ValidationGroup="Telefon" Text="btnTelefonKaydet" />
     <div id="TelefonEkleAlani" runat="server"></div>
     <gnl:bButton ID="btnTelefonEkle" runat="server" OnClick="btnTelefonEkle_Click" Text="btnTelefonEkle" />

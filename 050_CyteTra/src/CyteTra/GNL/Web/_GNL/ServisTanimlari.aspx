@@ -90,5 +90,5 @@
     <asp:Panel ID="updatedPnl" runat="server" />
     <gnl:bPanel ID="geoPnl" runat="server" />
     <uc:ServisTakibi ID="servisTakibi" runat="server" />
-    <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="ServisTanimlari_Kapat" />
+    <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="ServisTanimlari_Kapat" CausesValidation="false" />
 </asp:Content>

@@ -50,7 +50,7 @@
     <gnl:bLabel ID="lbSiraNo" runat="server" />
     <gnl:bTextBox ID="txtSiraNo" runat="server" />
     <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
-    <gnl:bButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" Text="btnTemizle" />
+    <gnl:bButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" Text="btnTemizle" CausesValidation="false" />
     <gnl:bRequiredFieldValidator ID="rfvYayinEvi" runat="server" ControlToValidate="txtIsbn" Text="rfvYayinEvi" />
     <gnl:bRequiredFieldValidator ID="rfvYayinAdi" runat="server" ControlToValidate="txtYayinAdi" Text="rfvYayinAdi" />
     <gnl:bRequiredFieldValidator ID="rfvDeweyNo" runat="server" ControlToValidate="txtDeweyNo" Text="rfvDeweyNo" />

@@ -20,7 +20,7 @@
     <gnl:bTextBox ID="txtSinifi" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bTextBox ID="txtOkulu" runat="server" />
-    <gnl:bButton ID="btnTemizleKisi" runat="server" OnClick="btnTemizleKisi_Click" Text="btnTemizleKisi" />
+    <gnl:bButton ID="btnTemizleKisi" runat="server" OnClick="btnTemizleKisi_Click" Text="btnTemizleKisi" CausesValidation="false" />
     <gnl:bLabel ID="BLabel8" runat="server" />
     <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand" />
     <gnl:bLabel ID="lbOduncAlinanlar" runat="server" />

@@ -21,7 +21,7 @@
     <gnl:bTextBox ID="txtSinifi" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <gnl:bTextBox ID="txtOkulu" runat="server" />
-    <gnl:bButton ID="btnTemizleKisi" runat="server" OnClick="btnTemizleKisi_Click" Text="btnTemizleKisi" />
+    <gnl:bButton ID="btnTemizleKisi" runat="server" OnClick="btnTemizleKisi_Click" Text="btnTemizleKisi" CausesValidation="false" />
     <gnl:bButton ID="btnKisiAra" runat="server" OnClick="btnKisiAra_Click" Text="btnKisiAra" />
     <gnl:bButton ID="btnKisiSec" runat="server" OnClick="btnKisiSec_Click" Text="btnKisiSec" />
     <gnl:bLabel ID="BLabel8" runat="server" />
@@ -37,8 +37,8 @@
     <gnl:bTextBox ID="txtZimmetNo" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bTextBox ID="txtYayinAdi" runat="server" />
-    <gnl:bButton ID="btnTemizleYayin" runat="server" OnClick="btnTemizleYayin_Click" Text="btnTemizleYayin" />
-    <gnl:bButton ID="btnYayinAra" runat="server" OnClick="btnYayinAra_Click" Text="btnYayinAra" />
+    <gnl:bButton ID="btnTemizleYayin" runat="server" OnClick="btnTemizleYayin_Click" Text="btnTemizleYayin" CausesValidation="false" />
+    <gnl:bButton ID="btnYayinAra" runat="server" OnClick="btnYayinAra_Click" Text="btnYayinAra" CausesValidation="false" />
     <gnl:bButton ID="btnYayinSec" runat="server" OnClick="btnYayinSec_Click" Text="btnYayinSec" />
     <gnl:bLabel ID="lbYazari0" runat="server" />
     <gnl:bDateTimePicker ID="dtpRezervasBaslangicTarihi" runat="server" />

@@ -43,5 +43,5 @@
     <gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" Text="silBtn" />
     <gnl:bButton ID="yeniBtn" runat="server" Text="yeniBtn" />
     <gnl:bListBox ID="grupLb" runat="server" AutoPostBack="true" OnSelectedIndexChanged="grupLb_SelectedIndexChanged" />
-    <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="POS_UrunTanimlari_Kapat" />
+    <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="POS_UrunTanimlari_Kapat" CausesValidation="false" />
 </asp:Content>

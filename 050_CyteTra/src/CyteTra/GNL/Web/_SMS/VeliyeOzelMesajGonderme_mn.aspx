@@ -13,7 +13,7 @@
     <gnl:bLinkButton ID="lnkTumu" runat="server" OnClick="lnkTumu_Click" />
     <gnl:bLinkButton ID="lnkHicbiri" runat="server" OnClick="lnkHicbiri_Click" />
     <gnl:bCheckBoxList ID="classCbl" runat="server" />
-    <gnl:bButton ID="searchBtn" runat="server" OnClick="searchBtn_Click" Text="searchBtn" />
+    <gnl:bButton ID="searchBtn" runat="server" OnClick="searchBtn_Click" Text="searchBtn" CausesValidation="false" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bDropDownList ID="ddlMesajGondermeSecenekleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlMesajGondermeSecenekleri_SelectedIndexChanged" />
     <gnl:bCheckBox ID="chkGonderen" runat="server" AutoPostBack="true" OnCheckedChanged="chkGonderen_CheckedChanged" />

@@ -14,7 +14,7 @@
 <gnl:bLabel ID="lblDuzeySureGir" runat="server" />
 <gnl:bDropDownList ID="ddlDuzey" runat="server" />
 <gnl:bRequiredFieldValidator ID="bRfvDuzey" runat="server" ControlToValidate="ddlSeviyeSec" Text="bRfvDuzey" />
-<gnl:bButton ID="btnVazgec2" runat="server" Text="btnVazgec2" />
+<gnl:bButton ID="btnVazgec2" runat="server" Text="btnVazgec2" CausesValidation="false" />
 <gnl:bButton ID="btnSeviyeDersModelSec" runat="server" OnClick="btnSeviyeDersModelSec_Click" Text="btnSeviyeDersModelSec" />
 <gnl:bWindow ID="bWndModelEkle" runat="server" />
 <gnl:bCustomValidator ID="cValParametreSec" runat="server" Text="cValParametreSec" />

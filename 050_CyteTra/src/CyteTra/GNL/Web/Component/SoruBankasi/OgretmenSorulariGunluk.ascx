@@ -4,7 +4,7 @@
 <gnl:bLabel ID="lblLastDate" runat="server" />
 <gnl:bDateTimePicker ID="dtpLastDate" runat="server" />
 <gnl:bCheckBox ID="chkTumunuGoster" runat="server" />
-<gnl:bButton ID="btnAra" runat="server" OnClick="btnAra_Click" Text="OgretmenSorulariGunluk_Ara" />
+<gnl:bButton ID="btnAra" runat="server" OnClick="btnAra_Click" Text="OgretmenSorulariGunluk_Ara" CausesValidation="false" />
 <gnl:bGrid ID="grdSorular" runat="server" OnItemDataBound="grdSorular_ItemDataBound" OnNeedDataSource="grdSorular_NeedDataSource">
     <MasterTableView>
         <Columns>
@@ -42,7 +42,7 @@
 <gnl:bCheckBox ID="chkCozum" runat="server" />
 <gnl:bActionBar ID="abOgretmenSorulariGunluk" runat="server" OnActionBarClick="abOgretmenSorulariGunluk_ActionBarClick" />
 <div id="divSoru" runat="server"></div>
-<gnl:bLinkButton ID="lnkKapat" runat="server" Text="lnkKapat" />
+<gnl:bLinkButton ID="lnkKapat" runat="server" Text="lnkKapat" CausesValidation="false" />
 <table><tr><td id="tdSoruMetni" runat="server"></td></tr></table>
 <asp:Panel ID="PanelCevapSiklariAltAlta" runat="server" />
 <table><tr><td id="secenekNoTdAltAlta1" runat="server"></td></tr></table>

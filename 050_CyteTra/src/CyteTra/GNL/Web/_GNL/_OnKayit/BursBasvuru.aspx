@@ -123,6 +123,6 @@
     <telerik:RadCaptcha ID="RadCaptcha1" runat="server" />
     <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" Text="bButton_Kaydet" />
     <asp:Panel ID="Panel_BursBasvuruSonuc" runat="server" />
-    <gnl:bButton ID="bButtonKapat" runat="server" OnClick="bButtonKapat_Click" Text="bButtonKapat" />
+    <gnl:bButton ID="bButtonKapat" runat="server" OnClick="bButtonKapat_Click" Text="bButtonKapat" CausesValidation="false" />
     <asp:HiddenField ID="HiddenField_OgrenciID" runat="server" />
 </asp:Content>

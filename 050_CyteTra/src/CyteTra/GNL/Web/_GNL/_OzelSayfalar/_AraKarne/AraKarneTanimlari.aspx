@@ -53,7 +53,7 @@
     <telerik:RadTextBox ID="txtDonemAdiTR" runat="server" />
     <telerik:RadNumericTextBox ID="txtDonemSira" runat="server" />
     <telerik:RadButton ID="btnDonemKaydet" runat="server" OnClick="btnDonemKaydet_Click" Text="btnDonemKaydet" />
-    <telerik:RadButton ID="btnDonemIptal" runat="server" OnClick="btnDonemIptal_Click" Text="btnDonemIptal" />
+    <telerik:RadButton ID="btnDonemIptal" runat="server" OnClick="btnDonemIptal_Click" Text="btnDonemIptal" CausesValidation="false" />
     <telerik:RadButton ID="btnYeniPuanKategori" runat="server" OnClick="btnYeniPuanKategori_Click" Text="btnYeniPuanKategori" />
     <telerik:RadGrid ID="grdPuanKategorileri" runat="server" OnItemCommand="grdPuanKategorileri_ItemCommand" OnNeedDataSource="grdPuanKategorileri_NeedDataSource" />
     <asp:HiddenField ID="hfPuanKategoriID" runat="server" />
@@ -64,7 +64,7 @@
     <telerik:RadTextBox ID="txtKategoriAciklamaTR" runat="server" />
     <telerik:RadNumericTextBox ID="txtPuanKategoriSirasi" runat="server" />
     <telerik:RadButton ID="btnPuanKategoriKaydet" runat="server" OnClick="btnPuanKategoriKaydet_Click" Text="btnPuanKategoriKaydet" />
-    <telerik:RadButton ID="btnPuanKategoriIptal" runat="server" OnClick="btnPuanKategoriIptal_Click" Text="btnPuanKategoriIptal" />
+    <telerik:RadButton ID="btnPuanKategoriIptal" runat="server" OnClick="btnPuanKategoriIptal_Click" Text="btnPuanKategoriIptal" CausesValidation="false" />
     <telerik:RadButton ID="btnYeniDersYetenek" runat="server" OnClick="btnYeniDersYetenek_Click" Text="btnYeniDersYetenek" />
     <telerik:RadGrid ID="grdDersYetenek" runat="server" OnItemCommand="grdDersYetenek_ItemCommand" OnNeedDataSource="grdDersYetenek_NeedDataSource" />
     <asp:HiddenField ID="hfDersYetenekId" runat="server" />
@@ -75,7 +75,7 @@
     <telerik:RadTextBox ID="txtYetenekAciklamaTR" runat="server" />
     <telerik:RadNumericTextBox ID="txtSira" runat="server" />
     <telerik:RadButton ID="btnYetenekKaydet" runat="server" OnClick="btnYetenekKaydet_Click" Text="btnYetenekKaydet" />
-    <telerik:RadButton ID="btnYetenekIptal" runat="server" OnClick="btnYetenekIptal_Click" Text="btnYetenekIptal" />
+    <telerik:RadButton ID="btnYetenekIptal" runat="server" OnClick="btnYetenekIptal_Click" Text="btnYetenekIptal" CausesValidation="false" />
     <telerik:RadButton ID="btnYeniPuanTuru" runat="server" OnClick="btnYeniPuanTuru_Click" Text="btnYeniPuanTuru" />
     <telerik:RadGrid ID="grdPuanTurleri" runat="server" OnItemCommand="grdPuanTurleri_ItemCommand" OnNeedDataSource="grdPuanTurleri_NeedDataSource" />
     <asp:HiddenField ID="hfPuanTuruId" runat="server" />
@@ -86,7 +86,7 @@
     <telerik:RadTextBox ID="txtPuanTuruKisa" runat="server" />
     <telerik:RadNumericTextBox ID="txtPuanTuruSirasi" runat="server" />
     <telerik:RadButton ID="btnPuanTuruKaydet" runat="server" OnClick="btnPuanTuruKaydet_Click" Text="btnPuanTuruKaydet" />
-    <telerik:RadButton ID="btnPuanTuruIptal" runat="server" OnClick="btnPuanTuruIptal_Click" Text="btnPuanTuruIptal" />
+    <telerik:RadButton ID="btnPuanTuruIptal" runat="server" OnClick="btnPuanTuruIptal_Click" Text="btnPuanTuruIptal" CausesValidation="false" />
     <telerik:RadButton ID="btnYeniGorusDonemi" runat="server" OnClick="btnYeniGorusDonemi_Click" Text="btnYeniGorusDonemi" />
     <telerik:RadGrid ID="grdGorusDonemleri" runat="server" OnItemCommand="grdGorusDonemleri_ItemCommand" OnNeedDataSource="grdGorusDonemleri_NeedDataSource" />
     <asp:HiddenField ID="hfGorusDonemId" runat="server" />
@@ -97,5 +97,5 @@
     <telerik:RadTextBox ID="txtGorusDonemiAdiTR" runat="server" />
     <telerik:RadNumericTextBox ID="txtGorusDonemiSirasi" runat="server" />
     <telerik:RadButton ID="btnGorusDonemiKaydet" runat="server" OnClick="btnGorusDonemiKaydet_Click" Text="btnGorusDonemiKaydet" />
-    <telerik:RadButton ID="btnGorusDonemiIptal" runat="server" OnClick="btnGorusDonemiIptal_Click" Text="btnGorusDonemiIptal" />
+    <telerik:RadButton ID="btnGorusDonemiIptal" runat="server" OnClick="btnGorusDonemiIptal_Click" Text="btnGorusDonemiIptal" CausesValidation="false" />
 </asp:Content>

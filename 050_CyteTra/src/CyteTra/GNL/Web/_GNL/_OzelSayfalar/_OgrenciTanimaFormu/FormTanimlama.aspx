@@ -20,8 +20,8 @@
     <telerik:RadComboBox ID="cmbEgitimYili" runat="server" />
     <telerik:RadComboBox ID="cmbRol" runat="server" />
     <telerik:RadButton ID="btnFormKaydet" runat="server" OnClick="btnFormKaydet_Click" Text="btnFormKaydet" />
-    <telerik:RadButton ID="btnFormIptal" runat="server" OnClick="btnFormIptal_Click" Text="btnFormIptal" />
-    <telerik:RadButton ID="btnListeyeGeriDon" runat="server" OnClick="btnListeyeGeriDon_Click" Text="btnListeyeGeriDon" />
+    <telerik:RadButton ID="btnFormIptal" runat="server" OnClick="btnFormIptal_Click" Text="btnFormIptal" CausesValidation="false" />
+    <telerik:RadButton ID="btnListeyeGeriDon" runat="server" OnClick="btnListeyeGeriDon_Click" Text="btnListeyeGeriDon" CausesValidation="false" />
     <telerik:RadButton ID="btnOnizleme" runat="server" OnClick="btnOnizleme_Click" Text="btnOnizleme" />
     <asp:Panel ID="pnlSorular" runat="server" />
     <telerik:RadTreeView ID="rtvSorular" runat="server" OnContextMenuItemClick="rtvSorular_ContextMenuItemClick" OnNodeClick="rtvSorular_NodeClick" OnNodeDrop="rtvSorular_NodeDrop" OnNodeEdit="rtvSorular_NodeEdit" />
