@@ -18,7 +18,7 @@
                 <rad:GridCheckBoxColumn UniqueName="isPuanNotHesapDahil" DataField="isPuanNotHesapDahil" />
                 <rad:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
-                        <gnl:bButton ID="btnSub" runat="server" />
+                        <gnl:bButton ID="btnSub" runat="server" Text="btnSub" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
             </Columns>
