@@ -2,6 +2,7 @@
 <%@ Register Src="~/Component/Selectors/IsletmeSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_IsletmeSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Selectors_IsletmeSelector ID="IsletmeSelector1" runat="server" />
+    <gnl:bButton ID="BButton1" runat="server" OnClick="BButton1_Click" Text="BButton1" />
     <script type="text/javascript">
         // The choice ("id,kind") goes back to the page that opened this window as the argument
         // of that page's AJAX request, and the window closes.

@@ -3,7 +3,7 @@
     <gnl:bPanel ID="belgePnl" runat="server" />
     <gnl:bLabel ID="lbIsletmeKoduAdi" runat="server" />
     <gnl:bTextBox ID="txtIsletmeKodu" runat="server" />
-    <gnl:bLinkButton ID="lnkIsletmeSec" runat="server" OnClick="lnkIsletmeSec_Click" />
+    <gnl:bLinkButton ID="lnkIsletmeSec" runat="server" CausesValidation="false" OnClick="lnkIsletmeSec_Click" />
     <gnl:bLabel ID="lbSiraNo" runat="server" />
     <gnl:bTextBox ID="txtSiraNo" runat="server" />
     <gnl:bLabel ID="lbSeriNo" runat="server" />
@@ -14,9 +14,9 @@
     <gnl:bTextBox ID="txtCiltNo" runat="server" />
     <gnl:bLabel ID="lbBelgeNo" runat="server" />
     <gnl:bTextBox ID="txtBelgeNo" runat="server" />
-    <gnl:bButton ID="btnNewBelge" runat="server" OnClick="btnNewBelge_Click" />
-    <gnl:bButton ID="btnSecBelge" runat="server" OnClick="btnSecBelge_Click" />
-    <gnl:bButton ID="btnFindBelge" runat="server" OnClick="btnFindBelge_Click" />
+    <gnl:bButton ID="btnNewBelge" runat="server" CausesValidation="false" OnClick="btnNewBelge_Click" />
+    <gnl:bButton ID="btnSecBelge" runat="server" CausesValidation="false" OnClick="btnSecBelge_Click" />
+    <gnl:bButton ID="btnFindBelge" runat="server" ValidationGroup="belge" OnClick="btnFindBelge_Click" />
     <gnl:bPanel ID="tutarPnl" runat="server" />
     <gnl:bLabel ID="TutarLb" runat="server" />
     <gnl:bLabel ID="TutarInfo" runat="server" />
@@ -25,7 +25,7 @@
     <gnl:bPanel ID="malzemePnl" runat="server" />
     <gnl:bLabel ID="lbMalzemeKoduAdi" runat="server" />
     <gnl:bTextBox ID="txtMalzemeKodu" runat="server" />
-    <gnl:bLinkButton ID="lnkMalzemeSec" runat="server" OnClick="lnkMalzemeSec_Click" />
+    <gnl:bLinkButton ID="lnkMalzemeSec" runat="server" CausesValidation="false" OnClick="lnkMalzemeSec_Click" />
     <gnl:bLabel ID="lbBirimFiyat" runat="server" />
     <gnl:bTextBox ID="txtBirimFiyat" runat="server" />
     <gnl:bLabel ID="lbMiktar" runat="server" />
@@ -35,9 +35,9 @@
     <gnl:bLabel ID="lbKar" runat="server" />
     <gnl:bTextBox ID="txtKar" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
-    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
-    <gnl:bButton ID="btnYaz1" runat="server" OnClick="btnYaz1_Click" />
-    <gnl:bButton ID="btnYaz2" runat="server" OnClick="btnYaz2_Click" />
+    <gnl:bButton ID="btnSil" runat="server" CausesValidation="false" OnClick="btnSil_Click" />
+    <gnl:bButton ID="btnYaz1" runat="server" CausesValidation="false" OnClick="btnYaz1_Click" />
+    <gnl:bButton ID="btnYaz2" runat="server" CausesValidation="false" OnClick="btnYaz2_Click" />
     <gnl:bLabel ID="lbNetMiktarHata" runat="server" />
     <gnl:bPanel ID="ListePnl" runat="server" />
     <gnl:bLabel ID="lbOnay1" runat="server" />
@@ -70,9 +70,16 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bRequiredFieldValidator ID="SıraNoValidator3" runat="server" ControlToValidate="txtIsletmeKodu" />
-    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="txtIsletmeKodu" />
+    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ValidationGroup="belge" ControlToValidate="txtIsletmeKodu" />
     <gnl:bRequiredFieldValidator ID="IsletmeValidator" runat="server" ControlToValidate="txtIsletmeKodu" />
     <gnl:bRequiredFieldValidator ID="MalzemeValidator" runat="server" ControlToValidate="txtMalzemeKodu" />
     <gnl:bRequiredFieldValidator ID="MiktarValidator" runat="server" ControlToValidate="txtMiktar" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <script type="text/javascript">
+        // The business, material and document choices (lnkIsletmeSec, lnkMalzemeSec, btnSecBelge) open
+        // their selection pages in a window of their own, which hand the choice back ("id,kind") to RAM.
+        function isletmeSecim() { OpenWindow('ISLETMESEC', 'IsletmeSecim_mn.aspx?Master=window', 800, 500); }
+        function malzemeSecim() { OpenWindow('MALZEMESEC', 'MalzemeSecim.aspx?Master=window', 900, 500); }
+        function belgeSecim2() { OpenWindow('BELGESEC2', '../Webpages/AMB/Ambulance/BelgeSecim2.aspx?Master=window', 900, 500); }
+    </script>
 </asp:Content>
