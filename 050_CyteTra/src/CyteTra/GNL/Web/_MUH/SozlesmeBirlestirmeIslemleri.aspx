@@ -18,7 +18,7 @@
     <gnl:bPanel ID="pnlSozlesme" runat="server" />
     <asp:CustomValidator ID="vldResult" runat="server" />
     <telerik:RadGrid ID="grdSozlesmeler" runat="server" OnSelectedIndexChanged="grdSozlesmeler_SelectedIndexChanged" OnNeedDataSource="grdSozlesmeler_NeedDataSource">
-        <MasterTableView>
+        <MasterTableView DataKeyNames="BorcluSozlesmeId">
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
@@ -139,7 +139,7 @@
     <telerik:RadButton ID="btnPrintSenet" runat="server" OnClick="btnPrintSenet_Click" />
     <telerik:RadButton ID="btnBirOdPlanlariniSil" runat="server" OnClick="btnBirOdPlanlariniSil_Click" />
     <telerik:RadGrid ID="grdOdemePlaniSenetBasimi" runat="server" OnNeedDataSource="grdOdemePlaniSenetBasimi_NeedDataSource">
-        <MasterTableView>
+        <MasterTableView DataKeyNames="BorcluOdemePlaniID">
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="SeciliMi">
                     <ItemTemplate>
@@ -150,7 +150,7 @@
         </MasterTableView>
     </telerik:RadGrid>
     <telerik:RadGrid ID="grdBirlestirilmisOdemePlanlari" runat="server" OnNeedDataSource="grdBirlestirilmisOdemePlanlari_NeedDataSource" OnItemDataBound="grdBirlestirilmisOdemePlanlari_ItemDataBound" OnSelectedIndexChanged="grdBirlestirilmisOdemePlanlari_SelectedIndexChanged">
-        <MasterTableView>
+        <MasterTableView DataKeyNames="BorcluSenetID">
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
