@@ -27,7 +27,14 @@
     <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
     <telerik:RadButton ID="btnSil" runat="server" />
-    <gnl:bGrid ID="grdFirma" runat="server" OnNeedDataSource="grdFirma_NeedDataSource" OnItemCommand="grdFirma_ItemCommand" />
+    <gnl:bGrid ID="grdFirma" runat="server" OnNeedDataSource="grdFirma_NeedDataSource" OnItemCommand="grdFirma_ItemCommand" AutoGenerateColumns="false">
+        <MasterTableView DataKeyNames="FirmaID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="FirmaID" DataField="FirmaID" Display="false" />
+                <rad:GridButtonColumn UniqueName="FirmaAdi" CommandName="Select" DataTextField="FirmaAdi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadCodeBlock ID="RCB" runat="server" />

@@ -60,7 +60,7 @@
     <gnl:bPanel ID="pnlKampusParametreleri" runat="server" />
     <asp:Label ID="Label12" runat="server" />
     <asp:Label ID="Label13" runat="server" />
-    <telerik:RadComboBox ID="cmbKampus" runat="server" />
+    <telerik:RadComboBox ID="cmbKampus" runat="server" DataTextField="KampusAdi" DataValueField="KampusID" />
     <asp:Label ID="Label14" runat="server" />
     <telerik:RadNumericTextBox ID="txtIslemNoBas" runat="server" />
     <asp:Label ID="Label15" runat="server" />
