@@ -340,13 +340,13 @@ BEGIN
     SozlesmeXML, BorcTurXML, OdemePlanXML);
 END //
 
--- getOdenmemisTaksitListesiData: the instalments due between the dates, by payment state (the
--- report's list of unpaid instalments takes 1).
+-- getOdenmemisTaksitListesiData: the instalments due between the dates, by payment state as the
+-- report's listing combo sends it (0 unpaid, 1 paid, 2 all).
 CREATE PROCEDURE PRC_MUH_OdenmemisTaksitListesi(IN BasTarih DATETIME, IN BitTarih DATETIME, IN OdemeDurumu INT, IN OdemeSekliID INT,
   IN OkulXML LONGTEXT, IN SinifXML LONGTEXT, IN SeviyeXML LONGTEXT, IN SozlesmeXML LONGTEXT, IN BorcTurXML LONGTEXT,
   IN OdemePlanXML LONGTEXT)
 BEGIN
-  CALL PRC_MUH_TaksitListesi(NULL, NULL, BasTarih, BitTarih, OdemeDurumu, OdemeSekliID, OkulXML, SinifXML, SeviyeXML,
+  CALL PRC_MUH_TaksitListesi(NULL, NULL, BasTarih, BitTarih, CASE OdemeDurumu WHEN 0 THEN 1 WHEN 1 THEN 2 ELSE 0 END, OdemeSekliID, OkulXML, SinifXML, SeviyeXML,
     SozlesmeXML, BorcTurXML, OdemePlanXML);
 END //
 

@@ -15,5 +15,25 @@
     <asp:Label ID="lblHata" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
     <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" />
-    <asp:Repeater ID="rptTaksitler" runat="server" />
+    <asp:Repeater ID="rptTaksitler" runat="server">
+        <HeaderTemplate><table></HeaderTemplate>
+        <ItemTemplate>
+            <tr>
+                <td><%# Eval("OgrenciNo") %></td>
+                <td><%# Eval("OgrenciAdSoyad") %></td>
+                <td><%# Eval("SinifKodu") %></td>
+                <td><%# Eval("TaksitNo") %></td>
+                <td><%# Eval("TaksitTarihi", "{0:dd.MM.yyyy}") %></td>
+                <td><%# Eval("TaksitTutari", "{0:C2}") %></td>
+                <td><%# Eval("OdenenTutar", "{0:C2}") %></td>
+                <td><%# Eval("KalanTutar", "{0:C2}") %></td>
+                <td><%# Eval("Aciklama") %></td>
+                <td><%# Eval("OdemeSekli") %></td>
+                <td><%# Eval("BorcTuru") %></td>
+                <td><%# Convert.ToBoolean(Eval("Odendi")) ? "Ödendi" : "Ödenmedi" %></td>
+                <td><%# Eval("OdemeKapanisTarihi", "{0:dd.MM.yyyy}") %></td>
+            </tr>
+        </ItemTemplate>
+        <FooterTemplate></table></FooterTemplate>
+    </asp:Repeater>
 </asp:Content>
