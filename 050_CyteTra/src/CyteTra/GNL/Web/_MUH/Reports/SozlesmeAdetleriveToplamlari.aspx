@@ -12,5 +12,17 @@
     <asp:Label ID="lblHata" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
     <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" />
-    <asp:Repeater ID="rptListe" runat="server" />
+    <asp:Repeater ID="rptListe" runat="server">
+        <HeaderTemplate><table></HeaderTemplate>
+        <ItemTemplate>
+            <tr>
+                <td><%# Eval("SeviyeAdi") %></td>
+                <td><%# Eval("SozlesmeAdi") %></td>
+                <td><%# Eval("Adet") %></td>
+                <td><%# Eval("ToplamTutar", "{0:N2} ₺") %></td>
+                <td><%# Eval("ToplamPesinat", "{0:N2} ₺") %></td>
+            </tr>
+        </ItemTemplate>
+        <FooterTemplate></table></FooterTemplate>
+    </asp:Repeater>
 </asp:Content>
