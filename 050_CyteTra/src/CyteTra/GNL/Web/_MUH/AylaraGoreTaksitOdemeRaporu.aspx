@@ -1,5 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.AylaraGoreTaksitOdemeRaporu" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/Component/Sozlesme/SozlesmeFiltreleme.ascx" TagPrefix="uc" TagName="SozlesmeFiltreleme" %>
+<%@ Import Namespace="System.Linq" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:SozlesmeFiltreleme ID="sozlesmeFiltreleme1" runat="server" />
     <telerik:RadPanelBar ID="pnlRaporKriterleri" runat="server" />
@@ -9,4 +10,48 @@
     <telerik:RadButton ID="AraBtn" runat="server" OnClick="AraBtn_Click" />
     <asp:Label ID="lblHata" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
+    <div id="aylaraGoreTaksitOdemeSatirlari"></div>
+    <script type="text/javascript">
+        // The report's rows [the page method GetAylaraGoreTaksitOdemeData, which answers a JSON text: per
+        // month the instalments due and paid, or {error: ...}] for the filter's ticks and the dates of
+        // BasTarih and BitTarih (AraBtn posts them back), shown as a table with a column per field.
+        (function () {
+            function sor(metod, veri, sonra) {
+                var xhr = new XMLHttpRequest();
+                xhr.open('POST', window.location.pathname + '/' + metod, true);
+                xhr.setRequestHeader('Content-Type', 'application/json; charset=utf-8');
+                xhr.onload = function () { sonra(JSON.parse(JSON.parse(xhr.responseText).d || '[]')); };
+                xhr.send(JSON.stringify(veri));
+            }
+            function deger(v) { // a date comes as the serializer writes it [the text /Date, its milliseconds in brackets, /]
+                var m = /^\/Date\((-?\d+)\)\/$/.exec(v);
+                return m ? new Date(+m[1]).toLocaleDateString('tr-TR') : v == null ? '' : v;
+            }
+            function tablo(satirlar, alanlar, tiklaninca) {
+                var t = document.createElement('table'), baslik = t.insertRow();
+                alanlar.forEach(function (a) { var th = document.createElement('th'); th.textContent = a; baslik.appendChild(th); });
+                satirlar.forEach(function (satir) {
+                    var tr = t.insertRow();
+                    alanlar.forEach(function (a) { tr.insertCell().textContent = deger(satir[a]); });
+                    if (tiklaninca) tr.onclick = function () { tiklaninca(satir); };
+                });
+                return t;
+            }
+            var hedef = document.getElementById('aylaraGoreTaksitOdemeSatirlari');
+            sor('GetAylaraGoreTaksitOdemeData', {
+                okulIDs: '<%= string.Join(",", sozlesmeFiltreleme1.CmbOkul.CheckedItems.Select(i => i.Value).ToArray()) %>',
+                seviyeIDs: '<%= string.Join(",", sozlesmeFiltreleme1.SelectedSeviyeIDs.ToArray()) %>',
+                sinifIDs: '<%= string.Join(",", sozlesmeFiltreleme1.SelectedSinifIDs.ToArray()) %>',
+                borcTurIDs: '<%= string.Join(",", sozlesmeFiltreleme1.SelectedBorcTurIDs.ToArray()) %>',
+                odemePlanIDs: '<%= string.Join(",", sozlesmeFiltreleme1.SelectedOdemePlanIDs.ToArray()) %>',
+                sozlesmeIDs: '<%= string.Join(",", sozlesmeFiltreleme1.SelectedSozlesmeIDs.ToArray()) %>',
+                tarihBaslangic: '<%= BasTarih.SelectedDate.HasValue ? BasTarih.SelectedDate.Value.ToString("yyyy-MM-dd") : "" %>',
+                tarihBitis: '<%= BitTarih.SelectedDate.HasValue ? BitTarih.SelectedDate.Value.ToString("yyyy-MM-dd") : "" %>'
+            }, function (cevap) {
+                if (cevap.error) { hedef.textContent = cevap.error; return; }
+                hedef.innerHTML = '';
+                hedef.appendChild(tablo(cevap, cevap.length ? Object.keys(cevap[0]) : []));
+            });
+        })();
+    </script>
 </asp:Content>
