@@ -23,7 +23,7 @@
     <gnl:bTextBox ID="txtSatis" runat="server" />
     <asp:Button ID="btnDuzenle" runat="server" OnClick="btnDuzenle_Click" />
     <gnl:bPanel ID="pnlSatislar" runat="server" />
-    <gnl:bGrid ID="SatislarGRD" runat="server" OnNeedDataSource="SatislarGRD_NeedDataSource" OnColumnCreated="SatislarGRD_ColumnCreated" OnPreRender="SatislarGRD_PreRender" OnItemCommand="SatislarGRD_ItemCommand">
+    <gnl:bGrid ID="SatislarGRD" runat="server" AutoGenerateColumns="true" OnNeedDataSource="SatislarGRD_NeedDataSource" OnColumnCreated="SatislarGRD_ColumnCreated" OnPreRender="SatislarGRD_PreRender" OnItemCommand="SatislarGRD_ItemCommand">
         <MasterTableView>
             <Columns>
                 <rad:GridTemplateColumn UniqueName="Column0" />
