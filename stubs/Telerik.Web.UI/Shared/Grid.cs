@@ -1352,7 +1352,8 @@ namespace Telerik.Web.UI
         }
 
         /// <summary>After the grid: the field that posts its selection and its client object (the master
-        /// table's data rows, whether a click selects a row, the client events the code set).</summary>
+        /// table's data rows, the unique names of its rendered columns, whether a click selects a row, the
+        /// client events the code set).</summary>
         protected override void Render(HtmlTextWriter writer)
         {
             base.Render(writer);
@@ -1364,7 +1365,8 @@ namespace Telerik.Web.UI
             string names = "";
             for (int i = 0; i < events.Length; i += 2) if (!string.IsNullOrEmpty(events[i + 1])) names += (names.Length > 0 ? "," : "") + events[i] + ":" + RadClientScript.Quote(events[i + 1]);
             string rows = string.Join(",", master.Items.Where(i => i.Visible).Select(i => "[" + RadClientScript.Quote(i.ClientID) + "," + i.ItemIndex + "]"));
-            RadClientScript.Write(writer, "RadClient.grid(" + RadClientScript.Quote(ClientID) + ",{field:" + RadClientScript.Quote(ClientID + "_sel") + ",rows:[" + rows + "],rowSelect:"
+            string columns = string.Join(",", master.RenderColumns.Where(c => c.Visible).Select(c => RadClientScript.Quote(c.UniqueName)));
+            RadClientScript.Write(writer, "RadClient.grid(" + RadClientScript.Quote(ClientID) + ",{field:" + RadClientScript.Quote(ClientID + "_sel") + ",rows:[" + rows + "],columns:[" + columns + "],rowSelect:"
                 + (ClientSettings.Selecting.AllowRowSelect ? "true" : "false") + ",multi:" + (AllowMultiRowSelection ? "true" : "false") + ",events:{" + names + "}});");
         }
 

@@ -3,10 +3,10 @@
 // Telerik.Web.UI and Telerik.WebControls. It gives only what the project's scripts call:
 // - windows: GetRadWindowManager().GetWindowByName(name) with SetSize, SetUrl, Show, Close,
 //   BrowserWindow and CallBack(value); radopen(url, name); a window's page finds it through
-//   frameElement.radWindow (MainPage's GetRadWindow);
+//   frameElement.radWindow (MainPage's GetRadWindow); a click on its OpenerElementID opens it;
 // - radalert(text, width, height, title): a message box;
 // - grids: window[<grid ClientID>].MasterTableView with Rows and SelectedRows (each row's Index and
-//   Control); rows selected by a click where the server allows row selection, and by the select
+//   Control) and GetCellByColumnUniqueName(row, name); rows selected by a click where the server allows row selection, and by the select
 //   column's boxes; the client events the code sets (raised when the page defines them); the
 //   selection posted in the grid's field, which the server reads back into SelectedItems;
 //   $find(<grid>).get_masterTableView() with selectItem(index) / deselectItem(index);
@@ -71,8 +71,10 @@
         var frame = this.Control.querySelector('iframe');
         if (frame && this.Control.style.display !== 'none') frame.src = url;
     };
+    // A window without a URL shows its own content (ContentTemplate).
     Window.prototype.Show = function () {
         var div = this.Control, frame = div.querySelector('iframe');
+        if (!this.Url) { div.style.display = ''; return; }
         if (!frame) {
             frame = d.createElement('iframe');
             frame.name = this.Name;
@@ -102,6 +104,13 @@
         var wnd = new Window(div, o);
         var close = div.querySelector('[data-rad-close]');
         if (close) close.onclick = function () { wnd.Close(); return false; };
+        // OpenerElementID: a click on that element opens the window in place of its own action (a button doesn't post).
+        function opener() {
+            var el = o.opener && d.getElementById(o.opener);
+            if (el) el.addEventListener('click', function (e) { e.preventDefault(); wnd.Show(); });
+            return el;
+        }
+        if (o.opener && !opener()) d.addEventListener('DOMContentLoaded', opener);
         C.windows.push(wnd);
         C.objects[id] = wnd;
         hookFind();
@@ -147,8 +156,9 @@
 
     // ----- grids -----
 
-    // o: field (the hidden field that posts the selection), rows ([row id, item index]), rowSelect
-    // (AllowRowSelect), multi (AllowMultiRowSelection), events (the client event names the code set).
+    // o: field (the hidden field that posts the selection), rows ([row id, item index]), columns (the rendered
+    // columns' unique names), rowSelect (AllowRowSelect), multi (AllowMultiRowSelection), events (the client
+    // event names the code set).
     C.grid = function (id, o) {
         var ev = o.events || {}, field = d.getElementById(o.field);
         var grid = { ClientID: id, Control: d.getElementById(id) };
@@ -177,6 +187,8 @@
         // $find(<grid>).get_masterTableView(): selectItem keeps the other selected rows where several may be selected.
         tv.selectItem = function (index) { var row = tv.Rows[index]; if (row) select(row, o.multi); };
         tv.deselectItem = function (index) { var row = tv.Rows[index]; if (row) set(row, false); };
+        // The row's cell of the column of that unique name (o.columns: the rendered columns in order).
+        tv.GetCellByColumnUniqueName = function (row, name) { var i = (o.columns || []).indexOf(name); return i < 0 ? null : row.Control.cells[i]; };
 
         var chosen = (field && field.value ? field.value.split(',') : []);
         o.rows.forEach(function (r, i) {

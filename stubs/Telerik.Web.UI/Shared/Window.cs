@@ -1,7 +1,7 @@
 // Stand-in for Telerik's RadWindow and RadWindowManager, written from CyteTra's callers. A window
 // renders its content (an iframe on NavigateUrl, or its ContentTemplate) in a box that is shown
-// when VisibleOnPageLoad is set, and its client object (RadClient.js: SetSize, SetUrl, Show, Close,
-// CallBack) right after it; RadAlert/RadConfirm messages render as a visible message box.
+// when VisibleOnPageLoad is set or its OpenerElementID is clicked, and its client object (RadClient.js:
+// SetSize, SetUrl, Show, Close, CallBack) right after it; RadAlert/RadConfirm messages render as a visible message box.
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -77,12 +77,13 @@ namespace Telerik.Web.UI
             RenderClientObject(writer);
         }
 
-        /// <summary>The window's client object: its name (ID), URL, size and callback function.</summary>
+        /// <summary>The window's client object: its name (ID), URL, size, callback function and the element
+        /// (OpenerElementID, a client ID) whose click opens it.</summary>
         protected void RenderClientObject(HtmlTextWriter writer)
         {
             string callBack = ClientCallBackFunction ?? (Parent as RadWindowManager)?.ClientCallBackFunction;
             RadClientScript.Write(writer, "RadClient.window(" + RadClientScript.Quote(ClientID) + ",{name:" + RadClientScript.Quote(ID) + ",url:" + RadClientScript.Quote(string.IsNullOrEmpty(NavigateUrl) ? "" : ResolveUrl(NavigateUrl))
-                + ",width:" + (Width.Type == UnitType.Pixel ? (int)Width.Value : 0) + ",height:" + (Height.Type == UnitType.Pixel ? (int)Height.Value : 0) + ",callBack:" + RadClientScript.Quote(callBack) + "});");
+                + ",width:" + (Width.Type == UnitType.Pixel ? (int)Width.Value : 0) + ",height:" + (Height.Type == UnitType.Pixel ? (int)Height.Value : 0) + ",callBack:" + RadClientScript.Quote(callBack) + ",opener:" + RadClientScript.Quote(OpenerElementID) + "});");
         }
     }
 

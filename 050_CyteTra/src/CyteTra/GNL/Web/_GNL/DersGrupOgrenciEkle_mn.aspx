@@ -25,8 +25,15 @@
     <asp:HiddenField ID="pageNoHidden" runat="server" />
     <asp:HiddenField ID="currentPageNoHidden" runat="server" />
     <rad:RadAjaxManager ID="dgoRAM" runat="server" />
-    <script type="text/javascript">
-        // After the save's message the window closes.
-        function KaydetSonrasiKapat() { window.close(); }
-    </script>
+    <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
+        <script type="text/javascript">
+            // After the save's message the window (DersGrupTanimi_dt's RadShowWindow) closes.
+            function KaydetSonrasiKapat() { radCloseNoReloadWindowWithoutBrowserWindowReload(); }
+            // A row's box (SecX) makes that row (its index) the grid's selected row.
+            function gridRowClick(index) {
+                var grid = $find('<%= dgoBGrid.ClientID %>');
+                if (grid) grid.get_masterTableView().selectItem(index);
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -16,6 +16,14 @@
                 var grid = $find('<%= DerslerBGrid.ClientID %>');
                 if (grid) grid.get_masterTableView().selectItem(index);
             }
+            // The group button's window (DersGrupTanimi_mn): bWindow's MasterWindow, as its RadShowWindow opens it,
+            // at the window's own size.
+            function RadShowWindowAutoSize(url) {
+                var oWnd = GetRadWindowManager().GetWindowByName('MasterWindow');
+                oWnd.SetUrl(url);
+                oWnd.Show();
+                return false;
+            }
         </script>
     </telerik:RadCodeBlock>
 </asp:Content>

@@ -54,6 +54,15 @@
                 if (!header || !body || !count) return;
                 count.value = (header.value + ' ' + body.value).length;
             }
+            // The grids' client events (createGridStructure...): Göster's and the send's guards read the group
+            // grid as BGrid and the students' grid as BGridGrupOgr; a group row clicked gives Göster its group.
+            function BGridCreated() { window.BGrid = this; }
+            function GruptakiOgrenciler_BGridCreated() { window.BGridGrupOgr = this; }
+            function RowClick(index) {
+                var row = this.Rows[index];
+                document.getElementById('<%= hdnSelectedGrupID.ClientID %>').value = this.GetCellByColumnUniqueName(row, 'SMSGrupID').innerHTML;
+                document.getElementById('<%= hdnSelectedGrupAdi.ClientID %>').value = this.GetCellByColumnUniqueName(row, 'SMSGrupAdi').innerHTML;
+            }
         </script>
     </telerik:RadCodeBlock>
 </asp:Content>

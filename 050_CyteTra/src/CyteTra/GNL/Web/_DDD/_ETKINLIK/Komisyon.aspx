@@ -2,8 +2,8 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="lblError" runat="server" />
     <telerik:RadTextBox ID="txtKomisyonAdi" runat="server" />
-    <telerik:RadButton ID="btnKomisyonSave" runat="server" OnClick="btnKomisyonSave_Click" />
-    <telerik:RadButton ID="btnKomisyonExit" runat="server" />
+    <telerik:RadButton ID="btnKomisyonSave" runat="server" Text="btnKomisyonSave" OnClick="btnKomisyonSave_Click" />
+    <telerik:RadButton ID="btnKomisyonExit" runat="server" Text="btnKomisyonExit" />
     <telerik:RadCodeBlock ID="rcb" runat="server">
         <script type="text/javascript">
             // The saved committee goes back to the page that opened this window: the committee

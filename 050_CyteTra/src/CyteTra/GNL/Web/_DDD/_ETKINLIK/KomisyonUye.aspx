@@ -1,9 +1,18 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DDD._ETKINLIK.KomisyonUye" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="lblError" runat="server" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="btnIptal" runat="server" />
-    <telerik:RadGrid ID="grdKomisyonUyeleri" runat="server" OnItemDataBound="grdKomisyonUyeleri_ItemDataBound" />
+    <telerik:RadButton ID="btnKaydet" runat="server" Text="btnKaydet" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnIptal" runat="server" Text="btnIptal" />
+    <telerik:RadGrid ID="grdKomisyonUyeleri" runat="server" OnItemDataBound="grdKomisyonUyeleri_ItemDataBound" AllowMultiRowSelection="true">
+        <MasterTableView DataKeyNames="OkulOgretmenID,KomisyonUyeID">
+            <Columns>
+                <telerik:GridClientSelectColumn UniqueName="Sec" />
+            </Columns>
+        </MasterTableView>
+        <ClientSettings>
+            <Selecting AllowRowSelect="true" />
+        </ClientSettings>
+    </telerik:RadGrid>
     <telerik:RadCodeBlock ID="rcb" runat="server">
         <script type="text/javascript">
             // The saved committee goes back to the page that opened this window: the committee
