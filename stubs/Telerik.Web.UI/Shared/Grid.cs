@@ -1,6 +1,6 @@
 // Stand-in for Telerik's RadGrid, written from CyteTra's callers. The grid asks for its data with
 // NeedDataSource (first load, Rebind, paging, sorting), builds its columns (declared or generated
-// from the data) and its items as rows of a System.Web Table, keeps the data keys and the columns added in code in ViewState,
+// from the data) and its items as rows of a System.Web Table, keeps the data keys, the columns added in code and the client settings in ViewState,
 // rebuilds the same items on postback so that their controls keep their state, and raises
 // ItemCreated, ItemDataBound, ItemCommand and the command-specific events; with
 // ClientSettings.EnablePostBackOnRowClick a click on a data row posts back and selects it (RowClick).
@@ -1509,6 +1509,24 @@ namespace Telerik.Web.UI
             string sort = (string)ViewState["_sort"];
             if (!string.IsNullOrEmpty(sort) && master.SortExpressions.Count == 0)
                 foreach (string s in sort.Split(',')) master.SortExpressions.AddSortExpression(s);
+            object[] client = (object[])ViewState["_client"];
+            if (client == null) return;
+            GridClientEvents ev = ClientSettings.ClientEvents;
+            ClientSettings.Selecting.AllowRowSelect |= (bool)client[0];
+            ev.OnGridCreated = ev.OnGridCreated ?? (string)client[1]; ev.OnRowCreated = ev.OnRowCreated ?? (string)client[2];
+            ev.OnRowClick = ev.OnRowClick ?? (string)client[3]; ev.OnRowDblClick = ev.OnRowDblClick ?? (string)client[4];
+            ev.OnRowSelecting = ev.OnRowSelecting ?? (string)client[5]; ev.OnRowSelected = ev.OnRowSelected ?? (string)client[6];
+            ev.OnRowDeselected = ev.OnRowDeselected ?? (string)client[7];
+        }
+
+        /// <summary>The client settings that the client object uses (row selection, the client events' names) stay
+        /// in view state, as the real grid's ClientSettings do: code may set them on the first load only.</summary>
+        protected override object SaveViewState()
+        {
+            GridClientEvents ev = ClientSettings.ClientEvents;
+            ViewState["_client"] = new object[] { ClientSettings.Selecting.AllowRowSelect, ev.OnGridCreated, ev.OnRowCreated, ev.OnRowClick,
+                ev.OnRowDblClick, ev.OnRowSelecting, ev.OnRowSelected, ev.OnRowDeselected };
+            return base.SaveViewState();
         }
 
         /// <summary>Writes the table as an HTML document that spreadsheet programs open.</summary>

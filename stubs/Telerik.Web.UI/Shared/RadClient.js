@@ -211,8 +211,13 @@
         post();
         w[id] = C.objects[id] = grid;
         hookFind();
-        tv.Rows.forEach(function (r) { fire(tv, ev.OnRowCreated, [r.Index]); });
-        fire(grid, ev.OnGridCreated, []);
+        // Raised once the page is read, as the real grid raises them when the page's scripts stand (the
+        // page's handlers are often defined after the grid's markup).
+        function created() {
+            tv.Rows.forEach(function (r) { fire(tv, ev.OnRowCreated, [r.Index]); });
+            fire(grid, ev.OnGridCreated, []);
+        }
+        if (d.readyState === 'loading') d.addEventListener('DOMContentLoaded', created); else created();
     };
 
     // ----- tree -----
