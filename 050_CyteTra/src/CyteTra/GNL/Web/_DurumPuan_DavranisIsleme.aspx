@@ -2,7 +2,7 @@
 <%@ Register Src="~/Component/Ogrenci/OgrenciProfil.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciProfil" %>
 <%@ Register Src="~/Component/Selectors/OgrenciSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgrenciSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <uc:Component_Selectors_OgrenciSelector ID="ogrSelect" runat="server" />
+    <uc:Component_Selectors_OgrenciSelector ID="ogrSelect" runat="server" MultiSelectEnabled="false" />
     <gnl:bPanel ID="pnlDavranis" runat="server" />
     <asp:HiddenField ID="ogrenciSeviyeIDHF" runat="server" />
     <uc:Component_Ogrenci_OgrenciProfil ID="ogrProfil" runat="server" />
