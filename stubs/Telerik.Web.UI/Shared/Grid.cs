@@ -1,6 +1,6 @@
 // Stand-in for Telerik's RadGrid, written from CyteTra's callers. The grid asks for its data with
 // NeedDataSource (first load, Rebind, paging, sorting), builds its columns (declared or generated
-// from the data) and its items as rows of a System.Web Table, keeps the data keys and the columns added in code in ViewState,
+// from the data) and its items as rows of a System.Web Table, keeps the data keys, the columns added in code and the client settings in ViewState,
 // rebuilds the same items on postback so that their controls keep their state, and raises
 // ItemCreated, ItemDataBound, ItemCommand and the command-specific events; with
 // ClientSettings.EnablePostBackOnRowClick a click on a data row posts back and selects it (RowClick), after the
@@ -1416,7 +1416,8 @@ namespace Telerik.Web.UI
         }
 
         /// <summary>After the grid: the field that posts its selection and its client object (the master
-        /// table's data rows, whether a click selects a row, the client events the code set).</summary>
+        /// table's data rows, the unique names of its rendered columns, whether a click selects a row, the
+        /// client events the code set).</summary>
         protected override void Render(HtmlTextWriter writer)
         {
             base.Render(writer);
@@ -1428,7 +1429,8 @@ namespace Telerik.Web.UI
             string names = "";
             for (int i = 0; i < events.Length; i += 2) if (!string.IsNullOrEmpty(events[i + 1])) names += (names.Length > 0 ? "," : "") + events[i] + ":" + RadClientScript.Quote(events[i + 1]);
             string rows = string.Join(",", master.Items.Where(i => i.Visible).Select(i => "[" + RadClientScript.Quote(i.ClientID) + "," + i.ItemIndex + "]"));
-            RadClientScript.Write(writer, "RadClient.grid(" + RadClientScript.Quote(ClientID) + ",{field:" + RadClientScript.Quote(ClientID + "_sel") + ",rows:[" + rows + "],rowSelect:"
+            string columns = string.Join(",", master.RenderColumns.Where(c => c.Visible).Select(c => RadClientScript.Quote(c.UniqueName)));
+            RadClientScript.Write(writer, "RadClient.grid(" + RadClientScript.Quote(ClientID) + ",{field:" + RadClientScript.Quote(ClientID + "_sel") + ",rows:[" + rows + "],columns:[" + columns + "],rowSelect:"
                 + (ClientSettings.Selecting.AllowRowSelect ? "true" : "false") + ",multi:" + (AllowMultiRowSelection ? "true" : "false") + ",events:{" + names + "}});");
         }
 
@@ -1571,6 +1573,24 @@ namespace Telerik.Web.UI
             string sort = (string)ViewState["_sort"];
             if (!string.IsNullOrEmpty(sort) && master.SortExpressions.Count == 0)
                 foreach (string s in sort.Split(',')) master.SortExpressions.AddSortExpression(s);
+            object[] client = (object[])ViewState["_client"];
+            if (client == null) return;
+            GridClientEvents ev = ClientSettings.ClientEvents;
+            ClientSettings.Selecting.AllowRowSelect |= (bool)client[0];
+            ev.OnGridCreated = ev.OnGridCreated ?? (string)client[1]; ev.OnRowCreated = ev.OnRowCreated ?? (string)client[2];
+            ev.OnRowClick = ev.OnRowClick ?? (string)client[3]; ev.OnRowDblClick = ev.OnRowDblClick ?? (string)client[4];
+            ev.OnRowSelecting = ev.OnRowSelecting ?? (string)client[5]; ev.OnRowSelected = ev.OnRowSelected ?? (string)client[6];
+            ev.OnRowDeselected = ev.OnRowDeselected ?? (string)client[7];
+        }
+
+        /// <summary>The client settings that the client object uses (row selection, the client events' names) stay
+        /// in view state, as the real grid's ClientSettings do: code may set them on the first load only.</summary>
+        protected override object SaveViewState()
+        {
+            GridClientEvents ev = ClientSettings.ClientEvents;
+            ViewState["_client"] = new object[] { ClientSettings.Selecting.AllowRowSelect, ev.OnGridCreated, ev.OnRowCreated, ev.OnRowClick,
+                ev.OnRowDblClick, ev.OnRowSelecting, ev.OnRowSelected, ev.OnRowDeselected };
+            return base.SaveViewState();
         }
 
         /// <summary>Writes the table as an HTML document that spreadsheet programs open.</summary>

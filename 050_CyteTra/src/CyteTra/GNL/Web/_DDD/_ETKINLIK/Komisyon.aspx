@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="lblError" runat="server" />
     <telerik:RadTextBox ID="txtKomisyonAdi" runat="server" />
-    <telerik:RadButton ID="btnKomisyonSave" runat="server" OnClick="btnKomisyonSave_Click" Text="btnKomisyonSave" />
+    <telerik:RadButton ID="btnKomisyonSave" runat="server" Text="btnKomisyonSave" OnClick="btnKomisyonSave_Click" />
     <telerik:RadButton ID="btnKomisyonExit" runat="server" Text="btnKomisyonExit" />
     <telerik:RadCodeBlock ID="rcb" runat="server">
         <script type="text/javascript">
