@@ -4,17 +4,17 @@
     <gnl:bPanel ID="pnlMain" runat="server" />
     <asp:Literal ID="litAciklama" runat="server" />
     <gnl:bLabel ID="lblDersYili" runat="server" />
-    <asp:DropDownList ID="ddlDersYili" runat="server" />
+    <asp:DropDownList ID="ddlDersYili" runat="server" AutoPostBack="true" OnSelectedIndexChanged="FiltreDegisti" />
     <gnl:bLabel ID="lblDonemF" runat="server" />
-    <asp:DropDownList ID="ddlDonemF" runat="server" />
+    <asp:DropDownList ID="ddlDonemF" runat="server" AutoPostBack="true" OnSelectedIndexChanged="FiltreDegisti" />
     <gnl:bLabel ID="lblTurF" runat="server" />
-    <asp:DropDownList ID="ddlTurF" runat="server" />
+    <asp:DropDownList ID="ddlTurF" runat="server" AutoPostBack="true" OnSelectedIndexChanged="FiltreDegisti" />
     <gnl:bLabel ID="lblNumara" runat="server" />
-    <asp:TextBox ID="txtNumara" runat="server" />
+    <asp:TextBox ID="txtNumara" runat="server" AutoPostBack="true" OnTextChanged="FiltreDegisti" />
     <gnl:bLabel ID="lblAd" runat="server" />
-    <asp:TextBox ID="txtAd" runat="server" />
+    <asp:TextBox ID="txtAd" runat="server" AutoPostBack="true" OnTextChanged="FiltreDegisti" />
     <gnl:bLabel ID="lblSoyad" runat="server" />
-    <asp:TextBox ID="txtSoyad" runat="server" />
+    <asp:TextBox ID="txtSoyad" runat="server" AutoPostBack="true" OnTextChanged="FiltreDegisti" />
     <asp:GridView ID="gvListe" runat="server" OnRowCommand="gvListe_RowCommand" OnRowDataBound="gvListe_RowDataBound">
         <Columns>
             <asp:TemplateField>

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._DurumPuan.TopluDavranisIsleme" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/Component/Selectors/OgrenciSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgrenciSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <uc:Component_Selectors_OgrenciSelector ID="ogrenciSelector" runat="server" />
     <gnl:bPanel ID="pnlOgrenciDavranis" runat="server" />
     <gnl:bLabel ID="ogretmenLb" runat="server" />

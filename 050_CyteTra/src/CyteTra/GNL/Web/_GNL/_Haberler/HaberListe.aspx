@@ -50,5 +50,5 @@
     <gnl:bLiteral ID="bLiteral3" runat="server" />
     <telerik:RadEditor ID="radText" runat="server" />
     <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
-    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="txtBaslik" />
+    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="txtBaslik" Text="BRequiredFieldValidator1" ValidationGroup="1" />
 </asp:Content>
