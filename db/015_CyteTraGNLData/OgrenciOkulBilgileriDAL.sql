@@ -23,6 +23,7 @@ DELIMITER //
 CREATE PROCEDURE PRC_GNL_OgrenciOkulBilgileri_Save(INOUT OgrenciOkulBilgiID CHAR(36), IN OgrenciID CHAR(36), IN OkulID CHAR(36),
   IN Numarasi BIGINT, IN KayitTarihi DATETIME, IN OgretimSuresi INT, IN YabanciDilID INT, IN IkinciYabanciDilID INT, IN isAktif TINYINT(1))
 BEGIN
+  IF OgrenciOkulBilgiID = '00000000-0000-0000-0000-000000000000' THEN SET OgrenciOkulBilgiID = NULL; END IF;
   IF OgrenciOkulBilgiID IS NULL THEN
     SELECT O.OgrenciOkulBilgiID INTO OgrenciOkulBilgiID FROM GNL_OgrenciOkulBilgileri O
       WHERE O.OgrenciID = OgrenciID AND O.OkulID = OkulID LIMIT 1;

@@ -1,5 +1,6 @@
 // Stand-in for Telerik's RadButton, written from CyteTra's callers: a submit button (or a link
-// when ButtonType is LinkButton and NavigateUrl is set) that raises Click and Command.
+// when ButtonType is LinkButton and NavigateUrl is set) that raises Click and Command, unless
+// AutoPostBack is false (then only the onclick attribute the code adds runs).
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -78,7 +79,8 @@ namespace Telerik.Web.UI
             {
                 PostBackOptions o = new PostBackOptions(this, "") { PerformValidation = CausesValidation, ValidationGroup = ValidationGroup };
                 if (!string.IsNullOrEmpty(PostBackUrl)) o.ActionUrl = ResolveUrl(PostBackUrl);
-                writer.AddAttribute(HtmlTextWriterAttribute.Onclick, (OnClientClick ?? "") + Page.ClientScript.GetPostBackEventReference(o, true) + ";return false;");
+                // AutoPostBack false leaves the click to the onclick attribute the code adds.
+                writer.AddAttribute(HtmlTextWriterAttribute.Onclick, (OnClientClick ?? "") + (AutoPostBack ? Page.ClientScript.GetPostBackEventReference(o, true) : Attributes["onclick"]) + ";return false;");
             }
             AddAttributesToRender2(writer);
             writer.RenderBeginTag(HtmlTextWriterTag.Input);

@@ -55,9 +55,11 @@ function OpenWindow(name, url, width, height) {
 
 // A popup page closes itself when its work is done: Close(arg) after a save ('save', 'ok'), an
 // addition ('ekle', 'tekekle') or a cancel ('iptal'); what was chosen stays where the page put it
-// (the database or the session) for the page that opened it.
+// (the database or the session) for the page that opened it. A page in a RadWindow closes that
+// window and hands arg back to the page that holds it (the window's ClientCallBackFunction).
 function Close(arg) {
-    window.close();
+    var wnd = window.frameElement && window.frameElement.radWindow;
+    if (wnd) wnd.CallBack(arg); else window.close();
 }
 
 // The document pages (invoice, receipt, contract, registration form, ...) with P=1 print the shown

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._HaftalikDersIcerik.HaftalikOgretmenProgrami" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadWindowManager ID="rwmHaftalikDers" runat="server" />
-    <telerik:RadWindow ID="rwIcerikEkle" runat="server" />
+    <telerik:RadWindow ID="rwIcerikEkle" runat="server" Width="700" Height="560" ClientCallBackFunction="rwIcerikEkleKapandi" />
     <telerik:RadWindow ID="rwIcerikGoruntuleme" runat="server" />
     <telerik:RadWindow ID="rwIcerikGecmisi" runat="server" />
     <telerik:RadAjaxManager ID="AjaxManager" runat="server" OnAjaxRequest="AjaxManager_AjaxRequest" />
@@ -32,6 +32,16 @@
     <telerik:RadButton ID="BtnSinifIcerik" runat="server" />
     <asp:PlaceHolder ID="phTable" runat="server" />
     <script type="text/javascript">
+        // A lesson hour's "+" and a content's edit button open the content form in the content window;
+        // when the form closes itself after its save (Close('ok')), the programme is drawn again.
+        function rwIcerikEkleShow(url) {
+            var wnd = $find('<%= rwIcerikEkle.ClientID %>');
+            wnd.SetUrl(url);
+            wnd.Show();
+        }
+        function rwIcerikEkleKapandi(wnd, arg) {
+            if (arg == 'ok') <%= AjaxManager.ClientID %>.ajaxRequest('update');
+        }
         // A lesson content that is a web address opens at its address in a new window.
         function openURL(kullaniciId, adres, icerikId) {
             window.open(adres, '_blank');

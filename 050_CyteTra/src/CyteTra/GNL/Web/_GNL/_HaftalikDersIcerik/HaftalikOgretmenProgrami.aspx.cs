@@ -1531,6 +1531,9 @@ namespace CyteTra.GNL.Web._GNL._HaftalikDersIcerik
 
         protected void AjaxManager_AjaxRequest(object sender, AjaxRequestEventArgs e)
         {
+            // Mono's Menu: SelectedValue gives only an item selected in this request (SelectedItem reads
+            // the one kept in view state), and the markup's Selected item is not applied (so none until clicked).
+            if (MenuUzep.SelectedItem == null) MenuUzep.Items[0].Selected = true;
             if (MenuUzep.SelectedValue == "0")
             {
                 if (e.Argument == "update")

@@ -27,8 +27,8 @@
     <gnl:bLabel ID="OkulIlcesiBLabel" runat="server" />
     <gnl:bDropDownList ID="IlceBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="IlceBDropDownList_SelectedIndexChanged" />
     <gnl:bDropDownList ID="TumIlcelerBDropDownList" runat="server" />
-    <gnl:bTextBox ID="BTextBoxIlID" runat="server" />
-    <gnl:bTextBox ID="BTextBoxIlceID" runat="server" />
+    <gnl:bTextBox ID="BTextBoxIlID" runat="server" OnTextChanged="IlTextOnValueChanged" />
+    <gnl:bTextBox ID="BTextBoxIlceID" runat="server" OnTextChanged="IlceTextOnValueChanged" />
     <gnl:bLoadingPanel ID="LoadingPanel" runat="server" />
     <gnl:bLabel ID="OkulFaksiBLabel" runat="server" />
     <telerik:RadMaskedTextBox ID="OkulFaksiRTextBox" runat="server" />

@@ -45,8 +45,8 @@
     <gnl:bDropDownList ID="NakilNedeniBDropDownList" runat="server" />
     <gnl:bDropDownList ID="BolumuBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="BolumuBDropDownList_SelectedIndexChanged" />
     <gnl:bDropDownList ID="DalDdl" runat="server" />
-    <gnl:bTextBox ID="BTextBoxIlID" runat="server" />
-    <gnl:bTextBox ID="BTextBoxIlceID" runat="server" />
+    <gnl:bTextBox ID="BTextBoxIlID" runat="server" OnTextChanged="IlTextOnValueChanged" />
+    <gnl:bTextBox ID="BTextBoxIlceID" runat="server" OnTextChanged="IlceTextOnValueChanged" />
     <gnl:bCheckBox ID="NakilGidebilirbCheckbox" runat="server" />
     <gnl:bButton ID="bReddet" runat="server" OnClick="bReddet_Click" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />

@@ -8,7 +8,20 @@
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
     <gnl:bButton ID="bGoster" runat="server" OnClick="bGoster_Click" />
     <gnl:bPanel ID="PanelListe" runat="server" />
-    <gnl:bGrid ID="nakilGrid" runat="server" OnNeedDataSource="nakilGrid_NeedDataSource" OnItemCommand="nakilGrid_ItemCommand" />
+    <gnl:bGrid ID="nakilGrid" runat="server" OnNeedDataSource="nakilGrid_NeedDataSource" OnItemCommand="nakilGrid_ItemCommand">
+        <MasterTableView DataKeyNames="NakilGidenOgrenciID">
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Select" CommandName="Select" Text="Seç" />
+                <rad:GridBoundColumn UniqueName="NakilGidenOgrenciID" DataField="NakilGidenOgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="IlID" DataField="IlID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" HeaderText="Numarasi" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" HeaderText="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" HeaderText="Soyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" HeaderText="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="OkulAdi" DataField="OkulAdi" HeaderText="OkulAdi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <asp:HiddenField ID="IlHidden" runat="server" />
     <asp:HiddenField ID="OgrenciSeviyeIDHidden" runat="server" />
     <asp:HiddenField ID="NakilGidenIDHidden" runat="server" />
@@ -66,7 +79,7 @@
     <uc:Component_IlceSelector ID="IlceSelector1" runat="server" />
     <gnl:bCheckBox ID="konudaOgrIsmiBCheckBox" runat="server" />
     <gnl:bButton ID="bGonder" runat="server" OnClick="bGonder_Click" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bWindow ID="ReportViewerWindow" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
