@@ -77,12 +77,14 @@ SELECT CONCAT('5a1e0000-0000-4000-8021-000000000', 300 + S.seq), '5a1e0000-0000-
        2025 + IF(S.seq >= 5, 1, 0), ((S.seq + 7) MOD 12) + 1, 20, @okul
   FROM seq_1_to_10 S;
 
--- Contract templates, registration form, receipt and invoice print texts.
+-- Contract templates (tuition, registration form, meal), receipt and invoice print texts.
 INSERT INTO MUH_Sozlesmeler (SozlesmeID, Aciklama, SozlesmeMetniHtml, EgitimYilID, isKayitFormu, isALRINIASozlesme) VALUES
   ('5a1e0000-0000-4000-8021-000000000121', '2025-2026 Eğitim Sözleşmesi',
    CONVERT('<p>[OgrenciAdiSoyadi] için [EgitimYili] eğitim sözleşmesi. Toplam: [ToplamTutar]</p>' USING utf8mb4), 2025, 0, 0),
   ('5a1e0000-0000-4000-8021-000000000122', '2025-2026 Kayıt Formu',
-   CONVERT('<p>Kayıt formu: [OgrenciAdiSoyadi]</p>' USING utf8mb4), 2025, 1, 1);
+   CONVERT('<p>Kayıt formu: [OgrenciAdiSoyadi]</p>' USING utf8mb4), 2025, 1, 1),
+  ('5a1e0000-0000-4000-8021-000000000123', '2025-2026 Yemek Sözleşmesi',
+   CONVERT('<p>[OgrenciAdiSoyadi] için [EgitimYili] yemek sözleşmesi. Toplam: [ToplamTutar]</p>' USING utf8mb4), 2025, 0, 0);
 INSERT INTO MUH_KayitFormlari (KayitFormuID, Aciklama, KayitFormuMetniHtml) VALUES
   ('5a1e0000-0000-4000-8021-000000000131', 'Kayıt Formu', CONVERT('<p>Öğrenci: [OgrenciAdiSoyadi]</p>' USING utf8mb4));
 INSERT INTO MUH_Makbuzlar (MakbuzID, Aciklama, MakbuzMetniHtml) VALUES
@@ -163,7 +165,7 @@ SELECT CONCAT('5a1e0000-0000-4000-8021-000000000', 500 + S.seq), OY.OgrenciID, K
 -- A tuition contract of the year for each of the four students on the ten-instalment plan
 -- (100.000, Elif Arslan with the 10 % sibling discount), 10.000 down payment taken, the rest in ten
 -- instalments due on the 5th from October (Ahmet Çelik's approved through the parents' online form); a
--- meal contract for Ahmet Çelik.
+-- meal contract (its own template: a student takes each template once a year) for Ahmet Çelik.
 INSERT INTO MUH_BorcluSozlesmeleri (BorcluSozlesmeID, TaahhutNameNo, IslemNumarasi, TaahhutNameTarihi, Pesinat, PesinatOdemeTarihi, PesinatAlindi,
   DersYiliID, SozlesmeID, OgrenciID, IndirimOrani, IndirimID, NetTutar, OdemePlanID, GelecekYil, SozlesmeIptalEdildi, OdemeSekliID, TaksitSayisi,
   ToplamTutar, isIndirimKullansin, isAlriniaFormu, BorcluKisiID, Onaylandi)
@@ -176,7 +178,7 @@ SELECT CONCAT('5a1e0000-0000-4000-8021-000000000', 600 + S.seq), S.seq, S.seq, C
 INSERT INTO MUH_BorcluSozlesmeleri (BorcluSozlesmeID, TaahhutNameNo, IslemNumarasi, TaahhutNameTarihi, Pesinat, PesinatAlindi, DersYiliID, SozlesmeID,
   OgrenciID, IndirimOrani, NetTutar, OdemePlanID, GelecekYil, SozlesmeIptalEdildi, OdemeSekliID, TaksitSayisi, ToplamTutar, isIndirimKullansin,
   isAlriniaFormu, BorcluKisiID, Onaylandi) VALUES
-  ('5a1e0000-0000-4000-8021-000000000605', 5, 5, '2025-09-01 11:00:00', 0, 0, @dy, '5a1e0000-0000-4000-8021-000000000121',
+  ('5a1e0000-0000-4000-8021-000000000605', 5, 5, '2025-09-01 11:00:00', 0, 0, @dy, '5a1e0000-0000-4000-8021-000000000123',
    '5a1e0000-0000-4000-8000-000000000801', 0, 24000, '5a1e0000-0000-4000-8021-000000000113', 0, 0, 1, 8, 24000, 0, 0,
    '5a1e0000-0000-4000-8000-000000000831', 1);
 INSERT INTO MUH_BorcluOdemePlani (BorcluOdemePlaniID, BorcluSozlesmeID, OdemeTarihi, TaksitNo, TaksitTutari, TaksitTutariYedek, Odendi, Iptal, OdenenTutar, TextOlusturuldu)
