@@ -15,7 +15,9 @@ RUN="$ROOT/.data/run"
 SOCK="$RUN/mariadb.sock"
 PORT="${CYTETRA_DB_PORT:-3306}"
 mkdir -p "$RUN"
-client() { mariadb --protocol=socket -S "$SOCK" -uroot "$@"; }
+# The files load in the server's collation (utf8mb4_turkish_ci, as the connections of the stand-ins run), so the
+# literals of the procedures and the values of the functions compare with the tables' columns and the texts' values.
+client() { mariadb --protocol=socket -S "$SOCK" -uroot --init-command="SET collation_connection = @@collation_server" "$@"; }
 
 if [ ! -d "$DATA/mysql" ]; then
   mkdir -p "$DATA"

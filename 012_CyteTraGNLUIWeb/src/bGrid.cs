@@ -551,7 +551,7 @@ namespace CyteTra.GNL.UI.Web
                 }
                 if (gridColumn.Type == bGridColumnType.CheckBox)
                 {
-                    ((GridTemplateColumn)column).ItemTemplate = new CheckBoxItem();
+                    ((GridTemplateColumn)column).ItemTemplate = new CheckBoxItem("checkBox" + gridColumn.UniqueName);
                 }
                 if (gridColumn.Type == bGridColumnType.Image)
                 {

@@ -14,16 +14,18 @@ namespace CyteTra.GNL.UI.Web
     public class CheckBoxItem : ITemplate
     {
         protected bCheckBox checkBox;
-        public CheckBoxItem()
+        private readonly string id;
+        public CheckBoxItem(string id)
         {
-
+            this.id = id;
         }
         public void InstantiateIn(System.Web.UI.Control container)
         {
             // A new control is created on every call, so the field refers only to the one made
-            // last; the fixed ID "checkBox" is the same in every container.
+            // last; the ID, given by the column, is the same in every row of that column (a row
+            // is the naming container of all its cells, so two columns need two IDs).
             checkBox = new bCheckBox();
-            checkBox.ID = "checkBox";
+            checkBox.ID = id;
             // With AutoPostBack false, checking the box does not post the page back by itself.
             checkBox.AutoPostBack = false;
             checkBox.Visible = true;

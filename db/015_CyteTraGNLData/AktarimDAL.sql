@@ -121,13 +121,13 @@ END //
 -- students of a chunk as <Table><Ogrenci SinifID=".." Numarasi=".." KisiID=".." .../>..</Table>
 -- (one element per student, the values as attributes; XMLParameter writes each element with an
 -- end tag). FN_AKT_XmlSatir cuts the i-th element out so each value is read from one small piece.
-CREATE FUNCTION FN_AKT_XmlSatir(Xml LONGTEXT, Etiket VARCHAR(50), i INT) RETURNS TEXT CHARSET utf8mb4 COLLATE utf8mb4_general_ci DETERMINISTIC
+CREATE FUNCTION FN_AKT_XmlSatir(Xml LONGTEXT, Etiket VARCHAR(50), i INT) RETURNS TEXT DETERMINISTIC
 RETURN CONCAT('<', Etiket, ' ',
               SUBSTRING_INDEX(SUBSTRING_INDEX(Xml, CONCAT('</', Etiket, '>'), i), CONCAT('<', Etiket, ' '), -1),
               '</', Etiket, '>') //
 
 -- An attribute of such a piece ('' when it is missing).
-CREATE FUNCTION FN_AKT_XmlDeger(Satir TEXT, Ad VARCHAR(64)) RETURNS VARCHAR(2000) CHARSET utf8mb4 COLLATE utf8mb4_general_ci DETERMINISTIC
+CREATE FUNCTION FN_AKT_XmlDeger(Satir TEXT, Ad VARCHAR(64)) RETURNS VARCHAR(2000) DETERMINISTIC
 RETURN ExtractValue(Satir, CONCAT('/*/@', Ad)) //
 
 -- A date as the sheet gives it (dd.MM.yyyy, d.M.yyyy, yyyy-MM-dd, dd/MM/yyyy, with or without a

@@ -36,14 +36,14 @@ CREATE FUNCTION FN_GNL_Bit(Deger BIGINT) RETURNS TINYINT(1) DETERMINISTIC RETURN
 
 -- FN_GNL_XmlMetin: an attribute's text as the page wrote it. MariaDB's ExtractValue returns the text with its
 -- entities as written in the XML (&lt; &gt; &quot; &apos; &#39; &amp;); the procedures that store typed text
--- from page XML decode them here (&amp; last, so "&amp;lt;" stays "&lt;"); the collation of the procedures' literals, as FN_AKT_XmlSatir.
-CREATE FUNCTION FN_GNL_XmlMetin(Metin LONGTEXT) RETURNS LONGTEXT CHARSET utf8mb4 COLLATE utf8mb4_general_ci DETERMINISTIC
+-- from page XML decode them here (&amp; last, so "&amp;lt;" stays "&lt;"); in the database's collation, as the literals.
+CREATE FUNCTION FN_GNL_XmlMetin(Metin LONGTEXT) RETURNS LONGTEXT DETERMINISTIC
 RETURN REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(Metin, '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&#39;', ''''), '&amp;', '&') //
 
 -- FN_GNL_XmlDeger: the value at a path built per row (the SQL Server stand-in reads the i-th node of page XML
 -- as /descendant::Name[i]); in a query MariaDB's ExtractValue takes only a constant path, a parameter counts as one.
 -- The collation of FN_GNL_XmlMetin.
-CREATE FUNCTION FN_GNL_XmlDeger(Xml LONGTEXT, Yol VARCHAR(500)) RETURNS LONGTEXT CHARSET utf8mb4 COLLATE utf8mb4_general_ci DETERMINISTIC
+CREATE FUNCTION FN_GNL_XmlDeger(Xml LONGTEXT, Yol VARCHAR(500)) RETURNS LONGTEXT DETERMINISTIC
 RETURN ExtractValue(Xml, Yol) //
 
 -- save: inserts the school (a new key when none is given) or updates it; the key goes back.

@@ -44,8 +44,8 @@ BEGIN
     ORDER BY V.GorevID;
 END //
 
--- CAST(... AS CHAR) in a routine takes the collation of the client that loaded it (utf8mb4_general_ci),
--- the parameters the database's (utf8mb4_turkish_ci): COLLATE makes the two comparable.
+-- CAST(... AS CHAR) in a routine takes the collation of the client that loaded it, the parameters the
+-- database's (utf8mb4_turkish_ci): COLLATE keeps the two comparable whatever the client's.
 CREATE PROCEDURE PRC_SYVORIA_PersonelDurumIstatistik_Find(IN KurumID CHAR(36), IN OkulID CHAR(36), IN KurumGrupID INT, IN KurumTurID INT,
   IN EgitimYilID INT, IN IlID CHAR(36), IN IlceID CHAR(36), IN GorevTipi TINYINT UNSIGNED)
 BEGIN

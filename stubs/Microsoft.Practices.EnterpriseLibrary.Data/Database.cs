@@ -34,6 +34,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         {
             DbConnection connection = factory.CreateConnection();
             connection.ConnectionString = connectionString;
+            connection.StateChange += (sender, e) => { if (e.CurrentState == ConnectionState.Open) TSqlTranslator.UseDatabaseCollation((DbConnection)sender); };
             return connection;
         }
 

@@ -183,6 +183,7 @@ namespace CyteTra.Stubs.SqlServer
             {
                 db = new MySqlConnection(settings.ConnectionString);
                 db.Open();
+                TSqlTranslator.UseDatabaseCollation(db);
                 Schema.Load(db);
             }
             catch (MySqlException e)

@@ -4,7 +4,8 @@
 // multi-table UPDATE), a bare `*` after other columns (each table's `t.*`), Catalog..Table
 // (Catalog.Table), sys.databases and sysobjects (information_schema), SELECT ... INTO a table
 // (CREATE TABLE ... AS SELECT), the table function dbo.SPLIT and db/'s table functions (JSON_TABLE), DELETE T FROM T alias
-// (MariaDB names the alias) and DELETE through a CTE (by the table's key).
+// (MariaDB names the alias), a DELETE ... FROM whose WHERE reads the deleted table in an IN subquery (a derived table) and
+// DELETE through a CTE (by the table's key).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -74,6 +75,19 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             private static readonly HashSet<string> names = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "COUNT", "COUNT_BIG", "SUM", "MIN", "MAX", "AVG" };
             public bool Found;
             public override void Visit(FunctionCall node) => Found |= names.Contains(node.FunctionName.Value);
+        }
+
+        private sealed class InFinder : TSqlFragmentVisitor
+        {
+            public readonly List<InPredicate> Found = new List<InPredicate>();
+            public override void Visit(InPredicate node) { if (node.Subquery != null) Found.Add(node); }
+        }
+
+        private sealed class NamedFinder : TSqlFragmentVisitor
+        {
+            private readonly List<NamedTableReference> names;
+            public NamedFinder(List<NamedTableReference> names) { this.names = names; }
+            public override void Visit(NamedTableReference node) => names.Add(node);
         }
 
         private sealed class ColumnFinder : TSqlFragmentVisitor
@@ -207,6 +221,20 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                     if (node.ScriptTokenStream[start - 1].TokenType == TSqlTokenType.From) start--;
                     else if (node.ScriptTokenStream[start - 1].TokenType == TSqlTokenType.WhiteSpace && node.ScriptTokenStream[start - 2].TokenType == TSqlTokenType.From) start -= 2;
                     Replace(node.ScriptTokenStream[start].Offset, target.StartOffset + target.FragmentLength, () => alias);
+                }
+                // MariaDB refuses a multi-table DELETE whose WHERE reads the deleted table again ("specified twice"): an
+                // x [NOT] IN (SELECT ... FROM that table ...) reads its subquery as a derived table, which MariaDB fills first.
+                string deleted = names.FirstOrDefault(n => n.Alias != null && string.Equals(n.Alias.Value, target.SchemaObject.BaseIdentifier.Value, StringComparison.OrdinalIgnoreCase))?.SchemaObject.BaseIdentifier.Value
+                    ?? target.SchemaObject.BaseIdentifier.Value;
+                var ins = new InFinder();
+                delete.WhereClause?.Accept(ins);
+                foreach (InPredicate inPredicate in ins.Found)
+                {
+                    var reads = new List<NamedTableReference>();
+                    inPredicate.Subquery.Accept(new NamedFinder(reads));
+                    QueryExpression inner = inPredicate.Subquery.QueryExpression;
+                    if ((inner as QuerySpecification)?.TopRowFilter == null && reads.Any(n => string.Equals(n.SchemaObject.BaseIdentifier.Value, deleted, StringComparison.OrdinalIgnoreCase)))
+                        Replace(inPredicate.Subquery, () => "(SELECT * FROM (" + Text(inner) + ") AS SelfIn)");
                 }
                 return;
             }

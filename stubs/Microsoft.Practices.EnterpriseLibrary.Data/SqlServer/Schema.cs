@@ -18,6 +18,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             public readonly List<string> Columns = new List<string>();
             public readonly HashSet<string> Bits = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             public readonly HashSet<string> Integers = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            public readonly HashSet<string> BigInts = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             public readonly HashSet<string> Known = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             public readonly List<string> Key = new List<string>();
         }
@@ -54,6 +55,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                             table.Columns.Add(row[2]);
                             if (row[3].StartsWith("tinyint(1)", StringComparison.OrdinalIgnoreCase) || row[3].StartsWith("bit(1)", StringComparison.OrdinalIgnoreCase)) table.Bits.Add(row[2]);
                             else if (System.Text.RegularExpressions.Regex.IsMatch(row[3], "^(tiny|small|medium|big)?int\\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase)) table.Integers.Add(row[2]);
+                            if (row[3].StartsWith("bigint", StringComparison.OrdinalIgnoreCase)) table.BigInts.Add(row[2]);
                             if (row[4] == "PRI") table.Key.Add(row[2]);
                         }
                     });
@@ -112,6 +114,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
 
         /// <summary>Whether the table's column is of an integer type (not a bit).</summary>
         public static bool IsInteger(string table, string column) => Find(table)?.Integers.Contains(column) == true;
+
+        /// <summary>Whether the table's column is a BIGINT (SQL Server's bigint; the other integers are int or narrower).</summary>
+        public static bool IsBigInt(string table, string column) => Find(table)?.BigInts.Contains(column) == true;
 
         /// <summary>The table's primary key columns (empty when it has none or is not known).</summary>
         public static IList<string> Key(string table) => (IList<string>)Find(table)?.Key ?? new string[0];

@@ -192,6 +192,21 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         }
 
         /// <summary>
+        /// SQL Server gives a text's literals and parameters the database's collation; MariaDB gives them the connection's
+        /// (MySqlConnector's utf8mb4_general_ci), which a #temp table's column then keeps (SELECT @SinavID SinavID INTO #t), and
+        /// its join with a table's column (utf8mb4_turkish_ci) is an "Illegal mix of collations". An opened connection takes
+        /// its database's collation.
+        /// </summary>
+        public static void UseDatabaseCollation(System.Data.Common.DbConnection connection)
+        {
+            using (System.Data.Common.DbCommand command = connection.CreateCommand())
+            {
+                command.CommandText = "SET collation_connection = @@collation_database";
+                command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
         /// A procedure name longer than MariaDB's 64 characters becomes one fixed shorter name, the
         /// same for every caller: its first 55 characters, '_' and 8 hex digits of the MD5 of the
         /// whole name (upper case). db/ creates the procedure under that name. Shorter names pass.

@@ -310,7 +310,7 @@ namespace Telerik.Web.UI
         {
             string posted = postCollection[postDataKey];
             if (posted == null || !Enabled) return false;
-            DateTime? old = SelectedDate, d = DateParse.Parse(posted, WireFormat);
+            DateTime? old = SelectedDate, d = Posted(posted);
             ViewState["OldDate"] = old;
             SelectedDate = d;
             return old != d;
@@ -320,6 +320,9 @@ namespace Telerik.Web.UI
         {
             OnSelectedDateChanged(new SelectedDateChangedEventArgs((DateTime?)ViewState["OldDate"], SelectedDate));
         }
+
+        /// <summary>The value the input posted.</summary>
+        protected virtual DateTime? Posted(string posted) { return DateParse.Parse(posted, WireFormat); }
     }
 
     /// <summary>A date and time picker on an HTML datetime-local input.</summary>
@@ -336,6 +339,14 @@ namespace Telerik.Web.UI
     {
         protected override string InputType { get { return "time"; } }
         protected override string WireFormat { get { return "HH:mm"; } }
+
+        /// <summary>The input posts a time of day only: the value keeps its date, as the real picker's does (no change raised for it).</summary>
+        protected override DateTime? Posted(string posted)
+        {
+            DateTime? time = base.Posted(posted);
+            return time.HasValue && SelectedDate.HasValue ? SelectedDate.Value.Date.Add(time.Value.TimeOfDay) : time;
+        }
+
         public TimeSpan? SelectedTime
         {
             get { return SelectedDate.HasValue ? SelectedDate.Value.TimeOfDay : (TimeSpan?)null; }

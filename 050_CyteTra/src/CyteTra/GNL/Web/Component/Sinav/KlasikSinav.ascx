@@ -11,10 +11,10 @@
 <telerik:RadComboBox ID="ddlAltDers" runat="server" />
 <gnl:bLabel ID="lblAltDersAciklama" runat="server" />
 <gnl:bLabel ID="BLabel2" runat="server" />
-<telerik:RadComboBox ID="cmbSiniflar" runat="server" />
+<telerik:RadComboBox ID="cmbSiniflar" runat="server" CheckBoxes="true" />
 <asp:Literal ID="itemsClientSide" runat="server" />
 <gnl:bLabel ID="lblDersGrubu" runat="server" />
-<telerik:RadComboBox ID="ddlDersGrubu" runat="server" OnItemDataBound="ddlDersGrubu_ItemDataBound" />
+<telerik:RadComboBox ID="ddlDersGrubu" runat="server" CheckBoxes="true" OnItemDataBound="ddlDersGrubu_ItemDataBound" />
 <gnl:bLabel ID="lblDonem" runat="server" />
 <gnl:bDropDownList ID="ddlDonem" runat="server" />
 <table><tr id="trddlSinavTuru" runat="server"></tr></table>
