@@ -143,6 +143,14 @@ INSERT INTO GNL_Ogrenciler (OgrenciID) VALUES
  ('5a1e0000-0000-4000-8000-000000000807'),
  ('5a1e0000-0000-4000-8000-000000000808');
 
+-- Each student's details row (GNL_OgrenciDetaylari, OgrenciDetayDAL.sql; the rest at its defaults): the
+-- bus assignment page (_GNL/Reports/ServisOgrenciAtama) lists a class's students through it.
+INSERT INTO GNL_OgrenciDetaylari (OgrenciID) VALUES
+ ('5a1e0000-0000-4000-8000-000000000801'), ('5a1e0000-0000-4000-8000-000000000802'),
+ ('5a1e0000-0000-4000-8000-000000000803'), ('5a1e0000-0000-4000-8000-000000000804'),
+ ('5a1e0000-0000-4000-8000-000000000805'), ('5a1e0000-0000-4000-8000-000000000806'),
+ ('5a1e0000-0000-4000-8000-000000000807'), ('5a1e0000-0000-4000-8000-000000000808');
+
 INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Numarasi, KayitTarihi, OgretimSuresi, isAktif) VALUES
  ('5a1e0000-0000-4000-8000-000000000811', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000001', '101', '2025-09-08', 4, 1),
  ('5a1e0000-0000-4000-8000-000000000812', '5a1e0000-0000-4000-8000-000000000802', '5a1e0000-0000-4000-8000-000000000001', '102', '2025-09-08', 4, 1),
@@ -1044,3 +1052,9 @@ INSERT INTO GNL_Degerlendirmeler (DegerlendirmeID, DegerlendirmeTurID, Degerlend
   ('5a1e0000-0000-4000-8051-51d000000001', 1, 'A', 'Derslerine düzenli çalışıyor', NULL, NULL, NULL),
   ('5a1e0000-0000-4000-8051-51d000000002', 1, 'B', 'Çalışmasını artırmalı', NULL, NULL, NULL),
   ('5a1e0000-0000-4000-8051-51d000000003', 2, 'A', 'Derse etkin katılıyor', NULL, NULL, NULL);
+
+-- AlternatifKarne_mn (the alternative report card): the statuses a criterion takes, and one criterion
+-- of the level-11 Matematik lesson (the lesson pool ..621), so 9-A's Matematik students get a row each.
+INSERT INTO GNL_AlternatifKarneDurumlar (DurumID, Durum) VALUES (1, 'Geliştirilmeli'), (2, 'İyi'), (3, 'Çok İyi');
+INSERT INTO GNL_AlternatifKarneKriterler (KriterID, DersID, Kriter) VALUES
+  ('5a1e0000-0000-4000-8015-0000000ac001', '5a1e0000-0000-4000-8000-000000000621', 'Problem çözme adımlarını uygular');

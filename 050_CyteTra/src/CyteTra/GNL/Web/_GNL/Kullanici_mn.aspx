@@ -8,10 +8,11 @@
     <gnl:bTextBox ID="KullaniciAdiBTextBox" runat="server" AutoPostBack="true" OnTextChanged="KullaniciAdiBTextBox_TextChanged" />
     <gnl:bActionBar ID="KullaniciBActionBar" runat="server" OnActionBarClick="KullaniciBActionBar_ActionBarClick" />
     <asp:CustomValidator ID="KullaniciValidator" runat="server" OnServerValidate="KullaniciValidator_ServerValidate" />
-    <gnl:bButton ID="SifreSifirlaBButton" runat="server" OnClick="SifreSifirlaBButton_Click" />
+    <gnl:bButton ID="SifreSifirlaBButton" runat="server" OnClick="SifreSifirlaBButton_Click" Text="SifreSifirlaBButton" />
     <gnl:bTextBox ID="SifreSonGecerlilikBTextBox" runat="server" />
     <gnl:bCheckBox ID="SifreSurekliGecerliBCheckBox" runat="server" />
     <gnl:bTextBox ID="TCKimlikTextBox" runat="server" />
     <gnl:bDropDownList ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
     <gnl:bCheckBoxList ID="rollerCH" runat="server" />
+    <gnl:bWindow ID="BWindow1" runat="server" />
 </asp:Content>

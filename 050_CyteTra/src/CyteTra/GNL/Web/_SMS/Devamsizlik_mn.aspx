@@ -11,7 +11,7 @@
     <gnl:bCheckBox ID="chkGonderen" runat="server" />
     <gnl:bLabel ID="lbLegend_DK" runat="server" />
     <telerik:RadComboBox ID="rcbDevamsizlikKodlari" runat="server" CheckBoxes="true" />
-    <gnl:bButton ID="BButton1" runat="server" OnClick="gosterBtn_Click" />
+    <gnl:bButton ID="BButton1" runat="server" OnClick="gosterBtn_Click" Text="BButton1" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
     <gnl:bGrid ID="ogrenciGrid" runat="server" AllowMultiRowSelection="true" OnItemDataBound="ogrenciGrid_ItemDataBound" OnNeedDataSource="ogrenciGrid_NeedDataSource">
         <MasterTableView>
@@ -48,8 +48,4 @@
     <gnl:bCheckBox ID="chkMail" runat="server" />
     <gnl:bCheckBox ID="chkBildirim" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
-    <script type="text/javascript">
-        // The grid's client object that the send button's check reads: MasterTableView.SelectedRows, the ticked rows.
-        window['<%= ogrenciGrid.ClientID %>'] = { MasterTableView: { get SelectedRows() { return document.querySelectorAll('#<%= ogrenciGrid.ClientID %> input[id$="SelectCheckBox"]:checked'); } } };
-    </script>
 </asp:Content>

@@ -25,7 +25,7 @@
     <gnl:bRadioButton ID="brKarneBilgisi" runat="server" />
     <gnl:bLabel ID="BLabel12" runat="server" />
     <gnl:bTextBox ID="txtMsgHeader" runat="server" />
-    <gnl:bButton ID="gosterBtn" runat="server" OnClick="gosterBtn_Click" />
+    <gnl:bButton ID="gosterBtn" runat="server" OnClick="gosterBtn_Click" Text="gosterBtn" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
     <gnl:bGrid ID="ogrenciGrid" runat="server" AllowMultiRowSelection="true" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound">
         <MasterTableView>
@@ -46,8 +46,4 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
-    <script type="text/javascript">
-        // The grid's client object that the send button's check reads: MasterTableView.SelectedRows, the ticked rows.
-        window['<%= ogrenciGrid.ClientID %>'] = { MasterTableView: { get SelectedRows() { return document.querySelectorAll('#<%= ogrenciGrid.ClientID %> input[id$="SelectCheckBox"]:checked'); } } };
-    </script>
 </asp:Content>

@@ -9,7 +9,7 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" />
+    <gnl:bButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" Text="SMSGrubaKisaMesajGonderme_mn_Goster" />
     <gnl:bLoadingPanel ID="BLoadingPanel1" runat="server" />
     <asp:Panel ID="pnlOgrenci" runat="server" />
     <gnl:bGrid ID="gruptakiOgrencilerGrid" runat="server">
@@ -34,7 +34,7 @@
     <gnl:bRadioButtonList ID="ddlMesajGondermeSecenekleri" runat="server" />
     <gnl:bCheckBox ID="chkGonderen" runat="server" />
     <gnl:bLabel ID="lbSmsLegend" runat="server" />
-    <gnl:bButton ID="btnSelectTemplateMessage" runat="server" />
+    <gnl:bButton ID="btnSelectTemplateMessage" runat="server" Text="btnSelectTemplateMessage" />
     <gnl:bTextBox ID="txtMsgHeader" runat="server" />
     <gnl:bTextBox ID="txtMsjBody" runat="server" />
     <gnl:bTextBox ID="txtCharsCount" runat="server" />
@@ -53,6 +53,15 @@
                 var count = document.getElementById('<%= txtCharsCount.ClientID %>');
                 if (!header || !body || !count) return;
                 count.value = (header.value + ' ' + body.value).length;
+            }
+            // The grids' client events (createGridStructure...): Göster's and the send's guards read the group
+            // grid as BGrid and the students' grid as BGridGrupOgr; a group row clicked gives Göster its group.
+            function BGridCreated() { window.BGrid = this; }
+            function GruptakiOgrenciler_BGridCreated() { window.BGridGrupOgr = this; }
+            function RowClick(index) {
+                var row = this.Rows[index];
+                document.getElementById('<%= hdnSelectedGrupID.ClientID %>').value = this.GetCellByColumnUniqueName(row, 'SMSGrupID').innerHTML;
+                document.getElementById('<%= hdnSelectedGrupAdi.ClientID %>').value = this.GetCellByColumnUniqueName(row, 'SMSGrupAdi').innerHTML;
             }
         </script>
     </telerik:RadCodeBlock>

@@ -10,7 +10,7 @@
 <asp:PlaceHolder ID="phTelefonTablo" runat="server" />
 <asp:Repeater ID="rptTelefonlar" runat="server" OnItemDataBound="rptTelefonlar_ItemDataBound">
     <ItemTemplate>
-        <gnl:bButton ID="btnTelefonSil" runat="server" OnClick="btnTelefonSil_Click" />
+        <gnl:bButton ID="btnTelefonSil" runat="server" OnClick="btnTelefonSil_Click" Text="btnTelefonSil" />
         <asp:PlaceHolder ID="phIslem" runat="server" />
     </ItemTemplate>
 </asp:Repeater>
@@ -24,18 +24,18 @@
 <gnl:bTextBox ID="TelefonAlanKoduBTextBox" runat="server" />
 <gnl:bLabel ID="TelefonNoBLabel" runat="server" />
 <gnl:bTextBox ID="TelefonNoBTextBox" runat="server" />
-<gnl:bRequiredFieldValidator ID="TelefonNoRequiredFieldValidator" runat="server" ControlToValidate="TelefonNoBTextBox" />
+<gnl:bRequiredFieldValidator ID="TelefonNoRequiredFieldValidator" runat="server" ControlToValidate="TelefonNoBTextBox" Text="TelefonNoRequiredFieldValidator" ValidationGroup="ogkTelefon" />
 <gnl:bLabel ID="TelefonDahiliBLabel" runat="server" />
 <gnl:bTextBox ID="TelefonDahiliBTextBox" runat="server" />
 <gnl:bCheckBox ID="TelefonIrtibatBCheckBox" runat="server" />
-<gnl:bButton ID="btnTelefonVazgec" runat="server" OnClick="btnTelefonVazgec_Click" />
-<gnl:bButton ID="btnTelefonKaydet" runat="server" OnClick="btnTelefonKaydet_Click" />
+<gnl:bButton ID="btnTelefonVazgec" runat="server" OnClick="btnTelefonVazgec_Click" Text="btnTelefonVazgec" />
+<gnl:bButton ID="btnTelefonKaydet" runat="server" OnClick="btnTelefonKaydet_Click" Text="btnTelefonKaydet" ValidationGroup="ogkTelefon" />
 <div id="TelefonEkleAlani" runat="server"></div>
-<gnl:bButton ID="btnTelefonEkle" runat="server" OnClick="btnTelefonEkle_Click" />
+<gnl:bButton ID="btnTelefonEkle" runat="server" OnClick="btnTelefonEkle_Click" Text="btnTelefonEkle" />
 <div id="TelefonKopyalaAlani" runat="server"></div>
-<gnl:bButton ID="btnTelKopyalaTumu" runat="server" />
-<gnl:bButton ID="btnTelKopyalaAnne" runat="server" />
-<gnl:bButton ID="btnTelKopyalaBaba" runat="server" />
+<gnl:bButton ID="btnTelKopyalaTumu" runat="server" OnClick="btnTelefonKopyala_Click" />
+<gnl:bButton ID="btnTelKopyalaAnne" runat="server" CommandArgument="Anne" OnClick="btnTelefonKopyala_Click" />
+<gnl:bButton ID="btnTelKopyalaBaba" runat="server" CommandArgument="Baba" OnClick="btnTelefonKopyala_Click" />
 <div id="kartAdres" runat="server"></div>
 <gnl:bLabel ID="AdresBLabel" runat="server" />
 <gnl:bLabel ID="AdresMetniBLabel" runat="server" />
@@ -47,9 +47,9 @@
 <gnl:bLabel ID="PostaKoduBLabel" runat="server" />
 <gnl:bTextBox ID="PostaKoduBTextBox" runat="server" />
 <div id="AdresKopyalaAlani" runat="server"></div>
-<gnl:bButton ID="btnAdresKopyalaTumu" runat="server" />
-<gnl:bButton ID="btnAdresKopyalaAnne" runat="server" />
-<gnl:bButton ID="btnAdresKopyalaBaba" runat="server" />
+<gnl:bButton ID="btnAdresKopyalaTumu" runat="server" OnClick="btnAdresKopyala_Click" />
+<gnl:bButton ID="btnAdresKopyalaAnne" runat="server" CommandArgument="Anne" OnClick="btnAdresKopyala_Click" />
+<gnl:bButton ID="btnAdresKopyalaBaba" runat="server" CommandArgument="Baba" OnClick="btnAdresKopyala_Click" />
 <div id="kartVeli" runat="server"></div>
 <asp:Literal ID="ltVeliSayisi" runat="server" />
 <asp:PlaceHolder ID="phAnneBabaAyri" runat="server" />

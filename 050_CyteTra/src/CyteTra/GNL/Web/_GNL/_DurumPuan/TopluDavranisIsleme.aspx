@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._DurumPuan.TopluDavranisIsleme" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/Component/Selectors/OgrenciSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgrenciSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <uc:Component_Selectors_OgrenciSelector ID="ogrenciSelector" runat="server" />
     <gnl:bPanel ID="pnlOgrenciDavranis" runat="server" />
     <gnl:bLabel ID="ogretmenLb" runat="server" />
@@ -20,6 +20,6 @@
     <gnl:bTextBox ID="dersTxt" runat="server" />
     <gnl:bLabel ID="sureLb" runat="server" />
     <gnl:bTextBox ID="sureTxt" runat="server" />
-    <asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
-    <telerik:RadButton ID="kaydetBtn" runat="server" />
+    <asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <telerik:RadButton ID="kaydetBtn" runat="server" Text="kaydetBtn" />
 </asp:Content>

@@ -12,7 +12,7 @@
     <asp:CheckBox ID="CheckBox6" runat="server" />
     <asp:CheckBox ID="CheckBox7" runat="server" />
     <gnl:bPanel ID="pnlRandevular" runat="server" />
-    <gnl:bGrid ID="bRadGridRandevu" runat="server">
+    <gnl:bGrid ID="bRadGridRandevu" runat="server" OnItemDataBound="bRadGridRandevu_DataBound">
         <MasterTableView>
             <Columns>
                 <rad:GridTemplateColumn UniqueName="OgrenciResim">
@@ -33,4 +33,6 @@
         <gnl:bActionButton Type="Save" />
         <gnl:bActionButton Type="Back" />
     </gnl:bActionBar>
+    <%-- The window manager that the SMS link's radopen(url, 'rwRandevu') opens its window in. --%>
+    <telerik:RadWindowManager ID="RadWindowManager1" runat="server" />
 </asp:Content>
