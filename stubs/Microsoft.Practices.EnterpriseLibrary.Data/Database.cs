@@ -214,7 +214,12 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                 Translation translation = TSqlTranslator.TranslateCommand(command.CommandText);
                 command.CommandText = translation.Text;
                 foreach (DbParameter parameter in command.Parameters)
+                {
                     parameter.Value = Translation.BitValue(parameter.Value, parameter.DbType == DbType.Boolean || translation.BitParameters.Contains(parameter.ParameterName.TrimStart('@', '?')));
+                    // MySqlConnector takes only input parameters in a text; SQL Server gives an InputOutput one that the text
+                    // doesn't set back as it was sent (SinavOkullariDAL.SaveForSinavIdOkulId).
+                    if (parameter.Direction == ParameterDirection.InputOutput) parameter.Direction = ParameterDirection.Input;
+                }
             }
             else if (command.CommandType == CommandType.StoredProcedure) command.CommandText = TSqlTranslator.ProcedureName(command.CommandText);
             AddLeftOutParameters(command);
