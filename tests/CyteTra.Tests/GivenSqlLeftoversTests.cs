@@ -8,6 +8,7 @@
 using System;
 using System.Configuration;
 using System.Data;
+using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.SNV.Data;
 using MySqlConnector;
@@ -22,6 +23,8 @@ namespace CyteTra.Tests
         private const string MAT9_Y1 = "5a1e0000-0000-4000-8006-000000000101";
         private const string IleriMatematik = "5a1e0000-0000-4000-8015-000200000101";
         private const string OkulOgretmenAyse = "5a1e0000-0000-4000-8000-000000000552";
+        private const string Sinif9A = "5a1e0000-0000-4000-8000-000000000601";
+        private const string GorselSanatlar9 = "5a1e0000-0000-4000-8015-000000004032";
 
         public GivenSqlLeftoversTests()
         {
@@ -97,6 +100,23 @@ namespace CyteTra.Tests
             finally
             {
                 Sql("DELETE FROM SNV_SinaviGorebilecekOgretmenler WHERE SinavID = '" + MAT9_Y1 + "' AND OkulOgretmenID = '" + OkulOgretmenAyse + "'");
+            }
+        }
+    
+        [Fact]
+        public void TheLessonPickerAddsTheTickedLessonAndKeepsTheClasssOthers()
+        {
+            string Dersler() => Convert.ToString(new DAL().DALDatabase.ExecuteScalar(CommandType.Text,
+                "SELECT GROUP_CONCAT(DH.DersKodu ORDER BY SD.Sira SEPARATOR ',') FROM GNL_SinifDersleri SD INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID WHERE SD.SinifID = '" + Sinif9A + "'"));
+            try
+            {
+                Assert.Equal("MAT-9,TDE-9,FİZ-9,KİM-9", Dersler());
+                new SinifDersDAL().save(Sinif9A, XMLList.getIDListAsXML(new System.Collections.ArrayList { GorselSanatlar9 }));
+                Assert.Equal("MAT-9,TDE-9,FİZ-9,KİM-9,GÖR-9", Dersler());
+            }
+            finally
+            {
+                Sql("DELETE FROM GNL_SinifDersleri WHERE SinifID = '" + Sinif9A + "' AND DersHavuzuID = '" + GorselSanatlar9 + "'");
             }
         }
     }

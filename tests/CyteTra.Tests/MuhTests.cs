@@ -359,10 +359,10 @@ namespace CyteTra.Tests
                 return dal.DALDatabase.ExecuteDataSet(cmd).Tables[0];
             };
             DataTable t = rapor(new DateTime(2025, 8, 1));
-            Assert.Equal(new[] { "9. Sınıf" }, Column(t, "SeviyeAdi"));
-            Assert.Equal(new[] { "2025-2026 Eğitim Sözleşmesi" }, Column(t, "SozlesmeAdi"));
-            Assert.Equal(5, Convert.ToInt32(t.Rows[0]["Adet"]));
-            Assert.Equal(374000m, Convert.ToDecimal(t.Rows[0]["ToplamTutar"]));
+            Assert.Equal(new[] { "9. Sınıf", "9. Sınıf" }, Column(t, "SeviyeAdi"));
+            Assert.Equal(new[] { "2025-2026 Eğitim Sözleşmesi", "2025-2026 Yemek Sözleşmesi" }, Column(t, "SozlesmeAdi"));
+            Assert.Equal(new[] { 4, 1 }, new[] { 0, 1 }.Select(i => Convert.ToInt32(t.Rows[i]["Adet"])).ToArray());
+            Assert.Equal(new[] { 350000m, 24000m }, new[] { 0, 1 }.Select(i => Convert.ToDecimal(t.Rows[i]["ToplamTutar"])).ToArray());
             Assert.Equal(40000m, Convert.ToDecimal(t.Rows[0]["ToplamPesinat"]));
             Assert.Equal(3, Convert.ToInt32(rapor(new DateTime(2025, 9, 2)).Rows[0]["Adet"]));
         }
