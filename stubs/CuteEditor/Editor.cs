@@ -41,6 +41,19 @@ namespace CuteEditor
         /// <summary>The toolbar's named slots; this stand-in draws no toolbar, so a name finds a slot only once one is added.</summary>
         public ToolControlCollection ToolControls { get; } = new ToolControlCollection();
 
+        /// <summary>The box is written whole where the editor's begin tag goes, so what a derived editor
+        /// writes around its begin and end tags (bViever's table and its edit link) stands outside the box,
+        /// as around the real editor.</summary>
+        protected override void Render(System.Web.UI.HtmlTextWriter writer) { RenderBeginTag(writer); RenderEndTag(writer); }
+        public override void RenderBeginTag(System.Web.UI.HtmlTextWriter writer)
+        {
+            base.RenderBeginTag(writer);
+            writer.WriteLine();
+            System.Web.HttpUtility.HtmlEncode(Text, writer);
+            base.RenderEndTag(writer);
+        }
+        public override void RenderEndTag(System.Web.UI.HtmlTextWriter writer) { }
+
         /// <summary>The HTML without its tags.</summary>
         public string PlainText { get { return System.Web.HttpUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(Text ?? "", "<[^>]*>", "")); } }
     }

@@ -6,7 +6,9 @@
 </head>
 <body>
     <form id="form1" runat="server">
-        <asp:Repeater ID="Repeater1" runat="server" />
+        <asp:Repeater ID="Repeater1" runat="server">
+            <ItemTemplate><embed src='VideoHandler.ashx?ID=<%# Eval("ID") %>' width="300" height="300" /></ItemTemplate>
+        </asp:Repeater>
     </form>
 </body>
 </html>

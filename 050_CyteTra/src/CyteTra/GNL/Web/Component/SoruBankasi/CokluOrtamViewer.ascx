@@ -1,5 +1,14 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.SoruBankasi.CokluOrtamViewer" %>
 <asp:Panel ID="pnlViewer" runat="server" />
+<script type="text/javascript">
+    // The media in pnlViewer [WriteIcerik's OnIzleme(type, id, width, height[, vote mode, ss])]: a picture
+    // from PreviewImage.aspx (id, side size ss), a video from PreviewVideo.aspx in a frame of that size.
+    function OnIzleme(tur, id, genislik, yukseklik, yorumPuan, ss) {
+        document.getElementById('<%= pnlViewer.ClientID %>').innerHTML = tur == 'resim'
+            ? '<img src="PreviewImage.aspx?id=' + encodeURIComponent(id) + '&ss=' + ss + '" />'
+            : '<iframe src="PreviewVideo.aspx?id=' + encodeURIComponent(id) + '" width="' + genislik + '" height="' + yukseklik + '"></iframe>';
+    }
+</script>
 <gnl:bLabel ID="lblTxtAdi" runat="server" />
 <gnl:bLabel ID="lblIzlenme" runat="server" />
 <gnl:bLabel ID="lblTxtIzlenme" runat="server" />

@@ -4,7 +4,7 @@
 <gnl:bLabel ID="lblLastDate" runat="server" />
 <gnl:bDateTimePicker ID="dtpLastDate" runat="server" />
 <gnl:bCheckBox ID="chkTumunuGoster" runat="server" />
-<gnl:bButton ID="btnAra" runat="server" OnClick="btnAra_Click" />
+<gnl:bButton ID="btnAra" runat="server" Text="btnAra" CausesValidation="false" OnClick="btnAra_Click" />
 <gnl:bGrid ID="grdSorular" runat="server" OnItemDataBound="grdSorular_ItemDataBound" OnNeedDataSource="grdSorular_NeedDataSource">
     <MasterTableView>
         <Columns>
@@ -81,3 +81,15 @@
 <asp:PlaceHolder ID="sutunluPH" runat="server" />
 <gnl:bLegendLabel ID="lblSoruKazanimlari" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+<script type="text/javascript">
+    // A question's link [grdSorular's tcSoruLink]: the question form that opened this window (SoruGirisi_mn's
+    // btnGunlukSorular; it reads SoruID and DugumID on load) opens again on that question, and the window
+    // closes (opened alone, the page stays).
+    function radCloseWindowForSoruDegistirme(soruID, dugumID) {
+        var pencere = GetRadWindow();
+        if (!pencere) return;
+        var acan = pencere.BrowserWindow;
+        acan.location.href = acan.location.pathname + '?SoruID=' + encodeURIComponent(soruID) + '&DugumID=' + encodeURIComponent(dugumID);
+        pencere.Close();
+    }
+</script>

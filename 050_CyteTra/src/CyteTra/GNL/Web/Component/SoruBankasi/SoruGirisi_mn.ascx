@@ -17,11 +17,11 @@
 <uc:SoruBankasiSelector ID="SoruBankasiSelector" runat="server" />
 <asp:Label ID="bLabel_SoruNo" runat="server" />
 <gnl:bLinkButton ID="btnAktifKonu" runat="server" />
-<gnl:bButton ID="btnKonuSecimi" runat="server" OnClick="btnKonuSecimi_OnClick" />
+<gnl:bButton ID="btnKonuSecimi" runat="server" Text="btnKonuSecimi" OnClick="btnKonuSecimi_OnClick" />
 <gnl:bLegendLabel ID="bLegendLabel3" runat="server" />
-<gnl:bButton ID="btnTasnifNoArama" runat="server" OnClick="btnTasnifNoArama_OnClick" />
+<gnl:bButton ID="btnTasnifNoArama" runat="server" Text="btnTasnifNoArama" OnClick="btnTasnifNoArama_OnClick" />
 <gnl:bLabel ID="lblGunlukSorular" runat="server" />
-<gnl:bButton ID="btnGunlukSorular" runat="server" OnClick="btnGunlukSorular_OnClick" />
+<gnl:bButton ID="btnGunlukSorular" runat="server" Text="btnGunlukSorular" OnClick="btnGunlukSorular_OnClick" />
 <table id="MainTable" runat="server"></table>
 <uc:SoruGoster ID="SoruGoster" runat="server" />
 <asp:Panel ID="pnlMain" runat="server" />
@@ -78,13 +78,13 @@
 <gnl:bDropDownList ID="bDropDownList_SoruyuHazirlayan" runat="server" />
 <gnl:bLabel ID="bLabel10" runat="server" />
 <gnl:bDropDownList ID="bDropDownList_SoruyuAitKaynaklar" runat="server" />
-<gnl:bButton ID="btnKaynakEkle" runat="server" OnClick="btnKaynakEkle_OnClick" />
+<gnl:bButton ID="btnKaynakEkle" runat="server" Text="btnKaynakEkle" OnClick="btnKaynakEkle_OnClick" />
 <gnl:bLabel ID="bLabel11" runat="server" />
 <gnl:bTextBox ID="BTextBoxAnahtarKelimeler" runat="server" />
 <gnl:bLabel ID="bLabel13" runat="server" />
 <gnl:bTextBox ID="bTextBox_ZorlukDereceleri" runat="server" />
 <gnl:bListBox ID="bListBoxSoruKazanimlari" runat="server" />
-<gnl:bButton ID="btnSoruKazanimEkle" runat="server" OnClick="btnSoruKazanimEkle_OnClick" />
+<gnl:bButton ID="btnSoruKazanimEkle" runat="server" Text="btnSoruKazanimEkle" OnClick="btnSoruKazanimEkle_OnClick" />
 <gnl:bActionBar ID="abCustom" runat="server" OnActionBarClick="abCustom_ActionBarClick" />
 <gnl:bActionBar ID="abSoruGirisi" runat="server" OnActionBarClick="abSoruGirisi_ActionBarClick" />
 <gnl:bLegendLabel ID="bLegendSoruLisans" runat="server" />

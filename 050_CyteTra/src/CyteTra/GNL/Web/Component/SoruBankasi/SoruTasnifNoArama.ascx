@@ -88,3 +88,15 @@
         }
     </script>
 </telerik:RadCodeBlock>
+<script type="text/javascript">
+    // A question's link [grdSorular's tcSoruLink]: the question form that opened this window (SoruGirisi_mn's
+    // btnTasnifNoArama; it reads SoruID and DugumID on load) opens again on that question, and the window
+    // closes (opened alone, the page stays).
+    function radCloseWindowForSoruDegistirme(soruID, dugumID) {
+        var pencere = GetRadWindow();
+        if (!pencere) return;
+        var acan = pencere.BrowserWindow;
+        acan.location.href = acan.location.pathname + '?SoruID=' + encodeURIComponent(soruID) + '&DugumID=' + encodeURIComponent(dugumID);
+        pencere.Close();
+    }
+</script>
