@@ -1,9 +1,10 @@
 // Stand-in for Telerik's RadGrid, written from CyteTra's callers. The grid asks for its data with
 // NeedDataSource (first load, Rebind, paging, sorting), builds its columns (declared or generated
-// from the data) and its items as rows of a System.Web Table, keeps the data keys and the columns added in code in ViewState,
+// from the data) and its items as rows of a System.Web Table, keeps the data keys, the columns added in code and the client settings in ViewState,
 // rebuilds the same items on postback so that their controls keep their state, and raises
 // ItemCreated, ItemDataBound, ItemCommand and the command-specific events; with
-// ClientSettings.EnablePostBackOnRowClick a click on a data row posts back and selects it (RowClick).
+// ClientSettings.EnablePostBackOnRowClick a click on a data row posts back and selects it (RowClick), after the
+// row's client events (OnRowClick) have run, as the real grid raises them first.
 // In the browser the grid's client object (RadClient.js) selects rows and posts the selection in the
 // grid's own field, which the grid reads back into its items' Selected (SelectedItems).
 using System;
@@ -706,11 +707,15 @@ namespace Telerik.Web.UI
         // and the table view two under the grid (table view -> wrapper -> grid): pages climb
         // item.Parent.Parent to the table view and a cell's fifth parent to the grid.
         private Control section = new GridRowSection { ID = "s" };
+        // While a row is inserted, the rows above the data rows (top command item, header, filter row, insert
+        // item) stand in one holder first in the section: the daily absence entry finds its insert row at
+        // MasterTableView.Controls[0].Controls[0].Controls[2].
+        private Control head;
         protected override ControlCollection CreateControlCollection() { return new ControlCollection(this); }
         protected override void RenderContents(HtmlTextWriter writer)
         {
             TableRowSection? open = null;
-            foreach (Control c in section.Controls)
+            foreach (Control c in section.Controls.Cast<Control>().SelectMany(x => x == head ? x.Controls.Cast<Control>() : new[] { x }))
             {
                 TableRowSection s = c is TableRow ? ((TableRow)c).TableSection : TableRowSection.TableBody;
                 if (open != s)
@@ -782,8 +787,8 @@ namespace Telerik.Web.UI
         public int CurrentPageIndex { get { return (int?)ViewState["CurrentPageIndex"] ?? 0; } set { ViewState["CurrentPageIndex"] = value; } }
         public int VirtualItemCount { get { return (int?)ViewState["VirtualItemCount"] ?? 0; } set { ViewState["VirtualItemCount"] = value; } }
         public int PageCount { get { int n = AllowCustomPaging ? VirtualItemCount : (int?)ViewState["_count"] ?? 0; return AllowPagingResolved ? Math.Max(1, (n + PageSize - 1) / PageSize) : 1; } }
-        public string NoMasterRecordsText { get; set; } = "No records to display.";
-        public string NoDetailRecordsText { get; set; } = "No child records to display.";
+        public string NoMasterRecordsText { get { return (string)ViewState["NoMasterRecordsText"] ?? "No records to display."; } set { ViewState["NoMasterRecordsText"] = value; } }
+        public string NoDetailRecordsText { get { return (string)ViewState["NoDetailRecordsText"] ?? "No child records to display."; } set { ViewState["NoDetailRecordsText"] = value; } }
         public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; }
         public bool ShowHeadersWhenNoRecords { get; set; } = true;
@@ -809,10 +814,26 @@ namespace Telerik.Web.UI
         // the code has made again already (in Init, before the view state loads) stands as made. Each column's
         // Visible, which the code may switch, is kept by its UniqueName, and so is a button column's Text
         // (a page may set it on the first load only).
+        private Hashtable markupStart;
+        protected override void TrackViewState()
+        {
+            base.TrackViewState();
+            markupStart = new Hashtable();
+            foreach (GridColumn c in columns.Where(c => !c.AddedInCode)) markupStart[c.UniqueName] = ((IStateManager)c).SaveViewState();
+        }
         protected override object SaveViewState()
         {
             ArrayList added = new ArrayList(columns.Where(c => c.AddedInCode).Select(c => new Triplet(columns.IndexOf(c), c.GetType().AssemblyQualifiedName, ((IStateManager)c).SaveViewState())).ToList());
             if (added.Count > 0 || ViewState["_added"] != null) ViewState["_added"] = added;
+            // The markup's columns keep the settings the code changed (a header text, a confirm text, Display), which
+            // pages set on the first load only, as the real grid keeps them in its view state; by UniqueName.
+            Hashtable markup = new Hashtable();
+            foreach (GridColumn c in columns.Where(c => !c.AddedInCode))
+            {
+                Hashtable now = (Hashtable)((IStateManager)c).SaveViewState(), start = markupStart?[c.UniqueName] as Hashtable;
+                if (start == null || now.Keys.Cast<string>().Any(k => k != "_styles" && !Equals(now[k], start[k]))) markup[c.UniqueName] = now;
+            }
+            if (markup.Count > 0 || ViewState["_markup"] != null) ViewState["_markup"] = markup;
             Hashtable visible = new Hashtable();
             foreach (GridColumn c in columns) visible[c.UniqueName] = c.Visible;
             ViewState["_visible"] = visible;
@@ -824,6 +845,8 @@ namespace Telerik.Web.UI
         protected override void LoadViewState(object savedState)
         {
             base.LoadViewState(savedState);
+            Hashtable markup = (Hashtable)ViewState["_markup"] ?? new Hashtable();
+            foreach (GridColumn c in columns.Where(c => !c.AddedInCode)) if (markup[c.UniqueName] != null) ((IStateManager)c).LoadViewState(markup[c.UniqueName]);
             foreach (Triplet t in (ArrayList)ViewState["_added"] ?? new ArrayList())
             {
                 GridColumn c = (GridColumn)Activator.CreateInstance(Type.GetType((string)t.Second, true));
@@ -950,6 +973,8 @@ namespace Telerik.Web.UI
             Controls.Clear();
             section = new GridRowSection { ID = "s" };
             Controls.Add(section);
+            head = IsItemInserted ? new GridRowSection { ID = "h" } : null;
+            if (head != null) section.Controls.Add(head);
             allItems.Clear();
             collapsedOnBind.Clear();
             items = new GridDataItemCollection(); // a rebind gives a new collection: a loop over the old items (a save that rebinds per row) goes on
@@ -999,7 +1024,7 @@ namespace Telerik.Web.UI
             if (IsItemInserted)
             {
                 GridDataInsertItem insert = new GridDataInsertItem(this) { ID = "ins" };
-                foreach (GridColumn c in cols) insert.Cells.Add(new GridTableCell { Visible = c.Visible });
+                foreach (GridColumn c in cols) { TableCell cell = new GridTableCell { Visible = c.Visible }; if (!c.Display) cell.Style["display"] = "none"; insert.Cells.Add(cell); }
                 AddItem(insert, cols, dataBinding);
             }
             if (rows.Count == 0)
@@ -1059,7 +1084,7 @@ namespace Telerik.Web.UI
             GridCommandItem item = new GridCommandItem(this) { TableSection = section };
             TableCell cell = new TableCell { ColumnSpan = Math.Max(1, cols.Count) };
             item.Cells.Add(cell);
-            this.section.Controls.Add(item); // placed first: a command template climbs from its cell to the grid
+            (head != null && section == TableRowSection.TableHeader ? head : this.section).Controls.Add(item); // placed first: a command template climbs from its cell to the grid
             if (CommandItemTemplate != null) CommandItemTemplate.InstantiateIn(cell);
             else
             {
@@ -1081,7 +1106,7 @@ namespace Telerik.Web.UI
             // placed before its column editors and ItemCreated, as the real grid's items are: an editor that reads its
             // container's Page, and a client ID read in ItemCreated (a footer box's, for the entry grids' total
             // scripts), find the item in the page
-            if (item.Parent == null) section.Controls.Add(item);
+            if (item.Parent == null) (head != null && (item is GridHeaderItem || item is GridFilteringItem || item is GridDataInsertItem) ? head : section).Controls.Add(item);
             if (cols != null)
                 for (int i = 0; i < cols.Count; i++)
                 {
@@ -1301,11 +1326,26 @@ namespace Telerik.Web.UI
         {
             if (!Controls.Contains(wrapper)) Controls.Add(wrapper);
             if (!wrapper.Controls.Contains(master)) wrapper.Controls.Add(master);
-            OnNeedDataSource(new GridNeedDataSourceEventArgs(bound ? GridRebindReason.ExplicitRebind : GridRebindReason.InitialLoad));
-            DataBind();
+            asking = true;
+            try { OnNeedDataSource(new GridNeedDataSourceEventArgs(bound ? GridRebindReason.ExplicitRebind : GridRebindReason.InitialLoad)); }
+            finally { asking = false; }
+            Bind();
         }
 
+        private bool asking;
+
+        /// <summary>
+        /// Binds the master table; with no data source set (none is kept from an earlier request) it asks
+        /// for one first (NeedDataSource), as Rebind does: pages that keep their rows elsewhere (the daily
+        /// absence entry's session table) change them and call DataBind.
+        /// </summary>
         public override void DataBind()
+        {
+            if (DataSource == null && string.IsNullOrEmpty(DataSourceID) && NeedDataSource != null && !asking) Rebind();
+            else Bind();
+        }
+
+        private void Bind()
         {
             bound = true;
             OnDataBinding(EventArgs.Empty);
@@ -1376,7 +1416,8 @@ namespace Telerik.Web.UI
         }
 
         /// <summary>After the grid: the field that posts its selection and its client object (the master
-        /// table's data rows, whether a click selects a row, the client events the code set).</summary>
+        /// table's data rows, the unique names of its rendered columns, whether a click selects a row, the
+        /// client events the code set).</summary>
         protected override void Render(HtmlTextWriter writer)
         {
             base.Render(writer);
@@ -1384,11 +1425,12 @@ namespace Telerik.Web.UI
                 + string.Join(",", master.Items.Where(i => i.Selected).Select(i => i.ItemIndex)) + "\" />");
             GridClientEvents ev = ClientSettings.ClientEvents;
             var events = new[] { "OnGridCreated", ev.OnGridCreated, "OnRowCreated", ev.OnRowCreated, "OnRowClick", ev.OnRowClick, "OnRowDblClick", ev.OnRowDblClick,
-                "OnRowSelecting", ev.OnRowSelecting, "OnRowSelected", ev.OnRowSelected, "OnRowDeselected", ev.OnRowDeselected };
+                "OnRowSelecting", ev.OnRowSelecting, "OnRowSelected", ev.OnRowSelected, "OnRowDeselected", ev.OnRowDeselected, "OnColumnCreated", ev.OnColumnCreated };
             string names = "";
             for (int i = 0; i < events.Length; i += 2) if (!string.IsNullOrEmpty(events[i + 1])) names += (names.Length > 0 ? "," : "") + events[i] + ":" + RadClientScript.Quote(events[i + 1]);
             string rows = string.Join(",", master.Items.Where(i => i.Visible).Select(i => "[" + RadClientScript.Quote(i.ClientID) + "," + i.ItemIndex + "]"));
-            RadClientScript.Write(writer, "RadClient.grid(" + RadClientScript.Quote(ClientID) + ",{field:" + RadClientScript.Quote(ClientID + "_sel") + ",rows:[" + rows + "],rowSelect:"
+            string columns = string.Join(",", master.RenderColumns.Where(c => c.Visible).Select(c => RadClientScript.Quote(c.UniqueName)));
+            RadClientScript.Write(writer, "RadClient.grid(" + RadClientScript.Quote(ClientID) + ",{field:" + RadClientScript.Quote(ClientID + "_sel") + ",rows:[" + rows + "],columns:[" + columns + "],rowSelect:"
                 + (ClientSettings.Selecting.AllowRowSelect ? "true" : "false") + ",multi:" + (AllowMultiRowSelection ? "true" : "false") + ",events:{" + names + "}});");
         }
 
@@ -1412,7 +1454,7 @@ namespace Telerik.Web.UI
                 CheckBox cb = selectColumn ? item.FindControl("SelectCheckBox") as CheckBox : null;
                 if (cb != null) cb.Checked = item.Selected;
                 if (item.Selected) item.ApplyStyle(master.SelectedItemStyle);
-                if (ClientSettings.EnablePostBackOnRowClick) item.Attributes["onclick"] = "if(event.target.closest('a,input,select,textarea,button'))return;" + Page.ClientScript.GetPostBackEventReference(this, RowClickCommandName + ";" + item.ItemIndex);
+                if (ClientSettings.EnablePostBackOnRowClick) item.Attributes["onclick"] = "if(event.target.closest('a,input,select,textarea,button'))return;setTimeout(function(){" + Page.ClientScript.GetPostBackEventReference(this, RowClickCommandName + ";" + item.ItemIndex) + "},0);";
             }
             base.OnPreRender(e);
         }
@@ -1531,6 +1573,24 @@ namespace Telerik.Web.UI
             string sort = (string)ViewState["_sort"];
             if (!string.IsNullOrEmpty(sort) && master.SortExpressions.Count == 0)
                 foreach (string s in sort.Split(',')) master.SortExpressions.AddSortExpression(s);
+            object[] client = (object[])ViewState["_client"];
+            if (client == null) return;
+            GridClientEvents ev = ClientSettings.ClientEvents;
+            ClientSettings.Selecting.AllowRowSelect |= (bool)client[0];
+            ev.OnGridCreated = ev.OnGridCreated ?? (string)client[1]; ev.OnRowCreated = ev.OnRowCreated ?? (string)client[2];
+            ev.OnRowClick = ev.OnRowClick ?? (string)client[3]; ev.OnRowDblClick = ev.OnRowDblClick ?? (string)client[4];
+            ev.OnRowSelecting = ev.OnRowSelecting ?? (string)client[5]; ev.OnRowSelected = ev.OnRowSelected ?? (string)client[6];
+            ev.OnRowDeselected = ev.OnRowDeselected ?? (string)client[7];
+        }
+
+        /// <summary>The client settings that the client object uses (row selection, the client events' names) stay
+        /// in view state, as the real grid's ClientSettings do: code may set them on the first load only.</summary>
+        protected override object SaveViewState()
+        {
+            GridClientEvents ev = ClientSettings.ClientEvents;
+            ViewState["_client"] = new object[] { ClientSettings.Selecting.AllowRowSelect, ev.OnGridCreated, ev.OnRowCreated, ev.OnRowClick,
+                ev.OnRowDblClick, ev.OnRowSelecting, ev.OnRowSelected, ev.OnRowDeselected };
+            return base.SaveViewState();
         }
 
         /// <summary>Writes the table as an HTML document that spreadsheet programs open.</summary>

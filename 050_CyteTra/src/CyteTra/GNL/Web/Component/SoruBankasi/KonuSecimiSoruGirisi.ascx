@@ -3,6 +3,7 @@
 <gnl:bDropDownList ID="ddlDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDers_SelectedIndexChanged" />
 <gnl:bDropDownList ID="ddlKonu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlKonu_SelectedIndexChanged" />
 <gnl:bDropDownList ID="ddlKazanim" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlKazanim_SelectedIndexChanged" />
+<<<<<<< HEAD
 <gnl:bButton ID="btnTamam" runat="server" Text="btnTamam" OnClick="btnTamam_Click" />
 <script type="text/javascript">
     // btnTamam's topic [hdnDugumID]: the question form that opened this window (SoruGirisi_mn's btnKonuSecimi; it
@@ -15,3 +16,6 @@
         pencere.Close();
     }
 </script>
+=======
+<gnl:bButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" Text="btnTamam" />
+>>>>>>> main

@@ -5,7 +5,7 @@
     <gnl:bLabel ID="lblTarihler" runat="server" />
     <gnl:bDateTimePicker ID="dtpTarihBaslangic" runat="server" />
     <gnl:bDateTimePicker ID="dtpTarihBitis" runat="server" />
-    <asp:Button ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <asp:Button ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
     <asp:Label ID="kalanSMSLbl" runat="server" />
     <asp:TextBox ID="txtMesaj" runat="server" />
     <asp:RadioButtonList ID="rblOtoBildirim" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rblOtoBildirim_SelectedIndexChanged">
@@ -14,7 +14,7 @@
         <asp:ListItem Text="Haftada bir" Value="7" />
     </asp:RadioButtonList>
     <asp:Label ID="lblOtoBildirimDurum" runat="server" />
-    <asp:Button ID="btnMesaj" runat="server" OnClick="btnMesaj_Click" />
+    <asp:Button ID="btnMesaj" runat="server" OnClick="btnMesaj_Click" Text="btnMesaj" />
     <telerik:RadTabStrip ID="tabStript" runat="server" AutoPostBack="true" OnTabClick="tabStript_TabClick">
         <Tabs>
             <telerik:RadTab Text="Geciken Ödemeler" />
@@ -23,7 +23,7 @@
         </Tabs>
     </telerik:RadTabStrip>
     <asp:Panel ID="pnlGecikenler" runat="server" />
-    <gnl:bGrid ID="grdGeciken" runat="server">
+    <gnl:bGrid ID="grdGeciken" runat="server" AllowMultiRowSelection="true">
         <MasterTableView>
             <Columns>
                 <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
@@ -41,7 +41,7 @@
         </MasterTableView>
     </gnl:bGrid>
     <asp:Panel ID="pnlYaklasan" runat="server" />
-    <gnl:bGrid ID="grdYaklasan" runat="server">
+    <gnl:bGrid ID="grdYaklasan" runat="server" AllowMultiRowSelection="true">
         <MasterTableView>
             <Columns>
                 <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
@@ -59,7 +59,7 @@
         </MasterTableView>
     </gnl:bGrid>
     <asp:Panel ID="pnlYapilan" runat="server" />
-    <gnl:bGrid ID="grdYapilan" runat="server">
+    <gnl:bGrid ID="grdYapilan" runat="server" AllowMultiRowSelection="true">
         <MasterTableView>
             <Columns>
                 <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
