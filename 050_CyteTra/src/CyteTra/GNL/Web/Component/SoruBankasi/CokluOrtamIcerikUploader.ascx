@@ -9,7 +9,7 @@
     // from PreviewImage.aspx (id, side size ss), a video from PreviewVideo.aspx in a frame of that size.
     function OnIzleme(tur, id, genislik, yukseklik, yorumPuan, ss) {
         document.getElementById('<%= pnlViewer.ClientID %>').innerHTML = tur == 'resim'
-            ? '<img src="PreviewImage.aspx?id=' + encodeURIComponent(id) + '&ss=' + ss + '" />'
+            ? '<img src="PreviewImage.aspx?id=' + encodeURIComponent(id) + (ss ? '&ss=' + ss : '') + '" />'
             : '<iframe src="PreviewVideo.aspx?id=' + encodeURIComponent(id) + '" width="' + genislik + '" height="' + yukseklik + '"></iframe>';
     }
 </script>

@@ -3,8 +3,7 @@
 <gnl:bDropDownList ID="ddlDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDers_SelectedIndexChanged" />
 <gnl:bDropDownList ID="ddlKonu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlKonu_SelectedIndexChanged" />
 <gnl:bDropDownList ID="ddlKazanim" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlKazanim_SelectedIndexChanged" />
-<<<<<<< HEAD
-<gnl:bButton ID="btnTamam" runat="server" Text="btnTamam" OnClick="btnTamam_Click" />
+<gnl:bButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" Text="btnTamam" />
 <script type="text/javascript">
     // btnTamam's topic [hdnDugumID]: the question form that opened this window (SoruGirisi_mn's btnKonuSecimi; it
     // reads DugumID on load) opens again on that topic, and the window closes (opened alone, the page stays).
@@ -16,6 +15,3 @@
         pencere.Close();
     }
 </script>
-=======
-<gnl:bButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" Text="btnTamam" />
->>>>>>> main

@@ -4,11 +4,7 @@
 <gnl:bLabel ID="lblLastDate" runat="server" />
 <gnl:bDateTimePicker ID="dtpLastDate" runat="server" />
 <gnl:bCheckBox ID="chkTumunuGoster" runat="server" />
-<<<<<<< HEAD
-<gnl:bButton ID="btnAra" runat="server" Text="btnAra" CausesValidation="false" OnClick="btnAra_Click" />
-=======
 <gnl:bButton ID="btnAra" runat="server" OnClick="btnAra_Click" Text="OgretmenSorulariGunluk_Ara" CausesValidation="false" />
->>>>>>> main
 <gnl:bGrid ID="grdSorular" runat="server" OnItemDataBound="grdSorular_ItemDataBound" OnNeedDataSource="grdSorular_NeedDataSource">
     <MasterTableView>
         <Columns>
