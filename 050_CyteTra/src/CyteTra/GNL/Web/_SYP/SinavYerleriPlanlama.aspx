@@ -2,6 +2,9 @@
 <%@ Register Src="~/Component/BinaMekanTanimlama.ascx" TagPrefix="uc" TagName="BinaMekanTanimlama" %>
 <%@ Register Src="~/Component/DagitilanSiniflar.ascx" TagPrefix="uc" TagName="Component_DagitilanSiniflar" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <%-- ShowToastrMessage's notices need toastr, which this page's master doesn't load --%>
+    <link href="../App_Themes/Login/plugins/toastr/toastr.css" rel="stylesheet" />
+    <script src="../App_Themes/Login/plugins/toastr/toastr.js"></script>
     <gnl:bPanel ID="bPanel_Mekanlar" runat="server" />
     <telerik:RadButton ID="RadButton_GeriDon" runat="server" OnClick="RadButton_GeriDon_Click" Text="RadButton_GeriDon" />
     <uc:BinaMekanTanimlama ID="binaMekanTanimlama1" runat="server" />
