@@ -10,14 +10,14 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadTabStrip ID="rtsKlasikSinav" runat="server" MultiPageID="mpKlasikSinav">
         <Tabs>
-            <telerik:RadTab PageViewID="RadPageView1" />
-            <telerik:RadTab PageViewID="pvKlasikSinav" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=KlasikSinav" />
-            <telerik:RadTab PageViewID="pvSinavBilgiToplama" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=SinavBilgiToplama" />
-            <telerik:RadTab PageViewID="pvSinavKitapcigiOlusturma" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=SinavKitapcigiOlusturma" Value="3" />
-            <telerik:RadTab PageViewID="pvSinavCevapAnahtari" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=SinavCevapAnahtari" />
-            <telerik:RadTab PageViewID="pvTopluOgrenciCevapGirisi" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=TopluOgrenciCevapGirisi" />
-            <telerik:RadTab PageViewID="pvSinavPuanHesaplama" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=SinavPuanHesaplama" />
-            <telerik:RadTab PageViewID="pvSinavNotAktarimi" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=SinavNotAktarimi" Value="6" />
+            <telerik:RadTab PageViewID="RadPageView1" Text="RadPageView1" />
+            <telerik:RadTab PageViewID="pvKlasikSinav" Text="pvKlasikSinav" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=KlasikSinav" />
+            <telerik:RadTab PageViewID="pvSinavBilgiToplama" Text="pvSinavBilgiToplama" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=SinavBilgiToplama" />
+            <telerik:RadTab PageViewID="pvSinavKitapcigiOlusturma" Text="pvSinavKitapcigiOlusturma" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=SinavKitapcigiOlusturma" Value="3" />
+            <telerik:RadTab PageViewID="pvSinavCevapAnahtari" Text="pvSinavCevapAnahtari" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=SinavCevapAnahtari" />
+            <telerik:RadTab PageViewID="pvTopluOgrenciCevapGirisi" Text="pvTopluOgrenciCevapGirisi" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=TopluOgrenciCevapGirisi" />
+            <telerik:RadTab PageViewID="pvSinavPuanHesaplama" Text="pvSinavPuanHesaplama" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=SinavPuanHesaplama" />
+            <telerik:RadTab PageViewID="pvSinavNotAktarimi" Text="pvSinavNotAktarimi" NavigateUrl="/_SNV/KlasikSinav_mn.aspx?page=SinavNotAktarimi" Value="6" />
         </Tabs>
     </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="mpKlasikSinav" runat="server" RenderSelectedPageOnly="true">
