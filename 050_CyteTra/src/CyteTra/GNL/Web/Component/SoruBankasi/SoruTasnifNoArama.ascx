@@ -1,7 +1,7 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.SoruBankasi.SoruTasnifNoArama" %>
 <gnl:bLegendLabel ID="BLegendLabel2" runat="server" />
 <gnl:bTextBox ID="txtBilgisayarNo" runat="server" />
-<gnl:bButton ID="btnBilgisayarNoAra" runat="server" OnClick="btnBilgisayarNoAra_Click" />
+<gnl:bButton ID="btnBilgisayarNoAra" runat="server" Text="btnBilgisayarNoAra" OnClick="btnBilgisayarNoAra_Click" />
 <gnl:bLegendLabel ID="BLegendLabel1" runat="server" />
 <gnl:bDropDownList ID="ddlKullanimYeri" runat="server" />
 <gnl:bDropDownList ID="ddlUnite" runat="server" />
@@ -88,3 +88,15 @@
         }
     </script>
 </telerik:RadCodeBlock>
+<script type="text/javascript">
+    // A question's link [grdSorular's tcSoruLink]: the question form that opened this window (SoruGirisi_mn's
+    // btnTasnifNoArama; it reads SoruID and DugumID on load) opens again on that question, and the window
+    // closes (opened alone, the page stays).
+    function radCloseWindowForSoruDegistirme(soruID, dugumID) {
+        var pencere = GetRadWindow();
+        if (!pencere) return;
+        var acan = pencere.BrowserWindow;
+        acan.location.href = acan.location.pathname + '?SoruID=' + encodeURIComponent(soruID) + '&DugumID=' + encodeURIComponent(dugumID);
+        pencere.Close();
+    }
+</script>
