@@ -75,6 +75,6 @@
 <gnl:bButton ID="btnYorumKaydet" runat="server" OnClick="btnYorumKaydet_Click" Text="Component_Selectors_YayinSelector_YorumKaydet" />
 <gnl:bButton ID="btnGeri" runat="server" OnClick="btnGeri_Click" Text="Component_Selectors_YayinSelector_Geri" />
 <script type="text/javascript">
-    // The number of rows ticked in the grid: the report buttons print only when it is not 0.
-    function YayinSelectedRowsCount() { return document.querySelectorAll('#<%= grid.ClientID %> input[id$="SelectCheckBox"]:checked').length; }
+    // The number of rows selected in the results grid (G_Y, a row click selects): the buttons act only when it is not 0.
+    function YayinSelectedRowsCount() { var g = window['<%= GridYayinlar.ClientID %>']; return g ? g.MasterTableView.SelectedRows.length : 0; }
 </script>
