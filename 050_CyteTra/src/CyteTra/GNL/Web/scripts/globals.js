@@ -53,6 +53,11 @@ function OpenWindow(name, url, width, height) {
     return false;
 }
 
+// A page's message after a postback (the startup scripts' showMessage('...'): a save, a refusal, an error).
+function showMessage(text) {
+    alert(text);
+}
+
 // A popup page closes itself when its work is done: Close(arg) after a save ('save', 'ok'), an
 // addition ('ekle', 'tekekle') or a cancel ('iptal'); what was chosen stays where the page put it
 // (the database or the session) for the page that opened it. A page in a RadWindow closes that
