@@ -8,9 +8,26 @@
     <gnl:bLabel ID="lblYayinturu" runat="server" />
     <gnl:bDropDownList ID="ddlYayinTuru" runat="server" />
     <gnl:bButton ID="btnFiltrele" runat="server" OnClick="btnFiltrele_Click" Text="btnFiltrele" />
-    <gnl:bButton ID="btnExcel" runat="server" Text="btnExcel" />
+    <gnl:bButton ID="btnExcel" runat="server" OnClick="btnExcelAktar_Click" Text="btnExcel" />
     <gnl:bButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" Text="btnTemizle" />
-    <gnl:bButton ID="btnToplamGoster" runat="server" OnClick="btnToplamGoster_Click" />
-    <gnl:bGrid ID="GridYayinAdetSayisi" runat="server" OnNeedDataSource="GridYayinAdetSayisi_NeedDataSource" />
-    <gnl:bGrid ID="GridYayinToplam" runat="server" OnNeedDataSource="GridYayinToplam_NeedDataSource" />
+    <gnl:bButton ID="btnToplamGoster" runat="server" OnClick="btnToplamGoster_Click" Text="btnToplamGoster" />
+    <gnl:bGrid ID="GridYayinAdetSayisi" runat="server" OnNeedDataSource="GridYayinAdetSayisi_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <rad:GridBoundColumn UniqueName="YayinAdi" DataField="YayinAdi" />
+                <rad:GridBoundColumn UniqueName="Yazar" DataField="Yazar" />
+                <rad:GridBoundColumn UniqueName="Yayinevi" DataField="Yayinevi" />
+                <rad:GridBoundColumn UniqueName="YayinTuru" DataField="YayinTuru" />
+                <rad:GridBoundColumn UniqueName="AdetSayisi" DataField="AdetSayisi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bGrid ID="GridYayinToplam" runat="server" OnNeedDataSource="GridYayinToplam_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <rad:GridBoundColumn UniqueName="YayinAdi" DataField="YayinAdi" />
+                <rad:GridBoundColumn UniqueName="AdetSayisi" DataField="AdetSayisi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
 </asp:Content>
