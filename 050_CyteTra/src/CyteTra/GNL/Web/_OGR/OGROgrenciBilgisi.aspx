@@ -3,7 +3,7 @@
 <%@ Register Src="~/Component/Kisi/Foto.ascx" TagPrefix="uc" TagName="Component_Kisi_Foto" %>
 <%@ Register Src="~/Component/PhoneListVeli.ascx" TagPrefix="uc" TagName="Component_PhoneListVeli" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Text="BLabelKaydedildi" Visible="false" />
     <gnl:bCustomValidator ID="CV" runat="server" />
     <div id="DivForm" runat="server"></div>
     <table id="tblOgrBilgi" runat="server"></table>

@@ -4,7 +4,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="AdiValueLabel" runat="server" />
     <gnl:bLabel ID="BLabelHata" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Text="BLabelKaydedildi" />
     <telerik:RadMaskedTextBox ID="CepTelValueLabel" runat="server" />
     <div id="DivForm" runat="server"></div>
     <gnl:bLabel ID="NumarasiValueLabel" runat="server" />

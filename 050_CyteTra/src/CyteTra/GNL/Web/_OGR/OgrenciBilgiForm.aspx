@@ -3,7 +3,7 @@
     <asp:HiddenField ID="HiddenField_OgrenciSeviyeID" runat="server" />
     <asp:PlaceHolder ID="phOgrenciBaslik" runat="server" />
     <asp:Literal ID="ltOgrenciBaslik" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Text="BLabelKaydedildi" />
     <gnl:bButton ID="pdfButton" runat="server" OnClick="pdfButton_Click" Text="pdfButton" />
     <gnl:bButton ID="btnExcel" runat="server" OnClick="btnExcel_Click" Text="btnExcel" />
     <gnl:bButton ID="btnGeri" runat="server" OnClick="btnGeri_Click" Text="btnGeri" />

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_OGT_Idareci_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bActionBar ID="BActionBar" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Text="BLabelKaydedildi" Visible="false" />
     <gnl:bTextBox ID="BransiBTextBox" runat="server" />
     <asp:HiddenField ID="DersYiliIDHiddenField" runat="server" />
     <asp:HiddenField ID="DosyaIDHF" runat="server" />

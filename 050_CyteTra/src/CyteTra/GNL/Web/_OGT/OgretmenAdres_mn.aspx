@@ -3,7 +3,7 @@
 <%@ Register Src="~/Component/Ogretmen/OgretmenIletisimAdres.ascx" TagPrefix="uc" TagName="Component_Ogretmen_OgretmenIletisimAdres" %>
 <%@ Register Src="~/Component/Ogretmen/OgretmenTabs.ascx" TagPrefix="uc" TagName="OgretmenTabs" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Text="BLabelKaydedildi" />
     <asp:Panel ID="UpdatePnl" runat="server" />
     <uc:OgretmenTabs ID="ogretmenTabs" runat="server" />
     <gnl:bPanel ID="mainPnl" runat="server" />

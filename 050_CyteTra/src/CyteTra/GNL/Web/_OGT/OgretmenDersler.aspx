@@ -4,7 +4,7 @@
 <%@ Register Src="~/Component/Ogretmen/OgretmenDersProgrami.ascx" TagPrefix="uc" TagName="OgretmenDersProgrami" %>
 <%@ Register Src="~/Component/Ogretmen/OgretmenTabs.ascx" TagPrefix="uc" TagName="OgretmenTabs" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Text="BLabelKaydedildi" />
     <asp:Panel ID="UpdatePnl" runat="server" />
     <uc:OgretmenTabs ID="ogretmenTabs" runat="server" />
     <gnl:bPanel ID="mainPnl" runat="server" />

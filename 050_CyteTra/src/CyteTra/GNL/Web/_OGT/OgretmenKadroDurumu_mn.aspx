@@ -3,7 +3,7 @@
 <%@ Register Src="~/Component/Ogretmen/Kadro.ascx" TagPrefix="uc" TagName="Component_Ogretmen_Kadro" %>
 <%@ Register Src="~/Component/Ogretmen/OgretmenTabs.ascx" TagPrefix="uc" TagName="OgretmenTabs" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Text="BLabelKaydedildi" />
     <gnl:bActionBar ID="OgretmenBActionBar" runat="server" OnActionBarClick="OgretmenBActionBar_ActionBarClick" />
     <uc:Component_Kisi_Kisi ID="ogretmenKisi" runat="server" />
     <uc:OgretmenTabs ID="ogretmenTabs" runat="server" />

@@ -2,7 +2,7 @@
 <%@ Register Src="~/Component/Kisi/Kisi.ascx" TagPrefix="uc" TagName="Component_Kisi_Kisi" %>
 <%@ Register Src="~/Component/Ogretmen/OgretmenTabs.ascx" TagPrefix="uc" TagName="OgretmenTabs" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Text="BLabelKaydedildi" />
     <gnl:bLabel ID="BLabelHata" runat="server" />
     <asp:Panel ID="UpdatePnl" runat="server" />
     <uc:OgretmenTabs ID="ogretmenTabs" runat="server" />

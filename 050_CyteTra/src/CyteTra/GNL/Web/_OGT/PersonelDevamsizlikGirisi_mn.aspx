@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:Panel ID="pnlPdReturnOdeme" runat="server" />
     <asp:HyperLink ID="lnkPdReturnOdeme" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Text="BLabelKaydedildi" />
     <gnl:bLabel ID="BLabelHata" runat="server" />
     <gnl:bPanel ID="mainPnl" runat="server" />
     <div id="phOkulFiltre" runat="server"></div>
