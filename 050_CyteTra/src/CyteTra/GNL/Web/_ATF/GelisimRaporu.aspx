@@ -7,8 +7,8 @@
     <gnl:bLabel ID="lblError" runat="server" />
     <telerik:RadTabStrip ID="bTabStrip" runat="server" MultiPageID="multiPages" AutoPostBack="true" OnTabClick="bTabStrip_TabClick">
         <Tabs>
-            <telerik:RadTab PageViewID="mvSosyal" />
-            <telerik:RadTab PageViewID="mvAkademik" />
+            <telerik:RadTab PageViewID="mvSosyal" Text="mvSosyal" />
+            <telerik:RadTab PageViewID="mvAkademik" Text="mvAkademik" />
         </Tabs>
     </telerik:RadTabStrip>
     <gnl:bLabel ID="BLabel3" runat="server" />
