@@ -6,8 +6,8 @@
     <asp:HiddenField ID="hdnOkulId" runat="server" />
     <telerik:RadTabStrip ID="ts" runat="server" MultiPageID="mp">
         <Tabs>
-            <telerik:RadTab PageViewID="pv1" />
-            <telerik:RadTab PageViewID="pv2" />
+            <telerik:RadTab PageViewID="pv1" Text="pv1" />
+            <telerik:RadTab PageViewID="pv2" Text="pv2" />
         </Tabs>
     </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="mp" runat="server">
@@ -30,7 +30,7 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <gnl:bButton ID="btnGetAllAnaMenu" runat="server" OnClick="btnGetAllAnaMenu_OnClick" />
+    <gnl:bButton ID="btnGetAllAnaMenu" runat="server" OnClick="btnGetAllAnaMenu_OnClick" Text="RolYetkilendirme_GetAllAnaMenu" />
     <telerik:RadGrid ID="grdModulAltMenuleri" runat="server" AllowMultiRowSelection="true" OnItemDataBound="grdModulAltMenuleri_OnItemDataBound">
         <MasterTableView DataKeyNames="ModulMenuID" AutoGenerateColumns="false">
             <Columns>
@@ -58,7 +58,7 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <gnl:bButton ID="btnCokluKullaniciIslem" runat="server" Value="0" OnClick="btnCokluKullaniciIslem_OnClick" />
+    <gnl:bButton ID="btnCokluKullaniciIslem" runat="server" Value="0" OnClick="btnCokluKullaniciIslem_OnClick" Text="RolYetkilendirme_CokKullaniciIslem" />
     <telerik:RadGrid ID="grdKisiModulAnaMenuleri" runat="server" OnSelectedIndexChanged="grdKisiModulAnaMenuleri_OnSelectedIndexChanged">
         <ClientSettings EnablePostBackOnRowClick="true" />
         <MasterTableView DataKeyNames="ModulMenuID" AutoGenerateColumns="false">
