@@ -37,4 +37,18 @@
     <asp:LinkButton ID="btnHaftayaUyarla" runat="server" OnClick="btnHaftayaUyarla_Click" Text="btnHaftayaUyarla" />
     <asp:LinkButton ID="btnDersEditKaydet" runat="server" OnClick="btnDersEditKaydet_Click" Text="btnDersEditKaydet" />
     <asp:HiddenField ID="hfSecili" runat="server" />
+    <script type="text/javascript">
+        // The grid's cells (HucreYaz): a click selects or unselects an unlocked cell into hfSecili (SeciliDersler
+        // reads its comma-separated ids); a double click on a data-duzenle cell hands its id and times to the edit boxes.
+        $(document).on('click', '.zt-cell:not([data-locked])', function () {
+            $(this).toggleClass('zt-secili');
+            document.getElementById('<%= hfSecili.ClientID %>').value = $('.zt-cell.zt-secili').map(function () { return $(this).data('id'); }).get().join(',');
+        });
+        $(document).on('dblclick', '.zt-cell[data-duzenle]', function () {
+            var saat = String($(this).attr('data-saat') || '').split('-');
+            document.getElementById('<%= hfDersEditID.ClientID %>').value = $(this).data('id');
+            document.getElementById('<%= txtDersBaslama.ClientID %>').value = $.trim(saat[0] || '');
+            document.getElementById('<%= txtDersBitis.ClientID %>').value = $.trim(saat[1] || '');
+        });
+    </script>
 </asp:Content>
