@@ -12,7 +12,18 @@
     <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <asp:HiddenField ID="anketIDHdn" runat="server" />
     <gnl:bLabel ID="eksikbilgiLbl" runat="server" />
-    <telerik:RadGrid ID="grdAnketTanimlama" runat="server" OnNeedDataSource="grdAnketTanimlama_NeedDataSource" OnItemCommand="grdAnketTanimlama_ItemCommand" />
+    <telerik:RadGrid ID="grdAnketTanimlama" runat="server" OnNeedDataSource="grdAnketTanimlama_NeedDataSource" OnItemCommand="grdAnketTanimlama_ItemCommand">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridButtonColumn UniqueName="Select" CommandName="Select" Text="Select" />
+                <telerik:GridButtonColumn UniqueName="SoruEkle" CommandName="SoruEkle" Text="SoruEkle" />
+                <telerik:GridButtonColumn UniqueName="Yayinla" CommandName="Yayinla" Text="Yayinla" />
+                <telerik:GridButtonColumn UniqueName="SonucGetir" CommandName="SonucGetir" Text="SonucGetir" />
+                <telerik:GridButtonColumn UniqueName="Rapor" CommandName="Rapor" Text="Rapor" />
+                <telerik:GridButtonColumn UniqueName="Delete" CommandName="Delete" Text="Delete" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <asp:TextBox ID="TextBox_Aciklama" runat="server" />
     <asp:TextBox ID="TextBox_Baslik" runat="server" />
     <asp:Panel ID="SilinsinMi" runat="server" />
