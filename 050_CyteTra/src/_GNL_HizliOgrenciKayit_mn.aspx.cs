@@ -438,7 +438,7 @@ public class _GNL_HizliOgrenciKayit_mn : CyteTra.GNL.UI.Web.MainPage
     /// characters, before or after this step, is ignored. The row is matched on the fixed country
     /// code "90" and the ten-character number, and the update joins trans when one is given.
     /// </summary>
-    private static void HizliKayitTelefonIrtibatIsaretle(SqlConnection conn, string tel, SqlTransaction trans)
+    private static void HizliKayitTelefonIrtibatIsaretle(DbConnection conn, string tel, DbTransaction trans) // was SqlConnection conn, string tel, SqlTransaction trans
     {
         if (conn == null || string.IsNullOrEmpty(tel))
             return;
@@ -455,10 +455,11 @@ public class _GNL_HizliOgrenciKayit_mn : CyteTra.GNL.UI.Web.MainPage
         // characters.
         if (t.Length < 10)
             return;
-        using (SqlCommand cmd = new SqlCommand(
-            "UPDATE GNL_Telefonlar SET Irtibat = 1 WHERE UlkeKodu = N'90' AND Telefon = @p", conn, trans))
+        using (DbCommand cmd = conn.CreateCommand()) // was new SqlCommand(<the text>, conn, trans): the new student's save gives the data layer's connection
         {
-            cmd.Parameters.AddWithValue("@p", t);
+            cmd.CommandText = "UPDATE GNL_Telefonlar SET Irtibat = 1 WHERE UlkeKodu = N'90' AND Telefon = @p";
+            cmd.Transaction = trans;
+            DbParameter p = cmd.CreateParameter(); p.ParameterName = "@p"; p.Value = t; cmd.Parameters.Add(p); // was cmd.Parameters.AddWithValue("@p", t)
             cmd.ExecuteNonQuery();
         }
     }
@@ -1061,37 +1062,38 @@ public class _GNL_HizliOgrenciKayit_mn : CyteTra.GNL.UI.Web.MainPage
                 if (anneBilgileriDolu || babaBilgileriDolu)
                 {
                     /* Stored Procedure'ı çağır - Anne/Baba bilgilerini kaydet */
-                    using (var cmd = new System.Data.SqlClient.SqlCommand("PRC_GNL_AnneBabaKayitHizli", t.Connection as System.Data.SqlClient.SqlConnection))
+                    var db = new OgrenciHizliKayitDAL().DALDatabase;
+                    using (DbCommand cmd = db.GetStoredProcCommand("PRC_GNL_AnneBabaKayitHizli")) // was new System.Data.SqlClient.SqlCommand("PRC_GNL_AnneBabaKayitHizli", t.Connection as System.Data.SqlClient.SqlConnection) (its parameters added with AddWithValue): the transaction's connection is the data layer's
                     {
                         cmd.CommandType = System.Data.CommandType.StoredProcedure;
                         // The command runs on the transaction's own connection and must be
                         // enlisted explicitly, because SqlClient will not run a command without
                         // its Transaction set while a local transaction is open on that
                         // connection.
-                        cmd.Transaction = t as System.Data.SqlClient.SqlTransaction;
-                        cmd.Parameters.AddWithValue("@OgrenciID", new Guid(Ogrenci.OgrenciID));
-                        cmd.Parameters.AddWithValue("@DersYiliID", new Guid(CurrentUser.DersYiliID));
+                        cmd.Transaction = t; // was t as System.Data.SqlClient.SqlTransaction
+                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@OgrenciID", new Guid(Ogrenci.OgrenciID))); // was AddWithValue
+                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@DersYiliID", new Guid(CurrentUser.DersYiliID))); // was AddWithValue
                         
                         // Anne Bilgileri
-                        cmd.Parameters.AddWithValue("@AnneTC", anneBilgileriDolu ? txtAnneTC.Text.Trim() : "");
-                        cmd.Parameters.AddWithValue("@AnneAdi", anneBilgileriDolu ? txtAnneAdi.Text.Trim() : "");
-                        cmd.Parameters.AddWithValue("@AnneSoyadi", anneBilgileriDolu ? txtAnneSoyadi.Text.Trim() : "");
-                        cmd.Parameters.AddWithValue("@AnneTelefon", anneBilgileriDolu ? txtAnneTelefon.Text.Trim() : "");
+                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@AnneTC", anneBilgileriDolu ? txtAnneTC.Text.Trim() : "")); // was AddWithValue
+                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@AnneAdi", anneBilgileriDolu ? txtAnneAdi.Text.Trim() : "")); // was AddWithValue
+                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@AnneSoyadi", anneBilgileriDolu ? txtAnneSoyadi.Text.Trim() : "")); // was AddWithValue
+                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@AnneTelefon", anneBilgileriDolu ? txtAnneTelefon.Text.Trim() : "")); // was AddWithValue
                         
                         // Baba Bilgileri
-                        cmd.Parameters.AddWithValue("@BabaTC", babaBilgileriDolu ? txtBabaTC.Text.Trim() : "");
-                        cmd.Parameters.AddWithValue("@BabaAdi", babaBilgileriDolu ? txtBabaAdi.Text.Trim() : "");
-                        cmd.Parameters.AddWithValue("@BabaSoyadi", babaBilgileriDolu ? txtBabaSoyadi.Text.Trim() : "");
-                        cmd.Parameters.AddWithValue("@BabaTelefon", babaBilgileriDolu ? txtBabaTelefon.Text.Trim() : "");
+                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@BabaTC", babaBilgileriDolu ? txtBabaTC.Text.Trim() : "")); // was AddWithValue
+                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@BabaAdi", babaBilgileriDolu ? txtBabaAdi.Text.Trim() : "")); // was AddWithValue
+                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@BabaSoyadi", babaBilgileriDolu ? txtBabaSoyadi.Text.Trim() : "")); // was AddWithValue
+                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@BabaTelefon", babaBilgileriDolu ? txtBabaTelefon.Text.Trim() : "")); // was AddWithValue
                         
                         // Veli Bilgileri
-                        cmd.Parameters.AddWithValue("@VeliAnne", anneBilgileriDolu && rblAnne.Checked);
-                        cmd.Parameters.AddWithValue("@VeliBaba", babaBilgileriDolu && rblBaba.Checked);
+                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@VeliAnne", anneBilgileriDolu && rblAnne.Checked)); // was AddWithValue
+                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@VeliBaba", babaBilgileriDolu && rblBaba.Checked)); // was AddWithValue
 
-                        cmd.ExecuteNonQuery();
+                        db.ExecuteNonQuery(cmd, t); // was cmd.ExecuteNonQuery()
 
-                        var sqlConn = t.Connection as System.Data.SqlClient.SqlConnection;
-                        var sqlTrans = t as System.Data.SqlClient.SqlTransaction;
+                        var sqlConn = t.Connection; // was t.Connection as System.Data.SqlClient.SqlConnection
+                        var sqlTrans = t; // was t as System.Data.SqlClient.SqlTransaction
                         // Phones get the "90" prefix here only for the marking call; the procedure
                         // above received them as typed. Because the marking runs inside the
                         // transaction, a later rollback undoes it too.

@@ -32,12 +32,15 @@ BEGIN
   DELETE FROM ZYR_OgrenciNobetTakvimi WHERE ZYR_OgrenciNobetTakvimi.ID = ID;
 END //
 
--- the students on duty at the place on the day, with their names.
-CREATE PROCEDURE PRC_OgrenciNobetTakvimi_Gett(IN LokasyonID CHAR(36), IN NobetTarihi DATE)
+-- the students on duty at the place on the day, with their names and their class of the year
+-- (DersYiliID, which the duty page adds; NULL = no year).
+CREATE PROCEDURE PRC_OgrenciNobetTakvimi_Gett(IN LokasyonID CHAR(36), IN NobetTarihi DATE, IN DersYiliID CHAR(36))
 BEGIN
-  SELECT T.*, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, K.Adi, K.Soyadi
+  SELECT T.*, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, K.Adi, K.Soyadi, S.SinifKodu
     FROM ZYR_OgrenciNobetTakvimi T
     INNER JOIN GNL_Kisiler K ON K.KisiID = T.OgrenciID
+    LEFT JOIN (GNL_OgrenciSeviyeleri OS INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID)
+      ON OS.OgrenciID = T.OgrenciID AND S.DersYiliID = DersYiliID
     WHERE (LokasyonID IS NULL OR T.LokasyonID = LokasyonID) AND (NobetTarihi IS NULL OR T.NobetTarihi = NobetTarihi)
     ORDER BY K.Adi, K.Soyadi;
 END //

@@ -42,6 +42,10 @@
         function rwIcerikEkleKapandi(wnd, arg) {
             if (arg == 'ok') <%= AjaxManager.ClientID %>.ajaxRequest('update');
         }
+        // A content's remove button: the programme deletes it (AjaxRequest "IcerikSil=<id>") and is drawn again.
+        function icerikSil(id) {
+            <%= AjaxManager.ClientID %>.ajaxRequest('IcerikSil=' + id);
+        }
         // A lesson content that is a web address opens at its address in a new window.
         function openURL(kullaniciId, adres, icerikId) {
             window.open(adres, '_blank');
