@@ -751,12 +751,13 @@ BEGIN
   ORDER BY KD.DugumSira;
 END //
 
--- FindBySinifIDDersID(SinifDersID): the top nodes of the curriculum of the class's lesson.
+-- FindBySinifIDDersID(SinifDersID): the top nodes of the curriculum of the class's lesson, with the
+-- number of lesson contents tied to each (DersIcerikSayisi, which the content pages show beside the node).
 CREATE PROCEDURE PRC_KA_Dugum_Find_ByDersIDSinifID(IN SinifDersID CHAR(36))
 BEGIN
   SELECT KD.DugumID, KD.ParentDugumID, KD.OgretimProgramiID, KD.KazanimID, KD.DugumAciklama, KD.DugumSira, KD.isKazanim, KD.DugumSure,
  KD.EgitimBaslangicTarihi, KD.DuzeyID, KD.OncekiDugumID, KD.isFenrario, KD.isAktif, KD.FenrarioDugumID, KD.DegerlendirmeTipiID, KD.Tarih,
- MD.DuzeyAciklama, KZ.KazanimKodu
+ MD.DuzeyAciklama, KZ.KazanimKodu, (SELECT COUNT(*) FROM GNL_DersIcerikDugumleri DD WHERE DD.DugumID = KD.DugumID) AS DersIcerikSayisi
   FROM KA_Dugumler KD
   LEFT JOIN KA_ModelDuzeyleri MD ON MD.DuzeyID = KD.DuzeyID
   LEFT JOIN KA_Kazanimlar KZ ON KZ.KazanimID = KD.KazanimID
