@@ -445,6 +445,9 @@ namespace CyteTra.GNL.Web._MUH.Reports
             catch (System.Threading.ThreadAbortException)
             {
                 /* Response.End normal akışı */
+                // Mono doesn't raise the absorbed abort again at the end of this catch, so the page
+                // went on and its markup followed the workbook: End ends the request from here.
+                Response.End();
             }
             catch (Exception ex)
             {
