@@ -546,6 +546,12 @@ namespace CyteTra.GNL.UI.Web
                 case ActionBarButtonType.Custom6:
                     buttonText = "";
                     break;
+                default:
+                    // The members added for the callers (after Archive) have no known caption: the
+                    // button shows its type's name.
+                    if (type > ActionBarButtonType.Archive)
+                        buttonText = type.ToString();
+                    break;
             }
 
             return buttonText;
