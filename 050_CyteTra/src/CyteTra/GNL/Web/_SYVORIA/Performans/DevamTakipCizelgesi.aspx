@@ -6,8 +6,8 @@
     <asp:RadioButton ID="rbOgrenciSayisinaGore" runat="server" GroupName="Gosterim" AutoPostBack="true" OnCheckedChanged="rbOgrenciSayisinaGore_CheckedChanged" />
     <telerik:RadTabStrip ID="rtsDevamsizlikTakip" runat="server" MultiPageID="rmpDevamsizlikTakip" AutoPostBack="true" OnTabClick="rtsDevamsizlikTakip_TabClick">
         <Tabs>
-            <telerik:RadTab Value="Genel" PageViewID="pvGenel" />
-            <telerik:RadTab Value="TureGore" PageViewID="pvTureGore" />
+            <telerik:RadTab Value="Genel" PageViewID="pvGenel" Text="pvGenel" />
+            <telerik:RadTab Value="TureGore" PageViewID="pvTureGore" Text="pvTureGore" />
         </Tabs>
     </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="rmpDevamsizlikTakip" runat="server">
