@@ -1,7 +1,7 @@
 -- OgrenciDonemNotDAL (GNL_OgrenciDonemNotlari): a student's term result in a lesson (OgrenciDersID:
 -- GNL_OgrenciDersleri, DonemID): the term mark (DonemNotu, KanaatNotu: Notlar values as text), the
 -- average of its exam scores (PuanOrtalamasi; the scores are GNL_OgrenciDonemNotDetaylari's,
--- OgrenciDonemNotDetayDAL's), the homework and project flags and whether it was computed
+-- OgrenciDonemNotDetayDAL's; or the grade grids' markers, M -666666666 and R -888888888), the homework and project flags and whether it was computed
 -- (Hesaplandi). The DAL's procedures, except the two success-analysis reports
 -- (PRC_KLS_/PRC_KRM_Rapor_SinifDersBasariAnalizi_Report), which KLSOgrenciDonemNotDAL and
 -- KRMOgrenciNotlariDAL name too and their files create. Delete is the base class's generic one.
@@ -22,7 +22,7 @@ CREATE TABLE IF NOT EXISTS GNL_OgrenciDonemNotlari (
   Perf3OdevAldi TINYINT(1) NOT NULL DEFAULT 0,
   Perf4OdevAldi TINYINT(1) NOT NULL DEFAULT 0,
   Perf5OdevAldi TINYINT(1) NOT NULL DEFAULT 0,
-  PuanOrtalamasi DECIMAL(6,2) NULL,
+  PuanOrtalamasi DECIMAL(18,4) NULL,
   Hesaplandi TINYINT(1) NOT NULL DEFAULT 0,
   UNIQUE KEY UX_GNL_OgrenciDonemNotlari (OgrenciDersID, DonemID)
 );
@@ -33,7 +33,7 @@ DELIMITER //
 CREATE PROCEDURE PRC_GNL_OgrenciDonemNot_Save(INOUT OgrenciDonemNotID CHAR(36), IN OgrenciDersID CHAR(36), IN DonemID INT,
   IN KanaatNotu VARCHAR(10), IN DonemNotu VARCHAR(10), IN OdevAldi TINYINT(1), IN ProjeAldi TINYINT(1), IN Perf1OdevAldi TINYINT(1),
   IN Perf2OdevAldi TINYINT(1), IN Perf3OdevAldi TINYINT(1), IN Perf4OdevAldi TINYINT(1), IN Perf5OdevAldi TINYINT(1),
-  IN PuanOrtalamasi DECIMAL(6,2), IN Hesaplandi TINYINT(1))
+  IN PuanOrtalamasi DECIMAL(18,4), IN Hesaplandi TINYINT(1))
 BEGIN
   SET OgrenciDonemNotID = IFNULL(OgrenciDonemNotID, (SELECT DN.OgrenciDonemNotID FROM GNL_OgrenciDonemNotlari DN
     WHERE DN.OgrenciDersID = OgrenciDersID AND DN.DonemID = DonemID));

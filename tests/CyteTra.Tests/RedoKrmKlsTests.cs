@@ -1,0 +1,79 @@
+/*
+ * The rules under README's _KRM/_KLS/_KTP/_IZN/_GK/_GDR jobs that re-doing them found at fault, through
+ * the code the pages run on the seeded school. A test that writes puts back what it changed.
+ */
+using System;
+using System.Configuration;
+using System.Data;
+using System.Xml;
+using CyteTra.GNL.Business;
+using CyteTra.GNL.Data;
+using MySqlConnector;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class RedoKrmKlsTests
+    {
+        private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
+        private const string Kimya9 = "5a1e0000-0000-4000-8000-000000000624";
+
+        public RedoKrmKlsTests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        private static object Scalar(string sql)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand(sql, c))
+                    return cmd.ExecuteScalar();
+            }
+        }
+
+        // A grade grid's M (exempt) in the term score is saved as the marker -666666666
+        // (KlasikBaseNotGirisi.GetPuanOrtalamasiXmlForSave) and read back as it was written, so the
+        // slip and the reports see M again (the column, DECIMAL(6,2), clipped it to -9999.99).
+        [Fact]
+        public void ExemptMarkerIsStoredWhole()
+        {
+            string ogrenciDersID = new OgrenciDersDAL().find_by_SinifDersHavuzuDonem(DokuzA, Kimya9, 2).Tables[0].Rows[0]["OgrenciDersID"].ToString();
+            var sb = new System.Text.StringBuilder();
+            using (XmlWriter w = XmlWriter.Create(sb))
+            {
+                w.WriteStartElement("KlasikTopluNotFisiDonemNotlari");
+                w.WriteStartElement("ITEM");
+                w.WriteAttributeString("OgrenciDonemNotID", "");
+                w.WriteAttributeString("OgrenciDersID", ogrenciDersID);
+                w.WriteAttributeString("DonemID", "2");
+                w.WriteAttributeString("DonemNotu", "M");
+                w.WriteAttributeString("PuanOrtalamasi", Converter.SeperatorToSqlSeperator((-666666666m).ToString()));
+                w.WriteEndElement();
+                w.WriteEndElement();
+            }
+            var dal = new OgrenciDonemNotDAL();
+            string where = " FROM GNL_OgrenciDonemNotlari WHERE OgrenciDersID = '" + ogrenciDersID + "' AND DonemID = 2";
+            object onceki = Scalar("SELECT CONCAT(IFNULL(DonemNotu, '~'), '|', IFNULL(PuanOrtalamasi, '~'))" + where);
+            try
+            {
+                var tr = dal.getTransaction();
+                dal.save(sb.ToString(), tr);
+                tr.Commit();
+                Assert.Equal(-666666666m, Convert.ToDecimal(Scalar("SELECT PuanOrtalamasi" + where)));
+            }
+            finally
+            {
+                if (onceki == null)
+                    Scalar("DELETE" + where);
+                else
+                {
+                    string[] v = onceki.ToString().Split('|');
+                    Scalar("UPDATE GNL_OgrenciDonemNotlari SET DonemNotu = " + (v[0] == "~" ? "NULL" : "'" + v[0] + "'")
+                        + ", PuanOrtalamasi = " + (v[1] == "~" ? "NULL" : v[1]) + " WHERE OgrenciDersID = '" + ogrenciDersID + "' AND DonemID = 2");
+                }
+            }
+        }
+    }
+}
