@@ -4,7 +4,8 @@
 // goes to ProjePerfOrtalama, the term average (DonemPuanOrtalama) is the mean of PuanlarColumns
 // (the written exams, projects and performances, as KlasikNotHesaplama_14_15 computes it on the
 // server), and the term's score and grade boxes (D1_Puan_Column and D1_column, or D2_ in the second
-// term) get that average and its grade in PuanNotTablosu, which the save stores as the term result.
+// term) get that average and its grade in PuanNotTablosu, which the save stores as the term result;
+// an M (exempt) or R (report) in the term's grade or score box stays.
 // Uses NotOrtalamalari.js.
 
 function klsKutuYaz(tr, col, deger) {
@@ -23,6 +24,8 @@ function notSatiriHesapla(tr) {
     var notKolon = Donem == 2 ? D2_column : D1_column;
     var notKutu = notKutusu(tr, notKolon);
     if (notKutu && (notKutu.value == 'M' || notKutu.value == 'R')) return;
+    var puanKutu = notKutusu(tr, puanKolon);
+    if (puanKutu && (puanKutu.value.toUpperCase() == 'M' || puanKutu.value.toUpperCase() == 'R')) return;
     klsKutuYaz(tr, puanKolon, ort);
     klsKutuYaz(tr, notKolon, (ort === '' || ort === '-') ? '' : puanToNot(parseFloat(ort)));
 }
