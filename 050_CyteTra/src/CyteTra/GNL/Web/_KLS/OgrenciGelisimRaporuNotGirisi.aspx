@@ -22,9 +22,7 @@
         <gnl:bActionButton Type="Back" />
     </gnl:bActionBar>
     <div id="OgrenciSecDiv" runat="server"></div>
-    <asp:Panel ID="OgrenciGridDiv" runat="server">
-        <gnl:bGrid ID="OgrenciSecBGrid" runat="server" />
-    </asp:Panel>
+    <asp:Panel ID="OgrenciGridDiv" runat="server" />
     <asp:Image ID="Image2" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <asp:Image ID="NotsuzImage" runat="server" />
@@ -59,6 +57,10 @@
                 return;
             }
             if (/\D/.test(txt.value)) txt.value = txt.value.replace(/\D/g, '');
+        }
+        // The save's check (its ClientOnClick): a student's box of the student grid (OgrSecChkB) is ticked.
+        function isSelectOgrenci() {
+            return document.querySelectorAll('[id*="OgrenciSecBGrid"] tr[id] input[type=checkbox]:checked').length > 0;
         }
         // The copy button: each copy box's mark into every mark box of its term's column.
         function kopyalaImageButton_OnClick(not1, not2) {
