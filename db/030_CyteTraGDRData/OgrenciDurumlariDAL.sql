@@ -18,10 +18,16 @@ CREATE TABLE IF NOT EXISTS GDR_OgrenciDurumlari (
 
 DELIMITER //
 
--- save: the mark of the student's state and answer on the day (one row each).
+-- save: the mark of the student's state and answer on the day (one row each); a state takes one
+-- answer (the page's radio group), so a marked answer unmarks the state's others of that day.
 CREATE OR REPLACE PROCEDURE PRC_GDR_OgrenciDurumlari_Save(IN OgrenciSeviyeID CHAR(36), IN OgretmenID CHAR(36), IN Tarih DATE,
   IN DurumGrupID CHAR(36), IN DurumDurumID CHAR(36), IN DurumCevapID CHAR(36), IN CevapDeger TINYINT(1), IN KayitTarihi DATETIME)
 BEGIN
+  IF CevapDeger = 1 THEN
+    UPDATE GDR_OgrenciDurumlari O SET O.CevapDeger = 0
+     WHERE O.OgrenciSeviyeID = OgrenciSeviyeID AND O.Tarih = Tarih AND O.DurumGrupID = DurumGrupID
+       AND O.DurumDurumID = DurumDurumID AND O.DurumCevapID <> DurumCevapID;
+  END IF;
   IF EXISTS (SELECT 1 FROM GDR_OgrenciDurumlari O WHERE O.OgrenciSeviyeID = OgrenciSeviyeID AND O.Tarih = Tarih
               AND O.DurumGrupID = DurumGrupID AND O.DurumDurumID = DurumDurumID AND O.DurumCevapID = DurumCevapID) THEN
     UPDATE GDR_OgrenciDurumlari O SET O.CevapDeger = IFNULL(CevapDeger, 0), O.OgretmenID = OgretmenID, O.KayitTarihi = IFNULL(KayitTarihi, NOW())

@@ -75,5 +75,28 @@ namespace CyteTra.Tests
                 }
             }
         }
+
+        // The daily state report's radio groups give a state one answer: saving another answer of a
+        // state on the day (the page saves the ticked ones) leaves only that one marked.
+        [Fact]
+        public void ChangedStateAnswerReplacesTheOld()
+        {
+            const string can = "5a1e0000-0000-4000-8000-000000000823", grup = "5a1e0000-0000-4000-8030-000000000001",
+                durum = "5a1e0000-0000-4000-8030-000000000012", hepsi = "5a1e0000-0000-4000-8030-000000000021", yarisi = "5a1e0000-0000-4000-8030-000000000022";
+            var gun = new DateTime(2026, 1, 5);
+            var dal = new CyteTra.GDR.Data.OgrenciDurumlariDAL();
+            try
+            {
+                foreach (string cevap in new[] { hepsi, yarisi })
+                    dal.save(new CyteTra.GDR.Entities.OgrenciDurumlari { OgrenciSeviyeID = can, OgretmenID = "5a1e0000-0000-4000-8000-000000000102", Tarih = gun,
+                        DurumGrupID = grup, DurumDurumID = durum, DurumCevapID = cevap, CevapDeger = true });
+                Assert.False(dal.GetOgrenciDurum(can, gun, grup, durum, hepsi));
+                Assert.True(dal.GetOgrenciDurum(can, gun, grup, durum, yarisi));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GDR_OgrenciDurumlari WHERE OgrenciSeviyeID = '" + can + "' AND Tarih = '2026-01-05'");
+            }
+        }
     }
 }
