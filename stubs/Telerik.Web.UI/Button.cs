@@ -1,6 +1,6 @@
 // Stand-in for Telerik's RadButton, written from CyteTra's callers: a submit button (or a link
 // when ButtonType is LinkButton and NavigateUrl is set) that raises Click and Command, unless
-// AutoPostBack is false (then only the onclick attribute the code adds runs).
+// AutoPostBack is false (then only the onclick attribute the code adds runs); OnClientClicked runs first.
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -79,8 +79,11 @@ namespace Telerik.Web.UI
             {
                 PostBackOptions o = new PostBackOptions(this, "") { PerformValidation = CausesValidation, ValidationGroup = ValidationGroup };
                 if (!string.IsNullOrEmpty(PostBackUrl)) o.ActionUrl = ResolveUrl(PostBackUrl);
+                // OnClientClicked (a function or its name) gets the button (its command argument) and
+                // arguments whose set_cancel(true) keeps the click from posting.
+                string clicked = string.IsNullOrEmpty(OnClientClicked) ? "" : "var h=typeof(" + OnClientClicked + ")==='function'?(" + OnClientClicked + "):null,c=false;if(h)h({get_commandArgument:function(){return " + System.Web.HttpUtility.JavaScriptStringEncode(CommandArgument ?? "", true) + ";}},{set_cancel:function(v){c=v;}});if(c)return false;";
                 // AutoPostBack false leaves the click to the onclick attribute the code adds.
-                writer.AddAttribute(HtmlTextWriterAttribute.Onclick, (OnClientClick ?? "") + (AutoPostBack ? Page.ClientScript.GetPostBackEventReference(o, true) : Attributes["onclick"]) + ";return false;");
+                writer.AddAttribute(HtmlTextWriterAttribute.Onclick, clicked + (OnClientClick ?? "") + (AutoPostBack ? Page.ClientScript.GetPostBackEventReference(o, true) : Attributes["onclick"]) + ";return false;");
             }
             AddAttributesToRender2(writer);
             writer.RenderBeginTag(HtmlTextWriterTag.Input);
