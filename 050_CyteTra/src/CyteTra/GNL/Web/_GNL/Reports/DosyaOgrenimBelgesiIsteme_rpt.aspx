@@ -13,12 +13,10 @@
     <gnl:bCheckBox ID="nakilBelgeleriniBCheckBox" runat="server" />
     <gnl:bCheckBox ID="notlariniBCheckBox" runat="server" />
     <gnl:bDropDownList ID="okullarBDropDownList" runat="server" />
-    <gnl:bTextBox ID="okullarTextBox" runat="server" />
-    <div id="okullarTextDiv" runat="server"></div>
+    <div id="okullarTextDiv" runat="server"><gnl:bTextBox ID="okullarTextBox" runat="server" /><img id="backToDropDownImg" runat="server" /></div>
     <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <gnl:bTextBox ID="sayiBTextBox" runat="server" />
     <gnl:bDateTimePicker ID="tarihBDateTimePicker" runat="server" />
-    <img id="backToDropDownImg" runat="server" />
     <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
         <script type="text/javascript">
             // The school list's "other" entry [-2] swaps the list for the typed school name's box ...
