@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bPanel ID="Pnl" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
-    <gnl:bDropDownList ID="ddlSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSinif_SelectedIndexChanged" />
+    <gnl:bDropDownList ID="ddlSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSinif_SelectedIndexChanged" DataTextField="SinifKodu" DataValueField="SinifID" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <gnl:bDropDownList ID="ddlDonem" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDonem_SelectedIndexChanged" />
     <gnl:bLabel ID="lbOgrenciListesi" runat="server" />
