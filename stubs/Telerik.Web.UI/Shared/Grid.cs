@@ -439,6 +439,7 @@ namespace Telerik.Web.UI
 
         public override void InitializeCell(TableCell cell, GridItem item)
         {
+            if (item is GridFooterItem) return; // the footer row has no button
             IButtonControl b;
             if (ButtonType == GridButtonColumnType.PushButton) b = new Button { ID = "BT_" + UniqueName };
             else if (ButtonType == GridButtonColumnType.ImageButton) b = new ImageButton { ID = "BT_" + UniqueName, ImageUrl = ImageUrl };

@@ -5,16 +5,16 @@
 <gnl:bRequiredFieldValidator ID="bRfvSablonSeviye" runat="server" ControlToValidate="ddlSeviyeSec" Text="bRfvSablonSeviye" />
 <gnl:bLabel ID="lblDersSec" runat="server" />
 <gnl:bDropDownList ID="ddlDersSec" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDersSec_SelectedIndexChanged" />
-<gnl:bRequiredFieldValidator ID="bRfvSablonDers" runat="server" ControlToValidate="ddlSeviyeSec" Text="bRfvSablonDers" />
+<gnl:bRequiredFieldValidator ID="bRfvSablonDers" runat="server" ControlToValidate="ddlDersSec" Text="bRfvSablonDers" />
 <gnl:bLabel ID="lblToplamDersSaati" runat="server" />
 <gnl:bTextBox ID="txtToplamDersSaati" runat="server" AutoPostBack="true" OnTextChanged="txtToplamDersSaati_TextChanged" />
-<gnl:bRequiredFieldValidator ID="bRfvToplamSure" runat="server" ControlToValidate="ddlSeviyeSec" Text="bRfvToplamSure" />
+<gnl:bRequiredFieldValidator ID="bRfvToplamSure" runat="server" ControlToValidate="txtToplamDersSaati" Text="bRfvToplamSure" />
 <gnl:bLabel ID="lblModelSec" runat="server" />
 <gnl:bDropDownList ID="ddlModelSec" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlModelSec_SelectedIndexChanged" />
-<gnl:bRequiredFieldValidator ID="bRfvModel" runat="server" ControlToValidate="ddlSeviyeSec" Text="bRfvModel" />
+<gnl:bRequiredFieldValidator ID="bRfvModel" runat="server" ControlToValidate="ddlModelSec" Text="bRfvModel" />
 <gnl:bLabel ID="lblDuzeySureGir" runat="server" />
 <gnl:bDropDownList ID="ddlDuzey" runat="server" />
-<gnl:bRequiredFieldValidator ID="bRfvDuzey" runat="server" ControlToValidate="ddlSeviyeSec" Text="bRfvDuzey" />
+<gnl:bRequiredFieldValidator ID="bRfvDuzey" runat="server" ControlToValidate="ddlDuzey" Text="bRfvDuzey" />
 <gnl:bWindow ID="bWndModelEkle" runat="server" />
 <rad:RadWindow ID="MasterWindow" runat="server" />
 <gnl:bCustomValidator ID="cValParametreSec" runat="server" Text="cValParametreSec" />

@@ -13,7 +13,7 @@
     <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DersGrubu_SelectedIndexChanged" />
     <gnl:bPanel ID="PanelGrupOgrencileri" runat="server" />
     <rad:RadTreeView ID="btvOgretimProgrami" runat="server" OnNodeExpand="btvOgretimProgrami_NodeExpand" />
-    <asp:Button ID="btnKazanimSync" runat="server" Text="btnKazanimSync" />
+    <asp:Button ID="btnKazanimSync" runat="server" Text="btnKazanimSync" CausesValidation="false" />
     <asp:Literal ID="ltAgacBos" runat="server" />
     <gnl:bPanel ID="pnlOdevTanim" runat="server" />
     <asp:HiddenField ID="OdevTanimIDHF" runat="server" />
@@ -77,13 +77,13 @@
     <asp:DropDownList ID="ddlSinifL" runat="server" />
     <asp:DropDownList ID="ddlDersL" runat="server" />
     <asp:DropDownList ID="ddlTipL" runat="server" />
-    <asp:LinkButton ID="btnUygulaOdev" runat="server" Text="btnUygulaOdev" OnClick="btnUygulaOdev_Click" />
+    <asp:LinkButton ID="btnUygulaOdev" runat="server" Text="btnUygulaOdev" OnClick="btnUygulaOdev_Click" CausesValidation="false" />
     <asp:Repeater ID="rptOdevler" runat="server" OnItemCommand="rptOdevler_ItemCommand" />
     <asp:Literal ID="ltOdevFoot" runat="server" />
     <asp:Literal ID="ltOdevInfo" runat="server" />
     <asp:Literal ID="ltOdevPager" runat="server" />
     <asp:HiddenField ID="hfOdevSayfa" runat="server" />
-    <asp:LinkButton ID="btnOdevSayfaGit" runat="server" Text="btnOdevSayfaGit" OnClick="btnOdevSayfaGit_Click" />
+    <asp:LinkButton ID="btnOdevSayfaGit" runat="server" Text="btnOdevSayfaGit" OnClick="btnOdevSayfaGit_Click" CausesValidation="false" />
     <div id="divBaslik" runat="server"></div>
     <asp:Literal ID="ltWizTitle" runat="server" />
     <asp:MultiView ID="wizMV" runat="server" ActiveViewIndex="0">
@@ -95,13 +95,13 @@
     </asp:MultiView>
     <asp:Literal ID="ltStepNow" runat="server" />
     <asp:Literal ID="ltStepCtx" runat="server" />
-    <asp:LinkButton ID="stp1" runat="server" Text="stp1" CommandArgument="0" OnClick="Step_Click" />
-    <asp:LinkButton ID="stp2" runat="server" Text="stp2" CommandArgument="1" OnClick="Step_Click" />
-    <asp:LinkButton ID="stp3" runat="server" Text="stp3" CommandArgument="2" OnClick="Step_Click" />
-    <asp:LinkButton ID="stp4" runat="server" Text="stp4" CommandArgument="3" OnClick="Step_Click" />
-    <asp:LinkButton ID="stp5" runat="server" Text="stp5" CommandArgument="4" OnClick="Step_Click" />
-    <asp:LinkButton ID="btnBack" runat="server" Text="btnBack" OnClick="btnBack_Click" />
-    <asp:LinkButton ID="btnSkip" runat="server" Text="btnSkip" OnClick="btnSkip_Click" />
+    <asp:LinkButton ID="stp1" runat="server" Text="stp1" CommandArgument="0" OnClick="Step_Click" CausesValidation="false" />
+    <asp:LinkButton ID="stp2" runat="server" Text="stp2" CommandArgument="1" OnClick="Step_Click" CausesValidation="false" />
+    <asp:LinkButton ID="stp3" runat="server" Text="stp3" CommandArgument="2" OnClick="Step_Click" CausesValidation="false" />
+    <asp:LinkButton ID="stp4" runat="server" Text="stp4" CommandArgument="3" OnClick="Step_Click" CausesValidation="false" />
+    <asp:LinkButton ID="stp5" runat="server" Text="stp5" CommandArgument="4" OnClick="Step_Click" CausesValidation="false" />
+    <asp:LinkButton ID="btnBack" runat="server" Text="btnBack" OnClick="btnBack_Click" CausesValidation="false" />
+    <asp:LinkButton ID="btnSkip" runat="server" Text="btnSkip" OnClick="btnSkip_Click" CausesValidation="false" />
     <asp:LinkButton ID="btnNext" runat="server" Text="btnNext" OnClick="btnNext_Click" />
     <asp:LinkButton ID="btnSave" runat="server" Text="btnSave" OnClick="btnSave_Click" />
     <asp:TextBox ID="txtOgretmenRO" runat="server" />

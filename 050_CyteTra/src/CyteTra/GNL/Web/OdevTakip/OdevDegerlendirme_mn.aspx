@@ -69,7 +69,7 @@
     <gnl:bLoadingPanel ID="loading" runat="server" />
     <asp:Literal ID="ltEvTitle" runat="server" />
     <asp:Literal ID="ltEvMeta" runat="server" />
-    <asp:LinkButton ID="btnListeyeDon" runat="server" OnClick="btnListeyeDon_Click" Text="btnListeyeDon" />
+    <asp:LinkButton ID="btnListeyeDon" runat="server" OnClick="btnListeyeDon_Click" Text="btnListeyeDon" CausesValidation="false" />
     <asp:Panel ID="pnlEmptyRight" runat="server" />
     <asp:Literal ID="ltStuName" runat="server" />
     <asp:Literal ID="ltStuMeta" runat="server" />
@@ -80,5 +80,5 @@
     <asp:LinkButton ID="btnNextStu" runat="server" OnClick="btnNextStu_Click" Text="btnNextStu" />
     <asp:Panel ID="pnlAnsFooter" runat="server" />
     <asp:Literal ID="ltSecili" runat="server" />
-    <asp:LinkButton ID="btnSaveAll" runat="server" OnClick="btnSaveAll_Click" Text="btnSaveAll" />
+    <asp:LinkButton ID="btnSaveAll" runat="server" OnClick="btnSaveAll_Click" Text="btnSaveAll" CausesValidation="false" />
 </asp:Content>

@@ -3,7 +3,7 @@
     <gnl:bPanel ID="belgePnl" runat="server" />
     <gnl:bLabel ID="lbIsletmeKoduAdi" runat="server" />
     <gnl:bTextBox ID="txtIsletmeKodu" runat="server" />
-    <gnl:bLinkButton ID="lnkIsletmeSec" runat="server" OnClick="lnkIsletmeSec_Click" Text="lnkIsletmeSec" />
+    <gnl:bLinkButton ID="lnkIsletmeSec" runat="server" OnClick="lnkIsletmeSec_Click" Text="lnkIsletmeSec" CausesValidation="false" />
     <gnl:bLabel ID="lbSiraNo" runat="server" />
     <gnl:bTextBox ID="txtSiraNo" runat="server" />
     <gnl:bLabel ID="lbBelgeNo" runat="server" />
@@ -15,7 +15,7 @@
     <gnl:bLabel ID="lbSeriNo" runat="server" />
     <gnl:bTextBox ID="txtSeriNo" runat="server" />
     <gnl:bButton ID="btnNewBelge" runat="server" OnClick="btnNewBelge_Click" Text="btnNewBelge" />
-    <gnl:bButton ID="btnSecBelge" runat="server" OnClick="btnSecBelge_Click" Text="btnSecBelge" />
+    <gnl:bButton ID="btnSecBelge" runat="server" OnClick="btnSecBelge_Click" Text="btnSecBelge" CausesValidation="false" />
     <gnl:bButton ID="btnFindBelge" runat="server" OnClick="btnFindBelge_Click" Text="btnFindBelge" />
     <gnl:bPanel ID="tutarPnl" runat="server" />
     <gnl:bLabel ID="ToplamTutLb" runat="server" />
@@ -23,14 +23,14 @@
     <gnl:bPanel ID="malzemePnl" runat="server" />
     <gnl:bLabel ID="lbMalzemeKoduAdi" runat="server" />
     <gnl:bTextBox ID="txtMalzemeKodu" runat="server" />
-    <gnl:bLinkButton ID="lnkMalzemeSec" runat="server" OnClick="lnkMalzemeSec_Click" Text="lnkMalzemeSec" />
+    <gnl:bLinkButton ID="lnkMalzemeSec" runat="server" OnClick="lnkMalzemeSec_Click" Text="lnkMalzemeSec" CausesValidation="false" />
     <gnl:bLabel ID="lbAlisFiyati" runat="server" />
     <gnl:bTextBox ID="txtAlisFiyati" runat="server" />
     <gnl:bLabel ID="lbMiktar" runat="server" />
     <gnl:bTextBox ID="txtMiktar" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
-    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" />
-    <gnl:bButton ID="btnYaz" runat="server" OnClick="btnYaz_Click" Text="btnYaz" />
+    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" CausesValidation="false" />
+    <gnl:bButton ID="btnYaz" runat="server" OnClick="btnYaz_Click" Text="btnYaz" CausesValidation="false" />
     <gnl:bPanel ID="ListePnl" runat="server" />
     <gnl:bLabel ID="lbOnay1" runat="server" />
     <gnl:bDropDownList ID="ddlOnay1" runat="server" />

@@ -22,5 +22,5 @@
         <gnl:bActionButton Type="Delete" />
         <gnl:bActionButton Type="Cancel" />
     </gnl:bActionBar>
-    <gnl:bButton ID="aktifBtn" runat="server" OnClick="aktifBtn_Click" Text="aktifBtn" />
+    <gnl:bButton ID="aktifBtn" runat="server" OnClick="aktifBtn_Click" Text="aktifBtn" CausesValidation="false" />
 </asp:Content>

@@ -21,9 +21,9 @@
         <telerik:RadPageView ID="mvAkademik" runat="server" />
     </telerik:RadMultiPage>
     <table><tr id="trAdding" runat="server"></tr></table>
-    <gnl:bButton ID="btnKlpAdd" runat="server" Text="btnKlpAdd" />
-    <gnl:bButton ID="btnSporAdd" runat="server" Text="btnSporAdd" />
-    <gnl:bButton ID="btnEnstrumanAdd" runat="server" Text="btnEnstrumanAdd" />
+    <gnl:bButton ID="btnKlpAdd" runat="server" Text="btnKlpAdd" CausesValidation="false" />
+    <gnl:bButton ID="btnSporAdd" runat="server" Text="btnSporAdd" CausesValidation="false" />
+    <gnl:bButton ID="btnEnstrumanAdd" runat="server" Text="btnEnstrumanAdd" CausesValidation="false" />
     <telerik:RadAjaxPanel ID="rapConfiguration" runat="server" />
     <telerik:RadWindow ID="modalPopupKLP" runat="server" />
     <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
@@ -32,8 +32,8 @@
     <asp:Label ID="Label1" runat="server" />
     <telerik:RadTextBox ID="txtYeniSpor" runat="server" />
     <asp:RequiredFieldValidator ID="RequiredFieldValidator2" runat="server" ControlToValidate="ddlSiniflar" Text="RequiredFieldValidator2" />
-    <telerik:RadButton ID="btnSporSave" runat="server" OnClick="btnSporSave_Click" Text="btnSporSave" />
-    <telerik:RadButton ID="btnSporYeni" runat="server" OnClick="btnSporYeni_Click" Text="btnSporYeni" />
+    <telerik:RadButton ID="btnSporSave" runat="server" OnClick="btnSporSave_Click" Text="btnSporSave" CausesValidation="false" />
+    <telerik:RadButton ID="btnSporYeni" runat="server" OnClick="btnSporYeni_Click" Text="btnSporYeni" CausesValidation="false" />
     <asp:HiddenField ID="hdnSporDalID" runat="server" />
     <telerik:RadGrid ID="grdSporDallari" runat="server" OnNeedDataSource="grdSporDallari_NeedDataSource" OnSelectedIndexChanged="grdSporDallari_SelectedIndexChanged" />
     <telerik:RadAjaxPanel ID="RadAjaxPanel2" runat="server" />
@@ -42,8 +42,8 @@
     <asp:Label ID="Label2" runat="server" />
     <telerik:RadTextBox ID="txtYeniEnstruman" runat="server" />
     <asp:RequiredFieldValidator ID="RequiredFieldValidator3" runat="server" ControlToValidate="ddlSiniflar" Text="RequiredFieldValidator3" />
-    <telerik:RadButton ID="btnEnstrumanSave" runat="server" OnClick="btnEnstrumanSave_Click" Text="btnEnstrumanSave" />
-    <telerik:RadButton ID="btnEnstrumanYeni" runat="server" OnClick="btnEnstrumanYeni_Click" Text="btnEnstrumanYeni" />
+    <telerik:RadButton ID="btnEnstrumanSave" runat="server" OnClick="btnEnstrumanSave_Click" Text="btnEnstrumanSave" CausesValidation="false" />
+    <telerik:RadButton ID="btnEnstrumanYeni" runat="server" OnClick="btnEnstrumanYeni_Click" Text="btnEnstrumanYeni" CausesValidation="false" />
     <asp:HiddenField ID="hdnEnstrumanID" runat="server" />
     <telerik:RadGrid ID="grdEnstrumanlar" runat="server" OnNeedDataSource="grdEnstrumanlar_NeedDataSource" OnSelectedIndexChanged="grdEnstrumanlar_SelectedIndexChanged" />
     <telerik:RadGrid ID="grdSosyal" runat="server" OnNeedDataSource="grdSosyal_NeedDataSource" OnItemDataBound="grdSosyal_ItemDataBound">

@@ -17,7 +17,7 @@
     <telerik:RadButton ID="btnDerslikYeni" runat="server" OnClick="btnDerslikYeni_Click" />
     <telerik:RadButton ID="btnDerslikKaydet" runat="server" OnClick="btnDerslikKaydet_Click" />
     <telerik:RadButton ID="btnDerslikSil" runat="server" OnClick="btnDerslikSil_Click" />
-    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" CausesValidation="false" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <telerik:RadGrid ID="grdDerslikler" runat="server" AutoGenerateColumns="false" OnItemCommand="grdDerslikler_ItemCommand" OnNeedDataSource="grdDerslikler_NeedDataSource">
         <MasterTableView DataKeyNames="DerslikID">
@@ -42,8 +42,8 @@
             <gnl:bLabel ID="lblDerslikBinasiAciklama" runat="server" />
             <asp:TextBox ID="txtDerslikBinasiAciklama" runat="server" />
             <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator2" runat="server" ControlToValidate="txtDerslikAciklama" Text="BRequiredFieldValidator2" />
-            <telerik:RadButton ID="btnDerslikBinasiKaydet" runat="server" OnClick="btnDerslikBinasiKaydet_Click" />
-            <telerik:RadButton ID="btnDerslikBinasiSil" runat="server" OnClick="btnDerslikBinasiSil_Click" />
+            <telerik:RadButton ID="btnDerslikBinasiKaydet" runat="server" OnClick="btnDerslikBinasiKaydet_Click" CausesValidation="false" />
+            <telerik:RadButton ID="btnDerslikBinasiSil" runat="server" OnClick="btnDerslikBinasiSil_Click" CausesValidation="false" />
         </ContentTemplate>
     </telerik:RadWindow>
     <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server">

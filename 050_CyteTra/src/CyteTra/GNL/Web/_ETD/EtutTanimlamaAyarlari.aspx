@@ -21,7 +21,7 @@
     <gnl:bCheckBox ID="chkSMSVeli" runat="server" />
     <gnl:bCheckBox ID="chkMail" runat="server" />
     <gnl:bCheckBox ID="chkBildirim" runat="server" />
-    <asp:LinkButton ID="btnKaydetBildirim" runat="server" OnClick="btnKaydetBildirim_Click" Text="btnKaydetBildirim" />
+    <asp:LinkButton ID="btnKaydetBildirim" runat="server" OnClick="btnKaydetBildirim_Click" Text="btnKaydetBildirim" CausesValidation="false" />
     <div id="gizle1" runat="server"></div>
     <gnl:bLabel ID="MektupMetinBLabel" runat="server" />
     <asp:TextBox ID="txtAciklama" runat="server" />
@@ -41,5 +41,5 @@
         </ItemTemplate>
     </asp:Repeater>
     <asp:Literal ID="ltLimitBos" runat="server" />
-    <asp:LinkButton ID="btnKaydetLimit" runat="server" OnClick="btnKaydetLimit_Click" Text="btnKaydetLimit" />
+    <asp:LinkButton ID="btnKaydetLimit" runat="server" OnClick="btnKaydetLimit_Click" Text="btnKaydetLimit" CausesValidation="false" />
 </asp:Content>

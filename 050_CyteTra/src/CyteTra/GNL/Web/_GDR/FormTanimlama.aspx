@@ -33,7 +33,7 @@
         <telerik:RadPageView ID="pvDurumList" runat="server" />
     </telerik:RadMultiPage>
     <asp:HiddenField ID="hfDurumId" runat="server" />
-    <telerik:RadButton ID="btnDurumEkle" runat="server" OnClick="btnDurumEkle_Click" Text="btnDurumEkle" />
+    <telerik:RadButton ID="btnDurumEkle" runat="server" OnClick="btnDurumEkle_Click" Text="btnDurumEkle" CausesValidation="false" />
     <telerik:RadGrid ID="gridDurumlar" runat="server" AutoGenerateColumns="false" OnNeedDataSource="gridDurumlar_NeedDataSource" OnItemCommand="gridDurumlar_ItemCommand">
         <MasterTableView DataKeyNames="ID">
             <Columns>
@@ -48,7 +48,7 @@
     <telerik:RadComboBox ID="cmbDurumGrubu" runat="server" />
     <telerik:RadTextBox ID="txtDurum" runat="server" />
     <telerik:RadNumericTextBox ID="txtDurumSira" runat="server" />
-    <telerik:RadButton ID="btnDurumKaydet" runat="server" OnClick="btnDurumKaydet_Click" Text="btnDurumKaydet" />
+    <telerik:RadButton ID="btnDurumKaydet" runat="server" OnClick="btnDurumKaydet_Click" Text="btnDurumKaydet" CausesValidation="false" />
     <telerik:RadButton ID="btnDurumIptal" runat="server" OnClick="btnDurumIptal_Click" Text="btnDurumIptal" CausesValidation="false" />
     <telerik:RadMultiPage ID="rmpGrupCevaplari" runat="server">
         <telerik:RadPageView ID="pvGrupCevaplari" runat="server" />
@@ -56,7 +56,7 @@
         <telerik:RadPageView ID="pvGrupCevapEdit" runat="server" />
     </telerik:RadMultiPage>
     <asp:HiddenField ID="hfGrupCevapID" runat="server" />
-    <telerik:RadButton ID="btnGrupCevapEkle" runat="server" OnClick="btnGrupCevapEkle_Click" Text="btnGrupCevapEkle" />
+    <telerik:RadButton ID="btnGrupCevapEkle" runat="server" OnClick="btnGrupCevapEkle_Click" Text="btnGrupCevapEkle" CausesValidation="false" />
     <telerik:RadGrid ID="gridGrupCevap" runat="server" AutoGenerateColumns="false" OnNeedDataSource="gridGrupCevap_NeedDataSource" OnItemCommand="gridGrupCevap_ItemCommand">
         <MasterTableView DataKeyNames="ID">
             <Columns>
@@ -71,6 +71,6 @@
     <telerik:RadComboBox ID="cmbDurumGrubu2" runat="server" />
     <telerik:RadTextBox ID="txtGrupCevap" runat="server" />
     <telerik:RadNumericTextBox ID="txtGrupCevapSira" runat="server" />
-    <telerik:RadButton ID="btnGrupCevapKaydet" runat="server" OnClick="btnGrupCevapKaydet_Click" Text="btnGrupCevapKaydet" />
+    <telerik:RadButton ID="btnGrupCevapKaydet" runat="server" OnClick="btnGrupCevapKaydet_Click" Text="btnGrupCevapKaydet" CausesValidation="false" />
     <telerik:RadButton ID="btnGrupCevapIptal" runat="server" OnClick="btnGrupCevapIptal_Click" Text="btnGrupCevapIptal" CausesValidation="false" />
 </asp:Content>

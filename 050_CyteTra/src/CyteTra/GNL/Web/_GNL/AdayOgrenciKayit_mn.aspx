@@ -73,16 +73,16 @@
     <gnl:bLabel ID="lbSinavTipi" runat="server" />
     <gnl:bDropDownList ID="ddlSinavTipi" runat="server" />
     <table><tr id="tr_BursBasvuruFormu" runat="server"></tr></table>
-    <gnl:bButton ID="bButton_BursBasvuruFormu" runat="server" Text="bButton_BursBasvuruFormu" />
+    <gnl:bButton ID="bButton_BursBasvuruFormu" runat="server" Text="bButton_BursBasvuruFormu" CausesValidation="false" />
     <table><tr id="tr_BursBasvuruGuncellemDurumu" runat="server"></tr></table>
     <gnl:bLabel ID="BLabel_GuncellemeDurumu" runat="server" />
     <gnl:bCheckBox ID="BCheckBox_BursBasvurusuGuncellemeDurumu" runat="server" AutoPostBack="true" OnCheckedChanged="BCheckBox_BursBasvurusuGuncellemeDurumu_CheckedChanged" />
-    <gnl:bButton ID="btnDekontIndir" runat="server" OnClick="btnDekontIndir_Click" Text="btnDekontIndir" />
-    <gnl:bButton ID="btnFormlar" runat="server" OnClick="btnFormlar_Click" Text="btnFormlar" />
-    <gnl:bButton ID="bButton_GorusmeSonucuEkle" runat="server" OnClick="bButton_GorusmeSonucuEkle_Click" Text="bButton_GorusmeSonucuEkle" />
-    <telerik:RadButton ID="btnAdayGorusme" runat="server" Text="btnAdayGorusme" />
+    <gnl:bButton ID="btnDekontIndir" runat="server" OnClick="btnDekontIndir_Click" Text="btnDekontIndir" CausesValidation="false" />
+    <gnl:bButton ID="btnFormlar" runat="server" OnClick="btnFormlar_Click" Text="btnFormlar" CausesValidation="false" />
+    <gnl:bButton ID="bButton_GorusmeSonucuEkle" runat="server" OnClick="bButton_GorusmeSonucuEkle_Click" Text="bButton_GorusmeSonucuEkle" CausesValidation="false" />
+    <telerik:RadButton ID="btnAdayGorusme" runat="server" Text="btnAdayGorusme" CausesValidation="false" />
     <gnl:bButton ID="bButton_KesinKaydaGonder" runat="server" OnClick="bButton_KesinKaydaGonder_Click" Text="bButton_KesinKaydaGonder" />
-    <gnl:bButton ID="bButton_KesinKayittanGeriAl" runat="server" OnClick="bButton_KesinKayittanGeriAl_Click" Text="bButton_KesinKayittanGeriAl" />
+    <gnl:bButton ID="bButton_KesinKayittanGeriAl" runat="server" OnClick="bButton_KesinKayittanGeriAl_Click" Text="bButton_KesinKayittanGeriAl" CausesValidation="false" />
     <gnl:bActionBar ID="OgrenciEkleBActionBar" runat="server" OnActionBarClick="OgrenciEkleBActionBar_ActionBarClick" />
     <gnl:bPanel ID="BPanelDuzenle" runat="server" />
     <gnl:bLabel ID="BLabel6" runat="server" />
@@ -104,7 +104,7 @@
     <gnl:bRadioButton ID="bRadioButton_SinavaGirmedi" runat="server" />
     <gnl:bCheckBox ID="bCheckBox_IngYazKursu" runat="server" />
     <gnl:bTextBox ID="bTextBox_Aciklama" runat="server" />
-    <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" Text="bButton_Kaydet" />
+    <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" Text="bButton_Kaydet" CausesValidation="false" />
     <gnl:bPanel ID="VelikayitPnl" runat="server" />
     <gnl:bLabel ID="VeliTcKimlikNobLabel" runat="server" />
     <gnl:bTextBox ID="VeliTcKimlikBTextBox" runat="server" AutoPostBack="true" OnTextChanged="VeliTcKimlikBTextBox_TextChanged" />
@@ -123,7 +123,7 @@
     <gnl:bTextBox ID="txtMezun" runat="server" />
     <gnl:bLabel ID="lbMeslek" runat="server" />
     <gnl:bDropDownList ID="ddlMeslek" runat="server" />
-    <asp:ImageButton ID="imgMeslekBilgisi" runat="server" OnClick="imgMeslekBilgisi_click" />
+    <asp:ImageButton ID="imgMeslekBilgisi" runat="server" OnClick="imgMeslekBilgisi_click" CausesValidation="false" />
     <gnl:bTextBox ID="MeslekDetayiBTextBox" runat="server" />
     <gnl:bLabel ID="lblBorcluEmailAdresi" runat="server" />
     <gnl:bTextBox ID="txtBorcluEmailAdresi" runat="server" />
@@ -157,14 +157,14 @@
     <gnl:bLabel ID="AdresBLabel0" runat="server" />
     <gnl:bCheckBox ID="chkDilekceliKayitMi" runat="server" />
     <gnl:bActionBar ID="OgrenciYakinEkleBActionBar" runat="server" OnActionBarClick="OgrenciYakinEkleBActionBar_ActionBarClick" />
-    <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
+    <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" CausesValidation="false" />
     <gnl:bPanel ID="ExcelPanel" runat="server" />
     <gnl:bLabel ID="aciklamaLbl" runat="server" />
     <gnl:bLabel ID="dosyaSecimLbl" runat="server" />
     <upload:bUpload ID="DosyaLoad" runat="server" OnValidatingFile="DosyaLoad_ValidatingFile" />
     <gnl:bLabel ID="dosyaAdiLbl" runat="server" />
     <gnl:bButton ID="btnExcelYukle" runat="server" OnClick="btnExcel_Click" Text="btnExcelYukle" />
-    <gnl:bLinkButton ID="lnkSablon" runat="server" OnClick="lnkSablon_Click" Text="lnkSablon" />
+    <gnl:bLinkButton ID="lnkSablon" runat="server" OnClick="lnkSablon_Click" Text="lnkSablon" CausesValidation="false" />
     <div id="uyariDiv" runat="server"></div>
     <gnl:bLabel ID="uyariLbl" runat="server" />
     <gnl:bPanel ID="pnlOgrenciYakinlari" runat="server" />
@@ -177,7 +177,7 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
-    <gnl:bButton ID="btnexcel" runat="server" OnClick="btnexcel_Click1" Text="btnexcel" />
+    <gnl:bButton ID="btnexcel" runat="server" OnClick="btnexcel_Click1" Text="btnexcel" CausesValidation="false" />
     <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" OnItemCommand="OgrenciListesiBGrid_ItemCommand" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource" OnItemDataBound="OgrenciListesiBGrid_ItemDataBound">
         <MasterTableView>
             <Columns>
@@ -197,9 +197,9 @@
     </gnl:bGrid>
     <gnl:bPanel ID="pnlMeslekTanim" runat="server" />
     <gnl:bTextBox ID="grupAdiTxt" runat="server" />
-    <gnl:bButton ID="duzenleBtn" runat="server" OnClick="duzenleBtn_Click" Text="duzenleBtn" />
+    <gnl:bButton ID="duzenleBtn" runat="server" OnClick="duzenleBtn_Click" Text="duzenleBtn" CausesValidation="false" />
     <gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" Text="silBtn" />
-    <gnl:bButton ID="yeniBtn" runat="server" OnClick="yeniBtn_Click" Text="yeniBtn" />
+    <gnl:bButton ID="yeniBtn" runat="server" OnClick="yeniBtn_Click" Text="yeniBtn" CausesValidation="false" />
     <gnl:bListBox ID="grupLb" runat="server" />
     <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="kapatBtn" CausesValidation="false" />
     <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />

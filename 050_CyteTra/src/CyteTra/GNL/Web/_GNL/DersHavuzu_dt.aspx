@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_DersHavuzu_dt" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bCustomValidator ID="CV" runat="server" />
-    <asp:Button ID="CreateDersHavuzuBLinkButton" runat="server" OnClick="CreateDersHavuzuBLinkButton_Click" />
+    <asp:Button ID="CreateDersHavuzuBLinkButton" runat="server" OnClick="CreateDersHavuzuBLinkButton_Click" Text="CreateDersHavuzuBLinkButton" />
     <gnl:bGrid ID="DersHavuzuBGrid" runat="server" OnItemDataBound="DersHavuzuBGrid_ItemDataBound" OnNeedDataSource="DersHavuzuBGrid_NeedDataSource" SelectedIDUniqueName="DersHavuzuID" ShowFooter="true">
         <MasterTableView>
             <Columns>

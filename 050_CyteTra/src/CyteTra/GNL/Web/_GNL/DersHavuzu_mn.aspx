@@ -16,7 +16,7 @@
     <gnl:bDropDownList ID="SeviyeBDropDownList" runat="server" />
     <gnl:bTextBox ID="SinavSayisiBTextBox" runat="server" />
     <gnl:bDropDownList ID="SinavSekliBDropDownList" runat="server" />
-    <gnl:bButton ID="SinifSecBButton" runat="server" Text="SinifSecBButton" />
+    <gnl:bButton ID="SinifSecBButton" runat="server" Text="SinifSecBButton" CausesValidation="false" />
     <gnl:bTextBox ID="TTNBTextBox" runat="server" />
     <gnl:bLabel ID="bLabelUstDersDersKodu" runat="server" />
     <asp:TextBox ID="txtKazanimDersKodu" runat="server" />

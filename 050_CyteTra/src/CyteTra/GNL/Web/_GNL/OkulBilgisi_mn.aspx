@@ -77,8 +77,8 @@
     <asp:Repeater ID="rptTelefonlar" runat="server" OnItemDataBound="rptTelefonlar_ItemDataBound">
         <ItemTemplate>
             <%# Eval("TelefonTam") %>
-            <gnl:bButton ID="btnTelefonDuzenle" runat="server" OnClick="btnTelefonDuzenle_Click" Text="btnTelefonDuzenle" CommandArgument='<%# Eval("TelefonID") %>' />
-            <gnl:bButton ID="btnTelefonSil" runat="server" OnClick="btnTelefonSil_Click" Text="btnTelefonSil" CommandArgument='<%# Eval("TelefonID") %>' />
+            <gnl:bButton ID="btnTelefonDuzenle" runat="server" OnClick="btnTelefonDuzenle_Click" Text="btnTelefonDuzenle" CommandArgument='<%# Eval("TelefonID") % CausesValidation="false">' />
+            <gnl:bButton ID="btnTelefonSil" runat="server" OnClick="btnTelefonSil_Click" Text="btnTelefonSil" CommandArgument='<%# Eval("TelefonID") % CausesValidation="false">' />
         </ItemTemplate>
     </asp:Repeater>
     <asp:PlaceHolder ID="phTelefonBos" runat="server" />
@@ -96,7 +96,7 @@
     <gnl:bButton ID="btnTelefonVazgec" runat="server" OnClick="btnTelefonVazgec_Click" Text="btnTelefonVazgec" CausesValidation="false" />
     <gnl:bButton ID="btnTelefonKaydet" runat="server" OnClick="btnTelefonKaydet_Click" ValidationGroup="Telefon" Text="btnTelefonKaydet" />
     <div id="TelefonEkleAlani" runat="server"></div>
-    <gnl:bButton ID="btnTelefonEkle" runat="server" OnClick="btnTelefonEkle_Click" Text="btnTelefonEkle" />
+    <gnl:bButton ID="btnTelefonEkle" runat="server" OnClick="btnTelefonEkle_Click" Text="btnTelefonEkle" CausesValidation="false" />
     <div id="kartBaslik" runat="server"></div>
     <gnl:bLabel ID="lbYabanciDil" runat="server" />
     <gnl:bDropDownList ID="ddlYabanciDiller" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlYabanciDiller_SelectedIndexChanged" />
@@ -128,7 +128,7 @@
     <gnl:bTextBox ID="txtEOkulKullaniciSifresi" runat="server" />
     <gnl:bLabel ID="bLabelOkulSayisiLimiti" runat="server" />
     <gnl:bButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
-    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" />
+    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" CausesValidation="false" />
     <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <div id="AlanDalScriptBlok" runat="server"></div>
 </asp:Content>

@@ -19,7 +19,7 @@
     <gnl:bLabel ID="SinifOgretmeniBLabel" runat="server" />
     <gnl:bTextBox ID="SinifOgretmeniTxt" runat="server" />
     <asp:HiddenField ID="SinifOgretmeniHf" runat="server" />
-    <gnl:bButton ID="btnSinifOgretmeni" runat="server" Text="SinifBilgisi_mn_SinifOgretmeni" />
+    <gnl:bButton ID="btnSinifOgretmeni" runat="server" Text="SinifBilgisi_mn_SinifOgretmeni" CausesValidation="false" />
     <gnl:bLabel ID="lblSinifBaskaniYardimcisi" runat="server" />
     <telerik:RadComboBox ID="ddlSinifBaskaniYardimcisi" runat="server" />
     <gnl:bLabel ID="SinifSeviyesiBLabel" runat="server" />
@@ -31,7 +31,7 @@
     <table><tr><td id="tdRehberOgretmen2" runat="server"></td></tr></table>
     <gnl:bTextBox ID="RehberOgretmeniTxt" runat="server" />
     <asp:HiddenField ID="RehberOgretmeniHf" runat="server" />
-    <gnl:bButton ID="btnRehberOgretmeni" runat="server" Text="btnRehberOgretmeni" />
+    <gnl:bButton ID="btnRehberOgretmeni" runat="server" Text="btnRehberOgretmeni" CausesValidation="false" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bDropDownList ID="ddlSinifMekani" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSinifMekani_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel1" runat="server" />
@@ -41,15 +41,15 @@
     <table><tr><td id="tdTanitimOgretmen2" runat="server"></td></tr></table>
     <gnl:bTextBox ID="TanitimOgretmeniTxt" runat="server" />
     <asp:HiddenField ID="TanitimOgretmeniHf" runat="server" />
-    <gnl:bButton ID="btnTanitimOgretmeni" runat="server" Text="btnTanitimOgretmeni" />
+    <gnl:bButton ID="btnTanitimOgretmeni" runat="server" Text="btnTanitimOgretmeni" CausesValidation="false" />
     <gnl:bPanel ID="derslerPnl" runat="server" />
     <asp:Panel ID="gridPnl" runat="server" />
     <table><tr id="trSubeButtonSet" runat="server"></tr></table>
-    <gnl:bButton ID="DersEkleBButton" runat="server" Text="DersEkleBButton" />
-    <gnl:bButton ID="DersSirasiBButton" runat="server" Text="DersSirasiBButton" />
-    <gnl:bButton ID="KarneSirasiBButton" runat="server" Text="KarneSirasiBButton" />
+    <gnl:bButton ID="DersEkleBButton" runat="server" Text="DersEkleBButton" CausesValidation="false" />
+    <gnl:bButton ID="DersSirasiBButton" runat="server" Text="DersSirasiBButton" CausesValidation="false" />
+    <gnl:bButton ID="KarneSirasiBButton" runat="server" Text="KarneSirasiBButton" CausesValidation="false" />
     <gnl:bActionBar ID="SinifBilgisiBActionBar" runat="server" OnActionBarClick="SinifBilgisiBActionBar_ActionBarClick" />
-    <asp:Button ID="btnDerslerReload" runat="server" Text="btnDerslerReload" />
+    <asp:Button ID="btnDerslerReload" runat="server" Text="btnDerslerReload" CausesValidation="false" />
     <gnl:bCustomValidator ID="CV" runat="server" />
     <gnl:bWindow ID="bWindowSinifBilgisi" runat="server" />
     <telerik:RadCodeBlock ID="rcbDersPencereleri" runat="server">

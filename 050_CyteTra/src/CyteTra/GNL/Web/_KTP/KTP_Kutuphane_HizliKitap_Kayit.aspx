@@ -4,7 +4,7 @@
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <gnl:bLabel ID="lblIsbn" runat="server" />
     <gnl:bTextBox ID="txtIsbn" runat="server" />
-    <gnl:bButton ID="btnISBNGetir" runat="server" Text="btnISBNGetir" />
+    <gnl:bButton ID="btnISBNGetir" runat="server" Text="btnISBNGetir" CausesValidation="false" />
     <asp:Label ID="lblUyari" runat="server" />
     <gnl:bLabel ID="lbBarkodNo" runat="server" />
     <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" Text="CV" />
@@ -19,14 +19,14 @@
     <gnl:bTextBox ID="txtYazari" runat="server" />
     <gnl:bLabel ID="lbYayinTuru" runat="server" />
     <gnl:bDropDownList ID="dropTuru" runat="server" />
-    <gnl:bButton ID="yayinturSecimBtn" runat="server" Text="yayinturSecimBtn" />
+    <gnl:bButton ID="yayinturSecimBtn" runat="server" Text="yayinturSecimBtn" CausesValidation="false" />
     <gnl:bLabel ID="lbYayinEvi" runat="server" />
     <telerik:RadComboBox ID="ddlYayinevi" runat="server" />
-    <gnl:bButton ID="yayineviSecimBtn" runat="server" Text="yayineviSecimBtn" />
+    <gnl:bButton ID="yayineviSecimBtn" runat="server" Text="yayineviSecimBtn" CausesValidation="false" />
     <gnl:bLabel ID="lblDeweyNo" runat="server" />
     <gnl:bTextBox ID="txtDeweyNo" runat="server" />
     <gnl:bTextBox ID="txtDeweyAdi" runat="server" />
-    <gnl:bButton ID="deweyNoSecimBtn" runat="server" Text="deweyNoSecimBtn" />
+    <gnl:bButton ID="deweyNoSecimBtn" runat="server" Text="deweyNoSecimBtn" CausesValidation="false" />
     <gnl:bLabel ID="lbDiller" runat="server" />
     <gnl:bDropDownList ID="dropDiller" runat="server" />
     <gnl:bLabel ID="lbIceride" runat="server" />

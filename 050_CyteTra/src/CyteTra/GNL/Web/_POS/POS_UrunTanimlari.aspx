@@ -30,8 +30,8 @@
     <gnl:bLabel ID="kdvLbl" runat="server" />
     <gnl:bTextBox ID="kdvTxt" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
-    <gnl:bButton ID="listeBtn" runat="server" OnClick="listeBtn_Click" Text="listeBtn" />
-    <gnl:bButton ID="grupBtn" runat="server" OnClick="grupBtn_Click" Text="grupBtn" />
+    <gnl:bButton ID="listeBtn" runat="server" OnClick="listeBtn_Click" Text="listeBtn" CausesValidation="false" />
+    <gnl:bButton ID="grupBtn" runat="server" OnClick="grupBtn_Click" Text="grupBtn" CausesValidation="false" />
     <gnl:bHyperlink ID="excelBtn" runat="server" Text="excelBtn" />
     <gnl:bGrid ID="urunlerGrid" runat="server" OnNeedDataSource="urunlerGrid_NeedDataSource" OnItemCommand="urunlerGrid_ItemCommand" />
     <gnl:bPanel ID="grupPnl" runat="server" />
@@ -39,9 +39,9 @@
     <gnl:bTextBox ID="grupAdiTxt" runat="server" />
     <asp:HiddenField ID="grupIDHdn" runat="server" />
     <gnl:bRequiredFieldValidator ID="grupAdiRfv" runat="server" ControlToValidate="grupAdiTxt" Text="grupAdiRfv" />
-    <gnl:bButton ID="duzenleBtn" runat="server" Text="duzenleBtn" />
+    <gnl:bButton ID="duzenleBtn" runat="server" Text="duzenleBtn" CausesValidation="false" />
     <gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" Text="silBtn" />
-    <gnl:bButton ID="yeniBtn" runat="server" Text="yeniBtn" />
+    <gnl:bButton ID="yeniBtn" runat="server" Text="yeniBtn" CausesValidation="false" />
     <gnl:bListBox ID="grupLb" runat="server" AutoPostBack="true" OnSelectedIndexChanged="grupLb_SelectedIndexChanged" />
     <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="POS_UrunTanimlari_Kapat" CausesValidation="false" />
 </asp:Content>

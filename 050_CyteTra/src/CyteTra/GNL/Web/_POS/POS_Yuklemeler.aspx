@@ -37,7 +37,7 @@
                 <rad:GridBoundColumn UniqueName="UrunID" DataField="UrunID" Display="false" />
                 <rad:GridBoundColumn UniqueName="UrunGrubu" DataField="UrunGrubu" />
                 <rad:GridBoundColumn UniqueName="UrunAdi" DataField="UrunAdi" />
-                <rad:GridButtonColumn UniqueName="Delete" />
+                <rad:GridButtonColumn UniqueName="Delete" CommandName="Delete" Text="Delete" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
@@ -55,7 +55,7 @@
                 <rad:GridBoundColumn UniqueName="YuklemeID" DataField="YuklemeID" Display="false" />
                 <rad:GridBoundColumn UniqueName="Tarih" DataField="Tarih" />
                 <rad:GridBoundColumn UniqueName="Tutar" DataField="Tutar" />
-                <rad:GridButtonColumn UniqueName="Delete" />
+                <rad:GridButtonColumn UniqueName="Delete" CommandName="Delete" Text="Delete" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>

@@ -9,9 +9,9 @@
     <gnl:bDropDownList ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
     <gnl:bLabel ID="SiniflarLabel" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
-    <gnl:bLinkButton ID="lnkSinif" runat="server" OnClick="lnkSinif_OnClick" />
-    <gnl:bLinkButton ID="lnkTumu" runat="server" OnClick="lnkTumu_Click" />
-    <gnl:bLinkButton ID="lnkHicbiri" runat="server" OnClick="lnkHicbiri_Click" />
+    <gnl:bLinkButton ID="lnkSinif" runat="server" OnClick="lnkSinif_OnClick" CausesValidation="false" />
+    <gnl:bLinkButton ID="lnkTumu" runat="server" OnClick="lnkTumu_Click" CausesValidation="false" />
+    <gnl:bLinkButton ID="lnkHicbiri" runat="server" OnClick="lnkHicbiri_Click" CausesValidation="false" />
     <gnl:bCheckBoxList ID="classCbl" runat="server" />
     <gnl:bButton ID="searchBtn" runat="server" OnClick="searchBtn_Click" Text="searchBtn" CausesValidation="false" />
     <gnl:bLabel ID="BLabel1" runat="server" />

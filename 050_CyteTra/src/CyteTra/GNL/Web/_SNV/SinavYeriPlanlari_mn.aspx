@@ -30,6 +30,6 @@
     <gnl:bGrid ID="grdSinavYeriPlanlari_ForMekan" runat="server" OnSelectedIndexChanged="grdSinavYeriPlanlari_ForMekan_SelectedIndexChanged" />
     <gnl:bActionBar ID="actionBarPlanMekan" runat="server" OnActionBarClick="actionBarPlanMekan_ActionBarClick" />
     <gnl:bTreeView ID="tvMekanlar" runat="server" OnNodeClick="tvMekanlar_NodeClick" />
-    <gnl:bButton ID="BButton1" runat="server" Text="BButton1" />
+    <gnl:bButton ID="BButton1" runat="server" Text="BButton1" CausesValidation="false" />
     <asp:PlaceHolder ID="PlaceHHolder1" runat="server" />
 </asp:Content>

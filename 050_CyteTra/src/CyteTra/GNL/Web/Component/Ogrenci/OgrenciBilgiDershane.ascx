@@ -9,7 +9,7 @@
 <gnl:bLabel ID="OkulNoBLabel" runat="server" />
 <gnl:bTextBox ID="OkulNoBTextBox" runat="server" />
 <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" Text="araBtn" />
-<asp:ImageButton ID="OkulNoBulImageButton" runat="server" />
+<asp:ImageButton ID="OkulNoBulImageButton" runat="server" CausesValidation="false" />
 <gnl:bLabel ID="SinifBLabel" runat="server" />
 <gnl:bDropDownList ID="SinifBDropDownList" runat="server" />
 <gnl:bLabel ID="TcKimlikNoBLabel" runat="server" />
@@ -31,7 +31,7 @@
 <table><tr id="trArsivBilgi" runat="server"></tr></table>
 <asp:Label ID="lblArsivTuru" runat="server" />
 <asp:Label ID="lblEgitimYili" runat="server" />
-<asp:LinkButton ID="DersleriAtaBLinkButton" runat="server" OnClick="DersleriAtaBLinkButton_Click" Text="DersleriAtaBLinkButton" />
+<asp:LinkButton ID="DersleriAtaBLinkButton" runat="server" OnClick="DersleriAtaBLinkButton_Click" Text="DersleriAtaBLinkButton" CausesValidation="false" />
 <gnl:bCustomValidator ID="OkulNoBCustomValidator" runat="server" OnServerValidate="OkulNoBCustomValidator_ServerValidate" />
 <gnl:bRequiredFieldValidator ID="SinifRequired" runat="server" ControlToValidate="SinifBDropDownList" Text="SinifRequired" />
 <gnl:bRequiredFieldValidator ID="OkulNoRequired" runat="server" ControlToValidate="OkulNoBTextBox" Text="OkulNoRequired" />

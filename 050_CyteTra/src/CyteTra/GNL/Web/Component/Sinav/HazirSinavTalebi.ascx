@@ -20,7 +20,7 @@
 <gnl:bRequiredFieldValidator ID="rfvYeniYayineviAdi" runat="server" ControlToValidate="txtYeniYayineviAdi" Text="rfvYeniYayineviAdi" />
 <gnl:bCheckBox ID="chkKazanimlariVarMi" runat="server" AutoPostBack="true" OnCheckedChanged="chkKazanimlariVarMi_CheckedChanged" />
 <telerik:RadAsyncUpload ID="radUploadCevapAnahtari" runat="server" OnFileUploaded="radUploadCevapAnahtari_FileUploaded" />
-<asp:LinkButton ID="btnDosyalariAl" runat="server" Text="btnDosyalariAl" />
+<asp:LinkButton ID="btnDosyalariAl" runat="server" Text="btnDosyalariAl" CausesValidation="false" />
 <asp:Repeater ID="rptDosyalar" runat="server" OnItemCommand="rptDosyalar_ItemCommand" />
 <asp:Label ID="lblCevapAnahtariDurum" runat="server" />
 <asp:Label ID="lblCevapAnahtariBilgi" runat="server" />

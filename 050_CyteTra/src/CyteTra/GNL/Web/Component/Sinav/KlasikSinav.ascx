@@ -52,7 +52,7 @@
 <gnl:bLabel ID="BLabel24" runat="server" />
 <gnl:bDropDownList ID="ddlSinavSoruSecimTuru" runat="server" />
 <gnl:bLabel ID="BLabel16" runat="server" />
-<gnl:bButton ID="btnSinaviGorebilecekOgretmenler" runat="server" Text="btnSinaviGorebilecekOgretmenler" />
+<gnl:bButton ID="btnSinaviGorebilecekOgretmenler" runat="server" Text="btnSinaviGorebilecekOgretmenler" CausesValidation="false" />
 <gnl:bLabel ID="lblOgrSoruIncele" runat="server" />
 <gnl:bCheckBox ID="chkOgrenciSinavSoruVisible" runat="server" />
 <gnl:bLabel ID="BLabel17" runat="server" />
@@ -67,6 +67,6 @@
 <gnl:bCheckBox ID="chkIsOkulKitapcikCevapAnahtariOptikFormVisible" runat="server" />
 <gnl:bActionBar ID="abKlasikSinav" runat="server" OnActionBarClick="abKlasikSinav_ActionBarClick" />
 <gnl:bButton ID="btnSinavSil" runat="server" OnClick="btnSinavSil_Click" Text="btnSinavSil" />
-<gnl:bLinkButton ID="btnSinavBilgileriKopyala" runat="server" OnClick="btnSinavBilgileriKopyala_Click" Text="btnSinavBilgileriKopyala" />
+<gnl:bLinkButton ID="btnSinavBilgileriKopyala" runat="server" OnClick="btnSinavBilgileriKopyala_Click" Text="btnSinavBilgileriKopyala" CausesValidation="false" />
 <gnl:bLegendLabel ID="blegendLabelDisable" runat="server" />
 <gnl:bLegendLabel ID="legendLabelSinaviAcanKisi" runat="server" />

@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.MekanTanimlari" %>
-<gnl:bLinkButton ID="btnSinavSecimi" runat="server" Text="btnSinavSecimi" />
+<gnl:bLinkButton ID="btnSinavSecimi" runat="server" Text="btnSinavSecimi" CausesValidation="false" />
 <gnl:bLegendLabel ID="lblSinavSecimAciklama" runat="server" />
 <asp:Panel ID="pnlOkulTuruOkulSecimi" runat="server" />
 <gnl:bLegendLabel ID="legendLabelOkullar" runat="server" />

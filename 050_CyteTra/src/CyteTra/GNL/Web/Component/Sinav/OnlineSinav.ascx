@@ -1,6 +1,6 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.OnlineSinav" %>
 <%@ Register Src="~/Component/Sinav/SinavTabs.ascx" TagPrefix="uc" TagName="SinavTabs" %>
-<gnl:bButton ID="bButton_Sil2" runat="server" OnClick="bButton_Sil2_Click" Text="bButton_Sil2" />
+<gnl:bButton ID="bButton_Sil2" runat="server" OnClick="bButton_Sil2_Click" Text="bButton_Sil2" CausesValidation="false" />
 <gnl:bLegendLabel ID="bLegendLabel_AktifSinav" runat="server" />
 <uc:SinavTabs ID="sinavTab" runat="server" />
 <gnl:bLabel ID="Label1" runat="server" />
@@ -12,12 +12,12 @@
 <table><tr id="trYGS" runat="server"></tr></table>
 <gnl:bLabel ID="BLabelYGS" runat="server" />
 <gnl:bTextBox ID="bTextBoxYGS" runat="server" />
-<gnl:bButton ID="bButtonYGS" runat="server" OnClick="bButtonYGS_Click" Text="bButtonYGS" />
+<gnl:bButton ID="bButtonYGS" runat="server" OnClick="bButtonYGS_Click" Text="bButtonYGS" CausesValidation="false" />
 <gnl:bDropDownList ID="bDropDownListYGS" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownListYGS_SelectedIndexChanged" />
 <table><tr id="trTYT" runat="server"></tr></table>
 <gnl:bLabel ID="BLabelTYT" runat="server" />
 <gnl:bTextBox ID="bTextBoxTYT" runat="server" />
-<gnl:bButton ID="bButtonTYT" runat="server" OnClick="bButtonTYT_Click" Text="bButtonTYT" />
+<gnl:bButton ID="bButtonTYT" runat="server" OnClick="bButtonTYT_Click" Text="bButtonTYT" CausesValidation="false" />
 <gnl:bDropDownList ID="bDropDownListTYT" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownListTYT_SelectedIndexChanged" />
 <table><tr id="trChkTelafiSinavi" runat="server"></tr></table>
 <gnl:bLabel ID="lblTelafiSinavi" runat="server" />
@@ -74,7 +74,7 @@
 <table><tr id="trDigerOgretmenlerGorsun" runat="server"></tr></table>
 <gnl:bLabel ID="BLabel16" runat="server" />
 <gnl:bCheckBox ID="bCheckBox_DigerOgretmenlerGorsun" runat="server" />
-<gnl:bButton ID="btnSinaviGorebilecekOgretmenler" runat="server" Text="btnSinaviGorebilecekOgretmenler" />
+<gnl:bButton ID="btnSinaviGorebilecekOgretmenler" runat="server" Text="btnSinaviGorebilecekOgretmenler" CausesValidation="false" />
 <table><tr id="trOgrenciVeliSinavVisible" runat="server"></tr></table>
 <gnl:bLabel ID="BLabel20" runat="server" />
 <gnl:bCheckBox ID="chkOgrenciVeliSinavVisible" runat="server" />
@@ -120,7 +120,7 @@
 <gnl:bCheckBox ID="chkIsOkulKitapcikCevapAnahtariOptikFormVisible" runat="server" />
 <gnl:bLabel ID="BLabel_isOnKayitSinavi" runat="server" />
 <gnl:bCheckBox ID="BCheckBox_isOnKayitSinavi" runat="server" />
-<gnl:bLinkButton ID="btnSinavBilgileriKopyala" runat="server" Text="btnSinavBilgileriKopyala" />
+<gnl:bLinkButton ID="btnSinavBilgileriKopyala" runat="server" Text="btnSinavBilgileriKopyala" CausesValidation="false" />
 <gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick">
     <gnl:bActionButton Type="New" />
     <gnl:bActionButton Type="Delete" />
@@ -136,5 +136,5 @@
 </telerik:RadTabStrip>
 <asp:Label ID="lblMesaj" runat="server" />
 <telerik:RadEditor ID="RadEditorForSinavMetni" runat="server" />
-<gnl:bButton ID="btnSinavTanimSave" runat="server" OnClick="btnSinavTanimSave_OnClick" Text="btnSinavTanimSave" />
+<gnl:bButton ID="btnSinavTanimSave" runat="server" OnClick="btnSinavTanimSave_OnClick" Text="btnSinavTanimSave" CausesValidation="false" />
 <asp:Literal ID="ltrscript" runat="server" />

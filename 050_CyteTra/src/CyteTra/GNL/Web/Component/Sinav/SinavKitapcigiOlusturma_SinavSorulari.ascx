@@ -14,7 +14,7 @@
 <gnl:bLegendLabel ID="BLegendLabel2" runat="server" />
 <gnl:bLabel ID="BLabel4" runat="server" />
 <gnl:bTextBox ID="txtDigerOkulSoruBilgisayarNo" runat="server" />
-<gnl:bButton ID="btnDigerOkulSoruArama" runat="server" OnClick="btnDigerOkulSoruArama_Click" />
+<gnl:bButton ID="btnDigerOkulSoruArama" runat="server" OnClick="btnDigerOkulSoruArama_Click" Text="btnDigerOkulSoruArama" />
 <div id="div1" runat="server"></div>
 <gnl:bLegendLabel ID="BLegendLabel1" runat="server" />
 <gnl:bLabel ID="BLabel3" runat="server" />
@@ -26,20 +26,20 @@
 <gnl:bDropDownList ID="uniteDdl" runat="server" />
 <gnl:bDropDownList ID="testDdl" runat="server" />
 <gnl:bDropDownList ID="soruNoDdl" runat="server" />
-<gnl:bButton ID="bButton_SoruSec" runat="server" OnClick="bButton_SoruSec_Click" />
+<gnl:bButton ID="bButton_SoruSec" runat="server" OnClick="bButton_SoruSec_Click" Text="bButton_SoruSec" />
 <gnl:bLegendLabel ID="bLabelUyari" runat="server" />
 <div id="div2" runat="server"></div>
 <gnl:bLegendLabel ID="BLegendLabel3" runat="server" />
 <gnl:bLabel ID="BLabel5" runat="server" />
 <gnl:bTextBox ID="txtSoruBilgisayarNoSil" runat="server" />
-<gnl:bButton ID="btnSinavSoruSil" runat="server" />
+<gnl:bButton ID="btnSinavSoruSil" runat="server" Text="btnSinavSoruSil" />
 <gnl:bLabel ID="lblDers" runat="server" />
 <gnl:bDropDownList ID="ddlDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDers_SelectedIndexChanged" />
 <div id="divPuan" runat="server"></div>
 <gnl:bLegendLabel ID="lblPuanDagitimi" runat="server" />
 <gnl:bLabel ID="lblToplamPuan" runat="server" />
 <gnl:bTextBox ID="txtToplamPuan" runat="server" />
-<gnl:bButton ID="btnPuanlariDagit" runat="server" OnClick="btnPuanlariDagit_Click" />
+<gnl:bButton ID="btnPuanlariDagit" runat="server" OnClick="btnPuanlariDagit_Click" Text="btnPuanlariDagit" />
 <gnl:bLoadingPanel ID="loadingSorular" runat="server" />
 <div id="divSorular" runat="server"></div>
 <gnl:bGrid ID="grdSorular" runat="server" OnNeedDataSource="grdSorular_NeedDataSource" OnItemDataBound="grdSorular_ItemDataBound">
@@ -79,7 +79,7 @@
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
-<gnl:bButton ID="btnKaydet" runat="server" />
+<gnl:bButton ID="btnKaydet" runat="server" Text="btnKaydet" />
 <gnl:bRadioButtonList ID="rbSoruNumaralandirma" runat="server" />
 <gnl:bCheckBox ID="chkDigerKitapciklardaSoruSiralariDegissin" runat="server" />
 <gnl:bLabel ID="lblDipNot" runat="server" />

@@ -12,12 +12,12 @@
 <table><tr id="trYGS" runat="server"></tr></table>
 <gnl:bLabel ID="BLabelYGS" runat="server" />
 <gnl:bTextBox ID="bTextBoxYGS" runat="server" />
-<gnl:bButton ID="bButtonYGS" runat="server" Text="bButtonYGS" OnClick="bButtonYGS_Click" />
+<gnl:bButton ID="bButtonYGS" runat="server" Text="bButtonYGS" OnClick="bButtonYGS_Click" CausesValidation="false" />
 <gnl:bDropDownList ID="bDropDownListYGS" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownListYGS_SelectedIndexChanged" />
 <table><tr id="trTYT" runat="server"></tr></table>
 <gnl:bLabel ID="BLabelTYT" runat="server" />
 <gnl:bTextBox ID="bTextBoxTYT" runat="server" />
-<gnl:bButton ID="bButtonTYT" runat="server" Text="bButtonTYT" OnClick="bButtonTYT_Click" />
+<gnl:bButton ID="bButtonTYT" runat="server" Text="bButtonTYT" OnClick="bButtonTYT_Click" CausesValidation="false" />
 <gnl:bDropDownList ID="bDropDownListTYT" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownListTYT_SelectedIndexChanged" />
 <table><tr id="trChkTelafiSinavi" runat="server"></tr></table>
 <gnl:bLabel ID="lblTelafiSinavi" runat="server" />
@@ -62,7 +62,7 @@
 <table><tr id="trDigerOgretmenlerGorsun" runat="server"></tr></table>
 <gnl:bLabel ID="BLabel16" runat="server" />
 <gnl:bCheckBox ID="bCheckBox_DigerOgretmenlerGorsun" runat="server" />
-<gnl:bButton ID="btnSinaviGorebilecekOgretmenler" runat="server" Text="btnSinaviGorebilecekOgretmenler" />
+<gnl:bButton ID="btnSinaviGorebilecekOgretmenler" runat="server" Text="btnSinaviGorebilecekOgretmenler" CausesValidation="false" />
 <table><tr id="trOgrenciVeliSinavVisible" runat="server"></tr></table>
 <gnl:bLabel ID="BLabel20" runat="server" />
 <gnl:bCheckBox ID="chkOgrenciVeliSinavVisible" runat="server" />
@@ -111,7 +111,7 @@
     <gnl:bActionButton Type="Save" />
     <gnl:bActionButton Type="Custom2" Text="Custom2" />
 </gnl:bActionBar>
-<gnl:bLinkButton ID="btnSinavBilgileriKopyala" runat="server" Text="btnSinavBilgileriKopyala" />
+<gnl:bLinkButton ID="btnSinavBilgileriKopyala" runat="server" Text="btnSinavBilgileriKopyala" CausesValidation="false" />
 <gnl:bLegendLabel ID="blegendLabelDisable" runat="server" />
 <gnl:bLegendLabel ID="legendLabelSinaviAcanKisi" runat="server" />
 <telerik:RadTabStrip ID="RadTabSinavTanim" runat="server" OnTabClick="RadTabSinavTanim_OnTabClick">
@@ -121,5 +121,5 @@
 </telerik:RadTabStrip>
 <asp:Label ID="lblMesaj" runat="server" />
 <telerik:RadEditor ID="RadEditorForSinavMetni" runat="server" />
-<gnl:bButton ID="btnSinavTanimSave" runat="server" Text="btnSinavTanimSave" OnClick="btnSinavTanimSave_OnClick" />
+<gnl:bButton ID="btnSinavTanimSave" runat="server" Text="btnSinavTanimSave" OnClick="btnSinavTanimSave_OnClick" CausesValidation="false" />
 <asp:Literal ID="ltrscript" runat="server" />

@@ -14,7 +14,12 @@
 <gnl:bHyperlink ID="hlYorumYaz" runat="server" Text="CokluOrtamViewer_YorumYaz" />
 <gnl:bTextBox ID="txtYorum" runat="server" />
 <gnl:bLinkButton ID="lbkBtnYorumGonder" runat="server" OnClick="lbkBtnYorumGonder_Click" Text="lbkBtnYorumGonder" />
-<asp:Repeater ID="rptYorumlar" runat="server" />
+<asp:Repeater ID="rptYorumlar" runat="server">
+    <ItemTemplate>
+        <div><%# Eval("AdiSoyadi") %> <%# Eval("IzlenmeTarihi") %> <%# Eval("Oy") %></div>
+        <div><%# Eval("Yorumu") %></div>
+    </ItemTemplate>
+</asp:Repeater>
 <gnl:bActionBar ID="actionBar" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" />
 <asp:HiddenField ID="hdnStar1" runat="server" />

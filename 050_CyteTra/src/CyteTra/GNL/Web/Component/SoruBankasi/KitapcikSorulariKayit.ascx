@@ -4,12 +4,12 @@
         <Columns>
             <rad:GridTemplateColumn UniqueName="Change">
                 <ItemTemplate>
-                    <gnl:bLinkButton ID="btnChange" runat="server" Text="btnChange" />
+                    <gnl:bLinkButton ID="btnChange" runat="server" Text="btnChange" CausesValidation="false" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="View">
                 <ItemTemplate>
-                    <gnl:bLinkButton ID="btnView" runat="server" Text="btnView" />
+                    <gnl:bLinkButton ID="btnView" runat="server" Text="btnView" CausesValidation="false" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="checkbox">

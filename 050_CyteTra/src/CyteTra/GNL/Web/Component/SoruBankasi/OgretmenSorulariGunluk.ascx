@@ -15,7 +15,7 @@
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="tcSoruLink">
                 <ItemTemplate>
-                    <gnl:bLinkButton ID="lnkBtnSoru" runat="server" />
+                    <gnl:bLinkButton ID="lnkBtnSoru" runat="server" CausesValidation="false" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridBoundColumn UniqueName="FullDugumName" DataField="FullDugumName" Visible="false" />

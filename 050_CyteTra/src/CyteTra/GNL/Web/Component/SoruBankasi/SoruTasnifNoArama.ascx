@@ -1,7 +1,7 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.SoruBankasi.SoruTasnifNoArama" %>
 <gnl:bLegendLabel ID="BLegendLabel2" runat="server" />
 <gnl:bTextBox ID="txtBilgisayarNo" runat="server" />
-<gnl:bButton ID="btnBilgisayarNoAra" runat="server" OnClick="btnBilgisayarNoAra_Click" />
+<gnl:bButton ID="btnBilgisayarNoAra" runat="server" OnClick="btnBilgisayarNoAra_Click" Text="btnBilgisayarNoAra" />
 <gnl:bLegendLabel ID="BLegendLabel1" runat="server" />
 <gnl:bDropDownList ID="ddlKullanimYeri" runat="server" />
 <gnl:bDropDownList ID="ddlUnite" runat="server" />

@@ -18,7 +18,7 @@
     <gnl:bLabel ID="OkulAdiBLabel" runat="server" />
     <telerik:RadTextBox ID="GeldigiOkulBTextBox" runat="server" />
     <gnl:bRequiredFieldValidator ID="GeldigiOkulRFV" runat="server" ControlToValidate="GeldigiOkulBTextBox" Text="GeldigiOkulRFV" />
-    <gnl:bButton ID="GelisOkulSecBtn" runat="server" Text="GelisOkulSecBtn" />
+    <gnl:bButton ID="GelisOkulSecBtn" runat="server" Text="GelisOkulSecBtn" CausesValidation="false" />
     <gnl:bLabel ID="AlriniaKoduBLabel" runat="server" />
     <telerik:RadTextBox ID="AlriniaKoduBTextBox" runat="server" />
     <gnl:bLabel ID="AdresBLabel" runat="server" />

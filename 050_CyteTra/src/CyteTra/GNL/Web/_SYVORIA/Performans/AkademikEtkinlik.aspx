@@ -35,8 +35,8 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadButton ID="btnHesapla" runat="server" OnClick="btnHesapla_Click" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnHesapla" runat="server" OnClick="btnHesapla_Click" Text="btnHesapla" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <asp:PlaceHolder ID="phGrafik" runat="server" />
     <script type="text/javascript">
         // The boxes named by the arrays before the last argument are added up into the box the

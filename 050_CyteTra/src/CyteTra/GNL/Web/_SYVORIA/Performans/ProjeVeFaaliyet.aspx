@@ -24,7 +24,7 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadButton ID="btnKaydetDurum" runat="server" Text="btnKaydetDurum" />
+    <telerik:RadButton ID="btnKaydetDurum" runat="server" Text="btnKaydetDurum" CausesValidation="false" />
     <asp:PlaceHolder ID="phGrafik" runat="server" />
     <telerik:RadTabStrip ID="rtsTanim" runat="server" />
     <telerik:RadMultiPage ID="rmpTanim" runat="server">

@@ -78,7 +78,7 @@
     <asp:CheckBox ID="CheckBoxOncekiSinavaGirenOgrencilerBursBasvursun" runat="server" />
     <div id="rowKayitliOgrenciBurs" runat="server"></div>
     <asp:CheckBox ID="CheckBoxKayitliOgrenciBursBasvursun" runat="server" />
-    <gnl:bHyperlink ID="BHyperlinkAdayOgrenciIndirimleri" runat="server" />
+    <gnl:bHyperlink ID="BHyperlinkAdayOgrenciIndirimleri" runat="server" Text="BHyperlinkAdayOgrenciIndirimleri" />
     <gnl:bActionBar ID="ActionBar1" runat="server" OnActionBarClick="ActionBar1_ActionBarClick">
         <gnl:bActionButton Type="Save" />
     </gnl:bActionBar>

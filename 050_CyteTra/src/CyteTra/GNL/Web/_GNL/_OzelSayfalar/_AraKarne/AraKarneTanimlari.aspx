@@ -42,7 +42,7 @@
     <asp:RequiredFieldValidator ID="rfvDersAdi" runat="server" ControlToValidate="txtDersAdi" Text="rfvDersAdi" />
     <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadButton ID="btnIptal" runat="server" OnClick="btnIptal_Click" Text="btnIptal" />
-    <telerik:RadButton ID="btnYeniDonem" runat="server" OnClick="btnYeniDonem_Click" Text="btnYeniDonem" />
+    <telerik:RadButton ID="btnYeniDonem" runat="server" OnClick="btnYeniDonem_Click" Text="btnYeniDonem" CausesValidation="false" />
     <telerik:RadGrid ID="grdDonemler" runat="server" OnItemCommand="grdDonemler_ItemCommand" OnNeedDataSource="grdDonemler_NeedDataSource" />
     <asp:HiddenField ID="hfDonemTanimiID" runat="server" />
     <telerik:RadComboBox ID="cmbDonemSeviyeler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDonemSeviyeler_SelectedIndexChanged" />
@@ -52,7 +52,7 @@
     <asp:RequiredFieldValidator ID="rfvDonemDersleri" runat="server" ControlToValidate="txtDersAdiTR" Text="rfvDonemDersleri" />
     <telerik:RadTextBox ID="txtDonemAdiTR" runat="server" />
     <telerik:RadNumericTextBox ID="txtDonemSira" runat="server" />
-    <telerik:RadButton ID="btnDonemKaydet" runat="server" OnClick="btnDonemKaydet_Click" Text="btnDonemKaydet" />
+    <telerik:RadButton ID="btnDonemKaydet" runat="server" OnClick="btnDonemKaydet_Click" Text="btnDonemKaydet" CausesValidation="false" />
     <telerik:RadButton ID="btnDonemIptal" runat="server" OnClick="btnDonemIptal_Click" Text="btnDonemIptal" CausesValidation="false" />
     <telerik:RadButton ID="btnYeniPuanKategori" runat="server" OnClick="btnYeniPuanKategori_Click" Text="btnYeniPuanKategori" />
     <telerik:RadGrid ID="grdPuanKategorileri" runat="server" OnItemCommand="grdPuanKategorileri_ItemCommand" OnNeedDataSource="grdPuanKategorileri_NeedDataSource" />
@@ -65,7 +65,7 @@
     <telerik:RadNumericTextBox ID="txtPuanKategoriSirasi" runat="server" />
     <telerik:RadButton ID="btnPuanKategoriKaydet" runat="server" OnClick="btnPuanKategoriKaydet_Click" Text="btnPuanKategoriKaydet" />
     <telerik:RadButton ID="btnPuanKategoriIptal" runat="server" OnClick="btnPuanKategoriIptal_Click" Text="btnPuanKategoriIptal" CausesValidation="false" />
-    <telerik:RadButton ID="btnYeniDersYetenek" runat="server" OnClick="btnYeniDersYetenek_Click" Text="btnYeniDersYetenek" />
+    <telerik:RadButton ID="btnYeniDersYetenek" runat="server" OnClick="btnYeniDersYetenek_Click" Text="btnYeniDersYetenek" CausesValidation="false" />
     <telerik:RadGrid ID="grdDersYetenek" runat="server" OnItemCommand="grdDersYetenek_ItemCommand" OnNeedDataSource="grdDersYetenek_NeedDataSource" />
     <asp:HiddenField ID="hfDersYetenekId" runat="server" />
     <telerik:RadComboBox ID="cmbYetenekSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbYetenekSeviye_SelectedIndexChanged" />
@@ -74,7 +74,7 @@
     <telerik:RadTextBox ID="txtYetenekAciklama" runat="server" />
     <telerik:RadTextBox ID="txtYetenekAciklamaTR" runat="server" />
     <telerik:RadNumericTextBox ID="txtSira" runat="server" />
-    <telerik:RadButton ID="btnYetenekKaydet" runat="server" OnClick="btnYetenekKaydet_Click" Text="btnYetenekKaydet" />
+    <telerik:RadButton ID="btnYetenekKaydet" runat="server" OnClick="btnYetenekKaydet_Click" Text="btnYetenekKaydet" CausesValidation="false" />
     <telerik:RadButton ID="btnYetenekIptal" runat="server" OnClick="btnYetenekIptal_Click" Text="btnYetenekIptal" CausesValidation="false" />
     <telerik:RadButton ID="btnYeniPuanTuru" runat="server" OnClick="btnYeniPuanTuru_Click" Text="btnYeniPuanTuru" />
     <telerik:RadGrid ID="grdPuanTurleri" runat="server" OnItemCommand="grdPuanTurleri_ItemCommand" OnNeedDataSource="grdPuanTurleri_NeedDataSource" />
@@ -87,7 +87,7 @@
     <telerik:RadNumericTextBox ID="txtPuanTuruSirasi" runat="server" />
     <telerik:RadButton ID="btnPuanTuruKaydet" runat="server" OnClick="btnPuanTuruKaydet_Click" Text="btnPuanTuruKaydet" />
     <telerik:RadButton ID="btnPuanTuruIptal" runat="server" OnClick="btnPuanTuruIptal_Click" Text="btnPuanTuruIptal" CausesValidation="false" />
-    <telerik:RadButton ID="btnYeniGorusDonemi" runat="server" OnClick="btnYeniGorusDonemi_Click" Text="btnYeniGorusDonemi" />
+    <telerik:RadButton ID="btnYeniGorusDonemi" runat="server" OnClick="btnYeniGorusDonemi_Click" Text="btnYeniGorusDonemi" CausesValidation="false" />
     <telerik:RadGrid ID="grdGorusDonemleri" runat="server" OnItemCommand="grdGorusDonemleri_ItemCommand" OnNeedDataSource="grdGorusDonemleri_NeedDataSource" />
     <asp:HiddenField ID="hfGorusDonemId" runat="server" />
     <telerik:RadComboBox ID="cmbGorusDonemiSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbGorusDonemiSeviye_SelectedIndexChanged" />
@@ -96,6 +96,6 @@
     <asp:RequiredFieldValidator ID="RequiredFieldValidator1" runat="server" ControlToValidate="txtDersAdiTR" Text="RequiredFieldValidator1" />
     <telerik:RadTextBox ID="txtGorusDonemiAdiTR" runat="server" />
     <telerik:RadNumericTextBox ID="txtGorusDonemiSirasi" runat="server" />
-    <telerik:RadButton ID="btnGorusDonemiKaydet" runat="server" OnClick="btnGorusDonemiKaydet_Click" Text="btnGorusDonemiKaydet" />
+    <telerik:RadButton ID="btnGorusDonemiKaydet" runat="server" OnClick="btnGorusDonemiKaydet_Click" Text="btnGorusDonemiKaydet" CausesValidation="false" />
     <telerik:RadButton ID="btnGorusDonemiIptal" runat="server" OnClick="btnGorusDonemiIptal_Click" Text="btnGorusDonemiIptal" CausesValidation="false" />
 </asp:Content>

@@ -22,15 +22,15 @@
     <telerik:RadButton ID="btnFormKaydet" runat="server" OnClick="btnFormKaydet_Click" Text="btnFormKaydet" />
     <telerik:RadButton ID="btnFormIptal" runat="server" OnClick="btnFormIptal_Click" Text="btnFormIptal" CausesValidation="false" />
     <telerik:RadButton ID="btnListeyeGeriDon" runat="server" OnClick="btnListeyeGeriDon_Click" Text="btnListeyeGeriDon" CausesValidation="false" />
-    <telerik:RadButton ID="btnOnizleme" runat="server" OnClick="btnOnizleme_Click" Text="btnOnizleme" />
+    <telerik:RadButton ID="btnOnizleme" runat="server" OnClick="btnOnizleme_Click" Text="btnOnizleme" CausesValidation="false" />
     <asp:Panel ID="pnlSorular" runat="server" />
     <telerik:RadTreeView ID="rtvSorular" runat="server" OnContextMenuItemClick="rtvSorular_ContextMenuItemClick" OnNodeClick="rtvSorular_NodeClick" OnNodeDrop="rtvSorular_NodeDrop" OnNodeEdit="rtvSorular_NodeEdit" />
     <telerik:RadTreeViewContextMenu ID="rtvSorular_BolumContextMenu" runat="server" />
     <telerik:RadTreeViewContextMenu ID="rtvSorular_SoruContextMenu" runat="server" />
     <asp:Panel ID="pnlSoruTanimlama" runat="server" />
-    <telerik:RadButton ID="btnSoruKaydetUst" runat="server" Text="btnSoruKaydetUst" OnClick="btnSoruKaydet_Click" />
-    <telerik:RadButton ID="btnSoruKaydetYeniUst" runat="server" Text="btnSoruKaydetYeniUst" OnClick="btnSoruKaydetYeni_Click" />
-    <telerik:RadButton ID="btnSoruSilUst" runat="server" Text="btnSoruSilUst" OnClick="btnSoruSil_Click" />
+    <telerik:RadButton ID="btnSoruKaydetUst" runat="server" Text="btnSoruKaydetUst" OnClick="btnSoruKaydet_Click" CausesValidation="false" />
+    <telerik:RadButton ID="btnSoruKaydetYeniUst" runat="server" Text="btnSoruKaydetYeniUst" OnClick="btnSoruKaydetYeni_Click" CausesValidation="false" />
+    <telerik:RadButton ID="btnSoruSilUst" runat="server" Text="btnSoruSilUst" OnClick="btnSoruSil_Click" CausesValidation="false" />
     <telerik:RadTextBox ID="txtSoru" runat="server" />
     <telerik:RadTextBox ID="txtSoruAciklama" runat="server" />
     <telerik:RadComboBox ID="cmbYanitTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbYanitTuru_SelectedIndexChanged" />
@@ -45,39 +45,39 @@
             <asp:HiddenField ID="hfSecenekId" runat="server" Value='<%# Eval("ID") %>' />
             <telerik:RadTextBox ID="txtSecenekItem" runat="server" Text='<%# Eval("SecenekAciklama") %>' />
             <asp:CheckBox ID="cbMetinAlaniGosterItem" runat="server" Checked='<%# Eval("MetinAlaniOlarakGoster") %>' />
-            <telerik:RadButton ID="btnSecenekSil" runat="server" Text="btnSecenekSil" Value='<%# Eval("ID") %>' OnClick="btnSecenekSil_Click" />
+            <telerik:RadButton ID="btnSecenekSil" runat="server" Text="btnSecenekSil" Value='<%# Eval("ID") % CausesValidation="false">' OnClick="btnSecenekSil_Click" />
         </ItemTemplate>
     </asp:Repeater>
     <telerik:RadTextBox ID="txtSoruSecenek" runat="server" />
     <asp:CheckBox ID="cbSecenekMetinAlaniGoster" runat="server" />
-    <telerik:RadButton ID="btnSoruSecenekKaydet" runat="server" Text="btnSoruSecenekKaydet" />
+    <telerik:RadButton ID="btnSoruSecenekKaydet" runat="server" Text="btnSoruSecenekKaydet" CausesValidation="false" />
     <asp:Panel ID="pnlSecmeliTablo" runat="server" />
     <asp:Repeater ID="rptSecmeliTabloSatir" runat="server">
         <ItemTemplate>
             <asp:HiddenField ID="hfSatirID" runat="server" Value='<%# Eval("ID") %>' />
             <telerik:RadTextBox ID="txtSatirItem" runat="server" Text='<%# Eval("Aciklama") %>' />
             <asp:CheckBox ID="cbMetinAlaniGosterSatirItem" runat="server" Checked='<%# Eval("MetinAlaniOlarakGoster") %>' />
-            <telerik:RadButton ID="btnSatirSutunSil" runat="server" Text="btnSatirSutunSil" Value='<%# Eval("ID") %>' OnClick="btnSatirSutunSil_Click" />
+            <telerik:RadButton ID="btnSatirSutunSil" runat="server" Text="btnSatirSutunSil" Value='<%# Eval("ID") % CausesValidation="false">' OnClick="btnSatirSutunSil_Click" />
         </ItemTemplate>
     </asp:Repeater>
     <telerik:RadTextBox ID="txtSatirAciklama" runat="server" />
     <asp:CheckBox ID="cbMetinAlaniGosterSatir" runat="server" />
-    <telerik:RadButton ID="btnSatirEkle" runat="server" OnClick="btnSatirEkle_Click" Text="btnSatirEkle" />
+    <telerik:RadButton ID="btnSatirEkle" runat="server" OnClick="btnSatirEkle_Click" Text="btnSatirEkle" CausesValidation="false" />
     <asp:Repeater ID="rptSecmeliTalobSutun" runat="server">
         <ItemTemplate>
             <asp:HiddenField ID="hfSutunID" runat="server" Value='<%# Eval("ID") %>' />
             <telerik:RadTextBox ID="txtSutunItem" runat="server" Text='<%# Eval("Aciklama") %>' />
-            <telerik:RadButton ID="btnSatirSutunSil" runat="server" Text="btnSatirSutunSil" Value='<%# Eval("ID") %>' OnClick="btnSatirSutunSil_Click" />
+            <telerik:RadButton ID="btnSatirSutunSil" runat="server" Text="btnSatirSutunSil" Value='<%# Eval("ID") % CausesValidation="false">' OnClick="btnSatirSutunSil_Click" />
         </ItemTemplate>
     </asp:Repeater>
     <telerik:RadTextBox ID="txtSutunAciklama" runat="server" />
-    <telerik:RadButton ID="btnSutunEkle" runat="server" OnClick="btnSutunEkle_Click" Text="btnSutunEkle" />
+    <telerik:RadButton ID="btnSutunEkle" runat="server" OnClick="btnSutunEkle_Click" Text="btnSutunEkle" CausesValidation="false" />
     <asp:Panel ID="pnlTarih" runat="server" />
     <telerik:RadDatePicker ID="rdpTarih" runat="server" />
     <asp:Panel ID="pnlSaat" runat="server" />
     <telerik:RadTimePicker ID="rtpSaat" runat="server" />
     <asp:CheckBox ID="cbZorunlu" runat="server" />
-    <telerik:RadButton ID="btnSoruKaydetAlt" runat="server" Text="btnSoruKaydetAlt" OnClick="btnSoruKaydet_Click" />
-    <telerik:RadButton ID="btnSoruKaydetYeniAlt" runat="server" Text="btnSoruKaydetYeniAlt" OnClick="btnSoruKaydetYeni_Click" />
-    <telerik:RadButton ID="btnSoruSilAlt_Click" runat="server" Text="btnSoruSilAlt_Click" />
+    <telerik:RadButton ID="btnSoruKaydetAlt" runat="server" Text="btnSoruKaydetAlt" OnClick="btnSoruKaydet_Click" CausesValidation="false" />
+    <telerik:RadButton ID="btnSoruKaydetYeniAlt" runat="server" Text="btnSoruKaydetYeniAlt" OnClick="btnSoruKaydetYeni_Click" CausesValidation="false" />
+    <telerik:RadButton ID="btnSoruSilAlt_Click" runat="server" Text="btnSoruSilAlt_Click" CausesValidation="false" />
 </asp:Content>
