@@ -183,7 +183,7 @@ namespace Telerik.Web.UI
     {
         public int Interval { get; set; } = 60000;
         public bool AutoStart { get; set; } = true;
-        public string OnClientTick { get; set; }
+        public string OnClientTick { get { return (string)ViewState["OnClientTick"]; } set { ViewState["OnClientTick"] = value; } } // kept, as the real timer keeps it
         public event TickEventHandler Tick;
         public void Start() { ViewState["Stopped"] = false; }
         public void Stop() { ViewState["Stopped"] = true; }
@@ -191,7 +191,9 @@ namespace Telerik.Web.UI
         protected override void Render(HtmlTextWriter writer)
         {
             if (((bool?)ViewState["Stopped"] ?? !AutoStart)) return;
-            writer.Write("<script type=\"text/javascript\">setTimeout(function(){" + Page.ClientScript.GetPostBackEventReference(this, "") + "}," + Interval + ");</script>");
+            // OnClientTick (script the code sets) answering false keeps the tick from the server
+            string tick = string.IsNullOrEmpty(OnClientTick) ? "" : "if((function(){return " + OnClientTick.TrimEnd(';', ' ') + ";})()===false)return;";
+            writer.Write("<script type=\"text/javascript\">setTimeout(function(){" + tick + Page.ClientScript.GetPostBackEventReference(this, "") + "}," + Interval + ");</script>");
         }
     }
     public class TickEventArgs : EventArgs { }

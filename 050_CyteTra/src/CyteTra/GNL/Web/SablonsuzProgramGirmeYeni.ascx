@@ -19,7 +19,7 @@
 <gnl:bTextBox ID="txtDugumAciklama" runat="server" />
 <gnl:bLabel ID="lbDegerlendirmeTipleri" runat="server" />
 <gnl:bDropDownList ID="ddlDegTip" runat="server" />
-<asp:ImageButton ID="imgAltGruplar" runat="server" />
+<asp:ImageButton ID="imgAltGruplar" runat="server" OnClick="imgAltGrup_click" />
 <gnl:bButton ID="btnTumuneAta" runat="server" OnClick="btnTumuneAta_Click" Text="btnTumuneAta" />
 <gnl:bLabel ID="lblKazanimSuresi" runat="server" />
 <gnl:bTextBox ID="txtKazanimSure" runat="server" />

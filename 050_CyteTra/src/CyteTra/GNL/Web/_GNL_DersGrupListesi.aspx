@@ -12,9 +12,9 @@
                 <telerik:GridBoundColumn UniqueName="Sayi" DataField="Sayi" />
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
-                        <asp:CheckBox ID="CheckBox1" runat="server" />
+                        <asp:CheckBox ID="CheckBox1" runat="server" AutoPostBack="true" OnCheckedChanged="ToggleRowSelection" />
                         <asp:Label ID="OgrenciDersGrupTanimID" runat="server" />
-                        <asp:CheckBox ID="headerChkbox" runat="server" />
+                        <asp:CheckBox ID="headerChkbox" runat="server" AutoPostBack="true" OnCheckedChanged="ToggleSelectedState" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
             </Columns>

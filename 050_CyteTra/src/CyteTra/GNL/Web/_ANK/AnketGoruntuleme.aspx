@@ -5,6 +5,6 @@
     <asp:LinkButton ID="TestLinkButton" runat="server" Text="TestLinkButton" />
     <asp:LinkButton ID="TestGeriLinkButton" runat="server" OnClick="TestGeriLinkButton_Click1" Text="TestGeriLinkButton" />
     <asp:Label ID="lblOK" runat="server" />
-    <gnl:bButton ID="btnYayin" runat="server" Text="btnYayin" />
+    <gnl:bButton ID="btnYayin" runat="server" Text="btnYayin" OnClick="YayinlaAnket" />
     <gnl:bButton ID="btnDon" runat="server" Text="btnDon" />
 </asp:Content>

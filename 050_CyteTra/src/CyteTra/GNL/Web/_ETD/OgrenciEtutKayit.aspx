@@ -8,7 +8,7 @@
     <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadButton ID="btnOgrenciCikar" runat="server" OnClick="btnOgrenciCikar_Click" Text="btnOgrenciCikar" />
     <telerik:RadButton ID="btnOgrenciEkle" runat="server" OnClick="btnOgrenciEkle_Click" Text="btnOgrenciEkle" />
-    <telerik:RadButton ID="btnRapor1" runat="server" Text="btnRapor1" />
+    <telerik:RadButton ID="btnRapor1" runat="server" OnClick="GetRapor" Text="btnRapor1" />
     <telerik:RadButton ID="btnIptal" runat="server" Text="btnIptal" />
     <telerik:RadGrid ID="grdOgrenciler" runat="server" AutoGenerateColumns="false" OnNeedDataSource="grdOgrenciler_NeedDataSource" OnItemDataBound="grdOgrenciler_ItemDataBound">
         <MasterTableView DataKeyNames="OgrenciSeviyeId" AutoGenerateColumns="false">

@@ -73,7 +73,7 @@
     <gnl:bLabel ID="BLabel30" runat="server" />
     <gnl:bTextBox ID="ilceTextBox" runat="server" />
     <gnl:bLabel ID="BLabel12" runat="server" />
-    <rad:RadAjaxTimer ID="ajaxTimer" runat="server" />
+    <rad:RadAjaxTimer ID="ajaxTimer" runat="server" OnTick="ajaxTime_OnTick" />
     <telerik:RadCodeBlock ID="rcbDiploma" runat="server">
         <script type="text/javascript">
             // "Names lower-case except the first letters" (isimlerKucukHarfCheck, which buildReport

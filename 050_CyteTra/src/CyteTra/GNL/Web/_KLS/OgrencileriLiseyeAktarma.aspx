@@ -3,7 +3,7 @@
     <gnl:bCustomValidator ID="cvError" runat="server" />
     <gnl:bLegendLabel ID="BLabel2" runat="server" />
     <asp:Panel ID="pnlOkullar" runat="server" />
-    <gnl:bGrid ID="grdOkullar" runat="server" />
+    <gnl:bGrid ID="grdOkullar" runat="server" OnNeedDataSource="grdOkullarNeedDataSource" OnSelectedIndexChanged="grdOkullarSelectedIndexChanged" />
     <gnl:bActionBar ID="abYeniYilOgrenciAktarim" runat="server" OnActionBarClick="abYeniYilOgrenciAktarim_ActionBarClick">
         <gnl:bActionButton Type="Save" />
         <gnl:bActionButton Type="Back" />
@@ -13,7 +13,7 @@
     <div id="lblTekrarUyari" runat="server"></div>
     <gnl:bLegendLabel ID="BLegendLabel1" runat="server" />
     <asp:Panel ID="pnlOgrenciler" runat="server" />
-    <gnl:bGrid ID="grdOgrenciler" runat="server">
+    <gnl:bGrid ID="grdOgrenciler" runat="server" OnNeedDataSource="grdOgrencilerNeedDataSource" OnItemDataBound="grdOgrencilerItemDataBound">
         <MasterTableView>
             <Columns>
                 <rad:GridTemplateColumn UniqueName="OgrNumarasi">

@@ -45,9 +45,9 @@
     </telerik:RadMultiPage>
     <gnl:bPanel ID="pnlListe" runat="server" />
     <telerik:RadAjaxPanel ID="rapListe" runat="server" />
-    <telerik:RadComboBox ID="cmbFiltreHesapTuru" runat="server" />
-    <telerik:RadComboBox ID="cmbFiltrePara" runat="server" />
-    <telerik:RadComboBox ID="cmbFiltreDurum" runat="server" />
+    <telerik:RadComboBox ID="cmbFiltreHesapTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="FiltreChanged" />
+    <telerik:RadComboBox ID="cmbFiltrePara" runat="server" AutoPostBack="true" OnSelectedIndexChanged="FiltreChanged" />
+    <telerik:RadComboBox ID="cmbFiltreDurum" runat="server" AutoPostBack="true" OnSelectedIndexChanged="FiltreChanged" />
     <telerik:RadTextBox ID="txtFiltreAra" runat="server" />
     <gnl:bRadGrid ID="grdHesaplar" runat="server" OnNeedDataSource="grdHesaplar_NeedDataSource" OnSelectedIndexChanged="grdHesaplar_SelectedIndexChanged" />
     <asp:Panel ID="pnlDetay" runat="server" />

@@ -101,7 +101,7 @@
     <asp:Label ID="label16" runat="server" />
     <asp:Label ID="label13" runat="server" />
     <telerik:RadDatePicker ID="dtpFaturaTarihi" runat="server" />
-    <telerik:RadTextBox ID="txtFaturaSeri" runat="server" />
+    <telerik:RadTextBox ID="txtFaturaSeri" runat="server" AutoPostBack="true" OnTextChanged="OnFaturaSeriChanged" />
     <telerik:RadNumericTextBox ID="txtFaturaNo" runat="server" />
     <telerik:RadNumericTextBox ID="txtFaturaTutar" runat="server" />
     <telerik:RadNumericTextBox ID="txtFaturaKDV" runat="server" />

@@ -22,7 +22,7 @@
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
-                        <asp:CheckBox ID="itemChkBox" runat="server" />
+                        <asp:CheckBox ID="itemChkBox" runat="server" AutoPostBack="true" OnCheckedChanged="ToggleRowSelection" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
             </Columns>
@@ -101,7 +101,7 @@
     <asp:Label ID="label16" runat="server" />
     <asp:Label ID="label13" runat="server" />
     <telerik:RadDatePicker ID="dtpFaturaTarihi" runat="server" />
-    <telerik:RadTextBox ID="txtFaturaSeri" runat="server" />
+    <telerik:RadTextBox ID="txtFaturaSeri" runat="server" AutoPostBack="true" OnTextChanged="OnFaturaSeriChanged" />
     <telerik:RadNumericTextBox ID="txtFaturaNo" runat="server" />
     <telerik:RadNumericTextBox ID="txtFaturaTutar" runat="server" />
     <telerik:RadNumericTextBox ID="txtFaturaKDV" runat="server" />
@@ -154,7 +154,7 @@
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
-                        <asp:CheckBox ID="itemChkBox" runat="server" />
+                        <asp:CheckBox ID="itemChkBox" runat="server" AutoPostBack="true" OnCheckedChanged="ToggleRowSelectionForBOPList" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
                 <telerik:GridTemplateColumn UniqueName="OdemeTuru">

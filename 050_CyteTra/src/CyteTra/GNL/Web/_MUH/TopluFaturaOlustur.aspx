@@ -44,7 +44,7 @@
     <gnl:bLabel ID="Blabel10" runat="server" />
     <gnl:bLabel ID="Blabel11" runat="server" />
     <telerik:RadDatePicker ID="dtpFaturaTarihi" runat="server" />
-    <telerik:RadTextBox ID="txtFaturaSeri" runat="server" />
+    <telerik:RadTextBox ID="txtFaturaSeri" runat="server" AutoPostBack="true" OnTextChanged="OnFaturaSeriChanged" />
     <telerik:RadNumericTextBox ID="txtFaturaNoBas" runat="server" />
     <gnl:bRadButton ID="btnFaturaOlustur" runat="server" OnClick="btnFaturaOlustur_Click" Text="btnFaturaOlustur" />
     <asp:Label ID="Label9" runat="server" />

@@ -22,7 +22,7 @@
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="checkbox">
                 <ItemTemplate>
-                    <gnl:bCheckBox ID="chkSec" runat="server" />
+                    <gnl:bCheckBox ID="chkSec" runat="server" AutoPostBack="true" OnCheckedChanged="ChkCheckedChanged" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
         </Columns>

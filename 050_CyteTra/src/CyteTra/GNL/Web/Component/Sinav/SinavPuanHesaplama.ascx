@@ -60,7 +60,7 @@
 <gnl:bLabel ID="lblSiralamaGonder" runat="server" />
 <gnl:bDropDownList ID="dllLYSSiralamaGoster" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dllLYSSiralamaGoster_SelectedIndexChanged" />
 <gnl:bDropDownList ID="dllYKSSiralamaGoster" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dllYKSSiralamaGoster_SelectedIndexChanged" />
-<gnl:bCheckBox ID="chkDetay" runat="server" />
+<gnl:bCheckBox ID="chkDetay" runat="server" AutoPostBack="true" OnCheckedChanged="detayEkle" />
 <gnl:bCheckBox ID="chkGonderen" runat="server" />
 <gnl:bButton ID="btnSmsGonder" runat="server" OnClick="btnSmsGonder_Click" Text="SinavPuanHesaplama_SmsGonder" />
 <gnl:bLabel ID="BLabel1" runat="server" />

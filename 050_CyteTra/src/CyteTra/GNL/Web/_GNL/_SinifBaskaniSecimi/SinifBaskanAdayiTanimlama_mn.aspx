@@ -48,7 +48,7 @@
     <asp:Label ID="lblKullanilanOy" runat="server" />
     <asp:Label ID="lblKullanilanOySayi" runat="server" />
     <asp:Label ID="lblKullanilanOyaa" runat="server" />
-    <asp:Timer ID="Timer1" runat="server" />
+    <asp:Timer ID="Timer1" runat="server" OnTick="Tick_time" />
     <gnl:bPanel ID="Bpanel2" runat="server" />
     <asp:Panel ID="pnlOgrenciAra" runat="server" />
     <uc:Component_Selectors_OgrenciOkulSelector ID="ucSelector" runat="server" />

@@ -9,7 +9,7 @@
     <asp:Panel ID="RaporPanel" runat="server" />
     <gnl:bTextBox ID="belgeNumarasiBTextBox" runat="server" />
     <gnl:bDateTimePicker ID="belgeTarihiBDateTimePicker" runat="server" />
-    <gnl:bRadioButton ID="cokluBasimBRadioButton" runat="server" />
+    <gnl:bRadioButton ID="cokluBasimBRadioButton" runat="server" GroupName="basim" AutoPostBack="true" OnCheckedChanged="cokluChanged" />
     <gnl:bTextBox ID="digerBilgiler1BTextBox" runat="server" />
     <gnl:bTextBox ID="digerBilgiler2BTextBox" runat="server" />
     <gnl:bTextBox ID="digerBilgiler3BTextBox" runat="server" />
@@ -35,7 +35,7 @@
     <div id="okullarTextDiv" runat="server"></div>
     <gnl:bCheckBox ID="oncekiYillarNotCizelgesiBCheckBox" runat="server" />
     <gnl:bTextBox ID="sayiBTextBox" runat="server" />
-    <gnl:bRadioButton ID="tekliBasimBRadioButton" runat="server" />
+    <gnl:bRadioButton ID="tekliBasimBRadioButton" runat="server" GroupName="basim" AutoPostBack="true" OnCheckedChanged="tekliChanged" />
     <img id="backToDropDownImg" runat="server" />
     <img id="istekImg" runat="server" />
     <img id="kayitTuruImg" runat="server" />

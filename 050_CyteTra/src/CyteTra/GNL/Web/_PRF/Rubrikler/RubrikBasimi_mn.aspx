@@ -2,8 +2,8 @@
 <%@ Register Src="~/Component/Selectors/OgrenciRubrikSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgrenciRubrikSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bDropDownList ID="ToList" runat="server" />
-    <gnl:bButton ID="btnAra" runat="server" />
-    <gnl:bButton ID="btnListele" runat="server" />
+    <gnl:bButton ID="btnAra" runat="server" OnClick="btnAraClick" />
+    <gnl:bButton ID="btnListele" runat="server" OnClick="btnListeleClick" />
     <telerik:RadComboBox ID="ddlDers" runat="server" />
     <telerik:RadComboBox ID="ddlSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviye_SelectedIndexChanged" />
     <gnl:bDateTimePicker ID="dtpBaslangic" runat="server" />
