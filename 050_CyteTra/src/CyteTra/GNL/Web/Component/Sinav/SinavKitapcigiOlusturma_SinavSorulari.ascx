@@ -32,7 +32,7 @@
 <gnl:bLegendLabel ID="BLegendLabel3" runat="server" />
 <gnl:bLabel ID="BLabel5" runat="server" />
 <gnl:bTextBox ID="txtSoruBilgisayarNoSil" runat="server" />
-<gnl:bButton ID="btnSinavSoruSil" runat="server" Text="btnSinavSoruSil" />
+<gnl:bButton ID="btnSinavSoruSil" runat="server" Text="btnSinavSoruSil" OnClick="bButton_SoruSil_Click" />
 <gnl:bLabel ID="lblDers" runat="server" />
 <gnl:bDropDownList ID="ddlDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDers_SelectedIndexChanged" />
 <div id="divPuan" runat="server"></div>
@@ -79,7 +79,7 @@
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
-<gnl:bButton ID="btnKaydet" runat="server" Text="btnKaydet" />
+<gnl:bButton ID="btnKaydet" runat="server" Text="btnKaydet" OnClick="btnKayedt_Click" />
 <gnl:bRadioButtonList ID="rbSoruNumaralandirma" runat="server" />
 <gnl:bCheckBox ID="chkDigerKitapciklardaSoruSiralariDegissin" runat="server" />
 <gnl:bLabel ID="lblDipNot" runat="server" />

@@ -1,9 +1,9 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._OdevTakip.Reports.OdevIstatistikleri" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <div id="fldSinif" runat="server"></div>
-    <asp:DropDownList ID="ddlSinif" runat="server" />
+    <asp:DropDownList ID="ddlSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="FiltreDegisti" />
     <div id="fldOgretmen" runat="server"></div>
-    <asp:DropDownList ID="ddlOgretmen" runat="server" />
+    <asp:DropDownList ID="ddlOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="FiltreDegisti" />
     <input type="text" id="rdBas" runat="server" />
     <input type="text" id="rdBit" runat="server" />
     <asp:LinkButton ID="btnListeleOgrenci" runat="server" OnClick="btnListeleOgrenci_Click" Text="btnListeleOgrenci" />
