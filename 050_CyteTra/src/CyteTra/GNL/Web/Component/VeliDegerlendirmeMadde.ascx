@@ -6,7 +6,13 @@
 <gnl:bLabel ID="lblSira" runat="server" />
 <gnl:bTextBox ID="txtKonuAdi" runat="server" />
 <gnl:bTextBox ID="txtSira" runat="server" />
-<asp:Repeater ID="rptMaddeler" runat="server" OnItemCommand="rptMaddeler_ItemCommand" />
+<asp:Repeater ID="rptMaddeler" runat="server" OnItemCommand="rptMaddeler_ItemCommand">
+    <ItemTemplate>
+        <div><%# Kodla(Eval("Sira")) %> <%# Kodla(Eval("KonuAdi")) %>
+            <asp:LinkButton ID="lnkSil" runat="server" CommandName="Sil" CommandArgument='<%# Eval("VeliDegerlendirmeKonuID") %>' OnClientClick='<%# SilOnayScript %>' CausesValidation="false" Text="Sil" />
+        </div>
+    </ItemTemplate>
+</asp:Repeater>
 <gnl:bLinkButton ID="lnkBtnIlkDegerler" runat="server" OnClick="lnkBtnIlkDegerler_Click" Text="lnkBtnIlkDegerler" />
 <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
 <asp:PlaceHolder ID="phBos" runat="server" />

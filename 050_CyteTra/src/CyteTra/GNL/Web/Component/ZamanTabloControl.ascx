@@ -8,7 +8,22 @@
 <asp:TextBox ID="txtDersSayisi" runat="server" />
 <asp:Button ID="btnSaatleriOlustur" runat="server" OnClick="btnSaatleriOlustur_Click" Text="btnSaatleriOlustur" />
 <asp:Button ID="btnTumSaatleriSil" runat="server" OnClick="btnTumSaatleriSil_Click" Text="btnTumSaatleriSil" />
-<asp:Repeater ID="rptDersSaatleri" runat="server" OnItemCommand="rptDersSaatleri_ItemCommand" />
+<asp:Repeater ID="rptDersSaatleri" runat="server" OnItemCommand="rptDersSaatleri_ItemCommand">
+    <HeaderTemplate><table></HeaderTemplate>
+    <ItemTemplate>
+        <tr>
+            <td><%# Eval("DersSirasi") %></td>
+            <td><asp:LinkButton ID="lnkGun1" runat="server" CommandName="EditCell" CommandArgument='<%# Eval("DersSirasi") + ",1" %>' Text='<%# Eval("Gun1") %>' /></td>
+            <td><asp:LinkButton ID="lnkGun2" runat="server" CommandName="EditCell" CommandArgument='<%# Eval("DersSirasi") + ",2" %>' Text='<%# Eval("Gun2") %>' /></td>
+            <td><asp:LinkButton ID="lnkGun3" runat="server" CommandName="EditCell" CommandArgument='<%# Eval("DersSirasi") + ",3" %>' Text='<%# Eval("Gun3") %>' /></td>
+            <td><asp:LinkButton ID="lnkGun4" runat="server" CommandName="EditCell" CommandArgument='<%# Eval("DersSirasi") + ",4" %>' Text='<%# Eval("Gun4") %>' /></td>
+            <td><asp:LinkButton ID="lnkGun5" runat="server" CommandName="EditCell" CommandArgument='<%# Eval("DersSirasi") + ",5" %>' Text='<%# Eval("Gun5") %>' /></td>
+            <td><asp:LinkButton ID="lnkGun6" runat="server" CommandName="EditCell" CommandArgument='<%# Eval("DersSirasi") + ",6" %>' Text='<%# Eval("Gun6") %>' /></td>
+            <td><asp:LinkButton ID="lnkGun7" runat="server" CommandName="EditCell" CommandArgument='<%# Eval("DersSirasi") + ",7" %>' Text='<%# Eval("Gun7") %>' /></td>
+        </tr>
+    </ItemTemplate>
+    <FooterTemplate></table></FooterTemplate>
+</asp:Repeater>
 <asp:Panel ID="pnlDuzenle" runat="server" />
 <asp:Label ID="lblDersBilgi" runat="server" />
 <gnl:bTimeField ID="txtBaslangic" runat="server" />

@@ -1,4 +1,8 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Ogretmen_IdareciListe" %>
 <asp:PlaceHolder ID="phTablo" runat="server" />
-<asp:Repeater ID="rptIdareciler" runat="server" />
+<asp:Repeater ID="rptIdareciler" runat="server">
+    <ItemTemplate>
+        <div><img src="<%# FotoUrl(Eval("OgretmenID"), Eval("CinsiyetID")) %>" alt="" /> <a href="#" onclick="<%# PencereScript(Eval("IdareciID")) %>"><%# Kodla(Eval("AdiSoyadi")) %></a> <%# TurAdi(Eval("IdareciTurID")) %> <%# Kodla(Eval("Unvani")) %></div>
+    </ItemTemplate>
+</asp:Repeater>
 <asp:PlaceHolder ID="phBos" runat="server" />
