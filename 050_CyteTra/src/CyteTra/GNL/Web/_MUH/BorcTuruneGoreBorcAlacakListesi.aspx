@@ -10,5 +10,17 @@
     <asp:Label ID="lblHata" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
     <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" Text="btnExceleAktar" />
-    <asp:Repeater ID="rptBorcListe" runat="server" />
+    <asp:Repeater ID="rptBorcListe" runat="server">
+        <HeaderTemplate><table></HeaderTemplate>
+        <ItemTemplate>
+            <tr>
+                <td><%# Eval("SozlesmeAdedi") %></td>
+                <td><%# Eval("Aciklama") %></td>
+                <td><%# FormatPara(Eval("ToplamBorclandirmaTutari")) %></td>
+                <td><%# FormatPara(Eval("TahsilEdilenTutar")) %></td>
+                <td><%# FormatPara(Eval("TahsilEdilecekTutar")) %></td>
+            </tr>
+        </ItemTemplate>
+        <FooterTemplate></table></FooterTemplate>
+    </asp:Repeater>
 </asp:Content>
