@@ -65,7 +65,7 @@
     <gnl:bLabel ID="BLabel8" runat="server" />
     <telerik:RadDatePicker ID="rdBitTarih" runat="server" />
     <gnl:bActionBar ID="bActionBarKisiYukleme" runat="server" OnActionBarClick="bActionBarKisiYukleme_ActionBarClick" />
-    <telerik:RadGrid ID="grdKisiYukleme" runat="server" OnNeedDataSource="grdKisiYukleme_NeedDataSource1">
+    <telerik:RadGrid ID="grdKisiYukleme" runat="server">
         <MasterTableView>
             <Columns>
                 <telerik:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
