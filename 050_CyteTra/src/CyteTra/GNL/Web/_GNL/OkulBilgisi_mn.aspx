@@ -77,8 +77,8 @@
     <asp:Repeater ID="rptTelefonlar" runat="server" OnItemDataBound="rptTelefonlar_ItemDataBound">
         <ItemTemplate>
             <%# Eval("TelefonTam") %>
-            <gnl:bButton ID="btnTelefonDuzenle" runat="server" OnClick="btnTelefonDuzenle_Click" Text="btnTelefonDuzenle" CommandArgument='<%# Eval("TelefonID") % CausesValidation="false">' />
-            <gnl:bButton ID="btnTelefonSil" runat="server" OnClick="btnTelefonSil_Click" Text="btnTelefonSil" CommandArgument='<%# Eval("TelefonID") % CausesValidation="false">' />
+            <gnl:bButton ID="btnTelefonDuzenle" runat="server" OnClick="btnTelefonDuzenle_Click" Text="btnTelefonDuzenle" CommandArgument='<%# Eval("TelefonID") %>' CausesValidation="false" />
+            <gnl:bButton ID="btnTelefonSil" runat="server" OnClick="btnTelefonSil_Click" Text="btnTelefonSil" CommandArgument='<%# Eval("TelefonID") %>' CausesValidation="false" />
         </ItemTemplate>
     </asp:Repeater>
     <asp:PlaceHolder ID="phTelefonBos" runat="server" />

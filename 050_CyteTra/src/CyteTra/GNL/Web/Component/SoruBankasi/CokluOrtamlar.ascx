@@ -11,7 +11,7 @@
         <asp:HiddenField ID="hdnSoruID" runat="server" Value='<%# Eval("SoruID") %>' />
         <asp:HiddenField ID="hdnToplamOyPuani" runat="server" Value='<%# Eval("ToplamOyPuani") %>' />
         <asp:HiddenField ID="hdnToplamOySayisi" runat="server" Value='<%# Eval("OySayisi") %>' />
-        <gnl:bLinkButton ID="lblTxtAdi" runat="server" Text='<%# Eval("DosyaAdi") % CausesValidation="false">' />
+        <gnl:bLinkButton ID="lblTxtAdi" runat="server" Text='<%# Eval("DosyaAdi") %>' CausesValidation="false" />
         <asp:Image ID="img1" runat="server" />
         <asp:Image ID="img2" runat="server" />
         <asp:Image ID="img3" runat="server" />

@@ -45,7 +45,7 @@
             <asp:HiddenField ID="hfSecenekId" runat="server" Value='<%# Eval("ID") %>' />
             <telerik:RadTextBox ID="txtSecenekItem" runat="server" Text='<%# Eval("SecenekAciklama") %>' />
             <asp:CheckBox ID="cbMetinAlaniGosterItem" runat="server" Checked='<%# Eval("MetinAlaniOlarakGoster") %>' />
-            <telerik:RadButton ID="btnSecenekSil" runat="server" Text="btnSecenekSil" Value='<%# Eval("ID") % CausesValidation="false">' OnClick="btnSecenekSil_Click" />
+            <telerik:RadButton ID="btnSecenekSil" runat="server" Text="btnSecenekSil" Value='<%# Eval("ID") %>' CausesValidation="false" OnClick="btnSecenekSil_Click" />
         </ItemTemplate>
     </asp:Repeater>
     <telerik:RadTextBox ID="txtSoruSecenek" runat="server" />
@@ -57,7 +57,7 @@
             <asp:HiddenField ID="hfSatirID" runat="server" Value='<%# Eval("ID") %>' />
             <telerik:RadTextBox ID="txtSatirItem" runat="server" Text='<%# Eval("Aciklama") %>' />
             <asp:CheckBox ID="cbMetinAlaniGosterSatirItem" runat="server" Checked='<%# Eval("MetinAlaniOlarakGoster") %>' />
-            <telerik:RadButton ID="btnSatirSutunSil" runat="server" Text="btnSatirSutunSil" Value='<%# Eval("ID") % CausesValidation="false">' OnClick="btnSatirSutunSil_Click" />
+            <telerik:RadButton ID="btnSatirSutunSil" runat="server" Text="btnSatirSutunSil" Value='<%# Eval("ID") %>' CausesValidation="false" OnClick="btnSatirSutunSil_Click" />
         </ItemTemplate>
     </asp:Repeater>
     <telerik:RadTextBox ID="txtSatirAciklama" runat="server" />
@@ -67,7 +67,7 @@
         <ItemTemplate>
             <asp:HiddenField ID="hfSutunID" runat="server" Value='<%# Eval("ID") %>' />
             <telerik:RadTextBox ID="txtSutunItem" runat="server" Text='<%# Eval("Aciklama") %>' />
-            <telerik:RadButton ID="btnSatirSutunSil" runat="server" Text="btnSatirSutunSil" Value='<%# Eval("ID") % CausesValidation="false">' OnClick="btnSatirSutunSil_Click" />
+            <telerik:RadButton ID="btnSatirSutunSil" runat="server" Text="btnSatirSutunSil" Value='<%# Eval("ID") %>' CausesValidation="false" OnClick="btnSatirSutunSil_Click" />
         </ItemTemplate>
     </asp:Repeater>
     <telerik:RadTextBox ID="txtSutunAciklama" runat="server" />
