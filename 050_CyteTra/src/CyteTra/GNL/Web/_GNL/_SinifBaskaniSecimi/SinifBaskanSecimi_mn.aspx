@@ -10,9 +10,18 @@
     <gnl:bLabel ID="lblSecimAciklama" runat="server" />
     <asp:DataList ID="rptAdaylar" runat="server" OnItemDataBound="rptAdaylar_ItemDataBound">
         <ItemTemplate>
-            <gnl:bGrid ID="grdKurulUyeleri" runat="server" OnItemDataBound="grdKurulUyeleri_ItemDataBound" />
+            <gnl:bGrid ID="grdKurulUyeleri" runat="server" OnItemDataBound="grdKurulUyeleri_ItemDataBound">
+                <MasterTableView>
+                    <Columns>
+                        <rad:GridTemplateColumn UniqueName="Ogrenci">
+                            <ItemTemplate>
+                                <asp:Literal ID="ltrOgrenci" runat="server" />
+                            </ItemTemplate>
+                        </rad:GridTemplateColumn>
+                    </Columns>
+                </MasterTableView>
+            </gnl:bGrid>
             <asp:Literal ID="ltrAdayOgrenci" runat="server" />
-            <asp:Literal ID="ltrOgrenci" runat="server" />
         </ItemTemplate>
     </asp:DataList>
     <gnl:bLabel ID="ltrAdayOgrenciBos" runat="server" />

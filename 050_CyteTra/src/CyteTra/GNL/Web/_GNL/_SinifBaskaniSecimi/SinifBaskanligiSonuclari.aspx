@@ -3,6 +3,7 @@
     <asp:Repeater ID="rptAdayOgrenciler" runat="server" OnItemDataBound="rptAdayOgrenciler_ItemDataBound">
         <ItemTemplate>
             <div id="divOyCubugu" runat="server"></div>
+            <div id="divOyCubuguBos" runat="server"></div>
             <asp:Label ID="lblOgrenci" runat="server" />
             <asp:Label ID="lblYuzde" runat="server" />
         </ItemTemplate>
