@@ -34,16 +34,16 @@
     </telerik:RadMultiPage>
     <asp:ValidationSummary ID="vs" runat="server" />
     <telerik:RadTextBox ID="txtKodAdi" runat="server" />
-    <asp:RequiredFieldValidator ID="rfvKodAdi" runat="server" ControlToValidate="txtKodAdi" Text="rfvKodAdi" />
-    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <asp:RequiredFieldValidator ID="rfvKodAdi" runat="server" ControlToValidate="txtKodAdi" Text="rfvKodAdi" ValidationGroup="KodAdi" />
+    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" CausesValidation="false" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" ValidationGroup="KodAdi" />
     <telerik:RadGrid ID="grdKod" runat="server" OnNeedDataSource="grdKod_NeedDataSource" OnItemCommand="grdKod_ItemCommand" />
     <asp:ValidationSummary ID="ValidationSummary1" runat="server" />
     <telerik:RadComboBox ID="cmbKod" runat="server" />
     <telerik:RadTextBox ID="txtAdi" runat="server" />
-    <asp:RequiredFieldValidator ID="frvtxtAdi" runat="server" ControlToValidate="txtAdi" Text="frvtxtAdi" />
-    <telerik:RadButton ID="btnYeniTanim" runat="server" OnClick="btnYeniTanim_Click" Text="btnYeniTanim" />
-    <telerik:RadButton ID="btnKaydetTanim" runat="server" OnClick="btnKaydetTanim_Click" Text="btnKaydetTanim" />
+    <asp:RequiredFieldValidator ID="frvtxtAdi" runat="server" ControlToValidate="txtAdi" Text="frvtxtAdi" ValidationGroup="Adi" />
+    <telerik:RadButton ID="btnYeniTanim" runat="server" OnClick="btnYeniTanim_Click" Text="btnYeniTanim" CausesValidation="false" />
+    <telerik:RadButton ID="btnKaydetTanim" runat="server" OnClick="btnKaydetTanim_Click" Text="btnKaydetTanim" ValidationGroup="Adi" />
     <telerik:RadGrid ID="gridProje" runat="server" OnNeedDataSource="gridProje_NeedDataSource" OnItemCommand="gridProje_ItemCommand" />
     <script type="text/javascript">
         // The boxes named by the arrays before the last argument are added up into the box the

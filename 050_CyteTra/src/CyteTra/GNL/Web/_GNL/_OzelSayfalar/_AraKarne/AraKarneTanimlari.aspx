@@ -32,16 +32,16 @@
         <telerik:RadPageView ID="rpvGorusDonemleriListesi" runat="server" />
         <telerik:RadPageView ID="rpvGorusDonemiTanimlama" runat="server" />
     </telerik:RadMultiPage>
-    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
+    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" CausesValidation="false" />
     <telerik:RadGrid ID="grdDersler" runat="server" OnItemCommand="grdDersler_ItemCommand" OnNeedDataSource="grdDersler_NeedDataSource" />
     <asp:HiddenField ID="hfAraKarneDersID" runat="server" />
     <telerik:RadComboBox ID="cmbDersSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersSeviye_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbDersKodu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersKodu_SelectedIndexChanged" />
     <telerik:RadTextBox ID="txtDersAdiTR" runat="server" />
     <telerik:RadTextBox ID="txtDersAdi" runat="server" />
-    <asp:RequiredFieldValidator ID="rfvDersAdi" runat="server" ControlToValidate="txtDersAdi" Text="rfvDersAdi" />
-    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
-    <telerik:RadButton ID="btnIptal" runat="server" OnClick="btnIptal_Click" Text="btnIptal" />
+    <asp:RequiredFieldValidator ID="rfvDersAdi" runat="server" ControlToValidate="txtDersAdi" Text="rfvDersAdi" ValidationGroup="Ders" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" ValidationGroup="Ders" />
+    <telerik:RadButton ID="btnIptal" runat="server" OnClick="btnIptal_Click" Text="btnIptal" CausesValidation="false" />
     <telerik:RadButton ID="btnYeniDonem" runat="server" OnClick="btnYeniDonem_Click" Text="btnYeniDonem" CausesValidation="false" />
     <telerik:RadGrid ID="grdDonemler" runat="server" OnItemCommand="grdDonemler_ItemCommand" OnNeedDataSource="grdDonemler_NeedDataSource" />
     <asp:HiddenField ID="hfDonemTanimiID" runat="server" />
@@ -49,21 +49,21 @@
     <telerik:RadComboBox ID="cmbDonemDersleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDonemDersleri_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbDonemPuanKategori" runat="server" />
     <telerik:RadTextBox ID="txtDonemAdi" runat="server" />
-    <asp:RequiredFieldValidator ID="rfvDonemDersleri" runat="server" ControlToValidate="txtDersAdiTR" Text="rfvDonemDersleri" />
+    <asp:RequiredFieldValidator ID="rfvDonemDersleri" runat="server" ControlToValidate="txtDersAdiTR" Text="rfvDonemDersleri" ValidationGroup="Ders" />
     <telerik:RadTextBox ID="txtDonemAdiTR" runat="server" />
     <telerik:RadNumericTextBox ID="txtDonemSira" runat="server" />
     <telerik:RadButton ID="btnDonemKaydet" runat="server" OnClick="btnDonemKaydet_Click" Text="btnDonemKaydet" CausesValidation="false" />
     <telerik:RadButton ID="btnDonemIptal" runat="server" OnClick="btnDonemIptal_Click" Text="btnDonemIptal" CausesValidation="false" />
-    <telerik:RadButton ID="btnYeniPuanKategori" runat="server" OnClick="btnYeniPuanKategori_Click" Text="btnYeniPuanKategori" />
+    <telerik:RadButton ID="btnYeniPuanKategori" runat="server" OnClick="btnYeniPuanKategori_Click" Text="btnYeniPuanKategori" CausesValidation="false" />
     <telerik:RadGrid ID="grdPuanKategorileri" runat="server" OnItemCommand="grdPuanKategorileri_ItemCommand" OnNeedDataSource="grdPuanKategorileri_NeedDataSource" />
     <asp:HiddenField ID="hfPuanKategoriID" runat="server" />
     <telerik:RadComboBox ID="cmbPuanKategoriSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbPuanKategoriSeviye_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbPuanKategoriDersleri" runat="server" />
     <telerik:RadTextBox ID="txtKategoriAciklama" runat="server" />
-    <asp:RequiredFieldValidator ID="rfvKategoriAciklama" runat="server" ControlToValidate="txtKategoriAciklama" Text="rfvKategoriAciklama" />
+    <asp:RequiredFieldValidator ID="rfvKategoriAciklama" runat="server" ControlToValidate="txtKategoriAciklama" Text="rfvKategoriAciklama" ValidationGroup="PuanKategori" />
     <telerik:RadTextBox ID="txtKategoriAciklamaTR" runat="server" />
     <telerik:RadNumericTextBox ID="txtPuanKategoriSirasi" runat="server" />
-    <telerik:RadButton ID="btnPuanKategoriKaydet" runat="server" OnClick="btnPuanKategoriKaydet_Click" Text="btnPuanKategoriKaydet" />
+    <telerik:RadButton ID="btnPuanKategoriKaydet" runat="server" OnClick="btnPuanKategoriKaydet_Click" Text="btnPuanKategoriKaydet" ValidationGroup="PuanKategori" />
     <telerik:RadButton ID="btnPuanKategoriIptal" runat="server" OnClick="btnPuanKategoriIptal_Click" Text="btnPuanKategoriIptal" CausesValidation="false" />
     <telerik:RadButton ID="btnYeniDersYetenek" runat="server" OnClick="btnYeniDersYetenek_Click" Text="btnYeniDersYetenek" CausesValidation="false" />
     <telerik:RadGrid ID="grdDersYetenek" runat="server" OnItemCommand="grdDersYetenek_ItemCommand" OnNeedDataSource="grdDersYetenek_NeedDataSource" />
@@ -76,16 +76,16 @@
     <telerik:RadNumericTextBox ID="txtSira" runat="server" />
     <telerik:RadButton ID="btnYetenekKaydet" runat="server" OnClick="btnYetenekKaydet_Click" Text="btnYetenekKaydet" CausesValidation="false" />
     <telerik:RadButton ID="btnYetenekIptal" runat="server" OnClick="btnYetenekIptal_Click" Text="btnYetenekIptal" CausesValidation="false" />
-    <telerik:RadButton ID="btnYeniPuanTuru" runat="server" OnClick="btnYeniPuanTuru_Click" Text="btnYeniPuanTuru" />
+    <telerik:RadButton ID="btnYeniPuanTuru" runat="server" OnClick="btnYeniPuanTuru_Click" Text="btnYeniPuanTuru" CausesValidation="false" />
     <telerik:RadGrid ID="grdPuanTurleri" runat="server" OnItemCommand="grdPuanTurleri_ItemCommand" OnNeedDataSource="grdPuanTurleri_NeedDataSource" />
     <asp:HiddenField ID="hfPuanTuruId" runat="server" />
     <telerik:RadComboBox ID="cmbPuanTuruSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbPuanTuruSeviye_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbPuanTuruDers" runat="server" />
     <telerik:RadTextBox ID="txtPuanTuru" runat="server" />
-    <asp:RequiredFieldValidator ID="rfvPuanTuru" runat="server" ControlToValidate="txtPuanTuru" Text="rfvPuanTuru" />
+    <asp:RequiredFieldValidator ID="rfvPuanTuru" runat="server" ControlToValidate="txtPuanTuru" Text="rfvPuanTuru" ValidationGroup="PuanTuru" />
     <telerik:RadTextBox ID="txtPuanTuruKisa" runat="server" />
     <telerik:RadNumericTextBox ID="txtPuanTuruSirasi" runat="server" />
-    <telerik:RadButton ID="btnPuanTuruKaydet" runat="server" OnClick="btnPuanTuruKaydet_Click" Text="btnPuanTuruKaydet" />
+    <telerik:RadButton ID="btnPuanTuruKaydet" runat="server" OnClick="btnPuanTuruKaydet_Click" Text="btnPuanTuruKaydet" ValidationGroup="PuanTuru" />
     <telerik:RadButton ID="btnPuanTuruIptal" runat="server" OnClick="btnPuanTuruIptal_Click" Text="btnPuanTuruIptal" CausesValidation="false" />
     <telerik:RadButton ID="btnYeniGorusDonemi" runat="server" OnClick="btnYeniGorusDonemi_Click" Text="btnYeniGorusDonemi" CausesValidation="false" />
     <telerik:RadGrid ID="grdGorusDonemleri" runat="server" OnItemCommand="grdGorusDonemleri_ItemCommand" OnNeedDataSource="grdGorusDonemleri_NeedDataSource" />
@@ -93,7 +93,7 @@
     <telerik:RadComboBox ID="cmbGorusDonemiSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbGorusDonemiSeviye_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbGorusDonemiDers" runat="server" />
     <telerik:RadTextBox ID="txtGorusDonemiAdi" runat="server" />
-    <asp:RequiredFieldValidator ID="RequiredFieldValidator1" runat="server" ControlToValidate="txtDersAdiTR" Text="RequiredFieldValidator1" />
+    <asp:RequiredFieldValidator ID="RequiredFieldValidator1" runat="server" ControlToValidate="txtDersAdiTR" Text="RequiredFieldValidator1" ValidationGroup="Ders" />
     <telerik:RadTextBox ID="txtGorusDonemiAdiTR" runat="server" />
     <telerik:RadNumericTextBox ID="txtGorusDonemiSirasi" runat="server" />
     <telerik:RadButton ID="btnGorusDonemiKaydet" runat="server" OnClick="btnGorusDonemiKaydet_Click" Text="btnGorusDonemiKaydet" CausesValidation="false" />
