@@ -12,7 +12,20 @@
     <asp:LinkButton ID="btnBuHafta" runat="server" OnClick="btnBuHafta_Click" Text="btnBuHafta" />
     <asp:LinkButton ID="btnSonrakiHafta" runat="server" OnClick="btnSonrakiHafta_Click" Text="btnSonrakiHafta" />
     <asp:PlaceHolder ID="phTablo" runat="server" />
-    <asp:Repeater ID="rptProgram" runat="server" OnItemCommand="rptProgram_ItemCommand" />
+    <asp:Repeater ID="rptProgram" runat="server" OnItemCommand="rptProgram_ItemCommand">
+        <HeaderTemplate><table></HeaderTemplate>
+        <ItemTemplate>
+            <tr class="<%# SatirSinifi(Container.DataItem) %>">
+                <td><%# GunMetni(Container.DataItem) %></td>
+                <td><%# Kodla(Eval("DersSirasi")) %> <%# SaatMetni(Container.DataItem) %></td>
+                <td><%# Kodla(Eval("DersAdi")) %></td>
+                <td><%# OgretmenMetni(Container.DataItem) %></td>
+                <td><%# DurumRozeti(Container.DataItem) %></td>
+                <td><asp:LinkButton ID="lnkAc" runat="server" CommandName="Ac" CommandArgument='<%# SatirArgumani(Container.DataItem) %>' Text="Ac" /></td>
+            </tr>
+        </ItemTemplate>
+        <FooterTemplate></table></FooterTemplate>
+    </asp:Repeater>
     <asp:PlaceHolder ID="phBos" runat="server" />
     <asp:Literal ID="litBos" runat="server" />
 </asp:Content>
