@@ -13,10 +13,10 @@
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
-<gnl:bRadioButton ID="radioAdi" runat="server" />
-<gnl:bRadioButton ID="radioNumarasi" runat="server" />
-<gnl:bRadioButton ID="radioSoyadi" runat="server" />
-<gnl:bRadioButton ID="radioSeviyesi" runat="server" />
+<gnl:bRadioButton ID="radioAdi" runat="server" GroupName="kriter" />
+<gnl:bRadioButton ID="radioNumarasi" runat="server" GroupName="kriter" />
+<gnl:bRadioButton ID="radioSoyadi" runat="server" GroupName="kriter" />
+<gnl:bRadioButton ID="radioSeviyesi" runat="server" GroupName="kriter" />
 <gnl:bTextBox ID="txtBasAdi" runat="server" />
 <gnl:bTextBox ID="txtBasNumarasi" runat="server" />
 <gnl:bTextBox ID="txtBasSoyadi" runat="server" />

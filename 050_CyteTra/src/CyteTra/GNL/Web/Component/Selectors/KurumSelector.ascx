@@ -1,10 +1,10 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_KurumSelector" %>
 <%@ Register Src="~/Component/IlceSelector.ascx" TagPrefix="uc" TagName="Component_IlceSelector" %>
 <gnl:bLabel ID="lbLegend" runat="server" />
-<gnl:bRadioButton ID="radioAdi" runat="server" />
-<gnl:bRadioButton ID="radioAlriniaKodu" runat="server" />
-<gnl:bRadioButton ID="radioTuru" runat="server" />
-<gnl:bRadioButton ID="radioIlIlce" runat="server" />
+<gnl:bRadioButton ID="radioAdi" runat="server" GroupName="kriter" />
+<gnl:bRadioButton ID="radioAlriniaKodu" runat="server" GroupName="kriter" />
+<gnl:bRadioButton ID="radioTuru" runat="server" GroupName="kriter" />
+<gnl:bRadioButton ID="radioIlIlce" runat="server" GroupName="kriter" />
 <gnl:bLabel ID="lbAdi" runat="server" />
 <gnl:bTextBox ID="txtAdi" runat="server" />
 <gnl:bLabel ID="lbAlriniaKodu" runat="server" />

@@ -1,9 +1,9 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_OgrenciKucukSelector" %>
 <gnl:bPanel ID="OgrenciSelectorPnl" runat="server" />
-<gnl:bRadioButton ID="radioAdi" runat="server" />
-<gnl:bRadioButton ID="radioSoyadi" runat="server" />
-<gnl:bRadioButton ID="radioNumarasi" runat="server" />
-<gnl:bRadioButton ID="radioSinifi" runat="server" />
+<gnl:bRadioButton ID="radioAdi" runat="server" GroupName="kriter" />
+<gnl:bRadioButton ID="radioSoyadi" runat="server" GroupName="kriter" />
+<gnl:bRadioButton ID="radioNumarasi" runat="server" GroupName="kriter" />
+<gnl:bRadioButton ID="radioSinifi" runat="server" GroupName="kriter" />
 <gnl:bLabel ID="lbBasAdi" runat="server" />
 <gnl:bTextBox ID="txtBasAdi" runat="server" />
 <gnl:bLabel ID="lbBitisAdi" runat="server" />
