@@ -3,10 +3,10 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadTabStrip ID="bTabStrip" runat="server" MultiPageID="multiPages">
         <Tabs>
-            <telerik:RadTab PageViewID="lstEtut" />
-            <telerik:RadTab PageViewID="lstOgretmenDakka" />
-            <telerik:RadTab PageViewID="lstOgrenciEtut" />
-            <telerik:RadTab PageViewID="lstDerslik" />
+            <telerik:RadTab PageViewID="lstEtut" Text="lstEtut" />
+            <telerik:RadTab PageViewID="lstOgretmenDakka" Text="lstOgretmenDakka" />
+            <telerik:RadTab PageViewID="lstOgrenciEtut" Text="lstOgrenciEtut" />
+            <telerik:RadTab PageViewID="lstDerslik" Text="lstDerslik" />
         </Tabs>
     </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="multiPages" runat="server">
