@@ -41,9 +41,9 @@
             <asp:CheckBox ID="chkHepsi" runat="server" AutoPostBack="true" OnCheckedChanged="chkHepsi_CheckedChanged" />
             <gnl:bLabel ID="lblDerslikBinasiAciklama" runat="server" />
             <asp:TextBox ID="txtDerslikBinasiAciklama" runat="server" />
-            <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator2" runat="server" ControlToValidate="txtDerslikAciklama" Text="BRequiredFieldValidator2" />
-            <telerik:RadButton ID="btnDerslikBinasiKaydet" runat="server" OnClick="btnDerslikBinasiKaydet_Click" />
-            <telerik:RadButton ID="btnDerslikBinasiSil" runat="server" OnClick="btnDerslikBinasiSil_Click" />
+            <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator2" runat="server" ControlToValidate="txtDerslikBinasiAciklama" ValidationGroup="DerslikBinasi" Text="BRequiredFieldValidator2" />
+            <telerik:RadButton ID="btnDerslikBinasiKaydet" runat="server" ValidationGroup="DerslikBinasi" OnClick="btnDerslikBinasiKaydet_Click" />
+            <telerik:RadButton ID="btnDerslikBinasiSil" runat="server" CausesValidation="false" OnClick="btnDerslikBinasiSil_Click" />
         </ContentTemplate>
     </telerik:RadWindow>
     <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server">
