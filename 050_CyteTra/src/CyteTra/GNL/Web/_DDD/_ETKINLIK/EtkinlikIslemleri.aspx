@@ -2,14 +2,14 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadTabStrip ID="ts" runat="server" MultiPageID="mp">
         <Tabs>
-            <telerik:RadTab PageViewID="pvEtkinlikBilgisi" />
-            <telerik:RadTab PageViewID="pvEtkinlikOzellikleri" />
-            <telerik:RadTab PageViewID="pvEtkinlikKazanimlari" />
-            <telerik:RadTab PageViewID="pvEtkinlikOgrenmeOgretmeSureci" />
-            <telerik:RadTab PageViewID="pvEtkinlikCalismaKagitlari" />
-            <telerik:RadTab PageViewID="pvEtkinlikOlcmeDegerlendirme" />
-            <telerik:RadTab PageViewID="pvOnayaGonderilenEtkinlikler" />
-            <telerik:RadTab PageViewID="pvKomisyonOnaylari" />
+            <telerik:RadTab PageViewID="pvEtkinlikBilgisi" Text="pvEtkinlikBilgisi" />
+            <telerik:RadTab PageViewID="pvEtkinlikOzellikleri" Text="pvEtkinlikOzellikleri" />
+            <telerik:RadTab PageViewID="pvEtkinlikKazanimlari" Text="pvEtkinlikKazanimlari" />
+            <telerik:RadTab PageViewID="pvEtkinlikOgrenmeOgretmeSureci" Text="pvEtkinlikOgrenmeOgretmeSureci" />
+            <telerik:RadTab PageViewID="pvEtkinlikCalismaKagitlari" Text="pvEtkinlikCalismaKagitlari" />
+            <telerik:RadTab PageViewID="pvEtkinlikOlcmeDegerlendirme" Text="pvEtkinlikOlcmeDegerlendirme" />
+            <telerik:RadTab PageViewID="pvOnayaGonderilenEtkinlikler" Text="pvOnayaGonderilenEtkinlikler" />
+            <telerik:RadTab PageViewID="pvKomisyonOnaylari" Text="pvKomisyonOnaylari" />
         </Tabs>
     </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="mp" runat="server">
