@@ -49,7 +49,10 @@
     <telerik:RadComboBox ID="cmbFiltrePara" runat="server" />
     <telerik:RadComboBox ID="cmbFiltreDurum" runat="server" />
     <telerik:RadTextBox ID="txtFiltreAra" runat="server" />
-    <gnl:bRadGrid ID="grdHesaplar" runat="server" OnNeedDataSource="grdHesaplar_NeedDataSource" OnSelectedIndexChanged="grdHesaplar_SelectedIndexChanged" />
+    <gnl:bRadGrid ID="grdHesaplar" runat="server" OnNeedDataSource="grdHesaplar_NeedDataSource" OnSelectedIndexChanged="grdHesaplar_SelectedIndexChanged">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="HesapID" />
+    </gnl:bRadGrid>
     <asp:Panel ID="pnlDetay" runat="server" />
     <gnl:bRadButton ID="btnListeyeDon" runat="server" Text="btnListeyeDon" OnClick="lnkListeyeDon_Click" />
     <asp:Literal ID="litDetayKod" runat="server" />
