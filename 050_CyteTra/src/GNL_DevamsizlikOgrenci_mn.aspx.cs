@@ -769,14 +769,17 @@ public partial class _GNL_DevamsizlikOgrenci_mn : MainPage
             DataTable dataSource = (DataTable)Session["DataSource"];
             if (!CurrentUser.DevamsizlikSabahOgleAyri)
             {
-                // Whole-day mode takes the code text straight from the argument.
+                // Whole-day mode needs a code text in the argument.
                 if (devamsizlikKod == string.Empty)
                 {
                     PageValidator.ErrorMessage = ResourceManager.getResourceValue("DevamsizlikOgrenci_mn_Validator_DevamsizlikNotSelected");
                     PageValidator.IsValid = false;
                     return;
                 }
-                sabahViseDevamsizlikKod_P = devamsizlikKod;
+                // The typed code is read through the insert row's selector, which maps it to its kind
+                // (as split mode does), and kept as the kind's abbreviation, which the save matches.
+                Component_DevamsizlikSelector selector = (DevamsizlikGrid.MasterTableView.Controls[0].Controls[0].Controls[2] as GridDataInsertItem).Cells[7].Controls[0] as Component_DevamsizlikSelector;
+                sabahViseDevamsizlikKod_P = ResourceManager.getEnumAbbreviation(typeof(DevamsizlikKodlari), (Enum)selector.DevamsizlikKodu); // was devamsizlikKod
                 object[] row = { ogrenciID_P, ogrenciNo_P.ToString(), sinifAdi_P, adi_P, soyadi_P, sabahViseDevamsizlikKod_P };
                 dataSource.Rows.Add(row);
             }
