@@ -160,7 +160,7 @@ namespace CyteTra.GNL.Data
         }
 
         /// <summary>
-        /// Sends one class's whole course set as a single XML parameter named DerslerXML. Unlike
+        /// Sends the lessons chosen for one class as a single XML parameter named DerslerXML. Unlike
         /// the entity save, it takes no transaction and runs on its own.
         /// </summary>
         public void save(string sinifID, string XML)

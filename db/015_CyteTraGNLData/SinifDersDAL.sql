@@ -58,8 +58,8 @@ BEGIN
   DELETE FROM GNL_SinifDersleri WHERE GNL_SinifDersleri.SinifDersID = SinifDersID;
 END //
 
--- SaveXML: the class's whole lesson set (the lesson pool's IDs): the listed lessons are added (after
--- the last one), the class lessons of lessons no longer listed removed with their timetable hours.
+-- SaveXML: the lessons chosen for the class (the lesson pool's IDs; its caller, SinifDersleri_sel, lists
+-- only the lessons the class lacks): each one the class doesn't have is added after the last one.
 CREATE PROCEDURE PRC_GNL_SinifDers_SaveXML(IN SinifID CHAR(36), IN DerslerXML LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(IFNULL(DerslerXML, ''), 'count(//ID)');
@@ -70,10 +70,6 @@ BEGIN
     INSERT INTO tmp_IDler VALUES (i, ExtractValue(DerslerXML, CONCAT('//ID[', i, ']/@VALUE')));
     SET i = i + 1;
   END WHILE;
-  DELETE DP FROM GNL_DersProgramlari DP INNER JOIN GNL_SinifDersleri SD ON SD.SinifDersID = DP.SinifDersID
-    WHERE SD.SinifID = SinifID AND SD.DersHavuzuID NOT IN (SELECT X.ID FROM tmp_IDler X);
-  DELETE FROM GNL_SinifDersleri WHERE GNL_SinifDersleri.SinifID = SinifID
-    AND GNL_SinifDersleri.DersHavuzuID NOT IN (SELECT X.ID FROM tmp_IDler X);
   INSERT INTO GNL_SinifDersleri (SinifDersID, SinifID, DersHavuzuID, Sira, KarneSirasi)
     SELECT UUID(), SinifID, X.ID,
            X.Sira + IFNULL((SELECT MAX(S2.Sira) FROM GNL_SinifDersleri S2 WHERE S2.SinifID = SinifID), 0),
