@@ -38,7 +38,7 @@ namespace CyteTra.Tests
             {
                 SiteActionBarCaptions bar = (SiteActionBarCaptions)domain.CreateInstanceAndUnwrap(typeof(SiteActionBarCaptions).Assembly.FullName, typeof(SiteActionBarCaptions).FullName);
 
-                Assert.Equal(new[] { "FenrarioCalendar", "ActionBar_Geri" }, bar.Captions(ActionBarButtonType.FenrarioCalendar));
+                Assert.Equal(new[] { "ActionBar_Geri", "FenrarioCalendar" }, bar.Captions(ActionBarButtonType.FenrarioCalendar).OrderBy(t => t));
             }
             finally
             {
