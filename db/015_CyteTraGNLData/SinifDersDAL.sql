@@ -58,8 +58,8 @@ BEGIN
   DELETE FROM GNL_SinifDersleri WHERE GNL_SinifDersleri.SinifDersID = SinifDersID;
 END //
 
--- SaveXML: the lessons chosen for the class (the lesson pool's IDs; its caller, SinifDersleri_sel, lists
--- only the lessons the class lacks): each one the class doesn't have is added after the last one.
+-- SaveXML: the lessons (the lesson pool's IDs) that SinifDersleri_sel, its one caller, ticks among those the class
+-- lacks (find_byMissingOnSinif): each is added after the class's last lesson; the class's other lessons stay.
 CREATE PROCEDURE PRC_GNL_SinifDers_SaveXML(IN SinifID CHAR(36), IN DerslerXML LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(IFNULL(DerslerXML, ''), 'count(//ID)');
