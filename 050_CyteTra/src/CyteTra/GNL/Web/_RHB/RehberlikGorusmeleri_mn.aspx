@@ -34,10 +34,10 @@
     <asp:Panel ID="pnlSevk" runat="server" />
     <asp:Literal ID="ltSevkBilgi" runat="server" />
     <asp:Panel ID="fvOgr" runat="server" />
-    <asp:Literal ID="ltOgrenciler" runat="server" />
+    <div class="combo" data-hf="hfOgrenciler" data-post="btnKisiYenile"><asp:Literal ID="ltOgrenciler" runat="server" /></div>
     <asp:DropDownList ID="ddlTur" runat="server" />
-    <asp:Literal ID="ltKisiler" runat="server" />
-    <asp:Literal ID="ltNedenler" runat="server" />
+    <div class="combo" data-hf="hfKisiler"><asp:Literal ID="ltKisiler" runat="server" /></div>
+    <div class="combo" data-hf="hfNedenler"><asp:Literal ID="ltNedenler" runat="server" /></div>
     <input type="text" id="dtGorusmeBas" runat="server" />
     <input type="text" id="saatBas" runat="server" />
     <input type="text" id="dtGorusmeBit" runat="server" />
@@ -66,6 +66,7 @@
     <asp:LinkButton ID="btnKisiYenile" runat="server" OnClick="btnKisiYenile_Click" Text="btnKisiYenile" />
     <asp:Literal ID="ltKayitOzet" runat="server" />
     <asp:LinkButton ID="btnYeni2" runat="server" Text="btnYeni2" />
+    <style type="text/css">.combo-opt { cursor: pointer; } .combo-opt.sel:before { content: "\2713  "; }</style>
     <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
         <script type="text/javascript">
             // The list / calendar tabs post their key in hfSekme (btnSekme).
@@ -86,6 +87,15 @@
                 __doPostBack('<%= btnSatirAc.UniqueID %>', '');
                 return false;
             }
+            // A choice of the students / persons / reasons lists (combo-opt) is ticked or unticked and the
+            // list's hidden field holds the ticked keys, comma separated; the students' list redraws the persons (btnKisiYenile).
+            document.addEventListener('click', function (e) {
+                var o = e.target.closest('.combo-opt'), c = o && o.closest('.combo');
+                if (!c || o.classList.contains('is-disabled')) return;
+                o.classList.toggle('sel');
+                document.querySelector('[id$="_' + c.getAttribute('data-hf') + '"]').value = [].map.call(c.querySelectorAll('.combo-opt.sel'), function (x) { return x.getAttribute('data-id'); }).join(',');
+                if (c.getAttribute('data-post')) document.querySelector('[id$="_' + c.getAttribute('data-post') + '"]').click();
+            });
         </script>
     </telerik:RadCodeBlock>
 </asp:Content>
