@@ -51,4 +51,14 @@
     <asp:HiddenField ID="gorusmeIDHdn" runat="server" />
     <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <script type="text/javascript">
+        // After a save or delete the code calls it with the user's key: the meeting's window closes and the page that
+        // opened it (the guidance teacher's schedule) is reloaded; opened on its own, the page stays.
+        function closeAndRefreshParent(kullaniciID) {
+            var oWindow = GetRadWindow();
+            if (oWindow == null) return;
+            oWindow.Close();
+            radRefreshParentPage();
+        }
+    </script>
 </asp:Content>
