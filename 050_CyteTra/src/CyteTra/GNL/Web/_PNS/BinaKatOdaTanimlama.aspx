@@ -8,11 +8,12 @@
     <asp:Literal ID="litOzetYatak" runat="server" />
     <asp:Repeater ID="rptBinalar" runat="server" OnItemDataBound="rptBinalar_ItemDataBound" OnItemCommand="rptBinalar_ItemCommand">
         <ItemTemplate>
-            <div id="divBinaCard" runat="server"></div>
+            <div id="divBinaCard" runat="server">
             <asp:Literal ID="litBinaCins" runat="server" />
             <asp:LinkButton ID="lnkBinaCardPick" runat="server" CommandName="PickBina" CommandArgument='<%# Eval("BinaID") %>' Text='<%# Eval("BinaAdi") %>' />
             <asp:LinkButton ID="lnkBinaDuzenle" runat="server" CommandName="Edit" CommandArgument='<%# Eval("BinaID") %>' Text="Düzenle" />
             <asp:LinkButton ID="lnkBinaSil" runat="server" CommandName="Delete" CommandArgument='<%# Eval("BinaID") %>' Text="Sil" />
+            </div>
         </ItemTemplate>
     </asp:Repeater>
     <asp:HiddenField ID="hdnBinaEditId" runat="server" />
@@ -26,11 +27,12 @@
     <asp:Panel ID="pnlKatUyari" runat="server" />
     <asp:Repeater ID="rptKatlar" runat="server" OnItemDataBound="rptKatlar_ItemDataBound" OnItemCommand="rptKatlar_ItemCommand">
         <ItemTemplate>
-            <div id="divKatCard" runat="server"></div>
+            <div id="divKatCard" runat="server">
             <asp:Literal ID="litKatCins" runat="server" />
             <asp:LinkButton ID="lnkKatCardPick" runat="server" CommandName="PickKat" CommandArgument='<%# Eval("KatID") %>' Text='<%# Eval("KatAdi") %>' />
             <asp:LinkButton ID="lnkKatDuzenle" runat="server" CommandName="Edit" CommandArgument='<%# Eval("KatID") %>' Text="Düzenle" />
             <asp:LinkButton ID="lnkKatSil" runat="server" CommandName="Delete" CommandArgument='<%# Eval("KatID") %>' Text="Sil" />
+            </div>
         </ItemTemplate>
     </asp:Repeater>
     <asp:HiddenField ID="hdnKatEditId" runat="server" />
