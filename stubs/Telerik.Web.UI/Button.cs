@@ -81,7 +81,7 @@ namespace Telerik.Web.UI
                 if (!string.IsNullOrEmpty(PostBackUrl)) o.ActionUrl = ResolveUrl(PostBackUrl);
                 // OnClientClicked (a function or its name) gets the button (its command argument) and
                 // arguments whose set_cancel(true) keeps the click from posting.
-                string clicked = string.IsNullOrEmpty(OnClientClicked) ? "" : "var h=typeof(" + OnClientClicked + ")==='function'?(" + OnClientClicked + "):null,c=false;if(h)h({get_commandArgument:function(){return " + System.Web.HttpUtility.JavaScriptStringEncode(CommandArgument ?? "", true) + ";}},{set_cancel:function(v){c=v;}});if(c)return false;";
+                string clicked = string.IsNullOrEmpty(OnClientClicked) ? "" : "var h=typeof(" + OnClientClicked + ")==='function'?(" + OnClientClicked + "):null,c=false;if(h)h({get_commandArgument:function(){return " + RadClientScript.Quote(CommandArgument) + ";}},{set_cancel:function(v){c=v;}});if(c)return false;";
                 // AutoPostBack false leaves the click to the onclick attribute the code adds.
                 writer.AddAttribute(HtmlTextWriterAttribute.Onclick, clicked + (OnClientClick ?? "") + (AutoPostBack ? Page.ClientScript.GetPostBackEventReference(o, true) : Attributes["onclick"]) + ";return false;");
             }

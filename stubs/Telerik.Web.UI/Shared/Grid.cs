@@ -813,8 +813,7 @@ namespace Telerik.Web.UI
         // As RadGrid keeps its structure in view state, the columns added in code on the first request (not on
         // postback) are saved with the table and made again when its view state loads on the postback; one that
         // the code has made again already (in Init, before the view state loads) stands as made. Each column's
-        // Visible, which the code may switch, is kept by its UniqueName, and so is a button column's Text
-        // (a page may set it on the first load only).
+        // Visible, which the code may switch, is kept by its UniqueName.
         private Hashtable markupStart;
         protected override void TrackViewState()
         {
@@ -838,9 +837,6 @@ namespace Telerik.Web.UI
             Hashtable visible = new Hashtable();
             foreach (GridColumn c in columns) visible[c.UniqueName] = c.Visible;
             ViewState["_visible"] = visible;
-            Hashtable texts = new Hashtable();
-            foreach (GridButtonColumn c in columns.OfType<GridButtonColumn>()) texts[c.UniqueName] = c.Text;
-            ViewState["_text"] = texts;
             return base.SaveViewState();
         }
         protected override void LoadViewState(object savedState)
@@ -856,8 +852,6 @@ namespace Telerik.Web.UI
             }
             Hashtable visible = (Hashtable)ViewState["_visible"] ?? new Hashtable();
             foreach (GridColumn c in columns) if (visible.ContainsKey(c.UniqueName)) c.Visible = (bool)visible[c.UniqueName];
-            Hashtable texts = (Hashtable)ViewState["_text"] ?? new Hashtable();
-            foreach (GridButtonColumn c in columns.OfType<GridButtonColumn>()) if (texts.ContainsKey(c.UniqueName)) c.Text = (string)texts[c.UniqueName];
         }
 
         internal bool AllowPagingResolved { get { return AllowPaging ?? OwnerGrid?.AllowPaging ?? false; } }
