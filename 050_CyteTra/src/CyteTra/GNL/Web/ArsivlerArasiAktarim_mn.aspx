@@ -12,11 +12,15 @@
     </gnl:bRadioButtonList>
     <gnl:bLabel ID="chkLabel" runat="server" />
     <gnl:bCheckBox ID="chkTasdiknameSil" runat="server" />
-    <gnl:bLabel ID="sonucLbl" runat="server" />
+    <gnl:bLabel ID="sonucLbl" runat="server" Text="sonucLbl" Visible="false" />
     <uc:Component_Selectors_OgrenciSelector ID="OS" runat="server" />
     <gnl:bRadioButtonList ID="FromList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="FromList_SelectedIndexChanged">
         <asp:ListItem Value="1" Text="OgrenciArsivTurleri_Normal" Selected="True" />
         <asp:ListItem Value="2" Text="OgrenciArsivTurleri_Mezunlar" />
         <asp:ListItem Value="3" Text="OgrenciArsivTurleri_AyrilmaArsivi" />
     </gnl:bRadioButtonList>
+    <script type="text/javascript">
+        // Aktar's guard (its ClientOnClick): the archive choice stands when a target archive is ticked.
+        function ControlOptions() { return document.querySelector('input[name="<%= ToList.UniqueID %>"]:checked') != null; }
+    </script>
 </asp:Content>
