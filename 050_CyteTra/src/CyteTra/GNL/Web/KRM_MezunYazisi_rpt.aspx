@@ -7,13 +7,13 @@
     <gnl:bCheckBox ID="BCheckBox_TED" runat="server" />
     <uc:Component_Selectors_MezunOgrenciSelector ID="MezunOgrenciSelector" runat="server" OnSelectedSeviye="MezunOgrenciSelector_SelectedSeviye" />
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
-    <gnl:bRadioButton ID="RB_Ad" runat="server" />
-    <gnl:bRadioButton ID="RB_English" runat="server" />
-    <gnl:bRadioButton ID="RB_French" runat="server" />
-    <gnl:bRadioButton ID="RB_Soyad" runat="server" />
-    <gnl:bRadioButton ID="RB_Turkce" runat="server" />
+    <gnl:bRadioButton ID="RB_Ad" runat="server" Text="RB_Ad" GroupName="Siralama" />
+    <gnl:bRadioButton ID="RB_English" runat="server" Text="RB_English" GroupName="Dil" />
+    <gnl:bRadioButton ID="RB_French" runat="server" Text="RB_French" GroupName="Dil" />
+    <gnl:bRadioButton ID="RB_Soyad" runat="server" Text="RB_Soyad" GroupName="Siralama" />
+    <gnl:bRadioButton ID="RB_Turkce" runat="server" Text="RB_Turkce" GroupName="Dil" />
     <asp:Panel ID="SeviyelerPanel" runat="server" />
-    <gnl:bCheckBox ID="chkImzaGoster" runat="server" />
+    <gnl:bCheckBox ID="chkImzaGoster" runat="server" Text="chkImzaGoster" />
     <asp:DropDownList ID="ddl_MudurAdi" runat="server" />
     <asp:DropDownList ID="ddl_MudurBasYardimciAdi" runat="server" />
     <gnl:bDropDownList ID="ddl_MudurYardimcisi" runat="server" AutoPostBack="true" OnDataBound="ddl_MudurYardimcisi_DataBound" OnSelectedIndexChanged="ddl_MudurYardimcisi_SelectedIndexChanged" />
