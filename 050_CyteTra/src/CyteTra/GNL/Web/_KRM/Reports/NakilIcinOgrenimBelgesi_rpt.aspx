@@ -3,14 +3,14 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Selectors_OgrenciSelector ID="OgrenciSelector" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
-    <gnl:bRadioButton ID="NormalLiselerBRadioButton" runat="server" />
-    <gnl:bRadioButton ID="FenLiseleriBRadioButton" runat="server" />
-    <gnl:bRadioButton ID="AnadoluLiseleriBRadioButton" runat="server" />
-    <gnl:bRadioButton ID="SosyalBilimlerLisesiBRadioButton" runat="server" />
-    <gnl:bRadioButton ID="AnadoluImamHatipLiseleriBRadioButton" runat="server" />
-    <gnl:bRadioButton ID="OgrNakEsasBelBRadioButton" runat="server" />
-    <gnl:bRadioButton ID="Ek1BRadioButton" runat="server" />
-    <gnl:bRadioButton ID="Ek2BRadioButton" runat="server" />
+    <gnl:bRadioButton ID="NormalLiselerBRadioButton" runat="server" GroupName="BelgeTuru" />
+    <gnl:bRadioButton ID="FenLiseleriBRadioButton" runat="server" GroupName="BelgeTuru" />
+    <gnl:bRadioButton ID="AnadoluLiseleriBRadioButton" runat="server" GroupName="BelgeTuru" />
+    <gnl:bRadioButton ID="SosyalBilimlerLisesiBRadioButton" runat="server" GroupName="BelgeTuru" />
+    <gnl:bRadioButton ID="AnadoluImamHatipLiseleriBRadioButton" runat="server" GroupName="BelgeTuru" />
+    <gnl:bRadioButton ID="OgrNakEsasBelBRadioButton" runat="server" GroupName="BelgeTuru" />
+    <gnl:bRadioButton ID="Ek1BRadioButton" runat="server" GroupName="Ek" />
+    <gnl:bRadioButton ID="Ek2BRadioButton" runat="server" GroupName="Ek" />
     <gnl:bLabel ID="okulKurumAdiBLabel" runat="server" />
     <gnl:bTextBox ID="okulKurumAdiBTextBox" runat="server" />
     <gnl:bLabel ID="okulKurumIliBLabel" runat="server" />

@@ -16,12 +16,12 @@
     <gnl:bLabel ID="UygundurLb" runat="server" />
     <gnl:bCheckBox ID="UygundurCB" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
-    <gnl:bRadioButton ID="DuzBRadioButton" runat="server" />
-    <gnl:bRadioButton ID="LazerMatbuBRadioButton" runat="server" />
-    <gnl:bRadioButton ID="UstDersNotFisiBRadioButton" runat="server" />
+    <gnl:bRadioButton ID="DuzBRadioButton" runat="server" GroupName="Tur" />
+    <gnl:bRadioButton ID="LazerMatbuBRadioButton" runat="server" GroupName="Tur" />
+    <gnl:bRadioButton ID="UstDersNotFisiBRadioButton" runat="server" GroupName="Tur" />
     <gnl:bLabel ID="BLabel1" runat="server" />
-    <gnl:bRadioButton ID="DoluBRadioButton" runat="server" />
-    <gnl:bRadioButton ID="BosBRadioButton" runat="server" />
+    <gnl:bRadioButton ID="DoluBRadioButton" runat="server" GroupName="Form" />
+    <gnl:bRadioButton ID="BosBRadioButton" runat="server" GroupName="Form" />
     <gnl:bActionBar ID="ActionBar" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bWindow ID="ReportViewerWindow" runat="server" />

@@ -4,4 +4,10 @@
     <gnl:bPanel ID="pnlOgrenci" runat="server" />
     <gnl:bRadioButtonList ID="radioSiralama" runat="server" />
     <gnl:bDateTimePicker ID="dateTimePicker" runat="server" />
+    <script type="text/javascript">
+        // The student grid's OnGridCreated (the code names it): keeps the grid as grid, whose
+        // selected rows Print's check counts.
+        var grid;
+        function GridCreated() { grid = this; }
+    </script>
 </asp:Content>
