@@ -9,8 +9,10 @@
     <gnl:bRadioButton ID="SosyalBilimlerLisesiBRadioButton" runat="server" GroupName="BelgeTuru" />
     <gnl:bRadioButton ID="AnadoluImamHatipLiseleriBRadioButton" runat="server" GroupName="BelgeTuru" />
     <gnl:bRadioButton ID="OgrNakEsasBelBRadioButton" runat="server" GroupName="BelgeTuru" />
-    <gnl:bRadioButton ID="Ek1BRadioButton" runat="server" GroupName="Ek" />
-    <gnl:bRadioButton ID="Ek2BRadioButton" runat="server" GroupName="Ek" />
+    <div id="ekDiv">
+        <gnl:bRadioButton ID="Ek1BRadioButton" runat="server" GroupName="Ek" />
+        <gnl:bRadioButton ID="Ek2BRadioButton" runat="server" GroupName="Ek" />
+    </div>
     <gnl:bLabel ID="okulKurumAdiBLabel" runat="server" />
     <gnl:bTextBox ID="okulKurumAdiBTextBox" runat="server" />
     <gnl:bLabel ID="okulKurumIliBLabel" runat="server" />
@@ -21,25 +23,27 @@
     <gnl:bTextBox ID="nakilIstekSebebiBTextBox" runat="server" />
     <gnl:bLabel ID="sayiBLabel" runat="server" />
     <gnl:bTextBox ID="sayiBTextBox" runat="server" />
-    <gnl:bLabel ID="konuBLabel" runat="server" />
-    <gnl:bTextBox ID="konuBTextBox" runat="server" />
+    <div id="konuRow">
+        <gnl:bLabel ID="konuBLabel" runat="server" />
+        <gnl:bTextBox ID="konuBTextBox" runat="server" />
+    </div>
     <gnl:bActionBar ID="ActionBar" runat="server" OnActionBarClick="ActionBar_ActionBarClick" />
-    <asp:Panel ID="EklerPanel" runat="server">
+    <asp:Panel ID="EklerPanel" runat="server" style="display:none">
         <gnl:bTextBox ID="Ekler" runat="server" />
+        <gnl:bTextBox ID="Ekler1BTextBox" runat="server" />
+        <gnl:bTextBox ID="Ekler2BTextBox" runat="server" />
+        <gnl:bTextBox ID="Ekler3BTextBox" runat="server" />
+        <gnl:bTextBox ID="Ekler4BTextBox" runat="server" />
+        <gnl:bTextBox ID="Ekler5BTextBox" runat="server" />
+        <gnl:bTextBox ID="Ekler6BTextBox" runat="server" />
+        <gnl:bTextBox ID="Ekler7BTextBox" runat="server" />
+        <gnl:bTextBox ID="Ekler8BTextBox" runat="server" />
+        <gnl:bTextBox ID="Ekler9BTextBox" runat="server" />
+        <gnl:bTextBox ID="Ekler10BTextBox" runat="server" />
+        <gnl:bLabel ID="NakilMaddeBLabel" runat="server" />
+        <gnl:bTextBox ID="MaddeNoBTextBox" runat="server" />
+        <gnl:bActionBar ID="EklerActionBar" runat="server" OnActionBarClick="EklerActionBar_ActionBarClick" />
     </asp:Panel>
-    <gnl:bTextBox ID="Ekler1BTextBox" runat="server" />
-    <gnl:bTextBox ID="Ekler2BTextBox" runat="server" />
-    <gnl:bTextBox ID="Ekler3BTextBox" runat="server" />
-    <gnl:bTextBox ID="Ekler4BTextBox" runat="server" />
-    <gnl:bTextBox ID="Ekler5BTextBox" runat="server" />
-    <gnl:bTextBox ID="Ekler6BTextBox" runat="server" />
-    <gnl:bTextBox ID="Ekler7BTextBox" runat="server" />
-    <gnl:bTextBox ID="Ekler8BTextBox" runat="server" />
-    <gnl:bTextBox ID="Ekler9BTextBox" runat="server" />
-    <gnl:bTextBox ID="Ekler10BTextBox" runat="server" />
-    <gnl:bLabel ID="NakilMaddeBLabel" runat="server" />
-    <gnl:bTextBox ID="MaddeNoBTextBox" runat="server" />
-    <gnl:bActionBar ID="EklerActionBar" runat="server" OnActionBarClick="EklerActionBar_ActionBarClick" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>
