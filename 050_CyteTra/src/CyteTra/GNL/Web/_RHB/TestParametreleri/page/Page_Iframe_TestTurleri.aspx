@@ -13,12 +13,12 @@
     <asp:Literal ID="ltTestOzet" runat="server" />
     <asp:Panel ID="pnlBolum" runat="server" />
     <asp:LinkButton ID="btnYeniBolum" runat="server" Text="btnYeniBolum" />
-    <asp:DropDownList ID="ddlBolumTest" runat="server" />
+    <asp:DropDownList ID="ddlBolumTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="Filtre_Changed" />
     <asp:Literal ID="ltBolumListe" runat="server" />
     <asp:Panel ID="pnlSoru" runat="server" />
     <asp:LinkButton ID="btnYeniSoru" runat="server" Text="btnYeniSoru" />
-    <asp:DropDownList ID="ddlSoruTest" runat="server" />
-    <asp:DropDownList ID="ddlSoruBolum" runat="server" />
+    <asp:DropDownList ID="ddlSoruTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="Filtre_Changed" />
+    <asp:DropDownList ID="ddlSoruBolum" runat="server" AutoPostBack="true" OnSelectedIndexChanged="Filtre_Changed" />
     <asp:Literal ID="ltSoruListe" runat="server" />
     <asp:Literal ID="ltSoruOzet" runat="server" />
     <asp:Panel ID="pnlUygulama" runat="server" />
@@ -93,8 +93,8 @@
     <asp:LinkButton ID="btnBaslikKaydet" runat="server" OnClick="btnBaslikKaydet_Click" Text="btnBaslikKaydet" />
     <asp:Panel ID="pnlPuan" runat="server" />
     <asp:LinkButton ID="btnPuanKaydet" runat="server" OnClick="btnPuanKaydet_Click" Text="btnPuanKaydet" />
-    <asp:DropDownList ID="ddlPuanTest" runat="server" />
-    <asp:DropDownList ID="ddlPuanTabloTur" runat="server" />
+    <asp:DropDownList ID="ddlPuanTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="PuanFiltre_Changed" />
+    <asp:DropDownList ID="ddlPuanTabloTur" runat="server" AutoPostBack="true" OnSelectedIndexChanged="PuanFiltre_Changed" />
     <asp:TextBox ID="txtPuanTabloAdi" runat="server" />
     <asp:Literal ID="ltTestSayfalar" runat="server" />
     <asp:Literal ID="ltSoruSayfalar" runat="server" />
