@@ -1,6 +1,7 @@
 -- Guidance (RHB) rows for the seeded school and year. Zeynep Demir (Türk Dili ve Edebiyatı) is the
 -- school's guidance teacher (role 20, Rehber Öğretmen) with the students of 9-A and 9-B assigned to
--- her; meeting reasons, meetings (referred, planned, held, hidden) and a group meeting; answer
+-- her; meeting reasons, meetings (referred, planned, held, hidden; those she recorded herself name her
+-- as their sender, as the meetings page saves them) and a group meeting; answer
 -- scales; a test kind "Sınav Kaygısı Ölçeği" with two sections and six questions, a group definition
 -- with two groups, score comments and an optical form; the test given to 9-A with the students'
 -- answers; a matrix test; an orientation test kind with its fields and questions and a test given to
@@ -27,16 +28,16 @@ INSERT INTO RHB_Gorusmeler (GorusmeID, OgrenciID, DersYiliID, GonderenKisiID, Go
  ('5a1e0000-0000-4000-8037-000000000021', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000102', 7, 1,
   'Son sınavlarda notları düştü.', '2025-10-13 09:00', '5a1e0000-0000-4000-8037-000000000011', NULL, '5a1e0000-0000-4000-8000-000000000544',
   '2025-10-15 10:00', '2025-10-15 10:40', 2, 'Çalışma planı hazırlandı.', NULL, 0, '5a1e0000-0000-4000-8000-000000000001'),
- ('5a1e0000-0000-4000-8037-000000000022', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000d01', NULL, NULL, 2,
+ ('5a1e0000-0000-4000-8037-000000000022', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000544', 20, 2,
   NULL, NULL, '5a1e0000-0000-4000-8037-000000000012', '5a1e0000-0000-4000-8037-000000000011', '5a1e0000-0000-4000-8000-000000000544',
   '2025-11-05 14:00', '2025-11-05 14:30', 2, 'Veli ile sınav kaygısı konuşuldu.', 'Fatma Çelik', 0, '5a1e0000-0000-4000-8000-000000000001'),
  ('5a1e0000-0000-4000-8037-000000000023', '5a1e0000-0000-4000-8000-000000000804', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000541', 7, 1,
   'Sınıfta arkadaşlarıyla sorun yaşıyor.', CURDATE() - INTERVAL 2 DAY, '5a1e0000-0000-4000-8037-000000000013', NULL, '5a1e0000-0000-4000-8000-000000000544',
   NULL, NULL, 0, NULL, NULL, 0, '5a1e0000-0000-4000-8000-000000000001'),
- ('5a1e0000-0000-4000-8037-000000000024', '5a1e0000-0000-4000-8000-000000000803', '5a1e0000-0000-4000-8000-000000000d01', NULL, NULL, 1,
+ ('5a1e0000-0000-4000-8037-000000000024', '5a1e0000-0000-4000-8000-000000000803', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000544', 20, 1,
   NULL, NULL, '5a1e0000-0000-4000-8037-000000000014', NULL, '5a1e0000-0000-4000-8000-000000000544',
   CURDATE() + INTERVAL 1 DAY + INTERVAL 11 HOUR, CURDATE() + INTERVAL 1 DAY + INTERVAL 11 HOUR + INTERVAL 30 MINUTE, 1, NULL, NULL, 0, '5a1e0000-0000-4000-8000-000000000001'),
- ('5a1e0000-0000-4000-8037-000000000025', '5a1e0000-0000-4000-8000-000000000802', '5a1e0000-0000-4000-8000-000000000d01', NULL, NULL, 1,
+ ('5a1e0000-0000-4000-8037-000000000025', '5a1e0000-0000-4000-8000-000000000802', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000544', 20, 1,
   NULL, NULL, '5a1e0000-0000-4000-8037-000000000013', NULL, '5a1e0000-0000-4000-8000-000000000544',
   '2025-12-01 13:00', '2025-12-01 13:30', 2, 'Özel aile durumu görüşüldü.', NULL, 1, '5a1e0000-0000-4000-8000-000000000001');
 

@@ -1,0 +1,31 @@
+/*
+ * RehberlikGorusmeleri_mn on MariaDB: a meeting opened from the list or the calendar
+ * (grsAcKayit → KayitYukle) is read by GorusmeDAL.Find_GorusmeDetay, which joins the meeting's
+ * sender; the counsellor's own seeded meetings name her as their sender, as the page saves them.
+ */
+using System.Configuration;
+using System.Data;
+using CyteTra.GNL.Data;
+using CyteTra.RHB.Data;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class RedoRhbMeetingsTests
+    {
+        public RedoRhbMeetingsTests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        [Fact]
+        public void PlannedMeetingOpensWithItsStudentAndTime()
+        {
+            DataTable t = new GorusmeDAL().Find_GorusmeDetay("5a1e0000-0000-4000-8037-000000000024").Tables[0];
+            DataRow r = Assert.Single(t.Rows);
+            Assert.Equal("Can Doğan", r["OgrenciAdiSoyadi"].ToString());
+            Assert.Equal("11:00", System.Convert.ToDateTime(r["GorusmeTarihi"]).ToString("HH:mm"));
+            Assert.Equal(0, System.Convert.ToInt32(r["SevktenMi"]));
+        }
+    }
+}
