@@ -64,17 +64,18 @@ BEGIN
 END //
 
 -- PRC_KRM_DersHavuzlari_Find_BySiniflarXMLForYilSonuSinavinaGirecekler
--- (find_BySiniflarXMLSSGGelicekMiYilsonuSinavTurID): the listed classes' lessons, one row per class
--- and lesson, with the kind of exam asked for.
+-- (find_BySiniflarXMLSSGGelicekMiYilsonuSinavTurID): the listed classes' lessons, one row per lesson
+-- pool (classes of a level share their pools), with the kind of exam asked for.
 CREATE PROCEDURE PRC_KRM_DersHavuzlari_Find_BySiniflarXMLForYilSonuSinav_165001aa(IN SiniflarXML LONGTEXT, IN YilsonuSinavTurID INT)
 BEGIN
-  SELECT S.SinifID, S.SinifKodu, DH.DersHavuzuID, D.DersAdi, YilsonuSinavTurID AS YilSonuSinavTurID
+  SELECT DH.DersHavuzuID, D.DersAdi, YilsonuSinavTurID AS YilSonuSinavTurID
     FROM GNL_Siniflar S
     INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = S.SinifID
     INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
     INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
     WHERE FN_KRM_XmlIcinde(SiniflarXML, S.SinifID)
-    ORDER BY S.SinifKodu, DH.Sira, D.DersAdi;
+    GROUP BY DH.DersHavuzuID, D.DersAdi
+    ORDER BY MIN(S.SinifKodu), MIN(DH.Sira), D.DersAdi;
 END //
 
 DELIMITER ;

@@ -1,0 +1,37 @@
+/*
+ * The rules under README's _KRM entry-page jobs that re-doing them found at fault, through the data
+ * classes the pages call on the seeded school.
+ */
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using CyteTra.GNL.Data;
+using CyteTra.KRM.Data;
+using CyteTra.KRM.Entities;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class RedoKrmEntryTests
+    {
+        private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
+        private const string DokuzB = "5a1e0000-0000-4000-8000-000000000602";
+
+        public RedoKrmEntryTests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        // _SNV_OYS_Sinavina_Girecekler_Ders: with 9-A and 9-B ticked, whose lessons share their pools,
+        // each lesson is offered once (it was listed once per class, Matematik twice).
+        [Fact]
+        public void AverageRaisingExamLessonListOffersEachPoolOnce()
+        {
+            DataTable dt = new KRMYilsonuSinavlariDersleriDAL().find_BySiniflarXMLSSGGelicekMiYilsonuSinavTurID(
+                CyteTra.GNL.Business.XMLList.getIDListAsXML(new[] { DokuzA, DokuzB }.ToList()), KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi).Tables[0];
+            string[] dersler = dt.Rows.Cast<DataRow>().Select(r => r["DersAdi"].ToString()).ToArray();
+            Assert.Equal(4, dersler.Length);
+            Assert.Single(dersler, d => d == "Matematik");
+        }
+    }
+}
