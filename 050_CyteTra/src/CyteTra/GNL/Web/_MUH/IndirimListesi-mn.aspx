@@ -15,5 +15,24 @@
     <asp:Label ID="lblHata" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
     <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" Text="btnExceleAktar" />
-    <asp:Repeater ID="rptIndirimListe" runat="server" />
+    <asp:Repeater ID="rptIndirimListe" runat="server">
+        <HeaderTemplate><table></HeaderTemplate>
+        <ItemTemplate>
+            <tr>
+                <td><%# Eval("SinifKodu") %></td>
+                <td><%# Eval("Numarasi") %></td>
+                <td><%# Eval("OgrenciAdi") %> <%# Eval("OgrenciSoyadi") %></td>
+                <td><%# Eval("OgrenciTcKimlikNo") == DBNull.Value ? "" : CyteTra.GNL.Report.TCMaskeleme.Maskele(Eval("OgrenciTcKimlikNo").ToString()) %></td>
+                <td><%# Eval("BorcluAdi") %> <%# Eval("BorcluSoyadi") %></td>
+                <td><%# Eval("OdemePlani_Aciklama") %></td>
+                <td><%# Eval("TaahhutNameNo") %></td>
+                <td><%# Eval("IndirimTipleri") %></td>
+                <td><%# Eval("Indirimler") %></td>
+                <td><%# FormatPara(Eval("ToplamIndirim")) %></td>
+                <td><%# Eval("OdemeSekli") %></td>
+                <td><%# Eval("BankaHesapNo") %></td>
+            </tr>
+        </ItemTemplate>
+        <FooterTemplate></table></FooterTemplate>
+    </asp:Repeater>
 </asp:Content>
