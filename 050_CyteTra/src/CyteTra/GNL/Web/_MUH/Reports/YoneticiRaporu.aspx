@@ -6,5 +6,17 @@
     <asp:Label ID="lblHata" runat="server" />
     <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" Text="btnExceleAktar" />
     <telerik:RadButton ID="btnPdfAl" runat="server" OnClick="btnPdfAl_Click" Text="btnPdfAl" />
-    <asp:Repeater ID="rptYoneticiRaporu" runat="server" />
+    <asp:Repeater ID="rptYoneticiRaporu" runat="server">
+        <HeaderTemplate><table></HeaderTemplate>
+        <ItemTemplate>
+            <tr>
+                <td><%# Eval("PeriodLabel") %></td>
+                <td><%# FormatPara(Eval("YapilmasGerekenTahsilatlar")) %></td>
+                <td><%# FormatPara(Eval("YapilanTahsilatlar")) %></td>
+                <td><%# FormatPara(Eval("AylikBakiye")) %></td>
+                <td><%# FormatPara(Eval("Bakiye")) %></td>
+            </tr>
+        </ItemTemplate>
+        <FooterTemplate></table></FooterTemplate>
+    </asp:Repeater>
 </asp:Content>
