@@ -305,6 +305,8 @@ BEGIN
          OP.Aciklama AS Aciklama, OP.Aciklama AS OdemePlaniAciklama, BS.OdemeSekliID, OSK.Aciklama AS OdemeSekli,
          BOP.BorcluOdemePlaniID, BOP.TaksitNo, BOP.OdemeTarihi AS TaksitTarihi, BOP.OdemeTarihi, BOP.TaksitTutari,
          IFNULL(BOP.OdenenTutar, 0) AS OdenenTutar, BOP.TaksitTutari - IFNULL(BOP.OdenenTutar, 0) AS KalanTutar, BOP.Odendi,
+         BT.Aciklama AS BorcTuruAdi, OSK.Aciklama AS OdemeSekliAdi, BOP.TaksitTutari - IFNULL(BOP.OdenenTutar, 0) AS Kalan,
+         BOP.OdemeAciklamasi,
          (SELECT MAX(YO.OdemeTarihi) FROM MUH_YapilanOdemeler YO WHERE YO.BorclusozlesmeID = BS.BorcluSozlesmeID) AS OdemeKapanisTarihi,
          CONCAT(BB.Adi, ' ', BB.Soyadi) AS BorcluAdiSoyadi, BB.CepTelefonu AS BorcluCepTel
     FROM MUH_BorcluOdemePlani BOP
@@ -331,7 +333,8 @@ BEGIN
     ORDER BY OKL.OkulAdi, SNF.SinifKodu, OOB.Numarasi, BS.TaahhutNameNo, BOP.TaksitNo;
 END //
 
--- getTaksitlendirmeListesiData: the instalment list of the institution's year.
+-- getTaksitlendirmeListesiData: the instalment list of the institution's year (the page's list and
+-- export read BorcTuruAdi, Kalan, OdemeSekliAdi and OdemeAciklamasi).
 CREATE PROCEDURE PRC_MUH_TaksitlendirmeListesi(IN EgitimYilID INT, IN KurumID CHAR(36), IN BasTarih DATETIME, IN BitTarih DATETIME,
   IN OdemeDurumu INT, IN OdemeSekliID INT, IN OkulXML LONGTEXT, IN SinifXML LONGTEXT, IN SeviyeXML LONGTEXT,
   IN SozlesmeXML LONGTEXT, IN BorcTurXML LONGTEXT, IN OdemePlanXML LONGTEXT)

@@ -15,5 +15,24 @@
     <asp:Label ID="lblHata" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
     <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" Text="btnExceleAktar" />
-    <asp:Repeater ID="rptTaksitListe" runat="server" />
+    <asp:Repeater ID="rptTaksitListe" runat="server">
+        <HeaderTemplate><table></HeaderTemplate>
+        <ItemTemplate>
+            <tr>
+                <td><%# Eval("SinifKodu") %></td>
+                <td><%# Eval("OgrenciNo") %></td>
+                <td><%# Eval("OgrenciAdi") %> <%# Eval("OgrenciSoyadi") %></td>
+                <td><%# Eval("BorcTuruAdi") %></td>
+                <td><%# Eval("TaahhutNameNo") %></td>
+                <td><%# Eval("OdemeTarihi", "{0:dd.MM.yyyy}") %></td>
+                <td><%# FormatPara(Eval("TaksitTutari")) %></td>
+                <td><%# FormatPara(Eval("OdenenTutar")) %></td>
+                <td><%# FormatPara(Eval("Kalan")) %></td>
+                <td><%# Eval("OdemeSekliAdi") %></td>
+                <td><%# Eval("OdemeAciklamasi") %></td>
+                <td><%# Eval("OdemeKapanisTarihi", "{0:dd.MM.yyyy}") %></td>
+            </tr>
+        </ItemTemplate>
+        <FooterTemplate></table></FooterTemplate>
+    </asp:Repeater>
 </asp:Content>
