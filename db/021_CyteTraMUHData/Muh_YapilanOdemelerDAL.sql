@@ -364,14 +364,21 @@ BEGIN
 END //
 
 -- GetYapilanOdemeDetaylariListesi: the institution's payments of the year between the dates, one
--- row each (student, class, debtor and phone, contract, date, amount, kind, bank, description).
+-- row each (student, class, debtor and phone, contract, date, amount, kind, bank, description),
+-- also under the names the page's list, total and export read (DersGrupListesi_OgrenciAdiSoyadi,
+-- YapilanOdemeDetaylari_*).
 CREATE PROCEDURE PRC_MUH_YapilanOdemeDetaylari(IN EgitimYilID INT, IN KurumID CHAR(36), IN okulXml LONGTEXT, IN siniflarXml LONGTEXT,
   IN sozlesmeXml LONGTEXT, IN borcTurXml LONGTEXT, IN odemeSekliXml LONGTEXT, IN odemePlaniXml LONGTEXT, IN bankalarXml LONGTEXT,
   IN BasTarih DATETIME, IN BitTarih DATETIME)
 BEGIN
   CALL PRC_MUH_OdemeRaporSatirlari(BasTarih, BitTarih, EgitimYilID, KurumID, NULL, NULL, odemeSekliXml, bankalarXml, okulXml,
     siniflarXml, NULL, sozlesmeXml, borcTurXml, odemePlaniXml, 0);
-  SELECT T.* FROM tmp_MUH_OdemeRapor T ORDER BY T.OdemeTarihi DESC, T.OkulAdi, T.SinifKodu, T.Numarasi;
+  SELECT T.*, T.OgrenciAdiSoyadi AS DersGrupListesi_OgrenciAdiSoyadi, T.BorcluAdiSoyadi AS YapilanOdemeDetaylari_BorcluAdiSoyadi,
+         T.BorcluGSM AS YapilanOdemeDetaylari_BorcluGSM, T.SozlesmeAciklama AS YapilanOdemeDetaylari_SozlesmeAciklama,
+         T.OdemeTutari AS YapilanOdemeDetaylari_OdemeTutari, T.OdemeTarihi AS YapilanOdemeDetaylari_OdemeTarihi,
+         T.OdemeSekli AS YapilanOdemeDetaylari_OdemeSekli, T.OdemeAciklama AS YapilanOdemeDetaylari_OdemeAciklama,
+         T.Banka AS YapilanOdemeDetaylari_Banka
+    FROM tmp_MUH_OdemeRapor T ORDER BY T.OdemeTarihi DESC, T.OkulAdi, T.SinifKodu, T.Numarasi;
   DROP TEMPORARY TABLE tmp_MUH_OdemeRapor;
 END //
 
