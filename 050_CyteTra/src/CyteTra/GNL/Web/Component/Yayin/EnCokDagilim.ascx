@@ -5,6 +5,25 @@
 <table><tr><td id="thSinif" runat="server"></td></tr></table>
 <gnl:bLabel ID="BLabel1" runat="server" />
 <table><tr><td id="trTum" runat="server"></td></tr></table>
-<asp:Repeater ID="Repeater1" runat="server" />
+<asp:Repeater ID="Repeater1" runat="server">
+    <HeaderTemplate><table></HeaderTemplate>
+    <ItemTemplate>
+        <tr>
+            <td><%# Eval("AdiSoyadi") %></td>
+            <td><%# Eval("OkumaSayisi") %></td>
+        </tr>
+    </ItemTemplate>
+    <FooterTemplate></table></FooterTemplate>
+</asp:Repeater>
 <table><tr><td id="trSinif" runat="server"></td></tr></table>
-<asp:Repeater ID="Repeater2" runat="server" />
+<asp:Repeater ID="Repeater2" runat="server">
+    <HeaderTemplate><table></HeaderTemplate>
+    <ItemTemplate>
+        <tr>
+            <td><%# Eval("YayinAdi") %></td>
+            <td><%# Eval("Yazarlar") %></td>
+            <td><%# Eval("OkunmaSayisi") %></td>
+        </tr>
+    </ItemTemplate>
+    <FooterTemplate></table></FooterTemplate>
+</asp:Repeater>
