@@ -36,6 +36,10 @@ INSERT INTO MSJ_Eklentiler (EklentiID, DosyaAdi, Aciklama, KisiID, EklentiTarihi
   CURDATE() - INTERVAL 1 DAY + INTERVAL 10 HOUR, 28, 'Veli toplantisi: cuma 15.00');
 INSERT INTO MSJ_MesajEklentileri (MesajID, EklentiID) VALUES
  ('5a1e0000-0000-4000-8042-000000000101', '5a1e0000-0000-4000-8042-000000000201');
+-- The file of 9-A's Matematik homework "Denklemler" (ODV_OdevEklentileri, db/056_CyteTra/seed.sql).
+INSERT INTO MSJ_Eklentiler (EklentiID, DosyaAdi, Aciklama, KisiID, EklentiTarihi, DosyaBoyutu, Dosya) VALUES
+ ('5a1e0000-0000-4000-8042-000000000202', 'denklemler.txt', '', '5a1e0000-0000-4000-8000-000000000102',
+  '2025-10-06 09:00:00', 22, 'Sayfa 40, 1-20 sorular');
 
 -- Whom each message role may write to at the school: the head (4) to teachers (2), parents (3)
 -- and class teachers (8); teachers (2) to the head and parents.

@@ -12,7 +12,15 @@
     <asp:LinkButton ID="lnkFltTumu" runat="server" Text="lnkFltTumu" />
     <asp:LinkButton ID="lnkFltBekleyen" runat="server" Text="lnkFltBekleyen" />
     <asp:LinkButton ID="lnkFltTeslim" runat="server" Text="lnkFltTeslim" />
-    <asp:Repeater ID="rptOdev" runat="server" OnItemCommand="rptOdev_ItemCommand" />
+    <asp:Repeater ID="rptOdev" runat="server" OnItemCommand="rptOdev_ItemCommand">
+        <ItemTemplate>
+            <div class="<%# ListeSatirCls(Eval("OgrenciOdevID")) %>">
+                <asp:LinkButton ID="lnkSec" runat="server" CommandName="sec" CommandArgument='<%# Eval("OgrenciOdevID") %>' Text='<%# Server.HtmlEncode(Convert.ToString(Eval("Tanim"))) %>' />
+                <%# ListeAltSatir(Container.DataItem) %>
+                <%# ListeRozet(Container.DataItem) %>
+            </div>
+        </ItemTemplate>
+    </asp:Repeater>
     <asp:Literal ID="ltListeBos" runat="server" />
     <asp:Panel ID="pnlEmptyDetail" runat="server" />
     <asp:Panel ID="pnlDetay" runat="server" />
@@ -22,7 +30,11 @@
     <asp:Literal ID="ltTarihler" runat="server" />
     <asp:Literal ID="ltOdevBaslik" runat="server" />
     <asp:Literal ID="ltOdevAciklama" runat="server" />
-    <asp:Repeater ID="rptOdevEk" runat="server" OnItemCommand="rptOdevEk_ItemCommand" />
+    <asp:Repeater ID="rptOdevEk" runat="server" OnItemCommand="rptOdevEk_ItemCommand">
+        <ItemTemplate>
+            <asp:LinkButton ID="lnkIndir" runat="server" CommandName="ind" CommandArgument='<%# Eval("EklentiID") %>' Text='<%# Server.HtmlEncode(Convert.ToString(Eval("DosyaAdi"))) %>' />
+        </ItemTemplate>
+    </asp:Repeater>
     <asp:Literal ID="ltOdevEkYok" runat="server" />
     <asp:Panel ID="pnlOgrenci" runat="server" />
     <div id="rteAracCubugu" runat="server"></div>
@@ -34,7 +46,7 @@
     <asp:HyperLink ID="lnkOgrDosya" runat="server" />
     <asp:Literal ID="ltOgrDosyaBoyut" runat="server" />
     <asp:HiddenField ID="DosyaIDHF" runat="server" />
-    <asp:LinkButton ID="btnDosyaSil" runat="server" Text="btnDosyaSil" />
+    <asp:LinkButton ID="btnDosyaSil" runat="server" OnClick="SilDosyaBtn_Click" Text="btnDosyaSil" />
     <asp:Literal ID="ltTeslimTarihi" runat="server" />
     <gnl:bDateTimePicker ID="OgrenciTeslimTarihiDTP" runat="server" />
     <gnl:bCheckBox ID="OdevTamamlandiChk" runat="server" />
