@@ -30,7 +30,26 @@
     <gnl:bRequiredFieldValidator ID="mesajRfv" runat="server" ControlToValidate="ddlMesajHavuzu" Text="mesajRfv" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
     <gnl:bLabel ID="kalanSMSLbl" runat="server" />
-    <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource" />
+    <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                        <input type="checkbox" id="cbSelectRow" runat="server" onclick="cbSelectRowSay()" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="OgrenciGSM" DataField="OgrenciGSM" />
+                <rad:GridBoundColumn UniqueName="VeliGSM" DataField="VeliGSM" />
+                <rad:GridBoundColumn UniqueName="AnneGSM" DataField="AnneGSM" />
+                <rad:GridBoundColumn UniqueName="BabaGSM" DataField="BabaGSM" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bPanel ID="pnlOgretmen" runat="server" />
     <gnl:bLabel ID="OgtKalanSms" runat="server" />
     <gnl:bGrid ID="grdOgretmen" runat="server" OnNeedDataSource="grdOgretmen_NeedDataSource">
@@ -61,6 +80,15 @@
                 var metin = body.value.replace(/^\s+|\s+$/g, '');
                 count.value = (baslik === '' ? metin : baslik + ' ' + metin).length;
             }
+            // The send button's check for the student kinds reads selectedGridRowCount: how many
+            // student rows are ticked (cbSelectRow), counted again at each tick and on load.
+            var selectedGridRowCount = 0;
+            function cbSelectRowSay() {
+                var kutular = document.querySelectorAll('#<%= ogrenciGrid.ClientID %> input[id$="cbSelectRow"]');
+                selectedGridRowCount = 0;
+                for (var i = 0; i < kutular.length; i++) if (kutular[i].checked) selectedGridRowCount++;
+            }
+            window.addEventListener('load', cbSelectRowSay);
             // The send goes on only when there is a message body to send.
             function smsControl() {
                 var body = document.getElementById('<%= txtMsjBody.ClientID %>');
