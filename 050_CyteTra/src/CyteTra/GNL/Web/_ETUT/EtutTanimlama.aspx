@@ -31,27 +31,39 @@
     <asp:Literal ID="Literal1" runat="server" />
     <asp:LinkButton ID="btnYeniEtut" runat="server" OnClick="btnYeniEtut_Click" Text="btnYeniEtut" />
     <asp:Panel ID="cmbOgretmenFiltre" runat="server" />
-    <asp:Repeater ID="rptFOgretmen" runat="server" />
+    <asp:Repeater ID="rptFOgretmen" runat="server">
+        <ItemTemplate><label class="ms-item"><input type="checkbox" value="<%# Eval("Value") %>" data-hf="<%# hfOgretmenFiltre.ClientID %>" onclick="etutFiltre(this)"><span><%# Eval("Text") %></span></label></ItemTemplate>
+    </asp:Repeater>
     <asp:HiddenField ID="hfOgretmenFiltre" runat="server" />
     <asp:Panel ID="cmbMekanFiltre" runat="server" />
-    <asp:Repeater ID="rptFMekan" runat="server" />
+    <asp:Repeater ID="rptFMekan" runat="server">
+        <ItemTemplate><label class="ms-item"><input type="checkbox" value="<%# Eval("Value") %>" data-hf="<%# hfMekanFiltre.ClientID %>" onclick="etutFiltre(this)"><span><%# Eval("Text") %></span></label></ItemTemplate>
+    </asp:Repeater>
     <asp:HiddenField ID="hfMekanFiltre" runat="server" />
     <asp:Panel ID="cmbDersFiltre" runat="server" />
-    <asp:Repeater ID="rptFDers" runat="server" />
+    <asp:Repeater ID="rptFDers" runat="server">
+        <ItemTemplate><label class="ms-item"><input type="checkbox" value="<%# Eval("Value") %>" data-hf="<%# hfDersFiltre.ClientID %>" onclick="etutFiltre(this)"><span><%# Eval("Text") %></span></label></ItemTemplate>
+    </asp:Repeater>
     <asp:HiddenField ID="hfDersFiltre" runat="server" />
     <asp:Button ID="btnDersFiltreDegisti" runat="server" OnClick="btnDersFiltreDegisti_Click" Text="btnDersFiltreDegisti" />
     <asp:Panel ID="cmbKonuFiltre" runat="server" />
-    <asp:Repeater ID="rptFKonu" runat="server" />
+    <asp:Repeater ID="rptFKonu" runat="server">
+        <ItemTemplate><label class="ms-item"><input type="checkbox" value="<%# Eval("Value") %>" data-hf="<%# hfKonuFiltre.ClientID %>" onclick="etutFiltre(this)"><span><%# Eval("Text") %></span></label></ItemTemplate>
+    </asp:Repeater>
     <asp:HiddenField ID="hfKonuFiltre" runat="server" />
     <input type="text" id="rdpTarihBaslama" runat="server" />
     <input type="text" id="rdpTarihBitis" runat="server" />
     <input type="text" id="rtpSaatBaslama" runat="server" />
     <input type="text" id="rtpSaatBitis" runat="server" />
     <asp:Panel ID="cmbEtutDurumuFiltre" runat="server" />
-    <asp:Repeater ID="rptFDurum" runat="server" />
+    <asp:Repeater ID="rptFDurum" runat="server">
+        <ItemTemplate><label class="ms-item"><input type="checkbox" value="<%# Eval("Value") %>" data-hf="<%# hfDurumFiltre.ClientID %>" onclick="etutFiltre(this)"><span><%# Eval("Text") %></span></label></ItemTemplate>
+    </asp:Repeater>
     <asp:HiddenField ID="hfDurumFiltre" runat="server" />
     <asp:Panel ID="cmbEtutTuruFiltre" runat="server" />
-    <asp:Repeater ID="rptFTur" runat="server" />
+    <asp:Repeater ID="rptFTur" runat="server">
+        <ItemTemplate><label class="ms-item"><input type="checkbox" value="<%# Eval("Value") %>" data-hf="<%# hfTurFiltre.ClientID %>" onclick="etutFiltre(this)"><span><%# Eval("Text") %></span></label></ItemTemplate>
+    </asp:Repeater>
     <asp:HiddenField ID="hfTurFiltre" runat="server" />
     <asp:Button ID="btnFiltreDegisti" runat="server" OnClick="btnFiltreDegisti_Click" Text="btnFiltreDegisti" />
     <asp:Literal ID="ltKayitSayisi" runat="server" />
@@ -160,6 +172,21 @@
                 document.getElementById('<%= hfSayfa.ClientID %>').value = sayfa;
                 __doPostBack('<%= btnSayfa.UniqueID %>', '');
             }
+            // A filter list's ticks go to its hidden field, comma separated, as the code reads
+            // them (FiltreDegerleri); after a postback the ticks are set again from the field.
+            function etutFiltre(kutu) {
+                var hf = kutu.getAttribute('data-hf'), secili = [];
+                var kutular = document.querySelectorAll('input[data-hf="' + hf + '"]');
+                for (var i = 0; i < kutular.length; i++) if (kutular[i].checked) secili.push(kutular[i].value);
+                document.getElementById(hf).value = secili.join(',');
+            }
+            window.addEventListener('load', function () {
+                var kutular = document.querySelectorAll('input[data-hf]');
+                for (var i = 0; i < kutular.length; i++) {
+                    var hf = document.getElementById(kutular[i].getAttribute('data-hf'));
+                    kutular[i].checked = hf != null && (',' + hf.value + ',').indexOf(',' + kutular[i].value + ',') >= 0;
+                }
+            });
         </script>
     </telerik:RadCodeBlock>
 </asp:Content>
