@@ -21,7 +21,14 @@
 <gnl:bCheckBox ID="chkKazanimlariVarMi" runat="server" AutoPostBack="true" OnCheckedChanged="chkKazanimlariVarMi_CheckedChanged" />
 <telerik:RadAsyncUpload ID="radUploadCevapAnahtari" runat="server" OnFileUploaded="radUploadCevapAnahtari_FileUploaded" />
 <asp:LinkButton ID="btnDosyalariAl" runat="server" Text="btnDosyalariAl" CausesValidation="false" />
-<asp:Repeater ID="rptDosyalar" runat="server" OnItemCommand="rptDosyalar_ItemCommand" />
+<asp:Repeater ID="rptDosyalar" runat="server" OnItemCommand="rptDosyalar_ItemCommand">
+    <ItemTemplate>
+        <div>
+            <%# Server.HtmlEncode(Convert.ToString(Eval("Ad"))) %> <%# Eval("BoyutMetni") %>
+            <asp:LinkButton ID="btnKaldir" runat="server" CommandName="Kaldir" CommandArgument='<%# Container.ItemIndex %>' CausesValidation="false" Text="btnKaldir" />
+        </div>
+    </ItemTemplate>
+</asp:Repeater>
 <asp:Label ID="lblCevapAnahtariDurum" runat="server" />
 <asp:Label ID="lblCevapAnahtariBilgi" runat="server" />
 <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
