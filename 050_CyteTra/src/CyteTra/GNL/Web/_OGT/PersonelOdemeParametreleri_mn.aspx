@@ -87,8 +87,32 @@
     <gnl:bLabel ID="lblKadrolDBSekli" runat="server" />
     <gnl:bLabel ID="lblKadrolDBDeger" runat="server" />
     <gnl:bLabel ID="lblKadrolDBAciklama" runat="server" />
-    <asp:Repeater ID="rptKadrolTamGun" runat="server" OnItemDataBound="rptKadrolTamGun_ItemDataBound" />
-    <asp:Repeater ID="rptKadrolDersBazli" runat="server" OnItemDataBound="rptKadrolDersBazli_ItemDataBound" />
+    <asp:Repeater ID="rptKadrolTamGun" runat="server" OnItemDataBound="rptKadrolTamGun_ItemDataBound">
+        <HeaderTemplate><table></HeaderTemplate>
+        <ItemTemplate>
+            <tr>
+                <td><asp:HiddenField ID="hdUK" runat="server" Value='<%# Eval("U") %>' /><%# Eval("DurumLabel") %></td>
+                <td><%# Eval("Aciklama") %></td>
+                <td><asp:DropDownList ID="ddlKadrolSekli" runat="server" /></td>
+                <td><asp:TextBox ID="txtKadrolK" runat="server" /></td>
+                <td><%# Eval("KosulText") %></td>
+            </tr>
+        </ItemTemplate>
+        <FooterTemplate></table></FooterTemplate>
+    </asp:Repeater>
+    <asp:Repeater ID="rptKadrolDersBazli" runat="server" OnItemDataBound="rptKadrolDersBazli_ItemDataBound">
+        <HeaderTemplate><table></HeaderTemplate>
+        <ItemTemplate>
+            <tr>
+                <td><asp:HiddenField ID="hdUK" runat="server" Value='<%# Eval("U") %>' /><%# Eval("DurumLabel") %></td>
+                <td><%# Eval("Aciklama") %></td>
+                <td><asp:DropDownList ID="ddlKadrolSekli" runat="server" /></td>
+                <td><asp:TextBox ID="txtKadrolK" runat="server" /></td>
+                <td><%# Eval("KosulText") %></td>
+            </tr>
+        </ItemTemplate>
+        <FooterTemplate></table></FooterTemplate>
+    </asp:Repeater>
     <asp:Literal ID="litBilgiBaslikKadrol" runat="server" />
     <asp:Literal ID="litBilgiMetinKadrol" runat="server" />
     <asp:Panel ID="pnlSidebarSaatlik" runat="server" />
