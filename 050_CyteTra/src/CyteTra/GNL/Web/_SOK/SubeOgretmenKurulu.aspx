@@ -86,7 +86,9 @@
     <gnl:bLabel ID="lblTarihKarar" runat="server" />
     <gnl:bLabel ID="BLabel13" runat="server" />
     <gnl:bLabel ID="lblAktifDonem" runat="server" />
-    <asp:DataList ID="dlGorusler" runat="server" />
+    <asp:DataList ID="dlGorusler" runat="server">
+        <ItemTemplate><%# Server.HtmlEncode(Convert.ToString(Eval("Aciklama"))) %></ItemTemplate>
+    </asp:DataList>
     <gnl:bLabel ID="BLabel19" runat="server" />
     <gnl:bLiteral ID="ltrSinifOgretmenGorus" runat="server" />
     <gnl:bLabel ID="BLabel10" runat="server" />
