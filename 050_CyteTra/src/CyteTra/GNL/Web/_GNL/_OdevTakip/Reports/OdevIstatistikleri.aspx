@@ -9,8 +9,26 @@
     <asp:LinkButton ID="btnListeleOgrenci" runat="server" OnClick="btnListeleOgrenci_Click" Text="btnListeleOgrenci" />
     <asp:LinkButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" Text="btnTemizle" />
     <gnl:bLabel ID="errorLabel" runat="server" />
-    <asp:Repeater ID="rptOgrenci" runat="server" />
+    <table>
+    <asp:Repeater ID="rptOgrenci" runat="server">
+        <ItemTemplate>
+            <tr>
+                <td class="ctr"><%# Eval("Numarasi") %></td>
+                <td class="ctr"><%# Eval("SinifKodu") %></td>
+                <td><%# Server.HtmlEncode(Convert.ToString(Eval("AdiSoyadi"))) %></td>
+                <td class="ctr num"><%# Eval("Toplam") %></td>
+                <td class="ctr num"><%# Eval("Gordu") %></td>
+                <td class="ctr num"><%# Eval("Gormedi") %></td>
+                <td class="ctr num"><%# Eval("Yapti") %></td>
+                <td class="ctr num"><%# Eval("Yapiyor") %></td>
+                <td class="ctr num"><%# Eval("Yapmadi") %></td>
+                <td class="ctr num"><span class="neg"><%# Eval("TeslimEdilmeyen") %></span></td>
+                <td><a href="<%# OgrenciOdevLinki(Eval("OgrenciID")) %>">OgrenciOdevLinki</a></td>
+            </tr>
+        </ItemTemplate>
+    </asp:Repeater>
     <asp:Literal ID="ltFoot" runat="server" />
+    </table>
     <asp:Literal ID="ltInfo" runat="server" />
     <asp:Literal ID="ltKpis" runat="server" />
     <asp:Literal ID="ltKpisOgrenci" runat="server" />
