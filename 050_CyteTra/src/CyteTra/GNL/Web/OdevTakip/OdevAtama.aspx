@@ -51,7 +51,15 @@
     <gnl:bCheckBox ID="chkEPosta" runat="server" />
     <gnl:bLabel ID="BLabel_BildirimGonder" runat="server" />
     <gnl:bCheckBox ID="BCheckBox_BildirimGonder" runat="server" />
-    <asp:Repeater ID="rptDosya" runat="server" OnItemCommand="rptDosya_ItemCommand" />
+    <asp:Repeater ID="rptDosya" runat="server" OnItemCommand="rptDosya_ItemCommand">
+        <ItemTemplate>
+            <div>
+                <asp:LinkButton ID="lnkIndir" runat="server" CommandName="Download" CommandArgument='<%# Eval("EklentiID") %>' CausesValidation="false" Text='<%# Server.HtmlEncode(Convert.ToString(Eval("DosyaAdi"))) %>' />
+                <%# DosyaBoyutuMetni(Eval("DosyaBoyutu")) %>
+                <asp:LinkButton ID="lnkSil" runat="server" CommandName="Delete" CommandArgument='<%# Eval("EklentiID") %>' CausesValidation="false" Text="lnkSil" />
+            </div>
+        </ItemTemplate>
+    </asp:Repeater>
     <gnl:bPanel ID="PnlOgrenci" runat="server" />
     <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound">
         <MasterTableView>
@@ -118,7 +126,11 @@
         </ItemTemplate>
     </asp:Repeater>
     <asp:Literal ID="ltPickChips" runat="server" />
-    <asp:Repeater ID="rptKazanim" runat="server" OnItemCommand="rptKazanim_ItemCommand" />
+    <asp:Repeater ID="rptKazanim" runat="server" OnItemCommand="rptKazanim_ItemCommand">
+        <ItemTemplate>
+            <span><%# Server.HtmlEncode(Convert.ToString(Eval("Text"))) %> <asp:LinkButton ID="lnkKaldir" runat="server" CommandName="del" CommandArgument='<%# Eval("Id") %>' CausesValidation="false" Text="lnkKaldir" /></span>
+        </ItemTemplate>
+    </asp:Repeater>
     <asp:Literal ID="ltKazanimBos" runat="server" />
     <asp:Literal ID="ltOgrGroups" runat="server" />
     <asp:HiddenField ID="hfSelectedOgr" runat="server" />
