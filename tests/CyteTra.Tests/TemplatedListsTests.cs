@@ -91,13 +91,15 @@ namespace CyteTra.Tests
             }
         }
 
-        // _OGR/OGROdevlerim: the Denklemler homework's file, whose ind command hands its EklentiID to
-        // the download (MesajEklentiDAL.FindByEklentiID: the file's name and bytes).
+        // _OGR/OGROdevlerim (and the homework wizard OdevTakip/OdevAtama): the Denklemler homework's
+        // file, whose ind (Download) command hands its EklentiID to the download
+        // (MesajEklentiDAL.FindByEklentiID: the file's name and bytes).
         [Fact]
         public void HomeworkFilesGiveTheFileTheDownloadSends()
         {
             DataTable t = new OdevDugumleriDAL().Find_FileOdevTanimID(Denklemler).Tables[0];
             AssertBinds(t, "_OGR/OGROdevlerim.aspx", "rptOdevEk");
+            AssertBinds(t, "OdevTakip/OdevAtama.aspx", "rptDosya");
             DataRow dosya = new CyteTra.MSG.Data.MesajEklentiDAL().FindByEklentiID(t.Rows[0]["EklentiID"].ToString()).Tables[0].Rows[0];
             Assert.Equal("denklemler.txt", dosya["DosyaAdi"].ToString());
             Assert.Equal("Sayfa 40, 1-20 sorular", System.Text.Encoding.UTF8.GetString((byte[])dosya["Dosya"]));
