@@ -351,10 +351,12 @@ BEGIN
    ORDER BY OOB.Numarasi, K.Adi, K.Soyadi;
 END //
 
--- the teacher's homework counts in the school year: homework, students given, seen, done, accepted.
+-- the teacher's homework counts in the school year: homework, students given, seen, done, accepted;
+-- also the teacher's name as AdiSoyadi and the counts under the names of PRC_GNL_OdevInfo_Find (the
+-- homework statistics' teacher list reads them for the chosen teacher).
 CREATE PROCEDURE PRC_GNL_OdevInfo_GetDataBy(IN DersYiliID CHAR(36), IN OgretmenID CHAR(36))
 BEGIN
-  SELECT OgretmenID AS OgretmenID, CONCAT(K.Adi, ' ', K.Soyadi) AS OgretmenAdiSoyadi,
+  SELECT OgretmenID AS OgretmenID, CONCAT(K.Adi, ' ', K.Soyadi) AS OgretmenAdiSoyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
          (SELECT GROUP_CONCAT(DISTINCT DRS.DersAdi ORDER BY DRS.DersAdi SEPARATOR ', ')
             FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Siniflar S2 ON S2.SinifID = SO.SinifID
             INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SO.DersHavuzuID INNER JOIN GNL_Dersler DRS ON DRS.DersID = DH.DersID
@@ -362,7 +364,10 @@ BEGIN
          (SELECT COUNT(*) FROM ODV_OdevTanimlari OT INNER JOIN GNL_SinifDersleri SD ON SD.SinifDersID = OT.SinifDersID
             INNER JOIN GNL_Siniflar SN ON SN.SinifID = SD.SinifID WHERE OT.OgretmenID = OgretmenID AND SN.DersYiliID = DersYiliID) AS OdevSayisi,
          COUNT(OO.OgrenciOdevID) AS OgrenciSayisi, IFNULL(SUM(OO.OgrenciGordu = 1), 0) AS GorenSayisi,
-         IFNULL(SUM(OO.OgrenciOnay = 1 OR OO.OdevOnayID IN (1, 4)), 0) AS YapanSayisi, IFNULL(SUM(OO.OdevOnayID = 1), 0) AS OnaySayisi
+         IFNULL(SUM(OO.OgrenciOnay = 1 OR OO.OdevOnayID IN (1, 4)), 0) AS YapanSayisi, IFNULL(SUM(OO.OdevOnayID = 1), 0) AS OnaySayisi,
+         IFNULL(SUM(OO.OgrenciGordu = 1), 0) AS GorulenOdevSayisi, IFNULL(SUM(OO.OdevOnayID = 1), 0) AS KabulEdilenOdevSayisi,
+         IFNULL(SUM(OO.OdevOnayID = 2), 0) AS KabulEdilmeyenOdevSayisi, IFNULL(SUM(OO.OdevOnayID = 0), 0) AS DegerlendirilmemisOdevSayisi,
+         IFNULL(SUM(OO.OdevOnayID = 3), 0) AS YapilmayanOdevSayisi, IFNULL(SUM(OO.OdevOnayID = 4), 0) AS EksikYapilanOdevSayisi
     FROM GNL_Kisiler K
     LEFT JOIN (ODV_OgrenciOdevleri OO
                INNER JOIN ODV_OdevTanimlari OT ON OT.OdevTanimID = OO.OdevTanimID
@@ -373,11 +378,14 @@ BEGIN
    GROUP BY K.KisiID, K.Adi, K.Soyadi;
 END //
 
--- the homework counts per teacher and lesson of the level or class (NULL: no filter) in the school
--- year: homework, students given, seen, accepted, not accepted, not evaluated, not done, incomplete.
+-- the homework counts per teacher and lesson of the level or class (NULL, and level 0 as the
+-- pages send "all levels": no filter) in the school year: homework, students given, seen, accepted,
+-- not accepted, not evaluated, not done, incomplete; the teacher's name also as AdiSoyadi and the
+-- lesson as Brans (the homework statistics' teacher list reads them).
 CREATE PROCEDURE PRC_GNL_OdevInfo_Find(IN DersYiliID CHAR(36), IN SeviyeID INT, IN SinifID CHAR(36))
 BEGIN
-  SELECT OT.OgretmenID, CONCAT(K.Adi, ' ', K.Soyadi) AS OgretmenAdiSoyadi, DRS.DersID, DRS.DersAdi, SN.SeviyeID, SN.SinifID, SN.SinifKodu,
+  SELECT OT.OgretmenID, CONCAT(K.Adi, ' ', K.Soyadi) AS OgretmenAdiSoyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
+         DRS.DersID, DRS.DersAdi, DRS.DersAdi AS Brans, SN.SeviyeID, SN.SinifID, SN.SinifKodu,
          COUNT(DISTINCT OT.OdevTanimID) AS OdevSayisi, COUNT(OO.OgrenciOdevID) AS OgrenciSayisi,
          IFNULL(SUM(OO.OgrenciGordu = 1), 0) AS GorulenOdevSayisi, IFNULL(SUM(OO.OdevOnayID = 1), 0) AS KabulEdilenOdevSayisi,
          IFNULL(SUM(OO.OdevOnayID = 2), 0) AS KabulEdilmeyenOdevSayisi, IFNULL(SUM(OO.OdevOnayID = 0), 0) AS DegerlendirilmemisOdevSayisi,
@@ -389,7 +397,7 @@ BEGIN
     INNER JOIN GNL_Dersler DRS ON DRS.DersID = DH.DersID
     INNER JOIN GNL_Kisiler K ON K.KisiID = OT.OgretmenID
     LEFT JOIN ODV_OgrenciOdevleri OO ON OO.OdevTanimID = OT.OdevTanimID
-   WHERE SN.DersYiliID = DersYiliID AND (SeviyeID IS NULL OR SN.SeviyeID = SeviyeID) AND (SinifID IS NULL OR SN.SinifID = SinifID)
+   WHERE SN.DersYiliID = DersYiliID AND (IFNULL(SeviyeID, 0) = 0 OR SN.SeviyeID = SeviyeID) AND (SinifID IS NULL OR SN.SinifID = SinifID)
    GROUP BY OT.OgretmenID, K.Adi, K.Soyadi, DRS.DersID, DRS.DersAdi, SN.SeviyeID, SN.SinifID, SN.SinifKodu
    ORDER BY SN.SinifKodu, DRS.DersAdi, K.Adi;
 END //

@@ -74,6 +74,20 @@ namespace CyteTra.Tests
             Assert.Equal(39500m, t.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["YapilanOdemeDetaylari_OdemeTutari"])));
         }
 
+        // _GNL/_OdevTakip/Reports/OdevIstatistikleri: the teacher list, for all levels (the page sends
+        // level 0) and for the chosen teacher, gives the columns its rows and total row read.
+        [Fact]
+        public void HomeworkStatisticsTeacherListGivesWhatItReads()
+        {
+            var ta = new CyteTra.GNL.Data.OdevTakipTableAdapters.OdevInfoTableAdapter();
+            DataTable hepsi = ta.Find(new Guid("5a1e0000-0000-4000-8000-000000000d01"), 0, null);
+            AssertBinds(hepsi, "_GNL/_OdevTakip/Reports/OdevIstatistikleri.aspx", "rptOgretmen");
+            Assert.Equal("Deneme Öğretmen", hepsi.Rows[0]["AdiSoyadi"].ToString());
+            DataTable secilen = ta.GetDataBy(new Guid("5a1e0000-0000-4000-8000-000000000d01"), new Guid("5a1e0000-0000-4000-8000-000000000102"));
+            AssertBinds(secilen, "_GNL/_OdevTakip/Reports/OdevIstatistikleri.aspx", "rptOgretmen");
+            Assert.Equal(1L, Convert.ToInt64(secilen.Rows[0]["KabulEdilenOdevSayisi"]));
+        }
+
         // _KTP/Istatistikler_mn: each kind of statistic gives the columns its control's list shows
         // (the loans of the seed are given in the last 40 days; kind 8 by year and month, any).
         [Fact]

@@ -34,8 +34,27 @@
     <asp:Literal ID="ltKpisOgrenci" runat="server" />
     <asp:Literal ID="ltBars" runat="server" />
     <asp:Literal ID="ltDonut" runat="server" />
-    <asp:Repeater ID="rptOgretmen" runat="server" />
+    <table>
+    <asp:Repeater ID="rptOgretmen" runat="server">
+        <ItemTemplate>
+            <tr>
+                <td class="ctr"><%# Container.ItemIndex + 1 %></td>
+                <td><%# Server.HtmlEncode(Convert.ToString(Eval("AdiSoyadi"))) %></td>
+                <td><%# Eval("Brans") %></td>
+                <td class="ctr num"><%# Eval("OdevSayisi") %></td>
+                <td class="ctr num"><%# Eval("OgrenciSayisi") %></td>
+                <td class="ctr num"><%# Eval("GorulenOdevSayisi") %></td>
+                <td class="ctr num"><%# Eval("DegerlendirilmemisOdevSayisi") %></td>
+                <td class="ctr num"><%# Eval("KabulEdilenOdevSayisi") %></td>
+                <td class="ctr num"><span class="neg"><%# Eval("KabulEdilmeyenOdevSayisi") %></span></td>
+                <td class="ctr num"><%# Eval("YapilmayanOdevSayisi") %></td>
+                <td class="ctr num"><%# Eval("EksikYapilanOdevSayisi") %></td>
+                <td></td>
+            </tr>
+        </ItemTemplate>
+    </asp:Repeater>
     <asp:Literal ID="ltOgtFoot" runat="server" />
+    </table>
     <asp:Literal ID="ltOgtInfo" runat="server" />
     <asp:HiddenField ID="hfActiveTab" runat="server" />
     <telerik:RadCodeBlock ID="rcbFiltre" runat="server">
