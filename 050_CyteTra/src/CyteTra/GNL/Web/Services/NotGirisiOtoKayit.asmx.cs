@@ -291,6 +291,8 @@ namespace CyteTra.GNL.Web.Services
         {
             if (OturumKullanicisi() == null)
                 return OtoKayitSonuc.Hata(Metin("NotGirisiOtoKayit_OturumBitti"));
+            // The scores come as the grid writes them ("20,00"); they are read in the session's culture, as the pages run (MainPage).
+            System.Threading.Thread.CurrentThread.CurrentCulture = (System.Globalization.CultureInfo)Session["Culture"];
 
             if (istek == null || istek.Satir == null || istek.Alanlar == null)
                 return OtoKayitSonuc.Hata(Metin("NotGirisiOtoKayit_EksikVeri"));
