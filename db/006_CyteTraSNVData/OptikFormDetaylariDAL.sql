@@ -51,7 +51,7 @@ END //
 CREATE PROCEDURE PRC_SNV_OptikFormDetaylari_Get(IN OptikFormDetayID INT)
 BEGIN
   SELECT FD.OptikFormDetayID, FD.OptikFormID, FD.OptikFormAlanTurID, FD.SinavDersSabitID, FD.OptikFormAlanDBKarsilikID, FD.Sira,
- FD.Baslangic, FD.Bitis, FD.BaslangicOrg, FD.BitisOrg, FD.Bitis - FD.Baslangic + 1 AS Uzunluk,
+ FD.Baslangic, FD.Bitis, FD.BaslangicOrg, FD.BitisOrg, FN_SNV_Int(FD.Bitis - FD.Baslangic + 1) AS Uzunluk,
  IFNULL(DK.AlanAdi, IFNULL(DR.DersAdi, SDS.DersKodu)) AS AlanAdi, AT.OptikFormAlanTurAdi, SDS.DersSabitID, SDS.DersKodu,
  BK.BolumKategoriID, BK.BolumKategoriAdi, BS.BolumSabitID, BS.BolumAdi
   FROM SNV_OptikFormDetaylari FD
@@ -68,7 +68,7 @@ END //
 CREATE PROCEDURE PRC_SNV_OptikFormDetaylari_Find()
 BEGIN
   SELECT FD.OptikFormDetayID, FD.OptikFormID, FD.OptikFormAlanTurID, FD.SinavDersSabitID, FD.OptikFormAlanDBKarsilikID, FD.Sira,
- FD.Baslangic, FD.Bitis, FD.BaslangicOrg, FD.BitisOrg, FD.Bitis - FD.Baslangic + 1 AS Uzunluk,
+ FD.Baslangic, FD.Bitis, FD.BaslangicOrg, FD.BitisOrg, FN_SNV_Int(FD.Bitis - FD.Baslangic + 1) AS Uzunluk,
  IFNULL(DK.AlanAdi, IFNULL(DR.DersAdi, SDS.DersKodu)) AS AlanAdi, AT.OptikFormAlanTurAdi, SDS.DersSabitID, SDS.DersKodu,
  BK.BolumKategoriID, BK.BolumKategoriAdi, BS.BolumSabitID, BS.BolumAdi
   FROM SNV_OptikFormDetaylari FD
@@ -85,7 +85,7 @@ END //
 CREATE PROCEDURE PRC_SNV_OptikFormDetaylari_FindByOptikFormID(IN OptikFormID INT, IN OkulID CHAR(36))
 BEGIN
   SELECT FD.OptikFormDetayID, FD.OptikFormID, FD.OptikFormAlanTurID, FD.SinavDersSabitID, FD.OptikFormAlanDBKarsilikID, FD.Sira,
- FD.Baslangic, FD.Bitis, FD.BaslangicOrg, FD.BitisOrg, FD.Bitis - FD.Baslangic + 1 AS Uzunluk,
+ FD.Baslangic, FD.Bitis, FD.BaslangicOrg, FD.BitisOrg, FN_SNV_Int(FD.Bitis - FD.Baslangic + 1) AS Uzunluk,
  IFNULL(DK.AlanAdi, IFNULL(DR.DersAdi, SDS.DersKodu)) AS AlanAdi, AT.OptikFormAlanTurAdi, SDS.DersSabitID, SDS.DersKodu,
  BK.BolumKategoriID, BK.BolumKategoriAdi, BS.BolumSabitID, BS.BolumAdi
   FROM SNV_OptikFormDetaylari FD
