@@ -7,9 +7,10 @@ INSERT INTO GNL_Basliklar (BaslikID, OkulID, Baslik, YabanciDilID) VALUES
  ('5a1e0000-0000-4000-8000-000000000501', '5a1e0000-0000-4000-8000-000000000001', 'DENEME LİSESİ MÜDÜRLÜĞÜ', 0);
 
 -- Province and district 0: the lists' first choice, none (IlceSelector selects province "0" before it
--- binds the list; AnketTanimlama takes district "0" as every school).
+-- binds the list; AnketTanimlama takes district "0" as every school). Ankara has two districts, so
+-- the selector's district list offers a choice.
 INSERT INTO GNL_Iller (IlID, IlAdi) VALUES (0, 'Belirtilmemiş'), (6, 'Ankara');
-INSERT INTO GNL_Ilceler (IlceID, IlID, IlceAdi) VALUES (0, 0, 'Belirtilmemiş'), (1231, 6, 'Çankaya');
+INSERT INTO GNL_Ilceler (IlceID, IlID, IlceAdi) VALUES (0, 0, 'Belirtilmemiş'), (1231, 6, 'Çankaya'), (1723, 6, 'Yenimahalle');
 INSERT INTO GNL_Adresler (AdresID, IlceID, Adres, PostaKodu, Semt) VALUES
  ('5a1e0000-0000-4000-8000-000000000511', 1231, 'Deneme Cad. No: 1', '06100', 'Kızılay');
 UPDATE GNL_Okullar SET AdresID = '5a1e0000-0000-4000-8000-000000000511'
