@@ -2,7 +2,8 @@
 -- (GorevID, OGT_Gorevler): permanent, deputy and vacant posts, the norm (OlmasiGerekliNorm) and the
 -- staff present (Mevcut). Every procedure the DAL names. The kind of task list (GorevTipi,
 -- PersonelGorevTipleri): 1 all tasks, 2 teachers (the tasks of the education service class,
--- HizmetSinifID 1), the other kinds the tasks of the other service classes. Hesapla counts Mevcut
+-- HizmetSinifID 1), 8 (Kadro, the posts per task that the staff page lists) all tasks, the other
+-- kinds the tasks of the other service classes. Hesapla counts Mevcut
 -- from the school's teachers (OGT_OkulOgretmenleri with their task, OGT_Ogretmenler.GorevID); the
 -- posts stay as saved. The statistics sum the figures of the schools the filters pick (also the
 -- province / district of their address). No page of the project saves these figures; the save
@@ -25,7 +26,7 @@ CREATE TABLE IF NOT EXISTS SYVORIA_PersonelDurumlari (
 DELIMITER //
 
 CREATE FUNCTION FN_SYVORIA_GorevTipinde(HizmetSinifID INT, GorevTipi INT) RETURNS TINYINT(1) DETERMINISTIC
-RETURN IFNULL(GorevTipi, 1) = 1 OR (GorevTipi = 2 AND HizmetSinifID = 1) OR (GorevTipi > 2 AND HizmetSinifID <> 1) //
+RETURN IFNULL(GorevTipi, 1) IN (1, 8) OR (GorevTipi = 2 AND HizmetSinifID = 1) OR (GorevTipi BETWEEN 3 AND 7 AND HizmetSinifID <> 1) //
 
 CREATE PROCEDURE PRC_SYVORIA_PersonelDurum_Find(IN OkulID CHAR(36), IN EgitimYilID INT, IN GorevTipi TINYINT UNSIGNED, IN Hesapla TINYINT(1))
 BEGIN
