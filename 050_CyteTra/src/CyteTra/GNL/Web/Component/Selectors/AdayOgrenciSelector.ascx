@@ -1,14 +1,14 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_AdayOgrenciSelector" %>
 <telerik:RadAjaxManager ID="RAM" runat="server" />
 <asp:HiddenField ID="SelectedRowsCount" runat="server" />
-<gnl:bButton ID="btn" runat="server" />
+<gnl:bButton ID="btn" runat="server" OnClick="actionBar_ActionBarClick" />
 <gnl:bDropDownList ID="dropBasSinif" runat="server" />
 <gnl:bDropDownList ID="dropBitisSinif" runat="server" />
 <asp:HiddenField ID="hdnQueryKey" runat="server" />
 <gnl:bGrid ID="ogrenciGrid" runat="server">
     <MasterTableView>
         <Columns>
-            <rad:GridTemplateColumn UniqueName="Column0" />
+            <rad:GridTemplateColumn UniqueName="SiraCol" />
             <rad:GridTemplateColumn UniqueName="Column1" />
         </Columns>
     </MasterTableView>
