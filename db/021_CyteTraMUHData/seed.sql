@@ -90,7 +90,7 @@ INSERT INTO MUH_KayitFormlari (KayitFormuID, Aciklama, KayitFormuMetniHtml) VALU
 INSERT INTO MUH_Makbuzlar (MakbuzID, Aciklama, MakbuzMetniHtml) VALUES
   ('5a1e0000-0000-4000-8021-000000000132', 'Tahsilat Makbuzu', CONVERT('<p>[OdemeTutari] TL ([Yaziyla]) tahsil edilmiştir.</p>' USING utf8mb4));
 INSERT INTO MUH_Faturalar (FaturaID, Aciklama, FaturaMetniHtml) VALUES
-  ('5a1e0000-0000-4000-8021-000000000133', 'Satış Faturası', CONVERT('<p>Fatura No: [FaturaNo] Tutar: [ToplamTutar]</p>' USING utf8mb4));
+  ('5a1e0000-0000-4000-8021-000000000133', 'Satış Faturası', CONVERT('<p>Fatura No: [FaturaSeri] [FaturaNo], [FaturaTarihi]</p><p>[OgrAdiSoyadi] ([OgrenciBankaKodu]), [BorcluAdiSoyadi]</p><p>Tutar: [FaturaTutariKDVDahil] ([Yaziyla]); birleştirilmiş: [BirlestirilmisFaturaTutariKDVDahil]</p>' USING utf8mb4));
 
 -- Discounts (sibling 10 %, staff 25 %, early payment 5 %).
 INSERT INTO MUH_IndirimGruplari (IndirimGrupID, Kod, Aciklama, Sira) VALUES
