@@ -21,20 +21,24 @@
         <MasterTableView DataKeyNames="BorcluSozlesmeId">
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                    <HeaderTemplate>
+                        <asp:CheckBox ID="headerChkbox" runat="server" AutoPostBack="true" OnCheckedChanged="ToggleSelectedState" />
+                    </HeaderTemplate>
                     <ItemTemplate>
                         <asp:CheckBox ID="itemChkBox" runat="server" AutoPostBack="true" OnCheckedChanged="ToggleRowSelection" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
             </Columns>
         </MasterTableView>
+        <ClientSettings EnablePostBackOnRowClick="true" />
     </telerik:RadGrid>
     <gnl:bPanel ID="pnlOdemePlaniDetay" runat="server" />
     <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource" OnSelectedIndexChanged="grdOdemePlaniDetay_SelectedIndexChanged" OnItemDataBound="grdOdemePlaniDetay_ItemDataBound" />
     <telerik:RadTabStrip ID="RTS" runat="server" AutoPostBack="true" OnTabClick="RTS_TabClick">
         <Tabs>
-            <telerik:RadTab />
-            <telerik:RadTab />
-            <telerik:RadTab />
+            <telerik:RadTab Text="Ödemeler" Value="1" />
+            <telerik:RadTab Text="Faturalar" Value="2" />
+            <telerik:RadTab Text="Senetler" Value="3" />
         </Tabs>
     </telerik:RadTabStrip>
     <gnl:bPanel ID="pnlYapilanOdemeler" runat="server" />
@@ -153,6 +157,9 @@
         <MasterTableView DataKeyNames="BorcluSenetID">
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                    <HeaderTemplate>
+                        <asp:CheckBox ID="headerChkbox" runat="server" AutoPostBack="true" OnCheckedChanged="ToggleSelectedStateForBOPList" />
+                    </HeaderTemplate>
                     <ItemTemplate>
                         <asp:CheckBox ID="itemChkBox" runat="server" AutoPostBack="true" OnCheckedChanged="ToggleRowSelectionForBOPList" />
                     </ItemTemplate>
