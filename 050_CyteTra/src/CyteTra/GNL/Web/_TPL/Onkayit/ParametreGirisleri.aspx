@@ -21,13 +21,13 @@
     <gnl:bLabel ID="lblRandevuPeriyodu" runat="server" />
     <telerik:RadNumericTextBox ID="txtRandevuPeriyodu" runat="server" />
     <gnl:bLabel ID="Label1" runat="server" />
-    <asp:CheckBox ID="CheckBox1" runat="server" />
-    <asp:CheckBox ID="CheckBox2" runat="server" />
-    <asp:CheckBox ID="CheckBox3" runat="server" />
-    <asp:CheckBox ID="CheckBox4" runat="server" />
-    <asp:CheckBox ID="CheckBox5" runat="server" />
-    <asp:CheckBox ID="CheckBox6" runat="server" />
-    <asp:CheckBox ID="CheckBox7" runat="server" />
+    <asp:CheckBox ID="CheckBox1" runat="server" Text="CheckBox1" />
+    <asp:CheckBox ID="CheckBox2" runat="server" Text="CheckBox2" />
+    <asp:CheckBox ID="CheckBox3" runat="server" Text="CheckBox3" />
+    <asp:CheckBox ID="CheckBox4" runat="server" Text="CheckBox4" />
+    <asp:CheckBox ID="CheckBox5" runat="server" Text="CheckBox5" />
+    <asp:CheckBox ID="CheckBox6" runat="server" Text="CheckBox6" />
+    <asp:CheckBox ID="CheckBox7" runat="server" Text="CheckBox7" />
     <telerik:RadEditor ID="txtOnKayitKosullari" runat="server" />
     <telerik:RadEditor ID="RadEditor_KVKK" runat="server" />
     <gnl:bActionBar ID="ActionBar1" runat="server" OnActionBarClick="ActionBar1_ActionBarClick">

@@ -29,13 +29,13 @@
     <telerik:RadNumericTextBox ID="txtRandevuPeriyodu" runat="server" />
     <gnl:bLabel ID="Label1" runat="server" />
     <gnl:bPanel ID="BPanel1" runat="server" />
-    <asp:CheckBox ID="CheckBox1" runat="server" />
-    <asp:CheckBox ID="CheckBox2" runat="server" />
-    <asp:CheckBox ID="CheckBox3" runat="server" />
-    <asp:CheckBox ID="CheckBox4" runat="server" />
-    <asp:CheckBox ID="CheckBox5" runat="server" />
-    <asp:CheckBox ID="CheckBox6" runat="server" />
-    <asp:CheckBox ID="CheckBox7" runat="server" />
+    <asp:CheckBox ID="CheckBox1" runat="server" Text="CheckBox1" />
+    <asp:CheckBox ID="CheckBox2" runat="server" Text="CheckBox2" />
+    <asp:CheckBox ID="CheckBox3" runat="server" Text="CheckBox3" />
+    <asp:CheckBox ID="CheckBox4" runat="server" Text="CheckBox4" />
+    <asp:CheckBox ID="CheckBox5" runat="server" Text="CheckBox5" />
+    <asp:CheckBox ID="CheckBox6" runat="server" Text="CheckBox6" />
+    <asp:CheckBox ID="CheckBox7" runat="server" Text="CheckBox7" />
     <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
     <telerik:RadButton ID="CikisBtn" runat="server" OnClick="CikisBtn_Click" />
 </asp:Content>
