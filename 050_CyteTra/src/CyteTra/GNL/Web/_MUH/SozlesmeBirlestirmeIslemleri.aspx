@@ -81,9 +81,9 @@
             </Columns>
         </MasterTableView>
     </gnl:bRadGrid>
-    <asp:RadioButton ID="rdbDirectPrint" runat="server" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
-    <asp:RadioButton ID="rdbPreview" runat="server" />
-    <asp:RadioButton ID="rdbWordDocument" runat="server" />
+    <asp:RadioButton ID="rdbDirectPrint" runat="server" Text="rdbDirectPrint" GroupName="Makbuz" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
+    <asp:RadioButton ID="rdbPreview" runat="server" Text="rdbPreview" GroupName="Makbuz" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
+    <asp:RadioButton ID="rdbWordDocument" runat="server" Text="rdbWordDocument" GroupName="Makbuz" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
     <asp:Label ID="Label8" runat="server" />
     <telerik:RadComboBox ID="cmbMakbuz" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbMakbuz_SelectedIndexChanged" />
     <telerik:RadButton ID="btnMakbuzYazdir" runat="server" OnClick="btnMakbuzYazdir_Click" Text="btnMakbuzYazdir" />
@@ -126,9 +126,9 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <asp:RadioButton ID="RdbFaturaYazici" runat="server" />
-    <asp:RadioButton ID="RdbFaturaOnizle" runat="server" />
-    <asp:RadioButton ID="RdbFaturaWord" runat="server" />
+    <asp:RadioButton ID="RdbFaturaYazici" runat="server" Text="RdbFaturaYazici" GroupName="Fatura" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged_Fatura" />
+    <asp:RadioButton ID="RdbFaturaOnizle" runat="server" Text="RdbFaturaOnizle" GroupName="Fatura" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged_Fatura" />
+    <asp:RadioButton ID="RdbFaturaWord" runat="server" Text="RdbFaturaWord" GroupName="Fatura" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged_Fatura" />
     <asp:Label ID="Label9" runat="server" />
     <telerik:RadComboBox ID="cmbFatura" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbFatura_SelectedIndexChanged" />
     <telerik:RadButton ID="btnFaturaYazdir" runat="server" Text="btnFaturaYazdir" />
