@@ -5,9 +5,9 @@
     <gnl:bPanel ID="pnlOdemePlaniDetay" runat="server" />
     <asp:CustomValidator ID="vldResult" runat="server" />
     <gnl:bRadButton ID="btnOdemeYenile" runat="server" OnClick="btnOdemeYenile_Click" Text="btnOdemeYenile" />
-    <asp:RadioButton ID="rdbilktaksit" runat="server" />
-    <asp:RadioButton ID="rdbsontaksit" runat="server" />
-    <asp:RadioButton ID="rdbPesinat" runat="server" />
+    <asp:RadioButton ID="rdbilktaksit" runat="server" Text="rdbilktaksit" GroupName="Taksit" />
+    <asp:RadioButton ID="rdbsontaksit" runat="server" Text="rdbsontaksit" GroupName="Taksit" />
+    <asp:RadioButton ID="rdbPesinat" runat="server" Text="rdbPesinat" GroupName="Taksit" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bRadButton ID="btnKusurat" runat="server" OnClick="btnKusurat_Click" Text="btnKusurat" />
     <gnl:bLabel ID="lblodemegunu" runat="server" />

@@ -5,11 +5,11 @@
     <asp:CustomValidator ID="vldResult" runat="server" />
     <asp:Label ID="lblSozlesme" runat="server" />
     <telerik:RadComboBox ID="cmbSozlesmeler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSozlesmeler_SelectedIndexChanged" />
-    <asp:RadioButton ID="RdbKalanTutarBolunsun" runat="server" />
+    <asp:RadioButton ID="RdbKalanTutarBolunsun" runat="server" Text="RdbKalanTutarBolunsun" GroupName="KalanTutar" />
     <telerik:RadNumericTextBox ID="txtbol" runat="server" />
     <asp:Label ID="label1" runat="server" />
     <telerik:RadButton ID="btnUygula" runat="server" OnClick="btnUygula_Click" Text="btnUygula" />
-    <asp:RadioButton ID="rdbKalanTutarGunSayisi" runat="server" />
+    <asp:RadioButton ID="rdbKalanTutarGunSayisi" runat="server" Text="rdbKalanTutarGunSayisi" GroupName="KalanTutar" />
     <telerik:RadNumericTextBox ID="txtgunsayisi" runat="server" />
     <asp:Label ID="label2" runat="server" />
     <gnl:bRadButton ID="btnFaturaKaydet" runat="server" OnClick="btnFaturaKaydet_Click" Text="btnFaturaKaydet" />

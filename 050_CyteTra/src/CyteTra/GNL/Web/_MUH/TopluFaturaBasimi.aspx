@@ -23,14 +23,14 @@
     <telerik:RadTextBox ID="txtFaturaSeri" runat="server" />
     <telerik:RadTextBox ID="txtFaturaNoBas" runat="server" />
     <telerik:RadTextBox ID="txtFaturaNoBit" runat="server" />
-    <asp:RadioButton ID="rdbYazilanlar" runat="server" />
-    <asp:RadioButton ID="rdbYazilmayanlar" runat="server" />
-    <asp:RadioButton ID="rdbTumu" runat="server" />
+    <asp:RadioButton ID="rdbYazilanlar" runat="server" Text="rdbYazilanlar" GroupName="Yazilma" />
+    <asp:RadioButton ID="rdbYazilmayanlar" runat="server" Text="rdbYazilmayanlar" GroupName="Yazilma" />
+    <asp:RadioButton ID="rdbTumu" runat="server" Text="rdbTumu" GroupName="Yazilma" />
     <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
     <telerik:RadGrid ID="grdFaturaBaslik" runat="server" OnNeedDataSource="grdFaturaBaslik_NeedDataSource" />
-    <asp:RadioButton ID="RdbFaturaYazici" runat="server" />
-    <asp:RadioButton ID="RdbFaturaOnizle" runat="server" />
+    <asp:RadioButton ID="RdbFaturaYazici" runat="server" Text="RdbFaturaYazici" GroupName="Fatura" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged_Fatura" />
+    <asp:RadioButton ID="RdbFaturaOnizle" runat="server" Text="RdbFaturaOnizle" GroupName="Fatura" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged_Fatura" />
     <asp:Label ID="Label9" runat="server" />
     <telerik:RadComboBox ID="cmbFatura" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbFatura_SelectedIndexChanged" />
     <telerik:RadButton ID="btnFaturaYazdir" runat="server" Text="btnFaturaYazdir" />

@@ -13,9 +13,9 @@
     <telerik:RadNumericTextBox ID="FaturaNoBastxt" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
     <telerik:RadNumericTextBox ID="FaturaNoBittxt" runat="server" />
-    <asp:RadioButton ID="rdbYazilanlar" runat="server" />
-    <asp:RadioButton ID="rdbYazilmayanlar" runat="server" />
-    <asp:RadioButton ID="rdbTumu" runat="server" />
+    <asp:RadioButton ID="rdbYazilanlar" runat="server" Text="rdbYazilanlar" GroupName="Yazilma" />
+    <asp:RadioButton ID="rdbYazilmayanlar" runat="server" Text="rdbYazilmayanlar" GroupName="Yazilma" />
+    <asp:RadioButton ID="rdbTumu" runat="server" Text="rdbTumu" GroupName="Yazilma" />
     <telerik:RadButton ID="btnListele" runat="server" Text="btnListele" />
     <asp:Label ID="lblHata" runat="server" />
     <gnl:bPanel ID="faturaListesiTable" runat="server" />
