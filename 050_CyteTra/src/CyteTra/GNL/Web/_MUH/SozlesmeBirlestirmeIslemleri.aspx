@@ -21,20 +21,24 @@
         <MasterTableView DataKeyNames="BorcluSozlesmeId">
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                    <HeaderTemplate>
+                        <asp:CheckBox ID="headerChkbox" runat="server" AutoPostBack="true" OnCheckedChanged="ToggleSelectedState" />
+                    </HeaderTemplate>
                     <ItemTemplate>
                         <asp:CheckBox ID="itemChkBox" runat="server" AutoPostBack="true" OnCheckedChanged="ToggleRowSelection" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
             </Columns>
         </MasterTableView>
+        <ClientSettings EnablePostBackOnRowClick="true" />
     </telerik:RadGrid>
     <gnl:bPanel ID="pnlOdemePlaniDetay" runat="server" />
     <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource" OnSelectedIndexChanged="grdOdemePlaniDetay_SelectedIndexChanged" OnItemDataBound="grdOdemePlaniDetay_ItemDataBound" />
     <telerik:RadTabStrip ID="RTS" runat="server" AutoPostBack="true" OnTabClick="RTS_TabClick">
         <Tabs>
-            <telerik:RadTab />
-            <telerik:RadTab />
-            <telerik:RadTab />
+            <telerik:RadTab Text="Ödemeler" Value="1" />
+            <telerik:RadTab Text="Faturalar" Value="2" />
+            <telerik:RadTab Text="Senetler" Value="3" />
         </Tabs>
     </telerik:RadTabStrip>
     <gnl:bPanel ID="pnlYapilanOdemeler" runat="server" />
@@ -77,9 +81,9 @@
             </Columns>
         </MasterTableView>
     </gnl:bRadGrid>
-    <asp:RadioButton ID="rdbDirectPrint" runat="server" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
-    <asp:RadioButton ID="rdbPreview" runat="server" />
-    <asp:RadioButton ID="rdbWordDocument" runat="server" />
+    <asp:RadioButton ID="rdbDirectPrint" runat="server" Text="rdbDirectPrint" GroupName="Makbuz" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
+    <asp:RadioButton ID="rdbPreview" runat="server" Text="rdbPreview" GroupName="Makbuz" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
+    <asp:RadioButton ID="rdbWordDocument" runat="server" Text="rdbWordDocument" GroupName="Makbuz" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
     <asp:Label ID="Label8" runat="server" />
     <telerik:RadComboBox ID="cmbMakbuz" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbMakbuz_SelectedIndexChanged" />
     <telerik:RadButton ID="btnMakbuzYazdir" runat="server" OnClick="btnMakbuzYazdir_Click" Text="btnMakbuzYazdir" />
@@ -122,9 +126,9 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <asp:RadioButton ID="RdbFaturaYazici" runat="server" />
-    <asp:RadioButton ID="RdbFaturaOnizle" runat="server" />
-    <asp:RadioButton ID="RdbFaturaWord" runat="server" />
+    <asp:RadioButton ID="RdbFaturaYazici" runat="server" Text="RdbFaturaYazici" GroupName="Fatura" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged_Fatura" />
+    <asp:RadioButton ID="RdbFaturaOnizle" runat="server" Text="RdbFaturaOnizle" GroupName="Fatura" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged_Fatura" />
+    <asp:RadioButton ID="RdbFaturaWord" runat="server" Text="RdbFaturaWord" GroupName="Fatura" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged_Fatura" />
     <asp:Label ID="Label9" runat="server" />
     <telerik:RadComboBox ID="cmbFatura" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbFatura_SelectedIndexChanged" />
     <telerik:RadButton ID="btnFaturaYazdir" runat="server" Text="btnFaturaYazdir" />
@@ -153,6 +157,9 @@
         <MasterTableView DataKeyNames="BorcluSenetID">
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                    <HeaderTemplate>
+                        <asp:CheckBox ID="headerChkbox" runat="server" AutoPostBack="true" OnCheckedChanged="ToggleSelectedStateForBOPList" />
+                    </HeaderTemplate>
                     <ItemTemplate>
                         <asp:CheckBox ID="itemChkBox" runat="server" AutoPostBack="true" OnCheckedChanged="ToggleRowSelectionForBOPList" />
                     </ItemTemplate>
