@@ -169,6 +169,9 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
             // over.
             chkSinifSecimsiz.Checked = false;
         }
+        // The bar built its buttons before this handler ran; rebuild them so the send button
+        // carries the check of the type just chosen.
+        actionBar.ApplytoForm();
     }
 
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)

@@ -877,6 +877,14 @@ INSERT INTO GNL_KisiTelefonlari (TelefonID, KisiID, KisiTelefonTuru) VALUES
  ('5a1e0000-0000-4000-8015-000000002921', '5a1e0000-0000-4000-8000-000000000801', 5),
  ('5a1e0000-0000-4000-8015-000000002922', '5a1e0000-0000-4000-8000-000000000832', 5),
  ('5a1e0000-0000-4000-8015-000000002923', '5a1e0000-0000-4000-8000-000000000833', 5);
+-- Mobiles (KisiTelefonTuru 5) of the teacher Deneme Öğretmen and the coordinator Nihan Ergin: the
+-- teacher and staff grids of _SMS/VeliyeOzelMesajGonderme_mn list only people with one.
+INSERT INTO GNL_Telefonlar (TelefonID, UlkeKodu, AlanKodu, Telefon) VALUES
+ ('5a1e0000-0000-4000-8015-000000002924', '90', '532', '5550301'),
+ ('5a1e0000-0000-4000-8015-000000002925', '90', '532', '5550401');
+INSERT INTO GNL_KisiTelefonlari (TelefonID, KisiID, KisiTelefonTuru) VALUES
+ ('5a1e0000-0000-4000-8015-000000002924', '5a1e0000-0000-4000-8000-000000000102', 5),
+ ('5a1e0000-0000-4000-8015-000000002925', '5a1e0000-0000-4000-8006-000000000901', 5);
 
 -- Class-president election and club choices (SinifBaskanligiSecimi.sql, VeliKulupTercihleri.sql;
 -- keys 5a1e0000-0000-4000-8015-0000000e0xxx): a school-wide election open from yesterday for 30

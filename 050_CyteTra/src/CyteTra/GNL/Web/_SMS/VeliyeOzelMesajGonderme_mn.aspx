@@ -52,20 +52,31 @@
     </gnl:bGrid>
     <gnl:bPanel ID="pnlOgretmen" runat="server" />
     <gnl:bLabel ID="OgtKalanSms" runat="server" />
-    <gnl:bGrid ID="grdOgretmen" runat="server" OnNeedDataSource="grdOgretmen_NeedDataSource">
+    <gnl:bGrid ID="grdOgretmen" runat="server" AllowMultiRowSelection="true" OnNeedDataSource="grdOgretmen_NeedDataSource">
         <MasterTableView>
             <Columns>
-                <rad:GridTemplateColumn UniqueName="TemplateColumn">
-                    <ItemTemplate>
-                        <input type="checkbox" id="cbSelectRow" runat="server" />
-                    </ItemTemplate>
-                </rad:GridTemplateColumn>
+                <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
+                <rad:GridBoundColumn UniqueName="OgretmenID" DataField="OgretmenID" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                <rad:GridBoundColumn UniqueName="Siniflar" DataField="Siniflar" />
+                <rad:GridBoundColumn UniqueName="OgretmenGSM" DataField="OgretmenGSM" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bPanel ID="pnlPersonel" runat="server" />
     <gnl:bLabel ID="PersonelKalanSms" runat="server" />
-    <gnl:bGrid ID="grdPersonel" runat="server" OnNeedDataSource="grdPersonel_NeedDataSource" />
+    <gnl:bGrid ID="grdPersonel" runat="server" AllowMultiRowSelection="true" OnNeedDataSource="grdPersonel_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
+                <rad:GridBoundColumn UniqueName="KisiID" DataField="KisiID" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                <rad:GridBoundColumn UniqueName="PersonelGSM" DataField="PersonelGSM" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <telerik:RadCodeBlock ID="rcbSms" runat="server">
         <script type="text/javascript">
