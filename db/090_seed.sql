@@ -7,9 +7,9 @@
 -- Users (TC number / password): 10000000146 / Yonetici.1 (Okul_Yoneticisi, 5),
 --                                10000000278 / Ogretmen.1 (Ogretmen, 7).
 
-INSERT INTO GNL_Okullar (OkulID, KurumID, KurumTurID, OkulAdi, ALRINIAKodu, FenrarioKodu, Sira)
+INSERT INTO GNL_Okullar (OkulID, KurumID, KurumTurID, OkulAdi, ALRINIAKodu, FenrarioKodu, Sira, LisansOkulTurID)
 VALUES ('5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-0000000000a1', 52,
-        'Deneme Lisesi', 999001, 999001, 1);
+        'Deneme Lisesi', 999001, 999001, 1, 4);
 
 INSERT INTO GNL_DersYillari (DersYiliID, OkulID, EgitimYilID, DonemID, TedrisatID, Aktif)
 VALUES ('5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001', 2025, 1, 1, 1);
