@@ -109,10 +109,10 @@
     <gnl:bRadGrid ID="grdBorcluSozlesmesiIndirimleri" runat="server" OnNeedDataSource="grdBorcluSozlesmesiIndirimleri_NeedDataSource" />
     <asp:Label ID="Label5" runat="server" />
     <telerik:RadNumericTextBox ID="txtNetTutar" runat="server" />
-    <asp:RadioButton ID="rdbDirectPrint" runat="server" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
-    <asp:RadioButton ID="rdbPreview" runat="server" />
+    <asp:RadioButton ID="rdbDirectPrint" runat="server" Text="rdbDirectPrint" GroupName="Yazdir" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
+    <asp:RadioButton ID="rdbPreview" runat="server" Text="rdbPreview" GroupName="Yazdir" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
     <telerik:RadButton ID="btnSozlesmeYazdir" runat="server" Text="btnSozlesmeYazdir" />
-    <asp:RadioButton ID="rdbWordDocument" runat="server" />
+    <asp:RadioButton ID="rdbWordDocument" runat="server" Text="rdbWordDocument" GroupName="Yazdir" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
     <telerik:RadComboBox ID="CmbKayitFormu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbKayitFormu_SelectedIndexChanged" />
     <telerik:RadComboBox ID="CmdOpsiyon" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmdOpsiyon_SelectedIndexChanged" />
     <telerik:RadButton ID="btnKayitFormu" runat="server" Text="btnKayitFormu" />
