@@ -39,7 +39,7 @@ namespace Telerik.Web.UI
         public string GroupName { get; set; }
         public bool AutoPostBack { get; set; } = true;
         public bool UseSubmitBehavior { get; set; } = true;
-        public string OnClientClicked { get; set; }
+        public string OnClientClicked { get { return (string)ViewState["OnClientClicked"]; } set { ViewState["OnClientClicked"] = value; } }
         public string OnClientClick { get; set; }
         public string Image2 { get; set; }
         public RadButtonIcon Icon { get; } = new RadButtonIcon();
