@@ -80,13 +80,13 @@ SELECT CONCAT('5a1e0000-0000-4000-8021-000000000', 300 + S.seq), '5a1e0000-0000-
 -- Contract templates (tuition, registration form, meal), receipt and invoice print texts.
 INSERT INTO MUH_Sozlesmeler (SozlesmeID, Aciklama, SozlesmeMetniHtml, EgitimYilID, isKayitFormu, isALRINIASozlesme) VALUES
   ('5a1e0000-0000-4000-8021-000000000121', '2025-2026 Eğitim Sözleşmesi',
-   CONVERT('<p>[OgrenciAdiSoyadi] için [EgitimYili] eğitim sözleşmesi. Toplam: [ToplamTutar]</p>' USING utf8mb4), 2025, 0, 0),
+   CONVERT('<p>[OgrAdi] [OgrSoyadi] ([OgrSinifi]) için 2025-2026 eğitim sözleşmesi. Toplam: [ToplamTutar]</p>' USING utf8mb4), 2025, 0, 0),
   ('5a1e0000-0000-4000-8021-000000000122', '2025-2026 Kayıt Formu',
-   CONVERT('<p>Kayıt formu: [OgrenciAdiSoyadi]</p>' USING utf8mb4), 2025, 1, 1),
+   CONVERT('<p>Kayıt formu: [OgrAdi] [OgrSoyadi]</p>' USING utf8mb4), 2025, 1, 1),
   ('5a1e0000-0000-4000-8021-000000000123', '2025-2026 Yemek Sözleşmesi',
-   CONVERT('<p>[OgrenciAdiSoyadi] için [EgitimYili] yemek sözleşmesi. Toplam: [ToplamTutar]</p>' USING utf8mb4), 2025, 0, 0);
+   CONVERT('<p>[OgrAdi] [OgrSoyadi] ([OgrSinifi]) için 2025-2026 yemek sözleşmesi. Toplam: [ToplamTutar]</p>' USING utf8mb4), 2025, 0, 0);
 INSERT INTO MUH_KayitFormlari (KayitFormuID, Aciklama, KayitFormuMetniHtml) VALUES
-  ('5a1e0000-0000-4000-8021-000000000131', 'Kayıt Formu', CONVERT('<p>Öğrenci: [OgrenciAdiSoyadi]</p>' USING utf8mb4));
+  ('5a1e0000-0000-4000-8021-000000000131', 'Kayıt Formu', CONVERT('<p>Öğrenci: [OgrAdi] [OgrSoyadi]</p>' USING utf8mb4));
 INSERT INTO MUH_Makbuzlar (MakbuzID, Aciklama, MakbuzMetniHtml) VALUES
   ('5a1e0000-0000-4000-8021-000000000132', 'Tahsilat Makbuzu', CONVERT('<p>[OdemeTutari] TL ([Yaziyla]) tahsil edilmiştir.</p>' USING utf8mb4));
 INSERT INTO MUH_Faturalar (FaturaID, Aciklama, FaturaMetniHtml) VALUES
