@@ -812,8 +812,7 @@ namespace Telerik.Web.UI
         internal bool Tracking { get { return IsTrackingViewState; } }
         // As RadGrid keeps its structure in view state, the columns added in code on the first request (not on
         // postback) are saved with the table and made again when its view state loads on the postback; one that
-        // the code has made again already (in Init, before the view state loads) stands as made. Each column's
-        // Visible, which the code may switch, is kept by its UniqueName.
+        // the code has made again already (in Init, before the view state loads) stands as made.
         private Hashtable markupStart;
         protected override void TrackViewState()
         {
@@ -825,8 +824,8 @@ namespace Telerik.Web.UI
         {
             ArrayList added = new ArrayList(columns.Where(c => c.AddedInCode).Select(c => new Triplet(columns.IndexOf(c), c.GetType().AssemblyQualifiedName, ((IStateManager)c).SaveViewState())).ToList());
             if (added.Count > 0 || ViewState["_added"] != null) ViewState["_added"] = added;
-            // The markup's columns keep the settings the code changed (a header text, a confirm text, Display), which
-            // pages set on the first load only, as the real grid keeps them in its view state; by UniqueName.
+            // The markup's columns keep the settings the code changed (a header text, a confirm text, Visible, Display),
+            // which pages set on the first load only, as the real grid keeps them in its view state; by UniqueName.
             Hashtable markup = new Hashtable();
             foreach (GridColumn c in columns.Where(c => !c.AddedInCode))
             {
@@ -834,9 +833,6 @@ namespace Telerik.Web.UI
                 if (start == null || now.Keys.Cast<string>().Any(k => k != "_styles" && !Equals(now[k], start[k]))) markup[c.UniqueName] = now;
             }
             if (markup.Count > 0 || ViewState["_markup"] != null) ViewState["_markup"] = markup;
-            Hashtable visible = new Hashtable();
-            foreach (GridColumn c in columns) visible[c.UniqueName] = c.Visible;
-            ViewState["_visible"] = visible;
             return base.SaveViewState();
         }
         protected override void LoadViewState(object savedState)
@@ -850,8 +846,6 @@ namespace Telerik.Web.UI
                 ((IStateManager)c).LoadViewState(t.Third);
                 if (columns.FindByUniqueNameSafe(c.UniqueName) == null) columns.Insert(Math.Min((int)t.First, columns.Count), c);
             }
-            Hashtable visible = (Hashtable)ViewState["_visible"] ?? new Hashtable();
-            foreach (GridColumn c in columns) if (visible.ContainsKey(c.UniqueName)) c.Visible = (bool)visible[c.UniqueName];
         }
 
         internal bool AllowPagingResolved { get { return AllowPaging ?? OwnerGrid?.AllowPaging ?? false; } }
