@@ -50,13 +50,13 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                 + Rewriter.Render(start, end) + "\nEND", 2);
         }
 
-        /// <summary>Each statement of a list ends with ';' (one that renders empty is left out).</summary>
+        /// <summary>Each statement of a list ends with one ';' (one that renders empty is left out).</summary>
         private void Terminate(IEnumerable<TSqlStatement> statements)
         {
             foreach (TSqlStatement statement in statements)
                 Replace(statement, () =>
                 {
-                    string text = Text(statement).Trim().TrimEnd(';').TrimEnd();
+                    string text = Text(statement).Trim().TrimEnd(';', ' ', '\t', '\r', '\n');  // "x;\n;WITH": both ';' are x's
                     return text.Length == 0 ? "" : Before(statement) + text + ";";
                 }, 1);
         }
