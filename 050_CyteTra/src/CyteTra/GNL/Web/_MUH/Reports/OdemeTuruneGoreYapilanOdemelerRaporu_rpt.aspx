@@ -6,7 +6,7 @@
     <gnl:bLabel ID="BLabel5" runat="server" />
     <telerik:RadComboBox ID="cmbBanka" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
-    <telerik:RadComboBox ID="cmbOdemeSekli" runat="server" />
+    <telerik:RadComboBox ID="cmbOdemeSekli" runat="server" CheckBoxes="true" />
     <asp:Label ID="lblTarihAraligi" runat="server" />
     <gnl:bDateTimePicker ID="TarihBaslangic" runat="server" />
     <asp:Label ID="Label5" runat="server" />

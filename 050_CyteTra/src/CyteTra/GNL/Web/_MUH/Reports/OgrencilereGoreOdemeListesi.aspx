@@ -9,8 +9,9 @@
     <script type="text/javascript">
         // The report's rows [the page method GetOgrencilereGoreOdemeListesiData, which answers a JSON text:
         // the payments as objects] for the filter's ticked contracts, debt types and payment plans, and the
-        // school and class when one of each is ticked (the method takes one; none is all), shown as a
-        // table with a column per field.
+        // school when one is ticked, shown as a table with a column per field. The method takes one class
+        // (none is all): it is asked once per ticked class, else, when a level is ticked, once per class the
+        // class list holds (those of the ticked levels), and the rows are shown together.
         (function () {
             function sor(metod, veri, sonra) {
                 var xhr = new XMLHttpRequest();
@@ -35,16 +36,27 @@
             }
             var hedef = document.getElementById('ogrencilereGoreOdemeSatirlari');
             var okullar = '<%= string.Join(",", sozlesmeFiltreleme1.CmbOkul.CheckedItems.Select(i => i.Value).ToArray()) %>'.split(',');
-            var siniflar = '<%= string.Join(",", sozlesmeFiltreleme1.SelectedSinifIDs.ToArray()) %>'.split(',');
-            sor('GetOgrencilereGoreOdemeListesiData', {
-                okulID: okullar.length == 1 ? okullar[0] : '',
-                sinifID: siniflar.length == 1 ? siniflar[0] : '',
-                sozlesmeIDs: '<%= string.Join(",", sozlesmeFiltreleme1.SelectedSozlesmeIDs.ToArray()) %>',
-                borcTurIDs: '<%= string.Join(",", sozlesmeFiltreleme1.SelectedBorcTurIDs.ToArray()) %>',
-                odemePlanIDs: '<%= string.Join(",", sozlesmeFiltreleme1.SelectedOdemePlanIDs.ToArray()) %>'
-            }, function (cevap) {
+            var siniflar = '<%= string.Join(",", (sozlesmeFiltreleme1.SelectedSinifIDs.Count > 0 || sozlesmeFiltreleme1.CmbSeviyeControl.CheckedItems.Count == 0
+                ? sozlesmeFiltreleme1.SelectedSinifIDs : sozlesmeFiltreleme1.CmbSinif.Items.Cast<Telerik.Web.UI.RadComboBoxItem>().Select(i => i.Value).Where(v => v != "").ToList()).ToArray()) %>';
+            var seviyeVar = <%= sozlesmeFiltreleme1.CmbSeviyeControl.CheckedItems.Count > 0 ? "true" : "false" %>;
+            siniflar = siniflar ? siniflar.split(',') : seviyeVar ? [] : [''];
+            var satirlar = [], kalan = siniflar.length;
+            function goster() {
                 hedef.innerHTML = '';
-                hedef.appendChild(tablo(cevap, cevap.length ? Object.keys(cevap[0]) : []));
+                hedef.appendChild(tablo(satirlar, satirlar.length ? Object.keys(satirlar[0]) : []));
+            }
+            if (!kalan) goster();
+            siniflar.forEach(function (sinifID) {
+                sor('GetOgrencilereGoreOdemeListesiData', {
+                    okulID: okullar.length == 1 ? okullar[0] : '',
+                    sinifID: sinifID,
+                    sozlesmeIDs: '<%= string.Join(",", sozlesmeFiltreleme1.SelectedSozlesmeIDs.ToArray()) %>',
+                    borcTurIDs: '<%= string.Join(",", sozlesmeFiltreleme1.SelectedBorcTurIDs.ToArray()) %>',
+                    odemePlanIDs: '<%= string.Join(",", sozlesmeFiltreleme1.SelectedOdemePlanIDs.ToArray()) %>'
+                }, function (cevap) {
+                    satirlar = satirlar.concat(cevap);
+                    if (--kalan == 0) goster();
+                });
             });
         })();
     </script>
