@@ -44,6 +44,17 @@ if ! grep -qs onesignal.com "$TLS/ext.cnf"; then
 fi
 python3 stubs/PartnerServices/partner_server.py 8096 "$TLS" "$RUN/push.log" >"$RUN/partner.log" 2>&1 &
 echo $! >"$RUN/partner.pid"
+# The telephony provider's stand-in answers as api.netgsm.com.tr (the partner stand-in relays its tunnel)
+# with a certificate signed by the same CA.
+stop netsantral
+if ! openssl verify -CAfile "$TLS/ca.pem" "$TLS/netsantral.pem" >/dev/null 2>&1; then
+  openssl req -newkey rsa:2048 -nodes -keyout "$TLS/netsantral.key" -out "$TLS/netsantral.csr" -subj "/CN=api.netgsm.com.tr" 2>/dev/null
+  printf 'subjectAltName=DNS:api.netgsm.com.tr\nbasicConstraints=CA:FALSE\nextendedKeyUsage=serverAuth\n' >"$TLS/netsantral.cnf"
+  openssl x509 -req -in "$TLS/netsantral.csr" -CA "$TLS/ca.pem" -CAkey "$TLS/ca.key" -CAcreateserial \
+    -out "$TLS/netsantral.pem" -days 3650 -extfile "$TLS/netsantral.cnf" 2>/dev/null
+fi
+python3 stubs/NetSantral/netsantral_server.py 8097 "$TLS" >"$RUN/netsantral.log" 2>&1 &
+echo $! >"$RUN/netsantral.pid"
 mono stubs/SqlServer/bin/Debug/SqlServer.exe 1433 >"$RUN/sqlserver.log" 2>&1 &
 echo $! >"$RUN/sqlserver.pid"
 
