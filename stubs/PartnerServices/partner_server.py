@@ -19,9 +19,12 @@ the certificate TLS_DIR holds (scripts/start.sh makes it, signed by a CA that th
   addressed to nobody (an empty tag, a segment: no device list here) it is {"id": "", "recipients":
   0, "errors": [...]}, and a request without app_id, contents or the Basic key is a 400 {"errors":
   [...]}. Nothing is delivered to a device.
+A tunnel to a host that another stand-in answers (RELAY) is relayed to that stand-in's port as it is.
 Any other address answers 404. Usage: partner_server.py PORT TLS_DIR [PUSH_LOG]"""
 import json
 import os
+import select
+import socket
 import ssl
 import sys
 import time
@@ -40,6 +43,9 @@ MORPA = '<S><U authcode="STANDIN0001" domain="www.morpakampus.com"/></S>'
 EQUATION_PNG = bytes.fromhex('89504e470d0a1a0a0000000d49484452000000010000000108000000003a7e9b550000000a49444154789c636800000082008177cd72b60000000049454e44ae426082')
 
 PUSH_LOG = sys.argv[3] if len(sys.argv) > 3 else "push.log"
+
+# stubs/NetSantral (the telephony provider's call report) answers its host with its own certificate.
+RELAY = {"api.netgsm.com.tr:443": 8097}
 
 def push(headers, body):
     """The push service's answer (status, JSON) to one notification, logged when it is valid."""
@@ -70,6 +76,20 @@ def push(headers, body):
 
 class Partner(BaseHTTPRequestHandler):
     def do_CONNECT(self):
+        if self.path in RELAY:
+            upstream = socket.create_connection(("127.0.0.1", RELAY[self.path]))
+            self.send_response(200, "Connection established")
+            self.end_headers()
+            ends = [self.connection, upstream]
+            while True:
+                ready = select.select(ends, [], [], 60)[0]
+                data = ready[0].recv(65536) if ready else b""
+                if not data:
+                    break
+                (upstream if ready[0] is self.connection else self.connection).sendall(data)
+            upstream.close()
+            self.close_connection = True
+            return
         if self.path not in ("www.morpakampus.com:443", "onesignal.com:443"):
             self.send_error(404)
             return
