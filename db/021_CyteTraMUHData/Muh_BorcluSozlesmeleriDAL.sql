@@ -715,4 +715,13 @@ BEGIN
     NULL, 'X.OkulAdi, X.SinifKodu, X.Numarasi, X.TaahhutNameNo', NULL);
 END //
 
+-- _MUH/TopluFaturaOlustur's merged contract line (the settings' AyniOdemeTipiSozlesmeBirlestir): the net
+-- amount of the student's contracts of the school's year whose plans are merged (MUH_BirlestirilmisOdemePlanlari).
+CREATE FUNCTION FNC_GetOgrenciFaturaBilgileri(OgrenciID CHAR(36), OkulID CHAR(36), EgitimYilID INT) RETURNS DECIMAL(19,4)
+  READS SQL DATA
+  RETURN (SELECT IFNULL(SUM(BS.NetTutar), 0) FROM MUH_BorcluSozlesmeleri BS INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = BS.DersYiliID
+    WHERE BS.OgrenciID = OgrenciID AND DY.OkulID = OkulID AND DY.EgitimYilID = EgitimYilID
+      AND BS.BorcluSozlesmeID IN (SELECT BOP.BorcluSozlesmeID FROM MUH_BorcluOdemePlani BOP
+        INNER JOIN MUH_BirlestirilmisOdemePlanlari BIR ON BIR.BorcluOdemePlaniID = BOP.BorcluOdemePlaniID)) //
+
 DELIMITER ;

@@ -1,6 +1,7 @@
 -- Muh_FaturaBaslikDAL (Muh_FaturaBaslik): the sales invoices to a student's debtor: school year,
 -- date, series and number, amount, VAT and total, description, printed (Yazildi), number of days
--- billed (GunSayisi), passed to the accounts program (Aktarildi), typed in by hand (isElleGiris),
+-- billed (GunSayisi), passed to the accounts program (Aktarildi; NULL when the saving page leaves it unset,
+-- as TopluFaturaOlustur does), typed in by hand (isElleGiris),
 -- and whether the number is an old one kept out of the numbering (isEskiFaturaNo, which the DAL's
 -- given SQL reads). The DAL writes and lists invoices with given SQL; the procedures it names are
 -- the invoice list report, get and delete.
@@ -19,7 +20,7 @@ CREATE TABLE IF NOT EXISTS Muh_FaturaBaslik (
   Aciklama VARCHAR(500) NULL,
   Yazildi TINYINT(1) NOT NULL DEFAULT 0,
   GunSayisi DECIMAL(19,4) NULL,
-  Aktarildi TINYINT(1) NOT NULL DEFAULT 0,
+  Aktarildi TINYINT(1) NULL DEFAULT 0,
   isElleGiris TINYINT(1) NOT NULL DEFAULT 0,
   isEskiFaturaNo TINYINT(1) NOT NULL DEFAULT 0
 );
