@@ -132,13 +132,15 @@ BEGIN
     ' BB.TCKimlikNo AS BorcluTCKimlikNo, BB.BankaID, OSK.Aciklama AS OdemeSekli, OP.KDVOrani');
 END //
 
--- The instalment rows of the list procedures, with their contract, plan, student and invoice.
+-- The instalment rows of the list procedures, with their contract, plan, student and invoice; the
+-- amounts as numbers the pages read as text (an unpaid instalment's OdenenTutar is "0": the contract
+-- page counts a row whose OdenenTutar is neither "0" nor empty as paid).
 CREATE FUNCTION FNC_MUH_BorcluOdemePlaniKaynak() RETURNS TEXT DETERMINISTIC
 BEGIN
   RETURN CONCAT(
     'SELECT BOP.BorcluOdemePlaniID, BOP.BorcluSozlesmeID, IFNULL(BOP.OdemeTarihi, ''1980-01-01'') AS OdemeTarihi, BOP.TaksitNo,',
     ' CAST(BOP.TaksitTutari AS DOUBLE) AS TaksitTutari, BOP.TaksitTutariYedek, BOP.Odendi, BOP.OdemeAciklamasi, BOP.Iptal, BOP.FaturaDetayID,',
-    ' IFNULL(BOP.OdenenTutar, 0) AS OdenenTutar, BOP.TextOlusturuldu,',
+    ' CAST(IFNULL(BOP.OdenenTutar, 0) AS DOUBLE) AS OdenenTutar, BOP.TextOlusturuldu,',
     ' BOP.TaksitTutari - IFNULL(BOP.OdenenTutar, 0) AS KalanTutar,',
     ' ROUND(BOP.TaksitTutari / (1 + IFNULL(OP.KDVOrani, 0) / 100), 2) AS OdenecekTutarKDVHaric,',
     ' OP.Aciklama AS OdemePlaniAciklama, OP.Aciklama AS OdemePlani_Aciklama, OP.Aciklama AS Aciklama,',
