@@ -1,5 +1,12 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.BorcluDosyasiOlusturma" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <script type="text/javascript">
+        // Opens the page's window of that name (the debt files window, wndDosyaSec, after a file is written).
+        function WindowOpen(ad) {
+            var m = GetRadWindowManager(), wnd = m ? m.GetWindowByName(ad) : null;
+            if (wnd) wnd.Show();
+        }
+    </script>
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <gnl:bPanel ID="pnlBorcTuruAidat" runat="server" />
     <gnl:bLabel ID="lblBorcTuru" runat="server" />

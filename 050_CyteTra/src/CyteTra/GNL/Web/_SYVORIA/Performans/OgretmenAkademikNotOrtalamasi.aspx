@@ -1,5 +1,14 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._SYVORIA.Performans.OgretmenAkademikNotOrtalamasi" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <script type="text/javascript">
+        // A row's year-end average: the mean of its two term averages, once both are given (two decimals),
+        // into its year-end box in the boxes' notation (a decimal comma); the term boxes call it when they lose focus.
+        function OrtalamaHesapla(donem1, donem2, yilsonu) {
+            var sayi = function (id) { var v = document.getElementById(id).value.replace(',', '.'); return v === '' || isNaN(v) ? null : parseFloat(v); };
+            var d1 = sayi(donem1), d2 = sayi(donem2);
+            if (d1 !== null && d2 !== null) document.getElementById(yilsonu).value = String(Math.round((d1 + d2) / 2 * 100) / 100).replace('.', ',');
+        }
+    </script>
     <asp:Panel ID="pnlEgitimYili" runat="server" />
     <telerik:RadComboBox ID="cmbEgitimYillari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbEgitimYillari_SelectedIndexChanged" />
     <asp:Panel ID="pnlDersler" runat="server" />
