@@ -40,9 +40,11 @@
     <telerik:RadComboBox ID="ddlSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSinif_SelectedIndexChanged" />
     <asp:HiddenField ID="rubrikOgrenciIDHdn" runat="server" />
     <gnl:bTextBox ID="txtAciklama" runat="server" />
+    <div id="kazanimPanel" style="display:none">
     <telerik:RadEditor ID="RadEditor1" runat="server" />
     <gnl:bButton ID="btnKazanimKaydet" runat="server" OnClick="btnKazanimKaydet_Click" Text="btnKazanimKaydet" />
     <gnl:bButton ID="btnKazanimSil" runat="server" OnClick="btnKazanimSil_Click" Text="btnKazanimSil" />
+    </div>
     <gnl:bTextBox ID="txtRubrikTanimi" runat="server" />
     <gnl:bTextBox ID="txtRubrikKodu" runat="server" />
     <telerik:RadComboBox ID="ddlSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviye_SelectedIndexChanged" />
@@ -76,4 +78,23 @@
             </asp:DataList>
         </ItemTemplate>
     </asp:DataList>
+    <telerik:RadCodeBlock ID="rcbKazanim" runat="server">
+        <script type="text/javascript">
+            // An outcome's two boxes, reached (chkSeciliMi) and partly reached (chkYarimSeciliMi), exclude
+            // each other: ticking one takes the other's tick away. The reached box posts itself; its
+            // handler acts only while yarimsecilicheckboxhdn is empty (the partly box's handler fills it).
+            function checkCheckBoxSwap(digerID, kutuID, yarim) {
+                if (document.getElementById(kutuID).checked) document.getElementById(digerID).checked = false;
+                if (!yarim) document.getElementById('<%= yarimsecilicheckboxhdn.ClientID %>').value = '';
+            }
+            // The partly box: its outcome goes to rubrikKazanimID, its saved note into the editor, and the
+            // panel with the editor and btnKazanimKaydet / btnKazanimSil shows.
+            function showPanel(tamID, yarimID, sira, kutu, rubrikKazanimID, aciklama) {
+                checkCheckBoxSwap(tamID, yarimID, true);
+                document.getElementById('<%= rubrikKazanimID.ClientID %>').value = rubrikKazanimID;
+                document.getElementById('<%= RadEditor1.ClientID %>').value = aciklama;
+                document.getElementById('kazanimPanel').style.display = '';
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
