@@ -29,15 +29,16 @@ BEGIN
     WHERE ETUT_EtutOgrenci.EtutID = EtutID AND ETUT_EtutOgrenci.OgrenciSeviyeID = OgrenciSeviyeID;
 END //
 
--- GetByEtutID: the session's students with number, name and class, by class and name.
+-- GetByEtutID: the session's students with number, name, class and level, by class and name.
 CREATE PROCEDURE PRC_ETUT_EtutOgrenci_GetByEtutID(IN EtutID CHAR(36))
 BEGIN
   SELECT EO.ID, EO.EtutID, EO.OgrenciSeviyeID, EO.DevamsizlikDurumID, DD.DevamDurumu, OS.OgrenciID,
-         OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, S.SinifKodu, S.SinifAdi
+         OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, S.SinifKodu, S.SinifAdi, SV.SeviyeAdi
     FROM ETUT_EtutOgrenci EO
     INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = EO.OgrenciSeviyeID
     INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
     LEFT JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+    LEFT JOIN GNL_Seviyeler SV ON SV.SeviyeID = S.SeviyeID
     LEFT JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
     LEFT JOIN ETUT_EtutDevamDurumlari DD ON DD.ID = EO.DevamsizlikDurumID

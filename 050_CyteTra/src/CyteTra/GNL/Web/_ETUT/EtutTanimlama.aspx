@@ -15,8 +15,9 @@
     <asp:HiddenField ID="hfCizelgeEtutID" runat="server" />
     <asp:Button ID="btnCizelgeMusaitlik" runat="server" OnClick="btnCizelgeMusaitlik_Click" Text="btnCizelgeMusaitlik" />
     <asp:Button ID="btnCizelgeEtutAc" runat="server" OnClick="btnCizelgeEtutAc_Click" Text="btnCizelgeEtutAc" />
-    <asp:Literal ID="ltCizelgeMusaitlik" runat="server" />
+    <asp:Literal ID="ltCizelgeMusaitlik" runat="server" EnableViewState="false" />
     <asp:Literal ID="ltCizelgeVeri" runat="server" />
+    <div id="czCizelge"></div>
     <asp:HiddenField ID="hfCzHucre" runat="server" />
     <asp:HiddenField ID="hfCzDers" runat="server" />
     <asp:HiddenField ID="hfCzOgretmen" runat="server" />
@@ -104,6 +105,8 @@
     <asp:Panel ID="pnlMekan" runat="server" />
     <asp:TextBox ID="txtMekan" runat="server" />
     <asp:HiddenField ID="hfMekanID" runat="server" />
+    <button type="button" id="btnMekanSec">Seç</button>
+    <telerik:RadWindow ID="wndMekanSecimi" runat="server" NavigateUrl="~/_ETUT/EtutMekanSecimi.aspx" OpenerElementID="btnMekanSec" ClientCallBackFunction="etutMekanSecildi" Width="600px" Height="400px" />
     <asp:DropDownList ID="cmbDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDers_SelectedIndexChanged" />
     <asp:DropDownList ID="cmbKonu" runat="server" />
     <asp:RadioButtonList ID="rblEtutTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rblEtutTuru_SelectedIndexChanged" />
@@ -180,6 +183,116 @@
                 for (var i = 0; i < kutular.length; i++) if (kutular[i].checked) secili.push(kutular[i].value);
                 document.getElementById(hf).value = secili.join(',');
             }
+            // The room picker (EtutMekanSecimi in wndMekanSecimi) hands back the chosen room: it goes to
+            // hfMekanID and btnMekanGetir loads it (the hours' table follows the room).
+            function etutMekanSecildi(pencere, mekanId) {
+                if (!mekanId) return;
+                document.getElementById('<%= hfMekanID.ClientID %>').value = mekanId;
+                document.getElementById('<%= btnMekanGetir.ClientID %>').click();
+            }
+            // An hour of the week's table (ETUTZamanTabloDS): a click on one not locked ticks or unticks it
+            // in the chosen hours (hfSelectedCells, comma separated; hfTiklananHucre the clicked one), which
+            // btnSec takes.
+            $(document).on('click', '.zt-cell:not(.lock)', function () {
+                $(this).toggleClass('sel');
+                document.getElementById('<%= ucETUTZamanTabloControl.FindControl("hfSelectedCells").ClientID %>').value = $('.zt-cell.sel').map(function () { return $(this).attr('data-id'); }).get().join(',');
+                document.getElementById('<%= ucETUTZamanTabloControl.FindControl("hfTiklananHucre").ClientID %>').value = $(this).attr('data-id');
+                document.getElementById('<%= btnSec.ClientID %>').click();
+            });
+            // The schedule tab (btnCizelgeYukle): czVeri's week (hfCizelgeKip "ay": month) drawn into czCizelge,
+            // its hours as rows and its study hours as cards; ‹ › go back and on (hfCizelgeHafta / hfCizelgeAy).
+            // A right-click on an open hour asks for a lesson and posts btnCizelgeMusaitlik (hfCzHucre, hfCzDers);
+            // its answer (czMusait) offers that hour's teachers, rooms and students, and Etüt Aç posts
+            // btnCizelgeEtutAc (hfCzOgretmen, hfCzMekan, hfCzOgrenci), which opens the form on that hour. A
+            // study hour's card offers Düzenle and Devamsızlık (hfCizelgeEtutID); hfCzVurgu's card is marked.
+            function czGonder(alanlar, dugme) {
+                for (var id in alanlar) document.getElementById(id).value = alanlar[id];
+                document.getElementById(dugme).click();
+            }
+            function czKutu(baslik) {
+                var kutu = $('#czMenu').empty().show();
+                $('<b>').text(baslik + ' ').appendTo(kutu);
+                $('<a href="#">Kapat</a>').on('click', function () { kutu.hide(); return false; }).appendTo(kutu);
+                return kutu;
+            }
+            function czLink(kutu, metin, islem) { $('<a href="#">').text(metin).on('click', function () { islem(); return false; }).appendTo($('<div>').appendTo(kutu)); }
+            function czSecenek(kutu, baslik, tur, ad, liste, etiket) {
+                var alan = $('<div>').text(baslik).appendTo(kutu);
+                $.each(liste, function (i, o) {
+                    var l = $('<label>').attr('title', o.neden || o.mesgulNeden || '').appendTo($('<div>').appendTo(alan));
+                    $('<input>').attr({ type: tur, name: ad, value: o.id }).prop('disabled', o.musait === false || o.mesgul === true).prop('checked', tur == 'radio' && liste.length == 1 && o.musait).appendTo(l);
+                    l.append(document.createTextNode(' ' + etiket(o) + (o.neden || o.mesgulNeden ? ' (' + (o.neden || o.mesgulNeden) + ')' : '')));
+                });
+            }
+            $(function () {
+                var veri = document.getElementById('czVeri'), cz = $('#czCizelge');
+                if (!veri) return;
+                var v = JSON.parse(veri.textContent), ay = v.kip == 'ay', vurgu = $('#<%= hfCzVurgu.ClientID %>').val().toLowerCase();
+                if (v.hata) { cz.text(v.hata); return; }
+                var bar = $('<div>').appendTo(cz), tasi = {};
+                tasi[ay ? '<%= hfCizelgeAy.ClientID %>' : '<%= hfCizelgeHafta.ClientID %>'] = v.onceki;
+                czLink(bar, '‹', function () { czGonder(tasi, '<%= btnCizelgeYukle.ClientID %>'); });
+                $('<b>').text(v.baslik).appendTo(bar);
+                var ileri = {}; ileri[ay ? '<%= hfCizelgeAy.ClientID %>' : '<%= hfCizelgeHafta.ClientID %>'] = v.sonraki;
+                czLink(bar, '›', function () { czGonder(ileri, '<%= btnCizelgeYukle.ClientID %>'); });
+                czLink(bar, ay ? 'Hafta' : 'Ay', function () { czGonder({ '<%= hfCizelgeKip.ClientID %>': ay ? 'hafta' : 'ay' }, '<%= btnCizelgeYukle.ClientID %>'); });
+                var tablo = $('<table class="cz">').appendTo(cz), bas = $('<tr><th></th></tr>').appendTo(tablo);
+                $('<div id="czMenu">').hide().appendTo(cz);
+                $.each(v.gunler, function (i, g) { $('<th>').text(g.kisa + (ay ? '' : ' ' + g.tarih)).appendTo(bas); });
+                function kartlar(td, g, s) {
+                    $.each(v.etutler, function (i, e) {
+                        $.each(e.dilimler, function (j, d) {
+                            if (d.g != g || (s != null && d.s != s)) return;
+                            $('<div class="cz-etut">').addClass(e.durumSinif).toggleClass('cz-vurgu', e.id.toLowerCase() == vurgu)
+                                .text((ay ? d.saat + ' ' : '') + e.ders + ' · ' + e.ogr + ' · ' + e.mek + ' · ' + e.durum).appendTo(td)
+                                .on('click', function () {
+                                    var kutu = czKutu(e.ders + ' · ' + d.tarih + ' ' + d.saat);
+                                    czLink(kutu, 'Düzenle', function () { czGonder({ '<%= hfCizelgeEtutID.ClientID %>': e.id }, '<%= btnCizelgeDuzenle.ClientID %>'); });
+                                    if (e.yoklamaEngeli) $('<div>').text(e.yoklamaEngeli).appendTo(kutu);
+                                    else czLink(kutu, 'Devamsızlık', function () { czGonder({ '<%= hfCizelgeEtutID.ClientID %>': e.id }, '<%= btnCizelgeDevamsizlik.ClientID %>'); });
+                                });
+                        });
+                    });
+                }
+                if (ay) {
+                    for (var h = 0; h < 6; h++) {
+                        var satir = $('<tr><th></th></tr>').appendTo(tablo);
+                        for (var g = h * 7; g < h * 7 + 7; g++) { var td = $('<td>').attr('title', v.izgara[g].ad).text(v.izgara[g].gun).appendTo(satir); kartlar(td, g, null); }
+                    }
+                }
+                else $.each(v.saatler, function (i, s) {
+                    var satir = $('<tr>').appendTo(tablo);
+                    $('<th>').text(s.sira + '. ' + s.saat).appendTo(satir);
+                    for (var g = 0; g < 7; g++) {
+                        var hucre = v.hucreler[g + '-' + s.sira], td = $('<td>').appendTo(satir);
+                        if (hucre) td.attr('title', hucre.saat + (hucre.kapali ? ' · kapalı' : hucre.gecmis ? ' · geçmiş saat' : hucre.tanimsiz ? ' · saat tanımlı değil' : ' · sağ tıklayın: yeni etüt')).text(hucre.kapali ? 'kapalı' : '');
+                        if (hucre && !hucre.kapali && !hucre.gecmis && !hucre.tanimsiz) td.on('contextmenu', function (h, gun) {
+                            return function () {
+                                var kutu = czKutu(v.gunler[gun].ad + ' ' + h.saat + ' · Ders:');
+                                $.each(v.dersler, function (j, ders) {
+                                    czLink(kutu, ders.ad, function () { czGonder({ '<%= hfCzHucre.ClientID %>': h.id, '<%= hfCzDers.ClientID %>': ders.id }, '<%= btnCizelgeMusaitlik.ClientID %>'); });
+                                });
+                                return false;
+                            };
+                        }(hucre, g));
+                        kartlar(td, g, s.sira);
+                    }
+                });
+                var musait = document.getElementById('czMusait');
+                if (!musait) return;
+                var m = JSON.parse(musait.textContent), kutu = czKutu(m.baslik || '');
+                if (m.hata) { $('<div>').text(m.hata).appendTo(kutu); return; }
+                czSecenek(kutu, 'Öğretmen', 'radio', 'czOgretmen', m.ogretmenler, function (o) { return o.ad; });
+                czSecenek(kutu, 'Mekan', 'radio', 'czMekan', m.mekanlar, function (o) { return o.ad; });
+                czSecenek(kutu, 'Öğrenci', 'checkbox', 'czOgrenci', m.ogrenciler, function (o) { return o.sinif + ' ' + o.no + ' ' + o.ad; });
+                czLink(kutu, 'Etüt Aç', function () {
+                    var alanlar = {};
+                    alanlar['<%= hfCzOgretmen.ClientID %>'] = $('input[name=czOgretmen]:checked').val() || '';
+                    alanlar['<%= hfCzMekan.ClientID %>'] = $('input[name=czMekan]:checked').val() || '';
+                    alanlar['<%= hfCzOgrenci.ClientID %>'] = $('input[name=czOgrenci]:checked').map(function () { return this.value; }).get().join(',');
+                    czGonder(alanlar, '<%= btnCizelgeEtutAc.ClientID %>');
+                });
+            });
             window.addEventListener('load', function () {
                 var kutular = document.querySelectorAll('input[data-hf]');
                 for (var i = 0; i < kutular.length; i++) {
