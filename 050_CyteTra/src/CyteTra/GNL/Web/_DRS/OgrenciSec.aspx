@@ -1,6 +1,11 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DRS.OgrenciSec" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/_ETD/UserControls/Fihrist.ascx" TagPrefix="uc" TagName="Fihrist" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <script type="text/javascript">
+        // The picker hands its choice (the selected student's OgrenciID) back to the window it
+        // stands in (globals.js Close: the window's CallBack); opened on its own, it closes.
+        function returnToParent(ogrenciId) { Close(ogrenciId); }
+    </script>
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
     <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" Text="btnTamam" />
@@ -10,6 +15,7 @@
     <telerik:RadComboBox ID="cmbOkullar" runat="server" DataTextField="OkulAdi" DataValueField="OkulID" AutoPostBack="true" OnSelectedIndexChanged="cmbOkullar_SelectedIndexChanged" />
     <uc:Fihrist ID="Fihrist" runat="server" OnCharSelected="Fihrist_CharSelected" />
     <telerik:RadGrid ID="grdOgrenciler" runat="server" AllowFilteringByColumn="true" OnItemCreated="grdOgrenciler_ItemCreated" OnItemCommand="grdOgrenciler_ItemCommand" OnPreRender="grdOgrenciler_PreRender" OnNeedDataSource="grdOgrenciler_NeedDataSource">
+        <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
         <MasterTableView AutoGenerateColumns="false" DataKeyNames="OgrenciID">
             <Columns>
                 <telerik:GridBoundColumn UniqueName="TCKimlikNo" DataField="TCKimlikNo" HeaderText="TC Kimlik No" />

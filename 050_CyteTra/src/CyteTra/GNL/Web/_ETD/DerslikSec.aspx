@@ -1,5 +1,10 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ETD.DerslikSec" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <script type="text/javascript">
+        // The picker hands its choice (the building chosen in cmbDerslikBinalari) back to the window it
+        // stands in (globals.js Close: the window's CallBack); opened on its own, it closes.
+        function returnToParent(binaId) { Close(binaId); }
+    </script>
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" Text="btnTamam" />
     <telerik:RadButton ID="btnIptal" runat="server" Text="btnIptal" />

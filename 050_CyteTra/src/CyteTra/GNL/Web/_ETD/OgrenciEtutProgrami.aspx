@@ -9,5 +9,13 @@
     <telerik:RadWindow ID="wndDerslikSec" runat="server" />
     <telerik:RadWindow ID="wndDersSec" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
-    <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server" />
+    <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server">
+        <script type="text/javascript">
+            // The scheduler's Sil on a study hour (schEtut's context menu): asked first, then RAM's
+            // EtutSil deletes the hour the menu chose (SelectedEtutID).
+            function ConfirmEtutSil(etutId) {
+                if (confirm('Etüt silinsin mi?')) $find('<%= RAM.ClientID %>').ajaxRequest('EtutSil|' + etutId);
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

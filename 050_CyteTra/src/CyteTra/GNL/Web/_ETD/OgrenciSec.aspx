@@ -1,6 +1,11 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ETD.OgrenciSec" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/_ETD/UserControls/Fihrist.ascx" TagPrefix="uc" TagName="Fihrist" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <script type="text/javascript">
+        // The picker hands its choice (the selected student's OgrenciSeviyeID) back to the window it
+        // stands in (globals.js Close: the window's CallBack); opened on its own, it closes.
+        function returnToParent(ogrenciSeviyeId) { Close(ogrenciSeviyeId); }
+    </script>
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
     <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" Text="btnTamam" />
@@ -9,6 +14,7 @@
     <telerik:RadComboBox ID="cmbOkullar" runat="server" DataTextField="OkulAdi" DataValueField="OkulID" AutoPostBack="true" OnSelectedIndexChanged="cmbOkullar_SelectedIndexChanged" />
     <uc:Fihrist ID="Fihrist" runat="server" OnCharSelected="Fihrist_CharSelected" />
     <telerik:RadGrid ID="grdOgrenciler" runat="server" AllowFilteringByColumn="true" AutoGenerateColumns="false" OnItemCreated="grdOgrenciler_ItemCreated" OnItemCommand="grdOgrenciler_ItemCommand" OnPreRender="grdOgrenciler_PreRender" OnNeedDataSource="grdOgrenciler_NeedDataSource">
+        <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
         <MasterTableView DataKeyNames="OgrenciSeviyeID">
             <Columns>
                 <telerik:GridBoundColumn UniqueName="TCKimlikNo" DataField="TCKimlikNo" />

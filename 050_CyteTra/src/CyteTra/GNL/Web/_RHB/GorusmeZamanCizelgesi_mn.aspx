@@ -29,4 +29,15 @@
             </telerik:RadSchedulerContextMenu>
         </TimeSlotContextMenus>
     </telerik:RadScheduler>
+    <telerik:RadCodeBlock ID="rcbGorusme" runat="server">
+        <script type="text/javascript">
+            // The scheduler's "yeniGorusme" on a time slot: the meeting form of the guidance teacher
+            // chosen in cmbRehberlikOgretmenleri at that time, in a window of its own.
+            function insertGorusme(baslangic, bitis, kullaniciId) {
+                var rehber = document.getElementById('<%= cmbRehberlikOgretmenleri.ClientID %>').value;
+                WindowOpenUrl('GorusmeZamanCizelgesiForm', 'GorusmeZamanCizelgesiForm.aspx?rehber=' + encodeURIComponent(rehber)
+                    + '&date=' + encodeURIComponent(baslangic) + '&dateBitis=' + encodeURIComponent(bitis) + '&UserID=' + encodeURIComponent(kullaniciId));
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -13,4 +13,10 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
+    <script type="text/javascript">
+        // A test's "Online Teste Başla" (the online test page of the test) opens in a window of its own.
+        function popupWindow(url) {
+            window.open(url, 'popupWindow', 'location=0,status=1,scrollbars=1,resizable=1,toolbar=0');
+        }
+    </script>
 </asp:Content>

@@ -36,5 +36,9 @@
             if (yok) yok.style.display = 'block';
             if (bekle) bekle.style.display = 'none';
         }
+        // An online exam's button (its online exam page) opens in a window of its own.
+        function popupWindow(url) {
+            window.open(url, 'popupWindow', 'location=0,status=1,scrollbars=1,resizable=1,toolbar=0');
+        }
     </script>
 </telerik:RadCodeBlock>

@@ -24,3 +24,9 @@
 <asp:HiddenField ID="testTuruHdn" runat="server" />
 <asp:HiddenField ID="ogrenciIDHdn" runat="server" />
 <gnl:bWindow ID="BWindow1" runat="server" />
+<script type="text/javascript">
+    // A test's "Online Teste Başla" (TestDugmesi: the online test page of the test) opens in a window of its own.
+    function popupWindow(url) {
+        window.open(url, 'popupWindow', 'location=0,status=1,scrollbars=1,resizable=1,toolbar=0');
+    }
+</script>
