@@ -60,7 +60,7 @@ namespace CyteTra.SNV.Data
         private const string PROCEDURE_CREATEMULTIPLESINAV = "";
         private const string PROCEDURE_SINAVSORULARI_FINDFORCEVAPANAHTARI = "";
         private const string PROCEDURE_CREATESINAVSORULARIRANDOM = "PRC_SNV_SinavSorulari_CreateRandom";
-        private const string PROCEDURE_SINAVSORULARI_CHANGE = "";
+        private const string PROCEDURE_SINAVSORULARI_CHANGE = "PRC_SNV_SinavSorulari_Change";
         private const string PROCEDURE_CREATESINAVSORULARIRANDOM_BYKONUSORUSAYILARI = "";
         private const string PROCEDURE_CREATESINAVSORULARIRANDOM_BYKAZANIMSORUSAYILARI = "";
         private const string PROCEDURE_CREATEBOSSINAVSORULARI = "PRC_SNV_SinavSorulari_CreateBosSorular";

@@ -452,4 +452,11 @@ BEGIN
   DROP TEMPORARY TABLE TmpDugum;
 END //
 
+-- Change: the swap window's choice (SinavKitapcigiOlusturma_SoruDegistir): the exam's question is
+-- pointed at another question of the bank.
+CREATE PROCEDURE PRC_SNV_SinavSorulari_Change(IN SinavSoruID CHAR(36), IN SoruID CHAR(36))
+BEGIN
+  UPDATE SNV_SinavSorulari SET SNV_SinavSorulari.SoruID = SoruID WHERE SNV_SinavSorulari.SinavSoruID = SinavSoruID;
+END //
+
 DELIMITER ;

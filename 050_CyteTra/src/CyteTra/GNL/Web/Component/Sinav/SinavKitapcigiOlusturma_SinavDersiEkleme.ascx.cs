@@ -422,7 +422,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                                 xtw.WriteAttributeString("DersID", (item as GridDataItem)["DersID"].Text);
 
-                                xtw.WriteAttributeString(SinavDersleriBLL.DAL.FIELD_ISPRINTABLE, ((bCheckBox)(item as GridDataItem)[SinavDersleriBLL.DAL.FIELD_ISPRINTABLE].FindControl("bchP")).Checked ? "1" : "0");
+                                xtw.WriteAttributeString(SinavDersleriBLL.DAL.FIELD_ISPRINTABLE, ((bCheckBox)(item as GridDataItem)["isPrintable"].FindControl("bchP")).Checked ? "1" : "0"); // was [SinavDersleriBLL.DAL.FIELD_ISPRINTABLE]: the column is isPrintable, as ItemDataBound reads it
                                 xtw.WriteEndElement();
                             }
                         }
