@@ -22,6 +22,6 @@
 <gnl:bButton ID="bButton_Yenile" runat="server" OnClick="bButton_Yenile_Click" Text="bButton_Yenile" />
 <gnl:bLegendLabel ID="bllOgretimProgramiGuncelleme" runat="server" />
 <gnl:bLoadingPanel ID="loadingKonular" runat="server" />
-<gnl:bTreeView ID="tvKn" runat="server" OnNodeExpand="tvKn_NodeExpand" />
+<gnl:bTreeView ID="tvKn" runat="server" CheckBoxes="true" OnNodeExpand="tvKn_NodeExpand" />
 <table><tr id="tdSinavSayisi" runat="server"></tr></table>
 <gnl:bCheckBox ID="bCheckBox_TopluSinav" runat="server" />

@@ -42,9 +42,12 @@
 <gnl:bButton ID="btnPuanlariDagit" runat="server" OnClick="btnPuanlariDagit_Click" Text="btnPuanlariDagit" />
 <gnl:bLoadingPanel ID="loadingSorular" runat="server" />
 <div id="divSorular" runat="server"></div>
-<gnl:bGrid ID="grdSorular" runat="server" OnNeedDataSource="grdSorular_NeedDataSource" OnItemDataBound="grdSorular_ItemDataBound">
+<gnl:bGrid ID="grdSorular" runat="server" AllowMultiRowSelection="true" OnNeedDataSource="grdSorular_NeedDataSource" OnItemDataBound="grdSorular_ItemDataBound">
+    <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
     <MasterTableView>
         <Columns>
+            <rad:GridClientSelectColumn UniqueName="checked" />
+            <rad:GridBoundColumn UniqueName="Sira" />
             <rad:GridBoundColumn UniqueName="SoruKodu" DataField="SoruKodu" />
             <rad:GridBoundColumn UniqueName="ZorlukDerecesi" DataField="ZorlukDerecesi" />
             <rad:GridBoundColumn UniqueName="AyirtEtmeGuclugu" DataField="AyirtEtmeGuclugu" />
@@ -76,6 +79,12 @@
                     <gnl:bTextBox ID="txtSoruAdi" runat="server" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
+            <rad:GridBoundColumn UniqueName="Sec" DataField="Sec" Display="false" />
+            <rad:GridBoundColumn UniqueName="SoruID" DataField="SoruID" Display="false" />
+            <rad:GridBoundColumn UniqueName="SinavSoruID" DataField="SinavSoruID" Display="false" />
+            <rad:GridBoundColumn UniqueName="SoruPuani" DataField="SoruPuani" Display="false" />
+            <rad:GridBoundColumn UniqueName="SoruAdi" DataField="SoruAdi" Display="false" />
+            <rad:GridBoundColumn UniqueName="DersID" DataField="DersID" Display="false" />
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
