@@ -21,4 +21,11 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
+    <script type="text/javascript">
+        // A request's AI conversion (btnYZDonustur): where its draft stands already (taslakVar), the new
+        // conversion writes over it, so it goes on only when confirmed.
+        function hsYZBaslat(taslakVar) {
+            return !taslakVar || confirm('YZ taslağı zaten var; yeniden oluşturulsun mu?');
+        }
+    </script>
 </asp:Content>

@@ -14,7 +14,7 @@
     <asp:Panel ID="pnlHazirSinavlarTable" runat="server" />
     <asp:Repeater ID="rptHazirSinavlar" runat="server" OnItemDataBound="rptHazirSinavlar_ItemDataBound">
         <ItemTemplate>
-            <asp:Button ID="btnSinaviSec" runat="server" Text="btnSinaviSec" />
+            <asp:Button ID="btnSinaviSec" runat="server" Text="btnSinaviSec" CommandArgument='<%# Eval("HazirSinavID") %>' OnCommand="BtnSec_Command" CausesValidation="false" />
             <asp:Label ID="lblKazanimlariVarMi" runat="server" />
             <asp:Label ID="lblYeniBadge" runat="server" />
             <asp:Literal ID="litCevapAnahtari" runat="server" />
@@ -29,12 +29,19 @@
     <asp:HiddenField ID="hdnRowPopupTitle" runat="server" />
     <asp:HiddenField ID="hdnShowOturum2" runat="server" />
     <asp:HiddenField ID="hdnOptikDosyaTuru" runat="server" />
-    <asp:Button ID="btnDeleteSinavOnPopupClose" runat="server" OnClick="btnDeleteSinavOnPopupClose_Click" Text="btnDeleteSinavOnPopupClose" />
+    <div id="rowPopup" style="display:none">
+    <b id="rowPopupTitle"></b>
+    <input type="file" name="optikFileInput" />
+    <span id="rowPopupOturum2" style="display:none"><input type="file" name="optikFileInput2" /></span>
+    <asp:Button ID="btnDeleteSinavOnPopupClose" runat="server" OnClick="btnDeleteSinavOnPopupClose_Click" Text="btnDeleteSinavOnPopupClose" CausesValidation="false" />
     <select id="ddlTYTSinav" runat="server"></select>
     <asp:Literal ID="litHizalamaContent" runat="server" />
     <asp:HiddenField ID="hdnManualOptikDersSira" runat="server" />
-    <asp:Button ID="btnParametreleriKaydet" runat="server" OnClick="btnParametreleriKaydet_Click" Text="btnParametreleriKaydet" />
-    <gnl:bButton ID="btnAnalizEt" runat="server" OnClick="btnAnalizEt_Click" />
+    <asp:Button ID="btnParametreleriKaydet" runat="server" OnClick="btnParametreleriKaydet_Click" Text="btnParametreleriKaydet" CausesValidation="false" />
+    <gnl:bButton ID="btnAnalizEt" runat="server" OnClick="btnAnalizEt_Click" CausesValidation="false" />
+    <div id="rowPopupMessages"></div>
+    <div id="rowPopupProgress"></div>
+    </div>
     <telerik:RadCodeBlock ID="rcbHazirSinavlar" runat="server">
     <script type="text/javascript">
         // An exam's answer key [its "Görüntüle" button, data-hazir-sinav-id]: the key that
@@ -104,6 +111,27 @@
         }
         // A lesson's start column typed in moves its end to cover its questions [start + data-soru-sayisi - 1],
         // in the param_bit_ box of the same detail.
+        // A ready-made exam's optical file window (btnSinaviSec → BtnSec_Command, and again after each postback of
+        // it): the row's ID and title, the TYT list for an AYT exam (tytGoster), the second file for a two-session one.
+        function openRowPopup(id, tytGoster) {
+            document.getElementById('<%= hdnHazirSinavIDPageLevel.ClientID %>').value = id;
+            document.getElementById('rowPopupTitle').textContent = document.getElementById('<%= hdnRowPopupTitle.ClientID %>').value;
+            var tyt = document.getElementById('<%= ddlTYTSinav.ClientID %>');
+            if (tyt) tyt.style.display = tytGoster ? '' : 'none';
+            document.getElementById('rowPopupOturum2').style.display = document.getElementById('<%= hdnShowOturum2.ClientID %>').value == 'true' ? '' : 'none';
+            document.getElementById('rowPopup').style.display = '';
+        }
+        // The window's messages (AddMessageToUI), one line each, and the progress of its analysis (UpdateProgressMessage).
+        function AddMessage(mesaj, hata) {
+            var satir = document.createElement('div');
+            satir.textContent = mesaj;
+            if (hata) satir.style.color = 'red';
+            document.getElementById('rowPopupMessages').appendChild(satir);
+        }
+        function UpdateProgress(mesaj, yuzde) {
+            document.getElementById('rowPopupProgress').innerHTML = '<progress max="100" value="' + yuzde + '"></progress> ';
+            document.getElementById('rowPopupProgress').appendChild(document.createTextNode(mesaj));
+        }
         function optikParamBaslangicDegisti(kutu) {
             var bas = parseInt(kutu.value, 10), sayi = parseInt(kutu.getAttribute('data-soru-sayisi'), 10);
             if (isNaN(bas) || isNaN(sayi)) return;

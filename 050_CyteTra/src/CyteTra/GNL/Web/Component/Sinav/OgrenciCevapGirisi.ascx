@@ -52,3 +52,14 @@
 <uc:SinifSinavDurumu ID="ssdSinifSinavDurum" runat="server" />
 <gnl:bLoadingPanel ID="blpSinavOgrencisi" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+<script type="text/javascript">
+    // A point box left (optical-free exams): the student's points, the boxes marked MHesap, added up into his total.
+    function calcCevapToplam(toplamID) {
+        var toplam = 0, kutular = document.querySelectorAll('input[MHesap]');
+        for (var i = 0; i < kutular.length; i++) {
+            var puan = parseFloat(kutular[i].value.replace(/\./g, '').replace(',', '.'));
+            if (!isNaN(puan)) toplam += puan;
+        }
+        document.getElementById(toplamID).value = String(toplam).replace('.', ',');
+    }
+</script>

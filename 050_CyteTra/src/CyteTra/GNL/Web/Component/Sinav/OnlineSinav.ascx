@@ -138,3 +138,10 @@
 <telerik:RadEditor ID="RadEditorForSinavMetni" runat="server" />
 <gnl:bButton ID="btnSinavTanimSave" runat="server" OnClick="btnSinavTanimSave_OnClick" Text="btnSinavTanimSave" CausesValidation="false" />
 <asp:Literal ID="ltrscript" runat="server" />
+<script type="text/javascript">
+    // A delete that needs a second word (deleteSinav's catch): the site's confirmation box with the title and
+    // message; confirmed, the element (bButton_Sil2) is clicked.
+    function sinavOnaySonraElementClick(id, baslik, mesaj) {
+        showDravitorOnayModal(baslik, mesaj, function () { var el = document.getElementById(id); if (el) el.click(); });
+    }
+</script>

@@ -63,6 +63,10 @@
         function Kopyala() {
             document.getElementById('<%= rwKopya.ClientID %>').style.display = '';
         }
+        // The copy window's Cancel: setYeniForm('none') hides it again.
+        function setYeniForm(gorunum) {
+            document.getElementById('<%= rwKopya.ClientID %>').style.display = gorunum;
+        }
         // Varsayilan asks before the chosen form's rows are overwritten with the default values,
         // Sil before the chosen form is deleted; confirmed, the button posts [its onclick returns
         // before the postback that follows it, so the function makes it).

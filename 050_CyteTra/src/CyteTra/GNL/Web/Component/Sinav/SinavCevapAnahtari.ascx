@@ -25,42 +25,42 @@
                     <rad:GridBoundColumn UniqueName="Sira" DataField="Sira" />
                     <rad:GridTemplateColumn UniqueName="S1">
                         <ItemTemplate>
-                            <gnl:bJSDropDownList ID="SA" runat="server" Enabled="1" DefaultValue='<%# Eval("SiraA") %>' />
+                            <gnl:bJSDropDownList ID="SA" runat="server" Enabled="1" MinValue="1" MaxValue='<%# ((System.Data.DataRowView)Page.GetDataItem()).DataView.Count %>' DefaultValue='<%# Eval("SiraA") %>' />
                         </ItemTemplate>
                     </rad:GridTemplateColumn>
                     <rad:GridTemplateColumn UniqueName="U1">
                         <ItemTemplate>
-                            <gnl:bJSDropDownList ID="CA" runat="server" Enabled="1" DefaultValue='<%# Eval("CevapA") %>' />
+                            <gnl:bJSDropDownList ID="CA" runat="server" Enabled="1" MinValue="A" MaxValue="E" SpecialAttribute="I,P" DefaultValue='<%# Eval("CevapA") %>' />
                         </ItemTemplate>
                     </rad:GridTemplateColumn>
                     <rad:GridTemplateColumn UniqueName="S2">
                         <ItemTemplate>
-                            <gnl:bJSDropDownList ID="SB" runat="server" Enabled="1" DefaultValue='<%# Eval("SiraB") %>' />
+                            <gnl:bJSDropDownList ID="SB" runat="server" Enabled="1" MinValue="1" MaxValue='<%# ((System.Data.DataRowView)Page.GetDataItem()).DataView.Count %>' DefaultValue='<%# Eval("SiraB") %>' />
                         </ItemTemplate>
                     </rad:GridTemplateColumn>
                     <rad:GridTemplateColumn UniqueName="U2">
                         <ItemTemplate>
-                            <gnl:bJSDropDownList ID="CB" runat="server" Enabled="1" DefaultValue='<%# Eval("CevapB") %>' />
+                            <gnl:bJSDropDownList ID="CB" runat="server" Enabled="1" MinValue="A" MaxValue="E" SpecialAttribute="I,P" DefaultValue='<%# Eval("CevapB") %>' />
                         </ItemTemplate>
                     </rad:GridTemplateColumn>
                     <rad:GridTemplateColumn UniqueName="S3">
                         <ItemTemplate>
-                            <gnl:bJSDropDownList ID="SC" runat="server" Enabled="1" DefaultValue='<%# Eval("SiraC") %>' />
+                            <gnl:bJSDropDownList ID="SC" runat="server" Enabled="1" MinValue="1" MaxValue='<%# ((System.Data.DataRowView)Page.GetDataItem()).DataView.Count %>' DefaultValue='<%# Eval("SiraC") %>' />
                         </ItemTemplate>
                     </rad:GridTemplateColumn>
                     <rad:GridTemplateColumn UniqueName="U3">
                         <ItemTemplate>
-                            <gnl:bJSDropDownList ID="CC" runat="server" Enabled="1" DefaultValue='<%# Eval("CevapC") %>' />
+                            <gnl:bJSDropDownList ID="CC" runat="server" Enabled="1" MinValue="A" MaxValue="E" SpecialAttribute="I,P" DefaultValue='<%# Eval("CevapC") %>' />
                         </ItemTemplate>
                     </rad:GridTemplateColumn>
                     <rad:GridTemplateColumn UniqueName="S4">
                         <ItemTemplate>
-                            <gnl:bJSDropDownList ID="SD" runat="server" Enabled="1" DefaultValue='<%# Eval("SiraD") %>' />
+                            <gnl:bJSDropDownList ID="SD" runat="server" Enabled="1" MinValue="1" MaxValue='<%# ((System.Data.DataRowView)Page.GetDataItem()).DataView.Count %>' DefaultValue='<%# Eval("SiraD") %>' />
                         </ItemTemplate>
                     </rad:GridTemplateColumn>
                     <rad:GridTemplateColumn UniqueName="U4">
                         <ItemTemplate>
-                            <gnl:bJSDropDownList ID="CD" runat="server" Enabled="1" DefaultValue='<%# Eval("CevapD") %>' />
+                            <gnl:bJSDropDownList ID="CD" runat="server" Enabled="1" MinValue="A" MaxValue="E" SpecialAttribute="I,P" DefaultValue='<%# Eval("CevapD") %>' />
                         </ItemTemplate>
                     </rad:GridTemplateColumn>
                     <rad:GridTemplateColumn UniqueName="D">
@@ -129,6 +129,8 @@
 <gnl:bGrid ID="grdSinavDersKitapciklari" runat="server" OnNeedDataSource="grdSinavDersKitapciklari_NeedDataSource" OnItemDataBound="grdSinavDersKitapciklari_ItemDataBound">
     <MasterTableView>
         <Columns>
+            <rad:GridBoundColumn UniqueName="SinavDersID" DataField="SinavDersID" Display="false" />
+            <rad:GridBoundColumn UniqueName="DersAdi" DataField="DersAdi" />
             <rad:GridTemplateColumn UniqueName="AKitapcigi">
                 <ItemTemplate>
                     <asp:HiddenField ID="AKitabiDosyaID" runat="server" />
@@ -166,3 +168,37 @@
 </gnl:bGrid>
 <gnl:bButton ID="btnDersKitapcikSave" runat="server" OnClick="btnDersKitapcikSave_OnClick" Text="btnDersKitapcikSave" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+<script type="text/javascript">
+    // bJSDropDownList's items, made in the browser (its Render registers LOV('<list>') for each list): an empty
+    // item (text Dt), the values Mn to Mx (numbers, or letters such as A..E) and the extra values Sa ("I,P"),
+    // the default value Df chosen (kept as an item where it falls outside them); Enabled "0" disables the list.
+    // Lists marked Dic take the page's dictionary window.bJSelements (SetDictionary) and register no call of
+    // their own: the first call fills them.
+    function LOV(id) {
+        var liste = document.getElementById(id);
+        if (liste) {
+            var mn = liste.getAttribute('Mn'), mx = liste.getAttribute('Mx'), degerler = [];
+            if (/^\d+$/.test(mn) && /^\d+$/.test(mx)) for (var i = +mn; i <= +mx; i++) degerler.push(String(i));
+            else if (mn && mx) for (var c = mn.charCodeAt(0); c <= mx.charCodeAt(0); c++) degerler.push(String.fromCharCode(c));
+            if (liste.getAttribute('Sa')) degerler = degerler.concat(liste.getAttribute('Sa').split(','));
+            LOVDoldur(liste, degerler.map(function (d) { return { Text: d, Value: d }; }));
+        }
+        if (LOV.sozluk || !window.bJSelements) return;
+        LOV.sozluk = true;
+        [].forEach.call(document.querySelectorAll('select[Dic="1"]'), function (l) { LOVDoldur(l, window.bJSelements.Items); });
+    }
+    function LOVDoldur(liste, ogeler) {
+        var df = liste.getAttribute('Df') || '';
+        liste.options.length = 0;
+        liste.add(new Option(liste.getAttribute('Dt') || '', ''));
+        ogeler.forEach(function (o) { liste.add(new Option(o.Text, o.Value)); });
+        if (df && !ogeler.some(function (o) { return o.Value == df; })) liste.add(new Option(df, df));
+        liste.value = df;
+        liste.disabled = liste.getAttribute('Enabled') == '0';
+    }
+
+    // A lesson booklet's file (grdSinavDersKitapciklari's lbIndir): downloaded by its key.
+    function Download(id) {
+        location.href = '<%= ResolveUrl("~/_SNV/DownloadOptikDosya.aspx") %>?SinavDersKitapcikID=' + encodeURIComponent(id);
+    }
+</script>

@@ -80,5 +80,61 @@
         if (adlar.length == 0) return true;
         return confirm('<%= HttpUtility.JavaScriptStringEncode(CyteTra.GNL.Business.ResourceManager.getResourceValue("Sinav_TopluCevapGirisi_ToplamPuanSifirOgrenciMsg")) %>\n' + adlar.join('\n'));
     }
+
+    // Numbers as the boxes show them (tr-TR: "12,5").
+    function sayi(metin) { return parseFloat(String(metin || '').replace(/\./g, '').replace(',', '.')); }
+    function yaz(deger) { return deger.toFixed(2).replace('.', ','); }
+
+    // A point box's key: a point above the question's points (its maxAmount) is cut back to them.
+    function checkPuan(id) {
+        var kutu = document.getElementById(id), azami = sayi(kutu.getAttribute('maxAmount'));
+        if (sayi(kutu.value) > azami) kutu.value = String(azami).replace('.', ',');
+    }
+
+    // A box's focus: its cell is the one being filled, from which Enter goes on.
+    var aktifHucre = null;
+    function Control(hucreID) { aktifHucre = hucreID; }
+
+    // Enter in a box or the booklet list moves on to the next box, as Tab does, instead of posting the page.
+    function replaceEnterKeyWithTab(id) {
+        var e = window.event;
+        if (!e || e.keyCode != 13) return true;
+        e.preventDefault();
+        var kutu = id ? document.getElementById(id) : e.target;
+        var kutular = [].filter.call(kutu.form.elements, function (k) {
+            return k === kutu || (/^(text|select-one)$/.test(k.type) && !k.disabled && !k.readOnly && k.tabIndex >= 0 && k.offsetParent);
+        });
+        var sonraki = kutular[kutular.indexOf(kutu) + 1];
+        if (sonraki) { sonraki.focus(); if (sonraki.select) sonraki.select(); }
+        return false;
+    }
+
+    // A student's points left: the boxes of his row (attribute satir, e.g. MHesap_<student>) added up into his
+    // total (toplamID), out of 100 against the lesson's points (yuzlukID) and the grade of that score (notID)
+    // from the grade table puanlar ("start:end:grade;...").
+    function calcCevapToplam(toplamID, satir, yuzlukID, soruPuaniToplam, notID, puanlar) {
+        var toplam = 0, kutular = document.querySelectorAll('input[' + satir + ']');
+        for (var i = 0; i < kutular.length; i++) if (!isNaN(sayi(kutular[i].value))) toplam += sayi(kutular[i].value);
+        var yuzluk = soruPuaniToplam > 0 ? toplam * 100 / soruPuaniToplam : 0, notu = '';
+        (puanlar || '').split(';').forEach(function (p) { p = p.split(':'); if (yuzluk >= sayi(p[0]) && yuzluk <= sayi(p[1])) notu = p[2]; });
+        document.getElementById(toplamID).value = yaz(toplam);
+        document.getElementById(yuzlukID).value = yaz(yuzluk);
+        document.getElementById(notID).value = notu;
+    }
+
+    // A student's booklet chosen: his boxes (attribute satir) take that booklet's question points as their limit;
+    // soruPuanlari holds each booklet's points ("p1:p2:...;..." in the list's order after its empty item).
+    function ShowItem(liste, satir, soruPuanlari) {
+        var sira = liste.get_selectedIndex ? liste.get_selectedIndex() : liste.selectedIndex;
+        var puanlar = String(soruPuanlari).split(';')[sira - 1];
+        if (!puanlar) return;
+        var kutular = document.querySelectorAll('input[' + satir + ']');
+        for (var i = 0; i < kutular.length; i++) {
+            var puan = puanlar.split(':')[kutular[i].getAttribute('SoruSira') - 1];
+            if (puan === undefined) continue;
+            kutular[i].setAttribute('maxAmount', puan);
+            checkPuan(kutular[i].id);
+        }
+    }
 </script>
 </telerik:RadCodeBlock>
