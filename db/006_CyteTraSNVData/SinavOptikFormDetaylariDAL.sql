@@ -58,12 +58,12 @@ BEGIN
 END //
 
 -- FindBySinavOptikFormID / ...UseReader: the exam form's fields, in the exam's order, where the exam
--- finds them (Baslangic, Bitis) and what each holds (AlanAdi, Uzunluk, the kind of field, the lesson
--- constant and its section).
+-- finds them (Baslangic, Bitis) and what each holds (AlanAdi, Uzunluk as an INT, which the list unboxes,
+-- the kind of field, the lesson constant and its section).
 CREATE PROCEDURE PRC_SNV_SinavOptikFormDetaylari_FindBySinavOptikFormID(IN SinavOptikFormID CHAR(36))
 BEGIN
   SELECT SFD.SinavOptikFormDetayID, SFD.SinavOptikFormID, SFD.OptikFormDetayID, SFD.Sira, SFD.Baslangic, SFD.Bitis,
-         SFD.Bitis - SFD.Baslangic + 1 AS Uzunluk, FD.OptikFormID, FD.OptikFormAlanTurID, FD.SinavDersSabitID, FD.OptikFormAlanDBKarsilikID,
+         FN_SNV_Int(SFD.Bitis - SFD.Baslangic + 1) AS Uzunluk, FD.OptikFormID, FD.OptikFormAlanTurID, FD.SinavDersSabitID, FD.OptikFormAlanDBKarsilikID,
          IFNULL(DK.AlanAdi, IFNULL(DR.DersAdi, SDS.DersKodu)) AS AlanAdi, SDS.DersSabitID, SDS.DersKodu,
          BK.BolumKategoriID, BK.BolumKategoriAdi, BS.BolumSabitID, BS.BolumAdi
     FROM SNV_SinavOptikFormDetaylari SFD
