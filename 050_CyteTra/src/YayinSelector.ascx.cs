@@ -837,6 +837,7 @@ public partial class Component_Selectors_YayinSelector : MainUserControl
         YayinDAL dal = new YayinDAL();
         Yayin yayin = new Yayin();
         yayin = (Yayin)dal.convertToEntity(dal.get(SelectedID).Tables[0].Rows[0]);
+        hdnSelectedYayinID.Value = SelectedID;
         YorumDAL yorumDAL = new YorumDAL();
         DataSet ds = new DataSet();
         // The comment count is the number of rows in the comment report; for example, 4 rows make

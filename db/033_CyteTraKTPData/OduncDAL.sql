@@ -347,7 +347,7 @@ BEGIN
         GROUP BY TY.TedarikYolID, TY.TedarikYolu
         ORDER BY KitapSayisi DESC;
     WHEN 10 THEN -- the students' readings per sex
-      SELECT K.CinsiyetID, CASE K.CinsiyetID WHEN 1 THEN 'Erkek' WHEN 2 THEN 'Kız' ELSE '' END AS Cinsiyet,
+      SELECT CASE K.CinsiyetID WHEN 1 THEN 'Erkek' WHEN 2 THEN 'Kız' ELSE '' END AS Cinsiyet,
              COUNT(*) AS OkunmaSayisi
         FROM TmpOkumalar T
         INNER JOIN TmpOgrenciler OG ON OG.OgrenciID = T.OduncAlanKisiID
@@ -355,7 +355,7 @@ BEGIN
         GROUP BY K.CinsiyetID
         ORDER BY K.CinsiyetID;
     WHEN 11 THEN -- everyone's readings per sex
-      SELECT K.CinsiyetID, CASE K.CinsiyetID WHEN 1 THEN 'Erkek' WHEN 2 THEN 'Kadın' ELSE '' END AS Cinsiyet,
+      SELECT CASE K.CinsiyetID WHEN 1 THEN 'Erkek' WHEN 2 THEN 'Kadın' ELSE '' END AS Cinsiyet,
              COUNT(*) AS OkunmaSayisi
         FROM TmpOkumalar T
         INNER JOIN GNL_Kisiler K ON K.KisiID = T.OduncAlanKisiID

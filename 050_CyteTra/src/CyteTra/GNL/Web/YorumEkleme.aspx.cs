@@ -34,9 +34,8 @@ namespace CyteTra.GNL.Web
                 this.actionBar.ButtonList[1].CausesValidation = false;
 
                 var mb = new bMessageBox(this);
-                // The script finds the selector's hidden ID field by its rendered client ID, so
-                // this string must match the ID the control actually renders.
-                actionBar.ButtonList[0].ClientOnClick = " if(document.getElementById('ctl01_ctl00_BC_CPH_yayinSelectror_hdnSelectedYayinID').value =='' )\n{"
+                // The script finds the selector's hidden ID field by the client ID it renders.
+                actionBar.ButtonList[0].ClientOnClick = " if(document.getElementById('" + yayinSelector.HdnSelectedYayinIDClientID + "').value =='' )\n{" // was 'ctl01_ctl00_BC_CPH_yayinSelectror_hdnSelectedYayinID'
                                                         + mb.getInformationMessage("Kutuphane_YorumEkleme_mn_ConfirmMessage",
                                                                                    "Kutuphane_YorumEkleme_mn_ConfirmTitle", 0, false)
                                                         + "}";

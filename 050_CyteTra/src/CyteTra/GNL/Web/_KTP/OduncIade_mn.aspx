@@ -59,4 +59,12 @@
     <asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <asp:Button ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadCodeBlock ID="rcbYolla" runat="server">
+        <script type="text/javascript">
+            // The person button's postback (btnKisiSec_Click) hands the chosen person on as this page's
+            // AJAX request "id,Kisi", which shows the person again (once the page has loaded: the postback
+            // runs the form's validation script, which the page loads after its startup scripts).
+            function yolla(kisiID) { $(function () { <%= RAM.ClientID %>.ajaxRequest(kisiID + ',Kisi'); }); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

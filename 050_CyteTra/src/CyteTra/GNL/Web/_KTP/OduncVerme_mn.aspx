@@ -20,7 +20,9 @@
         </MasterTableView>
     </gnl:bGrid>
     <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="OduncVerme_mn_Kaydet" />
+    <gnl:bButton ID="btnKisiAra" runat="server" OnClick="btnKisiAra_Click" Text="btnKisiAra" CausesValidation="false" />
     <gnl:bButton ID="btnKisiSec" runat="server" OnClick="btnKisiSec_Click" Text="btnKisiSec" />
+    <gnl:bButton ID="btnYayinAra" runat="server" OnClick="btnYayinAra_Click" Text="btnYayinAra" CausesValidation="false" />
     <gnl:bButton ID="btnYayinSec" runat="server" Text="btnYayinSec" />
     <gnl:bDateTimePicker ID="dtpOduncIadeAlinacagiTarihi" runat="server" />
     <gnl:bDateTimePicker ID="dtpOduncVerilmeTarihi" runat="server" />
@@ -53,4 +55,18 @@
             window.open('OgrenciSecim_mn.aspx?Master=window', tur + 'Secim', 'width=900,height=650,scrollbars=yes,resizable=yes');
         }
     </script>
+    <telerik:RadCodeBlock ID="rcbYolla" runat="server">
+        <script type="text/javascript">
+            // The person button's postback (btnKisiSec_Click) hands the chosen person on as this page's
+            // AJAX request "id,Kisi", which shows the person again (once the page has loaded: the postback
+            // runs the form's validation script, which the page loads after its startup scripts).
+            function yolla(kisiID) { $(function () { <%= RAM.ClientID %>.ajaxRequest(kisiID + ',Kisi'); }); }
+            // More than one publication found for the barcode typed: the library's publication picker
+            // (YayinSecim_mn, which reads the borrower as KisiID) in a window; its choice comes back as
+            // this page's AJAX request "id,Yayin".
+            function openYayinSecPopup(barkodNo) {
+                window.open('YayinSecim_mn.aspx?Master=window&KisiID=<%= HttpUtility.UrlEncode(KisiID) %>', 'YayinSecim', 'width=900,height=650,scrollbars=yes,resizable=yes');
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

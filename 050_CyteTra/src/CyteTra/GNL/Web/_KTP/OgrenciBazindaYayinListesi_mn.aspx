@@ -45,4 +45,12 @@
             window.open('OgrenciSecim_mn.aspx?Master=window', tur + 'Secim', 'width=900,height=650,scrollbars=yes,resizable=yes');
         }
     </script>
+    <telerik:RadCodeBlock ID="rcbYolla" runat="server">
+        <script type="text/javascript">
+            // The person button's postback (btnKisiSec_Click) hands the chosen person on as this page's
+            // AJAX request "id,Kisi", which shows the person again (once the page has loaded: the postback
+            // runs the form's validation script, which the page loads after its startup scripts).
+            function yolla(kisiID) { $(function () { <%= RAM.ClientID %>.ajaxRequest(kisiID + ',Kisi'); }); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

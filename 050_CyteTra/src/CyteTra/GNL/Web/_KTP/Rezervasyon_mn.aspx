@@ -83,6 +83,10 @@
                 var p = document.getElementById('<%= Pnl.ClientID %>');
                 if (p) p.style.display = 'none';
             }
+            // The person and publication buttons' postbacks (btnKisiSec_Click, btnYayinSec_Click) hand the
+            // chosen person on as this page's AJAX request "id,Kisi", which shows the person again (once the
+            // page has loaded: the postback runs the form's validation script, loaded after startup scripts).
+            function yolla(kisiID) { $(function () { <%= RAM.ClientID %>.ajaxRequest(kisiID + ',Kisi'); }); }
         </script>
     </telerik:RadCodeBlock>
     <script type="text/javascript">

@@ -3,6 +3,7 @@
 <html>
 <head runat="server">
     <title></title>
+    <style type="text/css">.pns-qr-kod { display: inline-block; vertical-align: top; width: 31%; margin: 0 1%; }</style>
 </head>
 <body>
     <form id="frmUclu" runat="server">

@@ -1,6 +1,6 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Yayin.CinsiyetDagilim" %>
-<table><tr><td id="trSinif" runat="server"></td></tr></table>
-<telerik:RadChart ID="Chart1" runat="server" />
+<table><tr><td id="trSinif" runat="server">
+<telerik:RadChart ID="Chart1" runat="server" PlotArea-XAxis-DataLabelsColumn="Cinsiyet" />
 <asp:Repeater ID="Repeater1" runat="server">
     <HeaderTemplate><table></HeaderTemplate>
     <ItemTemplate>
@@ -11,8 +11,9 @@
     </ItemTemplate>
     <FooterTemplate></table></FooterTemplate>
 </asp:Repeater>
-<table><tr><td id="trTum" runat="server"></td></tr></table>
-<telerik:RadChart ID="Chart2" runat="server" />
+</td></tr></table>
+<table><tr><td id="trTum" runat="server">
+<telerik:RadChart ID="Chart2" runat="server" PlotArea-XAxis-DataLabelsColumn="Cinsiyet" />
 <asp:Repeater ID="Repeater2" runat="server">
     <HeaderTemplate><table></HeaderTemplate>
     <ItemTemplate>
@@ -23,3 +24,4 @@
     </ItemTemplate>
     <FooterTemplate></table></FooterTemplate>
 </asp:Repeater>
+</td></tr></table>

@@ -1,10 +1,8 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Yayin.EnCokDagilim" %>
 <telerik:RadButton ID="rbExcelListe" runat="server" OnClick="rbExcelListe_Click" Text="rbExcelListe" />
-<table><tr><td id="thTum" runat="server"></td></tr></table>
-<gnl:bLabel ID="BLabel3" runat="server" />
-<table><tr><td id="thSinif" runat="server"></td></tr></table>
-<gnl:bLabel ID="BLabel1" runat="server" />
-<table><tr><td id="trTum" runat="server"></td></tr></table>
+<table><tr><td id="thTum" runat="server"><gnl:bLabel ID="BLabel3" runat="server" /></td></tr></table>
+<table><tr><td id="thSinif" runat="server"><gnl:bLabel ID="BLabel1" runat="server" /></td></tr></table>
+<table><tr><td id="trTum" runat="server">
 <asp:Repeater ID="Repeater1" runat="server">
     <HeaderTemplate><table></HeaderTemplate>
     <ItemTemplate>
@@ -15,7 +13,8 @@
     </ItemTemplate>
     <FooterTemplate></table></FooterTemplate>
 </asp:Repeater>
-<table><tr><td id="trSinif" runat="server"></td></tr></table>
+</td></tr></table>
+<table><tr><td id="trSinif" runat="server">
 <asp:Repeater ID="Repeater2" runat="server">
     <HeaderTemplate><table></HeaderTemplate>
     <ItemTemplate>
@@ -27,3 +26,4 @@
     </ItemTemplate>
     <FooterTemplate></table></FooterTemplate>
 </asp:Repeater>
+</td></tr></table>
