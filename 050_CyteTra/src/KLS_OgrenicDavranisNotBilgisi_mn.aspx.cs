@@ -92,6 +92,8 @@ using CyteTra.KLS.Data;
 				DavranislarBGrid.ShowHeader = false;
 				DavranislarBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Sira", "Sira", true, Unit.Percentage(5), HorizontalAlign.Center);
 				DavranislarBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DavranisTanimi", "DavranisTanimi", true, Unit.Percentage(55));
+				DavranislarBGrid.ColumnList.Add(bGridColumnType.Template, "", "", "notD1Text", true, Unit.Percentage(20), new TextColumnTemplate(), HorizontalAlign.Center);
+				DavranislarBGrid.ColumnList.Add(bGridColumnType.Template, "", "", "notD2Text", true, Unit.Percentage(20), new TextColumnTemplate(), HorizontalAlign.Center);
 				DavranislarBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Donem1", "Donem1", false, Unit.Percentage(0));
 				DavranislarBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Donem2", "Donem2", false, Unit.Percentage(0));
 				DavranislarBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Donem1ID", "Donem1ID", false, Unit.Percentage(0));
@@ -121,6 +123,14 @@ using CyteTra.KLS.Data;
 			}
 
 			protected void DavranislarBGrid_ItemDataBound(object sender, Telerik.WebControls.GridItemEventArgs e) {
+				// Each term's box shows the stored mark; "-" is a term without one.
+				if (e.Item is Telerik.WebControls.GridDataItem) {
+					Telerik.WebControls.GridDataItem item = (Telerik.WebControls.GridDataItem)e.Item;
+					foreach (string donem in new[] { "1", "2" }) {
+						string not = DataBinder.Eval(item.DataItem, "Donem" + donem).ToString();
+						((bTextBox)item["notD" + donem + "Text"].Controls[0]).Text = not == "-" ? "" : not;
+					}
+				}
 			}
 
 			protected void DavranisBilgisiBActionBar_ActionBarClick(ActionBarEventArgs e) {

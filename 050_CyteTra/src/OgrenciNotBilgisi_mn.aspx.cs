@@ -241,11 +241,14 @@ public partial class _KLS_OgrenciNotBilgisi_mn : MainPage
     private void actionBarOlustur()
     {
         // Buttons are added in a fixed order, so indices 0 to 3 are Geri, NotHesapla, add course
-        // and Kaydet. The role checks below depend on that order.
+        // and Kaydet (4 the behaviour grades). The role checks below depend on that order.
         this.BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
         BActionBar.add(ActionBarButtonType.Custom1, "OgrenciNotBilgisi_mn_NotHesaplaButton"); // was ActionBarButtonType.NotHesapla
         BActionBar.add(ActionBarButtonType.Custom2, "OgrenciNotBilgisi_mn_DersEkleButton", true, dersEkleBWindowScript); // was ActionBarButtonType.Script
         this.BActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
+        // The student's behaviour grades of the year (OgrenicDavranisNotBilgisi_mn: ID, DersYili) in the page's window.
+        BActionBar.add(ActionBarButtonType.Custom3, "OgrenciDavranisBilgisi_mn_PageTitle", true, "return RadShowWindow('OgrenicDavranisNotBilgisi_mn.aspx?Master=Window&ID="
+            + this.ViewState[VIEWSTATE_OGRENCISEVIYEID] + "&DersYili=" + this.ViewState[VIEWSTATE_DERSYILIID] + "', 700, 450);");
 
         EnableCheckForm = true;
         CheckForm = false;
