@@ -23,7 +23,18 @@
 <asp:HiddenField ID="hdnTreeExpandedIds" runat="server" />
 <asp:HiddenField ID="hdnLastSelectedDugumID" runat="server" />
 <asp:HiddenField ID="hdnSelectedKazanimText" runat="server" />
-<gnl:bGrid ID="gridSinavBazinda" runat="server" OnItemCommand="gridSinavBazinda_ItemCommand" />
+<gnl:bGrid ID="gridSinavBazinda" runat="server" OnItemCommand="gridSinavBazinda_ItemCommand">
+    <MasterTableView>
+        <Columns>
+            <rad:GridBoundColumn UniqueName="SinavID" DataField="SinavID" Display="false" />
+            <rad:GridBoundColumn UniqueName="SinavKodu" DataField="SinavKodu" HeaderText="KazanimAnalizleri_SinavKodu" />
+            <rad:GridBoundColumn UniqueName="SinavAciklamasi" DataField="SinavAciklamasi" HeaderText="KazanimAnalizleri_SinavAciklamasi" />
+            <rad:GridBoundColumn UniqueName="SinavTarihi" DataField="SinavTarihi" HeaderText="KazanimAnalizleri_SinavTarihi" DataFormatString="{0:dd.MM.yyyy}" />
+            <rad:GridBoundColumn UniqueName="CevapSayisi" DataField="CevapSayisi" HeaderText="CevapSayisi" />
+            <rad:GridBoundColumn UniqueName="BasariOrani" DataField="BasariOrani" HeaderText="KazanimAnalizleri_Basari" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
 <telerik:RadCodeBlock ID="rcbKazanimAgaci" runat="server">
     <div id="<%= ClientID %>_kazanimAgaci"></div>
     <script type="text/javascript">
