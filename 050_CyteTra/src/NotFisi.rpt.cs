@@ -44,7 +44,7 @@ public partial class _KLS_Reports_NotFisi_rpt : ReportMainPage
             ActionBar.add(ActionBarButtonType.Back);
             // Index 1 is the Back button because it was added second. Returning false closes the
             // window on the client without a postback.
-            ActionBar.ButtonList[1].ClientOnClick = "RadCloseWindow();return false;";
+            ActionBar.ButtonList[1].ClientOnClick = "radCloseWindow();return false;"; // was RadCloseWindow
             ActionBar.ApplytoForm();
         }
         // The handler is attached on every request, postbacks included, because without it the

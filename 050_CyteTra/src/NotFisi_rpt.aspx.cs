@@ -84,7 +84,7 @@ public class _KRM_Reports_NotFisi_rpt : CyteTra.GNL.UI.Web.MainPage
 
             // ButtonList[1] is the cancel button. It closes the RadWindow on the client and
             // returns false, so it never posts back.
-            ActionBar.ButtonList[1].ClientOnClick = "RadCloseWindow();return false;";
+            ActionBar.ButtonList[1].ClientOnClick = "radCloseWindow();return false;"; // was RadCloseWindow
             ActionBar.ApplytoForm();
 
             // Checked by default unless PolisKoleji is true.

@@ -16,4 +16,10 @@
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
     <gnl:bDropDownList ID="YilDropdown" runat="server" AutoPostBack="true" OnSelectedIndexChanged="YilDropdown_SelectedIndexChanged" />
     <gnl:bActionBar ID="dersActionBar" runat="server" />
+    <script type="text/javascript">
+        // The lesson button (dersActionBar): the class lessons' selection page in a window of the given size.
+        function pencereAc(url, genislik, yukseklik) {
+            window.open(url, 'pencere', 'width=' + genislik + ',height=' + yukseklik + ',resizable=yes,scrollbars=yes');
+        }
+    </script>
 </asp:Content>

@@ -43,5 +43,10 @@
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndOgrenciSec" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // Opened without a student (no ogrID), the page shows its window of that name (wndOgrenciSec).
+            function WindowOpen(ad) { var w = GetRadWindowManager().GetWindowByName(ad); if (w) w.Show(); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -3,6 +3,7 @@
 <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />
 <div id="divDuzenleme" runat="server"></div>
 <gnl:bGrid ID="grdKazanimlar" runat="server" OnNeedDataSource="grdKazanimlar_NeedDataSource" OnItemDataBound="grdKazanimlar_ItemDataBound" AutoGenerateColumns="false" AllowPaging="true" PageSize="8">
+    <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
     <MasterTableView DataKeyNames="KazanimID">
         <Columns>
             <rad:GridBoundColumn DataField="KazanimID" UniqueName="KazanimID" Display="false" />
@@ -24,6 +25,21 @@
         function divSureDisplay() {
             var sure = document.getElementById('<%= txtSure.ClientID %>');
             if (sure) sure.style.display = 'none';
+        }
+        // The outcome grid's client object, which the action bar's checks read as BGrid.
+        var BGrid = window['<%= grdKazanimlar.ClientID %>'];
+        // Tamam with a row selected: the chosen outcome and the duration typed go back to the page that opened
+        // this one, as that page's AJAX request "KazanimID||Sure" (SablonsuzProgramGirmeYeni's RAM_AjaxRequest).
+        function refresh() {
+            var satir = BGrid.MasterTableView.SelectedRows[0].Control, sure = document.getElementById('<%= txtSure.ClientID %>');
+            var pencere = GetRadWindow(), acan = pencere ? pencere.BrowserWindow : window.opener;
+            if (!acan) return;
+            for (var ad in acan) {
+                var m = null;
+                try { m = acan[ad]; } catch (e) { }
+                if (m && typeof m.ajaxRequest === 'function') { m.ajaxRequest(satir.cells[0].textContent.trim() + '||' + (sure ? sure.value : '')); break; }
+            }
+            if (pencere) pencere.Close(); else window.close();
         }
     </script>
 </telerik:RadCodeBlock>
