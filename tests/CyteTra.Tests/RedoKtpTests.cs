@@ -17,7 +17,7 @@ namespace CyteTra.Tests
     public class RedoKtpTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
-        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
+        private const string OrtaokulDersYili = "5a1e0000-0000-4000-8021-000000000b02";
 
         public RedoKtpTests()
         {
@@ -37,15 +37,15 @@ namespace CyteTra.Tests
             }
         }
 
-        // TeknikLiseGecis_HakKazananlar: the class of the technical transition level (169) is offered and
-        // its students are listed with their weighted averages.
+        // TeknikLiseGecis_HakKazananlar: the class of the technical transition level (169) is offered (in
+        // Deneme Ortaokulu's year) and its students are listed with their weighted averages.
         [Fact]
         public void TechnicalTransitionLevelHasAClassWithItsStudents()
         {
-            DataRow sinif = new SinifDAL().Find_BySeviyeID((int)Seviyeler.TeknikGecisSeviye, DersYili).Tables[0].Rows.Cast<DataRow>().Single();
+            DataRow sinif = new SinifDAL().Find_BySeviyeID((int)Seviyeler.TeknikGecisSeviye, OrtaokulDersYili).Tables[0].Rows.Cast<DataRow>().Single();
             Assert.Equal("TG-A", sinif["SinifKodu"].ToString());
             DataTable dt = new TeknikLiseOgrenciBolumDersleriDAL().find_BySiniflarXMLDersYiliID(
-                "<IDLIST><ID VALUE=\"" + sinif["SinifID"] + "\" /></IDLIST>", DersYili).Tables[0];
+                "<IDLIST><ID VALUE=\"" + sinif["SinifID"] + "\" /></IDLIST>", OrtaokulDersYili).Tables[0];
             Assert.Equal(new[] { "161 Onur Kılıç 26 80", "162 Buse Er 20 64" }, dt.Rows.Cast<DataRow>().Select(r => r["Numarasi"] + " " + r["AdiSoyadi"] + " "
                 + Convert.ToDecimal(r["AgirlikToplami"]).ToString("0.##") + " " + Convert.ToDecimal(r["YilSonuPuanAgirliklariOrtalamasi"]).ToString("0.##")).ToArray());
         }
