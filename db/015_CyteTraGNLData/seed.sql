@@ -1066,3 +1066,37 @@ INSERT INTO GNL_Degerlendirmeler (DegerlendirmeID, DegerlendirmeTurID, Degerlend
 INSERT INTO GNL_AlternatifKarneDurumlar (DurumID, Durum) VALUES (1, 'Geliştirilmeli'), (2, 'İyi'), (3, 'Çok İyi');
 INSERT INTO GNL_AlternatifKarneKriterler (KriterID, DersID, Kriter) VALUES
   ('5a1e0000-0000-4000-8015-0000000ac001', '5a1e0000-0000-4000-8000-000000000621', 'Problem çözme adımlarını uygular');
+
+-- TeknikLiseGecis_HakKazananlar (students who qualify for the technical high school transition): a
+-- class of the level Seviyeler.TeknikGecisSeviye (169), TG-A, in Deneme Ortaokulu's year (db/021_CyteTraMUHData/seed.sql;
+-- its head 10000050332, so Deneme Lisesi's class and student counts stay), with its two lessons (Matematik 4 hours,
+-- Fizik 2 hours) and two students with their year-end grades (weights: grade x hours, points x hours):
+-- Onur Kılıç (161) 4/75 and 5/90, Buse Er (162) 3/60 and 4/72.
+INSERT INTO GNL_Siniflar (SinifID, DersYiliID, SeviyeID, SinifKodu, SinifAdi, Sanal, SubeGrupID, SinifKapasitesi) VALUES
+  ('5a1e0000-0000-4000-8169-000000000601', '5a1e0000-0000-4000-8021-000000000b02', 169, 'TG-A', 'Teknik Geçiş A Şubesi', 0, 1, 30);
+INSERT INTO GNL_DersHavuzlari (DersHavuzuID, DersYiliID, DersID, DersKodu, KisaDersKodu, SeviyeID, HaftalikDersSaati, Sira) VALUES
+  ('5a1e0000-0000-4000-8169-000000000621', '5a1e0000-0000-4000-8021-000000000b02', '5a1e0000-0000-4000-8000-000000000611', 'MAT-TG', 'MAT', 169, 4, 1),
+  ('5a1e0000-0000-4000-8169-000000000622', '5a1e0000-0000-4000-8021-000000000b02', '5a1e0000-0000-4000-8000-000000000613', 'FİZ-TG', 'FİZ', 169, 2, 2);
+INSERT INTO GNL_SinifDersleri (SinifDersID, SinifID, DersHavuzuID, Sira, KarneSirasi) VALUES
+  ('5a1e0000-0000-4000-8169-000000000631', '5a1e0000-0000-4000-8169-000000000601', '5a1e0000-0000-4000-8169-000000000621', 1, 1),
+  ('5a1e0000-0000-4000-8169-000000000632', '5a1e0000-0000-4000-8169-000000000601', '5a1e0000-0000-4000-8169-000000000622', 2, 2);
+INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo) VALUES
+  ('5a1e0000-0000-4000-8169-000000000801', 1, 'Onur', 'Kılıç', 10000016914),
+  ('5a1e0000-0000-4000-8169-000000000802', 2, 'Buse', 'Er', 10000016926);
+INSERT INTO GNL_Ogrenciler (OgrenciID) VALUES ('5a1e0000-0000-4000-8169-000000000801'), ('5a1e0000-0000-4000-8169-000000000802');
+INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Numarasi, KayitTarihi, OgretimSuresi, isAktif) VALUES
+  ('5a1e0000-0000-4000-8169-000000000811', '5a1e0000-0000-4000-8169-000000000801', '5a1e0000-0000-4000-8021-000000000b01', '161', '2025-09-08', 4, 1),
+  ('5a1e0000-0000-4000-8169-000000000812', '5a1e0000-0000-4000-8169-000000000802', '5a1e0000-0000-4000-8021-000000000b01', '162', '2025-09-08', 4, 1);
+INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID) VALUES
+  ('5a1e0000-0000-4000-8169-000000000821', '5a1e0000-0000-4000-8169-000000000801', '5a1e0000-0000-4000-8169-000000000601', 1),
+  ('5a1e0000-0000-4000-8169-000000000822', '5a1e0000-0000-4000-8169-000000000802', '5a1e0000-0000-4000-8169-000000000601', 1);
+INSERT INTO GNL_OgrenciDersleri (OgrenciDersID, OgrenciSeviyeID, DersHavuzuID) VALUES
+  ('5a1e0000-0000-4000-8169-000000000831', '5a1e0000-0000-4000-8169-000000000821', '5a1e0000-0000-4000-8169-000000000621'),
+  ('5a1e0000-0000-4000-8169-000000000832', '5a1e0000-0000-4000-8169-000000000821', '5a1e0000-0000-4000-8169-000000000622'),
+  ('5a1e0000-0000-4000-8169-000000000833', '5a1e0000-0000-4000-8169-000000000822', '5a1e0000-0000-4000-8169-000000000621'),
+  ('5a1e0000-0000-4000-8169-000000000834', '5a1e0000-0000-4000-8169-000000000822', '5a1e0000-0000-4000-8169-000000000622');
+INSERT INTO GNL_OgrenciYilsonuNotlari (OgrenciDersID, YilsonuNotu, YilsonuPuani, YilsonuToplamAgirligi, YilsonuToplamPuanAgirligi, YilsonuBasarili) VALUES
+  ('5a1e0000-0000-4000-8169-000000000831', '4', 75.00, 16.00, 300.00, 1),
+  ('5a1e0000-0000-4000-8169-000000000832', '5', 90.00, 10.00, 180.00, 1),
+  ('5a1e0000-0000-4000-8169-000000000833', '3', 60.00, 12.00, 240.00, 1),
+  ('5a1e0000-0000-4000-8169-000000000834', '4', 72.00, 8.00, 144.00, 1);
