@@ -7,7 +7,8 @@
 -- class row of a year that the kept student has a class row of too is joined into that one (the
 -- rows hanging on it by OgrenciSeviyeID move to it); an enrolment at a school and a relative that
 -- the kept student has too are joined; the identity number moves when only the removed record's is
--- valid; the removed person, student and user rows go. Report: Durum (ONIZLEME, UYGULANDI, HATA)
+-- valid; a kept student without a user account takes the removed one's; the removed person,
+-- student and user rows go. Report: Durum (ONIZLEME, UYGULANDI, HATA)
 -- and Mesaj, then Tablo/Islem/Adet per table and kind of change (TASINDI moved, BIRLESTIRILDI
 -- joined, SUBE class rows compared, TC number moved), then the grade conflicts (Baglam the lesson
 -- and term, Tablo/Kolon the grade, the two values). A lesson that both joined class rows take is
@@ -103,13 +104,17 @@ BEGIN
   SELECT CONCAT('SELECT ',
       IF(SUM(T.TABLE_NAME = 'gnl_ogrencidevamsizliklari'), '(SELECT COUNT(*) FROM GNL_OgrenciDevamsizliklari X WHERE X.OgrenciID = ?)', '(SELECT ? AND 0)'), ' AS Devamsizlik, ',
       IF(SUM(T.TABLE_NAME = 'gnl_ogrencidersleri'), '(SELECT COUNT(*) FROM GNL_OgrenciDersleri X INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = X.OgrenciSeviyeID WHERE OS.OgrenciID = ?)', '(SELECT ? AND 0)'), ' AS NotluDers, ',
-      '0 AS Sinav, 0 AS Sozlesme, 0 AS Odev, 0 AS Gorusme')
+      IF(SUM(T.TABLE_NAME = 'snv_sinavogrencileri'), '(SELECT COUNT(*) FROM SNV_SinavOgrencileri X INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = X.OgrenciSeviyeID WHERE OS.OgrenciID = ?)', '(SELECT ? AND 0)'), ' AS Sinav, ',
+      IF(SUM(T.TABLE_NAME = 'muh_borclusozlesmeleri'), '(SELECT COUNT(*) FROM MUH_BorcluSozlesmeleri X WHERE X.OgrenciID = ?)', '(SELECT ? AND 0)'), ' AS Sozlesme, ',
+      IF(SUM(T.TABLE_NAME = 'odv_ogrenciodevleri'), '(SELECT COUNT(*) FROM ODV_OgrenciOdevleri X WHERE X.OgrenciID = ?)', '(SELECT ? AND 0)'), ' AS Odev, ',
+      IF(SUM(T.TABLE_NAME = 'rhb_gorusmeler'), '(SELECT COUNT(*) FROM RHB_Gorusmeler X WHERE X.OgrenciID = ?)', '(SELECT ? AND 0)'), ' AS Gorusme')
     INTO @birlestir_sayilar
     FROM information_schema.TABLES T
-    WHERE T.TABLE_SCHEMA = DATABASE() AND T.TABLE_NAME IN ('gnl_ogrencidevamsizliklari', 'gnl_ogrencidersleri');
+    WHERE T.TABLE_SCHEMA = DATABASE() AND T.TABLE_NAME IN ('gnl_ogrencidevamsizliklari', 'gnl_ogrencidersleri',
+      'snv_sinavogrencileri', 'muh_borclusozlesmeleri', 'odv_ogrenciodevleri', 'rhb_gorusmeler');
   SET @birlestir_ogrenci = OgrenciID;
   PREPARE birlestir_bilgi FROM @birlestir_sayilar;
-  EXECUTE birlestir_bilgi USING @birlestir_ogrenci, @birlestir_ogrenci;
+  EXECUTE birlestir_bilgi USING @birlestir_ogrenci, @birlestir_ogrenci, @birlestir_ogrenci, @birlestir_ogrenci, @birlestir_ogrenci, @birlestir_ogrenci;
   DEALLOCATE PREPARE birlestir_bilgi;
 END //
 
@@ -354,6 +359,17 @@ birlestir: BEGIN
     DELETE FROM GNL_Kisiler WHERE GNL_Kisiler.KisiID = SilinecekOgrenciID;
     UPDATE GNL_Kisiler SET GNL_Kisiler.TCKimlikNo = @birlestir_tc WHERE GNL_Kisiler.KisiID = KalacakOgrenciID;
     INSERT INTO tmp_birlestir_rapor VALUES ('GNL_Kisiler', 'TC', 1);
+  END IF;
+  -- a kept student without a user account takes the removed one's with its school links (the user
+  -- name the comparison gives after the merge); else the removed one's goes
+  IF NOT EXISTS (SELECT 1 FROM GNL_Kullanicilar U WHERE U.KisiID = KalacakOgrenciID) THEN
+    UPDATE GNL_Kullanicilar SET GNL_Kullanicilar.KisiID = KalacakOgrenciID WHERE GNL_Kullanicilar.KisiID = SilinecekOgrenciID;
+    SET n = ROW_COUNT();
+    IF n > 0 THEN
+      INSERT INTO tmp_birlestir_rapor VALUES ('GNL_Kullanicilar', 'TASINDI', n);
+      UPDATE GNL_OkulKullanicilari SET GNL_OkulKullanicilari.KisiID = KalacakOgrenciID WHERE GNL_OkulKullanicilari.KisiID = SilinecekOgrenciID;
+      SET n = ROW_COUNT(); IF n > 0 THEN INSERT INTO tmp_birlestir_rapor VALUES ('GNL_OkulKullanicilari', 'TASINDI', n); END IF;
+    END IF;
   END IF;
   DELETE FROM GNL_Kullanicilar WHERE GNL_Kullanicilar.KisiID = SilinecekOgrenciID;
   DELETE FROM GNL_Ogrenciler WHERE GNL_Ogrenciler.OgrenciID = SilinecekOgrenciID;

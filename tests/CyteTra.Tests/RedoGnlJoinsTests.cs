@@ -1,0 +1,74 @@
+/*
+ * The gnl part's mends of issues 62/63: the student merge's comparison counts and the removed record's
+ * user account that the kept student takes (OgrenciBirlestirmeDAL, as OgrenciBirlestirme calls it).
+ */
+using System;
+using System.Configuration;
+using System.Data;
+using CyteTra.GNL.Data;
+using MySqlConnector;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class RedoGnlJoinsTests
+    {
+        private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
+        private const string CanDogan = "5a1e0000-0000-4000-8000-000000000803";
+        private const string Yonetici = "5a1e0000-0000-4000-8000-000000000101";
+
+        public RedoGnlJoinsTests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        private static object Scalar(string sql)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand(sql, c))
+                    return cmd.ExecuteScalar();
+            }
+        }
+
+        // The comparison card's "Bağlı kayıtlar": Can Doğan's exam sittings, contract and guidance meeting
+        // counted from their tables (the preview moves the same rows).
+        [Fact]
+        public void MergeCardCountsTheStudentsLinkedRows()
+        {
+            DataRow sayilar = new OgrenciBirlestirmeDAL().Bilgi(Okul, CanDogan).Tables[3].Rows[0];
+            Assert.Equal(3L, Convert.ToInt64(sayilar["Sinav"]));
+            Assert.Equal(1L, Convert.ToInt64(sayilar["Sozlesme"]));
+            Assert.Equal(0L, Convert.ToInt64(sayilar["Odev"]));
+            Assert.Equal(1L, Convert.ToInt64(sayilar["Gorusme"]));
+        }
+
+        // A kept student without a user account has the removed record's user name after the merge, as the
+        // card's "Birleşince" column gives it.
+        [Fact]
+        public void KeptStudentWithoutAccountTakesTheRemovedOnesUserName()
+        {
+            string kalan = Guid.NewGuid().ToString(), silinen = Guid.NewGuid().ToString();
+            foreach (var o in new[] { new[] { kalan, "10000009933" }, new[] { silinen, "10000009944" } })
+            {
+                Scalar("INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo) VALUES ('" + o[0] + "', 1, 'Kaan', 'Hesap', " + o[1] + ")");
+                Scalar("INSERT INTO GNL_Ogrenciler (OgrenciID) VALUES ('" + o[0] + "')");
+            }
+            Scalar("INSERT INTO GNL_Kullanicilar (KisiID, KullaniciAdi, Sifre, SifreSurekliGecerli, SifreSonKullanimTarihi, SonLoginTarihi) VALUES ('" + silinen + "', '10000009944', 'x', '1', '', '')");
+            try
+            {
+                var dal = new OgrenciBirlestirmeDAL();
+                Assert.Equal(OgrenciBirlestirmeDAL.DURUM_UYGULANDI, dal.Birlestir(Okul, kalan, silinen, true, false, Yonetici).Tables[0].Rows[0]["Durum"].ToString());
+                Assert.Equal("10000009944", dal.Bilgi(Okul, kalan).Tables[0].Rows[0]["KullaniciAdi"].ToString());
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_Kullanicilar WHERE KisiID IN ('" + kalan + "', '" + silinen + "')");
+                Scalar("DELETE FROM GNL_Ogrenciler WHERE OgrenciID IN ('" + kalan + "', '" + silinen + "')");
+                Scalar("DELETE FROM GNL_Kisiler WHERE KisiID IN ('" + kalan + "', '" + silinen + "')");
+                Scalar("DELETE FROM GNL_OgrenciBirlestirmeKayitlari WHERE KalacakOgrenciID = '" + kalan + "'");
+            }
+        }
+    }
+}
