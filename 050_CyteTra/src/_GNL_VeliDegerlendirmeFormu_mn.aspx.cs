@@ -254,8 +254,15 @@ public partial class _GNL_VeliDegerlendirmeFormu_mn : ReportMainPage
             prepareClientHashTable();
         }
 
+        /// <summary>
+        /// The student grid and the client answer table follow the chosen class (as
+        /// _GNL_VeliDegerlendirmeFormu_dt binds its students).
+        /// </summary>
         protected void ddlSinif_SelectedIndexChanged(object sender, EventArgs e)
         {
+            SinifID = ddlSinif.SelectedValue;
+            bindDataToOgrenciGrid();
+            prepareClientHashTable();
         }
 
         protected void ActionBar_ActionBarClick(ActionBarEventArgs e)

@@ -1,0 +1,87 @@
+/*
+ * The gnl part's page mend of issue 62: /_GNL/VeliDegerlendirmeFormu_mn.aspx lists the chosen class's
+ * students (ddlSinif_SelectedIndexChanged, which was empty). The page runs in an application domain set
+ * up for the site (its Web.config, with the seeded MariaDB), as DefaultLessonsPromptTests does.
+ */
+using System;
+using System.IO;
+using System.Reflection;
+using System.Web;
+using System.Web.Hosting;
+using System.Web.SessionState;
+using System.Web.UI.WebControls;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Security.User;
+using CyteTra.GNL.UI.Web;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class RedoGnlJoinsUiTests
+    {
+        [Fact]
+        public void ParentsEvaluationFormListsTheChosenClassesStudents()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "CyteTra.sln")))
+                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
+            string site = Path.Combine(root, "050_CyteTra", "src", "CyteTra", "GNL", "Web") + Path.DirectorySeparatorChar;
+
+            AppDomain domain = AppDomain.CreateDomain("site", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = site + "Web.config" });
+            domain.SetData(".appDomain", "*");
+            domain.SetData(".appPath", site);
+            domain.SetData(".appVPath", "/");
+            domain.SetData(".hostingVirtualPath", "/");
+            domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
+            domain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
+            try
+            {
+                SiteParentsEvaluation form = (SiteParentsEvaluation)domain.CreateInstanceAndUnwrap(typeof(SiteParentsEvaluation).Assembly.FullName, typeof(SiteParentsEvaluation).FullName);
+                Assert.Equal(3, form.StudentsOf("5a1e0000-0000-4000-8000-000000000602")); // 9-B: Zehra Koç, Emre Şahin, Selin Aydın
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Runs in the site's application domain: the form of the head (10000000146), its grids built by the
+    /// page's own code, the class chosen in its class list; answers the student grid's row count.
+    /// </summary>
+    public class SiteParentsEvaluation : MarshalByRefObject
+    {
+        private const BindingFlags Inst = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        public int StudentsOf(string sinifID)
+        {
+            DALGlobalVariables.connectionstring = System.Configuration.ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+            HttpContext context = new HttpContext(new SimpleWorkerRequest("_GNL/VeliDegerlendirmeFormu_mn.aspx", "", new StringWriter()));
+            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
+                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+            HttpContext.Current = context;
+
+            SystemUser user = new SystemUser("10000000146", "Yonetici.1", 999001);
+            Assert.True(user.IsLoginAccepted());
+            user.OkulID = user.Kullanici.OkulID;
+            Assert.True(user.tryAktifDersYiliGetir());
+
+            _GNL_VeliDegerlendirmeFormu_mn page = new _GNL_VeliDegerlendirmeFormu_mn();
+            typeof(MainPage).GetField("_currentUser", Inst).SetValue(page, user);
+            Type t = typeof(_GNL_VeliDegerlendirmeFormu_mn);
+            bDropDownList sinif = new bDropDownList { ID = "ddlSinif" }, donem = new bDropDownList { ID = "ddlDonem" };
+            sinif.Items.Add(new ListItem("9-B", sinifID));
+            donem.Items.Add(new ListItem("1", "1"));
+            foreach (var c in new System.Web.UI.Control[] { sinif, donem, new Panel { ID = "pnlOgrenciGrid" }, new Panel { ID = "pnlKonuGrid" },
+                new HiddenField { ID = "hfOgrenciSeviyeID" }, new TextBox { ID = "txtJavaResult" } })
+            {
+                page.Controls.Add(c);
+                t.GetField(c.ID, Inst).SetValue(page, c);
+            }
+            t.GetMethod("createOgrenciGridStructure", Inst).Invoke(page, null);
+            t.GetMethod("ddlSinif_SelectedIndexChanged", Inst).Invoke(page, new object[] { sinif, EventArgs.Empty });
+            return ((bGrid)t.GetField("ogrenciGrid", Inst).GetValue(page)).Items.Count;
+        }
+    }
+}
