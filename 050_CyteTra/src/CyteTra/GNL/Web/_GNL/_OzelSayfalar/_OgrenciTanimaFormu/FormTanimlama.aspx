@@ -8,7 +8,15 @@
         <telerik:RadPageView ID="rpvSoruTanimlari" runat="server" />
     </telerik:RadMultiPage>
     <telerik:RadButton ID="btnYeniForm" runat="server" OnClick="btnYeniForm_Click" Text="btnYeniForm" />
-    <telerik:RadGrid ID="grdForm" runat="server" OnItemCommand="grdForm_ItemCommand" OnNeedDataSource="grdForm_NeedDataSource" />
+    <telerik:RadGrid ID="grdForm" runat="server" OnItemCommand="grdForm_ItemCommand" OnNeedDataSource="grdForm_NeedDataSource">
+        <MasterTableView DataKeyNames="ID">
+            <Columns>
+                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" Text="Duzenle" />
+                <telerik:GridButtonColumn UniqueName="SorulariGoster" CommandName="SorulariGoster" Text="SorulariGoster" />
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Sil" Text="Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <asp:HiddenField ID="hfOgrenciTanimaFormlariID" runat="server" />
     <asp:Panel ID="pnlMain" runat="server" />
     <telerik:RadTextBox ID="txtFormAdi" runat="server" />
