@@ -345,9 +345,10 @@ BEGIN
    ORDER BY OKL.OkulAdi, AO.SiraNo;
 END //
 
--- FindOnaylar: the applications whose final registration is done (the approval's
--- KesinKayitYapildiMi), to be given next year's class and number; page and, as a second result,
--- the count.
+-- FindOnaylar: the approved applications (the approval's OnayYapilacakMi; those whose final registration
+-- is done among them), to be given next year's class and number (AdayOgrenciAtamalari_mn: with a deposit
+-- before the final registration, which then takes that class and number); page and, as a second
+-- result, the count.
 CREATE PROCEDURE PRC_GNL_AdayOgrenciler_FindOnaylar(IN OkulID CHAR(36), IN DersYiliID CHAR(36), IN pageNo INT, IN pageRecCount INT)
 BEGIN
   SELECT T.* FROM (
@@ -366,7 +367,7 @@ BEGIN
     LEFT JOIN GNL_Okullar OKL ON OKL.OkulID = AO.OkulID
     LEFT JOIN GNL_DersYillari DY ON DY.DersYiliID = AO.DersYiliID
     LEFT JOIN GNL_Kisiler V ON V.KisiID = AO.YakinID
-     INNER JOIN GNL_AdayOgrenciOnaylari ONY ON ONY.AdayOgrenciID = AO.AdayOgrenciID AND ONY.KesinKayitYapildiMi = 1
+     INNER JOIN GNL_AdayOgrenciOnaylari ONY ON ONY.AdayOgrenciID = AO.AdayOgrenciID AND ONY.OnayYapilacakMi = 1
      LEFT JOIN GNL_Siniflar S ON S.SinifID = AO.GelecekYilSinifi
      WHERE AO.OkulID = OkulID AND AO.DersYiliID = DersYiliID) T
    WHERE IFNULL(pageRecCount, 0) = 0
@@ -374,7 +375,7 @@ BEGIN
    ORDER BY T.RowNum;
   SELECT COUNT(*) AS KayitSayisi
     FROM GNL_AdayOgrenciler AO
-    INNER JOIN GNL_AdayOgrenciOnaylari ONY ON ONY.AdayOgrenciID = AO.AdayOgrenciID AND ONY.KesinKayitYapildiMi = 1
+    INNER JOIN GNL_AdayOgrenciOnaylari ONY ON ONY.AdayOgrenciID = AO.AdayOgrenciID AND ONY.OnayYapilacakMi = 1
    WHERE AO.OkulID = OkulID AND AO.DersYiliID = DersYiliID;
 END //
 

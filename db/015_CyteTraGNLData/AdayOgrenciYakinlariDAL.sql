@@ -46,9 +46,28 @@ BEGIN
     WHERE AOY.AdayOgrenciID = AdayOgrenciID AND AOY.YakinID = YakinID;
 END //
 
+-- Get: the link with the relative's details that the registration page's relative form shows (person,
+-- profession, home and work address, mobile / home / work phone).
 CREATE PROCEDURE PRC_GNL_AdayOgrenciYakinlari_Get(IN AdayOgrenciYakinID CHAR(36))
 BEGIN
-  SELECT AOY.* FROM GNL_AdayOgrenciYakinlari AOY WHERE AOY.AdayOgrenciYakinID = AdayOgrenciYakinID;
+  SELECT AOY.*, K.TCKimlikNo AS YakinTCKimlikNo, K.CinsiyetID AS YakinCinsiyetID, K.Adi AS YakinAdi, K.Soyadi AS YakinSoyadi,
+         K.ePosta AS YakinEPosta, Y.MeslekID, Y.MeslekAciklama, Y.MezunOlunanOkul,
+         EV.Adres, EV.Semt, EV.PostaKodu, EV.IlceID, IS_.Adres AS IsAdres, IS_.Semt AS IsSemt, IS_.PostaKodu AS IsPostaKodu, IS_.IlceID AS IsIlceID,
+         (SELECT CONCAT(IFNULL(T.AlanKodu, ''), T.Telefon) FROM GNL_KisiTelefonlari KT INNER JOIN GNL_Telefonlar T ON T.TelefonID = KT.TelefonID
+            WHERE KT.KisiID = AOY.YakinID AND KT.KisiTelefonTuru = 5 LIMIT 1) AS CepTel,
+         (SELECT CONCAT(IFNULL(T.AlanKodu, ''), T.Telefon) FROM GNL_KisiTelefonlari KT INNER JOIN GNL_Telefonlar T ON T.TelefonID = KT.TelefonID
+            WHERE KT.KisiID = AOY.YakinID AND KT.KisiTelefonTuru = 1 LIMIT 1) AS EvTel,
+         (SELECT CONCAT(IFNULL(T.AlanKodu, ''), T.Telefon) FROM GNL_KisiTelefonlari KT INNER JOIN GNL_Telefonlar T ON T.TelefonID = KT.TelefonID
+            WHERE KT.KisiID = AOY.YakinID AND KT.KisiTelefonTuru = 2 LIMIT 1) AS IsTel
+    FROM GNL_AdayOgrenciYakinlari AOY
+    LEFT JOIN GNL_Kisiler K ON K.KisiID = AOY.YakinID
+    LEFT JOIN GNL_Yakinlar Y ON Y.YakinID = AOY.YakinID
+    LEFT JOIN (SELECT KA.KisiID, A.Adres, A.Semt, A.PostaKodu, A.IlceID FROM GNL_KisiAdresleri KA INNER JOIN GNL_Adresler A ON A.AdresID = KA.AdresID
+                WHERE KA.KisiAdresTuru = 1) EV ON EV.KisiID = AOY.YakinID
+    LEFT JOIN (SELECT KA.KisiID, A.Adres, A.Semt, A.PostaKodu, A.IlceID FROM GNL_KisiAdresleri KA INNER JOIN GNL_Adresler A ON A.AdresID = KA.AdresID
+                WHERE KA.KisiAdresTuru = 2) IS_ ON IS_.KisiID = AOY.YakinID
+    WHERE AOY.AdayOgrenciYakinID = AdayOgrenciYakinID
+    LIMIT 1;
 END //
 
 CREATE PROCEDURE PRC_GNL_AdayOgrenciYakinlari_Delete(IN AdayOgrenciYakinID CHAR(36))

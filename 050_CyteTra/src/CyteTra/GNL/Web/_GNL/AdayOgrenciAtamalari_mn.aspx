@@ -23,6 +23,21 @@
     <gnl:bActionBar ID="OgrenciEkleBActionBar" runat="server" OnActionBarClick="OgrenciEkleBActionBar_ActionBarClick" />
     <asp:HiddenField ID="AdayOgrenciIDHiddenField" runat="server" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
-    <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" OnItemDataBound="OgrenciListesiBGrid_ItemDataBound" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource" OnItemCommand="OgrenciListesiBGrid_ItemCommand" />
+    <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" OnItemDataBound="OgrenciListesiBGrid_ItemDataBound" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource" OnItemCommand="OgrenciListesiBGrid_ItemCommand">
+        <MasterTableView AutoGenerateColumns="false">
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Select" CommandName="Select" Text="bGrid_Sec" />
+                <rad:GridBoundColumn UniqueName="AdayOgrenciID" DataField="AdayOgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="SeviyeID" DataField="SeviyeID" Display="false" />
+                <rad:GridBoundColumn UniqueName="SinavTipID" DataField="SinavTipID" Display="false" />
+                <rad:GridBoundColumn UniqueName="AdayNo" DataField="AdayNo" />
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="SeviyeAdi" DataField="SeviyeAdi" />
+                <rad:GridBoundColumn UniqueName="SinavTipi" DataField="SinavTipi" />
+                <rad:GridBoundColumn UniqueName="GelecekYilSinifAdi" DataField="GelecekYilSinifAdi" />
+                <rad:GridBoundColumn UniqueName="GelecekYilOgrenciNo" DataField="GelecekYilOgrenciNo" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <rad:RadAjaxManager ID="RAM" runat="server" />
 </asp:Content>
