@@ -288,4 +288,13 @@
         </MasterTableView>
     </telerik:RadGrid>
     <gnl:bActionBar ID="OgrenciKaydetActionBar" runat="server" OnActionBarClick="OgrenciKaydetActionBar_ActionBarClick" />
+    <script type="text/javascript">
+        // A row's interview type changed, by its row index: the interviewer list is open for an individual
+        // interview, 0, only, as the server sets it.
+        function RegisterClass(index) {
+            var tip = document.querySelectorAll('select[id$="_ddlOgrenciGorusmeTipi"]')[index];
+            var kisi = document.querySelectorAll('select[id$="_ddlOgrenciGorusmeTipiBireysel"]')[index];
+            if (tip && kisi) kisi.disabled = tip.value != '0';
+        }
+    </script>
 </asp:Content>

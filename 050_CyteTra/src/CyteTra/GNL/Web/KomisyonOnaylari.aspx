@@ -18,4 +18,10 @@
     </telerik:RadGrid>
     <gnl:bLabel ID="lblError" runat="server" />
     <gnl:bLabel ID="lblSuccess" runat="server" />
+    <script type="text/javascript">
+        // An activity's approval link: its row selected before the link posts back.
+        function lnkOnayClick(index) {
+            $find(document.querySelector('[id$="_grdEtkinlikler"]').id).get_masterTableView().selectItem(+index);
+        }
+    </script>
 </asp:Content>

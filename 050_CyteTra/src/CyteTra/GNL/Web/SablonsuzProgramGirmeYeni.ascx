@@ -45,3 +45,13 @@
 <asp:HiddenField ID="hdnKazanimUrl" runat="server" />
 <gnl:bWindow ID="BWindow" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+<script type="text/javascript">
+    // After a node's save the page goes to the node's bookmark, <a name="<node>"> before its text, trying
+    // again every 100 ms, repeatCount counting the tries, until the tree shows it.
+    var repeatCount = 0;
+    function SetInterval(dugumID) {
+        var a = document.getElementsByName(dugumID)[0];
+        if (a) a.scrollIntoView({ block: 'nearest' });
+        else if (repeatCount++ < 20) setTimeout(function () { SetInterval(dugumID); }, 100);
+    }
+</script>

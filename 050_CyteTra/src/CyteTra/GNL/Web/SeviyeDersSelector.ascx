@@ -5,8 +5,8 @@
 <asp:Panel ID="pnlGrid" runat="server" />
 <asp:HiddenField ID="hdnDersHavuzuID" runat="server" />
 <script type="text/javascript">
-    // A lesson's row clicked: its DersHavuzuID into the selector's hidden field (hdnDersHavuzuID, beside
-    // the grid "g"), which the row click's postback (grid_SelectedIndexChanged) and the hosts read.
+    // A lesson's row clicked: its DersHavuzuID into the selector's hidden field hdnDersHavuzuID, beside
+    // the grid "g", which the row click's postback, grid_SelectedIndexChanged, and the hosts read.
     function sRowClick(index) {
         document.getElementById(this.Owner.ClientID.replace(/g$/, 'hdnDersHavuzuID')).value =
             this.GetCellByColumnUniqueName(this.Rows[index], 'DersHavuzuID').textContent.trim();

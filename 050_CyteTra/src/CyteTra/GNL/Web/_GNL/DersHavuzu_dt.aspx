@@ -40,6 +40,14 @@
             // unguarded and defines it only after the startup scripts; until then validation is not
             // active and the postback goes on, as the guarded call of .NET lets it.
             window.ValidatorOnSubmit = function () { return true; };
+            // New: the lesson form for the chosen level, HiddenTabID, in the page's window; Sırala: the level's
+            // lessons in order, DersHavuzu/sort.aspx, for the year.
+            function NewRecord() {
+                return RadShowWindow('DersHavuzu_mn.aspx?Master=Window&TabValue=' + document.getElementById('<%= HiddenTabID.ClientID %>').value, 500, 520);
+            }
+            function SortRecord(dersYiliID) {
+                return RadShowWindow('DersHavuzu/sort.aspx?Master=Window&DersYiliID=' + dersYiliID + '&SeviyeID=' + document.getElementById('<%= HiddenTabID.ClientID %>').value, 500, 520);
+            }
             // A row's sub-lesson button: that row selected before its window opens.
             function gridRowClick(index) {
                 var grid = $find('<%= DersHavuzuBGrid.ClientID %>');

@@ -36,4 +36,12 @@
     <telerik:RadWindow ID="UrlWindow" runat="server" />
     <gnl:bCustomValidator ID="customValidator" runat="server" Text="customValidator" />
     <telerik:RadAjaxManager ID="RAM" runat="server" />
+    <script type="text/javascript">
+        // A web-address content's icon: the address in the page's URL window.
+        function openPopUp(url) {
+            var w = $find(document.querySelector('[id$="_UrlWindow"]').id);
+            w.SetUrl(url);
+            w.Show();
+        }
+    </script>
 </asp:Content>

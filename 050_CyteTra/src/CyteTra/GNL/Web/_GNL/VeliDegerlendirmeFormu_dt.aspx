@@ -15,8 +15,8 @@
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <asp:HiddenField ID="hdnJavaResult" runat="server" />
     <script type="text/javascript">
-        // The answer radios stand in their topic's box (data-konuid) and end their ID with their column:
-        // VeliDegerlendirmeDegerleri 1 (Col_Evet), 2 (Col_Kismen), 3 (Col_Hayir).
+        // The answer radios stand in their topic's box, data-konuid, and end their ID with their column:
+        // VeliDegerlendirmeDegerleri 1 Col_Evet, 2 Col_Kismen, 3 Col_Hayir.
         var VDK_KOLONLAR = ['Col_Evet', 'Col_Kismen', 'Col_Hayir'];
         function vdkRadyolar() { return [].slice.call(document.querySelectorAll('[data-konuid] > input[type=radio]')); }
         function vdkKonu(r) { return r.parentNode.getAttribute('data-konuid'); }
@@ -29,7 +29,7 @@
             document.querySelector('[id$="hfDegerlendirmeSecimleri"]').value = vdkRadyolar().filter(function (r) { return r.checked; })
                 .map(function (r) { return vdkKonu(r) + '=' + (VDK_KOLONLAR.indexOf(/Col_\w+$/.exec(r.id)[0]) + 1); }).join(';');
         }
-        // The student's stored answers ("konuId=deger;...") ticked; false while the radios aren't there yet.
+        // The student's stored answers, "konuId=deger;...", ticked; false while the radios aren't there yet.
         function ApplyVeliDegerlendirmeSecimleri(secimler) {
             var radyolar = vdkRadyolar();
             secimler.split(';').forEach(function (s) {

@@ -15,7 +15,7 @@
     <asp:TextBox ID="txtJavaResult" runat="server" />
     <script type="text/javascript">
         // The term's stored answers, which the server's FillHashTable startup script puts here: per
-        // OgrenciSeviyeID a KonuCollection of KonuItem objects (topic, answer value).
+        // OgrenciSeviyeID a KonuCollection of KonuItem objects: topic, answer value.
         var HashTable = {};
         function KonuItem(konu, deger) {
             this.VeliDegerlendirmeKonuID = konu;
@@ -27,11 +27,11 @@
         KonuCollection.prototype.AddItem = function (item) {
             this.Items.push(item);
         };
-        // The two grids' client objects (their OnGridCreated), which the action bar's scripts read.
+        // The two grids' client objects, set by their OnGridCreated, which the action bar's scripts read.
         var ogrenciGrid, konuGrid;
         function OgrenciGridCreated() { ogrenciGrid = this; }
         function KonuGridCreated() { konuGrid = this; }
-        // The answer columns of a topic row, VeliDegerlendirmeDegerleri 1 (Evet), 2 (Kismen), 3 (Hayir).
+        // The answer columns of a topic row, VeliDegerlendirmeDegerleri 1 Evet, 2 Kismen, 3 Hayir.
         var CEVAPLAR = ['Col_Evet', 'Col_Kismen', 'Col_Hayir'];
         function Hucre(tv, row, kolon) { return tv.GetCellByColumnUniqueName(row, kolon); }
         function Radyo(row, deger) { return Hucre(konuGrid.MasterTableView, row, CEVAPLAR[deger - 1]).querySelector('input'); }
@@ -51,7 +51,7 @@
             konuGrid.MasterTableView.Rows.forEach(function (row) { Radyo(row, deger).checked = true; });
         }
         // Save: the radios' answers become the selected students' (HashTable) and go to the server in
-        // txtJavaResult, one element per answer (an empty value removes a stored one).
+        // txtJavaResult, one element per answer; an empty value removes a stored one.
         function SaveHashTable() {
             var xml = '';
             ogrenciGrid.MasterTableView.SelectedRows.forEach(function (s) {

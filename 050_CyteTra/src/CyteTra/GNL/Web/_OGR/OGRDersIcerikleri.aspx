@@ -14,4 +14,10 @@
     <gnl:bPanel ID="Pnl" runat="server" />
     <telerik:RadGrid ID="IcerikGRD" runat="server" OnNeedDataSource="icerikGrid_NeedDataSource" />
     <telerik:RadAjaxManager ID="RAM" runat="server" />
+    <script type="text/javascript">
+        // A web-address content's icon: the address in a new window.
+        function openPopUp(url) {
+            window.open(url, '_blank');
+        }
+    </script>
 </asp:Content>

@@ -75,6 +75,14 @@
             var d = sablonsuzSeciliDugumler()[0];
             if (d && d.scrollIntoView) d.scrollIntoView({ block: 'nearest' });
         }
+        // After a node's save the page goes to the node's bookmark, <a name="<node>"> before its text, trying
+        // again every 100 ms, repeatCount counting the tries, until the tree shows it.
+        var repeatCount = 0;
+        function SetInterval(dugumID) {
+            var a = document.getElementsByName(dugumID)[0];
+            if (a) a.scrollIntoView({ block: 'nearest' });
+            else if (repeatCount++ < 20) setTimeout(function () { SetInterval(dugumID); }, 100);
+        }
     </script>
 </telerik:RadCodeBlock>
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

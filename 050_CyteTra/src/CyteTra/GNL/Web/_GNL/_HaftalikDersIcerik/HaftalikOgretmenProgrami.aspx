@@ -39,6 +39,12 @@
             wnd.SetUrl(url);
             wnd.Show();
         }
+        // The class view's button İçerik Geçmişi: its page in the content history window.
+        function rwIcerikGecmisiShow(url) {
+            var wnd = $find('<%= rwIcerikGecmisi.ClientID %>');
+            wnd.SetUrl(url);
+            wnd.Show();
+        }
         function rwIcerikEkleKapandi(wnd, arg) {
             if (arg == 'ok') <%= AjaxManager.ClientID %>.ajaxRequest('update');
         }
