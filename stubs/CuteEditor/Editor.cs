@@ -1,5 +1,6 @@
 // Stand-in for CuteEditor (an HTML editor control), written from CyteTra's callers: a plain
-// multi-line TextBox that keeps the edited HTML in Text.
+// multi-line TextBox that keeps the edited HTML in Text, with one toolbar slot above it
+// ("insertcustombutonhere") for the buttons a page adds.
 using System.Web.UI.WebControls;
 
 namespace CuteEditor
@@ -10,7 +11,18 @@ namespace CuteEditor
     /// <summary>The editor: the HTML posted back is in Text.</summary>
     public class Editor : TextBox
     {
-        public Editor() { TextMode = TextBoxMode.MultiLine; Rows = 12; }
+        public Editor() { TextMode = TextBoxMode.MultiLine; Rows = 12; Controls.Add(toolbar); ToolControls.Add(new ToolControl { Name = "insertcustombutonhere", Control = toolbar }); }
+        private readonly System.Web.UI.WebControls.PlaceHolder toolbar = new System.Web.UI.WebControls.PlaceHolder();
+        protected override System.Web.UI.ControlCollection CreateControlCollection() { return new System.Web.UI.ControlCollection(this); }
+        /// <summary>The client functions the slot's buttons call (hover/press frame, drag cancelled).</summary>
+        protected override void OnPreRender(System.EventArgs e)
+        {
+            base.OnPreRender(e);
+            if (toolbar.HasControls()) Page.ClientScript.RegisterClientScriptBlock(typeof(Editor), "CuteEditorButtons",
+                "function CuteEditor_ButtonCommandOver(b){b.style.outline='1px solid #99b';}function CuteEditor_ButtonCommandOut(b){b.style.outline='';}" +
+                "function CuteEditor_ButtonCommandDown(b){b.style.outline='1px inset #99b';}function CuteEditor_ButtonCommandUp(b){b.style.outline='1px solid #99b';}" +
+                "function CuteEditor_CancelEvent(){if(window.event)window.event.preventDefault();return false;}", true);
+        }
         public AutoConfigure AutoConfigure { get; set; }
         public string ImageGalleryPath { get; set; }
         public URLType URLType { get; set; }
@@ -38,15 +50,17 @@ namespace CuteEditor
         public void SetSecurityAllowCreateFolder(bool allow) { Setting["security:AllowCreateFolder"] = allow.ToString(); }
         public void SetSecurityFlashGalleryPath(string path) { Setting["security:FlashGalleryPath"] = path; }
         public void SetSecurityGalleryPath(string path) { Setting["security:ImageGalleryPath"] = path; ImageGalleryPath = path; }
-        /// <summary>The toolbar's named slots; this stand-in draws no toolbar, so a name finds a slot only once one is added.</summary>
+        /// <summary>The toolbar's named slots (the one slot, drawn above the box with what was added to it).</summary>
         public ToolControlCollection ToolControls { get; } = new ToolControlCollection();
 
         /// <summary>The box is written whole where the editor's begin tag goes, so what a derived editor
         /// writes around its begin and end tags (bViever's table and its edit link) stands outside the box,
-        /// as around the real editor.</summary>
+        /// as around the real editor. The slot's buttons, when a page added any, go in a line above the box (22px: the
+        /// site's button images are blank 1x1 pictures).</summary>
         protected override void Render(System.Web.UI.HtmlTextWriter writer) { RenderBeginTag(writer); RenderEndTag(writer); }
         public override void RenderBeginTag(System.Web.UI.HtmlTextWriter writer)
         {
+            if (toolbar.HasControls()) { writer.Write("<div><style>.CuteEditorButton{width:22px;height:22px;border:1px solid #bbb;margin-right:2px}</style>"); toolbar.RenderControl(writer); writer.Write("</div>"); }
             base.RenderBeginTag(writer);
             writer.WriteLine();
             System.Web.HttpUtility.HtmlEncode(Text, writer);
