@@ -71,7 +71,7 @@
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="SoruGoster">
                 <ItemTemplate>
-                    <asp:Image ID="imgSoruGoster" runat="server" />
+                    <asp:Image ID="imgSoruGoster" runat="server" ImageUrl="~/App_Themes/Default/images/book.jpg" AlternateText="SoruGoster" Width="16px" Height="16px" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="SorununAdi">
@@ -102,6 +102,11 @@
     function rdirectDegistir(sinavSoruID, dersID, seviyeler, url, tip) {
         radopen(url + '?ssid=' + encodeURIComponent(sinavSoruID) + '&sdid=' + encodeURIComponent(dersID)
             + '&svy=' + encodeURIComponent(seviyeler) + '&tip=' + encodeURIComponent(tip), null);
+        return false;
+    }
+    // A question's picture [grdSorular's SoruGoster]: the question viewer (SoruViewer_mn.aspx reads sid) in a window.
+    function View(soruID) {
+        radopen('../_SB/SoruViewer_mn.aspx?sid=' + encodeURIComponent(soruID), null);
         return false;
     }
 </script>

@@ -17,6 +17,13 @@
                     <gnl:bCheckBox ID="chkTmp" runat="server" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
+            <rad:GridBoundColumn UniqueName="Sira" DataField="Sira" />
+            <rad:GridBoundColumn UniqueName="FullDugumName" DataField="FullDugumName" />
+            <rad:GridBoundColumn UniqueName="SoruTurID" DataField="SoruTurID" />
+            <rad:GridBoundColumn UniqueName="ZorlukDerecesi" DataField="ZorlukDerecesi" />
+            <rad:GridBoundColumn UniqueName="SoruID" DataField="SoruID" Visible="false" />
+            <rad:GridBoundColumn UniqueName="KitapcikSorulariID" DataField="KitapcikSorulariID" Visible="false" />
+            <rad:GridBoundColumn UniqueName="DersID" DataField="DersID" Visible="false" />
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
@@ -39,3 +46,15 @@
 <gnl:bWindow ID="BWindow1" runat="server" />
 <gnl:bLoadingPanel ID="lpKitapcikSorulari" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+<script type="text/javascript">
+    // A question's View link: the question viewer (SoruViewer_mn.aspx reads sid) in a window.
+    function View(soruID) {
+        return RadShowWindow('SoruViewer_mn.aspx?sid=' + encodeURIComponent(soruID), 800, 600);
+    }
+    // A question's Change link: the swap page (url, which reads ssid, sdid, svy and tip) for the booklet's
+    // question, its lesson and the booklet's levels, in a window.
+    function Change(ssid, dersID, seviyeler, url, tip) {
+        return RadShowWindow(url + '?ssid=' + encodeURIComponent(ssid) + '&sdid=' + encodeURIComponent(dersID)
+            + '&svy=' + encodeURIComponent(seviyeler) + '&tip=' + encodeURIComponent(tip), 900, 650);
+    }
+</script>

@@ -13,3 +13,11 @@
 <gnl:bLoadingPanel ID="lpKitapcikSorulariSecimi" runat="server" />
 <asp:Panel ID="pnlKitapcikSorulariSecimi" runat="server" />
 <gnl:bActionBar ID="actionBarKitapcikSorulariSecimi" runat="server" OnActionBarClick="actionBarKitapcikSorulariSecimi_ActionBarClick" />
+<script type="text/javascript">
+    // A topic's question-count box (marked C="1"): the counts chosen in all the boxes, added up in bLabel15.
+    function countAll() {
+        var toplam = 0, kutular = document.querySelectorAll('select[C="1"]');
+        for (var i = 0; i < kutular.length; i++) toplam += parseInt(kutular[i].value, 10) || 0;
+        document.getElementById('<%= bLabel15.ClientID %>').innerHTML = toplam;
+    }
+</script>

@@ -24,3 +24,13 @@
     </MasterTableView>
 </gnl:bGrid>
 <gnl:bActionBar ID="actionBarOgretmenSoruKitapciklari" runat="server" />
+<script type="text/javascript">
+    // A booklet's Download link: the booklet as a Word file (DownloadKitapcik.aspx reads ID).
+    function Download(soruKitapcikID) {
+        window.location.href = 'DownloadKitapcik.aspx?ID=' + encodeURIComponent(soruKitapcikID);
+    }
+    // A booklet's Edit link: the booklet page (url, SoruKitapcigiHazirlama_mn.aspx on that booklet) in a window.
+    function Edit(url) {
+        return RadShowWindow(url, 900, 650);
+    }
+</script>

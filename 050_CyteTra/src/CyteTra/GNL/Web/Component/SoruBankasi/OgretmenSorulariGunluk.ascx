@@ -10,7 +10,7 @@
         <Columns>
             <rad:GridTemplateColumn UniqueName="SoruGoster">
                 <ItemTemplate>
-                    <asp:Image ID="imgSoruGoster" runat="server" />
+                    <asp:Image ID="imgSoruGoster" runat="server" ImageUrl="~/App_Themes/Default/images/book.jpg" AlternateText="SoruGoster" Width="16px" Height="16px" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="tcSoruLink">
@@ -41,7 +41,7 @@
 <gnl:bCheckBox ID="chkKazanim" runat="server" />
 <gnl:bCheckBox ID="chkCozum" runat="server" />
 <gnl:bActionBar ID="abOgretmenSorulariGunluk" runat="server" OnActionBarClick="abOgretmenSorulariGunluk_ActionBarClick" />
-<div id="divSoru" runat="server"></div>
+<div id="divSoru" runat="server">
 <gnl:bLinkButton ID="lnkKapat" runat="server" Text="lnkKapat" CausesValidation="false" />
 <table><tr><td id="tdSoruMetni" runat="server"></td></tr></table>
 <asp:Panel ID="PanelCevapSiklariAltAlta" runat="server" />
@@ -80,6 +80,21 @@
 <asp:Panel ID="PanelCevapSiklariSutunlu" runat="server" />
 <asp:PlaceHolder ID="sutunluPH" runat="server" />
 <gnl:bLegendLabel ID="lblSoruKazanimlari" runat="server" />
+</div>
+<telerik:RadCodeBlock ID="rcbSoruGoster" runat="server">
+    <script type="text/javascript">
+        // A question's picture [grdSorular's SoruGoster]: the server fills the question box (divSoru)
+        // with that question ("soruID||pageX||pageY"); its answer puts the box where the click was.
+        function MouseOver(soruID, e) {
+            <%= RAM.ClientID %>.ajaxRequest(soruID + '||' + e.pageX + '||' + e.pageY);
+        }
+        function setPosition(x, y) {
+            var kutu = document.getElementById('<%= divSoru.ClientID %>');
+            kutu.style.position = 'absolute'; kutu.style.left = x + 'px'; kutu.style.top = y + 'px';
+            kutu.style.background = '#fff'; kutu.style.border = '1px solid #999';
+        }
+    </script>
+</telerik:RadCodeBlock>
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 <script type="text/javascript">
     // A question's link [grdSorular's tcSoruLink]: the question form that opened this window (SoruGirisi_mn's
@@ -91,5 +106,11 @@
         var acan = pencere.BrowserWindow;
         acan.location.href = acan.location.pathname + '?SoruID=' + encodeURIComponent(soruID) + '&DugumID=' + encodeURIComponent(dugumID);
         pencere.Close();
+    }
+</script>
+<script type="text/javascript">
+    // The action bar's Indir, once the booklet is saved: the booklet as a Word file (DownloadKitapcik.aspx reads ID).
+    function Download(soruKitapcikID) {
+        window.location.href = 'DownloadKitapcik.aspx?ID=' + encodeURIComponent(soruKitapcikID);
     }
 </script>

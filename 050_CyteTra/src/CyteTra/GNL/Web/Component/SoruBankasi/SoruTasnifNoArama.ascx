@@ -20,7 +20,7 @@
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="SoruGoster">
                 <ItemTemplate>
-                    <asp:Image ID="imgSoruGoster" runat="server" />
+                    <asp:Image ID="imgSoruGoster" runat="server" ImageUrl="~/App_Themes/Default/images/book.jpg" AlternateText="SoruGoster" Width="16px" Height="16px" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="tcSoruLink">
@@ -35,7 +35,7 @@
     </MasterTableView>
 </gnl:bGrid>
 <gnl:bActionBar ID="abTasnifNoBilgisayarNoArama" runat="server" />
-<div id="divSoru" runat="server"></div>
+<div id="divSoru" runat="server">
 <gnl:bLinkButton ID="lnkKapat" runat="server" Text="lnkKapat" />
 <table><tr><td id="tdSoruMetni" runat="server"></td></tr></table>
 <asp:Panel ID="PanelCevapSiklariAltAlta" runat="server" />
@@ -74,6 +74,21 @@
 <asp:Panel ID="PanelCevapSiklariSutunlu" runat="server" />
 <asp:PlaceHolder ID="sutunluPH" runat="server" />
 <gnl:bLegendLabel ID="lblSoruKazanimlari" runat="server" />
+</div>
+<telerik:RadCodeBlock ID="rcbSoruGoster" runat="server">
+    <script type="text/javascript">
+        // A question's picture [grdSorular's SoruGoster]: the server fills the question box (divSoru)
+        // with that question ("soruID||pageX||pageY"); its answer puts the box where the click was.
+        function MouseOver(soruID, e) {
+            <%= RAM.ClientID %>.ajaxRequest(soruID + '||' + e.pageX + '||' + e.pageY);
+        }
+        function setPosition(x, y) {
+            var kutu = document.getElementById('<%= divSoru.ClientID %>');
+            kutu.style.position = 'absolute'; kutu.style.left = x + 'px'; kutu.style.top = y + 'px';
+            kutu.style.background = '#fff'; kutu.style.border = '1px solid #999';
+        }
+    </script>
+</telerik:RadCodeBlock>
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 <telerik:RadCodeBlock ID="rcbTasnifNoArama" runat="server">
     <script type="text/javascript">
