@@ -36,13 +36,13 @@ namespace CyteTra.Tests
             }
         }
 
-        // The comparison card's "Bağlı kayıtlar": Can Doğan's exam sittings, contract and guidance meeting
+        // The comparison card's "Bağlı kayıtlar": Can Doğan's exam sittings (9-A's four seeded exams), contract and guidance meeting
         // counted from their tables (the preview moves the same rows).
         [Fact]
         public void MergeCardCountsTheStudentsLinkedRows()
         {
             DataRow sayilar = new OgrenciBirlestirmeDAL().Bilgi(Okul, CanDogan).Tables[3].Rows[0];
-            Assert.Equal(3L, Convert.ToInt64(sayilar["Sinav"]));
+            Assert.Equal(4L, Convert.ToInt64(sayilar["Sinav"]));
             Assert.Equal(1L, Convert.ToInt64(sayilar["Sozlesme"]));
             Assert.Equal(0L, Convert.ToInt64(sayilar["Odev"]));
             Assert.Equal(1L, Convert.ToInt64(sayilar["Gorusme"]));
