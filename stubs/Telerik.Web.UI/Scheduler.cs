@@ -1,7 +1,9 @@
 // Stand-in for Telerik's RadScheduler, written from CyteTra's callers: appointments are bound from
 // DataSource (DataKeyField, DataStartField, DataEndField, DataSubjectField, DataDescriptionField),
 // raise AppointmentDataBound, and render as a day-by-day table with a delete link per appointment
-// that raises AppointmentDelete; the arrows move SelectedDate and raise NavigationComplete.
+// that raises AppointmentDelete; the arrows move SelectedDate and raise NavigationComplete; an appointment's
+// right click shows the first of AppointmentContextMenus, whose item raises AppointmentContextMenuItemClicked,
+// and its double click raises OnClientAppointmentDoubleClick in the browser (RadClient.js).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -165,6 +167,7 @@ namespace Telerik.Web.UI
         public bool AllowEdit { get; set; } = true;
         public bool AllowDelete { get; set; } = true;
         public bool ShowFooter { get; set; }
+        public string OnClientAppointmentDoubleClick { get; set; }
 
         public event AppointmentDataBoundEventHandler AppointmentDataBound;
         public event AppointmentDataBoundEventHandler AppointmentCreated;
@@ -238,6 +241,31 @@ namespace Telerik.Web.UI
                 Appointment a = Appointments.FindByID(arg);
                 if (a != null) AppointmentDelete?.Invoke(this, new AppointmentDeleteEventArgs(a));
             }
+            else if (cmd == "a") // an appointment menu's item: "a<menu>:<item>|<appointment ID>"
+            {
+                string[] p = arg.Split('|'), m = p[0].Split(':');
+                Appointment a = Appointments.FindByID(p[1]);
+                RadMenuItem item = AppointmentContextMenus[int.Parse(m[0])].Items[int.Parse(m[1])];
+                if (a != null) AppointmentContextMenuItemClicked?.Invoke(this, new AppointmentContextMenuItemClickedEventArgs(item, a));
+            }
+        }
+
+        protected override void OnPreRender(EventArgs e) { base.OnPreRender(e); Page.ClientScript.GetPostBackEventReference(this, ""); } // the menus' items call __doPostBack
+
+        /// <summary>After the table: the appointment menus (hidden lists whose items carry their postback argument) and the
+        /// client object that shows them on an appointment's right click and raises the double click (RadClient.js).</summary>
+        protected override void Render(HtmlTextWriter writer)
+        {
+            base.Render(writer);
+            for (int m = 0; m < AppointmentContextMenus.Count; m++)
+            {
+                writer.Write("<ul id=\"" + ClientID + "_m" + m + "\" style=\"display:none\">");
+                for (int i = 0; i < AppointmentContextMenus[m].Items.Count; i++)
+                    writer.Write("<li><a href=\"#\" data-arg=\"a" + m + ":" + i + "\">" + HttpUtility.HtmlEncode(AppointmentContextMenus[m].Items[i].Text) + "</a></li>");
+                writer.Write("</ul>");
+            }
+            RadClientScript.Write(writer, "RadClient.scheduler(" + RadClientScript.Quote(ClientID) + ",{uid:" + RadClientScript.Quote(UniqueID) + ",menus:["
+                + string.Join(",", AppointmentContextMenus.Select((x, m) => RadClientScript.Quote(ClientID + "_m" + m))) + "],dblClick:" + RadClientScript.Quote(OnClientAppointmentDoubleClick) + "});");
         }
 
         protected override void RenderContents(HtmlTextWriter writer)
@@ -253,7 +281,7 @@ namespace Telerik.Web.UI
                 foreach (Appointment a in slot.Appointments.OrderBy(x => x.Start))
                 {
                     string color = a.BackColor.IsEmpty ? "" : " style=\"background-color:" + ColorTranslator.ToHtml(a.BackColor) + "\"";
-                    writer.Write("<div" + color + ">" + a.Start.ToString("HH:mm") + "-" + a.End.ToString("HH:mm") + " " + HttpUtility.HtmlEncode(a.Subject ?? ""));
+                    writer.Write("<div data-apt=\"" + HttpUtility.HtmlAttributeEncode(Convert.ToString(a.ID)) + "\"" + color + ">" + a.Start.ToString("HH:mm") + "-" + a.End.ToString("HH:mm") + " " + HttpUtility.HtmlEncode(a.Subject ?? ""));
                     if (AllowDelete && a.AllowDelete != false)
                         writer.Write(" <a href=\"" + Page.ClientScript.GetPostBackClientHyperlink(this, "d" + a.ID) + "\">x</a>");
                     writer.Write("</div>");

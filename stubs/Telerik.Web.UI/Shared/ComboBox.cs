@@ -1,7 +1,8 @@
 // Stand-in for Telerik's RadComboBox and RadListBox, written from CyteTra's callers: the items are
 // kept in ViewState, bound from DataSource with DataTextField/DataValueField, and posted back as a
-// plain HTML select; SelectedIndexChanged is raised when the posted value differs. $find gives a
-// combo's set_visible/get_element and a list box's get_items().get_count() (RadClient.js).
+// plain HTML select; SelectedIndexChanged is raised when the posted value differs. In the browser a combo
+// raises the client events the code sets, $find gives a combo's set_visible/get_element and a list box's items,
+// and a list box with AllowTransfer moves its items to the TransferToID list and back (RadClient.js).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -235,10 +236,14 @@ namespace Telerik.Web.UI
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
             if (AllowMultipleSelection) writer.AddAttribute(HtmlTextWriterAttribute.Multiple, "multiple");
-            if (AutoPostBack && Page != null) writer.AddAttribute("onchange", Page.ClientScript.GetPostBackEventReference(this, ""));
+            if ((AutoPostBack && Page != null) || ClientChange != null) writer.AddAttribute("onchange", ClientChange + (AutoPostBack && Page != null ? Page.ClientScript.GetPostBackEventReference(this, "") : ""));
             if (!Enabled) writer.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
             base.AddAttributesToRender(writer);
         }
+
+        /// <summary>The client script a change runs first (a combo's client events).</summary>
+        protected virtual string ClientChange { get { return null; } }
+        protected virtual void AddItemAttributes(HtmlTextWriter writer, T item) { }
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
@@ -251,6 +256,7 @@ namespace Telerik.Web.UI
                 if (!item.Enabled) writer.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
                 if (!string.IsNullOrEmpty(item.ToolTip)) writer.AddAttribute(HtmlTextWriterAttribute.Title, item.ToolTip);
                 if (item.CssStyle.Length > 0) writer.AddAttribute(HtmlTextWriterAttribute.Style, item.CssStyle);
+                AddItemAttributes(writer, item);
                 writer.RenderBeginTag(HtmlTextWriterTag.Option);
                 writer.WriteEncodedText(item.Text ?? "");
                 writer.RenderEndTag();
@@ -336,8 +342,9 @@ namespace Telerik.Web.UI
         public RadComboBoxSort Sort { get; set; }
         public Unit MaxHeight { get; set; }
         public int MaxLength { get; set; }
-        public string OnClientSelectedIndexChanged { get; set; }
-        public string OnClientSelectedIndexChanging { get; set; }
+        // kept in view state, as the real combo keeps them (the bulk answer entry sets them when its grid binds)
+        public string OnClientSelectedIndexChanged { get { return (string)ViewState["OnClientSelectedIndexChanged"]; } set { ViewState["OnClientSelectedIndexChanged"] = value; } }
+        public string OnClientSelectedIndexChanging { get { return (string)ViewState["OnClientSelectedIndexChanging"]; } set { ViewState["OnClientSelectedIndexChanging"] = value; } }
         public ITemplate ItemTemplate { get; set; }
         public ITemplate HeaderTemplate { get; set; }
         public ITemplate FooterTemplate { get; set; }
@@ -388,6 +395,9 @@ namespace Telerik.Web.UI
         protected virtual void OnSelectedIndexChanged(RadComboBoxSelectedIndexChangedEventArgs e) { SelectedIndexChanged?.Invoke(this, e); }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer) { writer.AddAttribute("data-rad", "RadComboBox"); base.AddAttributesToRender(writer); } // what $find makes of it (RadClient.js)
+        // The client events the code sets, raised on a change before the combo posts back (RadClient.js).
+        protected override string ClientChange { get { return OnClientSelectedIndexChanging == null && OnClientSelectedIndexChanged == null ? null
+            : "RadClient.comboChanged(this," + RadClientScript.Quote(OnClientSelectedIndexChanging) + "," + RadClientScript.Quote(OnClientSelectedIndexChanged) + ");"; } }
         protected override void Render(HtmlTextWriter writer) { base.Render(writer); RenderChildren(writer); }
 
         protected override void RenderContents(HtmlTextWriter writer)
@@ -484,6 +494,9 @@ namespace Telerik.Web.UI
         public bool AllowDelete { get; set; }
         public bool EnableDragAndDrop { get; set; }
         public string EmptyMessage { get; set; }
+        public bool AllowTransfer { get; set; }
+        public string TransferToID { get; set; }
+        public string OnClientTransferred { get; set; }
 
         public event EventHandler SelectedIndexChanged;
         public event RadListBoxItemEventHandler ItemDataBound;
@@ -495,6 +508,25 @@ namespace Telerik.Web.UI
             writer.AddAttribute("data-rad", "RadListBox"); // what $find makes of it (RadClient.js)
             writer.AddAttribute(HtmlTextWriterAttribute.Size, Math.Max(2, Math.Min(Items.Count, 10)).ToString());
             base.AddAttributesToRender(writer);
+        }
+
+        // Each option carries its item's value and attributes, which the client object's items give (RadClient.js).
+        protected override void AddItemAttributes(HtmlTextWriter writer, RadListBoxItem item)
+        {
+            writer.AddAttribute("data-value", item.Value ?? "");
+            foreach (string k in item.Attributes.Keys) writer.AddAttribute(k, item.Attributes[k]);
+        }
+
+        /// <summary>With AllowTransfer, the transfer buttons (selected or all items to the TransferToID list and back) and
+        /// the client call that makes them move the items and raise OnClientTransferred.</summary>
+        protected override void Render(HtmlTextWriter writer)
+        {
+            base.Render(writer);
+            Control to = AllowTransfer ? NamingContainer.FindControl(TransferToID ?? "") : null;
+            if (to == null) return;
+            foreach (string[] b in new[] { new[] { "right", "&gt;" }, new[] { "allRight", "&gt;&gt;" }, new[] { "left", "&lt;" }, new[] { "allLeft", "&lt;&lt;" } })
+                writer.Write("<button type=\"button\" data-rad-transfer=\"" + ClientID + "\" data-way=\"" + b[0] + "\">" + b[1] + "</button>");
+            RadClientScript.Write(writer, "RadClient.listBox(" + RadClientScript.Quote(ClientID) + ",{to:" + RadClientScript.Quote(to.ClientID) + ",transferred:" + RadClientScript.Quote(OnClientTransferred) + "});");
         }
     }
 

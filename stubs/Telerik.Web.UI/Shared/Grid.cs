@@ -838,6 +838,23 @@ namespace Telerik.Web.UI
         protected override void LoadViewState(object savedState)
         {
             base.LoadViewState(savedState);
+            LoadStructure();
+        }
+        // A table whose view state is off (MasterTableView.EnableViewState = false, which pages set on the first
+        // load) keeps its structure (the columns added or changed in code, the footer) in the page's control state,
+        // as the real grid keeps what it needs there; on the postback its view state stays off, so it binds anew.
+        protected override void OnInit(EventArgs e) { base.OnInit(e); Page?.RegisterRequiresControlState(this); }
+        protected override object SaveControlState() { if (EnableViewState) return null; SaveViewState(); return new object[] { ViewState["_added"], ViewState["_markup"], ShowFooter }; }
+        protected override void LoadControlState(object state)
+        {
+            object[] s = state as object[];
+            if (s == null) return;
+            ViewState["_added"] = s[0]; ViewState["_markup"] = s[1]; ShowFooter = (bool)s[2];
+            EnableViewState = false;
+            LoadStructure();
+        }
+        private void LoadStructure()
+        {
             Hashtable markup = (Hashtable)ViewState["_markup"] ?? new Hashtable();
             foreach (GridColumn c in columns.Where(c => !c.AddedInCode)) if (markup[c.UniqueName] != null) ((IStateManager)c).LoadViewState(markup[c.UniqueName]);
             foreach (Triplet t in (ArrayList)ViewState["_added"] ?? new ArrayList())
@@ -1315,6 +1332,7 @@ namespace Telerik.Web.UI
         {
             if (!Controls.Contains(wrapper)) Controls.Add(wrapper);
             if (!wrapper.Controls.Contains(master)) wrapper.Controls.Add(master);
+            master.ClearSelectedItems(); // a rebind loses the selection, as the real grid's does (a table without view state takes the posted one after)
             asking = true;
             try { OnNeedDataSource(new GridNeedDataSourceEventArgs(bound ? GridRebindReason.ExplicitRebind : GridRebindReason.InitialLoad)); }
             finally { asking = false; }
@@ -1387,14 +1405,16 @@ namespace Telerik.Web.UI
 
         /// <summary>The selection the client object posted (item indexes, comma-separated) in the grid's field,
         /// read before the page's Load as the real grid's client state is; a table that makes its rows again
-        /// in Load (no view state) takes it then.</summary>
+        /// in Load (no view state) takes it then. A selection changed in the browser since the last post raises
+        /// SelectedIndexChanged (in either selection mode), unless the post is the grid's own row click, which raises it itself.</summary>
         bool IPostBackDataHandler.LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection)
         {
             postedSelection = postCollection[postDataKey];
+            string before = string.Join(",", master.Items.Where(i => i.Selected).Select(i => i.ItemIndex));
             ApplyPostedSelection();
-            return false;
+            return before != string.Join(",", master.Items.Where(i => i.Selected).Select(i => i.ItemIndex)) && postCollection["__EVENTTARGET"] != UniqueID;
         }
-        void IPostBackDataHandler.RaisePostDataChangedEvent() { }
+        void IPostBackDataHandler.RaisePostDataChangedEvent() { OnSelectedIndexChanged(EventArgs.Empty); }
 
         private void ApplyPostedSelection()
         {
@@ -1414,7 +1434,8 @@ namespace Telerik.Web.UI
                 + string.Join(",", master.Items.Where(i => i.Selected).Select(i => i.ItemIndex)) + "\" />");
             GridClientEvents ev = ClientSettings.ClientEvents;
             var events = new[] { "OnGridCreated", ev.OnGridCreated, "OnRowCreated", ev.OnRowCreated, "OnRowClick", ev.OnRowClick, "OnRowDblClick", ev.OnRowDblClick,
-                "OnRowSelecting", ev.OnRowSelecting, "OnRowSelected", ev.OnRowSelected, "OnRowDeselected", ev.OnRowDeselected, "OnColumnCreated", ev.OnColumnCreated };
+                "OnRowSelecting", ev.OnRowSelecting, "OnRowSelected", ev.OnRowSelected, "OnRowDeselected", ev.OnRowDeselected, "OnColumnCreated", ev.OnColumnCreated,
+                "OnRowContextMenu", ev.OnRowContextMenu };
             string names = "";
             for (int i = 0; i < events.Length; i += 2) if (!string.IsNullOrEmpty(events[i + 1])) names += (names.Length > 0 ? "," : "") + events[i] + ":" + RadClientScript.Quote(events[i + 1]);
             string rows = string.Join(",", master.Items.Where(i => i.Visible).Select(i => "[" + RadClientScript.Quote(i.ClientID) + "," + i.ItemIndex + "]"));
@@ -1569,7 +1590,7 @@ namespace Telerik.Web.UI
             ev.OnGridCreated = ev.OnGridCreated ?? (string)client[1]; ev.OnRowCreated = ev.OnRowCreated ?? (string)client[2];
             ev.OnRowClick = ev.OnRowClick ?? (string)client[3]; ev.OnRowDblClick = ev.OnRowDblClick ?? (string)client[4];
             ev.OnRowSelecting = ev.OnRowSelecting ?? (string)client[5]; ev.OnRowSelected = ev.OnRowSelected ?? (string)client[6];
-            ev.OnRowDeselected = ev.OnRowDeselected ?? (string)client[7];
+            ev.OnRowDeselected = ev.OnRowDeselected ?? (string)client[7]; ev.OnRowContextMenu = ev.OnRowContextMenu ?? (string)client[8];
         }
 
         /// <summary>The client settings that the client object uses (row selection, the client events' names) stay
@@ -1578,7 +1599,7 @@ namespace Telerik.Web.UI
         {
             GridClientEvents ev = ClientSettings.ClientEvents;
             ViewState["_client"] = new object[] { ClientSettings.Selecting.AllowRowSelect, ev.OnGridCreated, ev.OnRowCreated, ev.OnRowClick,
-                ev.OnRowDblClick, ev.OnRowSelecting, ev.OnRowSelected, ev.OnRowDeselected };
+                ev.OnRowDblClick, ev.OnRowSelecting, ev.OnRowSelected, ev.OnRowDeselected, ev.OnRowContextMenu };
             return base.SaveViewState();
         }
 

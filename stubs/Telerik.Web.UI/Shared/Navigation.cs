@@ -333,7 +333,7 @@ namespace Telerik.Web.UI
         public RadMenu() : base(HtmlTextWriterTag.Ul) { }
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public RadMenuItemCollection Items { get { return items; } }
-        /// <summary>Marks the menu as a context menu; the page shows it with its own script.</summary>
+        /// <summary>Marks the menu as a context menu, hidden until the page's script shows its client object.</summary>
         public bool IsContext { get; set; }
         public bool CausesValidation { get; set; }
         public object DataSource { get; set; }
@@ -389,6 +389,13 @@ namespace Telerik.Web.UI
         }
 
         protected override void RenderContents(HtmlTextWriter writer) { RenderItems(writer, items, ""); }
+        /// <summary>A context menu (IsContext) is hidden until its client object's Show(event) shows it (bMenu's ShowMenu).</summary>
+        protected override void Render(HtmlTextWriter writer)
+        {
+            if (IsContext) Style["display"] = "none";
+            base.Render(writer);
+            if (IsContext) RadClientScript.Write(writer, "RadClient.contextMenu(" + RadClientScript.Quote(ClientID) + ");");
+        }
         private void RenderItems(HtmlTextWriter writer, IList<RadMenuItem> list, string path)
         {
             for (int i = 0; i < list.Count; i++)

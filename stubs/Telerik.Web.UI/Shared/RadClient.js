@@ -9,9 +9,13 @@
 //   Control) and GetCellByColumnUniqueName(row, name); rows selected by a click where the server allows row selection, and by the select
 //   column's boxes; the client events the code sets (raised when the page defines them); the
 //   selection posted in the grid's field, which the server reads back into SelectedItems;
-//   $find(<grid>).get_masterTableView() with selectItem(index) / deselectItem(index);
-// - window[<tree ClientID>].AllNodes; $find of a RadComboBox (set_visible, get_element), a
-//   RadListBox (get_items().get_count()) and a RadMultiPage (set_selectedIndex).
+//   $find(<grid>).get_masterTableView() with selectItem(index) / deselectItem(index); a row's right click
+//   raises OnRowContextMenu (the grade grids' ShowMenu);
+// - context menus: window[<menu ClientID>].Show(event) (bMenu's ShowMenu); a scheduler's appointment menu
+//   and double click (OnClientAppointmentDoubleClick);
+// - window[<tree ClientID>].AllNodes; $find of a RadComboBox (set_visible, get_element; its client events on a
+//   change), a RadListBox (get_items(): get_count(), getItem(i) with get_value, get_text, get_attributes; the
+//   transfer buttons and OnClientTransferred) and a RadMultiPage (set_selectedIndex).
 (function (w, d) {
     if (w.RadClient) return;
     var C = w.RadClient = { objects: {}, windows: [], managers: [] };
@@ -41,7 +45,14 @@
         if (!kind) return null;
         var o = { get_element: function () { return el; } };
         if (kind === 'RadComboBox') o.set_visible = function (v) { el.style.display = v ? '' : 'none'; };
-        if (kind === 'RadListBox') o.get_items = function () { return { get_count: function () { return el.options.length; } }; };
+        // a list box's items: the options, each with its item's value (data-value), text and attributes
+        if (kind === 'RadListBox') o.get_items = function () {
+            return { get_count: function () { return el.options.length; }, getItem: function (i) {
+                var op = el.options[i];
+                return op && { get_value: function () { return op.getAttribute('data-value'); }, get_text: function () { return op.text; },
+                    get_attributes: function () { return { getAttribute: function (n) { return op.getAttribute(n); } }; } };
+            } };
+        };
         if (kind === 'RadMultiPage') o.set_selectedIndex = function (i) {
             var views = el.querySelectorAll('[data-rad-index]');
             for (var k = 0; k < views.length; k++) views[k].style.display = views[k].getAttribute('data-rad-index') == i ? '' : 'none';
@@ -209,6 +220,8 @@
                 fire(tv, ev.OnRowClick, [row.Index, e]);
             });
             tr.addEventListener('dblclick', function (e) { fire(tv, ev.OnRowDblClick, [row.Index, e]); });
+            // the grade grids' ShowMenu(index, event) shows their context menu in place of the browser's
+            tr.addEventListener('contextmenu', function (e) { if (typeof w[ev.OnRowContextMenu] === 'function') { e.preventDefault(); fire(tv, ev.OnRowContextMenu, [row.Index, e]); } });
         });
         post();
         w[id] = C.objects[id] = grid;
@@ -221,6 +234,67 @@
             fire(grid, ev.OnGridCreated, []);
         }
         if (d.readyState === 'loading') d.addEventListener('DOMContentLoaded', created); else created();
+    };
+
+    // ----- context menus, scheduler, list box transfer, combo events -----
+
+    // A context menu (a RadMenu with IsContext, a scheduler's appointment menu): hidden until Show(event)
+    // puts it at the mouse; a click elsewhere hides it (bMenu's ShowMenu reads window[<menu ClientID>]).
+    C.contextMenu = function (id) {
+        var el = d.getElementById(id);
+        if (!el) return null;
+        var m = { Control: el, Hide: function () { el.style.display = 'none'; } };
+        m.Show = function (e) {
+            el.style.cssText = 'display:block;position:fixed;z-index:1000;background:#fff;border:1px solid #888;left:' + e.clientX + 'px;top:' + e.clientY + 'px';
+            if (e.preventDefault) e.preventDefault();
+        };
+        d.addEventListener('click', function (e) { if (!el.contains(e.target)) m.Hide(); });
+        return w[id] = C.objects[id] = m;
+    };
+
+    // A scheduler's appointments ([data-apt]): a right click shows its first appointment menu, whose item
+    // posts back (o.uid) with the appointment's ID; a double click raises OnClientAppointmentDoubleClick
+    // (o.dblClick) with (scheduler, args): args.get_appointment().get_id().
+    C.scheduler = function (id, o) {
+        var el = d.getElementById(id), s = { get_element: function () { return el; } }, apt = null;
+        var menus = (o.menus || []).map(C.contextMenu);
+        function appointment(e) { var a = e.target.closest('[data-apt]'); return a ? a.getAttribute('data-apt') : null; }
+        el.addEventListener('contextmenu', function (e) { var a = appointment(e); if (a !== null && menus[0]) { apt = a; menus[0].Show(e); } });
+        el.addEventListener('dblclick', function (e) {
+            var a = appointment(e);
+            if (a !== null) fire(s, o.dblClick, [s, { get_appointment: function () { return { get_id: function () { return a; } }; } }]);
+        });
+        menus.forEach(function (m) {
+            if (m) m.Control.addEventListener('click', function (e) {
+                var l = e.target.closest('[data-arg]');
+                if (l) { e.preventDefault(); m.Hide(); w.__doPostBack(o.uid, l.getAttribute('data-arg') + '|' + apt); }
+            });
+        });
+        C.objects[id] = s;
+        hookFind();
+    };
+
+    // A list box with AllowTransfer: its buttons ([data-rad-transfer]) move the selected (or all) options to
+    // the list TransferToID names (o.to) or back, then raise OnClientTransferred (o.transferred) with (list box, args).
+    C.listBox = function (id, o) {
+        var from = d.getElementById(id), to = d.getElementById(o.to);
+        if (from && !to && d.readyState === 'loading') { d.addEventListener('DOMContentLoaded', function () { C.listBox(id, o); }); return; } // the other list stands after it
+        if (!from || !to) return;
+        var buttons = from.parentNode.querySelectorAll('[data-rad-transfer="' + id + '"]');
+        for (var i = 0; i < buttons.length; i++) buttons[i].addEventListener('click', function (e) {
+            var way = e.target.getAttribute('data-way'), src = way.indexOf('left') >= 0 ? to : from, dst = src === from ? to : from;
+            var moving = [].filter.call(src.options, function (op) { return way.indexOf('all') === 0 || op.selected; });
+            moving.forEach(function (op) { op.selected = false; dst.appendChild(op); });
+            if (moving.length) fire($find(id), o.transferred, [$find(id), {}]);
+        });
+    };
+
+    // A combo's client events (OnClientSelectedIndexChanging, then OnClientSelectedIndexChanged) with (combo, args):
+    // a function's name or a call the code wrote (the bulk answer entry's ShowItem(<combo>, ...)).
+    C.comboChanged = function (el, changing, changed) {
+        var o = $find(el.id);
+        fire(o, changing, [o, {}]);
+        fire(o, changed, [o, {}]);
     };
 
     // ----- tree -----
