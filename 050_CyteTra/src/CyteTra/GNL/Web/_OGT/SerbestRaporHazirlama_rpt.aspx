@@ -15,7 +15,7 @@
     </div>
     <gnl:bLabel ID="DegiskenlerLabel" runat="server" />
     <gnl:bLabel ID="ErrorLb" runat="server" />
-    <telerik:RadListBox ID="listBoxLeft" runat="server" />
+    <telerik:RadListBox ID="listBoxLeft" runat="server" AllowTransfer="true" TransferToID="listBoxRight" OnClientTransferred="fillHiddenFields" />
     <telerik:RadListBox ID="listBoxRight" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bLabel ID="BLabelSutun" runat="server" />
@@ -45,7 +45,7 @@
         // column values joined by '+') is remembered in hdnSelectedIndex for Delete, the right
         // list's columns go back to the left one, the template's columns move to the right in the
         // template's order, and the four hidden fields the report reads are written from the right
-        // list [value, text, colWidth, colType of each column, each followed by '+'].
+        // list.
         function openTemplate() {
             var dd = document.getElementById('<%= dropDownTemplates.ClientID %>');
             var sol = document.getElementById('<%= listBoxLeft.ClientID %>');
@@ -58,14 +58,19 @@
             var degerler = detay.split('+');
             for (var i = 0; i < degerler.length; i++) {
                 for (var j = 0; j < sol.options.length; j++) {
-                    if (sol.options[j].value == degerler[i]) { sag.appendChild(sol.options[j]); break; }
+                    if ($find(sol.id).get_items().getItem(j).get_value() == degerler[i]) { sag.appendChild(sol.options[j]); break; }
                 }
             }
-            var v = '', t = '', w = '', y = '';
-            for (var k = 0; k < sag.options.length; k++) {
-                var o = sag.options[k];
-                v += o.value + '+'; t += o.text + '+';
-                w += (o.getAttribute('colWidth') || '') + '+'; y += (o.getAttribute('colType') || '') + '+';
+            fillHiddenFields();
+        }
+        // The four hidden fields the report reads, written from the right list [value, text, colWidth, colType
+        // of each column, each followed by '+']: after a column is moved between the lists and after a template opens.
+        function fillHiddenFields() {
+            var items = $find('<%= listBoxRight.ClientID %>').get_items(), v = '', t = '', w = '', y = '';
+            for (var k = 0; k < items.get_count(); k++) {
+                var o = items.getItem(k), a = o.get_attributes();
+                v += o.get_value() + '+'; t += o.get_text() + '+';
+                w += (a.getAttribute('colWidth') || '') + '+'; y += (a.getAttribute('colType') || '') + '+';
             }
             document.getElementById('<%= hiddenValues.ClientID %>').value = v;
             document.getElementById('<%= hiddenTexts.ClientID %>').value = t;
