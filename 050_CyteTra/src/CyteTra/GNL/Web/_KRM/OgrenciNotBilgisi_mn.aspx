@@ -3,7 +3,7 @@
 <%@ Register Src="~/Component/Ogrenci/OgrenciProfil.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciProfil" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
-    <gnl:bMenu ID="DerslerContextMenu" runat="server" OnItemClick="DerslerContextMenu_ItemClick">
+    <gnl:bMenu ID="DerslerContextMenu" runat="server" IsContext="true" OnItemClick="DerslerContextMenu_ItemClick">
         <Items>
             <rad:RadMenuItem ID="SatirSilItem" Text="KRMOgrenciNotBilgisi_mn_DerslerContextMenu_SatirSil" />
             <rad:RadMenuItem ID="TumDersleriSilItem" Text="KRMOgrenciNotBilgisi_mn_DerslerContextMenu_TumDersleriSil" />

@@ -16,7 +16,7 @@
     <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
     <gnl:bWindow ID="window" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
-    <gnl:bMenu ID="DerslerContextMenu" runat="server" OnItemClick="DerslerContextMenu_ItemClick">
+    <gnl:bMenu ID="DerslerContextMenu" runat="server" IsContext="true" OnItemClick="DerslerContextMenu_ItemClick">
         <Items>
             <rad:RadMenuItem ID="SatirSilItem" Text="KRMOgrenciNotBilgisi_mn_DerslerContextMenu_SatirSil" />
             <rad:RadMenuItem ID="TumDersleriSilItem" Text="KRMOgrenciNotBilgisi_mn_DerslerContextMenu_TumDersleriSil" />
