@@ -3,12 +3,14 @@
  * FillScheduler reads the year's appointment slots and binds its grid of the candidates' appointments with
  * the page's own SQL, which marks an appointment whose confirmation was sent (ONK_OnaylananRandevu); when a
  * query fails, its catch shows "Randevu parametlerini girmeniz gerekmektedir." and the grid stays unbound.
+ * The year's slots also go to the appointment calendar (schRandevu), whose context menu opens one for editing.
  * The page runs in an application domain set up for the site (its Web.config, with the seeded MariaDB), with
  * a request that has a session, as ActionBarClickTests does.
  */
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Web;
 using System.Web.Hosting;
@@ -42,8 +44,9 @@ namespace CyteTra.Tests
             {
                 SiteAppointments page = (SiteAppointments)domain.CreateInstanceAndUnwrap(typeof(SiteAppointments).Assembly.FullName, typeof(SiteAppointments).FullName);
 
-                // The grid is bound (its columns from the page's query); the seeded slots are in the calendar's list.
-                Assert.Equal(new[] { "bound", "2026-04-06 09:00" }, page.FirstLoad());
+                // The grid is bound (its columns from the page's query); the seeded slots are in the calendar's list,
+                // and the calendar (schRandevu) is given them, the candidate's appointment named.
+                Assert.Equal(new[] { "bound", "2026-04-06 09:00", "4", "Zeynep Çelik (9. Sınıf)" }, page.FirstLoad());
             }
             finally
             {
@@ -78,6 +81,8 @@ namespace CyteTra.Tests
             typeof(MainPage).GetField("_currentUser", Inst).SetValue(page, user);
             bGrid grid = new bGrid();
             typeof(RandevuSelnoro_mn).GetField("bRadGridRandevu", Inst).SetValue(page, grid);
+            Telerik.Web.UI.RadScheduler scheduler = new Telerik.Web.UI.RadScheduler { DataKeyField = "RandevuID", DataStartField = "Tarih", DataEndField = "Tarih2", DataSubjectField = "OgrenciAdiSoyadi" };
+            typeof(RandevuSelnoro_mn).GetField("schRandevu", Inst).SetValue(page, scheduler);
             try
             {
                 typeof(RandevuSelnoro_mn).GetMethod("FillScheduler", Inst).Invoke(page, null);
@@ -91,7 +96,8 @@ namespace CyteTra.Tests
             foreach (DateTime slot in page.dict.Keys)
                 if (first == "" || string.CompareOrdinal(slot.ToString("yyyy-MM-dd HH:mm"), first) < 0)
                     first = slot.ToString("yyyy-MM-dd HH:mm");
-            return new[] { grid.DataSource is DataTable ? "bound" : "unbound", first };
+            return new[] { grid.DataSource is DataTable ? "bound" : "unbound", first, scheduler.Appointments.Count.ToString(),
+                scheduler.Appointments.Select(a => a.Subject).FirstOrDefault(x => !string.IsNullOrEmpty(x)) };
         }
     }
 }

@@ -140,6 +140,8 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
                     }
                 }
                 ViewState["_dict"] = dict;
+                schRandevu.DataSource = ds;
+                schRandevu.DataBind();
 
                 #endregion Scheduler doldurma
               

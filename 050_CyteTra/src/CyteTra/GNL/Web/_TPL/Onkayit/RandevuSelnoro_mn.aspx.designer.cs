@@ -26,6 +26,8 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
 
         protected global::CyteTra.GNL.UI.Web.bGrid bRadGridRandevu;
 
+        protected global::Telerik.Web.UI.RadScheduler schRandevu;
+
         protected global::CyteTra.GNL.UI.Web.bPanel BPanelDuzenle;
 
         protected global::System.Web.UI.WebControls.HiddenField hdnFieldRandevuID;
