@@ -532,199 +532,7 @@ namespace CyteTra.KRM.Report.Raporlar
                 this.txtOgretimYili,
                 this.txtOkulAdi,
                 this.txtOkulIlIce,
-                this.txtTasdiknameTarihi});
-            this.groupHeader1.Name = "groupHeader1";
-            this.groupHeader1.DataField = "OgrenciSeviyeID";
-            this.groupHeader1.NewPage = NewPage.Before;
-            this.groupHeader1.Height = 1F;
-            this.label2.Height = 0.2F;
-            this.label2.Left = 0F;
-            this.label2.Name = "label2";
-            this.label2.Top = 0F;
-            this.label2.Width = 1.2F;
-            this.lblAltYazi.Height = 0.2F;
-            this.lblAltYazi.Left = 1.2F;
-            this.lblAltYazi.Name = "lblAltYazi";
-            this.lblAltYazi.Top = 0F;
-            this.lblAltYazi.Width = 1.2F;
-            this.lblDers1.Height = 0.2F;
-            this.lblDers1.Left = 2.4F;
-            this.lblDers1.Name = "lblDers1";
-            this.lblDers1.Top = 0F;
-            this.lblDers1.Width = 1.2F;
-            this.lblDers1HDS.Height = 0.2F;
-            this.lblDers1HDS.Left = 3.6F;
-            this.lblDers1HDS.Name = "lblDers1HDS";
-            this.lblDers1HDS.Top = 0F;
-            this.lblDers1HDS.Width = 1.2F;
-            this.lblDers1Yazili1Notu.Height = 0.2F;
-            this.lblDers1Yazili1Notu.Left = 4.8F;
-            this.lblDers1Yazili1Notu.Name = "lblDers1Yazili1Notu";
-            this.lblDers1Yazili1Notu.Top = 0F;
-            this.lblDers1Yazili1Notu.Width = 1.2F;
-            this.lblHazirlikDurumu.Height = 0.2F;
-            this.lblHazirlikDurumu.Left = 6F;
-            this.lblHazirlikDurumu.Name = "lblHazirlikDurumu";
-            this.lblHazirlikDurumu.Top = 0F;
-            this.lblHazirlikDurumu.Width = 1.2F;
-            this.lblMezunOlduguOkul.Height = 0.2F;
-            this.lblMezunOlduguOkul.Left = 0F;
-            this.lblMezunOlduguOkul.Name = "lblMezunOlduguOkul";
-            this.lblMezunOlduguOkul.Top = 0.2F;
-            this.lblMezunOlduguOkul.Width = 1.2F;
-            this.lblMudur.Height = 0.2F;
-            this.lblMudur.Left = 1.2F;
-            this.lblMudur.Name = "lblMudur";
-            this.lblMudur.Top = 0.2F;
-            this.lblMudur.Width = 1.2F;
-            this.lblMudurYard.Height = 0.2F;
-            this.lblMudurYard.Left = 2.4F;
-            this.lblMudurYard.Name = "lblMudurYard";
-            this.lblMudurYard.Top = 0.2F;
-            this.lblMudurYard.Width = 1.2F;
-            this.lblOYSSinaviDurumu.Height = 0.2F;
-            this.lblOYSSinaviDurumu.Left = 3.6F;
-            this.lblOYSSinaviDurumu.Name = "lblOYSSinaviDurumu";
-            this.lblOYSSinaviDurumu.Top = 0.2F;
-            this.lblOYSSinaviDurumu.Width = 1.2F;
-            this.lblOkulMuduruText.Height = 0.2F;
-            this.lblOkulMuduruText.Left = 4.8F;
-            this.lblOkulMuduruText.Name = "lblOkulMuduruText";
-            this.lblOkulMuduruText.Top = 0.2F;
-            this.lblOkulMuduruText.Width = 1.2F;
-            this.lblOzurluDevamsizik.Height = 0.2F;
-            this.lblOzurluDevamsizik.Left = 6F;
-            this.lblOzurluDevamsizik.Name = "lblOzurluDevamsizik";
-            this.lblOzurluDevamsizik.Top = 0.2F;
-            this.lblOzurluDevamsizik.Width = 1.2F;
-            this.lblOzursuzDevamsizlik.Height = 0.2F;
-            this.lblOzursuzDevamsizlik.Left = 0F;
-            this.lblOzursuzDevamsizlik.Name = "lblOzursuzDevamsizlik";
-            this.lblOzursuzDevamsizlik.Top = 0.4F;
-            this.lblOzursuzDevamsizlik.Width = 1.2F;
-            this.lblParaliParasizYatiliDurumu.Height = 0.2F;
-            this.lblParaliParasizYatiliDurumu.Left = 1.2F;
-            this.lblParaliParasizYatiliDurumu.Name = "lblParaliParasizYatiliDurumu";
-            this.lblParaliParasizYatiliDurumu.Top = 0.4F;
-            this.lblParaliParasizYatiliDurumu.Width = 1.2F;
-            this.lblSinif10Ort.Height = 0.2F;
-            this.lblSinif10Ort.Left = 2.4F;
-            this.lblSinif10Ort.Name = "lblSinif10Ort";
-            this.lblSinif10Ort.Top = 0.4F;
-            this.lblSinif10Ort.Width = 1.2F;
-            this.lblSinif9Ort.Height = 0.2F;
-            this.lblSinif9Ort.Left = 3.6F;
-            this.lblSinif9Ort.Name = "lblSinif9Ort";
-            this.lblSinif9Ort.Top = 0.4F;
-            this.lblSinif9Ort.Width = 1.2F;
-            this.lblSinifTekrariDurumu.Height = 0.2F;
-            this.lblSinifTekrariDurumu.Left = 4.8F;
-            this.lblSinifTekrariDurumu.Name = "lblSinifTekrariDurumu";
-            this.lblSinifTekrariDurumu.Top = 0.4F;
-            this.lblSinifTekrariDurumu.Width = 1.2F;
-            this.lblSorumluDersleri.Height = 0.2F;
-            this.lblSorumluDersleri.Left = 6F;
-            this.lblSorumluDersleri.Name = "lblSorumluDersleri";
-            this.lblSorumluDersleri.Top = 0.4F;
-            this.lblSorumluDersleri.Width = 1.2F;
-            this.lblSorumlulukSinaviDurumu.Height = 0.2F;
-            this.lblSorumlulukSinaviDurumu.Left = 0F;
-            this.lblSorumlulukSinaviDurumu.Name = "lblSorumlulukSinaviDurumu";
-            this.lblSorumlulukSinaviDurumu.Top = 0.6F;
-            this.lblSorumlulukSinaviDurumu.Width = 1.2F;
-            this.lblStajBilgisi.Height = 0.2F;
-            this.lblStajBilgisi.Left = 1.2F;
-            this.lblStajBilgisi.Name = "lblStajBilgisi";
-            this.lblStajBilgisi.Top = 0.6F;
-            this.lblStajBilgisi.Width = 1.2F;
-            this.lblTasdiknameVerilisNedeni.Height = 0.2F;
-            this.lblTasdiknameVerilisNedeni.Left = 2.4F;
-            this.lblTasdiknameVerilisNedeni.Name = "lblTasdiknameVerilisNedeni";
-            this.lblTasdiknameVerilisNedeni.Top = 0.6F;
-            this.lblTasdiknameVerilisNedeni.Width = 1.2F;
-            this.lblYabanciDil2.Height = 0.2F;
-            this.lblYabanciDil2.Left = 3.6F;
-            this.lblYabanciDil2.Name = "lblYabanciDil2";
-            this.lblYabanciDil2.Top = 0.6F;
-            this.lblYabanciDil2.Width = 1.2F;
-            this.lblYabanciDili.Height = 0.2F;
-            this.lblYabanciDili.Left = 4.8F;
-            this.lblYabanciDili.Name = "lblYabanciDili";
-            this.lblYabanciDili.Top = 0.6F;
-            this.lblYabanciDili.Width = 1.2F;
-            this.subReportOgrenimBelgesi.Height = 0.2F;
-            this.subReportOgrenimBelgesi.Left = 6F;
-            this.subReportOgrenimBelgesi.Name = "subReportOgrenimBelgesi";
-            this.subReportOgrenimBelgesi.Top = 0.6F;
-            this.subReportOgrenimBelgesi.Width = 1.2F;
-            this.txtAdiASoyadi.DataField = "AdiSoyadi";
-            this.txtAdiASoyadi.Height = 0.2F;
-            this.txtAdiASoyadi.Left = 0F;
-            this.txtAdiASoyadi.Name = "txtAdiASoyadi";
-            this.txtAdiASoyadi.Top = 0.8F;
-            this.txtAdiASoyadi.Width = 1.2F;
-            this.txtDogumYeriTarihi.Height = 0.2F;
-            this.txtDogumYeriTarihi.Left = 1.2F;
-            this.txtDogumYeriTarihi.Name = "txtDogumYeriTarihi";
-            this.txtDogumYeriTarihi.Top = 0.8F;
-            this.txtDogumYeriTarihi.Width = 1.2F;
-            this.txtOgretimYili.Height = 0.2F;
-            this.txtOgretimYili.Left = 2.4F;
-            this.txtOgretimYili.Name = "txtOgretimYili";
-            this.txtOgretimYili.Top = 0.8F;
-            this.txtOgretimYili.Width = 1.2F;
-            this.txtOkulAdi.Height = 0.2F;
-            this.txtOkulAdi.Left = 3.6F;
-            this.txtOkulAdi.Name = "txtOkulAdi";
-            this.txtOkulAdi.Top = 0.8F;
-            this.txtOkulAdi.Width = 1.2F;
-            this.txtOkulIlIce.Height = 0.2F;
-            this.txtOkulIlIce.Left = 4.8F;
-            this.txtOkulIlIce.Name = "txtOkulIlIce";
-            this.txtOkulIlIce.Top = 0.8F;
-            this.txtOkulIlIce.Width = 1.2F;
-            this.txtTasdiknameTarihi.Height = 0.2F;
-            this.txtTasdiknameTarihi.Left = 6F;
-            this.txtTasdiknameTarihi.Name = "txtTasdiknameTarihi";
-            this.txtTasdiknameTarihi.Top = 0.8F;
-            this.txtTasdiknameTarihi.Width = 1.2F;
-            //
-            // detail
-            //
-            this.detail.Controls.AddRange(new ARControl[] {
-                this.lblTasdiknameText,
-                this.lblUpOgrencininText,
-                this.lblAdiSoyadiText,
-                this.lblTCKimlikNoText,
-                this.lblBabaAdiText,
-                this.lblAnaAdiText,
-                this.lblDogumYeriTarText,
-                this.lblAlaniDaliText,
-                this.label9,
-                this.label10,
-                this.label11,
-                this.label12,
-                this.label13,
-                this.label14,
-                this.txtSinifSube,
-                this.txtTCKimlikNo,
-                this.txtBabaAdi,
-                this.txtAnaAdi,
-                this.txtAlanDal,
-                this.lblSinifiSubesiText,
-                this.lblOkulNumarasiText,
-                this.lblOkulunAdiText,
-                this.lblOkulunIliIlcesiText,
-                this.lblTasdiknameTarihiNoText,
-                this.lblOgretimYiliText,
-                this.label24,
-                this.label21,
-                this.label22,
-                this.label23,
-                this.label25,
-                this.label26,
-                this.txtOkulNo,
-                this.lblDerslerText,
+                this.txtTasdiknameTarihi,
                 this.lblDers2,
                 this.lblDers3,
                 this.lblDers5,
@@ -739,8 +547,6 @@ namespace CyteTra.KRM.Report.Raporlar
                 this.lblDers14,
                 this.lblDers15,
                 this.lblDers13,
-                this.lblHafDerSaatiText,
-                this.lbl1DnmPuaniText,
                 this.lblDers4HDS,
                 this.lblDers3HDS,
                 this.lblDers8HDS,
@@ -781,11 +587,6 @@ namespace CyteTra.KRM.Report.Raporlar
                 this.lblDers1Sozlu1Notu,
                 this.lblDers1Yazili6Notu,
                 this.lblDers1Sozlu4Notu,
-                this.lblYazili,
-                this.lblSozlu,
-                this.lblUygTemrinText,
-                this.lblOdevText,
-                this.lblAyrildigiTarihItibariyleText,
                 this.lblDers2Yazili6Notu,
                 this.lblDers2Yazili3Notu,
                 this.lblDers2Yazili2Notu,
@@ -982,35 +783,8 @@ namespace CyteTra.KRM.Report.Raporlar
                 this.lblDers15Sozlu6Notu,
                 this.lblDers15UygTemrin,
                 this.lblDers15OdevNotu,
-                this.lblTasdiknameninVerilisNedeniText,
-                this.lblParaliParasizText,
-                this.lblHazirlikOkuOkumaText,
-                this.lblDahaOnceMezunOldOkulText,
-                this.lblSorumluOlduguDerslerText,
-                this.lblSinifTekrariYaptiYapmadiText,
-                this.lblDevamsizlikDurumuText,
-                this.lblStajCalismasiText,
-                this.lblYabanciDiliText,
-                this.lblSiniflaraGoreYilsonuBasariOrtText,
-                this.lblOYSSorumlulukSnvGirGirmeText,
-                this.lblNoktaliOzurluText,
-                this.lblNoktaliOzursuzText,
-                this.lbl11SinifText,
-                this.lbl9SinifText,
-                this.lbl10SinifText,
                 this.lblSinif11Ort,
-                this.lblNoktaliOYSText,
-                this.lblNoktaliUpSorumlulukText,
-                this.label260,
-                this.lblMuhurText,
-                this.lblMudurYardText,
-                this.label265,
                 this.lblDers2HDS,
-                this.label52,
-                this.label53,
-                this.lblYaziliText,
-                this.lblSozluText,
-                this.lblYabanciDil2Text,
                 this.lblDers1ProjeNotu,
                 this.lblDers6ProjeNotu,
                 this.lblDers3ProjeNotu,
@@ -1026,7 +800,6 @@ namespace CyteTra.KRM.Report.Raporlar
                 this.lblDers13ProjeNotu,
                 this.lblDers14ProjeNotu,
                 this.lblDers15ProjeNotu,
-                this.lblProjeText,
                 this.lblDers11Donem1Notu,
                 this.lblDers2Donem1Notu,
                 this.lblDers4Donem1Notu,
@@ -1042,7 +815,6 @@ namespace CyteTra.KRM.Report.Raporlar
                 this.lblDers13Donem1Notu,
                 this.lblDers15Donem1Notu,
                 this.lblDers1Donem1Notu,
-                this.lbl1DnmNotuText,
                 this.lblDers1Donem1Puani,
                 this.lblDers16,
                 this.lblDers18,
@@ -1121,6 +893,234 @@ namespace CyteTra.KRM.Report.Raporlar
                 this.lblDers17Donem1Notu,
                 this.lblDers19Donem1Notu,
                 this.lblSinif12Ort});
+            this.groupHeader1.Name = "groupHeader1";
+            this.groupHeader1.DataField = "OgrenciSeviyeID";
+            this.groupHeader1.NewPage = NewPage.Before;
+            this.groupHeader1.Height = 1F;
+            this.label2.Height = 0.2F;
+            this.label2.Left = 0F;
+            this.label2.Name = "label2";
+            this.label2.Top = 0F;
+            this.label2.Width = 1.2F;
+            this.lblAltYazi.Height = 0.2F;
+            this.lblAltYazi.Left = 1.2F;
+            this.lblAltYazi.Name = "lblAltYazi";
+            this.lblAltYazi.Top = 0F;
+            this.lblAltYazi.Width = 1.2F;
+            this.lblDers1.Height = 0.2F;
+            this.lblDers1.Left = 2.4F;
+            this.lblDers1.Name = "lblDers1";
+            this.lblDers1.Top = 0F;
+            this.lblDers1.Width = 1.2F;
+            this.lblDers1HDS.Height = 0.2F;
+            this.lblDers1HDS.Left = 3.6F;
+            this.lblDers1HDS.Name = "lblDers1HDS";
+            this.lblDers1HDS.Top = 0F;
+            this.lblDers1HDS.Width = 1.2F;
+            this.lblDers1Yazili1Notu.Height = 0.2F;
+            this.lblDers1Yazili1Notu.Left = 4.8F;
+            this.lblDers1Yazili1Notu.Name = "lblDers1Yazili1Notu";
+            this.lblDers1Yazili1Notu.Top = 0F;
+            this.lblDers1Yazili1Notu.Width = 1.2F;
+            this.lblHazirlikDurumu.Height = 0.2F;
+            this.lblHazirlikDurumu.Left = 6F;
+            this.lblHazirlikDurumu.Name = "lblHazirlikDurumu";
+            this.lblHazirlikDurumu.Top = 0F;
+            this.lblHazirlikDurumu.Width = 1.2F;
+            this.lblMezunOlduguOkul.Height = 0.2F;
+            this.lblMezunOlduguOkul.Left = 0F;
+            this.lblMezunOlduguOkul.Name = "lblMezunOlduguOkul";
+            this.lblMezunOlduguOkul.Top = 0.2F;
+            this.lblMezunOlduguOkul.Width = 1.2F;
+            this.lblMudur.Height = 0.2F;
+            this.lblMudur.Left = 1.2F;
+            this.lblMudur.Name = "lblMudur";
+            this.lblMudur.Top = 0.2F;
+            this.lblMudur.Width = 1.2F;
+            this.lblMudurYard.Height = 0.2F;
+            this.lblMudurYard.Left = 2.4F;
+            this.lblMudurYard.Name = "lblMudurYard";
+            this.lblMudurYard.Top = 0.2F;
+            this.lblMudurYard.Width = 1.2F;
+            this.lblOYSSinaviDurumu.Height = 0.2F;
+            this.lblOYSSinaviDurumu.Left = 3.6F;
+            this.lblOYSSinaviDurumu.Name = "lblOYSSinaviDurumu";
+            this.lblOYSSinaviDurumu.Top = 0.2F;
+            this.lblOYSSinaviDurumu.Width = 1.2F;
+            this.lblOkulMuduruText.Height = 0.2F;
+            this.lblOkulMuduruText.Left = 4.8F;
+            this.lblOkulMuduruText.Name = "lblOkulMuduruText";
+            this.lblOkulMuduruText.Top = 0.2F;
+            this.lblOkulMuduruText.Width = 1.2F;
+            this.lblOzurluDevamsizik.Height = 0.2F;
+            this.lblOzurluDevamsizik.Left = 6F;
+            this.lblOzurluDevamsizik.Name = "lblOzurluDevamsizik";
+            this.lblOzurluDevamsizik.Top = 0.2F;
+            this.lblOzurluDevamsizik.Width = 1.2F;
+            this.lblOzursuzDevamsizlik.Height = 0.2F;
+            this.lblOzursuzDevamsizlik.Left = 0F;
+            this.lblOzursuzDevamsizlik.Name = "lblOzursuzDevamsizlik";
+            this.lblOzursuzDevamsizlik.Top = 0.4F;
+            this.lblOzursuzDevamsizlik.Width = 1.2F;
+            this.lblParaliParasizYatiliDurumu.Height = 0.2F;
+            this.lblParaliParasizYatiliDurumu.Left = 1.2F;
+            this.lblParaliParasizYatiliDurumu.Name = "lblParaliParasizYatiliDurumu";
+            this.lblParaliParasizYatiliDurumu.Top = 0.4F;
+            this.lblParaliParasizYatiliDurumu.Width = 1.2F;
+            this.lblSinif10Ort.Height = 0.2F;
+            this.lblSinif10Ort.Left = 2.4F;
+            this.lblSinif10Ort.Name = "lblSinif10Ort";
+            this.lblSinif10Ort.Top = 0.4F;
+            this.lblSinif10Ort.Width = 1.2F;
+            this.lblSinif9Ort.Height = 0.2F;
+            this.lblSinif9Ort.Left = 3.6F;
+            this.lblSinif9Ort.Name = "lblSinif9Ort";
+            this.lblSinif9Ort.Top = 0.4F;
+            this.lblSinif9Ort.Width = 1.2F;
+            this.lblSinifTekrariDurumu.Height = 0.2F;
+            this.lblSinifTekrariDurumu.Left = 4.8F;
+            this.lblSinifTekrariDurumu.Name = "lblSinifTekrariDurumu";
+            this.lblSinifTekrariDurumu.Top = 0.4F;
+            this.lblSinifTekrariDurumu.Width = 1.2F;
+            this.lblSorumluDersleri.Height = 0.2F;
+            this.lblSorumluDersleri.Left = 6F;
+            this.lblSorumluDersleri.Name = "lblSorumluDersleri";
+            this.lblSorumluDersleri.Top = 0.4F;
+            this.lblSorumluDersleri.Width = 1.2F;
+            this.lblSorumlulukSinaviDurumu.Height = 0.2F;
+            this.lblSorumlulukSinaviDurumu.Left = 0F;
+            this.lblSorumlulukSinaviDurumu.Name = "lblSorumlulukSinaviDurumu";
+            this.lblSorumlulukSinaviDurumu.Top = 0.6F;
+            this.lblSorumlulukSinaviDurumu.Width = 1.2F;
+            this.lblStajBilgisi.Height = 0.2F;
+            this.lblStajBilgisi.Left = 1.2F;
+            this.lblStajBilgisi.Name = "lblStajBilgisi";
+            this.lblStajBilgisi.Top = 0.6F;
+            this.lblStajBilgisi.Width = 1.2F;
+            this.lblTasdiknameVerilisNedeni.Height = 0.2F;
+            this.lblTasdiknameVerilisNedeni.Left = 2.4F;
+            this.lblTasdiknameVerilisNedeni.Name = "lblTasdiknameVerilisNedeni";
+            this.lblTasdiknameVerilisNedeni.Top = 0.6F;
+            this.lblTasdiknameVerilisNedeni.Width = 1.2F;
+            this.lblYabanciDil2.Height = 0.2F;
+            this.lblYabanciDil2.Left = 3.6F;
+            this.lblYabanciDil2.Name = "lblYabanciDil2";
+            this.lblYabanciDil2.Top = 0.6F;
+            this.lblYabanciDil2.Width = 1.2F;
+            this.lblYabanciDili.Height = 0.2F;
+            this.lblYabanciDili.Left = 4.8F;
+            this.lblYabanciDili.Name = "lblYabanciDili";
+            this.lblYabanciDili.Top = 0.6F;
+            this.lblYabanciDili.Width = 1.2F;
+            this.subReportOgrenimBelgesi.Height = 0.2F;
+            this.subReportOgrenimBelgesi.Left = 6F;
+            this.subReportOgrenimBelgesi.Name = "subReportOgrenimBelgesi";
+            this.subReportOgrenimBelgesi.Top = 0.6F;
+            this.subReportOgrenimBelgesi.Width = 1.2F;
+            this.txtAdiASoyadi.DataField = "AdiSoyadi";
+            this.txtAdiASoyadi.Height = 0.2F;
+            this.txtAdiASoyadi.Left = 0F;
+            this.txtAdiASoyadi.Name = "txtAdiASoyadi";
+            this.txtAdiASoyadi.Top = 0.8F;
+            this.txtAdiASoyadi.Width = 1.2F;
+            this.txtDogumYeriTarihi.Height = 0.2F;
+            this.txtDogumYeriTarihi.Left = 1.2F;
+            this.txtDogumYeriTarihi.Name = "txtDogumYeriTarihi";
+            this.txtDogumYeriTarihi.Top = 0.8F;
+            this.txtDogumYeriTarihi.Width = 1.2F;
+            this.txtOgretimYili.Height = 0.2F;
+            this.txtOgretimYili.Left = 2.4F;
+            this.txtOgretimYili.Name = "txtOgretimYili";
+            this.txtOgretimYili.Top = 0.8F;
+            this.txtOgretimYili.Width = 1.2F;
+            this.txtOkulAdi.Height = 0.2F;
+            this.txtOkulAdi.Left = 3.6F;
+            this.txtOkulAdi.Name = "txtOkulAdi";
+            this.txtOkulAdi.Top = 0.8F;
+            this.txtOkulAdi.Width = 1.2F;
+            this.txtOkulIlIce.Height = 0.2F;
+            this.txtOkulIlIce.Left = 4.8F;
+            this.txtOkulIlIce.Name = "txtOkulIlIce";
+            this.txtOkulIlIce.Top = 0.8F;
+            this.txtOkulIlIce.Width = 1.2F;
+            this.txtTasdiknameTarihi.Height = 0.2F;
+            this.txtTasdiknameTarihi.Left = 6F;
+            this.txtTasdiknameTarihi.Name = "txtTasdiknameTarihi";
+            this.txtTasdiknameTarihi.Top = 0.8F;
+            this.txtTasdiknameTarihi.Width = 1.2F;
+            //
+            // detail
+            //
+            this.detail.Controls.AddRange(new ARControl[] {
+                this.lblTasdiknameText,
+                this.lblUpOgrencininText,
+                this.lblAdiSoyadiText,
+                this.lblTCKimlikNoText,
+                this.lblBabaAdiText,
+                this.lblAnaAdiText,
+                this.lblDogumYeriTarText,
+                this.lblAlaniDaliText,
+                this.label9,
+                this.label10,
+                this.label11,
+                this.label12,
+                this.label13,
+                this.label14,
+                this.txtSinifSube,
+                this.txtTCKimlikNo,
+                this.txtBabaAdi,
+                this.txtAnaAdi,
+                this.txtAlanDal,
+                this.lblSinifiSubesiText,
+                this.lblOkulNumarasiText,
+                this.lblOkulunAdiText,
+                this.lblOkulunIliIlcesiText,
+                this.lblTasdiknameTarihiNoText,
+                this.lblOgretimYiliText,
+                this.label24,
+                this.label21,
+                this.label22,
+                this.label23,
+                this.label25,
+                this.label26,
+                this.txtOkulNo,
+                this.lblDerslerText,
+                this.lblHafDerSaatiText,
+                this.lbl1DnmPuaniText,
+                this.lblYazili,
+                this.lblSozlu,
+                this.lblUygTemrinText,
+                this.lblOdevText,
+                this.lblAyrildigiTarihItibariyleText,
+                this.lblTasdiknameninVerilisNedeniText,
+                this.lblParaliParasizText,
+                this.lblHazirlikOkuOkumaText,
+                this.lblDahaOnceMezunOldOkulText,
+                this.lblSorumluOlduguDerslerText,
+                this.lblSinifTekrariYaptiYapmadiText,
+                this.lblDevamsizlikDurumuText,
+                this.lblStajCalismasiText,
+                this.lblYabanciDiliText,
+                this.lblSiniflaraGoreYilsonuBasariOrtText,
+                this.lblOYSSorumlulukSnvGirGirmeText,
+                this.lblNoktaliOzurluText,
+                this.lblNoktaliOzursuzText,
+                this.lbl11SinifText,
+                this.lbl9SinifText,
+                this.lbl10SinifText,
+                this.lblNoktaliOYSText,
+                this.lblNoktaliUpSorumlulukText,
+                this.label260,
+                this.lblMuhurText,
+                this.lblMudurYardText,
+                this.label265,
+                this.label52,
+                this.label53,
+                this.lblYaziliText,
+                this.lblSozluText,
+                this.lblYabanciDil2Text,
+                this.lblProjeText,
+                this.lbl1DnmNotuText});
             this.detail.Name = "detail";
             this.detail.Height = 14.4F;
             this.lblTasdiknameText.Height = 0.2F;
