@@ -135,7 +135,7 @@ namespace Telerik.Web.UI
 
     /// <summary>A row of tabs; a click selects the tab, switches the multi-page and raises TabClick.</summary>
     [ParseChildren(true), PersistChildren(false)]
-    public class RadTabStrip : RadWebControl, IPostBackEventHandler
+    public class RadTabStrip : RadWebControl, IPostBackEventHandler, IPostBackDataHandler
     {
         private readonly RadTabCollection tabs = new RadTabCollection();
         public RadTabStrip() : base(HtmlTextWriterTag.Div) { tabs.Owner = this; }
@@ -196,6 +196,7 @@ namespace Telerik.Web.UI
         protected override void OnInit(EventArgs e)
         {
             base.OnInit(e);
+            Page?.RegisterRequiresPostBack(this);
             foreach (TabItem t in tabs.Where(t => !string.IsNullOrEmpty(t.ID)))
             {
                 System.Reflection.FieldInfo field = TemplateControl?.GetType().GetField(t.ID, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
@@ -212,6 +213,16 @@ namespace Telerik.Web.UI
                 tabs.Add(new TabItem { Text = DataHelper.EvalString(row, DataTextField), Value = DataHelper.EvalString(row, DataValueField), NavigateUrl = DataHelper.EvalString(row, DataNavigateUrlField), DataItem = row });
             if (boundIndex >= 0 && boundIndex < tabs.Count && SelectedIndex < 0) SelectedIndex = boundIndex;
         }
+
+        // The clicked tab is selected before the page's Load, as the real strip's client state posts it;
+        // TabClick is raised with the postback events.
+        bool IPostBackDataHandler.LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection)
+        {
+            int i;
+            if (postCollection["__EVENTTARGET"] == UniqueID && int.TryParse(postCollection["__EVENTARGUMENT"], out i) && i >= 0 && i < tabs.Count) SelectedIndex = i;
+            return false;
+        }
+        void IPostBackDataHandler.RaisePostDataChangedEvent() { }
 
         public void RaisePostBackEvent(string eventArgument)
         {
