@@ -683,7 +683,7 @@ namespace Telerik.Web.UI
 
     // ----- table view -----
 
-    /// <summary>A plain holder between a table view and its rows, and between the grid and its master table view.</summary>
+    /// <summary>A plain holder between a table view and its rows, and around a command template in its cell.</summary>
     public class GridRowSection : Control { }
 
     /// <summary>
@@ -705,8 +705,9 @@ namespace Telerik.Web.UI
         public GridTableView(RadGrid owner) : this() { ownerGrid = owner; }
 
         // As in the real grid, a row sits two levels under its table view (row -> section -> table view)
-        // and the table view two under the grid (table view -> wrapper -> grid): pages climb
-        // item.Parent.Parent to the table view and a cell's fifth parent to the grid.
+        // and the table view directly under the grid: pages climb item.Parent.Parent to the table view and a
+        // row's fifth parent to the control holding the grid's panel; a command template's container climbs five
+        // steps to the grid (its holder, cell, command item, section, table view).
         private Control section = new GridRowSection { ID = "s" };
         // While a row is inserted, the rows above the data rows (top command item, header, filter row, insert
         // item) stand in one holder first in the section: the daily absence entry finds its insert row at
@@ -1091,7 +1092,7 @@ namespace Telerik.Web.UI
             TableCell cell = new TableCell { ColumnSpan = Math.Max(1, cols.Count) };
             item.Cells.Add(cell);
             (head != null && section == TableRowSection.TableHeader ? head : this.section).Controls.Add(item); // placed first: a command template climbs from its cell to the grid
-            if (CommandItemTemplate != null) CommandItemTemplate.InstantiateIn(cell);
+            if (CommandItemTemplate != null) { Control holder = new GridRowSection(); cell.Controls.Add(holder); CommandItemTemplate.InstantiateIn(holder); }
             else
             {
                 // The default layout: a table of one row, the add button's cell then the refresh button's
@@ -1230,7 +1231,6 @@ namespace Telerik.Web.UI
             RowClickCommandName = "RowClick", NextPageCommandArgument = "Next", PrevPageCommandArgument = "Prev", FirstPageCommandArgument = "First", LastPageCommandArgument = "Last";
 
         private readonly GridTableView master;
-        private readonly Control wrapper = new GridRowSection { ID = "w" };
         private bool bound;
 
         public RadGrid() : base(HtmlTextWriterTag.Div) { master = new GridTableView(this) { ID = "ctl00" }; }
@@ -1321,8 +1321,7 @@ namespace Telerik.Web.UI
         protected override void OnInit(EventArgs e)
         {
             base.OnInit(e);
-            Controls.Add(wrapper);
-            wrapper.Controls.Add(master);
+            Controls.Add(master);
         }
 
         protected override ControlCollection CreateControlCollection() { return new ControlCollection(this); }
@@ -1330,8 +1329,7 @@ namespace Telerik.Web.UI
         /// <summary>Raises NeedDataSource and binds the master table.</summary>
         public virtual void Rebind()
         {
-            if (!Controls.Contains(wrapper)) Controls.Add(wrapper);
-            if (!wrapper.Controls.Contains(master)) wrapper.Controls.Add(master);
+            if (!Controls.Contains(master)) Controls.Add(master);
             master.ClearSelectedItems(); // a rebind loses the selection, as the real grid's does (a table without view state takes the posted one after)
             asking = true;
             try { OnNeedDataSource(new GridNeedDataSourceEventArgs(bound ? GridRebindReason.ExplicitRebind : GridRebindReason.InitialLoad)); }

@@ -12,7 +12,7 @@
     <asp:View ID="vwOgrenciCevap" runat="server" />
     <asp:View ID="vwSinifCevap" runat="server" />
 </asp:MultiView>
-<asp:Panel ID="pnlMain" runat="server" />
+<asp:Panel ID="pnlMain" runat="server">
 <gnl:bLegendLabel ID="bLegendLabel1" runat="server" />
 <gnl:bLabel ID="lblTcKimlikNo" runat="server" />
 <gnl:bTextBox ID="txtTcKimlikNo" runat="server" />
@@ -35,6 +35,7 @@
 <asp:Panel ID="pnlSinavDersleri" runat="server" />
 <gnl:bLegendLabel ID="bLegendLabel4" runat="server" />
 <asp:Panel ID="pnlOgrenciCevaplari" runat="server" />
+</asp:Panel>
 <gnl:bTextBox ID="bTextBox_OgrenciCevapPuanToplam" runat="server" />
 <gnl:bTextBox ID="bTextBox_cevapPuanToplam" runat="server" />
 <table><tr><td id="tdSoru" runat="server"></td></tr></table>
