@@ -2,9 +2,11 @@
 // DravitorNotGirisi.baslat({ekran, kullanici, baglam, kokID, ucu, taslak, otoKayit, metin})): a row
 // of the grid kokID whose keys stand in data-s-* attributes is sent, a moment after one of its
 // fields (data-alan, data-ek) changes, to the service ucu (NotGirisiOtoKayit.asmx) with every field's
-// value, the value last saved and its lock; the row's status shows the metin texts.
+// value, the value last saved and its lock; the row's status shows the metin texts. A booklet chosen in a
+// row (kitapcikDegisti, the booklet combo's client event) goes into its data-s-kitapcik and the row is sent.
 var DravitorNotGirisi = {
     baslat: function (o) {
+        DravitorNotGirisi.ayar = o;
         var kok = document.getElementById(o.kokID);
         if (!kok || !o.otoKayit) return;
         var satirlar = kok.querySelectorAll('tr');
@@ -20,6 +22,14 @@ var DravitorNotGirisi = {
                 });
             }
         }
+    },
+    kitapcikDegisti: function (kutu, satir) {
+        var tr = document.querySelector('tr[data-satir="' + satir + '"]'), o = DravitorNotGirisi.ayar;
+        if (!tr) return;
+        tr.setAttribute('data-s-kitapcik', kutu.selectedIndex);
+        if (!o || !o.otoKayit) return;
+        clearTimeout(tr.kayitZamani);
+        tr.kayitZamani = setTimeout(function () { DravitorNotGirisi.kaydet(o, tr); }, 300);
     },
     deger: function (e) { return e.type === 'checkbox' ? (e.checked ? '1' : '0') : e.value; },
     kaydet: function (o, tr) {
