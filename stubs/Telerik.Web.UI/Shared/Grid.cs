@@ -1384,10 +1384,10 @@ namespace Telerik.Web.UI
             base.OnLoad(e);
             // A table that keeps no view state asks for its data again on every postback, so its rows
             // (and the values posted into their boxes) stand before the postback events.
-            if (Page != null && Page.IsPostBack && !master.EnableViewState && !bound) Rebind();
+            if (Page != null && Page.IsPostBack && (!master.EnableViewState || !EnableViewState) && !bound) Rebind();
             // A grid whose view state holds no rows on a postback (one made during this request) asks for its
             // data once the page has loaded, as on the first load, unless it has left the page by then.
-            if (Page != null && Page.IsPostBack && master.EnableViewState && !master.RowsInViewState && !bound)
+            if (Page != null && Page.IsPostBack && master.EnableViewState && EnableViewState && !master.RowsInViewState && !bound)
                 Page.LoadComplete += (s, a) => { if (!bound && Visible && Parents().Any(c => c is Page)) Rebind(); };
             if (Page != null && Page.IsPostBack) { EnsureChildControls(); ReadSelection(); ApplyPostedSelection(); }
             // First load: the grid asks for its data once the page has loaded, before the page's
