@@ -69,4 +69,13 @@
 <asp:Panel ID="PanelCevapSiklariSutunlu" runat="server" />
 <asp:PlaceHolder ID="sutunluPH" runat="server" />
 <gnl:bLegendLabel ID="lblSoruKazanimlari" runat="server" />
+<telerik:RadCodeBlock ID="rcbSoruGoster" runat="server">
+    <script type="text/javascript">
+        // A question's picture [grdKitapcikSorulari's SoruGoster]: the server fills the question box (divSoru)
+        // with that question ("soruID||sinavKitapcikSoruID||pageX||pageY") and puts it where the click was.
+        function MouseOver(sorular, e) {
+            <%= RAM.ClientID %>.ajaxRequest(sorular + '||' + e.pageX + '||' + e.pageY);
+        }
+    </script>
+</telerik:RadCodeBlock>
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
