@@ -1,17 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_KTP_Personel_Sec" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <script type="text/javascript">
-        // The chosen teacher's person key (KisiID) goes back to the page that opened this window: the RadWindow
-        // this page stands in, or, in a browser window, the opener's window of this window's name, hands it
-        // to that page's callback (CallBack).
-        function returnToParent(deger) {
-            var wnd = window.frameElement ? window.frameElement.radWindow : null;
-            var m = !wnd && window.opener && window.opener.GetRadWindowManager ? window.opener.GetRadWindowManager() : null;
-            if (m) wnd = m.GetWindowByName(window.name);
-            if (wnd) wnd.CallBack(deger);
-            if (window.opener) window.close();
-        }
-    </script>
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
     <gnl:bLabel ID="lbOkul" runat="server" />

@@ -1,17 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.OgrenciBilgiGuncelle" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <script type="text/javascript">
-        // After a save, the name of the window the page was opened in (wndBorcluBilgisiDuzenle) goes back to the page that opened this window: the RadWindow
-        // this page stands in, or, in a browser window, the opener's window of this window's name, hands it
-        // to that page's callback (CallBack).
-        function returnToParent(deger) {
-            var wnd = window.frameElement ? window.frameElement.radWindow : null;
-            var m = !wnd && window.opener && window.opener.GetRadWindowManager ? window.opener.GetRadWindowManager() : null;
-            if (m) wnd = m.GetWindowByName(window.name);
-            if (wnd) wnd.CallBack(deger);
-            if (window.opener) window.close();
-        }
-    </script>
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <gnl:bPanel ID="pnlOgrenci" runat="server" />
     <asp:CustomValidator ID="vldResult" runat="server" />

@@ -67,6 +67,18 @@ function Close(arg) {
     if (wnd) wnd.CallBack(arg); else window.close();
 }
 
+// A picker or edit page (_MUH's OgrenciSec, OgrenciSecAday, PersonelSec, FaturaOlustur, FaturaOlusturTaksit,
+// OgrenciBilgiGuncelle; _KTP/Personel_Sec) hands its result (the chosen key, the new invoice's key) back to the
+// page that opened it: the RadWindow it stands in, or, in a browser window, the opener's window of this window's
+// name, hands it to that page's callback (CallBack).
+function returnToParent(deger) {
+    var wnd = window.frameElement ? window.frameElement.radWindow : null;
+    var m = !wnd && window.opener && window.opener.GetRadWindowManager ? window.opener.GetRadWindowManager() : null;
+    if (m) wnd = m.GetWindowByName(window.name);
+    if (wnd) wnd.CallBack(deger);
+    if (window.opener) window.close();
+}
+
 // The document pages (invoice, receipt, contract, registration form, ...) with P=1 print the shown
 // document once it has loaded (their body's onload calls Yazdir after two seconds).
 function Yazdir() {
