@@ -414,7 +414,11 @@ namespace Telerik.Web.UI
                 RadMenuItem m = list[i];
                 if (!m.Visible) continue;
                 string p = path + i;
-                writer.Write("<li>");
+                // the item's Attributes on its element, as the real item writes them (a confirm in onclick whose
+                // false stops the link's postback)
+                writer.Write("<li");
+                foreach (string k in m.Attributes.Keys) writer.WriteAttribute(k, m.Attributes[k], true);
+                writer.Write(">");
                 if (m.IsSeparator) writer.Write("<hr/>");
                 else writer.Write("<a href=\"" + (!string.IsNullOrEmpty(m.NavigateUrl) ? ResolveUrl(m.NavigateUrl) : Page.ClientScript.GetPostBackClientHyperlink(this, p)) + "\"" + (string.IsNullOrEmpty(m.Target) ? "" : " target=\"" + m.Target + "\"") + ">" + m.Text + "</a>");
                 if (m.ChildList.Count > 0) { writer.Write("<ul>"); RenderItems(writer, m.ChildList, p + "_"); writer.Write("</ul>"); }

@@ -282,7 +282,7 @@
         if (!from || !to) return;
         var buttons = from.parentNode.querySelectorAll('[data-rad-transfer="' + id + '"]');
         for (var i = 0; i < buttons.length; i++) buttons[i].addEventListener('click', function (e) {
-            var way = e.target.getAttribute('data-way'), src = way.indexOf('left') >= 0 ? to : from, dst = src === from ? to : from;
+            var way = e.target.getAttribute('data-way'), src = /left/i.test(way) ? to : from, dst = src === from ? to : from;
             var moving = [].filter.call(src.options, function (op) { return way.indexOf('all') === 0 || op.selected; });
             moving.forEach(function (op) { op.selected = false; dst.appendChild(op); });
             if (moving.length) fire($find(id), o.transferred, [$find(id), {}]);
