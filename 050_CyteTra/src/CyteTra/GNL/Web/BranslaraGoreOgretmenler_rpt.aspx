@@ -5,7 +5,7 @@
     <gnl:bLiteral ID="bltOkul" runat="server" />
     <telerik:RadComboBox ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
     <gnl:bLiteral ID="bltBransAdi" runat="server" />
-    <telerik:RadComboBox ID="ddlBranslar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlBranslar_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="ddlBranslar" runat="server" CheckBoxes="true" AutoPostBack="true" OnSelectedIndexChanged="ddlBranslar_SelectedIndexChanged" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <telerik:RadGrid ID="grdOretmenler" runat="server" />
     <gnl:bButton ID="ActionBar" runat="server" Text="ActionBar" />

@@ -4,7 +4,7 @@
 <gnl:bDropDownList ID="seviyeDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="seviyeDdl_SelectedIndexChanged" />
 <gnl:bLabel ID="sinifLbl" runat="server" />
 <asp:Panel ID="pnlSinifRcbWrap" runat="server" />
-<telerik:RadComboBox ID="rcbSiniflar" runat="server" />
+<telerik:RadComboBox ID="rcbSiniflar" runat="server" CheckBoxes="true" />
 <asp:Panel ID="pnlDersGrubu" runat="server" />
 <gnl:bLabel ID="lblDersGrubu" runat="server" />
 <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />

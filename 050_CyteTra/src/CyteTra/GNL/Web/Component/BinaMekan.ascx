@@ -22,7 +22,7 @@
 <gnl:bLabel ID="BLabel9" runat="server" />
 <gnl:bCheckBox ID="chkONK" runat="server" />
 <gnl:bLabel ID="BLabel4" runat="server" />
-<telerik:RadComboBox ID="CmbSeviye" runat="server" />
+<telerik:RadComboBox ID="CmbSeviye" runat="server" CheckBoxes="true" />
 <asp:Panel ID="pnlOkulSecim" runat="server" />
 <gnl:bLegendLabel ID="lblOkulSecimi" runat="server" />
 <asp:Panel ID="pnlOkulSec" runat="server" />

@@ -26,7 +26,7 @@
         </Columns>
     </MasterTableView>
 </telerik:RadGrid>
-<telerik:RadComboBox ID="cmbSeviyeler" runat="server" />
+<telerik:RadComboBox ID="cmbSeviyeler" runat="server" CheckBoxes="true" />
 <telerik:RadComboBox ID="cmbMekanTuru" runat="server" />
 <asp:TextBox ID="txtMekanKodu" runat="server" />
 <asp:TextBox ID="txtMekanAdi" runat="server" />

@@ -54,7 +54,7 @@
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bTextBox ID="AciklamaTxt" runat="server" />
     <gnl:bLabel ID="BLabel9" runat="server" />
-    <telerik:RadComboBox ID="ddlOgretmen" runat="server" OnItemDataBound="ddlOgretmen_ItemDataBound" />
+    <telerik:RadComboBox ID="ddlOgretmen" runat="server" CheckBoxes="true" OnItemDataBound="ddlOgretmen_ItemDataBound" />
     <gnl:bLabel ID="BLabel4" runat="server" />
     <upload:bUpload ID="DosyaLoadResim" runat="server" />
     <gnl:bLinkButton ID="lbResim" runat="server" OnClick="lbResim_Click" Text="lbResim" />

@@ -26,7 +26,7 @@
     <gnl:bLabel ID="lblDerslik" runat="server" />
     <telerik:RadComboBox ID="cmbDerslikBinalari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDerslikBinalari_SelectedIndexChanged" />
     <gnl:bLabel ID="lblOgretmen" runat="server" />
-    <telerik:RadComboBox ID="cmbOgretmenler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOgretmenler_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbOgretmenler" runat="server" CheckBoxes="true" AutoPostBack="true" OnSelectedIndexChanged="cmbOgretmenler_SelectedIndexChanged" />
     <gnl:bLabel ID="lblDers" runat="server" />
     <telerik:RadComboBox ID="cmbDersler" runat="server" />
     <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
@@ -44,7 +44,7 @@
     <gnl:bLabel ID="BLabel2" runat="server" />
     <telerik:RadDatePicker ID="rdBitTarih" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
-    <telerik:RadComboBox ID="cmbOgretmenler1" runat="server" />
+    <telerik:RadComboBox ID="cmbOgretmenler1" runat="server" CheckBoxes="true" />
     <telerik:RadButton ID="btnListeleAylik" runat="server" OnClick="btnListeleAylik_Click" Text="btnListeleAylik" />
     <telerik:RadButton ID="rbExcelAylik" runat="server" OnClick="rbExcelAylik_Click" Text="rbExcelAylik" />
     <telerik:RadButton ID="btnListeleAylikYazdir" runat="server" OnClick="btnListeleAylikYazdir_Click" Text="btnListeleAylikYazdir" />

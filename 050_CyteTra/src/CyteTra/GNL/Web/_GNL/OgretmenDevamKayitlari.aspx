@@ -6,7 +6,7 @@
     <gnl:bLabel ID="lbOkul" runat="server" />
     <telerik:RadComboBox ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
     <gnl:bLabel ID="lblOgretmen" runat="server" />
-    <telerik:RadComboBox ID="cmbOgretmenler" runat="server" />
+    <telerik:RadComboBox ID="cmbOgretmenler" runat="server" CheckBoxes="true" />
     <gnl:bLabel ID="BLabel4" runat="server" />
     <telerik:RadDatePicker ID="rdBasTarih" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />

@@ -6,7 +6,7 @@
     <gnl:bLabel ID="BLabel6" runat="server" />
     <telerik:RadComboBox ID="ddlOkulListe" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkulListe_SelectedIndexChanged" />
     <gnl:bLabel ID="lbSinifi" runat="server" />
-    <telerik:RadComboBox ID="ddlSiniflar" runat="server" />
+    <telerik:RadComboBox ID="ddlSiniflar" runat="server" CheckBoxes="true" />
     <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
     <telerik:RadButton ID="btnExcelListe" runat="server" OnClick="btnExcelListe_Click" Text="btnExcelListe" />
     <gnl:bLabel ID="lblSonuc" runat="server" />

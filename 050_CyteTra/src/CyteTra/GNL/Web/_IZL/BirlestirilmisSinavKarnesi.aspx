@@ -22,11 +22,11 @@
         <gnl:bDropDownList ID="bDropDownList_Sinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Sinif_SelectedIndexChanged" />
         <gnl:bLabel ID="bLabelOgrenciler" runat="server" />
         <asp:Panel ID="wrapOgr" runat="server" />
-        <telerik:RadComboBox ID="cmbOgrenciler" runat="server" />
+        <telerik:RadComboBox ID="cmbOgrenciler" runat="server" CheckBoxes="true" />
         <gnl:bButton ID="btnBirlesikKarneAl" runat="server" OnClick="btnBirlesikKarneAl_Click" Text="btnBirlesikKarneAl" />
         <asp:Panel ID="wrapSin" runat="server" />
         <gnl:bLabel ID="bLabelSinavlar" runat="server" />
-        <telerik:RadComboBox ID="cmbSinavlar" runat="server" />
+        <telerik:RadComboBox ID="cmbSinavlar" runat="server" CheckBoxes="true" />
     </asp:Panel>
     <asp:HiddenField ID="hdnSelectedOgrenciIDs" runat="server" />
     <asp:HiddenField ID="hdnSelectedSinavIDs" runat="server" />

@@ -9,7 +9,7 @@
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <asp:Label ID="lblBorcTuru" runat="server" />
-    <telerik:RadComboBox ID="cmbBorcTuru" runat="server" />
+    <telerik:RadComboBox ID="cmbBorcTuru" runat="server" CheckBoxes="true" />
     <asp:Label ID="lblOdemePlani" runat="server" />
     <telerik:RadComboBox ID="cmbOdemePlani" runat="server" />
     <gnl:bPanel ID="pnlKurumOkul" runat="server" />

@@ -10,7 +10,7 @@
     <gnl:bLabel ID="BLabel6" runat="server" />
     <telerik:RadComboBox ID="CmbSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbSeviye_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel5" runat="server" />
-    <telerik:RadComboBox ID="cmbSinif" runat="server" />
+    <telerik:RadComboBox ID="cmbSinif" runat="server" CheckBoxes="true" />
     <gnl:bPanel ID="pnlKasaHareketleri" runat="server" />
     <gnl:bLabel ID="label1" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />

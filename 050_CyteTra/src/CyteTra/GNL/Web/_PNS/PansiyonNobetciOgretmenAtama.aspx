@@ -36,7 +36,7 @@
     <asp:Literal ID="litAtaBaslik" runat="server" />
     <asp:DropDownList ID="ddlAtaBina" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlAtaBina_SelectedIndexChanged" />
     <asp:Panel ID="pnlKatComboWrap" runat="server" />
-    <telerik:RadComboBox ID="rcbAtaKatlar" runat="server" />
+    <telerik:RadComboBox ID="rcbAtaKatlar" runat="server" CheckBoxes="true" />
     <asp:DropDownList ID="ddlAtaBelletmen" runat="server" />
     <asp:TextBox ID="txtAtaAciklama" runat="server" />
     <asp:CheckBox ID="chkAtaAktif" runat="server" />

@@ -8,7 +8,7 @@
 <gnl:bCheckBox ID="chkTumSeviyelerdenSecim" runat="server" AutoPostBack="true" OnCheckedChanged="chkTumSeviyelerdenSecim_CheckedChanged" />
 <table><tr id="trAltDers" runat="server"></tr></table>
 <gnl:bLabel ID="lblAltDers" runat="server" />
-<telerik:RadComboBox ID="ddlAltDers" runat="server" />
+<telerik:RadComboBox ID="ddlAltDers" runat="server" CheckBoxes="true" />
 <gnl:bLabel ID="lblAltDersAciklama" runat="server" />
 <gnl:bLabel ID="BLabel2" runat="server" />
 <telerik:RadComboBox ID="cmbSiniflar" runat="server" CheckBoxes="true" />

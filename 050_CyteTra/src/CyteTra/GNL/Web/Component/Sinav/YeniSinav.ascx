@@ -36,7 +36,7 @@
 <gnl:bDropDownList ID="ddlTekDersIcinDersHavuzu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTekDersIcinDersHavuzu_SelectedIndexChanged" />
 <gnl:bCheckBox ID="chkTumSeviyelerdenSecim" runat="server" AutoPostBack="true" OnCheckedChanged="chkTumSeviyelerdenSecim_CheckedChanged" />
 <gnl:bLabel ID="lblDersGrubu" runat="server" />
-<telerik:RadComboBox ID="ddlDersGrubu" runat="server" OnItemDataBound="ddlDersGrubu_ItemDataBound" />
+<telerik:RadComboBox ID="ddlDersGrubu" runat="server" CheckBoxes="true" OnItemDataBound="ddlDersGrubu_ItemDataBound" />
 <gnl:bLabel ID="BLabel4" runat="server" />
 <gnl:bDropDownList ID="bDropDownListKitapcikSayisi" runat="server" />
 <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator3" runat="server" Text="BRequiredFieldValidator3" ControlToValidate="bDropDownListKitapcikSayisi" />

@@ -6,8 +6,8 @@
     <gnl:bLabel ID="BLabel3" runat="server" />
     <telerik:RadDatePicker ID="dtpTarihBitis" runat="server" />
     <gnl:bLabel ID="lblSiniflar" runat="server" />
-    <telerik:RadComboBox ID="siniflarDdl" runat="server" />
+    <telerik:RadComboBox ID="siniflarDdl" runat="server" CheckBoxes="true" />
     <gnl:bLabel ID="lblDersler" runat="server" />
-    <telerik:RadComboBox ID="DerslerDdl" runat="server" />
+    <telerik:RadComboBox ID="DerslerDdl" runat="server" CheckBoxes="true" />
     <telerik:RadButton ID="rbYazdir0" runat="server" OnClick="rbYazdir0_Click" Text="rbYazdir0" />
 </asp:Content>

@@ -28,8 +28,8 @@
         </MasterTableView>
     </telerik:RadGrid>
     <telerik:RadNumericTextBox ID="txtKulupKontenjan" runat="server" AutoPostBack="true" OnTextChanged="txtKulupKontenjan_TextChanged" />
-    <telerik:RadComboBox ID="cmbMekanlar" runat="server" OnItemDataBound="cmbMekanlar_ItemDataBound" />
-    <telerik:RadComboBox ID="cmbOgretmenler" runat="server" OnItemDataBound="cmbOgretmenler_ItemDataBound" />
+    <telerik:RadComboBox ID="cmbMekanlar" runat="server" CheckBoxes="true" OnItemDataBound="cmbMekanlar_ItemDataBound" />
+    <telerik:RadComboBox ID="cmbOgretmenler" runat="server" CheckBoxes="true" OnItemDataBound="cmbOgretmenler_ItemDataBound" />
     <telerik:RadComboBox ID="cmbMudurYardimci" runat="server" OnItemDataBound="cmbMudurYardimci_ItemDataBound" OnDataBound="cmbMudurYardimci_DataBound" />
     <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" Text="btnNew" />
     <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />
@@ -53,7 +53,7 @@
     <telerik:RadDock ID="rdOgrenciler" runat="server" />
     <telerik:RadComboBox ID="cmbOgrKulup" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOgrKulup_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSeviye_SelectedIndexChanged" />
-    <telerik:RadComboBox ID="cmbSube" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSube_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbSube" runat="server" CheckBoxes="true" AutoPostBack="true" OnSelectedIndexChanged="cmbSube_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbDonem" runat="server" />
     <telerik:RadButton ID="btnOgrenciKulupAtama" runat="server" OnClick="btnOgrenciKulupAtama_Click" Text="btnOgrenciKulupAtama" />
     <telerik:RadButton ID="btnKuluptenCikar" runat="server" OnClick="btnKuluptenCikar_Click" Text="btnKuluptenCikar" />

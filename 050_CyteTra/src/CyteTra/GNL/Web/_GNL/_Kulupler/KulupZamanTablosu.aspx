@@ -4,7 +4,7 @@
     <gnl:bLabel ID="DonemLb" runat="server" />
     <gnl:bRadioButtonList ID="rd_Donemler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rd_Donemler_SelectedIndexChanged" />
     <gnl:bLabel ID="lblKulupler" runat="server" />
-    <telerik:RadComboBox ID="kuluplerDdl" runat="server" />
+    <telerik:RadComboBox ID="kuluplerDdl" runat="server" CheckBoxes="true" />
     <gnl:bLabel ID="Blabel1" runat="server" />
     <telerik:RadCalendar ID="RadCalendar1" runat="server" />
     <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />

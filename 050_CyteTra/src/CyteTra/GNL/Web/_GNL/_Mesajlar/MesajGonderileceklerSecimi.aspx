@@ -8,12 +8,12 @@
     <gnl:bLabel ID="BLabel4" runat="server" />
     <telerik:RadComboBox ID="cmbGruplar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbGruplar_SelectedIndexChanged" />
     <gnl:bLabel ID="lblSeviye" runat="server" />
-    <telerik:RadComboBox ID="cmbSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSeviye_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbSeviye" runat="server" CheckBoxes="true" AutoPostBack="true" OnSelectedIndexChanged="cmbSeviye_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel2" runat="server" />
-    <telerik:RadComboBox ID="cmbSinif" runat="server" />
+    <telerik:RadComboBox ID="cmbSinif" runat="server" CheckBoxes="true" />
     <gnl:bCheckBox ID="chkKendiSiniflarim" runat="server" AutoPostBack="true" OnCheckedChanged="chkKendiSiniflarim_CheckedChanged" />
     <gnl:bLabel ID="BLabel3" runat="server" />
-    <telerik:RadComboBox ID="cmbKullanicilar" runat="server" />
+    <telerik:RadComboBox ID="cmbKullanicilar" runat="server" CheckBoxes="true" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bTextBox ID="personNameTxt" runat="server" />
     <gnl:bLabel ID="personNameLbl" runat="server" />

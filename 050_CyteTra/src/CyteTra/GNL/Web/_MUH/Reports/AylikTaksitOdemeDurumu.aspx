@@ -8,7 +8,7 @@
     <asp:Label ID="lblOkul" runat="server" />
     <telerik:RadComboBox ID="cmbOkul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbOkul_SelectedIndexChanged" />
     <asp:Label ID="lblBorcTuru" runat="server" />
-    <telerik:RadComboBox ID="cmbBorcTuru" runat="server" />
+    <telerik:RadComboBox ID="cmbBorcTuru" runat="server" CheckBoxes="true" />
     <asp:Button ID="btnGetir" runat="server" OnClick="btnGetir_Click" Text="btnGetir" />
     <asp:Button ID="btnExcel" runat="server" OnClick="btnExcel_Click" Text="btnExcel" />
     <telerik:RadGrid ID="grdAylikRapor" runat="server" OnNeedDataSource="grdAylikRapor_NeedDataSource" />

@@ -14,11 +14,11 @@
     <telerik:RadDatePicker ID="txtListeTarihi" runat="server" />
     <gnl:bPanel ID="BPanel6" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
-    <telerik:RadComboBox ID="cmbSozlesmeler" runat="server" />
+    <telerik:RadComboBox ID="cmbSozlesmeler" runat="server" CheckBoxes="true" />
     <asp:Label ID="lblBorcTuru" runat="server" />
-    <telerik:RadComboBox ID="cmbBorcTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbBorcTuru_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbBorcTuru" runat="server" CheckBoxes="true" AutoPostBack="true" OnSelectedIndexChanged="cmbBorcTuru_SelectedIndexChanged" />
     <asp:Label ID="lblOdemePlani" runat="server" />
-    <telerik:RadComboBox ID="cmbOdemePlani" runat="server" />
+    <telerik:RadComboBox ID="cmbOdemePlani" runat="server" CheckBoxes="true" />
     <gnl:bPanel ID="pnlTarih" runat="server" />
     <gnl:bRadioButtonList ID="rdoSiralamaList" runat="server" />
     <telerik:RadButton ID="btnExcel" runat="server" OnClick="btnExcel_Click" Text="btnExcel" />

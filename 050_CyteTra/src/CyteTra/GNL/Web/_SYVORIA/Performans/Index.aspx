@@ -1,10 +1,10 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._SYVORIA.Performans.Index" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bPanel ID="pnlOkulSecimi" runat="server" />
-    <telerik:RadComboBox ID="cmbOkulTuru" runat="server" />
-    <telerik:RadComboBox ID="cmbIller" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIller_SelectedIndexChanged" />
-    <telerik:RadComboBox ID="cmbIlceler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIlceler_SelectedIndexChanged" />
-    <telerik:RadComboBox ID="cmbOkullar" runat="server" />
+    <telerik:RadComboBox ID="cmbOkulTuru" runat="server" CheckBoxes="true" />
+    <telerik:RadComboBox ID="cmbIller" runat="server" CheckBoxes="true" AutoPostBack="true" OnSelectedIndexChanged="cmbIller_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbIlceler" runat="server" CheckBoxes="true" AutoPostBack="true" OnSelectedIndexChanged="cmbIlceler_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbOkullar" runat="server" CheckBoxes="true" />
     <telerik:RadButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" Text="btnGoster" />
     <asp:Panel ID="pnlPages" runat="server" />
     <telerik:RadMultiPage ID="RadMultiPage11" runat="server">
@@ -42,5 +42,10 @@
     </telerik:RadMultiPage>
     <telerik:RadAjaxLoadingPanel ID="lp" runat="server" />
     <telerik:RadAjaxManager ID="radAjaxManager" runat="server" OnAjaxRequest="radAjaxManager_AjaxRequest" />
-    <telerik:RadCodeBlock ID="rcb" runat="server" />
+    <telerik:RadCodeBlock ID="rcb" runat="server">
+        <script type="text/javascript">
+            // A school type ticked or unticked asks for its provinces, districts and schools (radAjaxManager_AjaxRequest's "okulturu").
+            document.addEventListener('change', function (e) { if (e.target.name === '<%= cmbOkulTuru.UniqueID %>$checked') <%= radAjaxManager.ClientID %>.ajaxRequest('okulturu'); });
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
