@@ -94,5 +94,10 @@
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndPersonelSec" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // A debt type ticked or unticked asks for its payment plans (RAM_AjaxRequest's cmbBorcTuru).
+            document.addEventListener('change', function (e) { if (e.target.name === '<%= cmbBorcTuru.UniqueID %>$checked') <%= RAM.ClientID %>.ajaxRequest('cmbBorcTuru'); });
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
