@@ -6,7 +6,7 @@
     <gnl:bLabel ID="BLabel4" runat="server" />
     <telerik:RadComboBox ID="cmbOdemeSekli" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
-    <telerik:RadComboBox ID="cmbIndirimTipi" runat="server" CheckBoxes="true" />
+    <telerik:RadComboBox ID="cmbIndirimTipi" runat="server" CheckBoxes="true" DataTextField="Aciklama" DataValueField="IndirimID" />
     <asp:Label ID="Label4" runat="server" />
     <gnl:bDateTimePicker ID="BasTarih" runat="server" />
     <asp:Label ID="Label1" runat="server" />
