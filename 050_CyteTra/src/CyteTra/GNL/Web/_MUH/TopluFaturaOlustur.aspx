@@ -9,7 +9,7 @@
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <asp:Label ID="lblBorcTuru" runat="server" />
-    <telerik:RadComboBox ID="cmbBorcTuru" runat="server" />
+    <telerik:RadComboBox ID="cmbBorcTuru" runat="server" CheckBoxes="true" />
     <asp:Label ID="lblOdemePlani" runat="server" />
     <telerik:RadComboBox ID="cmbOdemePlani" runat="server" />
     <gnl:bPanel ID="pnlKurumOkul" runat="server" />
@@ -94,5 +94,10 @@
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndPersonelSec" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // A debt type ticked or unticked asks for its payment plans (RAM_AjaxRequest's cmbBorcTuru).
+            document.addEventListener('change', function (e) { if (e.target.name === '<%= cmbBorcTuru.UniqueID %>$checked') <%= RAM.ClientID %>.ajaxRequest('cmbBorcTuru'); });
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
