@@ -42,3 +42,19 @@
         return false;
     }
 </script>
+<telerik:RadCodeBlock ID="rcbDuyuru" runat="server">
+<script type="text/javascript">
+    // The save's checks [actionBar's Duyur]: the rows chosen in the type's grid (the students' or the
+    // evaluation's), and the active exam the announcement belongs to [hdnSinavID].
+    function GetSelectedItemCount() {
+        var n = 0;
+        ['<%= grdOgrenciler.ClientID %>', '<%= grdOlcmeDegerlendirme.ClientID %>'].forEach(function (id) {
+            if (window[id] && window[id].MasterTableView) n += window[id].MasterTableView.SelectedRows.length;
+        });
+        return n;
+    }
+    function hasSinav() {
+        return document.getElementById('<%= hdnSinavID.ClientID %>').value != '';
+    }
+</script>
+</telerik:RadCodeBlock>

@@ -62,4 +62,31 @@
 <gnl:bActionBar ID="bActionBar" runat="server" />
 <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 <telerik:RadWindowManager ID="RAW" runat="server" />
-<telerik:RadCodeBlock ID="RCB" runat="server" />
+<telerik:RadCodeBlock ID="RCB" runat="server">
+<script type="text/javascript">
+    // A student's or parent's Incele [btnSinavDetay, Ogretmen "0"]: the exam's result, its measurement and
+    // evaluation page (SinavaAitOlcmeDegerlendirme reads sid, OgrId and Ogt), in place of this page; the link
+    // doesn't post.
+    function redirectOD(sinavID, ogrenciID, ogretmen) {
+        location.href = '<%= ResolveUrl("~/_OD/SinavaAitOlcmeDegerlendirme.aspx") %>?sid=' + encodeURIComponent(sinavID)
+            + '&OgrId=' + encodeURIComponent(ogrenciID) + '&Ogt=' + encodeURIComponent(ogretmen);
+        return false;
+    }
+    // A teacher's Incele [Ogretmen "1"]: the exam opens on its page (YeniSinav_mn; a written exam on this page
+    // KlasikSinav_mn; both read sid) in the window that opened this page as its exam picker (YeniSinav's and
+    // OnlineSinav's wndSinavSec), which then closes; opened as a page (the exam tabs), this page goes there.
+    function sinavDegistir(adres) {
+        var pencere = GetRadWindow(), acan = pencere ? pencere.BrowserWindow : (window.opener && !window.opener.closed ? window.opener : null);
+        if (!acan) { location.href = adres; return false; }
+        acan.location.href = adres;
+        if (pencere) pencere.Close(); else window.close();
+        return false;
+    }
+    function radCloseWindowForSinavDegistirme(sinavID, ogretmen) {
+        return sinavDegistir('<%= ResolveUrl("~/_SNV/YeniSinav_mn.aspx") %>?sid=' + encodeURIComponent(sinavID));
+    }
+    function radCloseWindowForSinavDegistirme_Klasik(sinavID, ogretmen) {
+        return sinavDegistir('<%= ResolveUrl("~/_SNV/KlasikSinav_mn.aspx") %>?page=KlasikSinav&sid=' + encodeURIComponent(sinavID));
+    }
+</script>
+</telerik:RadCodeBlock>
