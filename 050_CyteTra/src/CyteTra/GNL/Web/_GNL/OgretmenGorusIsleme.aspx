@@ -63,4 +63,33 @@
     <gnl:bLabel ID="BLabel10" runat="server" />
     <gnl:bButton ID="SablondanVerButton5" runat="server" Text="SablondanVerButton5" />
     <gnl:bTextBox ID="Al1_Sablon5BTextBox" runat="server" />
+    <script type="text/javascript">
+        // A lesson's code box clicked: it becomes the box that the code list writes to; listDiv, filled by
+        // setDegerlendirmeText for the box's slot, dtip 1-5; its hidden field keeps the code's id.
+        var aktifKutu = null, aktifGizli = null;
+        function setActiveControl(txt, hdn) {
+            aktifKutu = txt;
+            aktifGizli = hdn || txt.parentNode.querySelector('input[type=hidden]');
+            setDegerlendirmeText(txt.getAttribute('dtip'));
+        }
+        // A code of the list clicked: the box shows the code, its hidden field keeps the code's id, which the
+        // save reads; the empty row clears both.
+        function setControlToValue(kod, id) {
+            if (!aktifKutu) return;
+            aktifKutu.value = kod;
+            aktifGizli.value = id;
+        }
+        // A code typed into a code box (its key-up): the box's hidden field takes the id of the code of the list
+        // that it names, as the list's click gives it; a code the list doesn't hold leaves it empty.
+        function keyControl(txt) {
+            if (aktifKutu !== txt) setActiveControl(txt);
+            var kod = txt.value.trim().toLocaleUpperCase('tr-TR'), id = '';
+            var satirlar = document.querySelectorAll('[id$="listDiv_content"] td[onclick]');
+            for (var i = 0; i < satirlar.length && kod; i++) {
+                var m = /setControlToValue\("([^"]*)",\s*"([^"]*)"\)/.exec(satirlar[i].getAttribute('onclick'));
+                if (m && m[1].toLocaleUpperCase('tr-TR') == kod) { id = m[2]; break; }
+            }
+            aktifGizli.value = id;
+        }
+    </script>
 </asp:Content>

@@ -70,6 +70,19 @@
             aktifKutu.value = kod;
             aktifGizli.value = id;
         }
+        // A code typed into a student's code box (its key-up): the box's hidden field takes the id of the code of the
+        // list (setDegerlendirmeText's rows for its slot) that it names, as the list's click gives it; a code the list
+        // doesn't hold leaves it empty.
+        function keyControl(txt) {
+            if (aktifKutu !== txt) setActiveControl(txt);
+            var kod = txt.value.trim().toLocaleUpperCase('tr-TR'), id = '';
+            var satirlar = document.querySelectorAll('[id$="listDiv_content"] td[onclick]');
+            for (var i = 0; i < satirlar.length && kod; i++) {
+                var m = /setControlToValue\("([^"]*)",\s*"([^"]*)"\)/.exec(satirlar[i].getAttribute('onclick'));
+                if (m && m[1].toLocaleUpperCase('tr-TR') == kod) { id = m[2]; break; }
+            }
+            aktifGizli.value = id;
+        }
         // A comment box left: its text goes into comment 1 or 2 of the row of the active code box,
         // in that row's hidden field hdnGorus1/hdnGorus2 that the save reads.
         function setGorusTextToGrid(box, no) {

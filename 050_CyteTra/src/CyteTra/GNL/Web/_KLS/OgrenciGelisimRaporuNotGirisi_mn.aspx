@@ -13,9 +13,7 @@
     <asp:Panel ID="GelisimGridDiv" runat="server" />
     <gnl:bTextBox ID="Not1BTextBox" runat="server" />
     <gnl:bTextBox ID="Not2BTextBox" runat="server" />
-    <asp:Panel ID="OgrenciGridDiv" runat="server">
-        <gnl:bGrid ID="OgrenciSecBGrid" runat="server" />
-    </asp:Panel>
+    <asp:Panel ID="OgrenciGridDiv" runat="server" />
     <div id="OgrenciSecDiv" runat="server"></div>
     <asp:Panel ID="Panel1" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_onAjaxRequest" />
@@ -48,6 +46,10 @@
                 return;
             }
             if (/\D/.test(txt.value)) txt.value = txt.value.replace(/\D/g, '');
+        }
+        // The save's check (its ClientOnClick): a student's box of the student grid (OgrSecChkB) is ticked.
+        function isSelectOgrenci() {
+            return document.querySelectorAll('[id*="OgrenciSecBGrid"] tr[id] input[type=checkbox]:checked').length > 0;
         }
         // The copy button: each copy box's mark into every mark box of its term's column.
         function kopyalaImageButton_OnClick(not1, not2) {
