@@ -56,16 +56,22 @@
     <gnl:bGrid ID="gridRezervasyonlar" runat="server" OnNeedDataSource="gridRezervasyonlar_NeedDataSource" OnItemDataBound="gridRezervasyonlar_ItemDataBound">
         <MasterTableView>
             <Columns>
+                <rad:GridBoundColumn UniqueName="RezervasyonID" DataField="RezervasyonID" Display="false" />
+                <rad:GridBoundColumn UniqueName="YayinID" DataField="YayinID" Display="false" />
+                <rad:GridBoundColumn UniqueName="BarkodNo" DataField="BarkodNo" HeaderText="BarkodNo" />
+                <rad:GridBoundColumn UniqueName="YayinAdi" DataField="YayinAdi" HeaderText="YayinAdi" />
+                <rad:GridBoundColumn UniqueName="RezerveTarih" DataField="RezerveTarih" HeaderText="RezerveTarih" DataFormatString="{0:dd.MM.yyyy}" />
+                <rad:GridBoundColumn UniqueName="RezerveBitis" DataField="RezerveBitis" HeaderText="RezerveBitis" DataFormatString="{0:dd.MM.yyyy}" />
                 <rad:GridTemplateColumn UniqueName="OduncVer">
                     <ItemTemplate>
-                        <asp:PlaceHolder ID="btnOduncVer" runat="server" />
+                        <gnl:bButton ID="btnOduncVer" runat="server" Text="btnOduncVer" CausesValidation="false" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
-    <gnl:bPanel ID="Pnl" runat="server">
+    <gnl:bPanel ID="Pnl" runat="server" style="display:none">
         <asp:Panel ID="subjectPnl" runat="server" />
         <gnl:bLabel ID="lbOduncVerilme" runat="server" />
         <gnl:bDateTimePicker ID="dtpOduncVerilmeTarihi" runat="server" />
@@ -78,6 +84,19 @@
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadCodeBlock ID="rcbPanel" runat="server">
         <script type="text/javascript">
+            // A reservation row's lend button [gridRezervasyonlar's btnOduncVer; no postback]: the loan panel
+            // [Pnl] opens under the button for that row's publication, kept in oduncYayinIDHdn, which the panel's
+            // lend button (actionPanel's Edit: oduncVer) lends to the person.
+            function showPanel(satir, dugme, yayinID) {
+                document.getElementById('<%= oduncYayinIDHdn.ClientID %>').value = yayinID;
+                var p = document.getElementById('<%= Pnl.ClientID %>'), r = dugme.getBoundingClientRect();
+                if (!p) return;
+                p.style.position = 'absolute';
+                p.style.background = '#fff';
+                p.style.left = Math.round(r.left + window.pageXOffset) + 'px';
+                p.style.top = Math.round(r.bottom + window.pageYOffset) + 'px';
+                p.style.display = '';
+            }
             // The loan panel's Next button (no postback) hides the panel.
             function hidePanel() {
                 var p = document.getElementById('<%= Pnl.ClientID %>');
