@@ -22,3 +22,26 @@
 </gnl:bGrid>
 <asp:HiddenField ID="SelectedRowsCount" runat="server" />
 <asp:HiddenField ID="hdnQueryKey" runat="server" />
+<telerik:RadCodeBlock ID="rcbKriter" runat="server">
+<script type="text/javascript">
+    // Each criterion's radio (adi, mebkodu, turu, ililce) shows that criterion's field and hides the others',
+    // and puts its number (1-4) into hdnQueryKey, which the search (getDataSource) reads.
+    function changeVisibleControl(kriter) {
+        var alanlar = {
+            'adi': ['<%= lbAdi.ClientID %>', '<%= txtAdi.ClientID %>'],
+            'mebkodu': ['<%= lbAlriniaKodu.ClientID %>', '<%= txtAlriniaKodu.ClientID %>'],
+            'turu': ['<%= ddlKurumTuru.ClientID %>'],
+            'ililce': Array.prototype.map.call(document.querySelectorAll('[id^="<%= IlceSelector1.ClientID %>_"]'), function (e) { return e.id; })
+        };
+        var sira = 0;
+        for (var k in alanlar) {
+            sira++;
+            if (k == kriter) document.getElementById('<%= hdnQueryKey.ClientID %>').value = sira;
+            for (var i = 0; i < alanlar[k].length; i++) {
+                var e = document.getElementById(alanlar[k][i]);
+                if (e) e.style.display = k == kriter ? '' : 'none';
+            }
+        }
+    }
+</script>
+</telerik:RadCodeBlock>

@@ -19,11 +19,26 @@
     <gnl:bCheckBox ID="nakilBelgeleriniBCheckBox" runat="server" />
     <gnl:bCheckBox ID="notlariniBCheckBox" runat="server" />
     <gnl:bDropDownList ID="okullarBDropDownList" runat="server" />
-    <gnl:bTextBox ID="okullarTextBox" runat="server" />
-    <div id="okullarTextDiv" runat="server"></div>
+    <div id="okullarTextDiv" runat="server"><gnl:bTextBox ID="okullarTextBox" runat="server" /><img id="backToDropDownImg" runat="server" /></div>
     <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <gnl:bTextBox ID="sayiBTextBox" runat="server" />
     <gnl:bDateTimePicker ID="tarihBDateTimePicker" runat="server" />
     <gnl:bDateTimePicker ID="gelenTarihBDateTimPicker" runat="server" />
-    <img id="backToDropDownImg" runat="server" />
+    <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
+        <script type="text/javascript">
+            // The school list's "other" entry [-2] swaps the list for the typed school name's box ...
+            function dropDownToTextBox(dropDownId, textDivId) {
+                if (document.getElementById(dropDownId).value != '-2') return true;
+                document.getElementById(dropDownId).style.visibility = 'hidden';
+                document.getElementById(textDivId).style.visibility = 'visible';
+                return false;
+            }
+            // ... and the image next to the box brings the list back.
+            function textBoxToDropDown(textDivId, dropDownId) {
+                document.getElementById(textDivId).style.visibility = 'hidden';
+                document.getElementById(dropDownId).style.visibility = 'visible';
+                document.getElementById(dropDownId).focus();
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

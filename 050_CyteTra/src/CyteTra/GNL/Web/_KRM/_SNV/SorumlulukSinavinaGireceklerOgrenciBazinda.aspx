@@ -43,4 +43,16 @@
     <asp:HiddenField ID="HiddenDipNot" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
+    <telerik:RadCodeBlock ID="rcbRaporSecenekleri" runat="server">
+        <script type="text/javascript">
+            // The letter's footnote [lbDipNot, txtDipNot and their bar BActionBar2, whose Print prints the letter]:
+            // 'goster' shows it, 'gosterme' (the bar's Kapat) hides it.
+            function changeVisibleControl(durum) {
+                ['<%= lbDipNot.ClientID %>', '<%= txtDipNot.ClientID %>', '<%= BActionBar2.ClientID %>'].forEach(function (id) {
+                    var e = document.getElementById(id);
+                    if (e) e.style.display = durum == 'goster' ? '' : 'none';
+                });
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
