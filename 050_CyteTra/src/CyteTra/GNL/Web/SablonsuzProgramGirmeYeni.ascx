@@ -45,6 +45,49 @@
 <asp:HiddenField ID="hdnKazanimUrl" runat="server" />
 <gnl:bWindow ID="BWindow" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+<telerik:RadCodeBlock ID="rcbDugum" runat="server">
+<script type="text/javascript">
+    // The programme tree [t1] and its node editor: the text [txtDugumAciklama], the outcome's hours
+    // [txtKazanimSure], Ekle [btnEkle: a child of the selected node] and Düzenle [btnDuzenle: the selected node],
+    // as the OgretimProgramlari control's. The selected node is the one whose link is bold.
+    function sablonsuzSeciliDugumler() {
+        var t = document.getElementById('<%= t1.ClientID %>');
+        return t ? Array.prototype.map.call(t.querySelectorAll('li > a > b'), function (b) { return b.parentNode.parentNode; }) : [];
+    }
+    function getSelectedCount() { return sablonsuzSeciliDugumler().length; }
+    function sablonsuzDuzenleyici(goster, yeni) {
+        ['<%= lblDuzenleme.ClientID %>', '<%= txtDugumAciklama.ClientID %>', '<%= lblKazanimSuresi.ClientID %>', '<%= txtKazanimSure.ClientID %>'].forEach(function (id) {
+            var e = document.getElementById(id); if (e) e.style.display = goster ? '' : 'none';
+        });
+        var ekle = document.getElementById('<%= btnEkle.ClientID %>'), duzenle = document.getElementById('<%= btnDuzenle.ClientID %>');
+        if (ekle) ekle.style.display = goster && yeni ? '' : 'none';
+        if (duzenle) duzenle.style.display = goster && !yeni ? '' : 'none';
+    }
+    // New [the bar's third button]: an empty editor for a child of the selected node.
+    function setVisibleDugumForYeni() {
+        document.getElementById('<%= txtDugumAciklama.ClientID %>').value = '';
+        document.getElementById('<%= txtKazanimSure.ClientID %>').value = '';
+        sablonsuzDuzenleyici(true, true);
+    }
+    // Edit [or a node clicked]: the editor holds the selected node's text [its label L1] and hours [S= of its
+    // hidden H7].
+    function setVisibleDugumForDuzenleme() {
+        var d = sablonsuzSeciliDugumler()[0];
+        if (d) {
+            var l1 = d.querySelector(':scope > [id$="_L1"]'), h7 = d.querySelector(':scope > [id$="_H7"]');
+            var s = h7 ? /(?:^|\|)S=([^|]*)/.exec(h7.value) : null;
+            document.getElementById('<%= txtDugumAciklama.ClientID %>').value = l1 ? l1.textContent : '';
+            document.getElementById('<%= txtKazanimSure.ClientID %>').value = s ? s[1] : '';
+        }
+        sablonsuzDuzenleyici(true, false);
+    }
+    // After a click or a change: the selected node is scrolled into sight.
+    function setVisibleDugum() {
+        var d = sablonsuzSeciliDugumler()[0];
+        if (d && d.scrollIntoView) d.scrollIntoView({ block: 'nearest' });
+    }
+</script>
+</telerik:RadCodeBlock>
 <script type="text/javascript">
     // After a node's save the page goes to the node's bookmark, <a name="<node>"> before its text, trying
     // again every 100 ms, repeatCount counting the tries, until the tree shows it.

@@ -439,3 +439,11 @@
 <gnl:bLinkButton ID="bLinkButton29" runat="server" Text="bLinkButton29" />
 <telerik:RadAjaxManagerProxy ID="ramProxy" runat="server" />
 <div id="div" runat="server"></div>
+<telerik:RadCodeBlock ID="rcbSinavSec" runat="server">
+<script type="text/javascript">
+    // No active exam [Page_Load's startup script]: the exam selection page, where an exam's Incele opens it.
+    function SinavSecClientOnClick() {
+        location.href = '<%= ResolveUrl("~/_SNV/SinavSecimi_mn.aspx") %>';
+    }
+</script>
+</telerik:RadCodeBlock>
