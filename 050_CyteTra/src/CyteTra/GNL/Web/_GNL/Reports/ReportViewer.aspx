@@ -11,7 +11,7 @@
         <gnl:bLoadingPanel ID="LoadingPanel" runat="server" />
         <asp:PlaceHolder ID="ViewerPH" runat="server" />
         <asp:Literal ID="ScriptLiteral" runat="server" />
-        <gnl:bWindow ID="Window" runat="server" />
+        <gnl:bWindow ID="Window" runat="server" ClientCallBackFunction="CallBackFunction" />
         <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
         <telerik:RadCodeBlock ID="rcbViewer" runat="server">
             <script type="text/javascript">

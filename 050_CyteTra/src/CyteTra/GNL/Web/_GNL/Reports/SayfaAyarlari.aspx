@@ -30,5 +30,15 @@
     <gnl:bButton ID="KaydetBButton" runat="server" OnClick="KaydetBButton_Click" Text="KaydetBButton" />
     <gnl:bButton ID="CikisBButton" runat="server" OnClick="CikisBButton_Click" Text="CikisBButton" />
     <gnl:bLabel ID="BLabel3" runat="server" />
+    <script type="text/javascript">
+        // After the settings' save [KaydetBButton_Click's response script, run where the manager stands]: the
+        // report viewer that opened this page in its window shows the report again with them (the window hands
+        // its value to the viewer's CallBackFunction, which posts Refresh) and the window closes; opened alone,
+        // the page stays.
+        function refreshWindow() {
+            var pencere = GetRadWindow();
+            if (pencere) pencere.CallBack('refresh');
+        }
+    </script>
     <rad:RadAjaxManager ID="RAM" runat="server" />
 </asp:Content>
