@@ -32,4 +32,17 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bWindow ID="Window" runat="server" />
+    <telerik:RadCodeBlock ID="rcbNotFisi" runat="server">
+        <script type="text/javascript">
+            // The bar's Liste Al [the Not form's Print]: the grade slip of the chosen class, lesson and term
+            // [donemHdn, the grade control's] (_KRM/Reports/NotFisi_rpt reads SinifID, DersHavuzuID, DonemID) in
+            // the page's window, as the other grade pages' showReport opens theirs.
+            function showReport() {
+                var sinif = document.getElementById('<%= DropSinif.ClientID %>').value, ders = document.getElementById('<%= DropDers.ClientID %>').value;
+                RadShowWindow('<%= ResolveUrl("~/_KRM/Reports/NotFisi_rpt.aspx") %>?SinifID=' + encodeURIComponent(sinif) + '&DersHavuzuID='
+                    + encodeURIComponent(ders) + '&DonemID=' + encodeURIComponent(document.getElementById('<%= donemHdn.ClientID %>').value) + '&Master=Window', 500, 500);
+                return false;
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
