@@ -36,8 +36,8 @@
     <telerik:RadCodeBlock ID="rcbRaporSecenekleri" runat="server">
         <script type="text/javascript">
             // The report's options [the committee head, the exam date and their bar BActionBar1, whose Devam prints
-            // the report]: 'goster' (BActionBar2's Devam, once students are selected) shows them, 'gosterme' (their
-            // bar's Geri) hides them.
+            // the report]: 'goster' [BActionBar2's Devam, once students are selected] shows them, 'gosterme' [their
+            // bar's Geri] hides them.
             function changeVisibleControl(durum) {
                 ['<%= lbSinavKomisyonuBaskani.ClientID %>', '<%= txtSinavKomisyonuBaskani.ClientID %>', '<%= lbSinavTarihi.ClientID %>', '<%= dtpSinavTarihi.ClientID %>', '<%= BActionBar1.ClientID %>'].forEach(function (id) {
                     var e = document.getElementById(id);

@@ -21,10 +21,10 @@
 </script>
 <telerik:RadCodeBlock ID="rcbToplamlar" runat="server">
 <script type="text/javascript">
-    // A code typed into a day's box (the selector's customized mode calls it): the box's old code leaves the
+    // A code typed into a day's box [the selector's customized mode calls it]: the box's old code leaves the
     // summary boxes and the typed one joins them, as LoadTotalDevamsizlikInfo counts them: code 1 Geç, 2 and 3
     // Devamsız and Toplam, 6 and 7 Toplam; a code's number is its place in abbreviationsTam, a half-day code
-    // (odd, from 3) counts 0.5. A key in another box changes nothing here.
+    // [odd, from 3] counts 0.5. A key in another box changes nothing here.
     function mykeypress(kod) {
         var s = document.getElementById('<%= HiddenSelectorID.ClientID %>');
         var gun = s && s.value ? document.getElementById(s.value) : null;

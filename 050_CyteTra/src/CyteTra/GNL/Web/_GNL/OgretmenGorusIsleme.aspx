@@ -79,7 +79,7 @@
             aktifKutu.value = kod;
             aktifGizli.value = id;
         }
-        // A code typed into a code box (its key-up): the box's hidden field takes the id of the code of the list
+        // A code typed into a code box [its key-up]: the box's hidden field takes the id of the code of the list
         // that it names, as the list's click gives it; a code the list doesn't hold leaves it empty.
         function keyControl(txt) {
             if (aktifKutu !== txt) setActiveControl(txt);

@@ -67,7 +67,7 @@
             })();
             function derslerReload(oWindow) { location.href = location.href; }
             // A lesson row's click, and its remove button before the question [DersBGrid, made in code in gridPnl]:
-            // that row (its index) becomes the grid's selected row.
+            // that row [its index] becomes the grid's selected row.
             function gridRowClick(index) {
                 var el = document.querySelector('[id$="_DersBGrid"]'), grid = el ? $find(el.id) : null;
                 if (grid) grid.get_masterTableView().selectItem(index);

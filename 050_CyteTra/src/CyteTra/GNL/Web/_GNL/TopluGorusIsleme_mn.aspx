@@ -70,8 +70,8 @@
             aktifKutu.value = kod;
             aktifGizli.value = id;
         }
-        // A code typed into a student's code box (its key-up): the box's hidden field takes the id of the code of the
-        // list (setDegerlendirmeText's rows for its slot) that it names, as the list's click gives it; a code the list
+        // A code typed into a student's code box [its key-up]: the box's hidden field takes the id of the code of the
+        // list [setDegerlendirmeText's rows for its slot] that it names, as the list's click gives it; a code the list
         // doesn't hold leaves it empty.
         function keyControl(txt) {
             if (aktifKutu !== txt) setActiveControl(txt);

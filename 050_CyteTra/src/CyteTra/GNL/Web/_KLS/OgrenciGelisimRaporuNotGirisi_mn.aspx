@@ -47,7 +47,7 @@
             }
             if (/\D/.test(txt.value)) txt.value = txt.value.replace(/\D/g, '');
         }
-        // The save's check (its ClientOnClick): a student's box of the student grid (OgrSecChkB) is ticked.
+        // The save's check [its ClientOnClick]: a student's box of the student grid [OgrSecChkB] is ticked.
         function isSelectOgrenci() {
             return document.querySelectorAll('[id*="OgrenciSecBGrid"] tr[id] input[type=checkbox]:checked').length > 0;
         }

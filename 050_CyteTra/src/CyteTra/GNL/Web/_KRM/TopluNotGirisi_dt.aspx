@@ -35,7 +35,7 @@
     <telerik:RadCodeBlock ID="rcbNotFisi" runat="server">
         <script type="text/javascript">
             // The bar's Liste Al [the Not form's Print]: the grade slip of the chosen class, lesson and term
-            // [donemHdn, the grade control's] (_KRM/Reports/NotFisi_rpt reads SinifID, DersHavuzuID, DonemID) in
+            // [donemHdn, the grade control's] [_KRM/Reports/NotFisi_rpt reads SinifID, DersHavuzuID, DonemID] in
             // the page's window, as the other grade pages' showReport opens theirs.
             function showReport() {
                 var sinif = document.getElementById('<%= DropSinif.ClientID %>').value, ders = document.getElementById('<%= DropDers.ClientID %>').value;

@@ -26,8 +26,8 @@
     <telerik:RadCodeBlock ID="rcbRaporSecenekleri" runat="server">
         <script type="text/javascript">
             // The report's options [the exam date, the score kind, the committee and their bar BActionBar1, whose
-            // Save continues to the report]: 'goster' (BActionBar2's Liste Al) shows them, 'gosterme' (their bar's
-            // Exit) hides them.
+            // Save continues to the report]: 'goster' [BActionBar2's Liste Al] shows them, 'gosterme' [their bar's
+            // Exit] hides them.
             function changeVisibleControl(durum) {
                 ['<%= dtpSinavTarihi.ClientID %>', '<%= rbYaziliPuaninaGore.ClientID %>', '<%= rbSozluPuaninaGore.ClientID %>', '<%= rbDolu.ClientID %>', '<%= txtKomisyonUyesi1.ClientID %>', '<%= txtKomisyonUyesi2.ClientID %>', '<%= txtKomisyonUyesi3.ClientID %>', '<%= txtKomisyonUyesi4.ClientID %>', '<%= txtSinavKomisyonuBaskani.ClientID %>', '<%= BActionBar1.ClientID %>'].forEach(function (id) {
                     var e = document.getElementById(id);

@@ -86,7 +86,7 @@
         <script type="text/javascript">
             // A reservation row's lend button [gridRezervasyonlar's btnOduncVer; no postback]: the loan panel
             // [Pnl] opens under the button for that row's publication, kept in oduncYayinIDHdn, which the panel's
-            // lend button (actionPanel's Edit: oduncVer) lends to the person.
+            // lend button [actionPanel's Edit: oduncVer] lends to the person.
             function showPanel(satir, dugme, yayinID) {
                 document.getElementById('<%= oduncYayinIDHdn.ClientID %>').value = yayinID;
                 var p = document.getElementById('<%= Pnl.ClientID %>'), r = dugme.getBoundingClientRect();

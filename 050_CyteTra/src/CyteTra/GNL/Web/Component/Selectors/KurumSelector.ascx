@@ -24,8 +24,8 @@
 <asp:HiddenField ID="hdnQueryKey" runat="server" />
 <telerik:RadCodeBlock ID="rcbKriter" runat="server">
 <script type="text/javascript">
-    // Each criterion's radio (adi, mebkodu, turu, ililce) shows that criterion's field and hides the others',
-    // and puts its number (1-4) into hdnQueryKey, which the search (getDataSource) reads.
+    // Each criterion's radio [adi, mebkodu, turu, ililce] shows that criterion's field and hides the others',
+    // and puts its number [1-4] into hdnQueryKey, which the search [getDataSource] reads.
     function changeVisibleControl(kriter) {
         var alanlar = {
             'adi': ['<%= lbAdi.ClientID %>', '<%= txtAdi.ClientID %>'],

@@ -44,8 +44,8 @@
 </script>
 <telerik:RadCodeBlock ID="rcbDuyuru" runat="server">
 <script type="text/javascript">
-    // The save's checks [actionBar's Duyur]: the rows chosen in the type's grid (the students' or the
-    // evaluation's), and the active exam the announcement belongs to [hdnSinavID].
+    // The save's checks [actionBar's Duyur]: the rows chosen in the type's grid [the students' or the
+    // evaluation's], and the active exam the announcement belongs to [hdnSinavID].
     function GetSelectedItemCount() {
         var n = 0;
         ['<%= grdOgrenciler.ClientID %>', '<%= grdOlcmeDegerlendirme.ClientID %>'].forEach(function (id) {

@@ -38,8 +38,8 @@
 </script>
 <telerik:RadCodeBlock ID="rcbOptikForm" runat="server">
 <script type="text/javascript">
-    // Delete's check [bActionBarOptikFormTanimlari]: the rows selected in the forms' grid (SOF, made in code in
-    // pnlSinavOptikFormlari; a row's click selects its form).
+    // Delete's check [bActionBarOptikFormTanimlari]: the rows selected in the forms' grid [SOF, made in code in
+    // pnlSinavOptikFormlari; a row's click selects its form].
     function SelectedRowsCount() {
         var el = document.querySelector('#<%= pnlSinavOptikFormlari.ClientID %> [id$="SOF"]');
         var grid = el ? window[el.id] : null;

@@ -65,16 +65,16 @@
 <telerik:RadCodeBlock ID="RCB" runat="server">
 <script type="text/javascript">
     // A student's or parent's Incele [btnSinavDetay, Ogretmen "0"]: the exam's result, its measurement and
-    // evaluation page (SinavaAitOlcmeDegerlendirme reads sid, OgrId and Ogt), in place of this page; the link
+    // evaluation page [SinavaAitOlcmeDegerlendirme reads sid, OgrId and Ogt], in place of this page; the link
     // doesn't post.
     function redirectOD(sinavID, ogrenciID, ogretmen) {
         location.href = '<%= ResolveUrl("~/_OD/SinavaAitOlcmeDegerlendirme.aspx") %>?sid=' + encodeURIComponent(sinavID)
             + '&OgrId=' + encodeURIComponent(ogrenciID) + '&Ogt=' + encodeURIComponent(ogretmen);
         return false;
     }
-    // A teacher's Incele [Ogretmen "1"]: the exam opens on its page (YeniSinav_mn; a written exam on this page
-    // KlasikSinav_mn; both read sid) in the window that opened this page as its exam picker (YeniSinav's and
-    // OnlineSinav's wndSinavSec), which then closes; opened as a page (the exam tabs), this page goes there.
+    // A teacher's Incele [Ogretmen "1"]: the exam opens on its page [YeniSinav_mn; a written exam on this page
+    // KlasikSinav_mn; both read sid] in the window that opened this page as its exam picker [YeniSinav's and
+    // OnlineSinav's wndSinavSec], which then closes; opened as a page [the exam tabs], this page goes there.
     function sinavDegistir(adres) {
         var pencere = GetRadWindow(), acan = pencere ? pencere.BrowserWindow : (window.opener && !window.opener.closed ? window.opener : null);
         if (!acan) { location.href = adres; return false; }

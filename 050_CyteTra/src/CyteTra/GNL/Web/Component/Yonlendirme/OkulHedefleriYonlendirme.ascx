@@ -29,10 +29,10 @@
 <telerik:RadCodeBlock ID="rcbKazanimAgaci" runat="server">
     <div id="<%= ClientID %>_kazanimAgaci"></div>
     <script type="text/javascript">
-        // The outcome tree from the flat list the code sends (id, parentId, text, kazanimId, basariYuzde,
-        // soruSayisi, hedef): a node under its parent with its success, question count and its target as a
-        // 0-100 slider; a moved slider's target goes into hdnTargetsJson ([{id, kazanimId, hedef}], which
-        // btnHedefleriKaydet saves); a node's name posts "node|outcome" to this control, which keeps the
+        // The outcome tree from the flat list the code sends [id, parentId, text, kazanimId, basariYuzde,
+        // soruSayisi, hedef]: a node under its parent with its success, question count and its target as a
+        // 0-100 slider; a moved slider's target goes into hdnTargetsJson [as [{id, kazanimId, hedef}], which
+        // btnHedefleriKaydet saves]; a node's name posts "node|outcome" to this control, which keeps the
         // choice and draws the tree again, the chosen node [hdnSelectedDugumID] in bold.
         function renderKazanimTree(nodes) {
             var kutu = document.getElementById('<%= ClientID %>_kazanimAgaci'), hedefler = {};

@@ -32,8 +32,8 @@
     <gnl:bLabel ID="BLabel3" runat="server" />
     <script type="text/javascript">
         // After the settings' save [KaydetBButton_Click's response script, run where the manager stands]: the
-        // report viewer that opened this page in its window shows the report again with them (the window hands
-        // its value to the viewer's CallBackFunction, which posts Refresh) and the window closes; opened alone,
+        // report viewer that opened this page in its window shows the report again with them [the window hands
+        // its value to the viewer's CallBackFunction, which posts Refresh] and the window closes; opened alone,
         // the page stays.
         function refreshWindow() {
             var pencere = GetRadWindow();

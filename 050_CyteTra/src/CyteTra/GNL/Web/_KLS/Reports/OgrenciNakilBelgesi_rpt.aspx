@@ -39,7 +39,7 @@
     <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
         <script type="text/javascript">
-            // A list's "other" entry [-2] (the school, the request, the registration kind) swaps the list for its
+            // A list's "other" entry [-2] [the school, the request, the registration kind] swaps the list for its
             // typed box ...
             function dropDownToTextBox(dropDownId, textDivId) {
                 if (document.getElementById(dropDownId).value != '-2') return true;

@@ -46,7 +46,7 @@
     <telerik:RadCodeBlock ID="rcbRaporSecenekleri" runat="server">
         <script type="text/javascript">
             // The letter's footnote [lbDipNot, txtDipNot and their bar BActionBar2, whose Print prints the letter]:
-            // 'goster' shows it, 'gosterme' (the bar's Kapat) hides it.
+            // 'goster' shows it, 'gosterme' [the bar's Kapat] hides it.
             function changeVisibleControl(durum) {
                 ['<%= lbDipNot.ClientID %>', '<%= txtDipNot.ClientID %>', '<%= BActionBar2.ClientID %>'].forEach(function (id) {
                     var e = document.getElementById(id);
