@@ -24,4 +24,15 @@
     <gnl:bCalendar ID="Calendar" runat="server" />
     <gnl:bDropDownList ID="DevamsizlikDropDownListTamGun" runat="server" />
     <gnl:bWindow ID="BWindow1" runat="server" />
+    <script type="text/javascript">
+        // Enter in the full-day entry [its code box, code list and note: Save['TAM']] saves the day as the bar's
+        // Save does, which goes only once a student is chosen [OgrenciID].
+        function Save(kisim) {
+            var e = window.event;
+            if (!e || e.keyCode != 13) return;
+            e.preventDefault();
+            var kaydet = document.querySelector('[id$="DevamsizlikGun_BActionBar___Save"]');
+            if (kaydet) kaydet.click();
+        }
+    </script>
 </asp:Content>
