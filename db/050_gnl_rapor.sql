@@ -31,13 +31,14 @@ CREATE TABLE GNL_Adresler (
   Semt VARCHAR(100) NULL
 );
 
--- TelefonDAL, OkulTelefonDAL (OkulTelefonTuru 1 = phone, others fax).
+-- TelefonDAL, OkulTelefonDAL (OkulTelefonTuru 1 = phone, others fax; Irtibat, the contact number, is
+-- read as a bool).
 CREATE TABLE GNL_Telefonlar (
   TelefonID CHAR(36) NOT NULL PRIMARY KEY,
   UlkeKodu VARCHAR(5) NULL,
   AlanKodu VARCHAR(5) NULL,
   Telefon VARCHAR(20) NOT NULL,
-  Irtibat VARCHAR(100) NULL
+  Irtibat TINYINT(1) NOT NULL DEFAULT 0
 );
 
 CREATE TABLE GNL_OkulTelefonlari (

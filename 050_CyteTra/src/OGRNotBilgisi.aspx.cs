@@ -787,7 +787,7 @@ public partial class _OGR_OGRNotBilgisi_new : MainPage
 
     /// <summary>
     /// Karma layout from the _2014_2015 year on, with 18 columns: a six-column written group, two
-    /// three-column groups, single project and homework columns, then the averages and the teacher.
+    /// three-column groups, single homework and project columns, then the averages and the teacher.
     /// The second row holds 6 + 3 + 3 + 1 + 1 = 14 cells.
     /// </summary>
     private void addHeaders_ForKarmaNotlar_14_15(HtmlTable table, Sinif sinif)
@@ -799,8 +799,8 @@ public partial class _OGR_OGRNotBilgisi_new : MainPage
         addCell(row, 6, 1, notColumnWidth, "OGRNotBilgisi_YaziliHeader", HorizontalAlign.Center, false);
         addCell(row, 3, 1, notColumnWidth, "KarmaNotFisiGirisi_HeaderGroup_Performans", HorizontalAlign.Center, false);
         addCell(row, 3, 1, notColumnWidth, "KarmaNotFisiGirisi_HeaderGroup_Uygulama", HorizontalAlign.Center, false);
-        addCell(row, 1, 1, notColumnWidth, "OGRNotBilgisi_ProjeHeader", HorizontalAlign.Center, false);
         addCell(row, 1, 1, notColumnWidth, "OGRNotBilgisi_OdevHeader", HorizontalAlign.Center, false);
+        addCell(row, 1, 1, notColumnWidth, "OGRNotBilgisi_ProjeHeader", HorizontalAlign.Center, false);
         addCell(row, 1, 2, notColumnWidth, "OGRNotBilgisi_PuanOrtalamaHeader", HorizontalAlign.Center, false);
         addCell(row, 1, 2, notColumnWidth, "Karma_OgrenciNotGirisi_Ortalama", HorizontalAlign.Center, false);
         addCell(row, 1, 2, dersOgretmenAdiColumnWidth, "OGRNotBilgisi_DersOgretmeni", HorizontalAlign.Center, false);

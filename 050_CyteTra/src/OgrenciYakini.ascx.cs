@@ -281,6 +281,9 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
         GelirDurumuBDropDownList.Clear();
         MeslekBDropDownList.Clear();
         CalismaStatusuBDropDownList.Clear();
+        // Mono's lists keep a posted choice as a pending index through Clear, which the next bind
+        // finds at odds with the SelectedValue "0" set below on the first call of the request.
+        MeslekBDropDownList.SelectedIndex = CalismaStatusuBDropDownList.SelectedIndex = -1;
 
         YakinlikTuruBDropDownList.DataSourceEnum = typeof(YakinTurleri);
         OgrenimDurumuBDropDownList.DataSourceEnum = typeof(OgrenimDurumlari);

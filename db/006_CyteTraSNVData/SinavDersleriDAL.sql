@@ -130,12 +130,16 @@ BEGIN
 END //
 
 -- SinavDersleriBySinavIDSinavDersID: the lesson's outcome tree in the exam: the nodes of its
--- questions (DugumID, SoruKonusu, Seviye) under a ROOT row.
+-- questions (DugumID, SoruKonusu) with the level of the node's curriculum (Seviye, "9. Sınıf - ":
+-- the answer key's topic list writes it before the topic; empty without a curriculum).
 CREATE PROCEDURE PRC_SNV_SinavDersleri_Find_BySinavIDSinavDersID(IN SinavID CHAR(36), IN SinavDersID CHAR(36))
 BEGIN
-  SELECT DISTINCT D.DugumID, D.ParentDugumID, D.DugumAciklama AS SoruKonusu, D.DugumSira, D.isKazanim AS Seviye, SS.SinavDersID
+  SELECT DISTINCT D.DugumID, D.ParentDugumID, D.DugumAciklama AS SoruKonusu, D.DugumSira,
+         IFNULL(CONCAT(FN_SNV_SeviyeAdi(DH.SeviyeID), ' - '), '') AS Seviye, SS.SinavDersID
     FROM SNV_SinavSorulari SS
     INNER JOIN KA_Dugumler D ON D.DugumID = SS.DugumID
+    LEFT JOIN KA_OgretimProgramlari OP ON OP.OgretimProgramiID = D.OgretimProgramiID
+    LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OP.DersHavuzuID
     WHERE SS.SinavID = SinavID AND SS.SinavDersID = SinavDersID
     ORDER BY D.DugumSira, D.DugumAciklama;
 END //

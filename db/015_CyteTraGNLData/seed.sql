@@ -183,6 +183,11 @@ INSERT INTO GNL_Yakinlar (YakinID, MeslekAciklama) VALUES
  ('5a1e0000-0000-4000-8000-000000000837', NULL),
  ('5a1e0000-0000-4000-8000-000000000838', NULL);
 
+-- The professions the relative form lists (MeslekBDropDownList selects "0" first and its save reads
+-- the chosen MeslekID as a number).
+INSERT INTO GNL_Meslekler (MeslekID, Meslek) VALUES
+ (0, 'Belirtilmemiş'), (1, 'Öğretmen'), (2, 'Mühendis'), (3, 'Doktor'), (4, 'Memur'), (5, 'Serbest Meslek'), (6, 'Ev Hanımı');
+
 -- Each student's parent (Veli), mother (YakinTurID 1) or father (2), who may see the records.
 INSERT INTO GNL_OgrenciYakinlari (OgrenciYakinID, OgrenciID, YakinID, YakinTurID, Veli, VelayetSahibi, BilgiGorsun) VALUES
  ('5a1e0000-0000-4000-8000-000000000841', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000831', 1, 1, 1, 1),

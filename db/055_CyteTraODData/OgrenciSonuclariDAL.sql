@@ -138,15 +138,13 @@ BEGIN
    WHERE P.OgrenciSeviyeID = OgrenciSeviyeID ORDER BY P.PuanTipID;
 END //
 
--- SaveGercekYGS: inserts the net (a new key when none is given; the student's row of the category
--- when it has one) or updates it; the key goes back.
+-- SaveGercekYGS: updates the student's row of the category when it has one (whatever key is given),
+-- else inserts the net (under the given key, a new one when none is given); the key goes back.
 CREATE PROCEDURE PRC_OD_OgrenciYGSNetleri_Save(INOUT OgrenciYGSNetID CHAR(36), IN OgrenciSeviyeID CHAR(36), IN BolumKategoriID INT,
   IN DogruSayisi VARCHAR(20), IN YanlisSayisi VARCHAR(20), IN BosSayisi VARCHAR(20), IN Net VARCHAR(20))
 BEGIN
-  IF OgrenciYGSNetID IS NULL THEN
-    SELECT N.OgrenciYGSNetID INTO OgrenciYGSNetID FROM OD_OgrenciYGSNetleri N
-     WHERE N.OgrenciSeviyeID = OgrenciSeviyeID AND N.BolumKategoriID = BolumKategoriID LIMIT 1;
-  END IF;
+  SELECT N.OgrenciYGSNetID INTO OgrenciYGSNetID FROM OD_OgrenciYGSNetleri N
+   WHERE N.OgrenciSeviyeID = OgrenciSeviyeID AND N.BolumKategoriID = BolumKategoriID LIMIT 1;
   IF OgrenciYGSNetID IS NULL THEN SET OgrenciYGSNetID = UUID(); END IF;
   INSERT INTO OD_OgrenciYGSNetleri (OgrenciYGSNetID, OgrenciSeviyeID, BolumKategoriID, DogruSayisi, YanlisSayisi, BosSayisi, Net)
     VALUES (OgrenciYGSNetID, OgrenciSeviyeID, BolumKategoriID, IFNULL(NULLIF(REPLACE(DogruSayisi, ',', '.'), ''), 0),
@@ -159,10 +157,8 @@ END //
 CREATE PROCEDURE PRC_OD_OgrenciYGSPuanlari_Save(INOUT OgrenciYGSPuanID CHAR(36), IN OgrenciSeviyeID CHAR(36), IN PuanTipID INT,
   IN Puan DECIMAL(12,6), IN Sira INT)
 BEGIN
-  IF OgrenciYGSPuanID IS NULL THEN
-    SELECT P.OgrenciYGSPuanID INTO OgrenciYGSPuanID FROM OD_OgrenciYGSPuanlari P
-     WHERE P.OgrenciSeviyeID = OgrenciSeviyeID AND P.PuanTipID = PuanTipID LIMIT 1;
-  END IF;
+  SELECT P.OgrenciYGSPuanID INTO OgrenciYGSPuanID FROM OD_OgrenciYGSPuanlari P
+   WHERE P.OgrenciSeviyeID = OgrenciSeviyeID AND P.PuanTipID = PuanTipID LIMIT 1;
   IF OgrenciYGSPuanID IS NULL THEN SET OgrenciYGSPuanID = UUID(); END IF;
   INSERT INTO OD_OgrenciYGSPuanlari (OgrenciYGSPuanID, OgrenciSeviyeID, PuanTipID, Puan, Sira)
     VALUES (OgrenciYGSPuanID, OgrenciSeviyeID, PuanTipID, IFNULL(Puan, 0), Sira)
@@ -173,10 +169,8 @@ END //
 CREATE PROCEDURE PRC_OD_OgrenciTYTNetleri_Save(INOUT OgrenciTYTNetID CHAR(36), IN OgrenciSeviyeID CHAR(36), IN BolumKategoriID INT,
   IN DogruSayisi VARCHAR(20), IN YanlisSayisi VARCHAR(20), IN BosSayisi VARCHAR(20), IN Net VARCHAR(20))
 BEGIN
-  IF OgrenciTYTNetID IS NULL THEN
-    SELECT N.OgrenciTYTNetID INTO OgrenciTYTNetID FROM OD_OgrenciTYTNetleri N
-     WHERE N.OgrenciSeviyeID = OgrenciSeviyeID AND N.BolumKategoriID = BolumKategoriID LIMIT 1;
-  END IF;
+  SELECT N.OgrenciTYTNetID INTO OgrenciTYTNetID FROM OD_OgrenciTYTNetleri N
+   WHERE N.OgrenciSeviyeID = OgrenciSeviyeID AND N.BolumKategoriID = BolumKategoriID LIMIT 1;
   IF OgrenciTYTNetID IS NULL THEN SET OgrenciTYTNetID = UUID(); END IF;
   INSERT INTO OD_OgrenciTYTNetleri (OgrenciTYTNetID, OgrenciSeviyeID, BolumKategoriID, DogruSayisi, YanlisSayisi, BosSayisi, Net)
     VALUES (OgrenciTYTNetID, OgrenciSeviyeID, BolumKategoriID, IFNULL(NULLIF(REPLACE(DogruSayisi, ',', '.'), ''), 0),
@@ -189,10 +183,8 @@ END //
 CREATE PROCEDURE PRC_OD_OgrenciTYTPuanlari_Save(INOUT OgrenciTYTPuanID CHAR(36), IN OgrenciSeviyeID CHAR(36), IN PuanTipID INT,
   IN Puan DECIMAL(12,6), IN Sira INT)
 BEGIN
-  IF OgrenciTYTPuanID IS NULL THEN
-    SELECT P.OgrenciTYTPuanID INTO OgrenciTYTPuanID FROM OD_OgrenciTYTPuanlari P
-     WHERE P.OgrenciSeviyeID = OgrenciSeviyeID AND P.PuanTipID = PuanTipID LIMIT 1;
-  END IF;
+  SELECT P.OgrenciTYTPuanID INTO OgrenciTYTPuanID FROM OD_OgrenciTYTPuanlari P
+   WHERE P.OgrenciSeviyeID = OgrenciSeviyeID AND P.PuanTipID = PuanTipID LIMIT 1;
   IF OgrenciTYTPuanID IS NULL THEN SET OgrenciTYTPuanID = UUID(); END IF;
   INSERT INTO OD_OgrenciTYTPuanlari (OgrenciTYTPuanID, OgrenciSeviyeID, PuanTipID, Puan, Sira)
     VALUES (OgrenciTYTPuanID, OgrenciSeviyeID, PuanTipID, IFNULL(Puan, 0), Sira)
