@@ -10,10 +10,19 @@
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
     <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
-    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
+    <telerik:RadButton ID="btnSil" runat="server" AutoPostBack="false" OnClientClicked="CariGrupSil" Text="btnSil" />
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
-    <telerik:RadGrid ID="grdCariGrup" runat="server" OnSelectedIndexChanged="grdCariGrup_SelectedIndexChanged" OnNeedDataSource="grdCariGrup_NeedDataSource" />
+    <telerik:RadGrid ID="grdCariGrup" runat="server" OnSelectedIndexChanged="grdCariGrup_SelectedIndexChanged" OnNeedDataSource="grdCariGrup_NeedDataSource">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="CariGrupID" />
+    </telerik:RadGrid>
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // btnSil asks first; confirmed, RAM's CariGrupSil deletes the account group chosen in the grid
+            // (SelectedCariGrupID).
+            function CariGrupSil() { if (confirm('Cari grup silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('CariGrupSil'); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -12,10 +12,18 @@
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
     <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
-    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
+    <telerik:RadButton ID="btnSil" runat="server" AutoPostBack="false" OnClientClicked="CariKartSil" Text="btnSil" />
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
-    <telerik:RadGrid ID="grdCariKart" runat="server" OnSelectedIndexChanged="grdCariKart_SelectedIndexChanged" OnNeedDataSource="grdCariKart_NeedDataSource" />
+    <telerik:RadGrid ID="grdCariKart" runat="server" OnSelectedIndexChanged="grdCariKart_SelectedIndexChanged" OnNeedDataSource="grdCariKart_NeedDataSource">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+    </telerik:RadGrid>
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // btnSil asks first; confirmed, RAM's CariKartSil checks the card's payments (SelectedCariKartID)
+            // and clears the choice; the code deletes no card.
+            function CariKartSil() { if (confirm('Cari kart silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('CariKartSil'); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

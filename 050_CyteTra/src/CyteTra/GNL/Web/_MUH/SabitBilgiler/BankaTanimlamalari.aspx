@@ -28,9 +28,18 @@
     <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadButton ID="btnCikis" runat="server" Text="btnCikis" />
-    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
-    <gnl:bRadGrid ID="grdBanka" runat="server" OnSelectedIndexChanged="grdBanka_SelectedIndexChanged" OnNeedDataSource="grdBanka_NeedDataSource" />
+    <telerik:RadButton ID="btnSil" runat="server" AutoPostBack="false" OnClientClicked="BankaSil" Text="btnSil" />
+    <gnl:bRadGrid ID="grdBanka" runat="server" OnSelectedIndexChanged="grdBanka_SelectedIndexChanged" OnNeedDataSource="grdBanka_NeedDataSource">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="BankaID" />
+    </gnl:bRadGrid>
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // btnSil asks first; confirmed, RAM's BankaSil deletes the bank chosen in the grid
+            // (SelectedBankaID).
+            function BankaSil() { if (confirm('Banka silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('BankaSil'); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

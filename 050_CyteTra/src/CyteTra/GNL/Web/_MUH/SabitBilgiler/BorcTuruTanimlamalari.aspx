@@ -16,8 +16,11 @@
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadButton ID="btnCikis" runat="server" Text="btnCikis" />
     <telerik:RadButton ID="btnGunSayisi" runat="server" OnClick="btnGunSayisi_Click" Text="btnGunSayisi" />
-    <gnl:bRadButton ID="btnSil" runat="server" Text="btnSil" />
-    <gnl:bRadGrid ID="grdBorcTuru" runat="server" OnSelectedIndexChanged="grdBorcTuru_SelectedIndexChanged" OnNeedDataSource="grdBorcTuru_NeedDataSource" />
+    <gnl:bRadButton ID="btnSil" runat="server" AutoPostBack="false" OnClientClicked="BorcTuruSil" Text="btnSil" />
+    <gnl:bRadGrid ID="grdBorcTuru" runat="server" OnSelectedIndexChanged="grdBorcTuru_SelectedIndexChanged" OnNeedDataSource="grdBorcTuru_NeedDataSource">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="BorcTurID" />
+    </gnl:bRadGrid>
     <gnl:bPanel ID="pblGunSayisi" runat="server" />
     <asp:Label ID="lblBorcTuruResultLabel" runat="server" />
     <asp:Label ID="lblEgitimOgretimYili" runat="server" />
@@ -37,5 +40,11 @@
     <telerik:RadButton ID="btnGunSayisiKaydet" runat="server" OnClick="btnGunSayisiKaydet_Click" Text="btnGunSayisiKaydet" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // btnSil asks first; confirmed, RAM's BorcTuruSil deletes the kind of debt chosen in the grid
+            // (SelectedBorcTurID).
+            function BorcTuruSil() { if (confirm('Borç türü silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('BorcTuruSil'); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

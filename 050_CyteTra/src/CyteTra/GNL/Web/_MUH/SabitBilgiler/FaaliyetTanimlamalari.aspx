@@ -10,9 +10,18 @@
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
     <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
-    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
-    <gnl:bRadGrid ID="grdFaaliyet" runat="server" OnSelectedIndexChanged="grdFaaliyet_SelectedIndexChanged" OnNeedDataSource="grdFaaliyet_NeedDataSource" />
+    <telerik:RadButton ID="btnSil" runat="server" AutoPostBack="false" OnClientClicked="FaaliyetSil" Text="btnSil" />
+    <gnl:bRadGrid ID="grdFaaliyet" runat="server" OnSelectedIndexChanged="grdFaaliyet_SelectedIndexChanged" OnNeedDataSource="grdFaaliyet_NeedDataSource">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="FaaliyetID" />
+    </gnl:bRadGrid>
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // btnSil asks first; confirmed, RAM's FaaliyetSil deletes the activity chosen in the grid
+            // (SelectedFaaliyetID).
+            function FaaliyetSil() { if (confirm('Faaliyet silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('FaaliyetSil'); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

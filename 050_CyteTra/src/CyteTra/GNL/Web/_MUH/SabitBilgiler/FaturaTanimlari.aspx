@@ -3,17 +3,26 @@
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <asp:CustomValidator ID="vldResult" runat="server" />
     <gnl:bPanel ID="pnlListe" runat="server" />
-    <gnl:bRadGrid ID="grdFaturalar" runat="server" OnNeedDataSource="grdFaturalar_NeedDataSource" OnSelectedIndexChanged="grdFaturalar_SelectedIndexChanged" />
+    <gnl:bRadGrid ID="grdFaturalar" runat="server" OnNeedDataSource="grdFaturalar_NeedDataSource" OnSelectedIndexChanged="grdFaturalar_SelectedIndexChanged">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="FaturaID" />
+    </gnl:bRadGrid>
     <gnl:bPanel ID="pnlForm" runat="server" />
     <asp:Label ID="lblAciklama" runat="server" />
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
     <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
-    <telerik:RadButton ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" />
+    <telerik:RadButton ID="btnSil" runat="server" OnClientClicked="SilOnay" OnClick="btnSil_Click" Text="btnSil" />
     <gnl:bPanel ID="pnlFaturaTaslak" runat="server" />
     <telerik:RadEditor ID="FaturaMetniHtml" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // btnSil asks first; confirmed, it posts its Click (btnSil_Click), which deletes the invoice
+            // template chosen in the grid (SelectedFaturaID).
+            function SilOnay(sender, args) { if (!confirm('Fatura tanımı silinsin mi?')) args.set_cancel(true); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

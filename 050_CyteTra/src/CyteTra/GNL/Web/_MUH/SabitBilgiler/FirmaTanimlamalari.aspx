@@ -26,7 +26,7 @@
     <telerik:RadTextBox ID="txtYetkiliEposta" runat="server" />
     <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
-    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
+    <telerik:RadButton ID="btnSil" runat="server" AutoPostBack="false" OnClientClicked="FirmaSil" Text="btnSil" />
     <gnl:bGrid ID="grdFirma" runat="server" OnNeedDataSource="grdFirma_NeedDataSource" OnItemCommand="grdFirma_ItemCommand" AutoGenerateColumns="false">
         <MasterTableView DataKeyNames="FirmaID">
             <Columns>
@@ -37,5 +37,11 @@
     </gnl:bGrid>
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // btnSil asks first; confirmed, RAM's FirmaSil deletes the firm chosen in the grid
+            // (SelectedFirmaID).
+            function FirmaSil() { if (confirm('Firma silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('FirmaSil'); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

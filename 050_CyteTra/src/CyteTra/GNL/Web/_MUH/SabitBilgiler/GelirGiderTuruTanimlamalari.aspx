@@ -14,9 +14,18 @@
     <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
-    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
-    <gnl:bRadGrid ID="grdGelirGiderTuru" runat="server" OnSelectedIndexChanged="grdGelirGiderTuru_SelectedIndexChanged" OnNeedDataSource="grdGelirGiderTuru_NeedDataSource" />
+    <telerik:RadButton ID="btnSil" runat="server" AutoPostBack="false" OnClientClicked="GelirGiderTuruSil" Text="btnSil" />
+    <gnl:bRadGrid ID="grdGelirGiderTuru" runat="server" OnSelectedIndexChanged="grdGelirGiderTuru_SelectedIndexChanged" OnNeedDataSource="grdGelirGiderTuru_NeedDataSource">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="GelirGiderTurID" />
+    </gnl:bRadGrid>
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // btnSil asks first; confirmed, RAM's GelirGiderTuruSil deletes the kind chosen in the grid
+            // (SelectedGelirGiderTurID).
+            function GelirGiderTuruSil() { if (confirm('Gelir/gider türü silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('GelirGiderTuruSil'); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -14,8 +14,11 @@
     <gnl:bRadButton ID="btnYeniGrup" runat="server" OnClick="btnYeniGrup_Click" Text="btnYeniGrup" />
     <gnl:bRadButton ID="btnKaydetGrup" runat="server" OnClick="btnKaydetGrup_Click" Text="btnKaydetGrup" />
     <telerik:RadButton ID="btnCikisGrup" runat="server" Text="btnCikisGrup" />
-    <telerik:RadButton ID="btnSilGrup" runat="server" Text="btnSilGrup" />
-    <gnl:bRadGrid ID="grdIndirimGruplari" runat="server" OnSelectedIndexChanged="grdIndirimGruplari_SelectedIndexChanged" OnNeedDataSource="grdIndirimGruplari_NeedDataSource" />
+    <telerik:RadButton ID="btnSilGrup" runat="server" AutoPostBack="false" OnClientClicked="IndirimSilGrup" Text="btnSilGrup" />
+    <gnl:bRadGrid ID="grdIndirimGruplari" runat="server" OnSelectedIndexChanged="grdIndirimGruplari_SelectedIndexChanged" OnNeedDataSource="grdIndirimGruplari_NeedDataSource">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="IndirimGrupID" />
+    </gnl:bRadGrid>
     <gnl:bPanel ID="pnlIndirimler" runat="server" />
     <asp:Label ID="lblResultLabel" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
@@ -37,9 +40,21 @@
     <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
-    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
-    <gnl:bRadGrid ID="grdIndirimler" runat="server" OnSelectedIndexChanged="grdIndirimler_SelectedIndexChanged" OnNeedDataSource="grdIndirimler_NeedDataSource" />
+    <telerik:RadButton ID="btnSil" runat="server" AutoPostBack="false" OnClientClicked="IndirimSil" Text="btnSil" />
+    <gnl:bRadGrid ID="grdIndirimler" runat="server" OnSelectedIndexChanged="grdIndirimler_SelectedIndexChanged" OnNeedDataSource="grdIndirimler_NeedDataSource">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="IndirimID" />
+    </gnl:bRadGrid>
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // btnSilGrup asks first; confirmed, RAM's IndirimSilGrup deletes the discount group chosen in its
+            // grid (SelectedIndirimGrupID).
+            function IndirimSilGrup() { if (confirm('İndirim grubu silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('IndirimSilGrup'); }
+            // btnSil asks first; confirmed, RAM's IndirimSil deletes the discount chosen in its grid
+            // (SelectedIndirimID).
+            function IndirimSil() { if (confirm('İndirim silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('IndirimSil'); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -14,9 +14,18 @@
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadButton ID="btnAktif" runat="server" OnClick="btnAktif_Click" Text="btnAktif" />
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
-    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
-    <gnl:bRadGrid ID="grdKasa" runat="server" OnSelectedIndexChanged="grdKasa_SelectedIndexChanged" OnNeedDataSource="grdKasa_NeedDataSource" />
+    <telerik:RadButton ID="btnSil" runat="server" AutoPostBack="false" OnClientClicked="KasaSil" Text="btnSil" />
+    <gnl:bRadGrid ID="grdKasa" runat="server" OnSelectedIndexChanged="grdKasa_SelectedIndexChanged" OnNeedDataSource="grdKasa_NeedDataSource">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="KasaID" />
+    </gnl:bRadGrid>
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // btnSil asks first; confirmed, RAM's KasaSil deletes the register chosen in the grid
+            // (SelectedKasaID).
+            function KasaSil() { if (confirm('Kasa silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('KasaSil'); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -28,8 +28,11 @@
     <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
-    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
-    <gnl:bRadGrid ID="grdOdemePlanlari" runat="server" OnSelectedIndexChanged="grdOdemePlanlari_SelectedIndexChanged" OnNeedDataSource="grdOdemePlanlari_NeedDataSource" />
+    <telerik:RadButton ID="btnSil" runat="server" AutoPostBack="false" OnClientClicked="PlanSil" Text="btnSil" />
+    <gnl:bRadGrid ID="grdOdemePlanlari" runat="server" OnSelectedIndexChanged="grdOdemePlanlari_SelectedIndexChanged" OnNeedDataSource="grdOdemePlanlari_NeedDataSource">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="OdemePlanID" />
+    </gnl:bRadGrid>
     <gnl:bPanel ID="pnlOdemePlaniDetay" runat="server" />
     <asp:Label ID="lblOdemePlaniDetayResultLabel" runat="server" />
     <gnl:bRadButton ID="btnOdemePlaniOlustur" runat="server" OnClick="btnOdemePlaniOlustur_Click" Text="btnOdemePlaniOlustur" />
@@ -54,5 +57,11 @@
     </telerik:RadGrid>
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // btnSil asks first; confirmed, RAM's PlanSil deletes the plan chosen in the grid
+            // (SelectedOdemePlanID).
+            function PlanSil() { if (confirm('Ödeme planı silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('PlanSil'); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -67,9 +67,18 @@
     <telerik:RadNumericTextBox ID="txtIslemNoBit" runat="server" />
     <gnl:bRadButton ID="btnKampusYeni" runat="server" OnClick="btnKampusYeni_Click" Text="btnKampusYeni" />
     <gnl:bRadButton ID="btnKampusKaydet" runat="server" OnClick="btnKampusKaydet_Click" Text="btnKampusKaydet" />
-    <gnl:bRadButton ID="btnKampusSil" runat="server" Text="btnKampusSil" />
-    <gnl:bRadGrid ID="grdKampusParametreleri" runat="server" OnSelectedIndexChanged="grdKampusParametreleri_SelectedIndexChanged" OnNeedDataSource="grdKampusParametreleri_NeedDataSource" />
+    <gnl:bRadButton ID="btnKampusSil" runat="server" AutoPostBack="false" OnClientClicked="KampusParametreSil" Text="btnKampusSil" />
+    <gnl:bRadGrid ID="grdKampusParametreleri" runat="server" OnSelectedIndexChanged="grdKampusParametreleri_SelectedIndexChanged" OnNeedDataSource="grdKampusParametreleri_NeedDataSource">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="KampusParametreID" />
+    </gnl:bRadGrid>
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // btnKampusSil asks first; confirmed, RAM's KampusParametreSil deletes the campus range chosen in
+            // the grid (SelectedKampusParametreID).
+            function KampusParametreSil() { if (confirm('Kampüs parametresi silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('KampusParametreSil'); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

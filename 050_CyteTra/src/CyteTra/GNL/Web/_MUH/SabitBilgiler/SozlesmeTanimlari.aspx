@@ -3,7 +3,10 @@
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <asp:CustomValidator ID="vldResult" runat="server" />
     <gnl:bPanel ID="pnlListe" runat="server" />
-    <gnl:bRadGrid ID="grdSozlesmeler" runat="server" OnNeedDataSource="grdSozlesmeler_NeedDataSource" OnSelectedIndexChanged="grdSozlesmeler_SelectedIndexChanged" />
+    <gnl:bRadGrid ID="grdSozlesmeler" runat="server" OnNeedDataSource="grdSozlesmeler_NeedDataSource" OnSelectedIndexChanged="grdSozlesmeler_SelectedIndexChanged">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="SozlesmeID" />
+    </gnl:bRadGrid>
     <gnl:bPanel ID="pnlForm" runat="server" />
     <asp:Label ID="lblAciklama" runat="server" />
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
@@ -19,7 +22,7 @@
     <telerik:RadEditor ID="SozlesmeMetniHtml" runat="server" />
     <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
-    <telerik:RadButton ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" />
+    <telerik:RadButton ID="btnSil" runat="server" OnClientClicked="SilOnay" OnClick="btnSil_Click" Text="btnSil" />
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
     <table id="TblParametreSozlesmeCl"><tr><td>
         <gnl:bPanel ID="pnlSozlesmeParametre" runat="server" />
@@ -30,5 +33,11 @@
     <asp:Literal ID="ltScript" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // btnSil asks first; confirmed, it posts its Click (btnSil_Click), which deletes the contract
+            // template chosen in the grid (SelectedSozlesmeID).
+            function SilOnay(sender, args) { if (!confirm('Sözleşme silinsin mi?')) args.set_cancel(true); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
