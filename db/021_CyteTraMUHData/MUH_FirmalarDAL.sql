@@ -54,8 +54,13 @@ BEGIN
     WHERE F.FirmaID = FirmaID;
 END //
 
+-- DeleteFirma: a firm that expense invoices still name is refused (SQL Server's reference key; the firms
+-- page tells of the firm's invoices).
 CREATE PROCEDURE PRC_MUH_Firmalar_Delete(IN FirmaID CHAR(36))
 BEGIN
+  IF EXISTS (SELECT 1 FROM MUH_GiderFatura G WHERE G.FirmaID = FirmaID) THEN
+    SIGNAL SQLSTATE '23000' SET MESSAGE_TEXT = 'The DELETE statement conflicted with the REFERENCE constraint "FK_MUH_GiderFatura_MUH_Firmalar".';
+  END IF;
   DELETE FROM MUH_Firmalar WHERE MUH_Firmalar.FirmaID = FirmaID;
 END //
 
@@ -77,8 +82,13 @@ BEGIN
   SELECT FA.FaaliyetID, FA.Kod, FA.Aciklama FROM MUH_Faaliyet FA WHERE FA.FaaliyetID = FaaliyetID;
 END //
 
+-- DeleteFaaliyet: a line of business that firms still have is refused (SQL Server's reference key; the
+-- activities page tells that the activity is in use).
 CREATE PROCEDURE PRC_MUH_Faaliyet_Delete(IN FaaliyetID CHAR(36))
 BEGIN
+  IF EXISTS (SELECT 1 FROM MUH_Firmalar F WHERE F.FaaliyetID = FaaliyetID) THEN
+    SIGNAL SQLSTATE '23000' SET MESSAGE_TEXT = 'The DELETE statement conflicted with the REFERENCE constraint "FK_MUH_Firmalar_MUH_Faaliyet".';
+  END IF;
   DELETE FROM MUH_Faaliyet WHERE MUH_Faaliyet.FaaliyetID = FaaliyetID;
 END //
 
