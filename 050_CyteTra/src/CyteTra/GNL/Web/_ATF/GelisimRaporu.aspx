@@ -35,7 +35,10 @@
     <telerik:RadButton ID="btnSporSave" runat="server" OnClick="btnSporSave_Click" Text="btnSporSave" CausesValidation="false" />
     <telerik:RadButton ID="btnSporYeni" runat="server" OnClick="btnSporYeni_Click" Text="btnSporYeni" CausesValidation="false" />
     <asp:HiddenField ID="hdnSporDalID" runat="server" />
-    <telerik:RadGrid ID="grdSporDallari" runat="server" OnNeedDataSource="grdSporDallari_NeedDataSource" OnSelectedIndexChanged="grdSporDallari_SelectedIndexChanged" />
+    <telerik:RadGrid ID="grdSporDallari" runat="server" OnNeedDataSource="grdSporDallari_NeedDataSource" OnSelectedIndexChanged="grdSporDallari_SelectedIndexChanged">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="SporDalID" />
+    </telerik:RadGrid>
     <telerik:RadAjaxPanel ID="RadAjaxPanel2" runat="server" />
     <telerik:RadWindow ID="modalPopupEnstruman" runat="server" />
     <telerik:RadCodeBlock ID="RadCodeBlock2" runat="server" />
@@ -45,7 +48,10 @@
     <telerik:RadButton ID="btnEnstrumanSave" runat="server" OnClick="btnEnstrumanSave_Click" Text="btnEnstrumanSave" CausesValidation="false" />
     <telerik:RadButton ID="btnEnstrumanYeni" runat="server" OnClick="btnEnstrumanYeni_Click" Text="btnEnstrumanYeni" CausesValidation="false" />
     <asp:HiddenField ID="hdnEnstrumanID" runat="server" />
-    <telerik:RadGrid ID="grdEnstrumanlar" runat="server" OnNeedDataSource="grdEnstrumanlar_NeedDataSource" OnSelectedIndexChanged="grdEnstrumanlar_SelectedIndexChanged" />
+    <telerik:RadGrid ID="grdEnstrumanlar" runat="server" OnNeedDataSource="grdEnstrumanlar_NeedDataSource" OnSelectedIndexChanged="grdEnstrumanlar_SelectedIndexChanged">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="EnstrumanID" />
+    </telerik:RadGrid>
     <telerik:RadGrid ID="grdSosyal" runat="server" OnNeedDataSource="grdSosyal_NeedDataSource" OnItemDataBound="grdSosyal_ItemDataBound">
         <MasterTableView>
             <Columns>
