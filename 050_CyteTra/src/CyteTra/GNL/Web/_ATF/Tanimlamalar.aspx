@@ -3,13 +3,9 @@
     <asp:Panel ID="updatePanel" runat="server" />
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />
-    <telerik:RadTabStrip ID="bTabStrip" runat="server" MultiPageID="multiPages" AutoPostBack="true" OnTabClick="bTabStrip_TabClick">
-        <Tabs>
-            <telerik:RadTab PageViewID="atfKriterTanimlama" />
-            <telerik:RadTab PageViewID="atfPdrGrupCalismasi" />
-        </Tabs>
-    </telerik:RadTabStrip>
+    <telerik:RadTabStrip ID="bTabStrip" runat="server" MultiPageID="multiPages" AutoPostBack="true" OnTabClick="bTabStrip_TabClick" />
     <telerik:RadMultiPage ID="multiPages" runat="server">
+        <telerik:RadPageView ID="atfFormTanimlama" runat="server" />
         <telerik:RadPageView ID="atfKriterTanimlama" runat="server" />
         <telerik:RadPageView ID="atfPdrGrupCalismasi" runat="server" />
     </telerik:RadMultiPage>
@@ -23,7 +19,14 @@
     <gnl:bLabel ID="BLabel5" runat="server" />
     <gnl:bCheckBox ID="chkVeli" runat="server" />
     <gnl:bLegendLabel ID="bLegendLabel2" runat="server" />
-    <gnl:bGrid ID="gridATFGecmisKayitlar" runat="server" OnSelectedIndexChanged="gridATFGecmisKayitlar_SelectedIndexChanged" />
+    <gnl:bGrid ID="gridATFGecmisKayitlar" runat="server" OnSelectedIndexChanged="gridATFGecmisKayitlar_SelectedIndexChanged">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="AkademikTakipFormID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="TarihliAciklama" DataField="TarihliAciklama" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bLegendLabel ID="bLegendLabel3" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bTextBox ID="AciklamaKriterTxt" runat="server" />
@@ -32,10 +35,13 @@
     <asp:HiddenField ID="hdnSira" runat="server" />
     <gnl:bLegendLabel ID="bLegendLabel4" runat="server" />
     <gnl:bGrid ID="gridKriterler" runat="server" OnSelectedIndexChanged="gridKriterler_SelectedIndexChanged" OnItemDataBound="gridKriterler_ItemDataBound">
-        <MasterTableView>
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="KriterTanimID">
             <Columns>
                 <rad:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
                 <rad:GridBoundColumn UniqueName="Sira" DataField="Sira" />
+                <rad:GridBoundColumn UniqueName="KriterTanimID" DataField="KriterTanimID" Display="false" />
+                <rad:GridBoundColumn UniqueName="TempSira" Display="false" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
@@ -44,10 +50,12 @@
     <gnl:bLegendLabel ID="bLegendLabel5" runat="server" />
     <gnl:bLegendLabel ID="bLegendLabel6" runat="server" />
     <gnl:bGrid ID="gridGrupCalismalari" runat="server" OnSelectedIndexChanged="gridGrupCalismalari_SelectedIndexChanged">
-        <MasterTableView>
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="GrupCalismaID">
             <Columns>
                 <rad:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
                 <rad:GridBoundColumn UniqueName="Siniflar" DataField="Siniflar" />
+                <rad:GridBoundColumn UniqueName="GrupCalismaID" DataField="GrupCalismaID" Display="false" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
@@ -55,12 +63,16 @@
     <gnl:bTextBox ID="AciklamaGrupTxt" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
     <gnl:bPanel ID="OgrenciSelectorPnl" runat="server" />
-    <gnl:bGrid ID="gridSiniflar" runat="server">
+    <gnl:bGrid ID="gridSiniflar" runat="server" AllowMultiRowSelection="true">
+        <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
         <MasterTableView>
             <Columns>
                 <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
                 <rad:GridBoundColumn UniqueName="SinifOgretmeni" DataField="SinifOgretmeni" />
                 <rad:GridBoundColumn UniqueName="MudurYardimcisi" DataField="MudurYardimcisi" />
+                <rad:GridBoundColumn UniqueName="SinifID" DataField="SinifID" Display="false" />
+                <rad:GridBoundColumn UniqueName="GrupCalismaSinifID" DataField="GrupCalismaSinifID" Display="false" />
+                <rad:GridBoundColumn UniqueName="isSelected" DataField="isSelected" Display="false" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
