@@ -17,7 +17,8 @@
     <uc:Component_Ogrenci_OgrenciProfil ID="RehberlikOgrenciProfil" runat="server" />
     <gnl:bPanel ID="grdPnl" runat="server" />
     <gnl:bGrid ID="gridGecmisKayitlar" runat="server" OnItemDataBound="gridGecmisKayitlar_ItemDataBound" OnSelectedIndexChanged="gridGecmisKayitlar_SelectedIndexChanged">
-        <MasterTableView>
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="AkademikEtkinlikAyrintiID">
             <Columns>
                 <rad:GridBoundColumn UniqueName="Baslik" DataField="Baslik" />
                 <rad:GridBoundColumn UniqueName="Tarih" DataField="Tarih" />
@@ -26,19 +27,22 @@
                 <rad:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
                 <rad:GridTemplateColumn UniqueName="ResimDurumu">
                     <ItemTemplate>
-                        <asp:PlaceHolder ID="imgResim" runat="server" />
+                        <asp:Image ID="imgResim" runat="server" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
                 <rad:GridTemplateColumn UniqueName="SunumDurumu">
                     <ItemTemplate>
-                        <asp:PlaceHolder ID="imgSunum" runat="server" />
+                        <asp:Image ID="imgSunum" runat="server" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
                 <rad:GridTemplateColumn UniqueName="WordDurumu">
                     <ItemTemplate>
-                        <asp:PlaceHolder ID="imgWord" runat="server" />
+                        <asp:Image ID="imgWord" runat="server" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
+                <rad:GridBoundColumn UniqueName="BelgeResim" DataField="BelgeResim" Display="false" />
+                <rad:GridBoundColumn UniqueName="BelgeWord" DataField="BelgeWord" Display="false" />
+                <rad:GridBoundColumn UniqueName="BelgeSunum" DataField="BelgeSunum" Display="false" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
