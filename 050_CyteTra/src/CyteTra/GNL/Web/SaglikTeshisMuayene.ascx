@@ -57,6 +57,18 @@
 <gnl:bTextBox ID="RaporSureTxt" runat="server" />
 <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
 <gnl:bPanel ID="pnlSaglikGecmisi" runat="server" />
-<gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" OnSelectedIndexChanged="grid_SelectedIndexChanged" />
+<gnl:bGrid ID="grid" runat="server" SelectedIDUniqueName="TeshisTedaviID" OnNeedDataSource="grid_NeedDataSource" OnSelectedIndexChanged="grid_SelectedIndexChanged">
+    <ClientSettings EnablePostBackOnRowClick="true" />
+    <MasterTableView>
+        <Columns>
+            <rad:GridBoundColumn UniqueName="TeshisTedaviID" DataField="TeshisTedaviID" Display="false" />
+            <rad:GridBoundColumn UniqueName="KayitNo" DataField="KayitNo" />
+            <rad:GridBoundColumn UniqueName="KayitTarihi" DataField="KayitTarihi" DataFormatString="{0:dd.MM.yyyy HH:mm}" />
+            <rad:GridBoundColumn UniqueName="RevirAdi" DataField="RevirAdi" />
+            <rad:GridBoundColumn UniqueName="RevirdekiTeshis" DataField="RevirdekiTeshis" />
+            <rad:GridBoundColumn UniqueName="Sonuc" DataField="Sonuc" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
 <asp:HiddenField ID="teshisTedaviIDHF" runat="server" />
 <asp:PlaceHolder ID="BLabelKaydedildi" runat="server" />

@@ -6,4 +6,5 @@
     <uc:SaglikPersonelTabs ID="SaglikPerTab" runat="server" />
     <uc:Component_SaglikKisiProfil ID="saglikKisiProfil" runat="server" />
     <uc:SaglikTeshisMuayene ID="TeshisMuayene" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Text="BLabelKaydedildi" Visible="false" />
 </asp:Content>

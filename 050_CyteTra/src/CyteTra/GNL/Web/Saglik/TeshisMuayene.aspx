@@ -6,4 +6,5 @@
     <uc:SaglikOgrenciTabs ID="SglOgrTab" runat="server" />
     <uc:Component_SaglikOgrenciProfil ID="SglOgrProfil" runat="server" />
     <uc:SaglikTeshisMuayene ID="TeshisMuayene" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Text="BLabelKaydedildi" Visible="false" />
 </asp:Content>
