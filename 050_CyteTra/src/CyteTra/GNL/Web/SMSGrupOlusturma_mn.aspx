@@ -4,7 +4,15 @@
     <gnl:bPanel ID="PanelGrup" runat="server" />
     <gnl:bLoadingPanel ID="BLoadingPanel1" runat="server" />
     <asp:Panel ID="pnlGrup" runat="server" />
-    <gnl:bGrid ID="smsGrupGrid" runat="server" OnNeedDataSource="smsGrupGrid_NeedDataSource" OnSelectedIndexChanged="smsGrupGrid_SelectedIndexChanged" />
+    <gnl:bGrid ID="smsGrupGrid" runat="server" OnNeedDataSource="smsGrupGrid_NeedDataSource" OnSelectedIndexChanged="smsGrupGrid_SelectedIndexChanged">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="SMSGrupID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="SMSGrupAdi" DataField="SMSGrupAdi" />
+                <rad:GridBoundColumn UniqueName="OgrenciSayisi" DataField="OgrenciSayisi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bLabel ID="lbYeniGrupAdi" runat="server" />
     <gnl:bTextBox ID="txtYenigrupAdi" runat="server" />
     <gnl:bButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
