@@ -4,9 +4,12 @@
     <asp:Button ID="btnEtkinlikOnay" runat="server" OnClick="btnEtkinlikOnay_Click" Text="btnEtkinlikOnay" />
     <asp:Button ID="btnIncelemeOnay" runat="server" OnClick="btnIncelemeOnay_Click" Text="btnIncelemeOnay" />
     <telerik:RadEditor ID="editorIslemAciklamasi" runat="server" />
-    <telerik:RadGrid ID="grdEtkinlikOnaylari" runat="server" OnSelectedIndexChanged="grdEtkinlikOnaylari_SelectedIndexChanged" />
+    <telerik:RadGrid ID="grdEtkinlikOnaylari" runat="server" OnSelectedIndexChanged="grdEtkinlikOnaylari_SelectedIndexChanged">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="EtkinlikOnayID,OkulOgretmenID" />
+    </telerik:RadGrid>
     <telerik:RadGrid ID="grdEtkinlikler" runat="server" OnItemDataBound="grdEtkinlikler_ItemDataBound" OnPreRender="grdEtkinlikler_PreRender" OnSelectedIndexChanged="grdEtkinlikler_SelectedIndexChanged">
-        <MasterTableView>
+        <MasterTableView DataKeyNames="EtkinlikID,KomisyonUyeID">
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="Onay">
                     <ItemTemplate>
