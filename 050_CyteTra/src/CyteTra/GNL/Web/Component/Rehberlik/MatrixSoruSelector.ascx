@@ -18,7 +18,16 @@
 <gnl:bButton ID="btnKaydetSoru" runat="server" OnClick="btnKaydetSoru_Click" Text="btnKaydetSoru" />
 <gnl:bButton ID="btnSilSoru" runat="server" OnClick="btnSilSoru_Click" Text="btnSilSoru" />
 <asp:Image ID="imgSoru" runat="server" />
-<gnl:bGrid ID="grdMatrixTestSorulari" runat="server" OnNeedDataSource="grdMatrixTestSorulari_NeedDataSource" OnSelectedIndexChanged="grdMatrixTestSorulari_SelectedIndexChanged" />
+<gnl:bGrid ID="grdMatrixTestSorulari" runat="server" OnNeedDataSource="grdMatrixTestSorulari_NeedDataSource" OnSelectedIndexChanged="grdMatrixTestSorulari_SelectedIndexChanged">
+    <MasterTableView DataKeyNames="SoruID">
+        <Columns>
+            <rad:GridBoundColumn UniqueName="SoruNo" DataField="SoruNo" />
+            <rad:GridButtonColumn UniqueName="Soru" CommandName="Select" DataTextField="Soru" />
+            <rad:GridBoundColumn UniqueName="CevaplamaSuresi" DataField="CevaplamaSuresi" />
+            <rad:GridBoundColumn UniqueName="Puan" DataField="Puan" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
 <gnl:bPanel ID="pnlSecenekler" runat="server" />
 <gnl:bLabel ID="lblSecenekMetin" runat="server" />
 <gnl:bTextBox ID="txtSecenekMetin" runat="server" />
@@ -35,7 +44,15 @@
 <gnl:bButton ID="btnSecenekKaydet" runat="server" OnClick="btnSecenekKaydet_Click" Text="btnSecenekKaydet" />
 <gnl:bButton ID="btnSecenekSil" runat="server" OnClick="btnSecenekSil_Click" Text="btnSecenekSil" />
 <asp:Image ID="imgSecenek" runat="server" />
-<gnl:bGrid ID="grdSecenekler" runat="server" OnNeedDataSource="grdSecenekler_NeedDataSource" OnSelectedIndexChanged="grdSecenekler_SelectedIndexChanged" />
+<gnl:bGrid ID="grdSecenekler" runat="server" OnNeedDataSource="grdSecenekler_NeedDataSource" OnSelectedIndexChanged="grdSecenekler_SelectedIndexChanged">
+    <MasterTableView DataKeyNames="SecenekID">
+        <Columns>
+            <rad:GridBoundColumn UniqueName="GosterimSirasi" DataField="GosterimSirasi" />
+            <rad:GridButtonColumn UniqueName="SecenekMetin" CommandName="Select" DataTextField="SecenekMetin" />
+            <rad:GridCheckBoxColumn UniqueName="DogruMu" DataField="DogruMu" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
 <asp:HiddenField ID="hdnSelectedSoru" runat="server" />
 <asp:HiddenField ID="hdnMatrixResimID" runat="server" />
 <asp:HiddenField ID="hdnSelectedSecenek" runat="server" />
@@ -44,9 +61,11 @@
 <gnl:bButton ID="btnResimAra" runat="server" OnClick="btnResimAra_Click" Text="btnResimAra" />
 <gnl:bButton ID="btnResimlerYukle" runat="server" OnClick="btnResimlerYukle_Click" Text="btnResimlerYukle" />
 <gnl:bGrid ID="grdResimler" runat="server" OnItemCommand="grdResimler_ItemCommand" OnNeedDataSource="grdResimler_NeedDataSource" OnSelectedIndexChanged="grdResimler_SelectedIndexChanged">
-    <MasterTableView>
+    <MasterTableView DataKeyNames="MatrixResimID">
         <Columns>
-            <rad:GridButtonColumn UniqueName="Delete" Text="Delete" />
+            <rad:GridBoundColumn UniqueName="MatrixResimID" DataField="MatrixResimID" Display="false" />
+            <rad:GridButtonColumn UniqueName="DosyaAdi" CommandName="Select" DataTextField="DosyaAdi" />
+            <rad:GridButtonColumn UniqueName="Delete" CommandName="Delete" Text="Delete" />
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
