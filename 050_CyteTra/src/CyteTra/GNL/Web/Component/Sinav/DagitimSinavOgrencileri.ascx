@@ -4,7 +4,15 @@
 <gnl:bLegendLabel ID="lblSinavSecimAciklama" runat="server" />
 <asp:Panel ID="pnlOkulSecimi" runat="server" />
 <gnl:bLegendLabel ID="legendLabelOkullar" runat="server" />
-<gnl:bGrid ID="grdKurumOkullariSinavOkullari" runat="server" OnItemDataBound="grdKurumOkullariSinavOkullari_ItemDataBound" OnSelectedIndexChanged="grdKurumOkullariSinavOkullari_SelectedIndexChanged" />
+<gnl:bGrid ID="grdKurumOkullariSinavOkullari" runat="server" SelectedIDUniqueName="OkulID" OnItemDataBound="grdKurumOkullariSinavOkullari_ItemDataBound" OnSelectedIndexChanged="grdKurumOkullariSinavOkullari_SelectedIndexChanged">
+    <ClientSettings EnablePostBackOnRowClick="true" />
+    <MasterTableView DataKeyNames="OkulID">
+        <Columns>
+            <rad:GridBoundColumn DataField="OkulID" UniqueName="OkulID" Display="false" />
+            <rad:GridBoundColumn DataField="OkulAdi" UniqueName="OkulAdi" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
 <gnl:bLegendLabel ID="bLegendLabel_OkulMekanlari" runat="server" />
 <gnl:bTreeView ID="tvMekanlar" runat="server" OnNodeBound="tvMekanlar_NodeBound" />
 <div id="divOgrenciEdit" runat="server"></div>

@@ -5,7 +5,15 @@
 <gnl:bLegendLabel ID="legendLabelOkullar" runat="server" />
 <gnl:bLabel ID="lblKurumTuru" runat="server" />
 <gnl:bDropDownList ID="ddlKurumTurleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlKurumTurleri_SelectedIndexChanged" />
-<gnl:bGrid ID="grdKurumOkullariSinavOkullari" runat="server" OnItemDataBound="grdKurumOkullariSinavOkullari_ItemDataBound" OnSelectedIndexChanged="grdKurumOkullariSinavOkullari_SelectedIndexChanged" />
+<gnl:bGrid ID="grdKurumOkullariSinavOkullari" runat="server" SelectedIDUniqueName="OkulID" OnItemDataBound="grdKurumOkullariSinavOkullari_ItemDataBound" OnSelectedIndexChanged="grdKurumOkullariSinavOkullari_SelectedIndexChanged">
+    <ClientSettings EnablePostBackOnRowClick="true" />
+    <MasterTableView DataKeyNames="OkulID">
+        <Columns>
+            <rad:GridBoundColumn DataField="OkulID" UniqueName="OkulID" Display="false" />
+            <rad:GridBoundColumn DataField="OkulAdi" UniqueName="OkulAdi" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
 <asp:Panel ID="pnlInfo" runat="server" />
 <table id="tblMekanTuruAciklama" runat="server"></table>
 <gnl:bLabel ID="BLabel3" runat="server" />

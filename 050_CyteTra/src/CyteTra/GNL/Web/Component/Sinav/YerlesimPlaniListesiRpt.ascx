@@ -6,7 +6,8 @@
 <gnl:bLegendLabel ID="lblSinavSecimAciklama" runat="server" />
 <asp:Panel ID="pnlOkulSecimi" runat="server" />
 <gnl:bLegendLabel ID="legendLabelOkullar" runat="server" />
-<gnl:bGrid ID="grdKurumOkullariSinavOkullari" runat="server" OnItemDataBound="grdKurumOkullariSinavOkullari_ItemDataBound" OnSelectedIndexChanged="grdKurumOkullariSinavOkullari_SelectedIndexChanged" AutoGenerateColumns="false">
+<gnl:bGrid ID="grdKurumOkullariSinavOkullari" runat="server" SelectedIDUniqueName="OkulID" OnItemDataBound="grdKurumOkullariSinavOkullari_ItemDataBound" OnSelectedIndexChanged="grdKurumOkullariSinavOkullari_SelectedIndexChanged" AutoGenerateColumns="false">
+    <ClientSettings EnablePostBackOnRowClick="true" />
     <MasterTableView DataKeyNames="OkulID">
         <Columns>
             <rad:GridBoundColumn DataField="OkulID" UniqueName="OkulID" Display="false" />
