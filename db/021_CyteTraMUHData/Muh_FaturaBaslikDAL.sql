@@ -1,5 +1,6 @@
 -- Muh_FaturaBaslikDAL (Muh_FaturaBaslik): the sales invoices to a student's debtor: school year,
--- date, series and number, amount, VAT and total, description, printed (Yazildi), number of days
+-- date, series and number, amount, VAT and total, description, printed (Yazildi; NULL when the saving page
+-- leaves it unset, as OdemeVeFaturaIslemleri and SozlesmeBirlestirmeIslemleri do), number of days
 -- billed (GunSayisi), passed to the accounts program (Aktarildi; NULL when the saving page leaves it unset,
 -- as TopluFaturaOlustur does), typed in by hand (isElleGiris),
 -- and whether the number is an old one kept out of the numbering (isEskiFaturaNo, which the DAL's
@@ -18,7 +19,7 @@ CREATE TABLE IF NOT EXISTS Muh_FaturaBaslik (
   KDV DECIMAL(19,4) NOT NULL DEFAULT 0,
   ToplamTutar DECIMAL(19,4) NOT NULL DEFAULT 0,
   Aciklama VARCHAR(500) NULL,
-  Yazildi TINYINT(1) NOT NULL DEFAULT 0,
+  Yazildi TINYINT(1) NULL DEFAULT 0,
   GunSayisi DECIMAL(19,4) NULL,
   Aktarildi TINYINT(1) NULL DEFAULT 0,
   isElleGiris TINYINT(1) NOT NULL DEFAULT 0,

@@ -8,7 +8,7 @@
     <gnl:bRadButton ID="btnFaturaKaydet" runat="server" OnClick="btnFaturaKaydet_Click" Text="btnFaturaKaydet" />
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
     <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnItemDataBound="grdOdemePlaniDetay_ItemDataBound" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource">
-        <MasterTableView>
+        <MasterTableView DataKeyNames="BorcluOdemePlaniID">
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="OdemeTarihi">
                     <ItemTemplate>

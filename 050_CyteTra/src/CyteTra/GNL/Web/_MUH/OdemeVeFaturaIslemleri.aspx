@@ -25,10 +25,23 @@
     <telerik:RadTextBox ID="txtBorcluCep" runat="server" />
     <gnl:bPanel ID="pnlSozlesme" runat="server" />
     <asp:CustomValidator ID="vldResult" runat="server" />
-    <telerik:RadGrid ID="grdSozlesmeler" runat="server" OnSelectedIndexChanged="grdSozlesmeler_SelectedIndexChanged" OnNeedDataSource="grdSozlesmeler_NeedDataSource" />
+    <telerik:RadGrid ID="grdSozlesmeler" runat="server" OnSelectedIndexChanged="grdSozlesmeler_SelectedIndexChanged" OnNeedDataSource="grdSozlesmeler_NeedDataSource">
+        <MasterTableView DataKeyNames="BorcluSozlesmeID" />
+        <ClientSettings EnablePostBackOnRowClick="true" />
+    </telerik:RadGrid>
     <gnl:bPanel ID="pnlOdemePlaniDetay" runat="server" />
-    <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource" OnSelectedIndexChanged="grdOdemePlaniDetay_SelectedIndexChanged" OnItemDataBound="grdOdemePlaniDetay_ItemDataBound" />
-    <telerik:RadTabStrip ID="RTS" runat="server" AutoPostBack="true" OnTabClick="RTS_TabClick" />
+    <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource" OnSelectedIndexChanged="grdOdemePlaniDetay_SelectedIndexChanged" OnItemDataBound="grdOdemePlaniDetay_ItemDataBound">
+        <MasterTableView DataKeyNames="BorcluOdemePlaniID" />
+        <ClientSettings EnablePostBackOnRowClick="true" />
+    </telerik:RadGrid>
+    <telerik:RadTabStrip ID="RTS" runat="server" AutoPostBack="true" OnTabClick="RTS_TabClick">
+        <Tabs>
+            <telerik:RadTab ID="Tab1" Text="Ödemeler" Selected="true" />
+            <telerik:RadTab ID="Tab2" Text="Faturalar" />
+            <telerik:RadTab ID="Tab3" Text="Senetler" />
+            <telerik:RadTab ID="Tab4" Text="Görüşmeler" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <gnl:bPanel ID="pnlYapilanOdemeler" runat="server" />
     <asp:CustomValidator ID="vldYapilanOdemeler" runat="server" />
     <asp:Label ID="label17" runat="server" />
@@ -40,7 +53,7 @@
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadButton ID="btnKalanTaksitleriOde" runat="server" Text="btnKalanTaksitleriOde" />
     <telerik:RadButton ID="btnBRALATIXSozlesme" runat="server" Text="btnBRALATIXSozlesme" />
-    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" OnClientClicked="ConfirmOdemeSil" />
     <asp:Label ID="label1" runat="server" />
     <asp:Label ID="Label2" runat="server" />
     <asp:Label ID="Label3" runat="server" />
@@ -72,6 +85,7 @@
                 <telerik:GridBoundColumn UniqueName="DersYiliID" DataField="DersYiliID" />
             </Columns>
         </MasterTableView>
+        <ClientSettings EnablePostBackOnRowClick="true" />
     </gnl:bRadGrid>
     <asp:RadioButton ID="rdbDirectPrint" runat="server" Text="rdbDirectPrint" GroupName="Makbuz" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
     <asp:RadioButton ID="rdbPreview" runat="server" Text="rdbPreview" GroupName="Makbuz" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
@@ -88,7 +102,7 @@
     <asp:CustomValidator ID="vldFatura" runat="server" />
     <gnl:bRadButton ID="btnFaturaYeni" runat="server" OnClick="btnFaturaYeni_Click" Text="btnFaturaYeni" />
     <gnl:bRadButton ID="btnFaturaKaydet" runat="server" OnClick="btnFaturaKaydet_Click" Text="btnFaturaKaydet" />
-    <telerik:RadButton ID="btnFaturaSil" runat="server" Text="btnFaturaSil" />
+    <telerik:RadButton ID="btnFaturaSil" runat="server" Text="btnFaturaSil" OnClientClicked="ConfirmFaturaSil" />
     <telerik:RadButton ID="btnFaturaCikis" runat="server" OnClick="btnFaturaCikis_Click" Text="btnFaturaCikis" />
     <asp:Panel ID="pnlElleFaturaGiris" runat="server" />
     <gnl:bCheckBox ID="chkElleFaturaGiris" runat="server" AutoPostBack="true" OnCheckedChanged="chkElleFaturaGiris_CheckedChanged" />
@@ -107,12 +121,15 @@
     <telerik:RadNumericTextBox ID="txtFaturaKDV" runat="server" />
     <telerik:RadNumericTextBox ID="txtFaturaToplamTutar" runat="server" />
     <telerik:RadTextBox ID="txtFaturaAciklama" runat="server" />
-    <gnl:bRadGrid ID="grdFaturaBaslik" runat="server" OnSelectedIndexChanged="grdFaturaBaslik_SelectedIndexChanged" />
+    <gnl:bRadGrid ID="grdFaturaBaslik" runat="server" OnSelectedIndexChanged="grdFaturaBaslik_SelectedIndexChanged">
+        <MasterTableView DataKeyNames="FaturaBaslikID" />
+        <ClientSettings EnablePostBackOnRowClick="true" />
+    </gnl:bRadGrid>
     <telerik:RadButton ID="btnFaturaOlusturTaksit" runat="server" Text="btnFaturaOlusturTaksit" />
     <telerik:RadButton ID="btnFaturaOlusturSozlesme" runat="server" Text="btnFaturaOlusturSozlesme" />
-    <telerik:RadButton ID="btnFaturaDetaySil" runat="server" Text="btnFaturaDetaySil" />
+    <telerik:RadButton ID="btnFaturaDetaySil" runat="server" Text="btnFaturaDetaySil" OnClientClicked="ConfirmSatirSil" />
     <telerik:RadGrid ID="grdFaturaDetay" runat="server" OnSelectedIndexChanged="grdFaturaDetay_SelectedIndexChanged">
-        <MasterTableView>
+        <MasterTableView DataKeyNames="FaturaDetayID">
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="SeciliMi">
                     <ItemTemplate>
@@ -121,6 +138,7 @@
                 </telerik:GridTemplateColumn>
             </Columns>
         </MasterTableView>
+        <ClientSettings EnablePostBackOnRowClick="true" />
     </telerik:RadGrid>
     <asp:RadioButton ID="RdbFaturaYazici" runat="server" Text="RdbFaturaYazici" GroupName="Fatura" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged_Fatura" />
     <asp:RadioButton ID="RdbFaturaOnizle" runat="server" Text="RdbFaturaOnizle" GroupName="Fatura" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged_Fatura" />
@@ -156,11 +174,40 @@
     <telerik:RadButton ID="btnYeniGorusme" runat="server" OnClick="btnYeniGorusme_Click" Text="btnYeniGorusme" />
     <telerik:RadButton ID="btnGorusmeKaydet" runat="server" OnClick="btnGorusmeKaydet_Click" Text="btnGorusmeKaydet" />
     <telerik:RadButton ID="btnGorusmeSil" runat="server" OnClick="btnGorusmeSil_Click" Text="btnGorusmeSil" />
-    <telerik:RadGrid ID="grd_GorusmeKayitlari" runat="server" OnNeedDataSource="grd_GorusmeKayitlari_NeedDataSource" OnSelectedIndexChanged="grd_GorusmeKayitlari_SelectedIndexChanged" />
+    <telerik:RadGrid ID="grd_GorusmeKayitlari" runat="server" OnNeedDataSource="grd_GorusmeKayitlari_NeedDataSource" OnSelectedIndexChanged="grd_GorusmeKayitlari_SelectedIndexChanged">
+        <MasterTableView DataKeyNames="GorusmeKayitID" />
+        <ClientSettings EnablePostBackOnRowClick="true" />
+    </telerik:RadGrid>
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndOgrenciSec" runat="server" />
     <telerik:RadWindow ID="wndFaturaOlustur" runat="server" />
-    <telerik:RadWindow ID="wndFaturaOlusturTaksit" runat="server" />
+    <telerik:RadWindow ID="wndFaturaOlusturTaksit" runat="server" ClientCallBackFunction="FaturaDetayGuncelle" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // btnSil (grdYapilanOdemeler_SelectedIndexChanged names the one for the chosen payment), btnFaturaSil,
+            // btnFaturaDetaySil: asked first, then RAM deletes the chosen payment (OdemeSil) or its credit-card
+            // group (KKOdemeSil), the chosen invoice (FaturaSil) or its ticked lines (SatirSil).
+            function ConfirmOdemeSil(sender, args) {
+                args.set_cancel(true);
+                if (confirm('Seçtiğiniz ödeme kaydı silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('OdemeSil');
+            }
+            function ConfirmKrediKartiOdemeSil(sender, args) {
+                args.set_cancel(true);
+                if (confirm('Seçtiğiniz kredi kartı ödemesinin tüm taksitleri silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('KKOdemeSil');
+            }
+            function ConfirmFaturaSil(sender, args) {
+                args.set_cancel(true);
+                if (confirm('Seçtiğiniz fatura silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('FaturaSil');
+            }
+            function ConfirmSatirSil(sender, args) {
+                args.set_cancel(true);
+                if (confirm('İşaretlediğiniz fatura satırları silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('SatirSil');
+            }
+            // FaturaOlusturTaksit / FaturaOlusturSozlesme hand back the invoice they wrote: its header and lines again.
+            function FaturaDetayGuncelle(wnd, faturaBaslikId) {
+                <%= RAM.ClientID %>.ajaxRequest('faturadetay|' + faturaBaslikId);
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -33,7 +33,10 @@
         <ClientSettings EnablePostBackOnRowClick="true" />
     </telerik:RadGrid>
     <gnl:bPanel ID="pnlOdemePlaniDetay" runat="server" />
-    <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource" OnSelectedIndexChanged="grdOdemePlaniDetay_SelectedIndexChanged" OnItemDataBound="grdOdemePlaniDetay_ItemDataBound" />
+    <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource" OnSelectedIndexChanged="grdOdemePlaniDetay_SelectedIndexChanged" OnItemDataBound="grdOdemePlaniDetay_ItemDataBound">
+        <MasterTableView DataKeyNames="BorcluOdemePlaniID" />
+        <ClientSettings EnablePostBackOnRowClick="true" />
+    </telerik:RadGrid>
     <telerik:RadTabStrip ID="RTS" runat="server" AutoPostBack="true" OnTabClick="RTS_TabClick">
         <Tabs>
             <telerik:RadTab Text="Ödemeler" Value="1" />
@@ -51,8 +54,10 @@
     <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
-    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
-    <telerik:RadComboBox ID="cmb_Odeme_KapatmaSekli" runat="server" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" OnClientClicked="ConfirmOdemeSil" />
+    <telerik:RadComboBox ID="cmb_Odeme_KapatmaSekli" runat="server">
+        <Items><telerik:RadComboBoxItem Text="Seçiniz.." Value="" /><telerik:RadComboBoxItem Text="Bakiyesi az olandan" Value="ASC" /><telerik:RadComboBoxItem Text="Bakiyesi çok olandan" Value="DESC" /></Items>
+    </telerik:RadComboBox>
     <asp:Label ID="label1" runat="server" />
     <asp:Label ID="Label2" runat="server" />
     <asp:Label ID="Label3" runat="server" />
@@ -80,6 +85,7 @@
                 <telerik:GridBoundColumn UniqueName="DersYiliID" DataField="DersYiliID" />
             </Columns>
         </MasterTableView>
+        <ClientSettings EnablePostBackOnRowClick="true" />
     </gnl:bRadGrid>
     <asp:RadioButton ID="rdbDirectPrint" runat="server" Text="rdbDirectPrint" GroupName="Makbuz" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
     <asp:RadioButton ID="rdbPreview" runat="server" Text="rdbPreview" GroupName="Makbuz" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
@@ -92,7 +98,7 @@
     <asp:CustomValidator ID="vldFatura" runat="server" Text="vldFatura" />
     <telerik:RadButton ID="btnFaturaYeni" runat="server" OnClick="btnFaturaYeni_Click" Text="btnFaturaYeni" />
     <telerik:RadButton ID="btnFaturaKaydet" runat="server" OnClick="btnFaturaKaydet_Click" Text="btnFaturaKaydet" />
-    <telerik:RadButton ID="btnFaturaSil" runat="server" Text="btnFaturaSil" />
+    <telerik:RadButton ID="btnFaturaSil" runat="server" Text="btnFaturaSil" OnClientClicked="ConfirmFaturaSil" />
     <telerik:RadButton ID="btnFaturaCikis" runat="server" OnClick="btnFaturaCikis_Click" Text="btnFaturaCikis" />
     <asp:Panel ID="pnlElleFaturaGiris" runat="server" />
     <gnl:bCheckBox ID="chkElleFaturaGiris" runat="server" AutoPostBack="true" OnCheckedChanged="chkElleFaturaGiris_CheckedChanged" />
@@ -111,12 +117,15 @@
     <telerik:RadNumericTextBox ID="txtFaturaKDV" runat="server" />
     <telerik:RadNumericTextBox ID="txtFaturaToplamTutar" runat="server" />
     <telerik:RadTextBox ID="txtFaturaAciklama" runat="server" />
-    <telerik:RadGrid ID="grdFaturaBaslik" runat="server" OnSelectedIndexChanged="grdFaturaBaslik_SelectedIndexChanged" />
+    <telerik:RadGrid ID="grdFaturaBaslik" runat="server" OnSelectedIndexChanged="grdFaturaBaslik_SelectedIndexChanged">
+        <MasterTableView DataKeyNames="FaturaBaslikID" />
+        <ClientSettings EnablePostBackOnRowClick="true" />
+    </telerik:RadGrid>
     <telerik:RadButton ID="btnFaturaOlusturTaksit" runat="server" Text="btnFaturaOlusturTaksit" />
     <telerik:RadButton ID="btnFaturaOlusturSozlesme" runat="server" Text="btnFaturaOlusturSozlesme" />
-    <telerik:RadButton ID="btnFaturaDetaySil" runat="server" Text="btnFaturaDetaySil" />
+    <telerik:RadButton ID="btnFaturaDetaySil" runat="server" Text="btnFaturaDetaySil" OnClientClicked="ConfirmSatirSil" />
     <telerik:RadGrid ID="grdFaturaDetay" runat="server" OnSelectedIndexChanged="grdFaturaDetay_SelectedIndexChanged">
-        <MasterTableView>
+        <MasterTableView DataKeyNames="FaturaDetayID">
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="SeciliMi">
                     <ItemTemplate>
@@ -125,6 +134,7 @@
                 </telerik:GridTemplateColumn>
             </Columns>
         </MasterTableView>
+        <ClientSettings EnablePostBackOnRowClick="true" />
     </telerik:RadGrid>
     <asp:RadioButton ID="RdbFaturaYazici" runat="server" Text="RdbFaturaYazici" GroupName="Fatura" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged_Fatura" />
     <asp:RadioButton ID="RdbFaturaOnizle" runat="server" Text="RdbFaturaOnizle" GroupName="Fatura" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged_Fatura" />
@@ -171,13 +181,35 @@
                 </telerik:GridTemplateColumn>
             </Columns>
         </MasterTableView>
+        <ClientSettings EnablePostBackOnRowClick="true" />
     </telerik:RadGrid>
     <telerik:RadComboBox ID="cmbCariOdemeKayitFormu" runat="server" />
     <telerik:RadButton ID="btnCariOdemeKayitFormu" runat="server" OnClick="btnCariOdemeKayitFormu_Click" Text="btnCariOdemeKayitFormu" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndOgrenciSec" runat="server" />
     <telerik:RadWindow ID="wndFaturaOlustur" runat="server" />
-    <telerik:RadWindow ID="wndFaturaOlusturTaksit" runat="server" />
+    <telerik:RadWindow ID="wndFaturaOlusturTaksit" runat="server" ClientCallBackFunction="FaturaDetayGuncelle" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // btnSil, btnFaturaSil, btnFaturaDetaySil: asked first, then RAM deletes the chosen payment (OdemeSil),
+            // the chosen invoice (FaturaSil) or its ticked lines (SatirSil).
+            function ConfirmOdemeSil(sender, args) {
+                args.set_cancel(true);
+                if (confirm('Seçtiğiniz ödeme kaydı silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('OdemeSil');
+            }
+            function ConfirmFaturaSil(sender, args) {
+                args.set_cancel(true);
+                if (confirm('Seçtiğiniz fatura silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('FaturaSil');
+            }
+            function ConfirmSatirSil(sender, args) {
+                args.set_cancel(true);
+                if (confirm('İşaretlediğiniz fatura satırları silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('SatirSil');
+            }
+            // FaturaOlusturTaksit / FaturaOlusturSozlesme hand back the invoice they wrote: its header and lines again.
+            function FaturaDetayGuncelle(wnd, faturaBaslikId) {
+                <%= RAM.ClientID %>.ajaxRequest('faturadetay|' + faturaBaslikId);
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
