@@ -23,9 +23,28 @@
     <telerik:RadDatePicker ID="dtpVadeTarihi" runat="server" />
     <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
-    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
-    <gnl:bGrid ID="grdOdemeler" runat="server" OnNeedDataSource="grdOdemeler_NeedDataSource" OnItemCommand="grdOdemeler_ItemCommand" OnItemDataBound="grdOdemeler_ItemDataBound" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" OnClientClicked="ConfirmOdemeSil" />
+    <gnl:bGrid ID="grdOdemeler" runat="server" OnNeedDataSource="grdOdemeler_NeedDataSource" OnItemCommand="grdOdemeler_ItemCommand" OnItemDataBound="grdOdemeler_ItemDataBound" AutoGenerateColumns="false">
+        <MasterTableView DataKeyNames="OdemeID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="OdemeID" DataField="OdemeID" Display="false" />
+                <rad:GridButtonColumn UniqueName="OdemeAciklamasi" CommandName="Select" DataTextField="OdemeAciklamasi" />
+                <rad:GridBoundColumn UniqueName="FirmaAdi" DataField="FirmaAdi" />
+                <rad:GridBoundColumn UniqueName="OdemeTarihi" DataField="OdemeTarihi" DataFormatString="{0:d}" />
+                <rad:GridBoundColumn UniqueName="OdemeTutari" DataField="OdemeTutari" DataFormatString="{0:N2}" />
+                <rad:GridBoundColumn UniqueName="VadeTarihi" DataField="VadeTarihi" DataFormatString="{0:d}" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // btnSil: asked first, then RAM deletes the payment chosen in grdOdemeler (OdemeSil).
+            function ConfirmOdemeSil(sender, args) {
+                args.set_cancel(true);
+                if (confirm('Seçtiğiniz ödeme kaydı silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('OdemeSil');
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
