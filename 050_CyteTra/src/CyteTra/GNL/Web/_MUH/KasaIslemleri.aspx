@@ -18,7 +18,7 @@
     <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />
-    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" OnClientClicked="ConfirmSatirSil" />
     <gnl:bLabel ID="Label1" runat="server" />
     <gnl:bLabel ID="Label2" runat="server" />
     <gnl:bLabel ID="Label3" runat="server" />
@@ -31,7 +31,10 @@
     <telerik:RadTextBox ID="txtPersonel" runat="server" />
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
     <telerik:RadComboBox ID="cmbOdemeSekli" runat="server" />
-    <gnl:bRadGrid ID="grdGelirGiderHareketleri" runat="server" OnSelectedIndexChanged="grdGelirGiderHareketleri_SelectedIndexChanged" OnNeedDataSource="grdGelirGiderHareketleri_NeedDataSource" />
+    <gnl:bRadGrid ID="grdGelirGiderHareketleri" runat="server" OnSelectedIndexChanged="grdGelirGiderHareketleri_SelectedIndexChanged" OnNeedDataSource="grdGelirGiderHareketleri_NeedDataSource">
+        <MasterTableView DataKeyNames="GelirGiderHareketID" />
+        <ClientSettings EnablePostBackOnRowClick="true" />
+    </gnl:bRadGrid>
     <asp:RadioButton ID="rdbDirectPrint" runat="server" GroupName="Yazdir" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
     <asp:RadioButton ID="rdbPreview" runat="server" GroupName="Yazdir" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
     <asp:RadioButton ID="rdbWordDocument" runat="server" GroupName="Yazdir" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
@@ -41,5 +44,13 @@
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndPersonelSec" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // btnSil: asked first, then RAM deletes the movement chosen in grdGelirGiderHareketleri (SatirSil).
+            function ConfirmSatirSil(sender, args) {
+                args.set_cancel(true);
+                if (confirm('Seçtiğiniz kasa hareketi silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('SatirSil');
+            }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
