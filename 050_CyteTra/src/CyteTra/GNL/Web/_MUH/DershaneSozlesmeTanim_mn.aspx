@@ -25,5 +25,8 @@
     <gnl:bRadButton ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" />
     <asp:Literal ID="ltScript" runat="server" />
     <gnl:bPanel ID="pnlListe" runat="server" />
-    <gnl:bRadGrid ID="grdSozlesmeler" runat="server" OnNeedDataSource="grdSozlesmeler_NeedDataSource" OnSelectedIndexChanged="grdSozlesmeler_SelectedIndexChanged" />
+    <gnl:bRadGrid ID="grdSozlesmeler" runat="server" OnNeedDataSource="grdSozlesmeler_NeedDataSource" OnSelectedIndexChanged="grdSozlesmeler_SelectedIndexChanged">
+        <MasterTableView DataKeyNames="SozlesmeID" />
+        <ClientSettings EnablePostBackOnRowClick="true" />
+    </gnl:bRadGrid>
 </asp:Content>

@@ -47,6 +47,7 @@
                 <telerik:GridBoundColumn UniqueName="SatirAdi" DataField="SatirTipi" />
             </Columns>
         </MasterTableView>
+        <ClientSettings EnablePostBackOnRowClick="true" />
     </telerik:RadGrid>
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
