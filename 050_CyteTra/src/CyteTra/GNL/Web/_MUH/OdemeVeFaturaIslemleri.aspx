@@ -51,7 +51,7 @@
     <asp:Label ID="lblPesinatOdemeTipi" runat="server" />
     <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
-    <telerik:RadButton ID="btnKalanTaksitleriOde" runat="server" Text="btnKalanTaksitleriOde" />
+    <telerik:RadButton ID="btnKalanTaksitleriOde" runat="server" Text="btnKalanTaksitleriOde" OnClientClicked="ConfirmTumTaksitleriOde" />
     <telerik:RadButton ID="btnBRALATIXSozlesme" runat="server" Text="btnBRALATIXSozlesme" />
     <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" OnClientClicked="ConfirmOdemeSil" />
     <asp:Label ID="label1" runat="server" />
@@ -203,6 +203,11 @@
             function ConfirmSatirSil(sender, args) {
                 args.set_cancel(true);
                 if (confirm('İşaretlediğiniz fatura satırları silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('SatirSil');
+            }
+            // btnKalanTaksitleriOde: asked first, then RAM pays what is left of the contract in the chosen way (TumTaksitleriOde).
+            function ConfirmTumTaksitleriOde(sender, args) {
+                args.set_cancel(true);
+                if (confirm('Sözleşmenin kalan taksitlerinin tümü ödensin mi?')) <%= RAM.ClientID %>.ajaxRequest('TumTaksitleriOde');
             }
             // FaturaOlusturTaksit / FaturaOlusturSozlesme hand back the invoice they wrote: its header and lines again.
             function FaturaDetayGuncelle(wnd, faturaBaslikId) {
