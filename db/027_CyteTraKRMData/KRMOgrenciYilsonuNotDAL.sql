@@ -79,22 +79,19 @@ BEGIN
     ORDER BY DH.Sira, D.DersAdi;
 END //
 
--- find_ForTeknikLiseGecis: the students (one, or all of the year's when none is given) with the
--- sum of the weights of their year-end grades (AgirlikToplami), their weighted average
--- (AgirlikliOrt) and the point-weighted average (YilSonuPuanAgirliklariOrtalamasi), best first.
+-- find_ForTeknikLiseGecis: the detail of the student chosen on TeknikLiseGecis_HakKazananlar (Detay): his
+-- lessons with their weekly hours and year-end grade, points and weights, in the lessons' order; none when
+-- no student is given (the page asks so until one is chosen).
 CREATE PROCEDURE PRC_KRM_OgrenciYilSonuNot_Find_ForTeknikLiseGecis(IN OgrenciSeviyeID CHAR(36))
 BEGIN
-  SELECT V.OgrenciSeviyeID, V.AdiSoyadi, V.Numarasi, V.SinifID, V.SinifKodu,
-         SUM(YN.YilsonuToplamAgirligi) AS AgirlikToplami,
-         SUM(YN.YilsonuToplamAgirligi) / NULLIF(SUM(DH.HaftalikDersSaati), 0) AS AgirlikliOrt,
-         SUM(IFNULL(YN.YilsonuToplamPuanAgirligi, 0)) / NULLIF(SUM(DH.HaftalikDersSaati), 0) AS YilSonuPuanAgirliklariOrtalamasi
-    FROM V_KRM_OgrenciSeviyeleri V
-    INNER JOIN GNL_OgrenciDersleri OD ON OD.OgrenciSeviyeID = V.OgrenciSeviyeID
+  SELECT OD.OgrenciSeviyeID, D.DersAdi, DH.HaftalikDersSaati, YN.YilsonuNotu, YN.YilsonuToplamAgirligi,
+         YN.YilsonuPuani, YN.YilsonuToplamPuanAgirligi
+    FROM GNL_OgrenciDersleri OD
     INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OD.DersHavuzuID
+    INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
     INNER JOIN GNL_OgrenciYilsonuNotlari YN ON YN.OgrenciDersID = OD.OgrenciDersID
-    WHERE IFNULL(OgrenciSeviyeID, '') = '' OR V.OgrenciSeviyeID = OgrenciSeviyeID
-    GROUP BY V.OgrenciSeviyeID, V.AdiSoyadi, V.Numarasi, V.SinifID, V.SinifKodu
-    ORDER BY AgirlikliOrt DESC;
+    WHERE OD.OgrenciSeviyeID = OgrenciSeviyeID
+    ORDER BY DH.Sira, D.DersAdi;
 END //
 
 DELIMITER ;
