@@ -538,10 +538,11 @@ INSERT INTO GNL_HaftalikDersIcerikleri (ID, DersProgramiID, OgretmenID, Tarih, I
 INSERT INTO GNL_DiplomaFormlari (FormID, KurumTurID, FormAdi) VALUES
  ('5a1e0000-0000-4000-8015-000200000031', 52, 'Lise Diploması'),
  ('5a1e0000-0000-4000-8015-000200000032', 52, 'Lise Diploması (Yabancı Dil Ağırlıklı)');
--- The student introduction forms' answer types (the codes the form pages switch on) and a form for
--- parents (role 9) of 2025 with one section, a short-answer and a multiple-choice question.
+-- The student introduction forms' answer types (the codes the form pages switch on; the short answer
+-- has the key FormTanimlama gives every new question) and a form for parents (role 9) of 2025 with one
+-- section, a short-answer and a multiple-choice question.
 INSERT INTO GNL_OgrenciTanimaFormlari_YanitTurleri (ID, YanitTuruAdi, GrupAdi, IsDeleted, Sira, Kod) VALUES
- ('5a1e0000-0000-4000-8015-000200000041', 'Kısa yanıt', 'Metin', 0, 1, 'kisa_yanit'),
+ ('85d831bd-31bb-48f1-bccb-164962fd80d7', 'Kısa yanıt', 'Metin', 0, 1, 'kisa_yanit'),
  ('5a1e0000-0000-4000-8015-000200000042', 'Paragraf', 'Metin', 0, 2, 'paragraf'),
  ('5a1e0000-0000-4000-8015-000200000043', 'Onay kutuları', 'Seçenek', 0, 3, 'onay_kutulari'),
  ('5a1e0000-0000-4000-8015-000200000044', 'Çoktan seçmeli', 'Seçenek', 0, 4, 'coktan_secmeli'),
@@ -558,7 +559,7 @@ INSERT INTO GNL_OgrenciTanimaFormlari_Bolumler (ID, FormID, BolumAdi, Sira, IsDe
  ('5a1e0000-0000-4000-8015-000200000052', '5a1e0000-0000-4000-8015-000200000051', 'Aile bilgileri', 1, 0);
 INSERT INTO GNL_OgrenciTanimaFormlari_Sorular (ID, BolumID, Soru, Aciklama, YanitTuruID, Zorunlu, Sira, IsDeleted) VALUES
  ('5a1e0000-0000-4000-8015-000200000053', '5a1e0000-0000-4000-8015-000200000052', 'Öğrencinin hobileri nelerdir?', NULL,
-  '5a1e0000-0000-4000-8015-000200000041', 1, 1, 0),
+  '85d831bd-31bb-48f1-bccb-164962fd80d7', 1, 1, 0),
  ('5a1e0000-0000-4000-8015-000200000054', '5a1e0000-0000-4000-8015-000200000052', 'Öğrenci kiminle yaşıyor?', NULL,
   '5a1e0000-0000-4000-8015-000200000044', 0, 2, 0);
 INSERT INTO GNL_OgrenciTanimaFormlari_SoruSecenekleri (ID, SoruID, SecenekAciklama, MetinAlaniOlarakGoster, SecildigindeGoster, Sira, IsDeleted) VALUES

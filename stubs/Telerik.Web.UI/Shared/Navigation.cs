@@ -604,12 +604,12 @@ namespace Telerik.Web.UI
         internal object SaveState()
         {
             string[] keys = attributes == null ? new string[0] : attributes.Keys.Cast<string>().ToArray();
-            return new object[] { Text, Value, NavigateUrl, ToolTip, Checked, Expanded, Selected, Enabled, keys, keys.Select(k => attributes[k]).ToArray(), Category, ImageUrl, Nodes.Select(n => n.SaveState()).ToArray(), (int)ExpandMode, Checkable, ID };
+            return new object[] { Text, Value, NavigateUrl, ToolTip, Checked, Expanded, Selected, Enabled, keys, keys.Select(k => attributes[k]).ToArray(), Category, ImageUrl, Nodes.Select(n => n.SaveState()).ToArray(), (int)ExpandMode, Checkable, ID, ContextMenuID, AllowEdit };
         }
         internal static RadTreeNode LoadState(object state, RadTreeNodeCollection into)
         {
             object[] s = (object[])state;
-            RadTreeNode n = new RadTreeNode { Text = (string)s[0], Value = (string)s[1], NavigateUrl = (string)s[2], ToolTip = (string)s[3], Checked = (bool)s[4], Expanded = (bool)s[5], Selected = (bool)s[6], Enabled = (bool)s[7], Category = (string)s[10], ImageUrl = (string)s[11], ExpandMode = (ExpandMode)s[13], Checkable = (bool)s[14] };
+            RadTreeNode n = new RadTreeNode { Text = (string)s[0], Value = (string)s[1], NavigateUrl = (string)s[2], ToolTip = (string)s[3], Checked = (bool)s[4], Expanded = (bool)s[5], Selected = (bool)s[6], Enabled = (bool)s[7], Category = (string)s[10], ImageUrl = (string)s[11], ExpandMode = (ExpandMode)s[13], Checkable = (bool)s[14], ContextMenuID = (string)s[16], AllowEdit = (bool)s[17] };
             string[] keys = (string[])s[8]; string[] vals = (string[])s[9];
             for (int k = 0; k < keys.Length; k++) n.Attributes[keys[k]] = vals[k];
             // back under the ID it was rendered with (a copy, in no tree yet, gets a new one where it joins)
@@ -623,8 +623,12 @@ namespace Telerik.Web.UI
         {
             if (!Visible) return;
             string css = (BackColor.IsEmpty ? "" : "background-color:" + System.Drawing.ColorTranslator.ToHtml(BackColor) + ";") + (ForeColor.IsEmpty ? "" : "color:" + System.Drawing.ColorTranslator.ToHtml(ForeColor) + ";") + (Font.Bold ? "font-weight:bold;" : "") + Style.Value;
-            writer.Write("<li" + (css.Length > 0 ? " style=\"" + css + "\"" : "") + (string.IsNullOrEmpty(CssClass) ? "" : " class=\"" + CssClass + "\"") + ">");
             string path = HierarchicalIndex;
+            // the node's path and value, its context menu (the client ID of the menu its ContextMenuID names)
+            // and whether its text can be edited, for the tree's client object (RadClient.tree)
+            Control menu = string.IsNullOrEmpty(ContextMenuID) ? null : tree.NamingContainer.FindControl(ContextMenuID);
+            writer.Write("<li" + (css.Length > 0 ? " style=\"" + css + "\"" : "") + (string.IsNullOrEmpty(CssClass) ? "" : " class=\"" + CssClass + "\"")
+                + " data-node=\"" + path + "\" data-value=\"" + System.Web.HttpUtility.HtmlAttributeEncode(Value) + "\"" + (menu != null ? " data-menu=\"" + menu.ClientID + "\"" : "") + (AllowEdit ? " data-edit=\"1\"" : "") + ">");
             if (Nodes.Count > 0 || ExpandMode != ExpandMode.ClientSide)
                 writer.Write("<a href=\"" + Page.ClientScript.GetPostBackClientHyperlink(tree, "x" + path) + "\">" + (Expanded ? "[-]" : "[+]") + "</a> ");
             if (tree.CheckBoxes && Checkable)
@@ -712,7 +716,22 @@ namespace Telerik.Web.UI
     public delegate void RadTreeViewEditEventHandler(object sender, RadTreeNodeEditEventArgs e);
     public delegate void RadTreeViewContextMenuEventHandler(object sender, RadTreeViewContextMenuEventArgs e);
 
-    public class RadTreeViewContextMenu : RadContextMenu { }
+    /// <summary>
+    /// A tree's context menu (a node's ContextMenuID names it; it stands beside the tree): hidden until a
+    /// right click on such a node shows it (RadClient.tree); its item posts back to the tree and raises
+    /// ContextMenuItemClick with the node and the item.
+    /// </summary>
+    public class RadTreeViewContextMenu : RadContextMenu
+    {
+        protected override void Render(HtmlTextWriter writer)
+        {
+            writer.Write("<ul id=\"" + ClientID + "\" style=\"display:none\">");
+            for (int i = 0; i < Items.Count; i++)
+                if (Items[i].Visible) writer.Write("<li><a href=\"#\" data-arg=\"" + i + "\">" + System.Web.HttpUtility.HtmlEncode(Items[i].Text) + "</a></li>");
+            writer.Write("</ul>");
+            RadClientScript.Write(writer, "RadClient.contextMenu(" + RadClientScript.Quote(ClientID) + ");");
+        }
+    }
 
     /// <summary>
     /// A tree of nodes kept in ViewState: a node link posts back and raises NodeClick, the
@@ -806,6 +825,17 @@ namespace Telerik.Web.UI
 
         public void RaisePostBackEvent(string eventArgument)
         {
+            // a context menu's item ("m<item>|<node>") and an edited text ("e<node>|<text>")
+            if (eventArgument[0] == 'm' || eventArgument[0] == 'e')
+            {
+                int bar = eventArgument.IndexOf('|');
+                string head = eventArgument.Substring(1, bar - 1), tail = eventArgument.Substring(bar + 1);
+                if (eventArgument[0] == 'e') { NodeEdit?.Invoke(this, new RadTreeNodeEditEventArgs(ByPath(head), tail)); return; }
+                RadTreeNode node = ByPath(tail);
+                RadContextMenu menu = NamingContainer.FindControl(node.ContextMenuID) as RadContextMenu;
+                ContextMenuItemClick?.Invoke(this, new RadTreeViewContextMenuEventArgs(node, menu.Items[int.Parse(head)]));
+                return;
+            }
             RadTreeNode n = ByPath(eventArgument.Substring(1));
             switch (eventArgument[0])
             {
@@ -847,6 +877,6 @@ namespace Telerik.Web.UI
 
         protected override void RenderContents(HtmlTextWriter writer) { foreach (RadTreeNode n in Nodes) n.RenderNode(writer, this); }
         /// <summary>After the tree, its client object (window[ClientID].AllNodes: the rendered nodes).</summary>
-        protected override void Render(HtmlTextWriter writer) { base.Render(writer); RadClientScript.Write(writer, "RadClient.tree(" + RadClientScript.Quote(ClientID) + ");"); }
+        protected override void Render(HtmlTextWriter writer) { base.Render(writer); RadClientScript.Write(writer, "RadClient.tree(" + RadClientScript.Quote(ClientID) + "," + RadClientScript.Quote(UniqueID) + ");"); }
     }
 }

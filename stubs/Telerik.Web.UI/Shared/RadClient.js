@@ -13,7 +13,8 @@
 //   raises OnRowContextMenu (the grade grids' ShowMenu);
 // - context menus: window[<menu ClientID>].Show(event) (bMenu's ShowMenu); a scheduler's appointment menu
 //   and double click (OnClientAppointmentDoubleClick);
-// - window[<tree ClientID>].AllNodes; $find of a RadComboBox (set_visible, get_element; its client events on a
+// - window[<tree ClientID>].AllNodes and findNodeByValue(v).startEdit(); a tree node's context menu (right click);
+//   $find of a RadComboBox (set_visible, get_element; its client events on a
 //   change), a RadListBox (get_items(): get_count(), getItem(i) with get_value, get_text, get_attributes; the
 //   transfer buttons and OnClientTransferred) and a RadMultiPage (set_selectedIndex).
 (function (w, d) {
@@ -299,8 +300,43 @@
 
     // ----- tree -----
 
-    C.tree = function (id) {
-        var el = d.getElementById(id);
-        w[id] = C.objects[id] = { Control: el, AllNodes: el ? [].slice.call(el.querySelectorAll('li')) : [] };
+    // A node's right click shows the context menu its ContextMenuID names (li[data-menu]), whose item posts back
+    // "m<item>|<node>"; findNodeByValue(v).startEdit() puts an editable node's text (li[data-edit]) in a box,
+    // posted as "e<node>|<text>" on Enter or when the box is left changed (Escape gives the text back).
+    C.tree = function (id, uid) {
+        var el = d.getElementById(id), target = null;
+        var t = w[id] = C.objects[id] = { Control: el, AllNodes: el ? [].slice.call(el.querySelectorAll('li')) : [] };
+        if (!el) return;
+        el.addEventListener('contextmenu', function (e) {
+            var li = e.target.closest('li[data-menu]'), m = li && w[li.getAttribute('data-menu')];
+            if (!m) return;
+            target = li.getAttribute('data-node');
+            if (!m.tree) m.Control.addEventListener('click', function (ev) {
+                var a = ev.target.closest('[data-arg]');
+                if (a) { ev.preventDefault(); m.Hide(); w.__doPostBack(m.tree, 'm' + a.getAttribute('data-arg') + '|' + m.node); }
+            });
+            m.tree = uid; m.node = target;
+            m.Show(e);
+        });
+        function node(li) {
+            return { get_value: function () { return li.getAttribute('data-value'); }, startEdit: function () {
+                var link = li.querySelector(':scope > a:not([href*="\'x"])');
+                if (!li.hasAttribute('data-edit') || !link) return;
+                var box = d.createElement('input'), old = link.textContent, done = false;
+                box.type = 'text'; box.value = old;
+                function end(post) {
+                    if (done) return; done = true;
+                    if (post && box.value !== old) w.__doPostBack(uid, 'e' + li.getAttribute('data-node') + '|' + box.value);
+                    else { box.replaceWith(link); }
+                }
+                box.addEventListener('keydown', function (e) { if (e.key === 'Enter') { e.preventDefault(); end(true); } else if (e.key === 'Escape') end(false); });
+                box.addEventListener('blur', function () { end(true); });
+                link.replaceWith(box); box.focus(); box.select();
+            } };
+        }
+        t.findNodeByValue = function (v) {
+            for (var i = 0; i < t.AllNodes.length; i++) if (t.AllNodes[i].getAttribute('data-value') === v) return node(t.AllNodes[i]);
+            return null;
+        };
     };
 })(window, document);

@@ -33,8 +33,27 @@
     <telerik:RadButton ID="btnOnizleme" runat="server" OnClick="btnOnizleme_Click" Text="btnOnizleme" CausesValidation="false" />
     <asp:Panel ID="pnlSorular" runat="server" />
     <telerik:RadTreeView ID="rtvSorular" runat="server" OnContextMenuItemClick="rtvSorular_ContextMenuItemClick" OnNodeClick="rtvSorular_NodeClick" OnNodeDrop="rtvSorular_NodeDrop" OnNodeEdit="rtvSorular_NodeEdit" />
-    <telerik:RadTreeViewContextMenu ID="rtvSorular_BolumContextMenu" runat="server" />
-    <telerik:RadTreeViewContextMenu ID="rtvSorular_SoruContextMenu" runat="server" />
+    <telerik:RadTreeViewContextMenu ID="rtvSorular_BolumContextMenu" runat="server">
+        <Items>
+            <telerik:RadMenuItem Value="BolumEkle" Text="BolumEkle" />
+            <telerik:RadMenuItem Value="BolumSil" Text="BolumSil" />
+            <telerik:RadMenuItem Value="SoruEkle" Text="SoruEkle" />
+        </Items>
+    </telerik:RadTreeViewContextMenu>
+    <telerik:RadTreeViewContextMenu ID="rtvSorular_SoruContextMenu" runat="server">
+        <Items>
+            <telerik:RadMenuItem Value="SoruEkle" Text="SoruEkle" />
+            <telerik:RadMenuItem Value="SoruSil" Text="SoruSil" />
+        </Items>
+    </telerik:RadTreeViewContextMenu>
+    <script type="text/javascript">
+        // A section added from the menu (BolumEkle) comes editable: its name box opens at once, and the
+        // name typed is saved by rtvSorular_NodeEdit.
+        function HighlightNode(value) {
+            var node = $find('<%= rtvSorular.ClientID %>').findNodeByValue(value);
+            if (node) node.startEdit();
+        }
+    </script>
     <asp:Panel ID="pnlSoruTanimlama" runat="server" />
     <telerik:RadButton ID="btnSoruKaydetUst" runat="server" Text="btnSoruKaydetUst" OnClick="btnSoruKaydet_Click" CausesValidation="false" />
     <telerik:RadButton ID="btnSoruKaydetYeniUst" runat="server" Text="btnSoruKaydetYeniUst" OnClick="btnSoruKaydetYeni_Click" CausesValidation="false" />
