@@ -100,7 +100,7 @@ END //
 
 -- GetHaftalikOgretmenDersProgrami (student) / GetHaftalikOgrenciDersProgrami: the lesson hours of
 -- the student's class in the week (the current term when no dates are given), each with the content
--- given to it on its date.
+-- given to it on its date (Aktif a bit: the page reads the rows as contents, unboxing it as a bool).
 CREATE PROCEDURE PRC_GNL_HaftalikDersIcerik_OgrenciHaftalikDersProgrami(IN DersYiliID CHAR(36), IN OgrenciID CHAR(36),
   IN BaslangicTarihi DATETIME, IN BitisTarihi DATETIME)
 BEGIN
@@ -112,7 +112,7 @@ BEGIN
   SELECT DP.DersProgramiID, DP.HaftaGunu, DP.DersSirasi, DP.DonemID, SD.SinifDersID, S.SinifID, S.SinifAdi, S.SinifKodu,
          D.DersID, D.DersAdi, SO.OgretmenID, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
          IFNULL(H.ID, '') AS ID, DATE_ADD(bas, INTERVAL DP.HaftaGunu - 1 DAY) AS Tarih, IFNULL(H.IcerikTurID, 0) AS IcerikTurID,
-         H.Baslik, H.Aciklama, H.IcerikAdresi, H.BaslamaSaati, IFNULL(H.Aktif, 0) AS Aktif, H.KullaniciID,
+         H.Baslik, H.Aciklama, H.IcerikAdresi, H.BaslamaSaati, FN_GNL_Bit(IFNULL(H.Aktif, 0)) AS Aktif, H.KullaniciID,
          IFNULL(H.SonIslemTarihi, DATE_ADD(bas, INTERVAL DP.HaftaGunu - 1 DAY)) AS SonIslemTarihi
     FROM GNL_OgrenciSeviyeleri OS
     INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID

@@ -533,6 +533,11 @@ INSERT INTO GNL_HaftalikDersIcerikleri (ID, DersProgramiID, OgretmenID, Tarih, I
  ('5a1e0000-0000-4000-8015-000200000021', '5a1e0000-0000-4000-8000-000000000701', '5a1e0000-0000-4000-8000-000000000102',
   '2025-10-06', 1, 'Kümeler: giriş', 'Kümeler konusuna giriş dersi', 'https://example.org/ders/kumeler', '08:30:00', 1,
   '5a1e0000-0000-4000-8000-000000000102', '2025-10-03 16:00:00');
+-- The second term's timetable has one hour, 9-A's Matematik on Monday's first hour (Deneme Öğretmen): the weekly
+-- content pages (HaftalikOgretmenProgrami, _MOBIL/Pages/UZEP) read the term of the week they show, the second
+-- one after 2026-02-02.
+INSERT INTO GNL_DersProgramlari (DersProgramiID, DonemID, HaftaGunu, DersSirasi, SinifDersID) VALUES
+ ('5a1e0000-0000-4000-8015-0066a0000001', 2, 1, 1, '5a1e0000-0000-4000-8000-000000000631');
 -- The diploma forms of the seeded school's institution type (52); the parameters page links them
 -- to the school the first time it opens.
 INSERT INTO GNL_DiplomaFormlari (FormID, KurumTurID, FormAdi) VALUES

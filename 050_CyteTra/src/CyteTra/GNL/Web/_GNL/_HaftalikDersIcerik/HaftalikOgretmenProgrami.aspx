@@ -52,9 +52,17 @@
         function icerikSil(id) {
             <%= AjaxManager.ClientID %>.ajaxRequest('IcerikSil=' + id);
         }
-        // A lesson content that is a web address opens at its address in a new window.
+        // A content's view button (teachers and heads): the content's record in the content-viewing window.
+        function rwIcerikGoruntulemeShow(id, sinifId, ogretmenId, aktif) {
+            var wnd = $find('<%= rwIcerikGoruntuleme.ClientID %>');
+            wnd.SetUrl('HaftalikDersIcerigiEkle.aspx?ID=' + id + '&OgretmenID=' + ogretmenId);
+            wnd.Show();
+        }
+        // A lesson content that is a web address opens at its address in a new window, and the programme
+        // records the student's view (AjaxRequest "Goruntuleme=<id>").
         function openURL(kullaniciId, adres, icerikId) {
             window.open(adres, '_blank');
+            <%= AjaxManager.ClientID %>.ajaxRequest('Goruntuleme=' + icerikId);
         }
         // A content file opens through its download page (IcerikIndir.aspx?id=..) in a new window.
         function openLink(adres) {
