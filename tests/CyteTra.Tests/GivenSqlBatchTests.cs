@@ -76,7 +76,9 @@ namespace CyteTra.Tests
         {
             var dal = new HaftalikDersIcerikleriDAL();
             Assert.NotEmpty(dal.GetHaftalikSinifDersProgrami(Sinif9A, new DateTime(2025, 10, 6)).Rows);
-            Assert.Empty(dal.GetHaftalikSinifDersProgrami(Sinif9A, new DateTime(2026, 3, 2)).Rows);
+            // the second term's timetable: its one hour, Monday's first (db/015_CyteTraGNLData/seed.sql)
+            DataRow ikinci = Assert.Single(dal.GetHaftalikSinifDersProgrami(Sinif9A, new DateTime(2026, 3, 2)).Rows.Cast<DataRow>());
+            Assert.Equal("1 1", ikinci["HaftaGunu"] + " " + ikinci["DersSirasi"]);
         }
 
         // The leave pages' settings check: BEGIN SELECT ... END.
