@@ -538,15 +538,21 @@ INSERT INTO GNL_HaftalikDersIcerikleri (ID, DersProgramiID, OgretmenID, Tarih, I
  ('5a1e0000-0000-4000-8015-000200000021', '5a1e0000-0000-4000-8000-000000000701', '5a1e0000-0000-4000-8000-000000000102',
   '2025-10-06', 1, 'Kümeler: giriş', 'Kümeler konusuna giriş dersi', 'https://example.org/ders/kumeler', '08:30:00', 1,
   '5a1e0000-0000-4000-8000-000000000102', '2025-10-03 16:00:00');
+-- The second term's timetable has one hour, 9-A's Matematik on Monday's first hour (Deneme Öğretmen): the weekly
+-- content pages (HaftalikOgretmenProgrami, _MOBIL/Pages/UZEP) read the term of the week they show, the second
+-- one after 2026-02-02.
+INSERT INTO GNL_DersProgramlari (DersProgramiID, DonemID, HaftaGunu, DersSirasi, SinifDersID) VALUES
+ ('5a1e0000-0000-4000-8015-0066a0000001', 2, 1, 1, '5a1e0000-0000-4000-8000-000000000631');
 -- The diploma forms of the seeded school's institution type (52); the parameters page links them
 -- to the school the first time it opens.
 INSERT INTO GNL_DiplomaFormlari (FormID, KurumTurID, FormAdi) VALUES
  ('5a1e0000-0000-4000-8015-000200000031', 52, 'Lise Diploması'),
  ('5a1e0000-0000-4000-8015-000200000032', 52, 'Lise Diploması (Yabancı Dil Ağırlıklı)');
--- The student introduction forms' answer types (the codes the form pages switch on) and a form for
--- parents (role 9) of 2025 with one section, a short-answer and a multiple-choice question.
+-- The student introduction forms' answer types (the codes the form pages switch on; the short answer
+-- has the key FormTanimlama gives every new question) and a form for parents (role 9) of 2025 with one
+-- section, a short-answer and a multiple-choice question.
 INSERT INTO GNL_OgrenciTanimaFormlari_YanitTurleri (ID, YanitTuruAdi, GrupAdi, IsDeleted, Sira, Kod) VALUES
- ('5a1e0000-0000-4000-8015-000200000041', 'Kısa yanıt', 'Metin', 0, 1, 'kisa_yanit'),
+ ('85d831bd-31bb-48f1-bccb-164962fd80d7', 'Kısa yanıt', 'Metin', 0, 1, 'kisa_yanit'),
  ('5a1e0000-0000-4000-8015-000200000042', 'Paragraf', 'Metin', 0, 2, 'paragraf'),
  ('5a1e0000-0000-4000-8015-000200000043', 'Onay kutuları', 'Seçenek', 0, 3, 'onay_kutulari'),
  ('5a1e0000-0000-4000-8015-000200000044', 'Çoktan seçmeli', 'Seçenek', 0, 4, 'coktan_secmeli'),
@@ -563,7 +569,7 @@ INSERT INTO GNL_OgrenciTanimaFormlari_Bolumler (ID, FormID, BolumAdi, Sira, IsDe
  ('5a1e0000-0000-4000-8015-000200000052', '5a1e0000-0000-4000-8015-000200000051', 'Aile bilgileri', 1, 0);
 INSERT INTO GNL_OgrenciTanimaFormlari_Sorular (ID, BolumID, Soru, Aciklama, YanitTuruID, Zorunlu, Sira, IsDeleted) VALUES
  ('5a1e0000-0000-4000-8015-000200000053', '5a1e0000-0000-4000-8015-000200000052', 'Öğrencinin hobileri nelerdir?', NULL,
-  '5a1e0000-0000-4000-8015-000200000041', 1, 1, 0),
+  '85d831bd-31bb-48f1-bccb-164962fd80d7', 1, 1, 0),
  ('5a1e0000-0000-4000-8015-000200000054', '5a1e0000-0000-4000-8015-000200000052', 'Öğrenci kiminle yaşıyor?', NULL,
   '5a1e0000-0000-4000-8015-000200000044', 0, 2, 0);
 INSERT INTO GNL_OgrenciTanimaFormlari_SoruSecenekleri (ID, SoruID, SecenekAciklama, MetinAlaniOlarakGoster, SecildigindeGoster, Sira, IsDeleted) VALUES
