@@ -397,6 +397,10 @@ namespace Telerik.Web.UI
             set { ViewState["SelectedDate"] = value; selectedDates.Clear(); selectedDates.Add(new RadDate(value)); FocusedDate = value; }
         }
 
+        // The selected dates are kept over postbacks, as the real calendar keeps them in its client state.
+        protected override object SaveViewState() { ViewState["SelectedDates"] = selectedDates.ConvertAll(x => x.Date).ToArray(); return base.SaveViewState(); }
+        protected override void LoadViewState(object state) { base.LoadViewState(state); if (ViewState["SelectedDates"] is DateTime[] kept) { selectedDates.Clear(); foreach (DateTime d in kept) selectedDates.Add(new RadDate(d)); } }
+
         public event SelectedDatesEventHandler SelectionChanged;
         public event DayRenderEventHandler DayRender;
         public event DefaultViewChangedEventHandler DefaultViewChanged;
