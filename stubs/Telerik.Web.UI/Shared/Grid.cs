@@ -1332,7 +1332,8 @@ namespace Telerik.Web.UI
             if (!Controls.Contains(master)) Controls.Add(master);
             master.ClearSelectedItems(); // a rebind loses the selection, as the real grid's does (a table without view state takes the posted one after)
             asking = true;
-            try { OnNeedDataSource(new GridNeedDataSourceEventArgs(bound ? GridRebindReason.ExplicitRebind : GridRebindReason.InitialLoad)); }
+            // InitialLoad only for the first bind of the first (not postback) request, as the real grid's
+            try { OnNeedDataSource(new GridNeedDataSourceEventArgs(bound || (Page != null && Page.IsPostBack) ? GridRebindReason.ExplicitRebind : GridRebindReason.InitialLoad)); }
             finally { asking = false; }
             Bind();
         }

@@ -19,7 +19,18 @@
     <gnl:bLabel ID="personNameLbl" runat="server" />
     <gnl:bTextBox ID="personSurnameTxt" runat="server" />
     <telerik:RadButton ID="searchBtn" runat="server" OnClick="searchBtn_Click" Text="searchBtn" />
-    <gnl:bGrid ID="grid" runat="server" OnItemDataBound="grid_ItemDataBound" OnNeedDataSource="Grid_NeedDataSource" />
+    <gnl:bGrid ID="grid" runat="server" OnItemDataBound="grid_ItemDataBound" OnNeedDataSource="Grid_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="KisiTipID" DataField="KisiTipID" />
+                <rad:GridBoundColumn UniqueName="YakinOgrencisi" DataField="YakinOgrencisi" Display="false" />
+                <rad:GridBoundColumn UniqueName="SinifID" DataField="SinifID" Display="false" />
+                <rad:GridBoundColumn UniqueName="KisiID" DataField="KisiID" Display="false" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <div id="recipientsDiv" runat="server"></div>
     <asp:HiddenField ID="recipientIDs" runat="server" />
     <asp:HiddenField ID="hdnMesajTipi" runat="server" />
