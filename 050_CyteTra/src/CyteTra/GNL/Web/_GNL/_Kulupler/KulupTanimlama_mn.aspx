@@ -46,6 +46,14 @@
                         <asp:Label ID="lbldonem2sayi" runat="server" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Komutlar">
+                    <ItemTemplate>
+                        <asp:LinkButton ID="Duzenle" runat="server" CommandName="Duzenle" CommandArgument='<%# Eval("KulupID") %>' Text="Duzenle" />
+                        <asp:LinkButton ID="Sil" runat="server" CommandName="Sil" CommandArgument='<%# Eval("KulupID") %>' Text="Sil" />
+                        <asp:LinkButton ID="Ekle" runat="server" CommandName="Ekle" CommandArgument='<%# Eval("KulupID") %>' Text="Ekle" />
+                        <asp:LinkButton ID="Tercih" runat="server" CommandName="Tercih" CommandArgument='<%# Eval("KulupID") %>' Text="Tercih" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
