@@ -24,19 +24,22 @@
                 <rad:GridBoundColumn UniqueName="CalismaSuresi" DataField="CalismaSuresi" />
                 <rad:GridBoundColumn UniqueName="Adisoyadi" DataField="Adisoyadi" />
                 <rad:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
+                <rad:GridBoundColumn UniqueName="BelgeResim" DataField="BelgeResim" Display="false" />
+                <rad:GridBoundColumn UniqueName="BelgeWord" DataField="BelgeWord" Display="false" />
+                <rad:GridBoundColumn UniqueName="BelgeSunum" DataField="BelgeSunum" Display="false" />
                 <rad:GridTemplateColumn UniqueName="ResimDurumu">
                     <ItemTemplate>
-                        <asp:PlaceHolder ID="imgResim" runat="server" />
+                        <asp:Image ID="imgResim" runat="server" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
                 <rad:GridTemplateColumn UniqueName="SunumDurumu">
                     <ItemTemplate>
-                        <asp:PlaceHolder ID="imgSunum" runat="server" />
+                        <asp:Image ID="imgSunum" runat="server" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
                 <rad:GridTemplateColumn UniqueName="WordDurumu">
                     <ItemTemplate>
-                        <asp:PlaceHolder ID="imgWord" runat="server" />
+                        <asp:Image ID="imgWord" runat="server" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
             </Columns>
