@@ -18,12 +18,39 @@
 </asp:MultiView>
 <gnl:bLegendLabel ID="lLblOgrenciyeDuyuru" runat="server" />
 <asp:Panel ID="pnlOgrenciler" runat="server" />
-<gnl:bGrid ID="grdOgrenciler" runat="server" OnItemDataBound="grdOgrenciler_ItemDataBound" />
+<gnl:bGrid ID="grdOgrenciler" runat="server" OnItemDataBound="grdOgrenciler_ItemDataBound">
+    <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
+    <MasterTableView DataKeyNames="OgrenciID">
+        <Columns>
+            <rad:GridClientSelectColumn UniqueName="sec" />
+            <rad:GridBoundColumn UniqueName="Sira" HeaderText="#" />
+            <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+            <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+            <rad:GridBoundColumn UniqueName="ePosta" DataField="EPosta" />
+            <rad:GridBoundColumn UniqueName="VeliEPosta" DataField="VeliEPosta" />
+            <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+            <rad:GridBoundColumn UniqueName="Gonderilmis" DataField="Gonderilmis" Display="false" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
 <gnl:bCheckBox ID="chkVeliEmail" runat="server" />
 <gnl:bCheckBox ID="chkOgrenciEMail" runat="server" />
 <gnl:bLegendLabel ID="BLegendLabel1" runat="server" />
 <asp:Panel ID="pnlOlcmeDegerlendirme" runat="server" />
-<gnl:bGrid ID="grdOlcmeDegerlendirme" runat="server" OnItemDataBound="grdOlcmeDegerlendirme_ItemDataBound" />
+<gnl:bGrid ID="grdOlcmeDegerlendirme" runat="server" OnItemDataBound="grdOlcmeDegerlendirme_ItemDataBound">
+    <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
+    <MasterTableView DataKeyNames="KisiID">
+        <Columns>
+            <rad:GridClientSelectColumn UniqueName="sec" />
+            <rad:GridBoundColumn UniqueName="Sira" HeaderText="#" />
+            <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+            <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+            <rad:GridBoundColumn UniqueName="ePosta" DataField="ePosta" />
+            <rad:GridBoundColumn UniqueName="KisiID" DataField="KisiID" Display="false" />
+            <rad:GridBoundColumn UniqueName="Gonderilmis" DataField="Gonderilmis" Display="false" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
 <gnl:bLegendLabel ID="lLblKurumaDuyuru" runat="server" />
 <asp:Panel ID="pnlKurumlar" runat="server" />
 <gnl:bLegendLabel ID="lLblGorevliyeDuyuru" runat="server" />
