@@ -44,6 +44,9 @@
                     if (e) e.style.display = durum == 'goster' ? '' : 'none';
                 });
             }
+            // The student grid's OnGridCreated (the code names it): keeps its client object as BGrid, whose
+            // selected rows BActionBar2's Devam counts.
+            function GridCreated() { BGrid = this; }
         </script>
     </telerik:RadCodeBlock>
 </asp:Content>

@@ -21,9 +21,14 @@
     <gnl:bCheckBox ID="BCheckBox1" runat="server" />
     <gnl:bButton ID="btnOgrencileriGetir" runat="server" OnClick="btnOgrencileriGetir_Click" Text="btnOgrencileriGetir" />
     <gnl:bPanel ID="BPanel3" runat="server" />
-    <gnl:bGrid ID="grdOgrenciler" runat="server" OnItemDataBound="grdOgrenciler_ItemDataBound" OnNeedDataSource="OgrenciBGrid_NeedDataSource">
+    <gnl:bGrid ID="grdOgrenciler" runat="server" OnItemDataBound="grdOgrenciler_ItemDataBound" OnNeedDataSource="OgrenciBGrid_NeedDataSource" AllowMultiRowSelection="true" SelectedIDUniqueName="OgrenciID">
+        <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
         <MasterTableView>
             <Columns>
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
                 <rad:GridTemplateColumn UniqueName="Dersler">
                     <ItemTemplate>
                         <gnl:bButton ID="btnDersler" runat="server" OnClick="btnDersler_Click" Text="btnDersler" />
@@ -53,6 +58,8 @@
                     if (e) e.style.display = durum == 'goster' ? '' : 'none';
                 });
             }
+            // The student grid's client object, whose selected rows BActionBar1's letter and list buttons count.
+            var BGrid = window['<%= grdOgrenciler.ClientID %>'];
         </script>
     </telerik:RadCodeBlock>
 </asp:Content>
