@@ -25,6 +25,9 @@
                 <rad:GridBoundColumn UniqueName="CalismaSuresi" DataField="CalismaSuresi" />
                 <rad:GridBoundColumn UniqueName="Adisoyadi" DataField="Adisoyadi" />
                 <rad:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
+                <rad:GridBoundColumn UniqueName="BelgeResim" DataField="BelgeResim" Display="false" />
+                <rad:GridBoundColumn UniqueName="BelgeWord" DataField="BelgeWord" Display="false" />
+                <rad:GridBoundColumn UniqueName="BelgeSunum" DataField="BelgeSunum" Display="false" />
                 <rad:GridTemplateColumn UniqueName="ResimDurumu">
                     <ItemTemplate>
                         <asp:Image ID="imgResim" runat="server" />
