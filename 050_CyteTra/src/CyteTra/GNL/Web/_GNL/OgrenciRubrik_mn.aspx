@@ -5,7 +5,8 @@
     <uc:Component_Ogrenci_OgrenciProfil ID="ogrenciProfil" runat="server" />
     <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
     <telerik:RadGrid ID="grdRubrikler" runat="server" OnItemDataBound="grdRubrikler_ItemDataBound" OnNeedDataSource="grdRubrikler_NeedDataSource" OnItemCreated="grdRubrikler_ItemCreated" OnSelectedIndexChanged="grdRubrikler_SelectedIndexChanged">
-        <MasterTableView>
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="RubrikID">
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
