@@ -16,12 +16,28 @@
     <gnl:bTextBox ID="bTextBox_AmacAdi" runat="server" />
     <gnl:bActionBar ID="BActionBar_AmacKaydet" runat="server" />
     <gnl:bActionBar ID="BActionBarAmaclar" runat="server" />
-    <gnl:bGrid ID="BGridAmac" runat="server" OnNeedDataSource="BGridAmac_NeedDataSource" OnSelectedIndexChanged="BGridAmac_SelectedIndexChanged" />
+    <gnl:bGrid ID="BGridAmac" runat="server" OnNeedDataSource="BGridAmac_NeedDataSource" OnSelectedIndexChanged="BGridAmac_SelectedIndexChanged" SelectedIDUniqueName="DersYiliAmacID">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView>
+            <Columns>
+                <rad:GridBoundColumn UniqueName="DersYiliAmacID" DataField="DersYiliAmacID" Display="false" />
+                <rad:GridBoundColumn UniqueName="AmacAdi" DataField="AmacAdi" HeaderText="AmacAdi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <table><tr id="trKazanim" runat="server"></tr></table>
     <gnl:bLabel ID="BLabel1" runat="server" />
     <asp:HiddenField ID="hiddenField_KazanimID" runat="server" />
     <gnl:bTextBox ID="bTextBox_KazanimAdi" runat="server" />
     <gnl:bActionBar ID="BActionBar_KazanimKaydet" runat="server" />
     <gnl:bActionBar ID="BActionBar_Kazanim" runat="server" />
-    <gnl:bGrid ID="BGridKazanim" runat="server" OnNeedDataSource="BGridKazanim_NeedDataSource" OnSelectedIndexChanged="BGridKazanim_SelectedIndexChanged" />
+    <gnl:bGrid ID="BGridKazanim" runat="server" OnNeedDataSource="BGridKazanim_NeedDataSource" OnSelectedIndexChanged="BGridKazanim_SelectedIndexChanged">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView>
+            <Columns>
+                <rad:GridBoundColumn UniqueName="DersYiliKazanimID" DataField="DersYiliKazanimID" Display="false" />
+                <rad:GridBoundColumn UniqueName="KazanimAdi" DataField="KazanimAdi" HeaderText="KazanimAdi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
 </asp:Content>
