@@ -7,8 +7,23 @@
     <gnl:bDropDownList ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
-    <gnl:bGrid ID="grdKullanicilar" runat="server" />
-    <gnl:bGrid ID="grdMesajlar" runat="server" OnNeedDataSource="grdMesajlar_NeedDataSource" OnSelectedIndexChanged="grdMesajlar_SelectedIndexChanged" />
+    <gnl:bGrid ID="grdKullanicilar" runat="server" OnNeedDataSource="grid_NeedDataSource" OnSelectedIndexChanged="grid_SelectedIndexChanged">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="KisiID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" HeaderText="AdiSoyadi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bGrid ID="grdMesajlar" runat="server" OnNeedDataSource="grdMesajlar_NeedDataSource" OnSelectedIndexChanged="grdMesajlar_SelectedIndexChanged">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="MesajID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="Konu" DataField="Konu" HeaderText="Konu" />
+                <rad:GridBoundColumn UniqueName="GonderilmeTarihi" DataField="GonderilmeTarihi" HeaderText="GonderilmeTarihi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bPanel ID="Pnl" runat="server" />
     <asp:Label ID="lblGonderilmeTarihi" runat="server" />
     <asp:Label ID="lblKime" runat="server" />
