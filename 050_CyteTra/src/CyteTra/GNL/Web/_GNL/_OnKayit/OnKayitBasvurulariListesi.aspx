@@ -27,6 +27,7 @@
     <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" Text="bButton_Kaydet" />
     <telerik:RadCodeBlock ID="rdbScripts" runat="server" />
     <telerik:RadGrid ID="RadGrid_OnKayitBasvurulariListesi" runat="server" OnNeedDataSource="RadGrid_OnKayitBasvurulariListesi_NeedDataSource" OnPageIndexChanged="RadGrid_OnKayitBasvurulariListesi_PageIndexChanged" OnSelectedIndexChanged="RadGrid_OnKayitBasvurulariListesi_SelectedIndexChanged" OnItemDataBound="RadGrid_OnKayitBasvurulariListesi_ItemDataBound" OnItemCommand="RadGrid_OnKayitBasvurulariListesi_ItemCommand">
+        <ClientSettings EnablePostBackOnRowClick="true" />
         <MasterTableView AutoGenerateColumns="false">
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
