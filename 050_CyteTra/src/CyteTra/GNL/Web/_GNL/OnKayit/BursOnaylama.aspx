@@ -8,7 +8,9 @@
             <telerik:RadMenuItem ID="BursKazanamadi" Text="Burs Kazanamadı" />
         </Items>
     </telerik:RadContextMenu>
-    <telerik:RadGrid ID="RadGrid_Burs_Basvurulari" runat="server" OnNeedDataSource="RadGrid_Burs_Basvurulari_NeedDataSource" OnPageIndexChanged="RadGrid_Burs_Basvurulari_PageIndexChanged" OnSelectedIndexChanged="RadGrid_Burs_Basvurulari_SelectedIndexChanged" OnItemDataBound="RadGrid_Burs_Basvurulari_ItemDataBound" />
+    <telerik:RadGrid ID="RadGrid_Burs_Basvurulari" runat="server" OnNeedDataSource="RadGrid_Burs_Basvurulari_NeedDataSource" OnPageIndexChanged="RadGrid_Burs_Basvurulari_PageIndexChanged" OnSelectedIndexChanged="RadGrid_Burs_Basvurulari_SelectedIndexChanged" OnItemDataBound="RadGrid_Burs_Basvurulari_ItemDataBound">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+    </telerik:RadGrid>
     <telerik:RadTextBox ID="RadTextBox_SonucAciklamasi" runat="server" />
     <telerik:RadWindow ID="RadWindow_Popup" runat="server" />
     <gnl:bLabel ID="bLabel_KimlikNumarasi" runat="server" />
