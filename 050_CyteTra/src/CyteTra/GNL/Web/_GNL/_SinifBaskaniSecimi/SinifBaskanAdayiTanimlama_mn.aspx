@@ -24,11 +24,21 @@
     <gnl:bCheckBox ID="chkOgrenciliSonucGoster" runat="server" AutoPostBack="true" OnCheckedChanged="chkOgrenciliSonucGoster_checkchanged" />
     <gnl:bCheckBox ID="chkRenkliSonucGoster" runat="server" AutoPostBack="true" OnCheckedChanged="chkRenkliSonucGoster_checkchanged" />
     <gnl:bPanel ID="Bpanel1" runat="server" />
-    <gnl:bGrid ID="grdSecimler" runat="server" OnSelectedIndexChanged="grdSecimler_SelectedIndexChanged" OnNeedDataSource="grdSecimler_NeedDataSource" />
+    <gnl:bGrid ID="grdSecimler" runat="server" OnSelectedIndexChanged="grdSecimler_SelectedIndexChanged" OnNeedDataSource="grdSecimler_NeedDataSource">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="SecimID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" HeaderText="Aciklama" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" HeaderText="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="BaslamaTarihi" DataField="BaslamaTarihi" HeaderText="BaslamaTarihi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <asp:UpdatePanel ID="updatePanel" runat="server" />
     <asp:Label ID="lblOkul" runat="server" />
     <asp:Label ID="lblOgrenciBaskan" runat="server" />
     <asp:Label ID="lblBaslik" runat="server" />
+    <asp:Label ID="lblAday" runat="server" />
     <asp:Label ID="lblOySayisi" runat="server" />
     <asp:Label ID="lblOyYuzdesi" runat="server" />
     <asp:Repeater ID="rptAdayOgrenciler" runat="server" OnItemDataBound="rptAdayOgrenciler_ItemDataBound">
@@ -75,7 +85,8 @@
         <gnl:bActionButton Type="Delete" />
     </gnl:bActionBar>
     <gnl:bGrid ID="grdKurulUyeleri" runat="server" OnItemDataBound="grdKurulUyeleri_ItemDataBound" OnSelectedIndexChanged="grdKurulUyeleri_SelectedIndexChanged" OnNeedDataSource="grdKurulUyeleri_NeedDataSource">
-        <MasterTableView>
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="KurulAdayID">
             <Columns>
                 <rad:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
