@@ -7,8 +7,17 @@
     <asp:TextBox ID="NotTxt" runat="server" />
     <asp:TextBox ID="TelefonTxt" runat="server" />
     <asp:TextBox ID="VeliGorusuTxt" runat="server" />
-    <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" OnSelectedIndexChanged="grid_SelectedIndexChanged" OnItemDataBound="grid_ItemDataBound" />
-    <uc:Component_Selectors_OgrenciOkulSelector ID="ogrenciSelector" runat="server" />
+    <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" OnSelectedIndexChanged="grid_SelectedIndexChanged" OnItemDataBound="grid_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Select" CommandName="Select" DataTextField="Tanim" HeaderText="Tanim" />
+                <rad:GridBoundColumn UniqueName="AmeliyatKazaYaralanmaID" DataField="AmeliyatKazaYaralanmaID" Display="false" />
+                <rad:GridBoundColumn UniqueName="GrupAdi" DataField="GrupAdi" HeaderText="GrupAdi" />
+                <rad:GridBoundColumn UniqueName="Tarih" DataField="Tarih" HeaderText="Tarih" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <uc:Component_Selectors_OgrenciOkulSelector ID="ogrenciSelector" runat="server" SelectorIDField="OgrenciID" />
     <gnl:bPanel ID="pnlDetaylar" runat="server" />
     <asp:ListBox ID="WarningLb" runat="server" />
     <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
