@@ -3,7 +3,15 @@
     <gnl:bCustomValidator ID="cvError" runat="server" />
     <gnl:bLegendLabel ID="BLabel2" runat="server" />
     <asp:Panel ID="pnlOkullar" runat="server" />
-    <gnl:bGrid ID="grdOkullar" runat="server" OnNeedDataSource="grdOkullarNeedDataSource" OnSelectedIndexChanged="grdOkullarSelectedIndexChanged" />
+    <gnl:bGrid ID="grdOkullar" runat="server" OnNeedDataSource="grdOkullarNeedDataSource" OnSelectedIndexChanged="grdOkullarSelectedIndexChanged" SelectedIDUniqueName="OkulID">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView>
+            <Columns>
+                <rad:GridBoundColumn UniqueName="OkulID" DataField="OkulID" Display="false" />
+                <rad:GridBoundColumn UniqueName="OkulAdi" DataField="OkulAdi" HeaderText="OkulAdi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bActionBar ID="abYeniYilOgrenciAktarim" runat="server" OnActionBarClick="abYeniYilOgrenciAktarim_ActionBarClick">
         <gnl:bActionButton Type="Save" />
         <gnl:bActionButton Type="Back" />
