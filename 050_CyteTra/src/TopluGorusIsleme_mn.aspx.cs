@@ -226,6 +226,7 @@ public partial class _GNL_TopluGorusIsleme_mn : MainPage
             fillOgretmenDdl();
             fillDersDdl();
             setSablonID();
+            fillDegerlendirmeTurDdl();
         }
 
         registerDegerlendirmeTablosuScript();

@@ -22,7 +22,15 @@
     </gnl:bActionBar>
     <gnl:bDropDownList ID="ddlDegerTuru" runat="server" />
     <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDersGrubu_SelectedIndexChanged" />
-    <gnl:bGrid ID="degerlerlendirmeGrid" runat="server" OnNeedDataSource="degerlerlendirmeGrid_NeedDataSource" OnSelectedIndexChanged="degerlerlendirmeGrid_SelectedIndexChanged" />
+    <gnl:bGrid ID="degerlerlendirmeGrid" runat="server" OnNeedDataSource="degerlerlendirmeGrid_NeedDataSource" OnSelectedIndexChanged="degerlerlendirmeGrid_SelectedIndexChanged">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="DegerlendirmeID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="DegerlendirmeKodu" DataField="DegerlendirmeKodu" HeaderText="DegerlendirmeKodu" />
+                <rad:GridBoundColumn UniqueName="Degerlendirme1" DataField="Degerlendirme1" HeaderText="Degerlendirme1" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bDropDownList ID="dersDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dersDdl_OnSelectedIndexChanged" />
     <gnl:bLabel ID="lblDersGrubu" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />
