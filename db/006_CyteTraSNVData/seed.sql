@@ -1,11 +1,11 @@
 -- SNV seed: the exam types (CyteTra.SNV.Enumeration.SinavTurleri), the optical form field types and
 -- their database fields, the sections and lessons of a school's own exams, a building (A Blok, two
--- floors, three rooms), and two exams of the seeded year with their questions, booklet, rooms and
--- students' answers: "9. Sınıf Matematik 1. Yazılı" (written, 9-A, four open questions of 25 points
--- on Matematik 9 outcomes) and "9. Sınıf Deneme Sınavı 1" (optical, 9-A and 9-B, booklet A: four
--- Matematik and three Fizik questions of the SB seed's bank). db/055_CyteTraODData/seed.sql works
--- out their results. Keys 5a1e0000-0000-4000-8006-000000000xxx: 0xx building, 1xx the written exam,
--- 2xx-4xx the optical one.
+-- floors, three rooms) with an exam-place plan ("Ortak Sınav Planı": the Konferans Salonu), and two
+-- exams of the seeded year with their questions, booklet, rooms and students' answers: "9. Sınıf
+-- Matematik 1. Yazılı" (written, 9-A, four open questions of 25 points on Matematik 9 outcomes) and
+-- "9. Sınıf Deneme Sınavı 1" (optical, 9-A and 9-B, booklet A: four Matematik and three Fizik
+-- questions of the SB seed's bank). db/055_CyteTraODData/seed.sql works out their results. Keys
+-- 5a1e0000-0000-4000-8006-000000000xxx: 0xx building, 1xx the written exam, 2xx-4xx the optical one.
 
 INSERT INTO SNV_SinavTurleri (SinavTurID, KurumGrupID, SinavTurAdi, SinavTurAciklama, SecenekSayisi) VALUES
  (1, 1, 'Yazılı', 'Yazılı', 4),
@@ -64,6 +64,11 @@ INSERT INTO SNV_Mekanlar (MekanID, KatID, MekanTurID, MekanKodu, MekanAciklama, 
  ('5a1e0000-0000-4000-8006-000000000004', '5a1e0000-0000-4000-8006-000000000002', 1, 'Z-01', 'Konferans Salonu', 60, 10, 3, 2, 2, 0, 0),
  ('5a1e0000-0000-4000-8006-000000000005', '5a1e0000-0000-4000-8006-000000000003', 1, '101', '9-A Sınıfı', 30, 5, 3, 2, 1, 0, 0),
  ('5a1e0000-0000-4000-8006-000000000006', '5a1e0000-0000-4000-8006-000000000003', 1, '102', '9-B Sınıfı', 30, 5, 3, 2, 1, 0, 0);
+
+INSERT INTO SNV_SinavYeriPlanlari (SinavYeriPlanID, PlanAciklama) VALUES
+ ('5a1e0000-0000-4000-8006-000000000007', 'Ortak Sınav Planı');
+INSERT INTO SNV_SinavYeriPlanMekanlari (SinavYeriPlanMekanID, SinavYeriPlanID, MekanID) VALUES
+ ('5a1e0000-0000-4000-8006-000000000008', '5a1e0000-0000-4000-8006-000000000007', '5a1e0000-0000-4000-8006-000000000004');
 
 INSERT INTO SNV_Sinavlar (SinavID, OkulID, OkulOgretmenID, SinavTurID, SeviyeID, SinavUygulamaSekliID, KitapcikTurID, SinavKodu, SinavAciklamasi, SinavTarihi, SinavBitisTarihi, SinavSuresi, KitapcikSayisi, DogruSilenYanlisSayisi, EgitimYilID, SoruNumaralandirmaBicimleriID, isOgrenciVeliSinavVisible, NotDonemID, YaziliStsSinavDersiDersHavuzuID, SinavSoruSecimTurID) VALUES
  ('5a1e0000-0000-4000-8006-000000000101', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000551', 1, 11, 3, 1, 'MAT9-Y1', '9. Sınıf Matematik 1. Yazılı', '2025-10-20 09:00', '2025-10-20 09:40', 40, 1, 0, 2025, 1, 1, 1, '5a1e0000-0000-4000-8000-000000000621', 1),

@@ -22,12 +22,26 @@
     <gnl:bLabel ID="lblPlanAciklama" runat="server" />
     <gnl:bTextBox ID="txtPlanAciklama" runat="server" />
     <gnl:bRequiredFieldValidator ID="rfvPlanAciklama" runat="server" ControlToValidate="txtPlanAciklama" Text="rfvPlanAciklama" />
-    <gnl:bGrid ID="grdSinavYeriPlanlari" runat="server" OnNeedDataSource="grdSinavYeriPlanlari_NeedDataSource" OnSelectedIndexChanged="grdSinavYeriPlanlari_SelectedIndexChanged" />
+    <gnl:bGrid ID="grdSinavYeriPlanlari" runat="server" OnNeedDataSource="grdSinavYeriPlanlari_NeedDataSource" OnSelectedIndexChanged="grdSinavYeriPlanlari_SelectedIndexChanged">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="SinavYeriPlanID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="PlanAciklama" DataField="PlanAciklama" HeaderText="PlanAciklama" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bActionBar ID="actionBarPlan" runat="server" OnActionBarClick="actionBarPlan_ActionBarClick" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bTreeView ID="tvBinalar" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
-    <gnl:bGrid ID="grdSinavYeriPlanlari_ForMekan" runat="server" OnSelectedIndexChanged="grdSinavYeriPlanlari_ForMekan_SelectedIndexChanged" />
+    <gnl:bGrid ID="grdSinavYeriPlanlari_ForMekan" runat="server" OnSelectedIndexChanged="grdSinavYeriPlanlari_ForMekan_SelectedIndexChanged">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="SinavYeriPlanID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="PlanAciklama" DataField="PlanAciklama" HeaderText="PlanAciklama" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bActionBar ID="actionBarPlanMekan" runat="server" OnActionBarClick="actionBarPlanMekan_ActionBarClick" />
     <gnl:bTreeView ID="tvMekanlar" runat="server" OnNodeClick="tvMekanlar_NodeClick" />
     <gnl:bButton ID="BButton1" runat="server" Text="BButton1" CausesValidation="false" />
