@@ -19,7 +19,15 @@
         <asp:View ID="viewDagitimGruplama" runat="server" />
     </asp:MultiView>
     <gnl:bLabel ID="lblKayitliPlanlar" runat="server" />
-    <gnl:bGrid ID="grdSinavYeriPlanlari_ForMekan" runat="server" OnSelectedIndexChanged="grdSinavYeriPlanlari_ForMekan_SelectedIndexChanged" OnItemDataBound="grdSinavYeriPlanlari_ForMekan_ItemDataBound" OnNeedDataSource="grdSinavYeriPlanlari_NeedDataSource" />
+    <gnl:bGrid ID="grdSinavYeriPlanlari_ForMekan" runat="server" OnSelectedIndexChanged="grdSinavYeriPlanlari_ForMekan_SelectedIndexChanged" OnItemDataBound="grdSinavYeriPlanlari_ForMekan_ItemDataBound" OnNeedDataSource="grdSinavYeriPlanlari_NeedDataSource">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="SinavYeriPlanID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="SinavPlanID" DataField="SinavPlanID" Display="false" />
+                <rad:GridBoundColumn UniqueName="PlanAciklama" DataField="PlanAciklama" HeaderText="PlanAciklama" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bActionBar ID="actionBarPlanSinav" runat="server" OnActionBarClick="actionBarPlanSinav_ActionBarClick" />
     <uc:SinavGorevlisiTanimlari ID="SinavGorevlisiTanimlari" runat="server" />
     <asp:RadioButtonList ID="rblSecenek" runat="server" />
