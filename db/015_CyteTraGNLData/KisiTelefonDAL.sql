@@ -4,11 +4,12 @@
 -- 3 home fax, 4 work fax, 5 mobile, 6 second mobile). The rows carry the number's columns that
 -- TelefonDAL.convertToEntity reads (UlkeKodu, AlanKodu, Telefon, Irtibat), the whole number
 -- (TelefonTam) that the phone lists and profiles show, and the kind's name (KisiTelefonTuruAciklama).
+-- The kind is an INT: convertToEntity unboxes it straight into the enum (getByID: the phone lists' Düzenle).
 
 CREATE TABLE IF NOT EXISTS GNL_KisiTelefonlari (
   TelefonID CHAR(36) NOT NULL PRIMARY KEY,
   KisiID CHAR(36) NOT NULL,
-  KisiTelefonTuru SMALLINT NOT NULL,
+  KisiTelefonTuru INT NOT NULL,
   KEY IX_GNL_KisiTelefonlari_KisiID (KisiID)
 );
 
@@ -50,10 +51,11 @@ BEGIN
     WHERE KT.TelefonID = TelefonID;
 END //
 
--- find: the person's numbers by kind.
+-- find: the person's numbers by kind; ID is the key again, as the phone list's save reads it
+-- (Component_PhoneList.isParentPhone: the number saved is one of the person's).
 CREATE PROCEDURE PRC_GNL_KisiTelefon_Find(IN KisiID CHAR(36))
 BEGIN
-  SELECT KT.TelefonID, KT.KisiID, KT.KisiTelefonTuru,
+  SELECT KT.TelefonID, KT.TelefonID AS ID, KT.KisiID, KT.KisiTelefonTuru,
          ELT(KT.KisiTelefonTuru, 'EvTelefon', 'IsTelefon', 'EvFaks', 'IsFaks', 'CepTelefon', 'CepTelefon2') AS KisiTelefonTuruAciklama,
          T.UlkeKodu, T.AlanKodu, T.Telefon, T.Irtibat,
          CONCAT_WS(' ', NULLIF(T.AlanKodu, ''), T.Telefon) AS TelefonTam
