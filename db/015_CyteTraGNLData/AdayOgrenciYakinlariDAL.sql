@@ -29,10 +29,11 @@ BEGIN
 END //
 
 -- FindByAdayOgrenci: the prospective student's relatives with their names (the registration
--- page's relatives grid), guardian first.
+-- page's relatives grid; the contract pages' final registration makes each a relative and a user
+-- of the student, with the e-mail), guardian first.
 CREATE PROCEDURE PRC_GNL_AdayOgrenciYakinlari_FindByAdayOgrenciID(IN AdayOgrenciID CHAR(36))
 BEGIN
-  SELECT AOY.*, K.Adi, K.Soyadi, K.TCKimlikNo, K.CinsiyetID, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi
+  SELECT AOY.*, K.Adi, K.Soyadi, K.TCKimlikNo, K.CinsiyetID, K.ePosta, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi
     FROM GNL_AdayOgrenciYakinlari AOY
     LEFT JOIN GNL_Kisiler K ON K.KisiID = AOY.YakinID
     WHERE AOY.AdayOgrenciID = AdayOgrenciID

@@ -183,6 +183,10 @@ INSERT INTO GNL_Yakinlar (YakinID, MeslekAciklama) VALUES
  ('5a1e0000-0000-4000-8000-000000000837', NULL),
  ('5a1e0000-0000-4000-8000-000000000838', NULL);
 
+-- The profession a relative's form starts on (Component/Yakin/OgrenciYakini selects MeslekID "0", as it
+-- does the working status's Belirtilmemiş, and reads it back on its save).
+INSERT INTO GNL_Meslekler (MeslekID, Meslek) VALUES (0, 'Belirtilmemiş');
+
 -- Each student's parent (Veli), mother (YakinTurID 1) or father (2), who may see the records.
 INSERT INTO GNL_OgrenciYakinlari (OgrenciYakinID, OgrenciID, YakinID, YakinTurID, Veli, VelayetSahibi, BilgiGorsun) VALUES
  ('5a1e0000-0000-4000-8000-000000000841', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000831', 1, 1, 1, 1),

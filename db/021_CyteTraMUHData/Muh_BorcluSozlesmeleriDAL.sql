@@ -204,13 +204,14 @@ BEGIN
   CALL PRC_MUH_BorcluSozlesmeleri_Liste(Sart, Sart2, `Order`, NULL);
 END //
 
--- getBorcluSozlesmeBySorguDinamik: the contract rows when discount kinds are dynamic: the contracts
--- that have discounts of their own (Muh_BorcluSozlesmesi_Indirimleri), with their list (Indirimler).
+-- getBorcluSozlesmeBySorguDinamik: the contract rows when discount kinds are dynamic, each with the
+-- discounts of its own (Muh_BorcluSozlesmesi_Indirimleri: Indirimler, ToplamIndirim); the contract pages
+-- list a student's contracts with it, those without a discount too (a new contract, one whose last
+-- discount was deleted).
 CREATE PROCEDURE PRC_MUH_BorcluSozlesmeleri_GetByDinamikIndirim(IN Sart TEXT, IN `Order` TEXT)
   COMMENT 'T-SQL condition: Sart'
 BEGIN
-  CALL PRC_MUH_BorcluSozlesmeleri_Liste(Sart, 'X.BorcluSozlesmeID IN (SELECT BSI.BorcluSozlesmeID FROM Muh_BorcluSozlesmesi_Indirimleri BSI)',
-    `Order`, NULL);
+  CALL PRC_MUH_BorcluSozlesmeleri_Liste(Sart, NULL, `Order`, NULL);
 END //
 
 -- getBorcluSozlesmePesinatlariBySorgu: the contract rows that carry a down payment.

@@ -2,9 +2,9 @@
 <%@ Register Src="~/_ETD/UserControls/Fihrist.ascx" TagPrefix="uc" TagName="Fihrist" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <script type="text/javascript">
-        // The picker hands its choice (the selected student's OgrenciID) back to the window it
+        // The picker hands its choice (the selected student's OgrenciSeviyeID) back to the window it
         // stands in (globals.js Close: the window's CallBack); opened on its own, it closes.
-        function returnToParent(ogrenciId) { Close(ogrenciId); }
+        function returnToParent(ogrenciSeviyeId) { Close(ogrenciSeviyeId); }
     </script>
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
@@ -16,7 +16,7 @@
     <uc:Fihrist ID="Fihrist" runat="server" OnCharSelected="Fihrist_CharSelected" />
     <telerik:RadGrid ID="grdOgrenciler" runat="server" AllowFilteringByColumn="true" OnItemCreated="grdOgrenciler_ItemCreated" OnItemCommand="grdOgrenciler_ItemCommand" OnPreRender="grdOgrenciler_PreRender" OnNeedDataSource="grdOgrenciler_NeedDataSource">
         <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
-        <MasterTableView AutoGenerateColumns="false" DataKeyNames="OgrenciID">
+        <MasterTableView AutoGenerateColumns="false" DataKeyNames="OgrenciSeviyeID">
             <Columns>
                 <telerik:GridBoundColumn UniqueName="TCKimlikNo" DataField="TCKimlikNo" HeaderText="TC Kimlik No" />
                 <telerik:GridBoundColumn UniqueName="CariKodu" DataField="CariKodu" HeaderText="Cari Kodu" />

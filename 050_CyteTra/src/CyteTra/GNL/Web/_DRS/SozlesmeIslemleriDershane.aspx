@@ -7,7 +7,9 @@
     <asp:CustomValidator ID="vldResultOgr" runat="server" />
     <uc:Component_Kisi_Foto ID="Fotograf1" runat="server" />
     <asp:Label ID="lblTckimlikNo" runat="server" />
-    <telerik:RadNumericTextBox ID="txtTcKimlikNo" runat="server" />
+    <telerik:RadNumericTextBox ID="txtTcKimlikNo" runat="server" onchange="SozlesmeIstegi('TCK')" />
+    <button type="button" id="btnOgrenciSec">btnOgrenciSec</button>
+    <button type="button" id="btnOgrenciSecAday">btnOgrenciSecAday</button>
     <gnl:bLegendLabel ID="bLegendLabel4" runat="server" />
     <gnl:bLegendLabel ID="bLegendLabel1" runat="server" />
     <asp:Label ID="lblOgrenciAdiSoyadi" runat="server" />
@@ -27,7 +29,10 @@
     <asp:Label ID="lbKaporaTarihi" runat="server" />
     <telerik:RadDateTimePicker ID="dtpKaporaTarihi" runat="server" />
     <gnl:bPanel ID="pnlSozlesmeler" runat="server" />
-    <gnl:bRadGrid ID="grdSozlesmeler" runat="server" OnSelectedIndexChanged="grdSozlesmeler_SelectedIndexChanged" OnNeedDataSource="grdSozlesmeler_NeedDataSource" OnItemDataBound="grdSozlesmeler_ItemDataBound" />
+    <gnl:bRadGrid ID="grdSozlesmeler" runat="server" OnSelectedIndexChanged="grdSozlesmeler_SelectedIndexChanged" OnNeedDataSource="grdSozlesmeler_NeedDataSource" OnItemDataBound="grdSozlesmeler_ItemDataBound">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="BorcluSozlesmeID" />
+    </gnl:bRadGrid>
     <gnl:bPanel ID="pnlSozlesme" runat="server" />
     <asp:CustomValidator ID="vldResult" runat="server" />
     <div id="divBorcTuruRow" runat="server"></div>
@@ -80,8 +85,11 @@
     <telerik:RadNumericTextBox ID="txtIndirimSerbestTutar" runat="server" AutoPostBack="true" OnTextChanged="txtIndirimSerbestTutar_TextChanged" />
     <gnl:bRadButton ID="btnYeniIndirim" runat="server" OnClick="btnYeniIndirim_Click" Text="btnYeniIndirim" />
     <gnl:bRadButton ID="btnKaydetIndirim" runat="server" OnClick="btnKaydetIndirim_Click" Text="btnKaydetIndirim" />
-    <telerik:RadButton ID="btnSilIndirim" runat="server" Text="btnSilIndirim" />
-    <gnl:bRadGrid ID="grdBorcluSozlesmesiIndirimleri" runat="server" OnSelectedIndexChanged="grdBorcluSozlesmesiIndirimleri_SelectedIndexChanged" OnNeedDataSource="grdBorcluSozlesmesiIndirimleri_NeedDataSource" />
+    <telerik:RadButton ID="btnSilIndirim" runat="server" Text="btnSilIndirim" OnClientClicked="IndirimSilOnay" />
+    <gnl:bRadGrid ID="grdBorcluSozlesmesiIndirimleri" runat="server" OnSelectedIndexChanged="grdBorcluSozlesmesiIndirimleri_SelectedIndexChanged" OnNeedDataSource="grdBorcluSozlesmesiIndirimleri_NeedDataSource">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="BorcluSozlesmesiIndirimID" />
+    </gnl:bRadGrid>
     <asp:Label ID="Label9" runat="server" />
     <asp:Label ID="Label2" runat="server" />
     <telerik:RadTextBox ID="txtFaizOrani" runat="server" />
@@ -113,7 +121,7 @@
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <gnl:bRadButton ID="btnOnayla" runat="server" OnClick="btnOnayla_Click" />
     <telerik:RadButton ID="btnOdemePlaniOlustur" runat="server" Text="btnOdemePlaniOlustur" />
-    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
+    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" OnClientClicked="SozlesmeSilOnay" />
     <asp:RadioButton ID="rdbDirectPrint" runat="server" AutoPostBack="true" OnCheckedChanged="Print_CheckedChanged" />
     <asp:RadioButton ID="rdbPreview" runat="server" />
     <telerik:RadButton ID="btnSozlesmeYazdir" runat="server" Text="btnSozlesmeYazdir" />
@@ -195,7 +203,7 @@
     <telerik:RadNumericTextBox ID="txtmaas" runat="server" />
     <asp:Label ID="lblBorcluAciklama" runat="server" />
     <telerik:RadTextBox ID="txtBorcluAciklama" runat="server" />
-    <telerik:RadButton ID="btnBorcluKaydet" runat="server" Text="btnBorcluKaydet" />
+    <telerik:RadButton ID="btnBorcluKaydet" runat="server" Text="btnBorcluKaydet" OnClientClicked="BorcluKaydet" />
     <telerik:RadButton ID="btnYeniYakin" runat="server" Text="btnYeniYakin" />
     <telerik:RadButton ID="btnBorcluCikis" runat="server" Text="btnBorcluCikis" />
     <gnl:bPanel ID="pnlKardesler" runat="server" />
@@ -225,13 +233,27 @@
     <asp:Label ID="Label25" runat="server" />
     <asp:Label ID="txtBRALATIXServis" runat="server" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
-    <telerik:RadWindow ID="wndOgrenciSec" runat="server" />
-    <telerik:RadWindow ID="wndOgrenciSecAday" runat="server" />
+    <telerik:RadWindow ID="wndOgrenciSec" runat="server" NavigateUrl="OgrenciSec.aspx?Master=Window" OpenerElementID="btnOgrenciSec" ClientCallBackFunction="OgrenciSecildi" />
+    <telerik:RadWindow ID="wndOgrenciSecAday" runat="server" NavigateUrl="../_MUH/OgrenciSecAday.aspx?Master=Window" OpenerElementID="btnOgrenciSecAday" ClientCallBackFunction="AdayOgrenciSecildi" />
     <telerik:RadWindow ID="wndOdemePlani" runat="server" />
     <telerik:RadWindow ID="wndFormSec" runat="server" />
-    <telerik:RadWindow ID="wndSozlesmeIptal" runat="server" />
-    <telerik:RadWindow ID="wndYakinEkle" runat="server" />
+    <telerik:RadWindow ID="wndSozlesmeIptal" runat="server" ClientCallBackFunction="SozlesmeIptalEdildi" />
+    <telerik:RadWindow ID="wndYakinEkle" runat="server" ClientCallBackFunction="YakinEklendi" />
     <telerik:RadWindow ID="wndBorcluBilgisiDuzenle" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // The page's requests (RAM_AjaxRequest): a TC typed in its box, the student and candidate windows'
+            // choice (returnToParent: the student's OgrenciSeviyeID, the candidate's approval), the relative
+            // window's and the cancel window's return, the debtor's save, the deletes after their confirm.
+            function SozlesmeIstegi(arg) { <%= RAM.ClientID %>.ajaxRequest(arg); }
+            function OgrenciSecildi(pencere, id) { if (id) SozlesmeIstegi('Ogrenci|' + id); }
+            function AdayOgrenciSecildi(pencere, id) { if (id) SozlesmeIstegi('AdayOgrenci|' + id); }
+            function YakinEklendi() { SozlesmeIstegi('YakinEkle'); }
+            function SozlesmeIptalEdildi() { SozlesmeIstegi('SozlesmeIptal'); }
+            function BorcluKaydet(s, e) { e.set_cancel(true); SozlesmeIstegi('BorcluKaydet'); }
+            function SozlesmeSilOnay(s, e) { e.set_cancel(true); if (confirm('Seçtiğiniz sözleşme silinsin mi?')) SozlesmeIstegi('SozlesmeSil'); }
+            function IndirimSilOnay(s, e) { e.set_cancel(true); if (confirm('Seçtiğiniz indirim silinsin mi?')) SozlesmeIstegi('IndirimSil'); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

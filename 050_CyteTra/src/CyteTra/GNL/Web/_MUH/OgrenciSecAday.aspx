@@ -5,7 +5,8 @@
     <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" Text="btnTamam" />
     <telerik:RadButton ID="btnIptal" runat="server" Text="btnIptal" />
     <telerik:RadGrid ID="grdOgrenciler" runat="server" OnItemCreated="grdOgrenciler_ItemCreated" OnItemCommand="grdOgrenciler_ItemCommand" OnPreRender="grdOgrenciler_PreRender" OnNeedDataSource="grdOgrenciler_NeedDataSource" AllowFilteringByColumn="true" AutoGenerateColumns="false">
-        <MasterTableView DataKeyNames="AdayOgrenciID">
+        <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
+        <MasterTableView DataKeyNames="AdayOgrenciOnayID">
             <Columns>
                 <telerik:GridBoundColumn UniqueName="TCKimlikNo" DataField="TCKimlikNo" />
                 <telerik:GridBoundColumn UniqueName="SiraNo" DataField="SiraNo" />
