@@ -124,33 +124,41 @@ END //
 -- it (SozlesmeIslemleri, SozlesmeIslemleriDershane: the form they fill and the final registration of the
 -- debtor's save): the person (KisiID: the row's sixth column, which they show the photo of), the school,
 -- birth, language, next year's class (GelecekYilSinifi, its SinifKodu) and number, the deposit, the
--- student-year row once registered, and the relative who applied (AO.YakinID): kind, name, TC, e-mail,
--- profession, home address (Adres, IlceID, PostaKodu, Semt, Irtibat), mobile / home / work phone.
+-- student-year row once registered, and the relative the debtor's form starts on: the candidate's debtor
+-- (GNL_AdayOgrenciYakinlari.isBorclu), else guardian, else the relative who applied (AO.YakinID): kind,
+-- name, TC, e-mail, profession, home address (Adres, IlceID, PostaKodu, Semt, Irtibat), mobile / home /
+-- work phone.
 CREATE PROCEDURE PRC_GNL_AdayOgrenciOnaylari_Find(IN AdayOgrenciOnayID CHAR(36))
 BEGIN
-  SELECT A.AdayOgrenciOnayID, A.AdayOgrenciID, K.Adi, K.Soyadi, K.TCKimlikNo, K.KisiID, K.CinsiyetID,
-         AO.SiraNo, AO.SeviyeID, AO.OkulID, O.OkulAdi, AO.DersYiliID, AO.DogumTarihi, AO.DogumYeri, AO.YabanciDilID,
-         AO.OgrenciSeviyeID, AO.GelecekYilSinifi, AO.GelecekYilOgrenciNo, S.SinifKodu, AO.KaporaTutari, AO.KaporaTarihi,
+  SELECT X.AdayOgrenciOnayID, X.AdayOgrenciID, K.Adi, K.Soyadi, K.TCKimlikNo, K.KisiID, K.CinsiyetID,
+         X.SiraNo, X.SeviyeID, X.OkulID, O.OkulAdi, X.DersYiliID, X.DogumTarihi, X.DogumYeri, X.YabanciDilID,
+         X.OgrenciSeviyeID, X.GelecekYilSinifi, X.GelecekYilOgrenciNo, S.SinifKodu, X.KaporaTutari, X.KaporaTarihi,
          YT.YakinTuru, V.Adi AS YakinAdi, V.Soyadi AS YakinSoyadi, V.TCKimlikNo AS YakinTCKimlik, V.ePosta AS YakinEMail,
          Y.MeslekID AS MeslekId, EV.Adres, EV.IlceID, EV.PostaKodu, EV.Semt, EV.Irtibat,
          (SELECT CONCAT(IFNULL(T.AlanKodu, ''), T.Telefon) FROM GNL_KisiTelefonlari KT INNER JOIN GNL_Telefonlar T ON T.TelefonID = KT.TelefonID
-            WHERE KT.KisiID = AO.YakinID AND KT.KisiTelefonTuru = 5 LIMIT 1) AS CepTel,
+            WHERE KT.KisiID = X.YakinID AND KT.KisiTelefonTuru = 5 LIMIT 1) AS CepTel,
          (SELECT CONCAT(IFNULL(T.AlanKodu, ''), T.Telefon) FROM GNL_KisiTelefonlari KT INNER JOIN GNL_Telefonlar T ON T.TelefonID = KT.TelefonID
-            WHERE KT.KisiID = AO.YakinID AND KT.KisiTelefonTuru = 1 LIMIT 1) AS EvTel,
+            WHERE KT.KisiID = X.YakinID AND KT.KisiTelefonTuru = 1 LIMIT 1) AS EvTel,
          (SELECT CONCAT(IFNULL(T.AlanKodu, ''), T.Telefon) FROM GNL_KisiTelefonlari KT INNER JOIN GNL_Telefonlar T ON T.TelefonID = KT.TelefonID
-            WHERE KT.KisiID = AO.YakinID AND KT.KisiTelefonTuru = 2 LIMIT 1) AS IsTel,
-         A.OnayYapilacakMi, A.OnayTarihi, A.KesinKayitYapildiMi, A.KesinKayitTarihi, A.IptalMi
-    FROM GNL_AdayOgrenciOnaylari A
-    INNER JOIN GNL_Kisiler K ON K.KisiID = A.AdayOgrenciID
-    LEFT JOIN GNL_AdayOgrenciler AO ON AO.AdayOgrenciID = A.AdayOgrenciID
-    LEFT JOIN GNL_Okullar O ON O.OkulID = AO.OkulID
-    LEFT JOIN GNL_Siniflar S ON S.SinifID = AO.GelecekYilSinifi
-    LEFT JOIN GNL_YakinTurleri YT ON YT.YakinTurID = AO.YakinTurID
-    LEFT JOIN GNL_Kisiler V ON V.KisiID = AO.YakinID
-    LEFT JOIN GNL_Yakinlar Y ON Y.YakinID = AO.YakinID
+            WHERE KT.KisiID = X.YakinID AND KT.KisiTelefonTuru = 2 LIMIT 1) AS IsTel,
+         X.OnayYapilacakMi, X.OnayTarihi, X.KesinKayitYapildiMi, X.KesinKayitTarihi, X.IptalMi
+    FROM (SELECT A.AdayOgrenciOnayID, A.AdayOgrenciID, A.OnayYapilacakMi, A.OnayTarihi, A.KesinKayitYapildiMi, A.KesinKayitTarihi, A.IptalMi,
+                 AO.SiraNo, AO.SeviyeID, AO.OkulID, AO.DersYiliID, AO.DogumTarihi, AO.DogumYeri, AO.YabanciDilID, AO.OgrenciSeviyeID,
+                 AO.GelecekYilSinifi, AO.GelecekYilOgrenciNo, AO.KaporaTutari, AO.KaporaTarihi,
+                 IFNULL(AY.YakinID, AO.YakinID) AS YakinID, IF(AY.YakinID IS NULL, AO.YakinTurID, AY.YakinTurID) AS YakinTurID
+            FROM GNL_AdayOgrenciOnaylari A
+            LEFT JOIN GNL_AdayOgrenciler AO ON AO.AdayOgrenciID = A.AdayOgrenciID
+            LEFT JOIN GNL_AdayOgrenciYakinlari AY ON AY.AdayOgrenciYakinID = (SELECT AY2.AdayOgrenciYakinID FROM GNL_AdayOgrenciYakinlari AY2
+                 WHERE AY2.AdayOgrenciID = A.AdayOgrenciID ORDER BY AY2.isBorclu DESC, AY2.isVeli DESC LIMIT 1)
+            WHERE AdayOgrenciOnayID IS NULL OR A.AdayOgrenciOnayID = AdayOgrenciOnayID) X
+    INNER JOIN GNL_Kisiler K ON K.KisiID = X.AdayOgrenciID
+    LEFT JOIN GNL_Okullar O ON O.OkulID = X.OkulID
+    LEFT JOIN GNL_Siniflar S ON S.SinifID = X.GelecekYilSinifi
+    LEFT JOIN GNL_YakinTurleri YT ON YT.YakinTurID = X.YakinTurID
+    LEFT JOIN GNL_Kisiler V ON V.KisiID = X.YakinID
+    LEFT JOIN GNL_Yakinlar Y ON Y.YakinID = X.YakinID
     LEFT JOIN (SELECT KA.KisiID, AD.Adres, AD.IlceID, AD.PostaKodu, AD.Semt, AD.Irtibat FROM GNL_KisiAdresleri KA
-                INNER JOIN GNL_Adresler AD ON AD.AdresID = KA.AdresID WHERE KA.KisiAdresTuru = 1) EV ON EV.KisiID = AO.YakinID
-    WHERE AdayOgrenciOnayID IS NULL OR A.AdayOgrenciOnayID = AdayOgrenciOnayID;
+                INNER JOIN GNL_Adresler AD ON AD.AdresID = KA.AdresID WHERE KA.KisiAdresTuru = 1) EV ON EV.KisiID = X.YakinID;
 END //
 
 -- the approvals whose counsellor is the teacher.

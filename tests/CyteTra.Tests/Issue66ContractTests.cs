@@ -45,9 +45,10 @@ namespace CyteTra.Tests
             }
         }
 
-        // An approved candidate placed in 9-B as number 951 (deposit 5000): the candidate window's request
-        // fills the form from the approval row (the name, class and number given, the school, the parent
-        // who applied with the address and mobile, the person's key in the sixth column for the photo);
+        // An approved candidate placed in 9-B as number 951 (deposit 5000), her mother entered as guardian and
+        // debtor (AdayOgrenciKayit_mn: the relative's link, the candidate row without YakinID): the candidate
+        // window's request fills the form from the approval row (the name, class and number given, the school,
+        // the debtor with the address and mobile, the person's key in the sixth column for the photo);
         // the debtor's save registers the candidate there (the student-year row, the relatives with their
         // e-mail, the approval's final registration) and the student is in 9-B's list.
         [Fact]
@@ -58,7 +59,7 @@ namespace CyteTra.Tests
                 + "('" + veli + "', 2, 'Sevim', 'Yılmaz', 29999966002, 'sevim@example.org', 0)");
             Execute("INSERT INTO GNL_AdayOgrenciler (AdayOgrenciID, DersYiliID, OkulID, SeviyeID, SiraNo, DogumTarihi, DogumYeri, YakinID, YakinTurID, BasvuruTarihi, "
                 + "GelecekYilSinifi, GelecekYilOgrenciNo, YabanciDilID, KaporaTutari, KaporaTarihi) VALUES ('" + aday + "', '" + DersYili + "', '" + Okul + "', 11, 66, "
-                + "'2011-05-06', 'Ankara', '" + veli + "', 1, NOW(), '" + SinifDokuzB + "', 951, 1, 5000, '2026-06-15')");
+                + "'2011-05-06', 'Ankara', NULL, NULL, NOW(), '" + SinifDokuzB + "', 951, 1, 5000, '2026-06-15')");
             Execute("INSERT INTO GNL_AdayOgrenciYakinlari (AdayOgrenciYakinID, AdayOgrenciID, YakinID, YakinTurID, isVeli, isBorclu, DersYiliID) VALUES "
                 + "('" + Test + "06', '" + aday + "', '" + veli + "', 1, 1, 1, '" + DersYili + "')");
             Execute("INSERT INTO GNL_AdayOgrenciOnaylari (AdayOgrenciOnayID, AdayOgrenciID, OnayYapilacakMi) VALUES ('" + onay + "', '" + aday + "', 1)");
