@@ -2,8 +2,8 @@
 <%@ Register Src="~/_ETD/UserControls/Fihrist.ascx" TagPrefix="uc" TagName="Fihrist" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <script type="text/javascript">
-        // The picker hands its choice (the selected student's OgrenciSeviyeID) back to the window it
-        // stands in (globals.js Close: the window's CallBack); opened on its own, it closes.
+        // The picker hands its choice [the selected student's OgrenciSeviyeID] back to the window it
+        // stands in [globals.js Close: the window's CallBack]; opened on its own, it closes.
         function returnToParent(ogrenciSeviyeId) { Close(ogrenciSeviyeId); }
     </script>
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />

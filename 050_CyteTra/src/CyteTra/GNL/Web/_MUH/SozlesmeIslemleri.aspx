@@ -235,8 +235,8 @@
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadCodeBlock ID="RCB" runat="server">
         <script type="text/javascript">
-            // The page's requests (RAM_AjaxRequest): a TC typed in its box, the student and candidate windows'
-            // choice (returnToParent: the student's OgrenciSeviyeID, the candidate's approval), the relative
+            // What the page asks of RAM_AjaxRequest: a TC typed in its box, the student and candidate windows'
+            // choice [returnToParent: the student's OgrenciSeviyeID, the candidate's approval], the relative
             // window's and the cancel window's return, the debtor's save, the deletes after their confirm.
             function SozlesmeIstegi(arg) { <%= RAM.ClientID %>.ajaxRequest(arg); }
             function OgrenciSecildi(pencere, id) { if (id) SozlesmeIstegi('Ogrenci|' + id); }
