@@ -76,7 +76,7 @@ public partial class Component_Selectors_YayinSelectorYeni
 
     protected global::CyteTra.GNL.UI.Web.bTextBox txtZimmetNo;
 
-    protected global::CyteTra.GNL.UI.Web.bGrid GridYayinlar1;
+    protected global::CyteTra.GNL.UI.Web.bRadGrid GridYayinlar1; // was CyteTra.GNL.UI.Web.bGrid (the grid handlers take Telerik.Web.UI arguments)
 
     protected global::CyteTra.GNL.UI.Web.bActionBar actionBarGoster;
 

@@ -9,7 +9,9 @@
 <gnl:bDropDownList ID="dropIceride" runat="server" />
 <gnl:bDropDownList ID="dropOdunDurumlari" runat="server" />
 <gnl:bDropDownList ID="dropRezervasyon" runat="server" />
-<asp:DropDownList ID="dropSonucSayisi" runat="server" />
+<asp:DropDownList ID="dropSonucSayisi" runat="server">
+    <asp:ListItem Value="10" />
+</asp:DropDownList>
 <gnl:bDropDownList ID="dropTedarikYollari" runat="server" />
 <gnl:bDropDownList ID="dropTuru" runat="server" />
 <gnl:bDropDownList ID="dropYayinDurumlari" runat="server" />
@@ -28,7 +30,7 @@
 <gnl:bTextBox ID="txtMuhasebeKodu" runat="server" />
 <gnl:bTextBox ID="txtNiteligi" runat="server" />
 <gnl:bTextBox ID="txtRafNo" runat="server" />
-<asp:TextBox ID="txtSayfa" runat="server" />
+<asp:TextBox ID="txtSayfa" runat="server" Text="1" />
 <gnl:bTextBox ID="txtSicilNo" runat="server" />
 <gnl:bTextBox ID="txtSiraNo" runat="server" />
 <gnl:bTextBox ID="txtTasnifNo" runat="server" />
@@ -37,28 +39,31 @@
 <gnl:bTextBox ID="txtYazari" runat="server" />
 <gnl:bTextBox ID="txtYorum" runat="server" />
 <gnl:bTextBox ID="txtZimmetNo" runat="server" />
-<gnl:bGrid ID="GridYayinlar1" runat="server" OnSelectedIndexChanged="GridYayinlar1_SelectedIndexChanged">
-    <MasterTableView>
+<gnl:bRadGrid ID="GridYayinlar1" runat="server" OnSelectedIndexChanged="GridYayinlar1_SelectedIndexChanged" OnNeedDataSource="GridYayinlar1_NeedDataSource" OnItemCommand="GridYayinlar1_ItemCommand" OnItemDataBound="GridYayinlar1_ItemDataBound" OnPageIndexChanged="GridYayinlar1_PageIndexChanged" AllowPaging="true" AllowCustomPaging="true">
+    <ClientSettings EnablePostBackOnRowClick="true" />
+    <MasterTableView DataKeyNames="YayinID">
         <Columns>
-            <rad:GridBoundColumn UniqueName="YayinAdi" DataField="YayinAdi" />
-            <rad:GridBoundColumn UniqueName="Yazarlar" DataField="Yazarlar" />
-            <rad:GridBoundColumn UniqueName="Yayinevi" DataField="Yayinevi" />
-            <rad:GridBoundColumn UniqueName="YayinTuru" DataField="YayinTuru" />
-            <rad:GridBoundColumn UniqueName="TasnifNo" DataField="TasnifNo" />
-            <rad:GridBoundColumn UniqueName="BarkodNo" DataField="BarkodNo" />
-            <rad:GridBoundColumn UniqueName="YayinArsivTuru" DataField="YayinArsivTuru" />
-            <rad:GridBoundColumn UniqueName="OduncDurumu" DataField="OduncDurumu" />
-            <rad:GridBoundColumn UniqueName="Iceride" DataField="Iceride" />
-            <rad:GridBoundColumn UniqueName="Rezerve" DataField="Rezerve" />
-            <rad:GridTemplateColumn UniqueName="İslemler">
+            <telerik:GridBoundColumn UniqueName="Sira" />
+            <telerik:GridBoundColumn UniqueName="YayinAdi" DataField="YayinAdi" />
+            <telerik:GridBoundColumn UniqueName="Yazarlar" DataField="Yazarlar" />
+            <telerik:GridBoundColumn UniqueName="Yayinevi" DataField="Yayinevi" />
+            <telerik:GridBoundColumn UniqueName="YayinTuru" DataField="YayinTuru" />
+            <telerik:GridBoundColumn UniqueName="TasnifNo" DataField="TasnifNo" />
+            <telerik:GridBoundColumn UniqueName="BarkodNo" DataField="BarkodNo" />
+            <telerik:GridBoundColumn UniqueName="YayinArsivTuru" DataField="YayinArsivTuru" />
+            <telerik:GridBoundColumn UniqueName="OduncDurumu" DataField="OduncDurumu" />
+            <telerik:GridBoundColumn UniqueName="Iceride" DataField="Iceride" />
+            <telerik:GridBoundColumn UniqueName="Rezerve" DataField="Rezerve" />
+            <telerik:GridBoundColumn UniqueName="OduncAlan" DataField="OduncAlan" Display="false" />
+            <telerik:GridTemplateColumn UniqueName="İslemler">
                 <ItemTemplate>
                     <telerik:RadButton ID="btnYayinOdunc" runat="server" Text="btnYayinOdunc" />
                     <telerik:RadButton ID="btnYayinRezerve" runat="server" Text="btnYayinRezerve" />
                 </ItemTemplate>
-            </rad:GridTemplateColumn>
+            </telerik:GridTemplateColumn>
         </Columns>
     </MasterTableView>
-</gnl:bGrid>
+</gnl:bRadGrid>
 <gnl:bActionBar ID="actionBarGoster" runat="server" OnActionBarClick="ActionBarGoster_ActionBarClick" />
 <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" />
 <asp:HiddenField ID="hdnSelectedYayinID" runat="server" />
