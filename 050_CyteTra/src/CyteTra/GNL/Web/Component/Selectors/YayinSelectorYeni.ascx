@@ -39,7 +39,7 @@
 <gnl:bTextBox ID="txtYazari" runat="server" />
 <gnl:bTextBox ID="txtYorum" runat="server" />
 <gnl:bTextBox ID="txtZimmetNo" runat="server" />
-<gnl:bRadGrid ID="GridYayinlar1" runat="server" OnSelectedIndexChanged="GridYayinlar1_SelectedIndexChanged" OnNeedDataSource="GridYayinlar1_NeedDataSource" OnItemCommand="GridYayinlar1_ItemCommand" OnItemDataBound="GridYayinlar1_ItemDataBound" OnPageIndexChanged="GridYayinlar1_PageIndexChanged" AllowPaging="true" AllowCustomPaging="true">
+<gnl:bRadGrid ID="GridYayinlar1" runat="server" OnSelectedIndexChanged="GridYayinlar1_SelectedIndexChanged" OnNeedDataSource="GridYayinlar1_NeedDataSource" OnItemCommand="GridYayinlar1_ItemCommand" OnItemDataBound="GridYayinlar1_ItemDataBound" OnPageIndexChanged="GridYayinlar1_PageIndexChanged" AllowPaging="true" AllowCustomPaging="true" AutoGenerateColumns="false">
     <ClientSettings EnablePostBackOnRowClick="true" />
     <MasterTableView DataKeyNames="YayinID">
         <Columns>
