@@ -48,10 +48,11 @@ BEGIN
 END //
 
 -- FindByOkulID: the rooms the exam uses at the school as a tree (buildings, floors, rooms: ID,
--- ParentID, Aciklama, Tur), each with the number of its responsible teachers (SorumluSayisi).
+-- ParentID, Aciklama, Tur), each with the number of its responsible teachers (SorumluSayisi) and
+-- isSelected 1 when it has any (the invigilator tree ticks those nodes).
 CREATE PROCEDURE PRC_SNV_BinaSorumlulari_FindByOkulID(IN OkulID CHAR(36), IN SinavID CHAR(36))
 BEGIN
-  SELECT X.* FROM (
+  SELECT X.*, FN_SNV_Bit(X.SorumluSayisi) AS isSelected FROM (
     SELECT B.BinaID AS ID, IF(0, B.BinaID, NULL) AS ParentID, B.Aciklama, B.Aciklama AS Text, 1 AS Tur, B.OkulID,
            (SELECT COUNT(*) FROM SNV_BinaSorumlulari S WHERE S.BinaID = B.BinaID AND S.SinavID = SinavID) AS SorumluSayisi
       FROM SNV_Binalar B
@@ -75,23 +76,26 @@ BEGIN
 END //
 
 -- FindByOkulIDSinavIDUseDagitim: the same tree of the places that students are seated in (rooms
--- with classes of the exam), for the seating page.
+-- with classes of the exam), for the seating page, isSelected 1 where the place has responsible teachers.
 CREATE PROCEDURE PRC_SNV_BinaSorumlulari_FindByOkulIDSinavIDUseDagitim(IN OkulID CHAR(36), IN SinavID CHAR(36))
 BEGIN
   SELECT X.* FROM (
-    SELECT DISTINCT B.BinaID AS ID, IF(0, B.BinaID, NULL) AS ParentID, B.Aciklama, B.Aciklama AS Text, 1 AS Tur
+    SELECT DISTINCT B.BinaID AS ID, IF(0, B.BinaID, NULL) AS ParentID, B.Aciklama, B.Aciklama AS Text, 1 AS Tur,
+           FN_SNV_Bit(EXISTS (SELECT 1 FROM SNV_BinaSorumlulari S WHERE S.BinaID = B.BinaID AND S.SinavID = SinavID)) AS isSelected
       FROM SNV_SinavSiniflari SS INNER JOIN SNV_Mekanlar M ON M.MekanID = SS.MekanID
       INNER JOIN SNV_Katlar K ON K.KatID = M.KatID INNER JOIN SNV_Binalar B ON B.BinaID = K.BinaID
       WHERE SS.SinavID = SinavID AND (B.OkulID = OkulID OR EXISTS (SELECT 1 FROM SNV_SinavOkulMekanlari SM
             WHERE SM.SinavID = SinavID AND SM.MekanID = M.MekanID AND SM.OkulID = OkulID))
     UNION
-    SELECT DISTINCT K.KatID, K.BinaID, K.Aciklama, K.Aciklama, 2
+    SELECT DISTINCT K.KatID, K.BinaID, K.Aciklama, K.Aciklama, 2,
+           FN_SNV_Bit(EXISTS (SELECT 1 FROM SNV_KatSorumlulari S WHERE S.KatID = K.KatID AND S.SinavID = SinavID))
       FROM SNV_SinavSiniflari SS INNER JOIN SNV_Mekanlar M ON M.MekanID = SS.MekanID
       INNER JOIN SNV_Katlar K ON K.KatID = M.KatID INNER JOIN SNV_Binalar B ON B.BinaID = K.BinaID
       WHERE SS.SinavID = SinavID AND (B.OkulID = OkulID OR EXISTS (SELECT 1 FROM SNV_SinavOkulMekanlari SM
             WHERE SM.SinavID = SinavID AND SM.MekanID = M.MekanID AND SM.OkulID = OkulID))
     UNION
-    SELECT DISTINCT M.MekanID, M.KatID, M.MekanAciklama, M.MekanAciklama, 3
+    SELECT DISTINCT M.MekanID, M.KatID, M.MekanAciklama, M.MekanAciklama, 3,
+           FN_SNV_Bit(EXISTS (SELECT 1 FROM SNV_MekanSorumlulari S WHERE S.MekanID = M.MekanID AND S.SinavID = SinavID))
       FROM SNV_SinavSiniflari SS INNER JOIN SNV_Mekanlar M ON M.MekanID = SS.MekanID
       INNER JOIN SNV_Katlar K ON K.KatID = M.KatID INNER JOIN SNV_Binalar B ON B.BinaID = K.BinaID
       WHERE SS.SinavID = SinavID AND (B.OkulID = OkulID OR EXISTS (SELECT 1 FROM SNV_SinavOkulMekanlari SM

@@ -14,7 +14,8 @@
     </MasterTableView>
 </gnl:bGrid>
 <gnl:bLegendLabel ID="bLegendLabel_OkulMekanlari" runat="server" />
-<gnl:bTreeView ID="tvMekanlar" runat="server" OnNodeBound="tvMekanlar_NodeBound" />
+<gnl:bTreeView ID="tvMekanlar" runat="server" OnNodeBound="tvMekanlar_NodeBound" DataTextField="Aciklama" />
+<gnl:bLinkButton ID="blbGorevliler" runat="server" OnClick="blbGorevliler_Click" Text="blbGorevliler" />
 <div id="divOgrenciEdit" runat="server"></div>
 <gnl:bLabel ID="BLabel1" runat="server" />
 <gnl:bDropDownList ID="bDropDownList_Mekan" runat="server" />
