@@ -70,15 +70,27 @@ BEGIN
     ORDER BY M.MekanAciklama;
 END //
 
--- SaveXML: <Mekanlar><Mekan MekanID=".."/>...</Mekanlar>: the plan's rooms become exactly those listed.
+-- SaveXML: <Nodes><Dugum SinavYeriPlanMekanID=".." SinavYeriPlanID=".." MekanID=".." Durum=".."/>...</Nodes>:
+-- the rooms the page changed: Durum New joins the plan, Deleted leaves it (the others stay); no XML
+-- (the page's Sil) takes all the plan's rooms away.
 CREATE PROCEDURE PRC_SNV_SinavYeriPlanMekanlari_SaveXML(IN SinavYeriPlanID CHAR(36), IN XML LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(XML, 'count(//*[@MekanID])');
   DECLARE i INT DEFAULT 1;
-  DELETE FROM SNV_SinavYeriPlanMekanlari WHERE SNV_SinavYeriPlanMekanlari.SinavYeriPlanID = SinavYeriPlanID;
+  DECLARE mekan CHAR(36);
+  DECLARE anahtar CHAR(36);
+  IF XML IS NULL THEN
+    DELETE FROM SNV_SinavYeriPlanMekanlari WHERE SNV_SinavYeriPlanMekanlari.SinavYeriPlanID = SinavYeriPlanID;
+  END IF;
   WHILE i <= n DO
-    INSERT INTO SNV_SinavYeriPlanMekanlari (SinavYeriPlanMekanID, SinavYeriPlanID, MekanID)
-      VALUES (UUID(), SinavYeriPlanID, ExtractValue(XML, CONCAT('//*[@MekanID][', i, ']/@MekanID')));
+    SET mekan = ExtractValue(XML, CONCAT('/descendant::*[@MekanID][', i, ']/@MekanID'));
+    SET anahtar = ExtractValue(XML, CONCAT('/descendant::*[@MekanID][', i, ']/@SinavYeriPlanMekanID'));
+    DELETE FROM SNV_SinavYeriPlanMekanlari
+      WHERE SNV_SinavYeriPlanMekanlari.SinavYeriPlanID = SinavYeriPlanID AND SNV_SinavYeriPlanMekanlari.MekanID = mekan;
+    IF ExtractValue(XML, CONCAT('/descendant::*[@MekanID][', i, ']/@Durum')) = 'New' THEN
+      INSERT INTO SNV_SinavYeriPlanMekanlari (SinavYeriPlanMekanID, SinavYeriPlanID, MekanID)
+        VALUES (IFNULL(NULLIF(anahtar, ''), UUID()), SinavYeriPlanID, mekan);
+    END IF;
     SET i = i + 1;
   END WHILE;
 END //

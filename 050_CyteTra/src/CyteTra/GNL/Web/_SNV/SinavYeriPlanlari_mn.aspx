@@ -11,14 +11,17 @@
     <telerik:RadComboBox ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
     <telerik:RadTabStrip ID="tsSinavYeriPlanlari" runat="server" AutoPostBack="true" OnTabClick="tsSinavYeriPlanlari_TabClick">
         <Tabs>
-            <telerik:RadTab />
-            <telerik:RadTab />
-            <telerik:RadTab />
-            <telerik:RadTab />
+            <telerik:RadTab ID="tbMekanlar" Text="tbMekanlar" Value="0" />
+            <telerik:RadTab ID="tbPlan" Text="tbPlan" Value="1" />
+            <telerik:RadTab ID="tbPlanMekanlari" Text="tbPlanMekanlari" Value="2" />
+            <telerik:RadTab ID="tbMekanDuzenle" Text="tbMekanDuzenle" Value="3" />
         </Tabs>
     </telerik:RadTabStrip>
-    <asp:MultiView ID="mvSinavYeriPlanlari" runat="server" />
+    <asp:MultiView ID="mvSinavYeriPlanlari" runat="server">
+    <asp:View ID="viewMekanlar" runat="server">
     <uc:BinaMekan ID="BinaMekan1" runat="server" />
+    </asp:View>
+    <asp:View ID="viewPlanlar" runat="server">
     <gnl:bLabel ID="lblPlanAciklama" runat="server" />
     <gnl:bTextBox ID="txtPlanAciklama" runat="server" />
     <gnl:bRequiredFieldValidator ID="rfvPlanAciklama" runat="server" ControlToValidate="txtPlanAciklama" Text="rfvPlanAciklama" />
@@ -31,10 +34,12 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bActionBar ID="actionBarPlan" runat="server" OnActionBarClick="actionBarPlan_ActionBarClick" />
+    </asp:View>
+    <asp:View ID="viewPlanMekanlar" runat="server">
     <gnl:bLabel ID="BLabel1" runat="server" />
-    <gnl:bTreeView ID="tvBinalar" runat="server" />
+    <gnl:bTreeView ID="tvBinalar" runat="server" CheckBoxes="true" />
     <gnl:bLabel ID="BLabel2" runat="server" />
-    <gnl:bGrid ID="grdSinavYeriPlanlari_ForMekan" runat="server" OnSelectedIndexChanged="grdSinavYeriPlanlari_ForMekan_SelectedIndexChanged">
+    <gnl:bGrid ID="grdSinavYeriPlanlari_ForMekan" runat="server" OnNeedDataSource="grdSinavYeriPlanlari_NeedDataSource" OnSelectedIndexChanged="grdSinavYeriPlanlari_ForMekan_SelectedIndexChanged">
         <ClientSettings EnablePostBackOnRowClick="true" />
         <MasterTableView DataKeyNames="SinavYeriPlanID">
             <Columns>
@@ -43,7 +48,11 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bActionBar ID="actionBarPlanMekan" runat="server" OnActionBarClick="actionBarPlanMekan_ActionBarClick" />
+    </asp:View>
+    <asp:View ID="viewMekanKapaliAlanlar" runat="server">
     <gnl:bTreeView ID="tvMekanlar" runat="server" OnNodeClick="tvMekanlar_NodeClick" />
     <gnl:bButton ID="BButton1" runat="server" Text="BButton1" CausesValidation="false" />
     <asp:PlaceHolder ID="PlaceHHolder1" runat="server" />
+    </asp:View>
+    </asp:MultiView>
 </asp:Content>
