@@ -22,4 +22,6 @@ public partial class _GNL_OnKayit_BursOnaylama
 
     protected global::CyteTra.GNL.UI.Web.bDropDownList ddl_YemekBursu;
 
+    protected global::CyteTra.GNL.UI.Web.bButton bButton_Kaydet;
+
 }

@@ -126,10 +126,13 @@ END //
 
 -- the list the approval pages show (one row per application of the education year): the
 -- applicant, the school, level and class, the parents (name - occupation, not living), the rate
--- asked and the rates granted. Columns no table here holds (exam nets, term average) are NULL.
+-- asked and the rates granted, the year and the discounts given in it (GNL_OgrenciBursGecmisi:
+-- EgitimIndirimID .., Aciklama; Guncellendi 1 once given). Columns no table here holds (exam nets,
+-- term average) are NULL.
 CREATE PROCEDURE PRC_Burs_Basvurulari_Get(IN EgitimYiliID INT)
 BEGIN
-  SELECT B.*, CONCAT(K.Adi, ' ', K.Soyadi) AS OAdiSoyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS OAdSoyad, K.TCKimlikNo, K.TCKimlikNo AS TC,
+  SELECT B.*, DY.EgitimYilID, G.EgitimIndirimID, G.YemekIndirimID, G.ServisIndirimID, G.Aciklama,
+         FN_GNL_Bit(G.OgrenciBursGecmisiID IS NOT NULL) AS Guncellendi, CONCAT(K.Adi, ' ', K.Soyadi) AS OAdiSoyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS OAdSoyad, K.TCKimlikNo, K.TCKimlikNo AS TC,
          OKL.OkulAdi, SV.SeviyeAdi, CONCAT(IFNULL(SN.SinifKodu, ''), ' / ', IFNULL(OOB.Numarasi, '')) AS SubeOkulNo,
          (SELECT CONCAT(YK.Adi, ' ', YK.Soyadi, ' - ', IFNULL(M.Meslek, '')) FROM GNL_OgrenciYakinlari OY
             INNER JOIN GNL_Kisiler YK ON YK.KisiID = OY.YakinID LEFT JOIN GNL_Yakinlar Y ON Y.YakinID = OY.YakinID
@@ -159,6 +162,7 @@ BEGIN
     LEFT JOIN GNL_AdayOgrenciler AO ON AO.AdayOgrenciID = B.OgrenciID AND AO.DersYiliID = B.DersYiliID
     LEFT JOIN GNL_Seviyeler SV ON SV.SeviyeID = IFNULL(SN.SeviyeID, AO.SeviyeID)
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = B.OgrenciID AND OOB.OkulID = DY.OkulID
+    LEFT JOIN GNL_OgrenciBursGecmisi G ON G.OgrenciID = B.OgrenciID AND G.EgitimYilID = DY.EgitimYilID
    WHERE DY.EgitimYilID = EgitimYiliID
    ORDER BY B.BasvuruTarihi, K.Adi, K.Soyadi;
 END //

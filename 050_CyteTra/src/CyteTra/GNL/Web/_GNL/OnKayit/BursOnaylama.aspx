@@ -10,6 +10,19 @@
     </telerik:RadContextMenu>
     <telerik:RadGrid ID="RadGrid_Burs_Basvurulari" runat="server" OnNeedDataSource="RadGrid_Burs_Basvurulari_NeedDataSource" OnPageIndexChanged="RadGrid_Burs_Basvurulari_PageIndexChanged" OnSelectedIndexChanged="RadGrid_Burs_Basvurulari_SelectedIndexChanged" OnItemDataBound="RadGrid_Burs_Basvurulari_ItemDataBound">
         <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView AutoGenerateColumns="false">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="column_TCKimlikNo" DataField="TCKimlikNo" HeaderText="TCKimlikNo" />
+                <telerik:GridBoundColumn UniqueName="column_OAdiSoyadi" DataField="OAdiSoyadi" HeaderText="OAdiSoyadi" />
+                <telerik:GridBoundColumn UniqueName="SonucAciklamasi" DataField="Aciklama" HeaderText="SonucAciklamasi" />
+                <telerik:GridBoundColumn UniqueName="EgitimIndirimID" DataField="EgitimIndirimID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="YemekIndirimID" DataField="YemekIndirimID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="ServisIndirimID" DataField="ServisIndirimID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="EgitimYilID" DataField="EgitimYilID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="Guncellendi" DataField="Guncellendi" Display="false" />
+            </Columns>
+        </MasterTableView>
     </telerik:RadGrid>
     <telerik:RadTextBox ID="RadTextBox_SonucAciklamasi" runat="server" />
     <telerik:RadWindow ID="RadWindow_Popup" runat="server" />
@@ -18,4 +31,5 @@
     <gnl:bDropDownList ID="ddl_EgitimBursu" runat="server" />
     <gnl:bDropDownList ID="ddl_ServisBursu" runat="server" />
     <gnl:bDropDownList ID="ddl_YemekBursu" runat="server" />
+    <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" Text="bButton_Kaydet" />
 </asp:Content>
