@@ -442,12 +442,13 @@ BEGIN
                        WHERE SO.SinavID = SinavID AND (OkulID IS NULL OR SO.OkulID = OkulID) AND SOG.SinavSinifID IS NOT NULL);
 END //
 
--- KapasiteKontrolDagitimStatus: status 1 when the rooms of the place plan seat the exam's students.
+-- KapasiteKontrolDagitimStatus: status 1 when the rooms of the place plan can't seat the exam's
+-- students (SinavYeriDagitim then shows its distribution error).
 CREATE PROCEDURE PRC_SNV_KapasiteKontrolBySinavYeriPlanIDSinavID(IN SinavYeriPlanID CHAR(36), IN SinavID CHAR(36), INOUT status TINYINT(1))
 BEGIN
   SET status = (SELECT IFNULL(SUM(M.Kapasite), 0) FROM SNV_SinavYeriPlanMekanlari PM INNER JOIN SNV_Mekanlar M ON M.MekanID = PM.MekanID
                 WHERE PM.SinavYeriPlanID = SinavYeriPlanID)
-            >= (SELECT COUNT(*) FROM SNV_SinavOgrencileri SOG INNER JOIN SNV_SinavOkullari SO ON SO.SinavOkulID = SOG.SinavOkulID
+            < (SELECT COUNT(*) FROM SNV_SinavOgrencileri SOG INNER JOIN SNV_SinavOkullari SO ON SO.SinavOkulID = SOG.SinavOkulID
                 WHERE SO.SinavID = SinavID);
 END //
 
