@@ -1,7 +1,7 @@
 /*
  * The exam-place paths behind the joined grids (issue 66, part snvplace): the room trees of the
- * seating and invigilator controls, a plan's rooms as the plans page saves them, and the list of the
- * scholarship approvals page, through the data classes the pages call, on the seeded school.
+ * seating and invigilator controls, a plan's rooms as the plans page saves them, a plan's capacity
+ * check for an exam, and the list of the scholarship approvals page, through the data classes the pages call, on the seeded school.
  * A test that writes puts back what it changed.
  */
 using System;
@@ -93,6 +93,24 @@ namespace CyteTra.Tests
             finally
             {
                 dal.SaveXML(null, Plan);
+                dal.SaveXML("<Nodes>" + Dugum(PlanKonferansSalonu, KonferansSalonu, "New") + "</Nodes>", Plan);
+            }
+        }
+
+        // _SNV/SinavYeriDagitim, a plan chosen for the exam: the capacity check gives 1 (the page's
+        // distribution error) only when the plan's rooms can't seat the exam's students.
+        [Fact]
+        public void ThePlansCapacityCheckFailsOnlyWhenTheRoomsCantSeatTheExam()
+        {
+            var dal = new SinavYeriPlanlariDAL();
+            Assert.Equal(0, new SinavOgrencileriDAL().KapasiteKontrolDagitimStatus(Plan, Mat9T1));
+            try
+            {
+                dal.SaveXML(null, Plan);
+                Assert.Equal(1, new SinavOgrencileriDAL().KapasiteKontrolDagitimStatus(Plan, Mat9T1));
+            }
+            finally
+            {
                 dal.SaveXML("<Nodes>" + Dugum(PlanKonferansSalonu, KonferansSalonu, "New") + "</Nodes>", Plan);
             }
         }
