@@ -753,6 +753,7 @@ namespace Telerik.Web.UI
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public bool CheckBoxes { get { return (bool?)ViewState["CheckBoxes"] ?? false; } set { ViewState["CheckBoxes"] = value; } }
         public bool CheckChildNodes { get; set; }
+        public bool AppendDataBoundItems { get; set; }
         public bool MultipleSelect { get; set; }
         public bool EnableDragAndDrop { get; set; }
         public bool AutoPostBackOnCheck { get; set; }
@@ -804,6 +805,7 @@ namespace Telerik.Web.UI
             base.DataBind();
             System.Collections.IEnumerable data = DataHelper.Resolve(DataSource, null);
             if (data == null) return;
+            if (!AppendDataBoundItems) Nodes.Clear();   // a bind replaces the bound nodes, as the real tree's does
             var rows = data.Cast<object>().ToList();
             var byId = new Dictionary<string, RadTreeNode>();
             var made = rows.Select(r => new RadTreeNode(DataHelper.EvalString(r, DataTextField), DataHelper.EvalString(r, DataValueField)) { DataItem = r, NavigateUrl = string.IsNullOrEmpty(DataNavigateUrlField) ? null : DataHelper.EvalString(r, DataNavigateUrlField) }).ToList();
