@@ -20,8 +20,21 @@
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
     <gnl:bTextBox ID="kurulDegerlendirmesiTextBox" runat="server" />
     <gnl:bTextBox ID="okulRehberOgrtGorusuTextBox" runat="server" />
-    <div id="oylamaOgrtDiv" runat="server"></div>
-    <gnl:bGrid ID="oylamaOgrtGrid" runat="server" />
+    <div id="oylamaOgrtDiv" runat="server">
+    <gnl:bGrid ID="oylamaOgrtGrid" runat="server" OnNeedDataSource="oylamaGrid_NeedDataSource" OnItemDataBound="oylamaGrid_ItemDataBound" AllowMultiRowSelection="true" SelectedIDUniqueName="SinifDersID">
+        <MasterTableView DataKeyNames="SinifDersID">
+            <Columns>
+                <rad:GridClientSelectColumn UniqueName="Check" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="OgretmenDisplayColumn" />
+                <rad:GridBoundColumn UniqueName="DersHavuzuID" DataField="DersHavuzuID" Display="false" />
+                <rad:GridBoundColumn UniqueName="SinifID" DataField="SinifID" Display="false" />
+                <rad:GridBoundColumn UniqueName="SinifDersID" DataField="SinifDersID" Display="false" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bButton ID="cikisButton" runat="server" OnClick="cikisButton_Click" Text="cikisButton" CausesValidation="false" />
+    </div>
     <gnl:bTextBox ID="sinifRehberOgrtGorusuTextBox" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <gnl:bActionBar ID="kaydetActionBar" runat="server" OnActionBarClick="kaydetActionBar_Click" />
