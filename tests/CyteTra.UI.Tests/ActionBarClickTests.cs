@@ -3,14 +3,11 @@
  * the pages' buttons were pointed at instead of a textless CustomN: bActionBar names such a button
  * "<bar>___<Type>" and finds it again by its type alone when it is clicked. The bar reads the session
  * user and builds its DAL as it is created, so it runs in an application domain set up for the site
- * (its Web.config), with a request that has a session, as ReportPrintTests does.
+ * (its Web.config), with a request that has a session (SiteDomain.cs).
  */
 using System;
-using System.IO;
 using System.Linq;
 using System.Web;
-using System.Web.Hosting;
-using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using CyteTra.GNL.UI.Web;
@@ -27,29 +24,11 @@ namespace CyteTra.Tests
         [Fact]
         public void AButtonOfAnUncaptionedMemberReachesTheHandlerWithItsType()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "CyteTra.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            string site = Path.Combine(root, "050_CyteTra", "src", "CyteTra", "GNL", "Web") + Path.DirectorySeparatorChar;
-
-            AppDomain domain = AppDomain.CreateDomain("site", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = site + "Web.config" });
-            domain.SetData(".appDomain", "*");
-            domain.SetData(".appPath", site);
-            domain.SetData(".appVPath", "/");
-            domain.SetData(".hostingVirtualPath", "/");
-            domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
-            domain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
-            try
+            SiteDomain.Run((SiteActionBar bar) =>
             {
-                SiteActionBar bar = (SiteActionBar)domain.CreateInstanceAndUnwrap(typeof(SiteActionBar).Assembly.FullName, typeof(SiteActionBar).FullName);
-
                 Assert.Equal(new[] { "bar___Help", "Help" }, bar.Click(ActionBarButtonType.Help));
                 Assert.Equal(new[] { "bar___HOME", "HOME" }, bar.Click(ActionBarButtonType.HOME));
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            });
         }
     }
 
@@ -58,14 +37,11 @@ namespace CyteTra.Tests
     /// in its form and clicks the member's button; answers the button's ID and the type the bar's
     /// ActionBarClick handler got.
     /// </summary>
-    public class SiteActionBar : MarshalByRefObject
+    public class SiteActionBar : SiteObject
     {
         public string[] Click(ActionBarButtonType type)
         {
-            HttpContext context = new HttpContext(new SimpleWorkerRequest("Default.aspx", "", new StringWriter()));
-            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
-                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            HttpContext.Current = context;
+            HttpContext context = Request("Default.aspx");
             BarPage page = new BarPage { Type = type };
             page.ProcessRequest(context);
             return new[] { page.ButtonID, page.Clicked };

@@ -3,17 +3,13 @@
  * login to its call-management provider (GNL_OkulCagriMerkeziAyarlari, company NetGsm), which the card shows
  * again on the next load and which /_GNL/_Mesajlar/CagriYonetimi reads; Sil removes it. The page runs in an
  * application domain set up for the site (its Web.config, with the seeded MariaDB), with a request that has
- * a session, as ActionBarClickTests does.
+ * a session (SiteDomain.cs).
  */
 using System;
-using System.IO;
 using System.Reflection;
 using System.Web;
-using System.Web.Hosting;
-using System.Web.SessionState;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using CyteTra.GNL.Data;
 using CyteTra.GNL.UI.Web;
 using Xunit;
 
@@ -24,29 +20,11 @@ namespace CyteTra.Tests
         [Fact]
         public void CallManagementLoginSavedIsShownAgainAndDeleted()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "CyteTra.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            string site = Path.Combine(root, "050_CyteTra", "src", "CyteTra", "GNL", "Web") + Path.DirectorySeparatorChar;
-
-            AppDomain domain = AppDomain.CreateDomain("site", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = site + "Web.config" });
-            domain.SetData(".appDomain", "*");
-            domain.SetData(".appPath", site);
-            domain.SetData(".appVPath", "/");
-            domain.SetData(".hostingVirtualPath", "/");
-            domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
-            domain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
-            try
+            SiteDomain.Run((SiteCallManagementCard card) =>
             {
-                SiteCallManagementCard card = (SiteCallManagementCard)domain.CreateInstanceAndUnwrap(typeof(SiteCallManagementCard).Assembly.FullName, typeof(SiteCallManagementCard).FullName);
-
                 Assert.Equal(new[] { "Çağrı yönetimi bilgileri kaydedildi.", "denemelisesi", "Deneme.1", "NetGsm", "Çağrı yönetimi bilgileri silindi.", "", "False" },
                     card.SaveLoadDelete("denemelisesi", "Deneme.1"));
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            });
         }
     }
 
@@ -55,17 +33,11 @@ namespace CyteTra.Tests
     /// card's load on a new page (user name, password, NetGsm ticked), then Sil and the load again; answers
     /// the messages and what each load showed.
     /// </summary>
-    public class SiteCallManagementCard : MarshalByRefObject
+    public class SiteCallManagementCard : SiteObject
     {
-        private const BindingFlags Inst = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
         public string[] SaveLoadDelete(string kullanici, string sifre)
         {
-            DALGlobalVariables.connectionstring = System.Configuration.ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
-            HttpContext context = new HttpContext(new SimpleWorkerRequest("_GNL/KurumBilgisi.mn.aspx", "", new StringWriter()));
-            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
-                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            HttpContext.Current = context;
+            DataRequest("_GNL/KurumBilgisi.mn.aspx");
 
             _GNL_KurumBilgisi_mn page = Card(kullanici, sifre);
             Run(page, "btnCagriKaydet_Click");

@@ -5,17 +5,12 @@
  * ("if(!confirm(...)) return false;"), which the script runs as a statement before the postback; put
  * after an "if" it had made a script the browser refuses ("Unexpected token 'if'"). The page runs in an
  * application domain set up for the site (its Web.config, with the seeded MariaDB), with a request that
- * has a session, as ActionBarClickTests does.
+ * has a session (SiteDomain.cs).
  */
 using System;
 using System.IO;
-using System.Reflection;
-using System.Web;
-using System.Web.Hosting;
-using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using CyteTra.GNL.Data;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.UI.Web;
 using Xunit;
@@ -27,30 +22,12 @@ namespace CyteTra.Tests
         [Fact]
         public void ALevelWithoutLessonsAsksAndPostsBackAsTheCreateButtonOnOk()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "CyteTra.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            string site = Path.Combine(root, "050_CyteTra", "src", "CyteTra", "GNL", "Web") + Path.DirectorySeparatorChar;
-
-            AppDomain domain = AppDomain.CreateDomain("site", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = site + "Web.config" });
-            domain.SetData(".appDomain", "*");
-            domain.SetData(".appPath", site);
-            domain.SetData(".appVPath", "/");
-            domain.SetData(".hostingVirtualPath", "/");
-            domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
-            domain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
-            try
+            SiteDomain.Run((SiteLessonPool pool) =>
             {
-                SiteLessonPool pool = (SiteLessonPool)domain.CreateInstanceAndUnwrap(typeof(SiteLessonPool).Assembly.FullName, typeof(SiteLessonPool).FullName);
-
                 string prompt = pool.LoadPrompt();
                 Assert.StartsWith("<script language='javascript'>function Sor(){if(!confirm(\"", prompt);
                 Assert.EndsWith("\")) return false; __doPostBack('CreateDersHavuzuBLinkButton','');}Sor();</script>", prompt);
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            });
         }
     }
 
@@ -59,22 +36,13 @@ namespace CyteTra.Tests
     /// built and its first level (which has no lessons in the seeded year) checked by the page's own code;
     /// answers the startup script the check registered.
     /// </summary>
-    public class SiteLessonPool : MarshalByRefObject
+    public class SiteLessonPool : SiteObject
     {
-        private const BindingFlags Inst = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
         public string LoadPrompt()
         {
-            DALGlobalVariables.connectionstring = System.Configuration.ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
-            HttpContext context = new HttpContext(new SimpleWorkerRequest("_GNL/DersHavuzu_dt.aspx", "", new StringWriter()));
-            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
-                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            HttpContext.Current = context;
+            DataRequest("_GNL/DersHavuzu_dt.aspx");
 
-            SystemUser user = new SystemUser("10000000146", "Yonetici.1", 999001);
-            Assert.True(user.IsLoginAccepted());
-            user.OkulID = user.Kullanici.OkulID;
-            Assert.True(user.tryAktifDersYiliGetir());
+            SystemUser user = User("10000000146", "Yonetici.1");
 
             _GNL_DersHavuzu_dt page = new _GNL_DersHavuzu_dt();
             typeof(MainPage).GetField("_currentUser", Inst).SetValue(page, user);

@@ -4,19 +4,13 @@
  * Sozlu columns as SinavTanimlari.Sozlu_1..6 (7..12) and those of the Yazili columns as
  * Yazili_1..6 (1..6), so an oral mark and a written mark of the same number are two marks and both
  * come back in their own columns. The control runs in an application domain set up for the site (its
- * Web.config, with the seeded MariaDB), with a request that has a session, as ActionBarClickTests does.
+ * Web.config, with the seeded MariaDB), with a request that has a session (SiteDomain.cs).
  */
 using System;
 using System.Data;
 using System.Data.Common;
-using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Web;
-using System.Web.Hosting;
-using System.Web.SessionState;
 using System.Web.UI.WebControls;
-using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.UI.Web;
@@ -31,29 +25,11 @@ namespace CyteTra.Tests
         [Fact]
         public void OralAndWrittenMarksOfTheSlipAreStoredAsTwoExamTypes()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "CyteTra.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            string site = Path.Combine(root, "050_CyteTra", "src", "CyteTra", "GNL", "Web") + Path.DirectorySeparatorChar;
-
-            AppDomain domain = AppDomain.CreateDomain("site", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = site + "Web.config" });
-            domain.SetData(".appDomain", "*");
-            domain.SetData(".appPath", site);
-            domain.SetData(".appVPath", "/");
-            domain.SetData(".hostingVirtualPath", "/");
-            domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
-            domain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
-            try
+            SiteDomain.Run((SiteGradeSlip slip) =>
             {
-                SiteGradeSlip slip = (SiteGradeSlip)domain.CreateInstanceAndUnwrap(typeof(SiteGradeSlip).Assembly.FullName, typeof(SiteGradeSlip).FullName);
-
                 // Sozlu1 75 and Yazili1 60 typed on Matematik's row: two detail rows, exam types 7 and 1.
                 Assert.Equal(new[] { "1:60", "7:75", "Sozlu1=75", "Yazili1=60" }, slip.SaveSozlu1AndYazili1("75", "60"));
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            });
         }
     }
 
@@ -63,24 +39,16 @@ namespace CyteTra.Tests
     /// Matematik term mark (exam type:mark) and what the slip reads back in its Sozlu1 and Yazili1
     /// columns, and then deletes what it stored.
     /// </summary>
-    public class SiteGradeSlip : MarshalByRefObject
+    public class SiteGradeSlip : SiteObject
     {
         private const string AhmetCelik9A = "5a1e0000-0000-4000-8000-000000000821";
         private const string DokuzAMatematikDersHavuzu = "5a1e0000-0000-4000-8000-000000000621";
-        private const BindingFlags Inst = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
         public string[] SaveSozlu1AndYazili1(string sozlu, string yazili)
         {
-            DALGlobalVariables.connectionstring = System.Configuration.ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
-            HttpContext context = new HttpContext(new SimpleWorkerRequest("_KRM/OgrenciNotFisiGirisi.aspx", "", new StringWriter()));
-            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
-                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            HttpContext.Current = context;
+            DataRequest("_KRM/OgrenciNotFisiGirisi.aspx");
 
-            SystemUser user = new SystemUser("10000000278", "Ogretmen.1", 999001);
-            Assert.True(user.IsLoginAccepted());
-            user.OkulID = user.Kullanici.OkulID;
-            Assert.True(user.tryAktifDersYiliGetir());
+            SystemUser user = User("10000000278", "Ogretmen.1");
             user.Donem = Donemler.Donem2;
             user.SelectedProgram = Programlar.Program_Lise;
 
@@ -140,25 +108,6 @@ namespace CyteTra.Tests
                     t.Load(r);
             }
             return t;
-        }
-
-        private static object Scalar(string sql)
-        {
-            using (DbConnection c = Open())
-            using (DbCommand cmd = c.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        private static DbConnection Open()
-        {
-            System.Configuration.ConnectionStringSettings cs = System.Configuration.ConfigurationManager.ConnectionStrings["CyteTra"];
-            DbConnection c = DbProviderFactories.GetFactory(cs.ProviderName).CreateConnection();
-            c.ConnectionString = cs.ConnectionString;
-            c.Open();
-            return c;
         }
 
         /// <summary>The host page the control casts its Page to (MainPage) when it saves.</summary>

@@ -4,14 +4,13 @@
  * token with their own 401 and JSON body, which forms authentication must leave as it is instead of
  * turning it into a redirect to the login page (its module redirects a 401 unless the response says
  * SuppressFormsAuthenticationRedirect). Each handler runs in an application domain set up for the site
- * (its Web.config, with the tokens), as ReportPrintTests does, on a POST request with a wrong
+ * (its Web.config, with the tokens; SiteDomain.cs), on a POST request with a wrong
  * Authorization header and token and a session without a user.
  */
 using System;
 using System.IO;
 using System.Web;
 using System.Web.Hosting;
-using System.Web.SessionState;
 using Xunit;
 
 namespace CyteTra.Tests
@@ -21,31 +20,14 @@ namespace CyteTra.Tests
         [Fact]
         public void AWrongTokenGetsTheHandlersOwn401AndBodyNotTheLoginPage()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "CyteTra.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            string site = Path.Combine(root, "050_CyteTra", "src", "CyteTra", "GNL", "Web") + Path.DirectorySeparatorChar;
-
-            AppDomain domain = AppDomain.CreateDomain("site", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = site + "Web.config" });
-            domain.SetData(".appDomain", "*");
-            domain.SetData(".appPath", site);
-            domain.SetData(".appVPath", "/");
-            domain.SetData(".hostingVirtualPath", "/");
-            domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
-            domain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
-            try
+            SiteDomain.Run((SiteHandler handler) =>
             {
-                SiteHandler handler = (SiteHandler)domain.CreateInstanceAndUnwrap(typeof(SiteHandler).Assembly.FullName, typeof(SiteHandler).FullName);
                 Assert.Equal("401 True {\"hata\":\"Geçersiz token.\"}", handler.Call(typeof(CyteTra.GNL.Web._GNL._Mesajlar.GecikenOdemeBildirimJob).FullName, "_GNL/_Mesajlar/GecikenOdemeBildirimJob.ashx"));
                 Assert.Equal("401 True {\"hata\":\"Geçersiz token.\"}", handler.Call(typeof(CyteTra.GNL.Web._SGL.IlacHatirlatmaJob).FullName, "_SGL/IlacHatirlatmaJob.ashx"));
                 Assert.Equal("401 True {\"hata\":\"Yetkisiz\"}", handler.Call(typeof(CyteTra.GNL.Web.Services.MobilBildirimLog).FullName, "Services/MobilBildirimLog.ashx"));
                 Assert.Equal("401 True {\"message\":\"Yetkisiz\"}", handler.Call(typeof(CyteTra.GNL.Web.Services.RSUniformsAuth).FullName, "Services/RSUniformsAuth.ashx"));
                 Assert.Equal("401 True {\"hata\":\"Oturum bulunamadı.\"}", handler.Call(typeof(CyteTra.GNL.Web._PNS.PansiyonQRHandler).FullName, "_PNS/PansiyonQRHandler.ashx"));
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            });
         }
     }
 
@@ -54,15 +36,12 @@ namespace CyteTra.Tests
     /// Authorization header and a session without a user; answers its status, whether it keeps forms
     /// authentication from redirecting, and its body.
     /// </summary>
-    public class SiteHandler : MarshalByRefObject
+    public class SiteHandler : SiteObject
     {
         public string Call(string handlerType, string page)
         {
             StringWriter body = new StringWriter();
-            HttpContext context = new HttpContext(new WrongTokenRequest(page, body));
-            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
-                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            HttpContext.Current = context;
+            HttpContext context = Request(new WrongTokenRequest(page, body));
             IHttpHandler handler = (IHttpHandler)Activator.CreateInstance(typeof(CyteTra.GNL.Web._SGL.IlacHatirlatmaJob).Assembly.GetType(handlerType));
             handler.ProcessRequest(context);
             context.Response.Flush();

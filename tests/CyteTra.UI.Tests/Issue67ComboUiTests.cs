@@ -4,7 +4,7 @@
  * the club is opened again (fillOgretmen, cmbOgretmenler_ItemDataBound). The combo is made as the page's
  * markup declares it (its check boxes), the ticks posted as the browser posts them. The page runs in an
  * application domain set up for the site (its Web.config, with the seeded MariaDB), with a request that has
- * a session, as RedoKtpTests does.
+ * a session (SiteDomain.cs).
  */
 using System;
 using System.Collections.Specialized;
@@ -12,11 +12,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
-using System.Web;
-using System.Web.Hosting;
-using System.Web.SessionState;
 using System.Web.UI;
-using CyteTra.GNL.Data;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.UI.Web;
 using Telerik.Web.UI;
@@ -29,30 +25,14 @@ namespace CyteTra.Tests
         [Fact]
         public void ClubFormSavesTheTickedTeachersAndShowsThemWhenReopened()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "CyteTra.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            string site = Path.Combine(root, "050_CyteTra", "src", "CyteTra", "GNL", "Web") + Path.DirectorySeparatorChar;
-            string tag = Regex.Match(File.ReadAllText(site + "_GNL/_Kulupler/KulupTanimlama_mn.aspx"), "<telerik:RadComboBox ID=\"cmbOgretmenler\"[^>]*>").Value;
+            string tag = Regex.Match(File.ReadAllText(SiteDomain.Site + "_GNL/_Kulupler/KulupTanimlama_mn.aspx"), "<telerik:RadComboBox ID=\"cmbOgretmenler\"[^>]*>").Value;
 
-            AppDomain domain = AppDomain.CreateDomain("site", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = site + "Web.config" });
-            domain.SetData(".appDomain", "*");
-            domain.SetData(".appPath", site);
-            domain.SetData(".appVPath", "/");
-            domain.SetData(".hostingVirtualPath", "/");
-            domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
-            domain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
-            try
+            SiteDomain.Run((SiteClubForm form) =>
             {
-                SiteClubForm form = (SiteClubForm)domain.CreateInstanceAndUnwrap(typeof(SiteClubForm).Assembly.FullName, typeof(SiteClubForm).FullName);
                 // Müzik Kulübü (seeded without teachers): Ayşe Yıldız and Mehmet Kaya ticked, saved, opened again
                 Assert.Equal(new[] { "Ayşe Yıldız", "Mehmet Kaya" },
                     form.TeachersAfterSave(tag.Contains("CheckBoxes=\"true\""), "5a1e0000-0000-4000-8015-0000000e0031", "Ayşe Yıldız", "Mehmet Kaya"));
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            });
         }
     }
 
@@ -60,22 +40,11 @@ namespace CyteTra.Tests
     /// Runs in the site's application domain as the head (10000000146): the club form's teacher combo filled
     /// by the page's own code, the ticks posted, the club's teachers saved and the combo filled again for it.
     /// </summary>
-    public class SiteClubForm : MarshalByRefObject
+    public class SiteClubForm : SiteObject
     {
-        private const BindingFlags Inst = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
         public string[] TeachersAfterSave(bool checkBoxes, string kulupID, params string[] ticked)
         {
-            DALGlobalVariables.connectionstring = System.Configuration.ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
-            HttpContext context = new HttpContext(new SimpleWorkerRequest("_GNL/_Kulupler/KulupTanimlama_mn.aspx", "", new StringWriter()));
-            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
-                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            HttpContext.Current = context;
-            SystemUser user = new SystemUser("10000000146", "Yonetici.1", 999001);
-            Assert.True(user.IsLoginAccepted());
-            user.OkulID = user.Kullanici.OkulID;
-            Assert.True(user.tryAktifDersYiliGetir());
-            context.Session[SystemUser.SESSIONUSERKEY] = user;
+            SystemUser user = SignIn("_GNL/_Kulupler/KulupTanimlama_mn.aspx");
 
             Type type = typeof(CyteTra.GNL.Web._GNL._Kulupler.KulupTanimlama_mn);
             var page = (CyteTra.GNL.Web._GNL._Kulupler.KulupTanimlama_mn)Activator.CreateInstance(type);

@@ -3,15 +3,12 @@
  * the school's kind and group read from the school's row: the student selector's level list reads
  * them, and the header's student path sets only the school's ID. The page runs in an application
  * domain set up for the site (its Web.config, with the seeded MariaDB), with a request that has a
- * session, as ActionBarClickTests does.
+ * session (SiteDomain.cs).
  */
 using System;
-using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Web;
-using System.Web.Hosting;
-using System.Web.SessionState;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Security.User;
@@ -24,30 +21,12 @@ namespace CyteTra.Tests
         [Fact]
         public void StudentsLoginKeepsTheSchoolsKindAndGroupInTheSession()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "CyteTra.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            string site = Path.Combine(root, "050_CyteTra", "src", "CyteTra", "GNL", "Web") + Path.DirectorySeparatorChar;
-
-            AppDomain domain = AppDomain.CreateDomain("site", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = site + "Web.config" });
-            domain.SetData(".appDomain", "*");
-            domain.SetData(".appPath", site);
-            domain.SetData(".appVPath", "/");
-            domain.SetData(".hostingVirtualPath", "/");
-            domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
-            domain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
-            try
+            SiteDomain.Run((SiteLogin login) =>
             {
-                SiteLogin login = (SiteLogin)domain.CreateInstanceAndUnwrap(typeof(SiteLogin).Assembly.FullName, typeof(SiteLogin).FullName);
-
                 // Ahmet Çelik of Deneme Lisesi, a Genel_Lise: the secondary group.
                 Assert.Equal(new[] { KurumTurleri.Genel_Lise.ToString(), KurumGruplari.OrtaOgretim.ToString() },
                     login.SignIn("10000001068", "Ogrenci.1"));
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            });
         }
     }
 
@@ -55,16 +34,11 @@ namespace CyteTra.Tests
     /// Runs in the site's application domain: the login page's Giriş with the TC number and password
     /// typed; answers the school kind and group of the user that it keeps in the session.
     /// </summary>
-    public class SiteLogin : MarshalByRefObject
+    public class SiteLogin : SiteObject
     {
-        private const BindingFlags Inst = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
         public string[] SignIn(string tcKimlikNo, string sifre)
         {
-            HttpContext context = new HttpContext(new SimpleWorkerRequest("Login.aspx", "", new StringWriter()));
-            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
-                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            HttpContext.Current = context;
+            HttpContext context = Request("Login.aspx");
 
             Login page = new Login();
             // The response the page writes to (Page.Response), as ProcessRequest sets it.

@@ -5,17 +5,12 @@
  * query fails, its catch shows "Randevu parametlerini girmeniz gerekmektedir." and the grid stays unbound.
  * The year's slots also go to the appointment calendar (schRandevu), whose context menu opens one for editing.
  * The page runs in an application domain set up for the site (its Web.config, with the seeded MariaDB), with
- * a request that has a session, as ActionBarClickTests does.
+ * a request that has a session (SiteDomain.cs).
  */
 using System;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Web;
-using System.Web.Hosting;
-using System.Web.SessionState;
-using CyteTra.GNL.Data;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Web._TPL.Onkayit;
@@ -28,30 +23,12 @@ namespace CyteTra.Tests
         [Fact]
         public void AppointmentsPageBindsItsGridOfTheYearsAppointments()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "CyteTra.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            string site = Path.Combine(root, "050_CyteTra", "src", "CyteTra", "GNL", "Web") + Path.DirectorySeparatorChar;
-
-            AppDomain domain = AppDomain.CreateDomain("site", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = site + "Web.config" });
-            domain.SetData(".appDomain", "*");
-            domain.SetData(".appPath", site);
-            domain.SetData(".appVPath", "/");
-            domain.SetData(".hostingVirtualPath", "/");
-            domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
-            domain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
-            try
+            SiteDomain.Run((SiteAppointments page) =>
             {
-                SiteAppointments page = (SiteAppointments)domain.CreateInstanceAndUnwrap(typeof(SiteAppointments).Assembly.FullName, typeof(SiteAppointments).FullName);
-
                 // The grid is bound (its columns from the page's query); the seeded slots are in the calendar's list,
                 // and the calendar (schRandevu) is given them, the candidate's appointment named.
                 Assert.Equal(new[] { "bound", "2026-04-06 09:00", "4", "Zeynep Çelik (9. Sınıf)" }, page.FirstLoad());
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            });
         }
     }
 
@@ -59,22 +36,13 @@ namespace CyteTra.Tests
     /// Runs in the site's application domain: the head's session for the seeded year, the page's FillScheduler;
     /// answers whether the grid was given its rows and the first slot of the calendar's list.
     /// </summary>
-    public class SiteAppointments : MarshalByRefObject
+    public class SiteAppointments : SiteObject
     {
-        private const BindingFlags Inst = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
         public string[] FirstLoad()
         {
-            DALGlobalVariables.connectionstring = System.Configuration.ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
-            HttpContext context = new HttpContext(new SimpleWorkerRequest("_TPL/Onkayit/RandevuSelnoro_mn.aspx", "", new StringWriter()));
-            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
-                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            HttpContext.Current = context;
+            DataRequest("_TPL/Onkayit/RandevuSelnoro_mn.aspx");
 
-            SystemUser user = new SystemUser("10000000146", "Yonetici.1", 999001);
-            Assert.True(user.IsLoginAccepted());
-            user.OkulID = user.Kullanici.OkulID;
-            Assert.True(user.tryAktifDersYiliGetir());
+            SystemUser user = User("10000000146", "Yonetici.1");
 
             RandevuSelnoro_mn page = new RandevuSelnoro_mn();
             // The session's user, as MainPage takes it when the page starts.

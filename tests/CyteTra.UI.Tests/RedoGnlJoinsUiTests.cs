@@ -1,16 +1,10 @@
 /*
  * The gnl part's page mend of issue 62: /_GNL/VeliDegerlendirmeFormu_mn.aspx lists the chosen class's
  * students (ddlSinif_SelectedIndexChanged, which was empty). The page runs in an application domain set
- * up for the site (its Web.config, with the seeded MariaDB), as DefaultLessonsPromptTests does.
+ * up for the site (its Web.config, with the seeded MariaDB; SiteDomain.cs).
  */
 using System;
-using System.IO;
-using System.Reflection;
-using System.Web;
-using System.Web.Hosting;
-using System.Web.SessionState;
 using System.Web.UI.WebControls;
-using CyteTra.GNL.Data;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.UI.Web;
 using Xunit;
@@ -22,27 +16,10 @@ namespace CyteTra.Tests
         [Fact]
         public void ParentsEvaluationFormListsTheChosenClassesStudents()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "CyteTra.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            string site = Path.Combine(root, "050_CyteTra", "src", "CyteTra", "GNL", "Web") + Path.DirectorySeparatorChar;
-
-            AppDomain domain = AppDomain.CreateDomain("site", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = site + "Web.config" });
-            domain.SetData(".appDomain", "*");
-            domain.SetData(".appPath", site);
-            domain.SetData(".appVPath", "/");
-            domain.SetData(".hostingVirtualPath", "/");
-            domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
-            domain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
-            try
+            SiteDomain.Run((SiteParentsEvaluation form) =>
             {
-                SiteParentsEvaluation form = (SiteParentsEvaluation)domain.CreateInstanceAndUnwrap(typeof(SiteParentsEvaluation).Assembly.FullName, typeof(SiteParentsEvaluation).FullName);
                 Assert.Equal(3, form.StudentsOf("5a1e0000-0000-4000-8000-000000000602")); // 9-B: Zehra Koç, Emre Şahin, Selin Aydın
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            });
         }
     }
 
@@ -50,22 +27,13 @@ namespace CyteTra.Tests
     /// Runs in the site's application domain: the form of the head (10000000146), its grids built by the
     /// page's own code, the class chosen in its class list; answers the student grid's row count.
     /// </summary>
-    public class SiteParentsEvaluation : MarshalByRefObject
+    public class SiteParentsEvaluation : SiteObject
     {
-        private const BindingFlags Inst = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
         public int StudentsOf(string sinifID)
         {
-            DALGlobalVariables.connectionstring = System.Configuration.ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
-            HttpContext context = new HttpContext(new SimpleWorkerRequest("_GNL/VeliDegerlendirmeFormu_mn.aspx", "", new StringWriter()));
-            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
-                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            HttpContext.Current = context;
+            DataRequest("_GNL/VeliDegerlendirmeFormu_mn.aspx");
 
-            SystemUser user = new SystemUser("10000000146", "Yonetici.1", 999001);
-            Assert.True(user.IsLoginAccepted());
-            user.OkulID = user.Kullanici.OkulID;
-            Assert.True(user.tryAktifDersYiliGetir());
+            SystemUser user = User("10000000146", "Yonetici.1");
 
             _GNL_VeliDegerlendirmeFormu_mn page = new _GNL_VeliDegerlendirmeFormu_mn();
             typeof(MainPage).GetField("_currentUser", Inst).SetValue(page, user);

@@ -1,19 +1,14 @@
 /*
  * Faults found while re-doing the library (KTP) part's jobs in the browser, on pages made in the site's
- * application domain (its Web.config, the seeded MariaDB), with a request that has a session, as
- * DefaultLessonsPromptTests does: the comment page's save guard, the behaviour grades' mark columns and
+ * application domain (its Web.config, the seeded MariaDB), with a request that has a session
+ * (SiteDomain.cs): the comment page's save guard, the behaviour grades' mark columns and
  * the grade slip's button that opens them.
  */
 using System;
 using System.Data;
-using System.IO;
 using System.Reflection;
-using System.Web;
-using System.Web.Hosting;
-using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using CyteTra.GNL.Data;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.UI.Web;
 using Xunit;
@@ -22,36 +17,12 @@ namespace CyteTra.Tests
 {
     public class RedoKtpTests
     {
-        private static T InSite<T>(Func<SiteKtp, T> run)
-        {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "CyteTra.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            string site = Path.Combine(root, "050_CyteTra", "src", "CyteTra", "GNL", "Web") + Path.DirectorySeparatorChar;
-
-            AppDomain domain = AppDomain.CreateDomain("site", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = site + "Web.config" });
-            domain.SetData(".appDomain", "*");
-            domain.SetData(".appPath", site);
-            domain.SetData(".appVPath", "/");
-            domain.SetData(".hostingVirtualPath", "/");
-            domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
-            domain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
-            try
-            {
-                return run((SiteKtp)domain.CreateInstanceAndUnwrap(typeof(SiteKtp).Assembly.FullName, typeof(SiteKtp).FullName));
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
-        }
-
         // /YorumEkleme.aspx: Save's guard reads the publication selector's hidden field by the client ID
         // it renders (it named a fixed ID that no control renders).
         [Fact]
         public void CommentSaveGuardReadsTheSelectorsHiddenField()
         {
-            string guard = InSite(s => s.CommentSaveGuard());
+            string guard = SiteDomain.Run((SiteKtp s) => s.CommentSaveGuard());
             Assert.StartsWith(" if(document.getElementById('yayinSelector_hdnSelectedYayinID').value =='' )", guard);
         }
 
@@ -60,7 +31,7 @@ namespace CyteTra.Tests
         [Fact]
         public void BehaviourGridHasTheTermBoxesWithTheStoredMarks()
         {
-            Assert.Equal(new[] { "4", "" }, InSite(s => s.BehaviourMarks("4", "-")));
+            Assert.Equal(new[] { "4", "" }, SiteDomain.Run((SiteKtp s) => s.BehaviourMarks("4", "-")));
         }
 
         // /_KLS/OgrenciNotBilgisi_mn.aspx: the slip's button opens the student's behaviour grades of the
@@ -68,7 +39,7 @@ namespace CyteTra.Tests
         [Fact]
         public void GradeSlipOpensTheBehaviourGradesOfItsYear()
         {
-            string script = InSite(s => s.GradeSlipBehaviourButton("5a1e0000-0000-4000-8000-000000000822", "5a1e0000-0000-4000-8000-000000000d01"));
+            string script = SiteDomain.Run((SiteKtp s) => s.GradeSlipBehaviourButton("5a1e0000-0000-4000-8000-000000000822", "5a1e0000-0000-4000-8000-000000000d01"));
             Assert.Equal("return RadShowWindow('OgrenicDavranisNotBilgisi_mn.aspx?Master=Window&ID=5a1e0000-0000-4000-8000-000000000822"
                 + "&DersYili=5a1e0000-0000-4000-8000-000000000d01', 700, 450);", script);
         }
@@ -78,25 +49,8 @@ namespace CyteTra.Tests
     /// Runs in the site's application domain as the head (10000000146): makes the pages with the controls
     /// their code uses and runs the code that builds them.
     /// </summary>
-    public class SiteKtp : MarshalByRefObject
+    public class SiteKtp : SiteObject
     {
-        private const BindingFlags Inst = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-        private static SystemUser SignIn(string path)
-        {
-            DALGlobalVariables.connectionstring = System.Configuration.ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
-            HttpContext context = new HttpContext(new SimpleWorkerRequest(path, "", new StringWriter()));
-            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
-                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            HttpContext.Current = context;
-            SystemUser user = new SystemUser("10000000146", "Yonetici.1", 999001);
-            Assert.True(user.IsLoginAccepted());
-            user.OkulID = user.Kullanici.OkulID;
-            Assert.True(user.tryAktifDersYiliGetir());
-            context.Session[SystemUser.SESSIONUSERKEY] = user;
-            return user;
-        }
-
         private static T Field<T>(object page, string name, T control) where T : Control
         {
             ((Control)page).Controls.Add(control);

@@ -4,18 +4,13 @@
  * with the value as the box shows it after NI.Fix ("20,00"). The service's request runs in the
  * site's request culture (en-US), so it must read the score in the session's culture as the pages
  * do: "20,00" is 20, not 2000. The service runs in an application domain set up for the site (its
- * Web.config, with the seeded MariaDB), with a request that has a session, as GradeSlipOralMarksTests does.
+ * Web.config, with the seeded MariaDB), with a request that has a session (SiteDomain.cs).
  */
 using System;
 using System.Collections.Generic;
-using System.Data.Common;
 using System.Globalization;
-using System.IO;
 using System.Threading;
 using System.Web;
-using System.Web.Hosting;
-using System.Web.SessionState;
-using CyteTra.GNL.Data;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.Web.Services;
 using Xunit;
@@ -27,29 +22,11 @@ namespace CyteTra.Tests
         [Fact]
         public void LiveSavedScoreWithDecimalCommaIsStoredAsTyped()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "CyteTra.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            string site = Path.Combine(root, "050_CyteTra", "src", "CyteTra", "GNL", "Web") + Path.DirectorySeparatorChar;
-
-            AppDomain domain = AppDomain.CreateDomain("site", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = site + "Web.config" });
-            domain.SetData(".appDomain", "*");
-            domain.SetData(".appPath", site);
-            domain.SetData(".appVPath", "/");
-            domain.SetData(".hostingVirtualPath", "/");
-            domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
-            domain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
-            try
+            SiteDomain.Run((SiteLiveScore live) =>
             {
-                SiteLiveScore live = (SiteLiveScore)domain.CreateInstanceAndUnwrap(typeof(SiteLiveScore).Assembly.FullName, typeof(SiteLiveScore).FullName);
-
                 // MAT9-T1, Ahmet Çelik, question 1 (25 points): "20,00" from the box.
                 Assert.Equal("True 20", live.SaveQuestion1("20,00"));
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            });
         }
     }
 
@@ -59,7 +36,7 @@ namespace CyteTra.Tests
     /// answers its success and the stored points of question 1, and puts back the seed's rows (no points,
     /// no result).
     /// </summary>
-    public class SiteLiveScore : MarshalByRefObject
+    public class SiteLiveScore : SiteObject
     {
         private const string Sinav = "5a1e0000-0000-4000-8006-e47000000001";
         private const string SinavDers = "5a1e0000-0000-4000-8006-e47000000031";
@@ -68,11 +45,7 @@ namespace CyteTra.Tests
 
         public string SaveQuestion1(string puan)
         {
-            DALGlobalVariables.connectionstring = System.Configuration.ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
-            HttpContext context = new HttpContext(new SimpleWorkerRequest("Services/NotGirisiOtoKayit.asmx", "", new StringWriter()));
-            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
-                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            HttpContext.Current = context;
+            HttpContext context = DataRequest("Services/NotGirisiOtoKayit.asmx");
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
 
             SystemUser user = new SystemUser("10000000146", "Yonetici.1", 999001);
@@ -104,21 +77,6 @@ namespace CyteTra.Tests
             {
                 Scalar("UPDATE SNV_SinavOgrenciSoruCevaplari SET AldigiPuan = NULL, IsDogru = NULL WHERE SinavOgrenciID = '" + AhmetCelik + "' AND SinavSoruID = '" + Soru1 + "'");
                 Scalar("DELETE FROM OD_OgrenciSonuclari WHERE SinavOgrenciID = '" + AhmetCelik + "' AND SinavDersID = '" + SinavDers + "'");
-            }
-        }
-
-        private static object Scalar(string sql)
-        {
-            System.Configuration.ConnectionStringSettings cs = System.Configuration.ConfigurationManager.ConnectionStrings["CyteTra"];
-            using (DbConnection c = DbProviderFactories.GetFactory(cs.ProviderName).CreateConnection())
-            {
-                c.ConnectionString = cs.ConnectionString;
-                c.Open();
-                using (DbCommand cmd = c.CreateCommand())
-                {
-                    cmd.CommandText = sql;
-                    return cmd.ExecuteScalar();
-                }
             }
         }
     }

@@ -13,8 +13,6 @@ using System.IO;
 using System.Net.Sockets;
 using System.Text;
 using System.Web;
-using System.Web.Hosting;
-using System.Web.SessionState;
 using System.Web.UI;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Web._REPORTS;
@@ -28,33 +26,22 @@ namespace CyteTra.Tests
         [Fact]
         public void PrintRendersTheReportWithItsParametersIntoAPdfInWordDocs()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "CyteTra.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            string site = Path.Combine(root, "050_CyteTra", "src", "CyteTra", "GNL", "Web") + Path.DirectorySeparatorChar;
-
-            AppDomain domain = AppDomain.CreateDomain("site", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = site + "Web.config" });
-            domain.SetData(".appDomain", "*");
-            domain.SetData(".appPath", site);
-            domain.SetData(".appVPath", "/");
-            domain.SetData(".hostingVirtualPath", "/");
-            domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
-            domain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
             Process server = null;
             try
             {
-                SitePrint print = (SitePrint)domain.CreateInstanceAndUnwrap(typeof(SitePrint).Assembly.FullName, typeof(SitePrint).FullName);
-                server = StartReportServer(root, new Uri(print.ReportServerUrl()).Port);
+                SiteDomain.Run((SitePrint print) =>
+                {
+                    server = StartReportServer(SiteDomain.Root, new Uri(print.ReportServerUrl()).Port);
 
-                string[] pdf = print.Print("/CyteTra.MUH.Reports/GunlukPesinatBilgileri", "Tarih", "20251107");
+                    string[] pdf = print.Print("/CyteTra.MUH.Reports/GunlukPesinatBilgileri", "Tarih", "20251107");
 
-                Assert.Equal(site + "WordDocs\\" + pdf[0], pdf[1]);
-                Assert.Contains("(Report: /CyteTra.MUH.Reports/GunlukPesinatBilgileri) Tj", pdf[2]);
-                Assert.Contains("(  Tarih = 20251107) Tj", pdf[2]);
+                    Assert.Equal(SiteDomain.Site + "WordDocs\\" + pdf[0], pdf[1]);
+                    Assert.Contains("(Report: /CyteTra.MUH.Reports/GunlukPesinatBilgileri) Tj", pdf[2]);
+                    Assert.Contains("(  Tarih = 20251107) Tj", pdf[2]);
+                });
             }
             finally
             {
-                AppDomain.Unload(domain);
                 if (server != null) { server.Kill(); server.WaitForExit(); }
             }
         }
@@ -82,7 +69,7 @@ namespace CyteTra.Tests
     /// load (ReportExporter.execute on the page); answers the name it gives ShowReport (the PDF's name
     /// under WordDocs), the path it wrote and the first page's content, and deletes the file.
     /// </summary>
-    public class SitePrint : MarshalByRefObject
+    public class SitePrint : SiteObject
     {
         public string ReportServerUrl()
         {
@@ -91,10 +78,7 @@ namespace CyteTra.Tests
 
         public string[] Print(string reportPath, string name, string value)
         {
-            HttpContext context = new HttpContext(new SimpleWorkerRequest("_Reports/ShowReport.aspx", "", new StringWriter()));
-            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
-                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            HttpContext.Current = context;
+            HttpContext context = Request("_Reports/ShowReport.aspx");
             ReportParameters parameters = new ReportParameters();
             parameters.ReportPath = reportPath;
             parameters.RptParameters = new ReportParameter[] { new ReportParameter(name, value) };
