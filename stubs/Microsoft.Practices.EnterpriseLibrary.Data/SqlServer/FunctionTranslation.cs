@@ -138,7 +138,10 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             else
             {
                 // A text in the style read as a date or time; a value that is a date already stays as it is.
-                Call(node, node.Collation, () => "CAST(IFNULL(STR_TO_DATE(" + Text(node.Parameter) + ", '" + format + "'), "
+                // Style 103 reads dots and dashes as its slashes and a time of day after the date, as SQL Server does.
+                if (style == 103) format += " %H:%i:%s";
+                Call(node, node.Collation, () => "CAST(IFNULL(STR_TO_DATE(" + (style == 103 ? "REPLACE(REPLACE(" + Text(node.Parameter) + ", '.', '/'), '-', '/')"
+                    : Text(node.Parameter)) + ", '" + format + "'), "
                     + Text(node.Parameter) + ") AS " + CastType(type) + ")");
             }
         }

@@ -29,6 +29,7 @@
     <telerik:RadNumericTextBox ID="txtTutar" runat="server" />
     <telerik:RadComboBox ID="cmbGelirGiderTuru" runat="server" />
     <telerik:RadTextBox ID="txtPersonel" runat="server" />
+    <button type="button" id="btnPersonelSec">btnPersonelSec</button>
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
     <telerik:RadComboBox ID="cmbOdemeSekli" runat="server" />
     <gnl:bRadGrid ID="grdGelirGiderHareketleri" runat="server" OnSelectedIndexChanged="grdGelirGiderHareketleri_SelectedIndexChanged" OnNeedDataSource="grdGelirGiderHareketleri_NeedDataSource">
@@ -42,7 +43,7 @@
     <telerik:RadComboBox ID="cmbKasaMakbuzu" runat="server" />
     <telerik:RadButton ID="btnKasaMakbuzuYazdir" runat="server" Text="btnKasaMakbuzuYazdir" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
-    <telerik:RadWindow ID="wndPersonelSec" runat="server" />
+    <telerik:RadWindow ID="wndPersonelSec" runat="server" NavigateUrl="PersonelSec.aspx?Master=Window" OpenerElementID="btnPersonelSec" ClientCallBackFunction="PersonelSecildi" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadCodeBlock ID="RCB" runat="server">
         <script type="text/javascript">
@@ -50,6 +51,10 @@
             function ConfirmSatirSil(sender, args) {
                 args.set_cancel(true);
                 if (confirm('Seçtiğiniz kasa hareketi silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('SatirSil');
+            }
+            // wndPersonelSec hands back the chosen person's KisiID [returnToParent] → RAM names the person [Personel|<id>].
+            function PersonelSecildi(wnd, kisiId) {
+                if (kisiId) <%= RAM.ClientID %>.ajaxRequest('Personel|' + kisiId);
             }
         </script>
     </telerik:RadCodeBlock>

@@ -8,7 +8,8 @@
     <asp:CustomValidator ID="vldResultOgr" runat="server" />
     <uc:Component_Kisi_Foto ID="Fotograf1" runat="server" />
     <asp:Label ID="lblTckimlikNo" runat="server" />
-    <telerik:RadNumericTextBox ID="txtTcKimlikNo" runat="server" />
+    <telerik:RadNumericTextBox ID="txtTcKimlikNo" runat="server" onchange="TcKimlikNoGirildi()" />
+    <button type="button" id="btnOgrenciSec">btnOgrenciSec</button>
     <asp:Label ID="lblOkulu" runat="server" />
     <telerik:RadTextBox ID="txtOgrenciOkulu" runat="server" />
     <asp:Label ID="Label22" runat="server" />
@@ -105,7 +106,7 @@
     <telerik:RadButton ID="btnFaturaSil" runat="server" Text="btnFaturaSil" OnClientClicked="ConfirmFaturaSil" />
     <telerik:RadButton ID="btnFaturaCikis" runat="server" OnClick="btnFaturaCikis_Click" Text="btnFaturaCikis" />
     <asp:Panel ID="pnlElleFaturaGiris" runat="server" />
-    <gnl:bCheckBox ID="chkElleFaturaGiris" runat="server" AutoPostBack="true" OnCheckedChanged="chkElleFaturaGiris_CheckedChanged" />
+    <gnl:bCheckBox ID="chkElleFaturaGiris" runat="server" onclick="ElleFaturaGiris(this)" OnCheckedChanged="chkElleFaturaGiris_CheckedChanged" />
     <gnl:bLegendLabel ID="lblElleGirisAciklama" runat="server" />
     <asp:Label ID="label10" runat="server" />
     <asp:Label ID="label12" runat="server" />
@@ -179,7 +180,7 @@
         <ClientSettings EnablePostBackOnRowClick="true" />
     </telerik:RadGrid>
     <telerik:RadWindowManager ID="RAW" runat="server" />
-    <telerik:RadWindow ID="wndOgrenciSec" runat="server" />
+    <telerik:RadWindow ID="wndOgrenciSec" runat="server" NavigateUrl="OgrenciSec.aspx?Master=Window" OpenerElementID="btnOgrenciSec" ClientCallBackFunction="OgrenciSecildi" />
     <telerik:RadWindow ID="wndFaturaOlustur" runat="server" />
     <telerik:RadWindow ID="wndFaturaOlusturTaksit" runat="server" ClientCallBackFunction="FaturaDetayGuncelle" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
@@ -208,6 +209,19 @@
             function ConfirmTumTaksitleriOde(sender, args) {
                 args.set_cancel(true);
                 if (confirm('Sözleşmenin kalan taksitlerinin tümü ödensin mi?')) <%= RAM.ClientID %>.ajaxRequest('TumTaksitleriOde');
+            }
+            // txtTcKimlikNo: a TC typed → RAM finds the student [TCK]; wndOgrenciSec hands back the chosen student's
+            // OgrenciSeviyeID [returnToParent] → RAM shows that student [Ogrenci|<id>].
+            function TcKimlikNoGirildi() {
+                <%= RAM.ClientID %>.ajaxRequest('TCK');
+            }
+            function OgrenciSecildi(wnd, ogrenciSeviyeId) {
+                if (ogrenciSeviyeId) <%= RAM.ClientID %>.ajaxRequest('Ogrenci|' + ogrenciSeviyeId);
+            }
+            // chkElleFaturaGiris ticked or unticked → RAM opens or locks the new invoice's amount and VAT boxes and keeps
+            // the box usable [ElleFatura|1, ElleFatura|0].
+            function ElleFaturaGiris(kutu) {
+                <%= RAM.ClientID %>.ajaxRequest('ElleFatura|' + (kutu.checked ? 1 : 0));
             }
             // FaturaOlusturTaksit / FaturaOlusturSozlesme hand back the invoice they wrote: its header and lines again.
             function FaturaDetayGuncelle(wnd, faturaBaslikId) {

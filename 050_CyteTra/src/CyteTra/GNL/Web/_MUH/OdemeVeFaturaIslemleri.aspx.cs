@@ -2179,7 +2179,6 @@ namespace CyteTra.GNL.Web._MUH
                 grdSozlesmeler.Rebind();
                 grdOdemePlaniDetay.Rebind();
                 grdYapilanOdemeler.Rebind();
-                fillYapilanOdemeForm();
                 // This success text comes before the cash-movement write. An exception from that
                 // write lands in the catch, whose message replaces it, because showResultMessage
                 // overwrites the validator text.
@@ -2187,6 +2186,7 @@ namespace CyteTra.GNL.Web._MUH
 
                 //MuhasebelestirmeIslemleri degilde direkt kasa hareketlerini tutuyoruz.
                 new MUH_KasalarDAL().Gelir_Gider_Hareketleri_SaveForOdeme(CurrentUser.Kullanici.ID, BSID, dtpOdemeTarihi.SelectedDate.Value.ToString(), txtOdemeTutari.Text, 1, 0, Convert.ToInt32(cmbOdemeSekli.SelectedValue), SelectedYapilanOdemeID, "", kasaId);
+                fillYapilanOdemeForm();
 
                 // The parent is notified only for new payments with the box checked. The resulting
                 // message replaces the success text and is styled as a warning when sending

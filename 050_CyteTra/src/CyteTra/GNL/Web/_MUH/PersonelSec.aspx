@@ -9,6 +9,7 @@
     <telerik:RadComboBox ID="cmbOkullar" runat="server" DataTextField="OkulAdi" DataValueField="OkulID" AutoPostBack="true" OnSelectedIndexChanged="cmbOkullar_SelectedIndexChanged" />
     <uc:Fihrist ID="Fihrist" runat="server" OnCharSelected="Fihrist_CharSelected" />
     <telerik:RadGrid ID="grdPersonel" runat="server" OnItemCreated="grdPersonel_ItemCreated" OnItemCommand="grdPersonel_ItemCommand" OnPreRender="grdPersonel_PreRender" OnNeedDataSource="grdPersonel_NeedDataSource" AllowFilteringByColumn="true" AutoGenerateColumns="false">
+        <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
         <MasterTableView DataKeyNames="KisiID">
             <Columns>
                 <telerik:GridBoundColumn UniqueName="TCKimlikNo" DataField="TCKimlikNo" />

@@ -6,7 +6,8 @@
     <asp:CustomValidator ID="vldResultOgr" runat="server" Text="vldResultOgr" />
     <uc:Component_Kisi_Foto ID="Fotograf1" runat="server" />
     <asp:Label ID="lblTckimlikNo" runat="server" />
-    <telerik:RadNumericTextBox ID="txtTcKimlikNo" runat="server" />
+    <telerik:RadNumericTextBox ID="txtTcKimlikNo" runat="server" onchange="TcKimlikNoGirildi()" />
+    <button type="button" id="btnOgrenciSec">btnOgrenciSec</button>
     <asp:Label ID="lblOkulu" runat="server" />
     <telerik:RadTextBox ID="txtOgrenciOkulu" runat="server" />
     <asp:Label ID="lblOgrenciAdiSoyadi" runat="server" />
@@ -39,7 +40,7 @@
     </telerik:RadGrid>
     <telerik:RadTabStrip ID="RTS" runat="server" AutoPostBack="true" OnTabClick="RTS_TabClick">
         <Tabs>
-            <telerik:RadTab Text="Ödemeler" Value="1" />
+            <telerik:RadTab Text="Ödemeler" Value="1" Selected="true" />
             <telerik:RadTab Text="Faturalar" Value="2" />
             <telerik:RadTab Text="Senetler" Value="3" />
         </Tabs>
@@ -101,7 +102,7 @@
     <telerik:RadButton ID="btnFaturaSil" runat="server" Text="btnFaturaSil" OnClientClicked="ConfirmFaturaSil" />
     <telerik:RadButton ID="btnFaturaCikis" runat="server" OnClick="btnFaturaCikis_Click" Text="btnFaturaCikis" />
     <asp:Panel ID="pnlElleFaturaGiris" runat="server" />
-    <gnl:bCheckBox ID="chkElleFaturaGiris" runat="server" AutoPostBack="true" OnCheckedChanged="chkElleFaturaGiris_CheckedChanged" />
+    <gnl:bCheckBox ID="chkElleFaturaGiris" runat="server" onclick="ElleFaturaGiris(this)" OnCheckedChanged="chkElleFaturaGiris_CheckedChanged" />
     <gnl:bLegendLabel ID="lblElleGirisAciklama" runat="server" />
     <asp:Label ID="label10" runat="server" />
     <asp:Label ID="label12" runat="server" />
@@ -186,7 +187,7 @@
     <telerik:RadComboBox ID="cmbCariOdemeKayitFormu" runat="server" />
     <telerik:RadButton ID="btnCariOdemeKayitFormu" runat="server" OnClick="btnCariOdemeKayitFormu_Click" Text="btnCariOdemeKayitFormu" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
-    <telerik:RadWindow ID="wndOgrenciSec" runat="server" />
+    <telerik:RadWindow ID="wndOgrenciSec" runat="server" NavigateUrl="OgrenciSec.aspx?Master=Window" OpenerElementID="btnOgrenciSec" ClientCallBackFunction="OgrenciSecildi" />
     <telerik:RadWindow ID="wndFaturaOlustur" runat="server" />
     <telerik:RadWindow ID="wndFaturaOlusturTaksit" runat="server" ClientCallBackFunction="FaturaDetayGuncelle" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
@@ -205,6 +206,19 @@
             function ConfirmSatirSil(sender, args) {
                 args.set_cancel(true);
                 if (confirm('İşaretlediğiniz fatura satırları silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('SatirSil');
+            }
+            // txtTcKimlikNo: a TC typed → RAM finds the student [TCK]; wndOgrenciSec hands back the chosen student's
+            // OgrenciSeviyeID [returnToParent] → RAM shows that student [Ogrenci|<id>].
+            function TcKimlikNoGirildi() {
+                <%= RAM.ClientID %>.ajaxRequest('TCK');
+            }
+            function OgrenciSecildi(wnd, ogrenciSeviyeId) {
+                if (ogrenciSeviyeId) <%= RAM.ClientID %>.ajaxRequest('Ogrenci|' + ogrenciSeviyeId);
+            }
+            // chkElleFaturaGiris ticked or unticked → RAM opens or locks the new invoice's amount and VAT boxes and keeps
+            // the box usable [ElleFatura|1, ElleFatura|0].
+            function ElleFaturaGiris(kutu) {
+                <%= RAM.ClientID %>.ajaxRequest('ElleFatura|' + (kutu.checked ? 1 : 0));
             }
             // FaturaOlusturTaksit / FaturaOlusturSozlesme hand back the invoice they wrote: its header and lines again.
             function FaturaDetayGuncelle(wnd, faturaBaslikId) {
