@@ -1,25 +1,22 @@
 /*
  * Issue 66, the payment pages' second part: the requests their markup now sends and the card payment's
  * cash movement, through the pages' own code (RAM_AjaxRequest, YapilanOdemeKaydet, FaturaKaydet) on pages
- * made in the site's application domain (its Web.config, the seeded MariaDB) as the head, as RedoKtpTests
- * does: a TC typed and a student chosen in the student window (TCK, Ogrenci|<student place>), the manual
- * invoice's box ticked (ElleFatura|1) and saved, a person chosen in KasaIslemleri's staff window
- * (Personel|<person>), a card payment in a bank's instalments. A test that writes removes what it wrote.
+ * made in the site's application domain (its Web.config, the seeded MariaDB) as the head, with a request
+ * that has a session (SiteDomain.cs): a TC typed and a student chosen in the student window (TCK,
+ * Ogrenci|<student place>), the manual invoice's box ticked (ElleFatura|1) and saved, a person chosen in
+ * KasaIslemleri's staff window (Personel|<person>), a card payment in a bank's instalments. A test that
+ * writes removes what it wrote.
  */
 using System;
 using System.Data;
 using System.Data.Common;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Web;
-using System.Web.Hosting;
-using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using CyteTra.GNL.Data;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Web._MUH;
@@ -30,55 +27,16 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue66MuhPayments2UiTests : IClassFixture<Issue66MuhPayments2UiTests.Site>
+    public class Issue66MuhPayments2UiTests
     {
-        /// <summary>
-        /// The site's application domain, one for the class: Mono's runtime aborts when a later domain runs the
-        /// payment page's student request after an earlier domain ran that page and was unloaded.
-        /// </summary>
-        public sealed class Site : IDisposable
-        {
-            private readonly AppDomain domain;
-            public readonly SiteMuhPay2 Pages;
-
-            public Site()
-            {
-                string root = AppDomain.CurrentDomain.BaseDirectory;
-                while (!File.Exists(Path.Combine(root, "CyteTra.sln")))
-                    root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-                string site = Path.Combine(root, "050_CyteTra", "src", "CyteTra", "GNL", "Web") + Path.DirectorySeparatorChar;
-
-                domain = AppDomain.CreateDomain("site", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = site + "Web.config" });
-                domain.SetData(".appDomain", "*");
-                domain.SetData(".appPath", site);
-                domain.SetData(".appVPath", "/");
-                domain.SetData(".hostingVirtualPath", "/");
-                domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
-                domain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
-                Pages = (SiteMuhPay2)domain.CreateInstanceAndUnwrap(typeof(SiteMuhPay2).Assembly.FullName, typeof(SiteMuhPay2).FullName);
-            }
-
-            public void Dispose()
-            {
-                AppDomain.Unload(domain);
-            }
-        }
-
-        private readonly SiteMuhPay2 site;
-
-        public Issue66MuhPayments2UiTests(Site fixture)
-        {
-            site = fixture.Pages;
-        }
-
         // OdemeVeFaturaIslemleri: Can Doğan's TC typed (TCK) and his place chosen in the student window
         // (Ogrenci|<OgrenciSeviyeID>) both show him, his debtor and his year.
         [Fact]
         public void StudentIsShownByTheTcTypedAndByTheWindowsChoice()
         {
             string[] expected = { "Can Doğan", "Emine Doğan", SiteMuhPay2.Can, SiteMuhPay2.DersYili };
-            Assert.Equal(expected, site.Student("TCK", "10000001204"));
-            Assert.Equal(expected, site.Student("Ogrenci|5a1e0000-0000-4000-8000-000000000823", ""));
+            Assert.Equal(expected, SiteDomain.Run((SiteMuhPay2 s) => s.Student("TCK", "10000001204")));
+            Assert.Equal(expected, SiteDomain.Run((SiteMuhPay2 s) => s.Student("Ogrenci|5a1e0000-0000-4000-8000-000000000823", "")));
         }
 
         // OdemeVeFaturaIslemleri, Faturalar: a new invoice's manual box ticked (ElleFatura|1) opens its
@@ -88,14 +46,14 @@ namespace CyteTra.Tests
         public void ManualInvoiceTickedIsSavedWithItsLine()
         {
             Assert.Equal(new[] { "ticked True, open True", "Fatura kaydetme işlemi tamamlandı.", "True 5500", "5000 500 10 5500 " + SiteMuhPay2.CanSozlesme },
-                site.ManualInvoice());
+                SiteDomain.Run((SiteMuhPay2 s) => s.ManualInvoice()));
         }
 
         // KasaIslemleri: the person chosen in the staff window (Personel|<KisiID>) is named in the form.
         [Fact]
         public void PersonChosenInTheStaffWindowIsNamed()
         {
-            Assert.Equal("Mehmet Kaya", site.Person("5a1e0000-0000-4000-8000-000000000542"));
+            Assert.Equal("Mehmet Kaya", SiteDomain.Run((SiteMuhPay2 s) => s.Person("5a1e0000-0000-4000-8000-000000000542")));
         }
 
         // OdemeVeFaturaIslemleri: a card payment of 1350 in Deneme Bankası's 9 instalments is saved as nine
@@ -105,7 +63,7 @@ namespace CyteTra.Tests
         public void CardPaymentInInstalmentsWritesItsCashMovement()
         {
             Assert.Equal(new[] { "Ödeme kaydetme işlemi tamamlandı.", "9 1350", "1350 2025-12-15 2 " + SiteMuhPay2.MerkezKasa + " Can Doğan taksit ödemesi" },
-                site.CardPayment());
+                SiteDomain.Run((SiteMuhPay2 s) => s.CardPayment()));
         }
     }
 
@@ -113,33 +71,23 @@ namespace CyteTra.Tests
     /// Runs in the site's application domain as the head (10000000146), in the pages' Turkish culture:
     /// makes the pages with a control in each control field, as their markup gives them, and runs their code.
     /// </summary>
-    public class SiteMuhPay2 : MarshalByRefObject
+    public class SiteMuhPay2 : SiteObject
     {
         public const string Can = "5a1e0000-0000-4000-8000-000000000803";
         public const string CanSozlesme = "5a1e0000-0000-4000-8021-000000000603";
         public const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         public const string MerkezKasa = "5a1e0000-0000-4000-8021-000000000081";
         private const string DenemeBankasi = "5a1e0000-0000-4000-8021-000000000021";
-        private const BindingFlags Inst = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
         private static T Make<T>(string path) where T : MainPage, new()
         {
-            DALGlobalVariables.connectionstring = System.Configuration.ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
-            HttpContext context = new HttpContext(new SimpleWorkerRequest(path, "", new StringWriter()));
-            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
-                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            HttpContext.Current = context;
+            SystemUser user = SignIn(path);
             Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
-            SystemUser user = new SystemUser("10000000146", "Yonetici.1", 999001);
-            Assert.True(user.IsLoginAccepted());
-            user.OkulID = user.Kullanici.OkulID;
-            Assert.True(user.tryAktifDersYiliGetir());
-            context.Session[SystemUser.SESSIONUSERKEY] = user;
 
             T page = new T();
             typeof(MainPage).GetField("_currentUser", Inst).SetValue(page, user);
             // The request the page would be given by ProcessRequest (the student's year list reads its query).
-            typeof(Page).GetField("_request", Inst).SetValue(page, context.Request);
+            typeof(Page).GetField("_request", Inst).SetValue(page, HttpContext.Current.Request);
             foreach (FieldInfo f in typeof(T).GetFields(Inst | BindingFlags.DeclaredOnly))
                 if (typeof(Control).IsAssignableFrom(f.FieldType) && !f.FieldType.IsAbstract && f.FieldType.GetConstructor(Type.EmptyTypes) != null)
                 {
@@ -269,18 +217,13 @@ namespace CyteTra.Tests
 
         private static DataTable Table(string sql)
         {
-            System.Configuration.ConnectionStringSettings cs = System.Configuration.ConfigurationManager.ConnectionStrings["CyteTra"];
             DataTable t = new DataTable();
-            using (DbConnection c = DbProviderFactories.GetFactory(cs.ProviderName).CreateConnection())
+            using (DbConnection c = Open())
+            using (DbCommand cmd = c.CreateCommand())
             {
-                c.ConnectionString = cs.ConnectionString;
-                c.Open();
-                using (DbCommand cmd = c.CreateCommand())
-                {
-                    cmd.CommandText = sql;
-                    using (DbDataReader r = cmd.ExecuteReader())
-                        t.Load(r);
-                }
+                cmd.CommandText = sql;
+                using (DbDataReader r = cmd.ExecuteReader())
+                    t.Load(r);
             }
             return t;
         }

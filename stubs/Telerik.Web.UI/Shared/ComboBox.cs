@@ -73,7 +73,8 @@ namespace Telerik.Web.UI
         }
     }
 
-    /// <summary>Items with the lookups the pages use.</summary>
+    /// <summary>Items with the lookups the pages use. The lookups by value and the selected index are loops, not lambdas:
+    /// Mono aborts on a generic class's lambda run in an application domain made after another ran it and was unloaded.</summary>
     public class ItemList<T> : List<T> where T : ListItemBase, new()
     {
         internal Action<T> OnAdd;
@@ -82,11 +83,11 @@ namespace Telerik.Web.UI
         public new void Clear() { base.Clear(); OnClear?.Invoke(); }
         public void AddRange(IEnumerable<T> items) { foreach (T i in items) Add(i); }
         public new void Insert(int index, T item) { base.Insert(index, item); OnAdd?.Invoke(item); }
-        public T FindItemByValue(string value) { return Find(i => i.Value == value); }
+        public T FindItemByValue(string value) { int i = FindItemIndexByValue(value); return i < 0 ? null : this[i]; }
         public T FindItemByValue(string value, bool ignoreCase) { return Find(i => string.Equals(i.Value, value, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal)); }
         public T FindItemByText(string text) { return Find(i => i.Text == text); }
         public T FindItemByText(string text, bool ignoreCase) { return Find(i => string.Equals(i.Text, text, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal)); }
-        public int FindItemIndexByValue(string value) { return FindIndex(i => i.Value == value); }
+        public int FindItemIndexByValue(string value) { for (int i = 0; i < Count; i++) if (this[i].Value == value) return i; return -1; }
         public int FindItemIndexByValue(string value, bool ignoreCase) { return FindIndex(i => string.Equals(i.Value, value, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal)); }
         public int FindItemIndexByText(string text) { return FindIndex(i => i.Text == text); }
         public T FindItem(Predicate<T> match) { return Find(match); }
@@ -124,7 +125,7 @@ namespace Telerik.Web.UI
 
         public virtual int SelectedIndex
         {
-            get { return items.FindIndex(i => i.Selected); }
+            get { for (int i = 0; i < items.Count; i++) if (items[i].Selected) return i; return -1; }
             set { ClearSelection(); if (value >= 0 && value < items.Count) items[value].Selected = true; }
         }
         public T SelectedItem { get { int i = SelectedIndex; return i < 0 ? null : items[i]; } }
