@@ -11,8 +11,10 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Web;
 using System.Web.UI;
@@ -37,6 +39,15 @@ namespace CyteTra.Tests
             string[] expected = { "Can Doğan", "Emine Doğan", SiteMuhPay2.Can, SiteMuhPay2.DersYili };
             Assert.Equal(expected, SiteDomain.Run((SiteMuhPay2 s) => s.Student("TCK", "10000001204")));
             Assert.Equal(expected, SiteDomain.Run((SiteMuhPay2 s) => s.Student("Ogrenci|5a1e0000-0000-4000-8000-000000000823", "")));
+        }
+
+        // SozlesmeBirlestirmeIslemleri, its tabs as its markup gives them: the student window's choice of Ahmet Çelik
+        // (Ogrenci|<OgrenciSeviyeID>) shows him and his year (the handler reruns the selected tab's click).
+        [Fact]
+        public void MergePageShowsTheStudentWindowsChoice()
+        {
+            Assert.Equal(new[] { "Ahmet Çelik", "5a1e0000-0000-4000-8000-000000000801", SiteMuhPay2.DersYili },
+                SiteDomain.Run((SiteMuhPay2 s) => s.MergeStudent("Ogrenci|5a1e0000-0000-4000-8000-000000000821")));
         }
 
         // OdemeVeFaturaIslemleri, Faturalar: a new invoice's manual box ticked (ElleFatura|1) opens its
@@ -129,6 +140,16 @@ namespace CyteTra.Tests
             Get<RadNumericTextBox>(page, "txtTcKimlikNo").Text = tc;
             Request(page, argument);
             return new[] { Get<RadTextBox>(page, "txtOgrenciAdiSoyadi").Text, Get<RadTextBox>(page, "txtBorcluAdi").Text, page.SelectedOgrenciID, page.SelectedDersYiliID };
+        }
+
+        public string[] MergeStudent(string argument)
+        {
+            var page = Make<SozlesmeBirlestirmeIslemleri>("_MUH/SozlesmeBirlestirmeIslemleri.aspx");
+            RadTabStrip tabs = Get<RadTabStrip>(page, "RTS");
+            foreach (Match m in Regex.Matches(File.ReadAllText(SiteDomain.Site + "_MUH/SozlesmeBirlestirmeIslemleri.aspx"), "<telerik:RadTab Text=\"([^\"]*)\" Value=\"(\\d)\"( Selected=\"true\")?"))
+                tabs.Tabs.Add(new RadTab(m.Groups[1].Value, m.Groups[2].Value) { Selected = m.Groups[3].Success });
+            Request(page, argument);
+            return new[] { Get<RadTextBox>(page, "txtOgrenciAdiSoyadi").Text, page.SelectedOgrenciID, page.SelectedDersYiliID };
         }
 
         public string[] ManualInvoice()
