@@ -3,9 +3,9 @@
  * cash movement, through the pages' own code (RAM_AjaxRequest, YapilanOdemeKaydet, FaturaKaydet) on pages
  * made in the site's application domain (its Web.config, the seeded MariaDB) as the head, with a request
  * that has a session (SiteDomain.cs): a TC typed and a student chosen in the student window (TCK,
- * Ogrenci|<student place>), the manual invoice's box ticked (ElleFatura|1) and saved, a person chosen in
- * KasaIslemleri's staff window (Personel|<person>), a card payment in a bank's instalments. A test that
- * writes removes what it wrote.
+ * Ogrenci|<student place>, also on SozlesmeBirlestirmeIslemleri), the manual invoice's box ticked
+ * (ElleFatura|1) and saved, a person chosen in KasaIslemleri's staff window (Personel|<person>), a card
+ * payment in a bank's instalments. A test that writes removes what it wrote.
  */
 using System;
 using System.Data;
