@@ -9,7 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
@@ -161,7 +160,7 @@ namespace CyteTra.Tests
             string where = "OkulID = '" + ortaokul + "' AND RolID = 7 AND URL = '" + url + "'";
             try
             {
-                Type page = WebType("CyteTra.GNL.Web._ADMIN.RolYetkilendirme");
+                Type page = SiteAssembly.Type("CyteTra.GNL.Web._ADMIN.RolYetkilendirme");
                 object instance = FormatterServices.GetUninitializedObject(page);
                 MethodInfo save = page.GetMethod("MobilMenuDurumunuGuncelle", BindingFlags.Instance | BindingFlags.NonPublic);
                 save.Invoke(instance, new object[] { ortaokul, 7, url, 0 });
@@ -171,25 +170,6 @@ namespace CyteTra.Tests
                 Assert.Equal(Convert.ToInt64(Table("SELECT CRC32(DATABASE()) & 32767").Rows[0][0]), Convert.ToInt64(row["DatabaseID"]));
             }
             finally { Run("DELETE FROM Okul_Menu_Yetkileri WHERE " + where, "CYTETRA_MOBILE"); }
-        }
-
-        /// <summary>A type of the web site's assembly (bin of the site), its references read from there too.</summary>
-        private static Type WebType(string name)
-        {
-            string bin = Path.Combine(Root(), "050_CyteTra", "src", "CyteTra", "GNL", "Web", "bin");
-            AppDomain.CurrentDomain.AssemblyResolve += (s, e) =>
-            {
-                string file = Path.Combine(bin, new AssemblyName(e.Name).Name + ".dll");
-                return File.Exists(file) ? Assembly.LoadFrom(file) : null;
-            };
-            return Assembly.LoadFrom(Path.Combine(bin, "CyteTra.GNL.Web.dll")).GetType(name, true);
-        }
-
-        private static string Root()
-        {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (dir != null && !File.Exists(Path.Combine(dir, "CyteTra.sln"))) dir = Path.GetDirectoryName(dir);
-            return dir;
         }
 
         // /_GNL/TopluGorusIsleme_mn.aspx's lesson list (DersDAL.find_ByOgretmenID): the batch deletes the

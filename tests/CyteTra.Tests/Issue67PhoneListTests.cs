@@ -8,7 +8,6 @@
 using System;
 using System.Configuration;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using CyteTra.GNL.Data;
@@ -32,20 +31,6 @@ namespace CyteTra.Tests
             return new KisiTelefonDAL().find(HasanArslan).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["TelefonTam"])).ToArray();
         }
 
-        /// <summary>A type of the web site's assembly (bin of the site), its references read from there too.</summary>
-        private static Type WebType(string name)
-        {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (dir != null && !File.Exists(Path.Combine(dir, "CyteTra.sln"))) dir = Path.GetDirectoryName(dir);
-            string bin = Path.Combine(dir, "050_CyteTra", "src", "CyteTra", "GNL", "Web", "bin");
-            AppDomain.CurrentDomain.AssemblyResolve += (s, e) =>
-            {
-                string file = Path.Combine(bin, new AssemblyName(e.Name).Name + ".dll");
-                return File.Exists(file) ? Assembly.LoadFrom(file) : null;
-            };
-            return Assembly.LoadFrom(Path.Combine(bin, "CyteTra.GNL.Web.dll")).GetType(name, true);
-        }
-
         [Fact]
         public void ARelativesChosenPhoneIsEditedUnderItsKeyAndDeleted()
         {
@@ -60,7 +45,7 @@ namespace CyteTra.Tests
                 Assert.Equal(new[] { "312", "4441122" }, new[] { telefon.AlanKodu, telefon.TelefonNo });
                 Assert.Equal(KisiTelefonTurleri.IsTelefon, telefon.TelefonTuru);
 
-                MethodInfo isParentPhone = WebType("Component_PhoneList").GetMethod("isParentPhone", BindingFlags.Static | BindingFlags.NonPublic);
+                MethodInfo isParentPhone = SiteAssembly.Type("Component_PhoneList").GetMethod("isParentPhone", BindingFlags.Static | BindingFlags.NonPublic);
                 Assert.True((bool)isParentPhone.Invoke(null, new object[] { new KisiTelefonDAL().find(HasanArslan), id }));
 
                 telefon.TelefonNo = "4443344";

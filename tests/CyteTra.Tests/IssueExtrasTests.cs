@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
@@ -58,20 +57,6 @@ namespace CyteTra.Tests
             }
         }
 
-        /// <summary>A type of the web site's assembly (bin of the site), its references read from there too.</summary>
-        private static Type WebType(string name)
-        {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (dir != null && !File.Exists(Path.Combine(dir, "CyteTra.sln"))) dir = Path.GetDirectoryName(dir);
-            string bin = Path.Combine(dir, "050_CyteTra", "src", "CyteTra", "GNL", "Web", "bin");
-            AppDomain.CurrentDomain.AssemblyResolve += (s, e) =>
-            {
-                string file = Path.Combine(bin, new AssemblyName(e.Name).Name + ".dll");
-                return File.Exists(file) ? Assembly.LoadFrom(file) : null;
-            };
-            return Assembly.LoadFrom(Path.Combine(bin, "CyteTra.GNL.Web.dll")).GetType(name, true);
-        }
-
         // /_GNL/_Kulupler/KulupZamanTablosu.aspx's btnSave: Satranç Kulübü and 17.09.2025 ticked, the
         // page's XML (MakeXmlKulupTakvimleri, the date in the site's culture, en-US) saved; the by-club
         // list of term 1 gives the day.
@@ -82,7 +67,7 @@ namespace CyteTra.Tests
             try
             {
                 System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
-                object page = FormatterServices.GetUninitializedObject(WebType("CyteTra.GNL.Web._GNL._Kulupler.KulupZamanTablosu"));
+                object page = FormatterServices.GetUninitializedObject(SiteAssembly.Type("CyteTra.GNL.Web._GNL._Kulupler.KulupZamanTablosu"));
                 var gun = new KulupTakvimleri { KulupTakvimID = Guid.NewGuid(), DersYiliID = new Guid(DersYili), KulupID = new Guid(Satranc), DonemID = 1, Tarih = new DateTime(2025, 9, 17) };
                 string xml = (string)page.GetType().GetMethod("MakeXmlKulupTakvimleri").Invoke(page, new object[] { new List<KulupTakvimleri> { gun } });
                 new KulupDAL().SaveKulupTakvimXML(xml);

@@ -97,19 +97,6 @@ namespace CyteTra.Tests
             return value == DBNull.Value ? "" : Convert.ToDecimal(value).ToString("0");
         }
 
-        private static DataTable Table(string sql)
-        {
-            DataTable t = new DataTable();
-            using (DbConnection c = Open())
-            using (DbCommand cmd = c.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                using (DbDataReader r = cmd.ExecuteReader())
-                    t.Load(r);
-            }
-            return t;
-        }
-
         /// <summary>The host page the control casts its Page to (MainPage) when it saves.</summary>
         private class SlipPage : MainPage
         {

@@ -185,8 +185,8 @@ namespace CyteTra.Tests
             }
             finally
             {
-                Table("DELETE FROM MUH_FaturaDetay WHERE FaturaBaslikID IN (SELECT FaturaBaslikID FROM MUH_FaturaBaslik WHERE FaturaSeri = 'W66E')");
-                Table("DELETE FROM MUH_FaturaBaslik WHERE FaturaSeri = 'W66E'");
+                Scalar("DELETE FROM MUH_FaturaDetay WHERE FaturaBaslikID IN (SELECT FaturaBaslikID FROM MUH_FaturaBaslik WHERE FaturaSeri = 'W66E')");
+                Scalar("DELETE FROM MUH_FaturaBaslik WHERE FaturaSeri = 'W66E'");
             }
         }
 
@@ -224,8 +224,8 @@ namespace CyteTra.Tests
             }
             finally
             {
-                Table("DELETE " + hareket);
-                Table("DELETE " + odemeler);
+                Scalar("DELETE " + hareket);
+                Scalar("DELETE " + odemeler);
                 new Muh_BorcluOdemePlaniDAL().OdenenTutarlariGuncelle(CanSozlesme, DateTime.Now);
             }
         }
@@ -234,19 +234,6 @@ namespace CyteTra.Tests
         {
             foreach (string v in values) combo.Items.Add(new RadComboBoxItem(v == "" ? "Seçiniz.." : v, v));
             combo.SelectedValue = value;
-        }
-
-        private static DataTable Table(string sql)
-        {
-            DataTable t = new DataTable();
-            using (DbConnection c = Open())
-            using (DbCommand cmd = c.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                using (DbDataReader r = cmd.ExecuteReader())
-                    t.Load(r);
-            }
-            return t;
         }
     }
 }

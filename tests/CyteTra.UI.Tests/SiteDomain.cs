@@ -6,6 +6,7 @@
  * site's domain: a request with a session, the seeded user signed in, SQL run on the site's database.
  */
 using System;
+using System.Data;
 using System.Data.Common;
 using System.IO;
 using System.Reflection;
@@ -121,6 +122,20 @@ namespace CyteTra.Tests
                 cmd.CommandText = sql;
                 return cmd.ExecuteScalar();
             }
+        }
+
+        /// <summary>A query on the site's database; answers its rows.</summary>
+        protected static DataTable Table(string sql)
+        {
+            DataTable t = new DataTable();
+            using (DbConnection c = Open())
+            using (DbCommand cmd = c.CreateCommand())
+            {
+                cmd.CommandText = sql;
+                using (DbDataReader r = cmd.ExecuteReader())
+                    t.Load(r);
+            }
+            return t;
         }
 
         /// <summary>An open connection to the site's database (its CyteTra connection string).</summary>
