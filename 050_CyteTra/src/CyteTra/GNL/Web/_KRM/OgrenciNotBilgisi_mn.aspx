@@ -16,10 +16,14 @@
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
     <gnl:bDropDownList ID="YilDropdown" runat="server" AutoPostBack="true" OnSelectedIndexChanged="YilDropdown_SelectedIndexChanged" />
     <gnl:bActionBar ID="dersActionBar" runat="server" />
-    <script type="text/javascript">
-        // The lesson button (dersActionBar): the class lessons' selection page in a window of the given size.
-        function pencereAc(url, genislik, yukseklik) {
-            window.open(url, 'pencere', 'width=' + genislik + ',height=' + yukseklik + ',resizable=yes,scrollbars=yes');
-        }
-    </script>
+    <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <gnl:bWindow ID="BWindow1" runat="server" ClientCallBackFunction="CallBackFunction" />
+    <telerik:RadCodeBlock ID="rcbPencere" runat="server">
+        <script type="text/javascript">
+            // The lesson button (dersActionBar): the class lessons' selection page in the page's window of the given size.
+            function pencereAc(url, genislik, yukseklik) { RadShowWindow(url, genislik, yukseklik); }
+            // The selection window hands back the chosen lessons' DersHavuzuIDs, comma-separated, which RAM_AjaxRequest adds.
+            function CallBackFunction(radWindow, returnValue) { <%= RAM.ClientID %>.ajaxRequest(returnValue); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
