@@ -293,7 +293,7 @@ namespace Telerik.Web.UI
     [ParseChildren(false), PersistChildren(true)]
     public class PageViewBase : Panel
     {
-        public string ContentUrl { get; set; }
+        public string ContentUrl { get { return (string)ViewState["ContentUrl"]; } set { ViewState["ContentUrl"] = value; } } // kept across postbacks, as the real page view keeps it
         public int Index { get { RadMultiPage mp = Parent as RadMultiPage; return mp == null ? -1 : mp.PageViews.IndexOf((TabViewItem)this); } }
         public bool Selected
         {

@@ -2,12 +2,12 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadTabStrip ID="ts" runat="server" MultiPageID="mp">
         <Tabs>
-            <telerik:RadTab PageViewID="pvKonuKazanim" />
-            <telerik:RadTab PageViewID="pvKavramAraclar" />
-            <telerik:RadTab PageViewID="pvOgrenmeOgretme" />
-            <telerik:RadTab PageViewID="pvOlcmeDegerlendirme" />
-            <telerik:RadTab PageViewID="pvDigerDersIliski" />
-            <telerik:RadTab PageViewID="pvAciklamalar" />
+            <telerik:RadTab PageViewID="pvKonuKazanim" Text="pvKonuKazanim" />
+            <telerik:RadTab PageViewID="pvKavramAraclar" Text="pvKavramAraclar" />
+            <telerik:RadTab PageViewID="pvOgrenmeOgretme" Text="pvOgrenmeOgretme" />
+            <telerik:RadTab PageViewID="pvOlcmeDegerlendirme" Text="pvOlcmeDegerlendirme" />
+            <telerik:RadTab PageViewID="pvDigerDersIliski" Text="pvDigerDersIliski" />
+            <telerik:RadTab PageViewID="pvAciklamalar" Text="pvAciklamalar" />
         </Tabs>
     </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="mp" runat="server">
