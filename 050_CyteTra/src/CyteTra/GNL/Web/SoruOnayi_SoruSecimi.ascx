@@ -9,3 +9,11 @@
         <asp:PlaceHolder ID="lnkButton" runat="server" />
     </ContentTemplate>
 </gnl:bWindow>
+<script type="text/javascript">
+    // A row's approval link: the approval page (hdnSoruOnayURL, SoruOnayi_mn.aspx, which reads the
+    // question sid and the committee member kuid) for the link's SoruID and KomisyonUyeID in this
+    // control's window [BWindow's RadShowWindow].
+    function redirectOnay(link, soruAlani, uyeAlani) {
+        return RadShowWindow(document.getElementById('<%= hdnSoruOnayURL.ClientID %>').value + '?sid=' + encodeURIComponent(link.getAttribute(soruAlani)) + '&kuid=' + encodeURIComponent(link.getAttribute(uyeAlani)), 800, 600);
+    }
+</script>

@@ -29,14 +29,15 @@
 </gnl:bActionBar>
 <gnl:bCheckBox ID="bcheckbox_moveSoru" runat="server" />
 <gnl:bListBox ID="lbSoruKazanimlari" runat="server" />
-<rad:RadAjaxManager ID="RAM" runat="server" />
-<asp:HiddenField ID="hdnCokluOrtamURL" runat="server" />
-<gnl:bLinkButton ID="bLinkButtonYuzde_" runat="server" Text="bLinkButtonYuzde_" />
 <script type="text/javascript">
-    // Closes this window: the browser window the page opened, or the window box it sits in.
+    // Closes this window: the browser window the page opened, or the window box it sits in (above the
+    // manager RAM, whose response script runs where it stands).
     function closeWindow() {
         if (window.opener) window.close();
         else if (window.frameElement) window.frameElement.parentNode.style.display = 'none';
         return false;
     }
 </script>
+<rad:RadAjaxManager ID="RAM" runat="server" />
+<asp:HiddenField ID="hdnCokluOrtamURL" runat="server" />
+<gnl:bLinkButton ID="bLinkButtonYuzde_" runat="server" Text="bLinkButtonYuzde_" />
