@@ -99,20 +99,21 @@ BEGIN
     ORDER BY V.SinifKodu;
 END //
 
--- GetGrafikData: the school's events per year and category, the five years up to EgitimYiliID.
+-- GetGrafikData: the school's events per year and category, one row for each of the five years up to EgitimYiliID,
+-- oldest first, as the chart labels them (0 where a year has none).
 CREATE PROCEDURE PRC_SYVORIA_AkademikEtkinlikler_Grafik_Find(IN OkulID CHAR(36), IN EgitimYiliID INT)
 BEGIN
   SELECT V.EgitimYilID, CONCAT(V.EgitimYilID, ' - ', V.EgitimYilID + 1) AS EgitimYili,
          V.Bilimsel, V.Sanatsal, V.Sportif, V.Kulturel, V.Sosyal, V.Bilimsel + V.Sanatsal + V.Sportif + V.Kulturel + V.Sosyal AS Toplam
-    FROM (SELECT C.EgitimYiliID AS EgitimYilID,
+    FROM (SELECT Y.EgitimYilID,
          IFNULL(SUM(CASE WHEN C.AkademikEtkinlikKategoriID = 'abdda3af-64a2-4d3d-a890-3fe3cda8ab5a' THEN C.EtkinlikSayisi END), 0) AS Bilimsel,
          IFNULL(SUM(CASE WHEN C.AkademikEtkinlikKategoriID = '71c0388a-a1ba-445c-9ca7-aa279775f706' THEN C.EtkinlikSayisi END), 0) AS Sanatsal,
          IFNULL(SUM(CASE WHEN C.AkademikEtkinlikKategoriID = '47fd1f24-ad80-4ae3-85d9-26532797961c' THEN C.EtkinlikSayisi END), 0) AS Sportif,
          IFNULL(SUM(CASE WHEN C.AkademikEtkinlikKategoriID = '90cb68c6-e71d-4572-b7f6-3c1562f2916b' THEN C.EtkinlikSayisi END), 0) AS Kulturel,
          IFNULL(SUM(CASE WHEN C.AkademikEtkinlikKategoriID = '215046ca-754c-4a8a-a2a4-2e0353cf67b5' THEN C.EtkinlikSayisi END), 0) AS Sosyal
-            FROM SYVORIA_AkademikEtkinlikler C
-            WHERE C.OkulID = OkulID AND C.EgitimYiliID BETWEEN EgitimYiliID - 4 AND EgitimYiliID
-            GROUP BY C.EgitimYiliID) V
+            FROM (SELECT EgitimYiliID - 4 + seq AS EgitimYilID FROM seq_0_to_4) Y
+            LEFT JOIN SYVORIA_AkademikEtkinlikler C ON C.OkulID = OkulID AND C.EgitimYiliID = Y.EgitimYilID
+            GROUP BY Y.EgitimYilID) V
     ORDER BY V.EgitimYilID;
 END //
 

@@ -89,38 +89,39 @@ BEGIN
     GROUP BY V.SeviyeID
     ORDER BY V.SeviyeID;
 END //
--- GetOkulGrafikData: the school's figures per year, the five years up to EgitimYilID.
+-- GetOkulGrafikData: the school's figures per year, one row for each of the five years up to
+-- EgitimYilID, oldest first, as the chart labels them (NULL where a year has none).
 CREATE PROCEDURE PRC_SYVORIA_BasariBelgeleriTakipCizelgesi_Grafik_Okul(IN OkulID CHAR(36), IN EgitimYilID INT)
 BEGIN
-  SELECT T.EgitimYilID, CONCAT(T.EgitimYilID, ' - ', T.EgitimYilID + 1) AS EgitimYili,
+  SELECT Y.EgitimYilID, CONCAT(Y.EgitimYilID, ' - ', Y.EgitimYilID + 1) AS EgitimYili,
          SUM(T.Tur_TesekkurBelgesi) AS Tur_TesekkurBelgesi, SUM(T.Tur_TakdirBelgesi) AS Tur_TakdirBelgesi, SUM(T.Tur_OnurBelgesi) AS Tur_OnurBelgesi, SUM(T.Tur_UstunBasariBelgesi) AS Tur_UstunBasariBelgesi,
          SUM(T.Tur_TesekkurBelgesi) + SUM(T.Tur_TakdirBelgesi) + SUM(T.Tur_OnurBelgesi) + SUM(T.Tur_UstunBasariBelgesi) AS Toplam
-    FROM SYVORIA_BasariBelgeleriTakipCizelgeleri T
-    WHERE T.OkulID = OkulID AND T.EgitimYilID BETWEEN EgitimYilID - 4 AND EgitimYilID
-    GROUP BY T.EgitimYilID
-    ORDER BY T.EgitimYilID;
+    FROM (SELECT EgitimYilID - 4 + seq AS EgitimYilID FROM seq_0_to_4) Y
+    LEFT JOIN SYVORIA_BasariBelgeleriTakipCizelgeleri T ON T.OkulID = OkulID AND T.EgitimYilID = Y.EgitimYilID
+    GROUP BY Y.EgitimYilID
+    ORDER BY Y.EgitimYilID;
 END //
 -- GetSeviyeGrafikData: the same, of one level.
 CREATE PROCEDURE PRC_SYVORIA_BasariBelgeleriTakipCizelgesi_Grafik_Seviye(IN OkulID CHAR(36), IN EgitimYilID INT, IN SeviyeID INT)
 BEGIN
-  SELECT T.EgitimYilID, CONCAT(T.EgitimYilID, ' - ', T.EgitimYilID + 1) AS EgitimYili,
+  SELECT Y.EgitimYilID, CONCAT(Y.EgitimYilID, ' - ', Y.EgitimYilID + 1) AS EgitimYili,
          SUM(T.Tur_TesekkurBelgesi) AS Tur_TesekkurBelgesi, SUM(T.Tur_TakdirBelgesi) AS Tur_TakdirBelgesi, SUM(T.Tur_OnurBelgesi) AS Tur_OnurBelgesi, SUM(T.Tur_UstunBasariBelgesi) AS Tur_UstunBasariBelgesi,
          SUM(T.Tur_TesekkurBelgesi) + SUM(T.Tur_TakdirBelgesi) + SUM(T.Tur_OnurBelgesi) + SUM(T.Tur_UstunBasariBelgesi) AS Toplam
-    FROM SYVORIA_BasariBelgeleriTakipCizelgeleri T
-    WHERE T.OkulID = OkulID AND T.EgitimYilID BETWEEN EgitimYilID - 4 AND EgitimYilID AND T.SeviyeID = SeviyeID
-    GROUP BY T.EgitimYilID
-    ORDER BY T.EgitimYilID;
+    FROM (SELECT EgitimYilID - 4 + seq AS EgitimYilID FROM seq_0_to_4) Y
+    LEFT JOIN SYVORIA_BasariBelgeleriTakipCizelgeleri T ON T.OkulID = OkulID AND T.EgitimYilID = Y.EgitimYilID AND T.SeviyeID = SeviyeID
+    GROUP BY Y.EgitimYilID
+    ORDER BY Y.EgitimYilID;
 END //
 -- GetSinifGrafikData: the same, of one class.
 CREATE PROCEDURE PRC_SYVORIA_BasariBelgeleriTakipCizelgesi_Grafik_Sinif(IN OkulID CHAR(36), IN EgitimYilID INT, IN SinifID CHAR(36))
 BEGIN
-  SELECT T.EgitimYilID, CONCAT(T.EgitimYilID, ' - ', T.EgitimYilID + 1) AS EgitimYili,
+  SELECT Y.EgitimYilID, CONCAT(Y.EgitimYilID, ' - ', Y.EgitimYilID + 1) AS EgitimYili,
          SUM(T.Tur_TesekkurBelgesi) AS Tur_TesekkurBelgesi, SUM(T.Tur_TakdirBelgesi) AS Tur_TakdirBelgesi, SUM(T.Tur_OnurBelgesi) AS Tur_OnurBelgesi, SUM(T.Tur_UstunBasariBelgesi) AS Tur_UstunBasariBelgesi,
          SUM(T.Tur_TesekkurBelgesi) + SUM(T.Tur_TakdirBelgesi) + SUM(T.Tur_OnurBelgesi) + SUM(T.Tur_UstunBasariBelgesi) AS Toplam
-    FROM SYVORIA_BasariBelgeleriTakipCizelgeleri T
-    WHERE T.OkulID = OkulID AND T.EgitimYilID BETWEEN EgitimYilID - 4 AND EgitimYilID AND T.SinifID = SinifID
-    GROUP BY T.EgitimYilID
-    ORDER BY T.EgitimYilID;
+    FROM (SELECT EgitimYilID - 4 + seq AS EgitimYilID FROM seq_0_to_4) Y
+    LEFT JOIN SYVORIA_BasariBelgeleriTakipCizelgeleri T ON T.OkulID = OkulID AND T.EgitimYilID = Y.EgitimYilID AND T.SinifID = SinifID
+    GROUP BY Y.EgitimYilID
+    ORDER BY Y.EgitimYilID;
 END //
 -- Karsilastirma: the schools of the list ('id','id',...: the schools the performance pages picked),
 -- each with its figures of the year.

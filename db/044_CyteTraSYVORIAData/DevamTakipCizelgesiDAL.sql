@@ -103,16 +103,17 @@ BEGIN
     GROUP BY V.SeviyeID
     ORDER BY V.SeviyeID;
 END //
--- GetGrafikData: the school's absences per month and year, the five years up to EgitimYilID.
+-- GetGrafikData: the school's absences per month and year, one row for each of the five years up to
+-- EgitimYilID, oldest first, as the chart labels them (NULL where a year has none).
 CREATE PROCEDURE PRC_SYVORIA_DevamTakipCizelgesi_Grafik_Find(IN OkulID CHAR(36), IN EgitimYilID INT)
 BEGIN
-  SELECT T.EgitimYilID, CONCAT(T.EgitimYilID, ' - ', T.EgitimYilID + 1) AS EgitimYili,
+  SELECT Y.EgitimYilID, CONCAT(Y.EgitimYilID, ' - ', Y.EgitimYilID + 1) AS EgitimYili,
          SUM(T.Ay_9) AS Ay_9, SUM(T.Ay_10) AS Ay_10, SUM(T.Ay_11) AS Ay_11, SUM(T.Ay_12) AS Ay_12, SUM(T.Ay_1) AS Ay_1, SUM(T.Ay_2) AS Ay_2, SUM(T.Ay_3) AS Ay_3, SUM(T.Ay_4) AS Ay_4, SUM(T.Ay_5) AS Ay_5, SUM(T.Ay_6) AS Ay_6,
          SUM(T.Ay_9) + SUM(T.Ay_10) + SUM(T.Ay_11) + SUM(T.Ay_12) + SUM(T.Ay_1) + SUM(T.Ay_2) + SUM(T.Ay_3) + SUM(T.Ay_4) + SUM(T.Ay_5) + SUM(T.Ay_6) AS Toplam
-    FROM SYVORIA_DevamTakipCizelgeleri T
-    WHERE T.OkulID = OkulID AND T.EgitimYilID BETWEEN EgitimYilID - 4 AND EgitimYilID AND T.DevamsizlikKodID IS NULL
-    GROUP BY T.EgitimYilID
-    ORDER BY T.EgitimYilID;
+    FROM (SELECT EgitimYilID - 4 + seq AS EgitimYilID FROM seq_0_to_4) Y
+    LEFT JOIN SYVORIA_DevamTakipCizelgeleri T ON T.OkulID = OkulID AND T.EgitimYilID = Y.EgitimYilID AND T.DevamsizlikKodID IS NULL
+    GROUP BY Y.EgitimYilID
+    ORDER BY Y.EgitimYilID;
 END //
 -- Karsilastirma: the schools of the list ('id','id',...: the schools the performance pages picked),
 -- each with its figures of the year.

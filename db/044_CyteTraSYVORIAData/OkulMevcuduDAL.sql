@@ -145,59 +145,60 @@ BEGIN
     LEFT JOIN SYVORIA_OkulMevcutlari C ON C.OkulID = OkulID AND C.EgitimYilID = EgitimYilID AND C.SinifID = H.SinifID
     ORDER BY H.SeviyeID, S.SinifKodu;
 END //
--- GetOkulGrafikData: the school's classes and students per year (counted), the five years up to EgitimYilID.
+-- GetOkulGrafikData: the school's classes and students per year (counted), one row for each of the five years up to
+-- EgitimYilID, oldest first, as the chart labels them (0 where a year has none).
 CREATE PROCEDURE PRC_SYVORIA_OkulMevcut_Grafik_Okul(IN OkulID CHAR(36), IN EgitimYilID INT)
 BEGIN
-  SELECT DY.EgitimYilID, CONCAT(DY.EgitimYilID, ' - ', DY.EgitimYilID + 1) AS EgitimYili,
+  SELECT Y.EgitimYilID, CONCAT(Y.EgitimYilID, ' - ', Y.EgitimYilID + 1) AS EgitimYili,
          COUNT(DISTINCT S.SinifID) AS SubeSayisi,
          COUNT(DISTINCT CASE WHEN K.CinsiyetID = 1 THEN OS.OgrenciID END) AS ErkekSayisi,
          COUNT(DISTINCT CASE WHEN K.CinsiyetID = 2 THEN OS.OgrenciID END) AS KizSayisi,
          COUNT(DISTINCT OS.OgrenciID) AS Toplam,
          0 AS YatiliErkekSayisi, 0 AS YatiliKizSayisi, 0 AS YatiliToplam,
          0 AS BursluErkekSayisi, 0 AS BursluKizSayisi, 0 AS BursluToplam
-    FROM GNL_DersYillari DY
-    INNER JOIN GNL_Siniflar S ON S.DersYiliID = DY.DersYiliID
+    FROM (SELECT EgitimYilID - 4 + seq AS EgitimYilID FROM seq_0_to_4) Y
+    LEFT JOIN GNL_DersYillari DY ON DY.OkulID = OkulID AND DY.EgitimYilID = Y.EgitimYilID
+    LEFT JOIN GNL_Siniflar S ON S.DersYiliID = DY.DersYiliID
     LEFT JOIN GNL_OgrenciSeviyeleri OS ON OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID NOT IN (2, 3)
     LEFT JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
-    WHERE DY.OkulID = OkulID AND DY.EgitimYilID BETWEEN EgitimYilID - 4 AND EgitimYilID
-    GROUP BY DY.EgitimYilID
-    ORDER BY DY.EgitimYilID;
+    GROUP BY Y.EgitimYilID
+    ORDER BY Y.EgitimYilID;
 END //
 -- GetSeviyeGrafikData: the same, of one level.
 CREATE PROCEDURE PRC_SYVORIA_OkulMevcut_Grafik_Seviye(IN OkulID CHAR(36), IN SeviyeID INT, IN EgitimYilID INT)
 BEGIN
-  SELECT DY.EgitimYilID, CONCAT(DY.EgitimYilID, ' - ', DY.EgitimYilID + 1) AS EgitimYili,
+  SELECT Y.EgitimYilID, CONCAT(Y.EgitimYilID, ' - ', Y.EgitimYilID + 1) AS EgitimYili,
          COUNT(DISTINCT S.SinifID) AS SubeSayisi,
          COUNT(DISTINCT CASE WHEN K.CinsiyetID = 1 THEN OS.OgrenciID END) AS ErkekSayisi,
          COUNT(DISTINCT CASE WHEN K.CinsiyetID = 2 THEN OS.OgrenciID END) AS KizSayisi,
          COUNT(DISTINCT OS.OgrenciID) AS Toplam,
          0 AS YatiliErkekSayisi, 0 AS YatiliKizSayisi, 0 AS YatiliToplam,
          0 AS BursluErkekSayisi, 0 AS BursluKizSayisi, 0 AS BursluToplam
-    FROM GNL_DersYillari DY
-    INNER JOIN GNL_Siniflar S ON S.DersYiliID = DY.DersYiliID
+    FROM (SELECT EgitimYilID - 4 + seq AS EgitimYilID FROM seq_0_to_4) Y
+    LEFT JOIN GNL_DersYillari DY ON DY.OkulID = OkulID AND DY.EgitimYilID = Y.EgitimYilID
+    LEFT JOIN GNL_Siniflar S ON S.DersYiliID = DY.DersYiliID AND S.SeviyeID = SeviyeID
     LEFT JOIN GNL_OgrenciSeviyeleri OS ON OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID NOT IN (2, 3)
     LEFT JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
-    WHERE DY.OkulID = OkulID AND DY.EgitimYilID BETWEEN EgitimYilID - 4 AND EgitimYilID AND S.SeviyeID = SeviyeID
-    GROUP BY DY.EgitimYilID
-    ORDER BY DY.EgitimYilID;
+    GROUP BY Y.EgitimYilID
+    ORDER BY Y.EgitimYilID;
 END //
 -- GetSinifGrafikData: the same, of the class's code (9-A) in each year.
 CREATE PROCEDURE PRC_SYVORIA_OkulMevcut_Grafik_Sinif(IN OkulID CHAR(36), IN SinifID CHAR(36), IN EgitimYilID INT)
 BEGIN
-  SELECT DY.EgitimYilID, CONCAT(DY.EgitimYilID, ' - ', DY.EgitimYilID + 1) AS EgitimYili,
+  SELECT Y.EgitimYilID, CONCAT(Y.EgitimYilID, ' - ', Y.EgitimYilID + 1) AS EgitimYili,
          COUNT(DISTINCT S.SinifID) AS SubeSayisi,
          COUNT(DISTINCT CASE WHEN K.CinsiyetID = 1 THEN OS.OgrenciID END) AS ErkekSayisi,
          COUNT(DISTINCT CASE WHEN K.CinsiyetID = 2 THEN OS.OgrenciID END) AS KizSayisi,
          COUNT(DISTINCT OS.OgrenciID) AS Toplam,
          0 AS YatiliErkekSayisi, 0 AS YatiliKizSayisi, 0 AS YatiliToplam,
          0 AS BursluErkekSayisi, 0 AS BursluKizSayisi, 0 AS BursluToplam
-    FROM GNL_DersYillari DY
-    INNER JOIN GNL_Siniflar S ON S.DersYiliID = DY.DersYiliID
+    FROM (SELECT EgitimYilID - 4 + seq AS EgitimYilID FROM seq_0_to_4) Y
+    LEFT JOIN GNL_DersYillari DY ON DY.OkulID = OkulID AND DY.EgitimYilID = Y.EgitimYilID
+    LEFT JOIN GNL_Siniflar S ON S.DersYiliID = DY.DersYiliID AND S.SinifKodu = (SELECT S2.SinifKodu FROM GNL_Siniflar S2 WHERE S2.SinifID = SinifID)
     LEFT JOIN GNL_OgrenciSeviyeleri OS ON OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID NOT IN (2, 3)
     LEFT JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
-    WHERE DY.OkulID = OkulID AND DY.EgitimYilID BETWEEN EgitimYilID - 4 AND EgitimYilID AND S.SinifKodu = (SELECT S2.SinifKodu FROM GNL_Siniflar S2 WHERE S2.SinifID = SinifID)
-    GROUP BY DY.EgitimYilID
-    ORDER BY DY.EgitimYilID;
+    GROUP BY Y.EgitimYilID
+    ORDER BY Y.EgitimYilID;
 END //
 -- GetKarsilastirmaliOkulMevcudu: the schools of the list, each with its classes and students of the
 -- year (counted).
