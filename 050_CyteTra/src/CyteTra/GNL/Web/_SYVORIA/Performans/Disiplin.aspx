@@ -79,4 +79,19 @@
     <telerik:RadButton ID="btnKaydet2" runat="server" OnClick="btnKaydet2_Click" Text="btnKaydet2" />
     <asp:PlaceHolder ID="grafikHolder" runat="server" />
     <asp:PlaceHolder ID="grafikHolderBasari" runat="server" />
+    <script type="text/javascript">
+        // The boxes the array names are added up into the box the second argument names (a row's
+        // or a column's total): the penalties' boxes, and the certificates' (BasariBelgesiToplam).
+        function DisiplinToplam(kutular, hedef) {
+            var toplamDeger = 0;
+            for (var i = 0; i < kutular.length; i++) {
+                var kutu = document.getElementById(kutular[i]);
+                var deger = kutu ? parseFloat(kutu.value.replace(',', '.')) : NaN;
+                if (!isNaN(deger)) toplamDeger += deger;
+            }
+            var toplamKutu = document.getElementById(hedef);
+            if (toplamKutu) toplamKutu.value = toplamDeger;
+        }
+        function BasariBelgesiToplam(kutular, hedef) { DisiplinToplam(kutular, hedef); }
+    </script>
 </asp:Content>
