@@ -2,7 +2,7 @@ public partial class Component_Kisi_KisiYakin
 {
     protected global::CyteTra.GNL.UI.Web.bLabel AdiBLabel;
 
-    protected global::System.Web.UI.WebControls.CustomValidator AdiBRequiredFieldValidator;
+    protected global::CyteTra.GNL.UI.Web.bRequiredFieldValidator AdiBRequiredFieldValidator;
 
     protected global::CyteTra.GNL.UI.Web.bTextBox AdiTextBox;
 
@@ -18,7 +18,7 @@ public partial class Component_Kisi_KisiYakin
 
     protected global::CyteTra.GNL.UI.Web.bLabel SoyadiBLabel;
 
-    protected global::System.Web.UI.WebControls.CustomValidator SoyadiBRequiredFieldValidator;
+    protected global::CyteTra.GNL.UI.Web.bRequiredFieldValidator SoyadiBRequiredFieldValidator;
 
     protected global::CyteTra.GNL.UI.Web.bTextBox SoyadiBTextBox;
 

@@ -23,7 +23,7 @@
 <gnl:bTextBox ID="txtMezun" runat="server" />
 <gnl:bLabel ID="MeslekBLabel" runat="server" />
 <gnl:bDropDownList ID="MeslekBDropDownList" runat="server" />
-<asp:LinkButton ID="imgMeslekBilgisi" runat="server" OnClick="imgMeslekBilgisi_click" Text="imgMeslekBilgisi" />
+<asp:LinkButton ID="imgMeslekBilgisi" runat="server" OnClick="imgMeslekBilgisi_click" CausesValidation="false" Text="imgMeslekBilgisi" />
 <gnl:bLabel ID="BLabel1" runat="server" />
 <gnl:bTextBox ID="MeslekDetayiBTextBox" runat="server" />
 <gnl:bLabel ID="BLabel2" runat="server" />
@@ -39,9 +39,9 @@
 <asp:Panel ID="pnlMeslekTanim" runat="server" />
 <gnl:bLabel ID="MeslekTanimBaslikBLabel" runat="server" />
 <asp:TextBox ID="grupAdiTxt" runat="server" />
-<gnl:bButton ID="duzenleBtn" runat="server" OnClick="duzenleBtn_Click" Text="duzenleBtn" />
-<gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" Text="silBtn" />
-<gnl:bButton ID="yeniBtn" runat="server" OnClick="yeniBtn_Click" Text="yeniBtn" />
+<gnl:bButton ID="duzenleBtn" runat="server" OnClick="duzenleBtn_Click" CausesValidation="false" Text="duzenleBtn" />
+<gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" CausesValidation="false" Text="silBtn" />
+<gnl:bButton ID="yeniBtn" runat="server" OnClick="yeniBtn_Click" CausesValidation="false" Text="yeniBtn" />
 <gnl:bListBox ID="grupLb" runat="server" />
-<gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="kapatBtn" />
+<gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" CausesValidation="false" Text="kapatBtn" />
 <asp:HiddenField ID="meslekIDHdn" runat="server" />
