@@ -6,7 +6,7 @@
 <asp:Panel ID="pnlSinifRcbWrap" runat="server" />
 <telerik:RadComboBox ID="rcbSiniflar" runat="server" CheckBoxes="true" />
 <asp:Panel ID="pnlDersGrubu" runat="server" />
-<gnl:bLabel ID="lblDersGrubu" runat="server" />
+<gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
 <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
 <gnl:bLabel ID="OgrenciNumarasiBLabel" runat="server" />
 <gnl:bTextBox ID="OgrenciNumarasiBTextBox" runat="server" />

@@ -3,7 +3,7 @@
     <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server" />
     <gnl:bCustomValidator ID="CvError" runat="server" Text="CvError" />
     <gnl:bLoadingPanel ID="BLP" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <gnl:bLabel ID="lbInfo" runat="server" />
     <gnl:bPanel ID="kayitPnl" runat="server" />
     <gnl:bLabel ID="lbSinavTipi" runat="server" />

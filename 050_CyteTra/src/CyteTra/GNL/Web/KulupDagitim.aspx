@@ -4,7 +4,7 @@
     <asp:DropDownList ID="DonemKulupDDL" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <asp:CheckBox ID="TemizlensinCB" runat="server" />
     <gnl:bGrid ID="grid" runat="server" AutoGenerateColumns="true" OnNeedDataSource="grid_NeedDataSource" />
     <asp:Panel ID="sonucPnl" runat="server" />

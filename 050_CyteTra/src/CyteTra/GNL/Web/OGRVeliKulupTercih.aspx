@@ -16,6 +16,6 @@
     <gnl:bButton ID="upBtn" runat="server" OnClick="upBtn_Click" Text="upBtn" />
     <gnl:bButton ID="downBtn" runat="server" OnClick="downBtn_Click" Text="downBtn" />
     <table><tr id="tercihRow2" runat="server"></tr></table>
-    <gnl:bLabel ID="onayBilgiLb" runat="server" />
+    <gnl:bLabel ID="onayBilgiLb" runat="server" Visible="false" Text="onayBilgiLb" />
     <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
 </asp:Content>

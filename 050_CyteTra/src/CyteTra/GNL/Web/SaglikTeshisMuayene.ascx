@@ -32,7 +32,7 @@
 <gnl:bLabel ID="NotlarLb" runat="server" />
 <gnl:bTextBox ID="Notlar1Txt" runat="server" />
 <gnl:bTextBox ID="Notlar2Txt" runat="server" />
-<gnl:bLabel ID="doktoGorsunLb" runat="server" />
+<gnl:bLabel ID="doktoGorsunLb" runat="server" Visible="false" Text="doktoGorsunLb" />
 <gnl:bCheckBox ID="chkDoktorGorsun" runat="server" />
 <gnl:bPanel ID="muayenePnl" runat="server" />
 <gnl:bLabel ID="TedaviIlacLb0" runat="server" />

@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_DersSaatleri" %>
-<gnl:bLabel ID="BLabelHata" runat="server" />
+<gnl:bLabel ID="BLabelHata" runat="server" Visible="false" Text="BLabelHata" />
 <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
 <gnl:bTimeField ID="BaslangicSaatiTimeField" runat="server" />
 <gnl:bTextBox ID="DersSayisiTextBox" runat="server" />

@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_DersSaatlerii" %>
-<gnl:bLabel ID="BLabelHata" runat="server" />
+<gnl:bLabel ID="BLabelHata" runat="server" Visible="false" Text="BLabelHata" />
 <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
 <gnl:bLabel ID="grupLbl" runat="server" />
 <gnl:bDropDownList ID="grupDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="grupDdl_SelectedIndexChanged" />

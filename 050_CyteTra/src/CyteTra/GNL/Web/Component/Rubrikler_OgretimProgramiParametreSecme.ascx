@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Rubrikler_OgretimProgramiParametreSecme" %>
-<gnl:bLabel ID="BLabelBasarisiz" runat="server" />
+<gnl:bLabel ID="BLabelBasarisiz" runat="server" Visible="false" Text="BLabelBasarisiz" />
 <gnl:bLabel ID="lblSeviyeSec" runat="server" />
 <gnl:bDropDownList ID="ddlSeviyeSec" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviyeSec_SelectedIndexChanged" />
 <gnl:bRequiredFieldValidator ID="bRfvSablonSeviye" runat="server" ControlToValidate="ddlSeviyeSec" Text="bRfvSablonSeviye" />

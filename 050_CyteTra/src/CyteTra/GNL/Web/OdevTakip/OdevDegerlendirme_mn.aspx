@@ -4,7 +4,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_OdevInfo ID="OdevBilgi" runat="server" />
     <gnl:bPanel ID="pnlCevaplar" runat="server" />
-    <gnl:bLabel ID="kaydedildiLbl" runat="server" />
+    <gnl:bLabel ID="kaydedildiLbl" runat="server" Visible="false" Text="kaydedildiLbl" />
     <gnl:bPanel ID="pnlOgrenciler" runat="server" />
     <gnl:bLabel ID="lblD" runat="server" />
     <gnl:bLabel ID="lblK" runat="server" />
@@ -54,7 +54,7 @@
     <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
     <gnl:bLabel ID="OdevOnayLb" runat="server" />
     <gnl:bDropDownList ID="odevOnayDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="odevOnayDDL_SelectedIndexChanged" />
-    <gnl:bLabel ID="OdevNotuLb" runat="server" />
+    <gnl:bLabel ID="OdevNotuLb" runat="server" Visible="false" Text="OdevNotuLb" />
     <gnl:bTextBox ID="OdevNotuTxt" runat="server" />
     <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator3" runat="server" ControlToValidate="OdevNotuTxt" Text="BRequiredFieldValidator3" />
     <gnl:bLabel ID="warningLB" runat="server" />

@@ -4,7 +4,7 @@
 <%@ Register Src="~/Component/Saglik/SaglikOgrenciTabs.ascx" TagPrefix="uc" TagName="SaglikOgrenciTabs" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand" />
-    <gnl:bLabel ID="BLabel8" runat="server" />
+    <gnl:bLabel ID="BLabel8" runat="server" Visible="false" Text="BLabel8" />
     <gnl:bLabel ID="BLabelError" runat="server" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <uc:SaglikOgrenciTabs ID="SaglikOgrTab" runat="server" />

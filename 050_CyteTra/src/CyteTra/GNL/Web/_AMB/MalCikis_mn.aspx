@@ -38,7 +38,7 @@
     <gnl:bButton ID="btnSil" runat="server" CausesValidation="false" OnClick="btnSil_Click" Text="btnSil" />
     <gnl:bButton ID="btnYaz1" runat="server" CausesValidation="false" OnClick="btnYaz1_Click" Text="btnYaz1" />
     <gnl:bButton ID="btnYaz2" runat="server" CausesValidation="false" OnClick="btnYaz2_Click" Text="btnYaz2" />
-    <gnl:bLabel ID="lbNetMiktarHata" runat="server" />
+    <gnl:bLabel ID="lbNetMiktarHata" runat="server" Visible="false" Text="lbNetMiktarHata" />
     <gnl:bPanel ID="ListePnl" runat="server" />
     <gnl:bLabel ID="lbOnay1" runat="server" />
     <gnl:bDropDownList ID="ddlOnay1" runat="server" />

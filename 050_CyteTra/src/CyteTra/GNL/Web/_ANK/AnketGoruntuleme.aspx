@@ -4,7 +4,7 @@
     <asp:Label ID="Label_AnketAdi" runat="server" />
     <asp:LinkButton ID="TestLinkButton" runat="server" Text="TestLinkButton" />
     <asp:LinkButton ID="TestGeriLinkButton" runat="server" OnClick="TestGeriLinkButton_Click1" Text="TestGeriLinkButton" />
-    <asp:Label ID="lblOK" runat="server" />
+    <asp:Label ID="lblOK" runat="server" Visible="false" Text="lblOK" />
     <gnl:bButton ID="btnYayin" runat="server" Text="btnYayin" OnClick="YayinlaAnket" />
     <gnl:bButton ID="btnDon" runat="server" Text="btnDon" />
 </asp:Content>

@@ -10,12 +10,12 @@
     <asp:Label ID="Label_Soru" runat="server" />
     <telerik:RadComboBox ID="RadComboBox_Soru" runat="server" />
     <asp:Label ID="label_soruYaz" runat="server" />
-    <asp:Label ID="Label2" runat="server" />
-    <asp:Label ID="Label4" runat="server" />
+    <asp:Label ID="Label2" runat="server" Visible="false" Text="Label2" />
+    <asp:Label ID="Label4" runat="server" Visible="false" Text="Label4" />
     <asp:TextBox ID="cevapSayisi" runat="server" />
     <asp:TextBox ID="cevapSayisi_Duzenle" runat="server" />
     <asp:Button ID="CevapYaz" runat="server" OnClick="TextGetir_Click" Text="CevapYaz" />
-    <asp:Label ID="Label3" runat="server" />
+    <asp:Label ID="Label3" runat="server" Visible="false" Text="Label3" />
     <asp:Panel ID="textCevap2" runat="server" />
     <asp:Label ID="Label_Cevap" runat="server" />
     <asp:TextBox ID="TextBox_Cevap" runat="server" />

@@ -19,11 +19,11 @@
     </telerik:RadMultiPage>
     <gnl:bLabel ID="lblTarih" runat="server" />
     <telerik:RadComboBox ID="ddlAtfler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlAtfler_SelectedIndexChanged" />
-    <gnl:bLabel ID="lblOgretmen" runat="server" />
+    <gnl:bLabel ID="lblOgretmen" runat="server" Visible="false" Text="lblOgretmen" />
     <telerik:RadComboBox ID="ddlOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmen_SelectedIndexChanged" OnDataBound="ddlOgretmen_DataBound" />
     <gnl:bLabel ID="BLabel12" runat="server" />
     <gnl:bDropDownList ID="dersDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dersDdl_SelectedIndexChanged" />
-    <gnl:bLabel ID="lblDersGrubu" runat="server" />
+    <gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
     <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDersGrubu_SelectedIndexChanged" />
     <asp:Panel ID="pnlNotGrid" runat="server" />
     <gnl:bLabel ID="lblPdrInfo" runat="server" />

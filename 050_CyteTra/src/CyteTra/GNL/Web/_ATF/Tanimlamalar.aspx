@@ -30,7 +30,7 @@
     <gnl:bLegendLabel ID="bLegendLabel3" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bTextBox ID="AciklamaKriterTxt" runat="server" />
-    <gnl:bLabel ID="lblSira" runat="server" />
+    <gnl:bLabel ID="lblSira" runat="server" Visible="false" Text="lblSira" />
     <gnl:bDropDownList ID="ddlSira" runat="server" />
     <asp:HiddenField ID="hdnSira" runat="server" />
     <gnl:bLegendLabel ID="bLegendLabel4" runat="server" />

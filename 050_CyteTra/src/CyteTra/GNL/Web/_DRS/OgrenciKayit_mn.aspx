@@ -5,7 +5,7 @@
 <%@ Register Src="~/Component/Ogrenci/OgrenciTabs.ascx" TagPrefix="uc" TagName="OgrenciTabs" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadScriptBlock ID="RadScriptBlock_" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <gnl:bLabel ID="lblWarning" runat="server" />
     <asp:Panel ID="UpdatePnl" runat="server" />
     <uc:Component_Ogrenci_OgrenciFihrist ID="ogrencifihrist" runat="server" />
@@ -19,7 +19,7 @@
     <gnl:bWindow ID="OgrenciDeleteBWindow" runat="server" />
     <gnl:bPanel ID="pnlArsiveAktar" runat="server" />
     <gnl:bCustomValidator ID="ArsivCV" runat="server" />
-    <gnl:bLabel ID="sonucLbl" runat="server" />
+    <gnl:bLabel ID="sonucLbl" runat="server" Visible="false" Text="sonucLbl" />
     <gnl:bPanel ID="secenekPnl" runat="server" />
     <div id="LegendHangiArsive" runat="server"></div>
     <gnl:bLabel ID="HangiArsive" runat="server" />

@@ -11,7 +11,7 @@
     <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" Text="btnTamam" />
     <telerik:RadButton ID="btnIptal" runat="server" Text="btnIptal" />
     <asp:Label ID="lblOkulAdi" runat="server" />
-    <asp:Label ID="lblUyariAdayOgrenci" runat="server" />
+    <asp:Label ID="lblUyariAdayOgrenci" runat="server" Visible="false" Text="lblUyariAdayOgrenci" />
     <telerik:RadComboBox ID="cmbOkullar" runat="server" DataTextField="OkulAdi" DataValueField="OkulID" AutoPostBack="true" OnSelectedIndexChanged="cmbOkullar_SelectedIndexChanged" />
     <uc:Fihrist ID="Fihrist" runat="server" OnCharSelected="Fihrist_CharSelected" />
     <telerik:RadGrid ID="grdOgrenciler" runat="server" AllowFilteringByColumn="true" OnItemCreated="grdOgrenciler_ItemCreated" OnItemCommand="grdOgrenciler_ItemCommand" OnPreRender="grdOgrenciler_PreRender" OnNeedDataSource="grdOgrenciler_NeedDataSource">

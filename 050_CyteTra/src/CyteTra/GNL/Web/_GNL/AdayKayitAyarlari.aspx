@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_AdayKayitAyarlari" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <gnl:bPanel ID="PanelGrup" runat="server" />
     <gnl:bLabel ID="lbRehberOgretmenOnaySeviye" runat="server" />
     <gnl:bDropDownList ID="ddlSeviyeRehber1" runat="server" />

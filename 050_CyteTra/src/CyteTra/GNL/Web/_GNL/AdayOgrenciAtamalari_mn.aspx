@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bCustomValidator ID="CV" runat="server" />
     <gnl:bLoadingPanel ID="BLP" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <gnl:bPanel ID="pnlNumaraSinifAta" runat="server" />
     <gnl:bLabel ID="ltrUyari" runat="server" />
     <gnl:bLabel ID="lbBaslikOgrenciAdi" runat="server" />

@@ -3,8 +3,8 @@
     <div id="lblTekrarUyari" runat="server"></div>
     <gnl:bLabel ID="lblError" runat="server" />
     <gnl:bLoadingPanel ID="BLP" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-    <gnl:bLabel ID="BLabelError" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
+    <gnl:bLabel ID="BLabelError" runat="server" Visible="false" Text="BLabelError" />
     <gnl:bButton ID="btnOnaylanmayanlar" runat="server" OnClick="btnOnaylanmayanlar_Click" Text="btnOnaylanmayanlar" />
     <gnl:bButton ID="btnOnaylananlar" runat="server" OnClick="btnOnaylananlar_Click" Text="btnOnaylananlar" />
     <gnl:bPanel ID="detayPnl" runat="server" />

@@ -7,11 +7,11 @@
     <div id="lblTekrarUyari" runat="server"></div>
     <gnl:bLabel ID="lblError" runat="server" />
     <gnl:bLoadingPanel ID="BLP" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <gnl:bLabel ID="BLabelError" runat="server" />
     <telerik:RadWindow ID="RadWindow_Popup" runat="server" />
     <gnl:bLabel ID="BLabel5" runat="server" />
-    <gnl:bLabel ID="BLabelHata" runat="server" />
+    <gnl:bLabel ID="BLabelHata" runat="server" Visible="false" Text="BLabelHata" />
     <gnl:bLabel ID="bLabel_KimlikNumarasi_Aciklamasi" runat="server" />
     <gnl:bLabel ID="bLabel_KimlikNumarasi" runat="server" />
     <gnl:bLabel ID="bLabel_ogrenciAdiSoyadi_Aciklamasi" runat="server" />

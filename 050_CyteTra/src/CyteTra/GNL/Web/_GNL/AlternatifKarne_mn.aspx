@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.AlternatifKarne_mn" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="lblInfo" runat="server" />
+    <gnl:bLabel ID="lblInfo" runat="server" Visible="false" Text="lblInfo" />
     <gnl:bLabel ID="lblSinif" runat="server" />
     <gnl:bDropDownList ID="cmbSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinif_SelectedIndexChanged" />
     <gnl:bDropDownList ID="cmbDersler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="grdDersler_SelectedIndexChanged" />

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.DersIcerikEkle" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/Component/IcerikFileUploader.ascx" TagPrefix="uc" TagName="Component_IcerikFileUploader" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="kaydedildiLbl" runat="server" />
+    <gnl:bLabel ID="kaydedildiLbl" runat="server" Visible="false" Text="kaydedildiLbl" />
     <gnl:bLabel ID="lblWarning" runat="server" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <gnl:bPanel ID="PanelSinifDers" runat="server" />

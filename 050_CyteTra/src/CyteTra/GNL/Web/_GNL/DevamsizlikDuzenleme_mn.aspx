@@ -8,8 +8,8 @@
         <asp:ListItem Value="3" />
         <asp:ListItem Value="4" />
     </gnl:bCheckBoxList>
-    <gnl:bLabel ID="BLabelHata" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelHata" runat="server" Visible="false" Text="BLabelHata" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <uc:Component_OgrenciSiralamaAnahtar ID="OSA" runat="server" />
     <gnl:bGrid ID="OgrenciGrid" runat="server" SelectedIDUniqueName="OgrenciID" AllowMultiRowSelection="true" OnNeedDataSource="OgrenciGrid_NeedDataSource">
         <MasterTableView DataKeyNames="OgrenciID">

@@ -7,7 +7,7 @@
     <gnl:bLoadingPanel ID="loading" runat="server" />
     <asp:Label ID="lblOgrenciAlt" runat="server" />
     <a id="geriBar" runat="server">geriBar</a>
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <asp:Label ID="lblUyari" runat="server" />
     <asp:HiddenField ID="hdnUyari" runat="server" />
     <uc:Component_Ogrenci_OgrenciFihrist ID="OgrenciFihrist1" runat="server" />

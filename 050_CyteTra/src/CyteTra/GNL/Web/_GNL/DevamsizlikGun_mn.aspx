@@ -19,7 +19,7 @@
     <asp:Panel ID="TamGunDevamsizlikPnl" runat="server" />
     <gnl:bLabel ID="TarihLabel" runat="server" />
     <gnl:bGrid ID="UyariTarihleriBGrid" runat="server" OnNeedDataSource="UyariTarihleriBGrid_NeedDataSource" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <asp:CheckBox ID="DetailCB" runat="server" AutoPostBack="true" OnCheckedChanged="DetailCB_CheckedChanged" />
     <gnl:bCalendar ID="Calendar" runat="server" />
     <gnl:bDropDownList ID="DevamsizlikDropDownListTamGun" runat="server" />

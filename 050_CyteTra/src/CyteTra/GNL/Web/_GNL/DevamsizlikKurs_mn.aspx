@@ -3,7 +3,7 @@
 <%@ Register Src="~/Component/Ogrenci/OgrenciFihrist.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciFihrist" %>
 <%@ Register Src="~/Component/Ogrenci/OgrenciProfil.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciProfil" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <uc:Component_Ogrenci_OgrenciFihrist ID="OgrenciFihrist1" runat="server" />
     <gnl:bTextBox ID="OgrenciNoTextBox" runat="server" />
     <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" />

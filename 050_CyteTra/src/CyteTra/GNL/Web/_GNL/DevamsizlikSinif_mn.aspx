@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_DevamsizlikSinif_mn" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/Component/Kisi/Foto.ascx" TagPrefix="uc" TagName="Component_Kisi_Foto" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bDateTimePicker ID="tarihCld" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />

@@ -3,7 +3,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bActionBar ID="ActionBarEtiketDizayn" runat="server" OnActionBarClick="ActionBarEtiketDizayn_ActionBarClick" />
     <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <asp:CheckBox ID="chkAltiCizgiliMi" runat="server" />
     <asp:CheckBox ID="chkEgikMi" runat="server" />
     <asp:CheckBox ID="chkKalinMi" runat="server" />

@@ -1,8 +1,8 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.OgrenciBursOnaylama" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadWindow ID="RadWindow_Popup" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-    <gnl:bLabel ID="BLabelHata" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
+    <gnl:bLabel ID="BLabelHata" runat="server" Visible="false" Text="BLabelHata" />
     <gnl:bLabel ID="bLabel_KimlikNumarasi_Aciklamasi" runat="server" />
     <gnl:bLabel ID="bLabel_KimlikNumarasi" runat="server" />
     <gnl:bLabel ID="bLabel_ogrenciAdiSoyadi_Aciklamasi" runat="server" />

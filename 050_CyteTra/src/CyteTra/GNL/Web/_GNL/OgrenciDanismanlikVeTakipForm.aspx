@@ -14,7 +14,7 @@
     <uc:Component_KisiProfil ID="kisiProfil" runat="server" />
     <uc:Component_Ogrenci_OgrenciFihrist ID="OgrenciFihrist" runat="server" />
     <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" Text="OgrenciNumarasiBCustomValidator" />
-    <gnl:bLabel ID="OgrenciNoLabel" runat="server" />
+    <gnl:bLabel ID="OgrenciNoLabel" runat="server" Visible="false" Text="OgrenciNoLabel" />
     <gnl:bTextBox ID="OgrenciNoTextBox" runat="server" />
     <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" Text="araBtn" />
     <gnl:bPanel ID="ogrenciBilgileriPanel" runat="server" />

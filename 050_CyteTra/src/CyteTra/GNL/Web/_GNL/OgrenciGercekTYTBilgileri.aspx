@@ -1,8 +1,8 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.OgrenciGercekTYTBilgileri" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Assembly="CyteTra.GNL.UI.Web" Namespace="CyteTra.GNL.UI.Web.Component.Upload" TagPrefix="upload" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="BLabelKaydedildiTYT" runat="server" />
-    <gnl:bLabel ID="BLabelHataTYT" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildiTYT" runat="server" Visible="false" Text="BLabelKaydedildiTYT" />
+    <gnl:bLabel ID="BLabelHataTYT" runat="server" Visible="false" Text="BLabelHataTYT" />
     <gnl:bPanel ID="bPanelTYT" runat="server" />
     <telerik:RadTabStrip ID="RTSTYT" runat="server" MultiPageID="RMPTYT">
         <Tabs>

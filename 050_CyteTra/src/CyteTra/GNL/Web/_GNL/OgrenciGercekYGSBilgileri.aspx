@@ -1,8 +1,8 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.OgrenciGercekYGSBilgileri" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Assembly="CyteTra.GNL.UI.Web" Namespace="CyteTra.GNL.UI.Web.Component.Upload" TagPrefix="upload" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-    <gnl:bLabel ID="BLabelHata" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
+    <gnl:bLabel ID="BLabelHata" runat="server" Visible="false" Text="BLabelHata" />
     <gnl:bPanel ID="bPanel" runat="server" />
     <telerik:RadTabStrip ID="RTS" runat="server" MultiPageID="RMP" AutoPostBack="true" OnTabClick="RTS_TabClick">
         <Tabs>

@@ -5,9 +5,9 @@
 <%@ Register Src="~/Component/Ogrenci/OgrenciTabs.ascx" TagPrefix="uc" TagName="OgrenciTabs" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:Panel ID="UpdatePnl" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <gnl:bLabel ID="lblWarning" runat="server" />
-    <gnl:bLabel ID="sonucLbl" runat="server" />
+    <gnl:bLabel ID="sonucLbl" runat="server" Visible="false" Text="sonucLbl" />
     <gnl:bLabel ID="OgrenciKartBLabel" runat="server" />
     <uc:Component_Ogrenci_OgrenciFihrist ID="ogrencifihrist" runat="server" />
     <uc:Component_Ogrenci_OgrenciBilgi ID="ogrenciBilgi" runat="server" />

@@ -12,7 +12,7 @@
     <gnl:bRadioButton ID="bradioYesKardesSil" runat="server" />
     <gnl:bRadioButton ID="bradioNoKardesSil" runat="server" />
     <gnl:bActionBar ID="bActionBarKardesSilSecenekleri" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <gnl:bLabel ID="lblError" runat="server" />
     <asp:Literal ID="ltSekmeler" runat="server" />
     <asp:Panel ID="OgrenciYakiniPanel" runat="server" />

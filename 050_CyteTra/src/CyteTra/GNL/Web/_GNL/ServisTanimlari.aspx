@@ -6,8 +6,8 @@
     <gnl:bPanel ID="tanimPnl" runat="server" />
     <gnl:bPanel ID="hatPnl" runat="server" />
     <gnl:bPanel ID="servisHatPnl" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-    <gnl:bLabel ID="UyariHatLabel" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
+    <gnl:bLabel ID="UyariHatLabel" runat="server" Visible="false" Text="UyariHatLabel" />
     <gnl:bLabel ID="lblError" runat="server" />
     <asp:HiddenField ID="ServisID" runat="server" />
     <gnl:bPanel ID="BPanel1" runat="server" />

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_SinavTarihleri_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <gnl:bDropDownList ID="DropDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDers_SelectedIndexChanged" />
     <gnl:bDropDownList ID="DropDersGrup" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDersGrup_SelectedIndexChanged" />
     <gnl:bDropDownList ID="DropDonem" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDonem_SelectedIndexChanged" />
@@ -9,7 +9,7 @@
     <gnl:bActionBar ID="SinavTarihActionBar" runat="server" OnActionBarClick="SinavTarihActionBar_ActionBarClick" />
     <asp:CheckBox ID="chkTamamenKapali" runat="server" AutoPostBack="true" OnCheckedChanged="chkTamamenKapali_CheckChanged" />
     <asp:Label ID="lbUyari" runat="server" />
-    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" Visible="false" Text="BLabel1" />
     <gnl:bGrid ID="bGrid" runat="server" OnNeedDataSource="bGrid_NeedDataSource" OnItemDataBound="bGrid_ItemDataBound">
         <MasterTableView>
             <Columns>

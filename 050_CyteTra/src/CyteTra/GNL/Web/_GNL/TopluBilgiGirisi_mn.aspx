@@ -3,7 +3,7 @@
 <%@ Register Src="~/Component/Selectors/OgrenciOkulSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgrenciOkulSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:HiddenField ID="AlanBolumHF" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <table id="BilgilerTable" runat="server"></table>
     <asp:HiddenField ID="DalHF" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />

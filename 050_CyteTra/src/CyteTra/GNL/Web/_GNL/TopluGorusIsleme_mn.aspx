@@ -5,7 +5,7 @@
     <gnl:bTextBox ID="Al1_Sablon3BTextBox" runat="server" />
     <gnl:bTextBox ID="Al1_Sablon4BTextBox" runat="server" />
     <gnl:bTextBox ID="Al1_Sablon5BTextBox" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <gnl:bTextBox ID="Donem1BTextBox" runat="server" />
     <gnl:bTextBox ID="Donem2BTextBox" runat="server" />
     <asp:HiddenField ID="OgrenciGorus1IDHiddenField" runat="server" />
@@ -32,7 +32,7 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bDropDownList ID="dersDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dersDdl_OnSelectedIndexChanged" />
-    <gnl:bLabel ID="lblDersGrubu" runat="server" />
+    <gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
     <gnl:bLabel ID="lblError" runat="server" />
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <gnl:bPanel ID="listDiv" runat="server" />

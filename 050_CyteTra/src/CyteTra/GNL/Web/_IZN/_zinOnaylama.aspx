@@ -5,7 +5,7 @@
     <gnl:bTextBox ID="txtTestAciklama" runat="server" />
     <gnl:bButton ID="Onay" runat="server" OnClick="SaveLinkButton_Click" Text="Onay" />
     <gnl:bButton ID="Onaylama" runat="server" OnClick="SaveLinkButton2_Click" Text="Onaylama" />
-    <gnl:bLabel ID="lbAciklamaOnay" runat="server" />
+    <gnl:bLabel ID="lbAciklamaOnay" runat="server" Visible="false" Text="lbAciklamaOnay" />
     <telerik:RadCodeBlock ID="rcbToast" runat="server">
         <script type="text/javascript">
             // The decision's message (the toast) goes after a few seconds, as the window itself

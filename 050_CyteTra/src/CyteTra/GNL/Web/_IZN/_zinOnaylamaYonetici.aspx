@@ -11,5 +11,5 @@
     <gnl:bTextBox ID="txtTestAciklama" runat="server" />
     <gnl:bButton ID="Onay" runat="server" OnClick="Onay_Click" Text="Onay" />
     <gnl:bButton ID="Onaylama" runat="server" OnClick="Onaylama_Click" Text="Onaylama" />
-    <gnl:bLabel ID="lbAciklamaOnay" runat="server" />
+    <gnl:bLabel ID="lbAciklamaOnay" runat="server" Visible="false" Text="lbAciklamaOnay" />
 </asp:Content>

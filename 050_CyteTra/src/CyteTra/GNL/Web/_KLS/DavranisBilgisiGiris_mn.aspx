@@ -26,7 +26,7 @@
     <gnl:bPanel ID="dersGrubuPanel" runat="server" />
     <asp:HiddenField ID="egitimYiliIDHiddenField" runat="server" />
     <asp:ImageButton ID="kopyalaImageButton" runat="server" />
-    <gnl:bLabel ID="lblDersGrubu" runat="server" />
+    <gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
     <gnl:bLabel ID="lblError" runat="server" />
     <asp:HiddenField ID="ogrenciseviyeHDN" runat="server" />
     <asp:HiddenField ID="secilimiHiddenField" runat="server" />

@@ -4,7 +4,7 @@
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" OnLoad="SinifSelector1_Load" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bDateTimePicker ID="dtpListeTarihi" runat="server" />
-    <gnl:bLabel ID="lbListe" runat="server" />
+    <gnl:bLabel ID="lbListe" runat="server" Visible="false" Text="lbListe" />
     <gnl:bRadioButton ID="rbBirinciDonem" runat="server" />
     <asp:RadioButton ID="rbDersKesimi" runat="server" />
     <gnl:bRadioButton ID="rbIkinciDonem" runat="server" />

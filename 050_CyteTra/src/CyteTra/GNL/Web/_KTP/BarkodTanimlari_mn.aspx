@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bActionBar ID="ActionBarBarkodDizayn" runat="server" OnActionBarClick="ActionBarBarkodDizayn_ActionBarClick" />
     <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <asp:Button ID="btnKagitKaydet" runat="server" Text="btnKagitKaydet" />
     <asp:DropDownList ID="ddlBarCodeTipi" runat="server" />
     <asp:DropDownList ID="ddlBilgi" runat="server" />

@@ -2,7 +2,7 @@
 <%@ Register Src="~/Component/Kisi/Foto.ascx" TagPrefix="uc" TagName="Component_Kisi_Foto" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <uc:Component_Kisi_Foto ID="KisiFotograf" runat="server" />
     <gnl:bGrid ID="OdunclerGrid" runat="server" OnItemDataBound="OdunclerGrid_ItemDataBound" OnNeedDataSource="OdunclerGrid_NeedDataSource">
         <MasterTableView DataKeyNames="OduncID">

@@ -4,7 +4,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand" />
     <gnl:bLabel ID="BLabel8" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <uc:Component_Kisi_Foto ID="KisiFotograf" runat="server" />
     <uc:Component_Yayin_YayinFoto ID="YayinFotograf" runat="server" />
     <gnl:bGrid ID="OdunclerGrid" runat="server" OnNeedDataSource="OdunclerGrid_NeedDataSource" OnItemCommand="OdunclerGrid_ItemCommand">
@@ -29,8 +29,8 @@
     <gnl:bLabel ID="lbAramaHata" runat="server" />
     <asp:Label ID="lbCezaAciklama" runat="server" />
     <asp:Label ID="lbKisiSecimiUyari" runat="server" />
-    <gnl:bLabel ID="lbOduncLimitiAsildi" runat="server" />
-    <asp:Label ID="lblKayitYok" runat="server" />
+    <gnl:bLabel ID="lbOduncLimitiAsildi" runat="server" Visible="false" Text="lbOduncLimitiAsildi" />
+    <asp:Label ID="lblKayitYok" runat="server" Visible="false" Text="lblKayitYok" />
     <asp:HiddenField ID="oduncIDHdn" runat="server" />
     <gnl:bTextBox ID="txtAdi" runat="server" />
     <gnl:bTextBox ID="txtBarkodNo" runat="server" />

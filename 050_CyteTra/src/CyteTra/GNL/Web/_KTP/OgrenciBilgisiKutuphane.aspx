@@ -3,7 +3,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <gnl:bPanel ID="pnlOgrenci" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <gnl:bCustomValidator ID="CV" runat="server" Text="CV" />
     <div id="DivForm" runat="server"></div>
     <asp:CustomValidator ID="vldOgrenci" runat="server" Text="vldOgrenci" />

@@ -4,8 +4,8 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:Panel ID="updatePnl" runat="server" />
     <gnl:bPanel ID="pnlmain" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-    <gnl:bLabel ID="lbOduncLimitiAsildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
+    <gnl:bLabel ID="lbOduncLimitiAsildi" runat="server" Visible="false" Text="lbOduncLimitiAsildi" />
     <gnl:bLabel ID="lbAramaHata" runat="server" />
     <gnl:bLabel ID="lbYayinBilgileri" runat="server" />
     <uc:Component_Kisi_Foto ID="KisiFotograf" runat="server" />
@@ -24,7 +24,7 @@
     <gnl:bButton ID="btnTemizleKisi" runat="server" OnClick="btnTemizleKisi_Click" Text="btnTemizleKisi" CausesValidation="false" />
     <gnl:bButton ID="btnKisiAra" runat="server" OnClick="btnKisiAra_Click" Text="btnKisiAra" />
     <gnl:bButton ID="btnKisiSec" runat="server" OnClick="btnKisiSec_Click" Text="btnKisiSec" />
-    <gnl:bLabel ID="BLabel8" runat="server" />
+    <gnl:bLabel ID="BLabel8" runat="server" Visible="false" Text="BLabel8" />
     <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand" />
     <gnl:bLabel ID="BLabel5" runat="server" />
     <uc:Component_Yayin_YayinFoto ID="YayinFotograf" runat="server" />

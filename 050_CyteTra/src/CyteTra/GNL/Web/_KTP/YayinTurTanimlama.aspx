@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_KTP_YayinTurTanimlama" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="lbSilmeError" runat="server" />
+    <gnl:bLabel ID="lbSilmeError" runat="server" Visible="false" Text="lbSilmeError" />
     <asp:HiddenField ID="yayinturIDHdn" runat="server" />
     <gnl:bLabel ID="lbYayinTuru" runat="server" />
     <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" Text="CV" />

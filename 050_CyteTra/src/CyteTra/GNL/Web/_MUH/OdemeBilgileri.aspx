@@ -19,7 +19,7 @@
     <telerik:RadTextBox ID="txtOdemeTutari" runat="server" />
     <gnl:bLabel ID="odemesekli" runat="server" />
     <telerik:RadComboBox ID="cmbOdemeSekli" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOdemeSekli_SelectedIndexChanged" />
-    <gnl:bLabel ID="Vade" runat="server" />
+    <gnl:bLabel ID="Vade" runat="server" Visible="false" Text="Vade" />
     <telerik:RadDatePicker ID="dtpVadeTarihi" runat="server" />
     <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />

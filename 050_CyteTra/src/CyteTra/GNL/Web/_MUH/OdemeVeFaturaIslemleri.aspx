@@ -2,8 +2,8 @@
 <%@ Register Src="~/Component/Kisi/Foto.ascx" TagPrefix="uc" TagName="Component_Kisi_Foto" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-    <gnl:bLabel ID="BLabelHata" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
+    <gnl:bLabel ID="BLabelHata" runat="server" Visible="false" Text="BLabelHata" />
     <gnl:bPanel ID="pnlOgrenci" runat="server" />
     <asp:CustomValidator ID="vldResultOgr" runat="server" />
     <uc:Component_Kisi_Foto ID="Fotograf1" runat="server" />
@@ -166,8 +166,8 @@
         </MasterTableView>
     </telerik:RadGrid>
     <gnl:bPanel ID="pnlGorusmeKayitlari" runat="server" />
-    <gnl:bLabel ID="lblSuccess" runat="server" />
-    <gnl:bLabel ID="lblError" runat="server" />
+    <gnl:bLabel ID="lblSuccess" runat="server" Visible="false" Text="lblSuccess" />
+    <gnl:bLabel ID="lblError" runat="server" Visible="false" Text="lblError" />
     <asp:Label ID="label24" runat="server" />
     <telerik:RadDatePicker ID="dtpGorusmeTarihi" runat="server" />
     <asp:Label ID="label23" runat="server" />

@@ -16,5 +16,5 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <asp:Label ID="lblUyariAdayOgrenci" runat="server" />
+    <asp:Label ID="lblUyariAdayOgrenci" runat="server" Visible="false" Text="lblUyariAdayOgrenci" />
 </asp:Content>

@@ -65,7 +65,7 @@
     <asp:Literal ID="ltNot" runat="server" />
     <gnl:bLabel ID="OgtOnayInfo" runat="server" />
     <asp:Literal ID="ltMdOdev" runat="server" />
-    <gnl:bLabel ID="kaydedildiLbl" runat="server" />
+    <gnl:bLabel ID="kaydedildiLbl" runat="server" Visible="false" Text="kaydedildiLbl" />
     <gnl:bActionBar ID="actionOgr" runat="server" OnActionBarClick="actionOgr_ActionBarClick" />
     <telerik:RadButton ID="CikisBtn" runat="server" OnClick="CikisBtn_Click" Text="CikisBtn" />
 </asp:Content>

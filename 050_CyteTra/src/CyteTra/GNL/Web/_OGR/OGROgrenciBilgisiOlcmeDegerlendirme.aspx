@@ -3,7 +3,7 @@
 <%@ Register Src="~/Component/Sinav/OgrenciSinavBilgileri.ascx" TagPrefix="uc" TagName="OgrenciSinavBilgileri" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="AdiValueLabel" runat="server" />
-    <gnl:bLabel ID="BLabelHata" runat="server" />
+    <gnl:bLabel ID="BLabelHata" runat="server" Visible="false" Text="BLabelHata" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" Text="BLabelKaydedildi" />
     <telerik:RadMaskedTextBox ID="CepTelValueLabel" runat="server" />
     <div id="DivForm" runat="server"></div>

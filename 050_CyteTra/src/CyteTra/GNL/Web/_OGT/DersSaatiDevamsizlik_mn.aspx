@@ -36,9 +36,9 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bLabel ID="lblDersGrubu" runat="server" />
+    <gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
     <asp:Label ID="paralelDersLbl" runat="server" />
     <gnl:bActionBar ID="pnlaltactionbar" runat="server" />
     <gnl:bLabel ID="warningLbl" runat="server" />
-    <gnl:bLabel ID="succeedLbl" runat="server" />
+    <gnl:bLabel ID="succeedLbl" runat="server" Visible="false" Text="succeedLbl" />
 </asp:Content>

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._POS.POS_TerminalTanimlari" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="kaydedildiLbl" runat="server" />
+    <gnl:bLabel ID="kaydedildiLbl" runat="server" Visible="false" Text="kaydedildiLbl" />
     <gnl:bPanel ID="Pnl" runat="server" />
     <gnl:bLabel ID="terminalNoLbl" runat="server" />
     <gnl:bRequiredFieldValidator ID="terminalNoRfv" runat="server" ControlToValidate="terminalNoTxt" Text="terminalNoRfv" />

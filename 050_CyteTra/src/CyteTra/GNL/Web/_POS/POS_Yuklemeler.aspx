@@ -2,7 +2,7 @@
 <%@ Register Src="~/Component/Ogrenci/OgrenciProfil.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciProfil" %>
 <%@ Register Src="~/Component/PersonelProfil.ascx" TagPrefix="uc" TagName="Component_PersonelProfil" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="kaydedildiLbl" runat="server" />
+    <gnl:bLabel ID="kaydedildiLbl" runat="server" Visible="false" Text="kaydedildiLbl" />
     <gnl:bLabel ID="hataLbl" runat="server" />
     <asp:PlaceHolder ID="OgrenciFihristPlaceHolder" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />

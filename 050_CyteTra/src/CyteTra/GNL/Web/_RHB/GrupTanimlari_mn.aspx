@@ -3,7 +3,7 @@
     <gnl:bActionBar ID="ActionBarKategori" runat="server" OnActionBarClick="ActionBarKategori_ActionBarClick" />
     <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <gnl:bActionBar ID="ActionBarYorum" runat="server" OnActionBarClick="ActionBarYorum_ActionBarClick" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <asp:Button ID="btnKategoriDetayKaydet" runat="server" OnClick="btnKategoriDetayKaydet_Click" Text="btnKategoriDetayKaydet" />
     <gnl:bCustomValidator ID="cvGenelError" runat="server" />
     <asp:DropDownList ID="ddlKategoriYorum" runat="server" />

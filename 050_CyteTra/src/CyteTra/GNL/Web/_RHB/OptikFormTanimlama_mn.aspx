@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <gnl:bActionBar ID="ActionBarOptikDetay" runat="server" OnActionBarClick="ActionBarOptikDetay_ActionBarClick" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <gnl:bCustomValidator ID="cvGenelError" runat="server" />
     <gnl:bDropDownList ID="ddlTestTurleri" runat="server" />
     <gnl:bGrid ID="grdOptikFormDetaylari" runat="server" OnNeedDataSource="grdOptikFormDetaylari_NeedDataSource" OnItemDataBound="grdOptikFormDetaylari_ItemDataBound">

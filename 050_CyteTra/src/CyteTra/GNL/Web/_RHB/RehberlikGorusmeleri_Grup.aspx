@@ -2,8 +2,8 @@
 <%@ Register Src="~/Component/Selectors/OgrenciKucukSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgrenciKucukSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-    <gnl:bLabel ID="lblError" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
+    <gnl:bLabel ID="lblError" runat="server" Visible="false" Text="lblError" />
     <gnl:bPanel ID="pnl" runat="server" />
     <gnl:bGrid ID="BekleyenSevklerGrid" runat="server" OnNeedDataSource="BekleyenSevklerGrid_NeedDataSource" OnItemCommand="BekleyenSevklerGrid_ItemCommand" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />

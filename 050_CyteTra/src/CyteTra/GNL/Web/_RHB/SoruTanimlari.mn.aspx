@@ -1,13 +1,13 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_RHB_SoruTanimlari_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-    <gnl:bLabel ID="lbError" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
+    <gnl:bLabel ID="lbError" runat="server" Visible="false" Text="lbError" />
     <gnl:bPanel ID="pnlSoruTanimlama" runat="server" />
     <gnl:bLabel ID="lbTestTuru" runat="server" />
     <gnl:bDropDownList ID="ddlTestTurleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTestTurleri_SelectedIndexChanged" />
-    <gnl:bLabel ID="lbGrupTanimi" runat="server" />
+    <gnl:bLabel ID="lbGrupTanimi" runat="server" Visible="false" Text="lbGrupTanimi" />
     <gnl:bDropDownList ID="ddlGrupTanimlari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlGrupTanimlari_SelectedIndexChanged" />
-    <gnl:bLabel ID="lbSoruBolumu" runat="server" />
+    <gnl:bLabel ID="lbSoruBolumu" runat="server" Visible="false" Text="lbSoruBolumu" />
     <gnl:bDropDownList ID="ddlSoruBolumu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSoruBolumu_SelectedIndexChanged" />
     <gnl:bLabel ID="lbSoruNo" runat="server" />
     <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" Text="CV" />

@@ -1,11 +1,11 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_RHB_UygulamaTurleri_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <gnl:bLabel ID="BLabelHata" runat="server" />
     <gnl:bPanel ID="pnlUygulamaTuruTanimlama" runat="server" />
     <gnl:bLabel ID="lbUygulamaTuru" runat="server" />
     <gnl:bDropDownList ID="ddlUygulamaTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlUygulamaTuru_SelectedIndexChanged" />
-    <gnl:bLabel ID="lbInfo" runat="server" />
+    <gnl:bLabel ID="lbInfo" runat="server" Visible="false" Text="lbInfo" />
     <gnl:bLabel ID="lbSeviyeSc" runat="server" />
     <gnl:bLabel ID="lbSeviyePn" runat="server" />
     <gnl:bLabel ID="lbSeviye1" runat="server" />

@@ -3,8 +3,8 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLoadingPanel ID="BLP" runat="server" />
     <asp:Panel ID="updatePnl" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-    <gnl:bLabel ID="lbHata" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
+    <gnl:bLabel ID="lbHata" runat="server" Visible="false" Text="lbHata" />
     <gnl:bPanel ID="pnlSoruCevaplari" runat="server" />
     <uc:Component_Ogrenci_OgrenciFihrist ID="OgrenciFihrist" runat="server" />
     <gnl:bLabel ID="OgrenciNoLabel" runat="server" />

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._SGL.Saglik_HizliBoyKiloKayit" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="lblUyarı" runat="server" />
-    <gnl:bLabel ID="BLabelError" runat="server" />
+    <gnl:bLabel ID="lblUyarı" runat="server" Visible="false" Text="lblUyarı" />
+    <gnl:bLabel ID="BLabelError" runat="server" Visible="false" Text="BLabelError" />
     <gnl:bPanel ID="OgrenciSecimPnl" runat="server" />
     <gnl:bLabel ID="basTarihLb" runat="server" />
     <telerik:RadDateTimePicker ID="baslangicDTP" runat="server" />

@@ -2,14 +2,14 @@
 <%@ Register Src="~/Component/Selectors/OgrenciOkulSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgrenciOkulSelector" %>
 <%@ Register Src="~/Component/Selectors/OgretmenSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgretmenSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="SuccessLb" runat="server" />
+    <gnl:bLabel ID="SuccessLb" runat="server" Visible="false" Text="SuccessLb" />
     <gnl:bTabStript ID="bTabStript" runat="server" OnTabClick="BTabStript_TabClick" />
     <asp:Panel ID="OgrenciPanel" runat="server" />
     <uc:Component_Selectors_OgrenciOkulSelector ID="OgrenciSelectorUC" runat="server" />
     <asp:Panel ID="OgretmenPanel" runat="server" />
     <uc:Component_Selectors_OgretmenSelector ID="OgretmenSelectorUC" runat="server" />
     <gnl:bPanel ID="BilgiGirisiPanel" runat="server" />
-    <gnl:bLabel ID="ErrorLb" runat="server" />
+    <gnl:bLabel ID="ErrorLb" runat="server" Visible="false" Text="ErrorLb" />
     <gnl:bLabel ID="GrupLb" runat="server" />
     <gnl:bDropDownList ID="GrupDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="GrupDDL_SelectedIndexChanged" />
     <gnl:bLabel ID="TanimLb" runat="server" />

@@ -1,8 +1,8 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._SNV.SinavTakvimi" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bPanel ID="pnl" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-    <gnl:bLabel ID="BLabelHata" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
+    <gnl:bLabel ID="BLabelHata" runat="server" Visible="false" Text="BLabelHata" />
     <gnl:bLabel ID="bLabel_SeviyeSeciniz" runat="server" />
     <asp:DropDownList ID="DropDownList_SeviyeSeciniz" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDownList_SeviyeSeciniz_SelectedIndexChanged" />
     <gnl:bLabel ID="bLabel_DersSeciniz" runat="server" />
@@ -33,8 +33,8 @@
     <gnl:bButton ID="bButton_YeniKayit" runat="server" OnClick="bButton_YeniKayit_Click" Text="bButton_YeniKayit" />
     <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" Text="bButton_Kaydet" />
     <gnl:bPanel ID="bPanel_Guncelle" runat="server" />
-    <gnl:bLabel ID="BLabel_Guncelle_Basarili" runat="server" />
-    <gnl:bLabel ID="BLabel_Guncelle_Hatali" runat="server" />
+    <gnl:bLabel ID="BLabel_Guncelle_Basarili" runat="server" Visible="false" Text="BLabel_Guncelle_Basarili" />
+    <gnl:bLabel ID="BLabel_Guncelle_Hatali" runat="server" Visible="false" Text="BLabel_Guncelle_Hatali" />
     <gnl:bLabel ID="bLabel3" runat="server" />
     <gnl:bTextBox ID="bTextBox_GuncelleDers" runat="server" />
     <gnl:bLabel ID="bLabel4" runat="server" />
@@ -84,8 +84,8 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bPanel ID="BPanel_SinavKurallari" runat="server" />
-    <gnl:bLabel ID="BLabel_Kurallar_Basarili" runat="server" />
-    <gnl:bLabel ID="BLabel_Kurallar_Hatali" runat="server" />
+    <gnl:bLabel ID="BLabel_Kurallar_Basarili" runat="server" Visible="false" Text="BLabel_Kurallar_Basarili" />
+    <gnl:bLabel ID="BLabel_Kurallar_Hatali" runat="server" Visible="false" Text="BLabel_Kurallar_Hatali" />
     <telerik:RadEditor ID="SinavKurallariHtml" runat="server" />
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" Text="btnCikis" />

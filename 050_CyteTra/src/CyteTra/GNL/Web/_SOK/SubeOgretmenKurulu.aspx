@@ -38,25 +38,25 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bLabel ID="lblOgretmen" runat="server" />
+    <gnl:bLabel ID="lblOgretmen" runat="server" Visible="false" Text="lblOgretmen" />
     <telerik:RadComboBox ID="ddlOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmen_SelectedIndexChanged" OnDataBound="ddlOgretmen_DataBound" />
     <gnl:bLabel ID="BLabel12" runat="server" />
     <gnl:bDropDownList ID="ddlDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDers_SelectedIndexChanged" />
     <gnl:bDropDownList ID="ddlDersIlkokul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDersIlkokul_SelectedIndexChanged" />
     <asp:Literal ID="ltDersadlari" runat="server" />
-    <gnl:bLabel ID="lblDersGrubu" runat="server" />
+    <gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
     <gnl:bDropDownList ID="ddlDersGrubu" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <telerik:RadComboBox ID="ddlTutanak" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTutanak_SelectedIndexChanged" OnDataBound="ddlTutanak_DataBound" />
     <asp:PlaceHolder ID="GorusGridPlaceHolder" runat="server" />
-    <gnl:bLabel ID="lblPdr" runat="server" />
+    <gnl:bLabel ID="lblPdr" runat="server" Visible="false" Text="lblPdr" />
     <telerik:RadComboBox ID="ddlPdr" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlPdr_SelectedIndexChanged" OnDataBound="ddlPdr_DataBound" />
     <gnl:bLabel ID="BLabel18" runat="server" />
     <gnl:bDropDownList ID="ddlpdrSube" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlpdrSube_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel4" runat="server" />
     <telerik:RadComboBox ID="ddlTutanak0" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTutanak0_SelectedIndexChanged" OnDataBound="ddlTutanak0_DataBound" />
     <asp:PlaceHolder ID="OgretmenGorusGridPlaceHolder" runat="server" />
-    <gnl:bLabel ID="lblOgretmen0" runat="server" />
+    <gnl:bLabel ID="lblOgretmen0" runat="server" Visible="false" Text="lblOgretmen0" />
     <telerik:RadComboBox ID="ddlOgretmen0" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmen0_SelectedIndexChanged" OnDataBound="ddlOgretmen0_DataBound" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <gnl:bDropDownList ID="ddlDers0" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDers0_SelectedIndexChanged" />

@@ -14,7 +14,7 @@
 </gnl:bTabStript>
 <div id="divSinav" runat="server"></div>
 <gnl:bRadioButtonList ID="bRadioButtonList_BasariSirasi" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bRadioButtonList_BasariSirasi_SelectedIndexChanged" />
-<gnl:bLabel ID="bLabelSinavTuru" runat="server" />
+<gnl:bLabel ID="bLabelSinavTuru" runat="server" Visible="false" Text="bLabelSinavTuru" />
 <gnl:bDropDownList ID="bDropDownList_Sinavlar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Sinavlar_SelectedIndexChanged" />
 <gnl:bLinkButton ID="blinkButtonPrintPage" runat="server" Text="blinkButtonPrintPage" />
 <gnl:bLinkButton ID="blinkButtonPrint" runat="server" Text="blinkButtonPrint" />

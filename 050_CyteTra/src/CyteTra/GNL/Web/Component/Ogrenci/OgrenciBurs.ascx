@@ -1,6 +1,6 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Ogrenci.OgrenciBurs" %>
-<gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-<gnl:bLabel ID="BLabelHata" runat="server" />
+<gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
+<gnl:bLabel ID="BLabelHata" runat="server" Visible="false" Text="BLabelHata" />
 <gnl:bPanel ID="pnl" runat="server" />
 <gnl:bTextBox ID="bTextBox_EgitimBursu" runat="server" />
 <gnl:bTextBox ID="bTextBox_YemekBursu" runat="server" />

@@ -4,7 +4,7 @@
 <gnl:bCheckBox ID="AnneBabaAyriKayitYenilemeBCheckBox" runat="server" />
 <gnl:bCustomValidator ID="CustomValidator" runat="server" />
 <gnl:bCheckBox ID="DinMuafBCheckBox" runat="server" />
-<gnl:bLabel ID="ErrorLb" runat="server" />
+<gnl:bLabel ID="ErrorLb" runat="server" Visible="false" Text="ErrorLb" />
 <gnl:bCheckBox ID="KarnemNetBilgiGonderimiBCheckBox" runat="server" />
 <gnl:bDateTimePicker ID="KarnemNetSifreTarihiBDateTimePicker" runat="server" />
 <gnl:bTextBox ID="KarnemNetSifresiBTextBox" runat="server" />

@@ -60,7 +60,7 @@
 <gnl:bDropDownList ID="GidisDiplomaDerecesiBDropDownList" runat="server" />
 <div id="kartKayitlar" runat="server"></div>
 <asp:Literal ID="ltKayitSayisi" runat="server" />
-<gnl:bLabel ID="lblKayitSilindi" runat="server" />
+<gnl:bLabel ID="lblKayitSilindi" runat="server" Visible="false" Text="lblKayitSilindi" />
 <asp:PlaceHolder ID="phKayitTablo" runat="server" />
 <asp:Repeater ID="rptKayitlar" runat="server" OnItemDataBound="rptKayitlar_ItemDataBound">
     <ItemTemplate>

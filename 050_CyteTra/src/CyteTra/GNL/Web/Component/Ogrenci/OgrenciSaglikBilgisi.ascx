@@ -2,7 +2,7 @@
 <div id="kartBoyKilo" runat="server"></div>
 <gnl:bLabel ID="bLabel24" runat="server" />
 <asp:Literal ID="ltBoyKiloSayisi" runat="server" />
-<gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+<gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
 <gnl:bLabel ID="lblWarning" runat="server" />
 <div id="kartSaglikUyari" runat="server"></div>
 <gnl:bLabel ID="lblSaglikUyari" runat="server" />

@@ -17,7 +17,7 @@
 <asp:CheckBox ID="chkOgrenciBilgiGorsun" runat="server" />
 <asp:CheckBox ID="chkYasamiyor" runat="server" />
 <gnl:bLabel ID="ePostaInputBLabel" runat="server" />
-<asp:Label ID="lbOkulu" runat="server" />
-<gnl:bLabel ID="lbSinifi" runat="server" />
+<asp:Label ID="lbOkulu" runat="server" Visible="false" Text="lbOkulu" />
+<gnl:bLabel ID="lbSinifi" runat="server" Visible="false" Text="lbSinifi" />
 <asp:Label ID="lblMeslek" runat="server" />
 <table><tr><td id="tdBaslik" runat="server"></td></tr></table>

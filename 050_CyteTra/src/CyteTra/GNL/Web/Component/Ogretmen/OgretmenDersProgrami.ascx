@@ -16,8 +16,8 @@
     </MasterTableView>
 </gnl:bGrid>
 <gnl:bPanel ID="bPanelGuncelle" runat="server" />
-<gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-<gnl:bLabel ID="BLabelHata" runat="server" />
+<gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
+<gnl:bLabel ID="BLabelHata" runat="server" Visible="false" Text="BLabelHata" />
 <gnl:bTextBox ID="bTextBox_DersSirasi" runat="server" />
 <gnl:bTextBox ID="bTextBox_DersSaati" runat="server" />
 <telerik:RadComboBox ID="RadComboBox_Pazartesi" runat="server" />

@@ -309,7 +309,7 @@
 <gnl:bDropDownList ID="bDropDownList_StandartaUlasamayanOgrenciler" runat="server" />
 <gnl:bLabel ID="blabel60" runat="server" />
 <gnl:bTextBox ID="bTextBasariSiiri" runat="server" />
-<gnl:bLabel ID="blblStndUlsOgrUyari" runat="server" Visible="false" />
+<gnl:bLabel ID="blblStndUlsOgrUyari" runat="server" Visible="false" Text="blblStndUlsOgrUyari" />
 <gnl:bLinkButton ID="bLinkButton26" runat="server" Text="bLinkButton26" />
 <gnl:bLinkButton ID="bLinkButton31" runat="server" OnClick="bLinkButton31_Click" Text="bLinkButton31" />
 <gnl:bLinkButton ID="bLinkButton_StandartaUlasamayan_KonuBazli_Excel" runat="server" OnClick="bLinkButton_StandartaUlasamayan_KonuBazli_Excel_Click" Text="bLinkButton_StandartaUlasamayan_KonuBazli_Excel" />

@@ -32,5 +32,5 @@
     <asp:View ID="viewBolumKategoriCarpimKatsayilari" runat="server" />
 </asp:MultiView>
 <div id="divMain" runat="server"></div>
-<asp:Label ID="lblAciklama" runat="server" />
-<asp:Label ID="SinavKSPuan_SoruSayisiYanlis" runat="server" />
+<asp:Label ID="lblAciklama" runat="server" Visible="false" Text="lblAciklama" />
+<asp:Label ID="SinavKSPuan_SoruSayisiYanlis" runat="server" Visible="false" Text="SinavKSPuan_SoruSayisiYanlis" />

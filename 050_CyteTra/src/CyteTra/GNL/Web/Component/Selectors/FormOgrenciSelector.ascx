@@ -7,7 +7,7 @@
 <gnl:bTextBox ID="TcKimlikNumarasiBTextBox" runat="server" />
 <gnl:bCheckBox ID="chksiniftumu" runat="server" />
 <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
-<gnl:bLabel ID="lblDersGrubu" runat="server" />
+<gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
 <gnl:bDropDownList ID="seviyeDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="seviyeDdl_SelectedIndexChanged" />
 <gnl:bGrid ID="BGrid" runat="server" OnNeedDataSource="BGrid_NeedDataSource" OnSortCommand="BGrid_SortCommand" OnSelectedIndexChanged="BGrid_SelectedIndexChanged">
     <MasterTableView>

@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_KisiYakinSelector" %>
-<gnl:bLabel ID="OgrenciNoBLabel" runat="server" />
+<gnl:bLabel ID="OgrenciNoBLabel" runat="server" Visible="false" Text="OgrenciNoBLabel" />
 <gnl:bTextBox ID="OgrenciNoBTextBox" runat="server" />
 <telerik:RadAjaxManager ID="RAM" runat="server" />
 <asp:HiddenField ID="SelectedRowsCount" runat="server" />

@@ -6,7 +6,7 @@
 <asp:Panel ID="SinifPanel" runat="server" />
 <gnl:bTextBox ID="TcKimlikNumarasiBTextBox" runat="server" />
 <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
-<gnl:bLabel ID="lblDersGrubu" runat="server" />
+<gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
 <gnl:bDropDownList ID="seviyeDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="seviyeDdl_SelectedIndexChanged" />
 <gnl:bCheckBox ID="chksiniftumu" runat="server" />
 <gnl:bButton ID="AraBButton" runat="server" OnClick="AraBButton_Click" Text="AraBButton" />

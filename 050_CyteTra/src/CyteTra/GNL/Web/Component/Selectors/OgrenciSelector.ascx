@@ -6,7 +6,7 @@
 <asp:Panel ID="SinifPanel" runat="server" />
 <gnl:bCheckBox ID="chksiniftumu" runat="server" />
 <gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
-<gnl:bLabel ID="lblDersGrubu" runat="server" />
+<gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
 <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
 <gnl:bLabel ID="OgrenciNumarasiBLabel" runat="server" />
 <gnl:bTextBox ID="OgrenciNumarasiBTextBox" runat="server" />

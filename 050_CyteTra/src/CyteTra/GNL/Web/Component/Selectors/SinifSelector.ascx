@@ -1,7 +1,7 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_SinifSelector" %>
 <gnl:bPanel ID="OgrenciSelectorPnl" runat="server" />
 <table><tr id="tr1" runat="server"></tr></table>
-<gnl:bLabel ID="OkulBLabel" runat="server" />
+<gnl:bLabel ID="OkulBLabel" runat="server" Visible="false" Text="OkulBLabel" />
 <gnl:bDropDownList ID="OkulBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="OkulBDropDownList_SelectedIndexChanged" />
 <table><tr id="trSeviye" runat="server"></tr></table>
 <gnl:bLabel ID="SeviyeBLabel" runat="server" />

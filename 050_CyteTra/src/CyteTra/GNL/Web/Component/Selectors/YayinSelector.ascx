@@ -71,7 +71,7 @@
 <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" />
 <gnl:bLabel ID="BLabel5" runat="server" />
 <gnl:bTextBox ID="txtYorum" runat="server" />
-<gnl:bLabel ID="lbYorumGiriniz" runat="server" />
+<gnl:bLabel ID="lbYorumGiriniz" runat="server" Visible="false" Text="lbYorumGiriniz" />
 <gnl:bButton ID="btnYorumKaydet" runat="server" OnClick="btnYorumKaydet_Click" Text="Component_Selectors_YayinSelector_YorumKaydet" />
 <gnl:bButton ID="btnGeri" runat="server" OnClick="btnGeri_Click" Text="Component_Selectors_YayinSelector_Geri" />
 <script type="text/javascript">

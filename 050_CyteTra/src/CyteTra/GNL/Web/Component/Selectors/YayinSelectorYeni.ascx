@@ -17,7 +17,7 @@
 <gnl:bDropDownList ID="dropYayinDurumlari" runat="server" />
 <gnl:bDateTimePicker ID="dtpKayitTarihi" runat="server" />
 <asp:Panel ID="grdPanel" runat="server" />
-<gnl:bLabel ID="lbYorumGiriniz" runat="server" />
+<gnl:bLabel ID="lbYorumGiriniz" runat="server" Visible="false" Text="lbYorumGiriniz" />
 <asp:Label ID="lblOduncAlan" runat="server" />
 <gnl:bLabel ID="lblYayinlar" runat="server" />
 <rad:RadMultiPage ID="multiPage" runat="server" />

@@ -35,7 +35,7 @@
 <gnl:bLabel ID="lblTekDersIcinDersHavuzuSec" runat="server" />
 <gnl:bDropDownList ID="ddlTekDersIcinDersHavuzu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTekDersIcinDersHavuzu_SelectedIndexChanged" />
 <gnl:bCheckBox ID="chkTumSeviyelerdenSecim" runat="server" AutoPostBack="true" OnCheckedChanged="chkTumSeviyelerdenSecim_CheckedChanged" />
-<gnl:bLabel ID="lblDersGrubu" runat="server" />
+<gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
 <telerik:RadComboBox ID="ddlDersGrubu" runat="server" CheckBoxes="true" OnItemDataBound="ddlDersGrubu_ItemDataBound" />
 <gnl:bLabel ID="BLabel4" runat="server" />
 <gnl:bDropDownList ID="bDropDownListKitapcikSayisi" runat="server" />
@@ -52,7 +52,7 @@
 <gnl:bLabel ID="BLabel3" runat="server" />
 <rad:RadTimePicker ID="radTimePicker_SinavSaati" runat="server" />
 <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator8" runat="server" ControlToValidate="bDropDownList_SinavTuru" Text="BRequiredFieldValidator8" />
-<gnl:bLabel ID="BLabel13" runat="server" />
+<gnl:bLabel ID="BLabel13" runat="server" Visible="false" Text="BLabel13" />
 <gnl:bDateTimePicker ID="dtpSinavBitisTarihi" runat="server" />
 <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator9" runat="server" ControlToValidate="bDropDownList_SinavTuru" Text="BRequiredFieldValidator9" />
 <gnl:bCustomValidator ID="bCustomValidator_BitisTarihi" runat="server" OnServerValidate="bCustomValidator_BitisTarihi_ServerValidate" Text="bCustomValidator_BitisTarihi" />

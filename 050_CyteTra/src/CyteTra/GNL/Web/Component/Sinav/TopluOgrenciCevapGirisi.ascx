@@ -17,9 +17,9 @@
 <gnl:bDropDownList ID="cmbAnaDers" runat="server" />
 <gnl:bDropDownList ID="cmbDersler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersler_SelectedIndexChanged" />
 <gnl:bDropDownList ID="cmbDerslerInfo" runat="server" />
-<gnl:bLabel ID="lblSinifx" runat="server" />
+<gnl:bLabel ID="lblSinifx" runat="server" Visible="false" Text="lblSinifx" />
 <gnl:bDropDownList ID="cmbSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinif_SelectedIndexChanged" />
-<gnl:bLabel ID="lblDersGrubu" runat="server" />
+<gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
 <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDersGrubu_SelectedIndexChanged" />
 <gnl:bLabel ID="lblSubeDersGrubuOgretmeni" runat="server" />
 <gnl:bLabel ID="lblSubeDersGrubuOgretmeniAd" runat="server" />

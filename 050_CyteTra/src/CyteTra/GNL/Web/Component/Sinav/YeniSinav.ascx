@@ -35,7 +35,7 @@
 <gnl:bLabel ID="lblTekDersIcinDersHavuzuSec" runat="server" />
 <gnl:bDropDownList ID="ddlTekDersIcinDersHavuzu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTekDersIcinDersHavuzu_SelectedIndexChanged" />
 <gnl:bCheckBox ID="chkTumSeviyelerdenSecim" runat="server" AutoPostBack="true" OnCheckedChanged="chkTumSeviyelerdenSecim_CheckedChanged" />
-<gnl:bLabel ID="lblDersGrubu" runat="server" />
+<gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
 <telerik:RadComboBox ID="ddlDersGrubu" runat="server" CheckBoxes="true" OnItemDataBound="ddlDersGrubu_ItemDataBound" />
 <gnl:bLabel ID="BLabel4" runat="server" />
 <gnl:bDropDownList ID="bDropDownListKitapcikSayisi" runat="server" />
@@ -81,7 +81,7 @@
 <gnl:bCheckBox ID="BCheckBox_IsKayitliSoru" runat="server" />
 <gnl:bLabel ID="BLabel19" runat="server" />
 <gnl:bDropDownList ID="bDropDownList_SoruNumaralandirmaBicimi" runat="server" />
-<gnl:bLabel ID="BLabel221" runat="server" />
+<gnl:bLabel ID="BLabel221" runat="server" Visible="false" Text="BLabel221" />
 <gnl:bCheckBox ID="chkIsSinavOgrencisiToOgrenciSave" runat="server" />
 <gnl:bLabel ID="BLabel22" runat="server" />
 <gnl:bCheckBox ID="BCheckBox_IsVeliSiralamaHidden" runat="server" />

@@ -33,7 +33,7 @@
     <gnl:bCheckBox ID="chbSBSIleGeldi" runat="server" />
     <gnl:bCheckBox ID="chbKurumdakiIlkogretim" runat="server" />
     <gnl:bCheckBox ID="chbOgrenciTanimaCalismasi" runat="server" />
-    <gnl:bLabel ID="ErrorLabel" runat="server" />
+    <gnl:bLabel ID="ErrorLabel" runat="server" Visible="false" Text="ErrorLabel" />
     <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

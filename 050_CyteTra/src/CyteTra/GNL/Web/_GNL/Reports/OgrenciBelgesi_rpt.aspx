@@ -17,7 +17,7 @@
     <gnl:bRadioButton ID="RB_Turkce" runat="server" />
     <gnl:bRadioButton ID="RB_English" runat="server" />
     <gnl:bRadioButton ID="RB_French" runat="server" />
-    <gnl:bLabel ID="kurumBLabel" runat="server" />
+    <gnl:bLabel ID="kurumBLabel" runat="server" Visible="false" Text="kurumBLabel" />
     <gnl:bTextBox ID="kurumBTextBox" runat="server" />
     <gnl:bCheckBox ID="konuSayiBilgisiBCheckBox" runat="server" />
     <gnl:bCheckBox ID="konudaOgrIsmiBCheckBox" runat="server" />

@@ -4,9 +4,9 @@
     <table><tr id="rwbasariKabul" runat="server"></tr></table>
     <table><tr id="rwNotPuan" runat="server"></tr></table>
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
-    <gnl:bLabel ID="rwbasariKabulLabel" runat="server" />
+    <gnl:bLabel ID="rwbasariKabulLabel" runat="server" Visible="false" Text="rwbasariKabulLabel" />
     <gnl:bRadioButton ID="rbNot" runat="server" />
-    <gnl:bLabel ID="lblNotPuan" runat="server" />
+    <gnl:bLabel ID="lblNotPuan" runat="server" Visible="false" Text="lblNotPuan" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
     <gnl:bRadioButton ID="rbIlkDonem" runat="server" AutoPostBack="true" OnCheckedChanged="rbIlkDonem_CheckedChanged" />
     <gnl:bRadioButton ID="rbIkinciDonem" runat="server" AutoPostBack="true" OnCheckedChanged="rbIkinciDonem_CheckedChanged" />

@@ -5,7 +5,7 @@
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
     <gnl:bDateTimePicker ID="raporTarihiDateTimePicker" runat="server" />
-    <gnl:bLabel ID="rwbasariKabulLabel" runat="server" />
+    <gnl:bLabel ID="rwbasariKabulLabel" runat="server" Visible="false" Text="rwbasariKabulLabel" />
     <gnl:bRadioButton ID="rbIlkDonem" runat="server" AutoPostBack="true" OnCheckedChanged="rbIlkDonem_CheckedChanged" />
     <gnl:bRadioButton ID="rbIkinciDonem" runat="server" AutoPostBack="true" OnCheckedChanged="rbIkinciDonem_CheckedChanged" />
     <gnl:bRadioButton ID="rbBasariliKabul" runat="server" />

@@ -4,7 +4,7 @@
     <gnl:bLabel ID="lblError" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
     <gnl:bPanel ID="dersGrubuPanel" runat="server" />
-    <gnl:bLabel ID="lblDersGrubu" runat="server" />
+    <gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
     <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
     <gnl:bPanel ID="Pnl" runat="server" />
     <gnl:bLabel ID="siralamaLbl" runat="server" />

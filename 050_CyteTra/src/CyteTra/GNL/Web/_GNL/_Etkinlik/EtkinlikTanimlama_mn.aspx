@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL__Etkinlik_EtkinlikTanimlama_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <asp:Label ID="BLabelKaydedildi" runat="server" />
+    <asp:Label ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <asp:Label ID="Label6" runat="server" />
     <asp:Panel ID="PanelEtkinlik" runat="server" />
     <asp:Label ID="lblBaslik" runat="server" />

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL__Etkinlik_GenelFotograflar_mn" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Assembly="CyteTra.GNL.UI.Web" Namespace="CyteTra.GNL.UI.Web.Component.Upload" TagPrefix="upload" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <gnl:bPanel ID="UploadPanel" runat="server" />
     <upload:bUpload ID="bUploadResim" runat="server" />

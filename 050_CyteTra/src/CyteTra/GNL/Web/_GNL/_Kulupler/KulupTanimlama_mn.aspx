@@ -3,7 +3,7 @@
     <telerik:RadAjaxManager ID="RadAjaxManager1" runat="server" />
     <telerik:RadAjaxLoadingPanel ID="RadAjaxLoadingPanel1" runat="server" />
     <asp:HiddenField ID="hdnAktifKulup" runat="server" />
-    <asp:Label ID="BLabelKaydedildi" runat="server" />
+    <asp:Label ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <telerik:RadNotification ID="RadNotification1" runat="server" />
     <telerik:RadNotification ID="RadNotification2" runat="server" />
     <telerik:RadDock ID="rdKulupTanimlama" runat="server" />

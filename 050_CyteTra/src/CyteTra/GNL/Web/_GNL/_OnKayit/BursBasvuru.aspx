@@ -2,7 +2,7 @@
 <%@ Register Assembly="CyteTra.GNL.UI.Web" Namespace="CyteTra.GNL.UI.Web.Component.Upload" TagPrefix="upload" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="bLabel_Head" runat="server" />
-    <asp:Label ID="Label_UyariGuncelleme" runat="server" />
+    <asp:Label ID="Label_UyariGuncelleme" runat="server" Visible="false" Text="Label_UyariGuncelleme" />
     <asp:Panel ID="Panel_BursFormu" runat="server" />
     <gnl:bLabel ID="bLabel_BursBasvuru_Madde_1" runat="server" />
     <gnl:bLabel ID="bLabel_BursBasvuru_Madde_2" runat="server" />

@@ -1,8 +1,8 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._OnKayit.OnKayitBasvurulariListesi" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadWindow ID="RadWindow_Popup" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-    <gnl:bLabel ID="BLabelHata" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
+    <gnl:bLabel ID="BLabelHata" runat="server" Visible="false" Text="BLabelHata" />
     <gnl:bLabel ID="bLabel_SinavTarihi_Aciklama" runat="server" />
     <gnl:bLabel ID="bLabel_SinavTarihi" runat="server" />
     <gnl:bLabel ID="bLabel_KimlikNumarasi_Aciklamasi" runat="server" />

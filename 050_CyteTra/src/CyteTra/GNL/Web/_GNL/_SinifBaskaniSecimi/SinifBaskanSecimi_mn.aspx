@@ -4,7 +4,7 @@
     <gnl:bLabel ID="lblSecimler" runat="server" />
     <asp:RadioButtonList ID="rdSecimler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rdSecimler_SelectedIndexChanged" />
     <asp:Panel ID="pnlOylama" runat="server" />
-    <gnl:bLabel ID="lblWarning" runat="server" />
+    <gnl:bLabel ID="lblWarning" runat="server" Visible="false" Text="lblWarning" />
     <gnl:bLabel ID="lblHata" runat="server" />
     <asp:Panel ID="pnlOyver" runat="server" />
     <gnl:bLabel ID="lblSecimAciklama" runat="server" />

@@ -6,6 +6,6 @@
     <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
     <gnl:bDropDownList ID="ddlDonem" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDonem_SelectedIndexChanged" />
     <gnl:bPanel ID="dersGrubuPanel" runat="server" />
-    <gnl:bLabel ID="lblDersGrubu" runat="server" />
+    <gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
     <asp:RadioButton ID="RbDolu" runat="server" AutoPostBack="true" OnCheckedChanged="RbDolu_CheckedChanged" />
 </asp:Content>

@@ -7,7 +7,7 @@
     <gnl:bTextBox ID="txtOgrenciAdSoyad" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <gnl:bTextBox ID="txtOgrenciSinifi" runat="server" />
-    <gnl:bLabel ID="lbOgrenciMezun" runat="server" />
+    <gnl:bLabel ID="lbOgrenciMezun" runat="server" Visible="false" Text="lbOgrenciMezun" />
     <gnl:bLabel ID="BLabel4" runat="server" />
     <gnl:bDateTimePicker ID="dtpIstemeTarihi" runat="server" />
     <gnl:bLabel ID="BLabel5" runat="server" />

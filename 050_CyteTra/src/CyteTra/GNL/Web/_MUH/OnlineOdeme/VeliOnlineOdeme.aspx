@@ -21,13 +21,13 @@
     <asp:TextBox ID="TextBox_TaksitPesinat" runat="server" AutoPostBack="true" OnTextChanged="TextBox_TaksitPesinat_TextChanged" />
     <asp:Label ID="Label_KalanTaksitTutarlari" runat="server" />
     <asp:Label ID="lblError" runat="server" />
-    <asp:Label ID="Label_TaksitBulunamadi" runat="server" />
+    <asp:Label ID="Label_TaksitBulunamadi" runat="server" Visible="false" Text="Label_TaksitBulunamadi" />
     <asp:RadioButtonList ID="RadioButtonList_Taksit" runat="server" />
     <asp:CheckBox ID="CheckBox_KrediKarti_Taksitli" runat="server" />
     <asp:CheckBox ID="CheckBox_KMH_Taksitli" runat="server" />
     <gnl:bButton ID="bButton_OdemePlaniOlustur_Taksitli" runat="server" OnClick="bButton_OdemePlaniOlustur_Taksitli_Click" Text="bButton_OdemePlaniOlustur_Taksitli" />
-    <asp:Label ID="Label_Taksit_Sayisi" runat="server" />
-    <asp:Label ID="Label_Panel_Taksitli" runat="server" />
+    <asp:Label ID="Label_Taksit_Sayisi" runat="server" Visible="false" Text="Label_Taksit_Sayisi" />
+    <asp:Label ID="Label_Panel_Taksitli" runat="server" Visible="false" Text="Label_Panel_Taksitli" />
     <asp:Panel ID="Panel_OdemePlani_Taksitli" runat="server" />
     <asp:Repeater ID="Repeater_OdemePlani" runat="server" OnItemDataBound="Repeater_OdemePlani_ItemDataBound">
         <ItemTemplate>
@@ -36,14 +36,14 @@
     </asp:Repeater>
     <gnl:bLiteral ID="bLiteral_SozlesmeMetni_Taksitli" runat="server" />
     <asp:CheckBox ID="CheckBox_Onay_Taksitli" runat="server" />
-    <asp:Label ID="Label_Onay_Taksitli" runat="server" />
+    <asp:Label ID="Label_Onay_Taksitli" runat="server" Visible="false" Text="Label_Onay_Taksitli" />
     <asp:Panel ID="Panel_Pesin" runat="server" />
-    <asp:Label ID="Label_Panel_Pesin" runat="server" />
+    <asp:Label ID="Label_Panel_Pesin" runat="server" Visible="false" Text="Label_Panel_Pesin" />
     <asp:CheckBox ID="CheckBox_KrediKarti_Pesin" runat="server" />
     <asp:CheckBox ID="CheckBox_KMH_Pesin" runat="server" />
     <gnl:bLiteral ID="bLiteral_SozlesmeMetni_Pesin" runat="server" />
     <asp:CheckBox ID="CheckBox_Onay_Pesin" runat="server" />
-    <asp:Label ID="Label_Onay_Pesin" runat="server" />
+    <asp:Label ID="Label_Onay_Pesin" runat="server" Visible="false" Text="Label_Onay_Pesin" />
     <asp:Panel ID="panel_IBAN" runat="server" />
     <gnl:bLiteral ID="bLiteral_IBAN" runat="server" />
     <asp:Panel ID="Panel_Odeme" runat="server" />

@@ -14,7 +14,7 @@
     <telerik:RadComboBox ID="cmdEgitimYili" runat="server" />
     <asp:Label ID="Label2" runat="server" />
     <gnl:bCheckBox ID="chkIsKayitFormu" runat="server" AutoPostBack="true" OnCheckedChanged="chkIsKayitFormu_CheckedChanged" />
-    <gnl:bLabel ID="lblAlriniaHata" runat="server" />
+    <gnl:bLabel ID="lblAlriniaHata" runat="server" Visible="false" Text="lblAlriniaHata" />
     <asp:Label ID="Label3" runat="server" />
     <gnl:bCheckBox ID="chkIsAlriniaSozlesme" runat="server" AutoPostBack="true" OnCheckedChanged="chkIsAlriniaSozlesme_CheckedChanged" />
     <gnl:bLinkButton ID="lbGetALRINIASozlesme" runat="server" OnClick="lbGetALRINIASozlesme_Click" Text="lbGetALRINIASozlesme" />

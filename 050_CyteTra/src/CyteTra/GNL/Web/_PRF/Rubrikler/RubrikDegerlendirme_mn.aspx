@@ -52,7 +52,7 @@
     <asp:HiddenField ID="degTipIliskiIDHdn" runat="server" />
     <asp:Panel ID="pnlRubrikOgrencileri" runat="server" />
     <asp:Panel ID="pnlrubrikkazanim_wrapper" runat="server" />
-    <gnl:bLabel ID="lblseciliogrencibilgilendirme" runat="server" />
+    <gnl:bLabel ID="lblseciliogrencibilgilendirme" runat="server" Visible="false" Text="lblseciliogrencibilgilendirme" />
     <asp:Panel ID="apanel" runat="server" />
     <gnl:bLabel ID="lbRubrikAdi" runat="server" />
     <asp:DataList ID="grdRubrikKazanimlari" runat="server" OnItemDataBound="grdRubrikKazanimlari_OnItemDataBound">

@@ -28,7 +28,7 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <gnl:bDateTimePicker ID="dtpBaslangic" runat="server" />
     <gnl:bDateTimePicker ID="dtpBitis" runat="server" />
     <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />

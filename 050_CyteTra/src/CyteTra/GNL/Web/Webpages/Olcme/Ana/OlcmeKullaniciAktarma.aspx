@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Webpages.Olcme.Ana._Olcme_OlcmeKullaniciAktarma" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <gnl:bPanel ID="pnlAktarimKriterleri" runat="server" />
     <gnl:bLabel ID="lbDravitorOkullar" runat="server" />
     <telerik:RadComboBox ID="ddlDravitorOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDravitorOkullar_SelectedIndexChanged" />

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu.AkademikTakipFormu_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblSuccess" runat="server" Visible="false" Text="lblSuccess" />
     <gnl:bLabel ID="lblError" runat="server" />
     <gnl:bPanel ID="pnlkurumYoneticisi" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._OzelSayfalar._AraKarne.AraKarne" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblSuccess" runat="server" Visible="false" Text="lblSuccess" />
     <gnl:bLabel ID="lblError" runat="server" />
     <asp:Panel ID="pnlVeli" runat="server" />
     <asp:Repeater ID="rptOgrenci" runat="server" OnItemDataBound="rptOgrenci_ItemDataBound">
@@ -12,7 +12,7 @@
     <gnl:bPanel ID="Pnl" runat="server" />
     <asp:Label ID="lblSinif" runat="server" />
     <telerik:RadComboBox ID="cmbSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinif_SelectedIndexChanged" />
-    <asp:Label ID="lblDers" runat="server" />
+    <asp:Label ID="lblDers" runat="server" Visible="false" Text="lblDers" />
     <telerik:RadComboBox ID="cmbDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDers_SelectedIndexChanged" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <telerik:RadGrid ID="grdOgrenciler" runat="server" OnItemCommand="grdOgrenciler_ItemCommand" OnNeedDataSource="grdOgrenciler_NeedDataSource" />
