@@ -6,7 +6,7 @@
     <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand" />
     <gnl:bLabel ID="BLabel8" runat="server" Visible="false" Text="BLabel8" />
     <gnl:bLabel ID="BLabelError" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <uc:SaglikOgrenciTabs ID="SaglikOgrTab" runat="server" />
     <gnl:bDropDownList ID="ddlOkullar" runat="server" />
     <telerik:RadTabStrip ID="table" runat="server" />
