@@ -4,9 +4,9 @@
 <%@ Register Src="~/Component/Saglik/SaglikOgrenciTabs.ascx" TagPrefix="uc" TagName="SaglikOgrenciTabs" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand" />
-    <gnl:bLabel ID="BLabel8" runat="server" />
+    <gnl:bLabel ID="BLabel8" runat="server" Visible="false" Text="BLabel8" />
     <gnl:bLabel ID="BLabelError" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <uc:SaglikOgrenciTabs ID="SaglikOgrTab" runat="server" />
     <gnl:bDropDownList ID="ddlOkullar" runat="server" />
     <telerik:RadTabStrip ID="table" runat="server" />
