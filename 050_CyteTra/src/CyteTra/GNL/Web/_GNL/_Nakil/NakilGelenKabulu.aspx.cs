@@ -292,7 +292,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 btnColumn = column as Telerik.WebControls.GridButtonColumn;
                 btnColumn.ConfirmText = ResourceManager.getResourceValue("NakilGelenBasvurulari_SilmekIstiyorMusunuz");
 
-                OkulNoBulImageButton.OnClientClick = "RadShowWindow('" + ResolveUrl("~/_GNL/BosOgrenciNumaralari_mn.aspx?Master=Window&ObjID=<%=OgrenciNoBTextBox.ClientID%>") + "',720, 590);return false;";
+                OkulNoBulImageButton.OnClientClick = "RadShowWindow('" + ResolveUrl("~/_GNL/BosOgrenciNumaralari_mn.aspx?Master=Window&ObjID=" + OgrenciNoBTextBox.ClientID) + "',720, 590);return false;";
                 actionBar.add(ActionBarButtonType.Save, ResourceManager.getResourceValue("NakilGelenKabulu_BtnSave")); // was ActionBarButtonType.OK
                 actionBar.ButtonList[0].Attributes.Add("onclick", getCheckFormMessageScript());
                 actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.HomePage
