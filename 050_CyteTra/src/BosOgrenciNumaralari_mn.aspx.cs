@@ -265,6 +265,8 @@ public partial class _GNL_BosOgrenciNumaralari_mn : ReportMainPage
                     oBtn.Text = oDts.Tables[0].Rows[i][0].ToString();
                     oBtn.CssClass = "Btn yeniButon";
                     oBtn.Width = Unit.Pixel(70);
+                    // No view state: rebuilt after a postback, a button would take the caption of the last page's button in its place.
+                    oBtn.EnableViewState = false;
                     // Returning false keeps the button from posting back. Both values pass through
                     // jsString so they cannot end the quoted script strings.
                     oBtn.OnClientClick = "geriyeDon('" + jsString(objectID) + "', '" + jsString(oDts.Tables[0].Rows[i][0].ToString()) + "');return false;";
