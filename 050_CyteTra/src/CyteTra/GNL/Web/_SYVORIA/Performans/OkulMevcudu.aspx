@@ -3,32 +3,51 @@
     <telerik:RadComboBox ID="cmbEgitimYillari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbEgitimYillari_SelectedIndexChanged" />
     <telerik:RadTabStrip ID="rtsSeviyeler" runat="server" AutoPostBack="true" OnTabClick="rtsSeviyeler_TabClick" />
     <telerik:RadButton ID="btnOkulKarsilastirma" runat="server" OnClick="btnOkulKarsilastirma_Click" />
-    <telerik:RadGrid ID="grdMevcut" runat="server" OnItemDataBound="grdMevcut_ItemDataBound" OnItemCommand="grdMevcut_ItemCommand">
-        <MasterTableView>
+    <telerik:RadGrid ID="grdMevcut" runat="server" AutoGenerateColumns="false" ShowFooter="true" OnItemDataBound="grdMevcut_ItemDataBound" OnItemCommand="grdMevcut_ItemCommand">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="OkulMevcutID,SeviyeID,SinifID">
             <Columns>
-                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
-                    <ItemTemplate>
-                        <telerik:RadNumericTextBox ID="txtBursluErkekSayisi" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtBursluErkekSayisiToplam" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtBursluKizSayisi" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtBursluKizSayisiToplam" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtBursluToplam" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtBursluToplamSayisi" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtCinsiyetSayisiToplam" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtCinsiyetToplam" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtErkekSayisi" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtErkekSayisiToplam" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtKizSayisi" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtKizSayisiToplam" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtSubeSayisi" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtSubeSayisiToplam" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtYatiliErkekSayisi" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtYatiliErkekSayisiToplam" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtYatiliKizSayisi" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtYatiliKizSayisiToplam" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtYatiliSayisiToplam" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtYatiliToplam" runat="server" />
-                    </ItemTemplate>
+                <telerik:GridBoundColumn DataField="SeviyeAdi" UniqueName="SeviyeAdi" />
+                <telerik:GridBoundColumn DataField="SinifAdi" UniqueName="SinifAdi" />
+                <telerik:GridTemplateColumn UniqueName="SubeSayisi" HeaderText="SubeSayisi">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtSubeSayisi" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtSubeSayisiToplam" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="ErkekSayisi" HeaderText="ErkekSayisi">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtErkekSayisi" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtErkekSayisiToplam" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="KizSayisi" HeaderText="KizSayisi">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtKizSayisi" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtKizSayisiToplam" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Toplam" HeaderText="Toplam">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtCinsiyetToplam" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtCinsiyetSayisiToplam" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="YatiliErkekSayisi" HeaderText="YatiliErkekSayisi">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtYatiliErkekSayisi" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtYatiliErkekSayisiToplam" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="YatiliKizSayisi" HeaderText="YatiliKizSayisi">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtYatiliKizSayisi" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtYatiliKizSayisiToplam" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="YatiliToplam" HeaderText="YatiliToplam">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtYatiliSayisiToplam" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtYatiliToplam" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="BursluErkekSayisi" HeaderText="BursluErkekSayisi">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtBursluErkekSayisi" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtBursluErkekSayisiToplam" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="BursluKizSayisi" HeaderText="BursluKizSayisi">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtBursluKizSayisi" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtBursluKizSayisiToplam" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="BursluToplam" HeaderText="BursluToplam">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtBursluToplamSayisi" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtBursluToplam" runat="server" /></FooterTemplate>
                 </telerik:GridTemplateColumn>
             </Columns>
         </MasterTableView>
