@@ -1,7 +1,18 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_KTP_OduncIade_mn" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/Component/Kisi/Foto.ascx" TagPrefix="uc" TagName="Component_Kisi_Foto" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand" />
+    <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand">
+        <MasterTableView>
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Sec" CommandName="Select" Text="bGrid_Sec" />
+                <rad:GridBoundColumn UniqueName="TcKimlikNo" DataField="TCKimlikNo" HeaderText="TcKimlikNo" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" HeaderText="Numarasi" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" HeaderText="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" HeaderText="Soyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" HeaderText="SinifKodu" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <uc:Component_Kisi_Foto ID="KisiFotograf" runat="server" />
     <gnl:bGrid ID="OdunclerGrid" runat="server" OnItemDataBound="OdunclerGrid_ItemDataBound" OnNeedDataSource="OdunclerGrid_NeedDataSource">

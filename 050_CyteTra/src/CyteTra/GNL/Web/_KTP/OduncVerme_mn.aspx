@@ -2,7 +2,18 @@
 <%@ Register Src="~/Component/Kisi/Foto.ascx" TagPrefix="uc" TagName="Component_Kisi_Foto" %>
 <%@ Register Src="~/Component/Yayin/YayinFoto.ascx" TagPrefix="uc" TagName="Component_Yayin_YayinFoto" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand" />
+    <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand">
+        <MasterTableView>
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Sec" CommandName="Select" Text="bGrid_Sec" />
+                <rad:GridBoundColumn UniqueName="TcKimlikNo" DataField="TCKimlikNo" HeaderText="TcKimlikNo" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" HeaderText="Numarasi" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" HeaderText="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" HeaderText="Soyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" HeaderText="SinifKodu" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bLabel ID="BLabel8" runat="server" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <uc:Component_Kisi_Foto ID="KisiFotograf" runat="server" />
@@ -12,6 +23,7 @@
             <Columns>
                 <rad:GridBoundColumn UniqueName="OduncID" DataField="OduncID" Display="false" />
                 <rad:GridBoundColumn UniqueName="YayinID" DataField="YayinID" Display="false" />
+                <rad:GridButtonColumn UniqueName="Sec" CommandName="Select" Text="bGrid_Sec" />
                 <rad:GridBoundColumn UniqueName="YayinAdi" DataField="YayinAdi" />
                 <rad:GridBoundColumn UniqueName="BarkodNo" DataField="BarkodNo" />
                 <rad:GridBoundColumn UniqueName="VerildigiTarih" DataField="VerildigiTarih" DataFormatString="{0:d}" />

@@ -8,7 +8,7 @@
     <uc:Component_Kisi_Foto ID="KisiFotograf" runat="server" />
     <gnl:bLabel ID="TcKimlikNoBLabel" runat="server" />
     <gnl:bTextBox ID="txtTcKimlikNo" runat="server" />
-    <gnl:bButton ID="btnKisiAra" runat="server" OnClick="btnKisiAra_Click" Text="btnKisiAra" />
+    <gnl:bButton ID="btnKisiAra" runat="server" OnClick="btnKisiAra_Click" Text="btnKisiAra" CausesValidation="false" />
     <gnl:bButton ID="btnKisiSec" runat="server" OnClick="btnKisiSec_Click" Text="btnKisiSec" />
     <gnl:bLabel ID="lblNumara" runat="server" />
     <gnl:bTextBox ID="txtNumara" runat="server" />
@@ -22,11 +22,26 @@
     <gnl:bTextBox ID="txtOkulu" runat="server" />
     <gnl:bButton ID="btnTemizleKisi" runat="server" OnClick="btnTemizleKisi_Click" Text="btnTemizleKisi" CausesValidation="false" />
     <gnl:bLabel ID="BLabel8" runat="server" />
-    <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand" />
+    <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand">
+        <MasterTableView>
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Sec" CommandName="Select" Text="bGrid_Sec" />
+                <rad:GridBoundColumn UniqueName="TcKimlikNo" DataField="TCKimlikNo" HeaderText="TcKimlikNo" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" HeaderText="Numarasi" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" HeaderText="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" HeaderText="Soyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" HeaderText="SinifKodu" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bLabel ID="lbOduncAlinanlar" runat="server" />
     <gnl:bGrid ID="GrdOkunanYayin" runat="server" OnItemDataBound="GrdOkunanYayin_ItemDataBound" OnNeedDataSource="GrdOkunanYayin_NeedDataSource">
         <MasterTableView>
             <Columns>
+                <rad:GridBoundColumn UniqueName="YayinAdi" DataField="YayinAdi" HeaderText="YayinAdi" />
+                <rad:GridBoundColumn UniqueName="ZimmetNo" DataField="ZimmetNo" HeaderText="ZimmetNo" />
+                <rad:GridBoundColumn UniqueName="VerildigiTarih" DataField="VerildigiTarih" HeaderText="VerildigiTarih" DataFormatString="{0:dd.MM.yyyy}" />
+                <rad:GridBoundColumn UniqueName="IadeTarihi" DataField="IadeTarihi" HeaderText="IadeTarihi" DataFormatString="{0:dd.MM.yyyy}" />
                 <rad:GridTemplateColumn UniqueName="AlindigiYayinDurumID">
                     <ItemTemplate>
                         <gnl:bDropDownList ID="ddlAlindigiYayinDurumu" runat="server" />

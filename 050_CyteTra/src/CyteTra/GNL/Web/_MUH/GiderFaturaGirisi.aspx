@@ -24,7 +24,21 @@
     <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
-    <gnl:bGrid ID="grdGiderFatura" runat="server" OnNeedDataSource="grdGiderFatura_NeedDataSource" OnItemCommand="grdGiderFatura_ItemCommand" OnItemDataBound="grdGiderFatura_ItemDataBound" />
+    <gnl:bGrid ID="grdGiderFatura" runat="server" ShowFooter="true" OnNeedDataSource="grdGiderFatura_NeedDataSource" OnItemCommand="grdGiderFatura_ItemCommand" OnItemDataBound="grdGiderFatura_ItemDataBound">
+        <MasterTableView DataKeyNames="FaturaID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="FaturaID" DataField="FaturaID" Display="false" />
+                <rad:GridButtonColumn UniqueName="FaturaNo" CommandName="Select" DataTextField="FaturaNo" HeaderText="FaturaNo" />
+                <rad:GridBoundColumn UniqueName="FaturaTarihi" DataField="FaturaTarihi" HeaderText="FaturaTarihi" DataFormatString="{0:dd.MM.yyyy}" />
+                <rad:GridBoundColumn UniqueName="FirmaAdi" DataField="FirmaAdi" HeaderText="FirmaAdi" />
+                <rad:GridBoundColumn UniqueName="FaturaAciklamasi" DataField="FaturaAciklamasi" HeaderText="FaturaAciklamasi" />
+                <rad:GridBoundColumn UniqueName="FaturaTutari" DataField="FaturaTutari" HeaderText="FaturaTutari" DataFormatString="{0:#,##0.00}" />
+                <rad:GridBoundColumn UniqueName="FaturaKDV" DataField="FaturaKDV" HeaderText="FaturaKDV" DataFormatString="{0:#,##0.00}" />
+                <rad:GridBoundColumn UniqueName="ToplamTutar" DataField="ToplamTutar" HeaderText="ToplamTutar" DataFormatString="{0:#,##0.00}" />
+                <rad:GridBoundColumn UniqueName="VadeTarihi" DataField="VadeTarihi" HeaderText="VadeTarihi" DataFormatString="{0:dd.MM.yyyy}" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadCodeBlock ID="RCB" runat="server" />

@@ -16,5 +16,16 @@
     <gnl:bTextBox ID="ipTxt" runat="server" />
     <gnl:bTextBox ID="comPortTxt" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
-    <gnl:bGrid ID="terminalGrid" runat="server" OnNeedDataSource="terminalGrid_NeedDataSource" OnItemCommand="terminalGrid_ItemCommand" />
+    <gnl:bGrid ID="terminalGrid" runat="server" OnNeedDataSource="terminalGrid_NeedDataSource" OnItemCommand="terminalGrid_ItemCommand">
+        <MasterTableView DataKeyNames="TerminalID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="TerminalID" DataField="TerminalID" Display="false" />
+                <rad:GridBoundColumn UniqueName="TerminalNo" DataField="TerminalNo" HeaderText="TerminalNo" />
+                <rad:GridButtonColumn UniqueName="TerminalAdi" CommandName="Select" DataTextField="TerminalAdi" HeaderText="TerminalAdi" />
+                <rad:GridBoundColumn UniqueName="MAC" DataField="MAC" HeaderText="MAC" />
+                <rad:GridBoundColumn UniqueName="IP" DataField="IP" HeaderText="IP" />
+                <rad:GridBoundColumn UniqueName="COM" DataField="COM" HeaderText="COM" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
 </asp:Content>

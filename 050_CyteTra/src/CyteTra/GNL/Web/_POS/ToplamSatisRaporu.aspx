@@ -18,12 +18,13 @@
     <gnl:bTextBox ID="ToplamSatisTXT" runat="server" />
     <gnl:bLabel ID="ToplamGeriAlmaLB" runat="server" />
     <gnl:bTextBox ID="ToplamGeriAlmaTXT" runat="server" />
-    <gnl:bPanel ID="pnlDuzenle" runat="server" />
-    <gnl:bLabel ID="lblSatis" runat="server" />
-    <gnl:bTextBox ID="txtSatis" runat="server" />
-    <asp:Button ID="btnDuzenle" runat="server" OnClick="btnDuzenle_Click" Text="btnDuzenle" />
+    <gnl:bPanel ID="pnlDuzenle" runat="server" Visible="false">
+        <gnl:bLabel ID="lblSatis" runat="server" />
+        <gnl:bTextBox ID="txtSatis" runat="server" />
+        <asp:Button ID="btnDuzenle" runat="server" OnClick="btnDuzenle_Click" Text="btnDuzenle" />
+    </gnl:bPanel>
     <gnl:bPanel ID="pnlSatislar" runat="server" />
-    <gnl:bGrid ID="SatislarGRD" runat="server" AutoGenerateColumns="true" OnNeedDataSource="SatislarGRD_NeedDataSource" OnColumnCreated="SatislarGRD_ColumnCreated" OnPreRender="SatislarGRD_PreRender" OnItemCommand="SatislarGRD_ItemCommand">
+    <gnl:bGrid ID="SatislarGRD" runat="server" AutoGenerateColumns="true" SelectedIDUniqueName="HareketDetayID" OnNeedDataSource="SatislarGRD_NeedDataSource" OnColumnCreated="SatislarGRD_ColumnCreated" OnPreRender="SatislarGRD_PreRender" OnItemCommand="SatislarGRD_ItemCommand">
         <MasterTableView>
             <Columns>
                 <rad:GridTemplateColumn UniqueName="Column0" />
@@ -37,8 +38,8 @@
                 <rad:GridTemplateColumn UniqueName="Column8" />
                 <rad:GridTemplateColumn UniqueName="Column9" />
                 <rad:GridTemplateColumn UniqueName="Column10" />
-                <rad:GridTemplateColumn UniqueName="Column11" />
-                <rad:GridTemplateColumn UniqueName="Column12" />
+                <rad:GridButtonColumn UniqueName="Column11" CommandName="Select" Text="bGrid_Duzenle" />
+                <rad:GridButtonColumn UniqueName="Column12" CommandName="Delete" Text="bGrid_Sil" />
                 <rad:GridBoundColumn UniqueName="Tarih" DataField="Tarih" />
             </Columns>
         </MasterTableView>

@@ -45,7 +45,18 @@
     <telerik:RadEditor ID="txtGorusmeOzeti2" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bPanel ID="pnlOgrencininTumGorusmeleri" runat="server" />
-    <gnl:bGrid ID="RehberlikGorusmeleriGrid" runat="server" OnNeedDataSource="RehberlikGorusmeleriGrid_NeedDataSource" OnItemCommand="RehberlikGorusmeleriGrid_ItemCommand" OnItemDataBound="RehberlikGorusmeleriGrid_ItemDataBound" />
+    <gnl:bGrid ID="RehberlikGorusmeleriGrid" runat="server" OnNeedDataSource="RehberlikGorusmeleriGrid_NeedDataSource" OnItemCommand="RehberlikGorusmeleriGrid_ItemCommand" OnItemDataBound="RehberlikGorusmeleriGrid_ItemDataBound">
+        <MasterTableView DataKeyNames="GorusmeID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="GorusmeID" DataField="GorusmeID" Display="false" />
+                <rad:GridButtonColumn UniqueName="GorusmeTarihi" CommandName="Select" DataTextField="GorusmeTarihi" DataTextFormatString="{0:dd.MM.yyyy HH:mm}" HeaderText="GorusmeTarihi" />
+                <rad:GridBoundColumn UniqueName="GorusmeTipi" DataField="GorusmeTipi" HeaderText="GorusmeTipi" />
+                <rad:GridBoundColumn UniqueName="GorusmeNedeni" DataField="GorusmeNedeni" HeaderText="GorusmeNedeni" />
+                <rad:GridBoundColumn UniqueName="RehberAdiSoyadi" DataField="RehberAdiSoyadi" HeaderText="RehberAdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="GorusmeSonucu" DataField="GorusmeSonucu" HeaderText="GorusmeSonucu" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <asp:HiddenField ID="hdOgrenciID" runat="server" />
     <asp:HiddenField ID="hdAdayOgrenciID" runat="server" />
     <asp:HiddenField ID="gorusmeIDHdn" runat="server" />

@@ -5,7 +5,18 @@
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />
     <gnl:bPanel ID="pnl" runat="server" />
-    <gnl:bGrid ID="BekleyenSevklerGrid" runat="server" OnNeedDataSource="BekleyenSevklerGrid_NeedDataSource" OnItemCommand="BekleyenSevklerGrid_ItemCommand" />
+    <gnl:bGrid ID="BekleyenSevklerGrid" runat="server" OnNeedDataSource="BekleyenSevklerGrid_NeedDataSource" OnItemCommand="BekleyenSevklerGrid_ItemCommand">
+        <MasterTableView DataKeyNames="GrupGorusmeID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="GrupGorusmeID" DataField="GrupGorusmeID" Display="false" />
+                <rad:GridButtonColumn UniqueName="GrupGorusmeAdi" CommandName="Select" DataTextField="GrupGorusmeAdi" HeaderText="GrupGorusmeAdi" />
+                <rad:GridBoundColumn UniqueName="GorusmeTarihi" DataField="GorusmeTarihi" HeaderText="GorusmeTarihi" DataFormatString="{0:dd.MM.yyyy HH:mm}" />
+                <rad:GridBoundColumn UniqueName="GorusmeTipi" DataField="GorusmeTipi" HeaderText="GorusmeTipi" />
+                <rad:GridBoundColumn UniqueName="GorusmeNedeni" DataField="GorusmeNedeni" HeaderText="GorusmeNedeni" />
+                <rad:GridBoundColumn UniqueName="OgrenciSayisi" DataField="OgrenciSayisi" HeaderText="OgrenciSayisi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bPanel ID="pnlGorusmeDetaylari" runat="server" />
     <gnl:bPanel ID="pnlGorusmeDetaylari1" runat="server" />
@@ -36,7 +47,17 @@
     <gnl:bPanel ID="BPanel1" runat="server" />
     <gnl:bButton ID="btnOgrenciSecimi" runat="server" OnClick="btnOgrenciSecimi_Click" Text="btnOgrenciSecimi" />
     <gnl:bButton ID="btnOgrenciCikar" runat="server" OnClick="btnOgrenciCikar_Click" Text="btnOgrenciCikar" />
-    <gnl:bGrid ID="grdOgrenciSecimi" runat="server" OnNeedDataSource="grdOgrenciSecimi_NeedDataSource" />
+    <gnl:bGrid ID="grdOgrenciSecimi" runat="server" SelectedIDUniqueName="OgrenciSeviyeID" AllowMultiRowSelection="true" OnNeedDataSource="grdOgrenciSecimi_NeedDataSource">
+        <MasterTableView DataKeyNames="OgrenciSeviyeID">
+            <Columns>
+                <rad:GridClientSelectColumn UniqueName="ClientSelectColumn" />
+                <rad:GridBoundColumn UniqueName="OgrenciSeviyeID" DataField="OgrenciSeviyeID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <asp:HiddenField ID="grupgorusmeIDHdn" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadCodeBlock ID="RCB" runat="server" />
