@@ -269,6 +269,7 @@ namespace CyteTra.GNL.Web._POS {
         #region FillUrunFromForm
         private void fillUrunFromForm(Urun urun)
         {
+            urun.UrunGrupID = new Guid(grupDdl.SelectedValue);
             urun.UrunAdi = urunAdiTxt.Text;
             urun.BirimFiyat = Converter.stringToDecimal(birimFiyatTxt.Text);
             urun.KDVOrani = Converter.stringToDecimal(kdvTxt.Text);
