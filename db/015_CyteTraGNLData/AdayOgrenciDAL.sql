@@ -164,7 +164,8 @@ BEGIN
 END //
 
 -- FindByOgrenciIDDersYiliIDWithYakin: the candidate's application of the year, with the parent who
--- applied (Velisi, YakinTCKimlikNo, YakinEposta).
+-- applied (Velisi, YakinTCKimlikNo, YakinEposta) and his approval's key and exam (AdayOgrenciOnayID,
+-- SinavID, which the registration page keeps for a reopened candidate).
 CREATE PROCEDURE PRC_GNL_AdayOgrenciler_FindByOgrenciIDDersYiliID(IN AdayOgrenciID CHAR(36), IN DersYiliID CHAR(36))
 BEGIN
   SELECT AO.AdayOgrenciID, K.KisiID, K.CinsiyetID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
@@ -174,7 +175,9 @@ BEGIN
          AO.SinavTipID, CAST('' AS CHAR(200)) AS SinavTipi, AO.OgrenciSeviyeID, AO.GelecekYilOgrenciNo, AO.GelecekYilSinifi,
          AO.YabanciDilID, AO.KaporaTarihi, AO.KaporaTutari, AO.IkinciYabanciDilID, AO.TercihYabanciDilID,
          AO.DilekceliKayitMi, AO.SuregelenHastaligiVarMi, AO.OkuldaKardesiVarMi, AO.SuregelenHastalik, AO.HesKodu,
-         AO.TeklifEdilenUcret, CONCAT(V.Adi, ' ', V.Soyadi) AS Velisi, V.TCKimlikNo AS YakinTCKimlikNo, V.ePosta AS YakinEposta
+         AO.TeklifEdilenUcret, CONCAT(V.Adi, ' ', V.Soyadi) AS Velisi, V.TCKimlikNo AS YakinTCKimlikNo, V.ePosta AS YakinEposta,
+         (SELECT AOO.AdayOgrenciOnayID FROM GNL_AdayOgrenciOnaylari AOO WHERE AOO.AdayOgrenciID = AO.AdayOgrenciID LIMIT 1) AS AdayOgrenciOnayID,
+         (SELECT AOO.SinavID FROM GNL_AdayOgrenciOnaylari AOO WHERE AOO.AdayOgrenciID = AO.AdayOgrenciID LIMIT 1) AS SinavID
     FROM GNL_AdayOgrenciler AO
     INNER JOIN GNL_Kisiler K ON K.KisiID = AO.AdayOgrenciID
     LEFT JOIN GNL_Seviyeler SV ON SV.SeviyeID = AO.SeviyeID

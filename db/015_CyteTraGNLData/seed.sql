@@ -959,9 +959,11 @@ INSERT INTO GNL_SinavTakvimi (SinavTakvimiID, OkulID, DonemID, SinifID, DersID, 
 
 
 -- One school bus of the institution (Servisler.sql), which the bus pages (_GNL/Reports/Servis*) list.
--- Key 5a1e0000-0000-4000-8015-0000000c0001.
-INSERT INTO GNL_Servisler (ServisID, KurumID, ServisNumarasi, Plaka, Marka, Model, ServisKapasite, Guzergah) VALUES
-  ('5a1e0000-0000-4000-8015-0000000c0001', '5a1e0000-0000-4000-8000-0000000000a1', '1', '06 ABC 123', 'Otokar', 2020, 27, 'Çankaya - Okul');
+-- Key 5a1e0000-0000-4000-8015-0000000c0001. Its line (ServisHattiDAL.sql) the bus page's lines grid lists.
+INSERT INTO GNL_ServisHatlari (ServisHatID, ServisHatti) VALUES ('5a1e0000-0000-4000-8015-0000000c0101', 'Çankaya Hattı');
+INSERT INTO GNL_Servisler (ServisID, KurumID, ServisNumarasi, Plaka, Marka, Model, ServisKapasite, Guzergah, ServisHattiID) VALUES
+  ('5a1e0000-0000-4000-8015-0000000c0001', '5a1e0000-0000-4000-8000-0000000000a1', '1', '06 ABC 123', 'Otokar', 2020, 27, 'Çankaya - Okul',
+   '5a1e0000-0000-4000-8015-0000000c0101');
 
 -- The genders (GNL_Cinsiyetler, OgrenciDAL.sql), as Cinsiyetler numbers them.
 INSERT INTO GNL_Cinsiyetler (CinsiyetID, Cinsiyet) VALUES (1, 'Erkek'), (2, 'Kız');

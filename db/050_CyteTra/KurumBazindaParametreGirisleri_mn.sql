@@ -2,8 +2,9 @@
 -- one row of flags that the page reads (`SELECT * FROM ONK_KurumAyarlari`) and saves with one
 -- UPDATE; BursBasvuru, AdayOgrenciAtamalari, SozlesmeIslemleri and the candidate's registration
 -- read single flags of it. ONK_SeviyeGirisTurleri: per level (SeviyeID) whether it takes an entrance
--- exam (GirisTuru), which the page fills with every level of GNL_Seviyeler and makes ONK_Seviyeleri
--- and ONK_DekontSeviyeleri from (SELECT ... INTO) where they are missing.
+-- exam (GirisTuru 1 or 0, an INT: the candidate pages compare its text with "0"), which the page fills
+-- with every level of GNL_Seviyeler and makes ONK_Seviyeleri and ONK_DekontSeviyeleri from
+-- (SELECT ... INTO) where they are missing.
 
 CREATE TABLE IF NOT EXISTS ONK_KurumAyarlari (
   isGelecekYil BOOLEAN NOT NULL DEFAULT 0,
@@ -20,7 +21,7 @@ CREATE TABLE IF NOT EXISTS ONK_KurumAyarlari (
 
 CREATE TABLE IF NOT EXISTS ONK_SeviyeGirisTurleri (
   SeviyeID INT NOT NULL PRIMARY KEY,
-  GirisTuru TINYINT(1) NOT NULL DEFAULT 0
+  GirisTuru INT NOT NULL DEFAULT 0
 );
 -- A row per level (GNL_Seviyeler, the Seviyeler enum), no entrance exam: the page's first load makes
 -- ONK_Seviyeleri and ONK_DekontSeviyeleri from these rows, and the receipt levels' ticks update them.

@@ -3,7 +3,19 @@
 <%@ Register Src="~/SaglikBilgi.ascx" TagPrefix="uc" TagName="SaglikBilgi" %>
 <%@ Register Src="~/Component/Saglik/SaglikOgrenciTabs.ascx" TagPrefix="uc" TagName="SaglikOgrenciTabs" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand" />
+    <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand">
+        <MasterTableView>
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Select" CommandName="Select" Text="bGrid_Sec" />
+                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Visible="false" />
+                <rad:GridBoundColumn UniqueName="OgrenciSeviyeID" DataField="OgrenciSeviyeID" Visible="false" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                <rad:GridBoundColumn UniqueName="TcKimlikNo" DataField="TCKimlikNo" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bLabel ID="BLabel8" runat="server" />
     <gnl:bLabel ID="BLabelError" runat="server" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />

@@ -171,6 +171,9 @@
     <gnl:bGrid ID="GrdOgrenciYakinlari" runat="server" OnItemCommand="GrdOgrenciYakinlari_ItemCommand" OnItemDataBound="GrdOgrenciYakinlari_ItemDataBound" OnPreRender="GrdOgrenciYakinlari_PreRender">
         <MasterTableView DataKeyNames="AdayOgrenciYakinID">
             <Columns>
+                <rad:GridButtonColumn UniqueName="Select" CommandName="Select" Text="bGrid_Sec" />
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="TCKimlikNo" DataField="TCKimlikNo" />
                 <rad:GridBoundColumn UniqueName="isVeli" DataField="isVeli" />
                 <rad:GridBoundColumn UniqueName="isBorclu" DataField="isBorclu" />
             </Columns>
@@ -181,8 +184,14 @@
     <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" OnItemCommand="OgrenciListesiBGrid_ItemCommand" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource" OnItemDataBound="OgrenciListesiBGrid_ItemDataBound">
         <MasterTableView>
             <Columns>
+                <rad:GridButtonColumn UniqueName="Select" CommandName="Select" Text="bGrid_Sec" />
                 <rad:GridBoundColumn UniqueName="AdayOgrenciID" DataField="AdayOgrenciID" Visible="false" />
+                <rad:GridBoundColumn UniqueName="SeviyeID" DataField="SeviyeID" Visible="false" />
                 <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="TcKimlikNo" DataField="TCKimlikNo" />
+                <rad:GridBoundColumn UniqueName="ePosta" DataField="ePosta" Visible="false" />
+                <rad:GridBoundColumn UniqueName="RandevuTarihi" DataField="RandevuTarihi" />
+                <rad:GridBoundColumn UniqueName="column_BursBasvurusuYapmisMi" DataField="BursBasvurusuYapmisMi" Visible="false" />
                 <rad:GridBoundColumn UniqueName="SinavTipID" DataField="SinavTipID" Visible="false" />
                 <rad:GridBoundColumn UniqueName="SinavTipi" DataField="SinavTipi" />
                 <rad:GridBoundColumn UniqueName="OnayYapilacakMi" DataField="OnayYapilacakMi" />

@@ -14,19 +14,35 @@
     <asp:DropDownList ID="ddlKagitBoyutu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlKagitBoyutu_SelectedIndexChanged" />
     <asp:HiddenField ID="etiketDizaynIDHdn" runat="server" />
     <asp:HiddenField ID="etiketTanimIDHdn" runat="server" />
-    <gnl:bGrid ID="grdEtiketDizayn" runat="server" OnNeedDataSource="grdEtiketDizayn_NeedDataSource" OnItemCommand="grdEtiketDizayn_ItemCommand" OnItemDataBound="grdEtiketDizayn_ItemDataBound" />
+    <gnl:bGrid ID="grdEtiketDizayn" runat="server" OnNeedDataSource="grdEtiketDizayn_NeedDataSource" OnItemCommand="grdEtiketDizayn_ItemCommand" OnItemDataBound="grdEtiketDizayn_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Select" CommandName="Select" Text="bGrid_Sec" />
+                <rad:GridBoundColumn UniqueName="EtiketDizaynID" DataField="EtiketDizaynID" Visible="false" />
+                <rad:GridBoundColumn UniqueName="Parametre" DataField="Parametre" Visible="false" />
+                <rad:GridBoundColumn UniqueName="SiraNo" DataField="SiraNo" />
+                <rad:GridBoundColumn UniqueName="BilgiTuru" DataField="BilgiTuru" />
+                <rad:GridBoundColumn UniqueName="SatirBilgisi" DataField="SatirBilgisi" />
+                <rad:GridBoundColumn UniqueName="FontAdi" DataField="FontAdi" />
+                <rad:GridBoundColumn UniqueName="FontBoyutu" DataField="FontBoyutu" />
+                <rad:GridBoundColumn UniqueName="KalinMi" DataField="KalinMi" />
+                <rad:GridBoundColumn UniqueName="EgikMi" DataField="EgikMi" />
+                <rad:GridBoundColumn UniqueName="AltCizgiliMi" DataField="AltCizgiliMi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bGrid ID="grdEtiketTanimlari" runat="server" OnNeedDataSource="grdEtiketTanimlari_NeedDataSource" OnItemCommand="grdEtiketTanimlari_ItemCommand">
         <MasterTableView>
             <Columns>
-                <rad:GridTemplateColumn UniqueName="Column0" />
-                <rad:GridTemplateColumn UniqueName="Column1" />
-                <rad:GridTemplateColumn UniqueName="Column2" />
-                <rad:GridTemplateColumn UniqueName="Column3" />
-                <rad:GridTemplateColumn UniqueName="Column4" />
-                <rad:GridTemplateColumn UniqueName="Column5" />
-                <rad:GridTemplateColumn UniqueName="Column6" />
-                <rad:GridButtonColumn UniqueName="Column7" CommandName="Select" />
-                <rad:GridButtonColumn UniqueName="Column8" CommandName="Select" />
+                <rad:GridButtonColumn UniqueName="Select" CommandName="Select" Text="bGrid_Sec" />
+                <rad:GridBoundColumn UniqueName="EtiketTanimID" DataField="EtiketTanimID" Visible="false" />
+                <rad:GridBoundColumn UniqueName="EtiketAciklamasi" DataField="EtiketAciklamasi" />
+                <rad:GridBoundColumn UniqueName="KagitTipi" DataField="KagitTipi" />
+                <rad:GridBoundColumn UniqueName="SatirSayi" DataField="SatirSayi" />
+                <rad:GridBoundColumn UniqueName="SutunSayi" DataField="SutunSayi" />
+                <rad:GridBoundColumn UniqueName="EtiketEn" DataField="EtiketEn" />
+                <rad:GridButtonColumn UniqueName="Column7" CommandName="Select1" />
+                <rad:GridButtonColumn UniqueName="Column8" CommandName="Print" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>

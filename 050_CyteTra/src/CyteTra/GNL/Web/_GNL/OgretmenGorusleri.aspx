@@ -10,5 +10,11 @@
     <telerik:RadTextBox ID="txtVeli" runat="server" />
     <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
-    <telerik:RadGrid ID="grdGorusler" runat="server" OnNeedDataSource="grdGorusler_NeedDataSource" OnItemCommand="grdGorusler_ItemCommand" />
+    <telerik:RadGrid ID="grdGorusler" runat="server" OnNeedDataSource="grdGorusler_NeedDataSource" OnItemCommand="grdGorusler_ItemCommand">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridButtonColumn UniqueName="Select" CommandName="Select" Text="bGrid_Sec" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
 </asp:Content>

@@ -85,8 +85,27 @@
     <asp:HiddenField ID="soforYardimcisiID" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bPanel ID="servisPnl" runat="server" />
-    <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" OnItemCommand="grid_ItemCommand" />
-    <gnl:bGrid ID="gridHat" runat="server" OnItemCommand="gridHat_ItemCommand" OnNeedDataSource="gridHat_NeedDataSource" />
+    <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" OnItemCommand="grid_ItemCommand">
+        <MasterTableView>
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Select" CommandName="Select" Text="bGrid_Sec" />
+                <rad:GridBoundColumn UniqueName="ServisID" DataField="ServisID" Visible="false" />
+                <rad:GridBoundColumn UniqueName="ServisNumarasi" DataField="ServisNumarasi" />
+                <rad:GridBoundColumn UniqueName="Plaka" DataField="Plaka" />
+                <rad:GridBoundColumn UniqueName="ServisHatti" DataField="ServisHatti" />
+                <rad:GridBoundColumn UniqueName="SoforAdiSoyadi" DataField="SoforAdiSoyadi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bGrid ID="gridHat" runat="server" OnItemCommand="gridHat_ItemCommand" OnNeedDataSource="gridHat_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Select" CommandName="Select" Text="bGrid_Sec" />
+                <rad:GridBoundColumn UniqueName="ServisHatID" DataField="ServisHatID" Visible="false" />
+                <rad:GridBoundColumn UniqueName="ServisHatti" DataField="ServisHatti" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <asp:Panel ID="updatedPnl" runat="server" />
     <gnl:bPanel ID="geoPnl" runat="server" />
     <uc:ServisTakibi ID="servisTakibi" runat="server" />

@@ -15,5 +15,17 @@
     <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <gnl:bButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" Text="btnTemizle" />
     <gnl:bPanel ID="pnlListe" runat="server" />
-    <gnl:bGrid ID="BGridBugun" runat="server" OnItemCommand="BGridBugun_ItemCommand" />
+    <gnl:bGrid ID="BGridBugun" runat="server" OnItemCommand="BGridBugun_ItemCommand">
+        <MasterTableView DataKeyNames="OgrenciCikisIzinID,OgrenciSeviyeID">
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Select" CommandName="Select" Text="bGrid_Sec" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="BaslangicSaati" DataField="BaslangicSaati" />
+                <rad:GridBoundColumn UniqueName="BitisSaati" DataField="BitisSaati" />
+                <rad:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
 </asp:Content>

@@ -34,8 +34,12 @@
 <asp:Panel ID="pnlYaziliHint" runat="server" />
 <gnl:bLabel ID="aciklamaLbl" runat="server" />
 <gnl:bGrid ID="gridOkul" runat="server" OnItemCommand="gridOkul_ItemCommand">
-    <MasterTableView>
+    <MasterTableView DataKeyNames="SinavID">
         <Columns>
+            <rad:GridButtonColumn UniqueName="Select" CommandName="Select" Text="bGrid_Sec" />
+            <rad:GridBoundColumn UniqueName="SinavTarihi" DataField="SinavTarihi" DataFormatString="{0:d}" />
+            <rad:GridBoundColumn UniqueName="SinavKodu" DataField="SinavKodu" />
+            <rad:GridBoundColumn UniqueName="SinavAciklamasi" DataField="SinavAciklamasi" />
             <rad:GridBoundColumn UniqueName="NetMetric" DataField="NetMetric" />
             <rad:GridBoundColumn UniqueName="NetOrtalama" DataField="NetOrtalama" />
             <rad:GridBoundColumn UniqueName="Net" DataField="Net" />

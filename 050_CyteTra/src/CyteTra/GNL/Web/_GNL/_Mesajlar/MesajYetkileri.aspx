@@ -3,10 +3,16 @@
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />
     <gnl:bPanel ID="pnlMesajRolleri" runat="server" />
-    <telerik:RadGrid ID="gridMesajRolleri" runat="server" OnItemCommand="gridMesajRolleri_ItemCommand" OnNeedDataSource="gridMesajRolleri_NeedDataSource" />
+    <telerik:RadGrid ID="gridMesajRolleri" runat="server" OnItemCommand="gridMesajRolleri_ItemCommand" OnNeedDataSource="gridMesajRolleri_NeedDataSource">
+        <MasterTableView DataKeyNames="ID">
+            <Columns>
+                <telerik:GridButtonColumn UniqueName="Select" CommandName="Select" Text="bGrid_Sec" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <gnl:bPanel ID="pnlYetkiliRoller" runat="server" />
     <telerik:RadGrid ID="gridRolYetkileri" runat="server" OnItemDataBound="gridRolYetkileri_ItemDataBound" OnNeedDataSource="gridRolYetkileri_NeedDataSource">
-        <MasterTableView>
+        <MasterTableView DataKeyNames="ID">
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
