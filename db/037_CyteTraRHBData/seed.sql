@@ -180,3 +180,12 @@ UPDATE RHB_Gruplar SET GrupNo = 2 WHERE GrupID = '5a1e0000-0000-4000-8037-000000
 -- The student answers page (_RHB/OgrenciCevaplari_mn.aspx?TestNo=1): the seeded test's questions carry their number, section and test kind.
 UPDATE RHB_TestSorulari TS INNER JOIN RHB_Sorular S ON S.SoruID = TS.SoruID INNER JOIN RHB_Testler T ON T.TestID = TS.TestID
   SET TS.SoruNo = S.SoruNo, TS.BolumID = S.BolumID, TS.TestTurID = T.TestTurID WHERE TS.TestID = '5a1e0000-0000-4000-8037-0000000000b1';
+-- The school's counsellor Zeynep Demir (a teacher with Rol.PDR_Uzmani, 20), who owns the seeded meetings and
+-- groups: signs in with 10000004038 / Yonetici.1 (password as in db/090_seed.sql). Keys 9xx.
+INSERT INTO GNL_Kullanicilar (KisiID, KurumID, KullaniciAdi, Sifre, SifreSurekliGecerli, SifreSonKullanimTarihi, SonLoginTarihi, Aktif) VALUES
+ ('5a1e0000-0000-4000-8000-000000000544', '5a1e0000-0000-4000-8000-0000000000a1', '10000004038', 'aNr3/FgO+eVwQgmy1bzGaQ==',
+  'qmTPbr5lu1CJS8fe/BIR/A==', 'rlaY4hPZhavURIkJSoGlJqft6BQJgfNtrc6WUCknf3w=', 'gvkvh8tqxzsaV5ouplWDqn9Jp/dMIuc7AuUQXfFezss=', 1);
+INSERT INTO GNL_OkulKullanicilari (OkulKullaniciID, OkulID, KisiID) VALUES
+ ('5a1e0000-0000-4000-8037-000000000902', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000544');
+INSERT INTO GNL_OkulKullaniciRolleri (OkulKullaniciID, RolID) VALUES
+ ('5a1e0000-0000-4000-8037-000000000902', 7), ('5a1e0000-0000-4000-8037-000000000902', 20);
