@@ -292,3 +292,12 @@ INSERT INTO SNV_SinavOgrenciSoruCevaplari (SinavOgrenciSoruCevapID, SinavKitapci
  ('5a1e0000-0000-4000-8006-e47000000132', NULL, '5a1e0000-0000-4000-8006-e47000000083', '5a1e0000-0000-4000-8006-e47000000031', '5a1e0000-0000-4000-8006-e47000000042', NULL, NULL, CONVERT('A' USING utf8mb4), NULL, NULL),
  ('5a1e0000-0000-4000-8006-e47000000133', NULL, '5a1e0000-0000-4000-8006-e47000000083', '5a1e0000-0000-4000-8006-e47000000031', '5a1e0000-0000-4000-8006-e47000000043', NULL, NULL, CONVERT('B' USING utf8mb4), NULL, NULL),
  ('5a1e0000-0000-4000-8006-e47000000134', NULL, '5a1e0000-0000-4000-8006-e47000000083', '5a1e0000-0000-4000-8006-e47000000031', '5a1e0000-0000-4000-8006-e47000000044', NULL, NULL, CONVERT('D' USING utf8mb4), NULL, NULL);
+
+-- The active year's score-to-grade table for the school's institution group (OrtaOgretim, 2), as
+-- /_GNL/DersYili_mn.aspx's grade tab copies it with GNL_PuanNotTablolari (db/015_CyteTraGNLData/seed.sql).
+INSERT INTO SNV_PuanNotTablolari (PuanNotID, EgitimYilID, KurumGrupID, Notu, BaslangicPuan, BitisPuan, Sira, Aciklama) VALUES
+ ('5a1e0000-0000-4000-8006-0000000000a1', 2025, 2, '5', 85.000, 100.000, 1, 'PuanNotComponent_XML_Pekiyi'),
+ ('5a1e0000-0000-4000-8006-0000000000a2', 2025, 2, '4', 70.000, 84.990, 2, 'PuanNotComponent_XML_Iyi'),
+ ('5a1e0000-0000-4000-8006-0000000000a3', 2025, 2, '3', 60.000, 69.990, 3, 'PuanNotComponent_XML_Orta'),
+ ('5a1e0000-0000-4000-8006-0000000000a4', 2025, 2, '2', 50.000, 59.990, 4, 'PuanNotComponent_XML_Gecer'),
+ ('5a1e0000-0000-4000-8006-0000000000a5', 2025, 2, '1', 0.000, 49.990, 5, 'PuanNotComponent_XML_Gecmez');

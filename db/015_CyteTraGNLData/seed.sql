@@ -1111,3 +1111,13 @@ INSERT INTO GNL_OgrenciYilsonuNotlari (OgrenciDersID, YilsonuNotu, YilsonuPuani,
   ('5a1e0000-0000-4000-8169-000000000832', '5', 90.00, 10.00, 180.00, 1),
   ('5a1e0000-0000-4000-8169-000000000833', '3', 60.00, 12.00, 240.00, 1),
   ('5a1e0000-0000-4000-8169-000000000834', '4', 72.00, 8.00, 144.00, 1);
+
+-- The active year's score-to-grade table, as /_GNL/DersYili_mn.aspx's grade tab saves it for a high
+-- school from 2013 (Sabitler/KarmaPuanNotTablo2013.xml; Aciklama as the tab's labels give it). The
+-- tab's save also copies it to SNV_PuanNotTablolari (db/006_CyteTraSNVData/seed.sql).
+INSERT INTO GNL_PuanNotTablolari (PuanNotID, DersYiliID, Notu, BaslangicPuan, BitisPuan, Sira, Aciklama) VALUES
+ ('5a1e0000-0000-4000-8015-000000000091', '5a1e0000-0000-4000-8000-000000000d01', '5', 85.00, 100.00, 1, 'PuanNotComponent_XML_Pekiyi'),
+ ('5a1e0000-0000-4000-8015-000000000092', '5a1e0000-0000-4000-8000-000000000d01', '4', 70.00, 84.99, 2, 'PuanNotComponent_XML_Iyi'),
+ ('5a1e0000-0000-4000-8015-000000000093', '5a1e0000-0000-4000-8000-000000000d01', '3', 60.00, 69.99, 3, 'PuanNotComponent_XML_Orta'),
+ ('5a1e0000-0000-4000-8015-000000000094', '5a1e0000-0000-4000-8000-000000000d01', '2', 50.00, 59.99, 4, 'PuanNotComponent_XML_Gecer'),
+ ('5a1e0000-0000-4000-8015-000000000095', '5a1e0000-0000-4000-8000-000000000d01', '1', 0.00, 49.99, 5, 'PuanNotComponent_XML_Gecmez');

@@ -31,7 +31,9 @@ INSERT INTO KRM_OgrenciCezalari (OgrenciCezaID, OgrenciID, DisiplinCezaDetayID, 
 
 INSERT INTO KRM_SeviyeHesaplamaSekilleri (DersYiliID, SeviyeID, HesaplamaTurID, SinifGecmeOrtalamasi, AlanDalOrtalamasi, AlanDalEtkisi) VALUES
   ('5a1e0000-0000-4000-8000-000000000d01', 11, 1, 50.00, 50.00, 0),
-  ('5a1e0000-0000-4000-8000-000000000d01', 12, 1, 50.00, 50.00, 1);
+  ('5a1e0000-0000-4000-8000-000000000d01', 12, 1, 50.00, 50.00, 1),
+  ('5a1e0000-0000-4000-8000-000000000d01', 13, 1, 50.00, 50.00, 0),
+  ('5a1e0000-0000-4000-8000-000000000d01', 14, 1, 50.00, 50.00, 0);
 
 INSERT INTO KRM_TeknikLiseBolumleri (TeknikLiseBolumID, DersYiliID, BolumAdi, BolumOrtalamasi, AsilKontenjan, YedekKontenjan) VALUES
   ('5a1e0000-0000-4000-8027-000000000041', '5a1e0000-0000-4000-8000-000000000d01', 'Bilişim Teknolojileri', 65.00, 30, 5);

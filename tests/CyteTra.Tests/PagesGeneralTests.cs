@@ -124,8 +124,8 @@ namespace CyteTra.Tests
             }
         }
 
-        // _GNL/DersYili_mn, grade tab: the year has no grade table, so the page shows the 2013 secondary
-        // table from Sabitler and Kaydet stores its rows.
+        // _GNL/DersYili_mn, grade tab: the page shows the 2013 secondary table from Sabitler (the year's
+        // seeded table holds the same bands) and Kaydet stores its rows anew.
         [Fact]
         public void YearGradeTabStoresTheDefaultGradeTable()
         {

@@ -66,32 +66,26 @@ namespace CyteTra.Tests
         {
             // SinavNotAktarimi: the exam is one the transfer takes (a single-lesson exam whose question
             // scores make 100); its scores worked out (SinavPuanHesaplama), Kaydet writes them in the lesson's
-            // second written slot.
+            // second written slot (the grades: the year's seeded grade table).
             DataRow sinav = new SinavOgrencileriDAL().Find_Sinavogrencileri_SinavAktarilabilirmi(TekDersSinav).Tables[0].Rows[0];
             Assert.Equal(SinavTurleri.TekDersSinavi, (SinavTurleri)sinav["SinavTuru"]);
             Assert.Equal(1, (int)sinav["SinavdakiDersSayisi"]);
             Assert.Equal(100, (int)sinav["ToplamSoruPuani"]);
 
-            var tablo = new PuanNotTabloDAL();
             var dal = new SinavOgrencileriDAL();
             string ogrenciler = "<IDLIST><ID VALUE=\"5a1e0000-0000-4000-8006-e47000000081\"/><ID VALUE=\"5a1e0000-0000-4000-8006-e47000000082\"/>"
                 + "<ID VALUE=\"5a1e0000-0000-4000-8006-e47000000083\"/></IDLIST>";
             try
             {
                 CyteTra.OD.Business.App_Entities.SinavHesaplamaBLL.SinavHesapla(TekDersSinav, false);
-                tablo.delete_byDersYili(DersYili);
-                tablo.save(new PuanNotTablo { DersYiliID = DersYili, Notu = "5", BaslangicPuan = 85, BitisPuan = 100, Sira = 1 });
-                tablo.save(new PuanNotTablo { DersYiliID = DersYili, Notu = "3", BaslangicPuan = 60, BitisPuan = 84.99m, Sira = 2 });
-                tablo.save(new PuanNotTablo { DersYiliID = DersYili, Notu = "1", BaslangicPuan = 0, BitisPuan = 59.99m, Sira = 3 });
                 dal.SinavOgrencileri_SavePuanDersNotu(TekDersSinav, SinavTanimlari.Yazili_2, Donemler.Donem1, Programlar.Program_Lise, Matematik9, ogrenciler, "");
                 DataRow[] liste = dal.Find_Sinavogrencileri_PuanAndDersNotu(TekDersSinav, SinavTurleri.Optik, Donemler.Donem1, SinavTanimlari.Yazili_2,
                     Matematik9, "").Tables[0].Rows.Cast<DataRow>().ToArray();
-                Assert.Equal(new[] { "Ahmet 100 5 100", "Can 50 1 50", "Elif 75 3 75" },
+                Assert.Equal(new[] { "Ahmet 100 5 100", "Can 50 2 50", "Elif 75 4 75" },
                     liste.Select(r => r["Adi"] + " " + Convert.ToInt32(r["Puan"]) + " " + r["PuanNotu"] + " " + Convert.ToInt32(r["KayitliPuan"])));
             }
             finally
             {
-                tablo.delete_byDersYili(DersYili);
                 Tablo("DELETE D FROM GNL_OgrenciDonemNotDetaylari D INNER JOIN GNL_OgrenciDonemNotlari N ON N.OgrenciDonemNotID = D.OgrenciDonemNotID"
                     + " INNER JOIN GNL_OgrenciDersleri OD ON OD.OgrenciDersID = N.OgrenciDersID WHERE OD.DersHavuzuID = '" + Matematik9 + "' AND N.DonemID = 1 AND D.SinavTanimID = 2");
                 // the exam as seeded, not yet evaluated (the page's cancel is SQL Server text: README)

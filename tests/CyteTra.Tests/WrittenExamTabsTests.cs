@@ -45,18 +45,13 @@ namespace CyteTra.Tests
         [Fact]
         public void WrittenExamPointsAreListedAndTransferredToTheGradeBook()
         {
-            // SinavNotAktarimi: the students with their points and grade, then Kaydet writes the points as
-            // the term's first written grade; the list shows them stored.
-            var tablo = new PuanNotTabloDAL();
+            // SinavNotAktarimi: the students with their points and grade (the year's seeded grade table), then
+            // Kaydet writes the points as the term's first written grade; the list shows them stored.
             var dal = new SinavOgrencileriDAL();
             string ogrenciler = "<IDLIST><ID VALUE=\"5a1e0000-0000-4000-8006-000000000181\"/><ID VALUE=\"5a1e0000-0000-4000-8006-000000000182\"/>"
                 + "<ID VALUE=\"5a1e0000-0000-4000-8006-000000000183\"/></IDLIST>";
             try
             {
-                tablo.delete_byDersYili(DersYili);
-                tablo.save(new PuanNotTablo { DersYiliID = DersYili, Notu = "5", BaslangicPuan = 85, BitisPuan = 100, Sira = 1 });
-                tablo.save(new PuanNotTablo { DersYiliID = DersYili, Notu = "4", BaslangicPuan = 70, BitisPuan = 84.99m, Sira = 2 });
-                tablo.save(new PuanNotTablo { DersYiliID = DersYili, Notu = "1", BaslangicPuan = 0, BitisPuan = 69.99m, Sira = 3 });
                 dal.SinavOgrencileri_SavePuanDersNotu(YaziliSinav, SinavTanimlari.Yazili_1, Donemler.Donem1, Programlar.Program_Lise, Matematik9, ogrenciler, YaziliSinavDersi);
                 DataRow[] liste = dal.Find_Sinavogrencileri_PuanAndDersNotu(YaziliSinav, SinavTurleri.Yazili, Donemler.Donem1, SinavTanimlari.Yazili_1,
                     Matematik9, YaziliSinavDersi).Tables[0].Rows.Cast<DataRow>().ToArray();
@@ -65,7 +60,6 @@ namespace CyteTra.Tests
             }
             finally
             {
-                tablo.delete_byDersYili(DersYili);
                 Komut("DELETE D FROM GNL_OgrenciDonemNotDetaylari D INNER JOIN GNL_OgrenciDonemNotlari N ON N.OgrenciDonemNotID = D.OgrenciDonemNotID"
                     + " INNER JOIN GNL_OgrenciDersleri OD ON OD.OgrenciDersID = N.OgrenciDersID WHERE OD.DersHavuzuID = '" + Matematik9 + "' AND N.DonemID = 1 AND D.SinavTanimID = 1");
             }
