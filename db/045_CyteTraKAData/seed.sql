@@ -2,6 +2,8 @@
 -- the curriculum page takes ...0005 as the outcome level), one model (Ünite -> Konu -> Kazanım),
 -- and the curricula of Matematik 9 (MAT-9) and Fizik 9 (FİZ-9) of the seeded year with their units,
 -- topics and outcomes (KA_Kazanimlar), so the exam, question bank and outcome pages have a tree.
+-- Matematik 10 (MAT-10, the teacher's lesson in 10-A) has one unit, topic and outcome: another lesson
+-- that a lesson plan's topic is linked to (_DDD/_ODP/DigerDerslerleIliskiler).
 -- Keys 5a1e0000-0000-4000-8045-000000000xxx: 0xx models and curricula, 1xx nodes, 2xx outcomes.
 
 INSERT INTO KA_ModelDuzeyleri (DuzeyID, DuzeyAciklama, IsKazanim) VALUES
@@ -53,3 +55,13 @@ INSERT INTO KA_Dugumler (DugumID, ParentDugumID, OgretimProgramiID, KazanimID, D
  ('5a1e0000-0000-4000-8045-000000000116', NULL, '5a1e0000-0000-4000-8045-000000000012', NULL, 'Madde ve Özellikleri', 2, 0, 10, '2025-10-20', '00000000-0000-0000-0000-000000000002', 1),
  ('5a1e0000-0000-4000-8045-000000000117', '5a1e0000-0000-4000-8045-000000000116', '5a1e0000-0000-4000-8045-000000000012', NULL, 'Kütle ve Hacim', 1, 0, 5, '2025-10-20', '00000000-0000-0000-0000-000000000003', 1),
  ('5a1e0000-0000-4000-8045-000000000118', '5a1e0000-0000-4000-8045-000000000117', '5a1e0000-0000-4000-8045-000000000012', '5a1e0000-0000-4000-8045-000000000209', 'Kütle, hacim ve özkütle ilişkisini açıklar.', 1, 1, 2, '2025-10-20', '00000000-0000-0000-0000-000000000005', 1);
+
+INSERT INTO KA_OgretimProgramlari (OgretimProgramiID, DersHavuzuID, ModelID, ToplamDersSaati, IsSecmeli, SureGirilenDuzeyID) VALUES
+ ('5a1e0000-0000-4000-8045-000000000013', '5a1e0000-0000-4000-8000-000000000625', '5a1e0000-0000-4000-8045-000000000001', 180, 0, '00000000-0000-0000-0000-000000000003');
+INSERT INTO KA_Kazanimlar (KazanimID, DersID, SeviyeID, KazanimAciklama, KazanilanBeceri, KazanimKodu, isFenrario) VALUES
+ ('5a1e0000-0000-4000-8045-000000000210', '5a1e0000-0000-4000-8000-000000000611', 12, 'Fonksiyonun tanım ve değer kümesini belirler.', NULL, 'MAT.10.1.1.1', 0);
+INSERT INTO KA_Dugumler (DugumID, ParentDugumID, OgretimProgramiID, KazanimID, DugumAciklama, DugumSira, isKazanim, DugumSure,
+    EgitimBaslangicTarihi, DuzeyID, isAktif) VALUES
+ ('5a1e0000-0000-4000-8045-000000000119', NULL, '5a1e0000-0000-4000-8045-000000000013', NULL, 'Fonksiyonlar', 1, 0, 10, '2025-09-08', '00000000-0000-0000-0000-000000000002', 1),
+ ('5a1e0000-0000-4000-8045-000000000120', '5a1e0000-0000-4000-8045-000000000119', '5a1e0000-0000-4000-8045-000000000013', NULL, 'Fonksiyon Kavramı', 1, 0, 5, '2025-09-08', '00000000-0000-0000-0000-000000000003', 1),
+ ('5a1e0000-0000-4000-8045-000000000121', '5a1e0000-0000-4000-8045-000000000120', '5a1e0000-0000-4000-8045-000000000013', '5a1e0000-0000-4000-8045-000000000210', 'Fonksiyonun tanım ve değer kümesini belirler.', 1, 1, 2, '2025-09-08', '00000000-0000-0000-0000-000000000005', 1);

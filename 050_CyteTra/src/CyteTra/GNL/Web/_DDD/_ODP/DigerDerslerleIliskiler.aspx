@@ -5,14 +5,14 @@
     <gnl:bLabel ID="lblInfo" runat="server" />
     <div id="divDigerDersIliskiler" runat="server"></div>
     <div id="iliskiler" runat="server"></div>
-    <telerik:RadListBox ID="lbDigerDersIliskileri" runat="server" />
+    <telerik:RadListBox ID="lbDigerDersIliskileri" runat="server" DataTextField="DugumAciklamaWithParents" DataValueField="DigerDersIliskiID" />
     <div id="divIliskiler" runat="server"></div>
-    <telerik:RadComboBox ID="cmbSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinif_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbSinif" runat="server" DataTextField="SinifKodu" DataValueField="SinifID" AutoPostBack="true" OnSelectedIndexChanged="cmbSinif_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbDersHavuzu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersHavuzu_SelectedIndexChanged" />
-    <telerik:RadTreeView ID="tvOgretimProgrami" runat="server" OnNodeDataBound="tvOgretimProgrami_NodeDataBound">
+    <telerik:RadTreeView ID="tvOgretimProgrami" runat="server" DataFieldID="DugumID" DataFieldParentID="ParentDugumID" DataTextField="DugumAciklama" DataValueField="DugumID" OnNodeDataBound="tvOgretimProgrami_NodeDataBound">
         <NodeTemplate>
             <gnl:bCheckBox ID="chkKznm" runat="server" />
-            <asp:HiddenField ID="ddIId" runat="server" />
+            <asp:HiddenField ID="ddIId" runat="server" Value='<%# DataBinder.Eval(Container, "Value") + "@" + DataBinder.Eval(Container.DataItem, "DigerDersIliskiID") %>' />
             <gnl:bLabel ID="lblDa" runat="server" />
         </NodeTemplate>
     </telerik:RadTreeView>

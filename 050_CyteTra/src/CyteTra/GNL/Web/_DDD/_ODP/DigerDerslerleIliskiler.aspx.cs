@@ -68,6 +68,8 @@ namespace CyteTra.GNL.Web._DDD._ODP
 
         private void bindDersHavuzlari()
         {
+            cmbDersHavuzu.Items.Clear();
+
             if(cmbSinif.Items.Count == 0)
             {
                 return;
@@ -211,7 +213,7 @@ namespace CyteTra.GNL.Web._DDD._ODP
 
                 bindDigerDersIliskileri();
 
-                Response.Redirect(Request.ServerVariables["URL"]);
+                Response.Redirect(Request.RawUrl);
             }
             catch (Exception ex)
             {
