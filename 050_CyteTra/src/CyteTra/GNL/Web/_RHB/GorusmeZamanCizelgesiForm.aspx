@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._RHB.GorusmeZamanCizelgesiForm" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/Component/Ogrenci/OgrenciFihrist.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciFihrist" %>
-<%@ Register Src="~/Component/OgrenciYakiniListe.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciYakiniListe" %>
+<%@ Register Src="~/Component/Ogrenci/OgrenciYakiniListe.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciYakiniListe" %>
 <%@ Register Src="~/Component/Rehberlik/RehberlikOgrenciProfil.ascx" TagPrefix="uc" TagName="Component_Rehberlik_RehberlikOgrenciProfil" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:Panel ID="pnlBilgiler" runat="server" />

@@ -1,6 +1,6 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Rehberlik_RehberlikOgrenciProfil" %>
 <%@ Register Src="~/Component/Kisi/Foto.ascx" TagPrefix="uc" TagName="Component_Kisi_Foto" %>
-<%@ Register Src="~/Component/OgrenciYakiniListe.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciYakiniListe" %>
+<%@ Register Src="~/Component/Ogrenci/OgrenciYakiniListe.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciYakiniListe" %>
 <div id="MinimizedProfile" runat="server"></div>
 <gnl:bLabel ID="SinifMinimizedBLabel" runat="server" />
 <gnl:bLabel ID="OkulNoMinimizedBLabel" runat="server" />

@@ -19,6 +19,7 @@
         </div>
     </ItemTemplate>
 </asp:Repeater>
-<asp:PlaceHolder ID="phYakinBos" runat="server" />
-<asp:Literal ID="ltBosMesaj" runat="server" />
+<asp:PlaceHolder ID="phYakinBos" runat="server">
+    <asp:Literal ID="ltBosMesaj" runat="server" />
+</asp:PlaceHolder>
 <gnl:bWindow ID="BWindow1" runat="server" />
