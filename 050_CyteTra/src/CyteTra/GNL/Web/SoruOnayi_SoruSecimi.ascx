@@ -3,7 +3,7 @@
 <gnl:bLoadingPanel ID="loadingSorular" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 <asp:HiddenField ID="hdnSoruOnayURL" runat="server" />
-<gnl:bWindow ID="BWindow" runat="server">
+<gnl:bWindow ID="BWindow" runat="server" ClientCallBackFunction="CallBackFunction">
     <ContentTemplate>
         <asp:PlaceHolder ID="chkBox" runat="server" />
         <asp:PlaceHolder ID="lnkButton" runat="server" />
@@ -16,4 +16,6 @@
     function redirectOnay(link, soruAlani, uyeAlani) {
         return RadShowWindow(document.getElementById('<%= hdnSoruOnayURL.ClientID %>').value + '?sid=' + encodeURIComponent(link.getAttribute(soruAlani)) + '&kuid=' + encodeURIComponent(link.getAttribute(uyeAlani)), 800, 600);
     }
+    // After Onayla or İade Et the approval window hands back (SoruOnayi.ascx's closeWindow): RAM_AjaxRequest binds the list again.
+    function CallBackFunction(radWindow, returnValue) { <%= RAM.ClientID %>.ajaxRequest(returnValue); }
 </script>

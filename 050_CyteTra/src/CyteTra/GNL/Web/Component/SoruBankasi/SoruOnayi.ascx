@@ -30,11 +30,11 @@
 <gnl:bCheckBox ID="bcheckbox_moveSoru" runat="server" />
 <gnl:bListBox ID="lbSoruKazanimlari" runat="server" />
 <script type="text/javascript">
-    // Closes this window: the browser window the page opened, or the window box it sits in (above the
-    // manager RAM, whose response script runs where it stands).
+    // Closes this window: the browser window the page opened, or the RadWindow it sits in, handing back
+    // to the list that opened it (CallBack) (above the manager RAM, whose response script runs where it stands).
     function closeWindow() {
         if (window.opener) window.close();
-        else if (window.frameElement) window.frameElement.parentNode.style.display = 'none';
+        else if (GetRadWindow()) GetRadWindow().CallBack('');
         return false;
     }
 </script>
