@@ -6,10 +6,10 @@
     <gnl:bPanel ID="pnlKazanimlar" runat="server" />
     <telerik:RadComboBox ID="cmbSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSeviye_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbDersHavuzu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersHavuzu_SelectedIndexChanged" />
-    <telerik:RadTreeView ID="tvOgretimProgrami" runat="server" OnNodeClick="tvOgretimProgrami_NodeClick" />
+    <telerik:RadTreeView ID="tvOgretimProgrami" runat="server" DataFieldID="DugumID" DataFieldParentID="ParentDugumID" DataTextField="DugumAciklama" DataValueField="DugumID" OnNodeClick="tvOgretimProgrami_NodeClick" />
     <gnl:bPanel ID="pnlAciklamalar" runat="server" />
     <telerik:RadComboBox ID="cmbDersler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersler_SelectedIndexChanged" />
-    <telerik:RadComboBox ID="cmbAciklamaTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbAciklamaTuru_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbAciklamaTuru" runat="server" DataTextField="Aciklama" DataValueField="KazanimAciklamaTurID" AutoPostBack="true" OnSelectedIndexChanged="cmbAciklamaTuru_SelectedIndexChanged" />
     <telerik:RadGrid ID="grdAciklamaTanimlari" runat="server" OnItemDataBound="grdAciklamaTanimlari_ItemDataBound" />
     <telerik:RadButton ID="btnIliskiSave" runat="server" OnClick="btnIliskiSave_Click" Text="btnIliskiSave" />
     <telerik:RadButton ID="btnIliskiCikis" runat="server" Text="btnIliskiCikis" />

@@ -3,8 +3,8 @@
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />
     <gnl:bPanel ID="pnlAciklamaTanimlama" runat="server" />
-    <telerik:RadComboBox ID="cmbDersler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersler_SelectedIndexChanged" />
-    <telerik:RadComboBox ID="cmbAciklamaTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbAciklamaTuru_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbDersler" runat="server" DataTextField="DersAdi" DataValueField="DersID" AutoPostBack="true" OnSelectedIndexChanged="cmbDersler_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbAciklamaTuru" runat="server" DataTextField="Aciklama" DataValueField="KazanimAciklamaTurID" AutoPostBack="true" OnSelectedIndexChanged="cmbAciklamaTuru_SelectedIndexChanged" />
     <asp:Button ID="btnAciklamaTuruAdd" runat="server" OnClick="btnAciklamaTuruAdd_Click" Text="btnAciklamaTuruAdd" />
     <asp:Button ID="btnAciklamaTuruEdit" runat="server" OnClick="btnAciklamaTuruEdit_Click" Text="btnAciklamaTuruEdit" />
     <asp:Button ID="btnAciklamaTuruDelete" runat="server" OnClick="btnAciklamaTuruDelete_Click" Text="btnAciklamaTuruDelete" />

@@ -7,20 +7,20 @@
     <img id="btnDersPlaniSearch" runat="server" />
     <telerik:RadComboBox ID="cmbKonular" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbKonular_SelectedIndexChanged" />
     <telerik:RadGrid ID="grdKazanimlar" runat="server" OnItemDataBound="grdKazanimlar_ItemDataBound" />
-    <telerik:RadComboBox ID="cmbUygulamaSuresi" runat="server" />
+    <telerik:RadComboBox ID="cmbUygulamaSuresi" runat="server" DataTextField="Aciklama" DataValueField="DersUygulamaSureID" />
     <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" Text="btnNew" />
     <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />
     <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" Text="btnDelete" />
     <telerik:RadButton ID="btnExit" runat="server" Text="btnExit" />
-    <telerik:RadListBox ID="lbUniteKavramSembol" runat="server" />
+    <telerik:RadListBox ID="lbUniteKavramSembol" runat="server" DataTextField="KavramAracTanimAciklamasi" DataValueField="KavramAracID" />
     <asp:Button ID="btnUniteKavramSembol" runat="server" Text="btnUniteKavramSembol" />
-    <telerik:RadListBox ID="lbGuvenlikOnlemleri" runat="server" />
+    <telerik:RadListBox ID="lbGuvenlikOnlemleri" runat="server" DataTextField="KavramAracTanimAciklamasi" DataValueField="KavramAracID" />
     <asp:Button ID="btnGuvenlikOnlemleri" runat="server" Text="btnGuvenlikOnlemleri" />
-    <telerik:RadListBox ID="lbOgrenmeOgretmenYontemTeknik" runat="server" />
+    <telerik:RadListBox ID="lbOgrenmeOgretmenYontemTeknik" runat="server" DataTextField="KavramAracTanimAciklamasi" DataValueField="KavramAracID" />
     <asp:Button ID="btnYontemTeknik" runat="server" Text="btnYontemTeknik" />
-    <telerik:RadListBox ID="lbOgretmenAracGerecKaynak" runat="server" />
+    <telerik:RadListBox ID="lbOgretmenAracGerecKaynak" runat="server" DataTextField="KavramAracTanimAciklamasi" DataValueField="KavramAracID" />
     <asp:Button ID="btnOgretmenAracGerecKaynak" runat="server" Text="btnOgretmenAracGerecKaynak" />
-    <telerik:RadListBox ID="lbOgrenciAracGerecKaynak" runat="server" />
+    <telerik:RadListBox ID="lbOgrenciAracGerecKaynak" runat="server" DataTextField="KavramAracTanimAciklamasi" DataValueField="KavramAracID" />
     <asp:Button ID="btnOgrenciAracGerecKaynak" runat="server" Text="btnOgrenciAracGerecKaynak" />
     <telerik:RadAjaxLoadingPanel ID="alp" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

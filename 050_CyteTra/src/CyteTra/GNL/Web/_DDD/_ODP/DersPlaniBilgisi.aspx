@@ -11,7 +11,7 @@
     <div id="kznmlr" runat="server"></div>
     <telerik:RadGrid ID="grdKazanimlar" runat="server" OnItemDataBound="grdKazanimlar_ItemDataBound" />
     <div id="suresi" runat="server"></div>
-    <telerik:RadComboBox ID="cmbUygulamaSuresi" runat="server" />
+    <telerik:RadComboBox ID="cmbUygulamaSuresi" runat="server" DataTextField="Aciklama" DataValueField="DersUygulamaSureID" />
     <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" Text="btnNew" />
     <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />
     <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" Text="btnDelete" />

@@ -3,9 +3,9 @@
     <asp:Label ID="Label1" runat="server" />
     <telerik:RadComboBox ID="cmbSiniflar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSiniflar_SelectedIndexChanged" />
     <asp:Label ID="lblDers" runat="server" />
-    <telerik:RadComboBox ID="cmbDersler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersler_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbDersler" runat="server" DataTextField="DersAdi" DataValueField="DersHavuzuID" AutoPostBack="true" OnSelectedIndexChanged="cmbDersler_SelectedIndexChanged" />
     <asp:Label ID="Label2" runat="server" />
-    <telerik:RadComboBox ID="cmbDugumler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbDugumler_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbDugumler" runat="server" DataTextField="DugumAciklamaWithParents" DataValueField="DugumID" AutoPostBack="true" OnSelectedIndexChanged="CmbDugumler_SelectedIndexChanged" />
     <asp:Label ID="Label3" runat="server" />
     <gnl:bTextBox ID="btextboxUniteSaati" runat="server" />
     <telerik:RadTabStrip ID="ts" runat="server" MultiPageID="mp">
