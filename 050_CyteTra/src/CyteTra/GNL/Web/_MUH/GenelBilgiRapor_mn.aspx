@@ -4,7 +4,7 @@
     <uc:SozlesmeFiltreleme ID="sozlesmeFiltreleme1" runat="server" />
     <telerik:RadPanelBar ID="pnlRaporKriterleri" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
-    <telerik:RadComboBox ID="cmbOdemeSekli" runat="server" />
+    <telerik:RadComboBox ID="cmbOdemeSekli" runat="server" DataTextField="Aciklama" DataValueField="OdemeSekliID" />
     <gnl:bLabel ID="lblBaslangicTarihi" runat="server" />
     <gnl:bDateTimePicker ID="BDateTimeBasTarih" runat="server" />
     <gnl:bLabel ID="lblBitisTarihi" runat="server" />

@@ -4,7 +4,7 @@
     <uc:SozlesmeFiltreleme ID="sozlesmeFiltreleme1" runat="server" />
     <telerik:RadPanelBar ID="pnlRaporKriterleri" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
-    <telerik:RadComboBox ID="cmbOdemeSekli" runat="server" />
+    <telerik:RadComboBox ID="cmbOdemeSekli" runat="server" DataTextField="Aciklama" DataValueField="OdemeSekliID" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <telerik:RadComboBox ID="cmbIndirimTipi" runat="server" CheckBoxes="true" DataTextField="Aciklama" DataValueField="IndirimID" />
     <asp:Label ID="Label4" runat="server" />

@@ -22,7 +22,7 @@
     <asp:Label ID="Label_KalanTaksitTutarlari" runat="server" />
     <asp:Label ID="lblError" runat="server" />
     <asp:Label ID="Label_TaksitBulunamadi" runat="server" Visible="false" Text="Label_TaksitBulunamadi" />
-    <asp:RadioButtonList ID="RadioButtonList_Taksit" runat="server" />
+    <asp:RadioButtonList ID="RadioButtonList_Taksit" runat="server" DataTextField="TaksitSayisi" DataValueField="TaksitSayisi" />
     <asp:CheckBox ID="CheckBox_KrediKarti_Taksitli" runat="server" />
     <asp:CheckBox ID="CheckBox_KMH_Taksitli" runat="server" />
     <gnl:bButton ID="bButton_OdemePlaniOlustur_Taksitli" runat="server" OnClick="bButton_OdemePlaniOlustur_Taksitli_Click" Text="bButton_OdemePlaniOlustur_Taksitli" />

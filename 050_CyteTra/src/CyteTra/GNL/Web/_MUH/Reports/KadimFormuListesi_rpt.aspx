@@ -3,7 +3,7 @@
     <gnl:bLegendLabel ID="lblKadimFormListesi_Aciklama" runat="server" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
-    <telerik:RadComboBox ID="cmbOkullar" runat="server" />
+    <telerik:RadComboBox ID="cmbOkullar" runat="server" DataTextField="OkulAdi" DataValueField="OkulID" />
     <gnl:bPanel ID="pnlTarih" runat="server" />
     <gnl:bLabel ID="label1" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />

@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bPanel ID="BPanel2" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
-    <telerik:RadComboBox ID="cmbOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOkullar_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbOkullar" runat="server" DataTextField="OkulAdi" DataValueField="OkulID" AutoPostBack="true" OnSelectedIndexChanged="cmbOkullar_SelectedIndexChanged" />
     <gnl:bPanel ID="BPanel3" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <telerik:RadComboBox ID="ddlseviyeler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlseviyeler_SelectedIndexChanged" />
@@ -13,7 +13,7 @@
     <gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
     <gnl:bPanel ID="BPanel5" runat="server" />
     <gnl:bLabel ID="BLabel5" runat="server" />
-    <telerik:RadComboBox ID="cmbBorcTuru" runat="server" />
+    <telerik:RadComboBox ID="cmbBorcTuru" runat="server" DataTextField="Aciklama" DataValueField="BorcTurID" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <gnl:bRadioButtonList ID="KayitDurumuRBL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="KayitDurumuRBL_SelectedIndexChanged" />
     <gnl:bLegendLabel ID="bLegendLabel2" runat="server" />
