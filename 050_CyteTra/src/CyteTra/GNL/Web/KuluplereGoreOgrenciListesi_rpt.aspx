@@ -5,7 +5,7 @@
     <gnl:bPanel ID="Pnl" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bLabel ID="lblKulupler" runat="server" />
-    <gnl:bDropDownList ID="kuluplerDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="kuluplerDdl_SelectedIndexChanged" />
+    <gnl:bDropDownList ID="kuluplerDdl" runat="server" DataTextField="KulupAdi" DataValueField="KulupID" AutoPostBack="true" OnSelectedIndexChanged="kuluplerDdl_SelectedIndexChanged" />
     <gnl:bLabel ID="donemLbl" runat="server" />
     <gnl:bDropDownList ID="DonemDropdown" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DonemDropdown_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel2" runat="server" />

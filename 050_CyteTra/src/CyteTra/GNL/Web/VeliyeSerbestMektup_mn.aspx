@@ -28,7 +28,7 @@
     <gnl:bTextBox ID="SayiBTB" runat="server" />
     <gnl:bRadioButton ID="SolBRadioBtn" runat="server" />
     <gnl:bActionBar ID="VDMBActionBar" runat="server" OnActionBarClick="VDMBActionBar_ActionBarClick" />
-    <gnl:bDropDownList ID="ddlOkullar" runat="server" />
+    <gnl:bDropDownList ID="ddlOkullar" runat="server" DataTextField="OkulAdi" DataValueField="DersYiliID" />
     <gnl:bDateTimePicker ID="dtpTarih" runat="server" />
     <asp:HiddenField ID="hdnVeliMektupDetayID" runat="server" />
     <asp:HiddenField ID="hdnVeliMektupID" runat="server" />
