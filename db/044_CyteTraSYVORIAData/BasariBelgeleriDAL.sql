@@ -1,6 +1,6 @@
 -- BasariBelgeleriDAL (SYVORIA_BasariBelgeleriTakipCizelgeleri): a school's certificates of a school
--- year (thanks, commendation, honour, high achievement) per class (or per level: a row without a
--- class). Every procedure BasariBelgeleriDAL names, in the shape of DisiplinDAL's: per level / of a
+-- year (thanks, commendation, honour, high achievement) per class. Every procedure
+-- BasariBelgeleriDAL names, in the shape of DisiplinDAL's: per level / of a
 -- level's classes / of a class, the statistics of an institution's schools, the five-year charts,
 -- the comparison of the picked schools, the grid's XML save (and Calc, which nothing calls).
 
@@ -18,9 +18,9 @@ CREATE TABLE IF NOT EXISTS SYVORIA_BasariBelgeleriTakipCizelgeleri (
 );
 
 DELIMITER //
--- find: the school's year per level: the level's own row (saved without a class), else the sum of
--- its classes' rows (0 with none); Hesapla: nothing in the database holds these figures to compute
--- them from, so the saved figures are given either way.
+-- find: the school's year per level: the sum of its classes' rows (0 with none; a level's own row,
+-- which no save writes, would stand instead); Hesapla: nothing in the database holds these figures
+-- to compute them from, so the saved figures are given either way.
 CREATE PROCEDURE PRC_SYVORIA_BasariBelgeleriTakipCizelgesi_Find(IN OkulID CHAR(36), IN EgitimYilID INT, IN Hesapla TINYINT(1))
 BEGIN
   SELECT L.BasariBelgeleriTakipCizelgeID, OkulID AS OkulID, EgitimYilID AS EgitimYilID, V.SeviyeID, FN_SNV_SeviyeKodu(V.SeviyeID) AS SeviyeKodu,
@@ -137,8 +137,9 @@ BEGIN
     ORDER BY O.OkulAdi;
 END //
 -- save: the page's <Table><BasariBelgeleriTakipCizelgesi><BasariBelgeleriTakipCizelgeID/><OkulID/><EgitimYilID/><SeviyeID/>[<SinifID/>]<figures/></BasariBelgeleriTakipCizelgesi>...</Table>:
--- each row updates the school's row of that year, level and class (a level's own row has no class)
--- or is added under its BasariBelgeleriTakipCizelgeID (a new key when it has none); Result 1.
+-- each row updates the school's row of that year, level and class (the "Tümü" tab's rows, whose
+-- SinifID is empty, are refused as SQL Server refused them: FN_SYVORIA_XmlGuid) or is added under
+-- its BasariBelgeleriTakipCizelgeID (a new key when it has none); Result 1.
 CREATE PROCEDURE PRC_SYVORIA_BasariBelgeleriTakipCizelgesi_SaveXML(OUT Result TINYINT(1), IN Xml LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(Xml, 'count(/Table/BasariBelgeleriTakipCizelgesi)');
@@ -154,7 +155,7 @@ BEGIN
     SET okul = LOWER(ExtractValue(Xml, CONCAT('/Table/BasariBelgeleriTakipCizelgesi[', i, ']/OkulID')));
     SET yil = ExtractValue(Xml, CONCAT('/Table/BasariBelgeleriTakipCizelgesi[', i, ']/EgitimYilID'));
     SET seviye = NULLIF(ExtractValue(Xml, CONCAT('/Table/BasariBelgeleriTakipCizelgesi[', i, ']/SeviyeID')), '');
-    SET sinif = LOWER(NULLIF(ExtractValue(Xml, CONCAT('/Table/BasariBelgeleriTakipCizelgesi[', i, ']/SinifID')), ''));
+    SET sinif = FN_SYVORIA_XmlGuid(Xml, CONCAT('/Table/BasariBelgeleriTakipCizelgesi[', i, ']/SinifID'));
     SET mevcut = NULL;
     SELECT X.BasariBelgeleriTakipCizelgeID INTO mevcut FROM SYVORIA_BasariBelgeleriTakipCizelgeleri X
       WHERE X.BasariBelgeleriTakipCizelgeID = anahtar OR (X.OkulID = okul AND X.EgitimYilID = yil AND X.SeviyeID <=> seviye AND X.SinifID <=> sinif)

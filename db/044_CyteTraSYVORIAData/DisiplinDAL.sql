@@ -1,5 +1,5 @@
 -- DisiplinDAL (SYVORIA_DisiplinTakipCizelgeleri): a school's discipline sanctions of a school year
--- per class (or per level: a row without a class), one column per kind (warning, reprimand, change
+-- per class, one column per kind (warning, reprimand, change
 -- of school, short and certified suspension, removal from formal education). Every procedure
 -- DisiplinDAL names: the school's figures per level / of a level's classes / of a class (the
 -- performance page's tabs), the statistics of an institution's schools per level, the five-year
@@ -21,9 +21,9 @@ CREATE TABLE IF NOT EXISTS SYVORIA_DisiplinTakipCizelgeleri (
 );
 
 DELIMITER //
--- find: the school's year per level: the level's own row (saved without a class), else the sum of
--- its classes' rows (0 with none); Hesapla: nothing in the database holds these figures to compute
--- them from, so the saved figures are given either way.
+-- find: the school's year per level: the sum of its classes' rows (0 with none; a level's own row,
+-- which no save writes, would stand instead); Hesapla: nothing in the database holds these figures
+-- to compute them from, so the saved figures are given either way.
 CREATE PROCEDURE PRC_SYVORIA_DisiplinTakipCizelgesi_Find(IN OkulID CHAR(36), IN EgitimYilID INT, IN Hesapla INT)
 BEGIN
   SELECT L.DisiplinTakipCizelgeID, OkulID AS OkulID, EgitimYilID AS EgitimYilID, V.SeviyeID, FN_SNV_SeviyeKodu(V.SeviyeID) AS SeviyeKodu,
@@ -142,8 +142,9 @@ BEGIN
     ORDER BY O.OkulAdi;
 END //
 -- save: the page's <Table><DisiplinTakipCizelgesi><DisiplinTakipCizelgeID/><OkulID/><EgitimYilID/><SeviyeID/>[<SinifID/>]<figures/></DisiplinTakipCizelgesi>...</Table>:
--- each row updates the school's row of that year, level and class (a level's own row has no class)
--- or is added under its DisiplinTakipCizelgeID (a new key when it has none); Result 1.
+-- each row updates the school's row of that year, level and class (the "Tümü" tab's rows, whose
+-- SinifID is empty, are refused as SQL Server refused them: FN_SYVORIA_XmlGuid) or is added under
+-- its DisiplinTakipCizelgeID (a new key when it has none); Result 1.
 CREATE PROCEDURE PRC_SYVORIA_DisiplinTakipCizelgesi_SaveXML(OUT Result TINYINT(1), IN Xml LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(Xml, 'count(/Table/DisiplinTakipCizelgesi)');
@@ -159,7 +160,7 @@ BEGIN
     SET okul = LOWER(ExtractValue(Xml, CONCAT('/Table/DisiplinTakipCizelgesi[', i, ']/OkulID')));
     SET yil = ExtractValue(Xml, CONCAT('/Table/DisiplinTakipCizelgesi[', i, ']/EgitimYilID'));
     SET seviye = NULLIF(ExtractValue(Xml, CONCAT('/Table/DisiplinTakipCizelgesi[', i, ']/SeviyeID')), '');
-    SET sinif = LOWER(NULLIF(ExtractValue(Xml, CONCAT('/Table/DisiplinTakipCizelgesi[', i, ']/SinifID')), ''));
+    SET sinif = FN_SYVORIA_XmlGuid(Xml, CONCAT('/Table/DisiplinTakipCizelgesi[', i, ']/SinifID'));
     SET mevcut = NULL;
     SELECT X.DisiplinTakipCizelgeID INTO mevcut FROM SYVORIA_DisiplinTakipCizelgeleri X
       WHERE X.DisiplinTakipCizelgeID = anahtar OR (X.OkulID = okul AND X.EgitimYilID = yil AND X.SeviyeID <=> seviye AND X.SinifID <=> sinif)

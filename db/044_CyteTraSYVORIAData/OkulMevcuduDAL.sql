@@ -5,13 +5,15 @@
 -- year, GNL_Kisiler.CinsiyetID 1 boy / 2 girl; students graduated or gone, OgrenciArsivTurID 2 / 3,
 -- are not counted; boarders and scholarship holders are not in those tables, so the saved figures
 -- stay); without it a level gives its own saved row, else the sum of its classes' saved rows.
--- The charts and comparisons count the students; the statistics (findIstatistik, the "Genel" per
--- school) sum the saved figures of the schools the filters pick, the "ByCalculation" ones count.
+-- The charts give each year's saved figures as find reads them; the comparisons count the students;
+-- the statistics (findIstatistik, the "Genel" per school) sum the saved figures of the schools the
+-- filters pick, the "ByCalculation" ones count.
 --
 -- The helper functions of the SYVORIA files stand here: FN_SYVORIA_KurumGrupID (the group of a
 -- kind of institution, from the Category of each KurumTurleri member), FN_SYVORIA_OkulSecili (a
--- school passes the statistics filters: institution, school, group, kind; NULL is no filter) and
--- FN_SYVORIA_OkulListede (a school is in the performance pages' list 'id','id',...).
+-- school passes the statistics filters: institution, school, group, kind; NULL is no filter),
+-- FN_SYVORIA_OkulListede (a school is in the performance pages' list 'id','id',...) and
+-- FN_SYVORIA_XmlGuid (a key of the pages' save XML as SQL Server reads it as a uniqueidentifier).
 
 CREATE TABLE IF NOT EXISTS SYVORIA_OkulMevcutlari (
   OkulMevcutID CHAR(36) NOT NULL PRIMARY KEY,
@@ -55,6 +57,18 @@ RETURN (KurumID IS NULL OR OkulunKurumID = KurumID OR OkulunID = KurumID)
 
 CREATE FUNCTION FN_SYVORIA_OkulListede(OkulID CHAR(36), Okullar TEXT) RETURNS TINYINT(1) DETERMINISTIC
 RETURN LOCATE(CONCAT(CHAR(39), LOWER(OkulID), CHAR(39)), LOWER(IFNULL(Okullar, ''))) > 0 //
+
+-- FN_SYVORIA_XmlGuid: the element at Yol as a uniqueidentifier: none is NULL, a GUID its lower-case
+-- text; anything else (an empty element: the level rows of the performance pages' "Tümü" tab) is
+-- refused with SQL Server's conversion error.
+CREATE FUNCTION FN_SYVORIA_XmlGuid(Xml LONGTEXT, Yol VARCHAR(200)) RETURNS CHAR(36) DETERMINISTIC
+BEGIN
+  IF ExtractValue(Xml, CONCAT('count(', Yol, ')')) = 0 THEN RETURN NULL; END IF;
+  IF ExtractValue(Xml, Yol) NOT REGEXP '^[0-9A-Fa-f]{8}(-[0-9A-Fa-f]{4}){3}-[0-9A-Fa-f]{12}$' THEN
+    SIGNAL SQLSTATE '22018' SET MESSAGE_TEXT = 'Conversion failed when converting from a character string to uniqueidentifier.';
+  END IF;
+  RETURN LOWER(ExtractValue(Xml, Yol));
+END //
 
 -- find: per level of the school's classes of the year (see the head).
 CREATE PROCEDURE PRC_SYVORIA_OkulMevcut_Find(IN OkulID CHAR(36), IN EgitimYilID INT, IN Hesapla TINYINT(1))
@@ -145,22 +159,30 @@ BEGIN
     LEFT JOIN SYVORIA_OkulMevcutlari C ON C.OkulID = OkulID AND C.EgitimYilID = EgitimYilID AND C.SinifID = H.SinifID
     ORDER BY H.SeviyeID, S.SinifKodu;
 END //
--- GetOkulGrafikData: the school's classes and students per year (counted), one row for each of the five years up to
--- EgitimYilID, oldest first, as the chart labels them (0 where a year has none).
+-- GetOkulGrafikData: the school's saved figures per year as find reads them (per level its own row,
+-- else the sum of its classes' rows), one row for each of the five years up to EgitimYilID, oldest
+-- first, as the chart labels them (0 where a year has none).
 CREATE PROCEDURE PRC_SYVORIA_OkulMevcut_Grafik_Okul(IN OkulID CHAR(36), IN EgitimYilID INT)
 BEGIN
   SELECT Y.EgitimYilID, CONCAT(Y.EgitimYilID, ' - ', Y.EgitimYilID + 1) AS EgitimYili,
-         COUNT(DISTINCT S.SinifID) AS SubeSayisi,
-         COUNT(DISTINCT CASE WHEN K.CinsiyetID = 1 THEN OS.OgrenciID END) AS ErkekSayisi,
-         COUNT(DISTINCT CASE WHEN K.CinsiyetID = 2 THEN OS.OgrenciID END) AS KizSayisi,
-         COUNT(DISTINCT OS.OgrenciID) AS Toplam,
-         0 AS YatiliErkekSayisi, 0 AS YatiliKizSayisi, 0 AS YatiliToplam,
-         0 AS BursluErkekSayisi, 0 AS BursluKizSayisi, 0 AS BursluToplam
+         IFNULL(SUM(V.SubeSayisi), 0) AS SubeSayisi, IFNULL(SUM(V.ErkekSayisi), 0) AS ErkekSayisi, IFNULL(SUM(V.KizSayisi), 0) AS KizSayisi,
+         IFNULL(SUM(V.ErkekSayisi + V.KizSayisi), 0) AS Toplam,
+         IFNULL(SUM(V.YatiliErkekSayisi), 0) AS YatiliErkekSayisi, IFNULL(SUM(V.YatiliKizSayisi), 0) AS YatiliKizSayisi,
+         IFNULL(SUM(V.YatiliErkekSayisi + V.YatiliKizSayisi), 0) AS YatiliToplam,
+         IFNULL(SUM(V.BursluErkekSayisi), 0) AS BursluErkekSayisi, IFNULL(SUM(V.BursluKizSayisi), 0) AS BursluKizSayisi,
+         IFNULL(SUM(V.BursluErkekSayisi + V.BursluKizSayisi), 0) AS BursluToplam
     FROM (SELECT EgitimYilID - 4 + seq AS EgitimYilID FROM seq_0_to_4) Y
-    LEFT JOIN GNL_DersYillari DY ON DY.OkulID = OkulID AND DY.EgitimYilID = Y.EgitimYilID
-    LEFT JOIN GNL_Siniflar S ON S.DersYiliID = DY.DersYiliID
-    LEFT JOIN GNL_OgrenciSeviyeleri OS ON OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID NOT IN (2, 3)
-    LEFT JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+    LEFT JOIN (SELECT T.EgitimYilID, T.SeviyeID,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.SubeSayisi, NULL)), SUM(T.SubeSayisi)) AS SubeSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.ErkekSayisi, NULL)), SUM(T.ErkekSayisi)) AS ErkekSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.KizSayisi, NULL)), SUM(T.KizSayisi)) AS KizSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.YatiliErkekSayisi, NULL)), SUM(T.YatiliErkekSayisi)) AS YatiliErkekSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.YatiliKizSayisi, NULL)), SUM(T.YatiliKizSayisi)) AS YatiliKizSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.BursluErkekSayisi, NULL)), SUM(T.BursluErkekSayisi)) AS BursluErkekSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.BursluKizSayisi, NULL)), SUM(T.BursluKizSayisi)) AS BursluKizSayisi
+                 FROM SYVORIA_OkulMevcutlari T
+                WHERE T.OkulID = OkulID
+                GROUP BY T.EgitimYilID, T.SeviyeID) V ON V.EgitimYilID = Y.EgitimYilID
     GROUP BY Y.EgitimYilID
     ORDER BY Y.EgitimYilID;
 END //
@@ -168,17 +190,24 @@ END //
 CREATE PROCEDURE PRC_SYVORIA_OkulMevcut_Grafik_Seviye(IN OkulID CHAR(36), IN SeviyeID INT, IN EgitimYilID INT)
 BEGIN
   SELECT Y.EgitimYilID, CONCAT(Y.EgitimYilID, ' - ', Y.EgitimYilID + 1) AS EgitimYili,
-         COUNT(DISTINCT S.SinifID) AS SubeSayisi,
-         COUNT(DISTINCT CASE WHEN K.CinsiyetID = 1 THEN OS.OgrenciID END) AS ErkekSayisi,
-         COUNT(DISTINCT CASE WHEN K.CinsiyetID = 2 THEN OS.OgrenciID END) AS KizSayisi,
-         COUNT(DISTINCT OS.OgrenciID) AS Toplam,
-         0 AS YatiliErkekSayisi, 0 AS YatiliKizSayisi, 0 AS YatiliToplam,
-         0 AS BursluErkekSayisi, 0 AS BursluKizSayisi, 0 AS BursluToplam
+         IFNULL(SUM(V.SubeSayisi), 0) AS SubeSayisi, IFNULL(SUM(V.ErkekSayisi), 0) AS ErkekSayisi, IFNULL(SUM(V.KizSayisi), 0) AS KizSayisi,
+         IFNULL(SUM(V.ErkekSayisi + V.KizSayisi), 0) AS Toplam,
+         IFNULL(SUM(V.YatiliErkekSayisi), 0) AS YatiliErkekSayisi, IFNULL(SUM(V.YatiliKizSayisi), 0) AS YatiliKizSayisi,
+         IFNULL(SUM(V.YatiliErkekSayisi + V.YatiliKizSayisi), 0) AS YatiliToplam,
+         IFNULL(SUM(V.BursluErkekSayisi), 0) AS BursluErkekSayisi, IFNULL(SUM(V.BursluKizSayisi), 0) AS BursluKizSayisi,
+         IFNULL(SUM(V.BursluErkekSayisi + V.BursluKizSayisi), 0) AS BursluToplam
     FROM (SELECT EgitimYilID - 4 + seq AS EgitimYilID FROM seq_0_to_4) Y
-    LEFT JOIN GNL_DersYillari DY ON DY.OkulID = OkulID AND DY.EgitimYilID = Y.EgitimYilID
-    LEFT JOIN GNL_Siniflar S ON S.DersYiliID = DY.DersYiliID AND S.SeviyeID = SeviyeID
-    LEFT JOIN GNL_OgrenciSeviyeleri OS ON OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID NOT IN (2, 3)
-    LEFT JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+    LEFT JOIN (SELECT T.EgitimYilID, T.SeviyeID,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.SubeSayisi, NULL)), SUM(T.SubeSayisi)) AS SubeSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.ErkekSayisi, NULL)), SUM(T.ErkekSayisi)) AS ErkekSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.KizSayisi, NULL)), SUM(T.KizSayisi)) AS KizSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.YatiliErkekSayisi, NULL)), SUM(T.YatiliErkekSayisi)) AS YatiliErkekSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.YatiliKizSayisi, NULL)), SUM(T.YatiliKizSayisi)) AS YatiliKizSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.BursluErkekSayisi, NULL)), SUM(T.BursluErkekSayisi)) AS BursluErkekSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.BursluKizSayisi, NULL)), SUM(T.BursluKizSayisi)) AS BursluKizSayisi
+                 FROM SYVORIA_OkulMevcutlari T
+                WHERE T.OkulID = OkulID AND T.SeviyeID = SeviyeID
+                GROUP BY T.EgitimYilID, T.SeviyeID) V ON V.EgitimYilID = Y.EgitimYilID
     GROUP BY Y.EgitimYilID
     ORDER BY Y.EgitimYilID;
 END //
@@ -186,17 +215,26 @@ END //
 CREATE PROCEDURE PRC_SYVORIA_OkulMevcut_Grafik_Sinif(IN OkulID CHAR(36), IN SinifID CHAR(36), IN EgitimYilID INT)
 BEGIN
   SELECT Y.EgitimYilID, CONCAT(Y.EgitimYilID, ' - ', Y.EgitimYilID + 1) AS EgitimYili,
-         COUNT(DISTINCT S.SinifID) AS SubeSayisi,
-         COUNT(DISTINCT CASE WHEN K.CinsiyetID = 1 THEN OS.OgrenciID END) AS ErkekSayisi,
-         COUNT(DISTINCT CASE WHEN K.CinsiyetID = 2 THEN OS.OgrenciID END) AS KizSayisi,
-         COUNT(DISTINCT OS.OgrenciID) AS Toplam,
-         0 AS YatiliErkekSayisi, 0 AS YatiliKizSayisi, 0 AS YatiliToplam,
-         0 AS BursluErkekSayisi, 0 AS BursluKizSayisi, 0 AS BursluToplam
+         IFNULL(SUM(V.SubeSayisi), 0) AS SubeSayisi, IFNULL(SUM(V.ErkekSayisi), 0) AS ErkekSayisi, IFNULL(SUM(V.KizSayisi), 0) AS KizSayisi,
+         IFNULL(SUM(V.ErkekSayisi + V.KizSayisi), 0) AS Toplam,
+         IFNULL(SUM(V.YatiliErkekSayisi), 0) AS YatiliErkekSayisi, IFNULL(SUM(V.YatiliKizSayisi), 0) AS YatiliKizSayisi,
+         IFNULL(SUM(V.YatiliErkekSayisi + V.YatiliKizSayisi), 0) AS YatiliToplam,
+         IFNULL(SUM(V.BursluErkekSayisi), 0) AS BursluErkekSayisi, IFNULL(SUM(V.BursluKizSayisi), 0) AS BursluKizSayisi,
+         IFNULL(SUM(V.BursluErkekSayisi + V.BursluKizSayisi), 0) AS BursluToplam
     FROM (SELECT EgitimYilID - 4 + seq AS EgitimYilID FROM seq_0_to_4) Y
-    LEFT JOIN GNL_DersYillari DY ON DY.OkulID = OkulID AND DY.EgitimYilID = Y.EgitimYilID
-    LEFT JOIN GNL_Siniflar S ON S.DersYiliID = DY.DersYiliID AND S.SinifKodu = (SELECT S2.SinifKodu FROM GNL_Siniflar S2 WHERE S2.SinifID = SinifID)
-    LEFT JOIN GNL_OgrenciSeviyeleri OS ON OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID NOT IN (2, 3)
-    LEFT JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+    LEFT JOIN (SELECT T.EgitimYilID, T.SeviyeID,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.SubeSayisi, NULL)), SUM(T.SubeSayisi)) AS SubeSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.ErkekSayisi, NULL)), SUM(T.ErkekSayisi)) AS ErkekSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.KizSayisi, NULL)), SUM(T.KizSayisi)) AS KizSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.YatiliErkekSayisi, NULL)), SUM(T.YatiliErkekSayisi)) AS YatiliErkekSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.YatiliKizSayisi, NULL)), SUM(T.YatiliKizSayisi)) AS YatiliKizSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.BursluErkekSayisi, NULL)), SUM(T.BursluErkekSayisi)) AS BursluErkekSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.BursluKizSayisi, NULL)), SUM(T.BursluKizSayisi)) AS BursluKizSayisi
+                 FROM SYVORIA_OkulMevcutlari T
+                 INNER JOIN GNL_Siniflar S ON S.SinifID = T.SinifID
+                WHERE T.OkulID = OkulID
+                  AND S.SinifKodu = (SELECT S2.SinifKodu FROM GNL_Siniflar S2 WHERE S2.SinifID = SinifID)
+                GROUP BY T.EgitimYilID, T.SeviyeID) V ON V.EgitimYilID = Y.EgitimYilID
     GROUP BY Y.EgitimYilID
     ORDER BY Y.EgitimYilID;
 END //
@@ -359,8 +397,9 @@ BEGIN
     ORDER BY V.SeviyeID;
 END //
 -- save: the page's <Table><OkulMevcudu><OkulMevcutID/><OkulID/><EgitimYilID/><SeviyeID/>[<SinifID/>]<figures/></OkulMevcudu>...</Table>:
--- each row updates the school's row of that year, level and class (a level's own row has no class)
--- or is added under its OkulMevcutID (a new key when it has none); Result 1.
+-- each row updates the school's row of that year, level and class (a level's own row has no SinifID
+-- element; an empty one is refused, FN_SYVORIA_XmlGuid) or is added under its OkulMevcutID (a new
+-- key when it has none); Result 1.
 CREATE PROCEDURE PRC_SYVORIA_OkulMevcut_SaveXML(OUT Result TINYINT(1), IN Xml LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(Xml, 'count(/Table/OkulMevcudu)');
@@ -376,7 +415,7 @@ BEGIN
     SET okul = LOWER(ExtractValue(Xml, CONCAT('/Table/OkulMevcudu[', i, ']/OkulID')));
     SET yil = ExtractValue(Xml, CONCAT('/Table/OkulMevcudu[', i, ']/EgitimYilID'));
     SET seviye = NULLIF(ExtractValue(Xml, CONCAT('/Table/OkulMevcudu[', i, ']/SeviyeID')), '');
-    SET sinif = LOWER(NULLIF(ExtractValue(Xml, CONCAT('/Table/OkulMevcudu[', i, ']/SinifID')), ''));
+    SET sinif = FN_SYVORIA_XmlGuid(Xml, CONCAT('/Table/OkulMevcudu[', i, ']/SinifID'));
     SET mevcut = NULL;
     SELECT X.OkulMevcutID INTO mevcut FROM SYVORIA_OkulMevcutlari X
       WHERE X.OkulMevcutID = anahtar OR (X.OkulID = okul AND X.EgitimYilID = yil AND X.SeviyeID <=> seviye AND X.SinifID <=> sinif)

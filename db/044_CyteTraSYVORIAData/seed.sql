@@ -2,7 +2,8 @@
 -- activity, project codes and definitions) and Deneme Lisesi's figures of 2025-2026 (and of
 -- 2024-2025 where a page compares years), so that each entry page, statistics and performance page
 -- shows rows. Keys 5a1e0000-0000-4000-8044-...; the school 5a1e...001, its classes 9-A (601), 9-B
--- (602), 10-A (603), its institution 5a1e...0a1.
+-- (602), 10-A (603), 12-A (5a1e...8027-...601), its institution 5a1e...0a1. The figures entered per
+-- class stand in class rows (the school roll too: the performance pages' "Tümü" tab saves no level row).
 
 INSERT INTO SYVORIA_OkulButceKalemleri (OkulButceKalemID, OkulButceTurID, OkulButceKalemi) VALUES
   (1, 1, 'Bağışlar'), (2, 1, 'Kantin Kira Geliri'), (3, 1, 'Okul Aile Birliği Katkısı'),
@@ -40,13 +41,13 @@ INSERT INTO SYVORIA_OgrenciIstatistikleri (OgrenciIstatistikID, OkulID, EgitimYi
 
 INSERT INTO SYVORIA_OkulMevcutlari (OkulMevcutID, OkulID, EgitimYilID, SeviyeID, SinifID, SubeSayisi, ErkekSayisi, KizSayisi,
   YatiliErkekSayisi, YatiliKizSayisi, BursluErkekSayisi, BursluKizSayisi) VALUES
-  ('5a1e0000-0000-4000-8044-000000000501', '5a1e0000-0000-4000-8000-000000000001', 2025, 11, NULL, 2, 3, 3, 0, 0, 1, 0),
-  ('5a1e0000-0000-4000-8044-000000000502', '5a1e0000-0000-4000-8000-000000000001', 2025, 12, NULL, 1, 1, 1, 0, 0, 0, 1),
-  ('5a1e0000-0000-4000-8044-000000000503', '5a1e0000-0000-4000-8000-000000000001', 2025, 14, NULL, 1, 1, 1, 0, 0, 0, 0);
+  ('5a1e0000-0000-4000-8044-000000000501', '5a1e0000-0000-4000-8000-000000000001', 2025, 11, '5a1e0000-0000-4000-8000-000000000601', 1, 2, 1, 0, 0, 1, 0),
+  ('5a1e0000-0000-4000-8044-000000000504', '5a1e0000-0000-4000-8000-000000000001', 2025, 11, '5a1e0000-0000-4000-8000-000000000602', 1, 1, 2, 0, 0, 0, 0),
+  ('5a1e0000-0000-4000-8044-000000000502', '5a1e0000-0000-4000-8000-000000000001', 2025, 12, '5a1e0000-0000-4000-8000-000000000603', 1, 1, 1, 0, 0, 0, 1),
+  ('5a1e0000-0000-4000-8044-000000000503', '5a1e0000-0000-4000-8000-000000000001', 2025, 14, '5a1e0000-0000-4000-8027-000000000601', 1, 1, 1, 0, 0, 0, 0);
 
 INSERT INTO SYVORIA_DisiplinTakipCizelgeleri (DisiplinTakipCizelgeID, OkulID, EgitimYilID, SeviyeID, SinifID, Tur_Uyari, Tur_Kinama) VALUES
-  ('5a1e0000-0000-4000-8044-000000000601', '5a1e0000-0000-4000-8000-000000000001', 2025, 11, '5a1e0000-0000-4000-8000-000000000601', 2, 1),
-  ('5a1e0000-0000-4000-8044-000000000602', '5a1e0000-0000-4000-8000-000000000001', 2024, 11, NULL, 1, 0);
+  ('5a1e0000-0000-4000-8044-000000000601', '5a1e0000-0000-4000-8000-000000000001', 2025, 11, '5a1e0000-0000-4000-8000-000000000601', 2, 1);
 
 INSERT INTO SYVORIA_BasariBelgeleriTakipCizelgeleri (BasariBelgeleriTakipCizelgeID, OkulID, EgitimYilID, SeviyeID, SinifID,
   Tur_TesekkurBelgesi, Tur_TakdirBelgesi) VALUES

@@ -2,7 +2,7 @@
  * Issue 73, the SYVORIA performance charts (Disiplin, OkulMevcudu, DevamTakipCizelgesi, AkademikEtkinlik):
  * each page labels the chosen year and the four before it, oldest first, and adds one item per row in
  * order, so their chart procedures give one row for each of those five years, in that order, on the
- * seeded MariaDB (Deneme Lisesi's figures of 2025-2026 and a warning in 2024-2025).
+ * seeded MariaDB (Deneme Lisesi's figures of 2025-2026; none in 2024-2025: its level row went, issue 77).
  */
 using System;
 using System.Configuration;
@@ -36,9 +36,9 @@ namespace CyteTra.Tests
         {
             var years = "2021 2022 2023 2024 2025 | ";
             Assert.Equal(years + "2", YearsAndLast(new DisiplinDAL().GetOkulGrafikData(Okul, 2025), "Tur_Uyari"));
-            Assert.Equal("1", Convert.ToString(new DisiplinDAL().GetSeviyeGrafikData(Okul, 2025, 11).Rows[3]["Tur_Uyari"]));
+            Assert.Equal("", Convert.ToString(new DisiplinDAL().GetSeviyeGrafikData(Okul, 2025, 11).Rows[3]["Tur_Uyari"]));
             Assert.Equal(years + "2", YearsAndLast(new BasariBelgeleriDAL().GetOkulGrafikData(Okul, 2025), "Tur_TesekkurBelgesi"));
-            // The students are counted (other tests may add some): only the last year has any.
+            // The saved figures (other tests may add some): only the last year has any.
             foreach (DataTable mevcut in new[] { new OkulMevcuduDAL().GetOkulGrafikData(Okul, 2025), new OkulMevcuduDAL().GetSeviyeGrafikData(Okul, 11, 2025) })
                 Assert.Equal("2021:0 2022:0 2023:0 2024:0 2025:1", string.Join(" ", mevcut.Rows.Cast<DataRow>().Select(r => r["EgitimYilID"] + ":" + Math.Sign(Convert.ToInt32(r["Toplam"])))));
             Assert.Equal(years + "12.5", YearsAndLast(new DevamTakipCizelgesiDAL().GetGrafikData(Okul, (EgitimYillari)2025, false), "Ay_9"));
