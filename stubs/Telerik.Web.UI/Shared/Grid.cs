@@ -1339,6 +1339,17 @@ namespace Telerik.Web.UI
         }
 
         private bool asking;
+        private bool sourceChanged;
+
+        /// <summary>The rows of the data source control that DataSourceID names (an ObjectDataSource's select).</summary>
+        private IEnumerable SelectFromDataSourceID()
+        {
+            IEnumerable data = null;
+            DataSourceView().Select(DataSourceSelectArguments.Empty, d => data = d);
+            return data;
+        }
+
+        private DataSourceView DataSourceView() { return ((IDataSource)NamingContainer.FindControl(DataSourceID)).GetView(DataMember ?? ""); }
 
         /// <summary>
         /// Binds the master table; with no data source set (none is kept from an earlier request) it asks
@@ -1354,6 +1365,7 @@ namespace Telerik.Web.UI
         private void Bind()
         {
             bound = true;
+            if (!string.IsNullOrEmpty(DataSourceID)) DataSource = SelectFromDataSourceID();
             OnDataBinding(EventArgs.Empty);
             master.DataBind();
             OnDataBound(EventArgs.Empty);
@@ -1391,6 +1403,8 @@ namespace Telerik.Web.UI
             if (Page != null && Page.IsPostBack && master.EnableViewState && EnableViewState && !master.RowsInViewState && !bound)
                 Page.LoadComplete += (s, a) => { if (!bound && Visible && Parents().Any(c => c is Page)) Rebind(); };
             if (Page != null && Page.IsPostBack) { EnsureChildControls(); ReadSelection(); ApplyPostedSelection(); }
+            // A grid on a data source control binds again once the source changes (its select parameters set).
+            if (!string.IsNullOrEmpty(DataSourceID)) DataSourceView().DataSourceViewChanged += (s, a) => sourceChanged = true;
             // First load: the grid asks for its data once the page has loaded, before the page's
             // PreRender (Page.Load, NeedDataSource, ItemCreated, ItemDataBound, Page.PreRender).
             if (Page != null && !Page.IsPostBack && !bound) Page.LoadComplete += (s, a) => { if (!bound && Visible) Rebind(); };
@@ -1456,7 +1470,7 @@ namespace Telerik.Web.UI
 
         protected override void OnPreRender(EventArgs e)
         {
-            if (!bound && Page != null && !Page.IsPostBack) Rebind();
+            if (!bound && Page != null && !Page.IsPostBack || sourceChanged) Rebind();
             bool selectColumn = master.RenderColumns.OfType<GridClientSelectColumn>().Any();
             foreach (GridDataItem item in master.Items)
             {

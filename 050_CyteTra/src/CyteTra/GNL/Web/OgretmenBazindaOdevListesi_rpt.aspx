@@ -13,5 +13,16 @@
             <asp:Parameter Name="DersYiliID" Type="String" />
         </SelectParameters>
     </asp:ObjectDataSource>
-    <gnl:bGrid ID="DersGrid" runat="server" DataSourceID="ODS" AllowMultiRowSelection="true" OnItemDataBound="DersGrid_ItemDataBound" />
+    <gnl:bGrid ID="DersGrid" runat="server" DataSourceID="ODS" AllowMultiRowSelection="true" OnItemDataBound="DersGrid_ItemDataBound">
+        <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
+        <MasterTableView>
+            <Columns>
+                <rad:GridClientSelectColumn UniqueName="Check" />
+                <rad:GridBoundColumn UniqueName="DersKodu" DataField="DersKodu" />
+                <rad:GridBoundColumn UniqueName="DersAdi" DataField="DersAdi" />
+                <rad:GridBoundColumn UniqueName="SeviyeID" DataField="SeviyeID" />
+                <rad:GridBoundColumn UniqueName="DersHavuzuID" DataField="DersHavuzuID" Display="false" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
 </asp:Content>
