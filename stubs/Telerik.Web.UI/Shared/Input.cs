@@ -372,7 +372,7 @@ namespace Telerik.Web.UI
     public class CalendarDayCollection : List<RadCalendarDay> { }
 
     /// <summary>A calendar: a month of day links; clicking one selects it and raises SelectionChanged.</summary>
-    public class RadCalendar : RadWebControl, IPostBackEventHandler
+    public class RadCalendar : RadWebControl, IPostBackEventHandler, IPostBackDataHandler
     {
         private readonly CalendarFastNavigationSettings fastNavigation = new CalendarFastNavigationSettings();
         private readonly CalendarDayCollection specialDays = new CalendarDayCollection();
@@ -427,12 +427,23 @@ namespace Telerik.Web.UI
             }
         }
 
+        protected override void OnPreRender(EventArgs e) { base.OnPreRender(e); Page?.RegisterRequiresPostBack(this); }
+
+        // A clicked day is the selection the post brings, taken before the page's Load as the real calendar's
+        // client state is (DevamsizlikGun_mn's Page_Load lists the new day's absences); SelectionChanged follows.
+        bool IPostBackDataHandler.LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection)
+        {
+            string arg = postCollection["__EVENTARGUMENT"];
+            if (postCollection["__EVENTTARGET"] != UniqueID || arg == null || !arg.StartsWith("D")) return false;
+            SelectedDate = DateTime.ParseExact(arg.Substring(1), "yyyy-MM-dd", CultureInfo.InvariantCulture);
+            return true;
+        }
+        void IPostBackDataHandler.RaisePostDataChangedEvent() { SelectionChanged?.Invoke(this, new SelectedDatesEventArgs(selectedDates)); }
+
         public void RaisePostBackEvent(string eventArgument)
         {
             DateTime d = DateTime.ParseExact(eventArgument.Substring(1), "yyyy-MM-dd", CultureInfo.InvariantCulture);
-            if (eventArgument[0] == 'M') { FocusedDate = d; DefaultViewChanged?.Invoke(this, new DefaultViewChangedEventArgs()); return; }
-            SelectedDate = d;
-            SelectionChanged?.Invoke(this, new SelectedDatesEventArgs(selectedDates));
+            if (eventArgument[0] == 'M') { FocusedDate = d; DefaultViewChanged?.Invoke(this, new DefaultViewChangedEventArgs()); }
         }
     }
 
