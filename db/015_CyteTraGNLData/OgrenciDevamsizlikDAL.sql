@@ -666,9 +666,11 @@ BEGIN
   DROP TEMPORARY TABLE IF EXISTS tmp_IDler;
 END //
 
--- Find_SMS_DevamsizlikUyariBildirimi: the listed classes' students whose days (excused and unexcused)
--- up to BitisTarih reached a warning level of UyarilarXML (the day counts, as IDs); TaramayaGore 1
--- takes only those with no warning dated from BasTarih on (GNL_DevamsizlikUyariTarihleri).
+-- Find_SMS_DevamsizlikUyariBildirimi (SMS/DevamsizlikUyari_mn): the listed classes' students warned
+-- (GNL_DevamsizlikUyariTarihleri) at one of the ticked steps (UyarilarXML: the steps' Sira 1-4) on the
+-- scan date BasTarih (TaramayaGore 1) or from BasTarih to BitisTarih (0), with those warnings' dates at
+-- steps 1-4 (Uyari1..Uyari4), their excused and unexcused days up to BitisTarih (Ozurlu, Ozursuz) and the
+-- mobiles the notice goes to (VeliGSM, AnneGSM, BabaGSM; '' when none).
 CREATE PROCEDURE PRC_GNL_SMS_DevamsizlikUyariBildirimi(IN DersYiliID CHAR(36), IN SiniflarXML LONGTEXT, IN BasTarih DATETIME, IN BitisTarih DATETIME,
   IN TaramayaGore INT, IN ArsivTurID INT, IN UyarilarXML LONGTEXT)
 BEGIN
@@ -683,32 +685,38 @@ BEGIN
     SET i = i + 1;
   END WHILE;
   DROP TEMPORARY TABLE IF EXISTS tmp_Uyarilar;
-  CREATE TEMPORARY TABLE tmp_Uyarilar (Gun DECIMAL(6,2));
+  CREATE TEMPORARY TABLE tmp_Uyarilar (Sira INT);
   WHILE j <= m DO
-    INSERT INTO tmp_Uyarilar VALUES (CAST(NULLIF(ExtractValue(UyarilarXML, CONCAT('//ID[', j, ']/@VALUE')), '') AS DECIMAL(6,2)));
+    INSERT INTO tmp_Uyarilar VALUES (CAST(NULLIF(ExtractValue(UyarilarXML, CONCAT('//ID[', j, ']/@VALUE')), '') AS SIGNED));
     SET j = j + 1;
   END WHILE;
-  SELECT R.*, (SELECT MAX(U.Gun) FROM tmp_Uyarilar U WHERE U.Gun <= R.Toplam) AS UyariGunu
+  SELECT R.*,
+         IFNULL((SELECT SUM(DK.Deger) FROM GNL_OgrenciDevamsizliklari OD INNER JOIN GNL_DevamsizlikKodlari DK ON DK.DevamsizlikKodID = OD.DevamsizlikKodID
+                  WHERE OD.OgrenciID = R.OgrenciID AND OD.DersYiliID = DersYiliID AND DK.DevamsizlikTurID = 1
+                    AND DATE(OD.Tarih) <= DATE(IFNULL(BitisTarih, NOW()))), 0) AS Ozurlu,
+         IFNULL((SELECT SUM(DK.Deger) FROM GNL_OgrenciDevamsizliklari OD INNER JOIN GNL_DevamsizlikKodlari DK ON DK.DevamsizlikKodID = OD.DevamsizlikKodID
+                  WHERE OD.OgrenciID = R.OgrenciID AND OD.DersYiliID = DersYiliID AND DK.DevamsizlikTurID = 2
+                    AND DATE(OD.Tarih) <= DATE(IFNULL(BitisTarih, NOW()))), 0) AS Ozursuz,
+         IFNULL((SELECT FN_SMS_KisiGSM(OY.YakinID) FROM GNL_OgrenciYakinlari OY WHERE OY.OgrenciID = R.OgrenciID AND OY.Veli = 1 LIMIT 1), '') AS VeliGSM,
+         IFNULL((SELECT FN_SMS_KisiGSM(OY.YakinID) FROM GNL_OgrenciYakinlari OY WHERE OY.OgrenciID = R.OgrenciID AND OY.YakinTurID = 1 LIMIT 1), '') AS AnneGSM,
+         IFNULL((SELECT FN_SMS_KisiGSM(OY.YakinID) FROM GNL_OgrenciYakinlari OY WHERE OY.OgrenciID = R.OgrenciID AND OY.YakinTurID = 2 LIMIT 1), '') AS BabaGSM
     FROM (
       SELECT OS.OgrenciID, OS.OgrenciSeviyeID, OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, S.SinifID, S.SinifKodu,
-             IFNULL(SUM(CASE WHEN DK.DevamsizlikTurID = 1 THEN DK.Deger END), 0) AS OzurluToplam,
-             IFNULL(SUM(CASE WHEN DK.DevamsizlikTurID = 2 THEN DK.Deger END), 0) AS OzursuzToplam,
-             IFNULL(SUM(CASE WHEN DK.DevamsizlikTurID IN (1, 2) THEN DK.Deger END), 0) AS Toplam
+             MAX(IF(H.Sira = 1, DATE(U.Tarih), NULL)) AS Uyari1, MAX(IF(H.Sira = 2, DATE(U.Tarih), NULL)) AS Uyari2,
+             MAX(IF(H.Sira = 3, DATE(U.Tarih), NULL)) AS Uyari3, MAX(IF(H.Sira = 4, DATE(U.Tarih), NULL)) AS Uyari4
         FROM GNL_OgrenciSeviyeleri OS
     INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
     INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
         INNER JOIN tmp_IDler X ON X.ID = S.SinifID
-        LEFT JOIN GNL_OgrenciDevamsizliklari OD ON OD.OgrenciID = OS.OgrenciID AND OD.DersYiliID = S.DersYiliID
-          AND DATE(OD.Tarih) <= DATE(IFNULL(BitisTarih, NOW()))
-        LEFT JOIN GNL_DevamsizlikKodlari DK ON DK.DevamsizlikKodID = OD.DevamsizlikKodID
+        INNER JOIN GNL_DevamsizlikUyariTarihleri U ON U.OgrenciID = OS.OgrenciID
+        INNER JOIN GNL_HesaplamaAraliklari H ON H.HesapAralikID = U.HesapAralikID AND H.DersYiliID = S.DersYiliID
         WHERE S.DersYiliID = DersYiliID AND OS.OgrenciArsivTurID = IFNULL(ArsivTurID, 1)
+          AND H.Sira IN (SELECT W.Sira FROM tmp_Uyarilar W)
+          AND (IF(IFNULL(TaramayaGore, 0) = 1, DATE(U.Tarih) = DATE(BasTarih),
+                  DATE(U.Tarih) BETWEEN DATE(BasTarih) AND DATE(IFNULL(BitisTarih, NOW()))))
         GROUP BY OS.OgrenciSeviyeID) R
-    WHERE EXISTS (SELECT 1 FROM tmp_Uyarilar U WHERE U.Gun <= R.Toplam)
-      AND (IFNULL(TaramayaGore, 0) = 0
-           OR NOT EXISTS (SELECT 1 FROM GNL_DevamsizlikUyariTarihleri UT WHERE UT.OgrenciID = R.OgrenciID
-                            AND UT.Tarih >= IFNULL(BasTarih, '1900-01-01')))
     ORDER BY R.SinifKodu, CAST(R.Numarasi AS UNSIGNED);
   DROP TEMPORARY TABLE IF EXISTS tmp_IDler;
   DROP TEMPORARY TABLE IF EXISTS tmp_Uyarilar;

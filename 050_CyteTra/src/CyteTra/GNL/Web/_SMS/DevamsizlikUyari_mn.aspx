@@ -22,7 +22,22 @@
     <gnl:bTextBox ID="txtMsgHeader" runat="server" />
     <gnl:bButton ID="gosterBtn" runat="server" OnClick="gosterBtn_Click" Text="gosterBtn" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
-    <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound" />
+    <gnl:bGrid ID="ogrenciGrid" runat="server" AllowMultiRowSelection="true" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridClientSelectColumn UniqueName="Sec" />
+                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" HeaderText="Numarasi" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" HeaderText="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" HeaderText="Soyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" HeaderText="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="VeliGSM" DataField="VeliGSM" HeaderText="VeliGSM" />
+                <rad:GridBoundColumn UniqueName="AnneGSM" DataField="AnneGSM" HeaderText="AnneGSM" />
+                <rad:GridBoundColumn UniqueName="BabaGSM" DataField="BabaGSM" HeaderText="BabaGSM" />
+                <rad:GridTemplateColumn UniqueName="Mesaj" HeaderText="Mesaj" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <telerik:RadCodeBlock ID="rcbTaramaUyari" runat="server">
         <script type="text/javascript">
