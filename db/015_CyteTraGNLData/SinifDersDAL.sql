@@ -461,7 +461,7 @@ END //
 -- the grade SMS pages read by the codes of the grade slots (GNL_SinavTanimlari): Y1..Y6 written 1-6,
 -- S1..S6 performance / oral 7-12, O1..O6 homework 13-18, P1..P6 project 19-24, DP1..DP6 lesson
 -- activities 35-40, PO1..PO6 performance homework 41-46; D1 and D2 the first and second term's grade,
--- YS the year-end grade.
+-- YS the year-end grade; the mobiles the grade SMS goes to (VeliGSM, AnneGSM, BabaGSM; '' when none).
 CREATE PROCEDURE PRC_GNL_GetOgrencilerBySinifDersID(IN SinifDersXML LONGTEXT, IN DersYiliID CHAR(36), IN OgrenciArsivTurID INT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(IFNULL(SinifDersXML, ''), 'count(//ID)');
@@ -510,7 +510,10 @@ BEGIN
          MAX(CASE WHEN ND.SinavTanimID = 44 THEN ND.Puan END) AS PO4,
          MAX(CASE WHEN ND.SinavTanimID = 45 THEN ND.Puan END) AS PO5,
          MAX(CASE WHEN ND.SinavTanimID = 46 THEN ND.Puan END) AS PO6,
-         MAX(N1.DonemNotu) AS D1, MAX(N2.DonemNotu) AS D2, MAX(YS.YilsonuNotu) AS YS
+         MAX(N1.DonemNotu) AS D1, MAX(N2.DonemNotu) AS D2, MAX(YS.YilsonuNotu) AS YS,
+         IFNULL((SELECT FN_SMS_KisiGSM(Y.YakinID) FROM GNL_OgrenciYakinlari Y WHERE Y.OgrenciID = OS.OgrenciID AND Y.Veli = 1 LIMIT 1), '') AS VeliGSM,
+         IFNULL((SELECT FN_SMS_KisiGSM(Y.YakinID) FROM GNL_OgrenciYakinlari Y WHERE Y.OgrenciID = OS.OgrenciID AND Y.YakinTurID = 1 LIMIT 1), '') AS AnneGSM,
+         IFNULL((SELECT FN_SMS_KisiGSM(Y.YakinID) FROM GNL_OgrenciYakinlari Y WHERE Y.OgrenciID = OS.OgrenciID AND Y.YakinTurID = 2 LIMIT 1), '') AS BabaGSM
     FROM GNL_SinifDersleri SD
     INNER JOIN GNL_Siniflar S ON S.SinifID = SD.SinifID
     INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
