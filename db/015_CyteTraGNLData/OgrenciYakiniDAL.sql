@@ -433,7 +433,7 @@ BEGIN
 END //
 
 -- the brothers and sisters among the students of the education year (students with a common
--- relative), all schools / per school.
+-- relative): all schools, one row each / per school, how many of its students have one there (Sayi).
 CREATE PROCEDURE PRC_GNL_KardesListesi(IN EgitimYilID SMALLINT)
 BEGIN
   SELECT DISTINCT OY.YakinID, CONCAT(V.Adi, ' ', V.Soyadi) AS VeliAdiSoyadi, OY.OgrenciID, CONCAT(K.Adi, ' ', K.Soyadi) AS OgrenciAdiSoyadi,
@@ -452,8 +452,7 @@ END //
 
 CREATE PROCEDURE PRC_GNL_KardesListesiOkulBazinda(IN EgitimYilID SMALLINT)
 BEGIN
-  SELECT DISTINCT OY.YakinID, CONCAT(V.Adi, ' ', V.Soyadi) AS VeliAdiSoyadi, OY.OgrenciID, CONCAT(K.Adi, ' ', K.Soyadi) AS OgrenciAdiSoyadi,
-         OOB.Numarasi, S.SinifAdi, O.OkulAdi, DY.OkulID
+  SELECT DY.OkulID, O.OkulAdi, COUNT(DISTINCT OY.OgrenciID) AS Sayi
     FROM GNL_OgrenciYakinlari OY
     INNER JOIN GNL_Kisiler V ON V.KisiID = OY.YakinID
     INNER JOIN GNL_Kisiler K ON K.KisiID = OY.OgrenciID
@@ -467,7 +466,8 @@ BEGIN
         INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
         INNER JOIN GNL_DersYillari D2 ON D2.DersYiliID = S2.DersYiliID AND D2.OkulID = DY.OkulID AND D2.EgitimYilID = EgitimYilID
         WHERE O2.YakinID = OY.YakinID AND O2.OgrenciID <> OY.OgrenciID AND O2.Veli = 1)
-    ORDER BY O.OkulAdi, VeliAdiSoyadi, OgrenciAdiSoyadi;
+    GROUP BY DY.OkulID, O.OkulAdi
+    ORDER BY O.OkulAdi;
 END //
 
 -- the school's current students of the year whose relatives' information is missing: no
