@@ -193,7 +193,9 @@ BEGIN
            IF(OrijinID = 3, CONCAT(Y.Adi, ' ', Y.Soyadi), CONCAT(K.Adi, ' ', K.Soyadi)) AS AdiSoyadi,
            IF(OrijinID = 3, Y.TCKimlikNo, K.TCKimlikNo) AS TCKimlikNo,
            U.KullaniciAdi, IFNULL(U.Sifre, '') AS Sifre, S.SinifAdi, OOB.Numarasi, OY.YakinTurID,
-           CONCAT(K.Adi, ' ', K.Soyadi) AS OgrenciAdiSoyadi
+           CONCAT(K.Adi, ' ', K.Soyadi) AS OgrenciAdiSoyadi,
+           OS.OgrenciID, IF(OrijinID = 3, CONCAT(Y.Adi, ' ', Y.Soyadi), CONCAT(K.Adi, ' ', K.Soyadi)) AS AdSoyad, -- the relatives' password page (YakinSifreVerme)
+           IFNULL(FN_SMS_KisiGSM(OY.YakinID), '') AS VeliGSM -- reads OgrenciID, AdSoyad and the relative's mobile
       FROM GNL_OgrenciSeviyeleri OS
       INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
       INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID

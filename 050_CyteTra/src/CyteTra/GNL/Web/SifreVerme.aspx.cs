@@ -106,7 +106,7 @@ namespace CyteTra.GNL.Web
 
             // With no class selected, DataSource is left unassigned and no query runs.
             if (SinifIDListesi.Length > 0)
-                this.grid.DataSource = dal.Find_ByOrigin(base.CurrentUser.OkulID, base.CurrentUser.DersYiliID, SinifIDListesi,KisiTipleri.Ogrenci,0,SiralamaAlani);
+                this.grid.DataSource = dal.Find_ByOrigin(base.CurrentUser.OkulID, base.CurrentUser.DersYiliID, SinifIDListesi,KisiTipleri.Yakin,0,SiralamaAlani);
 
         }
 

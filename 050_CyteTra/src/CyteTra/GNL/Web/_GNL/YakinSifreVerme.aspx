@@ -18,7 +18,23 @@
     <gnl:bPanel ID="kullaniciPnl" runat="server" />
     <gnl:bButton ID="SifreSifirlaBButton" runat="server" OnClick="SifreSifirlaBButton_Click" Text="SifreSifirlaBButton" />
     <gnl:bLabel ID="SifreGizliBLabel" runat="server" />
-    <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" OnItemDataBound="grid_ItemDataBound" />
+    <gnl:bGrid ID="grid" runat="server" AllowMultiRowSelection="true" OnNeedDataSource="grid_NeedDataSource" OnItemDataBound="grid_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridClientSelectColumn UniqueName="Sec" />
+                <rad:GridBoundColumn UniqueName="KisiID" DataField="KisiID" Display="false" />
+                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="SinifAdi" DataField="SinifAdi" HeaderText="SinifAdi" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" HeaderText="Numarasi" />
+                <rad:GridBoundColumn UniqueName="OgrenciAdiSoyadi" DataField="OgrenciAdiSoyadi" HeaderText="OgrenciAdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="AdSoyad" DataField="AdSoyad" HeaderText="AdSoyad" />
+                <rad:GridBoundColumn UniqueName="YakinTurID" DataField="YakinTurID" HeaderText="YakinTurID" />
+                <rad:GridBoundColumn UniqueName="TCKimlikNo" DataField="TCKimlikNo" HeaderText="TCKimlikNo" />
+                <rad:GridBoundColumn UniqueName="KullaniciAdi" DataField="KullaniciAdi" HeaderText="KullaniciAdi" />
+                <rad:GridBoundColumn UniqueName="VeliGSM" DataField="VeliGSM" HeaderText="VeliGSM" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bTextBox ID="smsMetni" runat="server" />
     <gnl:bButton ID="smsGonder" runat="server" OnClick="smsGonder_Click" Text="smsGonder" />
