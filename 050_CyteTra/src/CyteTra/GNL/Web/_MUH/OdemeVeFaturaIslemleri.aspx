@@ -31,8 +31,15 @@
         <ClientSettings EnablePostBackOnRowClick="true" />
     </telerik:RadGrid>
     <gnl:bPanel ID="pnlOdemePlaniDetay" runat="server" />
-    <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource" OnSelectedIndexChanged="grdOdemePlaniDetay_SelectedIndexChanged" OnItemDataBound="grdOdemePlaniDetay_ItemDataBound">
-        <MasterTableView DataKeyNames="BorcluOdemePlaniID" />
+    <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" AutoGenerateColumns="false" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource" OnSelectedIndexChanged="grdOdemePlaniDetay_SelectedIndexChanged" OnItemDataBound="grdOdemePlaniDetay_ItemDataBound">
+        <MasterTableView DataKeyNames="BorcluOdemePlaniID">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="TaksitNo" DataField="TaksitNo" HeaderText="TaksitNo" />
+                <telerik:GridBoundColumn UniqueName="OdemeTarihi" DataField="OdemeTarihi" HeaderText="OdemeTarihi" />
+                <telerik:GridBoundColumn UniqueName="TaksitTutari" DataField="TaksitTutari" HeaderText="TaksitTutari" />
+                <telerik:GridTemplateColumn UniqueName="OT" HeaderText="OT" />
+            </Columns>
+        </MasterTableView>
         <ClientSettings EnablePostBackOnRowClick="true" />
     </telerik:RadGrid>
     <telerik:RadTabStrip ID="RTS" runat="server" AutoPostBack="true" OnTabClick="RTS_TabClick">
