@@ -25,10 +25,14 @@ BEGIN
     Tarih = VALUES(Tarih), Durumu = VALUES(Durumu), EkNotlar = VALUES(EkNotlar);
 END //
 
--- GetAll: every entry, newest first.
+-- GetAll: every entry, newest first, with the student's name and the reason (OGRKaraListe's list).
 CREATE PROCEDURE PRC_GNL_KaraListe_GetAll()
 BEGIN
-  SELECT KL.* FROM GNL_KaraListe KL ORDER BY KL.Tarih DESC;
+  SELECT KL.*, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, KS.SebepAciklama
+    FROM GNL_KaraListe KL
+    LEFT JOIN GNL_Kisiler K ON K.KisiID = KL.OgrenciID
+    LEFT JOIN GNL_KaraListeSebepleri KS ON KS.SebepID = KL.SebepID
+    ORDER BY KL.Tarih DESC;
 END //
 
 DELIMITER ;

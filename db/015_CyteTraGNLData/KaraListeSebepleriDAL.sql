@@ -11,10 +11,12 @@ CREATE TABLE IF NOT EXISTS GNL_KaraListeSebepleri (
 
 DELIMITER //
 
+-- A reason saved is active: the page (OGRKaraListe) never sets IsActive, and its list and the payment
+-- page's reason combo show the active ones.
 CREATE PROCEDURE PRC_GNL_KaraListeSebepleri_Kaydet(IN SebepID CHAR(36), IN SebepAciklama VARCHAR(500), IN isActive TINYINT(1))
 BEGIN
-  INSERT INTO GNL_KaraListeSebepleri (SebepID, SebepAciklama, isActive) VALUES (IFNULL(SebepID, UUID()), SebepAciklama, IFNULL(isActive, 1))
-  ON DUPLICATE KEY UPDATE SebepAciklama = VALUES(SebepAciklama), isActive = VALUES(isActive);
+  INSERT INTO GNL_KaraListeSebepleri (SebepID, SebepAciklama, isActive) VALUES (IFNULL(SebepID, UUID()), SebepAciklama, 1)
+  ON DUPLICATE KEY UPDATE SebepAciklama = VALUES(SebepAciklama);
 END //
 
 CREATE PROCEDURE PRC_GNL_KaraListeSebepleri_Sil_By_SebepID(IN SebepID CHAR(36))
