@@ -1097,12 +1097,16 @@ INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo) VALUES
   ('5a1e0000-0000-4000-8169-000000000801', 1, 'Onur', 'Kılıç', 10000016914),
   ('5a1e0000-0000-4000-8169-000000000802', 2, 'Buse', 'Er', 10000016926);
 INSERT INTO GNL_Ogrenciler (OgrenciID) VALUES ('5a1e0000-0000-4000-8169-000000000801'), ('5a1e0000-0000-4000-8169-000000000802');
-INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Numarasi, KayitTarihi, OgretimSuresi, isAktif) VALUES
-  ('5a1e0000-0000-4000-8169-000000000811', '5a1e0000-0000-4000-8169-000000000801', '5a1e0000-0000-4000-8021-000000000b01', '161', '2025-09-08', 4, 1),
-  ('5a1e0000-0000-4000-8169-000000000812', '5a1e0000-0000-4000-8169-000000000802', '5a1e0000-0000-4000-8021-000000000b01', '162', '2025-09-08', 4, 1);
-INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID) VALUES
-  ('5a1e0000-0000-4000-8169-000000000821', '5a1e0000-0000-4000-8169-000000000801', '5a1e0000-0000-4000-8169-000000000601', 1),
-  ('5a1e0000-0000-4000-8169-000000000822', '5a1e0000-0000-4000-8169-000000000802', '5a1e0000-0000-4000-8169-000000000601', 1);
+-- Onur Kılıç and Buse Er: school record and place in the year as the student page saves a new student (first foreign
+-- language İngilizce, conduct score 100, the rest 0 or empty): OgrenciSeviyeDAL.convertToEntity unboxes them.
+INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Numarasi, KayitTarihi, OgretimSuresi, YabanciDilID, isAktif) VALUES
+  ('5a1e0000-0000-4000-8169-000000000811', '5a1e0000-0000-4000-8169-000000000801', '5a1e0000-0000-4000-8021-000000000b01', '161', '2025-09-08', 4, 1, 1),
+  ('5a1e0000-0000-4000-8169-000000000812', '5a1e0000-0000-4000-8169-000000000802', '5a1e0000-0000-4000-8021-000000000b01', '162', '2025-09-08', 4, 1, 1);
+INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID, DavranisPuani, YapilanSosyalEtkinlikSaati,
+  SosyalEtkinlikTamamlandi, KayitYenileme, YetistirmeKursu, Gunduzlu, Parali, Yemekli, Burslu, BursOrani, BursAldigiKurumAdi, KimlikParasi,
+  SeviyedeOkulaKayitli, OkuduguKitapSayisi, BursDurumId, Tesvikli, TesvikMiktari) VALUES
+  ('5a1e0000-0000-4000-8169-000000000821', '5a1e0000-0000-4000-8169-000000000801', '5a1e0000-0000-4000-8169-000000000601', 1, 100, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 0, 1, 0, 0, 0, 0),
+  ('5a1e0000-0000-4000-8169-000000000822', '5a1e0000-0000-4000-8169-000000000802', '5a1e0000-0000-4000-8169-000000000601', 1, 100, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 0, 1, 0, 0, 0, 0);
 INSERT INTO GNL_OgrenciDersleri (OgrenciDersID, OgrenciSeviyeID, DersHavuzuID) VALUES
   ('5a1e0000-0000-4000-8169-000000000831', '5a1e0000-0000-4000-8169-000000000821', '5a1e0000-0000-4000-8169-000000000621'),
   ('5a1e0000-0000-4000-8169-000000000832', '5a1e0000-0000-4000-8169-000000000821', '5a1e0000-0000-4000-8169-000000000622'),

@@ -259,10 +259,14 @@ INSERT INTO GNL_OkulKullaniciRolleri (OkulKullaniciID, RolID) VALUES ('5a1e0000-
 INSERT INTO GNL_Siniflar (SinifID, DersYiliID, SeviyeID, SinifKodu, SinifAdi, Sanal, SubeGrupID, SinifKapasitesi) VALUES
   ('5a1e0000-0000-4000-8021-000000000b21', '5a1e0000-0000-4000-8021-000000000b02', 6, '5-A', '5. Sınıf A Şubesi', 0, 1, 30);
 INSERT INTO GNL_Ogrenciler (OgrenciID) VALUES ('5a1e0000-0000-4000-8021-000000000b31');
-INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Numarasi, KayitTarihi, OgretimSuresi, isAktif) VALUES
-  ('5a1e0000-0000-4000-8021-000000000b32', '5a1e0000-0000-4000-8021-000000000b31', '5a1e0000-0000-4000-8021-000000000b01', '1', '2025-09-08', 1, 1);
-INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID) VALUES
-  ('5a1e0000-0000-4000-8021-000000000b33', '5a1e0000-0000-4000-8021-000000000b31', '5a1e0000-0000-4000-8021-000000000b21', 1);
+-- Ece Kurt: school record and place in the year as the student page saves a new student (first foreign
+-- language İngilizce, conduct score 100, the rest 0 or empty): OgrenciSeviyeDAL.convertToEntity unboxes them.
+INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Numarasi, KayitTarihi, OgretimSuresi, YabanciDilID, isAktif) VALUES
+  ('5a1e0000-0000-4000-8021-000000000b32', '5a1e0000-0000-4000-8021-000000000b31', '5a1e0000-0000-4000-8021-000000000b01', '1', '2025-09-08', 1, 1, 1);
+INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID, DavranisPuani, YapilanSosyalEtkinlikSaati,
+  SosyalEtkinlikTamamlandi, KayitYenileme, YetistirmeKursu, Gunduzlu, Parali, Yemekli, Burslu, BursOrani, BursAldigiKurumAdi, KimlikParasi,
+  SeviyedeOkulaKayitli, OkuduguKitapSayisi, BursDurumId, Tesvikli, TesvikMiktari) VALUES
+  ('5a1e0000-0000-4000-8021-000000000b33', '5a1e0000-0000-4000-8021-000000000b31', '5a1e0000-0000-4000-8021-000000000b21', 1, 100, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 0, 1, 0, 0, 0, 0);
 INSERT INTO Muh_BorcluBilgileri (BorcluBilgiID, OgrenciID, TCKimlikNo, Adi, Soyadi, CepTelefonu, BorcluKendisi) VALUES
   ('5a1e0000-0000-4000-8021-000000000b42', '5a1e0000-0000-4000-8021-000000000b31', 10000050578, 'Aylin', 'Kurt', '0532 000 10 05', 0);
 INSERT INTO MUH_BorcluSozlesmeleri (BorcluSozlesmeID, TaahhutNameNo, IslemNumarasi, TaahhutNameTarihi, Pesinat, PesinatAlindi, DersYiliID,

@@ -73,12 +73,16 @@ INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo) VALUES
 INSERT INTO GNL_Ogrenciler (OgrenciID) VALUES
   ('5a1e0000-0000-4000-8027-000000000801'),
   ('5a1e0000-0000-4000-8027-000000000802');
-INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Numarasi, KayitTarihi, OgretimSuresi, isAktif) VALUES
-  ('5a1e0000-0000-4000-8027-000000000811', '5a1e0000-0000-4000-8027-000000000801', '5a1e0000-0000-4000-8000-000000000001', '121', '2022-09-12', 4, 1),
-  ('5a1e0000-0000-4000-8027-000000000812', '5a1e0000-0000-4000-8027-000000000802', '5a1e0000-0000-4000-8000-000000000001', '122', '2022-09-12', 4, 1);
-INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID) VALUES
-  ('5a1e0000-0000-4000-8027-000000000821', '5a1e0000-0000-4000-8027-000000000801', '5a1e0000-0000-4000-8027-000000000601', 1),
-  ('5a1e0000-0000-4000-8027-000000000822', '5a1e0000-0000-4000-8027-000000000802', '5a1e0000-0000-4000-8027-000000000601', 1);
+-- Mert Aksoy and Esra Tekin: school record and place in the year as the student page saves a new student (first foreign
+-- language İngilizce, conduct score 100, the rest 0 or empty): OgrenciSeviyeDAL.convertToEntity unboxes them.
+INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Numarasi, KayitTarihi, OgretimSuresi, YabanciDilID, isAktif) VALUES
+  ('5a1e0000-0000-4000-8027-000000000811', '5a1e0000-0000-4000-8027-000000000801', '5a1e0000-0000-4000-8000-000000000001', '121', '2022-09-12', 4, 1, 1),
+  ('5a1e0000-0000-4000-8027-000000000812', '5a1e0000-0000-4000-8027-000000000802', '5a1e0000-0000-4000-8000-000000000001', '122', '2022-09-12', 4, 1, 1);
+INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID, DavranisPuani, YapilanSosyalEtkinlikSaati,
+  SosyalEtkinlikTamamlandi, KayitYenileme, YetistirmeKursu, Gunduzlu, Parali, Yemekli, Burslu, BursOrani, BursAldigiKurumAdi, KimlikParasi,
+  SeviyedeOkulaKayitli, OkuduguKitapSayisi, BursDurumId, Tesvikli, TesvikMiktari) VALUES
+  ('5a1e0000-0000-4000-8027-000000000821', '5a1e0000-0000-4000-8027-000000000801', '5a1e0000-0000-4000-8027-000000000601', 1, 100, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 0, 1, 0, 0, 0, 0),
+  ('5a1e0000-0000-4000-8027-000000000822', '5a1e0000-0000-4000-8027-000000000802', '5a1e0000-0000-4000-8027-000000000601', 1, 100, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 0, 1, 0, 0, 0, 0);
 INSERT INTO GNL_YilsonuOrtalamalari (OgrenciSeviyeID, SonucID, Donem1AgirlikliOrtalama, Donem2AgirlikliOrtalama, Donem1AritmetikOrtalama,
     Donem2AritmetikOrtalama, YilsonuAgirlikliOrtalama, YilsonuAritmetikOrtalama) VALUES
   ('5a1e0000-0000-4000-8027-000000000821', 1, 76.80, 80.00, 76.00, 79.00, 78.40, 77.50),
@@ -107,15 +111,19 @@ INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo) VALUES
 INSERT INTO GNL_Ogrenciler (OgrenciID) VALUES
   ('5a1e0000-0000-4000-8027-e45000000801'),
   ('5a1e0000-0000-4000-8027-e45000000802');
-INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Numarasi, KayitTarihi, OgretimSuresi, isAktif) VALUES
-  ('5a1e0000-0000-4000-8027-e45000000811', '5a1e0000-0000-4000-8027-e45000000801', '5a1e0000-0000-4000-8027-e45000000b01', '401', '2021-09-13', 4, 1),
-  ('5a1e0000-0000-4000-8027-e45000000812', '5a1e0000-0000-4000-8027-e45000000802', '5a1e0000-0000-4000-8027-e45000000b01', '402', '2021-09-13', 4, 1);
-INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID) VALUES
-  ('5a1e0000-0000-4000-8027-e45000000821', '5a1e0000-0000-4000-8027-e45000000801', '5a1e0000-0000-4000-8027-e45000000611', 1),
-  ('5a1e0000-0000-4000-8027-e45000000822', '5a1e0000-0000-4000-8027-e45000000801', '5a1e0000-0000-4000-8027-e45000000612', 1),
-  ('5a1e0000-0000-4000-8027-e45000000823', '5a1e0000-0000-4000-8027-e45000000801', '5a1e0000-0000-4000-8027-e45000000613', 1),
-  ('5a1e0000-0000-4000-8027-e45000000824', '5a1e0000-0000-4000-8027-e45000000801', '5a1e0000-0000-4000-8027-e45000000614', 1),
-  ('5a1e0000-0000-4000-8027-e45000000825', '5a1e0000-0000-4000-8027-e45000000802', '5a1e0000-0000-4000-8027-e45000000614', 1);
+-- Deniz Koç and Can Yılmaz: school record and place in the year as the student page saves a new student (first foreign
+-- language İngilizce, conduct score 100, the rest 0 or empty): OgrenciSeviyeDAL.convertToEntity unboxes them.
+INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Numarasi, KayitTarihi, OgretimSuresi, YabanciDilID, isAktif) VALUES
+  ('5a1e0000-0000-4000-8027-e45000000811', '5a1e0000-0000-4000-8027-e45000000801', '5a1e0000-0000-4000-8027-e45000000b01', '401', '2021-09-13', 4, 1, 1),
+  ('5a1e0000-0000-4000-8027-e45000000812', '5a1e0000-0000-4000-8027-e45000000802', '5a1e0000-0000-4000-8027-e45000000b01', '402', '2021-09-13', 4, 1, 1);
+INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID, DavranisPuani, YapilanSosyalEtkinlikSaati,
+  SosyalEtkinlikTamamlandi, KayitYenileme, YetistirmeKursu, Gunduzlu, Parali, Yemekli, Burslu, BursOrani, BursAldigiKurumAdi, KimlikParasi,
+  SeviyedeOkulaKayitli, OkuduguKitapSayisi, BursDurumId, Tesvikli, TesvikMiktari) VALUES
+  ('5a1e0000-0000-4000-8027-e45000000821', '5a1e0000-0000-4000-8027-e45000000801', '5a1e0000-0000-4000-8027-e45000000611', 1, 100, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 0, 1, 0, 0, 0, 0),
+  ('5a1e0000-0000-4000-8027-e45000000822', '5a1e0000-0000-4000-8027-e45000000801', '5a1e0000-0000-4000-8027-e45000000612', 1, 100, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 0, 1, 0, 0, 0, 0),
+  ('5a1e0000-0000-4000-8027-e45000000823', '5a1e0000-0000-4000-8027-e45000000801', '5a1e0000-0000-4000-8027-e45000000613', 1, 100, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 0, 1, 0, 0, 0, 0),
+  ('5a1e0000-0000-4000-8027-e45000000824', '5a1e0000-0000-4000-8027-e45000000801', '5a1e0000-0000-4000-8027-e45000000614', 1, 100, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 0, 1, 0, 0, 0, 0),
+  ('5a1e0000-0000-4000-8027-e45000000825', '5a1e0000-0000-4000-8027-e45000000802', '5a1e0000-0000-4000-8027-e45000000614', 1, 100, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 0, 1, 0, 0, 0, 0);
 INSERT INTO GNL_YilsonuOrtalamalari (OgrenciSeviyeID, SonucID, Donem1AgirlikliOrtalama, Donem2AgirlikliOrtalama, Donem1AritmetikOrtalama,
     Donem2AritmetikOrtalama, YilsonuAgirlikliOrtalama, YilsonuAritmetikOrtalama) VALUES
   ('5a1e0000-0000-4000-8027-e45000000821', 1, 70.00, 72.00, 70.00, 72.00, 71.00, 71.00),
