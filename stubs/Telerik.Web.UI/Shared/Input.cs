@@ -372,7 +372,7 @@ namespace Telerik.Web.UI
     public class CalendarDayCollection : List<RadCalendarDay> { }
 
     /// <summary>A calendar: a month of day links; clicking one selects it and raises SelectionChanged.</summary>
-    public class RadCalendar : RadWebControl, IPostBackEventHandler
+    public class RadCalendar : RadWebControl, IPostBackEventHandler, IPostBackDataHandler
     {
         private readonly CalendarFastNavigationSettings fastNavigation = new CalendarFastNavigationSettings();
         private readonly CalendarDayCollection specialDays = new CalendarDayCollection();
@@ -427,11 +427,22 @@ namespace Telerik.Web.UI
             }
         }
 
+        // A clicked day is the selected date from the post data, before the page's Load, as the real calendar has it
+        // from its client state; SelectionChanged follows as the click's postback event.
+        protected override void OnPreRender(EventArgs e) { base.OnPreRender(e); Page?.RegisterRequiresPostBack(this); }
+        bool IPostBackDataHandler.LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection)
+        {
+            string arg = postCollection["__EVENTARGUMENT"];
+            if (postCollection["__EVENTTARGET"] == UniqueID && arg != null && arg.StartsWith("D"))
+                SelectedDate = DateTime.ParseExact(arg.Substring(1), "yyyy-MM-dd", CultureInfo.InvariantCulture);
+            return false;
+        }
+        void IPostBackDataHandler.RaisePostDataChangedEvent() { }
+
         public void RaisePostBackEvent(string eventArgument)
         {
             DateTime d = DateTime.ParseExact(eventArgument.Substring(1), "yyyy-MM-dd", CultureInfo.InvariantCulture);
             if (eventArgument[0] == 'M') { FocusedDate = d; DefaultViewChanged?.Invoke(this, new DefaultViewChangedEventArgs()); return; }
-            SelectedDate = d;
             SelectionChanged?.Invoke(this, new SelectedDatesEventArgs(selectedDates));
         }
     }
