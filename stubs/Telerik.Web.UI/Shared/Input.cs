@@ -427,23 +427,23 @@ namespace Telerik.Web.UI
             }
         }
 
+        // A clicked day is the selected date from the post data, before the page's Load, as the real calendar has it
+        // from its client state; SelectionChanged follows as the click's postback event.
         protected override void OnPreRender(EventArgs e) { base.OnPreRender(e); Page?.RegisterRequiresPostBack(this); }
-
-        // A clicked day is the selection the post brings, taken before the page's Load as the real calendar's
-        // client state is (DevamsizlikGun_mn's Page_Load lists the new day's absences); SelectionChanged follows.
         bool IPostBackDataHandler.LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection)
         {
             string arg = postCollection["__EVENTARGUMENT"];
-            if (postCollection["__EVENTTARGET"] != UniqueID || arg == null || !arg.StartsWith("D")) return false;
-            SelectedDate = DateTime.ParseExact(arg.Substring(1), "yyyy-MM-dd", CultureInfo.InvariantCulture);
-            return true;
+            if (postCollection["__EVENTTARGET"] == UniqueID && arg != null && arg.StartsWith("D"))
+                SelectedDate = DateTime.ParseExact(arg.Substring(1), "yyyy-MM-dd", CultureInfo.InvariantCulture);
+            return false;
         }
-        void IPostBackDataHandler.RaisePostDataChangedEvent() { SelectionChanged?.Invoke(this, new SelectedDatesEventArgs(selectedDates)); }
+        void IPostBackDataHandler.RaisePostDataChangedEvent() { }
 
         public void RaisePostBackEvent(string eventArgument)
         {
             DateTime d = DateTime.ParseExact(eventArgument.Substring(1), "yyyy-MM-dd", CultureInfo.InvariantCulture);
-            if (eventArgument[0] == 'M') { FocusedDate = d; DefaultViewChanged?.Invoke(this, new DefaultViewChangedEventArgs()); }
+            if (eventArgument[0] == 'M') { FocusedDate = d; DefaultViewChanged?.Invoke(this, new DefaultViewChangedEventArgs()); return; }
+            SelectionChanged?.Invoke(this, new SelectedDatesEventArgs(selectedDates));
         }
     }
 
