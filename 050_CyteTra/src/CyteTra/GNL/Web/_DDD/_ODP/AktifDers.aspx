@@ -6,7 +6,14 @@
     <telerik:RadComboBox ID="cmbDersHavuzu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersHavuzu_SelectedIndexChanged" />
     <img id="btnDersPlaniSearch" runat="server" />
     <telerik:RadComboBox ID="cmbKonular" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbKonular_SelectedIndexChanged" />
-    <telerik:RadGrid ID="grdKazanimlar" runat="server" OnItemDataBound="grdKazanimlar_ItemDataBound" />
+    <telerik:RadGrid ID="grdKazanimlar" runat="server" AllowMultiRowSelection="true" OnItemDataBound="grdKazanimlar_ItemDataBound">
+        <MasterTableView DataKeyNames="DugumID,OgretmenDersPlaniIliskiID" AutoGenerateColumns="false">
+            <Columns>
+                <telerik:GridClientSelectColumn />
+                <telerik:GridBoundColumn UniqueName="DugumAciklama" DataField="DugumAciklama" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <telerik:RadComboBox ID="cmbUygulamaSuresi" runat="server" DataTextField="Aciklama" DataValueField="DersUygulamaSureID" />
     <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" Text="btnNew" />
     <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />

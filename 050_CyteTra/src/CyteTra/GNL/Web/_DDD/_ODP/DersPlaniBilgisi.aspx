@@ -9,7 +9,14 @@
     <div id="knAdi" runat="server"></div>
     <telerik:RadComboBox ID="cmbKonular" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbKonular_SelectedIndexChanged" />
     <div id="kznmlr" runat="server"></div>
-    <telerik:RadGrid ID="grdKazanimlar" runat="server" OnItemDataBound="grdKazanimlar_ItemDataBound" />
+    <telerik:RadGrid ID="grdKazanimlar" runat="server" AllowMultiRowSelection="true" OnItemDataBound="grdKazanimlar_ItemDataBound">
+        <MasterTableView DataKeyNames="DugumID,OgretmenDersPlaniIliskiID" AutoGenerateColumns="false">
+            <Columns>
+                <telerik:GridClientSelectColumn />
+                <telerik:GridBoundColumn UniqueName="DugumAciklama" DataField="DugumAciklama" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <div id="suresi" runat="server"></div>
     <telerik:RadComboBox ID="cmbUygulamaSuresi" runat="server" DataTextField="Aciklama" DataValueField="DersUygulamaSureID" />
     <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" Text="btnNew" />
