@@ -11,11 +11,12 @@
         </Tabs>
     </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="mp" runat="server">
-        <telerik:RadPageView ID="pvKonuKazanim" runat="server" />
+        <telerik:RadPageView ID="pvKonuKazanim" runat="server" ContentUrl="DersPlaniBilgisi.aspx" />
         <telerik:RadPageView ID="pvKavramAraclar" runat="server" />
         <telerik:RadPageView ID="pvOgrenmeOgretme" runat="server" />
         <telerik:RadPageView ID="pvOlcmeDegerlendirme" runat="server" />
         <telerik:RadPageView ID="pvDigerDersIliski" runat="server" />
         <telerik:RadPageView ID="pvAciklamalar" runat="server" />
     </telerik:RadMultiPage>
+    <script type="text/javascript">function RedirectQuery(query) { location.search = query; }</script>
 </asp:Content>
