@@ -13,7 +13,11 @@
 <gnl:bLegendLabel ID="bLegendLabel1" runat="server" />
 <asp:Panel ID="pnlSinavOptikDosyalari" runat="server" />
 <gnl:bActionBar ID="actionBarSinavOptikDosyalari" runat="server" OnActionBarClick="actionBarSinavOptikDosyalari_ActionBarClick" />
+<div id="divAktarilanDosyalar" style="display:none">
 <gnl:bLegendLabel ID="bLegendLabel2" runat="server" />
 <gnl:bListBox ID="lbAktarilanDosyalar" runat="server" />
+</div>
+<div id="divAktarilamayanDosyalar" style="display:none">
 <gnl:bLegendLabel ID="bLegendLabel3" runat="server" />
 <gnl:bListBox ID="lbAktarilamayanDosyalar" runat="server" />
+</div>

@@ -562,7 +562,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // Start and end are shown through TextBoxItemTemplate, whose binding shows 0 instead
             // of the stored value for fields of unused lessons.
             GrdSinavOptikFormDetaylari.ColumnList.Add(
-                bGridColumnType.CheckBox, // was bGridColumnType.check
+                bGridColumnType.Template, // was bGridColumnType.check
                 ResourceManager.getResourceValue("OptikFormTanimlari_Baslangic"),
                 "",
                 SinavOptikFormDetaylariBLL.DAL.FIELD_BASLANGIC,
@@ -572,7 +572,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 HorizontalAlign.Center);
 
             GrdSinavOptikFormDetaylari.ColumnList.Add(
-                bGridColumnType.CheckBox, // was bGridColumnType.check
+                bGridColumnType.Template, // was bGridColumnType.check
                 ResourceManager.getResourceValue("OptikFormTanimlari_Bitis"),
                 "",
                 SinavOptikFormDetaylariBLL.DAL.FIELD_BITIS,
@@ -852,7 +852,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // The file name cell uses the private LinkButton template below, not the web control
             // of the same name.
             GrdSinavOptikDosyalari.ColumnList.Add(
-              bGridColumnType.CheckBox, // was bGridColumnType.check
+              bGridColumnType.Template, // was bGridColumnType.check
               ResourceManager.getResourceValue("SinavOptikDosyalari_DosyaAdi"),
               "",
               SinavOptikDosyalariBLL.DAL.FIELD_OPTIKDOSYAADI,
@@ -863,7 +863,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             // Upload cell read by SinavOptikDosyalariSave.
             GrdSinavOptikDosyalari.ColumnList.Add(
-                bGridColumnType.CheckBox, // was bGridColumnType.check
+                bGridColumnType.Template, // was bGridColumnType.check
                 ResourceManager.getResourceValue("SinavOptikDosyalari_Dosya"),
                 "",
                 SinavOptikDosyalariBLL.DAL.FIELD_OPTIKDOSYA,
