@@ -53,27 +53,38 @@ BEGIN
     WHERE DI.DersIcerikID = DersIcerikID;
 END //
 
--- FindBySinifDersID: the class lesson's contents, newest first.
+-- FindBySinifDersID: the class lesson's contents (FindBySinifDersIDDugumID with no node).
 CREATE PROCEDURE PRC_GNL_DersIcerikleri_FindBySinifDersID(IN SinifDersID CHAR(36))
 BEGIN
-  SELECT DI.*, DI.OgretmenID AS EkleyenKisiID, DI.Tarih AS EklemeTarihi, CONCAT(K.Adi, ' ', K.Soyadi) AS EkleyenAdiSoyadi,
-         (SELECT COUNT(*) FROM GNL_DersIcerikDosyalari F WHERE F.DersIcerikID = DI.DersIcerikID) AS DosyaSayisi
-    FROM GNL_DersIcerikleri DI LEFT JOIN GNL_Kisiler K ON K.KisiID = DI.OgretmenID
-    WHERE DI.SinifDersID = SinifDersID
-    ORDER BY DI.Tarih DESC;
+  CALL PRC_GNL_DersIcerikleri_FindBySinifDersIDDugumID(SinifDersID, NULL);
 END //
 
--- FindBySinifDersIDDugumID: the class lesson's contents tied to the node.
+-- FindBySinifDersIDDugumID: the class lesson's contents tied to the node, newest first, a row for each
+-- of their files and links (one with no file for a content that has none), as DersIcerikleri's list
+-- reads them: the file's columns with its kind as the search gives it (DosyaTuru), the lesson
+-- (DersAdi), the sharing option (Secenek) and the nodes the content is tied to (Konular). A web address
+-- (saved with an empty name and extension) gives no name or extension, so that the list links it.
 CREATE PROCEDURE PRC_GNL_DersIcerikleri_FindBySinifDersIDDugumID(IN SinifDersID CHAR(36), IN DugumID CHAR(36))
 BEGIN
-  SELECT DI.*, DI.OgretmenID AS EkleyenKisiID, DI.Tarih AS EklemeTarihi, CONCAT(K.Adi, ' ', K.Soyadi) AS EkleyenAdiSoyadi
+  SELECT DI.*, DI.OgretmenID AS EkleyenKisiID, DI.Tarih AS EklemeTarihi, CONCAT(K.Adi, ' ', K.Soyadi) AS EkleyenAdiSoyadi,
+         F.DersIcerikDosyaID, NULLIF(F.DosyaAdi, '') AS DosyaAdi, F.DosyaBoyutu, F.DosyaUrl, NULLIF(F.DosyaUzantisi, '') AS DosyaUzantisi,
+         ELT(F.DosyaTuru + 1, 'E-İçerik', 'E-Kitap', 'Akıllı Tahta Dosyası', 'Video', 'Döküman', 'Ses', 'Resim', 'Oyun') AS DosyaTuru,
+         D.DersAdi, DI.PaylasimSeviyesi AS Secenek,
+         (SELECT GROUP_CONCAT(KD.DugumAciklama ORDER BY KD.DugumSira SEPARATOR ', ') FROM GNL_DersIcerikDugumleri DD
+            INNER JOIN KA_Dugumler KD ON KD.DugumID = DD.DugumID WHERE DD.DersIcerikID = DI.DersIcerikID) AS Konular
     FROM GNL_DersIcerikleri DI LEFT JOIN GNL_Kisiler K ON K.KisiID = DI.OgretmenID
+    LEFT JOIN GNL_DersIcerikDosyalari F ON F.DersIcerikID = DI.DersIcerikID
+    LEFT JOIN GNL_SinifDersleri SD ON SD.SinifDersID = DI.SinifDersID
+    LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
+    LEFT JOIN GNL_Dersler D ON D.DersID = DH.DersID
     WHERE DI.SinifDersID = SinifDersID
       AND (DugumID IS NULL OR EXISTS (SELECT 1 FROM GNL_DersIcerikDugumleri DD WHERE DD.DersIcerikID = DI.DersIcerikID AND DD.DugumID = DugumID))
-    ORDER BY DI.Tarih DESC;
+    ORDER BY DI.Tarih DESC, F.DosyaAdi;
 END //
 
 -- Find_DersIcerikleri_ByFilters: the contents a student may see (see above); a filter left NULL is no filter.
+-- The student's content page sends the lesson (GNL_Dersler.DersID) it lists as SinifDersID: the contents
+-- of that class lesson or of a class lesson of that lesson.
 CREATE PROCEDURE PRC_GNL_DersIcerikleri_Find_ByFilters(IN OgrenciSeviyeID CHAR(36), IN PaylasimSecenegi INT, IN SinifDersID CHAR(36),
   IN DugumID CHAR(36))
 BEGIN
@@ -83,7 +94,8 @@ BEGIN
     LEFT JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = OgrenciSeviyeID
     LEFT JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
     WHERE (PaylasimSecenegi IS NULL OR DI.PaylasimSeviyesi = PaylasimSecenegi)
-      AND (SinifDersID IS NULL OR DI.SinifDersID = SinifDersID)
+      AND (SinifDersID IS NULL OR DI.SinifDersID = SinifDersID OR EXISTS (SELECT 1 FROM GNL_SinifDersleri SD
+             INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID WHERE SD.SinifDersID = DI.SinifDersID AND DH.DersID = SinifDersID))
       AND (DugumID IS NULL OR EXISTS (SELECT 1 FROM GNL_DersIcerikDugumleri DD WHERE DD.DersIcerikID = DI.DersIcerikID AND DD.DugumID = DugumID))
       AND (OgrenciSeviyeID IS NULL OR (DI.OgrenciGormeIzni = 1 AND (DI.SinifID = S.SinifID
              OR (DI.PaylasimSeviyesi = 2 AND DI.SeviyeID = S.SeviyeID) OR DI.PaylasimSeviyesi = 3)))

@@ -9,7 +9,7 @@
     <gnl:bLabel ID="LabelDers" runat="server" />
     <gnl:bDropDownList ID="DropDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDers_SelectedIndexChanged" />
     <gnl:bLabel ID="LabelKonu" runat="server" />
-    <rad:RadTreeView ID="btvOgretimProgrami" runat="server" OnNodeExpand="btvOgretimProgrami_NodeExpand" OnNodeCheck="btvOgretimProgrami_OnNodeCheck" />
+    <rad:RadTreeView ID="btvOgretimProgrami" runat="server" CheckBoxes="true" AutoPostBackOnCheck="true" OnNodeExpand="btvOgretimProgrami_NodeExpand" OnNodeCheck="btvOgretimProgrami_OnNodeCheck" />
     <asp:HiddenField ID="dersIcerikIDHdn" runat="server" />
     <asp:HiddenField ID="dersIcerikDosyaIDHdn" runat="server" />
     <asp:Panel ID="downloadPnl" runat="server" />
@@ -22,7 +22,12 @@
         <gnl:bActionButton Type="Back" />
     </gnl:bActionBar>
     <gnl:bPanel ID="BPanel2" runat="server" />
-    <asp:RadioButtonList ID="rdbtnlistchoises" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rdbtnlistchoises_SelectedIndexChanged" />
+    <asp:RadioButtonList ID="rdbtnlistchoises" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rdbtnlistchoises_SelectedIndexChanged">
+        <asp:ListItem Value="0" />
+        <asp:ListItem Value="1" />
+        <asp:ListItem Value="2" />
+        <asp:ListItem Value="3" />
+    </asp:RadioButtonList>
     <gnl:bButton ID="Bbtnsearch" runat="server" OnClick="Bbtnsearch_Click" Text="Bbtnsearch" />
     <gnl:bPanel ID="gridler" runat="server" />
     <asp:HiddenField ID="hdsinifID" runat="server" />

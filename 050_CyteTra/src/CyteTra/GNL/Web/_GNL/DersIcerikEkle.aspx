@@ -12,7 +12,7 @@
     <gnl:bLabel ID="LabelAciklama" runat="server" />
     <gnl:bTextBox ID="aciklamaTxt" runat="server" />
     <gnl:bLabel ID="LabelKonu" runat="server" />
-    <rad:RadTreeView ID="btvOgretimProgrami" runat="server" OnNodeExpand="btvOgretimProgrami_NodeExpand" />
+    <rad:RadTreeView ID="btvOgretimProgrami" runat="server" CheckBoxes="true" OnNodeExpand="btvOgretimProgrami_NodeExpand" />
     <asp:HiddenField ID="dersIcerikIDHdn" runat="server" />
     <asp:HiddenField ID="dersIcerikDosyaIDHdn" runat="server" />
     <gnl:bLabel ID="LabelPaylasim" runat="server" />

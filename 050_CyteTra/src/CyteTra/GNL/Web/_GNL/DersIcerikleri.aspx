@@ -11,7 +11,7 @@
     <gnl:bLabel ID="LabelDers" runat="server" />
     <gnl:bDropDownList ID="DropDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDers_SelectedIndexChanged" />
     <gnl:bLabel ID="LabelKonu" runat="server" />
-    <rad:RadTreeView ID="btvOgretimProgrami" runat="server" OnNodeExpand="btvOgretimProgrami_NodeExpand" OnNodeCheck="btvOgretimProgrami_OnNodeCheck" />
+    <rad:RadTreeView ID="btvOgretimProgrami" runat="server" CheckBoxes="true" AutoPostBackOnCheck="true" OnNodeExpand="btvOgretimProgrami_NodeExpand" OnNodeCheck="btvOgretimProgrami_OnNodeCheck" />
     <asp:HiddenField ID="dersIcerikIDHdn" runat="server" />
     <asp:HiddenField ID="dersIcerikDosyaIDHdn" runat="server" />
     <gnl:bLabel ID="LabelAciklama" runat="server" />
@@ -81,7 +81,29 @@
     <gnl:bTextBox ID="urlTxt8" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bPanel ID="gridler" runat="server" />
-    <telerik:RadGrid ID="IcerikGRD" runat="server" />
+    <telerik:RadGrid ID="IcerikGRD" runat="server" OnNeedDataSource="icerikGrid_NeedDataSource" OnItemDataBound="icerikGrid_ItemDataBound" OnSelectedIndexChanged="icerikGrid_SelectedIndexChanged" OnItemCommand="icerikGrid_ItemCommand">
+        <MasterTableView DataKeyNames="DersIcerikID" AutoGenerateColumns="false">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="DersIcerikID" DataField="DersIcerikID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="DersIcerikDosyaID" DataField="DersIcerikDosyaID" Display="false" />
+                <telerik:GridTemplateColumn UniqueName="DosyaImageColumn">
+                    <ItemTemplate><asp:ImageButton ID="DosyaImage" runat="server" /></ItemTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridBoundColumn UniqueName="DosyaAdi" DataField="DosyaAdi" />
+                <telerik:GridBoundColumn UniqueName="DosyaUzantisi" DataField="DosyaUzantisi" Display="false" />
+                <telerik:GridBoundColumn UniqueName="DosyaUrl" DataField="DosyaUrl" Display="false" />
+                <telerik:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
+                <telerik:GridBoundColumn UniqueName="Konular" DataField="Konular" />
+                <telerik:GridBoundColumn UniqueName="EkleyenAdiSoyadi" DataField="EkleyenAdiSoyadi" />
+                <telerik:GridBoundColumn UniqueName="EklemeTarihi" DataField="EklemeTarihi" />
+                <telerik:GridBoundColumn UniqueName="DosyaTuru" DataField="DosyaTuru" />
+                <telerik:GridBoundColumn UniqueName="Secenek" DataField="Secenek" />
+                <telerik:GridBoundColumn UniqueName="DersAdi" DataField="DersAdi" />
+                <telerik:GridButtonColumn UniqueName="Select" CommandName="Select" Text="bGrid_Sec" />
+                <telerik:GridButtonColumn UniqueName="DeleteColumn" CommandName="Delete" Text="ActionBar_Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="UrlWindow" runat="server" />
     <gnl:bCustomValidator ID="customValidator" runat="server" />
