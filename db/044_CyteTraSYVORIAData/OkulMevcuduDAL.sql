@@ -159,84 +159,47 @@ BEGIN
     LEFT JOIN SYVORIA_OkulMevcutlari C ON C.OkulID = OkulID AND C.EgitimYilID = EgitimYilID AND C.SinifID = H.SinifID
     ORDER BY H.SeviyeID, S.SinifKodu;
 END //
--- GetOkulGrafikData: the school's saved figures per year as find reads them (per level its own row,
--- else the sum of its classes' rows), one row for each of the five years up to EgitimYilID, oldest
--- first, as the chart labels them (0 where a year has none).
+-- The charts (GetOkulGrafikData, GetSeviyeGrafikData, GetSinifGrafikData): the school's saved figures per
+-- year as find reads them (per level its own row, else the sum of its classes' rows), of one level or of
+-- the class's code (9-A) in each year where given, one row for each of the five years up to EgitimYilID,
+-- oldest first, as the chart labels them (0 where a year has none).
+CREATE PROCEDURE PRC_SYVORIA_OkulMevcut_Grafik(IN OkulID CHAR(36), IN SeviyeID INT, IN SinifID CHAR(36), IN EgitimYilID INT)
+BEGIN
+  SELECT Y.EgitimYilID, CONCAT(Y.EgitimYilID, ' - ', Y.EgitimYilID + 1) AS EgitimYili,
+         IFNULL(SUM(V.SubeSayisi), 0) AS SubeSayisi, IFNULL(SUM(V.ErkekSayisi), 0) AS ErkekSayisi, IFNULL(SUM(V.KizSayisi), 0) AS KizSayisi,
+         IFNULL(SUM(V.ErkekSayisi + V.KizSayisi), 0) AS Toplam,
+         IFNULL(SUM(V.YatiliErkekSayisi), 0) AS YatiliErkekSayisi, IFNULL(SUM(V.YatiliKizSayisi), 0) AS YatiliKizSayisi,
+         IFNULL(SUM(V.YatiliErkekSayisi + V.YatiliKizSayisi), 0) AS YatiliToplam,
+         IFNULL(SUM(V.BursluErkekSayisi), 0) AS BursluErkekSayisi, IFNULL(SUM(V.BursluKizSayisi), 0) AS BursluKizSayisi,
+         IFNULL(SUM(V.BursluErkekSayisi + V.BursluKizSayisi), 0) AS BursluToplam
+    FROM (SELECT EgitimYilID - 4 + seq AS EgitimYilID FROM seq_0_to_4) Y
+    LEFT JOIN (SELECT T.EgitimYilID, T.SeviyeID,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.SubeSayisi, NULL)), SUM(T.SubeSayisi)) AS SubeSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.ErkekSayisi, NULL)), SUM(T.ErkekSayisi)) AS ErkekSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.KizSayisi, NULL)), SUM(T.KizSayisi)) AS KizSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.YatiliErkekSayisi, NULL)), SUM(T.YatiliErkekSayisi)) AS YatiliErkekSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.YatiliKizSayisi, NULL)), SUM(T.YatiliKizSayisi)) AS YatiliKizSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.BursluErkekSayisi, NULL)), SUM(T.BursluErkekSayisi)) AS BursluErkekSayisi,
+                      IFNULL(MAX(IF(T.SinifID IS NULL, T.BursluKizSayisi, NULL)), SUM(T.BursluKizSayisi)) AS BursluKizSayisi
+                 FROM SYVORIA_OkulMevcutlari T
+                 LEFT JOIN GNL_Siniflar S ON S.SinifID = T.SinifID
+                WHERE T.OkulID = OkulID AND (SeviyeID IS NULL OR T.SeviyeID = SeviyeID)
+                  AND (SinifID IS NULL OR S.SinifKodu = (SELECT S2.SinifKodu FROM GNL_Siniflar S2 WHERE S2.SinifID = SinifID))
+                GROUP BY T.EgitimYilID, T.SeviyeID) V ON V.EgitimYilID = Y.EgitimYilID
+    GROUP BY Y.EgitimYilID
+    ORDER BY Y.EgitimYilID;
+END //
 CREATE PROCEDURE PRC_SYVORIA_OkulMevcut_Grafik_Okul(IN OkulID CHAR(36), IN EgitimYilID INT)
 BEGIN
-  SELECT Y.EgitimYilID, CONCAT(Y.EgitimYilID, ' - ', Y.EgitimYilID + 1) AS EgitimYili,
-         IFNULL(SUM(V.SubeSayisi), 0) AS SubeSayisi, IFNULL(SUM(V.ErkekSayisi), 0) AS ErkekSayisi, IFNULL(SUM(V.KizSayisi), 0) AS KizSayisi,
-         IFNULL(SUM(V.ErkekSayisi + V.KizSayisi), 0) AS Toplam,
-         IFNULL(SUM(V.YatiliErkekSayisi), 0) AS YatiliErkekSayisi, IFNULL(SUM(V.YatiliKizSayisi), 0) AS YatiliKizSayisi,
-         IFNULL(SUM(V.YatiliErkekSayisi + V.YatiliKizSayisi), 0) AS YatiliToplam,
-         IFNULL(SUM(V.BursluErkekSayisi), 0) AS BursluErkekSayisi, IFNULL(SUM(V.BursluKizSayisi), 0) AS BursluKizSayisi,
-         IFNULL(SUM(V.BursluErkekSayisi + V.BursluKizSayisi), 0) AS BursluToplam
-    FROM (SELECT EgitimYilID - 4 + seq AS EgitimYilID FROM seq_0_to_4) Y
-    LEFT JOIN (SELECT T.EgitimYilID, T.SeviyeID,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.SubeSayisi, NULL)), SUM(T.SubeSayisi)) AS SubeSayisi,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.ErkekSayisi, NULL)), SUM(T.ErkekSayisi)) AS ErkekSayisi,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.KizSayisi, NULL)), SUM(T.KizSayisi)) AS KizSayisi,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.YatiliErkekSayisi, NULL)), SUM(T.YatiliErkekSayisi)) AS YatiliErkekSayisi,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.YatiliKizSayisi, NULL)), SUM(T.YatiliKizSayisi)) AS YatiliKizSayisi,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.BursluErkekSayisi, NULL)), SUM(T.BursluErkekSayisi)) AS BursluErkekSayisi,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.BursluKizSayisi, NULL)), SUM(T.BursluKizSayisi)) AS BursluKizSayisi
-                 FROM SYVORIA_OkulMevcutlari T
-                WHERE T.OkulID = OkulID
-                GROUP BY T.EgitimYilID, T.SeviyeID) V ON V.EgitimYilID = Y.EgitimYilID
-    GROUP BY Y.EgitimYilID
-    ORDER BY Y.EgitimYilID;
+  CALL PRC_SYVORIA_OkulMevcut_Grafik(OkulID, NULL, NULL, EgitimYilID);
 END //
--- GetSeviyeGrafikData: the same, of one level.
 CREATE PROCEDURE PRC_SYVORIA_OkulMevcut_Grafik_Seviye(IN OkulID CHAR(36), IN SeviyeID INT, IN EgitimYilID INT)
 BEGIN
-  SELECT Y.EgitimYilID, CONCAT(Y.EgitimYilID, ' - ', Y.EgitimYilID + 1) AS EgitimYili,
-         IFNULL(SUM(V.SubeSayisi), 0) AS SubeSayisi, IFNULL(SUM(V.ErkekSayisi), 0) AS ErkekSayisi, IFNULL(SUM(V.KizSayisi), 0) AS KizSayisi,
-         IFNULL(SUM(V.ErkekSayisi + V.KizSayisi), 0) AS Toplam,
-         IFNULL(SUM(V.YatiliErkekSayisi), 0) AS YatiliErkekSayisi, IFNULL(SUM(V.YatiliKizSayisi), 0) AS YatiliKizSayisi,
-         IFNULL(SUM(V.YatiliErkekSayisi + V.YatiliKizSayisi), 0) AS YatiliToplam,
-         IFNULL(SUM(V.BursluErkekSayisi), 0) AS BursluErkekSayisi, IFNULL(SUM(V.BursluKizSayisi), 0) AS BursluKizSayisi,
-         IFNULL(SUM(V.BursluErkekSayisi + V.BursluKizSayisi), 0) AS BursluToplam
-    FROM (SELECT EgitimYilID - 4 + seq AS EgitimYilID FROM seq_0_to_4) Y
-    LEFT JOIN (SELECT T.EgitimYilID, T.SeviyeID,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.SubeSayisi, NULL)), SUM(T.SubeSayisi)) AS SubeSayisi,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.ErkekSayisi, NULL)), SUM(T.ErkekSayisi)) AS ErkekSayisi,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.KizSayisi, NULL)), SUM(T.KizSayisi)) AS KizSayisi,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.YatiliErkekSayisi, NULL)), SUM(T.YatiliErkekSayisi)) AS YatiliErkekSayisi,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.YatiliKizSayisi, NULL)), SUM(T.YatiliKizSayisi)) AS YatiliKizSayisi,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.BursluErkekSayisi, NULL)), SUM(T.BursluErkekSayisi)) AS BursluErkekSayisi,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.BursluKizSayisi, NULL)), SUM(T.BursluKizSayisi)) AS BursluKizSayisi
-                 FROM SYVORIA_OkulMevcutlari T
-                WHERE T.OkulID = OkulID AND T.SeviyeID = SeviyeID
-                GROUP BY T.EgitimYilID, T.SeviyeID) V ON V.EgitimYilID = Y.EgitimYilID
-    GROUP BY Y.EgitimYilID
-    ORDER BY Y.EgitimYilID;
+  CALL PRC_SYVORIA_OkulMevcut_Grafik(OkulID, SeviyeID, NULL, EgitimYilID);
 END //
--- GetSinifGrafikData: the same, of the class's code (9-A) in each year.
 CREATE PROCEDURE PRC_SYVORIA_OkulMevcut_Grafik_Sinif(IN OkulID CHAR(36), IN SinifID CHAR(36), IN EgitimYilID INT)
 BEGIN
-  SELECT Y.EgitimYilID, CONCAT(Y.EgitimYilID, ' - ', Y.EgitimYilID + 1) AS EgitimYili,
-         IFNULL(SUM(V.SubeSayisi), 0) AS SubeSayisi, IFNULL(SUM(V.ErkekSayisi), 0) AS ErkekSayisi, IFNULL(SUM(V.KizSayisi), 0) AS KizSayisi,
-         IFNULL(SUM(V.ErkekSayisi + V.KizSayisi), 0) AS Toplam,
-         IFNULL(SUM(V.YatiliErkekSayisi), 0) AS YatiliErkekSayisi, IFNULL(SUM(V.YatiliKizSayisi), 0) AS YatiliKizSayisi,
-         IFNULL(SUM(V.YatiliErkekSayisi + V.YatiliKizSayisi), 0) AS YatiliToplam,
-         IFNULL(SUM(V.BursluErkekSayisi), 0) AS BursluErkekSayisi, IFNULL(SUM(V.BursluKizSayisi), 0) AS BursluKizSayisi,
-         IFNULL(SUM(V.BursluErkekSayisi + V.BursluKizSayisi), 0) AS BursluToplam
-    FROM (SELECT EgitimYilID - 4 + seq AS EgitimYilID FROM seq_0_to_4) Y
-    LEFT JOIN (SELECT T.EgitimYilID, T.SeviyeID,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.SubeSayisi, NULL)), SUM(T.SubeSayisi)) AS SubeSayisi,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.ErkekSayisi, NULL)), SUM(T.ErkekSayisi)) AS ErkekSayisi,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.KizSayisi, NULL)), SUM(T.KizSayisi)) AS KizSayisi,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.YatiliErkekSayisi, NULL)), SUM(T.YatiliErkekSayisi)) AS YatiliErkekSayisi,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.YatiliKizSayisi, NULL)), SUM(T.YatiliKizSayisi)) AS YatiliKizSayisi,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.BursluErkekSayisi, NULL)), SUM(T.BursluErkekSayisi)) AS BursluErkekSayisi,
-                      IFNULL(MAX(IF(T.SinifID IS NULL, T.BursluKizSayisi, NULL)), SUM(T.BursluKizSayisi)) AS BursluKizSayisi
-                 FROM SYVORIA_OkulMevcutlari T
-                 INNER JOIN GNL_Siniflar S ON S.SinifID = T.SinifID
-                WHERE T.OkulID = OkulID
-                  AND S.SinifKodu = (SELECT S2.SinifKodu FROM GNL_Siniflar S2 WHERE S2.SinifID = SinifID)
-                GROUP BY T.EgitimYilID, T.SeviyeID) V ON V.EgitimYilID = Y.EgitimYilID
-    GROUP BY Y.EgitimYilID
-    ORDER BY Y.EgitimYilID;
+  CALL PRC_SYVORIA_OkulMevcut_Grafik(OkulID, NULL, SinifID, EgitimYilID);
 END //
 -- GetKarsilastirmaliOkulMevcudu: the schools of the list, each with its classes and students of the
 -- year (counted).
