@@ -11,7 +11,7 @@ CREATE TABLE IF NOT EXISTS MUH_YapilanOdemeler (
   YapilanOdemeID CHAR(36) NOT NULL PRIMARY KEY,
   BorclusozlesmeID CHAR(36) NULL,
   OdemeTarihi DATETIME NULL,
-  OdemeTutari DECIMAL(19,4) NOT NULL DEFAULT 0,
+  OdemeTutari DOUBLE NOT NULL DEFAULT 0, -- float: the pages cast its sums to double
   OdemeSekliID INT NULL,
   Aciklama VARCHAR(500) NULL,
   FisNo INT NULL,

@@ -31,7 +31,7 @@
         <ClientSettings EnablePostBackOnRowClick="true" />
     </telerik:RadGrid>
     <gnl:bPanel ID="pnlOdemePlaniDetay" runat="server" />
-    <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" AutoGenerateColumns="false" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource" OnSelectedIndexChanged="grdOdemePlaniDetay_SelectedIndexChanged" OnItemDataBound="grdOdemePlaniDetay_ItemDataBound">
+    <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" AutoGenerateColumns="false" ShowFooter="true" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource" OnSelectedIndexChanged="grdOdemePlaniDetay_SelectedIndexChanged" OnItemDataBound="grdOdemePlaniDetay_ItemDataBound">
         <MasterTableView DataKeyNames="BorcluOdemePlaniID">
             <Columns>
                 <telerik:GridBoundColumn UniqueName="TaksitNo" DataField="TaksitNo" HeaderText="TaksitNo" />
