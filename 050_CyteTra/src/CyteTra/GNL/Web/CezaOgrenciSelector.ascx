@@ -19,7 +19,7 @@
 <gnl:bButton ID="AraBButton" runat="server" OnClick="AraBButton_Click" Text="AraBButton" />
 <gnl:bButton ID="TemizleBButton" runat="server" OnClick="TemizleBButton_Click" Text="TemizleBButton" />
 <gnl:bLoadingPanel ID="loading" runat="server" />
-<asp:Panel ID="pnlCezaEkle" runat="server" />
+<asp:Panel ID="pnlCezaEkle" runat="server" Visible="false">
 <asp:Literal ID="litCezaOgrenciOzet" runat="server" />
 <asp:Label ID="lblCezaBaslangic" runat="server" />
 <gnl:bDateTimePicker ID="dtpCezaBaslangic" runat="server" />
@@ -29,13 +29,18 @@
 <asp:HiddenField ID="hidCezaOgrenciID" runat="server" />
 <gnl:bButton ID="btnCezaKaydet" runat="server" OnClick="btnCezaKaydet_Click" Text="btnCezaKaydet" />
 <gnl:bButton ID="btnCezaVazgec" runat="server" OnClick="btnCezaVazgec_Click" Text="btnCezaVazgec" />
+</asp:Panel>
 <gnl:bGrid ID="BGrid" runat="server" OnNeedDataSource="BGrid_NeedDataSource" OnSortCommand="BGrid_SortCommand" OnSelectedIndexChanged="BGrid_SelectedIndexChanged" OnCancelCommand="BGrid_CancelCommand" OnItemDataBound="BGrid_ItemDataBound" OnItemCommand="BGrid_ItemCommand">
     <MasterTableView>
         <Columns>
             <rad:GridTemplateColumn UniqueName="Column0" />
+            <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" HeaderText="Numarasi" />
+            <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" HeaderText="SinifKodu" />
+            <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" HeaderText="Adi" />
+            <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" HeaderText="Soyadi" />
             <rad:GridTemplateColumn UniqueName="TemplateColumn">
                 <ItemTemplate>
-                    <asp:LinkButton ID="btnCezaEkle" runat="server" Text="btnCezaEkle" />
+                    <asp:LinkButton ID="btnCezaEkle" runat="server" CommandName="CezaEkle" CommandArgument='<%# Eval("OgrenciID") %>' Text="btnCezaEkle" />
                     <asp:Literal ID="litDurum" runat="server" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
