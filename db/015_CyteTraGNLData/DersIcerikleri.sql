@@ -84,13 +84,23 @@ END //
 
 -- Find_DersIcerikleri_ByFilters: the contents a student may see (see above); a filter left NULL is no filter.
 -- The student's content page sends the lesson (GNL_Dersler.DersID) it lists as SinifDersID: the contents
--- of that class lesson or of a class lesson of that lesson.
+-- of that class lesson or of a class lesson of that lesson. A row for each file and link, with the columns
+-- FindBySinifDersIDDugumID gives, which the student's list reads.
 CREATE PROCEDURE PRC_GNL_DersIcerikleri_Find_ByFilters(IN OgrenciSeviyeID CHAR(36), IN PaylasimSecenegi INT, IN SinifDersID CHAR(36),
   IN DugumID CHAR(36))
 BEGIN
-  SELECT DI.*, DI.OgretmenID AS EkleyenKisiID, DI.Tarih AS EklemeTarihi, CONCAT(K.Adi, ' ', K.Soyadi) AS EkleyenAdiSoyadi
+  SELECT DI.*, DI.OgretmenID AS EkleyenKisiID, DI.Tarih AS EklemeTarihi, CONCAT(K.Adi, ' ', K.Soyadi) AS EkleyenAdiSoyadi,
+         F.DersIcerikDosyaID, NULLIF(F.DosyaAdi, '') AS DosyaAdi, F.DosyaBoyutu, F.DosyaUrl, NULLIF(F.DosyaUzantisi, '') AS DosyaUzantisi,
+         ELT(F.DosyaTuru + 1, 'E-İçerik', 'E-Kitap', 'Akıllı Tahta Dosyası', 'Video', 'Döküman', 'Ses', 'Resim', 'Oyun') AS DosyaTuru,
+         D.DersAdi, DI.PaylasimSeviyesi AS Secenek,
+         (SELECT GROUP_CONCAT(KD.DugumAciklama ORDER BY KD.DugumSira SEPARATOR ', ') FROM GNL_DersIcerikDugumleri DD
+            INNER JOIN KA_Dugumler KD ON KD.DugumID = DD.DugumID WHERE DD.DersIcerikID = DI.DersIcerikID) AS Konular
     FROM GNL_DersIcerikleri DI
     LEFT JOIN GNL_Kisiler K ON K.KisiID = DI.OgretmenID
+    LEFT JOIN GNL_DersIcerikDosyalari F ON F.DersIcerikID = DI.DersIcerikID
+    LEFT JOIN GNL_SinifDersleri LSD ON LSD.SinifDersID = DI.SinifDersID
+    LEFT JOIN GNL_DersHavuzlari LDH ON LDH.DersHavuzuID = LSD.DersHavuzuID
+    LEFT JOIN GNL_Dersler D ON D.DersID = LDH.DersID
     LEFT JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = OgrenciSeviyeID
     LEFT JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
     WHERE (PaylasimSecenegi IS NULL OR DI.PaylasimSeviyesi = PaylasimSecenegi)
@@ -99,7 +109,7 @@ BEGIN
       AND (DugumID IS NULL OR EXISTS (SELECT 1 FROM GNL_DersIcerikDugumleri DD WHERE DD.DersIcerikID = DI.DersIcerikID AND DD.DugumID = DugumID))
       AND (OgrenciSeviyeID IS NULL OR (DI.OgrenciGormeIzni = 1 AND (DI.SinifID = S.SinifID
              OR (DI.PaylasimSeviyesi = 2 AND DI.SeviyeID = S.SeviyeID) OR DI.PaylasimSeviyesi = 3)))
-    ORDER BY DI.Tarih DESC;
+    ORDER BY DI.Tarih DESC, F.DosyaAdi;
 END //
 
 -- Save: inserts or updates the content.

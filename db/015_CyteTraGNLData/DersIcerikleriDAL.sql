@@ -5,17 +5,21 @@
 -- class's level (SeviyeID), 2 those of the lesson in every class of the year, 3 those of the lesson
 -- in the school's past years. DugumId and OgrenciGormeIzni narrow the list when given. DosyaTuru comes
 -- as the text the page translates (E-İçerik, E-Kitap, Akıllı Tahta Dosyası, Video, Döküman, Ses,
--- Resim, Oyun: DosyaTurleri 0-7).
+-- Resim, Oyun: DosyaTurleri 0-7), Konular the nodes the content is tied to. A web address (saved with
+-- an empty name and extension) gives no name or extension, so that the found row links it.
 
 DELIMITER //
 
 CREATE PROCEDURE PRC_GNL_DersIcerikDosyalari_Find(IN SinifID CHAR(36), IN DersIcerikID CHAR(36), IN SeviyeID INT, IN DersYiliID CHAR(36),
   IN Filtre INT, IN DugumId CHAR(36), IN OgrenciGormeIzni TINYINT(1))
 BEGIN
-  SELECT F.DersIcerikDosyaID, F.DersIcerikID, F.DosyaAdi, F.DosyaBoyutu, F.DosyaUrl, F.DosyaTipi, F.DosyaUzantisi,
+  SELECT F.DersIcerikDosyaID, F.DersIcerikID, NULLIF(F.DosyaAdi, '') AS DosyaAdi, F.DosyaBoyutu, F.DosyaUrl, F.DosyaTipi,
+         NULLIF(F.DosyaUzantisi, '') AS DosyaUzantisi,
          ELT(F.DosyaTuru + 1, 'E-İçerik', 'E-Kitap', 'Akıllı Tahta Dosyası', 'Video', 'Döküman', 'Ses', 'Resim', 'Oyun') AS DosyaTuru,
          DI.Baslik, DI.Aciklama, DI.Tarih AS EklemeTarihi, DI.OgretmenID AS EkleyenKisiID, CONCAT(K.Adi, ' ', K.Soyadi) AS EkleyenAdiSoyadi,
-         DI.SinifDersID, S.SinifID, S.SinifKodu, S.SeviyeID, DH.DersKodu, D.DersAdi, DI.OgrenciGormeIzni
+         DI.SinifDersID, S.SinifID, S.SinifKodu, S.SeviyeID, DH.DersKodu, D.DersAdi, DI.OgrenciGormeIzni,
+         (SELECT GROUP_CONCAT(KD.DugumAciklama ORDER BY KD.DugumSira SEPARATOR ', ') FROM GNL_DersIcerikDugumleri DD
+            INNER JOIN KA_Dugumler KD ON KD.DugumID = DD.DugumID WHERE DD.DersIcerikID = DI.DersIcerikID) AS Konular
     FROM GNL_DersIcerikDosyalari F
     INNER JOIN GNL_DersIcerikleri DI ON DI.DersIcerikID = F.DersIcerikID
     INNER JOIN GNL_SinifDersleri SD ON SD.SinifDersID = DI.SinifDersID

@@ -36,7 +36,29 @@
     <asp:HiddenField ID="hdDersYiliID" runat="server" />
     <asp:HiddenField ID="hdFilter" runat="server" />
     <asp:HiddenField ID="hddugumID" runat="server" />
-    <telerik:RadGrid ID="IcerikGRD" runat="server" OnNeedDataSource="icerikGrid_NeedDataSource" />
+    <telerik:RadGrid ID="IcerikGRD" runat="server" OnNeedDataSource="icerikGrid_NeedDataSource" OnItemDataBound="icerikGrid_ItemDataBound" OnSelectedIndexChanged="icerikGrid_SelectedIndexChanged" OnItemCommand="icerikGrid_ItemCommand">
+        <MasterTableView DataKeyNames="DersIcerikID" AutoGenerateColumns="false">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="DersIcerikID" DataField="DersIcerikID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="DersIcerikDosyaID" DataField="DersIcerikDosyaID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="EkleyenKisiID" DataField="EkleyenKisiID" Display="false" />
+                <telerik:GridTemplateColumn UniqueName="DosyaImageColumn">
+                    <ItemTemplate><asp:ImageButton ID="DosyaImage" runat="server" /></ItemTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridBoundColumn UniqueName="DosyaAdi" DataField="DosyaAdi" />
+                <telerik:GridBoundColumn UniqueName="DosyaUzantisi" DataField="DosyaUzantisi" />
+                <telerik:GridBoundColumn UniqueName="DosyaUrl" DataField="DosyaUrl" Display="false" />
+                <telerik:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
+                <telerik:GridBoundColumn UniqueName="Konular" DataField="Konular" />
+                <telerik:GridBoundColumn UniqueName="EkleyenAdiSoyadi" DataField="EkleyenAdiSoyadi" />
+                <telerik:GridBoundColumn UniqueName="EklemeTarihi" DataField="EklemeTarihi" />
+                <telerik:GridBoundColumn UniqueName="DosyaTuru" DataField="DosyaTuru" />
+                <telerik:GridBoundColumn UniqueName="DersAdi" DataField="DersAdi" />
+                <telerik:GridButtonColumn UniqueName="Select" CommandName="Select" Text="bGrid_Sec" />
+                <telerik:GridButtonColumn UniqueName="DeleteColumn" CommandName="Delete" ButtonType="ImageButton" Text="ActionBar_Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="UrlWindow" runat="server" />
     <gnl:bCustomValidator ID="customValidator" runat="server" Text="customValidator" />
