@@ -68,10 +68,9 @@ CREATE PROCEDURE PRC_GNL_DersIcerikleri_FindBySinifDersIDDugumID(IN SinifDersID 
 BEGIN
   SELECT DI.*, DI.OgretmenID AS EkleyenKisiID, DI.Tarih AS EklemeTarihi, CONCAT(K.Adi, ' ', K.Soyadi) AS EkleyenAdiSoyadi,
          F.DersIcerikDosyaID, NULLIF(F.DosyaAdi, '') AS DosyaAdi, F.DosyaBoyutu, F.DosyaUrl, NULLIF(F.DosyaUzantisi, '') AS DosyaUzantisi,
-         ELT(F.DosyaTuru + 1, 'E-İçerik', 'E-Kitap', 'Akıllı Tahta Dosyası', 'Video', 'Döküman', 'Ses', 'Resim', 'Oyun') AS DosyaTuru,
+         FN_GNL_DosyaTuruMetni(F.DosyaTuru) AS DosyaTuru,
          D.DersAdi, DI.PaylasimSeviyesi AS Secenek,
-         (SELECT GROUP_CONCAT(KD.DugumAciklama ORDER BY KD.DugumSira SEPARATOR ', ') FROM GNL_DersIcerikDugumleri DD
-            INNER JOIN KA_Dugumler KD ON KD.DugumID = DD.DugumID WHERE DD.DersIcerikID = DI.DersIcerikID) AS Konular
+         FN_GNL_DersIcerikKonulari(DI.DersIcerikID) AS Konular
     FROM GNL_DersIcerikleri DI LEFT JOIN GNL_Kisiler K ON K.KisiID = DI.OgretmenID
     LEFT JOIN GNL_DersIcerikDosyalari F ON F.DersIcerikID = DI.DersIcerikID
     LEFT JOIN GNL_SinifDersleri SD ON SD.SinifDersID = DI.SinifDersID
@@ -91,10 +90,9 @@ CREATE PROCEDURE PRC_GNL_DersIcerikleri_Find_ByFilters(IN OgrenciSeviyeID CHAR(3
 BEGIN
   SELECT DI.*, DI.OgretmenID AS EkleyenKisiID, DI.Tarih AS EklemeTarihi, CONCAT(K.Adi, ' ', K.Soyadi) AS EkleyenAdiSoyadi,
          F.DersIcerikDosyaID, NULLIF(F.DosyaAdi, '') AS DosyaAdi, F.DosyaBoyutu, F.DosyaUrl, NULLIF(F.DosyaUzantisi, '') AS DosyaUzantisi,
-         ELT(F.DosyaTuru + 1, 'E-İçerik', 'E-Kitap', 'Akıllı Tahta Dosyası', 'Video', 'Döküman', 'Ses', 'Resim', 'Oyun') AS DosyaTuru,
+         FN_GNL_DosyaTuruMetni(F.DosyaTuru) AS DosyaTuru,
          D.DersAdi, DI.PaylasimSeviyesi AS Secenek,
-         (SELECT GROUP_CONCAT(KD.DugumAciklama ORDER BY KD.DugumSira SEPARATOR ', ') FROM GNL_DersIcerikDugumleri DD
-            INNER JOIN KA_Dugumler KD ON KD.DugumID = DD.DugumID WHERE DD.DersIcerikID = DI.DersIcerikID) AS Konular
+         FN_GNL_DersIcerikKonulari(DI.DersIcerikID) AS Konular
     FROM GNL_DersIcerikleri DI
     LEFT JOIN GNL_Kisiler K ON K.KisiID = DI.OgretmenID
     LEFT JOIN GNL_DersIcerikDosyalari F ON F.DersIcerikID = DI.DersIcerikID

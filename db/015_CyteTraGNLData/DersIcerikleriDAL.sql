@@ -10,16 +10,24 @@
 
 DELIMITER //
 
+-- FN_GNL_DosyaTuruMetni: a content file's kind (DosyaTurleri 0-7) as the text the pages translate;
+-- FN_GNL_DersIcerikKonulari: the nodes a content is tied to, in their order (the lists' Konular).
+CREATE FUNCTION FN_GNL_DosyaTuruMetni(DosyaTuru INT) RETURNS VARCHAR(50) DETERMINISTIC
+RETURN ELT(DosyaTuru + 1, 'E-İçerik', 'E-Kitap', 'Akıllı Tahta Dosyası', 'Video', 'Döküman', 'Ses', 'Resim', 'Oyun') //
+
+CREATE FUNCTION FN_GNL_DersIcerikKonulari(DersIcerikID CHAR(36)) RETURNS TEXT READS SQL DATA
+RETURN (SELECT GROUP_CONCAT(KD.DugumAciklama ORDER BY KD.DugumSira SEPARATOR ', ') FROM GNL_DersIcerikDugumleri DD
+          INNER JOIN KA_Dugumler KD ON KD.DugumID = DD.DugumID WHERE DD.DersIcerikID = DersIcerikID) //
+
 CREATE PROCEDURE PRC_GNL_DersIcerikDosyalari_Find(IN SinifID CHAR(36), IN DersIcerikID CHAR(36), IN SeviyeID INT, IN DersYiliID CHAR(36),
   IN Filtre INT, IN DugumId CHAR(36), IN OgrenciGormeIzni TINYINT(1))
 BEGIN
   SELECT F.DersIcerikDosyaID, F.DersIcerikID, NULLIF(F.DosyaAdi, '') AS DosyaAdi, F.DosyaBoyutu, F.DosyaUrl, F.DosyaTipi,
          NULLIF(F.DosyaUzantisi, '') AS DosyaUzantisi,
-         ELT(F.DosyaTuru + 1, 'E-İçerik', 'E-Kitap', 'Akıllı Tahta Dosyası', 'Video', 'Döküman', 'Ses', 'Resim', 'Oyun') AS DosyaTuru,
+         FN_GNL_DosyaTuruMetni(F.DosyaTuru) AS DosyaTuru,
          DI.Baslik, DI.Aciklama, DI.Tarih AS EklemeTarihi, DI.OgretmenID AS EkleyenKisiID, CONCAT(K.Adi, ' ', K.Soyadi) AS EkleyenAdiSoyadi,
          DI.SinifDersID, S.SinifID, S.SinifKodu, S.SeviyeID, DH.DersKodu, D.DersAdi, DI.OgrenciGormeIzni,
-         (SELECT GROUP_CONCAT(KD.DugumAciklama ORDER BY KD.DugumSira SEPARATOR ', ') FROM GNL_DersIcerikDugumleri DD
-            INNER JOIN KA_Dugumler KD ON KD.DugumID = DD.DugumID WHERE DD.DersIcerikID = DI.DersIcerikID) AS Konular
+         FN_GNL_DersIcerikKonulari(DI.DersIcerikID) AS Konular
     FROM GNL_DersIcerikDosyalari F
     INNER JOIN GNL_DersIcerikleri DI ON DI.DersIcerikID = F.DersIcerikID
     INNER JOIN GNL_SinifDersleri SD ON SD.SinifDersID = DI.SinifDersID
