@@ -605,7 +605,7 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
             // Each branch picks one level by school type, with one set for normal use and one for
             // graduation mode. FindByValue must find that level in the bound list.
             if (!isForMezuniyetIslemleri) { 
-                if ((CurrentUser.OkulTuru == KurumTurleri.Ilkokul)) { // was KurumTurleri.IlkOgretim
+                if ((CurrentUser.OkulTuru == KurumTurleri.Ortaokul)) { // was KurumTurleri.IlkOgretim (its level Ilkogretim8 is a middle school's Ortaokul_4)
                     seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ortaokul_4).ToString()).Value; // was Seviyeler.Ilkogretim8
                 } else if ((CurrentUser.OkulTuru == KurumTurleri.Genel_Lise)) { // was KurumTurleri.Ortaogretim
                     seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_4).ToString()).Value; // was Seviyeler.Ortaogretim12
