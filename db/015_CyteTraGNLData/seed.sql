@@ -765,12 +765,13 @@ INSERT INTO GNL_KurumTurleri (KurumTurID, KurumTuru, KurumGrupID) VALUES
  (9909, 'KurumTurleri_YabanciUyrukluOgrenciler', 0),
  (9910, 'KurumTurleri_KiYurdu', 0);
 -- A lesson content of 9-A's Matematik (DersIcerikleri.sql) by Deneme Öğretmen, shared with the class
--- and open to students, with a video link.
+-- and open to students, with a video link (DersIcerikEkle stores the address as typed; OGRDersIcerikleri
+-- puts "http://" before it).
 INSERT INTO GNL_DersIcerikleri (DersIcerikID, SinifDersID, OgretmenID, Tarih, Baslik, Aciklama, PaylasimSeviyesi, SinifID, SeviyeID, OgrenciGormeIzni) VALUES
  ('5a1e0000-0000-4000-8015-000200000091', '5a1e0000-0000-4000-8000-000000000631', '5a1e0000-0000-4000-8000-000000000102', '2025-10-01 10:00:00',
   'Kümeler', 'Kümeler konusunun anlatımı', 1, '5a1e0000-0000-4000-8000-000000000601', 11, 1);
 INSERT INTO GNL_DersIcerikDosyalari (DersIcerikDosyaID, DersIcerikID, DosyaAdi, DosyaBoyutu, DosyaUrl, DosyaTipi, DosyaTuru, DosyaUzantisi) VALUES
- ('5a1e0000-0000-4000-8015-000200000092', '5a1e0000-0000-4000-8015-000200000091', 'Kümeler videosu', 0, 'https://example.org/kumeler', NULL, 3, NULL);
+ ('5a1e0000-0000-4000-8015-000200000092', '5a1e0000-0000-4000-8015-000200000091', 'Kümeler videosu', 0, 'example.org/kumeler', NULL, 3, NULL);
 
 -- Letters sent at the year's absence warning steps (GNL-5's steps ..5061 = 1, ..5062 = 2): Ahmet
 -- was warned at steps 1 and 2, Elif at step 1 (DevamsizlikDuzenleme_mn lists and clears them).

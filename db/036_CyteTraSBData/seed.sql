@@ -185,16 +185,17 @@ INSERT INTO SB_SoruYasamDongusu (SoruYasamDongusuID, SoruID, SoruYasamDongusuDur
 SELECT CONCAT('5a1e0000-0000-4000-8036-000000000', 500 + CAST(RIGHT(SoruID, 3) AS UNSIGNED)), SoruID, 1, SoruTarihi, NULL, NULL, OgretmenID
   FROM SB_Sorular WHERE SoruID LIKE '5a1e0000-0000-4000-8036-000000000%';
 
--- A booklet (key 701) of Deneme Öğretmen's with MAT-01..MAT-04, ready, its stored file a short
--- stand-in text (the teacher's booklet archive lists it, DownloadKitapcik.aspx?ID= sends it).
+-- A booklet (key 701) of Deneme Öğretmen's with MAT-01..MAT-04, each with its right choice's letter
+-- (SoruViewerWord_mn's answer key), ready, its stored file a short stand-in text (the teacher's booklet
+-- archive lists it, DownloadKitapcik.aspx?ID= sends it).
 INSERT INTO SB_SoruKitapciklari (SoruKitapcikID, KullaniciID, KitapcikAdi, Aciklama, OlusturulmaTarihi, isHazir, isSilinme, KitapcikIcerigi, isZip) VALUES
  ('5a1e0000-0000-4000-8036-000000000701', '5a1e0000-0000-4000-8000-000000000102', 'Bolunebilme Testi', 'Sayılar: bölünebilme',
   '2025-10-01 09:00:00', 1, 0, CAST('Bolunebilme Testi' AS BINARY), 0);
-INSERT INTO SB_KitapcikSorulari (KitapcikSorulariID, SoruKitapcikID, SoruID, Sira) VALUES
- ('5a1e0000-0000-4000-8036-000000000711', '5a1e0000-0000-4000-8036-000000000701', '5a1e0000-0000-4000-8036-000000000101', 1),
- ('5a1e0000-0000-4000-8036-000000000712', '5a1e0000-0000-4000-8036-000000000701', '5a1e0000-0000-4000-8036-000000000102', 2),
- ('5a1e0000-0000-4000-8036-000000000713', '5a1e0000-0000-4000-8036-000000000701', '5a1e0000-0000-4000-8036-000000000103', 3),
- ('5a1e0000-0000-4000-8036-000000000714', '5a1e0000-0000-4000-8036-000000000701', '5a1e0000-0000-4000-8036-000000000104', 4);
+INSERT INTO SB_KitapcikSorulari (KitapcikSorulariID, SoruKitapcikID, SoruID, Sira, Cevap) VALUES
+ ('5a1e0000-0000-4000-8036-000000000711', '5a1e0000-0000-4000-8036-000000000701', '5a1e0000-0000-4000-8036-000000000101', 1, 'C'),
+ ('5a1e0000-0000-4000-8036-000000000712', '5a1e0000-0000-4000-8036-000000000701', '5a1e0000-0000-4000-8036-000000000102', 2, 'B'),
+ ('5a1e0000-0000-4000-8036-000000000713', '5a1e0000-0000-4000-8036-000000000701', '5a1e0000-0000-4000-8036-000000000103', 3, 'C'),
+ ('5a1e0000-0000-4000-8036-000000000714', '5a1e0000-0000-4000-8036-000000000701', '5a1e0000-0000-4000-8036-000000000104', 4, 'C');
 
 -- Keywords (keys 8xx): "asal" in MAT-03 and MAT-04, "toplam" in MAT-02 and MAT-03 (the question
 -- content search and the likeness of questions read these).
