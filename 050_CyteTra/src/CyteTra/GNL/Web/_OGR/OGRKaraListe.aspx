@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._OGR.OGRKaraListe" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bPanel ID="bPanel" runat="server" />
-    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Text="BLabelKaydedildi" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <gnl:bLabel ID="BLabelHata" runat="server" Visible="false" Text="BLabelHata" />
     <telerik:RadGrid ID="RadGrid_OgrenciListesi" runat="server" AutoGenerateColumns="false" OnNeedDataSource="RadGrid_OgrenciListesi_NeedDataSource" OnPageIndexChanged="RadGrid_OgrenciListesi_PageIndexChanged" OnItemDataBound="RadGrid_OgrenciListesi_ItemDataBound">
         <MasterTableView>
