@@ -1,6 +1,6 @@
 // Stand-in for CuteEditor (an HTML editor control), written from CyteTra's callers: a plain
 // multi-line TextBox that keeps the edited HTML in Text, with one toolbar slot above it
-// ("insertcustombutonhere") for the buttons a page adds.
+// ("insertcustombutonhere") for the buttons a page adds; a disabled editor shows its HTML as HTML.
 using System.Web.UI.WebControls;
 
 namespace CuteEditor
@@ -56,10 +56,12 @@ namespace CuteEditor
         /// <summary>The box is written whole where the editor's begin tag goes, so what a derived editor
         /// writes around its begin and end tags (bViever's table and its edit link) stands outside the box,
         /// as around the real editor. The slot's buttons, when a page added any, go in a line above the box (22px: the
-        /// site's button images are blank 1x1 pictures).</summary>
+        /// site's button images are blank 1x1 pictures). A disabled editor (a question only shown) writes its
+        /// HTML itself in a div instead of the box, as the real editor shows the content.</summary>
         protected override void Render(System.Web.UI.HtmlTextWriter writer) { RenderBeginTag(writer); RenderEndTag(writer); }
         public override void RenderBeginTag(System.Web.UI.HtmlTextWriter writer)
         {
+            if (!Enabled) { writer.AddAttribute(System.Web.UI.HtmlTextWriterAttribute.Id, ClientID); writer.RenderBeginTag(System.Web.UI.HtmlTextWriterTag.Div); writer.Write(Text); writer.RenderEndTag(); return; }
             if (toolbar.HasControls()) { writer.Write("<div><style>.CuteEditorButton{width:22px;height:22px;border:1px solid #bbb;margin-right:2px}</style>"); toolbar.RenderControl(writer); writer.Write("</div>"); }
             base.RenderBeginTag(writer);
             writer.WriteLine();
