@@ -172,6 +172,7 @@ namespace CyteTra.KRM.UI.Web
                 string ogrenciDonemNotID = Server.HtmlDecode(itemData["OgrenciDonemNotID"].Text).Trim();
                 // A row with no stored ID gets a new GUID. Its detail rows use the same value,
                 // which links header and details in this save.
+                bool donemNotuKayitli = ogrenciDonemNotID != "";
                 if (ogrenciDonemNotID == "") ogrenciDonemNotID = Guid.NewGuid().ToString();
 
                 // Each level ID is kept once, so a level shared by many students is recalculated
@@ -186,11 +187,12 @@ namespace CyteTra.KRM.UI.Web
                 ustDersId = getUstDersID(itemData["DersHavuzuID"].Text);
                 bool isPuanNotHesapDahil = bool.Parse(itemData["isPuanNotHesapDahil"].Text);
 
-				// A header is written when the course has a parent course, or when both DONEMNOTU
-				// and ORTALAMA are non-blank. For example, a child course with both boxes empty
-				// still gets a header; a course with no parent, DONEMNOTU "4" and ORTALAMA empty
-				// gets none.
-				if (ustDersId.Length > 0 || (!string.IsNullOrEmpty(((TextBox)((GridEditableItem)itemData)[DONEMNOTU].Controls[0]).Text.Trim()) && !string.IsNullOrEmpty(((TextBox)((GridEditableItem)itemData)[ORTALAMA].Controls[0]).Text.Trim()))) 
+				// A header is written when the course has a parent course, when the row's term
+				// result is stored (so its cleared boxes and ticks are stored too), or when both
+				// DONEMNOTU and ORTALAMA are non-blank. For example, a child course with both boxes
+				// empty still gets a header; a new row with no parent, DONEMNOTU "4" and ORTALAMA
+				// empty gets none.
+				if (ustDersId.Length > 0 || donemNotuKayitli || (!string.IsNullOrEmpty(((TextBox)((GridEditableItem)itemData)[DONEMNOTU].Controls[0]).Text.Trim()) && !string.IsNullOrEmpty(((TextBox)((GridEditableItem)itemData)[ORTALAMA].Controls[0]).Text.Trim()))) 
 				{
                     writerNotData.WriteStartElement("ITEM");
                     writerNotData.WriteAttributeString("OgrenciDonemNotID", ogrenciDonemNotID);
