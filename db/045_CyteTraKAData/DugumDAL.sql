@@ -737,7 +737,8 @@ END //
 
 -- FindByDersIDDersYiliIDSeviyeID: the top nodes of the lesson's curriculum of the level in the year, with
 -- the number of the lesson's contents of that year tied to each (DersIcerikSayisi, which the student's
--- content page shows beside the node).
+-- content page shows beside the node): those students may see (OgrenciGormeIzni), as the student's list
+-- (PRC_GNL_DersIcerikleri_Find_ByFilters) gives them.
 CREATE PROCEDURE PRC_KA_Dugum_Find_ByDersIDDersYiliIDSeviyeID(IN DersID CHAR(36), IN DersYiliID CHAR(36), IN SeviyeID INT)
 BEGIN
   SELECT KD.DugumID, KD.ParentDugumID, KD.OgretimProgramiID, KD.KazanimID, KD.DugumAciklama, KD.DugumSira, KD.isKazanim, KD.DugumSure,
@@ -746,7 +747,7 @@ BEGIN
  (SELECT COUNT(*) FROM GNL_DersIcerikDugumleri DD INNER JOIN GNL_DersIcerikleri DI ON DI.DersIcerikID = DD.DersIcerikID
     INNER JOIN GNL_SinifDersleri SD ON SD.SinifDersID = DI.SinifDersID
     INNER JOIN GNL_DersHavuzlari IDH ON IDH.DersHavuzuID = SD.DersHavuzuID AND IDH.DersID = DH.DersID AND IDH.DersYiliID = DH.DersYiliID
-  WHERE DD.DugumID = KD.DugumID) AS DersIcerikSayisi
+  WHERE DD.DugumID = KD.DugumID AND DI.OgrenciGormeIzni = 1) AS DersIcerikSayisi
   FROM KA_Dugumler KD
   LEFT JOIN KA_ModelDuzeyleri MD ON MD.DuzeyID = KD.DuzeyID
   LEFT JOIN KA_Kazanimlar KZ ON KZ.KazanimID = KD.KazanimID
