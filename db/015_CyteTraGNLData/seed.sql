@@ -708,6 +708,14 @@ INSERT INTO GNL_AraKarneOgrenci (AraKarneOgrenciID, OgrenciSeviyeID, EgitimYiliI
  ('5a1e0000-0000-4000-8015-000000001162', '5a1e0000-0000-4000-8000-000000000821', 2025, '5a1e0000-0000-4000-8015-000000001101', '5a1e0000-0000-4000-8015-000000001132', '5a1e0000-0000-4000-8015-000000001121', '5a1e0000-0000-4000-8015-000000001142', '2025-11-20');
 INSERT INTO GNL_AraKarneGorusleri (AraKarneGorusID, OgrenciSeviyeID, AraKarneDersID, EgitimYiliID, AraKarneGorusDonemID, Aciklama, OkulOgretmenID, KayitTarihi) VALUES
  ('5a1e0000-0000-4000-8015-000000001171', '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8015-000000001101', 2025, '5a1e0000-0000-4000-8015-000000001151', 'Derse katılımı çok iyi.', '5a1e0000-0000-4000-8000-000000000102', '2025-11-20');
+-- The interim card page (AraKarne) lists the classes that have an English, French or Italian lesson teacher:
+-- İngilizce of level 9 (Lise_Ingilizce 234), taught in 9-B by Zeynep Demir.
+INSERT INTO GNL_Dersler (DersID, OkulID, DersSabitID, DersAdi, AltDers) VALUES
+ ('5a1e0000-0000-4000-8015-000000001181', '5a1e0000-0000-4000-8000-000000000001', 234, 'İngilizce', 0);
+INSERT INTO GNL_DersHavuzlari (DersHavuzuID, DersYiliID, DersID, DersKodu, KisaDersKodu, SeviyeID, HaftalikDersSaati, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000001182', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8015-000000001181', 'İNG-9', 'İNG', 11, 4, 6);
+INSERT INTO GNL_SinifOgretmenleri (SinifOgretmenID, SinifID, OgretmenID, OgretmenTurID, DersHavuzuID) VALUES
+ ('5a1e0000-0000-4000-8015-000000001183', '5a1e0000-0000-4000-8000-000000000602', '5a1e0000-0000-4000-8000-000000000544', 4, '5a1e0000-0000-4000-8015-000000001182');
 
 -- Institution groups and kinds (GNL_KurumGruplari, GNL_KurumTurleri: OkulDAL.sql) from the enums
 -- KurumGruplari and KurumTurleri: a kind's group is its member's Category.

@@ -184,6 +184,7 @@ namespace CyteTra.GNL.Data.AraKarne
             araKarneDersDonemi.DonemAdi = dataRow[FIELD_DONEMADI].ToString();
             araKarneDersDonemi.DonemAdiTR = dataRow[FIELD_DONEMADITR].ToString();
             araKarneDersDonemi.AraKarnePuanKategoriID = new Guid(dataRow[FIELD_ARAKARNEPUANKATEGORIID].ToString());
+            araKarneDersDonemi.Sira = (Int32)dataRow[FIELD_SIRA];
             return araKarneDersDonemi;
 		}
 

@@ -25,7 +25,14 @@
         <telerik:RadPageView ID="rpvRapor" runat="server" />
     </telerik:RadMultiPage>
     <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
-    <telerik:RadGrid ID="grdFormlar" runat="server" OnItemCommand="grdFormlar_ItemCommand" OnNeedDataSource="grdFormlar_NeedDataSource" />
+    <telerik:RadGrid ID="grdFormlar" runat="server" OnItemCommand="grdFormlar_ItemCommand" OnNeedDataSource="grdFormlar_NeedDataSource">
+        <MasterTableView DataKeyNames="AkademikTakipFormID">
+            <Columns>
+                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" Text="Duzenle" />
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Sil" Text="Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <asp:HiddenField ID="hdAkademikTakipFormID" runat="server" />
     <gnl:bLabel ID="lblTarih" runat="server" />
     <gnl:bDateTimePicker ID="TarihDp" runat="server" />
@@ -38,12 +45,25 @@
     <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <telerik:RadButton ID="btnIptal" runat="server" OnClick="btnIptal_Click" Text="btnIptal" />
     <telerik:RadButton ID="btnYeniKriter" runat="server" OnClick="btnYeniKriter_Click" Text="btnYeniKriter" />
-    <telerik:RadGrid ID="grdKriter" runat="server" OnNeedDataSource="grdKriter_NeedDataSource" OnItemCommand="grdKriter_ItemCommand" />
+    <telerik:RadGrid ID="grdKriter" runat="server" OnNeedDataSource="grdKriter_NeedDataSource" OnItemCommand="grdKriter_ItemCommand">
+        <MasterTableView DataKeyNames="AkademikTakipFormKriterTanimID">
+            <Columns>
+                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" Text="Duzenle" />
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Sil" Text="Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <asp:Panel ID="kriterSayi" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <telerik:RadNumericTextBox ID="kriterSayiText" runat="server" />
     <telerik:RadButton ID="kategoriSayi" runat="server" OnClick="kategoriSayi_Click" Text="kategoriSayi" />
-    <telerik:RadGrid ID="grdKriterSayi" runat="server" OnNeedDataSource="grdKriterSayi_NeedDataSource" OnItemCommand="grdKriterSayi_ItemCommand" />
+    <telerik:RadGrid ID="grdKriterSayi" runat="server" OnNeedDataSource="grdKriterSayi_NeedDataSource" OnItemCommand="grdKriterSayi_ItemCommand">
+        <MasterTableView DataKeyNames="AkademikTakipKriterSayiID">
+            <Columns>
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Sil" Text="Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <asp:HiddenField ID="hfKriterID" runat="server" />
     <telerik:RadTextBox ID="txtKriterAciklama" runat="server" />
     <gnl:bDropDownList ID="veriGirisDDL" runat="server" />
@@ -56,9 +76,23 @@
     <gnl:bLabel ID="teslimTarih" runat="server" />
     <gnl:bDateTimePicker ID="dtpPerformansTeslim" runat="server" />
     <telerik:RadButton ID="btnPerformansTarih" runat="server" OnClick="btnPerformansTarih_Click" Text="btnPerformansTarih" />
-    <telerik:RadGrid ID="grdPerformans" runat="server" OnNeedDataSource="grdPerformans_NeedDataSource" OnItemCommand="grdPerformans_ItemCommand" />
+    <telerik:RadGrid ID="grdPerformans" runat="server" OnNeedDataSource="grdPerformans_NeedDataSource" OnItemCommand="grdPerformans_ItemCommand">
+        <MasterTableView DataKeyNames="PerformansTarihID">
+            <Columns>
+                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" Text="Duzenle" />
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Sil" Text="Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <telerik:RadButton ID="btnYeniMiniTest" runat="server" OnClick="btnYeniMiniTest_Click" Text="btnYeniMiniTest" />
-    <telerik:RadGrid ID="gridMini" runat="server" OnNeedDataSource="gridMini_NeedDataSource" OnItemCommand="gridMini_ItemCommand" />
+    <telerik:RadGrid ID="gridMini" runat="server" OnNeedDataSource="gridMini_NeedDataSource" OnItemCommand="gridMini_ItemCommand">
+        <MasterTableView DataKeyNames="AkademikTakipMiniTestID">
+            <Columns>
+                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" Text="Duzenle" />
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Sil" Text="Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <asp:HiddenField ID="hdnMiniTest" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bTextBox ID="txtMiniTestTanim" runat="server" />

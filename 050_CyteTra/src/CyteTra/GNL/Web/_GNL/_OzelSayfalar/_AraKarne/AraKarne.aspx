@@ -15,7 +15,13 @@
     <asp:Label ID="lblDers" runat="server" Visible="false" Text="lblDers" />
     <telerik:RadComboBox ID="cmbDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDers_SelectedIndexChanged" />
     <gnl:bPanel ID="BPanel1" runat="server" />
-    <telerik:RadGrid ID="grdOgrenciler" runat="server" OnItemCommand="grdOgrenciler_ItemCommand" OnNeedDataSource="grdOgrenciler_NeedDataSource" />
+    <telerik:RadGrid ID="grdOgrenciler" runat="server" OnItemCommand="grdOgrenciler_ItemCommand" OnNeedDataSource="grdOgrenciler_NeedDataSource">
+        <MasterTableView DataKeyNames="OgrenciSeviyeID">
+            <Columns>
+                <telerik:GridButtonColumn UniqueName="OgrenciSec" CommandName="OgrenciSec" Text="OgrenciSec" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <gnl:bPanel ID="BPanel2" runat="server" />
     <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
     <telerik:RadCodeBlock ID="cdb" runat="server" />

@@ -33,7 +33,14 @@
         <telerik:RadPageView ID="rpvGorusDonemiTanimlama" runat="server" />
     </telerik:RadMultiPage>
     <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" CausesValidation="false" />
-    <telerik:RadGrid ID="grdDersler" runat="server" OnItemCommand="grdDersler_ItemCommand" OnNeedDataSource="grdDersler_NeedDataSource" />
+    <telerik:RadGrid ID="grdDersler" runat="server" OnItemCommand="grdDersler_ItemCommand" OnNeedDataSource="grdDersler_NeedDataSource">
+        <MasterTableView DataKeyNames="AraKarneDersID">
+            <Columns>
+                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" Text="Duzenle" />
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Sil" Text="Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <asp:HiddenField ID="hfAraKarneDersID" runat="server" />
     <telerik:RadComboBox ID="cmbDersSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersSeviye_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbDersKodu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersKodu_SelectedIndexChanged" />
@@ -43,7 +50,14 @@
     <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" ValidationGroup="Ders" />
     <telerik:RadButton ID="btnIptal" runat="server" OnClick="btnIptal_Click" Text="btnIptal" CausesValidation="false" />
     <telerik:RadButton ID="btnYeniDonem" runat="server" OnClick="btnYeniDonem_Click" Text="btnYeniDonem" CausesValidation="false" />
-    <telerik:RadGrid ID="grdDonemler" runat="server" OnItemCommand="grdDonemler_ItemCommand" OnNeedDataSource="grdDonemler_NeedDataSource" />
+    <telerik:RadGrid ID="grdDonemler" runat="server" OnItemCommand="grdDonemler_ItemCommand" OnNeedDataSource="grdDonemler_NeedDataSource">
+        <MasterTableView DataKeyNames="AraKarneDersDonemID">
+            <Columns>
+                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" Text="Duzenle" />
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Sil" Text="Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <asp:HiddenField ID="hfDonemTanimiID" runat="server" />
     <telerik:RadComboBox ID="cmbDonemSeviyeler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDonemSeviyeler_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbDonemDersleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDonemDersleri_SelectedIndexChanged" />
@@ -55,7 +69,14 @@
     <telerik:RadButton ID="btnDonemKaydet" runat="server" OnClick="btnDonemKaydet_Click" Text="btnDonemKaydet" CausesValidation="false" />
     <telerik:RadButton ID="btnDonemIptal" runat="server" OnClick="btnDonemIptal_Click" Text="btnDonemIptal" CausesValidation="false" />
     <telerik:RadButton ID="btnYeniPuanKategori" runat="server" OnClick="btnYeniPuanKategori_Click" Text="btnYeniPuanKategori" CausesValidation="false" />
-    <telerik:RadGrid ID="grdPuanKategorileri" runat="server" OnItemCommand="grdPuanKategorileri_ItemCommand" OnNeedDataSource="grdPuanKategorileri_NeedDataSource" />
+    <telerik:RadGrid ID="grdPuanKategorileri" runat="server" OnItemCommand="grdPuanKategorileri_ItemCommand" OnNeedDataSource="grdPuanKategorileri_NeedDataSource">
+        <MasterTableView DataKeyNames="AraKarnePuanKategoriID">
+            <Columns>
+                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" Text="Duzenle" />
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Sil" Text="Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <asp:HiddenField ID="hfPuanKategoriID" runat="server" />
     <telerik:RadComboBox ID="cmbPuanKategoriSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbPuanKategoriSeviye_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbPuanKategoriDersleri" runat="server" />
@@ -66,7 +87,14 @@
     <telerik:RadButton ID="btnPuanKategoriKaydet" runat="server" OnClick="btnPuanKategoriKaydet_Click" Text="btnPuanKategoriKaydet" ValidationGroup="PuanKategori" />
     <telerik:RadButton ID="btnPuanKategoriIptal" runat="server" OnClick="btnPuanKategoriIptal_Click" Text="btnPuanKategoriIptal" CausesValidation="false" />
     <telerik:RadButton ID="btnYeniDersYetenek" runat="server" OnClick="btnYeniDersYetenek_Click" Text="btnYeniDersYetenek" CausesValidation="false" />
-    <telerik:RadGrid ID="grdDersYetenek" runat="server" OnItemCommand="grdDersYetenek_ItemCommand" OnNeedDataSource="grdDersYetenek_NeedDataSource" />
+    <telerik:RadGrid ID="grdDersYetenek" runat="server" OnItemCommand="grdDersYetenek_ItemCommand" OnNeedDataSource="grdDersYetenek_NeedDataSource">
+        <MasterTableView DataKeyNames="AraKarneDersYetenekID">
+            <Columns>
+                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" Text="Duzenle" />
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Sil" Text="Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <asp:HiddenField ID="hfDersYetenekId" runat="server" />
     <telerik:RadComboBox ID="cmbYetenekSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbYetenekSeviye_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbYetenekDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbYetenekDers_SelectedIndexChanged" />
@@ -77,7 +105,14 @@
     <telerik:RadButton ID="btnYetenekKaydet" runat="server" OnClick="btnYetenekKaydet_Click" Text="btnYetenekKaydet" CausesValidation="false" />
     <telerik:RadButton ID="btnYetenekIptal" runat="server" OnClick="btnYetenekIptal_Click" Text="btnYetenekIptal" CausesValidation="false" />
     <telerik:RadButton ID="btnYeniPuanTuru" runat="server" OnClick="btnYeniPuanTuru_Click" Text="btnYeniPuanTuru" CausesValidation="false" />
-    <telerik:RadGrid ID="grdPuanTurleri" runat="server" OnItemCommand="grdPuanTurleri_ItemCommand" OnNeedDataSource="grdPuanTurleri_NeedDataSource" />
+    <telerik:RadGrid ID="grdPuanTurleri" runat="server" OnItemCommand="grdPuanTurleri_ItemCommand" OnNeedDataSource="grdPuanTurleri_NeedDataSource">
+        <MasterTableView DataKeyNames="AraKarneDersPuanTurID">
+            <Columns>
+                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" Text="Duzenle" />
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Sil" Text="Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <asp:HiddenField ID="hfPuanTuruId" runat="server" />
     <telerik:RadComboBox ID="cmbPuanTuruSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbPuanTuruSeviye_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbPuanTuruDers" runat="server" />
@@ -88,7 +123,14 @@
     <telerik:RadButton ID="btnPuanTuruKaydet" runat="server" OnClick="btnPuanTuruKaydet_Click" Text="btnPuanTuruKaydet" ValidationGroup="PuanTuru" />
     <telerik:RadButton ID="btnPuanTuruIptal" runat="server" OnClick="btnPuanTuruIptal_Click" Text="btnPuanTuruIptal" CausesValidation="false" />
     <telerik:RadButton ID="btnYeniGorusDonemi" runat="server" OnClick="btnYeniGorusDonemi_Click" Text="btnYeniGorusDonemi" CausesValidation="false" />
-    <telerik:RadGrid ID="grdGorusDonemleri" runat="server" OnItemCommand="grdGorusDonemleri_ItemCommand" OnNeedDataSource="grdGorusDonemleri_NeedDataSource" />
+    <telerik:RadGrid ID="grdGorusDonemleri" runat="server" OnItemCommand="grdGorusDonemleri_ItemCommand" OnNeedDataSource="grdGorusDonemleri_NeedDataSource">
+        <MasterTableView DataKeyNames="AraKarneGorusDonemID">
+            <Columns>
+                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" Text="Duzenle" />
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Sil" Text="Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <asp:HiddenField ID="hfGorusDonemId" runat="server" />
     <telerik:RadComboBox ID="cmbGorusDonemiSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbGorusDonemiSeviye_SelectedIndexChanged" />
     <telerik:RadComboBox ID="cmbGorusDonemiDers" runat="server" />
