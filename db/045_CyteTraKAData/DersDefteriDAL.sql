@@ -83,13 +83,16 @@ BEGIN
 END //
 
 -- findDersDefteri: the logbook entries of the class in the lesson (by the teacher when given), the
--- latest first, with the node's text, the lesson and the teacher's name.
+-- latest first, with the node's text, the lesson, the teacher's name and the class lesson's key as the
+-- homework wizard takes it (SinifDersKey, as PRC_GNL_SinifDers_Find writes it; DersDefteri's odevAta).
 CREATE PROCEDURE PRC_KA_DersDefteriFindByDersYiliIDOgretmenIDSinifIDDersHavuzuID(IN DersYiliID CHAR(36), IN OgretmenID CHAR(36),
   IN SinifID CHAR(36), IN DersHavuzuID CHAR(36))
 BEGIN
   SELECT DD.DersDefteriID, DD.OkulID, DD.DersYiliID, DD.DersHavuzuID, DD.OgretmenID, DD.SinifID, DD.DugumID, DD.KazanimID, DD.Konu,
          DD.Aciklama, DD.Tarih, DD.IsKonuIslendi, DD.HaftaGunu, DD.DersSirasi,
-         KD.DugumAciklama, FN_KA_FullDugumName(KD.DugumID) AS FullDugumName, D.DersAdi, S.SinifKodu, K.Adi, K.Soyadi
+         KD.DugumAciklama, FN_KA_FullDugumName(KD.DugumID) AS FullDugumName, D.DersAdi, S.SinifKodu, K.Adi, K.Soyadi,
+         (SELECT UPPER(CONCAT(SD.SinifDersID, '|', SD.SinifID, '|', SD.DersHavuzuID, '|', DH.DersID, '|', DD.OgretmenID))
+            FROM GNL_SinifDersleri SD WHERE SD.SinifID = DD.SinifID AND SD.DersHavuzuID = DD.DersHavuzuID LIMIT 1) AS SinifDersKey
     FROM GNL_DersDefteri DD
     LEFT JOIN KA_Dugumler KD ON KD.DugumID = DD.DugumID
     LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = DD.DersHavuzuID

@@ -460,6 +460,34 @@ namespace Telerik.Web.UI
         }
     }
 
+    /// <summary>A link per row that asks for the row's attachment: ItemCommand "DownloadAttachment" with
+    /// GridDownloadAttachmentCommandEventArgs (the row's FileNameTextField as FileName, its data keys as
+    /// AttachmentKeyValues); the pages cancel it and write the file themselves.</summary>
+    public class GridAttachmentColumn : GridButtonColumn
+    {
+        public GridAttachmentColumn() { CommandName = RadGrid.DownloadAttachmentCommandName; }
+        public string[] AttachmentKeyFields { get; set; }
+        public string AttachmentDataField { get; set; }
+        public string FileNameTextField { get; set; }
+        public override void InitializeCell(TableCell cell, GridItem item)
+        {
+            if (item is GridDataItem) cell.Controls.Add(new DownloadButton { ID = "BT_" + UniqueName, CommandName = CommandName, Text = Text, CausesValidation = false });
+        }
+        public override void FillCell(TableCell cell, GridItem item)
+        {
+            if (cell.Controls.Count == 0) return;
+            base.FillCell(cell, item);
+            ((LinkButton)cell.Controls[0]).CommandArgument = DataHelper.EvalString(item.DataItem, FileNameTextField, null);
+        }
+        private class DownloadButton : LinkButton
+        {
+            protected override void OnCommand(CommandEventArgs e)
+            {
+                RaiseBubbleEvent(this, new GridDownloadAttachmentCommandEventArgs((GridItem)NamingContainer, this, e) { FileName = Convert.ToString(e.CommandArgument) });
+            }
+        }
+    }
+
     public class GridEditCommandColumn : GridButtonColumn
     {
         public GridEditCommandColumn() { CommandName = RadGrid.EditCommandName; Text = "Edit"; }
@@ -1175,7 +1203,8 @@ namespace Telerik.Web.UI
         internal GridTableView CloneFor(GridDataItem parent)
         {
             GridTableView v = new GridTableView { Name = Name, DataKeyNames = DataKeyNames, AutoGenerateColumns = AutoGenerateColumns, AllowPaging = false,
-                AllowSorting = AllowSorting, ShowHeader = ShowHeader, ShowFooter = ShowFooter, NoDetailRecordsText = NoDetailRecordsText, Width = Width, CssClass = CssClass };
+                AllowSorting = AllowSorting, ShowHeader = ShowHeader, ShowFooter = ShowFooter, NoDetailRecordsText = NoDetailRecordsText, Width = Width, CssClass = CssClass,
+                CommandItemDisplay = CommandItemDisplay, CommandItemTemplate = CommandItemTemplate };
             v.ID = (Name ?? "Detail") + parent.ItemIndex;
             v.ParentTableView = this; v.ParentItem = parent;
             foreach (GridColumn c in columns) v.Columns.Add(c.Clone());
@@ -1627,8 +1656,11 @@ namespace Telerik.Web.UI
                 using (HtmlTextWriter w = new HtmlTextWriter(sw))
                 {
                     foreach (GridItem item in view.AllItems)
+                    {
+                        if (item is GridCommandItem) item.Visible = false; // the command item (its buttons) stays out of an export
                         foreach (Control c in item.Cells.Cast<TableCell>().SelectMany(cell => cell.Controls.Cast<Control>()).ToList())
                             if (c is IButtonControl && ExportSettings.ExportOnlyData) c.Visible = false;
+                    }
                     view.RenderControl(w);
                 }
                 ge = new GridExportingEventArgs { ExportOutput = "<html><head><meta charset=\"utf-8\"/></head><body>" + sw + "</body></html>" };

@@ -12,7 +12,13 @@
 <gnl:bLabel ID="TeslimTarihiInfo" runat="server" />
 <gnl:bLabel ID="OdevTipiLb" runat="server" />
 <gnl:bLabel ID="OdevTipiInfo" runat="server" />
-<telerik:RadGrid ID="RadGrid1" runat="server" OnNeedDataSource="RadGrid1_NeedDataSource" OnItemCommand="RadGrid1_ItemCommand" />
+<telerik:RadGrid ID="RadGrid1" runat="server" OnNeedDataSource="RadGrid1_NeedDataSource" OnItemCommand="RadGrid1_ItemCommand">
+    <MasterTableView AutoGenerateColumns="false" DataKeyNames="EklentiID">
+        <Columns>
+            <telerik:GridAttachmentColumn UniqueName="DosyaAdi" HeaderText="DosyaAdi" DataTextField="DosyaAdi" FileNameTextField="DosyaAdi" AttachmentKeyFields="EklentiID" AttachmentDataField="Dosya" />
+        </Columns>
+    </MasterTableView>
+</telerik:RadGrid>
 <gnl:bPanel ID="pnlAciklama" runat="server" />
 <asp:Panel ID="odevPnl" runat="server" />
 <asp:Literal ID="odevAciklamaL" runat="server" />

@@ -22,7 +22,7 @@
     <gnl:bTextBox ID="TanimTxt" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <telerik:RadEditor ID="odevText2" runat="server" />
-    <gnl:bRequiredFieldValidator ID="RFVAciklama" runat="server" Text="RFVAciklama" ControlToValidate="odevlerDDL" />
+    <gnl:bRequiredFieldValidator ID="RFVAciklama" runat="server" Text="RFVAciklama" ControlToValidate="odevText2" />
     <gnl:bLabel ID="TarihLb" runat="server" />
     <gnl:bRequiredFieldValidator ID="RFVTarih" runat="server" Text="RFVTarih" ControlToValidate="TarihDTP" />
     <input type="text" id="TarihDTP" runat="server" />
@@ -78,7 +78,7 @@
     <asp:Panel ID="pnlListe" runat="server" />
     <asp:Literal ID="ltKpiOdev" runat="server" />
     <asp:LinkButton ID="btnYeniOdev" runat="server" Text="btnYeniOdev" OnClick="btnYeniOdev_Click" />
-    <asp:LinkButton ID="btnVazgec" runat="server" Text="btnVazgec" OnClick="btnVazgec_Click" />
+    <asp:LinkButton ID="btnVazgec" runat="server" Text="btnVazgec" OnClick="btnVazgec_Click" CausesValidation="false" />
     <asp:Literal ID="ltYonBadge" runat="server" />
     <asp:TextBox ID="txtAraOdev" runat="server" />
     <asp:DropDownList ID="ddlOgretmenL" runat="server" />
@@ -86,8 +86,27 @@
     <asp:DropDownList ID="ddlDersL" runat="server" />
     <asp:DropDownList ID="ddlTipL" runat="server" />
     <asp:LinkButton ID="btnUygulaOdev" runat="server" Text="btnUygulaOdev" OnClick="btnUygulaOdev_Click" CausesValidation="false" />
-    <asp:Repeater ID="rptOdevler" runat="server" OnItemCommand="rptOdevler_ItemCommand" />
+    <table>
+    <asp:Repeater ID="rptOdevler" runat="server" OnItemCommand="rptOdevler_ItemCommand">
+        <ItemTemplate>
+            <tr>
+                <td><%# Server.HtmlEncode(Convert.ToString(Eval("Tanim"))) %></td>
+                <td><%# TipBadge(Eval("OdevTipi").ToString()) %></td>
+                <td><%# Server.HtmlEncode(Convert.ToString(Eval("OgretmenAdiSoyadi"))) %></td>
+                <td><%# Server.HtmlEncode(Convert.ToString(Eval("SinifAdi"))) %></td>
+                <td><%# Server.HtmlEncode(Convert.ToString(Eval("DersAdi"))) %></td>
+                <td><%# Tarih(Eval("Tarih")) %> – <%# Tarih(Eval("TeslimTarihi")) %></td>
+                <td><%# Eval("VerilenOgrenciSayisi") %></td>
+                <td><%# DurumBadge(Eval("TeslimTarihi"), Eval("Kabul_Edilen")) %></td>
+                <td>
+                    <asp:LinkButton ID="lnkDuzenle" runat="server" Text="Duzenle" CommandName="Duzenle" CausesValidation="false" CommandArgument='<%# Eval("OdevTanimID") + "|" + Eval("OgretmenID") + "|" + Eval("OgretmenAdiSoyadi") %>' />
+                    <asp:LinkButton ID="lnkSil" runat="server" Text="Sil" CommandName="Sil" CausesValidation="false" CommandArgument='<%# Eval("OdevTanimID") %>' />
+                </td>
+            </tr>
+        </ItemTemplate>
+    </asp:Repeater>
     <asp:Literal ID="ltOdevFoot" runat="server" />
+    </table>
     <asp:Literal ID="ltOdevInfo" runat="server" />
     <asp:Literal ID="ltOdevPager" runat="server" />
     <asp:HiddenField ID="hfOdevSayfa" runat="server" />

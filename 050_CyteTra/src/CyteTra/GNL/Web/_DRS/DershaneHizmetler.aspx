@@ -20,6 +20,12 @@
                 <rad:GridBoundColumn UniqueName="Tanim" DataField="Tanim" />
                 <rad:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
                 <rad:GridBoundColumn UniqueName="Aktif" DataField="Aktif" />
+                <rad:GridTemplateColumn UniqueName="Islemler">
+                    <ItemTemplate>
+                        <asp:LinkButton ID="lnkDuzenle" runat="server" Text="Duzenle" CommandName="Duzenle" CommandArgument='<%# Eval("HizmetId") %>' CausesValidation="false" />
+                        <asp:LinkButton ID="lnkSil" runat="server" Text="Sil" CommandName="Sil" CommandArgument='<%# Eval("HizmetId") %>' CausesValidation="false" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
             </Columns>
         </MasterTableView>
     </gnl:bGrid>

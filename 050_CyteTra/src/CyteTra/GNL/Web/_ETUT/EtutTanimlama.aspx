@@ -82,9 +82,10 @@
     <asp:LinkButton ID="thOgrenciSayisi" runat="server" Text="thOgrenciSayisi" />
     <asp:Repeater ID="rptEtutler" runat="server" OnItemCommand="rptEtutler_ItemCommand" OnItemDataBound="rptEtutler_ItemDataBound">
         <ItemTemplate>
-            <asp:LinkButton ID="lnkDevamsizlik" runat="server" Text="lnkDevamsizlik" />
-            <asp:LinkButton ID="lnkDuzenle" runat="server" Text="lnkDuzenle" />
-            <asp:LinkButton ID="lnkSil" runat="server" Text="lnkSil" />
+            <%# Server.HtmlEncode(Convert.ToString(Eval("Ders"))) %> <%# Server.HtmlEncode(Convert.ToString(Eval("AdiSoyadi"))) %> <%# Server.HtmlEncode(Convert.ToString(Eval("Mekan"))) %> <%# Server.HtmlEncode(Convert.ToString(Eval("Konu"))) %>
+            <asp:LinkButton ID="lnkDevamsizlik" runat="server" Text="lnkDevamsizlik" CommandName="DevamsizlikGirisi" CommandArgument='<%# Eval("EtutTanimID") %>' />
+            <asp:LinkButton ID="lnkDuzenle" runat="server" Text="lnkDuzenle" CommandName="Duzenle" CommandArgument='<%# Eval("EtutTanimID") %>' />
+            <asp:LinkButton ID="lnkSil" runat="server" Text="lnkSil" CommandName="SilSor" CommandArgument='<%# Eval("EtutTanimID") %>' />
             <asp:Literal ID="ltBaslamaSaati" runat="server" />
             <asp:Literal ID="ltBaslamaTarihi" runat="server" />
             <asp:Literal ID="ltBitisSaati" runat="server" />
@@ -152,10 +153,12 @@
     <asp:Repeater ID="rptOgrenci" runat="server" OnItemDataBound="rptOgrenci_ItemDataBound" OnItemCommand="rptOgrenci_ItemCommand">
         <ItemTemplate>
             <asp:CheckBox ID="chkSec" runat="server" />
-            <asp:HiddenField ID="hfOgrenciSeviyeID" runat="server" />
-            <asp:LinkButton ID="lnkDevamsiz" runat="server" Text="lnkDevamsiz" />
-            <asp:LinkButton ID="lnkGec" runat="server" Text="lnkGec" />
-            <asp:LinkButton ID="lnkVar" runat="server" Text="lnkVar" />
+            <asp:HiddenField ID="hfOgrenciSeviyeID" runat="server" Value='<%# Eval("OgrenciSeviyeID") %>' />
+            <%# Eval("Numarasi") %> <%# Server.HtmlEncode(Convert.ToString(Eval("AdiSoyadi"))) %> <%# Server.HtmlEncode(Convert.ToString(Eval("SinifAdi"))) %>
+            <asp:LinkButton ID="lnkDevamsiz" runat="server" Text="lnkDevamsiz" CommandName="SetDevamsiz" CommandArgument='<%# Eval("OgrenciSeviyeID") %>' />
+            <asp:LinkButton ID="lnkGec" runat="server" Text="lnkGec" CommandName="SetGec" CommandArgument='<%# Eval("OgrenciSeviyeID") %>' />
+            <asp:LinkButton ID="lnkVar" runat="server" Text="lnkVar" CommandName="SetVar" CommandArgument='<%# Eval("OgrenciSeviyeID") %>' />
+            <asp:LinkButton ID="lnkSil" runat="server" Text="lnkSil" CommandName="Sil" CommandArgument='<%# Eval("OgrenciSeviyeID") %>' />
             <asp:Literal ID="ltDevamDurumu" runat="server" />
         </ItemTemplate>
     </asp:Repeater>

@@ -19,7 +19,11 @@
                 <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" HeaderText="Soyadi" />
             </Columns>
             <DetailTables>
-                <rad:GridTableView Name="Detail">
+                <rad:GridTableView Name="Detail" CommandItemDisplay="Bottom">
+                    <CommandItemTemplate>
+                        <asp:LinkButton ID="lnkDurumKaydet" runat="server" Text="btnDurumKaydet" CommandName="DurumKaydet" />
+                        <gnl:bCustomValidator ID="KaydetValidator" runat="server" />
+                    </CommandItemTemplate>
                     <Columns>
                         <rad:GridBoundColumn UniqueName="Kriter" DataField="Kriter" HeaderText="Kriter" />
                         <rad:GridTemplateColumn UniqueName="TemplateColumn">

@@ -20,15 +20,16 @@
     <asp:TextBox ID="konuTxt" runat="server" />
     <asp:TextBox ID="aciklamaTxt" runat="server" />
     <asp:CheckBox ID="chkKonuIslendi" runat="server" />
-    <asp:LinkButton ID="btnKonuKaydet" runat="server" Text="btnKonuKaydet" />
-    <asp:LinkButton ID="btnKonuYeni" runat="server" Text="btnKonuYeni" />
+    <asp:LinkButton ID="btnKonuKaydet" runat="server" Text="btnKonuKaydet" OnClick="btnKaydet_Click" />
+    <asp:LinkButton ID="btnKonuYeni" runat="server" Text="btnKonuYeni" OnClick="btnYeni_Click" />
     <asp:Literal ID="litKonuSayisi" runat="server" />
     <asp:PlaceHolder ID="phKonular" runat="server" />
     <asp:Repeater ID="rptKonular" runat="server" OnItemDataBound="rptKonular_ItemDataBound" OnItemCommand="rptKonular_ItemCommand">
         <ItemTemplate>
-            <asp:PlaceHolder ID="btnOdevAta" runat="server" />
-            <asp:PlaceHolder ID="btnSil" runat="server" />
-            <asp:PlaceHolder ID="btnTamamla" runat="server" />
+            <%# TarihMetni(Eval("Tarih")) %> <%# Kodla(Eval("Konu")) %> <%# Kodla(Eval("Aciklama")) %> <%# DurumRozeti(Eval("IsKonuIslendi")) %>
+            <asp:LinkButton ID="btnOdevAta" runat="server" Text="btnOdevAta" CommandName="odevAta" CommandArgument='<%# OdevArgumani(Container.DataItem) %>' />
+            <asp:LinkButton ID="btnSil" runat="server" Text="btnSil" CommandName="konuSil" CommandArgument='<%# Eval("DersDefteriID") %>' />
+            <asp:LinkButton ID="btnTamamla" runat="server" Text="btnTamamla" CommandName="konuTamamlandi" CommandArgument='<%# Eval("DersDefteriID") %>' />
         </ItemTemplate>
     </asp:Repeater>
     <asp:PlaceHolder ID="phKonuYok" runat="server" />

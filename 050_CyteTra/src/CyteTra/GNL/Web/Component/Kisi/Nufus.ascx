@@ -9,7 +9,7 @@
 <gnl:bDropDownList ID="DiniBDropDownList" runat="server" />
 <gnl:bDateTimePicker ID="DogumTarihiBDatePicker" runat="server" />
 <gnl:bDateTimePicker ID="VerilisTarihiBDatePicker" runat="server" />
-<rad:RadUpload ID="bUpload" runat="server" OnValidatingFile="bUpload_ValidatingFile" />
+<rad:RadUpload ID="bUpload" runat="server" MaxFileSize="10485760" OnValidatingFile="bUpload_ValidatingFile" />
 <gnl:bTextBox ID="DogumYeriBTextBox" runat="server" />
 <gnl:bTextBox ID="IlBTextBox" runat="server" />
 <gnl:bTextBox ID="IlceBTextBox" runat="server" />
@@ -17,7 +17,13 @@
 <gnl:bTextBox ID="KayitNoBTextBox" runat="server" />
 <gnl:bTextBox ID="MahalleKoyBTextBox" runat="server" />
 <gnl:bDropDownList ID="MedeniHaliBDropDownList" runat="server" />
-<telerik:RadGrid ID="RadGrid1" runat="server" OnNeedDataSource="RadGrid1_NeedDataSource" OnItemCommand="RadGrid1_ItemCommand" />
+<telerik:RadGrid ID="RadGrid1" runat="server" OnNeedDataSource="RadGrid1_NeedDataSource" OnItemCommand="RadGrid1_ItemCommand">
+    <MasterTableView AutoGenerateColumns="false" DataKeyNames="EklentiID">
+        <Columns>
+            <telerik:GridAttachmentColumn UniqueName="DosyaAdi" HeaderText="DosyaAdi" DataTextField="DosyaAdi" FileNameTextField="DosyaAdi" AttachmentKeyFields="EklentiID" AttachmentDataField="Dosya" />
+        </Columns>
+    </MasterTableView>
+</telerik:RadGrid>
 <gnl:bTextBox ID="SiraNoBTextBox" runat="server" />
 <gnl:bDropDownList ID="UyruguBDropDownList" runat="server" />
 <gnl:bTextBox ID="VerildigiYerBTextBox" runat="server" />

@@ -152,8 +152,8 @@ namespace CyteTra.GNL.Web._GNL._Anaokulu
         {
             if (e.CommandName == "Hazirlandi")
             {
-                // The command argument holds the child's KisiID; the marking user's ID is sent
-                // along with it.
+                // The command argument holds the record's HazirlanacakCocukID, the key that
+                // CocukHazirlandiIsaretle updates; the marking user's ID is sent along with it.
                 string ogrenciKisiID = e.CommandArgument.ToString();
                 string kullaniciID = CurrentUser.Kullanici.ID;
 

@@ -28,13 +28,21 @@
     <telerik:RadCodeBlock ID="rdbScripts" runat="server" />
     <telerik:RadGrid ID="RadGrid_OnKayitBasvurulariListesi" runat="server" OnNeedDataSource="RadGrid_OnKayitBasvurulariListesi_NeedDataSource" OnPageIndexChanged="RadGrid_OnKayitBasvurulariListesi_PageIndexChanged" OnSelectedIndexChanged="RadGrid_OnKayitBasvurulariListesi_SelectedIndexChanged" OnItemDataBound="RadGrid_OnKayitBasvurulariListesi_ItemDataBound" OnItemCommand="RadGrid_OnKayitBasvurulariListesi_ItemCommand">
         <ClientSettings EnablePostBackOnRowClick="true" />
-        <MasterTableView AutoGenerateColumns="false">
+        <MasterTableView AutoGenerateColumns="false" CommandItemDisplay="Top">
+            <CommandItemTemplate>
+                <telerik:RadComboBox ID="RadComboBox_Columns" runat="server" CheckBoxes="true">
+                    <Items>
+                        <telerik:RadComboBoxItem Value="1" />
+                        <telerik:RadComboBoxItem Value="2" />
+                        <telerik:RadComboBoxItem Value="3" />
+                        <telerik:RadComboBoxItem Value="4" />
+                        <telerik:RadComboBoxItem Value="5" />
+                    </Items>
+                </telerik:RadComboBox>
+                <asp:LinkButton ID="btnFiltrele" runat="server" Text="btnFiltrele" />
+                <asp:LinkButton ID="btnExportToExcel" runat="server" Text="btnExportToExcel" CommandName="ExportToExcel" />
+            </CommandItemTemplate>
             <Columns>
-                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
-                    <ItemTemplate>
-                        <telerik:RadComboBox ID="RadComboBox_Columns" runat="server" />
-                    </ItemTemplate>
-                </telerik:GridTemplateColumn>
                 <telerik:GridBoundColumn UniqueName="column_KisiID" DataField="KisiID" HeaderText="KisiID" Display="false" />
                 <telerik:GridBoundColumn UniqueName="column_TCKimlikNo" DataField="TCKimlikNo" HeaderText="TCKimlikNo" />
                 <telerik:GridBoundColumn UniqueName="column_AdSoyad" DataField="AdSoyad" HeaderText="AdSoyad" />

@@ -26,7 +26,7 @@
                 <telerik:GridBoundColumn UniqueName="Baslik" DataField="Baslik" HeaderText="Baslik" />
                 <telerik:GridBoundColumn UniqueName="Tarih" DataField="Tarih" HeaderText="Tarih" DataFormatString="{0:dd.MM.yyyy}" />
                 <telerik:GridBoundColumn UniqueName="BitisTarihi" DataField="BitisTarihi" HeaderText="BitisTarihi" DataFormatString="{0:dd.MM.yyyy}" />
-                <telerik:GridBoundColumn UniqueName="DosyaAdi" DataField="DosyaAdi" HeaderText="DosyaAdi" />
+                <telerik:GridAttachmentColumn UniqueName="DosyaAdi" HeaderText="DosyaAdi" DataTextField="DosyaAdi" FileNameTextField="DosyaAdi" AttachmentKeyFields="YemekEklentiID" AttachmentDataField="Dosya" />
                 <telerik:GridBoundColumn UniqueName="YemekEklentiID" DataField="YemekEklentiID" Display="false" />
                 <telerik:GridBoundColumn UniqueName="OkulID" DataField="OkulID" Display="false" />
                 <telerik:GridButtonColumn UniqueName="Delete" CommandName="Delete" Text="Sil" />
