@@ -309,14 +309,15 @@ BEGIN
     ORDER BY OD.DevamsizlikKodID;
 END //
 
--- findByTur: the student's days in the year per code (DevamsizlikKodID, DevamsizlikAdi, its kind).
+-- findByTur: the student's days in the year per kind (DevamsizlikTurID) and their total (TOPLAM), as
+-- DevamsizlikGun_mn's total grid shows them.
 CREATE PROCEDURE PRC_GNL_OgrenciDevamsizlik_Find_ByTur(IN DersYiliID CHAR(36), IN OgrenciID CHAR(36))
 BEGIN
-  SELECT DK.DevamsizlikKodID, DK.DevamsizlikAdi, DK.DevamsizlikTurID, COUNT(*) AS Adet, SUM(DK.Deger) AS Gun
+  SELECT DK.DevamsizlikTurID, SUM(DK.Deger) AS TOPLAM
     FROM GNL_OgrenciDevamsizliklari OD INNER JOIN GNL_DevamsizlikKodlari DK ON DK.DevamsizlikKodID = OD.DevamsizlikKodID
     WHERE OD.DersYiliID = DersYiliID AND OD.OgrenciID = OgrenciID
-    GROUP BY DK.DevamsizlikKodID, DK.DevamsizlikAdi, DK.DevamsizlikTurID
-    ORDER BY DK.DevamsizlikKodID;
+    GROUP BY DK.DevamsizlikTurID
+    ORDER BY DK.DevamsizlikTurID;
 END //
 
 -- FindDevamsizlikPeriyodForDonem: the student's absences in the year, one row each, as the callers sum

@@ -6,6 +6,7 @@ CREATE TABLE IF NOT EXISTS RHB_OgrenciDanismanlikSoru (
   SoruAdi VARCHAR(500) NULL,
   Parametre VARCHAR(500) NULL,
   SoruGoruntulemeRol VARCHAR(500) NULL,
+  SoruSirasi INT NULL,
   PRIMARY KEY (SoruID)
 );
 

@@ -61,6 +61,12 @@
         <gnl:bActionButton ID="btnListeAl" Type="Print" />
         <gnl:bActionButton ID="btnCancel" Type="Cancel" />
     </gnl:bActionBar>
-    <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
+    <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" ClientCallBackFunction="CallBackFunction" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadCodeBlock ID="rcbPencere" runat="server">
+        <script type="text/javascript">
+            // The directory's window, OgrenciSecim_sel, hands back "OgrenciSeviyeID_<key>", which RAM_AjaxRequest takes.
+            function CallBackFunction(radWindow, returnValue) { <%= RAM.ClientID %>.ajaxRequest(returnValue); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

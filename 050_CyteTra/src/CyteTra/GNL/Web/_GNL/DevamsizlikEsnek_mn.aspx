@@ -36,6 +36,12 @@
     <gnl:bTextBox ID="Uyari3" runat="server" />
     <gnl:bTextBox ID="Uyari4" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
-    <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
+    <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" ClientCallBackFunction="CallBackFunction" />
     <gnl:bLabel ID="Seviye" runat="server" />
+    <telerik:RadCodeBlock ID="rcbPencere" runat="server">
+        <script type="text/javascript">
+            // The directory's window, OgrenciSecim_sel, hands back "OgrenciSeviyeID_<key>", which RAM_AjaxRequest takes.
+            function CallBackFunction(radWindow, returnValue) { <%= RAM.ClientID %>.ajaxRequest(returnValue); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

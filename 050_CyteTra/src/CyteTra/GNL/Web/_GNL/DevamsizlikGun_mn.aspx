@@ -14,6 +14,7 @@
     <asp:HiddenField ID="OgrenciID" runat="server" />
     <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" OnServerValidate="OgrenciNumarasiBCustomValidator_ServerValidate" />
     <gnl:bTextBox ID="OgrenciNumarasiBTextBox" runat="server" />
+    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" Text="araBtn" />
     <gnl:bTextBox ID="OgrenciSoyadiBTextBox" runat="server" />
     <asp:Panel ID="SabahDevamsizlikPnl" runat="server" />
     <asp:Panel ID="TamGunDevamsizlikPnl" runat="server" />
@@ -23,7 +24,14 @@
     <asp:CheckBox ID="DetailCB" runat="server" AutoPostBack="true" OnCheckedChanged="DetailCB_CheckedChanged" />
     <gnl:bCalendar ID="Calendar" runat="server" />
     <gnl:bDropDownList ID="DevamsizlikDropDownListTamGun" runat="server" />
-    <gnl:bWindow ID="BWindow1" runat="server" />
+    <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <gnl:bWindow ID="BWindow1" runat="server" ClientCallBackFunction="CallBackFunction" />
+    <telerik:RadCodeBlock ID="rcbPencere" runat="server">
+        <script type="text/javascript">
+            // The directory's window, OgrenciSecim_sel, hands back "OgrenciSeviyeID_<key>", which RAM_AjaxRequest takes.
+            function CallBackFunction(radWindow, returnValue) { <%= RAM.ClientID %>.ajaxRequest(returnValue); }
+        </script>
+    </telerik:RadCodeBlock>
     <script type="text/javascript">
         // Enter in the full-day entry [its code box, code list and note: Save['TAM']] saves the day as the bar's
         // Save does, which goes only once a student is chosen [OgrenciID].

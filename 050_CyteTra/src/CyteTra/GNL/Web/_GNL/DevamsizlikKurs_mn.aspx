@@ -11,5 +11,11 @@
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <uc:Component_KursDevamsizlik ID="KursDevamsizlik1" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
-    <gnl:bWindow ID="BWindow1" runat="server" />
+    <gnl:bWindow ID="BWindow1" runat="server" ClientCallBackFunction="CallBackFunction" />
+    <telerik:RadCodeBlock ID="rcbPencere" runat="server">
+        <script type="text/javascript">
+            // The directory's window, OgrenciSecim_sel, hands back "OgrenciSeviyeID_<key>", which RAM_AjaxRequest takes.
+            function CallBackFunction(radWindow, returnValue) { <%= RAM.ClientID %>.ajaxRequest(returnValue); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

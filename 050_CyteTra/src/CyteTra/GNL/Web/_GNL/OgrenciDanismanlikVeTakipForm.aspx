@@ -13,6 +13,8 @@
     <uc:Component_Ogrenci_OgrenciProfil ID="ogrenciProfil" runat="server" />
     <uc:Component_KisiProfil ID="kisiProfil" runat="server" />
     <uc:Component_Ogrenci_OgrenciFihrist ID="OgrenciFihrist" runat="server" />
+    <%-- Ahead of the relatives list's window (Danismanlik): RadShowWindow opens the first. --%>
+    <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" ClientCallBackFunction="CallBackFunction" />
     <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" Text="OgrenciNumarasiBCustomValidator" />
     <gnl:bLabel ID="OgrenciNoLabel" runat="server" Visible="false" Text="OgrenciNoLabel" />
     <gnl:bTextBox ID="OgrenciNoTextBox" runat="server" />
@@ -26,7 +28,6 @@
     <gnl:bLoadingPanel ID="LoadPnl" runat="server" />
     <asp:Literal ID="ltlInfo" runat="server" />
     <gnl:bPanel ID="pnlDanismanlikSistemis" runat="server" />
-    <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <gnl:bButton ID="btnkaydet" runat="server" OnClick="btnkaydet_Click" Text="btnkaydet" />
     <gnl:bButton ID="btngncl" runat="server" OnClick="btngncl_Click" Text="btngncl" />
@@ -42,4 +43,10 @@
     <gnl:bPanel ID="BPanel_OgrenciDanismanlikOgrenciSoruBazinda" runat="server" />
     <gnl:bDropDownList ID="bDropDownList_Ogrenci" runat="server" />
     <gnl:bButton ID="bButton_OgrenciDanismanlikOgrenciSoruBazinda" runat="server" OnClick="bButton_OgrenciDanismanlikOgrenciSoruBazinda_Click" Text="bButton_OgrenciDanismanlikOgrenciSoruBazinda" />
+    <telerik:RadCodeBlock ID="rcbPencere" runat="server">
+        <script type="text/javascript">
+            // The directory's window, OgrenciSecim_sel, hands back "OgrenciSeviyeID_<key>", which RAM_AjaxRequest takes.
+            function CallBackFunction(radWindow, returnValue) { <%= RAM.ClientID %>.ajaxRequest(returnValue); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -1,6 +1,13 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_OgrenciSecim_sel" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bGrid ID="OgrenciBGrid" runat="server" OnSortCommand="OgrenciBGrid_SortCommand" OnItemCommand="OgrenciBGrid_ItemCommand" OnNeedDataSource="OgrenciBGrid_NeedDataSource" />
+    <gnl:bGrid ID="OgrenciBGrid" runat="server" OnSortCommand="OgrenciBGrid_SortCommand" OnItemCommand="OgrenciBGrid_ItemCommand" OnNeedDataSource="OgrenciBGrid_NeedDataSource">
+        <%-- A student is chosen by the row's Select command, which OgrenciBGrid_ItemCommand hands back to the opener. --%>
+        <MasterTableView>
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Sec" CommandName="Select" Text="bGrid_Sec" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bActionBar ID="OgrenciSecimBActionBar" runat="server" />
     <gnl:bActionBar ID="OgrenciSecimBActionBarCancel" runat="server" />
     <asp:Panel ID="OgrenciSecimPanel" runat="server" />

@@ -14,5 +14,12 @@
     <gnl:bTextBox ID="gunlukLimitTxt" runat="server" />
     <asp:Panel ID="hesapPnl" runat="server" />
     <gnl:bGrid ID="kisitlamaGrid" runat="server" OnNeedDataSource="kisitlamaGrid_NeedDataSource" />
-    <gnl:bWindow ID="window" runat="server" />
+    <gnl:bWindow ID="window" runat="server" ClientCallBackFunction="CallBackFunction" />
+    <script type="text/javascript">
+        // The student selection window, OgrenciSecim_sel, hands back "OgrenciSeviyeID_<key>": this page opens on that
+        // student, whom its first load reads from the address as ID=.
+        function CallBackFunction(radWindow, returnValue) {
+            location.search = 'ID=' + returnValue.substring(returnValue.indexOf('_') + 1);
+        }
+    </script>
 </asp:Content>

@@ -75,6 +75,13 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <gnl:bWindow ID="window" runat="server" />
+    <gnl:bWindow ID="window" runat="server" ClientCallBackFunction="CallBackFunction" />
+    <script type="text/javascript">
+        // The student selection window, OgrenciSecim_sel, hands back "OgrenciSeviyeID_<key>": this page opens on that
+        // student, whom it reads from the address as ID=, as araBtn_Click reopens it on a number's one student.
+        function CallBackFunction(radWindow, returnValue) {
+            location.search = 'ID=' + returnValue.substring(returnValue.indexOf('_') + 1);
+        }
+    </script>
     <asp:HiddenField ID="id" runat="server" />
 </asp:Content>

@@ -8,6 +8,8 @@
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />
     <uc:Component_Ogrenci_OgrenciFihrist ID="OgrenciFihrist" runat="server" />
+    <%-- Ahead of the relatives lists' windows: RadShowWindow opens the first. --%>
+    <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" ClientCallBackFunction="CallBackFunction" />
     <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" />
     <gnl:bLabel ID="OgrenciNoLabel" runat="server" />
     <gnl:bTextBox ID="OgrenciNoTextBox" runat="server" />
@@ -60,7 +62,6 @@
     <asp:HiddenField ID="hdOgrenciID" runat="server" />
     <asp:HiddenField ID="hdAdayOgrenciID" runat="server" />
     <asp:HiddenField ID="gorusmeIDHdn" runat="server" />
-    <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <script type="text/javascript">
         // After a save or delete the code calls it with the user's key: the meeting's window closes and the page that
@@ -72,4 +73,10 @@
             radRefreshParentPage();
         }
     </script>
+    <telerik:RadCodeBlock ID="rcbPencere" runat="server">
+        <script type="text/javascript">
+            // The directory's window, OgrenciSecim_sel, hands back "OgrenciSeviyeID_<key>", which RAM_AjaxRequest takes.
+            function CallBackFunction(radWindow, returnValue) { <%= RAM.ClientID %>.ajaxRequest(returnValue); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

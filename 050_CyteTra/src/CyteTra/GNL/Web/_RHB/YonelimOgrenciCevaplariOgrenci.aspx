@@ -50,6 +50,12 @@
     <asp:HiddenField ID="hdnOgrenciTestID" runat="server" />
     <asp:HiddenField ID="hdnOgrenciSecimID" runat="server" />
     <asp:HiddenField ID="hdnSira" runat="server" />
-    <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
+    <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" ClientCallBackFunction="CallBackFunction" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadCodeBlock ID="rcbPencere" runat="server">
+        <script type="text/javascript">
+            // The directory's window, OgrenciSecim_sel, hands back "OgrenciSeviyeID_<key>", which RAM_AjaxRequest takes.
+            function CallBackFunction(radWindow, returnValue) { <%= RAM.ClientID %>.ajaxRequest(returnValue); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>

@@ -2,4 +2,11 @@
 <asp:PlaceHolder ID="OgrenciFihristPlaceHolder" runat="server" />
 <gnl:bMenu ID="SaglikMenuleri" runat="server" />
 <gnl:bTabStript ID="RTS" runat="server" />
-<gnl:bWindow ID="window" runat="server" />
+<gnl:bWindow ID="window" runat="server" ClientCallBackFunction="CallBackFunction" />
+<script type="text/javascript">
+    // The student selection window, OgrenciSecim_sel, hands back "OgrenciSeviyeID_<key>": this page opens on that
+    // student, whom it reads from the address as ID=, as the student pages link to one another.
+    function CallBackFunction(radWindow, returnValue) {
+        location.search = 'ID=' + returnValue.substring(returnValue.indexOf('_') + 1);
+    }
+</script>
