@@ -27,10 +27,10 @@ BEGIN
   SELECT ET.* FROM RHB_EnvanterTest ET WHERE (EnvanterTestID IS NULL OR ET.EnvanterTestID = EnvanterTestID) ORDER BY ET.EnvanterID, ET.TestSiraNo;
 END //
 
--- FindByEnvanterID
+-- FindByEnvanterID: with each test's description and instructions (the online inventory's banners)
 CREATE PROCEDURE PRC_RHB_EnvanterTest_FindByEnvanterID(IN EnvanterID CHAR(36))
 BEGIN
-  SELECT T.* FROM RHB_EnvanterTest T
+  SELECT T.*, TS.TestAciklama, TS.YONERGE FROM RHB_EnvanterTest T LEFT JOIN RHB_Testler TS ON TS.TestID = T.TestID
     WHERE (EnvanterID IS NULL OR T.EnvanterID = EnvanterID)
     ORDER BY T.TestSiraNo;
 END //

@@ -189,3 +189,10 @@ INSERT INTO GNL_OkulKullanicilari (OkulKullaniciID, OkulID, KisiID) VALUES
  ('5a1e0000-0000-4000-8037-000000000902', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000544');
 INSERT INTO GNL_OkulKullaniciRolleri (OkulKullaniciID, RolID) VALUES
  ('5a1e0000-0000-4000-8037-000000000902', 7), ('5a1e0000-0000-4000-8037-000000000902', 20);
+
+-- An inventory of 2025-2026 open to the students (EnvanterSinav_mn) with 9-A's anxiety test.
+INSERT INTO RHB_Envanterler (EnvanterID, EnvanterAdi, EnvanterAciklama, EnvanterNo, Aktif, OkulID, DersYiliID, isVeli) VALUES
+ ('5a1e0000-0000-4000-8037-000000000c01', 'Kendini Tanıma Envanteri', 'Sınav kaygısı taraması', 1, 1,
+  '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', 0);
+INSERT INTO RHB_EnvanterTest (EnvanterTestID, EnvanterID, TestID, TestSiraNo) VALUES
+ ('5a1e0000-0000-4000-8037-000000000c02', '5a1e0000-0000-4000-8037-000000000c01', '5a1e0000-0000-4000-8037-0000000000b1', 1);

@@ -115,3 +115,12 @@ INSERT INTO OD_YKSTabanPuanlari (YKSTabanPuanID, PuanTuru, Katsayi) VALUES
 INSERT INTO OD_YKSKatsayilari (YKSKatsayiID, PuanTuru, TestAdi, Katsayi) VALUES
   (1, 'SAY', 'TYT Türkçe', 1.3), (2, 'SAY', 'AYT Matematik', 3), (3, 'SAY', 'AYT Fizik', 2.9),
   (4, 'SÖZ', 'AYT Edebiyat', 3), (5, 'EA', 'AYT Matematik', 3), (6, 'DİL', 'YDT', 3);
+
+-- The cognitive levels of 2025-2026 (BilisselDuzeyTanimlama.sql): Bilgi with two details, Kavrama with one.
+INSERT INTO SNV_BilisselDuzey (BilisselDuzeyID, DersYiliID, BilisselDuzey, SiraNo) VALUES
+  ('5a1e0000-0000-4000-8050-00000000b101', '5a1e0000-0000-4000-8000-000000000d01', 'Bilgi', 1),
+  ('5a1e0000-0000-4000-8050-00000000b102', '5a1e0000-0000-4000-8000-000000000d01', 'Kavrama', 2);
+INSERT INTO SNV_BilisselDuzeyDetay (BilisselDuzeyDetayID, BilisselDuzeyID, BilisselDuzey, SiraNo) VALUES
+  ('5a1e0000-0000-4000-8050-00000000b111', '5a1e0000-0000-4000-8050-00000000b101', 'Hatırlama', 1),
+  ('5a1e0000-0000-4000-8050-00000000b112', '5a1e0000-0000-4000-8050-00000000b101', 'Tanıma', 2),
+  ('5a1e0000-0000-4000-8050-00000000b121', '5a1e0000-0000-4000-8050-00000000b102', 'Açıklama', 1);

@@ -594,6 +594,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 
         public DataSet ExecuteDataSet(DbCommand command, DbTransaction transaction)
         {
+            // A SqlCommand that a page made itself (BilisselDuzeyTanimlama) runs as this provider's, with its text and parameters.
+            if (command is System.Data.SqlClient.SqlCommand own && transaction == null) return ExecuteDataSet(own.CommandType, own.CommandText, own.Parameters.Cast<DbParameter>().ToArray());
             DataSet dataSet = new DataSet();
             dataSet.Locale = System.Globalization.CultureInfo.InvariantCulture;
             LoadDataSet(command, dataSet, new[] { "Table" }, transaction);

@@ -26,8 +26,8 @@ namespace Telerik.Web.UI
         public string Text { get { return (string)ViewState["Text"] ?? ""; } set { ViewState["Text"] = value; } }
         public string Value { get { return (string)ViewState["Value"]; } set { ViewState["Value"] = value; } }
         public bool ReadOnly { get; set; }
-        public string CommandName { get; set; }
-        public string CommandArgument { get; set; }
+        public string CommandName { get { return (string)ViewState["CommandName"] ?? ""; } set { ViewState["CommandName"] = value; } }
+        public string CommandArgument { get { return (string)ViewState["CommandArgument"] ?? ""; } set { ViewState["CommandArgument"] = value; } }
         public bool CausesValidation { get; set; } = true;
         public string ValidationGroup { get; set; }
         public string PostBackUrl { get; set; }

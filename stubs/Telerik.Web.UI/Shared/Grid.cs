@@ -466,10 +466,13 @@ namespace Telerik.Web.UI
         public string EditText { get { return Text; } set { Text = value; } }
         public string UpdateText { get; set; } = "Update";
         public string CancelText { get; set; } = "Cancel";
+        public string InsertText { get; set; } = "Insert";
+        /// <summary>An edited row gets Update and Cancel, the insert row Insert (PerformInsert) and Cancel.</summary>
         public override void InitializeCell(TableCell cell, GridItem item)
         {
-            if (!item.Edit) { base.InitializeCell(cell, item); return; }
-            cell.Controls.Add(new LinkButton { ID = "UpdateButton", Text = UpdateText, CommandName = RadGrid.UpdateCommandName });
+            bool insert = item is GridDataInsertItem;
+            if (!item.Edit && !insert) { base.InitializeCell(cell, item); return; }
+            cell.Controls.Add(new LinkButton { ID = insert ? "PerformInsertButton" : "UpdateButton", Text = insert ? InsertText : UpdateText, CommandName = insert ? RadGrid.PerformInsertCommandName : RadGrid.UpdateCommandName });
             cell.Controls.Add(new LinkButton { ID = "CancelButton", Text = CancelText, CommandName = RadGrid.CancelCommandName, CausesValidation = false });
         }
     }
@@ -1490,9 +1493,12 @@ namespace Telerik.Web.UI
             return true;
         }
 
-        /// <summary>A row click (EnablePostBackOnRowClick) selects the row, then raises ItemCommand "RowClick" and SelectedIndexChanged.</summary>
+        /// <summary>A row click (EnablePostBackOnRowClick) selects the row, then raises ItemCommand "RowClick" and SelectedIndexChanged;
+        /// "name:argument", which a page posts to the grid itself (SinavYerleriPlanlama's confirmed delete), raises ItemCommand name.</summary>
         void IPostBackEventHandler.RaisePostBackEvent(string eventArgument)
         {
+            int c = eventArgument.IndexOf(':');
+            if (c > 0) { HandleCommand(new GridCommandEventArgs(null, this, new CommandEventArgs(eventArgument.Substring(0, c), eventArgument.Substring(c + 1)))); return; }
             string[] a = eventArgument.Split(';');
             GridDataItem item = master.Items.FirstOrDefault(i => a.Length == 2 && i.ItemIndex.ToString() == a[1]);
             if (a[0] != RowClickCommandName || item == null) return;

@@ -4,6 +4,7 @@
 <gnl:bLabel ID="lblError" runat="server" />
 <gnl:bPanel ID="pnlBinaTanimlama" runat="server" />
 <telerik:RadGrid ID="gridBina" runat="server" OnNeedDataSource="gridBina_NeedDataSource" OnItemCommand="gridBina_ItemCommand" OnInsertCommand="gridBina_InsertCommand" OnUpdateCommand="gridBina_UpdateCommand" OnItemCreated="gridBina_ItemCreated" AutoGenerateColumns="false">
+    <ClientSettings EnablePostBackOnRowClick="true" />
     <MasterTableView DataKeyNames="EngellenenKisiID" CommandItemDisplay="Top" EditMode="InPlace">
         <Columns>
             <telerik:GridBoundColumn UniqueName="EngellenenAdiSoyadi" DataField="EngellenenAdiSoyadi" />

@@ -3,9 +3,11 @@
     <gnl:bGrid ID="grdOnlineSinavlar" runat="server" OnItemCommand="grdOnlineSinavlar_ItemCommand" OnItemDataBound="grdOnlineSinavlar_ItemDataBound">
         <MasterTableView>
             <Columns>
+                <rad:GridBoundColumn UniqueName="EnvanterID" DataField="EnvanterID" Display="false" />
+                <rad:GridBoundColumn UniqueName="EnvanterAdi" DataField="EnvanterAdi" />
                 <rad:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
-                        <telerik:RadButton ID="btnSinavaGir" runat="server" />
+                        <telerik:RadButton ID="btnSinavaGir" runat="server" CommandName="cmdSinavaGir" />
                         <telerik:RadButton ID="btnSonucGor" runat="server" />
                         <asp:Image ID="imgAktif" runat="server" />
                     </ItemTemplate>

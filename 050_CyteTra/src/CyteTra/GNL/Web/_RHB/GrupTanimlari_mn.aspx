@@ -25,6 +25,8 @@
                 <rad:GridButtonColumn UniqueName="GrupTanimi" CommandName="Select" DataTextField="GrupTanimi" />
                 <rad:GridBoundColumn UniqueName="ElemanSayisi" DataField="ElemanSayisi" />
                 <rad:GridBoundColumn UniqueName="TestTuru" DataField="TestTuru" />
+                <rad:GridBoundColumn UniqueName="KategoriYorum" DataField="KategoriYorum" Display="false" />
+                <rad:GridButtonColumn UniqueName="Select1" CommandName="Select1" Text="Select1" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>

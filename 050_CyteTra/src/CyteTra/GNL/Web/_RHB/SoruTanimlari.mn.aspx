@@ -41,13 +41,13 @@
                 </rad:GridTemplateColumn>
                 <rad:GridTemplateColumn UniqueName="AtamaYap">
                     <ItemTemplate>
-                        <asp:Button ID="btnAtamaYap" runat="server" Text="btnAtamaYap" />
+                        <asp:Button ID="btnAtamaYap" runat="server" Text="btnAtamaYap" CommandName="AtamaYap" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bPanel ID="pnlGrupAtama" runat="server" />
+    <gnl:bPanel ID="pnlGrupAtama" runat="server">
     <gnl:bGrid ID="grdGrupAtama" runat="server" OnNeedDataSource="grdGrupAtama_NeedDataSource" OnItemDataBound="grdGrupAtama_ItemDataBound">
         <MasterTableView>
             <Columns>
@@ -62,6 +62,7 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bButton ID="btnGrupKaydet" runat="server" OnClick="btnGrupKaydet_Click" Text="btnGrupKaydet" />
+    </gnl:bPanel>
     <gnl:bButton ID="btnSorularKaydet" runat="server" OnClick="btnSorularKaydet_Click" Text="btnSorularKaydet" />
     <gnl:bButton ID="btnPuanTablo" runat="server" OnClick="btnPuanTablo_Click" Text="btnPuanTablo" />
     <asp:HiddenField ID="testTurIDHdn" runat="server" />

@@ -5,6 +5,9 @@
     <%-- ShowToastrMessage's notices need toastr, which this page's master doesn't load --%>
     <link href="../App_Themes/Login/plugins/toastr/toastr.css" rel="stylesheet" />
     <script src="../App_Themes/Login/plugins/toastr/toastr.js"></script>
+    <%-- The confirmed delete of a distributed plan (SilOnayla) posts back from a startup script while the page
+         loads; Mono's form onsubmit calls window.ValidatorOnSubmit, which it defines only after the startup scripts --%>
+    <script type="text/javascript">window.ValidatorOnSubmit = function () { return true; };</script>
     <gnl:bPanel ID="bPanel_Mekanlar" runat="server" />
     <telerik:RadButton ID="RadButton_GeriDon" runat="server" OnClick="RadButton_GeriDon_Click" Text="RadButton_GeriDon" />
     <uc:BinaMekanTanimlama ID="binaMekanTanimlama1" runat="server" />

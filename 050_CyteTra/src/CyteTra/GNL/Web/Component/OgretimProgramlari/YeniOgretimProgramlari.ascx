@@ -10,6 +10,11 @@
 <gnl:bGrid ID="DersHavuzuBGrid" runat="server" OnNeedDataSource="DersHavuzuBGrid_NeedDataSource" OnItemCommand="DersHavuzuBGrid_ItemCommand" OnItemDataBound="DersHavuzuBGrid_ItemDataBound">
     <MasterTableView>
         <Columns>
+            <rad:GridBoundColumn UniqueName="DersHavuzuID" DataField="DersHavuzuID" Display="false" />
+            <rad:GridBoundColumn UniqueName="SeviyeID" DataField="SeviyeID" Display="false" />
+            <rad:GridBoundColumn UniqueName="DersSabitID" DataField="DersSabitID" Display="false" />
+            <rad:GridBoundColumn UniqueName="DersAdi" DataField="DersAdi" />
+            <rad:GridBoundColumn UniqueName="HaftalikDersSaati" DataField="HaftalikDersSaati" />
             <rad:GridTemplateColumn UniqueName="OgretimProgramiFarkliMi">
                 <ItemTemplate>
                     <gnl:bLabel ID="lblOgretimProgramiFarkliMi" runat="server" />
@@ -21,6 +26,10 @@
                 </ItemTemplate>
             </rad:GridTemplateColumn>
             <rad:GridTemplateColumn UniqueName="checkbox">
+                <HeaderTemplate>
+                    <asp:LinkButton ID="lnkSelectAll" runat="server" CommandName="SelectAll" Text="SelectAll" />
+                    <asp:LinkButton ID="lnkDeselectAll" runat="server" CommandName="DeselectAll" Text="DeselectAll" />
+                </HeaderTemplate>
                 <ItemTemplate>
                     <gnl:bCheckBox ID="chkSec" runat="server" AutoPostBack="true" OnCheckedChanged="ChkCheckedChanged" />
                 </ItemTemplate>

@@ -25,7 +25,7 @@
 <gnl:bGrid ID="ogrenciGrid" runat="server">
     <MasterTableView>
         <Columns>
-            <rad:GridTemplateColumn UniqueName="Column0" />
+            <rad:GridTemplateColumn UniqueName="SiraCol" />
             <rad:GridTemplateColumn UniqueName="Column1" />
         </Columns>
     </MasterTableView>

@@ -57,8 +57,8 @@
             <telerik:GridBoundColumn UniqueName="OduncAlan" DataField="OduncAlan" Display="false" />
             <telerik:GridTemplateColumn UniqueName="İslemler">
                 <ItemTemplate>
-                    <telerik:RadButton ID="btnYayinOdunc" runat="server" Text="btnYayinOdunc" />
-                    <telerik:RadButton ID="btnYayinRezerve" runat="server" Text="btnYayinRezerve" />
+                    <telerik:RadButton ID="btnYayinOdunc" runat="server" Text="btnYayinOdunc" CommandName="Odunc" CommandArgument='<%# Eval("YayinID") %>' />
+                    <telerik:RadButton ID="btnYayinRezerve" runat="server" Text="btnYayinRezerve" CommandName="Rezerve" CommandArgument='<%# Eval("YayinID") %>' />
                 </ItemTemplate>
             </telerik:GridTemplateColumn>
         </Columns>

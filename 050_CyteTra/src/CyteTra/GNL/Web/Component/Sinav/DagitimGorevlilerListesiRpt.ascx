@@ -19,6 +19,10 @@
     <MasterTableView>
         <Columns>
             <rad:GridTemplateColumn UniqueName="checkbox">
+                <HeaderTemplate>
+                    <asp:LinkButton ID="lnkSelectAll" runat="server" CommandName="SelectAll" Text="SelectAll" />
+                    <asp:LinkButton ID="lnkDeselectAll" runat="server" CommandName="DeselectAll" Text="DeselectAll" />
+                </HeaderTemplate>
                 <ItemTemplate>
                     <gnl:bCheckBox ID="chkSec" runat="server" />
                 </ItemTemplate>

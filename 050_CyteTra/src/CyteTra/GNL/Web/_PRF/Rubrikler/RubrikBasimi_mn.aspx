@@ -17,7 +17,7 @@
                 <telerik:GridTemplateColumn UniqueName="Column3" />
                 <telerik:GridTemplateColumn UniqueName="Column4" />
                 <telerik:GridTemplateColumn UniqueName="Column5" />
-                <telerik:GridButtonColumn UniqueName="Column6" />
+                <telerik:GridButtonColumn UniqueName="Column6" CommandName="OgrenciSec" />
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
                         <asp:Label ID="numberLabel" runat="server" />

@@ -9,6 +9,7 @@
     <telerik:RadTabStrip ID="rtsSeviyeler" runat="server" MultiPageID="rmpDevamsizlikTakip" AutoPostBack="true" OnTabClick="rtsSeviyeler_TabClick" />
     <telerik:RadButton ID="btnOkulKarsilastirma" runat="server" OnClick="btnOkulKarsilastirma_Click" />
     <telerik:RadGrid ID="grdTablo" runat="server" AutoGenerateColumns="false" ShowFooter="true" OnItemDataBound="grdTablo_ItemDataBound" OnItemCommand="grdTablo_ItemCommand">
+        <ClientSettings EnablePostBackOnRowClick="true" />
         <MasterTableView DataKeyNames="DisiplinTakipCizelgeID,SeviyeID,SinifID">
             <Columns>
                 <telerik:GridBoundColumn UniqueName="SinifAdi" DataField="SinifAdi" />
@@ -48,6 +49,7 @@
     <telerik:RadTabStrip ID="rtsSeviyeler2" runat="server" MultiPageID="rmpDevamsizlikTakip" AutoPostBack="true" OnTabClick="rtsSeviyeler2_TabClick" />
     <telerik:RadButton ID="btnBasariKarsilastirma" runat="server" OnClick="btnBasariKarsilastirma_Click" />
     <telerik:RadGrid ID="grdTablo2" runat="server" AutoGenerateColumns="false" ShowFooter="true" OnItemDataBound="grdTablo2_ItemDataBound" OnItemCommand="grdTablo2_ItemCommand">
+        <ClientSettings EnablePostBackOnRowClick="true" />
         <MasterTableView DataKeyNames="BasariBelgeleriTakipCizelgeID,SeviyeID,SinifID">
             <Columns>
                 <telerik:GridBoundColumn UniqueName="SinifAdi" DataField="SinifAdi" />

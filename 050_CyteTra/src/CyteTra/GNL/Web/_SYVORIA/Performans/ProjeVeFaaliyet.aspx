@@ -37,14 +37,31 @@
     <asp:RequiredFieldValidator ID="rfvKodAdi" runat="server" ControlToValidate="txtKodAdi" Text="rfvKodAdi" ValidationGroup="KodAdi" />
     <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" CausesValidation="false" />
     <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" ValidationGroup="KodAdi" />
-    <telerik:RadGrid ID="grdKod" runat="server" OnNeedDataSource="grdKod_NeedDataSource" OnItemCommand="grdKod_ItemCommand" />
+    <telerik:RadGrid ID="grdKod" runat="server" AutoGenerateColumns="false" OnNeedDataSource="grdKod_NeedDataSource" OnItemCommand="grdKod_ItemCommand">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="ID">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="KodAdi" DataField="KodAdi" />
+                <telerik:GridButtonColumn UniqueName="Delete" CommandName="Delete" Text="Delete" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <asp:ValidationSummary ID="ValidationSummary1" runat="server" />
     <telerik:RadComboBox ID="cmbKod" runat="server" />
     <telerik:RadTextBox ID="txtAdi" runat="server" />
     <asp:RequiredFieldValidator ID="frvtxtAdi" runat="server" ControlToValidate="txtAdi" Text="frvtxtAdi" ValidationGroup="Adi" />
     <telerik:RadButton ID="btnYeniTanim" runat="server" OnClick="btnYeniTanim_Click" Text="btnYeniTanim" CausesValidation="false" />
     <telerik:RadButton ID="btnKaydetTanim" runat="server" OnClick="btnKaydetTanim_Click" Text="btnKaydetTanim" ValidationGroup="Adi" />
-    <telerik:RadGrid ID="gridProje" runat="server" OnNeedDataSource="gridProje_NeedDataSource" OnItemCommand="gridProje_ItemCommand" />
+    <telerik:RadGrid ID="gridProje" runat="server" AutoGenerateColumns="false" OnNeedDataSource="gridProje_NeedDataSource" OnItemCommand="gridProje_ItemCommand">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="ID">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="KodAdi" DataField="KodAdi" />
+                <telerik:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                <telerik:GridButtonColumn UniqueName="Delete" CommandName="Delete" Text="Delete" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <script type="text/javascript">
         // The boxes named by the arrays before the last argument are added up into the box the
         // last argument names (a row's or a column's total).
