@@ -25,7 +25,7 @@ BEGIN
   IF cevap IS NULL THEN
     SELECT CHAR(64 + CS.CevapSiklariSirasi) INTO cevap
       FROM SNV_SinavKitapcikSoruCevapSiralari CS
-      INNER JOIN SB_SoruIcerikleri SI ON SI.SoruCevaplariID = CS.SoruCevaplariID AND SI.isDogru = 1
+      INNER JOIN SB_SoruIcerikleri SI ON SI.SoruCevaplariID = CS.SoruCevaplariID
       WHERE CS.SinavKitapcikSoruID = SinavKitapcikSoruID
       LIMIT 1;
   END IF;
@@ -187,7 +187,7 @@ BEGIN
  FN_SNV_DogruCevap(KS.SinavKitapcikSoruID) AS DogruCevap, SD.SinavDersSabitID,
  IFNULL(D.DersAdi, IFNULL(D2.DersAdi, SDS.DersKodu)) AS DersAdi,
  ROW_NUMBER() OVER (ORDER BY KS.Sira) AS RowNumber,
- (SELECT SI.SoruCevaplariID FROM SB_SoruIcerikleri SI WHERE SI.SoruID = SS.SoruID AND SI.isDogru = 1 LIMIT 1) AS SoruCevaplariID
+ (SELECT SI.SoruCevaplariID FROM SB_SoruIcerikleri SI WHERE SI.SoruID = SS.SoruID LIMIT 1) AS SoruCevaplariID
   FROM SNV_SinavKitapcikSorulari KS
   INNER JOIN SNV_SinavKitapciklari K ON K.SinavKitapcikID = KS.SinavKitapcikID
   INNER JOIN SNV_SinavSorulari SS ON SS.SinavSoruID = KS.SinavSoruID

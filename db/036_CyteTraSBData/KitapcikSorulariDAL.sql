@@ -34,21 +34,24 @@ BEGIN
 END //
 
 -- Save(kitapcikID, xmlDoc): <...SoruID=".." Sira=".." Cevap=".."/>: the listed questions not in the
--- booklet yet are added after its last one (or at the place given). Returns the booklet's key: the DAL reads it
--- with ExecuteScalar and the booklet save rolls back on an empty answer.
+-- booklet yet are added after its last one (or at the place given), each with a key of its own and with the
+-- answer given, else the letter of the question's right choice (the answer key reads it). Returns the
+-- booklet's key: the DAL reads it with ExecuteScalar and the booklet save rolls back on an empty answer.
 CREATE PROCEDURE PRC_SB_KitapcikSorulari_Save_Xml(IN SoruKitapcikID CHAR(36), IN XMLData LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(XMLData, 'count(//*[@SoruID])');
   DECLARE i INT DEFAULT 1;
   DECLARE soru CHAR(36);
+  DECLARE sira INT;
   WHILE i <= n DO
     SET soru = ExtractValue(XMLData, CONCAT('//*[@SoruID][', i, ']/@SoruID'));
+    SET sira = IFNULL(NULLIF(ExtractValue(XMLData, CONCAT('//*[@SoruID][', i, ']/@Sira')), ''),
+      (SELECT IFNULL(MAX(KS.Sira), 0) + 1 FROM SB_KitapcikSorulari KS WHERE KS.SoruKitapcikID = SoruKitapcikID));
     IF NOT EXISTS (SELECT 1 FROM SB_KitapcikSorulari KS WHERE KS.SoruKitapcikID = SoruKitapcikID AND KS.SoruID = soru) THEN
       INSERT INTO SB_KitapcikSorulari (KitapcikSorulariID, SoruKitapcikID, SoruID, Sira, Cevap)
-        SELECT UUID(), SoruKitapcikID, soru,
-               IFNULL(NULLIF(ExtractValue(XMLData, CONCAT('//*[@SoruID][', i, ']/@Sira')), ''), IFNULL(MAX(KS.Sira), 0) + 1),
-               NULLIF(ExtractValue(XMLData, CONCAT('//*[@SoruID][', i, ']/@Cevap')), '')
-          FROM SB_KitapcikSorulari KS WHERE KS.SoruKitapcikID = SoruKitapcikID;
+        VALUES (UUID(), SoruKitapcikID, soru, sira, IFNULL(NULLIF(ExtractValue(XMLData, CONCAT('//*[@SoruID][', i, ']/@Cevap')), ''),
+          (SELECT CHAR(64 + C.Sira) FROM SB_SoruIcerikleri I INNER JOIN SB_SoruCevaplari C ON C.SoruCevaplariID = I.SoruCevaplariID
+            WHERE I.SoruID = soru LIMIT 1)));
     END IF;
     SET i = i + 1;
   END WHILE;

@@ -1,6 +1,6 @@
 -- SoruCevaplariDAL (SB_SoruCevaplari): the answer choices of a bank question in their own order
--- (Sira 1, 2, ... = A, B, ...) with their content; which one is right is marked in
--- SB_SoruIcerikleri (isDogru). (Its delete procedure name for a question is empty in the DAL.)
+-- (Sira 1, 2, ... = A, B, ...) with their content; the right one is the one the question's
+-- SB_SoruIcerikleri row names (SoruCevaplariID). (Its delete procedure name for a question is empty in the DAL.)
 
 CREATE TABLE IF NOT EXISTS SB_SoruCevaplari (
   SoruCevaplariID CHAR(36) NOT NULL PRIMARY KEY,
@@ -26,10 +26,10 @@ BEGIN
   SELECT C.* FROM SB_SoruCevaplari C WHERE C.SoruCevaplariID = SoruCevaplariID;
 END //
 
--- base delete: the choice with its content.
+-- base delete: the choice; the question that named it right names none.
 CREATE PROCEDURE PRC_SB_SoruCevaplari_Delete(IN SoruCevaplariID CHAR(36))
 BEGIN
-  DELETE FROM SB_SoruIcerikleri WHERE SB_SoruIcerikleri.SoruCevaplariID = SoruCevaplariID;
+  UPDATE SB_SoruIcerikleri SET SoruCevaplariID = NULL WHERE SB_SoruIcerikleri.SoruCevaplariID = SoruCevaplariID;
   DELETE FROM SB_SoruCevaplari WHERE SB_SoruCevaplari.SoruCevaplariID = SoruCevaplariID;
 END //
 
@@ -37,7 +37,7 @@ END //
 CREATE PROCEDURE PRC_SB_SoruCevaplari_Find(IN SoruID CHAR(36))
 BEGIN
   SELECT C.SoruCevaplariID, C.SoruID, C.Sira, C.CevapIcerik, CHAR(64 + C.Sira) AS Harf,
-         FN_SNV_Bit(EXISTS (SELECT 1 FROM SB_SoruIcerikleri I WHERE I.SoruCevaplariID = C.SoruCevaplariID AND I.isDogru = 1)) AS isDogru
+         FN_SNV_Bit(EXISTS (SELECT 1 FROM SB_SoruIcerikleri I WHERE I.SoruCevaplariID = C.SoruCevaplariID)) AS isDogru
     FROM SB_SoruCevaplari C WHERE C.SoruID = SoruID ORDER BY C.Sira;
 END //
 
@@ -47,7 +47,7 @@ CREATE PROCEDURE PRC_SB_SoruCevaplari_FindBySinavKitapcikSoruID(IN SinavKitapcik
 BEGIN
   SELECT C.SoruCevaplariID, C.SoruID, C.Sira, C.CevapIcerik, CS.SinavKitapcikSoruCevapSiraID, CS.CevapSiklariSirasi,
          CHAR(64 + CS.CevapSiklariSirasi) AS Harf,
-         FN_SNV_Bit(EXISTS (SELECT 1 FROM SB_SoruIcerikleri I WHERE I.SoruCevaplariID = C.SoruCevaplariID AND I.isDogru = 1)) AS isDogru
+         FN_SNV_Bit(EXISTS (SELECT 1 FROM SB_SoruIcerikleri I WHERE I.SoruCevaplariID = C.SoruCevaplariID)) AS isDogru
     FROM SNV_SinavKitapcikSoruCevapSiralari CS
     INNER JOIN SB_SoruCevaplari C ON C.SoruCevaplariID = CS.SoruCevaplariID
     WHERE CS.SinavKitapcikSoruID = SinavKitapcikSoruID

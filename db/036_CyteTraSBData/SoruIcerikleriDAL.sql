@@ -1,5 +1,6 @@
 -- SoruIcerikleriDAL (SB_SoruIcerikleri): the content of a bank question (SoruIcerik, its solution
--- SoruCozumu) and of its choices (SoruCevaplariID), a choice marked right with isDogru.
+-- SoruCozumu), one row a question, with its right choice (SoruCevaplariID, as the question form saves
+-- it and SoruGoster reads it) or, for a true/false question, its answer (isDogru).
 -- (Its delete and find procedure names are empty in the DAL.)
 
 CREATE TABLE IF NOT EXISTS SB_SoruIcerikleri (
@@ -15,17 +16,16 @@ CREATE TABLE IF NOT EXISTS SB_SoruIcerikleri (
 
 DELIMITER //
 
--- Save: the question's (or, with SoruCevaplariID, the
--- choice's) content replaces what it had.
+-- Save: the question's content (with its right choice) replaces what it had.
 CREATE PROCEDURE PRC_SB_SoruIcerikleri_Save(INOUT SoruID CHAR(36), IN SoruCevaplariID CHAR(36), IN SoruIcerik LONGBLOB, IN SoruCozumu LONGBLOB,
   IN isDogru TINYINT(1))
 BEGIN
-  DELETE FROM SB_SoruIcerikleri WHERE SB_SoruIcerikleri.SoruID = SoruID AND SB_SoruIcerikleri.SoruCevaplariID <=> SoruCevaplariID;
+  DELETE FROM SB_SoruIcerikleri WHERE SB_SoruIcerikleri.SoruID = SoruID;
   INSERT INTO SB_SoruIcerikleri (SoruID, SoruCevaplariID, SoruIcerik, SoruCozumu, isDogru)
     VALUES (SoruID, SoruCevaplariID, SoruIcerik, SoruCozumu, IFNULL(isDogru, 0));
 END //
 
--- Get (base getByID by SoruID): the question's content and its choices', the question's first.
+-- Get (base getByID by SoruID): the question's content, with its right choice's place (Sira).
 CREATE PROCEDURE PRC_SB_SoruIcerikleri_Get(IN SoruID CHAR(36))
 BEGIN
   SELECT I.SoruID, I.SoruCevaplariID, I.SoruIcerik, I.SoruCozumu, I.isDogru, C.Sira
@@ -64,7 +64,7 @@ BEGIN
     LEFT JOIN KA_Dugumler KP ON KP.DugumID = KD.ParentDugumID
     WHERE (OkulSoruBankaID IS NULL OR S.OkulSoruBankaID = OkulSoruBankaID)
       AND (SK.KelimeID IS NOT NULL OR S.AnahtarKelimeler LIKE CONCAT('%', NULLIF(SoruIcerik, ''), '%')
-           OR EXISTS (SELECT 1 FROM SB_SoruIcerikleri I WHERE I.SoruID = S.SoruID AND I.SoruCevaplariID IS NULL
+           OR EXISTS (SELECT 1 FROM SB_SoruIcerikleri I WHERE I.SoruID = S.SoruID
                       AND CONVERT(I.SoruIcerik USING utf8mb4) LIKE CONVERT(CONCAT('%', NULLIF(SoruIcerik, ''), '%') USING utf8mb4)))
     GROUP BY S.SoruID, S.TasnifNo, S.SoruKodu, S.SoruTarihi, S.AnahtarKelimeler, S.OgretmenID, K.Adi, K.Soyadi, S.DugumID, KP.DugumAciklama, KD.DugumAciklama
     ORDER BY OrtakKelimeSayisi DESC;
