@@ -22,8 +22,6 @@ namespace CyteTra.SB.Enumeration
         // code shows no value for them).
         [Description("SoruTurleri_DersCalismasi")]
         DersCalismasi = 6,
-        [Description("SoruTurleri_CokluSecmeli")]
-        CokluSecmeli = 7,
         [Description("SoruTurleri_KisaCevapli")]
         KisaCevapli = 8,
         [Description("SoruTurleri_Tablo_ADogruluk")]

@@ -253,7 +253,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 {
                     // Other exam types get three unchecked options; with none checked, the type
                     // filter is left out.
-                    item = new ListItem(ResourceManager.getEnumDescription(typeof(SoruTurleri), SoruTurleri.CokluSecmeli), Convert.ToInt32(SoruTurleri.CokluSecmeli).ToString());
+                    item = new ListItem(ResourceManager.getEnumDescription(typeof(SoruTurleri), SoruTurleri.CoktanSecmeli), Convert.ToInt32(SoruTurleri.CoktanSecmeli).ToString()); // was SoruTurleri.CokluSecmeli
                     chkLstSoruTurleri.Items.Add(item);
                     item = new ListItem(ResourceManager.getEnumDescription(typeof(SoruTurleri), SoruTurleri.DogruYanlis), Convert.ToInt32(SoruTurleri.DogruYanlis).ToString());
                     chkLstSoruTurleri.Items.Add(item);

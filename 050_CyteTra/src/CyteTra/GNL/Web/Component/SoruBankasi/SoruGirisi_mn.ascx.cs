@@ -387,7 +387,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
             loadCevaplarbDropDownList();
 
-            if (SoruGoster.soruTuru == SoruTurleri.CokluSecmeli || SoruGoster.soruTuru == SoruTurleri.DogruYanlis)
+            if (SoruGoster.soruTuru == SoruTurleri.CoktanSecmeli || SoruGoster.soruTuru == SoruTurleri.DogruYanlis) // was SoruTurleri.CokluSecmeli
             {
                 BDropDownList_SoruDogruCevaplari.SelectedValueInt32 = (int)SoruGoster.DogruCevap;
             }
@@ -573,7 +573,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             switch ((SoruTurleri)BDropDownList_SoruTurleri.SelectedValueInt32)
             {
-                case SoruTurleri.CokluSecmeli:
+                case SoruTurleri.CoktanSecmeli: // was SoruTurleri.CokluSecmeli
                     switch (GetCevapSikSayisi((Seviyeler)CurrentSoruSeviyesi))
                     {
                         case 4:
@@ -833,7 +833,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
                 (new SoruImagesBLL()).SaveXML(strXml.ToString(), soruIcerikID, t);
 
-                if (BDropDownList_SoruTurleri.SelectedValueInt32 == (int)SoruTurleri.CokluSecmeli)
+                if (BDropDownList_SoruTurleri.SelectedValueInt32 == (int)SoruTurleri.CoktanSecmeli) // was SoruTurleri.CokluSecmeli
                 {
                     string dogruCevapID = null;
                     for (int i = 0; i < SoruGoster.CevapSikSayisi; i++)
@@ -1032,7 +1032,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             oSoruYapisi.CevapSikSayisi = GetCevapSikSayisi((Seviyeler)CurrentSoruSeviyesi);
 
 
-            if (oSoruYapisi.SoruTuru == SoruTurleri.CokluSecmeli)
+            if (oSoruYapisi.SoruTuru == SoruTurleri.CoktanSecmeli) // was SoruTurleri.CokluSecmeli
             {
                 for (int i = 0; i < oSoruYapisi.CevapSikSayisi; i++)
                 {
