@@ -12,10 +12,14 @@ CREATE TABLE IF NOT EXISTS SB_SoruCevaplari (
 
 DELIMITER //
 
--- Save: inserts the choice (a new key when none is given) or updates it; the key goes back.
+-- Save: inserts the choice or updates it; the key goes back. Given no key (the question form saves
+-- a question's choices so, each time), the question's choice at that place (Sira) is updated, else a
+-- new key is made.
 CREATE PROCEDURE PRC_SB_SoruCevaplari_Save(INOUT SoruCevaplariID CHAR(36), IN SoruID CHAR(36), IN Sira INT, IN CevapIcerik LONGBLOB)
 BEGIN
-  IF SoruCevaplariID IS NULL THEN SET SoruCevaplariID = UUID(); END IF;
+  IF SoruCevaplariID IS NULL THEN
+    SET SoruCevaplariID = IFNULL((SELECT C.SoruCevaplariID FROM SB_SoruCevaplari C WHERE C.SoruID = SoruID AND C.Sira = Sira LIMIT 1), UUID());
+  END IF;
   INSERT INTO SB_SoruCevaplari (SoruCevaplariID, SoruID, Sira, CevapIcerik) VALUES (SoruCevaplariID, SoruID, Sira, CevapIcerik)
     ON DUPLICATE KEY UPDATE SoruID = VALUES(SoruID), Sira = VALUES(Sira), CevapIcerik = VALUES(CevapIcerik);
 END //

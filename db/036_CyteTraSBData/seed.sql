@@ -1,12 +1,14 @@
--- SB seed: the seeded school's question bank (no user's: the bank the head and, having no bank of
--- their own, the teachers work in) with two committees (Matematik: MAT-9, Deneme Öğretmen;
--- Fen: FİZ-9, Ayşe Yıldız) and the teachers' lesson rights, and twelve multiple-choice questions
+-- SB seed: the seeded school's question bank (no user's: the bank the head and the teachers work in)
+-- and the Matematik teacher Deneme Öğretmen's own bank (the question form lets a teacher write in his
+-- own bank alone; Kullanici_mn gives one to each teacher it saves), with two committees (Matematik:
+-- MAT-9, Deneme Öğretmen; Fen: FİZ-9, Ayşe Yıldız) and the teachers' lesson rights, and twelve multiple-choice questions
 -- (four choices, one right: the question's content row names it, as the question form stores it) on
 -- the outcomes of the KA seed's Matematik 9 and Fizik 9 curricula, each tied to its outcome. Keys
 -- 5a1e0000-0000-4000-8036-000000000xxx: 0xx bank, committees and rights, 1xx questions, 2xx-3xx choices.
 
 INSERT INTO SB_OkulSoruBankalari (OkulSoruBankaID, OkulID, KullaniciID, BankaAdi, OlusturulmaTarihi, isAktif) VALUES
- ('5a1e0000-0000-4000-8036-000000000001', '5a1e0000-0000-4000-8000-000000000001', NULL, 'Deneme Lisesi Soru Bankası', '2025-09-01', 1);
+ ('5a1e0000-0000-4000-8036-000000000001', '5a1e0000-0000-4000-8000-000000000001', NULL, 'Deneme Lisesi Soru Bankası', '2025-09-01', 1),
+ ('5a1e0000-0000-4000-8036-000000000002', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000102', 'Öğretmen Soru Bankası', '2025-09-01', 1);
 
 INSERT INTO SB_Komisyonlar (KomisyonID, OkulSoruBankaID, KomisyonAdi) VALUES
  ('5a1e0000-0000-4000-8036-000000000011', '5a1e0000-0000-4000-8036-000000000001', 'Matematik Komisyonu'),

@@ -64,8 +64,7 @@ namespace CuteEditor
             if (!Enabled) { writer.AddAttribute(System.Web.UI.HtmlTextWriterAttribute.Id, ClientID); writer.RenderBeginTag(System.Web.UI.HtmlTextWriterTag.Div); writer.Write(Text); writer.RenderEndTag(); return; }
             if (toolbar.HasControls()) { writer.Write("<div><style>.CuteEditorButton{width:22px;height:22px;border:1px solid #bbb;margin-right:2px}</style>"); toolbar.RenderControl(writer); writer.Write("</div>"); }
             base.RenderBeginTag(writer);
-            writer.WriteLine();
-            System.Web.HttpUtility.HtmlEncode(Text, writer);
+            System.Web.HttpUtility.HtmlEncode(System.Environment.NewLine + Text, writer); // as TextBox: a WriteLine indented the text, the box posted tabs
             base.RenderEndTag(writer);
         }
         public override void RenderEndTag(System.Web.UI.HtmlTextWriter writer) { }
