@@ -17,8 +17,8 @@
     <asp:Literal ID="ltSolBos" runat="server" />
     </table>
     <asp:Panel ID="pnlAktar" runat="server" />
-    <asp:LinkButton ID="btnListeyeEkle" runat="server" OnClick="btnListeyeEkle_Click" />
-    <asp:LinkButton ID="btnListedenCikar" runat="server" OnClick="btnListedenCikar_Click" />
+    <asp:LinkButton ID="btnListeyeEkle" runat="server" OnClick="btnListeyeEkle_Click" Text="btnListeyeEkle" />
+    <asp:LinkButton ID="btnListedenCikar" runat="server" OnClick="btnListedenCikar_Click" Text="btnListedenCikar" />
     <asp:Panel ID="pnlSagPanel" runat="server" />
     <asp:Literal ID="ltSagSayi" runat="server" />
     <table>

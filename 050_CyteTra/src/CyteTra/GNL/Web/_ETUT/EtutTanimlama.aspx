@@ -1,6 +1,10 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ETUT.EtutTanimlama" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/_ETUT/UserControls/ETUTZamanTabloDS.ascx" TagPrefix="uc" TagName="ETUTZamanTabloDS" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Literal ID="ltInfo" runat="server" />
+    <asp:Literal ID="Literal1" runat="server" />
+    <%-- The list view (GorunumListe) and the form view (GorunumForm): never shown together. --%>
+    <asp:Panel ID="pnlListe" runat="server">
     <asp:Literal ID="ltSayfalar" runat="server" />
     <asp:HiddenField ID="hfSayfa" runat="server" />
     <asp:Button ID="btnSayfa" runat="server" OnClick="btnSayfa_Click" />
@@ -26,10 +30,6 @@
     <asp:HiddenField ID="hfCzVurgu" runat="server" />
     <asp:Button ID="btnCizelgeDuzenle" runat="server" OnClick="btnCizelgeDuzenle_Click" Text="btnCizelgeDuzenle" />
     <asp:Button ID="btnCizelgeDevamsizlik" runat="server" OnClick="btnCizelgeDevamsizlik_Click" Text="btnCizelgeDevamsizlik" />
-    <asp:Panel ID="pnlListe" runat="server" />
-    <asp:Panel ID="pnlForm" runat="server" />
-    <asp:Literal ID="ltInfo" runat="server" />
-    <asp:Literal ID="Literal1" runat="server" />
     <asp:LinkButton ID="btnYeniEtut" runat="server" OnClick="btnYeniEtut_Click" Text="btnYeniEtut" />
     <asp:Panel ID="cmbOgretmenFiltre" runat="server" />
     <asp:Repeater ID="rptFOgretmen" runat="server">
@@ -96,12 +96,15 @@
     </asp:Repeater>
     <asp:Literal ID="ltEtutBos" runat="server" />
     <asp:Literal ID="ltOzet" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlForm" runat="server" Visible="false">
     <asp:Literal ID="ltFormBaslik" runat="server" />
     <asp:LinkButton ID="btnEtutListesineGeriDon" runat="server" OnClick="btnEtutListesineGeriDon_Click" Text="btnEtutListesineGeriDon" />
     <asp:Literal ID="ltError" runat="server" />
     <asp:Panel ID="pnlOgretmen" runat="server" />
     <asp:TextBox ID="txtOgretmen" runat="server" />
-    <button id="btnOgretmenSec" runat="server">EtutTanimlama_OgretmenSec</button>
+    <button type="button" id="btnOgretmenSec" runat="server" ClientIDMode="Static">EtutTanimlama_OgretmenSec</button>
+    <telerik:RadWindow ID="wndOgretmenSecimi" runat="server" NavigateUrl="~/_ETUT/EtutOgretmenSecimi.aspx" OpenerElementID="btnOgretmenSec" ClientCallBackFunction="etutOgretmenSecildi" Width="600px" Height="400px" />
     <asp:HiddenField ID="hfOgretmenID" runat="server" />
     <asp:Panel ID="pnlMekan" runat="server" />
     <asp:TextBox ID="txtMekan" runat="server" />
@@ -125,7 +128,8 @@
     <asp:TextBox ID="txtTekOgrenci" runat="server" />
     <asp:Panel ID="pnlCokluOgrenciSecimi" runat="server" />
     <asp:Literal ID="ltOgrenciZorunlu" runat="server" />
-    <asp:LinkButton ID="btnTopluOgrenciSeçimi" runat="server" Text="btnTopluOgrenciSeçimi" />
+    <asp:LinkButton ID="btnTopluOgrenciSeçimi" runat="server" Text="btnTopluOgrenciSeçimi" ClientIDMode="Static" />
+    <telerik:RadWindow ID="wndOgrenciSecimi" runat="server" NavigateUrl="~/_ETUT/EtutOgrenciSecimi.aspx" OpenerElementID="btnTopluOgrenciSeçimi" ClientCallBackFunction="etutOgrencilerSecildi" Width="800px" Height="500px" />
     <asp:Literal ID="ltOgrenciSayisi" runat="server" />
     <asp:Button ID="btnOgretmenGetir" runat="server" OnClick="btnOgretmenGetir_Click" Text="btnOgretmenGetir" />
     <asp:Button ID="btnMekanGetir" runat="server" OnClick="btnMekanGetir_Click" Text="btnMekanGetir" />
@@ -143,6 +147,10 @@
     <asp:Literal ID="ltSecSayi" runat="server" />
     <asp:LinkButton ID="btnEtutKaydet" runat="server" OnClick="btnEtutKaydet_Click" Text="btnEtutKaydet" />
     <asp:LinkButton ID="btnEtutGuncelle" runat="server" OnClick="btnEtutGuncelle_Click" Text="btnEtutGuncelle" />
+    <asp:Panel ID="pnlTekrarOnay" runat="server" />
+    <asp:Literal ID="ltTekrarOnay" runat="server" />
+    <asp:LinkButton ID="btnTekrarOnay" runat="server" OnClick="btnTekrarOnay_Click" Text="btnTekrarOnay" />
+    </asp:Panel>
     <asp:Panel ID="pnlDevamsizlik" runat="server" />
     <asp:Literal ID="ltDevamsizlikBaslik" runat="server" />
     <asp:LinkButton ID="btnOgrenciEkle" runat="server" Text="btnOgrenciEkle" />
@@ -168,9 +176,6 @@
     <asp:Panel ID="pnlSil" runat="server" />
     <asp:Literal ID="ltSilAd" runat="server" />
     <asp:LinkButton ID="btnSilOnay" runat="server" OnClick="btnSilOnay_Click" Text="btnSilOnay" />
-    <asp:Panel ID="pnlTekrarOnay" runat="server" />
-    <asp:Literal ID="ltTekrarOnay" runat="server" />
-    <asp:LinkButton ID="btnTekrarOnay" runat="server" OnClick="btnTekrarOnay_Click" Text="btnTekrarOnay" />
     <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
         <script type="text/javascript">
             // A page button posts its page (0-based) in hfSayfa (btnSayfa).
@@ -192,6 +197,19 @@
                 if (!mekanId) return;
                 document.getElementById('<%= hfMekanID.ClientID %>').value = mekanId;
                 document.getElementById('<%= btnMekanGetir.ClientID %>').click();
+            }
+            // The teacher picker (EtutOgretmenSecimi in wndOgretmenSecimi) hands back the chosen teacher: it goes
+            // to hfOgretmenID and btnOgretmenGetir loads him (name, lessons, the hours' table).
+            function etutOgretmenSecildi(pencere, ogretmenId) {
+                if (!ogretmenId) return;
+                document.getElementById('<%= hfOgretmenID.ClientID %>').value = ogretmenId;
+                document.getElementById('<%= btnOgretmenGetir.ClientID %>').click();
+            }
+            // The student picker (EtutOgrenciSecimi in wndOgrenciSecimi) keeps its choice in the session
+            // (EtutOgrenciSecimi_SeciliOgrenciler) and closes with "ekle" (Kaydet) or "iptal": on "ekle"
+            // btnTopluOgrenciGetir takes the chosen students into the study hour.
+            function etutOgrencilerSecildi(pencere, sonuc) {
+                if (sonuc == 'ekle') document.getElementById('<%= btnTopluOgrenciGetir.ClientID %>').click();
             }
             // An hour of the week's table (ETUTZamanTabloDS): a click on one not locked ticks or unticks it
             // in the chosen hours (hfSelectedCells, comma separated; hfTiklananHucre the clicked one), which
