@@ -15,7 +15,7 @@
 <gnl:bTextBox ID="SikayetTxt" runat="server" />
 <gnl:bLabel ID="RevirAdiLb" runat="server" />
 <gnl:bRequiredFieldValidator ID="RFVRevirAdi" runat="server" ControlToValidate="KayitNoTxt" Text="SaglikTeshisMuayene_RFVRevirAdi" />
-<gnl:bDropDownList ID="RevirDDL" runat="server" />
+<gnl:bDropDownList ID="RevirDDL" runat="server" AppendDataBoundItems="true" />
 <gnl:bLabel ID="RevirdeTeshisLb" runat="server" />
 <gnl:bRequiredFieldValidator ID="RFVRevirdeTeshis" runat="server" ControlToValidate="RevirdeTeshisDDL" Text="SaglikTeshisMuayene_RFVRevirdeTeshis" />
 <gnl:bDropDownList ID="RevirdeTeshisDDL" runat="server" />

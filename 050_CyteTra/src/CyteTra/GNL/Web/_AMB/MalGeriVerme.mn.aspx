@@ -33,17 +33,17 @@
     <gnl:bButton ID="btnYaz" runat="server" OnClick="btnYaz_Click" Text="btnYaz" CausesValidation="false" />
     <gnl:bPanel ID="ListePnl" runat="server" />
     <gnl:bLabel ID="lbOnay1" runat="server" />
-    <gnl:bDropDownList ID="ddlOnay1" runat="server" />
+    <gnl:bDropDownList ID="ddlOnay1" runat="server" AppendDataBoundItems="true" />
     <gnl:bLabel ID="lbOnay2" runat="server" />
-    <gnl:bDropDownList ID="ddlOnay2" runat="server" />
+    <gnl:bDropDownList ID="ddlOnay2" runat="server" AppendDataBoundItems="true" />
     <gnl:bLabel ID="lbOnay3" runat="server" />
-    <gnl:bDropDownList ID="ddlOnay3" runat="server" />
+    <gnl:bDropDownList ID="ddlOnay3" runat="server" AppendDataBoundItems="true" />
     <gnl:bLabel ID="lbOnay4" runat="server" />
-    <gnl:bDropDownList ID="ddlOnay4" runat="server" />
+    <gnl:bDropDownList ID="ddlOnay4" runat="server" AppendDataBoundItems="true" />
     <gnl:bLabel ID="lbOnay5" runat="server" />
-    <gnl:bDropDownList ID="ddlOnay5" runat="server" />
+    <gnl:bDropDownList ID="ddlOnay5" runat="server" AppendDataBoundItems="true" />
     <gnl:bLabel ID="lbOnay6" runat="server" />
-    <gnl:bDropDownList ID="ddlOnay6" runat="server" />
+    <gnl:bDropDownList ID="ddlOnay6" runat="server" AppendDataBoundItems="true" />
     <gnl:bPanel ID="evrakPnl" runat="server" />
     <asp:Panel ID="grdPanel" runat="server" />
     <gnl:bGrid ID="grdMalGeriVerme" runat="server" SelectedIDUniqueName="MalHareketID" OnNeedDataSource="grdMalGeriVerme_NeedDataSource" OnItemDataBound="grdMalGeriVerme_ItemDataBound" AutoGenerateColumns="false">

@@ -5,12 +5,12 @@
     <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" />
     <gnl:bCheckBox ID="ckFiyat" runat="server" AutoPostBack="true" OnCheckedChanged="ckFiyat_CheckChanged" />
     <gnl:bDropDownList ID="ddlAlinmaSuretleri" runat="server" />
-    <gnl:bDropDownList ID="ddlOnay1" runat="server" />
-    <gnl:bDropDownList ID="ddlOnay2" runat="server" />
-    <gnl:bDropDownList ID="ddlOnay3" runat="server" />
-    <gnl:bDropDownList ID="ddlOnay4" runat="server" />
-    <gnl:bDropDownList ID="ddlOnay5" runat="server" />
-    <gnl:bDropDownList ID="ddlOnay6" runat="server" />
+    <gnl:bDropDownList ID="ddlOnay1" runat="server" AppendDataBoundItems="true" />
+    <gnl:bDropDownList ID="ddlOnay2" runat="server" AppendDataBoundItems="true" />
+    <gnl:bDropDownList ID="ddlOnay3" runat="server" AppendDataBoundItems="true" />
+    <gnl:bDropDownList ID="ddlOnay4" runat="server" AppendDataBoundItems="true" />
+    <gnl:bDropDownList ID="ddlOnay5" runat="server" AppendDataBoundItems="true" />
+    <gnl:bDropDownList ID="ddlOnay6" runat="server" AppendDataBoundItems="true" />
     <gnl:bDateTimePicker ID="dtpBelgeTarihi" runat="server" />
     <gnl:bDateTimePicker ID="dtpFaturaTarihi" runat="server" />
     <gnl:bGrid ID="grdMalGiris" runat="server" SelectedIDUniqueName="MalHareketID" OnNeedDataSource="grdMalGiris_NeedDataSource" OnItemDataBound="grdMalGiris_ItemDataBound" AutoGenerateColumns="false">

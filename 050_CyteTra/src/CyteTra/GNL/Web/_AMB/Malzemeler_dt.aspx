@@ -10,11 +10,11 @@
     <gnl:bLabel ID="lbMaxMiktari" runat="server" />
     <gnl:bTextBox ID="txtMaxMiktari" runat="server" />
     <gnl:bLabel ID="lbStokGrupAdi" runat="server" />
-    <gnl:bDropDownList ID="dropStokGruplari" runat="server" />
+    <gnl:bDropDownList ID="dropStokGruplari" runat="server" AppendDataBoundItems="true" />
     <gnl:bLabel ID="lbKalorisi" runat="server" />
     <gnl:bTextBox ID="txtKalorisi" runat="server" />
     <gnl:bLabel ID="lbStokBirimAdi" runat="server" />
-    <gnl:bDropDownList ID="dropStokBirimleri" runat="server" />
+    <gnl:bDropDownList ID="dropStokBirimleri" runat="server" AppendDataBoundItems="true" />
     <gnl:bLabel ID="lbAciklama" runat="server" />
     <gnl:bTextBox ID="txtAciklama" runat="server" />
     <gnl:bLabel ID="lbKdvOrani" runat="server" />

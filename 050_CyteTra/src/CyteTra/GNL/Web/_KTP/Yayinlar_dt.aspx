@@ -14,7 +14,7 @@
     <asp:DropDownList ID="dropOrijinalDiller" runat="server" />
     <gnl:bDropDownList ID="dropParaBirimleri" runat="server" />
     <gnl:bDropDownList ID="dropTedarikYollari" runat="server" />
-    <gnl:bDropDownList ID="dropTuru" runat="server" />
+    <gnl:bDropDownList ID="dropTuru" runat="server" AppendDataBoundItems="true" />
     <gnl:bDropDownList ID="dropYayinDurumlari" runat="server" />
     <gnl:bDateTimePicker ID="dtpDergiAboneBaslangic" runat="server" />
     <gnl:bDateTimePicker ID="dtpDergiAboneBitis" runat="server" />

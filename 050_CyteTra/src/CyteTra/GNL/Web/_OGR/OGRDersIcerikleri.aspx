@@ -4,7 +4,7 @@
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <uc:Component_Ogrenci_OgrenciProfil ID="ogrProfil" runat="server" />
     <gnl:bLabel ID="lbDersler" runat="server" />
-    <gnl:bDropDownList ID="ddlDersler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDersler_SelectedIndexChanged" />
+    <gnl:bDropDownList ID="ddlDersler" runat="server" AppendDataBoundItems="true" AutoPostBack="true" OnSelectedIndexChanged="ddlDersler_SelectedIndexChanged" />
     <gnl:bLabel ID="konuLbl" runat="server" />
     <rad:RadTreeView ID="btvOgretimProgrami" runat="server" CheckBoxes="true" AutoPostBackOnCheck="true" OnNodeExpand="btvOgretimProgrami_NodeExpand" OnNodeCheck="btvOgretimProgrami_OnNodeCheck" />
     <asp:HiddenField ID="dersIcerikIDHdn" runat="server" />

@@ -5,7 +5,7 @@
 <gnl:bButton ID="btnGeri" runat="server" OnClick="btnGeri_Click" Text="btnGeri" />
 <gnl:bDropDownList ID="ddlYayinevi" runat="server" />
 <gnl:bDropDownList ID="dropArsiv" runat="server" />
-<gnl:bDropDownList ID="dropDiller" runat="server" />
+<gnl:bDropDownList ID="dropDiller" runat="server" AppendDataBoundItems="true" />
 <gnl:bDropDownList ID="dropIceride" runat="server" />
 <gnl:bDropDownList ID="dropOdunDurumlari" runat="server" />
 <gnl:bDropDownList ID="dropRezervasyon" runat="server" />
