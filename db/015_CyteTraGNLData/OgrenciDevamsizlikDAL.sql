@@ -232,12 +232,15 @@ END //
 -- PRC_GNL_OgrenciDevamsizlik_Find_ByTarih_OgrenciDevamsizlikSaatleri (find_OgrenciDevamsizlikSaatleri) is
 -- not here: nothing calls find_OgrenciDevamsizlikSaatleri.
 
--- Find_ByTarihAll: every student's absences of the date in the year, by class and number.
+-- Find_ByTarihAll: every student's absences of the date in the year, by class and number, with the
+-- period's name (DevamsizlikPeriyodu, the DevamsizlikPeriyodlari member, as DevamsizlikAdi is the code's) for
+-- DevamsizlikGun_mn's list.
 CREATE PROCEDURE PRC_GNL_OgrenciDevamsizlik_Find_ByTarihAll(IN DersYiliID CHAR(36), IN Tarih DATETIME, IN pageNo SMALLINT, IN pageRecCount SMALLINT)
 BEGIN
   DECLARE lim INT DEFAULT IF(IFNULL(pageRecCount, 0) = 0, 1000000, pageRecCount);
   DECLARE ofs INT DEFAULT IF(IFNULL(pageRecCount, 0) = 0, 0, (GREATEST(IFNULL(pageNo, 1), 1) - 1) * pageRecCount);
   SELECT OD.OgrenciDevamsizlikID, OD.DersYiliID, OD.OgrenciID, OD.Tarih, OD.DevamsizlikKodID, OD.DevamsizlikPeriyodID, OD.Aciklama,
+         ELT(OD.DevamsizlikPeriyodID, 'TamGun', 'Sabah', 'Ogle', 'Haftalik') AS DevamsizlikPeriyodu,
          DK.DevamsizlikAdi, DK.Kategori, DK.DevamsizlikTurID, DK.Deger, OS.OgrenciSeviyeID, OOB.Numarasi, K.Adi, K.Soyadi,
          CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, S.SinifID, S.SinifKodu
     FROM GNL_OgrenciDevamsizliklari OD

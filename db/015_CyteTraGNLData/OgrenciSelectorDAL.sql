@@ -20,12 +20,15 @@ ALTER TABLE GNL_OgrenciSeviyeleri
 
 DELIMITER //
 
--- OgrenciSelectorDAL: the year's students.
+-- OgrenciSelectorDAL: the year's students. Also OgrenciSeviyeDAL.find_forSearch's, whose number range
+-- (NumaraAraligi, the student directory's " OOB.Numarasi>= 101 AND OOB.Numarasi<=102") gives its two numbers.
 CREATE PROCEDURE PRC_GNL_OgrenciSeviye_Find_forSearch(IN DersYiliID CHAR(36), IN ArsivTurID INT, IN TCKimlikNo BIGINT, IN Numarasi BIGINT,
   IN Adi VARCHAR(100), IN Soyadi VARCHAR(100), IN OrderStr VARCHAR(500), IN pageNo SMALLINT, IN pageRecCount SMALLINT,
-  IN OgretmenID CHAR(36), IN SeviyeID VARCHAR(20), IN SinifXML LONGTEXT)
+  IN OgretmenID CHAR(36), IN SeviyeID VARCHAR(20), IN SinifXML LONGTEXT, IN NumaraAraligi VARCHAR(200))
 BEGIN
   DECLARE siniflar TEXT DEFAULT NULLIF(REPLACE(TRIM(ExtractValue(IFNULL(SinifXML, ''), '//ID/@VALUE')), ' ', ','), '');
+  DECLARE numaradan BIGINT DEFAULT CAST(REGEXP_SUBSTR(SUBSTRING_INDEX(NumaraAraligi, '>=', -1), '-?[0-9]+') AS SIGNED);
+  DECLARE numaraya BIGINT DEFAULT CAST(REGEXP_SUBSTR(SUBSTRING_INDEX(NumaraAraligi, '<=', -1), '-?[0-9]+') AS SIGNED);
   DECLARE siralama VARCHAR(500) DEFAULT IFNULL(NULLIF(TRIM(OrderStr), ''), 'ORDER BY SinifKodu, Numarasi');
   DROP TEMPORARY TABLE IF EXISTS tmp_ogrenci_secici;
   CREATE TEMPORARY TABLE tmp_ogrenci_secici AS
@@ -48,7 +51,8 @@ BEGIN
         AND (IFNULL(Adi, '') = '' OR K.Adi LIKE IF(INSTR(Adi, '%') = 0, CONCAT('%', Adi, '%'), Adi))
         AND (IFNULL(Soyadi, '') = '' OR K.Soyadi LIKE IF(INSTR(Soyadi, '%') = 0, CONCAT('%', Soyadi, '%'), Soyadi))
         AND (OgretmenID IS NULL OR EXISTS (SELECT 1 FROM GNL_SinifOgretmenleri SO WHERE SO.SinifID = S.SinifID
-               AND SO.OgretmenID = OgretmenID));
+               AND SO.OgretmenID = OgretmenID))
+        AND (NumaraAraligi IS NULL OR CAST(OOB.Numarasi AS SIGNED) BETWEEN numaradan AND numaraya);
   SET @secici_sql = CONCAT('SELECT T.* FROM (SELECT X.*, ROW_NUMBER() OVER (', siralama, ') AS rownum FROM tmp_ogrenci_secici X) T',
     ' WHERE ? = 0 OR T.rownum BETWEEN (? - 1) * ? + 1 AND ? * ? ORDER BY T.rownum');
   SET @secici_sayfa = IFNULL(pageNo, 1);

@@ -1,6 +1,6 @@
--- TakvimDAL (GNL_Takvimler): the school year's calendar, one row per day that is not a plain school
--- day (TatilTurID: the kind of holiday the year page's letter codes stand for; a row of kind 0 is a
--- school day, TatilKodu N, which the absence calendar Component/YillikDevamsizlik gives a box). Every procedure the
+-- TakvimDAL (GNL_Takvimler): the school year's calendar, one row per day of the terms (TatilTurID:
+-- the kind of day the year page's letter codes stand for; a row of kind 0 is a school day,
+-- TatilKodu N, which the absence calendar Component/YillikDevamsizlik gives a box). Every procedure the
 -- DAL names (delete is the base class's PRC_Genel_Delete).
 
 CREATE TABLE IF NOT EXISTS GNL_Takvimler (
@@ -22,9 +22,10 @@ BEGIN
 END //
 
 -- saveBatch: the year page's whole calendar, <IDLIST><TAKVIM Tarih="dd.MM.yyyy" TatilTur=".."/>..
--- </IDLIST>, one element per day of the terms: the year's days are replaced by those with a kind
--- (an empty TatilTur is a school day and keeps no row); Result 1. TatilTur is the page's letter
--- (getKeyMapValue: C, P, T), stored as TatilTurleri's Cumartesi 1, Pazar 2, Tatil 3.
+-- </IDLIST>, one element per day of the terms: the year's days are replaced by these, each in its
+-- row (an empty TatilTur is a school day, TatilTurleri.Normal 0, the row that the absence calendar
+-- gives a box); Result 1. TatilTur is the page's letter (getKeyMapValue: C, P, T), stored as
+-- TatilTurleri's Cumartesi 1, Pazar 2, Tatil 3.
 CREATE PROCEDURE PRC_GNL_Takvim_SaveBatch(INOUT Result TINYINT(1), IN XMLData VARCHAR(200000), IN DersYiliID CHAR(36))
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(XMLData, 'count(//TAKVIM)');
@@ -33,10 +34,8 @@ BEGIN
   DELETE FROM GNL_Takvimler WHERE GNL_Takvimler.DersYiliID = DersYiliID;
   WHILE i <= n DO
     SET tur = TRIM(ExtractValue(XMLData, CONCAT('//TAKVIM[', i, ']/@TatilTur')));
-    IF tur <> '' THEN
-      INSERT INTO GNL_Takvimler (TakvimID, DersYiliID, TatilTurID, Tarih)
-      VALUES (UUID(), DersYiliID, CASE tur WHEN 'C' THEN 1 WHEN 'P' THEN 2 WHEN 'T' THEN 3 ELSE CAST(tur AS SIGNED) END, STR_TO_DATE(ExtractValue(XMLData, CONCAT('//TAKVIM[', i, ']/@Tarih')), '%d.%m.%Y'));
-    END IF;
+    INSERT INTO GNL_Takvimler (TakvimID, DersYiliID, TatilTurID, Tarih)
+    VALUES (UUID(), DersYiliID, CASE tur WHEN '' THEN 0 WHEN 'C' THEN 1 WHEN 'P' THEN 2 WHEN 'T' THEN 3 ELSE CAST(tur AS SIGNED) END, STR_TO_DATE(ExtractValue(XMLData, CONCAT('//TAKVIM[', i, ']/@Tarih')), '%d.%m.%Y'));
     SET i = i + 1;
   END WHILE;
   SET Result = 1;

@@ -1071,11 +1071,14 @@ INSERT INTO GNL_OgrenciDonemNotDetaylari (OgrenciDonemNotDetayID, OgrenciDonemNo
   ('5a1e0000-0000-4000-8015-e50000000004', '5a1e0000-0000-4000-8015-e50000000001', 7, 90.00);
 
 -- The absence pages' year calendar (/_OGR/OGRDevamsizlikBilgisi.aspx, Component/YillikDevamsizlik):
--- 2025-2026's term days: weekdays school days (kind 0, TatilKodu N), Saturdays 1 (C) and Sundays 2 (P).
+-- 2025-2026's term days, as /_GNL/DersYili_mn.aspx's calendar tab saves them from its defaults: the holidays of
+-- Sabitler/Takvim.xml 3 (T), the other Saturdays 1 (C) and Sundays 2 (P), weekdays school days (kind 0, TatilKodu N).
 INSERT INTO GNL_Takvimler (TakvimID, DersYiliID, TatilTurID, Tarih)
 WITH RECURSIVE G AS (SELECT 0 AS N, DATE '2025-09-08' AS Tarih UNION ALL SELECT N + 1, Tarih + INTERVAL 1 DAY FROM G WHERE Tarih < DATE '2026-06-26')
 SELECT CONCAT('5a1e0000-0000-4000-8015-e50', LPAD(G.N, 9, '0')), '5a1e0000-0000-4000-8000-000000000d01',
-       CASE DAYOFWEEK(G.Tarih) WHEN 7 THEN 1 WHEN 1 THEN 2 ELSE 0 END, G.Tarih
+       CASE WHEN G.Tarih IN ('2025-10-29', '2026-01-01', '2026-03-19', '2026-03-20', '2026-03-21', '2026-03-22', '2026-04-23',
+                             '2026-05-01', '2026-05-19', '2026-05-26', '2026-05-27', '2026-05-28', '2026-05-29', '2026-05-30') THEN 3
+            ELSE CASE DAYOFWEEK(G.Tarih) WHEN 7 THEN 1 WHEN 1 THEN 2 ELSE 0 END END, G.Tarih
   FROM G WHERE G.Tarih <= DATE '2026-01-16' OR G.Tarih >= DATE '2026-02-02';
 -- TopluGorusIsleme_mn (the evaluation codes' list of a code box): two codes of kind 1 (Calisma), one of kind 2 (Katilim).
 INSERT INTO GNL_Degerlendirmeler (DegerlendirmeID, DegerlendirmeTurID, DegerlendirmeKodu, Degerlendirme1, Degerlendirme2, Degerlendirme3, Degerlendirme4) VALUES

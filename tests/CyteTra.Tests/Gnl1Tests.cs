@@ -261,7 +261,7 @@ namespace CyteTra.Tests
         }
 
         // DersYili_mn's calendar (saveTakvim): each day goes as the box's letter (C Saturday, P
-        // Sunday, T holiday, blank a school day); the year keeps the kind and gives the letter back.
+        // Sunday, T holiday, blank a school day, kind 0); the year keeps the kind and gives the letter back.
         [Fact]
         public void YearCalendarKeepsTheKindOfEachDayTheBoxesGive()
         {
@@ -280,8 +280,8 @@ namespace CyteTra.Tests
                 Assert.True(dal.saveBatch(xml.ToString(), yil, tr));
                 tr.Commit();
                 DataTable dt = dal.find(yil).Tables[0];
-                Assert.Equal(new[] { "1", "2", "3" }, Column(dt, "TatilTurID"));
-                Assert.Equal(new[] { "C", "P", "T" }, Column(dt, "TatilKodu"));
+                Assert.Equal(new[] { "1", "2", "0", "3" }, Column(dt, "TatilTurID"));
+                Assert.Equal(new[] { "C", "P", "N", "T" }, Column(dt, "TatilKodu"));
             }
             finally
             {

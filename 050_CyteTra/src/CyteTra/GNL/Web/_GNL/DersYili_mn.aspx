@@ -32,13 +32,14 @@
     <asp:Panel ID="TakdirTesekkurPanel" runat="server">
         <uc:Component_TakdirTesekkur ID="TakdirTesekkurUC" runat="server" />
     </asp:Panel>
-    <asp:Panel ID="TakvimPanel" runat="server" />
-    <gnl:bLabel ID="Component_Takvim_LegendLabel" runat="server" />
-    <asp:PlaceHolder ID="TakvimPlaceHolder" runat="server">
-        <asp:Table ID="TakvimTable" runat="server" />
-    </asp:PlaceHolder>
-    <gnl:bLabel ID="Component_Takvim_LegendLgnLabel" runat="server" />
-    <asp:PlaceHolder ID="TakvimLegendPlaceHolder" runat="server" />
+    <asp:Panel ID="TakvimPanel" runat="server">
+        <gnl:bLabel ID="Component_Takvim_LegendLabel" runat="server" />
+        <asp:PlaceHolder ID="TakvimPlaceHolder" runat="server">
+            <asp:Table ID="TakvimTable" runat="server" />
+        </asp:PlaceHolder>
+        <gnl:bLabel ID="Component_Takvim_LegendLgnLabel" runat="server" />
+        <asp:PlaceHolder ID="TakvimLegendPlaceHolder" runat="server" />
+    </asp:Panel>
     <asp:Panel ID="VeliDegerlendirmeMaddePanel" runat="server">
         <uc:Component_VeliDegerlendirmeMadde ID="VeliDegerlendirmeMaddeUC" runat="server" />
     </asp:Panel>

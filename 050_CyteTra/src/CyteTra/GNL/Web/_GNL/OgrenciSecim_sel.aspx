@@ -1,16 +1,18 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_OgrenciSecim_sel" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bGrid ID="OgrenciBGrid" runat="server" OnSortCommand="OgrenciBGrid_SortCommand" OnItemCommand="OgrenciBGrid_ItemCommand" OnNeedDataSource="OgrenciBGrid_NeedDataSource">
-        <%-- A student is chosen by the row's Select command, which OgrenciBGrid_ItemCommand hands back to the opener. --%>
-        <MasterTableView>
-            <Columns>
-                <rad:GridButtonColumn UniqueName="Sec" CommandName="Select" Text="bGrid_Sec" />
-            </Columns>
-        </MasterTableView>
-    </gnl:bGrid>
+    <%-- The students' grid stands in OgrenciSecimPanel, which the code shows outside the class mode (SNF) and there once a class is chosen. --%>
+    <asp:Panel ID="OgrenciSecimPanel" runat="server" Visible="false">
+        <gnl:bGrid ID="OgrenciBGrid" runat="server" OnSortCommand="OgrenciBGrid_SortCommand" OnItemCommand="OgrenciBGrid_ItemCommand" OnNeedDataSource="OgrenciBGrid_NeedDataSource">
+            <%-- A student is chosen by the row's Select command, which OgrenciBGrid_ItemCommand hands back to the opener. --%>
+            <MasterTableView>
+                <Columns>
+                    <rad:GridButtonColumn UniqueName="Sec" CommandName="Select" Text="bGrid_Sec" />
+                </Columns>
+            </MasterTableView>
+        </gnl:bGrid>
+    </asp:Panel>
     <gnl:bActionBar ID="OgrenciSecimBActionBar" runat="server" />
     <gnl:bActionBar ID="OgrenciSecimBActionBarCancel" runat="server" />
-    <asp:Panel ID="OgrenciSecimPanel" runat="server" />
     <asp:PlaceHolder ID="SinifSecimPlaceHolder" runat="server" />
     <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnDataBound="ddlDersGrubu_DataBound" OnSelectedIndexChanged="ddlDersGrubu_SelectedIndexChanged" />
     <gnl:bDropDownList ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
