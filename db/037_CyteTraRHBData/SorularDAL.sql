@@ -1,6 +1,7 @@
 -- SorularDAL (RHB_Sorular): the numbered questions of a test kind, in a section (BolumID) or a group
 -- definition (GrupTanimID), with their item comment, whether a positive answer counts (OlumluMu) and
--- whether the score is reversed (TersPuanMi). Rows carry the kind, section number and name, item
+-- whether the score is reversed (TersPuanMi), and its score (Puani, which the question sheet copies
+-- onto a test's questions). Rows carry the kind, section number and name, item
 -- comment and group definition. SaveXML (the questions grid) takes <Table><RHBSorular SoruID SoruYorumID
 -- TersPuanMi OlumluMu/>...</Table> and writes the attributes given over each question. Find_BySoruNo...
 -- give the kind's other questions with that number (BazSoruID is the one being edited).
@@ -15,6 +16,7 @@ CREATE TABLE IF NOT EXISTS RHB_Sorular (
   SoruYorumID CHAR(36) NULL,
   OlumluMu TINYINT(1) NULL,
   TersPuanMi TINYINT(1) NULL,
+  Puani INT NULL,
   SoruNo INT NULL,
   PRIMARY KEY (SoruID)
 );

@@ -58,42 +58,44 @@
             </asp:TemplateField>
         </Columns>
     </asp:GridView>
-    <asp:Panel ID="pnlSagYatili" runat="server" />
-    <asp:TextBox ID="txtFiltOkulNo" runat="server" />
-    <asp:TextBox ID="txtFiltAd" runat="server" />
-    <asp:DropDownList ID="ddlFiltSinif" runat="server" />
-    <asp:DropDownList ID="ddlFiltCins" runat="server" />
-    <asp:Button ID="btnFiltYenile" runat="server" Text="btnFiltYenile" />
-    <asp:Button ID="btnFiltTemizle" runat="server" OnClick="btnFiltTemizle_Click" Text="btnFiltTemizle" />
-    <asp:Button ID="btnFiltYerlesmemis" runat="server" OnClick="btnFiltYerlesmemis_Click" Text="btnFiltYerlesmemis" />
-    <asp:Button ID="btnFiltOdayaUygun" runat="server" OnClick="btnFiltOdayaUygun_Click" Text="btnFiltOdayaUygun" />
-    <asp:Button ID="btnFiltTum" runat="server" OnClick="btnFiltTum_Click" Text="btnFiltTum" />
-    <asp:Button ID="btnFiltBaskaOda" runat="server" OnClick="btnFiltBaskaOda_Click" Text="btnFiltBaskaOda" />
-    <asp:GridView ID="gvYatili" runat="server" OnRowDataBound="gvYatili_RowDataBound" OnRowCommand="gvYatili_RowCommand" DataKeyNames="OgrenciSeviyeID,OgrenciID" AutoGenerateColumns="false">
-        <Columns>
-            <asp:TemplateField>
-                <ItemTemplate>
-                    <asp:Literal ID="litYatAd" runat="server" Text='<%# Eval("AdSoyad") %>' />
-                    <asp:Literal ID="litYatKisiCins" runat="server" />
-                    <asp:Literal ID="litYatMevcut" runat="server" />
-                    <asp:Literal ID="litYatNo" runat="server" Text='<%# Eval("OkulNo") %>' />
-                    <asp:Literal ID="litYatSinif" runat="server" Text='<%# Eval("SinifKodu") %>' />
-                    <asp:LinkButton ID="lnkYatAta" runat="server" CommandName="Ata" CommandArgument='<%# Container.DataItemIndex %>' Text="Ata" />
-                </ItemTemplate>
-            </asp:TemplateField>
-        </Columns>
-    </asp:GridView>
-    <asp:Panel ID="pnlAta" runat="server" />
-    <asp:Literal ID="litAtaOzet" runat="server" />
-    <asp:Literal ID="litAtaKapasite" runat="server" />
-    <asp:Repeater ID="rptAtaYatak" runat="server" OnItemDataBound="rptAtaYatak_ItemDataBound" OnItemCommand="rptAtaYatak_ItemCommand">
-        <ItemTemplate>
-            <asp:LinkButton ID="lnkAtaYatak" runat="server" CommandName="PickYatak" CommandArgument='<%# Eval("YatakNo") %>' Text='<%# Eval("YatakNo") %>' />
-        </ItemTemplate>
-    </asp:Repeater>
-    <asp:TextBox ID="txtAtaYatak" runat="server" />
-    <asp:TextBox ID="txtAtaDolap" runat="server" />
-    <asp:TextBox ID="txtAtaAck" runat="server" />
-    <asp:Button ID="btnOdayaAta" runat="server" OnClick="btnOdayaAta_Click" Text="btnOdayaAta" />
-    <asp:Button ID="btnAtaVazgec" runat="server" OnClick="btnAtaVazgec_Click" Text="btnAtaVazgec" />
+    <asp:Panel ID="pnlSagYatili" runat="server">
+        <asp:TextBox ID="txtFiltOkulNo" runat="server" />
+        <asp:TextBox ID="txtFiltAd" runat="server" />
+        <asp:DropDownList ID="ddlFiltSinif" runat="server" />
+        <asp:DropDownList ID="ddlFiltCins" runat="server" />
+        <asp:Button ID="btnFiltYenile" runat="server" Text="btnFiltYenile" />
+        <asp:Button ID="btnFiltTemizle" runat="server" OnClick="btnFiltTemizle_Click" Text="btnFiltTemizle" />
+        <asp:Button ID="btnFiltYerlesmemis" runat="server" OnClick="btnFiltYerlesmemis_Click" Text="btnFiltYerlesmemis" />
+        <asp:Button ID="btnFiltOdayaUygun" runat="server" OnClick="btnFiltOdayaUygun_Click" Text="btnFiltOdayaUygun" />
+        <asp:Button ID="btnFiltTum" runat="server" OnClick="btnFiltTum_Click" Text="btnFiltTum" />
+        <asp:Button ID="btnFiltBaskaOda" runat="server" OnClick="btnFiltBaskaOda_Click" Text="btnFiltBaskaOda" />
+        <asp:GridView ID="gvYatili" runat="server" OnRowDataBound="gvYatili_RowDataBound" OnRowCommand="gvYatili_RowCommand" DataKeyNames="OgrenciSeviyeID,OgrenciID" AutoGenerateColumns="false">
+            <Columns>
+                <asp:TemplateField>
+                    <ItemTemplate>
+                        <asp:Literal ID="litYatAd" runat="server" Text='<%# Eval("AdSoyad") %>' />
+                        <asp:Literal ID="litYatKisiCins" runat="server" />
+                        <asp:Literal ID="litYatMevcut" runat="server" />
+                        <asp:Literal ID="litYatNo" runat="server" Text='<%# Eval("OkulNo") %>' />
+                        <asp:Literal ID="litYatSinif" runat="server" Text='<%# Eval("SinifKodu") %>' />
+                        <asp:LinkButton ID="lnkYatAta" runat="server" CommandName="Ata" CommandArgument='<%# Container.DataItemIndex %>' Text="Ata" />
+                    </ItemTemplate>
+                </asp:TemplateField>
+            </Columns>
+        </asp:GridView>
+    </asp:Panel>
+    <asp:Panel ID="pnlAta" runat="server">
+        <asp:Literal ID="litAtaOzet" runat="server" />
+        <asp:Literal ID="litAtaKapasite" runat="server" />
+        <asp:Repeater ID="rptAtaYatak" runat="server" OnItemDataBound="rptAtaYatak_ItemDataBound" OnItemCommand="rptAtaYatak_ItemCommand">
+            <ItemTemplate>
+                <asp:LinkButton ID="lnkAtaYatak" runat="server" CommandName="PickYatak" CommandArgument='<%# Eval("YatakNo") %>' Text='<%# Eval("YatakNo") %>' />
+            </ItemTemplate>
+        </asp:Repeater>
+        <asp:TextBox ID="txtAtaYatak" runat="server" />
+        <asp:TextBox ID="txtAtaDolap" runat="server" />
+        <asp:TextBox ID="txtAtaAck" runat="server" />
+        <asp:Button ID="btnOdayaAta" runat="server" OnClick="btnOdayaAta_Click" Text="btnOdayaAta" />
+        <asp:Button ID="btnAtaVazgec" runat="server" OnClick="btnAtaVazgec_Click" Text="btnAtaVazgec" />
+    </asp:Panel>
 </asp:Content>

@@ -9,8 +9,9 @@
     <asp:Panel ID="pnlOdaSecim" runat="server" />
     <asp:Panel ID="pnlOdaRcbWrap" runat="server" />
     <telerik:RadComboBox ID="rcbOdalar" runat="server" CheckBoxes="true" />
-    <asp:Panel ID="pnlYoklamaSecim" runat="server" />
-    <asp:DropDownList ID="ddlYoklama" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlYoklama_SelectedIndexChanged" />
+    <asp:Panel ID="pnlYoklamaSecim" runat="server">
+        <asp:DropDownList ID="ddlYoklama" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlYoklama_SelectedIndexChanged" />
+    </asp:Panel>
     <asp:Panel ID="pnlListele" runat="server" />
     <asp:Button ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
     <asp:GridView ID="gvOgrenciler" runat="server" OnRowDataBound="gvOgrenciler_RowDataBound" DataKeyNames="OgrenciSeviyeID,OgrenciID" AutoGenerateColumns="false">

@@ -2,9 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bActionBar ID="ActionBarKategori" runat="server" OnActionBarClick="ActionBarKategori_ActionBarClick" />
     <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
-    <gnl:bActionBar ID="ActionBarYorum" runat="server" OnActionBarClick="ActionBarYorum_ActionBarClick" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
-    <asp:Button ID="btnKategoriDetayKaydet" runat="server" OnClick="btnKategoriDetayKaydet_Click" Text="btnKategoriDetayKaydet" />
     <gnl:bCustomValidator ID="cvGenelError" runat="server" />
     <asp:DropDownList ID="ddlKategoriYorum" runat="server" />
     <asp:DropDownList ID="ddlKategoriler" runat="server" />
@@ -60,15 +58,21 @@
     <asp:HiddenField ID="grupYorumIDHdn" runat="server" />
     <asp:Panel ID="pnlGrupDetaylari" runat="server" />
     <asp:Panel ID="pnlGrupKategoriler" runat="server" />
-    <asp:Panel ID="pnlGrupYorumTanimla" runat="server" />
+    <asp:LinkButton ID="lnkGrupYorumTanimla" runat="server" OnClick="lnkGrupYorumTanimla_Click" Text="lnkGrupYorumTanimla" />
+    <asp:Panel ID="pnlGrupYorumTanimla" runat="server" Visible="false">
+        <gnl:bTextBox ID="txtBaslangicPuan" runat="server" />
+        <gnl:bTextBox ID="txtBitisPuan" runat="server" />
+        <asp:TextBox ID="txtGrupYorum" runat="server" />
+        <gnl:bActionBar ID="ActionBarYorum" runat="server" OnActionBarClick="ActionBarYorum_ActionBarClick" />
+    </asp:Panel>
     <asp:Panel ID="pnlGrupYorumlar" runat="server" />
-    <asp:Panel ID="pnlKategoriTanimla" runat="server" />
-    <gnl:bTextBox ID="txtBaslangicPuan" runat="server" />
-    <gnl:bTextBox ID="txtBitisPuan" runat="server" />
+    <asp:LinkButton ID="lnkKategoriTanimla" runat="server" OnClick="lnkKategoriTanimla_Click" Text="lnkKategoriTanimla" />
+    <asp:Panel ID="pnlKategoriTanimla" runat="server" Visible="false">
+        <asp:TextBox ID="txtKategori" runat="server" />
+        <asp:Button ID="btnKategoriDetayKaydet" runat="server" OnClick="btnKategoriDetayKaydet_Click" Text="btnKategoriDetayKaydet" />
+    </asp:Panel>
     <asp:TextBox ID="txtElemanSayisi" runat="server" />
     <asp:TextBox ID="txtGrupKategoriDuzenle" runat="server" />
     <asp:TextBox ID="txtGrupTanimAciklama" runat="server" />
     <asp:TextBox ID="txtGrupTanimi" runat="server" />
-    <asp:TextBox ID="txtGrupYorum" runat="server" />
-    <asp:TextBox ID="txtKategori" runat="server" />
 </asp:Content>

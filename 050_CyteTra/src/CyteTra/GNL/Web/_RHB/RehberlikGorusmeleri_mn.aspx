@@ -31,8 +31,9 @@
     <asp:Literal ID="ltFormBaslik" runat="server" />
     <asp:Literal ID="ltFormMeta" runat="server" />
     <asp:LinkButton ID="btnListeyeDon" runat="server" OnClick="btnListeyeDon_Click" Text="btnListeyeDon" />
-    <asp:Panel ID="pnlSevk" runat="server" />
-    <asp:Literal ID="ltSevkBilgi" runat="server" />
+    <asp:Panel ID="pnlSevk" runat="server" Visible="false">
+        <asp:Literal ID="ltSevkBilgi" runat="server" />
+    </asp:Panel>
     <asp:Panel ID="fvOgr" runat="server" />
     <div class="combo" data-hf="hfOgrenciler" data-post="btnKisiYenile"><asp:Literal ID="ltOgrenciler" runat="server" /></div>
     <asp:DropDownList ID="ddlTur" runat="server" />

@@ -30,12 +30,14 @@
     <input type="text" id="tmBit" runat="server" />
     <asp:TextBox ID="txtAciklama" runat="server" />
     <asp:DropDownList ID="ddlUygulanacakRol" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlUygulanacakRol_Changed" />
-    <asp:Panel ID="pnlSinif" runat="server" />
-    <asp:DropDownList ID="ddlSinif" runat="server" />
+    <asp:Panel ID="pnlSinif" runat="server">
+        <asp:DropDownList ID="ddlSinif" runat="server" />
+    </asp:Panel>
     <asp:TextBox ID="txtYonerge" runat="server" />
     <input type="checkbox" id="chkBosForm" runat="server" />
-    <asp:Panel ID="pnlVeliGorsun" runat="server" />
-    <input type="checkbox" id="chkVeliGorsun" runat="server" />
+    <asp:Panel ID="pnlVeliGorsun" runat="server">
+        <input type="checkbox" id="chkVeliGorsun" runat="server" />
+    </asp:Panel>
     <input type="checkbox" id="chkOnline" runat="server" />
     <asp:Literal ID="ltSorular" runat="server" />
     <asp:LinkButton ID="btnVazgec" runat="server" Text="btnVazgec" />

@@ -3,19 +3,20 @@
 <%@ Register Src="~/Component/Selectors/OkulSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OkulSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadChart ID="Chart" runat="server" />
-    <telerik:RadChart ID="h_Chart" runat="server" />
     <gnl:bRadioButton ID="radioYes" runat="server" />
-    <asp:Panel ID="h_panel" runat="server" />
     <gnl:bTabStript ID="BTabStript" runat="server" />
     <gnl:bActionBar ID="BActionBar" runat="server" />
-    <gnl:bActionBar ID="h_actionBar" runat="server" />
     <gnl:bActionBar ID="actionBarRaporSecenekleri" runat="server" />
     <gnl:bGrid ID="BGrid" runat="server" />
     <uc:Component_Selectors_EgitimYiliSelector ID="EgitimYiliSelector" runat="server" />
     <uc:Component_Selectors_OkulSelector ID="OkulSelector" runat="server" />
-    <gnl:bGrid ID="h_BGrid" runat="server" />
-    <uc:Component_Selectors_OkulSelector ID="h_OkulSelector" runat="server" />
     <asp:Panel ID="pnlRaporSecenekleri" runat="server" />
     <gnl:bLabel ID="BaslikLabel" runat="server" />
-    <gnl:bLabel ID="h_BaslikLabel" runat="server" />
+    <asp:Panel ID="h_panel" runat="server">
+        <telerik:RadChart ID="h_Chart" runat="server" />
+        <gnl:bActionBar ID="h_actionBar" runat="server" />
+        <gnl:bGrid ID="h_BGrid" runat="server" />
+        <uc:Component_Selectors_OkulSelector ID="h_OkulSelector" runat="server" />
+        <gnl:bLabel ID="h_BaslikLabel" runat="server" />
+    </asp:Panel>
 </asp:Content>

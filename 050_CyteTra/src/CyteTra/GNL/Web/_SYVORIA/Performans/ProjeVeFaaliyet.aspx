@@ -9,22 +9,30 @@
     <telerik:RadComboBox ID="cmbEgitimYillari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbEgitimYillari_SelectedIndexChanged" />
     <telerik:RadTabStrip ID="rtsSeviyeler" runat="server" AutoPostBack="true" OnTabClick="rtsSeviyeler_TabClick" />
     <telerik:RadTabStrip ID="rtsSiniflar" runat="server" AutoPostBack="true" OnTabClick="rtsSiniflar_TabClick" />
-    <telerik:RadGrid ID="grdDurum" runat="server" OnItemDataBound="grdDurum_ItemDataBound">
-        <MasterTableView>
+    <telerik:RadGrid ID="grdDurum" runat="server" AutoGenerateColumns="false" ShowFooter="true" OnItemDataBound="grdDurum_ItemDataBound">
+        <MasterTableView DataKeyNames="ID">
             <Columns>
-                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
-                    <ItemTemplate>
-                        <telerik:RadNumericTextBox ID="txt" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtOgrenciSayisi" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtOgretmenSayisi" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtToplam" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtVeliSayisi" runat="server" />
-                    </ItemTemplate>
+                <telerik:GridBoundColumn DataField="Adi" UniqueName="Adi" />
+                <telerik:GridTemplateColumn UniqueName="OgrenciSayisi" HeaderText="OgrenciSayisi">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtOgrenciSayisi" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtOgrenciSayisi" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="OgretmenSayisi" HeaderText="OgretmenSayisi">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtOgretmenSayisi" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtOgretmenSayisi" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="VeliSayisi" HeaderText="VeliSayisi">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtVeliSayisi" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtVeliSayisi" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Toplam" HeaderText="Toplam">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtToplam" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtToplam" runat="server" /></FooterTemplate>
                 </telerik:GridTemplateColumn>
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadButton ID="btnKaydetDurum" runat="server" Text="btnKaydetDurum" CausesValidation="false" />
+    <telerik:RadButton ID="btnKaydetDurum" runat="server" OnClick="btnKaydet_Durum" Text="btnKaydetDurum" CausesValidation="false" />
     <asp:PlaceHolder ID="phGrafik" runat="server" />
     <telerik:RadTabStrip ID="rtsTanim" runat="server" />
     <telerik:RadMultiPage ID="rmpTanim" runat="server">

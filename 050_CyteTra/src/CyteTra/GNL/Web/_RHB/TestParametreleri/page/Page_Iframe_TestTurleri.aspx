@@ -27,35 +27,45 @@
     <asp:Literal ID="ltSeviyeler" runat="server" />
     <asp:Panel ID="pnlHesaplama" runat="server" />
     <asp:DropDownList ID="ddlHesTur" runat="server" AutoPostBack="true" OnSelectedIndexChanged="HesTur_Changed" />
-    <asp:Panel ID="fvHesTest" runat="server" />
-    <asp:DropDownList ID="ddlHesTest" runat="server" />
-    <asp:Panel ID="pnlHesNot" runat="server" />
-    <asp:Literal ID="ltHesNot" runat="server" />
-    <asp:Panel ID="pnlPuanRanji" runat="server" />
-    <asp:Panel ID="fvArkSecilen" runat="server" />
-    <asp:Panel ID="fvArkHn" runat="server" />
-    <asp:Panel ID="fvArkHm" runat="server" />
-    <asp:TextBox ID="txtMinPuan" runat="server" />
-    <asp:TextBox ID="txtMaxPuan" runat="server" />
-    <asp:Panel ID="pnlPuanYorum" runat="server" />
-    <asp:Literal ID="ltPuanYorum" runat="server" />
-    <asp:TextBox ID="txtYorumBas" runat="server" />
-    <asp:TextBox ID="txtYorumBit" runat="server" />
-    <asp:TextBox ID="txtYorumMetni" runat="server" />
-    <asp:LinkButton ID="btnPuanYorumEkle" runat="server" OnClick="btnPuanYorumEkle_Click" Text="btnPuanYorumEkle" />
-    <asp:Panel ID="pnlMaddeYorum" runat="server" />
-    <asp:Literal ID="ltMaddeYorum" runat="server" />
-    <asp:TextBox ID="txtMaddeNo" runat="server" />
-    <asp:TextBox ID="txtMaddeYorum" runat="server" />
-    <asp:TextBox ID="txtMaddeKisaltma" runat="server" />
-    <asp:LinkButton ID="btnMaddeYorumEkle" runat="server" OnClick="btnMaddeYorumEkle_Click" Text="btnMaddeYorumEkle" />
-    <asp:Panel ID="pnlArkadas" runat="server" />
-    <asp:TextBox ID="txtSecilenSayi" runat="server" />
-    <asp:TextBox ID="txtHnSayi" runat="server" />
-    <asp:TextBox ID="txtHmSayi" runat="server" />
-    <asp:LinkButton ID="btnArkadasKaydet" runat="server" OnClick="btnArkadasKaydet_Click" Text="btnArkadasKaydet" />
-    <asp:Panel ID="pnlHesBilgi" runat="server" />
-    <asp:Literal ID="ltHesBilgi" runat="server" />
+    <asp:Panel ID="fvHesTest" runat="server">
+        <asp:DropDownList ID="ddlHesTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="Filtre_Changed" />
+    </asp:Panel>
+    <asp:Panel ID="pnlHesNot" runat="server">
+        <asp:Literal ID="ltHesNot" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlPuanRanji" runat="server">
+        <asp:TextBox ID="txtMinPuan" runat="server" />
+        <asp:TextBox ID="txtMaxPuan" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlPuanYorum" runat="server">
+        <asp:Literal ID="ltPuanYorum" runat="server" />
+        <asp:TextBox ID="txtYorumBas" runat="server" />
+        <asp:TextBox ID="txtYorumBit" runat="server" />
+        <asp:TextBox ID="txtYorumMetni" runat="server" />
+        <asp:LinkButton ID="btnPuanYorumEkle" runat="server" OnClick="btnPuanYorumEkle_Click" Text="btnPuanYorumEkle" />
+    </asp:Panel>
+    <asp:Panel ID="pnlMaddeYorum" runat="server">
+        <asp:Literal ID="ltMaddeYorum" runat="server" />
+        <asp:TextBox ID="txtMaddeNo" runat="server" />
+        <asp:TextBox ID="txtMaddeYorum" runat="server" />
+        <asp:TextBox ID="txtMaddeKisaltma" runat="server" />
+        <asp:LinkButton ID="btnMaddeYorumEkle" runat="server" OnClick="btnMaddeYorumEkle_Click" Text="btnMaddeYorumEkle" />
+    </asp:Panel>
+    <asp:Panel ID="pnlArkadas" runat="server">
+        <asp:Panel ID="fvArkSecilen" runat="server">
+            <asp:TextBox ID="txtSecilenSayi" runat="server" />
+        </asp:Panel>
+        <asp:Panel ID="fvArkHn" runat="server">
+            <asp:TextBox ID="txtHnSayi" runat="server" />
+        </asp:Panel>
+        <asp:Panel ID="fvArkHm" runat="server">
+            <asp:TextBox ID="txtHmSayi" runat="server" />
+        </asp:Panel>
+        <asp:LinkButton ID="btnArkadasKaydet" runat="server" OnClick="btnArkadasKaydet_Click" Text="btnArkadasKaydet" />
+    </asp:Panel>
+    <asp:Panel ID="pnlHesBilgi" runat="server">
+        <asp:Literal ID="ltHesBilgi" runat="server" />
+    </asp:Panel>
     <asp:HiddenField ID="hfSekme" runat="server" />
     <asp:HiddenField ID="hfKayitID" runat="server" />
     <asp:HiddenField ID="hfSilID" runat="server" />
