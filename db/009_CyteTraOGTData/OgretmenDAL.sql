@@ -490,17 +490,21 @@ BEGIN
 END //
 
 -- find_BySinifID: the teachers of the class (each once), with their roles' rows' lesson names and
--- e-mail addresses (OgrenciOgretmenBilgisi_mn links them).
+-- e-mail addresses (OgrenciOgretmenBilgisi_mn links them): one row per teacher (a teacher has a row
+-- per role), his lessons joined by commas, the least of his rows' keys and role numbers, class teacher first.
 CREATE PROCEDURE PRC_OGR_OgrenciOgretmenleri_Find_bySinifID(IN SinifID CHAR(36))
 BEGIN
-  SELECT SO.SinifOgretmenID, SO.OgretmenID, K.KisiID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
-         SO.OgretmenTurID, SO.DersHavuzuID, D.DersAdi, K.ePosta
+  SELECT MIN(SO.SinifOgretmenID) AS SinifOgretmenID, SO.OgretmenID, K.KisiID, K.Adi, K.Soyadi,
+         CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, MIN(SO.OgretmenTurID) AS OgretmenTurID,
+         MIN(SO.DersHavuzuID) AS DersHavuzuID, GROUP_CONCAT(DISTINCT D.DersAdi ORDER BY D.DersAdi SEPARATOR ', ') AS DersAdi,
+         K.ePosta
     FROM GNL_SinifOgretmenleri SO
     INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
     LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SO.DersHavuzuID
     LEFT JOIN GNL_Dersler D ON D.DersID = DH.DersID
     WHERE SO.SinifID = SinifID
-    ORDER BY SO.OgretmenTurID, D.DersAdi, K.Adi, K.Soyadi;
+    GROUP BY SO.OgretmenID, K.KisiID, K.Adi, K.Soyadi, K.ePosta
+    ORDER BY MIN(SO.OgretmenTurID), DersAdi, K.Adi, K.Soyadi;
 END //
 
 -- find_YetkiliOlduguDersler: the lessons (DersHavuzu of the year) the teacher teaches in some class.

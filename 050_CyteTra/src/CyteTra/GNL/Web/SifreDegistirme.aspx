@@ -18,8 +18,9 @@
         <asp:ScriptManager ID="ASM" runat="server" />
         <script type="text/javascript">
             // The live check of the new password: while it is typed (and at once when the server's boxes were
-            // filled, data-server-yeni-sifre-dolu), the password rule's message (SifrePolitikasi) when its length
-            // lies outside data-min-len..data-max-len.
+            // filled, data-server-yeni-sifre-dolu, and the box still holds a value: a password box comes back
+            // empty after a postback), the password rule's message (SifrePolitikasi) when its length lies
+            // outside data-min-len..data-max-len.
             (function () {
                 var canli = document.getElementById('<%= sdpYeniSifreCanli.ClientID %>'), yeni = document.getElementById('<%= text_yenisifre.ClientID %>');
                 var enAz = +canli.getAttribute('data-min-len'), enFazla = +canli.getAttribute('data-max-len');
@@ -28,7 +29,7 @@
                     canli.textContent = uzunluk < enAz || uzunluk > enFazla ? 'Şifre en az ' + enAz + ', en fazla ' + enFazla + ' karakter olmalıdır.' : '';
                 }
                 yeni.addEventListener('input', denetle);
-                if (canli.getAttribute('data-server-yeni-sifre-dolu') === '1') denetle();
+                if (canli.getAttribute('data-server-yeni-sifre-dolu') === '1' && yeni.value) denetle();
             })();
         </script>
     </form>

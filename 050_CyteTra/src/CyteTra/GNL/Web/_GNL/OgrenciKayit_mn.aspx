@@ -1,7 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.OgrenciKayit_mn" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/Component/Ogrenci/OgrenciBilgi.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciBilgi" %>
 <%@ Register Src="~/Component/Ogrenci/OgrenciFihrist.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciFihrist" %>
-<%@ Register Src="~/Component/Ogrenci/OgrenciIletisimAdres.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciIletisimAdres" %>
 <%@ Register Src="~/Component/Ogrenci/OgrenciTabs.ascx" TagPrefix="uc" TagName="OgrenciTabs" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:Panel ID="UpdatePnl" runat="server" />
@@ -15,8 +14,7 @@
     <div id="kartSekme" runat="server"></div>
     <div id="kartSekmeBaslik" runat="server"></div>
     <asp:Literal ID="ltSekmeBaslik" runat="server" />
-    <asp:Panel ID="pnlControls" runat="server">
-        <uc:Component_Ogrenci_OgrenciIletisimAdres ID="Ogrenci_OgrenciIletisimAdres" runat="server" />
+    <asp:Panel ID="pnlControls" runat="server" EnableViewState="false">
     </asp:Panel>
     <asp:PlaceHolder ID="phSekmeBos" runat="server" />
     <asp:Literal ID="ltAltBar" runat="server" />

@@ -10,6 +10,7 @@
 <asp:PlaceHolder ID="phTelefonTablo" runat="server" />
 <asp:Repeater ID="rptTelefonlar" runat="server" OnItemDataBound="rptTelefonlar_ItemDataBound">
     <ItemTemplate>
+        <%# Eval("KisiTelefonTuruAciklama") %> <%# Eval("TelefonTam") %>
         <gnl:bButton ID="btnTelefonSil" runat="server" OnClick="btnTelefonSil_Click" Text="btnTelefonSil" />
         <asp:PlaceHolder ID="phIslem" runat="server" />
     </ItemTemplate>
