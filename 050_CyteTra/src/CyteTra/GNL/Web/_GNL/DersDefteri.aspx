@@ -10,14 +10,17 @@
     <asp:Panel ID="pnlKaydedildi" runat="server" />
     <asp:Panel ID="pnlHata" runat="server" />
     <asp:Literal ID="litHata" runat="server" />
-    <asp:PlaceHolder ID="phProgram" runat="server" />
-    <asp:DropDownList ID="dugumCmb" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dugumCmb_SelectedIndexChanged" />
-    <asp:Panel ID="pnlKazanimlar" runat="server" />
-    <asp:CheckBoxList ID="kazanimCmb" runat="server" />
-    <asp:Panel ID="pnlKazanimArac" runat="server" />
-    <asp:Panel ID="pnlKazanimYok" runat="server" />
-    <asp:PlaceHolder ID="phSerbestKonu" runat="server" />
-    <asp:TextBox ID="konuTxt" runat="server" />
+    <asp:PlaceHolder ID="phProgram" runat="server">
+        <asp:DropDownList ID="dugumCmb" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dugumCmb_SelectedIndexChanged" />
+        <asp:Panel ID="pnlKazanimlar" runat="server">
+            <asp:CheckBoxList ID="kazanimCmb" runat="server" />
+        </asp:Panel>
+        <asp:Panel ID="pnlKazanimArac" runat="server" />
+        <asp:Panel ID="pnlKazanimYok" runat="server" />
+    </asp:PlaceHolder>
+    <asp:PlaceHolder ID="phSerbestKonu" runat="server">
+        <asp:TextBox ID="konuTxt" runat="server" />
+    </asp:PlaceHolder>
     <asp:TextBox ID="aciklamaTxt" runat="server" />
     <asp:CheckBox ID="chkKonuIslendi" runat="server" />
     <asp:LinkButton ID="btnKonuKaydet" runat="server" Text="btnKonuKaydet" OnClick="btnKaydet_Click" />

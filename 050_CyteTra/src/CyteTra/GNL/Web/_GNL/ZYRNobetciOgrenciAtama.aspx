@@ -10,12 +10,13 @@
             <asp:MenuItem Value="0" Selected="true" />
         </Items>
     </asp:Menu>
-    <asp:MultiView ID="MultiViewUzep" runat="server">
-        <asp:View ID="ViewUzepOgretmen" runat="server" />
+    <asp:MultiView ID="MultiViewUzep" runat="server" ActiveViewIndex="0">
+        <asp:View ID="ViewUzepOgretmen" runat="server">
+            <telerik:RadButton ID="btnOncekiHafta" runat="server" OnClick="btnOncekiHafta_Click" Text="btnOncekiHafta" />
+            <asp:Label ID="lblHaftaAraligi" runat="server" />
+            <telerik:RadButton ID="btnSonrakiHafta" runat="server" OnClick="btnSonrakiHafta_Click" Text="btnSonrakiHafta" />
+        </asp:View>
     </asp:MultiView>
-    <telerik:RadButton ID="btnOncekiHafta" runat="server" OnClick="btnOncekiHafta_Click" Text="btnOncekiHafta" />
-    <asp:Label ID="lblHaftaAraligi" runat="server" />
-    <telerik:RadButton ID="btnSonrakiHafta" runat="server" OnClick="btnSonrakiHafta_Click" Text="btnSonrakiHafta" />
     <asp:PlaceHolder ID="phTable" runat="server" />
     <script type="text/javascript">
         // A day's "+" opens the student picker (NobetciOgrenciEkle) in the window; when it closes itself

@@ -11,8 +11,9 @@
     <gnl:bLabel ID="lblAy" runat="server" />
     <asp:DropDownList ID="ddlAy" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlAy_SelectedIndexChanged" />
     <asp:Literal ID="litGecerlilikBaslangicAciklama" runat="server" />
-    <asp:Panel ID="pnlYeniDonemUyarisi" runat="server" />
-    <asp:Literal ID="litYeniDonemUyarisi" runat="server" />
+    <asp:Panel ID="pnlYeniDonemUyarisi" runat="server">
+        <asp:Literal ID="litYeniDonemUyarisi" runat="server" />
+    </asp:Panel>
     <asp:Label ID="lblKaydedildi" runat="server" />
     <gnl:bLabel ID="lblColNo" runat="server" />
     <gnl:bLabel ID="lblColDurum" runat="server" />

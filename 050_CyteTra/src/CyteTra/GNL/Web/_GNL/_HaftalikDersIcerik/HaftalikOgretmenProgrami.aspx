@@ -13,23 +13,25 @@
             <asp:MenuItem Value="2" />
         </Items>
     </asp:Menu>
-    <asp:MultiView ID="MultiViewUzep" runat="server">
-        <asp:View ID="ViewUzepOgretmen" runat="server" />
-        <asp:View ID="ViewUzepSinif" runat="server" />
+    <asp:MultiView ID="MultiViewUzep" runat="server" ActiveViewIndex="0">
+        <asp:View ID="ViewUzepOgretmen" runat="server">
+            <div id="divOgretmen" runat="server">
+                <telerik:RadComboBox ID="cmbOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOgretmen_SelectedIndexChanged" />
+            </div>
+            <telerik:RadButton ID="btnOncekiHafta" runat="server" OnClick="btnOncekiHafta_Click" Text="btnOncekiHafta" />
+            <asp:Label ID="lblHaftaAraligi" runat="server" />
+            <telerik:RadButton ID="btnSonrakiHafta" runat="server" OnClick="btnSonrakiHafta_Click" Text="btnSonrakiHafta" />
+            <table><tr><td id="tdIcerikGecmisi" runat="server"><asp:PlaceHolder ID="phIcerikGecmisi" runat="server" /></td></tr></table>
+        </asp:View>
+        <asp:View ID="ViewUzepSinif" runat="server">
+            <telerik:RadComboBox ID="RadComboBoxSiniflar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="RadComboBoxSiniflar_SelectedIndexChanged" />
+            <telerik:RadButton ID="rdBtnSinifOnceki" runat="server" OnClick="rdBtnSinifOnceki_Click" Text="rdBtnSinifOnceki" />
+            <asp:Label ID="lblSinifTarih" runat="server" />
+            <telerik:RadButton ID="rdBtnSinifSonraki" runat="server" OnClick="rdBtnSinifSonraki_Click" Text="rdBtnSinifSonraki" />
+            <telerik:RadButton ID="BtnSinifIcerik" runat="server" Text="BtnSinifIcerik" />
+        </asp:View>
         <asp:View ID="ViewUzepAnlikCanlıDers" runat="server" />
     </asp:MultiView>
-    <div id="divOgretmen" runat="server"></div>
-    <telerik:RadComboBox ID="cmbOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOgretmen_SelectedIndexChanged" />
-    <telerik:RadButton ID="btnOncekiHafta" runat="server" OnClick="btnOncekiHafta_Click" Text="btnOncekiHafta" />
-    <asp:Label ID="lblHaftaAraligi" runat="server" />
-    <telerik:RadButton ID="btnSonrakiHafta" runat="server" OnClick="btnSonrakiHafta_Click" Text="btnSonrakiHafta" />
-    <table><tr><td id="tdIcerikGecmisi" runat="server"></td></tr></table>
-    <asp:PlaceHolder ID="phIcerikGecmisi" runat="server" />
-    <telerik:RadComboBox ID="RadComboBoxSiniflar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="RadComboBoxSiniflar_SelectedIndexChanged" />
-    <telerik:RadButton ID="rdBtnSinifOnceki" runat="server" OnClick="rdBtnSinifOnceki_Click" Text="rdBtnSinifOnceki" />
-    <asp:Label ID="lblSinifTarih" runat="server" />
-    <telerik:RadButton ID="rdBtnSinifSonraki" runat="server" OnClick="rdBtnSinifSonraki_Click" Text="rdBtnSinifSonraki" />
-    <telerik:RadButton ID="BtnSinifIcerik" runat="server" Text="BtnSinifIcerik" />
     <asp:PlaceHolder ID="phTable" runat="server" />
     <script type="text/javascript">
         // A lesson hour's "+" and a content's edit button open the content form in the content window;

@@ -54,39 +54,55 @@
     <gnl:bLabel ID="BLabel3" runat="server" />
     <gnl:bLabel ID="bLabel_AEM_BEk" runat="server" />
     <gnl:bLabel ID="bLabel1" runat="server" />
-    <asp:Panel ID="Panel_ADosya_1_Sil" runat="server" />
-    <telerik:RadButton ID="RadButton_ADosya_1" runat="server" OnClick="RadButton_ADosya_1_Click" CausesValidation="false" />
-    <asp:Panel ID="Panel_ADosya_1" runat="server" />
-    <upload:bUpload ID="BUpload_ADosya_1" runat="server" OnValidatingFile="BUpload_ADosya_1_ValidatingFile" />
-    <asp:Panel ID="Panel_ADosya_2_Sil" runat="server" />
-    <telerik:RadButton ID="RadButton_ADosya_2" runat="server" OnClick="RadButton_ADosya_2_Click" CausesValidation="false" />
-    <asp:Panel ID="Panel_ADosya_2" runat="server" />
-    <upload:bUpload ID="BUpload_ADosya_2" runat="server" OnValidatingFile="BUpload_ADosya_2_ValidatingFile" />
-    <asp:Panel ID="Panel_ADosya_3_Sil" runat="server" />
-    <telerik:RadButton ID="RadButton_ADosya_3" runat="server" OnClick="RadButton_ADosya_3_Click" CausesValidation="false" />
-    <asp:Panel ID="Panel_ADosya_3" runat="server" />
-    <upload:bUpload ID="BUpload_ADosya_3" runat="server" OnValidatingFile="BUpload_ADosya_3_ValidatingFile" />
-    <asp:Panel ID="Panel_ADosya_4_Sil" runat="server" />
-    <telerik:RadButton ID="RadButton_ADosya_4" runat="server" OnClick="RadButton_ADosya_4_Click" CausesValidation="false" />
-    <asp:Panel ID="Panel_ADosya_4" runat="server" />
-    <upload:bUpload ID="BUpload_ADosya_4" runat="server" OnValidatingFile="BUpload_ADosya_4_ValidatingFile" />
+    <asp:Panel ID="Panel_ADosya_1_Sil" runat="server" Visible="false">
+        <telerik:RadButton ID="RadButton_ADosya_1" runat="server" OnClick="RadButton_ADosya_1_Click" CausesValidation="false" />
+    </asp:Panel>
+    <asp:Panel ID="Panel_ADosya_1" runat="server">
+        <upload:bUpload ID="BUpload_ADosya_1" runat="server" MaxFileSize="10485760" OnValidatingFile="BUpload_ADosya_1_ValidatingFile" />
+    </asp:Panel>
+    <asp:Panel ID="Panel_ADosya_2_Sil" runat="server" Visible="false">
+        <telerik:RadButton ID="RadButton_ADosya_2" runat="server" OnClick="RadButton_ADosya_2_Click" CausesValidation="false" />
+    </asp:Panel>
+    <asp:Panel ID="Panel_ADosya_2" runat="server">
+        <upload:bUpload ID="BUpload_ADosya_2" runat="server" MaxFileSize="10485760" OnValidatingFile="BUpload_ADosya_2_ValidatingFile" />
+    </asp:Panel>
+    <asp:Panel ID="Panel_ADosya_3_Sil" runat="server" Visible="false">
+        <telerik:RadButton ID="RadButton_ADosya_3" runat="server" OnClick="RadButton_ADosya_3_Click" CausesValidation="false" />
+    </asp:Panel>
+    <asp:Panel ID="Panel_ADosya_3" runat="server">
+        <upload:bUpload ID="BUpload_ADosya_3" runat="server" MaxFileSize="10485760" OnValidatingFile="BUpload_ADosya_3_ValidatingFile" />
+    </asp:Panel>
+    <asp:Panel ID="Panel_ADosya_4_Sil" runat="server" Visible="false">
+        <telerik:RadButton ID="RadButton_ADosya_4" runat="server" OnClick="RadButton_ADosya_4_Click" CausesValidation="false" />
+    </asp:Panel>
+    <asp:Panel ID="Panel_ADosya_4" runat="server">
+        <upload:bUpload ID="BUpload_ADosya_4" runat="server" MaxFileSize="10485760" OnValidatingFile="BUpload_ADosya_4_ValidatingFile" />
+    </asp:Panel>
     <gnl:bLabel ID="bLabel2" runat="server" />
-    <asp:Panel ID="Panel_BDosya_1_Sil" runat="server" />
-    <telerik:RadButton ID="RadButton_BDosya_1" runat="server" OnClick="RadButton_BDosya_1_Click" CausesValidation="false" />
-    <asp:Panel ID="Panel_BDosya_1" runat="server" />
-    <upload:bUpload ID="BUpload_BDosya_1" runat="server" OnValidatingFile="BUpload_BDosya_1_ValidatingFile" />
-    <asp:Panel ID="Panel_BDosya_2_Sil" runat="server" />
-    <telerik:RadButton ID="RadButton_BDosya_2" runat="server" OnClick="RadButton_BDosya_2_Click" CausesValidation="false" />
-    <asp:Panel ID="Panel_BDosya_2" runat="server" />
-    <upload:bUpload ID="BUpload_BDosya_2" runat="server" OnValidatingFile="BUpload_BDosya_2_ValidatingFile" />
-    <asp:Panel ID="Panel_BDosya_3_Sil" runat="server" />
-    <telerik:RadButton ID="RadButton_BDosya_3" runat="server" OnClick="RadButton_BDosya_3_Click" CausesValidation="false" />
-    <asp:Panel ID="Panel_BDosya_3" runat="server" />
-    <upload:bUpload ID="BUpload_BDosya_3" runat="server" OnValidatingFile="BUpload_BDosya_3_ValidatingFile" />
-    <asp:Panel ID="Panel_BDosya_4_Sil" runat="server" />
-    <telerik:RadButton ID="RadButton_BDosya_4" runat="server" OnClick="RadButton_BDosya_4_Click" CausesValidation="false" />
-    <asp:Panel ID="Panel_BDosya_4" runat="server" />
-    <upload:bUpload ID="BUpload_BDosya_4" runat="server" OnValidatingFile="BUpload_BDosya_4_ValidatingFile" />
+    <asp:Panel ID="Panel_BDosya_1_Sil" runat="server" Visible="false">
+        <telerik:RadButton ID="RadButton_BDosya_1" runat="server" OnClick="RadButton_BDosya_1_Click" CausesValidation="false" />
+    </asp:Panel>
+    <asp:Panel ID="Panel_BDosya_1" runat="server">
+        <upload:bUpload ID="BUpload_BDosya_1" runat="server" MaxFileSize="10485760" OnValidatingFile="BUpload_BDosya_1_ValidatingFile" />
+    </asp:Panel>
+    <asp:Panel ID="Panel_BDosya_2_Sil" runat="server" Visible="false">
+        <telerik:RadButton ID="RadButton_BDosya_2" runat="server" OnClick="RadButton_BDosya_2_Click" CausesValidation="false" />
+    </asp:Panel>
+    <asp:Panel ID="Panel_BDosya_2" runat="server">
+        <upload:bUpload ID="BUpload_BDosya_2" runat="server" MaxFileSize="10485760" OnValidatingFile="BUpload_BDosya_2_ValidatingFile" />
+    </asp:Panel>
+    <asp:Panel ID="Panel_BDosya_3_Sil" runat="server" Visible="false">
+        <telerik:RadButton ID="RadButton_BDosya_3" runat="server" OnClick="RadButton_BDosya_3_Click" CausesValidation="false" />
+    </asp:Panel>
+    <asp:Panel ID="Panel_BDosya_3" runat="server">
+        <upload:bUpload ID="BUpload_BDosya_3" runat="server" MaxFileSize="10485760" OnValidatingFile="BUpload_BDosya_3_ValidatingFile" />
+    </asp:Panel>
+    <asp:Panel ID="Panel_BDosya_4_Sil" runat="server" Visible="false">
+        <telerik:RadButton ID="RadButton_BDosya_4" runat="server" OnClick="RadButton_BDosya_4_Click" CausesValidation="false" />
+    </asp:Panel>
+    <asp:Panel ID="Panel_BDosya_4" runat="server">
+        <upload:bUpload ID="BUpload_BDosya_4" runat="server" MaxFileSize="10485760" OnValidatingFile="BUpload_BDosya_4_ValidatingFile" />
+    </asp:Panel>
     <gnl:bLabel ID="bLabel_AEM_C" runat="server" />
     <gnl:bLabel ID="bLabel_AEM_C_Ek" runat="server" />
     <telerik:RadTextBox ID="RadTextBox__KendiEvleriVarmi" runat="server" />
