@@ -79,7 +79,7 @@
             </asp:Repeater>
             <telerik:RadTextBox ID="txtSoruSecenek" runat="server" />
             <asp:CheckBox ID="cbSecenekMetinAlaniGoster" runat="server" />
-            <telerik:RadButton ID="btnSoruSecenekKaydet" runat="server" Text="btnSoruSecenekKaydet" CausesValidation="false" />
+            <telerik:RadButton ID="btnSoruSecenekKaydet" runat="server" Text="btnSoruSecenekKaydet" CausesValidation="false" OnClick="btnSecenekItemKaydet_Click" />
         </asp:Panel>
         <asp:Panel ID="pnlSecmeliTablo" runat="server">
             <asp:Repeater ID="rptSecmeliTabloSatir" runat="server">
