@@ -29,10 +29,11 @@
 <gnl:bHyperlink ID="YemekListesi" runat="server" Text="YemekListesi" />
 <gnl:bLabel ID="TopKisiSayiLbl" runat="server" />
 <asp:MultiView ID="mvPDRgunlukGorusmeleri" runat="server">
-    <asp:View ID="view1" runat="server" />
+    <asp:View ID="view1" runat="server">
+        <gnl:bHyperlink ID="BlnkPDRgunlukGorusme" runat="server" />
+    </asp:View>
     <asp:View ID="view2" runat="server" />
 </asp:MultiView>
-<gnl:bHyperlink ID="BlnkPDRgunlukGorusme" runat="server" />
 <gnl:bLabel ID="oldPasswordLbl" runat="server" />
 <gnl:bTextBox ID="oldPasswordTxt" runat="server" />
 <gnl:bRequiredFieldValidator ID="oldPasswordRfv" runat="server" ControlToValidate="oldPasswordTxt" ValidationGroup="Sifre" />

@@ -33,20 +33,21 @@
     <asp:HiddenField ID="hdnOpenKarneModal" runat="server" />
     <div id="bskPrintHeader" runat="server"></div>
     <asp:Literal ID="litPrintHeader" runat="server" />
-    <asp:Panel ID="pnlReportResults" runat="server" />
-    <asp:Literal ID="litEmpty" runat="server" />
-    <asp:Repeater ID="rptCards" runat="server" OnItemDataBound="rptCards_ItemDataBound">
-        <ItemTemplate>
-            <gnl:bGrid ID="gridExams" runat="server" />
-            <asp:HiddenField ID="hfCardChartData" runat="server" />
-            <asp:Literal ID="litCardLine2" runat="server" />
-            <asp:Literal ID="litCardName" runat="server" />
-            <asp:Literal ID="litCardPrintHeader" runat="server" />
-            <asp:Literal ID="litKonuKazanimTableItem" runat="server" />
-            <asp:Panel ID="pnlCardChartWrap" runat="server" />
-            <asp:Panel ID="pnlKonuKazanimItem" runat="server" />
-        </ItemTemplate>
-    </asp:Repeater>
+    <asp:Panel ID="pnlReportResults" runat="server">
+        <asp:Literal ID="litEmpty" runat="server" />
+        <asp:Repeater ID="rptCards" runat="server" OnItemDataBound="rptCards_ItemDataBound">
+            <ItemTemplate>
+                <gnl:bGrid ID="gridExams" runat="server" />
+                <asp:HiddenField ID="hfCardChartData" runat="server" />
+                <asp:Literal ID="litCardLine2" runat="server" />
+                <asp:Literal ID="litCardName" runat="server" />
+                <asp:Literal ID="litCardPrintHeader" runat="server" />
+                <asp:Literal ID="litKonuKazanimTableItem" runat="server" />
+                <asp:Panel ID="pnlCardChartWrap" runat="server" />
+                <asp:Panel ID="pnlKonuKazanimItem" runat="server" />
+            </ItemTemplate>
+        </asp:Repeater>
+    </asp:Panel>
     <telerik:RadCodeBlock ID="rcbKarneModal" runat="server">
         <script type="text/javascript">
             // The class / student / exam window of a chosen analysis: shown after an analysis is

@@ -16,31 +16,33 @@
     <gnl:bButton ID="btnPdfAl" runat="server" Text="btnPdfAl" />
     <div id="bskPrintHeaderOAR" runat="server"></div>
     <asp:Literal ID="litPrintHeader" runat="server" />
-    <asp:Panel ID="pnlEmptyMessage" runat="server" />
-    <asp:Literal ID="litEmpty" runat="server" />
-    <asp:Panel ID="pnlReportResults" runat="server" />
-    <asp:Literal ID="litOgrenciAdSoyad" runat="server" />
-    <asp:Literal ID="litOgrenciMeta" runat="server" />
-    <asp:Literal ID="litKurs" runat="server" />
-    <div id="spanDipNot" runat="server"></div>
-    <asp:Literal ID="litDiplomaNotu" runat="server" />
-    <asp:Literal ID="litIntro" runat="server" />
-    <asp:Panel ID="pnlDegerlendirilenSinavlar" runat="server" />
-    <asp:Table ID="tblDegerlendirilenSinavlar" runat="server" />
-    <asp:Panel ID="pnlOrtalamaNetler" runat="server" />
-    <asp:Table ID="tblOrtalamaNetler" runat="server" />
-    <asp:Table ID="tblPuanSiralama" runat="server" />
-    <asp:TableCell ID="cellHamPuan" runat="server" />
-    <asp:Literal ID="litDersNetChartsSubtitle" runat="server" />
-    <asp:Panel ID="pnlDersNetCharts" runat="server" />
-    <asp:Literal ID="litOncelikOzet" runat="server" />
-    <asp:Table ID="tblOncelikPuan" runat="server" />
-    <asp:TableHeaderCell ID="cellOncelikHeader2" runat="server" />
-    <asp:TableHeaderCell ID="cellOncelikHeader3" runat="server" />
-    <asp:TableCell ID="cellOncelikHamMevcut" runat="server" />
-    <asp:TableCell ID="cellOncelikHam1" runat="server" />
-    <asp:TableCell ID="cellOncelikHam2" runat="server" />
-    <asp:TableCell ID="cellOncelikHam3" runat="server" />
-    <asp:Panel ID="pnlOncelikliKonuListesi" runat="server" />
-    <asp:Panel ID="pnlKonuBasariAnalizi" runat="server" />
+    <asp:Panel ID="pnlEmptyMessage" runat="server">
+        <asp:Literal ID="litEmpty" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlReportResults" runat="server">
+        <asp:Literal ID="litOgrenciAdSoyad" runat="server" />
+        <asp:Literal ID="litOgrenciMeta" runat="server" />
+        <asp:Literal ID="litKurs" runat="server" />
+        <div id="spanDipNot" runat="server"></div>
+        <asp:Literal ID="litDiplomaNotu" runat="server" />
+        <asp:Literal ID="litIntro" runat="server" />
+        <asp:Panel ID="pnlDegerlendirilenSinavlar" runat="server" />
+        <asp:Table ID="tblDegerlendirilenSinavlar" runat="server" />
+        <asp:Panel ID="pnlOrtalamaNetler" runat="server" />
+        <asp:Table ID="tblOrtalamaNetler" runat="server" />
+        <asp:Table ID="tblPuanSiralama" runat="server" />
+        <asp:TableCell ID="cellHamPuan" runat="server" />
+        <asp:Literal ID="litDersNetChartsSubtitle" runat="server" />
+        <asp:Panel ID="pnlDersNetCharts" runat="server" />
+        <asp:Literal ID="litOncelikOzet" runat="server" />
+        <asp:Table ID="tblOncelikPuan" runat="server" />
+        <asp:TableHeaderCell ID="cellOncelikHeader2" runat="server" />
+        <asp:TableHeaderCell ID="cellOncelikHeader3" runat="server" />
+        <asp:TableCell ID="cellOncelikHamMevcut" runat="server" />
+        <asp:TableCell ID="cellOncelikHam1" runat="server" />
+        <asp:TableCell ID="cellOncelikHam2" runat="server" />
+        <asp:TableCell ID="cellOncelikHam3" runat="server" />
+        <asp:Panel ID="pnlOncelikliKonuListesi" runat="server" />
+        <asp:Panel ID="pnlKonuBasariAnalizi" runat="server" />
+    </asp:Panel>
 </asp:Content>

@@ -3,23 +3,26 @@
     <gnl:bLoadingPanel ID="loadingMain" runat="server" />
     <div id="divMain" runat="server"></div>
     <asp:MultiView ID="multiView" runat="server">
-        <asp:View ID="viewDersler" runat="server" />
-        <asp:View ID="viewSecilenDersler" runat="server" />
-        <asp:View ID="viewIslemSonucu" runat="server" />
+        <asp:View ID="viewDersler" runat="server">
+            <gnl:bLabel ID="lblDersSecimi" runat="server" />
+            <gnl:bLabel ID="lblEgitimYili" runat="server" />
+            <gnl:bDropDownList ID="ddlEgitimYili" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlEgitimYili_SelectedIndexChanged" />
+            <gnl:bTabStript ID="dhTabs" runat="server" AutoPostBack="true" OnTabClick="dhTabs_TabClick" />
+            <asp:Panel ID="pnlDersHavuzu" runat="server" />
+            <gnl:bGrid ID="grdDersHavuzu" runat="server" />
+        </asp:View>
+        <asp:View ID="viewSecilenDersler" runat="server">
+            <gnl:bLabel ID="lblSecilenDersler" runat="server" />
+            <gnl:bCheckBox ID="chkSadeceDersHavuzlari" runat="server" />
+            <asp:Panel ID="pnlSecilenDersler" runat="server" />
+            <gnl:bGrid ID="grdSecilenDersler" runat="server" />
+        </asp:View>
+        <asp:View ID="viewIslemSonucu" runat="server">
+            <gnl:bLabel ID="lblIslemSonucu" runat="server" />
+            <asp:Panel ID="pnlIslemSonucu" runat="server" />
+            <gnl:bGrid ID="grdIslemSonucu" runat="server" />
+        </asp:View>
     </asp:MultiView>
-    <gnl:bLabel ID="lblDersSecimi" runat="server" />
-    <gnl:bLabel ID="lblEgitimYili" runat="server" />
-    <gnl:bDropDownList ID="ddlEgitimYili" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlEgitimYili_SelectedIndexChanged" />
-    <gnl:bTabStript ID="dhTabs" runat="server" AutoPostBack="true" OnTabClick="dhTabs_TabClick" />
-    <asp:Panel ID="pnlDersHavuzu" runat="server" />
-    <gnl:bGrid ID="grdDersHavuzu" runat="server" />
-    <gnl:bLabel ID="lblSecilenDersler" runat="server" />
-    <gnl:bCheckBox ID="chkSadeceDersHavuzlari" runat="server" />
-    <asp:Panel ID="pnlSecilenDersler" runat="server" />
-    <gnl:bGrid ID="grdSecilenDersler" runat="server" />
-    <gnl:bLabel ID="lblIslemSonucu" runat="server" />
-    <asp:Panel ID="pnlIslemSonucu" runat="server" />
-    <gnl:bGrid ID="grdIslemSonucu" runat="server" />
     <gnl:bButton ID="btnGeri" runat="server" Text="OgretimProgramiAktarim_Geri" />
     <gnl:bLabel ID="lblEgitimYiliBilgileriEksikMsg" runat="server" />
     <gnl:bButton ID="btnIleri" runat="server" Text="OgretimProgramiAktarim_Ileri" />

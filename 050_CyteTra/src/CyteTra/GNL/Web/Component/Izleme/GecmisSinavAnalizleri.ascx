@@ -28,36 +28,48 @@
 <gnl:bButton ID="btnKazanimSinif" runat="server" Text="btnKazanimSinif" OnClick="btnSinavKazanimAnalizi_SinifBazinda_Karsilastirmali_Click" />
 <gnl:bButton ID="btnKazanimOgrenci" runat="server" Text="btnKazanimOgrenci" OnClick="btnSinavKazanimAnalizi_OgrenciBazinda_Karsilastirmali_Click" />
 <gnl:bButton ID="btnKazanimFoto" runat="server" Text="btnKazanimFoto" OnClick="btnSinavKazanimAnalizi_OgrenciBazinda_Fotografli_Click" />
-<asp:Panel ID="pnlParamSection" runat="server" />
-<asp:Panel ID="pnlParamBosWrap" runat="server" />
-<asp:Literal ID="litParamBosMesaj" runat="server" />
-<asp:Panel ID="pnlParamIcerik" runat="server" />
-<asp:Panel ID="pnlParamPuanListesi" runat="server" />
-<gnl:bLabel ID="lblPuanTip" runat="server" />
-<gnl:bDropDownList ID="bdropdownListPuanTurleri" runat="server" />
-<asp:Panel ID="pnlParamPuanYaziliDers" runat="server" />
-<gnl:bLabel ID="lblPuanYaziliDers" runat="server" />
-<gnl:bDropDownList ID="ddlPuanListesiYaziliDers" runat="server" />
-<asp:Panel ID="pnlParamPuanStsAlt" runat="server" />
-<gnl:bLabel ID="lblPuanStsAlt" runat="server" />
-<gnl:bDropDownList ID="ddlPuanListesiStsAlt" runat="server" />
-<asp:Panel ID="pnlParamPuanListeleBtn" runat="server" />
-<gnl:bButton ID="btnPuanListesiListele" runat="server" Text="btnPuanListesiListele" OnClick="btnPuanListesiListele_Click" />
-<asp:Panel ID="pnlParamDersBasariNet" runat="server" />
-<gnl:bLabel ID="lblDersler" runat="server" />
-<gnl:bDropDownList ID="bdropdownListDersler" runat="server" />
-<asp:Panel ID="pnlParamBasariListeleBtn" runat="server" />
-<gnl:bButton ID="btnBasariListesiListele" runat="server" Text="btnBasariListesiListele" OnClick="btnBasariListesiListele_Click" />
-<asp:Panel ID="pnlParamNetListeleBtn" runat="server" />
-<gnl:bButton ID="btnNetListesiListele" runat="server" Text="btnNetListesiListele" OnClick="btnNetListesiListele_Click" />
-<asp:Panel ID="pnlParamCheckboxes" runat="server" />
-<gnl:bCheckBox ID="chkOrtalama" runat="server" />
-<gnl:bCheckBox ID="chkOrtlamaSinif" runat="server" />
-<gnl:bCheckBox ID="chkOgrenciOrtalamasi" runat="server" />
-<gnl:bCheckBox ID="chkYorum" runat="server" />
-<gnl:bCheckBox ID="chkSoruSayisi" runat="server" />
-<asp:Panel ID="pnlParamKonuListeleBtn" runat="server" />
-<gnl:bButton ID="btnKonuRaporListele" runat="server" Text="btnKonuRaporListele" OnClick="btnKonuRaporListele_Click" />
+<asp:Panel ID="pnlParamSection" runat="server">
+    <asp:Panel ID="pnlParamBosWrap" runat="server">
+        <asp:Literal ID="litParamBosMesaj" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlParamIcerik" runat="server">
+        <asp:Panel ID="pnlParamPuanListesi" runat="server">
+            <gnl:bLabel ID="lblPuanTip" runat="server" />
+            <gnl:bDropDownList ID="bdropdownListPuanTurleri" runat="server" />
+        </asp:Panel>
+        <asp:Panel ID="pnlParamPuanYaziliDers" runat="server">
+            <gnl:bLabel ID="lblPuanYaziliDers" runat="server" />
+            <gnl:bDropDownList ID="ddlPuanListesiYaziliDers" runat="server" />
+        </asp:Panel>
+        <asp:Panel ID="pnlParamPuanStsAlt" runat="server">
+            <gnl:bLabel ID="lblPuanStsAlt" runat="server" />
+            <gnl:bDropDownList ID="ddlPuanListesiStsAlt" runat="server" />
+        </asp:Panel>
+        <asp:Panel ID="pnlParamPuanListeleBtn" runat="server">
+            <gnl:bButton ID="btnPuanListesiListele" runat="server" Text="btnPuanListesiListele" OnClick="btnPuanListesiListele_Click" />
+        </asp:Panel>
+        <asp:Panel ID="pnlParamDersBasariNet" runat="server">
+            <gnl:bLabel ID="lblDersler" runat="server" />
+            <gnl:bDropDownList ID="bdropdownListDersler" runat="server" />
+        </asp:Panel>
+        <asp:Panel ID="pnlParamBasariListeleBtn" runat="server">
+            <gnl:bButton ID="btnBasariListesiListele" runat="server" Text="btnBasariListesiListele" OnClick="btnBasariListesiListele_Click" />
+        </asp:Panel>
+        <asp:Panel ID="pnlParamNetListeleBtn" runat="server">
+            <gnl:bButton ID="btnNetListesiListele" runat="server" Text="btnNetListesiListele" OnClick="btnNetListesiListele_Click" />
+        </asp:Panel>
+        <asp:Panel ID="pnlParamCheckboxes" runat="server">
+            <gnl:bCheckBox ID="chkOrtalama" runat="server" />
+            <gnl:bCheckBox ID="chkOrtlamaSinif" runat="server" />
+            <gnl:bCheckBox ID="chkOgrenciOrtalamasi" runat="server" />
+            <gnl:bCheckBox ID="chkYorum" runat="server" />
+            <gnl:bCheckBox ID="chkSoruSayisi" runat="server" />
+        </asp:Panel>
+        <asp:Panel ID="pnlParamKonuListeleBtn" runat="server">
+            <gnl:bButton ID="btnKonuRaporListele" runat="server" Text="btnKonuRaporListele" OnClick="btnKonuRaporListele_Click" />
+        </asp:Panel>
+    </asp:Panel>
+</asp:Panel>
 <asp:HiddenField ID="hidSinifCheckAllState" runat="server" />
 <asp:HiddenField ID="hidSeciliSinavIdleri" runat="server" />
 <div id="printHeader" runat="server"></div>

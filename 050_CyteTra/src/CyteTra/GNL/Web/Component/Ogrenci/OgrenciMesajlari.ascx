@@ -3,8 +3,9 @@
 <div id="rmpOgrenciMesajlari" runat="server"></div>
 <div id="pvSistemIciMesajlar" runat="server"></div>
 <asp:Literal ID="ltMesajSayisi" runat="server" />
-<asp:PlaceHolder ID="phMesajUyari" runat="server" />
-<asp:Literal ID="ltMesajUyari" runat="server" />
+<asp:PlaceHolder ID="phMesajUyari" runat="server" Visible="false">
+    <asp:Literal ID="ltMesajUyari" runat="server" />
+</asp:PlaceHolder>
 <asp:PlaceHolder ID="phMesajTablo" runat="server" />
 <asp:Repeater ID="gelenMesajlar" runat="server">
     <ItemTemplate>
@@ -14,8 +15,9 @@
 <asp:PlaceHolder ID="phMesajBos" runat="server" />
 <div id="pvSMS" runat="server"></div>
 <asp:Literal ID="ltSmsSayisi" runat="server" />
-<asp:PlaceHolder ID="phSmsUyari" runat="server" />
-<asp:Literal ID="ltSmsUyari" runat="server" />
+<asp:PlaceHolder ID="phSmsUyari" runat="server" Visible="false">
+    <asp:Literal ID="ltSmsUyari" runat="server" />
+</asp:PlaceHolder>
 <asp:PlaceHolder ID="phSmsTablo" runat="server" />
 <asp:Repeater ID="gelenSMSMesajlari" runat="server">
     <ItemTemplate>

@@ -1,7 +1,8 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Component_Ogrenci_OgrenciYakiniListe" %>
 <%@ Register Src="~/Component/AcilKisi.ascx" TagPrefix="uc" TagName="AcilKisi" %>
-<asp:Panel ID="pnlAcilKisi" runat="server" />
-<uc:AcilKisi ID="AcilKisi" runat="server" />
+<asp:Panel ID="pnlAcilKisi" runat="server" Visible="false">
+    <uc:AcilKisi ID="AcilKisi" runat="server" />
+</asp:Panel>
 <asp:Literal ID="ltBaslik" runat="server" />
 <asp:Literal ID="ltYakinSayisi" runat="server" />
 <asp:Literal ID="ltYeniYakin" runat="server" />

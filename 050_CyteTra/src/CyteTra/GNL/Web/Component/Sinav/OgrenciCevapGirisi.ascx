@@ -10,7 +10,9 @@
 <uc:SinavOgrencileri ID="SinavOgrencileri" runat="server" />
 <asp:MultiView ID="mvOgrenciCevap" runat="server">
     <asp:View ID="vwOgrenciCevap" runat="server" />
-    <asp:View ID="vwSinifCevap" runat="server" />
+    <asp:View ID="vwSinifCevap" runat="server">
+        <uc:SinifSinavDurumu ID="ssdSinifSinavDurum" runat="server" />
+    </asp:View>
 </asp:MultiView>
 <asp:Panel ID="pnlMain" runat="server">
 <gnl:bLegendLabel ID="bLegendLabel1" runat="server" />
@@ -50,7 +52,6 @@
 <gnl:bLabel ID="BLabel4" runat="server" />
 <upload:bUpload ID="BUploadOgrenciYanitlari" runat="server" />
 <gnl:bLegendLabel ID="bLinkButton_CsvYuklemeAciklama" runat="server" />
-<uc:SinifSinavDurumu ID="ssdSinifSinavDurum" runat="server" />
 <gnl:bLoadingPanel ID="blpSinavOgrencisi" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 <script type="text/javascript">

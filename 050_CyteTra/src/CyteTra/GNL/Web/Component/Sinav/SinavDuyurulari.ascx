@@ -11,50 +11,56 @@
 <gnl:bTextBox ID="txtMesaj" runat="server" />
 <div id="divX" runat="server"></div>
 <asp:MultiView ID="mView" runat="server">
-    <asp:View ID="viewOgrenci" runat="server" />
-    <asp:View ID="viewOlcmeDegerlendirme" runat="server" />
-    <asp:View ID="viewKurum" runat="server" />
-    <asp:View ID="viewGorevli" runat="server" />
+    <asp:View ID="viewOgrenci" runat="server">
+        <gnl:bLegendLabel ID="lLblOgrenciyeDuyuru" runat="server" />
+        <asp:Panel ID="pnlOgrenciler" runat="server">
+            <gnl:bGrid ID="grdOgrenciler" runat="server" OnItemDataBound="grdOgrenciler_ItemDataBound">
+                <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
+                <MasterTableView DataKeyNames="OgrenciID">
+                    <Columns>
+                        <rad:GridClientSelectColumn UniqueName="sec" />
+                        <rad:GridBoundColumn UniqueName="Sira" HeaderText="#" />
+                        <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                        <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                        <rad:GridBoundColumn UniqueName="ePosta" DataField="EPosta" />
+                        <rad:GridBoundColumn UniqueName="VeliEPosta" DataField="VeliEPosta" />
+                        <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                        <rad:GridBoundColumn UniqueName="Gonderilmis" DataField="Gonderilmis" Display="false" />
+                    </Columns>
+                </MasterTableView>
+            </gnl:bGrid>
+        </asp:Panel>
+        <gnl:bCheckBox ID="chkVeliEmail" runat="server" />
+        <gnl:bCheckBox ID="chkOgrenciEMail" runat="server" />
+    </asp:View>
+    <asp:View ID="viewOlcmeDegerlendirme" runat="server">
+        <gnl:bLegendLabel ID="BLegendLabel1" runat="server" />
+        <asp:Panel ID="pnlOlcmeDegerlendirme" runat="server">
+            <gnl:bGrid ID="grdOlcmeDegerlendirme" runat="server" OnItemDataBound="grdOlcmeDegerlendirme_ItemDataBound">
+                <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
+                <MasterTableView DataKeyNames="KisiID">
+                    <Columns>
+                        <rad:GridClientSelectColumn UniqueName="sec" />
+                        <rad:GridBoundColumn UniqueName="Sira" HeaderText="#" />
+                        <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                        <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                        <rad:GridBoundColumn UniqueName="ePosta" DataField="ePosta" />
+                        <rad:GridBoundColumn UniqueName="KisiID" DataField="KisiID" Display="false" />
+                        <rad:GridBoundColumn UniqueName="Gonderilmis" DataField="Gonderilmis" Display="false" />
+                    </Columns>
+                </MasterTableView>
+            </gnl:bGrid>
+        </asp:Panel>
+    </asp:View>
+    <asp:View ID="viewKurum" runat="server">
+        <gnl:bLegendLabel ID="lLblKurumaDuyuru" runat="server" />
+        <asp:Panel ID="pnlKurumlar" runat="server" />
+    </asp:View>
+    <asp:View ID="viewGorevli" runat="server">
+        <gnl:bLegendLabel ID="lLblGorevliyeDuyuru" runat="server" />
+        <asp:Panel ID="pnlSinavSorumlulari" runat="server" />
+    </asp:View>
 </asp:MultiView>
-<gnl:bLegendLabel ID="lLblOgrenciyeDuyuru" runat="server" />
-<asp:Panel ID="pnlOgrenciler" runat="server" />
-<gnl:bGrid ID="grdOgrenciler" runat="server" OnItemDataBound="grdOgrenciler_ItemDataBound">
-    <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
-    <MasterTableView DataKeyNames="OgrenciID">
-        <Columns>
-            <rad:GridClientSelectColumn UniqueName="sec" />
-            <rad:GridBoundColumn UniqueName="Sira" HeaderText="#" />
-            <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
-            <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
-            <rad:GridBoundColumn UniqueName="ePosta" DataField="EPosta" />
-            <rad:GridBoundColumn UniqueName="VeliEPosta" DataField="VeliEPosta" />
-            <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
-            <rad:GridBoundColumn UniqueName="Gonderilmis" DataField="Gonderilmis" Display="false" />
-        </Columns>
-    </MasterTableView>
-</gnl:bGrid>
-<gnl:bCheckBox ID="chkVeliEmail" runat="server" />
-<gnl:bCheckBox ID="chkOgrenciEMail" runat="server" />
-<gnl:bLegendLabel ID="BLegendLabel1" runat="server" />
-<asp:Panel ID="pnlOlcmeDegerlendirme" runat="server" />
-<gnl:bGrid ID="grdOlcmeDegerlendirme" runat="server" OnItemDataBound="grdOlcmeDegerlendirme_ItemDataBound">
-    <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
-    <MasterTableView DataKeyNames="KisiID">
-        <Columns>
-            <rad:GridClientSelectColumn UniqueName="sec" />
-            <rad:GridBoundColumn UniqueName="Sira" HeaderText="#" />
-            <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
-            <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
-            <rad:GridBoundColumn UniqueName="ePosta" DataField="ePosta" />
-            <rad:GridBoundColumn UniqueName="KisiID" DataField="KisiID" Display="false" />
-            <rad:GridBoundColumn UniqueName="Gonderilmis" DataField="Gonderilmis" Display="false" />
-        </Columns>
-    </MasterTableView>
-</gnl:bGrid>
-<gnl:bLegendLabel ID="lLblKurumaDuyuru" runat="server" />
-<asp:Panel ID="pnlKurumlar" runat="server" />
-<gnl:bLegendLabel ID="lLblGorevliyeDuyuru" runat="server" />
-<asp:Panel ID="pnlSinavSorumlulari" runat="server" />
 <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />
 <asp:HiddenField ID="hdnSinavID" runat="server" />
 <gnl:bLoadingPanel ID="lpSinavDuyurulari" runat="server" />

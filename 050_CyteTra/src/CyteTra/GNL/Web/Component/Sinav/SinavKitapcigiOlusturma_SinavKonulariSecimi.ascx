@@ -4,18 +4,21 @@
 <gnl:bCheckBox ID="bCheckBox_SoruCreateDetayli" runat="server" />
 <gnl:bLegendLabel ID="BLegendLabel1" runat="server" />
 <gnl:bRadioButtonList ID="rblSoruOlusturmaTurleri" runat="server" />
-<asp:Panel ID="pnlMv" runat="server" />
-<asp:MultiView ID="mv" runat="server">
-    <asp:View ID="vwSinavKriter" runat="server" />
-    <asp:View ID="vwTasnifNo" runat="server" />
-</asp:MultiView>
-<uc:SinavKitapcigiOlusturma_SoruKriterleri ID="SinavKriter" runat="server" OnClickGetir="SinavKriter_Click" />
-<gnl:bLegendLabel ID="lLblTasnifNo" runat="server" />
-<gnl:bDropDownList ID="kullanimYeriDdl" runat="server" />
-<gnl:bDropDownList ID="uniteDdl" runat="server" />
-<gnl:bDropDownList ID="testDdl" runat="server" />
-<gnl:bDropDownList ID="soruNoDdl" runat="server" />
-<gnl:bLabel ID="bLabel_TasnifNoUyari" runat="server" />
+<asp:Panel ID="pnlMv" runat="server">
+    <asp:MultiView ID="mv" runat="server">
+        <asp:View ID="vwSinavKriter" runat="server">
+            <uc:SinavKitapcigiOlusturma_SoruKriterleri ID="SinavKriter" runat="server" OnClickGetir="SinavKriter_Click" />
+        </asp:View>
+        <asp:View ID="vwTasnifNo" runat="server">
+            <gnl:bLegendLabel ID="lLblTasnifNo" runat="server" />
+            <gnl:bDropDownList ID="kullanimYeriDdl" runat="server" />
+            <gnl:bDropDownList ID="uniteDdl" runat="server" />
+            <gnl:bDropDownList ID="testDdl" runat="server" />
+            <gnl:bDropDownList ID="soruNoDdl" runat="server" />
+            <gnl:bLabel ID="bLabel_TasnifNoUyari" runat="server" />
+        </asp:View>
+    </asp:MultiView>
+</asp:Panel>
 <gnl:bLegendLabel ID="lLblKonuSecimi" runat="server" />
 <gnl:bLegendLabel ID="lblSeviyeler" runat="server" />
 <gnl:bCheckBoxList ID="ddlSeviyeler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviyeler_SelectedIndexChanged" />

@@ -27,41 +27,45 @@
 <div id="divSoru" runat="server"></div>
 <gnl:bLinkButton ID="lnkKapat" runat="server" Text="lnkKapat" />
 <table><tr><td id="tdSoruMetni" runat="server"></td></tr></table>
-<asp:Panel ID="PanelCevapSiklariAltAlta" runat="server" />
-<table><tr><td id="secenekNoTdAltAlta1" runat="server"></td></tr></table>
-<table><tr><td id="tdCevapAltAlta1" runat="server"></td></tr></table>
-<table><tr><td id="secenekNoTdAltAlta2" runat="server"></td></tr></table>
-<table><tr><td id="tdCevapAltAlta2" runat="server"></td></tr></table>
-<table><tr><td id="secenekNoTdAltAlta3" runat="server"></td></tr></table>
-<table><tr><td id="tdCevapAltAlta3" runat="server"></td></tr></table>
-<table><tr><td id="secenekNoTdAltAlta4" runat="server"></td></tr></table>
-<table><tr><td id="tdCevapAltAlta4" runat="server"></td></tr></table>
-<table><tr><td id="secenekNoTdAltAlta5" runat="server"></td></tr></table>
-<table><tr><td id="tdCevapAltAlta5" runat="server"></td></tr></table>
-<asp:Panel ID="PanelCevapSiklariIkili" runat="server" />
-<table><tr><td id="secenekNoTdIkili1" runat="server"></td></tr></table>
-<table><tr><td id="tdCevapIkili1" runat="server"></td></tr></table>
-<table><tr><td id="secenekNoTdIkili2" runat="server"></td></tr></table>
-<table><tr><td id="tdCevapIkili2" runat="server"></td></tr></table>
-<table><tr><td id="secenekNoTdIkili3" runat="server"></td></tr></table>
-<table><tr><td id="tdCevapIkili3" runat="server"></td></tr></table>
-<table><tr><td id="secenekNoTdIkili4" runat="server"></td></tr></table>
-<table><tr><td id="tdCevapIkili4" runat="server"></td></tr></table>
-<table><tr><td id="secenekNoTdIkili5" runat="server"></td></tr></table>
-<table><tr><td id="tdCevapIkili5" runat="server"></td></tr></table>
-<asp:Panel ID="PanelCevapSiklariYanYana" runat="server" />
-<table><tr><td id="secenekNoTdYanYana1" runat="server"></td></tr></table>
-<table><tr><td id="tdCevapYanYana1" runat="server"></td></tr></table>
-<table><tr><td id="secenekNoTdYanYana2" runat="server"></td></tr></table>
-<table><tr><td id="tdCevapYanYana2" runat="server"></td></tr></table>
-<table><tr><td id="secenekNoTdYanYana3" runat="server"></td></tr></table>
-<table><tr><td id="tdCevapYanYana3" runat="server"></td></tr></table>
-<table><tr><td id="secenekNoTdYanYana4" runat="server"></td></tr></table>
-<table><tr><td id="tdCevapYanYana4" runat="server"></td></tr></table>
-<table><tr><td id="secenekNoTdYanYana5" runat="server"></td></tr></table>
-<table><tr><td id="tdCevapYanYana5" runat="server"></td></tr></table>
-<asp:Panel ID="PanelCevapSiklariSutunlu" runat="server" />
-<asp:PlaceHolder ID="sutunluPH" runat="server" />
+<asp:Panel ID="PanelCevapSiklariAltAlta" runat="server">
+    <table><tr><td id="secenekNoTdAltAlta1" runat="server"></td></tr></table>
+    <table><tr><td id="tdCevapAltAlta1" runat="server"></td></tr></table>
+    <table><tr><td id="secenekNoTdAltAlta2" runat="server"></td></tr></table>
+    <table><tr><td id="tdCevapAltAlta2" runat="server"></td></tr></table>
+    <table><tr><td id="secenekNoTdAltAlta3" runat="server"></td></tr></table>
+    <table><tr><td id="tdCevapAltAlta3" runat="server"></td></tr></table>
+    <table><tr><td id="secenekNoTdAltAlta4" runat="server"></td></tr></table>
+    <table><tr><td id="tdCevapAltAlta4" runat="server"></td></tr></table>
+    <table><tr><td id="secenekNoTdAltAlta5" runat="server"></td></tr></table>
+    <table><tr><td id="tdCevapAltAlta5" runat="server"></td></tr></table>
+</asp:Panel>
+<asp:Panel ID="PanelCevapSiklariIkili" runat="server">
+    <table><tr><td id="secenekNoTdIkili1" runat="server"></td></tr></table>
+    <table><tr><td id="tdCevapIkili1" runat="server"></td></tr></table>
+    <table><tr><td id="secenekNoTdIkili2" runat="server"></td></tr></table>
+    <table><tr><td id="tdCevapIkili2" runat="server"></td></tr></table>
+    <table><tr><td id="secenekNoTdIkili3" runat="server"></td></tr></table>
+    <table><tr><td id="tdCevapIkili3" runat="server"></td></tr></table>
+    <table><tr><td id="secenekNoTdIkili4" runat="server"></td></tr></table>
+    <table><tr><td id="tdCevapIkili4" runat="server"></td></tr></table>
+    <table><tr><td id="secenekNoTdIkili5" runat="server"></td></tr></table>
+    <table><tr><td id="tdCevapIkili5" runat="server"></td></tr></table>
+</asp:Panel>
+<asp:Panel ID="PanelCevapSiklariYanYana" runat="server">
+    <table><tr><td id="secenekNoTdYanYana1" runat="server"></td></tr></table>
+    <table><tr><td id="tdCevapYanYana1" runat="server"></td></tr></table>
+    <table><tr><td id="secenekNoTdYanYana2" runat="server"></td></tr></table>
+    <table><tr><td id="tdCevapYanYana2" runat="server"></td></tr></table>
+    <table><tr><td id="secenekNoTdYanYana3" runat="server"></td></tr></table>
+    <table><tr><td id="tdCevapYanYana3" runat="server"></td></tr></table>
+    <table><tr><td id="secenekNoTdYanYana4" runat="server"></td></tr></table>
+    <table><tr><td id="tdCevapYanYana4" runat="server"></td></tr></table>
+    <table><tr><td id="secenekNoTdYanYana5" runat="server"></td></tr></table>
+    <table><tr><td id="tdCevapYanYana5" runat="server"></td></tr></table>
+</asp:Panel>
+<asp:Panel ID="PanelCevapSiklariSutunlu" runat="server">
+    <asp:PlaceHolder ID="sutunluPH" runat="server" />
+</asp:Panel>
 <gnl:bLegendLabel ID="lblSoruKazanimlari" runat="server" />
 <asp:HiddenField ID="hdnIndex" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
