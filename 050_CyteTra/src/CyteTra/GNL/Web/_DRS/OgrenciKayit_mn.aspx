@@ -1,6 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DRS.OgrenciKayit_mn" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/Component/Ogrenci/OgrenciFihrist.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciFihrist" %>
-<%@ Register Src="~/Component/Ogrenci/OgrenciIletisimAdres.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciIletisimAdres" %>
 <%@ Register Src="~/Component/Ogrenci/OgrenciBilgiDershane.ascx" TagPrefix="uc" TagName="OgrenciBilgiDershane" %>
 <%@ Register Src="~/Component/Ogrenci/OgrenciTabs.ascx" TagPrefix="uc" TagName="OgrenciTabs" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
@@ -11,9 +10,8 @@
     <uc:Component_Ogrenci_OgrenciFihrist ID="ogrencifihrist" runat="server" />
     <gnl:bPanel ID="mainPnl" runat="server" />
     <uc:OgrenciBilgiDershane ID="ogrenciBilgi" runat="server" />
-    <uc:OgrenciTabs ID="ogrenciTabs" runat="server" OnLoad="ogrenciTabs_Load" />
-    <gnl:bPanel ID="pnlControls" runat="server">
-        <uc:Component_Ogrenci_OgrenciIletisimAdres ID="Ogrenci_OgrenciIletisimAdres" runat="server" />
+    <uc:OgrenciTabs ID="ogrenciTabs" runat="server" OnLoad="ogrenciTabs_Load" OnOgrenciTabClicked="ogrenciTabs_OgrenciTabClicked" />
+    <gnl:bPanel ID="pnlControls" runat="server" EnableViewState="false">
     </gnl:bPanel>
     <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
     <gnl:bWindow ID="OgrenciDeleteBWindow" runat="server" />

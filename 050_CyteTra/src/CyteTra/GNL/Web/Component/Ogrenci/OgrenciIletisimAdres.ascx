@@ -11,8 +11,10 @@
 <asp:Repeater ID="rptTelefonlar" runat="server" OnItemDataBound="rptTelefonlar_ItemDataBound">
     <ItemTemplate>
         <%# Eval("KisiTelefonTuruAciklama") %> <%# Eval("TelefonTam") %>
-        <gnl:bButton ID="btnTelefonSil" runat="server" OnClick="btnTelefonSil_Click" Text="btnTelefonSil" />
-        <asp:PlaceHolder ID="phIslem" runat="server" />
+        <asp:PlaceHolder ID="phIslem" runat="server">
+            <gnl:bButton ID="btnTelefonDuzenle" runat="server" OnClick="btnTelefonDuzenle_Click" Text="btnTelefonDuzenle" CommandArgument='<%# Eval("TelefonID") %>' CausesValidation="false" />
+            <gnl:bButton ID="btnTelefonSil" runat="server" OnClick="btnTelefonSil_Click" Text="btnTelefonSil" CommandArgument='<%# Eval("TelefonID") %>' CausesValidation="false" />
+        </asp:PlaceHolder>
     </ItemTemplate>
 </asp:Repeater>
 <asp:PlaceHolder ID="phTelefonBos" runat="server" />
