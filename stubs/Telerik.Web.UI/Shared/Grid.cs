@@ -1434,7 +1434,9 @@ namespace Telerik.Web.UI
             // data once the page has loaded, as on the first load, unless it has left the page by then.
             if (Page != null && Page.IsPostBack && master.EnableViewState && EnableViewState && !master.RowsInViewState && !bound)
                 Page.LoadComplete += (s, a) => { if (!bound && Visible && Parents().Any(c => c is Page)) Rebind(); };
-            if (Page != null && Page.IsPostBack) { EnsureChildControls(); ReadSelection(); ApplyPostedSelection(); }
+            // A grid not rendered last time (in a MultiView's hidden view) posted no selection, so its rows, which
+            // a posted selection makes again, are made from view state here: else their cells' state is lost at the save.
+            if (Page != null && Page.IsPostBack) { EnsureChildControls(); _ = master.Items; ReadSelection(); ApplyPostedSelection(); }
             // A grid on a data source control binds again once the source changes (its select parameters set).
             if (!string.IsNullOrEmpty(DataSourceID)) DataSourceView().DataSourceViewChanged += (s, a) => sourceChanged = true;
             // First load: the grid asks for its data once the page has loaded, before the page's

@@ -7,72 +7,10 @@
     <gnl:bActionBar ID="odevSecAction" runat="server" OnActionBarClick="odevSecAction_ActionBarClick" />
     <asp:Panel ID="pnlDetay" runat="server" />
     <gnl:bPanel ID="PanelSinifDers" runat="server" />
-    <gnl:bLabel ID="SinifDersLb" runat="server" />
-    <telerik:RadComboBox ID="RadComboBox_SinifDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="RadComboBox_SinifDers_SelectedIndexChanged" />
-    <gnl:bLabel ID="BLabel3" runat="server" />
-    <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DersGrubu_SelectedIndexChanged" />
     <gnl:bPanel ID="PanelGrupOgrencileri" runat="server" />
-    <rad:RadTreeView ID="btvOgretimProgrami" runat="server" OnNodeExpand="btvOgretimProgrami_NodeExpand" />
-    <asp:Button ID="btnKazanimSync" runat="server" Text="btnKazanimSync" CausesValidation="false" />
-    <asp:Literal ID="ltAgacBos" runat="server" />
     <gnl:bPanel ID="pnlOdevTanim" runat="server" />
     <asp:HiddenField ID="OdevTanimIDHF" runat="server" />
-    <gnl:bLabel ID="TanimLb" runat="server" />
-    <gnl:bRequiredFieldValidator ID="RFVTanim" runat="server" Text="RFVTanim" ControlToValidate="TanimTxt" />
-    <gnl:bTextBox ID="TanimTxt" runat="server" />
-    <gnl:bLabel ID="BLabel1" runat="server" />
-    <telerik:RadEditor ID="odevText2" runat="server" />
-    <gnl:bRequiredFieldValidator ID="RFVAciklama" runat="server" Text="RFVAciklama" ControlToValidate="odevText2" />
-    <gnl:bLabel ID="TarihLb" runat="server" />
-    <gnl:bRequiredFieldValidator ID="RFVTarih" runat="server" Text="RFVTarih" ControlToValidate="TarihDTP" />
-    <input type="text" id="TarihDTP" runat="server" />
-    <gnl:bLabel ID="TeslimTrhLb" runat="server" />
-    <gnl:bRequiredFieldValidator ID="RFVTeslimTrh" runat="server" Text="RFVTeslimTrh" ControlToValidate="TeslimTrhDTP" />
-    <input type="text" id="TeslimTrhDTP" runat="server" />
-    <gnl:bLabel ID="OdevTipiLb" runat="server" />
-    <gnl:bRequiredFieldValidator ID="RFVOdevTipi" runat="server" Text="RFVOdevTipi" ControlToValidate="OdevTipiDDL" />
-    <gnl:bDropDownList ID="OdevTipiDDL" runat="server" />
-    <gnl:bCheckBox ID="NotIleDegerlendirmeCB" runat="server" AutoPostBack="true" OnCheckedChanged="NotIleDegerlendirmeCB_CheckedChanged" />
-    <gnl:bLabel ID="NotIleDegerlendirmeLb" runat="server" />
-    <gnl:bCheckBox ID="DonemNotunaEtkiEtsinCB" runat="server" AutoPostBack="true" OnCheckedChanged="DonemNotunaEtkiEtsinCB_CheckedChanged" />
-    <gnl:bLabel ID="DonemNotunaEtkiEtsinLb" runat="server" />
-    <gnl:bLabel ID="NotTipiLb" runat="server" />
-    <gnl:bDropDownList ID="NotTipiDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="NotTipiDDL_SelectedIndexChanged" />
-    <gnl:bLabel ID="NotSirasiLb" runat="server" />
-    <gnl:bDropDownList ID="NotSirasiDDL" runat="server" />
-    <gnl:bLabel ID="BLabel12" runat="server" />
-    <input type="file" id="fuOdevDosya" runat="server" />
-    <asp:Literal ID="ltBekleyenDosya" runat="server" />
-    <div id="trSms" runat="server"></div>
-    <gnl:bLabel ID="lblSmsKime" runat="server" />
-    <gnl:bCheckBox ID="chkSms" runat="server" />
-    <div id="trEposta" runat="server"></div>
-    <gnl:bLabel ID="lblEpostaKime" runat="server" />
-    <gnl:bCheckBox ID="chkEPosta" runat="server" />
-    <gnl:bLabel ID="BLabel_BildirimGonder" runat="server" />
-    <gnl:bCheckBox ID="BCheckBox_BildirimGonder" runat="server" />
-    <asp:Repeater ID="rptDosya" runat="server" OnItemCommand="rptDosya_ItemCommand">
-        <ItemTemplate>
-            <div>
-                <asp:LinkButton ID="lnkIndir" runat="server" CommandName="Download" CommandArgument='<%# Eval("EklentiID") %>' CausesValidation="false" Text='<%# Server.HtmlEncode(Convert.ToString(Eval("DosyaAdi"))) %>' />
-                <%# DosyaBoyutuMetni(Eval("DosyaBoyutu")) %>
-                <asp:LinkButton ID="lnkSil" runat="server" CommandName="Delete" CommandArgument='<%# Eval("EklentiID") %>' CausesValidation="false" Text="lnkSil" />
-            </div>
-        </ItemTemplate>
-    </asp:Repeater>
     <gnl:bPanel ID="PnlOgrenci" runat="server" />
-    <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound">
-        <MasterTableView>
-            <Columns>
-                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
-                <rad:GridBoundColumn UniqueName="SinifID" DataField="SinifID" Display="false" />
-                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
-                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
-                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
-                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
-            </Columns>
-        </MasterTableView>
-    </gnl:bGrid>
     <gnl:bLabel ID="ErrorLB" runat="server" Text="ErrorLB" Visible="false" />
     <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <asp:Panel ID="pnlListe" runat="server" />
@@ -114,11 +52,104 @@
     <div id="divBaslik" runat="server"></div>
     <asp:Literal ID="ltWizTitle" runat="server" />
     <asp:MultiView ID="wizMV" runat="server" ActiveViewIndex="0">
-        <asp:View ID="wizV1" runat="server" />
-        <asp:View ID="wizV2" runat="server" />
-        <asp:View ID="wizV3" runat="server" />
-        <asp:View ID="wizV4" runat="server" />
-        <asp:View ID="wizV5" runat="server" />
+        <asp:View ID="wizV1" runat="server">
+            <asp:TextBox ID="txtOgretmenRO" runat="server" />
+            <asp:DropDownList ID="ddlOgretmenSec" runat="server" Visible="false" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmenSec_SelectedIndexChanged" />
+            <asp:DropDownList ID="ddlYilDonem" runat="server" />
+            <gnl:bLabel ID="TanimLb" runat="server" />
+            <gnl:bRequiredFieldValidator ID="RFVTanim" runat="server" Text="RFVTanim" ControlToValidate="TanimTxt" />
+            <gnl:bTextBox ID="TanimTxt" runat="server" />
+            <gnl:bLabel ID="BLabel1" runat="server" />
+            <telerik:RadEditor ID="odevText2" runat="server" />
+            <gnl:bRequiredFieldValidator ID="RFVAciklama" runat="server" Text="RFVAciklama" ControlToValidate="odevText2" />
+            <gnl:bLabel ID="TarihLb" runat="server" />
+            <gnl:bRequiredFieldValidator ID="RFVTarih" runat="server" Text="RFVTarih" ControlToValidate="TarihDTP" />
+            <input type="text" id="TarihDTP" runat="server" />
+            <gnl:bLabel ID="TeslimTrhLb" runat="server" />
+            <gnl:bRequiredFieldValidator ID="RFVTeslimTrh" runat="server" Text="RFVTeslimTrh" ControlToValidate="TeslimTrhDTP" />
+            <input type="text" id="TeslimTrhDTP" runat="server" />
+            <gnl:bLabel ID="OdevTipiLb" runat="server" />
+            <gnl:bRequiredFieldValidator ID="RFVOdevTipi" runat="server" Text="RFVOdevTipi" ControlToValidate="OdevTipiDDL" />
+            <gnl:bDropDownList ID="OdevTipiDDL" runat="server" />
+            <div id="notCheckRow" runat="server">
+                <gnl:bCheckBox ID="NotIleDegerlendirmeCB" runat="server" AutoPostBack="true" OnCheckedChanged="NotIleDegerlendirmeCB_CheckedChanged" />
+                <gnl:bLabel ID="NotIleDegerlendirmeLb" runat="server" />
+            </div>
+            <div id="notFieldsRow" runat="server">
+                <gnl:bCheckBox ID="DonemNotunaEtkiEtsinCB" runat="server" AutoPostBack="true" OnCheckedChanged="DonemNotunaEtkiEtsinCB_CheckedChanged" />
+                <gnl:bLabel ID="DonemNotunaEtkiEtsinLb" runat="server" />
+                <gnl:bLabel ID="NotTipiLb" runat="server" />
+                <gnl:bDropDownList ID="NotTipiDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="NotTipiDDL_SelectedIndexChanged" />
+                <gnl:bLabel ID="NotSirasiLb" runat="server" />
+                <gnl:bDropDownList ID="NotSirasiDDL" runat="server" />
+            </div>
+            <gnl:bLabel ID="BLabel12" runat="server" />
+            <input type="file" id="fuOdevDosya" runat="server" />
+            <asp:Literal ID="ltBekleyenDosya" runat="server" />
+            <asp:Repeater ID="rptDosya" runat="server" OnItemCommand="rptDosya_ItemCommand">
+                <ItemTemplate>
+                    <div>
+                        <asp:LinkButton ID="lnkIndir" runat="server" CommandName="Download" CommandArgument='<%# Eval("EklentiID") %>' CausesValidation="false" Text='<%# Server.HtmlEncode(Convert.ToString(Eval("DosyaAdi"))) %>' />
+                        <%# DosyaBoyutuMetni(Eval("DosyaBoyutu")) %>
+                        <asp:LinkButton ID="lnkSil" runat="server" CommandName="Delete" CommandArgument='<%# Eval("EklentiID") %>' CausesValidation="false" Text="lnkSil" />
+                    </div>
+                </ItemTemplate>
+            </asp:Repeater>
+        </asp:View>
+        <asp:View ID="wizV2" runat="server">
+            <gnl:bLabel ID="SinifDersLb" runat="server" />
+            <telerik:RadComboBox ID="RadComboBox_SinifDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="RadComboBox_SinifDers_SelectedIndexChanged" />
+            <gnl:bLabel ID="BLabel3" runat="server" />
+            <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DersGrubu_SelectedIndexChanged" />
+            <asp:CheckBox ID="cbPickAll" runat="server" AutoPostBack="true" OnCheckedChanged="cbPickAll_CheckedChanged" />
+            <asp:Repeater ID="rptPick" runat="server">
+                <ItemTemplate>
+                    <div class="pick-row"><asp:CheckBox ID="cbPick" runat="server" AutoPostBack="true" OnCheckedChanged="cbPick_CheckedChanged" Checked='<%# Eval("Secili") %>' Text='<%# Eval("Sube") + " · " + Eval("Ders") %>' />
+                    <asp:HiddenField ID="hfKey" runat="server" Value='<%# Eval("Key") %>' />
+                    <span class="muted"><%# Eval("HDS") %> · <%# Eval("Ogretmen") %> · <%# Eval("Ogr") %></span></div>
+                </ItemTemplate>
+            </asp:Repeater>
+            <asp:Literal ID="ltPickChips" runat="server" />
+        </asp:View>
+        <asp:View ID="wizV3" runat="server">
+            <rad:RadTreeView ID="btvOgretimProgrami" runat="server" OnNodeExpand="btvOgretimProgrami_NodeExpand" />
+            <asp:Button ID="btnKazanimSync" runat="server" Text="btnKazanimSync" CausesValidation="false" />
+            <asp:Literal ID="ltAgacBos" runat="server" />
+            <asp:Repeater ID="rptKazanim" runat="server" OnItemCommand="rptKazanim_ItemCommand">
+                <ItemTemplate>
+                    <span><%# Server.HtmlEncode(Convert.ToString(Eval("Text"))) %> <asp:LinkButton ID="lnkKaldir" runat="server" CommandName="del" CommandArgument='<%# Eval("Id") %>' CausesValidation="false" Text="lnkKaldir" /></span>
+                </ItemTemplate>
+            </asp:Repeater>
+            <asp:Literal ID="ltKazanimBos" runat="server" />
+        </asp:View>
+        <asp:View ID="wizV4" runat="server">
+            <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound">
+                <MasterTableView>
+                    <Columns>
+                        <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                        <rad:GridBoundColumn UniqueName="SinifID" DataField="SinifID" Display="false" />
+                        <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                        <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                        <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                        <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+                    </Columns>
+                </MasterTableView>
+            </gnl:bGrid>
+            <asp:Literal ID="ltOgrGroups" runat="server" />
+            <asp:HiddenField ID="hfSelectedOgr" runat="server" />
+        </asp:View>
+        <asp:View ID="wizV5" runat="server">
+            <div id="trSms" runat="server">
+                <gnl:bLabel ID="lblSmsKime" runat="server" />
+                <gnl:bCheckBox ID="chkSms" runat="server" />
+            </div>
+            <div id="trEposta" runat="server">
+                <gnl:bLabel ID="lblEpostaKime" runat="server" />
+                <gnl:bCheckBox ID="chkEPosta" runat="server" />
+            </div>
+            <gnl:bLabel ID="BLabel_BildirimGonder" runat="server" />
+            <gnl:bCheckBox ID="BCheckBox_BildirimGonder" runat="server" />
+        </asp:View>
     </asp:MultiView>
     <asp:Literal ID="ltStepNow" runat="server" />
     <asp:Literal ID="ltStepCtx" runat="server" />
@@ -131,28 +162,6 @@
     <asp:LinkButton ID="btnSkip" runat="server" Text="btnSkip" OnClick="btnSkip_Click" CausesValidation="false" />
     <asp:LinkButton ID="btnNext" runat="server" Text="btnNext" OnClick="btnNext_Click" />
     <asp:LinkButton ID="btnSave" runat="server" Text="btnSave" OnClick="btnSave_Click" />
-    <asp:TextBox ID="txtOgretmenRO" runat="server" />
-    <asp:DropDownList ID="ddlOgretmenSec" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmenSec_SelectedIndexChanged" />
-    <asp:DropDownList ID="ddlYilDonem" runat="server" />
-    <div id="notCheckRow" runat="server"></div>
-    <div id="notFieldsRow" runat="server"></div>
-    <asp:CheckBox ID="cbPickAll" runat="server" AutoPostBack="true" OnCheckedChanged="cbPickAll_CheckedChanged" />
-    <asp:Repeater ID="rptPick" runat="server">
-        <ItemTemplate>
-            <div class="pick-row"><asp:CheckBox ID="cbPick" runat="server" AutoPostBack="true" OnCheckedChanged="cbPick_CheckedChanged" Checked='<%# Eval("Secili") %>' Text='<%# Eval("Sube") + " · " + Eval("Ders") %>' />
-            <asp:HiddenField ID="hfKey" runat="server" Value='<%# Eval("Key") %>' />
-            <span class="muted"><%# Eval("HDS") %> · <%# Eval("Ogretmen") %> · <%# Eval("Ogr") %></span></div>
-        </ItemTemplate>
-    </asp:Repeater>
-    <asp:Literal ID="ltPickChips" runat="server" />
-    <asp:Repeater ID="rptKazanim" runat="server" OnItemCommand="rptKazanim_ItemCommand">
-        <ItemTemplate>
-            <span><%# Server.HtmlEncode(Convert.ToString(Eval("Text"))) %> <asp:LinkButton ID="lnkKaldir" runat="server" CommandName="del" CommandArgument='<%# Eval("Id") %>' CausesValidation="false" Text="lnkKaldir" /></span>
-        </ItemTemplate>
-    </asp:Repeater>
-    <asp:Literal ID="ltKazanimBos" runat="server" />
-    <asp:Literal ID="ltOgrGroups" runat="server" />
-    <asp:HiddenField ID="hfSelectedOgr" runat="server" />
     <telerik:RadCodeBlock ID="rcbOgrenciler" runat="server">
         <script type="text/javascript">
             // The students step [BuildOgrGroups]: one card per class, a box per student

@@ -37,6 +37,7 @@
     <asp:Repeater ID="rptList" runat="server" OnItemCommand="rptList_ItemCommand">
         <ItemTemplate>
             <div><%# Eval("Tanim") %> <%# Eval("SinifAdi") %> <%# Eval("DersAdi") %> <%# Eval("Tarih", "{0:dd.MM.yyyy}") %> <%# Eval("TeslimTarihi", "{0:dd.MM.yyyy}") %>
+                <%# DuzenleLink(Eval("OdevTanimID")) %>
                 <asp:LinkButton ID="btnSil" runat="server" CommandName="Sil" CommandArgument='<%# Eval("OdevTanimID") %>' Text="Sil" /></div>
         </ItemTemplate>
     </asp:Repeater>

@@ -24,6 +24,11 @@
                 oWnd.Show();
                 return false;
             }
+            // The group window's save and delete close it with radCallFunctionAndClose('RefreshGrid'): the grid posts
+            // back with RefreshGrid, on which RaisePostBackEvent binds it again.
+            function RefreshGrid(oWindow) {
+                __doPostBack('<%= DerslerBGrid.UniqueID %>', 'RefreshGrid');
+            }
         </script>
     </telerik:RadCodeBlock>
 </asp:Content>

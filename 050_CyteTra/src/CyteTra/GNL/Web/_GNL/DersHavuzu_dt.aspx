@@ -48,6 +48,11 @@
             function SortRecord(dersYiliID) {
                 return RadShowWindow('DersHavuzu/sort.aspx?Master=Window&DersYiliID=' + dersYiliID + '&SeviyeID=' + document.getElementById('<%= HiddenTabID.ClientID %>').value, 500, 520);
             }
+            // The order window's save closes it with radCallFunctionAndClose('RefreshGrid'): the grid posts back with
+            // RefreshGrid, on which RaisePostBackEvent binds it again.
+            function RefreshGrid(oWindow) {
+                __doPostBack('<%= DersHavuzuBGrid.UniqueID %>', 'RefreshGrid');
+            }
             // A row's sub-lesson button: that row selected before its window opens.
             function gridRowClick(index) {
                 var grid = $find('<%= DersHavuzuBGrid.ClientID %>');

@@ -131,6 +131,12 @@ namespace CyteTra.GNL.Web._GNL
 
         protected override void Render(HtmlTextWriter writer)
         {
+            // The card's tabs carry the student, as the other student pages give them (OgrenciEtkinlik_mn).
+            if (OgrenciSeviyeID != string.Empty)
+            {
+                ogrenciTabs.IsTabsActive = true;
+                ogrenciTabs.PageParameters = "ID=" + OgrenciSeviyeID + "&OgrenciID=" + OgrenciID;
+            }
             base.Render(writer);
         }
 
