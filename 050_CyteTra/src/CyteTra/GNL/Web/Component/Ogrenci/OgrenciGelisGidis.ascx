@@ -15,18 +15,21 @@
 <gnl:bLabel ID="GelisIlBLabel" runat="server" />
 <gnl:bDropDownList ID="GelisIlBDropDownList" runat="server" />
 <asp:HiddenField ID="GelisIlceIDHF" runat="server" />
+<select id="<%= GelisIlceIDHF.ClientID %>_Ilce"></select>
 <gnl:bLabel ID="GelisAlriniaKoduBLabel" runat="server" />
 <gnl:bTextBox ID="GelisAlriniaKoduBTextBox" runat="server" />
 <gnl:bLabel ID="GelisSinifBLabel" runat="server" />
 <gnl:bTextBox ID="GelisSinifBTextBox" runat="server" />
 <gnl:bLabel ID="GelisOgrenciNumarasiBLabel" runat="server" />
 <gnl:bTextBox ID="GelisOgrenciNumarasiBTextBox" runat="server" />
-<div id="GelisDiplomaPuanRow" runat="server"></div>
-<gnl:bLabel ID="BLabel1" runat="server" />
-<gnl:bTextBox ID="GelisDiplomaPuaniBTextBox" runat="server" />
-<div id="GelisDiplomaNotRow" runat="server"></div>
-<gnl:bLabel ID="GelisDiplomaDerecesiBLabel" runat="server" />
-<gnl:bTextBox ID="GelisDiplomaNotuBTextBox" runat="server" />
+<div id="GelisDiplomaPuanRow" runat="server">
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bTextBox ID="GelisDiplomaPuaniBTextBox" runat="server" />
+</div>
+<div id="GelisDiplomaNotRow" runat="server">
+    <gnl:bLabel ID="GelisDiplomaDerecesiBLabel" runat="server" />
+    <gnl:bTextBox ID="GelisDiplomaNotuBTextBox" runat="server" />
+</div>
 <gnl:bCheckBox ID="GelisOzlukDosyasiBCheckBox" runat="server" />
 <div id="kartGidis" runat="server"></div>
 <gnl:bLabel ID="GidisBLabel" runat="server" />
@@ -34,9 +37,10 @@
 <gnl:bDropDownList ID="GidisBelgeTuruBDropDownList" runat="server" />
 <gnl:bLabel ID="GidisBelgeSayiBLabel" runat="server" />
 <gnl:bTextBox ID="GidisBelgeSayiBTextBox" runat="server" />
-<div id="GidisTasdiknameNedeniPnl" runat="server"></div>
-<gnl:bLabel ID="GidisTasdiknameNedeniBLabel" runat="server" />
-<gnl:bDropDownList ID="GidisTasdiknameNedeniBDropdownList" runat="server" />
+<div id="GidisTasdiknameNedeniPnl" runat="server">
+    <gnl:bLabel ID="GidisTasdiknameNedeniBLabel" runat="server" />
+    <gnl:bDropDownList ID="GidisTasdiknameNedeniBDropdownList" runat="server" />
+</div>
 <gnl:bLabel ID="GidisBelgeTarihiBLabel" runat="server" />
 <asp:HiddenField ID="GidisBelgeTarihiBDateTimePicker" runat="server" />
 <gnl:bLabel ID="GidisVerilisTarihiBLabel" runat="server" />
@@ -46,6 +50,7 @@
 <gnl:bLabel ID="GidisIlBLabel" runat="server" />
 <gnl:bDropDownList ID="GidisIlBDropDownList" runat="server" />
 <asp:HiddenField ID="GidisIlceIDHF" runat="server" />
+<select id="<%= GidisIlceIDHF.ClientID %>_Ilce"></select>
 <gnl:bLabel ID="GidisAlriniaKoduBLabel" runat="server" />
 <gnl:bTextBox ID="GidisAlriniaKoduBTextBox" runat="server" />
 <gnl:bLabel ID="GidisSinifBLabel" runat="server" />
@@ -61,11 +66,35 @@
 <div id="kartKayitlar" runat="server"></div>
 <asp:Literal ID="ltKayitSayisi" runat="server" />
 <gnl:bLabel ID="lblKayitSilindi" runat="server" Visible="false" Text="lblKayitSilindi" />
-<asp:PlaceHolder ID="phKayitTablo" runat="server" />
-<asp:Repeater ID="rptKayitlar" runat="server" OnItemDataBound="rptKayitlar_ItemDataBound">
-    <ItemTemplate>
-        <gnl:bButton ID="btnKayitSil" runat="server" OnClick="btnKayitSil_Click" Text="btnKayitSil" />
-        <asp:PlaceHolder ID="phIslem" runat="server" />
-    </ItemTemplate>
-</asp:Repeater>
+<asp:PlaceHolder ID="phKayitTablo" runat="server">
+    <asp:Repeater ID="rptKayitlar" runat="server" OnItemDataBound="rptKayitlar_ItemDataBound">
+        <ItemTemplate>
+            <%# IslemTuruMetni(Eval(ALAN_ISLEMTURID)) %> <%# BelgeTuruMetni(Eval(ALAN_BELGETURID)) %> <%# Kodla(Eval(ALAN_BELGESAYI)) %> <%# TarihMetni(Eval(ALAN_BELGETARIHI)) %> <%# Kodla(Eval(ALAN_OKUL)) %>
+            <asp:PlaceHolder ID="phIslem" runat="server">
+                <gnl:bButton ID="btnKayitSil" runat="server" OnClick="btnKayitSil_Click" Text="btnKayitSil" CommandArgument='<%# Eval(ALAN_ID) %>' CausesValidation="false" />
+            </asp:PlaceHolder>
+        </ItemTemplate>
+    </asp:Repeater>
+</asp:PlaceHolder>
 <asp:PlaceHolder ID="phKayitBos" runat="server" />
+<script type="text/javascript">
+    // Each province list fills its district list from IlceHaritaJs ({ "<IlID>": [[IlceID, "name"], ...] }); the
+    // district shown is the one in its hidden field (save() reads GelisIlceIDHF / GidisIlceIDHF), and a district
+    // chosen, or the first one when the province changes, goes into it.
+    (function (harita) {
+        function bagla(ilID, hfID) {
+            var il = document.getElementById(ilID), hf = document.getElementById(hfID), ilce = document.getElementById(hfID + '_Ilce');
+            function doldur() {
+                var liste = harita[il.value] || [];
+                ilce.options.length = 0;
+                for (var i = 0; i < liste.length; i++) ilce.options.add(new Option(liste[i][1], liste[i][0]));
+                ilce.value = hf.value;
+            }
+            il.addEventListener('change', function () { doldur(); ilce.selectedIndex = 0; hf.value = ilce.value || '0'; });
+            ilce.addEventListener('change', function () { hf.value = ilce.value; });
+            doldur();
+        }
+        bagla('<%= GelisIlBDropDownList.ClientID %>', '<%= GelisIlceIDHF.ClientID %>');
+        bagla('<%= GidisIlBDropDownList.ClientID %>', '<%= GidisIlceIDHF.ClientID %>');
+    })(<%= IlceHaritaJs %>);
+</script>

@@ -4,30 +4,38 @@
 <asp:Literal ID="ltBoyKiloSayisi" runat="server" />
 <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
 <gnl:bLabel ID="lblWarning" runat="server" />
-<div id="kartSaglikUyari" runat="server"></div>
-<gnl:bLabel ID="lblSaglikUyari" runat="server" />
-<asp:PlaceHolder ID="phBoyKiloTablo" runat="server" />
-<asp:Repeater ID="BGridOgrenciBoyKilo" runat="server" OnItemDataBound="BGridOgrenciBoyKilo_ItemDataBound">
-    <ItemTemplate>
-        <gnl:bButton ID="btnBoyKiloSil" runat="server" OnClick="btnBoyKiloSil_Click" Text="btnBoyKiloSil" />
-        <asp:PlaceHolder ID="phIslem" runat="server" />
-    </ItemTemplate>
-</asp:Repeater>
+<div id="kartSaglikUyari" runat="server">
+    <gnl:bLabel ID="lblSaglikUyari" runat="server" />
+</div>
+<asp:PlaceHolder ID="phBoyKiloTablo" runat="server">
+    <asp:Repeater ID="BGridOgrenciBoyKilo" runat="server" OnItemDataBound="BGridOgrenciBoyKilo_ItemDataBound">
+        <ItemTemplate>
+            <%# TarihMetni(Eval(ALAN_TARIH)) %> <%# SayiMetni(Eval(ALAN_BOY)) %> <%# SayiMetni(Eval(ALAN_KILO)) %>
+            <asp:PlaceHolder ID="phIslem" runat="server">
+                <gnl:bButton ID="btnBoyKiloDuzenle" runat="server" OnClick="btnBoyKiloDuzenle_Click" Text="btnBoyKiloDuzenle" CommandArgument='<%# Eval(ALAN_BOYKILOID) %>' CausesValidation="false" />
+                <gnl:bButton ID="btnBoyKiloSil" runat="server" OnClick="btnBoyKiloSil_Click" Text="btnBoyKiloSil" CommandArgument='<%# Eval(ALAN_BOYKILOID) %>' CausesValidation="false" />
+            </asp:PlaceHolder>
+        </ItemTemplate>
+    </asp:Repeater>
+</asp:PlaceHolder>
 <asp:PlaceHolder ID="phBoyKiloBos" runat="server" />
-<div id="trBoyBilo" runat="server"></div>
-<asp:HiddenField ID="hiddenField_BoyKiloID" runat="server" />
-<asp:HiddenField ID="bDateTimePicker_Tarih" runat="server" />
-<asp:Literal ID="ltBoyKiloFormBaslik" runat="server" />
-<gnl:bLabel ID="BLabel25" runat="server" />
-<gnl:bLabel ID="BLabel26" runat="server" />
-<gnl:bTextBox ID="bTextBox_Boy" runat="server" />
-<gnl:bLabel ID="BLabel27" runat="server" />
-<gnl:bTextBox ID="bTextBox_Kilo" runat="server" />
-<div id="BActionBar_BoyKiloKaydet" runat="server"></div>
-<gnl:bButton ID="btnBoyKiloVazgec" runat="server" OnClick="btnBoyKiloVazgec_Click" Text="btnBoyKiloVazgec" />
-<gnl:bButton ID="btnBoyKiloKaydet" runat="server" OnClick="btnBoyKiloKaydet_Click" Text="btnBoyKiloKaydet" />
-<div id="BActionBarOgrenciBoyKilo" runat="server"></div>
-<gnl:bButton ID="btnBoyKiloEkle" runat="server" OnClick="btnBoyKiloEkle_Click" Text="btnBoyKiloEkle" />
+<div id="trBoyBilo" runat="server">
+    <asp:HiddenField ID="hiddenField_BoyKiloID" runat="server" />
+    <asp:HiddenField ID="bDateTimePicker_Tarih" runat="server" />
+    <asp:Literal ID="ltBoyKiloFormBaslik" runat="server" />
+    <gnl:bLabel ID="BLabel25" runat="server" />
+    <gnl:bLabel ID="BLabel26" runat="server" />
+    <gnl:bTextBox ID="bTextBox_Boy" runat="server" />
+    <gnl:bLabel ID="BLabel27" runat="server" />
+    <gnl:bTextBox ID="bTextBox_Kilo" runat="server" />
+    <div id="BActionBar_BoyKiloKaydet" runat="server">
+        <gnl:bButton ID="btnBoyKiloVazgec" runat="server" OnClick="btnBoyKiloVazgec_Click" Text="btnBoyKiloVazgec" />
+        <gnl:bButton ID="btnBoyKiloKaydet" runat="server" OnClick="btnBoyKiloKaydet_Click" Text="btnBoyKiloKaydet" />
+    </div>
+</div>
+<div id="BActionBarOgrenciBoyKilo" runat="server">
+    <gnl:bButton ID="btnBoyKiloEkle" runat="server" OnClick="btnBoyKiloEkle_Click" Text="btnBoyKiloEkle" />
+</div>
 <gnl:bLabel ID="bLabelAsilar" runat="server" />
 <gnl:bCheckBox ID="bCheckBox_BCGAsisi" runat="server" />
 <gnl:bLabel ID="BLabel1" runat="server" />

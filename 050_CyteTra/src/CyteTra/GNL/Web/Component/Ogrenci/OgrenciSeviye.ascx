@@ -14,12 +14,14 @@
 <gnl:bTextBox ID="BTextBoxEPostaSifresi" runat="server" />
 <gnl:bLabel ID="BLabel2" runat="server" />
 <gnl:bTextBox ID="txtEPosta2" runat="server" />
-<div id="Okuvaryum_KullaniciAdi" runat="server"></div>
-<gnl:bLabel ID="BLabel3" runat="server" />
-<gnl:bTextBox ID="BTextBox_Okuvaryum_KullaniciAdi" runat="server" />
-<div id="Okuvaryum_Sifre" runat="server"></div>
-<gnl:bLabel ID="BLabel4" runat="server" />
-<gnl:bTextBox ID="BTextBox_Okuvaryum_Sifre" runat="server" />
+<div id="Okuvaryum_KullaniciAdi" runat="server">
+    <gnl:bLabel ID="BLabel3" runat="server" />
+    <gnl:bTextBox ID="BTextBox_Okuvaryum_KullaniciAdi" runat="server" />
+</div>
+<div id="Okuvaryum_Sifre" runat="server">
+    <gnl:bLabel ID="BLabel4" runat="server" />
+    <gnl:bTextBox ID="BTextBox_Okuvaryum_Sifre" runat="server" />
+</div>
 <gnl:bLabel ID="YasamiyorBLabel" runat="server" />
 <gnl:bCheckBox ID="YasamiyorBCheckBox" runat="server" />
 <gnl:bCheckBox ID="YatiliBCheckBox" runat="server" />
