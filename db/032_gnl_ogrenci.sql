@@ -10,7 +10,7 @@ CREATE TABLE GNL_OgrenciOkulBilgileri (
   OgrenciOkulBilgiID CHAR(36) NOT NULL PRIMARY KEY,
   OgrenciID CHAR(36) NOT NULL,
   OkulID CHAR(36) NOT NULL,
-  Numarasi VARCHAR(20) NULL,
+  Numarasi BIGINT NULL,
   isAktif TINYINT(1) NOT NULL DEFAULT 1
 );
 

@@ -44,7 +44,7 @@ BEGIN
   DECLARE seviyeID CHAR(36);
   DECLARE dersID CHAR(36);
   DECLARE sonuc INT DEFAULT 2;
-  DECLARE no VARCHAR(20) DEFAULT Numarasi;
+  DECLARE no BIGINT DEFAULT Numarasi;
   SET seviyeID = (SELECT OS.OgrenciSeviyeID
                     FROM GNL_OgrenciSeviyeleri OS
                     INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID

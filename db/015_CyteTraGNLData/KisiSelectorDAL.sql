@@ -23,7 +23,7 @@ BEGIN
   DROP TEMPORARY TABLE IF EXISTS tmp_kisi_secici;
   CREATE TEMPORARY TABLE tmp_kisi_secici (
     KisiID CHAR(36), Adi VARCHAR(100), Soyadi VARCHAR(100), TCKimlikNo BIGINT, AdiSoyadi VARCHAR(201),
-    OgrenciSeviyeID CHAR(36), SinifID CHAR(36), SinifKodu VARCHAR(20), Numarasi VARCHAR(20));
+    OgrenciSeviyeID CHAR(36), SinifID CHAR(36), SinifKodu VARCHAR(20), Numarasi BIGINT);
   IF KisiTipi = 1 THEN
     INSERT INTO tmp_kisi_secici
       SELECT K.KisiID, K.Adi, K.Soyadi, K.TCKimlikNo, CONCAT(K.Adi, ' ', K.Soyadi), OS.OgrenciSeviyeID, S.SinifID,

@@ -1,7 +1,7 @@
 -- OgrenciOkulBilgileriDAL (GNL_OgrenciOkulBilgileri): a student's enrolment at a school.
 -- db/032_gnl_ogrenci.sql creates the table; the columns that the DAL's save and convertToEntity
--- name are added here, and every procedure the DAL names (GNL-5). Numarasi stands as text in the
--- root table; the rows that convertToEntity reads give it as a number (it unboxes a long).
+-- name are added here, and every procedure the DAL names (GNL-5). Numarasi is a BIGINT, as the
+-- save writes it (Int64) and convertToEntity unboxes it (long).
 
 ALTER TABLE GNL_OgrenciOkulBilgileri
   ADD COLUMN IF NOT EXISTS KayitTarihi DATETIME NULL,
@@ -111,7 +111,7 @@ CREATE PROCEDURE PRC_GNL_Ogrenci_Find_forBosNumara(IN OkulID CHAR(36), IN BasNum
 BEGIN
   WITH RECURSIVE N (n) AS (SELECT IFNULL(BasNumara, 1) UNION ALL SELECT n + 1 FROM N WHERE n < IFNULL(BitNumara, 0) AND n < 100000)
   SELECT N.n AS Numarasi FROM N
-    WHERE NOT EXISTS (SELECT 1 FROM GNL_OgrenciOkulBilgileri OOB WHERE OOB.OkulID = OkulID AND OOB.Numarasi = CAST(N.n AS CHAR));
+    WHERE NOT EXISTS (SELECT 1 FROM GNL_OgrenciOkulBilgileri OOB WHERE OOB.OkulID = OkulID AND OOB.Numarasi = N.n);
 END //
 
 CREATE PROCEDURE PRC_GNL_Ogrenci_Find_forBosNumaraTekrarsiz(IN OkulID CHAR(36), IN BasNumara BIGINT, IN BitNumara BIGINT)
@@ -256,7 +256,7 @@ CREATE PROCEDURE PRC_GNL_Ogrenci_LiseyeAktarmaYeniOgrenciNoKontrol(IN OkulID CHA
 BEGIN
   DECLARE i INT DEFAULT 1;
   DECLARE n INT DEFAULT ExtractValue(XMLData, 'count(//SinifOgrenci)');
-  CREATE TEMPORARY TABLE IF NOT EXISTS TMP_LiseyeAktarma (OgrenciID CHAR(36), SinifID CHAR(36), Numarasi VARCHAR(20));
+  CREATE TEMPORARY TABLE IF NOT EXISTS TMP_LiseyeAktarma (OgrenciID CHAR(36), SinifID CHAR(36), Numarasi BIGINT);
   DELETE FROM TMP_LiseyeAktarma;
   WHILE i <= n DO
     INSERT INTO TMP_LiseyeAktarma VALUES (ExtractValue(XMLData, CONCAT('//SinifOgrenci[', i, ']/@OgrenciID')),

@@ -101,7 +101,7 @@ BEGIN
       AND (IFNULL(SeviyeID, 0) = 0 OR S.SeviyeID = SeviyeID)
       AND (SinifID IS NULL OR S.SinifID = SinifID)
       AND (IFNULL(AdiSoyadi, '') = '' OR CONCAT(K.Adi, ' ', K.Soyadi) LIKE CONCAT('%', AdiSoyadi, '%'))
-      AND (IFNULL(Numarasi, 0) = 0 OR OOB.Numarasi = CAST(Numarasi AS CHAR) COLLATE utf8mb4_turkish_ci)
+      AND (IFNULL(Numarasi, 0) = 0 OR OOB.Numarasi = Numarasi)
     ORDER BY S.SeviyeID, S.SinifKodu, K.Adi, K.Soyadi;
 END //
 

@@ -261,7 +261,7 @@ BEGIN
 END //
 
 -- A student's number at the school of the class (GNL_OgrenciOkulBilgileri.Numarasi).
-CREATE FUNCTION FNC_GetOgrenciNumarasiFromOgrenciSeviyeID(OgrenciSeviyeID CHAR(36)) RETURNS VARCHAR(20) READS SQL DATA
+CREATE FUNCTION FNC_GetOgrenciNumarasiFromOgrenciSeviyeID(OgrenciSeviyeID CHAR(36)) RETURNS BIGINT READS SQL DATA
 BEGIN
   RETURN (SELECT OOB.Numarasi FROM GNL_OgrenciSeviyeleri OS
             INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID

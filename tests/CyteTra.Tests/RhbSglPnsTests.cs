@@ -207,7 +207,7 @@ namespace CyteTra.Tests
             DataRow r = PansiyonOgrenciOdaYerlesimBLL.GetAktifYerlesimDetayByOgrenci(Okul, Ahmet);
             Assert.Equal("Erkek Pansiyonu / Zemin Kat / 101 / 1 / 1",
                 string.Join(" / ", r["BinaAdi"], r["KatAdi"], r["OdaNo"], r["YatakNo"], r["DolapNo"]));
-            Assert.Equal("101", r["OkulNo"]);
+            Assert.Equal("101", r["OkulNo"].ToString());
             Assert.Equal(1L, Convert.ToInt64(r["AktifYerlesimSayisi"]));
         }
 
