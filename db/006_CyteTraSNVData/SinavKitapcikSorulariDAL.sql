@@ -88,13 +88,13 @@ BEGIN
   ORDER BY K.KitapcikTurID, KS.Sira;
 END //
 
--- Find: the booklet's questions in order, with the lesson, the question's difficulty and
+-- Find: the booklet's questions in order, with the lesson, the question's code and classification number, difficulty and
 -- discrimination (0 when not measured) and its topic (DugumKoken), which the booklet grids show.
 CREATE PROCEDURE PRC_SNV_SinavKitapcikSorulari_Find(IN SinavKitapcikID CHAR(36))
 BEGIN
   SELECT KS.SinavKitapcikSoruID, KS.SinavKitapcikID, KS.SinavSoruID, KS.Sira, K.SinavID, K.KitapcikTurID, K.KitapcikAdi,
  SS.SoruID, SS.SinavDersID, SS.SoruPuani, SS.SinavSoruDurumID, SS.AcikUcluCevap, SR.SoruTurID, SR.BilgisayarNo, SR.DugumID,
- FN_SNV_DogruCevap(KS.SinavKitapcikSoruID) AS DogruCevap, SD.SinavDersSabitID,
+ SR.SoruKodu, SR.TasnifNo, FN_SNV_DogruCevap(KS.SinavKitapcikSoruID) AS DogruCevap, SD.SinavDersSabitID,
  IFNULL(D.DersAdi, IFNULL(D2.DersAdi, SDS.DersKodu)) AS DersAdi,
  IFNULL(SR.ZorlukDerecesi, 0) AS ZorlukDerecesi, IFNULL(SR.AyirtEtmeGuclugu, 0) AS AyirtEtmeGuclugu, KD.DugumAciklama AS DugumKoken
   FROM SNV_SinavKitapcikSorulari KS

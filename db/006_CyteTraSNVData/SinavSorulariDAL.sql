@@ -415,7 +415,7 @@ END //
 -- db/036_CyteTraSBData/SoruKazanimlariDAL.sql.
 
 -- PRC_SNV_SinavSorulari_FindBySinavDersIDSinavIDDugumlerXMLWhereClause: the active bank questions
--- (SORU) of the chosen topics (<DUGUMLER><DUGUM ID=".."/>...</DUGUMLER>), written by SoruYazarlari
+-- (SORU) on the chosen topics (<DUGUMLER><DUGUM ID=".."/>...</DUGUMLER>) or below them, written by SoruYazarlari
 -- (a comma-separated list of teachers) and in the question date range when given, that meet
 -- WhereClauseForSoru (a condition on SORU, such as "SORU.OkulSoruBankaID='..' AND BilgisayarNo=5"),
 -- Sec 1 for those the exam's lesson has, with its question's key and score.
@@ -433,11 +433,13 @@ BEGIN
     SET i = i + 1;
   END WHILE;
   IF w = '' THEN SET w = '1 = 1'; ELSEIF w LIKE 'AND %' THEN SET w = CONCAT('1 = 1 ', w); END IF;
-  SET @sql = CONCAT('SELECT SORU.SoruID, SORU.SoruKodu, SORU.BilgisayarNo, SORU.TasnifNo, SORU.ZorlukDerecesi, SORU.AyirtEtmeGuclugu,
+  SET @sql = CONCAT('WITH RECURSIVE Alt AS (SELECT DugumID FROM TmpDugum
+ UNION SELECT C.DugumID FROM Alt A INNER JOIN KA_Dugumler C ON C.ParentDugumID = A.DugumID)
+ SELECT SORU.SoruID, SORU.SoruKodu, SORU.BilgisayarNo, SORU.TasnifNo, SORU.ZorlukDerecesi, SORU.AyirtEtmeGuclugu,
  SORU.SoruTurID, SORU.DugumID, KD.DugumAciklama AS DugumKoken, SS.SinavSoruID, SS.SoruAdi, SS.SoruPuani, SS.SinavSoruDurumID,
  ? AS SinavID, ? AS SinavDersID, DH.DersID, IF(SS.SinavSoruID IS NULL, 0, 1) AS Sec
   FROM SB_Sorular SORU
-  INNER JOIN TmpDugum T ON T.DugumID = SORU.DugumID
+  INNER JOIN Alt T ON T.DugumID = SORU.DugumID
   LEFT JOIN KA_Dugumler KD ON KD.DugumID = SORU.DugumID
   LEFT JOIN SNV_SinavSorulari SS ON SS.SoruID = SORU.SoruID AND SS.SinavID = ? AND SS.SinavDersID = ?
   LEFT JOIN SNV_SinavDersleri SD ON SD.SinavDersID = ?

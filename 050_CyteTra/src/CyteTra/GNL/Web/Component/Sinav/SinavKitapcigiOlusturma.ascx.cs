@@ -340,7 +340,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     sinavTab.Visible = false;
                     // The hosting page at this path is expected to be KlasikSinav_mn; the as-cast
                     // gives null for any other page type, and the member access then throws.
-                    AktifSinav = (Page as CyteTra.GNL.Web._SNV.KlasikSinav_mn).AktifSinav;
+                    AktifSinav = (Page as CyteTra.GNL.Web._SNV.KlasikSinav_mn).AktifSinav ?? AktifSinav; // the page keeps none for the exam types its loadSinav drops
                 }
                 else
                 {

@@ -6,21 +6,28 @@
 <gnl:bGrid ID="grdKitapcikSorulari" runat="server" OnNeedDataSource="grdKitapcikSorulari_NeedDataSource" OnItemDataBound="grdKitapcikSorulari_ItemDataBound">
     <MasterTableView>
         <Columns>
-            <rad:GridTemplateColumn UniqueName="DugumKoken">
-                <ItemTemplate>
-                    <gnl:bLabel ID="lblKitapcikSoruKokeni" runat="server" />
-                </ItemTemplate>
-            </rad:GridTemplateColumn>
-            <rad:GridTemplateColumn UniqueName="SoruGoster">
-                <ItemTemplate>
-                    <asp:PlaceHolder ID="imgKitapcikSoruGoster" runat="server" />
-                </ItemTemplate>
-            </rad:GridTemplateColumn>
+            <rad:GridBoundColumn UniqueName="Sira" DataField="Sira" />
+            <rad:GridBoundColumn UniqueName="SoruKodu" DataField="SoruKodu" />
+            <rad:GridBoundColumn UniqueName="DersAdi" DataField="DersAdi" />
+            <rad:GridBoundColumn UniqueName="DugumKoken" DataField="DugumKoken" Display="false" />
             <rad:GridTemplateColumn UniqueName="SoruKokeni">
                 <ItemTemplate>
                     <gnl:bLabel ID="lblKitapcikSoruKokeni" runat="server" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
+            <rad:GridBoundColumn UniqueName="ZorlukDerecesi" DataField="ZorlukDerecesi" />
+            <rad:GridBoundColumn UniqueName="AyirtEtmeGuclugu" DataField="AyirtEtmeGuclugu" />
+            <rad:GridBoundColumn UniqueName="TasnifNo" DataField="TasnifNo" />
+            <rad:GridBoundColumn UniqueName="SoruPuani" DataField="SoruPuani" />
+            <rad:GridTemplateColumn UniqueName="SoruGoster">
+                <ItemTemplate>
+                    <asp:Image ID="imgKitapcikSoruGoster" runat="server" ImageUrl="~/App_Themes/Default/images/book.jpg" AlternateText="SoruGoster" Width="16px" Height="16px" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+            <rad:GridBoundColumn UniqueName="SoruID" DataField="SoruID" Display="false" />
+            <rad:GridBoundColumn UniqueName="SinavKitapcikSoruID" DataField="SinavKitapcikSoruID" Display="false" />
+            <rad:GridBoundColumn UniqueName="SinavSoruID" DataField="SinavSoruID" Display="false" />
+            <rad:GridBoundColumn UniqueName="SinavDersSabitID" DataField="SinavDersSabitID" Display="false" />
         </Columns>
     </MasterTableView>
 </gnl:bGrid>

@@ -97,7 +97,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 if (Request.QueryString["page"] == "SinavKitapcigiOlusturma")
                 {
                     sinavTab.Visible = false;
-                    AktifSinav = ((_SNV.KlasikSinav_mn)Page).AktifSinav;
+                    AktifSinav = ((_SNV.KlasikSinav_mn)Page).AktifSinav ?? AktifSinav; // the page keeps none for the exam types its loadSinav drops
                 }
                 else
                 {
