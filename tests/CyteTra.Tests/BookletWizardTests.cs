@@ -14,7 +14,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue85BookletWizardTests
+    public class BookletWizardTests
     {
         [Fact]
         public void QuestionsStepListsTheQuestionsBelowTheTickedTopicsAndTheBookletStepTheirCodes()
