@@ -77,24 +77,8 @@
     </asp:Repeater>
 </asp:PlaceHolder>
 <asp:PlaceHolder ID="phKayitBos" runat="server" />
+<script type="text/javascript" src="<%= ResolveUrl("~/scripts/input/ilceListesi.js") %>"></script>
 <script type="text/javascript">
-    // Each province list fills its district list from IlceHaritaJs ({ "<IlID>": [[IlceID, "name"], ...] }); the
-    // district shown is the one in its hidden field (save() reads GelisIlceIDHF / GidisIlceIDHF), and a district
-    // chosen, or the first one when the province changes, goes into it.
-    (function (harita) {
-        function bagla(ilID, hfID) {
-            var il = document.getElementById(ilID), hf = document.getElementById(hfID), ilce = document.getElementById(hfID + '_Ilce');
-            function doldur() {
-                var liste = harita[il.value] || [];
-                ilce.options.length = 0;
-                for (var i = 0; i < liste.length; i++) ilce.options.add(new Option(liste[i][1], liste[i][0]));
-                ilce.value = hf.value;
-            }
-            il.addEventListener('change', function () { doldur(); ilce.selectedIndex = 0; hf.value = ilce.value || '0'; });
-            ilce.addEventListener('change', function () { hf.value = ilce.value; });
-            doldur();
-        }
-        bagla('<%= GelisIlBDropDownList.ClientID %>', '<%= GelisIlceIDHF.ClientID %>');
-        bagla('<%= GidisIlBDropDownList.ClientID %>', '<%= GidisIlceIDHF.ClientID %>');
-    })(<%= IlceHaritaJs %>);
+    ilceListesiBagla(<%= IlceHaritaJs %>, '<%= GelisIlBDropDownList.ClientID %>', '<%= GelisIlceIDHF.ClientID %>');
+    ilceListesiBagla(<%= IlceHaritaJs %>, '<%= GidisIlBDropDownList.ClientID %>', '<%= GidisIlceIDHF.ClientID %>');
 </script>

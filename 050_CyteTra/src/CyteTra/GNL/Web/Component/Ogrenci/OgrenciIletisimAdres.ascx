@@ -51,23 +51,8 @@
 <gnl:bLabel ID="IlBLabel" runat="server" />
 <gnl:bDropDownList ID="IlBDropDownList" runat="server" />
 <select id="<%= IlceIDHF.ClientID %>_Ilce"></select>
-<script type="text/javascript">
-    // The province list fills the district list from IlceHaritaJs ({ "<IlID>": [[IlceID, "name"], ...] }); the
-    // district shown is the one in IlceIDHF, which save() reads, and a district chosen, or the first one when the
-    // province changes, goes into it.
-    (function (harita) {
-        var il = document.getElementById('<%= IlBDropDownList.ClientID %>'), hf = document.getElementById('<%= IlceIDHF.ClientID %>'), ilce = document.getElementById(hf.id + '_Ilce');
-        function doldur() {
-            var liste = harita[il.value] || [];
-            ilce.options.length = 0;
-            for (var i = 0; i < liste.length; i++) ilce.options.add(new Option(liste[i][1], liste[i][0]));
-            ilce.value = hf.value;
-        }
-        il.addEventListener('change', function () { doldur(); ilce.selectedIndex = 0; hf.value = ilce.value || '0'; });
-        ilce.addEventListener('change', function () { hf.value = ilce.value; });
-        doldur();
-    })(<%= IlceHaritaJs %>);
-</script>
+<script type="text/javascript" src="<%= ResolveUrl("~/scripts/input/ilceListesi.js") %>"></script>
+<script type="text/javascript">ilceListesiBagla(<%= IlceHaritaJs %>, '<%= IlBDropDownList.ClientID %>', '<%= IlceIDHF.ClientID %>');</script>
 <gnl:bLabel ID="SemtBLabel" runat="server" />
 <gnl:bTextBox ID="SemtBTextBox" runat="server" />
 <gnl:bLabel ID="PostaKoduBLabel" runat="server" />
