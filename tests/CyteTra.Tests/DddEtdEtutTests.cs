@@ -72,7 +72,8 @@ namespace CyteTra.Tests
         [Fact]
         public void MonthlyTotalsGiveEveryTeacherWhenNoneIsTicked()
         {
-            DateTime bas = new DateTime(2025, 1, 1), bit = new DateTime(2026, 12, 31, 23, 59, 0);
+            // the seeded sessions stand on the load day and the week after it
+            DateTime bas = DateTime.Today.AddYears(-1), bit = DateTime.Today.AddYears(1);
             DataTable hepsi = new EtutDAL().findOgretmenToplamSureler(bas, bit, "<IDLIST><ID VALUE='0'/></IDLIST>", Okul).Tables[0];
             Assert.Equal(new[] { "Ayşe Yıldız", "Deneme Öğretmen" }, Column(hepsi, "OgretmenAdiSoyadi"));
             DataTable biri = new EtutDAL().findOgretmenToplamSureler(bas, bit, "<IDLIST>\r\n<ID VALUE=\"" + DenemeOgretmen + "\"/></IDLIST>", Okul).Tables[0];

@@ -26,7 +26,8 @@ namespace CyteTra.Tests
         [Fact]
         public void MonthlyTotalsCountTheStudents()
         {
-            DataTable t = new EtutDAL().findOgretmenToplamSureler(new DateTime(2025, 1, 1), new DateTime(2026, 12, 31, 23, 59, 0),
+            // the seeded study hours (db/052_CyteTraETDData/seed.sql) stand on the load day and the week after it
+            DataTable t = new EtutDAL().findOgretmenToplamSureler(DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1),
                 "<IDLIST><ID VALUE='0'/></IDLIST>", Okul).Tables[0];
             Assert.Equal(new[] { "1/1", "4/4" }, t.Rows.Cast<DataRow>().Select(r => r["OgrenciSayisi"] + "/" + r["KatilanOgrenciSayisi"]));
         }

@@ -73,7 +73,9 @@ namespace CyteTra.Tests
                 new KulupDAL().SaveKulupTakvimXML(xml);
                 DataRow row = new KulupDAL().FindKulupTakvimleriByKulup(Okul, DersYili, new DateTime(2025, 9, 8), new DateTime(2026, 1, 16)).Tables[0]
                     .Rows.Cast<DataRow>().Single(r => r["KulupAdi"].ToString() == "Satranç Kulübü");
-                Assert.Equal(new[] { "17-09-2025", "27-12-2026" }, row["Tarihler"].ToString().Split(',').Select(t => t.Trim()).ToArray());
+                // the seeded meeting day (db/058_CyteTraETKData/seed.sql) stands a week after the day the seed was loaded
+                DateTime seeded = (DateTime)Table("SELECT Tarih FROM GNL_KulupTakvimleri WHERE KulupTakvimID = '5a1e0000-0000-4000-8058-000000000031'").Rows[0][0];
+                Assert.Equal(new[] { "17-09-2025", seeded.ToString("dd-MM-yyyy") }, row["Tarihler"].ToString().Split(',').Select(t => t.Trim()).ToArray());
             }
             finally
             {

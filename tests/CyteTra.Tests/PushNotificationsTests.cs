@@ -115,7 +115,9 @@ namespace CyteTra.Tests
         public void OverdueInstalmentIsMarkedOnceAndKeepsThePushAnswer()
         {
             Muh_BorcluOdemePlaniDAL dal = new Muh_BorcluOdemePlaniDAL();
-            DataRow taksit = dal.getGecikenOdemeler_Otomatik(null, 400, 1).Tables[0].Rows.Cast<DataRow>()
+            // the days back to his first unpaid instalment (db/021_CyteTraMUHData/seed.sql: fixed dates)
+            int gun = Convert.ToInt32(Sql("SELECT DATEDIFF(CURDATE(), MIN(BOP.OdemeTarihi)) + 1 FROM MUH_BorcluOdemePlani BOP INNER JOIN MUH_BorcluSozlesmeleri BS ON BS.BorcluSozlesmeID = BOP.BorcluSozlesmeID WHERE BS.BorcluKisiID = @p0 AND BOP.Odendi = 0", MuratKoc));
+            DataRow taksit = dal.getGecikenOdemeler_Otomatik(null, gun, 1).Tables[0].Rows.Cast<DataRow>()
                 .First(r => r["BorcluKisiID"].ToString() == MuratKoc);
             string id = taksit["BorcluOdemePlaniID"].ToString();
             Assert.Equal("Murat Koç", taksit["Borclu"]);
@@ -125,7 +127,7 @@ namespace CyteTra.Tests
                 Assert.False(dal.gecikenOdemeBildirimLog_Isaretle(id, taksit["KurumID"].ToString(), MuratKoc, "Sayın Murat Koç", null, false));
                 dal.gecikenOdemeBildirimLog_Isaretle(id, taksit["KurumID"].ToString(), MuratKoc, "Sayın Murat Koç", Cevap, true);
                 Assert.Equal(Cevap, Sql("SELECT Sonuc FROM MUH_GecikenOdemeBildirimLog WHERE BorcluOdemePlaniID = @p0 AND GonderimGunu = CURDATE()", id));
-                Assert.DoesNotContain(id, dal.getGecikenOdemeler_Otomatik(null, 400, 1).Tables[0].Rows.Cast<DataRow>().Select(r => r["BorcluOdemePlaniID"].ToString()));
+                Assert.DoesNotContain(id, dal.getGecikenOdemeler_Otomatik(null, gun, 1).Tables[0].Rows.Cast<DataRow>().Select(r => r["BorcluOdemePlaniID"].ToString()));
             }
             finally
             {
