@@ -20,7 +20,7 @@
             <asp:HiddenField ID="hfDurum" runat="server" Value='<%# Eval("Durum") %>' />
             <asp:HiddenField ID="hfNo" runat="server" Value='<%# Eval("Numarasi") %>' />
             <asp:HiddenField ID="hfOId" runat="server" Value='<%# Eval("OgrenciOdevID") %>' />
-            <span class='<%# EvalRowCls(Eval("OgrenciOdevID")) %>'><%# Eval("Numarasi") %> <%# Eval("AdiSoyadi") %></span>
+            <span class='<%# EvalRowCls(Eval("OgrenciOdevID")) %>' onclick="document.getElementById('<%# hfSelRow.ClientID %>').value = '<%# Eval("OgrenciOdevID") %>'; document.getElementById('<%# lnkRowSelect.ClientID %>').click();"><%# Eval("Numarasi") %> <%# Eval("AdiSoyadi") %></span>
             <asp:RadioButton ID="kabulRbl" runat="server" />
             <asp:Literal ID="ltNotHucre" runat="server" />
             <asp:Literal ID="ltTeslim" runat="server" />
@@ -39,46 +39,50 @@
     <gnl:bActionBar ID="bActionGridSave" runat="server" OnActionBarClick="bActionGridSave_Click">
         <gnl:bActionButton Type="Save" />
     </gnl:bActionBar>
-    <asp:Panel ID="updatedPnl" runat="server" />
-    <gnl:bPanel ID="pnlCevap" runat="server" />
-    <uc:Component_Ogrenci_OgrenciProfil ID="ogrenciProfil" runat="server" />
-    <gnl:bPanel ID="pnlAciklama" runat="server" />
-    <asp:Literal ID="odevAciklamaL" runat="server" />
-    <gnl:bLabel ID="TeslimTrhLb" runat="server" />
-    <gnl:bLabel ID="TeslimTarihiInfo" runat="server" />
-    <gnl:bLabel ID="EkliDosyaLb" runat="server" />
-    <asp:BulletedList ID="downloadLst" runat="server" />
-    <asp:Panel ID="pnlDegerlendirme" runat="server" />
-    <telerik:RadEditor ID="odevText2" runat="server" />
-    <telerik:RadAjaxLoadingPanel ID="RadAjaxLoadingPanel1" runat="server" />
-    <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
-    <gnl:bLabel ID="OdevOnayLb" runat="server" />
-    <gnl:bDropDownList ID="odevOnayDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="odevOnayDDL_SelectedIndexChanged" />
-    <gnl:bLabel ID="OdevNotuLb" runat="server" Visible="false" Text="OdevNotuLb" />
-    <gnl:bTextBox ID="OdevNotuTxt" runat="server" />
-    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator3" runat="server" ControlToValidate="OdevNotuTxt" Text="BRequiredFieldValidator3" />
-    <gnl:bLabel ID="warningLB" runat="server" />
-    <gnl:bLabel ID="InfoLb" runat="server" />
+    <asp:Panel ID="updatedPnl" runat="server">
+        <gnl:bPanel ID="pnlCevap" runat="server" />
+        <uc:Component_Ogrenci_OgrenciProfil ID="ogrenciProfil" runat="server" />
+        <gnl:bPanel ID="pnlAciklama" runat="server" />
+        <asp:Literal ID="odevAciklamaL" runat="server" />
+        <gnl:bLabel ID="TeslimTrhLb" runat="server" />
+        <gnl:bLabel ID="TeslimTarihiInfo" runat="server" />
+        <gnl:bLabel ID="EkliDosyaLb" runat="server" />
+        <asp:BulletedList ID="downloadLst" runat="server" />
+        <asp:Panel ID="pnlDegerlendirme" runat="server">
+            <telerik:RadEditor ID="odevText2" runat="server" />
+            <telerik:RadAjaxLoadingPanel ID="RadAjaxLoadingPanel1" runat="server" />
+            <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
+            <gnl:bLabel ID="OdevOnayLb" runat="server" />
+            <gnl:bDropDownList ID="odevOnayDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="odevOnayDDL_SelectedIndexChanged" />
+            <gnl:bLabel ID="OdevNotuLb" runat="server" Visible="false" Text="OdevNotuLb" />
+            <gnl:bTextBox ID="OdevNotuTxt" runat="server" />
+            <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator3" runat="server" ControlToValidate="OdevNotuTxt" Text="BRequiredFieldValidator3" />
+            <gnl:bLabel ID="warningLB" runat="server" />
+            <gnl:bLabel ID="InfoLb" runat="server" />
+        </asp:Panel>
+        <asp:Panel ID="pnlDegerlendirme_Admin" runat="server">
+            <asp:Panel ID="pnlOgtDegerlendirmesi" runat="server" />
+            <asp:Literal ID="OgtDegerlendirmeInfo" runat="server" />
+            <gnl:bLabel ID="OgtOnayLb" runat="server" />
+            <gnl:bLabel ID="OgtOnayInfo" runat="server" />
+            <gnl:bActionBar ID="adminAction" runat="server" OnActionBarClick="adminAction_ActionBarClick" />
+        </asp:Panel>
+        <asp:Literal ID="ltStuName" runat="server" />
+        <asp:Literal ID="ltStuMeta" runat="server" />
+        <asp:Literal ID="ltNoFile" runat="server" />
+        <asp:Literal ID="ltTeslimWrap" runat="server" />
+        <asp:Literal ID="ltStuBadge" runat="server" />
+        <asp:LinkButton ID="btnSaveStu" runat="server" OnClick="btnSaveStu_Click" Text="btnSaveStu" />
+        <asp:LinkButton ID="btnNextStu" runat="server" OnClick="btnNextStu_Click" Text="btnNextStu" />
+    </asp:Panel>
     <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
-    <asp:Panel ID="pnlDegerlendirme_Admin" runat="server" />
-    <asp:Panel ID="pnlOgtDegerlendirmesi" runat="server" />
-    <asp:Literal ID="OgtDegerlendirmeInfo" runat="server" />
-    <gnl:bLabel ID="OgtOnayLb" runat="server" />
-    <gnl:bLabel ID="OgtOnayInfo" runat="server" />
-    <gnl:bActionBar ID="adminAction" runat="server" OnActionBarClick="adminAction_ActionBarClick" />
     <gnl:bLoadingPanel ID="loading" runat="server" />
     <asp:Literal ID="ltEvTitle" runat="server" />
     <asp:Literal ID="ltEvMeta" runat="server" />
     <asp:LinkButton ID="btnListeyeDon" runat="server" OnClick="btnListeyeDon_Click" Text="btnListeyeDon" CausesValidation="false" />
     <asp:Panel ID="pnlEmptyRight" runat="server" />
-    <asp:Literal ID="ltStuName" runat="server" />
-    <asp:Literal ID="ltStuMeta" runat="server" />
-    <asp:Literal ID="ltNoFile" runat="server" />
-    <asp:Literal ID="ltTeslimWrap" runat="server" />
-    <asp:Literal ID="ltStuBadge" runat="server" />
-    <asp:LinkButton ID="btnSaveStu" runat="server" OnClick="btnSaveStu_Click" Text="btnSaveStu" />
-    <asp:LinkButton ID="btnNextStu" runat="server" OnClick="btnNextStu_Click" Text="btnNextStu" />
-    <asp:Panel ID="pnlAnsFooter" runat="server" />
-    <asp:Literal ID="ltSecili" runat="server" />
-    <asp:LinkButton ID="btnSaveAll" runat="server" OnClick="btnSaveAll_Click" Text="btnSaveAll" CausesValidation="false" />
+    <asp:Panel ID="pnlAnsFooter" runat="server">
+        <asp:Literal ID="ltSecili" runat="server" />
+        <asp:LinkButton ID="btnSaveAll" runat="server" OnClick="btnSaveAll_Click" Text="btnSaveAll" CausesValidation="false" />
+    </asp:Panel>
 </asp:Content>

@@ -28,30 +28,35 @@
     <asp:Panel ID="pnlNotGrid" runat="server" />
     <gnl:bLabel ID="lblPdrInfo" runat="server" />
     <asp:PlaceHolder ID="NotGridPlaceHolder" runat="server" />
-    <asp:Panel ID="pnlFihrist" runat="server" />
-    <uc:Component_Ogrenci_OgrenciFihrist ID="OgrenciFihrist" runat="server" />
-    <asp:Panel ID="pnlOgrenciTextBox" runat="server" />
-    <gnl:bLabel ID="BLabel4" runat="server" />
-    <gnl:bTextBox ID="OgrenciNoTextBox" runat="server" />
-    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" Text="araBtn" />
-    <gnl:bLinkButton ID="lnkSevkMesaj" runat="server" Text="lnkSevkMesaj" />
-    <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" />
+    <asp:Panel ID="pnlFihrist" runat="server">
+        <uc:Component_Ogrenci_OgrenciFihrist ID="OgrenciFihrist" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlOgrenciTextBox" runat="server">
+        <gnl:bLabel ID="BLabel4" runat="server" />
+        <gnl:bTextBox ID="OgrenciNoTextBox" runat="server" />
+        <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" Text="araBtn" />
+        <gnl:bLinkButton ID="lnkSevkMesaj" runat="server" Text="lnkSevkMesaj" />
+        <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" />
+    </asp:Panel>
     <gnl:bPanel ID="updatePnl" runat="server" />
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <telerik:RadComboBox ID="ddlAtfler0" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlAtfler0_SelectedIndexChanged" />
-    <asp:Panel ID="pnlDersGrid" runat="server" />
-    <asp:PlaceHolder ID="DersGridPlaceHolder" runat="server" />
-    <asp:Panel ID="pnlPdrBireysel" runat="server" />
-    <gnl:bLabel ID="BLabel15" runat="server" />
-    <telerik:RadComboBox ID="ddlCalismaSayisi" runat="server" />
-    <gnl:bTextBox ID="textBireysel" runat="server" />
+    <asp:Panel ID="pnlDersGrid" runat="server">
+        <asp:PlaceHolder ID="DersGridPlaceHolder" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlPdrBireysel" runat="server">
+        <gnl:bLabel ID="BLabel15" runat="server" />
+        <telerik:RadComboBox ID="ddlCalismaSayisi" runat="server" />
+        <gnl:bTextBox ID="textBireysel" runat="server" />
+    </asp:Panel>
     <gnl:bLabel ID="BLabel14" runat="server" />
     <gnl:bTextBox ID="textGrup" runat="server" />
     <gnl:bLabel ID="lblGrupBos" runat="server" />
-    <asp:Panel ID="pnlSinifOgretmeni" runat="server" />
-    <gnl:bLabel ID="BLabel13" runat="server" />
-    <gnl:bTextBox ID="textSinifOgretmenGorusu" runat="server" />
+    <asp:Panel ID="pnlSinifOgretmeni" runat="server">
+        <gnl:bLabel ID="BLabel13" runat="server" />
+        <gnl:bTextBox ID="textSinifOgretmenGorusu" runat="server" />
+    </asp:Panel>
     <gnl:bLabel ID="BLabel2" runat="server" />
     <telerik:RadComboBox ID="ddlAtfler1" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />

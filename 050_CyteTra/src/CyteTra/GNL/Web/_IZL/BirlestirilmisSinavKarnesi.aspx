@@ -1,8 +1,9 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._IZL.BirlestirilmisSinavKarnesi" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <asp:Panel ID="pnlOkulFilter" runat="server" />
-    <gnl:bLabel ID="bLabelOkul" runat="server" />
-    <gnl:bDropDownList ID="bDropDownList_Okul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Okul_SelectedIndexChanged" />
+    <asp:Panel ID="pnlOkulFilter" runat="server">
+        <gnl:bLabel ID="bLabelOkul" runat="server" />
+        <gnl:bDropDownList ID="bDropDownList_Okul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Okul_SelectedIndexChanged" />
+    </asp:Panel>
     <gnl:bLabel ID="bLabelSeviye" runat="server" />
     <gnl:bDropDownList ID="bDropDownList_Seviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Seviye_SelectedIndexChanged" />
     <gnl:bLabel ID="bLabelSinavTur" runat="server" />
@@ -42,9 +43,10 @@
                 <asp:Literal ID="litCardLine2" runat="server" />
                 <asp:Literal ID="litCardName" runat="server" />
                 <asp:Literal ID="litCardPrintHeader" runat="server" />
-                <asp:Literal ID="litKonuKazanimTableItem" runat="server" />
                 <asp:Panel ID="pnlCardChartWrap" runat="server" />
-                <asp:Panel ID="pnlKonuKazanimItem" runat="server" />
+                <asp:Panel ID="pnlKonuKazanimItem" runat="server">
+                    <asp:Literal ID="litKonuKazanimTableItem" runat="server" />
+                </asp:Panel>
             </ItemTemplate>
         </asp:Repeater>
     </asp:Panel>

@@ -1,8 +1,9 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._IZL.OgrenciAnalizRaporu" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <asp:Panel ID="pnlOkulFilter" runat="server" />
-    <gnl:bLabel ID="bLabelOkul" runat="server" />
-    <gnl:bDropDownList ID="bDropDownList_Okul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Okul_SelectedIndexChanged" />
+    <asp:Panel ID="pnlOkulFilter" runat="server">
+        <gnl:bLabel ID="bLabelOkul" runat="server" />
+        <gnl:bDropDownList ID="bDropDownList_Okul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Okul_SelectedIndexChanged" />
+    </asp:Panel>
     <gnl:bLabel ID="bLabelSeviye" runat="server" />
     <gnl:bDropDownList ID="bDropDownList_Seviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Seviye_SelectedIndexChanged" />
     <gnl:bLabel ID="bLabelSinavTur" runat="server" />

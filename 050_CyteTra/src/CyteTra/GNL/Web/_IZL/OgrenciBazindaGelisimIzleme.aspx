@@ -3,9 +3,10 @@
     <asp:HiddenField ID="hfChartData" runat="server" />
     <gnl:bLabel ID="bLabelOkulAdi" runat="server" />
     <div id="divSinav" runat="server"></div>
-    <asp:Panel ID="pnlOkulFilter" runat="server" />
-    <gnl:bLabel ID="bLabelOkul" runat="server" />
-    <gnl:bDropDownList ID="bDropDownList_Okul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Okul_SelectedIndexChanged" />
+    <asp:Panel ID="pnlOkulFilter" runat="server">
+        <gnl:bLabel ID="bLabelOkul" runat="server" />
+        <gnl:bDropDownList ID="bDropDownList_Okul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Okul_SelectedIndexChanged" />
+    </asp:Panel>
     <div id="tdEgitimYili" runat="server"></div>
     <gnl:bLabel ID="bLabelEgitimYili" runat="server" />
     <gnl:bDropDownList ID="bDropDownListEgitimYili" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_EgitimYili_SelectedIndexChanged" />
@@ -31,14 +32,18 @@
     <gnl:bLabel ID="bLabelMetric" runat="server" />
     <asp:RadioButtonList ID="rbMetric" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rbMetric_SelectedIndexChanged" />
     <gnl:bLinkButton ID="btnExcelExport" runat="server" OnClick="btnExcelExport_Click" Text="btnExcelExport" />
-    <asp:Panel ID="pnlInitialHint" runat="server" />
-    <gnl:bLabel ID="lblInitialHint" runat="server" />
-    <asp:Panel ID="pnlYaziliHint" runat="server" />
-    <gnl:bLabel ID="aciklamaLbl" runat="server" />
-    <asp:Panel ID="pnlChartWrap" runat="server" />
-    <asp:HiddenField ID="HiddenField1" runat="server" />
-    <asp:Panel ID="pnlOgrenciDetayGrid" runat="server" />
-    <asp:Table ID="tblOgrenciDetayGrid" runat="server" />
+    <asp:Panel ID="pnlInitialHint" runat="server">
+        <gnl:bLabel ID="lblInitialHint" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlYaziliHint" runat="server">
+        <gnl:bLabel ID="aciklamaLbl" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlChartWrap" runat="server">
+        <asp:HiddenField ID="HiddenField1" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlOgrenciDetayGrid" runat="server">
+        <asp:Table ID="tblOgrenciDetayGrid" runat="server" />
+    </asp:Panel>
     <gnl:bGrid ID="gridOgrenci" runat="server" OnPreRender="gridOgrenci_PreRender">
         <MasterTableView>
             <Columns>

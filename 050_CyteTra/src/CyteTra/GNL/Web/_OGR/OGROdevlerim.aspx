@@ -23,48 +23,53 @@
     </asp:Repeater>
     <asp:Literal ID="ltListeBos" runat="server" />
     <asp:Panel ID="pnlEmptyDetail" runat="server" />
-    <asp:Panel ID="pnlDetay" runat="server" />
-    <asp:Literal ID="ltDers" runat="server" />
-    <asp:Literal ID="ltOgretmen" runat="server" />
-    <asp:Literal ID="ltTip" runat="server" />
-    <asp:Literal ID="ltTarihler" runat="server" />
-    <asp:Literal ID="ltOdevBaslik" runat="server" />
-    <asp:Literal ID="ltOdevAciklama" runat="server" />
-    <asp:Repeater ID="rptOdevEk" runat="server" OnItemCommand="rptOdevEk_ItemCommand">
-        <ItemTemplate>
-            <asp:LinkButton ID="lnkIndir" runat="server" CommandName="ind" CommandArgument='<%# Eval("EklentiID") %>' Text='<%# Server.HtmlEncode(Convert.ToString(Eval("DosyaAdi"))) %>' />
-        </ItemTemplate>
-    </asp:Repeater>
-    <asp:Literal ID="ltOdevEkYok" runat="server" />
-    <asp:Panel ID="pnlOgrenci" runat="server" />
-    <div id="rteAracCubugu" runat="server"></div>
-    <telerik:RadEditor ID="odevText" runat="server" />
-    <asp:Panel ID="loaderPnl" runat="server" />
-    <upload:bUpload ID="DosyaLoad" runat="server" OnValidatingFile="DosyaLoad_ValidatingFile" />
-    <gnl:bCustomValidator ID="filesizeCvl" runat="server" />
-    <asp:Panel ID="downloadPnl" runat="server" />
-    <asp:HyperLink ID="lnkOgrDosya" runat="server" />
-    <asp:Literal ID="ltOgrDosyaBoyut" runat="server" />
-    <asp:HiddenField ID="DosyaIDHF" runat="server" />
-    <asp:LinkButton ID="btnDosyaSil" runat="server" OnClick="SilDosyaBtn_Click" Text="btnDosyaSil" />
-    <asp:Literal ID="ltTeslimTarihi" runat="server" />
-    <gnl:bDateTimePicker ID="OgrenciTeslimTarihiDTP" runat="server" />
-    <gnl:bCheckBox ID="OdevTamamlandiChk" runat="server" />
-    <asp:Literal ID="ltKilitBilgi" runat="server" />
-    <asp:LinkButton ID="btnTaslak" runat="server" OnClick="btnTaslak_Click" Text="btnTaslak" />
-    <asp:LinkButton ID="btnTeslim" runat="server" Text="btnTeslim" />
-    <asp:LinkButton ID="btnTeslimOnayli" runat="server" OnClick="btnTeslimOnayli_Click" Text="btnTeslimOnayli" />
-    <asp:Panel ID="pnlVeli" runat="server" />
-    <asp:Literal ID="OdevVeliAciklamaInfo" runat="server" />
-    <gnl:bLabel ID="VeliOgrenciTeslimTarihiInfo" runat="server" />
-    <asp:BulletedList ID="VeliDosyaBL" runat="server" />
-    <gnl:bCheckBox ID="VeliOdevTamamlandıChk" runat="server" />
-    <asp:Panel ID="pnlDegerlendirme" runat="server" />
-    <asp:Literal ID="OgtDegerlendirmeInfo" runat="server" />
-    <asp:Literal ID="ltOnayRozet" runat="server" />
-    <asp:Literal ID="ltNot" runat="server" />
-    <gnl:bLabel ID="OgtOnayInfo" runat="server" />
-    <asp:Literal ID="ltMdOdev" runat="server" />
+    <asp:Panel ID="pnlDetay" runat="server" Visible="false">
+        <asp:Literal ID="ltDers" runat="server" />
+        <asp:Literal ID="ltOgretmen" runat="server" />
+        <asp:Literal ID="ltTip" runat="server" />
+        <asp:Literal ID="ltTarihler" runat="server" />
+        <asp:Literal ID="ltOdevBaslik" runat="server" />
+        <asp:Literal ID="ltOdevAciklama" runat="server" />
+        <asp:Repeater ID="rptOdevEk" runat="server" OnItemCommand="rptOdevEk_ItemCommand">
+            <ItemTemplate>
+                <asp:LinkButton ID="lnkIndir" runat="server" CommandName="ind" CommandArgument='<%# Eval("EklentiID") %>' Text='<%# Server.HtmlEncode(Convert.ToString(Eval("DosyaAdi"))) %>' />
+            </ItemTemplate>
+        </asp:Repeater>
+        <asp:Literal ID="ltOdevEkYok" runat="server" />
+        <asp:Panel ID="pnlOgrenci" runat="server">
+            <div id="rteAracCubugu" runat="server"></div>
+            <telerik:RadEditor ID="odevText" runat="server" />
+            <asp:Panel ID="loaderPnl" runat="server">
+                <upload:bUpload ID="DosyaLoad" runat="server" OnValidatingFile="DosyaLoad_ValidatingFile" />
+                <gnl:bCustomValidator ID="filesizeCvl" runat="server" />
+            </asp:Panel>
+            <asp:Panel ID="downloadPnl" runat="server">
+                <asp:HyperLink ID="lnkOgrDosya" runat="server" />
+                <asp:Literal ID="ltOgrDosyaBoyut" runat="server" />
+                <asp:HiddenField ID="DosyaIDHF" runat="server" />
+                <asp:LinkButton ID="btnDosyaSil" runat="server" OnClick="SilDosyaBtn_Click" Text="btnDosyaSil" />
+            </asp:Panel>
+            <asp:Literal ID="ltTeslimTarihi" runat="server" />
+            <gnl:bDateTimePicker ID="OgrenciTeslimTarihiDTP" runat="server" />
+            <gnl:bCheckBox ID="OdevTamamlandiChk" runat="server" />
+            <asp:Literal ID="ltKilitBilgi" runat="server" />
+            <asp:LinkButton ID="btnTaslak" runat="server" OnClick="btnTaslak_Click" Text="btnTaslak" />
+            <asp:LinkButton ID="btnTeslim" runat="server" Text="btnTeslim" />
+            <asp:LinkButton ID="btnTeslimOnayli" runat="server" OnClick="btnTeslimOnayli_Click" Text="btnTeslimOnayli" />
+        </asp:Panel>
+        <asp:Panel ID="pnlVeli" runat="server">
+            <asp:Literal ID="OdevVeliAciklamaInfo" runat="server" />
+            <gnl:bLabel ID="VeliOgrenciTeslimTarihiInfo" runat="server" />
+            <asp:BulletedList ID="VeliDosyaBL" runat="server" />
+            <gnl:bCheckBox ID="VeliOdevTamamlandıChk" runat="server" />
+        </asp:Panel>
+        <asp:Panel ID="pnlDegerlendirme" runat="server" />
+        <asp:Literal ID="OgtDegerlendirmeInfo" runat="server" />
+        <asp:Literal ID="ltOnayRozet" runat="server" />
+        <asp:Literal ID="ltNot" runat="server" />
+        <gnl:bLabel ID="OgtOnayInfo" runat="server" />
+        <asp:Literal ID="ltMdOdev" runat="server" />
+    </asp:Panel>
     <gnl:bLabel ID="kaydedildiLbl" runat="server" Visible="false" Text="kaydedildiLbl" />
     <gnl:bActionBar ID="actionOgr" runat="server" OnActionBarClick="actionOgr_ActionBarClick" />
     <telerik:RadButton ID="CikisBtn" runat="server" OnClick="CikisBtn_Click" Text="CikisBtn" />

@@ -1,8 +1,9 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="OgrenciBilgiForm" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:HiddenField ID="HiddenField_OgrenciSeviyeID" runat="server" />
-    <asp:PlaceHolder ID="phOgrenciBaslik" runat="server" />
-    <asp:Literal ID="ltOgrenciBaslik" runat="server" />
+    <asp:PlaceHolder ID="phOgrenciBaslik" runat="server">
+        <asp:Literal ID="ltOgrenciBaslik" runat="server" />
+    </asp:PlaceHolder>
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" Text="BLabelKaydedildi" />
     <gnl:bButton ID="pdfButton" runat="server" OnClick="pdfButton_Click" Text="pdfButton" />
     <gnl:bButton ID="btnExcel" runat="server" OnClick="btnExcel_Click" Text="btnExcel" />

@@ -70,18 +70,19 @@
             </asp:TemplateField>
         </Columns>
     </asp:GridView>
-    <asp:Panel ID="pnlOdaEkle" runat="server" />
-    <div id="hrOdaListeAyrac" runat="server"></div>
-    <asp:TextBox ID="txtNewOdaNo" runat="server" />
-    <asp:DropDownList ID="ddlNewOdaTur" runat="server" />
-    <asp:TextBox ID="txtNewYatak" runat="server" />
-    <asp:TextBox ID="txtNewDolap" runat="server" />
-    <asp:TextBox ID="txtNewM2" runat="server" />
-    <asp:DropDownList ID="ddlNewOdaCins" runat="server" />
-    <asp:TextBox ID="txtNewOdaAck" runat="server" />
-    <asp:CheckBox ID="chkNewOdaAktif" runat="server" />
-    <asp:Button ID="btnOdaYeni" runat="server" OnClick="btnOdaYeni_Click" Text="btnOdaYeni" />
-    <asp:Button ID="btnOdaEkle" runat="server" OnClick="btnOdaEkle_Click" Text="btnOdaEkle" />
+    <asp:Panel ID="pnlOdaEkle" runat="server">
+        <div id="hrOdaListeAyrac" runat="server"></div>
+        <asp:TextBox ID="txtNewOdaNo" runat="server" />
+        <asp:DropDownList ID="ddlNewOdaTur" runat="server" />
+        <asp:TextBox ID="txtNewYatak" runat="server" />
+        <asp:TextBox ID="txtNewDolap" runat="server" />
+        <asp:TextBox ID="txtNewM2" runat="server" />
+        <asp:DropDownList ID="ddlNewOdaCins" runat="server" />
+        <asp:TextBox ID="txtNewOdaAck" runat="server" />
+        <asp:CheckBox ID="chkNewOdaAktif" runat="server" />
+        <asp:Button ID="btnOdaYeni" runat="server" OnClick="btnOdaYeni_Click" Text="btnOdaYeni" />
+        <asp:Button ID="btnOdaEkle" runat="server" OnClick="btnOdaEkle_Click" Text="btnOdaEkle" />
+    </asp:Panel>
     <script type="text/javascript">
         // A room's row clicked (not on one of its links or boxes): the room opens for editing, as its
         // Düzenle link does (rows already being edited get no click).

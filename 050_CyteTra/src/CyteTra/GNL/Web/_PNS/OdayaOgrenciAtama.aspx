@@ -33,31 +33,33 @@
             <asp:LinkButton ID="lnkOdaSec" runat="server" CommandName="PickOda" CommandArgument='<%# Eval("OdaID") %>' Text='<%# Eval("OdaNo") %>' />
         </ItemTemplate>
     </asp:Repeater>
-    <asp:Panel ID="pnlOdaAtamaUyari" runat="server" />
-    <asp:Literal ID="litOdaAtamaUyari" runat="server" />
+    <asp:Panel ID="pnlOdaAtamaUyari" runat="server">
+        <asp:Literal ID="litOdaAtamaUyari" runat="server" />
+    </asp:Panel>
     <asp:Panel ID="pnlOdaGridUyari" runat="server" />
-    <asp:Panel ID="pnlSolOda" runat="server" />
-    <asp:GridView ID="gvOdaOgrenciler" runat="server" OnRowEditing="gvOdaOgrenciler_RowEditing" OnRowCancelingEdit="gvOdaOgrenciler_RowCancelingEdit" OnRowUpdating="gvOdaOgrenciler_RowUpdating" OnRowDeleting="gvOdaOgrenciler_RowDeleting" DataKeyNames="YerlesimID" AutoGenerateColumns="false">
-        <Columns>
-            <asp:BoundField DataField="AdSoyad" ReadOnly="true" />
-            <asp:BoundField DataField="OkulNo" ReadOnly="true" />
-            <asp:BoundField DataField="SinifKodu" ReadOnly="true" />
-            <asp:TemplateField>
-                <ItemTemplate>
-                    <%# Eval("YatakNo") %> / <%# Eval("DolapNo") %>
-                    <asp:LinkButton ID="lnkDuzenle" runat="server" CommandName="Edit" Text="Düzenle" />
-                    <asp:LinkButton ID="lnkCikar" runat="server" CommandName="Delete" Text="Çıkar" />
-                </ItemTemplate>
-                <EditItemTemplate>
-                    <asp:TextBox ID="txtEditAck" runat="server" Text='<%# Eval("Aciklama") %>' />
-                    <asp:TextBox ID="txtEditDolap" runat="server" Text='<%# Eval("DolapNo") %>' />
-                    <asp:TextBox ID="txtEditYatak" runat="server" Text='<%# Eval("YatakNo") %>' />
-                    <asp:LinkButton ID="lnkKaydet" runat="server" CommandName="Update" Text="Kaydet" />
-                    <asp:LinkButton ID="lnkVazgec" runat="server" CommandName="Cancel" Text="Vazgeç" />
-                </EditItemTemplate>
-            </asp:TemplateField>
-        </Columns>
-    </asp:GridView>
+    <asp:Panel ID="pnlSolOda" runat="server">
+        <asp:GridView ID="gvOdaOgrenciler" runat="server" OnRowEditing="gvOdaOgrenciler_RowEditing" OnRowCancelingEdit="gvOdaOgrenciler_RowCancelingEdit" OnRowUpdating="gvOdaOgrenciler_RowUpdating" OnRowDeleting="gvOdaOgrenciler_RowDeleting" DataKeyNames="YerlesimID" AutoGenerateColumns="false">
+            <Columns>
+                <asp:BoundField DataField="AdSoyad" ReadOnly="true" />
+                <asp:BoundField DataField="OkulNo" ReadOnly="true" />
+                <asp:BoundField DataField="SinifKodu" ReadOnly="true" />
+                <asp:TemplateField>
+                    <ItemTemplate>
+                        <%# Eval("YatakNo") %> / <%# Eval("DolapNo") %>
+                        <asp:LinkButton ID="lnkDuzenle" runat="server" CommandName="Edit" Text="Düzenle" />
+                        <asp:LinkButton ID="lnkCikar" runat="server" CommandName="Delete" Text="Çıkar" />
+                    </ItemTemplate>
+                    <EditItemTemplate>
+                        <asp:TextBox ID="txtEditAck" runat="server" Text='<%# Eval("Aciklama") %>' />
+                        <asp:TextBox ID="txtEditDolap" runat="server" Text='<%# Eval("DolapNo") %>' />
+                        <asp:TextBox ID="txtEditYatak" runat="server" Text='<%# Eval("YatakNo") %>' />
+                        <asp:LinkButton ID="lnkKaydet" runat="server" CommandName="Update" Text="Kaydet" />
+                        <asp:LinkButton ID="lnkVazgec" runat="server" CommandName="Cancel" Text="Vazgeç" />
+                    </EditItemTemplate>
+                </asp:TemplateField>
+            </Columns>
+        </asp:GridView>
+    </asp:Panel>
     <asp:Panel ID="pnlSagYatili" runat="server">
         <asp:TextBox ID="txtFiltOkulNo" runat="server" />
         <asp:TextBox ID="txtFiltAd" runat="server" />

@@ -15,21 +15,23 @@
     <asp:Button ID="btnSonraki" runat="server" OnClick="btnSonraki_Click" Text="btnSonraki" />
     <asp:Button ID="btnGorunumHafta" runat="server" OnClick="btnGorunumHafta_Click" Text="btnGorunumHafta" />
     <asp:Button ID="btnGorunumAy" runat="server" OnClick="btnGorunumAy_Click" Text="btnGorunumAy" />
-    <asp:Panel ID="pnlHaftaTakvim" runat="server" />
-    <asp:Repeater ID="rptGunler" runat="server" OnItemDataBound="rptGunler_ItemDataBound" OnItemCommand="rptGunler_ItemCommand">
-        <ItemTemplate>
-            <asp:LinkButton ID="lnkGun" runat="server" CommandName="PickGun" CommandArgument='<%# Eval("TarihArg") %>' Text='<%# Eval("GunAdi") + " " + Eval("TarihKisa") %>' />
-            <asp:Literal ID="litBugunRozet" runat="server" />
-            <asp:Literal ID="litGunOzet" runat="server" Text='<%# Eval("OzetHtml") %>' />
-        </ItemTemplate>
-    </asp:Repeater>
-    <asp:Panel ID="pnlAyTakvim" runat="server" />
-    <asp:Repeater ID="rptAyHucre" runat="server" OnItemCommand="rptAyHucre_ItemCommand">
-        <ItemTemplate>
-            <asp:LinkButton ID="lnkAyGun" runat="server" CommandName="PickGun" CommandArgument='<%# Eval("TarihArg") %>' Text='<%# Eval("GunNoGoster") %>' />
-            <asp:Literal ID="litAyOzet" runat="server" Text='<%# Eval("OzetHtml") %>' />
-        </ItemTemplate>
-    </asp:Repeater>
+    <asp:Panel ID="pnlHaftaTakvim" runat="server">
+        <asp:Repeater ID="rptGunler" runat="server" OnItemDataBound="rptGunler_ItemDataBound" OnItemCommand="rptGunler_ItemCommand">
+            <ItemTemplate>
+                <asp:LinkButton ID="lnkGun" runat="server" CommandName="PickGun" CommandArgument='<%# Eval("TarihArg") %>' Text='<%# Eval("GunAdi") + " " + Eval("TarihKisa") %>' />
+                <asp:Literal ID="litBugunRozet" runat="server" />
+                <asp:Literal ID="litGunOzet" runat="server" Text='<%# Eval("OzetHtml") %>' />
+            </ItemTemplate>
+        </asp:Repeater>
+    </asp:Panel>
+    <asp:Panel ID="pnlAyTakvim" runat="server">
+        <asp:Repeater ID="rptAyHucre" runat="server" OnItemCommand="rptAyHucre_ItemCommand">
+            <ItemTemplate>
+                <asp:LinkButton ID="lnkAyGun" runat="server" CommandName="PickGun" CommandArgument='<%# Eval("TarihArg") %>' Text='<%# Eval("GunNoGoster") %>' />
+                <asp:Literal ID="litAyOzet" runat="server" Text='<%# Eval("OzetHtml") %>' />
+            </ItemTemplate>
+        </asp:Repeater>
+    </asp:Panel>
     <asp:Panel ID="mpModal" runat="server" />
     <asp:Literal ID="litModalBaslik" runat="server" />
     <asp:Button ID="btnModalKapat" runat="server" OnClick="btnModalKapat_Click" Text="btnModalKapat" />

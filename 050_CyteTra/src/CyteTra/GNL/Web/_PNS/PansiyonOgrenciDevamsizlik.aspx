@@ -6,14 +6,16 @@
     <asp:Panel ID="pnlNobetYok" runat="server" />
     <asp:TextBox ID="txtTarih" runat="server" />
     <asp:Literal ID="litGorevBilgi" runat="server" />
-    <asp:Panel ID="pnlOdaSecim" runat="server" />
-    <asp:Panel ID="pnlOdaRcbWrap" runat="server" />
-    <telerik:RadComboBox ID="rcbOdalar" runat="server" CheckBoxes="true" />
+    <asp:Panel ID="pnlOdaSecim" runat="server">
+        <asp:Panel ID="pnlOdaRcbWrap" runat="server" />
+        <telerik:RadComboBox ID="rcbOdalar" runat="server" CheckBoxes="true" />
+    </asp:Panel>
     <asp:Panel ID="pnlYoklamaSecim" runat="server">
         <asp:DropDownList ID="ddlYoklama" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlYoklama_SelectedIndexChanged" />
     </asp:Panel>
-    <asp:Panel ID="pnlListele" runat="server" />
-    <asp:Button ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
+    <asp:Panel ID="pnlListele" runat="server">
+        <asp:Button ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
+    </asp:Panel>
     <asp:GridView ID="gvOgrenciler" runat="server" OnRowDataBound="gvOgrenciler_RowDataBound" DataKeyNames="OgrenciSeviyeID,OgrenciID" AutoGenerateColumns="false">
         <Columns>
             <asp:BoundField DataField="OkulNo" />
