@@ -224,6 +224,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             Result.Int32Columns.UnionWith(inner.Int32Columns);
             Result.BooleanColumns.UnionWith(inner.BooleanColumns);
             Result.BitParameters.UnionWith(inner.BitParameters);
+            Result.GuidParameters.UnionWith(inner.GuidParameters);
             string translated = inner.Text.Trim().TrimEnd(';').TrimEnd();
             if (given.Count < 2 || !(given[1].ParameterValue is StringLiteral definitions)) return translated;
             var values = given.Skip(2).ToList();

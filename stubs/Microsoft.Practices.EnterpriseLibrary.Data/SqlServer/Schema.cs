@@ -19,6 +19,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             public readonly HashSet<string> Bits = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             public readonly HashSet<string> Integers = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             public readonly HashSet<string> BigInts = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            public readonly HashSet<string> Guids = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             public readonly HashSet<string> Known = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             public readonly List<string> Key = new List<string>();
         }
@@ -27,6 +28,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         // By table name and by catalog.table; procedures by name and by catalog.name.
         private static Dictionary<string, Table> tables = new Dictionary<string, Table>(StringComparer.OrdinalIgnoreCase);
         private static Dictionary<string, List<string>> procedures = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
+        // Procedures' GUID parameters (CHAR(36) / VARCHAR(36), as db/ writes SQL Server's uniqueidentifier), by name and by catalog.name.
+        private static Dictionary<string, HashSet<string>> guidParameters = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
         // Table functions: a function of db/ whose COMMENT reads "Table columns: A INT, B CHAR(36)" gives its rows as a JSON array.
         private static Dictionary<string, string> tableFunctions = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
@@ -44,6 +47,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                 if (Loaded) return;
                 var t = new Dictionary<string, Table>(StringComparer.OrdinalIgnoreCase);
                 var p = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
+                var g = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
                 const string system = "('mysql', 'information_schema', 'performance_schema', 'sys')";
                 Read(connection, transaction, "SELECT TABLE_SCHEMA, TABLE_NAME, COLUMN_NAME, COLUMN_TYPE, COLUMN_KEY FROM information_schema.COLUMNS WHERE TABLE_SCHEMA NOT IN "
                     + system + " ORDER BY TABLE_SCHEMA, TABLE_NAME, ORDINAL_POSITION", row =>
@@ -56,17 +60,19 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                             if (row[3].StartsWith("tinyint(1)", StringComparison.OrdinalIgnoreCase) || row[3].StartsWith("bit(1)", StringComparison.OrdinalIgnoreCase)) table.Bits.Add(row[2]);
                             else if (System.Text.RegularExpressions.Regex.IsMatch(row[3], "^(tiny|small|medium|big)?int\\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase)) table.Integers.Add(row[2]);
                             if (row[3].StartsWith("bigint", StringComparison.OrdinalIgnoreCase)) table.BigInts.Add(row[2]);
+                            if (row[3].Equals("char(36)", StringComparison.OrdinalIgnoreCase)) table.Guids.Add(row[2]);
                             if (row[4] == "PRI") table.Key.Add(row[2]);
                         }
                     });
-                Read(connection, transaction, "SELECT SPECIFIC_SCHEMA, SPECIFIC_NAME, PARAMETER_NAME FROM information_schema.PARAMETERS WHERE ROUTINE_TYPE = 'PROCEDURE' AND SPECIFIC_SCHEMA NOT IN "
+                Read(connection, transaction, "SELECT SPECIFIC_SCHEMA, SPECIFIC_NAME, PARAMETER_NAME, DTD_IDENTIFIER FROM information_schema.PARAMETERS WHERE ROUTINE_TYPE = 'PROCEDURE' AND SPECIFIC_SCHEMA NOT IN "
                     + system + " AND PARAMETER_NAME IS NOT NULL ORDER BY SPECIFIC_SCHEMA, SPECIFIC_NAME, ORDINAL_POSITION", row =>
                     {
                         string qualified = row[0] + "." + row[1];
-                        if (!p.TryGetValue(qualified, out List<string> list)) p[qualified] = list = new List<string>();
+                        if (!p.TryGetValue(qualified, out List<string> list)) { p[qualified] = list = new List<string>(); g[qualified] = new HashSet<string>(StringComparer.OrdinalIgnoreCase); }
                         list.Add(row[2]);
+                        if (System.Text.RegularExpressions.Regex.IsMatch(row[3], @"^(var)?char\(36\)", System.Text.RegularExpressions.RegexOptions.IgnoreCase)) g[qualified].Add(row[2]);
                         // The bare name is the procedure of the connection's own catalog, which the caller names first.
-                        if (string.Equals(row[0], connection.Database, StringComparison.OrdinalIgnoreCase) || !p.ContainsKey(row[1])) p[row[1]] = list;
+                        if (string.Equals(row[0], connection.Database, StringComparison.OrdinalIgnoreCase) || !p.ContainsKey(row[1])) { p[row[1]] = list; g[row[1]] = g[qualified]; }
                     });
                 var f = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
                 Read(connection, transaction, "SELECT ROUTINE_SCHEMA, ROUTINE_NAME, ROUTINE_COMMENT FROM information_schema.ROUTINES WHERE ROUTINE_TYPE = 'FUNCTION' AND ROUTINE_SCHEMA NOT IN "
@@ -86,6 +92,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                     });
                 tables = t;
                 procedures = p;
+                guidParameters = g;
                 sqlValues = v;
                 tableFunctions = f;
                 Loaded = true;
@@ -118,6 +125,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         /// <summary>Whether the table's column is a BIGINT (SQL Server's bigint; the other integers are int or narrower).</summary>
         public static bool IsBigInt(string table, string column) => Find(table)?.BigInts.Contains(column) == true;
 
+        /// <summary>Whether the table's column is a CHAR(36): a GUID key, SQL Server's uniqueidentifier.</summary>
+        public static bool IsGuid(string table, string column) => Find(table)?.Guids.Contains(column) == true;
+
         /// <summary>The table's primary key columns (empty when it has none or is not known).</summary>
         public static IList<string> Key(string table) => (IList<string>)Find(table)?.Key ?? new string[0];
 
@@ -135,6 +145,10 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         public static string SqlValueKind(string procedure, string parameter)
             => procedure != null && parameter != null && sqlValues.TryGetValue(procedure.Replace("`", "").Replace("[", "").Replace("]", ""), out Dictionary<string, string> marks)
                && marks.TryGetValue(parameter, out string kind) ? kind : null;
+
+        /// <summary>Whether the procedure's parameter is a GUID (CHAR(36) / VARCHAR(36)); name as "proc" or "catalog.proc".</summary>
+        public static bool IsGuidParameter(string procedure, string parameter)
+            => procedure != null && guidParameters.TryGetValue(procedure.Replace("`", "").Replace("[", "").Replace("]", ""), out HashSet<string> guids) && guids.Contains(parameter);
 
         /// <summary>The procedure's parameters in their order (null: not known); name as "proc" or "catalog.proc".</summary>
         public static IList<string> Parameters(string procedure)

@@ -26,6 +26,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         public ISet<string> BooleanColumns { get; } = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         /// <summary>Command parameters (without '@') that meet a bit column: their text 'True' / 'False' goes as the bit.</summary>
         public ISet<string> BitParameters { get; } = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>Command parameters (without '@') that meet a GUID (CHAR(36)) column: SQL Server takes their text as a uniqueidentifier.</summary>
+        public ISet<string> GuidParameters { get; } = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         /// <summary>
         /// A text that runs T-SQL it builds (EXEC sp_executesql @sql) runs in parts, in one session: null for a text that
         /// runs as one (Text).
@@ -42,6 +44,23 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
             text = text.Trim();
             return text.Equals("True", StringComparison.OrdinalIgnoreCase) ? (object)true : text.Equals("False", StringComparison.OrdinalIgnoreCase) ? (object)false : value;
         }
+
+        /// <summary>
+        /// A text that goes as a uniqueidentifier (a GUID parameter of a procedure, a parameter meeting a GUID column) must
+        /// be a GUID: SQL Server refuses another with its error 8169, where MariaDB's CHAR(36) would keep it ('-1') and each
+        /// later read of the row would fail. An empty text passes as before: db/'s procedures take it as no value (NULLIF(x, '')).
+        /// </summary>
+        public static void GuidValue(object value)
+        {
+            if (value is string text && text.Length > 0 && !Guid.TryParseExact(text, "D", out _))
+                throw new ConversionFailedException("Conversion failed when converting from a character string to uniqueidentifier.");
+        }
+    }
+
+    /// <summary>SQL Server's error for a value it cannot convert (a DbException, as SqlException is).</summary>
+    public sealed class ConversionFailedException : System.Data.Common.DbException
+    {
+        public ConversionFailedException(string message) : base(message) { }
     }
 
     /// <summary>

@@ -16,7 +16,33 @@
 <gnl:bDropDownList ID="dropTuru" runat="server" />
 <gnl:bDropDownList ID="dropYayinDurumlari" runat="server" />
 <gnl:bDateTimePicker ID="dtpKayitTarihi" runat="server" />
-<asp:Panel ID="grdPanel" runat="server" />
+<asp:Panel ID="grdPanel" runat="server">
+    <gnl:bRadGrid ID="GridYayinlar1" runat="server" OnSelectedIndexChanged="GridYayinlar1_SelectedIndexChanged" OnNeedDataSource="GridYayinlar1_NeedDataSource" OnItemCommand="GridYayinlar1_ItemCommand" OnItemDataBound="GridYayinlar1_ItemDataBound" OnPageIndexChanged="GridYayinlar1_PageIndexChanged" AllowPaging="true" AllowCustomPaging="true" AutoGenerateColumns="false">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="YayinID">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="Sira" />
+                <telerik:GridBoundColumn UniqueName="YayinAdi" DataField="YayinAdi" />
+                <telerik:GridBoundColumn UniqueName="Yazarlar" DataField="Yazarlar" />
+                <telerik:GridBoundColumn UniqueName="Yayinevi" DataField="Yayinevi" />
+                <telerik:GridBoundColumn UniqueName="YayinTuru" DataField="YayinTuru" />
+                <telerik:GridBoundColumn UniqueName="TasnifNo" DataField="TasnifNo" />
+                <telerik:GridBoundColumn UniqueName="BarkodNo" DataField="BarkodNo" />
+                <telerik:GridBoundColumn UniqueName="YayinArsivTuru" DataField="YayinArsivTuru" />
+                <telerik:GridBoundColumn UniqueName="OduncDurumu" DataField="OduncDurumu" />
+                <telerik:GridBoundColumn UniqueName="Iceride" DataField="Iceride" />
+                <telerik:GridBoundColumn UniqueName="Rezerve" DataField="Rezerve" />
+                <telerik:GridBoundColumn UniqueName="OduncAlan" DataField="OduncAlan" Display="false" />
+                <telerik:GridTemplateColumn UniqueName="İslemler">
+                    <ItemTemplate>
+                        <telerik:RadButton ID="btnYayinOdunc" runat="server" Text="btnYayinOdunc" CommandName="Odunc" CommandArgument='<%# Eval("YayinID") %>' />
+                        <telerik:RadButton ID="btnYayinRezerve" runat="server" Text="btnYayinRezerve" CommandName="Rezerve" CommandArgument='<%# Eval("YayinID") %>' />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </gnl:bRadGrid>
+</asp:Panel>
 <gnl:bLabel ID="lbYorumGiriniz" runat="server" Visible="false" Text="lbYorumGiriniz" />
 <asp:Label ID="lblOduncAlan" runat="server" />
 <gnl:bLabel ID="lblYayinlar" runat="server" />
@@ -39,31 +65,6 @@
 <gnl:bTextBox ID="txtYazari" runat="server" />
 <gnl:bTextBox ID="txtYorum" runat="server" />
 <gnl:bTextBox ID="txtZimmetNo" runat="server" />
-<gnl:bRadGrid ID="GridYayinlar1" runat="server" OnSelectedIndexChanged="GridYayinlar1_SelectedIndexChanged" OnNeedDataSource="GridYayinlar1_NeedDataSource" OnItemCommand="GridYayinlar1_ItemCommand" OnItemDataBound="GridYayinlar1_ItemDataBound" OnPageIndexChanged="GridYayinlar1_PageIndexChanged" AllowPaging="true" AllowCustomPaging="true" AutoGenerateColumns="false">
-    <ClientSettings EnablePostBackOnRowClick="true" />
-    <MasterTableView DataKeyNames="YayinID">
-        <Columns>
-            <telerik:GridBoundColumn UniqueName="Sira" />
-            <telerik:GridBoundColumn UniqueName="YayinAdi" DataField="YayinAdi" />
-            <telerik:GridBoundColumn UniqueName="Yazarlar" DataField="Yazarlar" />
-            <telerik:GridBoundColumn UniqueName="Yayinevi" DataField="Yayinevi" />
-            <telerik:GridBoundColumn UniqueName="YayinTuru" DataField="YayinTuru" />
-            <telerik:GridBoundColumn UniqueName="TasnifNo" DataField="TasnifNo" />
-            <telerik:GridBoundColumn UniqueName="BarkodNo" DataField="BarkodNo" />
-            <telerik:GridBoundColumn UniqueName="YayinArsivTuru" DataField="YayinArsivTuru" />
-            <telerik:GridBoundColumn UniqueName="OduncDurumu" DataField="OduncDurumu" />
-            <telerik:GridBoundColumn UniqueName="Iceride" DataField="Iceride" />
-            <telerik:GridBoundColumn UniqueName="Rezerve" DataField="Rezerve" />
-            <telerik:GridBoundColumn UniqueName="OduncAlan" DataField="OduncAlan" Display="false" />
-            <telerik:GridTemplateColumn UniqueName="İslemler">
-                <ItemTemplate>
-                    <telerik:RadButton ID="btnYayinOdunc" runat="server" Text="btnYayinOdunc" CommandName="Odunc" CommandArgument='<%# Eval("YayinID") %>' />
-                    <telerik:RadButton ID="btnYayinRezerve" runat="server" Text="btnYayinRezerve" CommandName="Rezerve" CommandArgument='<%# Eval("YayinID") %>' />
-                </ItemTemplate>
-            </telerik:GridTemplateColumn>
-        </Columns>
-    </MasterTableView>
-</gnl:bRadGrid>
 <gnl:bActionBar ID="actionBarGoster" runat="server" OnActionBarClick="ActionBarGoster_ActionBarClick" />
 <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" />
 <asp:HiddenField ID="hdnSelectedYayinID" runat="server" />
