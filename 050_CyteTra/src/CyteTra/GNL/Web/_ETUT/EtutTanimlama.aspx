@@ -68,21 +68,21 @@
     <asp:HiddenField ID="hfTurFiltre" runat="server" />
     <asp:Button ID="btnFiltreDegisti" runat="server" OnClick="btnFiltreDegisti_Click" Text="btnFiltreDegisti" />
     <asp:Literal ID="ltKayitSayisi" runat="server" />
-    <asp:LinkButton ID="thBaslamaTarihi" runat="server" Text="thBaslamaTarihi" />
-    <asp:LinkButton ID="thBitisTarihi" runat="server" Text="thBitisTarihi" />
-    <asp:LinkButton ID="thBaslamaSaati" runat="server" Text="thBaslamaSaati" />
-    <asp:LinkButton ID="thBitisSaati" runat="server" Text="thBitisSaati" />
-    <asp:LinkButton ID="thOgretmen" runat="server" Text="thOgretmen" />
-    <asp:LinkButton ID="thMekan" runat="server" Text="thMekan" />
-    <asp:LinkButton ID="thDers" runat="server" Text="thDers" />
-    <asp:LinkButton ID="thKonu" runat="server" Text="thKonu" />
-    <asp:LinkButton ID="thSure" runat="server" Text="thSure" />
-    <asp:LinkButton ID="thDurum" runat="server" Text="thDurum" />
-    <asp:LinkButton ID="thTur" runat="server" Text="thTur" />
-    <asp:LinkButton ID="thOgrenciSayisi" runat="server" Text="thOgrenciSayisi" />
+    <asp:LinkButton ID="thBaslamaTarihi" runat="server" Text="thBaslamaTarihi" CommandArgument="BaslamaTarihi" OnCommand="Sirala_Command" />
+    <asp:LinkButton ID="thBitisTarihi" runat="server" Text="thBitisTarihi" CommandArgument="BitisTarihi" OnCommand="Sirala_Command" />
+    <asp:LinkButton ID="thBaslamaSaati" runat="server" Text="thBaslamaSaati" CommandArgument="BaslamaSaati" OnCommand="Sirala_Command" />
+    <asp:LinkButton ID="thBitisSaati" runat="server" Text="thBitisSaati" CommandArgument="BitisSaati" OnCommand="Sirala_Command" />
+    <asp:LinkButton ID="thOgretmen" runat="server" Text="thOgretmen" CommandArgument="AdiSoyadi" OnCommand="Sirala_Command" />
+    <asp:LinkButton ID="thMekan" runat="server" Text="thMekan" CommandArgument="Mekan" OnCommand="Sirala_Command" />
+    <asp:LinkButton ID="thDers" runat="server" Text="thDers" CommandArgument="Ders" OnCommand="Sirala_Command" />
+    <asp:LinkButton ID="thKonu" runat="server" Text="thKonu" CommandArgument="Konu" OnCommand="Sirala_Command" />
+    <asp:LinkButton ID="thSure" runat="server" Text="thSure" CommandArgument="Sure" OnCommand="Sirala_Command" />
+    <asp:LinkButton ID="thDurum" runat="server" Text="thDurum" CommandArgument="EtutDurumu" OnCommand="Sirala_Command" />
+    <asp:LinkButton ID="thTur" runat="server" Text="thTur" CommandArgument="EtutTuru" OnCommand="Sirala_Command" />
+    <asp:LinkButton ID="thOgrenciSayisi" runat="server" Text="thOgrenciSayisi" CommandArgument="OgrenciSayisi" OnCommand="Sirala_Command" />
     <asp:Repeater ID="rptEtutler" runat="server" OnItemCommand="rptEtutler_ItemCommand" OnItemDataBound="rptEtutler_ItemDataBound">
         <ItemTemplate>
-            <%# Server.HtmlEncode(Convert.ToString(Eval("Ders"))) %> <%# Server.HtmlEncode(Convert.ToString(Eval("AdiSoyadi"))) %> <%# Server.HtmlEncode(Convert.ToString(Eval("Mekan"))) %> <%# Server.HtmlEncode(Convert.ToString(Eval("Konu"))) %>
+            <%# Server.HtmlEncode(Convert.ToString(Eval("Ders"))) %> <%# Server.HtmlEncode(Convert.ToString(Eval("AdiSoyadi"))) %> <%# Server.HtmlEncode(Convert.ToString(Eval("Mekan"))) %> <%# Server.HtmlEncode(Convert.ToString(Eval("Konu"))) %> <%# Eval("Sure") %> <%# Server.HtmlEncode(Convert.ToString(Eval("EtutTuru"))) %> <%# Eval("OgrenciSayisi") %>
             <asp:LinkButton ID="lnkDevamsizlik" runat="server" Text="lnkDevamsizlik" CommandName="DevamsizlikGirisi" CommandArgument='<%# Eval("EtutTanimID") %>' />
             <asp:LinkButton ID="lnkDuzenle" runat="server" Text="lnkDuzenle" CommandName="Duzenle" CommandArgument='<%# Eval("EtutTanimID") %>' />
             <asp:LinkButton ID="lnkSil" runat="server" Text="lnkSil" CommandName="SilSor" CommandArgument='<%# Eval("EtutTanimID") %>' />
@@ -114,23 +114,29 @@
     <asp:DropDownList ID="cmbDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDers_SelectedIndexChanged" />
     <asp:DropDownList ID="cmbKonu" runat="server" />
     <asp:RadioButtonList ID="rblEtutTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rblEtutTuru_SelectedIndexChanged" />
-    <asp:Panel ID="pnlOnlineBasvuruAlabilir" runat="server" />
+    <asp:Panel ID="pnlOnlineBasvuruAlabilir" runat="server">
     <asp:CheckBox ID="cbOnlineBasvuruAlabilir" runat="server" AutoPostBack="true" OnCheckedChanged="cbOnlineBasvuruAlabilir_CheckedChanged" />
-    <asp:Panel ID="pnlOnlineBasvuruBilgileri" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlOnlineBasvuruBilgileri" runat="server" Visible="false">
     <input type="text" id="rdpOnlineBasvuruBaslamaTarihi" runat="server" />
     <input type="text" id="rdpOnlineBasvuruBitisTarihi" runat="server" />
-    <asp:Panel ID="pnlHerHaftaTekrarla" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlHerHaftaTekrarla" runat="server">
     <asp:CheckBox ID="cbHerHaftaTekrarla" runat="server" />
+    </asp:Panel>
     <asp:TextBox ID="txtAciklama" runat="server" />
     <asp:DropDownList ID="cmbEtutDurumu" runat="server" />
-    <asp:Panel ID="pnlTekOgrenciSecimi" runat="server" />
-    <asp:Panel ID="pnlOgrenci" runat="server" />
+    <asp:Panel ID="pnlTekOgrenciSecimi" runat="server">
+    <asp:Panel ID="pnlOgrenci" runat="server">
     <asp:TextBox ID="txtTekOgrenci" runat="server" />
-    <asp:Panel ID="pnlCokluOgrenciSecimi" runat="server" />
+    </asp:Panel>
+    </asp:Panel>
+    <asp:Panel ID="pnlCokluOgrenciSecimi" runat="server">
     <asp:Literal ID="ltOgrenciZorunlu" runat="server" />
     <asp:LinkButton ID="btnTopluOgrenciSeçimi" runat="server" Text="btnTopluOgrenciSeçimi" ClientIDMode="Static" />
     <telerik:RadWindow ID="wndOgrenciSecimi" runat="server" NavigateUrl="~/_ETUT/EtutOgrenciSecimi.aspx" OpenerElementID="btnTopluOgrenciSeçimi" ClientCallBackFunction="etutOgrencilerSecildi" Width="800px" Height="500px" />
     <asp:Literal ID="ltOgrenciSayisi" runat="server" />
+    </asp:Panel>
     <asp:Button ID="btnOgretmenGetir" runat="server" OnClick="btnOgretmenGetir_Click" Text="btnOgretmenGetir" />
     <asp:Button ID="btnMekanGetir" runat="server" OnClick="btnMekanGetir_Click" Text="btnMekanGetir" />
     <asp:Button ID="btnOgrenciGetir" runat="server" OnClick="btnOgrenciGetir_Click" Text="btnOgrenciGetir" />
@@ -147,11 +153,14 @@
     <asp:Literal ID="ltSecSayi" runat="server" />
     <asp:LinkButton ID="btnEtutKaydet" runat="server" OnClick="btnEtutKaydet_Click" Text="btnEtutKaydet" />
     <asp:LinkButton ID="btnEtutGuncelle" runat="server" OnClick="btnEtutGuncelle_Click" Text="btnEtutGuncelle" />
-    <asp:Panel ID="pnlTekrarOnay" runat="server" />
+    <asp:Panel ID="pnlTekrarOnay" runat="server" CssClass="modal hidden">
     <asp:Literal ID="ltTekrarOnay" runat="server" />
     <asp:LinkButton ID="btnTekrarOnay" runat="server" OnClick="btnTekrarOnay_Click" Text="btnTekrarOnay" />
     </asp:Panel>
-    <asp:Panel ID="pnlDevamsizlik" runat="server" />
+    </asp:Panel>
+    <%-- The attendance box and the delete and repeat confirmations open and close by the class "hidden" (DevamsizlikAc / DevamsizlikKapat, SilSor, TekrarOnayKapat). --%>
+    <style type="text/css">.modal.hidden { display: none; }</style>
+    <asp:Panel ID="pnlDevamsizlik" runat="server" CssClass="modal modal-lg hidden">
     <asp:Literal ID="ltDevamsizlikBaslik" runat="server" />
     <asp:LinkButton ID="btnOgrenciEkle" runat="server" Text="btnOgrenciEkle" />
     <asp:LinkButton ID="btnOgrenciSil" runat="server" OnClick="btnOgrenciSil_Click" Text="btnOgrenciSil" />
@@ -173,9 +182,12 @@
     <asp:Literal ID="ltOgrenciBos" runat="server" />
     <asp:LinkButton ID="RadButton1" runat="server" Text="RadButton1" />
     <asp:Label ID="lblMekanKapasitesi" runat="server" />
-    <asp:Panel ID="pnlSil" runat="server" />
+    <asp:LinkButton ID="btnGeriDon" runat="server" OnClick="btnGeriDon_Click" Text="btnGeriDon" />
+    </asp:Panel>
+    <asp:Panel ID="pnlSil" runat="server" CssClass="modal danger hidden">
     <asp:Literal ID="ltSilAd" runat="server" />
     <asp:LinkButton ID="btnSilOnay" runat="server" OnClick="btnSilOnay_Click" Text="btnSilOnay" />
+    </asp:Panel>
     <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
         <script type="text/javascript">
             // A page button posts its page (0-based) in hfSayfa (btnSayfa).

@@ -7,17 +7,16 @@
     <gnl:bLegendLabel ID="lblSinavSecimAciklama" runat="server" />
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />
-    <telerik:RadTabStrip ID="tsSinavYeriDagitim" runat="server" AutoPostBack="true" OnTabClick="tsSinavYeriDagitim_TabClick">
+    <telerik:RadTabStrip ID="tsSinavYeriDagitim" runat="server" AutoPostBack="true" OnTabClick="tsSinavYeriDagitim_TabClick" SelectedIndex="0">
         <Tabs>
-            <telerik:RadTab />
-            <telerik:RadTab />
-            <telerik:RadTab />
-            <telerik:RadTab />
+            <telerik:RadTab ID="tabMekanlar" Text="tabMekanlar" Value="0" />
+            <telerik:RadTab ID="tabSinavGorevlileri" Text="tabSinavGorevlileri" Value="1" />
+            <telerik:RadTab ID="tabDagitim" Text="tabDagitim" Value="2" />
+            <telerik:RadTab ID="tabSinavOgrencileri" Text="tabSinavOgrencileri" Value="3" />
         </Tabs>
     </telerik:RadTabStrip>
-    <asp:MultiView ID="mvSinavYeriDagitim" runat="server">
-        <asp:View ID="viewDagitimGruplama" runat="server" />
-    </asp:MultiView>
+    <asp:MultiView ID="mvSinavYeriDagitim" runat="server" ActiveViewIndex="0">
+        <asp:View ID="viewMekanlar" runat="server">
     <gnl:bLabel ID="lblKayitliPlanlar" runat="server" />
     <gnl:bGrid ID="grdSinavYeriPlanlari_ForMekan" runat="server" OnSelectedIndexChanged="grdSinavYeriPlanlari_ForMekan_SelectedIndexChanged" OnItemDataBound="grdSinavYeriPlanlari_ForMekan_ItemDataBound" OnNeedDataSource="grdSinavYeriPlanlari_NeedDataSource">
         <ClientSettings EnablePostBackOnRowClick="true" />
@@ -29,9 +28,17 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bActionBar ID="actionBarPlanSinav" runat="server" OnActionBarClick="actionBarPlanSinav_ActionBarClick" />
+        </asp:View>
+        <asp:View ID="viewSinavGorevlileri" runat="server">
     <uc:SinavGorevlisiTanimlari ID="SinavGorevlisiTanimlari" runat="server" />
+        </asp:View>
+        <asp:View ID="viewDagitimGruplama" runat="server">
     <asp:RadioButtonList ID="rblSecenek" runat="server" />
     <asp:RadioButtonList ID="rblMevcut" runat="server" />
-    <gnl:bActionBar ID="actionBarDagitim" runat="server" OnActionBarClick="actionBarDagitim_ActionBarClick" />
+        </asp:View>
+        <asp:View ID="viewSinavOgrencileri" runat="server">
     <uc:DagitimSinavOgrencileri ID="DagitimSinavOgrencileri" runat="server" />
+        </asp:View>
+    </asp:MultiView>
+    <gnl:bActionBar ID="actionBarDagitim" runat="server" OnActionBarClick="actionBarDagitim_ActionBarClick" />
 </asp:Content>
