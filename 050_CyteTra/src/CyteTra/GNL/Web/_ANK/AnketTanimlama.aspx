@@ -8,7 +8,6 @@
     <telerik:RadComboBox ID="RadComboBox_KurumAdi" runat="server" CheckBoxes="true" />
     <telerik:RadDateTimePicker ID="RadDateTimePicker_BaslamaTarihi" runat="server" />
     <telerik:RadDateTimePicker ID="RadDateTimePicker_BitisTarihi" runat="server" />
-    <asp:CheckBox ID="SilinsinMiCheckBox" runat="server" />
     <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <asp:HiddenField ID="anketIDHdn" runat="server" />
     <gnl:bLabel ID="eksikbilgiLbl" runat="server" />
@@ -26,6 +25,8 @@
     </telerik:RadGrid>
     <asp:TextBox ID="TextBox_Aciklama" runat="server" />
     <asp:TextBox ID="TextBox_Baslik" runat="server" />
-    <asp:Panel ID="SilinsinMi" runat="server" />
+    <asp:Panel ID="SilinsinMi" runat="server">
+    <asp:CheckBox ID="SilinsinMiCheckBox" runat="server" />
+    </asp:Panel>
     <asp:Label ID="Label_KurumAdi" runat="server" />
 </asp:Content>

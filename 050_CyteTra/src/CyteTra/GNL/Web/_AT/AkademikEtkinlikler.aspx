@@ -12,10 +12,11 @@
     <gnl:bDropDownList ID="ddlAnaBaslik" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlAnaBaslik_SelectedIndexChanged" OnDataBound="ddlAnaBaslik_DataBound" />
     <gnl:bLegendLabel ID="bLegendLabel3" runat="server" />
     <gnl:bTreeView ID="EtkinlikTV" runat="server" OnNodeClick="EtkinlikTV_NodeClick" />
-    <asp:Panel ID="pnlTanimlama" runat="server" />
+    <asp:Panel ID="pnlTanimlama" runat="server">
     <gnl:bLabel ID="lblBaslik0" runat="server" />
     <gnl:bTextBox ID="BaslikTxt0" runat="server" />
     <gnl:bRequiredFieldValidator ID="alanlar0rfv" runat="server" ControlToValidate="rblKategoriAdi" Text="alanlar0rfv" />
+    </asp:Panel>
     <gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick">
         <gnl:bActionButton Type="New" />
         <gnl:bActionButton Type="Save" />

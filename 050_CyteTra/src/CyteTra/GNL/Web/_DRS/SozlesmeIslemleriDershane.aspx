@@ -148,9 +148,10 @@
     <telerik:RadComboBox ID="cmbYakinTurleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbYakinTurleri_SelectedIndexChanged" />
     <asp:Label ID="lblBorcluTcKimlikNo" runat="server" />
     <telerik:RadTextBox ID="txtBorcluTcKimlikNo" runat="server" />
-    <asp:Panel ID="PnlBorcluCari" runat="server" />
+    <asp:Panel ID="PnlBorcluCari" runat="server">
     <asp:Label ID="Label7" runat="server" />
     <telerik:RadTextBox ID="txtBorcluCariKodu" runat="server" />
+    </asp:Panel>
     <asp:Label ID="lblBorcluAdi" runat="server" />
     <telerik:RadTextBox ID="txtBorcluAdi" runat="server" />
     <telerik:RadButton ID="btnBilgiKopyala" runat="server" OnClick="btnBilgiKopyala_Click" Text="btnBilgiKopyala" />

@@ -2,12 +2,15 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />
+    <asp:Panel ID="pnlZamanSekme" runat="server">
     <asp:HiddenField ID="hfZamanAyarID" runat="server" />
     <input type="text" id="txtGunlukDersSayisi" runat="server" />
     <asp:RequiredFieldValidator ID="rfvDersSayisi" runat="server" ControlToValidate="txtGunlukDersSayisi" Text="rfvDersSayisi" />
     <input type="text" id="txtTeneffusSuresi" runat="server" />
     <asp:RequiredFieldValidator ID="rfvTeneffusSuresi" runat="server" ControlToValidate="txtTeneffusSuresi" Text="rfvTeneffusSuresi" />
     <asp:LinkButton ID="btnKaydetZaman" runat="server" OnClick="btnKaydetZaman_Click" Text="btnKaydetZaman" />
+    </asp:Panel>
+    <asp:Panel ID="pnlBildirimSekme" runat="server">
     <gnl:bCheckBox ID="chkOgrSMS" runat="server" />
     <gnl:bCheckBox ID="chkOgrEposta" runat="server" />
     <gnl:bCheckBox ID="chkSMS" runat="server" />
@@ -27,12 +30,11 @@
     <asp:TextBox ID="txtAciklama" runat="server" />
     <div id="gizle" runat="server"></div>
     <gnl:bActionBar ID="ActionBar" runat="server" OnActionBarClick="ActionBar_ActionBarClick" />
+    </asp:Panel>
     <asp:HiddenField ID="hfAktifSekme" runat="server" />
     <button id="tabZaman" runat="server">tabZaman</button>
     <button id="tabBildirim" runat="server">tabBildirim</button>
     <button id="tabLimit" runat="server">tabLimit</button>
-    <asp:Panel ID="pnlZamanSekme" runat="server" />
-    <asp:Panel ID="pnlBildirimSekme" runat="server" />
     <asp:Panel ID="pnlLimitSekme" runat="server" />
     <asp:Repeater ID="rptLimit" runat="server">
         <ItemTemplate>

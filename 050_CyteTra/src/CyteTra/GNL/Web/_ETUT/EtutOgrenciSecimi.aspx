@@ -16,10 +16,11 @@
     </asp:Repeater>
     <asp:Literal ID="ltSolBos" runat="server" />
     </table>
-    <asp:Panel ID="pnlAktar" runat="server" />
+    <asp:Panel ID="pnlAktar" runat="server">
     <asp:LinkButton ID="btnListeyeEkle" runat="server" OnClick="btnListeyeEkle_Click" Text="btnListeyeEkle" />
     <asp:LinkButton ID="btnListedenCikar" runat="server" OnClick="btnListedenCikar_Click" Text="btnListedenCikar" />
-    <asp:Panel ID="pnlSagPanel" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlSagPanel" runat="server">
     <asp:Literal ID="ltSagSayi" runat="server" />
     <table>
     <asp:Repeater ID="rptSecilen" runat="server">
@@ -30,6 +31,7 @@
     </asp:Repeater>
     <asp:Literal ID="ltSagBos" runat="server" />
     </table>
+    </asp:Panel>
     <asp:Literal ID="ltIpucu" runat="server" />
     <asp:LinkButton ID="btnIptal" runat="server" OnClick="btnIptal_Click" Text="btnIptal" />
     <asp:LinkButton ID="btnEkle" runat="server" OnClick="btnEkle_Click" Text="btnEkle" />

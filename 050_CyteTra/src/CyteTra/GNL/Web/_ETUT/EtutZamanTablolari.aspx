@@ -6,18 +6,21 @@
     <asp:LinkButton ID="tabKurum" runat="server" CommandArgument="kurum" OnCommand="Sekme_Command" Text="tabKurum" />
     <asp:LinkButton ID="tabOgretmen" runat="server" CommandArgument="ogretmen" OnCommand="Sekme_Command" Text="tabOgretmen" />
     <asp:LinkButton ID="tabMekan" runat="server" CommandArgument="mekan" OnCommand="Sekme_Command" Text="tabMekan" />
-    <asp:Panel ID="pnlPickerOgretmen" runat="server" />
+    <asp:Panel ID="pnlPickerOgretmen" runat="server">
     <asp:DropDownList ID="ddlOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmen_SelectedIndexChanged" />
-    <asp:Panel ID="pnlPickerMekan" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlPickerMekan" runat="server">
     <asp:DropDownList ID="ddlMekan" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlMekan_SelectedIndexChanged" />
+    </asp:Panel>
     <asp:LinkButton ID="btnOncekiHafta" runat="server" OnClick="btnOncekiHafta_Click" Text="btnOncekiHafta" />
     <asp:Literal ID="ltHafta" runat="server" />
     <asp:LinkButton ID="btnSonrakiHafta" runat="server" OnClick="btnSonrakiHafta_Click" Text="btnSonrakiHafta" />
     <asp:LinkButton ID="btnOncekiHaftadanDoldur" runat="server" OnClick="btnOncekiHaftadanDoldur_Click" Text="btnOncekiHaftadanDoldur" />
     <asp:LinkButton ID="btnTabloBosalt" runat="server" OnClick="btnTabloBosalt_Click" Text="btnTabloBosalt" />
     <asp:LinkButton ID="btnDonemDisiKapat" runat="server" OnClick="btnDonemDisiKapat_Click" Text="btnDonemDisiKapat" />
-    <asp:Panel ID="pnlHedefUyari" runat="server" />
+    <asp:Panel ID="pnlHedefUyari" runat="server">
     <asp:Literal ID="ltHedefUyari" runat="server" />
+    </asp:Panel>
     <asp:Panel ID="pnlIzgara" runat="server" />
     <asp:LinkButton ID="btnAc" runat="server" OnClick="btnAc_Click" Text="btnAc" />
     <asp:LinkButton ID="btnKapat" runat="server" OnClick="btnKapat_Click" Text="btnKapat" />

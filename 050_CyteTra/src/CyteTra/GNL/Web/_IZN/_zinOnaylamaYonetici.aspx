@@ -3,10 +3,12 @@
     <gnl:bPanel ID="pnlOnayYon" runat="server" />
     <div id="panelIznTitle" runat="server"></div>
     <asp:Literal ID="ltlInfo" runat="server" />
-    <asp:Panel ID="pnlVeliDurum" runat="server" />
+    <asp:Panel ID="pnlVeliDurum" runat="server">
     <asp:Literal ID="litVeliDurum" runat="server" />
-    <asp:Panel ID="pnlVeliAciklama" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlVeliAciklama" runat="server" Visible="false">
     <asp:Literal ID="litVeliAciklama" runat="server" />
+    </asp:Panel>
     <gnl:bLabel ID="lbAciklama" runat="server" />
     <gnl:bTextBox ID="txtTestAciklama" runat="server" />
     <gnl:bButton ID="Onay" runat="server" OnClick="Onay_Click" Text="Onay" />

@@ -5,12 +5,14 @@
     <gnl:bDateTimePicker ID="dtpBasTarih" runat="server" />
     <gnl:bLabel ID="lbBitTarihi" runat="server" />
     <gnl:bDateTimePicker ID="dtpBitTarih" runat="server" />
-    <asp:Panel ID="pnlBasSaati" runat="server" />
+    <asp:Panel ID="pnlBasSaati" runat="server">
     <gnl:bLabel ID="lbBasSaati" runat="server" />
     <rad:RadTimePicker ID="dpBasSaati" runat="server" />
-    <asp:Panel ID="pnlBitSaati" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlBitSaati" runat="server">
     <gnl:bLabel ID="lbBitSaati" runat="server" />
     <rad:RadTimePicker ID="dpBitSaati" runat="server" />
+    </asp:Panel>
     <gnl:bLabel ID="lbTestAciklama" runat="server" />
     <gnl:bTextBox ID="txtTestAciklama" runat="server" />
     <gnl:bButton ID="btnkaydet" runat="server" OnClick="btnkaydet_Click" Text="btnkaydet" />

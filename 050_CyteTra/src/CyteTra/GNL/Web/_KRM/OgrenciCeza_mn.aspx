@@ -9,7 +9,7 @@
     <gnl:bLabel ID="lbDavranisPuani" runat="server" />
     <gnl:bTextBox ID="txtDavranisPuani" runat="server" />
     <gnl:bCustomValidator ID="CV" runat="server" />
-    <asp:Panel ID="CezaDetayPnl" runat="server" />
+    <asp:Panel ID="CezaDetayPnl" runat="server" Visible="false">
     <gnl:bLabel ID="BLabel5" runat="server" />
     <gnl:bLabel ID="TarihBLabel" runat="server" />
     <gnl:bDateTimePicker ID="TarihBDTP" runat="server" />
@@ -44,6 +44,7 @@
     <gnl:bLabel ID="lbIptalAciklama" runat="server" />
     <gnl:bTextBox ID="txtIptalAciklama" runat="server" />
     <gnl:bActionBar ID="Ceza_BActionBar" runat="server" OnActionBarClick="Ceza_BActionBar_ActionBarClick" />
+    </asp:Panel>
     <gnl:bLabel ID="ListeBaslikBLabel" runat="server" />
     <telerik:RadGrid ID="VCezalarBGrid" runat="server" AutoGenerateColumns="false" OnNeedDataSource="VCezalarBGrid_NeedDataSource" OnItemDataBound="VCezalarBGrid_ItemDataBound" OnItemCreated="VCezalarBGrid_ItemCreated">
         <MasterTableView DataKeyNames="OgrenciCezaID">

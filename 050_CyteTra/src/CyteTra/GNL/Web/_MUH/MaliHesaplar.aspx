@@ -43,7 +43,7 @@
         <telerik:RadPageView ID="pvMaliHesaplar" runat="server" />
         <telerik:RadPageView ID="pvTumHareketler" runat="server" />
     </telerik:RadMultiPage>
-    <gnl:bPanel ID="pnlListe" runat="server" />
+    <gnl:bPanel ID="pnlListe" runat="server">
     <telerik:RadAjaxPanel ID="rapListe" runat="server" />
     <telerik:RadComboBox ID="cmbFiltreHesapTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="FiltreChanged" />
     <telerik:RadComboBox ID="cmbFiltrePara" runat="server" AutoPostBack="true" OnSelectedIndexChanged="FiltreChanged" />
@@ -53,7 +53,8 @@
         <ClientSettings EnablePostBackOnRowClick="true" />
         <MasterTableView DataKeyNames="HesapID" />
     </gnl:bRadGrid>
-    <asp:Panel ID="pnlDetay" runat="server" />
+    </gnl:bPanel>
+    <asp:Panel ID="pnlDetay" runat="server" Visible="false">
     <gnl:bRadButton ID="btnListeyeDon" runat="server" Text="btnListeyeDon" OnClick="lnkListeyeDon_Click" />
     <asp:Literal ID="litDetayKod" runat="server" />
     <asp:Literal ID="litDetayAd" runat="server" />
@@ -71,6 +72,7 @@
     <gnl:bRadButton ID="btnParaGeldi" runat="server" OnClick="btnParaGeldi_Click" Text="btnParaGeldi" />
     <gnl:bRadButton ID="btnParaCikti" runat="server" OnClick="btnParaCikti_Click" Text="btnParaCikti" />
     <gnl:bRadGrid ID="grdHareketler" runat="server" OnNeedDataSource="grdHareketler_NeedDataSource" />
+    </asp:Panel>
     <telerik:RadWindow ID="rwParaGeldiForm" runat="server">
         <ContentTemplate>
             <asp:Panel ID="pnlParaGeldi" runat="server" />

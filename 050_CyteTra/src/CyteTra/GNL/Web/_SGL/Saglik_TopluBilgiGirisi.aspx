@@ -3,11 +3,18 @@
 <%@ Register Src="~/Component/Selectors/OgretmenSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgretmenSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="SuccessLb" runat="server" Visible="false" Text="SuccessLb" />
-    <gnl:bTabStript ID="bTabStript" runat="server" OnTabClick="BTabStript_TabClick" />
-    <asp:Panel ID="OgrenciPanel" runat="server" />
+    <gnl:bTabStript ID="bTabStript" runat="server" OnTabClick="BTabStript_TabClick" SelectedIndex="0">
+        <Tabs>
+            <rad:Tab ID="Tab1" Text="Tab1" />
+            <rad:Tab ID="Tab2" Text="Tab2" />
+        </Tabs>
+    </gnl:bTabStript>
+    <asp:Panel ID="OgrenciPanel" runat="server">
     <uc:Component_Selectors_OgrenciOkulSelector ID="OgrenciSelectorUC" runat="server" />
-    <asp:Panel ID="OgretmenPanel" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="OgretmenPanel" runat="server">
     <uc:Component_Selectors_OgretmenSelector ID="OgretmenSelectorUC" runat="server" />
+    </asp:Panel>
     <gnl:bPanel ID="BilgiGirisiPanel" runat="server" />
     <gnl:bLabel ID="ErrorLb" runat="server" Visible="false" Text="ErrorLb" />
     <gnl:bLabel ID="GrupLb" runat="server" />

@@ -11,7 +11,7 @@
         <telerik:RadPageView ID="rpvHazirSinavlar" runat="server" />
         <telerik:RadPageView ID="rpvHazirSinavTalebi" runat="server" />
     </telerik:RadMultiPage>
-    <asp:Panel ID="pnlHazirSinavlarTable" runat="server" />
+    <asp:Panel ID="pnlHazirSinavlarTable" runat="server">
     <asp:Repeater ID="rptHazirSinavlar" runat="server" OnItemDataBound="rptHazirSinavlar_ItemDataBound">
         <ItemTemplate>
             <asp:Button ID="btnSinaviSec" runat="server" Text="btnSinaviSec" CommandArgument='<%# Eval("HazirSinavID") %>' OnCommand="BtnSec_Command" CausesValidation="false" />
@@ -21,6 +21,7 @@
             <asp:Panel ID="pnlSistemdeAcik" runat="server" />
         </ItemTemplate>
     </asp:Repeater>
+    </asp:Panel>
     <asp:PlaceHolder ID="phNoRecords" runat="server" />
     <uc:HazirSinavTalebi ID="ucHazirSinavTalebi" runat="server" />
     <asp:HiddenField ID="hdnHazirSinavIDPageLevel" runat="server" />

@@ -9,13 +9,14 @@
     <telerik:RadButton ID="btnNotKaydet" runat="server" OnClick="btnNotKaydet_Click" Text="btnNotKaydet" />
     <telerik:RadButton ID="btnNotTemizle" runat="server" OnClick="btnNotTemizle_OnClick" Text="btnNotTemizle" />
     <telerik:RadButton ID="btnSurecDetaylariEkle" runat="server" OnClick="btnSurecDetaylariEkle_OnClick" Text="btnSurecDetaylariEkle" />
-    <asp:Panel ID="pnlSurecDetaylari" runat="server" />
+    <asp:Panel ID="pnlSurecDetaylari" runat="server">
     <div id="surecDetay" runat="server"></div>
-    <asp:Panel ID="pnlSurecDetaylariListesi" runat="server" />
+    <asp:Panel ID="pnlSurecDetaylariListesi" runat="server">
     <telerik:RadListBox ID="lbSurecDetaylari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="lbSurecDetaylari_SelectedIndexChanged" />
     <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" Text="btnNew" />
     <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" Text="btnDelete" />
     <telerik:RadButton ID="btnExit" runat="server" Text="btnExit" />
+    </asp:Panel>
     <div id="divIcerikTuru" runat="server"></div>
     <div id="icerikTuru" runat="server"></div>
     <telerik:RadComboBox ID="cmbIcerikTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIcerikTuru_SelectedIndexChanged">
@@ -52,5 +53,6 @@
     <asp:Panel ID="InvalidFiles" runat="server" />
     <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />
     <telerik:RadButton ID="btnCancel" runat="server" OnClick="btnCancel_Click" Text="btnCancel" />
+    </asp:Panel>
     <telerik:RadCodeBlock ID="RCB" runat="server" />
 </asp:Content>

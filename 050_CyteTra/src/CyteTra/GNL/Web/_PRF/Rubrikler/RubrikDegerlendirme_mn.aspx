@@ -20,6 +20,24 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
+    <gnl:bDateTimePicker ID="dtpBaslangic" runat="server" />
+    <gnl:bDateTimePicker ID="dtpBitis" runat="server" />
+    <gnl:bButton ID="btnAra" runat="server" OnClick="btnAraClick" />
+    <gnl:bButton ID="btnListele" runat="server" OnClick="btnListeleClick" />
+    <telerik:RadComboBox ID="ddlDers" runat="server" />
+    <asp:HiddenField ID="seciliOgrenciIDHdn" runat="server" />
+    <asp:HiddenField ID="rubrikIDHdn" runat="server" />
+    <asp:HiddenField ID="yarimsecilicheckboxhdn" runat="server" />
+    <asp:HiddenField ID="rubrikOgrenciIDHdn" runat="server" />
+    <gnl:bTextBox ID="txtRubrikTanimi" runat="server" />
+    <gnl:bTextBox ID="txtRubrikKodu" runat="server" />
+    <telerik:RadComboBox ID="ddlSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviye_SelectedIndexChanged" />
+    <asp:HiddenField ID="altGrupIliskiIDHdn" runat="server" />
+    <asp:HiddenField ID="degTipIliskiIDHdn" runat="server" />
+    <asp:Panel ID="pnl_rubric_wrapper" runat="server" Visible="false">
+    <asp:Panel ID="pnlRubrikOgrencileri" runat="server">
+    <telerik:RadComboBox ID="ddlSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSinif_SelectedIndexChanged" />
+    <gnl:bLabel ID="lblseciliogrencibilgilendirme" runat="server" Visible="false" Text="lblseciliogrencibilgilendirme" />
     <telerik:RadGrid ID="grdOgrenciListesi" runat="server" OnSelectedIndexChanged="grdOgrenciListesi_SelectedIndexChanged" OnItemDataBound="grdOgrenciListesi_ItemDataBound">
         <MasterTableView>
             <Columns>
@@ -28,33 +46,11 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <gnl:bDateTimePicker ID="dtpBaslangic" runat="server" />
-    <gnl:bDateTimePicker ID="dtpBitis" runat="server" />
-    <gnl:bButton ID="btnAra" runat="server" OnClick="btnAraClick" />
-    <gnl:bButton ID="btnListele" runat="server" OnClick="btnListeleClick" />
-    <telerik:RadComboBox ID="ddlDers" runat="server" />
-    <asp:Panel ID="pnl_rubric_wrapper" runat="server" />
-    <asp:HiddenField ID="seciliOgrenciIDHdn" runat="server" />
-    <asp:HiddenField ID="rubrikIDHdn" runat="server" />
-    <asp:HiddenField ID="yarimsecilicheckboxhdn" runat="server" />
-    <telerik:RadComboBox ID="ddlSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSinif_SelectedIndexChanged" />
-    <asp:HiddenField ID="rubrikOgrenciIDHdn" runat="server" />
-    <gnl:bTextBox ID="txtAciklama" runat="server" />
-    <div id="kazanimPanel" style="display:none">
-    <telerik:RadEditor ID="RadEditor1" runat="server" />
-    <gnl:bButton ID="btnKazanimKaydet" runat="server" OnClick="btnKazanimKaydet_Click" Text="btnKazanimKaydet" />
-    <gnl:bButton ID="btnKazanimSil" runat="server" OnClick="btnKazanimSil_Click" Text="btnKazanimSil" />
-    </div>
-    <gnl:bTextBox ID="txtRubrikTanimi" runat="server" />
-    <gnl:bTextBox ID="txtRubrikKodu" runat="server" />
-    <telerik:RadComboBox ID="ddlSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviye_SelectedIndexChanged" />
-    <asp:HiddenField ID="altGrupIliskiIDHdn" runat="server" />
-    <asp:HiddenField ID="degTipIliskiIDHdn" runat="server" />
-    <asp:Panel ID="pnlRubrikOgrencileri" runat="server" />
-    <asp:Panel ID="pnlrubrikkazanim_wrapper" runat="server" />
-    <gnl:bLabel ID="lblseciliogrencibilgilendirme" runat="server" Visible="false" Text="lblseciliogrencibilgilendirme" />
-    <asp:Panel ID="apanel" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="apanel" runat="server">
     <gnl:bLabel ID="lbRubrikAdi" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlrubrikkazanim_wrapper" runat="server">
     <asp:DataList ID="grdRubrikKazanimlari" runat="server" OnItemDataBound="grdRubrikKazanimlari_OnItemDataBound">
         <ItemTemplate>
             <asp:Label ID="lblDegTipIliskiID" runat="server" Text='<%# Eval("DegTipIliskiID") %>' style="display:none" />
@@ -78,6 +74,14 @@
             </asp:DataList>
         </ItemTemplate>
     </asp:DataList>
+    <gnl:bTextBox ID="txtAciklama" runat="server" />
+    <div id="kazanimPanel" style="display:none">
+    <telerik:RadEditor ID="RadEditor1" runat="server" />
+    <gnl:bButton ID="btnKazanimKaydet" runat="server" OnClick="btnKazanimKaydet_Click" Text="btnKazanimKaydet" />
+    <gnl:bButton ID="btnKazanimSil" runat="server" OnClick="btnKazanimSil_Click" Text="btnKazanimSil" />
+    </div>
+    </asp:Panel>
+    </asp:Panel>
     <telerik:RadCodeBlock ID="rcbKazanim" runat="server">
         <script type="text/javascript">
             // An outcome's two boxes, reached (chkSeciliMi) and partly reached (chkYarimSeciliMi), exclude

@@ -1,6 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_PRF_Rubrikler_RubrikTanimlari_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <telerik:RadTreeView ID="RadTreeView1" runat="server" OnNodeClick="RadTreeView1_NodeClick" />
     <telerik:RadTreeView ID="btvOgretimProgrami" runat="server" OnNodeExpand="btvOgretimProgrami_NodeExpand">
         <NodeTemplate>
             <asp:HiddenField ID="H7" runat="server" />
@@ -18,13 +17,6 @@
                 <telerik:GridBoundColumn UniqueName="DersAdi" DataField="DersAdi" />
                 <telerik:GridButtonColumn UniqueName="Sec" CommandName="Select" Text="Seç" />
                 <telerik:GridButtonColumn UniqueName="Column6" CommandName="Kazanim" />
-            </Columns>
-        </MasterTableView>
-    </telerik:RadGrid>
-    <telerik:RadGrid ID="grdRubrikKazanimlari" runat="server" OnNeedDataSource="grdRubrikKazanimlari_NeedDataSource" OnItemCreated="grdRubrikKazanimlari_ItemCreated">
-        <MasterTableView AutoGenerateColumns="false">
-            <Columns>
-                <telerik:GridBoundColumn UniqueName="KazanimAciklama" DataField="KazanimAciklama" />
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
@@ -63,7 +55,16 @@
     </telerik:RadComboBox>
     <gnl:bListBox ID="grupLb" runat="server" />
     <asp:HiddenField ID="altGrupIDHdn" runat="server" />
-    <asp:Panel ID="pnlRubrikKazanimlari" runat="server" />
+    <asp:Panel ID="pnlRubrikKazanimlari" runat="server" Visible="false">
+    <telerik:RadTreeView ID="RadTreeView1" runat="server" OnNodeClick="RadTreeView1_NodeClick" />
+    <telerik:RadGrid ID="grdRubrikKazanimlari" runat="server" OnNeedDataSource="grdRubrikKazanimlari_NeedDataSource" OnItemCreated="grdRubrikKazanimlari_ItemCreated">
+        <MasterTableView AutoGenerateColumns="false">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="KazanimAciklama" DataField="KazanimAciklama" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    </asp:Panel>
     <gnl:bPanel ID="BPanel2" runat="server" />
     <gnl:bTextBox ID="grupAdiTxt" runat="server" />
     <gnl:bPanel ID="altGrupPnl" runat="server" />
