@@ -5,10 +5,11 @@
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
     <gnl:bRadioButtonList ID="BRadioButtonList_Ortalama" runat="server" />
     <gnl:bRadioButtonList ID="BRadioButtonList_Siralama" runat="server" />
-    <asp:Panel ID="pnlOrtalamaHesapla" runat="server" />
     <gnl:bRadioButtonList ID="BRadioButtonList_HangiYillar" runat="server" />
     <gnl:bCheckBox ID="BCheckBoxSinifBazinda" runat="server" Text="BCheckBoxSinifBazinda" />
-    <gnl:bRadioButtonList ID="BRadioButtonList_OrtalamaHesapla" runat="server" />
+    <asp:Panel ID="pnlOrtalamaHesapla" runat="server">
+        <gnl:bRadioButtonList ID="BRadioButtonList_OrtalamaHesapla" runat="server" />
+    </asp:Panel>
     <gnl:bRadioButtonList ID="BRadioButtonList_PuanNot" runat="server" />
     <gnl:bTextBox ID="BText_Tarih" runat="server" />
 </asp:Content>

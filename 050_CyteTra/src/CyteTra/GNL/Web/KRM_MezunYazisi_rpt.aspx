@@ -12,12 +12,13 @@
     <gnl:bRadioButton ID="RB_French" runat="server" Text="RB_French" GroupName="Dil" />
     <gnl:bRadioButton ID="RB_Soyad" runat="server" Text="RB_Soyad" GroupName="Siralama" />
     <gnl:bRadioButton ID="RB_Turkce" runat="server" Text="RB_Turkce" GroupName="Dil" />
-    <asp:Panel ID="SeviyelerPanel" runat="server" />
     <gnl:bCheckBox ID="chkImzaGoster" runat="server" Text="chkImzaGoster" />
     <asp:DropDownList ID="ddl_MudurAdi" runat="server" />
     <asp:DropDownList ID="ddl_MudurBasYardimciAdi" runat="server" />
     <gnl:bDropDownList ID="ddl_MudurYardimcisi" runat="server" AutoPostBack="true" OnDataBound="ddl_MudurYardimcisi_DataBound" OnSelectedIndexChanged="ddl_MudurYardimcisi_SelectedIndexChanged" />
-    <asp:CheckBoxList ID="CBL_Seviyeler" runat="server" />
+    <asp:Panel ID="SeviyelerPanel" runat="server" Visible="false">
+        <asp:CheckBoxList ID="CBL_Seviyeler" runat="server" />
+    </asp:Panel>
     <asp:CheckBox ID="CB_DavranisNotlariCiksin" runat="server" />
     <asp:CheckBox ID="CB_HazirlikCiksin" runat="server" />
     <asp:CheckBox ID="CB_YilsonuOrtCiksin" runat="server" />

@@ -6,6 +6,7 @@
     <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <asp:CheckBox ID="TemizlensinCB" runat="server" />
-    <gnl:bGrid ID="grid" runat="server" AutoGenerateColumns="true" OnNeedDataSource="grid_NeedDataSource" />
-    <asp:Panel ID="sonucPnl" runat="server" />
+    <asp:Panel ID="sonucPnl" runat="server">
+        <gnl:bGrid ID="grid" runat="server" AutoGenerateColumns="true" OnNeedDataSource="grid_NeedDataSource" />
+    </asp:Panel>
 </asp:Content>

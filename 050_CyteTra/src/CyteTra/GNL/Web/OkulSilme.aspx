@@ -21,14 +21,16 @@
                 </Columns>
             </MasterTableView>
         </telerik:RadGrid>
-        <div id="divSilButonu" runat="server"></div>
-        <asp:Button ID="btnSecilenleriSil" runat="server" OnClick="btnSecilenleriSil_Click" Text="btnSecilenleriSil" />
-        <asp:Button ID="btnSilmedenDevam" runat="server" OnClick="btnSilmedenDevam_Click" Text="btnSilmedenDevam" />
-        <asp:Panel ID="pnlKimlik" runat="server" />
-        <div id="spnKullaniciAdi" runat="server"></div>
-        <div id="spnSifre" runat="server"></div>
-        <asp:HiddenField ID="hdnKimlikMetni" runat="server" />
-        <asp:Button ID="btnDevamEt" runat="server" OnClick="btnDevamEt_Click" Text="btnDevamEt" />
+        <div id="divSilButonu" runat="server">
+            <asp:Button ID="btnSecilenleriSil" runat="server" OnClick="btnSecilenleriSil_Click" Text="btnSecilenleriSil" />
+            <asp:Button ID="btnSilmedenDevam" runat="server" OnClick="btnSilmedenDevam_Click" Text="btnSilmedenDevam" />
+        </div>
+        <asp:Panel ID="pnlKimlik" runat="server" Visible="false">
+            <div id="spnKullaniciAdi" runat="server"></div>
+            <div id="spnSifre" runat="server"></div>
+            <asp:HiddenField ID="hdnKimlikMetni" runat="server" />
+            <asp:Button ID="btnDevamEt" runat="server" OnClick="btnDevamEt_Click" Text="btnDevamEt" />
+        </asp:Panel>
     </form>
 </body>
 </html>

@@ -8,8 +8,12 @@
             <rad:Tab />
         </Tabs>
     </gnl:bTabStript>
-    <gnl:bDropDownList ID="EskiMektupTarihBDDL" runat="server" />
-    <uc:Component_OgrenciSiralamaAnahtar ID="OSA" runat="server" />
+    <asp:Panel ID="Panel0" runat="server">
+        <uc:Component_OgrenciSiralamaAnahtar ID="OSA" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="Panel1" runat="server">
+        <gnl:bDropDownList ID="EskiMektupTarihBDDL" runat="server" />
+    </asp:Panel>
     <gnl:bButton ID="TaraBtn" runat="server" OnClick="TaraBtn_Click" Text="TaraBtn" />
     <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" SelectedIDUniqueName="OgrenciID" AllowMultiRowSelection="true" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource">
         <MasterTableView DataKeyNames="OgrenciID">
@@ -23,8 +27,6 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <asp:Panel ID="Panel0" runat="server" />
-    <asp:Panel ID="Panel1" runat="server" />
     <gnl:bTextBox ID="SayiBTB" runat="server" />
     <gnl:bRadioButton ID="SolBRadioBtn" runat="server" />
     <gnl:bActionBar ID="VDMBActionBar" runat="server" OnActionBarClick="VDMBActionBar_ActionBarClick" />

@@ -8,11 +8,13 @@
             <rad:Tab Text="Veliye_Devamsizlik_Mektubu_EskiMektup" />
         </Tabs>
     </gnl:bTabStript>
-    <asp:Panel ID="Panel0" runat="server" />
-    <uc:Component_OgrenciSiralamaAnahtar ID="OSA" runat="server" />
-    <asp:Panel ID="Panel1" runat="server" />
-    <gnl:bLabel ID="EskiMektupTarihBLabel" runat="server" />
-    <gnl:bDropDownList ID="EskiMektupTarihBDDL" runat="server" />
+    <asp:Panel ID="Panel0" runat="server">
+        <uc:Component_OgrenciSiralamaAnahtar ID="OSA" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="Panel1" runat="server">
+        <gnl:bLabel ID="EskiMektupTarihBLabel" runat="server" />
+        <gnl:bDropDownList ID="EskiMektupTarihBDDL" runat="server" />
+    </asp:Panel>
     <gnl:bButton ID="TaraBtn" runat="server" OnClick="TaraBtn_Click" Text="TaraBtn" />
     <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" SelectedIDUniqueName="OgrenciID" AllowMultiRowSelection="true" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource">
         <MasterTableView DataKeyNames="OgrenciID">

@@ -8,9 +8,10 @@
 <gnl:bLabel ID="phonewarningLbl" runat="server" />
 <gnl:bGrid ID="TelefonBGrid" runat="server" />
 <gnl:bActionBar ID="PhoneListBActionBar" runat="server" />
-<asp:Panel ID="TelefonPnl" runat="server" />
-<uc:Component_Phone ID="phone" runat="server" />
-<gnl:bButton ID="KaydetBButton" runat="server" OnClick="KaydetBButton_Click" Text="KaydetBButton" />
-<gnl:bButton ID="IptalBButton" runat="server" OnClick="IptalBButton_Click" Text="IptalBButton" />
+<asp:Panel ID="TelefonPnl" runat="server">
+    <uc:Component_Phone ID="phone" runat="server" />
+    <gnl:bButton ID="KaydetBButton" runat="server" OnClick="KaydetBButton_Click" Text="KaydetBButton" />
+    <gnl:bButton ID="IptalBButton" runat="server" OnClick="IptalBButton_Click" Text="IptalBButton" />
+</asp:Panel>
 <gnl:bLoadingPanel ID="loading" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" />

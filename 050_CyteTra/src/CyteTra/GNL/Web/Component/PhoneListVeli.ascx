@@ -6,5 +6,6 @@
 </script>
 <gnl:bActionBar ID="PhoneListBActionBar" runat="server" />
 <gnl:bGrid ID="TelefonBGrid" runat="server" />
-<asp:Panel ID="TelefonPnl" runat="server" />
-<uc:Component_Phone ID="phone" runat="server" />
+<asp:Panel ID="TelefonPnl" runat="server">
+    <uc:Component_Phone ID="phone" runat="server" />
+</asp:Panel>

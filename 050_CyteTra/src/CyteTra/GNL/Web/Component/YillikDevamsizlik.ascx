@@ -2,12 +2,11 @@
 <%@ Register Src="~/Component/OncekiDevamsizlik.ascx" TagPrefix="uc" TagName="Component_OncekiDevamsizlik" %>
 <gnl:bPanel ID="BPanel2" runat="server" />
 <gnl:bPanel ID="BPanel3" runat="server" />
-<gnl:bTextBox ID="CezaTextBox" runat="server" />
-<gnl:bTextBox ID="DershaneDevamsizTextBox" runat="server" />
-<gnl:bTextBox ID="DershaneGecTextBox" runat="server" />
-<asp:Panel ID="DershaneOzetPnl" runat="server" />
-<gnl:bTextBox ID="DershaneToplamTextBox" runat="server" />
-<gnl:bTextBox ID="DevamsizTextBox" runat="server" />
+<asp:Panel ID="DershaneOzetPnl" runat="server">
+    <gnl:bTextBox ID="DershaneDevamsizTextBox" runat="server" />
+    <gnl:bTextBox ID="DershaneGecTextBox" runat="server" />
+    <gnl:bTextBox ID="DershaneToplamTextBox" runat="server" />
+</asp:Panel>
 <gnl:bGrid ID="DevamsizlikGrid" runat="server">
     <MasterTableView>
         <Columns>
@@ -40,12 +39,15 @@
 <gnl:bTextBox ID="SevkTextBox" runat="server" />
 <gnl:bTextBox ID="TutuklamaTextBox" runat="server" />
 <gnl:bTextBox ID="YanginTextBox" runat="server" />
-<asp:Panel ID="ozursuzPnl" runat="server" />
+<asp:Panel ID="ozursuzPnl" runat="server">
+    <gnl:bTextBox ID="CezaTextBox" runat="server" />
+    <gnl:bTextBox ID="DevamsizTextBox" runat="server" />
+    <asp:TextBox ID="txtOzursuz" runat="server" />
+</asp:Panel>
 <gnl:bPanel ID="pnlDevamsizlikDetay" runat="server" />
 <asp:HiddenField ID="DevamsizGunSayisi" runat="server" />
 <asp:TextBox ID="txtEtkisiz" runat="server" />
 <asp:TextBox ID="txtOzurlu" runat="server" />
-<asp:TextBox ID="txtOzursuz" runat="server" />
 <div id="DetayPanelleriContainer" runat="server"></div>
 <asp:HiddenField ID="HiddenSelectorID" runat="server" />
 <asp:HiddenField ID="hdnCol" runat="server" />

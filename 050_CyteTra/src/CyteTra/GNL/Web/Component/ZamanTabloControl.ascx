@@ -24,14 +24,15 @@
     </ItemTemplate>
     <FooterTemplate></table></FooterTemplate>
 </asp:Repeater>
-<asp:Panel ID="pnlDuzenle" runat="server" />
-<asp:Label ID="lblDersBilgi" runat="server" />
-<gnl:bTimeField ID="txtBaslangic" runat="server" />
-<gnl:bTimeField ID="txtBitis" runat="server" />
-<asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
-<asp:Button ID="btnHaftayaUyarla" runat="server" OnClick="btnHaftayaUyarla_Click" Text="btnHaftayaUyarla" />
-<asp:Button ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" />
-<asp:Button ID="btnKapat" runat="server" OnClick="btnKapat_Click" Text="btnKapat" />
+<asp:Panel ID="pnlDuzenle" runat="server" Visible="false">
+    <asp:Label ID="lblDersBilgi" runat="server" />
+    <gnl:bTimeField ID="txtBaslangic" runat="server" />
+    <gnl:bTimeField ID="txtBitis" runat="server" />
+    <asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
+    <asp:Button ID="btnHaftayaUyarla" runat="server" OnClick="btnHaftayaUyarla_Click" Text="btnHaftayaUyarla" />
+    <asp:Button ID="btnSil" runat="server" OnClick="btnSil_Click" Text="btnSil" />
+    <asp:Button ID="btnKapat" runat="server" OnClick="btnKapat_Click" Text="btnKapat" />
+</asp:Panel>
 <asp:HiddenField ID="hfDersSirasi" runat="server" />
 <asp:HiddenField ID="hfGun" runat="server" />
 <asp:HiddenField ID="hfDersSaatID" runat="server" />

@@ -3,9 +3,10 @@
 <div id="divGsaReportShell" runat="server"></div>
 <gnl:bLabel ID="lblEgitimYili" runat="server" />
 <gnl:bDropDownList ID="ddlEgitimYili" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlEgitimYili_SelectedIndexChanged" />
-<asp:Panel ID="pnlOkulFilter" runat="server" />
-<gnl:bLabel ID="lblOkul" runat="server" />
-<gnl:bDropDownList ID="ddlOkul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkul_SelectedIndexChanged" />
+<asp:Panel ID="pnlOkulFilter" runat="server">
+    <gnl:bLabel ID="lblOkul" runat="server" />
+    <gnl:bDropDownList ID="ddlOkul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkul_SelectedIndexChanged" />
+</asp:Panel>
 <gnl:bLabel ID="lblSeviye" runat="server" />
 <gnl:bDropDownList ID="ddlSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviye_SelectedIndexChanged" />
 <gnl:bLabel ID="lblSinif" runat="server" />

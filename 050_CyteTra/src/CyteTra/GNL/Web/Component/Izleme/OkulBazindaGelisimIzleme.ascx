@@ -5,9 +5,10 @@
 <asp:HiddenField ID="hdnblinkPrint" runat="server" />
 <gnl:bLabel ID="bLabelOkulAdi" runat="server" />
 <div id="divSinav" runat="server"></div>
-<asp:Panel ID="pnlOkulFilter" runat="server" />
-<gnl:bLabel ID="bLabelOkul" runat="server" />
-<gnl:bDropDownList ID="bDropDownList_Okul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Okul_SelectedIndexChanged" />
+<asp:Panel ID="pnlOkulFilter" runat="server">
+    <gnl:bLabel ID="bLabelOkul" runat="server" />
+    <gnl:bDropDownList ID="bDropDownList_Okul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Okul_SelectedIndexChanged" />
+</asp:Panel>
 <gnl:bLabel ID="bLabelEgitimYili" runat="server" />
 <gnl:bDropDownList ID="bDropDownListEgitimYili" runat="server" />
 <gnl:bLabel ID="bLabelSinavTuru" runat="server" />
@@ -28,8 +29,9 @@
 <gnl:bLabel ID="bLabelMetrik" runat="server" />
 <asp:RadioButtonList ID="rblMetric" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rblMetric_SelectedIndexChanged" />
 <gnl:bLinkButton ID="btnExcelExport" runat="server" OnClick="btnExcelExport_Click" Text="btnExcelExport" />
-<asp:Panel ID="pnlStartHint" runat="server" />
-<gnl:bLabel ID="lblStartHint" runat="server" />
+<asp:Panel ID="pnlStartHint" runat="server">
+    <gnl:bLabel ID="lblStartHint" runat="server" />
+</asp:Panel>
 <asp:HiddenField ID="hfChartData" runat="server" />
 <asp:Panel ID="pnlYaziliHint" runat="server" />
 <gnl:bLabel ID="aciklamaLbl" runat="server" />

@@ -36,12 +36,13 @@
 <gnl:bTextBox ID="AciklamaBTextBox" runat="server" />
 <uc:KullaniciBilgisi ID="kullaniciBilgi" runat="server" />
 <gnl:bLegendLabel ID="bLegendLabel_KullaniciBilgi" runat="server" />
-<asp:Panel ID="pnlMeslekTanim" runat="server" />
-<gnl:bLabel ID="MeslekTanimBaslikBLabel" runat="server" />
-<asp:TextBox ID="grupAdiTxt" runat="server" />
-<gnl:bButton ID="duzenleBtn" runat="server" OnClick="duzenleBtn_Click" CausesValidation="false" Text="duzenleBtn" />
-<gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" CausesValidation="false" Text="silBtn" />
-<gnl:bButton ID="yeniBtn" runat="server" OnClick="yeniBtn_Click" CausesValidation="false" Text="yeniBtn" />
-<gnl:bListBox ID="grupLb" runat="server" />
-<gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" CausesValidation="false" Text="kapatBtn" />
-<asp:HiddenField ID="meslekIDHdn" runat="server" />
+<asp:Panel ID="pnlMeslekTanim" runat="server" Visible="false">
+    <gnl:bLabel ID="MeslekTanimBaslikBLabel" runat="server" />
+    <asp:TextBox ID="grupAdiTxt" runat="server" />
+    <gnl:bButton ID="duzenleBtn" runat="server" OnClick="duzenleBtn_Click" CausesValidation="false" Text="duzenleBtn" />
+    <gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" CausesValidation="false" Text="silBtn" />
+    <gnl:bButton ID="yeniBtn" runat="server" OnClick="yeniBtn_Click" CausesValidation="false" Text="yeniBtn" />
+    <gnl:bListBox ID="grupLb" runat="server" />
+    <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" CausesValidation="false" Text="kapatBtn" />
+    <asp:HiddenField ID="meslekIDHdn" runat="server" />
+</asp:Panel>

@@ -37,7 +37,8 @@
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
-<asp:Panel ID="pnlServisProgrami" runat="server" />
-<asp:Literal ID="ltServisProgramiBaslik" runat="server" />
-<asp:Literal ID="ltServisProgrami" runat="server" />
+<asp:Panel ID="pnlServisProgrami" runat="server" Visible="false">
+    <asp:Literal ID="ltServisProgramiBaslik" runat="server" />
+    <asp:Literal ID="ltServisProgrami" runat="server" />
+</asp:Panel>
 <gnl:bButton ID="btnGuncelle" runat="server" OnClick="btnGuncelle_Click" Text="btnGuncelle" />

@@ -1,7 +1,8 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_DersSelector" %>
 <gnl:bPanel ID="Pnl" runat="server" />
-<gnl:bDropDownList ID="SinifBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="SinifBDropDownList_SelectedIndexChanged" />
-<asp:Panel ID="ddPanel" runat="server" />
+<asp:Panel ID="ddPanel" runat="server">
+    <gnl:bDropDownList ID="SinifBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="SinifBDropDownList_SelectedIndexChanged" />
+</asp:Panel>
 <gnl:bGrid ID="BGrid" runat="server" OnNeedDataSource="BGrid_NeedDataSource" OnItemDataBound="BGrid_ItemDataBound">
     <MasterTableView>
         <Columns>

@@ -3,17 +3,18 @@
 <gnl:bWindow ID="bWindow" runat="server" />
 <gnl:bLinkButton ID="btnSinavSecimi" runat="server" Text="btnSinavSecimi" />
 <gnl:bLegendLabel ID="lblSinavSecimAciklama" runat="server" />
-<asp:Panel ID="pnlOkulSecimi" runat="server" />
-<gnl:bLegendLabel ID="legendLabelOkullar" runat="server" />
-<gnl:bGrid ID="grdKurumOkullariSinavOkullari" runat="server" SelectedIDUniqueName="OkulID" OnItemDataBound="grdKurumOkullariSinavOkullari_ItemDataBound" OnSelectedIndexChanged="grdKurumOkullariSinavOkullari_SelectedIndexChanged" AutoGenerateColumns="false">
-    <ClientSettings EnablePostBackOnRowClick="true" />
-    <MasterTableView DataKeyNames="OkulID">
-        <Columns>
-            <rad:GridBoundColumn DataField="OkulID" UniqueName="OkulID" Display="false" />
-            <rad:GridBoundColumn DataField="OkulAdi" UniqueName="OkulAdi" />
-        </Columns>
-    </MasterTableView>
-</gnl:bGrid>
+<asp:Panel ID="pnlOkulSecimi" runat="server">
+    <gnl:bLegendLabel ID="legendLabelOkullar" runat="server" />
+    <gnl:bGrid ID="grdKurumOkullariSinavOkullari" runat="server" SelectedIDUniqueName="OkulID" OnItemDataBound="grdKurumOkullariSinavOkullari_ItemDataBound" OnSelectedIndexChanged="grdKurumOkullariSinavOkullari_SelectedIndexChanged" AutoGenerateColumns="false">
+        <ClientSettings EnablePostBackOnRowClick="true" />
+        <MasterTableView DataKeyNames="OkulID">
+            <Columns>
+                <rad:GridBoundColumn DataField="OkulID" UniqueName="OkulID" Display="false" />
+                <rad:GridBoundColumn DataField="OkulAdi" UniqueName="OkulAdi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+</asp:Panel>
 <uc:OgrenciSinavBilgileri ID="SinavBilgisiViewer" runat="server" />
 <gnl:bGrid ID="grdSinavSorumlulari" runat="server" OnItemDataBound="grdSinavSorumlulari_ItemDataBound" OnItemCommand="grdSinavSorumlulari_ItemCommand" OnNeedDataSource="grdSinavSorumlulari_NeedDataSource" AutoGenerateColumns="false">
     <MasterTableView>

@@ -9,8 +9,9 @@
 <gnl:bDropDownList ID="ddlOgrBilgiGirisTuru" runat="server" />
 <gnl:bHelpLabel ID="bLabel1" runat="server" />
 <div id="divPage" runat="server"></div>
-<asp:Panel ID="pnlPage" runat="server" />
-<uc:SistemdekiOgrencilerdenAktarma ID="sistemdekiOgrencilerdenAktarma" runat="server" />
-<uc:SistemdekiAdayOgrencilerdenAktarma ID="sistemdekiAdayOgrencilerdenAktarma" runat="server" />
-<uc:SinavOgrencileri ID="SinavOgrencileri" runat="server" />
+<asp:Panel ID="pnlPage" runat="server" Visible="false">
+    <uc:SistemdekiOgrencilerdenAktarma ID="sistemdekiOgrencilerdenAktarma" runat="server" />
+    <uc:SistemdekiAdayOgrencilerdenAktarma ID="sistemdekiAdayOgrencilerdenAktarma" runat="server" />
+    <uc:SinavOgrencileri ID="SinavOgrencileri" runat="server" />
+</asp:Panel>
 <asp:HiddenField ID="hdn" runat="server" />

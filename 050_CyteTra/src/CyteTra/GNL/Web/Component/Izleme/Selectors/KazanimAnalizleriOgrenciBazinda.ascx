@@ -1,7 +1,8 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Izleme.Selectors.KazanimAnalizleriOgrenciBazinda" %>
-<asp:Panel ID="pnlOkulFilter" runat="server" />
-<gnl:bLabel ID="bLabelOkul" runat="server" />
-<gnl:bDropDownList ID="bDropDownList_Okul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Okul_SelectedIndexChanged" />
+<asp:Panel ID="pnlOkulFilter" runat="server">
+    <gnl:bLabel ID="bLabelOkul" runat="server" />
+    <gnl:bDropDownList ID="bDropDownList_Okul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Okul_SelectedIndexChanged" />
+</asp:Panel>
 <div id="tdSeviye" runat="server"></div>
 <gnl:bLabel ID="bLabelSeviye" runat="server" />
 <gnl:bDropDownList ID="bDropDownList_Seviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_Seviye_SelectedIndexChanged" />
