@@ -15,17 +15,18 @@
     <gnl:bTextBox ID="OnayBTextBox" runat="server" />
     <gnl:bTextBox ID="UnvanBTextBox" runat="server" />
     <gnl:bTextBox ID="YanBransiBTextBox" runat="server" />
-    <gnl:bCustomValidator ID="filesizeCvl" runat="server" />
     <asp:Literal ID="ltOgretmen" runat="server" />
     <asp:TextBox ID="txtUnvanFra" runat="server" />
     <asp:TextBox ID="txtUnvanIng" runat="server" />
     <asp:Image ID="imzaImg" runat="server" />
     <asp:CustomValidator ID="UniqueKeyCV" runat="server" OnServerValidate="UniqueKeyCV_ServerValidate" />
-    <asp:FileUpload ID="fuImza" runat="server" />
-    <asp:PlaceHolder ID="phImzaYukle" runat="server" />
+    <asp:PlaceHolder ID="phImzaYukle" runat="server">
+        <asp:FileUpload ID="fuImza" runat="server" />
+        <gnl:bCustomValidator ID="filesizeCvl" runat="server" />
+        <asp:CustomValidator ID="fileExtensionCvl" runat="server" Text="fileExtensionCvl" />
+    </asp:PlaceHolder>
     <asp:PlaceHolder ID="phImzaNot" runat="server" />
     <asp:PlaceHolder ID="phImzaBos" runat="server" />
-    <asp:CustomValidator ID="fileExtensionCvl" runat="server" Text="fileExtensionCvl" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <gnl:bWindow ID="BWindow1" runat="server" ClientCallBackFunction="CallBackFunction" />
     <telerik:RadCodeBlock ID="rcbPencere" runat="server">

@@ -4,9 +4,10 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" Text="BLabelKaydedildi" />
     <gnl:bLabel ID="lblWarning" runat="server" />
-    <asp:Panel ID="UpdatePnl" runat="server" />
-    <uc:OgretmenTabs ID="ogretmenTabs" runat="server" />
-    <gnl:bPanel ID="mainPnl" runat="server" />
-    <uc:Component_Ogretmen_OgretmenDetay ID="ogretmenDetay" runat="server" />
-    <gnl:bActionBar ID="OgretmenBActionBar" runat="server" OnActionBarClick="OgretmenBActionBar_ActionBarClick" />
+    <asp:Panel ID="UpdatePnl" runat="server">
+        <uc:OgretmenTabs ID="ogretmenTabs" runat="server" />
+        <gnl:bPanel ID="mainPnl" runat="server" />
+        <uc:Component_Ogretmen_OgretmenDetay ID="ogretmenDetay" runat="server" />
+        <gnl:bActionBar ID="OgretmenBActionBar" runat="server" OnActionBarClick="OgretmenBActionBar_ActionBarClick" />
+    </asp:Panel>
 </asp:Content>

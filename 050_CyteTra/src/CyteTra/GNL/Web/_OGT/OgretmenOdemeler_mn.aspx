@@ -15,24 +15,26 @@
     <asp:Literal ID="litOgretmenTc" runat="server" />
     <asp:Label ID="lblTurBadge" runat="server" />
     <asp:HiddenField ID="hfOgretmenKadrolu" runat="server" />
-    <asp:Panel ID="pnlUcretli" runat="server" />
-    <asp:Literal ID="litSaatlikUcretBaslik" runat="server" />
-    <asp:Literal ID="litDersSaatLabel" runat="server" />
-    <asp:Literal ID="litEtutSaatLabel" runat="server" />
-    <gnl:bTextBox ID="txtDersSaatUcreti" runat="server" />
-    <gnl:bTextBox ID="txtEtutSaatUcreti" runat="server" />
-    <asp:Literal ID="litSozlesmeBaslangicLabelU" runat="server" />
-    <asp:Literal ID="litSozlesmeBitisLabelU" runat="server" />
-    <gnl:bDateTimePicker ID="dtSozlesmeBaslangicUcretli" runat="server" />
-    <gnl:bDateTimePicker ID="dtSozlesmeBitisUcretli" runat="server" />
-    <asp:Panel ID="pnlKadrolu" runat="server" />
-    <asp:Literal ID="litMaasBilgileriBaslik" runat="server" />
-    <asp:Literal ID="litAylikMaasLabel" runat="server" />
-    <asp:Literal ID="litSozlesmeBaslangicLabel" runat="server" />
-    <asp:Literal ID="litSozlesmeBitisLabel" runat="server" />
-    <gnl:bTextBox ID="txtAylikMaas" runat="server" />
-    <gnl:bDateTimePicker ID="dtSozlesmeBaslangic" runat="server" />
-    <gnl:bDateTimePicker ID="dtSozlesmeBitis" runat="server" />
+    <asp:Panel ID="pnlUcretli" runat="server">
+        <asp:Literal ID="litSaatlikUcretBaslik" runat="server" />
+        <asp:Literal ID="litDersSaatLabel" runat="server" />
+        <asp:Literal ID="litEtutSaatLabel" runat="server" />
+        <gnl:bTextBox ID="txtDersSaatUcreti" runat="server" />
+        <gnl:bTextBox ID="txtEtutSaatUcreti" runat="server" />
+        <asp:Literal ID="litSozlesmeBaslangicLabelU" runat="server" />
+        <asp:Literal ID="litSozlesmeBitisLabelU" runat="server" />
+        <gnl:bDateTimePicker ID="dtSozlesmeBaslangicUcretli" runat="server" />
+        <gnl:bDateTimePicker ID="dtSozlesmeBitisUcretli" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlKadrolu" runat="server">
+        <asp:Literal ID="litMaasBilgileriBaslik" runat="server" />
+        <asp:Literal ID="litAylikMaasLabel" runat="server" />
+        <asp:Literal ID="litSozlesmeBaslangicLabel" runat="server" />
+        <asp:Literal ID="litSozlesmeBitisLabel" runat="server" />
+        <gnl:bTextBox ID="txtAylikMaas" runat="server" />
+        <gnl:bDateTimePicker ID="dtSozlesmeBaslangic" runat="server" />
+        <gnl:bDateTimePicker ID="dtSozlesmeBitis" runat="server" />
+    </asp:Panel>
     <asp:Panel ID="pnlSozlesmeDetay" runat="server" />
     <asp:Literal ID="litMaliYilLabel" runat="server" />
     <gnl:bDropDownList ID="ddlMaliYil" runat="server" />

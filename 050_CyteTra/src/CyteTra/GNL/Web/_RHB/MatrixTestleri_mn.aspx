@@ -40,9 +40,10 @@
         </MasterTableView>
     </gnl:bGrid>
     <asp:Image ID="imgSoru" runat="server" />
-    <uc:Component_Rehberlik_MatrixSoruSelector ID="matrixSoruSelector" runat="server" />
     <asp:Panel ID="pnlSecenekler" runat="server" />
-    <asp:Panel ID="pnlSoruSecimi" runat="server" />
+    <asp:Panel ID="pnlSoruSecimi" runat="server">
+        <uc:Component_Rehberlik_MatrixSoruSelector ID="matrixSoruSelector" runat="server" />
+    </asp:Panel>
     <gnl:bPanel ID="pnlSoruTanimlari" runat="server" />
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
     <gnl:bTextBox ID="txtCevaplamaSuresi" runat="server" />

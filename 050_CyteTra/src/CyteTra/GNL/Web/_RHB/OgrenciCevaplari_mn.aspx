@@ -15,10 +15,11 @@
     <asp:Literal ID="ltKatilimSayi" runat="server" />
     <asp:Literal ID="ltCevapKim" runat="server" />
     <asp:Literal ID="ltCevaplar" runat="server" />
-    <asp:Panel ID="pnlCevapAksiyon" runat="server" />
-    <asp:Literal ID="ltEksikNot" runat="server" />
-    <asp:LinkButton ID="btnCevapSil" runat="server" OnClick="btnCevapSil_Click" Text="btnCevapSil" />
-    <asp:LinkButton ID="btnCevapKaydet" runat="server" OnClick="btnCevapKaydet_Click" Text="Kaydet" />
+    <asp:Panel ID="pnlCevapAksiyon" runat="server">
+        <asp:Literal ID="ltEksikNot" runat="server" />
+        <asp:LinkButton ID="btnCevapSil" runat="server" OnClick="btnCevapSil_Click" Text="btnCevapSil" />
+        <asp:LinkButton ID="btnCevapKaydet" runat="server" OnClick="btnCevapKaydet_Click" Text="Kaydet" />
+    </asp:Panel>
     <asp:HiddenField ID="hfTestID" runat="server" />
     <asp:HiddenField ID="hfPencere" runat="server" />
     <asp:HiddenField ID="hfKatilimciID" runat="server" />

@@ -4,44 +4,46 @@
     <asp:Panel ID="pnlMesaj" runat="server" Visible="false" EnableViewState="false">
         <asp:Literal ID="ltMesaj" runat="server" />
     </asp:Panel>
-    <asp:Panel ID="pnlListe" runat="server" />
-    <asp:LinkButton ID="btnYeniTest" runat="server" OnClick="btnYeniTest_Click" Text="btnYeniTest" />
-    <asp:TextBox ID="txtAra" runat="server" />
-    <asp:DropDownList ID="ddlFiltreTur" runat="server" />
-    <asp:DropDownList ID="ddlFiltreRol" runat="server" />
-    <asp:DropDownList ID="ddlFiltreDurum" runat="server" />
-    <input type="text" id="dtBas" runat="server" />
-    <input type="text" id="dtBit" runat="server" />
-    <asp:LinkButton ID="btnUygula" runat="server" Text="btnUygula" />
-    <asp:Literal ID="ltKpi" runat="server" />
-    <asp:Literal ID="ltListe" runat="server" />
-    <asp:Literal ID="ltOzet" runat="server" />
-    <asp:Literal ID="ltSayfalar" runat="server" />
-    <asp:Panel ID="pnlForm" runat="server" />
-    <asp:Literal ID="ltFormBaslik" runat="server" />
-    <asp:Literal ID="ltFormMeta" runat="server" />
-    <asp:LinkButton ID="btnListeyeDon" runat="server" OnClick="btnListeyeDon_Click" Text="btnListeyeDon" />
-    <asp:DropDownList ID="ddlTestTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTestTuru_Changed" />
-    <asp:Literal ID="ltTurIpucu" runat="server" />
-    <asp:TextBox ID="txtTestNo" runat="server" />
-    <input type="text" id="dtTarih" runat="server" />
-    <input type="text" id="tmBas" runat="server" />
-    <input type="text" id="dtBitTarih" runat="server" />
-    <input type="text" id="tmBit" runat="server" />
-    <asp:TextBox ID="txtAciklama" runat="server" />
-    <asp:DropDownList ID="ddlUygulanacakRol" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlUygulanacakRol_Changed" />
-    <asp:Panel ID="pnlSinif" runat="server">
-        <asp:DropDownList ID="ddlSinif" runat="server" />
+    <asp:Panel ID="pnlListe" runat="server">
+        <asp:LinkButton ID="btnYeniTest" runat="server" OnClick="btnYeniTest_Click" Text="btnYeniTest" />
+        <asp:TextBox ID="txtAra" runat="server" />
+        <asp:DropDownList ID="ddlFiltreTur" runat="server" />
+        <asp:DropDownList ID="ddlFiltreRol" runat="server" />
+        <asp:DropDownList ID="ddlFiltreDurum" runat="server" />
+        <input type="text" id="dtBas" runat="server" />
+        <input type="text" id="dtBit" runat="server" />
+        <asp:LinkButton ID="btnUygula" runat="server" Text="btnUygula" />
+        <asp:Literal ID="ltKpi" runat="server" />
+        <asp:Literal ID="ltListe" runat="server" />
+        <asp:Literal ID="ltOzet" runat="server" />
+        <asp:Literal ID="ltSayfalar" runat="server" />
     </asp:Panel>
-    <asp:TextBox ID="txtYonerge" runat="server" />
-    <input type="checkbox" id="chkBosForm" runat="server" />
-    <asp:Panel ID="pnlVeliGorsun" runat="server">
-        <input type="checkbox" id="chkVeliGorsun" runat="server" />
+    <asp:Panel ID="pnlForm" runat="server">
+        <asp:Literal ID="ltFormBaslik" runat="server" />
+        <asp:Literal ID="ltFormMeta" runat="server" />
+        <asp:LinkButton ID="btnListeyeDon" runat="server" OnClick="btnListeyeDon_Click" Text="btnListeyeDon" />
+        <asp:DropDownList ID="ddlTestTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTestTuru_Changed" />
+        <asp:Literal ID="ltTurIpucu" runat="server" />
+        <asp:TextBox ID="txtTestNo" runat="server" />
+        <input type="text" id="dtTarih" runat="server" />
+        <input type="text" id="tmBas" runat="server" />
+        <input type="text" id="dtBitTarih" runat="server" />
+        <input type="text" id="tmBit" runat="server" />
+        <asp:TextBox ID="txtAciklama" runat="server" />
+        <asp:DropDownList ID="ddlUygulanacakRol" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlUygulanacakRol_Changed" />
+        <asp:Panel ID="pnlSinif" runat="server">
+            <asp:DropDownList ID="ddlSinif" runat="server" />
+        </asp:Panel>
+        <asp:TextBox ID="txtYonerge" runat="server" />
+        <input type="checkbox" id="chkBosForm" runat="server" />
+        <asp:Panel ID="pnlVeliGorsun" runat="server">
+            <input type="checkbox" id="chkVeliGorsun" runat="server" />
+        </asp:Panel>
+        <input type="checkbox" id="chkOnline" runat="server" />
+        <asp:Literal ID="ltSorular" runat="server" />
+        <asp:LinkButton ID="btnVazgec" runat="server" Text="btnVazgec" />
+        <asp:LinkButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     </asp:Panel>
-    <input type="checkbox" id="chkOnline" runat="server" />
-    <asp:Literal ID="ltSorular" runat="server" />
-    <asp:LinkButton ID="btnVazgec" runat="server" Text="btnVazgec" />
-    <asp:LinkButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
     <asp:HiddenField ID="hfGorunum" runat="server" />
     <asp:HiddenField ID="hfSayfa" runat="server" />
     <asp:HiddenField ID="hfTestID" runat="server" />

@@ -7,143 +7,154 @@
     </asp:Panel>
     <asp:Literal ID="ltSekmeler" runat="server" />
     <asp:LinkButton ID="btnSekme" runat="server" OnClick="btnSekme_Click" />
-    <asp:Panel ID="pnlTest" runat="server" />
-    <asp:Literal ID="ltTestListe" runat="server" />
-    <asp:Literal ID="ltTestOzet" runat="server" />
-    <asp:Panel ID="pnlBolum" runat="server" />
-    <asp:LinkButton ID="btnYeniBolum" runat="server" Text="btnYeniBolum" />
-    <asp:DropDownList ID="ddlBolumTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="Filtre_Changed" />
-    <asp:Literal ID="ltBolumListe" runat="server" />
-    <asp:Panel ID="pnlSoru" runat="server" />
-    <asp:LinkButton ID="btnYeniSoru" runat="server" Text="btnYeniSoru" />
-    <asp:DropDownList ID="ddlSoruTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="Filtre_Changed" />
-    <asp:DropDownList ID="ddlSoruBolum" runat="server" AutoPostBack="true" OnSelectedIndexChanged="Filtre_Changed" />
-    <asp:Literal ID="ltSoruListe" runat="server" />
-    <asp:Literal ID="ltSoruOzet" runat="server" />
-    <asp:Panel ID="pnlUygulama" runat="server" />
-    <asp:LinkButton ID="btnUygulamaKaydet" runat="server" OnClick="btnUygulamaKaydet_Click" Text="btnUygulamaKaydet" />
-    <asp:DropDownList ID="ddlUygulamaTur" runat="server" AutoPostBack="true" OnSelectedIndexChanged="UygulamaTur_Changed" />
-    <asp:Literal ID="ltSeviyeler" runat="server" />
-    <asp:Panel ID="pnlHesaplama" runat="server" />
-    <asp:DropDownList ID="ddlHesTur" runat="server" AutoPostBack="true" OnSelectedIndexChanged="HesTur_Changed" />
-    <asp:Panel ID="fvHesTest" runat="server">
-        <asp:DropDownList ID="ddlHesTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="Filtre_Changed" />
+    <asp:Panel ID="pnlTest" runat="server">
+        <asp:Literal ID="ltTestListe" runat="server" />
+        <asp:Literal ID="ltTestOzet" runat="server" />
+        <asp:Literal ID="ltTestSayfalar" runat="server" />
+        <asp:TextBox ID="txtTestAdi" runat="server" />
+        <asp:DropDownList ID="ddlUygulama" runat="server" />
+        <asp:DropDownList ID="ddlHesaplama" runat="server" />
+        <input type="checkbox" id="chkKisiBagimsiz" runat="server" />
+        <input type="checkbox" id="chkGrup" runat="server" />
+        <input type="checkbox" id="chkBolum" runat="server" />
+        <input type="checkbox" id="chkPuanTablo" runat="server" />
+        <input type="checkbox" id="chkSinif" runat="server" />
+        <input type="checkbox" id="chkOlumlu" runat="server" />
+        <asp:TextBox ID="txtNedirNicin" runat="server" />
+        <asp:TextBox ID="txtYanitlanmasi" runat="server" />
+        <asp:TextBox ID="txtPuanlanmasi" runat="server" />
+        <asp:TextBox ID="txtYorumlanmasi" runat="server" />
+        <asp:LinkButton ID="btnTestKaydet" runat="server" Text="Kaydet" OnClick="btnTestKaydet_Click" />
     </asp:Panel>
-    <asp:Panel ID="pnlHesNot" runat="server">
-        <asp:Literal ID="ltHesNot" runat="server" />
+    <asp:Panel ID="pnlBolum" runat="server">
+        <asp:LinkButton ID="btnYeniBolum" runat="server" Text="btnYeniBolum" />
+        <asp:DropDownList ID="ddlBolumTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="Filtre_Changed" />
+        <asp:Literal ID="ltBolumListe" runat="server" />
+        <asp:DropDownList ID="ddlBolumModalTest" runat="server" />
+        <asp:TextBox ID="txtBolumNo" runat="server" />
+        <asp:TextBox ID="txtBolumTanimi" runat="server" />
+        <asp:LinkButton ID="btnBolumKaydet" runat="server" Text="Kaydet" OnClick="btnBolumKaydet_Click" />
     </asp:Panel>
-    <asp:Panel ID="pnlPuanRanji" runat="server">
-        <asp:TextBox ID="txtMinPuan" runat="server" />
-        <asp:TextBox ID="txtMaxPuan" runat="server" />
+    <asp:Panel ID="pnlSoru" runat="server">
+        <asp:LinkButton ID="btnYeniSoru" runat="server" Text="btnYeniSoru" />
+        <asp:DropDownList ID="ddlSoruTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="Filtre_Changed" />
+        <asp:DropDownList ID="ddlSoruBolum" runat="server" AutoPostBack="true" OnSelectedIndexChanged="Filtre_Changed" />
+        <asp:Literal ID="ltSoruListe" runat="server" />
+        <asp:Literal ID="ltSoruOzet" runat="server" />
+        <asp:Literal ID="ltSoruSayfalar" runat="server" />
+        <asp:DropDownList ID="ddlSoruModalTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="SoruModalTest_Changed" />
+        <asp:TextBox ID="txtSoruNo" runat="server" />
+        <asp:TextBox ID="txtSoruMetni" runat="server" />
+        <asp:DropDownList ID="ddlSoruBolumSec" runat="server" />
+        <asp:LinkButton ID="btnSoruModalKaydet" runat="server" Text="Kaydet" OnClick="btnSoruModalKaydet_Click" />
     </asp:Panel>
-    <asp:Panel ID="pnlPuanYorum" runat="server">
-        <asp:Literal ID="ltPuanYorum" runat="server" />
-        <asp:TextBox ID="txtYorumBas" runat="server" />
-        <asp:TextBox ID="txtYorumBit" runat="server" />
-        <asp:TextBox ID="txtYorumMetni" runat="server" />
-        <asp:LinkButton ID="btnPuanYorumEkle" runat="server" OnClick="btnPuanYorumEkle_Click" Text="btnPuanYorumEkle" />
+    <asp:Panel ID="pnlUygulama" runat="server">
+        <asp:LinkButton ID="btnUygulamaKaydet" runat="server" OnClick="btnUygulamaKaydet_Click" Text="btnUygulamaKaydet" />
+        <asp:DropDownList ID="ddlUygulamaTur" runat="server" AutoPostBack="true" OnSelectedIndexChanged="UygulamaTur_Changed" />
+        <asp:Literal ID="ltSeviyeler" runat="server" />
+        <asp:Literal ID="ltSeviyeBilgisi" runat="server" />
+        <asp:Literal ID="ltSiraTipi" runat="server" />
+        <asp:Literal ID="ltPuanlama" runat="server" />
     </asp:Panel>
-    <asp:Panel ID="pnlMaddeYorum" runat="server">
-        <asp:Literal ID="ltMaddeYorum" runat="server" />
-        <asp:TextBox ID="txtMaddeNo" runat="server" />
-        <asp:TextBox ID="txtMaddeYorum" runat="server" />
-        <asp:TextBox ID="txtMaddeKisaltma" runat="server" />
-        <asp:LinkButton ID="btnMaddeYorumEkle" runat="server" OnClick="btnMaddeYorumEkle_Click" Text="btnMaddeYorumEkle" />
-    </asp:Panel>
-    <asp:Panel ID="pnlArkadas" runat="server">
-        <asp:Panel ID="fvArkSecilen" runat="server">
-            <asp:TextBox ID="txtSecilenSayi" runat="server" />
+    <asp:Panel ID="pnlHesaplama" runat="server">
+        <asp:DropDownList ID="ddlHesTur" runat="server" AutoPostBack="true" OnSelectedIndexChanged="HesTur_Changed" />
+        <asp:Panel ID="fvHesTest" runat="server">
+            <asp:DropDownList ID="ddlHesTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="Filtre_Changed" />
         </asp:Panel>
-        <asp:Panel ID="fvArkHn" runat="server">
-            <asp:TextBox ID="txtHnSayi" runat="server" />
+        <asp:Panel ID="pnlHesNot" runat="server">
+            <asp:Literal ID="ltHesNot" runat="server" />
         </asp:Panel>
-        <asp:Panel ID="fvArkHm" runat="server">
-            <asp:TextBox ID="txtHmSayi" runat="server" />
+        <asp:Panel ID="pnlPuanRanji" runat="server">
+            <asp:TextBox ID="txtMinPuan" runat="server" />
+            <asp:TextBox ID="txtMaxPuan" runat="server" />
         </asp:Panel>
-        <asp:LinkButton ID="btnArkadasKaydet" runat="server" OnClick="btnArkadasKaydet_Click" Text="btnArkadasKaydet" />
-    </asp:Panel>
-    <asp:Panel ID="pnlHesBilgi" runat="server">
-        <asp:Literal ID="ltHesBilgi" runat="server" />
+        <asp:Panel ID="pnlPuanYorum" runat="server">
+            <asp:Literal ID="ltPuanYorum" runat="server" />
+            <asp:TextBox ID="txtYorumBas" runat="server" />
+            <asp:TextBox ID="txtYorumBit" runat="server" />
+            <asp:TextBox ID="txtYorumMetni" runat="server" />
+            <asp:LinkButton ID="btnPuanYorumEkle" runat="server" OnClick="btnPuanYorumEkle_Click" Text="btnPuanYorumEkle" />
+        </asp:Panel>
+        <asp:Panel ID="pnlMaddeYorum" runat="server">
+            <asp:Literal ID="ltMaddeYorum" runat="server" />
+            <asp:TextBox ID="txtMaddeNo" runat="server" />
+            <asp:TextBox ID="txtMaddeYorum" runat="server" />
+            <asp:TextBox ID="txtMaddeKisaltma" runat="server" />
+            <asp:LinkButton ID="btnMaddeYorumEkle" runat="server" OnClick="btnMaddeYorumEkle_Click" Text="btnMaddeYorumEkle" />
+        </asp:Panel>
+        <asp:Panel ID="pnlArkadas" runat="server">
+            <asp:Panel ID="fvArkSecilen" runat="server">
+                <asp:TextBox ID="txtSecilenSayi" runat="server" />
+            </asp:Panel>
+            <asp:Panel ID="fvArkHn" runat="server">
+                <asp:TextBox ID="txtHnSayi" runat="server" />
+            </asp:Panel>
+            <asp:Panel ID="fvArkHm" runat="server">
+                <asp:TextBox ID="txtHmSayi" runat="server" />
+            </asp:Panel>
+            <asp:LinkButton ID="btnArkadasKaydet" runat="server" OnClick="btnArkadasKaydet_Click" Text="btnArkadasKaydet" />
+        </asp:Panel>
+        <asp:Panel ID="pnlHesBilgi" runat="server">
+            <asp:Literal ID="ltHesBilgi" runat="server" />
+        </asp:Panel>
     </asp:Panel>
     <asp:HiddenField ID="hfSekme" runat="server" />
     <asp:HiddenField ID="hfKayitID" runat="server" />
     <asp:HiddenField ID="hfSilID" runat="server" />
     <asp:HiddenField ID="hfSilTur" runat="server" />
-    <asp:TextBox ID="txtTestAdi" runat="server" />
-    <asp:DropDownList ID="ddlUygulama" runat="server" />
-    <asp:DropDownList ID="ddlHesaplama" runat="server" />
-    <input type="checkbox" id="chkKisiBagimsiz" runat="server" />
-    <input type="checkbox" id="chkGrup" runat="server" />
-    <input type="checkbox" id="chkBolum" runat="server" />
-    <input type="checkbox" id="chkPuanTablo" runat="server" />
-    <input type="checkbox" id="chkSinif" runat="server" />
-    <input type="checkbox" id="chkOlumlu" runat="server" />
-    <asp:TextBox ID="txtNedirNicin" runat="server" />
-    <asp:TextBox ID="txtYanitlanmasi" runat="server" />
-    <asp:TextBox ID="txtPuanlanmasi" runat="server" />
-    <asp:TextBox ID="txtYorumlanmasi" runat="server" />
-    <asp:LinkButton ID="btnTestKaydet" runat="server" Text="Kaydet" OnClick="btnTestKaydet_Click" />
-    <asp:DropDownList ID="ddlBolumModalTest" runat="server" />
-    <asp:TextBox ID="txtBolumNo" runat="server" />
-    <asp:TextBox ID="txtBolumTanimi" runat="server" />
-    <asp:LinkButton ID="btnBolumKaydet" runat="server" Text="Kaydet" OnClick="btnBolumKaydet_Click" />
-    <asp:DropDownList ID="ddlSoruModalTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="SoruModalTest_Changed" />
-    <asp:TextBox ID="txtSoruNo" runat="server" />
-    <asp:TextBox ID="txtSoruMetni" runat="server" />
-    <asp:DropDownList ID="ddlSoruBolumSec" runat="server" />
-    <asp:LinkButton ID="btnSoruModalKaydet" runat="server" Text="Kaydet" OnClick="btnSoruModalKaydet_Click" />
-    <asp:Panel ID="pnlGrup" runat="server" />
-    <asp:LinkButton ID="btnYeniGrup" runat="server" Text="btnYeniGrup" />
-    <asp:DropDownList ID="ddlGrupTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="GrupTest_Changed" />
-    <asp:Literal ID="ltGrupListe" runat="server" />
-    <asp:Literal ID="ltBaslikOzet" runat="server" />
-    <asp:Literal ID="ltGrupBaslik" runat="server" />
-    <asp:Panel ID="pnlBaslikKaydet" runat="server" />
-    <asp:LinkButton ID="btnBaslikKaydet" runat="server" OnClick="btnBaslikKaydet_Click" Text="btnBaslikKaydet" />
-    <asp:Panel ID="pnlPuan" runat="server" />
-    <asp:LinkButton ID="btnPuanKaydet" runat="server" OnClick="btnPuanKaydet_Click" Text="btnPuanKaydet" />
-    <asp:DropDownList ID="ddlPuanTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="PuanFiltre_Changed" />
-    <asp:DropDownList ID="ddlPuanTabloTur" runat="server" AutoPostBack="true" OnSelectedIndexChanged="PuanFiltre_Changed" />
-    <asp:TextBox ID="txtPuanTabloAdi" runat="server" />
-    <asp:Literal ID="ltTestSayfalar" runat="server" />
-    <asp:Literal ID="ltSoruSayfalar" runat="server" />
+    <asp:Panel ID="pnlGrup" runat="server">
+        <asp:LinkButton ID="btnYeniGrup" runat="server" Text="btnYeniGrup" />
+        <asp:DropDownList ID="ddlGrupTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="GrupTest_Changed" />
+        <asp:Literal ID="ltGrupListe" runat="server" />
+        <asp:Literal ID="ltBaslikOzet" runat="server" />
+        <asp:Literal ID="ltGrupBaslik" runat="server" />
+        <asp:Panel ID="pnlBaslikKaydet" runat="server">
+            <asp:LinkButton ID="btnBaslikKaydet" runat="server" OnClick="btnBaslikKaydet_Click" Text="btnBaslikKaydet" />
+        </asp:Panel>
+        <asp:LinkButton ID="btnSecim" runat="server" OnClick="btnSecim_Click" Text="btnSecim" />
+        <asp:TextBox ID="txtGrupTanimi" runat="server" />
+        <asp:TextBox ID="txtElemanSayisi" runat="server" />
+        <asp:TextBox ID="txtGrupAciklama" runat="server" />
+        <asp:DropDownList ID="ddlDetayTipi" runat="server">
+            <asp:ListItem Value="0" Text="Kategoriye Bağlı" />
+            <asp:ListItem Value="1" Text="Yoruma Bağlı" />
+        </asp:DropDownList>
+        <asp:LinkButton ID="btnGrupKaydet" runat="server" Text="Kaydet" OnClick="btnGrupKaydet_Click" />
+    </asp:Panel>
+    <asp:Panel ID="pnlPuan" runat="server">
+        <asp:LinkButton ID="btnPuanKaydet" runat="server" OnClick="btnPuanKaydet_Click" Text="btnPuanKaydet" />
+        <asp:DropDownList ID="ddlPuanTest" runat="server" AutoPostBack="true" OnSelectedIndexChanged="PuanFiltre_Changed" />
+        <asp:DropDownList ID="ddlPuanTabloTur" runat="server" AutoPostBack="true" OnSelectedIndexChanged="PuanFiltre_Changed" />
+        <asp:TextBox ID="txtPuanTabloAdi" runat="server" />
+        <asp:CheckBox ID="chkBaslikGruptan" runat="server" />
+        <asp:Literal ID="ltSeviyeBilgi" runat="server" />
+        <asp:Literal ID="ltSeviyeIzgara" runat="server" />
+    </asp:Panel>
     <asp:HiddenField ID="hfTestSayfa" runat="server" />
     <asp:HiddenField ID="hfSoruSayfa" runat="server" />
     <asp:LinkButton ID="btnSayfa" runat="server" OnClick="btnSayfa_Click" />
-    <asp:CheckBox ID="chkBaslikGruptan" runat="server" />
-    <asp:Literal ID="ltSeviyeBilgi" runat="server" />
-    <asp:Literal ID="ltSeviyeIzgara" runat="server" />
-    <asp:Panel ID="pnlOptik" runat="server" />
-    <asp:LinkButton ID="btnYeniOptik" runat="server" Text="btnYeniOptik" />
-    <asp:Literal ID="ltOptikListe" runat="server" />
-    <asp:Literal ID="ltOptikOzet" runat="server" />
-    <asp:Literal ID="ltOptikDetay" runat="server" />
-    <asp:Panel ID="pnlOptikAlanOlustur" runat="server" />
-    <asp:LinkButton ID="btnOptikAlanOlustur" runat="server" OnClick="btnOptikAlanOlustur_Click" Text="btnOptikAlanOlustur" />
-    <asp:Panel ID="pnlOptikKaydet" runat="server" />
-    <asp:LinkButton ID="btnOptikDetayKaydet" runat="server" OnClick="btnOptikDetayKaydet_Click" Text="btnOptikDetayKaydet" />
+    <asp:Panel ID="pnlOptik" runat="server">
+        <asp:LinkButton ID="btnYeniOptik" runat="server" Text="btnYeniOptik" />
+        <asp:Literal ID="ltOptikListe" runat="server" />
+        <asp:Literal ID="ltOptikOzet" runat="server" />
+        <asp:Literal ID="ltOptikDetay" runat="server" />
+        <asp:Panel ID="pnlOptikAlanOlustur" runat="server">
+            <asp:LinkButton ID="btnOptikAlanOlustur" runat="server" OnClick="btnOptikAlanOlustur_Click" Text="btnOptikAlanOlustur" />
+        </asp:Panel>
+        <asp:Panel ID="pnlOptikKaydet" runat="server">
+            <asp:LinkButton ID="btnOptikDetayKaydet" runat="server" OnClick="btnOptikDetayKaydet_Click" Text="btnOptikDetayKaydet" />
+        </asp:Panel>
+        <asp:DropDownList ID="ddlOptikTest" runat="server" />
+        <asp:TextBox ID="txtOptikKodu" runat="server" />
+        <asp:TextBox ID="txtOptikAdi" runat="server" />
+        <asp:LinkButton ID="btnOptikKaydet" runat="server" Text="Kaydet" OnClick="btnOptikKaydet_Click" />
+    </asp:Panel>
     <asp:HiddenField ID="hfGrupTanimID" runat="server" />
     <asp:HiddenField ID="hfGrupTestID" runat="server" />
     <asp:HiddenField ID="hfModalAcik" runat="server" />
     <asp:HiddenField ID="hfOptikFormID" runat="server" />
-    <asp:LinkButton ID="btnSecim" runat="server" OnClick="btnSecim_Click" Text="btnSecim" />
-    <asp:TextBox ID="txtGrupTanimi" runat="server" />
-    <asp:TextBox ID="txtElemanSayisi" runat="server" />
-    <asp:TextBox ID="txtGrupAciklama" runat="server" />
-    <asp:LinkButton ID="btnGrupKaydet" runat="server" Text="Kaydet" OnClick="btnGrupKaydet_Click" />
-    <asp:DropDownList ID="ddlOptikTest" runat="server" />
-    <asp:TextBox ID="txtOptikKodu" runat="server" />
-    <asp:TextBox ID="txtOptikAdi" runat="server" />
-    <asp:LinkButton ID="btnOptikKaydet" runat="server" Text="Kaydet" OnClick="btnOptikKaydet_Click" />
-    <asp:DropDownList ID="ddlDetayTipi" runat="server">
-        <asp:ListItem Value="0" Text="Kategoriye Bağlı" />
-        <asp:ListItem Value="1" Text="Yoruma Bağlı" />
-    </asp:DropDownList>
     <asp:LinkButton ID="btnSilOnay" runat="server" OnClick="btnSilOnay_Click" />
-    <asp:Literal ID="ltSeviyeBilgisi" runat="server" />
-    <asp:Literal ID="ltSiraTipi" runat="server" />
     <asp:HiddenField ID="hfSiraTipi" runat="server" />
-    <asp:Literal ID="ltPuanlama" runat="server" />
     <asp:HiddenField ID="hfPuanlama" runat="server" />
     <telerik:RadCodeBlock ID="rcbIstemci" runat="server">
         <script type="text/javascript">

@@ -47,8 +47,9 @@
     <telerik:RadButton ID="GitBtnn" runat="server" OnClick="GitBtnn_Click" Text="GitBtnn" />
     <gnl:bLiteral ID="bLiteral3" runat="server" />
     <telerik:RadGrid ID="grdIptal" runat="server" OnNeedDataSource="grdIptal_NeedDataSource" />
-    <asp:Panel ID="NormalOnay" runat="server" />
-    <telerik:RadButton ID="RadButton1" runat="server" Text="RadButton1" />
+    <asp:Panel ID="NormalOnay" runat="server">
+        <telerik:RadButton ID="RadButton1" runat="server" Text="RadButton1" />
+    </asp:Panel>
     <telerik:RadWindowManager ID="RadWindowManagerIptal" runat="server" />
     <telerik:RadWindow ID="IptalWindow" runat="server" />
     <asp:Label ID="lblIptal" runat="server" />
