@@ -37,11 +37,13 @@
     <asp:FileUpload ID="m_File" runat="server" />
     <asp:Image ID="imgDuyuruResim" runat="server" />
     <gnl:bLiteral ID="bLiteral_Dosya_" runat="server" />
-    <asp:Panel ID="Panel_UploadedFile" runat="server" />
-    <telerik:RadUpload ID="RadUpload_Dosya" runat="server" OnValidatingFile="RadUpload_Dosya_ValidatingFile" />
-    <asp:Panel ID="Panel_FilenameFromDatabase" runat="server" />
-    <telerik:RadTextBox ID="RadTextBox_FromFileName" runat="server" />
-    <telerik:RadButton ID="RadButton_Remove" runat="server" OnClick="RadButton_Remove_Click" />
+    <asp:Panel ID="Panel_UploadedFile" runat="server">
+        <telerik:RadUpload ID="RadUpload_Dosya" runat="server" MaxFileSize="10485760" OnValidatingFile="RadUpload_Dosya_ValidatingFile" />
+    </asp:Panel>
+    <asp:Panel ID="Panel_FilenameFromDatabase" runat="server" Visible="false">
+        <telerik:RadTextBox ID="RadTextBox_FromFileName" runat="server" />
+        <telerik:RadButton ID="RadButton_Remove" runat="server" OnClick="RadButton_Remove_Click" />
+    </asp:Panel>
     <telerik:RadFormDecorator ID="RadFormDecorator1" runat="server" />
     <telerik:RadEditor ID="radText" runat="server" />
     <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />

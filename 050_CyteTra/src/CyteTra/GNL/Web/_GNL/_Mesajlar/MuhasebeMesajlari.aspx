@@ -22,58 +22,61 @@
             <telerik:RadTab Text="Yapılan Ödemeler" />
         </Tabs>
     </telerik:RadTabStrip>
-    <asp:Panel ID="pnlGecikenler" runat="server" />
-    <gnl:bGrid ID="grdGeciken" runat="server" AllowMultiRowSelection="true">
-        <MasterTableView>
-            <Columns>
-                <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
-                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
-                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
-                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
-                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
-                <rad:GridBoundColumn UniqueName="Borclu" DataField="Borclu" />
-                <rad:GridBoundColumn UniqueName="BorcluTelefon" DataField="BorcluTelefon" />
-                <rad:GridBoundColumn UniqueName="OdemeTarihi" DataField="OdemeTarihi" />
-                <rad:GridBoundColumn UniqueName="TaksitTutari" DataField="TaksitTutari" />
-                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
-                <rad:GridBoundColumn UniqueName="BorcluKisiID" DataField="BorcluKisiID" Display="false" />
-            </Columns>
-        </MasterTableView>
-    </gnl:bGrid>
-    <asp:Panel ID="pnlYaklasan" runat="server" />
-    <gnl:bGrid ID="grdYaklasan" runat="server" AllowMultiRowSelection="true">
-        <MasterTableView>
-            <Columns>
-                <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
-                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
-                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
-                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
-                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
-                <rad:GridBoundColumn UniqueName="Borclu" DataField="Borclu" />
-                <rad:GridBoundColumn UniqueName="BorcluTelefon" DataField="BorcluTelefon" />
-                <rad:GridBoundColumn UniqueName="OdemeTarihi" DataField="OdemeTarihi" />
-                <rad:GridBoundColumn UniqueName="TaksitTutari" DataField="TaksitTutari" />
-                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
-                <rad:GridBoundColumn UniqueName="BorcluKisiID" DataField="BorcluKisiID" Display="false" />
-            </Columns>
-        </MasterTableView>
-    </gnl:bGrid>
-    <asp:Panel ID="pnlYapilan" runat="server" />
-    <gnl:bGrid ID="grdYapilan" runat="server" AllowMultiRowSelection="true">
-        <MasterTableView>
-            <Columns>
-                <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
-                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
-                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
-                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
-                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
-                <rad:GridBoundColumn UniqueName="Borclu" DataField="Borclu" />
-                <rad:GridBoundColumn UniqueName="BorcluTelefon" DataField="BorcluTelefon" />
-                <rad:GridBoundColumn UniqueName="OdemeTarihi" DataField="OdemeTarihi" />
-                <rad:GridBoundColumn UniqueName="TaksitTutari" DataField="TaksitTutari" />
-                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
-                <rad:GridBoundColumn UniqueName="BorcluKisiID" DataField="BorcluKisiID" Display="false" />
-            </Columns>
-        </MasterTableView>
-    </gnl:bGrid>
+    <asp:Panel ID="pnlGecikenler" runat="server">
+        <gnl:bGrid ID="grdGeciken" runat="server" AllowMultiRowSelection="true">
+            <MasterTableView>
+                <Columns>
+                    <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
+                    <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                    <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                    <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                    <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+                    <rad:GridBoundColumn UniqueName="Borclu" DataField="Borclu" />
+                    <rad:GridBoundColumn UniqueName="BorcluTelefon" DataField="BorcluTelefon" />
+                    <rad:GridBoundColumn UniqueName="OdemeTarihi" DataField="OdemeTarihi" />
+                    <rad:GridBoundColumn UniqueName="TaksitTutari" DataField="TaksitTutari" />
+                    <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                    <rad:GridBoundColumn UniqueName="BorcluKisiID" DataField="BorcluKisiID" Display="false" />
+                </Columns>
+            </MasterTableView>
+        </gnl:bGrid>
+    </asp:Panel>
+    <asp:Panel ID="pnlYaklasan" runat="server">
+        <gnl:bGrid ID="grdYaklasan" runat="server" AllowMultiRowSelection="true">
+            <MasterTableView>
+                <Columns>
+                    <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
+                    <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                    <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                    <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                    <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+                    <rad:GridBoundColumn UniqueName="Borclu" DataField="Borclu" />
+                    <rad:GridBoundColumn UniqueName="BorcluTelefon" DataField="BorcluTelefon" />
+                    <rad:GridBoundColumn UniqueName="OdemeTarihi" DataField="OdemeTarihi" />
+                    <rad:GridBoundColumn UniqueName="TaksitTutari" DataField="TaksitTutari" />
+                    <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                    <rad:GridBoundColumn UniqueName="BorcluKisiID" DataField="BorcluKisiID" Display="false" />
+                </Columns>
+            </MasterTableView>
+        </gnl:bGrid>
+    </asp:Panel>
+    <asp:Panel ID="pnlYapilan" runat="server">
+        <gnl:bGrid ID="grdYapilan" runat="server" AllowMultiRowSelection="true">
+            <MasterTableView>
+                <Columns>
+                    <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
+                    <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                    <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                    <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                    <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+                    <rad:GridBoundColumn UniqueName="Borclu" DataField="Borclu" />
+                    <rad:GridBoundColumn UniqueName="BorcluTelefon" DataField="BorcluTelefon" />
+                    <rad:GridBoundColumn UniqueName="OdemeTarihi" DataField="OdemeTarihi" />
+                    <rad:GridBoundColumn UniqueName="TaksitTutari" DataField="TaksitTutari" />
+                    <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                    <rad:GridBoundColumn UniqueName="BorcluKisiID" DataField="BorcluKisiID" Display="false" />
+                </Columns>
+            </MasterTableView>
+        </gnl:bGrid>
+    </asp:Panel>
 </asp:Content>

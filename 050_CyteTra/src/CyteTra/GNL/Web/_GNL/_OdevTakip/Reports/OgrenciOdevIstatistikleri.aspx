@@ -1,7 +1,8 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._OdevTakip.Reports.OgrenciOdevIstatistikleri" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <asp:Panel ID="pnlFiltre" runat="server" />
-    <asp:DropDownList ID="ddlSinif" runat="server" />
+    <asp:Panel ID="pnlFiltre" runat="server">
+        <asp:DropDownList ID="ddlSinif" runat="server" />
+    </asp:Panel>
     <telerik:RadDatePicker ID="rdBas" runat="server" />
     <telerik:RadDatePicker ID="rdBit" runat="server" />
     <asp:LinkButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />

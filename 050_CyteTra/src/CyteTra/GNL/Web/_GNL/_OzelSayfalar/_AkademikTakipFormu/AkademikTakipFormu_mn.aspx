@@ -26,11 +26,12 @@
     <gnl:bPanel ID="pnlNotGirisi" runat="server" />
     <telerik:RadButton ID="btnKaydet" runat="server" Text="btnKaydet" />
     <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
-    <asp:Panel ID="PerformansTarih" runat="server" />
-    <gnl:bLabel ID="BLabel3" runat="server" />
-    <gnl:bLabel ID="performansKontrol" runat="server" />
-    <gnl:bLabel ID="BLabel4" runat="server" />
-    <gnl:bLabel ID="performansTeslim" runat="server" />
+    <asp:Panel ID="PerformansTarih" runat="server">
+        <gnl:bLabel ID="BLabel3" runat="server" />
+        <gnl:bLabel ID="performansKontrol" runat="server" />
+        <gnl:bLabel ID="BLabel4" runat="server" />
+        <gnl:bLabel ID="performansTeslim" runat="server" />
+    </asp:Panel>
     <gnl:bPanel ID="pnlKriter" runat="server" />
     <gnl:bLabel ID="BLabel6" runat="server" />
     <telerik:RadComboBox ID="rptSeviyeDDL" runat="server" />
@@ -38,10 +39,12 @@
     <telerik:RadComboBox ID="rptSinifDDL" runat="server" />
     <telerik:RadButton ID="kriterBazliRapor" runat="server" OnClick="kriterBazliRapor_Click" Text="kriterBazliRapor" />
     <telerik:RadButton ID="MiniCheckBox" runat="server" OnClick="MiniCheckBox_Click" Text="MiniCheckBox" />
-    <asp:Panel ID="pnlYoneticiVeOgretmen" runat="server" />
-    <asp:PlaceHolder ID="ph" runat="server" />
-    <asp:Panel ID="pnlYakinVeOgrenci" runat="server" />
-    <asp:PlaceHolder ID="phOgrenci" runat="server" />
+    <asp:Panel ID="pnlYoneticiVeOgretmen" runat="server">
+        <asp:PlaceHolder ID="ph" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlYakinVeOgrenci" runat="server">
+        <asp:PlaceHolder ID="phOgrenci" runat="server" />
+    </asp:Panel>
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <telerik:RadCodeBlock ID="cdb" runat="server" />
     <telerik:RadAjaxManager ID="ajmAkademikTakip" runat="server" OnAjaxRequest="ajmAkademikTakip_AjaxRequest" />

@@ -54,64 +54,65 @@
             if (node) node.startEdit();
         }
     </script>
-    <asp:Panel ID="pnlSoruTanimlama" runat="server" />
-    <telerik:RadButton ID="btnSoruKaydetUst" runat="server" Text="btnSoruKaydetUst" OnClick="btnSoruKaydet_Click" CausesValidation="false" />
-    <telerik:RadButton ID="btnSoruKaydetYeniUst" runat="server" Text="btnSoruKaydetYeniUst" OnClick="btnSoruKaydetYeni_Click" CausesValidation="false" />
-    <telerik:RadButton ID="btnSoruSilUst" runat="server" Text="btnSoruSilUst" OnClick="btnSoruSil_Click" CausesValidation="false" />
-    <telerik:RadTextBox ID="txtSoru" runat="server" />
-    <telerik:RadTextBox ID="txtSoruAciklama" runat="server" />
-    <telerik:RadComboBox ID="cmbYanitTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbYanitTuru_SelectedIndexChanged" />
-    <asp:Panel ID="pnlControls" runat="server">
-        <asp:Panel ID="pnlKisaYanit" runat="server">
-            <telerik:RadTextBox ID="txtKisaYanit" runat="server" />
+    <asp:Panel ID="pnlSoruTanimlama" runat="server">
+        <telerik:RadButton ID="btnSoruKaydetUst" runat="server" Text="btnSoruKaydetUst" OnClick="btnSoruKaydet_Click" CausesValidation="false" />
+        <telerik:RadButton ID="btnSoruKaydetYeniUst" runat="server" Text="btnSoruKaydetYeniUst" OnClick="btnSoruKaydetYeni_Click" CausesValidation="false" />
+        <telerik:RadButton ID="btnSoruSilUst" runat="server" Text="btnSoruSilUst" OnClick="btnSoruSil_Click" CausesValidation="false" />
+        <telerik:RadTextBox ID="txtSoru" runat="server" />
+        <telerik:RadTextBox ID="txtSoruAciklama" runat="server" />
+        <telerik:RadComboBox ID="cmbYanitTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbYanitTuru_SelectedIndexChanged" />
+        <asp:Panel ID="pnlControls" runat="server">
+            <asp:Panel ID="pnlKisaYanit" runat="server">
+                <telerik:RadTextBox ID="txtKisaYanit" runat="server" />
+            </asp:Panel>
+            <asp:Panel ID="pnlParagraf" runat="server">
+                <telerik:RadTextBox ID="txtParagraf" runat="server" />
+            </asp:Panel>
+            <asp:Panel ID="pnlSecenekler" runat="server">
+                <asp:Repeater ID="rptSoruSecenekleri" runat="server">
+                    <ItemTemplate>
+                        <asp:HiddenField ID="hfSecenekId" runat="server" Value='<%# Eval("ID") %>' />
+                        <telerik:RadTextBox ID="txtSecenekItem" runat="server" Text='<%# Eval("SecenekAciklama") %>' />
+                        <asp:CheckBox ID="cbMetinAlaniGosterItem" runat="server" Checked='<%# Eval("MetinAlaniOlarakGoster") %>' />
+                        <telerik:RadButton ID="btnSecenekSil" runat="server" Text="btnSecenekSil" Value='<%# Eval("ID") %>' CausesValidation="false" OnClick="btnSecenekSil_Click" />
+                    </ItemTemplate>
+                </asp:Repeater>
+                <telerik:RadTextBox ID="txtSoruSecenek" runat="server" />
+                <asp:CheckBox ID="cbSecenekMetinAlaniGoster" runat="server" />
+                <telerik:RadButton ID="btnSoruSecenekKaydet" runat="server" Text="btnSoruSecenekKaydet" CausesValidation="false" OnClick="btnSecenekItemKaydet_Click" />
+            </asp:Panel>
+            <asp:Panel ID="pnlSecmeliTablo" runat="server">
+                <asp:Repeater ID="rptSecmeliTabloSatir" runat="server">
+                    <ItemTemplate>
+                        <asp:HiddenField ID="hfSatirID" runat="server" Value='<%# Eval("ID") %>' />
+                        <telerik:RadTextBox ID="txtSatirItem" runat="server" Text='<%# Eval("Aciklama") %>' />
+                        <asp:CheckBox ID="cbMetinAlaniGosterSatirItem" runat="server" Checked='<%# Eval("MetinAlaniOlarakGoster") %>' />
+                        <telerik:RadButton ID="btnSatirSutunSil" runat="server" Text="btnSatirSutunSil" Value='<%# Eval("ID") %>' CausesValidation="false" OnClick="btnSatirSutunSil_Click" />
+                    </ItemTemplate>
+                </asp:Repeater>
+                <telerik:RadTextBox ID="txtSatirAciklama" runat="server" />
+                <asp:CheckBox ID="cbMetinAlaniGosterSatir" runat="server" />
+                <telerik:RadButton ID="btnSatirEkle" runat="server" OnClick="btnSatirEkle_Click" Text="btnSatirEkle" CausesValidation="false" />
+                <asp:Repeater ID="rptSecmeliTalobSutun" runat="server">
+                    <ItemTemplate>
+                        <asp:HiddenField ID="hfSutunID" runat="server" Value='<%# Eval("ID") %>' />
+                        <telerik:RadTextBox ID="txtSutunItem" runat="server" Text='<%# Eval("Aciklama") %>' />
+                        <telerik:RadButton ID="btnSatirSutunSil" runat="server" Text="btnSatirSutunSil" Value='<%# Eval("ID") %>' CausesValidation="false" OnClick="btnSatirSutunSil_Click" />
+                    </ItemTemplate>
+                </asp:Repeater>
+                <telerik:RadTextBox ID="txtSutunAciklama" runat="server" />
+                <telerik:RadButton ID="btnSutunEkle" runat="server" OnClick="btnSutunEkle_Click" Text="btnSutunEkle" CausesValidation="false" />
+            </asp:Panel>
+            <asp:Panel ID="pnlTarih" runat="server">
+                <telerik:RadDatePicker ID="rdpTarih" runat="server" />
+            </asp:Panel>
+            <asp:Panel ID="pnlSaat" runat="server">
+                <telerik:RadTimePicker ID="rtpSaat" runat="server" />
+            </asp:Panel>
         </asp:Panel>
-        <asp:Panel ID="pnlParagraf" runat="server">
-            <telerik:RadTextBox ID="txtParagraf" runat="server" />
-        </asp:Panel>
-        <asp:Panel ID="pnlSecenekler" runat="server">
-            <asp:Repeater ID="rptSoruSecenekleri" runat="server">
-                <ItemTemplate>
-                    <asp:HiddenField ID="hfSecenekId" runat="server" Value='<%# Eval("ID") %>' />
-                    <telerik:RadTextBox ID="txtSecenekItem" runat="server" Text='<%# Eval("SecenekAciklama") %>' />
-                    <asp:CheckBox ID="cbMetinAlaniGosterItem" runat="server" Checked='<%# Eval("MetinAlaniOlarakGoster") %>' />
-                    <telerik:RadButton ID="btnSecenekSil" runat="server" Text="btnSecenekSil" Value='<%# Eval("ID") %>' CausesValidation="false" OnClick="btnSecenekSil_Click" />
-                </ItemTemplate>
-            </asp:Repeater>
-            <telerik:RadTextBox ID="txtSoruSecenek" runat="server" />
-            <asp:CheckBox ID="cbSecenekMetinAlaniGoster" runat="server" />
-            <telerik:RadButton ID="btnSoruSecenekKaydet" runat="server" Text="btnSoruSecenekKaydet" CausesValidation="false" OnClick="btnSecenekItemKaydet_Click" />
-        </asp:Panel>
-        <asp:Panel ID="pnlSecmeliTablo" runat="server">
-            <asp:Repeater ID="rptSecmeliTabloSatir" runat="server">
-                <ItemTemplate>
-                    <asp:HiddenField ID="hfSatirID" runat="server" Value='<%# Eval("ID") %>' />
-                    <telerik:RadTextBox ID="txtSatirItem" runat="server" Text='<%# Eval("Aciklama") %>' />
-                    <asp:CheckBox ID="cbMetinAlaniGosterSatirItem" runat="server" Checked='<%# Eval("MetinAlaniOlarakGoster") %>' />
-                    <telerik:RadButton ID="btnSatirSutunSil" runat="server" Text="btnSatirSutunSil" Value='<%# Eval("ID") %>' CausesValidation="false" OnClick="btnSatirSutunSil_Click" />
-                </ItemTemplate>
-            </asp:Repeater>
-            <telerik:RadTextBox ID="txtSatirAciklama" runat="server" />
-            <asp:CheckBox ID="cbMetinAlaniGosterSatir" runat="server" />
-            <telerik:RadButton ID="btnSatirEkle" runat="server" OnClick="btnSatirEkle_Click" Text="btnSatirEkle" CausesValidation="false" />
-            <asp:Repeater ID="rptSecmeliTalobSutun" runat="server">
-                <ItemTemplate>
-                    <asp:HiddenField ID="hfSutunID" runat="server" Value='<%# Eval("ID") %>' />
-                    <telerik:RadTextBox ID="txtSutunItem" runat="server" Text='<%# Eval("Aciklama") %>' />
-                    <telerik:RadButton ID="btnSatirSutunSil" runat="server" Text="btnSatirSutunSil" Value='<%# Eval("ID") %>' CausesValidation="false" OnClick="btnSatirSutunSil_Click" />
-                </ItemTemplate>
-            </asp:Repeater>
-            <telerik:RadTextBox ID="txtSutunAciklama" runat="server" />
-            <telerik:RadButton ID="btnSutunEkle" runat="server" OnClick="btnSutunEkle_Click" Text="btnSutunEkle" CausesValidation="false" />
-        </asp:Panel>
-        <asp:Panel ID="pnlTarih" runat="server">
-            <telerik:RadDatePicker ID="rdpTarih" runat="server" />
-        </asp:Panel>
-        <asp:Panel ID="pnlSaat" runat="server">
-            <telerik:RadTimePicker ID="rtpSaat" runat="server" />
-        </asp:Panel>
+        <asp:CheckBox ID="cbZorunlu" runat="server" />
+        <telerik:RadButton ID="btnSoruKaydetAlt" runat="server" Text="btnSoruKaydetAlt" OnClick="btnSoruKaydet_Click" CausesValidation="false" />
+        <telerik:RadButton ID="btnSoruKaydetYeniAlt" runat="server" Text="btnSoruKaydetYeniAlt" OnClick="btnSoruKaydetYeni_Click" CausesValidation="false" />
+        <telerik:RadButton ID="btnSoruSilAlt_Click" runat="server" Text="btnSoruSilAlt_Click" CausesValidation="false" />
     </asp:Panel>
-    <asp:CheckBox ID="cbZorunlu" runat="server" />
-    <telerik:RadButton ID="btnSoruKaydetAlt" runat="server" Text="btnSoruKaydetAlt" OnClick="btnSoruKaydet_Click" CausesValidation="false" />
-    <telerik:RadButton ID="btnSoruKaydetYeniAlt" runat="server" Text="btnSoruKaydetYeniAlt" OnClick="btnSoruKaydetYeni_Click" CausesValidation="false" />
-    <telerik:RadButton ID="btnSoruSilAlt_Click" runat="server" Text="btnSoruSilAlt_Click" CausesValidation="false" />
 </asp:Content>
