@@ -5,9 +5,10 @@
 <gnl:bLabel ID="sinifLbl" runat="server" />
 <asp:Panel ID="pnlSinifRcbWrap" runat="server" />
 <telerik:RadComboBox ID="rcbSiniflar" runat="server" CheckBoxes="true" />
-<asp:Panel ID="pnlDersGrubu" runat="server" />
+<asp:Panel ID="pnlDersGrubu" runat="server">
 <gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
 <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
+</asp:Panel>
 <gnl:bLabel ID="OgrenciNumarasiBLabel" runat="server" />
 <gnl:bTextBox ID="OgrenciNumarasiBTextBox" runat="server" />
 <gnl:bLabel ID="TcKimlikNumarasiBLabel" runat="server" />

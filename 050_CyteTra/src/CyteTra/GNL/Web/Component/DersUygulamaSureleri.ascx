@@ -9,7 +9,8 @@
 <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
 <gnl:bLabel ID="lblDersUygulamaSureleri" runat="server" />
 <telerik:RadGrid ID="grdDersUygulamaSureleri" runat="server" OnItemDataBound="grdDersUygulamaSureleri_ItemDataBound">
-    <MasterTableView>
+    <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
+    <MasterTableView DataKeyNames="DersUygulamaSureID">
         <Columns>
             <telerik:GridBoundColumn UniqueName="Sira" DataField="Sira" />
             <telerik:GridBoundColumn UniqueName="Saat" DataField="Saat" />

@@ -52,9 +52,10 @@
         <ClientSettings EnablePostBackOnRowClick="true" />
         <MasterTableView DataKeyNames="EnstrumanID" />
     </telerik:RadGrid>
-    <telerik:RadGrid ID="grdSosyal" runat="server" OnNeedDataSource="grdSosyal_NeedDataSource" OnItemDataBound="grdSosyal_ItemDataBound">
+    <telerik:RadGrid ID="grdSosyal" runat="server" AllowMultiRowSelection="true" OnNeedDataSource="grdSosyal_NeedDataSource" OnItemDataBound="grdSosyal_ItemDataBound">
         <MasterTableView>
             <Columns>
+                <telerik:GridClientSelectColumn UniqueName="Sec" />
                 <telerik:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
                 <telerik:GridBoundColumn UniqueName="OgrenciAdSoyad" DataField="OgrenciAdSoyad" />
                 <telerik:GridBoundColumn UniqueName="DonemID" DataField="DonemID" />
@@ -86,14 +87,14 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadGrid ID="grdGelisimRaporlari" runat="server" OnNeedDataSource="grdGelisimRaporlari_NeedDataSource" OnItemDataBound="grdGelisimRaporlari_ItemDataBound">
+    <telerik:RadGrid ID="grdGelisimRaporlari" runat="server" AllowMultiRowSelection="true" OnNeedDataSource="grdGelisimRaporlari_NeedDataSource" OnItemDataBound="grdGelisimRaporlari_ItemDataBound">
         <MasterTableView>
             <ColumnGroups>
                 <telerik:GridColumnGroup Name="Akademik" />
                 <telerik:GridColumnGroup Name="Kisisel" />
             </ColumnGroups>
             <Columns>
-                <telerik:GridTemplateColumn UniqueName="Column0" />
+                <telerik:GridClientSelectColumn UniqueName="Column0" />
                 <telerik:GridTemplateColumn UniqueName="Column1" />
                 <telerik:GridTemplateColumn UniqueName="Column2" />
                 <telerik:GridTemplateColumn UniqueName="Column3" />

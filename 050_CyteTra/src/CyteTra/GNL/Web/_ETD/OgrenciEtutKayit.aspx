@@ -11,6 +11,7 @@
     <telerik:RadButton ID="btnRapor1" runat="server" OnClick="GetRapor" Text="btnRapor1" />
     <telerik:RadButton ID="btnIptal" runat="server" Text="btnIptal" />
     <telerik:RadGrid ID="grdOgrenciler" runat="server" AutoGenerateColumns="false" OnNeedDataSource="grdOgrenciler_NeedDataSource" OnItemDataBound="grdOgrenciler_ItemDataBound">
+        <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
         <MasterTableView DataKeyNames="OgrenciSeviyeId" AutoGenerateColumns="false">
             <Columns>
                 <telerik:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />

@@ -7,10 +7,13 @@
     <gnl:bCheckBox ID="sadeceDiplomaAlanlarCheck" runat="server" />
     <gnl:bButton ID="gosterBtn" runat="server" Text="gosterBtn" OnClick="gosterBtn_Click" />
     <gnl:bButton ID="dipKaydetBtn" runat="server" Text="dipKaydetBtn" OnClick="dipKaydetBtn_Click" />
-    <gnl:bGrid ID="BGrid" runat="server" OnItemDataBound="BGrid_ItemDataBound" OnNeedDataSource="BGrid_NeedDataSource" OnItemCommand="BGrid_ItemCommand" OnSortCommand="BGrid_OnSortCommand">
+    <gnl:bGrid ID="BGrid" runat="server" OnItemDataBound="BGrid_ItemDataBound" OnNeedDataSource="BGrid_NeedDataSource" OnItemCommand="BGrid_ItemCommand" OnSortCommand="BGrid_OnSortCommand" AllowMultiRowSelection="true">
         <MasterTableView>
             <Columns>
+                <rad:GridClientSelectColumn UniqueName="Sec" />
                 <rad:GridButtonColumn UniqueName="Detay" CommandName="Show" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" HeaderText="Numarasi" />
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" HeaderText="AdiSoyadi" />
                 <rad:GridBoundColumn UniqueName="OgrenciSeviyeID" DataField="OgrenciSeviyeID" Display="false" />
                 <rad:GridBoundColumn UniqueName="GelisGidisBilgiID" DataField="GelisGidisBilgiID" Display="false" />
                 <rad:GridTemplateColumn UniqueName="DiplomaGuvenlikNo">

@@ -17,18 +17,31 @@
     <gnl:bPanel ID="kullaniciPnl" runat="server" />
     <gnl:bButton ID="SifreSifirlaBButton" runat="server" OnClick="SifreSifirlaBButton_Click" Text="SifreSifirlaBButton" />
     <gnl:bLabel ID="SifreGizliBLabel" runat="server" />
-    <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" />
+    <gnl:bGrid ID="grid" runat="server" AllowMultiRowSelection="true" OnNeedDataSource="grid_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <rad:GridClientSelectColumn UniqueName="Sec" />
+                <rad:GridBoundColumn UniqueName="KisiID" DataField="KisiID" Display="false" />
+                <rad:GridBoundColumn UniqueName="SinifAdi" DataField="SinifAdi" HeaderText="SinifAdi" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" HeaderText="Numarasi" />
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" HeaderText="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="TCKimlikNo" DataField="TCKimlikNo" HeaderText="TCKimlikNo" />
+                <rad:GridBoundColumn UniqueName="KullaniciAdi" DataField="KullaniciAdi" HeaderText="KullaniciAdi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bButton ID="formGoster" runat="server" OnClick="formGoster_Click" Text="formGoster" />
     <gnl:bButton ID="formEposta" runat="server" OnClick="formEposta_Click" Text="formEposta" />
     <gnl:bLabel ID="formUyari" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bButton ID="geriBtn" runat="server" Text="geriBtn" />
-    <asp:Panel ID="formSecenekPanel" runat="server" />
-    <gnl:bLabel ID="formSecenekBaslik" runat="server" />
-    <gnl:bLabel ID="formSecenekAciklama" runat="server" />
-    <gnl:bCheckBox ID="chkAnneDahil" runat="server" />
-    <gnl:bCheckBox ID="chkBabaDahil" runat="server" />
-    <gnl:bButton ID="formSecenekDevam" runat="server" OnClick="formSecenekDevam_Click" Text="formSecenekDevam" />
-    <gnl:bButton ID="formSecenekVazgec" runat="server" OnClick="formSecenekVazgec_Click" Text="formSecenekVazgec" />
+    <asp:Panel ID="formSecenekPanel" runat="server" Visible="false">
+        <gnl:bLabel ID="formSecenekBaslik" runat="server" />
+        <gnl:bLabel ID="formSecenekAciklama" runat="server" />
+        <gnl:bCheckBox ID="chkAnneDahil" runat="server" />
+        <gnl:bCheckBox ID="chkBabaDahil" runat="server" />
+        <gnl:bButton ID="formSecenekDevam" runat="server" OnClick="formSecenekDevam_Click" Text="formSecenekDevam" />
+        <gnl:bButton ID="formSecenekVazgec" runat="server" OnClick="formSecenekVazgec_Click" Text="formSecenekVazgec" />
+    </asp:Panel>
 </asp:Content>

@@ -65,6 +65,7 @@
     <gnl:bTextBox ID="txtKonusu" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bGrid ID="gridRezervasyonlar" runat="server" OnNeedDataSource="gridRezervasyonlar_NeedDataSource" OnItemDataBound="gridRezervasyonlar_ItemDataBound">
+        <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
         <MasterTableView>
             <Columns>
                 <rad:GridBoundColumn UniqueName="RezervasyonID" DataField="RezervasyonID" Display="false" />

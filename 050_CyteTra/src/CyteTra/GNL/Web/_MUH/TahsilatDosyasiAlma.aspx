@@ -13,7 +13,9 @@
     <telerik:RadTextBox ID="txtFtpSifre" runat="server" />
     <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
     <gnl:bLabel ID="lbDosya" runat="server" />
-    <telerik:RadGrid ID="cblDosyalar" runat="server" OnPageIndexChanged="cblDosyalar_PageIndexChanged" />
+    <telerik:RadGrid ID="cblDosyalar" runat="server" OnPageIndexChanged="cblDosyalar_PageIndexChanged">
+        <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
+    </telerik:RadGrid>
     <gnl:bLabel ID="lblUyar" runat="server" />
     <gnl:bRadButton ID="btnDosyaAl" runat="server" OnClick="btnDosyaAl_Click" Text="btnDosyaAl" />
     <gnl:bLabel ID="lblSablon" runat="server" />

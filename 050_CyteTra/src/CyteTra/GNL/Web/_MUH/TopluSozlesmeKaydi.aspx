@@ -6,7 +6,17 @@
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
     <gnl:bPanel ID="PnlOgrenciListesi" runat="server" />
     <gnl:bButton ID="btnOGrenciListeAl" runat="server" OnClick="btnOGrenciListeAl_Click" Text="btnOGrenciListeAl" />
-    <gnl:bGrid ID="GrdOgrencliListesi" runat="server" />
+    <gnl:bGrid ID="GrdOgrencliListesi" runat="server" AllowMultiRowSelection="true">
+        <MasterTableView>
+            <Columns>
+                <rad:GridClientSelectColumn UniqueName="Sec" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" HeaderText="Numarasi" />
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" HeaderText="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" HeaderText="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="OgrenciSeviyeID" DataField="OgrenciSeviyeID" Display="false" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <asp:Label ID="lblSozlesme" runat="server" />
     <telerik:RadComboBox ID="cmbSozlesmeler" runat="server" />
     <asp:Label ID="lblBorcTuru" runat="server" />

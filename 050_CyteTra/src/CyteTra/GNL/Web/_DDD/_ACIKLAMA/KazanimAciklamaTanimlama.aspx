@@ -11,7 +11,10 @@
     <gnl:bPanel ID="pnlAciklamaTuru" runat="server" />
     <telerik:RadTextBox ID="txtAciklamaTuru" runat="server" />
     <telerik:RadButton ID="btnAciklamaTuruSave" runat="server" OnClick="btnAciklamaTuruSave_Click" Text="btnAciklamaTuruSave" />
-    <telerik:RadGrid ID="grdAciklamaTanimlari" runat="server" />
+    <telerik:RadGrid ID="grdAciklamaTanimlari" runat="server">
+        <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
+        <MasterTableView DataKeyNames="KazanimAciklamaTanimID" />
+    </telerik:RadGrid>
     <telerik:RadButton ID="btnAciklamaTanimiAdd" runat="server" OnClick="btnAciklamaTanimiAdd_Click" Text="btnAciklamaTanimiAdd" />
     <telerik:RadButton ID="btnAciklamaTanimiEdit" runat="server" OnClick="btnAciklamaTanimiEdit_Click" Text="btnAciklamaTanimiEdit" />
     <telerik:RadButton ID="btnAciklamaTanimiDelete" runat="server" OnClick="btnAciklamaTanimiDelete_Click" Text="btnAciklamaTanimiDelete" />
