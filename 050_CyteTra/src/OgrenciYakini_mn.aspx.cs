@@ -84,6 +84,8 @@ public partial class OgrenciYakini_mn : CyteTra.GNL.UI.Web.MainPage
             dugmeSiniflari(bActionBarKardesSilSecenekleri);
 
             ActionBar.ApplytoForm();
+            actionBarSecenekleri.ApplytoForm(); // their panels start hidden: an undrawn bar keeps its buttons only once applied
+            bActionBarKardesSilSecenekleri.ApplytoForm();
 
             if (Request.QueryString["ID"] != null)
             {

@@ -8,8 +8,9 @@
         <asp:Literal ID="litVekil" runat="server" />
     </asp:Panel>
     <asp:Panel ID="pnlKaydedildi" runat="server" />
-    <asp:Panel ID="pnlHata" runat="server" />
-    <asp:Literal ID="litHata" runat="server" />
+    <asp:Panel ID="pnlHata" runat="server">
+        <asp:Literal ID="litHata" runat="server" />
+    </asp:Panel>
     <asp:PlaceHolder ID="phProgram" runat="server">
         <asp:DropDownList ID="dugumCmb" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dugumCmb_SelectedIndexChanged" />
         <asp:Panel ID="pnlKazanimlar" runat="server">
@@ -26,14 +27,15 @@
     <asp:LinkButton ID="btnKonuKaydet" runat="server" Text="btnKonuKaydet" OnClick="btnKaydet_Click" />
     <asp:LinkButton ID="btnKonuYeni" runat="server" Text="btnKonuYeni" OnClick="btnYeni_Click" />
     <asp:Literal ID="litKonuSayisi" runat="server" />
-    <asp:PlaceHolder ID="phKonular" runat="server" />
-    <asp:Repeater ID="rptKonular" runat="server" OnItemDataBound="rptKonular_ItemDataBound" OnItemCommand="rptKonular_ItemCommand">
-        <ItemTemplate>
-            <%# TarihMetni(Eval("Tarih")) %> <%# Kodla(Eval("Konu")) %> <%# Kodla(Eval("Aciklama")) %> <%# DurumRozeti(Eval("IsKonuIslendi")) %>
-            <asp:LinkButton ID="btnOdevAta" runat="server" Text="btnOdevAta" CommandName="odevAta" CommandArgument='<%# OdevArgumani(Container.DataItem) %>' />
-            <asp:LinkButton ID="btnSil" runat="server" Text="btnSil" CommandName="konuSil" CommandArgument='<%# Eval("DersDefteriID") %>' />
-            <asp:LinkButton ID="btnTamamla" runat="server" Text="btnTamamla" CommandName="konuTamamlandi" CommandArgument='<%# Eval("DersDefteriID") %>' />
-        </ItemTemplate>
-    </asp:Repeater>
+    <asp:PlaceHolder ID="phKonular" runat="server">
+        <asp:Repeater ID="rptKonular" runat="server" OnItemDataBound="rptKonular_ItemDataBound" OnItemCommand="rptKonular_ItemCommand">
+            <ItemTemplate>
+                <%# TarihMetni(Eval("Tarih")) %> <%# Kodla(Eval("Konu")) %> <%# Kodla(Eval("Aciklama")) %> <%# DurumRozeti(Eval("IsKonuIslendi")) %>
+                <asp:LinkButton ID="btnOdevAta" runat="server" Text="btnOdevAta" CommandName="odevAta" CommandArgument='<%# OdevArgumani(Container.DataItem) %>' />
+                <asp:LinkButton ID="btnSil" runat="server" Text="btnSil" CommandName="konuSil" CommandArgument='<%# Eval("DersDefteriID") %>' />
+                <asp:LinkButton ID="btnTamamla" runat="server" Text="btnTamamla" CommandName="konuTamamlandi" CommandArgument='<%# Eval("DersDefteriID") %>' />
+            </ItemTemplate>
+        </asp:Repeater>
+    </asp:PlaceHolder>
     <asp:PlaceHolder ID="phKonuYok" runat="server" />
 </asp:Content>

@@ -4,12 +4,14 @@
 <%@ Register Src="~/Component/Klasik/TopluNotGirisi_14_15.ascx" TagPrefix="uc" TagName="Component_Ogrenci_Klasik_TopluNotGirisi_14_15" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
-    <gnl:bDropDownList ID="dropGruplar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dropGruplar_SelectedIndexChanged" />
     <asp:DropDownList ID="dropSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dropSeviye_SelectedIndexChanged" />
     <asp:Label ID="lbGrupYok" runat="server" />
-    <asp:Panel ID="pN" runat="server" />
-    <asp:Panel ID="pG" runat="server" />
-    <uc:Component_Ogrenci_Karma_KRMNotFisiGirisi ID="n" runat="server" />
-    <uc:Component_Ogrenci_Klasik_TopluNotGirisi_07_08 ID="nk" runat="server" />
-    <uc:Component_Ogrenci_Klasik_TopluNotGirisi_14_15 ID="nk14" runat="server" />
+    <asp:Panel ID="pG" runat="server">
+        <gnl:bDropDownList ID="dropGruplar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dropGruplar_SelectedIndexChanged" />
+    </asp:Panel>
+    <asp:Panel ID="pN" runat="server">
+        <uc:Component_Ogrenci_Karma_KRMNotFisiGirisi ID="n" runat="server" />
+        <uc:Component_Ogrenci_Klasik_TopluNotGirisi_07_08 ID="nk" runat="server" Visible="false" />
+        <uc:Component_Ogrenci_Klasik_TopluNotGirisi_14_15 ID="nk14" runat="server" Visible="false" />
+    </asp:Panel>
 </asp:Content>

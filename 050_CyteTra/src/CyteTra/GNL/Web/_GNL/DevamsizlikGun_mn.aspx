@@ -1,13 +1,8 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_DevamsizlikGun_mn" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/Component/Ogrenci/OgrenciFihrist.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciFihrist" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bTextBox ID="AciklamaBTextBoxTamGun" runat="server" />
-    <asp:Panel ID="DetailPanel" runat="server" />
     <gnl:bGrid ID="DevamsizBGrid" runat="server" OnNeedDataSource="DevamsizBGrid_NeedDataSource" OnSelectedIndexChanged="DevamsizBGrid_SelectedIndexChanged" OnItemCommand="DevamsizBGrid_ItemCommand" />
-    <gnl:bTextBox ID="DevamsizlikBTextBoxTamGun" runat="server" />
-    <gnl:bGrid ID="DevamsizlikDetayBGrid" runat="server" OnNeedDataSource="DevamsizlikDetayBGrid_NeedDataSource" OnItemDataBound="DevamsizlikDetayBGrid_ItemDataBound" />
     <gnl:bActionBar ID="DevamsizlikGun_BActionBar" runat="server" OnActionBarClick="DevamsizlikGun_BActionBar_ActionBarClick" />
-    <gnl:bGrid ID="DevamsizlikToplamBGrid" runat="server" OnNeedDataSource="DevamsizlikToplamBGrid_NeedDataSource" OnItemDataBound="DevamsizlikToplamBGrid_ItemDataBound" />
     <asp:Panel ID="OgleDevamsizlikPnl" runat="server" />
     <gnl:bTextBox ID="OgrenciAdiBTextBox" runat="server" />
     <uc:Component_Ogrenci_OgrenciFihrist ID="OgrenciFihrist" runat="server" />
@@ -17,13 +12,20 @@
     <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" Text="araBtn" />
     <gnl:bTextBox ID="OgrenciSoyadiBTextBox" runat="server" />
     <asp:Panel ID="SabahDevamsizlikPnl" runat="server" />
-    <asp:Panel ID="TamGunDevamsizlikPnl" runat="server" />
+    <asp:Panel ID="TamGunDevamsizlikPnl" runat="server">
+        <gnl:bTextBox ID="DevamsizlikBTextBoxTamGun" runat="server" />
+        <gnl:bDropDownList ID="DevamsizlikDropDownListTamGun" runat="server" />
+        <gnl:bTextBox ID="AciklamaBTextBoxTamGun" runat="server" />
+    </asp:Panel>
     <gnl:bLabel ID="TarihLabel" runat="server" />
-    <gnl:bGrid ID="UyariTarihleriBGrid" runat="server" OnNeedDataSource="UyariTarihleriBGrid_NeedDataSource" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <asp:CheckBox ID="DetailCB" runat="server" AutoPostBack="true" OnCheckedChanged="DetailCB_CheckedChanged" />
+    <asp:Panel ID="DetailPanel" runat="server">
+        <gnl:bGrid ID="DevamsizlikDetayBGrid" runat="server" OnNeedDataSource="DevamsizlikDetayBGrid_NeedDataSource" OnItemDataBound="DevamsizlikDetayBGrid_ItemDataBound" />
+        <gnl:bGrid ID="DevamsizlikToplamBGrid" runat="server" OnNeedDataSource="DevamsizlikToplamBGrid_NeedDataSource" OnItemDataBound="DevamsizlikToplamBGrid_ItemDataBound" />
+        <gnl:bGrid ID="UyariTarihleriBGrid" runat="server" OnNeedDataSource="UyariTarihleriBGrid_NeedDataSource" />
+    </asp:Panel>
     <gnl:bCalendar ID="Calendar" runat="server" />
-    <gnl:bDropDownList ID="DevamsizlikDropDownListTamGun" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <gnl:bWindow ID="BWindow1" runat="server" ClientCallBackFunction="CallBackFunction" />
     <telerik:RadCodeBlock ID="rcbPencere" runat="server">

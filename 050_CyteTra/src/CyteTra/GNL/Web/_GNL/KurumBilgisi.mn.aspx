@@ -1,7 +1,8 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_KurumBilgisi_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <asp:Panel ID="pnlMesaj" runat="server" />
-    <asp:Literal ID="ltMesaj" runat="server" />
+    <asp:Panel ID="pnlMesaj" runat="server">
+        <asp:Literal ID="ltMesaj" runat="server" />
+    </asp:Panel>
     <asp:HiddenField ID="AdresIDHF" runat="server" />
     <asp:HiddenField ID="IlceIDHF" runat="server" />
     <gnl:bLabel ID="KurumAdiBLabel" runat="server" />
@@ -45,8 +46,9 @@
     <gnl:bLabel ID="DosyaKayitKlasoru" runat="server" />
     <gnl:bTextBox ID="DosyaKayitKlasoruTXT" runat="server" />
     <div id="kartCagri" runat="server"></div>
-    <asp:Panel ID="pnlCagriMesaj" runat="server" />
-    <asp:Literal ID="ltCagriMesaj" runat="server" />
+    <asp:Panel ID="pnlCagriMesaj" runat="server">
+        <asp:Literal ID="ltCagriMesaj" runat="server" />
+    </asp:Panel>
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bTextBox ID="CagriYonetimiKullanici" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
@@ -55,23 +57,27 @@
     <gnl:bButton ID="btnCagriSil" runat="server" OnClick="btnCagriSil_Click" Text="btnCagriSil" />
     <gnl:bButton ID="btnCagriKaydet" runat="server" OnClick="btnCagriKaydet_Click" Text="btnCagriKaydet" />
     <div id="kartGiris" runat="server"></div>
-    <asp:Panel ID="pnlGirisMesaj" runat="server" />
-    <asp:Literal ID="ltGirisMesaj" runat="server" />
+    <asp:Panel ID="pnlGirisMesaj" runat="server">
+        <asp:Literal ID="ltGirisMesaj" runat="server" />
+    </asp:Panel>
     <gnl:bLabel ID="BLabelEmail" runat="server" />
     <gnl:bCheckBox ID="BCheckBoxEmail" runat="server" />
     <gnl:bLabel ID="BLabelSms" runat="server" />
     <gnl:bCheckBox ID="BCheckBoxSms" runat="server" />
     <gnl:bButton ID="btnGirisKaydet" runat="server" OnClick="btnGirisKaydet_Click" Text="btnGirisKaydet" />
     <div id="kartKampus" runat="server"></div>
-    <asp:Panel ID="pnlKampusMesaj" runat="server" />
-    <asp:Literal ID="ltKampusMesaj" runat="server" />
-    <asp:PlaceHolder ID="phKampusTablo" runat="server" />
-    <asp:Repeater ID="rptKampusler" runat="server" OnItemDataBound="rptKampusler_ItemDataBound">
-        <ItemTemplate>
-            <gnl:bButton ID="btnKampusDuzenle" runat="server" OnClick="btnKampusDuzenle_Click" Text="btnKampusDuzenle" />
-            <gnl:bButton ID="btnKampusSil" runat="server" OnClick="btnKampusSil_Click" Text="btnKampusSil" />
-        </ItemTemplate>
-    </asp:Repeater>
+    <asp:Panel ID="pnlKampusMesaj" runat="server">
+        <asp:Literal ID="ltKampusMesaj" runat="server" />
+    </asp:Panel>
+    <asp:PlaceHolder ID="phKampusTablo" runat="server">
+        <asp:Repeater ID="rptKampusler" runat="server" OnItemDataBound="rptKampusler_ItemDataBound">
+            <ItemTemplate>
+                <%# Eval("KampusAdi") %> <%# Eval("KampusAciklamasi") %>
+                <gnl:bButton ID="btnKampusDuzenle" runat="server" OnClick="btnKampusDuzenle_Click" Text="btnKampusDuzenle" CommandArgument='<%# Eval("KampusID") %>' />
+                <gnl:bButton ID="btnKampusSil" runat="server" OnClick="btnKampusSil_Click" Text="btnKampusSil" CommandArgument='<%# Eval("KampusID") %>' />
+            </ItemTemplate>
+        </asp:Repeater>
+    </asp:PlaceHolder>
     <asp:PlaceHolder ID="phKampusBos" runat="server" />
     <gnl:bLabel ID="lblKampusAdi" runat="server" />
     <gnl:bTextBox ID="txtKampusAdi" runat="server" />

@@ -1,8 +1,9 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.OgrenciBasariDurumlari" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <asp:Panel ID="pnlOkulFilter" runat="server" />
-    <gnl:bLabel ID="lblOkul" runat="server" />
-    <gnl:bDropDownList ID="ddlOkul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkul_SelectedIndexChanged" />
+    <asp:Panel ID="pnlOkulFilter" runat="server">
+        <gnl:bLabel ID="lblOkul" runat="server" />
+        <gnl:bDropDownList ID="ddlOkul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkul_SelectedIndexChanged" />
+    </asp:Panel>
     <gnl:bLabel ID="lblSeviye" runat="server" />
     <gnl:bDropDownList ID="ddlSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviye_SelectedIndexChanged" />
     <gnl:bLabel ID="lblSinavTanim" runat="server" />

@@ -11,14 +11,17 @@
     <asp:LinkButton ID="lnkKomut" runat="server" OnClick="lnkKomut_Click" />
     <asp:Literal ID="ltSecim" runat="server" />
     <asp:Literal ID="ltKarsilastirma" runat="server" />
-    <asp:Panel ID="pnlOnizleme" runat="server" />
-    <asp:Literal ID="ltOnizleme" runat="server" />
-    <asp:Panel ID="pnlKalani" runat="server" />
-    <asp:CheckBox ID="chkKalaniKullan" runat="server" />
-    <asp:Panel ID="pnlEylem" runat="server" />
-    <asp:Literal ID="ltEylemNot" runat="server" />
-    <button type="button" class="btn btn-secondary" onclick="obrKomut('onizle')">Önizle</button>
-    <asp:Literal ID="ltBirlestirDugme" runat="server" />
+    <asp:Panel ID="pnlOnizleme" runat="server">
+        <asp:Literal ID="ltOnizleme" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlKalani" runat="server">
+        <asp:CheckBox ID="chkKalaniKullan" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="pnlEylem" runat="server">
+        <asp:Literal ID="ltEylemNot" runat="server" />
+        <button type="button" class="btn btn-secondary" onclick="obrKomut('onizle')">Önizle</button>
+        <asp:Literal ID="ltBirlestirDugme" runat="server" />
+    </asp:Panel>
     <asp:Literal ID="ltOneriler" runat="server" />
     <asp:TextBox ID="txtAra" runat="server" />
     <button type="button" class="btn btn-secondary" onclick="obrKomut('ara')">Ara</button>

@@ -20,21 +20,22 @@
     <asp:Literal ID="ltAltBar" runat="server" />
     <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
     <gnl:bWindow ID="OgrenciDeleteBWindow" runat="server" />
-    <asp:Panel ID="pnlArsiveAktar" runat="server" />
-    <gnl:bLabel ID="ArsivBaslikBLabel" runat="server" />
-    <gnl:bCustomValidator ID="ArsivCV" runat="server" />
-    <asp:Panel ID="secenekPnl" runat="server" />
-    <div id="LegendHangiArsive" runat="server"></div>
-    <gnl:bLabel ID="HangiArsive" runat="server" />
-    <gnl:bRadioButtonList ID="ToList" runat="server">
-        <asp:ListItem Text="Aktif Öğrenciler" Value="1" />
-        <asp:ListItem Text="Mezunlar" Value="2" />
-        <asp:ListItem Text="Ayrılanlar" Value="3" />
-    </gnl:bRadioButtonList>
-    <div id="TasdiknameSilRow" runat="server"></div>
-    <gnl:bCheckBox ID="chkTasdiknameSil" runat="server" />
-    <gnl:bLabel ID="chkLabel" runat="server" />
-    <gnl:bActionBar ID="AktarActionBar" runat="server" OnActionBarClick="AktarActionBar_ActionBarClick" />
+    <asp:Panel ID="pnlArsiveAktar" runat="server" Visible="false">
+        <gnl:bLabel ID="ArsivBaslikBLabel" runat="server" />
+        <gnl:bCustomValidator ID="ArsivCV" runat="server" />
+        <asp:Panel ID="secenekPnl" runat="server" />
+        <div id="LegendHangiArsive" runat="server"></div>
+        <gnl:bLabel ID="HangiArsive" runat="server" />
+        <gnl:bRadioButtonList ID="ToList" runat="server">
+            <asp:ListItem Text="Aktif Öğrenciler" Value="1" />
+            <asp:ListItem Text="Mezunlar" Value="2" />
+            <asp:ListItem Text="Ayrılanlar" Value="3" />
+        </gnl:bRadioButtonList>
+        <div id="TasdiknameSilRow" runat="server"></div>
+        <gnl:bCheckBox ID="chkTasdiknameSil" runat="server" />
+        <gnl:bLabel ID="chkLabel" runat="server" />
+        <gnl:bActionBar ID="AktarActionBar" runat="server" OnActionBarClick="AktarActionBar_ActionBarClick" />
+    </asp:Panel>
     <asp:HiddenField ID="HiddenField_kitapDurumu" runat="server" />
     <asp:HiddenField ID="HiddenField_SinavDurumu" runat="server" />
     <asp:HiddenField ID="HiddenField_SozlesmeSenetFaturaDurumu" runat="server" />

@@ -18,12 +18,13 @@
     <gnl:bDropDownList ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
     <gnl:bPanel ID="dersGrubuPanel" runat="server" />
     <gnl:bLabel ID="lbOkul" runat="server" Visible="false" Text="lbOkul" />
-    <asp:Label ID="lblBaslangicDegeri" runat="server" />
-    <asp:Label ID="lblBitisDegeri" runat="server" Visible="false" Text="lblBitisDegeri" />
     <asp:Label ID="lblCustomSearchInfo" runat="server" Visible="false" Text="lblCustomSearchInfo" />
     <gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
-    <asp:Panel ID="pnlAramaKriterleri" runat="server" />
-    <gnl:bRadioButtonList ID="rbKriter" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rbKriter_SelectedIndexChanged" />
-    <gnl:bTextBox ID="txtBaslangic" runat="server" />
-    <gnl:bTextBox ID="txtBitis" runat="server" />
+    <asp:Panel ID="pnlAramaKriterleri" runat="server" Visible="false">
+        <gnl:bRadioButtonList ID="rbKriter" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rbKriter_SelectedIndexChanged" />
+        <asp:Label ID="lblBaslangicDegeri" runat="server" />
+        <gnl:bTextBox ID="txtBaslangic" runat="server" />
+        <asp:Label ID="lblBitisDegeri" runat="server" Visible="false" Text="lblBitisDegeri" />
+        <gnl:bTextBox ID="txtBitis" runat="server" />
+    </asp:Panel>
 </asp:Content>

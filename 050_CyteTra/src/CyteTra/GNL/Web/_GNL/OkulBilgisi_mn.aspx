@@ -73,14 +73,15 @@
     <gnl:bLabel ID="KasabaKoyBLabel" runat="server" />
     <gnl:bTextBox ID="KasabaKoyBTextBox" runat="server" />
     <div id="kartTelefon" runat="server"></div>
-    <asp:PlaceHolder ID="phTelefonTablo" runat="server" />
-    <asp:Repeater ID="rptTelefonlar" runat="server" OnItemDataBound="rptTelefonlar_ItemDataBound">
-        <ItemTemplate>
-            <%# Eval("TelefonTam") %>
-            <gnl:bButton ID="btnTelefonDuzenle" runat="server" OnClick="btnTelefonDuzenle_Click" Text="btnTelefonDuzenle" CommandArgument='<%# Eval("TelefonID") %>' CausesValidation="false" />
-            <gnl:bButton ID="btnTelefonSil" runat="server" OnClick="btnTelefonSil_Click" Text="btnTelefonSil" CommandArgument='<%# Eval("TelefonID") %>' CausesValidation="false" />
-        </ItemTemplate>
-    </asp:Repeater>
+    <asp:PlaceHolder ID="phTelefonTablo" runat="server">
+        <asp:Repeater ID="rptTelefonlar" runat="server" OnItemDataBound="rptTelefonlar_ItemDataBound">
+            <ItemTemplate>
+                <%# Eval("TelefonTam") %>
+                <gnl:bButton ID="btnTelefonDuzenle" runat="server" OnClick="btnTelefonDuzenle_Click" Text="btnTelefonDuzenle" CommandArgument='<%# Eval("TelefonID") %>' CausesValidation="false" />
+                <gnl:bButton ID="btnTelefonSil" runat="server" OnClick="btnTelefonSil_Click" Text="btnTelefonSil" CommandArgument='<%# Eval("TelefonID") %>' CausesValidation="false" />
+            </ItemTemplate>
+        </asp:Repeater>
+    </asp:PlaceHolder>
     <asp:PlaceHolder ID="phTelefonBos" runat="server" />
     <div id="TelefonForm" runat="server"></div>
     <asp:HiddenField ID="TelefonIDHF" runat="server" />

@@ -8,16 +8,17 @@
     <asp:HiddenField ID="DalHF" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <asp:CheckBox ID="davranisChk" runat="server" />
-    <gnl:bDropDownList ID="davranisDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="davranisDDL_SelectedIndexChanged" />
-    <asp:Panel ID="davranisPanel" runat="server" />
-    <gnl:bTextBox ID="dersTxt" runat="server" />
+    <asp:Panel ID="davranisPanel" runat="server">
+        <gnl:bRadioButtonList ID="puanTipRBL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="puanTipRBL_SelectedIndexChanged" />
+        <gnl:bDropDownList ID="davranisDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="davranisDDL_SelectedIndexChanged" />
+        <gnl:bTextBox ID="puanTxt" runat="server" />
+        <gnl:bTextBox ID="dersTxt" runat="server" />
+        <gnl:bTextBox ID="sureTxt" runat="server" />
+        <gnl:bDateTimePicker ID="tarihDTP" runat="server" />
+        <gnl:bDropDownList ID="ogretmenDDL" runat="server" />
+    </asp:Panel>
     <asp:HiddenField ID="ogrDuzensizlikIDHF" runat="server" />
     <uc:Component_Selectors_OgrenciOkulSelector ID="ogrenciSelector" runat="server" />
-    <gnl:bDropDownList ID="ogretmenDDL" runat="server" />
-    <gnl:bRadioButtonList ID="puanTipRBL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="puanTipRBL_SelectedIndexChanged" />
-    <gnl:bTextBox ID="puanTxt" runat="server" />
-    <gnl:bTextBox ID="sureTxt" runat="server" />
-    <gnl:bDateTimePicker ID="tarihDTP" runat="server" />
     <asp:CheckBoxList ID="bilgiCbl" runat="server" />
     <uc:Component_Ogrenci_OgrenciKulupleri ID="OgrenciKulupleri1" runat="server" />
     <uc:Component_Ogrenci_OgrenciKulupleri ID="OgrenciKulupleri2" runat="server" />

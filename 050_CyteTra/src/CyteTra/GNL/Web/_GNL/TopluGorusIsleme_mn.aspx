@@ -20,34 +20,35 @@
     <gnl:bActionBar ID="gosterDegerlendirme" runat="server" OnActionBarClick="gosterDegerlendirme_ActionBarClick">
         <gnl:bActionButton Type="Delete" />
     </gnl:bActionBar>
-    <gnl:bDropDownList ID="ddlDegerTuru" runat="server" />
     <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDersGrubu_SelectedIndexChanged" />
-    <gnl:bGrid ID="degerlerlendirmeGrid" runat="server" OnNeedDataSource="degerlerlendirmeGrid_NeedDataSource" OnSelectedIndexChanged="degerlerlendirmeGrid_SelectedIndexChanged">
-        <ClientSettings EnablePostBackOnRowClick="true" />
-        <MasterTableView DataKeyNames="DegerlendirmeID">
-            <Columns>
-                <rad:GridBoundColumn UniqueName="DegerlendirmeKodu" DataField="DegerlendirmeKodu" HeaderText="DegerlendirmeKodu" />
-                <rad:GridBoundColumn UniqueName="Degerlendirme1" DataField="Degerlendirme1" HeaderText="Degerlendirme1" />
-            </Columns>
-        </MasterTableView>
-    </gnl:bGrid>
     <gnl:bDropDownList ID="dersDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dersDdl_OnSelectedIndexChanged" />
     <gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
     <gnl:bLabel ID="lblError" runat="server" />
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <gnl:bPanel ID="listDiv" runat="server" />
     <gnl:bDropDownList ID="ogretmenDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ogretmenDdl_OnSelectedIndexChanged" />
-    <asp:Panel ID="pnlDegrelendirmeTanimlama" runat="server" />
-    <asp:TextBox ID="txtDeger1" runat="server" />
-    <asp:TextBox ID="txtDeger2" runat="server" />
-    <asp:TextBox ID="txtDeger3" runat="server" />
-    <asp:TextBox ID="txtDeger4" runat="server" />
-    <asp:TextBox ID="txtDegerKodu" runat="server" />
-    <gnl:bActionBar ID="degerlendirmelerActionBar" runat="server" OnActionBarClick="degerlendirmelerActionBar_ActionBarClick">
-        <gnl:bActionButton Type="New" />
-        <gnl:bActionButton Type="Save" />
-        <gnl:bActionButton Type="Delete" />
-    </gnl:bActionBar>
+    <asp:Panel ID="pnlDegrelendirmeTanimlama" runat="server" Visible="false">
+        <gnl:bGrid ID="degerlerlendirmeGrid" runat="server" OnNeedDataSource="degerlerlendirmeGrid_NeedDataSource" OnSelectedIndexChanged="degerlerlendirmeGrid_SelectedIndexChanged">
+            <ClientSettings EnablePostBackOnRowClick="true" />
+            <MasterTableView DataKeyNames="DegerlendirmeID">
+                <Columns>
+                    <rad:GridBoundColumn UniqueName="DegerlendirmeKodu" DataField="DegerlendirmeKodu" HeaderText="DegerlendirmeKodu" />
+                    <rad:GridBoundColumn UniqueName="Degerlendirme1" DataField="Degerlendirme1" HeaderText="Degerlendirme1" />
+                </Columns>
+            </MasterTableView>
+        </gnl:bGrid>
+        <gnl:bDropDownList ID="ddlDegerTuru" runat="server" />
+        <asp:TextBox ID="txtDegerKodu" runat="server" />
+        <asp:TextBox ID="txtDeger1" runat="server" />
+        <asp:TextBox ID="txtDeger2" runat="server" />
+        <asp:TextBox ID="txtDeger3" runat="server" />
+        <asp:TextBox ID="txtDeger4" runat="server" />
+        <gnl:bActionBar ID="degerlendirmelerActionBar" runat="server" OnActionBarClick="degerlendirmelerActionBar_ActionBarClick">
+            <gnl:bActionButton Type="New" />
+            <gnl:bActionButton Type="Save" />
+            <gnl:bActionButton Type="Delete" />
+        </gnl:bActionBar>
+    </asp:Panel>
     <gnl:bTextBox ID="ver1_Sablon1BTextBox" runat="server" />
     <gnl:bTextBox ID="ver1_Sablon2BTextBox" runat="server" />
     <gnl:bTextBox ID="ver1_Sablon3BTextBox" runat="server" />

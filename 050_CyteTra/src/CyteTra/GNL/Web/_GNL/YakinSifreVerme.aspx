@@ -43,11 +43,12 @@
     <gnl:bLabel ID="formUyari" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bButton ID="geriBtn" runat="server" Text="geriBtn" />
-    <asp:Panel ID="formSecenekPanel" runat="server" />
-    <gnl:bLabel ID="formSecenekBaslik" runat="server" />
-    <gnl:bLabel ID="formSecenekAciklama" runat="server" />
-    <gnl:bCheckBox ID="chkAnneDahil" runat="server" />
-    <gnl:bCheckBox ID="chkBabaDahil" runat="server" />
-    <gnl:bButton ID="formSecenekDevam" runat="server" OnClick="formSecenekDevam_Click" Text="formSecenekDevam" />
-    <gnl:bButton ID="formSecenekVazgec" runat="server" OnClick="formSecenekVazgec_Click" Text="formSecenekVazgec" />
+    <asp:Panel ID="formSecenekPanel" runat="server" Visible="false">
+        <gnl:bLabel ID="formSecenekBaslik" runat="server" />
+        <gnl:bLabel ID="formSecenekAciklama" runat="server" />
+        <gnl:bCheckBox ID="chkAnneDahil" runat="server" />
+        <gnl:bCheckBox ID="chkBabaDahil" runat="server" />
+        <gnl:bButton ID="formSecenekDevam" runat="server" OnClick="formSecenekDevam_Click" Text="formSecenekDevam" />
+        <gnl:bButton ID="formSecenekVazgec" runat="server" OnClick="formSecenekVazgec_Click" Text="formSecenekVazgec" />
+    </asp:Panel>
 </asp:Content>

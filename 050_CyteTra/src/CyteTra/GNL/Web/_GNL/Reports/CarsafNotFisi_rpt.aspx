@@ -23,54 +23,61 @@
     <gnl:bActionBar ID="ActionBar" runat="server" OnActionBarClick="ActionBar_ActionBarClick" />
     <gnl:bCustomValidator ID="SecimValidator" runat="server" OnServerValidate="SecimValidator_ServerValidate" />
     <gnl:bLabel ID="NotSecimLabel" runat="server" />
-    <gnl:bRadioButton ID="RB_OtomatikSecim" runat="server" GroupName="notSecim" />
-    <gnl:bRadioButton ID="RB_ManualSecim" runat="server" GroupName="notSecim" />
-    <asp:Panel ID="OtomatikSecimPanel" runat="server" />
-    <gnl:bLabel ID="OtomatikSecimLabel" runat="server" />
-    <gnl:bCheckBox ID="DersPerfOrtalama" runat="server" />
-    <gnl:bCheckBox ID="PerfOdevOrtalama" runat="server" />
-    <gnl:bCheckBox ID="ProjeOrtalama" runat="server" />
-    <asp:Panel ID="ManualSecimPanel" runat="server" />
-    <gnl:bLabel ID="SinavLegend" runat="server" />
-    <gnl:bCheckBox ID="CB_Sinav1" runat="server" />
-    <gnl:bCheckBox ID="CB_Sinav2" runat="server" />
-    <gnl:bCheckBox ID="CB_Sinav3" runat="server" />
-    <gnl:bCheckBox ID="CB_Sinav4" runat="server" />
-    <gnl:bCheckBox ID="CB_Sinav5" runat="server" />
-    <gnl:bCheckBox ID="CB_Sinav6" runat="server" />
-    <div id="dersicPerf" runat="server"></div>
-    <gnl:bRadioButton ID="RB_DersIciPer" runat="server" GroupName="dersIciPer" />
-    <gnl:bCheckBox ID="CB_DersPerf1" runat="server" />
-    <gnl:bCheckBox ID="CB_DersPerf2" runat="server" />
-    <gnl:bCheckBox ID="CB_DersPerf3" runat="server" />
-    <gnl:bCheckBox ID="CB_DersPerf4" runat="server" />
-    <gnl:bCheckBox ID="CB_DersPerf5" runat="server" />
-    <gnl:bRadioButton ID="RB_DersIciPerOrt" runat="server" GroupName="dersIciPer" />
-    <div id="perfOdevleri" runat="server"></div>
-    <gnl:bRadioButton ID="RB_PerOdev" runat="server" GroupName="perOdev" />
-    <gnl:bCheckBox ID="CB_PerOdev1" runat="server" />
-    <gnl:bCheckBox ID="CB_PerOdev2" runat="server" />
-    <gnl:bCheckBox ID="CB_PerOdev3" runat="server" />
-    <gnl:bRadioButton ID="RB_PerOdevOrt" runat="server" GroupName="perOdev" />
-    <div id="perfCalismalari" runat="server"></div>
-    <gnl:bLabel ID="BLabel1" runat="server" />
-    <gnl:bCheckBox ID="CB_Sozlu1" runat="server" />
-    <gnl:bCheckBox ID="CB_Sozlu2" runat="server" />
-    <gnl:bCheckBox ID="CB_Sozlu3" runat="server" />
-    <gnl:bLabel ID="LB_Proje" runat="server" />
-    <gnl:bRadioButton ID="RB_Proje" runat="server" GroupName="proje" />
-    <gnl:bCheckBox ID="CB_Proje1" runat="server" />
-    <gnl:bCheckBox ID="CB_Proje2" runat="server" />
-    <gnl:bCheckBox ID="CB_Proje3" runat="server" />
-    <gnl:bRadioButton ID="RB_ProjeOrt" runat="server" GroupName="proje" />
-    <div id="uygulama" runat="server"></div>
-    <gnl:bLabel ID="BLabel2" runat="server" />
-    <gnl:bCheckBox ID="CB_Sozlu4" runat="server" />
-    <gnl:bCheckBox ID="CB_Sozlu5" runat="server" />
-    <gnl:bCheckBox ID="CB_Sozlu6" runat="server" />
-    <div id="odev" runat="server"></div>
-    <gnl:bLabel ID="BLabel3" runat="server" />
-    <gnl:bCheckBox ID="CB_Odev" runat="server" />
+    <gnl:bRadioButton ID="RB_OtomatikSecim" runat="server" GroupName="notSecim" AutoPostBack="true" OnCheckedChanged="Secim_CheckedChanged" />
+    <gnl:bRadioButton ID="RB_ManualSecim" runat="server" GroupName="notSecim" AutoPostBack="true" OnCheckedChanged="Secim_CheckedChanged" />
+    <asp:Panel ID="OtomatikSecimPanel" runat="server" Visible="false">
+        <gnl:bLabel ID="OtomatikSecimLabel" runat="server" />
+        <gnl:bCheckBox ID="DersPerfOrtalama" runat="server" />
+        <gnl:bCheckBox ID="PerfOdevOrtalama" runat="server" />
+        <gnl:bCheckBox ID="ProjeOrtalama" runat="server" />
+    </asp:Panel>
+    <asp:Panel ID="ManualSecimPanel" runat="server">
+        <gnl:bLabel ID="SinavLegend" runat="server" />
+        <gnl:bCheckBox ID="CB_Sinav1" runat="server" />
+        <gnl:bCheckBox ID="CB_Sinav2" runat="server" />
+        <gnl:bCheckBox ID="CB_Sinav3" runat="server" />
+        <gnl:bCheckBox ID="CB_Sinav4" runat="server" />
+        <gnl:bCheckBox ID="CB_Sinav5" runat="server" />
+        <gnl:bCheckBox ID="CB_Sinav6" runat="server" />
+        <div id="dersicPerf" runat="server">
+            <gnl:bRadioButton ID="RB_DersIciPer" runat="server" GroupName="dersIciPer" />
+            <gnl:bCheckBox ID="CB_DersPerf1" runat="server" />
+            <gnl:bCheckBox ID="CB_DersPerf2" runat="server" />
+            <gnl:bCheckBox ID="CB_DersPerf3" runat="server" />
+            <gnl:bCheckBox ID="CB_DersPerf4" runat="server" />
+            <gnl:bCheckBox ID="CB_DersPerf5" runat="server" />
+            <gnl:bRadioButton ID="RB_DersIciPerOrt" runat="server" GroupName="dersIciPer" />
+        </div>
+        <div id="perfOdevleri" runat="server">
+            <gnl:bRadioButton ID="RB_PerOdev" runat="server" GroupName="perOdev" />
+            <gnl:bCheckBox ID="CB_PerOdev1" runat="server" />
+            <gnl:bCheckBox ID="CB_PerOdev2" runat="server" />
+            <gnl:bCheckBox ID="CB_PerOdev3" runat="server" />
+            <gnl:bRadioButton ID="RB_PerOdevOrt" runat="server" GroupName="perOdev" />
+        </div>
+        <div id="perfCalismalari" runat="server">
+            <gnl:bLabel ID="BLabel1" runat="server" />
+            <gnl:bCheckBox ID="CB_Sozlu1" runat="server" />
+            <gnl:bCheckBox ID="CB_Sozlu2" runat="server" />
+            <gnl:bCheckBox ID="CB_Sozlu3" runat="server" />
+        </div>
+        <gnl:bLabel ID="LB_Proje" runat="server" />
+        <gnl:bRadioButton ID="RB_Proje" runat="server" GroupName="proje" />
+        <gnl:bCheckBox ID="CB_Proje1" runat="server" />
+        <gnl:bCheckBox ID="CB_Proje2" runat="server" />
+        <gnl:bCheckBox ID="CB_Proje3" runat="server" />
+        <gnl:bRadioButton ID="RB_ProjeOrt" runat="server" GroupName="proje" />
+        <div id="uygulama" runat="server">
+            <gnl:bLabel ID="BLabel2" runat="server" />
+            <gnl:bCheckBox ID="CB_Sozlu4" runat="server" />
+            <gnl:bCheckBox ID="CB_Sozlu5" runat="server" />
+            <gnl:bCheckBox ID="CB_Sozlu6" runat="server" />
+        </div>
+        <div id="odev" runat="server">
+            <gnl:bLabel ID="BLabel3" runat="server" />
+            <gnl:bCheckBox ID="CB_Odev" runat="server" />
+        </div>
+    </asp:Panel>
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bWindow ID="ReportViewerWindow" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />

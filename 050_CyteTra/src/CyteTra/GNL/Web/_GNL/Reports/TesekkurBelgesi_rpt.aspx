@@ -4,8 +4,6 @@
     <uc:Component_BelgeGrid ID="BGrid" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="ActionBar_Click" />
-    <gnl:bTextBox ID="belgeMetinTxt" runat="server" />
-    <asp:Panel ID="belgeMetniPnl" runat="server" />
     <gnl:bActionBar ID="belowActionBar" runat="server" OnActionBarClick="belowActionBar_Clik" />
     <gnl:bLabel ID="donemBLabel" runat="server" />
     <gnl:bDropDownList ID="dropDownSayi" runat="server" />
@@ -14,7 +12,11 @@
     <gnl:bTextBox ID="konuBTextBox" runat="server" />
     <gnl:bCheckBox ID="listeBasiAciklamaBCheckBox" runat="server" />
     <div id="listeBasiAciklamaDiv" runat="server"></div>
-    <asp:Panel ID="polisPnl" runat="server" />
+    <asp:Panel ID="polisPnl" runat="server">
+        <asp:Panel ID="belgeMetniPnl" runat="server">
+            <gnl:bTextBox ID="belgeMetinTxt" runat="server" />
+        </asp:Panel>
+    </asp:Panel>
     <gnl:bCheckBox ID="siniftaSayfaBasiCheckBox" runat="server" />
     <gnl:bDropDownList ID="takdirBelgeTurleriBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="takdirBelgeTurleriBDropDownList_SelectedIndexChanged" />
     <gnl:bDateTimePicker ID="tarihDateTimePicker" runat="server" />

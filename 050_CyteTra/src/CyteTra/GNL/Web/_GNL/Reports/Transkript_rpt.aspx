@@ -9,11 +9,12 @@
     <gnl:bRadioButton ID="RB_English" runat="server" />
     <gnl:bRadioButton ID="RB_French" runat="server" />
     <gnl:bRadioButton ID="RB_German" runat="server" />
-    <asp:Panel ID="SeviyelerPanel" runat="server" />
+    <asp:Panel ID="SeviyelerPanel" runat="server" Visible="false">
+        <asp:CheckBoxList ID="CBL_Seviyeler" runat="server" />
+    </asp:Panel>
     <gnl:bCheckBox ID="chkImzaGoster" runat="server" />
     <asp:DropDownList ID="ddl_MudurAdi" runat="server" />
     <gnl:bDropDownList ID="ddl_MudurYardimcisi" runat="server" AutoPostBack="true" OnDataBound="ddl_MudurYardimcisi_DataBound" OnSelectedIndexChanged="ddl_MudurYardimcisi_SelectedIndexChanged" />
-    <asp:CheckBoxList ID="CBL_Seviyeler" runat="server" />
     <asp:CheckBox ID="CB_DavranisNotlariCiksin" runat="server" />
     <asp:CheckBox ID="CB_HazirlikCiksin" runat="server" />
     <asp:CheckBox ID="CB_YilsonuOrtCiksin" runat="server" />
