@@ -209,14 +209,15 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         private void Prepare(DbCommand command)
         {
             Schema.Load(command.Connection, command.Transaction);
+            ISet<string> textGuids = null;
             if (command.CommandType == CommandType.Text)
             {
                 Translation translation = TSqlTranslator.TranslateCommand(command.CommandText);
                 command.CommandText = translation.Text;
+                textGuids = translation.GuidParameters;
                 foreach (DbParameter parameter in command.Parameters)
                 {
                     parameter.Value = Translation.BitValue(parameter.Value, parameter.DbType == DbType.Boolean || translation.BitParameters.Contains(parameter.ParameterName.TrimStart('@', '?')));
-                    if (translation.GuidParameters.Contains(parameter.ParameterName.TrimStart('@', '?'))) Translation.GuidValue(parameter.Value);
                     // MySqlConnector takes only input parameters in a text; SQL Server gives an InputOutput one that the text
                     // doesn't set back as it was sent (SinavOkullariDAL.SaveForSinavIdOkulId).
                     if (parameter.Direction == ParameterDirection.InputOutput) parameter.Direction = ParameterDirection.Input;
@@ -225,16 +226,17 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             else if (command.CommandType == CommandType.StoredProcedure) command.CommandText = TSqlTranslator.ProcedureName(command.CommandText);
             AddLeftOutParameters(command);
             TranslateSqlValues(command);
-            RefuseNonGuids(command);
+            RefuseNonGuids(command, textGuids);
         }
 
         /// <summary>
         /// SQL Server takes a GUID as uniqueidentifier and refuses a text that is no GUID ('-1'), which MariaDB's CHAR(36) would
         /// keep, each later read of the row then failing: SqlClient a Guid parameter's (it refuses any text there; here only one
         /// that is no GUID), the server a procedure's GUID parameter's (db/'s CHAR(36) / VARCHAR(36)) and a text command's
-        /// parameter meeting a GUID column (Prepare). An empty text passes, as db/'s procedures take it as no value.
+        /// parameter meeting a GUID column (textGuids, from its translation). An empty text passes, as db/'s procedures take it
+        /// as no value.
         /// </summary>
-        private static void RefuseNonGuids(DbCommand command)
+        private static void RefuseNonGuids(DbCommand command, ISet<string> textGuids)
         {
             string procedure = command.CommandType != CommandType.StoredProcedure ? null
                 : command.CommandText.Contains(".") ? command.CommandText : command.Connection.Database + "." + command.CommandText;
@@ -242,7 +244,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             {
                 if (parameter.DbType == DbType.Guid && parameter.Value is string text && text.Length > 0 && !Guid.TryParseExact(text, "D", out _))
                     throw new InvalidCastException("Failed to convert parameter value from a String to a Guid.");
-                if (Schema.IsGuidParameter(procedure, parameter.ParameterName.TrimStart('@', '?'))) Translation.GuidValue(parameter.Value);
+                string name = parameter.ParameterName.TrimStart('@', '?');
+                if (textGuids != null ? textGuids.Contains(name) : Schema.IsGuidParameter(procedure, name)) Translation.GuidValue(parameter.Value);
             }
         }
 
