@@ -15,21 +15,22 @@
     </gnl:bPanel>
     <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
     <gnl:bWindow ID="OgrenciDeleteBWindow" runat="server" />
-    <gnl:bPanel ID="pnlArsiveAktar" runat="server" />
-    <gnl:bCustomValidator ID="ArsivCV" runat="server" />
     <gnl:bLabel ID="sonucLbl" runat="server" Visible="false" Text="sonucLbl" />
-    <gnl:bPanel ID="secenekPnl" runat="server" />
-    <div id="LegendHangiArsive" runat="server"></div>
-    <gnl:bLabel ID="HangiArsive" runat="server" />
-    <gnl:bRadioButtonList ID="ToList" runat="server">
-        <asp:ListItem Value="1" />
-        <asp:ListItem Value="3" />
-        <asp:ListItem Value="2" />
-    </gnl:bRadioButtonList>
-    <table><tr id="TasdiknameSilRow" runat="server"></tr></table>
-    <gnl:bCheckBox ID="chkTasdiknameSil" runat="server" />
-    <gnl:bLabel ID="chkLabel" runat="server" />
-    <gnl:bActionBar ID="AktarActionBar" runat="server" OnActionBarClick="AktarActionBar_ActionBarClick" />
+    <gnl:bPanel ID="pnlArsiveAktar" runat="server">
+        <gnl:bCustomValidator ID="ArsivCV" runat="server" />
+        <gnl:bPanel ID="secenekPnl" runat="server" />
+        <div id="LegendHangiArsive" runat="server"></div>
+        <gnl:bLabel ID="HangiArsive" runat="server" />
+        <gnl:bRadioButtonList ID="ToList" runat="server">
+            <asp:ListItem Value="1" />
+            <asp:ListItem Value="3" />
+            <asp:ListItem Value="2" />
+        </gnl:bRadioButtonList>
+        <table><tr id="TasdiknameSilRow" runat="server"></tr></table>
+        <gnl:bCheckBox ID="chkTasdiknameSil" runat="server" />
+        <gnl:bLabel ID="chkLabel" runat="server" />
+        <gnl:bActionBar ID="AktarActionBar" runat="server" OnActionBarClick="AktarActionBar_ActionBarClick" />
+    </gnl:bPanel>
     <asp:HiddenField ID="HiddenField_kitapDurumu" runat="server" />
     <asp:HiddenField ID="HiddenField_SinavDurumu" runat="server" />
     <asp:HiddenField ID="HiddenField_SozlesmeSenetFaturaDurumu" runat="server" />

@@ -64,32 +64,34 @@
     <telerik:RadNumericTextBox ID="txtTaksitSayisi" runat="server" />
     <asp:Label ID="Label21" runat="server" />
     <asp:CheckBox ID="chkIndirimKullanilsin" runat="server" AutoPostBack="true" OnCheckedChanged="chkIndirimKullanilsin_CheckedChanged" />
-    <gnl:bPanel ID="pnlIndirimlerSabit" runat="server" />
-    <asp:Label ID="lblSozlesmeIndirim" runat="server" />
-    <telerik:RadComboBox ID="cmbSozlesmeIndirim" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSozlesmeIndirim_SelectedIndexChanged" />
-    <asp:Label ID="Label26" runat="server" />
-    <telerik:RadNumericTextBox ID="txtIndirimOrani" runat="server" />
-    <asp:Label ID="Label3" runat="server" />
-    <telerik:RadComboBox ID="cmbSozlesmeIndirim2" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSozlesmeIndirim2_SelectedIndexChanged" />
-    <telerik:RadNumericTextBox ID="txtIndirimOrani2" runat="server" />
-    <asp:Label ID="Label4" runat="server" />
-    <telerik:RadComboBox ID="cmbSozlesmeIndirim3" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSozlesmeIndirim3_SelectedIndexChanged" />
-    <telerik:RadNumericTextBox ID="txtIndirimOrani3" runat="server" />
-    <gnl:bPanel ID="pnlIndirimlerDinamik" runat="server" />
-    <gnl:bLabel ID="BLabel1" runat="server" />
-    <telerik:RadComboBox ID="cmbIndirimGrup" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIndirimGrup_SelectedIndexChanged" />
-    <gnl:bLabel ID="BLabel2" runat="server" />
-    <telerik:RadComboBox ID="cmbIndirimDinamik" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIndirimDinamik_SelectedIndexChanged" />
-    <gnl:bLabel ID="BLabel6" runat="server" />
-    <telerik:RadNumericTextBox ID="txtIndirimOraniDinamik" runat="server" />
-    <telerik:RadNumericTextBox ID="txtIndirimSerbestTutar" runat="server" AutoPostBack="true" OnTextChanged="txtIndirimSerbestTutar_TextChanged" />
-    <gnl:bRadButton ID="btnYeniIndirim" runat="server" OnClick="btnYeniIndirim_Click" Text="btnYeniIndirim" />
-    <gnl:bRadButton ID="btnKaydetIndirim" runat="server" OnClick="btnKaydetIndirim_Click" Text="btnKaydetIndirim" />
-    <telerik:RadButton ID="btnSilIndirim" runat="server" Text="btnSilIndirim" OnClientClicked="IndirimSilOnay" />
-    <gnl:bRadGrid ID="grdBorcluSozlesmesiIndirimleri" runat="server" OnSelectedIndexChanged="grdBorcluSozlesmesiIndirimleri_SelectedIndexChanged" OnNeedDataSource="grdBorcluSozlesmesiIndirimleri_NeedDataSource">
-        <ClientSettings EnablePostBackOnRowClick="true" />
-        <MasterTableView DataKeyNames="BorcluSozlesmesiIndirimID" />
-    </gnl:bRadGrid>
+    <gnl:bPanel ID="pnlIndirimlerSabit" runat="server" Visible="false">
+        <asp:Label ID="lblSozlesmeIndirim" runat="server" />
+        <telerik:RadComboBox ID="cmbSozlesmeIndirim" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSozlesmeIndirim_SelectedIndexChanged" />
+        <asp:Label ID="Label26" runat="server" />
+        <telerik:RadNumericTextBox ID="txtIndirimOrani" runat="server" />
+        <asp:Label ID="Label3" runat="server" />
+        <telerik:RadComboBox ID="cmbSozlesmeIndirim2" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSozlesmeIndirim2_SelectedIndexChanged" />
+        <telerik:RadNumericTextBox ID="txtIndirimOrani2" runat="server" />
+        <asp:Label ID="Label4" runat="server" />
+        <telerik:RadComboBox ID="cmbSozlesmeIndirim3" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSozlesmeIndirim3_SelectedIndexChanged" />
+        <telerik:RadNumericTextBox ID="txtIndirimOrani3" runat="server" />
+    </gnl:bPanel>
+    <gnl:bPanel ID="pnlIndirimlerDinamik" runat="server" Visible="false">
+        <gnl:bLabel ID="BLabel1" runat="server" />
+        <telerik:RadComboBox ID="cmbIndirimGrup" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIndirimGrup_SelectedIndexChanged" />
+        <gnl:bLabel ID="BLabel2" runat="server" />
+        <telerik:RadComboBox ID="cmbIndirimDinamik" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIndirimDinamik_SelectedIndexChanged" />
+        <gnl:bLabel ID="BLabel6" runat="server" />
+        <telerik:RadNumericTextBox ID="txtIndirimOraniDinamik" runat="server" />
+        <telerik:RadNumericTextBox ID="txtIndirimSerbestTutar" runat="server" AutoPostBack="true" OnTextChanged="txtIndirimSerbestTutar_TextChanged" />
+        <gnl:bRadButton ID="btnYeniIndirim" runat="server" OnClick="btnYeniIndirim_Click" Text="btnYeniIndirim" />
+        <gnl:bRadButton ID="btnKaydetIndirim" runat="server" OnClick="btnKaydetIndirim_Click" Text="btnKaydetIndirim" />
+        <telerik:RadButton ID="btnSilIndirim" runat="server" Text="btnSilIndirim" OnClientClicked="IndirimSilOnay" />
+        <gnl:bRadGrid ID="grdBorcluSozlesmesiIndirimleri" runat="server" OnSelectedIndexChanged="grdBorcluSozlesmesiIndirimleri_SelectedIndexChanged" OnNeedDataSource="grdBorcluSozlesmesiIndirimleri_NeedDataSource">
+            <ClientSettings EnablePostBackOnRowClick="true" />
+            <MasterTableView DataKeyNames="BorcluSozlesmesiIndirimID" />
+        </gnl:bRadGrid>
+    </gnl:bPanel>
     <asp:Label ID="Label9" runat="server" />
     <asp:Label ID="Label2" runat="server" />
     <telerik:RadTextBox ID="txtFaizOrani" runat="server" />
@@ -134,14 +136,15 @@
     <telerik:RadButton ID="btnOgrenciCariHesapHareketListesi" runat="server" OnClick="btnOgrenciCariHesapHareketListesi_Click" Text="btnOgrenciCariHesapHareketListesi" />
     <telerik:RadButton ID="btnOdemeVeFatura" runat="server" OnClick="btnOdemeVeFatura_Click" Text="btnOdemeVeFatura" />
     <telerik:RadButton ID="btnOdemePlaniBirlestirSayfaAc" runat="server" OnClick="btnOdemePlaniBirlestirSayfaAc_Click" Text="btnOdemePlaniBirlestirSayfaAc" />
-    <gnl:bPanel ID="pnlSozlesmeIptali" runat="server" />
-    <gnl:bLabel ID="BLabel3" runat="server" />
-    <asp:CheckBox ID="chkSozlesmeIptal" runat="server" />
-    <gnl:bLabel ID="BLabel4" runat="server" />
-    <telerik:RadDateTimePicker ID="dtpIptalTarihi" runat="server" />
-    <telerik:RadButton ID="btnSozlesmeIptal" runat="server" Text="btnSozlesmeIptal" />
-    <gnl:bLabel ID="BLabel5" runat="server" />
-    <telerik:RadNumericTextBox ID="txtIadeTutari" runat="server" />
+    <gnl:bPanel ID="pnlSozlesmeIptali" runat="server">
+        <gnl:bLabel ID="BLabel3" runat="server" />
+        <asp:CheckBox ID="chkSozlesmeIptal" runat="server" />
+        <gnl:bLabel ID="BLabel4" runat="server" />
+        <telerik:RadDateTimePicker ID="dtpIptalTarihi" runat="server" />
+        <telerik:RadButton ID="btnSozlesmeIptal" runat="server" Text="btnSozlesmeIptal" />
+        <gnl:bLabel ID="BLabel5" runat="server" />
+        <telerik:RadNumericTextBox ID="txtIadeTutari" runat="server" />
+    </gnl:bPanel>
     <gnl:bPanel ID="pnlBorcluBilgisi" runat="server" />
     <asp:CustomValidator ID="vldResultBorclu" runat="server" />
     <asp:Label ID="Label1" runat="server" />
@@ -177,14 +180,15 @@
     <telerik:RadComboBox ID="cmbMeslek" runat="server" />
     <asp:ImageButton ID="imgMeslekBilgisi" runat="server" OnClick="imgMeslekBilgisi_click" />
     <gnl:bCustomValidator ID="CustomValidator" runat="server" />
-    <gnl:bPanel ID="pnlMeslekTanim" runat="server" />
-    <asp:TextBox ID="grupAdiTxt" runat="server" />
-    <gnl:bButton ID="duzenleBtn" runat="server" OnClick="duzenleBtn_Click" Text="duzenleBtn" />
-    <gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" Text="silBtn" />
-    <gnl:bButton ID="yeniBtn" runat="server" OnClick="yeniBtn_Click" Text="yeniBtn" />
-    <asp:ListBox ID="grupLb" runat="server" />
-    <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="kapatBtn" />
-    <asp:HiddenField ID="meslekIDHdn" runat="server" />
+    <gnl:bPanel ID="pnlMeslekTanim" runat="server" Visible="false">
+        <asp:TextBox ID="grupAdiTxt" runat="server" />
+        <gnl:bButton ID="duzenleBtn" runat="server" OnClick="duzenleBtn_Click" Text="duzenleBtn" />
+        <gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" Text="silBtn" />
+        <gnl:bButton ID="yeniBtn" runat="server" OnClick="yeniBtn_Click" Text="yeniBtn" />
+        <asp:ListBox ID="grupLb" runat="server" />
+        <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="kapatBtn" />
+        <asp:HiddenField ID="meslekIDHdn" runat="server" />
+    </gnl:bPanel>
     <asp:Label ID="Label11" runat="server" />
     <telerik:RadComboBox ID="cmbBanka" runat="server" />
     <asp:Label ID="lblBankaHesapNo" runat="server" />
@@ -207,32 +211,35 @@
     <telerik:RadButton ID="btnBorcluKaydet" runat="server" Text="btnBorcluKaydet" OnClientClicked="BorcluKaydet" />
     <telerik:RadButton ID="btnYeniYakin" runat="server" Text="btnYeniYakin" />
     <telerik:RadButton ID="btnBorcluCikis" runat="server" Text="btnBorcluCikis" />
-    <gnl:bPanel ID="pnlKardesler" runat="server" />
-    <telerik:RadGrid ID="grdKardesler" runat="server" OnNeedDataSource="grdKardesler_NeedDataSource" />
-    <gnl:bPanel ID="pnlMuhasebeOnay" runat="server" />
-    <gnl:bLabel ID="lblOnaySuccess" runat="server" />
-    <gnl:bLabel ID="lblOnayError" runat="server" />
-    <asp:Label ID="Label12" runat="server" />
-    <asp:CheckBox ID="chkMuhasebeOnay" runat="server" />
-    <asp:Label ID="Label16" runat="server" />
-    <asp:CheckBox ID="chkBurs" runat="server" AutoPostBack="true" OnCheckedChanged="chkBurs_CheckedChanged" />
-    <asp:Label ID="Label17" runat="server" />
-    <telerik:RadNumericTextBox ID="txtBursOrani" runat="server" />
-    <asp:Label ID="Label18" runat="server" />
-    <asp:CheckBox ID="chkTesvik" runat="server" AutoPostBack="true" OnCheckedChanged="chkTesvik_CheckedChanged" />
-    <asp:Label ID="Label19" runat="server" />
-    <telerik:RadNumericTextBox ID="txtTesvik" runat="server" />
-    <asp:Label ID="Label20" runat="server" />
-    <asp:CheckBox ID="chkServis" runat="server" />
-    <telerik:RadButton ID="btnMuhasebeOnayKaydet" runat="server" OnClick="btnMuhasebeOnayKaydet_Click" Text="btnMuhasebeOnayKaydet" />
-    <gnl:bPanel ID="pnlBRALATIX" runat="server" />
-    <asp:Label ID="lblBRALATIXBursBasvuruTipi" runat="server" />
-    <asp:Label ID="Label23" runat="server" />
-    <asp:Label ID="txtBRALATIXEgitim" runat="server" />
-    <asp:Label ID="Label24" runat="server" />
-    <asp:Label ID="txtBRALATIXYemek" runat="server" />
-    <asp:Label ID="Label25" runat="server" />
-    <asp:Label ID="txtBRALATIXServis" runat="server" />
+    <gnl:bPanel ID="pnlKardesler" runat="server">
+        <telerik:RadGrid ID="grdKardesler" runat="server" OnNeedDataSource="grdKardesler_NeedDataSource" />
+    </gnl:bPanel>
+    <gnl:bPanel ID="pnlMuhasebeOnay" runat="server">
+        <gnl:bLabel ID="lblOnaySuccess" runat="server" />
+        <gnl:bLabel ID="lblOnayError" runat="server" />
+        <asp:Label ID="Label12" runat="server" />
+        <asp:CheckBox ID="chkMuhasebeOnay" runat="server" />
+        <asp:Label ID="Label16" runat="server" />
+        <asp:CheckBox ID="chkBurs" runat="server" AutoPostBack="true" OnCheckedChanged="chkBurs_CheckedChanged" />
+        <asp:Label ID="Label17" runat="server" />
+        <telerik:RadNumericTextBox ID="txtBursOrani" runat="server" />
+        <asp:Label ID="Label18" runat="server" />
+        <asp:CheckBox ID="chkTesvik" runat="server" AutoPostBack="true" OnCheckedChanged="chkTesvik_CheckedChanged" />
+        <asp:Label ID="Label19" runat="server" />
+        <telerik:RadNumericTextBox ID="txtTesvik" runat="server" />
+        <asp:Label ID="Label20" runat="server" />
+        <asp:CheckBox ID="chkServis" runat="server" />
+        <telerik:RadButton ID="btnMuhasebeOnayKaydet" runat="server" OnClick="btnMuhasebeOnayKaydet_Click" Text="btnMuhasebeOnayKaydet" />
+    </gnl:bPanel>
+    <gnl:bPanel ID="pnlBRALATIX" runat="server" Visible="false">
+        <asp:Label ID="lblBRALATIXBursBasvuruTipi" runat="server" />
+        <asp:Label ID="Label23" runat="server" />
+        <asp:Label ID="txtBRALATIXEgitim" runat="server" />
+        <asp:Label ID="Label24" runat="server" />
+        <asp:Label ID="txtBRALATIXYemek" runat="server" />
+        <asp:Label ID="Label25" runat="server" />
+        <asp:Label ID="txtBRALATIXServis" runat="server" />
+    </gnl:bPanel>
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndOgrenciSec" runat="server" NavigateUrl="OgrenciSec.aspx?Master=Window" OpenerElementID="btnOgrenciSec" ClientCallBackFunction="OgrenciSecildi" />
     <telerik:RadWindow ID="wndOgrenciSecAday" runat="server" NavigateUrl="../_MUH/OgrenciSecAday.aspx?Master=Window" OpenerElementID="btnOgrenciSecAday" ClientCallBackFunction="AdayOgrenciSecildi" />

@@ -22,22 +22,24 @@
     <gnl:bLabel ID="BLabel5" runat="server" />
     <telerik:RadComboBox ID="cmbSinif" runat="server" />
     <gnl:bLabel ID="BLabel7" runat="server" />
-    <gnl:bPanel ID="pnlKasaHareketleri" runat="server" />
-    <gnl:bLabel ID="lblBaslamaTarihi" runat="server" />
-    <gnl:bLabel ID="lblBitisTarihi" runat="server" />
-    <gnl:bLabel ID="lblDonem" runat="server" />
-    <telerik:RadDatePicker ID="dtpTarihBaslangic" runat="server" />
-    <telerik:RadDatePicker ID="dtpTarihBitis" runat="server" />
-    <telerik:RadComboBox ID="cmbDonem" runat="server" />
+    <gnl:bPanel ID="pnlKasaHareketleri" runat="server">
+        <gnl:bLabel ID="lblBaslamaTarihi" runat="server" />
+        <gnl:bLabel ID="lblBitisTarihi" runat="server" />
+        <gnl:bLabel ID="lblDonem" runat="server" />
+        <telerik:RadDatePicker ID="dtpTarihBaslangic" runat="server" />
+        <telerik:RadDatePicker ID="dtpTarihBitis" runat="server" />
+        <telerik:RadComboBox ID="cmbDonem" runat="server" />
+    </gnl:bPanel>
     <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" Text="btnListele" />
-    <gnl:bPanel ID="pnlSozlesmeTutari" runat="server" />
-    <asp:Label ID="label17" runat="server" />
-    <telerik:RadNumericTextBox ID="txtbol" runat="server" />
-    <asp:Label ID="label2" runat="server" />
-    <asp:Label ID="label1" runat="server" />
-    <telerik:RadNumericTextBox ID="RadNumericTextBox_IndirimOrani" runat="server" />
-    <asp:Label ID="label3" runat="server" />
-    <telerik:RadButton ID="btnUygula" runat="server" OnClick="btnUygula_Click" Text="btnUygula" />
+    <gnl:bPanel ID="pnlSozlesmeTutari" runat="server" Visible="false">
+        <asp:Label ID="label17" runat="server" />
+        <telerik:RadNumericTextBox ID="txtbol" runat="server" />
+        <asp:Label ID="label2" runat="server" />
+        <asp:Label ID="label1" runat="server" />
+        <telerik:RadNumericTextBox ID="RadNumericTextBox_IndirimOrani" runat="server" />
+        <asp:Label ID="label3" runat="server" />
+        <telerik:RadButton ID="btnUygula" runat="server" OnClick="btnUygula_Click" Text="btnUygula" />
+    </gnl:bPanel>
     <asp:CustomValidator ID="vldGelirGiderHareketleri" runat="server" />
     <gnl:bPanel ID="pnlFaturaNo" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
@@ -50,47 +52,49 @@
     <asp:Label ID="Label9" runat="server" />
     <telerik:RadComboBox ID="cmbFatura" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbFatura_SelectedIndexChanged" />
     <telerik:RadButton ID="btnFaturaYazdir" runat="server" Text="btnFaturaYazdir" />
-    <gnl:bPanel ID="pnlTaksitListesi" runat="server" />
-    <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource">
-        <MasterTableView>
-            <Columns>
-                <telerik:GridTemplateColumn UniqueName="SeciliMi">
-                    <ItemTemplate>
-                        <gnl:bCheckBox ID="chkSeciliMi" runat="server" />
-                    </ItemTemplate>
-                </telerik:GridTemplateColumn>
-            </Columns>
-        </MasterTableView>
-    </telerik:RadGrid>
-    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
-    <telerik:RadGrid ID="gridDonemlikEgitimUcreti" runat="server" OnNeedDataSource="gridDonemlikEgitimUcreti_NeedDataSource">
-        <MasterTableView>
-            <Columns>
-                <telerik:GridTemplateColumn UniqueName="SeciliMi">
-                    <ItemTemplate>
-                        <gnl:bCheckBox ID="chkSeciliMi" runat="server" />
-                    </ItemTemplate>
-                </telerik:GridTemplateColumn>
-            </Columns>
-        </MasterTableView>
-    </telerik:RadGrid>
-    <gnl:bPanel ID="pnlSozlesmeListesi" runat="server" />
-    <telerik:RadGrid ID="grdSozlesmeTutari" runat="server" OnItemDataBound="grdSozlesmeTutari_ItemDataBound" OnNeedDataSource="grdSozlesmeTutari_NeedDataSource">
-        <MasterTableView>
-            <Columns>
-                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
-                    <ItemTemplate>
-                        <telerik:RadNumericTextBox ID="txtTutar" runat="server" />
-                    </ItemTemplate>
-                </telerik:GridTemplateColumn>
-                <telerik:GridTemplateColumn UniqueName="SeciliMi">
-                    <ItemTemplate>
-                        <gnl:bCheckBox ID="chkSeciliMi" runat="server" />
-                    </ItemTemplate>
-                </telerik:GridTemplateColumn>
-            </Columns>
-        </MasterTableView>
-    </telerik:RadGrid>
+    <gnl:bPanel ID="pnlTaksitListesi" runat="server">
+        <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource">
+            <MasterTableView>
+                <Columns>
+                    <telerik:GridTemplateColumn UniqueName="SeciliMi">
+                        <ItemTemplate>
+                            <gnl:bCheckBox ID="chkSeciliMi" runat="server" />
+                        </ItemTemplate>
+                    </telerik:GridTemplateColumn>
+                </Columns>
+            </MasterTableView>
+        </telerik:RadGrid>
+        <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
+        <telerik:RadGrid ID="gridDonemlikEgitimUcreti" runat="server" OnNeedDataSource="gridDonemlikEgitimUcreti_NeedDataSource">
+            <MasterTableView>
+                <Columns>
+                    <telerik:GridTemplateColumn UniqueName="SeciliMi">
+                        <ItemTemplate>
+                            <gnl:bCheckBox ID="chkSeciliMi" runat="server" />
+                        </ItemTemplate>
+                    </telerik:GridTemplateColumn>
+                </Columns>
+            </MasterTableView>
+        </telerik:RadGrid>
+    </gnl:bPanel>
+    <gnl:bPanel ID="pnlSozlesmeListesi" runat="server" Visible="false">
+        <telerik:RadGrid ID="grdSozlesmeTutari" runat="server" OnItemDataBound="grdSozlesmeTutari_ItemDataBound" OnNeedDataSource="grdSozlesmeTutari_NeedDataSource">
+            <MasterTableView>
+                <Columns>
+                    <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                        <ItemTemplate>
+                            <telerik:RadNumericTextBox ID="txtTutar" runat="server" />
+                        </ItemTemplate>
+                    </telerik:GridTemplateColumn>
+                    <telerik:GridTemplateColumn UniqueName="SeciliMi">
+                        <ItemTemplate>
+                            <gnl:bCheckBox ID="chkSeciliMi" runat="server" />
+                        </ItemTemplate>
+                    </telerik:GridTemplateColumn>
+                </Columns>
+            </MasterTableView>
+        </telerik:RadGrid>
+    </gnl:bPanel>
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndPersonelSec" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

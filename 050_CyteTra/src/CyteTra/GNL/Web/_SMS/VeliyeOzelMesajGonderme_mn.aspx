@@ -28,55 +28,58 @@
     <gnl:bLabel ID="lblSmsCount" runat="server" />
     <gnl:bTextBox ID="txtSmsCount" runat="server" />
     <gnl:bRequiredFieldValidator ID="mesajRfv" runat="server" ControlToValidate="ddlMesajHavuzu" Text="mesajRfv" />
-    <gnl:bPanel ID="ogrenciPnl" runat="server" />
-    <gnl:bLabel ID="kalanSMSLbl" runat="server" />
-    <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource">
-        <MasterTableView>
-            <Columns>
-                <rad:GridTemplateColumn UniqueName="TemplateColumn">
-                    <ItemTemplate>
-                        <input type="checkbox" id="cbSelectRow" runat="server" onclick="cbSelectRowSay()" />
-                    </ItemTemplate>
-                </rad:GridTemplateColumn>
-                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" />
-                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
-                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
-                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
-                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
-                <rad:GridBoundColumn UniqueName="OgrenciGSM" DataField="OgrenciGSM" />
-                <rad:GridBoundColumn UniqueName="VeliGSM" DataField="VeliGSM" />
-                <rad:GridBoundColumn UniqueName="AnneGSM" DataField="AnneGSM" />
-                <rad:GridBoundColumn UniqueName="BabaGSM" DataField="BabaGSM" />
-            </Columns>
-        </MasterTableView>
-    </gnl:bGrid>
-    <gnl:bPanel ID="pnlOgretmen" runat="server" />
-    <gnl:bLabel ID="OgtKalanSms" runat="server" />
-    <gnl:bGrid ID="grdOgretmen" runat="server" AllowMultiRowSelection="true" OnNeedDataSource="grdOgretmen_NeedDataSource">
-        <MasterTableView>
-            <Columns>
-                <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
-                <rad:GridBoundColumn UniqueName="OgretmenID" DataField="OgretmenID" />
-                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
-                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
-                <rad:GridBoundColumn UniqueName="Siniflar" DataField="Siniflar" />
-                <rad:GridBoundColumn UniqueName="OgretmenGSM" DataField="OgretmenGSM" />
-            </Columns>
-        </MasterTableView>
-    </gnl:bGrid>
-    <gnl:bPanel ID="pnlPersonel" runat="server" />
-    <gnl:bLabel ID="PersonelKalanSms" runat="server" />
-    <gnl:bGrid ID="grdPersonel" runat="server" AllowMultiRowSelection="true" OnNeedDataSource="grdPersonel_NeedDataSource">
-        <MasterTableView>
-            <Columns>
-                <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
-                <rad:GridBoundColumn UniqueName="KisiID" DataField="KisiID" />
-                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
-                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
-                <rad:GridBoundColumn UniqueName="PersonelGSM" DataField="PersonelGSM" />
-            </Columns>
-        </MasterTableView>
-    </gnl:bGrid>
+    <gnl:bPanel ID="ogrenciPnl" runat="server">
+        <gnl:bLabel ID="kalanSMSLbl" runat="server" />
+        <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource">
+            <MasterTableView>
+                <Columns>
+                    <rad:GridTemplateColumn UniqueName="TemplateColumn">
+                        <ItemTemplate>
+                            <input type="checkbox" id="cbSelectRow" runat="server" onclick="cbSelectRowSay()" />
+                        </ItemTemplate>
+                    </rad:GridTemplateColumn>
+                    <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" />
+                    <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                    <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                    <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                    <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+                    <rad:GridBoundColumn UniqueName="OgrenciGSM" DataField="OgrenciGSM" />
+                    <rad:GridBoundColumn UniqueName="VeliGSM" DataField="VeliGSM" />
+                    <rad:GridBoundColumn UniqueName="AnneGSM" DataField="AnneGSM" />
+                    <rad:GridBoundColumn UniqueName="BabaGSM" DataField="BabaGSM" />
+                </Columns>
+            </MasterTableView>
+        </gnl:bGrid>
+    </gnl:bPanel>
+    <gnl:bPanel ID="pnlOgretmen" runat="server">
+        <gnl:bLabel ID="OgtKalanSms" runat="server" />
+        <gnl:bGrid ID="grdOgretmen" runat="server" AllowMultiRowSelection="true" OnNeedDataSource="grdOgretmen_NeedDataSource">
+            <MasterTableView>
+                <Columns>
+                    <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
+                    <rad:GridBoundColumn UniqueName="OgretmenID" DataField="OgretmenID" />
+                    <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                    <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                    <rad:GridBoundColumn UniqueName="Siniflar" DataField="Siniflar" />
+                    <rad:GridBoundColumn UniqueName="OgretmenGSM" DataField="OgretmenGSM" />
+                </Columns>
+            </MasterTableView>
+        </gnl:bGrid>
+    </gnl:bPanel>
+    <gnl:bPanel ID="pnlPersonel" runat="server">
+        <gnl:bLabel ID="PersonelKalanSms" runat="server" />
+        <gnl:bGrid ID="grdPersonel" runat="server" AllowMultiRowSelection="true" OnNeedDataSource="grdPersonel_NeedDataSource">
+            <MasterTableView>
+                <Columns>
+                    <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
+                    <rad:GridBoundColumn UniqueName="KisiID" DataField="KisiID" />
+                    <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                    <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                    <rad:GridBoundColumn UniqueName="PersonelGSM" DataField="PersonelGSM" />
+                </Columns>
+            </MasterTableView>
+        </gnl:bGrid>
+    </gnl:bPanel>
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <telerik:RadCodeBlock ID="rcbSms" runat="server">
         <script type="text/javascript">

@@ -21,23 +21,24 @@
         <ClientSettings EnablePostBackOnRowClick="true" />
         <MasterTableView DataKeyNames="BorcTurID" />
     </gnl:bRadGrid>
-    <gnl:bPanel ID="pblGunSayisi" runat="server" />
-    <asp:Label ID="lblBorcTuruResultLabel" runat="server" />
-    <asp:Label ID="lblEgitimOgretimYili" runat="server" />
-    <telerik:RadComboBox ID="cmbOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOkullar_SelectedIndexChanged" />
-    <telerik:RadGrid ID="grdGunSayisi" runat="server" OnNeedDataSource="grdGunSayisi_NeedDataSource" OnItemDataBound="grdGunSayisi_ItemDataBound" OnItemCommand="grdGunSayisi_ItemCommand">
-        <MasterTableView>
-            <Columns>
-                <telerik:GridBoundColumn UniqueName="Donem" DataField="Donem" />
-                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
-                    <ItemTemplate>
-                        <telerik:RadNumericTextBox ID="txtGunSayisi" runat="server" />
-                    </ItemTemplate>
-                </telerik:GridTemplateColumn>
-            </Columns>
-        </MasterTableView>
-    </telerik:RadGrid>
-    <telerik:RadButton ID="btnGunSayisiKaydet" runat="server" OnClick="btnGunSayisiKaydet_Click" Text="btnGunSayisiKaydet" />
+    <gnl:bPanel ID="pblGunSayisi" runat="server" Visible="false">
+        <asp:Label ID="lblBorcTuruResultLabel" runat="server" />
+        <asp:Label ID="lblEgitimOgretimYili" runat="server" />
+        <telerik:RadComboBox ID="cmbOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOkullar_SelectedIndexChanged" />
+        <telerik:RadGrid ID="grdGunSayisi" runat="server" OnNeedDataSource="grdGunSayisi_NeedDataSource" OnItemDataBound="grdGunSayisi_ItemDataBound" OnItemCommand="grdGunSayisi_ItemCommand">
+            <MasterTableView DataKeyNames="ID,Donem,Yil">
+                <Columns>
+                    <telerik:GridBoundColumn UniqueName="Donem" DataField="Donem" />
+                    <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                        <ItemTemplate>
+                            <telerik:RadNumericTextBox ID="txtGunSayisi" runat="server" />
+                        </ItemTemplate>
+                    </telerik:GridTemplateColumn>
+                </Columns>
+            </MasterTableView>
+        </telerik:RadGrid>
+        <telerik:RadButton ID="btnGunSayisiKaydet" runat="server" OnClick="btnGunSayisiKaydet_Click" Text="btnGunSayisiKaydet" />
+    </gnl:bPanel>
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadCodeBlock ID="RCB" runat="server">

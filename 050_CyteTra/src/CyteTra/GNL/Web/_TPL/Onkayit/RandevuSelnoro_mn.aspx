@@ -11,44 +11,46 @@
     <asp:CheckBox ID="CheckBox5" runat="server" />
     <asp:CheckBox ID="CheckBox6" runat="server" />
     <asp:CheckBox ID="CheckBox7" runat="server" />
-    <gnl:bPanel ID="pnlRandevular" runat="server" />
-    <%-- The appointment calendar: an appointment's context menu opens it for editing (Duzenle) or clears it (Sil). --%>
-    <telerik:RadScheduler ID="schRandevu" runat="server" DataKeyField="RandevuID" DataStartField="Tarih" DataEndField="Tarih2" DataSubjectField="OgrenciAdiSoyadi" OnTimeSlotCreated="schRandevu_TimeSlotCreated" OnAppointmentDataBound="schRandevu_AppointmentDataBound" OnAppointmentContextMenuItemClicked="schRandevu_AppointmentContextMenuItemClicked" OnTimeSlotContextMenuItemClicked="schRandevu_TimeSlotContextMenuItemClicked">
-        <AppointmentContextMenus>
-            <telerik:RadSchedulerContextMenu ID="context" runat="server">
-                <Items>
-                    <telerik:RadMenuItem Value="Duzenle" Text="Duzenle" />
-                    <telerik:RadMenuItem Value="Sil" Text="Sil" />
-                </Items>
-            </telerik:RadSchedulerContextMenu>
-        </AppointmentContextMenus>
-    </telerik:RadScheduler>
-    <gnl:bGrid ID="bRadGridRandevu" runat="server" OnItemDataBound="bRadGridRandevu_DataBound">
-        <MasterTableView>
-            <Columns>
-                <rad:GridTemplateColumn UniqueName="OgrenciResim">
-                    <ItemTemplate>
-                        <uc:Component_Kisi_Foto ID="OgrenciFotograf" runat="server" />
-                    </ItemTemplate>
-                </rad:GridTemplateColumn>
-            </Columns>
-        </MasterTableView>
-    </gnl:bGrid>
-    <gnl:bPanel ID="BPanelDuzenle" runat="server" />
-    <asp:HiddenField ID="hdnFieldRandevuID" runat="server" />
-    <gnl:bLegendLabel ID="blblOgrenciSinif" runat="server" />
-    <gnl:bLegendLabel ID="blblOgrenciAdi" runat="server" />
-    <gnl:bTextBox ID="txtOgrenciGorusleri" runat="server" />
-    <%-- The outcome, in the order editRandevu marks it: none yet (2), positive (1), negative (0), as saveRandevu reads the value. --%>
-    <gnl:bRadioButtonList ID="bRadiobuttonList1" runat="server">
-        <asp:ListItem Value="2" Text="RandevuSelnoro_mn_Belirsiz" />
-        <asp:ListItem Value="1" Text="AdayKayit_Olumlu" />
-        <asp:ListItem Value="0" Text="AdayKayit_Olumsuz" />
-    </gnl:bRadioButtonList>
-    <gnl:bActionBar ID="bactionBar" runat="server" OnActionBarClick="bactionBar_ActionBarClick1">
-        <gnl:bActionButton Type="Save" />
-        <gnl:bActionButton Type="Back" />
-    </gnl:bActionBar>
+    <gnl:bPanel ID="pnlRandevular" runat="server">
+        <%-- The appointment calendar: an appointment's context menu opens it for editing (Duzenle) or clears it (Sil). --%>
+        <telerik:RadScheduler ID="schRandevu" runat="server" DataKeyField="RandevuID" DataStartField="Tarih" DataEndField="Tarih2" DataSubjectField="OgrenciAdiSoyadi" OnTimeSlotCreated="schRandevu_TimeSlotCreated" OnAppointmentDataBound="schRandevu_AppointmentDataBound" OnAppointmentContextMenuItemClicked="schRandevu_AppointmentContextMenuItemClicked" OnTimeSlotContextMenuItemClicked="schRandevu_TimeSlotContextMenuItemClicked">
+            <AppointmentContextMenus>
+                <telerik:RadSchedulerContextMenu ID="context" runat="server">
+                    <Items>
+                        <telerik:RadMenuItem Value="Duzenle" Text="Duzenle" />
+                        <telerik:RadMenuItem Value="Sil" Text="Sil" />
+                    </Items>
+                </telerik:RadSchedulerContextMenu>
+            </AppointmentContextMenus>
+        </telerik:RadScheduler>
+        <gnl:bGrid ID="bRadGridRandevu" runat="server" OnItemDataBound="bRadGridRandevu_DataBound">
+            <MasterTableView>
+                <Columns>
+                    <rad:GridTemplateColumn UniqueName="OgrenciResim">
+                        <ItemTemplate>
+                            <uc:Component_Kisi_Foto ID="OgrenciFotograf" runat="server" />
+                        </ItemTemplate>
+                    </rad:GridTemplateColumn>
+                </Columns>
+            </MasterTableView>
+        </gnl:bGrid>
+    </gnl:bPanel>
+    <gnl:bPanel ID="BPanelDuzenle" runat="server" Visible="false">
+        <asp:HiddenField ID="hdnFieldRandevuID" runat="server" />
+        <gnl:bLegendLabel ID="blblOgrenciSinif" runat="server" />
+        <gnl:bLegendLabel ID="blblOgrenciAdi" runat="server" />
+        <gnl:bTextBox ID="txtOgrenciGorusleri" runat="server" />
+        <%-- The outcome, in the order editRandevu marks it: none yet (2), positive (1), negative (0), as saveRandevu reads the value. --%>
+        <gnl:bRadioButtonList ID="bRadiobuttonList1" runat="server">
+            <asp:ListItem Value="2" Text="RandevuSelnoro_mn_Belirsiz" />
+            <asp:ListItem Value="1" Text="AdayKayit_Olumlu" />
+            <asp:ListItem Value="0" Text="AdayKayit_Olumsuz" />
+        </gnl:bRadioButtonList>
+        <gnl:bActionBar ID="bactionBar" runat="server" OnActionBarClick="bactionBar_ActionBarClick1">
+            <gnl:bActionButton Type="Save" />
+            <gnl:bActionButton Type="Back" />
+        </gnl:bActionBar>
+    </gnl:bPanel>
     <telerik:RadCodeBlock ID="rcbDetay" runat="server">
     <script type="text/javascript">
         // A grid row's detail button: the edit fields for that appointment [its level, the candidate and the
