@@ -17,8 +17,10 @@ INSERT INTO MUH_Parametreler (ParametreID, Yuvarlama, YuvarlamaBasamakSayisi, Bo
 VALUES ('5a1e0000-0000-4000-8021-000000000001', 1, 2, 0, 0, 1, 0, 0, 1, 210, '2025-01-01', 0, 0, 0, 5, 0,
   'TR000000000000000000000001', 'Eğitim hizmeti sözleşmesi', '2025-09-30');
 
+-- 9: the one kind the bulk contract page (TopluSozlesmeKaydi.OdemeSekliDoldur) lists; MuhOdemeSekilleri names 1-8.
 INSERT INTO MUH_OdemeSekilleri (OdemeSekliID, Aciklama) VALUES
-  (1, 'Nakit'), (2, 'Kredi Kartı'), (3, 'Senet'), (4, 'Banka Havalesi'), (5, 'Çek'), (6, 'Mail Order'), (7, 'Diğer'), (8, 'KMH');
+  (1, 'Nakit'), (2, 'Kredi Kartı'), (3, 'Senet'), (4, 'Banka Havalesi'), (5, 'Çek'), (6, 'Mail Order'), (7, 'Diğer'), (8, 'KMH'),
+  (9, 'Toplu Sözleşme');
 
 INSERT INTO MH_HesapTurleri (HesapTuruID, HesapTuruAdi, KodOnEki) VALUES (1, 'Nakit Kasa', '100'), (2, 'Banka Hesabı', '102'), (3, 'POS Hesabı', '108');
 INSERT INTO MH_ParaBirimleri (ParaBirimID, ParaBirimKodu, ParaBirimAdi) VALUES (1, 'TL', 'Türk Lirası'), (2, 'USD', 'ABD Doları'), (3, 'EUR', 'Euro');

@@ -22,6 +22,24 @@
     <asp:Label ID="Label_Indirim" runat="server" />
     <telerik:RadComboBox ID="RadComboBox_Indirim" runat="server" />
     <asp:Label ID="Label1" runat="server" />
-    <telerik:RadComboBox ID="RadComboBox_BorcGrubu" runat="server" />
+    <telerik:RadComboBox ID="RadComboBox_BorcGrubu" runat="server">
+        <Items>
+            <telerik:RadComboBoxItem Value="1000" />
+            <telerik:RadComboBoxItem Value="2000" />
+            <telerik:RadComboBoxItem Value="3000" />
+            <telerik:RadComboBoxItem Value="4000" />
+            <telerik:RadComboBoxItem Value="5000" />
+            <telerik:RadComboBoxItem Value="6000" />
+            <telerik:RadComboBoxItem Value="7000" />
+            <telerik:RadComboBoxItem Value="8000" />
+            <telerik:RadComboBoxItem Value="9000" />
+            <telerik:RadComboBoxItem Value="10000" />
+            <telerik:RadComboBoxItem Value="11000" />
+            <telerik:RadComboBoxItem Value="12000" />
+            <telerik:RadComboBoxItem Value="13000" />
+            <telerik:RadComboBoxItem Value="14000" />
+            <telerik:RadComboBoxItem Value="15000" />
+        </Items>
+    </telerik:RadComboBox>
     <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
 </asp:Content>
