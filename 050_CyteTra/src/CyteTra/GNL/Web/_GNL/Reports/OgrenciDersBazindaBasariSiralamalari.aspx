@@ -6,7 +6,11 @@
     <gnl:bPanel ID="PnlOgrenciListesi" runat="server" />
     <asp:Panel ID="pnlBosMesaj" runat="server" />
     <asp:Panel ID="pnlDonemSecimi" runat="server" />
-    <asp:DropDownList ID="ddlNotTuru" runat="server" />
+    <asp:DropDownList ID="ddlNotTuru" runat="server">
+        <asp:ListItem Value="1" />
+        <asp:ListItem Value="2" />
+        <asp:ListItem Value="3" />
+    </asp:DropDownList>
     <gnl:bGrid ID="GrdOgrencliListesi" runat="server" AllowMultiRowSelection="true">
         <MasterTableView>
             <Columns>
