@@ -3,6 +3,6 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Selectors_YayinSelector ID="yayinSelector" runat="server" />
     <gnl:bTextBox ID="txtYorum" runat="server" />
-    <gnl:bRequiredFieldValidator ID="rfvYorum" runat="server" ControlToValidate="txtYorum" Text="rfvYorum" />
+    <gnl:bRequiredFieldValidator ID="rfvYorum" runat="server" ControlToValidate="txtYorum" ValidationGroup="Yorum" Text="rfvYorum" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>

@@ -32,6 +32,8 @@ namespace CyteTra.GNL.Web
                 // RETURN is the second button added, so it is index 1; turning off validation lets
                 // it leave without a comment typed.
                 this.actionBar.ButtonList[1].CausesValidation = false;
+                // SAVE validates the comment's group (rfvYorum's), so the selector's search needs no comment.
+                this.actionBar.ButtonList[0].ValidatioGroup = "Yorum";
 
                 var mb = new bMessageBox(this);
                 // The script finds the selector's hidden ID field by the client ID it renders.
