@@ -82,16 +82,17 @@
     <asp:LinkButton ID="thOgrenciSayisi" runat="server" Text="thOgrenciSayisi" CommandArgument="OgrenciSayisi" OnCommand="Sirala_Command" />
     <asp:Repeater ID="rptEtutler" runat="server" OnItemCommand="rptEtutler_ItemCommand" OnItemDataBound="rptEtutler_ItemDataBound">
         <ItemTemplate>
-            <%# Server.HtmlEncode(Convert.ToString(Eval("Ders"))) %> <%# Server.HtmlEncode(Convert.ToString(Eval("AdiSoyadi"))) %> <%# Server.HtmlEncode(Convert.ToString(Eval("Mekan"))) %> <%# Server.HtmlEncode(Convert.ToString(Eval("Konu"))) %> <%# Eval("Sure") %> <%# Server.HtmlEncode(Convert.ToString(Eval("EtutTuru"))) %> <%# Eval("OgrenciSayisi") %>
+            <asp:Literal ID="ltBaslamaTarihi" runat="server" />
+            <asp:Literal ID="ltBitisTarihi" runat="server" />
+            <asp:Literal ID="ltBaslamaSaati" runat="server" />
+            <asp:Literal ID="ltBitisSaati" runat="server" />
+            <%# Server.HtmlEncode(Convert.ToString(Eval("AdiSoyadi"))) %> <%# Server.HtmlEncode(Convert.ToString(Eval("Mekan"))) %> <%# Server.HtmlEncode(Convert.ToString(Eval("Ders"))) %> <%# Server.HtmlEncode(Convert.ToString(Eval("Konu"))) %> <%# Eval("Sure") %>
+            <asp:Literal ID="ltDurum" runat="server" />
+            <%# Server.HtmlEncode(Convert.ToString(Eval("EtutTuru"))) %> <%# Eval("OgrenciSayisi") %>
+            <asp:Literal ID="ltBosRozet" runat="server" />
             <asp:LinkButton ID="lnkDevamsizlik" runat="server" Text="lnkDevamsizlik" CommandName="DevamsizlikGirisi" CommandArgument='<%# Eval("EtutTanimID") %>' />
             <asp:LinkButton ID="lnkDuzenle" runat="server" Text="lnkDuzenle" CommandName="Duzenle" CommandArgument='<%# Eval("EtutTanimID") %>' />
             <asp:LinkButton ID="lnkSil" runat="server" Text="lnkSil" CommandName="SilSor" CommandArgument='<%# Eval("EtutTanimID") %>' />
-            <asp:Literal ID="ltBaslamaSaati" runat="server" />
-            <asp:Literal ID="ltBaslamaTarihi" runat="server" />
-            <asp:Literal ID="ltBitisSaati" runat="server" />
-            <asp:Literal ID="ltBitisTarihi" runat="server" />
-            <asp:Literal ID="ltBosRozet" runat="server" />
-            <asp:Literal ID="ltDurum" runat="server" />
         </ItemTemplate>
     </asp:Repeater>
     <asp:Literal ID="ltEtutBos" runat="server" />
