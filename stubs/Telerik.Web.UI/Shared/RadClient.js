@@ -187,11 +187,15 @@
             if (row.Selected === on) return;
             if (on && fire(tv, ev.OnRowSelecting, [row.Index, e]) === false) return;
             row.Selected = on;
-            var box = row.Control.querySelector('input[type=checkbox][id$="SelectCheckBox"]');
-            if (box) box.checked = on;
-            row.Control.style.backgroundColor = on ? '#dde' : '';
+            draw(row);
             post();
             fire(tv, on ? ev.OnRowSelected : ev.OnRowDeselected, [row.Index]);
+        }
+        // A selected row ticks its box and shows shaded.
+        function draw(row) {
+            var box = row.Control.querySelector('input[type=checkbox][id$="SelectCheckBox"]');
+            if (box) box.checked = row.Selected;
+            row.Control.style.backgroundColor = row.Selected ? '#dde' : '';
         }
         // Selects the row, the only one unless several may be selected and kept is asked.
         function select(row, keep, e) {
@@ -210,6 +214,7 @@
             if (!tr) return;
             var row = { Index: tv.Rows.length, ItemIndex: r[1], Control: tr, Owner: tv, Selected: chosen.indexOf(String(r[1])) >= 0 };
             tv.Rows.push(row);
+            if (row.Selected) draw(row);
             tr.addEventListener('click', function (e) {
                 var t = e.target;
                 if (t.type === 'checkbox' && /SelectCheckBox$/.test(t.id)) {
