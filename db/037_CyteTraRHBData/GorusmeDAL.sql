@@ -229,7 +229,9 @@ CREATE PROCEDURE PRC_RHB_Gorusme_Find_ByOgrenciID(IN OgrenciID CHAR(36), IN Ders
 BEGIN
   SELECT G.*, CONCAT(OK.Adi, ' ', OK.Soyadi) AS OgrenciAdiSoyadi, OK.Adi, OK.Soyadi, OK.TCKimlikNo, OK.CinsiyetID,
          SN.SinifID, SN.SinifKodu, OOB.Numarasi, OS.OgrenciSeviyeID, T.GorusmeTipi, N.GorusmeNedeni, EN.GorusmeNedeni AS EkGorusmeNedeni,
-         GS.GorusmeSonucu, CONCAT(RK.Adi, ' ', RK.Soyadi) AS RehberAdiSoyadi, CONCAT(GK.Adi, ' ', GK.Soyadi) AS GonderenAdiSoyadi
+         GS.GorusmeSonucu, CONCAT(RK.Adi, ' ', RK.Soyadi) AS RehberAdiSoyadi, CONCAT(GK.Adi, ' ', GK.Soyadi) AS GonderenAdiSoyadi,
+         CONCAT(RK.Adi, ' ', RK.Soyadi) AS RehberOgretmenAdiSoyadi, CONCAT(DY.EgitimYilID, '-', DY.EgitimYilID + 1) AS EgitimYili,
+         CASE WHEN G.GorusmeTarihi <= DY.Donem1BitisTarihi THEN 1 ELSE 2 END AS Donem
     FROM RHB_Gorusmeler G
     INNER JOIN GNL_Kisiler OK ON OK.KisiID = G.OgrenciID
     LEFT JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = (SELECT OS2.OgrenciSeviyeID FROM GNL_OgrenciSeviyeleri OS2
@@ -242,6 +244,7 @@ BEGIN
     LEFT JOIN RHB_GorusmeSonuclari GS ON GS.GorusmeSonucuID = G.GorusmeSonucuID
     LEFT JOIN GNL_Kisiler RK ON RK.KisiID = G.RehberlikOgretmenID
     LEFT JOIN GNL_Kisiler GK ON GK.KisiID = G.GonderenKisiID
+    LEFT JOIN GNL_DersYillari DY ON DY.DersYiliID = G.DersYiliID
     WHERE G.OgrenciID = OgrenciID AND (DersYiliID IS NULL OR G.DersYiliID = DersYiliID)
       AND (GizliMi IS NULL OR COALESCE(G.GizliMi, 0) = GizliMi) AND (OkulID IS NULL OR G.OkulID = OkulID)
     ORDER BY G.GorusmeTarihi DESC, G.GonderilmeTarihi DESC;

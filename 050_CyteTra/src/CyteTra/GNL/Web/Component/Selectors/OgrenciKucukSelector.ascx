@@ -52,5 +52,11 @@
         }
         // The number of rows ticked in the grid: the report buttons print only when it is not 0.
         function OgrenciSelectedRowsCount() { return document.querySelectorAll('#<%= ogrenciGrid.ClientID %> input[id$="SelectCheckBox"]:checked').length; }
+        // Single-row mode [OnRowSelected]: the picked row's key [the SelectedIDUniqueName cell] goes to RAM, whose
+        // request hands it to the host through rowSelected.
+        function OgrenciSingleRowSelected(index) {
+            var key = this.GetCellByColumnUniqueName(this.Rows[index], '<%= ogrenciGrid.SelectedIDUniqueName %>');
+            <%= RAM.ClientID %>.ajaxRequest(key.innerHTML);
+        }
     </script>
 </telerik:RadCodeBlock>
