@@ -65,4 +65,11 @@
     <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="txtIsletmeKodu" Text="BRequiredFieldValidator1" />
     <gnl:bRequiredFieldValidator ID="IsletmeValidator" runat="server" ControlToValidate="txtIsletmeKodu" Text="IsletmeValidator" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <script type="text/javascript">
+        // The business, material and document choices (lnkIsletmeSec, lnkMalzemeSec, btnSecBelge) open their selection
+        // pages in a window of their own, which hand the choice back ("id,kind") to RAM.
+        function isletmeSecim() { OpenWindow('ISLETMESEC', 'IsletmeSecim_mn.aspx?Master=window', 800, 500); }
+        function malzemeSecim() { OpenWindow('MALZEMESEC', 'MalzemeSecim.aspx?Master=window', 900, 500); }
+        function belgeSecim3() { OpenWindow('BELGESEC3', '../Webpages/AMB/Ambulance/BelgeSecim3.aspx?Master=window', 900, 500); }
+    </script>
 </asp:Content>

@@ -42,4 +42,10 @@
     <gnl:bTextBox ID="txtSiraNo" runat="server" />
     <gnl:bTextBox ID="txtTedarikciKodu" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <script type="text/javascript">
+        // The supplier and material choices (lnkTedarikSec, lnkMalzemeSec) open their selection pages in a window of
+        // their own, which hand the choice back ("id,kind") to RAM.
+        function tedarikciSecim() { OpenWindow('TEDARIKSEC', 'TedarikciSecim_mn.aspx?Master=window', 800, 500); }
+        function malzemeSecim() { OpenWindow('MALZEMESEC', 'MalzemeSecim.aspx?Master=window', 900, 500); }
+    </script>
 </asp:Content>
