@@ -20,23 +20,23 @@
     <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" Text="btnDelete" />
     <telerik:RadButton ID="btnExit" runat="server" Text="btnExit" />
     <telerik:RadListBox ID="lbUniteKavramSembol" runat="server" DataTextField="KavramAracTanimAciklamasi" DataValueField="KavramAracID" />
-    <asp:Button ID="btnUniteKavramSembol" runat="server" Text="btnUniteKavramSembol" />
+    <asp:Button ID="btnUniteKavramSembol" runat="server" Text="btnUniteKavramSembol" ClientIDMode="Static" />
     <telerik:RadListBox ID="lbGuvenlikOnlemleri" runat="server" DataTextField="KavramAracTanimAciklamasi" DataValueField="KavramAracID" />
-    <asp:Button ID="btnGuvenlikOnlemleri" runat="server" Text="btnGuvenlikOnlemleri" />
+    <asp:Button ID="btnGuvenlikOnlemleri" runat="server" Text="btnGuvenlikOnlemleri" ClientIDMode="Static" />
     <telerik:RadListBox ID="lbOgrenmeOgretmenYontemTeknik" runat="server" DataTextField="KavramAracTanimAciklamasi" DataValueField="KavramAracID" />
-    <asp:Button ID="btnYontemTeknik" runat="server" Text="btnYontemTeknik" />
+    <asp:Button ID="btnYontemTeknik" runat="server" Text="btnYontemTeknik" ClientIDMode="Static" />
     <telerik:RadListBox ID="lbOgretmenAracGerecKaynak" runat="server" DataTextField="KavramAracTanimAciklamasi" DataValueField="KavramAracID" />
-    <asp:Button ID="btnOgretmenAracGerecKaynak" runat="server" Text="btnOgretmenAracGerecKaynak" />
+    <asp:Button ID="btnOgretmenAracGerecKaynak" runat="server" Text="btnOgretmenAracGerecKaynak" ClientIDMode="Static" />
     <telerik:RadListBox ID="lbOgrenciAracGerecKaynak" runat="server" DataTextField="KavramAracTanimAciklamasi" DataValueField="KavramAracID" />
-    <asp:Button ID="btnOgrenciAracGerecKaynak" runat="server" Text="btnOgrenciAracGerecKaynak" />
+    <asp:Button ID="btnOgrenciAracGerecKaynak" runat="server" Text="btnOgrenciAracGerecKaynak" ClientIDMode="Static" />
     <telerik:RadAjaxLoadingPanel ID="alp" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndDersPlaniSearch" runat="server" />
-    <telerik:RadWindow ID="wndUniteKavramSembol" runat="server" />
-    <telerik:RadWindow ID="wndGuvenlikOnlemleri" runat="server" />
-    <telerik:RadWindow ID="wndYontemTeknik" runat="server" />
-    <telerik:RadWindow ID="wndOgretmenAracGerecKaynak" runat="server" />
-    <telerik:RadWindow ID="wndOgrenciAracGerecKaynak" runat="server" />
+    <telerik:RadWindow ID="wndUniteKavramSembol" runat="server" OpenerElementID="btnUniteKavramSembol" />
+    <telerik:RadWindow ID="wndGuvenlikOnlemleri" runat="server" OpenerElementID="btnGuvenlikOnlemleri" />
+    <telerik:RadWindow ID="wndYontemTeknik" runat="server" OpenerElementID="btnYontemTeknik" />
+    <telerik:RadWindow ID="wndOgretmenAracGerecKaynak" runat="server" OpenerElementID="btnOgretmenAracGerecKaynak" />
+    <telerik:RadWindow ID="wndOgrenciAracGerecKaynak" runat="server" OpenerElementID="btnOgrenciAracGerecKaynak" />
     <telerik:RadCodeBlock ID="rcb" runat="server" />
 </asp:Content>
