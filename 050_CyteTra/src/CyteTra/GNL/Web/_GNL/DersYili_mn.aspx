@@ -52,7 +52,7 @@
     <gnl:bCustomValidator ID="BCustomValidator" runat="server" />
     <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
-    <gnl:bWindow ID="BWindow" runat="server" />
+    <gnl:bWindow ID="BWindow" runat="server" ClientCallBackFunction="CallBackFunction" />
     <asp:Literal ID="ltAltBaslik" runat="server" />
     <asp:Literal ID="ltSekmeler" runat="server" />
     <asp:Literal ID="ltAltBar" runat="server" />
@@ -66,6 +66,9 @@
                 var t = document.getElementById('PuanNotTablosu');
                 if (t) t.style.display = 'none';
             }
+            // The administrator window (Idareci_mn, from the list's names) closes with "IdareciRefresh_" after a change:
+            // RAM lists the year's administrators again.
+            function CallBackFunction(radWindow, returnValue) { <%= RAM.ClientID %>.ajaxRequest(returnValue); }
             // A tab posts its number in hfSekme, the postback target the code names for it.
             function dybSekme(sekme) {
                 document.getElementById('<%= hfSekme.ClientID %>').value = sekme;
