@@ -6,6 +6,9 @@
         <MasterTableView>
             <Columns>
                 <rad:GridButtonColumn UniqueName="Column0" CommandName="Select" />
+                <rad:GridBoundColumn UniqueName="Okul" DataField="Okul" HeaderText="Okul" />
+                <rad:GridBoundColumn UniqueName="IlceID" DataField="IlceID" Display="false" />
+                <rad:GridBoundColumn UniqueName="ALRINIAKodu" DataField="ALRINIAKodu" HeaderText="ALRINIAKodu" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>

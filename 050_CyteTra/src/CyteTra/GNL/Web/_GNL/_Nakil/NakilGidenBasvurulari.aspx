@@ -84,4 +84,11 @@
     <asp:PlaceHolder ID="PH" runat="server" />
     <gnl:bWindow ID="GelisGidisBWindow" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadCodeBlock ID="rcbOkul" runat="server">
+        <script type="text/javascript">
+            // The school window (NakilGelenGiden_OkulSec, from GelisOkulSecBtn) hands the chosen school back as
+            // "2_<school>_<district>_MK:<code>": RAM writes it into the school, district and code boxes.
+            function CallBackOkul(arg) { <%= RAM.ClientID %>.ajaxRequest(arg); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
