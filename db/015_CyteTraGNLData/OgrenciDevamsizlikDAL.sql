@@ -930,12 +930,16 @@ BEGIN
     ORDER BY ODS.DersSirasi;
 END //
 
--- getOgrenciDevamsizlikByDersAdi: the same with the lesson's name.
+-- getOgrenciDevamsizlikByDersAdi: the same with the lesson's name and the student's number and name
+-- (DersSaatiDevamsizlikOnay_mn's list).
 CREATE PROCEDURE PRC_GNL_GetOgrenciDevamsizlik(IN DersYiliID CHAR(36), IN OgrenciID CHAR(36), IN Tarih DATETIME)
 BEGIN
   SELECT ODS.OgrenciDevamsizlikSaatID, ODS.OgrenciID, ODS.DersSirasi, ODS.SinifDersID, ODS.DevamsizlikKodID, DK.DevamsizlikAdi, ODS.Aciklama,
-         D.DersAdi
+         D.DersAdi, OOB.Numarasi, K.Adi, K.Soyadi
     FROM GNL_OgrenciDevamsizlikSaatleri ODS
+    INNER JOIN GNL_Kisiler K ON K.KisiID = ODS.OgrenciID
+    INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = ODS.DersYiliID
+    LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = ODS.OgrenciID AND OOB.OkulID = DY.OkulID
     LEFT JOIN GNL_DevamsizlikKodlari DK ON DK.DevamsizlikKodID = ODS.DevamsizlikKodID
     LEFT JOIN GNL_SinifDersleri SD ON SD.SinifDersID = ODS.SinifDersID
     LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID

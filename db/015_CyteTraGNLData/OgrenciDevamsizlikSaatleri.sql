@@ -59,11 +59,12 @@ BEGIN
 END //
 
 -- GetDataByDersSirasi: the class's students absent in that lesson hour (the approval report), with
--- the code's name (DevamsizlikKodu).
+-- the code's name (DevamsizlikKodu), and the person and gender (Erkek / Kız) the hover card's photo takes.
 CREATE PROCEDURE PRC_GNL_OgrenciDevamsizlikOnay_GetByDersSirasi(IN DersYiliID CHAR(36), IN DersSirasi INT, IN Tarih DATETIME,
   IN SinifID CHAR(36))
 BEGIN
-  SELECT ODS.OgrenciID, OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, S.SinifKodu,
+  SELECT ODS.OgrenciID, K.KisiID, OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
+         ELT(K.CinsiyetID, 'Erkek', 'Kız') AS Cinsiyet, S.SinifKodu,
          ODS.DevamsizlikKodID, IFNULL(DK.DevamsizlikAdi, ODS.DevamsizlikKodID) AS DevamsizlikKodu, ODS.Aciklama
     FROM GNL_OgrenciDevamsizlikSaatleri ODS
     INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciID = ODS.OgrenciID AND OS.SinifID = SinifID

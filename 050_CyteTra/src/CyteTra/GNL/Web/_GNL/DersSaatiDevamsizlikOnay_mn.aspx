@@ -6,8 +6,9 @@
     <gnl:bDateTimePicker ID="Calendar" runat="server" AutoPostBack="true" OnSelectedDateChanged="Calendar_SelectedDateChanged" />
     <gnl:bLabel ID="LabelSinifi" runat="server" />
     <gnl:bDropDownList ID="DropDownListSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDownListSinif_SelectedIndexChanged" />
-    <gnl:bPanel ID="pnlYoklamaAlinmayanDersler" runat="server" />
-    <telerik:RadGrid ID="grdDetayYoklama" runat="server" OnNeedDataSource="grdDetayYoklama_NeedDataSource" />
+    <gnl:bPanel ID="pnlYoklamaAlinmayanDersler" runat="server">
+        <telerik:RadGrid ID="grdDetayYoklama" runat="server" OnNeedDataSource="grdDetayYoklama_NeedDataSource" />
+    </gnl:bPanel>
     <gnl:bPanel ID="pnlDevamsizlikOnayla" runat="server" />
     <gnl:bLabel ID="successLabel" runat="server" />
     <asp:Panel ID="pnlnorecord" runat="server">
@@ -39,13 +40,14 @@
             </ItemTemplate>
         </asp:Repeater>
     </asp:Panel>
-    <gnl:bPanel ID="blspnlContact" runat="server" />
-    <gnl:bLabel ID="BLabel2" runat="server" />
-    <gnl:bTextBox ID="txtRaporBaslik1" runat="server" />
-    <gnl:bLabel ID="lblSinifMevcuduValue" runat="server" />
-    <gnl:bLabel ID="lblSinifValue" runat="server" />
-    <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
-    <asp:Panel ID="pnlDevamTablosu" runat="server" />
+    <gnl:bPanel ID="blspnlContact" runat="server">
+        <gnl:bLabel ID="BLabel2" runat="server" />
+        <gnl:bTextBox ID="txtRaporBaslik1" runat="server" />
+        <gnl:bLabel ID="lblSinifMevcuduValue" runat="server" />
+        <gnl:bLabel ID="lblSinifValue" runat="server" />
+        <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
+        <asp:Panel ID="pnlDevamTablosu" runat="server" />
+    </gnl:bPanel>
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>
