@@ -89,3 +89,21 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- OgrenciDersNotBilgileri_Donem1 / _Donem2: a student's exam marks of a lesson in the first / second term
+-- (OgrenciSeviyeID, DersHavuzuID, DonemID, SinavTanimID, Puan), which AkademikTakipFormTanimlariDAL's
+-- GetNotGetNotYazili1 / 2 read (the written exams 1 and 2 of the academic tracking form). Here, as they
+-- read this file's table (AkademikTakipFormTanimlariDAL.sql loads before it).
+CREATE OR REPLACE VIEW OgrenciDersNotBilgileri_Donem1 AS
+  SELECT OD.OgrenciSeviyeID, OD.DersHavuzuID, DN.DonemID, D.SinavTanimID, D.Puan
+    FROM GNL_OgrenciDonemNotDetaylari D
+    INNER JOIN GNL_OgrenciDonemNotlari DN ON DN.OgrenciDonemNotID = D.OgrenciDonemNotID
+    INNER JOIN GNL_OgrenciDersleri OD ON OD.OgrenciDersID = DN.OgrenciDersID
+   WHERE DN.DonemID = 1;
+
+CREATE OR REPLACE VIEW OgrenciDersNotBilgileri_Donem2 AS
+  SELECT OD.OgrenciSeviyeID, OD.DersHavuzuID, DN.DonemID, D.SinavTanimID, D.Puan
+    FROM GNL_OgrenciDonemNotDetaylari D
+    INNER JOIN GNL_OgrenciDonemNotlari DN ON DN.OgrenciDonemNotID = D.OgrenciDonemNotID
+    INNER JOIN GNL_OgrenciDersleri OD ON OD.OgrenciDersID = DN.OgrenciDersID
+   WHERE DN.DonemID = 2;
