@@ -7,10 +7,11 @@
     <gnl:bLabel ID="BLabelError" runat="server" Visible="false" Text="BLabelError" />
     <gnl:bButton ID="btnOnaylanmayanlar" runat="server" OnClick="btnOnaylanmayanlar_Click" Text="btnOnaylanmayanlar" />
     <gnl:bButton ID="btnOnaylananlar" runat="server" OnClick="btnOnaylananlar_Click" Text="btnOnaylananlar" />
-    <gnl:bPanel ID="detayPnl" runat="server" />
-    <gnl:bButton ID="btnDekontIndir" runat="server" OnClick="btnDekontIndir_Click" Text="btnDekontIndir" />
-    <gnl:bButton ID="btnOnayla" runat="server" OnClick="btnOnayla_Click" Text="btnOnayla" />
-    <gnl:bButton ID="btnGeriAl" runat="server" OnClick="btnGeriAl_Click" Text="btnGeriAl" />
+    <gnl:bPanel ID="detayPnl" runat="server">
+        <gnl:bButton ID="btnDekontIndir" runat="server" OnClick="btnDekontIndir_Click" Text="btnDekontIndir" />
+        <gnl:bButton ID="btnOnayla" runat="server" OnClick="btnOnayla_Click" Text="btnOnayla" />
+        <gnl:bButton ID="btnGeriAl" runat="server" OnClick="btnGeriAl_Click" Text="btnGeriAl" />
+    </gnl:bPanel>
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
     <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" OnItemCommand="OgrenciListesiBGrid_ItemCommand" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource">
         <MasterTableView DataKeyNames="AdayOgrenciID">

@@ -77,12 +77,13 @@
         <asp:HiddenField ID="RowIndex" runat="server" />
         <asp:HiddenField ID="PnlLeft" runat="server" />
         <asp:HiddenField ID="PnlTop" runat="server" />
-        <gnl:bPanel ID="copyPnl" runat="server" />
-        <gnl:bLabel ID="copyFromLbl" runat="server" />
-        <gnl:bDropDownList ID="copyFromDdl" runat="server" />
-        <gnl:bActionBar ID="actionCopy" runat="server" OnActionBarClick="actionCopy_ActionBarClick">
-            <gnl:bActionButton Type="Custom2" Text="actionCopy" />
-        </gnl:bActionBar>
+        <gnl:bPanel ID="copyPnl" runat="server">
+            <gnl:bLabel ID="copyFromLbl" runat="server" />
+            <gnl:bDropDownList ID="copyFromDdl" runat="server" />
+            <gnl:bActionBar ID="actionCopy" runat="server" OnActionBarClick="actionCopy_ActionBarClick">
+                <gnl:bActionButton Type="Custom2" Text="actionCopy" />
+            </gnl:bActionBar>
+        </gnl:bPanel>
         <gnl:bWindow ID="BWindow1" runat="server" />
     </asp:Panel>
     <asp:Panel ID="pnlSekmeNobetciOgretmen" runat="server">

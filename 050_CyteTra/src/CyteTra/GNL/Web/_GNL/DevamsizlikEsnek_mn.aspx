@@ -26,15 +26,16 @@
     <asp:HiddenField ID="HiddenOgrenciID" runat="server" />
     <uc:Component_YillikDevamsizlik ID="D" runat="server" />
     <uc:Component_KursDevamsizlik ID="K" runat="server" />
-    <gnl:bPanel ID="BPanel1" runat="server" />
-    <gnl:bLabel ID="BLabel1" runat="server" />
-    <gnl:bLabel ID="BLabel2" runat="server" />
-    <gnl:bLabel ID="BLabel3" runat="server" />
-    <gnl:bLabel ID="BLabel4" runat="server" />
-    <gnl:bTextBox ID="Uyari1" runat="server" />
-    <gnl:bTextBox ID="Uyari2" runat="server" />
-    <gnl:bTextBox ID="Uyari3" runat="server" />
-    <gnl:bTextBox ID="Uyari4" runat="server" />
+    <gnl:bPanel ID="BPanel1" runat="server">
+        <gnl:bLabel ID="BLabel1" runat="server" />
+        <gnl:bLabel ID="BLabel2" runat="server" />
+        <gnl:bLabel ID="BLabel3" runat="server" />
+        <gnl:bLabel ID="BLabel4" runat="server" />
+        <gnl:bTextBox ID="Uyari1" runat="server" />
+        <gnl:bTextBox ID="Uyari2" runat="server" />
+        <gnl:bTextBox ID="Uyari3" runat="server" />
+        <gnl:bTextBox ID="Uyari4" runat="server" />
+    </gnl:bPanel>
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" ClientCallBackFunction="CallBackFunction" />
     <gnl:bLabel ID="Seviye" runat="server" />

@@ -14,12 +14,13 @@
     <gnl:bActionBar ID="OgrenciSecimBActionBar" runat="server" />
     <gnl:bActionBar ID="OgrenciSecimBActionBarCancel" runat="server" />
     <asp:PlaceHolder ID="SinifSecimPlaceHolder" runat="server" />
-    <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnDataBound="ddlDersGrubu_DataBound" OnSelectedIndexChanged="ddlDersGrubu_SelectedIndexChanged" />
     <gnl:bDropDownList ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
-    <gnl:bPanel ID="dersGrubuPanel" runat="server" />
+    <gnl:bPanel ID="dersGrubuPanel" runat="server">
+        <gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
+        <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnDataBound="ddlDersGrubu_DataBound" OnSelectedIndexChanged="ddlDersGrubu_SelectedIndexChanged" />
+    </gnl:bPanel>
     <gnl:bLabel ID="lbOkul" runat="server" Visible="false" Text="lbOkul" />
     <asp:Label ID="lblCustomSearchInfo" runat="server" Visible="false" Text="lblCustomSearchInfo" />
-    <gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
     <asp:Panel ID="pnlAramaKriterleri" runat="server" Visible="false">
         <gnl:bRadioButtonList ID="rbKriter" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rbKriter_SelectedIndexChanged" />
         <asp:Label ID="lblBaslangicDegeri" runat="server" />

@@ -42,12 +42,13 @@
     <gnl:bTextBox ID="TanitimOgretmeniTxt" runat="server" />
     <asp:HiddenField ID="TanitimOgretmeniHf" runat="server" />
     <gnl:bButton ID="btnTanitimOgretmeni" runat="server" Text="btnTanitimOgretmeni" CausesValidation="false" />
-    <gnl:bPanel ID="derslerPnl" runat="server" />
-    <asp:Panel ID="gridPnl" runat="server" />
-    <table><tr id="trSubeButtonSet" runat="server"></tr></table>
-    <gnl:bButton ID="DersEkleBButton" runat="server" Text="DersEkleBButton" CausesValidation="false" />
-    <gnl:bButton ID="DersSirasiBButton" runat="server" Text="DersSirasiBButton" CausesValidation="false" />
-    <gnl:bButton ID="KarneSirasiBButton" runat="server" Text="KarneSirasiBButton" CausesValidation="false" />
+    <gnl:bPanel ID="derslerPnl" runat="server">
+        <asp:Panel ID="gridPnl" runat="server" />
+        <table><tr id="trSubeButtonSet" runat="server"></tr></table>
+        <gnl:bButton ID="DersEkleBButton" runat="server" Text="DersEkleBButton" CausesValidation="false" />
+        <gnl:bButton ID="DersSirasiBButton" runat="server" Text="DersSirasiBButton" CausesValidation="false" />
+        <gnl:bButton ID="KarneSirasiBButton" runat="server" Text="KarneSirasiBButton" CausesValidation="false" />
+    </gnl:bPanel>
     <gnl:bActionBar ID="SinifBilgisiBActionBar" runat="server" OnActionBarClick="SinifBilgisiBActionBar_ActionBarClick" />
     <asp:Button ID="btnDerslerReload" runat="server" Text="btnDerslerReload" CausesValidation="false" />
     <gnl:bCustomValidator ID="CV" runat="server" />

@@ -8,9 +8,10 @@
     <asp:Button ID="btnAciklamaTuruAdd" runat="server" OnClick="btnAciklamaTuruAdd_Click" Text="btnAciklamaTuruAdd" />
     <asp:Button ID="btnAciklamaTuruEdit" runat="server" OnClick="btnAciklamaTuruEdit_Click" Text="btnAciklamaTuruEdit" />
     <asp:Button ID="btnAciklamaTuruDelete" runat="server" OnClick="btnAciklamaTuruDelete_Click" Text="btnAciklamaTuruDelete" />
-    <gnl:bPanel ID="pnlAciklamaTuru" runat="server" />
-    <telerik:RadTextBox ID="txtAciklamaTuru" runat="server" />
-    <telerik:RadButton ID="btnAciklamaTuruSave" runat="server" OnClick="btnAciklamaTuruSave_Click" Text="btnAciklamaTuruSave" />
+    <gnl:bPanel ID="pnlAciklamaTuru" runat="server" Visible="false">
+        <telerik:RadTextBox ID="txtAciklamaTuru" runat="server" />
+        <telerik:RadButton ID="btnAciklamaTuruSave" runat="server" OnClick="btnAciklamaTuruSave_Click" Text="btnAciklamaTuruSave" />
+    </gnl:bPanel>
     <telerik:RadGrid ID="grdAciklamaTanimlari" runat="server">
         <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
         <MasterTableView DataKeyNames="KazanimAciklamaTanimID" />
@@ -19,11 +20,12 @@
     <telerik:RadButton ID="btnAciklamaTanimiEdit" runat="server" OnClick="btnAciklamaTanimiEdit_Click" Text="btnAciklamaTanimiEdit" />
     <telerik:RadButton ID="btnAciklamaTanimiDelete" runat="server" OnClick="btnAciklamaTanimiDelete_Click" Text="btnAciklamaTanimiDelete" />
     <telerik:RadButton ID="btnAciklamaTanimiCikis" runat="server" Text="btnAciklamaTanimiCikis" />
-    <gnl:bPanel ID="pnlAciklamaTanimi" runat="server" />
-    <telerik:RadNumericTextBox ID="txtSira" runat="server" />
-    <telerik:RadTextBox ID="txtBaslik" runat="server" />
-    <telerik:RadTextBox ID="txtKisaBaslik" runat="server" />
-    <telerik:RadTextBox ID="txtAciklama" runat="server" />
-    <telerik:RadButton ID="btnAciklamaTanimiSave" runat="server" OnClick="btnAciklamaTanimiSave_Click" Text="btnAciklamaTanimiSave" />
+    <gnl:bPanel ID="pnlAciklamaTanimi" runat="server" Visible="false">
+        <telerik:RadNumericTextBox ID="txtSira" runat="server" />
+        <telerik:RadTextBox ID="txtBaslik" runat="server" />
+        <telerik:RadTextBox ID="txtKisaBaslik" runat="server" />
+        <telerik:RadTextBox ID="txtAciklama" runat="server" />
+        <telerik:RadButton ID="btnAciklamaTanimiSave" runat="server" OnClick="btnAciklamaTanimiSave_Click" Text="btnAciklamaTanimiSave" />
+    </gnl:bPanel>
     <telerik:RadCodeBlock ID="rcb" runat="server" />
 </asp:Content>

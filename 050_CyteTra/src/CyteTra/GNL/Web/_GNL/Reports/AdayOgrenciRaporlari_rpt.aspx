@@ -16,20 +16,22 @@
     <gnl:bRadioButton ID="rbRapor8" runat="server" GroupName="Rapor" />
     <gnl:bCheckBox ID="chbBurslu" runat="server" />
     <gnl:bCheckBox ID="chbUcretli" runat="server" />
-    <gnl:bPanel ID="pnlAnadoluLisesi" runat="server" />
-    <gnl:bRadioButton ID="rbRapor1" runat="server" GroupName="Rapor" />
-    <gnl:bRadioButton ID="rbRapor2" runat="server" GroupName="Rapor" />
-    <gnl:bLabel ID="lbTMNet" runat="server" />
-    <telerik:RadTextBox ID="txtTMNet" runat="server" />
-    <gnl:bLabel ID="lbYuzdelikDilim" runat="server" />
-    <telerik:RadTextBox ID="txtYuzdelikDilim" runat="server" />
-    <gnl:bPanel ID="pnlFenLisesi" runat="server" />
-    <gnl:bRadioButton ID="rbRapor3" runat="server" GroupName="Rapor" />
-    <gnl:bRadioButton ID="rbRapor4" runat="server" GroupName="Rapor" />
-    <gnl:bLabel ID="lbFMNet" runat="server" />
-    <telerik:RadTextBox ID="txtFMNet" runat="server" />
-    <gnl:bLabel ID="lbYuzdelikDilim2" runat="server" />
-    <telerik:RadTextBox ID="txtYuzdelikDilim2" runat="server" />
+    <gnl:bPanel ID="pnlAnadoluLisesi" runat="server" Visible="false">
+        <gnl:bRadioButton ID="rbRapor1" runat="server" GroupName="Rapor" />
+        <gnl:bRadioButton ID="rbRapor2" runat="server" GroupName="Rapor" />
+        <gnl:bLabel ID="lbTMNet" runat="server" />
+        <telerik:RadTextBox ID="txtTMNet" runat="server" />
+        <gnl:bLabel ID="lbYuzdelikDilim" runat="server" />
+        <telerik:RadTextBox ID="txtYuzdelikDilim" runat="server" />
+    </gnl:bPanel>
+    <gnl:bPanel ID="pnlFenLisesi" runat="server" Visible="false">
+        <gnl:bRadioButton ID="rbRapor3" runat="server" GroupName="Rapor" />
+        <gnl:bRadioButton ID="rbRapor4" runat="server" GroupName="Rapor" />
+        <gnl:bLabel ID="lbFMNet" runat="server" />
+        <telerik:RadTextBox ID="txtFMNet" runat="server" />
+        <gnl:bLabel ID="lbYuzdelikDilim2" runat="server" />
+        <telerik:RadTextBox ID="txtYuzdelikDilim2" runat="server" />
+    </gnl:bPanel>
     <gnl:bCheckBox ID="chbSBSIleGeldi" runat="server" />
     <gnl:bCheckBox ID="chbKurumdakiIlkogretim" runat="server" />
     <gnl:bCheckBox ID="chbOgrenciTanimaCalismasi" runat="server" />

@@ -3,9 +3,10 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="lblError" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="sinifSelector" runat="server" />
-    <gnl:bPanel ID="dersGrubuPanel" runat="server" />
-    <gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
-    <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
+    <gnl:bPanel ID="dersGrubuPanel" runat="server">
+        <gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
+        <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
+    </gnl:bPanel>
     <gnl:bPanel ID="Pnl" runat="server" />
     <gnl:bLabel ID="lbLegendSiralama" runat="server" />
     <gnl:bRadioButtonList ID="radioSiralama" runat="server" />

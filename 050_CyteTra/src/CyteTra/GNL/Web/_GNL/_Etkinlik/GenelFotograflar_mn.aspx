@@ -3,13 +3,14 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" Visible="false" Text="BLabelKaydedildi" />
     <gnl:bPanel ID="BPanel1" runat="server" />
-    <gnl:bPanel ID="UploadPanel" runat="server" />
-    <upload:bUpload ID="bUploadResim" runat="server" />
-    <gnl:bLabel ID="BLabel1" runat="server" />
-    <gnl:bTextBox ID="AciklamaTxT" runat="server" />
-    <gnl:bLabel ID="BLabel2" runat="server" />
-    <gnl:bDateTimePicker ID="dtpEklenmeTarihi" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick1" />
+    <gnl:bPanel ID="UploadPanel" runat="server">
+        <upload:bUpload ID="bUploadResim" runat="server" />
+        <gnl:bLabel ID="BLabel1" runat="server" />
+        <gnl:bTextBox ID="AciklamaTxT" runat="server" />
+        <gnl:bLabel ID="BLabel2" runat="server" />
+        <gnl:bDateTimePicker ID="dtpEklenmeTarihi" runat="server" />
+        <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick1" />
+    </gnl:bPanel>
     <gnl:bGrid ID="BGrid1" runat="server" OnItemDataBound="BGrid1_ItemDataBound" OnNeedDataSource="BGrid1_NeedDataSource" OnItemCommand="BGrid1_ItemCommand">
         <MasterTableView DataKeyNames="FotografID">
             <Columns>
