@@ -24,7 +24,7 @@
     <asp:Panel ID="pnlSinavDersleri" runat="server" />
     <gnl:bButton ID="bButton_KesinKaydaKaydet" runat="server" OnClick="bButton_KesinKaydaKaydet_Click" Text="bButton_KesinKaydaKaydet" />
     <telerik:RadCodeBlock ID="rdbScripts" runat="server" />
-    <gnl:bPanel ID="kayitPnl" runat="server" Visible="false">
+    <gnl:bPanel ID="kayitPnl" runat="server">
         <gnl:bLabel ID="lbSiraNo" runat="server" />
         <gnl:bTextBox ID="txtSiraNo" runat="server" />
         <gnl:bLabel ID="BLabel1" runat="server" />
@@ -108,7 +108,7 @@
         <gnl:bTextBox ID="bTextBox_Aciklama" runat="server" />
         <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" Text="bButton_Kaydet" CausesValidation="false" />
     </gnl:bPanel>
-    <gnl:bPanel ID="VelikayitPnl" runat="server" Visible="false">
+    <gnl:bPanel ID="VelikayitPnl" runat="server">
         <gnl:bLabel ID="VeliTcKimlikNobLabel" runat="server" />
         <gnl:bTextBox ID="VeliTcKimlikBTextBox" runat="server" AutoPostBack="true" OnTextChanged="VeliTcKimlikBTextBox_TextChanged" />
         <gnl:bRequiredFieldValidator ID="VeliTcKimlikNoRFV" runat="server" ControlToValidate="VeliTcKimlikBTextBox" Text="VeliTcKimlikNoRFV" ValidationGroup="YakinKayit" />
@@ -171,7 +171,7 @@
     <gnl:bLinkButton ID="lnkSablon" runat="server" OnClick="lnkSablon_Click" Text="lnkSablon" CausesValidation="false" />
     <div id="uyariDiv" runat="server"></div>
     <gnl:bLabel ID="uyariLbl" runat="server" />
-    <gnl:bPanel ID="pnlOgrenciYakinlari" runat="server" Visible="false">
+    <gnl:bPanel ID="pnlOgrenciYakinlari" runat="server">
         <gnl:bGrid ID="GrdOgrenciYakinlari" runat="server" OnItemCommand="GrdOgrenciYakinlari_ItemCommand" OnItemDataBound="GrdOgrenciYakinlari_ItemDataBound" OnPreRender="GrdOgrenciYakinlari_PreRender">
             <MasterTableView DataKeyNames="AdayOgrenciYakinID">
                 <Columns>

@@ -4,8 +4,8 @@
     <gnl:bLabel ID="lblError" runat="server" />
     <gnl:bTabStript ID="tabRapor" runat="server" AutoPostBack="true" OnTabClick="tabRapor_TabClick">
         <Tabs>
-            <rad:Tab />
-            <rad:Tab />
+            <rad:Tab Text="TabGunluk" />
+            <rad:Tab Text="TabAylik" />
         </Tabs>
     </gnl:bTabStript>
     <gnl:bPanel ID="pnlGunluk" runat="server">
