@@ -41,12 +41,14 @@
         </MasterTableView>
     </gnl:bGrid>
     <telerik:RadWindowManager ID="RAW" runat="server" />
-    <telerik:RadWindow ID="wndOgrenciSec" runat="server" />
+    <telerik:RadWindow ID="wndOgrenciSec" runat="server" NavigateUrl="~/_GNL/OgrenciSecim_sel.aspx?Master=window" ClientCallBackFunction="OgrenciSecildi" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadCodeBlock ID="RCB" runat="server">
         <script type="text/javascript">
             // Opened without a student (no ogrID), the page shows its window of that name (wndOgrenciSec).
             function WindowOpen(ad) { var w = GetRadWindowManager().GetWindowByName(ad); if (w) w.Show(); }
+            // The student selection window hands back "OgrenciSeviyeID_<key>"; RAM shows that student [Ogrenci|<key>].
+            function OgrenciSecildi(wnd, deger) { if (deger) <%= RAM.ClientID %>.ajaxRequest('Ogrenci|' + deger.substring(deger.indexOf('_') + 1)); }
         </script>
     </telerik:RadCodeBlock>
 </asp:Content>
