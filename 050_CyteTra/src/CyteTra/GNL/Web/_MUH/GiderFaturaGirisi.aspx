@@ -23,7 +23,7 @@
     <telerik:RadDatePicker ID="dtpVadeTarihi" runat="server" />
     <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" Text="btnYeni" />
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" Text="btnKaydet" />
-    <telerik:RadButton ID="btnSil" runat="server" Text="btnSil" />
+    <telerik:RadButton ID="btnSil" runat="server" AutoPostBack="false" OnClientClicked="FaturaSil" Text="btnSil" />
     <gnl:bGrid ID="grdGiderFatura" runat="server" ShowFooter="true" OnNeedDataSource="grdGiderFatura_NeedDataSource" OnItemCommand="grdGiderFatura_ItemCommand" OnItemDataBound="grdGiderFatura_ItemDataBound">
         <MasterTableView DataKeyNames="FaturaID">
             <Columns>
@@ -41,5 +41,10 @@
     </gnl:bGrid>
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
-    <telerik:RadCodeBlock ID="RCB" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server">
+        <script type="text/javascript">
+            // btnSil asks first; confirmed, RAM's FaturaSil deletes the invoice chosen in the grid (SelectedFaturaID).
+            function FaturaSil() { if (confirm('Fatura silinsin mi?')) <%= RAM.ClientID %>.ajaxRequest('FaturaSil'); }
+        </script>
+    </telerik:RadCodeBlock>
 </asp:Content>
