@@ -306,3 +306,10 @@ INSERT INTO SNV_PuanNotTablolari (PuanNotID, EgitimYilID, KurumGrupID, Notu, Bas
 INSERT INTO SNV_BinaSorumlulari (BinaSorumlulariID, SinavID, BinaID, OkulOgretmenID) VALUES
  ('5a1e0000-0000-4000-8006-0000000005a1', '5a1e0000-0000-4000-8006-000000000201', '5a1e0000-0000-4000-8006-000000000001', '5a1e0000-0000-4000-8000-000000000552'),
  ('5a1e0000-0000-4000-8006-0000000005a2', '5a1e0000-0000-4000-8006-000000000201', '5a1e0000-0000-4000-8006-000000000001', '5a1e0000-0000-4000-8000-000000000553');
+
+-- Job: /_SNV/SinavYeriDagitim.aspx (the distribution, tab Dağıtım): the seats of Ortak Sınav Planı's room, the Konferans
+-- Salonu, as PRC_SNV_SinavYeriMekanSiralari_Default gives a room its seats (10 back rows x 3 desks x 2 pupils, numbered
+-- from 1, all open): the distribution reads one seat row per seat of each room. Keys 5a1e0000-0000-4000-8006-5ea700000xxx.
+INSERT INTO SNV_SinavYeriMekanSiralari (MekanSiraID, MekanID, SiraNo, isKapali)
+  WITH RECURSIVE Sira(No) AS (SELECT 1 UNION ALL SELECT No + 1 FROM Sira WHERE No < 60)
+  SELECT CONCAT('5a1e0000-0000-4000-8006-5ea700000', LPAD(No, 3, '0')), '5a1e0000-0000-4000-8006-000000000004', No, 0 FROM Sira;

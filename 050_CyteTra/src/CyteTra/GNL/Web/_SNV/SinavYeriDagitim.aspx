@@ -33,8 +33,15 @@
     <uc:SinavGorevlisiTanimlari ID="SinavGorevlisiTanimlari" runat="server" />
         </asp:View>
         <asp:View ID="viewDagitimGruplama" runat="server">
-    <asp:RadioButtonList ID="rblSecenek" runat="server" />
-    <asp:RadioButtonList ID="rblMevcut" runat="server" />
+    <asp:RadioButtonList ID="rblSecenek" runat="server">
+        <asp:ListItem Value="0" />
+        <asp:ListItem Value="1" />
+        <asp:ListItem Value="2" />
+    </asp:RadioButtonList>
+    <asp:RadioButtonList ID="rblMevcut" runat="server">
+        <asp:ListItem Value="0" />
+        <asp:ListItem Value="1" />
+    </asp:RadioButtonList>
         </asp:View>
         <asp:View ID="viewSinavOgrencileri" runat="server">
     <uc:DagitimSinavOgrencileri ID="DagitimSinavOgrencileri" runat="server" />
