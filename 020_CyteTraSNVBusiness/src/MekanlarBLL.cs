@@ -155,6 +155,7 @@ namespace CyteTra.SNV.Business
             parameters.Add(DAL.FIELD_SIRAOGRENCISAYISI, SiraOgrenciSayisi);
             parameters.Add(DAL.FIELD_ISONK, isONK);
             parameters.Add(DAL.FIELD_ISONKSEVIYELERI, isONKSeviyeleri);
+            parameters.Add(DAL.FIELD_MAXETUTKAPASITESAYISI, 0); // was missing: MekanlarDAL.Save reads the key, and its ToString threw NullReferenceException, so no room was saved
 
             return parameters;
         }

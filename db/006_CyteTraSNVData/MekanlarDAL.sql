@@ -27,7 +27,8 @@ CREATE TABLE IF NOT EXISTS SNV_SinavOkulMekanlari (
 
 DELIMITER //
 
--- Save / Kaydet: inserts the room (a new key when none is given) or updates it; the key goes back.
+-- Save / Kaydet: inserts the room (a new key when none is given) or updates it; the key goes back. Save (the
+-- exam-places tree) sends no observer count: a new room gets 0, an edited one keeps its own.
 CREATE PROCEDURE PRC_SNV_Mekanlar_Save(INOUT MekanID CHAR(36), IN KatID CHAR(36), IN MekanTurID INT, IN MekanKodu VARCHAR(100),
   IN MekanAciklama VARCHAR(200), IN Kapasite INT, IN ArkaSiraSayisi INT, IN YanSiraSayisi INT, IN SiraOgrenciSayisi INT,
   IN isONK TINYINT(1), IN isONKSeviyeleri VARCHAR(500), IN MaxEtutKapasiteSayisi INT, IN GozlemciSayisi INT)
@@ -36,12 +37,12 @@ BEGIN
   INSERT INTO SNV_Mekanlar (MekanID, KatID, MekanTurID, MekanKodu, MekanAciklama, Kapasite, ArkaSiraSayisi, YanSiraSayisi,
       SiraOgrenciSayisi, isONK, isONKSeviyeleri, MaxEtutKapasiteSayisi, GozlemciSayisi)
     VALUES (MekanID, KatID, MekanTurID, MekanKodu, MekanAciklama, Kapasite, ArkaSiraSayisi, YanSiraSayisi,
-      SiraOgrenciSayisi, IFNULL(isONK, 0), isONKSeviyeleri, MaxEtutKapasiteSayisi, GozlemciSayisi)
+      SiraOgrenciSayisi, IFNULL(isONK, 0), isONKSeviyeleri, MaxEtutKapasiteSayisi, IFNULL(GozlemciSayisi, 0))
   ON DUPLICATE KEY UPDATE KatID = VALUES(KatID), MekanTurID = VALUES(MekanTurID), MekanKodu = VALUES(MekanKodu),
     MekanAciklama = VALUES(MekanAciklama), Kapasite = VALUES(Kapasite), ArkaSiraSayisi = VALUES(ArkaSiraSayisi),
     YanSiraSayisi = VALUES(YanSiraSayisi), SiraOgrenciSayisi = VALUES(SiraOgrenciSayisi), isONK = VALUES(isONK),
     isONKSeviyeleri = VALUES(isONKSeviyeleri), MaxEtutKapasiteSayisi = VALUES(MaxEtutKapasiteSayisi),
-    GozlemciSayisi = VALUES(GozlemciSayisi);
+    GozlemciSayisi = IFNULL(GozlemciSayisi, SNV_Mekanlar.GozlemciSayisi);
 END //
 
 -- Get: the room with its floor and building.

@@ -6,9 +6,9 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadTabStrip ID="tsSinavYerleri" runat="server" AutoPostBack="true" OnTabClick="tsSinavYerleri_TabClick">
         <Tabs>
-            <telerik:RadTab ID="tabMekanlar" Value="0" />
-            <telerik:RadTab ID="tabSinavGorevlileri" Value="1" />
-            <telerik:RadTab ID="tabDagitimGruplama" Value="2" />
+            <telerik:RadTab ID="tabMekanlar" Text="SinavYerleri_Mekanlar" Value="0" />
+            <telerik:RadTab ID="tabSinavGorevlileri" Text="SinavYerleri_SinavGorevlileri" Value="1" />
+            <telerik:RadTab ID="tabDagitimGruplama" Text="SinavYerleri_DagitimGruplama" Value="2" />
         </Tabs>
     </telerik:RadTabStrip>
     <asp:MultiView ID="mvSinavYerleri" runat="server">

@@ -49,9 +49,9 @@
 </asp:Panel>
 <gnl:bTreeView ID="tvBinalar" runat="server" OnPreRender="tvBinalar_PreRender">
     <NodeTemplate>
-        <asp:HiddenField ID="hdnMekanUsed" runat="server" />
-        <asp:HiddenField ID="hdnOkulID" runat="server" />
-        <asp:HiddenField ID="hdnTIP" runat="server" />
+        <asp:HiddenField ID="hdnMekanUsed" runat="server" Value='<%# DataBinder.Eval(Container.DataItem, "MekanUsed") %>' />
+        <asp:HiddenField ID="hdnOkulID" runat="server" Value='<%# DataBinder.Eval(Container.DataItem, "OkulID") %>' />
+        <asp:HiddenField ID="hdnTIP" runat="server" Value='<%# DataBinder.Eval(Container.DataItem, "Tur") %>' />
         <gnl:bLabel ID="lblAd" runat="server" />
     </NodeTemplate>
 </gnl:bTreeView>
