@@ -6,10 +6,10 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadTabStrip ID="tsSinavYerleri" runat="server" AutoPostBack="true" OnTabClick="tsSinavYerleri_TabClick">
         <Tabs>
-            <telerik:RadTab Value="0" />
-            <telerik:RadTab Value="1" />
-            <telerik:RadTab Value="2" />
-            <telerik:RadTab Value="3" />
+            <telerik:RadTab ID="tabYerlesimPlaniListesi" Text="SinavYerleriPlanlamaListeler_YerlesimPlaniListesi" Value="0" />
+            <telerik:RadTab ID="tabDagitimOgrenciListesi" Text="SinavYerleriPlanlamaListeler_DagitimOgrenciListesi" Value="1" />
+            <telerik:RadTab ID="tabDagitimGorevlilerListesi" Text="SinavYerleriPlanlamaListeler_DagitimGorevlilerListesi" Value="2" />
+            <telerik:RadTab ID="tabDagitimSinavOkullariListesi" Text="SinavYerleriPlanlamaListeler_DagitimSinavOkullariListesi" Value="3" />
         </Tabs>
     </telerik:RadTabStrip>
     <asp:MultiView ID="mvSinavYerleri" runat="server">

@@ -1,12 +1,13 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.SinavSecimi" %>
 <%@ Register Src="~/Component/Sinav/OgrenciSinavBilgileri.ascx" TagPrefix="uc" TagName="OgrenciSinavBilgileri" %>
-<gnl:bPanel ID="pnlYaziliSinavFiltrele" runat="server" />
-<gnl:bLegendLabel ID="bLegendLabel1" runat="server" />
-<gnl:bLabel ID="lblDonem" runat="server" />
-<gnl:bDropDownList ID="ddlDonem" runat="server" />
-<gnl:bLabel ID="lblSinavTuru" runat="server" />
-<gnl:bDropDownList ID="ddlSinavTuru" runat="server" />
-<gnl:bButton ID="btnYaziliSinavAra" runat="server" OnClick="btnYaziliSinavAra_Click" Text="btnYaziliSinavAra" />
+<gnl:bPanel ID="pnlYaziliSinavFiltrele" runat="server">
+    <gnl:bLegendLabel ID="bLegendLabel1" runat="server" />
+    <gnl:bLabel ID="lblDonem" runat="server" />
+    <gnl:bDropDownList ID="ddlDonem" runat="server" />
+    <gnl:bLabel ID="lblSinavTuru" runat="server" />
+    <gnl:bDropDownList ID="ddlSinavTuru" runat="server" />
+    <gnl:bButton ID="btnYaziliSinavAra" runat="server" OnClick="btnYaziliSinavAra_Click" Text="btnYaziliSinavAra" />
+</gnl:bPanel>
 <gnl:bLinkButton ID="lnkBtnSinavlariniz" runat="server" OnClick="lnkBtnSinavlariniz_Click" Text="SinavSecimi_Sinavlariniz" />
 <gnl:bLinkButton ID="lnkBtnYakinOgrenciSinavlari" runat="server" OnClick="lnkBtnYakinOgrenciSinavlari_Click" Text="SinavSecimi_YakinOgrenciSinavlari" />
 <gnl:bLinkButton ID="lnkDegerlendirilmis" runat="server" OnClick="lnkDegerlendirilmis_Click" />
