@@ -34,12 +34,12 @@
         </asp:View>
         <asp:View ID="viewDagitimGruplama" runat="server">
     <asp:RadioButtonList ID="rblSecenek" runat="server">
-        <asp:ListItem Value="0" />
+        <asp:ListItem Value="0" Selected="true" />
         <asp:ListItem Value="1" />
         <asp:ListItem Value="2" />
     </asp:RadioButtonList>
     <asp:RadioButtonList ID="rblMevcut" runat="server">
-        <asp:ListItem Value="0" />
+        <asp:ListItem Value="0" Selected="true" />
         <asp:ListItem Value="1" />
     </asp:RadioButtonList>
         </asp:View>
