@@ -33,13 +33,14 @@
 <gnl:bLabel ID="lblFenrario" runat="server" />
 <gnl:bLabel ID="lblSizin" runat="server" />
 <gnl:bLabel ID="lblSilinmis" runat="server" />
-<gnl:bPanel ID="altGrupPnl" runat="server" />
-<asp:TextBox ID="grupAdiTxt" runat="server" />
-<gnl:bButton ID="duzenleBtn" runat="server" OnClick="duzenleBtn_Click" Text="duzenleBtn" />
-<gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" Text="silBtn" />
-<gnl:bButton ID="yeniBtn" runat="server" OnClick="yeniBtn_Click" Text="yeniBtn" />
-<gnl:bListBox ID="grupLb" runat="server" />
-<gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="kapatBtn" />
+<gnl:bPanel ID="altGrupPnl" runat="server" Visible="false">
+    <asp:TextBox ID="grupAdiTxt" runat="server" />
+    <gnl:bButton ID="duzenleBtn" runat="server" OnClick="duzenleBtn_Click" Text="duzenleBtn" />
+    <gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" Text="silBtn" />
+    <gnl:bButton ID="yeniBtn" runat="server" OnClick="yeniBtn_Click" Text="yeniBtn" />
+    <gnl:bListBox ID="grupLb" runat="server" />
+    <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="kapatBtn" />
+</gnl:bPanel>
 <asp:HiddenField ID="H4GirilecekDuzeyID" runat="server" />
 <asp:HiddenField ID="altGrupIDHdn" runat="server" />
 <asp:HiddenField ID="hdnKazanimUrl" runat="server" />

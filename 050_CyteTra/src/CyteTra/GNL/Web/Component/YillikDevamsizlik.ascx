@@ -1,7 +1,25 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_YillikDevamsizlik" %>
 <%@ Register Src="~/Component/OncekiDevamsizlik.ascx" TagPrefix="uc" TagName="Component_OncekiDevamsizlik" %>
-<gnl:bPanel ID="BPanel2" runat="server" />
-<gnl:bPanel ID="BPanel3" runat="server" />
+<gnl:bPanel ID="BPanel2" runat="server">
+    <gnl:bTextBox ID="RaporluTextBox" runat="server" />
+    <gnl:bTextBox ID="IzinTextBox" runat="server" />
+    <gnl:bTextBox ID="NobetTextBox" runat="server" />
+    <gnl:bTextBox ID="SevkTextBox" runat="server" />
+    <gnl:bTextBox ID="MazaretTextBox" runat="server" />
+    <gnl:bTextBox ID="HeyetTextBox" runat="server" />
+    <gnl:bTextBox ID="YanginTextBox" runat="server" />
+    <gnl:bTextBox ID="Dogal_AfetTextBox" runat="server" />
+    <gnl:bTextBox ID="Saglik_KuruluTextBox" runat="server" />
+    <gnl:bTextBox ID="TutuklamaTextBox" runat="server" />
+    <gnl:bTextBox ID="Okuldan_UzaklastirmaTextBox" runat="server" />
+    <asp:TextBox ID="txtOzurlu" runat="server" />
+</gnl:bPanel>
+<gnl:bPanel ID="BPanel3" runat="server">
+    <gnl:bTextBox ID="GecTextBox" runat="server" />
+    <gnl:bTextBox ID="FaaliyetTextBox" runat="server" />
+    <gnl:bTextBox ID="KarantinaTextBox" runat="server" />
+    <asp:TextBox ID="txtEtkisiz" runat="server" />
+</gnl:bPanel>
 <asp:Panel ID="DershaneOzetPnl" runat="server">
     <gnl:bTextBox ID="DershaneDevamsizTextBox" runat="server" />
     <gnl:bTextBox ID="DershaneGecTextBox" runat="server" />
@@ -23,22 +41,8 @@
     </MasterTableView>
 </gnl:bGrid>
 <table id="DevamsizliklarTable" runat="server"></table>
-<gnl:bTextBox ID="Dogal_AfetTextBox" runat="server" />
-<gnl:bTextBox ID="FaaliyetTextBox" runat="server" />
-<gnl:bTextBox ID="GecTextBox" runat="server" />
-<gnl:bTextBox ID="HeyetTextBox" runat="server" />
-<gnl:bTextBox ID="IzinTextBox" runat="server" />
-<gnl:bTextBox ID="KarantinaTextBox" runat="server" />
-<gnl:bTextBox ID="MazaretTextBox" runat="server" />
 <asp:HiddenField ID="MonthCount" runat="server" />
-<gnl:bTextBox ID="NobetTextBox" runat="server" />
-<gnl:bTextBox ID="Okuldan_UzaklastirmaTextBox" runat="server" />
 <uc:Component_OncekiDevamsizlik ID="OncekiDevamsizlik" runat="server" />
-<gnl:bTextBox ID="RaporluTextBox" runat="server" />
-<gnl:bTextBox ID="Saglik_KuruluTextBox" runat="server" />
-<gnl:bTextBox ID="SevkTextBox" runat="server" />
-<gnl:bTextBox ID="TutuklamaTextBox" runat="server" />
-<gnl:bTextBox ID="YanginTextBox" runat="server" />
 <asp:Panel ID="ozursuzPnl" runat="server">
     <gnl:bTextBox ID="CezaTextBox" runat="server" />
     <gnl:bTextBox ID="DevamsizTextBox" runat="server" />
@@ -46,8 +50,6 @@
 </asp:Panel>
 <gnl:bPanel ID="pnlDevamsizlikDetay" runat="server" />
 <asp:HiddenField ID="DevamsizGunSayisi" runat="server" />
-<asp:TextBox ID="txtEtkisiz" runat="server" />
-<asp:TextBox ID="txtOzurlu" runat="server" />
 <div id="DetayPanelleriContainer" runat="server"></div>
 <asp:HiddenField ID="HiddenSelectorID" runat="server" />
 <asp:HiddenField ID="hdnCol" runat="server" />

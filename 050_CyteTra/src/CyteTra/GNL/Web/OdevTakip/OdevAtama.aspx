@@ -1,10 +1,11 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="OdevTakip_OdevAtama" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
-    <gnl:bPanel ID="pnlOdevler" runat="server" />
-    <gnl:bLabel ID="odevlerLb" runat="server" />
-    <gnl:bDropDownList ID="odevlerDDL" runat="server" />
-    <gnl:bActionBar ID="odevSecAction" runat="server" OnActionBarClick="odevSecAction_ActionBarClick" />
+    <gnl:bPanel ID="pnlOdevler" runat="server">
+        <gnl:bLabel ID="odevlerLb" runat="server" />
+        <gnl:bDropDownList ID="odevlerDDL" runat="server" />
+        <gnl:bActionBar ID="odevSecAction" runat="server" OnActionBarClick="odevSecAction_ActionBarClick" />
+    </gnl:bPanel>
     <asp:Panel ID="pnlDetay" runat="server">
         <gnl:bPanel ID="PanelSinifDers" runat="server" />
         <gnl:bPanel ID="PanelGrupOgrencileri" runat="server" />

@@ -14,18 +14,19 @@
     <telerik:RadDateTimePicker ID="dtpBaslangic" runat="server" />
     <gnl:bLabel ID="lblBitis" runat="server" />
     <telerik:RadDateTimePicker ID="dtpBitis" runat="server" />
-    <gnl:bPanel ID="pnlTekrarlama" runat="server" />
-    <gnl:bLabel ID="lblTekrar" runat="server" />
-    <telerik:RadComboBox ID="cmbTekrarTur" runat="server">
-        <Items>
-            <telerik:RadComboBoxItem Value="0" />
-            <telerik:RadComboBoxItem Value="1" />
-            <telerik:RadComboBoxItem Value="2" />
-            <telerik:RadComboBoxItem Value="3" />
-        </Items>
-    </telerik:RadComboBox>
-    <gnl:bLabel ID="lblTekrarBitisTarihi" runat="server" />
-    <telerik:RadDatePicker ID="dtpEtutBitisTarihi" runat="server" />
+    <gnl:bPanel ID="pnlTekrarlama" runat="server" Visible="false">
+        <gnl:bLabel ID="lblTekrar" runat="server" />
+        <telerik:RadComboBox ID="cmbTekrarTur" runat="server">
+            <Items>
+                <telerik:RadComboBoxItem Value="0" />
+                <telerik:RadComboBoxItem Value="1" />
+                <telerik:RadComboBoxItem Value="2" />
+                <telerik:RadComboBoxItem Value="3" />
+            </Items>
+        </telerik:RadComboBox>
+        <gnl:bLabel ID="lblTekrarBitisTarihi" runat="server" />
+        <telerik:RadDatePicker ID="dtpEtutBitisTarihi" runat="server" />
+    </gnl:bPanel>
     <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
     <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
     <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />

@@ -6,20 +6,21 @@
     <gnl:bLabel ID="lblError" runat="server" />
     <asp:HiddenField ID="hfOkulID" runat="server" />
     <asp:HiddenField ID="hfOgretmentID" runat="server" />
-    <gnl:bPanel ID="pnlOgrenciSecimi" runat="server" />
-    <telerik:RadComboBox ID="cmbSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSeviye_SelectedIndexChanged" />
-    <telerik:RadComboBox ID="cmbSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinif_SelectedIndexChanged" />
-    <telerik:RadGrid ID="gridOgrenci" runat="server" AutoGenerateColumns="false" OnItemCommand="gridOgrenci_ItemCommand">
-        <ClientSettings EnablePostBackOnRowClick="true"><Selecting AllowRowSelect="true" /></ClientSettings>
-        <MasterTableView DataKeyNames="OgrenciSeviyeID">
-            <Columns>
-                <telerik:GridClientSelectColumn UniqueName="Sec" />
-                <telerik:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
-                <telerik:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
-                <telerik:GridButtonColumn UniqueName="RowClick" CommandName="RowClick" Text="Seç" />
-            </Columns>
-        </MasterTableView>
-    </telerik:RadGrid>
+    <gnl:bPanel ID="pnlOgrenciSecimi" runat="server">
+        <telerik:RadComboBox ID="cmbSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSeviye_SelectedIndexChanged" />
+        <telerik:RadComboBox ID="cmbSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinif_SelectedIndexChanged" />
+        <telerik:RadGrid ID="gridOgrenci" runat="server" AutoGenerateColumns="false" OnItemCommand="gridOgrenci_ItemCommand">
+            <ClientSettings EnablePostBackOnRowClick="true"><Selecting AllowRowSelect="true" /></ClientSettings>
+            <MasterTableView DataKeyNames="OgrenciSeviyeID">
+                <Columns>
+                    <telerik:GridClientSelectColumn UniqueName="Sec" />
+                    <telerik:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                    <telerik:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                    <telerik:GridButtonColumn UniqueName="RowClick" CommandName="RowClick" Text="Seç" />
+                </Columns>
+            </MasterTableView>
+        </telerik:RadGrid>
+    </gnl:bPanel>
     <gnl:bPanel ID="pnlRapor" runat="server" />
     <telerik:RadDatePicker ID="rdpRaporTarihi" runat="server" AutoPostBack="true" OnSelectedDateChanged="rdpRaporTarihi_SelectedDateChanged" />
     <telerik:RadButton ID="btnRaporGoster" runat="server" OnClick="btnRaporGoster_Click" Text="btnRaporGoster" />

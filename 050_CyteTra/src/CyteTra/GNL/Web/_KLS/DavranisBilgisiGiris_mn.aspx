@@ -22,11 +22,12 @@
         <gnl:bActionButton Type="Back" />
     </gnl:bActionBar>
     <div id="SinifSecDiv" runat="server"></div>
-    <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
-    <gnl:bPanel ID="dersGrubuPanel" runat="server" />
+    <gnl:bPanel ID="dersGrubuPanel" runat="server">
+        <gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
+        <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
+    </gnl:bPanel>
     <asp:HiddenField ID="egitimYiliIDHiddenField" runat="server" />
     <asp:ImageButton ID="kopyalaImageButton" runat="server" />
-    <gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
     <gnl:bLabel ID="lblError" runat="server" />
     <asp:HiddenField ID="ogrenciseviyeHDN" runat="server" />
     <asp:HiddenField ID="secilimiHiddenField" runat="server" />

@@ -14,9 +14,10 @@
     <div id="SinifSecDiv" runat="server"></div>
     <gnl:bLabel ID="lblError" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="GelisimBilgileriSinifSelector" runat="server" />
-    <gnl:bPanel ID="dersGrubuPanel" runat="server" />
-    <gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
-    <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
+    <gnl:bPanel ID="dersGrubuPanel" runat="server">
+        <gnl:bLabel ID="lblDersGrubu" runat="server" Visible="false" Text="lblDersGrubu" />
+        <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
+    </gnl:bPanel>
     <gnl:bActionBar ID="SinifSecBActionBar" runat="server" OnActionBarClick="SinifSecBActionBar_OnActionBarClick">
         <gnl:bActionButton Type="Cancel" />
         <gnl:bActionButton Type="Back" />

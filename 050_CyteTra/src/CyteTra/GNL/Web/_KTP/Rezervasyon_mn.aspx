@@ -41,13 +41,15 @@
     <uc:Component_Yayin_YayinFoto ID="YayinFotograf" runat="server" />
     <gnl:bLabel ID="lbBarkodNo" runat="server" />
     <gnl:bTextBox ID="txtBarkodNo" runat="server" />
-    <gnl:bPanel ID="rPnl" runat="server" />
-    <asp:Panel ID="Panel1" runat="server" />
-    <asp:Repeater ID="rptRezervasyonlar" runat="server">
-        <ItemTemplate>
-            <div><%# Eval("AdiSoyadi") %> <%# Eval("RezerveTarih", "{0:dd.MM.yyyy}") %> <%# Eval("RezerveBitis", "{0:dd.MM.yyyy}") %></div>
-        </ItemTemplate>
-    </asp:Repeater>
+    <gnl:bPanel ID="rPnl" runat="server" Visible="false">
+        <asp:Panel ID="Panel1" runat="server">
+            <asp:Repeater ID="rptRezervasyonlar" runat="server">
+                <ItemTemplate>
+                    <div><%# Eval("AdiSoyadi") %> <%# Eval("RezerveTarih", "{0:dd.MM.yyyy}") %> <%# Eval("RezerveBitis", "{0:dd.MM.yyyy}") %></div>
+                </ItemTemplate>
+            </asp:Repeater>
+        </asp:Panel>
+    </gnl:bPanel>
     <gnl:bLabel ID="lbZimmetNo" runat="server" />
     <gnl:bTextBox ID="txtZimmetNo" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />

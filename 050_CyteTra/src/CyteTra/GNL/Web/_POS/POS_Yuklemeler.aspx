@@ -41,14 +41,15 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bPanel ID="yuklemePnl" runat="server" />
-    <gnl:bLabel ID="tarihLbl" runat="server" />
-    <gnl:bRequiredFieldValidator ID="tarihRfv" runat="server" Text="tarihRfv" ValidationGroup="yukleme" ControlToValidate="tarihDtp" />
-    <gnl:bLabel ID="tutarLbl" runat="server" />
-    <gnl:bRequiredFieldValidator ID="tutarRfv" runat="server" Text="tutarRfv" ValidationGroup="yukleme" ControlToValidate="tutarTxt" />
-    <gnl:bDateTimePicker ID="tarihDtp" runat="server" />
-    <gnl:bTextBox ID="tutarTxt" runat="server" />
-    <gnl:bActionBar ID="yuklemeActionBar" runat="server" OnActionBarClick="yuklemeActionBar_ActionBarClick" />
+    <gnl:bPanel ID="yuklemePnl" runat="server">
+        <gnl:bLabel ID="tarihLbl" runat="server" />
+        <gnl:bRequiredFieldValidator ID="tarihRfv" runat="server" Text="tarihRfv" ValidationGroup="yukleme" ControlToValidate="tarihDtp" />
+        <gnl:bLabel ID="tutarLbl" runat="server" />
+        <gnl:bRequiredFieldValidator ID="tutarRfv" runat="server" Text="tutarRfv" ValidationGroup="yukleme" ControlToValidate="tutarTxt" />
+        <gnl:bDateTimePicker ID="tarihDtp" runat="server" />
+        <gnl:bTextBox ID="tutarTxt" runat="server" />
+        <gnl:bActionBar ID="yuklemeActionBar" runat="server" OnActionBarClick="yuklemeActionBar_ActionBarClick" />
+    </gnl:bPanel>
     <gnl:bGrid ID="yuklemeGrid" runat="server" OnNeedDataSource="yuklemeGrid_NeedDataSource" OnItemCommand="yuklemeGrid_ItemCommand" OnItemDataBound="yuklemeGrid_ItemDataBound" ShowFooter="true">
         <MasterTableView>
             <Columns>
@@ -59,22 +60,23 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bPanel ID="pnlYuklemeler" runat="server" />
-    <gnl:bLabel ID="BLabel7" runat="server" />
-    <telerik:RadDatePicker ID="rdBasTarih" runat="server" />
-    <gnl:bLabel ID="BLabel8" runat="server" />
-    <telerik:RadDatePicker ID="rdBitTarih" runat="server" />
-    <gnl:bActionBar ID="bActionBarKisiYukleme" runat="server" OnActionBarClick="bActionBarKisiYukleme_ActionBarClick" />
-    <telerik:RadGrid ID="grdKisiYukleme" runat="server">
-        <MasterTableView>
-            <Columns>
-                <telerik:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
-                <telerik:GridBoundColumn UniqueName="KartID" DataField="KartID" />
-                <telerik:GridBoundColumn UniqueName="Tarih" DataField="Tarih" />
-                <telerik:GridBoundColumn UniqueName="Tutar" DataField="Tutar" />
-            </Columns>
-        </MasterTableView>
-    </telerik:RadGrid>
+    <gnl:bPanel ID="pnlYuklemeler" runat="server">
+        <gnl:bLabel ID="BLabel7" runat="server" />
+        <telerik:RadDatePicker ID="rdBasTarih" runat="server" />
+        <gnl:bLabel ID="BLabel8" runat="server" />
+        <telerik:RadDatePicker ID="rdBitTarih" runat="server" />
+        <gnl:bActionBar ID="bActionBarKisiYukleme" runat="server" OnActionBarClick="bActionBarKisiYukleme_ActionBarClick" />
+        <telerik:RadGrid ID="grdKisiYukleme" runat="server">
+            <MasterTableView>
+                <Columns>
+                    <telerik:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                    <telerik:GridBoundColumn UniqueName="KartID" DataField="KartID" />
+                    <telerik:GridBoundColumn UniqueName="Tarih" DataField="Tarih" />
+                    <telerik:GridBoundColumn UniqueName="Tutar" DataField="Tutar" />
+                </Columns>
+            </MasterTableView>
+        </telerik:RadGrid>
+    </gnl:bPanel>
     <gnl:bWindow ID="window" runat="server" ClientCallBackFunction="CallBackFunction" />
     <script type="text/javascript">
         // The student selection window, OgrenciSecim_sel, hands back "OgrenciSeviyeID_<key>": this page opens on that

@@ -56,21 +56,22 @@
 <asp:HiddenField ID="hdnSelectedSoru" runat="server" />
 <asp:HiddenField ID="hdnMatrixResimID" runat="server" />
 <asp:HiddenField ID="hdnSelectedSecenek" runat="server" />
-<gnl:bPanel ID="pnlResimBankasi" runat="server" />
-<gnl:bTextBox ID="txtResimAra" runat="server" />
-<gnl:bButton ID="btnResimAra" runat="server" OnClick="btnResimAra_Click" Text="btnResimAra" />
-<gnl:bButton ID="btnResimlerYukle" runat="server" OnClick="btnResimlerYukle_Click" Text="btnResimlerYukle" />
-<gnl:bGrid ID="grdResimler" runat="server" OnItemCommand="grdResimler_ItemCommand" OnNeedDataSource="grdResimler_NeedDataSource" OnSelectedIndexChanged="grdResimler_SelectedIndexChanged">
-    <MasterTableView DataKeyNames="MatrixResimID">
-        <Columns>
-            <rad:GridBoundColumn UniqueName="MatrixResimID" DataField="MatrixResimID" Display="false" />
-            <rad:GridButtonColumn UniqueName="DosyaAdi" CommandName="Select" DataTextField="DosyaAdi" />
-            <rad:GridButtonColumn UniqueName="Delete" CommandName="Delete" Text="Delete" />
-        </Columns>
-    </MasterTableView>
-</gnl:bGrid>
-<telerik:RadProgressManager ID="RadProgressManager1" runat="server" />
-<telerik:RadAsyncUpload ID="AsyncUpload1" runat="server" OnFileUploaded="AsyncUpload1_OnFileUploaded" />
-<telerik:RadButton ID="btnResimYukle" runat="server" OnClick="btnResimYukle_Click" Text="btnResimYukle" />
-<telerik:RadProgressArea ID="RadProgressArea1" runat="server" />
-<gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="kapatBtn" />
+<gnl:bPanel ID="pnlResimBankasi" runat="server" Visible="false">
+    <gnl:bTextBox ID="txtResimAra" runat="server" />
+    <gnl:bButton ID="btnResimAra" runat="server" OnClick="btnResimAra_Click" Text="btnResimAra" />
+    <gnl:bButton ID="btnResimlerYukle" runat="server" OnClick="btnResimlerYukle_Click" Text="btnResimlerYukle" />
+    <gnl:bGrid ID="grdResimler" runat="server" OnItemCommand="grdResimler_ItemCommand" OnNeedDataSource="grdResimler_NeedDataSource" OnSelectedIndexChanged="grdResimler_SelectedIndexChanged">
+        <MasterTableView DataKeyNames="MatrixResimID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="MatrixResimID" DataField="MatrixResimID" Display="false" />
+                <rad:GridButtonColumn UniqueName="DosyaAdi" CommandName="Select" DataTextField="DosyaAdi" />
+                <rad:GridButtonColumn UniqueName="Delete" CommandName="Delete" Text="Delete" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <telerik:RadProgressManager ID="RadProgressManager1" runat="server" />
+    <telerik:RadAsyncUpload ID="AsyncUpload1" runat="server" OnFileUploaded="AsyncUpload1_OnFileUploaded" />
+    <telerik:RadButton ID="btnResimYukle" runat="server" OnClick="btnResimYukle_Click" Text="btnResimYukle" />
+    <telerik:RadProgressArea ID="RadProgressArea1" runat="server" />
+    <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" Text="kapatBtn" />
+</gnl:bPanel>

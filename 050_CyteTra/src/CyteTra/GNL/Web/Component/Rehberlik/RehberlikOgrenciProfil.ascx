@@ -15,11 +15,13 @@
 <gnl:bLabel ID="soyadLbl" runat="server" />
 <gnl:bLabel ID="okulNoSinifOgretimSuresiLbl" runat="server" />
 <gnl:bLabel ID="dogumYeriTarihiLbl" runat="server" />
-<gnl:bPanel ID="pnlOzet" runat="server" />
-<telerik:RadHtmlChart ID="RadHtmlChart1" runat="server" />
-<telerik:RadHtmlChart ID="RadHtmlChart2" runat="server" />
-<telerik:RadHtmlChart ID="RadHtmlChart3" runat="server" />
-<gnl:bPanel ID="pnlAile" runat="server" />
-<uc:Component_Ogrenci_OgrenciYakiniListe ID="ogrenciYakini" runat="server" />
-<gnl:bLabel ID="LblToplamGorusmeSayisi" runat="server" />
+<gnl:bPanel ID="pnlOzet" runat="server">
+    <telerik:RadHtmlChart ID="RadHtmlChart1" runat="server" />
+    <telerik:RadHtmlChart ID="RadHtmlChart2" runat="server" />
+    <telerik:RadHtmlChart ID="RadHtmlChart3" runat="server" />
+    <gnl:bLabel ID="LblToplamGorusmeSayisi" runat="server" />
+</gnl:bPanel>
+<gnl:bPanel ID="pnlAile" runat="server" Visible="false">
+    <uc:Component_Ogrenci_OgrenciYakiniListe ID="ogrenciYakini" runat="server" />
+</gnl:bPanel>
 <asp:HiddenField ID="HiddenOgrenciID" runat="server" />

@@ -8,11 +8,12 @@
     <gnl:bLabel ID="donemLabel" runat="server" />
     <gnl:bLabel ID="karneTarihiLabel" runat="server" />
     <gnl:bDateTimePicker ID="karneTarihiDateTimePicker" runat="server" />
-    <gnl:bPanel ID="karneTurPnl" runat="server" />
-    <gnl:bRadioButton ID="ALRINIA2007MatrixKarneRadioButton" runat="server" />
-    <gnl:bRadioButton ID="ALRINIA2009KarneRadioButton" runat="server" />
-    <gnl:bRadioButton ID="PolisKarneRadioButton" runat="server" />
-    <gnl:bRadioButton ID="PolisKarneRadioButton2" runat="server" />
+    <gnl:bPanel ID="karneTurPnl" runat="server">
+        <gnl:bRadioButton ID="ALRINIA2007MatrixKarneRadioButton" runat="server" />
+        <gnl:bRadioButton ID="ALRINIA2009KarneRadioButton" runat="server" />
+        <gnl:bRadioButton ID="PolisKarneRadioButton" runat="server" />
+        <gnl:bRadioButton ID="PolisKarneRadioButton2" runat="server" />
+    </gnl:bPanel>
     <gnl:bCheckBox ID="OncekiYillarCiksinCheckBox" runat="server" />
     <gnl:bActionBar ID="KarneActionBar" runat="server" OnActionBarClick="KarneActionBar_ActionBarClick" />
     <div id="IptalDevamDiv" runat="server"></div>

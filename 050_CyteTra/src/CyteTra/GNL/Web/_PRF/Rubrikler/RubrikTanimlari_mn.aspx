@@ -1,12 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_PRF_Rubrikler_RubrikTanimlari_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <telerik:RadTreeView ID="btvOgretimProgrami" runat="server" OnNodeExpand="btvOgretimProgrami_NodeExpand">
-        <NodeTemplate>
-            <asp:HiddenField ID="H7" runat="server" />
-            <asp:Label ID="L1" runat="server" />
-            <asp:TextBox ID="txtDugumSira" runat="server" />
-        </NodeTemplate>
-    </telerik:RadTreeView>
     <telerik:RadGrid ID="grdRubrikler" runat="server" OnNeedDataSource="grdRubrikler_NeedDataSource" OnItemCreated="grdRubrikler_ItemCreated" OnItemCommand="grdRubrikler_ItemCommand">
         <MasterTableView AutoGenerateColumns="false" DataKeyNames="RubrikID">
             <Columns>
@@ -53,7 +46,6 @@
             <asp:CheckBox ID="chk2" runat="server" Text='<%# DataBinder.Eval(Container, "Text") %>' />
         </ItemTemplate>
     </telerik:RadComboBox>
-    <gnl:bListBox ID="grupLb" runat="server" />
     <asp:HiddenField ID="altGrupIDHdn" runat="server" />
     <asp:Panel ID="pnlRubrikKazanimlari" runat="server" Visible="false">
     <telerik:RadTreeView ID="RadTreeView1" runat="server" OnNodeClick="RadTreeView1_NodeClick" />
@@ -65,7 +57,17 @@
         </MasterTableView>
     </telerik:RadGrid>
     </asp:Panel>
-    <gnl:bPanel ID="BPanel2" runat="server" />
-    <gnl:bTextBox ID="grupAdiTxt" runat="server" />
-    <gnl:bPanel ID="altGrupPnl" runat="server" />
+    <gnl:bPanel ID="BPanel2" runat="server" Visible="false">
+        <telerik:RadTreeView ID="btvOgretimProgrami" runat="server" OnNodeExpand="btvOgretimProgrami_NodeExpand">
+            <NodeTemplate>
+                <asp:HiddenField ID="H7" runat="server" />
+                <asp:Label ID="L1" runat="server" />
+                <asp:TextBox ID="txtDugumSira" runat="server" />
+            </NodeTemplate>
+        </telerik:RadTreeView>
+    </gnl:bPanel>
+    <gnl:bPanel ID="altGrupPnl" runat="server" Visible="false">
+        <gnl:bTextBox ID="grupAdiTxt" runat="server" />
+        <gnl:bListBox ID="grupLb" runat="server" />
+    </gnl:bPanel>
 </asp:Content>

@@ -1,11 +1,12 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._SYVORIA.Performans.Index" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bPanel ID="pnlOkulSecimi" runat="server" />
-    <telerik:RadComboBox ID="cmbOkulTuru" runat="server" CheckBoxes="true" />
-    <telerik:RadComboBox ID="cmbIller" runat="server" CheckBoxes="true" AutoPostBack="true" OnSelectedIndexChanged="cmbIller_SelectedIndexChanged" />
-    <telerik:RadComboBox ID="cmbIlceler" runat="server" CheckBoxes="true" AutoPostBack="true" OnSelectedIndexChanged="cmbIlceler_SelectedIndexChanged" />
-    <telerik:RadComboBox ID="cmbOkullar" runat="server" CheckBoxes="true" />
-    <telerik:RadButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" Text="btnGoster" />
+    <gnl:bPanel ID="pnlOkulSecimi" runat="server">
+        <telerik:RadComboBox ID="cmbOkulTuru" runat="server" CheckBoxes="true" />
+        <telerik:RadComboBox ID="cmbIller" runat="server" CheckBoxes="true" AutoPostBack="true" OnSelectedIndexChanged="cmbIller_SelectedIndexChanged" />
+        <telerik:RadComboBox ID="cmbIlceler" runat="server" CheckBoxes="true" AutoPostBack="true" OnSelectedIndexChanged="cmbIlceler_SelectedIndexChanged" />
+        <telerik:RadComboBox ID="cmbOkullar" runat="server" CheckBoxes="true" />
+        <telerik:RadButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" Text="btnGoster" />
+    </gnl:bPanel>
     <asp:Panel ID="pnlPages" runat="server" />
     <telerik:RadMultiPage ID="RadMultiPage11" runat="server">
         <telerik:RadPageView ID="RadPageView11" runat="server" />
