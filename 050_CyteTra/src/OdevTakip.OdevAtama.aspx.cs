@@ -524,6 +524,7 @@ public class OdevTakip_OdevAtama : MainPage
             odevSecAction.ButtonList[0].CausesValidation = false;
             odevSecAction.ButtonList[1].CausesValidation = false;
             odevSecAction.ButtonList[2].CausesValidation = false;
+            odevSecAction.ApplytoForm(); // its panel pnlOdevler starts hidden: an undrawn bar keeps its buttons only once applied
 
             //Tüm Sınıflar ve Öğrenciler İçin Ödev İşlemlerini yapacak actionbar
             action.add(ActionBarButtonType.Save);
