@@ -12,7 +12,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue92BulkContractTests
+    public class BulkContractAndDiscountTests
     {
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         private const string CanDoganSeviye = "5a1e0000-0000-4000-8000-000000000823";
@@ -21,7 +21,7 @@ namespace CyteTra.Tests
         private const string Yemek8Taksit = "5a1e0000-0000-4000-8021-000000000113";
         private const string KardesIndirimi = "5a1e0000-0000-4000-8021-000000000151";
 
-        public Issue92BulkContractTests()
+        public BulkContractAndDiscountTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

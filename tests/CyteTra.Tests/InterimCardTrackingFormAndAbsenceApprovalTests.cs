@@ -20,7 +20,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue92GnlFormsTests
+    public class InterimCardTrackingFormAndAbsenceApprovalTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
@@ -31,7 +31,7 @@ namespace CyteTra.Tests
         private const string AhmetCelikSeviye = "5a1e0000-0000-4000-8000-000000000821";
         private const string AraKarneMatematik = "5a1e0000-0000-4000-8015-000000001101";
 
-        public Issue92GnlFormsTests()
+        public InterimCardTrackingFormAndAbsenceApprovalTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

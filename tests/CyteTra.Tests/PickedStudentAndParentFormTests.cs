@@ -16,9 +16,9 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue93AjaxSendersTests
+    public class PickedStudentAndParentFormTests
     {
-        public Issue93AjaxSendersTests()
+        public PickedStudentAndParentFormTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

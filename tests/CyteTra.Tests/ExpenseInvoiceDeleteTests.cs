@@ -14,9 +14,9 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue93GiderFaturaSilTests
+    public class ExpenseInvoiceDeleteTests
     {
-        public Issue93GiderFaturaSilTests()
+        public ExpenseInvoiceDeleteTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue92SnvPlacesTests
+    public class ExamPlacesTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string Mat9T1 = "5a1e0000-0000-4000-8006-e47000000001";
@@ -24,7 +24,7 @@ namespace CyteTra.Tests
         private const string KonferansSalonu = "5a1e0000-0000-4000-8006-000000000004";
         private const string BirinciKat = "5a1e0000-0000-4000-8006-000000000003";
 
-        public Issue92SnvPlacesTests()
+        public ExamPlacesTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
