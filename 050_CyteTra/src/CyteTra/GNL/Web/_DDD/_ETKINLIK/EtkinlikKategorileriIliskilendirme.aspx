@@ -8,7 +8,7 @@
         <telerik:RadButton ID="btnTanimIptal" runat="server" OnClick="btnTanimIptal_OnClick" Text="btnTanimIptal" />
     </asp:Panel>
     <asp:HiddenField ID="hfEtkinlikKategoriTanimID" runat="server" />
-    <telerik:RadGrid ID="grdEtkinlikKategorileri" runat="server" AllowFilteringByColumn="true" AutoGenerateColumns="false" OnItemDataBound="grdEtkinlikKategorileri_ItemDataBound" OnItemCommand="grdEtkinlikKategorileri_ItemCommand" OnNeedDataSource="grdEtkinlikKategorileri_NeedDataSource" OnPreRender="grdEtkinlikKategorileri_PreRender">
+    <telerik:RadGrid ID="grdEtkinlikKategorileri" runat="server" AllowMultiRowSelection="true" AllowFilteringByColumn="true" AutoGenerateColumns="false" OnItemDataBound="grdEtkinlikKategorileri_ItemDataBound" OnItemCommand="grdEtkinlikKategorileri_ItemCommand" OnNeedDataSource="grdEtkinlikKategorileri_NeedDataSource" OnPreRender="grdEtkinlikKategorileri_PreRender">
         <MasterTableView DataKeyNames="EtkinlikKategoriID">
             <Columns>
                 <telerik:GridClientSelectColumn UniqueName="Sec" />
