@@ -9,7 +9,7 @@
     <gnl:bTextBox ID="HizmetSinifiBTextBox" runat="server" />
     <asp:HiddenField ID="IdareciIDHiddenField" runat="server" />
     <asp:PlaceHolder ID="IdareciPH" runat="server" />
-    <asp:RadioButtonList ID="IdareciTuruBRadioButtonList" runat="server" />
+    <asp:RadioButtonList ID="IdareciTuruBRadioButtonList" runat="server" onclick="OnChgFrm();" />
     <gnl:bButton ID="OgretmenBButton" runat="server" Text="OgretmenBButton" />
     <asp:HiddenField ID="OgretmenIDHiddenField" runat="server" />
     <gnl:bTextBox ID="OnayBTextBox" runat="server" />

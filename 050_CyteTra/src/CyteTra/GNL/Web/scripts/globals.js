@@ -14,6 +14,12 @@ function CheckForm() {
     return (c.length > 0 && c[0].value == '1' && v.length > 0 && v[0].value == '1') ? '1' : '0';
 }
 
+// The question before leaving a changed form (MainPage.getCheckFormMessageScript's showChangeMessage()) on a
+// master that writes none: BaseMaster writes its own, Masters/Window.master (the pages opened as windows) none.
+window.showChangeMessage = window.showChangeMessage || function () {
+    return CheckForm() != '1' || confirm('__GENEL_SayfaDegisiklikKontrolMesaji');
+};
+
 // The report pages' option switches: an element (by id) and, for the ...AndParent forms, the node
 // around it (the span a check box renders with its label) are disabled/enabled or hidden/shown.
 function toggleControlDisabled(id, disabled) {
