@@ -20,7 +20,7 @@
 <gnl:bDropDownList ID="dropBasSinif" runat="server" />
 <gnl:bLabel ID="lbBitisSinifi" runat="server" />
 <gnl:bDropDownList ID="dropBitisSinif" runat="server" />
-<gnl:bButton ID="btn" runat="server" />
+<gnl:bButton ID="btn" runat="server" OnClick="actionBar_ActionBarClick" />
 <gnl:bLoadingPanel ID="loadingPanelOgrenciler" runat="server" />
 <gnl:bGrid ID="ogrenciGrid" runat="server">
     <MasterTableView>
@@ -35,8 +35,10 @@
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 <telerik:RadCodeBlock ID="rcbKriter" runat="server">
     <script type="text/javascript">
-        // Each criterion's radio shows that criterion's from/to boxes and hides the others'.
+        // Each criterion's radio shows that criterion's from/to boxes and hides the others', and puts the criterion's
+        // key in hdnQueryKey, which getDataSource reads (1 name, 2 surname, 3 number, 4 class).
         function changeVisibleControl(kriter) {
+            document.getElementById('<%= hdnQueryKey.ClientID %>').value = { 'adi': 1, 'soyadi': 2, 'numarasi': 3, 'sinifi': 4 }[kriter];
             var kutular = {
                 'adi': ['<%= txtBasAdi.ClientID %>', '<%= txtBitisAdi.ClientID %>'],
                 'soyadi': ['<%= txtBasSoyadi.ClientID %>', '<%= txtBitisSoyadi.ClientID %>'],
