@@ -19,19 +19,19 @@
         <gnl:bRadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
         <telerik:RadButton ID="btnCikis" runat="server" Text="btnCikis" />
         <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnItemDataBound="grdOdemePlaniDetay_ItemDataBound" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource">
-            <MasterTableView>
+            <MasterTableView DataKeyNames="BorcluOdemePlaniId">
                 <Columns>
                     <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                         <ItemTemplate>
-                            <asp:CheckBox ID="chkIptal" runat="server" />
-                            <asp:CheckBox ID="chkOdendi" runat="server" />
-                            <telerik:RadTextBox ID="txtOdemeAciklamasi" runat="server" />
-                            <telerik:RadNumericTextBox ID="txtYatanPara" runat="server" />
+                            <asp:CheckBox ID="chkIptal" runat="server" Checked='<%# Eval("Iptal") %>' />
+                            <asp:CheckBox ID="chkOdendi" runat="server" Checked='<%# Eval("Odendi") %>' />
+                            <telerik:RadTextBox ID="txtOdemeAciklamasi" runat="server" Text='<%# Eval("OdemeAciklamasi") %>' />
+                            <telerik:RadNumericTextBox ID="txtYatanPara" runat="server" DbValue='<%# Eval("TaksitTutari") %>' />
                         </ItemTemplate>
                     </telerik:GridTemplateColumn>
                     <telerik:GridTemplateColumn UniqueName="OdemeTarihi">
                         <ItemTemplate>
-                            <telerik:RadDateTimePicker ID="dtpOdemeTarihi" runat="server" />
+                            <telerik:RadDateTimePicker ID="dtpOdemeTarihi" runat="server" DbSelectedDate='<%# Eval("OdemeTarihi") %>' />
                         </ItemTemplate>
                     </telerik:GridTemplateColumn>
                 </Columns>
