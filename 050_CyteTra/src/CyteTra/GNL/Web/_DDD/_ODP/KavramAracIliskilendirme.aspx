@@ -8,7 +8,7 @@
         <telerik:RadButton ID="btnTanimIptal" runat="server" OnClick="btnTanimIptal_OnClick" Text="btnTanimIptal" />
     </asp:Panel>
     <asp:HiddenField ID="hfKavramAracTanimID" runat="server" />
-    <telerik:RadGrid ID="grdKavramVeAracTanimlari" runat="server" AllowFilteringByColumn="true" AutoGenerateColumns="false" OnItemDataBound="grdKavramVeAracTanimlari_ItemDataBound" OnItemCommand="grdKavramVeAracTanimlari_ItemCommand" OnNeedDataSource="grdKavramVeAracTanimlari_NeedDataSource" OnPreRender="grdKavramVeAracTanimlari_PreRender">
+    <telerik:RadGrid ID="grdKavramVeAracTanimlari" runat="server" AllowMultiRowSelection="true" AllowFilteringByColumn="true" AutoGenerateColumns="false" OnItemDataBound="grdKavramVeAracTanimlari_ItemDataBound" OnItemCommand="grdKavramVeAracTanimlari_ItemCommand" OnNeedDataSource="grdKavramVeAracTanimlari_NeedDataSource" OnPreRender="grdKavramVeAracTanimlari_PreRender">
         <MasterTableView DataKeyNames="KavramAracTanimID,KavramAracID">
             <Columns>
                 <telerik:GridClientSelectColumn UniqueName="Sec" />

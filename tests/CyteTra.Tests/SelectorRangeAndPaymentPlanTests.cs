@@ -16,9 +16,9 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class FollowupSelectorAndPlanTests
+    public class SelectorRangeAndPaymentPlanTests
     {
-        public FollowupSelectorAndPlanTests()
+        public SelectorRangeAndPaymentPlanTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
