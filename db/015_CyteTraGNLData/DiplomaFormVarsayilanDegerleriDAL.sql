@@ -7,12 +7,12 @@ CREATE TABLE IF NOT EXISTS GNL_DiplomaFormVarsayilanDegerleri (
   FormID CHAR(36) NOT NULL,
   Sira INT NOT NULL DEFAULT 0,
   AlanAdi VARCHAR(200) NOT NULL,
-  AlanGenisligi DECIMAL(8,2) NULL,
-  AlanYuksekligi DECIMAL(8,2) NULL,
-  UstBosluk DECIMAL(8,2) NULL,
-  SolBosluk DECIMAL(8,2) NULL,
+  AlanGenisligi INT NULL,
+  AlanYuksekligi INT NULL,
+  UstBosluk INT NULL,
+  SolBosluk INT NULL,
   FontAdi VARCHAR(100) NULL,
-  FontBoyu DECIMAL(6,2) NULL,
+  FontBoyu INT NULL,
   FontRengi INT NOT NULL DEFAULT 0,
   KoyuYazi TINYINT(1) NOT NULL DEFAULT 0,
   ItalikYazi TINYINT(1) NOT NULL DEFAULT 0,
@@ -32,8 +32,8 @@ BEGIN
          IFNULL(P.AlanGenisligi, V.AlanGenisligi) AS AlanGenisligi, IFNULL(P.AlanYuksekligi, V.AlanYuksekligi) AS AlanYuksekligi,
          IFNULL(P.UstBosluk, V.UstBosluk) AS UstBosluk, IFNULL(P.SolBosluk, V.SolBosluk) AS SolBosluk,
          IFNULL(P.FontAdi, V.FontAdi) AS FontAdi, IFNULL(P.FontBoyu, V.FontBoyu) AS FontBoyu,
-         IFNULL(P.FontRengi, V.FontRengi) AS FontRengi, IFNULL(P.KoyuYazi, V.KoyuYazi) AS KoyuYazi,
-         IFNULL(P.ItalikYazi, V.ItalikYazi) AS ItalikYazi, IFNULL(P.SabitDegeri, V.SabitDegeri) AS SabitDegeri
+         IFNULL(P.FontRengi, V.FontRengi) AS FontRengi, FN_GNL_Bit(IFNULL(P.KoyuYazi, V.KoyuYazi)) AS KoyuYazi,
+         FN_GNL_Bit(IFNULL(P.ItalikYazi, V.ItalikYazi)) AS ItalikYazi, IFNULL(P.SabitDegeri, V.SabitDegeri) AS SabitDegeri
     FROM GNL_DiplomaFormVarsayilanDegerleri V
     LEFT JOIN GNL_OkulDiplomaParametreleri P ON P.VarsayilanDegerID = V.VarsayilanDegerID AND P.OkulID = OkulID
     WHERE V.FormID = FormID

@@ -1,18 +1,18 @@
 -- OkulDiplomaParametreDAL (GNL_OkulDiplomaParametreleri): a school's own layout of the fields of a
 -- diploma form (one row per default field, GNL_DiplomaFormVarsayilanDegerleri). Every procedure the
--- DAL names.
+-- DAL names. Sizes and positions are INT, as convertToEntity unboxes them (int).
 
 CREATE TABLE IF NOT EXISTS GNL_OkulDiplomaParametreleri (
   OkulDiplomaFormID CHAR(36) NOT NULL PRIMARY KEY,
   OkulID CHAR(36) NOT NULL,
   FormID CHAR(36) NOT NULL,
   VarsayilanDegerID CHAR(36) NOT NULL,
-  AlanGenisligi DECIMAL(8,2) NULL,
-  AlanYuksekligi DECIMAL(8,2) NULL,
-  UstBosluk DECIMAL(8,2) NULL,
-  SolBosluk DECIMAL(8,2) NULL,
+  AlanGenisligi INT NULL,
+  AlanYuksekligi INT NULL,
+  UstBosluk INT NULL,
+  SolBosluk INT NULL,
   FontAdi VARCHAR(100) NULL,
-  FontBoyu DECIMAL(6,2) NULL,
+  FontBoyu INT NULL,
   FontRengi INT NULL,
   KoyuYazi TINYINT(1) NULL,
   ItalikYazi TINYINT(1) NULL,
@@ -24,15 +24,17 @@ DELIMITER //
 
 -- findbyOkulFormID: the form's fields in order with the school's layout, the default where the
 -- school saved none (the parameters page and the diploma print read the same columns;
--- VarsayilanDegerler changes nothing here).
+-- VarsayilanDegerler changes nothing here). VarYok: the school saved its own layout of the field
+-- (the parameters page's tick, whose ticked rows its save sends).
 CREATE PROCEDURE PRC_GNL_OkulDiplomaParametreleri_FindByOkulFormID(IN OkulID CHAR(36), IN FormID CHAR(36), IN VarsayilanDegerler TINYINT(1))
 BEGIN
   SELECT V.VarsayilanDegerID, V.FormID, V.Sira, V.AlanAdi, V.DataFieldName, V.isName, P.OkulDiplomaFormID,
+         FN_GNL_Bit(P.OkulDiplomaFormID IS NOT NULL) AS VarYok,
          IFNULL(P.AlanGenisligi, V.AlanGenisligi) AS AlanGenisligi, IFNULL(P.AlanYuksekligi, V.AlanYuksekligi) AS AlanYuksekligi,
          IFNULL(P.UstBosluk, V.UstBosluk) AS UstBosluk, IFNULL(P.SolBosluk, V.SolBosluk) AS SolBosluk,
          IFNULL(P.FontAdi, V.FontAdi) AS FontAdi, IFNULL(P.FontBoyu, V.FontBoyu) AS FontBoyu,
-         IFNULL(P.FontRengi, V.FontRengi) AS FontRengi, IFNULL(P.KoyuYazi, V.KoyuYazi) AS KoyuYazi,
-         IFNULL(P.ItalikYazi, V.ItalikYazi) AS ItalikYazi, IFNULL(P.SabitDegeri, V.SabitDegeri) AS SabitDegeri
+         IFNULL(P.FontRengi, V.FontRengi) AS FontRengi, FN_GNL_Bit(IFNULL(P.KoyuYazi, V.KoyuYazi)) AS KoyuYazi,
+         FN_GNL_Bit(IFNULL(P.ItalikYazi, V.ItalikYazi)) AS ItalikYazi, IFNULL(P.SabitDegeri, V.SabitDegeri) AS SabitDegeri
     FROM GNL_DiplomaFormVarsayilanDegerleri V
     LEFT JOIN GNL_OkulDiplomaParametreleri P ON P.VarsayilanDegerID = V.VarsayilanDegerID AND P.OkulID = OkulID
     WHERE V.FormID = FormID

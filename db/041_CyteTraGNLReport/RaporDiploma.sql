@@ -1,7 +1,7 @@
 -- The diploma print (GNL RaporDiploma, layout rptDiploma, table DIPLOMA): one row per listed student
 -- (OgrenciSeviyeXml: OgrenciSeviyeIDs or OgrenciIDs) of the year. The layout binds one text box per
 -- field of the school's diploma form to the field's DataFieldName (GNL_DiplomaFormVarsayilanDegerleri,
--- which no file seeds), so the row carries the columns a diploma can name: identity (GNL_Kisiler,
+-- seeded in 015's seed.sql), so the row carries the columns a diploma can name: identity (GNL_Kisiler,
 -- GNL_Nufuslar), school, class, number, year, registration date and the diploma mark (the year-end
 -- weighted average, as PRC_GNL_Rapor_DiplomaDefteri_Report gives it); number and date of the diploma
 -- are NULL (no table the code names holds them).

@@ -28,54 +28,55 @@
     <gnl:bCheckBox ID="isimlerKucukHarfCheck" runat="server" />
     <gnl:bCheckBox ID="chkSablonluDiploma" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="ActionBar_Click" />
-    <gnl:bPanel ID="ogrBilgileriPanel" runat="server" />
-    <gnl:bLabel ID="yabanciDilLabel" runat="server" />
-    <gnl:bTextBox ID="yabanciDilTextBox" runat="server" />
-    <gnl:bLabel ID="babaAdiLabel" runat="server" />
-    <gnl:bTextBox ID="babaAdiTextBox" runat="server" />
-    <gnl:bLabel ID="anaAdiLabel" runat="server" />
-    <gnl:bTextBox ID="anaAdiTextBox" runat="server" />
-    <gnl:bLabel ID="dogumYeriLabel" runat="server" />
-    <gnl:bTextBox ID="dogumYeriTextBox" runat="server" />
-    <gnl:bLabel ID="dogumTarihiLabel" runat="server" />
-    <gnl:bTextBox ID="dogumTarihiTextBox" runat="server" />
-    <gnl:bLabel ID="cinsiyetiLabel" runat="server" />
-    <gnl:bRadioButton ID="kizRadioButton" runat="server" Text="kizRadioButton" GroupName="cinsiyet" />
-    <gnl:bRadioButton ID="erkekRadioButton" runat="server" Text="erkekRadioButton" GroupName="cinsiyet" />
-    <gnl:bLabel ID="tcKimlikLabel" runat="server" />
-    <gnl:bTextBox ID="tcKimlikNoTextBox" runat="server" />
-    <gnl:bLabel ID="dahOnceMznOkulLabel" runat="server" />
-    <gnl:bTextBox ID="dahaOnceMznOldOkulTextBox" runat="server" />
-    <gnl:bLabel ID="mudurYardLabel" runat="server" />
-    <gnl:bTextBox ID="mudurYardTextBox" runat="server" />
-    <gnl:bLabel ID="okulMuduruLabel" runat="server" />
-    <gnl:bTextBox ID="okulMuduruTextBox" runat="server" />
-    <gnl:bLabel ID="BLabel14" runat="server" />
-    <gnl:bTextBox ID="alaniBolumuTextBox" runat="server" />
-    <gnl:bLabel ID="BLabel16" runat="server" />
-    <gnl:bTextBox ID="diplomaNumarasiTextBox" runat="server" />
-    <gnl:bLabel ID="BLabel18" runat="server" />
-    <gnl:bTextBox ID="diplomaTarihiTextBox" runat="server" />
-    <gnl:bLabel ID="BLabel20" runat="server" />
-    <gnl:bTextBox ID="diplomaNotuTextBox" runat="server" />
-    <gnl:bLabel ID="diplomaPuaniBLabel" runat="server" />
-    <gnl:bTextBox ID="diplomaPuaniTextBox" runat="server" />
-    <gnl:bLabel ID="lbDiplomaGuvenlikNo" runat="server" />
-    <gnl:bTextBox ID="txtDiplomaGuvenlikNo" runat="server" />
-    <gnl:bLabel ID="BLabel22" runat="server" />
-    <gnl:bTextBox ID="diplomaDerecesiTextBox" runat="server" />
-    <gnl:bLabel ID="BLabel24" runat="server" />
-    <gnl:bTextBox ID="verilisTarihiTextBox" runat="server" />
-    <gnl:bLabel ID="BLabel26" runat="server" />
-    <gnl:bTextBox ID="diplomayiVerenOkulTextBox" runat="server" />
-    <gnl:bLabel ID="BLabel28" runat="server" />
-    <gnl:bTextBox ID="ogrenimSuresiTextBox" runat="server" />
-    <gnl:bLabel ID="BLabel2" runat="server" />
-    <gnl:bLabel ID="BLabel1" runat="server" />
-    <gnl:bTextBox ID="ilTextBox" runat="server" />
-    <gnl:bLabel ID="BLabel30" runat="server" />
-    <gnl:bTextBox ID="ilceTextBox" runat="server" />
-    <gnl:bLabel ID="BLabel12" runat="server" />
+    <gnl:bPanel ID="ogrBilgileriPanel" runat="server" Visible="false">
+        <gnl:bLabel ID="yabanciDilLabel" runat="server" />
+        <gnl:bTextBox ID="yabanciDilTextBox" runat="server" />
+        <gnl:bLabel ID="babaAdiLabel" runat="server" />
+        <gnl:bTextBox ID="babaAdiTextBox" runat="server" />
+        <gnl:bLabel ID="anaAdiLabel" runat="server" />
+        <gnl:bTextBox ID="anaAdiTextBox" runat="server" />
+        <gnl:bLabel ID="dogumYeriLabel" runat="server" />
+        <gnl:bTextBox ID="dogumYeriTextBox" runat="server" />
+        <gnl:bLabel ID="dogumTarihiLabel" runat="server" />
+        <gnl:bTextBox ID="dogumTarihiTextBox" runat="server" />
+        <gnl:bLabel ID="cinsiyetiLabel" runat="server" />
+        <gnl:bRadioButton ID="kizRadioButton" runat="server" Text="kizRadioButton" GroupName="cinsiyet" />
+        <gnl:bRadioButton ID="erkekRadioButton" runat="server" Text="erkekRadioButton" GroupName="cinsiyet" />
+        <gnl:bLabel ID="tcKimlikLabel" runat="server" />
+        <gnl:bTextBox ID="tcKimlikNoTextBox" runat="server" />
+        <gnl:bLabel ID="dahOnceMznOkulLabel" runat="server" />
+        <gnl:bTextBox ID="dahaOnceMznOldOkulTextBox" runat="server" />
+        <gnl:bLabel ID="mudurYardLabel" runat="server" />
+        <gnl:bTextBox ID="mudurYardTextBox" runat="server" />
+        <gnl:bLabel ID="okulMuduruLabel" runat="server" />
+        <gnl:bTextBox ID="okulMuduruTextBox" runat="server" />
+        <gnl:bLabel ID="BLabel14" runat="server" />
+        <gnl:bTextBox ID="alaniBolumuTextBox" runat="server" />
+        <gnl:bLabel ID="BLabel16" runat="server" />
+        <gnl:bTextBox ID="diplomaNumarasiTextBox" runat="server" />
+        <gnl:bLabel ID="BLabel18" runat="server" />
+        <gnl:bTextBox ID="diplomaTarihiTextBox" runat="server" />
+        <gnl:bLabel ID="BLabel20" runat="server" />
+        <gnl:bTextBox ID="diplomaNotuTextBox" runat="server" />
+        <gnl:bLabel ID="diplomaPuaniBLabel" runat="server" />
+        <gnl:bTextBox ID="diplomaPuaniTextBox" runat="server" />
+        <gnl:bLabel ID="lbDiplomaGuvenlikNo" runat="server" />
+        <gnl:bTextBox ID="txtDiplomaGuvenlikNo" runat="server" />
+        <gnl:bLabel ID="BLabel22" runat="server" />
+        <gnl:bTextBox ID="diplomaDerecesiTextBox" runat="server" />
+        <gnl:bLabel ID="BLabel24" runat="server" />
+        <gnl:bTextBox ID="verilisTarihiTextBox" runat="server" />
+        <gnl:bLabel ID="BLabel26" runat="server" />
+        <gnl:bTextBox ID="diplomayiVerenOkulTextBox" runat="server" />
+        <gnl:bLabel ID="BLabel28" runat="server" />
+        <gnl:bTextBox ID="ogrenimSuresiTextBox" runat="server" />
+        <gnl:bLabel ID="BLabel2" runat="server" />
+        <gnl:bLabel ID="BLabel1" runat="server" />
+        <gnl:bTextBox ID="ilTextBox" runat="server" />
+        <gnl:bLabel ID="BLabel30" runat="server" />
+        <gnl:bTextBox ID="ilceTextBox" runat="server" />
+        <gnl:bLabel ID="BLabel12" runat="server" />
+    </gnl:bPanel>
     <rad:RadAjaxTimer ID="ajaxTimer" runat="server" OnTick="ajaxTime_OnTick" />
     <telerik:RadCodeBlock ID="rcbDiploma" runat="server">
         <script type="text/javascript">
