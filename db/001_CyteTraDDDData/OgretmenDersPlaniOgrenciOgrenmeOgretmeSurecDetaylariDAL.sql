@@ -11,7 +11,7 @@ CREATE TABLE IF NOT EXISTS DDD_OgretmenDersPlaniOgrenciOgrenmeOgretmeSurecDetayl
   IcerikAciklamasi TEXT NULL,
   Icerik LONGTEXT NULL,
   OlusturanKisiID CHAR(36) NULL,
-  OlusturmaTarihi DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  OlusturulmaTarihi DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
   GuncellemeTarihi DATETIME NULL,
   IsOnaylandi TINYINT(1) NOT NULL DEFAULT 0,
   OnaylayanKisiID CHAR(36) NULL,

@@ -245,7 +245,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                 if (parameter.DbType == DbType.Guid && parameter.Value is string text && text.Length > 0 && !Guid.TryParseExact(text, "D", out _))
                     throw new InvalidCastException("Failed to convert parameter value from a String to a Guid.");
                 string name = parameter.ParameterName.TrimStart('@', '?');
-                if (textGuids != null ? textGuids.Contains(name) : Schema.IsGuidParameter(procedure, name)) Translation.GuidValue(parameter.Value);
+                if (textGuids != null ? textGuids.Contains(name) : Schema.IsGuidParameter(procedure, name)) parameter.Value = Translation.GuidValue(parameter.Value);
             }
         }
 

@@ -282,7 +282,7 @@ namespace CyteTra.Stubs.SqlServer
                 foreach (Parameter parameter in parameters)
                 {
                     // A text that meets a GUID column goes as a uniqueidentifier: one that is no GUID is refused, as SQL Server does.
-                    if (translation.GuidParameters.Contains(parameter.Name.TrimStart('@'))) Translation.GuidValue(parameter.Value);
+                    if (translation.GuidParameters.Contains(parameter.Name.TrimStart('@'))) parameter.Value = Translation.GuidValue(parameter.Value);
                     command.Parameters.AddWithValue(parameter.Name, Translation.BitValue(parameter.Value, translation.BitParameters.Contains(parameter.Name.TrimStart('@'))) ?? DBNull.Value);
                 }
                 Execute(command, translation.Int32Columns, w, inProcedure);
@@ -307,7 +307,7 @@ namespace CyteTra.Stubs.SqlServer
                     if (d.Direction == ParameterDirection.ReturnValue) continue;
                     string bare = d.ParameterName.TrimStart('@', '?');
                     int given = parameters.FindIndex(x => string.Equals(x.Name.TrimStart('@'), bare, StringComparison.OrdinalIgnoreCase));
-                    if (given >= 0 && Schema.IsGuidParameter(db.Database + "." + procedure, bare)) Translation.GuidValue(parameters[given].Value);
+                    if (given >= 0 && Schema.IsGuidParameter(db.Database + "." + procedure, bare)) parameters[given].Value = Translation.GuidValue(parameters[given].Value);
                     var value = new MySqlParameter(bare, given < 0 ? DBNull.Value : Translation.BitValue(parameters[given].Value, d.DbType == DbType.Boolean) ?? DBNull.Value) { Direction = d.Direction };
                     command.Parameters.Add(value);
                     if (given >= 0 && parameters[given].Output) outputs.Add(new KeyValuePair<int, MySqlParameter>(given, value));

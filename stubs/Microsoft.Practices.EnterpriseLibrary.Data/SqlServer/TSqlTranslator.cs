@@ -49,11 +49,16 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         /// A text that goes as a uniqueidentifier (a GUID parameter of a procedure, a parameter meeting a GUID column) must
         /// be a GUID: SQL Server refuses another with its error 8169, where MariaDB's CHAR(36) would keep it ('-1') and each
         /// later read of the row would fail. An empty text passes as before: db/'s procedures take it as no value (NULLIF(x, '')).
+        /// A longer text is cut to the uniqueidentifier's 36 characters first, as SQL Server cuts it (a list value
+        /// "SinifDersID@SinifID" goes as its SinifDersID); the value returned is the one to pass on.
         /// </summary>
-        public static void GuidValue(object value)
+        public static object GuidValue(object value)
         {
-            if (value is string text && text.Length > 0 && !Guid.TryParseExact(text, "D", out _))
+            if (!(value is string text) || text.Length == 0) return value;
+            if (text.Length > 36) text = text.Substring(0, 36);
+            if (!Guid.TryParseExact(text, "D", out _))
                 throw new ConversionFailedException("Conversion failed when converting from a character string to uniqueidentifier.");
+            return text;
         }
     }
 

@@ -3,8 +3,8 @@
 <%@ Register Src="~/_GNL/_Mesajlar/GelenSMSMesajlari.ascx" TagPrefix="uc" TagName="GelenSMSMesajlari" %>
 <telerik:RadTabStrip ID="rtsKisiMesajlari" runat="server" MultiPageID="rmpKisiMesajlari">
     <Tabs>
-        <telerik:RadTab PageViewID="pvSistemIciMesajlar" />
-        <telerik:RadTab PageViewID="pvSMS" />
+        <telerik:RadTab PageViewID="pvSistemIciMesajlar" Text="pvSistemIciMesajlar" />
+        <telerik:RadTab PageViewID="pvSMS" Text="pvSMS" />
     </Tabs>
 </telerik:RadTabStrip>
 <telerik:RadMultiPage ID="rmpKisiMesajlari" runat="server">

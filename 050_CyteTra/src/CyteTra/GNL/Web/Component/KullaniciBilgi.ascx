@@ -3,8 +3,8 @@
 <uc:Component_Kisi_Foto ID="Fotograf1" runat="server" />
 <telerik:RadTabStrip ID="tabStript" runat="server" MultiPageID="RadMultiPage1" AutoPostBack="true" OnTabClick="tabStript_TabClick">
     <Tabs>
-        <telerik:RadTab ID="profileTab" PageViewID="kullaniciPageView" />
-        <telerik:RadTab ID="passwordTab" PageViewID="sifrePageView" />
+        <telerik:RadTab ID="profileTab" PageViewID="kullaniciPageView" Text="UserProfile_Profile" Value="0" />
+        <telerik:RadTab ID="passwordTab" PageViewID="sifrePageView" Text="UserProfile_ChangePassword" Value="1" />
     </Tabs>
 </telerik:RadTabStrip>
 <telerik:RadMultiPage ID="RadMultiPage1" runat="server">

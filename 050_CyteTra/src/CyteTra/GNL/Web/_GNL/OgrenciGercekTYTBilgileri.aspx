@@ -6,8 +6,8 @@
     <gnl:bPanel ID="bPanelTYT" runat="server" />
     <telerik:RadTabStrip ID="RTSTYT" runat="server" MultiPageID="RMPTYT">
         <Tabs>
-            <telerik:RadTab PageViewID="RadPageView_TytBilgileriKaydet" />
-            <telerik:RadTab PageViewID="RadPageView_ExcelleTytBilgileriAl" />
+            <telerik:RadTab PageViewID="RadPageView_TytBilgileriKaydet" Text="RadPageView_TytBilgileriKaydet" />
+            <telerik:RadTab PageViewID="RadPageView_ExcelleTytBilgileriAl" Text="RadPageView_ExcelleTytBilgileriAl" />
         </Tabs>
     </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="RMPTYT" runat="server">

@@ -6,8 +6,8 @@
     <gnl:bPanel ID="bPanel" runat="server" />
     <telerik:RadTabStrip ID="RTS" runat="server" MultiPageID="RMP" AutoPostBack="true" OnTabClick="RTS_TabClick">
         <Tabs>
-            <telerik:RadTab PageViewID="RadPageView_YgsBilgileriKaydet" />
-            <telerik:RadTab PageViewID="RadPageView_ExcelleYgsBilgileriAl" />
+            <telerik:RadTab PageViewID="RadPageView_YgsBilgileriKaydet" Text="RadPageView_YgsBilgileriKaydet" />
+            <telerik:RadTab PageViewID="RadPageView_ExcelleYgsBilgileriAl" Text="RadPageView_ExcelleYgsBilgileriAl" />
         </Tabs>
     </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="RMP" runat="server">

@@ -6,9 +6,9 @@
     <asp:Panel ID="pnlIznOnayModal" runat="server" />
     <telerik:RadTabStrip ID="RadTabStrips2" runat="server" MultiPageID="RadTabStrip2">
         <Tabs>
-            <telerik:RadTab PageViewID="rpvOnaylanmamış" />
-            <telerik:RadTab PageViewID="rpvOnayBekleyen" />
-            <telerik:RadTab PageViewID="rpvOnaylanmış" />
+            <telerik:RadTab PageViewID="rpvOnaylanmamış" Text="rpvOnaylanmamış" />
+            <telerik:RadTab PageViewID="rpvOnayBekleyen" Text="rpvOnayBekleyen" />
+            <telerik:RadTab PageViewID="rpvOnaylanmış" Text="rpvOnaylanmış" />
         </Tabs>
     </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="RadTabStrip2" runat="server">

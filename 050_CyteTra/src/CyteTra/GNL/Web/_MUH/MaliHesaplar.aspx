@@ -35,8 +35,8 @@
     </telerik:RadWindow>
     <telerik:RadTabStrip ID="rtsMaliHesap" runat="server" MultiPageID="rmpMaliHesap">
         <Tabs>
-            <telerik:RadTab PageViewID="pvMaliHesaplar" />
-            <telerik:RadTab PageViewID="pvTumHareketler" />
+            <telerik:RadTab PageViewID="pvMaliHesaplar" Text="pvMaliHesaplar" />
+            <telerik:RadTab PageViewID="pvTumHareketler" Text="pvTumHareketler" />
         </Tabs>
     </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="rmpMaliHesap" runat="server">

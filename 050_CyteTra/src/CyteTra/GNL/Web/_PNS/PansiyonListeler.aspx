@@ -4,9 +4,9 @@
     <asp:Label ID="lblMesaj" runat="server" />
     <telerik:RadTabStrip ID="tabMain" runat="server" MultiPageID="mpMain" AutoPostBack="true" OnTabClick="tabMain_TabClick">
         <Tabs>
-            <telerik:RadTab PageViewID="pvOgrenci" />
-            <telerik:RadTab PageViewID="pvDevamsizlik" />
-            <telerik:RadTab PageViewID="pvIzin" />
+            <telerik:RadTab PageViewID="pvOgrenci" Text="pvOgrenci" Value="TabOgrenci" />
+            <telerik:RadTab PageViewID="pvDevamsizlik" Text="pvDevamsizlik" Value="TabDevamsizlik" />
+            <telerik:RadTab PageViewID="pvIzin" Text="pvIzin" Value="TabIzin" />
         </Tabs>
     </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="mpMain" runat="server">

@@ -16,13 +16,13 @@
     <gnl:bLabel ID="lblInfo" runat="server" />
     <telerik:RadTabStrip ID="ts" runat="server" MultiPageID="mp">
         <Tabs>
-            <telerik:RadTab PageViewID="pvKonuKazanim" />
-            <telerik:RadTab PageViewID="pvKavramAraclar" />
-            <telerik:RadTab PageViewID="pvOgrenmeOgretme" />
-            <telerik:RadTab PageViewID="pvOlcmeDegerlendirme" />
-            <telerik:RadTab PageViewID="pvDigerDersIliski" />
-            <telerik:RadTab PageViewID="pvAciklamalar" />
-            <telerik:RadTab PageViewID="pvOgrenciYorumlari" />
+            <telerik:RadTab PageViewID="pvKonuKazanim" Text="pvKonuKazanim" />
+            <telerik:RadTab PageViewID="pvKavramAraclar" Text="pvKavramAraclar" />
+            <telerik:RadTab PageViewID="pvOgrenmeOgretme" Text="pvOgrenmeOgretme" />
+            <telerik:RadTab PageViewID="pvOlcmeDegerlendirme" Text="pvOlcmeDegerlendirme" />
+            <telerik:RadTab PageViewID="pvDigerDersIliski" Text="pvDigerDersIliski" />
+            <telerik:RadTab PageViewID="pvAciklamalar" Text="pvAciklamalar" />
+            <telerik:RadTab PageViewID="pvOgrenciYorumlari" Text="pvOgrenciYorumlari" />
         </Tabs>
     </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="mp" runat="server">

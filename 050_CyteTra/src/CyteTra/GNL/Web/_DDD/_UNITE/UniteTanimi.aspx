@@ -10,15 +10,15 @@
     <gnl:bTextBox ID="btextboxUniteSaati" runat="server" />
     <telerik:RadTabStrip ID="ts" runat="server" MultiPageID="mp">
         <Tabs>
-            <telerik:RadTab PageViewID="rpvGenelBakis" />
-            <telerik:RadTab PageViewID="rpvamaci" />
-            <telerik:RadTab PageViewID="rpvOdak" />
-            <telerik:RadTab PageViewID="rpvkonuBasliklari" />
-            <telerik:RadTab PageViewID="rpvkavramHaritasi" />
-            <telerik:RadTab PageViewID="rpvKazanimlarEtkinlikler" />
-            <telerik:RadTab PageViewID="rpvBeceriler" />
-            <telerik:RadTab PageViewID="rpvAracGerecler" />
-            <telerik:RadTab PageViewID="rpvOgrenmeOgretmeYontemleri" />
+            <telerik:RadTab PageViewID="rpvGenelBakis" Text="rpvGenelBakis" />
+            <telerik:RadTab PageViewID="rpvamaci" Text="rpvamaci" />
+            <telerik:RadTab PageViewID="rpvOdak" Text="rpvOdak" />
+            <telerik:RadTab PageViewID="rpvkonuBasliklari" Text="rpvkonuBasliklari" />
+            <telerik:RadTab PageViewID="rpvkavramHaritasi" Text="rpvkavramHaritasi" />
+            <telerik:RadTab PageViewID="rpvKazanimlarEtkinlikler" Text="rpvKazanimlarEtkinlikler" />
+            <telerik:RadTab PageViewID="rpvBeceriler" Text="rpvBeceriler" />
+            <telerik:RadTab PageViewID="rpvAracGerecler" Text="rpvAracGerecler" />
+            <telerik:RadTab PageViewID="rpvOgrenmeOgretmeYontemleri" Text="rpvOgrenmeOgretmeYontemleri" />
         </Tabs>
     </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="mp" runat="server">

@@ -2,8 +2,8 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadTabStrip ID="ts" runat="server" MultiPageID="mp">
         <Tabs>
-            <telerik:RadTab PageViewID="rpvTanimlama" />
-            <telerik:RadTab PageViewID="rpvIliskilendirme" />
+            <telerik:RadTab PageViewID="rpvTanimlama" Text="rpvTanimlama" />
+            <telerik:RadTab PageViewID="rpvIliskilendirme" Text="rpvIliskilendirme" />
         </Tabs>
     </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="mp" runat="server">

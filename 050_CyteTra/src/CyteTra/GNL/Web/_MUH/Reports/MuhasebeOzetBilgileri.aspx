@@ -7,9 +7,9 @@
     <telerik:RadButton ID="btnKalanBorcListesi" runat="server" OnClick="btnKalanBorcListesi_Click" Text="btnKalanBorcListesi" />
     <telerik:RadTabStrip ID="TabStrip1" runat="server" MultiPageID="RadMultiPag1">
         <Tabs>
-            <telerik:RadTab PageViewID="RadPageView1" />
-            <telerik:RadTab PageViewID="RadPageView2" />
-            <telerik:RadTab PageViewID="RadPageView3" />
+            <telerik:RadTab PageViewID="RadPageView1" Text="RadPageView1" />
+            <telerik:RadTab PageViewID="RadPageView2" Text="RadPageView2" />
+            <telerik:RadTab PageViewID="RadPageView3" Text="RadPageView3" />
         </Tabs>
     </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="RadMultiPag1" runat="server">
