@@ -14,7 +14,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue92DiplomaFieldsTests
+    public class DiplomaFieldsTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
@@ -22,7 +22,7 @@ namespace CyteTra.Tests
         private const string AdiSoyadiAlani = "5a1e0000-0000-4000-8015-000200000321";
         private const string EsraSeviye = "5a1e0000-0000-4000-8027-000000000822";
 
-        public Issue92DiplomaFieldsTests()
+        public DiplomaFieldsTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
