@@ -79,7 +79,7 @@ END //
 CREATE PROCEDURE PRC_KRM_OgrenciSeviye_Get(IN OgrenciSeviyeID CHAR(36))
 BEGIN
   SELECT OS.OgrenciSeviyeID, KOS.TasdiknameNedenID, KOS.StajSuresi, KOS.YapilanStajSuresi, KOS.KalanStajSuresi,
-         IFNULL(KOS.AlanDalDegisikligi, 0) AS AlanDalDegisikligi, KOS.AlanBolumID, KOS.DalID
+         KOS.AlanDalDegisikligi, KOS.AlanBolumID, KOS.DalID
     FROM KRM_OgrenciSeviyeleri KOS
     INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = KOS.OgrenciSeviyeID
     WHERE KOS.OgrenciSeviyeID = OgrenciSeviyeID;

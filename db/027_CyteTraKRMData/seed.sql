@@ -16,9 +16,11 @@ INSERT INTO KRM_AlanDersleri (AlanDersID, DersID, SeviyeID, DersYiliID, AlanBolu
   ('5a1e0000-0000-4000-8027-000000000022', '5a1e0000-0000-4000-8000-000000000613', 11, '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8027-000000000001', 2),
   ('5a1e0000-0000-4000-8027-000000000023', '5a1e0000-0000-4000-8000-000000000612', 11, '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8027-000000000002', 1);
 
-INSERT INTO KRM_OgrenciSeviyeleri (OgrenciSeviyeID, TasdiknameNedenID, AlanDalDegisikligi, AlanBolumID, DalID) VALUES
-  ('5a1e0000-0000-4000-8000-000000000822', NULL, 0, '5a1e0000-0000-4000-8027-000000000001', '5a1e0000-0000-4000-8027-000000000011'),
-  ('5a1e0000-0000-4000-8000-000000000828', 1, 0, NULL, NULL);
+-- The reason and internship columns hold what KRMOgrenciSeviyeDAL.save writes for a new entity (0), which
+-- convertToEntity unboxes.
+INSERT INTO KRM_OgrenciSeviyeleri (OgrenciSeviyeID, TasdiknameNedenID, StajSuresi, YapilanStajSuresi, KalanStajSuresi, AlanDalDegisikligi, AlanBolumID, DalID) VALUES
+  ('5a1e0000-0000-4000-8000-000000000822', 0, 0, 0, 0, 0, '5a1e0000-0000-4000-8027-000000000001', '5a1e0000-0000-4000-8027-000000000011'),
+  ('5a1e0000-0000-4000-8000-000000000828', 1, 0, 0, 0, 0, NULL, NULL);
 
 INSERT INTO KRM_OgrenciCezalari (OgrenciCezaID, OgrenciID, DisiplinCezaDetayID, Tarihi, Aciklama, DusulenDavranisPuani, DersYiliID) VALUES
   ('5a1e0000-0000-4000-8027-000000000031', '5a1e0000-0000-4000-8000-000000000803', 101, '2025-10-14', 'Derse geç kaldı', 5.00,
