@@ -3,9 +3,14 @@
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <asp:CustomValidator ID="vldResult" runat="server" />
     <gnl:bPanel ID="pnlListe" runat="server" />
-    <gnl:bRadGrid ID="grdFaturalar" runat="server" OnNeedDataSource="grdFaturalar_NeedDataSource" OnSelectedIndexChanged="grdFaturalar_SelectedIndexChanged">
+    <gnl:bRadGrid ID="grdFaturalar" runat="server" OnNeedDataSource="grdFaturalar_NeedDataSource" OnSelectedIndexChanged="grdFaturalar_SelectedIndexChanged" AutoGenerateColumns="false">
         <ClientSettings EnablePostBackOnRowClick="true" />
-        <MasterTableView DataKeyNames="FaturaID" />
+        <MasterTableView DataKeyNames="FaturaID">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="FaturaID" DataField="FaturaID" />
+                <telerik:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
+            </Columns>
+        </MasterTableView>
     </gnl:bRadGrid>
     <gnl:bPanel ID="pnlForm" runat="server" />
     <asp:Label ID="lblAciklama" runat="server" />
