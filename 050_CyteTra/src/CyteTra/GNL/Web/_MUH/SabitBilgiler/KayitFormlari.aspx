@@ -3,9 +3,14 @@
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <asp:CustomValidator ID="vldResult" runat="server" />
     <gnl:bPanel ID="pnlListe" runat="server" />
-    <gnl:bRadGrid ID="grdKayitFormlari" runat="server" OnNeedDataSource="grdKayitFormlari_NeedDataSource" OnSelectedIndexChanged="grdKayitFormlari_SelectedIndexChanged">
+    <gnl:bRadGrid ID="grdKayitFormlari" runat="server" OnNeedDataSource="grdKayitFormlari_NeedDataSource" OnSelectedIndexChanged="grdKayitFormlari_SelectedIndexChanged" AutoGenerateColumns="false">
         <ClientSettings EnablePostBackOnRowClick="true" />
-        <MasterTableView DataKeyNames="KayitFormuID" />
+        <MasterTableView DataKeyNames="KayitFormuID">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="KayitFormuID" DataField="KayitFormuID" />
+                <telerik:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
+            </Columns>
+        </MasterTableView>
     </gnl:bRadGrid>
     <gnl:bPanel ID="pnlForm" runat="server" />
     <asp:Label ID="lblAciklama" runat="server" />

@@ -3,9 +3,14 @@
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <asp:CustomValidator ID="vldResult" runat="server" />
     <gnl:bPanel ID="pnlListe" runat="server" />
-    <gnl:bRadGrid ID="grdMakbuzlar" runat="server" OnNeedDataSource="grdMakbuzlar_NeedDataSource" OnSelectedIndexChanged="grdMakbuzlar_SelectedIndexChanged">
+    <gnl:bRadGrid ID="grdMakbuzlar" runat="server" OnNeedDataSource="grdMakbuzlar_NeedDataSource" OnSelectedIndexChanged="grdMakbuzlar_SelectedIndexChanged" AutoGenerateColumns="false">
         <ClientSettings EnablePostBackOnRowClick="true" />
-        <MasterTableView DataKeyNames="MakbuzID" />
+        <MasterTableView DataKeyNames="MakbuzID">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="MakbuzID" DataField="MakbuzID" />
+                <telerik:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
+            </Columns>
+        </MasterTableView>
     </gnl:bRadGrid>
     <gnl:bPanel ID="pnlForm" runat="server" />
     <asp:Label ID="lblAciklama" runat="server" />

@@ -3,9 +3,17 @@
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <asp:CustomValidator ID="vldResult" runat="server" />
     <gnl:bPanel ID="pnlListe" runat="server" />
-    <gnl:bRadGrid ID="grdSozlesmeler" runat="server" OnNeedDataSource="grdSozlesmeler_NeedDataSource" OnSelectedIndexChanged="grdSozlesmeler_SelectedIndexChanged">
+    <gnl:bRadGrid ID="grdSozlesmeler" runat="server" OnNeedDataSource="grdSozlesmeler_NeedDataSource" OnSelectedIndexChanged="grdSozlesmeler_SelectedIndexChanged" AutoGenerateColumns="false">
         <ClientSettings EnablePostBackOnRowClick="true" />
-        <MasterTableView DataKeyNames="SozlesmeID" />
+        <MasterTableView DataKeyNames="SozlesmeID">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="SozlesmeID" DataField="SozlesmeID" />
+                <telerik:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
+                <telerik:GridBoundColumn UniqueName="EgitimYilID" DataField="EgitimYilID" />
+                <telerik:GridBoundColumn UniqueName="isKayitFormu" DataField="isKayitFormu" />
+                <telerik:GridBoundColumn UniqueName="isALRINIASozlesme" DataField="isALRINIASozlesme" />
+            </Columns>
+        </MasterTableView>
     </gnl:bRadGrid>
     <gnl:bPanel ID="pnlForm" runat="server" />
     <asp:Label ID="lblAciklama" runat="server" />

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class SeedfixKrmOgrenciSeviyeTests
+    public class KrmOgrenciSeviyeSeedTests
     {
         [Fact]
         public void SeededRowsReadAsTheLibraryPageReadsThem()
