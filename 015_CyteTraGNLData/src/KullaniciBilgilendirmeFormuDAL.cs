@@ -2,7 +2,8 @@
  * Fetches the rows behind user information forms for students and their relatives in one school
  * and lesson year. Find binds the school and year IDs, turns the student and relative ID lists
  * into XML with IDListToXML, and adds the AnneDahil and BabaDahil flags. It returns the
- * procedure's rows unchanged, and the FIELD_ constants name the columns callers read from them.
+ * procedure's rows with the student and relative passwords decrypted (SifreleriCoz), and the
+ * FIELD_ constants name the columns callers read from them.
  */
 using System;
 using System.Collections.Generic;
@@ -62,7 +63,9 @@ namespace CyteTra.GNL.Data
             AddInParameter(dbCommand, "AnneDahil", DbType.Boolean, anneDahil);
             AddInParameter(dbCommand, "BabaDahil", DbType.Boolean, babaDahil);
 
-            return ExecuteDataSet(dbCommand);
+            DataSet ds = ExecuteDataSet(dbCommand);
+            SifreleriCoz(ds);
+            return ds;
         }
 
         /// <summary>

@@ -44,7 +44,7 @@ CREATE PROCEDURE PRC_GNL_KisiTelefon_Get(IN TelefonID CHAR(36))
 BEGIN
   SELECT KT.TelefonID, KT.KisiID, KT.KisiTelefonTuru,
          ELT(KT.KisiTelefonTuru, 'EvTelefon', 'IsTelefon', 'EvFaks', 'IsFaks', 'CepTelefon', 'CepTelefon2') AS KisiTelefonTuruAciklama,
-         T.UlkeKodu, T.AlanKodu, T.Telefon, T.Irtibat,
+         T.UlkeKodu, T.AlanKodu, T.Telefon, T.Irtibat, T.Dahili,
          CONCAT_WS(' ', NULLIF(T.AlanKodu, ''), T.Telefon) AS TelefonTam
     FROM GNL_KisiTelefonlari KT
     INNER JOIN GNL_Telefonlar T ON T.TelefonID = KT.TelefonID
@@ -57,7 +57,7 @@ CREATE PROCEDURE PRC_GNL_KisiTelefon_Find(IN KisiID CHAR(36))
 BEGIN
   SELECT KT.TelefonID, KT.TelefonID AS ID, KT.KisiID, KT.KisiTelefonTuru,
          ELT(KT.KisiTelefonTuru, 'EvTelefon', 'IsTelefon', 'EvFaks', 'IsFaks', 'CepTelefon', 'CepTelefon2') AS KisiTelefonTuruAciklama,
-         T.UlkeKodu, T.AlanKodu, T.Telefon, T.Irtibat,
+         T.UlkeKodu, T.AlanKodu, T.Telefon, T.Irtibat, T.Dahili,
          CONCAT_WS(' ', NULLIF(T.AlanKodu, ''), T.Telefon) AS TelefonTam
     FROM GNL_KisiTelefonlari KT
     INNER JOIN GNL_Telefonlar T ON T.TelefonID = KT.TelefonID
@@ -71,7 +71,7 @@ CREATE PROCEDURE PRC_GNL_KisiTelefon_FindByTur(IN KisiID CHAR(36), IN KisiTelefo
 BEGIN
   SELECT KT.TelefonID, KT.KisiID, KT.KisiTelefonTuru,
          ELT(KT.KisiTelefonTuru, 'EvTelefon', 'IsTelefon', 'EvFaks', 'IsFaks', 'CepTelefon', 'CepTelefon2') AS KisiTelefonTuruAciklama,
-         T.UlkeKodu, T.AlanKodu, T.Telefon, T.Irtibat,
+         T.UlkeKodu, T.AlanKodu, T.Telefon, T.Irtibat, T.Dahili,
          CONCAT_WS(' ', NULLIF(T.AlanKodu, ''), T.Telefon) AS TelefonTam,
          CONCAT_WS(' ', NULLIF(T.AlanKodu, ''), T.Telefon) AS TelefonYarim
     FROM GNL_KisiTelefonlari KT

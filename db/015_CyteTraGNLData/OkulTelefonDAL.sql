@@ -21,7 +21,7 @@ END //
 
 CREATE PROCEDURE PRC_GNL_OkulTelefon_Get(IN TelefonID CHAR(36))
 BEGIN
-  SELECT OT.OkulID, OT.OkulTelefonTuru, T.TelefonID, T.UlkeKodu, T.AlanKodu, T.Telefon, T.Irtibat,
+  SELECT OT.OkulID, OT.OkulTelefonTuru, T.TelefonID, T.UlkeKodu, T.AlanKodu, T.Telefon, T.Irtibat, T.Dahili,
          CONCAT('(', IFNULL(T.AlanKodu, ''), ') ', T.Telefon) AS TelefonTam
     FROM GNL_OkulTelefonlari OT INNER JOIN GNL_Telefonlar T ON T.TelefonID = OT.TelefonID
    WHERE OT.TelefonID = TelefonID;
@@ -30,7 +30,7 @@ END //
 -- find: the school's numbers, phones first.
 CREATE PROCEDURE PRC_GNL_OkulTelefon_Find(IN OkulID CHAR(36))
 BEGIN
-  SELECT OT.OkulID, OT.OkulTelefonTuru, T.TelefonID, T.UlkeKodu, T.AlanKodu, T.Telefon, T.Irtibat,
+  SELECT OT.OkulID, OT.OkulTelefonTuru, T.TelefonID, T.UlkeKodu, T.AlanKodu, T.Telefon, T.Irtibat, T.Dahili,
          CONCAT('(', IFNULL(T.AlanKodu, ''), ') ', T.Telefon) AS TelefonTam
     FROM GNL_OkulTelefonlari OT INNER JOIN GNL_Telefonlar T ON T.TelefonID = OT.TelefonID
    WHERE OT.OkulID = OkulID
@@ -40,7 +40,7 @@ END //
 -- findByTur: the school's numbers of the kind.
 CREATE PROCEDURE PRC_GNL_OkulTelefon_FindByTur(IN OkulID CHAR(36), IN OkulTelefonTurID INT)
 BEGIN
-  SELECT OT.OkulID, OT.OkulTelefonTuru, T.TelefonID, T.UlkeKodu, T.AlanKodu, T.Telefon, T.Irtibat,
+  SELECT OT.OkulID, OT.OkulTelefonTuru, T.TelefonID, T.UlkeKodu, T.AlanKodu, T.Telefon, T.Irtibat, T.Dahili,
          CONCAT('(', IFNULL(T.AlanKodu, ''), ') ', T.Telefon) AS TelefonTam
     FROM GNL_OkulTelefonlari OT INNER JOIN GNL_Telefonlar T ON T.TelefonID = OT.TelefonID
    WHERE OT.OkulID = OkulID AND OT.OkulTelefonTuru = OkulTelefonTurID

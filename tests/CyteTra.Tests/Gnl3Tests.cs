@@ -498,8 +498,9 @@ namespace CyteTra.Tests
         }
 
         // /_GNL/Reports/KullaniciBilgilendirmeFormuGoruntule.aspx: the user information form of the
-        // chosen students: Ahmet with his user name and his mother Fatma Çelik with hers; with
-        // mothers left out the student stands alone.
+        // chosen students: Ahmet with his user name and the password he signs in with, his mother
+        // Fatma Çelik with hers (the stored passwords decrypted); with mothers left out the student
+        // stands alone.
         [Fact]
         public void UserInformationFormGivesStudentAndParentAccounts()
         {
@@ -508,6 +509,7 @@ namespace CyteTra.Tests
             Assert.Equal("10000001068", satir["OgrenciKullaniciAdi"].ToString());
             Assert.Equal("Fatma Çelik", satir["VeliAdSoyad"].ToString());
             Assert.Equal("10000002058", satir["VeliKullaniciAdi"].ToString());
+            Assert.Equal(new[] { "Ogrenci.1", "Veli.1" }, new[] { satir["OgrenciSifre"].ToString(), satir["VeliSifre"].ToString() });
             DataTable anneHaric = dal.Find(Okul, DersYili, new List<string> { AhmetCelik }, null, false, true).Tables[0];
             Assert.Equal(new[] { "" }, Column(anneHaric, "VeliKisiID"));
         }
