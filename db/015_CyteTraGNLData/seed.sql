@@ -564,19 +564,13 @@ INSERT INTO GNL_DiplomaFormVarsayilanDegerleri (VarsayilanDegerID, FormID, Sira,
  ('5a1e0000-0000-4000-8015-000200000309', '5a1e0000-0000-4000-8015-000200000031', 9, 'DiplomaDefteri_rptKLS_Ogretim_YiliText', 'EgitimYili', 0, 300, 20, 340, 100, 'Times New Roman', 12),
  ('5a1e0000-0000-4000-8015-000200000310', '5a1e0000-0000-4000-8015-000200000031', 10, 'DiplomaBasimi_DiplomaNotuLabelText', 'DiplomaNotu', 0, 300, 20, 370, 100, 'Times New Roman', 12),
  ('5a1e0000-0000-4000-8015-000200000311', '5a1e0000-0000-4000-8015-000200000031', 11, 'DiplomaBasimi_DiplomaNumarasiLabelText', 'DiplomaNumarasi', 0, 300, 20, 400, 100, 'Times New Roman', 12),
- ('5a1e0000-0000-4000-8015-000200000312', '5a1e0000-0000-4000-8015-000200000031', 12, 'DiplomaBasimi_DiplomaTarihiLabelText', 'DiplomaTarihi', 0, 300, 20, 430, 100, 'Times New Roman', 12),
- ('5a1e0000-0000-4000-8015-000200000321', '5a1e0000-0000-4000-8015-000200000032', 1, 'DiplomaDefteri_rptKLS_Adi_SoyadiText', 'AdiSoyadi', 1, 300, 20, 100, 100, 'Times New Roman', 12),
- ('5a1e0000-0000-4000-8015-000200000322', '5a1e0000-0000-4000-8015-000200000032', 2, 'DiplomaBasimi_TCKimlikNoLabelText', 'TCKimlikNo', 0, 300, 20, 130, 100, 'Times New Roman', 12),
- ('5a1e0000-0000-4000-8015-000200000323', '5a1e0000-0000-4000-8015-000200000032', 3, 'DiplomaBasimi_BabaAdiLabelText', 'BabaAdi', 1, 300, 20, 160, 100, 'Times New Roman', 12),
- ('5a1e0000-0000-4000-8015-000200000324', '5a1e0000-0000-4000-8015-000200000032', 4, 'DiplomaBasimi_AnaAdiLabelText', 'AnaAdi', 1, 300, 20, 190, 100, 'Times New Roman', 12),
- ('5a1e0000-0000-4000-8015-000200000325', '5a1e0000-0000-4000-8015-000200000032', 5, 'DiplomaBasimi_DogumYeriLabelText', 'DogumYeri', 0, 300, 20, 220, 100, 'Times New Roman', 12),
- ('5a1e0000-0000-4000-8015-000200000326', '5a1e0000-0000-4000-8015-000200000032', 6, 'DiplomaBasimi_DogumTarihiLabelText', 'DogumTarihi', 0, 300, 20, 250, 100, 'Times New Roman', 12),
- ('5a1e0000-0000-4000-8015-000200000327', '5a1e0000-0000-4000-8015-000200000032', 7, 'DiplomaDefteri_rptKLS_Okul_NoText', 'Numarasi', 0, 300, 20, 280, 100, 'Times New Roman', 12),
- ('5a1e0000-0000-4000-8015-000200000328', '5a1e0000-0000-4000-8015-000200000032', 8, 'DiplomaBasimi_DiplomayiVerenOkulLabelText', 'OkulAdi', 0, 300, 20, 310, 100, 'Times New Roman', 12),
- ('5a1e0000-0000-4000-8015-000200000329', '5a1e0000-0000-4000-8015-000200000032', 9, 'DiplomaDefteri_rptKLS_Ogretim_YiliText', 'EgitimYili', 0, 300, 20, 340, 100, 'Times New Roman', 12),
- ('5a1e0000-0000-4000-8015-000200000330', '5a1e0000-0000-4000-8015-000200000032', 10, 'DiplomaBasimi_DiplomaNotuLabelText', 'DiplomaNotu', 0, 300, 20, 370, 100, 'Times New Roman', 12),
- ('5a1e0000-0000-4000-8015-000200000331', '5a1e0000-0000-4000-8015-000200000032', 11, 'DiplomaBasimi_DiplomaNumarasiLabelText', 'DiplomaNumarasi', 0, 300, 20, 400, 100, 'Times New Roman', 12),
- ('5a1e0000-0000-4000-8015-000200000332', '5a1e0000-0000-4000-8015-000200000032', 12, 'DiplomaBasimi_DiplomaTarihiLabelText', 'DiplomaTarihi', 0, 300, 20, 430, 100, 'Times New Roman', 12);
+ ('5a1e0000-0000-4000-8015-000200000312', '5a1e0000-0000-4000-8015-000200000031', 12, 'DiplomaBasimi_DiplomaTarihiLabelText', 'DiplomaTarihi', 0, 300, 20, 430, 100, 'Times New Roman', 12);
+-- The second form has the first's fields and layout.
+INSERT INTO GNL_DiplomaFormVarsayilanDegerleri (VarsayilanDegerID, FormID, Sira, AlanAdi, DataFieldName, isName,
+  AlanGenisligi, AlanYuksekligi, UstBosluk, SolBosluk, FontAdi, FontBoyu)
+  SELECT CONCAT('5a1e0000-0000-4000-8015-0002000003', Sira + 20), '5a1e0000-0000-4000-8015-000200000032', Sira, AlanAdi, DataFieldName, isName,
+         AlanGenisligi, AlanYuksekligi, UstBosluk, SolBosluk, FontAdi, FontBoyu
+    FROM GNL_DiplomaFormVarsayilanDegerleri WHERE FormID = '5a1e0000-0000-4000-8015-000200000031';
 -- The student introduction forms' answer types (the codes the form pages switch on; the short answer
 -- has the key FormTanimlama gives every new question) and a form for parents (role 9) of 2025 with one
 -- section, a short-answer and a multiple-choice question.
