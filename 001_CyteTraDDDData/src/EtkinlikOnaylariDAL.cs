@@ -190,7 +190,7 @@ namespace CyteTra.DDD.Data
                 sb.AppendLine("INNER JOIN GNL_SinifDersleri SD ON SD.SinifDersID = E.SinifDersID");
                 sb.AppendLine("INNER JOIN DDD_KomisyonDersleri KD ON KD.DersHavuzuID = SD.DersHavuzuID");
                 sb.AppendLine("INNER JOIN DDD_KomisyonUyeleri KU ON KU.KomisyonID = KD.KomisyonID ");
-                sb.AppendLine("INNER JOIN DDD_EtkinlikOnaylari EO ON EO.KomisyonUyeID = KU.KomisyonUyeID ");
+                sb.AppendLine("INNER JOIN DDD_EtkinlikOnaylari EO ON EO.KomisyonUyeID = KU.KomisyonUyeID AND EO.EtkinlikID = E.EtkinlikID ");
                 // The same status value is both the target and the approval filter, so passing
                 // Onaylanmis requires the members' approvals to be recorded as Onaylanmis.
                 sb.AppendLine(string.Format("WHERE KU.isAktif = 1 AND EO.EtkinlikDurumID = {0} AND E.EtkinlikID = @EtkinlikID",
