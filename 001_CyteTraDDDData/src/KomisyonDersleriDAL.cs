@@ -50,7 +50,7 @@ namespace CyteTra.DDD.Data
 
             try
             {
-                DbCommand _dbCommand = GetSqlStringCommand(@"DELETE FROM DDD_KomisyonUyeleri WHERE KomisyonID = @KomisyonID");
+                DbCommand _dbCommand = GetSqlStringCommand(@"DELETE FROM DDD_KomisyonDersleri WHERE KomisyonID = @KomisyonID");
                 AddInParameter(_dbCommand, FIELD_KOMISYONID, DbType.String, komisyonId);
                 ExecuteNonQuery(_dbCommand, transaction);
             }
