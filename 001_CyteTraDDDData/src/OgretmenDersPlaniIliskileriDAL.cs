@@ -154,7 +154,7 @@ WHERE OgretmenDersPlaniIliskiID = @OgretmenDersPlaniIliskiID
                 // grandchildren.
                 sbQuery.AppendLine("DELETE ODPI2 FROM DDD_OgretmenDersPlaniIliskileri ODPI1");
                 sbQuery.AppendLine("INNER JOIN KA_Dugumler KD ON KD.ParentDugumID = ODPI1.DugumID");
-                sbQuery.AppendLine("INNER JOIN DDD_OgretmenDersPlaniIliskileri ODPI2 ON ODPI2.DugumID = KD.DugumID ");
+                sbQuery.AppendLine("INNER JOIN DDD_OgretmenDersPlaniIliskileri ODPI2 ON ODPI2.DugumID = KD.DugumID AND ODPI2.OgretmenDersPlaniID = ODPI1.OgretmenDersPlaniID ");
                 sbQuery.AppendLine("WHERE ODPI1.OgretmenDersPlaniIliskiID = @OgretmenDersPlaniIliskiID");
                 // This must run before the link row itself is deleted, because the join starts
                 // from that row and would match nothing afterwards.
@@ -253,7 +253,7 @@ WHERE OgretmenDersPlaniIliskiID = @OgretmenDersPlaniIliskiID
                 // root with sira 2, its child with sira 3 and that child's child with sira 1 give
                 // Paths "2", "2.3", "2.3.1" and Levels 1, 2, 3.
                 sbQuery.AppendLine("RecursiveTree1 AS (");
-                sbQuery.AppendLine(" SELECT KD.DugumID,KD.ParentDugumID,KD.DugumAciklama,KD.DugumSira,1 as Level,CAST(KD.DugumSira AS VARCHAR(255)) AS Path");
+                sbQuery.AppendLine(" SELECT KD.DugumID,KD.ParentDugumID,KD.DugumAciklama,KD.DugumSira,1 as Level,CAST(KD.DugumSira AS VARCHAR(255)) AS Path,CAST(RIGHT('0000000000' + CAST(KD.DugumSira AS VARCHAR(10)), 10) AS VARCHAR(255)) AS SiraPath");
                 sbQuery.AppendLine(" FROM KA_Dugumler KD");
                 sbQuery.AppendLine(" INNER JOIN KA_OgretimProgramlari KAOP ON KAOP.OgretimProgramiID = KD.OgretimProgramiID");
                 sbQuery.AppendLine("   WHERE KAOP.DersHavuzuID = @DersHavuzuID");
@@ -261,16 +261,16 @@ WHERE OgretmenDersPlaniIliskiID = @OgretmenDersPlaniIliskiID
                 sbQuery.AppendLine(" UNION ALL");
                 // Path is recast to VARCHAR(255) each step so the recursive member has the same
                 // type as the anchor member, which SQL Server requires for a recursive CTE.
-                sbQuery.AppendLine(" SELECT KD.DugumID,KD.ParentDugumID,KD.DugumAciklama,KD.DugumSira,Level + 1, CAST(Path + '.' + CAST(KD.DugumSira AS VARCHAR(255)) AS VARCHAR(255))");
+                sbQuery.AppendLine(" SELECT KD.DugumID,KD.ParentDugumID,KD.DugumAciklama,KD.DugumSira,Level + 1, CAST(Path + '.' + CAST(KD.DugumSira AS VARCHAR(255)) AS VARCHAR(255)), CAST(SiraPath + '.' + RIGHT('0000000000' + CAST(KD.DugumSira AS VARCHAR(10)), 10) AS VARCHAR(255))");
                 sbQuery.AppendLine(" FROM KA_Dugumler KD");
                 sbQuery.AppendLine(" INNER JOIN RecursiveTree1 RT ON KD.ParentDugumID = RT.DugumID");
                 sbQuery.AppendLine(" WHERE KD.isAktif = 1 AND KD.isKazanim = 0");
                 sbQuery.AppendLine("),");
-                // Only tree nodes that are also in Konular get numbered; ROW_NUMBER over Path
-                // gives them Sira 1, 2, 3 in the order of their path text, so "2.3" comes before
-                // "2.4".
+                // Only tree nodes that are also in Konular get numbered; ROW_NUMBER over SiraPath
+                // (Path with each segment padded to ten digits) gives them Sira 1, 2, 3 comparing
+                // the path segments as numbers, so "2.9" comes before "2.10".
                 sbQuery.AppendLine("RecursiveTree2 AS (");
-                sbQuery.AppendLine(" SELECT ROW_NUMBER() OVER (ORDER BY Path) Sira,RT.DugumID,RT.Level,RT.Path");
+                sbQuery.AppendLine(" SELECT ROW_NUMBER() OVER (ORDER BY SiraPath) Sira,RT.DugumID,RT.Level,RT.Path");
                 sbQuery.AppendLine(" FROM RecursiveTree1 RT");
                 sbQuery.AppendLine(" INNER JOIN Konular K ON K.DugumID = RT.DugumID");
                 sbQuery.AppendLine(")");
@@ -290,6 +290,8 @@ WHERE OgretmenDersPlaniIliskiID = @OgretmenDersPlaniIliskiID
                 // default empty string, adds WHERE RT.Sira = @Sira.
                 if (sira != "0")
                 { sbQuery.AppendLine("WHERE RT.Sira = @Sira"); }
+                // The loop below takes the first unlinked or unapproved topic in Sira order.
+                sbQuery.AppendLine("ORDER BY RT.Sira");
                 sbQuery.AppendLine("SET NOCOUNT OFF;");
 
                 DbCommand dbCommand = this.GetSqlStringCommand(sbQuery.ToString());
@@ -316,8 +318,8 @@ WHERE OgretmenDersPlaniIliskiID = @OgretmenDersPlaniIliskiID
                 dataColumn.DefaultValue = dataRow["OkulOgretmenID"].ToString();
                 dataTable.Columns.Add(dataColumn);
 
-                // The loop breaks on the first row whichever branch matches, so the result is the
-                // first row of the table in query order, or null when the table is empty.
+                // The loop stops at the first row that is unlinked or not yet approved; when every
+                // row is approved the last row is kept, or null when the table is empty.
                 DataRow returnedDataRow = null;
                 foreach (DataRow dr in dataTable.Rows)
                 {
@@ -334,7 +336,6 @@ WHERE OgretmenDersPlaniIliskiID = @OgretmenDersPlaniIliskiID
                     else
                     {
                         returnedDataRow = dr;
-                        break;
                     }
                 }
 
@@ -674,8 +675,8 @@ WHERE OgretmenDersPlaniIliskiID = @OgretmenDersPlaniIliskiID
                 sbQuery.AppendLine("INNER JOIN KA_Dugumler D2 ON D2.DugumID = D.ParentDugumID");
                 sbQuery.AppendLine("INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = KAOP.DersHavuzuID");
                 sbQuery.AppendLine("LEFT JOIN DDD_OgretmenDersPlanlari ODP ON ODP.DersHavuzuID = DH.DersHavuzuID AND ODP.OkulOgretmenID = @OkulOgretmenID");
-                sbQuery.AppendLine("LEFT JOIN DDD_OgretmenDersPlaniIliskileri ODPI ON ODPI.DugumID = D2.DugumID AND ODPI.OgretmenDersPlaniID = ODP.OgretmenDersPlaniID AND ODPI.DugumID IS NULL");
-                sbQuery.AppendLine("WHERE KAOP.DersHavuzuID = @DersHavuzuID");
+                sbQuery.AppendLine("LEFT JOIN DDD_OgretmenDersPlaniIliskileri ODPI ON ODPI.DugumID = D2.DugumID AND ODPI.OgretmenDersPlaniID = ODP.OgretmenDersPlaniID");
+                sbQuery.AppendLine("WHERE KAOP.DersHavuzuID = @DersHavuzuID AND ODPI.DugumID IS NULL");
                 // Unlike FindDersHavuzuKonulari, activity is checked on the topic node D2 rather
                 // than on the outcome node D.
                 sbQuery.AppendLine("AND D.isKazanim = 1 AND D2.isAktif = 1");
