@@ -179,6 +179,7 @@ namespace CyteTra.DDD.Data
         /// <param name="surecDetayi"></param>
         public string Save(OgretmenDersPlaniOgrenciOgrenmeOgretmeSurecDetayi surecDetayi, DbTransaction transaction = null)
         {
+            bool yeniKayit = surecDetayi.OgrenciSurecDetayID == Guid.Empty;
             try
             {
                 StringBuilder stringBuilder = new StringBuilder();
@@ -217,6 +218,7 @@ namespace CyteTra.DDD.Data
             }
             catch
             {
+                if (yeniKayit) { surecDetayi.OgrenciSurecDetayID = Guid.Empty; }
                 throw;
             }
         }
