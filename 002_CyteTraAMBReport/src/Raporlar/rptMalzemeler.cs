@@ -652,6 +652,7 @@ namespace CyteTra.AMB.Report.Raporlar
             this.lblStokGrupAdi});
             this.reportHeader1.Height = 0.9791667F;
             this.reportHeader1.Name = "reportHeader1";
+            this.reportHeader1.Format += new System.EventHandler(this.pageHeader_Format);
             // 
             // reportFooter1
             // 
