@@ -127,7 +127,8 @@ namespace CyteTra.AMB.Report.Raporlar
 		
 		private void reportHeader1_Format(object sender, System.EventArgs e)
 		{
-
+			lblOkulBaslik.Text					= this.okulBilg.Baslik;
+			this.loadResources();
 		}
 		#endregion
 
