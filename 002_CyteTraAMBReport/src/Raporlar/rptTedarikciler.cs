@@ -103,7 +103,7 @@ namespace CyteTra.AMB.Report.Raporlar
             lblAdres.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("Kantin_Adres");
             lblTelefon.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("Kantin_Telefon");
             lblVergiDairesi.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("Kantin_VergiDairesi");
-            lblVergiNo.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("Kantin_VergiNo");
+            lbVergiNo.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("Kantin_VergiNo");
             lblAciklama.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("Kantin_Aciklama");
             lblTedarikciListe.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("Kantin_TedarikciListe");
         }
@@ -170,6 +170,7 @@ namespace CyteTra.AMB.Report.Raporlar
             this.lblTedarikciListe = new DataDynamics.ActiveReports.Label();
             this.lblOkulBaslik = new DataDynamics.ActiveReports.Label();
             this.lbVergiNo = new DataDynamics.ActiveReports.Label();
+            this.lblAciklama = new DataDynamics.ActiveReports.Label();
             this.detail = new DataDynamics.ActiveReports.Detail();
             this.txtTedarikciKodu = new DataDynamics.ActiveReports.TextBox();
             this.txtAdres = new DataDynamics.ActiveReports.TextBox();
