@@ -69,15 +69,21 @@ namespace CyteTra.RHB.Report.Raporlar
             switch (options.IstatistikTipi)
             {
                 case RehberlikIstatistikTipleri.GorusmeNedeni:
-                    lblSinifAdi.Visible = false;
-                    lblGorusmeNedeni.Location = lblSinifAdi.Location;
-                    lblGorusmeNedeni.Width += lblSinifAdi.Width;
+                    if (lblSinifAdi.Visible)
+                    {
+                        lblSinifAdi.Visible = false;
+                        lblGorusmeNedeni.Location = lblSinifAdi.Location;
+                        lblGorusmeNedeni.Width += lblSinifAdi.Width;
+                    }
                     break;
                 case RehberlikIstatistikTipleri.Sinif:
-                    lblGorusmeNedeni.Visible = false;
-                    lblSinifAdi.Width += lblGorusmeNedeni.Width / 2;
-                    lblGorusmeSayisi.Location = new System.Drawing.PointF(lblGorusmeSayisi.Location.X - (lblGorusmeNedeni.Width / 2), lblGorusmeSayisi.Location.Y);
-                    lblGorusmeSayisi.Width += lblGorusmeNedeni.Width / 2;
+                    if (lblGorusmeNedeni.Visible)
+                    {
+                        lblGorusmeNedeni.Visible = false;
+                        lblSinifAdi.Width += lblGorusmeNedeni.Width / 2;
+                        lblGorusmeSayisi.Location = new System.Drawing.PointF(lblGorusmeSayisi.Location.X - (lblGorusmeNedeni.Width / 2), lblGorusmeSayisi.Location.Y);
+                        lblGorusmeSayisi.Width += lblGorusmeNedeni.Width / 2;
+                    }
                     break;
             }
 
@@ -120,9 +126,12 @@ namespace CyteTra.RHB.Report.Raporlar
             switch (this.options.IstatistikTipi)
             {
                 case RehberlikIstatistikTipleri.GorusmeNedeni:
-                    txtSinif.Visible = false;
-                    txtGorusmeNedeni.Location = txtSinif.Location;
-                    txtGorusmeNedeni.Width += txtSinif.Width;
+                    if (txtSinif.Visible)
+                    {
+                        txtSinif.Visible = false;
+                        txtGorusmeNedeni.Location = txtSinif.Location;
+                        txtGorusmeNedeni.Width += txtSinif.Width;
+                    }
                     if (Fields["GorusmeNedeni"].Value != DBNull.Value)
                         txtGorusmeNedeni.Text = Fields["GorusmeNedeni"].Value.ToString();
                     else
@@ -133,10 +142,13 @@ namespace CyteTra.RHB.Report.Raporlar
                         txtGorusmeSayisi.Text = "";
                     break;
                 case RehberlikIstatistikTipleri.Sinif:
-                    txtGorusmeNedeni.Visible = false;
-                    txtSinif.Width += lblGorusmeNedeni.Width / 2;
-                    txtGorusmeSayisi.Location = new System.Drawing.PointF(txtGorusmeSayisi.Location.X - (txtGorusmeNedeni.Width / 2), txtGorusmeSayisi.Location.Y);
-                    txtGorusmeSayisi.Width += txtGorusmeNedeni.Width / 2;
+                    if (txtGorusmeNedeni.Visible)
+                    {
+                        txtGorusmeNedeni.Visible = false;
+                        txtSinif.Width += lblGorusmeNedeni.Width / 2;
+                        txtGorusmeSayisi.Location = new System.Drawing.PointF(txtGorusmeSayisi.Location.X - (txtGorusmeNedeni.Width / 2), txtGorusmeSayisi.Location.Y);
+                        txtGorusmeSayisi.Width += txtGorusmeNedeni.Width / 2;
+                    }
                     if (Fields["SinifAdi"].Value != DBNull.Value)
                         txtSinif.Text = Fields["SinifAdi"].Value.ToString();
                     else
