@@ -1050,7 +1050,7 @@ namespace CyteTra.RHB.Report.Raporlar
             this.PageSettings.Orientation = DataDynamics.ActiveReports.Document.PageOrientation.Landscape;
             this.PageSettings.PaperHeight = 11F;
             this.PageSettings.PaperWidth = 8.5F;
-            this.PrintWidth = 11.08332F;
+            this.PrintWidth = 10.5625F;
             this.Sections.Add(this.reportHeader1);
             this.Sections.Add(this.detail);
             this.Sections.Add(this.reportFooter1);
