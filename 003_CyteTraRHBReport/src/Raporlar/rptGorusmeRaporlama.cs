@@ -141,7 +141,7 @@ namespace CyteTra.RHB.Report.Raporlar
             label1.Text = getResourceValue("Rehberlik_SevkDetaylari_EkGorusmeNedeni");
             label4.Text = getResourceValue("MezuniyetDurumuBildirmeBelgesi_rpt_OgrenciAdSoyad");
             lbGorusmeTarihiSaati.Text = getResourceValue("Rehberlik_GorusmeDetaylari_GorusmeTarihiSaati");
-            textBox3.Text = getResourceValue("Rehberlik_OgrenciFihrist_NumarasiSinifi");
+            label2.Text = getResourceValue("Rehberlik_OgrenciFihrist_NumarasiSinifi");
             lbGizliMi.Text = getResourceValue("Rehberlik_GorusmeDetaylari_GizliMi");
             lbGorusmeDurumu.Text = getResourceValue("Rehberlik_GorusmeDetaylari_GorusmeDurumu");
             lbOgrenciGorusmeListesi.Text = getResourceValue("Rehberlik_GorusmeIstatistikleri_mn_Baslik");
