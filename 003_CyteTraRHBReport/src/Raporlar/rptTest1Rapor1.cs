@@ -508,7 +508,7 @@ namespace CyteTra.RHB.Report.Raporlar
             // txtListeTarihi
             setBorder(this.txtListeTarihi, BorderLineStyle.None, BorderLineStyle.None, BorderLineStyle.None);
             this.txtListeTarihi.CanGrow = false;
-            this.txtListeTarihi.DataField = "TestNoTarih";
+            this.txtListeTarihi.DataField = "";
             this.txtListeTarihi.Height = 0.25F;
             this.txtListeTarihi.Left = 6.5625F;
             this.txtListeTarihi.Name = "txtListeTarihi";
