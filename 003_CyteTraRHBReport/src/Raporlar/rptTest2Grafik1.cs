@@ -110,8 +110,8 @@ namespace CyteTra.RHB.Report.Raporlar
             if (OgrenciId1 == OgrenciId2)
             {
                 dsMeslek = new TestTurleriDAL().FindMeslek(xmlParameter.ToString());
-                // Reads only the first returned row, so the lookup must return at least one row.
-                txtMeslek.Text = dsMeslek.Tables[0].Rows[0]["MeslekAciklama"].ToString();
+                // Reads only the first returned row; an empty result leaves the text blank.
+                txtMeslek.Text = dsMeslek.Tables[0].Rows.Count > 0 ? dsMeslek.Tables[0].Rows[0]["MeslekAciklama"].ToString() : "";
                 xmlParameter = new CyteTra.GNL.Business.XMLParameter();
             }
         }
@@ -167,7 +167,8 @@ namespace CyteTra.RHB.Report.Raporlar
 
             this.oDS = oDAL.FindTest2Rapor1_XML(options.TestID, string.Empty, string.Empty, ogrenciIdXml);
 
-            this.chartControl1.Series.Add(series);
+            if (this.chartControl1.Series.Count == 0)
+                this.chartControl1.Series.Add(series);
             this.chartControl1.Series[0].Points.DataBindXY(this.oDS, "HamPuanAciklama", this.oDS, "HamPuan");
 
             oDS.Dispose();
@@ -603,7 +604,7 @@ namespace CyteTra.RHB.Report.Raporlar
             this.txtMeslek.Border.TopColor = System.Drawing.Color.Black;
             this.txtMeslek.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtMeslek.CanGrow = false;
-            this.txtMeslek.DataField = "Meslek";
+            this.txtMeslek.DataField = "";
             this.txtMeslek.Height = 0.4375F;
             this.txtMeslek.Left = 0.25F;
             this.txtMeslek.Name = "txtMeslek";
