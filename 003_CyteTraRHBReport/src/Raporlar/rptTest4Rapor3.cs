@@ -481,7 +481,7 @@ namespace CyteTra.RHB.Report.Raporlar
             this.txtListeTarihi.Border.TopColor = System.Drawing.Color.Black;
             this.txtListeTarihi.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtListeTarihi.CanGrow = false;
-            this.txtListeTarihi.DataField = "TestNoTarih";
+            this.txtListeTarihi.DataField = "";
             this.txtListeTarihi.Height = 0.25F;
             this.txtListeTarihi.Left = 7F;
             this.txtListeTarihi.Name = "txtListeTarihi";
