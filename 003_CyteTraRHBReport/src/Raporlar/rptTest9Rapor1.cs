@@ -180,12 +180,12 @@ namespace CyteTra.RHB.Report.Raporlar
             textBox106.Text = siraNo.ToString() + " .";
             
             Int32 i = 1;
-            // Walks the detail controls in collection order. The counter i advances only when the
-            // box named textBoxD plus i is found, so the boxes must appear in numeric order. A gap
-            // or an out-of-order entry stops every later box from matching.
+            // Walks the detail controls in collection order. The counter i advances on every box
+            // whose name starts with textBoxD, so the boxes number 1, 2, 3 in the order the
+            // collection holds them (the 38th box is named textBoxD39).
             foreach (ARControl aRControl1 in detail.Controls) //Donem Kodlarının Set Edilmesi
             {
-                if (aRControl1 is DataDynamics.ActiveReports.TextBox && ((aRControl1 as DataDynamics.ActiveReports.TextBox).Name == ("textBoxD" + i.ToString())))
+                if (aRControl1 is DataDynamics.ActiveReports.TextBox && (aRControl1 as DataDynamics.ActiveReports.TextBox).Name.StartsWith("textBoxD"))
                 {
                     // N1 is checked first, then N2, then N3, so a box number repeated across
                     // fields gets the higher-priority mark. For example, N1="4", N2="12" and
@@ -208,8 +208,8 @@ namespace CyteTra.RHB.Report.Raporlar
                     {
                         (aRControl1 as DataDynamics.ActiveReports.TextBox).Text = "";
                     }
-                    // Advanced only after a match, which keeps i equal to the number of the next
-                    // expected box.
+                    // Advanced only after a match, which keeps i equal to the position of the next
+                    // box.
                     i++;
                 }
             }
@@ -227,22 +227,22 @@ namespace CyteTra.RHB.Report.Raporlar
             label10.Text = sayfaNo.ToString();
             lblOkulBaslik.Text = okulBilg.Baslik;
             Int32 i=1;
-            // Uses the same ordered name match as detail_Format, this time on textBoxO1, textBoxO2
-            // and so on in the page header.
+            // Uses the same positional match as detail_Format, this time on the textBoxO boxes
+            // in the page header.
             foreach (ARControl aRControl1 in pageHeader1.Controls) // Testi Alan Ogrencilerin Bilgilerinin Getirilmesi
             {
-                if (aRControl1 is DataDynamics.ActiveReports.TextBox && ((aRControl1 as DataDynamics.ActiveReports.TextBox).Name == ("textBoxO"+i.ToString())))
+                if (aRControl1 is DataDynamics.ActiveReports.TextBox && (aRControl1 as DataDynamics.ActiveReports.TextBox).Name.StartsWith("textBoxO"))
                 {
                     // Runs once for every matched box on every page, using the TestID of the
                     // record current when the header is formatted. The result's first table is
                     // taken as one row per student, in the order the query returns.
                     System.Data.DataSet ds = new OgrenciSecimleriDAL().FindForTestID(Fields["TestID"].Value.ToString());
+                    (aRControl1 as DataDynamics.ActiveReports.TextBox).Text = "";
                     for (Int32 j = 0; j < ds.Tables[0].Rows.Count; j++)
                     {
                         // Box i takes the AdiSoyadi value from row i-1 only when i is no greater
                         // than the row count. With 3 rows, O1 to O3 get the three names, while O4
-                        // and later boxes keep the text they already had. With 0 rows no box is
-                        // written.
+                        // and later boxes are left empty. With 0 rows every box is left empty.
                         if (i<(ds.Tables[0].Rows.Count+1))
                         (aRControl1 as DataDynamics.ActiveReports.TextBox).Text = ds.Tables[0].Rows[i - 1]["AdiSoyadi"].ToString();
                     }
