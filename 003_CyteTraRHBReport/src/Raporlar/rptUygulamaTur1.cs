@@ -245,6 +245,7 @@ namespace CyteTra.RHB.Report.Raporlar
             this.lbYonerge1});
       this.pageHeader1.Height = 1.8125F;
       this.pageHeader1.Name = "pageHeader1";
+      this.pageHeader1.Format += new System.EventHandler(this.pageHeader_Format);
       // 
       // txtTestTuru
       // 
