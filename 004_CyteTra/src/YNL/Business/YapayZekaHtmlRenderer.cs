@@ -156,7 +156,7 @@ namespace CyteTra.YNL.Business
             List<CourseStat> list = new List<CourseStat>(bestYear.courses);
             list.Sort(delegate (CourseStat a, CourseStat b)
             {
-                return string.Compare(a.name, b.name, StringComparison.OrdinalIgnoreCase);
+                return string.Compare(a != null ? a.name : null, b != null ? b.name : null, StringComparison.OrdinalIgnoreCase);
             });
 
             StringBuilder sb = new StringBuilder();
