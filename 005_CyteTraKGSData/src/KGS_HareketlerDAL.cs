@@ -183,10 +183,10 @@ namespace CyteTra.KGS.Data
             try
             {
                 DateTime Kullanim = Convert.ToDateTime(Tarih);
-                DbCommand cmd = this.GetStoredProcCommand(PROCEDURE_SAVE);
-                this.AddInParameter(cmd, FIELD_HAREKETID, System.Data.DbType.String, null);
-                this.AddInParameter(cmd, FIELD_KARTNUMARASI, System.Data.DbType.String, KartNo);
-                this.AddInParameter(cmd, FIELD_KULLANIMZAMANI, DbType.DateTime, Kullanim);
+                DbCommand cmd = this.GetStoredProcCommand(PROCEDURE_SAVE_GECIS);
+                this.AddInParameter(cmd, FIELD_GECISID, System.Data.DbType.String, null);
+                this.AddInParameter(cmd, FIELD_KARTNO, System.Data.DbType.String, KartNo);
+                this.AddInParameter(cmd, FIELD_TARIH, DbType.DateTime, Kullanim);
                 this.ExecuteNonQuery(cmd);
                 return true;
             }

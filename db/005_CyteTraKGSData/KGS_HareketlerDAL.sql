@@ -86,9 +86,9 @@ BEGIN
     FROM KGS_Hareketler KH WHERE KH.HareketID = HareketID;
 END //
 
--- save: inserts or updates the pass. A pass given by card number alone (saveGecis: card and time,
--- the key as an IN value, NULL; the only caller) is put on the card's owner: the teacher, else the
--- student's place in the latest class.
+-- save: inserts or updates the pass. A pass given by card number alone (PRC_KGS_Gecisler_Save's:
+-- card and time, the key NULL) is put on the card's owner: the teacher, else the student's place in
+-- the latest class.
 CREATE PROCEDURE PRC_KGS_Hareketler_Save(IN HareketID CHAR(36), IN OgrenciSeviyeID CHAR(36), IN KullanimZamani DATETIME,
   IN IstasyonID CHAR(36), IN OgretmenID CHAR(36), IN KartNumarasi VARCHAR(50))
 BEGIN
@@ -110,12 +110,11 @@ BEGIN
     OgretmenID = VALUES(OgretmenID), IstasyonID = VALUES(IstasyonID), KartNumarasi = VALUES(KartNumarasi);
 END //
 
--- PRC_KGS_Gecisler_Save (named as PROCEDURE_SAVE_GECIS, which no method calls): a pass by card
--- number and time, as saveGecis writes it.
-CREATE PROCEDURE PRC_KGS_Gecisler_Save(IN KartNo VARCHAR(50), IN Tarih DATETIME)
+-- PRC_KGS_Gecisler_Save (saveGecis, the card reader service's pass): a pass by card number and
+-- time (GecisID NULL: a new key).
+CREATE PROCEDURE PRC_KGS_Gecisler_Save(IN GecisID CHAR(36), IN KartNo VARCHAR(50), IN Tarih DATETIME)
 BEGIN
-  DECLARE yeni CHAR(36) DEFAULT NULL;
-  CALL PRC_KGS_Hareketler_Save(yeni, NULL, Tarih, NULL, NULL, KartNo);
+  CALL PRC_KGS_Hareketler_Save(GecisID, NULL, Tarih, NULL, NULL, KartNo);
 END //
 
 CREATE PROCEDURE PRC_KGS_Hareketler_Delete(IN HareketID CHAR(36))
