@@ -84,10 +84,9 @@ namespace CyteTra.SNV.Data
         /// </summary>
         private string GetHazirSinavlarConnectionString()
         {
-            // Any exception in this block is swallowed and the method returns the fixed fallback
-            // string at the end. Examples are a missing "CyteTra" entry, where ConnectionStrings
-            // returns null so ToString throws, or a malformed base string. An empty base string
-            // reaches the same fallback.
+            // Any exception in this block is rethrown as an InvalidOperationException. Examples
+            // are a missing "CyteTra" entry, where ConnectionStrings returns null so ToString
+            // throws, or a malformed base string. An empty base string also throws.
             try
             {
                 string baseConnectionString = null;
@@ -124,19 +123,18 @@ namespace CyteTra.SNV.Data
                 {
                     // Example: a base string with Database=School1 comes back with Initial
                     // Catalog=HAZIRSINAVLAR_ and every other key unchanged. The builder throws
-                    // ArgumentException on a malformed string, which the catch absorbs.
+                    // ArgumentException on a malformed string, which the catch wraps and rethrows.
                     SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(baseConnectionString);
                     builder.InitialCatalog = "HAZIRSINAVLAR_";
                     return builder.ConnectionString;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                // Fallback
+                throw new InvalidOperationException("HAZIRSINAVLAR_ connection string could not be built.", ex);
             }
 
-            // Default fallback
-            return "Server=sql.example\\DRAVITOR;Database=HAZIRSINAVLAR_;Integrated Security=False;User ID=sa;Password=<password>;";
+            throw new InvalidOperationException("HAZIRSINAVLAR_ connection string could not be built: base connection string is empty.");
         }
 
         /// <summary>
@@ -195,7 +193,7 @@ namespace CyteTra.SNV.Data
             AddInParameter(dbCommand, FIELD_TALEPEDENKULLANICIADI, DbType.String, parameterArray[FIELD_TALEPEDENKULLANICIADI] != null ? parameterArray[FIELD_TALEPEDENKULLANICIADI].ToString() : string.Empty);
             AddInParameter(dbCommand, FIELD_OKULADI, DbType.String, parameterArray[FIELD_OKULADI] != null ? parameterArray[FIELD_OKULADI].ToString() : string.Empty);
             // SinavTarihi is optional
-            if (parameterArray[FIELD_SINAVTARIHI] != null)
+            if (parameterArray[FIELD_SINAVTARIHI] != null && parameterArray[FIELD_SINAVTARIHI] != DBNull.Value && !string.IsNullOrEmpty(parameterArray[FIELD_SINAVTARIHI].ToString()))
                 AddInParameter(dbCommand, FIELD_SINAVTARIHI, DbType.DateTime, Convert.ToDateTime(parameterArray[FIELD_SINAVTARIHI]));
             else
                 AddInParameter(dbCommand, FIELD_SINAVTARIHI, DbType.DateTime, null);
