@@ -81,9 +81,8 @@ namespace CyteTra.SNV.Data
         /// </summary>
         internal static string GetHazirSinavlarConnectionString()
         {
-            // Any exception lands in the empty catch and falls through to the fixed string at the
-            // end. Examples are a malformed connection string, or a missing configuration entry
-            // whose ToString call fails on null.
+            // Any exception is passed on to the caller. Examples are a malformed connection
+            // string, or a missing configuration entry whose ToString call fails on null.
             try
             {
                 string baseConnectionString = null;
@@ -119,7 +118,7 @@ namespace CyteTra.SNV.Data
                     return builder.ConnectionString;
                 }
             }
-            catch { }
+            catch { throw; }
 
             // Fallback: Mevcut hardcoded değer
             return "Server=db.example\\INSTANCE;Database=HAZIRSINAVLAR_;Integrated Security=False;User ID=<user>;Password=<password>;";
@@ -357,9 +356,8 @@ namespace CyteTra.SNV.Data
             }
             catch (Exception)
             {
-                // Any failure, including a database error, is reported as null, the same as no
-                // match.
-                return null;
+                // A database error is passed on to the caller rather than reported as no match.
+                throw;
             }
         }
 
@@ -386,8 +384,8 @@ namespace CyteTra.SNV.Data
             }
             catch (Exception)
             {
-                // Errors also yield false, so a failed query looks the same as no record.
-                return false;
+                // Errors are passed on, so a failed query is not mistaken for no record.
+                throw;
             }
         }
     }
