@@ -221,7 +221,7 @@ namespace CyteTra.SNV.Data
             // caller's other writes.
             ExecuteNonQuery(command, transaction);
 
-            return GetParameterValue(command, this.FIELD_OPTIKFORMID).ToString();
+            return GetParameterValue(command, this.FIELD_OPTIKFORMDETAYID).ToString();
         }
 
         /// <summary>
