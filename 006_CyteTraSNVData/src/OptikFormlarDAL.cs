@@ -194,9 +194,8 @@ namespace CyteTra.SNV.Data
             ExecuteNonQuery(dbCommand);
             object returnValue = GetParameterValue(dbCommand, "OptikFormID");
 
-            // Only a null object yields -1. A DBNull output value would go on to Convert.ToInt32
-            // and throw InvalidCastException.
-            if (returnValue == null) return -1;
+            // A null object or a DBNull output value yields -1.
+            if (returnValue == null || returnValue == DBNull.Value) return -1;
 
             return Convert.ToInt32(returnValue);
         }
