@@ -5,7 +5,8 @@
  * list the rows whose SoruSayisi is positive. Every query is a parameterised SQL string. The
  * list-based queries build an IN clause from numbered placeholders with BuildInClause and bind the
  * matching values with AddInClauseParameters, so both must get the same list and prefix. Each Find
- * method returns null for empty input, for no match and for any exception, so callers cannot tell
+ * method returns null for empty input, for no match and for any exception (the DersID lookup only
+ * for text that is not a Guid), so callers cannot tell
  * these cases apart.
  */
 #region System Namespaces
@@ -109,7 +110,7 @@ namespace CyteTra.SNV.Data
 				if (result != null && result != DBNull.Value)
 					return (Convert.ToInt32(result));
 			}
-			catch { }
+			catch (FormatException) { }
 
 			return (null);
 		}
