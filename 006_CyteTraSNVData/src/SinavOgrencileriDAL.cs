@@ -1040,7 +1040,7 @@ namespace CyteTra.SNV.Data
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("SELECT  DGT.OgrenciDersGrupTanimID ,");
             sb.AppendLine("        CONVERT(NVARCHAR(150), CONVERT(NVARCHAR(50), DGT.GrupAdi) + ' ('");
-            sb.AppendLine("        + CONVERT(NVARCHAR(2), COUNT(*)) + ') ') AS GrupAdi");
+            sb.AppendLine("        + CONVERT(NVARCHAR(10), COUNT(*)) + ') ') AS GrupAdi");
             sb.AppendLine("FROM    SNV_SinavOgrencileri SO");
             sb.AppendLine("        INNER JOIN dbo.SNV_SinavOkullari SS ON SS.SinavOkulID = SO.SinavOkulID");
             sb.AppendLine("        INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = SO.OgrenciSeviyeID");
@@ -1808,6 +1808,7 @@ namespace CyteTra.SNV.Data
             }
             catch
             {
+                throw;
             }
 
             return result;
@@ -1833,6 +1834,7 @@ namespace CyteTra.SNV.Data
             }
             catch
             {
+                throw;
             }
             return null;
         }
