@@ -228,7 +228,7 @@ namespace CyteTra.SNV.Data
             // with the caller's other changes.
             ExecuteNonQuery(dbCommand, transaction);
 
-            return GetParameterValue(dbCommand, FIELD_SINAVYERIPLANID).ToString();
+            return GetParameterValue(dbCommand, FIELD_SINAVPLANID).ToString();
         }
 
         public override string GetDeleteProcedureName
@@ -243,7 +243,7 @@ namespace CyteTra.SNV.Data
 
         public override string GetIDFieldName
         {
-            get { return FIELD_SINAVYERIPLANID; }
+            get { return FIELD_SINAVPLANID; }
         }
 
         public override string GetTableName

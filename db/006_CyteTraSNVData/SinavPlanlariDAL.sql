@@ -16,16 +16,16 @@ BEGIN
     ON DUPLICATE KEY UPDATE SinavID = VALUES(SinavID), SinavYeriPlanID = VALUES(SinavYeriPlanID);
 END //
 
--- base getByID (the DAL's key field is SinavYeriPlanID): the exams' uses of the plan.
-CREATE PROCEDURE PRC_SNV_SinavPlanlari_Get(IN SinavYeriPlanID CHAR(36))
+-- base getByID (the DAL's key field is SinavPlanID): the exam's use of the plan.
+CREATE PROCEDURE PRC_SNV_SinavPlanlari_Get(IN SinavPlanID CHAR(36))
 BEGIN
-  SELECT SP.* FROM SNV_SinavPlanlari SP WHERE SP.SinavYeriPlanID = SinavYeriPlanID;
+  SELECT SP.* FROM SNV_SinavPlanlari SP WHERE SP.SinavPlanID = SinavPlanID;
 END //
 
--- base delete (by SinavYeriPlanID): the plan's uses by exams.
-CREATE PROCEDURE PRC_SNV_SinavPlanlari_Delete(IN SinavYeriPlanID CHAR(36))
+-- base delete (by SinavPlanID): the exam's use of the plan.
+CREATE PROCEDURE PRC_SNV_SinavPlanlari_Delete(IN SinavPlanID CHAR(36))
 BEGIN
-  DELETE FROM SNV_SinavPlanlari WHERE SNV_SinavPlanlari.SinavYeriPlanID = SinavYeriPlanID;
+  DELETE FROM SNV_SinavPlanlari WHERE SNV_SinavPlanlari.SinavPlanID = SinavPlanID;
 END //
 
 -- Find: every exam's plans with the plan's name.
