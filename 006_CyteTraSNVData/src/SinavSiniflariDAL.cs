@@ -239,13 +239,13 @@ namespace CyteTra.SNV.Data
         }
      
         /// <summary>
-        /// Returns the SinavSinifID of the first row that FindBySinavId gives for the exam, in
+        /// Returns the SinavSinifID of the first row with no MekanID that FindBySinavId gives for the exam, in
         /// SinifKodu then SinavTarihi order, read through GetValue; a null DataSet, no table or no
         /// rows yields an empty string.
         /// </summary>
         public string FindSinavSinifIdForMekanIdIsNull(string sinavId, DbTransaction dbtransaction = null)
         {
-            DataSet ds = FindBySinavId(sinavId, dbtransaction, false);
+            DataSet ds = FindBySinavId(sinavId, dbtransaction, true);
 
             if (ds == null)
                 return string.Empty;
