@@ -99,7 +99,7 @@ namespace CyteTra.SNV.Data
             // label shows 'Atanmamış' inside the parentheses instead.
             sb.AppendLine("ISNULL( ");
             // FOR XML PATH('') concatenates ', ' plus each room description, in alphabetical
-            // order, and STUFF then deletes the first character, which is the leading comma. For
+            // order, and STUFF then deletes the first two characters, the leading comma and space. For
             // example, rooms 'B' and 'A' give ', A, B' before STUFF.
             sb.AppendLine("STUFF(( SELECT  ', ' + MekanAciklama");
             sb.AppendLine("FROM    dbo.SNV_SinavYeriPlanMekanlari T1");
@@ -109,7 +109,7 @@ namespace CyteTra.SNV.Data
             sb.AppendLine("ORDER BY T3.MekanAciklama");
             sb.AppendLine("FOR");
             sb.AppendLine("XML PATH('')");
-            sb.AppendLine("), 1, 1, '')");
+            sb.AppendLine("), 1, 2, '')");
             sb.AppendLine(",'Atanmamış')+ ')'");
             sb.AppendLine("AS PlanAciklama");
             sb.AppendLine("FROM    SNV_SinavYeriPlanlari SYP");
