@@ -437,7 +437,7 @@ namespace CyteTra.SNV.Data
 
             str.AppendLine("EXEC sp_xml_removedocument @hDoc ");
 
-            str.AppendLine("SELECT  @SinavID SinavID ,");
+            str.AppendLine("SELECT DISTINCT @SinavID SinavID ,");
             str.AppendLine("        OO.OkulOgretmenID");
             str.AppendLine("INTO    #Ogretmenler");
             str.AppendLine("FROM    dbo.GNL_OgrenciDersGrupTanimlari ODGT");
