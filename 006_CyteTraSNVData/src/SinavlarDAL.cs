@@ -698,8 +698,8 @@ namespace CyteTra.SNV.Data
         {
             // Returns exam columns together with the type name, the teacher's KisiID and "Adi
             // Soyadi" name, and the level code. The inner joins drop any exam whose type, teacher,
-            // person or level row is missing. Rows are filtered by school, teacher, type and
-            // level, oldest SinavTarihi first.
+            // person or level row is missing. Rows are filtered by school, teacher, school year,
+            // type and level, oldest SinavTarihi first.
             StringBuilder StrSql = new StringBuilder();
             StrSql.AppendLine("SELECT SinavID, S.OkulID, SinavUygulamaSekliID, KitapcikTurID, SoruNumaralandirmaBicimleriID, EgitimYilID, ");
             StrSql.AppendLine("SinavKodu, SinavAciklamasi, SinavTarihi, SinavBitisTarihi, SinavSuresi, KitapcikSayisi, ");
@@ -713,7 +713,7 @@ namespace CyteTra.SNV.Data
             StrSql.AppendLine("INNER JOIN GNL_Kisiler GK ON GK.KisiID = OO.OgretmenID ");
             StrSql.AppendLine("INNER JOIN GNL_Seviyeler SV ON SV.SeviyeID=S.SeviyeID ");
 
-            StrSql.AppendLine("WHERE S.OkulID = @OkulID AND S.OkulOgretmenID = @OkulOgretmenID ");
+            StrSql.AppendLine("WHERE S.OkulID = @OkulID AND S.OkulOgretmenID = @OkulOgretmenID AND S.EgitimYilID = @EgitimYilID ");
             StrSql.AppendLine("AND S.SinavTurID = @SinavTurID ");
             StrSql.AppendLine("AND S.SeviyeID = @SeviyeID ORDER BY S.SinavTarihi ");
 
