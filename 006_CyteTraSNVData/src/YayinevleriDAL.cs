@@ -51,8 +51,8 @@ namespace CyteTra.SNV.Data
         /// </summary>
         private string GetHazirSinavlarConnectionString()
         {
-            // Any exception in this block, and an empty base string, lead to the fixed fallback
-            // string returned at the end.
+            // An empty base string leads to the fixed fallback string returned at the end; any
+            // exception in this block is passed on to the caller.
             try
             {
                 string baseConnectionString = null;
@@ -91,7 +91,7 @@ namespace CyteTra.SNV.Data
             }
             catch
             {
-                // Fallback
+                throw;
             }
 
             // Default fallback
