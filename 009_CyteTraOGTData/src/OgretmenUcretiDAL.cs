@@ -440,8 +440,8 @@ namespace CyteTra.OGT.Data
         public IList<string> FindDersYiliIdsForKurumEgitimYili(string kurumId, int egitimYilId)
         {
             var list = new List<string>();
-            // Invalid input or any query error gives an empty list rather than an exception.
-            // SaveUcretVeAylikTarihce then updates only its primary DersYiliID.
+            // Invalid input gives an empty list, and a query error is passed on to the caller.
+            // With an empty list SaveUcretVeAylikTarihce updates only its primary DersYiliID.
             if (string.IsNullOrEmpty(kurumId) || egitimYilId <= 0)
                 return list;
             try
@@ -467,7 +467,7 @@ namespace CyteTra.OGT.Data
                     }
                 }
             }
-            catch { }
+            catch { throw; }
             return list;
         }
 
