@@ -17,19 +17,27 @@ BEGIN
   INSERT INTO SB_Kelimeler (KelimeID, Kelime) VALUES (KelimeID, Kelime) ON DUPLICATE KEY UPDATE Kelime = VALUES(Kelime);
 END //
 
--- Save(xmlDoc): <...Kelime=".."/>: each listed word not known yet is added.
+-- Save(xmlDoc): <...Kelime=".." KelimeninSorudakiSayisi=".."/>: each listed word not known yet is
+-- added; each listed word's key and count go back (SoruKelimeleri links them to the question).
 CREATE PROCEDURE PRC_SB_Kelimeler_Save_Xml(IN XMLData LONGTEXT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(XMLData, 'count(//*[@Kelime])');
   DECLARE i INT DEFAULT 1;
   DECLARE k VARCHAR(200);
+  CREATE OR REPLACE TEMPORARY TABLE TmpKelimeSayilari (Kelime VARCHAR(200), KelimeninSorudakiSayisi INT);
   WHILE i <= n DO
     SET k = ExtractValue(XMLData, CONCAT('//*[@Kelime][', i, ']/@Kelime'));
     IF k <> '' AND NOT EXISTS (SELECT 1 FROM SB_Kelimeler X WHERE X.Kelime = k) THEN
       INSERT INTO SB_Kelimeler (KelimeID, Kelime) VALUES (UUID(), k);
     END IF;
+    IF k <> '' THEN
+      INSERT INTO TmpKelimeSayilari VALUES (k, NULLIF(ExtractValue(XMLData, CONCAT('//*[@Kelime][', i, ']/@KelimeninSorudakiSayisi')), ''));
+    END IF;
     SET i = i + 1;
   END WHILE;
+  SELECT (SELECT X.KelimeID FROM SB_Kelimeler X WHERE X.Kelime = T.Kelime LIMIT 1) AS KelimeID, T.KelimeninSorudakiSayisi
+    FROM TmpKelimeSayilari T;
+  DROP TEMPORARY TABLE TmpKelimeSayilari;
 END //
 
 -- base getByID.

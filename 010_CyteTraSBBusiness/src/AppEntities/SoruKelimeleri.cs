@@ -279,6 +279,7 @@ namespace CyteTra.SB.Business.AppEntities
                 foreach (object cozumlenmi in cozumlenmis)
                 {
                     string tmpCozumlenmi = (string)cozumlenmi;
+                    cozumlenen.Add(tmpCozumlenmi);
                 }
                 cozumlenenList = cozumlenen;
                 cozumlenemeyenList = cozumlenemeyen;
