@@ -112,6 +112,7 @@ namespace CyteTra.SB.Business
                 catch
                 {
                     transaction.Rollback();
+                    throw;
                 }
             }
         }
