@@ -102,9 +102,10 @@ namespace CyteTra.SB.Business
             }
             this.DosyaAdi = dataRow[DAL.FIELD_DOSYAADI].ToString();
             this.DosyaUzantisi = dataRow[DAL.FIELD_DOSYAUZANTISI].ToString();
-            // The date is turned into text and parsed back: DBNull gives "" and so null. The
-            // default text form drops milliseconds, so 10:15:30.500 comes back as 10:15:30.
-            this.YuklemeTarihi = TryParse(dataRow[DAL.FIELD_YUKLEMETARIHI].ToString());
+            // A DateTime value is taken as is, keeping milliseconds; anything else is turned into
+            // text and parsed: DBNull gives "" and so null.
+            object yuklemeTarihiDegeri = dataRow[DAL.FIELD_YUKLEMETARIHI];
+            this.YuklemeTarihi = yuklemeTarihiDegeri is DateTime ? (Nullable<DateTime>)(DateTime)yuklemeTarihiDegeri : TryParse(yuklemeTarihiDegeri.ToString());
             // Convert.ToBoolean on a string accepts only "True" or "False" (any case); DBNull
             // gives "" and throws FormatException.
             this.IsAktif = Convert.ToBoolean(dataRow[DAL.FIELD_ISAKTIF].ToString());
