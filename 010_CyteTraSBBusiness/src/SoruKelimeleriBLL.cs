@@ -117,9 +117,9 @@ namespace CyteTra.SB.Business
                 }
             }
 
-            // Line breaks are removed without putting a space in their place. Each pair of spaces
+            // Line breaks are replaced by a space. Each pair of spaces
             // becomes one in a single pass, so a run of four spaces shrinks to two, not one.
-            cumleler = cumleler.Replace("\r\n", "").Replace("  ", " ").Trim();
+            cumleler = cumleler.Replace("\r\n", " ").Replace("  ", " ").Trim();
 
             // The old keyword rows are deleted first and in the same transaction, so if the caller
             // rolls back, they return along with everything else.
