@@ -578,7 +578,7 @@ namespace CyteTra.SB.Business
 			relpath = relpath.Replace('\\','/');
 			// If relpath contains the base path, everything before it is dropped. With base
 			// "/upload", "site/upload/a.png" becomes "/upload/a.png".
-			if(relpath.IndexOf(path) > -1)
+			if(path != "/" && relpath.IndexOf(path) > -1)
 			{
 				relpath = relpath.Substring(relpath.IndexOf(path));
 			}
