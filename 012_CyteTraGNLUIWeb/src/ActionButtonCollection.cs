@@ -119,7 +119,7 @@ namespace CyteTra.GNL.UI.Web
 			}
 			set
 			{
-				hashValues[oKey] = value ;
+				this.Add(oKey, value);
 			}
 		}
 
