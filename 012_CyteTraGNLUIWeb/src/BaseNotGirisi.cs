@@ -337,8 +337,8 @@ namespace CyteTra.GNL.UI.Web
         {
             var allowNewRecord = false;
             var dmpage = Page as MainPage;
-            var authorizationPageUrl = dmpage.AuthorizationPageUrl;
-            var authorization = dmpage.Authorization;
+            var authorizationPageUrl = dmpage != null ? dmpage.AuthorizationPageUrl : null;
+            var authorization = dmpage != null ? dmpage.Authorization : null;
             if (authorization != null)
             {
                 var isAuthorizationPossible = true;
@@ -425,6 +425,8 @@ namespace CyteTra.GNL.UI.Web
         {
             var contentPlaceHolder = findContentPlaceHolder(this);
 
+            if (contentPlaceHolder == null)
+                return false;
             var validatorId = string.IsNullOrEmpty(id) ? "vldResult" : id;
             var validatorControl = contentPlaceHolder.Controls.OfType<CustomValidator>().FirstOrDefault(q => q.ID == validatorId);
             if (validatorControl != null)
@@ -457,6 +459,8 @@ namespace CyteTra.GNL.UI.Web
         bRadButton getSaveButton()
         {
             var contentPlaceHolder = findContentPlaceHolder(this);
+            if (contentPlaceHolder == null)
+                return null;
             var saveButton = contentPlaceHolder.Controls.OfType<bRadButton>().FirstOrDefault(q => q.AuthorizationButtonGroup == AuthorizationButtonGroup && q.Type == ActionBarButtonType.Save);
             if (saveButton != null)
                 return saveButton;
@@ -483,8 +487,10 @@ namespace CyteTra.GNL.UI.Web
 
         ContentPlaceHolder findContentPlaceHolder(Control control)
         {
+            if (control.Parent == null)
+                return null;
             var contentPlaceHolder = control.Parent as ContentPlaceHolder;
-            while (contentPlaceHolder == null)
+            if (contentPlaceHolder == null)
             {
                 contentPlaceHolder = findContentPlaceHolder(control.Parent);
             }
@@ -497,7 +503,7 @@ namespace CyteTra.GNL.UI.Web
         public bDateAndTimePicker()
 		{
             this.MinDate = new DateTime(1900, 1, 1);
-            this.MaxDate = new DateTime(2020, 1, 1);
+            this.MaxDate = DateTime.MaxValue;
 
             this.DateInput.SkinsPath = "~/App_Themes/_Skins/input";
             this.DateInput.Skin = "default";
@@ -590,6 +596,8 @@ namespace CyteTra.GNL.UI.Web
         {
             var contentPlaceHolder = findContentPlaceHolder(this);
             var saveButton = default(bRadButton);
+            if (contentPlaceHolder == null)
+                return saveButton;
 
             foreach (Control control in contentPlaceHolder.Controls)
             {
@@ -621,8 +629,10 @@ namespace CyteTra.GNL.UI.Web
 
         ContentPlaceHolder findContentPlaceHolder(Control control)
         {
+            if (control.Parent == null)
+                return null;
             var contentPlaceHolder = control.Parent as ContentPlaceHolder;
-            while (contentPlaceHolder == null)
+            if (contentPlaceHolder == null)
             {
                 contentPlaceHolder = findContentPlaceHolder(control.Parent);
             }
