@@ -118,8 +118,9 @@ namespace CyteTra.GNL.UI.Web
         {
             string str = "";
 
-            // Reads the field that the Position setter writes, not ViewState; Absolute gives
+            // Reads the position kept in ViewState through the Position property; Absolute gives
             // absolute, Relative gives relative, and any other value gives static.
+            position = Position;
             if (position == bLoadingPanelPosition.Absolute)
             {
                 str = "absolute";
