@@ -73,7 +73,7 @@ namespace CyteTra.GNL.UI.Web
         protected override void OnInit(EventArgs e)
         {
             setAuthorizationPageUrl();
-            if (isAuthorizationPossible())
+            if (isAuthorizationPossible() && CurrentUser != null)
             {
                 if (CheckAuthorization)
                 {
