@@ -177,6 +177,11 @@ namespace CyteTra.GNL.UI.Web
         {
 
 
+            if (Session[SystemUser.SESSIONUSERKEY] == null)
+            {
+                Page.Response.Redirect(FormsAuthentication.LoginUrl);
+                return;
+            }
             System.Threading.Thread.CurrentThread.CurrentUICulture = (System.Globalization.CultureInfo)Session["CultureUI"];
             System.Threading.Thread.CurrentThread.CurrentCulture = (System.Globalization.CultureInfo)Session["Culture"];
 
@@ -198,7 +203,7 @@ namespace CyteTra.GNL.UI.Web
 
 
             // Temayi ayarla
-            if (Request.QueryString["Skin"] != null)
+            if (Request.QueryString["Skin"] != null && Directory.GetDirectories(Server.MapPath("~/App_Themes")).Any(d => string.Equals(Path.GetFileName(d), Request.QueryString["Skin"], StringComparison.OrdinalIgnoreCase)))
             {
                 this.Page.Theme = Request.QueryString["Skin"].ToString();
                 CurrentUser.DefaultSkin = this.Page.Theme;
@@ -244,8 +249,8 @@ namespace CyteTra.GNL.UI.Web
 
 
 
-                base.OnPreInit(e);
             }
+            base.OnPreInit(e);
         }
 
         private void ApplyRadEditorImageManagerPaths()
@@ -403,7 +408,7 @@ namespace CyteTra.GNL.UI.Web
                         foreach (Button item in allButtons)
                         {
                             string ButtonText = item.Text.ToUpper();
-                            string ButtonID = item.ID.ToUpper();
+                            string ButtonID = (item.ID ?? string.Empty).ToUpper();
 
                             if (ButtonText.Contains("KAPAT") || ButtonText.Contains("CLOSE") || ButtonID.Contains("KAPAT") || ButtonID.Contains("CLOSE"))
                             {
@@ -454,7 +459,7 @@ namespace CyteTra.GNL.UI.Web
                         foreach (RadButton item in allRadButtons)
                         {
                             string ButtonText = item.Text.ToUpper();
-                            string ButtonID = item.ID.ToUpper();
+                            string ButtonID = (item.ID ?? string.Empty).ToUpper();
                             if (ButtonText.Contains("KAPAT") || ButtonText.Contains("CLOSE") || ButtonID.Contains("KAPAT") || ButtonID.Contains("CLOSE"))
                             {
                                 item.Visible = false;
@@ -626,7 +631,7 @@ namespace CyteTra.GNL.UI.Web
                 try
                 {
                     MainPage theMainPage = (MainPage)this.Context.Handler;
-                    stackTrace = exception.Message + "\n\n" + parseStackTrace(exception);
+                    stackTrace = HttpUtility.HtmlEncode(exception.Message + "\n\n" + parseStackTrace(exception));
                 }
                 catch { }
                 string message = ResourceManager.getResourceValue("SystemErrorMessage_" + errorMessage.ToString());
@@ -830,7 +835,7 @@ namespace CyteTra.GNL.UI.Web
             string strTemp = string.Empty;
             if (StoreViewStateOnServer)
             {
-                Cache.Add(_ViewStateKey, state, null, System.Web.Caching.Cache.NoAbsoluteExpiration, System.TimeSpan.FromHours(12), System.Web.Caching.CacheItemPriority.Normal, null);
+                Cache.Insert(_ViewStateKey, state, null, System.Web.Caching.Cache.NoAbsoluteExpiration, System.TimeSpan.FromHours(12), System.Web.Caching.CacheItemPriority.Normal, null);
             }
             else
             {
