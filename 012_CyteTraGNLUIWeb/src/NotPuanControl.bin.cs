@@ -130,7 +130,7 @@ namespace CyteTra.GNL.UI.Web
                 }
                 else if (IsDecimalPuan())
                 {
-                    base.Text = Puanlar.ToStringWithDecimals4(val).Replace(',', '.');
+                    base.Text = Puanlar.ToStringWithDecimals4(CyteTra.GNL.Business.Converter.DecimalRound(val, 2)).Replace(',', '.');
                 }
                 else if (IsPuan())
                 {
