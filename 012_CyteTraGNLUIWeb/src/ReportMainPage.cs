@@ -109,7 +109,7 @@ namespace CyteTra.GNL.UI.Web
                 {
                     onaylar = new List<Onay>();
 
-                    string okulIdReportOnayKeyIndexNameKey = CurrentUser.OkulID + Session[SESSION_REPORTNAME].ToString() + SESSION_REPORTONAYSAYISI;
+                    string okulIdReportOnayKeyIndexNameKey = CurrentUser.OkulID + Convert.ToString(Session[SESSION_REPORTNAME]) + SESSION_REPORTONAYSAYISI;
                     string strReportOnaySayisi = "";
                     HttpCookie hpOnaySayisi = Request.Cookies.Get(okulIdReportOnayKeyIndexNameKey);
                     if (hpOnaySayisi != null)
@@ -124,7 +124,7 @@ namespace CyteTra.GNL.UI.Web
 
                     for (int i = 0; i < OnaySayisi; i++)
                     {
-                        string okulIdReportOnayKeyName = CurrentUser.OkulID + Session[SESSION_REPORTNAME].ToString() + SESSION_REPORTONAYLAR + i.ToString();
+                        string okulIdReportOnayKeyName = CurrentUser.OkulID + Convert.ToString(Session[SESSION_REPORTNAME]) + SESSION_REPORTONAYLAR + i.ToString();
                         HttpCookie hp = Request.Cookies.Get(okulIdReportOnayKeyName);
                         if (hp == null)
                             continue;
@@ -156,7 +156,7 @@ namespace CyteTra.GNL.UI.Web
                 //getOrtala from COOKIE 
                 if (Request.Browser.Cookies)
                 {
-                    string okulIdReportOrtalaKeyName = CurrentUser.OkulID + Session[SESSION_REPORTNAME].ToString() + SESSION_REPORTONAYORTALA;
+                    string okulIdReportOrtalaKeyName = CurrentUser.OkulID + Convert.ToString(Session[SESSION_REPORTNAME]) + SESSION_REPORTONAYORTALA;
                     string strOrtala = "";
                     HttpCookie hp = Request.Cookies.Get(okulIdReportOrtalaKeyName);
                     if (hp != null)
