@@ -27,7 +27,7 @@ namespace CyteTra.GNL.UI.Web
             bool isAuthenticated = false;
 
             // verify that the file is an aspx file
-            if (Path.GetExtension(request.Url.AbsolutePath) != ".aspx" && Path.GetExtension(request.Url.AbsolutePath) != ".ascx")
+            if (!string.Equals(Path.GetExtension(request.Url.AbsolutePath), ".aspx", StringComparison.OrdinalIgnoreCase) && !string.Equals(Path.GetExtension(request.Url.AbsolutePath), ".ascx", StringComparison.OrdinalIgnoreCase))
                 return;
 
             // prevent an endless redirection loop
