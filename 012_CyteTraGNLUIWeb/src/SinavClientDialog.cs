@@ -49,11 +49,10 @@ namespace CyteTra.GNL.UI.Web
         {
             if (string.IsNullOrEmpty(message))
                 return string.Empty;
-            message = StripForLegacyAlert(message);
             int ix = message.IndexOf("\n");
             string result = ix >= 0
-                ? Business.ResourceManager.getResourceValue(message.Substring(0, ix)) + message.Substring(ix + 1)
-                : Business.ResourceManager.getResourceValue(message);
+                ? Business.ResourceManager.getResourceValue(StripForLegacyAlert(message.Substring(0, ix).TrimEnd('\r'))) + message.Substring(ix + 1)
+                : Business.ResourceManager.getResourceValue(StripForLegacyAlert(message));
             // The final text is flattened again, since a resource value may itself hold line
             // breaks or quotes.
             return StripForLegacyAlert(result);
