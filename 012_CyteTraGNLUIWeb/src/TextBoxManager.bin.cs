@@ -5,7 +5,7 @@
  * focus, blur and change handlers to the Attributes collection, guarding each one against being
  * added twice. Precision, MinAmount, MaxAmount, IsZeroEmpty and DecimalSeparator must therefore be
  * set before OnLoad to reach the client. Int32Value and DecimalValue read and write the text as
- * numbers, and DecimalValue always uses tr-TR notation.
+ * numbers, and DecimalValue uses tr-TR notation unless the box's decimal separator is '.'.
  */
 namespace CyteTra.GNL.UI.Web
 {
@@ -343,11 +343,11 @@ namespace CyteTra.GNL.UI.Web
             get
             {
                 // Blank text reads as 0, so the getter never returns null despite the nullable
-                // type; parsing always uses tr-TR, where ',' is the decimal separator and '.'
-                // groups thousands.
+                // type; parsing uses tr-TR, where ',' is the decimal separator and '.' groups
+                // thousands, with the two swapped when the box's decimal separator is '.'.
                 string text = this.Text.Trim();
                 if (text == "") text = "0";
-                return Convert.ToDecimal(text, new System.Globalization.CultureInfo("tr-TR"));
+                return Convert.ToDecimal(text, DecimalValueFormat());
             }
             set
             {
@@ -363,9 +363,25 @@ namespace CyteTra.GNL.UI.Web
                 }
                 else
                 {
-                    this.Text = ((Decimal)value).ToString(format, new System.Globalization.CultureInfo("tr-TR"));
+                    this.Text = ((Decimal)value).ToString(format, DecimalValueFormat());
                 }
             }
+        }
+
+        private NumberFormatInfo DecimalValueFormat()
+        {
+            NumberFormatInfo nfi = (NumberFormatInfo)new CultureInfo("tr-TR").NumberFormat.Clone();
+            string separator = _decimalseparator;
+            if (separator == "" && _bTextBoxFormat == bTextBoxFormatType.Currency)
+                separator = Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator;
+            if (separator == "" && _bTextBoxFormat == bTextBoxFormatType.Float)
+                separator = Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+            if (separator == ".")
+            {
+                nfi.NumberDecimalSeparator = ".";
+                nfi.NumberGroupSeparator = ",";
+            }
+            return nfi;
         }
 
      
