@@ -312,6 +312,8 @@ namespace CyteTra.GNL.UI.Web
             // remove and after each click, from stacking duplicate buttons.
             this.Controls.Clear();
             this.sortButtonListByEnumOrderDesc();
+            if (ViewState["Alignment"] != null)
+                alignment = (ActionBarAlignment)ViewState["Alignment"];
 
             this.Controls.Add(new LiteralControl("<table border=\"0\" cellspacing=\"2\" cellpadding=\"0\" class='buttonAlaniMerkez'>"));
             // Horizontal layout puts all cells in one flex row. Vertical layout opens a row per
@@ -651,6 +653,15 @@ namespace CyteTra.GNL.UI.Web
                             if (((bButton)sender).Attributes["IsYeniKayit"] != null)
                             {
                                 ((bButton)sender).Attributes.Remove("IsYeniKayit");
+                                if (actionBarButtonIndex != -1)
+                                {
+                                    ActionButtonCollection kept = new ActionButtonCollection();
+                                    foreach (string key in ButtonList[actionBarButtonIndex].Attributes.Keys)
+                                    {
+                                        if (key != "IsYeniKayit") kept.Add(key, ButtonList[actionBarButtonIndex].Attributes[key].ToString());
+                                    }
+                                    ButtonList[actionBarButtonIndex].Attributes = kept;
+                                }
                             }
                             else if (menuYetki != null && menuYetki.IsUpdate == false)
                             {
