@@ -141,7 +141,7 @@ namespace CyteTra.GNL.UI.Web
           get
             {
                 if (ViewState["CheckAuthorization" + this.ID] == null)
-                    return _dersYiliDal.YetkilendirmeAktifMi(_user.DersYiliID);
+                    return _user != null && _dersYiliDal.YetkilendirmeAktifMi(_user.DersYiliID);
                 else
                     return (bool) ViewState["CheckAuthorization" + this.ID];
             }
