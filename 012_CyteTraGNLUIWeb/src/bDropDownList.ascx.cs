@@ -258,8 +258,8 @@ namespace CyteTra.GNL.UI.Web
                 // the single-quoted literal or split the script line. The dictionary key goes into
                 // 'Text' and its value into 'Value'; for example, {"A":"1"} gives {'Text':'A',
                 // 'Value':'1'}.
-                string key = myDictData[i].Key.Replace("'", "`").Replace('"', '`').Replace('\r', ' ').Replace('\n', ' ');
-                string value = myDictData[i].Value.Replace("'", "`").Replace('"', '`').Replace('\r', ' ').Replace('\n', ' ');
+                string key = myDictData[i].Key.Replace("\\", "\\\\").Replace("'", "`").Replace('"', '`').Replace('\r', ' ').Replace('\n', ' ').Replace("</", "<\\/");
+                string value = myDictData[i].Value.Replace("\\", "\\\\").Replace("'", "`").Replace('"', '`').Replace('\r', ' ').Replace('\n', ' ').Replace("</", "<\\/");
                 sb.Append("{'Text':'").Append(key).Append("', ")
                   .Append("'Value':'").Append(value).Append("'}");
             }
