@@ -102,7 +102,7 @@ namespace CyteTra.GNL.UI.Web {
                 }
                 string fncStr = "";
                 fncStr += "<script language='javascript'>\r";
-                fncStr += "function DropdownConfirmation(dropDownObject)\r";
+                fncStr += "function DropdownConfirmation" + this.ClientID + "(dropDownObject)\r";
                 fncStr += "{\r";
                 fncStr += "   var confirmationMethod = function() { " + confirmationClientScript + " };\r";
                 fncStr += "   var result = confirmationMethod();\r";
@@ -119,15 +119,15 @@ namespace CyteTra.GNL.UI.Web {
                 fncStr += "\r";
                 fncStr += "</script>\r";
 
-                if (!Page.ClientScript.IsClientScriptBlockRegistered("DropdownConfirmation"))
-                    Page.ClientScript.RegisterClientScriptBlock(typeof(string), "DropdownConfirmation", fncStr);
+                if (!Page.ClientScript.IsClientScriptBlockRegistered("DropdownConfirmation" + this.ClientID))
+                    Page.ClientScript.RegisterClientScriptBlock(typeof(string), "DropdownConfirmation" + this.ClientID, fncStr);
 
                 if (Visible && !Page.ClientScript.IsStartupScriptRegistered("SelectedDropdownItem_" + ClientID))
                     Page.ClientScript.RegisterStartupScript(typeof(string), "SelectedDropdownItem_" + ClientID, "<script language='javascript'>var dropDownObject = document.getElementById('" + this.ClientID + "'); if (dropDownObject != null) { dropDownObject.defaultIndex = dropDownObject.selectedIndex; }</script>");
 
                 if (this.Attributes["onchange"] == null || !this.Attributes["onchange"].Contains("DropdownConfirmation"))
                 {
-                    this.Attributes["onchange"] += "if (!DropdownConfirmation(this)) return false; ";
+                    this.Attributes["onchange"] += "if (!DropdownConfirmation" + this.ClientID + "(this)) return false; ";
                 }
 
             }
@@ -460,8 +460,8 @@ namespace CyteTra.GNL.UI.Web {
             else
             {
                 writer.Write(string.Format(renderString, this.CssClass,
-                                this.Width.ToString(), this.SelectedItem.Value, 
-                                this.SelectedItem.Text));
+                                this.Width.ToString(), HttpUtility.HtmlAttributeEncode(this.SelectedItem.Value), 
+                                HttpUtility.HtmlEncode(this.SelectedItem.Text)));
             }
         }  // End of Render( )
 
@@ -525,7 +525,7 @@ namespace CyteTra.GNL.UI.Web {
         private void RenderOptionGroupBeginTag(string name, HtmlTextWriter writer)
         {
             writer.WriteBeginTag("optgroup");
-            writer.WriteAttribute("label", name);
+            writer.WriteAttribute("label", name, true);
             writer.Write('>');
             writer.WriteLine();
         }
@@ -546,7 +546,7 @@ namespace CyteTra.GNL.UI.Web {
             }
             foreach (string key in item.Attributes.Keys)
             {
-                writer.WriteAttribute(key, item.Attributes[key]);
+                writer.WriteAttribute(key, item.Attributes[key], true);
             }
             writer.Write('>');
             HttpUtility.HtmlEncode(item.Text, writer);
