@@ -285,13 +285,14 @@ namespace CyteTra.GNL.UI.Web
                 writer = new HtmlTextWriter(sw);
                 foreach (Control child in Controls)
                 {
-                    if (child.ClientID != this.ClientID)
+                    if (child != panel)
                     {
                         child.RenderControl(writer);
                     }
                 }
 
-                output.Write(content, sw.ToString());
+                output.Write(content);
+                output.Write(sw.ToString());
             }
         }        
 
@@ -320,7 +321,7 @@ namespace CyteTra.GNL.UI.Web
                 for (int i = 0; i < ds.Count; i++)
                 {
                     System.Web.UI.WebControls.ListItem li = ds[i];
-                    sb.Append(string.Format("<option value='{0}'> {1} </option>", li.Value, li.Text));
+                    sb.Append(string.Format("<option value='{0}'> {1} </option>", System.Web.HttpUtility.HtmlEncode(li.Value), System.Web.HttpUtility.HtmlEncode(li.Text)));
                 }
             }
             sb.Append(" </select>");
