@@ -130,6 +130,7 @@ namespace CyteTra.GNL.UI.Web
         public string getInformationMessage(string message, string title, int autoExpireDuration, bool postBack)
         {
             message = ResourceManager.getResourceValue(message);
+            message = CleanMessage(message);
             title = ResourceManager.getResourceValue(title);
 
             if (postBack)
@@ -199,18 +200,19 @@ namespace CyteTra.GNL.UI.Web
                 return;
             }
 
+            string rawMessage = message;
             message = CleanMessage(message);
 
             string alertMessage;
 
-            int pos = message.IndexOf("\n");
+            int pos = rawMessage.IndexOf("\n");
             if (pos < 0)
             {
                 alertMessage = ResourceManager.getResourceValue(message);
             }
             else
             {
-                alertMessage = ResourceManager.getResourceValue(message.Substring(0, pos)) + message.Substring(pos + 1);
+                alertMessage = ResourceManager.getResourceValue(CleanMessage(rawMessage.Substring(0, pos).TrimEnd('\r'))) + rawMessage.Substring(pos + 1);
             }
 
             alertMessage = CleanMessage(alertMessage);
