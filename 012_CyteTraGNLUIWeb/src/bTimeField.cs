@@ -143,6 +143,8 @@ namespace CyteTra.GNL.UI.Web
             // "0.09:30:00.00", i.e. nine hours thirty minutes with zero days.
             int index = text.IndexOf(':');
             int hour = Convert.ToInt32(text.Substring(0, index));
+            if (hour > 23)
+                throw new FormatException("The text specified was not in hh:mm tt format.");
             int minute = Convert.ToInt32(text.Substring(index + 1));
             return TimeSpan.Parse(String.Format("0.{0}:{1}:00.00", hour.ToString("00"), minute.ToString("00")));
         }
