@@ -681,6 +681,7 @@ namespace CyteTra.OGT.Report.Raporlar {
             // groupHeader1
             // 
             this.groupHeader1.DataField = "OgretmenID";
+            this.groupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.Before;
             this.groupHeader1.Height = 0F;
             this.groupHeader1.Name = "groupHeader1";
             this.groupHeader1.Format += new System.EventHandler(this.groupHeader1_Format);
