@@ -132,6 +132,7 @@ namespace CyteTra.SGL.Data
                 member.OzelDoktorUyari = dataRow[FIELD_UYARI].ToString();
                 member.AcilDurumKisiTelefon = dataRow[FIELD_KISITELEFON].ToString();
                 member.AcilDurumKisiAdiSoyadi = dataRow[FIELD_KISIADISOYADI].ToString();
+                member.AcilDurumSaglikKurulusu = dataRow[FIELD_SAGLIKKURULUSU].ToString();
                 // When the column holds a bool, its text form is "True" or "False", which
                 // Convert.ToBoolean parses back; the same applies to OzelSaglikSigortaVar on the
                 // next line.
