@@ -244,6 +244,12 @@ namespace CyteTra.SGL.Data
                         while (okuyucu.Read())
                         {
                             string ad = okuyucu.GetString(0);
+                            // LIKE reads the prefix's '_' as any one character, so a name is kept
+                            // only when it really starts with the prefix.
+                            if (!ad.StartsWith(VERITABANI_ONEKI, StringComparison.OrdinalIgnoreCase))
+                            {
+                                continue;
+                            }
                             // For example, "CYTETRA_ABC" is kept while "CYTETRA__X" is skipped. The
                             // comparison ignores case.
                             if (ad.StartsWith(SABLON_ONEKI, StringComparison.OrdinalIgnoreCase))
