@@ -186,6 +186,11 @@ namespace CyteTra.SGL.Data
 					if (buSatir.Dakika == dakika)
 					{
 						mevcutVar = true;
+						if (buSatir.SiraNo != sira)
+						{
+							buSatir.SiraNo = sira;
+							save(buSatir);
+						}
 						break;
 					}
 				}
