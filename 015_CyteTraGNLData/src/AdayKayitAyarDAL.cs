@@ -149,6 +149,7 @@ namespace CyteTra.GNL.Data
             AdayKayitAyarlari adayKayitAyar = (AdayKayitAyarlari)getInstance();
             adayKayitAyar.AdayKayitAyarID = dataRow[FIELD_ADAYKAYITAYARID].ToString();
             adayKayitAyar.OkulID = dataRow[FIELD_OKULID].ToString();
+            adayKayitAyar.SeviyeID = (int)dataRow[FIELD_SEVIYEID];
             // The direct casts need non-null values of exactly int and bool; a DBNull or a column
             // of another type throws InvalidCastException here.
             adayKayitAyar.BarajPuani = (int)dataRow[FIELD_BARAJPUANI];
