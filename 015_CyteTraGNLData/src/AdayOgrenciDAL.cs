@@ -503,7 +503,7 @@ namespace CyteTra.GNL.Data
             AddInParameter(cmd, FIELD_DERSYILIID, DbType.Guid, GuidIDConverter(dersYiliID));
             AddInParameter(cmd, FIELD_ADI, DbType.String, Adi.ToString());
             AddInParameter(cmd, FIELD_SOYADI, DbType.String, Soyadi.ToString());
-            AddInParameter(cmd, "pageNo", DbType.String, sayfaNo);
+            AddInParameter(cmd, "pageNo", DbType.Int32, sayfaNo);
             AddInParameter(cmd, "pageRecCount", DbType.Int32, kayitSayisi);
             return ExecuteDataSet(cmd);
         }
