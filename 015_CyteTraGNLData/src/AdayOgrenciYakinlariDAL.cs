@@ -84,6 +84,7 @@ namespace CyteTra.GNL.Data
                 AdayOgrenciID = dataRow[FIELD_ADAYOGRENCIID].ToString(),
                 YakinID = dataRow[FIELD_YAKINID].ToString(),
                 YakinTurID = (YakinTurleri)Convert.ToInt32(dataRow[FIELD_YAKINTURID].ToString()),
+                DilekceliKayitMi = (bool)dataRow[FIELD_DILEKCELIKAYITMI],
                 isVeli = (bool)dataRow[FIELD_ISVELI],
                 isBorclu = (bool)dataRow[FIELD_ISBORCLU]
 
