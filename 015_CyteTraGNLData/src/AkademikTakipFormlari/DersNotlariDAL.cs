@@ -70,7 +70,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
 			this.AddInParameter(dbCommand, this.FIELD_DERSTAMPUANI, DbType.String, parameterArray[this.FIELD_DERSTAMPUANI]);
 			this.AddInParameter(dbCommand, this.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI, DbType.String, parameterArray[this.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI]);
 			this.ExecNonQuery(dbCommand, transaction);
-			return this.GetParameterValue(dbCommand, this.FIELD_AKADEMIKTAKIPFORMID).ToString();
+			return this.GetParameterValue(dbCommand, this.FIELD_DERSNOTID).ToString();
 		}
 
 		#endregion
@@ -91,6 +91,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
         	sbSQL.AppendLine("EXEC sp_xml_preparedocument @hdoc OUTPUT, @XMLData");
 			// Deleting by DersNotID first lets the INSERT work as add-or-replace: a new key
 			// matches nothing here and is simply inserted.
+			sbSQL.AppendLine("SET XACT_ABORT ON; BEGIN TRAN;");
 			sbSQL.AppendLine("DELETE FROM ATF_DersNotlari");
             sbSQL.AppendLine("WHERE DersNotID IN (");
 			sbSQL.AppendLine("    SELECT DersNotID FROM OPENXML(@hDoc, '/Nodes/Dugum', 1) WITH (DersNotID uniqueidentifier)");
@@ -106,6 +107,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
 			sbSQL.AppendLine("    DersTamPuani nvarchar(50),");
 			sbSQL.AppendLine("    ToplamVeYapilmayanOdevSayisi nvarchar(50)");
 			sbSQL.AppendLine(");");
+			sbSQL.AppendLine("COMMIT TRAN;");
             sbSQL.AppendLine("EXEC sp_xml_removedocument @hdoc;");
 
             DbCommand dbCommand = this.GetSqlStringCommand(sbSQL.ToString());
@@ -127,6 +129,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
             var sbSQL = new System.Text.StringBuilder();
             sbSQL.AppendLine("DECLARE @hdoc INT;");
             sbSQL.AppendLine("EXEC sp_xml_preparedocument @hdoc OUTPUT, @XMLData;");
+            sbSQL.AppendLine("SET XACT_ABORT ON; BEGIN TRAN;");
             sbSQL.AppendLine("DELETE FROM ATF_DersNotlari");
             sbSQL.AppendLine("WHERE DersNotID IN");
             sbSQL.AppendLine("(");
@@ -156,6 +159,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
             sbSQL.AppendLine("    DersTamPuani nvarchar(50),");
             sbSQL.AppendLine("    ToplamVeYapilmayanOdevSayisi nvarchar(50)");
             sbSQL.AppendLine(");");
+            sbSQL.AppendLine("COMMIT TRAN;");
             sbSQL.AppendLine("EXEC sp_xml_removedocument @hdoc;");
 
             DbCommand dbCommand = this.GetSqlStringCommand(sbSQL.ToString());
