@@ -116,7 +116,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
             strBld.AppendLine(" DersNotID  uniqueidentifier,");
             strBld.AppendLine(" AkademikTakipFormID  uniqueidentifier,");
             strBld.AppendLine(" OgrenciSeviyeID  uniqueidentifier,");
-            strBld.AppendLine(" DersPuani  decimal,");
+            strBld.AppendLine(" DersPuani  nvarchar(50),");
             strBld.AppendLine(" DersTamPuani  nvarchar(50)");
             strBld.AppendLine(") ");
             strBld.AppendLine("EXEC sp_xml_removedocument @hdoc  ");
@@ -171,7 +171,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
             strBld.AppendLine(" DersNotID  uniqueidentifier,");
             strBld.AppendLine(" AkademikTakipFormID  uniqueidentifier,");
             strBld.AppendLine(" OgrenciSeviyeID  uniqueidentifier,");
-            strBld.AppendLine(" DersPuani  decimal,");
+            strBld.AppendLine(" DersPuani  nvarchar(50),");
             strBld.AppendLine(" DersTamPuani  nvarchar(50)");
             strBld.AppendLine(") ");
             strBld.AppendLine("EXEC sp_xml_removedocument @hdoc  ");
