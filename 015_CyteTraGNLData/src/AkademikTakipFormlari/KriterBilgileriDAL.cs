@@ -95,6 +95,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
 			// Any stored row whose KriterBilgiID is in the XML is removed here and reinserted
 			// below. Example: keys P and Q replace stored rows P and Q, and keys not yet stored
 			// are simply added.
+			sbSQL.AppendLine("SET XACT_ABORT ON; BEGIN TRAN  ");
 			sbSQL.AppendLine("DELETE FROM ATF_KriterBilgileri   ");
             sbSQL.AppendLine("WHERE KriterBilgiID IN  ");
 			sbSQL.AppendLine("(  ");
@@ -122,6 +123,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
 			sbSQL.AppendLine(" KriterTanimID  uniqueidentifier,");
 			sbSQL.AppendLine(" TanimDegeri  smallint");
 			sbSQL.AppendLine(") ");						
+            sbSQL.AppendLine("COMMIT TRAN  ");
             sbSQL.AppendLine("EXEC sp_xml_removedocument @hdoc  ");
 
             DbCommand dbCommand = this.GetSqlStringCommand(sbSQL.ToString());
