@@ -95,6 +95,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
 			// Removing the listed keys first makes the insert both add and replace. Example: XML
 			// with keys X and Y deletes stored rows X and Y, then inserts both with the XML
 			// values, and other rows stay.
+			sbSQL.AppendLine("SET XACT_ABORT ON; BEGIN TRAN  ");
 			sbSQL.AppendLine("DELETE FROM ATF_ONLINE_KriterBilgileri   ");
             sbSQL.AppendLine("WHERE KriterBilgiID IN  ");
 			sbSQL.AppendLine("(  ");
@@ -113,7 +114,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
 			sbSQL.AppendLine(") ");
 			// SELECT * is positional, so the WITH list must keep the INSERT column order.
 			// TanimDegeri is read as smallint, so a value outside that range fails the conversion
-			// and stops the batch.
+			// and the delete is rolled back with it.
 			sbSQL.AppendLine("SELECT * FROM OPENXML(@hDoc, '/Nodes/Dugum', 1)  ");
             sbSQL.AppendLine("WITH  ");
             sbSQL.AppendLine("( ");
@@ -122,6 +123,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
 			sbSQL.AppendLine(" KriterTanimID  uniqueidentifier,");
 			sbSQL.AppendLine(" TanimDegeri  smallint");
 			sbSQL.AppendLine(") ");						
+            sbSQL.AppendLine("COMMIT TRAN  ");
             sbSQL.AppendLine("EXEC sp_xml_removedocument @hdoc  ");
 
             DbCommand dbCommand = this.GetSqlStringCommand(sbSQL.ToString());
