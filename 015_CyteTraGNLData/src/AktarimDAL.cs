@@ -470,11 +470,11 @@ namespace CyteTra.GNL.Data
             // produces no rows at all.
             object result = ExecuteScalar(cmd);
 
-            // With no row, the method returns 99; for example, a procedure that selects nothing
+            // With no row or a database NULL, the method returns 99; for example, a procedure that selects nothing
             // gives 99. Otherwise the object is unboxed straight to int, so the procedure must
             // return an int column. A value of another type, such as a bigint, throws
             // InvalidCastException here.
-            return (result != null) ? (int)result : 99;
+            return (result != null && result != System.DBNull.Value) ? (int)result : 99;
         }
         /// <summary>
         /// Teacher counterpart of the K12 student save, with the same Xml and K12OkulID parameters
