@@ -108,6 +108,8 @@ namespace CyteTra.GNL.Data
             AddInParameter(dbCommand, FIELD_BITISTARIHI, DbType.DateTime, (DateTime?)tmpEntity.BitisTarihi);
             AddInParameter(dbCommand, FIELD_HAZIRLAYANKISIID, DbType.Guid, GuidIDConverter(tmpEntity.HazirlayanKisiID));
 
+            ExecNonQuery(dbCommand, transaction);
+
             return GetParameterValue(dbCommand, FIELD_ANKETID).ToString();
         }
 
