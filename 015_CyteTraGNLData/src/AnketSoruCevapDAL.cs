@@ -57,6 +57,7 @@ namespace CyteTra.GNL.Data
             AddInParameter(dbCommand, FIELD_CEVAP, DbType.String, anketCevaplari.CEVAP);
             AddInParameter(dbCommand, FIELD_SORUID, DbType.String, anketCevaplari.SORUID);
             AddInParameter(dbCommand, FIELD_ISCHECKED, DbType.String, anketCevaplari.ISCHECKED);
+            ExecNonQuery(dbCommand, transaction);
 
             return GetParameterValue(dbCommand, FIELD_ANKETSORUCEVAPID).ToString();
         }
