@@ -61,6 +61,8 @@ namespace CyteTra.GNL.Data
             AddInParameter(dbCommand, FIELD_SORUTIPID, DbType.String, anketSorulari.SORUTIPID);
             AddInParameter(dbCommand, FIELD_SORUSIRASI, DbType.String, anketSorulari.SORUSIRASI);
 
+            this.ExecNonQuery(dbCommand, transaction);
+
             return GetParameterValue(dbCommand, FIELD_SORUID).ToString();
         }
 
