@@ -319,7 +319,7 @@ namespace CyteTra.GNL.Data.AraKarne
         }
 
         /// <summary>
-        /// Builds one student's grade sheet: one row per skill defined for the grade level, ordered
+        /// Builds one student's grade sheet: one row per skill of the subject at the grade level, ordered
         /// by category Sira and then skill Sira, with the student and year echoed back as columns
         /// and one extra column for each term of the subject.
         /// </summary>
@@ -352,6 +352,7 @@ namespace CyteTra.GNL.Data.AraKarne
 				INNER JOIN dbo.GNL_AraKarneDersleri d ON d.AraKarneDersID = dy.AraKarneDersID
 			WHERE
 				dy.SeviyeID = @SeviyeID
+				AND dy.AraKarneDersID = @AraKarneDersID
 			ORDER BY
 				pk.Sira,
 				dy.Sira
@@ -362,6 +363,7 @@ namespace CyteTra.GNL.Data.AraKarne
             AddInParameter(dbCommand, "@OgrenciSeviyeID", DbType.Guid, new Guid(ogrenciSeviyeId));
             AddInParameter(dbCommand, "@EgitimYiliID", DbType.Int32, egitimYiliId);
             AddInParameter(dbCommand, "@SeviyeID", DbType.Int32, seviyeID);
+            AddInParameter(dbCommand, "@AraKarneDersID", DbType.Guid, new Guid(araKarneDersId));
 
             return ExecuteDataTable(dbCommand);
         }
