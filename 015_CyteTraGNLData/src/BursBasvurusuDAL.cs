@@ -226,7 +226,7 @@ namespace CyteTra.GNL.Data
             e.SonucAciklamasi               = dataRow[FIELD_SONUCACIKLAMASI].ToString();
             // Unboxes into a nullable bool, matching the nullable value that save and the
             // update-flag method send.
-            e.GuncellebilirMi               = (bool?)dataRow[FIELD_GUNCELLENEBILIRMI];
+            e.GuncellebilirMi               = dataRow[FIELD_GUNCELLENEBILIRMI] as bool?;
             #endregion
 
             return e;
