@@ -78,7 +78,7 @@ namespace CyteTra.GNL.Data
             // query that found them. A teacher who owns the phone also appears as 'Gnl', so one
             // person can give two rows, and only one linked student is taken.
             string sql = @"
-                        CREATE TABLE [dbo].[Tmp_Kisi](
+                        CREATE TABLE #Tmp_Kisi(
 	                    Adi VARCHAR(50) NOT NULL,
 	                    Soyadi VARCHAR(50) NOT NULL,
                         KisiTur VARCHAR(50) NULL)
@@ -95,20 +95,20 @@ namespace CyteTra.GNL.Data
                         --Öğretmen
                         SELECT * INTO  #TmpOgretmen  FROM dbo.GNL_Kisiler WHERE KisiID IN (SELECT OgretmenID FROM dbo.OGT_Ogretmenler WHERE OgretmenID IN (SELECT KisiID FROM dbo.GNL_KisiTelefonlari WHERE TelefonID=@TelefonID))
 
-                        INSERT INTO [Tmp_Kisi]
+                        INSERT INTO #Tmp_Kisi
                         SELECT Adi,Soyadi,'Gnl' FROM #TmpKisi
-                        INSERT INTO [Tmp_Kisi]
+                        INSERT INTO #Tmp_Kisi
                         SELECT Adi,Soyadi,'Ogr' FROM #TmpOgrenci
-                        INSERT INTO [Tmp_Kisi]
+                        INSERT INTO #Tmp_Kisi
                         SELECT Adi,Soyadi,'Ogt' FROM #TmpOgretmen
 
-                        SELECT * FROM [Tmp_Kisi]
+                        SELECT * FROM #Tmp_Kisi
 
                         DROP TABLE #Telefonlar
                         DROP TABLE #TmpKisi
                         DROP TABLE #TmpOgrenci
                         DROP TABLE #TmpOgretmen
-                        DROP TABLE [Tmp_Kisi]";
+                        DROP TABLE #Tmp_Kisi";
              DbCommand command = GetSqlStringCommand(sql);
              AddInParameter(command, "@Numara", DbType.String, TelNo);
              DataTable dt = ExecuteDataTable(command);
