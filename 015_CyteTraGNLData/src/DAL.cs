@@ -53,12 +53,11 @@ namespace CyteTra.GNL.Data
                 try
                 {
                     // Outside a web request HttpContext.Current is null and this line throws; the
-                    // empty catch then leaves connstring null, and that null goes to
-                    // GenericDatabase.
+                    // catch then rethrows it wrapped, so construction stops here.
                     Uri urlString = new Uri(HttpContext.Current.Request.Url.AbsoluteUri);
                     string fenrarioWWWSubName;
                     // A missing "CyteTra" entry makes ConnectionStrings return null, so ToString
-                    // throws and the same catch swallows it.
+                    // throws and the same catch rethrows it wrapped.
                     if (DravitorHostHelper.TryGetSubdomain(urlString.Host, out fenrarioWWWSubName))
                     {
                         // Subdomain okul varsa helper kullan
@@ -70,8 +69,9 @@ namespace CyteTra.GNL.Data
                         connstring = ConfigurationManager.ConnectionStrings["CyteTra"].ToString();
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    throw new InvalidOperationException("The connection string for the current host could not be resolved.", ex);
                 }
             }
 
@@ -134,6 +134,10 @@ namespace CyteTra.GNL.Data
                 }
                 catch
                 {
+                }
+                finally
+                {
+                    CON_GNL.Dispose();
                 }
             }
         }
@@ -346,17 +350,30 @@ namespace CyteTra.GNL.Data
 
         protected virtual void ConfigureParameter(DbParameter param, string name, DbType dbType, int size, ParameterDirection direction, bool nullable, byte precision, byte scale, string sourceColumn, DataRowVersion sourceVersion, object value)
         {
-            ConfigureParameter(param, name, dbType, size, direction, nullable, precision, scale, sourceColumn, sourceVersion, value);
+            param.ParameterName = name;
+            param.DbType = dbType;
+            param.Size = size;
+            param.Value = value ?? DBNull.Value;
+            param.Direction = direction;
+            param.IsNullable = nullable;
+            ((IDbDataParameter)param).Precision = precision;
+            ((IDbDataParameter)param).Scale = scale;
+            param.SourceColumn = sourceColumn;
+            param.SourceVersion = sourceVersion;
         }
 
         protected virtual DbParameter CreateParameter(string name)
         {
-            return CreateParameter(name);
+            DbParameter param = DALDatabase.DbProviderFactory.CreateParameter();
+            param.ParameterName = BuildParameterName(name);
+            return param;
         }
 
         protected virtual DbParameter CreateParameter(string name, DbType dbType, int size, ParameterDirection direction, bool nullable, byte precision, byte scale, string sourceColumn, DataRowVersion sourceVersion, object value)
         {
-            return CreateParameter(name, dbType, size, direction, nullable, precision, scale, sourceColumn, sourceVersion, value);
+            DbParameter param = CreateParameter(name);
+            ConfigureParameter(param, name, dbType, size, direction, nullable, precision, scale, sourceColumn, sourceVersion, value);
+            return param;
         }
 
         protected virtual void DiscoverParameters(DbCommand command)
@@ -675,17 +692,19 @@ namespace CyteTra.GNL.Data
 
         protected virtual DbConnection OpenConnection()
         {
-            return OpenConnection();
+            DbConnection connection = CreateConnection();
+            connection.Open();
+            return connection;
         }
 
         protected virtual bool SameNumberOfParametersAndValues(DbCommand command, object[] values)
         {
-            return SameNumberOfParametersAndValues(command, values);
+            return command.Parameters.Count - UserParametersStartIndex() == values.Length;
         }
 
         protected virtual void SetUpRowUpdatedEvent(DbDataAdapter adapter)
         {
-            SetUpRowUpdatedEvent(adapter);
+            // The generic provider needs no row-updated handler.
         }
         //DataSet based methods 
         protected virtual int UpdateDataSet(DataSet dataSet, string tableName, DbCommand insertCommand, DbCommand updateCommand, DbCommand deleteCommand, DbTransaction transaction)
@@ -705,7 +724,7 @@ namespace CyteTra.GNL.Data
         }
         protected virtual int UserParametersStartIndex()
         {
-            return UserParametersStartIndex();
+            return 0;
         }
 
 
