@@ -145,9 +145,12 @@ namespace CyteTra.GNL.Data
                     DbFieldName fieldProperty = attributes[0];
 
                     // Get the value out of the DataRow with the FieldName from Attribute.
-                    object value = DbNulltoNull(dr[fieldProperty.FieldName]);
+                    if (fieldProperty.FieldName != String.Empty)
+                    {
+                        object value = DbNulltoNull(dr[fieldProperty.FieldName]);
 
-                    pi.SetValue(theEntity, value, null);
+                        pi.SetValue(theEntity, value, null);
+                    }
                 }
             }
             return theEntity;
@@ -271,6 +274,8 @@ namespace CyteTra.GNL.Data
             // The command builder reads the select's schema to generate the insert, update and
             // delete commands, so the connection is opened before those Get calls.
             adapter.SelectCommand.Connection.Open();
+            try
+            {
             adapter.InsertCommand = builder.GetInsertCommand();
             adapter.UpdateCommand = builder.GetUpdateCommand();
             adapter.DeleteCommand = builder.GetDeleteCommand();
@@ -326,7 +331,11 @@ namespace CyteTra.GNL.Data
                 entity.SetValue(autoIncField, int.Parse(newIdentity.ToString()));
             }
 
-            adapter.SelectCommand.Connection.Close();
+            }
+            finally
+            {
+                adapter.SelectCommand.Connection.Close();
+            }
 
             return entity;
         }
