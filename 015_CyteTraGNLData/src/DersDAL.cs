@@ -163,8 +163,8 @@ namespace CyteTra.GNL.Data
         /// one page at a time. sayfaNo 1 with kayitSayisi 0 takes the first branch and returns
         /// every row; any other pair filters on RowNum. For example, sayfaNo 3 and kayitSayisi 20
         /// keep RowNum 41 to 60, from (3-1)*20+1 up to 3*20. A size of 0 with any other page gives
-        /// BETWEEN 1 AND 0, which is empty. RowNum is numbered by DersID, so pages are cut in
-        /// DersID order and only each page is then sorted by DersAdi.
+        /// BETWEEN 1 AND 0, which is empty. In the paged branch RowNum is numbered by DersAdi, so
+        /// pages are cut in name order.
         /// </summary>
         public DataSet find(string OkulID, Int16 sayfaNo, Int16 kayitSayisi)
         {
@@ -198,7 +198,7 @@ namespace CyteTra.GNL.Data
             sql.AppendLine("	WITH Dersler AS");
             sql.AppendLine("	(");
             sql.AppendLine("		SELECT ");
-            sql.AppendLine("			ROW_NUMBER() OVER(ORDER BY DersID) AS RowNum, ");
+            sql.AppendLine("			ROW_NUMBER() OVER(ORDER BY D.DersAdi, D.DersID) AS RowNum, ");
             sql.AppendLine("			D.DersID,");
             sql.AppendLine("			D.OkulID,");
             sql.AppendLine("			DS.DersSabitID, ");
@@ -603,10 +603,10 @@ DROP TABLE #tmp2");
         public void saveDersSabitID(Seviyeler Seviye, string DersAdi)
         {
             // Inserts a new code named DersAdi, with SinavDersID set to null, numbered inside the
-            // same level ranges that findDersSabitID searches. The number is MAX+1 over codes
-            // matching the range filter. For example, levels 2 to 9 with a highest matching code
-            // of 10042 give 10043. ISNULL falls back to 10000 or 20000 only when the filtered set
-            // is empty. The new number is not returned.
+            // same level ranges that findDersSabitID searches. The number is MAX+1 over the
+            // level's high-range codes. For example, levels 2 to 9 with a highest matching code
+            // of 10042 give 10043. ISNULL falls back to 10000 or 20000 when no high-range code
+            // exists yet. The new number is not returned.
             StringBuilder sql = new StringBuilder();
             sql.AppendLine("SET NOCOUNT ON;");
             sql.AppendLine("INSERT INTO [GNL_DersSabitleri]");
@@ -616,11 +616,11 @@ DROP TABLE #tmp2");
             // insert reads MAX from the ranges that belong to its starting value.
             if ((int)Seviye >= 2 && (int)Seviye <= 5 || (int)Seviye >= 6 && (int)Seviye <= 9)
             {
-                sql.AppendLine("(SELECT ISNULL(MAX(DersSabitID) + 1,10000) ");
+                sql.AppendLine("(SELECT ISNULL(MAX(CASE WHEN DersSabitID>=10000 THEN DersSabitID END) + 1,10000) ");
             }
             if ((int)Seviye >= 10 && (int)Seviye <= 14)
             {
-                sql.AppendLine("(SELECT ISNULL(MAX(DersSabitID) + 1,20000) ");
+                sql.AppendLine("(SELECT ISNULL(MAX(CASE WHEN DersSabitID>=20000 THEN DersSabitID END) + 1,20000) ");
             }
             sql.AppendLine("FROM dbo.GNL_DersSabitleri DSBT ");
             sql.AppendLine("WHERE 1=1 ");
