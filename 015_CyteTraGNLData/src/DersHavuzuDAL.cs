@@ -210,16 +210,21 @@ namespace CyteTra.GNL.Data
             item.SinifGecmeNotu = (Notlar)dataRow[FIELD_SINIFGECMENOTU].ToString();
             item.TakdirTesekkurNotu = (Notlar)dataRow[FIELD_TAKDIRTESEKKURNOTU].ToString();
 
-            // If either score fails to convert, both are reset to 0. For example, SinifGecmePuani
+            // If a score fails to convert, only that score is reset to 0. For example, SinifGecmePuani
             // "50" with a DBNull TakdirTesekkurPuani gives ToString() "", Convert.ToDecimal("")
-            // throws FormatException, and both scores end up as 0.
+            // throws FormatException, and only TakdirTesekkurPuani ends up as 0.
             try
             {
                 item.SinifGecmePuani = System.Convert.ToDecimal(dataRow[FIELD_SINIFGECMEPUANI].ToString());
+            }
+            catch
+            { item.SinifGecmePuani = Convert.ToDecimal(0); }
+            try
+            {
                 item.TakdirTesekkurPuani = System.Convert.ToDecimal(dataRow[FIELD_TAKDIRTESEKKURPUANI].ToString());
             }
             catch
-            { item.SinifGecmePuani = Convert.ToDecimal(0); item.TakdirTesekkurPuani = Convert.ToDecimal(0); }
+            { item.TakdirTesekkurPuani = Convert.ToDecimal(0); }
             // The direct casts from here to Sira require non-null column values of exactly these
             // CLR types. A DBNull value, or a different numeric type, throws InvalidCastException.
             item.SinavSekli = (SinavSekilleri)dataRow[FIELD_SINAVSEKLI];
@@ -554,7 +559,7 @@ namespace CyteTra.GNL.Data
             sb.AppendLine("        INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = DH.DersYiliID");
             // An INNER JOIN, so the result is empty unless the starting entry has at least one
             // GNL_OgrenciDersGrupTanimlari row.
-            sb.AppendLine("        INNER JOIN GNL_OgrenciDersGrupTanimlari ODGT ON ODGT.DersHavuzuID = DH.DersHavuzuID");
+            sb.AppendLine("        INNER JOIN (SELECT DISTINCT DersHavuzuID FROM GNL_OgrenciDersGrupTanimlari) ODGT ON ODGT.DersHavuzuID = DH.DersHavuzuID");
             sb.AppendLine("        INNER JOIN GNL_Dersler D2 ON D2.DersSabitID = D.DersSabitID");
             sb.AppendLine("        INNER JOIN GNL_DersHavuzlari DH2 ON DH2.DersID = D2.DersID");
             sb.AppendLine("        INNER JOIN GNL_DersYillari DY2 ON DY2.DersYiliID = DH2.DersYiliID");
