@@ -761,9 +761,9 @@ namespace CyteTra.GNL.Data
 
         public bool GetVeliOgrenciDevamsizlikAktiflik(string dersYiliId, DbTransaction tx)
         {
-            // ISNULL turns a NULL into 0, so here a NULL flag reads as false, while
-            // convertToEntity reads the same NULL as true.
-            const string sql = "SELECT ISNULL(VeliOgrenciDevamsizlikAktiflik, 0) "
+            // ISNULL turns a NULL into 1, so here a NULL flag reads as true, the same way
+            // convertToEntity reads it.
+            const string sql = "SELECT ISNULL(VeliOgrenciDevamsizlikAktiflik, 1) "
                              + "  FROM GNL_DersYillari " +
                                " WHERE DersYiliID = @ID";
 
