@@ -42,7 +42,9 @@ namespace CyteTra.GNL.Data {
 			// Under this suffix only the reserved check applies, so a host with several labels
 			// before the suffix is still accepted.
 			if (host.EndsWith(DravitorNetSuffix, StringComparison.OrdinalIgnoreCase)) {
-				return !IsReservedSubdomain(host.Substring(0, host.Length - DravitorNetSuffix.Length));
+				string prefix = host.Substring(0, host.Length - DravitorNetSuffix.Length);
+				int prefixDot = prefix.IndexOf('.');
+				return !IsReservedSubdomain(prefixDot < 0 ? prefix : prefix.Substring(0, prefixDot));
 			}
 
 			// Stricter here: the part before the suffix must be one non-empty label with no dot
