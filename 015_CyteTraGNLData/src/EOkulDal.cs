@@ -795,7 +795,7 @@ namespace CyteTra.GNL.Data
             #region Ogrenci Save Methods
 
                 /// <summary>
-                /// Finds or creates a person by TC number and returns the new id from the insert
+                /// Finds or creates a person by TC number and returns the person's id from either
                 /// branch. A positive 11-digit number is matched on the number alone. Any other
                 /// number must also match first name and surname. A match updates the person and
                 /// sets the linked user's login name to the TC number; no match inserts the person
@@ -840,10 +840,10 @@ namespace CyteTra.GNL.Data
                     sbSql.AppendLine("      INSERT INTO GNL_Kisiler ( KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo, ePosta, Yasamiyor, EPostaSifresi )");
                     sbSql.AppendLine("      VALUES ( @KisiID, @CinsiyetID, @Adi, @Soyadi, @TCKimlikNo, @ePosta, @Yasamiyor, @EPostaSifresi )");
                     sbSql.AppendLine("      INSERT INTO GNL_Ogrenciler ( OgrenciID ) VALUES ( @KisiID )");
-                    // The new id is selected only in the insert branch; that value is what
-                    // ExecuteScalar returns below.
-                    sbSql.AppendLine("      SELECT @KisiID ");
                     sbSql.AppendLine("  END");
+                    // The id is selected after either branch; that value is what
+                    // ExecuteScalar returns below.
+                    sbSql.AppendLine("SELECT @KisiID ");
 
                     DbCommand cmd = GetSqlStringCommand(sbSql.ToString());
                     // Convert.ToInt64 turns a null TC string into 0 and throws on non-numeric
