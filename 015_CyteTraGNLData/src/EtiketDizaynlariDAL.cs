@@ -114,6 +114,7 @@ namespace CyteTra.GNL.Data
                 // InvalidCastException.
                 _entity.EtiketParametreID = (EtiketParametreleri)dataRow[FIELD_ETIKETPARAMETREID];
                 _entity.EtiketFontID = (EtiketFontlari)dataRow[FIELD_ETIKETFONTID];
+                _entity.FontBoyutu = (int)dataRow[FIELD_FONTBOYUTU];
                 _entity.KalinMi = (bool)dataRow[FIELD_KALINMI];
                 _entity.EgikMi = (bool)dataRow[FIELD_EGIKMI];
                 _entity.AltCizgiliMi = (bool)dataRow[FIELD_ALTCIZGILIMI];
