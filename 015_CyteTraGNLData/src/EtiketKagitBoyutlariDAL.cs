@@ -74,6 +74,7 @@ namespace CyteTra.GNL.Data
                 _entity.KagitTipi = dataRow[FIELD_KAGITTIPI].ToString();
                 _entity.Yukseklik = (int)dataRow[FIELD_YUKSEKLIK];
                 _entity.Genislik = (int)dataRow[FIELD_GENISLIK];
+                _entity.OkulID = dataRow[FIELD_OKULID].ToString();
             }
             return _entity;
         }
