@@ -61,7 +61,7 @@ namespace CyteTra.GNL.Data
         
         override public Entity getInstance()
         {
-            return new HaberResimler();
+            return new HaberOkullari();
         }
 
 
@@ -129,7 +129,7 @@ namespace CyteTra.GNL.Data
                 return null;
             }
 
-           Haberler haber= (Haberler)getInstance();
+           HaberOkullari haber= (HaberOkullari)getInstance();
            
            
             return haber;
