@@ -133,7 +133,7 @@ namespace CyteTra.GNL.Data
                 return null;
             }
 
-           Haberler haber= (Haberler)getInstance();
+           HaberResimler haber= (HaberResimler)getInstance();
            
            
             return haber;
@@ -147,7 +147,7 @@ namespace CyteTra.GNL.Data
         /// <returns>Etkilenen kayıt sayısı</returns>
         public override string update(Entity entity)
         {
-            Haberler haber = (Haberler)entity;
+            HaberResimler haber = (HaberResimler)entity;
             DbCommand cmd = base.GetStoredProcCommand(HaberResimDAL.PROCEDURE_UPDATE);
 
             return base.ExecuteNonQuery(cmd).ToString();
