@@ -397,14 +397,14 @@ namespace CyteTra.GNL.Data
         {
             StringBuilder query = new StringBuilder();
             // The term starts at 1 and becomes 2 only when the class's school year has a
-            // second-term start strictly earlier than BaslangicTarihi; a start date equal to that
-            // value still gives term 1.
+            // second-term start on or before BaslangicTarihi; a start date equal to that
+            // value gives term 2.
             query.AppendLine("DECLARE @DonemID INT= 1");
 
             query.AppendLine("IF EXISTS ( SELECT  *");
             query.AppendLine("            FROM    GNL_DersYillari DY");
             query.AppendLine("                    INNER JOIN GNL_Siniflar S ON S.DersYiliID = DY.DersYiliID");
-            query.AppendLine("            WHERE   Donem2BaslangicTarihi < @BaslangicTarihi");
+            query.AppendLine("            WHERE   Donem2BaslangicTarihi <= @BaslangicTarihi");
             query.AppendLine("                    AND SinifID = @SinifID )");
             query.AppendLine("    SET @DonemID = 2");
 
