@@ -210,7 +210,7 @@ namespace CyteTra.GNL.Data.HddSynchronization
         /// </summary>
         public string CreateTcKimlikSanal()
         {
-            Random rnd = new Random(DateTime.Now.Ticks.GetHashCode());
+            Random rnd = new Random(Guid.NewGuid().GetHashCode());
             string sanal;
             int firstNum = rnd.Next(10000, 99999);
             if (String.IsNullOrEmpty(HddWebServiceResult.AlriniaKodu))
@@ -478,11 +478,11 @@ namespace CyteTra.GNL.Data.HddSynchronization
         private string _Bitis;
 
         /// <summary>
-        /// TimeSpan.Minutes is the minutes part of the difference; for example, Baslangic "08:30"
+        /// TimeSpan.TotalMinutes gives the whole difference in minutes; for example, Baslangic "08:30"
         /// and Bitis "09:10" give 40.
         /// </summary>
         [XmlIgnore]
-        public int DersSuresi { get { return (BitisSaati - BaslangicSaati).Minutes; } }
+        public int DersSuresi { get { return (int)(BitisSaati - BaslangicSaati).TotalMinutes; } }
 
 
         /// <summary>
