@@ -161,13 +161,14 @@ namespace CyteTra.GNL.Data
 			DbCommand cmd = GetStoredProcCommand(PROCEDURE_IL_GETIR);
 			AddInParameter(cmd, FIELD_ILCEID, DbType.Int32, ilceKodu);
 
-			IDataReader dataReader = ExecuteReader(cmd);
-
-			// Only the first column of the first row is read, and no row yields 0. Convert.ToInt16
-			// throws if the value is DBNull or exceeds 32767.
-			if (dataReader.Read())
+			using (IDataReader dataReader = ExecuteReader(cmd))
 			{
-				return Convert.ToInt16(dataReader[0]);
+				// Only the first column of the first row is read, and no row yields 0. Convert.ToInt16
+				// throws if the value is DBNull or exceeds 32767.
+				if (dataReader.Read())
+				{
+					return Convert.ToInt16(dataReader[0]);
+				}
 			}
 
 			return 0;
