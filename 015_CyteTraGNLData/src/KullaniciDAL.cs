@@ -211,7 +211,7 @@ namespace CyteTra.GNL.Data
                 DbCommand cmd = GetStoredProcCommand(this.getGetProcedureName);
                 AddInParameter(cmd, this.getIDFieldName, DbType.Guid, GuidIDConverter(KisiID));
                 AddInParameter(cmd, FIELD_OKULID, DbType.Guid, GuidIDConverter(OkulID));
-                DataSet dsItems = ExecuteDataSet(cmd);
+                DataSet dsItems = ExecuteDataSet(cmd, transaction);
 
                 if (dsItems.Tables[0].Rows.Count > 0)
                 {
