@@ -282,8 +282,7 @@ namespace CyteTra.GNL.Data
 
         /// <summary>
         /// Wraps the logged transactional overload in a connection and transaction of its own. On
-        /// failure it rolls back and throws a new Exception carrying the original message and the
-        /// original's InnerException.
+        /// failure it rolls back and rethrows the original exception.
         /// </summary>
         protected override int ExecuteNonQuery(DbCommand cmd)
         {
@@ -306,7 +305,7 @@ namespace CyteTra.GNL.Data
                 {
                     transaction.Rollback();
 
-                    throw new Exception(e.Message, e.InnerException);
+                    throw;
                 }
 
                 return sonucDegeri;
