@@ -24,7 +24,7 @@ namespace CyteTra.GNL.Data
         private const string PROCEDURE_GET = "PRC_GNL_Meslek_Get";
         private const string PROCEDURE_SAVE = "PRC_GNL_Meslek_Save";
         private const string PROCEDURE_DELETE = "PRC_GNL_Meslek_Delete";
-        private const string TABLE_NAME = "GNL_Moduller";
+        private const string TABLE_NAME = "GNL_Meslekler";
 
         /// <summary>
         /// Used both as the parameter name in this class's commands and, through getIDFieldName, by
@@ -102,7 +102,8 @@ namespace CyteTra.GNL.Data
         public int GetMaxMeslekIdOrderByMeslekId()
         {
             DbCommand dbCommand = GetSqlStringCommand("SELECT MAX(MeslekID) as MeslekID FROM GNL_Meslekler");
-            return (int)ExecuteScalar(dbCommand);
+            object maxId = ExecuteScalar(dbCommand);
+            return (maxId == null || maxId == DBNull.Value) ? 0 : (int)maxId;
         }
 
         #region Abstract Methods Implementation
