@@ -519,7 +519,7 @@ namespace CyteTra.GNL.Data
             // one row of that menu with @Rol when the role is absent. The final UPDATE
             // concatenates roles with FOR XML PATH, and STUFF drops the leading comma, so '1,5'
             // plus 3 becomes '1,3,5'. An empty Roller splits into one empty entry, so adding 3
-            // gives ',3', and the CASE takes the one character after that comma, giving '3'. Only
+            // gives ',3', and the CASE drops that leading comma, giving '3'. Only
             // menus in #TmpMenuAll are updated.
             string strCmd = string.Format(@"
                 DECLARE @UstModulMenuID numeric(18,0);
@@ -578,7 +578,7 @@ namespace CyteTra.GNL.Data
 	                IF(@UstModulMenuID = 0) BREAK;
                 END
 
-                UPDATE MM SET MM.Roller = CASE WHEN CHARINDEX(',',YeniRoller) = 1 THEN SUBSTRING(YeniRoller,2,1) ELSE YeniRoller END FROM GNL_ModulMenuleri MM
+                UPDATE MM SET MM.Roller = CASE WHEN CHARINDEX(',',YeniRoller) = 1 THEN SUBSTRING(YeniRoller,2,LEN(YeniRoller)) ELSE YeniRoller END FROM GNL_ModulMenuleri MM
                 INNER JOIN 
                 (
 	                SELECT *, 
@@ -635,7 +635,7 @@ namespace CyteTra.GNL.Data
 		                FROM #TmpMenuRoles T1 --WHERE T1.ModulMenuID = T2.ModulMenuID
 		                ORDER BY CAST(T1.Rol as int)
 		                FOR XML PATH('')), 1, 1, '') as YeniRoller
-	                FROM #TmpMenuRoles
+	                FROM GNL_ModulMenuleri WHERE ModulID = @ModulID AND ModulMenuID = @ModulMenuID
 					 
                 ) AS TMM ON TMM.ModulMenuID = MM.ModulMenuID AND TMM.ModulID = MM.ModulID
                 
@@ -860,8 +860,8 @@ namespace CyteTra.GNL.Data
 
         /// <summary>
         /// Returns the module's menus with a root's UstModulMenuID of 0 turned into NULL, so top
-        /// rows carry no parent value. LIKE '%4%' matches any Roller text containing the digit 4
-        /// anywhere, so entries such as '14' or '40' match as well as '4'.
+        /// rows carry no parent value. Roller is matched as a comma list, so only an entry equal
+        /// to '4' matches, not entries such as '14' or '40'.
         /// </summary>
         public DataSet FindModulMenuByModulID(int modulID)
         {
@@ -880,7 +880,7 @@ namespace CyteTra.GNL.Data
             sb.AppendLine("        IlkDeger ,");
             sb.AppendLine("        faIcon");
             sb.AppendLine("FROM    GNL_ModulMenuleri");
-            sb.AppendLine("WHERE   ModulID = @ModulID  AND Roller LIKE '%4%'");
+            sb.AppendLine("WHERE   ModulID = @ModulID  AND ',' + Roller + ',' LIKE '%,4,%'");
             
             DbCommand cmd = GetSqlStringCommand(sb.ToString());
             AddInParameter(cmd, FIELD_MODULID, DbType.Int32, modulID);
