@@ -168,7 +168,7 @@ namespace CyteTra.GNL.Data.Nakil
                 return null;
 
             NakilGelenOgrenciler entity = (NakilGelenOgrenciler)getInstance();
-            entity.ID = dataRow[FIELD_GECICISINIFID].ToString();
+            entity.ID = dataRow[FIELD_NAKILGELENOGRENCIID].ToString();
             // String columns are read with ToString, so a DBNull value arrives as an empty string
             // instead of throwing.
             entity.Adi = dataRow[FIELD_ADI].ToString();
@@ -179,6 +179,7 @@ namespace CyteTra.GNL.Data.Nakil
             entity.TCKimlik = (long)dataRow[FIELD_TCKIMLIK];
             entity.OkulAdi = dataRow[FIELD_OKULADI].ToString();
             entity.OkulAdres = dataRow[FIELD_OKULADRESI].ToString();
+            entity.OkulTel = dataRow[FIELD_OKULTEL].ToString();
             entity.OkulFax = dataRow[FIELD_OKULFAKS].ToString();
             entity.OkulEmail = dataRow[FIELD_OKULEMAIL].ToString();
             entity.SinifSube = dataRow[FIELD_SINIFSUBE].ToString();
