@@ -1769,6 +1769,7 @@ namespace CyteTra.GNL.Data
                 sql.AppendLine("  AND hsn.SeviyeID IS NULL");
             else
                 sql.AppendLine("  AND hsn.SeviyeID = @SeviyeId");
+            sql.AppendLine("ORDER BY SiraNo");
 
             DbCommand dbCommand = GetSqlStringCommand(sql.ToString());
             AddInParameter(dbCommand, "@DersYiliID", System.Data.DbType.Guid, GuidIDConverter(dersYiliId));
