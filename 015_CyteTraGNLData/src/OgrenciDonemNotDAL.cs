@@ -149,12 +149,13 @@ namespace CyteTra.GNL.Data
                 DbCommand dbCommand = GetStoredProcCommand(PROCEDURE_SAVEXML_FORODEV);
                 AddInParameter(dbCommand, "XMLData", DbType.Xml, XML);
                 AddInParameter(dbCommand, "OdevTip", DbType.Int16, odevTip);
-                ExecuteNonQuery(dbCommand);
+                ExecuteNonQuery(dbCommand, trans);
                 trans.Commit();
             }
             catch
             {
                 trans.Rollback();
+                throw;
             }
         }
 
@@ -215,7 +216,7 @@ namespace CyteTra.GNL.Data
             item.DonemNotu = (Notlar)dataRow[FIELD_DONEMNOTU].ToString();
             item.OdevAldi = (bool)dataRow[FIELD_ODEVALDI];
             item.ProjeAldi = (bool)dataRow[FIELD_PROJEALDI];
-            item.PuanOrtalamasi = (decimal?)dataRow[FIELD_PUANORTALAMASI];
+            item.PuanOrtalamasi = dataRow[FIELD_PUANORTALAMASI] == DBNull.Value ? (decimal?)null : (decimal?)dataRow[FIELD_PUANORTALAMASI];
             item.Hesaplandi = (bool)dataRow[FIELD_HESAPLANDI];
 			// The five performance flags are read last and inside a try block. If a column is
 			// absent from the row or does not hold a bool, that flag and the ones after it keep
