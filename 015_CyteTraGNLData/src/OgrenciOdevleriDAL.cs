@@ -153,10 +153,10 @@ namespace CyteTra.GNL.Data
 
                 Sql.AppendLine("WHERE OGRO.OdevTanimID = @OdevTanimID ");
                 List<Guid> ogrenciGuidleri = new List<Guid>();
-                // The student filter is added only when odevTanimId has a value.
+                // The student filter is added only when odevTanimId has a value and at least one
+                // student id parses.
                 if (odevTanimId != null)
                 {
-                    Sql.AppendLine("AND OGRO.OgrenciID IN (");
                     List<string> parametreAdlari = new List<string>();
                     // Null ogrenciIds is treated as empty. For input "'A', bad ,B" the pieces are
                     // split on commas and each one is tried as a Guid.
@@ -174,8 +174,12 @@ namespace CyteTra.GNL.Data
                             ogrenciGuidleri.Add(ogrenciGuid);
                         }
                     }
-                    Sql.AppendLine(String.Join(",", parametreAdlari));
-                    Sql.AppendLine(")");
+                    if (parametreAdlari.Count > 0)
+                    {
+                        Sql.AppendLine("AND OGRO.OgrenciID IN (");
+                        Sql.AppendLine(String.Join(",", parametreAdlari));
+                        Sql.AppendLine(")");
+                    }
                 }
 
                 DbCommand Cmd = GetSqlStringCommand(Sql.ToString());
