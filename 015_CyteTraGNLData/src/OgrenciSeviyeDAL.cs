@@ -981,7 +981,6 @@ namespace CyteTra.GNL.Data
 
         public DataSet findBurslu(bool burslu)
         {
-            burslu = true;
             DbCommand cmd = base.GetStoredProcCommand(Procedure_OGRENCIBURSLU_FIND_BY_GET);            
             base.AddInParameter(cmd, FIELD_BURSLU, DbType.Boolean, burslu);
             return base.ExecuteDataSet(cmd);
@@ -1044,7 +1043,6 @@ namespace CyteTra.GNL.Data
 
         public DataSet OgrenciBurslu_FindBySinifID(string sinifID, bool burslu)
         {
-            burslu = true;
             DbCommand cmd = base.GetStoredProcCommand(PROCEDURE_OGRENCIBURS_FIND_BY_SINIFID);
             base.AddInParameter(cmd, "SinifID", DbType.String, sinifID);
             base.AddInParameter(cmd, FIELD_BURSLU, DbType.Boolean, burslu);            
