@@ -4,8 +4,8 @@
 -- Save keeps one answer per student, parent and question: the row is updated (its old options and
 -- cells removed, the page writes the checked ones again) or inserted, and its key comes back as the
 -- result (ExecuteScalar). The form page takes the parent's student from GetOgrenciIDBYakinID: the
--- first of the parent's students (by name). SonucVerileriniTemizle adds no parameter: both arrive
--- NULL, which is no filter (every answer is removed).
+-- first of the parent's students (by name). SonucVerileriniTemizle removes the answers of the
+-- student and parent it is given.
 
 CREATE TABLE IF NOT EXISTS GNL_OgrenciTanimaFormlari_Sonuc (
   ID CHAR(36) NOT NULL PRIMARY KEY,

@@ -90,6 +90,9 @@ namespace CyteTra.GNL.Data.OgrenciTanimaFormu
         {
             DbCommand com = GetStoredProcCommand("PRC_GNL_OgrenciTanimaFormlari_Sonuc_DeleteAll");
 
+            AddInParameter(com, "@OgrenciID", DbType.Guid, ogrenciId);
+            AddInParameter(com, "@VeliID", DbType.Guid, veliId);
+
             ExecuteNonQuery(com);
 
         }
