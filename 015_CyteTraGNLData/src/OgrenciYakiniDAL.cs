@@ -689,12 +689,12 @@ namespace CyteTra.GNL.Data
          }
 
          /// <summary>
-         /// The year argument goes through GUID conversion into a parameter named DersYiliIDS.
+         /// The year argument is passed as a string into a parameter named DersYiliIDS.
          /// </summary>
          public DataSet find_VeliyeOzelMesajGondermeMultiple(string dersYiliIds, string siniflarXML, OgrenciArsivTurleri arsivTuru)
          {
              DbCommand dbCommand = this.GetStoredProcCommand(PROCEDURE_FIND_VELIYEOZELMESAJGONDERME);
-             AddInParameter(dbCommand, "DersYiliIDS", DbType.Guid, GuidIDConverter(dersYiliIds));
+             AddInParameter(dbCommand, "DersYiliIDS", DbType.String, dersYiliIds);
              AddInParameter(dbCommand, "SiniflarXML", DbType.Xml, siniflarXML);
              AddInParameter(dbCommand, "ArsivTurID", DbType.Int32, (int)arsivTuru);
 
