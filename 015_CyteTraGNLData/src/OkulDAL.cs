@@ -362,7 +362,8 @@ namespace CyteTra.GNL.Data
             {
                 List<string> gruplar = new List<string>();
                 // A null list is treated as empty; every token is trimmed and kept only if it
-                // parses as an int, so the SQL text holds nothing but integers. For example, " 1,
+                // parses as an int, so the SQL text holds nothing but integers, or NULL when none
+                // parse. For example, " 1,
                 // 3,x" gives IN (1,3) and drops x.
                 foreach (string grup in (kurumGruplari ?? string.Empty).Split(','))
                 {
@@ -370,6 +371,8 @@ namespace CyteTra.GNL.Data
                     if (int.TryParse(grup.Trim(), out grupId))
                         gruplar.Add(grupId.ToString());
                 }
+                if (gruplar.Count == 0)
+                    gruplar.Add("NULL");
 
                 StringBuilder sql = new StringBuilder();
                 // MyOrder maps group 3 to 0 and keeps the other IDs, so with IN (1,3) the group 3
