@@ -101,6 +101,7 @@ namespace CyteTra.GNL.Data
             DbCommand dbCommand = this.GetStoredProcCommand(PROCEDURE_SAVE);
 
             AddInParameter(dbCommand, FIELD_OKS_ID, DbType.Guid, this.GuidIDConverter(_e.OKS_ID));
+            dbCommand.Parameters[dbCommand.Parameters.Count - 1].Direction = ParameterDirection.InputOutput;
             AddInParameter(dbCommand, FIELD_SAYFAADI, DbType.String, _e.SayfaAdi);
             AddInParameter(dbCommand, FIELD_SAYFAURL, DbType.String, _e.SayfaURL);
             AddInParameter(dbCommand, FIELD_GOSTERILMEDURUMU, DbType.Boolean, Convert.ToBoolean(_e.GosterilmeDurumu));

@@ -16,13 +16,14 @@ CREATE TABLE IF NOT EXISTS GNL_OnKayitSayfalariAyarlari (
 
 DELIMITER //
 
--- save: the page's settings, inserted or updated by its key (the key is an input the DAL reads back).
-CREATE PROCEDURE PRC_GNL_OnKayitSayfalariAyarlari_Save(IN OKS_ID CHAR(36), IN SayfaAdi VARCHAR(200), IN SayfaURL VARCHAR(500),
+-- save: the page's settings, inserted or updated by its key (a new row's key is written back).
+CREATE PROCEDURE PRC_GNL_OnKayitSayfalariAyarlari_Save(INOUT OKS_ID CHAR(36), IN SayfaAdi VARCHAR(200), IN SayfaURL VARCHAR(500),
   IN GosterilmeDurumu TINYINT(1), IN DegistirilmeTarihi DATETIME, IN KapatBaslangicTarihi DATETIME, IN KapatBitisTarihi DATETIME)
 BEGIN
+  SET OKS_ID = IFNULL(OKS_ID, UUID());
   INSERT INTO GNL_OnKayitSayfalariAyarlari (OKS_ID, SayfaAdi, SayfaURL, GosterilmeDurumu, DegistirilmeTarihi, KapatBaslangicTarihi,
       KapatBitisTarihi)
-  VALUES (IFNULL(OKS_ID, UUID()), SayfaAdi, SayfaURL, IFNULL(GosterilmeDurumu, 1), IFNULL(DegistirilmeTarihi, NOW()),
+  VALUES (OKS_ID, SayfaAdi, SayfaURL, IFNULL(GosterilmeDurumu, 1), IFNULL(DegistirilmeTarihi, NOW()),
       KapatBaslangicTarihi, KapatBitisTarihi)
   ON DUPLICATE KEY UPDATE SayfaAdi = VALUES(SayfaAdi), SayfaURL = VALUES(SayfaURL), GosterilmeDurumu = VALUES(GosterilmeDurumu),
       DegistirilmeTarihi = VALUES(DegistirilmeTarihi), KapatBaslangicTarihi = VALUES(KapatBaslangicTarihi),
