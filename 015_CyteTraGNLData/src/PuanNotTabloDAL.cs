@@ -148,7 +148,23 @@ namespace CyteTra.GNL.Data
         public DataSet find(string dersYiliID)
         {
             DbTransaction transaction = getTransaction();
-            return find(dersYiliID, transaction);
+            DbConnection connection = transaction.Connection;
+            try
+            {
+                DataSet result = find(dersYiliID, transaction);
+                transaction.Commit();
+                return result;
+            }
+            catch (Exception)
+            {
+                transaction.Rollback();
+                throw;
+            }
+            finally
+            {
+                transaction.Dispose();
+                if (connection != null) connection.Dispose();
+            }
         }
 
         /// <summary>
