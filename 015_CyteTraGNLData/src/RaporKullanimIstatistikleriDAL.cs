@@ -93,12 +93,11 @@ namespace CyteTra.GNL.Data
                     conn.Open();
                     using (SqlCommand cmd = new SqlCommand(sql, conn))
                     {
-                        // Empty strings are stored as NULL, but a null ReportPath leaves that
-                        // SqlParameter without a value, so SqlClient rejects the command and
-                        // Insert returns false.
+                        // Empty strings are stored as NULL, and a null ReportPath is sent as
+                        // SQL NULL.
                         cmd.Parameters.AddWithValue("@DatabaseName", string.IsNullOrEmpty(entity.DatabaseName) ? (object)DBNull.Value : entity.DatabaseName);
                         cmd.Parameters.AddWithValue("@RaporAdi", string.IsNullOrEmpty(entity.RaporAdi) ? (object)DBNull.Value : entity.RaporAdi);
-                        cmd.Parameters.AddWithValue("@ReportPath", entity.ReportPath);
+                        cmd.Parameters.AddWithValue("@ReportPath", entity.ReportPath ?? (object)DBNull.Value);
                         cmd.Parameters.AddWithValue("@KullanimTarihi", entity.KullanimTarihi);
                         
                         cmd.ExecuteNonQuery();
