@@ -101,7 +101,7 @@ namespace CyteTra.GNL.Data
             strSQL.AppendLine("FROM    GNL_SMSMesajlari SMM");
             strSQL.AppendLine("WHERE   SMM.OKulID =@OkulID");
             strSQL.AppendLine("AND SMM.DersYiliID =@DersYiliID");
-            strSQL.AppendLine("AND (SMM.Tarih >= @BaslangicTarih AND SMM.Tarih <= @BitisTarih)");
+            strSQL.AppendLine("AND (SMM.Tarih >= @BaslangicTarih AND SMM.Tarih < @BitisTarih)");
             strSQL.AppendLine("SELECT Tarih, MesajTuru, SUM(MesajSayisi) AS MesajSayisi FROM #tmp GROUP BY Tarih, MesajTuru Order By Tarih desc");
             strSQL.AppendLine("DROP TABLE #tmp");
 
@@ -111,7 +111,7 @@ namespace CyteTra.GNL.Data
             AddInParameter(dbCommand, FIELD_OKULID, DbType.Guid, GuidIDConverter(okulId));
             AddInParameter(dbCommand, FIELD_DERSYILIID, DbType.Guid, GuidIDConverter(dersYiliId));
             AddInParameter(dbCommand, "BaslangicTarih", DbType.DateTime, Convert.ToDateTime(baslangicTarih.ToShortDateString() + " 00:00:00"));
-            AddInParameter(dbCommand, "BitisTarih", DbType.DateTime, Convert.ToDateTime(bitisTarih.ToShortDateString() + " 23:59:00"));
+            AddInParameter(dbCommand, "BitisTarih", DbType.DateTime, bitisTarih.Date.AddDays(1));
 
             return ExecuteDataSet(dbCommand);
         }
