@@ -250,13 +250,13 @@ AND((o.OkulID IS NOT NULL)or(   S.DersYiliID IS NULL AND O.OkulID IS NULL AND S.
             strSQL.AppendLine("INNER JOIN dbo.GNL_SMSKayitlari AS GSK ON GSK.KisiID = K.KisiID");
             strSQL.AppendLine("INNER JOIN dbo.GNL_SMSMesajlari SM ON SM.SMSMesajID = GSK.SMSMesajID");
             strSQL.AppendLine("INNER JOIN #tmpOgrenciSeviyeIDs T ON T.VALUE = OS.OgrenciSeviyeID");
-            strSQL.AppendLine("WHERE GSK.Tarih >= @BaslangicTarih AND GSK.Tarih <= @BitisTarih");
+            strSQL.AppendLine("WHERE GSK.Tarih >= @BaslangicTarih AND GSK.Tarih < @BitisTarih");
             strSQL.AppendLine("DROP TABLE #tmpOgrenciSeviyeIDs");
 
             DbCommand dbCommand = GetSqlStringCommand(strSQL.ToString());
             AddInParameter(dbCommand, "XML", DbType.String, xml);
             AddInParameter(dbCommand, "BaslangicTarih", DbType.DateTime, Convert.ToDateTime(baslangicTarih.ToShortDateString() + " 00:00:00"));
-            AddInParameter(dbCommand, "BitisTarih", DbType.DateTime, Convert.ToDateTime(bitisTarih.ToShortDateString() + " 23:59:00"));
+            AddInParameter(dbCommand, "BitisTarih", DbType.DateTime, bitisTarih.Date.AddDays(1));
 
             return ExecuteDataSet(dbCommand);
         }
