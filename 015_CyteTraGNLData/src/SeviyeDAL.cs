@@ -190,6 +190,11 @@ namespace CyteTra.GNL.Data
 
             okullarString = okullarString ?? "";
 
+            if (okullarString == "")
+            {
+                okullarString = "NULL";
+            }
+
             // The year is formatted into the SQL text as its integer value; only the school ids
             // are bound as parameters.
             string sql = string.Format(
@@ -231,6 +236,7 @@ namespace CyteTra.GNL.Data
             StringBuilder sb = new StringBuilder();
             sb.Append("SELECT SeviyeID FROM GNL_Seviyeler ");
             sb.AppendLine("WHERE SeviyeAdi LIKE '%' + @SeviyeAdi + '%'");
+            sb.AppendLine("ORDER BY CASE WHEN SeviyeAdi = @SeviyeAdi THEN 0 ELSE 1 END, SeviyeID");
 
             DbCommand selectDbCommand = GetSqlStringCommand(sb.ToString());
             AddInParameter(selectDbCommand, FIELD_SEVIYEADI, DbType.String, seviyeAdi ?? "");
@@ -245,6 +251,7 @@ namespace CyteTra.GNL.Data
             StringBuilder sb = new StringBuilder();
             sb.Append("SELECT SeviyeID FROM GNL_Seviyeler ");
             sb.AppendLine("WHERE SeviyeAdi LIKE '%' + @SeviyeAdi + '%'");
+            sb.AppendLine("ORDER BY CASE WHEN SeviyeAdi = @SeviyeAdi THEN 0 ELSE 1 END, SeviyeID");
 
             DbCommand selectDbCommand = GetSqlStringCommand(sb.ToString());
             AddInParameter(selectDbCommand, FIELD_SEVIYEADI, DbType.String, seviyeAdi ?? "");
