@@ -166,7 +166,7 @@ namespace CyteTra.GNL.Data
             sbSql.AppendLine("INNER JOIN dbo.GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OGR.OgrenciID AND OOB.OkulID= DY.OkulID");
             sbSql.AppendLine("INNER JOIN GNL_EgitimYillari EY ON EY.EgitimYilID=DY.EgitimYilID");
             sbSql.AppendLine("WHERE ODG.OgrenciDersGrupTanimID= @OgrenciDersGrupTanimID");
-            sbSql.AppendLine(" AND OS.OgrenciArsivTurID=1");
+            sbSql.AppendLine(" AND OS.OgrenciArsivTurID=@OgrenciArsivTuru");
             sbSql.AppendLine("ORDER BY S.SinifAdi,OOB.Numarasi");
 
             DbCommand selectDbCommand = GetSqlStringCommand(sbSql.ToString());
