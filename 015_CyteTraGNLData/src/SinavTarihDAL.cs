@@ -135,6 +135,8 @@ namespace CyteTra.GNL.Data
             // The column is unboxed straight to the enum, so it must hold a non-null value of the
             // enum's underlying type or the cast throws.
             entity.SinavTanimi = (SinavTanimlari)dataRow[FIELD_SINAVTANIMID];
+            if (DbNulltoNull(dataRow[FIELD_DONEMID]) != null)
+                entity.Donem = (Donemler)dataRow[FIELD_DONEMID];
 
             // Nullable columns pass through DbNulltoNull before the DateTime? cast, so a database
             // null can end up as a null property.
