@@ -62,7 +62,7 @@ namespace CyteTra.GNL.Data
 
         public override Entity getInstance()
         {
-            return new Duyurular();
+            return new SinifBaskanlari();
         }
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace CyteTra.GNL.Data
         public override Entity convertToEntity(System.Data.DataRow dataRow)
         {
             if (dataRow == null) return null;
-            var ent = (Duyurular)getInstance();
+            var ent = (SinifBaskanlari)getInstance();
             return ent;
         }
     }
