@@ -1260,7 +1260,7 @@ namespace CyteTra.GNL.Data
             selectQuery.AppendLine("S.SinifKodu,");
             selectQuery.AppendLine("S.SinifAdi,");
             selectQuery.AppendLine("SEV.SeviyeKodu, ");
-            selectQuery.AppendLine("(Select Adi+' '+Soyadi From GNL_Kisiler Where KisiID=SO.OgretmenID) As SinifOgretmeni,");
+            selectQuery.AppendLine("(Select Adi+' '+Soyadi From GNL_Kisiler Where KisiID=SOGT.OgretmenID) As SinifOgretmeni,");
             selectQuery.AppendLine("(Select Adi+' '+Soyadi From GNL_Kisiler Where KisiID=MY.OgretmenID) As MudurYardimcisi");
             selectQuery.AppendLine("FROM GNL_Siniflar S");
             selectQuery.AppendLine("INNER JOIN GNL_SinifOgretmenleri SO ON (S.SinifID = SO.SinifID AND SO.OgretmenTurID IN (1, 2, 4, 5))");
