@@ -85,11 +85,6 @@ namespace CyteTra.GNL.Data.SubeOgretmenleriKurulu
 
             catch
             {
-                if (transaction == null)
-                {
-                    transaction.Rollback();
-                }
-
                 throw;
             
             }
