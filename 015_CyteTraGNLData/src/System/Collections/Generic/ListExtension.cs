@@ -1,6 +1,6 @@
 /*
- * Overload for List<T> receivers, which C# picks over the IEnumerable<T> version; it calls
- * AddRange without testing ThisItem for null.
+ * Overload for List<T> receivers, which C# picks over the IEnumerable<T> version; it returns
+ * null when ThisItem is null.
  */
 using CyteTra.GNL.Data.HddSynchronization;
 
@@ -11,6 +11,7 @@ namespace System.Collections.Generic
         public static ListEquatable<T> ToListEquatable<T>(this List<T> ThisItem)
             where T : HddResultXmlAttributeBase
         {
+            if (ThisItem == null) return null;
             var list = new ListEquatable<T>();
             list.AddRange(ThisItem);
             return list;
