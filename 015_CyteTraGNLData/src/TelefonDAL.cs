@@ -218,10 +218,10 @@ namespace CyteTra.GNL.Data
             sql.AppendLine("                        AND SNF2.DersYiliID = @DersYiliID ");
             sql.AppendLine("                GROUP BY SO2.OgretmenID ,");
             sql.AppendLine("                        SNF2.SinifKodu");
-            // The sort key is the code with '0' prepended, cut to its last four characters: '9A'
-            // becomes '09A', '10B' becomes '010B', and a five-character code loses its first two
-            // characters; these keys compare as strings, not numbers.
-            sql.AppendLine("                ORDER BY RIGHT('0' + SNF2.SinifKodu, 4)");
+            // The sort key is the code left-padded with zeros to four characters: '9A' becomes
+            // '009A', '10B' becomes '010B', and a longer code keeps only its last four characters;
+            // these keys compare as strings, not numbers.
+            sql.AppendLine("                ORDER BY RIGHT('000' + SNF2.SinifKodu, 4)");
             sql.AppendLine("              FOR");
             sql.AppendLine("                XML PATH('')");
             sql.AppendLine("              ), 1, 1, '') AS Siniflar");
