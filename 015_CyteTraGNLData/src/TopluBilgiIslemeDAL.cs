@@ -52,7 +52,7 @@ namespace CyteTra.GNL.Data
                 this.AddInParameter(dbCommand, "XMLKulup", DbType.Xml, prmXMLKulup);
                 this.AddInParameter(dbCommand, "OkulID", DbType.Guid, GuidIDConverter(OkulID));
 
-                this.ExecuteNonQuery(dbCommand);
+                this.ExecuteNonQuery(dbCommand, transaction);
 
                 transaction.Commit();
 
@@ -83,7 +83,7 @@ namespace CyteTra.GNL.Data
                 this.AddInParameter(dbCommand, "TableName", DbType.String, tableName);
                 this.AddInParameter(dbCommand, "KosulStr", DbType.String, kosulStr);
 
-                this.ExecuteNonQuery(dbCommand);
+                this.ExecuteNonQuery(dbCommand, transaction);
 
                 transaction.Commit();
 
