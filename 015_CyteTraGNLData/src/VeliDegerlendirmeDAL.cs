@@ -45,7 +45,7 @@ namespace CyteTra.GNL.Data
         {
             get
             {
-                return PROCEDURE_GET;
+                return PROCEDURE_DELETE;
             }
         }
 
