@@ -38,7 +38,7 @@ namespace CyteTra.GNL.Data
         /// <summary>
         /// The detail ID is bound InputOutput after GuidIDConverter, VeliMektupID is bound as a
         /// Guid straight from the entity's string, and OgrenciID goes through GuidIDConverter; the
-        /// returned string is read back from the VeliMektupID parameter.
+        /// returned string is read back from the VeliMektupDetayID parameter.
         /// </summary>
         public override string save(Entity entity, DbTransaction transaction)
         {
@@ -48,7 +48,7 @@ namespace CyteTra.GNL.Data
             AddInParameter(dbCommand, FIELD_VELIMEKTUPID, DbType.Guid, veliMektuplariDetaylari.VeliMektupID);
             AddInParameter(dbCommand, FIELD_OGRENCIID, DbType.Guid, GuidIDConverter(veliMektuplariDetaylari.OgrenciID));
             ExecuteNonQuery(dbCommand, transaction);
-            return GetParameterValue(dbCommand, FIELD_VELIMEKTUPID).ToString();
+            return GetParameterValue(dbCommand, FIELD_VELIMEKTUPDETAYID).ToString();
         }
 
         /// <summary>
