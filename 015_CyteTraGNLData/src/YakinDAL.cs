@@ -216,6 +216,7 @@ namespace CyteTra.GNL.Data
             yakin.CalismaStatusu = (CalismaStatuleri)((dataRow[YakinDAL.FIELD_CALISMASTATUSU].ToString() == "") ? 0 : dataRow[YakinDAL.FIELD_CALISMASTATUSU]);
             yakin.IsyeriUnvani = dataRow[YakinDAL.FIELD_ISYERIUNVANI].ToString();
             yakin.VergiNo =dataRow[YakinDAL.FIELD_VERGINO].ToString();
+            yakin.MezunOlunanOkul = dataRow[YakinDAL.FIELD_MEZUNOLUNANOKUL].ToString();
             return yakin;
         }
 
