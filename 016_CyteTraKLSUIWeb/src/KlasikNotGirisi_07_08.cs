@@ -155,14 +155,16 @@ namespace CyteTra.KLS.UI.Web
             StringBuilder stringBuilder = new StringBuilder();
             XmlWriter ogrenciDonemNot = XmlWriter.Create(stringBuilder);
             ogrenciDonemNot.WriteStartElement("KlasikTopluNotFisiDonemNotlari");
-            XmlWriter klasikDonemNot = XmlWriter.Create(new StringBuilder());
+            StringBuilder stringBuilderKlasik = new StringBuilder();
+            XmlWriter klasikDonemNot = XmlWriter.Create(stringBuilderKlasik);
             klasikDonemNot.WriteStartElement("KlasikTopluNotFisiKlasikDonemNotlari");
 
             StringBuilder stringBuilder2 = new StringBuilder();
             XmlWriter ogrenciNotDetay = XmlWriter.Create(stringBuilder2);
             ogrenciNotDetay.WriteStartElement("KlasikTopluNotFisiDonemNotDetaylari");
 
-            XmlWriter ogrenciYilSonuNot = XmlWriter.Create(new StringBuilder());
+            StringBuilder stringBuilderYilSonu = new StringBuilder();
+            XmlWriter ogrenciYilSonuNot = XmlWriter.Create(stringBuilderYilSonu);
             ogrenciYilSonuNot.WriteStartElement("OgrenciYilSonuNot");
 
             //Hesaplama da kullanýlacak öðrenci seviye id'lerini tutan diziyi ayarlýyoruz.
@@ -293,6 +295,10 @@ namespace CyteTra.KLS.UI.Web
                 dal.save(stringBuilder.ToString(), trans);
 
                 detayDal.save(stringBuilder2.ToString(), CurrentUser.SelectedProgram, trans);
+
+                klasikDal.save(stringBuilderKlasik.ToString(), trans);
+
+                klasikYilSonuDal.save(stringBuilderYilSonu.ToString(), trans);
 
                 // For each course in DersIDs, the class's parent-course grades are updated only
                 // when getUstDersID returns a non-empty ID.
