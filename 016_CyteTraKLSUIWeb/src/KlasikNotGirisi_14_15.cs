@@ -353,6 +353,7 @@ namespace CyteTra.KLS.UI.Web
                 // values, including newly generated ones.
                 donemNotDAL.save(donemNotlari.ToString(), transaction);
                 detayDAL.save(notDetay.ToString(), CurrentUser.SelectedProgram, transaction);
+                klasikYilSonuNotDAL.save(ogrenciYilSonuNot.ToString(), transaction);
 
                 string ustDersIDs = "";
 
