@@ -107,12 +107,11 @@ namespace CyteTra.KLS.UI.Web
                 bCheckBox chcCokIyi = (item[JS_COKIYI].Controls[0]) as bCheckBox;
                 bCheckBox chcMuaf = (item[JS_MUAF].Controls[0]) as bCheckBox;
 
-                // Each flag is true only when hdnY1 is not blank and its raw text equals the exact
-                // string. For example, "2" ticks only iyi, while "2.0000" ticks none of the four
-                // boxes.
-                bool gelistirilmeli = (String.IsNullOrEmpty(this.Server.HtmlDecode(item["hdnY1"].Text).Trim()) ? false : item["hdnY1"].Text.Equals("1"));
-                bool iyi = (String.IsNullOrEmpty(this.Server.HtmlDecode(item["hdnY1"].Text).Trim()) ? false : item["hdnY1"].Text.Equals("2"));
-                bool cokiyi = (String.IsNullOrEmpty(this.Server.HtmlDecode(item["hdnY1"].Text).Trim()) ? false : item["hdnY1"].Text.Equals("3"));
+                // Each flag is true only when hdnY1 is not blank and its raw text equals one of the
+                // exact strings. For example, "2" or "2.0000" ticks only iyi.
+                bool gelistirilmeli = (String.IsNullOrEmpty(this.Server.HtmlDecode(item["hdnY1"].Text).Trim()) ? false : (item["hdnY1"].Text.Equals("1") || item["hdnY1"].Text.Equals("1.0000")));
+                bool iyi = (String.IsNullOrEmpty(this.Server.HtmlDecode(item["hdnY1"].Text).Trim()) ? false : (item["hdnY1"].Text.Equals("2") || item["hdnY1"].Text.Equals("2.0000")));
+                bool cokiyi = (String.IsNullOrEmpty(this.Server.HtmlDecode(item["hdnY1"].Text).Trim()) ? false : (item["hdnY1"].Text.Equals("3") || item["hdnY1"].Text.Equals("3.0000")));
                 // Muaf is ticked only when the raw text is exactly "-666666666.0000".
                 bool muaf = (String.IsNullOrEmpty(this.Server.HtmlDecode(item["hdnY1"].Text).Trim()) ? false : item["hdnY1"].Text.Equals("-666666666.0000"));
 
