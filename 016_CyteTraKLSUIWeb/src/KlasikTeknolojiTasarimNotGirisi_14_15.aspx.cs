@@ -134,7 +134,7 @@ namespace CyteTra.KLS.UI.Web
                 TextBox ysNot = itemData["YilSonuPuani"].Controls[0] as bNotTextBox;
                 ysNot.Text = Puanlar.ToString(ysNot.Text);
 
-                TextBox donemOnlyNot = itemData["YilSonuPuani"].Controls[0] as bNotTextBox;
+                TextBox donemOnlyNot = itemData[DONEM_PUAN_ORT].Controls[0] as bNotTextBox;
                 donemOnlyNot.Text = Puanlar.ToString(donemOnlyNot.Text);
 
 			    //  Tek Disiplin açýlýmýnda verilen notlara göre 
