@@ -102,9 +102,8 @@ namespace CyteTra.KLS.Report
             string str_donem1;
             string str_donem2;
 
-            // str1 is set before the loop and is not reset per row, so a row that matches no
-            // branch (for example, both award IDs zero) adds the line built for the previous row
-            // again, or the empty string if it is the first row.
+            // str1 is reset at the start of each row, so a row that matches no branch (for
+            // example, both award IDs zero) adds the empty string.
             string str1 = "";
             // When a term's honor flag is set, this text is appended to that term's award name
             // after " ve ", or it stands alone when that term has no award.
@@ -112,6 +111,7 @@ namespace CyteTra.KLS.Report
 
             foreach (DataRow dr in dt.Rows)
             {
+                str1 = "";
                 str_egitimYili = dr["EgitimYili"].ToString();
                 int_donem1 = Convert.ToInt32(dr["Donem1BasariBelgesiID"]);
                 str_donem1 = dr["Donem1BasariBelgesi"].ToString();
@@ -200,9 +200,9 @@ namespace CyteTra.KLS.Report
 
                 else if (int_donem1 != 0 && int_donem2 == 0 && boo_onurBelgesi1 != false && boo_onurBelgesi2 != false)
                 {
-                    // Three arguments go to the Donem1 format here; string.Format ignores any
-                    // argument that the resource string has no placeholder for.
-                    str1 = string.Format(CyteTra.GNL.Business.ResourceManager.getResourceValue("Rapor_NakilBelgesi_TkdrTskrBilg_Donem1"),
+                    // Both honor flags are set, so IkiDonemFarkli is used with str2 alone as the
+                    // second-term text.
+                    str1 = string.Format(CyteTra.GNL.Business.ResourceManager.getResourceValue("Rapor_NakilBelgesi_TkdrTskrBilg_IkiDonemFarkli"),
                         str_egitimYili, str_donem1 + " ve " + str2, str2);
                 }
 
@@ -224,16 +224,16 @@ namespace CyteTra.KLS.Report
 
                 else if (int_donem1 == 0 && int_donem2 != 0 && boo_onurBelgesi1 == false && boo_onurBelgesi2 != false)
                 {
-                    str1 = string.Format(CyteTra.GNL.Business.ResourceManager.getResourceValue("Rapor_NakilBelgesi_TkdrTskrBilg_IkiDonemFarkli"),
-                        str_egitimYili, str_donem2, str2);
+                    str1 = string.Format(CyteTra.GNL.Business.ResourceManager.getResourceValue("Rapor_NakilBelgesi_TkdrTskrBilg_Donem2"),
+                        str_egitimYili, str_donem2 + " ve " + str2);
                 }
 
                 else if (int_donem1 == 0 && int_donem2 != 0)
                 {
-                    if (boo_onurBelgesi1 != false && boo_onurBelgesi2 == false)
+                    if (boo_onurBelgesi1 != false && boo_onurBelgesi2 != false)
                     {
                         str1 = string.Format(CyteTra.GNL.Business.ResourceManager.getResourceValue("Rapor_NakilBelgesi_TkdrTskrBilg_IkiDonemFarkli"),
-                        str_egitimYili, str_donem2 + " ve " + str2, str2);
+                        str_egitimYili, str2, str_donem2 + " ve " + str2);
                     }
                 }
 
