@@ -113,10 +113,10 @@ namespace CyteTra.KLS.Report
 
             this.dataCount = ds.Tables[0].Rows.Count;
 
-            // The table must hold at least one row at this point. If the last row's column 0 was
+            // When the table holds at least one row and the last row's column 0 was
             // empty before the suffix, it now equals the suffix alone, and it is relabelled with
             // the Diger resource text.
-            if (ds.Tables[0].Rows[dataCount - 1][0].ToString() == ResourceManager.getResourceValue("rptIlkogretimCagiNufusTespiti_Yasinda"))
+            if (dataCount > 0 && ds.Tables[0].Rows[dataCount - 1][0].ToString() == ResourceManager.getResourceValue("rptIlkogretimCagiNufusTespiti_Yasinda"))
             {
                 ds.Tables[0].Rows[dataCount - 1][0] = ResourceManager.getResourceValue("rptIlkogretimCagiNufusTespiti_Diger");
             }
