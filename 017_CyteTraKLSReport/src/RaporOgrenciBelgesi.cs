@@ -637,8 +637,8 @@ namespace CyteTra.KLS.Report
         }
 
         /// <summary>
-        /// withPhoto and DavranisNotlariCiksin are always sent as false here, and only the
-        /// sub-lesson flag comes from the options.
+        /// withPhoto is always sent as false here, while the behaviour-grades and sub-lesson
+        /// flags come from the options.
         /// </summary>
         public DataSet find(string ogrenciSeviyeID, int donemID, string okulID, string dersYiliID)
         {
@@ -646,7 +646,7 @@ namespace CyteTra.KLS.Report
             cmd.Parameters["@DersYiliID"].Value = GuidIDConverter(dersYiliID);
             cmd.Parameters["@DonemID"].Value = donemID;
             cmd.Parameters["@withPhoto"].Value = false;
-            cmd.Parameters["@DavranisNotlariCiksin"].Value = false;
+            cmd.Parameters["@DavranisNotlariCiksin"].Value = _options.ShowDavranisNotlari;
             cmd.Parameters["@AltDerslerCiksin"].Value = _options.ShowAltDersler;
             return ExecuteDataSet(cmd);
         }
