@@ -84,6 +84,9 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
 
       if (dsAltDersler != null && dsAltDersler.Tables.Count > 0) {
         DataRow[] altDersler = dsAltDersler.Tables[0].Select("UstDersID='" + ustDersHavuzuID + "'", "DersAdi");
+        for (int j = 1; j <= 7; j++) {
+          ((Label)PageHeader.Controls["lbAltDers" + j.ToString()]).Text = "";
+        }
         int i = 0;
         foreach (DataRow altDers in altDersler) {
           // Only seven header and score columns exist; an eighth or later sub-course is dropped
@@ -116,7 +119,11 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
     /// </summary>
     private void showOgrenciAltDersNotlari(string ogrenciSeviyeID)
     {
-      if (DataSetAltDersNotlari == null) return;
+      if (DataSetAltDersNotlari == null) {
+        txtToplam.Text = string.Empty;
+        txtIslem.Text = string.Empty;
+        return;
+      }
               
       string filter = "OgrenciSeviyeID='" + ogrenciSeviyeID + "'";
       // Scores are sorted by DersAdi, the same order as the headers. The i-th score therefore
@@ -271,9 +278,9 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
       showOgrenciAltDersNotlari(this.Fields["OgrenciSeviyeID"].Value.ToString());
       // The written form is derived from whatever text the digits box holds after binding.
       this.txtDonemNotu_Yz.Text = Notlar.Yaziyla((Notlar)this.txtDonemNotu_Rk.Text.Trim());
-      // Pass/fail counting uses txtDonem1, which is bound to Donem1_DonemNotu. Non-numeric grades
-      // are counted in neither total.
-      Notlar CariNot = (Notlar)this.txtDonem1.Text.Trim(); 
+      // Pass/fail counting uses txtDonemNotu_Rk, which is bound to the reported term's grade.
+      // Non-numeric grades are counted in neither total.
+      Notlar CariNot = (Notlar)this.txtDonemNotu_Rk.Text.Trim(); 
       if (CariNot.isNumber()) {
         if (CariNot.IsBasarili())
           basarili++;
