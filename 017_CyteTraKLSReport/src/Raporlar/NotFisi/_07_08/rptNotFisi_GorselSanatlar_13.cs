@@ -192,10 +192,12 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
             this.DataInitialize += new EventHandler(rptNotFisi_GorselSanatlar_DataInitialize);
             this.FetchData += new FetchEventHandler(rptNotFisi_GorselSanatlar_FetchData);
 
+            this.detail.Format -= new EventHandler(detail_Format);
             this.detail.Format += new EventHandler(detail_Format);
             this.PageHeader.Format += new EventHandler(PageHeader_Format);
             this.groupHeader1.Format += new EventHandler(groupHeader1_Format);
             this.groupFooter1.Format += new EventHandler(groupFooter1_Format);
+            this.PageFooter.Format -= new EventHandler(PageFooter_Format);
             this.PageFooter.Format += new EventHandler(PageFooter_Format);
 
             // Assigned before any other constructor step reads options.
@@ -242,7 +244,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
                 this.txtPerf2.DataField = "Perf2";
                 this.txtPerf3.DataField = "Perf3";
                 this.txtPerfOdev1.DataField = "Perf1Odev";
-                this.txtPerfOdev2.DataField = "Perf1Odev";
+                this.txtPerfOdev2.DataField = "Perf2Odev";
                 this.txtPerfOdev3.DataField = "Perf3Odev";
                 this.txtOrt.DataField = "PuanOrtalamasi";
             }
