@@ -1469,7 +1469,7 @@ namespace CyteTra.SNV.Data
             sb.AppendLine("                            WHERE   ODGT.OgrenciDersGrupTanimID = ODG.OgrenciDersGrupTanimID");
             sb.AppendLine("                          FOR");
             sb.AppendLine("                            XML PATH('')");
-            sb.AppendLine("                          ), 1, 1, '')");
+            sb.AppendLine("                          ), 1, 2, '')");
             sb.AppendLine("        ) AS OgretmenAdiSoyadi ,");
             sb.AppendLine("        K.TCKimlikNo ,");
             sb.AppendLine("        '' AS isOgrenciDisaridan ,");
