@@ -271,9 +271,9 @@ namespace CyteTra.GNL.Data
             // The grouping on class code gives each code once, even when the teacher has several
             // assignments in the same class.
             query.AppendLine("GROUP BY SO2.OgretmenID,SNF2.SinifKodu");
-            // Each code is prefixed with '0' and its rightmost four characters are compared, for
-            // example '5A' sorts as '05A' and '12B' as '012B'.
-            query.AppendLine("ORDER BY RIGHT('0' + SNF2.SinifKodu, 4)");
+            // Each code is left-padded with zeros to four characters and compared, for example
+            // '5A' sorts as '005A' and '12B' as '012B'.
+            query.AppendLine("ORDER BY RIGHT('000' + SNF2.SinifKodu, 4)");
             query.AppendLine("FOR XML PATH('')), 1, 1, '') as Siniflar");
             
             query.AppendLine("FROM GNL_SinifOgretmenleri SO ");
