@@ -154,7 +154,7 @@ namespace CyteTra.GNL.Data
                 AddInParameter(dbCommand, "XMLOgrenci", DbType.Xml, prmXMLOgrenci);
                 AddInParameter(dbCommand, "ServisID", DbType.Guid, GuidIDConverter(ServisID));
                 AddInParameter(dbCommand, "IsSabahServis", DbType.Boolean, IsSabahServis);
-                ExecuteNonQuery(dbCommand);
+                ExecuteNonQuery(dbCommand, Tran);
                 Tran.Commit();
                 return "";
             }
