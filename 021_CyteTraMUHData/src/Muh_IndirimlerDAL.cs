@@ -185,7 +185,7 @@ namespace CyteTra.MUH.Data
                 AddInParameter(dbCommandXML, FIELD_INDIRIMID, DbType.Guid, GuidIDConverter(IndirimID));
                 AddInParameter(dbCommandXML, "BorcGrupID", DbType.Int32, BorcGrupID);
                 AddInParameter(dbCommandXML, "DersYiliID", DbType.Guid, GuidIDConverter(DersYiliID));
-                ExecuteNonQuery(dbCommandXML);
+                ExecuteNonQuery(dbCommandXML, transaction);
                 // Commit is reached only if the procedure ran without throwing; any exception
                 // skips it and goes to the rollback below.
                 transaction.Commit();
