@@ -100,7 +100,7 @@ namespace CyteTra.KLS.Data
             {
                 DbCommand dbCommand = this.GetStoredProcCommand(PROCEDURE_SAVEXML);
                 this.AddInParameter(dbCommand, "XMLData", DbType.Xml, XMLData);
-                this.ExecuteNonQuery(dbCommand);
+                this.ExecuteNonQuery(dbCommand, trans);
                 // Commit runs only if the procedure call completed; any exception skips it and the
                 // catch rolls back instead.
                 trans.Commit();
