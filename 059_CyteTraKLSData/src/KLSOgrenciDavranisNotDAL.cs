@@ -116,7 +116,7 @@ namespace CyteTra.KLS.Data
             {
                 DbCommand dbCommand = this.GetStoredProcCommand(PROCEDURE_SAVEXML);
                 this.AddInParameter(dbCommand, "XMLData", DbType.Xml, XMLData);
-                this.ExecuteNonQuery(dbCommand);
+                this.ExecuteNonQuery(dbCommand, trans);
                 // Commit is reached only when the procedure call returned without throwing; any
                 // exception skips it and lands in the rollback branch.
                 trans.Commit();
@@ -144,7 +144,7 @@ namespace CyteTra.KLS.Data
             {
                 DbCommand dbCommand = this.GetStoredProcCommand(PROCEDURE_SAVEXML2);
                 this.AddInParameter(dbCommand, "XMLData", DbType.Xml, XMLData);
-                this.ExecuteNonQuery(dbCommand);
+                this.ExecuteNonQuery(dbCommand, trans);
                 trans.Commit();
                 return "";
             }
