@@ -16,7 +16,7 @@ namespace CyteTra.GNL.UI.Web
         public bCalendar()
         {
             RangeMinDate = new DateTime(1900, 1, 1);
-            RangeMaxDate = new DateTime(2020, 1, 1);
+            RangeMaxDate = new DateTime(2100, 12, 31);
             EnableMultiSelect = false;
             SkinsPath = "~/App_Themes/_Skins/calendar";
             Skin = "default";
