@@ -47,8 +47,7 @@ namespace CyteTra.GNL.UI.Web
         private HttpContext _context = HttpContext.Current;
         /// <summary>
         /// Read from session once, when the control is constructed. CheckAuthorization passes its
-        /// DersYiliID to the data-access call, so a user object must be in session before the
-        /// control is created.
+        /// DersYiliID to the data-access call; with no user in session the check is off.
         /// </summary>
         private SystemUser _user = (SystemUser)HttpContext.Current.Session[SystemUser.SESSIONUSERKEY];
 
@@ -164,7 +163,7 @@ namespace CyteTra.GNL.UI.Web
             {
                 if (ViewState["CheckAuthorization" + this.ID] == null)
                 {
-                    return _dersYiliDal.YetkilendirmeAktifMi(_user.DersYiliID);
+                    return _user != null && _dersYiliDal.YetkilendirmeAktifMi(_user.DersYiliID);
                 }
                 else
                 {
