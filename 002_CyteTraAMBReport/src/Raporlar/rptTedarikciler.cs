@@ -627,6 +627,7 @@ namespace CyteTra.AMB.Report.Raporlar
             this.lbVergiNo});
             this.reportHeader1.Height = 0.9791666F;
             this.reportHeader1.Name = "reportHeader1";
+            this.reportHeader1.Format += new System.EventHandler(this.pageHeader_Format);
             // 
             // reportFooter1
             // 
