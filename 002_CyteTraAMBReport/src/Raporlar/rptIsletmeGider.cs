@@ -235,6 +235,7 @@ namespace CyteTra.AMB.Report.Raporlar
 
         private void reportHeader1_Format(object sender, EventArgs e)
         {
+            lblOkulBaslik.Text = okulBilg.Baslik;
             loadResources();
         }
 
