@@ -567,6 +567,7 @@ namespace CyteTra.AMB.Report.Raporlar
             this.label2});
             this.reportHeader1.Height = 1.125F;
             this.reportHeader1.Name = "reportHeader1";
+            this.reportHeader1.Format += new System.EventHandler(this.reportHeader1_Format);
             // 
             // lbMiktar
             // 

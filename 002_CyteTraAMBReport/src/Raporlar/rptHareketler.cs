@@ -86,6 +86,7 @@ namespace CyteTra.AMB.Report.Raporlar
 
         private void reportHeader1_Format(object sender, EventArgs e)
         {
+            this.lblOkulBaslik.Text = okulBilg.Baslik;
             loadResources();
         }
 
