@@ -847,7 +847,7 @@ namespace CyteTra.RHB.Report.Raporlar
             this.txtListeTarihi.Border.TopColor = System.Drawing.Color.Black;
             this.txtListeTarihi.Border.TopStyle = BorderLineStyle.None;
             this.txtListeTarihi.CanGrow = false;
-            this.txtListeTarihi.DataField = "TestNoTarih";
+            this.txtListeTarihi.DataField = "";
             this.txtListeTarihi.Height = 0.25F;
             this.txtListeTarihi.Left = 6.625F;
             this.txtListeTarihi.Name = "txtListeTarihi";
