@@ -133,9 +133,9 @@ namespace CyteTra.RHB.Report.Raporlar
                 if (OgrenciId1 == OgrenciId2)
                 {
                    // FindMeslek receives the accumulated XML as a string; only MeslekAciklama from
-                   // the first row of the first table is shown.
+                   // the first row of the first table is shown, and an empty result leaves it blank.
                    dsMeslek= new TestTurleriDAL().FindMeslek(xmlParameter.ToString());
-                    this.txtMeslek.Text = dsMeslek.Tables[0].Rows[0]["MeslekAciklama"].ToString();
+                    this.txtMeslek.Text = dsMeslek.Tables[0].Rows.Count > 0 ? dsMeslek.Tables[0].Rows[0]["MeslekAciklama"].ToString() : "";
                     xmlParameter = new XMLParameter();
                 }
             }
@@ -894,7 +894,7 @@ namespace CyteTra.RHB.Report.Raporlar
             this.txtMeslek.Border.TopColor = System.Drawing.Color.Black;
             this.txtMeslek.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtMeslek.CanGrow = false;
-            this.txtMeslek.DataField = "Meslek";
+            this.txtMeslek.DataField = "";
             this.txtMeslek.Height = 0.5625F;
             this.txtMeslek.Left = 0.0625F;
             this.txtMeslek.Name = "txtMeslek";
