@@ -153,6 +153,8 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
                 //en fazla 7 dersi gösterir
 
                 DataRow[] rowresult = dsGrup.Tables[0].Select("UstDersID='" + ustDersID + "'", "DersAdi");
+                for (int j = 1; j <= 7; j++)
+                    ((Label)((PageHeader)this.PageHeader).Controls["lbAltDers" + j.ToString()]).Text = "";
                 int i = 0;
                 foreach (DataRow row in rowresult)
                 {
@@ -198,10 +200,13 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
         /// <param name="ogrenciSeviyeID"></param>
         private void showOgrenciAltDersNotlari(string ogrenciSeviyeID)
         {
-            // Null when the current course has no sub-courses, so the score columns and totals are
-            // not touched.
+            // Null when the current course has no sub-courses; the totals are then cleared.
             if (DataSetAltDersNotlari == null)
+            {
+                txtToplam.Text = String.Empty;
+                txtIslem.Text = String.Empty;
                 return;
+            }
         
 
             //öğrencinin alt derslerini diziye ata
@@ -378,7 +383,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
             // Spells out the grade shown in the digit column, which is bound to the selected term.
             txtDonemNotu_Yz.Text = Notlar.Yaziyla((Notlar)txtDonemNotu_Rk.Text.Trim());
 
-            Notlar donemNotu = (Notlar)txtDonem1.Text.Trim();
+            Notlar donemNotu = (Notlar)txtDonemNotu_Rk.Text.Trim();
             // Non-numeric or empty grades are counted neither as passed nor as failed.
             if (donemNotu.isNumber())
             {
