@@ -106,6 +106,10 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi
                 // that shared sort is what lines each score up with its header label. Columns are
                 // matched by position in the sorted rows, not by ID.
                 DataRow[] rowsDers = ds.Tables[0].Select("UstDersID='"+dersHavuzuID+"'","DersAdi");
+                for (int j = 1; j <= 7; j++)
+                {
+                    ((Label)PageHeader.Controls["lbAltDers" + j.ToString()]).Text = "";
+                }
 
                 int i = 0;
                 foreach (DataRow row in rowsDers)
@@ -153,7 +157,11 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi
         private void showOgrenciAltDersNotlari(string ogrenciSeviyeID)
         {
             if (DataSetAltDersNotlari == null)
+            {
+                txtToplam.Text = string.Empty;
+                txtIslem.Text = string.Empty;
                 return;
+            }
 
             
             string filter;
@@ -354,9 +362,9 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi
 
             txtDonemNotu_Yz.Text = Notlar.Yaziyla((Notlar)txtDonemNotu_Rk.Text.Trim());
 
-            // The pass/fail count reads txtDonem1, which is bound to Donem1_DonemNotu. A grade
-            // that is not numeric is counted neither way.
-            Notlar donemSonuNotu = (Notlar)txtDonem1.Text.Trim();
+            // The pass/fail count reads txtDonemNotu_Rk, which is bound to the chosen term's grade.
+            // A grade that is not numeric is counted neither way.
+            Notlar donemSonuNotu = (Notlar)txtDonemNotu_Rk.Text.Trim();
           
             if (donemSonuNotu.isNumber())
             {
