@@ -81,7 +81,7 @@ CREATE PROCEDURE PRC_GNL_HaftalikDersIcerik_OgretmenHaftalikDersProgrami(IN Ders
   IN BaslangicTarihi DATETIME, IN BitisTarihi DATETIME)
 BEGIN
   DECLARE donem INT DEFAULT 1;
-  IF EXISTS (SELECT 1 FROM GNL_DersYillari DY WHERE DY.DersYiliID = DersYiliID AND DY.Donem2BaslangicTarihi < BaslangicTarihi) THEN
+  IF EXISTS (SELECT 1 FROM GNL_DersYillari DY WHERE DY.DersYiliID = DersYiliID AND DY.Donem2BaslangicTarihi <= BaslangicTarihi) THEN
     SET donem = 2;
   END IF;
   SELECT DP.DersProgramiID, DP.HaftaGunu, DP.DersSirasi, DP.DonemID, SD.SinifDersID, S.SinifID, S.SinifAdi, S.SinifKodu,
@@ -106,7 +106,7 @@ CREATE PROCEDURE PRC_GNL_HaftalikDersIcerik_OgrenciHaftalikDersProgrami(IN DersY
 BEGIN
   DECLARE donem INT DEFAULT 1;
   DECLARE bas DATE DEFAULT DATE(IFNULL(BaslangicTarihi, DATE_SUB(CURDATE(), INTERVAL WEEKDAY(CURDATE()) DAY)));
-  IF EXISTS (SELECT 1 FROM GNL_DersYillari DY WHERE DY.DersYiliID = DersYiliID AND DY.Donem2BaslangicTarihi < bas) THEN
+  IF EXISTS (SELECT 1 FROM GNL_DersYillari DY WHERE DY.DersYiliID = DersYiliID AND DY.Donem2BaslangicTarihi <= bas) THEN
     SET donem = 2;
   END IF;
   SELECT DP.DersProgramiID, DP.HaftaGunu, DP.DersSirasi, DP.DonemID, SD.SinifDersID, S.SinifID, S.SinifAdi, S.SinifKodu,
