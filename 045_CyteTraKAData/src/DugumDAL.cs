@@ -861,11 +861,9 @@ namespace CyteTra.KA.Data
 
                 return doc;
             }
-            catch (Exception ex)
+            catch
             {
-                // Failures reach the caller as a plain Exception carrying the original message,
-                // with the original exception's inner exception as its own inner exception.
-                throw new Exception(ex.Message, ex.InnerException);
+                throw;
             }
         }
         public void CreateNewDersHavuzuOgretimProgramiWithDugumleriFromWebServices(decimal haftalikDersSaati,string dersHavuzuDersAdi,
