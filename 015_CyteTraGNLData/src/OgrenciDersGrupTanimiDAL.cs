@@ -211,8 +211,8 @@ namespace CyteTra.GNL.Data
             // concatenation makes the whole label NULL under SQL Server's default setting.
             sb.AppendLine("        DGT.GrupKodu + ' ' + DGT.GrupAdi + ' - '");
             // FOR XML PATH('') joins the ", Adi Soyadi" pieces into one string, ordered by first
-            // name. STUFF(...,1,1,'') removes only the first character, the leading comma, so ",
-            // Ali Kaya, Ayse Demir" becomes " Ali Kaya, Ayse Demir".
+            // name. STUFF(...,1,2,'') removes the leading comma and space, so ", Ali Kaya, Ayse
+            // Demir" becomes "Ali Kaya, Ayse Demir".
             sb.AppendLine("        + ( SELECT  STUFF(( SELECT  ', ' + CONVERT(VARCHAR, KS.Adi) + ' '");
             sb.AppendLine("                                    + CONVERT(VARCHAR, KS.Soyadi)");
             sb.AppendLine("                            FROM    GNL_OgrenciDersGrupTanimlari ODGT");
@@ -224,7 +224,7 @@ namespace CyteTra.GNL.Data
             sb.AppendLine("                            ORDER BY KS.Adi");
             sb.AppendLine("                          FOR");
             sb.AppendLine("                            XML PATH('')");
-            sb.AppendLine("                          ), 1, 1, '')");
+            sb.AppendLine("                          ), 1, 2, '')");
             sb.AppendLine("          ) AS Adi");
             sb.AppendLine("INTO    #tmp");
             sb.AppendLine("FROM    GNL_OgrenciDersGrupTanimlari DGT");

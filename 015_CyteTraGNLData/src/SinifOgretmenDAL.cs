@@ -511,9 +511,8 @@ namespace CyteTra.GNL.Data
             sqlString.AppendLine("                        AND SNF0.SinifID = SNF.SinifID and Dh0.SeviyeID=DH.SeviyeID");
             sqlString.AppendLine("              FOR");
             sqlString.AppendLine("                XML PATH('')");
-            // STUFF(...,1,1,'') removes only the first character of the ', ' separator, so the
-            // list starts with a space.
-            sqlString.AppendLine("              ), 1, 1, '') AS Adisoyadi ,");
+            // STUFF(...,1,2,'') removes the leading ', ' separator.
+            sqlString.AppendLine("              ), 1, 2, '') AS Adisoyadi ,");
             sqlString.AppendLine("        SNF.SinifID ,");
             sqlString.AppendLine("        DH.DersHavuzuID");
             sqlString.AppendLine("FROM    dbo.GNL_SinifDersleri SD");

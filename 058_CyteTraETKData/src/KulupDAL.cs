@@ -325,8 +325,8 @@ namespace CyteTra.ETK.Data
         /// <summary>
         /// Returns one row per calendar date in the range for the given school and school year,
         /// with Kulupler listing every club of that school scheduled on that date, sorted by name.
-        /// The prefix is two characters, ", ", but STUFF removes only one, so the list keeps a
-        /// leading space. For example, clubs X and Y give ", X, Y", which becomes " X, Y".
+        /// The prefix is two characters, ", ", and STUFF removes both. For example, clubs X and Y
+        /// give ", X, Y", which becomes "X, Y".
         /// </summary>
         public DataSet FindKulupTakvimleriByDates(DateTime baslangic,DateTime bitis,string okulID,string dersYiliId)
         {
@@ -344,7 +344,7 @@ namespace CyteTra.ETK.Data
             cmdText.AppendLine("                    K.KulupAdi");
             cmdText.AppendLine("            FOR");
             cmdText.AppendLine("            XML PATH('')");
-            cmdText.AppendLine("            ), 1, 1, '') AS Kulupler");
+            cmdText.AppendLine("            ), 1, 2, '') AS Kulupler");
             cmdText.AppendLine("FROM");
             cmdText.AppendLine("    dbo.GNL_KulupTakvimleri AS KT1");
             cmdText.AppendLine("INNER JOIN dbo.GNL_Kulupler K1 ON K1.KulupID = KT1.KulupID");
@@ -369,7 +369,7 @@ namespace CyteTra.ETK.Data
         /// Returns one row per club that has at least one calendar date in the range. The Tarihler
         /// subquery has no date filter, so it lists all of that club's dates in the school year,
         /// including dates outside the range. Style 105 formats dates as dd-mm-yyyy, joined with ",
-        /// " and left with a leading space, as in FindKulupTakvimleriByDates.
+        /// ", as in FindKulupTakvimleriByDates.
         /// </summary>
         public DataSet FindKulupTakvimleriByKulup(string okulID,string dersYiliID,DateTime baslangic,DateTime bitis)
         {
@@ -389,7 +389,7 @@ namespace CyteTra.ETK.Data
             cmdText.AppendLine("                 KT.Tarih");
             cmdText.AppendLine("         FOR");
             cmdText.AppendLine("         XML PATH('')");
-            cmdText.AppendLine("         ), 1, 1, '') AS Tarihler");
+            cmdText.AppendLine("         ), 1, 2, '') AS Tarihler");
             cmdText.AppendLine("FROM");
             cmdText.AppendLine("    dbo.GNL_KulupTakvimleri AS KT1");
             cmdText.AppendLine("INNER JOIN dbo.GNL_Kulupler K1 ON K1.KulupID = KT1.KulupID");
