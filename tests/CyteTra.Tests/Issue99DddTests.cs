@@ -85,6 +85,36 @@ namespace CyteTra.Tests
             Assert.Equal(2, konu.Sira);
         }
 
+        // DersPlani.aspx with no plan (DersPlaniBilgisi's topic list): Doğal Sayılar, already in the teacher's plan, is not offered.
+        [Fact]
+        public void NewPlanStepOffersOnlyTopicsNotInThePlan()
+        {
+            DataTable konular = new OgretmenDersPlaniIliskileriDAL().FindKayitliOlmayanKonular("5a1e0000-0000-4000-8000-000000000551", "5a1e0000-0000-4000-8000-000000000621");
+            Assert.Equal(new[] { TamSayilar, "5a1e0000-0000-4000-8045-000000000109" }, konular.Rows.Cast<DataRow>().Select(r => r["DugumID"].ToString()).OrderBy(k => k).ToArray());
+        }
+
+        // A plan step deleted (Delete) takes its own plan's steps on the topic's outcomes with it, not another teacher's.
+        [Fact]
+        public void DeletingAPlanStepKeepsOtherPlansSteps()
+        {
+            try
+            {
+                Scalar("INSERT INTO DDD_OgretmenDersPlanlari (OgretmenDersPlaniID, DersHavuzuID, OkulOgretmenID) VALUES"
+                    + " ('5a1e0000-0000-4000-8099-000000000011', '5a1e0000-0000-4000-8000-000000000621', '5a1e0000-0000-4000-8000-000000000552'),"
+                    + " ('5a1e0000-0000-4000-8099-000000000012', '5a1e0000-0000-4000-8000-000000000621', '5a1e0000-0000-4000-8000-000000000553')");
+                Scalar("INSERT INTO DDD_OgretmenDersPlaniIliskileri (OgretmenDersPlaniIliskiID, OgretmenDersPlaniID, DugumID) VALUES"
+                    + " ('5a1e0000-0000-4000-8099-000000000013', '5a1e0000-0000-4000-8099-000000000011', @p0),"
+                    + " ('5a1e0000-0000-4000-8099-000000000014', '5a1e0000-0000-4000-8099-000000000012', '5a1e0000-0000-4000-8045-000000000103')", DogalSayilar);
+                new OgretmenDersPlaniIliskileriDAL().Delete("5a1e0000-0000-4000-8099-000000000013");
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM DDD_OgretmenDersPlaniIliskileri WHERE OgretmenDersPlaniIliskiID = '5a1e0000-0000-4000-8099-000000000014'")));
+            }
+            finally
+            {
+                Scalar("DELETE FROM DDD_OgretmenDersPlaniIliskileri WHERE OgretmenDersPlaniIliskiID IN ('5a1e0000-0000-4000-8099-000000000013', '5a1e0000-0000-4000-8099-000000000014')");
+                Scalar("DELETE FROM DDD_OgretmenDersPlanlari WHERE OgretmenDersPlaniID IN ('5a1e0000-0000-4000-8099-000000000011', '5a1e0000-0000-4000-8099-000000000012')");
+            }
+        }
+
         // KomisyonOnaylari's approval (btnEtkinlikOnay): ETK-001's commission has two members and only one approved it; the
         // other member's approval of ETK-002 counts for nothing, so ETK-001 stays sent for approval.
         [Fact]
