@@ -84,6 +84,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
             // sp_xml_preparedocument parses @XMLData and returns the handle that OPENXML reads;
             // sp_xml_removedocument at the end frees it.
             strBld.AppendLine("EXEC sp_xml_preparedocument @hdoc OUTPUT, @XMLData  ");
+            strBld.AppendLine("SET XACT_ABORT ON; BEGIN TRAN  ");
             strBld.AppendLine("DELETE FROM ATF_ONLINE_DersNotlari   ");
             strBld.AppendLine("WHERE DersNotID IN  ");
             strBld.AppendLine("(  ");
@@ -119,6 +120,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
             strBld.AppendLine(" DersPuani  nvarchar(50),");
             strBld.AppendLine(" DersTamPuani  nvarchar(50)");
             strBld.AppendLine(") ");
+            strBld.AppendLine("COMMIT TRAN  ");
             strBld.AppendLine("EXEC sp_xml_removedocument @hdoc  ");
 
 
@@ -143,6 +145,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
             var strBld = new StringBuilder();
             strBld.AppendLine("DECLARE @hdoc INT  ");
             strBld.AppendLine("EXEC sp_xml_preparedocument @hdoc OUTPUT, @XMLData  ");
+            strBld.AppendLine("SET XACT_ABORT ON; BEGIN TRAN  ");
             strBld.AppendLine("DELETE FROM ATF_ONLINE_DersNotlari   ");
             strBld.AppendLine("WHERE DersNotID IN  ");
             strBld.AppendLine("(  ");
@@ -174,6 +177,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
             strBld.AppendLine(" DersPuani  nvarchar(50),");
             strBld.AppendLine(" DersTamPuani  nvarchar(50)");
             strBld.AppendLine(") ");
+            strBld.AppendLine("COMMIT TRAN  ");
             strBld.AppendLine("EXEC sp_xml_removedocument @hdoc  ");
 
 
