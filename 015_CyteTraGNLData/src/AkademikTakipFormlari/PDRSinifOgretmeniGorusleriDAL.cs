@@ -144,6 +144,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
             StringBuilder sbll = new StringBuilder();
             sbll.AppendLine("DECLARE @hdoc INT  ");
             sbll.AppendLine("EXEC sp_xml_preparedocument @hdoc OUTPUT, @XMLData  ");
+            sbll.AppendLine("SET XACT_ABORT ON; BEGIN TRAN  ");
             sbll.AppendLine("DELETE FROM ATF_PDRSinifOgretmeniGorusleri   ");
             sbll.AppendLine("WHERE PDRSinifOgretmenGorusID IN  ");
             sbll.AppendLine("(  ");
@@ -181,6 +182,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
             sbll.AppendLine(" GrupCalismaSinifID uniqueidentifier,");
             sbll.AppendLine(" SinifOgretmeniGorusu  nvarchar(500)");
             sbll.AppendLine(") ");
+            sbll.AppendLine("COMMIT TRAN  ");
             sbll.AppendLine("EXEC sp_xml_removedocument @hdoc  ");
 
             //Sql Command....
