@@ -148,6 +148,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
             System.Text.StringBuilder sbll = new System.Text.StringBuilder();
             sbll.AppendLine("DECLARE @hdoc INT  ");
             sbll.AppendLine("EXEC sp_xml_preparedocument @hdoc OUTPUT, @XMLData  ");
+            sbll.AppendLine("SET XACT_ABORT ON; BEGIN TRAN  ");
             sbll.AppendLine("DELETE FROM ATF_ONLINE_PDRSinifOgretmeniGorusleri   ");
             sbll.AppendLine("WHERE PDRSinifOgretmenGorusID IN  ");
             sbll.AppendLine("(  ");
@@ -187,6 +188,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
             sbll.AppendLine(" GrupCalismaSinifID uniqueidentifier,");
             sbll.AppendLine(" SinifOgretmeniGorusu  nvarchar(500)");
             sbll.AppendLine(") ");
+            sbll.AppendLine("COMMIT TRAN  ");
             sbll.AppendLine("EXEC sp_xml_removedocument @hdoc  ");
 
             //Sql Command....
