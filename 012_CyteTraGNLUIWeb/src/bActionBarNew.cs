@@ -47,8 +47,7 @@ namespace CyteTra.GNL.UI.Web
         private HttpContext _context = HttpContext.Current;
         /// <summary>
         /// Read from session once, when the control is constructed. CheckAuthorization passes its
-        /// DersYiliID to the data-access call, so a user object must be in session before the
-        /// control is created.
+        /// DersYiliID to the data-access call; with no user in session the check is off.
         /// </summary>
         private SystemUser _user = (SystemUser)HttpContext.Current.Session[SystemUser.SESSIONUSERKEY];
 
@@ -164,7 +163,7 @@ namespace CyteTra.GNL.UI.Web
             {
                 if (ViewState["CheckAuthorization" + this.ID] == null)
                 {
-                    return _dersYiliDal.YetkilendirmeAktifMi(_user.DersYiliID);
+                    return _user != null && _dersYiliDal.YetkilendirmeAktifMi(_user.DersYiliID);
                 }
                 else
                 {
@@ -312,6 +311,8 @@ namespace CyteTra.GNL.UI.Web
             // remove and after each click, from stacking duplicate buttons.
             this.Controls.Clear();
             this.sortButtonListByEnumOrderDesc();
+            if (ViewState["Alignment"] != null)
+                alignment = (ActionBarAlignment)ViewState["Alignment"];
 
             this.Controls.Add(new LiteralControl("<table border=\"0\" cellspacing=\"2\" cellpadding=\"0\" class='buttonAlaniMerkez'>"));
             // Horizontal layout puts all cells in one flex row. Vertical layout opens a row per
@@ -651,6 +652,15 @@ namespace CyteTra.GNL.UI.Web
                             if (((bButton)sender).Attributes["IsYeniKayit"] != null)
                             {
                                 ((bButton)sender).Attributes.Remove("IsYeniKayit");
+                                if (actionBarButtonIndex != -1)
+                                {
+                                    ActionButtonCollection kept = new ActionButtonCollection();
+                                    foreach (string key in ButtonList[actionBarButtonIndex].Attributes.Keys)
+                                    {
+                                        if (key != "IsYeniKayit") kept.Add(key, ButtonList[actionBarButtonIndex].Attributes[key].ToString());
+                                    }
+                                    ButtonList[actionBarButtonIndex].Attributes = kept;
+                                }
                             }
                             else if (menuYetki != null && menuYetki.IsUpdate == false)
                             {

@@ -271,9 +271,9 @@ namespace CyteTra.GNL.Data
             // The grouping on class code gives each code once, even when the teacher has several
             // assignments in the same class.
             query.AppendLine("GROUP BY SO2.OgretmenID,SNF2.SinifKodu");
-            // Each code is prefixed with '0' and its rightmost four characters are compared, for
-            // example '5A' sorts as '05A' and '12B' as '012B'.
-            query.AppendLine("ORDER BY RIGHT('0' + SNF2.SinifKodu, 4)");
+            // Each code is left-padded with zeros to four characters and compared, for example
+            // '5A' sorts as '005A' and '12B' as '012B'.
+            query.AppendLine("ORDER BY RIGHT('000' + SNF2.SinifKodu, 4)");
             query.AppendLine("FOR XML PATH('')), 1, 1, '') as Siniflar");
             
             query.AppendLine("FROM GNL_SinifOgretmenleri SO ");
@@ -511,9 +511,8 @@ namespace CyteTra.GNL.Data
             sqlString.AppendLine("                        AND SNF0.SinifID = SNF.SinifID and Dh0.SeviyeID=DH.SeviyeID");
             sqlString.AppendLine("              FOR");
             sqlString.AppendLine("                XML PATH('')");
-            // STUFF(...,1,1,'') removes only the first character of the ', ' separator, so the
-            // list starts with a space.
-            sqlString.AppendLine("              ), 1, 1, '') AS Adisoyadi ,");
+            // STUFF(...,1,2,'') removes the leading ', ' separator.
+            sqlString.AppendLine("              ), 1, 2, '') AS Adisoyadi ,");
             sqlString.AppendLine("        SNF.SinifID ,");
             sqlString.AppendLine("        DH.DersHavuzuID");
             sqlString.AppendLine("FROM    dbo.GNL_SinifDersleri SD");

@@ -84,6 +84,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
             // sp_xml_preparedocument parses @XMLData and returns the handle that OPENXML reads;
             // sp_xml_removedocument at the end frees it.
             strBld.AppendLine("EXEC sp_xml_preparedocument @hdoc OUTPUT, @XMLData  ");
+            strBld.AppendLine("SET XACT_ABORT ON; BEGIN TRAN  ");
             strBld.AppendLine("DELETE FROM ATF_ONLINE_DersNotlari   ");
             strBld.AppendLine("WHERE DersNotID IN  ");
             strBld.AppendLine("(  ");
@@ -116,9 +117,10 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
             strBld.AppendLine(" DersNotID  uniqueidentifier,");
             strBld.AppendLine(" AkademikTakipFormID  uniqueidentifier,");
             strBld.AppendLine(" OgrenciSeviyeID  uniqueidentifier,");
-            strBld.AppendLine(" DersPuani  decimal,");
+            strBld.AppendLine(" DersPuani  nvarchar(50),");
             strBld.AppendLine(" DersTamPuani  nvarchar(50)");
             strBld.AppendLine(") ");
+            strBld.AppendLine("COMMIT TRAN  ");
             strBld.AppendLine("EXEC sp_xml_removedocument @hdoc  ");
 
 
@@ -143,6 +145,7 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
             var strBld = new StringBuilder();
             strBld.AppendLine("DECLARE @hdoc INT  ");
             strBld.AppendLine("EXEC sp_xml_preparedocument @hdoc OUTPUT, @XMLData  ");
+            strBld.AppendLine("SET XACT_ABORT ON; BEGIN TRAN  ");
             strBld.AppendLine("DELETE FROM ATF_ONLINE_DersNotlari   ");
             strBld.AppendLine("WHERE DersNotID IN  ");
             strBld.AppendLine("(  ");
@@ -171,9 +174,10 @@ namespace CyteTra.GNL.Data.AkademikTakipFormlari
             strBld.AppendLine(" DersNotID  uniqueidentifier,");
             strBld.AppendLine(" AkademikTakipFormID  uniqueidentifier,");
             strBld.AppendLine(" OgrenciSeviyeID  uniqueidentifier,");
-            strBld.AppendLine(" DersPuani  decimal,");
+            strBld.AppendLine(" DersPuani  nvarchar(50),");
             strBld.AppendLine(" DersTamPuani  nvarchar(50)");
             strBld.AppendLine(") ");
+            strBld.AppendLine("COMMIT TRAN  ");
             strBld.AppendLine("EXEC sp_xml_removedocument @hdoc  ");
 
 
