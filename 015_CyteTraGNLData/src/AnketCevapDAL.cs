@@ -89,10 +89,7 @@ namespace CyteTra.GNL.Data
             AddInParameter(dbCommand, FIELD_SORUID, DbType.String, anketCevap.SORUID);
             AddInParameter(dbCommand, FIELD_YANITLAYANKISIID, DbType.String, anketCevap.YANITLAYANKISIID);
 
-            if (transaction == null)
-                ExecuteNonQuery(dbCommand);
-            else
-                ExecuteNonQuery(dbCommand, transaction);
+            ExecNonQuery(dbCommand, transaction);
 
             return GetParameterValue(dbCommand, FIELD_ANKETCEVAPID).ToString();
         }
