@@ -168,6 +168,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
             txtSiraNo.Text = siraNo.ToString();
 
             //bos form gerekli ise datayi basma
+            this.detail.BackColor = siraNo % 2 == 0 ? Color.LightGray : Color.Transparent;
             if (options.BosForm) return;
 
             //not degerlerini yaziya cevir
