@@ -251,7 +251,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
            
             // Each matched value ticks at most one of the four boxes. "-666666666,0000" ticks the
             // fourth box, under the Muaf column, while "-999999999,0000" and the empty string
-            // clear all four. Any other text falls to default and changes no box.
+            // clear all four, as does any other text.
             switch (strNotReferansYazili)
             {
                 case "1,0000":
@@ -291,6 +291,10 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
                     checkBox4.Checked = false;
                     break;
                 default:
+                    checkBox1.Checked = false;
+                    checkBox2.Checked = false;
+                    checkBox3.Checked = false;
+                    checkBox4.Checked = false;
                     break;
             }
             // Same mapping as above, applied to the second-term boxes checkBox5 to checkBox8.
@@ -333,6 +337,10 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
                     checkBox8.Checked = false;
                     break;
                 default:
+                    checkBox5.Checked = false;
+                    checkBox6.Checked = false;
+                    checkBox7.Checked = false;
+                    checkBox8.Checked = false;
                     break;
             }
         }
