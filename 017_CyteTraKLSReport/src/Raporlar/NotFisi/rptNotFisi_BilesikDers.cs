@@ -156,6 +156,11 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi
         /// </summary>
         private void showOgrenciAltDersNotlari(string ogrenciSeviyeID)
         {
+            for (int k = 1; k <= 7; k++)
+            {
+                ((TextBox)detail.Controls["txtAltDers" + k.ToString()]).Text = "";
+            }
+
             if (DataSetAltDersNotlari == null)
             {
                 txtToplam.Text = string.Empty;
