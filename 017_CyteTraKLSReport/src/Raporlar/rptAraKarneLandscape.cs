@@ -100,7 +100,7 @@ namespace CyteTra.KLS.Report.Raporlar
                 okulBilg = new ReportOkulBilgileri(ds.Tables["OKUL"], ds.Tables["TEL"], ds.Tables["IDARE"]);
             }
 
-            if (!isMatbu())
+            if (ds != null && !isMatbu())
             {
                 // This runs under the same condition that built okulBilg above, so okulBilg is set
                 // whenever this line runs.
