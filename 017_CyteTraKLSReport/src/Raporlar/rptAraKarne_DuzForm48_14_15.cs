@@ -307,8 +307,7 @@ namespace CyteTra.KLS.Report.Raporlar
             DataSet dsSinif = seviyeDAL.DALDatabase.ExecuteDataSet(sinifCommand);
 
             // Only the first result row is read. When the procedure returns no row or lacks a
-            // column, the exception is swallowed and both labels keep whatever text they had
-            // before.
+            // column, the exception is swallowed and both labels are left empty.
             try
             {
                 this.label26.Text = dsSinif.Tables[0].Rows[0]["SinifOgretmeni"].ToString();
@@ -316,6 +315,8 @@ namespace CyteTra.KLS.Report.Raporlar
             }
             catch (Exception)
             {
+                this.label26.Text = "";
+                this.label24.Text = "";
             }
 
             DataSet dsKarne = this.DataSource as DataSet;
