@@ -222,6 +222,7 @@ namespace CyteTra.KLS.Report.Raporlar
             if ((this.DataSource as DataSet).Tables[0].Rows.Count >= 1)
             {
                 //ÖĞRETMEN ADI GÖSTERME İŞLEMİ
+                txtOgrtAdiSoyadi1.Text = "";
                 if (this.Fields["OgrtAdiSoyadi"].Value != System.DBNull.Value)
                 {
                     string ogrtAdiSoyadi = "";
