@@ -325,6 +325,7 @@ namespace CyteTra.KLS.Report.Raporlar
                 lblBasariOrt.Text = yuvarlanacakPuan.ToString();
 
                 dt = ds.Tables["SINIFORT"];
+                yuvarlanacakPuan = 0.00M;
                 if ((dt.Rows.Count == 1) && (dt.Rows[0]["Ort"] != null) && (dt.Rows[0]["Ort"] != DBNull.Value))
                 {
                     yuvarlanacakPuan = decimal.Round(Convert.ToDecimal(dt.Rows[0]["Ort"]), 2);
@@ -332,6 +333,7 @@ namespace CyteTra.KLS.Report.Raporlar
                 lblSinifOrt.Text = " "+yuvarlanacakPuan.ToString();
 
                 dt = ds.Tables["SEVIYEORT"];
+                yuvarlanacakPuan = 0.00M;
                 if ((dt.Rows.Count == 1) && (dt.Rows[0]["Ort"] != null) && (dt.Rows[0]["Ort"] != DBNull.Value))
                 {
                     yuvarlanacakPuan = decimal.Round(Convert.ToDecimal(dt.Rows[0]["Ort"]), 2);
@@ -360,13 +362,15 @@ namespace CyteTra.KLS.Report.Raporlar
                     string ogretmen = "";
 
                     // Header repeat etmiss ise tekrar etmemesi icin gereken islemler yapiliyor.
-                    if (!groupHeader2.IsRepeating)
+                    if (groupHeader2.IsRepeating)
                     {
                         txtOgrtAdiSoyadi1.Text = "";
                     }
-
-                    ogretmen = Fields["OgrtAdiSoyadi"].Value.ToString();
-                    txtOgrtAdiSoyadi1.Text = ogretmen;
+                    else
+                    {
+                        ogretmen = Fields["OgrtAdiSoyadi"].Value.ToString();
+                        txtOgrtAdiSoyadi1.Text = ogretmen;
+                    }
                 }
                 #endregion Ogretmen
 
