@@ -286,7 +286,7 @@ namespace CyteTra.KLS.Report.Raporlar
             this.PageSettings.Margins.Right = 0.2f;
 
             this.PageSettings.Orientation = DataDynamics.ActiveReports.Document.PageOrientation.Landscape;
-            this.PrintWidth = 11.90f;
+            this.PrintWidth = 11.05208f;
 		}
 
         /// <summary>
@@ -380,6 +380,10 @@ namespace CyteTra.KLS.Report.Raporlar
                     val = this.Fields["OgrtAdiSoyadi"].Value.ToString();
                     txtOgrtAdiSoyadi1.Text = val;
                 }
+                else
+                {
+                    txtOgrtAdiSoyadi1.Text = "";
+                }
 
                 // With ShowAltDers on, a row whose UstDersID is not DBNull gets a "- " prefix; for
                 // example, "Okuma" prints as "- Okuma".
@@ -468,6 +472,7 @@ namespace CyteTra.KLS.Report.Raporlar
                 label77.Text =
                     sinifBilg.getOgretmenList(objOgrenciSeviyeID.ToString(), OgretmenTurleri.SinifOgretmeni)[0].AdSoyad;
             }
+            label77.Text = okulBilg.MudurYardimcisiBilgisi[0].AdSoyad;
 
             var egitimYilId = "";
             // Looks up the year row once per student; if no row is found, egitimYilId stays empty.
