@@ -418,8 +418,8 @@ namespace CyteTra.KLS.Report.Raporlar
             {
 
 
-                // A DBNull teacher leaves txtOgrtAdiSoyadi1 as it was, so the previous subject's
-                // name can carry over. A non-null value always overwrites it.
+                // A DBNull teacher blanks txtOgrtAdiSoyadi1. A non-null value always overwrites
+                // it.
                 if (Fields["OgrtAdiSoyadi"].Value != DBNull.Value)
                 {
                     string ogrtAdiSoyadi = "";
@@ -429,6 +429,10 @@ namespace CyteTra.KLS.Report.Raporlar
                     }
                     ogrtAdiSoyadi = Fields["OgrtAdiSoyadi"].Value.ToString();
                     txtOgrtAdiSoyadi1.Text = ogrtAdiSoyadi;
+                }
+                else
+                {
+                    txtOgrtAdiSoyadi1.Text = "";
                 }
 
                 // Runs after the language choice, so the dash goes in front of the translated
