@@ -441,7 +441,7 @@ namespace CyteTra.KLS.Report.Raporlar
             if ((this.DataSource as DataSet).Tables["KARNE"].Rows.Count >= 1)
             {
                 // The teacher box is written only when OgrtAdiSoyadi holds a value; a DBNull
-                // leaves the box untouched in this pass.
+                // blanks the box in this pass.
                 if (((object)this.Fields["OgrtAdiSoyadi"].Value) != System.DBNull.Value)
                 {
                     string s = "";
@@ -454,6 +454,10 @@ namespace CyteTra.KLS.Report.Raporlar
                     }
                     s += ((object)this.Fields["OgrtAdiSoyadi"].Value).ToString();
                     txtOgrtAdiSoyadi1.Text = s;
+                }
+                else
+                {
+                    txtOgrtAdiSoyadi1.Text = "";
                 }
 
                 // Marks sub-courses, meaning rows whose UstDersID is not null, only when the
