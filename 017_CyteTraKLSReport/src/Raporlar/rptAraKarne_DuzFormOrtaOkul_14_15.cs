@@ -2077,7 +2077,7 @@ namespace CyteTra.KLS.Report.Raporlar
 			this.PageSettings.Margins.Left = 0.2f;
 			this.PageSettings.Margins.Right = 0.2f;
 			this.PageSettings.Orientation = PageOrientation.Landscape;
-			this.PrintWidth = 11.9f;
+			this.PrintWidth = this.PageSettings.PaperHeight - this.PageSettings.Margins.Left - this.PageSettings.Margins.Right;
 		}
 
 		/// <summary>
@@ -2160,7 +2160,7 @@ namespace CyteTra.KLS.Report.Raporlar
 			// teacher, indent and mark formatting are all skipped.
 			if ((DataSource as DataSet).Tables["KARNE"].Rows.Count >= 1)
 			{
-				// When the teacher value is DBNull, the text box is not touched at all.
+				// When the teacher value is DBNull, the text box is cleared.
 				if (Fields["OgrtAdiSoyadi"].Value != DBNull.Value)
 				{
 
@@ -2171,6 +2171,10 @@ namespace CyteTra.KLS.Report.Raporlar
 					}
 					ogrtAdiSoyadi = Fields["OgrtAdiSoyadi"].Value.ToString();
 					txtOgrtAdiSoyadi1.Text = ogrtAdiSoyadi;
+				}
+				else
+				{
+					txtOgrtAdiSoyadi1.Text = "";
 				}
 
 				// With ShowAltDers on, a row that has a parent subject (UstDersID not DBNull) is
