@@ -56,7 +56,7 @@ namespace CyteTra.KLS.Report.Raporlar
 		public rptDiplomaDefteri(string egitimYili, bool herSiniftaSayfaBasi, DiplomaDefteriOptions options, DiplomaDefteriOnayi onay)
 		{
 			InitializeComponent();
-			if (herSiniftaSayfaBasi) GroupHeader1.NewPage = NewPage.Before;
+			GroupHeader1.NewPage = herSiniftaSayfaBasi ? NewPage.Before : NewPage.None;
 
 			rptOptions = options;
 
@@ -105,16 +105,19 @@ namespace CyteTra.KLS.Report.Raporlar
 
             // School details come from _okulBilg, which ReportStart builds only when the data
             // table has rows.
+            if (_okulBilg != null)
+            {
             txtOkulun_Ad.Text = ResourceManager.getResourceValue("DiplomaDefteri_rptKLS_Okulun_AdText") + _okulBilg.OkulAdi;
             txtIl.Text = txtIl.Text = ResourceManager.getResourceValue("DiplomaDefteri_rptKLS_IliText") + _okulBilg.IlAdi;
             txtIlcesi.Text = txtIlcesi.Text = ResourceManager.getResourceValue("DiplomaDefteri_rptKLS_IlcesiText") + _okulBilg.IlceAdi;
             txtKasaba_Koy.Text = txtKasaba_Koy.Text = ResourceManager.getResourceValue("DiplomaDefteri_rptKLS_Kasaba_KoyText") + _okulBilg.KasabaKoy;
+            }
 
             // Reset to the bare caption on every page, because the class code is appended below
             // and would otherwise pile up.
             txtSinif_Sube.Text = ResourceManager.getResourceValue("DiplomaDefteri_rptKLS_Sinif_SubeText");
 			DataSet dse = this.DataSource as DataSet;
-			if (dse.Tables[this.DataMember].Rows.Count > 0)
+			if (dse.Tables[this.DataMember].Rows.Count > rowNumber)
 			{
 				// A null SinifKodu leaves the caption without a code rather than printing an empty
 				// value.
