@@ -153,6 +153,7 @@ namespace CyteTra.KLS.Report.Raporlar
                 veliAdiSoyadi = ReportUtilities.GetFieldValue(Fields["VeliAdi"]) + " " + ReportUtilities.GetFieldValue(Fields["VeliSoyadi"]);
                 ogrenciAdiSoyadi = ReportUtilities.GetFieldValue(Fields["OgrenciAdi"]) + " " + ReportUtilities.GetFieldValue(Fields["OgrenciSoyadi"]);
                 numarasi = ReportUtilities.GetFieldValue(Fields["OgrenciNo"]);
+                txtSinifSube.Text = ReportUtilities.GetFieldValue(Fields["Sinif"]);
 
                 txtVeliAdi.Text = veliAdiSoyadi;
                 txtOgrenciAdiSoyadi.Text = ogrenciAdiSoyadi;
@@ -195,7 +196,8 @@ namespace CyteTra.KLS.Report.Raporlar
             AgirlikliOrtalama = notToplam / sinifSayisi;
             // Substring(0, 4) truncates rather than rounds. For example, 13 / 3 = 4,3333… is shown
             // as "4,33".
-            txtDiplomaRakamNot.Text = AgirlikliOrtalama.ToString().Substring(0, 4) ?? "";
+            string ortalamaMetni = AgirlikliOrtalama.ToString();
+            txtDiplomaRakamNot.Text = ortalamaMetni.Substring(0, Math.Min(4, ortalamaMetni.Length)) ?? "";
             // Parsing the shown text back means the words always match the printed figure, not the
             // untruncated mean.
             Ortalama = decimal.Parse(txtDiplomaRakamNot.Text);
@@ -244,6 +246,7 @@ namespace CyteTra.KLS.Report.Raporlar
             }
             if (yazilacak.Length > 1)
             {
+                yazilacak[1] = yazilacak[1].PadRight(2, '0');
                 // A fraction of "00" is spelled as two Sifir resources rather than passed to
                 // Yaziyla.
                 if (yazilacak[1].Substring(0, 2) == "00")
