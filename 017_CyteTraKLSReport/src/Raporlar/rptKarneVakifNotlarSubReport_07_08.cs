@@ -212,6 +212,7 @@ namespace CyteTra.KLS.Report.Raporlar
 						this.GecmisYilsonuNotu4Textbox});
 			this.detail.Height = 0.2083333F;
 			this.detail.Name = "detail";
+			this.detail.Format += new System.EventHandler(this.detail_Format);
 			// 
 			// pageFooter
 			// 
