@@ -108,9 +108,11 @@ namespace CyteTra.KLS.Report.Raporlar
 				}
 
 				// txtDogumTarihi1 has no data field, so it is filled here as a short date in the
-				// current culture; a DBNull date leaves it unchanged.
+				// current culture; a DBNull date leaves it empty.
 				if (this.Fields["DogumTarihi"].Value != System.DBNull.Value)
 					this.txtDogumTarihi1.Text = System.Convert.ToDateTime(this.Fields["DogumTarihi"].Value).ToShortDateString();
+				else
+					this.txtDogumTarihi1.Text = "";
 			}
 
             // Rebuilt from the same tables as in ReportStart; inside this method this local hides
@@ -150,9 +152,11 @@ namespace CyteTra.KLS.Report.Raporlar
 
             string pFirsatEgitimText2 = string.Empty;
             string pFirsatEgitimText4 = string.Empty;
+            this.txtOnay2.Text = "";
 
             // Adds the record's MY name and title for options 3, 4 and 5; when MYAdiSoyadi is
-            // DBNull the block is skipped and the slots keep what the first block left. Example:
+            // DBNull the block is skipped, the left slot stays empty and the others keep what the
+            // first block left. Example:
             // option 3 leaves only the left slot filled, while option 4 gives principal centre, MY
             // left and right cleared.
             if (this.Fields["MYAdiSoyadi"].Value != System.DBNull.Value)
@@ -180,14 +184,15 @@ namespace CyteTra.KLS.Report.Raporlar
                             // With option 5 and exactly one named head deputy, the head deputy
                             // goes to the centre and the left slot is replaced by
                             // IkinciMudurYardimcisi. Its title is the head deputy's when the names
-                            // match, otherwise the first MudurYardimcisiBilgisi entry's title.
+                            // match, otherwise the first MudurYardimcisiBilgisi entry's title, or
+                            // none when that list is empty.
                             if (okulBilg.MudurBasYardimcisiBilgisi.Count == 1
                                 && !string.IsNullOrEmpty(okulBilg.MudurBasYardimcisiBilgisi[0].AdSoyad))
                             {
                                 pFirsatEgitimText4 = okulBilg.MudurBasYardimcisiBilgisi[0].AdSoyad;
                                 pFirsatEgitimText4 = pFirsatEgitimText4 + "\n" + okulBilg.MudurBasYardimcisiBilgisi[0].IngilizceUnvani;
                                 txtOnay1.Text = pFirsatEgitimText4;
-                                string ikinciYardUnvan = _options.IkinciMudurYardimcisi == okulBilg.MudurBasYardimcisiBilgisi[0].AdSoyad ? okulBilg.MudurBasYardimcisiBilgisi[0].IngilizceUnvani : okulBilg.MudurYardimcisiBilgisi[0].IngilizceUnvani;
+                                string ikinciYardUnvan = _options.IkinciMudurYardimcisi == okulBilg.MudurBasYardimcisiBilgisi[0].AdSoyad ? okulBilg.MudurBasYardimcisiBilgisi[0].IngilizceUnvani : (okulBilg.MudurYardimcisiBilgisi.Count > 0 ? okulBilg.MudurYardimcisiBilgisi[0].IngilizceUnvani : "");
                                 txtOnay2.Text = _options.IkinciMudurYardimcisi + "\n" + ikinciYardUnvan;
 
 
