@@ -49,8 +49,8 @@ namespace CyteTra.KLS.Report.Raporlar
 		/// </summary>
 		string activeOgrenciID = "";
 		/// <summary>
-		/// Row index last found by getActiveRow. It starts at -1 and is kept, not reset, between
-		/// lookups.
+		/// Row index last found by getActiveRow. It is reset to -1 at the start of each lookup and
+		/// stays -1 when no row matches.
 		/// </summary>
 		int activeRowID = -1;
 		
@@ -187,10 +187,11 @@ namespace CyteTra.KLS.Report.Raporlar
 			activeRowID = getActiveRow(1);
 			DataSet ds = DataSource as DataSet;
 			DataTable dt = ds.Tables[1];
-			txtSinifOgretmenininGorusu.Text = dt.Rows[activeRowID]["SinifOgretmenininGorusu"].ToString();
+			DataRow row = activeRowID >= 0 ? dt.Rows[activeRowID] : dt.NewRow();
+			txtSinifOgretmenininGorusu.Text = row["SinifOgretmenininGorusu"].ToString();
 			// A value of "1" shows the Devamli caption; any other value, including empty, shows
 			// Devamsiz.
-			if (dt.Rows[activeRowID]["DevamDevamsizlik"].ToString() == "1")
+			if (row["DevamDevamsizlik"].ToString() == "1")
 			{
 				txtDevamDevamsizlikDurumu.Text = getResourceValue("rptOgrenciGelisimRaporu_Devamli");
 			}
@@ -198,18 +199,19 @@ namespace CyteTra.KLS.Report.Raporlar
 			{
 				txtDevamDevamsizlikDurumu.Text = getResourceValue("rptOgrenciGelisimRaporu_Devamsiz");
 			}
-			txtGelmedigiGunler.Text = dt.Rows[activeRowID]["DevamsizlikSayisi"].ToString();
-			txtGecGeldigiGunler.Text = dt.Rows[activeRowID]["Gec"].ToString();
-			txtOkuduguKitapSayisi.Text = dt.Rows[activeRowID]["OkuduguKitapSayisi"].ToString();
-			txtGorevAldigiSosyalKulupler.Text = dt.Rows[activeRowID]["GorevAldigiSosyalKulupler"].ToString();
+			txtGelmedigiGunler.Text = row["DevamsizlikSayisi"].ToString();
+			txtGecGeldigiGunler.Text = row["Gec"].ToString();
+			txtOkuduguKitapSayisi.Text = row["OkuduguKitapSayisi"].ToString();
+			txtGorevAldigiSosyalKulupler.Text = row["GorevAldigiSosyalKulupler"].ToString();
 
 			// Tables[2] is searched on its own, so its rows need not follow the order of
 			// Tables[1].
 			activeRowID = getActiveRow(2);
 			dt = ds.Tables[2];
-			txtOkulMuduruImza.Text = dt.Rows[activeRowID]["OkulMuduru"].ToString();
-			txtSinifOgretmeniImza.Text = dt.Rows[activeRowID]["SinifOgretmeni"].ToString();
-			txtVeliImza.Text = dt.Rows[activeRowID]["Veli"].ToString();
+			row = activeRowID >= 0 ? dt.Rows[activeRowID] : dt.NewRow();
+			txtOkulMuduruImza.Text = row["OkulMuduru"].ToString();
+			txtSinifOgretmeniImza.Text = row["SinifOgretmeni"].ToString();
+			txtVeliImza.Text = row["Veli"].ToString();
 		}
 		/// <summary>
 		/// Sets the header captions from resources in upper case. ToUpper uses the current culture,
@@ -254,13 +256,14 @@ namespace CyteTra.KLS.Report.Raporlar
 		/// <summary>
 		/// Scans linearly for the first row whose trimmed OgrenciID equals activeOgrenciID. The
 		/// do-while reads Rows[0] before checking the count, so the table must hold at least one
-		/// row. When nothing matches, the previous value of activeRowID is returned.
+		/// row. When nothing matches, -1 is returned.
 		/// </summary>
 		private int getActiveRow(int tableIndex)
 		{
 			DataSet ds = DataSource as DataSet;
 			DataTable dt = ds.Tables[tableIndex];
 			int indxRow = 0;
+			activeRowID = -1;
 			do
 			{
 				if (dt.Rows[indxRow]["OgrenciID"].ToString().Trim() == activeOgrenciID)
@@ -587,7 +590,7 @@ namespace CyteTra.KLS.Report.Raporlar
             this.groupHeader1.DataField = "OgrenciSeviyeID";
             this.groupHeader1.Height = 3.260417F;
             this.groupHeader1.Name = "groupHeader1";
-            this.groupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.After;
+            this.groupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.Before;
             this.groupHeader1.Format += new System.EventHandler(this.groupHeader1_Format);
             // 
             // lbOkulBaslik
