@@ -60,9 +60,9 @@ namespace CyteTra.KLS.Report.Raporlar
 
 		private void detail_Format(object sender, System.EventArgs e)
 		{
-			// The heading and agreement text are set only when the bound table has at least one
-			// row.
-			if ((DataSource as DataSet).Tables[DataMember].Rows.Count > 0)
+			// For a DataSet source, the heading and agreement text are set only when the bound
+			// table has at least one row.
+			if (!(DataSource is DataSet) || (DataSource as DataSet).Tables[DataMember].Rows.Count > 0)
 			{
 				if (okulBilg != null)
 				{
