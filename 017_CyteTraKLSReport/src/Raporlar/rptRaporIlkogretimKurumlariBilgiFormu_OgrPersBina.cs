@@ -426,7 +426,7 @@ namespace CyteTra.KLS.Report.Raporlar
                this.lbTurkce.Text = this.getResourceValue("rptRaporIlkogretimKurumlariBilgiFormu_Turkce").ToUpper();
                this.lbMatematik.Text = this.getResourceValue("rptRaporIlkogretimKurumlariBilgiFormu_Matematik").ToUpper();
                this.lbFen.Text = this.getResourceValue("rptRaporIlkogretimKurumlariBilgiFormu_FenBilgisi").ToUpper();
-               this.lbSosyal.Text = this.getResourceValue("rptRaporIlkogretimKurumlariBilgiFormu_Sosyal");
+               this.lbSosyal.Text = this.getResourceValue("rptRaporIlkogretimKurumlariBilgiFormu_Sosyal").ToUpper();
                this.lbYabanciDil.Text = this.getResourceValue("rptRaporIlkogretimKurumlariBilgiFormu_YabanciDil").ToUpper();
                this.lbDin.Text = this.getResourceValue("rptRaporIlkogretimKurumlariBilgiFormu_DinKulturu").ToUpper();
                this.lbResim.Text = this.getResourceValue("rptRaporIlkogretimKurumlariBilgiFormu_Resim").ToUpper();
