@@ -188,11 +188,11 @@ namespace CyteTra.KLS.Report.Raporlar {
 
                
         /// <summary>
-        /// Puts the description of options.egitimYili, plus two spaces, in front of the subtitle
-        /// text already on the label.
+        /// Puts the description of options.egitimYili, plus two spaces, in front of the localized
+        /// subtitle text.
         /// </summary>
         private void pageHeader_Format(object sender, EventArgs e){
-            lbBaslikAlt.Text = ResourceManager.getEnumDescription(typeof(EgitimYillari), options.egitimYili) + "  " + lbBaslikAlt.Text;
+            lbBaslikAlt.Text = ResourceManager.getEnumDescription(typeof(EgitimYillari), options.egitimYili) + "  " + this.GetResValue("rptSemtlereGore_TasimaFormu_BaslikAlt");
         }
 
         /// <summary>
