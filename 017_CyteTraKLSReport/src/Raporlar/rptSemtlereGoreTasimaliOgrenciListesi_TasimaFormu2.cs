@@ -131,12 +131,12 @@ namespace CyteTra.KLS.Report.Raporlar
 		}
 
 		/// <summary>
-		/// Takes whatever text lbBaslikAlt holds when the event fires and prepends the
-		/// education-year description and two spaces to it.
+		/// Sets lbBaslikAlt to the education-year description and two spaces, followed by the
+		/// localized subtitle resource.
 		/// </summary>
 		private void pageHeader_Format(object sender, System.EventArgs e)
 		{
-			lbBaslikAlt.Text = ResourceManager.getEnumDescription(typeof(EgitimYillari), this.options.egitimYili) + "  " + lbBaslikAlt.Text;
+			lbBaslikAlt.Text = ResourceManager.getEnumDescription(typeof(EgitimYillari), this.options.egitimYili) + "  " + GetResValue("rptSemtlereGore_TasimaFormu_BaslikAlt");
 		}
 
 		private void detail_Format(object sender, System.EventArgs e)
