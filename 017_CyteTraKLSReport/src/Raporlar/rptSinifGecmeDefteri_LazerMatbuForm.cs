@@ -51,6 +51,8 @@ namespace CyteTra.KLS.Report.Raporlar
 		/// lookup and the failed-course query.
 		/// </summary>
 		private SinifGecmeDefteriOptions options;
+		private VerticalTextAlignment _aciklamaDikey;
+		private TextAlignment _aciklamaYatay;
 		private System.ComponentModel.Container components;
 		/// <summary>
 		/// Section whose Controls collection Detail_Format searches by composed name to reach the
@@ -350,6 +352,8 @@ namespace CyteTra.KLS.Report.Raporlar
 			//
 			InitializeComponent();
 			this.options = options;
+			_aciklamaDikey = txtAciklamalar.VerticalAlignment;
+			_aciklamaYatay = txtAciklamalar.Alignment;
 			if (options.ilkSayfaNo != String.Empty)
 			{
 				// A non-empty ilkSayfaNo replaces the default of 1; Convert.ToInt32 throws
@@ -481,6 +485,8 @@ namespace CyteTra.KLS.Report.Raporlar
 					// line, and stays empty if none come back.
 					if (ds.Tables[0].Rows.Count == 0)
 					{
+						txtAciklamalar.VerticalAlignment = _aciklamaDikey;
+						txtAciklamalar.Alignment = _aciklamaYatay;
 						DataSet ds2 =new  OgrenciDersDAL().findOgrenciKaldigiDersler((this.Fields["OgrenciSeviyeID"].Value).ToString(),options.DersYili);
 						foreach(DataRow dr in ds2.Tables[0].Rows)
 							txtAciklamalar.Text +=dr["DersAdi"].ToString() + " \n";
@@ -542,6 +548,12 @@ namespace CyteTra.KLS.Report.Raporlar
 						double AgirYilsonuToplam2;
 						double.TryParse(Puanlar.ToString(dt1.Rows[j]["YilsonuToplamAgirligi"].ToString()), out AgirYilsonuToplam2);
 						AgirYilsonuToplam += AgirYilsonuToplam2;
+					}
+					for (int k = dt1.Rows.Count + 1; k <= 19; k++)
+					{
+						((DataDynamics.ActiveReports.TextBox)this.Detail.Controls["txtHDS" + k.ToString()]).Text = "";
+						foreach (string s in new string[] { "Donem1Notu", "Donem2Notu", "YetisNotu", "YilsonuNotu", "AgirYSNotu", "Donem1Yazi", "Donem2Yazi", "YetisYazi", "YilsonuYazi", "AgirYSYazi" })
+							((DataDynamics.ActiveReports.TextBox)this.Detail.Controls["txtDers" + k.ToString() + s]).Text = "";
 					}
 					// Both totals are turned into strings in the current culture and passed
 					// through ReportUtilities.TruncateDecimal, the same routine used for the
