@@ -67,6 +67,9 @@ namespace CyteTra.KLS.Report.Raporlar
         // Footer'ýn basýlýp basýlmadýðýný tutan deðiþken
         private bool groupFooterPrinted = false;
 
+        // Group footer height as set in the designer
+        private float groupFooterHeight;
+
         // Her bir grup için kayýt sayýsý
         private int groupRowCount;
 
@@ -275,6 +278,7 @@ namespace CyteTra.KLS.Report.Raporlar
             // Makes the detail section exactly one text box tall, so consecutive student rows sit
             // with no gap between them.
             detail.Height = txtSiraNo.Size.Height;
+            groupFooterHeight = groupFooter1.Height;
 
             DataSet ds;
 
@@ -386,6 +390,7 @@ namespace CyteTra.KLS.Report.Raporlar
         private void groupFooter1_Format(object sender, EventArgs e)
         {
             groupFooterPrinted = true;
+            groupFooter1.Height = groupFooterHeight;
 
             lbErkekMevcut.Text = erkekSayisi.ToString();
             lbKizMevcut.Text = kizSayisi.ToString();
@@ -490,8 +495,8 @@ namespace CyteTra.KLS.Report.Raporlar
         /// </summary>
         private void detail_Format(object sender, EventArgs e)
         {
-            // A null value skips the assignment, so the label keeps the text set for the previous
-            // row.
+            // A null value skips the assignment, so the label stays blank.
+            lblBurslu.Text = lblYatili.Text = lblYemekli.Text = lblServisli.Text = lblTasimali.Text = lblKaynastirmali.Text = lblGunduzlu.Text = "";
             if (this.Fields["Burslu"].Value != System.DBNull.Value)
             {
                 if (Convert.ToBoolean(this.Fields["Burslu"].Value))
@@ -653,6 +658,13 @@ namespace CyteTra.KLS.Report.Raporlar
                 foreach (DataDynamics.ActiveReports.ARControl control in pageFooter.Controls)
                 {
                     control.Visible = false;
+                }
+            }
+            else
+            {
+                foreach (DataDynamics.ActiveReports.ARControl control in pageFooter.Controls)
+                {
+                    control.Visible = true;
                 }
             }
         }
