@@ -56,6 +56,7 @@ namespace CyteTra.KLS.Report.Raporlar
 		/// class header runs.
 		/// </summary>
 		int groupRowCount;
+		float groupFooterHeight;
 
 		/// <summary>
 		/// Stores the arguments for the later events and replaces the designer's fixed Turkish
@@ -109,6 +110,7 @@ namespace CyteTra.KLS.Report.Raporlar
 				showBottomBorders(false);
 			}
             ((DataDynamics.ActiveReports.Section)this.detail).Height = this.txtSiraNo.Size.Height;
+            groupFooterHeight = this.groupFooter1.Height;
             DataSet ds = DataSource as DataSet;
             if (ds != null)
                 okulBilg = new CyteTra.GNL.Report.ReportOkulBilgileri(ds.Tables["OKUL"], ds.Tables[2], ds.Tables[3]);
@@ -202,6 +204,7 @@ namespace CyteTra.KLS.Report.Raporlar
             this.lbKizMevcut.Text = this.kizSayisi.ToString();
             int i = this.erkekSayisi + this.kizSayisi;
             this.lbSinifMevcut.Text = (i).ToString();
+            this.groupFooter1.Height = groupFooterHeight;
             // For a total from 30 to 74 inclusive, the footer collapses and the flag is cleared,
             // so the page footer shows the totals. For example, 40 students are counted there,
             // while 25 stay in this footer.
@@ -262,7 +265,7 @@ namespace CyteTra.KLS.Report.Raporlar
 
         /// <summary>
         /// Runs for each fetched row and sets CNS to "E" for Erkek and "K" for any other value. A
-        /// DBNull gender leaves CNS unchanged.
+        /// DBNull gender clears CNS.
         /// </summary>
         private void rptSinifListesi_CiftSutun_FetchData(object sender, FetchEventArgs eArgs)
         {
@@ -276,6 +279,8 @@ namespace CyteTra.KLS.Report.Raporlar
                     else
                         this.Fields["CNS"].Value = "K";
                 }
+                else
+                    this.Fields["CNS"].Value = "";
             }
                 
 
@@ -353,6 +358,13 @@ namespace CyteTra.KLS.Report.Raporlar
                 foreach (DataDynamics.ActiveReports.ARControl c in this.pageFooter.Controls)
                 {
                     c.Visible = false;
+                }
+            }
+            else
+            {
+                foreach (DataDynamics.ActiveReports.ARControl c in this.pageFooter.Controls)
+                {
+                    c.Visible = true;
                 }
             }
         }
