@@ -271,6 +271,14 @@ namespace CyteTra.KLS.Report.Raporlar
         /// </summary>
         private void detail_Format(object sender, EventArgs e)
         {
+            lblBurslu.Text = "";
+            lblYatili.Text = "";
+            lblYemekli.Text = "";
+            lblServisli.Text = "";
+            lblTasimali.Text = "";
+            lblKaynastirmali.Text = "";
+            lblGunduzlu.Text = "";
+
             if (this.Fields["Burslu"].Value != System.DBNull.Value)
             {
                 if (System.Convert.ToBoolean(this.Fields["Burslu"].Value) == true) lblBurslu.Text = "x";
