@@ -549,11 +549,15 @@ namespace CyteTra.KLS.Report.Raporlar
                 }
                 // The weighted grade is hours times year-end grade, passed through
                 // TruncateDecimal: 4 weekly hours and a grade of 5 give 20. When either value is
-                // DBNull or isNot rejects the grade, the text box is not set here.
+                // DBNull or isNot rejects the grade, the text box is cleared.
                 if (Fields["HDS"].Value != System.DBNull.Value && Fields["YilSonuNotu"].Value != System.DBNull.Value && ReportUtilities.isNot(Fields["YilSonuNotu"].Value.ToString()))
                 {
                     decimal value = System.Convert.ToDecimal(Fields["HDS"].Value) * System.Convert.ToDecimal(Fields["YilSonuNotu"].Value);
                     txtYilsonuAgir.Text = ReportUtilities.TruncateDecimal(value.ToString());
+                }
+                else
+                {
+                    txtYilsonuAgir.Text = "";
                 }
                 txtDersAdi.Text = " " + txtDersAdi.Text;
 
@@ -581,13 +585,17 @@ namespace CyteTra.KLS.Report.Raporlar
         /// <summary>
         /// For each record with a non-DBNull grade, converts the trimmed grade text to Notlar,
         /// takes Notlar.Yaziyla of it and stores the lower-cased result in NotlarYaziyla. Otherwise
-        /// the field keeps its previous value.
+        /// the field is set to an empty string.
         /// </summary>
         private void rptSubReportNakilBelgesiOncekiYillarNotCizelgesi_FetchData(object sender, FetchEventArgs eArgs)
         {
             if ((this.DataSource as DataSet).Tables[this.DataMember].Rows.Count > 0 && Fields["YilSonuNotu"].Value != System.DBNull.Value)
             {
                 this.Fields["NotlarYaziyla"].Value = Notlar.Yaziyla((Notlar)(Fields["YilSonuNotu"].Value).ToString().Trim()).ToLower();
+            }
+            else
+            {
+                this.Fields["NotlarYaziyla"].Value = "";
             }
         }
 
