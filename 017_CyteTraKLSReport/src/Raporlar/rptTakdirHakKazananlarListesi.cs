@@ -174,7 +174,10 @@ namespace CyteTra.KLS.Report.Raporlar
                     // Only the first class-teacher entry is printed. When SinifID is DBNull, the
                     // previous group's name is left in place.
                     if (sinifIDObj != DBNull.Value)
-                        this.txtSinifOgrt.Text = sinifBilg.getOgretmenList(sinifIDObj.ToString(), OgretmenTurleri.SinifOgretmeni)[0].AdSoyad;
+                    {
+                        var ogretmenler = sinifBilg.getOgretmenList(sinifIDObj.ToString(), OgretmenTurleri.SinifOgretmeni);
+                        this.txtSinifOgrt.Text = ogretmenler.Count > 0 ? ogretmenler[0].AdSoyad : "";
+                    }
                 }
             }
         }
