@@ -210,7 +210,7 @@ namespace CyteTra.KLS.Report.Raporlar
             }
             else
             {
-                subReportNotlar.Width = (float)Convert.ToDecimal("7.63");
+                subReportNotlar.Width = (float)Convert.ToDecimal("7.63", System.Globalization.CultureInfo.InvariantCulture);
             
             }
 
