@@ -297,7 +297,7 @@ namespace CyteTra.KLS.Report.Raporlar
             Field631.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("rptYasVeCinsiyetAnalizi_Toplam");
             Field673.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("rptYasVeCinsiyetAnalizi_Toplam_T");
             Field645.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("rptYasVeCinsiyetAnalizi_Erkek_E");
-            Field673.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("rptYasVeCinsiyetAnalizi_Kiz_K");
+            Field659.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("rptYasVeCinsiyetAnalizi_Kiz_K");
 
         }
 
