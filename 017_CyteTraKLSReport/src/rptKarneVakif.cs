@@ -277,9 +277,9 @@ namespace CyteTra.KLS.Report
                 // would look up "KlasikKarne_7".
                 this.SonucTextbox.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("KlasikKarne_" + ((Sonuclar)Convert.ToInt32(this.SonucTextbox.Text)).ToString());
             }            
-            // Convert.ToBoolean treats a null value as false, so a missing flag marks the
+            // A null or DBNull value counts as false, so a missing flag marks the
             // not-completed box. Exactly one of the two boxes gets "X".
-            if (Convert.ToBoolean(this.Fields["SosyalEtkinlikTamamlandi"].Value))
+            if (!(this.Fields["SosyalEtkinlikTamamlandi"].Value is DBNull) && Convert.ToBoolean(this.Fields["SosyalEtkinlikTamamlandi"].Value))
             {
                 this.TamamladiTextbox.Text = "X";
                 this.TamamlamadiTextbox.Text = "";
