@@ -73,7 +73,7 @@ namespace CyteTra.TPL.Data
             this.AddInParameter(dbCommand, FIELD_GORUSMENOTLARI, DbType.String, onKayitRandevu.GorusmeNotlari);
             this.AddInParameter(dbCommand, FIELD_ISOLUMLU, DbType.Boolean, onKayitRandevu.IsOlumlu);
             ExecuteNonQuery(dbCommand, transaction);
-            return GetParameterValue(dbCommand, FIELD_DERSYILIID).ToString();
+            return GetParameterValue(dbCommand, FIELD_RANDEVUID).ToString();
         }
 
         public DataSet find()
