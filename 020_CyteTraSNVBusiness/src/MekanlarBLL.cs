@@ -211,8 +211,8 @@ namespace CyteTra.SNV.Business
 
         /// <summary>
         /// Runs the XML save inside one DAL transaction. It commits on success; on any exception it
-        /// rolls back and returns normally without rethrowing, so the caller sees the same outcome
-        /// either way. The using block disposes the transaction in both cases, and no instance
+        /// rolls back and rethrows, so the caller sees the failure.
+        /// The using block disposes the transaction in both cases, and no instance
         /// field is read.
         /// </summary>
         public void SaveSinavOkulMekanXML(string sinavID, string mekanID, string sinavOkullariXML)
@@ -221,12 +221,16 @@ namespace CyteTra.SNV.Business
             {
                 try
                 {
-                    DAL.SaveXML_SinavOkulMekan(sinavID, mekanID, sinavOkullariXML, tran);
+                    // The DAL reports a failed save only through its result, so a false result
+                    // rolls back and reaches the caller like any other failure.
+                    if (!DAL.SaveXML_SinavOkulMekan(sinavID, mekanID, sinavOkullariXML, tran))
+                        throw new Exception("Sınav okul mekan kaydı yapılamadı.");
                     tran.Commit();
                 }
                 catch
                 {
                     tran.Rollback();
+                    throw;
                 }
             }
         }
