@@ -104,7 +104,8 @@ namespace CyteTra.SNV.Business
                                               .WithIdentity(sinavId)
                                               .Build();
                 // Fires two seconds after the exam's end time, built from its date and time parts.
-                DateTimeOffset getir = DateBuilder.DateOf(sinavBitisTarihi.Hour, sinavBitisTarihi.Minute, sinavBitisTarihi.Second + 2, sinavBitisTarihi.Day, sinavBitisTarihi.Month, sinavBitisTarihi.Year);
+                DateTime tetikTarihi = sinavBitisTarihi.AddSeconds(2);
+                DateTimeOffset getir = DateBuilder.DateOf(tetikTarihi.Hour, tetikTarihi.Minute, tetikTarihi.Second, tetikTarihi.Day, tetikTarihi.Month, tetikTarihi.Year);
                 ITrigger trg = TriggerBuilder.Create().
                         WithIdentity(sinavId, GroupName).
                         StartAt(getir).Build();
@@ -131,7 +132,8 @@ namespace CyteTra.SNV.Business
             if (trigger == null)
                 return;
 
-            DateTimeOffset getir = DateBuilder.DateOf(sinavBitisTarihi.Hour, sinavBitisTarihi.Minute, sinavBitisTarihi.Second + 3, sinavBitisTarihi.Day, sinavBitisTarihi.Month, sinavBitisTarihi.Year);
+            DateTime tetikTarihi = sinavBitisTarihi.AddSeconds(3);
+            DateTimeOffset getir = DateBuilder.DateOf(tetikTarihi.Hour, tetikTarihi.Minute, tetikTarihi.Second, tetikTarihi.Day, tetikTarihi.Month, tetikTarihi.Year);
             ITrigger trg = TriggerBuilder.Create().
                             WithIdentity(sinavId, GroupName).
                             StartAt(getir).Build();
