@@ -269,14 +269,16 @@ namespace CyteTra.SNV.Business
 
         /// <summary>
         /// Builds plain layout objects for every field of the form, with no lesson filtering.
-        /// OptikFormID comes from the argument, and OptikFormAlanDBKarsilikID is unboxed straight
-        /// from the reader, so that column must hold an Int32 here.
+        /// OptikFormID comes from the argument, and OptikFormAlanDBKarsilikID is unboxed from the
+        /// reader when it is not null (null yields 0), so a non-null value must be an Int32 here.
         /// </summary>
         public static List<OptikFormDetaylariBLL> FindByOptikFormIDUseList(OptikFormlarBLL optikFormlarBLL, string okulId)
         {
             List<OptikFormDetaylariBLL> optikFormDetaylariBLLList = new List<OptikFormDetaylariBLL>() { };
 
             var dataReader = DAL.Find_ByOptikFormIDUseReader(optikFormlarBLL.OptikFormID, okulId);
+            try
+            {
             while (dataReader.Read())
             {
                 OptikFormDetaylariBLL optikFormDetaylari = new OptikFormDetaylariBLL();
@@ -289,7 +291,10 @@ namespace CyteTra.SNV.Business
                 else
                     optikFormDetaylari.SinavDersSabitID = 0;
 
-                optikFormDetaylari.OptikFormAlanDBKarsilikID = (int)dataReader[DAL.FIELD_OPTIKFORMALANDBKARSILIKID];
+                if (dataReader[DAL.FIELD_OPTIKFORMALANDBKARSILIKID].ToString() != String.Empty)
+                    optikFormDetaylari.OptikFormAlanDBKarsilikID = (int)dataReader[DAL.FIELD_OPTIKFORMALANDBKARSILIKID];
+                else
+                    optikFormDetaylari.OptikFormAlanDBKarsilikID = 0;
                 optikFormDetaylari.AlanAdi = dataReader[DAL.SP_FIELD_ALANADI].ToString();
                 optikFormDetaylari.Sira = (int)dataReader[DAL.FIELD_SIRA];
                 optikFormDetaylari.Baslangic = (int)dataReader[DAL.FIELD_BASLANGIC];
@@ -305,8 +310,11 @@ namespace CyteTra.SNV.Business
 
                 optikFormDetaylariBLLList.Add(optikFormDetaylari);
             }
-
-            if (!dataReader.IsClosed) dataReader.Close();
+            }
+            finally
+            {
+                if (!dataReader.IsClosed) dataReader.Close();
+            }
 
             return optikFormDetaylariBLLList;
         }
