@@ -38,8 +38,9 @@ namespace CyteTra.SNV.Business
 
         public static List<CyteTra.SNV.Entities.SinavDersKitapcik> GetAllSinavDersKitapciklari(string sinavId)
         {
-            if (IsCached(SinavDersKitapciklariBLL.CacheKeyOnlineSinavDersKitapciklari, sinavId))
-                return (List<CyteTra.SNV.Entities.SinavDersKitapcik>)System.Web.HttpContext.Current.Cache[SinavDersKitapciklariBLL.CacheKeyOnlineSinavDersKitapciklari + sinavId];
+            var cached = System.Web.HttpContext.Current.Cache[SinavDersKitapciklariBLL.CacheKeyOnlineSinavDersKitapciklari + sinavId] as List<CyteTra.SNV.Entities.SinavDersKitapcik>;
+            if (cached != null)
+                return cached;
 
             var sinavDersKitapciklari = dal.GetAll(sinavId);
 
