@@ -293,10 +293,16 @@ namespace CyteTra.SNV.Business
         /// <param name="sinavId">sınav id</param>
         public static void OnlineSinavDeleteCache(string sinavId)
         {
-            // Needs a live HTTP request, because HttpContext.Current is null outside one. The key
-            // is built the same way as in the two list methods below, so removing it makes the
-            // next FindKayitliOlanlarBySinavIdUseList call read the database again.
-            HttpContext.Current.Cache.Remove(CacheKeyOnlineSinavDersleri + sinavId);
+            // Needs a live HTTP request, because HttpContext.Current is null outside one. The keys
+            // are built the same way as in the two list methods below, one per booklet type, so
+            // removing them makes the next FindKayitliOlanlarBySinavIdUseList call read the database again.
+            string keyPrefix = CacheKeyOnlineSinavDersleri + sinavId + "_";
+            List<string> keys = new List<string>();
+            foreach (DictionaryEntry entry in HttpContext.Current.Cache)
+                if (entry.Key.ToString().StartsWith(keyPrefix, StringComparison.Ordinal))
+                    keys.Add(entry.Key.ToString());
+            foreach (string key in keys)
+                HttpContext.Current.Cache.Remove(key);
         }
         /// <summary>
         /// The key and value are joined as they are, with no separator; the Cache indexer gives
@@ -314,11 +320,11 @@ namespace CyteTra.SNV.Business
         public static object FindKayitliOlanlarBySinavIdUseList(string sinavId, string kitapcikTurId)
         {
             #region return from cache
-            // The entry is keyed by the prefix plus sinavId, so a cached list is returned without
-            // touching the database or the booklets.
-            if (IsCached(CacheKeyOnlineSinavDersleri, sinavId))
+            // The entry is keyed by the prefix plus sinavId and kitapcikTurId, so a cached list is
+            // returned without touching the database or the booklets.
+            if (IsCached(CacheKeyOnlineSinavDersleri, sinavId + "_" + kitapcikTurId))
             {
-                return HttpContext.Current.Cache[CacheKeyOnlineSinavDersleri + sinavId];
+                return HttpContext.Current.Cache[CacheKeyOnlineSinavDersleri + sinavId + "_" + kitapcikTurId];
             }
             #endregion return from cache
 
@@ -353,7 +359,7 @@ namespace CyteTra.SNV.Business
             // NoAbsoluteExpiration with a twelve-hour TimeSpan makes the expiration sliding: each
             // read pushes removal twelve hours past the last access. Cache.Add leaves an entry
             // that already exists under the key in place.
-            HttpContext.Current.Cache.Add(CacheKeyOnlineSinavDersleri + sinavId, data, null, System.Web.Caching.Cache.NoAbsoluteExpiration, new TimeSpan(12, 0, 0), System.Web.Caching.CacheItemPriority.Normal, null);
+            HttpContext.Current.Cache.Add(CacheKeyOnlineSinavDersleri + sinavId + "_" + kitapcikTurId, data, null, System.Web.Caching.Cache.NoAbsoluteExpiration, new TimeSpan(12, 0, 0), System.Web.Caching.CacheItemPriority.Normal, null);
             return data;
         }
         /// <summary>
@@ -385,8 +391,8 @@ namespace CyteTra.SNV.Business
 
             // Uses the same key as FindKayitliOlanlarBySinavIdUseList. Because Cache.Add keeps an
             // entry that is already there, this stores the list only when nothing is cached yet
-            // for the exam, and that method then serves it.
-            HttpContext.Current.Cache.Add(CacheKeyOnlineSinavDersleri + sinavId, data, null, System.Web.Caching.Cache.NoAbsoluteExpiration, new TimeSpan(12, 0, 0), System.Web.Caching.CacheItemPriority.Normal, null);
+            // for the exam and booklet type, and that method then serves it.
+            HttpContext.Current.Cache.Add(CacheKeyOnlineSinavDersleri + sinavId + "_" + kitapcikTurId, data, null, System.Web.Caching.Cache.NoAbsoluteExpiration, new TimeSpan(12, 0, 0), System.Web.Caching.CacheItemPriority.Normal, null);
             return data;
         }
         public static DataSet FindSinavDersleriWithBolumKategoriBySinavID(string sinavID)
