@@ -270,7 +270,7 @@ namespace CyteTra.SNV.Business
             soruIcerik = soruIcerik.Replace("ı", "&#305;");
             soruIcerik = soruIcerik.Replace("ş", "&#351;");
             soruIcerik = soruIcerik.Replace("Ğ", "&#286;");
-            soruIcerik = soruIcerik.Replace("İ", "i");
+            soruIcerik = soruIcerik.Replace("İ", "&#304;");
             soruIcerik = soruIcerik.Replace("Ş", "&#350;");
 
             // With no absolute expiry and a 12-hour sliding window, the entry lives as long as it
@@ -307,6 +307,8 @@ namespace CyteTra.SNV.Business
             List<CyteTra.SNV.Business.SinavKitapcikSorulariBLL> objects = new List<CyteTra.SNV.Business.SinavKitapcikSorulariBLL>();
             List<CyteTra.SNV.Business.SinavKitapcikSoruCevapSiralariBLL> sinavKitapcikSoruCevapSiralari = CyteTra.SNV.Business.SinavKitapcikSoruCevapSiralariBLL.FindBySinavKitapcikIDUseList(sinavKitapcikID);
             IDataReader reader = DAL.FindBySinavKitapcikIDUseReader(sinavKitapcikID);
+            try
+            {
             while (reader.Read())
             {
                 CyteTra.SNV.Business.SinavKitapcikSorulariBLL newInstance = new CyteTra.SNV.Business.SinavKitapcikSorulariBLL();
@@ -325,8 +327,11 @@ namespace CyteTra.SNV.Business
                 newInstance.SinavKitapcikSoruCevapSiralari = GetSinavKitapcikSoruCevapSiralari(sinavKitapcikSoruCevapSiralari, newInstance.SinavKitapcikSoruID);
                 objects.Add(newInstance);
             }
-
-            if (!reader.IsClosed) { reader.Close(); }
+            }
+            finally
+            {
+                if (!reader.IsClosed) { reader.Close(); }
+            }
 
             return objects;
         }
