@@ -190,6 +190,8 @@ namespace CyteTra.SNV.Business
             // The booklet query runs in the given transaction, but the per-booklet question lookup
             // below is called without it.
             IDataReader reader = DAL.FindBySinavIDUseReader(sinavID, transaction);
+            try
+            {
             while (reader.Read())
             {
                 SinavKitapciklariBLL instance = new SinavKitapciklariBLL();
@@ -208,8 +210,12 @@ namespace CyteTra.SNV.Business
                 instance.SinavKitapcikSorulari = SinavKitapcikSorulariBLL.FindBySinavKitapcikIDUseList(instance.SinavKitapcikID);
                 returnList.Add(instance);
             }
+            }
+            finally
+            {
             // The reader is closed once all rows are read, before the list is returned.
             if (!reader.IsClosed) reader.Close();
+            }
             return returnList;
         }
 
@@ -220,6 +226,8 @@ namespace CyteTra.SNV.Business
         {
             List<SinavKitapciklariBLL> returnList = new List<SinavKitapciklariBLL>();
             IDataReader reader = DAL.FindBySinavIDUseReader(sinavID);
+            try
+            {
             while (reader.Read())
             {
                 SinavKitapciklariBLL instance = new SinavKitapciklariBLL();
@@ -237,7 +245,11 @@ namespace CyteTra.SNV.Business
                 instance.SinavKitapcikSorulari = SinavKitapcikSorulariBLL.FindBySinavKitapcikIDUseList(instance.SinavKitapcikID);
                 returnList.Add(instance);
             }
+            }
+            finally
+            {
             if (!reader.IsClosed) reader.Close();
+            }
             return returnList;
         }
 
