@@ -67,11 +67,18 @@ namespace CyteTra.SNV.Business
         public static SinavOgrenciSoruCevaplariDAL DAL = new SinavOgrenciSoruCevaplariDAL();
 
         /// <summary>
-        /// Static and shared by every caller in the process. SaveForAllOgrenciSelectedOptikDosyaID
-        /// clears it on entry and then sets it to the first TC number returned for people not yet
-        /// on record.
+        /// Static with one value per thread, so concurrent callers do not see each other's value.
+        /// SaveForAllOgrenciSelectedOptikDosyaID clears it on entry and then sets it to the first
+        /// TC number returned for people not yet on record. A thread that has not set it reads "",
+        /// because a [ThreadStatic] field's initializer runs on one thread only.
         /// </summary>
-        public static string invalidTCKimlikNo = "";
+        public static string invalidTCKimlikNo
+        {
+            get { return _invalidTCKimlikNo ?? ""; }
+            set { _invalidTCKimlikNo = value; }
+        }
+        [ThreadStatic]
+        private static string _invalidTCKimlikNo;
 
         /// <summary>
         /// Each letter is built once, at type initialization, by passing its code point through
@@ -565,7 +572,7 @@ namespace CyteTra.SNV.Business
                             }
                             if (!flag)
                             {
-                                dtKisiler.Rows[i].Delete();
+                                dtKisiler.Rows.RemoveAt(i);
                                 i--;
                             }
                         }
@@ -693,6 +700,7 @@ namespace CyteTra.SNV.Business
                     // mirroring the counter in CreateDataSet. The first open-ended field of
                     // subject 12 reads column "121", the next open-ended field reads "122".
                     int columnCount = 0;
+                    Dictionary<int, int> acikUcluSiralari = new Dictionary<int, int>();
 
                     foreach (SinavOptikFormDetaylariBLL sinavOptikFormDetaylari in optikDersAlanlari)
                     {
@@ -715,6 +723,9 @@ namespace CyteTra.SNV.Business
                                 {
 
                                     columnCount++;
+                                    int acikUcluSirasi;
+                                    acikUcluSiralari.TryGetValue(sinavOptikFormDetaylari.SinavDersSabitID, out acikUcluSirasi);
+                                    acikUcluSiralari[sinavOptikFormDetaylari.SinavDersSabitID] = ++acikUcluSirasi;
                                     stColumn = sinavOptikFormDetaylari.SinavDersSabitID + columnCount.ToString();
                                     // Every space is removed from the student's answer, so "12 5 "
                                     // becomes "125" before comparison.
@@ -723,14 +734,14 @@ namespace CyteTra.SNV.Business
                                     string sinavSoruID = "";
                                     string acikUcluCevap = "";
                                     int acikUcluSoruIndex;
-                                    // Looks up the open-ended question by its position
-                                    // columnCount. If that lookup fails for any reason it retries
+                                    // Looks up the open-ended question by its position within
+                                    // the subject. If that lookup fails for any reason it retries
                                     // with position 1, the subject's first open-ended question.
                                     // Sira is 1-based, so subtracting one gives the index into
                                     // soruCevaplari.
                                     try
                                     {
-                                        DataSet dsAcikUcluID = FindForAcikUcluSinavSoruID(sinavOptikFormDetaylari.SinavOptikFormID, sinavOptikFormDetaylari.SinavDersSabitID, columnCount, sinavKitapciklariBLL.SinavKitapcikID);
+                                        DataSet dsAcikUcluID = FindForAcikUcluSinavSoruID(sinavOptikFormDetaylari.SinavOptikFormID, sinavOptikFormDetaylari.SinavDersSabitID, acikUcluSirasi, sinavKitapciklariBLL.SinavKitapcikID);
                                         sinavSoruID = dsAcikUcluID.Tables[0].Rows[0]["SinavSoruID"].ToString();
                                         acikUcluCevap = dsAcikUcluID.Tables[0].Rows[0]["AcikUcluCevap"].ToString().Replace(" ", "");
                                         acikUcluSoruIndex = Convert.ToInt32(dsAcikUcluID.Tables[0].Rows[0][columnSira].ToString()) - 1;
@@ -1727,12 +1738,13 @@ namespace CyteTra.SNV.Business
         /// <summary>
         /// Finds or creates the class for an exam's level in a given ders yılı and returns its code
         /// through the result and the ID through sinifID. It uses its own transaction, separate
-        /// from any caller's. On any exception that work is rolled back silently, sinifID keeps its
-        /// previous value, and the code computed so far is still returned.
+        /// from any caller's. On any exception that work is rolled back and the exception is
+        /// rethrown.
         /// </summary>
         private static string SinifTuretKaydet(string sinifKodu, string dersyilId, string sinavId, ref string sinifID)
         {
             DbTransaction transaction = new CyteTra.GNL.Data.DAL().getTransaction();
+            DbConnection connection = transaction.Connection;
 
             try
             {
@@ -1825,7 +1837,13 @@ namespace CyteTra.SNV.Business
                 transaction.Commit();
             }
 
-            catch { transaction.Rollback(); }
+            catch { transaction.Rollback(); throw; }
+            finally
+            {
+                transaction.Dispose();
+                if (connection != null)
+                    connection.Dispose();
+            }
             return sinifKodu;
         }
 
