@@ -544,7 +544,7 @@ namespace CyteTra.SNV.Business
         /// </summary>
         public bool IsMesajKutusuKayitli(string kisiID, string mesajId)
         {
-            return IsMesajKutusuKayitli(kisiID, mesajId);
+            return DAL.IsMesajKutusuKayitli(kisiID, mesajId);
         }
 
         public static DataSet FindHasOgrenciRoleButNotOgrenciByKurumIDSinavID(string kurumID, string sinavID)
