@@ -136,6 +136,8 @@ namespace CyteTra.SNV.Business
             List<SinavOptikFormlariBLL> sinavOptikFormList = new List<SinavOptikFormlariBLL>();
 
             IDataReader reader = SinavOptikFormlariBLL.DAL.FindBySinavIDUseReader(sinavID);
+            try
+            {
             while (reader.Read())
             {
                 SinavOptikFormlariBLL sinavOptikForm=new SinavOptikFormlariBLL();
@@ -148,7 +150,11 @@ namespace CyteTra.SNV.Business
                 sinavOptikForm.SinavOptikFormDetaylari = SinavOptikFormDetaylariBLL.FindBySinavOptikFormIDUseList(sinavOptikForm.SinavOptikFormID);
                 sinavOptikFormList.Add(sinavOptikForm);
             }
-            if (!reader.IsClosed) reader.Close();
+            }
+            finally
+            {
+                if (!reader.IsClosed) reader.Close();
+            }
             return sinavOptikFormList;
         }
 
