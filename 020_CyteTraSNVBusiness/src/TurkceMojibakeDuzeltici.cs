@@ -223,6 +223,8 @@ namespace CyteTra.SNV.Business
                 case 0x0153: return 0x9C;
                 case 0x017E: return 0x9E;
                 case 0x0178: return 0x9F;
+                case 0x011E: return 0xD0; // G breve
+                case 0x011F: return 0xF0; // g breve
             }
 
             return -1; // haritalanamayan karakter
