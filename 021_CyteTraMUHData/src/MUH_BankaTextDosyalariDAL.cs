@@ -78,6 +78,8 @@ namespace CyteTra.MUH.Data
             muhBankatextdosyalari.OlusturmaTarihi = Convert.ToDateTime(dataRow[FIELD_OLUSTURMATARIHI].ToString());
             muhBankatextdosyalari.IslemTarihi = Convert.ToDateTime(dataRow[FIELD_ISLEMTARIHI].ToString()); 
             muhBankatextdosyalari.IslemBankaID = dataRow[FIELD_ISLEMBANKAID].ToString();
+            muhBankatextdosyalari.BankadanAlindi = dataRow[FIELD_BANKADANALINDI] != DBNull.Value && Convert.ToBoolean(dataRow[FIELD_BANKADANALINDI]);
+            muhBankatextdosyalari.BankayaGonderildi = dataRow[FIELD_BANKAYAGONDERILDI] != DBNull.Value && Convert.ToBoolean(dataRow[FIELD_BANKAYAGONDERILDI]);
             return muhBankatextdosyalari;
         }
 
