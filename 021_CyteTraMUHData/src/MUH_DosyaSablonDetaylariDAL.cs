@@ -106,10 +106,9 @@ namespace CyteTra.MUH.Data
         public DataRow findZorunluAlan(string SablonID,string AlanAdi)
         {
             DataRow dr;
-            // Every exception is caught, whether from building the command, from running it or
-            // from indexing an empty result (Rows[0] throws IndexOutOfRangeException). A missing
-            // field and a database error therefore both come back as null, and a null result does
-            // not tell them apart.
+            // Only an empty result is caught (Rows[0] throws IndexOutOfRangeException) and comes
+            // back as null. Errors from building the command or from running it reach the caller,
+            // so a null result means the field was not found.
             try
             {
                 DbCommand objCommand = this.GetStoredProcCommand(PROCEDURE_FINDZORUNLUALAN);
@@ -117,7 +116,7 @@ namespace CyteTra.MUH.Data
                 this.AddInParameter(objCommand, FIELD_ALANADI, DbType.String, AlanAdi);
                 dr = this.ExecuteDataSet(objCommand).Tables[0].Rows[0];
             }
-            catch (Exception)
+            catch (IndexOutOfRangeException)
             {
 
                 dr = null;
