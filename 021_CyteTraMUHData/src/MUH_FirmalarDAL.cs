@@ -85,6 +85,7 @@ namespace CyteTra.MUH.Data {
                 Muh_Firmalar res = (Muh_Firmalar)entity;
                 DbCommand dbCommand = GetStoredProcCommand(PROCEDURE_SAVE);
                 AddInParameter(dbCommand, MUH_FirmalarDAL.FIELD_FIRMAID, DbType.Guid, GuidIDConverter(res.FirmaID));
+                dbCommand.Parameters[dbCommand.Parameters.Count - 1].Direction = ParameterDirection.InputOutput;
                 AddInParameter(dbCommand, MUH_FirmalarDAL.FIELD_FIRMAADI, DbType.String, res.FirmaAdi);
                 AddInParameter(dbCommand, MUH_FirmalarDAL.FIELD_FIRMATELEFON, DbType.String, res.FirmaTelefon);
                 AddInParameter(dbCommand, MUH_FirmalarDAL.FIELD_FIRMAADRES, DbType.String, res.FirmaAdresi);

@@ -2,7 +2,8 @@
 -- (MUH_Faaliyet: code and description), and a firm's current account: its expense invoices
 -- (MUH_GiderFatura, amount plus VAT: what is owed to it, Borc) against the payments made to it
 -- (MUH_OdemeBilgileri: Alacak). Every procedure the DAL names. The pages make the keys
--- (Guid.NewGuid) and save them as plain input, so save inserts a new key and updates a known one.
+-- (Guid.NewGuid) and save them InputOutput, so save inserts a new key and updates a known one (an empty
+-- key gets a new one, handed back).
 
 CREATE TABLE IF NOT EXISTS MUH_Firmalar (
   FirmaID CHAR(36) NOT NULL PRIMARY KEY,
@@ -25,13 +26,14 @@ CREATE TABLE IF NOT EXISTS MUH_Faaliyet (
 
 DELIMITER //
 
-CREATE PROCEDURE PRC_MUH_Firmalar_Save(IN FirmaID CHAR(36), IN FirmaAdi VARCHAR(250), IN FirmaTelefon VARCHAR(50),
+CREATE PROCEDURE PRC_MUH_Firmalar_Save(INOUT FirmaID CHAR(36), IN FirmaAdi VARCHAR(250), IN FirmaTelefon VARCHAR(50),
   IN FirmaAdresi VARCHAR(500), IN FirmaEposta VARCHAR(250), IN YetkiliAdi VARCHAR(100), IN YetkiliSoyadi VARCHAR(100),
   IN YetkiliTelefon VARCHAR(50), IN YetkiliEposta VARCHAR(250), IN FaaliyetID CHAR(36))
 BEGIN
+  IF FirmaID IS NULL THEN SET FirmaID = UUID(); END IF;
   INSERT INTO MUH_Firmalar (FirmaID, FirmaAdi, FirmaTelefon, FirmaAdresi, FirmaEposta, YetkiliAdi, YetkiliSoyadi,
     YetkiliTelefon, YetkiliEposta, FaaliyetID)
-  VALUES (IFNULL(FirmaID, UUID()), FirmaAdi, FirmaTelefon, FirmaAdresi, FirmaEposta, YetkiliAdi, YetkiliSoyadi,
+  VALUES (FirmaID, FirmaAdi, FirmaTelefon, FirmaAdresi, FirmaEposta, YetkiliAdi, YetkiliSoyadi,
     YetkiliTelefon, YetkiliEposta, FaaliyetID)
   ON DUPLICATE KEY UPDATE FirmaAdi = VALUES(FirmaAdi), FirmaTelefon = VALUES(FirmaTelefon), FirmaAdresi = VALUES(FirmaAdresi),
     FirmaEposta = VALUES(FirmaEposta), YetkiliAdi = VALUES(YetkiliAdi), YetkiliSoyadi = VALUES(YetkiliSoyadi),
