@@ -152,9 +152,8 @@ namespace CyteTra.MUH.Data
             AddInParameter(dbCommand, "@pOdemeTutari", DbType.String, OdemeTutari);
             AddInParameter(dbCommand, "@pIsGelir", DbType.Int32, isGelir);
             AddInParameter(dbCommand, "@pIsFirmaGider", DbType.Int32, isFirmaGider);
-            // When OdemeSekliID has no value, Nullable.ToString yields an empty string, and the
-            // batch receives that string rather than DBNull.
-            AddInParameter(dbCommand, "@pOdemeSekliID", DbType.String, OdemeSekliID.ToString());
+            // When OdemeSekliID has no value, the batch receives DBNull, so its local is NULL.
+            AddInParameter(dbCommand, "@pOdemeSekliID", DbType.String, OdemeSekliID.HasValue ? (object)OdemeSekliID.Value.ToString() : DBNull.Value);
             AddInParameter(dbCommand, "@pSecilenKasaID", DbType.String, String.IsNullOrEmpty(SecilenKasaID) ? (object)DBNull.Value : SecilenKasaID);
             // No transaction is passed, so the movement is written independently of any
             // transaction the caller holds.
