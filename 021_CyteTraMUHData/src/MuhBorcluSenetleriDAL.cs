@@ -1101,7 +1101,7 @@ namespace CyteTra.MUH.Data
                     Random randomNumber = new Random();
 
                     // Next's upper bound is exclusive, so the drawn value ranges from 9010 to
-                    // 999998. It becomes the BorcluSenetNo of a new note.
+                    // 999998. A new note takes its BorcluSenetNo from senetNo instead.
                     int sayi = randomNumber.Next(9010, 999999);
                     System.Threading.Thread.Sleep(50);
                     
@@ -1112,7 +1112,7 @@ namespace CyteTra.MUH.Data
                         TaksitSayisi++;
                         senetNo++;
 
-                        item.BorcluSenetNo = sayi;
+                        item.BorcluSenetNo = senetNo;
                         item.BorcluTopluSenetNo = senetBTopluNo;
                         // The label's numerator is the group's shared position. The denominator is
                         // the installment count of the note's own contract, fetched by a separate
@@ -1213,12 +1213,16 @@ namespace CyteTra.MUH.Data
         {
 
             StringBuilder strBuilder = new StringBuilder();
+            DbTransaction ownedTransaction = null;
+            DbConnection ownedConnection = null;
 
             try
             {
                 if (transaction == null)
                 {
                     transaction = new CyteTra.GNL.Data.DAL().getTransaction();
+                    ownedTransaction = transaction;
+                    ownedConnection = transaction.Connection;
                 }
 
                 if (borcluSenedi.BorcluSenetId == Guid.Empty)
@@ -1273,9 +1277,24 @@ namespace CyteTra.MUH.Data
                 // passed the transaction commits or rolls it back.
                 ExecuteNonQuery(cmd, transaction);
 
+                if (ownedTransaction != null)
+                {
+                    ownedTransaction.Commit();
+                    ownedTransaction.Dispose();
+                    ownedTransaction = null;
+                    if (ownedConnection != null)
+                        ownedConnection.Close();
+                }
+
             }
             catch (Exception ex)
             {
+                if (ownedTransaction != null)
+                {
+                    ownedTransaction.Dispose();
+                    if (ownedConnection != null)
+                        ownedConnection.Close();
+                }
 
                 // On failure, the exception is replaced by one whose message holds the original
                 // message, the statement text and every field value. Callers see this plain
