@@ -68,6 +68,7 @@ namespace CyteTra.MUH.Data {
                 MuhGiderFaturaGirisi res = (MuhGiderFaturaGirisi)entity;
                 DbCommand dbCommand = GetStoredProcCommand(PROCEDURE_SAVE);
                 AddInParameter(dbCommand, MuhGiderFaturaGirisiDAL.FIELD_FATURAID, DbType.Guid, GuidIDConverter(res.FaturaID));
+                dbCommand.Parameters[dbCommand.Parameters.Count - 1].Direction = ParameterDirection.InputOutput;
                 AddInParameter(dbCommand, MuhGiderFaturaGirisiDAL.FIELD_FATURATARIHI, DbType.DateTime, res.FaturaTarihi);
                 AddInParameter(dbCommand, MuhGiderFaturaGirisiDAL.FIELD_FATURAACIKLAMASI, DbType.String, res.FaturaAciklamasi);
                 // The amount and KDV go as separate Decimal values and no total is computed here.
@@ -153,7 +154,7 @@ namespace CyteTra.MUH.Data {
             /// </summary>
             public override string getDeleteProcedureName { get { return PROCEDURE_DELETE; } }
             public override string getGetProcedureName { get { return PROCEDURE_GET; } }
-            public override string getIDFieldName { get { return FIELD_FIRMAID; } }
+            public override string getIDFieldName { get { return FIELD_FATURAID; } }
             public override string getTableName { get { return TABLE_NAME; } }
         #endregion
     }

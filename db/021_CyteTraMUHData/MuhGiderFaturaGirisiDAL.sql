@@ -1,7 +1,8 @@
 -- MuhGiderFaturaGirisiDAL (MUH_GiderFatura): the expense invoices received from firms (date,
 -- number, description, amount, VAT, due date, expense type), and the links that MuhOdemeBilgileriDAL
 -- writes between a payment and the invoices it pays (MUH_OdemeFaturaBilgileri, created there).
--- Every procedure the DAL names. The page makes the key and saves it as plain input.
+-- Every procedure the DAL names. The page makes the key and saves it InputOutput (an empty key gets a
+-- new one, handed back).
 
 CREATE TABLE IF NOT EXISTS MUH_GiderFatura (
   FaturaID CHAR(36) NOT NULL PRIMARY KEY,
@@ -17,13 +18,14 @@ CREATE TABLE IF NOT EXISTS MUH_GiderFatura (
 
 DELIMITER //
 
-CREATE PROCEDURE PRC_MUH_GiderFatura_Save(IN FaturaID CHAR(36), IN FaturaTarihi DATETIME, IN FaturaAciklamasi VARCHAR(500),
+CREATE PROCEDURE PRC_MUH_GiderFatura_Save(INOUT FaturaID CHAR(36), IN FaturaTarihi DATETIME, IN FaturaAciklamasi VARCHAR(500),
   IN FaturaTutari DECIMAL(19,4), IN FaturaKDV DECIMAL(19,4), IN FirmaID CHAR(36), IN VadeTarihi DATETIME,
   IN GelirGiderTurID CHAR(36), IN FaturaNo VARCHAR(50))
 BEGIN
+  IF FaturaID IS NULL THEN SET FaturaID = UUID(); END IF;
   INSERT INTO MUH_GiderFatura (FaturaID, FaturaTarihi, FaturaAciklamasi, FaturaTutari, FaturaKDV, FirmaID, VadeTarihi,
     GelirGiderTurID, FaturaNo)
-  VALUES (IFNULL(FaturaID, UUID()), FaturaTarihi, FaturaAciklamasi, FaturaTutari, FaturaKDV, FirmaID, VadeTarihi,
+  VALUES (FaturaID, FaturaTarihi, FaturaAciklamasi, FaturaTutari, FaturaKDV, FirmaID, VadeTarihi,
     GelirGiderTurID, FaturaNo)
   ON DUPLICATE KEY UPDATE FaturaTarihi = VALUES(FaturaTarihi), FaturaAciklamasi = VALUES(FaturaAciklamasi),
     FaturaTutari = VALUES(FaturaTutari), FaturaKDV = VALUES(FaturaKDV), FirmaID = VALUES(FirmaID),
