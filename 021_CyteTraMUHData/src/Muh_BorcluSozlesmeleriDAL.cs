@@ -502,7 +502,7 @@ namespace CyteTra.MUH.Data
                 AddInParameter(cmd, FIELD_ODEMEPLANID, DbType.Guid, GuidIDConverter(OdemePlanID));
                 AddInParameter(cmd, FIELD_ODEMESEKLIID, DbType.Int32, OdemeSekliID);
                 AddInParameter(cmd, FIELD_DERSYILIID, DbType.Guid, GuidIDConverter(DersYiliID));
-                AddInParameter(cmd, FIELD_PESINAT, DbType.Int32, Pesinat);
+                AddInParameter(cmd, FIELD_PESINAT, DbType.Decimal, Pesinat);
                 AddInParameter(cmd, "Onay", DbType.Boolean, Onay);
                 return ExecuteDataSet(cmd);
             }

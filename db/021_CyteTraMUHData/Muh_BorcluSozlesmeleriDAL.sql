@@ -327,7 +327,7 @@ END //
 -- next undertaking and transaction numbers, the student as debtor, approved as Onay says. Gives
 -- back the new contracts (BorcluSozlesmeID, OgrenciID); the page writes their instalments.
 CREATE PROCEDURE PRC_MUH_BorcluSozlesmeleriTopluXML_Save(IN XMLOgrenci LONGTEXT, IN SozlesmeID CHAR(36), IN OdemePlanID CHAR(36),
-  IN OdemeSekliID INT, IN DersYiliID CHAR(36), IN Onay TINYINT(1), IN Pesinat INT)
+  IN OdemeSekliID INT, IN DersYiliID CHAR(36), IN Onay TINYINT(1), IN Pesinat DECIMAL(19,4))
 BEGIN
   DECLARE n INT DEFAULT IFNULL(ExtractValue(XMLOgrenci, 'count(/IDLIST/OGRENCILER)'), 0);
   DECLARE i INT DEFAULT 1;
