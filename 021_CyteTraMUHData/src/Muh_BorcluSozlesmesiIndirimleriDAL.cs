@@ -136,13 +136,11 @@ namespace CyteTra.MUH.Data
             }
             else
             {
-                // The value is parsed from its string form and narrowed through float before
-                // widening back to double, so only about seven significant digits survive. For
-                // example, 12345.6789 becomes 12345.6787109375, because float steps are 1/1024 in
-                // that range.
-                borcluSozlesmesiIndirimleriEntity.Indirim = (Double)(float)Convert.ToDouble(dataRow[FIELD_INDIRIM].ToString());
+                // The value is parsed from its string form straight into a double, so its
+                // significant digits are kept. For example, 12345.6789 stays 12345.6789.
+                borcluSozlesmesiIndirimleriEntity.Indirim = Convert.ToDouble(dataRow[FIELD_INDIRIM].ToString());
             }
-            // Same rule as the rate: NULL becomes 0, and any other value is narrowed through float
+            // Same rule as the rate: NULL becomes 0, and any other value is parsed into a double
             // in the same way.
             if (dataRow[FIELD_TUTAR].ToString() == "")
             {
@@ -150,7 +148,7 @@ namespace CyteTra.MUH.Data
             }
             else
             {
-                borcluSozlesmesiIndirimleriEntity.Tutar = (Double)(float)Convert.ToDouble(dataRow[FIELD_TUTAR].ToString());
+                borcluSozlesmesiIndirimleriEntity.Tutar = Convert.ToDouble(dataRow[FIELD_TUTAR].ToString());
             }
 
             return borcluSozlesmesiIndirimleriEntity;
