@@ -178,8 +178,9 @@ namespace CyteTra.MUH.Data
                 ExecuteNonQuery(dbCmd);
                 return true;
             }
-            catch
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return false;
             }
         }
