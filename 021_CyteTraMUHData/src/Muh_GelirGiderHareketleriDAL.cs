@@ -143,6 +143,10 @@ namespace CyteTra.MUH.Data
             // A DBNull PersonelID becomes an empty string, which save in turn sends as null, so an
             // entity loaded and saved again keeps the column empty.
             entity.PersonelID = dataRow[FIELD_PERSONELID].ToString();
+            if (dataRow[FIELD_ODEMESEKLIID] != DBNull.Value)
+            {
+                entity.OdemeSekliID = Convert.ToInt32(dataRow[FIELD_ODEMESEKLIID]);
+            }
 
             return entity;
         }
