@@ -194,9 +194,8 @@ namespace CyteTra.MUH.Data
                 odemeler.OdemeTarihi = DateTime.MinValue;
             else
                 odemeler.OdemeTarihi = (DateTime)dataRow[FIELD_ODEMETARIHI];
-            // The amount is converted to double, narrowed to float and widened back to double
-            // before it is stored.
-            odemeler.OdemeTutari = (double)(float)Convert.ToDouble(dataRow[FIELD_ODEMETUTARI]);
+            // The amount is converted to double before it is stored.
+            odemeler.OdemeTutari = Convert.ToDouble(dataRow[FIELD_ODEMETUTARI]);
             odemeler.OdemeSekliID = Convert.ToInt32(dataRow[FIELD_ODEMESEKLIID].ToString());
             odemeler.Aciklama = dataRow[FIELD_ACIKLAMA].ToString();
             if (dataRow[FIELD_OTOMATIKODEME].ToString() != "")
