@@ -60,9 +60,9 @@ namespace CyteTra.ETUT.Data
             EtutZaman entity = (EtutZaman)getInstance();
             entity.ID = dataRow[FIELD_ID].ToString();
             entity.EtutTanimID = dataRow[FIELD_ETUTTANIMID].ToString();
-            // The as-cast yields null for a DBNull cell instead of throwing, whereas EtutTanimID
+            // A DBNull cell yields null here instead of throwing, whereas EtutTanimID
             // above uses ToString and turns DBNull into an empty string.
-            entity.KurumZamanTabloID = dataRow[FIELD_KURUMZAMANTABLOID] as string;
+            entity.KurumZamanTabloID = dataRow[FIELD_KURUMZAMANTABLOID] == DBNull.Value ? null : dataRow[FIELD_KURUMZAMANTABLOID].ToString();
             return entity;
         }
 
