@@ -82,9 +82,9 @@ namespace CyteTra.ETUT.Data
             entity.OnlineBasvuruBitisTarihi = dataRow[FIELD_ONLINEBASVURUBITISTARIHI] as DateTime?;
             entity.OlusturmaTarihi = Convert.ToDateTime(dataRow[FIELD_OLUSTURMATARIHI]);
             entity.SonIslemTarihi = Convert.ToDateTime(dataRow[FIELD_SONISLEMTARIHI]);
-            // The as-cast gives null for a DBNull cell rather than throwing.
-            entity.OlusturanKullaniciID = dataRow[FIELD_OLUSTURANKULLANICIID] as string;
-            entity.SonIslemKullaniciID = dataRow[FIELD_SONISLEMKULLANICIID] as string;
+            // A DBNull cell gives null rather than throwing.
+            entity.OlusturanKullaniciID = dataRow.IsNull(FIELD_OLUSTURANKULLANICIID) ? null : dataRow[FIELD_OLUSTURANKULLANICIID].ToString();
+            entity.SonIslemKullaniciID = dataRow.IsNull(FIELD_SONISLEMKULLANICIID) ? null : dataRow[FIELD_SONISLEMKULLANICIID].ToString();
             return entity;
         }
 
