@@ -1035,6 +1035,7 @@ namespace CyteTra.MUH.Report.Raporlar {
             // rptGenelBilgiRapor
             // 
             this.PageSettings.Duplex = System.Drawing.Printing.Duplex.Horizontal;
+            this.PageSettings.Orientation = DataDynamics.ActiveReports.Document.PageOrientation.Landscape;
             this.PageSettings.PaperHeight = 11.69F;
             this.PageSettings.PaperWidth = 8.27F;
             this.PrintWidth = 10.9375F;
