@@ -182,7 +182,7 @@ namespace CyteTra.MUH.Report.Raporlar
         /// </summary>
         private void groupHeaderOkul_Format(object sender, System.EventArgs e)
         {
-            if (siraNo > 1)
+            if (siraNo > 0)
             {
                 groupHeaderOkul.NewPage = DataDynamics.ActiveReports.NewPage.Before;
             }
