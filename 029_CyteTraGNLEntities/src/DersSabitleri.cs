@@ -441,7 +441,7 @@ namespace CyteTra.GNL.Entities
         [Description("DersGruplari_Lise_Cevre_Ve_Insan")]
         Lise_Cevre_Ve_Insan = 597,
 
-        [Description("DersGruplari_Lise_Bilgisayar")]
+        [Description("DersGruplari_Lise_Insan_Iliskileri")]
         Lise_Insan_Iliskileri = 602,
 
         [Description("DersGruplari_Lise_Latince")]
