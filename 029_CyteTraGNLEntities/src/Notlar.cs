@@ -221,7 +221,7 @@ namespace CyteTra.GNL.Entities
                 return false;
             if (GetType() != obj.GetType())
                 return false;
-            return false;
+            return Value == ((Notlar)obj).Value;
         }
 
         public override string ToString()
