@@ -143,7 +143,7 @@ namespace CyteTra.GNL.Entities
         [AmbientValue("Seviyeler_Category_IGMGH2")]
         MILEVIO_Hazirlik_Sinifi_2 = 103,
         [Description("MILEVIO_1_Sınıf")]
-        [AmbientValue("Seviyeler_Category_IGMGS2")]
+        [AmbientValue("Seviyeler_Category_IGMGS1")]
         MILEVIO_1_Sinif = 104,
         [Description("MILEVIO_2_Sınıf")]
         [AmbientValue("Seviyeler_Category_IGMGS2")]
