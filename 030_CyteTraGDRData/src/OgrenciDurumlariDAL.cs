@@ -194,6 +194,7 @@ namespace CyteTra.GDR.Data
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
