@@ -115,11 +115,10 @@ namespace CyteTra.KA.Business
             this._SeviyeID = dataRow[DAL.FIELD_SEVIYEID].ToString();
             this._KazanimAciklama = dataRow[DAL.FIELD_KAZANIMACIKLAMA].ToString();
             this._KazanilanBeceri = dataRow[DAL.FIELD_KAZANILANBECERI].ToString();
-            // When a row has no code column, the skill text is used as the code, so KazanimKodu
-            // and KazanilanBeceri end up equal for such rows.
+            // When a row has no code column, KazanimKodu keeps its current value.
             this._KazanimKodu = dataRow.Table.Columns.Contains(DAL.FIELD_KAZANIMKODU)
                 ? dataRow[DAL.FIELD_KAZANIMKODU].ToString()
-                : dataRow[DAL.FIELD_KAZANILANBECERI].ToString();
+                : this._KazanimKodu;
             this._IsFenrario = (bool)dataRow[DAL.FIELD_ISBILSA];
         }
 
