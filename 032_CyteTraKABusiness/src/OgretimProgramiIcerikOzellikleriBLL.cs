@@ -74,9 +74,9 @@ namespace CyteTra.KA.Business
 
             this.ozellikId = dataRow[DAL.FIELD_OZELLIKID].ToString();
             this.ozellikAciklama = dataRow[DAL.FIELD_OZELLIKACIKLAMA].ToString();
-            // The cast needs binary data in the column, and a DBNull image throws
-            // InvalidCastException.
-            this.ozellikImage = (byte[])dataRow[DAL.FIELD_OZELLIKIMAGE];
+            // The cast needs binary data in the column, and a DBNull image is loaded as
+            // null.
+            this.ozellikImage = dataRow.IsNull(DAL.FIELD_OZELLIKIMAGE) ? null : (byte[])dataRow[DAL.FIELD_OZELLIKIMAGE];
 
         }
 
