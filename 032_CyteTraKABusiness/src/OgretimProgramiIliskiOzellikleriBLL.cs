@@ -142,6 +142,7 @@ namespace CyteTra.KA.Business
             IDataReader dataReader = new OgretimProgramiIliskiOzellikleriDAL().FindWithIliskiOzellikAciklamaByDersHavuzuId(dersHavuzuId);
             // Builds one object per row, in reader order. With no rows the method returns an empty
             // list, never null.
+            using (dataReader)
             while (dataReader.Read())
             {
                 OgretimProgramiIliskiOzellikleriBLL iliskiOzellik = new OgretimProgramiIliskiOzellikleriBLL();
