@@ -73,7 +73,14 @@ namespace CyteTra.KTP.Data
             AddInParameter(cmd, FIELD_DEWEYNO, DbType.String, deweyNo.deweyNo);
             AddInParameter(cmd, FIELD_DEWEYADI, DbType.String, deweyNo.DeweyAdi);
             AddInParameter(cmd, FIELD_SEVIYE, DbType.Int16, deweyNo.Seviye);
-            ExecuteNonQuery(cmd);
+            if (transaction != null)
+            {
+                ExecuteNonQuery(cmd, transaction);
+            }
+            else
+            {
+                ExecuteNonQuery(cmd);
+            }
             return GetParameterValue(cmd, FIELD_DEWEYID).ToString();
         }
 
