@@ -781,6 +781,7 @@ namespace CyteTra.KTP.Data
             sbQuery.AppendLine("INNER JOIN GNL_Kisiler KS ON  ODC.OduncAlanKisiID = KS.KisiID ");
             sbQuery.AppendLine("WHERE YYN.OkulID = @OkulID");
             sbQuery.AppendLine("AND Cast(ODC.IadeAlinacagiTarih As SmallDateTime) < @Today ");
+            sbQuery.AppendLine("AND ODC.IadeTarihi IS NULL ");
             // Text filters are skipped only when the argument is exactly "". The bindings below
             // use the same tests and must stay identical to these.
             if (ad != "")
@@ -1038,8 +1039,9 @@ namespace CyteTra.KTP.Data
         public override Entity convertToEntity(DataRow dataRow)
         {
             // Builds an Odunc from a row that must contain every column read here, or the DataRow
-            // indexer throws. The two status columns may be NULL and are then left at the entity's
-            // defaults. The dates and the day count go through ToString, so a NULL there becomes
+            // indexer throws. The two status columns, the return date and the penalty day count may
+            // be NULL and are then left at the entity's defaults. The other dates and the day count
+            // go through ToString, so a NULL there becomes
             // an empty string and Convert throws FormatException.
             Odunc entity = (Odunc)getInstance();
 
@@ -1054,6 +1056,10 @@ namespace CyteTra.KTP.Data
             entity.VerildigiGunSayisi = Convert.ToInt32(dataRow[FIELD_VERILDIGIGUNSAYISI].ToString());
             entity.VerildigiTarih = Convert.ToDateTime(dataRow[FIELD_VERILDIGITARIH].ToString());
             entity.YayinID = dataRow[FIELD_YAYINID].ToString();
+            if (dataRow[FIELD_IADETARIHI] != DBNull.Value)
+                entity.IadeTarihi = Convert.ToDateTime(dataRow[FIELD_IADETARIHI]);
+            if (dataRow[FIELD_CEZALIGUNSAYISI] != DBNull.Value)
+                entity.CezaliGunSayisi = Convert.ToInt32(dataRow[FIELD_CEZALIGUNSAYISI]);
 
             return entity;
         }
