@@ -321,13 +321,11 @@ namespace CyteTra.KTP.Data
                         parameters.Add(new SqlParameter { ParameterName = "YayinDurumID", DbType = DbType.Int32, Value = yayinFindParameters.YayinDurumID });
                     }
                 }
-                // The date is turned into text with ToShortDateString and parsed back with CONVERT
-                // style 104, which reads day.month.year. The condition therefore matches only when
-                // the current culture's short date has that layout, and the comparison is equality
-                // against KayitTarihi.
+                // The date is passed as the KayitTarihi parameter and reduced to its date part
+                // with CONVERT, and the comparison is equality against KayitTarihi.
                 if (yayinFindParameters.KayitTarihi!=null)
                 {
-                    cmdText.AppendFormat("AND YYN.KayitTarihi =CONVERT(DATE,'{0}',104) ", yayinFindParameters.KayitTarihi.Value.ToShortDateString());
+                    cmdText.Append("AND YYN.KayitTarihi =CONVERT(DATE,@KayitTarihi) ");
                     parameters.Add(new SqlParameter { ParameterName = FIELD_KAYITTARIHI, DbType = DbType.DateTime, Value = yayinFindParameters.KayitTarihi });
                 }
                 // Location filters (section, cabinet, shelf, row) apply only to positive numbers.
