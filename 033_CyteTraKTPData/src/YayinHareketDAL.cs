@@ -36,7 +36,7 @@ namespace CyteTra.KTP.Data
             // integer to HareketTipleri.
             AddInParameter(dbCommand, FIELD_HAREKETTIPID, DbType.Int32, (int)yayinHareket.HareketTipi);
             AddInParameter(dbCommand, FIELD_TARIH, DbType.DateTime, yayinHareket.Tarih);
-            AddInParameter(dbCommand, FIELD_ADET, DbType.String, yayinHareket.Adet);
+            AddInParameter(dbCommand, FIELD_ADET, DbType.Int32, yayinHareket.Adet);
             AddInParameter(dbCommand, FIELD_ACIKLAMA, DbType.String, yayinHareket.Aciklama);
             // This procedure returns no ID. The result is the value ExecuteNonQuery returns,
             // turned into text.
