@@ -106,7 +106,7 @@ namespace CyteTra.KTP.Data
 
         public override string getIDFieldName
         {
-            get { return FIELD_YAYINID; }
+            get { return FIELD_YORUMID; }
         }
 
         public override string getTableName

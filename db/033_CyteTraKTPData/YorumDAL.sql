@@ -1,5 +1,5 @@
 -- YorumDAL (KTP_Yorumlar): readers' comments on a publication. Every procedure YorumDAL names. Its
--- key for the base get/delete is YayinID (getIDFieldName), so they take a publication's comments.
+-- key for the base get/delete is YorumID (getIDFieldName), so they take one comment.
 -- Find_Rapor_ByYayinID lists a publication's comments, newest first, with the writer's name and
 -- the publication's title (the comment pages' grid and the publication selector's comment tab).
 
@@ -44,17 +44,16 @@ BEGIN
     Yorum = VALUES(Yorum);
 END //
 
-CREATE PROCEDURE PRC_KTP_Yorumlar_Delete(IN YayinID CHAR(36))
+CREATE PROCEDURE PRC_KTP_Yorumlar_Delete(IN YorumID CHAR(36))
 BEGIN
-  DELETE FROM KTP_Yorumlar WHERE KTP_Yorumlar.YayinID = YayinID;
+  DELETE FROM KTP_Yorumlar WHERE KTP_Yorumlar.YorumID = YorumID;
 END //
 
-CREATE PROCEDURE PRC_KTP_Yorumlar_Get(IN YayinID CHAR(36))
+CREATE PROCEDURE PRC_KTP_Yorumlar_Get(IN YorumID CHAR(36))
 BEGIN
   SELECT YR.YorumID, YR.YayinID, YR.KisiID, YR.Tarih, YR.Yorum
     FROM KTP_Yorumlar YR
-    WHERE YR.YayinID = YayinID
-    ORDER BY YR.Tarih DESC;
+    WHERE YR.YorumID = YorumID;
 END //
 
 DELIMITER ;
