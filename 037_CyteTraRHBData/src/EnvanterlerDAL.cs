@@ -105,10 +105,10 @@ namespace CyteTra.RHB.Data
                 {
                     entity.EnvanterID=((string)(dataRow[FIELD_ENVANTERID].ToString()));
                     entity.EnvanterAciklama=((string)(dataRow[FIELD_ENVANTERACIKLAMA].ToString()));
-                    // The boxed column value is unboxed to DateTime?, so the column must hold a
-                    // DateTime value for the cast to succeed.
-                    entity.EnvanterBasTarih=((DateTime?)(dataRow[FIELD_ENVANTERBASTARIH]));
-                    entity.EnvanterBitTarih = ((DateTime?)(dataRow[FIELD_ENVANTERBITTARIH]));
+                    // The boxed column value is read as DateTime?, so a DBNull column gives a
+                    // null date.
+                    entity.EnvanterBasTarih=(dataRow[FIELD_ENVANTERBASTARIH] as DateTime?);
+                    entity.EnvanterBitTarih = (dataRow[FIELD_ENVANTERBITTARIH] as DateTime?);
                     // Aktif and EnvanterNo are unboxed directly, so the columns must hold a
                     // boolean and a 32-bit integer. Anything else, including DBNull, throws
                     // InvalidCastException.
@@ -119,6 +119,7 @@ namespace CyteTra.RHB.Data
                     // rather than an exception.
                     entity.DersYiliID = ((string)(dataRow[FIELD_DERSYILIID].ToString()));
                     entity.OkulID = ((string)(dataRow[FIELD_OKULID].ToString()));
+                    entity.IsVeli = (dataRow[FIELD_ISVELI] as Boolean?) ?? false;
                 }
 
                 return entity;
