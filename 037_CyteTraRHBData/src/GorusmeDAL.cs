@@ -974,10 +974,13 @@ namespace CyteTra.RHB.Data
             s.AppendLine("SELECT  G.OgrenciID,");
             s.AppendLine("        SevkSayisi = COUNT(*),");
             s.AppendLine("        SonTarih = MAX(G.GonderilmeTarihi),");
-            // MAX compares the two labels as strings, and 'Görüşüldü' sorts after 'Bekliyor', so a
-            // single resolved referral makes the group's value 'Görüşüldü' whichever referral is
-            // newest. Only a student whose referrals are all pending gets 'Bekliyor'.
-            s.AppendLine("        SonDurum = MAX(CASE WHEN ISNULL(G.GorusmeSonucuID, 0) = 0 THEN N'Bekliyor' ELSE N'Görüşüldü' END)");
+            // Status of the student's most recently sent referral, read from the same referral set
+            // in this school and year, ordered by sent date descending.
+            s.AppendLine("        SonDurum = (SELECT TOP 1 CASE WHEN ISNULL(S.GorusmeSonucuID, 0) = 0 THEN N'Bekliyor' ELSE N'Görüşüldü' END");
+            s.AppendLine("                    FROM RHB_Gorusmeler S");
+            s.AppendLine("                    WHERE S.OgrenciID = G.OgrenciID AND S.OkulID = @OkulID AND S.DersYiliID = @DersYiliID");
+            s.AppendLine("                          AND S.RehberlikOgretmenID IS NOT NULL AND S.GonderenKisiID <> S.RehberlikOgretmenID");
+            s.AppendLine("                    ORDER BY S.GonderilmeTarihi DESC)");
             s.AppendLine("FROM    RHB_Gorusmeler G");
             s.AppendLine("WHERE   G.OkulID = @OkulID AND G.DersYiliID = @DersYiliID");
             s.AppendLine("        AND G.RehberlikOgretmenID IS NOT NULL");
