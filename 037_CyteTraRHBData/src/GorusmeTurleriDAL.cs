@@ -109,12 +109,13 @@ namespace CyteTra.RHB.Data
             Entities.GorusmeTurleri et = (Entities.GorusmeTurleri)getInstance();
             if (dataRow != null)
             {
-                // None of these four columns is checked before Convert.ToInt32 and
-                // Convert.ToBoolean are applied, so each must be present and non-null in the row.
+                // The first three columns are not checked before Convert.ToInt32 and
+                // Convert.ToBoolean are applied, so each must be present and non-null in the row;
+                // a null order number is read back as zero.
                 et.ID = Convert.ToInt32(dataRow[FIELD_ID]);
                 et.GorusmeTipi = dataRow[FIELD_GORUSMETIPI].ToString();
                 et.IsAktif = Convert.ToBoolean(dataRow[FIELD_ISAKTIF]);
-                et.SiraNo = Convert.ToInt32(dataRow[FIELD_SIRANO]);
+                et.SiraNo = dataRow[FIELD_SIRANO] == DBNull.Value ? 0 : Convert.ToInt32(dataRow[FIELD_SIRANO]);
             }
             return et;
         }
