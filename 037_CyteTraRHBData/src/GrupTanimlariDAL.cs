@@ -83,6 +83,7 @@ namespace CyteTra.RHB.Data
                 tempEntity.ElemanSayisi = (Int32)dataRow[FIELD_ELEMANSAYISI];
                 tempEntity.GrupTanimAciklamasi = dataRow[FIELD_GRUPTANIMACIKLAMASI].ToString();
                 tempEntity.KategoriYorum = (bool)dataRow[FIELD_KATEGORIYORUM];
+                tempEntity.TestTurID = dataRow[FIELD_TESTTURID].ToString();
             }
             return tempEntity;
         }
