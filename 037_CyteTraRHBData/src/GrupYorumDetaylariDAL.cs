@@ -43,13 +43,14 @@ namespace CyteTra.RHB.Data
             GrupYorumDetaylari tempEntity = (GrupYorumDetaylari)entity;
             DbCommand dbCommand = GetStoredProcCommand(PROCEDURE_SAVE);
             
-            // GrupID goes in as InputOutput, and its value after the call is what save returns.
-            AddParameter(dbCommand, FIELD_GRUPID, DbType.Guid,ParameterDirection.InputOutput, FIELD_GRUPID, DataRowVersion.Default, GuidIDConverter(tempEntity.GrupID));
+            // GrupYorumDetayID goes in as InputOutput, and its value after the call is what save returns.
+            AddParameter(dbCommand, FIELD_GRUPYORUMDETAYID, DbType.Guid,ParameterDirection.InputOutput, FIELD_GRUPYORUMDETAYID, DataRowVersion.Default, GuidIDConverter(tempEntity.GrupYorumDetayID));
             
+            AddInParameter(dbCommand, FIELD_GRUPID, DbType.Guid, GuidIDConverter(tempEntity.GrupID));
             AddInParameter(dbCommand, FIELD_YORUMID, DbType.Guid, GuidIDConverter(tempEntity.YorumID));
 
             ExecuteNonQuery(dbCommand, transaction);
-            return GetParameterValue(dbCommand, FIELD_GRUPID).ToString();
+            return GetParameterValue(dbCommand, FIELD_GRUPYORUMDETAYID).ToString();
         }
 
         /// <summary>

@@ -1,5 +1,5 @@
--- GrupYorumDetaylariDAL (RHB_GrupYorumDetaylari): which comments belong to a group. save adds one
--- (GrupID goes back); SaveXML takes <Table><X GrupYorumDetayID GrupID YorumID/>...</Table>.
+-- GrupYorumDetaylariDAL (RHB_GrupYorumDetaylari): which comments belong to a group. save adds or
+-- updates one by its key (the key goes back); SaveXML takes <Table><X GrupYorumDetayID GrupID YorumID/>...</Table>.
 
 CREATE TABLE IF NOT EXISTS RHB_GrupYorumDetaylari (
   GrupYorumDetayID CHAR(36) NOT NULL,
@@ -12,9 +12,11 @@ CREATE TABLE IF NOT EXISTS RHB_GrupYorumDetaylari (
 DELIMITER //
 
 -- save
-CREATE PROCEDURE PRC_RHB_GrupYorumDetaylari_Save(INOUT GrupID CHAR(36), IN YorumID CHAR(36))
+CREATE PROCEDURE PRC_RHB_GrupYorumDetaylari_Save(INOUT GrupYorumDetayID CHAR(36), IN GrupID CHAR(36), IN YorumID CHAR(36))
 BEGIN
-  INSERT INTO RHB_GrupYorumDetaylari (GrupYorumDetayID, GrupID, YorumID) VALUES (UUID(), GrupID, YorumID);
+  IF GrupYorumDetayID IS NULL THEN SET GrupYorumDetayID = UUID(); END IF;
+  INSERT INTO RHB_GrupYorumDetaylari (GrupYorumDetayID, GrupID, YorumID) VALUES (GrupYorumDetayID, GrupID, YorumID)
+    ON DUPLICATE KEY UPDATE GrupID = VALUES(GrupID), YorumID = VALUES(YorumID);
 END //
 
 -- SaveXML
