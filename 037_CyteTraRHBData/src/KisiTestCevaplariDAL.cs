@@ -90,8 +90,11 @@ namespace CyteTra.RHB.Data
                 instance.Cevap = dataRow[FIELD_CEVAP].ToString();
                 instance.KisiTestID = dataRow[FIELD_KISITESTID].ToString();
                 // The unboxing cast needs Puan to hold an int; a NULL Puan, which UpdateCevapBos
-                // and UpdateCevap can both store, makes this cast throw InvalidCastException.
-                instance.Puan = (int)dataRow[FIELD_PUAN];
+                // and UpdateCevap can both store, leaves the entity's default score in place.
+                if (dataRow[FIELD_PUAN] != DBNull.Value)
+                {
+                    instance.Puan = (int)dataRow[FIELD_PUAN];
+                }
             }
             return instance;
         }
