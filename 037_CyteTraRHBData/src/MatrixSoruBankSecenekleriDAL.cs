@@ -58,7 +58,7 @@ namespace CyteTra.RHB.Data
             // Running on the caller's transaction lets several options of one question be saved
             // and then committed or rolled back together.
             ExecuteNonQuery(cmd, transaction);
-            return GetParameterValue(cmd, FIELD_SORUID).ToString();
+            return GetParameterValue(cmd, FIELD_SECENEKID).ToString();
         }
         public override CyteTra.GNL.Entities.Entity convertToEntity(DataRow dataRow)
         {
