@@ -64,7 +64,7 @@ namespace CyteTra.RHB.Data
         }
         public override CyteTra.GNL.Entities.Entity convertToEntity(DataRow dataRow)
         {
-            return (OgrenciCevaplari)getInstance();
+            return (MatrixSoruBankSoru)getInstance();
         }
         public override string getDeleteProcedureName
         {
@@ -84,7 +84,7 @@ namespace CyteTra.RHB.Data
         }
         public override CyteTra.GNL.Entities.Entity getInstance()
         {
-            return new OgrenciCevaplari();
+            return new MatrixSoruBankSoru();
         }
         public DataSet FindBySoruID(string SoruID)
         {
