@@ -131,9 +131,10 @@ namespace CyteTra.RHB.Data
 				ogrenciCevaplari.TestCevapID = dataRow[FIELD_TESTCEVAPID].ToString();
 				ogrenciCevaplari.SoruID = dataRow[FIELD_SORUID].ToString();
 				ogrenciCevaplari.Cevap = dataRow[FIELD_CEVAP].ToString();
-				// The unboxing cast requires Puan to hold an int; a DBNull value throws
-				// InvalidCastException.
-				ogrenciCevaplari.Puan = (int)dataRow[FIELD_PUAN];
+				// The unboxing cast requires Puan to hold an int; a DBNull value leaves the
+				// entity's default Puan.
+				if (dataRow[FIELD_PUAN] != DBNull.Value)
+					ogrenciCevaplari.Puan = (int)dataRow[FIELD_PUAN];
 			}
 
 			return ogrenciCevaplari;
