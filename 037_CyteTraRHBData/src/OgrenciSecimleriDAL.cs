@@ -107,7 +107,7 @@ namespace CyteTra.RHB.Data
 
             if (dataRow != null)
             {
-                // Each value is turned into a string with ToString. A column missing from the row
+                // Each value except the student number is turned into a string with ToString. A column missing from the row
                 // makes the DataRow indexer throw ArgumentException.
                 entity.OgrenciSecimID = dataRow[FIELD_OGRENCISECIMID].ToString();
                 entity.NSeviye1 = dataRow[FIELD_NSEVIYE1].ToString();
@@ -123,6 +123,8 @@ namespace CyteTra.RHB.Data
                 entity.TestSoruID = dataRow[FIELD_TESTSORUID].ToString();
                 entity.TestID = dataRow[FIELD_TESTID].ToString();
                 entity.OgrenciTestID = dataRow[FIELD_OGRENCITESTID].ToString();
+                entity.OgrenciNo = Convert.ToInt32(dataRow[FIELD_OGRENCINO]);
+                entity.OgrenciID = dataRow[FIELD_OGRENCIID].ToString();
             }
 
             return entity;
