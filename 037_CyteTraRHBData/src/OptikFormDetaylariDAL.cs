@@ -62,7 +62,7 @@ namespace CyteTra.RHB.Data
 		{
             OptikFormDetaylari _optikFormDetaylari = (OptikFormDetaylari) entity;
 			DbCommand dbCommand = GetStoredProcCommand(PROCEDURE_SAVE);
-			this.AddParameter(dbCommand, FIELD_OPTIKFORMDETAYID, DbType.Guid, ParameterDirection.InputOutput, FIELD_OPTIKFORMID, DataRowVersion.Default, GuidIDConverter(_optikFormDetaylari.OptikFormID));			
+			this.AddParameter(dbCommand, FIELD_OPTIKFORMID, DbType.Guid, ParameterDirection.InputOutput, FIELD_OPTIKFORMID, DataRowVersion.Default, GuidIDConverter(_optikFormDetaylari.OptikFormID));			
 			this.AddInParameter(dbCommand, FIELD_OPTIKFORMDETAYID, DbType.Guid, GuidIDConverter(_optikFormDetaylari.OptikFormDetayID));		
 			ExecuteNonQuery(dbCommand, transaction);
 			return (GetParameterValue(dbCommand,FIELD_OPTIKFORMID).ToString());
