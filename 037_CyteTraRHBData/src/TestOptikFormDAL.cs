@@ -51,7 +51,7 @@ namespace CyteTra.RHB.Data
             TestOptikFormlari info = (TestOptikFormlari)entity;
 
             DbCommand command = base.GetStoredProcCommand(TestOptikFormDAL.PROCEDURE_SAVE);
-            base.AddParameter(command, FIELD_TESTOPTIKFORMID, DbType.Guid, ParameterDirection.Input, FIELD_TESTOPTIKFORMID, DataRowVersion.Default, GuidIDConverter(info.TestOptikFormID));
+            base.AddParameter(command, FIELD_TESTOPTIKFORMID, DbType.Guid, ParameterDirection.InputOutput, FIELD_TESTOPTIKFORMID, DataRowVersion.Default, GuidIDConverter(info.TestOptikFormID));
             base.AddInParameter(command, FIELD_TESTID, DbType.Guid, base.GuidIDConverter(info.TestID));
             base.AddInParameter(command, FIELD_OPTIKFORMID, DbType.Guid, base.GuidIDConverter(info.OptikFormID));
 
@@ -185,7 +185,7 @@ namespace CyteTra.RHB.Data
             command = base.GetStoredProcCommand(PROCEDURE_FINDBYTESTOPTIKFORMID);
             //-----------------------------------------------------PROCEDURES
 
-            base.AddInParameter(command, FIELD_OPTIKFORMID, DbType.String, testOptikFormID);
+            base.AddInParameter(command, FIELD_TESTOPTIKFORMID, DbType.String, testOptikFormID);
 
             return base.ExecuteDataSet(command);
         }
@@ -198,7 +198,7 @@ namespace CyteTra.RHB.Data
         public List<TestOptikFormlari> FindByTestIDUseList(string testID)
         {
             List<TestOptikFormlari> lst = new List<TestOptikFormlari>();
-            IDataReader dr = new TestOptikFormDAL().FindByTestIDUseReader(testID);
+            using (IDataReader dr = new TestOptikFormDAL().FindByTestIDUseReader(testID))
             while (dr.Read())
             {
                 TestOptikFormlari ent = new TestOptikFormlari();

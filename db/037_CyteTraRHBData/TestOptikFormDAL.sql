@@ -27,9 +27,9 @@ BEGIN
 END //
 
 -- FindByTestOptikFormID
-CREATE PROCEDURE PRC_RHB_TestOptikFormlari_FindByTestOptikFormID(IN OptikFormID VARCHAR(4000))
+CREATE PROCEDURE PRC_RHB_TestOptikFormlari_FindByTestOptikFormID(IN TestOptikFormID VARCHAR(4000))
 BEGIN
-  SELECT TF.TestOptikFormID, TF.TestID, TF.OptikFormID, F.OptikFormKodu, F.OptikFormAdi, F.TestTurID FROM RHB_TestOptikFormlari TF INNER JOIN RHB_OptikFormlar F ON F.OptikFormID = TF.OptikFormID WHERE TF.OptikFormID = OptikFormID;
+  SELECT TF.TestOptikFormID, TF.TestID, TF.OptikFormID, F.OptikFormKodu, F.OptikFormAdi, F.TestTurID FROM RHB_TestOptikFormlari TF INNER JOIN RHB_OptikFormlar F ON F.OptikFormID = TF.OptikFormID WHERE TF.TestOptikFormID = TestOptikFormID;
 END //
 
 -- FindByTestID, FindByTestIDUseReader
