@@ -62,7 +62,7 @@ namespace CyteTra.RHB.Data
 
             DbCommand command = base.GetStoredProcCommand(PROCEDURE_SAVE);
             base.AddParameter(command, FIELD_TESTOPTIKFORMDETAYID, DbType.Guid, ParameterDirection.InputOutput, FIELD_TESTOPTIKFORMDETAYID, DataRowVersion.Default, GuidIDConverter(info.TestOptikFormDetayID));
-            base.AddInParameter(command, FIELD_TESTOPTIKFORMDETAYID, DbType.Guid, base.GuidIDConverter(info.OptikFormDetayID));
+            base.AddInParameter(command, FIELD_OPTIKFORMDETAYID, DbType.Int32, info.OptikFormDetayID);
 
             ExecuteNonQuery(command, transaction);
 
@@ -176,7 +176,7 @@ namespace CyteTra.RHB.Data
             command = base.GetStoredProcCommand(PROCEDURE_FINDBYTESTOPTIKFORMDETAYID);
             //-----------------------------------------------------PROCEDURES
 
-            base.AddInParameter(command, FIELD_TESTOPTIKFORMDETAYID, DbType.Int32, optikFormDetayID);
+            base.AddInParameter(command, FIELD_OPTIKFORMDETAYID, DbType.Int32, optikFormDetayID);
 
             return base.ExecuteDataSet(command);
         }
@@ -232,7 +232,8 @@ namespace CyteTra.RHB.Data
         public List<TestOptikFormDetaylari> FindByTestOptikFormIDUseList(string testOptikFormID)
         {
             List<TestOptikFormDetaylari> lst = new List<TestOptikFormDetaylari>();
-            IDataReader dr = new TestOptikFormDetaylariDAL().FindByTestOptikFormIDUseReader(testOptikFormID);
+            using (IDataReader dr = new TestOptikFormDetaylariDAL().FindByTestOptikFormIDUseReader(testOptikFormID))
+            {
             while (dr.Read())
             {
                 TestOptikFormDetaylari ent = new TestOptikFormDetaylari();
@@ -269,6 +270,7 @@ namespace CyteTra.RHB.Data
                 }
 
                 lst.Add(ent);
+            }
             }
             return lst;
         }
