@@ -126,6 +126,7 @@ namespace CyteTra.RHB.Data
 				objEntity.Puan5 = (Int32)dataRow[FIELD_PUAN5];
 				objEntity.Puan6 = (Int32)dataRow[FIELD_PUAN6];
 				objEntity.PuanTersDeger = (Boolean)dataRow[FIELD_PUANTERSDEGER];
+				objEntity.NumerikMi = (Boolean)dataRow[FIELD_NUMERIKMI];
 			}
 			return objEntity;
 		}
