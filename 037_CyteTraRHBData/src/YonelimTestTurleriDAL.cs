@@ -104,7 +104,7 @@ namespace CyteTra.RHB.Data
 
         public override CyteTra.GNL.Entities.Entity getInstance()
         {
-            return new TestTurleri();
+            return new YonelimTestTurleri();
         }
 
         /// <summary>
