@@ -147,7 +147,7 @@ namespace CyteTra.RHB.Data
 
         public override CyteTra.GNL.Entities.Entity getInstance()
         {
-            return new Testler();
+            return new YonelimTestler();
         }
 
         /// <summary>
