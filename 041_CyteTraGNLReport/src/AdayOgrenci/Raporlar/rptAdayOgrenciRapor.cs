@@ -386,7 +386,7 @@ namespace CyteTra.GNL.Report.AdayOgrenci.Raporlar {
 		SetupTextBox(textBox26, "textBox26", "VeliePosta", cellSmallNoFont, 8.95f, 0f, 0.8f, 0.6f, solid, none);
 		textBox26.OutputFormat = resources.GetString("textBox26.OutputFormat");
 		SetupTextBox(textBox13, "textBox13", "GenelBursSartUygunMu", cellSmall, 9.75f, 0f, 0.45f, 0.6f, solid, none);
-		SetupTextBox(textBox16, "textBox16", "FenBursSartUygunMu ", cellSmall, 10.2f, 0f, 0.45f, 0.6f, solid, none);
+		SetupTextBox(textBox16, "textBox16", "FenBursSartUygunMu", cellSmall, 10.2f, 0f, 0.45f, 0.6f, solid, none);
 		textBox16.OutputFormat = resources.GetString("textBox16.OutputFormat");
 		SetupTextBox(textBox14, "textBox14", "GenelBursTalebi", cellSmall, 10.65f, 0f, 0.45f, 0.6f, solid, none);
 		SetupTextBox(textBox17, "textBox17", "FenBursTalebi", cellSmall, 11.1f, 0f, 0.45f, 0.6f, solid, none);
