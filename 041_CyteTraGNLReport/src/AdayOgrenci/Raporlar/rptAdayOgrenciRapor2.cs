@@ -1058,7 +1058,7 @@ namespace CyteTra.GNL.Report.AdayOgrenci.Raporlar
             this.textBox16.Border.RightStyle = BorderLineStyle.None;
             this.textBox16.Border.TopColor = Color.Black;
             this.textBox16.Border.TopStyle = BorderLineStyle.Solid;
-            this.textBox16.DataField = "FenBursSartUygunMu ";
+            this.textBox16.DataField = "FenBursSartUygunMu";
             this.textBox16.Height = 0.6f;
             this.textBox16.Left = 10.45f;
             this.textBox16.Name = "textBox16";
