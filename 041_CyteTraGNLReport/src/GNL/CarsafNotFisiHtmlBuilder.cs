@@ -492,6 +492,8 @@ namespace CyteTra.GNL.Report.GNL
                     // and blank term cells for that course.
                     if (anahtar.Length > 0) notIndeksi.TryGetValue(anahtar, out @not);
 
+                    if (notKolonlari.Count == 0)
+                        RaporHtml.Td(sb, "", "c");
                     foreach (NotKolonu n in notKolonlari)
                     {
                         string deger = "";
