@@ -130,7 +130,7 @@ namespace CyteTra.GNL.Report.GNL
         #endregion
 
         #region Methods
-        public string ToString()
+        public override string ToString()
         {
             return this.ColText;
         }
