@@ -78,7 +78,7 @@ namespace CyteTra.GNL.Report.GNL
             AddInParameter(cmd, FIELD_OGRENCILER_XML, DbType.Xml, options.OgrencilerXML);
             AddInParameter(cmd, FIELD_DERSYILIID, DbType.String, options.DersYiliID);
             AddInParameter(cmd, FIELD_NOTTURU, DbType.Int32, options.notTuru);
-            AddInParameter(cmd, "IsSinifBazinda", DbType.Boolean, true);
+            AddInParameter(cmd, "IsSinifBazinda", DbType.Boolean, options.IsSinifBazinda);
             // The NotFisiSiralamaTurleri value is sent as its underlying integer. Reordering or
             // renumbering that enum therefore changes the sort the procedure receives.
             AddInParameter(cmd, "SortKey", DbType.Int32, Convert.ToInt32(options.SortKey));
