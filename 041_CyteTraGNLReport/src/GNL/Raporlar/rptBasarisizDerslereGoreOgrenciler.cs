@@ -23,6 +23,11 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
         /// </summary>
         private int siraNo;
         /// <summary>
+        /// Group field value seen by the last groupHeader1_Format, so a header repeated on a new
+        /// page of the same group keeps the count.
+        /// </summary>
+        private object grupDegeri;
+        /// <summary>
         /// Created in the constructor from options.DersYiliID; only its Baslik is read, in
         /// ReportStart.
         /// </summary>
@@ -185,7 +190,12 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
         {
             // Restarting the count here makes row numbers begin at 1 for each course or class
             // group.
-            siraNo = 0;
+            object deger = Fields[groupHeader1.DataField].Value;
+            if (!object.Equals(deger, grupDegeri))
+            {
+                grupDegeri = deger;
+                siraNo = 0;
+            }
         }
 
 
@@ -201,6 +211,7 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
                      
 
             lblOkulBaslik.Text = _okulBilg.Baslik;
+            grupDegeri = null;
 
             // The subtitle is appended with no space, giving the year text followed by the
             // bracketed term, for example "Y(T)".
