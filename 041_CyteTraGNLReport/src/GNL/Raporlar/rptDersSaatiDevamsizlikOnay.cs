@@ -114,6 +114,7 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
 
             // A new adapter is created on every detail format, so one database query runs per row.
             OgrenciDevamsizlikOnayTableAdapter da = new OgrenciDevamsizlikOnayTableAdapter();
+            txtOgrenci.Text = String.Empty;
 
             // DersSirasi is read as text and parsed, so a null or non-numeric field throws. Null
             // is passed as the fourth filter.
