@@ -159,12 +159,15 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
             // for example, O'x becomes 'O''x'.
             dr = ds.Tables["VELI"].Select("OgrenciID = '" + varOgrenciID.Replace("'", "''") + "'");
 
-            // When no parent row matches, FldVeliInfo is not touched and keeps whatever text it
-            // already had.
+            // When no parent row matches, FldVeliInfo is cleared.
             if (dr.Length != 0)
             {
                 drReport = dr[0];
                 FldVeliInfo.Text = string.Format(Business.ResourceManager.getResourceValue("Veliye_Devamsizlik_Mektubu_Rapor_OzelOkul1_VeliHitap"), drReport["Adi"].ToString() + " " + drReport["Soyadi"].ToString());
+            }
+            else
+            {
+                FldVeliInfo.Text = "";
             }
            
             LblBaslik.Text = okulLabel;
