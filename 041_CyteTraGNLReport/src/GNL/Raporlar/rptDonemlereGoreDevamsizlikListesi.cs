@@ -530,7 +530,7 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
             lbDvD2.Text = getResourceValue("rptDonemlereGoreDevamsizlikListesi_Devamsizlik");
             lbRpD2.Text = getResourceValue("rptDonemlereGoreDevamsizlikListesi_Raporlu") + "-";
             lbHyD2.Text = getResourceValue("rptDonemlereGoreDevamsizlikListesi_Heyet") + "-";
-            lbIzD2.Text = getResourceValue("rptDonemlereGoreDevamsizlikListesi_Izinli") + "+";
+            lbIzD2.Text = getResourceValue("rptDonemlereGoreDevamsizlikListesi_Izinli") + "-";
             lbNbD2.Text = getResourceValue("rptDonemlereGoreDevamsizlikListesi_Nobetci") + "-";
             lbCzD2.Text = getResourceValue("rptDonemlereGoreDevamsizlikListesi_Cezali") + "+";
             lbSvD2.Text = getResourceValue("rptDonemlereGoreDevamsizlikListesi_Sevkli") + "-";
