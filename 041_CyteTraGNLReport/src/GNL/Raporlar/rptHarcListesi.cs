@@ -71,6 +71,7 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
 		{
 			InitializeComponent();
             this.rptOptions = options;
+            LocalizeReport();
 
             lastOgrenciID = string.Empty;
 
