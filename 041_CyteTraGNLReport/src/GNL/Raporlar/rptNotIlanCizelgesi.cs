@@ -135,14 +135,22 @@ namespace CyteTra.GNL.Report.GNL.Raporlar {
             Label lb = new Label();
             TextBox tx = new TextBox();
             int count = 0;
-            // Only the first min(course count, 25) columns are set, and any further courses get no
-            // column.
-            for (int i = 0; i < dersler.Rows.Count && i < 25; i++)
+            // The first min(course count, 25) columns are set and the rest are cleared, and any
+            // further courses get no column.
+            for (int i = 0; i < 25; i++)
             {
                 count = i + 1;
                
                 lb = (Label)this.groupHeader1.Controls["lbD" + count.ToString ()];
                 TextBox txs = (TextBox)this.detail.Controls["txtD" + count.ToString ()];
+                if (i >= dersler.Rows.Count)
+                {
+                    lb.Tag = null;
+                    txs.Tag = null;
+                    lb.Text = "";
+                    txs.Text = "";
+                    continue;
+                }
                 
                 // The same DersID goes on the label and on the score box below it, and getTextBox
                 // later matches grade rows against the box tag.
