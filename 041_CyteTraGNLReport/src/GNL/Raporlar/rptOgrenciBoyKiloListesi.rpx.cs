@@ -14,10 +14,11 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
     public class rptOgrenciBoyKiloListesi : ActiveReport3
 	{
 		/// <summary>
-		/// The counter is shared by all detail rows and is never reset, so numbering runs on across
-		/// classes: a class that follows a 30-row class starts at 31.
+		/// The counter is shared by all detail rows and restarts whenever SinifID changes, so each
+		/// class list starts at 1.
 		/// </summary>
 		private int Sira;
+		private object sonSinifID;
 		public rptOgrenciBoyKiloListesi()
 		{
 			//
@@ -61,6 +62,12 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
 		/// </summary>
 		private void detail_Format(object sender, System.EventArgs e)
 		{
+			object sinifID = this.Fields["SinifID"].Value;
+			if (!object.Equals(sinifID, sonSinifID))
+			{
+				Sira = 0;
+				sonSinifID = sinifID;
+			}
 			Sira++;
 			((Label)detail.Controls["fldSira"]).Text = Sira.ToString();
 		}
