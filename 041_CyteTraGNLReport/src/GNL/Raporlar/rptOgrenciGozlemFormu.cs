@@ -83,7 +83,8 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
 		}
 
 		/// <summary>
-		/// Runs once per goal row; the cell id matches the heading id, so each value prints under
+		/// Runs once per goal row; the cell id matches the heading id up to 11 and is one higher
+		/// from 12 on, because fld12 sits under the blank header cell, so each value prints under
 		/// its own date.
 		/// </summary>
 		private void detail_Format_1(object sender, EventArgs e)
@@ -95,7 +96,7 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
 				
 					if (id <= 14)
 					{
-						((Label)(this.detail.Controls["fld" + id.ToString()])).Text = Fields[i].Value.ToString();
+						((Label)(this.detail.Controls["fld" + (id >= 12 ? id + 1 : id).ToString()])).Text = Fields[i].Value.ToString();
 					}
 			}
 		}
