@@ -34,6 +34,10 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
         /// </summary>
         private int siraNo;
         /// <summary>
+        /// OkulID of the group whose rows siraNo is currently counting.
+        /// </summary>
+        private string sonOkulID;
+        /// <summary>
         /// Incremented on every GroupHeader1 format and shown in label11. It is never reset, so it
         /// keeps counting across groups for the life of this instance.
         /// </summary>
@@ -148,7 +152,12 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
         private void GroupHeader1_Format(object sender, System.EventArgs eArgs)
         {
             // Reset per group so numbering restarts for each school.
-            siraNo = 0;
+            string okulID = this.Fields["OkulID"].Value.ToString();
+            if (okulID != sonOkulID)
+            {
+                siraNo = 0;
+                sonOkulID = okulID;
+            }
             pageNo++;
             CyteTra.GNL.Data.OkulDAL okul = new CyteTra.GNL.Data.OkulDAL();
             // Looks up the school by the current OkulID and uses column 6 of the first row of the
