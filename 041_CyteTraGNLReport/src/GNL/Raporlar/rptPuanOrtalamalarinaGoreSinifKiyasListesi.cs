@@ -304,10 +304,10 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
             }
 
             // With no scores, the text is empty instead of dividing by zero. Otherwise the decimal
-            // quotient is turned into a string first.
-            string strOrtalama = dAdet == 0 ? "" : string.Format("{0:0.00}", Convert.ToString((dOrtalama / dAdet)));
-            // The text is cut to five characters rather than rounded. For example, 85.3333… shows
-            // as 85.33, and 100 stays 100.
+            // quotient is formatted with two decimals.
+            string strOrtalama = dAdet == 0 ? "" : string.Format("{0:0.00}", (dOrtalama / dAdet));
+            // The text is then cut to five characters. For example, 85.3333… shows as 85.33, and
+            // 100 shows as 100.0.
             TxtOrtalama.Text = strOrtalama.Length > 5 ? strOrtalama.Substring(0, 5) : strOrtalama;
 
         }
