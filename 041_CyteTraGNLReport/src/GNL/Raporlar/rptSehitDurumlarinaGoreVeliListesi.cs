@@ -25,6 +25,7 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
         /// and is never reset.
         /// </summary>
         int siraNo, pageNo;
+        string sonOkulID;
         ReportOkulBilgileri okulBilg;
         RaporSehitDurumlarinaGoreVelilerOptions options;
 
@@ -125,7 +126,12 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
 	private void GroupHeader1_Format(object sender, System.EventArgs e)
 	{
         // Resetting here restarts numbering at 1 for each school.
-        siraNo = 0;
+        string okulID = Fields["OkulID"].Value.ToString();
+        if (okulID != sonOkulID)
+        {
+            siraNo = 0;
+            sonOkulID = okulID;
+        }
         pageNo++;
 		
 		OkulDAL okul = new OkulDAL();
