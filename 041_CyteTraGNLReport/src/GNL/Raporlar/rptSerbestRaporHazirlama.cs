@@ -1232,7 +1232,7 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
 			this.groupHeader1.GroupKeepTogether = DataDynamics.ActiveReports.GroupKeepTogether.All;
 			this.groupHeader1.Height = 0.5916665F;
 			this.groupHeader1.Name = "groupHeader1";
-			this.groupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.After;
+			this.groupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.Before;
 			this.groupHeader1.RepeatStyle = DataDynamics.ActiveReports.RepeatStyle.OnPage;
 			// 
 			// lb_0
