@@ -26,6 +26,11 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
 		/// touches this field.
 		/// </summary>
 		int sayi;
+		/// <summary>
+		/// Class code of the last group header formatted, so a header repeated on a new page of
+		/// the same class does not restart numbering.
+		/// </summary>
+		private string sonSinif;
 
 		private PageHeader pageHeader;
 		private Detail detail;
@@ -180,7 +185,11 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
 		{
 			txtTarih.Text = options.ListeTarihi;
 			// Restarts numbering so each class begins at row 1.
-			sayi = 0;
+			if (sonSinif != txtSinif.Text)
+			{
+				sonSinif = txtSinif.Text;
+				sayi = 0;
+			}
 		}
 
 		private void detail_Format(object sender, System.EventArgs e)
