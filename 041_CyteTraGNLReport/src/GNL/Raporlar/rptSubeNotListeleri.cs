@@ -167,6 +167,15 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
             Label lb = new Label();
             TextBox txt = new TextBox();
             int lbIndex = 0;
+            for (int j = 1; j <= 25; j++)
+            {
+                lb = (Label)this.groupHeader1.Controls["lbD" + j.ToString()];
+                txt = (TextBox)this.detail.Controls["txtD" + j.ToString()];
+                lb.Tag = null;
+                txt.Tag = null;
+                lb.Text = "";
+                txt.Text = "";
+            }
             for (int i = 0; i < dersler.Tables[0].Rows.Count; i++)
             {
                 // Only 25 columns exist, so a class with 30 courses shows the first 25 and its
