@@ -392,7 +392,7 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
             this.groupHeader1.DataField = "SinifID";
             this.groupHeader1.Height = 0.90625F;
             this.groupHeader1.Name = "groupHeader1";
-            this.groupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.After;
+            this.groupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.Before;
             this.groupHeader1.BeforePrint += new System.EventHandler(this.groupHeader1_BeforePrint);
             // 
             // lbNumara
