@@ -95,7 +95,7 @@ namespace CyteTra.GNL.Report
 
             this.AddInParameter(cmd, "OgrencilerXml", DbType.Xml, ogrenciIDXml);
             // The levels are sent through their ToString() form as the XML parameter.
-            this.AddInParameter(cmd, "SeviyelerXml", DbType.Xml, seviyeler.ToString());
+            this.AddInParameter(cmd, "SeviyelerXml", DbType.Xml, seviyeler != null ? seviyeler.ToString() : null);
             // The sort choice is passed as a plain integer for the procedure to interpret.
             this.AddInParameter(cmd, "OrderBy", DbType.Int32, _order);
             
