@@ -191,7 +191,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
             yResult = this.Fields["Yazili1"].Value.ToString();
 
             // Every matching case sets all four boxes, so one row's ticks never carry into the
-            // next. Text that matches no case leaves the boxes as the previous row set them.
+            // next. Text that matches no case clears all four.
             switch (yResult)
             {
                 // "1,0000", "2,0000" and "3,0000" tick checkBox1, 2 and 3, which sit under the
@@ -235,6 +235,12 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
                     this.checkBox4.Checked = false;
                     break;
                 case null:
+                    break;
+                default:
+                    this.checkBox1.Checked = false;
+                    this.checkBox2.Checked = false;
+                    this.checkBox3.Checked = false;
+                    this.checkBox4.Checked = false;
                     break;
             }
         }
