@@ -266,8 +266,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
             whichp = Fields["D2_Yazili1"].Value.ToString();
 
             // Each case ticks exactly one of the four boxes or clears all four; for example
-            // "2,0000" ticks only checkBox2. A string that matches no case changes nothing, so the
-            // boxes keep the state the previous row set.
+            // "2,0000" ticks only checkBox2. A string that matches no case clears all four.
             switch (swYazili1)
             {
                 case "1,0000":
@@ -315,6 +314,13 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
                         checkBox3.Checked = false;
                         checkBox4.Checked = false;
                     } break;
+                default:
+                    {
+                        checkBox1.Checked = false;
+                        checkBox2.Checked = false;
+                        checkBox3.Checked = false;
+                        checkBox4.Checked = false;
+                    } break;
             }
             // Applies the same mapping for the second term to checkBox5 through checkBox8.
             switch (whichp)
@@ -356,6 +362,13 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
                         checkBox8.Checked = false;
                     } break;
                 case "":
+                    {
+                        checkBox5.Checked = false;
+                        checkBox6.Checked = false;
+                        checkBox7.Checked = false;
+                        checkBox8.Checked = false;
+                    } break;
+                default:
                     {
                         checkBox5.Checked = false;
                         checkBox6.Checked = false;
