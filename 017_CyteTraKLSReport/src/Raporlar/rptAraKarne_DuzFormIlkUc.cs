@@ -442,6 +442,10 @@ namespace CyteTra.KLS.Report.Raporlar
                         checkBox4.Checked = false;
                         break;
                     default:
+                        checkBox1.Checked = false;
+                        checkBox2.Checked = false;
+                        checkBox3.Checked = false;
+                        checkBox4.Checked = false;
                         break;
                 }
             }
