@@ -481,8 +481,8 @@ namespace CyteTra.KLS.Report.Raporlar
                         checkBox3.Checked = false;
                         checkBox4.Checked = true;
                         break;
-                    // This marker and an empty grade both clear all four boxes. A value matching
-                    // no case leaves the boxes as the previous subject set them.
+                    // This marker and an empty grade both clear all four boxes, as does a value
+                    // matching no case.
                     case "-999999999,0000":
                         checkBox1.Checked = false;
                         checkBox2.Checked = false;
@@ -490,6 +490,12 @@ namespace CyteTra.KLS.Report.Raporlar
                         checkBox4.Checked = false;
                         break;
                     case "":
+                        checkBox1.Checked = false;
+                        checkBox2.Checked = false;
+                        checkBox3.Checked = false;
+                        checkBox4.Checked = false;
+                        break;
+                    default:
                         checkBox1.Checked = false;
                         checkBox2.Checked = false;
                         checkBox3.Checked = false;
