@@ -200,6 +200,8 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
         /// <param name="ogrenciSeviyeID"></param>
         private void showOgrenciAltDersNotlari(string ogrenciSeviyeID)
         {
+            for (int j = 1; j <= 7; j++)
+                ((TextBox)((Detail)this.detail).Controls["txtAltDers" + j.ToString()]).Text = "";
             // Null when the current course has no sub-courses; the totals are then cleared.
             if (DataSetAltDersNotlari == null)
             {
