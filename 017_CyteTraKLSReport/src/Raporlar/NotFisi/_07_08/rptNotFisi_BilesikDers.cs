@@ -119,6 +119,8 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
     /// </summary>
     private void showOgrenciAltDersNotlari(string ogrenciSeviyeID)
     {
+      for (int j = 1; j <= 7; j++)
+        ((TextBox)detail.Controls["txtAltDers" + j.ToString()]).Text = "";
       if (DataSetAltDersNotlari == null) {
         txtToplam.Text = string.Empty;
         txtIslem.Text = string.Empty;
