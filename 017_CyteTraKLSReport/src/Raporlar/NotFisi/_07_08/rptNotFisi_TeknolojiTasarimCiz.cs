@@ -125,7 +125,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
                 txtPerf2.DataField = "Perf2";
                 txtDonem1.DataField = "Donem1_PuanOrtalamasi";
 
-                txtProje21.DataField = "DigerDonemin_PuanOrtalamasi";
+                txtProje21.DataField = "D2_Proje1";
                 txtPerf21.DataField = "D2_Perf1";
                 txtPerf22.DataField = "D2_Perf2";
                 txtDonem2.DataField = "Donem2_PuanOrtalamasi";
