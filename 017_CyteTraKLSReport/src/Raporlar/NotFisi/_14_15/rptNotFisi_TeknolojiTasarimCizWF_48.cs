@@ -152,7 +152,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
                 this.txtDonem1.DataField = "Donem1_PuanOrtalamasi";
 
                 // Dönem Son Notlar
-                this.txtProje21.DataField = "DigerDonemin_PuanOrtalamasi";
+                this.txtProje21.DataField = "D2_Proje1";
                 this.txtPerf21.DataField = "D2_Perf1";
                 this.txtPerf22.DataField = "D2_Perf2";
                 this.txtDonem2.DataField = "Donem2_PuanOrtalamasi";
