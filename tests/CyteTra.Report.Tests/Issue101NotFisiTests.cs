@@ -1,0 +1,114 @@
+/*
+ * Issue 101, the grade slips of 017 (RaporNotFisi), run as their print pages build them, on the seeded
+ * MariaDB that scripts/db.sh starts, through the ActiveReports stand-in: the compound-lesson slip
+ * (rptNotFisi_BilesikDers, each curriculum's layout) of 10-A for Matematik, whose sub-lesson Geometri (GEO-10)
+ * has term averages, and Türk Dili ve Edebiyatı, which has none: the Türk Dili rows print no sub-lesson
+ * score (the unbound score boxes kept the Geometri score of the student printed before).
+ */
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using CyteTra.GNL.Business;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Entities;
+using CyteTra.KLS.Report;
+using DataDynamics.ActiveReports;
+using DataDynamics.ActiveReports.Document;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class Issue101NotFisiTests : System.IDisposable
+    {
+        const string DersYiliID = "5a1e0000-0000-4000-8000-000000000d01";
+        const string Sinif10A = "5a1e0000-0000-4000-8000-000000000603";
+        const string Mat10 = "5a1e0000-0000-4000-8000-000000000625";
+        const string Tde10 = "5a1e0000-0000-4000-8000-000000000626";
+        // GEO-10 (under MAT-10) of 10-A's two students.
+        const string Geo10Ogrenci1 = "5a1e0000-0000-4000-8015-000000006004";
+        const string Geo10Ogrenci2 = "5a1e0000-0000-4000-8015-000000006005";
+
+        // As in Issue99RptTests: a layout that reads its captions switches Mono's ConfigurationManager
+        // to the web configuration, so each case starts, and leaves, with the test's own App.config.
+        static readonly FieldInfo ConfigSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+
+        static void UseAppConfig()
+        {
+            ConfigSystem.SetValue(null, System.Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
+        }
+
+        public Issue101NotFisiTests()
+        {
+            UseAppConfig();
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        public void Dispose()
+        {
+            UseAppConfig();
+        }
+
+        // The first-term Geometri averages 62 and 88 (as the bulk grade entry saves them), then 10-A's
+        // compound-lesson slip of Matematik and Türk Dili ve Edebiyatı, in each curriculum's layout
+        // (the year picks it: 2014-15 on, 2007-08 on, before).
+        [Theory]
+        [InlineData(EgitimYillari.Yil_2025_2026)]
+        [InlineData(EgitimYillari.Yil_2007_2008)]
+        [InlineData(EgitimYillari.Yil_2006_2007)]
+        public void CompoundSlipPrintsNoSubLessonScoreForALessonWithoutSubLessons(EgitimYillari mufredat)
+        {
+            var db = new DAL().DALDatabase;
+            try
+            {
+                db.ExecuteNonQuery(CommandType.Text, "INSERT INTO GNL_OgrenciDonemNotlari (OgrenciDonemNotID, OgrenciDersID, DonemID, PuanOrtalamasi) VALUES " +
+                    "('5a1e0000-0000-4000-8015-e10100000001', '" + Geo10Ogrenci1 + "', 1, 62), ('5a1e0000-0000-4000-8015-e10100000002', '" + Geo10Ogrenci2 + "', 1, 88)");
+
+                RaporNotFisiOptions options = new RaporNotFisiOptions();
+                options.DersYiliID = DersYiliID;
+                options.DersYili = mufredat;
+                options.SinifID = Sinif10A;
+                options.SinifSeviyesi = Seviyeler.Lise_2;
+                options.DersHavuzuIDList.Add(Mat10);
+                options.DersHavuzuIDList.Add(Tde10);
+                options.Donem = Donemler.Donem1;
+                options.ListeTarihi = System.DateTime.Today;
+                options.OgrenciArsivTuru = OgrenciArsivTurleri.Normal;
+                options.IsKurumYoneticisi = true;
+                options.FormTipi = RaporTipi.BilesikDers;
+
+                // The first caption read switches the configuration once; the layout reads its school
+                // and class through DALs after its captions, so that happens before it is built.
+                ResourceManager.getResourceValue("KLSNotFisiBilesikDers_Toplam");
+                UseAppConfig();
+                ActiveReport3 rpt = new RaporNotFisi(options).Report();
+                // ActiveReports formats the first page header with the first record read; the stand-in
+                // formats it before, so the record's class and lesson are given to it first.
+                DataTable notlar = ((DataSet)rpt.DataSource).Tables[rpt.DataMember];
+                foreach (DataColumn c in notlar.Columns)
+                    (rpt.Fields[c.ColumnName] ?? rpt.Fields.Add(c.ColumnName)).Value = notlar.Rows[0][c];
+                rpt.Run();
+
+                // Each class-and-lesson group starts a page: the lessons of the pages in order, and
+                // the first sub-lesson box of each page's rows (a box with no text prints nothing).
+                string[] dersler = notlar.Rows.Cast<DataRow>().Select(r => r["DersHavuzuID"].ToString())
+                    .Where((d, i) => i == 0 || d != notlar.Rows[i - 1]["DersHavuzuID"].ToString()).ToArray();
+                Page[] sayfalar = rpt.Document.Pages.Cast<Page>().ToArray();
+                Assert.Equal(dersler.Length, sayfalar.Length);
+                Assert.Contains(Tde10, dersler);
+                for (int k = 0; k < sayfalar.Length; k++)
+                {
+                    string[] puanlar = sayfalar[k].Items.Cast<PageItem>().Where(i => i.Control == "txtAltDers1" && !string.IsNullOrEmpty(i.Text)).Select(i => i.Text).ToArray();
+                    if (dersler[k] == Mat10)
+                        Assert.Single(puanlar, p => p == "62" || p == "88");
+                    else
+                        Assert.Empty(puanlar);
+                }
+            }
+            finally
+            {
+                db.ExecuteNonQuery(CommandType.Text, "DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDonemNotID IN ('5a1e0000-0000-4000-8015-e10100000001', '5a1e0000-0000-4000-8015-e10100000002')");
+            }
+        }
+    }
+}
