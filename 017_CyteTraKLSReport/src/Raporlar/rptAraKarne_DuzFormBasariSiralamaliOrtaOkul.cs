@@ -372,6 +372,10 @@ namespace CyteTra.KLS.Report.Raporlar
                         txtOgrtAdiSoyadi1.Text = ogretmen;
                     }
                 }
+                else
+                {
+                    txtOgrtAdiSoyadi1.Text = "";
+                }
                 #endregion Ogretmen
 
                 // With term grades switched off, both term-grade boxes are emptied for every
