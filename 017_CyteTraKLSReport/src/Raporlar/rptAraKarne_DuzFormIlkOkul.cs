@@ -284,6 +284,10 @@ namespace CyteTra.KLS.Report.Raporlar
                     txtOgrtAdiSoyadi1.Text = ogrtAdSoyad;
 
                 }
+                else
+                {
+                    txtOgrtAdiSoyadi1.Text = "";
+                }
 
                 // When term grades are turned off, both term columns print empty while the rest of
                 // the row still shows.
