@@ -318,14 +318,17 @@ namespace CyteTra.KLS.Report.Raporlar
             if (((System.Data.DataSet)this.DataSource).Tables["KARNE"].Rows.Count >= 1)
             {
 
-                // A DBNull teacher name leaves the box as it was, which is the empty text set in
-                // ReportStart or the name from an earlier course.
+                // A DBNull teacher name blanks the box, so no name from an earlier course stays.
                 if (this.Fields["OgrtAdiSoyadi"].Value != System.DBNull.Value)
                 {
                     OgrAdiSoyadi = "";
                     if (!this.groupHeader2.IsRepeating) txtOgrtAdiSoyadi1.Text = ""; 
                     OgrAdiSoyadi = ((object)this.Fields["OgrtAdiSoyadi"].Value).ToString();
                     txtOgrtAdiSoyadi1.Text = OgrAdiSoyadi;
+                }
+                else
+                {
+                    txtOgrtAdiSoyadi1.Text = "";
                 }
                 /* Alt Dersleri Gösterilsin mi(UstDers dolu olmalı) */
                 if (_options.ShowAltDers)
