@@ -412,8 +412,7 @@ namespace CyteTra.KLS.Report.Raporlar
             if ((this.DataSource as DataSet).Tables["KARNE"].Rows.Count >= 1)
             {
 								
-                // Only a non-null teacher name is written. On a DBNull row the box is not changed
-                // here.
+                // Only a non-null teacher name is written. On a DBNull row the box is cleared.
                 if (this.Fields["OgrtAdiSoyadi"].Value != System.DBNull.Value)
                 {
                     String OgrtAdiSoyadi = "";
@@ -424,6 +423,10 @@ namespace CyteTra.KLS.Report.Raporlar
                     }
                     OgrtAdiSoyadi = this.Fields["OgrtAdiSoyadi"].Value.ToString();
                     this.txtOgrtAdiSoyadi1.Text = OgrtAdiSoyadi;
+                }
+                else
+                {
+                    txtOgrtAdiSoyadi1.Text = "";
                 }
 
                 bool chkDonemNotu = (_options.ShowDonemNotlari);
