@@ -188,6 +188,10 @@ namespace CyteTra.KLS.Report.Raporlar
 					ogrtMetni = this.Fields["OgrtAdiSoyadi"].Value.ToString();
 					txtOgrtAdiSoyadi1.Text = ogrtMetni;
 				}
+				else
+				{
+					txtOgrtAdiSoyadi1.Text = "";
+				}
 
 				if (_options.ShowAltDers &&  this.Fields["UstDersID"].Value != System.DBNull.Value)
 				{
