@@ -478,13 +478,17 @@ namespace CyteTra.KLS.Report.Raporlar
                     if ((Cinsiyetler)this.Fields["CinsiyetID"].Value == Cinsiyetler.Erkek)
                     {
                         // Cinsiyetler.Erkek becomes "E", any other non-null value becomes "K", and
-                        // a null CinsiyetID leaves CNS unassigned for that record.
+                        // a null CinsiyetID clears CNS for that record.
                         this.Fields["CNS"].Value = "E";
                     }
                     else
                     {
                         this.Fields["CNS"].Value = "K";
                     }
+                }
+                else
+                {
+                    this.Fields["CNS"].Value = "";
                 }
             }
         }
