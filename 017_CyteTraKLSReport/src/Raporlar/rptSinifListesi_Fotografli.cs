@@ -201,7 +201,7 @@ namespace CyteTra.KLS.Report.Raporlar
         {
 
             // CNS is set only when the table has rows and CinsiyetID is not DBNull; otherwise it
-            // keeps whatever it held before.
+            // is cleared.
             if ((this.DataSource as DataSet).Tables[this.DataMember].Rows.Count > 0 && this.Fields["CinsiyetID"].Value != System.DBNull.Value)
             {
                 // Any value other than Erkek gets the Kadin abbreviation.
@@ -213,6 +213,10 @@ namespace CyteTra.KLS.Report.Raporlar
                 {
                     this.Fields["CNS"].Value = ResourceManager.getEnumAbbreviation(typeof(Cinsiyetler), Cinsiyetler.Kiz); // was Cinsiyetler.Kadin
                 }
+            }
+            else
+            {
+                this.Fields["CNS"].Value = "";
             }
 
             if (this._options.Aciklamali)
