@@ -382,15 +382,18 @@ namespace CyteTra.KLS.Report.Raporlar
 		private void PageHeader_Format(object sender, System.EventArgs e)
 		{
 			txtSayfa.Text = _sayfaNo.ToString();
+			if (_okulBilg != null)
+			{
 			txtOkulun_Ad.Text = _okulBilg.OkulAdi;
 			txtIl.Text = _okulBilg.IlAdi;
 			txtIlcesi.Text = _okulBilg.IlceAdi;
 			txtKasabaKoy.Text = _okulBilg.KasabaKoy;
+			}
 			// Cleared first because the class code is only appended below, and only when the
 			// looked-ahead row has a non-null SinifKodu.
 			txtSinif_Sube.Text = "";
 			DataSet ds = this.DataSource as DataSet;
-			if (ds.Tables[this.DataMember].Rows.Count > 0 && ds.Tables[this.DataMember].Rows.Count > 0 && ds.Tables[this.DataMember].Rows[rowNumber + 1]["SinifKodu"] != DBNull.Value)
+			if (ds.Tables[this.DataMember].Rows.Count > 0 && ds.Tables[this.DataMember].Rows.Count > rowNumber + 1 && ds.Tables[this.DataMember].Rows[rowNumber + 1]["SinifKodu"] != DBNull.Value)
 				txtSinif_Sube.Text += ds.Tables[this.DataMember].Rows[rowNumber + 1]["SinifKodu"].ToString();
 			// Incremented after printing, so the first page shows the starting number itself.
 			_sayfaNo++;
