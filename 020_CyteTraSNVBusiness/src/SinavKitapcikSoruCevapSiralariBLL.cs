@@ -155,10 +155,10 @@ namespace CyteTra.SNV.Business
             if (downloadUrl == String.Empty) return downloadUrl;
             String onlineImagePath = HttpContext.Current.Request.Url.Scheme + "://" + HttpContext.Current.Request.Url.Authority + "/_SB/DownloadImage.Aspx";
             // Both the placeholder [ServerDownloadPath]/DownloadImage.Aspx and root-relative
-            // src="/DownloadImage.Aspx links become the absolute path. After that, ğ, ı, ş, Ğ and
-            // Ş become numeric HTML entities and İ becomes a plain i; none of these letter
-            // replacements touches the path text.
-            return downloadUrl.Replace("[ServerDownloadPath]/DownloadImage.Aspx", onlineImagePath).Replace("src=\"/DownloadImage.Aspx", "src=\"" + onlineImagePath).Replace("ğ", "&#287;").Replace("ı", "&#305;").Replace("ş", "&#351;").Replace("Ğ", "&#286;").Replace("İ", "i").Replace("Ş", "&#350;");
+            // src="/DownloadImage.Aspx links become the absolute path. After that, ğ, ı, ş, Ğ, İ
+            // and Ş become numeric HTML entities; none of these letter replacements touches the
+            // path text.
+            return downloadUrl.Replace("[ServerDownloadPath]/DownloadImage.Aspx", onlineImagePath).Replace("src=\"/DownloadImage.Aspx", "src=\"" + onlineImagePath).Replace("ğ", "&#287;").Replace("ı", "&#305;").Replace("ş", "&#351;").Replace("Ğ", "&#286;").Replace("İ", "&#304;").Replace("Ş", "&#350;");
         }
 
         public static string GetSoruCevapIcerik(String sinavKitapcikSoruId, int Sira)
