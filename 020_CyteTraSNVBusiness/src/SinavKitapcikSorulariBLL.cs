@@ -245,9 +245,10 @@ namespace CyteTra.SNV.Business
         /// </summary>
         public static string GetSoruIcerikForOnlineSinav(String sinavKitapcikSoruId)
         {
-            if (IsCached(CacheKeyOnlineSinavKitapcikSorulari, sinavKitapcikSoruId))
+            var cached = HttpContext.Current.Cache[CacheKeyOnlineSinavKitapcikSorulari + sinavKitapcikSoruId] as String;
+            if (cached != null)
             {
-                return (String)HttpContext.Current.Cache[CacheKeyOnlineSinavKitapcikSorulari + sinavKitapcikSoruId];    
+                return cached;
             }
             
             string soruIcerik = GetSoruIcerik(sinavKitapcikSoruId);
