@@ -322,9 +322,10 @@ namespace CyteTra.SNV.Business
             #region return from cache
             // The entry is keyed by the prefix plus sinavId and kitapcikTurId, so a cached list is
             // returned without touching the database or the booklets.
-            if (IsCached(CacheKeyOnlineSinavDersleri, sinavId + "_" + kitapcikTurId))
+            var cached = HttpContext.Current.Cache[CacheKeyOnlineSinavDersleri + sinavId + "_" + kitapcikTurId];
+            if (cached != null)
             {
-                return HttpContext.Current.Cache[CacheKeyOnlineSinavDersleri + sinavId + "_" + kitapcikTurId];
+                return cached;
             }
             #endregion return from cache
 
