@@ -414,13 +414,7 @@ namespace CyteTra.GNL.Web._GDR
 
                     if (tumCevaplarSuz)
                     {
-                        try
-                        {
-                            ogrenciDurumlariDal.OgrenciDurumDelete(this.OgrenciSeviyeID, rdpRaporTarihi.SelectedDate.Value);
-                        }
-                        catch (Exception)
-                        {
-                        }
+                        ogrenciDurumlariDal.OgrenciDurumDelete(this.OgrenciSeviyeID, rdpRaporTarihi.SelectedDate.Value);
                     }
 
                     ShowSuccess("İşlem Başarıyla Tamamlandı.");
