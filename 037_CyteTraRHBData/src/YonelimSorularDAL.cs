@@ -179,7 +179,7 @@ namespace CyteTra.RHB.Data
         /// <returns>Sorular instance</returns>
         public override Entity getInstance()
         {
-            return new Sorular();
+            return new YonelimSorular();
         }
 
         #endregion
