@@ -149,7 +149,7 @@ namespace CyteTra.RHB.Data
 		/// <returns>PuanYorumlari instance</returns>
 		public override Entity getInstance()
 		{
-			return new PuanYorumlari();
+			return new YonelimPuanYorumlari();
 		}
 
         #endregion
