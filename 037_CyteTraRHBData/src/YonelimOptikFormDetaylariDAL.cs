@@ -120,7 +120,6 @@ namespace CyteTra.RHB.Data
             // With InputOutput, the current ID goes in, and the value the procedure leaves in the
             // parameter is read back after execution.
             AddParameter(dbCommand, FIELD_OPTIKFORMDETAYID, DbType.Guid, ParameterDirection.InputOutput, FIELD_OPTIKFORMDETAYID, DataRowVersion.Default, GuidIDConverter(yonelimOptikFormDetaylari.OptikFormDetayID));
-            AddInParameter(dbCommand, FIELD_OPTIKFORMDETAYID, DbType.Guid, GuidIDConverter(yonelimOptikFormDetaylari.OptikFormDetayID));
             ExecuteNonQuery(dbCommand, transaction);
             // Returns the ID in its string form, which for a Guid is the 36-character hyphenated
             // text.
