@@ -326,7 +326,7 @@ namespace CyteTra.GNL.Web._RHB
         {
             var DAL = new YonelimTestlerDAL();
 
-            var test = (Testler)DAL.convertToEntity(DAL.getByID(testIDHdn.Value));
+            var test = (YonelimTestler)DAL.convertToEntity(DAL.getByID(testIDHdn.Value));
             YonelimTestTurleriDAL testTurDAL = new YonelimTestTurleriDAL();
             DataSet ds = testTurDAL.FindByTestTurID(test.TestTurID);
 
