@@ -547,7 +547,7 @@ namespace CyteTra.GNL.Report.GNL
             AddInParameter(cmd, FIELD_OGRENCILER_XML, System.Data.DbType.Xml, options.OgrencilerXML);
             AddInParameter(cmd, FIELD_DERSYILIID, System.Data.DbType.String, options.DersYiliID);
             AddInParameter(cmd, FIELD_NOTTURU, System.Data.DbType.Int32, options.notTuru);
-            AddInParameter(cmd, "IsSinifBazinda", System.Data.DbType.Boolean, true);
+            AddInParameter(cmd, "IsSinifBazinda", System.Data.DbType.Boolean, options.IsSinifBazinda);
             AddInParameter(cmd, "SortKey", System.Data.DbType.Int32, Convert.ToInt32(options.SortKey));
             AddInParameter(cmd, FIELD_OGRENCI_ARSIV_TURU, System.Data.DbType.Int32, options.ogrenciArsivTuru);
             System.Data.DataSet ds = ExecuteDataSet(cmd);
