@@ -127,7 +127,7 @@ namespace CyteTra.SGL.Report
         /// Kolon tipi 
         /// </summary>
         public System.TypeCode ColType;
-        public string ToString()
+        public override string ToString()
         {
             return ColText;
         }
