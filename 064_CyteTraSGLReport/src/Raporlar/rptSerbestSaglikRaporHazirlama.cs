@@ -1182,7 +1182,7 @@ namespace CyteTra.SGL.Report.Raporlar
 			this.groupHeader1.GroupKeepTogether = DataDynamics.ActiveReports.GroupKeepTogether.FirstDetail;
 			this.groupHeader1.Height = 0.9333333F;
 			this.groupHeader1.Name = "groupHeader1";
-			this.groupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.After;
+			this.groupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.Before;
 			this.groupHeader1.RepeatStyle = DataDynamics.ActiveReports.RepeatStyle.OnPage;
 			// 
 			// lb_0
