@@ -1482,7 +1482,7 @@ namespace CyteTra.KRM.Report.Raporlar
             this.groupHeader1.DataField = "SinifID";
             this.groupHeader1.Height = 0F;
             this.groupHeader1.Name = "groupHeader1";
-            this.groupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.After;
+            this.groupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.Before;
             this.groupHeader1.Format += new System.EventHandler(this.groupHeader1_Format);
             //
             // groupFooter1
