@@ -1378,7 +1378,7 @@ namespace CyteTra.GNL.Report.Raporlar
 																							   this.sayfaReportInfo});
 			this.groupHeader1.Height = 0.6979167F;
 			this.groupHeader1.Name = "groupHeader1";
-			this.groupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.After;
+			this.groupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.Before;
 			this.groupHeader1.RepeatStyle = DataDynamics.ActiveReports.RepeatStyle.OnPage;
 			this.groupHeader1.Format += new System.EventHandler(this.groupHeader1_Format);
 			// 
