@@ -91,7 +91,8 @@ namespace CyteTra.KRM.Report.Raporlar
 
         private void groupHeader1_Format(object sender, EventArgs e)
         {
-            siraNo = 0;
+            if (!groupHeader1.IsRepeating)
+                siraNo = 0;
         }
 
         private void localization()
