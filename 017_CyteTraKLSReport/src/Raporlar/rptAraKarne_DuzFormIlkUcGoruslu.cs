@@ -418,8 +418,8 @@ namespace CyteTra.KLS.Report.Raporlar
             {
 
 
-                // A DBNull teacher leaves txtOgrtAdiSoyadi1 as it was, so the previous subject's
-                // name can carry over. A non-null value always overwrites it.
+                // A DBNull teacher blanks txtOgrtAdiSoyadi1. A non-null value always overwrites
+                // it.
                 if (Fields["OgrtAdiSoyadi"].Value != DBNull.Value)
                 {
                     string ogrtAdiSoyadi = "";
@@ -429,6 +429,10 @@ namespace CyteTra.KLS.Report.Raporlar
                     }
                     ogrtAdiSoyadi = Fields["OgrtAdiSoyadi"].Value.ToString();
                     txtOgrtAdiSoyadi1.Text = ogrtAdiSoyadi;
+                }
+                else
+                {
+                    txtOgrtAdiSoyadi1.Text = "";
                 }
 
                 // Runs after the language choice, so the dash goes in front of the translated
@@ -477,8 +481,8 @@ namespace CyteTra.KLS.Report.Raporlar
                         checkBox3.Checked = false;
                         checkBox4.Checked = true;
                         break;
-                    // This marker and an empty grade both clear all four boxes. A value matching
-                    // no case leaves the boxes as the previous subject set them.
+                    // This marker and an empty grade both clear all four boxes, as does a value
+                    // matching no case.
                     case "-999999999,0000":
                         checkBox1.Checked = false;
                         checkBox2.Checked = false;
@@ -486,6 +490,12 @@ namespace CyteTra.KLS.Report.Raporlar
                         checkBox4.Checked = false;
                         break;
                     case "":
+                        checkBox1.Checked = false;
+                        checkBox2.Checked = false;
+                        checkBox3.Checked = false;
+                        checkBox4.Checked = false;
+                        break;
+                    default:
                         checkBox1.Checked = false;
                         checkBox2.Checked = false;
                         checkBox3.Checked = false;
