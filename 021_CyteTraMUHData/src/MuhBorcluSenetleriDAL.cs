@@ -1095,16 +1095,6 @@ namespace CyteTra.MUH.Data
 
                 foreach (Muh_BorcluSenetleri item in borcluSenetleri)
                 {
-                    // A new Random is created for every note, followed by a 50 ms pause. A
-                    // parameterless Random is seeded from the system tick count, so the pause
-                    // keeps consecutive instances from starting with the same seed.
-                    Random randomNumber = new Random();
-
-                    // Next's upper bound is exclusive, so the drawn value ranges from 9010 to
-                    // 999998. A new note takes its BorcluSenetNo from senetNo instead.
-                    int sayi = randomNumber.Next(9010, 999999);
-                    System.Threading.Thread.Sleep(50);
-                    
                     // Only notes with BorcluSenetNo 0 take part in grouping; already numbered
                     // notes are saved without moving the counters.
                     if (item.BorcluSenetNo == 0)
