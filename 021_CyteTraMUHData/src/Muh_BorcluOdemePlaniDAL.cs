@@ -215,17 +215,17 @@ muh_borcluodemeplani.FaturaDetayID);
             }
 
             entity.TaksitNo = (int)dataRow[FIELD_TAKSITNO];
-            entity.TaksitTutari = Convert.ToDouble(Convert.ToDouble(dataRow[FIELD_TAKSITTUTARI]));
-            entity.TaksitTutariYedek = Convert.ToDouble(Convert.ToDouble((DbNulltoNull(dataRow[FIELD_TAKSITTUTARIYEDEK])) 
+            entity.TaksitTutari = Convert.ToDouble(dataRow[FIELD_TAKSITTUTARI]);
+            entity.TaksitTutariYedek = Convert.ToDouble((DbNulltoNull(dataRow[FIELD_TAKSITTUTARIYEDEK])) 
 
-== null ? 0 : dataRow[FIELD_TAKSITTUTARIYEDEK]));
+== null ? 0 : dataRow[FIELD_TAKSITTUTARIYEDEK]);
             entity.Odendi = (bool)dataRow[FIELD_ODENDI];
             entity.OdemeAciklamasi = dataRow[FIELD_ODEMEACIKLAMASI].ToString();
             entity.Iptal = (bool)dataRow[FIELD_IPTAL];
             entity.FaturaDetayID = dataRow[FIELD_FATURADETAYID].ToString();
-            entity.OdenenTutar = Convert.ToDouble(Convert.ToDouble((DbNulltoNull(dataRow[FIELD_ODENENTUTAR])) == null ? 0 
+            entity.OdenenTutar = Convert.ToDouble((DbNulltoNull(dataRow[FIELD_ODENENTUTAR])) == null ? 0 
 
-: dataRow[FIELD_ODENENTUTAR]));
+: dataRow[FIELD_ODENENTUTAR]);
             return entity;
         }
 
