@@ -73,14 +73,7 @@ namespace CyteTra.KTP.Data
             AddInParameter(cmd, FIELD_DEWEYNO, DbType.String, deweyNo.deweyNo);
             AddInParameter(cmd, FIELD_DEWEYADI, DbType.String, deweyNo.DeweyAdi);
             AddInParameter(cmd, FIELD_SEVIYE, DbType.Int16, deweyNo.Seviye);
-            if (transaction != null)
-            {
-                ExecuteNonQuery(cmd, transaction);
-            }
-            else
-            {
-                ExecuteNonQuery(cmd);
-            }
+            ExecNonQuery(cmd, transaction);
             return GetParameterValue(cmd, FIELD_DEWEYID).ToString();
         }
 
