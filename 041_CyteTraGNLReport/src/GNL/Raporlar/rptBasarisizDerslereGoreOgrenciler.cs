@@ -23,11 +23,6 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
         /// </summary>
         private int siraNo;
         /// <summary>
-        /// Group field value seen by the last groupHeader1_Format, so a header repeated on a new
-        /// page of the same group keeps the count.
-        /// </summary>
-        private object grupDegeri;
-        /// <summary>
         /// Created in the constructor from options.DersYiliID; only its Baslik is read, in
         /// ReportStart.
         /// </summary>
@@ -190,12 +185,9 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
         {
             // Restarting the count here makes row numbers begin at 1 for each course or class
             // group.
-            object deger = Fields[groupHeader1.DataField].Value;
-            if (!object.Equals(deger, grupDegeri))
-            {
-                grupDegeri = deger;
+            // A header repeated on a new page of the same group keeps the count.
+            if (!groupHeader1.IsRepeating)
                 siraNo = 0;
-            }
         }
 
 
@@ -211,7 +203,6 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
                      
 
             lblOkulBaslik.Text = _okulBilg.Baslik;
-            grupDegeri = null;
 
             // The subtitle is appended with no space, giving the year text followed by the
             // bracketed term, for example "Y(T)".

@@ -34,10 +34,6 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
         /// </summary>
         private int siraNo;
         /// <summary>
-        /// OkulID of the group whose rows siraNo is currently counting.
-        /// </summary>
-        private string sonOkulID;
-        /// <summary>
         /// Incremented on every GroupHeader1 format and shown in label11. It is never reset, so it
         /// keeps counting across groups for the life of this instance.
         /// </summary>
@@ -152,12 +148,9 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
         private void GroupHeader1_Format(object sender, System.EventArgs eArgs)
         {
             // Reset per group so numbering restarts for each school.
-            string okulID = this.Fields["OkulID"].Value.ToString();
-            if (okulID != sonOkulID)
-            {
+            // A header repeated on a new page of the same school keeps the count.
+            if (!GroupHeader1.IsRepeating)
                 siraNo = 0;
-                sonOkulID = okulID;
-            }
             pageNo++;
             CyteTra.GNL.Data.OkulDAL okul = new CyteTra.GNL.Data.OkulDAL();
             // Looks up the school by the current OkulID and uses column 6 of the first row of the

@@ -1,9 +1,9 @@
 /*
  * Prints an A4 ActiveReports 3 report that groups rows by OkulID and starts each group on a new
- * page. Each time GroupHeader1 formats, it restarts the row counter, advances the page counter and
- * fills the school name, title, date and page labels. Detail_Format numbers each row, and
- * Detail_BeforePrint gives every detail TextBox the same height. InitializeComponent builds the
- * layout through the SetBorder, SetupDetailTextBox, SetupLabel and SetupField helpers.
+ * page. Each time GroupHeader1 formats, it restarts the row counter (not on a repeat), advances
+ * the page counter and fills the school name, title, date and page labels. Detail_Format numbers
+ * each row, and Detail_BeforePrint gives every detail TextBox the same height. InitializeComponent
+ * builds the layout through the SetBorder, SetupDetailTextBox, SetupLabel and SetupField helpers.
  */
 using System;
 using System.Drawing;
@@ -25,7 +25,6 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
         /// and is never reset.
         /// </summary>
         int siraNo, pageNo;
-        string sonOkulID;
         ReportOkulBilgileri okulBilg;
         RaporSehitDurumlarinaGoreVelilerOptions options;
 
@@ -126,12 +125,9 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
 	private void GroupHeader1_Format(object sender, System.EventArgs e)
 	{
         // Resetting here restarts numbering at 1 for each school.
-        string okulID = Fields["OkulID"].Value.ToString();
-        if (okulID != sonOkulID)
-        {
+        // A header repeated on a new page of the same school keeps the count.
+        if (!GroupHeader1.IsRepeating)
             siraNo = 0;
-            sonOkulID = okulID;
-        }
         pageNo++;
 		
 		OkulDAL okul = new OkulDAL();

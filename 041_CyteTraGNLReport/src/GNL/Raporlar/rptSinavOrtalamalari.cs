@@ -26,11 +26,6 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
 		/// touches this field.
 		/// </summary>
 		int sayi;
-		/// <summary>
-		/// Class code of the last group header formatted, so a header repeated on a new page of
-		/// the same class does not restart numbering.
-		/// </summary>
-		private string sonSinif;
 
 		private PageHeader pageHeader;
 		private Detail detail;
@@ -185,11 +180,9 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
 		{
 			txtTarih.Text = options.ListeTarihi;
 			// Restarts numbering so each class begins at row 1.
-			if (sonSinif != txtSinif.Text)
-			{
-				sonSinif = txtSinif.Text;
+			// A header repeated on a new page of the same class keeps the count.
+			if (!groupHeader1.IsRepeating)
 				sayi = 0;
-			}
 		}
 
 		private void detail_Format(object sender, System.EventArgs e)
