@@ -142,7 +142,6 @@ namespace CyteTra.GNL.Report.Raporlar
             lblOkulAdi.Text = string.Format(str, _options.OkulAdi);
             lblIliIlcesi.Text = _options.IlceAdi + " / " + _options.IlAdi;
             lblTarih.Text = _options.Tarih;
-            lblYazi.Text += "\n" + _options.Metin;
 
 
             //KLASIK
@@ -240,6 +239,9 @@ namespace CyteTra.GNL.Report.Raporlar
 
                 lblYazi.Text += "ilişik olarak gönderilmiştir.";
             }
+
+            if (!string.IsNullOrEmpty(_options.Metin))
+                lblYazi.Text += "\n" + _options.Metin;
 
             // The reference-line resource receives the incoming letter's date as argument 0 and
             // its number as argument 1.
