@@ -85,7 +85,7 @@ namespace CyteTra.GNL.Report.Raporlar
             if (_options.IlceID != 0)
                 this.lblIliIlcesi.Text = _options.IlceAdi.ToUpper() + " / " + _options.IlAdi.ToUpper();
             else
-                this.lblIliIlcesi.Text = " / ";
+                this.lblIliIlcesi.Text = _options.IlAdi.ToUpper();
             //Tarih
             this.lblTarih.Text = _options.Tarih;
 
