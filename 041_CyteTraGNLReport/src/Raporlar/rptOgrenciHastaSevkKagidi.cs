@@ -80,9 +80,8 @@ namespace CyteTra.GNL.Report.Raporlar
 		private DataDynamics.ActiveReports.Line line5;
 		private DataDynamics.ActiveReports.Label txtOkulMuduruText;
 		/// <summary>
-		/// These hold the last student values read. Each one is only overwritten by a non-DBNull
-		/// field, so a null field keeps the previous record's text, or an empty string on the first
-		/// record.
+		/// These hold the last student values read. A non-DBNull field overwrites each one, and a
+		/// null field sets it to an empty string.
 		/// </summary>
 		string _sinifAdi="";
 		string _adiSoyadi="";
@@ -114,8 +113,8 @@ namespace CyteTra.GNL.Report.Raporlar
 			ReportUtilities.SetOnaylar(this.detail, onaylar);
 
 			lblAnaText.Text = ResourceManager.getResourceValue("Rpt_AnaAdiText");
-			lblBabaAdi.Text = ResourceManager.getResourceValue("Rpt_BabaAdiText");
-			lblDogumTarihi.Text = ResourceManager.getResourceValue("Rpt_DogumTarihiText");
+			lblBabaText.Text = ResourceManager.getResourceValue("Rpt_BabaAdiText");
+			lblDogumText.Text = ResourceManager.getResourceValue("Rpt_DogumTarihiText");
 			lblTabipText.Text = ResourceManager.getResourceValue("Rpt_TabipText");
 			lblTedaviText.Text = ResourceManager.getResourceValue("Rpt_TedaviText");
 			lblTeshisText.Text = ResourceManager.getResourceValue("Rpt_TeshisText");
@@ -160,20 +159,39 @@ namespace CyteTra.GNL.Report.Raporlar
 			{
 				if (this.Fields["SinifAdi"].Value != DBNull.Value)
 					_sinifAdi = this.Fields["SinifAdi"].Value.ToString();
+				else
+					_sinifAdi = "";
 
 				if (this.Fields["AdiSoyadi"].Value != DBNull.Value)
 					_adiSoyadi = this.Fields["AdiSoyadi"].Value.ToString();
+				else
+					_adiSoyadi = "";
 
 				if (this.Fields["Numarasi"].Value != DBNull.Value)
 					_numarasi = this.Fields["Numarasi"].Value.ToString();
+				else
+					_numarasi = "";
 
-				// A TCKimlikNo of 0 is treated like a missing value, so _tcKimlikNo keeps its
-				// earlier content.
+				// A TCKimlikNo of 0 is treated like a missing value, so _tcKimlikNo is set to an
+				// empty string.
 				if (this.Fields["TCKimlikNo"].Value != DBNull.Value && Convert.ToInt64(this.Fields["TCKimlikNo"].Value) != 0)
 					_tcKimlikNo = this.Fields["TCKimlikNo"].Value.ToString();
+				else
+					_tcKimlikNo = "";
 
-				// The designer starts these controls hidden, and this handler only ever switches
-				// them on. Both a true Yatili value and AnaBabaDogumCiksin are required.
+				// The designer starts these controls hidden, and this handler hides them again for
+				// each record before switching them on. Both a true Yatili value and
+				// AnaBabaDogumCiksin are required.
+				lblDogumTarihi.Visible = false;
+				lblBabaAdi.Visible = false;
+				lblAnaAdi.Visible = false;
+				lblIkiNokta1.Visible = false;
+				lblIkiNokta2.Visible = false;
+				lblIkiNokta3.Visible = false;
+				lblDogumText.Visible = false;
+				lblBabaText.Visible = false;
+				lblAnaText.Visible = false;
+				lblAciklama.Visible = false;
 				if (this.Fields["Yatili"].Value != DBNull.Value)
 					if((bool)this.Fields["Yatili"].Value && _options.AnaBabaDogumCiksin)
 					{
