@@ -279,8 +279,8 @@ namespace CyteTra.GNL.Report.Raporlar
             // Seven spaces indent the footer text further than the other captions.
             lblAltYazi.Text = "       " + CyteTra.GNL.Business.ResourceManager.getResourceValue("OgrenciKayitZarfi_rpt_AltYaziText");
 
-            // Sets the heading to the school's title plus the Mudurluk suffix only when okulBilg
-            // is non-null; otherwise Lbl_Baslik keeps its earlier text.
+            // okulBilg is still null here, so this leaves Lbl_Baslik as it is; ReportStart, which
+            // loads the school, sets the heading to its title plus the same suffix.
             if (okulBilg != null)
             {
                 Lbl_Baslik.Text = okulBilg.Baslik + Mudurluk;
@@ -358,6 +358,7 @@ namespace CyteTra.GNL.Report.Raporlar
             if (_dSet != null)
             {
                 okulBilg = new ReportOkulBilgileri(_dSet.Tables[1],_dSet.Tables[2],_dSet.Tables[3]);
+                Lbl_Baslik.Text = okulBilg.Baslik + " " + CyteTra.GNL.Business.ResourceManager.getResourceValue("Rpt_MudurluguYazi");
             }
         }
 
