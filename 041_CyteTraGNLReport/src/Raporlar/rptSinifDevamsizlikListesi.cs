@@ -88,18 +88,25 @@ namespace CyteTra.GNL.Report.Raporlar
             ReportSinifBilgileri clsSinif = new ReportSinifBilgileri(dersYiliID);
 
             List<ReportOgretmenBilgisi> ogretmenListe = new List<ReportOgretmenBilgisi>();
-            // Only the first teacher returned is printed. If the list is empty, the text box keeps
-            // its previous text, which is either the localized caption or a name set for an
-            // earlier class.
+            // Only the first teacher returned is printed. If the list is empty, the text box is
+            // set back to the localized caption.
             ogretmenListe = clsSinif.getOgretmenList(SinifID, OgretmenTurleri.SinifOgretmeni);
             if (ogretmenListe.Count > 0)
             {
                 tbSinifOgrt.Text = ogretmenListe[0].AdSoyad;
             }
+            else
+            {
+                tbSinifOgrt.Text = Bll.ResourceManager.getResourceValue("SinifDevamsizlikListesi_Sinif_Ogretmeni");
+            }
             ogretmenListe = clsSinif.getOgretmenList(SinifID, OgretmenTurleri.MudurYardimcisi);
             if (ogretmenListe.Count > 0)
             {
                 tbMudurYrd.Text = ogretmenListe[0].AdSoyad;
+            }
+            else
+            {
+                tbMudurYrd.Text = Bll.ResourceManager.getResourceValue("SinifDevamsizlikListesi_Mudur_Yardimcisi");
             }
 
       }
