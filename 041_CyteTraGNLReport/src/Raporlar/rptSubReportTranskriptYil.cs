@@ -25,6 +25,7 @@ namespace CyteTra.GNL.Report.Raporlar
         /// </summary>
         private bool _isNot = true;
         private TranskriptDili _dil;
+        private string _seviyeCaption = "";
         private Detail detail;
         private Container components = null;
         private Line line1;
@@ -124,13 +125,13 @@ namespace CyteTra.GNL.Report.Raporlar
             }
             else if (_dil == TranskriptDili.Fransizca)
             {
-                // French puts the number before the existing caption text. The other languages
+                // French puts the number before the caption text. The other languages
                 // append a space and then the number.
-                lbl_Seviye.Text = (seviye - 1).ToString() + lbl_Seviye.Text;
+                lbl_Seviye.Text = (seviye - 1).ToString() + _seviyeCaption;
             }
             else
             {
-                lbl_Seviye.Text = lbl_Seviye.Text + " " + (seviye - 1);
+                lbl_Seviye.Text = _seviyeCaption + " " + (seviye - 1);
             }
             // The school year is derived from DersYiliID by Converter, so each group header shows
             // its own year.
@@ -161,7 +162,8 @@ namespace CyteTra.GNL.Report.Raporlar
             lbl_Donem1Notu.Text = ResourceManager.getResourceValue(dil + "Donem1");
             lbl_Donem2Notu.Text = ResourceManager.getResourceValue(dil + "Donem2");
             lbl_YilSonuNotu.Text = ResourceManager.getResourceValue(dil + "YilSonu");
-            lbl_Seviye.Text = ResourceManager.getResourceValue(dil + "Seviye");
+            _seviyeCaption = ResourceManager.getResourceValue(dil + "Seviye");
+            lbl_Seviye.Text = _seviyeCaption;
         }
 
 		protected override void Dispose( bool disposing )
