@@ -77,12 +77,12 @@ namespace CyteTra.GNL.Report.Raporlar
                 this.txtNumarasi.Text = ReportUtilities.GetFieldValue(Fields["Numarasi"]);
                 this.txtAdiSoyadi.Text = ReportUtilities.GetFieldValue(Fields["AdiSoyadi"]);
 
-                // EgitimYili needs at least four characters, with a digit at index 3, or Substring
-                // or int.Parse throws. For "2007-2008" the start box gets "07", and the digit 7
+                // EgitimYili needs at least four characters, with digits at indexes 2 and 3, or
+                // Substring or int.Parse throws. For "2007-2008" the start box gets "07", and 07
                 // plus one gives the end box "08".
-                string Donem = _options.EgitimYili.Substring(3, 1);
+                string Donem = _options.EgitimYili.Substring(2, 2);
                 this.txtDersYiliBas.Text = _options.EgitimYili.Substring(2, 2);
-                this.txtDersYiliBitis.Text = "0" + (int.Parse(Donem) + 1).ToString();
+                this.txtDersYiliBitis.Text = ((int.Parse(Donem) + 1) % 100).ToString("00");
 
                 this.txtDersYiliDonem.Text = _options.Donem;
 
