@@ -1148,17 +1148,22 @@ namespace CyteTra.GNL.Report.Raporlar
                 Data.OgrenciYakiniDAL OgrenciYakiniDAL = new Data.OgrenciYakiniDAL();
                 DataSet myDS = OgrenciYakiniDAL.find(str_OgrenciID);
                 // Only the first related person returned is printed; if none is returned, the
-                // parent line is left untouched.
+                // parent line is left blank.
                 if (myDS.Tables.Count > 0 && myDS.Tables[0].Rows.Count > 0)
                 {
                     Entities.OgrenciYakini ogrYakini = (Entities.OgrenciYakini)OgrenciYakiniDAL.convertToEntity(myDS.Tables[0].Rows[0]);
                     txt_VeliAdiSoyadi.Text = ogrYakini.Adi + " " + ogrYakini.Soyadi;
                 }
+                else
+                    txt_VeliAdiSoyadi.Text = "";
 
                 Data.OgrenciOkulBilgileriDAL OgrenciOkulBilgileriDAL = new Data.OgrenciOkulBilgileriDAL();
                 // If no student row matches, Rows[0] throws IndexOutOfRangeException, which the
-                // catch below swallows, so the name, number and birth date are skipped for that
+                // catch below swallows, so the name, number and birth date are left blank for that
                 // student.
+                txt_AdiSoyadi.Text = "";
+                textBox1.Text = "";
+                textBox2.Text = "";
                 Entities.OgrenciOkulBilgileri ogrencibilgi = (Entities.OgrenciOkulBilgileri)OgrenciOkulBilgileriDAL.convertToEntity(OgrenciOkulBilgileriDAL.getOgrenci(str_OgrenciID, okulBilgileri.OkulID).Tables[0].Rows[0]);
                 txt_AdiSoyadi.Text = ogrencibilgi.Adi + " " + ogrencibilgi.Soyadi;
                 textBox1.Text = ogrencibilgi.Numarasi.ToString();
@@ -1250,6 +1255,8 @@ namespace CyteTra.GNL.Report.Raporlar
                         else
                             txt_YilSonuOrt.Text = "";
                     }
+                    else
+                        txt_YilSonuOrt.Text = "";
                 }
                 else
                 {
