@@ -75,13 +75,13 @@ namespace CyteTra.GNL.Report.Raporlar
                 {
                     // The cast needs the field value to be a boxed decimal. Decimal.Round rounds
                     // half to even, so 2.45 becomes 2.4 and 2.55 becomes 2.6.
-                    if (this.Fields["OzurluDevamsizlik"].Value != null)
+                    if (this.Fields["OzurluDevamsizlik"].Value != null && this.Fields["OzurluDevamsizlik"].Value != DBNull.Value)
                         ozurluDev = Decimal.Round((decimal)this.Fields["OzurluDevamsizlik"].Value, 1);
 
-                    if (this.Fields["OzursuzDevamsizlik"].Value != null)
+                    if (this.Fields["OzursuzDevamsizlik"].Value != null && this.Fields["OzursuzDevamsizlik"].Value != DBNull.Value)
                         ozursuzDev = Decimal.Round((decimal)this.Fields["OzursuzDevamsizlik"].Value, 1);
 
-                    if (this.Fields["Gec"].Value != null)
+                    if (this.Fields["Gec"].Value != null && this.Fields["Gec"].Value != DBNull.Value)
                         gec = Decimal.Round((decimal)this.Fields["Gec"].Value, 1);
 
                     this.lblOzurluDevamsizlik.Text = ozurluDev == 0 ? "-" : ozurluDev.ToString();
@@ -97,9 +97,9 @@ namespace CyteTra.GNL.Report.Raporlar
                 }
                 else
                 {
-                    // A null value leaves the label's current text in place. lblToplam is not set
+                    // A null or DBNull value leaves the label's current text in place. lblToplam is not set
                     // in this branch.
-                    if (this.Fields["OzursuzDevamsizlik"].Value != null)
+                    if (this.Fields["OzursuzDevamsizlik"].Value != null && this.Fields["OzursuzDevamsizlik"].Value != DBNull.Value)
                     {
                         ozursuzDev = Decimal.Round((decimal)this.Fields["OzursuzDevamsizlik"].Value, 1);
                         this.lblOzursuzDevamsizlik.Text = ozursuzDev == 0 ? "-" : ozursuzDev.ToString();
