@@ -95,6 +95,8 @@ namespace CyteTra.GNL.Report {
 
 				drs = dsReport.Tables["VELI"].Select(string.Format("OgrenciID = '{0}'",
 					Fields["OgrenciID"].Value.ToString()));
+				txtVeliAdi.Text = string.Empty;
+				txtVeliAdres.Text = string.Empty;
 				if (drs.Length > 0) {
 					txtVeliAdi.Text = drs[0]["Adi"].ToString() + " " + drs[0]["Soyadi"].ToString();
 					txtVeliAdres.Text = drs[0]["Adres"].ToString();
