@@ -462,6 +462,14 @@ namespace CyteTra.GNL.Report
             // bu kod kismi etiket yazi alanini ayarlamak icin
             // bos satirlar gizlenir ve yukseklikleri bosTextBoxUzunluk degiskeninde toplanir
             this.bosTextBoxUzunluk = this.txtOnay2.Height;
+            this.txtOnay2.Visible = true;
+            this.textBox1.Visible = true;
+            this.textBox2.Visible = true;
+            this.textBox3.Visible = true;
+            this.textBox4.Visible = true;
+            this.textBox5.Visible = true;
+            this.textBox6.Visible = true;
+            this.textBox7.Visible = true;
             // A line counts as empty when its text is exactly "aaa" or the empty string. Hiding
             // only sets Visible and changes no Top, and the hidden height is added to
             // bosTextBoxUzunluk.
