@@ -50,7 +50,7 @@ namespace CyteTra.MSG.Data
             // AktifMi goes in as a Boolean, while GirisSaati, CikisSaati, Saat1 and Saat2 are all
             // sent as strings.
             AddInParameter(cmd, FIELD_AKTIFMI, DbType.Boolean, olaylar.AktifMi);
-            AddInParameter(cmd, FIELD_OLUSTURMATARIHI, DbType.DateTime, Convert.ToInt32(olaylar.OlusturmaTarihi));
+            AddInParameter(cmd, FIELD_OLUSTURMATARIHI, DbType.DateTime, olaylar.OlusturmaTarihi);
 
             ExecuteNonQuery(cmd, transaction);
 
