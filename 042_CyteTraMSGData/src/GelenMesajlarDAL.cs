@@ -101,7 +101,7 @@ namespace CyteTra.MSG.Data
             AddInParameter(cmd, FIELD_KISIID, DbType.Guid, GuidIDConverter(mesaj.KisiID));
             AddInParameter(cmd, FIELD_MESAJID, DbType.Guid, GuidIDConverter(mesaj.MesajId));
 
-            ExecuteNonQuery(cmd);
+            ExecNonQuery(cmd, transaction);
 
             return "";
         }
@@ -165,7 +165,7 @@ namespace CyteTra.MSG.Data
                 // matched on M.KisiID. AttachmentFile is 1 when at least one MSJ_MesajEklentileri
                 // row exists for the message, otherwise 0.
                 StringBuilder S = new StringBuilder();
-                S.AppendLine("SELECT M.MesajID,M.KisiID AS ReceiverID,MK.Okundu,MK.OkunduguTarih,MK.Silindi,M.MesajOncelikID,M.Konu,M.Mesaj,");
+                S.AppendLine("SELECT M.MesajID,MK.KisiID AS ReceiverID,MK.Okundu,MK.OkunduguTarih,MK.Silindi,M.MesajOncelikID,M.Konu,M.Mesaj,");
                 S.AppendLine("M.Tarih,M.KisiID AS SenderID,K.Adi AS SenderAdi,K.Soyadi AS SenderSoyadi,");
                 S.AppendLine("(K.Adi + ' ' + K.Soyadi) AS SenderAdiSoyadi,(CASE WHEN (SELECT COUNT(1) FROM MSJ_MesajEklentileri WHERE MesajID = M.MesajID)>0 THEN 1 ELSE 0 END) AS AttachmentFile,");
                 S.AppendLine("ROW_NUMBER() OVER(ORDER BY @sortExpression) as RowNum ");
