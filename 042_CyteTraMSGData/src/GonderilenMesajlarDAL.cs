@@ -88,7 +88,7 @@ namespace CyteTra.MSG.Data
 
         /// <summary>
         /// Binds only the person id and the message id from the Mesaj entity and runs
-        /// PROCEDURE_SAVE outside the transaction argument; the stored procedure decides what row
+        /// PROCEDURE_SAVE within the transaction argument when one is given; the stored procedure decides what row
         /// those two ids produce.
         /// </summary>
         public override string save(Entity entity, System.Data.Common.DbTransaction transaction)
@@ -100,7 +100,7 @@ namespace CyteTra.MSG.Data
             AddInParameter(dbCommand, FIELD_KISIID, DbType.Guid, mesaj.KisiID);
             AddInParameter(dbCommand, FIELD_MESAJID, DbType.Guid, mesaj.MesajId);
            
-            ExecuteNonQuery(dbCommand);
+            ExecNonQuery(dbCommand, transaction);
 
             return "";
         }
