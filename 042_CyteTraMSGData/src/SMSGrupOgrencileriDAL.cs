@@ -46,7 +46,7 @@ namespace CyteTra.MSG.Data
             // ExecuteNonQuery has run.
             AddParameter(storedProcCommand, FIELD_SMSGRUPOGRENCIID, DbType.Guid, ParameterDirection.InputOutput, FIELD_SMSGRUPOGRENCIID, DataRowVersion.Default, GuidIDConverter(mySMSGrupOgrencileri.SMSGrupOgrenciID));
             AddInParameter(storedProcCommand, FIELD_SMSGRUPID, DbType.Guid, GuidIDConverter(mySMSGrupOgrencileri.SMSGrupID));
-            AddInParameter(storedProcCommand, FIELD_OGRENCISEVIYEID, DbType.Xml, GuidIDConverter(mySMSGrupOgrencileri.OgrenciSeviyeID));
+            AddInParameter(storedProcCommand, FIELD_OGRENCISEVIYEID, DbType.Guid, GuidIDConverter(mySMSGrupOgrencileri.OgrenciSeviyeID));
             // Runs inside the caller's transaction, so this write commits or rolls back together
             // with the caller's other work.
             ExecuteNonQuery(storedProcCommand, transaction);
