@@ -283,7 +283,7 @@ namespace CyteTra.SYVORIA.Data
         /// </summary>
         public DataTable GetGrafikData(string okulId, EgitimYillari egitimYillari, bool isOgrenciSayisinaGore)
         {
-            DbCommand procCommand = GetStoredProcCommand(PROCEDURE_GRAFIK_FIND);
+            DbCommand procCommand = GetStoredProcCommand(isOgrenciSayisinaGore ? PROCEDURE_GRAFIK_OGRENCISAYISI : PROCEDURE_GRAFIK_FIND);
             AddInParameter(procCommand, FIELD_OKULID, DbType.Guid, new Guid(okulId));
             AddInParameter(procCommand, FIELD_EGITIMYILID, DbType.Int32, (int)egitimYillari);
 

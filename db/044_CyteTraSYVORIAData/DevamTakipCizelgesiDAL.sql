@@ -239,17 +239,23 @@ BEGIN
     ORDER BY O.OkulAdi;
 END //
 
--- OgrenciSayisi_Grafik_Find (named, no method calls it): the school's students per year, the five
--- years up to EgitimYilID.
+-- OgrenciSayisi_Grafik_Find (GetGrafikData by student count): the school's absent students per month
+-- and year (distinct students with an absence that month, NULL where none), one row for each of the
+-- five years up to EgitimYilID, oldest first, as GetTopluOkulDataGrafik gives them for a list.
 CREATE PROCEDURE PRC_SYVORIA_DevamTakipCizelgesi_OgrenciSayisi_Grafik_Find(IN OkulID CHAR(36), IN EgitimYilID INT)
 BEGIN
-  SELECT DY.EgitimYilID, CONCAT(DY.EgitimYilID, ' - ', DY.EgitimYilID + 1) AS EgitimYili, COUNT(DISTINCT OS.OgrenciID) AS OgrenciSayisi
-    FROM GNL_DersYillari DY
-    INNER JOIN GNL_Siniflar S ON S.DersYiliID = DY.DersYiliID
-    INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.SinifID = S.SinifID
-    WHERE DY.OkulID = OkulID AND DY.EgitimYilID BETWEEN EgitimYilID - 4 AND EgitimYilID
-    GROUP BY DY.EgitimYilID
-    ORDER BY DY.EgitimYilID;
+  SELECT Y.EgitimYilID, CONCAT(Y.EgitimYilID, ' - ', Y.EgitimYilID + 1) AS EgitimYili,
+         NULLIF(COUNT(DISTINCT CASE WHEN MONTH(OD.Tarih) = 9 THEN OD.OgrenciID END), 0) AS Ay_9, NULLIF(COUNT(DISTINCT CASE WHEN MONTH(OD.Tarih) = 10 THEN OD.OgrenciID END), 0) AS Ay_10,
+         NULLIF(COUNT(DISTINCT CASE WHEN MONTH(OD.Tarih) = 11 THEN OD.OgrenciID END), 0) AS Ay_11, NULLIF(COUNT(DISTINCT CASE WHEN MONTH(OD.Tarih) = 12 THEN OD.OgrenciID END), 0) AS Ay_12, NULLIF(COUNT(DISTINCT CASE WHEN MONTH(OD.Tarih) = 1 THEN OD.OgrenciID END), 0) AS Ay_1,
+         NULLIF(COUNT(DISTINCT CASE WHEN MONTH(OD.Tarih) = 2 THEN OD.OgrenciID END), 0) AS Ay_2, NULLIF(COUNT(DISTINCT CASE WHEN MONTH(OD.Tarih) = 3 THEN OD.OgrenciID END), 0) AS Ay_3, NULLIF(COUNT(DISTINCT CASE WHEN MONTH(OD.Tarih) = 4 THEN OD.OgrenciID END), 0) AS Ay_4,
+         NULLIF(COUNT(DISTINCT CASE WHEN MONTH(OD.Tarih) = 5 THEN OD.OgrenciID END), 0) AS Ay_5, NULLIF(COUNT(DISTINCT CASE WHEN MONTH(OD.Tarih) = 6 THEN OD.OgrenciID END), 0) AS Ay_6
+    FROM (SELECT EgitimYilID - 4 + seq AS EgitimYilID FROM seq_0_to_4) Y
+    LEFT JOIN GNL_DersYillari DY ON DY.OkulID = OkulID AND DY.EgitimYilID = Y.EgitimYilID
+    LEFT JOIN GNL_Siniflar S ON S.DersYiliID = DY.DersYiliID
+    LEFT JOIN GNL_OgrenciSeviyeleri OS ON OS.SinifID = S.SinifID
+    LEFT JOIN GNL_OgrenciDevamsizliklari OD ON OD.DersYiliID = DY.DersYiliID AND OD.OgrenciID = OS.OgrenciID
+    GROUP BY Y.EgitimYilID
+    ORDER BY Y.EgitimYilID;
 END //
 
 CREATE FUNCTION FN_SYVORIA_DevamsizlikKodu(DevamsizlikKodID INT) RETURNS VARCHAR(50) DETERMINISTIC
