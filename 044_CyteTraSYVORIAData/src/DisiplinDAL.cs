@@ -287,6 +287,10 @@ namespace CyteTra.SYVORIA.Data
                     okullarStr += ",";
                 }
             }
+            if (okullar.Count == 0)
+            {
+                okullarStr = "NULL";
+            }
             // The LEFT JOIN keeps every grade level that has a class in the chosen schools and
             // year even with no tallies, in which case its sums are NULL; tallies are matched on
             // school, grade and class, and the year filter applies to the DersYillari row. Rows
@@ -345,6 +349,10 @@ namespace CyteTra.SYVORIA.Data
                 {
                     okullarStr += ",";
                 }
+            }
+            if (okullar.Count == 0)
+            {
+                okullarStr = "NULL";
             }
             // The range runs from egitimYili - 4 to egitimYili inclusive, e.g. 10 gives BETWEEN 6
             // AND 10, and there is one row per year that has classes. Toplam adds the six sums, so
