@@ -257,9 +257,9 @@ namespace CyteTra.SYVORIA.Data
                 {
                     if (dt.Rows[i]["SeviyeAdi"] != DBNull.Value)
                     {
-                        seviyelerStr += dt.Rows[i]["SeviyeAdi"].ToString();
-                        if (i < dt.Rows.Count - 1)
+                        if (seviyelerStr.Length > 0)
                             seviyelerStr += ",";
+                        seviyelerStr += dt.Rows[i]["SeviyeAdi"].ToString();
                     }
                 }
             }
@@ -353,9 +353,9 @@ AS p", okullarStr, egitimYiliId, seviyelerStr);
                 {
                     if (dt.Rows[i]["SeviyeAdi"] != DBNull.Value)
                     {
-                        seviyelerStr += dt.Rows[i]["SeviyeAdi"].ToString();
-                        if (i < dt.Rows.Count - 1)
+                        if (seviyelerStr.Length > 0)
                             seviyelerStr += ",";
+                        seviyelerStr += dt.Rows[i]["SeviyeAdi"].ToString();
                     }
                 }
             }
@@ -444,9 +444,9 @@ AS p", okullarStr, egitimYiliId, seviyelerStr, seviyeId);
                 {
                     if (dt.Rows[i]["SeviyeAdi"] != DBNull.Value)
                     {
-                        seviyelerStr += dt.Rows[i]["SeviyeAdi"].ToString();
-                        if (i < dt.Rows.Count - 1)
+                        if (seviyelerStr.Length > 0)
                             seviyelerStr += ",";
+                        seviyelerStr += dt.Rows[i]["SeviyeAdi"].ToString();
                     }
                 }
             }
