@@ -172,7 +172,7 @@ namespace CyteTra.SYVORIA.Data
 
             // Builds the placeholder list for the IN clause: for three schools the loop gives
             // "@Okul0,@Okul1,@Okul2". A null list throws at okullar.Count, and an empty list
-            // leaves nothing between the IN parentheses.
+            // puts NULL between the IN parentheses, so no school row matches.
             string okulStr = "";
             for (int i = 0; i < okullar.Count; i++)
             {
@@ -182,6 +182,9 @@ namespace CyteTra.SYVORIA.Data
                 if (i < okullar.Count - 1)
                     okulStr += ",";
             }
+
+            if (okulStr == "")
+                okulStr = "NULL";
 
             // Starting from need types joined to their items, the LEFT OUTER JOIN keeps every item
             // of the requested type even when no selected school has a row for it. The IS NULL
