@@ -415,7 +415,7 @@ namespace CyteTra.SYVORIA.Data
 				s.SeviyeID,
 				s.SeviyeAdi
 			ORDER BY
-				s.SeviyeID", query, (int)egitimYili);
+				s.SeviyeID", query == "" ? "NULL" : query, (int)egitimYili);
 
             DbCommand cmd = GetSqlStringCommand(commandText);
             // Binds each id to the placeholder of the same index built above. The ids are sent as
@@ -470,7 +470,7 @@ namespace CyteTra.SYVORIA.Data
 			GROUP BY
 				dy.EgitimYilID
 			ORDER BY
-				dy.EgitimYilID", query, EndEgitimYili - 4, EndEgitimYili);
+				dy.EgitimYilID", query == "" ? "NULL" : query, EndEgitimYili - 4, EndEgitimYili);
 
             DbCommand cmd = GetSqlStringCommand(commandText);
             for (int i = 0; i < okullar.Count; i++)
