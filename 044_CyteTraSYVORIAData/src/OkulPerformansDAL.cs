@@ -53,7 +53,7 @@ namespace CyteTra.SYVORIA.Data
         /// </summary>
         public DataTable GetIller(List<string> okulturleri,string kisiID)
         {
-            string okulturlerilist = GetParameterNames("KurumTurID", okulturleri.Count);
+            string okulturlerilist = okulturleri.Count > 0 ? string.Format("AND OKL.KurumTurID IN ({0})", GetParameterNames("KurumTurID", okulturleri.Count)) : "";
             string sqlquery = string.Format(@"
             SELECT
             DISTINCT
@@ -71,7 +71,7 @@ namespace CyteTra.SYVORIA.Data
                     INNER JOIN dbo.GNL_Iller IL ON IL.IlID = ILCE.IlID
             WHERE   
                     KULL.KisiID = @KisiID
-                    AND OKL.KurumTurID IN ({0})
+                    {0}
                     AND LisansOkulTurID BETWEEN 1 AND 4
             ", okulturlerilist);
 
@@ -94,8 +94,8 @@ namespace CyteTra.SYVORIA.Data
         }
         public DataTable GetIlceler(List<string> okulturleri, List<string> iller,string kisiID)
         {
-            string okulturlerilist = GetParameterNames("KurumTurID", okulturleri.Count);
-            string illerilist = GetParameterNames("IlID", iller.Count);
+            string okulturlerilist = okulturleri.Count > 0 ? string.Format("AND OKL.KurumTurID IN ({0})", GetParameterNames("KurumTurID", okulturleri.Count)) : "";
+            string illerilist = iller.Count > 0 ? string.Format("AND IlID IN ({0})", GetParameterNames("IlID", iller.Count)) : "";
             // Format slot 0 receives the province placeholders and slot 1 the type placeholders,
             // matching the order of the IN clauses. Swapping the arguments would pair each column
             // with the wrong list.
@@ -115,8 +115,8 @@ namespace CyteTra.SYVORIA.Data
                     INNER JOIN dbo.GNL_Adresler A ON A.AdresID = OKL.AdresID
                     INNER JOIN dbo.GNL_Ilceler ILCE ON ILCE.IlceID = A.IlceID
             WHERE   KULL.KisiID = @KisiID
-                    AND IlID IN ({0})
-                    AND OKL.KurumTurID IN ({1})
+                    {0}
+                    {1}
                     AND LisansOkulTurID BETWEEN 1 AND 4
             ", illerilist ,okulturlerilist );
              DbCommand dbCommand = GetSqlStringCommand(sqlquery);
