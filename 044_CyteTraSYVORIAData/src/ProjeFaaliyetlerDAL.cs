@@ -219,6 +219,9 @@ namespace CyteTra.SYVORIA.Data
 					strOkullarIn += ",";
 			}
 
+			if (strOkullarIn == "")
+				strOkullarIn = "NULL";
+
 			// The year and school filters sit in the ON clause, not in a WHERE, so definitions
 			// without matching records still appear with NULL count columns and Toplam 0; ISNULL
 			// makes Toplam a sum of what is present, e.g. 30 students, 2 teachers and a NULL
@@ -261,6 +264,9 @@ namespace CyteTra.SYVORIA.Data
 					strOkullarIn += ",";
 			}
 
+			if (strOkullarIn == "")
+				strOkullarIn = "NULL";
+
 			// The window takes five consecutive year ids ending at egitimYilID, e.g. 10 gives 6
 			// through 10 inclusive.
 			string sql = string.Format(@"
@@ -274,8 +280,8 @@ namespace CyteTra.SYVORIA.Data
 		SUM(ISNULL(pf.OgrenciSayisi, 0) + ISNULL(pf.OgretmenSayisi,0) + ISNULL(pf.VeliSayisi, 0)) as Toplam
 	FROM
 		GNL_EgitimYillari ey
-		LEFT JOIN SYVORIA_ProjeFaaliyetler pf ON pf.EgitimYiliID = ey.EgitimYilID
-		LEFT JOIN SYVORIA_ProjeFaaliyetTanimlari pft ON pft.ID = pf.ProjeFaaliyetTanimID AND pf.EgitimYiliID = ey.EgitimYilID AND pf.OkulID IN ({1})
+		LEFT JOIN SYVORIA_ProjeFaaliyetler pf ON pf.EgitimYiliID = ey.EgitimYilID AND pf.OkulID IN ({1})
+		LEFT JOIN SYVORIA_ProjeFaaliyetTanimlari pft ON pft.ID = pf.ProjeFaaliyetTanimID AND pf.EgitimYiliID = ey.EgitimYilID
 	WHERE
 		ey.EgitimYilID BETWEEN {0} - 4 AND {0}
 	GROUP BY
