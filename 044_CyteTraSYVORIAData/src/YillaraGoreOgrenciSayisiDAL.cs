@@ -372,11 +372,11 @@ namespace CyteTra.SYVORIA.Data
 				ELSE SVY.SeviyeAdi END 
 				AS SeviyeAdi ,
 				CASE  SVY.SeviyeID  
-					WHEN  15 THEN (SELECT OK.OkulAdi FROM dbo.GNL_Okullar AS OK WHERE OK.KurumTurID=1) 
-					WHEN  16 THEN (SELECT OK.OkulAdi FROM dbo.GNL_Okullar AS OK WHERE OK.KurumTurID=1) 					
-					WHEN  5 THEN (SELECT OK.OkulAdi FROM dbo.GNL_Okullar AS OK WHERE OK.KurumTurID=2 ) 				
-					WHEN  9 THEN (SELECT OK.OkulAdi FROM dbo.GNL_Okullar AS OK WHERE OK.KurumTurID=50)
-					WHEN  10 THEN (SELECT OK.OkulAdi FROM dbo.GNL_Okullar AS OK WHERE OK.KurumTurID=50)   
+					WHEN  15 THEN (SELECT OK.OkulAdi FROM dbo.GNL_Okullar AS OK WHERE OK.KurumTurID=1 AND OkulID=OKL.OkulID) 
+					WHEN  16 THEN (SELECT OK.OkulAdi FROM dbo.GNL_Okullar AS OK WHERE OK.KurumTurID=1 AND OkulID=OKL.OkulID) 					
+					WHEN  5 THEN (SELECT OK.OkulAdi FROM dbo.GNL_Okullar AS OK WHERE OK.KurumTurID=2  AND OkulID=OKL.OkulID) 				
+					WHEN  9 THEN (SELECT OK.OkulAdi FROM dbo.GNL_Okullar AS OK WHERE OK.KurumTurID=50 AND OkulID=OKL.OkulID)
+					WHEN  10 THEN (SELECT OK.OkulAdi FROM dbo.GNL_Okullar AS OK WHERE OK.KurumTurID=50 AND OkulID=OKL.OkulID)   
 				ELSE  OKL.OkulAdi END OkulAdi  ,
 				CASE  SVY.SeviyeID  
 					WHEN 15 THEN CASE WHEN KT.KurumTurID = 100 THEN 1 ELSE KT.KurumTurID END 
@@ -606,7 +606,7 @@ Select * from CTE ORDER BY SeviyeID ", okullarStr, egitimYilId);
 			(
 			SELECT
 				CASE WHEN ( SELECT
-									COUNT(OSS.OgrenciSeviyeID)
+									NULLIF(COUNT(OSS.OgrenciSeviyeID), 0)
 								FROM
 									GNL_OgrenciSeviyeleri OSS
 								INNER JOIN GNL_Siniflar SNFS ON SNFS.SinifID = OSS.SinifID
@@ -669,7 +669,7 @@ Select * from CTE ORDER BY SeviyeID ", okullarStr, egitimYilId);
 				SELECT     
 					CASE WHEN
 					(
-					SELECT COUNT(OSS.OgrenciSeviyeID) FROM GNL_OgrenciSeviyeleri OSS
+					SELECT NULLIF(COUNT(OSS.OgrenciSeviyeID), 0) FROM GNL_OgrenciSeviyeleri OSS
 					INNER JOIN GNL_Siniflar SNFS ON SNFS.SinifID = OSS.SinifID
 					INNER JOIN GNL_DersYillari DYS ON DYS.OkulID = OKL.OkulID AND DYS.EgitimYilID = DY.EgitimYilID - 1 AND SNFS.DersYiliID = DYS.DersYiliID
 					WHERE OSS.OgrenciID = OS.OgrenciID AND OSS.OgrenciArsivTurID = 1
@@ -703,7 +703,7 @@ Select * from CTE ORDER BY SeviyeID ", okullarStr, egitimYilId);
 			(
 				SELECT     
 					CASE WHEN	(
-					SELECT COUNT(OSS.OgrenciSeviyeID) FROM GNL_OgrenciSeviyeleri OSS
+					SELECT NULLIF(COUNT(OSS.OgrenciSeviyeID), 0) FROM GNL_OgrenciSeviyeleri OSS
 					INNER JOIN GNL_Siniflar SNFS ON SNFS.SinifID = OSS.SinifID
 					INNER JOIN GNL_DersYillari DYS ON DYS.OkulID = OKL.OkulID AND DYS.EgitimYilID = DY.EgitimYilID - 1 AND SNFS.DersYiliID = DYS.DersYiliID
 					WHERE OSS.OgrenciID = OS.OgrenciID AND OSS.OgrenciArsivTurID = 1
