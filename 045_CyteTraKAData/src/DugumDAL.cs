@@ -254,6 +254,7 @@ namespace CyteTra.KA.Data
             {
                 DbCommand cmd = GetStoredProcCommand(PROCEDURE_SAVEDT_XML);
                 AddInParameter(cmd, FIELD_XMLDATA, DbType.Xml, xmlDoc);
+                AddOutParameter(cmd, FIELD_ILKDUGUM, DbType.Guid, 16);
                 ExecuteNonQuery(cmd, transaction);
 
                 return GetParameterValue(cmd, FIELD_ILKDUGUM).ToString();
