@@ -72,6 +72,7 @@ namespace CyteTra.KA.Data
             // The order value is passed without conversion. It must already be an integer or
             // another value the provider accepts as Int32.
             this.AddInParameter(dbCommand, this.FIELD_ILISKIICERIKSIRA, DbType.Int32, parameterArray[this.FIELD_ILISKIICERIKSIRA]);
+            this.AddInParameter(dbCommand, this.FIELD_ILISKIICERIK, DbType.Binary, parameterArray[this.FIELD_ILISKIICERIK]);
             // Runs in the caller's transaction; this method does not commit.
             ExecuteNonQuery(dbCommand, transaction);
             return GetParameterValue(dbCommand, this.FIELD_ILISKIICERIKID).ToString();
