@@ -359,13 +359,14 @@ namespace CyteTra.GNL.Security.User.Lisans
 
         public static bool SQLexecute(mFenrarioLisans mlisans, string sql)
         {
-            SqlConnection myConnection = new SqlConnection(DALGlobalVariables.connectionstring);
-            SqlCommand myCommand = new SqlCommand(sql, myConnection);
-
-            myCommand.Connection.Open();
-            myCommand.ExecuteNonQuery();
-            myConnection.Close();
-            return true;
+            using (SqlConnection myConnection = new SqlConnection(DALGlobalVariables.connectionstring))
+            using (SqlCommand myCommand = new SqlCommand(sql, myConnection))
+            {
+                myCommand.Connection.Open();
+                myCommand.ExecuteNonQuery();
+                myConnection.Close();
+                return true;
+            }
         }
     }
 }
