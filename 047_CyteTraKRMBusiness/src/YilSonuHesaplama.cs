@@ -42,6 +42,7 @@ namespace CyteTra.KRM.Business
             catch (Exception ex)
             {
                 string message = ex.Message;
+                HesapHatasi = message;
             }
 
 
