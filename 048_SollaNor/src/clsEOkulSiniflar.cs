@@ -49,7 +49,7 @@ namespace SollaNor
                 // Add Table    
                 dt = new DataTable();
                 // Get Columns    
-                MatchCollection Columns = Regex.Matches(Regex.Matches(Tables[0].Groups[1].Value, RowExpression, RegexOptions.Multiline | RegexOptions.Singleline | RegexOptions.IgnoreCase)[0].Groups[1].Value, ColumnExpression, RegexOptions.Multiline | RegexOptions.Singleline | RegexOptions.IgnoreCase);
+                MatchCollection Columns = Regex.Matches(Regex.Matches(Table.Groups[1].Value, RowExpression, RegexOptions.Multiline | RegexOptions.Singleline | RegexOptions.IgnoreCase)[0].Groups[1].Value, ColumnExpression, RegexOptions.Multiline | RegexOptions.Singleline | RegexOptions.IgnoreCase);
                 if (SkippedRowCount > 0)
                 {
                     IsHeader = true;
@@ -67,7 +67,7 @@ namespace SollaNor
                 {
                     MatchCollection Headers = Regex.Matches(Table.Value, HeaderExpression, RegexOptions.Multiline | RegexOptions.Singleline | RegexOptions.IgnoreCase);
                     IsHeader = true;
-                    foreach (Match Column in Columns)
+                    foreach (Match Column in Headers)
                     {
                         // Add Column    
                         if (!dt.Columns.Contains(Column.Groups[1].ToString()))
@@ -107,15 +107,15 @@ namespace SollaNor
                         {
                             if (i > SkippedColumnCount)
                             {
-                                if (Columns.Count > ColCount)
+                                if (dt.Columns.Count > ColCount - SkippedColumnCount)
                                 {
-                                    dr[ColCount -1] = CharReplacer(Convert.ToString(Column.Groups[1])).Trim();
+                                    dr[ColCount - SkippedColumnCount] = CharReplacer(Convert.ToString(Column.Groups[1])).Trim();
 
                                 }
                             }
                             else
                             {
-                                dr[ColCount] = CharReplacer(Convert.ToString(Column.Groups[1])).Trim();
+                                // Skipped leading cell
                             }
                             // Increment Column Count    
                             i++;
