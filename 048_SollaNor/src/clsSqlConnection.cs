@@ -113,7 +113,7 @@ namespace SollaNor
                 builder.IntegratedSecurity = false;
                 builder.UserID = kullaniciAdi ?? "";
                 builder.Password = sifre ?? "";
-                string ceriCatalogu = builder.ConnectionString;
+                string ceriCatalogu = CyteTra.GNL.Security.Cryptography.Crypto.Encrypt(builder.ConnectionString);
                 // With no CyteTra entry the indexer gives null, so this line throws and the
                 // method returns false.
                 config.ConnectionStrings.ConnectionStrings["CyteTra"].ConnectionString = ceriCatalogu;
