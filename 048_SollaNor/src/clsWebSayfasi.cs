@@ -249,11 +249,11 @@ namespace SollaNor
         public string[] GetTableRows(string tableID)
         {
             List<string> Items = new List<string>();
-            // The alternation returns opening <tr> tags and the text up to each </tr> as separate
-            // items. For <table><tr><td>1</td></tr><tr><td>2</td></tr></table> the items are
-            // "<table><tr><td>1</td></tr>", "<tr>" and "<td>2</td></tr>", and a missing id gives
+            // Each match runs from an opening <tr> tag to its </tr>, so every item is one row.
+            // For <table><tr><td>1</td></tr><tr><td>2</td></tr></table> the items are
+            // "<tr><td>1</td></tr>" and "<tr><td>2</td></tr>", and a missing id gives
             // an empty array.
-            string pattern = @"<tr[^>]*>|(.|\n)*?</tr>";
+            string pattern = @"<tr[^>]*>(.|\n)*?</tr>";
 
             // Create a Regex object and create the collection
             // of matched objects using the Matches method on the Regex object.
@@ -387,7 +387,7 @@ namespace SollaNor
                 // Add Table    
                 dt = new DataTable();
                 // Get Columns    
-                MatchCollection Columns = Regex.Matches(Regex.Matches(Tables[0].Groups[1].Value, RowExpression, RegexOptions.Multiline | RegexOptions.Singleline | RegexOptions.IgnoreCase)[0].Groups[1].Value, ColumnExpression, RegexOptions.Multiline | RegexOptions.Singleline | RegexOptions.IgnoreCase);
+                MatchCollection Columns = Regex.Matches(Regex.Matches(Table.Groups[1].Value, RowExpression, RegexOptions.Multiline | RegexOptions.Singleline | RegexOptions.IgnoreCase)[0].Groups[1].Value, ColumnExpression, RegexOptions.Multiline | RegexOptions.Singleline | RegexOptions.IgnoreCase);
                 if (SkippedRowCount > 0)
                 {
                     IsHeader = true;
@@ -407,10 +407,10 @@ namespace SollaNor
                     IsHeader = true;
                     // A column collection rejects duplicate names, so a header text already
                     // present is not added again.
-                    foreach (Match Column in Columns)
+                    foreach (Match Column in Headers)
                     {
                         // Add Column    
-                        if (!dt.Columns.Contains(Column.Groups[1].ToString()))
+                        if (!dt.Columns.Contains(CharReplacer(Column.Groups[1].ToString())))
                         {
                             dt.Columns.Add(CharReplacer(Column.Groups[1].ToString()));
                         }
@@ -438,7 +438,7 @@ namespace SollaNor
                         // Reset Column Count    
                         ColCount = 0;
                         // i is the 1-based cell position compared with SkippedColumnCount, while
-                        // ColCount is the 0-based position used to index the row.
+                        // ColCount is the 0-based position, less SkippedColumnCount, used to index the row.
                         int i = 1;
                         // Get Columns    
                         Columns = Regex.Matches(Row.Value, ColumnExpression, RegexOptions.Multiline | RegexOptions.Singleline | RegexOptions.IgnoreCase);
@@ -449,12 +449,12 @@ namespace SollaNor
                             {
                                 if (Columns.Count > ColCount)
                                 {
-                                    dr[ColCount - 1] = CharReplacer(Convert.ToString(Column.Groups[1])).Trim();
+                                    dr[ColCount - SkippedColumnCount] = CharReplacer(Convert.ToString(Column.Groups[1])).Trim();
                                 }
                             }
                             else
                             {
-                                dr[ColCount] = CharReplacer(Convert.ToString(Column.Groups[1])).Trim();
+                                // Cells within SkippedColumnCount are not copied.
                             }
                             // Increment Column Count    
                             i++;
