@@ -123,12 +123,12 @@ namespace SollaNor
                 // of a cached section.
                 ConfigurationManager.RefreshSection("connectionStrings");
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
-            // A separate try block, so the settings are still saved even when the config write
-            // failed.
+            // A separate try block, so the settings are still saved, after the message, when the
+            // config write failed.
             try
             {
                 Properties.Settings.Default["WebURL"] = txtWebURL.Text;
