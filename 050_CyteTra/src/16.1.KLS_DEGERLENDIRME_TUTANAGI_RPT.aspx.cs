@@ -52,6 +52,10 @@ public partial class KLS_DegerlendirmeTutanagi_rpt : ReportMainPage
     /// </summary>
     private DataSet dsDersOgretmenleri;
     /// <summary>
+    /// Class of the teacher-grid row being bound; dersOgretmenleriniGetir filters by it.
+    /// </summary>
+    private string oylamaSinifID;
+    /// <summary>
     /// Unique name of the teacher-grid column whose cell text is set in oylamaGrid_ItemDataBound
     /// and read back into SinifOgrt in oylamaSaveSelectedItems.
     /// </summary>
@@ -216,6 +220,8 @@ public partial class KLS_DegerlendirmeTutanagi_rpt : ReportMainPage
                     mBox.showMessage("KurulaGirecekOgrenciler_aspx_FazlaOgrenciSecimi");
                     BGrid.MasterTableView.ClearSelectedItems();
                     selectAllRows(false);
+                    LastSelectedOgrenciSeviyeId = string.Empty;
+                    KaydetOgrenciSeviyeId.Value = string.Empty;
                     _skipSaveSelectedThisRequest = true;
                     break;
                 }
@@ -230,9 +236,10 @@ public partial class KLS_DegerlendirmeTutanagi_rpt : ReportMainPage
 
     private void saveGorusler()
     {
-        // Used by buildReport; this resolver can return several IDs, and each of them gets the
-        // same three texts.
-        saveGorusler(resolveKaydetOgrenciSeviyeIds());
+        // Used by buildReport; the texts are saved only when this resolver returns a single ID.
+        List<string> ids = resolveKaydetOgrenciSeviyeIds();
+        if (ids.Count == 1)
+            saveGorusler(ids);
     }
 
     private void saveGorusler(List<string> ogrenciSeviyeIds)
@@ -949,6 +956,7 @@ public partial class KLS_DegerlendirmeTutanagi_rpt : ReportMainPage
             {
                 string ogretmenIsmi;
                 // The lesson cell's text is HTML-decoded before it is used as the filter value.
+                oylamaSinifID = Server.HtmlDecode(item["SinifID"].Text);
                 dersOgretmenleriniGetir(Server.HtmlDecode((item["DersHavuzuID"].Text)), out ogretmenIsmi);
 
                 item[colOgretmenDisplayColumn].Text = ogretmenIsmi;
@@ -963,7 +971,7 @@ public partial class KLS_DegerlendirmeTutanagi_rpt : ReportMainPage
 
         // Apostrophes are doubled so that an ID containing a quote still forms a valid Select
         // filter.
-        foreach (DataRow dr in dsDersOgretmenleri.Tables[0].Select("DersHavuzuID='" + (_dersID ?? string.Empty).Replace("'", "''") + "'"))
+        foreach (DataRow dr in dsDersOgretmenleri.Tables[0].Select("DersHavuzuID='" + (_dersID ?? string.Empty).Replace("'", "''") + "' AND SinifID='" + (oylamaSinifID ?? string.Empty).Replace("'", "''") + "'"))
         {
             string _oAdi = dr["AdiSoyadi"].ToString().Trim();
             // Names are joined with commas and the trailing comma is trimmed; for rows "A B" and
@@ -1002,10 +1010,10 @@ public partial class KLS_DegerlendirmeTutanagi_rpt : ReportMainPage
             }
             else
             {
-                // Each later row with the same key deletes every lesson row carrying its
-                // DersHavuzuID. For example, a teacher who teaches lessons L1 and L2 in the same
+                // Each later row with the same key deletes every lesson row of that class carrying
+                // its DersHavuzuID. For example, a teacher who teaches lessons L1 and L2 in the same
                 // class keeps only the L1 row.
-                foreach (DataRow dR in dersTable.Select("DersHavuzuID = '" + dr["DersHavuzuID"].ToString() + "'"))
+                foreach (DataRow dR in dersTable.Select("DersHavuzuID = '" + dr["DersHavuzuID"].ToString() + "' AND SinifID = '" + dr["SinifID"].ToString() + "'"))
                 {
                     dR.Delete();
                     // Calling AcceptChanges after Delete removes the row from the table instead of
@@ -1124,10 +1132,10 @@ public partial class KLS_DegerlendirmeTutanagi_rpt : ReportMainPage
     {
         List<string> ids = new List<string>();
 
-        // A posted value in the hidden field wins outright and returns one ID without looking at
-        // the grid.
+        // When the client reports one selected row, a posted value in the hidden field wins and
+        // returns one ID without looking at the grid.
         string hiddenSelectedId = getPostedHiddenValue(KaydetOgrenciSeviyeId);
-        if (!string.IsNullOrEmpty(hiddenSelectedId))
+        if (!string.IsNullOrEmpty(hiddenSelectedId) && getPostedSelectedRowsCount() == 1)
         {
             ids.Add(hiddenSelectedId.Trim());
             return ids;
