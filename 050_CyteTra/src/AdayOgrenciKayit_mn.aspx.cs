@@ -261,7 +261,8 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
 
         // For example, a 10-character entry fails this test and goes straight to the error branch
         // at the end.
-        if (VeliTcKimlikBTextBox.Text.Length == 11)
+        long veliTc;
+        if (VeliTcKimlikBTextBox.Text.Length == 11 && long.TryParse(VeliTcKimlikBTextBox.Text, out veliTc))
         {
      
             Ogrenci ogrenci = new Ogrenci();
