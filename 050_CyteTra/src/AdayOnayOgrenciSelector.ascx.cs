@@ -627,10 +627,10 @@ public class Component_Selectors_AdayOnayOgrenciSelector : CyteTra.GNL.UI.Web.Ma
         BGrid.ClientSettings.Scrolling.AllowScroll = false;
 
         BGrid.ClientSettings.Selecting.AllowRowSelect = true;
-        // Custom paging and sorting leave paging and order to the data source rather than to the
-        // grid's own handling.
-        BGrid.AllowCustomPaging = true;
-        BGrid.MasterTableView.AllowCustomSorting = true;
+        // Paging and sorting are left to the grid's own handling, since the data source returns
+        // all rows in no set order.
+        BGrid.AllowCustomPaging = false;
+        BGrid.MasterTableView.AllowCustomSorting = false;
         BGrid.PageSize = recordPerPage;
 
         if (MultiSelectEnabled == true)
