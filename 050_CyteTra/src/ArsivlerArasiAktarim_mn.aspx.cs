@@ -152,12 +152,17 @@ public partial class ArsivlerArasiAktarim_mn : MainPage
             sonucLbl.Visible = true;
             OS.search();
         }
-        catch
+        catch (Exception ex)
         {
             sonucLbl.Visible = false;
             // This block is also reached when a DAL call throws, and in that case ErrMessage is
-            // still empty.
+            // filled with the general save error and the exception is traced.
             Exp.Rollback();
+            if (string.IsNullOrEmpty(ErrMessage))
+            {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
+                ErrMessage = ResourceManager.getResourceValue("ArsivlerArasiAktarim_mn_HATA_KayitYapilamadi");
+            }
             ArsivCV.ErrorMessage = ErrMessage;
             // ArsivCV_ServerValidate always fails, so Validate() makes the validator display
             // ErrorMessage.
