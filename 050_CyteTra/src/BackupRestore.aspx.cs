@@ -36,14 +36,20 @@ public class BackupRestore : MainPage
 
     protected void btnRestore_Click(object sender, EventArgs e)
     {
+        if (BackUpList.SelectedItem == null)
+            return;
+
         string bakFile = BackUpList.SelectedItem.Value;
-        string zipPath = BackUpList.SelectedItem.Value.Replace(".bak", ".zip");
         string zipfile = BackUpList.SelectedItem.Text.Replace(".bak", ".zip");
 
-        ZipOutputStream s = new ZipOutputStream(File.Create(zipPath));
+        Response.Clear();
+        Response.ContentType = "application/zip";
+        Response.AddHeader("Content-Disposition", "attachment; filename=" + zipfile);
+
+        ZipOutputStream s = new ZipOutputStream(Response.OutputStream);
         s.SetLevel(9);
 
-        ZipEntry entry = new ZipEntry(bakFile);
+        ZipEntry entry = new ZipEntry(Path.GetFileName(bakFile));
         s.PutNextEntry(entry);
 
         FileStream fs = File.OpenRead(bakFile);
@@ -53,11 +59,7 @@ public class BackupRestore : MainPage
         s.Finish();
         s.Close();
         fs.Close();
-
-        string temp = "DownloadFile";
-        if (!Page.ClientScript.IsStartupScriptRegistered(temp))
-            Page.ClientScript.RegisterStartupScript(Page.GetType(), temp, "window.location.href='../" + zipfile + "'; loff();", true);
-
+        Response.End();
     }
 
     #region Sayfa Özellikleri
