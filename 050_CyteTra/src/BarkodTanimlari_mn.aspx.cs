@@ -146,8 +146,11 @@ public partial class _KTP_BarkodTanimlari_mn : CyteTra.GNL.UI.Web.ReportMainPage
         EtiketKagitBoyutlariDAL objEtiketKagitBoyutlari = new EtiketKagitBoyutlariDAL();
         DataSet dsEtiketKagitBoyutlari = objEtiketKagitBoyutlari.FindByKagitBoyutuID(this.ddlKagitBoyutu.SelectedValue);
 
-        this.txtGenislik.Text = dsEtiketKagitBoyutlari.Tables[0].Rows[0]["Genislik"].ToString();
-        this.txtYukseklik.Text = dsEtiketKagitBoyutlari.Tables[0].Rows[0]["Yukseklik"].ToString();
+        if (dsEtiketKagitBoyutlari.Tables[0].Rows.Count > 0)
+        {
+            this.txtGenislik.Text = dsEtiketKagitBoyutlari.Tables[0].Rows[0]["Genislik"].ToString();
+            this.txtYukseklik.Text = dsEtiketKagitBoyutlari.Tables[0].Rows[0]["Yukseklik"].ToString();
+        }
     }
 
 
@@ -402,13 +405,13 @@ public partial class _KTP_BarkodTanimlari_mn : CyteTra.GNL.UI.Web.ReportMainPage
         EtiketDizaynlariDAL objEtiketDizaynlari = new EtiketDizaynlariDAL();
         EtiketDizaylari enEtiketDizaynlari = new EtiketDizaylari();
 
-        if (this.txtBilgi.Text != string.Empty || this.ddlBilgi.SelectedIndex != 0)
+        if ((this.ddlBilgiTuru.SelectedValue == "0" && this.txtBilgi.Text != string.Empty) || (this.ddlBilgiTuru.SelectedValue == "1" && this.ddlBilgi.SelectedIndex > 0))
         {
             if (this.ddlBilgiTuru.SelectedIndex != 0 && this.ddlFontAdi.SelectedIndex != 0 && this.ddlFontBoyutu.SelectedIndex != 0 && this.txtSiraNo.Text != string.Empty)
             {
                 enEtiketDizaynlari.EtiketDizaynID = this.etiketDizaynIDHdn.Value;
                 enEtiketDizaynlari.EtiketTanimID = this.etiketTanimIDHdn.Value;
-                enEtiketDizaynlari.SatirBilgisi = this.txtBilgi.Text;
+                enEtiketDizaynlari.SatirBilgisi = (this.ddlBilgiTuru.SelectedValue == "0") ? this.txtBilgi.Text : string.Empty;
 
                 if (!txtBilgi.Text.Equals(string.Empty) && this.ddlBilgiTuru.SelectedValue == "0")
                 {
@@ -486,7 +489,7 @@ public partial class _KTP_BarkodTanimlari_mn : CyteTra.GNL.UI.Web.ReportMainPage
         EtiketTanimlariDAL objEtiketTanimlari = new EtiketTanimlariDAL();
         EtiketTanimlari enEtiketTanimlari = new EtiketTanimlari();
 
-        if (this.txtBarkodAciklama.Text != string.Empty && this.txtSatirdakiBarkod.Text != string.Empty && this.txtSutundakiBarkodSayisi.Text != string.Empty && this.txtBarkodBaslangicX.Text != string.Empty && this.txtBarkodBaslangicY.Text != string.Empty && this.txtBarkodBoyu.Text != string.Empty && this.txtBarkodEni.Text != string.Empty && this.txtDikeyBosluk.Text != string.Empty && this.ddlKagitBoyutu.SelectedIndex > -1 && this.txtSolveSagBosluk.Text != string.Empty && this.txtUstveAltBosluk.Text != string.Empty)
+        if (this.txtBarkodAciklama.Text != string.Empty && this.txtSatirdakiBarkod.Text != string.Empty && this.txtSutundakiBarkodSayisi.Text != string.Empty && this.txtBarkodBaslangicX.Text != string.Empty && this.txtBarkodBaslangicY.Text != string.Empty && this.txtBarkodBoyu.Text != string.Empty && this.txtBarkodEni.Text != string.Empty && this.txtDikeyBosluk.Text != string.Empty && this.txtYatayBosluk.Text != string.Empty && this.ddlKagitBoyutu.SelectedIndex > 0 && this.txtSolveSagBosluk.Text != string.Empty && this.txtUstveAltBosluk.Text != string.Empty)
         {
             enEtiketTanimlari.EtiketTanimID = etiketTanimIDHdn.Value;
             enEtiketTanimlari.OkulID = CurrentUser.OkulID;
