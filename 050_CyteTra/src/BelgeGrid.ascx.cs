@@ -335,7 +335,7 @@ public partial class Component_BelgeGrid : MainUserControl
 
     /// <summary>
     /// Runs the same query as AllIDList, without the added students. The result's second table
-    /// gives, in its first cell, the total row count used for custom paging.
+    /// gives, in its first cell, the total row count, which is set as VirtualItemCount.
     /// </summary>
     protected void Grid_NeedDataSource(Object source, GridNeedDataSourceEventArgs e)
     {
@@ -456,8 +456,8 @@ public partial class Component_BelgeGrid : MainUserControl
 
 
     /// <summary>
-    /// Starts a new listing on the first page, sorted by number with every student selected, then
-    /// empties the list of manually added students.
+    /// Empties the list of manually added students, then starts a new listing on the first page,
+    /// sorted by number with every student selected.
     /// </summary>
     protected void Goster_OnClick(object source, EventArgs e)
     {
@@ -466,10 +466,10 @@ public partial class Component_BelgeGrid : MainUserControl
         SelectAll = true;
         OrderStr = "Numarasi";
 
+        AddedStudents.Clear();
+
         BGrid.Rebind();
         selectAllRows(SelectAll);
-
-        AddedStudents.Clear();
     }
 
 
@@ -582,9 +582,8 @@ public partial class Component_BelgeGrid : MainUserControl
         BGrid.EnableAJAX = false;
         BGrid.Width = Unit.Percentage(100);
         BGrid.ClientSettings.Selecting.AllowRowSelect = true;
-        // With custom paging, the page count comes from VirtualItemCount, which
-        // Grid_NeedDataSource sets.
-        BGrid.AllowCustomPaging = true;
+        // The query returns every row, so the grid pages the bound result itself.
+        BGrid.AllowCustomPaging = false;
         BGrid.AllowSorting = true;
         BGrid.ClientSettings.Selecting.EnableDragToSelectRows = true;
         // Client-side handlers are named here; deselecting a row calls the same function as
