@@ -329,7 +329,7 @@ public class Component_Selectors_BelgeSelector : MainUserControl
         GridBelgeler.ClientSettings.Selecting.AllowRowSelect = true;
         GridBelgeler.MasterTableView.AllowPaging = true;
         GridBelgeler.MasterTableView.PageSize = recordPerPage;
-        GridBelgeler.AllowCustomPaging = false;
+        GridBelgeler.AllowCustomPaging = true;
         GridBelgeler.AllowPaging = true;
         GridBelgeler.AllowSorting = true;
         GridBelgeler.ClientSettings.Scrolling.AllowScroll = false;
@@ -415,6 +415,8 @@ public class Component_Selectors_BelgeSelector : MainUserControl
         // Only the first table of the returned DataSet is bound, so the DAL result must contain at
         // least one table.
         GridBelgeler.DataSource = ds.Tables[0];
+        // The query returns one page, so the item count covers earlier pages and, when this page is full, one more.
+        GridBelgeler.MasterTableView.VirtualItemCount = (pageNumber - 1) * recordPerPage + ds.Tables[0].Rows.Count + (ds.Tables[0].Rows.Count >= recordPerPage ? 1 : 0);
     }
 
     protected void GridBelgeler_SelectedIndexChanged(object sender, EventArgs e)
