@@ -321,7 +321,7 @@ public class Component_Selectors_BelgeSelector2 : MainUserControl
         GridBelgeler.ClientSettings.Selecting.AllowRowSelect = true;
         GridBelgeler.MasterTableView.AllowPaging = true;
         GridBelgeler.MasterTableView.PageSize = recordPerPage;
-        GridBelgeler.AllowCustomPaging = false;
+        GridBelgeler.AllowCustomPaging = true;
         GridBelgeler.AllowPaging = true;
         GridBelgeler.ClientSettings.Scrolling.AllowScroll = false;
         GridBelgeler.ClientSettings.Scrolling.UseStaticHeaders = true;
@@ -405,6 +405,8 @@ public class Component_Selectors_BelgeSelector2 : MainUserControl
 
         // Binds only the first table of the DataSet, so the query must return at least one table.
         GridBelgeler.DataSource = ds.Tables[0];
+        // The query returns one page, so the item count covers earlier pages and, when this page is full, one more.
+        GridBelgeler.MasterTableView.VirtualItemCount = (pageNumber - 1) * recordPerPage + ds.Tables[0].Rows.Count + (ds.Tables[0].Rows.Count >= recordPerPage ? 1 : 0);
     }
 
     protected void GridBelgeler_SelectedIndexChanged(object sender, EventArgs e)
