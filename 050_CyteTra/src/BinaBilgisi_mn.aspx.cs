@@ -207,6 +207,7 @@ public partial class _GNL_BinaBilgisi_mn : MainPage
         MaintainableDAL _binaDAL = new BinaDAL();
 
         Bina _bina = (Bina)_binaDAL.convertToEntity(_binaDAL.getByID(ID));
+        if (!object.Equals(_bina.KurumID, CurrentUser.KurumID)) return;
         AciklamaBTextBox.Text = _bina.BinaAciklamasi;
         BinaDurumuBDropDownList.SelectedValue = (Convert.ToInt32(_bina.BinaDurumu)).ToString();
         BinaninMulkiyetiBDropDownList.SelectedValue = (Convert.ToInt32(_bina.BinaMulkiyeti)).ToString();
@@ -240,6 +241,8 @@ public partial class _GNL_BinaBilgisi_mn : MainPage
         if (ID.Trim() == string.Empty) return;
 
         BinaDAL _binaDAL = new BinaDAL();
+        Bina _bina = (Bina)_binaDAL.convertToEntity(_binaDAL.getByID(ID));
+        if (!object.Equals(_bina.KurumID, CurrentUser.KurumID)) return;
         _binaDAL.delete(ID);
 
         redirectPage();
