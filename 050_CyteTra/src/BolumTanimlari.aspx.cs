@@ -86,6 +86,7 @@ public partial class _RHB_BolumTanimlari_mn : MainPage
                     // clears the text boxes and rebinds either way.
                     BolumTanimiSil();
                     ekranBosalt();
+                    BolumTanimIDHdn.Value = string.Empty;
                 }
                 break;
 
