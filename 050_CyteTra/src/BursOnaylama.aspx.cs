@@ -237,6 +237,7 @@ public partial class _GNL_OnKayit_BursOnaylama : MainPage
         }
         catch
         {
+            throw;
         }
 
 
@@ -274,14 +275,15 @@ public partial class _GNL_OnKayit_BursOnaylama : MainPage
         try
         {
             int SelectedIndex = -1;
-            int.TryParse(Request.Form["radGridClickedRowIndex"], out SelectedIndex);
+            // Where the form posts no clicked row index, the row a click selected is used.
+            if (!int.TryParse(Request.Form["radGridClickedRowIndex"], out SelectedIndex))
+                SelectedIndex = rgbb_SelectedIndex;
             if (SelectedIndex == -1)
             {
                 return;
             }
-            // The row comes from the index that RadGrid_Burs_Basvurulari_SelectedIndexChanged
-            // stored.
-            GridDataItem Item = RadGrid_Burs_Basvurulari.Items[rgbb_SelectedIndex];
+            // The row comes from the clicked row index posted with the form, else the selected one.
+            GridDataItem Item = RadGrid_Burs_Basvurulari.Items[SelectedIndex];
             TC = Item["column_TCKimlikNo"].Text;
             OAdSoyad = Item["column_OAdiSoyadi"].Text;
             SonucAciklamasi = Item["SonucAciklamasi"].Text;
@@ -348,7 +350,7 @@ public partial class _GNL_OnKayit_BursOnaylama : MainPage
                     }
             }
         }
-        catch { }
+        catch { throw; }
 
 
 
