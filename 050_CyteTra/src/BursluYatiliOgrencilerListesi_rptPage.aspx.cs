@@ -162,12 +162,9 @@ public class BursluYatiliOgrencilerListesi_rpt : ReportMainPage
     {
         base.OnInit(e);
 
-        // Columns are added only on the first request; on later requests the grid is expected to
-        // rebuild them from its own state.
-        if (!IsPostBack)
-        {
-            createGrid();
-        }
+        // createGrid sets the grid's selection and client settings on every request; it adds the
+        // columns on the first request only, and later requests rebuild them from the grid's state.
+        createGrid();
     }
     #region Events
     protected void Page_Load(object source, EventArgs e)
@@ -712,7 +709,7 @@ public class BursluYatiliOgrencilerListesi_rpt : ReportMainPage
         rptPars[0] = new ReportParameter("ConnectionString", DALGlobalVariables.connectionstring);
         rptPars[1] = new ReportParameter("DersYiliID", this.CurrentUser.DersYiliID);
         rptPars[2] = new ReportParameter("SinifXML", sinifXml);
-        rptPars[3] = new ReportParameter("OrderColumn ", OrderColumn);
+        rptPars[3] = new ReportParameter("OrderColumn", OrderColumn);
         rptPars[4] = new ReportParameter("pageNo", pageNo.ToString());
         rptPars[5] = new ReportParameter("pageRecCount", pageRecCount.ToString());
         rptPars[6] = new ReportParameter("ArsivTurID", ArsivTurID);
