@@ -56,13 +56,18 @@ public partial class BursluOgrenciler_rpt : CyteTra.GNL.UI.Web.ReportMainPage
             if (allIDList == null)
             {
                 allIDList = new List<string>();
-                DataSet ds = getDataSource(1);
-                if (ds != null)
+                short page = 1;
+                DataSet ds = getDataSource(page);
+                while (ds != null && ds.Tables[0].Rows.Count > 0)
                 {
                     for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                     {
                         allIDList.Add(ds.Tables[0].Rows[i]["OgrenciSeviyeID"].ToString());
                     }
+                    if (page * PageConstants.GridPageSize >= (int)ds.Tables[1].Rows[0][0])
+                        break;
+                    page++;
+                    ds = getDataSource(page);
                 }
             }
             return allIDList;
@@ -93,13 +98,13 @@ public partial class BursluOgrenciler_rpt : CyteTra.GNL.UI.Web.ReportMainPage
             saveSelectedItems();
 
             List<string> IDList = new List<string>();
-            DataSet ds = getDataSource(1);
+            List<string> allIDs = AllIDList;
 
-            if (ds != null)
+            if (allIDs != null)
             {
-                for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
+                for (int i = 0; i < allIDs.Count; i++)
                 {
-                    string temp = ds.Tables[0].Rows[i]["OgrenciSeviyeID"].ToString();
+                    string temp = allIDs[i];
                     if (savedCheckedItems.IndexOf(temp) > -1)
                         IDList.Add(temp);
                 }
@@ -309,7 +314,7 @@ public partial class BursluOgrenciler_rpt : CyteTra.GNL.UI.Web.ReportMainPage
         OgrenciSeviyeDAL ogrenciSeviyeDAL = new OgrenciSeviyeDAL();
         string sinifIDListXML = getCheckedSinifIDListAsXML();
 
-        DataSet ds = ogrenciSeviyeDAL.find_byBursluYatiliSinifIDXML (sinifIDListXML, 1, (short)(PageConstants.GridPageSize), (short)CurrentUser.ArsivTuru, OrderStr, bursluCheck.Checked, yatiliCheck.Checked, yemekliCheck.Checked, servisliCheck.Checked, tasimaliCheck.Checked, gunduzluCheck.Checked, kaynastirmaCheck.Checked);
+        DataSet ds = ogrenciSeviyeDAL.find_byBursluYatiliSinifIDXML (sinifIDListXML, pageIndex, (short)(PageConstants.GridPageSize), (short)CurrentUser.ArsivTuru, OrderStr, bursluCheck.Checked, yatiliCheck.Checked, yemekliCheck.Checked, servisliCheck.Checked, tasimaliCheck.Checked, gunduzluCheck.Checked, kaynastirmaCheck.Checked);
         
         return ds;
     }
@@ -482,7 +487,8 @@ public partial class BursluOgrenciler_rpt : CyteTra.GNL.UI.Web.ReportMainPage
         if (servisliCheck.Checked) temp = temp + ResourceManager.getResourceValue("BursluYatili_Servisli").ToUpper() + ",";
         if (kaynastirmaCheck.Checked) temp = temp + ResourceManager.getResourceValue("BursluYatili_Kaynastirma").ToUpper() + ",";
 
-        temp = temp.Substring(0, temp.Length - 1);
+        if (temp.Length > 0)
+            temp = temp.Substring(0, temp.Length - 1);
         
         return temp;
     }
