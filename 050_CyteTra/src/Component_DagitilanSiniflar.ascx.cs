@@ -11,6 +11,7 @@
 using System;
 using System.Data;
 using System.Text;
+using System.Web;
 using System.Web.UI.WebControls;
 using System.Collections.Generic;
 using CyteTra.GNL.Data;
@@ -344,8 +345,8 @@ public partial class Component_DagitilanSiniflar : MainUserControl
 
     /// <summary>
     /// Rebuilds the first grid as an HTML table in the literal and sets the room code and observer
-    /// labels from the first seat row. Any error is swallowed and ends the method with whatever
-    /// markup was built so far. This includes a room with no seats, where Rows[0] throws.
+    /// labels from the first seat row. Any error is swallowed and leaves the grid and both labels
+    /// empty. This includes a room with no seats, where Rows[0] throws.
     /// </summary>
     protected void sinavMekanID_1(string SinavMekanID)
     {
@@ -410,7 +411,7 @@ public partial class Component_DagitilanSiniflar : MainUserControl
                 }
 
                 // Div içeriğini oluştur
-                string tdContent = dr["SinifAdi"] + "<br/>" + dr["Cinsiyet"] + "<br/>" + dr["Numarasi"];
+                string tdContent = HttpUtility.HtmlEncode(dr["SinifAdi"].ToString()) + "<br/>" + HttpUtility.HtmlEncode(dr["Cinsiyet"].ToString()) + "<br/>" + HttpUtility.HtmlEncode(dr["Numarasi"].ToString());
                 if (!string.IsNullOrEmpty(kitapcikTuru))
                 {
                     tdContent += "<br/>" + kitapcikTuru;
@@ -450,6 +451,9 @@ public partial class Component_DagitilanSiniflar : MainUserControl
         }
         catch
         {
+            SinavMekanID_1.Text = "";
+            bLabel_Mekan1.Text = "";
+            bLabel_Ogretmen1.Text = "";
         }
 
     }
@@ -524,7 +528,7 @@ public partial class Component_DagitilanSiniflar : MainUserControl
                 }
                 
                 // Div içeriğini oluştur
-                string tdContent = dr["SinifAdi"] + "<br/>" + dr["Cinsiyet"] + "<br/>" + dr["Numarasi"];
+                string tdContent = HttpUtility.HtmlEncode(dr["SinifAdi"].ToString()) + "<br/>" + HttpUtility.HtmlEncode(dr["Cinsiyet"].ToString()) + "<br/>" + HttpUtility.HtmlEncode(dr["Numarasi"].ToString());
                 if (!string.IsNullOrEmpty(kitapcikTuru))
                 {
                     tdContent += "<br/>" + kitapcikTuru;
@@ -553,6 +557,9 @@ public partial class Component_DagitilanSiniflar : MainUserControl
         }
         catch
         {
+            SinavMekanID_2.Text = "";
+            bLabel_Mekan2.Text = "";
+            bLabel_Ogretmen2.Text = "";
         }
 
     }
