@@ -139,7 +139,7 @@ public partial class Component_DersSaatleri : MainUserControl
             BLabelHata.Visible = true;
             args.IsValid = false;
         }
-        else
+        else if (grid.Items.Count > 0)
         {
             // item1 walks one row behind item2, so each pair is previous end against next start.
             // The loop stops at the first disabled row, which the first check makes the end of the
@@ -292,16 +292,16 @@ public partial class Component_DersSaatleri : MainUserControl
             && BaslangicSaatiTimeField.Text != ""
             && DersSayisiTextBox.Text != "")
         {
-            // The group id is fixed at 1 in the command text. The year comes from the current user
-            // instead of from EntityID.
-            string sqlString = "EXEC PRC_GNL_DersSaatleri_Save_Auto @DersYiliID = @DersYiliID ,  @SubeGrupID = 1, @IlkDersSaati = @IlkDersSaati, @DersSuresi = @DersSuresi, @TeneffusSuresi = @TeneffusSuresi, @DersSayisi = @DersSayisi ";
+            // The group id comes from the dropdown and the year from EntityID.
+            string sqlString = "EXEC PRC_GNL_DersSaatleri_Save_Auto @DersYiliID = @DersYiliID ,  @SubeGrupID = @SubeGrupID, @IlkDersSaati = @IlkDersSaati, @DersSuresi = @DersSuresi, @TeneffusSuresi = @TeneffusSuresi, @DersSayisi = @DersSayisi ";
 
             try
             {
 
                 DAL objDal = new DAL();
                 System.Data.Common.DbCommand command = objDal.DALDatabase.GetSqlStringCommand(sqlString);
-                objDal.DALDatabase.AddInParameter(command, "@DersYiliID", System.Data.DbType.String, Convert.ToString(CurrentUser.DersYiliID));
+                objDal.DALDatabase.AddInParameter(command, "@DersYiliID", System.Data.DbType.String, this.EntityID);
+                objDal.DALDatabase.AddInParameter(command, "@SubeGrupID", System.Data.DbType.Int32, Convert.ToInt32(grupDdl.SelectedValue));
                 objDal.DALDatabase.AddInParameter(command, "@IlkDersSaati", System.Data.DbType.String, BaslangicSaatiTimeField.Text);
                 objDal.DALDatabase.AddInParameter(command, "@DersSuresi", System.Data.DbType.String, DersSuresiTextBox.Text);
                 objDal.DALDatabase.AddInParameter(command, "@TeneffusSuresi", System.Data.DbType.String, TeneffusSuresiTextBox.Text);
