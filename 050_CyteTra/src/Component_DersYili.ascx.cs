@@ -287,10 +287,10 @@ public partial class Component_DersYili : System.Web.UI.UserControl
         // Default dates come from the year: term 1 starts in yil and ends in yil + 1, term 2 lies
         // wholly in yil + 1, and term 3 stays empty.
         int yil = _EgitimYili;
-        TarihYaz(Donem1BaslangicTarihiHF, Convert.ToDateTime("01/09/" + yil.ToString()));
-        TarihYaz(Donem1BitisTarihiHF, Convert.ToDateTime("15/01/" + (yil + 1).ToString()));
-        TarihYaz(Donem2BaslangicTarihiHF, Convert.ToDateTime("05/02/" + (yil + 1).ToString()));
-        TarihYaz(Donem2BitisTarihiHF, Convert.ToDateTime("15/06/" + (yil + 1).ToString()));
+        TarihYaz(Donem1BaslangicTarihiHF, new DateTime(yil, 9, 1));
+        TarihYaz(Donem1BitisTarihiHF, new DateTime(yil + 1, 1, 15));
+        TarihYaz(Donem2BaslangicTarihiHF, new DateTime(yil + 1, 2, 5));
+        TarihYaz(Donem2BitisTarihiHF, new DateTime(yil + 1, 6, 15));
         DonemIDBDropDownList.SelectedIndex = 0;
         Donem1AcikGunBTextBox.Text = "";
         Donem2AcikGunBTextBox.Text = "";
@@ -348,7 +348,6 @@ public partial class Component_DersYili : System.Web.UI.UserControl
     public bool saveDersYiliBilgisi(out string errorMessage, DbTransaction transaction)
     {
         DersYiliDAL dersYiliDAL = new DersYiliDAL();
-        dersYiliDAL.UpdateDersYiliAktif(DersYiliIDBDropDownList.SelectedValue, sysUser.OkulID);
 
         if (!validateData(out errorMessage))
             return false;
@@ -414,6 +413,8 @@ public partial class Component_DersYili : System.Web.UI.UserControl
 
         if (TakdirTesekkurHesapIDBDropDownList.Visible)
             dersYili.TakdirTesekkurHesap = (OrtalamaHesapTurleri)Convert.ToInt32(TakdirTesekkurHesapIDBDropDownList.SelectedValue);
+
+        dersYiliDAL.UpdateDersYiliAktif(DersYiliIDBDropDownList.SelectedValue, sysUser.OkulID);
 
         //Seçilen ders yılı aktif mi?
         DataSet ds = new DersYiliDAL().findAktifDersYili(sysUser.OkulID);
