@@ -359,24 +359,23 @@ public class Component_Devamsizlik : System.Web.UI.UserControl
     }
 
     /// <summary>
-    /// Converts the stored absences of the page user's current DersYiliID when the selected radio
-    /// index differs from the mode the session flag says is active. The direction is passed as true
-    /// or false. It must run before the session flag is updated, because it compares against the
-    /// old value.
+    /// Converts the stored absences of the edited year when the selected radio index differs from
+    /// the mode that year's stored flag says is active. The direction is passed as true or false.
+    /// It must run before the year's flag is saved, because it compares against the old value.
     /// </summary>
     private void checkForDevamsizlikBilgileri()
     {
-        if (((MainPage)this.Page).CurrentUser.DevamsizlikSabahOgleAyri && DevamsizlikSabahOgleAyriBRBL.SelectedIndex != 0)
+        if (dersYili.DevamsizlikSabahOgleAyri && DevamsizlikSabahOgleAyriBRBL.SelectedIndex != 0)
         {
             OgrenciDevamsizlikDAL od = new OgrenciDevamsizlikDAL();
-            od.convertDevamsizliklar(((MainPage)this.Page).CurrentUser.DersYiliID, true);
+            od.convertDevamsizliklar(dersYili.ID, true);
 
         }
 
-        else if (!((MainPage)this.Page).CurrentUser.DevamsizlikSabahOgleAyri && DevamsizlikSabahOgleAyriBRBL.SelectedIndex != 1)
+        else if (!dersYili.DevamsizlikSabahOgleAyri && DevamsizlikSabahOgleAyriBRBL.SelectedIndex != 1)
         {
             OgrenciDevamsizlikDAL od = new OgrenciDevamsizlikDAL();
-            od.convertDevamsizliklar(((MainPage)this.Page).CurrentUser.DersYiliID, false);
+            od.convertDevamsizliklar(dersYili.ID, false);
 
         }
 
@@ -434,7 +433,8 @@ public class Component_Devamsizlik : System.Web.UI.UserControl
 
             for (int i = 1; i < 5; i++)
             {
-                if (!kayitDersYilinaAit(mevcutAraliklar, "HesapAralikID", ((HiddenField)FindControl("DevamsizlikID" + Convert.ToString(i) + "HiddenField")).Value))
+                if (!kayitDersYilinaAit(mevcutAraliklar, "HesapAralikID", ((HiddenField)FindControl("DevamsizlikID" + Convert.ToString(i) + "HiddenField")).Value)
+                    || Convert.ToDecimal(((bTextBox)FindControl("DevamsizlikBitis" + Convert.ToString(i) + "BTextBox")).Text) < Convert.ToDecimal(((bTextBox)FindControl("DevamsizlikBaslangic" + Convert.ToString(i) + "BTextBox")).Text))
                 {
                     errorMessage = ResourceManager.getResourceValue("Component_Devamsizlik_KayitYapilamadi");
                     return false;
@@ -515,7 +515,7 @@ public class Component_Devamsizlik : System.Web.UI.UserControl
             }
 
             // Must come before the year's flag is saved and the session flag is changed below,
-            // because it compares the old session flag with the new selection.
+            // because it compares the year's old flag with the new selection.
             checkForDevamsizlikBilgileri();
 
             var dyd = new DersYiliDAL();
