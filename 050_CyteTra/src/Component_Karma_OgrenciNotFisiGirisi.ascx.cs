@@ -1,6 +1,6 @@
 /*
- * Renders one student's grade sheet. The student-level id, taken from the session or else from
- * EntityID, is resolved to its class, and the grade grid for that class is built: during init on
+ * Renders one student's grade sheet. The student-level id, taken from EntityID or else from the
+ * session, is resolved to its class, and the grade grid for that class is built: during init on
  * postbacks, and during load on the first request. The grid rows supply the course-id list, and
  * before rendering the shared script files and page variables for the class are sent to the
  * browser.
@@ -227,12 +227,12 @@ public class Component_Karma_OgrenciNotFisiGirisi : KarmaNotFisiGirisi {
             //Masterdan gelmis olan EntityID SinavAnaliz sayfasinda kullanilmaktadir.
             //Hata oldugu gozlenmistir. Bu nedenle asagidaki gibi elde edildi
 			String seviyeID = "";
-			// The session value takes precedence over EntityID, so later postbacks keep using the
-			// same record until a non-postback request clears it.
-			if (Session[OGRENCISEVIYEID_SESSION] != null) {
-				seviyeID = this.Session[OGRENCISEVIYEID_SESSION].ToString();
-			} else {
+			// EntityID takes precedence over the session value; the session value is used only
+			// when EntityID is not yet available.
+			if (this.EntityID != "") {
 				seviyeID = this.EntityID;
+			} else if (Session[OGRENCISEVIYEID_SESSION] != null) {
+				seviyeID = this.Session[OGRENCISEVIYEID_SESSION].ToString();
 			}
             Session[OGRENCISEVIYEID_SESSION] = seviyeID;
             OgrenciSeviye os = (OgrenciSeviye) new OgrenciSeviyeDAL().convertToEntity(new OgrenciSeviyeDAL().getByID(seviyeID));
