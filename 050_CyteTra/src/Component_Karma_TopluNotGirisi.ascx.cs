@@ -342,6 +342,7 @@ public class Component_Karma_TopluNotGirisi : CyteTra.KRM.UI.Web.KarmaNotGirisi
         {
             this.notGrid.DataSource = new ArrayList();
             this.notGrid.DataBind();
+            return;
         }
 
         KRMYilSonuSinavDAL yilSonuSinavDAL = new KRMYilSonuSinavDAL(); 
@@ -395,7 +396,7 @@ public class Component_Karma_TopluNotGirisi : CyteTra.KRM.UI.Web.KarmaNotGirisi
     {
         get
         {
-            return RESOURCEKEY_D1;
+            return RESOURCEKEY_D2;
         }
     }
 
