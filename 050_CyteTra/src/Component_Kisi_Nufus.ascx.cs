@@ -24,9 +24,9 @@ public partial class Component_Kisi_Nufus : MainUserControl
 
     protected override void OnInit(EventArgs e)
     {
-        // Every UI culture other than one named exactly "tr" makes both date pickers use en-US
+        // Every UI culture whose language is not Turkish makes both date pickers use en-US
         // formatting; this runs before base.OnInit.
-        if (System.Threading.Thread.CurrentThread.CurrentUICulture.Name != "tr")
+        if (System.Threading.Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName != "tr")
         {
             DogumTarihiBDatePicker.Culture = new CultureInfo("en-US");
             VerilisTarihiBDatePicker.Culture = new CultureInfo("en-US");
