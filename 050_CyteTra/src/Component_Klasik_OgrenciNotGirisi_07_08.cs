@@ -336,13 +336,13 @@ public class Component_Klasik_OgrenciNotGirisi_07_08 : KlasikNotGirisi_07_08
             notGrid.HeaderColumnList.Add("Klasik_OgrenciNotGirisi_Header_Proje", 5);
             notGrid.HeaderColumnList.Add("Klasik_OgrenciNotGirisi_Header_Performans", 4);
             notGrid.HeaderColumnList.Add("Klasik_OgrenciNotGirisi_Header_PerformansOdevi", 11);
-            notGrid.HeaderColumnList.Add("Klasik_OgrenciNotGirisi_Header_PBYC_Ort", 2);
+            notGrid.HeaderColumnList.Add("Klasik_OgrenciNotGirisi_Header_PBYC_Ort", 1);
 
             // Lower levels have no written-exam band, so the groups go straight from the gray
             // columns to the project band.
             notGrid.HeaderColumnList2.Add2("", "Gray", 10);
             notGrid.HeaderColumnList2.Add2("", "Orange", 5);
-            notGrid.HeaderColumnList2.Add2("TopluNotGirisi_dt_PerfBelYonCalismalar", "Lime", 17);
+            notGrid.HeaderColumnList2.Add2("TopluNotGirisi_dt_PerfBelYonCalismalar", "Lime", 16);
         }
 
         // The placeholder is cleared first so that a rebuild never leaves two grids with the same
