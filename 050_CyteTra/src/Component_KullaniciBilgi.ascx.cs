@@ -337,7 +337,7 @@ public partial class Component_KullaniciBilgi : MainUserControl
 
             if (!CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.MasterAdmin
             {
-                Thread.CurrentPrincipal = new SystemUser(lbKullaniciAdi.Text, "12345", CurrentUser.ALRINIAKodu);
+                Thread.CurrentPrincipal = new SystemUser(CurrentUser.Kullanici.KullaniciAdi, "12345", CurrentUser.ALRINIAKodu);
                 SystemUser u = (SystemUser)Thread.CurrentPrincipal;
                 String xmy;
                 u.IsLoginAccepted(out xmy);
