@@ -124,6 +124,8 @@ public class Component_Menu : System.Web.UI.UserControl
             xDoc.LoadXml(Application["Menu_" + Convert.ToInt32(((CyteTra.GNL.Security.User.SystemUser)Thread.CurrentPrincipal).SelectedProgram).ToString()].ToString());
             foreach (XmlNode xn in xDoc.SelectSingleNode("//Menu[@ID='" + parentValue + "']").ChildNodes)
             {
+                try
+                {
                 if (itemAvailable(xn.Attributes["Roles"].Value))
                 {
                     RadPanelItem objRPItem = new RadPanelItem();
@@ -178,6 +180,11 @@ public class Component_Menu : System.Web.UI.UserControl
                     {
                         rootItem.Items.Add(objRPItem);
                     }
+                }
+                }
+                catch (Exception ex)
+                {
+                    System.Diagnostics.Trace.TraceError(ex.ToString());
                 }
             }
         }
