@@ -137,7 +137,7 @@ public class Component_Mesaj_FileUploader : System.Web.UI.UserControl
 
         fileName.Text = e.File.FileName;
 
-        if (this.totalBytes < MaxTotalBytes)
+        if (this.totalBytes + e.File.ContentLength <= MaxTotalBytes)
         {
             e.IsValid = true;
             totalBytes += e.File.ContentLength;
