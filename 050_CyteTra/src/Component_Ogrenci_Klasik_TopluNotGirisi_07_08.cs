@@ -95,12 +95,25 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
     {
         // Every value goes to ViewState, so one call before the first render is enough for later
         // postbacks; the inherited Donem is pinned to the user's current term right away.
+        bool kolonlarYenidenCizilsin = !DersGrupNotGirisiMi;
         DersGrupNotGirisiMi = true;
         _ogrenciDersGrupTanimID = ogrenciDersGrupTanimID;
         _seviye = seviyeID;
         _dersHavuzuID = dersHavuzuID;
         Donem = CurrentUser.Donem; 
 
+        // The columns were built in Init before the flag was set, so they are built again locked.
+        if (kolonlarYenidenCizilsin)
+            drawGrid(Sinif());
+    }
+
+    protected override void LoadViewState(object savedState)
+    {
+        base.LoadViewState(savedState);
+
+        // The mode flag is known only after view state is loaded, so locked columns are built here.
+        if (DersGrupNotGirisiMi)
+            drawGrid(Sinif());
     }
 
     /// <summary>
@@ -258,7 +271,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
 
         d1PuanColumn = ++colIndex;
         // The DersGrupNotGirisiMi flag is read while the columns are built, so each template's
-        // Enabled state is fixed when OnInit runs.
+        // Enabled state is fixed when drawGrid runs.
         notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1P, // was bGridColumnType.CustomTemplate
             "", "Donem1_PuanOrtalamasi", true, puan, 
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Donem1_PuanOrtalamasi") // was FormatType.PositiveInteger
