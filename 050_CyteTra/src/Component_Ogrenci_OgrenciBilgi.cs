@@ -769,7 +769,14 @@ public class Component_Ogrenci_OgrenciBilgi : MainUserControl
         {
             // When editing, an ID number that belongs to another person passes only if name and
             // surname match after trimming and upper-casing. "ayse " and "AYSE" count as equal.
-            DataSet ogrenciKisiDS = new KisiDAL().find_byTCKimlikNo(Convert.ToInt64(TcKimlikNoBTextBox.Text));
+            long tcKimlikNoSayi;
+            if (!long.TryParse(TcKimlikNoBTextBox.Text, out tcKimlikNoSayi))
+            {
+                OkulNoBCustomValidator.IsValid = false;
+                OkulNoBCustomValidator.ErrorMessage = ResourceManager.getResourceValue("TCKimlik_11Karakter");
+                return null;
+            }
+            DataSet ogrenciKisiDS = new KisiDAL().find_byTCKimlikNo(tcKimlikNoSayi);
             if (ogrenciKisiDS.Tables[0].Rows.Count > 0 && OgrenciID != ogrenciKisiDS.Tables[0].Rows[0]["KisiID"].ToString())
             {
                 if
@@ -985,6 +992,7 @@ public class Component_Ogrenci_OgrenciBilgi : MainUserControl
         }
 
         trans.Commit();
+        trans = null;
 
         // When a previous level ID is in Session, the transfer link between the old and new level
         // records is deleted. Neither key is removed here, so both values stay in Session for
@@ -1035,8 +1043,9 @@ public class Component_Ogrenci_OgrenciBilgi : MainUserControl
         }
         catch
         {
-            trans.Rollback();
-            throw new Exception();
+            if (trans != null)
+                trans.Rollback();
+            throw;
         }
 
         #endregion
