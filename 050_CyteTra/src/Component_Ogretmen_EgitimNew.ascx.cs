@@ -205,6 +205,16 @@ using CyteTra.GNL.UI.Web;
         switch (e.Button.Type)
         {
              case ActionBarButtonType.Save:
+                            byte egitimSuresi;
+                            string egitimSuresiText = EgitimSuresiBTextBox.Text.Trim();
+                            if (egitimSuresiText != "" && !byte.TryParse(egitimSuresiText, out egitimSuresi))
+                            {
+                                CustomValidator egitimSuresiValidator = new CustomValidator();
+                                egitimSuresiValidator.ErrorMessage = "Eğitim süresi 0 ile 255 arasında bir sayı olmalıdır.";
+                                egitimSuresiValidator.IsValid = false;
+                                Controls.Add(egitimSuresiValidator);
+                                return;
+                            }
                             save();
                             break;
 		case ActionBarButtonType.Cancel:
