@@ -117,10 +117,10 @@ public class Component_Ogretmen_IdareciListe : MainUserControl
 
     protected string PencereScript(object idareciID)
     {
-        string url = ResolveUrl("~/_OGT/Idareci_mn.aspx?ID=" + Convert.ToString(idareciID) + "&DersYiliID=" + EntityID + "&Master=Window");
+        string url = ResolveUrl("~/_OGT/Idareci_mn.aspx?ID=" + HttpUtility.UrlEncode(Convert.ToString(idareciID)) + "&DersYiliID=" + HttpUtility.UrlEncode(EntityID) + "&Master=Window");
         // The whole script is attribute-encoded so it can sit inside an onclick attribute. The
         // trailing return false stops the link's own navigation.
-        return HttpUtility.HtmlAttributeEncode("RadShowWindow('" + url + "',860,640);return false;");
+        return HttpUtility.HtmlAttributeEncode("RadShowWindow('" + HttpUtility.JavaScriptStringEncode(url) + "',860,640);return false;");
     }
 
     #region MainUserControl
