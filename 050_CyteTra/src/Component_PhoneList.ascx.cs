@@ -209,7 +209,7 @@ public partial class Component_PhoneList : System.Web.UI.UserControl
                 return;
             }
             DataSet returndata = new KisiTelefonDAL().findByTur(PhoneParentID, Convert.ToInt32(phone.TelefonTuruDropDownList.SelectedValue));
-            if (returndata.Tables[0].Rows.Count > 0 && Session["SelectedID"] == null)
+            if (returndata.Tables[0].Rows.Count > ((!String.IsNullOrEmpty(phone.TelefonID) && isParentPhone(returndata, phone.TelefonID)) ? 1 : 0))
             {
 
                 phonewarningLbl.Visible = true;
@@ -251,7 +251,7 @@ public partial class Component_PhoneList : System.Web.UI.UserControl
         }
         foreach (DataRow row in parentPhones.Tables[0].Rows)
         {
-            if (String.Equals(Convert.ToString(row["ID"]), telefonID, StringComparison.OrdinalIgnoreCase))
+            if (String.Equals(Convert.ToString(row["TelefonID"]), telefonID, StringComparison.OrdinalIgnoreCase))
             {
                 return true;
             }
@@ -374,12 +374,20 @@ public partial class Component_PhoneList : System.Web.UI.UserControl
         {
 
             OkulTelefonDAL dal = new OkulTelefonDAL();
+            if (!isParentPhone(dal.find(PhoneParentID), SelectedID))
+            {
+                return;
+            }
             dal.delete(SelectedID);
             dataBindTelefonBGrid(true);
         }
         else
         {
             KisiTelefonDAL dal = new KisiTelefonDAL();
+            if (!isParentPhone(dal.find(PhoneParentID), SelectedID))
+            {
+                return;
+            }
             dal.delete(SelectedID);
             dataBindTelefonBGrid(true);
         }
