@@ -61,10 +61,10 @@ public class Component_Rehberlik_RehberlikOgrenciProfil : MainUserControl
     private Cinsiyetler _cinsiyeti = Cinsiyetler.Erkek;
     public int _ogretimSuresi = 4;
     /// <summary>
-    /// Starts as DateTime.MinValue rather than null, so the date part of the birth label is filled
-    /// even when no population record was found.
+    /// Starts as null, so the date part of the birth label stays empty when no population record
+    /// was found.
     /// </summary>
-    private DateTime? _dogumTarihi = DateTime.MinValue;
+    private DateTime? _dogumTarihi = null;
     private string _dogumYeri = "";
 
     public enum ProfilModes
@@ -349,9 +349,10 @@ public class Component_Rehberlik_RehberlikOgrenciProfil : MainUserControl
         }
 
         OgrenciOkulBilgileriDAL ogrenciOkulBilgileriDAL = new OgrenciOkulBilgileriDAL();
-        // Takes the first row of the school lookup for this student and the user's school, so a
-        // student with no school record there makes this line throw.
-        OgrenciOkulBilgileri ogrenciOkulBilgileri = (OgrenciOkulBilgileri)ogrenciOkulBilgileriDAL.convertToEntity(ogrenciOkulBilgileriDAL.getOgrenci(ogrenciSeviye.OgrenciID, CurrentUser.OkulID).Tables[0].Rows[0]);
+        // Takes the first row of the school lookup for this student and the user's school; with no
+        // school record there the study length keeps its current value.
+        DataTable okulBilgileriTable = ogrenciOkulBilgileriDAL.getOgrenci(ogrenciSeviye.OgrenciID, CurrentUser.OkulID).Tables[0];
+        OgrenciOkulBilgileri ogrenciOkulBilgileri = okulBilgileriTable.Rows.Count > 0 ? (OgrenciOkulBilgileri)ogrenciOkulBilgileriDAL.convertToEntity(okulBilgileriTable.Rows[0]) : null;
 
         SinifDAL sinifDAL = new SinifDAL();
         Sinif sinif = (Sinif)sinifDAL.convertToEntity(sinifDAL.getByID(ogrenciSeviye.SinifID));
@@ -368,11 +369,12 @@ public class Component_Rehberlik_RehberlikOgrenciProfil : MainUserControl
         TcKimlikNo = ogrenciSeviye.TCKimlikNo;
         SinifID = ogrenciSeviye.SinifID;
         DersYiliID = sinif.DersYiliID;
-        OgretimSuresi = ogrenciOkulBilgileri.OgretimSuresi;
+        if (ogrenciOkulBilgileri != null)
+            OgretimSuresi = ogrenciOkulBilgileri.OgretimSuresi;
         SinifKodu = sinif.SinifKodu;
 
         // Without a population record the birth fields keep whatever they held before, by default
-        // MinValue and an empty place.
+        // null and an empty place.
         if (nufus != null)
         {
             DogumTarihi = nufus.DogumTarihi;
