@@ -79,6 +79,10 @@ public class Component_Karma_OgrenciNotGirisi_06_07 : KarmaNotGirisi_06_07
 
     protected override void OnLoad(EventArgs e)
     {
+        if (Page.IsPostBack)
+        {
+            sinif = null;
+        }
         base.OnLoad(e);
 
         if (!Page.IsPostBack)
@@ -609,7 +613,7 @@ public class Component_Karma_OgrenciNotGirisi_06_07 : KarmaNotGirisi_06_07
     #endregion
     /// <summary>
     /// Returns the cached class if it is already set. Otherwise it takes the student-level id from
-    /// session, or from EntityID when session has none, and writes it back to session so later
+    /// EntityID, or from session when EntityID is empty, and writes it back to session so later
     /// requests in the same session use it. It then loads the student-level record and, through its
     /// SinifID, the class, which it caches in the sinif field.
     /// </summary>
@@ -622,7 +626,7 @@ public class Component_Karma_OgrenciNotGirisi_06_07 : KarmaNotGirisi_06_07
 
         string ogrenciSeviyeID = "";
 
-        if (Session[OGRENCISEVIYEID_SESSION] != null)
+        if (EntityID.Length == 0 && Session[OGRENCISEVIYEID_SESSION] != null)
         {
             ogrenciSeviyeID = Session[OGRENCISEVIYEID_SESSION].ToString();
         }
