@@ -314,6 +314,8 @@ namespace CyteTra.GNL.Web
                 // returned.
                 if (ViewState["OgrenciSelector_OgrenciArsivTuru"] == null)
                     OgrenciArsivTuru = CurrentUser.ArsivTuru;
+                else
+                    _OgrenciArsivTuru = (OgrenciArsivTurleri)ViewState["OgrenciSelector_OgrenciArsivTuru"];
                 return _OgrenciArsivTuru;
             }
             set
@@ -611,6 +613,7 @@ namespace CyteTra.GNL.Web
                                 if (dr["OgrenciSeviyeID"].ToString() == dr2["OgrenciSeviyeID"].ToString())
                                 {
                                     dt1.Rows[delRow].Delete();
+                                    break;
                                 }
                             }
                         }
@@ -643,17 +646,21 @@ namespace CyteTra.GNL.Web
                         var stuA = from x in dt.AsEnumerable()
                                    join y in kalanlar on x["OgrenciID"].ToString() equals y.OgrenciID
                                    select x;
-                        // CopyToDataTable throws when the join yields no rows. That message is
-                        // turned into an empty table, so the grid shows nothing.
+                        // A join with no rows gives an empty table, so the grid shows nothing.
+                        // Any other error is passed on.
                         try
                         {
-                            dt1 = stuA.CopyToDataTable().Copy();
+                            dt1 = stuA.Any() ? stuA.CopyToDataTable().Copy() : new DataTable();
                         }
                         catch (Exception exc)
                         {
                             if (exc.Message.ToString().Contains("The source contains no DataRows."))
                             {
                                 dt1 = new DataTable();
+                            }
+                            else
+                            {
+                                throw;
                             }
                         }
 
