@@ -376,7 +376,7 @@ namespace CyteTra.GNL.Web.Component
                     SaveBinaKatMekan();
                     break;
                 case ActionBarButtonType.Cancel:
-                    if (this.ID == "BinaMekan")
+                    if (this.ID == "BinaMekan1")
                         pnlInfo.Visible = false;
                     else if (this.ID == "SinavBinaMekan")
                         pnlOkulSecim.Visible = false;
@@ -668,7 +668,7 @@ namespace CyteTra.GNL.Web.Component
             // Reloads so the saved entry appears, then hides the panels.
             loadKurumBinalar();
 
-            if (this.ID == "BinaMekan")
+            if (this.ID == "BinaMekan1")
                 pnlInfo.Visible = false;
             else if (this.ID == "SinavBinaMekan")
                 pnlOkulSecim.Visible = false;
