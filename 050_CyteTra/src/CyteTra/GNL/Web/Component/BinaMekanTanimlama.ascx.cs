@@ -416,8 +416,8 @@ namespace CyteTra.GNL.Web.Component
                         chbOnKayisSinaviIcinKullanilsin.Checked = mekan.isONK;
 
                         // The levels are stored as one comma-separated string and are turned back
-                        // into checked items here. Items checked earlier are not cleared first, so
-                        // this relies on the form having been reset.
+                        // into checked items here. Items checked earlier are cleared first.
+                        cmbSeviyeler.ClearCheckedItems();
                         SetSeciliSeviyeler(mekan.isONKSeviyeleri);
                         rmpMekanTanimlama.SelectedIndex = 1;
                     }
@@ -446,7 +446,7 @@ namespace CyteTra.GNL.Web.Component
                 SNV.Entities.Mekan mekan = new SNV.Entities.Mekan
                 {
                     MekanID = string.IsNullOrEmpty(SelectedMekanID) ? Guid.NewGuid() : new Guid(SelectedMekanID),
-                    KatID = new Guid(gridKat.SelectedValue.ToString()),
+                    KatID = new Guid(SelectedKatID),
                     MekanTurID = int.Parse(cmbMekanTuru.SelectedValue),
                     MekanKodu = txtMekanKodu.Text.Trim(),
                     MekanAciklama = txtMekanAdi.Text.Trim(),
