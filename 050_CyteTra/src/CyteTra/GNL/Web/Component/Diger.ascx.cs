@@ -134,12 +134,13 @@ namespace CyteTra.GNL.Web.Component
                 entity.MezuniyetTarihi = MezuniyetTarihiBDateTimePicker.SelectedDate;
                 entity.Stajyer = StajyerBCheckBox.Checked;
                 entity.StajBitisTarihi = StajBitisTarihiBDateTimePicker.SelectedDate;
-                // Each enum is cast from the list's SelectedIndex, so the saved number is the
-                // item's position in the list, not its value.
+                // Each enum list is cast from its SelectedIndex, so the saved number is the
+                // item's position in the list, not its value. The province lists are cast from
+                // SelectedValue, which is the IlID.
                 entity.ZorunluBolgeHizmeti = (ZorunluBolgeHizmetleri)ZorunluBolgeHizmetBDropDownList.SelectedIndex;
                 entity.ZorunluBolgeHizmetAciklamasi = ZorunluBolgeHizmetAciklamaBTextBox.Text;
-                entity.IlkGoreveBasladigiIl = (Iller)IlkGoreveBasladigiIlBDropDownList.SelectedIndex;
-                entity.GeldigiIl = (Iller)GeldigiIlBDropDownList.SelectedIndex;
+                entity.IlkGoreveBasladigiIl = (Iller)int.Parse(IlkGoreveBasladigiIlBDropDownList.SelectedValue);
+                entity.GeldigiIl = (Iller)int.Parse(GeldigiIlBDropDownList.SelectedValue);
                 entity.GelisNedeni = (GelisNedenleri)GelisNedeniBDropDownList.SelectedIndex;
                 entity.GeldigiOkul = GeldigiOkulBTextBox.Text;
                 entity.GorevinKanunMaddesi = GorevinKanunMaddesiBTextBox.Text;
