@@ -165,6 +165,7 @@ namespace CyteTra.GNL.Web.Component.DockPanel
                     rt.Attributes["child"] = "1";
                     RadTabStripAkademikBasari.Tabs.Add(rt);
                 }
+                RadTabStripAkademikBasari.Tabs[0].Selected = true;
                 // The grade ID comes from whichever tab the strip has selected and must parse as
                 // an integer.
                 int seviye = Convert.ToInt32(RadTabStripAkademikBasari.SelectedTab.Attributes["seviye"].ToString());
@@ -372,10 +373,9 @@ namespace CyteTra.GNL.Web.Component.DockPanel
             }
             else
             {
-                // For other tabs the grade is read from Tabs[0] whichever tab was clicked; only
-                // the school ID and the title come from the clicked tab. For example, clicking the
-                // third tab still queries the first tab's seviye.
-                int seviye = Convert.ToInt32(RadTabStripAkademikBasari.Tabs[0].Attributes["seviye"].ToString());
+                // For other tabs the grade, the school ID and the title all come from the clicked
+                // tab.
+                int seviye = Convert.ToInt32(e.Tab.Attributes["seviye"].ToString());
                 DersYiliDAL ddDAL = new DersYiliDAL();
                 int egitimyili = (int)CurrentUser.EgitimYili;
                 string dersyiliID = ddDAL.getDersYiliID(OKUL, egitimyili);
