@@ -120,11 +120,12 @@ namespace CyteTra.GNL.Web.Component.DockPanel
 
             
             kisiseltimeDAL.save(timeEntity);
+            Load();
         }
 
         protected void RadScheduler1_AppointmentUpdate(object sender, AppointmentUpdateEventArgs e)
         {
-            if (e.Appointment.Subject == string.Empty)
+            if (e.ModifiedAppointment.Subject == string.Empty)
             {
                 e.Cancel = true;
                 return;
