@@ -80,6 +80,8 @@ namespace CyteTra.GNL.Web.Component.DockPanel
                 tab.Attributes["child"] = "0";
                 RadTabStripAkademikBasari.Tabs.Add(tab);
             }
+            if (RadTabStripAkademikBasari.Tabs.Count == 0)
+                return;
             // Selects the last tab, so the first bind shows the last level in the order
             // SeviyeHelper returned them.
             RadTabStripAkademikBasari.Tabs[RadTabStripAkademikBasari.Tabs.Count - 1].Selected = true;
