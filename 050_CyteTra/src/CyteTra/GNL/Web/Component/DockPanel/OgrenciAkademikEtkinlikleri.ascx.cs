@@ -137,8 +137,8 @@ namespace CyteTra.GNL.Web.Component.DockPanel
                 String sunumGor = ((GridEditableItem)item)[CyteTra.GNL.Business.AkademikEtkinlikler.AkademikEtkinlikAyrintilariBLL.DAL.FIELD_BELGESUNUM].Text;
 
                 bHyperlink lnkResim = (bHyperlink)((GridEditableItem)item)[CyteTra.GNL.Business.AkademikEtkinlikler.AkademikEtkinlikAyrintilariBLL.DAL.FIELD_BELGERESIM].FindControl("hypLinkResim");
-                bHyperlink lnkWord = (bHyperlink)((GridEditableItem)item)[CyteTra.GNL.Business.AkademikEtkinlikler.AkademikEtkinlikAyrintilariBLL.DAL.FIELD_BELGERESIM].FindControl("hypLinkWord");
-                bHyperlink lnkSunum = (bHyperlink)((GridEditableItem)item)[CyteTra.GNL.Business.AkademikEtkinlikler.AkademikEtkinlikAyrintilariBLL.DAL.FIELD_BELGERESIM].FindControl("hypLinkSunum");
+                bHyperlink lnkWord = (bHyperlink)((GridEditableItem)item)[CyteTra.GNL.Business.AkademikEtkinlikler.AkademikEtkinlikAyrintilariBLL.DAL.FIELD_BELGEWORD].FindControl("hypLinkWord");
+                bHyperlink lnkSunum = (bHyperlink)((GridEditableItem)item)[CyteTra.GNL.Business.AkademikEtkinlikler.AkademikEtkinlikAyrintilariBLL.DAL.FIELD_BELGESUNUM].FindControl("hypLinkSunum");
                 // bResim is true when the decoded cell is blank. An empty cell rendered as &nbsp;
                 // decodes to a non-breaking space, which Trim removes, so it also counts as blank.
                 bool bResim = string.IsNullOrEmpty(Server.HtmlDecode(resimGor).Trim()) ? true : false;
