@@ -79,6 +79,11 @@ namespace CyteTra.GNL.Web.Component.DockPanel
             // Rows 0 and 2 of the first table fill the two value columns and row 1 is not shown,
             // so the code needs at least three rows.
             DataSet ds = service.getDataByOgrenci(ogrenciID); ;
+            if (ds.Tables[0].Rows.Count < 3)
+            {
+                plcTahakkuk.Visible = false;
+                return;
+            }
 
 
             // Each array becomes one table row: a label cell followed by the values from row 0 and
@@ -136,6 +141,7 @@ namespace CyteTra.GNL.Web.Component.DockPanel
             // Clearing first keeps a second Load call from adding a second table.
             plcTahakkuk.Controls.Clear();
             plcTahakkuk.Controls.Add(BTablePlaceHolder);
+            plcTahakkuk.Visible = true;
 
 
 
