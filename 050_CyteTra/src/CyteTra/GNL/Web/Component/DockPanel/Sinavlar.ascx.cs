@@ -307,7 +307,7 @@ namespace CyteTra.GNL.Web.Component.DockPanel
 
                 if (bdropdownlist_SeviyeID.SelectedValue != "")
                 {
-                    DtShow = dt.AsEnumerable()
+                    DtShow = (DtShow ?? dt).AsEnumerable()
                        .Where(r => r.Field<int>("SeviyeID") == bdropdownlist_SeviyeID.SelectedValueInt32)
                        .AsDataView()
                        .ToTable();
@@ -316,7 +316,7 @@ namespace CyteTra.GNL.Web.Component.DockPanel
 
                 if (bdropdownlist_Donem.SelectedValue != "")
                 {
-                    DtShow = dt.AsEnumerable()
+                    DtShow = (DtShow ?? dt).AsEnumerable()
                        .Where(r => r.Field<int?>("NotDonemID") == bdropdownlist_Donem.SelectedValueInt32)
                        .AsDataView()
                        .ToTable();
