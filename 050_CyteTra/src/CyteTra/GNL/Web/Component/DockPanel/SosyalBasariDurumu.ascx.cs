@@ -184,8 +184,8 @@ namespace CyteTra.GNL.Web.Component.DockPanel
 
         /// <summary>
         /// The tab's Value holds the school ID. The lesson year is then looked up from that school
-        /// and the user's education year, whereas the first bind in tabDoldur uses
-        /// CurrentUser.DersYiliID. A tab with no "seviye" attribute just rebinds the current
+        /// and the user's education year, as the first bind in tabDoldur also does.
+        /// A tab with no "seviye" attribute just rebinds the current
         /// source.
         /// </summary>
         protected void RadTabStripSosyalBasari_TabClick(object sender, RadTabStripEventArgs e)
@@ -274,7 +274,7 @@ namespace CyteTra.GNL.Web.Component.DockPanel
             SinifOgretmenDAL sinifOgretmenDAL = new SinifOgretmenDAL();
             // A rotation of 0 keeps the X-axis labels horizontal.
             this.RadChart1.PlotArea.XAxis.Appearance.LabelAppearance.RotationAngle = 0f;
-            ds = ooBasariDAL.find_forYoneticiSosyalBasariGrafigi2(CurrentUser.DersYiliID, seviyeID);
+            ds = ooBasariDAL.find_forYoneticiSosyalBasariGrafigi2(DersYiliID, seviyeID);
             this.RadChart1.DataSource = ds.Tables[0];
 
             RadChart1.DataBind();
