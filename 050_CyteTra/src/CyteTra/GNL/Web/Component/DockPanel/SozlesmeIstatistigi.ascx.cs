@@ -118,9 +118,10 @@ namespace CyteTra.GNL.Web.Component.DockPanel
             {
                 okulGrubu = 0;
             }
-            // Only the levels are refilled here; the class list keeps its items until the level
-            // changes, and the grid is filtered by school alone.
+            // The levels are refilled, the class list goes back to its "all" item, and the grid
+            // is filtered by school alone.
             this.RefreshdrpSeviye(okulGrubu);
+            this.RefreshCmbSinif();
             this.GridDoldur(this.drpOkul.SelectedValue, "", "");
         }
         /// <summary>
