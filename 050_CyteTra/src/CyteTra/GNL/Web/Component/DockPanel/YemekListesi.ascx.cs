@@ -50,7 +50,7 @@ namespace CyteTra.GNL.Web.Component.DockPanel
 
         protected void txtBaslik_Click(object sender, EventArgs e)
         {
-            Page.ResolveUrl("~/_GNL/_YemekListeleri/YemekListesiTanimlama.aspx");
+            Response.Redirect(Page.ResolveUrl("~/_GNL/_YemekListeleri/YemekListesiTanimlama.aspx"));
         }
 
         #region MainUserControl Members
