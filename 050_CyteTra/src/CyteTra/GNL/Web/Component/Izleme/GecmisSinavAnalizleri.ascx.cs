@@ -302,7 +302,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
                     || ParamRaporModu == GecmisSinavParamRaporModu.OgrenciKonuKarsilastirmali
                     || ParamRaporModu == GecmisSinavParamRaporModu.SinavOgrenciKazanimFotografliHtml;
                 litPrintPageRule.Text = landscapePrint
-                    ? "<style type=\"text/css\">@media print { @page { size: A4 portrait; margin: 8mm; } }</style>"
+                    ? "<style type=\"text/css\">@media print { @page { size: A4 landscape; margin: 8mm; } }</style>"
                     : string.Empty;
             }
 
