@@ -130,7 +130,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
 
         /// <summary>
         /// Reads a cell value as a decimal and reports success instead of throwing. It first tries
-        /// a direct invariant conversion, then parses the trimmed text with invariant rules, and
+        /// a direct invariant conversion for non-text values, then parses the trimmed text with invariant rules, and
         /// last with Turkish rules. Null and DBNull return false with value set to 0.
         /// </summary>
         static bool KazanimFotografliTryGetDecimal(object o, out decimal value)
@@ -139,12 +139,12 @@ namespace CyteTra.GNL.Web.Component.Izleme
             if (o == null || o == DBNull.Value) return false;
             // Any conversion error is swallowed here so that the text-parsing attempts below still
             // run.
-            try { value = Convert.ToDecimal(o, CultureInfo.InvariantCulture); return true; } catch { }
+            try { if (!(o is string)) { value = Convert.ToDecimal(o, CultureInfo.InvariantCulture); return true; } } catch { }
             string s = Convert.ToString(o, CultureInfo.InvariantCulture);
             if (string.IsNullOrEmpty(s)) return false;
             s = s.Trim();
             decimal dout;
-            if (decimal.TryParse(s, NumberStyles.Any, CultureInfo.InvariantCulture, out dout)) { value = dout; return true; }
+            if (decimal.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out dout)) { value = dout; return true; }
             if (decimal.TryParse(s, NumberStyles.Any, new CultureInfo("tr-TR"), out dout)) { value = dout; return true; }
             return false;
         }
