@@ -424,7 +424,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
             }
 
             e.DetailTableView.DataSource = ds;
-            this.Response.Write(((GridItem)e.DetailTableView.ParentItem).ItemType.ToString());
+            System.Diagnostics.Debug.WriteLine(((GridItem)e.DetailTableView.ParentItem).ItemType.ToString());
         }
 
         protected void C2_ItemDataBound(object sender, Telerik.WebControls.GridItemEventArgs e)
