@@ -70,8 +70,8 @@ namespace CyteTra.GNL.Web.Component.Izleme
         protected LinkButton btnTreeNodeSelect;
         protected HiddenField hdnTreeScrollTop;
         /// <summary>
-        /// Node id that BindGrid queries with; an empty value keeps the grid empty, and no filter
-        /// change clears it.
+        /// Node id that BindGrid queries with; an empty value keeps the grid empty, and a school,
+        /// year, level or course change clears it.
         /// </summary>
         protected HiddenField hdnSelectedDugumID;
         protected HiddenField hdnSelectedKazanimText;
@@ -498,6 +498,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
         protected void bDropDownList_EgitimYili_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Eğitim yılı değiştiğinde filtreyi sıfırla
+            hdnSelectedDugumID.Value = string.Empty;
             BindSeviye_FromDAL();
             // The class list is not rebound here, so its items stay those built for the previous
             // filters.
@@ -510,6 +511,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
         {
             // The school drives levels, classes and course years, so each is rebound in dependency
             // order before the tree and grid reload.
+            hdnSelectedDugumID.Value = string.Empty;
             BindSeviye_FromDAL();
             BindSinif_FromDAL();
             UpdateSinifVisibility();
@@ -521,11 +523,12 @@ namespace CyteTra.GNL.Web.Component.Izleme
         protected void bDropDownList_Seviye_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Seviye değiştiğinde sınıfı bağlamak için BindSinif_FromDAL çağrılmalı
+            hdnSelectedDugumID.Value = string.Empty;
             BindSinif_FromDAL();
-            UpdateSinifVisibility(); // Görünürlüğü güncelle
             // The class list is rebound first so it uses the new level; the course is then rebound
             // and reset to the placeholder, which hides the class cell and empties the tree.
             BindDersler_FromDAL();
+            UpdateSinifVisibility(); // Görünürlüğü güncelle
             LoadKazanımAgaci();
             BindGrid();
         }
@@ -533,6 +536,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
         protected void bDropDownList_Ders_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Ders değiştiğinde sınıfları yeniden bağla
+            hdnSelectedDugumID.Value = string.Empty;
             BindSinif_FromDAL();
             // Rebinding the classes also drops any class choice back to "Okul Geneli", so a course
             // change always starts from the school-wide scope.
@@ -1166,6 +1170,8 @@ namespace CyteTra.GNL.Web.Component.Izleme
 
             // Okul adı yoksa kurum adı
             string kurumAdi =
+                (IsOlcmeDegerlendirme && SelectedOkulID() != null)
+                    ? bDropDownList_Okul.SelectedItem.Text :
                 !string.IsNullOrEmpty(CurrentUser.OkulAdi)
                     ? CurrentUser.OkulAdi
                     : (CurrentUser.KurumAdi ?? "");
@@ -1187,13 +1193,14 @@ namespace CyteTra.GNL.Web.Component.Izleme
             response.Charset = "utf-8";
             response.ContentEncoding = System.Text.Encoding.UTF8;
             response.ContentType = "application/vnd.ms-excel";
-            response.AddHeader("content-disposition", "attachment;filename=" + fileName);
+            response.AddHeader("content-disposition", "attachment; filename=\"" + HttpUtility.UrlPathEncode(fileName) + "\"; filename*=UTF-8''" + Uri.EscapeDataString(fileName));
 
             // The UTF-8 byte-order mark is written first so Excel reads Turkish characters
             // correctly instead of guessing a legacy code page.
             response.BinaryWrite(System.Text.Encoding.UTF8.GetPreamble());
             response.Write(excelHtml);
             response.Flush();
+            response.SuppressContent = true;
             // Marks the request as complete to ASP.NET after the buffered file has been flushed.
             HttpContext.Current.ApplicationInstance.CompleteRequest();
         }
@@ -1479,8 +1486,8 @@ namespace CyteTra.GNL.Web.Component.Izleme
 
         private decimal ToDecimal(object v)
         {
-            // Numeric types are converted directly. Strings are tried first in Turkish format, so
-            // "12,5" gives 12.5, then in invariant format, and anything else gives 0.
+            // Numeric types are converted directly. Strings with a comma are tried first in Turkish
+            // format, so "12,5" gives 12.5, then in invariant format, and anything else gives 0.
             if (v == null || v == DBNull.Value) return 0;
 
             // Zaten sayı ise
@@ -1493,7 +1500,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
             // String'den parse: önce virgüllü (TR) sonra noktalı (InvariantCulture)
             decimal result;
             string s = Convert.ToString(v);
-            if (decimal.TryParse(s, System.Globalization.NumberStyles.Any, new System.Globalization.CultureInfo("tr-TR"), out result))
+            if (s.IndexOf(',') >= 0 && decimal.TryParse(s, System.Globalization.NumberStyles.Any, new System.Globalization.CultureInfo("tr-TR"), out result))
                 return result;
             if (decimal.TryParse(s, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out result))
                 return result;
