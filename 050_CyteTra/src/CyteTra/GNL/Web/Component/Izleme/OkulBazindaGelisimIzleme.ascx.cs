@@ -2165,6 +2165,9 @@ namespace CyteTra.GNL.Web.Component.Izleme
                     AddExportColumnIfExists(fullTable, dt, new[] { "NetEA" }, "EA Net Ortalaması");
                     AddExportColumnIfExists(fullTable, dt, new[] { "NetSayisal" }, "Sayısal Net Ortalaması");
                     AddExportColumnIfExists(fullTable, dt, new[] { "NetSozel" }, "Sözel Net Ortalaması");
+                    AddExportColumnIfExists(fullTable, dt, new[] { "SoruSayisiEA" }, "EA Soru Sayısı");
+                    AddExportColumnIfExists(fullTable, dt, new[] { "SoruSayisiSayisal" }, "Sayısal Soru Sayısı");
+                    AddExportColumnIfExists(fullTable, dt, new[] { "SoruSayisiSozel" }, "Sözel Soru Sayısı");
                 }
             }
             else
@@ -2215,7 +2218,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
             resp.Charset = "utf-8";
             resp.ContentEncoding = System.Text.Encoding.UTF8;
             resp.ContentType = "application/vnd.ms-excel";
-            resp.AddHeader("content-disposition", "attachment;filename=" + fileName);
+            resp.AddHeader("content-disposition", "attachment; filename=\"" + fileName + "\"; filename*=UTF-8''" + Uri.EscapeDataString(fileName));
 
             // The UTF-8 preamble lets Excel detect the encoding, so Turkish characters open
             // correctly.
@@ -2223,6 +2226,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
             resp.Write(sayfalanmisHtml);
 
             resp.Flush();
+            resp.SuppressContent = true;
             // Flush sends the buffered file, and CompleteRequest tells ASP.NET to skip the
             // remaining pipeline events.
             System.Web.HttpContext.Current.ApplicationInstance.CompleteRequest();
@@ -2734,7 +2738,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
             BindChart_OkulBazinda_BasariYuzdeleri();
             BindGrid_OkulBazinda();
 
-            Page.ClientScript.RegisterStartupScript(GetType(), "DersChangedScript", "hideBusyIndicator();", true);
+            Page.ClientScript.RegisterStartupScript(GetType(), "DersChangedHideScript", "hideBusyIndicator();", true);
         }
 
         protected void bDropDownList_Seviye_SelectedIndexChanged(object sender, EventArgs e)
