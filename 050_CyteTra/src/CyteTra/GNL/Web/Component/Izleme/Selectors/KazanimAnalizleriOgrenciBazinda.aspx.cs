@@ -505,6 +505,7 @@ namespace CyteTra.GNL.Web.Component.Izleme.Selectors
             // empties the students. Students are rebound only once a course is picked, in
             // bDropDownList_Ders_SelectedIndexChanged.
             BindDersler_FromDAL();
+            hdnSelectedDersId.Value = "";
             bDropDownList_Ogrenciler.Items.Clear(); bDropDownList_Ogrenciler.Items.Add(new System.Web.UI.WebControls.ListItem("Seçiniz", ""));
             UpdateVisibility();
             ClearTreeAndGrid(true);
