@@ -32,7 +32,8 @@ namespace CyteTra.GNL.Web.Component.Izleme.Selectors
     {
         /// <summary>
         /// Zero-based depth of the class leaves. The default of 2 fits school &gt; grade &gt;
-        /// class, and Load sets 3 or 4 when one or both groupings add a level above the school.
+        /// class, and Load sets 3 or 4 when one or both groupings add a level above the school;
+        /// each tree builder sets the depth of its own leaves.
         /// </summary>
         private int MaxLevel { 
             get
@@ -232,6 +233,7 @@ namespace CyteTra.GNL.Web.Component.Izleme.Selectors
                     if (lastOkulKurumTuru != okulKurumu)
                     {
                         lastOkulKurumTuru = okulKurumu;
+                        lastIlce = "";
                         rootNodeOkulKurumTuru = new RadTreeNode();
                         rootNodeOkulKurumTuru.Text = okulKurumu;
                         rootNodeOkulKurumTuru.Value = dr["AlriniaKurumTurID"].ToString();
@@ -257,6 +259,7 @@ namespace CyteTra.GNL.Web.Component.Izleme.Selectors
                 {
                     OkulLvlCounter++;
                     lastOkulID = dr["OkulID"].ToString();
+                    lastSeviyeID = 0;
                     // The school node's value is OkulID. Its text is set below, according to where
                     // the node is attached.
                     okulNode = new RadTreeNode("", dr["OkulID"].ToString());
@@ -316,6 +319,7 @@ namespace CyteTra.GNL.Web.Component.Izleme.Selectors
 
             DataSet dsOkullar = SinavOkullariBLL.FindByOlcmeDegerlendirmeBirimiForSinifSelector(egitimYili);
             TV.Nodes.Clear();
+            MaxLevel = 1;
 
             foreach (DataRow drOkul in dsOkullar.Tables[0].Rows)
             {
@@ -346,6 +350,7 @@ namespace CyteTra.GNL.Web.Component.Izleme.Selectors
 
             DataSet dsSiniflar = new CyteTra.GNL.Data.SinifDAL().FindByOkulIDEgitimYilID(okulID, egitimYili);
             TV.Nodes.Clear();
+            MaxLevel = 2;
 
             int lastSeviyeID = 0;
             RadTreeNode rootNode = new RadTreeNode(base.CurrentUser.OkulAdi, base.CurrentUser.OkulID);
