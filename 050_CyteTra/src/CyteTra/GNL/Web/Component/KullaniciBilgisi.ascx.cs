@@ -460,12 +460,12 @@ namespace CyteTra.GNL.Web.Component
             {
                 OkulID = kullanici.OkulID;
             }
-            KullaniciAktifBCheckBox.Checked = kullanici.Aktif;
+            KullaniciAktifBCheckBox.Checked = kullanici != null && kullanici.Aktif;
             if (cmRoller.Items.Count > 0)
             {
                 for (int i = 0; i < cmRoller.Items.Count; i++)
                 {
-                    if (kullanici.IsInRole((Entities.Rol)Convert.ToInt32(cmRoller.Items[i].Value)))
+                    if (kullanici != null && kullanici.IsInRole((Entities.Rol)Convert.ToInt32(cmRoller.Items[i].Value)))
                     {
                         cmRoller.Items[i].Checked = true;
                     }
