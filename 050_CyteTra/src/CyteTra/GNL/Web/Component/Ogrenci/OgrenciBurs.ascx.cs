@@ -5,7 +5,7 @@
  * are filled with discount entries and the student's stored selections are restored, then saved
  * with a result note. Page_Load prepares the form and bButton_Kaydet_Click writes it back. The two
  * steps share the application ID and the new-record flag through ViewState, so the save depends on
- * the load having run on that request.
+ * the load having run when the control was first shown.
  */
 using System;
 using System.Data;
@@ -163,10 +163,12 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
         {
 
 
-            // All loading below runs only on postbacks; the first request leaves the controls as
-            // the markup declares them.
-            if (IsPostBack)
+            // All loading below runs once per showing of the control: on the first request, or on
+            // the postback whose tab click added it (the student page loads its tabs on postbacks);
+            // the control's own postbacks keep the controls as the user left them.
+            if (!IsPostBack || ViewState["Yuklendi"] == null)
             {
+                ViewState["Yuklendi"] = true;
                 // The school year is cast to int and compared with 2019 to pick the form. For
                 // example, 2018 shows the amount form and 2019 shows the discount dropdowns.
                 if ((int)CurrentUser.EgitimYili < 2019)
@@ -239,6 +241,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
                     if (YeniKayit == "1")
                     {
                         bDal.BursBasvurusu_Save_BursBasvuruIDDersYiliIDOgrenciID(BursBasvuruID, CurrentUser.DersYiliID, EntityID);
+                        YeniKayit = "0";
                     }
 
                     // Marks the application as applied (true), with the current time, the three
