@@ -275,9 +275,9 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
             // Convert.ToDateTime turns an unset picker (null) into DateTime.MinValue.
             DateTime DateBas = Convert.ToDateTime(rdBasOgrenci.SelectedDate);
 
-            // Moves the end to 23:59 of the chosen day, so records during that day fall within the
+            // Moves the end to 23:59:59 of the chosen day, so records during that day fall within the
             // range.
-            DateTime DateBit = Convert.ToDateTime(rdBitOgrenci.SelectedDate).AddHours(23).AddMinutes(59);
+            DateTime DateBit = Convert.ToDateTime(rdBitOgrenci.SelectedDate).AddDays(1).AddSeconds(-1);
             string DersHavuzuID = cmbDerslerOgrenci.SelectedValue != "" ? cmbDerslerOgrenci.SelectedValue : "";
             string DerslikID = cmbDerslikOgrenci.SelectedValue != "" ? cmbDerslikOgrenci.SelectedValue : "";
 
@@ -334,7 +334,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
             {
                 string xmlOgrenciIDs = XMLList.getIDListAsXML(listOgrenciSeviyeIDs);
                 DateTime DateBas = Convert.ToDateTime(rdBasOgrenci.SelectedDate);
-                DateTime DateBit = Convert.ToDateTime(rdBitOgrenci.SelectedDate).AddHours(23).AddMinutes(59);
+                DateTime DateBit = Convert.ToDateTime(rdBitOgrenci.SelectedDate).AddDays(1).AddSeconds(-1);
                 string DersHavuzuID = cmbDerslerOgrenci.SelectedValue != "" ? cmbDerslerOgrenci.SelectedValue : "";
                 string DerslikID = cmbDerslikOgrenci.SelectedValue != "" ? cmbDerslikOgrenci.SelectedValue : "";
 
