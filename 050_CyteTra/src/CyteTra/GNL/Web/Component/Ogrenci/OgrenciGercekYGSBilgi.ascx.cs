@@ -456,10 +456,10 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
                     }
 
                     fillYGSBilgileri(OgrenciSeviyeID);
+                    this.successLabel.Visible = true;
+                    this.errorLabel.Visible = false;
+                    this.successLabel.Text = "Kayıt başarıyla gerçekleşmiştir.";
                 }
-                this.successLabel.Visible = true;
-                this.errorLabel.Visible = false;
-                this.successLabel.Text = "Kayıt başarıyla gerçekleşmiştir.";
 
             }
             catch (Exception ex)
@@ -490,7 +490,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
             }
             else
             {
-                ucOgrenciSelector_rowSelected(this.ID);
+                ucOgrenciSelector_rowSelected(this.EntityID);
             }
 
 
