@@ -76,19 +76,21 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 			ogrenci = (OgrenciDetay)ogrenciDAL.convertToEntity(ogrenciDAL.getByID(this.EntityID));
 			// Example: a ServisID with a value and an empty ServisAksamID show the morning details
 			// and the evening empty placeholder.
-			bool Sabah=ogrenci!=null && ogrenci.ServisID!=string.Empty;
-			bool Aksam=ogrenci!=null && ogrenci.ServisAksamID!=string.Empty;
+			DataTable sabahServisler=ogrenci!=null && ogrenci.ServisID!=string.Empty ? new CyteTra.GNL.Data.ServislerTableAdapters.ServislerTableAdapter().Get(Converter.GuidIDConverter(ogrenci.ServisID)) : null;
+			DataTable aksamServisler=ogrenci!=null && ogrenci.ServisAksamID!=string.Empty ? new CyteTra.GNL.Data.ServislerTableAdapters.ServislerTableAdapter().Get(Converter.GuidIDConverter(ogrenci.ServisAksamID)) : null;
+			bool Sabah=sabahServisler!=null && sabahServisler.Rows.Count>0;
+			bool Aksam=aksamServisler!=null && aksamServisler.Rows.Count>0;
 			phSabahBilgi.Visible=Sabah;
 			phSabahBos.Visible=!Sabah;
 			phAksamBilgi.Visible=Aksam;
 			phAksamBos.Visible=!Aksam;
 			if(ogrenci!=null)
 			{
-				if (ogrenci.ServisID != string.Empty)
+				if (Sabah)
 				{
 					// The bus is fetched by its Guid, and the first returned row is read as a
 					// ServislerRow.
-					Data.Servisler.ServislerRow servis=(Data.Servisler.ServislerRow) new CyteTra.GNL.Data.ServislerTableAdapters.ServislerTableAdapter().Get(Converter.GuidIDConverter(ogrenci.ServisID)).Rows[0];
+					Data.Servisler.ServislerRow servis=(Data.Servisler.ServislerRow) sabahServisler.Rows[0];
 					servisNoLbl.Text=servis.ServisNumarasi;
 					plakaLbl.Text=servis.Plaka;
 					aciklamaLbl.Text= servis.Aciklama;
@@ -99,8 +101,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 						// The name starts the label only when it is present; each mobile number is
 						// then appended on a new line as AlanKodu-TelefonNo, and phone entries of
 						// other types are skipped.
-						if(!servis.IsSoforAdiSoyadiNull())
-							servisSoforuCepTelLbl.Text=servis.SoforAdiSoyadi;
+						servisSoforuCepTelLbl.Text=servis.IsSoforAdiSoyadiNull() ? string.Empty : servis.SoforAdiSoyadi;
 						foreach(DataRow row in new CyteTra.GNL.Data.KisiTelefonDAL().find( servis.SoforID.ToString()).Tables[0].Rows)
 						{
 							KisiTelefon telefon = (KisiTelefon)new CyteTra.GNL.Data.KisiTelefonDAL().convertToEntity(row);
@@ -116,8 +117,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 					{
 						soforYrdFoto.EntityID = servis.SoforYardimcisiID.ToString();
 						soforYrdFoto.ShowPhoto();
-						if(!servis.IsSoforYardimcisiAdiSoyadiNull())
-							servisSoforuYrdCepTelLbl.Text=servis.SoforYardimcisiAdiSoyadi;
+						servisSoforuYrdCepTelLbl.Text=servis.IsSoforYardimcisiAdiSoyadiNull() ? string.Empty : servis.SoforYardimcisiAdiSoyadi;
 						foreach(DataRow row in new CyteTra.GNL.Data.KisiTelefonDAL().find( servis.SoforYardimcisiID.ToString()).Tables[0].Rows)
 						{
 							KisiTelefon telefon = (KisiTelefon)new CyteTra.GNL.Data.KisiTelefonDAL().convertToEntity(row);
@@ -134,11 +134,11 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 					// morning detail labels unset.
 					uyariLbl.Text=ResourceManager.getResourceValue("OGRServisTakibi_ServisBulunamadi");
 				}
-				if (ogrenci.ServisAksamID != string.Empty)
+				if (Aksam)
 				{
 					// The evening block repeats the morning steps with the SN, Plaka, Aciklama,
 					// Foto1, Foto2, BLabel14 and BLabel15 controls.
-					Data.Servisler.ServislerRow servis=(Data.Servisler.ServislerRow) new CyteTra.GNL.Data.ServislerTableAdapters.ServislerTableAdapter().Get(Converter.GuidIDConverter(ogrenci.ServisAksamID)).Rows[0];
+					Data.Servisler.ServislerRow servis=(Data.Servisler.ServislerRow) aksamServisler.Rows[0];
 					SN.Text=servis.ServisNumarasi;
 					Plaka.Text=servis.Plaka;
 					Aciklama.Text= servis.Aciklama;
@@ -146,8 +146,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 					{
 						Foto1.EntityID = servis.SoforID.ToString();
 						Foto1.ShowPhoto();
-						if(!servis.IsSoforAdiSoyadiNull())
-							BLabel14.Text=servis.SoforAdiSoyadi;
+						BLabel14.Text=servis.IsSoforAdiSoyadiNull() ? string.Empty : servis.SoforAdiSoyadi;
 						foreach(DataRow row in new CyteTra.GNL.Data.KisiTelefonDAL().find( servis.SoforID.ToString()).Tables[0].Rows)
 						{
 							KisiTelefon telefon = (KisiTelefon)new CyteTra.GNL.Data.KisiTelefonDAL().convertToEntity(row);
@@ -161,8 +160,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 					{
 						Foto2.EntityID = servis.SoforYardimcisiID.ToString();
 						Foto2.ShowPhoto();
-						if(!servis.IsSoforYardimcisiAdiSoyadiNull())
-							BLabel15.Text=servis.SoforYardimcisiAdiSoyadi;
+						BLabel15.Text=servis.IsSoforYardimcisiAdiSoyadiNull() ? string.Empty : servis.SoforYardimcisiAdiSoyadi;
 						foreach(DataRow row in new CyteTra.GNL.Data.KisiTelefonDAL().find( servis.SoforYardimcisiID.ToString()).Tables[0].Rows)
 						{
 							KisiTelefon telefon = (KisiTelefon)new CyteTra.GNL.Data.KisiTelefonDAL().convertToEntity(row);
