@@ -1,7 +1,7 @@
 /*
  * Builds a student-record header with three parts: a row of letter buttons that open a student
  * search window, a tab strip of record sections, and an action menu of links to other pages.
- * Page_Load creates the buttons and tabs once per fresh request, choosing tabs from the selected
+ * Page_Load creates the buttons on every request and the tabs once per fresh request, choosing tabs from the selected
  * program, the user role and the institution type, and restores the last tab from session. Render
  * rebuilds the menu on every request and applies IsTabsActive. When DsGorunum is set, Render hides
  * both Telerik controls and writes an equivalent HTML block instead. Tab choices from either the
@@ -64,11 +64,11 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 				Page.ClientScript.GetPostBackEventReference(this, string.Empty);
 			}
 
-			// Buttons and tabs are built only on the first request. Postbacks do not add them
-			// again here.
+			// Letter buttons are built on every request. Tabs are built only on the first
+			// request; postbacks do not add them again here.
+			fillTabStript();
 			if (!IsPostBack)
 			{
-				fillTabStript();
 				CyteTra.GNL.Security.User.SystemUser CurrentUser = ((MainPage)Page).CurrentUser;
 
 				bool isKRS = false;
@@ -87,7 +87,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 
 
 				// Role "0" gets a fixed set of three tabs whatever the program.
-				if (Session["UserRol"] == "0")
+				if ("0".Equals(Session["UserRol"]))
 				{
 					addTab("Ogrenci/OgrenciIletisimAdres", "OgrenciAdres_mn");
 					addTab("Ogrenci/OgrenciYakiniListe", "OgrenciYakin_mn");
@@ -151,14 +151,13 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 				}
 
 			// A tab remembered in session is used only if it exists in this user's tab list. The
-			// host is told through OgrenciTabClicked, and the return skips the Dershane tabs
-			// below.
+			// host is told through OgrenciTabClicked, and the Dershane tabs below are still
+			// added.
 			if(Session["SelectedTabName"] != null && RTS.FindTabByValue(Session["SelectedTabName"].ToString()) != null)
 			{
 				SelectedTabName = Session["SelectedTabName"].ToString();
 				SelectedTabText = Session["SelectedTabText"].ToString();
 				OgrenciTabClicked(SelectedTabName);
-				return;
 			}
 			else
 			{
