@@ -50,9 +50,8 @@ namespace CyteTra.GNL.Web.Component.Ogretmen
         protected void Page_Init(object sender, EventArgs e)
         {
             #region GRID KOLON İSİMLERİNİN DİLE GÖRE ÇEVRİLMESİ [Aralık - 2012]
-            // Outside the "tr" UI culture the headers shift by one day: Weekday1 gets the
-            // __GENEL_Gun_Pazar label, and each later column takes the label that the "tr" order
-            // gives the column before it, so Weekday7 ends with GenelGunCumartesi. The data fields
+            // Every UI culture uses the same Monday-first header order as "tr", so Weekday1 gets
+            // __GENEL_Gun_Pazartesi and Weekday7 gets __GENEL_Gun_Pazar. The data fields
             // Gun1 to Gun7 stay bound to Weekday1 to Weekday7 either way.
             if (Thread.CurrentThread.CurrentUICulture.Name == "tr")
             {
@@ -66,13 +65,13 @@ namespace CyteTra.GNL.Web.Component.Ogretmen
             }
             else
             {
-                planGrid.MasterTableView.GetColumn("Weekday1").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Pazar");
-                planGrid.MasterTableView.GetColumn("Weekday2").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Pazartesi");
-                planGrid.MasterTableView.GetColumn("Weekday3").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Sali");
-                planGrid.MasterTableView.GetColumn("Weekday4").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Carsamba");
-                planGrid.MasterTableView.GetColumn("Weekday5").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Persembe");
-                planGrid.MasterTableView.GetColumn("Weekday6").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Cuma");
-                planGrid.MasterTableView.GetColumn("Weekday7").HeaderText = ResourceManager.getResourceValue("GenelGunCumartesi");
+                planGrid.MasterTableView.GetColumn("Weekday1").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Pazartesi");
+                planGrid.MasterTableView.GetColumn("Weekday2").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Sali");
+                planGrid.MasterTableView.GetColumn("Weekday3").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Carsamba");
+                planGrid.MasterTableView.GetColumn("Weekday4").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Persembe");
+                planGrid.MasterTableView.GetColumn("Weekday5").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Cuma");
+                planGrid.MasterTableView.GetColumn("Weekday6").HeaderText = ResourceManager.getResourceValue("GenelGunCumartesi");
+                planGrid.MasterTableView.GetColumn("Weekday7").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Pazar");
             }
             planGrid.ApplyColumns();
             #endregion
@@ -159,7 +158,7 @@ namespace CyteTra.GNL.Web.Component.Ogretmen
                     {
                         if (!string.IsNullOrEmpty(s))
                         {
-                            item["Weekday" + i].Text += "<strong>" + s + "</strong><br/>";
+                            item["Weekday" + i].Text += "<strong>" + Server.HtmlEncode(s) + "</strong><br/>";
                             // Rebuilt after each entry, so the last pass leaves all entries as
                             // plain text, one per line, e.g. "Mat 9A\nFiz 10B\n" for "Mat 9A,Fiz
                             // 10B".
@@ -260,13 +259,13 @@ namespace CyteTra.GNL.Web.Component.Ogretmen
                 string wd7 = "";
                 // Strips the markup that planGrid_ItemDataBound added. Removing the <br/>
                 // separators joins several lessons into one string, e.g. "Mat 9AFiz 10B".
-                wd1 = data["Weekday1"].Text.Replace("<strong>", "").Replace("</strong>", "").Replace("<br/>", "");
-                wd2 = data["Weekday2"].Text.Replace("<strong>", "").Replace("</strong>", "").Replace("<br/>", "");
-                wd3 = data["Weekday3"].Text.Replace("<strong>", "").Replace("</strong>", "").Replace("<br/>", "");
-                wd4 = data["Weekday4"].Text.Replace("<strong>", "").Replace("</strong>", "").Replace("<br/>", "");
-                wd5 = data["Weekday5"].Text.Replace("<strong>", "").Replace("</strong>", "").Replace("<br/>", "");
-                wd6 = data["Weekday6"].Text.Replace("<strong>", "").Replace("</strong>", "").Replace("<br/>", "");
-                wd7 = data["Weekday7"].Text.Replace("<strong>", "").Replace("</strong>", "").Replace("<br/>", "");
+                wd1 = Server.HtmlDecode(data["Weekday1"].Text.Replace("<strong>", "").Replace("</strong>", "").Replace("<br/>", ""));
+                wd2 = Server.HtmlDecode(data["Weekday2"].Text.Replace("<strong>", "").Replace("</strong>", "").Replace("<br/>", ""));
+                wd3 = Server.HtmlDecode(data["Weekday3"].Text.Replace("<strong>", "").Replace("</strong>", "").Replace("<br/>", ""));
+                wd4 = Server.HtmlDecode(data["Weekday4"].Text.Replace("<strong>", "").Replace("</strong>", "").Replace("<br/>", ""));
+                wd5 = Server.HtmlDecode(data["Weekday5"].Text.Replace("<strong>", "").Replace("</strong>", "").Replace("<br/>", ""));
+                wd6 = Server.HtmlDecode(data["Weekday6"].Text.Replace("<strong>", "").Replace("</strong>", "").Replace("<br/>", ""));
+                wd7 = Server.HtmlDecode(data["Weekday7"].Text.Replace("<strong>", "").Replace("</strong>", "").Replace("<br/>", ""));
 
                 // Any text other than "Açık" or "Kapalı" means a lesson fills the slot. The combo
                 // then gets that text as an extra item with value "3", is selected on it and is
