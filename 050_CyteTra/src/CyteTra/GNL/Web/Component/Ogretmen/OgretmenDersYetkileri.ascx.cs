@@ -313,15 +313,16 @@ namespace CyteTra.GNL.Web.Component.Ogretmen
         }
 
         /// <summary>
-        /// Reloads permissions only when a different row index is chosen; clicking the already
-        /// selected row leaves the permission grid as it is.
+        /// Reloads permissions only when a different row index or teacher is chosen; clicking the
+        /// already loaded teacher's row leaves the permission grid as it is.
         /// </summary>
         private void GrdOgretmenlerSelectedIndexChanged(object sender, EventArgs e)
         {
             if (GrdOgretmenler == null) return;
             if (GrdOgretmenler.SelectedIndexes.Count <= 0) return;
 
-            if (SelectedIndex == Convert.ToInt32(GrdOgretmenler.SelectedIndexes[0])) return;
+            if (SelectedIndex == Convert.ToInt32(GrdOgretmenler.SelectedIndexes[0])
+                && OkulOgretmenId == ((GridDataItem)GrdOgretmenler.SelectedItems[0])["OkulOgretmenID"].Text) return;
             SelectedIndex = Convert.ToInt32(GrdOgretmenler.SelectedIndexes[0]);
 
             OgretmenDersYetkileriLoad();
