@@ -29,8 +29,8 @@ namespace CyteTra.GNL.Web.Component.Ogretmen
         bool isTabsActive;
 
         /// <summary>
-        /// Query-string fragment appended after an ampersand to every tab URL at render time; when
-        /// empty, URLs are left as built.
+        /// Query-string fragment appended to every tab URL at render time, after an ampersand or,
+        /// when the URL has no query part yet, a question mark; when empty, URLs are left as built.
         /// </summary>
         string pageParameters = string.Empty;
 
@@ -90,7 +90,7 @@ namespace CyteTra.GNL.Web.Component.Ogretmen
                 if (PageParameters != string.Empty)
                 {
                     Tab tab = RTS.Tabs[i];
-                    tab.NavigateUrl += "&" + PageParameters;
+                    tab.NavigateUrl += (tab.NavigateUrl.Contains("?") ? "&" : "?") + PageParameters;
 
                 }
             }
