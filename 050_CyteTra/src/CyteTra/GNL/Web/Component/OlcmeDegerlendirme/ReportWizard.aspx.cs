@@ -134,6 +134,8 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                     rptParameters[3] = new ReportParameter("Order", this.bDropDownList_Siralama_Okullar_PuanDerslerBazinda.SelectedValue);
                     rptParameters[4] = new ReportParameter("ConnectionString", DALGlobalVariables.connectionstring);
                     break;
+                default:
+                    return;
             }
 
             reportParameters.RptParameters = rptParameters;
