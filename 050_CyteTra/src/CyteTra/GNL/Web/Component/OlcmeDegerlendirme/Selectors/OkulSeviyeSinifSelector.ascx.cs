@@ -29,7 +29,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme.Selectors
 
         /// <summary>
         /// Does nothing when selectedSeviye is null or empty. When the class table has no rows, the
-        /// tree is neither cleared nor rebuilt, so the previous tree stays on screen. Otherwise
+        /// tree is cleared and not rebuilt, so the tree is left empty. Otherwise
         /// every school row gets a root node, and that school's classes become its children.
         /// </summary>
         public void FillOkulSiniflar(string selectedOkul, string selectedSeviye)
@@ -37,9 +37,9 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme.Selectors
             if (!String.IsNullOrEmpty(selectedSeviye))
             {
                 DataSet dataset = new SinifDAL().Find_ByOkulIDXMLEgitimYilID(selectedOkul, selectedSeviye, CurrentUser.EgitimYili);
+                TKSiniflar.Nodes.Clear();
                 if (dataset.Tables[0].Rows.Count > 0)
                 {
-                    TKSiniflar.Nodes.Clear();
                     if (dataset.Tables[1].Rows.Count > 0)
                     {
                         foreach (DataRow r0 in dataset.Tables[1].Rows)
@@ -49,7 +49,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme.Selectors
                             // Each class is matched to its school by comparing OkulID as a Guid.
                             // The school's ID text is parsed into a Guid again for every class
                             // row.
-                            foreach (DataRow r in dataset.Tables[0].AsEnumerable().Where(r => r.Field<Guid>("OkulID") == new Guid(r0["OkulID"].ToString())).CopyToDataTable().Rows)
+                            foreach (DataRow r in dataset.Tables[0].AsEnumerable().Where(r => r.Field<Guid>("OkulID") == new Guid(r0["OkulID"].ToString())))
                             {
                                 Telerik.WebControls.RadTreeNode node = new Telerik.WebControls.RadTreeNode();
                                 node.Text = r["SinifKodu"].ToString();
