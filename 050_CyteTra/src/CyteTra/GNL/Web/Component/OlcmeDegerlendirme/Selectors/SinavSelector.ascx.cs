@@ -236,6 +236,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme.Selectors
                     last_egitimYili = egitimYili;
                     parent = new RadTreeNode(egitimYili.ToString(), egitimYili.ToString());
                     TV.Nodes.Add(parent);
+                    last_sinavTurID = 0;
                     // Only the current academic year is expanded and pre-checked; other years
                     // start collapsed and unchecked.
                     parent.Expanded = (egitimYili == (int)CurrentUser.EgitimYili);
@@ -248,8 +249,8 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme.Selectors
                 {
                     MaxLevel = 2;
                     int sinavTurID = (int)r[SNV.Business.SinavlarBLL.DAL.FIELD_SINAVTURID];
-                    // A new type group starts whenever the type ID differs from the previous
-                    // row's.
+                    // A new type group starts with each new year and whenever the type ID differs
+                    // from the previous row's.
                     if (last_sinavTurID != sinavTurID)
                     {
                         last_sinavTurID = sinavTurID;
