@@ -352,6 +352,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme.Selectors
                     if (alriniaOkulKurumTuru != alriniaOkulKurumTurutemp)
                     {
                         alriniaOkulKurumTuru = alriniaOkulKurumTurutemp;
+                        ilceAdi = "";
 
                         rootNode = new RadTreeNode();
                         rootNode.Text = alriniaOkulKurumTurutemp;
@@ -464,9 +465,9 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme.Selectors
                     root.Nodes.Add(Rnode);
 
                     if (IsOnlyOkul)
-                        root.Visible = false;
+                        Rnode.Visible = false;
                     else
-                        root.Visible = true;
+                        Rnode.Visible = true;
                 }
             }
             TV.ExpandAllNodes();
