@@ -65,9 +65,8 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
         }
 
         /// <summary>
-        /// This method only ever makes the wrong-question-count warning visible, when the data
-        /// layer reports that the active exam's counts do not check out. It never hides the
-        /// warning, so its hidden state comes from the control's own default.
+        /// This method makes the wrong-question-count warning visible when the data layer
+        /// reports that the active exam's counts do not check out, and hides it when they do.
         /// </summary>
         private void checkSinavSoruSayilari()
         {
@@ -75,6 +74,10 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             if (!sinavDersleridal.checkSinavSoruSayilari(CurrentUser.AktifSinavID))
             {
                 this.SinavKSPuan_SoruSayisiYanlis.Visible = true;
+            }
+            else
+            {
+                this.SinavKSPuan_SoruSayisiYanlis.Visible = false;
             }
         }
         #region Control Events
