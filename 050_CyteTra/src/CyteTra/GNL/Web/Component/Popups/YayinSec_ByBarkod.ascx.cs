@@ -35,7 +35,7 @@ namespace CyteTra.GNL.Web.Component.Popups
         private MainPage BasePage
         {
             // Gives null when the host is not a MainPage; the query below then throws, and the
-            // empty catch leaves the grid with no data source.
+            // catch shows the error text in the grid's empty-data message.
             get { return this.Page as MainPage; }
         }
 
@@ -63,8 +63,11 @@ namespace CyteTra.GNL.Web.Component.Popups
                     grdYayinlar.DataSource = dt;
                 }
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                grdYayinlar.MasterTableView.NoMasterRecordsText = HttpUtility.HtmlEncode(ex.Message);
+                grdYayinlar.DataSource = new object[0];
+            }
         }
 
         protected void grdYayinlar_ItemCommand(object sender, GridCommandEventArgs e)
