@@ -42,10 +42,9 @@ namespace CyteTra.GNL.Web.Component.Rehberlik
         /// </summary>
         public int _ogretimSuresi = 4;
         /// <summary>
-        /// Starts as DateTime.MinValue rather than null, so without birth data load() still formats
-        /// a date; only an explicit null leaves the date part empty.
+        /// Starts as null, so without birth data load() leaves the date part empty.
         /// </summary>
-        private DateTime? _dogumTarihi = DateTime.MinValue;
+        private DateTime? _dogumTarihi = null;
         private String _dogumYeri = "";
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -246,8 +245,9 @@ namespace CyteTra.GNL.Web.Component.Rehberlik
 
             CyteTra.GNL.Data.OgrenciOkulBilgileriDAL okulBilgileriDAL = new OgrenciOkulBilgileriDAL();
             // Uses the first row of the student's school info for the current user's school;
-            // Rows[0] throws when the query returns no row.
-            CyteTra.GNL.Entities.OgrenciOkulBilgileri ogrenciOkulBilgileri = (CyteTra.GNL.Entities.OgrenciOkulBilgileri)okulBilgileriDAL.convertToEntity(okulBilgileriDAL.getOgrenci(ogrenciSeviye.OgrenciID, this.CurrentUser.OkulID).Tables[0].Rows[0]);
+            // when the query returns no row, the school info stays null.
+            System.Data.DataTable okulBilgileriTable = okulBilgileriDAL.getOgrenci(ogrenciSeviye.OgrenciID, this.CurrentUser.OkulID).Tables[0];
+            CyteTra.GNL.Entities.OgrenciOkulBilgileri ogrenciOkulBilgileri = okulBilgileriTable.Rows.Count > 0 ? (CyteTra.GNL.Entities.OgrenciOkulBilgileri)okulBilgileriDAL.convertToEntity(okulBilgileriTable.Rows[0]) : null;
             CyteTra.GNL.Data.SinifDAL sinifDAL = new SinifDAL();
             CyteTra.GNL.Entities.Sinif sinif = (CyteTra.GNL.Entities.Sinif)sinifDAL.convertToEntity(sinifDAL.getByID(ogrenciSeviye.SinifID));
 
@@ -269,7 +269,8 @@ namespace CyteTra.GNL.Web.Component.Rehberlik
             // Goes into ViewState through the property, so unlike the fields around it, it
             // survives postbacks.
             this.DersYiliID = sinif.DersYiliID;
-            this.OgretimSuresi = ogrenciOkulBilgileri.OgretimSuresi;
+            if (ogrenciOkulBilgileri != null)
+                this.OgretimSuresi = ogrenciOkulBilgileri.OgretimSuresi;
             this.SinifKodu = sinif.SinifKodu;
             // When there is no birth record, DogumTarihi and DogumYeri keep their earlier values.
             if (nufus != null)
@@ -311,11 +312,12 @@ namespace CyteTra.GNL.Web.Component.Rehberlik
 
         protected void btnOzet_Click1(object sender, EventArgs e)
         {
-            // fillChart has already hidden both panels; they are set hidden again here explicitly.
+            // fillChart has already hidden both panels; setting Visible afterwards is what shows
+            // the summary panel.
             fillChart();
 
             pnlAile.Visible = false;
-            pnlOzet.Visible = false;
+            pnlOzet.Visible = true;
         }
 
         protected void btnAile_Click1(object sender, EventArgs e)
