@@ -52,7 +52,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
         protected void Page_Load(object sender, EventArgs e)
         {
             if (Page.IsPostBack)
+            {
+                setSinavBilgisi();
                 return;
+            }
 
             this.actionBar.ButtonList.Add(ActionBarButtonType.Print);
             this.actionBar.ButtonList.Add(ActionBarButtonType.PREVIEW); // was ActionBarButtonType.View
