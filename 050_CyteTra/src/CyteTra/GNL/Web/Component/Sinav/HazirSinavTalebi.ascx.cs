@@ -997,11 +997,12 @@ namespace CyteTra.GNL.Web.Component.Sinav
             ddlSeviye.SelectedValue = "";
             ddlYayinevi.SelectedValue = "";
             chkYeniYayinevi.Checked = false;
+            ddlYayinevi.Enabled = true;
             trYeniYayineviAdi.Visible = false;
             txtYeniYayineviAdi.Text = "";
             txtKacinciSayi.Text = "";
             txtSoruSayisi.Text = "";
-            ddlKitapcikSayisi.SelectedValue = "";
+            ddlKitapcikSayisi.ClearSelection();
             chkKazanimlariVarMi.Checked = false;
             DosyalariTemizle();
             lblCevapAnahtariDurum.Visible = false;
