@@ -311,7 +311,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
         /// <summary>
         /// Cells are joined with semicolons and rows with AppendLine, with no line break after the
-        /// last row. Null cells become empty, and values are written unquoted.
+        /// last row. Null cells become empty, and values containing a semicolon or line break are
+        /// quoted with inner quotes doubled; other values are written as they are, which is how
+        /// CSVImportHelper reads them back.
         /// </summary>
         private static string RowsToCsv(List<List<string>> rows)
         {
@@ -323,7 +325,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 for (int c = 0; c < row.Count; c++)
                 {
                     if (c > 0) sb.Append(";");
-                    sb.Append(row[c] ?? string.Empty);
+                    string cell = row[c] ?? string.Empty;
+                    if (cell.IndexOfAny(new[] { ';', '\r', '\n' }) >= 0)
+                        cell = "\"" + cell.Replace("\"", "\"\"") + "\"";
+                    sb.Append(cell);
                 }
             }
             return sb.ToString();
