@@ -123,6 +123,12 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                 _talep = new HazirSinavTalepleriBLL();
                 _talep.Get(_talepID);
+
+                if (string.IsNullOrEmpty(Convert.ToString(_talep.TalepID)))
+                {
+                    HataGoster("Talep bulunamadı.");
+                    return;
+                }
             }
 
             // Editor content and panels are filled only on first load; on postback the posted
