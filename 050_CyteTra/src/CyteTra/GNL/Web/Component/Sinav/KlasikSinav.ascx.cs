@@ -769,7 +769,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 return;
             }
 
-            if (cmbSiniflar.CheckedItems.Count != 0 && string.IsNullOrEmpty(ddlTekDersIcinDersHavuzu.SelectedValue))
+            if (cmbSiniflar.CheckedItems.Count != 0 && (string.IsNullOrEmpty(ddlTekDersIcinDersHavuzu.SelectedValue) || ddlTekDersIcinDersHavuzu.SelectedValue == "-1"))
             {
                 SinavClientDialog.RegisterFromShowMessage(this, "Lütfen sınavın dersini seçiniz. Listede ders yoksa Tüm Dersler seçeneğini işaretleyiniz.");
                 return;
@@ -920,7 +920,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         new OgrenciDersGrupTanimiDAL().SaveSinavDersGruplariXML(AktifSinav.SinavID, dersGruplariXml);
                     }
                 }
-                catch {//hatayı sorun etmedik
+                catch (Exception ex)
+                {//hata kullanıcıya bildirilir
+                    SinavClientDialog.RegisterFromShowMessage(this, ResourceManager.getResourceValue("KlasikSinav_SinavKaydedilemedi") + " " + new ExceptionManager(ex).Message);
+                    return;
                 }
             }
             else
@@ -979,6 +982,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 }
             }
 
+            _sinavSiniflar = YaziliSinavSinifOnaylariBLL.Find(AktifSinav.SinavID) ?? new List<YaziliSinavSinifOnaylari>();
             foreach (string sinavSinifId in _sinifIdListe)
             {
                 try
@@ -1018,8 +1022,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             Onay = false
                         };
                         YaziliSinavSinifOnaylariBLL.Save(ysso);
+                        _sinavSiniflar.Add(ysso);
                     }
-                    _sinavSiniflar.Add(ysso);
                 }
                 catch (Exception ex)
                 {
