@@ -486,9 +486,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
             grdOkullar.MasterTableView.Width = Unit.Percentage(100);
             grdOkullar.AllowMultiRowSelection = true;
             grdOkullar.AllowSorting = false;
-            // With paging at 10 rows, MasterTableView.Items holds only the rows of the page on
-            // screen.
-            grdOkullar.AllowPaging = true;
+            // With paging off, MasterTableView.Items holds every school row, not only those of
+            // one page.
+            grdOkullar.AllowPaging = false;
             grdOkullar.MasterTableView.PageSize = 10;
             grdOkullar.ClientSettings.Selecting.AllowRowSelect = true;
 
