@@ -972,6 +972,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             SinavKitapciklari.Find(
                                 ogrSinavKitapcigi =>
                                 (int) ogrSinavKitapcigi.KitapcikTurID == ddlKitapcik.SelectedValueInt32);
+                        if (ogrenciKitapcigi == null)
+                            throw new Exception("Lütfen kitapçık seçiniz.");
                         sinavKitapcikSorulares =
                             SinavKitapciklari.Find(
                                 sinavKitapciklariBll =>
@@ -1160,10 +1162,12 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                 var database = new DAL().DALDatabase;
                 DbCommand command = database.GetSqlStringCommand(query);
-                database.AddInParameter(command, "@KitapcikTurID", DbType.Int32, Convert.ToInt32(AktifSinav.SinavKitapcikTurID));
+                database.AddInParameter(command, "@KitapcikTurID", DbType.Int32, ddlKitapcik.SelectedValueInt32 > 0 ? ddlKitapcik.SelectedValueInt32 : Convert.ToInt32(AktifSinav.SinavKitapcikTurID));
                 database.AddInParameter(command, "@SinavID", DbType.String, AktifSinavID);
 
-                sinavKitapcikId = database.ExecuteDataSet(command).Tables[0].Rows[0]["SinavKitapcikID"].ToString();
+                DataTable dtSinavKitapcik = database.ExecuteDataSet(command).Tables[0];
+                if (dtSinavKitapcik.Rows.Count > 0)
+                    sinavKitapcikId = dtSinavKitapcik.Rows[0]["SinavKitapcikID"].ToString();
 
                 OgrenciSonuclariBLL ogrenciSonuclari = new OgrenciSonuclariBLL
                                                        {
@@ -1408,10 +1412,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     sinavOgrenciSoruCevapBLL.Get(argOgrenciSoruCevap[0]);
                     if (sinavOgrenciSoruCevapBLL.OgrenciYaniti != null)
                     {
-                        yanitDiv.InnerHtml = SinavOgrenciSoruCevaplariBLL
+                        yanitDiv.InnerHtml = Server.HtmlEncode(SinavOgrenciSoruCevaplariBLL
                             .ByteArrayToString(sinavOgrenciSoruCevapBLL.OgrenciYaniti,
                                                SinavOgrenciSoruCevaplariBLL.EncodingType
-                                                        .ISO8859_9_TURKCE);
+                                                        .ISO8859_9_TURKCE));
                     }
                     else
                     {
