@@ -91,7 +91,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
         protected void bLinkButton_KarneTuru_Click(object sender, EventArgs e)
         {
             // When an exam ID is already held, it is replaced by the Session value so both agree
-            // before printing.
+            // before printing. If the Session value is gone, it is first restored from the held ID.
+            if (SinavID != "" && Session["SinavID"] == null)
+                Session["SinavID"] = SinavID;
             if (SinavID != "")
                 SinavID = Session["SinavID"].ToString();
 
@@ -132,9 +134,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
         public void printReportYAZILI(bool executeRam = false)
         {
             CyteTra.SNV.Business.SinavlarBLL sBLL = new CyteTra.SNV.Business.SinavlarBLL();
-            // This exam is loaded from the user's active exam ID rather than from SinavID, and
+            // This exam is loaded from SinavID, or from Session when SinavID is unset, and
             // only its level is read.
-            sBLL.Get(CurrentUser.AktifSinavID);
+            sBLL.Get(SinavID != "" ? SinavID : Session["SinavID"].ToString());
             ReportParameters rParams = new ReportParameters();
             rParams.ReportPath = "/CyteTra.OD.Reports/YAZILI_SinavSonucBelgesiRpt";
 
@@ -142,7 +144,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // filled, because an unfilled slot stays null.
             ReportParameter[] rParam = new ReportParameter[6];
             rParam[0] = new ReportParameter("SiniflarXML", "");
-            if (SinavID != null)
+            if (SinavID != "")
                 rParam[1] = new ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID, SinavID);
             else
                 rParam[1] = new ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID, Session["SinavID"].ToString());
@@ -150,7 +152,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             rParam[2] = new ReportParameter("SiralamaTipi", "0");
 
             // The student's exam-entry ID is sent under the parameter name OgrenciSeviyeID.
-            if (SinavOgrenciID != null)
+            if (SinavOgrenciID != "")
                 rParam[3] = new ReportParameter("OgrenciSeviyeID", SinavOgrenciID);
             else
                 rParam[3] = new ReportParameter("OgrenciSeviyeID", Session["OgrenciSeviyeID"].ToString());
@@ -183,14 +185,14 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             ReportParameter[] rParam = new ReportParameter[5];
             rParam[0] = new ReportParameter("SiniflarXML", "");
-            if (SinavID != null)
+            if (SinavID != "")
                 rParam[1] = new ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID, SinavID);
             else
                 rParam[1] = new ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID, Session["SinavID"].ToString());
 
             rParam[2] = new ReportParameter("SiralamaTipi", "0");
 
-            if (SinavOgrenciID != null)
+            if (SinavOgrenciID != "")
                 rParam[3] = new ReportParameter("OgrenciSeviyeID", SinavOgrenciID);
             else
                 rParam[3] = new ReportParameter("OgrenciSeviyeID", Session["OgrenciSeviyeID"].ToString());
@@ -215,7 +217,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             rParams.ReportPath = "/CyteTra.OD.Reports/SinavSonucBelgesiRpt_YGS";
 
             ReportParameter[] rParam = new ReportParameter[6];
-            if (SinavID != null)
+            if (SinavID != "")
                 rParam[0] = new ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID, SinavID);
             else
                 rParam[0] = new ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID, Session["SinavID"].ToString());
@@ -223,7 +225,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             rParam[1] = new ReportParameter("SiniflarXML", "");
             rParam[2] = new ReportParameter("SiralamaTipi", "0");
 
-            if (SinavOgrenciID != null)
+            if (SinavOgrenciID != "")
                 rParam[3] = new ReportParameter("OgrenciSeviyeID", SinavOgrenciID);
             else
                 rParam[3] = new ReportParameter("OgrenciSeviyeID", Session["OgrenciSeviyeID"].ToString());
@@ -250,14 +252,14 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             ReportParameter[] rParam = new ReportParameter[5];
             rParam[0] = new ReportParameter("SiniflarXML", "");
-            if (SinavID != null)
+            if (SinavID != "")
                 rParam[1] = new ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID, SinavID);
             else
                 rParam[1] = new ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID, Session["SinavID"].ToString());
 
             rParam[2] = new ReportParameter("SiralamaTipi", "0");
 
-            if (SinavOgrenciID != null)
+            if (SinavOgrenciID != "")
                 rParam[3] = new ReportParameter("OgrenciSeviyeID", SinavOgrenciID);
             else
                 rParam[3] = new ReportParameter("OgrenciSeviyeID", Session["OgrenciSeviyeID"].ToString());
