@@ -1120,6 +1120,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 trans.Rollback();
                 SinavClientDialog.RegisterFromShowMessage(this, new ExceptionManager(ex).Message);
+                return;
             }
 
             OnlineSinavDegerlendirmeJobHelper.ManageJob
@@ -1156,7 +1157,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 if (sinav.SinavTurID == SinavTurleri.PsikolojikDanismanlik || sinav.SinavTurID == SinavTurleri.CocukGelisim)
                 {
-                    Response.Redirect("KlasikSinav_mn.aspx?page=KlasikSinav?sid=" + sinavID);
+                    Response.Redirect("KlasikSinav_mn.aspx?page=KlasikSinav&sid=" + sinavID);
                 }
                 else if (sinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Online) // was SinavUygulamaSekilleri.OnlineSinav
                 {
@@ -1728,7 +1729,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 this.trYGS.Visible = false;
                 this.bTextBoxYGS.Value = null;
-                this.bDropDownListYGS.SelectedValue = this.bTextBoxYGS.Text;
+                this.bDropDownListYGS.SelectedValue = string.Empty;
             }
             else
             {
