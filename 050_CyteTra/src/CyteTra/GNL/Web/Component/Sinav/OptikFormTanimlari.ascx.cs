@@ -156,10 +156,20 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
         private void OptikFormDelete()
         {
-            // Removes the selected form and refreshes the list. The stored optikFormId is left
-            // unchanged.
-            OptikFormlarBLL.Delete(Convert.ToInt32(optikFormId));
-            grdOptikFormlar.Rebind();
+            // Removes the selected form and refreshes the list. The stored optikFormId is cleared
+            // so that no form is selected afterwards.
+            try
+            {
+                OptikFormlarBLL.Delete(Convert.ToInt32(optikFormId));
+                optikFormId = string.Empty;
+                litSecilenOptikFormAdi.Text = string.Empty;
+                grdOptikFormlar.Rebind();
+                grdOptikFormDetaylari.Rebind();
+            }
+            catch (Exception ex)
+            {
+                RAM.ResponseScripts.Add(SinavClientDialog.GetInformationInvocationScript((new ExceptionManager(ex)).Message, "Bilgi"));
+            }
         }
 
         /// <summary>
@@ -310,6 +320,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         }
                         // Copy returns the new form's id, which becomes the current selection.
                         optikFormId = entity.Copy(SNV_XMLConverter.MakeXmlForOptikFormDetaylari(entityList));
+                        litSecilenOptikFormAdi.Text = !string.IsNullOrEmpty(entity.OptikFormAdi) ? Server.HtmlEncode(entity.OptikFormAdi) : "";
+                        grdOptikFormDetaylari.Rebind();
                     }
                     catch (Exception ex)
                     {
