@@ -71,7 +71,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 SinavOgrencileri.SinavID = SinavId;
                 SinavOgrencileri.Load();
                 if (AktifSinav == null)
-                    AktifSinav = new CyteTra.SNV.Business.SinavlarBLL().Get(CurrentUser.AktifSinavID, null);
+                    AktifSinav = new CyteTra.SNV.Business.SinavlarBLL().Get(SinavId, null);
                 bLegendLabel_AktifSinav.Text = AktifSinav.SinavAciklamasi + " - " + AktifSinav.SinavTarihi.ToShortDateString();
 
             }
