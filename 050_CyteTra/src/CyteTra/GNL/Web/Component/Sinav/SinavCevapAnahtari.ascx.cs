@@ -554,7 +554,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 {
                     if (!dict.ContainsValue(rw[DugumBLL.DAL.FIELD_DUGUMID].ToString()))
                     {
-                        if(dict.ContainsKey(rw[SinavDersleriBLL.DAL.SP_FIELD_SORUKONUSU].ToString()))
+                        if(dict.ContainsKey(rw["Seviye"].ToString() + rw[SinavDersleriBLL.DAL.SP_FIELD_SORUKONUSU].ToString()))
                             dict.Add(rw["Seviye"].ToString() + rw[SinavDersleriBLL.DAL.SP_FIELD_SORUKONUSU].ToString() + ".", rw[DugumBLL.DAL.FIELD_DUGUMID].ToString());
                         else
                             dict.Add(rw["Seviye"].ToString() + rw[SinavDersleriBLL.DAL.SP_FIELD_SORUKONUSU].ToString(), rw[DugumBLL.DAL.FIELD_DUGUMID].ToString());
@@ -604,7 +604,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 xw1.WriteAttributeString("S4", getJDropDownValue(childItem, "S4", "SD"));
                 xw1.WriteAttributeString("C4", getJDropDownValue(childItem, "U4", "CD"));
                 xw1.WriteAttributeString("DugumID", getJDropDownValue(childItem, "D", "D"));
-                xw1.WriteAttributeString("SoruPuani", puan.ToString());
+                xw1.WriteAttributeString("SoruPuani", puan.ToString().Replace(",", "."));
                 xw1.WriteEndElement();
             }
             xw1.WriteEndElement();
@@ -819,6 +819,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             StringBuilder sb = new StringBuilder();
             XmlWriter xw = XmlWriter.Create(sb);
             xw.WriteStartElement("Nodes");
+            List<KeyValuePair<string, string>> acikUcluCevaplar = new List<KeyValuePair<string, string>>();
 
             string[] seperatorArr = new string[] { ";" };
 
@@ -1029,7 +1030,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         int aCevapIndex = cvpLine + 1;
                         if (aCevapIndex < set.Length && !string.IsNullOrEmpty(set[aCevapIndex]))
                         {
-                            SinavlarBLL.Sinavlar_UpdateAcikUcluCevaplarFromCSV(dr[SB.Business.SorularBLL.DAL.FIELD_SORUID].ToString(), set[aCevapIndex].ToString());
+                            acikUcluCevaplar.Add(new KeyValuePair<string, string>(dr[SB.Business.SorularBLL.DAL.FIELD_SORUID].ToString(), set[aCevapIndex].ToString()));
                         }
                     }
                     else
@@ -1121,6 +1122,11 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 return false;
             }
 
+            foreach (KeyValuePair<string, string> acikUcluCevap in acikUcluCevaplar)
+            {
+                SinavlarBLL.Sinavlar_UpdateAcikUcluCevaplarFromCSV(acikUcluCevap.Key, acikUcluCevap.Value);
+            }
+
             xw.Close();
             spXml = sb.ToString();
             return true;
@@ -1194,7 +1200,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         // Optik formdaki Sınav dersleri varsa ve gönderildiyse
                         List<SinavOptikFormDetaylariBLL> sinavDersAlanlari = sinavOptikFormDetaylari.FindAll(snvOptFormDetaylari => snvOptFormDetaylari.SinavDersSabitID != 0 && snvOptFormDetaylari.Baslangic != 0 && snvOptFormDetaylari.Bitis != 0);
 
-                        if (sinavDersAlanlari == null)
+                        if (sinavDersAlanlari == null || sinavDersAlanlari.Count == 0)
                         {
                             SinavClientDialog.RegisterFromShowMessage(this, "SinavCevapAnahtari_DersOptikFormDetaylariEksikMsg");
                             return;
@@ -1322,11 +1328,14 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             try
                             {
                                 SinavKitapcikSorulariBLL.UpdateDosyadanCevapAnahtari(base.CurrentUser.AktifSinavID, SNV_XMLConverter.MakeXmlForDosyadanCevapAnahtari(listOfDosaydanCevapAnahtari), kitapcikTurId);
-                                listOfDosaydanCevapAnahtari.Clear();
                             }
                             catch (Exception ex)
                             {
                                 SinavClientDialog.RegisterFromShowMessage(this, new ExceptionManager(ex).Message);
+                            }
+                            finally
+                            {
+                                listOfDosaydanCevapAnahtari.Clear();
                             }
                         }
                     }
@@ -2039,8 +2048,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 };
                 sinavDersKitapciklariDal.Save(kitapcik);
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                SinavClientDialog.RegisterFromShowMessage(this, new ExceptionManager(ex).Message);
+            }
         }
 
         protected void btnDeleteSinavDersKitapcik_Click(object sender, EventArgs e)
