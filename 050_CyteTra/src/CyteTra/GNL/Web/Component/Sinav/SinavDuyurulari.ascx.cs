@@ -367,7 +367,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         {
             if ((e.Item is GridDataItem) == false) { return; }
             GridDataItem gridItem = (GridDataItem)e.Item;
-            gridItem[SIRA_VALUE].Text = (grdOgrenciler.Items.Count + 1).ToString();
+            gridItem[SIRA_VALUE].Text = (grdOkullar.Items.Count + 1).ToString();
         }
         protected void grdSinavSorumlulari_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
         {
@@ -401,6 +401,11 @@ namespace CyteTra.GNL.Web.Component.Sinav
         protected void ddlDuyuruTuru_SelectedIndexChanged(object sender, EventArgs e)
         {
             MesajTipleri mesajTipi = (MesajTipleri)ddlDuyuruTuru.SelectedValueInt32;
+            // Before the type is applied, both text boxes are emptied, so no text prepared for
+            // the previous type remains.
+            txtMesaj.Text = string.Empty;
+            txtMesajBaslik.Text = string.Empty;
+            txtMesaj.ReadOnly = true;
             switch (mesajTipi)
             {
                 case MesajTipleri.OlcmeDegerlendirmeSinavOncesi:
@@ -497,11 +502,6 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     grdOlcmeDegerlendirme.DataSource = new ArrayList();
                     break;
             }
-            // Whatever the type, both text boxes are emptied here, so no text prepared for the
-            // previous type remains.
-            txtMesaj.Text = string.Empty;
-            txtMesajBaslik.Text = string.Empty;
-            txtMesaj.ReadOnly = true;
         }
         /// <summary>
         /// Binds the given grid to the DataSet, then copies the send status of the data into the
@@ -973,6 +973,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // There is one message per exam and type. An existing row's MesajID is reused,
             // otherwise a new GUID is generated, so repeated saves of the same type go to the same
             // message.
+            SinavID = this.CurrentUser.AktifSinavID;
             DataRow drMesaj = SinavOgrencileriBLL.FindMesajBySinavIDMesajTipId(SinavID, Convert.ToInt16(ddlDuyuruTuru.SelectedValue));
             if (drMesaj != null)
             {
@@ -1089,6 +1090,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             }
             catch (Exception ex)
             {
+                SinavClientDialog.RegisterFromShowMessage(this, new ExceptionManager(ex).Message);
             }
         }
         #endregion
