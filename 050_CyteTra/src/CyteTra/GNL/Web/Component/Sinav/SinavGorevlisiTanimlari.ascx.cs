@@ -370,6 +370,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // Close ends the open Gorevli element and flushes into sb before sb is read below.
             xmlWriter.Close();
 
+            if (tvMekanlar.SelectedNode == null)
+                return;
+
             switch (tvMekanlar.SelectedNode.Level)
             {
                 case 0:
