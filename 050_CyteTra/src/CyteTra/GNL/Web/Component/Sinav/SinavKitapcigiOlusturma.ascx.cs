@@ -1183,6 +1183,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
             HtmlNode found = null;
             foreach (HtmlNode node in nodes)
             {
+                if (!(node is HtmlElement))
+                    continue;
                 if (((HtmlElement)node).Name == "tr")
                 {
                     return node;
@@ -1190,7 +1192,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 else
                 {
                     found = findRowNode(((HtmlElement)node).Nodes);
-                    return found;
+                    if (found != null)
+                        return found;
                 }
             }
             return found;
