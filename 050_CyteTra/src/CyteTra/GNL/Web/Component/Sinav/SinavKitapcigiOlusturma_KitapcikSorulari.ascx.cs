@@ -420,7 +420,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             AktifRowIndex = Convert.ToInt32(grdKitapcikSorulari.SelectedIndexes[0]);
                         }
 
-                        AyirtEtmeGuclugu ayirtEtmeGuclugu = AyirtEtmeGuclugu.FarkAzaltamaz;
+                        AyirtEtmeGuclugu ayirtEtmeGuclugu = getAyirtEtmeGuclugu(dataItem[SorularBLL.DAL.FIELD_AYIRTETMEGUCLUGU].Text);
 
                         if (Enum.IsDefined(typeof(AyirtEtmeGuclugu), dataItem[SorularBLL.DAL.FIELD_AYIRTETMEGUCLUGU].Text))
                         {
@@ -483,7 +483,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             AktifRowIndex = Convert.ToInt32(grdKitapcikSorulari.SelectedIndexes[0]);
                         }
 
-                        AyirtEtmeGuclugu ayirtEtmeGuclugu = AyirtEtmeGuclugu.FarkAzaltamaz;
+                        AyirtEtmeGuclugu ayirtEtmeGuclugu = getAyirtEtmeGuclugu(dataItem[SorularBLL.DAL.FIELD_AYIRTETMEGUCLUGU].Text);
 
                         if (Enum.IsDefined(typeof(AyirtEtmeGuclugu), dataItem[SorularBLL.DAL.FIELD_AYIRTETMEGUCLUGU].Text))
                         {
@@ -515,6 +515,16 @@ namespace CyteTra.GNL.Web.Component.Sinav
         #endregion
 
         #region Private Methods
+
+        private AyirtEtmeGuclugu getAyirtEtmeGuclugu(string text)
+        {
+            foreach (AyirtEtmeGuclugu deger in Enum.GetValues(typeof(AyirtEtmeGuclugu)))
+            {
+                if (ResourceManager.getEnumDescription(typeof(AyirtEtmeGuclugu), deger) == text)
+                    return deger;
+            }
+            return AyirtEtmeGuclugu.FarkAzaltamaz;
+        }
 
         private void setDipNot()
         {
@@ -643,9 +653,12 @@ namespace CyteTra.GNL.Web.Component.Sinav
             req.Credentials = CredentialCache.DefaultCredentials;
 
 
-            WebResponse response = req.GetResponse();
-            StreamReader strRdr = new StreamReader(response.GetResponseStream());
-            String txe = strRdr.ReadToEnd();
+            String txe;
+            using (WebResponse response = req.GetResponse())
+            using (StreamReader strRdr = new StreamReader(response.GetResponseStream()))
+            {
+                txe = strRdr.ReadToEnd();
+            }
 
             #endregion
 
@@ -671,18 +684,17 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 zipFile.Save(returnPath);
             }
 
-            FileStream fs = File.OpenRead(returnPath);
-
-            BinaryReader reader = new BinaryReader(fs);
-
-            sinavKitapciklari.KitapcikIcerigi = reader.ReadBytes((int)fs.Length);
+            using (FileStream fs = File.OpenRead(returnPath))
+            using (BinaryReader reader = new BinaryReader(fs))
+            {
+                sinavKitapciklari.KitapcikIcerigi = reader.ReadBytes((int)fs.Length);
+            }
             sinavKitapciklari.OlusturulmaTarihi = DateTime.Now;
             sinavKitapciklari.Save();
 
             ReturnStream(returnPath, false);
 
-            strRdr.Close();
-            response.Close();
+            Directory.Delete(tempDirPath, true);
         }
 
         private string ChangeHtmlDocumentContent(string htmlDocument)
@@ -1039,6 +1051,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
             HtmlNode returnNode = null;
             foreach (HtmlNode htmlNode in nodes)
             {
+                if (!(htmlNode is HtmlElement))
+                {
+                    continue;
+                }
                 if ((htmlNode as HtmlElement).Name == "tr")
                 {
                     return htmlNode;
@@ -1046,7 +1062,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 else
                 {
                     returnNode = findRowNode((htmlNode as HtmlElement).Nodes);
-                    return returnNode;
+                    if (returnNode != null)
+                    {
+                        return returnNode;
+                    }
                 }
             }
 
