@@ -318,7 +318,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            string currentURL = Request.Url.AbsoluteUri.Replace(Request.Url.AbsolutePath, "");
+            string currentURL = Request.Url.GetLeftPart(UriPartial.Authority);
             currentURL = currentURL + "/_PG/YeniOgretimProgramiAktarim_mn.aspx";
 
             bllOgretimProgramiGuncelleme.Text = ResourceManager.getResourceValue("SinavYeniKitapcikOlusturma_OgretimProgramiGuncelleme").Replace("{0}",currentURL);
@@ -783,7 +783,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             bool isInTreeView = false;
             for (int i = 0; i < (tvKn.Nodes.Count); i++)
             {
-                if (tvKn.Nodes[i].Value == dugumID)
+                if (tvKn.Nodes[i].Value == dugumID || InChildNodes(tvKn.Nodes[i], dugumID))
                 {
                     isInTreeView = true;
                     break;
@@ -791,6 +791,16 @@ namespace CyteTra.GNL.Web.Component.Sinav
             }
 
             return isInTreeView;
+        }
+
+        private bool InChildNodes(RadTreeNode parent, string dugumID)
+        {
+            for (int i = 0; i < parent.Nodes.Count; i++)
+            {
+                if (parent.Nodes[i].Value == dugumID || InChildNodes(parent.Nodes[i], dugumID))
+                    return true;
+            }
+            return false;
         }
 
         public int GetSelectedDugumCount()
