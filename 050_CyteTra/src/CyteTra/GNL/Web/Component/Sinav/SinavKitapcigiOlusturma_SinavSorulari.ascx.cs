@@ -265,7 +265,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 {
                     ((bLinkButton)((GridDataItem)item)["SoruDegistir"].FindControl("lnkBtnDegistir")).Style[HtmlTextWriterStyle.Display] = "none";
                 }
-                else
+                else if (Convert.ToBoolean(Convert.ToInt32((((GridDataItem)item)[SEC_VALUE].Text))))
                 {
                     ((bLinkButton)((GridDataItem)item)["SoruDegistir"].FindControl("lnkBtnDegistir")).Style[HtmlTextWriterStyle.Display] = "block";
                 }
@@ -427,7 +427,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             int soruSayisi = getSoruSayisi();
             SinavDersleriBLL sinavDers = new SinavDersleriBLL();
             sinavDers.Get(ddlDers.SelectedValue);
-            txtSinavDersAdi.Text = ddlDers.SelectedItem.Text;
+            txtSinavDersAdi.Text = ddlDers.SelectedItem != null ? ddlDers.SelectedItem.Text : string.Empty;
             txtSinavDersSoruSayiisi.Text = sinavDers.DersSoruSayisi.ToString();
             txtSinavDersKayitliSoruSayisi.Text = soruSayisi.ToString();
             txtSinavDersKaydedilmesiGerekenSoruSayisi.Text = (sinavDers.DersSoruSayisi - soruSayisi).ToString() ?? "";
@@ -583,7 +583,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             if (tasnifi != "0.0.0.0")
             {
                 if (whereClause != "")
-                    whereClause += " OR ";
+                    whereClause += " AND ";
 
                 tasnifi = sFormat(kullanimYeriDdl.SelectedValue) + "." + sFormat(uniteDdl.SelectedValue) + "." + sFormat(testDdl.SelectedValue) + "." + sFormat(soruNoDdl.SelectedValue);
                 whereClause += " TasnifNo='" + tasnifi.Replace("'", "''") + "'";
