@@ -281,10 +281,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                     {
                         item = new ListItem(ds.Tables[0].Rows[i]["AdiSoyadi"].ToString(), ds.Tables[0].Rows[i]["OkulOgretmenID"].ToString());
-                        // Preselects an item when its ID appears anywhere inside the stored
+                        // Preselects an item when its ID equals one of the IDs in the stored
                         // SoruYazarlari text, compared case-insensitively. For a stored value of
                         // 12, 15, the item with ID 15 is checked.
-                        if (SoruYazarlari.ToLower().IndexOf(ds.Tables[0].Rows[i]["OkulOgretmenID"].ToString().ToLower()) >= 0)
+                        if (soruYazarlarindaVar(ds.Tables[0].Rows[i]["OkulOgretmenID"].ToString()))
                         {
                             item.Selected = true;
                         }
@@ -293,6 +293,15 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     bListBoxSoruYazarlari.DataBind();
                 }
             }
+        }
+        private bool soruYazarlarindaVar(string ogretmenID)
+        {
+            foreach (string parca in SoruYazarlari.Split(new char[] { ',', ';', ' ', '\'', '(', ')' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (string.Compare(parca, ogretmenID, true) == 0)
+                    return true;
+            }
+            return false;
         }
         /// <summary>
         /// Soru gruplarini kriterlere yükleme
