@@ -361,7 +361,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         if (dsCevaplar.Tables[0].Rows[i][SoruCevaplariBLL.DAL.FIELD_CEVAPICERIK] != DBNull.Value)
                         {
                             content = enc.GetString((byte[])dsCevaplar.Tables[0].Rows[i][SoruCevaplariBLL.DAL.FIELD_CEVAPICERIK]);
-                            content = content.Replace("[ServerDownloadPath]/DownloadImage.Aspx", Page.Request.Url.Scheme + "://" + Page.Request.Url.Authority + Page.ResolveUrl("~/_/SB/DownloadImage.Aspx"));
+                            content = content.Replace("[ServerDownloadPath]/DownloadImage.Aspx", Page.Request.Url.Scheme + "://" + Page.Request.Url.Authority + Page.ResolveUrl("~/_SB/DownloadImage.Aspx"));
                             ((HtmlTableCell)FindControl(tdCevapID)).InnerHtml = content;
                         }
                     }
@@ -400,12 +400,13 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 {
                     if (dsKazanim.Tables[0].Rows.Count > 0)
                     {
-                        lblSoruKazanimlari.Text = ResourceManager.getResourceValue("SinavYeniKitapcikOlusturma_SoruKazanimlari") + ": ";
+                        string kazanimBaslik = ResourceManager.getResourceValue("SinavYeniKitapcikOlusturma_SoruKazanimlari") + ": ";
+                        lblSoruKazanimlari.Text = kazanimBaslik;
                         for (int i = 0; i < dsKazanim.Tables[0].Rows.Count; i++)
                         {
                             if (Convert.ToBoolean(Convert.ToInt32(dsKazanim.Tables[0].Rows[i]["isSelected"].ToString())))
                             {
-                                if (lblSoruKazanimlari.Text != string.Empty)
+                                if (lblSoruKazanimlari.Text != kazanimBaslik)
                                     lblSoruKazanimlari.Text += ", " + dsKazanim.Tables[0].Rows[i][KazanimlarBLL.DAL.FIELD_KAZANIMACIKLAMA];
                                 else
                                     lblSoruKazanimlari.Text += dsKazanim.Tables[0].Rows[i][KazanimlarBLL.DAL.FIELD_KAZANIMACIKLAMA].ToString();
@@ -442,7 +443,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
         public void PrepairWordFile(String sinavKitapcikID)
         {
-            string url = Request.Url.ToString().Substring(0, Request.Url.ToString().IndexOf("SinavKitapcikViewer_mn.")) + "SinavKitapcikSoruViewerWord.aspx?ID=";
+            string url = Request.Url.GetLeftPart(UriPartial.Path);
+            url = url.Substring(0, url.LastIndexOf('/') + 1) + "SinavKitapcikSoruViewerWord.aspx?ID=";
 
             string ogrenimKademesi = ((int)CurrentUser.OkulGrubu).ToString();
 
@@ -501,16 +503,18 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 }
             }
 
-            FileStream fileStream = File.OpenRead(archiveName);
-            BinaryReader binaryReader = new BinaryReader(fileStream);
-
-            sinavKitapcikBLL.KitapcikIcerigi = binaryReader.ReadBytes((int)fileStream.Length);
+            using (FileStream fileStream = File.OpenRead(archiveName))
+            using (BinaryReader binaryReader = new BinaryReader(fileStream))
+            {
+                sinavKitapcikBLL.KitapcikIcerigi = binaryReader.ReadBytes((int)fileStream.Length);
+            }
             sinavKitapcikBLL.OlusturulmaTarihi = DateTime.Now;
             sinavKitapcikBLL.Save();
 
             ReturnStream(archiveName, false);
             myStreamReader.Close();
             webResp.Close();
+            Directory.Delete(dir, true);
         }
 
         void ReturnStream(String filepath, bool DeleteFileAfter)
@@ -630,12 +634,15 @@ namespace CyteTra.GNL.Web.Component.Sinav
             HtmlNode n = null;
             foreach (HtmlNode node in nodes)
             {
+                if (!(node is HtmlElement))
+                    continue;
                 if ((node as HtmlElement).Name == "tr")
                     return node;
                 else
                 {
                     n = findRowNode((node as HtmlElement).Nodes);
-                    return n;
+                    if (n != null)
+                        return n;
                 }
 
             }
