@@ -703,7 +703,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             SinavOkulOgrenciDersHavuzlariBLL.Update(sinavdaSecilenDersHavuzuID, sinavdaSecilenDersHavuzuID, sinavOkulOgrenciDersHavuzu.SinavOkulOgrenciDersHavuzuID);
                         else if (sinavOkulOgrenciDersHavuzu.OncekiDersHavuzuID != sinavdaSecilenDersHavuzuID)
                         {
-                            new OgrenciDonemNotDetayDAL().Delete(AktifSinav.SinavID, sinavOkulOgrenciDersHavuzu.OncekiDersHavuzuID, (SinavTanimlari)ddlSinavTuru.SelectedValueInt32, base.CurrentUser.Donem);
+                            new OgrenciDonemNotDetayDAL().Delete(AktifSinav.SinavID, sinavOkulOgrenciDersHavuzu.OncekiDersHavuzuID, (SinavTanimlari)ddlSinavTuru.SelectedValueInt32, (Donemler)ddlDonem.SelectedValueInt32);
                             SinavOkulOgrenciDersHavuzlariBLL.Update(sinavdaSecilenDersHavuzuID, sinavOkulOgrenciDersHavuzu.DersHavuzuID, sinavOkulOgrenciDersHavuzu.SinavOkulOgrenciDersHavuzuID);
                         }
                     }
