@@ -461,7 +461,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             ogrenciSonuclariTemp.Add(snvOgrenciSonuclari);
                         }
 
-                        var snvOgrenciSonuclariEnCok = new OgrenciSonuclariBLL();
+                        var snvOgrenciSonuclariEnCok = ogrenciSonuclariTemp.Count > 0 ? ogrenciSonuclariTemp[0] : new OgrenciSonuclariBLL();
                         
                         // The comparison is strict, so when two booklets have equal nets the
                         // earlier one is kept.
@@ -522,7 +522,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     }
                     else
                     {
-                        satirBaslangic += toplamSatirDegerleriUzunluk + newLineStringLength;
+                        if (i != 0)
+                            satirBaslangic += toplamSatirDegerleriUzunluk + newLineStringLength;
                     }
                 }
 
@@ -641,7 +642,11 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     optikDosyaSatiri = optikDosyaSatiri.Replace("\0", " ");
 
                     if (optikDosyaSatiri.Trim() == "")
+                    {
+                        if (i != 0)
+                            satirBaslangic += ogrenciCevaplari[i - 1].Length + newLineStringLength;
                         continue;
+                    }
 
                     var toplamSatirDegerleriUzunluk = 0;
                     if (i != 0)
@@ -749,7 +754,11 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                                     // A result of "0" leaves this record unchanged.
                                     if (ogrenciNo == "0")
+                                    {
+                                        if (i != 0)
+                                            satirBaslangic += toplamSatirDegerleriUzunluk + newLineStringLength;
                                         continue;
+                                    }
 
                                     cevapDegeri = ogrenciNo;
                                 }
