@@ -476,7 +476,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             SNV.Business.SinavOgrencileriBLL.DeleteBySinavOkulIDSinifKodu(array[0], array[1]);
                             if ((int)AktifSinav.SinavTurID == (int)SNV.Enumeration.SinavTurleri.Yazili || (int)AktifSinav.SinavTurID == (int)SNV.Enumeration.SinavTurleri.MarkaYaziliSinav) // was SinavTurleri.YaziliSinav
                             {
-                                SNV.Business.YaziliSinavSinifOnaylariBLL.Delete(CurrentUser.AktifSinavID, array[2]);
+                                SNV.Business.YaziliSinavSinifOnaylariBLL.Delete(AktifSinav.SinavID, array[2]);
                             }
                             break;
                         case 2:
@@ -486,7 +486,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                 string[] sinifKodu = bTreeView_SinavOgrencileri.SelectedNode.Parent.Value.Split('@');
                                 // Removing one student resets the class approval to false, using
                                 // the SinifID from the parent class node's value.
-                                SNV.Business.YaziliSinavSinifOnaylariBLL.UpdateOnay(CurrentUser.AktifSinavID, sinifKodu[2], false);
+                                SNV.Business.YaziliSinavSinifOnaylariBLL.UpdateOnay(AktifSinav.SinavID, sinifKodu[2], false);
                             }
 
                             break;
