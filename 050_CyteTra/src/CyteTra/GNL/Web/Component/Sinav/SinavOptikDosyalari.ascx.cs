@@ -954,8 +954,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
         /// <summary>
         /// Reads the single uploaded zip, splits each entry into per-institution files keyed by a
         /// numeric code, then walks the file grid and saves each row whose ALRINIA code equals a key.
-        /// An entry that fails at any step is dropped without being listed, and the names listed
-        /// are the keys, not entry names.
+        /// An entry that fails at any step is listed as rejected by its entry name, and the
+        /// transferred names are the keys, not entry names.
         /// </summary>
         private void ExtractAndSave()
         {
@@ -1049,7 +1049,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         }
                         catch
                         {
-
+                            aktarilamayanDosyalar.Add(entry.FileName);
                         }
                     }
 
@@ -1071,13 +1071,13 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         // Long'a convert edilmesine yarar: nokta varsa preceeding numerics alinir.
                         long kurumKodu;
                         // Rows whose code has no digits before the first dot are skipped; the
-                        // comparison below uses the full decoded code text, so a key matches only
-                        // when it equals that text exactly.
+                        // comparison below uses the parsed number reprinted as text, the same
+                        // form the keys are stored in.
                         if (!long.TryParse(alriniaKodu.Split('.')[0].Trim(), out kurumKodu)) continue;
 
                         // Find returns the first collected file with that key, so when two entries
                         // yield the same key the earlier one is saved.
-                        sodBll = sinavOptikDosyalarList.Find(sodBll1 => sodBll1.OptikDosyaAdi == alriniaKodu);
+                        sodBll = sinavOptikDosyalarList.Find(sodBll1 => sodBll1.OptikDosyaAdi == kurumKodu.ToString());
 
                         // alriniaKodu bulunamadi. Files listesinde bulunan bir entry ile örtüsmüyor.
                         if (sodBll == null) continue;
