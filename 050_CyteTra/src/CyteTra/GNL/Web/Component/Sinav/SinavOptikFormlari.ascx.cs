@@ -597,11 +597,11 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     TextBox txtBaslangic =
                         (bTextBox)grdDataItem[SinavOptikFormDetaylariBLL.DAL.FIELD_BASLANGIC].FindControl(
                         ChangeControlId(grdDataItem[SinavOptikFormDetaylariBLL.DAL.FIELD_BASLANGIC].ClientID, grdDataItem[SinavOptikFormDetaylariBLL.DAL.FIELD_BASLANGIC].Parent.ClientID));
-                    optFrmDetayi.Baslangic = Convert.ToInt32(txtBaslangic.Text);
+                    optFrmDetayi.Baslangic = string.IsNullOrWhiteSpace(txtBaslangic.Text) ? 0 : Convert.ToInt32(txtBaslangic.Text);
                     TextBox txtBitis =
                         (bTextBox)grdDataItem[SinavOptikFormDetaylariBLL.DAL.FIELD_BITIS].FindControl(
                         ChangeControlId(grdDataItem[SinavOptikFormDetaylariBLL.DAL.FIELD_BITIS].ClientID, grdDataItem[SinavOptikFormDetaylariBLL.DAL.FIELD_BITIS].Parent.ClientID));
-                    optFrmDetayi.Bitis = Convert.ToInt32(txtBitis.Text);
+                    optFrmDetayi.Bitis = string.IsNullOrWhiteSpace(txtBitis.Text) ? 0 : Convert.ToInt32(txtBitis.Text);
 
                     // Both columns at 0 mark an empty field with length 0. Otherwise the length
                     // counts both ends, e.g. 31 to 50 gives 50 - 31 + 1 = 20.
@@ -1240,10 +1240,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         {
                             /* Sometimes unexpected Null characters are appended at the end of a line/lines. So, we should convert them to space character. */
                             fileLines[i] = fileLines[i].Replace("\0", " ");
-                            // Capacity and Length are set to the width, which pads shorter lines
-                            // up to it.
+                            // Capacity is set to the width, and shorter lines are padded with
+                            // spaces up to it.
                             StringBuilder sb = new StringBuilder(fileLines[i], maxDosyaUzunlugu);
-                            sb.Length = maxDosyaUzunlugu;
+                            sb.Append(' ', maxDosyaUzunlugu - sb.Length);
 
                             // Every line except the last gets the detected separator.
                             switch (newlineSize)
@@ -1294,6 +1294,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     invalidFiles.Add(invalidFile.FileName);
                 }
             }
+
+            if (invalidFiles.Count > 0)
+                RAM.ResponseScripts.Add(SinavClientDialog.GetInformationInvocationScript(
+                    "Yüklenemeyen dosyalar: " + string.Join(", ", (string[])invalidFiles.ToArray(typeof(string))), "Bilgi"));
 
             GrdSinavOptikDosyalari.Rebind();
         }
