@@ -765,6 +765,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 {
                     strFilter = strFilter + " AND SinavTanimID = " + ddlSinavTuru.SelectedValue;
                 }
+                if (Degerlendirilmis)
+                {
+                    strFilter = "(" + sinavlar.DefaultView.RowFilter + ") AND " + strFilter;
+                }
                 sinavlar.DefaultView.RowFilter = strFilter;
             }
 
