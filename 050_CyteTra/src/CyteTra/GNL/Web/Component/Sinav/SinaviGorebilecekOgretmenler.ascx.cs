@@ -149,7 +149,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 // Uses the bound data item when it yields a value, and otherwise falls back to the
                 // text of the hidden ID cell.
-                string okulOgretmenID = DataBinder.Eval(item.DataItem, "OkulOgretmenID") != null ? DataBinder.Eval(item.DataItem, "OkulOgretmenID").ToString() : item["OkulOgretmenID"].Text;
+                string okulOgretmenID = item.DataItem != null && DataBinder.Eval(item.DataItem, "OkulOgretmenID") != null ? DataBinder.Eval(item.DataItem, "OkulOgretmenID").ToString() : item["OkulOgretmenID"].Text;
                 CheckBox chk = (CheckBox)item[SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_ISDEGISTIREBILIR].FindControl("chkSec");
                 // A missing checkbox counts as unchecked, so the ID is removed.
                 if (chk != null && chk.Checked)
