@@ -228,9 +228,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 SinavID = CurrentUser.AktifSinavID;
             }
 
-            // Items persist in ViewState after the first load, so an empty level list marks the
+            // Items persist in ViewState after the first load, so an empty school list marks the
             // first request; reloading on postbacks would discard the user's choices.
-            if (ddlSeviye.Items.Count == 0)
+            if (BDropDownList_Okul.Items.Count == 0)
             {
                 loadDropDownLists();
             }
