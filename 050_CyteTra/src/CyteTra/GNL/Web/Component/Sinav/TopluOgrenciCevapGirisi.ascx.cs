@@ -511,7 +511,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 return;
             }
 
-            if (AktifSinav == null)
+            if (AktifSinav == null || AktifSinav.SinavID != AktifSinavID)
             {
                 AktifSinav = new CyteTra.SNV.Business.SinavlarBLL().Get(AktifSinavID, null);
             }
@@ -904,9 +904,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 string sinifIdFilter = "SinifID = '" + AktifSinif.Split('@')[2] + "'";
                 CyteTra.GNL.Data.SinifOgretmenDAL sinifOgretmenDAL = new CyteTra.GNL.Data.SinifOgretmenDAL();
                 string okulID = null;
-                if (!string.IsNullOrEmpty(AktifSinif))
+                if (!string.IsNullOrEmpty(cmbOkul.SelectedValue))
                 {
-                    okulID = AktifSinif.Split('@')[2].ToString();
+                    okulID = cmbOkul.SelectedValue.Split('@')[2].ToString();
                 }
                 DataSet ds = new DataSet();
 
@@ -1736,7 +1736,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         {
                             soruPuani = dr["SoruPuani"].ToString();
                             aldigiPuan = dr["AldigiPuan"].ToString();
-                            aldigiPuanToplam = aldigiPuanToplam + Convert.ToDouble(aldigiPuan);
+                            aldigiPuanToplam = aldigiPuanToplam + Convert.ToDouble(string.IsNullOrEmpty(aldigiPuan) ? "0" : aldigiPuan);
                             soruPuaniToplam = soruPuaniToplam + Convert.ToDouble(soruPuani);
                         }
                     }
@@ -2666,7 +2666,11 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                     string SinavKitapcikID = "";
                     string query = string.Format(@"SELECT SinavKitapcikID FROM dbo.SNV_SinavKitapciklari ssk WHERE KitapcikTurID={0} AND SinavID='{1}'", Convert.ToInt16(MyCombo.SelectedIndex), SqlMetni(AktifSinavID));
-                    SinavKitapcikID = new CyteTra.GNL.Data.DAL().DALDatabase.ExecuteDataSet(System.Data.CommandType.Text, query).Tables[0].Rows[0]["SinavKitapcikID"].ToString();
+                    DataTable kitapcikTablosu = new CyteTra.GNL.Data.DAL().DALDatabase.ExecuteDataSet(System.Data.CommandType.Text, query).Tables[0];
+                    if (kitapcikTablosu.Rows.Count > 0)
+                        SinavKitapcikID = kitapcikTablosu.Rows[0]["SinavKitapcikID"].ToString();
+                    else if (ch.Checked == false)
+                        continue;
 
                     if (ch.Checked == true)
                     {
@@ -2843,7 +2847,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         }
                         iLineNo++;
                         bool isErr = false;
-                        if (myLineArray.Length < 4)
+                        if (myLineArray.Length < 7)
                         {
                             isErr = true; //Toplam Soru Sayısı Hatalı.
                         }
@@ -3145,9 +3149,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 }
                 WriteToCSVFile(Server.HtmlDecode(strelement.ToString()), filename);
             }
-            catch
+            catch (Exception myException)
             {
- 
+                CyteTra.GNL.UI.Web.SinavClientDialog.RegisterFromShowMessage(this, new CyteTra.GNL.Business.ExceptionManager(myException).Message);
             }
         }
         private void WriteToCSVFile(string text, string filename)
