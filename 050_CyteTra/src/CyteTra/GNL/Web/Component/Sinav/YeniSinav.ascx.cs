@@ -843,8 +843,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     trYaziliStsSinavDersiDersHavuzuID.Visible = false;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                this.RegisterClientToast(new ExceptionManager(ex).Message, "error");
             }
         }
 
@@ -1046,7 +1047,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     {
                         try
                         {
-                            this.UpdateCevapAnahtariFromHazirSinav(this.sinavID, ViewState["HazirSinavCevapAnahtariXML"].ToString(), sinav.KitapcikSayisi);
+                            this.UpdateCevapAnahtariFromHazirSinav(this.sinavID, ViewState["HazirSinavCevapAnahtariXML"].ToString(), (int)sinav.SinavKitapcikTurID);
                         }
                         catch (Exception)
                         {
@@ -1066,6 +1067,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 tr.Rollback();
                 this.RegisterClientToast(new ExceptionManager(ex).Message, "error");
+                return;
             }
 
             SNV.Business.OnlineSinavDegerlendirmeJobHelper.ManageJob(
