@@ -7,6 +7,7 @@
 -- years before that have one. Sira: 1 average, 2 first name, 3 surname, 4 number, 5 class (0 =
 -- class, number); SortOrder 2 = descending (SiralamaKriter.Azalan). SiraNo = place in that order.
 -- Puan only switches the layout's columns; the rows are the same.
+-- Then the school's three tables (PRC_GNL_Rapor_OkulBilgisi_Find), which the layout's ReportStart reads as tables 1-3.
 
 DELIMITER //
 
@@ -54,11 +55,11 @@ BEGIN
            G.SinifKodu, G.Numarasi) AS SiraNo,
          G.OgrenciSeviyeID, G.OgrenciID, G.AdiSoyadi, G.Numarasi, G.SinifID, G.SinifKodu,
          G.YBO, G.YAD, G.YPBO, G.YPAD, G.SonucKodu, G.YBO AS YSAO,
-         P1.SinifKodu AS SinifKoduPRE1, P1.YBO AS YBOPRE1, P1.YAD AS YADPRE1, P1.YBO AS YPBOPRE1, P1.SonucKodu AS SonucKoduPRE1,
-         P2.SinifKodu AS SinifKoduPRE2, P2.YBO AS YBOPRE2, P2.YAD AS YADPRE2, P2.YBO AS YPBOPRE2, P2.SonucKodu AS SonucKoduPRE2,
-         P3.SinifKodu AS SinifKoduPRE3, P3.YBO AS YBOPRE3, P3.YAD AS YADPRE3, P3.YBO AS YPBOPRE3, P3.SonucKodu AS SonucKoduPRE3,
-         P4.SinifKodu AS SinifKoduPRE4, P4.YBO AS YBOPRE4, P4.YAD AS YADPRE4, P4.YBO AS YPBOPRE4, P4.SonucKodu AS SonucKoduPRE4,
-         P5.SinifKodu AS SinifKoduPRE5, P5.YBO AS YBOPRE5, P5.YAD AS YADPRE5, P5.YBO AS YPBOPRE5, P5.SonucKodu AS SonucKoduPRE5,
+         P1.SinifKodu AS SinifKoduPRE1, P1.YBO AS YBOPRE1, P1.YAD AS YADPRE1, P1.YBO AS YPBOPRE1, P1.YAD AS YPADPRE1, P1.SonucKodu AS SonucKoduPRE1,
+         P2.SinifKodu AS SinifKoduPRE2, P2.YBO AS YBOPRE2, P2.YAD AS YADPRE2, P2.YBO AS YPBOPRE2, P2.YAD AS YPADPRE2, P2.SonucKodu AS SonucKoduPRE2,
+         P3.SinifKodu AS SinifKoduPRE3, P3.YBO AS YBOPRE3, P3.YAD AS YADPRE3, P3.YBO AS YPBOPRE3, P3.YAD AS YPADPRE3, P3.SonucKodu AS SonucKoduPRE3,
+         P4.SinifKodu AS SinifKoduPRE4, P4.YBO AS YBOPRE4, P4.YAD AS YADPRE4, P4.YBO AS YPBOPRE4, P4.YAD AS YPADPRE4, P4.SonucKodu AS SonucKoduPRE4,
+         P5.SinifKodu AS SinifKoduPRE5, P5.YBO AS YBOPRE5, P5.YAD AS YADPRE5, P5.YBO AS YPBOPRE5, P5.YAD AS YPADPRE5, P5.SonucKodu AS SonucKoduPRE5,
          (IFNULL(G.YBO, 0) + IFNULL(P1.YBO, 0)) / NULLIF((G.YBO IS NOT NULL) + (P1.YBO IS NOT NULL), 0) AS YSAO1,
          (IFNULL(G.YBO, 0) + IFNULL(P1.YBO, 0) + IFNULL(P2.YBO, 0))
            / NULLIF((G.YBO IS NOT NULL) + (P1.YBO IS NOT NULL) + (P2.YBO IS NOT NULL), 0) AS YSAO2,
@@ -75,6 +76,8 @@ BEGIN
     LEFT JOIN tmp_gyo_pre P4 ON P4.OgrenciSeviyeID = G.OgrenciSeviyeID AND P4.Fark = 4
     LEFT JOIN tmp_gyo_pre P5 ON P5.OgrenciSeviyeID = G.OgrenciSeviyeID AND P5.Fark = 5
    ORDER BY SiraNo;
+
+  CALL PRC_GNL_Rapor_OkulBilgisi_Find(DersYiliID);
 
   DROP TEMPORARY TABLE IF EXISTS tmp_gyo_pre;
   DROP TEMPORARY TABLE IF EXISTS tmp_gyo;

@@ -293,13 +293,13 @@ namespace CyteTra.GNL.Report.Raporlar
 
 		private void detail_Format(object sender, System.EventArgs eArgs)
 		{
-			// The DBNull tests read the YBO and YAD fields by name. What gets converted is
+			// The DBNull tests read the fields each box is bound to. What gets converted is
 			// whatever text the box holds at that point.
-			if(this.Fields["YBO"].Value != System.DBNull.Value)
+			if(this.Fields[txtYBO.DataField].Value != System.DBNull.Value)
 			{
 				txtYBO.Text = CyteTra.GNL.Business.Puanlar.ToStringWithDecimals4(txtYBO.Text);
 			}
-			if(this.Fields["YAD"].Value != System.DBNull.Value)
+			if(this.Fields[txtAD.DataField].Value != System.DBNull.Value)
 			{
 				txtAD.Text = CyteTra.GNL.Business.Puanlar.ToStringWithDecimals4(txtAD.Text);
 			}
@@ -308,19 +308,19 @@ namespace CyteTra.GNL.Report.Raporlar
 
 		private void formatGecmisOrt()
 		{
-			// Runs i from 1 to 5. For example, i = 3 tests YBOPRE3 and YADPRE3 and edits txtYBO3
-			// and txtAD3. The lookup depends on the control Name values matching these built
-			// strings.
+			// Runs i from 1 to 5. For example, i = 3 tests the fields bound to txtYBO3 and txtAD3
+			// and edits those boxes. The lookup depends on the control Name values matching these
+			// built strings.
 			for (int i = 1; i < 6; i++)
 			{
-				if(this.Fields["YBOPRE" + i.ToString()].Value != System.DBNull.Value)
+				TextBox ybo = (TextBox)detail.Controls["txtYBO" + i.ToString()];
+				if(this.Fields[ybo.DataField].Value != System.DBNull.Value)
 				{
-					TextBox ybo = (TextBox)detail.Controls["txtYBO" + i.ToString()];
 					ybo.Text = CyteTra.GNL.Business.Puanlar.ToStringWithDecimals4(ybo.Text);
 				}
-				if(this.Fields["YADPRE" + i.ToString()].Value != System.DBNull.Value)
+				TextBox ad = (TextBox)detail.Controls["txtAD" + i.ToString()];
+				if(this.Fields[ad.DataField].Value != System.DBNull.Value)
 				{
-					TextBox ad = (TextBox)detail.Controls["txtAD" + i.ToString()];
 					ad.Text = CyteTra.GNL.Business.Puanlar.ToStringWithDecimals4(ad.Text);
 				}
 			}			
