@@ -95,8 +95,8 @@ namespace CyteTra.PRF.Data
 		}
 
 		/// <summary>
-		/// Sends the ID, parent ID and order number. Only the ID is converted, and the other two
-		/// are passed as stored in the dictionary.
+		/// Sends the ID, parent ID, order number and content. Only the ID is converted, and the
+		/// others are passed as stored in the dictionary.
 		/// </summary>
 		public override string Save(IDictionary parameterArray, DbTransaction transaction)
 		{
@@ -112,6 +112,7 @@ namespace CyteTra.PRF.Data
 			// The order number is bound as Int32 without conversion. The object in the dictionary
 			// is handed to ADO.NET as it is.
 			AddInParameter(dbCommand, FIELD_ILISKIICERIKSIRA, DbType.Int32, parameterArray[FIELD_ILISKIICERIKSIRA]);
+			AddInParameter(dbCommand, FIELD_ILISKIICERIK, DbType.Binary, parameterArray[FIELD_ILISKIICERIK]);
 			
 			// The command runs in the caller's transaction, so a later failure in the same
 			// transaction can roll this save back.

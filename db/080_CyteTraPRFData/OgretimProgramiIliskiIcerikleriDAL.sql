@@ -6,19 +6,20 @@ CREATE TABLE IF NOT EXISTS PRF_OgretimProgramiIliskiIcerikleri (
   IliskiIcerikID CHAR(36) NOT NULL PRIMARY KEY,
   ParentIliskiIcerikID CHAR(36) NULL,
   IliskiIcerikSira INT NULL,
-  IliskiIcerik VARCHAR(4000) NULL
+  IliskiIcerik VARBINARY(4000) NULL
 );
 
 DELIMITER //
 
 -- Save: inserts the content (a new key when none is given) or updates it; the key goes back.
 CREATE PROCEDURE PRC_PRF_OgretimProgramiIliskiIcerikleri_Save(INOUT IliskiIcerikID CHAR(36), IN ParentIliskiIcerikID VARCHAR(4000),
-  IN IliskiIcerikSira INT)
+  IN IliskiIcerikSira INT, IN IliskiIcerik VARBINARY(4000))
 BEGIN
   IF IliskiIcerikID IS NULL THEN SET IliskiIcerikID = UUID(); END IF;
-  INSERT INTO PRF_OgretimProgramiIliskiIcerikleri (IliskiIcerikID, ParentIliskiIcerikID, IliskiIcerikSira)
-    VALUES (IliskiIcerikID, NULLIF(ParentIliskiIcerikID, ''), IliskiIcerikSira)
-  ON DUPLICATE KEY UPDATE ParentIliskiIcerikID = VALUES(ParentIliskiIcerikID), IliskiIcerikSira = VALUES(IliskiIcerikSira);
+  INSERT INTO PRF_OgretimProgramiIliskiIcerikleri (IliskiIcerikID, ParentIliskiIcerikID, IliskiIcerikSira, IliskiIcerik)
+    VALUES (IliskiIcerikID, NULLIF(ParentIliskiIcerikID, ''), IliskiIcerikSira, IliskiIcerik)
+  ON DUPLICATE KEY UPDATE ParentIliskiIcerikID = VALUES(ParentIliskiIcerikID), IliskiIcerikSira = VALUES(IliskiIcerikSira),
+    IliskiIcerik = VALUES(IliskiIcerik);
 END //
 
 -- Find: every content in tree order.
