@@ -272,6 +272,7 @@ namespace CyteTra.PRF.Data
 
                 DbCommand command = base.GetStoredProcCommand(PROCEDURE_SAVEDT_XML);
                 base.AddInParameter(command, FIELD_XMLDATA, DbType.Xml, xmlDoc);
+                base.AddOutParameter(command, FIELD_ILKDUGUM, DbType.Guid, 16);
 
 
                 base.ExecuteNonQuery(command, transaction);
