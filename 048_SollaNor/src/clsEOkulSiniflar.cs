@@ -70,7 +70,7 @@ namespace SollaNor
                     foreach (Match Column in Headers)
                     {
                         // Add Column    
-                        if (!dt.Columns.Contains(Column.Groups[1].ToString()))
+                        if (!dt.Columns.Contains(CharReplacer(Column.Groups[1].ToString())))
                         {
                             dt.Columns.Add(CharReplacer(Column.Groups[1].ToString()));
                         }
