@@ -291,22 +291,21 @@ namespace CyteTra.GNL.Web._GNL
         }
 
         /// <summary>
-        /// Handles the right-click menu on a grid row. The posted field radGridClickedRowIndex only
-        /// decides whether to go on: if it is missing or not a number, TryParse sets the index to
-        /// 0, which is not -1, so the handler still continues. The row itself is taken from
-        /// rgbb_SelectedIndex.
+        /// Handles the right-click menu on a grid row. The row is the one whose index the form posts
+        /// in radGridClickedRowIndex; where none is posted, the one rgbb_SelectedIndex holds.
         /// </summary>
         protected void RadContextMenu_OnaylamaMenuleri_ItemClick(object sender, RadMenuEventArgs e)
         {
             try
             {
                 int _selecteditemindex = -1;
-                int.TryParse(Request.Form["radGridClickedRowIndex"], out _selecteditemindex);
+                if (!int.TryParse(Request.Form["radGridClickedRowIndex"], out _selecteditemindex))
+                    _selecteditemindex = rgbb_SelectedIndex;
 
                 if (_selecteditemindex == -1) return;
 
                 // seçili kaydı alıyorum
-                GridDataItem _gridItem = RadGrid_Burs_Basvurulari.Items[rgbb_SelectedIndex];
+                GridDataItem _gridItem = RadGrid_Burs_Basvurulari.Items[_selecteditemindex];
 
                 // seçili kaydın alanlarını alıyorum
                 BursBasvuruID = _gridItem["column_BursBasvuruID"].Text;
