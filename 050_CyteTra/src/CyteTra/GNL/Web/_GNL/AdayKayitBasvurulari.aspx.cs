@@ -91,9 +91,9 @@ namespace CyteTra.GNL.Web._GNL
 
         protected void TcKimlikBTextBox_TextChanged(object sender, EventArgs e)
         {
-            if (TcKimlikBTextBox.Text.Length == 11)
+            long tcKimlikNo;
+            if (TcKimlikBTextBox.Text.Length == 11 && long.TryParse(TcKimlikBTextBox.Text, out tcKimlikNo))
             {
-                long tcKimlikNo = long.Parse(TcKimlikBTextBox.Text);
                 tcKimlikControl(tcKimlikNo);
             }
             else
@@ -228,7 +228,8 @@ namespace CyteTra.GNL.Web._GNL
         {
             BLabelKaydedildi.Visible = false;
             BLabelError.Visible = false;
-            if (VeliTcKimlikBTextBox.Text.Length == 11)
+            long veliTc;
+            if (VeliTcKimlikBTextBox.Text.Length == 11 && long.TryParse(VeliTcKimlikBTextBox.Text, out veliTc))
             {
                 KisiDAL kisiDAL = new KisiDAL();
                 Ogrenci tmpOgrenci = new Ogrenci();
