@@ -642,7 +642,7 @@ public class _GNL_Reports_SinifListesi_rpt : ReportMainPage
                               new Microsoft.Reporting.WebForms.ReportParameter("DevamsizliktanKalanlar", devamsizlikTanKalanlar.ToString()),
                               new Microsoft.Reporting.WebForms.ReportParameter("KayitYenileyenler", sadeceKayitYenilemeBCheckBox.Checked ? "1":"0"),
                               new Microsoft.Reporting.WebForms.ReportParameter("Beklemeli", beklemeliBCheckBox.Checked ? "1":"0"),
-                              new Microsoft.Reporting.WebForms.ReportParameter("Aciklamali ", aciklamaKolonuBRadioButton.Checked ? "1":"0"),
+                              new Microsoft.Reporting.WebForms.ReportParameter("Aciklamali", aciklamaKolonuBRadioButton.Checked ? "1":"0"),
                               new Microsoft.Reporting.WebForms.ReportParameter("Siralama", siralama.ToString()),
                               new Microsoft.Reporting.WebForms.ReportParameter("ArsivTurID",ArsivTurId ),
                               new Microsoft.Reporting.WebForms.ReportParameter("Fotografli", fotografliBRadioButton.Checked ? "1":"0"),
