@@ -728,12 +728,12 @@ public class Component_Karma_OgrenciNotFisiGirisi_06_07 : KarmaNotFisiGirisi
 
         string frmDegeri = "";
 
-        // Once the session value is set it takes precedence over EntityID. Writing it back makes
-        // later calls and postbacks resolve the same student level.
-        if (Session[OGRENCISEVIYEID_SESSION] != null)
-            frmDegeri = Session[OGRENCISEVIYEID_SESSION].ToString();
-        else
+        // EntityID takes precedence over the session value; the session value is used only when
+        // EntityID is not yet available. Writing it back keeps it for such later calls.
+        if (EntityID != "")
             frmDegeri = EntityID;
+        else if (Session[OGRENCISEVIYEID_SESSION] != null)
+            frmDegeri = Session[OGRENCISEVIYEID_SESSION].ToString();
 
         Session[OGRENCISEVIYEID_SESSION] = frmDegeri;
 
