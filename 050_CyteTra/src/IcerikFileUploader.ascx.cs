@@ -212,10 +212,9 @@ public partial class Component_IcerikFileUploader : System.Web.UI.UserControl
     {
         System.Web.UI.WebControls.Label lbl = new System.Web.UI.WebControls.Label();
         lbl.Text = e.File.FileName;
-        // The test runs before the file's size is added, so any file is accepted while the total
-        // is still under the cap. With 1.9 MiB counted, a 1 MiB file is accepted and the total
-        // becomes 2.9 MiB, so the next file is rejected.
-        if (totalBytes < MaxTotalBytes)
+        // The file's own size counts in the test, so a file that would take the total past the
+        // cap is rejected: with 1.9 MiB counted, a 1 MiB file is refused.
+        if (totalBytes + e.File.ContentLength <= MaxTotalBytes)
         {
             e.IsValid = true;
             totalBytes += e.File.ContentLength;
