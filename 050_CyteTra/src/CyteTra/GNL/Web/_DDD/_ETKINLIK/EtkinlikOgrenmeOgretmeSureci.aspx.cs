@@ -166,7 +166,7 @@ namespace CyteTra.GNL.Web._DDD._ETKINLIK
             Label label = new Label();            
             label.Text = e.File.FileName;
 
-            if (totalBytes < maxTotalBytes)
+            if (totalBytes + e.File.ContentLength <= maxTotalBytes)
             {
                 e.IsValid = true;
                 totalBytes += e.File.ContentLength;
