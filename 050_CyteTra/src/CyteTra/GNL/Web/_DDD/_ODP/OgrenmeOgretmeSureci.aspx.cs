@@ -94,7 +94,7 @@ namespace CyteTra.GNL.Web._DDD._ODP
             //Calculate the total bytes
             const int maxTotalBytes = 2097152; //2 MB
 
-            if (totalBytes < maxTotalBytes)
+            if (totalBytes + e.File.ContentLength <= maxTotalBytes)
             {
                 e.IsValid = true;
                 totalBytes += e.File.ContentLength;
