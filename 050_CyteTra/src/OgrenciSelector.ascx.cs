@@ -266,10 +266,14 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
     [Category("Fenrario"), Description("Öğrenci Arşiv Türünü getirir / değiştirir")]
     public OgrenciArsivTurleri OgrenciArsivTuru {
         // With no ViewState entry, the setter is called with the user's archive type, storing it
-        // in both the field and ViewState; later reads return the field.
+        // in both the field and ViewState; later reads, after a postback too, take it back from
+        // ViewState.
         get {
             if (ViewState["OgrenciSelector_OgrenciArsivTuru"] == null) {
                 this.OgrenciArsivTuru = base.CurrentUser.ArsivTuru;
+            }
+            else {
+                _OgrenciArsivTuru = (OgrenciArsivTurleri)ViewState["OgrenciSelector_OgrenciArsivTuru"];
             }
             return _OgrenciArsivTuru;
         }
