@@ -337,6 +337,8 @@ public partial class Component_Selectors_MezunOgrenciSelector : MainUserControl
             // through the setter in both the backing field and ViewState.
             if (ViewState["OgrenciSelector_OgrenciArsivTuru"] == null)
                 OgrenciArsivTuru = CurrentUser.ArsivTuru;
+            else
+                _OgrenciArsivTuru = (OgrenciArsivTurleri)ViewState["OgrenciSelector_OgrenciArsivTuru"];
             return _OgrenciArsivTuru;
         }
         set
