@@ -294,6 +294,10 @@ public class Component_Selectors_OgrenciOkulSelector : MainUserControl
                 // setter, which stores it in both the field and ViewState.
                 OgrenciArsivTuru = CurrentUser.ArsivTuru;
             }
+            else
+            {
+                _OgrenciArsivTuru = (OgrenciArsivTurleri)ViewState["OgrenciSelector_OgrenciArsivTuru"];
+            }
             return _OgrenciArsivTuru;
         }
         set
