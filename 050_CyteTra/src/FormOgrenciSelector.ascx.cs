@@ -297,6 +297,10 @@ public partial class Component_Selectors_FormOgrenciSelector : MainUserControl
       {
         OgrenciArsivTuru = CurrentUser.ArsivTuru;
       }
+      else
+      {
+        _OgrenciArsivTuru = (OgrenciArsivTurleri)ViewState["OgrenciSelector_OgrenciArsivTuru"];
+      }
       return _OgrenciArsivTuru;
     }
     set
