@@ -315,9 +315,10 @@ namespace CyteTra.GNL.Web._ETD
         {
             DateTime BasDate = Convert.ToDateTime(rdBasTarih.SelectedDate);
             DateTime BitDate = Convert.ToDateTime(rdBitTarih.SelectedDate);
-            // Moves the end to 23:59 of the chosen day, so sessions later that day fall inside the
-            // range. For example, a picker value at 00:00 on the 30th becomes 23:59 on the 30th.
-            BitDate = BitDate.AddHours(23).AddMinutes(59);
+            // Moves the end to 23:59:59 of the chosen day, so sessions later that day fall inside
+            // the range. For example, a picker value at 00:00 on the 30th becomes 23:59:59 on the
+            // 30th.
+            BitDate = BitDate.AddDays(1).AddSeconds(-1);
             string OkulID = (!string.IsNullOrEmpty(ddlOkullar.SelectedValue) ? ddlOkullar.SelectedValue : "");
             // Teachers come from the second combo's XML and the school from ddlOkullar; an empty
             // school ID means no school filter.
@@ -338,7 +339,7 @@ namespace CyteTra.GNL.Web._ETD
         {
             DateTime BasDate = Convert.ToDateTime(rdBasDerslik.SelectedDate);
             DateTime BitDate = Convert.ToDateTime(rdBitDerslik.SelectedDate);
-            BitDate = BitDate.AddHours(23).AddMinutes(59);
+            BitDate = BitDate.AddDays(1).AddSeconds(-1);
             // An empty classroom value, which the "[ Herhangi ]" item carries, asks for all
             // classrooms.
             string DerslikID = (!string.IsNullOrEmpty(cmbDerslikLst.SelectedValue) ? cmbDerslikLst.SelectedValue : "");
@@ -637,7 +638,7 @@ namespace CyteTra.GNL.Web._ETD
 
             DateTime BasDate = Convert.ToDateTime(rdBasTarih.SelectedDate);
             DateTime BitDate = Convert.ToDateTime(rdBitTarih.SelectedDate);
-            BitDate = BitDate.AddHours(23).AddMinutes(59);
+            BitDate = BitDate.AddDays(1).AddSeconds(-1);
             string SelectedOgretmenXML = selectedOgretmenXML1;
 
             reportParameters.ReportPath = "/CyteTra.GNL.Reports/EtutToplamlar";
@@ -665,7 +666,7 @@ namespace CyteTra.GNL.Web._ETD
 
             DateTime BasDate = Convert.ToDateTime(rdBasDerslik.SelectedDate);
             DateTime BitDate = Convert.ToDateTime(rdBitDerslik.SelectedDate);
-            BitDate = BitDate.AddHours(23).AddMinutes(59);
+            BitDate = BitDate.AddDays(1).AddSeconds(-1);
             string DerslikID = cmbDerslikLst.SelectedValue;
 
             reportParameters.ReportPath = "/CyteTra.GNL.Reports/EtutDerslikler";
