@@ -925,10 +925,11 @@ namespace CyteTra.GNL.Web.Component.Izleme.Selectors
             response.Charset = "utf-8";
             response.ContentEncoding = Encoding.UTF8;
             response.ContentType = "application/vnd.ms-excel";
-            response.AddHeader("content-disposition", "attachment;filename=" + fileName);
+            response.AddHeader("content-disposition", "attachment; filename=\"" + HttpUtility.UrlPathEncode(fileName) + "\"; filename*=UTF-8''" + Uri.EscapeDataString(fileName));
             response.BinaryWrite(Encoding.UTF8.GetPreamble());
             response.Write(html);
             response.Flush();
+            response.SuppressContent = true;
             // After the flush, CompleteRequest skips the remaining ASP.NET pipeline events for
             // this request.
             HttpContext.Current.ApplicationInstance.CompleteRequest();
