@@ -332,10 +332,9 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
                             TKSiniflar.Nodes.Add(nodeOgretimYili);
 
-                            // CopyToDataTable throws InvalidOperationException when no rows match,
-                            // so every school row is expected to have at least one class row.
+                            // A school with no class row of the year gets no children.
                             foreach (DataRow r in dsSiniflar.Tables[0].AsEnumerable().Where(
-                            r => r.Field<Guid>("OkulID") == new Guid(r0["OkulID"].ToString())).CopyToDataTable().Rows)
+                            r => r.Field<Guid>("OkulID") == new Guid(r0["OkulID"].ToString())))
                             {
                                 RadTreeNode node = new RadTreeNode();
                                 node.Text = r["SinifKodu"].ToString();
