@@ -828,7 +828,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 this.tdSoruMetni.InnerHtml = encoding.GetString(soruIcerikler.SoruIcerik);
                 string InnerHTML = encoding.GetString(soruIcerikler.SoruIcerik);
 
-                InnerHTML = InnerHTML.Replace("[ServerDownloadPath]/DownloadImage.Aspx", Page.Request.Url.Scheme + "://" + Page.Request.Url.Authority + Page.ResolveUrl("~/_/SB/DownloadImage.Aspx"));
+                InnerHTML = InnerHTML.Replace("[ServerDownloadPath]/DownloadImage.Aspx", Page.Request.Url.Scheme + "://" + Page.Request.Url.Authority + Page.ResolveUrl("~/_SB/DownloadImage.Aspx"));
                 
 
 
@@ -884,7 +884,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         if (sorucevaplari.Tables[0].Rows[i][SoruCevaplariBLL.DAL.FIELD_CEVAPICERIK] != DBNull.Value)
                         {
                             InnerHTML = encoding.GetString((byte[])sorucevaplari.Tables[0].Rows[i][SoruCevaplariBLL.DAL.FIELD_CEVAPICERIK]);
-                            InnerHTML = InnerHTML.Replace("[ServerDownloadPath]/DownloadImage.Aspx", Page.Request.Url.Scheme + "://" + Page.Request.Url.Authority + Page.ResolveUrl("~/_/SB/DownloadImage.Aspx"));
+                            InnerHTML = InnerHTML.Replace("[ServerDownloadPath]/DownloadImage.Aspx", Page.Request.Url.Scheme + "://" + Page.Request.Url.Authority + Page.ResolveUrl("~/_SB/DownloadImage.Aspx"));
                             ((System.Web.UI.HtmlControls.HtmlTableCell)this.FindControl(tableID)).InnerHtml = InnerHTML;
                         }
                     }
@@ -905,7 +905,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         if (sorucevaplari.Tables[0].Rows[i][SoruCevaplariBLL.DAL.FIELD_CEVAPICERIK] != DBNull.Value)
                         {
                             InnerHTML = encoding.GetString((byte[])sorucevaplari.Tables[0].Rows[i][SoruCevaplariBLL.DAL.FIELD_CEVAPICERIK]);
-                            InnerHTML = InnerHTML.Replace("[ServerDownloadPath]/DownloadImage.Aspx", Page.Request.Url.Scheme + "://" + Page.Request.Url.Authority + Page.ResolveUrl("~/_/SB/DownloadImage.Aspx"));
+                            InnerHTML = InnerHTML.Replace("[ServerDownloadPath]/DownloadImage.Aspx", Page.Request.Url.Scheme + "://" + Page.Request.Url.Authority + Page.ResolveUrl("~/_SB/DownloadImage.Aspx"));
                         }
                         doc = HtmlDocument.Create(InnerHTML);
 
