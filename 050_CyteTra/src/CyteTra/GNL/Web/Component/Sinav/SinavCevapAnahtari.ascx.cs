@@ -311,7 +311,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                         this.listSinavKitapciklari.Add(sinavKitapcik);
 
-                        string strURL = this.Page.ResolveUrl("~/_/SB/KonuBazliSoruGirisi.aspx?" + SinavKitapciklariBLL.DAL.FIELD_SINAVKITAPCIKID + "=" + sinavKitapcik.SinavKitapcikID);
+                        string strURL = this.Page.ResolveUrl("~/_SB/KonuBazliSoruGirisi.aspx?" + SinavKitapciklariBLL.DAL.FIELD_SINAVKITAPCIKID + "=" + sinavKitapcik.SinavKitapcikID);
 
                         switch ((KitapcikTurleri)Convert.ToInt32(dRow[SinavKitapciklariBLL.DAL.FIELD_KITAPCIKTURID].ToString()))
                         {
