@@ -330,10 +330,11 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             lines[i] = lines[i].Replace("\0", " ");
 
                             // Setting Length truncates longer text to the width and pads shorter
-                            // text with null characters, so every line has exactly satirUzunlugu
-                            // characters before its separator.
+                            // text, the padding turned into spaces, so every line has exactly
+                            // satirUzunlugu characters before its separator.
                             StringBuilder sb = new StringBuilder(lines[i], satirUzunlugu);
                             sb.Length = satirUzunlugu;
+                            sb.Replace("\0", " ");
 
                             // The last line gets no separator, matching the buffer size that
                             // leaves one out.
@@ -1012,8 +1013,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                     bolumAdlari[i] = bolumAdlari[i].Replace("\0", " ");
 
                                     StringBuilder sb = new StringBuilder(bolumAdlari[i], satirUzunlugu);
-                                    // Pads with null characters or truncates to the width.
+                                    // Pads with spaces or truncates to the width.
                                     sb.Length = satirUzunlugu;
+                                    sb.Replace("\0", " ");
 
                                     switch (lineSeperatorLenght)
                                     {
