@@ -1105,7 +1105,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 if (sinav.SinavTurID == SinavTurleri.OrtaOkul
                     || sinav.SinavTurID == SinavTurleri.Lise)
                 {
-                    Response.Redirect("KlasikSinav_mn.aspx?page=KlasikSinav?sid=" + this.sinavID);
+                    Response.Redirect("KlasikSinav_mn.aspx?page=KlasikSinav&sid=" + this.sinavID);
                 }
                 else if (sinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Online)
                 {
