@@ -466,10 +466,13 @@ for (int i = 0; i < dsCevaplar.Tables[0].Rows.Count; i++)
             HtmlNode retVal = null;
             foreach (HtmlNode node in nodes)
             {
+                if (!(node is HtmlElement))
+                    continue;
                 if ((node as HtmlElement).Name != "tr")
                 {
                     retVal = this.findRowNode((node as HtmlElement).Nodes);
-                    return retVal;
+                    if (retVal != null)
+                        return retVal;
                 }
                 else return node;
             }
