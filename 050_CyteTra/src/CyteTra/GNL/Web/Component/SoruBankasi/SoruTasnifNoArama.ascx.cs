@@ -360,13 +360,16 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
          HtmlNode _targetNode = null;
          foreach (HtmlNode _node in nodes)
          {
+            if (!(_node is HtmlElement))
+               continue;
             if (((HtmlElement)_node).Name == "tr")
             {
                return _node;
             }
 
             _targetNode = findRowNode(((HtmlElement)_node).Nodes);
-            return _targetNode;
+            if (_targetNode != null)
+               return _targetNode;
          }
          return _targetNode;
       }
