@@ -1105,8 +1105,8 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         }
 
         /// <summary>
-        /// Returns the first tr found. Only the first element child is descended into, for example
-        /// a tbody, and the search stops there if that branch has no row.
+        /// Returns the first tr found. Element children are descended into in order, for example
+        /// a tbody, and the search goes on to the next child if that branch has no row.
         /// </summary>
         private HtmlNode findRowNode(HtmlNodeCollection nodes)
         {
@@ -1123,7 +1123,8 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                     else
                     {
                         returnNode = findRowNode((nd as HtmlElement).Nodes);
-                        return returnNode;
+                        if (returnNode != null)
+                            return returnNode;
                     }
 
                 }
