@@ -330,10 +330,11 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             lines[i] = lines[i].Replace("\0", " ");
 
                             // Setting Length truncates longer text to the width and pads shorter
-                            // text with null characters, so every line has exactly satirUzunlugu
-                            // characters before its separator.
+                            // text, the padding turned into spaces, so every line has exactly
+                            // satirUzunlugu characters before its separator.
                             StringBuilder sb = new StringBuilder(lines[i], satirUzunlugu);
                             sb.Length = satirUzunlugu;
+                            sb.Replace("\0", " ");
 
                             // The last line gets no separator, matching the buffer size that
                             // leaves one out.
@@ -954,8 +955,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
         /// <summary>
         /// Reads the single uploaded zip, splits each entry into per-institution files keyed by a
         /// numeric code, then walks the file grid and saves each row whose ALRINIA code equals a key.
-        /// An entry that fails at any step is dropped without being listed, and the names listed
-        /// are the keys, not entry names.
+        /// An entry that fails at any step is listed as rejected by its entry name, and the
+        /// transferred names are the keys, not entry names.
         /// </summary>
         private void ExtractAndSave()
         {
@@ -1012,8 +1013,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                     bolumAdlari[i] = bolumAdlari[i].Replace("\0", " ");
 
                                     StringBuilder sb = new StringBuilder(bolumAdlari[i], satirUzunlugu);
-                                    // Pads with null characters or truncates to the width.
+                                    // Pads with spaces or truncates to the width.
                                     sb.Length = satirUzunlugu;
+                                    sb.Replace("\0", " ");
 
                                     switch (lineSeperatorLenght)
                                     {
@@ -1049,7 +1051,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         }
                         catch
                         {
-
+                            aktarilamayanDosyalar.Add(entry.FileName);
                         }
                     }
 
@@ -1071,13 +1073,13 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         // Long'a convert edilmesine yarar: nokta varsa preceeding numerics alinir.
                         long kurumKodu;
                         // Rows whose code has no digits before the first dot are skipped; the
-                        // comparison below uses the full decoded code text, so a key matches only
-                        // when it equals that text exactly.
+                        // comparison below uses the parsed number reprinted as text, the same
+                        // form the keys are stored in.
                         if (!long.TryParse(alriniaKodu.Split('.')[0].Trim(), out kurumKodu)) continue;
 
                         // Find returns the first collected file with that key, so when two entries
                         // yield the same key the earlier one is saved.
-                        sodBll = sinavOptikDosyalarList.Find(sodBll1 => sodBll1.OptikDosyaAdi == alriniaKodu);
+                        sodBll = sinavOptikDosyalarList.Find(sodBll1 => sodBll1.OptikDosyaAdi == kurumKodu.ToString());
 
                         // alriniaKodu bulunamadi. Files listesinde bulunan bir entry ile örtüsmüyor.
                         if (sodBll == null) continue;

@@ -505,6 +505,7 @@ namespace CyteTra.GNL.Web.Component.Izleme.Selectors
             // empties the students. Students are rebound only once a course is picked, in
             // bDropDownList_Ders_SelectedIndexChanged.
             BindDersler_FromDAL();
+            hdnSelectedDersId.Value = "";
             bDropDownList_Ogrenciler.Items.Clear(); bDropDownList_Ogrenciler.Items.Add(new System.Web.UI.WebControls.ListItem("Seçiniz", ""));
             UpdateVisibility();
             ClearTreeAndGrid(true);
@@ -924,10 +925,11 @@ namespace CyteTra.GNL.Web.Component.Izleme.Selectors
             response.Charset = "utf-8";
             response.ContentEncoding = Encoding.UTF8;
             response.ContentType = "application/vnd.ms-excel";
-            response.AddHeader("content-disposition", "attachment;filename=" + fileName);
+            response.AddHeader("content-disposition", "attachment; filename=\"" + HttpUtility.UrlPathEncode(fileName) + "\"; filename*=UTF-8''" + Uri.EscapeDataString(fileName));
             response.BinaryWrite(Encoding.UTF8.GetPreamble());
             response.Write(html);
             response.Flush();
+            response.SuppressContent = true;
             // After the flush, CompleteRequest skips the remaining ASP.NET pipeline events for
             // this request.
             HttpContext.Current.ApplicationInstance.CompleteRequest();
