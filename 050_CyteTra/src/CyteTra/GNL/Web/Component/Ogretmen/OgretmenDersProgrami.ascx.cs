@@ -50,29 +50,16 @@ namespace CyteTra.GNL.Web.Component.Ogretmen
         protected void Page_Init(object sender, EventArgs e)
         {
             #region GRID KOLON İSİMLERİNİN DİLE GÖRE ÇEVRİLMESİ [Aralık - 2012]
-            // Every UI culture uses the same Monday-first header order as "tr", so Weekday1 gets
+            // Every UI culture gets the same Monday-first header order, so Weekday1 gets
             // __GENEL_Gun_Pazartesi and Weekday7 gets __GENEL_Gun_Pazar. The data fields
-            // Gun1 to Gun7 stay bound to Weekday1 to Weekday7 either way.
-            if (Thread.CurrentThread.CurrentUICulture.Name == "tr")
-            {
-                planGrid.MasterTableView.GetColumn("Weekday1").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Pazartesi");
-                planGrid.MasterTableView.GetColumn("Weekday2").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Sali");
-                planGrid.MasterTableView.GetColumn("Weekday3").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Carsamba");
-                planGrid.MasterTableView.GetColumn("Weekday4").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Persembe");
-                planGrid.MasterTableView.GetColumn("Weekday5").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Cuma");
-                planGrid.MasterTableView.GetColumn("Weekday6").HeaderText = ResourceManager.getResourceValue("GenelGunCumartesi");
-                planGrid.MasterTableView.GetColumn("Weekday7").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Pazar");
-            }
-            else
-            {
-                planGrid.MasterTableView.GetColumn("Weekday1").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Pazartesi");
-                planGrid.MasterTableView.GetColumn("Weekday2").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Sali");
-                planGrid.MasterTableView.GetColumn("Weekday3").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Carsamba");
-                planGrid.MasterTableView.GetColumn("Weekday4").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Persembe");
-                planGrid.MasterTableView.GetColumn("Weekday5").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Cuma");
-                planGrid.MasterTableView.GetColumn("Weekday6").HeaderText = ResourceManager.getResourceValue("GenelGunCumartesi");
-                planGrid.MasterTableView.GetColumn("Weekday7").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Pazar");
-            }
+            // Gun1 to Gun7 stay bound to Weekday1 to Weekday7.
+            planGrid.MasterTableView.GetColumn("Weekday1").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Pazartesi");
+            planGrid.MasterTableView.GetColumn("Weekday2").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Sali");
+            planGrid.MasterTableView.GetColumn("Weekday3").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Carsamba");
+            planGrid.MasterTableView.GetColumn("Weekday4").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Persembe");
+            planGrid.MasterTableView.GetColumn("Weekday5").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Cuma");
+            planGrid.MasterTableView.GetColumn("Weekday6").HeaderText = ResourceManager.getResourceValue("GenelGunCumartesi");
+            planGrid.MasterTableView.GetColumn("Weekday7").HeaderText = ResourceManager.getResourceValue("__GENEL_Gun_Pazar");
             planGrid.ApplyColumns();
             #endregion
         }
