@@ -1577,12 +1577,13 @@ namespace CyteTra.GNL.Web.Component.Izleme
             response.Charset = "utf-8";
             response.ContentEncoding = Encoding.UTF8;
             response.ContentType = "application/vnd.ms-excel";
-            response.AddHeader("content-disposition", "attachment;filename=" + safeName);
+            response.AddHeader("content-disposition", "attachment; filename=\"" + HttpUtility.UrlPathEncode(safeName) + "\"; filename*=UTF-8''" + Uri.EscapeDataString(safeName));
             // The UTF-8 byte-order mark is written before the document so that Excel detects UTF-8
             // and shows Turkish characters correctly.
             response.BinaryWrite(Encoding.UTF8.GetPreamble());
             response.Write(document);
             response.Flush();
+            response.SuppressContent = true;
             // Ends the request through CompleteRequest rather than Response.End, which avoids the
             // ThreadAbortException that Response.End raises.
             HttpContext.Current.ApplicationInstance.CompleteRequest();
