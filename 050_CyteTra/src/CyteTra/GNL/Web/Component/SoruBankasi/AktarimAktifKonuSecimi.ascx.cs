@@ -247,10 +247,11 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 abEkleSil.ButtonList.Add(ActionBarButtonType.New, "AktarimAktifKonuSecimi_Ekle"); // was ActionBarButtonType.Add
                 abEkleSil.ButtonList.Add(ActionBarButtonType.Delete, "AktarimAktifKonuSecimi_Kaldir");
             }
-            // Set on every request. Before posting back, the OK button checks grdKazanim's
-            // client-side selected rows; with none it shows the KazanimSecilmemis message and
+            // Set on every request. Before posting back, the OK button checks the client-side
+            // selected rows of grdSecilenKazanimlar in multi-outcome mode and of grdKazanim
+            // otherwise; with none it shows the KazanimSecilmemis message and
             // cancels the click.
-            bActionBar.ButtonList[0].ClientOnClick = "if(" + grdKazanim.ClientID + ".MasterTableView.SelectedRows.length==0) {" + new bMessageBox(this).getInformationMessage("AktarimAktifKonuSecimi_KazanimSecilmemis") + "return false;}";
+            bActionBar.ButtonList[0].ClientOnClick = "if((document.getElementById('" + chkCokluKazanim.ClientID + "').checked ? " + grdSecilenKazanimlar.ClientID + " : " + grdKazanim.ClientID + ").MasterTableView.SelectedRows.length==0) {" + new bMessageBox(this).getInformationMessage("AktarimAktifKonuSecimi_KazanimSecilmemis") + "return false;}";
             soruTasnifNoTxt.Attributes.Add("readonly", "readonly");
         }
 
@@ -269,10 +270,10 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                             SorularBLL soru = new SorularBLL();
                             soru.GetByID(SoruID);
 
-                            // The question is reloaded to read its stored node. If that node still
-                            // equals the one the window opened with, the failure message is shown
-                            // and the window stays open; otherwise the window closes.
-                            if(DugumID == soru.DugumID)
+                            // The question is reloaded to read its stored node. If that node
+                            // differs from the chosen one, the failure message is shown and the
+                            // window stays open; otherwise the window closes.
+                            if(TK.SelectedNode.Value != soru.DugumID)
                             { 
                                  new CyteTra.GNL.UI.Web.bMessageBox(this).showMessage("Aktarim Basarisiz.Tekrar Deneyin.");
                             }
@@ -314,10 +315,12 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                     }
                     break;
                 case ActionBarButtonType.Delete:
-                    // Only the first of SelectedIDs is removed, and a row must be selected for
-                    // that index to exist.
-                    var kazanimItemToRemove = SecilenKazanimlar.Find(kazanim => kazanim.KazanimId == grdSecilenKazanimlar.SelectedIDs[0].ToString());
-                    if (kazanimItemToRemove != null) SecilenKazanimlar.Remove(kazanimItemToRemove);
+                    // Every entry of SelectedIDs is removed; with none selected nothing changes.
+                    for (int i = 0; i < grdSecilenKazanimlar.SelectedIDs.Count; i++)
+                    {
+                        var kazanimItemToRemove = SecilenKazanimlar.Find(kazanim => kazanim.KazanimId == grdSecilenKazanimlar.SelectedIDs[i].ToString());
+                        if (kazanimItemToRemove != null) SecilenKazanimlar.Remove(kazanimItemToRemove);
+                    }
                     break;
             }
 
@@ -499,7 +502,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 kazanimlar_XML = XMLList.getIDListAsXML(grdKazanim.SelectedIDs);
             }
 
-            if (kazanimlar_XML.Length > 0)
+            if (kazanimlar_XML.Length > 0 && TK.SelectedNode != null)
             {
                 DataSet ds = new DataSet();
                 ds = SorularBLL.FindByDugumIDOkulSoruBankaIDSoruTasnifNo(TK.SelectedNode.Value, OkulSoruBankaID, soruTasnifNoTxt.Text);
