@@ -108,13 +108,16 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 string ContentType = FileUpload1.UploadedFiles[0].ContentType;
                 Stream MyStream = FileUpload1.UploadedFiles[0].InputStream;
                 byte[] Content = new byte[FileSize];
-                MyStream.Read(Content, 0, FileSize);
+                int offset = 0;
+                int read;
+                while (offset < FileSize && (read = MyStream.Read(Content, offset, FileSize - offset)) > 0)
+                    offset += read;
                 BLL = new SoruCokluOrtamIcerikleriBLL();
                 // Strips the client path, then splits on the last dot: "C:\a\pic.JPG" gives name
                 // "pic" and extension "JPG".
                 BLL.DosyaAdi = FileUpload1.UploadedFiles[0].FileName.Substring(FileUpload1.UploadedFiles[0].FileName.LastIndexOf("\\") + 1);
-                BLL.DosyaUzantisi = BLL.DosyaAdi.Substring(BLL.DosyaAdi.LastIndexOf(".") + 1);
-                BLL.DosyaAdi = BLL.DosyaAdi.Substring(0, BLL.DosyaAdi.LastIndexOf("."));
+                BLL.DosyaUzantisi = BLL.DosyaAdi.LastIndexOf(".") >= 0 ? BLL.DosyaAdi.Substring(BLL.DosyaAdi.LastIndexOf(".") + 1) : "";
+                BLL.DosyaAdi = BLL.DosyaAdi.LastIndexOf(".") >= 0 ? BLL.DosyaAdi.Substring(0, BLL.DosyaAdi.LastIndexOf(".")) : BLL.DosyaAdi;
                 BLL.Icerik = Content;
                 BLL.IsAktif = true;
                 SoruIcerikleriBLL SoruBLL = new SoruIcerikleriBLL();
