@@ -52,8 +52,8 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         }
 
         /// <summary>
-        /// Updated only when a search returns page rows and a second table with at least one row;
-        /// otherwise the last stored value remains.
+        /// Set when a search returns page rows and a second table with at least one row;
+        /// otherwise it is 0 after the search.
         /// </summary>
         private int TotalItemCount
         {
@@ -152,6 +152,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
         protected void btnAra_Click(object sender, EventArgs e)
         {
+            PageNumber = 1;
             loadCokluOrtamlar();   
         }
 
@@ -194,8 +195,9 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
              // size passed through for paging.
              DataSet ds = SoruCokluOrtamIstatistikleriBLL.FindForSearch(CurrentUser.AktifSoruBankaID, (CyteTra.SB.Enumeration.CokluOrtamTurleri)Convert.ToInt32(ddlCokluOrtamTipi.SelectedValue), txtAnahtarKelime.Text, PageNumber, PageItemCount);
             int ItemCount = 0;
-            // Binding happens before the counts are read, so ItemDataBound runs for every row with
-            // the state of the previous search.
+            TotalItemCount = 0;
+            PageCount = 0;
+            // Binding happens before the counts are read; ItemDataBound does not use them.
             dlVideos.DataSource = ds;
             dlVideos.DataBind();
 
