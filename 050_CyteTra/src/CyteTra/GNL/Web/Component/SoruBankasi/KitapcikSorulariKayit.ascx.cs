@@ -336,15 +336,18 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             if (bCheckbox_ZipFile.Checked)
             {
                 createdFile = fileName.Replace(".docx", ".zip");
-                Ionic.Zip.ZipFile zipfile = new Ionic.Zip.ZipFile();
-                zipfile.AddDirectory(msdnFolder);
-                zipfile.Save(createdFile);
+                using (Ionic.Zip.ZipFile zipfile = new Ionic.Zip.ZipFile())
+                {
+                    zipfile.AddDirectory(msdnFolder);
+                    zipfile.Save(createdFile);
+                }
             }
 
-            System.IO.FileStream fs = System.IO.File.OpenRead(createdFile);
-            System.IO.BinaryReader br = new System.IO.BinaryReader(fs);
-
-            skBLL.KitapcikIcerigi = br.ReadBytes((Int32)fs.Length);
+            using (System.IO.FileStream fs = System.IO.File.OpenRead(createdFile))
+            using (System.IO.BinaryReader br = new System.IO.BinaryReader(fs))
+            {
+                skBLL.KitapcikIcerigi = br.ReadBytes((Int32)fs.Length);
+            }
             skBLL.OlusturulmaTarihi = DateTime.Now;
             skBLL.isHazir = true;
 
