@@ -436,6 +436,9 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 }
             }
 
+            if (soruKitapciklariBLLList.Count == 0)
+                return new DataSet();
+
             // Every entry carries the same pattern, taken from the combos, so the first entry's
             // pattern stands for all of them.
             return SoruKitapciklariBLL.FindKitapcikSorulari(CurrentUser.AktifSoruBankaID, 
