@@ -178,6 +178,8 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             }
 
             // Both KAYDET and IPTAL end here, closing the editor row.
+            if (komisyonPrm != null)
+                komisyonId = komisyonPrm.KomisyonID.ToString();
             trKomisyon.Visible = false;
         }
 
@@ -191,12 +193,10 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 case ActionBarButtonType.New: // was ActionBarButtonType.YENI
                     
                     // Clearing the id makes the following KAYDET pass an empty id instead of the
-                    // selected committee's, though the name box is still prefilled from the
-                    // selection when there is one.
+                    // selected committee's, and the name box starts empty.
                     komisyonId = string.Empty;
                     trKomisyon.Visible = true;
-                    if(komisyonPrm != null)
-                        txtKomisyonAdi.Text = komisyonPrm.KomisyonAdi;
+                    txtKomisyonAdi.Text = string.Empty;
 
                     abKomisyon.Visible = true;
 
