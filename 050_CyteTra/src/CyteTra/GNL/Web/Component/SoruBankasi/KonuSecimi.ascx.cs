@@ -110,8 +110,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         #region Properties
         /// <summary>
         /// Wraps the single chosen school in an IDLIST XML parameter. Reads
-        /// ddlOkullar.SelectedItem, so the dropdown must hold at least one item before this is
-        /// read.
+        /// ddlOkullar.SelectedItem, and returns an empty string when the dropdown holds no item.
         /// </summary>
         public String SelectedOkulXML
         {
@@ -120,6 +119,8 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 GNL.Business.XMLParameter xmlParameter = new GNL.Business.XMLParameter("IDLIST");
                 XmlElement Item = null;
 
+                if (ddlOkullar.SelectedItem == null)
+                    return String.Empty;
                 Item = xmlParameter.Add("ID", null);
                 xmlParameter.AddAttribute(Item, "VALUE", ddlOkullar.SelectedItem.Value);
                 return xmlParameter.ToString();
@@ -247,7 +248,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
                     bActionBar.ButtonList.Add(GNL.UI.Web.ActionBarButtonType.Save, "ActionBar_Ok"); // was ActionBarButtonType.Ok
                     bActionBar.ButtonList.Add(GNL.UI.Web.ActionBarButtonType.Back, null, true, ScriptTypeTextJavascriptLanguageJavascriptRadclosewindowScript); // was ActionBarButtonType.Close
-                    Page.ClientScript.RegisterStartupScript(GetType(), "DISABLE_OK_BUTTON", ScriptTypeTextJavascriptLanguageJavascriptBactionbarEnabledScript);
+                    Page.ClientScript.RegisterStartupScript(GetType(), "DISABLE_OK_BUTTON", ScriptTypeTextJavascriptLanguageJavascriptBactionbarEnabledScript, true);
                 }
                 #endregion
                 #endregion
