@@ -53,6 +53,9 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         protected void btnTamam_Click(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(hdnDugumID.Value)) return;
+            if (hdnDugumID.Value != GetSelectedDugumId()) return;
+            var children = FindDugumChildren(hdnDugumID.Value);
+            if (children != null && children.Tables[0].Rows.Count > 0) return;
 
             this.CurrentUser.AktifOgretimProgramiDugumID = hdnDugumID.Value;
 
@@ -169,6 +172,13 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             // buttons are always visible, actual validation is done on server-side
             this.btnTamam.Visible = true;
+        }
+        private string GetSelectedDugumId()
+        {
+            string selected = GetDugumIdFromValue(ddlKazanim.SelectedValue);
+            if (string.IsNullOrEmpty(selected)) selected = GetDugumIdFromValue(ddlKonu.SelectedValue);
+            if (string.IsNullOrEmpty(selected)) selected = GetDugumIdFromValue(ddlDers.SelectedValue);
+            return selected;
         }
         private static string GetDugumIdFromValue(string value)
         {
