@@ -132,11 +132,15 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
                     string imgID = image.Save();
 
-                    MemoryStream syvoriaStr = new MemoryStream(fileData);
-                    System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(syvoriaStr);
-                    string height = Convert.ToString(((Convert.ToDouble(bitmap.Height) * 110) / 300)).Replace(",", ".");
-                    string width = Convert.ToString(((Convert.ToDouble(bitmap.Width) * 110) / 300)).Replace(",", ".");
-                    syvoriaStr.Close();
+                    string height;
+                    string width;
+                    using (MemoryStream syvoriaStr = new MemoryStream(fileData))
+                    using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(syvoriaStr))
+                    {
+                        height = Convert.ToString(((Convert.ToDouble(bitmap.Height) * 110) / 300)).Replace(",", ".");
+                        width = Convert.ToString(((Convert.ToDouble(bitmap.Width) * 110) / 300)).Replace(",", ".");
+                        syvoriaStr.Close();
+                    }
 
                     string url = Page.Request.Url.Scheme + "://" + Page.Request.Url.Authority + Page.ResolveUrl("DownloadImage.Aspx");
                     url += "?fileid=" + imgID + "&mlText=" + Server.UrlEncode(Compressor.Compress(strData));
