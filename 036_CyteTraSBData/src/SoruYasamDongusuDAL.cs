@@ -93,14 +93,13 @@ namespace CyteTra.SB.Data
     public DataSet SoruYasamDongusuFindByUserIdForDailyQuestions(string kisiId, DateTime? firstDate, DateTime? lastDate)
     {
         DbCommand command = GetStoredProcCommand(PROCEDURE_SORUYASAMDONGUSU_FINDBYUSERID_FORDAILYQUESTIONS);
-        // A null kisiId leaves the KisiID parameter off the command. Both dates must have values,
-        // because .Value on an empty nullable throws InvalidOperationException before the query
-        // runs.
+        // A null kisiId leaves the KisiID parameter off the command. An empty date goes as NULL,
+        // which the procedure reads as no bound on that side.
         if (kisiId != null)
             AddInParameter(command, FIELD_KISIID, DbType.Guid, GuidIDConverter(kisiId));
 
-        AddInParameter(command, SP_FIELD_FIRSTDATE, DbType.DateTime, firstDate.Value);
-        AddInParameter(command, SP_FIELD_LASTDATE, DbType.DateTime, lastDate.Value);
+        AddInParameter(command, SP_FIELD_FIRSTDATE, DbType.DateTime, (object)firstDate ?? DBNull.Value);
+        AddInParameter(command, SP_FIELD_LASTDATE, DbType.DateTime, (object)lastDate ?? DBNull.Value);
         return ExecuteDataSet(command);
     }
 

@@ -84,12 +84,16 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         protected void grdSorular_NeedDataSource(object source, GridNeedDataSourceEventArgs e)
         {
             if (!this.Page.IsPostBack)            
-                grdSorular.DataSource = getResults(DateTime.Today, DateTime.Today.AddHours(23).AddMinutes(59));                            
+                grdSorular.DataSource = getResults(DateTime.Today, getEndOfDay(DateTime.Today));
+            else if (dtpFirstDate.SelectedDate.HasValue || dtpLastDate.SelectedDate.HasValue)
+                grdSorular.DataSource = getResults(dtpFirstDate.SelectedDate, getEndOfDay(dtpLastDate.SelectedDate));
+            else
+                grdSorular.DataSource = getResults(DateTime.Today, getEndOfDay(DateTime.Today));
         }
 
         protected void btnAra_Click(object sender, EventArgs e)
         {
-            grdSorular.DataSource = getResults(dtpFirstDate.SelectedDate, dtpLastDate.SelectedDate.Value.AddHours(23).AddMinutes(59));            
+            grdSorular.DataSource = getResults(dtpFirstDate.SelectedDate, getEndOfDay(dtpLastDate.SelectedDate));
             grdSorular.DataBind();
         }
 
@@ -180,9 +184,11 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             System.Net.WebRequest wr = System.Net.WebRequest.Create(urlForViewer + SoruKitapcikID + "&OG=" + strOkulGrubu + options);
             wr.Timeout = 300000;
             wr.Credentials = System.Net.CredentialCache.DefaultCredentials;
-            System.Net.WebResponse response = wr.GetResponse();
-            System.IO.StreamReader reader = new System.IO.StreamReader(response.GetResponseStream());
-            documentSource = reader.ReadToEnd();
+            using (System.Net.WebResponse response = wr.GetResponse())
+            using (System.IO.StreamReader reader = new System.IO.StreamReader(response.GetResponseStream()))
+            {
+                documentSource = reader.ReadToEnd();
+            }
 
 
             System.Collections.Generic.Dictionary<string, string> contentControls = new System.Collections.Generic.Dictionary<string, string>();
@@ -213,9 +219,11 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 zip.Save(savePath);
             }
 
-            System.IO.FileStream fs2 = System.IO.File.OpenRead(savePath);
-            System.IO.BinaryReader br = new BinaryReader(fs2);
-            skBLL.KitapcikIcerigi = br.ReadBytes((int)fs2.Length);
+            using (System.IO.FileStream fs2 = System.IO.File.OpenRead(savePath))
+            using (System.IO.BinaryReader br = new BinaryReader(fs2))
+            {
+                skBLL.KitapcikIcerigi = br.ReadBytes((int)fs2.Length);
+            }
             skBLL.OlusturulmaTarihi = DateTime.Now;
             skBLL.isHazir = true;
             skBLL.Save();
@@ -226,6 +234,11 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             if (chkTumunuGoster.Checked)
                 return SoruYasamDongusuBLL.SoruYasamDongusuFindByUserIdForDailyQuestions(null, firstDate, lastDate);
             return SoruYasamDongusuBLL.SoruYasamDongusuFindByUserIdForDailyQuestions(CurrentUser.Kullanici.ID, firstDate, lastDate);
+        }
+
+        private static Nullable<DateTime> getEndOfDay(Nullable<DateTime> date)
+        {
+            return date.HasValue ? date.Value.Date.AddDays(1).AddMilliseconds(-3) : (Nullable<DateTime>)null;
         }
         #endregion
         #region Soru Gosterme Ajax Request
@@ -358,7 +371,7 @@ for (int i = 0; i < dsCevaplar.Tables[0].Rows.Count; i++)
                         {
                             if (Convert.ToBoolean(Convert.ToInt32(dsCevaplar.Tables[0].Rows[i]["isSelected"].ToString())))
                             {
-                                if (lblSoruKazanimlari.Text != string.Empty)
+                                if (lblSoruKazanimlari.Text != ResourceManager.getResourceValue("SinavYeniKitapcikOlusturma_SoruKazanimlari") + ": ")
                                     lblSoruKazanimlari.Text += ", " + dsCevaplar.Tables[0].Rows[i][KazanimlarBLL.DAL.FIELD_KAZANIMACIKLAMA];
                                 else lblSoruKazanimlari.Text += dsCevaplar.Tables[0].Rows[i][KazanimlarBLL.DAL.FIELD_KAZANIMACIKLAMA].ToString();
                             }                           
@@ -444,8 +457,7 @@ for (int i = 0; i < dsCevaplar.Tables[0].Rows.Count; i++)
                 {
                     if ((node as HtmlElement).Attributes["id"] != null)
                     {
-                        if ((node as HtmlElement).Attributes["id"].Value != "CevapYerlesimSekilleri" + cevapYerlesimSekli.ToString()) continue;
-                        else return node;
+                        if ((node as HtmlElement).Attributes["id"].Value == "CevapYerlesimSekilleri" + cevapYerlesimSekli.ToString()) return node;
                     }
                     retVal = this.findTable(cevapYerlesimSekli, (node as HtmlElement).Nodes);
                     if (retVal != null)
