@@ -117,7 +117,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 dText = dText.Replace("ı", @"&#305;");
                 dText = dText.Replace("ş", @"&#351;");
                 dText = dText.Replace("Ğ", @"&#286;");
-                dText = dText.Replace("İ", @"i");
+                dText = dText.Replace("İ", @"&#304;");
                 dText = dText.Replace("Ş", @"&#350;");
             }
             return dText;
@@ -128,7 +128,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
             string dText;
 
-            dText = encoding.GetString(dBytes);
+            dText = dBytes == null ? "" : encoding.GetString(dBytes);
 
             if (this.Page != null)
             {
@@ -176,8 +176,8 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 e1.URLType = CuteEditor.URLType.AbsoluteURL;
                 e1.SecurityPolicyFile = "default.config";
                 e1.AutoConfigure = CuteEditor.AutoConfigure.None;
-                e1.EnableStripStyleTagsCodeInjection = false;
-                e1.EnableStripScriptTags = false;
+                e1.EnableStripStyleTagsCodeInjection = true;
+                e1.EnableStripScriptTags = true;
                 e1.AllowPasteHtml = true;
             }
         }
