@@ -730,6 +730,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             SorularBLL sb = new SorularBLL();
             sb.DeleteSoru(currentSoruID);
+            currentSoruID = "";
 
             loadFirstValues();
             loadSoru(soruSelector.AktifSoru - 1);
@@ -922,9 +923,10 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 oWebRequest.Credentials = CredentialCache.DefaultCredentials;
 
                 //request'e cevap  
-                WebResponse oWebResponse = oWebRequest.GetResponse();
-                StreamReader readerForResponse = new StreamReader(oWebResponse.GetResponseStream());
-                string responseText = readerForResponse.ReadToEnd();
+                string responseText;
+                using (WebResponse oWebResponse = oWebRequest.GetResponse())
+                using (StreamReader readerForResponse = new StreamReader(oWebResponse.GetResponseStream()))
+                    responseText = readerForResponse.ReadToEnd();
 
                 Dictionary<string, string> asciiElements = new Dictionary<string, string>();
                 Dictionary<string, string> customXmlElements = new Dictionary<string, string>();
@@ -937,9 +939,6 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
                 string indexFile = WordML.CreateWordDocument(Server.MapPath("~/WordDocs/Templates/Template1.dotx"), fullPath, asciiElements, customXmlElements, htmlElements);
                 ReturnStream(indexFile, false);
-
-                readerForResponse.Close();
-                oWebResponse.Close();
             }
             catch ( Exception ex )
             {
