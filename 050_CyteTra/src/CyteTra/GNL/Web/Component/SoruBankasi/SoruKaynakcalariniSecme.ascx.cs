@@ -172,7 +172,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             bgridSoruKaynakcalari.AllowMultiRowSelection = false;
             bgridSoruKaynakcalari.ClientSettings.Selecting.AllowRowSelect = false;
             bgridSoruKaynakcalari.EnableAJAX = false;
-            bgridSoruKaynakcalari.AllowPaging = true;
+            bgridSoruKaynakcalari.AllowPaging = false;
             bgridSoruKaynakcalari.PageSize = 10;
             bgridSoruKaynakcalari.AllowSorting = false;
 
