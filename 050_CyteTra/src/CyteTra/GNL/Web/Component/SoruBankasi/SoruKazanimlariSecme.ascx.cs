@@ -68,6 +68,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         }
 
         private int KonuSayisi;
+        private bool kayitBasarili;
         private string aktifDugumId
         {
             get { return (string)ViewState["aktifDugumId"]; }
@@ -134,7 +135,8 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             if (e.Button.Type == ActionBarButtonType.Save)
             {
                 Save();
-                Page.ClientScript.RegisterStartupScript(GetType(), "CLOSE_WINDOW", "radCloseWindowForSoruKazanimGuncelle('" + JsStringEncode(this.CurrentSoruID) + "');", true);
+                if (kayitBasarili)
+                    Page.ClientScript.RegisterStartupScript(GetType(), "CLOSE_WINDOW", "radCloseWindowForSoruKazanimGuncelle('" + JsStringEncode(this.CurrentSoruID) + "');", true);
             }
             IsArama = false;
         }
@@ -144,6 +146,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             List<SB.Business.SoruKazanimlariBLL> soruKazanimList = new List<SB.Business.SoruKazanimlariBLL>();
             var ogretimProgrami = ((bTreeView)KazanimSecimi.FindControl("btvOgretimProgrami"));
             string dugumID;
+            List<string> konular = new List<string>();
             if (ogretimProgrami.CheckedNodes.Count > 0)
             {
                 foreach (RadTreeNode node in ogretimProgrami.CheckedNodes)
@@ -153,8 +156,9 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                         var soruKzaniml = new SoruKazanimlariBLL { SoruKazanimID = Guid.NewGuid().ToString(), SoruID = CurrentSoruID, KazanimID = node.Attributes[DugumBLL.DAL.FIELD_KAZANIMID] };
                         soruKazanimList.Add(soruKzaniml);
                         dugumID = node.Parent.Value;
-                        if (aktifDugumId != dugumID && dugumID != "")
+                        if (dugumID != "" && !konular.Contains(dugumID))
                         {
+                            konular.Add(dugumID);
                             aktifDugumId = dugumID;
                             KonuSayisi += 1;
                         }
@@ -214,6 +218,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
                     }
                     trans.Commit();
+                    kayitBasarili = true;
                     bool ExistKazanim = soruKazanimList.Count > 0 ? true : false;
                     string popup = String.Format("radCloseWindowForSoruKazanimGuncelle('{0}', {1});", JsStringEncode(this.CurrentSoruID),ExistKazanim?1:0);
                     Page.ClientScript.RegisterStartupScript(GetType(), "CLOSE_WINDOW", popup, true);
@@ -317,7 +322,8 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             if (e.Button.Type == ActionBarButtonType.Save)
             {
                 Save();
-                Page.ClientScript.RegisterStartupScript(GetType(), "CLOSE_WINDOW", "radCloseWindowForSoruKazanimGuncelle('" + JsStringEncode(this.CurrentSoruID) + "');", true);
+                if (kayitBasarili)
+                    Page.ClientScript.RegisterStartupScript(GetType(), "CLOSE_WINDOW", "radCloseWindowForSoruKazanimGuncelle('" + JsStringEncode(this.CurrentSoruID) + "');", true);
             }
             IsArama = false;
         }
