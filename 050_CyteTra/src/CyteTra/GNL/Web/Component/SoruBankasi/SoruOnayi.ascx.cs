@@ -178,7 +178,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 bLinkButton lnkBtn = (bLinkButton)this.FindControl("bLinkButtonYuzde_" + i.ToString());
                 lnkBtn.Text = "%" + a.ToString() + "-" + b.ToString() + " " + ResourceManager.getResourceValue("SoruOnayi_Benzerlik") + " (" + soruSayi.ToString() + " " + ResourceManager.getResourceValue("SoruOnayi_AdetSoru") + ")";
 
-                string url = "OnaylananSorular_mn.aspx?sid=" + SoruID + "&agirlik=" + (10 - i).ToString();
+                string url = "OnaylananSorular_mn.aspx?sid=" + HttpUtility.UrlEncode(SoruID) + "&agirlik=" + (10 - i).ToString();
                 lnkBtn.OnClientClick = "return RadShowWindow('" + url + "', 800, 500);";
             }
         }
