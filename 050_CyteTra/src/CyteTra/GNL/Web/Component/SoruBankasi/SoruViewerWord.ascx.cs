@@ -529,9 +529,9 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             }
             else
             {
-                // The alignment setting must parse as an Int16 here. Values other than the two
-                // listed add no vertical-align.
-                switch (Convert.ToInt16(CevapSikHizalama))
+                // An empty alignment setting counts as top, as in CevapNoHizalamaValign. Values
+                // other than the two listed add no vertical-align.
+                switch (CevapSikHizalama == string.Empty ? (int)SB.Enumeration.CevapSikHizalama.Ust : Convert.ToInt16(CevapSikHizalama))
                 {
                     case (int)SB.Enumeration.CevapSikHizalama.Ust: // was CevapSikHizalama.Ustu
                         str += "vertical-align:top;";
@@ -918,7 +918,8 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 {
                     // Each later element holds the text after one fileid marker up to the next
                     // quote. Its first 36 characters are used as the image id.
-                    for (int i = 1; i < GetUnique(s_arr).Length; i++)
+                    s_arr = GetUnique(s_arr);
+                    for (int i = 1; i < s_arr.Length; i++)
                     {
                         string imgID = s_arr[i].Substring(0, 36);
 
