@@ -53,8 +53,8 @@ namespace CyteTra.GNL.Web.Component.Yayin
             Repeater1.DataBind();
 
             // Only a non-empty result replaces Ds and feeds the chart. After an empty query, Ds
-            // still holds what an earlier Load stored, or an empty DataSet, and the button check
-            // below reads that.
+            // still holds what an earlier Load stored, or an empty DataSet, but the button check
+            // below reads this query's result.
             if (dSet != null && dSet.Tables[0].Rows.Count > 0)
             {
                 Ds = dSet;
@@ -62,9 +62,9 @@ namespace CyteTra.GNL.Web.Component.Yayin
                 Chart.DataBind();
             }
 
-            // The button shows only when the caller allows it and Ds has rows.
+            // The button shows only when the caller allows it and this query returned rows.
             if (showExportExcelBtn)
-                rbExcelListe.Visible = Ds != null && Ds.Tables[0].Rows.Count > 0 ? true : false;
+                rbExcelListe.Visible = dSet != null && dSet.Tables[0].Rows.Count > 0 ? true : false;
             else rbExcelListe.Visible = false;
         }
 
