@@ -434,6 +434,7 @@ namespace CyteTra.GNL.Web.Component.Yonlendirme
         {
             // her çağrıda export butonunu default kapat
             btnExcelExport.Visible = false;
+            btnHedefleriKaydet.Visible = false;
             // Reset on every call so that the export button and the hidden JSON reflect only a
             // tree built in this call. Every early return below therefore leaves export hidden and
             // renders an empty tree.
@@ -932,6 +933,7 @@ namespace CyteTra.GNL.Web.Component.Yonlendirme
             resp.BinaryWrite(finalBytes);
 
             resp.Flush();
+            resp.SuppressContent = true;
             // Ends the request pipeline after the flush without the thread abort that Response.End
             // raises.
             HttpContext.Current.ApplicationInstance.CompleteRequest();
