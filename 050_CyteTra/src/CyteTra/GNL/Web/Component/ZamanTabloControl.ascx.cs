@@ -121,7 +121,7 @@ namespace CyteTra.GNL.Web.Component
         #region Yardımcı Metodlar
         /// <summary>
         /// Returns the school's active year, or Guid.Empty when none is marked active. The write
-        /// handlers use this value for inserts, and the grid reads with _dersYiliID.
+        /// handlers require it and bulk deletes use it; inserts, lookups and the grid use _dersYiliID.
         /// </summary>
         private Guid GetAktifDersYiliID(Guid okulID)
         {
@@ -227,7 +227,7 @@ namespace CyteTra.GNL.Web.Component
                 using (SqlCommand cmd = new SqlCommand(sql, conn))
                 {
                     // Uses _dersYiliID, the user's year, and not the active-year lookup that the
-                    // write handlers use.
+                    // bulk deletes use.
                     cmd.Parameters.AddWithValue("@DersYiliID", _dersYiliID);
                     conn.Open();
                     using (SqlDataReader rdr = cmd.ExecuteReader())
@@ -411,7 +411,7 @@ namespace CyteTra.GNL.Web.Component
             }
             else
             {
-                InsertDersSaati(dersSirasi, gun, start, end, dersYiliID);
+                InsertDersSaati(dersSirasi, gun, start, end, _dersYiliID);
             }
 
             pnlDuzenle.Visible = false;
@@ -533,7 +533,7 @@ namespace CyteTra.GNL.Web.Component
                     }
                     else
                     {
-                        InsertDersSaati(ders, gun, start, end, dersYiliID);
+                        InsertDersSaati(ders, gun, start, end, _dersYiliID);
                     }
                 }
 
@@ -666,7 +666,7 @@ namespace CyteTra.GNL.Web.Component
                 else
                 {
                     // Insert
-                    InsertDersSaati(dersSirasi, g, start, end, dersYiliID);
+                    InsertDersSaati(dersSirasi, g, start, end, _dersYiliID);
                 }
             }
 
