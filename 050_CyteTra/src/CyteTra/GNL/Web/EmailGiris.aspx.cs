@@ -115,7 +115,7 @@ namespace CyteTra.GNL.Web
                     }
                     catch
                     {
-                        // E-posta gonderilemedi — sessizce atla
+                        new bMessageBox(this).showMessage("Doğrulama kodu e-posta ile gönderilemedi. Lütfen daha sonra tekrar deneyiniz.");
                     }
                 }
                 else if (girisTur == "smsGiris")
@@ -159,7 +159,7 @@ namespace CyteTra.GNL.Web
                     }
                     catch
                     {
-                        // SMS gonderilemedi — sessizce atla
+                        new bMessageBox(this).showMessage("Doğrulama kodu SMS ile gönderilemedi. Lütfen daha sonra tekrar deneyiniz.");
                     }
                 }
             }
