@@ -136,7 +136,7 @@ namespace CyteTra.GNL.Web
       if (this.TcKimlikBTextBox.Text == "")
         tcNo = (long) -1;
       else
-        tcNo = long.Parse(this.TcKimlikBTextBox.Text);
+        long.TryParse(this.TcKimlikBTextBox.Text.Trim(), out tcNo);
       DataSet dataSource = (DataSet) null;
       if (this.checkKullanici() == _GNL_AdayOgrenciOnaylama_mn.KullaniciTipi.TemsilciDegil && this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
       {
