@@ -26,18 +26,19 @@ namespace CyteTra.GNL.Web
                 return;
             }
 
+            bool ekran = IlkKurulumOkulSilme.OkulSilmeEkraniGosterilmeli();
+            bool oturumKurulum = Session[SessionOkulSilmeKurulum] != null;
+            if (!ekran && !oturumKurulum)
+            {
+                Response.Redirect("~/Login.aspx");
+                return;
+            }
+
             if (!IsPostBack)
             {
-                bool ekran = IlkKurulumOkulSilme.OkulSilmeEkraniGosterilmeli();
-                bool oturumKurulum = Session[SessionOkulSilmeKurulum] != null;
-                if (!ekran && !oturumKurulum)
-                {
-                    Response.Redirect("~/Login.aspx");
-                    return;
-                }
-
                 if (ekran)
                 {
+                    Session[SessionOkulSilmeKurulum] = true;
                     IlkKurulumOkulSilme.IlkKurulumTamamlandiIsaretle();
                 }
             }
