@@ -100,7 +100,7 @@ namespace CyteTra.GNL.Web
         /// <param name="e"></param>
         public void ImageButtonRight_Click(object sender, ImageClickEventArgs e)
         {
-            if (OgrenciKucukSelector1.SelectedIDList.Count > 0)
+            if (OgrenciKucukSelector1.SelectedIDList.Count > 0 && !String.IsNullOrEmpty(hdnSelectedGrupID.Value))
             {
                 List<string> selectedIDList = OgrenciKucukSelector1.SelectedIDList;
                 List<string> allItems = allItemsForGruptakiOgrenciler();
@@ -328,6 +328,7 @@ namespace CyteTra.GNL.Web
                 SMSGruplari sGrup = new SMSGruplari();
 
                 sGrup.DersYiliID = CurrentUser.DersYiliID;
+                sGrup.SMSGrupOgretmenID = CurrentUser.UserID;
                 sGrup.SMSGrupAdi = txtYenigrupAdi.Text.Trim();
 
                 txtYenigrupAdi.Text = "";
@@ -346,6 +347,11 @@ namespace CyteTra.GNL.Web
         /// <param name="e"></param>
         protected void btnDuzenle_Click(object sender, System.EventArgs e)
         {
+            if (txtYenigrupAdi.Text.Trim() == "")
+            {
+                return;
+            }
+
             SMSGruplari sEntity = new SMSGruplari();
             SMSGruplariDAL sDAL = new SMSGruplariDAL();
 
