@@ -285,8 +285,8 @@ namespace CyteTra.GNL.Web
                     altGrupIDHdn.Value = String.Empty;
                     fillDegTipTanim();
                 }
-                catch
-                { }
+                catch (Exception ex)
+                { RAM.ResponseScripts.Add(new bMessageBox(this).getInformationMessage(new ExceptionManager(ex).Message)); }
             }
         }
 
@@ -317,8 +317,8 @@ namespace CyteTra.GNL.Web
 
                     fillDegTipTanim();
                 }
-                catch
-                { }
+                catch (Exception ex)
+                { RAM.ResponseScripts.Add(new bMessageBox(this).getInformationMessage(new ExceptionManager(ex).Message)); }
             }
         }
 
@@ -540,7 +540,7 @@ namespace CyteTra.GNL.Web
              
 
             DugumBilgisi = ((HiddenField)EklenecekNode.FindControl("H7")).Value;
-            ((HiddenField)EklenecekNode.FindControl("H7")).Value = DugumBilgisi.Substring(0, DugumBilgisi.IndexOf("DZ=") + 3) + NewDuzeyId + DugumBilgisi.Substring(DugumBilgisi.IndexOf("||"));
+            ((HiddenField)EklenecekNode.FindControl("H7")).Value = DugumBilgisi.Substring(0, DugumBilgisi.IndexOf("DZ=") + 3) + NewDuzeyId + DugumBilgisi.Substring(DugumBilgisi.IndexOf("||", DugumBilgisi.IndexOf("DZ=")));
 
             DugumBilgisi = ((HiddenField)EklenecekNode.FindControl("H7")).Value;
             if (NewDuzeyId.ToUpper() == OgretimProgramiPrm.SureGirilenDuzey.ToUpper())
@@ -711,7 +711,7 @@ namespace CyteTra.GNL.Web
 
                 bMessageBox mb = new bMessageBox(this);
 
-                mb.getInformationMessage("SablonsuzProgramGirmeYeni_UstDugumAktifDegilMsg", "", MessageBoxType.Uyari, false);
+                RAM.ResponseScripts.Add(mb.getInformationMessage("SablonsuzProgramGirmeYeni_UstDugumAktifDegilMsg", "", MessageBoxType.Uyari, false));
 
             }
         }
@@ -740,9 +740,9 @@ namespace CyteTra.GNL.Web
                     {
                         ogretimProgramiDal.SaveDTXML(param.ToString());
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
+                        RAM.ResponseScripts.Add(new bMessageBox(this).getInformationMessage(new ExceptionManager(ex).Message));
                         return;
                     }
                 }
@@ -764,8 +764,9 @@ namespace CyteTra.GNL.Web
 
                 DugumDal.Delete(OgretimProgramiPrm.OgretimProgramiID);
             }
-            catch
+            catch (Exception ex)
             {
+                RAM.ResponseScripts.Add(new bMessageBox(this).getInformationMessage(new ExceptionManager(ex).Message));
             }
         }
 
@@ -840,7 +841,7 @@ namespace CyteTra.GNL.Web
             }
             catch (Exception ex)
             {
-                new bMessageBox(this).getInformationMessage(ex.Message, "", MessageBoxType.Uyari, false);
+                RAM.ResponseScripts.Add(new bMessageBox(this).getInformationMessage(ex.Message, "", MessageBoxType.Uyari, false));
             }
         }
 
@@ -908,7 +909,7 @@ namespace CyteTra.GNL.Web
                 if (e.Argument.Substring(e.Argument.IndexOf("||") + 2) != String.Empty)
                 {
                     string KazanimSure = e.Argument.Substring(e.Argument.IndexOf("||") + 2);
-                    while (KazanimSure.Length > 0 && KazanimSure.Substring(0, 1) == "0")
+                    while (KazanimSure.Length > 1 && KazanimSure.Substring(0, 1) == "0")
                         KazanimSure = KazanimSure.Substring(1);
 
 
@@ -1180,7 +1181,7 @@ namespace CyteTra.GNL.Web
 
             newRow[DugumBLL.DAL.FIELD_DUGUMSURE] = OgretimProgramiPrm.ToplamDersSaati.ToString("#.00");
             newRow[DugumBLL.DAL.FIELD_EGITIMBASLANGICTARIHI] = null;
-            newRow["DugumBilgisi"] = "D=" + DugumId + "||IK=0||DZ=||S=" + OgretimProgramiPrm.ToplamDersSaati.ToString() + "||K=||O=";
+            newRow["DugumBilgisi"] = "D=" + DugumId + "||IK=0||DZ=||S=" + OgretimProgramiPrm.ToplamDersSaati.ToString() + "||K=||O=||IB=" + (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) ? "1" : "0") + "||IA=1";
             newRow[DugumBLL.DAL.FIELD_DUZEYID] = String.Empty;
             newRow[DugumBLL.DAL.FIELD_ONCEKIDUGUMID] = String.Empty;
             if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OGRETMENLER
@@ -1234,8 +1235,9 @@ namespace CyteTra.GNL.Web
 
                         H4GirilecekDuzeyID.Value = OgretimProgramiBll.SureGirilenDuzeyID;
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        RAM.ResponseScripts.Add(new bMessageBox(this).getInformationMessage(new ExceptionManager(ex).Message));
                     }
                 }
                 else
