@@ -26,7 +26,7 @@ namespace CyteTra.GNL.Web
                 EntryLabelWarning,
             }
 
-            private static ArrayList Parameters = null;
+            private ArrayList Parameters = null;
             private MuhSenetlerDAL senetlerDal = new MuhSenetlerDAL();
             Muh_Senetler selectedSenetDizayn = new Muh_Senetler();
             private string borcluEmail = string.Empty;
@@ -144,7 +144,7 @@ namespace CyteTra.GNL.Web
                         if (chkSingle.Checked)
                         {
                             int adet = Convert.ToInt32(drpAdet.SelectedValue);
-                            if (i % (adet + 1) == 0)
+                            if (i > 1 && (i - 1) % adet == 0)
                             {
                                 str = "<div style='page-break-before: always'>. </div>" + str;
                             }
@@ -331,7 +331,7 @@ namespace CyteTra.GNL.Web
 
                 if (drTutar != null)
                 {
-                    if (drTutar["ToplamTutar"] != null)
+                    if (!drTutar.IsNull("ToplamTutar"))
                     {
                         Parameters.Add(string.Format("{0}#{1}", "[MOBirOdePlanToplamTutar]", Convert.ToDouble(drTutar["ToplamTutar"].ToString()).ToString("#,##0.00")));
                         string YaziylaToplamTutar = "";
@@ -342,7 +342,7 @@ namespace CyteTra.GNL.Web
                     {
                         Parameters.Add(string.Format("{0}#{1}", "[MOBirOdePlanToplamTutar]", ""));
                     }
-                    if (drTutar["ToplamTutar"] != null && drTutar["ToplamOdenen"] != null)
+                    if (!drTutar.IsNull("ToplamTutar") && !drTutar.IsNull("ToplamOdenen"))
                     {
                         double fark = Convert.ToDouble(drTutar["ToplamTutar"].ToString()) - Convert.ToDouble(drTutar["ToplamOdenen"].ToString());
                         Parameters.Add(string.Format("{0}#{1}", "[MOBirOdePlanToplamOdenecek]", fark.ToString("#,##0.00")));
@@ -383,7 +383,7 @@ namespace CyteTra.GNL.Web
             {
                 foreach (var par in Parameters.ToArray())
                 {
-                    string[] param = par.ToString().Split('#');
+                    string[] param = par.ToString().Split(new[] { '#' }, 2);
                     str = str.Replace(param[0], param[1]);
                 }
                 return str;
