@@ -330,7 +330,10 @@ namespace CyteTra.GNL.Web.Services
             try
             {
                 string cs = DALGlobalVariables.connectionstring;
-                if (cs != null && cs.Trim().Length > 0)
+                Uri target = req.RequestUri;
+                bool secureChannel = target != null &&
+                    (string.Equals(target.Scheme, Uri.UriSchemeHttps, StringComparison.OrdinalIgnoreCase) || target.IsLoopback);
+                if (secureChannel && cs != null && cs.Trim().Length > 0)
                 {
                     byte[] raw = Encoding.UTF8.GetBytes(cs.Trim());
                     req.Headers["X-Dravitor-Database"] = Convert.ToBase64String(raw);
