@@ -183,6 +183,7 @@ namespace CyteTra.GNL.Web.Services
             }
             catch
             {
+                throw;
             }
             return string.Empty;
         }
