@@ -62,6 +62,7 @@ namespace CyteTra.GNL.Web.Services
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
