@@ -12,6 +12,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Diagnostics;
+using System.Globalization;
 using System.Text;
 using System.Xml;
 
@@ -403,11 +404,10 @@ namespace CyteTra.GNL.Web.Services
                     if (puanMetni.Length > 0)
                     {
                         decimal alinanPuan;
-                        // The dot is first swapped for a comma and parsed, then the raw text is
-                        // tried. So "7.5" and "7,5" both parse as long as one form suits the
-                        // current culture. If neither parses, the whole row fails.
-                        if (!decimal.TryParse(puanMetni.Replace('.', ','), out alinanPuan)
-                                && !decimal.TryParse(puanMetni, out alinanPuan))
+                        // A comma is swapped for a dot and the text is parsed with the invariant
+                        // culture, so "7.5" and "7,5" both parse. If it does not parse, the whole
+                        // row fails.
+                        if (!decimal.TryParse(puanMetni.Replace(',', '.'), NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out alinanPuan))
                             return OtoKayitSonuc.Hata(Metin("NotGirisiOtoKayit_GecersizPuan"));
 
                         decimal dogruPuan;
@@ -416,8 +416,7 @@ namespace CyteTra.GNL.Web.Services
                         // unparseable, IsDogru stays unset.
                         string dogruMetni = BilgiParcasi(bilgiAlani, 2);
                         cevap.AldigiPuan = alinanPuan;
-                        if (decimal.TryParse(dogruMetni.Replace('.', ','), out dogruPuan)
-                                || decimal.TryParse(dogruMetni, out dogruPuan))
+                        if (decimal.TryParse(dogruMetni.Replace(',', '.'), NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out dogruPuan))
                             cevap.IsDogru = dogruPuan == alinanPuan;
                     }
 
