@@ -41,8 +41,10 @@ namespace CyteTra.GNL.Web.Services
 						File.WriteAllBytes(filePath, _sk.Dosya);
 					}
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
+					System.Diagnostics.Trace.TraceError("OnlineSinavDersKitapcigi: PDF yazilamadi. " + ex);
+					context.Response.StatusCode = 500;
 				}
 			}
 			else
