@@ -45,7 +45,7 @@ namespace CyteTra.GNL.Web.Services
             catch (Exception ex)
             {
                 Context.Response.StatusCode = 400;
-                Context.Response.StatusDescription = ex.ToString();
+                Context.Response.StatusDescription = kisaAciklama(ex);
             }
         }
 
@@ -382,7 +382,8 @@ namespace CyteTra.GNL.Web.Services
             Thread.Sleep(100);
             try
             {
-                var kontrol = testKontrolleri(sinavId,sinavOgrenciId);
+                var dsOgrenci = SinavOgrencileriBLL.FindBySinavOgrenciID(sinavOgrenciId);
+                var kontrol = testKontrolleri(dsOgrenci.Tables[0].Rows[0]["SinavID"].ToString(), sinavOgrenciId);
                 if (kontrol.msg != null)
                 {
                     return kontrol;
@@ -394,7 +395,7 @@ namespace CyteTra.GNL.Web.Services
             catch (Exception ex)
             {
                 Context.Response.StatusCode = 400;
-                Context.Response.StatusDescription = ex.ToString();
+                Context.Response.StatusDescription = kisaAciklama(ex);
                 return null;
             }
         }
@@ -414,7 +415,8 @@ namespace CyteTra.GNL.Web.Services
             Thread.Sleep(100);
             try
             {
-                var kontrol = testKontrolleri(sinavId, sinavOgrenciId);
+                var dsOgrenci = SinavOgrencileriBLL.FindBySinavOgrenciID(sinavOgrenciId);
+                var kontrol = testKontrolleri(dsOgrenci.Tables[0].Rows[0]["SinavID"].ToString(), sinavOgrenciId);
                 if (kontrol.msg != null)
                 {
                     return kontrol;
@@ -436,7 +438,7 @@ namespace CyteTra.GNL.Web.Services
             catch (Exception ex)
             {
                 Context.Response.StatusCode = 400;
-                Context.Response.StatusDescription = ex.ToString();
+                Context.Response.StatusDescription = kisaAciklama(ex);
                 return null;
             }
         }
@@ -514,6 +516,12 @@ namespace CyteTra.GNL.Web.Services
             SinavlarBLL bll = new SinavlarBLL().Get(sinavId);
             Thread.Sleep(100);
             return bll.OkulOgretmenID == okulOgretmenId;
+        }
+
+        private static string kisaAciklama(Exception ex)
+        {
+            string metin = ex.Message ?? string.Empty;
+            return metin.Length > 512 ? metin.Substring(0, 512) : metin;
         }
 
     }
