@@ -12,8 +12,8 @@ namespace CyteTra.GNL.Web.Services
     [System.ComponentModel.ToolboxItem(false)]
     public class SinavPuaniAktar : System.Web.Services.WebService
     {
-        public static string KullaniciAdi = !string.IsNullOrEmpty(WebConfigurationManager.AppSettings["AktarAdmin"]) ? WebConfigurationManager.AppSettings["AktarAdmin"] : "AktarAdmin";
-        public static string Sifre = !string.IsNullOrEmpty(WebConfigurationManager.AppSettings["AktarSifre"]) ? WebConfigurationManager.AppSettings["AktarSifre"] : "<AKTAR_SIFRE>";
+        public static string KullaniciAdi = !string.IsNullOrEmpty(WebConfigurationManager.AppSettings["AktarAdmin"]) ? WebConfigurationManager.AppSettings["AktarAdmin"] : null;
+        public static string Sifre = !string.IsNullOrEmpty(WebConfigurationManager.AppSettings["AktarSifre"]) ? WebConfigurationManager.AppSettings["AktarSifre"] : null;
 
         [WebMethod]
         public string Ping()
