@@ -142,7 +142,7 @@ namespace CyteTra.GNL.Web
         {
 
             DersHavuzuDAL dal = new DersHavuzuDAL();
-            Seviyeler? seviye = dropSeviye.SelectedValue != null ? (Seviyeler)int.Parse(dropSeviye.SelectedValue) : bas;
+            Seviyeler? seviye = !string.IsNullOrEmpty(dropSeviye.SelectedValue) ? (Seviyeler)int.Parse(dropSeviye.SelectedValue) : bas;
 
             DataSet ds = new DataSet();
             ds = dal.FindByDersYiliIDSeviyeID(CurrentUser.DersYiliID, seviye, false, null);
