@@ -78,6 +78,13 @@ namespace CyteTra.GNL.Web
 
                     k.ID = kisi.Tables[0].Rows[0][0].ToString();
 
+                    string epostaNorm = (eposta ?? string.Empty).Trim();
+                    if (epostaNorm.Length > 0 && !KontrolEmail(epostaNorm))
+                    {
+                        new bMessageBox(this).showMessage("Geçersiz e-posta adresi. Lütfen düzeltin veya alanı boş bırakın.");
+                        return;
+                    }
+
                     int updateSonuc = kullaniciDAL.SaveSifreWithHistory(k.ID, yeniSifre);
 
                     if (updateSonuc < 0)
@@ -88,15 +95,8 @@ namespace CyteTra.GNL.Web
 
                     kullaniciDAL.SifreDegistirmeZorunluTemizle(k.ID);
 
-                    string epostaNorm = (eposta ?? string.Empty).Trim();
                     if (epostaNorm.Length > 0)
                     {
-                        if (!KontrolEmail(epostaNorm))
-                        {
-                            new bMessageBox(this).showMessage("Geçersiz e-posta adresi. Lütfen düzeltin veya alanı boş bırakın.");
-                            return;
-                        }
-
                         new KisiDAL().UpdateEposta(epostaNorm, kisi.Tables[0].Rows[0][0].ToString());
                     }
 
