@@ -274,7 +274,7 @@ namespace CyteTra.GNL.Web
 
                         for (int j = 0; j < sonSeviyeDurumu.Tables[0].Rows.Count; j++)
                         {
-                            if (sonSeviyeDurumu.Tables[0].Rows[0]["OkulID"].ToString() != string.Empty)
+                            if (sonSeviyeDurumu.Tables[0].Rows[j]["OkulID"].ToString() != string.Empty)
                             {
                                 k.OkulID = sonSeviyeDurumu.Tables[0].Rows[j]["OkulID"].ToString();
                                 // Rolleri can be null on a freshly loaded entity. The Contains
