@@ -199,8 +199,8 @@ namespace CyteTra.GNL.Web
                     grdSorular.ClientSettings.ClientEvents.OnGridCreated = "GridCreated";
 
                     // Add Header Group text.
-                    grdSorular.HeaderColumnList.Add(string.Empty, 5);
-                    // Header groups are given as column counts: an untitled group spanning 5,
+                    grdSorular.HeaderColumnList.Add(string.Empty, 6);
+                    // Header groups are given as column counts: an untitled group spanning 6,
                     // followed by the committee-members group spanning 3.
                     grdSorular.HeaderColumnList.Add(HEADER_KOMISYONUYELERI, 3);
 
