@@ -114,6 +114,7 @@ namespace CyteTra.GNL.Web
             // The transaction comes from the student-level DAL and is handed to whichever year-end
             // calculator runs.
             DbTransaction tran = ds.getTransaction();
+            DbConnection tranConn = tran.Connection;
             
             string SinifIDXML1 = XMLList.getIDListAsXML(SinifSelector1.SelectedIDList);
 
@@ -161,14 +162,26 @@ namespace CyteTra.GNL.Web
                             break;
             		}
                     
-                    // An exception from the calculation is swallowed after the rollback, and the
-                    // completion message below is shown either way.
+                    // An exception from the calculation is reported after the rollback, so the
+                    // completion message below is shown only on success.
                     tran.Commit();
                 }
-                catch
+                catch (Exception ex)
                 {
                     tran.Rollback();
+                    SystemError(SystemErrorMessage.generalError, ex);
+                    return;
                 }
+                finally
+                {
+                    tran.Dispose();
+                    if (tranConn != null) tranConn.Dispose();
+                }
+            }
+            else
+            {
+                tran.Dispose();
+                if (tranConn != null) tranConn.Dispose();
             }
 
             new bMessageBox(this).showMessage("TopluDonemOrtalamasi_Tamam");
