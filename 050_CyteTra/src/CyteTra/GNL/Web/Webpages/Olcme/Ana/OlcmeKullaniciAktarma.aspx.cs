@@ -191,6 +191,9 @@ namespace CyteTra.GNL.Web.Webpages.Olcme.Ana
             try
             {
                 ddlK12KDSOkullar.Items.Clear();
+                // The empty item only clears the list; it has no school to look up.
+                if (ddlDravitorOkullar.SelectedValue == "-1")
+                    return;
 
                 OkulDAL OkulDAL = new OkulDAL();
                 var kurumTurID = OkulDAL.findbyokul(ddlDravitorOkullar.SelectedValue);
@@ -208,8 +211,9 @@ namespace CyteTra.GNL.Web.Webpages.Olcme.Ana
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                SystemError(SystemErrorMessage.generalError, ex);
                 
             }
         }
