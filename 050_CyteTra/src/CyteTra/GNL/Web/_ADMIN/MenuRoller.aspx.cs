@@ -32,11 +32,16 @@ namespace CyteTra.GNL.Web._ADMIN
         /// </summary>
         private void fillMenu()
         {
+            string seciliModul = cmbModul.SelectedValue;
             DataSet dsmodul = new ModulDAL().find();
             cmbModul.DataSource = dsmodul;
             cmbModul.DataTextField = "ModulAdi";
             cmbModul.DataValueField = "ModulID";
             cmbModul.DataBind();
+            if (!string.IsNullOrEmpty(seciliModul))
+            {
+                cmbModul.SelectedValue = seciliModul;
+            }
 
             int modulID = Convert.ToInt32(cmbModul.SelectedValue.ToString());
             DataSet ds = new ModulMenuDAL().FindModulMenuByModulID(modulID);
