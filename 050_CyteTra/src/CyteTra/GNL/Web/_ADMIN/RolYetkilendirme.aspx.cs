@@ -56,8 +56,8 @@ namespace CyteTra.GNL.Web._ADMIN
             // ViewState and each handler rebinds only the grids it changes.
             if (IsPostBack)
                 return;
-            // If the school has no module row, Rows[0] throws and the empty catch swallows it,
-            // leaving ModulId empty. When there are several rows, only the first row's ModulID is
+            // If the school has no module row, Rows[0] throws and the catch shows the message in
+            // lblError, leaving ModulId empty. When there are several rows, only the first row's ModulID is
             // used.
             try
             {
@@ -71,7 +71,12 @@ namespace CyteTra.GNL.Web._ADMIN
                 // the page.
                 hdnModulId.Value = ModulId;
             }
-            catch { }
+            catch (Exception ex)
+            {
+                lblSuccess.Visible = false;
+                lblError.Visible = true;
+                lblError.Text = (new ExceptionManager(ex)).Message;
+            }
             hdnOkulId.Value = CurrentUser.OkulID;
             bindRoller();
             // Each action bar's button list is cleared and rebuilt, so it shows exactly save and
