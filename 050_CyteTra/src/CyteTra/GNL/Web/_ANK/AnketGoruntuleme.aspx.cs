@@ -13,9 +13,13 @@ namespace CyteTra.GNL.Web._ANK
     {
         public string AnketID { get; set; }
         public string AnketYapilacaklarID { get; set; }
-        public static string Log { get; set; }
+        public static string Log
+        {
+            get { return HttpContext.Current.Session["AnketGoruntuleme_Log"] as string; }
+            set { HttpContext.Current.Session["AnketGoruntuleme_Log"] = value; }
+        }
 
-        public static RadioButtonList[] rb = new RadioButtonList[10000];
+        public RadioButtonList[] rb = new RadioButtonList[10000];
 
 
         protected void Page_Load(object sender, EventArgs e)
@@ -77,7 +81,7 @@ namespace CyteTra.GNL.Web._ANK
                         lblOneri.Text = i1.ToString() + ".Soru --->     " + o.ToString();
                         lblOneri.ID = i1.ToString();
 
-                        pnlAnket.Controls.Add(lblTab);
+                        pnlAnket.Controls.Add(new Literal { Text = lblTab.Text });
                         pnlAnket.Controls.Add(lblOneri);
 
                         string SoruID = dr.ItemArray[1].ToString();
@@ -118,6 +122,7 @@ namespace CyteTra.GNL.Web._ANK
                                 {
                                     foreach (object o1 in drr.ItemArray)
                                     {
+                                        if (i2 >= rb.Length) Array.Resize(ref rb, rb.Length * 2);
                                         rb[i2] = new RadioButtonList();
                                         rb[i2].ID = i3.ToString();
                                         rb[i2].ValidationGroup = "grup" + i3.ToString();
@@ -220,6 +225,7 @@ namespace CyteTra.GNL.Web._ANK
                                 {
                                     foreach (object o1 in drr.ItemArray)
                                     {
+                                        if (i2 >= rb.Length) Array.Resize(ref rb, rb.Length * 2);
                                         rb[i2] = new RadioButtonList();
                                         rb[i2].ID = i3.ToString();
                                         rb[i2].ValidationGroup = "grup" + i3.ToString();
