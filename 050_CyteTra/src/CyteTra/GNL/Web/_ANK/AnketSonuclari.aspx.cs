@@ -178,10 +178,12 @@ namespace CyteTra.GNL.Web._ANK
                 // Set the default skin.
                 RadSkin.Skin = "MetroTouch";
             }
-            // Only the first row of the first table is read, so a survey ID with no matching row
-            // throws on Rows[0] before any tab is set.
+            // Only the first row of the first table is read. A survey ID with no matching row
+            // leaves every tab as set in markup.
             AnketDAL ads = new AnketDAL();
             DataSet ds = ads.GetByAnketID(AnketID);
+            if (ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
+                return;
             DataTable yayin = ds.Tables[0];
 
             // VerilecekRolID is a comma-separated list. For example, "3,5" becomes ["3","5"]. The
