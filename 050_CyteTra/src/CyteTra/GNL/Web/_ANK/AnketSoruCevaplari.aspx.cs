@@ -24,8 +24,8 @@ namespace CyteTra.GNL.Web._ANK {
     public partial class AnketSoruCevaplari : global::CyteTra.GNL.UI.Web.MainPage {
         
         /// <summary>
-        /// Hold at most 30 generated order and answer boxes, so a count above 30 makes
-        /// TextGetir_Click throw IndexOutOfRangeException. They are instance fields of the page, so
+        /// Hold the generated order and answer boxes. TextGetir_Click enlarges them when the count
+        /// exceeds their length. They are instance fields of the page, so
         /// each request starts with them empty.
         /// </summary>
         public System.Web.UI.WebControls.TextBox[] tb = new System.Web.UI.WebControls.TextBox[30];
@@ -299,11 +299,23 @@ namespace CyteTra.GNL.Web._ANK {
         public int i { get; set; }
         public string AnketSoruCevapID { get; set; }
         /// <summary>
-        /// Static, so a single value is shared across all requests and sessions of the application.
+        /// Kept in the current page's view state, so each page instance carries its own value.
         /// Grid Select sets it, and the single-answer Update reads it, falling back to "1" when it
         /// is empty.
         /// </summary>
-        public static string CevapSirasi { get; set; }
+        public static string CevapSirasi
+        {
+            get
+            {
+                AnketSoruCevaplari page = System.Web.HttpContext.Current == null ? null : System.Web.HttpContext.Current.Handler as AnketSoruCevaplari;
+                return page == null ? null : page.ViewState["CevapSirasi"] as string;
+            }
+            set
+            {
+                AnketSoruCevaplari page = System.Web.HttpContext.Current == null ? null : System.Web.HttpContext.Current.Handler as AnketSoruCevaplari;
+                if (page != null) page.ViewState["CevapSirasi"] = value;
+            }
+        }
 
         /// <summary>
         /// Next answer order number. Page_Load computes it, and TextGetir_Click increments it once
@@ -427,6 +439,11 @@ namespace CyteTra.GNL.Web._ANK {
                 return;
             }
             i = int.Parse(cevapSayisi.Text);
+            if (i > tb.Length)
+            {
+                tb = new System.Web.UI.WebControls.TextBox[i];
+                tbs = new System.Web.UI.WebControls.TextBox[i];
+            }
 
             for (int j = 0; j < i; j++)
             {
@@ -602,7 +619,7 @@ namespace CyteTra.GNL.Web._ANK {
                         return;
                     }
 
-                    // The order comes from the static CevapSirasi that grid Select set. A null or
+                    // The order comes from the CevapSirasi that grid Select set. A null or
                     // blank value becomes "1".
                     string cs = (CevapSirasi ?? "").Trim();
                     if (string.IsNullOrEmpty(cs)) cs = "1";
@@ -619,8 +636,6 @@ namespace CyteTra.GNL.Web._ANK {
             {
                 ltrUyari.Text = "Guncelleme sirasinda hata: " + ex.Message;
                 ltrUyari.Visible = true;
-
-                ltrUyari.Visible = false;
 
             }
         }
@@ -806,9 +821,9 @@ namespace CyteTra.GNL.Web._ANK {
             {
                 // Select copies the row's values into the page: the answer text goes into the edit
                 // box and into IlkDeger, the answer ID into AnketSoruIDHF, and the order into the
-                // static CevapSirasi. It then reselects the row's survey and question and sets the
-                // checkbox from IsChecked. Only the hidden fields and controls carry these values
-                // to the Update postback, not the properties.
+                // view state CevapSirasi. It then reselects the row's survey and question and sets the
+                // checkbox from IsChecked. Only the hidden fields, controls and CevapSirasi carry these values
+                // to the Update postback, not the other properties.
                 GridItem editItem = e.Item;
 
                 SoruID = (editItem as GridDataItem)["SoruID"].Text;
