@@ -82,7 +82,10 @@ namespace CyteTra.GNL.Web._ANK
             if (AID != null)
             {
                 int id = RadComboBox_KurumAdi.FindItemIndexByValue(AID);
-                RadComboBox_KurumAdi.Items[id].Selected = true;
+                if (id >= 0)
+                {
+                    RadComboBox_KurumAdi.Items[id].Selected = true;
+                }
             }
         }
         private void fillSoruTip()
