@@ -561,8 +561,14 @@ namespace CyteTra.GNL.Web._ANK
 
                 string aciklama = TextBox_Aciklama.Text;
                 string baslik = TextBox_Baslik.Text;
-                DateTime? baslamaTarihi = RadDateTimePicker_BaslamaTarihi.SelectedDate.Value;
-                DateTime? bitisTarihi = RadDateTimePicker_BitisTarihi.SelectedDate.Value;
+                DateTime? baslamaTarihi = RadDateTimePicker_BaslamaTarihi.SelectedDate;
+                DateTime? bitisTarihi = RadDateTimePicker_BitisTarihi.SelectedDate;
+                if (baslamaTarihi == null || bitisTarihi == null)
+                {
+                    eksikbilgiLbl.Text = ResourceManager.getResourceValue("EksikBilgi_Uyari");
+                    eksikbilgiLbl.Visible = true;
+                    return;
+                }
                 if (baslamaTarihi > bitisTarihi || baslamaTarihi == bitisTarihi)
                 {
                     eksikbilgiLbl.Text = "Başlama tarihi bitiş tarihinden ileride veya aynı olamaz.";
@@ -622,6 +628,19 @@ namespace CyteTra.GNL.Web._ANK
         }
 
 
+        private string[] SeciliDegerler(RadComboBox comboBox)
+        {
+            List<string> degerler = new List<string>();
+            foreach (RadComboBoxItem item in comboBox.Items)
+            {
+                if (item.Checked)
+                {
+                    degerler.Add(item.Value);
+                }
+            }
+            return degerler.ToArray();
+        }
+
         private void updateAnket()
         {
           
@@ -658,6 +677,12 @@ namespace CyteTra.GNL.Web._ANK
 
 
             string anketIDD = anketIDHdn.Value;
+            if (string.IsNullOrEmpty(anketIDD))
+            {
+                eksikbilgiLbl.Text = ResourceManager.getResourceValue("EksikBilgi_Uyari");
+                eksikbilgiLbl.Visible = true;
+                return;
+            }
 
          
              string yetkiVerenRolIdsi = string.Empty;
@@ -666,12 +691,12 @@ namespace CyteTra.GNL.Web._ANK
              DataSet ds = aDAL.FindByAnketID(anketIDD);
              DataTable tb = ds.Tables[0];
              DataRow dr = ds.Tables[0].Rows[0];
-             string[] YetikVerenRolleri = dr["RolID"].ToString().Split(',');
+             string[] YetikVerenRolleri = SeciliDegerler(RadComboBox_KimeUygulanacak);
              for (int i = 0; i < YetikVerenRolleri.Length; i++)
              {
                  yetkiVerenRolIdsi = yetkiVerenRolIdsi + YetikVerenRolleri[i] + ",";
              }
-             string rolID = yetkiVerenRolIdsi.Substring(0, yetkiVerenRolIdsi.Length - 1).ToString();
+             string rolID = yetkiVerenRolIdsi.Substring(0, Math.Max(0, yetkiVerenRolIdsi.Length - 1)).ToString();
 
 
              string anketIDD2 = anketIDHdn.Value;
@@ -680,12 +705,12 @@ namespace CyteTra.GNL.Web._ANK
              DataSet ds2 = aDAL.FindByAnketID(anketIDD2);
              DataTable tb2 = ds2.Tables[0];
              DataRow dr2 = ds2.Tables[0].Rows[0];
-             string[] YetikVerilecekRolleri = dr["VerilecekRolID"].ToString().Split(',');
+             string[] YetikVerilecekRolleri = SeciliDegerler(RadComboBox_KimGorunteleyecek);
              for (int i = 0; i < YetikVerilecekRolleri.Length; i++)
              {
                  yetkiVerilecekRolIdsi = yetkiVerilecekRolIdsi + YetikVerilecekRolleri[i] + ",";
              }
-             string verilcekrolID = yetkiVerilecekRolIdsi.Substring(0, yetkiVerilecekRolIdsi.Length - 1).ToString();
+             string verilcekrolID = yetkiVerilecekRolIdsi.Substring(0, Math.Max(0, yetkiVerilecekRolIdsi.Length - 1)).ToString();
 
 
             if (secilenIl == "")
@@ -707,14 +732,32 @@ namespace CyteTra.GNL.Web._ANK
                 eksikbilgiLbl.Visible = true;
                 return;
             }
+            else if (rolID == "")
+            {
+                eksikbilgiLbl.Text = ResourceManager.getResourceValue("EksikBilgi_Uyari");
+                eksikbilgiLbl.Visible = true;
+                return;
+            }
+            else if (verilcekrolID == "")
+            {
+                eksikbilgiLbl.Text = ResourceManager.getResourceValue("EksikBilgi_Uyari");
+                eksikbilgiLbl.Visible = true;
+                return;
+            }
 
                
 
                 string anketIDDD = anketIDHdn.Value;
                 string aciklama = TextBox_Aciklama.Text;
                 string baslik = TextBox_Baslik.Text;
-                DateTime? baslamaTarihi = RadDateTimePicker_BaslamaTarihi.SelectedDate.Value;
-                DateTime? bitisTarihi = RadDateTimePicker_BitisTarihi.SelectedDate.Value;
+                DateTime? baslamaTarihi = RadDateTimePicker_BaslamaTarihi.SelectedDate;
+                DateTime? bitisTarihi = RadDateTimePicker_BitisTarihi.SelectedDate;
+                if (baslamaTarihi == null || bitisTarihi == null)
+                {
+                    eksikbilgiLbl.Text = ResourceManager.getResourceValue("EksikBilgi_Uyari");
+                    eksikbilgiLbl.Visible = true;
+                    return;
+                }
                 if (baslamaTarihi > bitisTarihi || baslamaTarihi == bitisTarihi)
                 {
                     eksikbilgiLbl.Text = "Başlama tarihi bitiş tarihinden ileride veya aynı olamaz.";
