@@ -136,7 +136,7 @@ namespace CyteTra.GNL.Web._AT
                     {
                         if(!string.IsNullOrEmpty(ogrenciSeviyeID))
                         {
-                            selectSavingMethod = 0;
+                            if (ViewState["selectSavingMethod"] == null) selectSavingMethod = 0;
                             Save();
                         }
                         else
@@ -212,7 +212,7 @@ namespace CyteTra.GNL.Web._AT
                 ogrenciSeviyeID = akademikEtkinlikAyrinti.OgrenciSeviyeID.ToString();
 
                 EtkinlikTV.Nodes.Clear();
-                ddlAnaBaslik.SelectedValue = "-1";
+                ddlAnaBaslik.SelectedValue = "0";
 
 
                 GetGecmisKayitByID(akademikEtkinlikAyrinti.OgrenciSeviyeID.ToString());
@@ -475,7 +475,7 @@ namespace CyteTra.GNL.Web._AT
                 return;
             }
             ddlAnaBaslik.Items.Insert(0, new ListItem(ResourceManager.getResourceValue("Akademik_EtkinlikTanimlama_LabelSecBaslik"), "0"));
-            ddlAnaBaslik.SelectedValue = "-1";
+            ddlAnaBaslik.SelectedValue = "0";
         }
         private void NewAkademikEtkinlikOpen(string editlevel)
         {
@@ -518,7 +518,7 @@ namespace CyteTra.GNL.Web._AT
                 RehberlikOgrenciProfil.load(ds.Tables[0].Rows[0]["OgrenciSeviyeID"].ToString());
 
                 EtkinlikTV.Nodes.Clear();
-                ddlAnaBaslik.SelectedValue = "-1";
+                ddlAnaBaslik.SelectedValue = "0";
                 GetGecmisKayitByID(ds.Tables[0].Rows[0]["OgrenciSeviyeID"].ToString());
 
                 ogrenciSeviyeID = ds.Tables[0].Rows[0]["OgrenciSeviyeID"].ToString();
@@ -529,6 +529,7 @@ namespace CyteTra.GNL.Web._AT
                 OgrenciNumarasiBCustomValidator.IsValid = false;
                 OgrenciNumarasiBCustomValidator.Text = string.Format(ResourceManager.getResourceValue("DevamsizlikGun_mn_OgrenciNumarasiValidator"), numarasi.ToString());
                 ogrenciSeviyeID = string.Empty;
+                ogrenciID = string.Empty;
             }
         }
 
