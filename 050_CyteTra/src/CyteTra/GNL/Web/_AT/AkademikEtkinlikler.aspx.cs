@@ -164,7 +164,7 @@ namespace CyteTra.GNL.Web._AT
         {
             // Reactivation runs only for a chosen dropdown heading; otherwise the node error is
             // shown.
-            if (ddlAnaBaslik.SelectedValue != "0")
+            if (ddlAnaBaslik.SelectedValue != new Guid().ToString())
             {
                 AkademikEtkinlikId = new Guid(ddlAnaBaslik.SelectedValue);
                 // Sends the chosen top-level heading's ID to AllPassiveToActive, then rebuilds the
