@@ -941,6 +941,10 @@ namespace CyteTra.GNL.Web._ATF
         {
             if (e.Argument.Substring(0, e.Argument.IndexOf("_")) == "OgrenciSeviyeID")
             {
+                if ((allRolesSame(Rol.Yakin) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) && !String.Equals(e.Argument.Substring(e.Argument.IndexOf("_") + 1), ogrenciSeviyeID, StringComparison.OrdinalIgnoreCase))
+                {
+                    return;
+                }
                 dersNotu.OgrenciSeviyeID = new Guid(e.Argument.Substring(e.Argument.IndexOf("_") + 1));
                 ogrenciSeviyeID = dersNotu.OgrenciSeviyeID.ToString();
                 OgrenciSeviyeDAL ogrenciSeviyeDAL = new OgrenciSeviyeDAL();
@@ -1319,7 +1323,7 @@ namespace CyteTra.GNL.Web._ATF
                         pnlSinifOgretmeni.Visible = true;
                         if (dtPdrSinifOgretmeniGorus != null)
                         {
-                            if (dtPdrSinifOgretmeniGorus.Rows[0][PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_BIREYSELCALISMA] == null)
+                            if (dtPdrSinifOgretmeniGorus.Rows[0][PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_BIREYSELCALISMA] == DBNull.Value)
                             {
                                 pnlPdrBireysel.Visible = false;
                                 pnlSinifOgretmeni.Visible = true;
@@ -1620,7 +1624,11 @@ namespace CyteTra.GNL.Web._ATF
                         }
                         pdrsinifogretmenigorus.OkulOgretmenID = new Guid(CurrentUser.Kullanici.OkulOgretmenID);
 
-                        bTextBox cboSinifOgretmeniGorusu = (bTextBox)item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_SINIFOGRETMENIGORUSU].FindControl(ChangeControlId(item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_SINIFOGRETMENIGORUSU].ClientID, item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_SINIFOGRETMENIGORUSU].Parent.ClientID));
+                        bTextBox cboSinifOgretmeniGorusu = null;
+                        if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || isSinifOgretmeni)
+                        {
+                            cboSinifOgretmeniGorusu = (bTextBox)item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_SINIFOGRETMENIGORUSU].FindControl(ChangeControlId(item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_SINIFOGRETMENIGORUSU].ClientID, item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_SINIFOGRETMENIGORUSU].Parent.ClientID));
+                        }
                         bComboBox cboBireyselCalismaSayisi = (bComboBox)item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_BIREYSELCALISMASAYISI].FindControl(ChangeControlId(item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_BIREYSELCALISMASAYISI].ClientID, item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_BIREYSELCALISMASAYISI].Parent.ClientID));
                         if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Rol.OkulYoneticisi, Rol.Yonetici, Rol.OlcmeDegerlendirme, Rol.RPDYonetici, Rol.HizmetYonetici
                         {
@@ -1630,7 +1638,7 @@ namespace CyteTra.GNL.Web._ATF
                         }
                         else if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.RPSDanisman, Rol.RPDDanisman
                         {
-                            pdrsinifogretmenigorus.SinifOgretmeniGorusu = item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_SINIFOGRETMENIGORUSU].Text;
+                            pdrsinifogretmenigorus.SinifOgretmeniGorusu = cboSinifOgretmeniGorusu != null ? item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_SINIFOGRETMENIGORUSU].Text : String.Empty;
                             pdrsinifogretmenigorus.BireyselCalismaSayisi = int.Parse(cboBireyselCalismaSayisi.SelectedValue);
                         }
                         else if (isSinifOgretmeni)
@@ -1747,7 +1755,7 @@ namespace CyteTra.GNL.Web._ATF
 
                         #region KriterBilgileri Nesnesi Kaydediliyor
 
-                        if (dtKriterTanimlarim != null)
+                        if (dtKriterTanimlarim != null && dersNotuList.Count > 0)
                         {
                             for (int i = 0; i < dtKriterTanimlarim.Rows.Count; i++)
                             {
@@ -1932,7 +1940,7 @@ namespace CyteTra.GNL.Web._ATF
                     bilgiler.DefaultView.RowFilter = rowFilter;
                 }
 
-                if (atfid != null || atfid != "-1")
+                if (atfid != null && atfid != "-1")
                 {
                     rowFilter = rowFilter + " AND " + AkademikTakipFormlariONLINEBLL.DAL.FIELD_AKADEMIKTAKIPFORMID + " = '" + atfid + "'";
                     bilgiler.DefaultView.RowFilter = rowFilter;
