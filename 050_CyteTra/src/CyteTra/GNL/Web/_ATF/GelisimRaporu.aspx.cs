@@ -647,6 +647,7 @@ namespace CyteTra.GNL.Web._ATF
         private void KaydetGelisimRaporu()
         {
             GelisimRaporlariDAL gelisimRaporlariDAL = new GelisimRaporlariDAL();
+            bool kayitHatasi = false;
 
             switch (kayitRolYeri)
             {
@@ -685,6 +686,7 @@ namespace CyteTra.GNL.Web._ATF
                         }
                         catch (Exception ex)
                         {
+                            kayitHatasi = true;
                         }
                     }
                     break;
@@ -719,6 +721,7 @@ namespace CyteTra.GNL.Web._ATF
                         }
                         catch (Exception ex)
                         {
+                            kayitHatasi = true;
                         }
                     }
                     break;
@@ -755,15 +758,26 @@ namespace CyteTra.GNL.Web._ATF
                         }
                         catch (Exception ex)
                         {
+                            kayitHatasi = true;
                         }
                     }
                     break;
             }
 
-            lblError.Visible = false;
+            if (kayitHatasi)
+            {
+                lblError.Visible = true;
 
-            lblSuccess.Visible = true;
-            lblSuccess.Text = ResourceManager.getResourceValue("AkademikTakipForm_LabelSuccess");
+                lblSuccess.Visible = false;
+                lblError.Text = ResourceManager.getResourceValue("AkademikTakipForm_LabelError");
+            }
+            else
+            {
+                lblError.Visible = false;
+
+                lblSuccess.Visible = true;
+                lblSuccess.Text = ResourceManager.getResourceValue("AkademikTakipForm_LabelSuccess");
+            }
 
             // Rebinding reloads the rows from storage, so the boxes show the stored values.
             grdGelisimRaporlari.Rebind();
