@@ -429,14 +429,13 @@ namespace CyteTra.GNL.Web._ATF
                 case 2:
                     {
                         multiPageIndex = 2;
-                        // getGrupAll runs before getGrupCalismaSiniflari, and it may already
-                        // reload classes itself if it finds and reselects a row matching
-                        // grupCalismaId.
+                        // grupEdit is cleared first, so getGrupAll may reselect a row matching
+                        // grupCalismaId but does not reload that group into the inputs.
+                        grupEdit = 0;
                         getGrupAll();
                         AciklamaGrupTxt.Text = "";
                         pdrGrupCalismalari.GrupCalismaID = Guid.NewGuid();
                         getGrupCalismaSiniflari();
-                        grupEdit = 0;
                         break;
                     }
             }
@@ -526,8 +525,9 @@ namespace CyteTra.GNL.Web._ATF
                                 case 1:
                                     {
                                         // hdnSira is set to 1 by New and to the stored Sira by a
-                                        // grid selection; only the value "-1" is rejected.
-                                        if ((string.IsNullOrEmpty(AciklamaKriterTxt.Text)) || (hdnSira.Value == "-1"))
+                                        // grid selection; "-1" there, or the ddlSira placeholder
+                                        // for a new criterion, is rejected.
+                                        if ((string.IsNullOrEmpty(AciklamaKriterTxt.Text)) || (hdnSira.Value == "-1") || (kriterEdit == 0 && ddlSira.SelectedValue == "-1"))
                                         {
                                             lblError.Visible = true;
                                             lblSuccess.Visible = false;
@@ -567,20 +567,26 @@ namespace CyteTra.GNL.Web._ATF
                     }
                 // Delete has no try block, so a business-layer exception here is not turned into
                 // lblError text. The form and criterion helpers read the grid's SelectedValue, so
-                // a row must be selected on those tabs.
+                // they run only when a row is selected on those tabs.
                 case ActionBarButtonType.Delete:
                     {
                         switch (multiPageIndex)
                         {
                             case 0:
                                 {
-                                    deleteATForm();
+                                    if (gridATFGecmisKayitlar.SelectedValue != null)
+                                    {
+                                        deleteATForm();
+                                    }
                                     getFormAll();
                                     break;
                                 }
                             case 1:
                                 {
-                                    deleteKriter();
+                                    if (gridKriterler.SelectedValue != null)
+                                    {
+                                        deleteKriter();
+                                    }
                                     getKriterAll();
                                     break;
                                 }
