@@ -467,9 +467,9 @@ namespace CyteTra.GNL.Web._ATF
                         switch (multiPageIndex)
                         {
                             case 0:
-                                // A form is refused here only when both date and description are
-                                // empty; the return also skips the success message below.
-                                if (TarihDp.SelectedDate == null && string.IsNullOrEmpty(AciklamaTxt.Text))
+                                // A form is refused here when the date is empty, with or without a
+                                // description; the return also skips the success message below.
+                                if (TarihDp.SelectedDate == null)
                                 {
                                     lblError.Visible = true;
                                     lblSuccess.Visible = false;
@@ -486,7 +486,7 @@ namespace CyteTra.GNL.Web._ATF
                                 // A position of -1 matches the dropdown's prompt value and blocks
                                 // the save; hdnSira holds the stored position of a selected
                                 // criterion, or 1 after New.
-                                if (string.IsNullOrEmpty(AciklamaKriterTxt.Text) || hdnSira.Value == "-1")
+                                if (string.IsNullOrEmpty(AciklamaKriterTxt.Text) || hdnSira.Value == "-1" || (kriterEdit == 0 && ddlSira.SelectedValue == "-1"))
                                 {
                                     lblError.Visible = true;
                                     lblSuccess.Visible = false;
