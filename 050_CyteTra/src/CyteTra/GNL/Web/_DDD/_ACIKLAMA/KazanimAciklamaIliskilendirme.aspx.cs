@@ -129,7 +129,7 @@ namespace CyteTra.GNL.Web._DDD._ACIKLAMA
 
         private void bindAciklamaIliskileri()
         {
-            if (string.IsNullOrEmpty(tvOgretimProgrami.SelectedNode.Value)) return;
+            if (tvOgretimProgrami.SelectedNode == null || string.IsNullOrEmpty(tvOgretimProgrami.SelectedNode.Value)) return;
 
             // Shows every link already attached to the node, whatever its note type.
             grdAciklamaIliskileri.DataSource = iliskiDal.Find(tvOgretimProgrami.SelectedNode.Value);
@@ -156,6 +156,8 @@ namespace CyteTra.GNL.Web._DDD._ACIKLAMA
             cmbAciklamaTuru.Items.Clear();
             grdAciklamaTanimlari.DataSource = new DataTable();
             grdAciklamaTanimlari.DataBind();
+            grdAciklamaIliskileri.DataSource = new DataTable();
+            grdAciklamaIliskileri.DataBind();
         }
 
         protected void cmbSeviye_SelectedIndexChanged(object sender, EventArgs e)
