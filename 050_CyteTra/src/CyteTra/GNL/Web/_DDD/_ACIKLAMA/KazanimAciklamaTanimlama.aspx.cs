@@ -262,7 +262,7 @@ namespace CyteTra.GNL.Web._DDD._ACIKLAMA
             {
                 lblSuccess.Visible = false;
                 lblError.Visible = true;
-                lblError.Text = "Silme işleminde hata oluştu.<br>" + ex.ToString();
+                lblError.Text = "Silme işleminde hata oluştu.<br>" + new ExceptionManager(ex).Message;
             }
         }
 
