@@ -8,7 +8,17 @@ namespace CyteTra.GNL.Web._DDD._ETKINLIK
 
     public partial class EtkinlikArama : MainPage
     {
-        private static string fcs = "Kodu";
+        private string fcs
+        {
+            get
+            {
+                return (ViewState["fcs"] != null) ? ViewState["fcs"].ToString() : "Kodu";
+            }
+            set
+            {
+                ViewState["fcs"] = value;
+            }
+        }
         private EtkinliklerDAL etkinlikDal = new EtkinliklerDAL();
 
         #region Properties
