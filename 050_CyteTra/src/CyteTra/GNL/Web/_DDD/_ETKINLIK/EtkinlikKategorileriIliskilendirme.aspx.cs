@@ -16,7 +16,7 @@ namespace CyteTra.GNL.Web._DDD._ETKINLIK
 {
     public partial class EtkinlikKategorileriIliskilendirme : MainPage
     {
-        private static string fcs = "EtkinlikKategoriTanimAciklamasi";
+        private string fcs = "EtkinlikKategoriTanimAciklamasi";
 
         private EtkinlikKategorileriDAL etkinlikKategoriDal = new EtkinlikKategorileriDAL();
         private readonly EtkinlikKategoriTanimlariDAL _etkinlikKategoriTanimlariDal = new EtkinlikKategoriTanimlariDAL();
@@ -89,6 +89,7 @@ namespace CyteTra.GNL.Web._DDD._ETKINLIK
 
                 if (String.IsNullOrEmpty(txtAciklama.Text))
                 {
+                    lblError.Visible = true;
                     lblError.Text = ResourceManager.getResourceValue("LutfenAciklamaGiriniz");
                     return;
                 }
@@ -160,7 +161,7 @@ namespace CyteTra.GNL.Web._DDD._ETKINLIK
 
             if (e.CommandName == "Duzenle")
             {
-                var id = e.Item.OwnerTableView.DataKeyValues[e.Item.ItemIndex]["EtkinlikKategoriID"].ToString();
+                var id = ((GridDataItem)e.Item)["EtkinlikKategoriTanimID"].Text;
                 var aciklama = ((GridEditableItem)e.Item).Cells[4].Text;
                 txtAciklama.Text = aciklama;
                 hfEtkinlikKategoriTanimID.Value = id;
@@ -171,7 +172,7 @@ namespace CyteTra.GNL.Web._DDD._ETKINLIK
 
             if (e.CommandName == "Delete")
             {
-                var id = e.Item.OwnerTableView.DataKeyValues[e.Item.ItemIndex]["EtkinlikKategoriID"].ToString();
+                var id = ((GridDataItem)e.Item)["EtkinlikKategoriTanimID"].Text;
                 if (_etkinlikKategoriTanimlariDal.IsUsing(id))
                 {
                     lblError.Visible = true;
