@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Web;
 using CyteTra.DDD.Data;
 using CyteTra.DDD.Entities;
 using CyteTra.GNL.Business;
@@ -87,7 +88,7 @@ namespace CyteTra.GNL.Web._DDD._ETKINLIK
                 }
 
                 if (!Page.ClientScript.IsStartupScriptRegistered(GetType(), "returnToParentPage"))
-                    Page.ClientScript.RegisterStartupScript(GetType(), "returnToParentPage", string.Format("returnToParentPage('{0}');", komisyonId), true);
+                    Page.ClientScript.RegisterStartupScript(GetType(), "returnToParentPage", string.Format("returnToParentPage('{0}');", HttpUtility.JavaScriptStringEncode(komisyonId)), true);
             }
             catch (Exception exp)
             {
