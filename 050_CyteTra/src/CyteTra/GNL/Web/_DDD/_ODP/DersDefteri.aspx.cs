@@ -224,7 +224,7 @@ namespace CyteTra.GNL.Web._DDD._ODP
         protected void btnOncekiKonu_Click(object sender, EventArgs e)
         {
             if (sira != 1)
-                Server.Transfer("~/_DDD/_ODP/DersDefteri.aspx?Sira=" + (sira - 1).ToString());
+                Response.Redirect("~/_DDD/_ODP/DersDefteri.aspx?Sira=" + (sira - 1).ToString());
         }
 
         protected void btnOnay_Click(object sender, EventArgs e)
@@ -367,7 +367,7 @@ namespace CyteTra.GNL.Web._DDD._ODP
 
         protected void btnSonrakiKonu_Click(object sender, EventArgs e)
         {
-            Server.Transfer("~/_DDD/_ODP/DersDefteri.aspx?Sira=" + (sira + 1).ToString());
+            Response.Redirect("~/_DDD/_ODP/DersDefteri.aspx?Sira=" + (sira + 1).ToString());
         }
 
         #endregion
