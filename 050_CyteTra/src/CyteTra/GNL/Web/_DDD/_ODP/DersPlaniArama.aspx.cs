@@ -27,7 +27,11 @@ namespace CyteTra.GNL.Web._DDD._ODP
         #region Privates
 
         private OgretmenDersPlaniIliskileriDAL ogretmenDersPlaniIliskileriDal = new OgretmenDersPlaniIliskileriDAL();
-        static string fcs = "DugumAciklamaWithParents";
+        private string fcs
+        {
+            get { return (string)ViewState["fcs"] ?? "DugumAciklamaWithParents"; }
+            set { ViewState["fcs"] = value; }
+        }
 
         #endregion
 
