@@ -231,6 +231,11 @@ namespace CyteTra.GNL.Web._DDD._ODP
                 {
                     return;
                 }
+                if (!string.Equals(ogretmenDersPlanlariDal.FindDersHavuzuIdOkulOgretmenId(targetRow["DersHavuzuID"].ToString(), okulOgretmenId), targetRow["OgretmenDersPlaniID"].ToString(), StringComparison.OrdinalIgnoreCase))
+                {
+                    ogretmenDersPlaniIliskiId = string.Empty;
+                    return;
+                }
                 ogretmenDersPlaniId = targetRow["OgretmenDersPlaniID"].ToString();
                 dersHavuzuId = targetRow["DersHavuzuID"].ToString();
                 dugumId = targetRow["DugumID"].ToString();
