@@ -92,12 +92,13 @@ namespace CyteTra.GNL.Web._DDD._ODP
         {
             try
             {
-                if (string.IsNullOrEmpty(txtAciklama.Text))
+                string txt = txtAciklama.Text.Trim();
+                if (string.IsNullOrEmpty(txt))
                 {
+                    lblError.Visible = true;
                     lblError.Text = ResourceManager.getResourceValue("LutfenAciklamaGiriniz");
                     return;
                 }
-                string txt = txtAciklama.Text.Trim();
                 if (kavramVeAracTanimlariDal.IsExists(txt))
                 {
                     lblError.Visible = true;
@@ -155,7 +156,11 @@ namespace CyteTra.GNL.Web._DDD._ODP
             }
         }
 
-        static string fcs = "KavramAracTanimAciklamasi";
+        private string fcs
+        {
+            get { return ViewState["fcs"] as string ?? "KavramAracTanimAciklamasi"; }
+            set { ViewState["fcs"] = value; }
+        }
         protected void grdKavramVeAracTanimlari_ItemCommand(object sender, GridCommandEventArgs e)
         {
             if (e.CommandName == "Filter")
