@@ -124,6 +124,7 @@ namespace CyteTra.GNL.Web._DDD._ODP
             if (surecDetayEntity == null) return;
 
             ogrenciSurecDetayId = surecDetayEntity.OgrenciSurecDetayID.ToString();
+            btnSave.Visible = true;
 
             hdnSelectedType.Value = ((byte)surecDetayEntity.SurecIcerikTurID).ToString();
             txtIcerikAciklamasi.Text = surecDetayEntity.IcerikAciklamasi;
@@ -148,6 +149,7 @@ namespace CyteTra.GNL.Web._DDD._ODP
             divIcerik.Visible = true;
             txtIcerikAciklamasi.Text = editorNotlar.Content = "";
             hdnSelectedType.Value = ((byte)OgrenciOgrenmeOgretmeSureciIcerikTurleri.Notlar).ToString();
+            ogrenciSurecDetayId = string.Empty;
         }
 
         protected void btnNewYorum_Click(object sender, EventArgs e)
@@ -155,6 +157,7 @@ namespace CyteTra.GNL.Web._DDD._ODP
             divIcerik.Visible = true;
             txtIcerikAciklamasi.Text = editorNotlar.Content = "";
             hdnSelectedType.Value = ((byte)OgrenciOgrenmeOgretmeSureciIcerikTurleri.Yorumlar).ToString();
+            ogrenciSurecDetayId = string.Empty;
         }
 
         protected void btnDeleteNot_Click(object sender, EventArgs e)
@@ -261,8 +264,8 @@ namespace CyteTra.GNL.Web._DDD._ODP
                             "Öğrenci Yorum Onaylama",
                             sinifkodu + " şubesinde okuyan " + CurrentUser.Kullanici.Adi + " " + CurrentUser.Kullanici.Soyadi + " öğrencisi tarafından<br/>" +
                             CurrentUser.Kullanici.DijitalDersDefteriAktifKonu + " konusuna<br/>" +
-                            "İçerik : " + surecDetailEntity.Icerik + "<br/>" +
-                            "İçerik Açıklaması : " + surecDetailEntity.IcerikAciklamasi + "<br/> yorumu eklenmiştir.<br/>" +
+                            "İçerik : " + HttpUtility.HtmlEncode(surecDetailEntity.Icerik) + "<br/>" +
+                            "İçerik Açıklaması : " + HttpUtility.HtmlEncode(surecDetailEntity.IcerikAciklamasi) + "<br/> yorumu eklenmiştir.<br/>" +
                             "Onaylamak için lütfen <a href=" + Request.Url.AbsoluteUri + "&OgrenciSurecDetayID=" + surecDetailEntity.OgrenciSurecDetayID.ToString() + "&IsOnay=1 target=\"_blank\">buraya</a> tıklayınız.",
                             DateTime.Now, CurrentUser.Kullanici.ID, null, 1, null);
 
