@@ -31,8 +31,8 @@ namespace CyteTra.GNL.Web._DDD._ODP
         private SinavlarDAL sinavlarDal = new SinavlarDAL();
 
         // Gridde filtreleme yapılınca hangi kolundan yapıldığının bilinmesi için
-        private static string fcsTarih = "Tarih";
-        private static string fcsSinavTarih = "SinavTarihi";
+        private string fcsTarih = "Tarih";
+        private string fcsSinavTarih = "SinavTarihi";
 
         #region Properties
 
@@ -138,13 +138,25 @@ namespace CyteTra.GNL.Web._DDD._ODP
 
             OgretmenDersPlaniOlcmeDegerlendirmeDetayi olcmeDegerlendirme = olcmeDegerlendirmeDetaylariDal.Get(lbOlcmeDegerlendirmeDetaylari.SelectedValue);
 
+            divIcerikTanimi.Visible = true;
+            olcmeDegerlendirmeDetayId = olcmeDegerlendirme.OlcmeDegerlendirmeDetayID.ToString();
+            txtIcerikAciklamasi.Text = olcmeDegerlendirme.IcerikAciklamasi;
+            hdnSelectedType.Value = ((byte)olcmeDegerlendirme.OlcmeDegerlendirmeIcerikTurID).ToString();
+
             if (olcmeDegerlendirme.OlcmeDegerlendirmeIcerikTurID == OlcmeDegerlendirmeIcerikTurleri.Notlar)
             {
-                divIcerikTanimi.Visible = divNotlar.Visible = editorNotlar.Visible = true;
-                olcmeDegerlendirmeDetayId = olcmeDegerlendirme.OlcmeDegerlendirmeDetayID.ToString();
-                txtIcerikAciklamasi.Text = olcmeDegerlendirme.IcerikAciklamasi;
-                hdnSelectedType.Value = ((byte)olcmeDegerlendirme.OlcmeDegerlendirmeIcerikTurID).ToString();
+                divNotlar.Visible = editorNotlar.Visible = true;
                 editorNotlar.Content = olcmeDegerlendirme.Icerik;
+            }
+            else if (olcmeDegerlendirme.OlcmeDegerlendirmeIcerikTurID == OlcmeDegerlendirmeIcerikTurleri.Sinav)
+            {
+                divSinavlar.Visible = true;
+                grdSinavlar.Rebind();
+            }
+            else if (olcmeDegerlendirme.OlcmeDegerlendirmeIcerikTurID == OlcmeDegerlendirmeIcerikTurleri.Odev)
+            {
+                divOdevler.Visible = spanIliskiliSiniflar.Visible = cmbSiniflar.Visible = true;
+                grdOdevler.Rebind();
             }
         }
 
@@ -197,6 +209,7 @@ namespace CyteTra.GNL.Web._DDD._ODP
             setInformationLabels();
 
             cmbIcerikTuru.SelectedIndex = 0;
+            hdnSelectedType.Value = cmbIcerikTuru.SelectedValue;
             editorNotlar.Content = string.Empty;
             txtIcerikAciklamasi.Text = string.Empty;
 
@@ -273,10 +286,13 @@ namespace CyteTra.GNL.Web._DDD._ODP
                 olcmeDegerlendirmeDetayId = this.olcmeDegerlendirmeDetaylariDal.Save(newRecord);
 
                 // Ders ve sınıf bilgisi kaydediliyor.
-                OgretmenDersPlaniOlcmeDegerlendirmeSinifi ogretmenDersPlaniOlcmeDegerlendirmeSinifi = new OgretmenDersPlaniOlcmeDegerlendirmeSinifi();
-                ogretmenDersPlaniOlcmeDegerlendirmeSinifi.OlcmeDegerlendirmeDetayID = new Guid(olcmeDegerlendirmeDetayId);
-                ogretmenDersPlaniOlcmeDegerlendirmeSinifi.SinifID = new Guid(cmbSiniflar.SelectedValue.Split('@')[1]);
-                olcmeDegerlendirmeSiniflariDal.Save(ogretmenDersPlaniOlcmeDegerlendirmeSinifi);
+                if (!string.IsNullOrEmpty(cmbSiniflar.SelectedValue))
+                {
+                    OgretmenDersPlaniOlcmeDegerlendirmeSinifi ogretmenDersPlaniOlcmeDegerlendirmeSinifi = new OgretmenDersPlaniOlcmeDegerlendirmeSinifi();
+                    ogretmenDersPlaniOlcmeDegerlendirmeSinifi.OlcmeDegerlendirmeDetayID = new Guid(olcmeDegerlendirmeDetayId);
+                    ogretmenDersPlaniOlcmeDegerlendirmeSinifi.SinifID = new Guid(cmbSiniflar.SelectedValue.Split('@')[1]);
+                    olcmeDegerlendirmeSiniflariDal.Save(ogretmenDersPlaniOlcmeDegerlendirmeSinifi);
+                }
 
                 bindOlcmeDegerlendirmeDetaylari();
 
