@@ -47,7 +47,15 @@ namespace CyteTra.GNL.Web._DDD._UNITE
         private void bindDersler()
         {
             CyteTra.GNL.Data.DersDAL ders = new CyteTra.GNL.Data.DersDAL();
-            cmbDersler.DataSource = ders.find_DersYiliSeviyeDersleri(CurrentUser.DersYiliID, (CyteTra.GNL.Entities.Seviyeler)Convert.ToInt16(cmbSiniflar.SelectedValue));
+            if (string.IsNullOrEmpty(cmbSiniflar.SelectedValue))
+            {
+                cmbDersler.Items.Clear();
+                cmbDersler.DataSource = null;
+            }
+            else
+            {
+                cmbDersler.DataSource = ders.find_DersYiliSeviyeDersleri(CurrentUser.DersYiliID, (CyteTra.GNL.Entities.Seviyeler)Convert.ToInt16(cmbSiniflar.SelectedValue));
+            }
             cmbDersler.DataBind();
 
             bindDugumler();
