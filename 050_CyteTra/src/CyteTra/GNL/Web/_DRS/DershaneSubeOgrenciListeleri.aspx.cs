@@ -334,11 +334,13 @@ namespace CyteTra.GNL.Web._DRS
                 HizmetlerCheckBoxList.DataValueField = "HizmetId";
                 HizmetlerCheckBoxList.DataBind();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any failure leaves the list empty rather than raising an error. Service mode can
-                // then only report that no service is ticked.
+                // Any failure leaves the list empty rather than raising an error. The cause is
+                // traced and the user is told that the services could not be loaded.
                 HizmetlerCheckBoxList.Items.Clear();
+                System.Diagnostics.Trace.TraceError(ex.ToString());
+                ScriptManager.RegisterStartupScript(this, GetType(), "hizmetLoadErr", "alert('Hizmetler yüklenemedi.');", true);
             }
         }
 
@@ -882,8 +884,10 @@ namespace CyteTra.GNL.Web._DRS
             Response.BinaryWrite(preamble);
             Response.Write(html);
             Response.Flush();
-            // Flush sends the buffered file. CompleteRequest then makes ASP.NET skip the remaining
-            // pipeline events without the thread abort that Response.End raises.
+            // Flush sends the buffered file, and SuppressContent drops the page markup rendered
+            // afterwards. CompleteRequest then makes ASP.NET skip the remaining pipeline events
+            // without the thread abort that Response.End raises.
+            Response.SuppressContent = true;
             HttpContext.Current.ApplicationInstance.CompleteRequest();
         }
 
