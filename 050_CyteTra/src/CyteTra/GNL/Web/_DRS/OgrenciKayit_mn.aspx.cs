@@ -112,7 +112,8 @@ namespace CyteTra.GNL.Web._DRS {
                     AktarActionBar.add(ActionBarButtonType.Custom1, "ArsivlerArasiAktarim_mn_AktarCaption"); // was ActionBarButtonType.Aktar
                     AktarActionBar.add(ActionBarButtonType.Cancel);
                     AktarActionBar.ApplytoForm();
-                    ToList.Items.FindByValue("1").Enabled = false;
+                    if (CurrentUser.ArsivTuru != OgrenciArsivTurleri.AyrilmaArsivi && CurrentUser.ArsivTuru != OgrenciArsivTurleri.ElenenKayitsiz)
+                        ToList.Items.FindByValue("1").Enabled = false;
 
                     if (CurrentUser.IsInRole(Rol.Ogretmen.ToString())
                      || CurrentUser.IsInRole(Rol.Ogrenci.ToString())
@@ -321,7 +322,7 @@ namespace CyteTra.GNL.Web._DRS {
                     break;
                 case ActionBarButtonType.Cancel:
                     if (vIsVeliOrAday == false) {
-                        Page.ClientScript.RegisterStartupScript(Page.GetType(), "CloseWindow", "window.close();");
+                        Page.ClientScript.RegisterStartupScript(Page.GetType(), "CloseWindow", "window.close();", true);
 
                         ogrenciBilgi.araButonClick();
                     }
@@ -429,17 +430,18 @@ namespace CyteTra.GNL.Web._DRS {
             OgrenciSeviyeDAL ogrenciSeviyeDal = new OgrenciSeviyeDAL();
             GelisGidisBilgisiDAL geligidisDal = new GelisGidisBilgisiDAL();
             DbTransaction transaction = ogrenciSeviyeDal.getTransaction();
+            DbConnection connection = transaction.Connection;
             try {
                 result = ogrenciSeviyeDal.saveXML_forArsiv(sXmlList, src, dst, transaction);
                 if (result == false) {
-                    ResourceManager.getResourceValue("ArsivlerArasiAktarim_mn_HATA_KayitYapilamadi");
+                    ArsivCV.ErrorMessage = ResourceManager.getResourceValue("ArsivlerArasiAktarim_mn_HATA_KayitYapilamadi");
                     throw new Exception();
                 }
 
                 if (src == OgrenciArsivTurleri.Normal) { // was OgrenciArsivTurleri.Ogrenci
                     result = geligidisDal.saveXML_forArsivlerArasiAktarim(sXmlList, dst, transaction);
                     if (result == false) {
-                        ResourceManager.getResourceValue("ArsivlerArasiAktarim_mn_HATA_GelisGidisKaydiYapilamadi");
+                        ArsivCV.ErrorMessage = ResourceManager.getResourceValue("ArsivlerArasiAktarim_mn_HATA_GelisGidisKaydiYapilamadi");
                         throw new Exception();
                     }
                 } else if (src == OgrenciArsivTurleri.ElenenKayitsiz
@@ -447,7 +449,7 @@ namespace CyteTra.GNL.Web._DRS {
                  && chkTasdiknameSil.Checked) {
                     result = geligidisDal.deleteXML_forArsivlerArasiAktarim(sXmlList, transaction);
                     if (result == false) {
-                        ResourceManager.getResourceValue("ArsivlerArasiAktarim_mn_HATA_GelisGidisSilmeYapilamadi");
+                        ArsivCV.ErrorMessage = ResourceManager.getResourceValue("ArsivlerArasiAktarim_mn_HATA_GelisGidisSilmeYapilamadi");
                         throw new Exception();
                     }
                 }
@@ -457,7 +459,19 @@ namespace CyteTra.GNL.Web._DRS {
                 sonucLbl.Visible = true;
                 pnlArsiveAktar.Visible = false;
                 ogrenciBilgi.araButonClick();
-            } catch {
+            } catch (System.Threading.ThreadAbortException) {
+                throw;
+            } catch (Exception ex) {
+                if (transaction.Connection != null)
+                    transaction.Rollback();
+                if (string.IsNullOrEmpty(ArsivCV.ErrorMessage))
+                    SystemError(SystemErrorMessage.saveError, ex);
+                else
+                    ArsivCV.IsValid = false;
+            } finally {
+                transaction.Dispose();
+                if (connection != null)
+                    connection.Close();
             }
         }
 
