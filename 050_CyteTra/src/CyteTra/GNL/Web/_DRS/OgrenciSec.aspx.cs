@@ -179,9 +179,15 @@ namespace CyteTra.GNL.Web._DRS
 
         /// <summary>
         /// Static, so one value is shared by every request and user of the page in the application
-        /// domain; it names the column whose filter box gets focus.
+        /// domain; it names the default column whose filter box gets focus.
         /// </summary>
         public static string Fcs = "TCKimlikNo";
+
+        private string FocusColumn
+        {
+            get { return FromViewState("FocusColumn", Fcs); }
+            set { ViewState["FocusColumn"] = value; }
+        }
 
         protected void grdOgrenciler_ItemCommand(object sender, GridCommandEventArgs e)
         {
@@ -189,23 +195,23 @@ namespace CyteTra.GNL.Web._DRS
             {
                 foreach (GridColumn column in grdOgrenciler.MasterTableView.Columns)
                 {
-                    // The loop keeps overwriting Fcs, so the last filtered column in grid order
-                    // wins; if no column has a filter value, Fcs stays as it was.
+                    // The loop keeps overwriting FocusColumn, so the last filtered column in grid order
+                    // wins; if no column has a filter value, FocusColumn stays as it was.
                     if (column.CurrentFilterValue != "")
                     {
-                        Fcs = column.UniqueName;
+                        FocusColumn = column.UniqueName;
                     }
                 }
             }
         }
 
         /// <summary>
-        /// Takes the first filtering item and focuses control 0 of column Fcs; the filter row must
-        /// exist and Fcs must be a valid column name.
+        /// Takes the first filtering item and focuses control 0 of column FocusColumn; the filter row must
+        /// exist and FocusColumn must be a valid column name.
         /// </summary>
         protected void grdOgrenciler_PreRender(object sender, EventArgs e)
         {
-            ((GridFilteringItem)grdOgrenciler.MasterTableView.GetItems(GridItemType.FilteringItem)[0])[Fcs].Controls[0].Focus();
+            ((GridFilteringItem)grdOgrenciler.MasterTableView.GetItems(GridItemType.FilteringItem)[0])[FocusColumn].Controls[0].Focus();
         }
 
 
