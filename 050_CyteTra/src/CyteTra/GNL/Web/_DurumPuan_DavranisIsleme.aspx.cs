@@ -197,15 +197,15 @@ namespace CyteTra.GNL.Web
                 this.davranisCV.ErrorMessage = "DavranisIsleme_PuanHatali";
                 return false;
             }
-            if (puanValue == 0)
+            if (puanValue <= 0)
             {
                 this.davranisCV.ErrorMessage = "DavranisIsleme_PuanSifirdanBuyukOlmalı";
                 return false;
             }
             if (this.puanTipRBL.SelectedValue == "3")
             {
-                int intValue = 0;
-                if (!int.TryParse(dersTxt.Text, out intValue))
+                short intValue = 0;
+                if (!short.TryParse(dersTxt.Text, out intValue))
                 {
                     this.davranisCV.ErrorMessage = "DavranisIsleme_DersHatali";
                     return false;
@@ -217,7 +217,7 @@ namespace CyteTra.GNL.Web
                 }
 
                 intValue = 0;
-                if (!int.TryParse(sureTxt.Text, out intValue))
+                if (!short.TryParse(sureTxt.Text, out intValue))
                 {
                     this.davranisCV.ErrorMessage = "DavranisIsleme_SureHatali";
                     return false;
