@@ -238,6 +238,7 @@ namespace CyteTra.GNL.Web._ETD
         /// </summary>
         protected void btnListele_Click(object sender, EventArgs e)
         {
+            SelectedDersHavuzuID = cmbDersler.SelectedValue;
             grdEtut.Rebind();
         }
 
@@ -530,6 +531,7 @@ namespace CyteTra.GNL.Web._ETD
         private void fillOkul()
         {
             ddlOkullar.Items.Clear();
+            ddlOkulListe.Items.Clear();
             ddlOkullar.DataValueField = ddlOkulListe.DataValueField = "OkulID";
             ddlOkullar.DataTextField = ddlOkulListe.DataTextField = "OkulAdi";
 
@@ -596,7 +598,7 @@ namespace CyteTra.GNL.Web._ETD
         /// </summary>
         private void printReport()
         {
-            string OkulID = (!string.IsNullOrEmpty(ddlOkullar.SelectedValue) ? ddlOkullar.SelectedValue : "");
+            string OkulID = (!string.IsNullOrEmpty(ddlOkulListe.SelectedValue) ? ddlOkulListe.SelectedValue : "");
             string dersYiliID = !string.IsNullOrEmpty(OkulID) ? new DersYiliDAL().find_byOkulEgitimYil(OkulID, (int)CurrentUser.EgitimYili, null).Tables[0].Rows[0]["DersYiliID"].ToString() : CurrentUser.DersYiliID;
             okulBilgileri= new ReportOkulBilgileri(dersYiliID);
             string egitimYili = ((int)CurrentUser.EgitimYili).ToString() + "-" + ((int)(CurrentUser.EgitimYili + 1)).ToString();
