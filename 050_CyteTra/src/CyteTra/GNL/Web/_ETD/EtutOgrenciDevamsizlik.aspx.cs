@@ -310,6 +310,11 @@ namespace CyteTra.GNL.Web._ETD
 
         private void SmsGonder(string OgrenciSeviyeID)
         {
+            if (!chkSMS.Checked && !chkEposta.Checked)
+            {
+                return;
+            }
+
             List<PhoneItem> phoneItems = getSelectedPhoneItems(OgrenciSeviyeID);
 
             SMSManager sms = new SMSManager();
@@ -356,7 +361,13 @@ namespace CyteTra.GNL.Web._ETD
             string rowFilter = "Veli = 1";
             dsYakinlari.Tables[0].DefaultView.RowFilter = rowFilter;
 
-            string pYakinID = dsYakinlari.Tables[0].DefaultView.ToTable().Rows[0]["YakinID"].ToString();
+            DataTable dtVeli = dsYakinlari.Tables[0].DefaultView.ToTable();
+            if (dtVeli.Rows.Count == 0)
+            {
+                return null;
+            }
+
+            string pYakinID = dtVeli.Rows[0]["YakinID"].ToString();
 
             if (chkEposta.Checked)
             {
@@ -366,6 +377,11 @@ namespace CyteTra.GNL.Web._ETD
             KisiTelefonDAL kisitelefonDal = new KisiTelefonDAL();
 
             DataSet dsKisiTelefon = kisitelefonDal.findByTur(pYakinID, 5);
+
+            if (dsKisiTelefon.Tables[0].Rows.Count == 0)
+            {
+                return null;
+            }
 
             string phone = dsKisiTelefon.Tables[0].Rows[0]["UlkeKodu"].ToString() + dsKisiTelefon.Tables[0].Rows[0]["AlanKodu"].ToString() + dsKisiTelefon.Tables[0].Rows[0]["Telefon"].ToString();
 
