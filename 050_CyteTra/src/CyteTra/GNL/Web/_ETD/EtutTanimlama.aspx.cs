@@ -10,6 +10,7 @@
  * raporgrid_NeedDataSource reads to pick the data exported to Excel.
  */
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Data.Common;
@@ -300,7 +301,9 @@ namespace CyteTra.GNL.Web._ETD
             expression.SelectFields.Add(groupDerslikByAciklama);
             expression.GroupByFields.Add(groupDerslikByAciklama);
 
-            // The grouping expression is added on every call, before the selection check below.
+            // Earlier expressions are cleared and the grouping expression is added on every call,
+            // before the selection check below.
+            raporgrid.MasterTableView.GroupByExpressions.Clear();
             raporgrid.MasterTableView.GroupByExpressions.Add(expression);
 
             switch (((RadButton)sender).CommandArgument)
@@ -312,16 +315,16 @@ namespace CyteTra.GNL.Web._ETD
                 case "r2":
                     if (SelectedOgretmenID == "")
                     {
-                        // The warning is registered to run in the browser's window.onunload
-                        // handler, and the method returns without exporting.
-                        this.Page.ClientScript.RegisterStartupScript(this.Page.GetType(), "Alert", "<script>window.onunload=function(){alert('Lütfen Öğretmen seçiniz.',300,100,'Uyarı!');}</script>");
+                        // The warning is registered to run when the returned page loads, and
+                        // the method returns without exporting.
+                        this.Page.ClientScript.RegisterStartupScript(this.Page.GetType(), "Alert", "<script>alert('Lütfen Öğretmen seçiniz.',300,100,'Uyarı!');</script>");
                         return;
                     }
                     break;
                 case "r3":
                     if (SelectedDerslikID == "")
                     {
-                        this.Page.ClientScript.RegisterStartupScript(this.Page.GetType(), "Alert", "<script>window.onunload=function(){alert('Lütfen Derslik seçiniz.',300,100,'Uyarı!');}</script>");
+                        this.Page.ClientScript.RegisterStartupScript(this.Page.GetType(), "Alert", "<script>alert('Lütfen Derslik seçiniz.',300,100,'Uyarı!');</script>");
                         return;
                     }
                     break;
@@ -377,9 +380,9 @@ namespace CyteTra.GNL.Web._ETD
             // Expects cmbTekrarTur to declare at least four items in markup. Indexes 0 to 3 are
             // relabelled from resources on each request.
             this.cmbTekrarTur.Items[0].Text = ResourceManager.getResourceValue("EtutTanimlama_TekrarCmbTekrarYok");
-            this.cmbTekrarTur.Items[1].Text = ResourceManager.getResourceValue("EtutTanimlama_TekrarCmbGunluk");
-            this.cmbTekrarTur.Items[2].Text = ResourceManager.getResourceValue("EtutTanimlama_TekrarCmbHaftalik");
-            this.cmbTekrarTur.Items[3].Text = ResourceManager.getResourceValue("EtutTanimlama_TekrarCmbAylik");
+            this.cmbTekrarTur.Items[1].Text = ResourceManager.getResourceValue("EtutTanimlama_TekrarCmbHaftalik");
+            this.cmbTekrarTur.Items[2].Text = ResourceManager.getResourceValue("EtutTanimlama_TekrarCmbAylik");
+            this.cmbTekrarTur.Items[3].Text = ResourceManager.getResourceValue("EtutTanimlama_TekrarCmbGunluk");
 
             this.Donem = (int)CurrentUser.Donem;
         }
@@ -466,6 +469,19 @@ namespace CyteTra.GNL.Web._ETD
             return new OgretmenDAL().Find_ByOgretmenIDDersYiliIDDonemID(OgretmenId, CurrentUser.DersYiliID, Donem);
         }
 
+        private DateTime TekrarAdimi(DateTime zaman, int tekrarSiklik)
+        {
+            switch (tekrarSiklik)
+            {
+                case 1:
+                    return zaman.AddDays(7);
+                case 2:
+                    return zaman.AddMonths(1);
+                default:
+                    return zaman.AddHours(24);
+            }
+        }
+
         /// <summary>
         /// Save handler. It checks the selections and dates, then the teacher's timetable, then
         /// saves one session or a series, passing each occurrence through CheckEtutConflict.
@@ -479,7 +495,7 @@ namespace CyteTra.GNL.Web._ETD
                 // The teacher is read from the combobox at save time, replacing any value set
                 // earlier through Ajax or FillForm.
                 SelectedOgretmenID = cmbOgretmenler.SelectedValue;
-                if (SelectedDerslikID == "" || SelectedOgretmenID == "")
+                if (SelectedDerslikID == "" || SelectedOgretmenID == "" || SelectedOgretmenID == "-1")
                 {
                     this.RAM.ResponseScripts.Add("radalert('Öğretmen ve Derslik seçimi yapmadan etüt kaydedemezsiniz.',300,100,'Yeni Etüt')");
                     return;
@@ -499,6 +515,11 @@ namespace CyteTra.GNL.Web._ETD
                 if (dtpBitis.SelectedDate.ToString() == "")
                 {
                     this.RAM.ResponseScripts.Add("radalert('Bitiş Zamanını belirlenmeden etüt kaydedemezsiniz.',300,100,'Yeni Etüt')");
+                    return;
+                }
+                if (Convert.ToInt16(cmbTekrarTur.SelectedValue) != 0 && dtpEtutBitisTarihi.SelectedDate.ToString() == "")
+                {
+                    this.RAM.ResponseScripts.Add("radalert('Tekrar bitiş tarihi belirlenmeden tekrarlı etüt kaydedemezsiniz.',300,100,'Yeni Etüt')");
                     return;
                 }
 
@@ -563,6 +584,22 @@ namespace CyteTra.GNL.Web._ETD
                     // Wednesday (3) reads column 6 and Sunday (7) reads column 10.
                     int OgretmenStartGunuSatirNo = 3 + OgretmenStartGunu;
 
+                    // A repeating series is checked on every weekday its occurrences fall on,
+                    // using the same dates as the series loop below.
+                    List<int> SeriGunSatirNolari = new List<int> { OgretmenStartGunuSatirNo };
+                    int SeriTekrar = Convert.ToInt16(cmbTekrarTur.SelectedValue);
+                    if (SeriTekrar != 0)
+                    {
+                        DateTime SeriSonu = Convert.ToDateTime(dtpEtutBitisTarihi.SelectedDate).AddDays(1);
+                        for (DateTime SeriBaslangic = StartEtutTime, SeriBitis = EndEtutTime; SeriBitis <= SeriSonu; SeriBaslangic = TekrarAdimi(SeriBaslangic, SeriTekrar), SeriBitis = TekrarAdimi(SeriBitis, SeriTekrar))
+                        {
+                            int SeriGunu = (int)SeriBaslangic.DayOfWeek;
+                            if (SeriGunu == 0) SeriGunu = 7;
+                            if (!SeriGunSatirNolari.Contains(3 + SeriGunu))
+                                SeriGunSatirNolari.Add(3 + SeriGunu);
+                        }
+                    }
+
                     foreach (DataRow row in dsOgretmenDersProgram.Tables[0].Rows)
                     {
                         // Only the time of day of the period bounds and of the session is
@@ -580,12 +617,15 @@ namespace CyteTra.GNL.Web._ETD
                             || ((TimeSpan.Compare(OgretmenBaslangic.TimeOfDay, EndEtutTime.TimeOfDay) == -1 || TimeSpan.Compare(OgretmenBaslangic.TimeOfDay, EndEtutTime.TimeOfDay) == 0) &&
                             (TimeSpan.Compare(OgretmenBitis.TimeOfDay, EndEtutTime.TimeOfDay) == 1 || TimeSpan.Compare(OgretmenBitis.TimeOfDay, EndEtutTime.TimeOfDay) == 0)) || TimeSpan.Compare(OgretmenBaslangic.TimeOfDay, StartEtutTime.TimeOfDay) == 1 && TimeSpan.Compare(OgretmenBitis.TimeOfDay, EndEtutTime.TimeOfDay) == -1)
                         {
-                            // A matching period whose cell for that weekday is "0" or empty stops
-                            // the save here, before anything is written.
-                            if (row[OgretmenStartGunuSatirNo].ToString() == "0" || string.IsNullOrEmpty(row[OgretmenStartGunuSatirNo].ToString()))
+                            // A matching period whose cell for any weekday of the series is "0"
+                            // or empty stops the save here, before anything is written.
+                            foreach (int SatirNo in SeriGunSatirNolari)
                             {
-                                this.RAM.ResponseScripts.Add("radalert('Belirtilen saatlerde öğretmen müsait değil.',300,100,'Yeni Etüt')");
-                                return;
+                                if (row[SatirNo].ToString() == "0" || string.IsNullOrEmpty(row[SatirNo].ToString()))
+                                {
+                                    this.RAM.ResponseScripts.Add("radalert('Belirtilen saatlerde öğretmen müsait değil.',300,100,'Yeni Etüt')");
+                                    return;
+                                }
                             }
                         }
                     }
