@@ -117,9 +117,11 @@ namespace CyteTra.GNL.Web._ETD
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                // Limit okunamazsa sayfa boş limitlerle açılsın.
+                // Limit okunamazsa hata gösterilsin; liste bağlanmaz ki boş limitler 0 olarak kaydedilmesin.
+                ShowError("Etüt limitleri yüklenirken hata oluştu: " + ex.Message);
+                return;
             }
 
             DataTable satirlar = new DataTable();
@@ -342,13 +344,18 @@ namespace CyteTra.GNL.Web._ETD
 
         /// <summary>
         /// Runs the same two saves as the action bar Save button. Each save sets the message labels
-        /// and the absence save runs last, so its message replaces the first one. Example: a failed
-        /// template save followed by a successful absence save shows only the success text.
+        /// and the absence save runs last; an error from the template save is shown again afterwards
+        /// so a later success text does not hide it.
         /// </summary>
         protected void btnKaydetBildirim_Click(object sender, EventArgs e)
         {
             this.saveEtutAyarlari();
+            string etutHatasi = lblError.Visible ? lblError.Text : null;
             this.saveDevamsizlikAyar();
+            if (etutHatasi != null)
+            {
+                ShowError(lblError.Visible ? etutHatasi + " " + lblError.Text : etutHatasi);
+            }
         }
 
         #region Messages
@@ -392,8 +399,7 @@ namespace CyteTra.GNL.Web._ETD
         {
             if (e.Button.Type == ActionBarButtonType.Save)
             {
-                this.saveEtutAyarlari();
-                this.saveDevamsizlikAyar();
+                btnKaydetBildirim_Click(this, EventArgs.Empty);
             }
         }
         #endregion
