@@ -130,8 +130,12 @@ namespace CyteTra.GNL.Web._ETD
                         lblUyari.Visible = false;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    SMSGonder = false;
+                    EpostaGonder = false;
+                    lblUyari.Visible = false;
+                    RAM.ResponseScripts.Add(String.Format("radalert('{0}',300,150,'Etüt Öğrenci Kayıt')", HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(ex.Message))));
                 }
             }
         }
@@ -281,6 +285,7 @@ namespace CyteTra.GNL.Web._ETD
 
         protected void btnKaydet_Click(object sender, EventArgs e)
         {
+            bool basarili = false;
             try
             {
                 foreach (GridDataItem item in grdOgrenciler.Items)
@@ -303,7 +308,8 @@ namespace CyteTra.GNL.Web._ETD
 
                         entity.Aciklama = txtAciklama.Text;
                         int DevamDurumu = 200001;
-                        int.TryParse(cmbDevamsizlik.SelectedValue, out DevamDurumu);
+                        if (!int.TryParse(cmbDevamsizlik.SelectedValue, out DevamDurumu))
+                            DevamDurumu = 200001;
                         entity.DevamDurumu = DevamDurumu;
 
                         EtutOgrenciID = dal.save(entity);
@@ -311,6 +317,7 @@ namespace CyteTra.GNL.Web._ETD
                 }
 
                 SmsGonder();
+                basarili = true;
             }
             catch (Exception ex)
             {
@@ -321,7 +328,11 @@ namespace CyteTra.GNL.Web._ETD
             {
                 grdOgrenciler.Rebind();
 
-                if (SMSGonder && EpostaGonder)
+                if (!basarili)
+                {
+                    // Hata durumunda mesaj catch bloğunda gösterilir.
+                }
+                else if (SMSGonder && EpostaGonder)
                 {
                     ScriptManager.RegisterStartupScript(this.Page, typeof(Page), "alert", "alert('Kayıt işlemi tamamlandı ve veliler SMS ve E-posta ile bilgilendirildi.');", true);
                 }
@@ -399,6 +410,8 @@ namespace CyteTra.GNL.Web._ETD
 
             string filter = "Veli=1";
             dsYakini.Tables[0].DefaultView.RowFilter = filter;
+            if (dsYakini.Tables[0].DefaultView.Count == 0)
+                return null;
 
             string YakinID = dsYakini.Tables[0].DefaultView.ToTable().Rows[0]["YakinID"].ToString();
 
@@ -409,6 +422,8 @@ namespace CyteTra.GNL.Web._ETD
 
             KisiTelefonDAL dalTelefon = new KisiTelefonDAL();
             DataSet dsTelefon = dalTelefon.findByTur(YakinID, 5);
+            if (dsTelefon.Tables[0].Rows.Count == 0)
+                return null;
             String sGSM = dsTelefon.Tables[0].Rows[0]["UlkeKodu"].ToString() + dsTelefon.Tables[0].Rows[0]["AlanKodu"].ToString() + dsTelefon.Tables[0].Rows[0]["Telefon"].ToString();
 
             if (gonderimTipi == MesajGonderimTipleri.VeliyeGonder) // was MesajGonderimTipleri.OgrenciARAMA
