@@ -194,7 +194,7 @@ namespace CyteTra.GNL.Web._ETD
                     if (SelectedOgretmenID == "")
                     {
                         this.Page.ClientScript.RegisterStartupScript(this.Page.GetType(), "Alert",
-                            "<script>window.onunload=function(){alert('Lütfen Öğretmen seçiniz.',300,100,'Uyarı!');}</script>");
+                            "<script>alert('Lütfen Öğretmen seçiniz.');</script>");
                         return;
                     }
                     break;
@@ -202,7 +202,7 @@ namespace CyteTra.GNL.Web._ETD
                     if (SelectedDerslikID == "")
                     {
                         this.Page.ClientScript.RegisterStartupScript(this.Page.GetType(), "Alert",
-                            "<script>window.onunload=function(){alert('Lütfen Derslik seçiniz.',300,100,'Uyarı!');}</script>");
+                            "<script>alert('Lütfen Derslik seçiniz.');</script>");
                         return;
                     }
                     break;
@@ -240,7 +240,7 @@ namespace CyteTra.GNL.Web._ETD
                 // Seçilen derslikte zaman çakışması var mı?
                 strSQL = " SELECT * FROM ETD_Etutler " +
                          " WHERE  DerslikID = @DerslikID " +
-                         " AND BitisZamani >= '" + ValBaslangic.ToString() + "' AND BaslangicZamani <= '" + ValBitis.ToString() + "'";
+                         " AND BitisZamani >= @Baslangic AND BaslangicZamani <= @Bitis";
 
                 if (SelectedEtutID != "")
                 {
@@ -250,6 +250,8 @@ namespace CyteTra.GNL.Web._ETD
                 var db = new DAL().DALDatabase;
                 DbCommand cmd = db.GetSqlStringCommand(strSQL);
                 db.AddInParameter(cmd, "@DerslikID", DbType.String, SelectedDerslikID);
+                db.AddInParameter(cmd, "@Baslangic", DbType.DateTime, ValBaslangic);
+                db.AddInParameter(cmd, "@Bitis", DbType.DateTime, ValBitis);
                 if (SelectedEtutID != "")
                 {
                     db.AddInParameter(cmd, "@EtutID", DbType.String, SelectedEtutID.ToUpper());
@@ -265,7 +267,7 @@ namespace CyteTra.GNL.Web._ETD
                 // Seçilen ogretmen için zaman çakışması var mı?
                 strSQL = " SELECT * FROM ETD_Etutler " +
                          " WHERE  OgretmenID = @OgretmenID " +
-                         " AND BitisZamani >= '" + ValBaslangic.ToString() + "' AND BaslangicZamani <= '" + ValBitis.ToString() + "'";
+                         " AND BitisZamani >= @Baslangic AND BaslangicZamani <= @Bitis";
 
                 if (SelectedEtutID != "")
                 {
@@ -275,6 +277,8 @@ namespace CyteTra.GNL.Web._ETD
                 db = new DAL().DALDatabase;
                 cmd = db.GetSqlStringCommand(strSQL);
                 db.AddInParameter(cmd, "@OgretmenID", DbType.String, SelectedOgretmenID);
+                db.AddInParameter(cmd, "@Baslangic", DbType.DateTime, ValBaslangic);
+                db.AddInParameter(cmd, "@Bitis", DbType.DateTime, ValBitis);
                 if (SelectedEtutID != "")
                 {
                     db.AddInParameter(cmd, "@EtutID", DbType.String, SelectedEtutID.ToUpper());
@@ -300,7 +304,7 @@ namespace CyteTra.GNL.Web._ETD
             }
             catch (Exception By)
             {
-                RAM.ResponseScripts.Add(string.Format("radalert('{0}',300,100,'Etüt Kaydet')", By.Message));
+                RAM.ResponseScripts.Add(string.Format("radalert('{0}',300,100,'Etüt Kaydet')", HttpUtility.JavaScriptStringEncode(By.Message)));
                 return false;
             }
 
