@@ -54,7 +54,7 @@ namespace CyteTra.GNL.Web._ETD
      #region things in place
 
      /// <summary>
-     /// Unique name of the grid column whose filter box gets focus in PreRender; it must always
+     /// Default unique name of the grid column whose filter box gets focus in PreRender; it must always
      /// name an existing column. Being static, it is shared by all requests and users of this page
      /// in the process.
      /// </summary>
@@ -71,6 +71,21 @@ namespace CyteTra.GNL.Web._ETD
          set
          {
              ViewState["MySelectedChar"] = value;
+         }
+     }
+     /// <summary>
+     /// Unique name of the grid column whose filter box gets focus in PreRender, kept per page in
+     /// view state; starts as Fcs.
+     /// </summary>
+     private string FocusColumn
+     {
+         get
+         {
+             return FromViewState("FocusColumn", Fcs);
+         }
+         set
+         {
+             ViewState["FocusColumn"] = value;
          }
      }
      #endregion
@@ -178,17 +193,17 @@ namespace CyteTra.GNL.Web._ETD
             {
                 foreach (GridColumn col in grdOgrenciler.MasterTableView.Columns)
                     if (col.CurrentFilterValue != "")
-                        Fcs = col.UniqueName;
+                        FocusColumn = col.UniqueName;
             }
         }
 
         /// <summary>
-        /// Needs a filtering item in the grid and a filter box as the first control of the Fcs
+        /// Needs a filtering item in the grid and a filter box as the first control of the focus
         /// column's cell.
         /// </summary>
         protected void grdOgrenciler_PreRender(object sender, EventArgs e)
         {
-            ((GridFilteringItem)grdOgrenciler.MasterTableView.GetItems(GridItemType.FilteringItem)[0])[Fcs].Controls[0].Focus();
+            ((GridFilteringItem)grdOgrenciler.MasterTableView.GetItems(GridItemType.FilteringItem)[0])[FocusColumn].Controls[0].Focus();
         } 
 
          
