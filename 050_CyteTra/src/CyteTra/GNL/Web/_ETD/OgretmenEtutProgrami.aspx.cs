@@ -200,21 +200,21 @@ namespace CyteTra.GNL.Web._ETD
                 case "r1":
                     if (SelectedOgretmenID == "")
                     {
-                        Page.ClientScript.RegisterStartupScript(Page.GetType(), "Alert", "<script>window.onunload=function(){alert('Lütfen Öğretmen seçiniz.',300,100,'Uyarı!');}</script>");
+                        Page.ClientScript.RegisterStartupScript(Page.GetType(), "Alert", "<script>alert('Lütfen Öğretmen seçiniz.',300,100,'Uyarı!');</script>");
                         return;
                     }
                     break;
                 case "r2":
                     if (SelectedOgretmenID == "")
                     {
-                        Page.ClientScript.RegisterStartupScript(Page.GetType(), "Alert", "<script>window.onunload=function(){alert('Lütfen Öğretmen seçiniz.',300,100,'Uyarı!');}</script>");
+                        Page.ClientScript.RegisterStartupScript(Page.GetType(), "Alert", "<script>alert('Lütfen Öğretmen seçiniz.',300,100,'Uyarı!');</script>");
                         return;
                     }
                     break;
                 case "r3":
                     if (SelectedDerslikID == "")
                     {
-                        Page.ClientScript.RegisterStartupScript(Page.GetType(), "Alert", "<script>window.onunload=function(){alert('Lütfen Derslik seçiniz.',300,100,'Uyarı!');}</script>");
+                        Page.ClientScript.RegisterStartupScript(Page.GetType(), "Alert", "<script>alert('Lütfen Derslik seçiniz.',300,100,'Uyarı!');</script>");
                         return;
                     }
                     break;
@@ -254,8 +254,8 @@ namespace CyteTra.GNL.Web._ETD
             {
                 sorgu = " SELECT * FROM ETD_Etutler  WHERE " +
                         " DerslikID = '" + SelectedDerslikID.Replace("'", "''") + "'" +
-                        " AND BitisZamani >= '" + ValBaslangic.ToString() + "'" +
-                        " AND BaslangicZamani <= '" + ValBitis.ToString() + "'";
+                        " AND BitisZamani >= '" + ValBaslangic.ToString("s") + "'" +
+                        " AND BaslangicZamani <= '" + ValBitis.ToString("s") + "'";
 
                 if (SelectedEtutID != "")
                 {
@@ -271,8 +271,8 @@ namespace CyteTra.GNL.Web._ETD
                 ds.Dispose();
                 sorgu = " SELECT * FROM ETD_Etutler  WHERE " +
                         " OgretmenID = '" + SelectedOgretmenID.Replace("'", "''") + "'" +
-                        " AND BitisZamani >= '" + ValBaslangic.ToString() + "'" +
-                        " AND BaslangicZamani <= '" + ValBitis.ToString() + "'";
+                        " AND BitisZamani >= '" + ValBaslangic.ToString("s") + "'" +
+                        " AND BaslangicZamani <= '" + ValBitis.ToString("s") + "'";
 
                 if (SelectedEtutID != "")
                 {
