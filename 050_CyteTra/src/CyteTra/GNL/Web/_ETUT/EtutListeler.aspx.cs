@@ -2882,7 +2882,7 @@ ORDER BY oi.IptalTarihi DESC", baglanti))
         {
             // Maps status text to a badge class; the first matching rule wins and unknown statuses
             // get 'onay'.
-            if (Icerir(durum, "iptal")) return "iptal";
+            if (Icerir(durum, "ptal")) return "iptal";
             if (Icerir(durum, "yapıld") || Icerir(durum, "yapild")) return "teslim";
             if (Icerir(durum, "başvuru") || Icerir(durum, "basvuru")) return "bekliyor";
             return "onay";
