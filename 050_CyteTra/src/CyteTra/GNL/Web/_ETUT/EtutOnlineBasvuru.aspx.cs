@@ -1722,17 +1722,12 @@ namespace CyteTra.GNL.Web._ETUT
         }
 
         /// <summary>
-        /// The cancel button shows only when the window is open, the session is not full and the
-        /// student applied. A session at capacity therefore shows no cancel option even to an
-        /// applicant.
+        /// The cancel button shows only when the window is open and the student applied. A session
+        /// at capacity still shows the cancel option to an applicant.
         /// </summary>
         protected bool IptalEdebilirMi(object satir)
         {
             if (!BasvuruPenceresiAcikMi(satir))
-            {
-                return false;
-            }
-            if (KontenjanDoluMu(Alan(satir, "Kapasite"), Alan(satir, "KatilimSayisi")))
             {
                 return false;
             }
