@@ -440,6 +440,7 @@ namespace CyteTra.GNL.Web._ETUT
         {
             try
             {
+                pnlMesaj.Visible = false;
                 if (!HedefSecildiMi()) return;
 
                 List<KurumZamanTablosu> liste = SeciliDersler();
