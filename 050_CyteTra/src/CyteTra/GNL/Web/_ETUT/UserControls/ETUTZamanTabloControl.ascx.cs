@@ -360,9 +360,10 @@ namespace CyteTra.GNL.Web._ETUT.UserControls
             {
                 // All selections are cleared before the toggle, so at most one row is selected
                 // afterwards.
-                gridTablo.MasterTableView.ClearSelectedItems();
                 GridDataItem gridItem = e.Item as GridDataItem;
-                gridItem.Selected = !gridItem.Selected;
+                bool wasSelected = gridItem.Selected;
+                gridTablo.MasterTableView.ClearSelectedItems();
+                gridItem.Selected = !wasSelected;
             }
         }
 
