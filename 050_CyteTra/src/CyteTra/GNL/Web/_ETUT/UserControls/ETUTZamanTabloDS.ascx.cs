@@ -364,10 +364,10 @@ namespace CyteTra.GNL.Web._ETUT.UserControls
         #region Page Events
         protected void Page_Load(object sender, EventArgs e)
         {
-            // On the first load only, the per-user closures are cleared and the institution
-            // closures are loaded, so state from an earlier visit in the same session does not
-            // carry over.
-            if (!Page.IsPostBack)
+            // On the first load only, unless SetData has already run in this request, the per-user
+            // closures are cleared and the institution closures are loaded, so state from an
+            // earlier visit in the same session does not carry over.
+            if (!Page.IsPostBack && EtutZamanTablosu == null)
             {
                 KapaliDersSaatleri = new Dictionary<EtutZamanTabloKapatmaTurleri, List<string>>();
                 SetKapatilanKurumSaatleri();
