@@ -108,7 +108,7 @@ namespace CyteTra.GNL.Web._GDR
                 {
                     durumGrup = durumGrupDal.GetById(new Guid(hfDurumGrupId.Value));
 
-                    if (durumGrup != null && !OkulunKaydi(durumGrup.OkulID))
+                    if (durumGrup == null || !OkulunKaydi(durumGrup.OkulID))
                     {
                         ShowError(KayitBulunamadiHatasi);
                         return;
@@ -154,6 +154,7 @@ namespace CyteTra.GNL.Web._GDR
             else
             {
                 gridDurumGruplari.DataSource = new List<DurumGruplari>();
+                DurumGrupDoldur(new List<DurumGruplari>());
             }
         }
 
@@ -317,7 +318,7 @@ namespace CyteTra.GNL.Web._GDR
                 {
                     durum = durumDal.GetById(new Guid(hfDurumId.Value));
 
-                    if (durum != null && !DurumGrubuOkulaAit(durum.DurumGrupID))
+                    if (durum == null || !DurumGrubuOkulaAit(durum.DurumGrupID))
                     {
                         ShowError(KayitBulunamadiHatasi);
                         return;
@@ -415,7 +416,7 @@ namespace CyteTra.GNL.Web._GDR
                 {
                     grupCevap = grupCevapDal.GetById(new Guid(hfGrupCevapID.Value));
 
-                    if (grupCevap != null && !DurumGrubuOkulaAit(grupCevap.DurumGrupID))
+                    if (grupCevap == null || !DurumGrubuOkulaAit(grupCevap.DurumGrupID))
                     {
                         ShowError(KayitBulunamadiHatasi);
                         return;
