@@ -158,7 +158,7 @@ namespace CyteTra.GNL.Web._GNL
                 txtOgrenciGorusleri.Text = (e.Item as GridDataItem)["GorusmeNotu"].Text;
 
             }
-            if (e.CommandName == "Delete")
+            if (e.CommandName == "Delete" && (e.Item as GridDataItem)["GorusmeYapanKisiID"].Text == CurrentUser.Kullanici.ID)
             {
 
                 DAL dal = new DAL();
