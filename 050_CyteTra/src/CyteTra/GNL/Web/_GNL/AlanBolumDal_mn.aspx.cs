@@ -140,6 +140,8 @@ namespace CyteTra.GNL.Web._GNL
         {
             AlanAdiBTB.Text = AlanlarLst.SelectedItem.Text;
             AlanBolumIDHF.Value = AlanlarLst.SelectedValue;
+            DalAdiBTB.Text = string.Empty;
+            DalIDHF.Value = string.Empty;
             refreshDal();
         }
 
