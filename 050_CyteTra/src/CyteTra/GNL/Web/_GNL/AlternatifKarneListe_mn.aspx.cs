@@ -239,11 +239,23 @@ namespace CyteTra.GNL.Web._GNL
             }
             else
             {
-                // On insert the uploaded text, or an empty string, always goes in the fourth
-                // argument whichever layout is selected, and an empty string fills the tenth.
+                // On insert the uploaded text, or an empty string, goes in the fourth argument for
+                // the single layout or in the tenth for the double layout; the other gets an empty string.
                 string arkaSayfa = this.GetFileString();
-                adapter.Insert(this.PageID(), txtRaporBaslik1.Text, txtRaporBaslik2.Text, arkaSayfa, txtImza1.Text, txtImza1Baslik.Text,
-                                                txtImza2.Text, txtImza2Baslik.Text, new Guid(CurrentUser.OkulID), string.Empty,txtImza3Baslik.Text);
+                string arkaSayfaTek = string.Empty;
+                string arkaSayfaCift = string.Empty;
+                if (optRaporKolon.SelectedIndex == 0)
+                {
+                    arkaSayfaTek = arkaSayfa;
+                    hdArkaSayfa.Value = arkaSayfa;
+                }
+                else
+                {
+                    arkaSayfaCift = arkaSayfa;
+                    hdArkaSayfaCift.Value = arkaSayfa;
+                }
+                adapter.Insert(this.PageID(), txtRaporBaslik1.Text, txtRaporBaslik2.Text, arkaSayfaTek, txtImza1.Text, txtImza1Baslik.Text,
+                                                txtImza2.Text, txtImza2Baslik.Text, new Guid(CurrentUser.OkulID), arkaSayfaCift,txtImza3Baslik.Text);
             }
 
             this.Preview(PopUpRapor);
