@@ -261,7 +261,7 @@ namespace CyteTra.GNL.Web._GNL
         /// <summary>
         /// Rebuilds cmbDersler for SelectedSinifID. Each item value packs three comma-separated
         /// parts: SinifDersID, DersAdi and DersHavuzuID. The handlers read them back with
-        /// Split(',') at index 0 and index 2.
+        /// Split(',') at index 0 and the last index.
         /// </summary>
         private void FillDersler()
         {
@@ -330,13 +330,14 @@ namespace CyteTra.GNL.Web._GNL
         }
 
         /// <summary>
-        /// Reads cmbDersler. Part 0 becomes SelectedSinifDersID, and part 2, the DersHavuzuID,
+        /// Reads cmbDersler. Part 0 becomes SelectedSinifDersID, and the last part, the DersHavuzuID,
         /// chooses the groups filldersGrubu loads before the students are reloaded.
         /// </summary>
         protected void grdDersler_SelectedIndexChanged(object sender, EventArgs e)
         {
             SelectedSinifDersID = cmbDersler.SelectedValue.Split(',')[0];
-            filldersGrubu(cmbDersler.SelectedValue.Split(',')[2]);
+            string[] dersParcalari = cmbDersler.SelectedValue.Split(',');
+            filldersGrubu(dersParcalari[dersParcalari.Length - 1]);
             OgrenciAlternatifKarneYukle();
         }
 
@@ -394,9 +395,15 @@ namespace CyteTra.GNL.Web._GNL
             if (dersGrubuID == "-1" || dersGrubuID == "")
             {
                 AlternatifKarne.AlternatifKarneDataTable dtAlternatifKarne = new CyteTra.GNL.Data.AlternatifKarneTableAdapters.AlternatifKarneTableAdapter().GetAlternatifKarneOgrenciler(new Guid(SelectedSinifDersID), new Guid(SelectedSinifID), (int)CurrentUser.ArsivTuru);
-                // When the query returns no rows, the grid is not rebound here.
+                // When the query returns no rows, the grid is emptied and saving is hidden.
                 if (dtAlternatifKarne.Rows.Count > 0)
                 {
+                    grdOgrenciler.DataSource = dtAlternatifKarne;
+                    grdOgrenciler.DataBind();
+                }
+                else
+                {
+                    btnDurumKaydet.Visible = false;
                     grdOgrenciler.DataSource = dtAlternatifKarne;
                     grdOgrenciler.DataBind();
                 }
@@ -435,6 +442,10 @@ namespace CyteTra.GNL.Web._GNL
                 ddlDersGrubu.DataTextField = "GrupAdi";
                 ddlDersGrubu.DataValueField = "OgrenciDersGrupTanimID";
                 ddlDersGrubu.DataBind();
+            }
+            else
+            {
+                ddlDersGrubu.Items.Clear();
             }
             ddlDersGrubu.Visible = false;
             if (ds != null && ds.Tables[0].Rows.Count > 0)
