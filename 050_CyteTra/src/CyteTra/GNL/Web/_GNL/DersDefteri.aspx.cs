@@ -227,10 +227,11 @@ namespace CyteTra.GNL.Web._GNL
                 if (konuVarMi)
                 {
                     DAL defterDal = new DAL();
-                    DbCommand defterCmd = defterDal.DALDatabase.GetSqlStringCommand("SELECT * FROM  dbo.GNL_DersDefteri   WHERE DersHavuzuID = @DersHavuzuID  AND  DersYiliID=@DersYiliID  AND  OgretmenID=@OgretmenID Order By Tarih Desc");
+                    DbCommand defterCmd = defterDal.DALDatabase.GetSqlStringCommand("SELECT * FROM  dbo.GNL_DersDefteri   WHERE DersHavuzuID = @DersHavuzuID  AND  DersYiliID=@DersYiliID  AND  OgretmenID=@OgretmenID  AND  SinifID=@SinifID Order By Tarih Desc");
                     defterDal.DALDatabase.AddInParameter(defterCmd, "@DersHavuzuID", DbType.String, DersHavuzuID);
                     defterDal.DALDatabase.AddInParameter(defterCmd, "@DersYiliID", DbType.String, CurrentUser.DersYiliID);
                     defterDal.DALDatabase.AddInParameter(defterCmd, "@OgretmenID", DbType.String, OgretmenID);
+                    defterDal.DALDatabase.AddInParameter(defterCmd, "@SinifID", DbType.String, SinifID);
                     ds = defterDal.DALDatabase.ExecuteDataSet(defterCmd);
                     if (ds.Tables[0].Rows.Count > 0)
                     {
@@ -367,10 +368,11 @@ namespace CyteTra.GNL.Web._GNL
             else
             {
                 DAL dal = new DAL();
-                DbCommand cmd = dal.DALDatabase.GetSqlStringCommand("SELECT * FROM  dbo.GNL_DersDefteri   WHERE DersHavuzuID = @DersHavuzuID  AND  DersYiliID=@DersYiliID  AND  OgretmenID=@OgretmenID Order By Tarih Desc");
+                DbCommand cmd = dal.DALDatabase.GetSqlStringCommand("SELECT * FROM  dbo.GNL_DersDefteri   WHERE DersHavuzuID = @DersHavuzuID  AND  DersYiliID=@DersYiliID  AND  OgretmenID=@OgretmenID  AND  SinifID=@SinifID Order By Tarih Desc");
                 dal.DALDatabase.AddInParameter(cmd, "@DersHavuzuID", DbType.String, DersHavuzuID);
                 dal.DALDatabase.AddInParameter(cmd, "@DersYiliID", DbType.String, CurrentUser.DersYiliID);
                 dal.DALDatabase.AddInParameter(cmd, "@OgretmenID", DbType.String, OgretmenID);
+                dal.DALDatabase.AddInParameter(cmd, "@SinifID", DbType.String, SinifID);
                 ds = dal.DALDatabase.ExecuteDataSet(cmd);
                 if (ds.Tables[0].Rows.Count > 0)
                 {
