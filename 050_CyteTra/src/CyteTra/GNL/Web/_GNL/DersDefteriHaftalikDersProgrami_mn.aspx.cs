@@ -90,6 +90,7 @@ namespace CyteTra.GNL.Web._GNL
         protected void DropDownListSeviye_SelectedIndexChanged(object sender, EventArgs e)
         {
             bindDersHavuzlari();
+            DersDefteri.Rebind();
         }
 
         protected void DropDownListDersHavuzu_SelectedIndexChanged(object sender, Telerik.Web.UI.RadComboBoxSelectedIndexChangedEventArgs e)
