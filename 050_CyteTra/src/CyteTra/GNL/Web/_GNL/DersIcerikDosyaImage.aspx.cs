@@ -38,9 +38,11 @@ namespace CyteTra.GNL.Web._GNL
             {
                 DataTable dt2 = new DersIcerikDosyalariTableAdapter().Get(Converter.GuidIDConverter(ID));
 
-                // Takes the first row of the lookup, so if no record matches the ID, Rows[0]
-                // throws.
-                string[] files = Directory.GetFiles(dt2.Rows[0]["DosyaUrl"].ToString(), "*.jpg");
+                // Takes the first row of the lookup, only when a record matches the ID.
+                if (dt2.Rows.Count > 0)
+                {
+                    string[] files = Directory.GetFiles(dt2.Rows[0]["DosyaUrl"].ToString(), "*.jpg");
+                }
             }
         }
     }
