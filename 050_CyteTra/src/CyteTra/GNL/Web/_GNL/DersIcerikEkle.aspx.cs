@@ -339,9 +339,9 @@ namespace CyteTra.GNL.Web._GNL
 
         /// <summary>
         /// Checks the form, writes the content row and hands off to the file or link writer; it
-        /// returns true only when no exception reaches this method. Any exception here ends in
-        /// false with no message. Errors inside the uploader writer are caught and reported there,
-        /// and a failed upload simply returns, so in both cases this method still returns true.
+        /// returns true only when no exception reaches this method. Any exception here is reported
+        /// through SystemError and ends in false. Errors inside the uploader writer are caught and
+        /// reported there, so this method still returns true; a failed upload ends in false.
         /// </summary>
         private bool save()
         {
@@ -432,8 +432,9 @@ namespace CyteTra.GNL.Web._GNL
 
                 return true;
             }
-            catch
+            catch (Exception exc)
             {
+                SystemError(SystemErrorMessage.saveError, exc);
                 return false;
             }
 
@@ -549,7 +550,7 @@ namespace CyteTra.GNL.Web._GNL
         protected void btvOgretimProgrami_NodeExpand(object o, RadTreeNodeEventArgs e)
         {
             List<string> AllDugumList = this.AllDugumList;
-            AllDugumList.Add(e.NodeClicked.Value.ToString() + "|" + e.NodeClicked.Text.Split('/')[1].ToString() + "|" + e.NodeClicked.Text.Split('/')[0].ToString());
+            AllDugumList.Add(e.NodeClicked.Value.ToString() + "|" + e.NodeClicked.Text.Substring(e.NodeClicked.Text.IndexOf('/') + 1) + "|" + e.NodeClicked.Text.Split('/')[0].ToString());
 
             // Child rows of the clicked node. Each carries a DersIcerikSayisi count that is shown
             // in brackets in the node text.
@@ -602,7 +603,7 @@ namespace CyteTra.GNL.Web._GNL
 
                 // Every child expands through the server again, so deeper levels load on demand.
                 rt.ExpandMode = ExpandMode.ServerSide;
-                AllDugumList.Add(rt.Value.ToString() + "|" + rt.Text.Split('/')[1].ToString() + "|" + rt.Text.Split('/')[0].ToString());
+                AllDugumList.Add(rt.Value.ToString() + "|" + rt.Text.Substring(rt.Text.IndexOf('/') + 1) + "|" + rt.Text.Split('/')[0].ToString());
                 e.NodeClicked.Nodes.Add(rt);
             }
             // Once filled, the clicked node switches to client-side expanding, so collapsing and
@@ -659,7 +660,7 @@ namespace CyteTra.GNL.Web._GNL
             {
                 Dugumler = myParameters.Add("Dugumler", "");
                 myParameters.AddAttribute(Dugumler, "DugumID", node.Value.ToString());
-                myParameters.AddAttribute(Dugumler, "DugumAciklama", node.Text.Split('/')[1].ToString());
+                myParameters.AddAttribute(Dugumler, "DugumAciklama", node.Text.Substring(node.Text.IndexOf('/') + 1));
                 myParameters.AddAttribute(Dugumler, "DugumSira", node.Text.Split('/')[0].ToString());
             }
 
@@ -841,14 +842,14 @@ namespace CyteTra.GNL.Web._GNL
         }
 
         /// <summary>
-        /// Does nothing when the uploader's own save reports failure. Otherwise it rewrites the
+        /// Throws when the uploader's own save reports failure. Otherwise it rewrites the
         /// content row and adds one file row per saved file, storing DosyaURL joined with the
         /// extension as the path. Exceptions are reported through SystemError and not rethrown.
         /// </summary>
         private void save(Component_IcerikFileUploader fileUploader, DosyaTurleri uploaderDosyaTuru)
         {
             if (!fileUploader.save())
-                return;
+                throw new InvalidOperationException("Dosya kaydedilemedi.");
 
             DersIcerikleriTableAdapters.DersIcerikleriTableAdapter da = new DersIcerikleriTableAdapters.DersIcerikleriTableAdapter();
             try
@@ -910,7 +911,7 @@ namespace CyteTra.GNL.Web._GNL
                     for (int selectedNode = 0; selectedNode < fileUploader.SavedFiles.Count; selectedNode++)
                     {
                         Guid? dosyaID = null;
-                        if (DersIcerikDosyaIDDegeri != string.Empty)
+                        if (selectedNode == 0 && DersIcerikDosyaIDDegeri != string.Empty)
                         {
                             dosyaID = Converter.GuidIDConverter(DersIcerikDosyaIDDegeri);
                         }
