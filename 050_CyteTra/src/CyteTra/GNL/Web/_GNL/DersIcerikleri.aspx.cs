@@ -433,9 +433,9 @@ namespace CyteTra.GNL.Web._GNL
                 item2 = (DersIcerikleriDataSet.DersIcerikleriRow)data.Rows[0];
 
                 dersIcerikIDHdn.Value = item2.DersIcerikID.ToString();
+                DropDers.SelectedValue = item2.SinifDersID.ToString();
                 this.LoadTreeViev();
                 aciklamaTxt.Text = item2.Aciklama;
-                DropDers.SelectedValue = item2.SinifDersID.ToString();
             }
 
         }
@@ -477,7 +477,7 @@ namespace CyteTra.GNL.Web._GNL
                     this.saveOgrenimProgrami();
                     this.IcerikGRD.Rebind();
                     this.clear();
-                    kaydedildiLbl.Visible = false;
+                    kaydedildiLbl.Visible = true;
 
                     break;
 
@@ -599,6 +599,7 @@ namespace CyteTra.GNL.Web._GNL
             if (paylasimSecekleri.Items[3].Selected) { ogr = Convert.ToInt32(paylasimSecekleri.Items[3].Value); }
 
             DersIcerikDosyalariTableAdapter adap2 = new DersIcerikDosyalariTableAdapter();
+            dersIcerikDosyaIDHdn.Value = string.Empty;
             Guid? IDfile = null;
             if (dersIcerikDosyaIDHdn.Value != string.Empty)
             {
@@ -897,6 +898,7 @@ namespace CyteTra.GNL.Web._GNL
                 {
                     for (int i = 0; i < fileUploader.SavedFiles.Count; i++)
                     {
+                        dersIcerikDosyaIDHdn.Value = string.Empty;
                         Guid? IDfile = null;
                         if (dersIcerikDosyaIDHdn.Value != string.Empty)
                         {
@@ -908,7 +910,7 @@ namespace CyteTra.GNL.Web._GNL
                             dersIcerikDosyaIDHdn.Value = IDfile.ToString();
                         }
 
-                        adap2.Save(ref IDfile, ID, fileUploader.SavedFiles[0].DosyaAdi, (int)fileUploader.SavedFiles[0].DosyaBoyutu, fileUploader.SavedFiles[0].DosyaURL + fileUploader.SavedFiles[0].DosyaUzantisi, fileUploader.SavedFiles[0].DosyaTipi, (int)uploaderDosyaTuru, fileUploader.SavedFiles[0].DosyaUzantisi, fileUploader.SavedFiles[0].Dosya);
+                        adap2.Save(ref IDfile, ID, fileUploader.SavedFiles[i].DosyaAdi, (int)fileUploader.SavedFiles[i].DosyaBoyutu, fileUploader.SavedFiles[i].DosyaURL + fileUploader.SavedFiles[i].DosyaUzantisi, fileUploader.SavedFiles[i].DosyaTipi, (int)uploaderDosyaTuru, fileUploader.SavedFiles[i].DosyaUzantisi, fileUploader.SavedFiles[i].Dosya);
                     }
 
                     fileUploader.SavedFiles.Clear();
@@ -924,6 +926,8 @@ namespace CyteTra.GNL.Web._GNL
 
                 DersIcerikDosyalariTableAdapter adapxx = new DersIcerikDosyalariTableAdapter();
                 DersIcerikDugumleriTableAdapter dugAdap = new DersIcerikDugumleriTableAdapter();
+                DersIcerikDosyalariTableAdapter adap2 = new DersIcerikDosyalariTableAdapter();
+                DersIcerikleriDataSet.DersIcerikDosyalariDataTable data = adap2.FindByDersIcerikID(Converter.GuidIDConverter(dersIcerikIDHdn.Value));
                 adapxx.DeleteByDersIcerikID(Converter.GuidIDConverter(dersIcerikIDHdn.Value));
                 dugAdap.DeleteByDersIcerikID(Converter.GuidIDConverter(dersIcerikIDHdn.Value));
                 
@@ -933,9 +937,6 @@ namespace CyteTra.GNL.Web._GNL
                 Guid? ID = Converter.GuidIDConverter(dersIcerikIDHdn.Value);
                 adap.Delete(ID);
 
-
-                DersIcerikDosyalariTableAdapter adap2 = new DersIcerikDosyalariTableAdapter();
-                DersIcerikleriDataSet.DersIcerikDosyalariDataTable data = adap2.FindByDersIcerikID(ID);
 
                 for (int i = 0; i < data.Rows.Count; i++)
                 {
@@ -968,10 +969,12 @@ namespace CyteTra.GNL.Web._GNL
 
             this.dosyaLnk.Text = "";
 
-            foreach (Control temp in downloadPnl.Controls)
+            for (int i = downloadPnl.Controls.Count - 1; i >= 0; i--)
             {
+                Control temp = downloadPnl.Controls[i];
                 if (temp is bHyperlink)
                 {
+                    downloadPnl.Controls.Remove(temp);
                     temp.Dispose();
                 }
             }
