@@ -861,6 +861,7 @@ public class DersProgramlari : MainPage
             {
                 succeedLbl.Text = "✖ Kaydedilecek ders bulunamadı.";
                 succeedLbl.Style["display"] = "";
+                succeedLbl.Visible = true;
                 return;
             }
 
@@ -884,6 +885,7 @@ public class DersProgramlari : MainPage
         {
             succeedLbl.Text = "✖ Kaydetme hatası oluştu.";
             succeedLbl.Style["display"] = "";
+            succeedLbl.Visible = true;
             SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.RecordSaveError
         }
     }
@@ -1084,7 +1086,7 @@ public class DersProgramlari : MainPage
         }
 
         ClassSubjects cs = ClassSubjectsList[gradeSubjectID];
-        string text = "<strong>" + cs.SubjectName + "</strong>";
+        string text = "<strong>" + Server.HtmlEncode(cs.SubjectName) + "</strong>";
 
         if (cs.PersonFullNames == null || cs.PersonFullNames.Count == 0)
         {
@@ -1095,7 +1097,7 @@ public class DersProgramlari : MainPage
         {
             for (int i = 0; i < cs.PersonFullNames.Count; i++)
             {
-                text += "<br/>" + cs.PersonFullNames[i];
+                text += "<br/>" + Server.HtmlEncode(cs.PersonFullNames[i]);
             }
             return text;
         }
@@ -1109,7 +1111,7 @@ public class DersProgramlari : MainPage
 
         for (int i = 0; i < maxGoster; i++)
         {
-            text += "<br/>" + cs.PersonFullNames[i];
+            text += "<br/>" + Server.HtmlEncode(cs.PersonFullNames[i]);
         }
 
         if (count > MaxOgretmenHucredeGoster)
