@@ -3,8 +3,8 @@
  * each listed student on that date. Page_Load prepares the class list and the calendar once.
  * FillDevamFormu then builds either a whole-school list of students who have absence rows, or, for
  * one class, a lesson-by-lesson grid plus the same student list. The list is a dictionary from
- * student ID to a suggested absence code, kept in session so the repeater, its ItemDataBound
- * handler and Onayla see the same entries in the same order across postbacks. Onayla reads the
+ * student ID to a suggested absence code, kept in session for the repeater and its ItemDataBound
+ * handler, while the bound order of student IDs is kept in view state for Onayla. Onayla reads the
  * repeater rows back by position, writes or deletes records in one transaction, and rebuilds the
  * form on success. The calendar's special days also decide which dates may receive records.
  */
@@ -208,9 +208,8 @@ namespace CyteTra.GNL.Web._GNL
 
         /// <summary>
         /// Saves every repeater row in one transaction. Row i is read as the control set for the
-        /// i-th dictionary entry. This holds because FillDevamFormu bound the repeater from the
-        /// same session dictionary, and the code relies on that order being unchanged since
-        /// binding.
+        /// i-th student ID that FillDevamFormu kept in view state when it bound the repeater, so
+        /// the pairing travels with the page rather than the session.
         /// </summary>
         void Onayla()
         {
@@ -224,7 +223,8 @@ namespace CyteTra.GNL.Web._GNL
             try
             {
                 int indexer = 0;
-                foreach (KeyValuePair<Guid, DevamsizlikKodlari> item in OgrenciDevamsizlik)
+                List<Guid> boundKeys = ViewState["OgrenciDevamsizlikKeys"] as List<Guid> ?? new List<Guid>();
+                foreach (KeyValuePair<Guid, DevamsizlikKodlari> item in boundKeys.Select(k => new KeyValuePair<Guid, DevamsizlikKodlari>(k, default(DevamsizlikKodlari))))
                 {
                     OgrenciDevamsizlik ogrenciDevamsizlik;
 
@@ -235,8 +235,8 @@ namespace CyteTra.GNL.Web._GNL
                     string filterDate = year + "-" + month + "-" + day;
 
                     // Looks up an existing record for the selected day inside the transaction.
-                    // When a row is found, its first column becomes the ID of every record saved
-                    // for this student below.
+                    // When a row is found, its first column becomes the ID of the record saved
+                    // for this student on the selected date below.
                     DataSet ds = OgrenciDevamsizlikDAL.findByTransaction(CurrentUser.DersYiliID, item.Key.ToString(), filterDate, t);
 
                     bTextBox txtRaporluGunSayisi = (bTextBox)rptDevamsizOgrenciler.Items[indexer].FindControl("txtRaporluGunSayisi");
@@ -298,7 +298,7 @@ namespace CyteTra.GNL.Web._GNL
                     {
                         // The two branches build the same record. The only difference is that this
                         // one carries the existing row's ID.
-                        if (ds.Tables[0].Rows.Count > 0)
+                        if (ds.Tables[0].Rows.Count > 0 && j == 0)
                         {
                             ogrenciDevamsizlik = new OgrenciDevamsizlik();
                             ogrenciDevamsizlik.DersYiliID = CurrentUser.DersYiliID;
@@ -673,6 +673,8 @@ namespace CyteTra.GNL.Web._GNL
                     blspnlContact.Visible = true;
                 }
             }
+
+            ViewState["OgrenciDevamsizlikKeys"] = new List<Guid>(OgrenciDevamsizlik.Keys);
         }
 
         /// <summary>
@@ -731,11 +733,11 @@ namespace CyteTra.GNL.Web._GNL
             Today.Repeatable = Telerik.WebControls.Base.Calendar.Enumerations.RecurringEvents.Today;
             Calendar.Calendar.SpecialDays.Add(Today);
 
-            // Moves the selection to the current moment only when it falls inside the allowed
+            // Moves the selection to today only when the current moment falls inside the allowed
             // range. Otherwise the Today value set above remains.
             if (DateTime.Now >= Calendar.Calendar.RangeMinDate && DateTime.Now <= Calendar.Calendar.RangeMaxDate)
             {
-                Calendar.SelectedDate = DateTime.Now;
+                Calendar.SelectedDate = DateTime.Today;
             }
 
             Calendar.Calendar.ShowRowHeaders = false;
