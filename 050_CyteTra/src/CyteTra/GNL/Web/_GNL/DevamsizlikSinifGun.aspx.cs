@@ -151,7 +151,7 @@ namespace CyteTra.GNL.Web._GNL
         }        
         /// <summary>
         /// Daily rows for the selected class, the selected date and the weekday number from
-        /// getHaftaGunu. Any exception from the query is swallowed and null is returned.
+        /// getHaftaGunu. Any exception from the query is passed on to the caller.
         /// </summary>
         public System.Data.DataTable GetSinifGunlukDevamsizlik()
         {
@@ -161,12 +161,13 @@ namespace CyteTra.GNL.Web._GNL
             }
             catch
             {
+                throw;
             }
             return null;
         }
         /// <summary>
         /// Weekly rows for the class, starting at the selected date. Each row carries HaftaGunu,
-        /// which tarihBul turns back into a date. Any exception is swallowed and null is returned.
+        /// which tarihBul turns back into a date. Any exception is passed on to the caller.
         /// </summary>
         public System.Data.DataTable GetSinifHaftalikDevamsizlik()
         {
@@ -176,6 +177,7 @@ namespace CyteTra.GNL.Web._GNL
             }
             catch
             {
+                throw;
 
             }
             return null;
@@ -259,8 +261,8 @@ namespace CyteTra.GNL.Web._GNL
             
             // sutun1 starts at 1 and grows each time the running maximum DersSirasi rises while
             // the rows are scanned in order. With DersSirasi values 1,2,3,4,1,2,3,4 the maximum
-            // rises four times, so sutun1 ends at 5. That value sets the date cell's span and lets
-            // altsatir run from 1 to 4, which adds four lesson headings.
+            // rises four times, so sutun1 ends at 5. The date cell spans sutun1 - 1 columns, and
+            // sutun1 lets altsatir run from 1 to 4, which adds four lesson headings.
             int enBuyukDersSayisi = 0;
             int sutun1 = 1;
             int baslangicDers = 0;
@@ -276,7 +278,7 @@ namespace CyteTra.GNL.Web._GNL
             TableHeaderCell _col2 = new TableHeaderCell();
             _col2.Text=Calendar.SelectedDate.Value.Date.ToString("dd/MM/yyyy");
           
-            _col2.ColumnSpan = sutun1;
+            _col2.ColumnSpan = sutun1 - 1;
             _col2.BorderWidth = new Unit("1px");
             _col2.Height=new Unit("30px");            
             _col2.Style.Add("text-align", "center");
@@ -303,7 +305,7 @@ namespace CyteTra.GNL.Web._GNL
                 {
                     foreach (string item in list)
                     {
-                        if(item.Contains(dr["Numarasi"].ToString()))
+                        if(item == dr["Numarasi"].ToString())
                         {
                             sonuc= 1;
                         }
@@ -342,6 +344,7 @@ namespace CyteTra.GNL.Web._GNL
                     
                     string tarih = "";
                     string cssType = "";
+                    numarasi2 = "";
 
                     // This inner scan over all rows adds one status cell per lesson of the current
                     // student. A row whose DersSirasi equals the one just emitted is skipped, so
@@ -425,8 +428,8 @@ namespace CyteTra.GNL.Web._GNL
 
                     int toplam = 0;
                     int baslangicDersSirasi = baslangicDers;
-                    // dissiz holds the previous row's student number, so a row directly after
-                    // another row of the same student is not counted. For the rows that are
+                    // dissiz holds the student number of the last row counted for this lesson, so a
+                    // repeated row of that same student is not counted. For the rows that are
                     // counted, the status is looked up again through devamsizlikBul, and every
                     // status except "VAR" and "GEÇ" adds one.
                     string dissiz = "";
@@ -441,8 +444,8 @@ namespace CyteTra.GNL.Web._GNL
                                 {
                                     toplam += 1;
                                 }
+                                dissiz = dr2["Numarasi"].ToString();
                             }
-                            dissiz = dr2["Numarasi"].ToString();
                         
                         }
 
@@ -601,7 +604,7 @@ namespace CyteTra.GNL.Web._GNL
                 {
                     foreach (string item in list)
                     {
-                        if (item.Contains(dr["Numarasi"].ToString()))
+                        if (item == dr["Numarasi"].ToString())
                         {
                             sonuc = 1;
                         }
@@ -618,6 +621,7 @@ namespace CyteTra.GNL.Web._GNL
                     Row1.Height = new Unit("35px");
                     Row1.BorderWidth = new Unit("1px");
                     Row1.CssClass = "fSizeK";
+                    string gun2 = "";
 
                     TableCell col22 = new TableCell();
                     col22.Text = row.ToString();
@@ -644,11 +648,12 @@ namespace CyteTra.GNL.Web._GNL
                     foreach (System.Data.DataRow dr2 in dt.Rows)
                     {
                         
-                        if (numarasi == dr2["Numarasi"].ToString() && numarasi2 != dr2["DersSirasi"].ToString())
+                        if (numarasi == dr2["Numarasi"].ToString() && (numarasi2 != dr2["DersSirasi"].ToString() || gun2 != dr2["HaftaGunu"].ToString()))
                         {
                             // The cell's date comes from the row's own weekday, so a row with
                             // HaftaGunu 3 is looked up for the selected Monday plus two days.
                             tarih = tarihBul(Convert.ToInt32(dr2["HaftaGunu"]));
+                            gun2 = dr2["HaftaGunu"].ToString();
                             devamsizlikDal.GetYoklamaAlindiMi(cmbSiniflar.SelectedValue, tarih);
                             string devamsiz = devamsizlikBul(dr2["KisiID"].ToString(), Convert.ToInt32(dr2["DersSirasi"]), dr2["SinifDersID"].ToString(), tarih);
                             string cssType="";
@@ -703,9 +708,9 @@ namespace CyteTra.GNL.Web._GNL
             }
             #region Footer Row Calismasi
 
-            // kisi holds the KisiID of the last counted row and is not reset between lessons or
-            // days. A row is therefore skipped only when its person equals the one counted just
-            // before it.
+            // kisi holds the KisiID of the last counted row and is reset for each lesson. A row is
+            // therefore skipped only when its person equals the one counted just before it for
+            // that lesson.
             string kisi="";
             for (int ii = 1; ii <= enBuyukDersSayisi; ii++)
             {
@@ -721,6 +726,7 @@ namespace CyteTra.GNL.Web._GNL
 
                     int toplam = 0;
                     int baslangicDersSirasi = dersBaslangicSirasiBul(ii);
+                    kisi = "";
                     
                     foreach (System.Data.DataRow dr2 in dt.Rows)
                     {
