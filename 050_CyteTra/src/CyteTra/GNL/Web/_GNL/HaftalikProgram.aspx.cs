@@ -160,10 +160,14 @@ namespace CyteTra.GNL.Web._GNL
             if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci) || CurrentUser.Kullanici.Rolleri.Contains(Rol.Yakin)) // was Rol.Veli
             {
                 OgrenciSeviyeDAL ogrSeviyeDAL = new OgrenciSeviyeDAL();
-                string ogrenciSeviyeID = ogrSeviyeDAL.find_byOgrenciIDDersYiliID(CurrentUser.AktifOgrenciID, CurrentUser.DersYiliID).Tables[0].Rows[0]["OgrenciSeviyeID"].ToString();
-                EtkinlikTakvimDAL dal = new EtkinlikTakvimDAL();
+                DataSet seviyeDS = ogrSeviyeDAL.find_byOgrenciIDDersYiliID(CurrentUser.AktifOgrenciID, CurrentUser.DersYiliID);
+                if (seviyeDS.Tables[0].Rows.Count > 0)
+                {
+                    string ogrenciSeviyeID = seviyeDS.Tables[0].Rows[0]["OgrenciSeviyeID"].ToString();
+                    EtkinlikTakvimDAL dal = new EtkinlikTakvimDAL();
 
-                dto = dal.GetProgram(ogrenciSeviyeID, CurrentUser.Kullanici.ID, checkOdevStatus, checkEtkinlikStatus, checkEtutStatus, checkYemekStatus, checkSinavStatus, checkToplantiStatus, checkDuyuruStatus, checkHaberStatus, checkKutuphaneStatus, checkNotStatus, checkOrtakSinavStatus);
+                    dto = dal.GetProgram(ogrenciSeviyeID, CurrentUser.Kullanici.ID, checkOdevStatus, checkEtkinlikStatus, checkEtutStatus, checkYemekStatus, checkSinavStatus, checkToplantiStatus, checkDuyuruStatus, checkHaberStatus, checkKutuphaneStatus, checkNotStatus, checkOrtakSinavStatus);
+                }
             }
 
             if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogretmen))
