@@ -124,7 +124,13 @@ namespace CyteTra.GNL.Web._GNL
                     string AppointmentID = Convert.ToString(e.Appointment.ID);
                     Takvim.deleteAjandaNot(AppointmentID);
                 }
-                catch { }
+                catch
+                {
+                    pnlKayit.Visible = true;
+                    lblUyari.Visible = true;
+                    lblUyari.Text = "Kayıt silinemedi.";
+                    return;
+                }
                 //delete ettikten sorna sayfanin requestinin ServerVariables degerinin URL(yonlendirme sayfasini) degerine newliyoruz. yani sayfa yeniliyor.
                 Response.Redirect(Request.ServerVariables["URL"]);
             }
@@ -146,6 +152,7 @@ namespace CyteTra.GNL.Web._GNL
                 //giris panelini gorunur yptik
                 pnlKayit.Visible = true;
                 btnGoster.Visible = false;
+                this.IDd = string.Empty;
                 //e den start zamanini cekip, bitisi bir gun sonrasina aliyoruz.
 
                 DateTime start = e.TimeSlot.Start;
@@ -219,8 +226,8 @@ namespace CyteTra.GNL.Web._GNL
             }
             catch
             {
-
-
+                lblUyari.Visible = true;
+                lblUyari.Text = "Kayıt kaydedilemedi.";
             }
         }
 
@@ -273,7 +280,10 @@ namespace CyteTra.GNL.Web._GNL
             }
             catch
             {
-
+                pnlKayit.Visible = true;
+                lblUyari.Visible = true;
+                lblUyari.Text = "Kayıt kaydedilemedi.";
+                return;
             }
 
             Response.Redirect(Request.ServerVariables["URL"]);
@@ -302,8 +312,10 @@ namespace CyteTra.GNL.Web._GNL
             }
             catch
             {
-
-
+                pnlKayit.Visible = true;
+                lblUyari.Visible = true;
+                lblUyari.Text = "Kayıt güncellenemedi.";
+                return;
             }
             Response.Redirect(Request.ServerVariables["URL"]);
 
@@ -323,8 +335,10 @@ namespace CyteTra.GNL.Web._GNL
             }
             catch
             {
-
-
+                pnlKayit.Visible = true;
+                lblUyari.Visible = true;
+                lblUyari.Text = "Kayıt silinemedi.";
+                return;
             }
             Response.Redirect(Request.ServerVariables["URL"]);
         }
