@@ -36,7 +36,7 @@ namespace CyteTra.GNL.Web._GNL
 
 
                         Response.Clear();
-                        Response.AddHeader("Content-Disposition", "attachment; filename=" + objDosyaAdi.ToString());
+                        Response.AddHeader("Content-Disposition", "attachment; filename=\"" + objDosyaAdi.ToString().Replace("\"", "") + "\"; filename*=UTF-8''" + Uri.EscapeDataString(objDosyaAdi.ToString()));
                         Response.AddHeader("Content-Length", objBoyut.ToString());
                         Response.ContentType = MimeTypes.GetMimeType(objDosyaAdi.ToString());
                         Response.BinaryWrite(DosyaIcerik);
@@ -58,7 +58,7 @@ namespace CyteTra.GNL.Web._GNL
 
 
                             Response.Clear();
-                            Response.AddHeader("Content-Disposition", "attachment; filename=" + objDosyaAdi.ToString());
+                            Response.AddHeader("Content-Disposition", "attachment; filename=\"" + objDosyaAdi.ToString().Replace("\"", "") + "\"; filename*=UTF-8''" + Uri.EscapeDataString(objDosyaAdi.ToString()));
                             Response.AddHeader("Content-Length", objBoyut.ToString());
                             Response.ContentType = MimeTypes.GetMimeType(objDosyaAdi.ToString());
                             Response.BinaryWrite(DosyaIcerik);
@@ -68,9 +68,15 @@ namespace CyteTra.GNL.Web._GNL
 
 
                 }
-                catch
+                catch (System.Threading.ThreadAbortException)
+                {
+                    throw;
+                }
+                catch (Exception ex)
                 { 
-                    
+                    System.Diagnostics.Trace.TraceError(ex.ToString());
+                    Response.Clear();
+                    Response.StatusCode = 500;
                 }
             }
 
