@@ -384,11 +384,12 @@ namespace CyteTra.GNL.Web._GNL
                                       string.Format("Close('{0}');", "ok"),
                                       true);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     // Any exception from opening the connection, running the insert or registering
-                    // the script ends here and shows the same alert as missing input.
-                    ScriptManager.RegisterStartupScript(this, GetType(), "alert", "alert('Lütfen tüm bilgileri eksiksiz doldurunuz.');", true);
+                    // the script ends here, is traced and shows a save-error alert.
+                    System.Diagnostics.Trace.TraceError(ex.ToString());
+                    ScriptManager.RegisterStartupScript(this, GetType(), "alert", "alert('Kayıt sırasında bir hata oluştu.');", true);
                 }
             }
             else
