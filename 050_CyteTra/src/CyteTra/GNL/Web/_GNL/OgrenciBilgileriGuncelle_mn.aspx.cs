@@ -133,8 +133,17 @@ namespace CyteTra.GNL.Web._GNL
                         if (osEntity.SinifID != cmbSinifGrid.SelectedValue && ds.Tables[0].Rows.Count > 0)
                         {
                             System.Data.Common.DbTransaction tran = new DAL().getTransaction();
-                            new CyteTra.GNL.Data.OgrenciDersDAL().deleteAll(item["OgrenciSeviyeID"].Text, tran);
-                            tran.Commit();
+                            System.Data.Common.DbConnection tranCon = tran.Connection;
+                            try
+                            {
+                                new CyteTra.GNL.Data.OgrenciDersDAL().deleteAll(item["OgrenciSeviyeID"].Text, tran);
+                                tran.Commit();
+                            }
+                            finally
+                            {
+                                tran.Dispose();
+                                if (tranCon != null) tranCon.Close();
+                            }
                         }
                         ada.UpdateOgrenciListesi((int?)(txtOgrNumarasi.Int32Value), (txtOgrAdi.Text.Length < 2 ? null : txtOgrAdi.Text),
                             (txtOgrSoyadi.Text.Length < 2 ? null : txtOgrSoyadi.Text), (Guid?)(new Guid(cmbSinifGrid.SelectedValue)), (Guid?)(new Guid(hdSin.Value)), new Guid(item.GetDataKeyValue("OgrenciID").ToString()));
@@ -150,6 +159,7 @@ namespace CyteTra.GNL.Web._GNL
             }
             finally
             {
+                ada.Connection.Close();
                 customValidator.IsValid = false;
                 if (!hataOlustu)
                 {
