@@ -174,10 +174,10 @@ namespace CyteTra.GNL.Web._GNL
 
         #region Search
 
-        public static CheckBoxList[] rb = new CheckBoxList[10000];
-        public static CheckBoxList[] cevapID = new CheckBoxList[1000000];
+        public CheckBoxList[] rb = new CheckBoxList[10000];
+        public CheckBoxList[] cevapID = new CheckBoxList[1000000];
 
-        public static CheckBoxList[] cevaplar = new CheckBoxList[10000];
+        public CheckBoxList[] cevaplar = new CheckBoxList[10000];
         int j = 1;
 
         protected void araBtn_Click(object sender, EventArgs e)
@@ -204,7 +204,12 @@ namespace CyteTra.GNL.Web._GNL
             {
                 string keyvalue = Request.QueryString["ID"];
                 DataRow ogrSeviye = new OgrenciSeviyeDAL().find_ById(keyvalue, null);
-                loadOgrenciData(ogrSeviye);
+                if (ogrSeviye != null)
+                {
+                    DataSet yetki = new OgretmenYetkilendirmeDAL().Find_ByOgretmenID2(CurrentUser.Kullanici.ID, CurrentUser.DersYiliID, CurrentUser.ArsivTuru, ogrSeviye["OgrenciID"].ToString());
+                    if (yetki.Tables[0].Rows.Count > 0)
+                        loadOgrenciData(yetki.Tables[0].Rows[0]);
+                }
 
                 BLabelKaydedildi.Visible = false;
             }
@@ -331,6 +336,7 @@ namespace CyteTra.GNL.Web._GNL
                         string idd = dr.ItemArray[1].ToString();
                         string[] SoruRol = dr.ItemArray[2].ToString().Split(',');
                         string TraceBool = dr.ItemArray[4].ToString();
+                        bool eslesti = false;
 
 
                         DataSet ds2 = SoruDAL.GetCevapBySoru(idd);
@@ -345,8 +351,9 @@ namespace CyteTra.GNL.Web._GNL
                                 for (int x = 0; x < myRoles.Length; x++)
                                 {
 
-                                    if (myRoles[x] == SoruRol[k])
+                                    if (!eslesti && myRoles[x] == SoruRol[k])
                                     {
+                                        eslesti = true;
                                         #region
                                         if (dr.ItemArray[3].ToString() == "Buton")
                                         {
@@ -373,7 +380,7 @@ namespace CyteTra.GNL.Web._GNL
                                                             if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi)) // was Rol.Muduryardimcisi
                                                             {
                                                                
-                                                               new OgrenciDanismanlikSoruCevaplarDAL().Kayit(CatID, idd, januaryy, CurrentUser.Kullanici.ID, date);
+                                                               new OgrenciDanismanlikSoruCevaplarDAL().Kayit(CatID, idd, januaryy, OgrenciID, date);
                                                             }
                                                             else
                                                             {                                                                                                                               
@@ -409,7 +416,6 @@ namespace CyteTra.GNL.Web._GNL
                                         d++;
                                         break;
                                     }
-                                    break;
                                 }
 
                             }
@@ -991,12 +997,12 @@ namespace CyteTra.GNL.Web._GNL
                                     foreach (object o2 in dr2.ItemArray)
                                     {
 
-                                        if (dr2.ItemArray[1].ToString() != "" & todaymonth.ToString() == dr2.ItemArray[2].ToString() & todayyear.ToString() == dr2.ItemArray[3].ToString())
+                                        if (dr2.ItemArray[1].ToString() != "" & todaydecmonthtemp == dr2.ItemArray[2].ToString() & todaymonthtemp2 == dr2.ItemArray[3].ToString())
                                         {
                                             TraceBool = dr2.ItemArray[1].ToString();
                                         }
 
-                                        if (todaymonth.ToString() == "1" & todayyear.ToString() == dr2.ItemArray[3].ToString() || todaymonth.ToString() == "2" & todayyear.ToString() == dr2.ItemArray[3].ToString())
+                                        if (todaydecmonthtemp == dr2.ItemArray[2].ToString() & todaymonthtemp2 == dr2.ItemArray[3].ToString())
                                         {
                                             cevap[tmp] = dr2.ItemArray[0].ToString();
                                             tmp++;
@@ -1039,7 +1045,7 @@ namespace CyteTra.GNL.Web._GNL
                                     foreach (object o2 in dr2.ItemArray)
                                     {
 
-                                        if (dr2.ItemArray[1].ToString() != "" & todaymonth.ToString() == dr2.ItemArray[2].ToString() & todayyear.ToString() == dr2.ItemArray[3].ToString())
+                                        if (dr2.ItemArray[1].ToString() != "" & todaymartmonthtemp == dr2.ItemArray[2].ToString() & todayyear.ToString() == dr2.ItemArray[3].ToString())
                                         {
                                             TraceBool = dr2.ItemArray[1].ToString();
                                         }
@@ -1087,7 +1093,7 @@ namespace CyteTra.GNL.Web._GNL
                                     foreach (object o2 in dr2.ItemArray)
                                     {
 
-                                        if (dr2.ItemArray[1].ToString() != "" & todaymonth.ToString() == dr2.ItemArray[2].ToString() & todayyear.ToString() == dr2.ItemArray[3].ToString())
+                                        if (dr2.ItemArray[1].ToString() != "" & todaymaystmonthtemp == dr2.ItemArray[2].ToString() & todayyear.ToString() == dr2.ItemArray[3].ToString())
                                         {
                                             TraceBool = dr2.ItemArray[1].ToString();
                                         }
@@ -1134,7 +1140,7 @@ namespace CyteTra.GNL.Web._GNL
                                 {
                                     foreach (object o2 in dr2.ItemArray)
                                     {
-                                        if (dr2.ItemArray[1].ToString() != "" & todaymonth.ToString() == dr2.ItemArray[2].ToString() & todayyear.ToString() == dr2.ItemArray[3].ToString())
+                                        if (dr2.ItemArray[1].ToString() != "" & todayoctmonthtemp2 == dr2.ItemArray[2].ToString() & todayyear.ToString() == dr2.ItemArray[3].ToString())
                                         {
                                             TraceBool = dr2.ItemArray[1].ToString();
                                         }
@@ -1173,6 +1179,7 @@ namespace CyteTra.GNL.Web._GNL
                             }
                         }
 
+                        bool eslesti = false;
                         Literal newadd = new Literal();
                         newadd.Text = "<br/>";
                         for (int k = 0; k < SoruRol.Length; k++)
@@ -1181,8 +1188,9 @@ namespace CyteTra.GNL.Web._GNL
                             for (int x = 0; x < myRoles.Length; x++)
                             {
 
-                                if (myRoles[x] == SoruRol[k])
+                                if (!eslesti && myRoles[x] == SoruRol[k])
                                 {
+                                    eslesti = true;
                                     pnlDanismanlikSistemis.Controls.Add(newadd);
                                     Label newadd2 = new Label();
                                     newadd2.Text = FromType;
@@ -1195,7 +1203,7 @@ namespace CyteTra.GNL.Web._GNL
                                     newadd4.Text = "<br/>";
 
 
-                                    pnlDanismanlikSistemis.Controls.Add(literal);
+                                    pnlDanismanlikSistemis.Controls.Add(new Literal { Text = "<br/>" });
                                     pnlDanismanlikSistemis.Controls.Add(newadd2);
 
                                     pnlDanismanlikSistemis.Controls.Add(newadd4);
@@ -1280,7 +1288,6 @@ namespace CyteTra.GNL.Web._GNL
 
 
                                 }
-                                break;
 
                             }
 
