@@ -157,6 +157,10 @@ namespace CyteTra.GNL.Web._GNL
         {
             // Any picked start date is moved back to its week's Monday, and the end picker and the
             // last-week fields follow it.
+            if (!rdBasTarih.SelectedDate.HasValue)
+            {
+                return;
+            }
             DateTime Today = Convert.ToDateTime(rdBasTarih.SelectedDate);
             setDateControls(Today);
         }
