@@ -95,6 +95,7 @@ namespace CyteTra.GNL.Web._GNL
 
         protected void grdOkul_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
         {
+            Toplam = 0;
             OgrenciYakiniDAL dal = new OgrenciYakiniDAL();
             DataSet ds = dal.getKardesListesiOkulBazinda(Convert.ToInt16(CurrentUser.EgitimYili));
             // A null DataSet leaves DataSource unassigned rather than setting it to null.
