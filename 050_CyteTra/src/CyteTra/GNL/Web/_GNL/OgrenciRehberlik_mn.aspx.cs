@@ -120,6 +120,10 @@ namespace CyteTra.GNL.Web._GNL
                 {
                     raporTuru = 15;
                 }
+                else
+                {
+                    raporTuruHdn.Value = "000";
+                }
             }
             else
                 if (gorusmeIDHdn.Value != string.Empty)
