@@ -110,7 +110,7 @@ namespace CyteTra.GNL.Web._GNL
                 kurumlar = new KurumDAL().find(this.CurrentUser.KurumID);
             }
 
-            Int32 i = 0;
+            Int32 i = ddlKurumlar.Items.Count;
             foreach (DataRow row in kurumlar.Tables[0].Rows)
             {                
                 ddlKurumlar.Items.Insert(i, new RadComboBoxItem(row["KurumAdi"].ToString(), row["KurumID"].ToString()));
@@ -169,16 +169,16 @@ namespace CyteTra.GNL.Web._GNL
             if (!this.CurrentUser.Kullanici.IsInRole(Rol.DINAMOSINIFI) && !this.CurrentUser.Kullanici.IsInRole(Rol.ZINDE_SINIFLAR_YONETMENI) && okullar.Tables[0].Rows.Count > 1)
                 ddlOkullar.Items.Insert(0, new RadComboBoxItem(ResourceManager.getResourceValue("DiplomaDefteri_rpt_HepsiRadioText"), ""));
 
-            // i stays 1, so each school is inserted at index 1. When the list is still empty that
-            // index is out of range, and the catch inserts at 0 instead. For example, schools A, B
-            // and C with no "all" item end up as A, C, B.
-            Int32 i = 1;
+            // i starts after any "all" item and advances with each school, so schools keep the
+            // order in which they are returned.
+            Int32 i = ddlOkullar.Items.Count;
 
             foreach (DataRow row in okullar.Tables[0].Rows)
             {
                 try
                 {
                     ddlOkullar.Items.Insert(i, new RadComboBoxItem(row["OkulAdi"].ToString(), row["OkulID"].ToString()));
+                    i++;
                 }
                 catch (Exception ex)
                 {
