@@ -246,12 +246,13 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             {
                if (kazanimlar.Tables[0].Rows.Count > 0)
                {
-                  lblSoruKazanimlari.Text = ResourceManager.getResourceValue("SinavYeniKitapcikOlusturma_SoruKazanimlari") + ": ";
+                  string kazanimBaslik = ResourceManager.getResourceValue("SinavYeniKitapcikOlusturma_SoruKazanimlari") + ": ";
+                  lblSoruKazanimlari.Text = kazanimBaslik;
                   for (int i = 0; i < kazanimlar.Tables[0].Rows.Count; i++)
                   {
                      if (Convert.ToBoolean(Convert.ToInt32(kazanimlar.Tables[0].Rows[i]["isSelected"].ToString())))
                      {
-                        if (lblSoruKazanimlari.Text != String.Empty)
+                        if (lblSoruKazanimlari.Text != kazanimBaslik)
                            lblSoruKazanimlari.Text += ", " + kazanimlar.Tables[0].Rows[i][KazanimlarBLL.DAL.FIELD_KAZANIMACIKLAMA]?.ToString();
                         else
                            lblSoruKazanimlari.Text += kazanimlar.Tables[0].Rows[i][KazanimlarBLL.DAL.FIELD_KAZANIMACIKLAMA].ToString();
@@ -343,9 +344,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             {
                if (((HtmlElement)_node).Attributes["id"] != null)
                {
-                  if (((HtmlElement)_node).Attributes["id"].Value != "CevapYerlesimSekilleri" + cevapYerlesimSekli.ToString()) continue;
-
-                  return _node;
+                  if (((HtmlElement)_node).Attributes["id"].Value == "CevapYerlesimSekilleri" + cevapYerlesimSekli.ToString()) return _node;
                }
 
                _targetNode = findTable(cevapYerlesimSekli, ((HtmlElement)_node).Nodes);
