@@ -923,12 +923,13 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 {
                     if (soruKazanimlari.Tables[0].Rows.Count > 0)
                     {
-                        lblSoruKazanimlari.Text = ResourceManager.getResourceValue("SinavYeniKitapcikOlusturma_SoruKazanimlari") + ": ";
+                        string kazanimBaslik = ResourceManager.getResourceValue("SinavYeniKitapcikOlusturma_SoruKazanimlari") + ": ";
+                        lblSoruKazanimlari.Text = kazanimBaslik;
                         for (int i = 0; i < soruKazanimlari.Tables[0].Rows.Count; i++)
                         {
                             if (Convert.ToBoolean(Convert.ToInt32(soruKazanimlari.Tables[0].Rows[i]["isSelected"].ToString())))
                             {
-                                if (lblSoruKazanimlari.Text != string.Empty)
+                                if (lblSoruKazanimlari.Text != kazanimBaslik)
                                     lblSoruKazanimlari.Text += ", " + soruKazanimlari.Tables[0].Rows[i][KazanimlarBLL.DAL.FIELD_KAZANIMACIKLAMA];
                                 else
                                     lblSoruKazanimlari.Text += soruKazanimlari.Tables[0].Rows[i][KazanimlarBLL.DAL.FIELD_KAZANIMACIKLAMA].ToString();
@@ -1022,22 +1023,15 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 {
                     if ((htmlNode as HtmlElement).Attributes["id"] != null)
                     {
-                        if ((htmlNode as HtmlElement).Attributes["id"].Value != "CevapYerlesimSekilleri" + cevapYerlesimSekli.ToString())
-                        {
-                            continue;
-                        }
-                        else
+                        if ((htmlNode as HtmlElement).Attributes["id"].Value == "CevapYerlesimSekilleri" + cevapYerlesimSekli.ToString())
                         {
                             return htmlNode;
                         }
                     }
-                    else 
+                    returnNode = findTable(cevapYerlesimSekli, (htmlNode as HtmlElement).Nodes);
+                    if (returnNode != null)
                     {
-                        returnNode = findTable(cevapYerlesimSekli, (htmlNode as HtmlElement).Nodes);
-                        if (returnNode != null)
-                        {
-                            return returnNode;
-                        }
+                        return returnNode;
                     }
                 }
 
