@@ -358,7 +358,7 @@ public partial class Component_OgretimProgramlari_SablonsuzProgramGirmeYeni : Ma
             xmlDugum.DugumAciklama = txtDugumAciklama.Text;
         }
         strNodeBilgisi = ((HiddenField)radTreeNodeAdd.FindControl("H7")).Value;
-        ((HiddenField)radTreeNodeAdd.FindControl("H7")).Value = strNodeBilgisi.Substring(0, strNodeBilgisi.IndexOf("DZ=") + 3) + duzeyId + strNodeBilgisi.Substring(strNodeBilgisi.IndexOf("||"));
+        ((HiddenField)radTreeNodeAdd.FindControl("H7")).Value = strNodeBilgisi.Substring(0, strNodeBilgisi.IndexOf("DZ=") + 3) + duzeyId + strNodeBilgisi.Substring(strNodeBilgisi.IndexOf("||", strNodeBilgisi.IndexOf("DZ=")));
 
         strNodeBilgisi = ((HiddenField)radTreeNodeAdd.FindControl("H7")).Value;
 
@@ -690,7 +690,7 @@ public partial class Component_OgretimProgramlari_SablonsuzProgramGirmeYeni : Ma
             if (e.Argument.Substring(e.Argument.IndexOf("||") + 2) != String.Empty)
             {
                 String strSure = e.Argument.Substring(e.Argument.IndexOf("||") + 2);
-                while (strSure.Length > 0 && strSure.Substring(0, 1) == "0")
+                while (strSure.Length > 1 && strSure.Substring(0, 1) == "0")
                 {
                     strSure = strSure.Substring(1);
                 }
