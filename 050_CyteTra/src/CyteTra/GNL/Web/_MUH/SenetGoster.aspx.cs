@@ -19,7 +19,7 @@ namespace CyteTra.GNL.Web._MUH
     {
         private Muh_Senetler selectedSenetDizayn = new Muh_Senetler();
         private MuhSenetlerDAL senetlerDal = new MuhSenetlerDAL();
-        private static ArrayList Parameters;
+        private ArrayList Parameters;
         private List<string> senetler;
         private string borcluEmail = string.Empty;
         private string senetNos;
