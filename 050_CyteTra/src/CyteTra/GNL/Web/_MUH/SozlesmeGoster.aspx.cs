@@ -21,7 +21,7 @@ namespace CyteTra.GNL.Web._MUH
     public partial class SozlesmeGoster : MainPage
     {
         #region Properties
-        private static ArrayList Parameters;
+        private ArrayList Parameters;
         private DataSet ds;
         //Objeler
         private CyteTra.MUH.Entities.Muh_BorcluSozlesmeleri SelectedBorcluSozlesmesi = new CyteTra.MUH.Entities.Muh_BorcluSozlesmeleri();
