@@ -32,8 +32,8 @@ namespace CyteTra.GNL.Web._MUH
         private OgrenciOkulBilgileriDAL SelectedOgrenciDAL = new OgrenciOkulBilgileriDAL();
         private Muh_Parametreler SelectedParametreler = new Muh_Parametreler();
         private MUH_ParametrelerDAL SelectedParametrelerDAL = new MUH_ParametrelerDAL();
-        private static ArrayList Parameters;
-        private static ArrayList FaturaIndirimleri;
+        private ArrayList Parameters;
+        private ArrayList FaturaIndirimleri;
         private DataSet dsindirimler;
         private DataSet ds;
         private int CurrentPageNo;
