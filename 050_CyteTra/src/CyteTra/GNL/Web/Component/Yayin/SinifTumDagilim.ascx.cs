@@ -88,7 +88,7 @@ namespace CyteTra.GNL.Web.Component.Yayin
                 // The button shows only when the caller allows it and the stored table has at
                 // least one row.
                 if (showExportExcelBtn)
-                    rbExcelListe.Visible = Ds != null && Ds.Tables[0].Rows.Count > 0 ? true : false;
+                    rbExcelListe.Visible = Ds != null && Ds.Tables.Count > 0 && Ds.Tables[0].Rows.Count > 0 ? true : false;
                 else rbExcelListe.Visible = false;
             }
             else
