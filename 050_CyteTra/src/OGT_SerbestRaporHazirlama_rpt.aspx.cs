@@ -518,6 +518,7 @@ public class _OGT_SerbestRaporHazirlama_rpt : ReportMainPage
             Response.BinaryWrite(Encoding.UTF8.GetPreamble());
             Response.Write(excelHtml);
             Response.Flush();
+            Response.SuppressContent = true;
 
             // Ends the request through the pipeline without the ThreadAbortException that
             // Response.End raises, so the catch below is not triggered by a normal finish.
