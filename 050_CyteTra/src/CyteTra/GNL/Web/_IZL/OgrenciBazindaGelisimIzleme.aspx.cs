@@ -3711,6 +3711,7 @@ namespace CyteTra.GNL.Web._IZL
             response.BinaryWrite(Encoding.UTF8.GetPreamble());
             response.Write(html);
             response.Flush();
+            response.SuppressContent = true;
             HttpContext.Current.ApplicationInstance.CompleteRequest();
         }
 
