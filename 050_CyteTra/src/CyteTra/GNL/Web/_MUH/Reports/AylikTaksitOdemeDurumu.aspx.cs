@@ -360,6 +360,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
             Response.AddHeader("content-disposition", "attachment;filename=AylikOdemeRaporu.xls");
             Response.Write(sb.ToString());
             Response.Flush();
+            Response.SuppressContent = true;
             // Flush sends the buffered file; CompleteRequest tells ASP.NET to skip the remaining
             // pipeline events for this request.
             System.Web.HttpContext.Current.ApplicationInstance.CompleteRequest();
