@@ -88,6 +88,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
             Response.AddHeader("Content-Disposition", "attachment; filename=\"" + fileName.Replace("\"", "'") + "\"");
             Response.BinaryWrite(fileBytes);
             Response.Flush();
+            Response.SuppressContent = true;
             HttpContext.Current.ApplicationInstance.CompleteRequest();
             return true;
         }
