@@ -563,7 +563,7 @@ namespace CyteTra.GNL.Web._GNL
                     } break;
                 case ActionBarButtonType.Cancel:
 
-                    Page.ClientScript.RegisterStartupScript(Page.GetType(), "CloseWindow", "window.close();");
+                    Page.ClientScript.RegisterStartupScript(Page.GetType(), "CloseWindow", "window.close();", true);
                     ogrenciBilgi.araButonClick();
                     break;
             }
@@ -683,6 +683,7 @@ namespace CyteTra.GNL.Web._GNL
             OgrenciSeviyeDAL ogrenciDAL = new OgrenciSeviyeDAL();
             GelisGidisBilgisiDAL gelisGidisBilgisiDAL = new GelisGidisBilgisiDAL();
             DbTransaction t = ((DAL)ogrenciDAL).getTransaction();
+            DbConnection connection = t.Connection;
 
             try
             {
@@ -717,8 +718,27 @@ namespace CyteTra.GNL.Web._GNL
                 pnlArsiveAktar.Visible = false;
                 ogrenciBilgi.araButonClick();
             }
-            catch
+            catch (System.Threading.ThreadAbortException)
             {
+                throw;
+            }
+            catch (Exception ex)
+            {
+                if (t.Connection != null)
+                    t.Rollback();
+                if (string.IsNullOrEmpty(HUCRESIZ))
+                    SystemError(SystemErrorMessage.saveError, ex);
+                else
+                {
+                    this.ArsivCV.ErrorMessage = HUCRESIZ;
+                    this.ArsivCV.IsValid = false;
+                }
+            }
+            finally
+            {
+                t.Dispose();
+                if (connection != null)
+                    connection.Close();
             }
         }
 
