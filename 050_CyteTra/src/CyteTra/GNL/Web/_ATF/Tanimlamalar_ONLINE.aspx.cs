@@ -396,14 +396,14 @@ namespace CyteTra.GNL.Web._ATF
                     break;
                 case 2:
                     multiPageIndex = 2;
-                    // getGrupAll selects the session whose ID equals grupCalismaId, if one is
-                    // still listed.
+                    // grupEdit is cleared first, so getGrupAll may select the session whose ID
+                    // equals grupCalismaId but does not reload it into the inputs.
+                    grupEdit = 0;
                     getGrupAll();
                     
                     AciklamaGrupTxt.Text = "";
                     pdrGrupCalismalari.GrupCalismaID = Guid.NewGuid();
                     getGrupCalismaSiniflari();
-                    grupEdit = 0;
 
                     break;
             }
@@ -529,11 +529,17 @@ namespace CyteTra.GNL.Web._ATF
                     switch (multiPageIndex)
                     {                        
                         case 0:
-                            deleteATForm();
+                            if (gridATFGecmisKayitlar.SelectedValue != null)
+                            {
+                                deleteATForm();
+                            }
                             getFormAll();
                             break;
                         case 1:
-                            deleteKriter();
+                            if (gridKriterler.SelectedValue != null)
+                            {
+                                deleteKriter();
+                            }
 
                             getKriterAll();
                             break;
