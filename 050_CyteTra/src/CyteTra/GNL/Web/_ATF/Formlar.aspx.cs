@@ -973,6 +973,10 @@ namespace CyteTra.GNL.Web._ATF
 
             if (e.Argument.Substring(0, e.Argument.IndexOf("_")) == "OgrenciSeviyeID")
             {
+                if ((allRolesSame(Rol.Yakin) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) && !String.Equals(e.Argument.Substring(e.Argument.IndexOf("_") + 1), ogrenciSeviyeID, StringComparison.OrdinalIgnoreCase))
+                {
+                    return;
+                }
                 dersNotu.OgrenciSeviyeID = new Guid(e.Argument.Substring(e.Argument.IndexOf("_") + 1));
                 ogrenciSeviyeID = dersNotu.OgrenciSeviyeID.ToString();
                 OgrenciSeviyeDAL dalOgrSeviye = new OgrenciSeviyeDAL();
@@ -1364,7 +1368,7 @@ namespace CyteTra.GNL.Web._ATF
 
                         if (dt != null)
                         {
-                            if (dt.Rows[0][PDRSinifOgretmeniGorusleriBLL.DAL.FIELD_BIREYSELCALISMA] == null)
+                            if (dt.Rows[0][PDRSinifOgretmeniGorusleriBLL.DAL.FIELD_BIREYSELCALISMA] == DBNull.Value)
                             {
                                 pnlPdrBireysel.Visible = false;
                                 pnlSinifOgretmeni.Visible = true;
