@@ -196,6 +196,7 @@ namespace CyteTra.GNL.Web._DDD._ETKINLIK
             setInformationLabels();
 
             cmbIcerikTuru.SelectedIndex = 0;
+            hdnSelectedType.Value = cmbIcerikTuru.SelectedValue.ToString();
 
             editorNotlar.Content = String.Empty;
 
@@ -235,11 +236,22 @@ namespace CyteTra.GNL.Web._DDD._ETKINLIK
         }
 
         /// <summary>
+        /// Returns true when the current user owns the etkinlik and it can be edited.
+        /// </summary>
+        private bool canEditEtkinlik()
+        {
+            if (string.IsNullOrEmpty(etkinlikId)) { return false; }
+            Etkinlik etkinlik = new EtkinliklerDAL().Get(etkinlikId);
+            return etkinlik != null && CurrentUser.Kullanici.OkulOgretmenID == etkinlik.OkulOgretmenID.ToString() && etkinlik.EtkinlikDurumID != EtkinlikDurumlari.YuklemeYapiliyor;
+        }
+
+        /// <summary>
         /// This function saves etkinlik sabit detayi by its types
         /// </summary>
         protected void btnSave_Click(object sender, EventArgs e)
         {
             setInformationLabels();
+            if (!canEditEtkinlik()) { return; }
             try
             {
                 EtkinlikSabitDetayi detay = new EtkinlikSabitDetayi();
