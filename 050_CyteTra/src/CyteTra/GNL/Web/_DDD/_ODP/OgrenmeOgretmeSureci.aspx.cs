@@ -196,7 +196,10 @@ namespace CyteTra.GNL.Web._DDD._ODP
                     break;
                 case OgrenmeOgretmeSureciIcerikTurleri.Resim:
                     divResim.Visible = divImage.Visible = true;
-                    binaryImage.DataValue = Convert.FromBase64String(surecDetayi.Icerik);
+                    if (!string.IsNullOrEmpty(surecDetayi.Icerik))
+                    {
+                        binaryImage.DataValue = Convert.FromBase64String(surecDetayi.Icerik);
+                    }
                     break;
             }
 
@@ -328,6 +331,10 @@ namespace CyteTra.GNL.Web._DDD._ODP
                             file.InputStream.Read(fileBytes, 0, fileBytes.Length);
                             surecDetayi.Icerik = Convert.ToBase64String(fileBytes);
                         }
+                        else if (!string.IsNullOrEmpty(surecDetayId))
+                        {
+                            surecDetayi.Icerik = surecDetaylariDal.Get(surecDetayId).Icerik;
+                        }
                         break;
                 }
 
@@ -429,7 +436,17 @@ namespace CyteTra.GNL.Web._DDD._ODP
             }
         }
 
-        private static string fcs = "Kodu";
+        private string fcs
+        {
+            get
+            {
+                return ViewState["fcs"] != null ? ViewState["fcs"].ToString() : "Kodu";
+            }
+            set
+            {
+                ViewState["fcs"] = value;
+            }
+        }
 
         protected void grdEtkinlikler_PreRender(object sender, EventArgs e)
         {
