@@ -71,6 +71,12 @@ namespace CyteTra.GNL.Web._DDD._UNITE
                             UniteTanimIcerikleriDAL.Save(item);
                         break;
                     case UniteTanimIcerikDetayTurleri.Resim:
+                        if (imageUploader.UploadedFiles.Count == 0)
+                        {
+                            lblError.Visible = true;
+                            lblError.Text = "Save işleminde hata oluştu.";
+                            return;
+                        }
                         if (imageUploader.UploadedFiles.Count > 0)
                         {
                             foreach (UploadedFile FileEntry in imageUploader.UploadedFiles)
@@ -192,7 +198,8 @@ namespace CyteTra.GNL.Web._DDD._UNITE
             }
 
             // post edildiğinde selectedtype kontrolü için
-            hdnSelectedType.Value = item.UniteTanimIcerikID.ToString();
+            hdnSelectedType.Value = ((int)item.UniteTanimIcerikDetayTurID).ToString();
+            cmbIcerikTuru.SelectedValue = ((int)item.UniteTanimIcerikDetayTurID).ToString();
 
         }
 
@@ -224,6 +231,7 @@ namespace CyteTra.GNL.Web._DDD._UNITE
             try
             {
                 UniteTanimIcerikleriDAL.Delete(lbIcerikler.SelectedValue);
+                bindIcerikler();
             }
             catch (Exception ex)
             {
