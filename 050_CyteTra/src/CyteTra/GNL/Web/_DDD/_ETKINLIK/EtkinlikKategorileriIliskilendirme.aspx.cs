@@ -87,13 +87,13 @@ namespace CyteTra.GNL.Web._DDD._ETKINLIK
             try
             {
 
-                if (String.IsNullOrEmpty(txtAciklama.Text))
+                var aciklama = txtAciklama.Text.Trim();
+                if (String.IsNullOrEmpty(aciklama))
                 {
                     lblError.Visible = true;
                     lblError.Text = ResourceManager.getResourceValue("LutfenAciklamaGiriniz");
                     return;
                 }
-                var aciklama = txtAciklama.Text.Trim();
                 if (_etkinlikKategoriTanimlariDal.IsExists(aciklama))
                 {
                     lblError.Visible = true;
