@@ -39,10 +39,14 @@ namespace CyteTra.GNL.Web._MUH
         private DataSet ds;
 
         /// <summary>
-        /// Name of the column whose filter box gets focus; static, so its value is kept across
-        /// requests.
+        /// Name of the column whose filter box gets focus, kept per page in view state across
+        /// postbacks.
         /// </summary>
-        public static string Fcs = "TCKimlikNo";
+        private string Fcs
+        {
+            get { return FromViewState("Fcs", "TCKimlikNo"); }
+            set { ViewState["Fcs"] = value; }
+        }
 
 #region Common Functions
 
