@@ -19,7 +19,11 @@ namespace CyteTra.GNL.Web._MUH
     [Page(PageEnum.PageTypes.Window)] // was PageTypes.FormPopUp
     public partial class OgrenciSecAday : MainPage
     {
-        public static string Fcs= "TCKimlikNo";
+        private string Fcs
+        {
+            get { return FromViewState("Fcs", "TCKimlikNo"); }
+            set { ViewState["Fcs"] = value; }
+        }
 
         public string MySelectedChar
         {
