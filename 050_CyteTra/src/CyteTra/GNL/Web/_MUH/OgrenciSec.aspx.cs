@@ -54,9 +54,13 @@ namespace CyteTra.GNL.Web._MUH
 
         /// <summary>
         /// Unique name of the grid column whose filter box gets focus on every render; it starts as
-        /// TCKimlikNo and, being static, keeps its last value beyond a single request.
+        /// TCKimlikNo and is kept per page in view state across postbacks.
         /// </summary>
-        public static string Fcs = "TCKimlikNo";
+        private string Fcs
+        {
+            get { return FromViewState("Fcs", "TCKimlikNo"); }
+            set { ViewState["Fcs"] = value; }
+        }
         DataSet ds;
         /// <summary>
         /// Letter chosen in the index control, held in view state across postbacks; it is empty
