@@ -511,7 +511,7 @@ namespace CyteTra.GNL.Web._ETD
         {
             if (SelectedEtutID == "")
             {
-                Page.ClientScript.RegisterStartupScript(Page.GetType(), "Alert", "<script>window.onunload=function(){alert('Lütfen Öğretmen seçiniz.',300,100,'Uyarı!');}</script>");
+                Page.ClientScript.RegisterStartupScript(Page.GetType(), "Alert", "<script>alert('Lütfen Öğretmen seçiniz.');</script>");
             }
             else
             {
