@@ -637,7 +637,7 @@ namespace CyteTra.GNL.Web._GNL
         protected void btvOgretimProgrami_NodeExpand(object o, Telerik.WebControls.RadTreeNodeEventArgs e)
         {
             List<string> dugumList = AllDugumList;
-            dugumList.Add(e.NodeClicked.Value.ToString() + "|" + e.NodeClicked.Text.Split(new string[] { "/" }, StringSplitOptions.None)[1].ToString() + "|" + e.NodeClicked.Text.Split(new string[] { "/" }, StringSplitOptions.None)[0].ToString());
+            dugumList.Add(e.NodeClicked.Value.ToString() + "|" + e.NodeClicked.Text.Substring(e.NodeClicked.Text.IndexOf('/') + 1) + "|" + e.NodeClicked.Text.Split(new string[] { "/" }, StringSplitOptions.None)[0].ToString());
 
             DersIcerikleriKADugumleriTableAdapter kaAdap = new DersIcerikleriKADugumleriTableAdapter();
             DataTable altDugumler = kaAdap.FindByKAParentDugumID(Converter.GuidIDConverter(e.NodeClicked.Value));
@@ -681,7 +681,7 @@ namespace CyteTra.GNL.Web._GNL
                 }
                 node.ExpandMode = Telerik.WebControls.ExpandMode.ServerSide;
 
-                dugumList.Add(node.Value.ToString() + "|" + node.Text.Split(new string[] { "/" }, StringSplitOptions.None)[1].ToString() + "|" + node.Text.Split(new string[] { "/" }, StringSplitOptions.None)[0].ToString());
+                dugumList.Add(node.Value.ToString() + "|" + node.Text.Substring(node.Text.IndexOf('/') + 1) + "|" + node.Text.Split(new string[] { "/" }, StringSplitOptions.None)[0].ToString());
                 e.NodeClicked.Nodes.Add(node);
             }
 
@@ -733,7 +733,7 @@ namespace CyteTra.GNL.Web._GNL
             {
                 element = xml.Add("Dugumler", "");
                 xml.AddAttribute(element, "DugumID", node.Value.ToString());
-                xml.AddAttribute(element, "DugumAciklama", node.Text.Split(new string[] { "/" }, StringSplitOptions.None)[1].ToString());
+                xml.AddAttribute(element, "DugumAciklama", node.Text.Substring(node.Text.IndexOf('/') + 1));
                 xml.AddAttribute(element, "DugumSira", node.Text.Split(new string[] { "/" }, StringSplitOptions.None)[0].ToString());
             }
 
