@@ -456,7 +456,7 @@ namespace CyteTra.GNL.Web._GNL
         protected void btvOgretimProgrami_NodeExpand(object o, Telerik.WebControls.RadTreeNodeEventArgs e)
         {
             List<string> allList = AllDugumList;
-            allList.Add(e.NodeClicked.Value.ToString() + "|" + e.NodeClicked.Text.Split(new string[] { "/" }, StringSplitOptions.None)[1].ToString() + "|" + e.NodeClicked.Text.Split(new string[] { "/" }, StringSplitOptions.None)[0].ToString());
+            allList.Add(e.NodeClicked.Value.ToString() + "|" + e.NodeClicked.Text.Substring(e.NodeClicked.Text.IndexOf('/') + 1) + "|" + e.NodeClicked.Text.Split(new string[] { "/" }, StringSplitOptions.None)[0].ToString());
             DersIcerikleriKADugumleriTableAdapter dersIcerikKADugumlerTabeleAdapter = new DersIcerikleriKADugumleriTableAdapter();
 
             DataTable dtKADugumler = dersIcerikKADugumlerTabeleAdapter.FindByKAParentDugumID(Converter.GuidIDConverter(e.NodeClicked.Value));
@@ -499,7 +499,7 @@ namespace CyteTra.GNL.Web._GNL
 
                 }
                 item.ExpandMode = Telerik.WebControls.ExpandMode.ServerSideCallBack;
-                allList.Add(item.Value.ToString() + "|" + item.Text.Split(new string[] { "/" }, StringSplitOptions.None)[1].ToString() + "|" + item.Text.Split(new string[] { "/" }, StringSplitOptions.None)[0].ToString());
+                allList.Add(item.Value.ToString() + "|" + item.Text.Substring(item.Text.IndexOf('/') + 1) + "|" + item.Text.Split(new string[] { "/" }, StringSplitOptions.None)[0].ToString());
                 e.NodeClicked.Nodes.Add(item);
             }
             e.NodeClicked.Expanded = true;
@@ -545,7 +545,7 @@ namespace CyteTra.GNL.Web._GNL
             {
                 item = xmlParam.Add("Dugumler", "");
                 xmlParam.AddAttribute(item, "DugumID", nodes.Value.ToString());
-                xmlParam.AddAttribute(item, "DugumAciklama", nodes.Text.Split(new string[] { "/" }, StringSplitOptions.None)[1].ToString());
+                xmlParam.AddAttribute(item, "DugumAciklama", nodes.Text.Substring(nodes.Text.IndexOf('/') + 1));
                 xmlParam.AddAttribute(item, "DugumSira", nodes.Text.Split(new string[] { "/" }, StringSplitOptions.None)[0].ToString());
             }
 
@@ -713,6 +713,7 @@ namespace CyteTra.GNL.Web._GNL
                         for (Int32 i = 0; i < fileUploader.SavedFiles.Count; i++)
                         {
                             Guid? dersIcerikDosyaID;
+                                dersIcerikDosyaIDHdn.Value = String.Empty;
                                 dersIcerikDosyaID = null;
                                 if (dersIcerikDosyaIDHdn.Value != String.Empty)
                                 {
@@ -725,12 +726,12 @@ namespace CyteTra.GNL.Web._GNL
                                 }
                             
                             dta.Save(ref dersIcerikDosyaID, dersIcerikID,
-                            fileUploader.SavedFiles[0].DosyaAdi,
-                            (Int32)fileUploader.SavedFiles[0].DosyaBoyutu,
-                            fileUploader.SavedFiles[0].DosyaURL + fileUploader.SavedFiles[0].DosyaUzantisi,
-                            fileUploader.SavedFiles[0].DosyaTipi,
+                            fileUploader.SavedFiles[i].DosyaAdi,
+                            (Int32)fileUploader.SavedFiles[i].DosyaBoyutu,
+                            fileUploader.SavedFiles[i].DosyaURL + fileUploader.SavedFiles[i].DosyaUzantisi,
+                            fileUploader.SavedFiles[i].DosyaTipi,
                              (Int32)uploaderDosyaTuru,
-                             fileUploader.SavedFiles[0].DosyaUzantisi, fileUploader.SavedFiles[0].Dosya);
+                             fileUploader.SavedFiles[i].DosyaUzantisi, fileUploader.SavedFiles[i].Dosya);
                         }
 
                         fileUploader.SavedFiles.Clear();
