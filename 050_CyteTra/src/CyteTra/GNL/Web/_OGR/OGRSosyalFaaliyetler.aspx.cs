@@ -71,7 +71,8 @@ namespace CyteTra.GNL.Web._OGR
             }
 
             //Her sınıf erişebiliyordu.. sınıfa göre düzenlendi
-            string seviyeID = new OgrenciSeviyeDAL().find_byOgrenciIDDersYiliID(CurrentUser.AktifOgrenciID, CurrentUser.DersYiliID).Tables[0].Rows[0]["OgrenciSeviyeID"].ToString();
+            DataRowCollection seviyeRows = new OgrenciSeviyeDAL().find_byOgrenciIDDersYiliID(CurrentUser.AktifOgrenciID, CurrentUser.DersYiliID).Tables[0].Rows;
+            string seviyeID = seviyeRows.Count > 0 ? seviyeRows[0]["OgrenciSeviyeID"].ToString() : "";
 
             grdEtkinlik.DataSource = (new EtkinlikDAL()).find(seviyeID);
        
