@@ -44,7 +44,8 @@ namespace CyteTra.GNL.Web._GNL._YemekListeleri
             if (CurrentUser.Kullanici.Rolleri.Contains(CyteTra.GNL.Entities.Rol.Ogrenci) || CurrentUser.Kullanici.Rolleri.Contains(CyteTra.GNL.Entities.Rol.Yakin)) // was Rol.Veli
             {
                 OgrenciSeviyeDAL dal_OgrenciSeviye = new OgrenciSeviyeDAL();
-                string ogrenciSeviyeID = dal_OgrenciSeviye.find_byOgrenciIDDersYiliID(CurrentUser.AktifOgrenciID, CurrentUser.DersYiliID).Tables[0].Rows[0]["OgrenciSeviyeID"].ToString();
+                DataRowCollection seviyeRows = dal_OgrenciSeviye.find_byOgrenciIDDersYiliID(CurrentUser.AktifOgrenciID, CurrentUser.DersYiliID).Tables[0].Rows;
+                string ogrenciSeviyeID = seviyeRows.Count > 0 ? seviyeRows[0]["OgrenciSeviyeID"].ToString() : "";
                 ds_YemekListesi= new YemekListeleriDAL().Find_YemekListesiByOgrenciSeviyeID(ogrenciSeviyeID);
             }
             else
