@@ -1001,7 +1001,8 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
                     table.Rows.Add(topRow);
                     table.Rows.Add(bottomRow);
 
-                    var ogrenciSeviyeID = new OgrenciSeviyeDAL().find_byOgrenciIDDersYiliID(CurrentUser.AktifOgrenciID, CurrentUser.DersYiliID).Tables[0].Rows[0]["OgrenciSeviyeID"].ToString();
+                    var seviyeRows = new OgrenciSeviyeDAL().find_byOgrenciIDDersYiliID(CurrentUser.AktifOgrenciID, CurrentUser.DersYiliID).Tables[0].Rows;
+                    var ogrenciSeviyeID = seviyeRows.Count > 0 ? seviyeRows[0]["OgrenciSeviyeID"].ToString() : "";
 
                     var dtOgrenciDersleri = new AkademikTakipFormTanimlariDAL().findOgrenciDersleri(ogrenciSeviyeID, CurrentUser.DersYiliID,
                         CurrentUser.OkulID, ((int)CurrentUser.Donem));
@@ -1311,7 +1312,8 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
                     table.Rows.Add(topRow);
                     table.Rows.Add(bottomRow);
 
-                    var ogrenciSeviyeID = new OgrenciSeviyeDAL().find_byOgrenciIDDersYiliID(CurrentUser.AktifOgrenciID, CurrentUser.DersYiliID).Tables[0].Rows[0]["OgrenciSeviyeID"].ToString();
+                    var seviyeRows = new OgrenciSeviyeDAL().find_byOgrenciIDDersYiliID(CurrentUser.AktifOgrenciID, CurrentUser.DersYiliID).Tables[0].Rows;
+                    var ogrenciSeviyeID = seviyeRows.Count > 0 ? seviyeRows[0]["OgrenciSeviyeID"].ToString() : "";
 
                     var dtOgrenciDersleri = new AkademikTakipFormTanimlariDAL().findOgrenciDersleri(ogrenciSeviyeID, CurrentUser.DersYiliID,
                         CurrentUser.OkulID, ((int)CurrentUser.Donem));
