@@ -27,7 +27,7 @@ public class DirectDownload : System.Web.UI.Page
                 if (dt.Rows.Count > 0)
                 {
                     Response.Clear();
-                    Response.AddHeader("Content-Disposition", "attachment; filename=" + dt[0].DosyaAdi);
+                    Response.AddHeader("Content-Disposition", "attachment; filename=\"" + dt[0].DosyaAdi.Replace("\"", "") + "\"; filename*=UTF-8''" + Uri.EscapeDataString(dt[0].DosyaAdi));
                     Response.AddHeader("Content-Length", dt[0].Dosya.Length.ToString());
                     Response.ContentType = MimeTypes.GetMimeType(dt[0].DosyaAdi);
                     Response.BinaryWrite(dt[0].Dosya);
@@ -44,7 +44,7 @@ public class DirectDownload : System.Web.UI.Page
                 if (dt.Rows.Count > 0)
                 {
                     Response.Clear();
-                    Response.AddHeader("Content-Disposition", "attachment; filename=" + dt[0].DosyaAdi);
+                    Response.AddHeader("Content-Disposition", "attachment; filename=\"" + dt[0].DosyaAdi.Replace("\"", "") + "\"; filename*=UTF-8''" + Uri.EscapeDataString(dt[0].DosyaAdi));
                     Response.AddHeader("Content-Length", dt[0].Dosya.Length.ToString());
                     Response.ContentType = MimeTypes.GetMimeType(dt[0].DosyaAdi);
                     Response.BinaryWrite(dt[0].Dosya);
