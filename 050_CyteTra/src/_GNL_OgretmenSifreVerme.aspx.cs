@@ -102,7 +102,7 @@ public class _GNL_OgretmenSifreVerme : ReportMainPage
             ds = new KurumDAL().find(CurrentUser.KurumID);
         }
 
-        int i = 0;
+        int i = ddlKurumlar.Items.Count;
         foreach (DataRow dr in ds.Tables[0].Rows)
         {
             ddlKurumlar.Items.Insert(i, new RadComboBoxItem(dr["KurumAdi"].ToString(), dr["KurumID"].ToString()));
