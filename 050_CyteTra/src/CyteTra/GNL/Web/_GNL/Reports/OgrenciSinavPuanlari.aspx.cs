@@ -70,9 +70,8 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 ds = new KurumDAL().find(CurrentUser.KurumID);
             }
 
-            int i = 0;
-            // Each row is inserted at index i counting from 0, so the institutions come before any
-            // item already in the list.
+            int i = ddlKurumListe.Items.Count;
+            // Each row is inserted after any item already in the list, so the "all" item stays first.
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
                 ddlKurumListe.Items.Insert(i, new RadComboBoxItem(dr["KurumAdi"].ToString(), dr["KurumID"].ToString()));
