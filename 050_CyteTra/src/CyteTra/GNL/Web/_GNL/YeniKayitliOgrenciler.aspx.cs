@@ -125,7 +125,7 @@ namespace CyteTra.GNL.Web._GNL
                 dsKurum = new KurumDAL().find(CurrentUser.KurumID);
             }
 
-            int i = 0;
+            int i = ddlKurumListe.Items.Count;
             foreach (DataRow dr in dsKurum.Tables[0].Rows)
             {
                 ddlKurumListe.Items.Insert(i, new RadComboBoxItem(dr["KurumAdi"].ToString(), dr["KurumID"].ToString()));
@@ -183,12 +183,13 @@ namespace CyteTra.GNL.Web._GNL
             {
                 ddlOkulListe.Items.Insert(0, new RadComboBoxItem(ResourceManager.getResourceValue("DiplomaDefteri_rpt_HepsiRadioText"), ""));
             } 
-            int i = 1;
+            int i = ddlOkulListe.Items.Count;
             foreach (DataRow dr in dsOkul.Tables[0].Rows)
             {
                 try //kullanıcının okulu hepsine eklenmişse birden eklemeye çalışıp hata verdiği için eklendi.
                 {
                     ddlOkulListe.Items.Insert(i, new RadComboBoxItem(dr["OkulAdi"].ToString(), dr["OkulID"].ToString()));
+                    i++;
                 }
                 catch
                 {
