@@ -88,7 +88,7 @@ namespace CyteTra.GNL.Web._ETD
             }
             else
                 dsK = new KurumDAL().find(CurrentUser.KurumID);
-            int i = 0;
+            int i = ddlKurumListe.Items.Count;
             foreach (DataRow drKurum in dsK.Tables[0].Rows)
             {
                 ddlKurumListe.Items.Insert(i, new RadComboBoxItem(drKurum["KurumAdi"].ToString(),
