@@ -422,7 +422,7 @@ namespace CyteTra.GNL.Web._SNV
                 ds = new KurumDAL().find(base.CurrentUser.KurumID);
             }
 
-            int i = 0;
+            int i = ddlKurumlar.Items.Count;
             foreach (DataRow row in ds.Tables[0].Rows)
             {
                 ddlKurumlar.Items.Insert(i, new RadComboBoxItem(row["KurumAdi"].ToString(), row["KurumID"].ToString()));
