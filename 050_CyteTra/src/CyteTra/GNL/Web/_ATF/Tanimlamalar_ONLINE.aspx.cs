@@ -396,14 +396,14 @@ namespace CyteTra.GNL.Web._ATF
                     break;
                 case 2:
                     multiPageIndex = 2;
-                    // getGrupAll selects the session whose ID equals grupCalismaId, if one is
-                    // still listed.
+                    // grupEdit is cleared first, so getGrupAll may select the session whose ID
+                    // equals grupCalismaId but does not reload it into the inputs.
+                    grupEdit = 0;
                     getGrupAll();
                     
                     AciklamaGrupTxt.Text = "";
                     pdrGrupCalismalari.GrupCalismaID = Guid.NewGuid();
                     getGrupCalismaSiniflari();
-                    grupEdit = 0;
 
                     break;
             }
@@ -467,9 +467,9 @@ namespace CyteTra.GNL.Web._ATF
                         switch (multiPageIndex)
                         {
                             case 0:
-                                // A form is refused here only when both date and description are
-                                // empty; the return also skips the success message below.
-                                if (TarihDp.SelectedDate == null && string.IsNullOrEmpty(AciklamaTxt.Text))
+                                // A form is refused here when the date is empty, with or without a
+                                // description; the return also skips the success message below.
+                                if (TarihDp.SelectedDate == null)
                                 {
                                     lblError.Visible = true;
                                     lblSuccess.Visible = false;
@@ -486,7 +486,7 @@ namespace CyteTra.GNL.Web._ATF
                                 // A position of -1 matches the dropdown's prompt value and blocks
                                 // the save; hdnSira holds the stored position of a selected
                                 // criterion, or 1 after New.
-                                if (string.IsNullOrEmpty(AciklamaKriterTxt.Text) || hdnSira.Value == "-1")
+                                if (string.IsNullOrEmpty(AciklamaKriterTxt.Text) || hdnSira.Value == "-1" || (kriterEdit == 0 && ddlSira.SelectedValue == "-1"))
                                 {
                                     lblError.Visible = true;
                                     lblSuccess.Visible = false;
@@ -529,11 +529,17 @@ namespace CyteTra.GNL.Web._ATF
                     switch (multiPageIndex)
                     {                        
                         case 0:
-                            deleteATForm();
+                            if (gridATFGecmisKayitlar.SelectedValue != null)
+                            {
+                                deleteATForm();
+                            }
                             getFormAll();
                             break;
                         case 1:
-                            deleteKriter();
+                            if (gridKriterler.SelectedValue != null)
+                            {
+                                deleteKriter();
+                            }
 
                             getKriterAll();
                             break;
