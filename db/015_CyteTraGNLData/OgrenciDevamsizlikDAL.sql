@@ -1034,11 +1034,11 @@ END //
 
 -- GetGunlukSinifDevamsizlik: the class's students with their lesson-hour entries of the date (one row
 -- per student and hour of the weekday's timetable: KisiID, Numarasi, DersSirasi, SinifDersID,
--- DevamsizlikKodID).
+-- DevamsizlikKodID, and the lesson teacher's OgretmenAdi/OgretmenSoyadi).
 CREATE PROCEDURE PRC_GNL_OgrenciDevamsizlik_GetDevamsizlikByGunlukSinif(IN SinifID CHAR(36), IN Tarih DATETIME, IN HaftaGunu SMALLINT)
 BEGIN
   SELECT OS.OgrenciID AS KisiID, OS.OgrenciSeviyeID, OOB.Numarasi, K.Adi, K.Soyadi, DP.HaftaGunu, DP.DersSirasi, DP.SinifDersID, D.DersAdi,
-         ODS.DevamsizlikKodID, ODS.Aciklama
+         OK.Adi AS OgretmenAdi, OK.Soyadi AS OgretmenSoyadi, ODS.DevamsizlikKodID, ODS.Aciklama
     FROM GNL_OgrenciSeviyeleri OS
     INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
@@ -1049,6 +1049,8 @@ BEGIN
       AND DP.DonemID = CASE WHEN DATE(Tarih) > IFNULL(DY.Donem1BitisTarihi, '2999-01-01') THEN 2 ELSE 1 END
     INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
     INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
+    LEFT JOIN GNL_Kisiler OK ON OK.KisiID = (SELECT SO.OgretmenID FROM GNL_SinifOgretmenleri SO
+      WHERE SO.SinifID = SD.SinifID AND SO.DersHavuzuID = SD.DersHavuzuID AND SO.OgretmenTurID = 4 LIMIT 1)
     LEFT JOIN GNL_OgrenciDevamsizlikSaatleri ODS ON ODS.OgrenciID = OS.OgrenciID AND DATE(ODS.Tarih) = DATE(Tarih) AND ODS.DersSirasi = DP.DersSirasi
     WHERE OS.SinifID = SinifID AND OS.OgrenciArsivTurID = 1
     ORDER BY CAST(OOB.Numarasi AS UNSIGNED), DP.DersSirasi;
@@ -1059,7 +1061,7 @@ CREATE PROCEDURE PRC_GNL_OgrenciDevamsizlik_GetDevamsizlikByHaftalikSinif(IN Sin
 BEGIN
   SELECT OS.OgrenciID AS KisiID, OS.OgrenciSeviyeID, OOB.Numarasi, K.Adi, K.Soyadi, DP.HaftaGunu,
          DATE(Tarih) - INTERVAL WEEKDAY(Tarih) DAY + INTERVAL (DP.HaftaGunu - 1) DAY AS Tarih, DP.DersSirasi, DP.SinifDersID, D.DersAdi,
-         ODS.DevamsizlikKodID, ODS.Aciklama
+         OK.Adi AS OgretmenAdi, OK.Soyadi AS OgretmenSoyadi, ODS.DevamsizlikKodID, ODS.Aciklama
     FROM GNL_OgrenciSeviyeleri OS
     INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
@@ -1070,6 +1072,8 @@ BEGIN
       AND DP.DonemID = CASE WHEN DATE(Tarih) > IFNULL(DY.Donem1BitisTarihi, '2999-01-01') THEN 2 ELSE 1 END
     INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
     INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
+    LEFT JOIN GNL_Kisiler OK ON OK.KisiID = (SELECT SO.OgretmenID FROM GNL_SinifOgretmenleri SO
+      WHERE SO.SinifID = SD.SinifID AND SO.DersHavuzuID = SD.DersHavuzuID AND SO.OgretmenTurID = 4 LIMIT 1)
     LEFT JOIN GNL_OgrenciDevamsizlikSaatleri ODS ON ODS.OgrenciID = OS.OgrenciID AND ODS.DersSirasi = DP.DersSirasi
       AND DATE(ODS.Tarih) = DATE(Tarih) - INTERVAL WEEKDAY(Tarih) DAY + INTERVAL (DP.HaftaGunu - 1) DAY
     WHERE OS.SinifID = SinifID AND OS.OgrenciArsivTurID = 1
