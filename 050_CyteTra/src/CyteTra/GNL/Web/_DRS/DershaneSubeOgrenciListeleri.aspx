@@ -11,6 +11,6 @@
     <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" Text="btnYazdir" />
     <gnl:bButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" Text="btnTemizle" />
     <gnl:bPanel ID="pnlSubeOgrenci" runat="server" />
-    <telerik:RadGrid ID="grdSubeOgrenci" runat="server" OnNeedDataSource="grdSubeOgrenci_NeedDataSource" OnDataBound="grdSubeOgrenci_DataBound" />
+    <telerik:RadGrid ID="grdSubeOgrenci" runat="server" ShowFooter="true" OnNeedDataSource="grdSubeOgrenci_NeedDataSource" OnDataBound="grdSubeOgrenci_DataBound" />
     <gnl:bLabel ID="lblInfo" runat="server" />
 </asp:Content>
