@@ -75,13 +75,13 @@ namespace CyteTra.GNL.Report.Raporlar
                 {
                     // The cast needs the field value to be a boxed decimal. Decimal.Round rounds
                     // half to even, so 2.45 becomes 2.4 and 2.55 becomes 2.6.
-                    if (this.Fields["OzurluDevamsizlik"].Value != null && this.Fields["OzurluDevamsizlik"].Value != DBNull.Value)
+                    if (!ReportUtilities.IsNull(this.Fields["OzurluDevamsizlik"].Value))
                         ozurluDev = Decimal.Round((decimal)this.Fields["OzurluDevamsizlik"].Value, 1);
 
-                    if (this.Fields["OzursuzDevamsizlik"].Value != null && this.Fields["OzursuzDevamsizlik"].Value != DBNull.Value)
+                    if (!ReportUtilities.IsNull(this.Fields["OzursuzDevamsizlik"].Value))
                         ozursuzDev = Decimal.Round((decimal)this.Fields["OzursuzDevamsizlik"].Value, 1);
 
-                    if (this.Fields["Gec"].Value != null && this.Fields["Gec"].Value != DBNull.Value)
+                    if (!ReportUtilities.IsNull(this.Fields["Gec"].Value))
                         gec = Decimal.Round((decimal)this.Fields["Gec"].Value, 1);
 
                     this.lblOzurluDevamsizlik.Text = ozurluDev == 0 ? "-" : ozurluDev.ToString();
@@ -99,7 +99,7 @@ namespace CyteTra.GNL.Report.Raporlar
                 {
                     // A null or DBNull value leaves the label's current text in place. lblToplam is not set
                     // in this branch.
-                    if (this.Fields["OzursuzDevamsizlik"].Value != null && this.Fields["OzursuzDevamsizlik"].Value != DBNull.Value)
+                    if (!ReportUtilities.IsNull(this.Fields["OzursuzDevamsizlik"].Value))
                     {
                         ozursuzDev = Decimal.Round((decimal)this.Fields["OzursuzDevamsizlik"].Value, 1);
                         this.lblOzursuzDevamsizlik.Text = ozursuzDev == 0 ? "-" : ozursuzDev.ToString();

@@ -169,21 +169,14 @@ namespace CyteTra.GNL.Web.Services
 
         private string VeliBul(string ogrenciID)
         {
-            try
+            DataSet ds = new CyteTra.GNL.Data.YakinDAL().getVeliByOgrenciID(ogrenciID);
+            if (ds != null && ds.Tables.Count > 0)
             {
-                DataSet ds = new CyteTra.GNL.Data.YakinDAL().getVeliByOgrenciID(ogrenciID);
-                if (ds != null && ds.Tables.Count > 0)
+                foreach (DataRow r in ds.Tables[0].Rows)
                 {
-                    foreach (DataRow r in ds.Tables[0].Rows)
-                    {
-                        if (r["VeliKisiID"] != DBNull.Value && !string.IsNullOrEmpty(r["VeliKisiID"].ToString()))
-                            return r["VeliKisiID"].ToString();
-                    }
+                    if (r["VeliKisiID"] != DBNull.Value && !string.IsNullOrEmpty(r["VeliKisiID"].ToString()))
+                        return r["VeliKisiID"].ToString();
                 }
-            }
-            catch
-            {
-                throw;
             }
             return string.Empty;
         }

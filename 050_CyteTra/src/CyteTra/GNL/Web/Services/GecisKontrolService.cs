@@ -43,27 +43,20 @@ namespace CyteTra.GNL.Web.Services
         [WebMethod(Description = "")]
         public void OgrenciGecisiKaydet(string serviceToken, OgrenciGecis ogrenciGecis, string alriniaOkulKodu)
         {
-            try
+            if (!VerifyToken(serviceToken))
             {
-                if (!VerifyToken(serviceToken))
-                {
-                    return;
-                }
-                var okulID = _ogrenciGecisDAL.GetOkulIdByALRINIAKodu(alriniaOkulKodu);
-                _ogrenciGecisDAL.OgrenciGecisSave(new CyteTra.GK.Entities.OgrenciGecis
-                {
-                    OkulID = new Guid(okulID),
-                    KimlikNo = ogrenciGecis.KimlikNo,
-                    GecisTarihi = ogrenciGecis.GecisTarihi,
-                    YoklamaAdi = ogrenciGecis.YoklamaAdi,
-                    KapiAdi = ogrenciGecis.KapiAdi,
-                    Aciklama = ogrenciGecis.Aciklama
-                });
+                return;
             }
-            catch (Exception ex)
+            var okulID = _ogrenciGecisDAL.GetOkulIdByALRINIAKodu(alriniaOkulKodu);
+            _ogrenciGecisDAL.OgrenciGecisSave(new CyteTra.GK.Entities.OgrenciGecis
             {
-                throw;
-            }
+                OkulID = new Guid(okulID),
+                KimlikNo = ogrenciGecis.KimlikNo,
+                GecisTarihi = ogrenciGecis.GecisTarihi,
+                YoklamaAdi = ogrenciGecis.YoklamaAdi,
+                KapiAdi = ogrenciGecis.KapiAdi,
+                Aciklama = ogrenciGecis.Aciklama
+            });
         }
 
         #region OgrenciKartlari

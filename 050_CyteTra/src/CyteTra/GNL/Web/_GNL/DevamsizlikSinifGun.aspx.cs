@@ -155,15 +155,7 @@ namespace CyteTra.GNL.Web._GNL
         /// </summary>
         public System.Data.DataTable GetSinifGunlukDevamsizlik()
         {
-            try
-            {
-                return devamsizlikDal.GetGunlukSinifDevamsizlik(cmbSiniflar.SelectedValue, Convert.ToDateTime(Calendar.SelectedDate.Value.Date), getHaftaGunu());
-            }
-            catch
-            {
-                throw;
-            }
-            return null;
+            return devamsizlikDal.GetGunlukSinifDevamsizlik(cmbSiniflar.SelectedValue, Convert.ToDateTime(Calendar.SelectedDate.Value.Date), getHaftaGunu());
         }
         /// <summary>
         /// Weekly rows for the class, starting at the selected date. Each row carries HaftaGunu,
@@ -171,16 +163,7 @@ namespace CyteTra.GNL.Web._GNL
         /// </summary>
         public System.Data.DataTable GetSinifHaftalikDevamsizlik()
         {
-            try
-            {
-                return devamsizlikDal.GetHaftalikSinifDevamsizlik(cmbSiniflar.SelectedValue, Convert.ToDateTime(Calendar.SelectedDate.Value.Date));
-            }
-            catch
-            {
-                throw;
-
-            }
-            return null;
+            return devamsizlikDal.GetHaftalikSinifDevamsizlik(cmbSiniflar.SelectedValue, Convert.ToDateTime(Calendar.SelectedDate.Value.Date));
         }        
         #endregion
         /// <summary>

@@ -529,17 +529,11 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             }
             else
             {
-                // An empty alignment setting counts as top, as in CevapNoHizalamaValign. Values
-                // other than the two listed add no vertical-align.
-                switch (CevapSikHizalama == string.Empty ? (int)SB.Enumeration.CevapSikHizalama.Ust : Convert.ToInt16(CevapSikHizalama))
-                {
-                    case (int)SB.Enumeration.CevapSikHizalama.Ust: // was CevapSikHizalama.Ustu
-                        str += "vertical-align:top;";
-                        break;
-                    case (int)SB.Enumeration.CevapSikHizalama.Orta: // was CevapSikHizalama.Ortasi
-                        str += "vertical-align:middle;";
-                        break;
-                }
+                // The answer column takes the alignment of the answer number (CevapNoHizalamaValign):
+                // empty counts as top, and values other than the two listed add no vertical-align.
+                string valign = CevapNoHizalamaValign;
+                if (valign != string.Empty)
+                    str += "vertical-align:" + valign + ";";
             }
 
             str += "'>";

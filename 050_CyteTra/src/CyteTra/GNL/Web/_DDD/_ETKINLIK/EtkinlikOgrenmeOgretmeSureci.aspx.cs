@@ -57,8 +57,7 @@ namespace CyteTra.GNL.Web._DDD._ETKINLIK
 
             bindIcerikler();
 
-            Etkinlik etkinlik = new EtkinliklerDAL().Get(etkinlikId);
-            if (etkinlik == null || CurrentUser.Kullanici.OkulOgretmenID != etkinlik.OkulOgretmenID.ToString() || etkinlik.EtkinlikDurumID == EtkinlikDurumlari.YuklemeYapiliyor)
+            if (!canEditEtkinlik())
             {
                 btnNew.Visible = btnDelete.Visible = btnExit.Visible = false;
             }

@@ -74,8 +74,7 @@ namespace CyteTra.GNL.Web._DDD._ODP
 
                 aciklama.OgretmenDersPlaniIliskiID = new Guid(Request.QueryString["OgretmenDersPlaniIliskiID"]);
                 aciklama.Aciklama = editorNotlar.Content;
-                aciklamalarDal.Save(aciklama);
-                bindAciklamaBilgisi();
+                aciklamaId = aciklamalarDal.Save(aciklama);
                 lblSuccess.Visible = true;
                 lblSuccess.Text = ResourceManager.getResourceValue("DDD_SaveSuccessMsg");
 

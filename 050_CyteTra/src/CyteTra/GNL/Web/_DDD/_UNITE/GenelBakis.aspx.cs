@@ -71,12 +71,6 @@ namespace CyteTra.GNL.Web._DDD._UNITE
                             UniteTanimIcerikleriDAL.Save(item);
                         break;
                     case UniteTanimIcerikDetayTurleri.Resim:
-                        if (imageUploader.UploadedFiles.Count == 0)
-                        {
-                            lblError.Visible = true;
-                            lblError.Text = "Save işleminde hata oluştu.";
-                            return;
-                        }
                         if (imageUploader.UploadedFiles.Count > 0)
                         {
                             foreach (UploadedFile FileEntry in imageUploader.UploadedFiles)
@@ -91,7 +85,13 @@ namespace CyteTra.GNL.Web._DDD._UNITE
 
                                 UniteTanimIcerikleriDAL.Save(item);
                             }
-                        }                    
+                        }
+                        else
+                        {
+                            lblError.Visible = true;
+                            lblError.Text = "Save işleminde hata oluştu.";
+                            return;
+                        }
                         break;
                 }
 
