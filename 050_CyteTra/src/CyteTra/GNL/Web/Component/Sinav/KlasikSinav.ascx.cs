@@ -886,7 +886,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             List<SinavOkullariBLL> _sinavOkullar = new List<SinavOkullariBLL>();
 
-            List<YaziliSinavSinifOnaylari> _sinavSiniflar = YaziliSinavSinifOnaylariBLL.Find(AktifSinav.SinavID) ?? new List<YaziliSinavSinifOnaylari>();
+            List<YaziliSinavSinifOnaylari> _sinavSiniflar;
             List<string> _sinifIdListe = new List<string>();
             List<string> _dersGruplarinaGoreSinifIdList = new List<string>();
 

@@ -780,27 +780,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
         private bool InTreeView(string dugumID)
         {
-            bool isInTreeView = false;
-            for (int i = 0; i < (tvKn.Nodes.Count); i++)
-            {
-                if (tvKn.Nodes[i].Value == dugumID || InChildNodes(tvKn.Nodes[i], dugumID))
-                {
-                    isInTreeView = true;
-                    break;
-                }
-            }
-
-            return isInTreeView;
-        }
-
-        private bool InChildNodes(RadTreeNode parent, string dugumID)
-        {
-            for (int i = 0; i < parent.Nodes.Count; i++)
-            {
-                if (parent.Nodes[i].Value == dugumID || InChildNodes(parent.Nodes[i], dugumID))
-                    return true;
-            }
-            return false;
+            return tvKn.FindNodeByValue(dugumID) != null;
         }
 
         public int GetSelectedDugumCount()
