@@ -122,9 +122,11 @@ namespace CyteTra.GNL.Web._GNL
                 }
                 catch
                 {
-                    // Any failure in the lookup or the save only hides the success label; lblError
-                    // keeps whatever state it had.
+                    // Any failure in the lookup or the save hides the success label and shows
+                    // lblError.
                     lblSuccess.Visible = false;
+                    lblError.Visible = true;
+                    lblError.Text = "Kaydetme işlemi sırasında bir hata oluştu.";
                 }
             }
 
@@ -146,7 +148,13 @@ namespace CyteTra.GNL.Web._GNL
         {
             OgretmenGorusleriDAL dal = new OgretmenGorusleriDAL();
             String _DersYiliID = base.CurrentUser.DersYiliID.ToString();
-            String _SinifOgretmenID = dal.findSinifOgretmenID(((Kisi)CurrentUser.Kullanici).ID).Tables[0].Rows[0]["SinifOgretmenID"].ToString();
+            DataSet dsSinifOgretmen = dal.findSinifOgretmenID(((Kisi)CurrentUser.Kullanici).ID);
+            if (dsSinifOgretmen.Tables[0].Rows.Count == 0)
+            {
+                grdGorusler.DataSource = new DataTable();
+                return;
+            }
+            String _SinifOgretmenID = dsSinifOgretmen.Tables[0].Rows[0]["SinifOgretmenID"].ToString();
             grdGorusler.DataSource = dal.findGorusmeByOgretmen(_DersYiliID, _SinifOgretmenID);
             
         }
