@@ -2,8 +2,8 @@
  * Lets a user assign students to one guidance teacher for the current academic year. The teacher
  * combo picks whose list is shown, and the grid of assigned students is built in code on every
  * request and filled from the DAL for that teacher. The right-arrow button merges the students
- * chosen in OgrenciKucukSelector1 with the grid's current IDs and saves them through SaveXML. The
- * left-arrow button saves the grid's IDs minus the checked rows through SaveXML2. Both buttons
+ * chosen in OgrenciKucukSelector1 with the teacher's stored IDs and saves them through SaveXML. The
+ * left-arrow button saves the teacher's stored IDs minus the checked rows through SaveXML2. Both buttons
  * send the ID list as XML and then rebind the grid so it shows the stored state.
  */
 using System;
@@ -114,7 +114,7 @@ namespace CyteTra.GNL.Web._GNL {
         }
 
         /// <summary>
-        /// Removes the checked rows from the teacher's list by taking every ID in the grid,
+        /// Removes the checked rows from the teacher's list by taking every stored ID (all pages),
         /// dropping each checked ID and saving what remains. For example, grid IDs A, B and C with
         /// B checked saves A and C.
         /// </summary>
@@ -137,7 +137,7 @@ namespace CyteTra.GNL.Web._GNL {
 
         /// <summary>
         /// Does nothing when nothing is chosen in the selector. Otherwise the selector's IDs are
-        /// followed by the grid's current IDs, so the saved list holds both new and existing
+        /// followed by the teacher's stored IDs, so the saved list holds both new and existing
         /// assignments; for example, selector X with grid A and B sends X, A, B.
         /// </summary>
         public void ImageButtonRight_Click(object sender, ImageClickEventArgs e) {
@@ -295,8 +295,8 @@ namespace CyteTra.GNL.Web._GNL {
         }
 
         /// <summary>
-        /// Uses the same cell lookup as above but collects every row's ID regardless of selection,
-        /// again without duplicates.
+        /// Collects every ID in the teacher's stored list across all grid pages, regardless of
+        /// selection, again without duplicates.
         /// </summary>
         private List<string> allItemsForGruptakiOgrenciler() {
             //seçilen Id ların olduğu colon un indexi
@@ -306,8 +306,9 @@ namespace CyteTra.GNL.Web._GNL {
             List<string> selectedIDList = new List<string>();
 
             string id = string.Empty;
-            for (int i = 0; i < gruptakiOgrencilerGrid.Items.Count; i++) {
-                id = gruptakiOgrencilerGrid.Items[i].Cells[indx].Text;
+            DataSet ds = new OgretmenYetkilendirmeDAL().Find_ByOgretmenID(ddlPdrOgretmenleri.SelectedValue, base.CurrentUser.DersYiliID, base.CurrentUser.ArsivTuru);
+            foreach (DataRow row in ds.Tables[0].Rows) {
+                id = Convert.ToString(row["OgrenciSeviyeID"]);
                 if (selectedIDList.IndexOf(id) < 0) {
                     selectedIDList.Add(id);
                 }
