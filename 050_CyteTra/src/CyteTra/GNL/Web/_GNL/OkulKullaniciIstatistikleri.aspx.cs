@@ -161,8 +161,8 @@ namespace CyteTra.GNL.Web._GNL
 
         protected void grdGirisOgrenciYakin_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
         {
-            // Any exception, for example from parsing or from the DAL, is swallowed, so the grid
-            // keeps no new data source instead of the request failing.
+            // Any exception, for example from parsing or from the DAL, is shown as the page's system
+            // error instead of the grid silently keeping no new data source.
             try
             {
                 // Role "8" loads through get_GirisListesiOgrenci and role "9" through
@@ -198,8 +198,9 @@ namespace CyteTra.GNL.Web._GNL
                     grdGirisOgrenciYakin.DataSource = ds;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                SystemError(SystemErrorMessage.generalError, ex);
             }
         }
     }
