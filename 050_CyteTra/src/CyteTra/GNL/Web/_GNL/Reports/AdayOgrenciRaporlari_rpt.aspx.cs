@@ -113,11 +113,11 @@ namespace CyteTra.GNL.Web._GNL.Reports
                     if (cmbKurum.Items.Count > 0)
                     {
                         // Item 0 is selected, and the upper report title is filled with the name
-                        // of the institution looked up by item 0's value.
+                        // of the institution looked up by the first item after any prompt.
                         cmbKurum.SelectedIndex = 0;
                         Kurum kurum = new Kurum();
                         KurumDAL kurumDAL = new KurumDAL();
-                        kurum = (CyteTra.GNL.Entities.Kurum)kurumDAL.convertToEntity(kurumDAL.getByID(this.cmbKurum.Items[0].Value));
+                        kurum = (CyteTra.GNL.Entities.Kurum)kurumDAL.convertToEntity(kurumDAL.getByID(this.cmbKurum.Items[this.cmbKurum.Items.Count > 1 ? 1 : 0].Value));
                         txtUstRaporBaslik.Text = kurum.KurumAdi;
                     }
 
@@ -153,7 +153,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
         }
         /// <summary>
         /// Rebuilds the school list for the new institution first, then resets the upper title. An
-        /// empty selection, which is the prompt item, falls back to item 0 for the title lookup.
+        /// empty selection, which is the prompt item, falls back to the first institution after it.
         /// </summary>
         protected void CmbKurum_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -169,7 +169,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             {
                 Kurum kurum = new Kurum();
                 KurumDAL kurumDAL = new KurumDAL();
-                kurum = (CyteTra.GNL.Entities.Kurum)kurumDAL.convertToEntity(kurumDAL.getByID(this.cmbKurum.Items[0].Value));
+                kurum = (CyteTra.GNL.Entities.Kurum)kurumDAL.convertToEntity(kurumDAL.getByID(this.cmbKurum.Items[this.cmbKurum.Items.Count > 1 ? 1 : 0].Value));
                 txtUstRaporBaslik.Text = kurum.KurumAdi;
             }
         }
@@ -403,7 +403,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 }
                 else
                 {
-                    where = " (AO.OkulID= '" + ToSqlString(cmbOkul.Items[1].Value.ToString()) + "'";
+                    where = " (1=0";
 
                     for (int i = 1; i < this.cmbOkul.Items.Count; i++)
                     {
