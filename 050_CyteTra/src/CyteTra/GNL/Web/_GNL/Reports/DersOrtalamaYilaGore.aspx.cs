@@ -137,6 +137,9 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 XmlElement options = null;
                 options = ret.Add("ID", null);
 
+                if (ddlOkullar.SelectedItem == null)
+                    return string.Empty;
+
                 ret.AddAttribute(options, "VALUE", ddlOkullar.SelectedItem.Value);
 
                 return ret.ToString();
