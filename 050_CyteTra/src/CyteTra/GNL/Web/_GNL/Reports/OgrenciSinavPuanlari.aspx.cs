@@ -182,7 +182,16 @@ namespace CyteTra.GNL.Web._GNL.Reports
         private void printReport()
         {
             string okulID = !string.IsNullOrEmpty(ddlOkulListe.SelectedValue) ? ddlOkulListe.SelectedValue : "";
-            string dersYilID = !string.IsNullOrEmpty(okulID) ? new DersYiliDAL().find_byOkulEgitimYil(okulID, Convert.ToInt32(CurrentUser.EgitimYili)).Tables[0].Rows[0]["DersYiliID"].ToString() : CurrentUser.DersYiliID;
+            string dersYilID = CurrentUser.DersYiliID;
+            if (!string.IsNullOrEmpty(okulID))
+            {
+                DataSet dtsDersYil = new DersYiliDAL().find_byOkulEgitimYil(okulID, Convert.ToInt32(CurrentUser.EgitimYili));
+                if (dtsDersYil.Tables[0].Rows.Count == 0)
+                {
+                    return;
+                }
+                dersYilID = dtsDersYil.Tables[0].Rows[0]["DersYiliID"].ToString();
+            }
 
             okulBilgileri = new ReportOkulBilgileri(dersYilID);
 
@@ -244,7 +253,8 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 else
                 {
                     rbYazdir.Visible = false;
-
+                    grdOgrenciPuanlari.DataSource = new DataTable();
+                    grdOgrenciPuanlari.DataBind();
                 }
             }
 
