@@ -151,7 +151,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             string MudurUnvan = "";
             IdareciDAL IdareciDAL = new IdareciDAL();
             DataSet ds1 = IdareciDAL.find_By_IdareciTuru(CurrentUser.DersYiliID, IdareciTurleri.Mudur);
-            if (ds1 != null)
+            if (ds1 != null && ds1.Tables.Count > 0 && ds1.Tables[0].Rows.Count > 0)
             {
                 switch (DilTuru)
                 {
