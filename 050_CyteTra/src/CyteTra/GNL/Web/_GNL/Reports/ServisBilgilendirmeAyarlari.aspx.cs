@@ -63,6 +63,13 @@ namespace CyteTra.GNL.Web._GNL.Reports
             }
             catch (Exception)
             {
+                // On first load the boxes do not reflect the stored settings, so saving is blocked.
+                if (!IsPostBack)
+                {
+                    lblError.Visible = true;
+                    lblError.Text = "Ayarlar okunamadı.";
+                    btnKaydet.Enabled = false;
+                }
             }
         }
 
