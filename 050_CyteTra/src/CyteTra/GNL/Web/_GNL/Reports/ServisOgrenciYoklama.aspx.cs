@@ -309,6 +309,8 @@ namespace CyteTra.GNL.Web._GNL.Reports
             DataTable dataTbl = GetServisOgrenciListesi(secilenDegerServis, seciliTarih, true);
             BGrid.DataSource = dataTbl;
             BGrid.Rebind();
+            ViewState["ListelenenServisID"] = ddlServisPlaka.SelectedValue;
+            ViewState["ListelenenServisPlaka"] = secilenDegerServis;
 
             // The present and absent labels are counted from the radio buttons of the rows just
             // bound, not from the database.
@@ -344,6 +346,8 @@ namespace CyteTra.GNL.Web._GNL.Reports
             DataTable dataTbl = GetServisOgrenciListesi(secilenDegerServis, seciliTarih,false);
             BGrid.DataSource = dataTbl;
             BGrid.Rebind();
+            ViewState["ListelenenServisID"] = ddlServisPlaka.SelectedValue;
+            ViewState["ListelenenServisPlaka"] = secilenDegerServis;
 
             UpdateYoklamaToplamlari();
 
@@ -513,8 +517,8 @@ namespace CyteTra.GNL.Web._GNL.Reports
             lblMessage.Visible = true;
             bool isSabah = false;
             string ogretmenId = CurrentUser.UserID;
-            string secilenServisPlakaId = ddlServisPlaka.SelectedValue;
-            string secilenDegerServis = ddlServisPlaka.SelectedItem.Text.ToString();
+            string secilenServisPlakaId = ViewState["ListelenenServisID"] as string ?? ddlServisPlaka.SelectedValue;
+            string secilenDegerServis = ViewState["ListelenenServisPlaka"] as string ?? ddlServisPlaka.SelectedItem.Text.ToString();
             // With no date picked, the current date and time is used.
             DateTime secilenTarih = tarihCld.SelectedDate ?? DateTime.Now;
 
@@ -565,6 +569,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             }
 
             List<PhoneItem> veliTelefonlari = new List<PhoneItem>();
+            string hataMesaji = "";
 
             // Each row is handled on its own: one upsert on a fresh connection, then that row's
             // notifications.
@@ -615,7 +620,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                                 ON target.ServisID = source.ServisID
                                     AND target.OgrenciID = source.OgrenciID
                                     AND target.SabahYoklamasi = source.SabahYoklamasi
-                                    AND CONVERT(DATE, target.YoklamaTarih) = @YoklamaTarih
+                                    AND CONVERT(DATE, target.YoklamaTarih) = CONVERT(DATE, @YoklamaTarih)
                                 WHEN MATCHED THEN
                                     UPDATE SET
                                         YoklamaDurumu = @YoklamaDurumu,
@@ -625,8 +630,8 @@ namespace CyteTra.GNL.Web._GNL.Reports
                                     INSERT (ServisID, OgrenciID, YoklamaDurumu, SabahYoklamasi, YoklamaAlanKisiID, YoklamaTarih, EklenmeTarihi)
                                     VALUES (source.ServisID, source.OgrenciID, @YoklamaDurumu, source.SabahYoklamasi, @YoklamaAlanKisiID, source.YoklamaTarih, GETDATE());", conn))
                         {
-                            // ServisID comes from the dropdown value, while the list was loaded by
-                            // plate text; both refer to the same selected item.
+                            // ServisID is the dropdown value stored when the list was loaded, so it
+                            // belongs to the listed students.
                             cmd.Parameters.AddWithValue("@ServisID", secilenServisPlakaId);
                             cmd.Parameters.AddWithValue("@OgrenciID", ogrenciID);
                             // The text of the hidden sabahci cell ("1" or "0") decides which trip
@@ -639,9 +644,9 @@ namespace CyteTra.GNL.Web._GNL.Reports
                             cmd.ExecuteNonQuery();
                         }
 
-                        // The success label is set again for every row. A later failing row
-                        // replaces it, because _LblMesajlar clears the other label on each call.
-                        _LblMesajlar("Yoklama bilgisi başarıyla kaydedildi.", "");
+                        // The success label is set again for every row, and an earlier row's
+                        // error stays beside it. A later failing row replaces the success text.
+                        _LblMesajlar("Yoklama bilgisi başarıyla kaydedildi.", hataMesaji);
                     }
 
                     // isSabah holds the trip of the current row, so after the loop it holds the
@@ -655,9 +660,14 @@ namespace CyteTra.GNL.Web._GNL.Reports
                         isSabah = false; // Varsayılan değer veya hata işleme mantığı
                     }
 
+                    if (string.IsNullOrEmpty(yoklamaDurumu))
+                    {
+                        continue;
+                    }
+
                     string yoklamaSaati = DateTime.Now.ToString("HH:mm");
-                    // Status "0" selects the absence text. Any other status, including an unmarked
-                    // row, selects the present text. Morning rows are labelled "geliş" and
+                    // Status "0" selects the absence text. Status "1" selects the present text;
+                    // an unmarked row sends no notification. Morning rows are labelled "geliş" and
                     // afternoon rows "gidiş".
                     string mesaj = yoklamaDurumu == "0"
                         ? MesajOlustur(OgrenciAdiSoyadi, secilenTarih, secilenDegerServis, yoklamaSaati, isSabah ? "geliş" : "gidiş")
@@ -695,7 +705,8 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 }
                 catch (Exception ex)
                 {
-                    _LblMesajlar("", string.Format("Hata oluştu: {0}", ex.Message));
+                    hataMesaji = string.Format("Hata oluştu: {0}", ex.Message);
+                    _LblMesajlar("", hataMesaji);
                 }
             }
 
