@@ -35,7 +35,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             ddlKurumlar.DataTextField = "KurumAdi";
             DataSet dsKurum = new DataSet();
 
-            if (CurrentUser.SelectedProgram == Programlar.IL || CurrentUser.Kullanici.IsInRole(Rol.IlceOkuruMuduryardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.IlceOkuruMuduryardimcisi))
+            if (CurrentUser.SelectedProgram == Programlar.IL || CurrentUser.Kullanici.IsInRole(Rol.IlceOkuruMuduryardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.IlceOkuruMudur))
             {
                 dsKurum = new KurumDAL().findBagliKurum(CurrentUser.KurumID);
                 if (dsKurum.Tables[0].Rows.Count > 1)
@@ -121,7 +121,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             okulBilgileri = new ReportOkulBilgileri(CurrentUser.DersYiliID);
             string donemID = ((rd_Donemler.SelectedValue)).ToString();
             string eyil = ((int)(CurrentUser.EgitimYili)).ToString() + "-" + ((int)(CurrentUser.EgitimYili + 1)).ToString();
-            string Liste = okulBilgileri.OkulAdi + "@" + eyil + " " + ResourceManager.getResourceValue("rptBasarisizDerslereGoreOgrenciler_EgitimYili") + " " + ResourceManager.getResourceValue("SinifaGoreOgrenciKulupleri_ListeBaslik");
+            string Liste = ddlOkullar.SelectedItem.Text + "@" + eyil + " " + ResourceManager.getResourceValue("rptBasarisizDerslereGoreOgrenciler_EgitimYili") + " " + ResourceManager.getResourceValue("SinifaGoreOgrenciKulupleri_ListeBaslik");
             ReportParameters reportParam = new ReportParameters();
             reportParam.ReportPath = "/CyteTra.GNL.Reports/SiniflaraGoreOgrenciKulupleri";
 
