@@ -177,11 +177,17 @@ namespace CyteTra.GNL.Web._GNL
                             if (soforTcKimlikNoTxt.Text.Length > 0)
                                 {
                                     if (soforTcKimlikNoTxt.Text.Length != 11)
-                                        return;
+                                        {
+                                            tcUyarisiGoster(transaction);
+                                            return;
+                                        }
                                     _KisiDAL = new KisiDAL();
                                     DataSet kisiDs = _KisiDAL.find_byTCKimlikNo(Convert.ToInt64(soforTcKimlikNoTxt.Text));
                                     if (kisiDs.Tables[0].Rows.Count > 0 && soforID.Value != kisiDs.Tables[0].Rows[0]["KisiID"].ToString()) 
-                                        return;
+                                        {
+                                            tcUyarisiGoster(transaction);
+                                            return;
+                                        }
                                 }
                             #region kisi
                             kisi = new Kisi();
@@ -224,11 +230,17 @@ namespace CyteTra.GNL.Web._GNL
                             if (soforYrdTCKimlikNoTxt.Text.Length > 0)
                                 {
                                     if (soforYrdTCKimlikNoTxt.Text.Length != 11)
-                                        return;
+                                        {
+                                            tcUyarisiGoster(transaction);
+                                            return;
+                                        }
                                     _KisiDAL = new KisiDAL();
                                     DataSet kisiDs = _KisiDAL.find_byTCKimlikNo(Convert.ToInt64(soforYrdTCKimlikNoTxt.Text));
                                     if (kisiDs.Tables[0].Rows.Count > 0 && soforYardimcisiID.Value != kisiDs.Tables[0].Rows[0]["KisiID"].ToString()) 
-                                        return;
+                                        {
+                                            tcUyarisiGoster(transaction);
+                                            return;
+                                        }
                                     kisiSofor.ID = soforYardimcisiID.Value;
                                     kisiSofor.TCKimlikNo = Converter.stringToInt64(soforYrdTCKimlikNoTxt.Text);
                                     kisiSofor.Adi = soforYrdAdiTxt.Text;
@@ -319,6 +331,14 @@ namespace CyteTra.GNL.Web._GNL
                         BLabelKaydedildi.Visible = false;
                         BLabelHata.Visible = true;
                         BLabelHata.Text = "Model ve Servis Kapasitesi alanlarına yalnızca sayı yazabilirsiniz.";
+                    }
+
+                private void tcUyarisiGoster(System.Data.Common.DbTransaction transaction)
+                    {
+                        transaction.Rollback();
+                        BLabelKaydedildi.Visible = false;
+                        BLabelHata.Visible = true;
+                        BLabelHata.Text = "T.C. Kimlik No 11 haneli olmalı ve başka bir kişiye ait olmamalıdır.";
                     }
 
                 private void FillServisHatti()
@@ -452,8 +472,10 @@ namespace CyteTra.GNL.Web._GNL
                                 clear();
                                 grid.Rebind();
                             }
-                        catch (Exception)
-                            { }
+                        catch (Exception ex)
+                            {
+                                SystemError(SystemErrorMessage.deleteError, ex);
+                            }
                     }
                 private void clear()
                     {
@@ -619,7 +641,7 @@ namespace CyteTra.GNL.Web._GNL
                         rParams.RptParameters = new ReportParameter[]
                             {
                                 new ReportParameter("ConnectionString", DALGlobalVariables.connectionstring),
-                                new ReportParameter("ServisID", SID),
+                                new ReportParameter("ServisID", ServisID.Value),
                                 new ReportParameter("DersYiliID", CurrentUser.DersYiliID)
                             };
                         ReportManager rMan = new ReportManager(this.Page, rParams);
