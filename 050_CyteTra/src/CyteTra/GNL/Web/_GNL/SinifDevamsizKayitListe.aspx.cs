@@ -118,8 +118,9 @@ namespace CyteTra.GNL.Web._GNL
             {
                 ddlOkullar.Items.Add(new ListItem(dr["OkulAdi"].ToString(), dr["OkulID"].ToString()));
             }
-            // Preselects the user's own school.
-            ddlOkullar.SelectedValue = CurrentUser.OkulID;
+            // Preselects the user's own school when it is in the list.
+            if (ddlOkullar.Items.FindByValue(CurrentUser.OkulID) != null)
+                ddlOkullar.SelectedValue = CurrentUser.OkulID;
         }
 
         private void printReport()
