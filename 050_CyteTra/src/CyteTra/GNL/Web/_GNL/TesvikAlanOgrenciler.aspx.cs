@@ -70,6 +70,7 @@ namespace CyteTra.GNL.Web._GNL
         protected void ddlKurumlar_SelectedIndexChanged(object sender, Telerik.Web.UI.RadComboBoxSelectedIndexChangedEventArgs e)
         {
             fillOkul();
+            fillSinif();
         }
 
         protected void ddlOkulListe_SelectedIndexChanged(object sender, Telerik.Web.UI.RadComboBoxSelectedIndexChangedEventArgs e)
@@ -131,7 +132,7 @@ namespace CyteTra.GNL.Web._GNL
             {
                 ds = new KurumDAL().find(CurrentUser.KurumID);
             }
-            int i = 0;
+            int i = ddlKurumListe.Items.Count;
             foreach (DataRow row in ds.Tables[0].Rows)
             {
                 ddlKurumListe.Items.Insert(i, new ListItem(row["KurumAdi"].ToString(), row["KurumID"].ToString()));
