@@ -282,6 +282,8 @@ namespace CyteTra.GNL.Web._GNL
                         mesaj = mesaj.Replace("{1}", (kulup2Kontenjan - kulup2OgrenciSayisi).ToString());
 
                         new CyteTra.GNL.UI.Web.bMessageBox(this).showMessage(mesaj);
+                        ErrorLabel.Text = hataMsg;
+                        SuccessLabel.Text = basariMsg;
                         return;
                     }
 
