@@ -202,15 +202,27 @@ namespace CyteTra.GNL.Web._GNL
             lblSuccess.Visible = true;
         }
         /// <summary>
-        /// Refreshes the level combo so its bold markers reflect the saved data. SeviyeDoldur
-        /// leaves index 0 selected whenever it binds.
+        /// Refreshes the level and section combos so their bold markers reflect the saved data,
+        /// then selects the level and section chosen before the refresh again.
         /// </summary>
         private void RebindComboboxes()
         {
+            string seviyeValue = cmbSeviye.SelectedValue;
+            string subeValue = cmbSube.SelectedValue;
             SeviyeDoldur();
+            RadComboBoxItem seviyeItem = cmbSeviye.FindItemByValue(seviyeValue);
+            if (seviyeItem != null)
+            {
+                cmbSeviye.SelectedIndex = seviyeItem.Index;
+            }
             if (cmbSeviye.SelectedIndex > 0)
             {
                 SinifDoldur(int.Parse(cmbSeviye.SelectedValue));
+                RadComboBoxItem subeItem = cmbSube.FindItemByValue(subeValue);
+                if (subeItem != null)
+                {
+                    cmbSube.SelectedIndex = subeItem.Index;
+                }
             }
         }
         #region Events
