@@ -60,6 +60,12 @@ namespace CyteTra.GNL.Web._GNL
                     LokasyonID = lokasyonIdParam;
                 }
 
+                // Hafta aralığını tarihe göre ayarla (Pazartesi - Pazar)
+                DateTime haftaBasi = Tarih.Date.AddDays(-(((int)Tarih.DayOfWeek + 6) % 7));
+                BaslamaTarihi = haftaBasi;
+                BitisTarihi = haftaBasi.AddDays(6);
+                SetHaftaTarihAraligi();
+
                 LoadLokasyonlar();
                 CreateTable(); // Tabloyu oluştur
             }
@@ -303,8 +309,8 @@ namespace CyteTra.GNL.Web._GNL
                             };
 
                             TableRow innerRow = new TableRow();
-                            TableCell nameCell = new TableCell { Text = row1["AdiSoyadi"].ToString(), BackColor = Color.LightCyan };
-                            TableCell classCell = new TableCell { Text = row1["SinifKodu"].ToString(), BackColor = Color.LightCyan };
+                            TableCell nameCell = new TableCell { Text = HttpUtility.HtmlEncode(row1["AdiSoyadi"].ToString()), BackColor = Color.LightCyan };
+                            TableCell classCell = new TableCell { Text = HttpUtility.HtmlEncode(row1["SinifKodu"].ToString()), BackColor = Color.LightCyan };
                             innerRow.Cells.Add(nameCell);
                             innerRow.Cells.Add(classCell);
 
