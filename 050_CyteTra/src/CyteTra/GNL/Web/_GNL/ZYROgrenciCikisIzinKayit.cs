@@ -149,6 +149,9 @@ namespace CyteTra.GNL.Web._GNL
 
         protected void BGridBugun_ItemCommand(object source, GridCommandEventArgs e)
         {
+            if (!MudurYetkisiVarMi())
+                return;
+
             if (e.CommandName == "Delete")
             {
                 try
