@@ -314,6 +314,7 @@ namespace CyteTra.GNL.Web._GNL
 
                 // Tabloyu ve formu yenile
                 RefreshCikisGrid();
+                RefreshGirisGrid();
                 LoadLokasyonCikis();  // Lokasyonları güncelle
                 ClearFields();  // Formu temizle
             }
@@ -455,9 +456,9 @@ namespace CyteTra.GNL.Web._GNL
 
                     // Formu doldur
                     txtAdSoyadGiris.Text = dataItem["ZiyaretciAdiSoyadi"].Text;
-                    txtKartNoGiris.Text = dataItem["KartNo"].Text;
-                    txtZiyaretAciklama.Text = dataItem["Aciklama"].Text;
-                    txtTCKimlikNoGiris.Text = dataItem["TCKimlikNo"].Text;
+                    txtKartNoGiris.Text = dataItem["KartNo"].Text == "&nbsp;" ? "" : dataItem["KartNo"].Text;
+                    txtZiyaretAciklama.Text = dataItem["Aciklama"].Text == "&nbsp;" ? "" : dataItem["Aciklama"].Text;
+                    txtTCKimlikNoGiris.Text = dataItem["TCKimlikNo"].Text == "&nbsp;" ? "" : dataItem["TCKimlikNo"].Text;
                 }
                 catch (Exception ex)
                 {
@@ -667,9 +668,10 @@ namespace CyteTra.GNL.Web._GNL
             }
             catch (Exception ex)
             {
+                _LblMesajlar("", "Ziyaretçi listesi alınırken bir hata oluştu: " + ex.Message);
             }
-            // If the query throws, the catch leaves dt empty, so callers bind an empty grid and do
-            // not see an exception.
+            // If the query throws, the catch shows the error on the label and leaves dt empty, so
+            // callers bind an empty grid.
             return dt;
         }
 
@@ -750,7 +752,7 @@ namespace CyteTra.GNL.Web._GNL
         }
         /// <summary>
         /// Binds the permits grid with today's date and the user's school year and school. A
-        /// failure leaves the grid as it was.
+        /// failure leaves the grid as it was and shows the error on the label.
         /// </summary>
         private void RefreshIzinliOgrencilerGrid()
         {
@@ -764,6 +766,7 @@ namespace CyteTra.GNL.Web._GNL
             }
             catch (Exception ex)
             {
+                _LblMesajlar("", "İzinli öğrenci listesi alınırken bir hata oluştu: " + ex.Message);
             }
         }
 
