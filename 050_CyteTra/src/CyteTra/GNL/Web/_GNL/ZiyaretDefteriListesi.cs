@@ -123,6 +123,7 @@ namespace CyteTra.GNL.Web._GNL
             }
             catch (Exception)
             {
+                throw;
             }
             return dt;
         }
@@ -176,6 +177,7 @@ namespace CyteTra.GNL.Web._GNL
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
