@@ -82,6 +82,13 @@ namespace CyteTra.GNL.Web._GNL
             }
             catch (Exception ex)
             {
+                // On first load the boxes do not show the stored settings, so saving is blocked.
+                if (!IsPostBack)
+                {
+                    lblError.Visible = true;
+                    lblError.Text = "Ayarlar okunurken hata oluştu.";
+                    btnKaydet.Enabled = false;
+                }
             }
         }
 
