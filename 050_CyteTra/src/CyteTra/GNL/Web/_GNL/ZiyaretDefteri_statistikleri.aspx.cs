@@ -162,6 +162,7 @@ namespace CyteTra.GNL.Web._GNL
                     }
                     catch (Exception ex)
                     {
+                        throw;
                     }
                 }
 
@@ -421,6 +422,7 @@ namespace CyteTra.GNL.Web._GNL
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return dataTable;
@@ -486,13 +488,13 @@ namespace CyteTra.GNL.Web._GNL
                         {
                             // boş ise direkt yaz, değil ise virgülle ekle (zaten varsa ekleme)
                             bool contains = false;
-                            // A role is skipped when its text already occurs anywhere in the
+                            // A role is skipped when it already equals one of the roles in the
                             // merged string, compared case-insensitively, so a role repeated for
                             // one person appears once.
                             if (!string.IsNullOrEmpty(existingRole))
                             {
-                                // basit kontrol: contains (tam match riskiyle)
-                                contains = existingRole.IndexOf(roleName, StringComparison.OrdinalIgnoreCase) >= 0;
+                                // tam eşleşme kontrolü
+                                contains = existingRole.Split(new[] { ", " }, StringSplitOptions.None).Any(x => string.Equals(x, roleName, StringComparison.OrdinalIgnoreCase));
                             }
 
                             if (!contains)
