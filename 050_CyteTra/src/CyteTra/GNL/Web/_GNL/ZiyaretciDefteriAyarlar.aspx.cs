@@ -29,8 +29,8 @@ namespace CyteTra.GNL.Web._GNL
         {
             if (!IsPostBack)
             {
-                // If BindLokasyonData fails, it returns null, and that null is what gets assigned
-                // to the grid here.
+                // If BindLokasyonData fails, its exception propagates from here and the grid is
+                // not bound.
                 DataTable data = BindLokasyonData();
                 grid.DataSource = data;
                 grid.Rebind();
@@ -39,7 +39,7 @@ namespace CyteTra.GNL.Web._GNL
         /// <summary>
         /// Opens a connection from the shared connection string, fills a table from ZYR_Lokasyon
         /// and derives AktiflikText for each row. Any exception during the open, the fill or the
-        /// loop is caught, and the method then returns null instead of a table.
+        /// loop is passed on to the caller.
         /// </summary>
         private DataTable BindLokasyonData()
         {
@@ -81,7 +81,7 @@ namespace CyteTra.GNL.Web._GNL
                     }
                     catch (Exception)
                     {
-
+                        throw;
                     }
                 }
             }
