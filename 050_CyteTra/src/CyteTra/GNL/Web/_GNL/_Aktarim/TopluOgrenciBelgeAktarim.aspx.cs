@@ -345,7 +345,15 @@ namespace CyteTra.GNL.Web._GNL._Aktarim
                         // Entries are decompressed only after their names pass the check, so
                         // entries with unusable names are never extracted.
                         MemoryStream msEntry = new MemoryStream();
-                        entry.Extract(msEntry);
+                        using (Stream okuyucu = entry.OpenReader())
+                        {
+                            byte[] tampon = new byte[81920];
+                            int okunan;
+                            while (msEntry.Length <= (100 * 1024 * 1024) && (okunan = okuyucu.Read(tampon, 0, tampon.Length)) > 0)
+                            {
+                                msEntry.Write(tampon, 0, okunan);
+                            }
+                        }
                         byte[] icerik = msEntry.ToArray();
                         msEntry.Dispose();
                         if (icerik.Length == 0)
@@ -422,8 +430,12 @@ namespace CyteTra.GNL.Web._GNL._Aktarim
                             loglar.Rows.Add(logRow4);
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        DataRow logRow5 = loglar.NewRow();
+                        logRow5["DosyaAdi"] = entry.FileName;
+                        logRow5["Sonuc"] = new ExceptionManager(ex).Message;
+                        loglar.Rows.Add(logRow5);
                     }
                 }
             }
