@@ -180,7 +180,7 @@ namespace CyteTra.GNL.Web._GNL._Aktarim
                     // Keeps only the part after the last backslash, uppercases it and removes the
                     // extension. ".ZİP" is also removed because a Turkish culture uppercases "zip"
                     // with a dotted İ. Example: "C:\foto\9b.zip" gives "9B". Entry names are
-                    // compared against this uppercased text without changing their case.
+                    // uppercased the same way before they are compared against this text.
                     fileName = zipFile.FileName.Substring(zipFile.FileName.LastIndexOf("\\") + 1).ToUpper().Replace(".ZIP", "").Replace(".ZİP", "");
                     XMLParameter sinifId = new XMLParameter("IDLIST");
                     // Only the first selected class is used. If no class is selected this index
@@ -192,14 +192,14 @@ namespace CyteTra.GNL.Web._GNL._Aktarim
                         try
                         {
                             // Skips the entry for the folder itself.
-                            if (zipEntry.FileName == fileName + "/")
+                            if (zipEntry.FileName.ToUpper() == fileName + "/")
                                 continue;
                             // For an entry inside the folder, the number comes from the last path
                             // segment. Example: "9B/1234.JPG" gives "1234.JPG", then "1234.jpg"
                             // after ToLower, then 1234. An entry in any other folder fails to
                             // parse as a whole and is skipped, as is any name other than digits
                             // plus .jpg or .jpeg.
-                            if (zipEntry.FileName.Contains(fileName + "/"))
+                            if (zipEntry.FileName.ToUpper().Contains(fileName + "/"))
                             {
                                 if (long.TryParse(zipEntry.FileName.Substring(zipEntry.FileName.LastIndexOf("/") + 1).ToLower().Replace(".jpg", "").Replace(".jpeg", ""), out ogrNo) == false)
                                     continue;
