@@ -35,7 +35,12 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
 
                     String duyuruId = Request.QueryString[FIELD_DUYURUID].ToString();
 
-                    DataRow dr = new DuyuruDAL().FindDuyuru(duyuruId).Tables[0].Rows[0];
+                    DataTable duyuruTable = new DuyuruDAL().FindDuyuru(duyuruId).Tables[0];
+                    if (duyuruTable.Rows.Count == 0)
+                    {
+                        throw new HttpException(404, "Not Found");
+                    }
+                    DataRow dr = duyuruTable.Rows[0];
                     lblBaslik.Text = dr["Baslik"].ToString();
                     lblTarih.Text = dr["GondermeTarihi"].ToString().Substring(0, 10);
                     lblMesaj.Text = dr["Mesaj"].ToString();
