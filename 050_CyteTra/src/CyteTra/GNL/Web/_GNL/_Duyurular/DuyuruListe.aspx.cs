@@ -274,6 +274,21 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
             return duyurular;
         }
 
+        private bool IsDuyuruEditable(string duyuruId)
+        {
+            foreach (DataTable table in getDataSource().Tables)
+            {
+                foreach (DataRow row in table.Rows)
+                {
+                    if (string.Equals(row[FIELD_DUYURUID].ToString(), duyuruId, StringComparison.OrdinalIgnoreCase))
+                    {
+                        return true;
+                    }
+                }
+            }
+            return false;
+        }
+
 
 
         private void GetNewsData()
@@ -319,6 +334,10 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
             foreach (string item in roller)
             {
                 int itemIndex = RcbRoller.FindItemIndexByValue(item);
+                if (itemIndex < 0)
+                {
+                    continue;
+                }
                 RcbRoller.Items[itemIndex].Checked = true;
                 RcbRoller.Items[itemIndex].Selected = true;
             }
@@ -334,6 +353,10 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
                 foreach (DataRow row in item.Rows)
                 {
                     int itemIndex = ddlOkullar.FindItemIndexByValue(row[2].ToString());
+                    if (itemIndex < 0)
+                    {
+                        continue;
+                    }
                     ddlOkullar.Items[itemIndex].Checked = true;
                     ddlOkullar.Items[itemIndex].Selected = true;
                 }
@@ -412,6 +435,7 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
             DuyuruOkulDAL duyuroDal = new DuyuruOkulDAL();
 
             DbTransaction transaction = DDal.getTransaction();
+            bool committed = false;
 
             try
             {
@@ -442,6 +466,7 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
                 {
                     eksikbilgiLbl.Text = ResourceManager.getResourceValue("EksikBilgi_Uyari");
                     eksikbilgiLbl.Visible = true;
+                    transaction.Rollback();
                     return;
                 }
                 else
@@ -489,6 +514,7 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
                     }
                 }
                 transaction.Commit();
+                committed = true;
 
                 duyuru.Mesaj = InsertImagesToDB(duyuru.Mesaj, duyuru.DuyuruId);
                 DDal.save(duyuru);
@@ -499,9 +525,14 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
                 this.kaydedildiLbl.Text = ResourceManager.getResourceValue("_BasariliKayit");
                 this.kaydedildiLbl.Visible = true;
             }
-            catch
+            catch (Exception ex)
             {
-                transaction.Rollback();
+                if (!committed)
+                {
+                    transaction.Rollback();
+                }
+                eksikbilgiLbl.Text = ex.Message;
+                eksikbilgiLbl.Visible = true;
             }
 
         }
@@ -516,9 +547,7 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
 
             foreach (Match match in results)
             {
-                DbTransaction transaction = imgdb.getTransaction();
-
-                if (!match.Groups[1].Value.Contains("http://"))
+                if (!match.Groups[1].Value.Contains("http://") && !match.Groups[1].Value.Contains("https://"))
                 {
                     //Buradan gelen img url local folder da olmalı örnek : /Upload/Images/lb-ic-6.gif
 
@@ -532,10 +561,13 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
                         continue;
                     }
 
-                    System.Drawing.Image img = System.Drawing.Image.FromFile(imgFile);
-                    usersImages.DuyuruId = DuyuruId;
-                    usersImages.Resim = imageToByteArray(img);
+                    using (System.Drawing.Image img = System.Drawing.Image.FromFile(imgFile))
+                    {
+                        usersImages.DuyuruId = DuyuruId;
+                        usersImages.Resim = imageToByteArray(img);
+                    }
 
+                    DbTransaction transaction = imgdb.getTransaction();
                     string DuyuruResimId = imgdb.save(usersImages);
                     htmlSource = htmlSource.Replace(match.Groups[1].Value, hostOnly + "/ShowImage.ashx?DuyuruResimId=" + DuyuruResimId);
                     transaction.Commit();
@@ -589,6 +621,7 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
             DuyuruOkulDAL duyuroDal = new DuyuruOkulDAL();
             Duyurular duyuru = new Duyurular();
             DuyuruOkullari okulduyuru = new DuyuruOkullari();
+            DbTransaction transaction = null;
 
             try
             {
@@ -614,6 +647,10 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
                 duyuru.Baslik = txtBaslik.Text;
                 duyuru.GondermeTarihi = RadDatePicker1.SelectedDate.Value;
                 duyuru.DuyuruId = Request.QueryString[FIELD_DUYURUID].ToString();
+                if (!IsDuyuruEditable(duyuru.DuyuruId))
+                {
+                    return;
+                }
 
 
                 duyuru.Mesaj = InsertImagesToDB(radText.Content, duyuru.DuyuruId);
@@ -625,12 +662,13 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
                 }
 
                 IList<RadComboBoxItem> OKULALLARISECILI = ddlOkullar.CheckedItems;
-                duyuroDal.delete(duyuru.DuyuruId);
+                transaction = DDal.getTransaction();
+                duyuroDal.delete(duyuru.DuyuruId, transaction);
                 foreach (RadComboBoxItem item in OKULALLARISECILI)
                 {
                     okulduyuru.DuyuruId = duyuru.DuyuruId;
                     okulduyuru.OkulId = item.Value;
-                    duyuroDal.save(okulduyuru);
+                    duyuroDal.save(okulduyuru, transaction);
 
                 }
 
@@ -653,7 +691,9 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
                     duyuru.DosyaID = null;
                 }
                 //------------------------- Yeni Dosya Upload Sonu----------------
-                string result = DDal.save(duyuru).ToString();
+                string result = DDal.save(duyuru, transaction).ToString();
+                transaction.Commit();
+                transaction = null;
 
 
                 FillGrid();
@@ -663,9 +703,14 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
                 this.kaydedildiLbl.Visible = true;
 
             }
-            catch
+            catch (Exception ex)
             {
-
+                if (transaction != null)
+                {
+                    transaction.Rollback();
+                }
+                eksikbilgiLbl.Text = ex.Message;
+                eksikbilgiLbl.Visible = true;
             }
 
 
