@@ -29,7 +29,8 @@ namespace CyteTra.GNL.Web._GNL._Haberler
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            Panel_Dosya.Visible = false;
+            if (!Page.IsPostBack)
+                Panel_Dosya.Visible = false;
 
             if (!Page.IsPostBack && Request.QueryString[FIELD_HABERID] != null)
             {
@@ -37,7 +38,10 @@ namespace CyteTra.GNL.Web._GNL._Haberler
                 string url = System.Web.HttpContext.Current.Request.Url.AbsoluteUri.Replace(path, "");
                 string haberId = Request.QueryString[FIELD_HABERID].ToString();
                 CyteTra.GNL.Data.HaberDAL aBind = new CyteTra.GNL.Data.HaberDAL();
-                DataRow dr = aBind.FindHaber(haberId).Tables[0].Rows[0];
+                DataTable dtHaber = aBind.FindHaber(haberId).Tables[0];
+                if (dtHaber.Rows.Count == 0)
+                    return;
+                DataRow dr = dtHaber.Rows[0];
 
                 lblBaslik.Text = ((System.Data.DataRow)(dr))["Baslik"].ToString();
                 lblTarih.Text = ((System.Data.DataRow)(dr))["GondermeTarihi"].ToString().Substring(0, 10);
