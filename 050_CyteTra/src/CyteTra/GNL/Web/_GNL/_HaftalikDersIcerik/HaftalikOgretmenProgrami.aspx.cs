@@ -280,14 +280,14 @@ namespace CyteTra.GNL.Web._GNL._HaftalikDersIcerik
                     ogretmenId = "";
                     if (CurrentUser.Kullanici.isOnlyOgretmen())
                     {
-                        if ((dt < DateTime.Now.Date && dt.Month <= DateTime.Now.Month) || (dt == DateTime.Now.Date && dt.Month == DateTime.Now.Month && DateTime.Now.TimeOfDay >= dtbitissaati.TimeOfDay))
+                        if (dt < DateTime.Now.Date || (dt == DateTime.Now.Date && DateTime.Now.TimeOfDay >= dtbitissaati.TimeOfDay))
                         {
                             ogretmenId = "hide";
                         }
                     }
 
                     aktifmi = 0;
-                    if (dt == DateTime.Now.Date && DateTime.Now.TimeOfDay >= dtbaslangicsaati.AddMinutes(-5).TimeOfDay && DateTime.Now.TimeOfDay <= dtbitissaati.AddMinutes(5).TimeOfDay)
+                    if (dt == DateTime.Now.Date && DateTime.Now.TimeOfDay >= dtbaslangicsaati.TimeOfDay.Subtract(TimeSpan.FromMinutes(5)) && DateTime.Now.TimeOfDay <= dtbitissaati.AddMinutes(5).TimeOfDay)
                     {
                         tblcell.BackColor = System.Drawing.Color.DarkGray;
                         aktifmi = 1;
@@ -453,7 +453,7 @@ namespace CyteTra.GNL.Web._GNL._HaftalikDersIcerik
                                         string jsAra = "";
                                         if (icerik.IcerikTurID == 1)
                                         {
-                                            jsAra = string.Format("openURL('{0}','{1}','{2}');", CurrentUser.UserID, icerik.IcerikAdresi, icerik.ID);
+                                            jsAra = string.Format("openURL('{0}','{1}','{2}');", CurrentUser.UserID, HttpUtility.JavaScriptStringEncode(icerik.IcerikAdresi), icerik.ID);
                                         }
                                         else
                                         {
@@ -1046,7 +1046,8 @@ namespace CyteTra.GNL.Web._GNL._HaftalikDersIcerik
 
                 TimeSpan minuteKontrol = simdikiDateTime - kontrolDateTime;
 
-                if (Convert.ToInt32(minuteKontrol.TotalMinutes) < Convert.ToInt32(40))
+                dersProgramiId = "";
+                if (minuteKontrol.TotalMinutes >= 0 && Convert.ToInt32(minuteKontrol.TotalMinutes) < Convert.ToInt32(40))
                 {
                     dersProgramiId = dr["DersProgramiID"].ToString();
                 }
@@ -1154,7 +1155,7 @@ namespace CyteTra.GNL.Web._GNL._HaftalikDersIcerik
 
                             var lbl = new Label()
                             {
-                                Text = icerik.Baslik
+                                Text = HttpUtility.HtmlEncode(icerik.Baslik)
                             };
                             lbl.Style.Add(HtmlTextWriterStyle.FontSize, "15px");
                             lbl.Style.Add(HtmlTextWriterStyle.TextDecoration, "underline");
@@ -1543,7 +1544,10 @@ namespace CyteTra.GNL.Web._GNL._HaftalikDersIcerik
                 else if (e.Argument.StartsWith("IcerikSil"))
                 {
                     string id = e.Argument.Split('=')[1];
-                    _haftalikDersIcerikleriDAL.delete(id);
+                    if (CurrentUser.Kullanici.isOnlyOgretmen() || CurrentUser.Kullanici.isYonetici())
+                    {
+                        _haftalikDersIcerikleriDAL.delete(id);
+                    }
 
                     CreateTable();
                 }
