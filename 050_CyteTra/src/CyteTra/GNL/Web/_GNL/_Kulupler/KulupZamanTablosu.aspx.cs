@@ -1,8 +1,8 @@
 /*
  * Lets staff pick dates on a calendar for the checked clubs, save them, and see the saved dates
  * grouped by date or by club. Term start and end are read from the lesson year's record into
- * BaslangicTarih and BitisTarih. Both grids' NeedDataSource handlers read those properties, so
- * getDonemTarihleri must run in the same request before any Rebind. Saving sends one record per
+ * BaslangicTarih and BitisTarih. Both grids' NeedDataSource handlers read those properties and
+ * run getDonemTarihleri first when it has not run in the same request. Saving sends one record per
  * date and club as a single XML document, then reloads the term dates and rebinds both grids.
  * rblOptions only switches which grid row is visible.
  */
@@ -181,9 +181,9 @@ namespace CyteTra.GNL.Web._GNL._Kulupler
                 xmlWriter.WriteAttributeString("DersYiliID", list[i].DersYiliID.ToString());
                 xmlWriter.WriteAttributeString("KulupID", list[i].KulupID.ToString());
                 xmlWriter.WriteAttributeString("DonemID", list[i].DonemID.ToString());
-                // DateTime.ToString() without a format uses the current thread culture, so the
-                // Tarih text follows the request's culture.
-                xmlWriter.WriteAttributeString("Tarih", list[i].Tarih.ToString());
+                // Tarih is written as "yyyy-MM-dd HH:mm:ss" with the invariant culture, so the
+                // text is the same whatever the request's culture.
+                xmlWriter.WriteAttributeString("Tarih", list[i].Tarih.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture));
                 xmlWriter.WriteEndElement();
 
             }
@@ -273,6 +273,8 @@ namespace CyteTra.GNL.Web._GNL._Kulupler
         /// </summary>
         protected void grdKulupTakvimleri_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
         {
+            if (BaslangicTarih == DateTime.MinValue)
+                getDonemTarihleri(Convert.ToInt32(rd_Donemler.SelectedValue));
             KulupDAL kulupdal = new KulupDAL();
             DataSet ds = kulupdal.FindKulupTakvimleriByDates(BaslangicTarih, BitisTarih, CurrentUser.OkulID, CurrentUser.DersYiliID);
             if (ds!=null &&ds .Tables .Count >0)
@@ -300,11 +302,13 @@ namespace CyteTra.GNL.Web._GNL._Kulupler
             }
         }
         /// <summary>
-        /// Uses the same school, lesson year and date range as the by-date grid, so those dates
-        /// must already be set in this request.
+        /// Uses the same school, lesson year and date range as the by-date grid, reading the term
+        /// dates first when they are not set in this request.
         /// </summary>
         protected void grdKulupTakvimleriByKulup_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
         {
+            if (BaslangicTarih == DateTime.MinValue)
+                getDonemTarihleri(Convert.ToInt32(rd_Donemler.SelectedValue));
             KulupDAL kulupdal = new KulupDAL();
 
             DataSet ds = kulupdal.FindKulupTakvimleriByKulup(CurrentUser.OkulID, CurrentUser.DersYiliID, BaslangicTarih, BitisTarih);
