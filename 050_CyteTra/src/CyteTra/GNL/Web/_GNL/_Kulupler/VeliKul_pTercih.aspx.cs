@@ -173,10 +173,10 @@ namespace CyteTra.GNL.Web._GNL._Kulupler
             }
             catch (Exception ex)
             {
-                RadNotification2.ContentIcon = "info";
-                RadNotification2.TitleIcon = "info";
+                RadNotification2.ContentIcon = "warning";
+                RadNotification2.TitleIcon = "warning";
                 RadNotification2.Text =
-                    "Kulüp kontenjanı dolmuştur.";
+                    "Kulüp tercihi kaydedilirken bir hata oluştu. Lütfen tekrar deneyiniz.";
                 RadNotification2.Show();
             }
 
