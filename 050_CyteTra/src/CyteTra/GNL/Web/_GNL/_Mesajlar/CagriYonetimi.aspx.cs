@@ -14,6 +14,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Net;
+using System.Security;
 using System.Web.UI.WebControls;
 using System.Text;
 using Newtonsoft.Json;
@@ -54,13 +55,15 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
             try
             {
 
-                WebClient webClient = new WebClient();
+                using (WebClient webClient = new WebClient())
+                {
                 HttpWebRequest req = WebRequest.Create(PostAddress) as HttpWebRequest;
                 req.Method = "POST";
                 req.ContentType = "application/x-www-form-urlencoded";
                 byte[] send = System.Text.Encoding.UTF8.GetBytes(xmlData); //xmlData is the string I wish to pass in the POST request
                 byte[] result = webClient.UploadData(PostAddress, "POST", send);
                 return new string(System.Text.Encoding.UTF8.GetChars(result));
+                }
 
             }
             catch
@@ -71,9 +74,9 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
         protected void ListeleButon_Click(object sender, EventArgs e)
         {
             // Both strings come from the same picker. The start keeps the picked minute
-            // (ddMMyyyyHHmm), and the stop is the picked day with "2300" appended, so the query
-            // runs from the picked time to 23:00 that day. For example, day 05, month 03 at 14:30
-            // gives "0503" + year + "1430" and "0503" + year + "2300".
+            // (ddMMyyyyHHmm), and the stop is the picked day with "2359" appended, so the query
+            // runs from the picked time to 23:59 that day. For example, day 05, month 03 at 14:30
+            // gives "0503" + year + "1430" and "0503" + year + "2359".
             string tarihBas = string.Format("{0:ddMMyyyyHHmm}", RadDateTimePicker_BasTarih.SelectedDate); 
             string tarihBit = string.Format("{0:ddMMyyyy}", RadDateTimePicker_BasTarih.SelectedDate);
             
@@ -81,7 +84,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
             // empty string, so this branch shows the prompt instead of querying.
             if (tarihBas != null && tarihBas != "" && tarihBit != null && tarihBit != "")
             {
-                createTable(tarihBas, tarihBit+"2300");
+                createTable(tarihBas, tarihBit+"2359");
             }
             else
             {
@@ -192,8 +195,8 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                     xmlData += "<?xml version='1.0' encoding='UTF-8'?>";
                     xmlData += "<mainbody>";
                     xmlData += "<header>";
-                    xmlData += "<usercode>" + KullaniciAdi + "</usercode>";
-                    xmlData += "<password>" + sifre + "</password>";
+                    xmlData += "<usercode>" + SecurityElement.Escape(KullaniciAdi) + "</usercode>";
+                    xmlData += "<password>" + SecurityElement.Escape(sifre) + "</password>";
                     xmlData += "<startdate>" + tarihBas + "</startdate>";
                     xmlData += "<stopdate>" + tarihBit + "</stopdate>";
                     xmlData += "<version>3</version>";
@@ -371,26 +374,26 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                                         {
 
                                             TableCell cellBir = new TableCell();
-                                            cellBir.Text = itemValue.Source;
+                                            cellBir.Text = Server.HtmlEncode(itemValue.Source);
                                             row.Cells.Add(cellBir);
 
                                             TableCell cellBirDetay = new TableCell();
                                             // Each number costs its own database lookup, so a
                                             // report of n calls makes 2n queries.
-                                            cellBirDetay.Text = findKullanici(itemValue.Source);
+                                            cellBirDetay.Text = Server.HtmlEncode(findKullanici(itemValue.Source));
                                             row.Cells.Add(cellBirDetay);
 
                                             TableCell cellBes = new TableCell();
-                                            cellBes.Text = itemValue.Destination;
+                                            cellBes.Text = Server.HtmlEncode(itemValue.Destination);
                                             row.Cells.Add(cellBes);
 
                                             TableCell cellBesDetay = new TableCell();
-                                            cellBesDetay.Text = findKullanici(itemValue.Destination);
+                                            cellBesDetay.Text = Server.HtmlEncode(findKullanici(itemValue.Destination));
                                             row.Cells.Add(cellBesDetay);
 
 
                                             TableCell celltarih = new TableCell();
-                                            celltarih.Text = itemValue.Date;
+                                            celltarih.Text = Server.HtmlEncode(itemValue.Date);
                                             row.Cells.Add(celltarih);
 
                                             // A duration of exactly "00:00:00" is shown as a blank
@@ -398,7 +401,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                                             if (itemValue.Duration != "00:00:00")
                                             {
                                                 TableCell cellDuration = new TableCell();
-                                                cellDuration.Text = itemValue.Duration;
+                                                cellDuration.Text = Server.HtmlEncode(itemValue.Duration);
                                                 row.Cells.Add(cellDuration);
                                             }
                                             else
@@ -429,30 +432,30 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                                     {
 
                                         TableCell cellBir = new TableCell();
-                                        cellBir.Text = itemValue.Source;
+                                        cellBir.Text = Server.HtmlEncode(itemValue.Source);
                                         row.Cells.Add(cellBir);
 
                                         TableCell cellBirDetay = new TableCell();
-                                        cellBirDetay.Text = findKullanici(itemValue.Source);
+                                        cellBirDetay.Text = Server.HtmlEncode(findKullanici(itemValue.Source));
                                         row.Cells.Add(cellBirDetay);
 
                                         TableCell cellBes = new TableCell();
-                                        cellBes.Text = itemValue.Destination;
+                                        cellBes.Text = Server.HtmlEncode(itemValue.Destination);
                                         row.Cells.Add(cellBes);
 
                                         TableCell cellBesDetay = new TableCell();
-                                        cellBesDetay.Text = findKullanici(itemValue.Destination);
+                                        cellBesDetay.Text = Server.HtmlEncode(findKullanici(itemValue.Destination));
                                         row.Cells.Add(cellBesDetay);
 
 
                                         TableCell celltarih = new TableCell();
-                                        celltarih.Text = itemValue.Date;
+                                        celltarih.Text = Server.HtmlEncode(itemValue.Date);
                                         row.Cells.Add(celltarih);
 
                                         if (itemValue.Duration != "00:00:00")
                                         {
                                             TableCell cellDuration = new TableCell();
-                                            cellDuration.Text = itemValue.Duration;
+                                            cellDuration.Text = Server.HtmlEncode(itemValue.Duration);
                                             row.Cells.Add(cellDuration);
                                         }
                                         else
