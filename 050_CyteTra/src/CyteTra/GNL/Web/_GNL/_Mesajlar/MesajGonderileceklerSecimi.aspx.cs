@@ -85,9 +85,9 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
 
         /// <summary>
         /// Set only by fillSinif, and only for users who are solely a parent or a student.
-        /// SeviyeDoldur reads it, but it runs before fillSinif in both fillokul and
-        /// cmbOkullar_SelectedIndexChanged, so it sees the value stored by an earlier call. On the
-        /// first call the value is empty and the level list stays empty.
+        /// SeviyeDoldur reads it. It also runs before fillSinif in both fillokul and
+        /// cmbOkullar_SelectedIndexChanged, so fillSinif calls it again once the value is stored,
+        /// and the level list shows the current level.
         /// </summary>
         private string OgrenciSeviyeID
         {
@@ -173,7 +173,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                     DataSet dsogretmen = new SinifOgretmenDAL().find_BySinifIDOgretmenID(gridrow["SinifID"].Text, gridrow["KisiID"].Text, 4);
                     ogretmendersadi = "";
                     // Joins the DersAdi values of rows whose OgretmenTurID matches
-                    // OgretmenTurleri.Ogretmen. The first row starts the list and later matches
+                    // OgretmenTurleri.Ogretmen. The first match starts the list and later matches
                     // are added after ", ". For rows Math and Physics the cell becomes
                     // "-<label>(Math, Physics)-".
                     if (dsogretmen.Tables[0].Rows.Count > 0)
@@ -182,7 +182,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                         {
                             if (Convert.ToInt32(dsogretmen.Tables[0].Rows[i]["OgretmenTurID"]) == (int)OgretmenTurleri.DersOgretmeni) // was OgretmenTurleri.Ogretmen
                             {
-                                if (i == 0)
+                                if (ogretmendersadi == "")
                                 {
                                     ogretmendersadi = dsogretmen.Tables[0].Rows[i]["DersAdi"].ToString();
                                 }
@@ -472,10 +472,10 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
             {
                 MesajRolleriDoldur();
             }
-            // Runs before fillKurum so the checkbox starts hidden or shown to match the school
+            fillKurum();
+            // Runs after fillKurum so the checkbox starts hidden or shown to match the school
             // combo. It runs again when the school changes.
             chkKendisinifGosterGizle();
-            fillKurum();
             Telerik.WebControls.RadMenuItem delete = new Telerik.WebControls.RadMenuItem();
             delete.Text = ResourceManager.getResourceValue("GonderileceklerSecimi_Sil");
             delete.Value = "Delete";
@@ -515,10 +515,13 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                 {
                     var dsDersYil = new DersYiliDAL().find_byOkulEgitimYil(cmbOkullar.SelectedValue, Convert.ToInt32(CurrentUser.EgitimYili), null);
                     SinifDAL sinifBAG = new SinifDAL();
-                    // Reads the first lesson-year row without checking that one exists. The stored
+                    // Reads the first lesson-year row when one exists. The stored
                     // ID is what GetSinifBySeviye uses later in fillSinif.
-                    DersYiliID = dsDersYil.Tables[0].Rows[0]["DersYiliID"].ToString();
-                    dsSeviye = seviyeDAL.Find_ByOkulID(DersYiliID, cmbOkullar.SelectedValue);
+                    if (dsDersYil != null && dsDersYil.Tables.Count > 0 && dsDersYil.Tables[0].Rows.Count > 0)
+                    {
+                        DersYiliID = dsDersYil.Tables[0].Rows[0]["DersYiliID"].ToString();
+                        dsSeviye = seviyeDAL.Find_ByOkulID(DersYiliID, cmbOkullar.SelectedValue);
+                    }
                 }
 
                 if (dsSeviye != null && dsSeviye.Tables.Count > 0)
@@ -667,11 +670,14 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                 cmbGruplar.SelectedIndex = 0;
                 DataSet dsdersyili = new DataSet();
                 dsdersyili = new DersYiliDAL().findAktifDersYili(cmbOkullar.SelectedValue.ToString());
-                DataSet dsTekilGrupSMS = new DataSet();
-                dsTekilGrupSMS = new SMSGruplariDAL().find(dsdersyili.Tables[0].Rows[0]["DersYiliID"].ToString(), CurrentUser.UserID);
-                foreach (DataRow dr in dsTekilGrupSMS.Tables[0].Rows)
+                if (dsdersyili != null && dsdersyili.Tables.Count > 0 && dsdersyili.Tables[0].Rows.Count > 0)
                 {
-                    cmbGruplar.Items.Add(new RadComboBoxItem(dr["SMSGrupAdi"].ToString(), dr["SMSGrupID"].ToString()));
+                    DataSet dsTekilGrupSMS = new DataSet();
+                    dsTekilGrupSMS = new SMSGruplariDAL().find(dsdersyili.Tables[0].Rows[0]["DersYiliID"].ToString(), CurrentUser.UserID);
+                    foreach (DataRow dr in dsTekilGrupSMS.Tables[0].Rows)
+                    {
+                        cmbGruplar.Items.Add(new RadComboBoxItem(dr["SMSGrupAdi"].ToString(), dr["SMSGrupID"].ToString()));
+                    }
                 }
             }
             if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen))
@@ -778,11 +784,13 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                 cmbOkullar.Items.Add(new RadComboBoxItem(dr["OkulAdi"].ToString(), dr["OkulID"].ToString()));
             }
 
-            // When there is no "all" item, CurrentUser.OkulID is written into the Value of the
-            // selected item.
-            if (((RadComboBoxItem)cmbOkullar.Items[0]).Text != ResourceManager.getResourceValue("DiplomaDefteri_rpt_HepsiRadioText"))
+            // When there is no "all" item, the item whose value is CurrentUser.OkulID is
+            // selected if it is listed.
+            if (cmbOkullar.Items.Count > 0 && ((RadComboBoxItem)cmbOkullar.Items[0]).Text != ResourceManager.getResourceValue("DiplomaDefteri_rpt_HepsiRadioText"))
             {
-                cmbOkullar.SelectedItem.Value = CurrentUser.OkulID;
+                int okulIndex = cmbOkullar.FindItemIndexByValue(CurrentUser.OkulID);
+                if (okulIndex >= 0)
+                    cmbOkullar.SelectedIndex = okulIndex;
             }
 
             SeviyeDoldur();
@@ -802,6 +810,12 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                 DataSet ds;
                 DataSet dscmbokulds = new DersYiliDAL().find_byOkulEgitimYil(cmbOkullar.SelectedValue, Convert.ToInt32(CurrentUser.EgitimYili), null);
                 SinifDAL sinifBAG = new SinifDAL();
+                // A school without a lesson-year row gets an empty class list.
+                if (dscmbokulds == null || dscmbokulds.Tables.Count == 0 || dscmbokulds.Tables[0].Rows.Count == 0)
+                {
+                    cmbSinif.Items.Clear();
+                    return;
+                }
                 DersYiliID = dscmbokulds.Tables[0].Rows[0]["DersYiliID"].ToString();
 
                 if (CurrentUser.Kullanici.isOnlyVeliOrOgrenci())
@@ -817,6 +831,11 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                         // SeviyeDoldur reads this value on its next call.
                         OgrenciSeviyeID = ds.Tables[0].Rows[0][0].ToString();
                     }
+                    else
+                    {
+                        OgrenciSeviyeID = String.Empty;
+                    }
+                    SeviyeDoldur();
                 }
                 else if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.SubeYoneticileri
                 {
@@ -847,6 +866,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
             }
             else if ((((RadComboBoxItem)cmbOkullar.Items[0]).Text == ResourceManager.getResourceValue("DiplomaDefteri_rpt_HepsiRadioText")) && cmbOkullar.SelectedIndex == 0)
             {
+                cmbSinif.Items.Clear();
                 foreach (RadComboBoxItem rItem in cmbOkullar.Items)
                 {
                     if (rItem.Text != ResourceManager.getResourceValue("DiplomaDefteri_rpt_HepsiRadioText"))
