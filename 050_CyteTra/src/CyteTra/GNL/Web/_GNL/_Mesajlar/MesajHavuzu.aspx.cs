@@ -77,7 +77,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                 if (String.IsNullOrEmpty(MesajHavuzuID))
                     MesajHavuzuID = Guid.NewGuid().ToString();
 
-                mesajHavuzuDAL.save(MesajHavuzuID, CurrentUser.Kullanici.ID, subjectTxt.Text, textRed.Text);
+                mesajHavuzuDAL.save(MesajHavuzuID, CurrentUser.Kullanici.ID, subjectTxt.Text, textRed.Content);
 
                 // The reset runs before the labels are set because newHavuz hides both labels; in
                 // the other order the success label would never appear. If the DAL throws, the
