@@ -116,7 +116,13 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
             catch (Exception ex)
             {
                 // Kaydedilemeyen bir seçimin görünür kalması, bir sonraki Gönder tıklamasına kadar bilinmeyen bir değere dönüşür
-                otoBildirimSeciminiAyarla(new Muh_BorcluOdemePlaniDAL().getGecikenOdemeBildirimSikligi());
+                try
+                {
+                    otoBildirimSeciminiAyarla(new Muh_BorcluOdemePlaniDAL().getGecikenOdemeBildirimSikligi());
+                }
+                catch (Exception)
+                {
+                }
                 otoBildirimDurumunuYaz();
                 lblOtoBildirimDurum.Text = "Ayar kaydedilemedi: " + ex.Message;
                 lblOtoBildirimDurum.CssClass = "pns-oto-durum pns-oto-durum--kapali";
@@ -231,6 +237,11 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
 
         protected void btnListele_Click(object sender, EventArgs e)
         {
+            if (!dtpTarihBaslangic.SelectedDate.HasValue || !dtpTarihBitis.SelectedDate.HasValue)
+            {
+                Page.ClientScript.RegisterStartupScript(this.GetType(), "tarihUyari", "<script>alert('Lütfen tarih aralığı seçiniz');</script>");
+                return;
+            }
             switch (CurrentControlIndex)
             {
                 default: FiilGecikenler(); break;
