@@ -155,14 +155,17 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                 grdKullanicilar.MasterTableView.Items[0].Selected = true;
             }           
             
+            grdMesajlar.Rebind();
             if (grdMesajlar.MasterTableView.Items.Count > 0)
             {
                 grdMesajlar.MasterTableView.Items[0].Selected = true;
             }
+            MesajGoster();
         }
         protected void ddlKurumlar_SelectedIndexChanged(object sender, EventArgs e)
         {
             fillokul();
+            ddlOkullar_SelectedIndexChanged(sender, e);
         }
         protected void grdMesajlar_NeedDataSource(object source, Telerik.WebControls.GridNeedDataSourceEventArgs e)
         {
