@@ -544,10 +544,9 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 Il_Duzenle(Convert.ToInt16(BTextBoxIlID.Text));
             }
 
-            // Runs on every request. Only the exact culture name "tr" keeps the default; "tr-TR",
-            // for example, is not equal to "tr", so only BelgeTarihiBDateTimePicker switches to
-            // en-US.
-            if (Thread.CurrentThread.CurrentUICulture.Name != "tr")
+            // Runs on every request. Any Turkish culture, neutral or specific, keeps the default;
+            // any other culture switches only BelgeTarihiBDateTimePicker to en-US.
+            if (Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName != "tr")
             {
                 this.BelgeTarihiBDateTimePicker.Culture = new CultureInfo("en-US");
             }
@@ -578,7 +577,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
             ddlGeciciSinif.DataBind();
 
             // The blank entry is added only when there is more than one class. ControlBeforeSave
-            // treats index 0 as no choice.
+            // treats the blank entry as no choice.
             if (ddlGeciciSinif.Items.Count > 1)
             {
                 ddlGeciciSinif.Items.Insert(0, new RadComboBoxItem(ResourceManager.getResourceValue(""), ""));
@@ -852,7 +851,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
             }
 
             // Control ddlGeciciSinif
-            if (ddlGeciciSinif.SelectedIndex < 1)
+            if (ddlGeciciSinif.SelectedItem == null || string.IsNullOrEmpty(ddlGeciciSinif.SelectedValue))
             {
                 Hata = ResourceManager.getResourceValue("NakilGelenBasvurulari_GeciciSubesiHata");
                 return Hata;
@@ -928,6 +927,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
         private void saveNakil()
         {
             DbTransaction dbTransaction = new DAL().getTransaction();
+            DbConnection dbConnection = dbTransaction.Connection;
             try
             {
                 NakilGelenOgrencilerDAL nativeDAL = new NakilGelenOgrencilerDAL();
@@ -992,7 +992,13 @@ namespace CyteTra.GNL.Web._GNL._Nakil
             {
                 BLabelKaydedildi.Visible = false;
                 dbTransaction.Rollback();
-                throw new Exception();
+                throw;
+            }
+            finally
+            {
+                dbTransaction.Dispose();
+                if (dbConnection != null)
+                    dbConnection.Dispose();
             }
         }
 
