@@ -300,7 +300,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
             catch (Exception ex)
             {
                 this.BLabelKaydedildi.Visible = false;
-                throw new Exception();
+                throw;
             }
         }
         #endregion
