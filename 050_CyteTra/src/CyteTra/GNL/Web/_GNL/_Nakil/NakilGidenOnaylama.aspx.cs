@@ -228,7 +228,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
             catch
             {
                 BLabelKaydedildi.Visible = false;
-                throw new Exception();
+                throw;
             }
         }
 
@@ -619,8 +619,12 @@ namespace CyteTra.GNL.Web._GNL._Nakil
         private void ilce_doldur(string valilcekodu)
         {
             string ilid = "";
+            if (string.IsNullOrEmpty(valilcekodu))
+            {
+                return;
+            }
             IlceDAL ilceDAL = new IlceDAL();
-            ilid = ilceDAL.il_Getir(Convert.ToInt16(IlceHidden.Value)).ToString();
+            ilid = ilceDAL.il_Getir(Convert.ToInt16(valilcekodu)).ToString();
             Il_Duzenle(Convert.ToInt16(ilid));
             IlceBDropDownList.Items.Clear();
             DataSet theDataSet = new DAL().DALDatabase.ExecuteDataSet(System.Data.CommandType.Text, "SELECT [IlceID], [IlID],[IlceAdi] FROM GNL_Ilceler WHERE [IlID] = " + ilid + " ORDER BY IlID,IlceID");
