@@ -122,10 +122,10 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             List<string> ids = new List<string>();
             try
             {
-                // For a parent, the user's own ID is passed as the student ID; for everyone else
-                // it is the active student ID. Only the first matching row is used.
+                // For a parent and for everyone else the active student ID is passed as the
+                // student ID. Only the first matching row is used.
                 string ogrenciId = CurrentUser.Kullanici.IsInRole(Rol.Yakin) // was Rol.Yakin // was Rol.Veli
-                    ? ((Kisi)CurrentUser.Kullanici).ID
+                    ? CurrentUser.AktifOgrenciID
                     : CurrentUser.AktifOgrenciID;
                 DataSet ds = new OgrenciSeviyeDAL().find_byOgrenciIDDersYiliID(ogrenciId, CurrentUser.DersYiliID);
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
