@@ -292,9 +292,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             OgretmenID = ddlOgretmenler.SelectedValue.ToString();
 
             // A class other than the first item wins over a level, and either wins over the
-            // teacher alone. Index 0 is the blank item in ddlSiniflar, but FillTumSeviyeler
-            // appends the level blank at the end, so a level test of index 0 means the first real
-            // level there.
+            // teacher alone. Index 0 is the blank item in both ddlSiniflar and ddlSeviyeler.
             if (ddlSiniflar.SelectedIndex > 0)
                 FillDerslerByOgretmenIDSinifID();
             else if (ddlSeviyeler.SelectedIndex > 0)
@@ -467,6 +465,8 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
                     {
                         smsManager.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Odev, phoneItems, (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue));
                     }
+                    // The manager returns nothing and alerts the gateway's answer itself.
+                    sonuc = "SMS Gönderim işlemi yapılmıştır.";
                     // Rebinds the student list after sending so the grid shows current data.
                     FillOgrenciGrid();
 
@@ -865,9 +865,8 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             ddlSeviyeler.DataTextField = "SeviyeAdi";
             ddlSeviyeler.DataSource = SeviyeHelper.GetSeviyeler(CurrentUser.OkulGrubu, CurrentUser.OkulTuru, CurrentUser.EgitimYili, CurrentUser.OkulID, false);
             ddlSeviyeler.DataBind();
-            // The blank item with value "0" is appended after the bound levels, not inserted at
-            // the top.
-            ddlSeviyeler.Items.Add(new RadComboBoxItem("", "0"));
+            // The blank item with value "0" is inserted at the top, before the bound levels.
+            ddlSeviyeler.Items.Insert(0, new RadComboBoxItem("", "0"));
 
             // A default level is preselected by school type, and any type not listed falls back to
             // the first primary-school grade.
@@ -1078,7 +1077,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
         private void FillSeviyelerByOgretmenID()
         {
             ddlSeviyeler.DataSource = null;
-            // Loads the levels the logged-in teacher teaches. Unlike FillTumSeviyeler, the blank
+            // Loads the levels the logged-in teacher teaches. As in FillTumSeviyeler, the blank
             // item here is inserted at the top.
             DataSet ds = new SeviyeDAL().Find_ByOgretmenID(CurrentUser.DersYiliID, (CurrentUser.Kullanici as Kisi).ID);
 
@@ -1358,7 +1357,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
                     // trimmed like the phone cells.
                     string to = ddlEmailGondermeSecenekleri.SelectedValue == "1"
                        ? ((Page)this).Server.HtmlDecode(item["EPostaVeli"].Text).Trim()
-                       : ((Page)this).Server.HtmlDecode(item["ePosta"].Text).Trim();
+                       : ((Page)this).Server.HtmlDecode(item["EPosta"].Text).Trim();
 
                     MesajGonderimTipleri gonderimTipi = (MesajGonderimTipleri)Convert.ToInt32(ddlEmailGondermeSecenekleri.SelectedValue);
 
