@@ -66,7 +66,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                     String wwwsubnneu = fenrarioLisansPageLoad.fenrarioWWWSubName.ToUpper();
                     wwwsubnneu = wwwsubnneu.Replace("İ", "I");
                     wwwsubnneu = wwwsubnneu.Replace("Ç", "C");
-                    fenrarioLisansPageLoad.connectionString = "Server=sql-server.example\\DRAVITOR;Database=CYTETRA_" + wwwsubnneu + ";Integrated Security=False;User ID=sa;Password=<db-password>;";
+                    fenrarioLisansPageLoad.connectionString = new System.Data.SqlClient.SqlConnectionStringBuilder { DataSource = "sql-server.example\\DRAVITOR", InitialCatalog = "CYTETRA_" + wwwsubnneu, IntegratedSecurity = false, UserID = "sa", Password = "<db-password>" }.ConnectionString;
                 }
             }
             else
