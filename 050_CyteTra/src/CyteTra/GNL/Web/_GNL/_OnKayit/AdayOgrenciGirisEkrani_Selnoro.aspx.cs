@@ -240,7 +240,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                         DateTime dateEnd = (DateTime)dR["KapatBitisTarihi"];
                         var now = DateTime.Now;
 
-                        if (now > dateEnd)
+                        if (now >= dateStart && now <= dateEnd)
                         {
                             Response.Redirect("~/_GNL/_OnKayit/KapatilmisSayfa.aspx");
                             return;
@@ -470,7 +470,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
         }
         protected void LinkButton_BursVeKayitSonuclari_Click(object sender, EventArgs e)
         {
-            Response.Redirect("~\\_GNL\\_OnKayit\\BursVeKayitSonuclari.aspx");
+            Response.Redirect("~\\_GNL\\_OnKayit\\BursVeKayitSonuclari_Selnoro.aspx");
         }
         protected void LinkButton_AdayBilgileriGuncelle_Click(object sender, EventArgs e)
         {
