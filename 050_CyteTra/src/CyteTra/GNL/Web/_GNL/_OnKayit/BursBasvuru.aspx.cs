@@ -534,7 +534,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                     SQL += "         INNER JOIN dbo.GNL_Okullar OK ON OK.OkulID = DY.OkulID";
                     SQL += "         INNER JOIN dbo.GNL_OgrenciOkulBilgileri OOB ON OOB.OkulID = OK.OkulID AND OOB.OgrenciID = OS.OgrenciID";
                     SQL += "         INNER JOIN dbo.GNL_Kisiler K ON K.KisiID = Os.OgrenciID";
-                    SQL += "         INNER JOIN dbo.GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID";
+                    SQL += "         LEFT JOIN dbo.GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID + 1";
                     SQL += " WHERE   k.TCKimlikNo = " + long.Parse(tc);
                     SQL += " ORDER BY EgitimYilID DESC";
 
@@ -660,6 +660,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                     if (ds2.Tables[0].Rows.Count > 0)
                     {
                         HiddenField_OgrenciID.Value = ds2.Tables[0].Rows[0]["BursBasvuruID"].ToString();
+                        ViewState["BursBasvuruID"] = HiddenField_OgrenciID.Value;
                         ds2.Dispose();
                         DataSet BursBasvuruDS;
                         BursBasvuruDS = new BursBasvurusuDAL().Find(HiddenField_OgrenciID.Value);
@@ -959,7 +960,8 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
 
             using (System.Data.Common.DbTransaction dbTransaction = new DAL().getTransaction())
             {
-                Guid? TeogCiktiBelge = Guid.NewGuid();
+                Guid? TeogCiktiBelge = null;
+                bool kaydedildi = false;
                 Guid? GelirAnne1 = Guid.NewGuid();
                 Guid? GelirAnne2 = Guid.NewGuid();
                 Guid? GelirAnne3 = Guid.NewGuid();
@@ -1120,23 +1122,15 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                     }
                     catch
                     {
-                        TeogCiktiBelge = null;
-                        GelirAnne1 = null;
-                        GelirAnne2 = null;
-                        GelirAnne3 = null;
-                        GelirAnne4 = null;
-                        GelirBaba1 = null;
-                        GelirBaba2 = null;
-                        GelirBaba3 = null;
-                        GelirBaba4 = null;
+                        throw;
                     }
 
                     #endregion
 
                     BursBasvurusu bEntity = new BursBasvurusu();
-                    if (!string.IsNullOrEmpty(HiddenField_OgrenciID.Value))
+                    if (!string.IsNullOrEmpty(Convert.ToString(ViewState["BursBasvuruID"])))
                     {
-                        bEntity.BursBasvuruID = HiddenField_OgrenciID.Value;
+                        bEntity.BursBasvuruID = ViewState["BursBasvuruID"].ToString();
                     }
                     else
                     {
@@ -1254,6 +1248,16 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
 
                     new BursBasvurusuDAL().save(bEntity, dbTransaction);
                     dbTransaction.Commit();
+                    kaydedildi = true;
+                    foreach (string kaldirilacak in Convert.ToString(ViewState["KaldirilacakDosyalar"]).Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+                    {
+                        try
+                        {
+                            new DosyalarTableAdapter().Remove(Converter.GuidIDConverter(kaldirilacak));
+                        }
+                        catch { }
+                    }
+                    ViewState["KaldirilacakDosyalar"] = null;
 
                     string bodyBurs = "Sayın , " + bTextBox_OAdiSoyadi.Text.ToUpper() + " \nBurs başvurunuz alınmıştır.";
 
@@ -1315,15 +1319,21 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 }
                 catch
                 {
+                    if (kaydedildi)
+                    {
+                        Panel_BursFormu.Visible = false;
+                        Panel_BursBasvuruSonuc.Visible = true;
+                        return;
+                    }
                     new DosyalarTableAdapter().Remove(TeogCiktiBelge);
-                    new DosyalarTableAdapter().Remove(GelirAnne1);
-                    new DosyalarTableAdapter().Remove(GelirAnne2);
-                    new DosyalarTableAdapter().Remove(GelirAnne3);
-                    new DosyalarTableAdapter().Remove(GelirAnne4);
-                    new DosyalarTableAdapter().Remove(GelirBaba1);
-                    new DosyalarTableAdapter().Remove(GelirBaba2);
-                    new DosyalarTableAdapter().Remove(GelirBaba3);
-                    new DosyalarTableAdapter().Remove(GelirBaba4);
+                    YeniDosyaKaldir(GelirAnne1, GelirBelgeleriAnne1);
+                    YeniDosyaKaldir(GelirAnne2, GelirBelgeleriAnne2);
+                    YeniDosyaKaldir(GelirAnne3, GelirBelgeleriAnne3);
+                    YeniDosyaKaldir(GelirAnne4, GelirBelgeleriAnne4);
+                    YeniDosyaKaldir(GelirBaba1, GelirBelgeleriBaba1);
+                    YeniDosyaKaldir(GelirBaba2, GelirBelgeleriBaba2);
+                    YeniDosyaKaldir(GelirBaba3, GelirBelgeleriBaba3);
+                    YeniDosyaKaldir(GelirBaba4, GelirBelgeleriBaba4);
                     dbTransaction.Rollback();
                     string KayitBasarisiz = ResourceManager.getResourceValue("OK_KayitBasarisiz");
                     Response.Write("<script>alert('" + KayitBasarisiz + "');</script>");
@@ -1374,12 +1384,20 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
         }
 
 
+        private void YeniDosyaKaldir(Guid? dosyaID, string mevcutDosyaID)
+        {
+            if (dosyaID.HasValue && !string.Equals(dosyaID.Value.ToString(), mevcutDosyaID, StringComparison.OrdinalIgnoreCase))
+            {
+                new DosyalarTableAdapter().Remove(dosyaID);
+            }
+        }
+
         private void DosyaKaldir(string dosyaID)
         {
             try
             {
-                Guid? GelirGuid = Converter.GuidIDConverter(dosyaID);
-                new DosyalarTableAdapter().Remove(GelirGuid);
+                // Dosya, başvuru kaydedildikten sonra silinir.
+                ViewState["KaldirilacakDosyalar"] = Convert.ToString(ViewState["KaldirilacakDosyalar"]) + dosyaID + ";";
             }
             catch
             {
