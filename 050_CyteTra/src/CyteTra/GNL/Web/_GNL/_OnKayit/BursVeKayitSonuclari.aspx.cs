@@ -89,13 +89,13 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                         try
                         {
                             DataRow dr = isp.getByURL("BursVeKayitSonuclari.aspx").Tables[0].Rows[0];
-                            // Only the end of the closing window is checked, against the server's
-                            // local time: once now is later than KapatBitisTarihi the visitor is
-                            // redirected. A null or missing date makes the cast throw, and the
+                            // The closing window is checked against the server's local time:
+                            // while now lies between KapatBaslangicTarihi and KapatBitisTarihi the
+                            // visitor is redirected. A null or missing date makes the cast throw, and the
                             // inner catch then leaves the page open.
                             DateTime KapatBaslangicTarihi = (DateTime)dr["KapatBaslangicTarihi"];
                             DateTime KapatBitisTarihi = (DateTime)dr["KapatBitisTarihi"];
-                            if (DateTime.Now > KapatBitisTarihi)
+                            if (DateTime.Now >= KapatBaslangicTarihi && DateTime.Now <= KapatBitisTarihi)
                             {
                                 Response.Redirect("~/_GNL/_OnKayit/KapatilmisSayfa.aspx");
                                 return;
