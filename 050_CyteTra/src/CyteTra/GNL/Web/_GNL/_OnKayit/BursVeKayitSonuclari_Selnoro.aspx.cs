@@ -133,13 +133,13 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 // needs to set its text.
                 Panel_HenuzAciklanamadi.Visible = true;
 
-                // There is no try around this read, so a candidate with no appointment row gets an
-                // exception at Rows[0].
+                // There is no try around this read; a candidate with no appointment row is treated
+                // like one whose result is not yet recorded.
                 DataSet ds = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, query);
 
                 // A database NULL means no decision has been recorded yet. The return leaves
                 // before the forms button can be made visible.
-                if (ds.Tables[0].Rows[0]["isOlumlu"] is DBNull)
+                if (ds.Tables[0].Rows.Count == 0 || ds.Tables[0].Rows[0]["isOlumlu"] is DBNull)
                 {
 
                     lblHenuzAciklanamadi.Text = "Sonuçlar henüz açıklanmamıştır.Teşekkür ederiz.";
