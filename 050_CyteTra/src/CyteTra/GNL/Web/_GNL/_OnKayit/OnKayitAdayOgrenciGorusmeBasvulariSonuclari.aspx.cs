@@ -55,18 +55,18 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 // as an int.
                 RadGrid_OnKayitToplantiBasvurulariSonuclari.VirtualItemCount = (int) DS.Tables[1].Rows[0][0];
 
-                // On the first request, the rows returned in the first table replace that count.
-                // For example, 20 fetched rows give a count of 20, even if the second table
-                // reports 150.
+                // On the first request, the master table view is given the same total count.
+                // For example, if the second table reports 150, the count is 150 even when 20
+                // rows are fetched.
                 if (!IsPostBack)
                 {
-                    ((Telerik.WebControls.RadGrid)sender).MasterTableView.VirtualItemCount = DS.Tables[0].Rows.Count;
-                    ((Telerik.WebControls.RadGrid)sender).CurrentPageIndex = ((Telerik.WebControls.RadGrid)sender).MasterTableView.CurrentPageIndex;
+                    ((Telerik.Web.UI.RadGrid)sender).MasterTableView.VirtualItemCount = (int) DS.Tables[1].Rows[0][0];
+                    ((Telerik.Web.UI.RadGrid)sender).CurrentPageIndex = ((Telerik.Web.UI.RadGrid)sender).MasterTableView.CurrentPageIndex;
                 }
                 RadGrid_OnKayitToplantiBasvurulariSonuclari.DataSource = DS;
             }
-            catch
-            { }
+            catch (Exception ex)
+            { SystemError(SystemErrorMessage.generalError, ex); }
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
         /// </summary>
         protected void RadGrid_OnKayitToplantiBasvurulariSonuclari_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ((Telerik.Web.UI.RadGrid)sender).MasterTableView.CurrentPageIndex = ((Telerik.WebControls.RadGrid)sender).CurrentPageIndex;
+            ((Telerik.Web.UI.RadGrid)sender).MasterTableView.CurrentPageIndex = ((Telerik.Web.UI.RadGrid)sender).CurrentPageIndex;
         }
 
         protected void RadGrid_OnKayitToplantiBasvurulariSonuclari_PageIndexChanged(object sender, Telerik.Web.UI.GridPageChangedEventArgs e)
