@@ -134,6 +134,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
       }
       catch
       {
+        BLabelHata.Visible = true;
       }
     }
 
@@ -194,7 +195,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                   bTextBox_Aciklama.Text,
                   ogrenciKazandi);
 
-            if (bRadioButton_Kazandi.Checked)
+            if (bRadioButton_Kazandi.Checked && !string.IsNullOrEmpty(BursBasvuruID))
             {
               Int32 egitimBursu;
               Int32 yemekBursu;
@@ -228,11 +229,13 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
       try
       {
         int i = -1;
-        int.TryParse(Request.Form["radGridClickedRowIndex"], out i);
+        // Where the form posts no clicked row index, the row a click selected is used.
+        if (!int.TryParse(Request.Form["radGridClickedRowIndex"], out i))
+          i = rg_SelectedIndex;
 
         if (i == -1)
           return;
-        GridDataItem selectedGridRow = RadGrid_OnKayitBasvurulariListesi.Items[rg_SelectedIndex];
+        GridDataItem selectedGridRow = RadGrid_OnKayitBasvurulariListesi.Items[i];
 
         AdayOgrenciID = selectedGridRow["column_KisiID"].Text;
 
@@ -306,6 +309,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
               div_talepEdilenBurs.Visible = true;
               bLabel_OTalepEdilenBursOrani.Visible = true;
               bLabel_OTalepEdilenBursOrani.Text = "Öğrenci için burs başvurusunda bulunulmamıştır.Öğrenciye burs atanabilmesi için, öncelikle ilgili menüden, burs başvuru kaydının yapılması gereklidir.";
+              BursBasvuruID = string.Empty;
 
               bTextBox_EgitimBursu.Text = "";
               bTextBox_YemekBursu.Text = "";
@@ -348,6 +352,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
       }
       catch
       {
+        BLabelHata.Visible = true;
       }
     }
 
