@@ -124,6 +124,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
             // if there is none, and nothing here catches that.
             DataRow dr = _KisiDAL_Aday.find_byTCKimlikNo(((Kisi)(CurrentUser.Kullanici)).TCKimlikNo, null).Tables[0].Rows[0];
             AdayOgrenciID = dr["KisiID"].ToString();
+            _Aday = (Kisi)_KisiDAL_Aday.convertToEntity(dr);
             OnKayitRandevu _OnKayitRandevu = new OnKayitRandevu();
             OnkayitRandevuDAL _OnkayitRandevuDAL = new OnkayitRandevuDAL();
             DataRow _drRandevu = _OnkayitRandevuDAL.getbyAdayOgrenciID(AdayOgrenciID);
