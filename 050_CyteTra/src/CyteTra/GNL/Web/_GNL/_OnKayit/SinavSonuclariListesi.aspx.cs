@@ -9,6 +9,8 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
 {
     public partial class SinavSonuclariListesi : CyteTra.GNL.UI.Web.MainPage
     {
+        private bool veriIsteniyor;
+
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!IsPostBack)
@@ -58,6 +60,11 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
             return "SinavSonuclariListesi_PageDescription";
         }
 
+        private void HataGoster(string mesaj)
+        {
+            System.Web.UI.ScriptManager.RegisterStartupScript(this, GetType(), "hata", "alert('" + mesaj + "');", true);
+        }
+
         protected void bDropDownList_OkulSec_SelectedIndexChanged(object sender, EventArgs e)
         {
             FillSeviyeler();
@@ -101,6 +108,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
             }
             catch (Exception)
             {
+                HataGoster("Okul listesi yüklenemedi.");
             }
         }
 
@@ -115,6 +123,9 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
             }
             catch
             {
+                bDropDownList_SeviyeSec.Items.Clear();
+                if (bDropDownList_OkulSec.SelectedItem != null)
+                    HataGoster("Seviye listesi yüklenemedi.");
             }
         }
 
@@ -135,6 +146,8 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
             }
             catch
             {
+                bDropDownList_SinavSec.Items.Clear();
+                HataGoster("Sınav listesi yüklenemedi.");
             }
         }
 
@@ -161,12 +174,15 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
             }
             catch
             {
+                HataGoster("Excel dosyası oluşturulamadı.");
             }
         }
 
         protected void RadGrid_SinavSonuclariListesi_NeedDataSource(object sender, Telerik.Web.UI.GridNeedDataSourceEventArgs e)
         {
+            veriIsteniyor = true;
             RadGrid_SinavSonuclariListesi_Doldur();
+            veriIsteniyor = false;
         }
 
         private void RadGrid_SinavSonuclariListesi_Doldur()
@@ -199,7 +215,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
 
 
                 string adSoyad = "";
-                int sayac = 0;
+                decimal sayac = 0;
                 int i = 1;
                 foreach (DataRow dr in dt_sinav.Rows)
                 {
@@ -210,7 +226,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                         row["GELDİĞİ OKUL"] = "";
                         row["BURS BAŞVURUSU OLUP OLMADIĞI"] = "";
                         row["BURS YÜZDESİ"] = "";
-                        sayac = sayac + Convert.ToInt32(dr["Net"]);
+                        sayac = sayac + Convert.ToDecimal(dr["Net"]);
                     }
                     else
                     {
@@ -231,7 +247,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
 
                         row["BURS YÜZDESİ"] = dr["AldigiBursOrani"].ToString();
 
-                        sayac = Convert.ToInt32(dr["Net"]);
+                        sayac = Convert.ToDecimal(dr["Net"]);
                     }
                     row["DERS ADI"] = dr["DersAdi"].ToString();
                     row["DERS SORU SAYISI"] = dr["DersSoruSayisi"].ToString();
@@ -262,10 +278,12 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 }
 
                 RadGrid_SinavSonuclariListesi.DataSource = dt_yeni;
-                RadGrid_SinavSonuclariListesi.DataBind();
+                if (!veriIsteniyor)
+                    RadGrid_SinavSonuclariListesi.DataBind();
             }
             catch
             {
+                HataGoster("Sınav sonuçları yüklenemedi.");
             }
         }
     }
