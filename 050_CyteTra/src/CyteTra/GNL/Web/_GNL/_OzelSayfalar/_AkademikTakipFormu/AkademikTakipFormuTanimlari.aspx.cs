@@ -352,7 +352,8 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
                 return;
             }
 
-            if (string.IsNullOrEmpty(txtPuanKriterSirasi.Text))
+            short sira;
+            if (string.IsNullOrEmpty(txtPuanKriterSirasi.Text) || !short.TryParse(txtPuanKriterSirasi.Text, out sira))
             {
                 lblError.Visible = true;
                 lblError.Text = "Lütfen sıra bilgisi giriniz.";
@@ -365,14 +366,14 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
       
             AkademikTakipFormuKriter yeni;
 
-            // Sira must parse as Int16 (-32768 to 32767): "5" becomes 5, while "40000" throws
-            // OverflowException. VeriGirisTipi needs the dropdown's selected value to be an
+            // Sira must parse as Int16 (-32768 to 32767): "5" becomes 5, while "40000" is
+            // rejected above. VeriGirisTipi needs the dropdown's selected value to be an
             // integer string.
             yeni = new AkademikTakipFormuKriter()
             {
                 AkademikTakipFormKriterTanimID = AkademikTakipFormKriterTanimID,
                 KriterAciklama = txtKriterAciklama.Text,
-                Sira = Convert.ToInt16(txtPuanKriterSirasi.Text),
+                Sira = sira,
                 VeriGirisTipi = Convert.ToInt32(veriGirisDDL.SelectedValue),
                 DersYiliID = new Guid(CurrentUser.DersYiliID),
                 OkulID = new Guid(CurrentUser.OkulID)
@@ -526,12 +527,14 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
         {
             dtpPerformansKontrol.SelectedDate = null;
             dtpPerformansTeslim.SelectedDate = null;
+            performansHdn.Value = null;
         }
 
         #endregion
 
         protected void btnYeniMiniTest_Click(object sender, EventArgs e)
         {
+            MiniTestTanimiTemizle();
             rmpAkademikTakipForm.SelectedIndex = 6;
         }
 
@@ -662,11 +665,10 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
             // Every click makes a new Guid, so each entry adds a count record.
             Guid ID = Guid.NewGuid();
 
-            // The text is parsed as Int16, then widened to int; "12" gives 12.
-            int sayi = Convert.ToInt16(kriterSayiText.Text);
-
             try
             {
+                // The text is parsed as Int16, then widened to int; "12" gives 12.
+                int sayi = Convert.ToInt16(kriterSayiText.Text);
                 // On success the count grid reloads and the input box is emptied for the next
                 // value.
                 _akademikTakipFormu.saveKriterSayi(Convert.ToString(ID), CurrentUser.DersYiliID, CurrentUser.OkulID, sayi);
@@ -675,6 +677,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
               }
             catch
             {
+                ShowError("Kayıt işleminde hata meydana geldi");
             }
         }
 
