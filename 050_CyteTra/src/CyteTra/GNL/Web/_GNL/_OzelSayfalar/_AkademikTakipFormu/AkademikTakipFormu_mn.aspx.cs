@@ -475,6 +475,8 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
             }
             catch (Exception)
             {
+                lblError.Text = "Tablo oluşturulurken hata meydana geldi.";
+                lblError.Visible = true;
             }
         }
 
@@ -788,6 +790,8 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
             }
             catch (Exception)
             {
+                lblError.Text = "Tablo oluşturulurken hata meydana geldi.";
+                lblError.Visible = true;
             }
         }
 
@@ -1231,7 +1235,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
 
                     foreach (DataRow dr in dtKriter.Rows)
                     {
-                        var _dtOgrenci = new AkademikTakipFormTanimlariDAL().GetOgrenci(CurrentUser.OkulID, CurrentUser.DersYiliID, ((int)CurrentUser.Donem));
+                        var _dtOgrenci = new AkademikTakipFormTanimlariDAL().GetVeli(CurrentUser.OkulID, CurrentUser.DersYiliID, ((int)CurrentUser.Donem));
                         var tdVeli = new HtmlTableCell();
                         tdVeli.ColSpan = _dtOgrenci.Rows.Count;
                         tdVeli.Align = "center";
@@ -1620,6 +1624,9 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
 
         protected void ajmAkademikTakip_AjaxRequest(object sender, AjaxRequestEventArgs e)
         {
+            if (!(CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Il_Syvoria_Yardimcisi) ||
+                 CurrentUser.Kullanici.IsInRole(Rol.sirketyetkilisi)))
+                return;
             string parametre = e.Argument;
             Kaydet(parametre);
         }
@@ -1722,6 +1729,12 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
         private void FillTumSiniflarRapor()
         {
             ddlSinif.DataSource = null;
+
+            if (string.IsNullOrEmpty(ddlSeviye.SelectedValue))
+            {
+                ddlSinif.Items.Clear();
+                return;
+            }
 
             var dt = new SinifDAL().Find_BySeviyeID(Convert.ToInt32(ddlSeviye.SelectedValue), CurrentUser.DersYiliID);
 
