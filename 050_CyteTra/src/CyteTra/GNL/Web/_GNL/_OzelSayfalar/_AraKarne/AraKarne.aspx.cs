@@ -63,20 +63,20 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AraKarne
         {
             get
             {
-                // The Session key holds only the teacher id, so the table is loaded from
-                // AraKarneDersId on the first read and the same table is returned after that until
-                // the setter replaces it.
-                var dt = Session["ARA_KARNE_DERS_PUAN_TURLERI" + CurrentUser.Kullanici.OkulOgretmenID] as DataTable;
+                // The Session key holds the teacher id and the lesson id, so the table is loaded
+                // from AraKarneDersId on the first read for that lesson and the same table is
+                // returned after that until the setter replaces it.
+                var dt = Session["ARA_KARNE_DERS_PUAN_TURLERI" + CurrentUser.Kullanici.OkulOgretmenID + "_" + AraKarneDersId] as DataTable;
 
                 if (dt == null)
                 {
                     dt = new AraKarneDersPuanTurleriDAL().GetByDersID(AraKarneDersId);
-                    Session["ARA_KARNE_DERS_PUAN_TURLERI" + CurrentUser.Kullanici.OkulOgretmenID] = dt;
+                    Session["ARA_KARNE_DERS_PUAN_TURLERI" + CurrentUser.Kullanici.OkulOgretmenID + "_" + AraKarneDersId] = dt;
                 }
 
                 return dt;
             }
-            set { Session["ARA_KARNE_DERS_PUAN_TURLERI" + CurrentUser.Kullanici.OkulOgretmenID] = value; }
+            set { Session["ARA_KARNE_DERS_PUAN_TURLERI" + CurrentUser.Kullanici.OkulOgretmenID + "_" + AraKarneDersId] = value; }
         }
 
         /// <summary>
@@ -211,6 +211,12 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AraKarne
         /// </summary>
         protected void ajmArakarne_AjaxRequest(object sender, AjaxRequestEventArgs e)
         {
+            // Only department heads and teachers outside the manager roles have the save buttons.
+            if (!IsZumreBaskani && (IsYonetici || !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)))
+            {
+                return;
+            }
+
             var json = e.Argument;
             Kaydet(json);
         }
@@ -625,8 +631,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AraKarne
         /// <summary>
         /// Saves the JSON from the client. Grades and observations are saved one record at a time
         /// under the selected student, the current lesson and the user's lesson year. On success it
-        /// returns to the student list; any exception just shows the error label with its current
-        /// text.
+        /// returns to the student list; any exception shows its message in the error label.
         /// </summary>
         private void Kaydet(string json)
         {
@@ -694,9 +699,10 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AraKarne
                     lblError.Visible = false;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // The error label keeps whatever text it last had; no message is set here.
+                // The exception's message is shown in the error label.
+                lblError.Text = ex.Message;
                 lblSuccess.Visible = false;
                 lblError.Visible = true;
             }
