@@ -14,7 +14,7 @@
             // them: the text, date and time boxes [data-soruid] as MetinAlanlari; the option boxes [data-metinalani]
             // (their question is their name, the text box of an option is named after the option) and the lists'
             // options as SecenekAlanlari; the table cells [data-satirid] as CokluSecmeliTablosu, with their row's text box.
-            // The list text boxes (liste_metin_alani) carry the option's text as their question [data-soruId] and no
+            // The list text boxes (liste_metin_alani) carry their question's id [data-soruId], and no
             // result of theirs is read back: they are not sent.
             function FormGonder() {
                 var a = { MetinAlanlari: [], SecenekAlanlari: [], CokluSecmeliTablosu: [] }, d = document;

@@ -358,7 +358,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._OgrenciTanimaFormu
                         }
                         else
                         {
-                            sonuc += string.Format("<td><input type=\"radio\" id=\"{0}\" name=\"{0}\" data-soruId=\"{1}\" value=\"{0}\" {2} data-satirId=\"{3}\" data-sutunId=\"{4}\" data-yanitTuruId=\"{5}\" {6}></td>",
+                            sonuc += string.Format("<td><input type=\"radio\" id=\"{3}_{0}\" name=\"{1}_{3}\" data-soruId=\"{1}\" value=\"{0}\" {2} data-satirId=\"{3}\" data-sutunId=\"{4}\" data-yanitTuruId=\"{5}\" {6}></td>",
                                 sutun["ID"].ToString(), soruId.ToString(), required, satir["ID"].ToString(), sutun["ID"].ToString(), yanitTuruId, checkedDeger);
                         }
                     }
@@ -388,6 +388,10 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._OgrenciTanimaFormu
 
         private bool IsZorunluAlanlarGirildi(FormAlanlari formAlanlari)
         {
+            foreach (var zorunlu in ZorunluSorular)
+            {
+                zorunlu.GirisYapildi = false;
+            }
             #region Metin Alanları
             foreach (var item in formAlanlari.MetinAlanlari)
             {
@@ -430,7 +434,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._OgrenciTanimaFormu
                     sonuc += "<li>";
                     sonuc += string.Format("<label for=\"{0}\">{1}</label>", row["ID"].ToString(), row["SecenekAciklama"].ToString());
                     sonuc += string.Format("<input type=\"text\" id=\"{0}\" data-soruId=\"{1}\" data-secenekId=\"{0}\" {2} data-yanitTuruId=\"{3}\"/> "
-                        , row["ID"].ToString(), row["SecenekAciklama"].ToString(), required, yanitTuruId);
+                        , row["ID"].ToString(), soruId.ToString(), required, yanitTuruId);
                     sonuc += "</li>";
                 }
             }
@@ -459,7 +463,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._OgrenciTanimaFormu
                     if (Convert.ToBoolean(row["MetinAlaniOlarakGoster"]))
                     {
                         sonuc += string.Format("<div> <input type=\"radio\" id=\"{1}\" name=\"{0}\" {3} {5} data-metinalani=\"true\" data-yanitTuruId=\"{4}\"> <label for=\"{1}\">{2}</label>" +
-                            "<input type=\"text\" id=\"{1}\" name=\"{1}\">{6}</input> </div>", soruId, row["ID"].ToString(), row["SecenekAciklama"],
+                            "<input type=\"text\" id=\"txt_{1}\" name=\"{1}\" value=\"{6}\"> </input> </div>", soruId, row["ID"].ToString(), row["SecenekAciklama"],
                               required, yanitTuruId, checkedDeger, HttpUtility.HtmlEncode(textDeger));
                     }
                     else
