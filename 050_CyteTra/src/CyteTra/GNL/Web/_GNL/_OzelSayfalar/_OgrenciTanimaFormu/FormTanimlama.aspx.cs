@@ -127,7 +127,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._OgrenciTanimaFormu
                 ogrenciTanimaFormlari.EgitimYiliID = Int32.Parse(cmbEgitimYili.SelectedValue);
                 ogrenciTanimaFormlari.GoruntuleyecekRolID = Int32.Parse(cmbRol.SelectedValue);
                 ogrenciTanimaFormlari.IsDeleted = false;
-                ogrenciTanimaFormlari.OlusturmaTarihi = DateTime.Now;
+                ogrenciTanimaFormlari.OlusturmaTarihi = string.IsNullOrEmpty(hfOgrenciTanimaFormlariID.Value) ? DateTime.Now : new OgrenciTanimaFormlariDAL().GetById(ogrenciTanimaFormlari.ID).OlusturmaTarihi;
                 OgrenciTanimaFormlariDAL ogrenciTanimaFormlariDal = new OgrenciTanimaFormlariDAL();
                 ogrenciTanimaFormlariDal.Save(ogrenciTanimaFormlari);
 
@@ -161,6 +161,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._OgrenciTanimaFormu
         protected void cmbYanitTuru_SelectedIndexChanged(object sender, RadComboBoxSelectedIndexChangedEventArgs e)
         {
             HideControls();
+            if (e.Value == "-1") return;
 
             OgrenciTanimaFormlariYanitTurleriDAL ogrenciTanimaFormlariYanitTurleriDal = new OgrenciTanimaFormlariYanitTurleriDAL();
             // e.Value is the answer type's Guid, because YanitTurleriDoldur binds the ID column as
@@ -338,6 +339,8 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._OgrenciTanimaFormu
 
             // Only questions can be moved; dragging a section is ignored.
             if (droppedNode.Level != 1) return;
+            if (destNode != null && destNode.Level != 1) return;
+            RadTreeNode eskiBolum = droppedNode.ParentNode;
 
             if (destNode != null)
             {
@@ -355,6 +358,16 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._OgrenciTanimaFormu
                         droppedNode.Owner.Nodes.Remove(droppedNode);
                         destNode.InsertAfter(droppedNode);
                         break;
+                }
+
+                if (eskiBolum != droppedNode.ParentNode)
+                {
+                    OgrenciTanimaFormlariSorulariDAL ogrenciTanimaFormlariSorulariDal = new OgrenciTanimaFormlariSorulariDAL();
+                    var soru = ogrenciTanimaFormlariSorulariDal.Get(new Guid(droppedNode.Value));
+                    soru.BolumID = new Guid(droppedNode.ParentNode.Value);
+                    ogrenciTanimaFormlariSorulariDal.Save(soru);
+                    if (droppedNode.Value == SoruId) BolumId = droppedNode.ParentNode.Value;
+                    SoruSiralariniGuncelle(eskiBolum.Nodes);
                 }
 
                 // Renumbers every question under the dropped node's new parent from its new
@@ -599,7 +612,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._OgrenciTanimaFormu
             SoruTreeDoldur(FormId);
             // After the rebuild the new question is looked up by its ID. When the node is found,
             // it is expanded into view and selected.
-            var node = ((RadTreeNodeCollection) rtvSorular.Nodes).FindChildByValue<RadTreeNode>(item.ID.ToString(), false);
+            var node = ((RadTreeNodeCollection) rtvSorular.Nodes).FindChildByValue<RadTreeNode>(item.ID.ToString(), true);
             if (node != null)
             {
                 node.ExpandParentNodes();
@@ -973,6 +986,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._OgrenciTanimaFormu
 
             SoruFormuTemizle();
             SoruEkle();
+            SoruId = rtvSorular.SelectedNode.Value;
         }
 
         protected void btnListeyeGeriDon_Click(object sender, EventArgs e)
