@@ -285,7 +285,7 @@ namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi
 
         /// <summary>
         /// Returns a new 21-entry palette; rptAdayOgrenciler_ItemDataBound takes entry i for the
-        /// i-th coloured candidate row, so each candidate bar gets its own colour in list order.
+        /// i-th coloured candidate row (from the 22nd on, the palette starts again).
         /// </summary>
         public static System.Drawing.Color[] GetColorArray()
         {
@@ -310,7 +310,7 @@ namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi
             aColor[17] = System.Drawing.Color.FromArgb(255,255,255);
             aColor[18] = System.Drawing.Color.FromArgb(130,192,255);
             aColor[19] = System.Drawing.Color.FromArgb(255,182,193);
-            aColor[20] = System.Drawing.Color.FromArgb(000,255,000);
+            aColor[20] = System.Drawing.Color.LawnGreen;
             return aColor;
         }
          /// <summary>
@@ -532,6 +532,12 @@ namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi
         {
             SinifBaskanligiAdayListesiTableAdapter adayListesiTableAdapter = new SinifBaskanligiAdayListesiTableAdapter();
 
+            if (SelectedSecimID == String.Empty)
+            {
+                customValidator.IsValid = false;
+                customValidator.Text = ResourceManager.getResourceValue("SinifBaskanligiAdayTanimlama_mn_SecimSeciniz");
+                return;
+            }
             SinifBaskanligiAdayListesiDataTable adayListesi = adayListesiTableAdapter.GetAdayOlanOgrenciler(new Guid(SelectedSecimID), new Guid(CurrentUser.OkulID));
             if (adayListesi.Count > 0)
             {
@@ -972,7 +978,7 @@ namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi
             {
                 case ActionBarButtonType.Save:
                     SaveSecimler();
-                    ClearSecimForm();
+                    if (customValidator.IsValid) ClearSecimForm();
                     break;
                 case ActionBarButtonType.New:
                     {
@@ -1089,7 +1095,7 @@ namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi
 
                 HtmlGenericControl divOyCubugu = (HtmlGenericControl)e.Item.FindControl("divOyCubugu");
                 Label lblYuzde = (Label)e.Item.FindControl("lblYuzde");
-                lblYuzde.Text = String.Format("{0:###.##}%", adayOyYuzdesi);
+                lblYuzde.Text = String.Format("{0:0.##}%", adayOyYuzdesi);
                 Label lblRenk = (Label)e.Item.FindControl("lblRenk");
                 Label lblSayi = (Label)e.Item.FindControl("lblSayi");
                 lblSayi.Text = adayOySayisi.ToString();
@@ -1116,10 +1122,10 @@ namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi
                     Label lblColor = new Label();
                     // i and c both go up by one for each coloured row, so the n-th candidate gets
                     // colour n and name n from the two parallel arrays.
-                    lblRenk.BackColor = aColors[i];
-                    lblRenk.Text = aNameColors[c];
+                    lblRenk.BackColor = aColors[i % aColors.Length];
+                    lblRenk.Text = aNameColors[c % aNameColors.Length];
                     c++;
-                    lblColor.BackColor = aColors[i];
+                    lblColor.BackColor = aColors[i % aColors.Length];
                     i++;
                     lblColor.Text = "&nbsp;";
                     lblColor.Width = Unit.Percentage(100);
@@ -1131,7 +1137,7 @@ namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi
                         divOyCubuguBos.Style.Add("width", String.Format("{0}%", bosOycubukGenisligi));
                         Label lblColor1 = new Label();
                         lblBosRenk.BackColor = System.Drawing.Color.LightGray;
-                        lblBosRenk.Text = "Eflatun";
+                        lblBosRenk.Text = "Açık Gri";
                         lblColor1.BackColor = System.Drawing.Color.LightGray;
                         lblColor1.Text = "&nbsp;";
                         lblColor1.Width = Unit.Percentage(100);
