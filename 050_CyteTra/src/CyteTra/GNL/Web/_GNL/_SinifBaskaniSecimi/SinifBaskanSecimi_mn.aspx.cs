@@ -172,7 +172,9 @@ namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi
                 bButton button = sender as bButton;
 
                 SinifBaskanligiOylarTableAdapter dalOylar = new SinifBaskanligiOylarTableAdapter();
-                dalOylar.Insert(Guid.NewGuid(), new Guid(CurrentUser.Kullanici.ID), new Guid(button.CommandArgument), DateTime.Now, new Guid(SelectedSecimID));
+                object o = dalOylar.GetOgrenciOySayisi(new Guid(CurrentUser.Kullanici.ID), new Guid(SelectedSecimID));
+                if (o == null || int.Parse(o.ToString()) == 0)
+                    dalOylar.Insert(Guid.NewGuid(), new Guid(CurrentUser.Kullanici.ID), new Guid(button.CommandArgument), DateTime.Now, new Guid(SelectedSecimID));
 
                 FillSecimForm();
             }
@@ -217,7 +219,9 @@ namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi
             if (CurrentUser.IsInRole(Rol.Egitim_Kordinatoru.ToString())) // was Rol.Egitim_Kordinatoru // was Rol.Koordinator
             {
                 SinifBaskanligiOylarTableAdapter dalOylar = new SinifBaskanligiOylarTableAdapter();
-                dalOylar.Insert(Guid.NewGuid(), new Guid(CurrentUser.Kullanici.ID), new Guid("00000000-0000-0000-0000-000000000000"), DateTime.Now, new Guid(SelectedSecimID));
+                object o = dalOylar.GetOgrenciOySayisi(new Guid(CurrentUser.Kullanici.ID), new Guid(SelectedSecimID));
+                if (o == null || int.Parse(o.ToString()) == 0)
+                    dalOylar.Insert(Guid.NewGuid(), new Guid(CurrentUser.Kullanici.ID), new Guid("00000000-0000-0000-0000-000000000000"), DateTime.Now, new Guid(SelectedSecimID));
 
                 FillSecimForm();
             }
