@@ -85,14 +85,14 @@ namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi
 
                 HtmlGenericControl oyCubugu = e.Item.FindControl("divOyCubugu") as HtmlGenericControl;
                 Label lblYuzde = e.Item.FindControl("lblYuzde") as Label;
-                lblYuzde.Text = "  " + ResourceManager.getResourceValue("SinifBaskanSecimi_Tanimlama_mn_OySayisi") + ": " + OyAdet.ToString() + string.Format(" ({0:###.##}%)",yuzde);
+                lblYuzde.Text = "  " + ResourceManager.getResourceValue("SinifBaskanSecimi_Tanimlama_mn_OySayisi") + ": " + OyAdet.ToString() + string.Format(" ({0:0.##}%)",yuzde);
                 HtmlGenericControl oyCubuguBos = e.Item.FindControl("divOyCubuguBos") as HtmlGenericControl;
                 lblBosOy.Text = ResourceManager.getResourceValue("SinifBaskanSecimi_BosOylar");
                 lblbosYuzde.Text = "  " + ResourceManager.getResourceValue("SinifBaskanSecimi_Tanimlama_mn_OySayisi") + ": " + BosOyAdet.ToString() + string.Format(" ({0:###.##}%)",yuzdebos);
                 oyCubugu.Style.Add("width", string.Format("{0}%", yuzde));
 
                 //Rastgele bir renk oluştur
-                Random random = new Random(DateTime.Now.Millisecond);
+                Random random = new Random(Guid.NewGuid().GetHashCode());
                 SolidBrush brush = new SolidBrush(Color.FromArgb(random.Next(0, 255), random.Next(0, 255), random.Next(0, 255)));
                 Label lblBarVeri = new Label();
                 lblBarVeri.BackColor = brush.Color;
@@ -103,7 +103,7 @@ namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi
 
 
                 //Rastgele bir renk oluştur
-                Random random2 = new Random(DateTime.Now.Millisecond);
+                Random random2 = new Random(Guid.NewGuid().GetHashCode());
                 SolidBrush brush1 = new SolidBrush(Color.FromArgb(random2.Next(0, 255), random2.Next(0, 255), random2.Next(0, 255)));
                 Label lblBarVeri2 = new Label();
                 lblBarVeri2.BackColor = brush1.Color;
