@@ -35,9 +35,9 @@ namespace CyteTra.GNL.Web._GNL._TakvimSayfalari
             DataSet ds_Etut = new CyteTra.GNL.Data.EtkinlikTakvimDAL().GetEtut(EtutID);           
             lblEtutBasSaati.Text = ds_Etut.Tables[0].Rows[0]["BaslangicZamani"].ToString();
             lblEtutBitSaati.Text = ds_Etut.Tables[0].Rows[0]["BitisZamani"].ToString();
-            lblEtutAciklama.Text = ds_Etut.Tables[0].Rows[0]["Konu"].ToString();
-            lblDersAdi.Text = ds_Etut.Tables[0].Rows[0]["DersAdi"].ToString();     
-            lblOgretmenAdSoyad.Text = ds_Etut.Tables[0].Rows[0]["OgretmenAdiSoyadi"].ToString();     
+            lblEtutAciklama.Text = Server.HtmlEncode(ds_Etut.Tables[0].Rows[0]["Konu"].ToString());
+            lblDersAdi.Text = Server.HtmlEncode(ds_Etut.Tables[0].Rows[0]["DersAdi"].ToString());     
+            lblOgretmenAdSoyad.Text = Server.HtmlEncode(ds_Etut.Tables[0].Rows[0]["OgretmenAdiSoyadi"].ToString());     
         }
 
         public override int PageID()
