@@ -50,7 +50,7 @@ namespace CyteTra.GNL.Web._GNL._TakvimSayfalari
             DataSet ds_Not = new CyteTra.GNL.Data.EtkinlikTakvimDAL().getAjandaByAjandaNotID(AjandaNotID);           
             lblNotBasSaati.Text = ds_Not.Tables[0].Rows[0]["BaslamaTarihi"].ToString();
             lblNotBitSaati.Text = ds_Not.Tables[0].Rows[0]["BitisTarihi"].ToString();
-            lblNot.Text = ds_Not.Tables[0].Rows[0]["Tanim"].ToString();
+            lblNot.Text = System.Web.HttpUtility.HtmlEncode(ds_Not.Tables[0].Rows[0]["Tanim"].ToString());
         }
     }
 }
