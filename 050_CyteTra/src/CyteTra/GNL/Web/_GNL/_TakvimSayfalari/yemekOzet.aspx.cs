@@ -49,7 +49,8 @@ namespace CyteTra.GNL.Web._GNL._TakvimSayfalari
             byte[] fileContents = (byte[])dt_dosya.Rows[0]["Dosya"];
             Response.Clear();
             Response.ContentType = "application/octet-stream";
-            Response.AddHeader("content-disposition", "attachment; filename=" + dt_dosya.Rows[0]["Baslik"].ToString() + uzanti);
+            string dosyaAdi = Uri.EscapeDataString(dt_dosya.Rows[0]["Baslik"].ToString() + uzanti);
+            Response.AddHeader("content-disposition", "attachment; filename=\"" + dosyaAdi + "\"; filename*=UTF-8''" + dosyaAdi);
             Response.BinaryWrite(fileContents);
             Response.End();
 
