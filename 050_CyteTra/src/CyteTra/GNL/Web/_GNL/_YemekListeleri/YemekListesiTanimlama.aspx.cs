@@ -124,7 +124,8 @@ namespace CyteTra.GNL.Web._GNL._YemekListeleri
             txtBaslik.Text = "";
             dtpTarih.SelectedDate = null;
             dtpBitisTarihi.SelectedDate = null;
-            cmbOkullar.Items.Clear();
+            foreach (RadComboBoxItem okulItem in cmbOkullar.Items)
+                okulItem.Checked = false;
         }
 
         protected void grdYemekListesi_NeedDataSource(object source, GridNeedDataSourceEventArgs e)
