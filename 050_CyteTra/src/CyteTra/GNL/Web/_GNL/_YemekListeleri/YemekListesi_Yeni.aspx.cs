@@ -114,6 +114,7 @@ namespace CyteTra.GNL.Web._GNL._YemekListeleri
             if (SelectedYemekListesiID != "")
             {
                 new YemekListeleriDAL().delete(SelectedYemekListesiID);
+                SelectedYemekListesiID = "";
                 FillForm();
                 FillScheduler();
             }
