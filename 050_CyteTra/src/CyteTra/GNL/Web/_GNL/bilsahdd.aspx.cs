@@ -316,7 +316,7 @@ namespace CyteTra.GNL.Web._GNL
 							if (dr["DersSaatID"] != System.DBNull.Value)
 								xmlParameter.Add(element, "DersSaatID", dr["DersSaatID"].ToString());
 							xmlParameter.Add(element, "DersSirasi", dr["DersSirasi"].ToString());
-							string basSaat = ((GridEditableItem)dr_hdd)["BasSaat"].Text;
+							string basSaat = Server.HtmlDecode(((GridEditableItem)dr_hdd)["BasSaat"].Text).Trim();
 							// Only hours and minutes are kept, placed on 1900-01-01; an empty cell
 							// becomes midnight. Example: "08:40" is written as "1900-01-01
 							// 08:40:00".
@@ -324,7 +324,7 @@ namespace CyteTra.GNL.Web._GNL
 								? new DateTime(1900, 1, 1, Convert.ToDateTime(basSaat).TimeOfDay.Hours, Convert.ToDateTime(basSaat).TimeOfDay.Minutes, 0)
 								: new DateTime(1900, 1, 1, 0, 0, 0, 0);
 
-							string bitSaat = ((GridEditableItem)dr_hdd)["BitSaat"].Text;
+							string bitSaat = Server.HtmlDecode(((GridEditableItem)dr_hdd)["BitSaat"].Text).Trim();
 							DateTime bitSaatDT = bitSaat != ""
 								? new DateTime(1900, 1, 1, Convert.ToDateTime(bitSaat).TimeOfDay.Hours, Convert.ToDateTime(bitSaat).TimeOfDay.Minutes, 0)
 								: new DateTime(1900, 1, 1, 0, 0, 0, 0);
@@ -499,6 +499,7 @@ namespace CyteTra.GNL.Web._GNL
 			XMLParameter xmlParameter = new XMLParameter();
 			DataSet dsBloklarDuzenlenmis = new DataSet();
 
+			dsBloklarDuzenlenmis.Tables.Add(dsBloklar.Tables[0].Clone());
 			dsBloklarDuzenlenmis.Merge(dsBloklar.Tables[0].Select("Blok_Distributed=1"));
 			DataView dv = new DataView(dsBloklarDuzenlenmis.Tables[0]);
 
