@@ -777,7 +777,7 @@ namespace CyteTra.GNL.Web._IST
                         GridParameters += "float:left;margin:20px 20px 20px 20px;";
                     }
                     string tempChartDiv = chartDiv.Replace("chartContainer'", "chartContainer" + a + "' style='width:" + GridParameters + " height:" + blb_grafikboyu.SelectedValue + "px;'");
-                    if (blb_grafikTablo.SelectedValueInt32 == (int)TabloGrafik.Tablo)
+                    if (blb_grafikTablo.SelectedValueInt32 == (int)TabloGrafik.Tablo && a - 1 < tableArr.Count)
                         tempChartDiv = tempChartDiv.Replace("</div>", tableArr[a - 1] + "</div>");
                     html = html.Replace(chartDiv, tempChartDiv + chartDiv);
                 }
