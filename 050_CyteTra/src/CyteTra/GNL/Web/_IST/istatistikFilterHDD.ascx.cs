@@ -218,7 +218,7 @@ namespace CyteTra.GNL.Web._IST
                 }
                 else
                 {
-                    valueFormat += ",label:'" + listeDegeri.Trim() + "'";
+                    valueFormat += ",label:'" + HttpUtility.JavaScriptStringEncode(listeDegeri.Trim()) + "'";
                     toplamDataValue = "{" + String.Format(valueFormat, value, value) + "}\n";
                 }
                 if (ToplamData[(int)seriesNo].Length > 0)
@@ -751,9 +751,18 @@ namespace CyteTra.GNL.Web._IST
             objCommand.CommandText = SQL;
             objAdapter.SelectCommand = objCommand;
             DataSet objDataSet = new DataSet();
-            conn1.Open();
-            objAdapter.Fill(objDataSet);
-            conn1.Close();
+            try
+            {
+                conn1.Open();
+                objAdapter.Fill(objDataSet);
+            }
+            finally
+            {
+                conn1.Close();
+                objCommand.Dispose();
+                objAdapter.Dispose();
+                conn1.Dispose();
+            }
             return objDataSet;
         }
     }
