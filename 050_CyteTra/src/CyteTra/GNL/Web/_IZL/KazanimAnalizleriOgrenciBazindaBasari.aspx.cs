@@ -25,7 +25,7 @@ namespace CyteTra.GNL.Web._IZL
 
         public override string PageTitle()
         {
-            return "KazanimAnalizleriOkulSinifBazindaBasari";
+            return "KazanimAnalizleriOgrenciBazindaBasari";
         }
 
         public override string PageDescription()
