@@ -640,13 +640,13 @@ namespace CyteTra.GNL.Web._IZL
                 }
             }
 
-            litOgrenciAdSoyad.Text = adSoyad;
-            litOgrenciMeta.Text = string.Format("Numara: {0} | Sınıf: {1}", numara, sinifKoodu);
+            litOgrenciAdSoyad.Text = Server.HtmlEncode(adSoyad);
+            litOgrenciMeta.Text = string.Format("Numara: {0} | Sınıf: {1}", Server.HtmlEncode(numara), Server.HtmlEncode(sinifKoodu));
             // The course part is appended only when KursAdi exists and is non-empty; otherwise its
             // literal is hidden entirely.
             if (!string.IsNullOrEmpty(kursAdi))
             {
-                litKurs.Text = " | Kurs: " + kursAdi;
+                litKurs.Text = " | Kurs: " + Server.HtmlEncode(kursAdi);
                 litKurs.Visible = true;
             }
             else
@@ -708,10 +708,10 @@ namespace CyteTra.GNL.Web._IZL
             // type 5 is worded as exam curriculum, the other types as ÖSYM curriculum.
             string yuzde = mufredatYuzde.HasValue ? mufredatYuzde.Value.ToString("0") : "-";
             string mufredatAdi = sinavTurId == 5 ? "sınav müfredatının" : "ÖSYM müfredatının";
-            // Only the name is HTML-encoded; the other arguments are numbers or fixed text.
+            // The name was already HTML-encoded by FillOgrenciKarti; the other arguments are numbers or fixed text.
             litIntro.Text = string.Format(
                 "Sayın <strong>{0}</strong> girmiş olduğunuz <strong>{1}</strong> deneme ile analiziniz yapıldı. Bu denemelerde {2} <strong>%{3}</strong> kısmına cevap verdiniz. Deneme sonuçlarınıza göre aldığınız puan ve sıralamalar aşağıdaki gibidir.",
-                Server.HtmlEncode(ad), n, mufredatAdi, yuzde);
+                ad, n, mufredatAdi, yuzde);
         }
 
         private static string GetDegerlendirmeGrupKey(string dersKey)
@@ -768,9 +768,9 @@ namespace CyteTra.GNL.Web._IZL
                 if (string.Equals(o.Trim(), "FEL2", StringComparison.OrdinalIgnoreCase))
                     return "Felsefe 2";
             }
-            // Türkçe needs both TÜRK and DİL or EDEBİYAT, so 'Türk Dili ve Edebiyatı' becomes
-            // Türkçe. The final Dil check excludes TÜRK, so it only catches other language names.
-            if ((o.Contains("TÜRK") || o.Contains("TURK")) && (o.Contains("DİL") || o.Contains("DIL") || o.Contains("EDEBİYAT") || o.Contains("EDEBIYAT")))
+            // Türkçe needs TÜRKÇE, or both TÜRK and DİL or EDEBİYAT, so 'Türk Dili ve Edebiyatı'
+            // becomes Türkçe. The final Dil check excludes TÜRK, so it only catches other language names.
+            if (o.Contains("TÜRKÇE") || o.Contains("TURKCE") || ((o.Contains("TÜRK") || o.Contains("TURK")) && (o.Contains("DİL") || o.Contains("DIL") || o.Contains("EDEBİYAT") || o.Contains("EDEBIYAT"))))
                 return "Türkçe";
             if (o.Contains("TARİH") || o.Contains("TARIH")) return "Tarih";
             if (o.Contains("COĞRAFYA") || o.Contains("COGRAFYA")) return "Coğrafya";
@@ -1122,7 +1122,7 @@ namespace CyteTra.GNL.Web._IZL
                     }
 
                     var tr = new TableRow();
-                    var tdSinavText = new TableCell { Text = sinavText };
+                    var tdSinavText = new TableCell { Text = Server.HtmlEncode(sinavText) };
                     tdSinavText.Style["min-width"] = "220px";
                     tr.Cells.Add(tdSinavText);
                     var tdTarihPrint = new TableCell { Text = tarihStr };
@@ -2241,10 +2241,13 @@ namespace CyteTra.GNL.Web._IZL
             catch
             {
                 // skip
+                if (tblPuanSiralama != null) tblPuanSiralama.Rows.Clear();
+                if (tblOncelikPuan != null) tblOncelikPuan.Rows.Clear();
+                return;
             }
 
-            // Reached after a full computation or after an exception. Either way the tables show
-            // whatever values were set before the point of failure.
+            // Reached after a full computation; after an exception both tables are left empty
+            // instead of showing partial values.
             RenderPuanSiralamaTable(sinavTurId, hamPuan, aytPuanlari);
             RenderOncelikPuanTable(sinavTurId, hamPuan, aytPuanlari);
         }
