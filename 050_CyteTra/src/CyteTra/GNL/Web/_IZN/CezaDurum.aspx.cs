@@ -167,6 +167,7 @@ namespace CyteTra.GNL.Web._IZN
             resp.BinaryWrite(System.Text.Encoding.UTF8.GetPreamble());
             resp.Write(excelHtml);
             resp.Flush();
+            resp.SuppressContent = true;
             // Skips the remaining pipeline events without the thread abort that Response.End
             // raises.
             HttpContext.Current.ApplicationInstance.CompleteRequest();
