@@ -209,10 +209,10 @@ namespace CyteTra.GNL.Web._IZN
             string izinDetayOgrenciID = (Session["IzinDetayOgrenciID"].ToString());
             IzinDetayOgrenciDAL _dal = new IzinDetayOgrenciDAL();
             // The end date is compared to the current time. An end date stored without a time of
-            // day parses as midnight, so a request ending that day is refused once the day begins.
+            // day parses as midnight, so it is compared to today's date and stays valid all that day.
             // The else-if covers every other case, so one branch always runs.
             DateTime bitistarih = Convert.ToDateTime(_dal.Getİzin(izinDetayOgrenciID).Tables[0].Rows[0]["BitisTarihi"].ToString());
-            DateTime tarih = DateTime.Now;
+            DateTime tarih = bitistarih.TimeOfDay == TimeSpan.Zero ? DateTime.Today : DateTime.Now;
             if (bitistarih < tarih)
             {
                 txtTestAciklama.Visible = false;
@@ -233,7 +233,7 @@ namespace CyteTra.GNL.Web._IZN
             IzinDetayOgrenciDAL _dal = new IzinDetayOgrenciDAL();
             // Applies the same past-end-date check before rejecting.
             DateTime bitistarih = Convert.ToDateTime(_dal.Getİzin(izinDetayOgrenciID).Tables[0].Rows[0]["BitisTarihi"].ToString());
-            DateTime tarih = DateTime.Now;
+            DateTime tarih = bitistarih.TimeOfDay == TimeSpan.Zero ? DateTime.Today : DateTime.Now;
             if (bitistarih < tarih)
             {
                 txtTestAciklama.Visible = false;
