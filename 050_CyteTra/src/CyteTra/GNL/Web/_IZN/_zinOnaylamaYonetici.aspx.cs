@@ -233,7 +233,7 @@ namespace CyteTra.GNL.Web._IZN
             // Only the exact strings "True" and "False" lead to a recorded decision; any other
             // value skips recording and notification, yet the buttons are still hidden and the
             // close script still runs.
-            string velibilgidurumu = velibilgi.Tables[0].Rows[0]["IsVeliDurum"].ToString();
+            string velibilgidurumu = velibilgi != null && velibilgi.Tables.Count > 0 && velibilgi.Tables[0].Rows.Count > 0 ? velibilgi.Tables[0].Rows[0]["IsVeliDurum"].ToString() : "True";
             if (velibilgidurumu == "True")
             {
                 IzinDetayOgrenciDAL gelenveligorlistboxtanDAL = new IzinDetayOgrenciDAL();
@@ -290,7 +290,7 @@ namespace CyteTra.GNL.Web._IZN
             string DersYil = CurrentUser.DersYiliID;
             IzinIslemTanimlariDAL izinAyarlarDAL = new IzinIslemTanimlariDAL();
             DataSet velibilgi = izinAyarlarDAL.GetVeliAktiflik(DersYil);
-            string velibilgidurumu = velibilgi.Tables[0].Rows[0]["IsVeliDurum"].ToString();
+            string velibilgidurumu = velibilgi != null && velibilgi.Tables.Count > 0 && velibilgi.Tables[0].Rows.Count > 0 ? velibilgi.Tables[0].Rows[0]["IsVeliDurum"].ToString() : "True";
             if (velibilgidurumu == "True")
             {
                 // Onay is recorded first on this path, whatever the parent-side result turns out
