@@ -93,6 +93,7 @@ namespace CyteTra.GNL.Web._KGS
             string KurumID = cmbKurum.SelectedValue;
 
             cmbOkul.Items.Clear();
+            SelectedOkulID = "";
             if (KurumID == "")
                 return;
 
@@ -155,11 +156,14 @@ namespace CyteTra.GNL.Web._KGS
             {
                 ds = new DersYiliDAL().find_byOkulEgitimYil(SelectedOkulID, (int)base.CurrentUser.EgitimYili);
 
-                Seviyeler seviye = (Seviyeler)Convert.ToInt32(CmbSeviye.SelectedValue);
-                cmbSinif.DataSource = new SinifDAL().find(ds.Tables[0].Rows[0]["DersYiliID"].ToString(), seviye);
-                cmbSinif.DataTextField = "SinifAdi";
-                cmbSinif.DataValueField = "SinifID";
-                cmbSinif.DataBind();
+                if (ds.Tables[0].Rows.Count > 0)
+                {
+                    Seviyeler seviye = (Seviyeler)Convert.ToInt32(CmbSeviye.SelectedValue);
+                    cmbSinif.DataSource = new SinifDAL().find(ds.Tables[0].Rows[0]["DersYiliID"].ToString(), seviye);
+                    cmbSinif.DataTextField = "SinifAdi";
+                    cmbSinif.DataValueField = "SinifID";
+                    cmbSinif.DataBind();
+                }
             }
 
             cmbSinif.Items.Insert(0, new RadComboBoxItem(ResourceManager.getResourceValue("__GENEL_SinifSeciniz"), ""));
@@ -394,11 +398,13 @@ namespace CyteTra.GNL.Web._KGS
                 catch (Exception ex)
                 {
                     string mesaj = ex.Message;
+                    showResultMessage(mesaj, MesajTipleri.EntryLabelError, vldTopluOdeme);
                 }
             }
             catch (Exception ex)
             {
                 string mesaj = ex.Message;
+                showResultMessage(mesaj, MesajTipleri.EntryLabelError, vldTopluOdeme);
             }
         }
         #endregion grdOgrenciGirisleri
@@ -476,6 +482,7 @@ namespace CyteTra.GNL.Web._KGS
                 {
 
                     string mesaj = ex.Message;
+                    showResultMessage(mesaj, MesajTipleri.EntryLabelError, vldTopluOdeme);
                 }
 
 
@@ -485,6 +492,7 @@ namespace CyteTra.GNL.Web._KGS
             {
 
                 string mesaj = ex.Message;
+                showResultMessage(mesaj, MesajTipleri.EntryLabelError, vldTopluOdeme);
             }
         }
 
