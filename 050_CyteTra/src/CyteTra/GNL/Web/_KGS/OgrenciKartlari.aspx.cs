@@ -216,11 +216,13 @@ namespace CyteTra.GNL.Web._KGS
                 ds = new DersYiliDAL().find_byOkulEgitimYil(SelectedOkulID, (int)(CurrentUser.EgitimYili), null);
                 Seviyeler SeviyeID = (Seviyeler)(Convert.ToInt32(CmbSeviye.SelectedValue));
 
-
+                if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+                {
                 this.cmbSinif.DataSource = new SinifDAL().find(ds.Tables[0].Rows[0]["DersYiliID"].ToString(), SeviyeID);
                 this.cmbSinif.DataTextField = "SinifAdi";
                 this.cmbSinif.DataValueField = "SinifID";
                 this.cmbSinif.DataBind();
+                }
             }
             this.cmbSinif.Items.Insert(0, new RadComboBoxItem(ResourceManager.getResourceValue("__GENEL_SinifSeciniz"), ""));
             if (cmbSinif.Items.Count > 0)
@@ -230,6 +232,8 @@ namespace CyteTra.GNL.Web._KGS
         protected void CmbKurum_SelectedIndexChanged(object sender, EventArgs e)
         {
             RefreshCmbOkul();
+            CmbOkul_SelectedIndexChanged(sender, e);
+            RefreshCmbSinif();
         }
         protected void CmbSeviye_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -461,6 +465,7 @@ namespace CyteTra.GNL.Web._KGS
                 catch (System.Exception ex)
                 {
                     string exceptionMessage = ex.Message;
+                    showResultMessage("Kart listesi alınamadı. <br />" + exceptionMessage, OgrenciKartlari.MesajTipleri.EntryLabelError, vldTopluOdeme);
                 }
 
 
@@ -473,6 +478,7 @@ namespace CyteTra.GNL.Web._KGS
             catch (System.Exception ex)
             {
                 string exceptionMessage = ex.Message;
+                showResultMessage("Kart listesi alınamadı. <br />" + exceptionMessage, OgrenciKartlari.MesajTipleri.EntryLabelError, vldTopluOdeme);
             }
 
 
