@@ -355,11 +355,15 @@ namespace CyteTra.GNL.Web._KGS
                 }
                 catch (Exception exp)
                 {
+                    showResultMessage("Kayıtlar listelenemedi. \r\n" + exp.Message,
+                        MesajTipleri.EntryLabelError, vldTopluOdeme);
                 }
 
             }
             catch (Exception exp)
             {
+                showResultMessage("Kayıtlar listelenemedi. \r\n" + exp.Message,
+                    MesajTipleri.EntryLabelError, vldTopluOdeme);
             }
 
         }
@@ -396,6 +400,11 @@ namespace CyteTra.GNL.Web._KGS
 
         protected void btnYazdir_Click(object sender, EventArgs e)
         {
+            if (!dtpTarihBaslangic.SelectedDate.HasValue || !dtpTarihBitis.SelectedDate.HasValue)
+            {
+                showResultMessage("Lütfen tarih seçiniz.", MesajTipleri.EntryLabelError, vldTopluOdeme);
+                return;
+            }
             string Sart = "";
             Sart = " 1=1 ";
             if (SelectedOkulID != "")
