@@ -102,6 +102,7 @@ namespace CyteTra.GNL.Web._KGS
         protected void CmbKurum_SelectedIndexChanged(object sender, EventArgs e)
         {
             RefreshCmbOkul();
+            SelectedOkulID = "";
         }
 
         protected void CmbOkul_SelectedIndexChanged(object sender, EventArgs e)
@@ -262,6 +263,7 @@ namespace CyteTra.GNL.Web._KGS
                     }
                 }
                 showResultMessage("Kart Numaraları Kaydedildi.", MesajTipleri.EntryLabelSuccess, vldTopluOdeme);
+                grdPersonelKartlari.Rebind();
             }
             catch (Exception exc)
             {
@@ -344,11 +346,15 @@ namespace CyteTra.GNL.Web._KGS
                 catch (Exception ex)
                 {
                     string res = ex.Message;
+                    showResultMessage("Kart Numaraları listelenemedi. <br />" + res,
+                                      MesajTipleri.EntryLabelError, vldTopluOdeme);
                 }
             }
             catch (Exception ex)
             {
                 string res = ex.Message;
+                showResultMessage("Kart Numaraları listelenemedi. <br />" + res,
+                                  MesajTipleri.EntryLabelError, vldTopluOdeme);
             }
         }
 		
