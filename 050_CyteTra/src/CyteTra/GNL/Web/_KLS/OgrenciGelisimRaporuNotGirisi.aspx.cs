@@ -290,7 +290,16 @@ namespace CyteTra.GNL.Web._KLS
                                     oPrm.AddAttribute(oElm, "DersGelisimRaporuTanimID", GelisimItem["DersGelisimRaporuTanimID"].Text);
                                     oPrm.AddAttribute(oElm, "DonemID", "2");
                                     if (((bTextBox)GelisimItem["notD2Text"].Controls[0]).Text != "" && (bTextBox)GelisimItem["notD2Text"].Controls[0] != null)
-                                        oPrm.AddAttribute(oElm, "GelisimNotID", ((bTextBox)GelisimItem["notD2Text"].Controls[0]).Text);
+                                    {
+                                        GelisimNotu = Convert.ToUInt16(((bTextBox)GelisimItem["notD2Text"].Controls[0]).Text);
+
+                                        if (Convert.ToUInt32(egitimYiliID) < 2006)
+                                        {
+                                            GelisimNotu = GelisimNotu - 2;
+                                        }
+
+                                        oPrm.AddAttribute(oElm, "GelisimNotID", GelisimNotu.ToString());
+                                    }
                                     else
                                         oPrm.AddAttribute(oElm, "GelisimNotID", "0");
 
@@ -332,7 +341,7 @@ namespace CyteTra.GNL.Web._KLS
             }
             else
             {
-                if (selectValue != "-1" | selectValue != "")
+                if (selectValue != "-1" & selectValue != "")
                     OgrenciSecBGrid.DataSource = oDAL.Find_forGelisimByDersGrupTanimIDArsivTuru(selectValue, CurrentUser.ArsivTuru);
 
             }
