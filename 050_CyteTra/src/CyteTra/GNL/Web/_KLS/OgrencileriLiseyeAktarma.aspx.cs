@@ -140,8 +140,10 @@ namespace CyteTra.GNL.Web._KLS
                     verilenBosNumaraSirasi = 0;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                cvError.IsValid = false;
+                cvError.Text = HttpUtility.HtmlEncode(ex.Message);
             }
         }
 
@@ -454,7 +456,7 @@ namespace CyteTra.GNL.Web._KLS
                         }
                         if (tekrarExists)
                         {
-                            res += "Öğrenci numarası tekrarı mevcut - (" + HttpUtility.HtmlEncode(txtOgrNo.Text) + " - " + gdi2["Adi"].Text + " " + gdi2["Soyadi"].Text + " <=> " + HttpUtility.HtmlEncode(txtOgrNo2.Text) + " - " + gdi["Adi"].Text + " " + gdi["Soyadi"].Text + ")<br/>";
+                            res += "Öğrenci numarası tekrarı mevcut - (" + HttpUtility.HtmlEncode(txtOgrNo.Text) + " - " + HttpUtility.HtmlEncode(Server.HtmlDecode(gdi2["Adi"].Text)) + " " + HttpUtility.HtmlEncode(Server.HtmlDecode(gdi2["Soyadi"].Text)) + " <=> " + HttpUtility.HtmlEncode(txtOgrNo2.Text) + " - " + HttpUtility.HtmlEncode(Server.HtmlDecode(gdi["Adi"].Text)) + " " + HttpUtility.HtmlEncode(Server.HtmlDecode(gdi["Soyadi"].Text)) + ")<br/>";
                         }
 
                     }
