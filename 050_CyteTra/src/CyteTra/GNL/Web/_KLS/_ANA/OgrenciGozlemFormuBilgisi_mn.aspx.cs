@@ -88,7 +88,7 @@ namespace CyteTra.GNL.Web._KLS._ANA
         {
             if (!Page.IsPostBack)
             {
-                if (Request.QueryString[QUERYSTRING_OGRENCISEVIYEID].ToString() == "")
+                if (string.IsNullOrEmpty(Request.QueryString[QUERYSTRING_OGRENCISEVIYEID]))
                 {
                     RedirectPage(URL_OGRENCIKAYIT);
                 }
@@ -345,7 +345,7 @@ namespace CyteTra.GNL.Web._KLS._ANA
                 {
                     if (i <= endCol)
                     {
-                        if (dataSource.Tables[0].Rows[0][i] != System.DBNull.Value)
+                        if (dataSource.Tables[0].Rows.Count > 0 && dataSource.Tables[0].Rows[0][i] != System.DBNull.Value)
                         {
                             // Data column i maps to cell G(i-2): i = 3 gives G1 and i = 22 gives
                             // G20.
