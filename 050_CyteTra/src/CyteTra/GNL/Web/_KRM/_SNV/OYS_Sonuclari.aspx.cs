@@ -132,7 +132,7 @@ namespace CyteTra.GNL.Web._KRM._SNV
             // 2023 gives "2023-2024".
             var egitimYili = ((int)CurrentUser.EgitimYili).ToString() + "-" + ((int)CurrentUser.EgitimYili + 1).ToString();
 
-            // The ListeTarihi parameter reads SelectedDate.Value, which throws when no date is
+            // The ListeTarihi parameter uses the selected date, or today's date when none is
             // selected. ToShortDateString formats the date in the thread's current culture.
             // YilsonuSinavTurID is always "1", matching the cast in buildReport.
             rp.RptParameters = new ReportParameter[]{
@@ -140,7 +140,7 @@ namespace CyteTra.GNL.Web._KRM._SNV
             new ReportParameter("DersYiliID",CurrentUser.DersYiliID),
             new ReportParameter("SiniflarXML",sinifIDs),
             new ReportParameter("SinavSirasi", ((string)ddlSinavSirasi.SelectedValue).ToString()),
-            new ReportParameter("ListeTarihi", listeTarihiDtp.SelectedDate.Value.ToShortDateString()),
+            new ReportParameter("ListeTarihi", (listeTarihiDtp.SelectedDate ?? DateTime.Now).ToShortDateString()),
             new ReportParameter("YilsonuSinavTurID",ytID.ToString()),
             new ReportParameter("OkulAdi", CurrentUser.OkulAdi),
             new ReportParameter("EgitimYili",egitimYili)
