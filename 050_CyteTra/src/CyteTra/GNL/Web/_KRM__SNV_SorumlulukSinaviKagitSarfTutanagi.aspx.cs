@@ -103,7 +103,7 @@ namespace CyteTra.GNL.Web
             
             this.GridOgrenciler.MasterTableView.Style.Add("text-align", "center");
 
-            this.GridOgrenciler.Width = Unit.Percentage(400);
+            this.GridOgrenciler.Width = Unit.Percentage(100);
 
             // Sorting
             this.GridOgrenciler.AllowSorting = false;
@@ -641,7 +641,7 @@ namespace CyteTra.GNL.Web
 
         /// <summary>
         /// Builds the report table from the rendered grid: one column per grid column, named by
-        /// unique name, and one row per grid item whose OgrenciID text occurs in the XML of
+        /// unique name, and one row per grid item whose OgrenciID text equals a value in the XML of
         /// selected IDs. Values are the cells' displayed text, including the row number.
         /// </summary>
         private DataSet getReportSource()
@@ -662,9 +662,9 @@ namespace CyteTra.GNL.Web
 
             for (int i = 0; i < gdic.Count; i++)
             {
-                // The test is a text search for the OgrenciID cell text inside the XML string; a
-                // row is kept when that text appears anywhere in it.
-                if (idListXML.IndexOf(((GridDataItem)((GridDataItem)gdic[i]))["OgrenciID"].Text) >= 0)
+                // A row is kept when its OgrenciID cell text equals an attribute or text value in
+                // the XML of selected IDs.
+                if (xmlHasID(idListXML, ((GridDataItem)((GridDataItem)gdic[i]))["OgrenciID"].Text))
                 {
                     for (int j = 0; j < dtReport.Columns.Count; j++)
                         values[j] = ((GridDataItem)((GridDataItem)gdic[i]))[dtReport.Columns[j].ColumnName].Text;
@@ -676,6 +676,17 @@ namespace CyteTra.GNL.Web
             DataSet ds = new DataSet();
             ds.Tables.Add(dtReport);
             return ds;
+        }
+
+        private bool xmlHasID(string idListXML, string id)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(idListXML);
+            foreach (XmlNode node in doc.SelectNodes("//@*|//text()"))
+            {
+                if (node.Value == id) return true;
+            }
+            return false;
         }
 
         /// <summary>
