@@ -719,10 +719,11 @@ namespace CyteTra.GNL.Web._KTP
                     yayin.TedarikYolu = TedarikYollari.SatinAlma; // was TedarikYollari.Satin_Alma
                     // yayın taramadan sonraki kayıtlar 2020-10-25
 
+                    yayin.ZimmetNo = txtZimmetNo.Text != null ? txtZimmetNo.Text.Trim() : "";
                     if (string.IsNullOrEmpty(yayin.ZimmetNo))// ZimmetNo boşsa
                     {
-                        // The inventory number is recomputed from the database at save time rather
-                        // than read from txtZimmetNo. If the query fails or its first cell is not
+                        // When txtZimmetNo is blank, the inventory number is computed from the
+                        // database at save time. If the query fails or its first cell is not
                         // numeric, "1" is used.
                         try
                         {
@@ -841,6 +842,15 @@ namespace CyteTra.GNL.Web._KTP
                     // Commit comes only after every row is written, so the success label appears
                     // only when the publication and all its author links are saved.
                     tran.Commit();
+
+                    // The box now offers the next inventory number, so the next quick entry does
+                    // not store this one again.
+                    try
+                    {
+                        string zimmetNo = new YayinDAL().get_ZimmetNo(CurrentUser.OkulID).Tables[0].Rows[0][0].ToString();
+                        txtZimmetNo.Text = (Convert.ToInt32(zimmetNo) + 1).ToString();
+                    }
+                    catch (Exception) { txtZimmetNo.Text = ""; }
 
                     BLabelKaydedildi.Text = "Kayıt başarıyla tamamlandı.";
                     BLabelKaydedildi.Visible = true;
