@@ -68,8 +68,9 @@ namespace CyteTra.GNL.Web._KTP
             }
 
             // STUFF(..., 1, 2, '') removes the leading ', ' from the FOR XML list, so authors A B
-            // and C D become 'A B, C D'. The loan join matches both title and member: an open loan
-            // gives Okunuyor, a returned one Okundu, none Beklemede. Iceride is tested before
+            // and C D become 'A B, C D'. The loan lookup matches both title and member and keeps
+            // one loan, an open one first: an open loan gives Okunuyor, a returned one Okundu,
+            // none Beklemede. Iceride is tested before
             // Rezerve, so a title with both flags shows İçeride.
             string query = @"
                         SELECT 
@@ -97,7 +98,12 @@ namespace CyteTra.GNL.Web._KTP
                         FROM KTP_OkumaListesi ol
                         LEFT JOIN KTP_Yayinlar y ON ol.YayinID = y.YayinID
                         LEFT JOIN KTP_YayinTurleri yt ON y.YayinTurID = yt.YayinTurID
-                        LEFT JOIN KTP_Oduncler o ON ol.YayinID = o.YayinID AND ol.KisiID = o.OduncAlanKisiID
+                        OUTER APPLY (
+                            SELECT TOP 1 o2.OduncID, o2.IadeTarihi
+                            FROM KTP_Oduncler o2
+                            WHERE o2.YayinID = ol.YayinID AND o2.OduncAlanKisiID = ol.KisiID
+                            ORDER BY CASE WHEN o2.IadeTarihi IS NULL THEN 0 ELSE 1 END, o2.IadeTarihi DESC
+                        ) o
                         WHERE ol.KisiID = @KisiID 
                           AND ol.EgitimYiliID = @EgitimYiliID
                           " + okundularFiltre + @"
