@@ -201,7 +201,11 @@ namespace CyteTra.GNL.Web._KTP
                 ddlYayinTuru.Items.Insert(0, new ListItem("", "-1"));
                 ddlYayinTuru.SelectedIndex = 0;
             }
-            catch (Exception) { }
+            catch (Exception)
+            {
+                ClientScript.RegisterStartupScript(GetType(), "DropdownYuklemeHatasi",
+                    "alert('Yayınevi ve yayın türü listeleri yüklenemedi.');", true);
+            }
         }
 
         /// <summary>
