@@ -208,7 +208,18 @@ namespace CyteTra.GNL.Web._KTP
                     // not kept. Rebind then raises NeedDataSource, which binds the new data, and
                     // ItemCreated builds the header dropdowns again.
                     ExcelData = new DataSet();
-                    connection.Fill(ExcelData);
+                    try
+                    {
+                        connection.Fill(ExcelData);
+                    }
+                    finally
+                    {
+                        OleDbConnection.ReleaseObjectPool();
+                        if (File.Exists(Server.MapPath(src)))
+                        {
+                            File.Delete(Server.MapPath(src));
+                        }
+                    }
                     excelGrid.Rebind();
                 }
             }
