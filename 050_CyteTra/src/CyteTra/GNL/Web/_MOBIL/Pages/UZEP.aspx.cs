@@ -40,7 +40,7 @@ namespace CyteTra.GNL.Web._MOBIL.Pages
             { 
                 CreateTable();
             }
-            else if (e.Argument.StartsWith("IcerikSil"))
+            else if (e.Argument.StartsWith("IcerikSil") && (CurrentUser.Kullanici.isOnlyOgretmen() || CurrentUser.Kullanici.isYonetici()))
             {
                 string parameter = e.Argument.Split('=')[1];
                 _haftalikDersIcerikleriDAL.delete(parameter);
@@ -107,6 +107,10 @@ namespace CyteTra.GNL.Web._MOBIL.Pages
             {
                 OgrenciSeviyeDAL ogrenciSeviyeDal = new OgrenciSeviyeDAL();
                 OgrenciSeviyeID = ogrenciSeviyeDal.GetOgrenciSeviyeID(CurrentUser.DersYiliID, CurrentUser.Kullanici.ID);
+                KisiID = CurrentUser.Kullanici.ID;
+            }
+            else if (CurrentUser.Kullanici.isOnlyOgretmen())
+            {
                 KisiID = CurrentUser.Kullanici.ID;
             }
         }
@@ -394,7 +398,7 @@ namespace CyteTra.GNL.Web._MOBIL.Pages
                                 TableCell tcbIcerik = new TableCell();
                                 tcbIcerik.Width = new Unit("80%");
 
-                                Label lblIcerik = new Label() { Text = icerik.Baslik };
+                                Label lblIcerik = new Label() { Text = HttpUtility.HtmlEncode(icerik.Baslik) };
                                 lblIcerik.Style.Add(HtmlTextWriterStyle.FontSize, "10px");
                                 lblIcerik.Style.Add(HtmlTextWriterStyle.TextDecoration, "underline");
                                 lblIcerik.Style.Add(HtmlTextWriterStyle.Cursor, "Pointer");
@@ -402,7 +406,7 @@ namespace CyteTra.GNL.Web._MOBIL.Pages
                                 string onClick = "";
                                 if (icerik.IcerikTurID == 1)
                                 {
-                                    onClick = string.Format("openURL('{0}','{1}','{2}');", CurrentUser.UserID, icerik.IcerikAdresi, icerik.ID);
+                                    onClick = string.Format("openURL('{0}','{1}','{2}');", CurrentUser.UserID, HttpUtility.JavaScriptStringEncode(icerik.IcerikAdresi), icerik.ID);
                                 }
                                 else
                                 {
