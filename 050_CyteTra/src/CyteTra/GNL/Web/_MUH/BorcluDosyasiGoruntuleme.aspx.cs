@@ -113,6 +113,10 @@ namespace CyteTra.GNL.Web._MUH
 
         protected void grdDosyalar_ItemCommand(object source, GridCommandEventArgs e)
         {
+            if (!(e.Item is GridDataItem))
+            {
+                return;
+            }
             string DosyaID = ((e.Item as GridDataItem)["DosyaID"]).Text.ToString();
 
 
@@ -154,7 +158,7 @@ namespace CyteTra.GNL.Web._MUH
                     {
                         string fileName = DataBinder.Eval(item.DataItem, "DosyaAdi").ToString();
                         string fileLink = Page.ResolveClientUrl("~/_GNL/DirectDownload.aspx") + "?url=" +
-                            DataBinder.Eval(item.DataItem, "DosyaUrl").ToString() + "&filename=" + DataBinder.Eval(item.DataItem, "DosyaAdi").ToString();
+                            HttpUtility.UrlEncode(DataBinder.Eval(item.DataItem, "DosyaUrl").ToString()) + "&filename=" + HttpUtility.UrlEncode(DataBinder.Eval(item.DataItem, "DosyaAdi").ToString());
                         BindDownloadButton(fileName, fileLink, item);
                     }
                     else
@@ -209,22 +213,26 @@ namespace CyteTra.GNL.Web._MUH
 
                     try
                     {
-                        System.IO.Stream fileStream = ftpReq.GetRequestStream();
-                        System.IO.FileStream stream = System.IO.File.OpenRead(Server.MapPath(DosyaURL));
-
-                        //Read the file from the FileStream put it to your buffer so we can write it to the server.
-                        int readlength;
-                        int bufferlength = 1024;
-                        byte[] buffer = new byte[bufferlength];
-                        do
+                        using (System.IO.FileStream stream = System.IO.File.OpenRead(Server.MapPath(DosyaURL)))
+                        using (System.IO.Stream fileStream = ftpReq.GetRequestStream())
                         {
-                            readlength = stream.Read(buffer, 0, bufferlength);
-                            fileStream.Write(buffer, 0, readlength);
+                            //Read the file from the FileStream put it to your buffer so we can write it to the server.
+                            int readlength;
+                            int bufferlength = 1024;
+                            byte[] buffer = new byte[bufferlength];
+                            do
+                            {
+                                readlength = stream.Read(buffer, 0, bufferlength);
+                                fileStream.Write(buffer, 0, readlength);
 
+                            }
+                            while (readlength != 0);
+                            stream.Close();
+                            fileStream.Close();
                         }
-                        while (readlength != 0);
-                        stream.Close();
-                        fileStream.Close();
+                        using (FtpWebResponse ftpResp = (FtpWebResponse)ftpReq.GetResponse())
+                        {
+                        }
 
 
                         ent1 = (Muh_Bankalar)dal1.convertToEntity(dal1.getByID(cbBankalar.SelectedValue));
@@ -238,7 +246,6 @@ namespace CyteTra.GNL.Web._MUH
                         ent.IslemBankaID = cbBankalar.SelectedValue;
                         ent.BankayaGonderildi = true;
                         dal.save(ent);
-                        grdDosyalar.Rebind();
                     
                     }
                     catch (Exception)
@@ -248,6 +255,7 @@ namespace CyteTra.GNL.Web._MUH
 
                 }
             }
+            grdDosyalar.Rebind();
         }
 
         private string GetDosyaXML()
