@@ -408,7 +408,7 @@ namespace CyteTra.GNL.Web._MUH
                 if (cmbOdemePlani.SelectedIndex > 0) Where = Where + " AND  MUH_OdemePlanlari.OdemePlanID = '" + SqlMetni(cmbOdemePlani.SelectedValue) + "'";
 
                 //Banka  İle Filtreleme
-                if (cbBankalar.SelectedIndex > 0) Where = Where + " AND  MUH_BorcluBilgileri.BankaID = '" + SqlMetni(cbBankalar.SelectedValue) + "'";
+                if (!string.IsNullOrEmpty(cbBankalar.SelectedValue)) Where = Where + " AND  MUH_BorcluBilgileri.BankaID = '" + SqlMetni(cbBankalar.SelectedValue) + "'";
 
                 try
                 {
@@ -419,10 +419,12 @@ namespace CyteTra.GNL.Web._MUH
                 }
                 catch (Exception ex)
                 {
+                    RAM.Alert(ex.Message);
                 }
             }
             catch (Exception ex)
             {
+                RAM.Alert(ex.Message);
             }
         }
 
@@ -435,8 +437,8 @@ namespace CyteTra.GNL.Web._MUH
             if (this.cmbSinif.SelectedValue != "") SelectedSorgu = SelectedSorgu + " AND GNL_Siniflar.SinifID = '" + SqlMetni(cmbSinif.SelectedValue) + "'";
 
             //tarih filtrelemesi
-            SelectedSorgu = SelectedSorgu + " AND MUH_BorcluSozlesmeleri.TaahhutnameTarihi >= '" + ConvertValidDate(dtpTarihBaslangic.SelectedDate.Value.Year, dtpTarihBaslangic.SelectedDate.Value.Month, dtpTarihBaslangic.SelectedDate.Value.Day) + "'";
-            SelectedSorgu = SelectedSorgu + " AND MUH_BorcluSozlesmeleri.TaahhutnameTarihi <= '" + ConvertValidDate(dtpTarihBitis.SelectedDate.Value.Year, dtpTarihBitis.SelectedDate.Value.Month, dtpTarihBitis.SelectedDate.Value.Day) + "'";
+            SelectedSorgu = SelectedSorgu + " AND MUH_BorcluSozlesmeleri.TaahhutnameTarihi >= '" + ConvertValidDate(dtpTarihBaslangic.SelectedDate.Value.Day, dtpTarihBaslangic.SelectedDate.Value.Month, dtpTarihBaslangic.SelectedDate.Value.Year) + "'";
+            SelectedSorgu = SelectedSorgu + " AND MUH_BorcluSozlesmeleri.TaahhutnameTarihi <= '" + ConvertValidDate(dtpTarihBitis.SelectedDate.Value.Day, dtpTarihBitis.SelectedDate.Value.Month, dtpTarihBitis.SelectedDate.Value.Year) + "'";
 
         }
 
@@ -497,6 +499,7 @@ namespace CyteTra.GNL.Web._MUH
                 {
                     if (SelectedOgrenciID != item["OgrenciID"].Text.ToString())
                     {
+                        SelectedOgrenciID = item["OgrenciID"].Text.ToString();
                         string kriter = " MUH_BorcluSozlesmeleri.OgrenciID = '" + SqlMetni(item["OgrenciID"].Text) + "'";
 
                         DataSet dsBorcluSozlesme = new Muh_BorcluSozlesmeleriDAL().getBorcluSozlesmeRaporBySorgu(kriter, ogrencilerXML, "");
@@ -622,7 +625,7 @@ namespace CyteTra.GNL.Web._MUH
                                 }
                             }
 
-                            while (columnText.Substring(0, 1) == " ")
+                            while (columnText.StartsWith(" "))
                             {
                                 columnText = columnText.Remove(0, 1);
                             }
