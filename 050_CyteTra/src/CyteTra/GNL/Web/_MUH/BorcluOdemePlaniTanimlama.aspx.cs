@@ -393,6 +393,7 @@ namespace CyteTra.GNL.Web._MUH
             catch (Exception ex)
             {
                 string mesaj = ex.Message;
+                throw;
             }
             return isSuccess;
 
@@ -624,6 +625,7 @@ namespace CyteTra.GNL.Web._MUH
             double Hesaplanan = 0;
             double Kusurat = 0;
             double TaksitYeniTutar = 0;
+            double eskiPesinat = Convert.ToDouble(SelectedBorcluSozlesmesi.Pesinat);
 
             ds = SelectedParametrelerDAL.findAllRows();
             if (ds.Tables[0].Rows.Count > 0)
@@ -739,10 +741,19 @@ namespace CyteTra.GNL.Web._MUH
 
 
             // Runs even when there are no cents, so grid edits are stored too. The contract with
-            // any new Pesinat is already saved, and the net-total check inside reloads it. The
-            // down-payment message is then set again, replacing whatever the save left.
+            // any new Pesinat is already saved, and the net-total check inside reloads it. When the
+            // save fails, a Pesinat changed above is set back and the error stays; otherwise the
+            // down-payment message is set again, replacing the save's.
             OdemePlaniKaydet(false);
-            if (rdbPesinat.Checked)
+            if (rdbPesinat.Checked && vldResult.CssClass == MesajTipleri.EntryLabelError.ToString())
+            {
+                if (hesaplananKontrol > 0)
+                {
+                    SelectedBorcluSozlesmesi.Pesinat = (float)eskiPesinat;
+                    new Muh_BorcluSozlesmeleriDAL().save(SelectedBorcluSozlesmesi);
+                }
+            }
+            else if (rdbPesinat.Checked)
                 showResultMessage("Sözleşme Peşinat Tutarı " + SelectedBorcluSozlesmesi.Pesinat + " TL olarak güncellendi ", MesajTipleri.EntryLabelSuccess);
 
         }
