@@ -276,9 +276,9 @@ namespace CyteTra.GNL.Web._MUH
                     new MUH_DosyaSablonDetaylariDAL().delete(dsDetay.Tables[0].Rows[i]["SablonDetayID"].ToString());
                 }
 
-                // The template row itself is removed only when the branch link query returned no
-                // rows; the links and field rows are deleted either way.
-                if (ds.Tables[0].Rows.Count == 0)
+                // The template row itself is removed only when no branch links remain after the
+                // deletions above; the links and field rows are deleted either way.
+                if (new MUH_BankaDosyaSablonlariDAL().findBySablonID(cbSablonlar.SelectedValue).Tables[0].Rows.Count == 0)
                 {
                     new MUH_DosyaSablonlariDAL().delete(cbSablonlar.SelectedValue);
                 }
@@ -400,9 +400,8 @@ namespace CyteTra.GNL.Web._MUH
             dsdBorcluTCKimlikNo.TextYonu = 2;
             dsdBorcluTCKimlikNo.AlanAdi = "BorcluTcKimlikNo";
             dsdBorcluTCKimlikNo.AlanSirasi = 1;
-            // Each row's order update runs before its save, passing the SablonID property rather
-            // than the sablonId argument.
-            AlanSirasiDuzenle(dsdBorcluTCKimlikNo.AlanSirasi, SablonID, dsdBorcluTCKimlikNo.FooterMi, dsdBorcluTCKimlikNo.SablonDetayID, false);
+            // Each row's order update runs before its save, passing the sablonId argument.
+            AlanSirasiDuzenle(dsdBorcluTCKimlikNo.AlanSirasi, sablonId, dsdBorcluTCKimlikNo.FooterMi, dsdBorcluTCKimlikNo.SablonDetayID, false);
             dsdBorcluTCKimlikNo.BoslukKarakteri = " ";
             dsdBorcluTCKimlikNo.AlanUzunlugu = 11;
             dsdBorcluTCKimlikNo.ZorunluMu = true;
@@ -415,7 +414,7 @@ namespace CyteTra.GNL.Web._MUH
             dsdBorcluAdiSoyadi.TextYonu = 2;
             dsdBorcluAdiSoyadi.AlanAdi = "BorcluAdiSoyadi";
             dsdBorcluAdiSoyadi.AlanSirasi = 2;
-            AlanSirasiDuzenle(dsdBorcluAdiSoyadi.AlanSirasi, SablonID, dsdBorcluAdiSoyadi.FooterMi, dsdBorcluAdiSoyadi.SablonDetayID, false);
+            AlanSirasiDuzenle(dsdBorcluAdiSoyadi.AlanSirasi, sablonId, dsdBorcluAdiSoyadi.FooterMi, dsdBorcluAdiSoyadi.SablonDetayID, false);
             dsdBorcluAdiSoyadi.BoslukKarakteri = " ";
             dsdBorcluAdiSoyadi.AlanUzunlugu = 50;
             dsdBorcluAdiSoyadi.ZorunluMu = true;
@@ -428,7 +427,7 @@ namespace CyteTra.GNL.Web._MUH
             dsdTaksitNo.TextYonu = 1;
             dsdTaksitNo.AlanAdi = "TaksitNo";
             dsdTaksitNo.AlanSirasi = 3;
-            AlanSirasiDuzenle(dsdTaksitNo.AlanSirasi, SablonID, dsdTaksitNo.FooterMi, dsdTaksitNo.SablonDetayID, false);
+            AlanSirasiDuzenle(dsdTaksitNo.AlanSirasi, sablonId, dsdTaksitNo.FooterMi, dsdTaksitNo.SablonDetayID, false);
             dsdTaksitNo.BoslukKarakteri = "0";
             dsdTaksitNo.AlanUzunlugu = 2;
             dsdTaksitNo.ZorunluMu = true;
@@ -441,7 +440,7 @@ namespace CyteTra.GNL.Web._MUH
             dsdTaahhutNameNo.TextYonu = 1;
             dsdTaahhutNameNo.AlanAdi = "TaahhutnameNo";
             dsdTaahhutNameNo.AlanSirasi = 4;
-            AlanSirasiDuzenle(dsdTaahhutNameNo.AlanSirasi, SablonID, dsdTaahhutNameNo.FooterMi, dsdTaahhutNameNo.SablonDetayID, false);
+            AlanSirasiDuzenle(dsdTaahhutNameNo.AlanSirasi, sablonId, dsdTaahhutNameNo.FooterMi, dsdTaahhutNameNo.SablonDetayID, false);
             dsdTaahhutNameNo.BoslukKarakteri = "0";
             dsdTaahhutNameNo.AlanUzunlugu = 3;
             dsdTaahhutNameNo.ZorunluMu = true;
@@ -454,7 +453,7 @@ namespace CyteTra.GNL.Web._MUH
             dsdOdemeTarihi.TextYonu = 1;
             dsdOdemeTarihi.AlanAdi = "OdemeTarihi";
             dsdOdemeTarihi.AlanSirasi = 5;
-            AlanSirasiDuzenle(dsdOdemeTarihi.AlanSirasi, SablonID, dsdOdemeTarihi.FooterMi, dsdOdemeTarihi.SablonDetayID, false);
+            AlanSirasiDuzenle(dsdOdemeTarihi.AlanSirasi, sablonId, dsdOdemeTarihi.FooterMi, dsdOdemeTarihi.SablonDetayID, false);
             dsdOdemeTarihi.BoslukKarakteri = "0";
             dsdOdemeTarihi.AlanUzunlugu = 10;
             dsdOdemeTarihi.ZorunluMu = true;
@@ -467,7 +466,7 @@ namespace CyteTra.GNL.Web._MUH
             dsdTaksitTutari.TextYonu = 1;
             dsdTaksitTutari.AlanAdi = "TaksitTutari";
             dsdTaksitTutari.AlanSirasi = 6;
-            AlanSirasiDuzenle(dsdTaksitTutari.AlanSirasi, SablonID, dsdTaksitTutari.FooterMi, dsdTaksitTutari.SablonDetayID, false);
+            AlanSirasiDuzenle(dsdTaksitTutari.AlanSirasi, sablonId, dsdTaksitTutari.FooterMi, dsdTaksitTutari.SablonDetayID, false);
             dsdTaksitTutari.BoslukKarakteri = "0";
             dsdTaksitTutari.AlanUzunlugu = 12;
             dsdTaksitTutari.ZorunluMu = true;
@@ -499,6 +498,10 @@ namespace CyteTra.GNL.Web._MUH
             txtAlanSirasi.Text = "";
             txtBosluKKarakteri.Text = "";
             txtUzunluk.Text = "";
+            cbAlanTipi.Enabled = true;
+            cbAlanTuru.Enabled = true;
+            cbTextYonu.Enabled = true;
+            txtBosluKKarakteri.Enabled = true;
         }
 
         /// <summary>
@@ -564,13 +567,13 @@ namespace CyteTra.GNL.Web._MUH
                 {
                     entity.AlanAdi = txtAlanAdi.Text;
                 }
-                // AlanKontrol only checks for empty text, so non-numeric order or length text
-                // makes Convert.ToInt32 throw here.
+                // AlanKontrol has already checked that the order and length texts are whole
+                // numbers, so Convert.ToInt32 succeeds here.
                 entity.AlanSirasi = Convert.ToInt32(txtAlanSirasi.Text);
                 AlanSirasiDuzenle(entity.AlanSirasi, SablonID, entity.FooterMi, entity.SablonDetayID, false);
                 entity.BoslukKarakteri = txtBosluKKarakteri.Text;
                 entity.AlanUzunlugu = Convert.ToInt32(txtUzunluk.Text);
-                entity.ZorunluMu = false;
+                entity.ZorunluMu = SablonDetayID != "" && entity.ZorunluMu == true;
                 dal.save(entity);
 
                 grdSablonAlanlari.Rebind();
@@ -587,14 +590,15 @@ namespace CyteTra.GNL.Web._MUH
         private bool AlanKontrol()
         {
             string kontrol = "";
+            int sayi;
 
             if ((SablonID == "")
                 || (cbAlanTipi.SelectedValue == "")
                 || (cbAlanTuru.SelectedValue == "")
                 || (cbTextYonu.SelectedValue == "")
                 || ((listAlanAdi.SelectedItem.Text == "") && (txtAlanAdi.Text == ""))
-                || (txtAlanSirasi.Text == "")
-                || (txtUzunluk.Text == ""))
+                || !int.TryParse(txtAlanSirasi.Text, out sayi)
+                || !int.TryParse(txtUzunluk.Text, out sayi))
             {
                 if (SablonID == "")
                 {
@@ -616,11 +620,11 @@ namespace CyteTra.GNL.Web._MUH
                 {
                     kontrol += "AlanAdi ,";
                 }
-                if (txtAlanSirasi.Text == "")
+                if (!int.TryParse(txtAlanSirasi.Text, out sayi))
                 {
                     kontrol += "AlanSirasi, ";
                 }
-                if (txtUzunluk.Text == "")
+                if (!int.TryParse(txtUzunluk.Text, out sayi))
                 {
                     kontrol += "AlanUzunlugu ,";
                 }
