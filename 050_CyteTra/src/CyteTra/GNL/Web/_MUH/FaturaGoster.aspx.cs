@@ -90,10 +90,10 @@ namespace CyteTra.GNL.Web._MUH
             if (!IsPostBack)
             {
                 MyFaturaID = Request.QueryString["FaturaID"];
-                if (MyFaturaID == "")
+                if (string.IsNullOrEmpty(MyFaturaID))
                     return;
                 MyFaturaBaslikID = Request.QueryString["FaturaBaslikID"];
-                if (MyFaturaBaslikID == "")
+                if (string.IsNullOrEmpty(MyFaturaBaslikID))
                     return;
                 SelectedDersYiliID = Request.QueryString["DersYiliID"];
                 MySinifKodu = Request.QueryString["SinifKodu"];
@@ -191,18 +191,24 @@ namespace CyteTra.GNL.Web._MUH
             Response.AppendHeader("Content-Disposition", "attachment; filename=" + fName);
             Response.ContentType = "application/octet-stream";
             FileStream sourceFile = File.Open(Path.Combine(docxDirectory, fName), FileMode.Open);
-
-            byte[] getContent = StreamToByteArray(sourceFile, (int)sourceFile.Length);
-            Response.OutputStream.Write(getContent, 0, getContent.Length);
-            sourceFile.Close();
             try
             {
-                File.Delete(Path.Combine(docxDirectory, fName));
+                byte[] getContent = StreamToByteArray(sourceFile, (int)sourceFile.Length);
+                Response.OutputStream.Write(getContent, 0, getContent.Length);
             }
-            catch (Exception ex)
+            finally
             {
-                throw ex;
+                sourceFile.Close();
+                try
+                {
+                    File.Delete(Path.Combine(docxDirectory, fName));
+                }
+                catch (Exception ex)
+                {
+                    throw ex;
+                }
             }
+            Response.End();
 
         }
         /// <summary>
@@ -403,14 +409,15 @@ namespace CyteTra.GNL.Web._MUH
                             {
                                 Tutar1 = Convert.ToDouble(dspesinat.Tables[0].Rows[0]["ToplamTutar"].ToString());
                             }
+                            KDV1 = Tutar1 * KDVOrani / 100;
+                            ToplamTutar1 = Tutar1 + KDV1;
                         }
                         else
                         {
                             Tutar1 = Tutar1 / (1 - Convert.ToDouble(dr2["Indirim"].ToString()) / 100);
+                            KDV1 = KDV1 / (1 - Convert.ToDouble(dr2["Indirim"].ToString()) / 100);
+                            ToplamTutar1 = ToplamTutar1 / (1 - Convert.ToDouble(dr2["Indirim"].ToString()) / 100);
                         }
-
-                        KDV1 = KDV1 / (1 - Convert.ToDouble(dr2["Indirim"].ToString()) / 100);
-                        ToplamTutar1 = ToplamTutar1 / (1 - Convert.ToDouble(dr2["Indirim"].ToString()) / 100);
 
                         Tutar2 = -1 * (Tutar1 - Tutar2);
                         KDV2 = -1 * (KDV1 - KDV2);
@@ -551,47 +558,47 @@ namespace CyteTra.GNL.Web._MUH
             SatirToplamTutar += "</table>";
 
             Parameters.Add("[OgrTCKimlikNo]" + "#" + SelectedOgrenci.TCKimlikNo);
-            Parameters.Add("[OgrAdiSoyadi]" + "#" + SelectedOgrenci.Adi + " " + SelectedOgrenci.Soyadi);
-            Parameters.Add("[OgrAdi]" + "#" + SelectedOgrenci.Adi);
-            Parameters.Add("[OgrSoyadi]" + "#" + SelectedOgrenci.Soyadi);
+            Parameters.Add("[OgrAdiSoyadi]" + "#" + Server.HtmlEncode(SelectedOgrenci.Adi + " " + SelectedOgrenci.Soyadi));
+            Parameters.Add("[OgrAdi]" + "#" + Server.HtmlEncode(SelectedOgrenci.Adi));
+            Parameters.Add("[OgrSoyadi]" + "#" + Server.HtmlEncode(SelectedOgrenci.Soyadi));
             Parameters.Add("[OgrNumarasi]" + "#" + SelectedOgrenci.Numarasi);
 
             ds = new OgrenciSeviyeDAL().find_byOgrenciIDDersYiliID(SelectedOgrenci.ID, SelectedDersYiliID);
             if (ds.Tables[0].Rows.Count > 0)
             {
-                Parameters.Add("[OgrSinifi]" + "#" + ds.Tables[0].Rows[0]["SinifAdi"].ToString());
+                Parameters.Add("[OgrSinifi]" + "#" + Server.HtmlEncode(ds.Tables[0].Rows[0]["SinifAdi"].ToString()));
                 DataRow drOkul = new OkulDAL().getByID(ds.Tables[0].Rows[0]["OkulID"].ToString());
-                Parameters.Add("[OgrenciBankaKodu]" + "#" + drOkul["Mebkodu"].ToString() + SelectedOgrenci.Numarasi);
+                Parameters.Add("[OgrenciBankaKodu]" + "#" + Server.HtmlEncode(drOkul["Mebkodu"].ToString() + SelectedOgrenci.Numarasi));
             }
             ds.Dispose();
 
-            Parameters.Add("[BorcluTCKimlikNo]" + "#" + SelectedOgrenciBorcluBilgileri.TCKimlikNo);
+            Parameters.Add("[BorcluTCKimlikNo]" + "#" + Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.TCKimlikNo));
             if (SelectedOgrenciBorcluBilgileri.SirketUnvani.Trim() != "")
-                Parameters.Add("[BorcluAdiSoyadi]" + "#" + SelectedOgrenciBorcluBilgileri.SirketUnvani);
+                Parameters.Add("[BorcluAdiSoyadi]" + "#" + Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.SirketUnvani));
             else
-                Parameters.Add("[BorcluAdiSoyadi]" + "#" + SelectedOgrenciBorcluBilgileri.Adi + " " + SelectedOgrenciBorcluBilgileri.Soyadi);
-            Parameters.Add("[BorcluAdi]" + "#" + SelectedOgrenciBorcluBilgileri.Adi);
-            Parameters.Add("[BorcluSoyadi]" + "#" + SelectedOgrenciBorcluBilgileri.Soyadi);
-            Parameters.Add("[BorcluAdresi]" + "#" + SelectedOgrenciBorcluBilgileri.Adresi);
-            Parameters.Add("[BorcluAdresiIl]" + "#" + SelectedOgrenciBorcluBilgileri.IlAdi);
-            Parameters.Add("[BorcluAdresiIlce]" + "#" + SelectedOgrenciBorcluBilgileri.IlceAdi);
-            Parameters.Add("[BorcluAdresiSemt]" + "#" + SelectedOgrenciBorcluBilgileri.Semt);
-            Parameters.Add("[BorcluEvTel]" + "#" + SelectedOgrenciBorcluBilgileri.EvTelefonu);
-            Parameters.Add("[BorcluIsTel]" + "#" + SelectedOgrenciBorcluBilgileri.IsTelefonu);
-            Parameters.Add("[BorcluVergiDairesi]" + "#" + SelectedOgrenciBorcluBilgileri.VergiDairesi);
+                Parameters.Add("[BorcluAdiSoyadi]" + "#" + Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.Adi + " " + SelectedOgrenciBorcluBilgileri.Soyadi));
+            Parameters.Add("[BorcluAdi]" + "#" + Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.Adi));
+            Parameters.Add("[BorcluSoyadi]" + "#" + Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.Soyadi));
+            Parameters.Add("[BorcluAdresi]" + "#" + Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.Adresi));
+            Parameters.Add("[BorcluAdresiIl]" + "#" + Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.IlAdi));
+            Parameters.Add("[BorcluAdresiIlce]" + "#" + Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.IlceAdi));
+            Parameters.Add("[BorcluAdresiSemt]" + "#" + Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.Semt));
+            Parameters.Add("[BorcluEvTel]" + "#" + Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.EvTelefonu));
+            Parameters.Add("[BorcluIsTel]" + "#" + Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.IsTelefonu));
+            Parameters.Add("[BorcluVergiDairesi]" + "#" + Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.VergiDairesi));
             
             if (SelectedOgrenciBorcluBilgileri.VergiNo == "")
             {
                 SelectedOgrenciBorcluBilgileri.VergiNo = SelectedOgrenciBorcluBilgileri.TCKimlikNo;
             }
-            Parameters.Add("[BorcluVergiNo]" + "#" + SelectedOgrenciBorcluBilgileri.VergiNo);
+            Parameters.Add("[BorcluVergiNo]" + "#" + Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.VergiNo));
             
             string VergiDaireVeNo = SelectedOgrenciBorcluBilgileri.VergiDairesi.Trim();
             if (VergiDaireVeNo == "" && SelectedOgrenciBorcluBilgileri.VergiNo.Trim() != "")
                 VergiDaireVeNo = "Vergi Dairesi";
             if (SelectedOgrenciBorcluBilgileri.VergiNo.Trim() != "")
                 VergiDaireVeNo = VergiDaireVeNo +" / "+ SelectedOgrenciBorcluBilgileri.VergiNo.Trim();
-            Parameters.Add("[BorcluVergiDaireVeNo]" + "#" + VergiDaireVeNo);
+            Parameters.Add("[BorcluVergiDaireVeNo]" + "#" + Server.HtmlEncode(VergiDaireVeNo));
 
             Parameters.Add("[SatirAciklama]" + "#" + SatirAciklama);
             Parameters.Add("[SatirTutar]" + "#" + SatirTutar);
@@ -603,8 +610,8 @@ namespace CyteTra.GNL.Web._MUH
             Parameters.Add("[TaksitlerToplami]" + "#" + SatirAciklama);
 
             Parameters.Add("[TarihBugun]" + "#" + System.DateTime.Now.ToShortDateString());
-            Parameters.Add("[IBAN]" + "#" + SelectedOgrenciBorcluBilgileri.IBANNo);
-            Parameters.Add("[BankaHesapNo]" + "#" + SelectedOgrenciBorcluBilgileri.BankaHesapNo);
+            Parameters.Add("[IBAN]" + "#" + Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.IBANNo));
+            Parameters.Add("[BankaHesapNo]" + "#" + Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.BankaHesapNo));
 
             Parameters.Add("[FaturaNo]" + "#" + SelectedFaturaBaslik.FaturaNo);
             Parameters.Add("[FaturaTarihi]" + "#" + SelectedFaturaBaslik.Tarih.ToString().Substring(0, SelectedFaturaBaslik.Tarih.ToString().Length - 8));
@@ -612,7 +619,7 @@ namespace CyteTra.GNL.Web._MUH
             Parameters.Add("[FaturaToplamKDV]" + "#" + Math.Round(SelectedFaturaBaslik.KDV.Value, 2).ToString("#,##0.00"));
             Parameters.Add("[FaturaTutariKDVDahil]" + "#" + Math.Round(SelectedFaturaBaslik.ToplamTutar.Value, 2).ToString("#,##0.00"));
             Parameters.Add("[Yaziyla]" + "#" + SelectedFaturaBaslik.Yaziyla);
-            Parameters.Add("[Aciklama]" + "#" + SelectedFaturaBaslik.Aciklama);
+            Parameters.Add("[Aciklama]" + "#" + Server.HtmlEncode(SelectedFaturaBaslik.Aciklama));
             Parameters.Add("[FaturaSeri]" + "#" + SelectedFaturaBaslik.FaturaSeri);
 
             string stemp = ToplamTutar.ToString().Replace(",", ".");
@@ -648,7 +655,7 @@ namespace CyteTra.GNL.Web._MUH
 
                 for (int i = 0; i < SelectedOgrenciBorcluBilgileri.BankaHesapNo.Length; i++)
                 {
-                    divs += "<td style='border-style: none;'>" + SelectedOgrenciBorcluBilgileri.BankaHesapNo.ElementAt(i).ToString() + "</td>";
+                    divs += "<td style='border-style: none;'>" + Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.BankaHesapNo.ElementAt(i).ToString()) + "</td>";
 
                 }
                 divs += divFooter;
@@ -667,7 +674,7 @@ namespace CyteTra.GNL.Web._MUH
             //Örnek :[OgrenciSopyadi] # BUĞRADA ÖĞRENCİNİN SOYADI
             foreach (object itm in Parameters.ToArray())
             {
-                string[] Deger = itm.ToString().Split('#');
+                string[] Deger = itm.ToString().Split(new char[] { '#' }, 2);
                 Str = Str.Replace(Deger[0], Deger[1]);
             }
             return Str;
