@@ -144,7 +144,7 @@ namespace CyteTra.GNL.Web._MUH
             }
             catch (Exception ex)
             {
-                string s = ex.Message;
+                showResultMessage("Hata oluştu. \r\n" + ex.Message, MesajTipleri.EntryLabelError);
             }
         }
 
