@@ -198,7 +198,7 @@ namespace CyteTra.GNL.Web._MUH
                 }
                 catch (Exception ex)
                 {
-                    ex.Message.ToString();
+                    showResultMessage("Hata oluştu. <br />" + ex.Message, MesajTipleri.EntryLabelError);
                 }
             }
             catch (Exception ex)
