@@ -161,9 +161,9 @@ namespace CyteTra.GNL.Web._MUH
                     grdOdemePlaniDetay.DataSource = ds;
                     grdOdemePlaniDetay.SelectedIndexes.Clear();
                 }
-                catch (Exception ex) { string hata = ex.Message; }
+                catch (Exception ex) { showResultMessage("Hata oluştu. \r\n" + ex.Message, MesajTipleri.EntryLabelError); }
             }
-            catch (Exception ex) { string hata = ex.Message; }
+            catch (Exception ex) { showResultMessage("Hata oluştu. \r\n" + ex.Message, MesajTipleri.EntryLabelError); }
         }
 
         private void FaturaOlustur_Ozet()
