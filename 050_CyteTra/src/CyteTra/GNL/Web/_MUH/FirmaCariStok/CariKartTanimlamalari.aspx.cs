@@ -165,6 +165,11 @@ namespace CyteTra.GNL.Web._MUH.FirmaCariStok
             {
                 try
                 {
+                    if (string.IsNullOrEmpty(SelectedCariKartID))
+                    {
+                        fillOdemePlaniResult("CariKart seçilmedi !", MesajTipleri.EntryLabelWarning);
+                        return;
+                    }
                     // Refuses when the payment query finds any row for the current ID.
                     if (!KayitSilinebilirmi())
                     {
@@ -180,7 +185,7 @@ namespace CyteTra.GNL.Web._MUH.FirmaCariStok
                     fillOdemePlaniResult("Silme işlemi yapılamadı. \r\n" + Hata.Message, MesajTipleri.EntryLabelError);
                     return;
                 }
-                // Runs only on success, because both error paths return before it.
+                // Runs only on success, because every other path returns before it.
                 SelectedCariKart = new Muh_CariKartlar();
                 fillForm();
                 this.grdCariKart.Rebind();
