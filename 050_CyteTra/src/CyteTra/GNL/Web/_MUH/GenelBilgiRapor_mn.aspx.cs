@@ -848,6 +848,10 @@ namespace CyteTra.GNL.Web._MUH
                         rapOptions.SorguSarti = rapOptions.SorguSarti.Remove(rapOptions.SorguSarti.Length - 4);
                     }
                 }
+                else if (rapOptions.SorguSarti != null && rapOptions.SorguSarti.Length >= 5)
+                {
+                    rapOptions.SorguSarti = rapOptions.SorguSarti.Remove(rapOptions.SorguSarti.Length - 5);
+                }
             }
             else
             {
