@@ -111,15 +111,14 @@ namespace CyteTra.GNL.Web._MUH
                     }
                
                     // A non-empty ID means a grid row was loaded for editing, so the same ID is
-                    // saved again. Otherwise a new GUID is assigned and also stored in ViewState.
+                    // saved again. Otherwise a new GUID is assigned to the invoice being saved.
                     if (SelectedFaturaID != "")
                     {
                         MuhGiderFaturaGirisi.FaturaID = SelectedFaturaID;
                     }
                     else
                     {
-                        SelectedFaturaID = Guid.NewGuid().ToString();
-                        MuhGiderFaturaGirisi.FaturaID = SelectedFaturaID;
+                        MuhGiderFaturaGirisi.FaturaID = Guid.NewGuid().ToString();
                     }
                     MuhGiderFaturaGirisi.FaturaAciklamasi = txtAciklama.Text;
                     MuhGiderFaturaGirisi.FaturaTarihi = dtpFaturaTarih.SelectedDate;
@@ -274,6 +273,11 @@ namespace CyteTra.GNL.Web._MUH
                 if (!KayitSilinebilirmi())
                 {
                     FaturaResult("Silme işlemi yapılamadı. \r\n" + "İlgili kayıt işlemlerinde kullanılıyor !", MesajTipleri.EntryLabelError);
+                    return;
+                }
+                if (SelectedFaturaID == "")
+                {
+                    FaturaResult("Silme işlemi yapılamadı. \r\n" + "Silinecek fatura seçilmedi.", MesajTipleri.EntryLabelError);
                     return;
                 }
                 MuhGiderFaturaGirisiDAL giderFaturaGirisiDal = new MuhGiderFaturaGirisiDAL();
