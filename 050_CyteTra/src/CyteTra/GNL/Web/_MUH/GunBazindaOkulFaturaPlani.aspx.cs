@@ -98,6 +98,8 @@ namespace CyteTra.GNL.Web._MUH
 
 		private void FillSiniflar()
 		{
+			cmbSiniflar.Items.Clear();
+			cmbSiniflar.ClearSelection();
 			if (!string.IsNullOrEmpty(cmbSeviyeler.SelectedValue))
 			{
 				cmbSiniflar.DataSource = _sinifDal.Find_BySeviyeID(int.Parse(cmbSeviyeler.SelectedValue), GetDersYiliID());
