@@ -519,22 +519,22 @@ ORDER BY SNF.SeviyeID, SNF.SinifKodu";
             if (indDinamik == "True")
             {
                 //DINAMIK
-                if (cmbIndirimTipi.SelectedIndex > 0) // Tümü seçilmedi
+                if (cmbIndirimTipi.CheckedItems.Count > 0) // Tümü seçilmedi
                 {
-                    if (!string.IsNullOrEmpty(options.SorguSarti))
+                    if (!string.IsNullOrEmpty(options.SorguSarti) && !options.SorguSarti.EndsWith(" AND "))
                         options.SorguSarti += " AND ";
 
-                    options.SorguSarti += string.Format("MUH_BorcluSozlesmeleri.BorcluSozlesmeID IN (SELECT BorcluSozlesmeID FROM MUH_BorcluSozlesmesi_Indirimleri WHERE IndirimID = '{0}') ",
-                            SqlMetin(cmbIndirimTipi.SelectedItem.Value));
+                    options.SorguSarti += string.Format("MUH_BorcluSozlesmeleri.BorcluSozlesmeID IN (SELECT BorcluSozlesmeID FROM MUH_BorcluSozlesmesi_Indirimleri WHERE IndirimID IN ({0})) AND ",
+                            string.Join(",", cmbIndirimTipi.CheckedItems.Select(item => "'" + SqlMetin(item.Value) + "'")));
 
-                    options.RaporBaslik = cmbIndirimTipi.SelectedItem.Text + " Listesi";
+                    options.RaporBaslik = string.Join(", ", cmbIndirimTipi.CheckedItems.Select(item => item.Text)) + " Listesi";
                 }
                 else //Tümü seçildi
                 {
-                    if (!string.IsNullOrEmpty(options.SorguSarti))
+                    if (!string.IsNullOrEmpty(options.SorguSarti) && !options.SorguSarti.EndsWith(" AND "))
                         options.SorguSarti += " AND ";
 
-                    options.SorguSarti += "MUH_BorcluSozlesmeleri.BorcluSozlesmeID IN (SELECT BorcluSozlesmeID FROM MUH_BorcluSozlesmesi_Indirimleri) ";
+                    options.SorguSarti += "MUH_BorcluSozlesmeleri.BorcluSozlesmeID IN (SELECT BorcluSozlesmeID FROM MUH_BorcluSozlesmesi_Indirimleri) AND ";
 
                     options.RaporBaslik = "İndirim Listesi";
                 }
@@ -543,15 +543,15 @@ ORDER BY SNF.SeviyeID, SNF.SinifKodu";
             {
                 //NONDINAMIK SISTEM
 
-                if (cmbIndirimTipi.SelectedIndex > 0) // Tümü seçilmedi
+                if (cmbIndirimTipi.CheckedItems.Count > 0) // Tümü seçilmedi
                 {
-                    if (!string.IsNullOrEmpty(options.SorguSarti))
+                    if (!string.IsNullOrEmpty(options.SorguSarti) && !options.SorguSarti.EndsWith(" AND "))
                         options.SorguSarti += " AND ";
 
-                    options.SorguSarti += string.Format("MUH_BorcluSozlesmeleri.IndirimID = '{0}' ",
-                        SqlMetin(cmbIndirimTipi.SelectedItem.Value));
+                    options.SorguSarti += string.Format("MUH_BorcluSozlesmeleri.IndirimID IN ({0}) AND ",
+                        string.Join(",", cmbIndirimTipi.CheckedItems.Select(item => "'" + SqlMetin(item.Value) + "'")));
 
-                    options.RaporBaslik = cmbIndirimTipi.SelectedItem.Text + " Listesi";
+                    options.RaporBaslik = string.Join(", ", cmbIndirimTipi.CheckedItems.Select(item => item.Text)) + " Listesi";
 
                 }
                 else //tümü seçildi
@@ -559,10 +559,10 @@ ORDER BY SNF.SeviyeID, SNF.SinifKodu";
                     options.RaporBaslik = "İndirim Listesi";
                 }
 
-                if (!string.IsNullOrEmpty(options.SorguSarti))
+                if (!string.IsNullOrEmpty(options.SorguSarti) && !options.SorguSarti.EndsWith(" AND "))
                     options.SorguSarti += " AND ";
 
-                options.SorguSarti += "MUH_BorcluSozlesmeleri.IndirimID IS NOT NULL ";
+                options.SorguSarti += "MUH_BorcluSozlesmeleri.IndirimID IS NOT NULL AND ";
             }
 
             if (sozlesmeFiltreleme1 != null && sozlesmeFiltreleme1.CmbSozlesmeler != null && sozlesmeFiltreleme1.CmbSozlesmeler.CheckedItems.Count > 0)
@@ -661,7 +661,7 @@ ORDER BY SNF.SeviyeID, SNF.SinifKodu";
                 }
 
                 string sql;
-                sql = " BS.OgrenciID IN   (  SELECT  OSX.OgrenciID  FROM GNL_OgrenciSeviyeleri OSX   INNER JOIN GNL_Siniflar SNFX ON OSX.SinifID = SNFX.SinifID   INNER JOIN GNL_DersYillari DYX ON SNFX.DersYiliID = DYX.DersYiliID   WHERE   OSX.OgrenciID = BS.OgrenciID   AND DYX.EgitimYilID = DY.EgitimYilID   AND SNFX.SinifID IN ({0}) ) AND";
+                sql = " BS.OgrenciID IN   (  SELECT  OSX.OgrenciID  FROM GNL_OgrenciSeviyeleri OSX   INNER JOIN GNL_Siniflar SNFX ON OSX.SinifID = SNFX.SinifID   INNER JOIN GNL_DersYillari DYX ON SNFX.DersYiliID = DYX.DersYiliID   WHERE   OSX.OgrenciID = BS.OgrenciID   AND DYX.EgitimYilID = DY.EgitimYilID   AND SNFX.SinifID IN ({0}) ) AND ";
                 options.SorguSarti += string.Format(sql, sinifIDs.ToString().Remove(sinifIDs.ToString().Length - 1));
                 options.SorguBilgi = options.SorguBilgi + "Sınıflar: " + sinifName.ToString().Remove(sinifName.ToString().Length - 1);
             }
@@ -687,11 +687,11 @@ ORDER BY SNF.SeviyeID, SNF.SinifKodu";
                                         SELECT  OS.OgrenciID FROM GNL_OgrenciSeviyeleri OS
 											    INNER JOIN dbo.GNL_Siniflar SNF ON OS.SinifID = SNF.SinifID
 												INNER JOIN GNL_Seviyeler SV ON SNF.SeviyeID = SV.SeviyeID                                               
-                                                INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = SNF.DersYiliID
-                                        WHERE   DY.EgitimYilID = DY.EgitimYilID 
+                                                INNER JOIN GNL_DersYillari DYS ON DYS.DersYiliID = SNF.DersYiliID
+                                        WHERE   DYS.EgitimYilID = DY.EgitimYilID 
 												AND OS.OgrenciID=BS.OgrenciID
 												AND SV.SeviyeID IN ({0})
-										) AND";
+										) AND ";
                     options.SorguSarti += string.Format(sql, seviyeIDs.ToString().Remove(seviyeIDs.ToString().Length - 1));
                     options.SorguBilgi = options.SorguBilgi + "Seviyeler: " + seviyeName.ToString().Remove(seviyeName.ToString().Length - 1);
                 }
@@ -704,7 +704,7 @@ ORDER BY SNF.SeviyeID, SNF.SinifKodu";
                 string selectedOdemeSekli = cmbOdemeSekli.SelectedValue;
                 if (!string.IsNullOrEmpty(selectedOdemeSekli) && selectedOdemeSekli != "0" && selectedOdemeSekli != Guid.Empty.ToString())
                 {
-                    if (!string.IsNullOrEmpty(options.SorguSarti))
+                    if (!string.IsNullOrEmpty(options.SorguSarti) && !options.SorguSarti.EndsWith(" AND "))
                         options.SorguSarti += " AND ";
 
                     options.SorguSarti += string.Format("OP.OdemeSekliID = '{0}' AND ", SqlMetin(selectedOdemeSekli));
