@@ -423,7 +423,7 @@ namespace CyteTra.GNL.Web._MUH
             }
             catch (Exception ex)
             {
-                ex.Message.ToString();
+                showResultMessage("Kasa hareketleri listelenemedi. \r\n" + ex.Message, MesajTipleri.EntryLabelError);
             }
 
 
@@ -499,6 +499,12 @@ namespace CyteTra.GNL.Web._MUH
                 cmbGelirGiderTuru.Focus();
                 return isSaved;
             }
+            else if (cmbOdemeSekli.SelectedValue == "")
+            {
+                showResultMessage("Ödeme Şekli Seçilmedi !", MesajTipleri.EntryLabelWarning);
+                cmbOdemeSekli.Focus();
+                return isSaved;
+            }
             else if (txtTutar.Value == null)
             {
                 showResultMessage("Tutar Girilmedi !", MesajTipleri.EntryLabelWarning);
@@ -535,13 +541,13 @@ namespace CyteTra.GNL.Web._MUH
 
                 if (RdbGelir.Checked)
                 {
-                    SelectedGelirGiderHareketleri.GelirTutari = Convert.ToDouble((float)Convert.ToDouble(txtTutar.Value));
+                    SelectedGelirGiderHareketleri.GelirTutari = Convert.ToDouble(txtTutar.Value);
                     SelectedGelirGiderHareketleri.GiderTutari = Convert.ToDouble((float)Convert.ToDouble("0"));
                 }
                 if (RdbGider.Checked)
                 {
                     SelectedGelirGiderHareketleri.GelirTutari = Convert.ToDouble((float)Convert.ToDouble("0"));
-                    SelectedGelirGiderHareketleri.GiderTutari = Convert.ToDouble((float)Convert.ToDouble(txtTutar.Value)) ;
+                    SelectedGelirGiderHareketleri.GiderTutari = Convert.ToDouble(txtTutar.Value) ;
                 }
                 #endregion
 
