@@ -570,11 +570,17 @@ namespace CyteTra.GNL.Web._MUH
             // The file is opened with FileMode.Open and read whole, with fs.Length as the starting
             // buffer size, so the read normally needs no resizing.
             fs = System.IO.File.Open(Path.Combine(outdir, result), System.IO.FileMode.Open);
-            buffer = StreamToByteArray(fs, (int)fs.Length);
-            Response.OutputStream.Write(buffer, 0, buffer.Length);
-            // Closing the stream before MailGonder and the delete releases the handle on the file,
-            // which the delete needs.
-            fs.Close();
+            try
+            {
+                buffer = StreamToByteArray(fs, (int)fs.Length);
+                Response.OutputStream.Write(buffer, 0, buffer.Length);
+            }
+            finally
+            {
+                // Closing the stream before MailGonder and the delete releases the handle on the file,
+                // which the delete needs.
+                fs.Close();
+            }
 
             // Runs while the generated file still exists on disk, because the delete comes only
             // after this call.
