@@ -364,7 +364,7 @@ namespace CyteTra.GNL.Web._MUH
         private void SetGelecekYil()
         {
             DataSet ds = new CyteTra.GNL.Data.DAL().DALDatabase.ExecuteDataSet(System.Data.CommandType.Text, "SELECT GelecekYil FROM dbo.MUH_BorcluSozlesmeleri WHERE BorcluSozlesmeID='" + SqlEscape(MyBorcluSozlesmeId) + "'");
-            isGelecekYil = Convert.ToBoolean(ds.Tables[0]
+            isGelecekYil = ds.Tables[0].Rows.Count > 0 && Convert.ToBoolean(ds.Tables[0]
                             .Rows[0]["GelecekYil"].ToString());
         }
 
