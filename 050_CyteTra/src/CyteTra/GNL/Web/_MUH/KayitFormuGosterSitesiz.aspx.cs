@@ -362,7 +362,7 @@ namespace CyteTra.GNL.Web._MUH
             // Runs for every contract, whatever its instalment count, so the amount string is set
             // even when the count text below stays empty.
             taksitTutari = GetTaksitTutari(sozlesme.BorcluSozlesmeID);
-            taksitSayisiTutari = sozlesme.TaksitSayisi > 1 ? sozlesme.TaksitSayisi + " Taksit X" + string.Format("<span >{0:C}</span>", Convert.ToDouble(taksitTutari)) : "";
+            taksitSayisiTutari = sozlesme.TaksitSayisi > 1 && !string.IsNullOrEmpty(taksitTutari) ? sozlesme.TaksitSayisi + " Taksit X" + string.Format("<span >{0:C}</span>", Convert.ToDouble(taksitTutari)) : "";
         }
 
         /// <summary>
