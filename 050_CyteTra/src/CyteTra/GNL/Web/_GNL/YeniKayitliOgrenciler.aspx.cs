@@ -84,6 +84,7 @@ namespace CyteTra.GNL.Web._GNL
         protected void ddlKurumlar_SelectedIndexChanged(object sender, Telerik.Web.UI.RadComboBoxSelectedIndexChangedEventArgs e)
         {
             fillOkul();
+            fillSinif();
         }
         protected void ddlOkulListe_SelectedIndexChanged(object sender, Telerik.Web.UI.RadComboBoxSelectedIndexChangedEventArgs e)
         {
