@@ -137,7 +137,8 @@ namespace CyteTra.GNL.Web._SMS
                 ddlOkullar.Items.Add(new ListItem(row["OkulAdi"].ToString(), row["OkulID"].ToString()));
             }
 
-            ddlOkullar.SelectedValue = CurrentUser.OkulID;
+            if (ddlOkullar.Items.FindByValue(CurrentUser.OkulID) != null)
+                ddlOkullar.SelectedValue = CurrentUser.OkulID;
         }
 
         /// <summary>
