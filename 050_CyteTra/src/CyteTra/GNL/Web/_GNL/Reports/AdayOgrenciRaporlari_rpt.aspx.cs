@@ -294,7 +294,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                     }
                     else
                     {
-                        where = " (AO.OkulID= '" + ToSqlString(cmbOkul.Items[1].Value.ToString()) + "'";
+                        where = " (1=0";
 
                         // The OR chain of school ids is wrapped in parentheses so the AND
                         // conditions that follow apply to every school, not only to the last OR
@@ -324,7 +324,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                     }
                     else
                     {
-                        where = " (AO.OkulID= '" + ToSqlString(cmbOkul.Items[1].Value.ToString()) + "'";
+                        where = " (1=0";
 
                         for (int i = 1; i < this.cmbOkul.Items.Count; i++)
                         {
@@ -349,7 +349,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                     }
                     else
                     {
-                        where = " (AO.OkulID= '" + ToSqlString(cmbOkul.Items[1].Value.ToString()) + "'";
+                        where = " (1=0";
 
                         for (int i = 1; i < this.cmbOkul.Items.Count; i++)
                         {
@@ -375,7 +375,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                     }
                     else
                     {
-                        where = " (AO.OkulID= '" + ToSqlString(cmbOkul.Items[1].Value.ToString()) + "'";
+                        where = " (1=0";
 
                         for (int i = 1; i < this.cmbOkul.Items.Count; i++)
                         {
@@ -428,7 +428,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 }
                 else
                 {
-                    where = "(AO.OkulID= '" + ToSqlString(cmbOkul.Items[1].Value.ToString()) + "'";
+                    where = "(1=0";
 
                     for (int i = 1; i < this.cmbOkul.Items.Count; i++)
                     {
@@ -491,7 +491,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 }
                 else
                 {
-                    where = " (AO.OkulID= '" + ToSqlString(cmbOkul.Items[1].Value.ToString()) + "'";
+                    where = " (1=0";
 
                     for (int i = 1; i < this.cmbOkul.Items.Count; i++)
                     {
@@ -514,7 +514,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 }
                 else
                 {
-                    where = " (AO.OkulID= '" + ToSqlString(cmbOkul.Items[1].Value.ToString()) + "'";
+                    where = " (1=0";
 
                     for (int i = 1; i < this.cmbOkul.Items.Count; i++)
                     {
