@@ -337,7 +337,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                     DateTime dateEnd = (DateTime)dR["KapatBitisTarihi"];
                     DateTime now = DateTime.Now;
 
-                    if (now > dateEnd)
+                    if (now >= dateStart && now <= dateEnd)
                     {
                         LinkButton_AdayBilgileriGuncelle.Visible = false;
                     }
@@ -357,7 +357,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 DateTime dateStart = (DateTime)dR["KapatBaslangicTarihi"];
                 DateTime dateEnd = (DateTime)dR["KapatBitisTarihi"];
                 DateTime now = DateTime.Now;
-                if (now > dateEnd)
+                if (now >= dateStart && now <= dateEnd)
                 {
                     LinkButton_BursBasvuru.Visible = false;
                 }
@@ -377,7 +377,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 DateTime dateStart = (DateTime)dR["KapatBaslangicTarihi"];
                 DateTime dateEnd = (DateTime)dR["KapatBitisTarihi"];
                 DateTime now = DateTime.Now;
-                if (now > dateEnd)
+                if (now >= dateStart && now <= dateEnd)
                 {
                     LinkButton_RandevuZamanDegistir.Visible = false;
                 }
@@ -397,7 +397,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 DateTime dateEnd = (DateTime)dR["KapatBitisTarihi"];
                 DateTime now = DateTime.Now;
 
-                if (now > dateEnd)
+                if (now >= dateStart && now <= dateEnd)
                 {
                     LinkButton_BursVeKayitSonuclari.Visible = false;
                 }
