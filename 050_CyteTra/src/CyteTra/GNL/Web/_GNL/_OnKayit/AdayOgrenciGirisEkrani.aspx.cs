@@ -226,7 +226,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                     if (!(bool)dr["GosterilmeDurumu"])
                         Response.Redirect("~/_GNL/_OnKayit/KapatilmisSayfa.aspx");
 
-                    if (DateTime.Now > (DateTime)dr["KapatBitisTarihi"])
+                    if (DateTime.Now >= (DateTime)dr["KapatBaslangicTarihi"] && DateTime.Now <= (DateTime)dr["KapatBitisTarihi"])
                         Response.Redirect("~/_GNL/_OnKayit/KapatilmisSayfa.aspx");
                 }
                 catch 
@@ -338,7 +338,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 {
                     var start = (DateTime)dr["KapatBaslangicTarihi"];
                     var end = (DateTime)dr["KapatBitisTarihi"];
-                    if (DateTime.Now > end)
+                    if (DateTime.Now >= start && DateTime.Now <= end)
                         LinkButton_AdayBilgileriGuncelle.Visible = false;
                 }
             }
@@ -357,7 +357,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 DataRow dr = ds.Tables[0].Rows[0];
                 var start = (DateTime)dr["KapatBaslangicTarihi"];
                 var end = (DateTime)dr["KapatBitisTarihi"];
-                if (DateTime.Now > end)
+                if (DateTime.Now >= start && DateTime.Now <= end)
                     LinkButton_BursBasvuru.Visible = false;
             }
             catch
@@ -375,7 +375,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 DataRow dr = ds.Tables[0].Rows[0];
                 var start = (DateTime)dr["KapatBaslangicTarihi"];
                 var end = (DateTime)dr["KapatBitisTarihi"];
-                if (DateTime.Now > end)
+                if (DateTime.Now >= start && DateTime.Now <= end)
                     LinkButton_RandevuZamanDegistir.Visible = false;
             }
             catch
@@ -393,7 +393,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 DataRow dr = ds.Tables[0].Rows[0];
                 var start = (DateTime)dr["KapatBaslangicTarihi"];
                 var end = (DateTime)dr["KapatBitisTarihi"];
-                if (DateTime.Now > end)
+                if (DateTime.Now >= start && DateTime.Now <= end)
                     LinkButton_BursVeKayitSonuclari.Visible = false;
             }
             catch
