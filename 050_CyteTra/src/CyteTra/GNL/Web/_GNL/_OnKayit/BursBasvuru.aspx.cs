@@ -318,7 +318,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                                 DateTime KapatBaslangicTarihi=(DateTime)dr["KapatBaslangicTarihi"];
                                 DateTime KapatBitisTarihi=(DateTime)dr["KapatBitisTarihi"];
 
-                                if ( DateTime.Now>KapatBitisTarihi)
+                                if (DateTime.Now >= KapatBaslangicTarihi && DateTime.Now <= KapatBitisTarihi)
                                 {
                                     Response.Redirect("~/_GNL/_OnKayit/KapatilmisSayfa.aspx");
                                     return;
