@@ -93,12 +93,12 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                         try
                         {
                             // If either close date is null, the cast throws and the inner catch
-                            // ignores it, so the page stays open. Only the end date decides: the
-                            // page closes once the current time is past it.
+                            // ignores it, so the page stays open. The page is closed while the
+                            // current time lies between the two dates.
                             var row = new OnKayitSayfalariAyarlariDAL().getByURL("RandevuZamanDegistir.aspx").Tables[0].Rows[0];
                             var KapatBaslanTarih = (DateTime)row["KapatBaslangicTarihi"];
                             var KapatBitisTarih = (DateTime)row["KapatBitisTarihi"];
-                            if (System.DateTime.Now > KapatBitisTarih)
+                            if (System.DateTime.Now >= KapatBaslanTarih && System.DateTime.Now <= KapatBitisTarih)
                             {
                                 Response.Redirect("~/_GNL/_OnKayit/KapatilmisSayfa.aspx");
                                 return;
