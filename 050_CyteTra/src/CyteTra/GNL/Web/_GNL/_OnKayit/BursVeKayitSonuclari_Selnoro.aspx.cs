@@ -77,15 +77,14 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                     }
 
                     // A missing or null date makes the cast throw, and the page then stays open.
-                    // Only the end date is compared, so a page whose end was yesterday always
-                    // redirects, whatever its start date.
+                    // The page redirects while now lies between the start and end dates.
                     try
                     {
                         DataRow dr = new OnKayitSayfalariAyarlariDAL().getByURL("BursVeKayitSonuclari_Selnoro.aspx").Tables[0].Rows[0];
                         DateTime bs = (DateTime)dr["KapatBaslangicTarihi"];
                         DateTime bt = (DateTime)dr["KapatBitisTarihi"];
 
-                        if (DateTime.Now > bt)
+                        if (DateTime.Now >= bs && DateTime.Now <= bt)
                         {
                             Response.Redirect("~/_GNL/_OnKayit/KapatilmisSayfa.aspx");
                             return;
