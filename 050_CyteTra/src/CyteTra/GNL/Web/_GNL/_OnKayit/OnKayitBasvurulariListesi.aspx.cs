@@ -128,7 +128,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
 
         if (!IsPostBack)
         {
-          RadGrid_OnKayitBasvurulariListesi.MasterTableView.VirtualItemCount = findByParameters.Tables[0].Rows.Count;
+          RadGrid_OnKayitBasvurulariListesi.MasterTableView.VirtualItemCount = ((int)findByParameters.Tables[1].Rows[0][0]);
           RadGrid_OnKayitBasvurulariListesi.CurrentPageIndex = RadGrid_OnKayitBasvurulariListesi.MasterTableView.CurrentPageIndex;
         }
       }
