@@ -146,7 +146,8 @@ namespace CyteTra.GNL.Web._GNL._YemekListeleri
                 byte[] fileContents = (byte[])ds_yemek.Tables[0].Rows[0]["Dosya"];
                 Response.Clear();
                 Response.ContentType = "application/octet-stream";
-                Response.AddHeader("content-disposition", "attachment; filename=" + fileName);
+                string dosyaAdi = Uri.EscapeDataString(fileName);
+                Response.AddHeader("content-disposition", "attachment; filename=\"" + dosyaAdi + "\"; filename*=UTF-8''" + dosyaAdi);
                 Response.BinaryWrite(fileContents);
                 Response.End();
             }
