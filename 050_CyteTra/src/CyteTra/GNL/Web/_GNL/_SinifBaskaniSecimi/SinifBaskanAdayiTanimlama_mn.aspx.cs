@@ -1110,7 +1110,7 @@ namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi
                 lblKullanilanOy.Text = ResourceManager.getResourceValue("SinifBaskanSecimi_KullanilanOylar");
 
                 lblBosOy.Text = ResourceManager.getResourceValue("SinifBaskanSecimi_BosOylar");
-                lblbosYuzde.Text = String.Format("{0:###.##}%", bosOyYuzdesi);
+                lblbosYuzde.Text = String.Format("{0:0.##}%", bosOyYuzdesi);
                 lblBosRenk.BackColor = System.Drawing.Color.Black;
                 lblBosRenk.Text = "";
                 // Coloured mode sets the bar div's width to the truncated percentage and fills it
