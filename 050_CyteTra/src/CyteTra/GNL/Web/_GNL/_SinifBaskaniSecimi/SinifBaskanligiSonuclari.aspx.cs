@@ -88,7 +88,7 @@ namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi
                 lblYuzde.Text = "  " + ResourceManager.getResourceValue("SinifBaskanSecimi_Tanimlama_mn_OySayisi") + ": " + OyAdet.ToString() + string.Format(" ({0:0.##}%)",yuzde);
                 HtmlGenericControl oyCubuguBos = e.Item.FindControl("divOyCubuguBos") as HtmlGenericControl;
                 lblBosOy.Text = ResourceManager.getResourceValue("SinifBaskanSecimi_BosOylar");
-                lblbosYuzde.Text = "  " + ResourceManager.getResourceValue("SinifBaskanSecimi_Tanimlama_mn_OySayisi") + ": " + BosOyAdet.ToString() + string.Format(" ({0:###.##}%)",yuzdebos);
+                lblbosYuzde.Text = "  " + ResourceManager.getResourceValue("SinifBaskanSecimi_Tanimlama_mn_OySayisi") + ": " + BosOyAdet.ToString() + string.Format(" ({0:0.##}%)",yuzdebos);
                 oyCubugu.Style.Add("width", string.Format("{0}%", yuzde));
 
                 //Rastgele bir renk oluştur
