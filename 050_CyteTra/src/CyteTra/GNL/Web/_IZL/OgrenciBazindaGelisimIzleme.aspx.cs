@@ -3701,7 +3701,8 @@ namespace CyteTra.GNL.Web._IZL
             HttpResponse response = HttpContext.Current.Response;
             // The buffered response is cleared and replaced by the HTML, preceded by the UTF-8
             // byte order mark and sent as an attachment with an Excel content type.
-            // CompleteRequest then ends the request after this handler.
+            // Later page output is suppressed and CompleteRequest then ends the request after this
+            // handler.
             response.Clear();
             response.Buffer = true;
             response.Charset = "utf-8";
@@ -4110,7 +4111,8 @@ namespace CyteTra.GNL.Web._IZL
         /// </summary>
         private decimal ExcelScoreFromObj(object o)
         {
-            // Strips % and parses with the server culture first, then the invariant culture. A
+            // Strips % and parses text values with the server culture first and numeric values
+            // with the invariant culture, then falls back to the invariant culture. A
             // value above 1000 is divided by 10 while it stays above 1000 and ends in 0, and the
             // result is kept only if it lands above 0 and at most 500. So 35000 becomes 350 and
             // 12000 becomes 120, while 1234 stays 1234.
@@ -4124,7 +4126,7 @@ namespace CyteTra.GNL.Web._IZL
             raw = raw.Replace("%", "").Trim();
 
             decimal x;
-            if (!decimal.TryParse(raw, NumberStyles.Any, CultureInfo.CurrentCulture, out x) &&
+            if (!decimal.TryParse(raw, NumberStyles.Any, o is string ? CultureInfo.CurrentCulture : CultureInfo.InvariantCulture, out x) &&
                 !decimal.TryParse(raw, NumberStyles.Any, CultureInfo.InvariantCulture, out x))
             {
                 return 0m;
