@@ -364,9 +364,10 @@ namespace CyteTra.GNL.Web._IZN
             // The stored end date is parsed with the server culture; the row must exist and its
             // value must parse, or the click throws.
             System.DateTime izinBitisTarihi = System.Convert.ToDateTime(izinVeliOnayDetayDal.Tables[0].Rows[0]["BitisTarihi"].ToString());
-            System.DateTime now = System.DateTime.Now;
+            System.DateTime now = izinBitisTarihi.TimeOfDay == System.TimeSpan.Zero ? System.DateTime.Today : System.DateTime.Now;
             // A leave whose end is before the current moment cannot be decided, so the note and
-            // both buttons are hidden as well.
+            // both buttons are hidden as well. An end stored without a time of day is compared to
+            // today's date, so the leave stays open all that day.
             if (izinBitisTarihi < now)
             {
                 lbAciklama.Visible = false;
@@ -390,7 +391,7 @@ namespace CyteTra.GNL.Web._IZN
             IzinDetayOgrenciDAL izinDetailDal = new IzinDetayOgrenciDAL();
             DataSet izinVeliOnayDetayDal = izinDetailDal.Getİzin(IzinDetayOgrenciID);
             System.DateTime izinBitisTarihi = System.Convert.ToDateTime(izinVeliOnayDetayDal.Tables[0].Rows[0]["BitisTarihi"].ToString());
-            System.DateTime now = System.DateTime.Now;
+            System.DateTime now = izinBitisTarihi.TimeOfDay == System.TimeSpan.Zero ? System.DateTime.Today : System.DateTime.Now;
             if (izinBitisTarihi < now)
             {
                 lbAciklama.Visible = false;
