@@ -33,10 +33,12 @@ namespace CyteTra.GNL.Web._IZN
 
             var source = IzinDetayOgrenciDAL.GetDetay(IzinDetayOgrenciID, DersYiliID);
             var Aktiflik = new IzinIslemTanimlariDAL();
-            // The flag is read from the first row of the first table and compared as text. Only
-            // the exact strings True and False, as a boolean column converts, lead into a branch;
-            // any other value leaves the boxes unfilled.
-            var aktif = Aktiflik.GetVeliAktiflik(DersYiliID).Tables[0].Rows[0]["IsVeliDurum"].ToString();
+            // The flag is read from the first row of the first table and compared as text; a year
+            // with no setting row counts as True, as on the approval pages. Only the exact strings
+            // True and False, as a boolean column converts, lead into a branch; any other value
+            // leaves the boxes unfilled.
+            var veliAktiflik = Aktiflik.GetVeliAktiflik(DersYiliID);
+            var aktif = veliAktiflik != null && veliAktiflik.Tables.Count > 0 && veliAktiflik.Tables[0].Rows.Count > 0 ? veliAktiflik.Tables[0].Rows[0]["IsVeliDurum"].ToString() : "True";
 
             if (aktif == "True")
             {
