@@ -404,7 +404,7 @@ namespace CyteTra.GNL.Web._IST
             // The pre-increment makes the first chart number 1, matching the 1-based loop in
             // Render.
             sScript = "var chart" + (++GraphNumber) + " = new CanvasJS.Chart('chartContainer" + GraphNumber + "', {\n" +
-                "    title: {\t    text: '" + header + "',       fontSize: " + _titleFontSize + ",    }, legend:{fontSize: 15, }, animationEnabled: true, exportFileName: '" + _exportFileName + "', exportEnabled: true, interactivityEnabled: true, axisX: {   labelFontSize: " + _axisXFontSize + ",   labelWrap: true,  }, theme: 'theme1', axisY: {    labelFontSize: " + _axisYFontSize + " },data: [\n";
+                "    title: {\t    text: '" + HttpUtility.JavaScriptStringEncode(header) + "',       fontSize: " + _titleFontSize + ",    }, legend:{fontSize: 15, }, animationEnabled: true, exportFileName: '" + _exportFileName + "', exportEnabled: true, interactivityEnabled: true, axisX: {   labelFontSize: " + _axisXFontSize + ",   labelWrap: true,  }, theme: 'theme1', axisY: {    labelFontSize: " + _axisYFontSize + " },data: [\n";
             sScript = sScript + data + "]";
             // Clicking a legend entry toggles that series; an undefined visible flag counts as
             // shown, so the first click hides it.
