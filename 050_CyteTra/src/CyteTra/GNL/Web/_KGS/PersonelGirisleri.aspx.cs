@@ -118,6 +118,7 @@ namespace CyteTra.GNL.Web._KGS
         {
 
             RefreshCmbOkul();
+            SelectedOkulID = "";
         }
         protected void CmbOkul_SelectedIndexChanged(object sender, EventArgs e)
         {
