@@ -548,6 +548,7 @@ namespace CyteTra.GNL.Web._KGS
                 }
 
                 showResultMessage("Kart Numaraları Kaydedildi.", OgrenciKartlari.MesajTipleri.EntryLabelSuccess, vldTopluOdeme);
+                grdOgrenciKartlari.Rebind();
 
             }
             catch (Exception ex)
