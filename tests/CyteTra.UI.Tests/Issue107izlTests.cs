@@ -1,0 +1,85 @@
+/*
+ * Issue 107, the leave and development pages: a parent approving a leave whose end is stored
+ * without a time of day, on its last day, was refused as a past leave by /_IZN/_zinOnaylama.aspx,
+ * and now records the approval. /_IZL/OgrenciBazindaGelisimIzleme.aspx read a stored decimal score
+ * with a fraction in the Turkish culture as if its dot were a group separator (85.5 became 855),
+ * and now keeps its value. The pages run in an application domain set up for the site
+ * (SiteDomain.cs).
+ */
+using System;
+using System.Globalization;
+using System.Threading;
+using System.Web;
+using System.Web.UI.WebControls;
+using CyteTra.GNL.UI.Web;
+using CyteTra.GNL.Web._IZL;
+using CyteTra.GNL.Web._IZN;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class Issue107izlTests
+    {
+        [Fact]
+        public void AParentApprovesALeaveOnItsLastDay()
+        {
+            Assert.Equal("İzin onaylandı. Yönetici tarafında onay bekleniyor.", SiteDomain.Run((SiteIzl107Pages s) => s.ParentApprovesLeaveEndingToday()));
+        }
+
+        [Fact]
+        public void AScoreWithAFractionKeepsItsValueInTheTurkishCulture()
+        {
+            Assert.Equal("85.5", SiteDomain.Run((SiteIzl107Pages s) => s.ExcelScoreInTurkish(85.5m)));
+        }
+    }
+
+    /// <summary>
+    /// Runs in the site's application domain: the parent's approval of a leave of Ahmet Çelik that
+    /// ends today (stored as a date alone, removed again afterwards), answering the page's message;
+    /// and the development page's reading of a stored score with the Turkish culture current.
+    /// </summary>
+    public class SiteIzl107Pages : SiteObject
+    {
+        public string ParentApprovesLeaveEndingToday()
+        {
+            const string id = "5a1e0000-0000-4000-8062-000000107001";
+            Scalar("INSERT INTO IZN_IzinDetayOgrenci (IzinDetayOgrenciID, OgrenciID, BaslangicTarihi, BitisTarihi, IzinAciklama, IsOnay, DersYiliID, KayitTarihi) VALUES ('"
+                + id + "', '5a1e0000-0000-4000-8000-000000000801', CURDATE(), CURDATE(), 'Issue 107', NULL, '5a1e0000-0000-4000-8000-000000000d01', CURDATE())");
+            try
+            {
+                SignIn("_IZN/_zinOnaylama.aspx");
+                HttpContext.Current.Session["IzinDetayOgrenciID"] = id;
+                var page = new İzinOnaylama();
+                var mesaj = new Label { ID = "lblMesaj" };
+                typeof(İzinOnaylama).GetField("lblMesaj", Inst).SetValue(page, mesaj);
+                typeof(İzinOnaylama).GetField("lbAciklama", Inst).SetValue(page, new bLabel { ID = "lbAciklama" });
+                typeof(İzinOnaylama).GetField("txtTestAciklama", Inst).SetValue(page, new bTextBox { ID = "txtTestAciklama" });
+                typeof(İzinOnaylama).GetField("Onay", Inst).SetValue(page, new bButton { ID = "Onay" });
+                typeof(İzinOnaylama).GetField("Onaylama", Inst).SetValue(page, new bButton { ID = "Onaylama" });
+                typeof(İzinOnaylama).GetMethod("SaveLinkButton_Click", Inst).Invoke(page, new object[] { null, EventArgs.Empty });
+                return HttpUtility.HtmlDecode(mesaj.Text);
+            }
+            finally
+            {
+                Scalar("DELETE FROM IZN_IzinVeliOnay WHERE IzinDetayOgrenciID = '" + id + "'");
+                Scalar("DELETE FROM IZN_IzinDetayOgrenci WHERE IzinDetayOgrenciID = '" + id + "'");
+            }
+        }
+
+        public string ExcelScoreInTurkish(decimal score)
+        {
+            DataRequest("_IZL/OgrenciBazindaGelisimIzleme.aspx");
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
+            try
+            {
+                object x = typeof(OgrenciBazindaGelisimIzleme).GetMethod("ExcelScoreFromObj", Inst).Invoke(new OgrenciBazindaGelisimIzleme(), new object[] { score });
+                return ((decimal)x).ToString(CultureInfo.InvariantCulture);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+    }
+}
