@@ -303,10 +303,9 @@ public partial class _KLS_OgrenciGelisimRaporuNotGirisi_mn : MainPage
 
                                 if ((((bTextBox)item2["notD1Text"].Controls[0]).Text != "") && ((bTextBox)item2["notD1Text"].Controls[0] != null))
                                 {
-                                    // The first-term mark is parsed as a number; for education
+                                    // Each term's mark is parsed as a number; for education
                                     // years below 2006 it is lowered by 2, so a 5 typed for year
-                                    // 2005 is written as 3. The second-term mark is written
-                                    // exactly as typed.
+                                    // 2005 is written as 3.
                                     GelisimNotu = System.Convert.ToUInt16(((bTextBox)item2["notD1Text"].Controls[0]).Text);
 
                                     if (System.Convert.ToUInt32(egitimYiliID) < 2006)
@@ -326,7 +325,13 @@ public partial class _KLS_OgrenciGelisimRaporuNotGirisi_mn : MainPage
 
                                 if ((((bTextBox)item2["notD2Text"].Controls[0]).Text != "") && ((bTextBox)item2["notD2Text"].Controls[0] != null))
                                 {
-                                    oPrm.AddAttribute(oElm, "GelisimNotID", ((bTextBox)item2["notD2Text"].Controls[0]).Text);
+                                    GelisimNotu = System.Convert.ToUInt16(((bTextBox)item2["notD2Text"].Controls[0]).Text);
+
+                                    if (System.Convert.ToUInt32(egitimYiliID) < 2006)
+                                    {
+                                        GelisimNotu -= 2;
+                                    }
+                                    oPrm.AddAttribute(oElm, "GelisimNotID", GelisimNotu.ToString());
                                 }
                                 else
                                 {
