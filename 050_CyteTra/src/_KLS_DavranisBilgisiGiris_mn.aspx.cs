@@ -405,8 +405,7 @@ public partial class _KLS_DavranisBilgisiGiris_mn : MainPage
                                 if (Convert.ToUInt32(egitimYiliID) < 2006)
                                 {
                                     // For example, in 2005 an entered 5 becomes 3 before mapping;
-                                    // this shift is applied to first-term entries only, and
-                                    // second-term values are mapped unchanged.
+                                    // the second term's entries are shifted alike.
                                     DavranisNotu = DavranisNotu - 2;
                                 }
                                 // A number that is not one of the codes allowed for the current
@@ -430,6 +429,10 @@ public partial class _KLS_DavranisBilgisiGiris_mn : MainPage
                                 // The box accepts one character; text that is not a number makes
                                 // the conversion throw.
                                 DavranisNotu = Convert.ToUInt16(((bTextBox)gdiDavranIs["notD2Text"].Controls[0]).Text);
+                                if (Convert.ToUInt32(egitimYiliID) < 2006)
+                                {
+                                    DavranisNotu = DavranisNotu - 2;
+                                }
                                 oPrm.AddAttribute(oElm, "DavranisNotID", getDavranisNotId(DavranisNotu));
                             }
                             else
