@@ -223,9 +223,8 @@ namespace CyteTra.GNL.Web._RHB
             raporOptions.TestID = this.testIDHdn.Value;
             raporOptions.OkulID = CurrentUser.OkulID;
             raporOptions.DersYiliID = CurrentUser.DersYiliID;
-            // Value is read without a null check, so this depends on the picker keeping a date,
-            // such as the default set on the first load.
-            raporOptions.ListeTarihi = dtpListeTarihi.SelectedDate.Value;
+            // A cleared picker gives today's date, the default set on the first load.
+            raporOptions.ListeTarihi = dtpListeTarihi.SelectedDate ?? DateTime.Today;
             raporOptions.ListeAciklama = txtListeAciklamasi.Text;
             // The ticked students' OgrenciSeviyeID values are passed to the report as an XML list.
             raporOptions.ogrenciXML = XMLList.getIDListAsXML(SelectedIDList);
