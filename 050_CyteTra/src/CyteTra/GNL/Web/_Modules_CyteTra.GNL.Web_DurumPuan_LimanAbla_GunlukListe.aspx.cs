@@ -71,8 +71,8 @@ namespace CyteTra.GNL.Web {
         /// </summary>
         protected void Page_Load(object sender, EventArgs e) {
             if ((this.IsPostBack == false)) {
-                // The list date starts at the current server time, so printReport's ListeTarihi
-                // always has a value unless the user clears it.
+                // The list date starts at the current server time; cleared, printReport's
+                // ListeTarihi is the current date.
                 this.ListeTrhDTP.SelectedDate = DateTime.Now;
                 this.DonemDDL.DataSourceEnum = typeof(CyteTra.GNL.Entities.Donemler);
                 // Preselects the user's current term; the enum is cast to int so the string
@@ -321,7 +321,7 @@ namespace CyteTra.GNL.Web {
                 // sent as "7.5", and empty text stays empty.
                 reportParameters[10] = new ReportParameter("Baslangic", this.BaslangicPuanTxt.Text.ToString().Replace(",", "."));
                 reportParameters[11] = new ReportParameter("Bitis", this.BitisPuanTxt.Text.ToString().Replace(",", "."));
-                reportParameters[12] = new ReportParameter("ListeTarihi", this.ListeTrhDTP.SelectedDate.Value.ToString("dd-MM-yyyy"));
+                reportParameters[12] = new ReportParameter("ListeTarihi", this.ListeTrhDTP.SelectedDate.GetValueOrDefault(DateTime.Now).ToString("dd-MM-yyyy"));
                 parameter.RptParameters = reportParameters;
                 // ReportManager receives the page and the filled parameter set; Execute runs the
                 // report from the page.
@@ -358,7 +358,7 @@ namespace CyteTra.GNL.Web {
                     reportParameters[9] = new ReportParameter("OkulAdi", this.CurrentUser.OkulAdi);
                     reportParameters[10] = new ReportParameter("Baslangic", this.BaslangicPuanTxt.Text.ToString().Replace(",", "."));
                     reportParameters[11] = new ReportParameter("Bitis", this.BitisPuanTxt.Text.ToString().Replace(",", "."));
-                    reportParameters[12] = new ReportParameter("ListeTarihi", this.ListeTrhDTP.SelectedDate.Value.ToString("dd-MM-yyyy"));
+                    reportParameters[12] = new ReportParameter("ListeTarihi", this.ListeTrhDTP.SelectedDate.GetValueOrDefault(DateTime.Now).ToString("dd-MM-yyyy"));
                     parameter.RptParameters = reportParameters;
                     CyteTra.GNL.Business.ReportManager rMan = new CyteTra.GNL.Business.ReportManager(this.Page, parameter);
                     rMan.Execute();
@@ -393,7 +393,7 @@ namespace CyteTra.GNL.Web {
                         reportParameters[9] = new ReportParameter("OkulAdi", this.CurrentUser.OkulAdi);
                         reportParameters[10] = new ReportParameter("Baslangic", this.BaslangicPuanTxt.Text.ToString().Replace(",", "."));
                         reportParameters[11] = new ReportParameter("Bitis", this.BitisPuanTxt.Text.ToString().Replace(",", "."));
-                        reportParameters[12] = new ReportParameter("ListeTarihi", this.ListeTrhDTP.SelectedDate.Value.ToString("dd-MM-yyyy"));
+                        reportParameters[12] = new ReportParameter("ListeTarihi", this.ListeTrhDTP.SelectedDate.GetValueOrDefault(DateTime.Now).ToString("dd-MM-yyyy"));
                         parameter.RptParameters = reportParameters;
                         CyteTra.GNL.Business.ReportManager rMan = new CyteTra.GNL.Business.ReportManager(this.Page, parameter);
                         rMan.Execute();
@@ -429,7 +429,7 @@ namespace CyteTra.GNL.Web {
                         reportParameters[9] = new ReportParameter("OkulAdi", this.CurrentUser.OkulAdi);
                         reportParameters[10] = new ReportParameter("Baslangic", this.BaslangicPuanTxt.Text.ToString().Replace(",", "."));
                         reportParameters[11] = new ReportParameter("Bitis", this.BitisPuanTxt.Text.ToString().Replace(",", "."));
-                        reportParameters[12] = new ReportParameter("ListeTarihi", this.ListeTrhDTP.SelectedDate.Value.ToString("dd-MM-yyyy"));
+                        reportParameters[12] = new ReportParameter("ListeTarihi", this.ListeTrhDTP.SelectedDate.GetValueOrDefault(DateTime.Now).ToString("dd-MM-yyyy"));
                         parameter.RptParameters = reportParameters;
                         CyteTra.GNL.Business.ReportManager rMan = new CyteTra.GNL.Business.ReportManager(this.Page, parameter);
                         rMan.Execute();
