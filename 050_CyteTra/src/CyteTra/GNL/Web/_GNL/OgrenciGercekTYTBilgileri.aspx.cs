@@ -574,6 +574,11 @@ namespace CyteTra.GNL.Web._GNL
                 {
                     SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.Save
                 }
+                finally
+                {
+                    OleDbConnection.ReleaseObjectPool();
+                    System.IO.File.Delete(Server.MapPath(_path));
+                }
                 #endregion Aktarım Sırasında Oluşabilecek Hataların Kontrolü.
                 // Rebind raises RadGrid_Excel_Tyt_Bilgileri_NeedDataSource, where the raw rows are
                 // converted into ds_KaydedilecekDatalar.
