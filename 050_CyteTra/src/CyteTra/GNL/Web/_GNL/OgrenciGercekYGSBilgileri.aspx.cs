@@ -459,6 +459,11 @@ namespace CyteTra.GNL.Web._GNL
                 {
                     SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.Custom
                 }
+                finally
+                {
+                    OleDbConnection.ReleaseObjectPool();
+                    File.Delete(this.Server.MapPath(_Savepath));
+                }
 
                 RadGrid_Excel_Ygs_Bilgileri.Rebind();
             }
