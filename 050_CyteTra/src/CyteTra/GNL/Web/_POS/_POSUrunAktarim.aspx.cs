@@ -295,7 +295,15 @@ namespace CyteTra.GNL.Web._POS
                 // NeedDataSource checks for.
                 OleDbDataAdapter odda = new OleDbDataAdapter("SELECT * FROM [Sheet1$]", excelConnectionString);
                 ExcelData = new DataSet();
-                odda.Fill(ExcelData);
+                try
+                {
+                    odda.Fill(ExcelData);
+                }
+                finally
+                {
+                    OleDbConnection.ReleaseObjectPool();
+                    File.Delete(Server.MapPath(savepath));
+                }
                 // Rebind raises NeedDataSource, followed by ItemCreated and ItemDataBound for the
                 // new columns and rows.
                 excelGrid.Rebind();
