@@ -564,9 +564,8 @@ public partial class _KRM__SNV_SorumlulukSinaviNotGirisi : ReportMainPage
         foreach (GridDataItem item in GridOgrenciler.Items)
         {
             TableCell cell = (TableCell)((GridEditableItem)item)["OgrenciID"];
-            // A row is kept when its OgrenciID text occurs anywhere in the XML string. This is a
-            // text search, not a parsed match against each ID.
-            if (idListXml.IndexOf(cell.Text) > -1)
+            // A row is kept when its OgrenciID text is a whole quoted value of the XML string.
+            if (idListXml.IndexOf("\"" + cell.Text + "\"") > -1)
             {
                 for (int i = 0; i < dtResult.Columns.Count; i++)
                 {
