@@ -78,7 +78,7 @@ namespace CyteTra.GNL.Web._GNL._HaftalikDersIcerik
                 {
                     pnlDosyaLink.Visible = true;
                     upDosya.Visible = false;
-                    hlDosya.Text = SeciliHaftalikDersIcerik.Baslik;
+                    hlDosya.Text = System.Web.HttpUtility.HtmlEncode(SeciliHaftalikDersIcerik.Baslik);
                     hlDosya.NavigateUrl = string.Format("IcerikIndir.aspx?id={0}", SeciliHaftalikDersIcerik.ID);
                 }
 
