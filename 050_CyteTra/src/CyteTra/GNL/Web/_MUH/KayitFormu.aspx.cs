@@ -590,6 +590,7 @@ namespace CyteTra.GNL.Web._MUH
             try { System.IO.File.Delete(Path.Combine(outdir, result)); }
 
             catch (System.Exception ex) { throw ex; }
+            Response.End();
         }
 
 
