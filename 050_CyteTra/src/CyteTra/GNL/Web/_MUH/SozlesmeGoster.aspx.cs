@@ -210,6 +210,7 @@ namespace CyteTra.GNL.Web._MUH
             {
                 throw ex;
             }
+            Response.End();
 
 
 
