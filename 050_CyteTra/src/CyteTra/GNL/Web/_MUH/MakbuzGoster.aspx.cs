@@ -174,6 +174,7 @@ namespace CyteTra.GNL.Web._MUH
             {
                 throw ex;
             }
+            Response.End();
 
         }
         public static byte[] StreamToByteArray(Stream stream, int initialLength)
