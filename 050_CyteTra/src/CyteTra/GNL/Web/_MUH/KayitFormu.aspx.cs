@@ -95,10 +95,9 @@ namespace CyteTra.GNL.Web._MUH
                 {
                     // All instalments share one amount here, so the text is the contract's
                     // instalment count times the amount of the first plan row: eight rows of 250
-                    // give "8 Taksit X" followed by 250 in currency format. The inner TaksitSayisi
-                    // check repeats the outer one, so the empty-string branch is not reached from
-                    // this path.
-                    ALRINIATaksitSayisiTutariEgitim = (SelectedBorcluSozlesmesi.TaksitSayisi.GetValueOrDefault() > 1 ? SelectedBorcluSozlesmesi.TaksitSayisi + " Taksit X" + String.Format("<span >{0:C}</span>", Convert.ToDouble(SelectedBorcluOdemePlaniDAL.getBorcluOdemePlaniBySorgu("BS.BorcluSozlesmeID ='" + SorguDegeri(SelectedBorcluSozlesmesi.BorcluSozlesmeID) + "'", null).Tables[0].Rows[0]["TaksitTutari"].ToString())) : "");
+                    // give "8 Taksit X" followed by 250 in currency format. A plan with no rows
+                    // gives the empty string.
+                    ALRINIATaksitSayisiTutariEgitim = (SelectedBorcluSozlesmesi.TaksitSayisi.GetValueOrDefault() > 1 && dsTaksitTutari.Tables[0].Rows.Count > 0 ? SelectedBorcluSozlesmesi.TaksitSayisi + " Taksit X" + String.Format("<span >{0:C}</span>", Convert.ToDouble(SelectedBorcluOdemePlaniDAL.getBorcluOdemePlaniBySorgu("BS.BorcluSozlesmeID ='" + SorguDegeri(SelectedBorcluSozlesmesi.BorcluSozlesmeID) + "'", null).Tables[0].Rows[0]["TaksitTutari"].ToString())) : "");
 
                 }
             }
