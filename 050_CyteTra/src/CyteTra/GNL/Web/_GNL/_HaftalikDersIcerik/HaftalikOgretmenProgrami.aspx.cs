@@ -788,7 +788,7 @@ namespace CyteTra.GNL.Web._GNL._HaftalikDersIcerik
                                     string jsAra = "";
                                     if (icerik.IcerikTurID == 1)
                                     {
-                                        jsAra = string.Format("openURL('{0}','{1}','{2}');", CurrentUser.UserID, icerik.IcerikAdresi, icerik.ID);
+                                        jsAra = string.Format("openURL('{0}','{1}','{2}');", CurrentUser.UserID, HttpUtility.JavaScriptStringEncode(icerik.IcerikAdresi), icerik.ID);
                                     }
                                     else
                                     {
@@ -1164,7 +1164,7 @@ namespace CyteTra.GNL.Web._GNL._HaftalikDersIcerik
                             string jsAra = "";
                             if (icerik.IcerikTurID == 1)
                             {
-                                jsAra = string.Format("openURL('{0}','{1}','{2}');", CurrentUser.UserID, icerik.IcerikAdresi, icerik.ID);
+                                jsAra = string.Format("openURL('{0}','{1}','{2}');", CurrentUser.UserID, HttpUtility.JavaScriptStringEncode(icerik.IcerikAdresi), icerik.ID);
                             }
                             else
                             {
