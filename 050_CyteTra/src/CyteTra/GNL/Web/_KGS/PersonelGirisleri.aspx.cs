@@ -118,6 +118,7 @@ namespace CyteTra.GNL.Web._KGS
         {
 
             RefreshCmbOkul();
+            SelectedOkulID = "";
         }
         protected void CmbOkul_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -355,11 +356,15 @@ namespace CyteTra.GNL.Web._KGS
                 }
                 catch (Exception exp)
                 {
+                    showResultMessage("Kayıtlar listelenemedi. \r\n" + exp.Message,
+                        MesajTipleri.EntryLabelError, vldTopluOdeme);
                 }
 
             }
             catch (Exception exp)
             {
+                showResultMessage("Kayıtlar listelenemedi. \r\n" + exp.Message,
+                    MesajTipleri.EntryLabelError, vldTopluOdeme);
             }
 
         }
@@ -396,6 +401,11 @@ namespace CyteTra.GNL.Web._KGS
 
         protected void btnYazdir_Click(object sender, EventArgs e)
         {
+            if (!dtpTarihBaslangic.SelectedDate.HasValue || !dtpTarihBitis.SelectedDate.HasValue)
+            {
+                showResultMessage("Lütfen tarih seçiniz.", MesajTipleri.EntryLabelError, vldTopluOdeme);
+                return;
+            }
             string Sart = "";
             Sart = " 1=1 ";
             if (SelectedOkulID != "")

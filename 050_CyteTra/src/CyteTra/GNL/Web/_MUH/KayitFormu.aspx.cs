@@ -95,10 +95,9 @@ namespace CyteTra.GNL.Web._MUH
                 {
                     // All instalments share one amount here, so the text is the contract's
                     // instalment count times the amount of the first plan row: eight rows of 250
-                    // give "8 Taksit X" followed by 250 in currency format. The inner TaksitSayisi
-                    // check repeats the outer one, so the empty-string branch is not reached from
-                    // this path.
-                    ALRINIATaksitSayisiTutariEgitim = (SelectedBorcluSozlesmesi.TaksitSayisi.GetValueOrDefault() > 1 ? SelectedBorcluSozlesmesi.TaksitSayisi + " Taksit X" + String.Format("<span >{0:C}</span>", Convert.ToDouble(SelectedBorcluOdemePlaniDAL.getBorcluOdemePlaniBySorgu("BS.BorcluSozlesmeID ='" + SorguDegeri(SelectedBorcluSozlesmesi.BorcluSozlesmeID) + "'", null).Tables[0].Rows[0]["TaksitTutari"].ToString())) : "");
+                    // give "8 Taksit X" followed by 250 in currency format. A plan with no rows
+                    // gives the empty string.
+                    ALRINIATaksitSayisiTutariEgitim = (SelectedBorcluSozlesmesi.TaksitSayisi.GetValueOrDefault() > 1 && dsTaksitTutari.Tables[0].Rows.Count > 0 ? SelectedBorcluSozlesmesi.TaksitSayisi + " Taksit X" + String.Format("<span >{0:C}</span>", Convert.ToDouble(SelectedBorcluOdemePlaniDAL.getBorcluOdemePlaniBySorgu("BS.BorcluSozlesmeID ='" + SorguDegeri(SelectedBorcluSozlesmesi.BorcluSozlesmeID) + "'", null).Tables[0].Rows[0]["TaksitTutari"].ToString())) : "");
 
                 }
             }
@@ -570,11 +569,17 @@ namespace CyteTra.GNL.Web._MUH
             // The file is opened with FileMode.Open and read whole, with fs.Length as the starting
             // buffer size, so the read normally needs no resizing.
             fs = System.IO.File.Open(Path.Combine(outdir, result), System.IO.FileMode.Open);
-            buffer = StreamToByteArray(fs, (int)fs.Length);
-            Response.OutputStream.Write(buffer, 0, buffer.Length);
-            // Closing the stream before MailGonder and the delete releases the handle on the file,
-            // which the delete needs.
-            fs.Close();
+            try
+            {
+                buffer = StreamToByteArray(fs, (int)fs.Length);
+                Response.OutputStream.Write(buffer, 0, buffer.Length);
+            }
+            finally
+            {
+                // Closing the stream before MailGonder and the delete releases the handle on the file,
+                // which the delete needs.
+                fs.Close();
+            }
 
             // Runs while the generated file still exists on disk, because the delete comes only
             // after this call.
@@ -584,6 +589,7 @@ namespace CyteTra.GNL.Web._MUH
             try { System.IO.File.Delete(Path.Combine(outdir, result)); }
 
             catch (System.Exception ex) { throw ex; }
+            Response.End();
         }
 
 

@@ -66,7 +66,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                     String wwwsubnneu = fenrarioLisansPageLoad.fenrarioWWWSubName.ToUpper();
                     wwwsubnneu = wwwsubnneu.Replace("İ", "I");
                     wwwsubnneu = wwwsubnneu.Replace("Ç", "C");
-                    fenrarioLisansPageLoad.connectionString = "Server=sql-server.example\\DRAVITOR;Database=CYTETRA_" + wwwsubnneu + ";Integrated Security=False;User ID=sa;Password=<db-password>;";
+                    fenrarioLisansPageLoad.connectionString = new System.Data.SqlClient.SqlConnectionStringBuilder { DataSource = "sql-server.example\\DRAVITOR", InitialCatalog = "CYTETRA_" + wwwsubnneu, IntegratedSecurity = false, UserID = "sa", Password = "<db-password>" }.ConnectionString;
                 }
             }
             else
@@ -226,7 +226,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                     if (!(bool)dr["GosterilmeDurumu"])
                         Response.Redirect("~/_GNL/_OnKayit/KapatilmisSayfa.aspx");
 
-                    if (DateTime.Now > (DateTime)dr["KapatBitisTarihi"])
+                    if (DateTime.Now >= (DateTime)dr["KapatBaslangicTarihi"] && DateTime.Now <= (DateTime)dr["KapatBitisTarihi"])
                         Response.Redirect("~/_GNL/_OnKayit/KapatilmisSayfa.aspx");
                 }
                 catch 
@@ -338,7 +338,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 {
                     var start = (DateTime)dr["KapatBaslangicTarihi"];
                     var end = (DateTime)dr["KapatBitisTarihi"];
-                    if (DateTime.Now > end)
+                    if (DateTime.Now >= start && DateTime.Now <= end)
                         LinkButton_AdayBilgileriGuncelle.Visible = false;
                 }
             }
@@ -357,7 +357,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 DataRow dr = ds.Tables[0].Rows[0];
                 var start = (DateTime)dr["KapatBaslangicTarihi"];
                 var end = (DateTime)dr["KapatBitisTarihi"];
-                if (DateTime.Now > end)
+                if (DateTime.Now >= start && DateTime.Now <= end)
                     LinkButton_BursBasvuru.Visible = false;
             }
             catch
@@ -375,7 +375,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 DataRow dr = ds.Tables[0].Rows[0];
                 var start = (DateTime)dr["KapatBaslangicTarihi"];
                 var end = (DateTime)dr["KapatBitisTarihi"];
-                if (DateTime.Now > end)
+                if (DateTime.Now >= start && DateTime.Now <= end)
                     LinkButton_RandevuZamanDegistir.Visible = false;
             }
             catch
@@ -393,7 +393,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 DataRow dr = ds.Tables[0].Rows[0];
                 var start = (DateTime)dr["KapatBaslangicTarihi"];
                 var end = (DateTime)dr["KapatBitisTarihi"];
-                if (DateTime.Now > end)
+                if (DateTime.Now >= start && DateTime.Now <= end)
                     LinkButton_BursVeKayitSonuclari.Visible = false;
             }
             catch

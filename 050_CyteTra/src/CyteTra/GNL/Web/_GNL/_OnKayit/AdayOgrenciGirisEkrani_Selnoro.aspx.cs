@@ -240,7 +240,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                         DateTime dateEnd = (DateTime)dR["KapatBitisTarihi"];
                         var now = DateTime.Now;
 
-                        if (now > dateEnd)
+                        if (now >= dateStart && now <= dateEnd)
                         {
                             Response.Redirect("~/_GNL/_OnKayit/KapatilmisSayfa.aspx");
                             return;
@@ -337,7 +337,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                     DateTime dateEnd = (DateTime)dR["KapatBitisTarihi"];
                     DateTime now = DateTime.Now;
 
-                    if (now > dateEnd)
+                    if (now >= dateStart && now <= dateEnd)
                     {
                         LinkButton_AdayBilgileriGuncelle.Visible = false;
                     }
@@ -357,7 +357,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 DateTime dateStart = (DateTime)dR["KapatBaslangicTarihi"];
                 DateTime dateEnd = (DateTime)dR["KapatBitisTarihi"];
                 DateTime now = DateTime.Now;
-                if (now > dateEnd)
+                if (now >= dateStart && now <= dateEnd)
                 {
                     LinkButton_BursBasvuru.Visible = false;
                 }
@@ -377,7 +377,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 DateTime dateStart = (DateTime)dR["KapatBaslangicTarihi"];
                 DateTime dateEnd = (DateTime)dR["KapatBitisTarihi"];
                 DateTime now = DateTime.Now;
-                if (now > dateEnd)
+                if (now >= dateStart && now <= dateEnd)
                 {
                     LinkButton_RandevuZamanDegistir.Visible = false;
                 }
@@ -397,7 +397,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 DateTime dateEnd = (DateTime)dR["KapatBitisTarihi"];
                 DateTime now = DateTime.Now;
 
-                if (now > dateEnd)
+                if (now >= dateStart && now <= dateEnd)
                 {
                     LinkButton_BursVeKayitSonuclari.Visible = false;
                 }
@@ -470,7 +470,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
         }
         protected void LinkButton_BursVeKayitSonuclari_Click(object sender, EventArgs e)
         {
-            Response.Redirect("~\\_GNL\\_OnKayit\\BursVeKayitSonuclari.aspx");
+            Response.Redirect("~\\_GNL\\_OnKayit\\BursVeKayitSonuclari_Selnoro.aspx");
         }
         protected void LinkButton_AdayBilgileriGuncelle_Click(object sender, EventArgs e)
         {

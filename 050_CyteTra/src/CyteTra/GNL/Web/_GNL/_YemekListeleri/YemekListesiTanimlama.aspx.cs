@@ -124,7 +124,8 @@ namespace CyteTra.GNL.Web._GNL._YemekListeleri
             txtBaslik.Text = "";
             dtpTarih.SelectedDate = null;
             dtpBitisTarihi.SelectedDate = null;
-            cmbOkullar.Items.Clear();
+            foreach (RadComboBoxItem okulItem in cmbOkullar.Items)
+                okulItem.Checked = false;
         }
 
         protected void grdYemekListesi_NeedDataSource(object source, GridNeedDataSourceEventArgs e)
@@ -145,7 +146,8 @@ namespace CyteTra.GNL.Web._GNL._YemekListeleri
                 byte[] fileContents = (byte[])ds_yemek.Tables[0].Rows[0]["Dosya"];
                 Response.Clear();
                 Response.ContentType = "application/octet-stream";
-                Response.AddHeader("content-disposition", "attachment; filename=" + fileName);
+                string dosyaAdi = Uri.EscapeDataString(fileName);
+                Response.AddHeader("content-disposition", "attachment; filename=\"" + dosyaAdi + "\"; filename*=UTF-8''" + dosyaAdi);
                 Response.BinaryWrite(fileContents);
                 Response.End();
             }
