@@ -118,7 +118,7 @@ namespace Telerik.Web.UI
         public bool CheckBoxes { get; set; }
         public bool AllowMultipleSelection { get; set; }
 
-        public List<T> CheckedItems { get { return items.Where(i => i.Checked).ToList(); } }
+        public List<T> CheckedItems { get { List<T> l = new List<T>(); foreach (T i in items) if (i.Checked) l.Add(i); return l; } }
         public List<T> SelectedItems { get { return items.Where(i => i.Selected).ToList(); } }
         public void ClearCheckedItems() { foreach (T i in items) i.Checked = false; }
         public virtual void ClearSelection() { foreach (T i in items) i.Selected = false; }
