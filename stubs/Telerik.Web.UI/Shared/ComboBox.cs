@@ -79,10 +79,10 @@ namespace Telerik.Web.UI
     {
         internal Action<T> OnAdd;
         internal Action OnClear;
-        public new void Add(T item) { base.Add(item); OnAdd?.Invoke(item); }
+        public new void Add(T item) { item.Index = Count; base.Add(item); OnAdd?.Invoke(item); }
         public new void Clear() { base.Clear(); OnClear?.Invoke(); }
         public void AddRange(IEnumerable<T> items) { foreach (T i in items) Add(i); }
-        public new void Insert(int index, T item) { base.Insert(index, item); OnAdd?.Invoke(item); }
+        public new void Insert(int index, T item) { base.Insert(index, item); for (int i = index; i < Count; i++) this[i].Index = i; OnAdd?.Invoke(item); }
         public T FindItemByValue(string value) { int i = FindItemIndexByValue(value); return i < 0 ? null : this[i]; }
         public T FindItemByValue(string value, bool ignoreCase) { return Find(i => string.Equals(i.Value, value, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal)); }
         public T FindItemByText(string text) { return Find(i => i.Text == text); }

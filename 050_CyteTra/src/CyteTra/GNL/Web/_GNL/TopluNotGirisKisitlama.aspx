@@ -9,7 +9,7 @@
     <telerik:RadComboBox ID="cmbSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSeviye_SelectedIndexChanged" OnItemDataBound="cmbSeviye_ItemDataBound" />
     <telerik:RadComboBox ID="cmbSube" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSube_SelectedIndexChanged" OnItemDataBound="cmbSube_ItemDataBound" />
     <telerik:RadGrid ID="gridSinavTanimlari" runat="server" OnNeedDataSource="gridSinavTanimlari_NeedDataSource" OnItemDataBound="gridSinavTanimlari_ItemDataBound" OnDataBound="gridSinavTanimlari_DataBound">
-        <MasterTableView>
+        <MasterTableView DataKeyNames="SinavTanimID">
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
