@@ -62,7 +62,7 @@ END //
 -- SystemUserDAL.FindCalisilacakOkullar: the schools the person may work in.
 CREATE PROCEDURE PRC_GNL_Okul_CalisilacakOkul_Find(IN KisiID VARCHAR(36), IN ModuleIDs VARCHAR(200))
 BEGIN
-  SELECT O.OkulID, O.OkulAdi, O.KurumTurID FROM GNL_Okullar O
+  SELECT O.OkulID, O.OkulAdi, O.KurumTurID, O.LisansOkulTurID FROM GNL_Okullar O
     INNER JOIN GNL_OkulKullanicilari OK ON OK.OkulID = O.OkulID
     WHERE OK.KisiID = KisiID ORDER BY O.Sira;
 END //
