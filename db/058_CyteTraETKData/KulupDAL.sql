@@ -179,7 +179,7 @@ BEGIN
    ORDER BY K.KulupAdi, KS.Adi, KS.Soyadi;
 END //
 
--- SaveKulupTakvimXML: the listed meeting days (Tarih as DateTime.ToString() wrote it) that the
+-- SaveKulupTakvimXML: the listed meeting days (Tarih as yyyy-MM-dd HH:mm:ss, as KulupZamanTablosu writes it) that the
 -- club has not got yet.
 CREATE OR REPLACE PROCEDURE PRC_GNL_KulupTakvim_SaveXML(IN KulupTakvimIDsXML LONGTEXT)
 BEGIN
