@@ -8,7 +8,6 @@
  */
 using System;
 using System.Globalization;
-using System.Threading;
 using System.Web;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.UI.Web;
@@ -69,17 +68,8 @@ namespace CyteTra.Tests
         public string ExcelScoreInTurkish(decimal score)
         {
             DataRequest("_IZL/OgrenciBazindaGelisimIzleme.aspx");
-            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
-            try
-            {
-                object x = typeof(OgrenciBazindaGelisimIzleme).GetMethod("ExcelScoreFromObj", Inst).Invoke(new OgrenciBazindaGelisimIzleme(), new object[] { score });
-                return ((decimal)x).ToString(CultureInfo.InvariantCulture);
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = culture;
-            }
+            return Issue99WebTests.InCulture("tr-TR", () => ((decimal)typeof(OgrenciBazindaGelisimIzleme).GetMethod("ExcelScoreFromObj", Inst)
+                .Invoke(new OgrenciBazindaGelisimIzleme(), new object[] { score })).ToString(CultureInfo.InvariantCulture));
         }
     }
 }

@@ -34,7 +34,7 @@ namespace CyteTra.Tests
             Assert.Equal(12.5m, value);
         }
 
-        private static T InCulture<T>(string name, System.Func<T> run)
+        internal static T InCulture<T>(string name, System.Func<T> run)
         {
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo(name);

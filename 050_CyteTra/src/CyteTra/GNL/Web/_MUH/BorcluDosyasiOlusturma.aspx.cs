@@ -410,17 +410,10 @@ namespace CyteTra.GNL.Web._MUH
                 //Banka  İle Filtreleme
                 if (!string.IsNullOrEmpty(cbBankalar.SelectedValue)) Where = Where + " AND  MUH_BorcluBilgileri.BankaID = '" + SqlMetni(cbBankalar.SelectedValue) + "'";
 
-                try
-                {
-                    ds = new Muh_BorcluOdemePlaniDAL().getBorcluOgrenciler(Where, OrderBy);
-                    dset = ds;
-                    grdOdemePlaniDetay.DataSource = ds;
-                    grdOdemePlaniDetay.SelectedIndexes.Clear();
-                }
-                catch (Exception ex)
-                {
-                    RAM.Alert(ex.Message);
-                }
+                ds = new Muh_BorcluOdemePlaniDAL().getBorcluOgrenciler(Where, OrderBy);
+                dset = ds;
+                grdOdemePlaniDetay.DataSource = ds;
+                grdOdemePlaniDetay.SelectedIndexes.Clear();
             }
             catch (Exception ex)
             {
@@ -625,10 +618,7 @@ namespace CyteTra.GNL.Web._MUH
                                 }
                             }
 
-                            while (columnText.StartsWith(" "))
-                            {
-                                columnText = columnText.Remove(0, 1);
-                            }
+                            columnText = columnText.TrimStart(' ');
                             //satır sonu karakteris olarak \n dönüşümü yapılıyor
                             columnText += "\r\n";
                             i++;

@@ -744,8 +744,8 @@ namespace CyteTra.GNL.Web._MUH
             // any new Pesinat is already saved, and the net-total check inside reloads it. When the
             // save fails, a Pesinat changed above is set back and the error stays; otherwise the
             // down-payment message is set again, replacing the save's.
-            OdemePlaniKaydet(false);
-            if (rdbPesinat.Checked && vldResult.CssClass == MesajTipleri.EntryLabelError.ToString())
+            bool kaydedildi = OdemePlaniKaydet(false);
+            if (rdbPesinat.Checked && !kaydedildi)
             {
                 if (hesaplananKontrol > 0)
                 {
@@ -813,9 +813,9 @@ namespace CyteTra.GNL.Web._MUH
         /// Saves every grid row onto its stored record. When the
         /// OdemePlaniToplamTaksitTutarKontrolu parameter is on, the grid total rounded to cents
         /// must equal the contract's NetTutar, or nothing is saved. ShowMessage false lets a caller
-        /// keep its own success text, while errors are always shown.
+        /// keep its own success text, while errors are always shown. Answers whether it saved.
         /// </summary>
-        private void OdemePlaniKaydet(bool ShowMessage = true)
+        private bool OdemePlaniKaydet(bool ShowMessage = true)
         {
             try
             {
@@ -858,7 +858,7 @@ namespace CyteTra.GNL.Web._MUH
                 if (SelectedParametreler.OdemePlaniToplamTaksitTutarKontrolu && Math.Round(Convert.ToDecimal(SelectedBorcluSozlesmesi.NetTutar), 2) != (decimal)Math.Round(_taksitTutarToplam, 2))
                 {
                     showResultMessage("UYARI ! Sözleşme Net Tutarı ile taksitler toplamı uymuyor ! <br />", MesajTipleri.EntryLabelError);
-                    return;
+                    return false;
                 }
 
                 foreach (GridDataItem dataItem in grdOdemePlaniDetay.Items)
@@ -905,12 +905,13 @@ namespace CyteTra.GNL.Web._MUH
 
                 if (ShowMessage)
                     showResultMessage("Ödeme Planı Kaydedildi.", MesajTipleri.EntryLabelSuccess);
+                return true;
             }
             catch (Exception ex)
             {
 
                 showResultMessage("Ödeme Planı Kaydedilemedi. <br />" + ex.Message, MesajTipleri.EntryLabelError);
-
+                return false;
             }
         }
         /// <summary>

@@ -276,12 +276,8 @@ namespace CyteTra.GNL.Web._MUH
                     new MUH_DosyaSablonDetaylariDAL().delete(dsDetay.Tables[0].Rows[i]["SablonDetayID"].ToString());
                 }
 
-                // The template row itself is removed only when no branch links remain after the
-                // deletions above; the links and field rows are deleted either way.
-                if (new MUH_BankaDosyaSablonlariDAL().findBySablonID(cbSablonlar.SelectedValue).Tables[0].Rows.Count == 0)
-                {
-                    new MUH_DosyaSablonlariDAL().delete(cbSablonlar.SelectedValue);
-                }
+                // The branch links and field rows are gone now, so the template row itself is removed.
+                new MUH_DosyaSablonlariDAL().delete(cbSablonlar.SelectedValue);
 
                 FillSablonlar();
 
@@ -573,7 +569,6 @@ namespace CyteTra.GNL.Web._MUH
                 AlanSirasiDuzenle(entity.AlanSirasi, SablonID, entity.FooterMi, entity.SablonDetayID, false);
                 entity.BoslukKarakteri = txtBosluKKarakteri.Text;
                 entity.AlanUzunlugu = Convert.ToInt32(txtUzunluk.Text);
-                entity.ZorunluMu = SablonDetayID != "" && entity.ZorunluMu == true;
                 dal.save(entity);
 
                 grdSablonAlanlari.Rebind();

@@ -154,14 +154,10 @@ namespace CyteTra.GNL.Web._MUH
                 {
                     sorgu += @" AND  BS.BorcluSozlesmeID IN (SELECT BorcluSozlesmeID FROM MUH_BorcluSozlesmeleri WHERE SozlesmeID = '" + (cmbSozlesmeler.SelectedValue ?? "").Replace("'", "''") + "')";
                 }
-                try
-                {
-                    string sortQuery = sorgu;
-                    ds = new Muh_BorcluOdemePlaniDAL().getTopluFaturaOlusturmaBySorgu(sorgu, sortQuery, "");
-                    grdOdemePlaniDetay.DataSource = ds;
-                    grdOdemePlaniDetay.SelectedIndexes.Clear();
-                }
-                catch (Exception ex) { showResultMessage("Hata oluştu. \r\n" + ex.Message, MesajTipleri.EntryLabelError); }
+                string sortQuery = sorgu;
+                ds = new Muh_BorcluOdemePlaniDAL().getTopluFaturaOlusturmaBySorgu(sorgu, sortQuery, "");
+                grdOdemePlaniDetay.DataSource = ds;
+                grdOdemePlaniDetay.SelectedIndexes.Clear();
             }
             catch (Exception ex) { showResultMessage("Hata oluştu. \r\n" + ex.Message, MesajTipleri.EntryLabelError); }
         }

@@ -521,9 +521,6 @@ ORDER BY SNF.SeviyeID, SNF.SinifKodu";
                 //DINAMIK
                 if (cmbIndirimTipi.CheckedItems.Count > 0) // Tümü seçilmedi
                 {
-                    if (!string.IsNullOrEmpty(options.SorguSarti) && !options.SorguSarti.EndsWith(" AND "))
-                        options.SorguSarti += " AND ";
-
                     options.SorguSarti += string.Format("MUH_BorcluSozlesmeleri.BorcluSozlesmeID IN (SELECT BorcluSozlesmeID FROM MUH_BorcluSozlesmesi_Indirimleri WHERE IndirimID IN ({0})) AND ",
                             string.Join(",", cmbIndirimTipi.CheckedItems.Select(item => "'" + SqlMetin(item.Value) + "'")));
 
@@ -531,9 +528,6 @@ ORDER BY SNF.SeviyeID, SNF.SinifKodu";
                 }
                 else //Tümü seçildi
                 {
-                    if (!string.IsNullOrEmpty(options.SorguSarti) && !options.SorguSarti.EndsWith(" AND "))
-                        options.SorguSarti += " AND ";
-
                     options.SorguSarti += "MUH_BorcluSozlesmeleri.BorcluSozlesmeID IN (SELECT BorcluSozlesmeID FROM MUH_BorcluSozlesmesi_Indirimleri) AND ";
 
                     options.RaporBaslik = "İndirim Listesi";
@@ -545,9 +539,6 @@ ORDER BY SNF.SeviyeID, SNF.SinifKodu";
 
                 if (cmbIndirimTipi.CheckedItems.Count > 0) // Tümü seçilmedi
                 {
-                    if (!string.IsNullOrEmpty(options.SorguSarti) && !options.SorguSarti.EndsWith(" AND "))
-                        options.SorguSarti += " AND ";
-
                     options.SorguSarti += string.Format("MUH_BorcluSozlesmeleri.IndirimID IN ({0}) AND ",
                         string.Join(",", cmbIndirimTipi.CheckedItems.Select(item => "'" + SqlMetin(item.Value) + "'")));
 
@@ -558,9 +549,6 @@ ORDER BY SNF.SeviyeID, SNF.SinifKodu";
                 {
                     options.RaporBaslik = "İndirim Listesi";
                 }
-
-                if (!string.IsNullOrEmpty(options.SorguSarti) && !options.SorguSarti.EndsWith(" AND "))
-                    options.SorguSarti += " AND ";
 
                 options.SorguSarti += "MUH_BorcluSozlesmeleri.IndirimID IS NOT NULL AND ";
             }
@@ -704,9 +692,6 @@ ORDER BY SNF.SeviyeID, SNF.SinifKodu";
                 string selectedOdemeSekli = cmbOdemeSekli.SelectedValue;
                 if (!string.IsNullOrEmpty(selectedOdemeSekli) && selectedOdemeSekli != "0" && selectedOdemeSekli != Guid.Empty.ToString())
                 {
-                    if (!string.IsNullOrEmpty(options.SorguSarti) && !options.SorguSarti.EndsWith(" AND "))
-                        options.SorguSarti += " AND ";
-
                     options.SorguSarti += string.Format("OP.OdemeSekliID = '{0}' AND ", SqlMetin(selectedOdemeSekli));
                     options.SorguBilgi = options.SorguBilgi + " Ödeme Şekli : " + cmbOdemeSekli.SelectedItem.Text + " - ";
                 }

@@ -97,7 +97,7 @@ namespace CyteTra.GNL.Web._MUH
                     // instalment count times the amount of the first plan row: eight rows of 250
                     // give "8 Taksit X" followed by 250 in currency format. A plan with no rows
                     // gives the empty string.
-                    ALRINIATaksitSayisiTutariEgitim = (SelectedBorcluSozlesmesi.TaksitSayisi.GetValueOrDefault() > 1 && dsTaksitTutari.Tables[0].Rows.Count > 0 ? SelectedBorcluSozlesmesi.TaksitSayisi + " Taksit X" + String.Format("<span >{0:C}</span>", Convert.ToDouble(SelectedBorcluOdemePlaniDAL.getBorcluOdemePlaniBySorgu("BS.BorcluSozlesmeID ='" + SorguDegeri(SelectedBorcluSozlesmesi.BorcluSozlesmeID) + "'", null).Tables[0].Rows[0]["TaksitTutari"].ToString())) : "");
+                    ALRINIATaksitSayisiTutariEgitim = (dsTaksitTutari.Tables[0].Rows.Count > 0 ? SelectedBorcluSozlesmesi.TaksitSayisi + " Taksit X" + String.Format("<span >{0:C}</span>", Convert.ToDouble(SelectedBorcluOdemePlaniDAL.getBorcluOdemePlaniBySorgu("BS.BorcluSozlesmeID ='" + SorguDegeri(SelectedBorcluSozlesmesi.BorcluSozlesmeID) + "'", null).Tables[0].Rows[0]["TaksitTutari"].ToString())) : "");
 
                 }
             }

@@ -368,7 +368,7 @@ namespace CyteTra.GNL.Web._MUH
                     {
 
                         string itemNameBindValue = DataBinder.Eval(item.DataItem, "DosyaAdi").ToString();
-                        string fileLink = Page.ResolveClientUrl("~/_GNL/DirectDownload.aspx") + "?url=" + System.Web.HttpUtility.UrlEncode(DataBinder.Eval(item.DataItem, "DosyaUrl").ToString()) + "&filename=" + System.Web.HttpUtility.UrlEncode(DataBinder.Eval(item.DataItem, "DosyaAdi").ToString());
+                        string fileLink = Page.ResolveClientUrl("~/_GNL/DirectDownload.aspx") + "?url=" + System.Web.HttpUtility.UrlEncode(DataBinder.Eval(item.DataItem, "DosyaUrl").ToString()) + "&filename=" + System.Web.HttpUtility.UrlEncode(itemNameBindValue);
 
                         BindDownloadButton(itemNameBindValue, fileLink, item);
 
