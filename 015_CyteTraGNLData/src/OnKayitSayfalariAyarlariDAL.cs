@@ -4,7 +4,8 @@
  * The overridden properties hand the table, key field and procedure names to the MaintainableDAL
  * base, which drives the generic work through getInstance, convertToEntity and save. GetAll lists
  * every page with a ready-made link and getByURL looks pages up by their stored URL.
- * Sayfa_Kapat_BaslangicBitisTarihi_ByID writes only the closure window.
+ * Sayfa_Kapat_BaslangicBitisTarihi_ByID writes only the closure window, and KapaliMi tells whether a
+ * row's closure window holds the current time.
  */
 using System;
 using System.Text;
@@ -171,6 +172,23 @@ namespace CyteTra.GNL.Data
             AddInParameter(dbCommand, FIELD_SAYFAURL, DbType.String, URL);
 
             return ExecuteDataSet(dbCommand);
+        }
+
+        /// <summary>True while the current time lies within the row's closure window (below).</summary>
+        public static bool KapaliMi(DataRow dr)
+        {
+            return KapaliMi(dr, DateTime.Now);
+        }
+
+        /// <summary>
+        /// True while now lies within the row's closure window, both ends included. Both dates are
+        /// cast before any comparison, so a DBNull or missing date column throws.
+        /// </summary>
+        public static bool KapaliMi(DataRow dr, DateTime now)
+        {
+            DateTime baslangic = (DateTime)dr[FIELD_KAPATBASLANGICTARIHI];
+            DateTime bitis = (DateTime)dr[FIELD_KAPATBITISTARIHI];
+            return now >= baslangic && now <= bitis;
         }
     }
 }

@@ -155,12 +155,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                 grdKullanicilar.MasterTableView.Items[0].Selected = true;
             }           
             
-            grdMesajlar.Rebind();
-            if (grdMesajlar.MasterTableView.Items.Count > 0)
-            {
-                grdMesajlar.MasterTableView.Items[0].Selected = true;
-            }
-            MesajGoster();
+            grid_SelectedIndexChanged(sender, e);
         }
         protected void ddlKurumlar_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -226,7 +226,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                     if (!(bool)dr["GosterilmeDurumu"])
                         Response.Redirect("~/_GNL/_OnKayit/KapatilmisSayfa.aspx");
 
-                    if (DateTime.Now >= (DateTime)dr["KapatBaslangicTarihi"] && DateTime.Now <= (DateTime)dr["KapatBitisTarihi"])
+                    if (OnKayitSayfalariAyarlariDAL.KapaliMi(dr))
                         Response.Redirect("~/_GNL/_OnKayit/KapatilmisSayfa.aspx");
                 }
                 catch 
@@ -336,9 +336,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
 
                 foreach (DataRow dr in ds.Tables[0].Rows)
                 {
-                    var start = (DateTime)dr["KapatBaslangicTarihi"];
-                    var end = (DateTime)dr["KapatBitisTarihi"];
-                    if (DateTime.Now >= start && DateTime.Now <= end)
+                    if (OnKayitSayfalariAyarlariDAL.KapaliMi(dr))
                         LinkButton_AdayBilgileriGuncelle.Visible = false;
                 }
             }
@@ -355,9 +353,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 ds = new OnKayitSayfalariAyarlariDAL().getByURL("BursBasvuru.aspx"); // was var ds (the method already declares ds)
 
                 DataRow dr = ds.Tables[0].Rows[0];
-                var start = (DateTime)dr["KapatBaslangicTarihi"];
-                var end = (DateTime)dr["KapatBitisTarihi"];
-                if (DateTime.Now >= start && DateTime.Now <= end)
+                if (OnKayitSayfalariAyarlariDAL.KapaliMi(dr))
                     LinkButton_BursBasvuru.Visible = false;
             }
             catch
@@ -373,9 +369,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 ds = new OnKayitSayfalariAyarlariDAL().getByURL("RandevuZamanDegistir.aspx"); // was var ds (the method already declares ds)
 
                 DataRow dr = ds.Tables[0].Rows[0];
-                var start = (DateTime)dr["KapatBaslangicTarihi"];
-                var end = (DateTime)dr["KapatBitisTarihi"];
-                if (DateTime.Now >= start && DateTime.Now <= end)
+                if (OnKayitSayfalariAyarlariDAL.KapaliMi(dr))
                     LinkButton_RandevuZamanDegistir.Visible = false;
             }
             catch
@@ -391,9 +385,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 ds = new OnKayitSayfalariAyarlariDAL().getByURL("BursVeKayitSonuclari.aspx"); // was var ds (the method already declares ds)
 
                 DataRow dr = ds.Tables[0].Rows[0];
-                var start = (DateTime)dr["KapatBaslangicTarihi"];
-                var end = (DateTime)dr["KapatBitisTarihi"];
-                if (DateTime.Now >= start && DateTime.Now <= end)
+                if (OnKayitSayfalariAyarlariDAL.KapaliMi(dr))
                     LinkButton_BursVeKayitSonuclari.Visible = false;
             }
             catch

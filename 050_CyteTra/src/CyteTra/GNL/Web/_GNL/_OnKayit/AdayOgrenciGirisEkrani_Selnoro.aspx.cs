@@ -236,11 +236,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                     {
                         //gösterim tarihleri 
                         DataRow dR = ds_Back.Tables[0].Rows[0];
-                        DateTime dateStart = (DateTime)dR["KapatBaslangicTarihi"];
-                        DateTime dateEnd = (DateTime)dR["KapatBitisTarihi"];
-                        var now = DateTime.Now;
-
-                        if (now >= dateStart && now <= dateEnd)
+                        if (OnKayitSayfalariAyarlariDAL.KapaliMi(dR, DateTime.Now))
                         {
                             Response.Redirect("~/_GNL/_OnKayit/KapatilmisSayfa.aspx");
                             return;
@@ -333,11 +329,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
 
                 foreach (DataRow dR in ds_SayfaGosterimAyarlari.Tables[0].Rows)
                 {
-                    DateTime dateStart = (DateTime)dR["KapatBaslangicTarihi"];
-                    DateTime dateEnd = (DateTime)dR["KapatBitisTarihi"];
-                    DateTime now = DateTime.Now;
-
-                    if (now >= dateStart && now <= dateEnd)
+                    if (OnKayitSayfalariAyarlariDAL.KapaliMi(dR, DateTime.Now))
                     {
                         LinkButton_AdayBilgileriGuncelle.Visible = false;
                     }
@@ -354,10 +346,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 OnKayitSayfalariAyarlariDAL dal_GosterimAyarlari = new OnKayitSayfalariAyarlariDAL();
                 DataSet ds_SayfaGosterimAyarlari = dal_GosterimAyarlari.getByURL("BursBasvuru.aspx");
                 DataRow dR = ds_SayfaGosterimAyarlari.Tables[0].Rows[0];
-                DateTime dateStart = (DateTime)dR["KapatBaslangicTarihi"];
-                DateTime dateEnd = (DateTime)dR["KapatBitisTarihi"];
-                DateTime now = DateTime.Now;
-                if (now >= dateStart && now <= dateEnd)
+                if (OnKayitSayfalariAyarlariDAL.KapaliMi(dR, DateTime.Now))
                 {
                     LinkButton_BursBasvuru.Visible = false;
                 }
@@ -374,10 +363,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 DataSet ds_SayfaGosterimAyarlari = dal_GosterimAyarlari.getByURL("RandevuZamanDegistir.aspx");
 
                 DataRow dR = ds_SayfaGosterimAyarlari.Tables[0].Rows[0];
-                DateTime dateStart = (DateTime)dR["KapatBaslangicTarihi"];
-                DateTime dateEnd = (DateTime)dR["KapatBitisTarihi"];
-                DateTime now = DateTime.Now;
-                if (now >= dateStart && now <= dateEnd)
+                if (OnKayitSayfalariAyarlariDAL.KapaliMi(dR, DateTime.Now))
                 {
                     LinkButton_RandevuZamanDegistir.Visible = false;
                 }
@@ -393,11 +379,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 OnKayitSayfalariAyarlariDAL dal_GosterimAyarlari = new OnKayitSayfalariAyarlariDAL();
                 DataSet ds_SayfaGosterimAyarlari = dal_GosterimAyarlari.getByURL("BursVeKayitSonuclari_Selnoro.aspx");
                 DataRow dR = ds_SayfaGosterimAyarlari.Tables[0].Rows[0];
-                DateTime dateStart = (DateTime)dR["KapatBaslangicTarihi"];
-                DateTime dateEnd = (DateTime)dR["KapatBitisTarihi"];
-                DateTime now = DateTime.Now;
-
-                if (now >= dateStart && now <= dateEnd)
+                if (OnKayitSayfalariAyarlariDAL.KapaliMi(dR, DateTime.Now))
                 {
                     LinkButton_BursVeKayitSonuclari.Visible = false;
                 }

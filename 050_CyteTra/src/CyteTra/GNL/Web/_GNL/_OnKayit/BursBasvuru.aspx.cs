@@ -315,10 +315,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                             try
                             {
                                 System.Data.DataRow dr=new OnKayitSayfalariAyarlariDAL().getByURL("BursBasvuru.aspx").Tables[0].Rows[0];
-                                DateTime KapatBaslangicTarihi=(DateTime)dr["KapatBaslangicTarihi"];
-                                DateTime KapatBitisTarihi=(DateTime)dr["KapatBitisTarihi"];
-
-                                if (DateTime.Now >= KapatBaslangicTarihi && DateTime.Now <= KapatBitisTarihi)
+                                if (OnKayitSayfalariAyarlariDAL.KapaliMi(dr))
                                 {
                                     Response.Redirect("~/_GNL/_OnKayit/KapatilmisSayfa.aspx");
                                     return;
@@ -960,7 +957,6 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
 
             using (System.Data.Common.DbTransaction dbTransaction = new DAL().getTransaction())
             {
-                Guid? TeogCiktiBelge = null;
                 bool kaydedildi = false;
                 Guid? GelirAnne1 = Guid.NewGuid();
                 Guid? GelirAnne2 = Guid.NewGuid();
@@ -1142,7 +1138,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                     int.TryParse(bTextBox_LO_OBurslulukDurumu.Text, out BurslulukDurumu);
                     bEntity.BurslulukDurumu = BurslulukDurumu;
                     bEntity.OgrencininBasarilari = RadTextBox_LO_OAciklama.Text;
-                    bEntity.TeogCikti = TeogCiktiBelge.ToString();
+                    bEntity.TeogCikti = string.Empty;
                     bEntity.AnneOkulVeBolumu = RadTextBox__AMezunOkuluBolumu.Text;
                     bEntity.BabaOkulVeBolumu = RadTextBox_BMezunOkulu.Text;
                     int cocukdegeri = 0;
@@ -1325,7 +1321,6 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                         Panel_BursBasvuruSonuc.Visible = true;
                         return;
                     }
-                    new DosyalarTableAdapter().Remove(TeogCiktiBelge);
                     YeniDosyaKaldir(GelirAnne1, GelirBelgeleriAnne1);
                     YeniDosyaKaldir(GelirAnne2, GelirBelgeleriAnne2);
                     YeniDosyaKaldir(GelirAnne3, GelirBelgeleriAnne3);

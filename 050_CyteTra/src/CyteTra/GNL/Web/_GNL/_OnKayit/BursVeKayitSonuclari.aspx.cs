@@ -93,9 +93,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                             // while now lies between KapatBaslangicTarihi and KapatBitisTarihi the
                             // visitor is redirected. A null or missing date makes the cast throw, and the
                             // inner catch then leaves the page open.
-                            DateTime KapatBaslangicTarihi = (DateTime)dr["KapatBaslangicTarihi"];
-                            DateTime KapatBitisTarihi = (DateTime)dr["KapatBitisTarihi"];
-                            if (DateTime.Now >= KapatBaslangicTarihi && DateTime.Now <= KapatBitisTarihi)
+                            if (OnKayitSayfalariAyarlariDAL.KapaliMi(dr))
                             {
                                 Response.Redirect("~/_GNL/_OnKayit/KapatilmisSayfa.aspx");
                                 return;

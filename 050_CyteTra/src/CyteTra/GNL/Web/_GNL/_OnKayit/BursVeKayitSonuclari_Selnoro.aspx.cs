@@ -81,10 +81,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                     try
                     {
                         DataRow dr = new OnKayitSayfalariAyarlariDAL().getByURL("BursVeKayitSonuclari_Selnoro.aspx").Tables[0].Rows[0];
-                        DateTime bs = (DateTime)dr["KapatBaslangicTarihi"];
-                        DateTime bt = (DateTime)dr["KapatBitisTarihi"];
-
-                        if (DateTime.Now >= bs && DateTime.Now <= bt)
+                        if (OnKayitSayfalariAyarlariDAL.KapaliMi(dr))
                         {
                             Response.Redirect("~/_GNL/_OnKayit/KapatilmisSayfa.aspx");
                             return;

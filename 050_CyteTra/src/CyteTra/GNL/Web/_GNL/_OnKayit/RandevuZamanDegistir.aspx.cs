@@ -96,9 +96,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                             // ignores it, so the page stays open. The page is closed while the
                             // current time lies between the two dates.
                             var row = new OnKayitSayfalariAyarlariDAL().getByURL("RandevuZamanDegistir.aspx").Tables[0].Rows[0];
-                            var KapatBaslanTarih = (DateTime)row["KapatBaslangicTarihi"];
-                            var KapatBitisTarih = (DateTime)row["KapatBitisTarihi"];
-                            if (System.DateTime.Now >= KapatBaslanTarih && System.DateTime.Now <= KapatBitisTarih)
+                            if (OnKayitSayfalariAyarlariDAL.KapaliMi(row))
                             {
                                 Response.Redirect("~/_GNL/_OnKayit/KapatilmisSayfa.aspx");
                                 return;

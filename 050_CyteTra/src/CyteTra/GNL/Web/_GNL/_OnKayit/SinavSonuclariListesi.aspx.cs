@@ -9,8 +9,6 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
 {
     public partial class SinavSonuclariListesi : CyteTra.GNL.UI.Web.MainPage
     {
-        private bool veriIsteniyor;
-
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!IsPostBack)
@@ -156,7 +154,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
             RadGrid_SinavSonuclariListesi.DataSource = null;
             RadGrid_SinavSonuclariListesi.DataBind();
 
-            RadGrid_SinavSonuclariListesi_Doldur();
+            RadGrid_SinavSonuclariListesi_Doldur(true);
         }
 
         protected void RadGrid_SinavSonuclariListesi_ItemCommand(object sender, Telerik.Web.UI.GridCommandEventArgs e)
@@ -180,12 +178,10 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
 
         protected void RadGrid_SinavSonuclariListesi_NeedDataSource(object sender, Telerik.Web.UI.GridNeedDataSourceEventArgs e)
         {
-            veriIsteniyor = true;
-            RadGrid_SinavSonuclariListesi_Doldur();
-            veriIsteniyor = false;
+            RadGrid_SinavSonuclariListesi_Doldur(false);
         }
 
-        private void RadGrid_SinavSonuclariListesi_Doldur()
+        private void RadGrid_SinavSonuclariListesi_Doldur(bool bagla)
         {
             try
             {
@@ -278,7 +274,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 }
 
                 RadGrid_SinavSonuclariListesi.DataSource = dt_yeni;
-                if (!veriIsteniyor)
+                if (bagla)
                     RadGrid_SinavSonuclariListesi.DataBind();
             }
             catch

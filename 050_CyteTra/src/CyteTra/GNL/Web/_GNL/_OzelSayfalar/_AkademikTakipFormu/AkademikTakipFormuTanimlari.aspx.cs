@@ -353,7 +353,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
             }
 
             short sira;
-            if (string.IsNullOrEmpty(txtPuanKriterSirasi.Text) || !short.TryParse(txtPuanKriterSirasi.Text, out sira))
+            if (!short.TryParse(txtPuanKriterSirasi.Text, out sira))
             {
                 lblError.Visible = true;
                 lblError.Text = "Lütfen sıra bilgisi giriniz.";
