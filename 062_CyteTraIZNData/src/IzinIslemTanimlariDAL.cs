@@ -186,6 +186,16 @@ public class IzinIslemTanimlariDAL: CyteTra.GNL.Data.DAL
      }
 
      /// <summary>
+     /// IsVeliDurum of the year's first settings row as text; "True" when the year has no row.
+     /// </summary>
+     public string GetVeliDurumText(string DersYiliID)
+     {
+         DataSet ds = this.GetVeliAktiflik(DersYiliID);
+         return ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0
+             ? ds.Tables[0].Rows[0]["IsVeliDurum"].ToString() : "True";
+     }
+
+     /// <summary>
      /// Combines GetSaatlikIzin with ReadBoolFromDataSet, so a missing settings row, a NULL flag
      /// and a false flag all come out as false.
      /// </summary>

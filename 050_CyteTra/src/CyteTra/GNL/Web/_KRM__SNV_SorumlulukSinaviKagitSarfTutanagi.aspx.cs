@@ -648,6 +648,7 @@ namespace CyteTra.GNL.Web
         {
             System.Data.DataTable dtReport = new System.Data.DataTable();
             string idListXML = XMLList.getIDListAsXML(this.GridOgrenciler.SelectedIDs);
+            HashSet<string> seciliIDler = xmlIDs(idListXML);
 
             Telerik.WebControls.GridDataItemCollection gdic = new GridDataItemCollection();
             gdic = this.GridOgrenciler.Items;
@@ -664,7 +665,7 @@ namespace CyteTra.GNL.Web
             {
                 // A row is kept when its OgrenciID cell text equals an attribute or text value in
                 // the XML of selected IDs.
-                if (xmlHasID(idListXML, ((GridDataItem)((GridDataItem)gdic[i]))["OgrenciID"].Text))
+                if (seciliIDler.Contains(((GridDataItem)((GridDataItem)gdic[i]))["OgrenciID"].Text))
                 {
                     for (int j = 0; j < dtReport.Columns.Count; j++)
                         values[j] = ((GridDataItem)((GridDataItem)gdic[i]))[dtReport.Columns[j].ColumnName].Text;
@@ -678,15 +679,14 @@ namespace CyteTra.GNL.Web
             return ds;
         }
 
-        private bool xmlHasID(string idListXML, string id)
+        private HashSet<string> xmlIDs(string idListXML)
         {
+            HashSet<string> ids = new HashSet<string>();
             XmlDocument doc = new XmlDocument();
             doc.LoadXml(idListXML);
             foreach (XmlNode node in doc.SelectNodes("//@*|//text()"))
-            {
-                if (node.Value == id) return true;
-            }
-            return false;
+                ids.Add(node.Value);
+            return ids;
         }
 
         /// <summary>

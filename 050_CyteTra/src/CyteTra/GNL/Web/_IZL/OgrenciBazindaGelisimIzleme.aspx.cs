@@ -4111,8 +4111,8 @@ namespace CyteTra.GNL.Web._IZL
         /// </summary>
         private decimal ExcelScoreFromObj(object o)
         {
-            // Strips % and parses text values with the server culture first and numeric values
-            // with the invariant culture, then falls back to the invariant culture. A
+            // Strips %; text values are tried with the server culture first, and everything falls
+            // back to the invariant culture, so a non-string value is parsed once. A
             // value above 1000 is divided by 10 while it stays above 1000 and ends in 0, and the
             // result is kept only if it lands above 0 and at most 500. So 35000 becomes 350 and
             // 12000 becomes 120, while 1234 stays 1234.
@@ -4126,7 +4126,7 @@ namespace CyteTra.GNL.Web._IZL
             raw = raw.Replace("%", "").Trim();
 
             decimal x;
-            if (!decimal.TryParse(raw, NumberStyles.Any, o is string ? CultureInfo.CurrentCulture : CultureInfo.InvariantCulture, out x) &&
+            if (!(o is string && decimal.TryParse(raw, NumberStyles.Any, CultureInfo.CurrentCulture, out x)) &&
                 !decimal.TryParse(raw, NumberStyles.Any, CultureInfo.InvariantCulture, out x))
             {
                 return 0m;

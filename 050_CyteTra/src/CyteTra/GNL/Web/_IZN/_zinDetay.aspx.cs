@@ -37,8 +37,7 @@ namespace CyteTra.GNL.Web._IZN
             // with no setting row counts as True, as on the approval pages. Only the exact strings
             // True and False, as a boolean column converts, lead into a branch; any other value
             // leaves the boxes unfilled.
-            var veliAktiflik = Aktiflik.GetVeliAktiflik(DersYiliID);
-            var aktif = veliAktiflik != null && veliAktiflik.Tables.Count > 0 && veliAktiflik.Tables[0].Rows.Count > 0 ? veliAktiflik.Tables[0].Rows[0]["IsVeliDurum"].ToString() : "True";
+            var aktif = Aktiflik.GetVeliDurumText(DersYiliID);
 
             if (aktif == "True")
             {

@@ -228,12 +228,10 @@ namespace CyteTra.GNL.Web._IZN
             // stored as 14:03:27.
             System.DateTime now = System.Convert.ToDateTime(System.DateTime.Now.ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss"));
             string DersYil = CurrentUser.DersYiliID;
-            IzinIslemTanimlariDAL izinAyarlarDAL = new IzinIslemTanimlariDAL();
-            DataSet velibilgi = izinAyarlarDAL.GetVeliAktiflik(DersYil);
             // Only the exact strings "True" and "False" lead to a recorded decision; any other
             // value skips recording and notification, yet the buttons are still hidden and the
             // close script still runs.
-            string velibilgidurumu = velibilgi != null && velibilgi.Tables.Count > 0 && velibilgi.Tables[0].Rows.Count > 0 ? velibilgi.Tables[0].Rows[0]["IsVeliDurum"].ToString() : "True";
+            string velibilgidurumu = new IzinIslemTanimlariDAL().GetVeliDurumText(DersYil);
             if (velibilgidurumu == "True")
             {
                 IzinDetayOgrenciDAL gelenveligorlistboxtanDAL = new IzinDetayOgrenciDAL();
@@ -288,9 +286,7 @@ namespace CyteTra.GNL.Web._IZN
             IzinYoneticiOnayDAL yoneticiOnayDAL = new IzinYoneticiOnayDAL();
             System.DateTime now = System.Convert.ToDateTime(System.DateTime.Now.ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss"));
             string DersYil = CurrentUser.DersYiliID;
-            IzinIslemTanimlariDAL izinAyarlarDAL = new IzinIslemTanimlariDAL();
-            DataSet velibilgi = izinAyarlarDAL.GetVeliAktiflik(DersYil);
-            string velibilgidurumu = velibilgi != null && velibilgi.Tables.Count > 0 && velibilgi.Tables[0].Rows.Count > 0 ? velibilgi.Tables[0].Rows[0]["IsVeliDurum"].ToString() : "True";
+            string velibilgidurumu = new IzinIslemTanimlariDAL().GetVeliDurumText(DersYil);
             if (velibilgidurumu == "True")
             {
                 // Onay is recorded first on this path, whatever the parent-side result turns out

@@ -386,20 +386,12 @@ namespace CyteTra.GNL.Web._KGS
                 {
                     Sorgu = Sorgu + " AND  KH.IstasyonID = '" + SqlMetni(cmbIstasyon.SelectedValue) + "'";
                 }
-                try
-                {
-                    SiralamaSorgusu = "";
+                SiralamaSorgusu = "";
 
-                    ds = new KGS_HareketlerDAL().findOgrenciGirisleriBySorgu(Sorgu, SiralamaSorgusu);
-                    dset = ds;
-                    grdOgrenciGirisleri.DataSource = ds;
-                    grdOgrenciGirisleri.SelectedIndexes.Clear();
-                }
-                catch (Exception ex)
-                {
-                    string mesaj = ex.Message;
-                    showResultMessage(mesaj, MesajTipleri.EntryLabelError, vldTopluOdeme);
-                }
+                ds = new KGS_HareketlerDAL().findOgrenciGirisleriBySorgu(Sorgu, SiralamaSorgusu);
+                dset = ds;
+                grdOgrenciGirisleri.DataSource = ds;
+                grdOgrenciGirisleri.SelectedIndexes.Clear();
             }
             catch (Exception ex)
             {
@@ -461,29 +453,16 @@ namespace CyteTra.GNL.Web._KGS
 
              
 
-                try
+                ReportParameters repParams = new ReportParameters();
+                repParams.ReportPath = "/CyteTra.GNL.Reports/KGS_Ogrenciler";
+
+                repParams.RptParameters = new ReportParameter[]
                 {
-
-
-                    ReportParameters repParams = new ReportParameters();
-                    repParams.ReportPath = "/CyteTra.GNL.Reports/KGS_Ogrenciler";
-
-                    repParams.RptParameters = new ReportParameter[]
-                    {
-                                    new ReportParameter("Sart", sart),
-                                    new ReportParameter("ConnectionString", DALGlobalVariables.connectionstring)
-                    };
-                    ReportManager rm = new ReportManager(this.Page,repParams);
-                    rm.Execute();
-
-
-                }
-                catch (Exception ex)
-                {
-
-                    string mesaj = ex.Message;
-                    showResultMessage(mesaj, MesajTipleri.EntryLabelError, vldTopluOdeme);
-                }
+                                new ReportParameter("Sart", sart),
+                                new ReportParameter("ConnectionString", DALGlobalVariables.connectionstring)
+                };
+                ReportManager rm = new ReportManager(this.Page,repParams);
+                rm.Execute();
 
 
             }

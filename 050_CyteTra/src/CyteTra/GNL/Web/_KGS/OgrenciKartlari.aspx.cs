@@ -454,19 +454,11 @@ namespace CyteTra.GNL.Web._KGS
                     Sorgu += " AND 1<>1";
                 }
 
-                try
-                {
-                    PlaceHolders = "";
-                    ds = new KGS_KisiKartlariDAL().findOgrenciKartlariBySorgu(Sorgu, PlaceHolders);
-                    dset = ds;
-                    this.grdOgrenciKartlari.DataSource = ds;
-                    grdOgrenciKartlari.SelectedIndexes.Clear();
-                }
-                catch (System.Exception ex)
-                {
-                    string exceptionMessage = ex.Message;
-                    showResultMessage("Kart listesi alınamadı. <br />" + exceptionMessage, OgrenciKartlari.MesajTipleri.EntryLabelError, vldTopluOdeme);
-                }
+                PlaceHolders = "";
+                ds = new KGS_KisiKartlariDAL().findOgrenciKartlariBySorgu(Sorgu, PlaceHolders);
+                dset = ds;
+                this.grdOgrenciKartlari.DataSource = ds;
+                grdOgrenciKartlari.SelectedIndexes.Clear();
 
 
 

@@ -340,25 +340,15 @@ namespace CyteTra.GNL.Web._KGS
                    Sart += " AND  KH.IstasyonID = '" + cmbIstasyon.SelectedValue.Replace("'", "''") + "'";
 
 
-                try
-                {
+                OrderBy = "";
+                if (ButtonTurID == 1)
+                    ds = new KGS_HareketlerDAL().findOgretmenGirisleriBySorgu(Sart, OrderBy);
+                else
+                    ds = new KGS_HareketlerDAL().FindGelmeyenOgretmenBySorgu(Sart, OrderBy);
 
-                    OrderBy = "";
-                    if (ButtonTurID == 1)
-                        ds = new KGS_HareketlerDAL().findOgretmenGirisleriBySorgu(Sart, OrderBy);
-                    else
-                        ds = new KGS_HareketlerDAL().FindGelmeyenOgretmenBySorgu(Sart, OrderBy);
-
-                    dset = ds;
-                    grdPersonelGirisleri.DataSource = ds;
-                    grdPersonelGirisleri.SelectedIndexes.Clear();
-
-                }
-                catch (Exception exp)
-                {
-                    showResultMessage("Kayıtlar listelenemedi. \r\n" + exp.Message,
-                        MesajTipleri.EntryLabelError, vldTopluOdeme);
-                }
+                dset = ds;
+                grdPersonelGirisleri.DataSource = ds;
+                grdPersonelGirisleri.SelectedIndexes.Clear();
 
             }
             catch (Exception exp)

@@ -335,20 +335,11 @@ namespace CyteTra.GNL.Web._KGS
                 }
 
 
-                try
-                {
-                    sortexpression = "";
-                    ds = new KGS_KisiKartlariDAL().findOgretmenKartlariBySorgu(sorgu, sortexpression);
-                    dset = ds;
-                    grdPersonelKartlari.DataSource = ds;
-                    grdPersonelKartlari.SelectedIndexes.Clear();
-                }
-                catch (Exception ex)
-                {
-                    string res = ex.Message;
-                    showResultMessage("Kart Numaraları listelenemedi. <br />" + res,
-                                      MesajTipleri.EntryLabelError, vldTopluOdeme);
-                }
+                sortexpression = "";
+                ds = new KGS_KisiKartlariDAL().findOgretmenKartlariBySorgu(sorgu, sortexpression);
+                dset = ds;
+                grdPersonelKartlari.DataSource = ds;
+                grdPersonelKartlari.SelectedIndexes.Clear();
             }
             catch (Exception ex)
             {

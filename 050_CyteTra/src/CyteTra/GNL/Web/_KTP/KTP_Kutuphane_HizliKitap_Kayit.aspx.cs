@@ -112,13 +112,23 @@ namespace CyteTra.GNL.Web._KTP
             // stays empty.
             if (txtZimmetNo.Text==null || txtZimmetNo.Text.Trim()=="")// ZimmetNo boşsa
             {
-                try
-                {
-                    string zimmetNo = new YayinDAL().get_ZimmetNo(CurrentUser.OkulID).Tables[0].Rows[0][0].ToString();
-                    txtZimmetNo.Text = (Convert.ToInt32(zimmetNo) + 1).ToString();
-                }
-                catch (Exception) { }
+                string sonraki = SonrakiZimmetNo();
+                if (sonraki != null)
+                    txtZimmetNo.Text = sonraki;
             }
+        }
+
+        /// <summary>
+        /// Next inventory number for the school, or null when the query fails or is not numeric.
+        /// </summary>
+        private string SonrakiZimmetNo()
+        {
+            try
+            {
+                string zimmetNo = new YayinDAL().get_ZimmetNo(CurrentUser.OkulID).Tables[0].Rows[0][0].ToString();
+                return (Convert.ToInt32(zimmetNo) + 1).ToString();
+            }
+            catch (Exception) { return null; }
         }
 
         protected void CV_ServerValidate(object source, System.Web.UI.WebControls.ServerValidateEventArgs args)
@@ -725,12 +735,7 @@ namespace CyteTra.GNL.Web._KTP
                         // When txtZimmetNo is blank, the inventory number is computed from the
                         // database at save time. If the query fails or its first cell is not
                         // numeric, "1" is used.
-                        try
-                        {
-                            string zimmetNo = new YayinDAL().get_ZimmetNo(CurrentUser.OkulID).Tables[0].Rows[0][0].ToString();
-                            yayin.ZimmetNo = (Convert.ToInt32(zimmetNo) + 1).ToString();
-                        }
-                        catch (Exception) { yayin.ZimmetNo = "1"; }
+                        yayin.ZimmetNo = SonrakiZimmetNo() ?? "1";
                     }
 
                     // yayın taramadan sonraki kayıtlar 2020-10-25
@@ -845,12 +850,7 @@ namespace CyteTra.GNL.Web._KTP
 
                     // The box now offers the next inventory number, so the next quick entry does
                     // not store this one again.
-                    try
-                    {
-                        string zimmetNo = new YayinDAL().get_ZimmetNo(CurrentUser.OkulID).Tables[0].Rows[0][0].ToString();
-                        txtZimmetNo.Text = (Convert.ToInt32(zimmetNo) + 1).ToString();
-                    }
-                    catch (Exception) { txtZimmetNo.Text = ""; }
+                    txtZimmetNo.Text = SonrakiZimmetNo() ?? "";
 
                     BLabelKaydedildi.Text = "Kayıt başarıyla tamamlandı.";
                     BLabelKaydedildi.Visible = true;
