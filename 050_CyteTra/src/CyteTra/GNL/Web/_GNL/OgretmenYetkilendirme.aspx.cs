@@ -215,7 +215,7 @@ namespace CyteTra.GNL.Web._GNL {
                 "AdiSoyadi", true, Unit.Pixel(100), HorizontalAlign.Left);
 
             // The OgrenciSeviyeID column carries each row's ID; SelectedIDUniqueName names it so
-            // both ID readers below can locate its cell index.
+            // getSelectedItemsForGruptakiOgrenciler can locate its cell index.
             gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, false); // was bGridColumnType.Text
             gruptakiOgrencilerGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
             // ApplyColumns comes after every ColumnList.Add call, and Columns[0] is styled only
@@ -299,9 +299,6 @@ namespace CyteTra.GNL.Web._GNL {
         /// selection, again without duplicates.
         /// </summary>
         private List<string> allItemsForGruptakiOgrenciler() {
-            //seçilen Id ların olduğu colon un indexi
-            int indx = gruptakiOgrencilerGrid.Columns.FindByUniqueName(gruptakiOgrencilerGrid.SelectedIDUniqueName).OrderIndex;
-
             //tüm id ları liste içerisinde tutuyorum.
             List<string> selectedIDList = new List<string>();
 

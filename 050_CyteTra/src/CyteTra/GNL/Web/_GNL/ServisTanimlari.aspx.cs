@@ -19,6 +19,8 @@ namespace CyteTra.GNL.Web._GNL
                 #region ViewState ve Fields
                 private const int SERVIS = 0;
                 private const int SERVISHATTI = 1;
+                private const string SAYI_UYARISI = "Model ve Servis Kapasitesi alanlarına yalnızca sayı yazabilirsiniz.";
+                private const string TC_UYARISI = "T.C. Kimlik No 11 haneli olmalı ve başka bir kişiye ait olmamalıdır.";
                 private int CurrentControlIndex
                     {
                         get
@@ -42,17 +44,6 @@ namespace CyteTra.GNL.Web._GNL
                         get
                             {
                                 return FromViewState("SHID", "");
-                            }
-                    }
-                public string SID
-                    {
-                        set
-                            {
-                                ViewState["SID"] = value;
-                            }
-                        get
-                            {
-                                return FromViewState("SID", "");
                             }
                     }
                 #endregion
@@ -116,7 +107,6 @@ namespace CyteTra.GNL.Web._GNL
                         {
                             string id = (e.Item as Telerik.WebControls.GridDataItem)["ServisID"].Text;
                             load(id);
-                            SID = id;
                         }
                     }
                 #endregion
@@ -178,14 +168,14 @@ namespace CyteTra.GNL.Web._GNL
                                 {
                                     if (soforTcKimlikNoTxt.Text.Length != 11)
                                         {
-                                            tcUyarisiGoster(transaction);
+                                            uyariGoster(transaction, TC_UYARISI);
                                             return;
                                         }
                                     _KisiDAL = new KisiDAL();
                                     DataSet kisiDs = _KisiDAL.find_byTCKimlikNo(Convert.ToInt64(soforTcKimlikNoTxt.Text));
                                     if (kisiDs.Tables[0].Rows.Count > 0 && soforID.Value != kisiDs.Tables[0].Rows[0]["KisiID"].ToString()) 
                                         {
-                                            tcUyarisiGoster(transaction);
+                                            uyariGoster(transaction, TC_UYARISI);
                                             return;
                                         }
                                 }
@@ -231,14 +221,14 @@ namespace CyteTra.GNL.Web._GNL
                                 {
                                     if (soforYrdTCKimlikNoTxt.Text.Length != 11)
                                         {
-                                            tcUyarisiGoster(transaction);
+                                            uyariGoster(transaction, TC_UYARISI);
                                             return;
                                         }
                                     _KisiDAL = new KisiDAL();
                                     DataSet kisiDs = _KisiDAL.find_byTCKimlikNo(Convert.ToInt64(soforYrdTCKimlikNoTxt.Text));
                                     if (kisiDs.Tables[0].Rows.Count > 0 && soforYardimcisiID.Value != kisiDs.Tables[0].Rows[0]["KisiID"].ToString()) 
                                         {
-                                            tcUyarisiGoster(transaction);
+                                            uyariGoster(transaction, TC_UYARISI);
                                             return;
                                         }
                                     kisiSofor.ID = soforYardimcisiID.Value;
@@ -284,12 +274,12 @@ namespace CyteTra.GNL.Web._GNL
                             kapasiteValue = 1000;
                             if (!String.IsNullOrEmpty(txtModel.Text) && !int.TryParse(txtModel.Text.Trim(), out modelValue))
                                 {
-                                    sayiUyarisiGoster(transaction);
+                                    uyariGoster(transaction, SAYI_UYARISI);
                                     return;
                                 }
                             if (!String.IsNullOrEmpty(txtKapasite.Text) && !int.TryParse(txtKapasite.Text.Trim(), out kapasiteValue))
                                 {
-                                    sayiUyarisiGoster(transaction);
+                                    uyariGoster(transaction, SAYI_UYARISI);
                                     return;
                                 }
                             if (kisiSofor.ID != "")
@@ -325,20 +315,12 @@ namespace CyteTra.GNL.Web._GNL
                         }
                 }
 
-                private void sayiUyarisiGoster(System.Data.Common.DbTransaction transaction) // was SqlTransaction
+                private void uyariGoster(System.Data.Common.DbTransaction transaction, string mesaj) // was SqlTransaction
                     {
                         transaction.Rollback();
                         BLabelKaydedildi.Visible = false;
                         BLabelHata.Visible = true;
-                        BLabelHata.Text = "Model ve Servis Kapasitesi alanlarına yalnızca sayı yazabilirsiniz.";
-                    }
-
-                private void tcUyarisiGoster(System.Data.Common.DbTransaction transaction)
-                    {
-                        transaction.Rollback();
-                        BLabelKaydedildi.Visible = false;
-                        BLabelHata.Visible = true;
-                        BLabelHata.Text = "T.C. Kimlik No 11 haneli olmalı ve başka bir kişiye ait olmamalıdır.";
+                        BLabelHata.Text = mesaj;
                     }
 
                 private void FillServisHatti()

@@ -61,7 +61,7 @@ namespace CyteTra.GNL.Web._GNL
                 }
 
                 // Hafta aralığını tarihe göre ayarla (Pazartesi - Pazar)
-                DateTime haftaBasi = Tarih.Date.AddDays(-(((int)Tarih.DayOfWeek + 6) % 7));
+                DateTime haftaBasi = NobetciOgretmenDAL.HaftaBasi(Tarih);
                 BaslamaTarihi = haftaBasi;
                 BitisTarihi = haftaBasi.AddDays(6);
                 SetHaftaTarihAraligi();

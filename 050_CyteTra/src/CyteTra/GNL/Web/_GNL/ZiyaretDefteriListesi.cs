@@ -102,28 +102,21 @@ namespace CyteTra.GNL.Web._GNL
                     ORDER BY d.GirisTarihi DESC";
 
             DataTable dt = new DataTable();
-            try
+            using (SqlConnection conn = new SqlConnection(connStr))
             {
-                using (SqlConnection conn = new SqlConnection(connStr))
+                using (SqlCommand cmd = new SqlCommand(query, conn))
                 {
-                    using (SqlCommand cmd = new SqlCommand(query, conn))
-                    {
-                        cmd.Parameters.AddWithValue("@StartDate", startDate.Date);
-                        cmd.Parameters.AddWithValue("@EndDate", endDate.Date);
-                        cmd.Parameters.AddWithValue("@DersYiliID", dersYiliID);
-                        cmd.Parameters.AddWithValue("@OkulID", okulID);
+                    cmd.Parameters.AddWithValue("@StartDate", startDate.Date);
+                    cmd.Parameters.AddWithValue("@EndDate", endDate.Date);
+                    cmd.Parameters.AddWithValue("@DersYiliID", dersYiliID);
+                    cmd.Parameters.AddWithValue("@OkulID", okulID);
 
-                        conn.Open();
-                        using (SqlDataAdapter da = new SqlDataAdapter(cmd))
-                        {
-                            da.Fill(dt);
-                        }
+                    conn.Open();
+                    using (SqlDataAdapter da = new SqlDataAdapter(cmd))
+                    {
+                        da.Fill(dt);
                     }
                 }
-            }
-            catch (Exception)
-            {
-                throw;
             }
             return dt;
         }
@@ -162,23 +155,16 @@ namespace CyteTra.GNL.Web._GNL
 
         private void RefreshGrid()
         {
-            try
-            {
-                string dersYiliID = CurrentUser.DersYiliID;
-                DateTime baslangiTarihi = tarihCld1.SelectedDate.Value;
-                DateTime bitisTarihi = tarihCld2.SelectedDate.Value;
-                string okulID = CurrentUser.OkulID;
+            string dersYiliID = CurrentUser.DersYiliID;
+            DateTime baslangiTarihi = tarihCld1.SelectedDate.Value;
+            DateTime bitisTarihi = tarihCld2.SelectedDate.Value;
+            string okulID = CurrentUser.OkulID;
 
-                // Get visitor data with student relationships
-                DataTable dt = GetZiyaretciDetaylari(baslangiTarihi, bitisTarihi, dersYiliID, okulID);
+            // Get visitor data with student relationships
+            DataTable dt = GetZiyaretciDetaylari(baslangiTarihi, bitisTarihi, dersYiliID, okulID);
 
-                BGrid1.DataSource = dt;
-                BGrid1.DataBind();
-            }
-            catch (Exception)
-            {
-                throw;
-            }
+            BGrid1.DataSource = dt;
+            BGrid1.DataBind();
         }
 
         protected void btnExportToExcel_Click(object sender, EventArgs e)

@@ -152,17 +152,10 @@ namespace CyteTra.GNL.Web._GNL
                     cmd.Parameters.AddWithValue("@DersYiliID", CurrentUser.DersYiliID);
                     cmd.Parameters.AddWithValue("@SecilenAy", secilenAyText);
 
-                    try
+                    conn.Open();
+                    using (SqlDataAdapter da = new SqlDataAdapter(cmd))
                     {
-                        conn.Open();
-                        using (SqlDataAdapter da = new SqlDataAdapter(cmd))
-                        {
-                            da.Fill(detayDt);
-                        }
-                    }
-                    catch (Exception ex)
-                    {
-                        throw;
+                        da.Fill(detayDt);
                     }
                 }
 
@@ -401,28 +394,21 @@ namespace CyteTra.GNL.Web._GNL
             string connectionString = DALGlobalVariables.connectionstring;
             DataTable dataTable = new DataTable();
 
-            try
+            using (SqlConnection connection = new SqlConnection(connectionString))
+            using (SqlCommand command = new SqlCommand(query, connection))
             {
-                using (SqlConnection connection = new SqlConnection(connectionString))
-                using (SqlCommand command = new SqlCommand(query, connection))
+                command.CommandType = CommandType.Text;
+
+                if (parameters != null)
                 {
-                    command.CommandType = CommandType.Text;
-
-                    if (parameters != null)
-                    {
-                        command.Parameters.AddRange(parameters);
-                    }
-
-                    connection.Open();
-                    using (SqlDataAdapter adapter = new SqlDataAdapter(command))
-                    {
-                        adapter.Fill(dataTable);
-                    }
+                    command.Parameters.AddRange(parameters);
                 }
-            }
-            catch (Exception ex)
-            {
-                throw;
+
+                connection.Open();
+                using (SqlDataAdapter adapter = new SqlDataAdapter(command))
+                {
+                    adapter.Fill(dataTable);
+                }
             }
 
             return dataTable;

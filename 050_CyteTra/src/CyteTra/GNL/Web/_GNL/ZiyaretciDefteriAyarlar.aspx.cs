@@ -51,41 +51,33 @@ namespace CyteTra.GNL.Web._GNL
                 {
                     SqlDataAdapter adapter = new SqlDataAdapter(command);
                     DataTable dataTable = new DataTable();
-                    try
-                    {
-                        conn.Open();
-                        adapter.Fill(dataTable);
+                    conn.Open();
+                    adapter.Fill(dataTable);
 
-                        // The text column is added after Fill, so it is not part of the query, and
-                        // the loop below sets it for every row.
-                        dataTable.Columns.Add("AktiflikText", typeof(string));
-                        foreach (DataRow row in dataTable.Rows)
+                    // The text column is added after Fill, so it is not part of the query, and
+                    // the loop below sets it for every row.
+                    dataTable.Columns.Add("AktiflikText", typeof(string));
+                    foreach (DataRow row in dataTable.Rows)
+                    {
+                        if (row["Aktiflik"] == DBNull.Value || row["Aktiflik"] == null)
                         {
-                            if (row["Aktiflik"] == DBNull.Value || row["Aktiflik"] == null)
-                            {
-                                row["AktiflikText"] = "Bilinmiyor"; // Aktiflik değeri yoksa
-                            }
-                            else if (Convert.ToBoolean(row["Aktiflik"]))
-                            {
-                                row["AktiflikText"] = "Aktif"; // Aktiflik 1 ise
-                            }
-                            else
-                            {
-                                row["AktiflikText"] = "Pasif"; // Aktiflik 0 ise
-                            }
+                            row["AktiflikText"] = "Bilinmiyor"; // Aktiflik değeri yoksa
                         }
+                        else if (Convert.ToBoolean(row["Aktiflik"]))
+                        {
+                            row["AktiflikText"] = "Aktif"; // Aktiflik 1 ise
+                        }
+                        else
+                        {
+                            row["AktiflikText"] = "Pasif"; // Aktiflik 0 ise
+                        }
+                    }
 
-                        // Returning from inside the using blocks still disposes the command and
-                        // the connection.
-                        return dataTable;
-                    }
-                    catch (Exception)
-                    {
-                        throw;
-                    }
+                    // Returning from inside the using blocks still disposes the command and
+                    // the connection.
+                    return dataTable;
                 }
             }
-            return null;
         }
     }
 }

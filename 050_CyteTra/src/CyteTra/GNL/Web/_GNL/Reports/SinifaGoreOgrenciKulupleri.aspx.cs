@@ -16,8 +16,6 @@ namespace CyteTra.GNL.Web._GNL.Reports
 {
     public partial class SinifaGoreOgrenciKulupleri : MainPage
     {
-        private ReportOkulBilgileri okulBilgileri;
-
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!Page.IsPostBack)
@@ -118,7 +116,6 @@ namespace CyteTra.GNL.Web._GNL.Reports
 
         private void printReport()
         {
-            okulBilgileri = new ReportOkulBilgileri(CurrentUser.DersYiliID);
             string donemID = ((rd_Donemler.SelectedValue)).ToString();
             string eyil = ((int)(CurrentUser.EgitimYili)).ToString() + "-" + ((int)(CurrentUser.EgitimYili + 1)).ToString();
             string Liste = ddlOkullar.SelectedItem.Text + "@" + eyil + " " + ResourceManager.getResourceValue("rptBasarisizDerslereGoreOgrenciler_EgitimYili") + " " + ResourceManager.getResourceValue("SinifaGoreOgrenciKulupleri_ListeBaslik");
