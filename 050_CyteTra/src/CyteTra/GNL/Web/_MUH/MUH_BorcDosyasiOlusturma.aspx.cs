@@ -35,9 +35,9 @@ namespace CyteTra.GNL.Web._MUH
             // Starts as a single space, not empty, so the output begins with a space before the
             // first separator.
             string stream = " ";
-            // Month and day are not zero-padded and there is no extension; a second run on the
-            // same day reuses the name and overwrites the earlier file.
-            string fileName = "OTTS_BORC_" + DateTime.Now.Date.Year + "_" + DateTime.Now.Date.Month + "_" + DateTime.Now.Date.Day ;
+            // Month and day are not zero-padded and there is no extension; each run writes into
+            // its own subfolder so runs on the same day do not share a file.
+            string fileName = Guid.NewGuid().ToString("N") + "/" + "OTTS_BORC_" + DateTime.Now.Date.Year + "_" + DateTime.Now.Date.Month + "_" + DateTime.Now.Date.Day ;
 
             Muh_BorcluSozlesmeleriDAL BorcluSozlesmeDAL = new Muh_BorcluSozlesmeleriDAL();
             DataSet ds = BorcluSozlesmeDAL.getBorcluSozlesmeRaporBySorgu("", ogrenciler,"");
@@ -63,6 +63,7 @@ namespace CyteTra.GNL.Web._MUH
         private void WriteToFile(String text, String filename)
         {
             // File.CreateText throws if this folder does not exist.
+            Directory.CreateDirectory(Path.GetDirectoryName(Server.MapPath("~/UserFiles/OTTS/BorcDosyalari/" + filename)));
             StreamWriter sw = File.CreateText(Server.MapPath("~/UserFiles/OTTS/BorcDosyalari/" + filename));
             sw.WriteLine(text);
             // Closing here flushes the text so the length read by DownLoadFile matches the full
@@ -87,6 +88,8 @@ namespace CyteTra.GNL.Web._MUH
             // Flushing sends the content to the client before the server copy is removed.
             Response.Flush();
             System.IO.File.Delete(Server.MapPath("~/UserFiles/OTTS/BorcDosyalari/" + filename));
+            System.IO.Directory.Delete(ls_File.DirectoryName);
+            Response.End();
 
         }
         #endregion
