@@ -40,8 +40,8 @@ namespace CyteTra.GNL.Web._MUH
         protected void grdSinif_NeedDataSource(object sender, Telerik.Web.UI.GridNeedDataSourceEventArgs e)
         {
 
-            // Any exception here leaves grdSinif without a new data source. The school and level
-            // handlers have no such catch.
+            // Any exception here is passed on, as it is in the school and level handlers, which
+            // have no such catch.
             try
             {
                 string egitimYili = ((int)this.CurrentUser.EgitimYili).ToString();
@@ -52,6 +52,7 @@ namespace CyteTra.GNL.Web._MUH
             }
             catch
             {
+                throw;
             }
 
         }
