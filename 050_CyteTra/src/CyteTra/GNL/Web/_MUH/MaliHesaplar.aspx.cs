@@ -1891,9 +1891,28 @@ namespace CyteTra.GNL.Web._MUH
                 if (CurrentUser != null)
                     giris.MaliDonemID = (int)CurrentUser.EgitimYili;
 
-                // The outflow is saved first, then the inflow, each by its own Save call.
-                MaliHesapHareketBLL.Save(cikis, islemYapanKisiID);
-                MaliHesapHareketBLL.Save(giris, islemYapanKisiID);
+                // Both are checked as MaliHesapHareketBLL.Save checks them, then the outflow and the
+                // inflow are saved in one transaction, so a failed inflow takes the outflow back.
+                MaliHesapHareketBLL.Validate(cikis);
+                MaliHesapHareketBLL.Validate(giris);
+                cikis.KaydedenKullaniciID = giris.KaydedenKullaniciID = islemYapanKisiID;
+                System.Data.Common.DbTransaction tr = _hareketDal.getTransaction();
+                System.Data.Common.DbConnection trCnn = tr.Connection;
+                try
+                {
+                    _hareketDal.save(cikis, tr);
+                    _hareketDal.save(giris, tr);
+                    tr.Commit();
+                }
+                catch
+                {
+                    tr.Rollback();
+                    throw;
+                }
+                finally
+                {
+                    trCnn.Close();
+                }
 
                 // Only the source's detail view is refreshed; it stays the open account.
                 ShowDetay(DetayHesapID);
