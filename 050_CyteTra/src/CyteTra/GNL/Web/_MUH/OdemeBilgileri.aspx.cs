@@ -88,12 +88,13 @@ namespace CyteTra.GNL.Web._MUH
         {
             try
             {
-                if (txtAciklama.Text == "" || txtOdemeTutari.Text == "" || dtpOdemeTarihi.SelectedDate == null || (cmbOdemeSekli.SelectedValue==null  ))
+                if (txtAciklama.Text == "" || txtOdemeTutari.Text == "" || dtpOdemeTarihi.SelectedDate == null || (cmbOdemeSekli.SelectedValue==null || cmbOdemeSekli.SelectedValue == ""))
                 {
                     OdemeResult("Boş alan bırakılmamalıdır. \n\r " , MesajTipleri.EntryLabelError);
                     return;
                 }
 
+                bool yeniKayit = SelectedOdemeID == "";
                 if (SelectedOdemeID != "")
                 {
                     Muh_OdemeBilgileri.OdemeID = SelectedOdemeID;
@@ -115,6 +116,7 @@ namespace CyteTra.GNL.Web._MUH
 
        
                 OdemeResult("Kaydetme işlemi tamamlandı.", MesajTipleri.EntryLabelSuccess);
+                if (yeniKayit)
                 new MUH_KasalarDAL().Gelir_Gider_Hareketleri_SaveForOdeme(((Kisi)CurrentUser.Kullanici).ID, CurrentUser.OkulID, dtpOdemeTarihi.SelectedDate.ToString(),decimal.Parse(txtOdemeTutari.Text).ToString(), 1, 1, Convert.ToInt32(cmbOdemeSekli.SelectedValue) , "", "", "");
                 string ho="";
                 foreach (RadComboBoxItem li in CmbFatura.Items)
@@ -228,7 +230,7 @@ namespace CyteTra.GNL.Web._MUH
 
         protected void cmbOdemeSekli_SelectedIndexChanged(object sender, RadComboBoxSelectedIndexChangedEventArgs e)
         {
-            if (Convert.ToInt32(cmbOdemeSekli.SelectedValue) == 3 || Convert.ToInt32(cmbOdemeSekli.SelectedValue) == 5)
+            if (cmbOdemeSekli.SelectedValue != "" && (Convert.ToInt32(cmbOdemeSekli.SelectedValue) == 3 || Convert.ToInt32(cmbOdemeSekli.SelectedValue) == 5))
             {
                 Vade.Visible = true;
                 dtpVadeTarihi.Visible = true;
@@ -329,6 +331,10 @@ namespace CyteTra.GNL.Web._MUH
 
                 
                 DataRow dr = gfd.findFirmaID(SelectedOdemeID).Tables[0].Rows[0];
+                if (CmbFirma.SelectedValue != "" && CmbFirma.SelectedValue != dr["FirmaID"].ToString())
+                {
+                    return;
+                }
 
                 DataSet ds1 = gfd.findFaturaByFirmaID(dr["FirmaID"].ToString());
                 CmbFatura.DataTextField = "AciklamaTarih";
