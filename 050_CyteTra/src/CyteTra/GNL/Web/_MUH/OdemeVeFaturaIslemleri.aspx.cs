@@ -625,15 +625,12 @@ namespace CyteTra.GNL.Web._MUH
                         ds2.Dispose();
 
                         // On failure OkulYetkisiniDogrula has already cleared the form and shown
-                        // the warning, so the method only releases the DataSet and leaves.
-                        if (!OkulYetkisiniDogrula(okuluID))
+                        // the warning, so the student is not loaded and the first-load setup goes on.
+                        if (OkulYetkisiniDogrula(okuluID))
                             {
-                            ds.Dispose();
-                            return;
+                            SelectedOgrenci = SelectedOgrenciDAL.convertToEntity(SelectedOgrenciDAL.getOgrenci(SelectedOgrenciID, okuluID).Tables[0].Rows[0]) as OgrenciOkulBilgileri;
+                            fillOgrenciBilgileri();
                             }
-
-                        SelectedOgrenci = SelectedOgrenciDAL.convertToEntity(SelectedOgrenciDAL.getOgrenci(SelectedOgrenciID, okuluID).Tables[0].Rows[0]) as OgrenciOkulBilgileri;
-                        fillOgrenciBilgileri();
                         }
                     ds.Dispose();
                     txtTcKimlikNo.Focus();
@@ -1241,6 +1238,8 @@ namespace CyteTra.GNL.Web._MUH
             String id = "";
             if (grdYapilanOdemeler.SelectedItems.Count == 0)
                 {
+                if (grdYapilanOdemeler.Items.Count == 0)
+                    return;
                 // The code expects KeyValues text shaped like {Name:"id"}. Splitting on ':' gives
                 // "id"}; Substring(1) drops the opening quote, and removing the last two
                 // characters drops the closing quote and brace.
@@ -1263,6 +1262,7 @@ namespace CyteTra.GNL.Web._MUH
 
             // getMuhBanka returns a bank only while the payment-type combo reads "2"; otherwise
             // the installment count drops back to 1.
+            cmbOdemeSekli.SelectedValue = SelectedYapilanOdeme.OdemeSekliID.ToString();
             Muh_Bankalar objMB = getMuhBanka(SelectedYapilanOdeme.BankaID.ToString());
 
             if (objMB != null)
@@ -1700,7 +1700,7 @@ namespace CyteTra.GNL.Web._MUH
                 }
             catch (Exception ex)
                 {
-                string messa = ex.Message;
+                showResultMessage("Fatura bilgi yükleme hatası. Olay : grdFaturaBaslikDataBind Hata: " + ex.Message, MesajTipleri.EntryLabelError, vldFatura);
                 }
             }
 
@@ -1758,7 +1758,7 @@ namespace CyteTra.GNL.Web._MUH
                 }
             catch (Exception ex)
                 {
-                string satir = ex.Message;
+                showResultMessage("Ödeme bilgi yükleme hatası. Olay : grdYapilanOdemeler_NeedDataSource Hata: " + ex.Message, MesajTipleri.EntryLabelError, vldYapilanOdemeler);
                 }
             }
 
@@ -2065,9 +2065,10 @@ namespace CyteTra.GNL.Web._MUH
             }
 
         /// <summary>
-        /// Checks run in order: student, contract, date, a zero amount, and the placeholder payment
-        /// type. Each failure shows a warning and stops. For an edit, the payment is reloaded by ID
-        /// first, because the SelectedYapilanOdeme field does not survive the postback.
+        /// Checks run in order: student, contract, date, a missing or zero amount, and the
+        /// placeholder payment type. Each failure shows a warning and stops. For an edit, the
+        /// payment is reloaded by ID first, because the SelectedYapilanOdeme field does not survive
+        /// the postback.
         /// </summary>
         private bool YapilanOdemeKaydet()
             {
@@ -2090,7 +2091,7 @@ namespace CyteTra.GNL.Web._MUH
                 return sonucBasarili;
                 }
 
-            if (txtOdemeTutari.Value == 0)
+            if (txtOdemeTutari.Value == null || txtOdemeTutari.Value == 0)
                 {
                 showResultMessage("Ödeme Tutarı girilmedi !", MesajTipleri.EntryLabelWarning, vldYapilanOdemeler);
                 txtOdemeTutari.Focus();
@@ -2464,7 +2465,8 @@ namespace CyteTra.GNL.Web._MUH
                 }
             catch (Exception ex)
                 {
-                transaction.Rollback();
+                if (transaction != null)
+                    transaction.Rollback();
                 if (string.IsNullOrEmpty(SelectedFaturaBaslik.FaturaBaslikID.ToString()))
                     {
                     pnlElleFaturaGiris.Enabled = true;
