@@ -69,7 +69,7 @@ namespace CyteTra.GNL.Web._MUH
 
         protected void btnTamam_Click(object sender, EventArgs e)
         {
-            if (cmbSozlesmeler.SelectedItem.Text == "Seçiniz..")
+            if (cmbSozlesmeler.SelectedItem == null || cmbSozlesmeler.SelectedItem.Text == "Seçiniz..")
             {
                 return;
             }
