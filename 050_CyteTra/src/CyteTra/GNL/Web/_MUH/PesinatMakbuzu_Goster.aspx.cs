@@ -234,10 +234,10 @@ namespace CyteTra.GNL.Web._MUH
             // string.Format writes a null property as an empty string, so missing data blanks the
             // tag rather than breaking the replacement.
             Parameters.Add(string.Format("{0}#{1}", "[OgrTCKimlikNo]", SelectedOgrenci.TCKimlikNo));
-            Parameters.Add(string.Format("{0}#{1}", "[OgrAdi]", SelectedOgrenci.Adi));
-            Parameters.Add(string.Format("{0}#{1}", "[OgrSoyadi]", SelectedOgrenci.Soyadi));
+            Parameters.Add(string.Format("{0}#{1}", "[OgrAdi]", Server.HtmlEncode(SelectedOgrenci.Adi)));
+            Parameters.Add(string.Format("{0}#{1}", "[OgrSoyadi]", Server.HtmlEncode(SelectedOgrenci.Soyadi)));
             Parameters.Add(string.Format("{0}#{1}", "[OgrNumarasi]", SelectedOgrenci.Numarasi));
-            Parameters.Add(string.Format("{0}#{1}", "[OgrSinifi]", ogrenciSinifi));
+            Parameters.Add(string.Format("{0}#{1}", "[OgrSinifi]", Server.HtmlEncode(ogrenciSinifi)));
 
             var bankaKodu = "";
             if (!string.IsNullOrEmpty(okulID))
@@ -259,12 +259,12 @@ namespace CyteTra.GNL.Web._MUH
 
             // Saved now so the e-mail button can use it on the next postback.
             BorcluEmail = SelectedOgrenciBorcluBilgileri.Email;
-            Parameters.Add(string.Format("{0}#{1}", "[BorcluAdi]", SelectedOgrenciBorcluBilgileri.Adi));
-            Parameters.Add(string.Format("{0}#{1}", "[BorcluSoyadi]", SelectedOgrenciBorcluBilgileri.Soyadi));
-            Parameters.Add(string.Format("{0}#{1}", "[BorcluEvTel]", SelectedOgrenciBorcluBilgileri.EvTelefonu));
-            Parameters.Add(string.Format("{0}#{1}", "[BorcluIsTel]", SelectedOgrenciBorcluBilgileri.IsTelefonu));
-            Parameters.Add(string.Format("{0}#{1}", "[IBAN]", SelectedOgrenciBorcluBilgileri.IBANNo));
-            Parameters.Add(string.Format("{0}#{1}", "[BankaHesapNo]", SelectedOgrenciBorcluBilgileri.BankaHesapNo));
+            Parameters.Add(string.Format("{0}#{1}", "[BorcluAdi]", Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.Adi)));
+            Parameters.Add(string.Format("{0}#{1}", "[BorcluSoyadi]", Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.Soyadi)));
+            Parameters.Add(string.Format("{0}#{1}", "[BorcluEvTel]", Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.EvTelefonu)));
+            Parameters.Add(string.Format("{0}#{1}", "[BorcluIsTel]", Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.IsTelefonu)));
+            Parameters.Add(string.Format("{0}#{1}", "[IBAN]", Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.IBANNo)));
+            Parameters.Add(string.Format("{0}#{1}", "[BankaHesapNo]", Server.HtmlEncode(SelectedOgrenciBorcluBilgileri.BankaHesapNo)));
             Parameters.Add(string.Format("{0}#{1}", "[BankaHesapNoKare]", KareliHesapNo(SelectedOgrenciBorcluBilgileri.BankaHesapNo)));
 
             string odemePlaniAciklama = "";
