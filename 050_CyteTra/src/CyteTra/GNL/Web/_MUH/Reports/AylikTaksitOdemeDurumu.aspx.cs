@@ -362,8 +362,9 @@ namespace CyteTra.GNL.Web._MUH.Reports
             Response.Flush();
             Response.SuppressContent = true;
             // Flush sends the buffered file; CompleteRequest tells ASP.NET to skip the remaining
-            // pipeline events for this request.
+            // pipeline events for this request, and End stops the page from rendering its markup.
             System.Web.HttpContext.Current.ApplicationInstance.CompleteRequest();
+            Response.End();
         }
 
         /// <summary>
