@@ -186,8 +186,8 @@ namespace CyteTra.GNL.Web._MUH.Reports
                 // Ders Yýlýný Bul
                 string dersYiliID = new DersYiliDAL().find_byOkulID(okulID, 1).Tables[0].Rows[0]["DersYiliID"].ToString();
                 // The year ID comes from the first row of the school's education-year lookup. If
-                // there is no row, the indexer throws and the catch below leaves the previous
-                // classes in the combo.
+                // there is no row, the indexer throws and the catch below clears the class
+                // combo.
                 DataSet ds = new SinifDAL().Find_ByDersYiliID(dersYiliID);
                 cmbSinif.DataSource = ds;
                 cmbSinif.DataTextField = "SinifAdi";
@@ -197,6 +197,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
             catch (Exception)
             {
                 // Hata durumunda sessizce geç
+                cmbSinif.Items.Clear();
             }
         }
 
