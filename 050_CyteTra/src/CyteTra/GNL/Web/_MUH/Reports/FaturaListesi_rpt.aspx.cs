@@ -163,8 +163,10 @@ namespace CyteTra.GNL.Web._MUH.Reports
             if (FaturaNoBittxt.Text != "" && decimal.TryParse(FaturaNoBittxt.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out faturaNoBit))
                 SelectedSorgu += " AND FB.FaturaNo <= " + faturaNoBit.ToString(CultureInfo.InvariantCulture);
 
-            SelectedSorgu += " AND FB.Tarih >=  CONVERT(DATETIME, '" + TarihBaslangic.SelectedDate.Value.Year.ToString() + "-" + TarihBaslangic.SelectedDate.Value.Month.ToString() + "-" + TarihBaslangic.SelectedDate.Value.Day.ToString() + " 00:00:00', 102)";
-            SelectedSorgu += " AND FB.Tarih <= CONVERT(DATETIME, '" + TarihBitis.SelectedDate.Value.Year.ToString() + "-" + TarihBitis.SelectedDate.Value.Month.ToString() + "-" + TarihBitis.SelectedDate.Value.Day.ToString() + " 00:00:00', 102)";
+            if (TarihBaslangic.SelectedDate.HasValue)
+                SelectedSorgu += " AND FB.Tarih >=  CONVERT(DATETIME, '" + TarihBaslangic.SelectedDate.Value.Year.ToString() + "-" + TarihBaslangic.SelectedDate.Value.Month.ToString() + "-" + TarihBaslangic.SelectedDate.Value.Day.ToString() + " 00:00:00', 102)";
+            if (TarihBitis.SelectedDate.HasValue)
+                SelectedSorgu += " AND FB.Tarih <= CONVERT(DATETIME, '" + TarihBitis.SelectedDate.Value.Year.ToString() + "-" + TarihBitis.SelectedDate.Value.Month.ToString() + "-" + TarihBitis.SelectedDate.Value.Day.ToString() + " 00:00:00', 102)";
 
             if (rdbYazilanlar.Checked == true)
                 SelectedSorgu += " AND FB.Yazildi = 1 ";
