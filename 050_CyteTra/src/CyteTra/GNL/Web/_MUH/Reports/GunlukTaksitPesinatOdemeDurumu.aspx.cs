@@ -211,7 +211,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
             // Okul Adı
             string okulAdi = CurrentUser.KurumAdi;
             // Tarih
-            string tarihStr = DateTime.Now.ToString("dd.MM.yyyy");
+            string tarihStr = (txtTarih.SelectedDate ?? DateTime.Now).ToString("dd.MM.yyyy");
             // Grid Adı
             string ekAdi = string.Format("{0} TARİHLİ GÜNLÜK TAKSİT VE PEŞİNAT ÖDEME DURUMU", tarihStr);
             
@@ -241,7 +241,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
             sb.Append("</head>");
             sb.Append("<body>");
             // The school name and title go into the headings as they are. The title's date comes
-            // from the clock at export time, not from txtTarih.
+            // from txtTarih, with the same fallback the grids use.
             sb.Append(string.Format("<h2>{0}</h2>", okulAdi));
             sb.Append(string.Format("<h3>{0}</h3>", ekAdi));
             sb.Append("<br/>");
