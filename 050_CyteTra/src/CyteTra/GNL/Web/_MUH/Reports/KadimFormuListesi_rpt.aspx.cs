@@ -78,8 +78,11 @@ namespace CyteTra.GNL.Web._MUH.Reports
             // Each bound is written as year-month-day at midnight without zero padding and read
             // back through CONVERT style 102. For example, day 5 of month 3 becomes "<year>-3-5
             // 00:00:00".
-            strSQL += " AND BS.TaahhutnameTarihi >=  CONVERT(DATETIME, '" + dtpTarihBaslangic.SelectedDate.Value.Year.ToString() + "-" + dtpTarihBaslangic.SelectedDate.Value.Month.ToString() + "-" + dtpTarihBaslangic.SelectedDate.Value.Day.ToString() + " 00:00:00', 102)";
-            strSQL += " AND BS.TaahhutnameTarihi <= CONVERT(DATETIME, '" + dtpTarihBitis.SelectedDate.Value.Year.ToString() + "-" + dtpTarihBitis.SelectedDate.Value.Month.ToString() + "-" + dtpTarihBitis.SelectedDate.Value.Day.ToString() + " 00:00:00', 102)";
+            // An empty picker leaves its bound out.
+            if (dtpTarihBaslangic.SelectedDate.HasValue)
+                strSQL += " AND BS.TaahhutnameTarihi >=  CONVERT(DATETIME, '" + dtpTarihBaslangic.SelectedDate.Value.Year.ToString() + "-" + dtpTarihBaslangic.SelectedDate.Value.Month.ToString() + "-" + dtpTarihBaslangic.SelectedDate.Value.Day.ToString() + " 00:00:00', 102)";
+            if (dtpTarihBitis.SelectedDate.HasValue)
+                strSQL += " AND BS.TaahhutnameTarihi <= CONVERT(DATETIME, '" + dtpTarihBitis.SelectedDate.Value.Year.ToString() + "-" + dtpTarihBitis.SelectedDate.Value.Month.ToString() + "-" + dtpTarihBitis.SelectedDate.Value.Day.ToString() + " 00:00:00', 102)";
 
             // The filter is added only when something other than the "Tümü.." placeholder is
             // chosen.
@@ -92,7 +95,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
 
             // The caption shows both picked dates in the current culture's short date form, joined
             // by " - ".
-            rptOps.TarihAraligi += DateTime.Parse(dtpTarihBaslangic.SelectedDate.ToString()).ToShortDateString() + " - " + DateTime.Parse(dtpTarihBitis.SelectedDate.ToString()).ToShortDateString();
+            rptOps.TarihAraligi += (dtpTarihBaslangic.SelectedDate.HasValue ? dtpTarihBaslangic.SelectedDate.Value.ToShortDateString() : "") + " - " + (dtpTarihBitis.SelectedDate.HasValue ? dtpTarihBitis.SelectedDate.Value.ToShortDateString() : "");
 
             DataSet dsKadimFormu = new Muh_BorcluSozlesmeleriDAL().getBorcluSozlesmeBySorgu(strSQL, " X.OgrenciID", "");
 
