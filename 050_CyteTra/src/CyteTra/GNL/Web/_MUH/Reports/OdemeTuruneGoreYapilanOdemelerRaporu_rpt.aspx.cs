@@ -253,6 +253,15 @@ namespace CyteTra.GNL.Web._MUH.Reports
                 ds = new CyteTra.MUH.Data.Muh_YapilanOdemelerDAL().findOdemeTuruneGoreYapilanOdemeler(baslangicDate + " 00:00:00", bitisDate + " 23:59:59", pMusteriTipi, Fatura, sozlesmeIDS, borcTuruIDS);
             }
 
+            // Index 0 is the "Tümü.." entry; for a specific bank, rows of other banks are removed.
+            if (cmbBanka.SelectedIndex > 0 && ds.Tables[0].Columns.Contains("Banka_Aciklama"))
+            {
+                string bankaAdi = cmbBanka.SelectedItem.Text;
+                for (int i = ds.Tables[0].Rows.Count - 1; i >= 0; i--)
+                    if (!string.Equals(Convert.ToString(ds.Tables[0].Rows[i]["Banka_Aciklama"]), bankaAdi, StringComparison.OrdinalIgnoreCase))
+                        ds.Tables[0].Rows.RemoveAt(i);
+            }
+
             if (ds.Tables[0].Rows.Count > 0)
             {
                 rapor.ds = ds;
