@@ -39,13 +39,16 @@ namespace CyteTra.GNL.Web._MUH.Reports
                 RenderModalPdf(printToken);
                 return;
             }
+            if (sozlesmeFiltreleme1 != null)
+            {
+                sozlesmeFiltreleme1.OnOkulSelected += SozlesmeFiltreleme1_OnOkulSelected;
+                sozlesmeFiltreleme1.OnSeviyeSelected += SozlesmeFiltreleme1_OnSeviyeSelected;
+            }
             if (!IsPostBack)
             {
                 if (sozlesmeFiltreleme1 != null)
                 {
                     sozlesmeFiltreleme1.FillFilters();
-                    sozlesmeFiltreleme1.OnOkulSelected += SozlesmeFiltreleme1_OnOkulSelected;
-                    sozlesmeFiltreleme1.OnSeviyeSelected += SozlesmeFiltreleme1_OnSeviyeSelected;
                     RefreshCmbOkul();
                 }
             }
@@ -80,9 +83,13 @@ namespace CyteTra.GNL.Web._MUH.Reports
                     kaynakCombo.DataValueField = "OkulID";
                     kaynakCombo.DataBind();
                 }
-                okulList.Dispose();
+                if (okulList != null) okulList.Dispose();
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                bMessageBox msgBox = new bMessageBox(this.Page);
+                msgBox.showMessage("Okul listesi alınırken hata oluştu: " + ex.Message);
+            }
         }
 
         private void RefreshCmbSinif()
@@ -132,11 +139,15 @@ namespace CyteTra.GNL.Web._MUH.Reports
                             kaynakCombo.DataValueField = "SinifID";
                             kaynakCombo.DataBind();
                         }
-                        sinifList.Dispose();
+                        if (sinifList != null) sinifList.Dispose();
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                bMessageBox msgBox = new bMessageBox(this.Page);
+                msgBox.showMessage("Sınıf listesi alınırken hata oluştu: " + ex.Message);
+            }
         }
 
         private string GetOgrenciXML()
@@ -267,7 +278,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
         }
 
         // AJAX WebMethod for loading data
-        [WebMethod]
+        [WebMethod(EnableSession = true)]
         [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
         public static string GetOgrenciCariDurumData(string okulIDs, string seviyeIDs, string sinifIDs, string borcTurIDs, string odemePlanIDs, string sorguSarti, string orderSarti)
         {
@@ -393,7 +404,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
             }
         }
 
-        [WebMethod]
+        [WebMethod(EnableSession = true)]
         [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
         public static string GetYapilanOdemelerByBorcluSozlesmeID(string borcluSozlesmeId)
         {
@@ -745,6 +756,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
             {
                 PdfExport export = new PdfExport();
                 export.Export(rpt.Document, stream);
+                rpt.Dispose();
                 return stream.ToArray();
             }
         }
