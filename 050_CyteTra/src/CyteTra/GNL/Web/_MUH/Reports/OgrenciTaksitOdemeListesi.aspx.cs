@@ -65,7 +65,14 @@ namespace CyteTra.GNL.Web._MUH.Reports
         {
             string okulID = ((Telerik.Web.UI.RadComboBox)sender).SelectedValue;
             var dersYiliDAL = new CyteTra.GNL.Data.DersYiliDAL();
-            string dersYiliID = dersYiliDAL.find_byOkulID(okulID, 1).Tables[0].Rows[0]["DersYiliID"].ToString();
+            DataSet dsDersYili = string.IsNullOrEmpty(okulID) ? null : dersYiliDAL.find_byOkulID(okulID, 1);
+            if (dsDersYili == null || dsDersYili.Tables.Count == 0 || dsDersYili.Tables[0].Rows.Count == 0)
+            {
+                cmbSinif.Items.Clear();
+                cmbSinif.Items.Insert(0, new Telerik.Web.UI.RadComboBoxItem("Tümü..", ""));
+                return;
+            }
+            string dersYiliID = dsDersYili.Tables[0].Rows[0]["DersYiliID"].ToString();
             var sinifDAL = new CyteTra.GNL.Data.SinifDAL();
             DataSet ds = sinifDAL.Find_ByDersYiliID(dersYiliID);
             cmbSinif.DataSource = ds;
