@@ -17,7 +17,10 @@
                 var xhr = new XMLHttpRequest();
                 xhr.open('POST', window.location.pathname + '/' + metod, true);
                 xhr.setRequestHeader('Content-Type', 'application/json; charset=utf-8');
-                xhr.onload = function () { sonra(JSON.parse(JSON.parse(xhr.responseText).d || '[]')); };
+                xhr.onload = function () {
+                    if (xhr.status != 200) { alert('Rapor yüklenemedi.'); return; }
+                    sonra(JSON.parse(JSON.parse(xhr.responseText).d || '[]'));
+                };
                 xhr.send(JSON.stringify(veri));
             }
             function deger(v) { // a date comes as the serializer writes it [the text /Date, its milliseconds in brackets, /]

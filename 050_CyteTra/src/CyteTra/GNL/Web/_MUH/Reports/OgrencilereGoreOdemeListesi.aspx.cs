@@ -106,6 +106,8 @@ namespace CyteTra.GNL.Web._MUH.Reports
             }
             catch (Exception)
             {
+                cmbSinif.Items.Clear();
+                cmbSinif.ClearSelection();
             }
         }
 
@@ -144,6 +146,11 @@ namespace CyteTra.GNL.Web._MUH.Reports
             {
                 SystemUser user = (SystemUser)HttpContext.Current.Session[SystemUser.SESSIONUSERKEY];
                 if (user == null)
+                {
+                    return "[]";
+                }
+
+                if (!string.IsNullOrEmpty(okulID) && !OkulYetkisiVar(user, okulID))
                 {
                     return "[]";
                 }
@@ -196,7 +203,20 @@ namespace CyteTra.GNL.Web._MUH.Reports
             }
             catch (Exception)
             {
-                return "[]";
+                throw;
+            }
+        }
+
+        private static bool OkulYetkisiVar(SystemUser user, string okulID)
+        {
+            DataSet ds = MuhasebeOkulYetkisi.OkulListesiniSuz(user, new CyteTra.GNL.Data.OkulDAL().Find_OnlyOkul(user.KurumID), "OkulID");
+            if (ds == null)
+            {
+                return false;
+            }
+            using (ds)
+            {
+                return ds.Tables.Count > 0 && ds.Tables[0].Rows.Cast<DataRow>().Any(r => r["OkulID"].ToString() == okulID.Trim());
             }
         }
 
