@@ -188,9 +188,8 @@ namespace CyteTra.GNL.Web._MUH.Reports
             // Seviye filtresi
             Telerik.Web.UI.RadComboBox cmbSeviye = sozlesmeFiltreleme1.CmbSeviyeControl;
             string seviyeXML = null;
-            // No empty-list check here. If only the placeholder item with an empty value is
-            // checked, "<IDLIST />" is still passed on, and GetReportData sends it as XML rather
-            // than NULL.
+            // If only the placeholder item with an empty value is checked, the XML stays
+            // "<IDLIST />" and seviyeXML stays null, so no grade filter is applied.
             if (cmbSeviye != null && cmbSeviye.CheckedItems.Count > 0)
             {
                 CyteTra.GNL.Business.XMLParameter xmlParam = new CyteTra.GNL.Business.XMLParameter("IDLIST");
@@ -201,7 +200,10 @@ namespace CyteTra.GNL.Web._MUH.Reports
                         xmlParam.AddAttribute(xmlParam.Add("ID", ""), "VALUE", item.Value);
                     }
                 }
-                seviyeXML = xmlParam.ToString();
+                if (xmlParam.ToString() != "<IDLIST />")
+                {
+                    seviyeXML = xmlParam.ToString();
+                }
             }
 
             // Okul filtresi
@@ -293,6 +295,9 @@ namespace CyteTra.GNL.Web._MUH.Reports
                 case 4:
                     strSortCombo += " SeviyeID IN (1,15,16,17,18) ";
                     strSortCombo += "ORDER BY SeviyeKodu ";
+                    break;
+                default:
+                    strSortCombo += " 1 = 0 ";
                     break;
             }
 
@@ -401,7 +406,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
 
             // Every checked contract item is added, empty values included. The string is never
             // null here, so when nothing is checked "<IDLIST />" goes to GetReportData, which
-            // sends it as XML.
+            // sends NULL for it.
             if (cmbSozlesmeler != null)
             {
                 foreach (Telerik.Web.UI.RadComboBoxItem item in cmbSozlesmeler.CheckedItems)
@@ -424,7 +429,10 @@ namespace CyteTra.GNL.Web._MUH.Reports
                         xmlParam.AddAttribute(xmlParam.Add("ID", ""), "VALUE", item.Value);
                     }
                 }
-                seviyeXML = xmlParam.ToString();
+                if (xmlParam.ToString() != "<IDLIST />")
+                {
+                    seviyeXML = xmlParam.ToString();
+                }
             }
 
             // Okul filtresi
@@ -568,7 +576,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
             }
 
             // Sözleşme XML
-            if (!string.IsNullOrEmpty(sozlesmeXML) && sozlesmeXML != "<Table />")
+            if (!string.IsNullOrEmpty(sozlesmeXML) && sozlesmeXML != "<IDLIST />")
             {
                 dal.DALDatabase.AddInParameter(dbCommand, "SozlesmeXML", DbType.Xml, sozlesmeXML);
             }
