@@ -469,9 +469,10 @@ namespace CyteTra.GNL.Web._MUH.Reports
             else
                 SelectedKurumGrupID = 0;
 
-            // Runs for both a specific school and "all schools"; the class combo is left for the
-            // level handler to rebuild.
+            // Runs for both a specific school and "all schools"; the class combo is rebuilt right
+            // after the level list so no classes from the previous school remain.
             RefreshCmbSeviye();
+            RefreshCmbSinif();
         }
 
         /// <summary>
