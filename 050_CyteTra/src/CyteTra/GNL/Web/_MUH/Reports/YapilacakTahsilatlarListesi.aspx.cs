@@ -130,7 +130,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
 
         /// <summary>
         /// Maps the first checked school's KurumTuru to a group ID and reloads the levels for that
-        /// group. When no school is checked, group 0 is used.
+        /// group. When no school is checked, the selected school is used, and group 0 when there is none.
         /// </summary>
         protected void cmbOkul_TextChanged(object sender, EventArgs e)
         {
@@ -140,6 +140,8 @@ namespace CyteTra.GNL.Web._MUH.Reports
 
             int KurumGrupID = 0;
             string secilenOkulID = GetFirstCheckedValue(cmbOkul);
+            if (string.IsNullOrEmpty(secilenOkulID) && !string.IsNullOrEmpty(cmbOkul.SelectedValue))
+                secilenOkulID = cmbOkul.SelectedValue;
 
             if (!string.IsNullOrEmpty(secilenOkulID))
             {
