@@ -46,14 +46,16 @@ namespace CyteTra.GNL.Web._MUH.Reports
         /// <summary>Rapor ilk açılışta veri gelsin diye her zaman aktif; tarih kısıtlaması yok (geniş tarih aralığıyla tüm kayıtlar döner).</summary>
         protected void Page_Load(object sender, EventArgs e)
         {
+            sozlesmeFiltreleme1.OnKurumSelected += SozlesmeFiltreleme1_OnKurumSelected;
+            sozlesmeFiltreleme1.OnOkulSelected += SozlesmeFiltreleme1_OnOkulSelected;
+            sozlesmeFiltreleme1.OnListeleClicked += SozlesmeFiltreleme1_OnListeleClicked;
             if (!IsPostBack)
             {
                 sozlesmeFiltreleme1.FillFilters();
-                SelectedOkulID = ""; // Başlangıç yok — sadece gerçek seçimle raporlanacak okul
-                sozlesmeFiltreleme1.OnKurumSelected += SozlesmeFiltreleme1_OnKurumSelected;
-                sozlesmeFiltreleme1.OnOkulSelected += SozlesmeFiltreleme1_OnOkulSelected;
+                // Wired on the first request only: on a level change the filter control lists the
+                // ticked levels' classes itself.
                 sozlesmeFiltreleme1.OnSeviyeSelected += SozlesmeFiltreleme1_OnSeviyeSelected;
-                sozlesmeFiltreleme1.OnListeleClicked += SozlesmeFiltreleme1_OnListeleClicked;
+                SelectedOkulID = ""; // Başlangıç yok — sadece gerçek seçimle raporlanacak okul
                 RefreshCmbOkul(); // Okul listesi filtrelere göre listelemeden önce bir kez gönderilir
                 ClearSecondaryFilterSelections(); // Filtreler seçilmiş ama istenmiyor, başlangıcı rezetle
                 BindGrid();
@@ -762,6 +764,9 @@ namespace CyteTra.GNL.Web._MUH.Reports
                 case (int)KurumGruplari.IsLetmesi:
                     query += " SeviyeID IN (1,15,16,17,18) ";
                     query += "ORDER BY SeviyeKodu ";
+                    break;
+                default:
+                    query += " 1=1 ORDER BY SeviyeID ";
                     break;
             }
 
