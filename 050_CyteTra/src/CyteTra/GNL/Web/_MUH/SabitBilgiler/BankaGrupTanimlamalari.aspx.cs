@@ -123,7 +123,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
         {
             try
             {
-                if ((txtKod.Text == string.Empty) && (txtAciklama.Text == string.Empty))
+                if ((txtKod.Text == string.Empty) || (txtAciklama.Text == string.Empty))
                 {
                     fillOdemePlaniResult("Banka grubu bilgileri eksik girildi !", MesajTipleri.EntryLabelWarning);
                     return;
