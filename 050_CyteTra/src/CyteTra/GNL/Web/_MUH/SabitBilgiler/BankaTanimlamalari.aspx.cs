@@ -181,7 +181,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
 
                 // This check runs after the group is assigned, but a return here leaves the change
                 // only on the in-memory entity.
-                if ((txtKod.Text == string.Empty) && (txtAciklama.Text == string.Empty))
+                if ((txtKod.Text == string.Empty) || (txtAciklama.Text == string.Empty))
                 {
                     fillOdemePlaniResult("Banka bilgileri eksik girildi !", MesajTipleri.EntryLabelWarning);
                     return;
