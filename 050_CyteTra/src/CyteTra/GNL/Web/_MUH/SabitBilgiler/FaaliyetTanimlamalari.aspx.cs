@@ -170,6 +170,11 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
                     if (!CheckAuthorizationActionForMuhasebe(CyteTra.GNL.UI.Web.ActionBarButtonType.Delete))
                         return;
 
+                    if (SelectedFaaliyetID == "")
+                    {
+                        FaaliyetResult("Silme işlemi yapılamadı. \r\nSilinecek kayıt seçilmedi !", MesajTipleri.EntryLabelError);
+                        return;
+                    }
                     if (!KayitSilinebilirmi())
                     {
                         FaaliyetResult("Silme işlemi yapılamadı. \r\nİlgili kayıt işlemlerinde kullanılıyor !", MesajTipleri.EntryLabelError);
@@ -184,11 +189,10 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
                     fillForm();
 
                 }
-                catch (Exception )
+                catch (Exception Hata)
                 {
-                    // Every exception from the delete path gets this in-use message, and the
-                    // exception text is not shown.
-                    FaaliyetResult("Faaliyet alanı kayıtlı olduğu için silme işlemi yapılamadı. \r\n", MesajTipleri.EntryLabelError);
+                    // Every exception from the delete path shows its own text.
+                    FaaliyetResult("Silme işlemi yapılamadı. \r\n" + Hata.Message, MesajTipleri.EntryLabelError);
                     return;
                 }
 
