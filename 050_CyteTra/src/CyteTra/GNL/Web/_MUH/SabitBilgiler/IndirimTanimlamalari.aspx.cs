@@ -150,9 +150,11 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
             txtAciklama.Text = SelectedIndirim.Aciklama;
             txtStokKodu.Text = SelectedIndirim.StokKodu;
             txtIndirimOrani.Value = SelectedIndirim.Indirim;
-            TekCheckBox.Checked = SelectedIndirim.Tek.Value;
+            TekCheckBox.Checked = SelectedIndirim.Tek.HasValue ? SelectedIndirim.Tek.Value : false;
             txtSira.Value = SelectedIndirim.Sira;
             SerbestTutarCheckBox.Checked = SelectedIndirim.IsSerbestTutar;
+            lblIndirimOrani.Visible = !SerbestTutarCheckBox.Checked;
+            txtIndirimOrani.Visible = !SerbestTutarCheckBox.Checked;
         }
 
         /// <summary>
@@ -393,7 +395,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
             {
                 // The empty value of the placeholder item fails the group check, so every saved
                 // discount must belong to a group.
-                if ((string.IsNullOrEmpty(cmbIndirimGrup.SelectedValue)) || (txtKod.Text == string.Empty) || (txtAciklama.Text == string.Empty) || (txtIndirimOrani.Text == string.Empty))
+                if ((string.IsNullOrEmpty(cmbIndirimGrup.SelectedValue)) || (txtKod.Text == string.Empty) || (txtAciklama.Text == string.Empty) || (!SerbestTutarCheckBox.Checked && txtIndirimOrani.Text == string.Empty))
                 {
                     fillOdemePlaniResult("İndirim bilgileri eksik girildi !", MesajTipleri.EntryLabelWarning);
                     return;
