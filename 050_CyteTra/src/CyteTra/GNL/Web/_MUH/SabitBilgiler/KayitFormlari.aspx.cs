@@ -119,7 +119,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
         }
 
         /// <summary>
-        /// Unlike showResultMessage, this also sets Visible back to true after btnYeni_Click has
+        /// Like showResultMessage, this also sets Visible back to true after btnYeni_Click has
         /// turned it off.
         /// </summary>
         private void fillOdemePlaniResult(string mesaj, MesajTipleri hatatipi)
@@ -295,6 +295,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
         /// </summary>
         private void showResultMessage(string mesaj, MesajTipleri hatatipi)
         {
+            vldResult.Visible = true;
             vldResult.Text = mesaj;
             vldResult.CssClass = hatatipi.ToString();
             vldResult.IsValid = false;
