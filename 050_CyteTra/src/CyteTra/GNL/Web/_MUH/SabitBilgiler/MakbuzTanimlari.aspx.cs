@@ -269,11 +269,12 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
             
         }
         /// <summary>
-        /// Unlike fillOdemePlaniResult, this does not set Visible, so the message shows only while
-        /// the validator is already visible.
+        /// Like fillOdemePlaniResult, this sets Visible, so the message shows even after the
+        /// validator was hidden.
         /// </summary>
         private void showResultMessage(string mesaj, MesajTipleri hatatipi)
         {
+            vldResult.Visible = true;
             vldResult.Text = mesaj;
             vldResult.CssClass = hatatipi.ToString();
             vldResult.IsValid = false;
