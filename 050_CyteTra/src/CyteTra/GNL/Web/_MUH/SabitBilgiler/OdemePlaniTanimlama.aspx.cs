@@ -212,7 +212,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
                     fillOdemePlaniResult("Ödeme Günü girilmedi.", MesajTipleri.EntryLabelError);
                     return;
                 }
-                if (txtBaslangicAy.Value == 0)
+                if (txtBaslangicAy.Value == null || txtBaslangicAy.Value == 0)
                 {
                     fillOdemePlaniResult("Başlangıç Ay bilgisi girilmedi.", MesajTipleri.EntryLabelError);
                     return;
@@ -299,9 +299,9 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
 
         /// <summary>
         /// Splits the filter text on AND, turns each part it recognizes into a FilterCondition, and
-        /// returns a new table holding only rows that satisfy every condition. Parts matching none
-        /// of the patterns are dropped. If no part is recognized, the raw expression goes to a
-        /// DataView instead.
+        /// returns a new table holding only rows that satisfy every condition. If any part matches
+        /// none of the patterns, or is negated with NOT, the raw expression goes to a DataView
+        /// instead.
         /// </summary>
         private static DataTable FilterTableWithTurkishIgnoreCase(DataTable table, string filterExpression)
         {
@@ -312,6 +312,12 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
                 // Strips surrounding parentheses and spaces, so a term such as "([Aciklama] LIKE
                 // '%x%')" reaches the regexes bare.
                 string cleanPart = part.Trim().Trim('(', ')', ' ');
+
+                if (Regex.IsMatch(cleanPart, @"^NOT\b", RegexOptions.IgnoreCase))
+                {
+                    conditions.Clear();
+                    break;
+                }
 
                 // LIKE is tested before equality, and each kind falls through to the next pattern
                 // only when the stricter form fails.
@@ -358,6 +364,9 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
                     });
                     continue;
                 }
+
+                conditions.Clear();
+                break;
             }
 
             // Fallback: the expression is given to DataView.RowFilter with case-insensitive
@@ -503,13 +512,11 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
 
         /// <summary>
         /// Writes the detail grid's rows back as the plan's installments. The stored rows are
-        /// deleted first, before the parameter lookup and the total check. Installment numbers are
-        /// reassigned from 1 in grid order.
+        /// deleted only after the parameter lookup, the total check and the reading of every row
+        /// pass. Installment numbers are reassigned from 1 in grid order.
         /// </summary>
         protected void btnOdemePlaniKaydet_Click(object sender, EventArgs e)
         {
-            new Muh_OdemePlaniDetayDAL().DeleteByOdemePlanID(SelectedOdemePlanID);
-
             int TaksitNo = 0;
             try
             {
@@ -568,6 +575,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
 
                 if (!HataVar)
                 {
+                    System.Collections.Generic.List<Muh_OdemePlaniDetay> detaylar = new System.Collections.Generic.List<Muh_OdemePlaniDetay>();
                     foreach (GridDataItem item in grdOdemePlaniDetay.Items)
                     {
                         RadNumericTextBox TaksitTutariTextBox = (RadNumericTextBox)item.FindControl("txtTaksitTutari");
@@ -590,10 +598,13 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
                         {
                             SelectedOdemePlaniDetay.OdemePlaniDetayID = Guid.NewGuid();
                         }
-                        // Each save overwrites the ViewState detail ID, so it ends up holding the
-                        // last row written.
-                        SelectedOdemePlaniDetayID = SelectedOdemePlaniDetayDAL.save(SelectedOdemePlaniDetay);
+                        detaylar.Add(SelectedOdemePlaniDetay);
                     }
+                    new Muh_OdemePlaniDetayDAL().DeleteByOdemePlanID(SelectedOdemePlanID);
+                    // Each save overwrites the ViewState detail ID, so it ends up holding the last
+                    // row written.
+                    foreach (Muh_OdemePlaniDetay detay in detaylar)
+                        SelectedOdemePlaniDetayID = SelectedOdemePlaniDetayDAL.save(detay);
                     fillOdemePlaniResult("Plan detayı kaydetme işlemi tamamlandı.", MesajTipleri.EntryLabelSuccess);
                 }
             }
@@ -820,6 +831,8 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
                         }
 
                         new Muh_OdemePlanlariDAL().delete(SelectedOdemePlanID);
+                        SelectedOdemePlanID = "";
+                        SelectedOdemePlaniDetayID = "";
                         fillOdemePlaniResult("Silme işlemi tamamlandı.", MesajTipleri.EntryLabelSuccess);
                     }
                     else
