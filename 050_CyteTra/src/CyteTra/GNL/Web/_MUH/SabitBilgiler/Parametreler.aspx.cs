@@ -289,7 +289,8 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
                     // Invariant culture keeps a dot as the decimal separator in the SQL text, so
                     // 1500.5 is written as "1500.5" and not "1500,5" under a comma culture. The
                     // statement has no WHERE clause, so every TMP_Pesinat row is set.
-                    new CyteTra.GNL.Data.DAL().DALDatabase.ExecuteDataSet(System.Data.CommandType.Text, @"UPDATE TMP_Pesinat SET Pesinat=" + Convert.ToString(txtPesinat.Value, System.Globalization.CultureInfo.InvariantCulture));
+                    if (txtPesinat.Value.HasValue)
+                        new CyteTra.GNL.Data.DAL().DALDatabase.ExecuteDataSet(System.Data.CommandType.Text, @"UPDATE TMP_Pesinat SET Pesinat=" + Convert.ToString(txtPesinat.Value, System.Globalization.CultureInfo.InvariantCulture));
                 }
 
 
