@@ -217,7 +217,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
                          }
 
                          function showtooltip(e) {
-                             createtooltip();
+                             if (!tooltip) createtooltip();
                              var evt = e || event
                              clearTimeout(hidetooltiptimer)
                              console.log(tooltip);
@@ -315,7 +315,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
 
         /// <summary>
         /// Shows a message through the CustomValidator: setting IsValid to false is what makes the
-        /// validator render its Text, and the enum member name becomes the CSS class. Unlike
+        /// validator render its Text, and the enum member name becomes the CSS class. Like
         /// showResultMessage it also sets Visible to true, which matters after btnYeni has hidden
         /// the validator.
         /// </summary>
@@ -628,8 +628,8 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
             // Clears the grid highlight so no row looks like the one being edited.
             grdSozlesmeler.MasterTableView.ClearSelectedItems();
 
-            // Hides the previous message; showResultMessage does not set Visible back to true,
-            // while fillOdemePlaniResult does.
+            // Hides the previous message; showResultMessage and fillOdemePlaniResult both set
+            // Visible back to true.
             vldResult.Visible = false;
             txtAciklama.Focus();
         }
@@ -637,11 +637,12 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
         #endregion
         #region Other methods
         /// <summary>
-        /// Same as fillOdemePlaniResult except that it leaves the validator's Visible property as
-        /// it is.
+        /// Same as fillOdemePlaniResult, including setting the validator's Visible property to
+        /// true.
         /// </summary>
         private void showResultMessage(string mesaj, MesajTipleri hatatipi)
         {
+            vldResult.Visible = true;
             vldResult.Text = mesaj;
             vldResult.CssClass = hatatipi.ToString();
             vldResult.IsValid = false;
@@ -689,8 +690,8 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
         /// <summary>
         /// Swaps the parameter panels to match the registration-form box. Unchecking is refused
         /// while the ministry box is checked: the warning label appears and the box is set back to
-        /// checked. The panel swap to the contract parameters happens before that check and is not
-        /// undone by it.
+        /// checked. When the uncheck is refused, the panels are switched back to the registration
+        /// parameters.
         /// </summary>
         protected void chkIsKayitFormu_CheckedChanged(object sender, EventArgs e)
         {
@@ -712,6 +713,8 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
                 {
                     lblAlriniaHata.Visible = true;
                     chkIsKayitFormu.Checked = true;
+                    pnlKayitFormuParametre.Visible = true;
+                    pnlSozlesmeParametre.Visible = false;
                 }
             }
         }
@@ -1075,7 +1078,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
             SozlesmeAciklama.AppendLine("        </tr>");
             SozlesmeAciklama.AppendLine("        <tr>");
             SozlesmeAciklama.AppendLine("            <td style=\"border-right-width: 1px; border-bottom-width: 1px; border-style: solid;\">&nbsp;Sosyal Etkinlik &Uuml;creti</td>");
-            SozlesmeAciklama.AppendLine("            <td style=\"border-right-width: 1px; border-bottom-width: 1px; border-style: solid;\">&nbsp;[ALRINIAEtkinlikUcreti]</td>");
+            SozlesmeAciklama.AppendLine("            <td style=\"border-right-width: 1px; border-bottom-width: 1px; border-style: solid;\">&nbsp;[ALRINIAEtkinlikUcretiKDVSIZ]</td>");
             SozlesmeAciklama.AppendLine("            <td style=\"border-right-width: 1px; border-bottom-width: 1px; border-style: solid;\">&nbsp;<span style=\"text-wrap-mode: nowrap; color: #000000;\">[ALRINIAEtkinlikUcretiKDVORANI]</span></td>");
             SozlesmeAciklama.AppendLine("            <td style=\"border-right-width: 1px; border-bottom-width: 1px; border-style: solid;\">&nbsp;[ALRINIAEtkinlikUcreti]</td>");
             SozlesmeAciklama.AppendLine("            <td style=\"border-right-width: 1px; border-bottom-width: 1px; border-style: solid;\">&nbsp;[ALRINIAIndirimSonrasiTutarEtkinlikKDVSIZ]</td>");
@@ -1116,12 +1119,12 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
             SozlesmeAciklama.AppendLine("        </tr>");
             SozlesmeAciklama.AppendLine("        <tr>");
             SozlesmeAciklama.AppendLine("            <td colspan=\"3\" style=\"border-right-width: 1px; border-bottom-width: 1px; border-style: solid;\">&nbsp;Peşinat ve Peşinat Toplamları (Eğittim ve Yemek )</td>");
-            SozlesmeAciklama.AppendLine("            <td colspan=\"5\" style=\"border-right-width: 1px; border-bottom-width: 1px; border-style: solid;\">&nbsp;[ALRINIAPesinatEgitim]&nbsp;ALRINIAPesinatYemek]&nbsp;[ALRINIAPesinatToplamlari]</td>");
+            SozlesmeAciklama.AppendLine("            <td colspan=\"5\" style=\"border-right-width: 1px; border-bottom-width: 1px; border-style: solid;\">&nbsp;[ALRINIAPesinatEgitim]&nbsp;[ALRINIAPesinatYemek]&nbsp;[ALRINIAPesinatToplamlari]</td>");
             SozlesmeAciklama.AppendLine("        </tr>");
             SozlesmeAciklama.AppendLine("        <tr>");
             SozlesmeAciklama.AppendLine("            <td colspan=\"3\" style=\"border-right-width: 1px; border-bottom-width: 1px; border-style: solid;\">&nbsp;Taksit Sayısı ve Tutarı (Eğitim ve Yemek)</td>");
             SozlesmeAciklama.AppendLine("            <td colspan=\"5\" style=\"border-right-width: 1px; border-bottom-width: 1px; border-style: solid;\">&nbsp;[ALRINIATaksitlerToplami]&nbsp;&nbsp;<br />");
-            SozlesmeAciklama.AppendLine("            &nbsp;[ALRINIATaksitSayisiTutariEgitim]&nbsp;&nbsp;ALRINIATaksitSayisiTutariYemek]</td>");
+            SozlesmeAciklama.AppendLine("            &nbsp;[ALRINIATaksitSayisiTutariEgitim]&nbsp;&nbsp;[ALRINIATaksitSayisiTutariYemek]</td>");
             SozlesmeAciklama.AppendLine("        </tr>");
             SozlesmeAciklama.AppendLine("        <tr>");
             SozlesmeAciklama.AppendLine("            <td colspan=\"3\" style=\"border-right-width: 1px; border-bottom-width: 1px; border-style: solid;\">&nbsp;Burs Alıyor Mu? ve Y&uuml;zdesi</td>");
@@ -1140,10 +1143,10 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
             SozlesmeAciklama.AppendLine("            <td colspan=\"5\" style=\"border-right-width: 1px; border-bottom-width: 1px; border-style: solid;\">([IndirimIsEvet]) Evet&nbsp; &nbsp; &nbsp; ([IndirimIsHayir]) Hayır<br />");
             SozlesmeAciklama.AppendLine("            [ALRINIAUygulananIndirimlerEgitim]<br />");
             SozlesmeAciklama.AppendLine("            [ALRINIAUygulananIndirimlerYemek]<br />");
-            SozlesmeAciklama.AppendLine("            [ALRINIATaksitSayisiTutariKahvalti]<br />");
+            SozlesmeAciklama.AppendLine("            [ALRINIAUygulananIndirimlerKahvalti]<br />");
             SozlesmeAciklama.AppendLine("            [ALRINIAUygulananIndirimlerServis]<br />");
             SozlesmeAciklama.AppendLine("            [ALRINIAUygulananIndirimlerEtut]<br />");
-            SozlesmeAciklama.AppendLine("            [ALRINIAOdemePlaniIlkTaksitTarihiKurs]<br />");
+            SozlesmeAciklama.AppendLine("            [ALRINIAUygulananIndirimlerKurs]<br />");
             SozlesmeAciklama.AppendLine("            [ALRINIAUygulananIndirimlerYatakhane]<br />");
             SozlesmeAciklama.AppendLine("            [ALRINIAUygulananIndirimlerKitapKirtasiye]<br />");
             SozlesmeAciklama.AppendLine("            [ALRINIAUygulananIndirimlerKiyafet]<br />");
