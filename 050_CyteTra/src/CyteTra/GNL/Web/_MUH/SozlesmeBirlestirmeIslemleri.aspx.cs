@@ -187,7 +187,7 @@ namespace CyteTra.GNL.Web._MUH
                 }
                 else
                 {
-                    if (!string.IsNullOrEmpty(SelectedBorcluSozlesmesiID) && SelectedBorcluSozlesmesiID != "'00000000-0000-0000-0000-000000000000'")
+                    if (!string.IsNullOrEmpty(SelectedBorcluSozlesmesiID))
                     {
                         string sqlID = "'" + SelectedBorcluSozlesmesiID + "'";
                         grdOdemePlaniSenetBasimi.DataSource = new MuhBorcluSenetleriDAL().GetSozlesmeVeSenetBilgileriByBorcluSozlesmeID(sqlID.TrimEnd(','), null);
@@ -1193,7 +1193,8 @@ namespace CyteTra.GNL.Web._MUH
             }
             catch (Exception ex)
             {
-                string hatamesaji = ex.Message;
+                showResultMessage("Fatura bilgi yükleme hatası. Olay : grdFaturaBaslikDataBind Hata: " + ex.Message,
+                    MesajTipleri.EntryLabelError, this.vldFatura);
             }
         }
 
@@ -1248,7 +1249,8 @@ namespace CyteTra.GNL.Web._MUH
             }
             catch (Exception ex)
             {
-                string hatamesaji = ex.Message;
+                showResultMessage("Yapılan ödeme bilgi yükleme hatası. Olay : grdYapilanOdemeler_NeedDataSource Hata: " + ex.Message,
+                    MesajTipleri.EntryLabelError, this.vldYapilanOdemeler);
             }
         }
 
@@ -1938,6 +1940,12 @@ namespace CyteTra.GNL.Web._MUH
                 return sonuc;
             }
 
+            if (string.IsNullOrEmpty(SelectedBorcluBilgiID))
+            {
+                showResultMessage("Öğrencinin borçlu bilgisi bulunamadı...", MesajTipleri.EntryLabelWarning, this.vldFatura);
+                return sonuc;
+            }
+
             if (string.IsNullOrEmpty(SelectedFaturaBaslik.FaturaBaslikID.ToString()))
             {
                 var oMuhFatura = new Muh_FaturaBaslikDAL();
@@ -2013,7 +2021,10 @@ namespace CyteTra.GNL.Web._MUH
             }
             catch (Exception ex)
             {
-                DBTran.Rollback();
+                if (DBTran != null)
+                {
+                    DBTran.Rollback();
+                }
 
                 if (string.IsNullOrEmpty(SelectedFaturaBaslik.FaturaBaslikID.ToString()))
                 {
@@ -2067,7 +2078,7 @@ namespace CyteTra.GNL.Web._MUH
             {
                 DataSet dsSinifBilgileri = new OgrenciSeviyeDAL().find_byOgrenciIDDersYiliID(SelectedOgrenciID, SelectedDersYiliID);
 
-                var okulID = dsSinifBilgileri.Tables[0].Rows[0]["OkulID"].ToString();
+                var okulID = dsSinifBilgileri.Tables[0].Rows.Count > 0 ? dsSinifBilgileri.Tables[0].Rows[0]["OkulID"].ToString() : "";
                 DataSet dsOgrenciBilgi = SelectedOgrenciDAL.getOgrenci(SelectedOgrenciID, okulID);
                 SelectedOgrenci = (OgrenciOkulBilgileri)SelectedOgrenciDAL.convertToEntity(dsOgrenciBilgi.Tables[0].Rows[0]);
 
@@ -2282,7 +2293,7 @@ namespace CyteTra.GNL.Web._MUH
             }
             else
             {
-                SelectedBorcluSozlesmesiID = "'00000000-0000-0000-0000-000000000000'";
+                SelectedBorcluSozlesmesiID = "";
                 RTS.Tabs[0].Enabled = true;
                 RTS.Tabs[1].Enabled = true;
                 grdBirlestirilmisOdemePlanlari.DataSource = new string[] { };
