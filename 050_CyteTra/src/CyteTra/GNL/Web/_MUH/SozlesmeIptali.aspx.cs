@@ -41,6 +41,11 @@ namespace CyteTra.GNL.Web._MUH
         private DataSet ds;
 
         /// <summary>
+        /// Message of the last failed plan load in this request; null when the last load worked.
+        /// </summary>
+        private string OdemePlaniHatasi;
+
+        /// <summary>
         /// Kept in ViewState so later postbacks still know the contract id read from the query
         /// string on the first load; NeedDataSource treats an empty value as no contract.
         /// </summary>
@@ -174,6 +179,7 @@ namespace CyteTra.GNL.Web._MUH
             try
             {
 
+                OdemePlaniHatasi = null;
                 // With no contract id the grid gets no data source and shows no rows.
                 if (MyBorcluSozlesmeId != "")
                 {
@@ -193,8 +199,10 @@ namespace CyteTra.GNL.Web._MUH
             catch (Exception Ex)
             {
 
-                // Any failure is kept out of view, and the grid is simply left without data.
+                // Any failure is kept out of view, and the grid is simply left without data; the
+                // message is kept so the cancel handler can stop before saving.
                 string Hata = Ex.Message;
+                OdemePlaniHatasi = Hata;
             }
 
         }
@@ -238,6 +246,8 @@ namespace CyteTra.GNL.Web._MUH
                 }
 
 
+                btnSozlesmeIptal.Enabled = true;
+                btnSozlesmeGeriAl.Enabled = false;
                 grdOdemePlaniDetay.Rebind();
                 SelectedBorcluSozlesmesiDAL.save(SelectedBorcluSozlesmesi);
                 showResultMessage("Sözleşme İptali Geri Alma İşlemi Gerçekleştirildi.", MesajTipleri.EntryLabelSuccess);
@@ -289,15 +299,18 @@ namespace CyteTra.GNL.Web._MUH
                 // Rebinding first makes the grid rows match the date now in the picker, and those
                 // rows are the ones voided below.
                 grdOdemePlaniDetay.Rebind();
+                if (OdemePlaniHatasi != null)
+                    throw new Exception(OdemePlaniHatasi);
 
                 //İptal Bilgileri Ana Sözleşmeye Kayıt Edilir.
 
                 ds = SelectedBorcluSozlesmesiDAL.getBorcluSozlesmeBySorgu("BS.BorcluSozlesmeID ='" + SqlText(MyBorcluSozlesmeId) + "'", "", "");
                 SelectedBorcluSozlesmesi = (Muh_BorcluSozlesmeleri)SelectedBorcluSozlesmesiDAL.convertToEntity(ds.Tables[0].Rows[0]);
                 ds.Dispose();
-                SelectedBorcluSozlesmesi.IadeTutari = System.Convert.ToDouble((txtIadeTutari.Value != null ? (float)txtIadeTutari.Value : 0));
+                SelectedBorcluSozlesmesi.IadeTutari = System.Convert.ToDouble((txtIadeTutari.Value != null ? (double)txtIadeTutari.Value : 0));
                 SelectedBorcluSozlesmesi.SozlesmeIptalEdildi = true;
-                // An empty picker stores a null cancellation date.
+                // The picker is never empty here; an empty picker already stopped the cancel at
+                // the rebind above.
                 SelectedBorcluSozlesmesi.SozlesmeIptalTarihi = dtpIptalTarihi.SelectedDate != null ? dtpIptalTarihi.SelectedDate.Value : (DateTime?)null;
                 SelectedBorcluSozlesmesiDAL.save(SelectedBorcluSozlesmesi);
 
