@@ -206,7 +206,12 @@ namespace CyteTra.GNL.Web._MUH
                             }
                             string xpath = "TaahhutnameNo= " + Convert.ToInt64(taahhutnameNo) + " ";
                             string borcluSozlesmeId;
-                            borcluSozlesmeId = new Muh_BorcluSozlesmeleriDAL().getBorcluSozlesmeRaporBySorgu(xpath, parameters.ToString(), " EgitimYilID DESC").Tables[0].Rows[0]["BorcluSozlesmeID"].ToString();
+                            DataSet dtSozlesmeler = new Muh_BorcluSozlesmeleriDAL().getBorcluSozlesmeRaporBySorgu(xpath, parameters.ToString(), " EgitimYilID DESC");
+                            if (dtSozlesmeler.Tables[0].Rows.Count == 0)
+                            {
+                                continue;
+                            }
+                            borcluSozlesmeId = dtSozlesmeler.Tables[0].Rows[0]["BorcluSozlesmeID"].ToString();
                             DataSet DtBorcluOdemePlani = new Muh_BorcluOdemePlaniDAL().getOdemePlaniByBorcluSozlesmeId(borcluSozlesmeId);
 
 
