@@ -139,6 +139,7 @@ namespace CyteTra.GNL.Web._MUH
         {
             string KurumID = cmbKurum.SelectedValue;
             cmbOkul.Items.Clear();
+            SelectedOkulID = "";
             // With no institution chosen, the school list is left empty, with not even the
             // all-schools item.
             if (KurumID == "") return;
@@ -183,12 +184,15 @@ namespace CyteTra.GNL.Web._MUH
             {
                 ds = new DersYiliDAL().find_byOkulEgitimYil(SelectedOkulID, (int)(this.CurrentUser.EgitimYili));
                 Seviyeler lvl = ((Seviyeler)System.Convert.ToInt32(CmbSeviye.SelectedValue));
-                // Takes the first course-year row, so the school must have at least one course
-                // year for the user's education year.
-                cmbSinif.DataSource = new SinifDAL().find(ds.Tables[0].Rows[0]["DersYiliID"].ToString(), lvl); //Seçilmiş olan seviyeye uygun şubeler
-                cmbSinif.DataTextField = "SinifAdi";
-                cmbSinif.DataValueField = "SinifID";
-                cmbSinif.DataBind();
+                // Takes the first course-year row; without one for the user's education year,
+                // only the placeholder is listed.
+                if (ds.Tables[0].Rows.Count > 0)
+                {
+                    cmbSinif.DataSource = new SinifDAL().find(ds.Tables[0].Rows[0]["DersYiliID"].ToString(), lvl); //Seçilmiş olan seviyeye uygun şubeler
+                    cmbSinif.DataTextField = "SinifAdi";
+                    cmbSinif.DataValueField = "SinifID";
+                    cmbSinif.DataBind();
+                }
             }
 
             // The placeholder is inserted even when the combo was not filled, so index 0 always
@@ -249,6 +253,7 @@ namespace CyteTra.GNL.Web._MUH
             }
 
             RefreshCmbSeviye();
+            RefreshCmbSinif();
         }
 
         #endregion
@@ -388,8 +393,8 @@ namespace CyteTra.GNL.Web._MUH
                                           UrlParametresi(cmbOkul.SelectedValue),
                                           CmbSeviye.Items.Count > 0 ? UrlParametresi(CmbSeviye.SelectedValue) : "",
                                           cmbSinif.Items.Count > 0 ? UrlParametresi(cmbSinif.SelectedValue) : "",
-                                          ConvertValidDate(dtpTarihBaslangic.SelectedDate.Value.Year, dtpTarihBaslangic.SelectedDate.Value.Month, dtpTarihBaslangic.SelectedDate.Value.Day),
-                                          ConvertValidDate(dtpTarihBitis.SelectedDate.Value.Year, dtpTarihBitis.SelectedDate.Value.Month, dtpTarihBitis.SelectedDate.Value.Day),
+                                          ConvertValidDate(dtpTarihBaslangic.SelectedDate.Value.Day, dtpTarihBaslangic.SelectedDate.Value.Month, dtpTarihBaslangic.SelectedDate.Value.Year),
+                                          ConvertValidDate(dtpTarihBitis.SelectedDate.Value.Day, dtpTarihBitis.SelectedDate.Value.Month, dtpTarihBitis.SelectedDate.Value.Year),
                                           UrlParametresi(txtFaturaSeri.Text),
                                           UrlParametresi(txtFaturaNoBas.Text),
                                           UrlParametresi(txtFaturaNoBit.Text),
@@ -482,13 +487,14 @@ namespace CyteTra.GNL.Web._MUH
                 btnFaturaYazdirScriptHazirla();
 
                 // An exception here leaves the grid without the new DataSource; the message is
-                // only stored in a local variable.
+                // shown in the validator.
                 ds = SelectedFaturaBaslikDAL.getFaturaBaslikBySorgu(SelectedSorgu);
                 grdFaturaBaslik.DataSource = ds;
             }
             catch (Exception ex)
             {
                 string hata=ex.Message;
+                showResultMessage("Fatura listesi yüklenemedi. \r\n" + hata, MesajTipleri.EntryLabelError, vldGelirGiderHareketleri);
             }
         }
 
