@@ -307,12 +307,12 @@ namespace CyteTra.GNL.Web._MUH
                     }
                     catch (Exception x)
                     {
-                        string Mesaj = x.Message;
+                        showResultMessage("Liste yüklenirken hata oluştu. \r\n" + x.Message, MesajTipleri.EntryLabelError, vldGelirGiderHareketleri);
                     }
                 }
                 catch (Exception y)
                 {
-                    string Mesaj = y.Message;
+                    showResultMessage("Liste yüklenirken hata oluştu. \r\n" + y.Message, MesajTipleri.EntryLabelError, vldGelirGiderHareketleri);
                 }
             }
             catch (Exception z)
@@ -678,12 +678,12 @@ namespace CyteTra.GNL.Web._MUH
                     }
                     catch (Exception x)
                     {
-                        string Mesaj = x.Message;
+                        showResultMessage("Liste yüklenirken hata oluştu. \r\n" + x.Message, MesajTipleri.EntryLabelError, vldGelirGiderHareketleri);
                     }
                 }
                 catch (Exception y)
                 {
-                    string Mesaj = y.Message;
+                    showResultMessage("Liste yüklenirken hata oluştu. \r\n" + y.Message, MesajTipleri.EntryLabelError, vldGelirGiderHareketleri);
                 }
             }
             catch (Exception z)
@@ -1156,6 +1156,8 @@ namespace CyteTra.GNL.Web._MUH
                             catch (Exception ex)
                             {
                                 showResultMessage("Fatura Başlık Oluşturma işlemi sırasında hata oluştu. \r\n" + ex.Message, MesajTipleri.EntryLabelError, vldGelirGiderHareketleri);
+                                grdSozlesmeTutari.Rebind();
+                                return;
                             }
 
                         }
@@ -1380,6 +1382,8 @@ namespace CyteTra.GNL.Web._MUH
                             catch (Exception ex)
                             {
                                 showResultMessage("Fatura Başlık Oluşturma işlemi sırasında hata oluştu. \r\n" + ex.Message, MesajTipleri.EntryLabelError, vldGelirGiderHareketleri);
+                                grdOdemePlaniDetay.Rebind();
+                                return;
                             }
 
                         }
@@ -1546,6 +1550,8 @@ namespace CyteTra.GNL.Web._MUH
                             catch (Exception ex)
                             {
                                 showResultMessage("Fatura Başlık Oluşturma işlemi sırasında hata oluştu. \r\n" + ex.Message, MesajTipleri.EntryLabelError, vldGelirGiderHareketleri);
+                                grdOdemePlaniDetay.Rebind();
+                                return;
                             }
                         }
                         if (OdemeKey != ((GridEditableItem)(item))["BorcluSozlesmeID"].Text.ToString())
