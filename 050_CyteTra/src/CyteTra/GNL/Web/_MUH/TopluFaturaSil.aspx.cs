@@ -209,10 +209,13 @@ namespace CyteTra.GNL.Web._MUH
 
                 Seviyeler enumSeviyeID = (Seviyeler)Convert.ToInt32(CmbSeviye.SelectedValue);
 
-                cmbSinif.DataSource = new SinifDAL().find(ds.Tables[0].Rows[0]["DersYiliID"].ToString(), enumSeviyeID);
-                cmbSinif.DataTextField = "SinifAdi";
-                cmbSinif.DataValueField = "SinifID";
-                cmbSinif.DataBind();
+                if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+                {
+                    cmbSinif.DataSource = new SinifDAL().find(ds.Tables[0].Rows[0]["DersYiliID"].ToString(), enumSeviyeID);
+                    cmbSinif.DataTextField = "SinifAdi";
+                    cmbSinif.DataValueField = "SinifID";
+                    cmbSinif.DataBind();
+                }
             }
 
             if (cmbSinif.Items.Count > 0)
@@ -222,6 +225,7 @@ namespace CyteTra.GNL.Web._MUH
         }
         protected void CmbKurum_SelectedIndexChanged(object sender, EventArgs e)
         {
+            SelectedOkulID = "";
             RefreshCmbOkul();
         }
         protected void CmbSeviye_SelectedIndexChanged(object sender, EventArgs e)
@@ -292,7 +296,7 @@ namespace CyteTra.GNL.Web._MUH
 
                 sb.AppendLine(" SNF.SinifID IN(" + SinifID + ") AND ");
             }
-            sb.AppendLine(" FB.Tarih Between '" + dtpTarihBaslangic.SelectedDate.Value.ToString("yyyy-MM-dd") + "' AND '" + dtpTarihBitis.SelectedDate.Value.ToString("yyyy-MM-dd") + "' ");
+            sb.AppendLine(" FB.Tarih Between " + (dtpTarihBaslangic.SelectedDate.HasValue ? "'" + dtpTarihBaslangic.SelectedDate.Value.ToString("yyyy-MM-dd") + "'" : "FB.Tarih") + " AND " + (dtpTarihBitis.SelectedDate.HasValue ? "'" + dtpTarihBitis.SelectedDate.Value.ToString("yyyy-MM-dd") + "'" : "FB.Tarih") + " ");
 
             DataSet ds = new Muh_FaturaBaslikDAL().getFaturaBaslikBySorgu(sb.ToString());
 
