@@ -108,15 +108,15 @@ namespace CyteTra.GNL.Web._MUH
         {
             foreach (GridDataItem item in RadGrid_Ogrenciler.Items)
             {
-                float dOdemeTutari = 0;
+                decimal dOdemeTutari = 0;
 
                 RadNumericTextBox txtOdemeTutari = (RadNumericTextBox)item.FindControl("txtOdemeTutari");
 
                 if (!String.IsNullOrEmpty(txtOdemeTutari.Text))
                 {
-                    dOdemeTutari = (float)Convert.ToDouble(txtOdemeTutari.Text);
+                    dOdemeTutari = Convert.ToDecimal(txtOdemeTutari.Text);
 
-                    new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, "EXEC PRC_MUH_GecmisDonemAlacagi_Save '" + item["OgrenciSeviyeID"].Text.ToString().Replace("'", "''") + "','" + dOdemeTutari.ToString() + "'");
+                    new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, "EXEC PRC_MUH_GecmisDonemAlacagi_Save '" + item["OgrenciSeviyeID"].Text.ToString().Replace("'", "''") + "','" + dOdemeTutari.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'");
                 }
 
             }
