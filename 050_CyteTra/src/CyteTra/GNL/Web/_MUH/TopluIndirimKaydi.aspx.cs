@@ -146,6 +146,8 @@ namespace CyteTra.GNL.Web._MUH
             catch (Exception ex)
             {
                 String s = ex.Message;             
+                BLabelKaydedildi.Visible = true;
+                BLabelKaydedildi.Text = "İşleminiz gerçekleştirilemedi.";
             }
         }
 
