@@ -160,7 +160,7 @@ namespace CyteTra.GNL.Web._MUH
         /// <summary>
         /// Rebuilds the school box from the schools of the session user's institution.
         /// MuhasebeOkulYetkisi filters that list for the user on the OkulID column. The box stays
-        /// empty when there is no session user or no rows, and any exception is swallowed, which
+        /// empty when there is no session user or no rows, and any exception is traced, which
         /// also leaves it empty.
         /// </summary>
         private void RefreshCmbOkul()
@@ -187,7 +187,7 @@ namespace CyteTra.GNL.Web._MUH
                     ds.Dispose();
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { System.Diagnostics.Trace.TraceError(ex.ToString()); }
         }
 
         /// <summary>
@@ -230,10 +230,13 @@ namespace CyteTra.GNL.Web._MUH
                 // lookup.
                 Seviyeler seviye = (Seviyeler)Convert.ToInt32(sozlesmeFiltreleme1.CmbSeviyeControl.SelectedValue);
 
-                cmb.DataSource = new SinifDAL().find(ds.Tables[0].Rows[0]["DersYiliID"].ToString(), seviye);
-                cmb.DataTextField = "SinifAdi";
-                cmb.DataValueField = "SinifID";
-                cmb.DataBind();
+                if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+                {
+                    cmb.DataSource = new SinifDAL().find(ds.Tables[0].Rows[0]["DersYiliID"].ToString(), seviye);
+                    cmb.DataTextField = "SinifAdi";
+                    cmb.DataValueField = "SinifID";
+                    cmb.DataBind();
+                }
             }
             // The prompt goes in after DataBind, so it sits at index 0 above the bound classes.
             // Its empty value means no class.
