@@ -206,7 +206,9 @@ namespace CyteTra.GNL.Web._MUH
                         }
                         catch (Exception err)
                         {
+                            grdOdemePlaniDetay.Rebind();
                             showResultMessage("Ödeme kaydetme işlemi sırasında hata oluştu. \r\n" + err.Message, MesajTipleri.EntryLabelError, vldTopluOdeme);
+                            return;
                         }
 
                     }
@@ -275,6 +277,9 @@ namespace CyteTra.GNL.Web._MUH
                     sorgu += " SeviyeID IN (1,15,16,17,18) ";
                     sorgu += "ORDER BY SeviyeKodu ";
                     break;
+                default:
+                    sorgu += " 1=1 ORDER BY SeviyeID ";
+                    break;
             }
 
             DataSet seviyeler1 = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, sorgu);
@@ -301,10 +306,13 @@ namespace CyteTra.GNL.Web._MUH
                 ds = new DersYiliDAL().find_byOkulEgitimYil(SelectedOkulID, (int)CurrentUser.EgitimYili);
                 //Güncel Sınıflar
                 Seviyeler seviye = (Seviyeler)Convert.ToInt32(CmbSeviye.SelectedValue);
-                cmbSinif.DataSource = new SinifDAL().find(ds.Tables[0].Rows[0]["DersYiliID"].ToString(), seviye);
-                cmbSinif.DataTextField = "SinifAdi";
-                cmbSinif.DataValueField = "SinifID";
-                cmbSinif.DataBind();
+                if (ds.Tables[0].Rows.Count > 0)
+                {
+                    cmbSinif.DataSource = new SinifDAL().find(ds.Tables[0].Rows[0]["DersYiliID"].ToString(), seviye);
+                    cmbSinif.DataTextField = "SinifAdi";
+                    cmbSinif.DataValueField = "SinifID";
+                    cmbSinif.DataBind();
+                }
             }
             cmbSinif.Items.Insert(0, new RadComboBoxItem(ResourceManager.getResourceValue("__GENEL_SinifSeciniz"), ""));
 
@@ -608,13 +616,15 @@ namespace CyteTra.GNL.Web._MUH
                     grdOdemePlaniDetay.DataSource = ds;
                     grdOdemePlaniDetay.SelectedIndexes.Clear();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    showResultMessage("Taksit listesi alınamadı. <br />" + ex.Message, MesajTipleri.EntryLabelError, vldTopluOdeme);
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                showResultMessage("Taksit listesi alınamadı. <br />" + ex.Message, MesajTipleri.EntryLabelError, vldTopluOdeme);
             }
         }
 
@@ -638,14 +648,14 @@ namespace CyteTra.GNL.Web._MUH
             }
 
             SelectedSorgu = SelectedSorgu + " AND MUH_BorcluOdemePlani.OdemeTarihi >= '" + ConvertValidDate(
-                                        dtpTarihBaslangic.SelectedDate.Value.Year,
+                                        dtpTarihBaslangic.SelectedDate.Value.Day,
                                         dtpTarihBaslangic.SelectedDate.Value.Month,
-                                        dtpTarihBaslangic.SelectedDate.Value.Day).ToString() + "'";
+                                        dtpTarihBaslangic.SelectedDate.Value.Year).ToString() + "'";
 
             SelectedSorgu = SelectedSorgu + " AND MUH_BorcluOdemePlani.OdemeTarihi <= '" + ConvertValidDate(
-                                        dtpTarihBitis.SelectedDate.Value.Year,
+                                        dtpTarihBitis.SelectedDate.Value.Day,
                                         dtpTarihBitis.SelectedDate.Value.Month,
-                                        dtpTarihBitis.SelectedDate.Value.Day).ToString() + "'";
+                                        dtpTarihBitis.SelectedDate.Value.Year).ToString() + "'";
         }
 
         public override int PageID()
