@@ -27,7 +27,7 @@ namespace CyteTra.GNL.Web._MUH
         /// Static, so every request uses the same list. Each entry's text is split on '#' into the
         /// text to find and the text that replaces it.
         /// </summary>
-        private static System.Collections.ArrayList Parameters;
+        private static System.Collections.ArrayList Parameters = new System.Collections.ArrayList();
         /// <summary>
         /// Counts the documents appended in this request. A page-break div is added only once the
         /// count passes 1.
@@ -140,25 +140,28 @@ namespace CyteTra.GNL.Web._MUH
             Response.ContentType = "application/octet-stream";
 
             FileStream stream = File.Open(Path.Combine(outputPath, FileName), FileMode.Open);
-
-
-
-            byte[] buffer = StreamToByteArray(stream, (int)stream.Length);
-
-            Response.OutputStream.Write(buffer, 0, buffer.Length);
-
-            stream.Close();
             try
             {
-                // The file is deleted only after its bytes have been written to the response and
-                // its stream closed.
-                File.Delete(Path.Combine(outputPath, FileName));
-            }
-            catch (Exception ex)
-            {
+                byte[] buffer = StreamToByteArray(stream, (int)stream.Length);
 
-                throw ex;
+                Response.OutputStream.Write(buffer, 0, buffer.Length);
             }
+            finally
+            {
+                stream.Close();
+                try
+                {
+                    // The file is deleted after its stream is closed, whether or not its bytes
+                    // were written to the response.
+                    File.Delete(Path.Combine(outputPath, FileName));
+                }
+                catch (Exception ex)
+                {
+
+                    throw ex;
+                }
+            }
+            Response.End();
         }
 
         /// <summary>
