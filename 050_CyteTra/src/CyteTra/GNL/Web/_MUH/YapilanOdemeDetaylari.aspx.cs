@@ -416,6 +416,7 @@ namespace CyteTra.GNL.Web._MUH
         {
             try
             {
+                lblHata.Visible = false;
                 // Each of these is null when its combo has no checked items.
                 string okullar = GetSelectedIdsXml(sozlesmeFiltreleme1.CmbOkul);
                 string siniflar = GetSelectedIdsXml(sozlesmeFiltreleme1.CmbSinif);
@@ -495,12 +496,14 @@ namespace CyteTra.GNL.Web._MUH
         /// </summary>
         protected void btnExceleAktar_Click(object sender, EventArgs e)
         {
+            lblHata.Visible = false;
             DataTable dt = GetYapilanOdemeDetaylariDataTable();
 
-            // A null table also means the query failed, because GetYapilanOdemeDetaylariDataTable
-            // swallows its exception and returns null.
+            // When the query failed, GetYapilanOdemeDetaylariDataTable has already shown its
+            // message in lblHata and returned null.
             if (dt == null || dt.Rows.Count == 0)
             {
+                if (lblHata.Visible) return;
                 lblHata.Visible = true;
                 lblHata.Text = "Excele aktarılacak veri yok. Lütfen filtreleri seçip Listele'ye tıklayın.";
                 return;
@@ -611,8 +614,8 @@ namespace CyteTra.GNL.Web._MUH
         }
 
         /// <summary>
-        /// Runs the same query as Listele and returns the first table. On any exception, or when
-        /// there are no tables, it returns null instead of a message.
+        /// Runs the same query as Listele and returns the first table. On any exception it shows
+        /// the message in lblHata and returns null; when there are no tables it returns null.
         /// </summary>
         private DataTable GetYapilanOdemeDetaylariDataTable()
         {
@@ -636,8 +639,10 @@ namespace CyteTra.GNL.Web._MUH
 
                 return ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : null;
             }
-            catch
+            catch (Exception ex)
             {
+                lblHata.Text = "Hata: " + ex.Message;
+                lblHata.Visible = true;
                 return null;
             }
         }
