@@ -244,8 +244,9 @@ namespace CyteTra.GNL.Web._MUH
         protected void txtIndirimSerbestTutar_TextChanged(object sender, EventArgs e)
         {
             // A nullable with no value prints as an empty string, so this branch runs only when an
-            // amount was entered; otherwise the selected discount's stored rate is restored.
-            if (!string.IsNullOrEmpty(txtIndirimSerbestTutar.Value.ToString()))
+            // amount was entered on a saved contract; otherwise the selected discount's stored rate
+            // is restored.
+            if (!string.IsNullOrEmpty(txtIndirimSerbestTutar.Value.ToString()) && !string.IsNullOrEmpty(SelectedBorcluSozlesmesiID))
             {
                 txtIndirimOraniDinamik.Value = ((txtIndirimSerbestTutar.Value.Value * 100) / (indirimSonrasiTutarHesapla()));
             }
@@ -328,10 +329,10 @@ namespace CyteTra.GNL.Web._MUH
 
                     foreach (DataRow dRow in ds.Tables[0].Rows)
                     {
-                        // A row counts only when both its group order and its own order are at
-                        // most the selected discount's, so a row in an earlier group but with a
-                        // higher IndirimSira is skipped.
-                        if (Convert.ToInt32(dRow["GrupSira"].ToString()) <= IndirimGrupSira && Convert.ToInt32(dRow["IndirimSira"].ToString()) <= IndirimSira)
+                        // A row counts when its group comes before the selected discount's group,
+                        // or when it is in the same group and its own order is at most the
+                        // selected discount's.
+                        if (Convert.ToInt32(dRow["GrupSira"].ToString()) < IndirimGrupSira || (Convert.ToInt32(dRow["GrupSira"].ToString()) == IndirimGrupSira && Convert.ToInt32(dRow["IndirimSira"].ToString()) <= IndirimSira))
                         {
                             Toplam = Toplam - (Math.Round(Convert.ToDouble(dRow["Indirim"].ToString()) * Toplam / 100, 2, MidpointRounding.AwayFromZero));
                         }
