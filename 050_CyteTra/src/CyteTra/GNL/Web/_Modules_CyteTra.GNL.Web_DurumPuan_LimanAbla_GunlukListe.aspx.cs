@@ -86,7 +86,7 @@ namespace CyteTra.GNL.Web {
                 this.PuanTipRBL.Items.Add((new ListItem(ResourceManager.getEnumDescription(typeof(DuzensizlikTurleri), DuzensizlikTurleri.Olumlu), "1")));
                 this.PuanTipRBL.Items.Add((new ListItem(ResourceManager.getEnumDescription(typeof(DuzensizlikTurleri), DuzensizlikTurleri.Olumsuz), "2")));
                 this.PuanTipRBL.Items.Add((new ListItem(ResourceManager.getEnumDescription(typeof(DuzensizlikTurleri), DuzensizlikTurleri.Gec), "3"))); // was DuzensizlikTurleri.Gec_Kilma
-                this.PuanTipRBL.Items.Add((new ListItem("DurumPuanGunlukListe_PuanTip_DurumPuani", "4")));
+                this.PuanTipRBL.Items.Add((new ListItem(ResourceManager.getResourceValue("DurumPuanGunlukListe_PuanTip_DurumPuani"), "4")));
                 this.action.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Print); // was ActionBarButtonType.print
                 this.action.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Back); // was ActionBarButtonType.back
                 // Both selections must be set before fillDavranis, which reads
@@ -120,7 +120,7 @@ namespace CyteTra.GNL.Web {
         /// </summary>
         protected void ListeTurDDL_SelectedIndexChanged(object sender, EventArgs e) {
             this.PuanTipRBL.SelectedIndex = 0;
-            this.fillDavranis();
+            this.PuanTipRBL_SelectedIndexChanged(sender, e);
             // Genel
             if ((this.ListeTurDDL.SelectedValue == "0")) {
                 // Items[3] is the "4" entry added last in Page_Load; the index depends on that
@@ -422,10 +422,10 @@ namespace CyteTra.GNL.Web {
                         reportParameters[4] = new ReportParameter("SinifXML", sinifXML);
                         reportParameters[5] = new ReportParameter("DuzensizlikTurID", duzensizlikTurID);
                         reportParameters[6] = new ReportParameter("Secim", this.CezaOdulDDL.SelectedValue.ToString());
-                        reportParameters[7] = new ReportParameter("BasTar", this.Tar1DTP.SelectedDate.Value.ToString("dd-MM-yyyy"));
+                        reportParameters[7] = new ReportParameter("BasTar", this.Tar1DTP.SelectedDate.GetValueOrDefault(DateTime.Now).ToString("dd-MM-yyyy"));
                         // The date range is still read here even though fillDavranis hides that
-                        // row for "4", so both pickers must hold a date or .Value throws.
-                        reportParameters[8] = new ReportParameter("BitTar", this.Tar2DTP.SelectedDate.Value.ToString("dd-MM-yyyy"));
+                        // row for "4", so an empty picker falls back to the current date.
+                        reportParameters[8] = new ReportParameter("BitTar", this.Tar2DTP.SelectedDate.GetValueOrDefault(DateTime.Now).ToString("dd-MM-yyyy"));
                         reportParameters[9] = new ReportParameter("OkulAdi", this.CurrentUser.OkulAdi);
                         reportParameters[10] = new ReportParameter("Baslangic", this.BaslangicPuanTxt.Text.ToString().Replace(",", "."));
                         reportParameters[11] = new ReportParameter("Bitis", this.BitisPuanTxt.Text.ToString().Replace(",", "."));
