@@ -245,8 +245,10 @@ namespace CyteTra.GNL.Web._OD
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    System.Diagnostics.Trace.TraceError("OkulSonucBelgesi_AYT OgrenciDersDetay: " + ex);
+                    litSinavAdi.Text += " (Ders detayları yüklenemedi.)";
                     dersDetayData = null;
                     dersNetOrt = null;
                 }
@@ -283,8 +285,10 @@ namespace CyteTra.GNL.Web._OD
                             sinavaGirenToplam = Convert.ToInt32(val);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    System.Diagnostics.Trace.TraceError("OkulSonucBelgesi_AYT OgrenciSstPuanDereceKitapcik: " + ex);
+                    litSinavAdi.Text += " (Puan ve derece bilgileri yüklenemedi.)";
                     sstPuanByOgrenci = null;
                     sstSayimData = null;
                     sinavaGirenToplam = 0;
