@@ -126,7 +126,7 @@ namespace CyteTra.GNL.Web._OD
                             // Ders bazında değerleri ata
                             foreach (var ogrenciSatir in ogrenciSatirlari)
                             {
-                                string dersKodu = ogrenciSatir["DersKodu"].ToString();
+                                string dersKodu = ogrenciSatir["DersKodu"].ToString().Trim().TrimStart('\uFEFF');
                                 decimal d = ogrenciSatir["DS"] != DBNull.Value ? Convert.ToDecimal(ogrenciSatir["DS"]) : 0;
                                 decimal y = ogrenciSatir["YS"] != DBNull.Value ? Convert.ToDecimal(ogrenciSatir["YS"]) : 0;
                                 decimal n = ogrenciSatir["NET"] != DBNull.Value ? Convert.ToDecimal(ogrenciSatir["NET"]) : 0;
