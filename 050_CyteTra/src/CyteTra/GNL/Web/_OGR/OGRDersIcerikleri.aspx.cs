@@ -321,7 +321,7 @@ namespace CyteTra.GNL.Web._OGR
 
 
 					
-					DosyaImage.Attributes.Add("onclick", "openPopUp('" + _url + "');");
+					DosyaImage.Attributes.Add("onclick", "openPopUp('" + System.Web.HttpUtility.JavaScriptStringEncode(_url) + "');");
 					DosyaImage.Width = 32;
 					DosyaImage.Height = 32;
 				}
