@@ -72,8 +72,8 @@ namespace CyteTra.GNL.Web._OGR
         /// <summary>
         /// Maps each class-subject ID to its subject name, hours and teachers. It lives in Session
         /// under the key ClassSubjects, so it outlasts postbacks and is shared with any page in the
-        /// same session that uses that key. planGrid_ItemDataBound reads it on every bind, but it
-        /// is rebuilt only on first load.
+        /// same session that uses that key. planGrid_ItemDataBound reads it on every bind; it is
+        /// rebuilt on first load and when a bound ID is missing from it.
         /// </summary>
         private Dictionary<Guid?, ClassSubjects> ClassSubjectsList
         {
@@ -95,6 +95,7 @@ namespace CyteTra.GNL.Web._OGR
         /// </summary>
         protected void Page_PreRender(object sender, EventArgs e)
         {
+            ViewState["DersProgramiBos"] = _dersProgramiBos;
             pnlEmptyProgram.Visible = _dersProgramiBos;
             BPanel1.Visible = !_dersProgramiBos;
         }
@@ -133,6 +134,10 @@ namespace CyteTra.GNL.Web._OGR
                 // class.
                 fillDataSource();
             }
+            else if (ViewState["DersProgramiBos"] != null)
+            {
+                _dersProgramiBos = (bool)ViewState["DersProgramiBos"];
+            }
         }
 
         /// <summary>
@@ -157,18 +162,20 @@ namespace CyteTra.GNL.Web._OGR
                     foreach (string id in sinifDersIDs)
                     {
                         sinifDersID = Converter.GuidIDConverter(id);
-                        if (sinifDersID.HasValue)
+                        if (sinifDersID.HasValue && !ClassSubjectsList.ContainsKey(sinifDersID))
+                            fillDataSource();
+                        if (sinifDersID.HasValue && ClassSubjectsList.ContainsKey(sinifDersID))
                         {
                             // A cell the grid rendered as &nbsp; counts as empty, so the first
                             // subject replaces that text and later ones are appended after a line
                             // break.
                             if (gridRow["Weekday" + i.ToString()].Text != "&nbsp;")
-                                gridRow["Weekday" + i.ToString()].Text += "<br/><strong>" + ClassSubjectsList[sinifDersID].SubjectName + "</strong>";
+                                gridRow["Weekday" + i.ToString()].Text += "<br/><strong>" + Server.HtmlEncode(ClassSubjectsList[sinifDersID].SubjectName) + "</strong>";
                             else
-                                gridRow["Weekday" + i.ToString()].Text = "<strong>" + ClassSubjectsList[sinifDersID].SubjectName + "</strong>";
+                                gridRow["Weekday" + i.ToString()].Text = "<strong>" + Server.HtmlEncode(ClassSubjectsList[sinifDersID].SubjectName) + "</strong>";
                             foreach (string item in ClassSubjectsList[sinifDersID].PersonFullNames)
                             {
-                                gridRow["Weekday" + i.ToString()].Text += "<br/><span>" + item + "</span>";
+                                gridRow["Weekday" + i.ToString()].Text += "<br/><span>" + Server.HtmlEncode(item) + "</span>";
                             }
                             gridRow["Weekday" + i.ToString()].ToolTip = htmlToTooltip(gridRow["Weekday" + i.ToString()].Text);
                         }
@@ -272,13 +279,14 @@ namespace CyteTra.GNL.Web._OGR
         }
 
         /// <summary>
-        /// Turns a cell's HTML into tooltip text: entities are decoded first, bold tags are
-        /// dropped, and both &lt;br&gt; forms become newlines.
+        /// Turns a cell's HTML into tooltip text: entities are decoded first, bold and span tags
+        /// are dropped, and both &lt;br&gt; forms become newlines.
         /// </summary>
         private string htmlToTooltip(string text)
         {
             text = Server.HtmlDecode(text);
             text = text.Replace("<strong>", "").Replace("</strong>", "");
+            text = text.Replace("<span>", "").Replace("</span>", "");
             text = text.Replace("<br>", "\n").Replace("<br/>", "\n");
 
             return text;
@@ -428,8 +436,8 @@ namespace CyteTra.GNL.Web._OGR
         }
 
         /// <summary>
-        /// True means no lesson was found. It starts true on every request and is set while the
-        /// grid binds.
+        /// True means no lesson was found. It starts true on every request, is restored from
+        /// ViewState on postback, and is set while the grid binds.
         /// </summary>
         bool _dersProgramiBos = true;
     }
