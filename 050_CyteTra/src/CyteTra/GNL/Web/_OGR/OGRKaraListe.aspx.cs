@@ -50,6 +50,8 @@ namespace CyteTra.GNL.Web._OGR
             }
             catch (Exception)
             {
+                BLabelHata.Visible = true;
+                BLabelKaydedildi.Visible = false;
             }
         }
 
@@ -133,6 +135,8 @@ namespace CyteTra.GNL.Web._OGR
             }
             catch (Exception)
             {
+                BLabelHata.Visible = true;
+                BLabelKaydedildi.Visible = false;
             }
         }
 
