@@ -551,7 +551,7 @@ namespace CyteTra.GNL.Web._OGR
 			row.Cells[row.Cells.Count - 1].Align = align.ToString();
 			if (noWrap)
 			{
-				row.Cells[row.Cells.Count - 1].Style.Add("white-space", "normal");
+				row.Cells[row.Cells.Count - 1].Style.Add("white-space", "nowrap");
 			}
 		}
 		#endregion
