@@ -3,7 +3,7 @@
  * by a code sent by SMS. On the first request Page_Load binds the selection lists and then
  * ogrenciYukle reads the student, father, guardian, mother, siblings and emergency contacts. It
  * keeps each record ID it finds in ViewState-backed properties. bbutton_SendSMS_Click stores a
- * random six-digit code in ViewState and texts it to the guardian's mobile. btnKaydet_Click checks
+ * random six-digit code in session state and texts it to the guardian's mobile. btnKaydet_Click checks
  * the typed code and then writes each block: an empty stored ID means insert under a new Guid, and
  * a filled one means update.
  */
@@ -354,22 +354,23 @@ namespace CyteTra.GNL.Web._OGR
 
         /// <summary>
         /// The one-time SMS code. It reads 0 until bbutton_SendSMS_Click stores a value from 100001
-        /// to 999998. It lives in ViewState so it survives the postback between sending the code
-        /// and pressing save. btnKaydet_Click treats any value under 100000 as no code sent.
+        /// to 999998. It lives in session state so it survives the postback between sending the code
+        /// and pressing save without reaching the browser. btnKaydet_Click treats any value under
+        /// 100000 as no code sent and clears the code after a wrong one or once the phone checks pass.
         /// </summary>
         int SMSNumber
         {
             get
             {
-                if (ViewState["SMSNumber"] == null)
+                if (Session["SMSNumber"] == null)
                 {
-                    ViewState["SMSNumber"] = 0;
+                    Session["SMSNumber"] = 0;
                 }
-                return  int.Parse(ViewState["SMSNumber"].ToString());
+                return  int.Parse(Session["SMSNumber"].ToString());
             }
             set
             {
-                ViewState["SMSNumber"] = value;
+                Session["SMSNumber"] = value;
             }
 
         }
@@ -514,8 +515,8 @@ namespace CyteTra.GNL.Web._OGR
                 return;
 
             // Reads the current institution. An empty SMS address hides the save area, because
-            // saving needs a code sent by SMS. The guardian phone step further down can set
-            // divKaydet visible again, so the final state is decided by whichever step runs last.
+            // saving needs a code sent by SMS. The guardian phone step further down shows divKaydet
+            // only for a non-student user when the institution has an SMS address.
             MaintainableDAL kurumDal = new KurumDAL();
             Kurum kurumClstemp = new Kurum();
             kurumClstemp = (Kurum)kurumDal.convertToEntity(kurumDal.getByID(CurrentUser.KurumID));
@@ -706,6 +707,7 @@ namespace CyteTra.GNL.Web._OGR
                 {
                     ka = new KisiAdres();
                     ka = (KisiAdres)kadDal.convertToEntity(ds2.Tables[0].Rows[0]);
+                    EvAddresser2.Adres = ka;
                     VeliEvAdresID = ka.ID;
                 }
                 ds2 = kadDal.find(ds.Tables[0].Rows[0]["KisiID"].ToString(), KisiAdresTurleri.Is);
@@ -715,23 +717,24 @@ namespace CyteTra.GNL.Web._OGR
                     ka = (KisiAdres)kadDal.convertToEntity(ds2.Tables[0].Rows[0]);
                     IsAddresser2.Adres = ka;
                     VeliIsAdresID = ka.ID;
-                    KisiPhoneList2.PhoneType = Component_PhoneListVeli.PhoneListType.KisiTelefon;
-                    KisiPhoneList2.PhoneParentID = ds.Tables[0].Rows[0]["KisiID"].ToString();
-                    KisiPhoneList2.dataBindTelefonBGrid(true);
                 }
+                KisiPhoneList2.PhoneType = Component_PhoneListVeli.PhoneListType.KisiTelefon;
+                KisiPhoneList2.PhoneParentID = ds.Tables[0].Rows[0]["KisiID"].ToString();
+                KisiPhoneList2.dataBindTelefonBGrid(true);
                 if (ds.Tables[0].Rows.Count > 0)
                 {
                     CyteTra.GNL.Data.KisiDAL kisiDal = new CyteTra.GNL.Data.KisiDAL();
                     // The guardian's first mobile number is the only item added to
                     // bDropDownList_TelNo, which bbutton_SendSMS_Click uses as the SMS target.
-                    // Finding one makes the save area visible, even if the institution check above
-                    // hid it.
+                    // Finding one makes the save area visible, unless the user is a student or the
+                    // institution has no SMS address.
                     DataSet dsTel = kisiDal.findTel(ds.Tables[0].Rows[0]["KisiID"].ToString(), (int)CyteTra.GNL.Entities.KisiTelefonTurleri.CepTelefon); // was KisiTelefonTurleri.EvCep
                     if (dsTel.Tables[0].Rows.Count > 0)
                     {
                         string TelNo = dsTel.Tables[0].Rows[0]["Telefon"].ToString();
                         bDropDownList_TelNo.Items.Add(TelNo);
-                        divKaydet.Visible = true;
+                        if (!CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) && kurumClstemp.SMSUrl.Trim() != "")
+                            divKaydet.Visible = true;
                     }
                 }
             }
@@ -933,9 +936,13 @@ namespace CyteTra.GNL.Web._OGR
         {
             // With no code sent, SMSNumber is 0 and fails the first test; otherwise the typed
             // number must equal it. For example, after code 200003 was sent, typing 200003 passes,
-            // and anything else shows the wrong-code message and writes nothing.
+            // and anything else shows the wrong-code message and writes nothing. Each code serves
+            // one attempt that gets past the phone checks; after a wrong one the send button is
+            // enabled for a new code.
             if (SMSNumber < 100000 || SMSNumber != btextBoxTelSifre.Int32Value)
             {
+                SMSNumber = 0;
+                bbutton_SendSMS.Enabled = true;
                 new CyteTra.GNL.UI.Web.bMessageBox(this).showMessage("OgrOgrenciBilgisi_SMSSifreHatali");
                 return;
             }
@@ -980,6 +987,7 @@ namespace CyteTra.GNL.Web._OGR
                 CV.Text = ResourceManager.getResourceValue("Veli_OgrenciTelGir");
                 return;
             }
+            SMSNumber = 0;
 
             // Only the student detail read and save go through this transaction, and it is
             // committed straight after. Every later save calls its DAL without the transaction, so
@@ -1330,7 +1338,7 @@ namespace CyteTra.GNL.Web._OGR
                 //Kişi
                 yakin.Adi = txtKardesAdSoyad1.Text;
                 yakin.Soyadi = txtKardesSoyad1.Text;
-                yakin.TCKimlikNo = Convert.ToInt64(txtTckimlikKardes1.Text);
+                yakin.TCKimlikNo = txtTckimlikKardes1.Text == "" ? 0 : Convert.ToInt64(txtTckimlikKardes1.Text);
                 yakin.Yasamiyor = false;
                 yakin.Cinsiyeti = (Cinsiyetler)Convert.ToInt32(ddlCinsiyetKardes1.SelectedValue);
                 // A new sibling gets a Guid that is written to Kardes1ID at once, then a Kisi row
@@ -1400,11 +1408,11 @@ namespace CyteTra.GNL.Web._OGR
 
                 // The student-sibling link is looked up first, so an existing link keeps its
                 // OgrenciYakinID; otherwise it gets a new Guid. The link is always saved with type
-                // Kardes, AyniOkulda false, and the other flags false or 0.
+                // Kardes, AyniOkulda from the same-school checkbox, and the other flags false or 0.
                 okyakini.YakinID = Kardes1ID;
                 okyakini.Adi = yakin.Adi;
                 okyakini.Soyadi = yakin.Soyadi;
-                okyakini.AyniOkulda = false;
+                okyakini.AyniOkulda = chkOkuldaMi1.Checked;
                 okyakini.BilgiGorsun = false;
                 okyakini.Cinsiyeti = yakin.Cinsiyeti;
                 okyakini.ePosta = yakin.ePosta;
@@ -1465,7 +1473,7 @@ namespace CyteTra.GNL.Web._OGR
                 //Kişi
                 yakin.Adi = txtKardesAdSoyad2.Text;
                 yakin.Soyadi = txtKardesSoyad2.Text;
-                yakin.TCKimlikNo = Convert.ToInt64(txtTckimlikKardes2.Text);
+                yakin.TCKimlikNo = txtTckimlikKardes2.Text == "" ? 0 : Convert.ToInt64(txtTckimlikKardes2.Text);
                 yakin.Yasamiyor = false;
                 yakin.Cinsiyeti = (CyteTra.GNL.Entities.Cinsiyetler)Convert.ToInt32(ddlCinsiyetKardes2.SelectedValue);
                 if (Kardes2ID == "")
@@ -1527,7 +1535,7 @@ namespace CyteTra.GNL.Web._OGR
                 okyakini.YakinID = Kardes2ID;
                 okyakini.Adi = yakin.Adi;
                 okyakini.Soyadi = yakin.Soyadi;
-                okyakini.AyniOkulda = false;
+                okyakini.AyniOkulda = chkOkuldaMi2.Checked;
                 okyakini.BilgiGorsun = false;
                 okyakini.Cinsiyeti = yakin.Cinsiyeti;
                 okyakini.ePosta = yakin.ePosta;
@@ -1586,7 +1594,7 @@ namespace CyteTra.GNL.Web._OGR
                 //Kişi
                 yakin.Adi = txtKardesAdSoyad3.Text;
                 yakin.Soyadi = txtKardesSoyad3.Text;
-                yakin.TCKimlikNo = Convert.ToInt64(txtTckimlikKardes3.Text);
+                yakin.TCKimlikNo = txtTckimlikKardes3.Text == "" ? 0 : Convert.ToInt64(txtTckimlikKardes3.Text);
                 yakin.Yasamiyor = false;
                 yakin.Cinsiyeti = (CyteTra.GNL.Entities.Cinsiyetler)Convert.ToInt32(ddlCinsiyetKardes3.SelectedValue);
                 if (Kardes3ID == "")
@@ -1648,7 +1656,7 @@ namespace CyteTra.GNL.Web._OGR
                 okyakini.YakinID = Kardes3ID;
                 okyakini.Adi = yakin.Adi;
                 okyakini.Soyadi = yakin.Soyadi;
-                okyakini.AyniOkulda = false;
+                okyakini.AyniOkulda = chkOkuldaMi3.Checked;
                 okyakini.BilgiGorsun = false;
                 okyakini.Cinsiyeti = yakin.Cinsiyeti;
                 okyakini.ePosta = yakin.ePosta;
@@ -1708,7 +1716,7 @@ namespace CyteTra.GNL.Web._OGR
                 //Kişi
                 yakin.Adi = txtKardesAdSoyad4.Text;
                 yakin.Soyadi = txtKardesSoyad4.Text;
-                yakin.TCKimlikNo = Convert.ToInt64(txtTckimlikKardes4.Text);
+                yakin.TCKimlikNo = txtTckimlikKardes4.Text == "" ? 0 : Convert.ToInt64(txtTckimlikKardes4.Text);
                 yakin.Yasamiyor = false;
                 yakin.Cinsiyeti = (CyteTra.GNL.Entities.Cinsiyetler)Convert.ToInt32(ddlCinsiyetKardes4.SelectedValue);
                 if (Kardes4ID == "")
@@ -1770,7 +1778,7 @@ namespace CyteTra.GNL.Web._OGR
                 okyakini.YakinID = Kardes4ID;
                 okyakini.Adi = yakin.Adi;
                 okyakini.Soyadi = yakin.Soyadi;
-                okyakini.AyniOkulda = false;
+                okyakini.AyniOkulda = chkOkuldaMi4.Checked;
                 okyakini.BilgiGorsun = false;
                 okyakini.Cinsiyeti = yakin.Cinsiyeti;
                 okyakini.ePosta = yakin.ePosta;
@@ -2091,7 +2099,7 @@ namespace CyteTra.GNL.Web._OGR
         }
 
         /// <summary>
-        /// Creates the one-time code, keeps it in ViewState, and texts it to the number in
+        /// Creates the one-time code, keeps it in session state, and texts it to the number in
         /// bDropDownList_TelNo; btnKaydet_Click later compares the typed value with it.
         /// </summary>
         protected void bbutton_SendSMS_Click(object sender, EventArgs e)
@@ -2145,7 +2153,8 @@ namespace CyteTra.GNL.Web._OGR
 
           
             // Shows the code entry row and disables the send button, which stays disabled on later
-            // postbacks of this page because a control's Enabled setting is kept in ViewState.
+            // postbacks of this page because a control's Enabled setting is kept in ViewState,
+            // until a wrong code is entered.
             trSifre.Style.Add("display", "block");
             bbutton_SendSMS.Enabled = false;
         }
