@@ -36,6 +36,10 @@ public partial class OGRSosyalFaaliyetlerDetay : CyteTra.GNL.UI.Web.MainPage
     private void FillEtkinlik()
     {
         DataSet ds1 = new EtkinlikDAL().GetEtkinlik(EtkinlikID);
+        if (ds1.Tables.Count == 0 || ds1.Tables[0].Rows.Count == 0)
+        {
+            return;
+        }
       
         this.lblEtkinlikBaslik.Text = ds1.Tables[0].Rows[0]["Baslik"].ToString();
         this.lblEtkinlikTuru.Text = ds1.Tables[0].Rows[0]["EtkinlikTuru"].ToString();
