@@ -67,11 +67,14 @@ namespace CyteTra.GNL.Web._OGR
                 OgrenciSeviyeDAL _ogrenciSeviyeDAL = new OgrenciSeviyeDAL();
                 DataSet ds = _ogrenciSeviyeDAL.find_byOgrenciIDDersYiliID(OgrenciID, CurrentUser.DersYiliID);
 
-                OgretmenDAL _ogretmenDAL = new OgretmenDAL();
-                // Uses SinifID from the first row of the pupil's level record for this school
-                // year.
-                grdOgretmenBilgi.DataSource = _ogretmenDAL.find_BySinifID(ds.Tables[0].Rows[0]["SinifID"].ToString());
-                grdOgretmenBilgi.DataBind();
+                if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+                {
+                    OgretmenDAL _ogretmenDAL = new OgretmenDAL();
+                    // Uses SinifID from the first row of the pupil's level record for this school
+                    // year.
+                    grdOgretmenBilgi.DataSource = _ogretmenDAL.find_BySinifID(ds.Tables[0].Rows[0]["SinifID"].ToString());
+                    grdOgretmenBilgi.DataBind();
+                }
             }
         }
 
