@@ -293,7 +293,8 @@ namespace CyteTra.GNL.Web._OGR
 
             // Takes SinifID from the first row of the first table returned for this pupil and
             // school year.
-            string _sinifID = _ogrenciOkulBilgileriDAL.getForSinifID(OgrenciID, CurrentUser.DersYiliID).Tables[0].Rows[0]["SinifID"].ToString();
+            DataTable _dtSinif = _ogrenciOkulBilgileriDAL.getForSinifID(OgrenciID, CurrentUser.DersYiliID).Tables[0];
+            string _sinifID = _dtSinif.Rows.Count > 0 ? _dtSinif.Rows[0]["SinifID"].ToString() : string.Empty;
             SinifDAL _sinifDAL = new SinifDAL();
           
             // With no class, the grid gets no data source and dsDersOgretmenleri stays unset.
@@ -330,7 +331,7 @@ namespace CyteTra.GNL.Web._OGR
                     _ogretmenIDleri = _ogretmenIDleri + dt.Rows[i]["OgretmenID"].ToString() + valueSeperator;
                     string isimSoyisim = dt.Rows[i]["Adi"].ToString().Trim();
                     isimSoyisim = isimSoyisim + " " + dt.Rows[i]["Soyadi"].ToString().Trim();                   
-                    _ogretmenIsimleri = _ogretmenIsimleri + isimSoyisim + textSeperator;
+                    _ogretmenIsimleri = _ogretmenIsimleri + Server.HtmlEncode(isimSoyisim) + textSeperator;
                 }
             }
             // TrimEnd drops every trailing separator, e.g. "x;y;" becomes "x;y".
@@ -347,7 +348,7 @@ namespace CyteTra.GNL.Web._OGR
             {
                 // The title repeats the full list so the browser can show it on hover when the
                 // fixed-width cell cuts it off.
-                _ogretmenIsimleri = string.Format("<abbr title='{0}'>{0}</abbr>", _ogretmenIsimleri);
+                _ogretmenIsimleri = string.Format("<abbr title=\"{0}\">{0}</abbr>", _ogretmenIsimleri);
             }
         } // dersOgretmenleriniGetir
         #endregion dersOgretmenleriniGetir
