@@ -263,12 +263,10 @@ namespace CyteTra.GNL.Web._OGT
                 BindMaliYilDdl();
                 BindSozlesmeTuruDdl(activeTurId);
 
-                // YukleUcret fills the date pickers that the rebuild reads, and
-                // LoadMaasPlaniFromDb binds the grid that the rebuild reads back, so these three
-                // calls must keep this order.
+                // YukleUcret fills the date pickers and the fiscal year that the load and the
+                // rebuild read, and LoadMaasPlaniFromDb (after the final mode below) binds the grid
+                // that the rebuild reads back, so these three calls must keep this order.
                 YukleUcret();
-                LoadMaasPlaniFromDb();
-                TryRebuildMaasPlaniAfterInitialLoad();
 
                 // The final mode follows the selected contract type. For example, if the teacher's
                 // type is the Kadrolu id but the saved contract type is 2, the dropdown holds "2"
@@ -281,6 +279,9 @@ namespace CyteTra.GNL.Web._OGT
                 {
                     IsKadrolu = stUcreti == 1;
                 }
+
+                LoadMaasPlaniFromDb();
+                TryRebuildMaasPlaniAfterInitialLoad();
 
                 // The badge is bound from the final flag mapped back to a type id, so its text and
                 // colour agree with the visible panel.
@@ -315,11 +316,14 @@ namespace CyteTra.GNL.Web._OGT
                 pnlUcretli.Visible = !IsKadrolu;
             }
 
-            // Postbacks from the add-row or delete-row controls rebind the grid without forcing
-            // values, so rptMaaslar_ItemDataBound only refreshes row ids, detail links and delete
-            // buttons.
+            // Postbacks from the add-row or delete-row controls read the posted grid back first and
+            // then rebind it with forced values, so the inputs keep the posted amounts, paid flags
+            // and notes.
             if (IsPostBack && IsMaasGridOnlyPostback())
-                BindMaasPlani(false);
+            {
+                ReadMaasPlaniFromRepeater();
+                BindMaasPlani(true);
+            }
             ApplyEditability(CanEditPayments());
         }
 
@@ -1676,8 +1680,8 @@ namespace CyteTra.GNL.Web._OGT
         }
 
         /// <summary>
-        /// Replaces the in-memory plan with the rows stored for the teacher and the session's
-        /// education year. A failed load counts as no rows. With no rows it tries to generate them
+        /// Replaces the in-memory plan with the rows stored for the teacher and the fiscal year
+        /// used for saving. A failed load counts as no rows. With no rows it tries to generate them
         /// from the contract dates; otherwise it binds the stored rows as they are.
         /// </summary>
         private void LoadMaasPlaniFromDb()
@@ -1691,7 +1695,9 @@ namespace CyteTra.GNL.Web._OGT
                 return;
             }
 
-            int egitimYilId = (int)CurrentUser.EgitimYili;
+            int egitimYilId = CozMaliYilIdKayitIcin();
+            if (egitimYilId <= 0)
+                egitimYilId = (int)CurrentUser.EgitimYili;
             try
             {
                 var maasDAL = new OgretmenMaasOdemePlaniDAL();
