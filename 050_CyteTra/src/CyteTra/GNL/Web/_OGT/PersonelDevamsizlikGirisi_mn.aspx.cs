@@ -211,6 +211,8 @@ public class PersonelDevamsizlikGirisi_mn : CyteTra.GNL.UI.Web.MainPage
         if (string.IsNullOrEmpty(raw))
             return false;
         string u = raw.Trim();
+        if (u.Any(char.IsControl))
+            return false;
         // Each test rejects one shape: any scheme separator, a path not starting with a single
         // slash, a leading double slash or slash-backslash, and any parent-directory sequence. For
         // example "/Page.aspx?x=1" passes, while a value beginning with two slashes or containing
@@ -1765,7 +1767,7 @@ public class PersonelDevamsizlikGirisi_mn : CyteTra.GNL.UI.Web.MainPage
                 return sozluk;
             // Keys are built with HucreAnahtari from the stored day, slot, source type and study
             // id, so they match the grid keys. A later row with the same key overwrites an earlier
-            // one. An exception stops reading but keeps the rows already read.
+            // one. An exception is passed on to the caller.
             foreach (DataRow r in ds.Tables[0].Rows)
             {
                 DateTime t = Convert.ToDateTime(r["Tarih"]).Date;
@@ -1779,6 +1781,7 @@ public class PersonelDevamsizlikGirisi_mn : CyteTra.GNL.UI.Web.MainPage
         }
         catch
         {
+            throw;
         }
         return sozluk;
     }
