@@ -747,9 +747,13 @@ namespace CyteTra.GNL.Web._OGT
             }
             catch (Exception ex)
             {
-                // A load failure is only traced. Both tables then show defaults, and no message
-                // appears on the page.
+                // A load failure is traced and shown on the label. The tables then keep their
+                // previous items, or none on a first request.
                 try { System.Diagnostics.Trace.WriteLine("PersonelOdemeParametreleri_mn KadrolParametreleriYukle: " + ex); } catch { }
+                lblKaydedildi.Visible = true;
+                lblKaydedildi.CssClass = "po-uyari pop-kaydedildi pop-kaydedildi--hata";
+                lblKaydedildi.Text = ResourceManager.getResourceValue("PersonelOdemeParametreleri_mn_ParamYuklemeHatasi");
+                return;
             }
 
             var tam = new List<KadrolParamSatir>();
@@ -1107,10 +1111,8 @@ namespace CyteTra.GNL.Web._OGT
         {
             // After a salaried save, re-reads the hourly rows for the same date and writes them
             // back for refDate.Date with their kd value (default 9), so the hourly set is stored
-            // for that month too. A failed read is swallowed and leads to the default rows; a
-            // failed save propagates to btnKaydet_Click.
-            DataSet dsh = null;
-            try { dsh = new OgretmenUcretiDAL().GetKurumPersonelOdemeParametreleri(CurrentUser.KurumID, refDate); } catch { }
+            // for that month too. A failed read or a failed save propagates to btnKaydet_Click.
+            DataSet dsh = new OgretmenUcretiDAL().GetKurumPersonelOdemeParametreleri(CurrentUser.KurumID, refDate);
             DataTable dTbl = dsh != null && dsh.Tables.Count > 0 ? dsh.Tables[0] : null;
             int kd = OkunanKadrolGunlukDersSayisi(dTbl);
             if (kd < 1) kd = 1;
