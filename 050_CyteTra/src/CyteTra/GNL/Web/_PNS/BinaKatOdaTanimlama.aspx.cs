@@ -420,12 +420,20 @@ namespace CyteTra.GNL.Web._PNS
             }
             if (e.CommandName == "Edit")
             {
+                if (SelectedBinaId != id)
+                {
+                    SelectedKatId = string.Empty;
+                    CachedKatCinsiyet = 1;
+                    ClearKatForm();
+                    gvOdalar.EditIndex = -1;
+                }
                 SelectedBinaId = id;
                 PansiyonBina be = PansiyonBinaBLL.Get(id);
                 if (be != null)
                     CachedBinaCinsiyet = be.CinsiyetID;
                 FillBinaForm(id);
                 BindKatlar();
+                BindOdalar();
                 upMain.Update();
                 return;
             }
@@ -600,6 +608,13 @@ namespace CyteTra.GNL.Web._PNS
                 ShowMsgOk("Bina kaydedildi.");
                 if (!string.IsNullOrEmpty(newId))
                 {
+                    if (SelectedBinaId != newId)
+                    {
+                        SelectedKatId = string.Empty;
+                        CachedKatCinsiyet = 1;
+                        ClearKatForm();
+                        gvOdalar.EditIndex = -1;
+                    }
                     SelectedBinaId = newId;
                     hdnBinaEditId.Value = newId;
                 }
