@@ -602,14 +602,15 @@ namespace CyteTra.GNL.Web._PNS
 
             // If no bed has been chosen yet, the first free bed and its suggested locker are
             // proposed. For example, if bed 3 is free and locker 3 is free, the fields show 3 and
-            // 3. If a bed is already chosen, it is kept with its stored or re-suggested locker.
+            // 3. If a bed is already chosen and the bed field is empty, it is filled with that bed
+            // and its stored or re-suggested locker; typed values are kept.
             if (!SelectedAtaYatakNo.HasValue && bosYatak.HasValue)
             {
                 int? dolapOneri = GetOnerilenDolapNo(SelectedOdaId, bosYatak.Value);
                 SelectedAtaDolapNo = dolapOneri;
                 FillAtaOneri(bosYatak, dolapOneri);
             }
-            else if (SelectedAtaYatakNo.HasValue)
+            else if (SelectedAtaYatakNo.HasValue && string.IsNullOrEmpty(txtAtaYatak.Text))
             {
                 ApplyAtaAlanlari(SelectedAtaYatakNo.Value, ResolveAtaDolapNo(SelectedAtaYatakNo.Value));
             }
@@ -926,7 +927,7 @@ namespace CyteTra.GNL.Web._PNS
                 // Any text other than empty or "Boşta" counts as a current placement. If the
                 // wording in gvYatili_RowDataBound changes, this comparison must change with it.
                 if (lmev != null && !string.IsNullOrEmpty(lmev.Text) && lmev.Text != "Boşta")
-                    mevcutMetin = lmev.Text;
+                    mevcutMetin = HttpUtility.HtmlDecode(lmev.Text);
             }
             AtaOgrenciTasima = !string.IsNullOrEmpty(mevcutMetin);
 
