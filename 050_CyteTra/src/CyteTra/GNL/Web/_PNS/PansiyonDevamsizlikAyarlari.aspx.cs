@@ -176,7 +176,7 @@ namespace CyteTra.GNL.Web._PNS
                 saat = parcali.TimeOfDay;
                 return true;
             }
-            return TimeSpan.TryParse(metin.Trim(), out saat);
+            return TimeSpan.TryParse(metin.Trim(), out saat) && saat >= TimeSpan.Zero && saat < TimeSpan.FromDays(1);
         }
 
         protected void btnYoklamaEkle_Click(object sender, EventArgs e)
