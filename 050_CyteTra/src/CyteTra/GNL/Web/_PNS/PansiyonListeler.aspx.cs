@@ -761,7 +761,7 @@ namespace CyteTra.GNL.Web._PNS
             resp.Charset = "utf-8";
             resp.ContentEncoding = Encoding.UTF8;
             resp.ContentType = "application/vnd.ms-excel";
-            resp.AddHeader("content-disposition", "attachment;filename=" + fileName);
+            resp.AddHeader("content-disposition", "attachment; filename=\"" + Uri.EscapeDataString(fileName) + "\"; filename*=UTF-8''" + Uri.EscapeDataString(fileName));
             resp.BinaryWrite(Encoding.UTF8.GetPreamble());
             resp.Write(html);
             resp.Flush();
