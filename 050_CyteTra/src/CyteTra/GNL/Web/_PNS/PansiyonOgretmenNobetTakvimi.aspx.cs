@@ -323,9 +323,9 @@ namespace CyteTra.GNL.Web._PNS
                 c.GunNoGoster = d.Day.ToString(CultureInfo.InvariantCulture);
                 if (inMonth)
                 {
-                    // Turkish day names are cut to their first three letters, so "Pazartesi"
-                    // becomes "Paz".
-                    string dn = tr.DateTimeFormat.GetDayName(d.DayOfWeek);
+                    // Turkish abbreviated day names are used, cut to at most three letters, so
+                    // Monday becomes "Pzt".
+                    string dn = tr.DateTimeFormat.GetAbbreviatedDayName(d.DayOfWeek);
                     if (!string.IsNullOrEmpty(dn) && dn.Length > 3)
                         dn = dn.Substring(0, 3);
                     c.GunAdiKisa = dn;
