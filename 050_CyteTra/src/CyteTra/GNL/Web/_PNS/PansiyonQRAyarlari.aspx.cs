@@ -192,7 +192,7 @@ namespace CyteTra.GNL.Web._PNS
             DateTime ayristirilanZaman;
             // Tries the exact forms first, so "8:05" (H:mm) and "0805" (HHmm) both give 08:05.
             // Only the time-of-day part of the parsed DateTime is kept.
-            if (DateTime.TryParseExact(metin.Trim(), new[] { "HH:mm", "H:mm", "HHmm" },
+            if (DateTime.TryParseExact(metin.Trim(), new[] { "HH:mm", "H:mm", "HHmm", "HH", "%H" },
                 CultureInfo.InvariantCulture, DateTimeStyles.None, out ayristirilanZaman))
             {
                 saat = ayristirilanZaman.TimeOfDay;
@@ -201,7 +201,13 @@ namespace CyteTra.GNL.Web._PNS
 
             // Text the exact formats reject falls back to the general TimeSpan parser, which also
             // accepts, for example, "8:05:30" with seconds.
-            return TimeSpan.TryParse(metin.Trim(), out saat);
+            if (TimeSpan.TryParse(metin.Trim(), out saat) && saat >= TimeSpan.Zero && saat < TimeSpan.FromDays(1))
+            {
+                return true;
+            }
+
+            saat = TimeSpan.Zero;
+            return false;
         }
 
         protected void btnZamanEkle_Click(object sender, EventArgs e)
