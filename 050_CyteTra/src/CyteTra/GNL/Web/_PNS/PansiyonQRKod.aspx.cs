@@ -40,6 +40,8 @@ namespace CyteTra.GNL.Web._PNS
         protected GridView gvHareket;
         protected HiddenField hfAktifSekme;
 
+        private string sinifHataMesaji;
+
         private string OkulId
         {
             get
@@ -81,6 +83,11 @@ namespace CyteTra.GNL.Web._PNS
                 txtBitis.Text = DateTime.Today.ToString(TarihBicimi, CultureInfo.GetCultureInfo("tr-TR"));
                 SiniflariYukle();
                 HareketleriYukle();
+                if (sinifHataMesaji != null && !lblHareketMesaj.Visible)
+                {
+                    lblHareketMesaj.Text = sinifHataMesaji;
+                    lblHareketMesaj.Visible = true;
+                }
             }
         }
 
@@ -113,6 +120,7 @@ namespace CyteTra.GNL.Web._PNS
             }
             catch (Exception ex)
             {
+                sinifHataMesaji = ex.Message;
                 Uyar(ex.Message);
             }
         }
