@@ -143,6 +143,8 @@ namespace CyteTra.GNL.Web._POS
                 setActive(false);
                 loadPOSKisi();
             }
+            else if (this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Ogretmen))
+                fillTabStript();
         }
 
         #region event handling methods
@@ -293,8 +295,8 @@ namespace CyteTra.GNL.Web._POS
 
         private void loadPOSKisi()
         {
-            // Loads the POS person by OgrenciID; with no record the panel is disabled and the text
-            // fields keep whatever they already held.
+            // Loads the POS person by OgrenciID; with no record the panel is disabled, the card
+            // number is cleared and the limit keeps whatever it already held.
             Kisi kisi = new KisilerDAL().Get(OgrenciID);
             if (kisi != null)
             {
@@ -305,6 +307,11 @@ namespace CyteTra.GNL.Web._POS
                     // card keeps it disabled but still sees the limit.
                     setActive(true);
                 }
+                else
+                {
+                    kartNoTxt.Text = String.Empty;
+                    setActive(false);
+                }
 
                 if (!string.IsNullOrEmpty(kisi.GunlukLimit.ToString()))
                 {
@@ -313,7 +320,10 @@ namespace CyteTra.GNL.Web._POS
                 }
             }
             else
+            {
+                kartNoTxt.Text = String.Empty;
                 setActive(false);
+            }
         }
 
         private void setActive(bool enabled)
