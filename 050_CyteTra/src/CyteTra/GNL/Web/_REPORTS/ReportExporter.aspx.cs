@@ -34,6 +34,11 @@ namespace CyteTra.GNL.Web._REPORTS
         private const string RPT_ERROR = "RPT_ERROR";
 
         /// <summary>
+        /// Guards the shared SendMail settings while one request sets and uses them.
+        /// </summary>
+        private static readonly object _mailLock = new object();
+
+        /// <summary>
         /// Session key under which a ready PDF path can be handed to execute; if that file still
         /// exists the report is not rendered again. The key is removed once read, so the path is
         /// reused only once.
@@ -92,8 +97,8 @@ namespace CyteTra.GNL.Web._REPORTS
 
             // A missing type defaults to PDF, and a missing TOEmail to an empty string, which
             // means no mail is sent.
-            typ = _page.Request.QueryString["type"] == null ? "PDF" : Request.QueryString["type"].ToString();
-            toEmail = _page.Request.QueryString["TOEmail"] == null ? "" : Request.QueryString["TOEmail"].ToString();
+            typ = _page.Request.QueryString["type"] == null ? "PDF" : _page.Request.QueryString["type"].ToString();
+            toEmail = _page.Request.QueryString["TOEmail"] == null ? "" : _page.Request.QueryString["TOEmail"].ToString();
 
             CyteTra.GNL.Web.ReportServer2005.ReportingService2005 rs = null;
             CyteTra.GNL.Web.ReportExecution2005.ReportExecutionService rsExec = null;
@@ -275,15 +280,19 @@ namespace CyteTra.GNL.Web._REPORTS
                         DataRow dr1 = ada.getByID(CurrentUser.OkulID);
                         okul = (Okul)ada.convertToEntity(dr1);
 
-                        CyteTra.GNL.Business.SendMail._host = okul.SmtpHost;
-                        CyteTra.GNL.Business.SendMail._username = okul.SmtpUserName;
-                        CyteTra.GNL.Business.SendMail._password = okul.SmtpPassword;
-                        CyteTra.GNL.Business.SendMail._port = okul.SmtpPort;
+                        string result;
+                        lock (_mailLock)
+                        {
+                            CyteTra.GNL.Business.SendMail._host = okul.SmtpHost;
+                            CyteTra.GNL.Business.SendMail._username = okul.SmtpUserName;
+                            CyteTra.GNL.Business.SendMail._password = okul.SmtpPassword;
+                            CyteTra.GNL.Business.SendMail._port = okul.SmtpPort;
 
-                        // MailSend returns an empty string on success and an error text otherwise.
-                        // Either way a message box is shown and execute returns "", so callers get
-                        // no file name.
-                        string result = CyteTra.GNL.Business.SendMail.MailSend(toEmail, okul.SmtpUserName, "K12KDS", "K12KDS", _PDFFileName,okul.SmtpEnableSsl);
+                            // MailSend returns an empty string on success and an error text otherwise.
+                            // Either way a message box is shown and execute returns "", so callers get
+                            // no file name.
+                            result = CyteTra.GNL.Business.SendMail.MailSend(toEmail, okul.SmtpUserName, "K12KDS", "K12KDS", _PDFFileName,okul.SmtpEnableSsl);
+                        }
 
                         if (result == "")
                         {
@@ -311,6 +320,7 @@ namespace CyteTra.GNL.Web._REPORTS
                     _page.Response.AddHeader("Content-Length", results.Length.ToString());
                     _page.Response.ContentType = mimeType;
                     _page.Response.BinaryWrite(results);
+                    _page.Response.End();
                 }
 
                 return "";
