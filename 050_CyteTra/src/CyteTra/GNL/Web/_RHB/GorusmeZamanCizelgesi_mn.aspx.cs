@@ -174,6 +174,7 @@ namespace CyteTra.GNL.Web._RHB
             catch (Exception ex)
             {
                 string s = ex.ToString();
+                SystemError(SystemErrorMessage.generalError, ex);
             }
 
         }
