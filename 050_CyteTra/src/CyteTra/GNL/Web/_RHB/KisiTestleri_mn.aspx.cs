@@ -31,7 +31,10 @@ namespace CyteTra.GNL.Web._RHB
 
                 grdRehberlikTest.DataSource = dal.FindByKisiID(kisiID);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                SystemError(SystemErrorMessage.generalError, ex);
+            }
         }
 
         protected void grdRehberlikTest_ItemDataBound(object sender, GridItemEventArgs e)
@@ -49,7 +52,7 @@ namespace CyteTra.GNL.Web._RHB
                 DateTime bastarih = Convert.ToDateTime(dstest.Tables[0].Rows[0]["BasTarih"].ToString());
                 DateTime bittarih = Convert.ToDateTime(dstest.Tables[0].Rows[0]["BitTarih"].ToString());
 
-                if (DateTime.Now < bittarih)
+                if (DateTime.Now >= bastarih && DateTime.Now < bittarih)
                 {
                     bHyperlink link = new bHyperlink();
 
