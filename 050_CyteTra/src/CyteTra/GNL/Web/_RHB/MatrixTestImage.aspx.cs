@@ -42,7 +42,7 @@ namespace CyteTra.GNL.Web._RHB
                     // fetches the picture row itself.
                     string ID= dt.Tables[0].Rows[0]["SoruImage"].ToString();
                     DataSet dsResim = new CyteTra.RHB.Data.MatrixResimleriDAL().FindByResimID(ID);
-                    if (dsResim.Tables[0].Rows.Count > 0)
+                    if (dsResim.Tables[0].Rows.Count > 0 && dsResim.Tables[0].Rows[0]["Resim"] != DBNull.Value)
                     {
                         byte[] Img = (byte[])dsResim.Tables[0].Rows[0]["Resim"];
                         // Writes the whole array from offset 0, with no change to the stored
@@ -60,7 +60,7 @@ namespace CyteTra.GNL.Web._RHB
                     // Same two-step lookup as the question bank, keyed by the option's
                     // SecenekImage column.
                     DataSet dsResim = new CyteTra.RHB.Data.MatrixResimleriDAL().FindByResimID(dt.Tables[0].Rows[0]["SecenekImage"].ToString());
-                    if (dsResim.Tables[0].Rows.Count > 0)
+                    if (dsResim.Tables[0].Rows.Count > 0 && dsResim.Tables[0].Rows[0]["Resim"] != DBNull.Value)
                     {
                         byte[] Img = (byte[])dsResim.Tables[0].Rows[0]["Resim"];
                         Response.OutputStream.Write(Img, 0, Img.Length);
@@ -93,7 +93,7 @@ namespace CyteTra.GNL.Web._RHB
                 Guid gID = kayit.SoruImage;
                 // The Guid is turned into a string because the picture lookup takes a string ID.
                 DataSet dt = new CyteTra.RHB.Data.MatrixResimleriDAL().FindByResimID(gID.ToString());
-                if (dt.Tables[0].Rows.Count > 0)
+                if (dt.Tables[0].Rows.Count > 0 && dt.Tables[0].Rows[0]["Resim"] != DBNull.Value)
                 {
                     byte[] Img = (byte[])dt.Tables[0].Rows[0]["Resim"];
                     Response.OutputStream.Write(Img, 0, Img.Length);
@@ -104,12 +104,13 @@ namespace CyteTra.GNL.Web._RHB
                 var kayit = tools.GetFirstOrNewEntity<CyteTra.RHB.Entities.MatrixSoruSecenek>("SecenekID=@p1", tools.GetDbParameter("@p1", gelenID));
                 Guid gID = kayit.SecenekImage;
                 DataSet dt = new CyteTra.RHB.Data.MatrixResimleriDAL().FindByResimID(gID.ToString());
-                if (dt.Tables[0].Rows.Count > 0)
+                if (dt.Tables[0].Rows.Count > 0 && dt.Tables[0].Rows[0]["Resim"] != DBNull.Value)
                 {
                     byte[] Img = (byte[])dt.Tables[0].Rows[0]["Resim"];
                     Response.OutputStream.Write(Img, 0, Img.Length);
                 }
             }
+            Response.End();
         }
     }
 }
