@@ -226,7 +226,6 @@ namespace CyteTra.GNL.Web._RHB
                     MatrixSoruSecenek secenek = DB.GetFirstOrNewEntity<MatrixSoruSecenek>("SecenekID=@p1", DB.GetDbParameter("@p1", record.SecenekID));
                     if (Convert.ToInt32(new MatrixSorulariDAL().FindSoruID(secenek.SoruID, secenek.MatrixTestID).Tables[0].Rows[0]["SoruNo"].ToString()) != 1)
                     {
-                        totalTime += record.GecenSure;
                         if (secenek.DogruMu) dogru++;
                         else yanlis++;
                     }
@@ -254,7 +253,7 @@ namespace CyteTra.GNL.Web._RHB
 
                     puan =  0;
                     puan = new MatrixPuanOlcegiDAL().FindPuanWithoutDb(dogumTarihi, baslama, dogru);
-                    (e.Item.FindControl("ltrdogumTarihi") as Literal).Text = String.Format("{0:dd.MM.yyyy}", dogumTarihi.ToShortDateString());
+                    (e.Item.FindControl("ltrdogumTarihi") as Literal).Text = String.Format("{0:dd.MM.yyyy}", dogumTarihi);
                 }
                 catch(Exception ex)
                 {
