@@ -198,6 +198,9 @@ namespace CyteTra.GNL.Web._RHB
                     }
                 }
 
+                if (SelectedMatrixTextSoruListesi.Count == 0)
+                    return;
+
                 IList<MatrixSoruSecenek> matrixTestSoruSecenekList = DB.GetList<MatrixSoruSecenek>("SoruID=@p1", "GosterimSirasi ASC"
                     , DB.GetDbParameter("@p1", this.SelectedMatrixTextSoru.SoruID));
 
