@@ -155,11 +155,11 @@ namespace CyteTra.GNL.Web._RHB
 
             if (!CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.OGRENCI
             {
-                Session.Remove("MatrixTestSoruSecenekSessionKey");
-                Session.Remove("MatrixTestSessionKey");
-                Session.Remove("MatrixTestSoruSecenekSessionKey");
-                Session.Remove("MatrixTestSoruListesiSessionKey");
-                Session.Remove("MatrixTestSoruIndexSessionKey");
+                Session.Remove(MatrixTestSoruSessionKey);
+                Session.Remove(MatrixTestSessionKey);
+                Session.Remove(MatrixTestSoruSecenekSessionKey);
+                Session.Remove(MatrixTestSoruListesiSessionKey);
+                Session.Remove(string.Format("sesMatrixTestSoruIndexUygulama_{0}", PageID()));
             }
         }
 
