@@ -338,6 +338,7 @@ namespace CyteTra.GNL.Web._RHB
                 Guid soruID = (Guid)ds.Tables[0].Rows[0]["SoruID"];
                 // Assigns the property, not the local of the same name declared just above.
                 this.soruID = soruID;
+                soruImage = Guid.Empty;
 
                 //resim varsa gösteriyoruz sadece
                 if (ds.Tables[0].Rows[0]["SoruImage"].ToString() != null && ds.Tables[0].Rows[0]["SoruImage"].ToString() != "")
@@ -398,6 +399,7 @@ namespace CyteTra.GNL.Web._RHB
         protected void btnYeniSoru_Click(object sender, EventArgs e)
         {
             SelectedMatrixTextSoru = new MatrixTestSoru();
+            soruDuzenle = false;
             grdSecenekler.Rebind();
             SoruPanelTemizle();
             secenekPanelTemizle();
@@ -431,7 +433,19 @@ namespace CyteTra.GNL.Web._RHB
             if (txtSira.Text != "")
             {
                 MatrixSorulariDAL ad = new MatrixSorulariDAL();
-                ds = ad.FindbyGosterimSiraMatrixTest(Convert.ToInt32(txtSira.Text), SelectedMatrixText.MatrixTestID);
+                int sira;
+                int.TryParse(txtSira.Text, out sira);
+                ds = ad.FindbyGosterimSiraMatrixTest(sira, SelectedMatrixText.MatrixTestID);
+                if (!SelectedMatrixTextSoru.isNew && ds.Tables.Count > 0 && ds.Tables[0].Columns.Contains("SoruID"))
+                {
+                    for (int i = ds.Tables[0].Rows.Count - 1; i >= 0; i--)
+                    {
+                        if (Convert.ToString(ds.Tables[0].Rows[i]["SoruID"]) == SelectedMatrixTextSoru.SoruID.ToString())
+                        {
+                            ds.Tables[0].Rows.RemoveAt(i);
+                        }
+                    }
+                }
             }
 
             // ds2 is filled only when a question number was typed. The later ds2.Tables[0] check
@@ -502,7 +516,7 @@ namespace CyteTra.GNL.Web._RHB
                 }
 
                 SelectedMatrixTextSoru.MatrixTestID = SelectedMatrixText.MatrixTestID;
-                SelectedMatrixTextSoru.SoruNo = Convert.ToInt32(txtSoruNo.Text);
+                SelectedMatrixTextSoru.SoruNo = Converter.stringToInt32(this.txtSoruNo.Text);
 
                 try
                 {
@@ -568,6 +582,7 @@ namespace CyteTra.GNL.Web._RHB
                             }
                         }
 
+                        SelectedMatrixTextSoruSecenek = new MatrixSoruSecenek();
                         for (int i = 0; i < ds3.Tables[0].Rows.Count; i++)
                         {
                             string secenekMetin = ds3.Tables[0].Rows[i]["SecenekMetin"] == null ? string.Empty : ds3.Tables[0].Rows[i]["SecenekMetin"].ToString().Trim();
@@ -638,14 +653,21 @@ namespace CyteTra.GNL.Web._RHB
                     pnlSoruTanimlari.Enabled = true;
                     pnlSecenekler.Enabled = false;
                 }
-                catch
+                catch (Exception ex)
                 {
+                    cvError.IsValid = false;
+                    cvError.Text += " " + ex.Message;
                 }
 
             }
 
             txtSira.Focus();
+            MatrixTestSoru seciliSoru = SelectedMatrixTextSoru;
             grdMatrixTestSorulari.Rebind();
+            if (!cvError.IsValid)
+            {
+                SelectedMatrixTextSoru = seciliSoru;
+            }
         }
 
         /// <summary>
@@ -839,6 +861,7 @@ namespace CyteTra.GNL.Web._RHB
             imgSoru.ImageUrl = null;
 
             this.soruID = Guid.Empty;
+            this.soruImage = Guid.Empty;
             grdMatrixTestSorulari.Rebind();
         }
 
@@ -884,8 +907,8 @@ namespace CyteTra.GNL.Web._RHB
 
         /// <summary>
         /// Shows the selected question and, when a bank question with the same number exists for
-        /// the user's school, restores its image Guid into soruImage. A later KaydetSoru then takes
-        /// the image-aware save path.
+        /// the user's school, restores its image Guid into soruImage (else clears it). A later
+        /// KaydetSoru then takes the image-aware save path.
         /// </summary>
         private void FillSoruForm()
         {
@@ -899,11 +922,16 @@ namespace CyteTra.GNL.Web._RHB
             {
                 imgSoru.Visible = false;
             }
+            else
+            {
+                imgSoru.Visible = SelectedMatrixTextSoru.SoruImage != Guid.Empty;
+            }
 
             // The URL is set even for a new question; visibility alone decides whether it is
             // shown.
             imgSoru.ImageUrl = string.Format("MatrixTestImage.aspx?ID={0}&type=soru", SelectedMatrixTextSoru.SoruID);
 
+            this.soruImage = Guid.Empty;
             MatrixSoruBankSorulariDAL sb = new MatrixSoruBankSorulariDAL();
             DataSet ds = sb.FindBySoruNo(Convert.ToInt32(SelectedMatrixTextSoru.SoruNo), CurrentUser.OkulID);
             if (ds.Tables[0].Rows.Count > 0)
