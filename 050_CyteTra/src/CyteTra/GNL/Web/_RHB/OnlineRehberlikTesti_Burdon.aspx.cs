@@ -159,6 +159,10 @@ namespace CyteTra.GNL.Web._RHB
                     {
                         dogruSayisi++;
                     }
+                    else
+                    {
+                        dogruSayisi--;
+                    }
                 }
             }
 
@@ -196,6 +200,10 @@ namespace CyteTra.GNL.Web._RHB
                     {
                         dogruSayisi++;
                     }
+                    else
+                    {
+                        dogruSayisi--;
+                    }
                 }
             }
 
@@ -232,6 +240,10 @@ namespace CyteTra.GNL.Web._RHB
                         checklist3.Items[i].Text == "g")
                     {
                         dogruSayisi++;
+                    }
+                    else
+                    {
+                        dogruSayisi--;
                     }
                 }
             }
