@@ -15,7 +15,7 @@ namespace CyteTra.GNL.Web._RHB
 {
     public partial class RehberRandevuIslem : CyteTra.GNL.UI.Web.MainPage
     {
-        private static string OgretmenID;
+        private string OgretmenID;
         private string RandevuTarihi;
         private string mesajSilinsinmi = ResourceManager.getResourceValue("Rehberlik_RehberlikGorusmeleri_mn_MesajSilinsinMi");
         public override int PageID()
