@@ -339,6 +339,7 @@ namespace CyteTra.GNL.Web._RHB
                         }
 
                         gorusDAL.Delete_GrupGorusmeleri(grupgorusmeIDHdn.Value.ToString());
+                        BekleyenSevklerGrid.Rebind();
 
                         BLabelKaydedildi.Visible = true;
                         lblError.Visible = false;
