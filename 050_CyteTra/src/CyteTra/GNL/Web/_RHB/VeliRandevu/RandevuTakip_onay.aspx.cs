@@ -190,7 +190,7 @@ namespace CyteTra.GNL.Web._RHB.VeliRandevu
                 m.Headers.Add("Disposition-Notification-To", okul.SmtpUserName);
                 m.Send();
             }
-            catch { }
+            catch (Exception ex) { RAM.Alert("Online randevu bildirimi gönderilemedi: " + ex.Message); }
         }
 
         private void NormalMailGonder(string randevuId, VeliRandevu veliRandevu)
@@ -236,14 +236,14 @@ namespace CyteTra.GNL.Web._RHB.VeliRandevu
                 m.Headers.Add("Disposition-Notification-To", okul.SmtpUserName);
                 m.Send();
             }
-            catch { }
+            catch (Exception ex) { RAM.Alert("Randevu onay bildirimi gönderilemedi: " + ex.Message); }
         }
 
         protected void MailBtn_Click(object sender, EventArgs e)
         {
-            foreach (var i in grdOnayBekleyenler.SelectedIndexes)
+            if (ViewState["SecilenIptalRandevuId"] != null)
             {
-                string randevuId = grdOnayBekleyenler.Items[i.ToString()].GetDataKeyValue("VeliRandevuId").ToString();
+                string randevuId = ViewState["SecilenIptalRandevuId"].ToString();
                 VeliRandevu veliRandevu = new VeliRandevu();
                 VeliRandevuDAL t = new VeliRandevuDAL();
                 MaintainableDAL dal = (MaintainableDAL)t;
@@ -303,12 +303,12 @@ namespace CyteTra.GNL.Web._RHB.VeliRandevu
                 m.Headers.Add("Disposition-Notification-To", okul.SmtpUserName);
                 m.Send();
             }
-            catch { }
+            catch (Exception ex) { RAM.Alert("Randevu iptal bildirimi gönderilemedi: " + ex.Message); }
                 }
             }
             grdOnayBekleyenler.Rebind();
             grdIptal.Rebind();
-            RadWindowManagerIptal.Visible = false;
+            IptalWindow.VisibleOnPageLoad = false;
         }
 
         protected void ZoomGonder_Click(object sender, EventArgs e)
