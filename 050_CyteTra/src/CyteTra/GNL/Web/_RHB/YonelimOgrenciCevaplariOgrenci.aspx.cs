@@ -434,7 +434,7 @@ namespace CyteTra.GNL.Web._RHB
                 SystemError(SystemErrorMessage.saveError, Ex); // was SystemErrorMessage.SaveError
             }
             var xmlParameter = new XMLParameter();
-            var cevaplariDAL = new OgrenciCevaplariDAL();
+            var cevaplariDAL = new YonelimOgrenciCevaplariDAL();
             foreach (GridDataItem item in grdOgrenciCevaplari.Items)
             {
                 string ogrenciCevapID = Guid.NewGuid().ToString();
@@ -448,6 +448,7 @@ namespace CyteTra.GNL.Web._RHB
                 xmlParameter.AddAttribute(XMLdeger, "TestSoruID", soruCevapID);
                 xmlParameter.AddAttribute(XMLdeger, "Cevap", cevap);
             }
+            cevaplariDAL.SaveXML(xmlParameter.ToString());
             BLabelKaydedildi.Visible = true;
             grdOgrenciler.Rebind();
             grdOgrenciCevaplari.Rebind();
