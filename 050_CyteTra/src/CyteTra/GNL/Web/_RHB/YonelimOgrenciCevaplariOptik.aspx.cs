@@ -765,9 +765,9 @@ namespace CyteTra.GNL.Web._RHB
                         
                         string changesplit = splitCevaplar[sira - 1];
                         int ogrenciCevaplariUzunluk = GetRecordSize(hdnTestOptikDosyaID.Value, sira);
-                        // Bytes that no field covers stay 0 in this buffer and are written to the
-                        // file as such.
-                        byte[] changed = new byte[ogrenciCevaplariUzunluk];
+                        // Bytes that no field covers keep their original values from the stored
+                        // line.
+                        byte[] changed = StringToByteArray(changesplit);
 
                         foreach (var testOptikFormDetay in seciliOptikForm.TestOptikFormDetaylari)
                         {
@@ -985,9 +985,9 @@ namespace CyteTra.GNL.Web._RHB
         /// <summary>
         /// Adds one row per non-blank line. Column 0 gets a running number; the following columns
         /// get each positioned field's slice, in the same order and with the same filter that
-        /// CreateDataSet used for the columns. Any exception, such as a line too short for a field
-        /// or text in a numeric column, stops parsing and shows the "file data is wrong" message.
-        /// Rows added before the failure remain.
+        /// CreateDataSet used for the columns. A line too short for a field leaves a text field
+        /// empty. Any exception, such as a short line or text in a numeric column, stops parsing
+        /// and shows the "file data is wrong" message. Rows added before the failure remain.
         /// </summary>
         private void RowsAdd(DataTable dt, byte[] optikDosya, List<YonelimOptikFormDetaylari> testOptikFormlari)
         {
@@ -1011,9 +1011,6 @@ namespace CyteTra.GNL.Web._RHB
                         {
                             if (testOptikFormDetay.Baslangic != 0 && testOptikFormDetay.Bitis != 0)
                             {
-                                row[i] = line.Substring(testOptikFormDetay.Baslangic - 1, testOptikFormDetay.Uzunluk);
-                                row[i] = line.Substring(testOptikFormDetay.Baslangic - 1, testOptikFormDetay.Uzunluk);
-                                row[i] = line.Trim() == string.Empty ? string.Empty : line.Substring(testOptikFormDetay.Baslangic - 1, testOptikFormDetay.Uzunluk).ToUpper(new CultureInfo(cultureName, false));
                                 
                                 
                                 // This branch decides the value stored for the field: empty for a
