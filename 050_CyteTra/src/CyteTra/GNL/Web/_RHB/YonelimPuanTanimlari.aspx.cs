@@ -228,10 +228,8 @@ namespace CyteTra.GNL.Web._RHB
             }
             else
             {
-                // The same entity is built and saved once per existing band. Trace with three
-                // bands: the first pass saves and then clears the text boxes. On the second and
-                // third passes, int.Parse("") throws FormatException, and the catch only rebinds
-                // the grid. The result is one saved band and no message.
+                // The same entity is built and saved, and the loop stops after its first pass
+                // whether the save succeeds or fails. A failure shows the save error message.
                 if (PuanCount > 0)
                 {
                     for (int i = 0; i < PuanCount; i++)
@@ -252,10 +250,13 @@ namespace CyteTra.GNL.Web._RHB
                             PuanYorumDal.save(PuanYorumEntity);
                             TextBoxBosalt();
                             grdPuanYorum.Rebind();
+                            break;
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            SystemError(SystemErrorMessage.saveError, ex);
                             grdPuanYorum.Rebind();
+                            break;
                         }
                     }
                 }
