@@ -212,6 +212,7 @@ namespace CyteTra.GNL.Web._RHB
             // Resets to the first enum entry rather than leaving no selection.
             ddlSoruTuru.SelectedIndex = 0;
             txtTestTuru.Text = String.Empty;
+            testTurIDHdn.Value = String.Empty;
         }
 
         public override int PageID()
