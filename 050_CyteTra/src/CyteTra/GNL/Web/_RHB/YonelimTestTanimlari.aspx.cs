@@ -162,6 +162,7 @@ namespace CyteTra.GNL.Web._RHB
             testIDHdn.Value = string.Empty;
             TestID = string.Empty;
             txtTestNo.Focus();
+            ustuneKaydetHdn.Value = "false";
         }
         #endregion
 
@@ -196,6 +197,7 @@ namespace CyteTra.GNL.Web._RHB
                 testGoster(ds.Tables[0].Rows[0]);
                 testIDHdn.Value = testID;
                 TestID = testID;
+                ustuneKaydetHdn.Value = "true";
             }
         }
 
