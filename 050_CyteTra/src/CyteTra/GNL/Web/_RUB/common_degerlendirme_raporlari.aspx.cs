@@ -104,14 +104,16 @@ namespace CyteTra.GNL.Web._RUB
 
         protected void ddlSiniflar_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Guid sinifID = new Guid(ddlSiniflar.SelectedValue);
+            Guid sinifID;
+            Guid.TryParse(ddlSiniflar.SelectedValue, out sinifID);
             LoadDersHavuzlari(sinifID);
             BindGrid();
         }
 
         protected void ddlDersHavuzlari_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Guid dersHavuzuID = new Guid(ddlDersHavuzlari.SelectedValue);
+            Guid dersHavuzuID;
+            Guid.TryParse(ddlDersHavuzlari.SelectedValue, out dersHavuzuID);
             int SeviyeID = 0;
             string connectionString = DALGlobalVariables.connectionstring;
             string sql = "SELECT SeviyeID FROM GNL_DersHavuzlari WHERE DersHavuzuID = @DersHavuzuID";
