@@ -65,12 +65,16 @@ namespace CyteTra.GNL.Web._SB
             if (SideSize != -1)
             {
                 resizedImageBuffer = ResizeFromStream(soruCokluOrtamIcerikleriBLL.DosyaAdi, SideSize, Buffer);
+                Response.Clear();
+                Response.ContentType = "image/jpeg";
                 Response.BinaryWrite(resizedImageBuffer);
             }
             else
             {
+                Response.Clear();
                 Response.BinaryWrite(soruCokluOrtamIcerikleriBLL.Icerik);
             }
+            Response.End();
         }
 
         public byte[] ResizeFromStream(string fileName, int MaxSideSize, Stream Buffer)
@@ -83,6 +87,7 @@ namespace CyteTra.GNL.Web._SB
 
                     int sourceWidth = currentImage.Width;
                     int sourceHeight = currentImage.Height;
+                    currentImage.Dispose();
 
                     int maxSideSize = 0;
 
@@ -107,32 +112,30 @@ namespace CyteTra.GNL.Web._SB
                     }
 
                     System.Drawing.Size newImageSize = new System.Drawing.Size(newImageWidth, newImageHeight);
-                    System.Drawing.Image originalImage = System.Drawing.Image.FromStream(Buffer);
+                    using (System.Drawing.Image originalImage = System.Drawing.Image.FromStream(Buffer))
+                    using (System.Drawing.Bitmap newImage = new System.Drawing.Bitmap(newImageSize.Width, newImageSize.Height))
+                    using (System.Drawing.Graphics imageRenderer = System.Drawing.Graphics.FromImage(newImage))
+                    {
+                        imageRenderer.CompositingQuality =
+                             System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+                        imageRenderer.SmoothingMode =
+                             System.Drawing.Drawing2D.SmoothingMode.HighQuality;
+                        imageRenderer.InterpolationMode =
+                             System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
 
-                    System.Drawing.Bitmap newImage = new System.Drawing.Bitmap(newImageSize.Width, newImageSize.Height);
+                        System.Drawing.Rectangle imageRectangle = new System.Drawing.Rectangle(0, 0, newImageSize.Width, newImageSize.Height);
+                        imageRenderer.DrawImage(originalImage, imageRectangle);
 
-                    System.Drawing.Graphics imageRenderer = System.Drawing.Graphics.FromImage(newImage);
-                    imageRenderer.CompositingQuality =
-                         System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-                    imageRenderer.SmoothingMode =
-                         System.Drawing.Drawing2D.SmoothingMode.HighQuality;
-                    imageRenderer.InterpolationMode =
-                         System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                        MemoryStream stream = new MemoryStream();
+                        newImage.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg);
 
-                    System.Drawing.Rectangle imageRectangle = new System.Drawing.Rectangle(0, 0, newImageSize.Width, newImageSize.Height);
-                    imageRenderer.DrawImage(originalImage, imageRectangle);
+                        resizedImageBuffer = new byte[stream.Length];
+                        stream.Position = 0;
+                        stream.Read(resizedImageBuffer, 0, Convert.ToInt32(stream.Length));
 
-                    MemoryStream stream = new MemoryStream();
-                    newImage.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg);
-
-                    resizedImageBuffer = new byte[stream.Length];
-                    stream.Position = 0;
-                    stream.Read(resizedImageBuffer, 0, Convert.ToInt32(stream.Length));
-
-                    imageRenderer.Dispose();
-                    originalImage.Dispose();
-                    stream.Close();
-                    stream.Dispose();
+                        stream.Close();
+                        stream.Dispose();
+                    }
                 }
                 catch (Exception)
                 {
