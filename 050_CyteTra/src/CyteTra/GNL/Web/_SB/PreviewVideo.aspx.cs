@@ -23,7 +23,7 @@ namespace CyteTra.GNL.Web._SB
         {
             if (!Page.IsPostBack)
             {
-                id = Request.QueryString["id"].ToString();
+                id = Request.QueryString["id"] ?? string.Empty;
                 loadVideo();
             }
         }
