@@ -28,7 +28,7 @@ namespace CyteTra.GNL.Web._SB
             if (Request.QueryString["ID"] != null)
             {
                 string soruKitapcikID = Request.QueryString["ID"].ToString();
-                int CevapSikSayisi = Convert.ToInt32(Request.QueryString["OG"].ToString()) == 1 ? 4 : 5;
+                int CevapSikSayisi = Convert.ToInt32(Request.QueryString["OG"]) == 1 ? 4 : 5;
                 loadKitapcik(soruKitapcikID, CevapSikSayisi);
 
             }
