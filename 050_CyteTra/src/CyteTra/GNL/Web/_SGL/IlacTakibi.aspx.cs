@@ -515,7 +515,8 @@ namespace CyteTra.GNL.Web._SGL
             // Creates a new instruction when ilacTakipID is empty and updates the given one
             // otherwise. Validation runs in a fixed order and stops at the first failure: role,
             // pupil chosen, parent ownership, drug name, at least one hour, at least one day, a
-            // valid start date, an end not before the start, and every hour within range.
+            // valid start date, an end not before the start, and every hour within range; later,
+            // for staff, the pupil's active school.
             SystemUser kullanici = OturumKullanicisi();
             if (kullanici == null || kullanici.Kullanici == null)
             {
@@ -646,6 +647,15 @@ namespace CyteTra.GNL.Web._SGL
                     ogretmenlereBildir = true;
                     idarecilereBildir = true;
                     revireBildir = false;
+                }
+                else
+                {
+                    //Personel yalnızca kendi okulundaki öğrenci için talimat kaydedebilir.
+                    DataRow ogrOkul = dal.ogrenciOkulu(ogrenciID);
+                    if (ogrOkul == null || !String.Equals(Metin(ogrOkul, "OkulID"), kullanici.OkulID, StringComparison.OrdinalIgnoreCase))
+                    {
+                        return Hata(HATA_YETKI);
+                    }
                 }
 
                 // OlusturanKisiID is always set to the saving user, on updates too, and dates are
