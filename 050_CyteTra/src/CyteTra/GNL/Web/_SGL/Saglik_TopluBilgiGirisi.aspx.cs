@@ -150,10 +150,14 @@ namespace CyteTra.GNL.Web._SGL
                         TarihDTP.Enabled = false;
                         TarihLb.Enabled = false;
                         // The person must already have a health record row for this institution,
-                        // and the first row's SaglikBilgiID is used. With an empty table, Rows[0]
-                        // throws, and the people after this one are not saved, while the people
-                        // before it stay saved.
+                        // and the first row's SaglikBilgiID is used. With an empty table, nothing
+                        // is saved for this person, the error label is shown and the loop goes on.
                         DataSet ds = new SaglikBilgileriDAL().Find(kisiID.ToString(), kurumID.ToString());
+                        if (ds.Tables[0].Rows.Count == 0)
+                        {
+                            ErrorLb.Visible = true;
+                            continue;
+                        }
                         Guid saglikBilgiID = (Guid)_dal.GuidIDConverter(ds.Tables[0].Rows[0]["SaglikBilgiID"].ToString());
 
                         SaglikBilgiDetaylari sDetay = new SaglikBilgiDetaylari();
@@ -228,8 +232,13 @@ namespace CyteTra.GNL.Web._SGL
                     else
                     {
                           // As in the student loop, the teacher needs an existing health record
-                          // row, or Rows[0] throws.
+                          // row, or the teacher is skipped and the error label is shown.
                           DataSet ds = new SaglikBilgileriDAL().Find(kisiID.ToString(), kurumID.ToString());
+                          if (ds.Tables[0].Rows.Count == 0)
+                          {
+                              ErrorLb.Visible = true;
+                              continue;
+                          }
                           Guid saglikBilgiID = (Guid)_dal.GuidIDConverter(ds.Tables[0].Rows[0]["SaglikBilgiID"].ToString());
 
                         SaglikBilgiDetaylari sDetay = new SaglikBilgiDetaylari();
