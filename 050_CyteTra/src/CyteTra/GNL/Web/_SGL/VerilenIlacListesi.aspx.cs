@@ -104,10 +104,10 @@ namespace CyteTra.GNL.Web._SGL
             string personel = saglikPersoneliDDL.SelectedValue;
             string ilaclar = ilacDDL.SelectedValue;
 
-            // An empty picker converts to DateTime.MinValue. The end date is moved to 23:59 of its
+            // An empty picker converts to DateTime.MinValue. The end date is moved to 23:59:59 of its
             // day, so rows from that day fall inside the range.
             DateTime dtBasla = Convert.ToDateTime(rdBasTarih.SelectedDate);
-            DateTime dtBitir = Convert.ToDateTime(rdBitTarih.SelectedDate).AddHours(23).AddMinutes(59);
+            DateTime dtBitir = Convert.ToDateTime(rdBitTarih.SelectedDate).AddHours(23).AddMinutes(59).AddSeconds(59);
 
             repPar.ReportPath = "/CyteTra.GNL.Reports/" + "VerilenIlacListesi";
             // The dates are sent as yyyy-MM-dd HH:mm:ss text. An empty filter is sent as a
@@ -150,7 +150,7 @@ namespace CyteTra.GNL.Web._SGL
             // Uses the same date handling as printReportAylik, so the grid and the printed report
             // cover the same range.
             DateTime dtBasla = Convert.ToDateTime(rdBasTarih.SelectedDate);
-            DateTime dtBitir = Convert.ToDateTime(rdBitTarih.SelectedDate).AddHours(23).AddMinutes(59);
+            DateTime dtBitir = Convert.ToDateTime(rdBitTarih.SelectedDate).AddHours(23).AddMinutes(59).AddSeconds(59);
             // The raw combo values are passed, so a prompt left selected sends an empty string to
             // the query.
             DataSet ds = _dal.findVerilenIlaclar(dtBasla, dtBitir, saglikPersoneliDDL.SelectedValue, ilacDDL.SelectedValue);
