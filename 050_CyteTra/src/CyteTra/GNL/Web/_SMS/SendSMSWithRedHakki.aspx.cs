@@ -156,7 +156,7 @@ namespace CyteTra.GNL.Web._SMS
 
             // Single quotes become backticks because the message sits inside a single-quoted
             // JavaScript string; the window closes after the alert on success and failure alike.
-            string scriptString = "alert('" + message.Replace("'", "`") + "');window.close();";
+            string scriptString = "alert('" + HttpUtility.JavaScriptStringEncode(message.Replace("'", "`")) + "');window.close();";
             Page.ClientScript.RegisterStartupScript(this.GetType(), "smsmsg", scriptString, true);
 
         }
