@@ -51,6 +51,7 @@ namespace CyteTra.GNL.Web._SNV
             Response.WriteFile(fiSource.FullName);
             Response.Flush();
             System.IO.File.Delete(fullPath);    
+            Response.End();
         }
 
         private void DownloadSinavKitapcigi()
@@ -62,6 +63,7 @@ namespace CyteTra.GNL.Web._SNV
 
             Response.Clear();
             String[] kitapcikAdiArray = sktBLL.KitapcikAdi.Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
+            Response.ContentType = "application/octet-stream";
             switch (kitapcikAdiArray[kitapcikAdiArray.Length - 1].ToString())
             {
                 case "doc":
@@ -74,7 +76,6 @@ namespace CyteTra.GNL.Web._SNV
             }
             Response.AppendHeader("Content-disposition", "attachment; filename=" + sktBLL.KitapcikAdi);
             Response.AppendHeader("Content-Length", sktBLL.KitapcikIcerigi.Length.ToString());
-            Response.ContentType = "application/octet-stream";
             Response.BinaryWrite(sktBLL.KitapcikIcerigi);
             Response.End();
         }
@@ -89,7 +90,6 @@ namespace CyteTra.GNL.Web._SNV
             Response.AppendHeader("Content-Type", "application/pdf");
             Response.AppendHeader("Content-disposition", "attachment; filename=" + skDto.DosyaAdi);
             Response.AppendHeader("Content-Length", skDto.Dosya.Length.ToString());
-            Response.ContentType = "application/octet-stream";
             Response.BinaryWrite(skDto.Dosya);
             Response.End();
         }
