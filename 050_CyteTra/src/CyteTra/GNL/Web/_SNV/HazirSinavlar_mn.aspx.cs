@@ -168,10 +168,10 @@ namespace CyteTra.GNL.Web._SNV
 
                         bool showTYTField = ViewState["ShowTYTField"] != null && (bool)ViewState["ShowTYTField"];
                         // A fresh Guid in the key keeps each registration distinct, because
-                        // ScriptManager emits only one script per type and key. Single quotes in
-                        // the ID are escaped for the JavaScript string literal.
+                        // ScriptManager emits only one script per type and key. The ID is
+                        // encoded for the JavaScript string literal.
                         ScriptManager.RegisterStartupScript(this, GetType(), "OpenRowPopupAfterPostback_" + Guid.NewGuid().ToString().Replace("-", ""),
-                            "openRowPopup('" + hazirSinavID.Replace("'", "\\'") + "', " + showTYTField.ToString().ToLower() + ");", true);
+                            "openRowPopup('" + System.Web.HttpUtility.JavaScriptStringEncode(hazirSinavID) + "', " + showTYTField.ToString().ToLower() + ");", true);
                     }
                 }
             }
@@ -610,7 +610,7 @@ namespace CyteTra.GNL.Web._SNV
                 {
                     AddMessageToUI("✗ Lütfen bir optik dosyası seçiniz.", true);
                     ScriptManager.RegisterStartupScript(this, GetType(), "OpenRowPopup_NoFile_" + Guid.NewGuid().ToString().Replace("-", ""),
-                        "openRowPopup('" + hazirSinavID.Replace("'", "\\'") + "', " + showTYTField.ToString().ToLower() + ");", true);
+                        "openRowPopup('" + System.Web.HttpUtility.JavaScriptStringEncode(hazirSinavID) + "', " + showTYTField.ToString().ToLower() + ");", true);
                     return;
                 }
                 // GetFileName drops any client path; an empty name becomes "optikform.dat".
@@ -639,7 +639,7 @@ namespace CyteTra.GNL.Web._SNV
                 {
                     AddMessageToUI("✗ Dosya okunamadı.", true);
                     ScriptManager.RegisterStartupScript(this, GetType(), "OpenRowPopup_FileReadFail_" + Guid.NewGuid().ToString().Replace("-", ""),
-                        "openRowPopup('" + hazirSinavID.Replace("'", "\\'") + "', " + showTYTField.ToString().ToLower() + ");", true);
+                        "openRowPopup('" + System.Web.HttpUtility.JavaScriptStringEncode(hazirSinavID) + "', " + showTYTField.ToString().ToLower() + ");", true);
                     return;
                 }
                 
@@ -659,7 +659,7 @@ namespace CyteTra.GNL.Web._SNV
                 {
                     AddMessageToUI("✗ Seçilen dosya bir OBRANIA CSV dosyası değil (ilk satırda 'tckimlikno;sinav_kodu;cevaplar' başlığı bekleniyor). Optik okuyucu dosyası için 'Optik okuyucu dosyası (DAT/TXT)' seçeneğini seçiniz.", true);
                     ScriptManager.RegisterStartupScript(this, GetType(), "OpenRowPopup_NotDallano_" + Guid.NewGuid().ToString().Replace("-", ""),
-                        "openRowPopup('" + hazirSinavID.Replace("'", "\\'") + "', " + showTYTField.ToString().ToLower() + ");", true);
+                        "openRowPopup('" + System.Web.HttpUtility.JavaScriptStringEncode(hazirSinavID) + "', " + showTYTField.ToString().ToLower() + ");", true);
                     return;
                 }
                 // Either file alone is enough to switch the whole upload to OBRANIA. The user's
@@ -681,7 +681,7 @@ namespace CyteTra.GNL.Web._SNV
                 // Keeps the popup open on the next postback through the reopen step in Page_Load.
                 ViewState["KeepOptikFormWindowOpen"] = true;
                 ScriptManager.RegisterStartupScript(this, GetType(), "OpenRowPopup_Start_" + Guid.NewGuid().ToString().Replace("-", ""),
-                    "openRowPopup('" + hazirSinavID.Replace("'", "\\'") + "', " + showTYTField.ToString().ToLower() + ");", true);
+                    "openRowPopup('" + System.Web.HttpUtility.JavaScriptStringEncode(hazirSinavID) + "', " + showTYTField.ToString().ToLower() + ");", true);
                 // Messages and progress updates are startup scripts, so nothing reaches the
                 // browser until this response ends. They then run in the order they were
                 // registered.
@@ -704,7 +704,7 @@ namespace CyteTra.GNL.Web._SNV
                     {
                         AddMessageToUI("✗ Lütfen TYT sınavı seçiniz.", true);
                         ScriptManager.RegisterStartupScript(this, GetType(), "OpenRowPopup_NoTYT_" + Guid.NewGuid().ToString().Replace("-", ""),
-                            "openRowPopup('" + hazirSinavID.Replace("'", "\\'") + "', true);", true);
+                            "openRowPopup('" + System.Web.HttpUtility.JavaScriptStringEncode(hazirSinavID) + "', true);", true);
                         return;
                     }
                 }
@@ -767,18 +767,27 @@ namespace CyteTra.GNL.Web._SNV
                     btnAnalizEt.Text = "Değerlendirmeye devam et";
                     ViewState["KeepOptikFormWindowOpen"] = true;
                     ScriptManager.RegisterStartupScript(this, GetType(), "OpenRowPopup_Done_" + Guid.NewGuid().ToString().Replace("-", ""),
-                        "openRowPopup('" + hazirSinavID.Replace("'", "\\'") + "', " + showTYTField.ToString().ToLower() + ");", true);
+                        "openRowPopup('" + System.Web.HttpUtility.JavaScriptStringEncode(hazirSinavID) + "', " + showTYTField.ToString().ToLower() + ");", true);
                 }
                 else
                 {
                     AddMessageToUI("✗ Analiz tamamlanamadı.", true);
                     ViewState["KeepOptikFormWindowOpen"] = true;
                     ScriptManager.RegisterStartupScript(this, GetType(), "OpenRowPopup_Fail_" + Guid.NewGuid().ToString().Replace("-", ""),
-                        "openRowPopup('" + hazirSinavID.Replace("'", "\\'") + "', " + showTYTField.ToString().ToLower() + ");", true);
+                        "openRowPopup('" + System.Web.HttpUtility.JavaScriptStringEncode(hazirSinavID) + "', " + showTYTField.ToString().ToLower() + ");", true);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                AddMessageToUI($"✗ Hata: {ex.Message}", true);
+                string hataHazirSinavID = !string.IsNullOrEmpty(hdnHazirSinavIDPageLevel.Value) ? hdnHazirSinavIDPageLevel.Value : ViewState["HazirSinavID"] as string;
+                if (!string.IsNullOrEmpty(hataHazirSinavID))
+                {
+                    bool hataShowTYT = ViewState["ShowTYTField"] != null && (bool)ViewState["ShowTYTField"];
+                    ViewState["KeepOptikFormWindowOpen"] = true;
+                    ScriptManager.RegisterStartupScript(this, GetType(), "OpenRowPopup_Error_" + Guid.NewGuid().ToString().Replace("-", ""),
+                        "openRowPopup('" + System.Web.HttpUtility.JavaScriptStringEncode(hataHazirSinavID) + "', " + hataShowTYT.ToString().ToLower() + ");", true);
+                }
             }
         }
         
@@ -1548,7 +1557,7 @@ namespace CyteTra.GNL.Web._SNV
                     : hazirSinavID;
                 if (!string.IsNullOrEmpty(hazirSinavIDRegister))
                     ScriptManager.RegisterStartupScript(this, GetType(), "OpenRowPopup_Param_" + Guid.NewGuid().ToString().Replace("-", ""),
-                        "openRowPopup('" + hazirSinavIDRegister.Replace("'", "\\'") + "', " + showTYTField.ToString().ToLower() + ");", true);
+                        "openRowPopup('" + System.Web.HttpUtility.JavaScriptStringEncode(hazirSinavIDRegister) + "', " + showTYTField.ToString().ToLower() + ");", true);
             }
             catch (Exception ex)
             {
@@ -1943,8 +1952,13 @@ namespace CyteTra.GNL.Web._SNV
                 // exists.
                 HazirSinavlarBLL.MapDAL.DeleteMappingsWhereSinavNotInSnvsinavlar();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                AddMessageToUI($"✗ Hata: {ex.Message}", true);
+                ViewState["OptikFormProcessCompleted"] = false;
+                ViewState["OptikFormSinavID"] = null;
+                if (hdnOptikFormProcessCompleted != null) hdnOptikFormProcessCompleted.Value = "false";
+                if (hdnOptikFormSinavID != null) hdnOptikFormSinavID.Value = "";
             }
             finally
             {
