@@ -37,6 +37,8 @@ namespace CyteTra.GNL.Web._SNV
             }
             catch (Exception)
             {
+                BLabelKaydedildi.Visible = false;
+                BLabelHata.Visible = true;
             }
         }
 
@@ -89,6 +91,8 @@ namespace CyteTra.GNL.Web._SNV
             }
             catch (Exception)
             {
+                BLabelKaydedildi.Visible = false;
+                BLabelHata.Visible = true;
             }
         }
         protected void RadButton_Katsayi_Guncelle_Click(object sender, EventArgs e)
