@@ -71,8 +71,9 @@ namespace CyteTra.GNL.Web._SNV
                 bGrid_Sinavlar.DataSource = dataSet;
                 dataSet.Dispose();
             }
-            catch
+            catch (Exception ex)
             {
+                SystemError(SystemErrorMessage.generalError, ex);
             }
         }
     }
