@@ -309,9 +309,9 @@ namespace CyteTra.GNL.Web._SNV
         /// </summary>
         private void SavePlanSinav()
         {
-            // The early return happens only when both IDs are empty. With just one of them set,
-            // the save still goes ahead.
-            if (String.IsNullOrEmpty(SinavYeriPlanID) && String.IsNullOrEmpty(SelectedSinavID))
+            // The early return happens when either ID is empty. Only with both of them set does
+            // the save go ahead.
+            if (String.IsNullOrEmpty(SinavYeriPlanID) || String.IsNullOrEmpty(SelectedSinavID))
                 return;
             if (isCakisma)
                 return;
