@@ -63,7 +63,8 @@ namespace CyteTra.GNL.Web._SNV
             }
             catch
             {
-
+                BLabelKaydedildi.Visible = false;
+                BLabelHata.Visible = true;
             }
         }
         protected void RadButton_TabanPuan_Guncelle_Click(object sender, EventArgs e)
@@ -118,7 +119,8 @@ namespace CyteTra.GNL.Web._SNV
             }
             catch
             {
-
+                BLabelKaydedildi.Visible = false;
+                BLabelHata.Visible = true;
             }
         }
         protected void RadButton_Katsayi_Guncelle_Click(object sender, EventArgs e)
