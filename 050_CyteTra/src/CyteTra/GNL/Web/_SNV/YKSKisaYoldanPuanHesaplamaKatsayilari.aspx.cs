@@ -36,7 +36,11 @@ namespace CyteTra.GNL.Web._SNV
                 DataSet ds = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, sqlStr);
                 RadGrid_YKSTabanPuanlari.DataSource = ds;
             }
-            catch { }
+            catch
+            {
+                BLabelKaydedildi.Visible = false;
+                BLabelHata.Visible = true;
+            }
         }
 
         protected void RadButton_TabanPuan_Guncelle_Click(object sender, EventArgs e)
@@ -89,7 +93,11 @@ namespace CyteTra.GNL.Web._SNV
                 DataSet ds = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, sqlStr);
                 RadGrid_YKSKatsayilari.DataSource = ds;
             }
-            catch { }
+            catch
+            {
+                BLabelKaydedildi.Visible = false;
+                BLabelHata.Visible = true;
+            }
         }
 
         protected void RadButton_Katsayi_Guncelle_Click(object sender, EventArgs e)
