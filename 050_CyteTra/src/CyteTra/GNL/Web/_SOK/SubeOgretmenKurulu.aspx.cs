@@ -503,6 +503,7 @@ namespace CyteTra.GNL.Web._SOK
             {
                 lblPdr.Visible = false;
                 ddlPdr.Visible = false;
+                kisiID = CurrentUser.UserID;
                 userIDToOkulOgretmenID();
                 fillPDRUzmanSubeleri(kisiID);
                 multiPageIndex = 2;
@@ -513,6 +514,7 @@ namespace CyteTra.GNL.Web._SOK
             {
                 lblOgretmen.Visible = false;
                 ddlOgretmen.Visible = false;
+                kisiID = CurrentUser.UserID;
                 fillSinifOgretmenSubeler(kisiID);
                 userIDToOkulOgretmenID();
                 multiPageIndex = 3;
@@ -1639,7 +1641,7 @@ namespace CyteTra.GNL.Web._SOK
         {
             DataSet ds = null;
 
-            if (mDersHavuzuId != "")
+            if (!string.IsNullOrEmpty(mDersHavuzuId))
             {
                 // Seçilen ogretmen ve dersHavuzu değerlerine sahip ders Grubu kontrolü için.
                 OgrenciDersGrupTanimiDAL dal = new OgrenciDersGrupTanimiDAL();
@@ -2247,7 +2249,7 @@ namespace CyteTra.GNL.Web._SOK
         /// </summary>
         protected void RAM_AjaxRequest(object sender, Telerik.WebControls.AjaxRequestEventArgs e)
         {
-            butonKontrol(3);
+            butonKontrol(4);
 
             if (e.Argument.Substring(0, e.Argument.IndexOf("_")) == "OgrenciSeviyeID")
             {
@@ -2281,12 +2283,12 @@ namespace CyteTra.GNL.Web._SOK
             }
         }
         /// <summary>
-        /// Searches by the typed number and keeps the buttons set for view 3.
+        /// Searches by the typed number and keeps the buttons set for view 4.
         /// </summary>
         protected void araBtn_Click(object sender, EventArgs e)
         {
             araOgrenci();
-            butonKontrol(3);
+            butonKontrol(4);
         }
         /// <summary>
         /// Finds a student by the typed number in the current school year, takes the first match,
