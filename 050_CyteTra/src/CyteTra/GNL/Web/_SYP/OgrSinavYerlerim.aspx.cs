@@ -84,10 +84,12 @@ namespace CyteTra.GNL.Web._SYP
 
                 bGrid_SinavYerlerim.DataSource = dt;
             }
-            catch
+            catch (Exception ex)
             {
-                // Any error, including an ID that is not a GUID, binds an empty table instead of
-                // failing the page.
+                // Any error, including an ID that is not a GUID, is logged, shown as a short message
+                // and binds an empty table instead of failing the page.
+                System.Diagnostics.Trace.TraceError("OgrSinavYerlerim NeedDataSource: " + ex);
+                (Master as IMasterPage)?.PageError(false, "Sınav yerleri yüklenemedi.");
                 bGrid_SinavYerlerim.DataSource = GetEmptyTable();
             }
         }
