@@ -86,7 +86,8 @@ namespace CyteTra.GNL.Web._SYP
             }
             catch (Exception ex)
             {
-                Response.Write("<pre style='color:#b00'>" + Server.HtmlEncode(ex.ToString()) + "</pre>");
+                System.Diagnostics.Trace.TraceError(ex.ToString());
+                (Master as IMasterPage)?.PageError(false, "Sınav görevleri yüklenemedi.");
                 // After a failure the grid still gets a bindable table with the expected columns.
                 bGrid_OgtSinavYerlerim.DataSource = GetEmptyTable();
             }
