@@ -2,7 +2,8 @@
  * Receives a posted form body and runs one of two stored procedures that change exam seating
  * order. A body with exactly four hyphens is split on "."; its first part and an inverted flag go
  * to PRC_SNV_SinavYeriMekanSiralari_Update. Any other body is split on "," and its first two
- * values go to PRC_SYP_SinavMekanSiralari_Update. The response carries no result.
+ * values go to PRC_SYP_SinavMekanSiralari_Update. The response carries no result beyond an error
+ * status when the update fails.
  */
 using System;
 using System.Collections.Generic;
@@ -70,8 +71,8 @@ namespace CyteTra.GNL.Web._SYP
                     parametreler.Add(new SqlParameter("@Deger1", result[0]));
                     parametreler.Add(new SqlParameter("@Deger2", result[1]));
                 }
-                // Every exception from parsing or SQL is swallowed by the empty catch, so the
-                // caller gets no error signal.
+                // Any exception from parsing or SQL is caught below and answered with an error
+                // status, so the caller can tell the update did not happen.
                 using (SqlConnection conn = new SqlConnection(DALGlobalVariables.connectionstring))
                 using (SqlCommand cmd = new SqlCommand(sql, conn))
                 {
@@ -82,7 +83,10 @@ namespace CyteTra.GNL.Web._SYP
                 }
 
             }
-            catch { }
+            catch
+            {
+                Response.StatusCode = 500;
+            }
         }
 
         #region Utility
