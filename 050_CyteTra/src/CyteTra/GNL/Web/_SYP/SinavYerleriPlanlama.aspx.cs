@@ -38,6 +38,7 @@ namespace CyteTra.GNL.Web._SYP
         private DataSet _mekanListesiCache;
         private Dictionary<string, DataRow> _ogrenciAtamaCache;
         private Dictionary<string, string> _gozlemciAtamaCache;
+        private bool _kayitBasarili;
         public string SinavYerleriPlanlamaID
         {
             get
@@ -66,6 +67,10 @@ namespace CyteTra.GNL.Web._SYP
                 SinavlariDoldur();
                 MekanlariDoldur();
                 GozlemcileriDoldur();
+            }
+            else if (Request.Form["__EVENTTARGET"] == "SilOnayla")
+            {
+                SilmeIsleminiYap(Request.Form["__EVENTARGUMENT"]);
             }
         }
         protected void bDateTimePicker_Tarih_SelectedDateChanged(object sender, EventArgs e)
@@ -800,7 +805,7 @@ namespace CyteTra.GNL.Web._SYP
                         StringBuilder sb = new StringBuilder();
                         sb.AppendLine("SELECT TOP 1 SM.MekanID");
                         sb.AppendLine("FROM SYP_SinavGozlemcileri SG");
-                        sb.AppendLine("LEFT JOIN SYP_SinavGozlemciMekanlari SGM ON SGM.OgretmenID = SG.OgretmenID");
+                        sb.AppendLine("LEFT JOIN SYP_SinavGozlemciMekanlari SGM ON SGM.SinavGozlemciID = SG.SinavGozlemciID");
                         sb.AppendLine("LEFT JOIN SYP_SinavMekanlari SM ON SM.SinavMekanID = SGM.SinavMekanID");
                         sb.AppendLine("WHERE SG.SinavYerleriPlanlamaID = '" + SinavYerleriPlanlamaID + "'");
                         sb.AppendLine("AND SG.OgretmenID = @OgretmenID");
@@ -967,6 +972,7 @@ namespace CyteTra.GNL.Web._SYP
         {
             try
             {
+                _kayitBasarili = false;
                 if (dagit)
                 {
                     if (bTextBox_Adi.Text.Length == 0 || RadGrid_Mekan.SelectedItems.Count == 0 || RadGrid_SinifDers.SelectedItems.Count == 0)
@@ -975,7 +981,7 @@ namespace CyteTra.GNL.Web._SYP
                         return;
                     }
                 }
-                if (string.IsNullOrEmpty(SinavYerleriPlanlamaID))
+                if (string.IsNullOrEmpty(SinavYerleriPlanlamaID) && !string.IsNullOrEmpty(RadComboBox_SinavSaati.SelectedValue))
                 {
                     SinavYerleriPlanlamaID = Guid.NewGuid().ToString();
                 }
@@ -1004,6 +1010,7 @@ namespace CyteTra.GNL.Web._SYP
                 db.AddInParameter(cmd, "@pSure", DbType.String, bTextBox_SinavSuresi.Text);
                 db.AddInParameter(cmd, "@pTamDagit", DbType.String, bRadioButtonList_TamDagit.SelectedValue);
                 db.ExecuteDataSet(cmd);
+                _kayitBasarili = true;
                 TabAcKapa(true);
 
                 SinaYerileriPlanlamaDoldur();
@@ -1245,6 +1252,8 @@ namespace CyteTra.GNL.Web._SYP
         {
             // Dağıtım detaylarını kaydet - Aynı bPanel içindeki kontroller kullanılıyor
             Kaydet(true);
+            if (!_kayitBasarili)
+                return;
             OgrencileriKaydet();
             OgrencileriDoldur();
             DagitimKontrol();
@@ -1271,6 +1280,8 @@ namespace CyteTra.GNL.Web._SYP
             try
             {
                 Kaydet(false);
+                if (!_kayitBasarili)
+                    return;
                 if (!string.IsNullOrEmpty(SinavYerleriPlanlamaID))
                 {
                     // Kaydedilen kaydı grid'de bul ve seç
@@ -1295,6 +1306,7 @@ namespace CyteTra.GNL.Web._SYP
             }
             catch
             {
+                ShowToastrMessage("Kayıt sırasında bir hata oluştu!", "error");
             }
         }
         protected void RadGrid_SinifDers_ItemDataBound(object sender, GridItemEventArgs e)
@@ -1564,7 +1576,7 @@ namespace CyteTra.GNL.Web._SYP
                 if (dagitildi)
                 {
                     string script = "if(confirm('Bu sınav planlamasında dağıtım yapılmış. Silmek istediğinizden emin misiniz?\\n\\nBu işlem geri alınamaz!')) { " +
-                                  "__doPostBack('" + RadGrid_SinavYerleriPlanlamari.UniqueID + "', 'SilOnayla:" + silinecekID + "'); }";
+                                  "__doPostBack('SilOnayla', '" + silinecekID + "'); }";
                     ScriptManager.RegisterStartupScript(this, GetType(), "SilOnay", script, true);
                 }
                 else
@@ -2108,6 +2120,7 @@ namespace CyteTra.GNL.Web._SYP
             }
             catch
             {
+                ShowToastrMessage("Soru kağıdı seçenekleri yüklenemedi.", "error");
             }
         }
 
