@@ -61,6 +61,7 @@ namespace CyteTra.GNL.Web._SYP
             }
             catch
             {
+                throw;
             }
         }
 
