@@ -330,7 +330,7 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
 
         /// <summary>
         /// Recalculates the by-type figures; the loader shows this button only in its all-grades
-        /// branch. Any exception is swallowed, leaving the page as it was.
+        /// branch. Any exception shows an alert, leaving the page as it was.
         /// </summary>
         protected void btnHesaplaTur_Click(object sender, EventArgs e)
         {
@@ -340,7 +340,7 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
             }
             catch (Exception)
             {
-
+                Page.ClientScript.RegisterStartupScript(GetType(), "hesaplaTurHata", "<script>alert('Hesaplama yapılamadı.');</script>");
             }
         }
 
@@ -349,7 +349,7 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
         /// tabs rather than the row keys, and each element also carries the row's DevamsizlikKodID.
         /// The loader shows this button only when a specific class is selected, so both tab values
         /// are real IDs then. Values are converted as in btnKaydet_Click, the grid is reloaded
-        /// afterwards, and any exception is swallowed.
+        /// afterwards, and any exception shows an alert.
         /// </summary>
         protected void btnKaydetTur_Click(object sender, EventArgs e)
         {
@@ -395,7 +395,7 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
             }
             catch (Exception)
             {
-
+                Page.ClientScript.RegisterStartupScript(GetType(), "kaydetTurHata", "<script>alert('Kayıt yapılamadı.');</script>");
             }
 
         }
