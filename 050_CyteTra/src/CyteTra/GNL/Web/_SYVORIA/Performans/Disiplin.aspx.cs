@@ -224,7 +224,7 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
             else
             {
                 DataTable dt = dal.FindBySeviye(CurrentUser.OkulID, egitimYiliId, rtsSeviyeler.SelectedTab.Value, hesapla);
-                if (dt != null && dt.Rows.Count > 0)
+                if (dt != null)
                 {
                     grdTablo.DataSource = dt;
                     grdTablo.DataBind();
@@ -266,7 +266,7 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
             else
             {
                 DataTable dt = dal.FindBySeviye(CurrentUser.OkulID, egitimYiliId, rtsSeviyeler2.SelectedTab.Value, hesapla);
-                if (dt != null && dt.Rows.Count > 0)
+                if (dt != null)
                 {
                     grdTablo2.DataSource = dt;
                     grdTablo2.DataBind();
@@ -898,7 +898,7 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
 
         /// <summary>
         /// The only caller that passes true for hesapla, which the data layer receives when loading
-        /// the certificate figures; any exception from the reload is discarded.
+        /// the certificate figures; any exception from the reload is shown as a browser alert.
         /// </summary>
         protected void btnHesapla2_Click(object sender, EventArgs e)
         {
@@ -908,6 +908,7 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
             }
             catch (Exception)
             {
+                Page.ClientScript.RegisterStartupScript(this.GetType(), "hesaplaHata", "<script>alert('Hesaplama sırasında bir hata oluştu.');</script>");
             }
         }
 
