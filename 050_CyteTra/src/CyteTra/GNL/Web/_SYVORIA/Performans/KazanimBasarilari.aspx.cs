@@ -171,11 +171,15 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
                 if (seviyeId == "0")
                 {
                     var dtSeviyeler = dal.Find_TumSeviyeler(CurrentUser.OkulID, egitimYili, hesapla);
-                    // When the query returns null or no rows, the grid is not rebound and keeps
-                    // its previous contents.
+                    // When the query returns null or no rows, the grid is rebound empty.
                     if (dtSeviyeler != null && dtSeviyeler.Rows.Count > 0)
                     {
                         grdNotlar.DataSource = dtSeviyeler;
+                        grdNotlar.DataBind();
+                    }
+                    else
+                    {
+                        grdNotlar.DataSource = null;
                         grdNotlar.DataBind();
                     }
                     return;
@@ -200,7 +204,7 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
                         // The level is passed as its numeric text. For example, a selected tab
                         // value of "5" becomes Seviyeler 5 and is sent back as "5".
                         var dtSiniflar = dal.Find_TumSiniflar(CurrentUser.OkulID, ((int)seviye).ToString(), egitimYili, hesapla);
-                        if (dtSiniflar != null && dtSiniflar.Rows.Count > 0)
+                        if (dtSiniflar != null)
                         {
                             grdNotlar.DataSource = dtSiniflar;
                             grdNotlar.DataBind();
