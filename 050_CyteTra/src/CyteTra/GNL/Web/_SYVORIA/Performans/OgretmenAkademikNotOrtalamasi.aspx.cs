@@ -58,7 +58,8 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
                 {
                     // In "toplu" mode the session school selection is kept, and the tabs and
                     // buttons are hidden, so the page can only view data. Any other non-empty
-                    // value keeps the selection but leaves the controls visible.
+                    // value keeps the selection and leaves the controls visible, but
+                    // HesaplaVeVeriGetir hides the save button while schools are selected.
                     if (gosterimTipi == "toplu")
                     {
                         rtsDersler.Visible = false;
@@ -223,19 +224,24 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
                 grdNotlar.DataSource = dtOkullar;
                 grdNotlar.DataBind();
                 DisableNotGiris();
+                btnKaydet.Visible = false;
                 return;
             }
 
             if (dersSabitId == "0")
             {
                 DataTable dt = dal.Find_TumOgretmenler(CurrentUser.OkulID, egitimYili, hesapla);
-                // An empty result skips DataBind, so the grid keeps what it already had. The
-                // year-change path has cleared it in DersleriDoldur.
+                // An empty result clears the grid, so rows from another tab never stay on screen.
                 if (dt != null && dt.Rows.Count > 0)
                 {
                     grdNotlar.DataSource = dt;
                     grdNotlar.DataBind();
                     DisableNotGiris();
+                }
+                else
+                {
+                    grdNotlar.DataSource = null;
+                    grdNotlar.DataBind();
                 }
             }
             else
@@ -389,14 +395,14 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
                     // RowFilter expression.
                     view.RowFilter = string.Format("Ogretmen = '{0}' AND EgitimYilID = {1}", s.Name.Replace("'", "''"), i);
                     DataTable tbl = view.ToTable();
-                    if (tbl != null && tbl.Rows.Count > 0)
+                    if (tbl != null && tbl.Rows.Count > 0 && tbl.Rows[0]["YilsonuNotOrtalamasi"] != DBNull.Value)
                     {
                         // Takes the first matching row and rounds it away from zero, so 84.125
                         // becomes 84.13.
                         not = decimal.Round(Convert.ToDecimal(tbl.Rows[0]["YilsonuNotOrtalamasi"]), 2, MidpointRounding.AwayFromZero);
                     }
-                    // A year with no row adds 0. Every series then has three points in the same
-                    // order as the axis items.
+                    // A year with no row, or no stored average, adds 0. Every series then has three
+                    // points in the same order as the axis items.
                     s.Items.Add(new SeriesItem(i, not));
                 }
             }
