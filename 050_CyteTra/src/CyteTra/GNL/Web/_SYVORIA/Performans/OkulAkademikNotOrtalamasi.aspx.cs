@@ -129,6 +129,7 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
 
         protected void btnKaydet_Click(object sender, EventArgs e)
         {
+            bool kayitAsamasi = false;
             try
             {
                 XMLParameter xmlParam = new XMLParameter();
@@ -178,6 +179,7 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
                 if (xmlParam.ToString().Length > 0)
                 {
                     OkulAkademikNotOrtalamasiDAL dal = new OkulAkademikNotOrtalamasiDAL();
+                    kayitAsamasi = true;
                     dal.save(xmlParam.ToString());
                 }
 
@@ -185,8 +187,14 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
             }
             catch
             {
-                // Any failure while reading the rows or saving shows an alert asking the user to
-                // make changes inside the classes, and then closes the window.
+                // A failed save says so and leaves the window open with the typed figures. A
+                // failure while reading the rows shows an alert asking the user to make changes
+                // inside the classes, and then closes the window.
+                if (kayitAsamasi)
+                {
+                    this.ClientScript.RegisterStartupScript(this.GetType(), "kayitHata", "<script>alert('Kayıt yapılamadı.');</script>");
+                    return;
+                }
                 this.ClientScript.RegisterStartupScript(this.GetType(), "closewindow", "<script>alert('Lütfen sınıfların içinde değişiklik yapınız.');self.close();</script>");
             }
         }
@@ -266,6 +274,11 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
                             // its last branch. That branch gives the same level-scoped result as
                             // passing null would.
                             GrafikHazirla(GetOkulGrafikData(seviyeId, null), GetOkulDersAdlari(seviyeId, sinifId));
+                        }
+                        else
+                        {
+                            grdNotlar.DataSource = null;
+                            grdNotlar.DataBind();
                         }
                     }
                 }
