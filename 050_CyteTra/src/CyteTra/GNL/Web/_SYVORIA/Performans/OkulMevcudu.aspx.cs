@@ -211,10 +211,10 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
         }
         else
         {
-          // Single grade: only this view makes the row text boxes editable. An empty result leaves
+          // Single grade: only this view makes the row text boxes editable. A null result leaves
           // the grid unbound and creates no chart.
           DataTable omDT = omdDAL.FindBySeviye(base.CurrentUser.OkulID, egitimYili, seviyeID, hesapla);
-          if (omDT != null && omDT.Rows.Count > 0)
+          if (omDT != null)
           {
             grdMevcut.DataSource = omDT;
             grdMevcut.DataBind();
@@ -227,8 +227,7 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
     }
 
     /// <summary>
-    /// Walks each row's direct child controls and sets ReadOnly on every RadNumericTextBox it finds
-    /// there.
+    /// Walks each row's cells and sets ReadOnly on every RadNumericTextBox directly inside them.
     /// </summary>
     private void SetReadOnlyGridTextBoxes(Boolean readOnly)
     {
@@ -236,9 +235,12 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
       {
         for (Int32 k = 0; k < grdMevcut.MasterTableView.Items[i].Controls.Count; k++)
         {
-          if (grdMevcut.MasterTableView.Items[i].Controls[k] is RadNumericTextBox)
+          foreach (System.Web.UI.Control c in grdMevcut.MasterTableView.Items[i].Controls[k].Controls)
           {
-            (grdMevcut.MasterTableView.Items[i].Controls[k] as RadNumericTextBox).ReadOnly = readOnly;
+            if (c is RadNumericTextBox)
+            {
+              (c as RadNumericTextBox).ReadOnly = readOnly;
+            }
           }
 
         }
