@@ -101,6 +101,17 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
 
                 HesaplaVeVeriGetir(false);
             }
+            else
+            {
+                try
+                {
+                    GrafikHazirla(SeciliOkullar.Count > 0 ? GetTopluOkulGrafikData() : GetOkulGrafikData());
+                }
+                catch (Exception ex)
+                {
+                    ShowMessage("Veriler getirilirken hata meydana geldi.", true);
+                }
+            }
         }
 
         #region Kodlar
@@ -132,6 +143,7 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
                 {
                     _projeFaaliyetKodDal.deleteByIntID(id);
                     grdKod.Rebind();
+                    KodlariDoldur();
                 }
                 if (e.CommandName == "RowClick")
                 {
