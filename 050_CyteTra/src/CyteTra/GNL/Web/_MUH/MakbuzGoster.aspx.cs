@@ -160,11 +160,12 @@ namespace CyteTra.GNL.Web._MUH
             Response.AppendHeader("Content-Disposition", "attachment; filename=" + fname);
             Response.ContentType = "application/octet-stream";
 
-            FileStream sourceFile = File.Open(Path.Combine(ExportPath, fname), FileMode.Open);
-
-            byte[] getContent = StreamToByteArray(sourceFile, (int)sourceFile.Length);
-            Response.OutputStream.Write(getContent, 0, getContent.Length);
-            sourceFile.Close();
+            using (FileStream sourceFile = File.Open(Path.Combine(ExportPath, fname), FileMode.Open))
+            {
+                byte[] getContent = StreamToByteArray(sourceFile, (int)sourceFile.Length);
+                Response.OutputStream.Write(getContent, 0, getContent.Length);
+                sourceFile.Close();
+            }
             this.MailGonder(true, "", ExportPath, fname);
             try
             {
@@ -365,6 +366,7 @@ namespace CyteTra.GNL.Web._MUH
             string strFormatEnd = "</tr></table>";
             ds = new OgrenciSeviyeDAL().find_byOgrenciIDDersYiliID(MyOgrenciID, SelectedDersYiliID);
 
+            if (ds.Tables[0].Rows.Count > 0)
             SelectedOgrenci = (OgrenciOkulBilgileri)SelectedOgrenciDAL.convertToEntity(
                 SelectedOgrenciDAL.getOgrenci(MyOgrenciID, ds.Tables[0].Rows[0]["OkulID"].ToString()).Tables[0].Rows[0]);
 
