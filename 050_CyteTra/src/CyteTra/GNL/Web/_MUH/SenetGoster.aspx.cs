@@ -144,11 +144,10 @@ namespace CyteTra.GNL.Web._MUH
 
             this.sbKalanTaksitler.AppendLine("</table>");
 
-            int sayac = 1;
+            int sayac = 0;
             int sayac2 = 0;
             foreach (DataRow dr in dt.Rows)
             {
-                sayac++;
                 sayac2++;
 
                 htmlSenet = "<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\"><html xmlns=\"http://www.w3.org/1999/xhtml\" ><head><meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\" /><meta http-equiv=\"Content-Type\" content=\"text/html; charset=iso-8859-9\" /><meta http-equiv=\"Content-Type\" content=\"text/html; charset=windows-1254\" /><title></title><body lang=\"TR\" >" + this.selectedSenetDizayn.SenetMetniHtml + "</body></html>";
@@ -169,6 +168,7 @@ namespace CyteTra.GNL.Web._MUH
                     htmlSenet = "<div style='page-break-before: always'>. </div>" + htmlSenet;
                 }
                 HtmlDokum.Text += htmlSenet;
+                sayac++;
             }
         }
 
