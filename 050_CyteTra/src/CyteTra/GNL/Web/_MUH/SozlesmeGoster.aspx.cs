@@ -91,6 +91,11 @@ namespace CyteTra.GNL.Web._MUH
                 if (!string.IsNullOrEmpty(MyBorcluSozlesmeId))
                 {
                     ds = SelectedBorcluSozlesmesiDAL.getBorcluSozlesmeBySorgu("BS.BorcluSozlesmeID ='" + MyBorcluSozlesmeId.Replace("'", "''") + "'", "", "");
+                    if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
+                    {
+                        showResultMessage("Sözleşme Bulunamadı", MesajTipleri.EntryLabelWarning, vldResultOgr);
+                        return;
+                    }
                     SelectedBorcluSozlesmesi = (CyteTra.MUH.Entities.Muh_BorcluSozlesmeleri)SelectedBorcluSozlesmesiDAL.convertToEntity(ds.Tables[0].Rows[0]);
                     
                     SelectedSozlesme = (CyteTra.MUH.Entities.Muh_Sozlesmeler)SelectedSozlesmeDAL.convertToEntity(SelectedSozlesmeDAL.getByID(SelectedBorcluSozlesmesi.SozlesmeID.ToString()));
@@ -187,11 +192,17 @@ namespace CyteTra.GNL.Web._MUH
             Response.ContentType = "application/octet-stream";
 
             FileStream fileToDownload = System.IO.File.Open(Path.Combine(docxDirectory, fName), FileMode.Open);
-            // Convert the stream to byte.
-            byte[] fileContent = SozlesmeGoster.StreamToByteArray(fileToDownload, (int)fileToDownload.Length);
-            // Write the output as a stream (Response.OutputStream) 
-            this.Response.OutputStream.Write(fileContent, 0, fileContent.Length);
-            fileToDownload.Close();
+            try
+            {
+                // Convert the stream to byte.
+                byte[] fileContent = SozlesmeGoster.StreamToByteArray(fileToDownload, (int)fileToDownload.Length);
+                // Write the output as a stream (Response.OutputStream) 
+                this.Response.OutputStream.Write(fileContent, 0, fileContent.Length);
+            }
+            finally
+            {
+                fileToDownload.Close();
+            }
 
             if (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["FROMEMAIL"]))
             {
