@@ -179,10 +179,13 @@ namespace CyteTra.GNL.Web._MUH
                         docHtml2 += "<div style='page-break-before: always'/>";
                 }
 
-                //Bu kısım sadece yazdırmak içindir !
-                HtmlDokum.Text += docHtml2;
+                if (CurrentPageNo > 1)
+                    BorcluEmail = "";
 
                 docHtml2 += "</body></html>";
+
+                //Bu kısım sadece yazdırmak içindir !
+                HtmlDokum.Text += docHtml2;
 
 
                 //Bu kısım sadece yazdırmak içindir !
@@ -432,9 +435,11 @@ namespace CyteTra.GNL.Web._MUH
                             }
                         }
                         else
+                        {
                             TutarIndirimliD = TutarIndirimliD / (1 - Convert.ToDouble(drindirim["Indirim"].ToString()) / 100);
-                        KDVTutariIndirimliD = KDVTutariIndirimliD / (1 - Convert.ToDouble(drindirim["Indirim"].ToString()) / 100);
-                        ToplamTutarIndirimliD = ToplamTutarIndirimliD / (1 - Convert.ToDouble(drindirim["Indirim"].ToString()) / 100);
+                            KDVTutariIndirimliD = KDVTutariIndirimliD / (1 - Convert.ToDouble(drindirim["Indirim"].ToString()) / 100);
+                            ToplamTutarIndirimliD = ToplamTutarIndirimliD / (1 - Convert.ToDouble(drindirim["Indirim"].ToString()) / 100);
+                        }
 
                         IndirimInd = (-1) * (TutarIndirimliD - IndirimInd);
                         KDVTutariIndirimD = (-1) * (KDVTutariIndirimliD - KDVTutariIndirimD);
