@@ -155,8 +155,12 @@ namespace CyteTra.GNL.Web._MUH.Reports
 
 
 
-            strWhereType1 = " BS.TaahhutnameTarihi >=  CONVERT(DATETIME, '" + dtpTarihBaslangic.SelectedDate.Value.Year.ToString() + "-" + dtpTarihBaslangic.SelectedDate.Value.Month.ToString() + "-" + dtpTarihBaslangic.SelectedDate.Value.Day.ToString() + " 00:00:00', 102)";
-            strWhereType1 += " AND BS.TaahhutnameTarihi <= CONVERT(DATETIME, '" + dtpTarihBitis.SelectedDate.Value.Year.ToString() + "-" + dtpTarihBitis.SelectedDate.Value.Month.ToString() + "-" + dtpTarihBitis.SelectedDate.Value.Day.ToString() + " 00:00:00', 102)";
+            // An empty picker leaves its bound out.
+            strWhereType1 = " 1 = 1";
+            if (dtpTarihBaslangic.SelectedDate.HasValue)
+                strWhereType1 += " AND BS.TaahhutnameTarihi >=  CONVERT(DATETIME, '" + dtpTarihBaslangic.SelectedDate.Value.Year.ToString() + "-" + dtpTarihBaslangic.SelectedDate.Value.Month.ToString() + "-" + dtpTarihBaslangic.SelectedDate.Value.Day.ToString() + " 00:00:00', 102)";
+            if (dtpTarihBitis.SelectedDate.HasValue)
+                strWhereType1 += " AND BS.TaahhutnameTarihi <= CONVERT(DATETIME, '" + dtpTarihBitis.SelectedDate.Value.Year.ToString() + "-" + dtpTarihBitis.SelectedDate.Value.Month.ToString() + "-" + dtpTarihBitis.SelectedDate.Value.Day.ToString() + " 00:00:00', 102)";
 
             if (cmbOkullar.SelectedValue.ToString() != Guid.Empty.ToString())
             {
@@ -240,7 +244,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
 
 
 
-            option.TarihAraligi = option.TarihAraligi + DateTime.Parse(dtpTarihBaslangic.SelectedDate.ToString()).ToShortDateString() + " - " + DateTime.Parse(dtpTarihBitis.SelectedDate.ToString()).ToShortDateString();
+            option.TarihAraligi = option.TarihAraligi + (dtpTarihBaslangic.SelectedDate.HasValue ? dtpTarihBaslangic.SelectedDate.Value.ToShortDateString() : "") + " - " + (dtpTarihBitis.SelectedDate.HasValue ? dtpTarihBitis.SelectedDate.Value.ToShortDateString() : "");
            
 
 
