@@ -207,10 +207,13 @@ namespace CyteTra.GNL.Web._MUH
             {
                 ds = new DersYiliDAL().find_byOkulEgitimYil(this.SelectedOkulID, (int)CurrentUser.EgitimYili);
                 Seviyeler seviyeID = (Seviyeler)Convert.ToInt32(CmbSeviye.SelectedValue);
-                this.cmbSinif.DataSource = new SinifDAL().find(ds.Tables[0].Rows[0]["DersYiliID"].ToString(), seviyeID);
-                this.cmbSinif.DataTextField = "SinifAdi";
-                this.cmbSinif.DataValueField = "SinifID";
-                this.cmbSinif.DataBind();
+                if (ds.Tables[0].Rows.Count > 0)
+                {
+                    this.cmbSinif.DataSource = new SinifDAL().find(ds.Tables[0].Rows[0]["DersYiliID"].ToString(), seviyeID);
+                    this.cmbSinif.DataTextField = "SinifAdi";
+                    this.cmbSinif.DataValueField = "SinifID";
+                    this.cmbSinif.DataBind();
+                }
             }
             cmbSinif.Items.Insert(0, new RadComboBoxItem(ResourceManager.getResourceValue("__GENEL_SinifSeciniz"), ""));
             if (cmbSinif.Items.Count > 0) { cmbSinif.Items[0].Selected = true; }
