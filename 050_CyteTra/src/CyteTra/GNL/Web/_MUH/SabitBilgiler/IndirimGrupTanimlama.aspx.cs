@@ -125,9 +125,8 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
             try
             {
 
-                // The input is rejected only when both code and description are empty; one filled
-                // field is enough to save.
-                if (this.txtKod.Text == string.Empty && this.txtAciklama.Text == string.Empty)
+                // The input is rejected when the code or the description is empty.
+                if (this.txtKod.Text == string.Empty || this.txtAciklama.Text == string.Empty)
                 {
                     fillOdemePlaniResult("İndirim grubu bilgileri eksik girildi !", MesajTipleri.EntryLabelWarning);
                     return;
