@@ -120,8 +120,8 @@ namespace CyteTra.GNL.Web._MUH.FirmaCariStok
         {
             try
             {
-                // Stops only when both boxes are empty; one filled box is enough to continue.
-                if (this.txtKod.Text == string.Empty && this.txtAciklama.Text == string.Empty)
+                // Stops when either box is empty.
+                if (this.txtKod.Text == string.Empty || this.txtAciklama.Text == string.Empty)
                 {
                     fillOdemePlaniResult("Cari grubu bilgileri eksik girildi !", MesajTipleri.EntryLabelWarning);
                     return;
