@@ -140,8 +140,8 @@ namespace CyteTra.GNL.Web._MUH.FirmaCariStok
                     fillOdemePlaniResult("CariKart Grup Kodu seçilmedi !", MesajTipleri.EntryLabelWarning);
                     return;
                 }
-                // Passes when either box has text; both must be empty to stop.
-                if (this.txtKod.Text == string.Empty && this.txtAciklama.Text == string.Empty)
+                // Stops when either box is empty.
+                if (this.txtKod.Text == string.Empty || this.txtAciklama.Text == string.Empty)
                 {
                     fillOdemePlaniResult("CariKart bilgileri eksik girildi !", MesajTipleri.EntryLabelWarning);
                     return;
