@@ -158,6 +158,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
                 case "BankaGrupSil":
                     try
                     {
+                        if (SelectedBankaGrupID == "") return;
                         if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Delete))
                             return;
 
