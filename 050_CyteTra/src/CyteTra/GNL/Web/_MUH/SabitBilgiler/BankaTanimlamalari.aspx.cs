@@ -219,6 +219,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
                 case "BankaSil":
                     try
                     {
+                        if (SelectedBankaID == "") return;
                         if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Delete))
                             return;
 
