@@ -238,6 +238,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
             {
                 try
                 {
+                    if (SelectedBorcTurID == "") return;
                     if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Delete)) return;
                     if (!KayitSilinebilirmi())
                     {
