@@ -289,6 +289,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
             {
                 try
                 {
+                    if (SelectedFirmaID == "") return;
                     // Without delete rights the request returns with no message and nothing
                     // changed.
                     if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Delete))
