@@ -208,6 +208,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
             {
                 try
                 {
+                    if (SelectedGelirGiderTurID == "") return;
                     if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Delete)) return; // was ActionBarButtonType.Tap_DeleteButton
                     if (!KayitSilinebilirmi())
                     {
