@@ -159,6 +159,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
             {
                 try
                 {
+                    if (SelectedIndirimGrupID == "") return;
                     // Without delete permission the handler returns silently.
                     if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Delete)) return; // was ActionBarButtonType.Silme
                     // Groups still used by discounts are kept, and an error message is shown.
