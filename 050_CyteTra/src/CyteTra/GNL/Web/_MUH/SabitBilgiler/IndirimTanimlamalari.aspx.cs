@@ -440,6 +440,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
             {
                 try
                 {
+                    if (SelectedIndirimGrupID == "") return;
                     // A failed authorization returns without any message from this page and leaves
                     // the form as it was.
                     if (!CheckAuthorizationActionForMuhasebe(CyteTra.GNL.UI.Web.ActionBarButtonType.Delete))
@@ -489,6 +490,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
             {
                 try
                 {
+                    if (SelectedIndirimID == "") return;
                     if (!CheckAuthorizationActionForMuhasebe(CyteTra.GNL.UI.Web.ActionBarButtonType.Delete))
                         return;
                     if (!KayitSilinebilirmi())
