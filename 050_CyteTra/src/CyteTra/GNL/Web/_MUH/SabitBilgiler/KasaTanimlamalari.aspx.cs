@@ -197,6 +197,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
                 case "KasaSil":
                     try
                     {
+                        if (SelectedKasaID == "") return;
                         if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Delete))
                             return;
 
