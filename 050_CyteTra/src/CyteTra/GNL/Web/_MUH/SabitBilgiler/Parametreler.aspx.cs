@@ -323,6 +323,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
             {
                 try
                 {
+                    if (SelectedKampusParametreID == "") return;
                     // Without delete permission the handler returns with no message and nothing
                     // changes.
                     if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Delete)) return; // was ActionBarButtonType.Silme
