@@ -229,7 +229,9 @@ namespace CyteTra.GNL.Web._MUH
         #region Events
         protected void CmbKurum_SelectedIndexChanged(object sender, EventArgs e)
         {
+            this.SelectedOkulID = "";
             RefreshCmbOkul();
+            RefreshCmbSinif();
         }
 
         protected void CmbSeviye_SelectedIndexChanged(object sender, EventArgs e)
@@ -257,6 +259,7 @@ namespace CyteTra.GNL.Web._MUH
 
 
             this.RefreshCmbSeviye();
+            this.RefreshCmbSinif();
         }
 
 
