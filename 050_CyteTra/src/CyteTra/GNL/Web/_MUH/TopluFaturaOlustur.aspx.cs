@@ -799,7 +799,9 @@ namespace CyteTra.GNL.Web._MUH
 
         protected void CmbKurum_SelectedIndexChanged(object sender, EventArgs e)
         {
+            SelectedOkulID = "";
             RefreshCmbOkul();
+            RefreshCmbSinif();
         }
 
         protected void CmbSeviye_SelectedIndexChanged(object sender, EventArgs e)
