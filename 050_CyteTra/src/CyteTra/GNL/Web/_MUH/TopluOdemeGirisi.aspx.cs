@@ -330,7 +330,9 @@ namespace CyteTra.GNL.Web._MUH
         #region Event_
         protected void CmbKurum_SelectedIndexChanged(object sender, EventArgs e)
         {
+            SelectedOkulID = "";
             RefreshCmbOkul();
+            RefreshCmbSinif();
         }
 
         protected void CmbSeviye_SelectedIndexChanged(object sender, EventArgs e)
