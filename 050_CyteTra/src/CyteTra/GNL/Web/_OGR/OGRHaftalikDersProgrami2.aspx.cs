@@ -81,25 +81,26 @@ namespace CyteTra.GNL.Web._OGR
                 {
                     foreach (string classSubjectID in DataBinder.Eval(item.DataItem, "Gun" + i.ToString() + "_SinifDersID").ToString().Split(','))
                     {
-                        // Entries the converter turns into null are skipped; every other ID must
-                        // be a key of ClassSubjectsList, or the lookups below throw.
+                        // Entries the converter turns into null, or that ClassSubjectsList does
+                        // not hold (another page may have replaced it), are skipped without a
+                        // message, so a cell whose entries are all skipped stays empty.
                         key = Converter.GuidIDConverter(classSubjectID);
-                        if (key != null)
+                        if (key != null && ClassSubjectsList.ContainsKey(key))
                         {
                             // An unfilled cell holds "&nbsp;", so the first subject replaces it
                             // and later ones follow a line break.
                             if (item["Weekday" + i.ToString()].Text != "&nbsp;")
                             {
-                                item["Weekday" + i.ToString()].Text = item["Weekday" + i.ToString()].Text + "<br/><strong>" + ClassSubjectsList[key].SubjectName + "</strong>";
+                                item["Weekday" + i.ToString()].Text = item["Weekday" + i.ToString()].Text + "<br/><strong>" + Server.HtmlEncode(ClassSubjectsList[key].SubjectName) + "</strong>";
                             }
                             else
                             {
-                                item["Weekday" + i.ToString()].Text = "<strong>" + ClassSubjectsList[key].SubjectName + "</strong>";
+                                item["Weekday" + i.ToString()].Text = "<strong>" + Server.HtmlEncode(ClassSubjectsList[key].SubjectName) + "</strong>";
                             }
                             // Each teacher short name goes on its own line under the subject.
                             foreach (string teacher in ClassSubjectsList[key].PersonFullNames)
                             {
-                                item["Weekday" + i.ToString()].Text = item["Weekday" + i.ToString()].Text + "<br/>" + teacher;
+                                item["Weekday" + i.ToString()].Text = item["Weekday" + i.ToString()].Text + "<br/>" + Server.HtmlEncode(teacher);
                             }
                             // The tooltip is rebuilt from the cell's growing HTML after each
                             // subject, so the last one covers the whole day.
