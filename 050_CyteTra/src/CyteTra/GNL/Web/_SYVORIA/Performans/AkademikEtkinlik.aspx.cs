@@ -320,9 +320,9 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
 
         /// <summary>
         /// Chooses one of three sources: the session school list when it has entries, the whole
-        /// school for tab value 0, or a single level otherwise. When a source returns no rows, the
-        /// grid keeps what it showed before and no chart is built. Client scripts are wired in
-        /// every case.
+        /// school for tab value 0, or a single level otherwise. When the first two return no rows,
+        /// the grid keeps what it showed before and no chart is built; a level is bound even empty.
+        /// Client scripts are wired in every case.
         /// </summary>
         private void HesaplaVeVeriGetir(bool hesapla)
         {
@@ -364,7 +364,7 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
             {
                 DataTable dt = dal.FindBySeviyeID(CurrentUser.OkulID, egitimYili, rtsSeviyeler.SelectedTab.Value, hesapla);
 
-                if (dt != null && dt.Rows.Count > 0)
+                if (dt != null)
                 {
                     grdEtkinlikler.DataSource = dt;
                     grdEtkinlikler.DataBind();
