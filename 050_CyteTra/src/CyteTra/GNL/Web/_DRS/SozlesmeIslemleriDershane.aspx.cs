@@ -2167,16 +2167,16 @@ namespace CyteTra.GNL.Web._DRS
             else
             {
                 // In tiered mode, only the contract's saved discounts are used, in the order the
-                // rows come back. A row is applied when both its group order and its discount
-                // order are no greater than the selected ones, so a row with the same numbers is
-                // included as well.
+                // rows come back. A row is applied when its group comes before the selected one,
+                // or when it is in the same group and its discount order is no greater than the
+                // selected one, so a row with the same numbers is included as well.
                 if (SelectedBorcluSozlesmesiID != "")
                 {
                     string sorgu = " BSI.BorcluSozlesmeID ='" + (SelectedBorcluSozlesmesiID ?? "").Replace("'", "''") + "'";
                     ds = SelectedBorcluSozlesmesiIndirimleriDAL.getBySorgu(sorgu, "");
                     foreach (DataRow row in ds.Tables[0].Rows)
                     {
-                        if (Convert.ToInt32(row["GrupSira"].ToString()) <= num && Convert.ToInt32(row["IndirimSira"].ToString()) <= num2)
+                        if (Convert.ToInt32(row["GrupSira"].ToString()) < num || (Convert.ToInt32(row["GrupSira"].ToString()) == num && Convert.ToInt32(row["IndirimSira"].ToString()) <= num2))
                         {
                             double num3 = Convert.ToDouble(row["Indirim"].ToString());
                             result -= Math.Round((num3 * result / 100.0), 2, MidpointRounding.AwayFromZero);
