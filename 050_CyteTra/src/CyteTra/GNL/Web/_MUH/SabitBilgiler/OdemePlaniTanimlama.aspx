@@ -47,9 +47,9 @@
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
-                        <telerik:RadNumericTextBox ID="txtOdemeAy" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtOdemeGun" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtTaksitTutari" runat="server" />
+                        <telerik:RadNumericTextBox ID="txtOdemeAy" runat="server" DbValue='<%# Eval("OdemeAy") %>' />
+                        <telerik:RadNumericTextBox ID="txtOdemeGun" runat="server" DbValue='<%# Eval("OdemeGun") %>' />
+                        <telerik:RadNumericTextBox ID="txtTaksitTutari" runat="server" DbValue='<%# Eval("TaksitTutari") %>' />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
             </Columns>
