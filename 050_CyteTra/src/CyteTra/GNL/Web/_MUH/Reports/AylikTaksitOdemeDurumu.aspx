@@ -11,5 +11,17 @@
     <telerik:RadComboBox ID="cmbBorcTuru" runat="server" CheckBoxes="true" />
     <asp:Button ID="btnGetir" runat="server" OnClick="btnGetir_Click" Text="btnGetir" />
     <asp:Button ID="btnExcel" runat="server" OnClick="btnExcel_Click" Text="btnExcel" />
-    <telerik:RadGrid ID="grdAylikRapor" runat="server" OnNeedDataSource="grdAylikRapor_NeedDataSource" />
+    <telerik:RadGrid ID="grdAylikRapor" runat="server" OnNeedDataSource="grdAylikRapor_NeedDataSource" AutoGenerateColumns="false">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="AyIcindekiTarih" DataField="AyIcindekiTarih" HeaderText="AyIcindekiTarih" />
+                <telerik:GridBoundColumn UniqueName="AyIcindekiTaksitTutari" DataField="AyIcindekiTaksitTutari" HeaderText="AyIcindekiTaksitTutari" />
+                <telerik:GridBoundColumn UniqueName="AyIcindekiOdemeTutari" DataField="AyIcindekiOdemeTutari" HeaderText="AyIcindekiOdemeTutari" />
+                <telerik:GridBoundColumn UniqueName="TaksitOdemeFarki" DataField="TaksitOdemeFarki" HeaderText="TaksitOdemeFarki" />
+                <telerik:GridBoundColumn UniqueName="AyIcindekiPesinatTutari" DataField="AyIcindekiPesinatTutari" HeaderText="AyIcindekiPesinatTutari" />
+                <telerik:GridBoundColumn UniqueName="AyIcindekiToplamAlacak" DataField="AyIcindekiToplamAlacak" HeaderText="AyIcindekiToplamAlacak" />
+                <telerik:GridBoundColumn UniqueName="ToplamCiro" DataField="ToplamCiro" HeaderText="ToplamCiro" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
 </asp:Content>
