@@ -197,6 +197,8 @@ namespace Telerik.Web.UI
         {
             base.OnInit(e);
             Page?.RegisterRequiresPostBack(this);
+            // a SelectedIndex in the markup is set before the markup's tabs are added: it applies once they stand
+            if (boundIndex >= 0 && boundIndex < tabs.Count && SelectedIndex < 0) SelectedIndex = boundIndex;
             foreach (TabItem t in tabs.Where(t => !string.IsNullOrEmpty(t.ID)))
             {
                 System.Reflection.FieldInfo field = TemplateControl?.GetType().GetField(t.ID, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
