@@ -10,7 +10,7 @@
         </Tabs>
     </gnl:bTabStript>
     <asp:Panel ID="OgrenciPanel" runat="server">
-    <uc:Component_Selectors_OgrenciOkulSelector ID="OgrenciSelectorUC" runat="server" />
+    <uc:Component_Selectors_OgrenciOkulSelector ID="OgrenciSelectorUC" runat="server" SelectorIDField="OgrenciID" />
     </asp:Panel>
     <asp:Panel ID="OgretmenPanel" runat="server">
     <uc:Component_Selectors_OgretmenSelector ID="OgretmenSelectorUC" runat="server" />
