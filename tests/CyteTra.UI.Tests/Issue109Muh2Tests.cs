@@ -15,7 +15,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue109muh2Tests
+    public class Issue109Muh2Tests
     {
         [Fact]
         public void ASchoolWithOnlyPastYearsLeavesThePlaceholderInTheClassLists()

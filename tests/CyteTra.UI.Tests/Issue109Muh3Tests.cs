@@ -14,7 +14,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue109muh3Tests
+    public class Issue109Muh3Tests
     {
         [Fact]
         public void DefinitionSavesNeedEveryRequiredBox()

@@ -14,7 +14,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue109muh1Tests
+    public class Issue109Muh1Tests
     {
         [Fact]
         public void EditingAFirmPaymentRecordsNoSecondCashMovement()
