@@ -123,7 +123,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
         {
             try
             {
-                if ((txtKod.Text == string.Empty) && (txtAciklama.Text == string.Empty))
+                if ((txtKod.Text == string.Empty) || (txtAciklama.Text == string.Empty))
                 {
                     fillOdemePlaniResult("Banka grubu bilgileri eksik girildi !", MesajTipleri.EntryLabelWarning);
                     return;
@@ -158,6 +158,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
                 case "BankaGrupSil":
                     try
                     {
+                        if (SelectedBankaGrupID == "") return;
                         if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Delete))
                             return;
 
