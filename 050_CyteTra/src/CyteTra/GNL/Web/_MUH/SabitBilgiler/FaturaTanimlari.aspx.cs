@@ -191,10 +191,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
         }
         private void showResultMessage(string mesaj, MesajTipleri hatatipi)
         {
-            vldResult.Visible = true;
-            vldResult.Text = mesaj;
-            vldResult.CssClass = hatatipi.ToString();
-            vldResult.IsValid = false;
+            fillOdemePlaniResult(mesaj, hatatipi);
         }
 
         public override int PageID()

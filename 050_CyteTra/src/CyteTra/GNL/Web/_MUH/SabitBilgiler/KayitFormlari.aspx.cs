@@ -295,10 +295,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
         /// </summary>
         private void showResultMessage(string mesaj, MesajTipleri hatatipi)
         {
-            vldResult.Visible = true;
-            vldResult.Text = mesaj;
-            vldResult.CssClass = hatatipi.ToString();
-            vldResult.IsValid = false;
+            fillOdemePlaniResult(mesaj, hatatipi);
         }
               #region Page Abstract Methods
         public override int PageID()
