@@ -641,14 +641,15 @@ namespace CyteTra.GNL.Web
 
         /// <summary>
         /// Builds the report table from the rendered grid: one column per grid column, named by
-        /// unique name, and one row per grid item whose OgrenciID text equals a value in the XML of
+        /// unique name, and one row per grid item whose OgrenciID text equals one of the grid's
         /// selected IDs. Values are the cells' displayed text, including the row number.
         /// </summary>
         private DataSet getReportSource()
         {
             System.Data.DataTable dtReport = new System.Data.DataTable();
-            string idListXML = XMLList.getIDListAsXML(this.GridOgrenciler.SelectedIDs);
-            HashSet<string> seciliIDler = xmlIDs(idListXML);
+            HashSet<string> seciliIDler = new HashSet<string>();
+            foreach (object id in this.GridOgrenciler.SelectedIDs)
+                seciliIDler.Add(id.ToString());
 
             Telerik.WebControls.GridDataItemCollection gdic = new GridDataItemCollection();
             gdic = this.GridOgrenciler.Items;
@@ -663,8 +664,7 @@ namespace CyteTra.GNL.Web
 
             for (int i = 0; i < gdic.Count; i++)
             {
-                // A row is kept when its OgrenciID cell text equals an attribute or text value in
-                // the XML of selected IDs.
+                // A row is kept when its OgrenciID cell text equals a selected ID.
                 if (seciliIDler.Contains(((GridDataItem)((GridDataItem)gdic[i]))["OgrenciID"].Text))
                 {
                     for (int j = 0; j < dtReport.Columns.Count; j++)
@@ -677,16 +677,6 @@ namespace CyteTra.GNL.Web
             DataSet ds = new DataSet();
             ds.Tables.Add(dtReport);
             return ds;
-        }
-
-        private HashSet<string> xmlIDs(string idListXML)
-        {
-            HashSet<string> ids = new HashSet<string>();
-            XmlDocument doc = new XmlDocument();
-            doc.LoadXml(idListXML);
-            foreach (XmlNode node in doc.SelectNodes("//@*|//text()"))
-                ids.Add(node.Value);
-            return ids;
         }
 
         /// <summary>
