@@ -303,7 +303,7 @@ namespace CyteTra.GNL.Web._GNL {
             List<string> selectedIDList = new List<string>();
 
             string id = string.Empty;
-            DataSet ds = new OgretmenYetkilendirmeDAL().Find_ByOgretmenID(ddlPdrOgretmenleri.SelectedValue, base.CurrentUser.DersYiliID, base.CurrentUser.ArsivTuru);
+            DataSet ds = getDataSourceForGruptakiOgrenciler();
             foreach (DataRow row in ds.Tables[0].Rows) {
                 id = Convert.ToString(row["OgrenciSeviyeID"]);
                 if (selectedIDList.IndexOf(id) < 0) {
