@@ -122,11 +122,9 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             List<string> ids = new List<string>();
             try
             {
-                // For a parent and for everyone else the active student ID is passed as the
-                // student ID. Only the first matching row is used.
-                string ogrenciId = CurrentUser.Kullanici.IsInRole(Rol.Yakin) // was Rol.Yakin // was Rol.Veli
-                    ? CurrentUser.AktifOgrenciID
-                    : CurrentUser.AktifOgrenciID;
+                // The active student ID is passed as the student ID, for a parent and for everyone
+                // else. Only the first matching row is used.
+                string ogrenciId = CurrentUser.AktifOgrenciID;
                 DataSet ds = new OgrenciSeviyeDAL().find_byOgrenciIDDersYiliID(ogrenciId, CurrentUser.DersYiliID);
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
