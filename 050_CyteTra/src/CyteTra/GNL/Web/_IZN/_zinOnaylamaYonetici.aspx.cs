@@ -137,18 +137,8 @@ namespace CyteTra.GNL.Web._IZN
             // Missing year, missing settings row and any IsVeliDurum other than exactly "False"
             // all count as required; a DBNull value turns into an empty string and so also gives
             // true.
-            if (string.IsNullOrEmpty(dersYiliId))
-            {
-                return true;
-            }
-
-            DataSet aktiflik = new IzinIslemTanimlariDAL().GetVeliAktiflik(dersYiliId);
-            if (aktiflik == null || aktiflik.Tables.Count == 0 || aktiflik.Tables[0].Rows.Count == 0)
-            {
-                return true;
-            }
-
-            return aktiflik.Tables[0].Rows[0]["IsVeliDurum"].ToString() != "False";
+            return string.IsNullOrEmpty(dersYiliId)
+                || new IzinIslemTanimlariDAL().GetVeliDurumText(dersYiliId) != "False";
         }
 
         private static bool VeliIzniOnaylamisMi(string izinDetayOgrenciId)
