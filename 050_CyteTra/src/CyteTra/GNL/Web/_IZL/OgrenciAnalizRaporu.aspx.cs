@@ -2241,8 +2241,6 @@ namespace CyteTra.GNL.Web._IZL
             catch
             {
                 // skip
-                if (tblPuanSiralama != null) tblPuanSiralama.Rows.Clear();
-                if (tblOncelikPuan != null) tblOncelikPuan.Rows.Clear();
                 return;
             }
 
