@@ -13,7 +13,10 @@ namespace CyteTra.MUH.Business
 {
     public static class MaliHesapHareketBLL
     {
-        public static string Save(MaliHesapHareket hareket, string currentUserId)
+        /// <summary>
+        /// With a transaction the movement is saved on it, and the caller commits or rolls back.
+        /// </summary>
+        public static string Save(MaliHesapHareket hareket, string currentUserId, System.Data.Common.DbTransaction transaction = null)
         {
             Validate(hareket);
 
@@ -23,7 +26,7 @@ namespace CyteTra.MUH.Business
                 hareket.KaydedenKullaniciID = currentUserId;
 
             MaliHesapHareketDAL dal = new MaliHesapHareketDAL();
-            return dal.save(hareket);
+            return transaction == null ? dal.save(hareket) : dal.save(hareket, transaction);
         }
 
         public static void Delete(string hareketID)

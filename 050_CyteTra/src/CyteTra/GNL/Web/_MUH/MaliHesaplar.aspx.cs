@@ -1891,17 +1891,14 @@ namespace CyteTra.GNL.Web._MUH
                 if (CurrentUser != null)
                     giris.MaliDonemID = (int)CurrentUser.EgitimYili;
 
-                // Both are checked as MaliHesapHareketBLL.Save checks them, then the outflow and the
-                // inflow are saved in one transaction, so a failed inflow takes the outflow back.
-                MaliHesapHareketBLL.Validate(cikis);
-                MaliHesapHareketBLL.Validate(giris);
-                cikis.KaydedenKullaniciID = giris.KaydedenKullaniciID = islemYapanKisiID;
+                // The outflow and the inflow are saved in one transaction, so a failed inflow takes
+                // the outflow back.
                 System.Data.Common.DbTransaction tr = _hareketDal.getTransaction();
                 System.Data.Common.DbConnection trCnn = tr.Connection;
                 try
                 {
-                    _hareketDal.save(cikis, tr);
-                    _hareketDal.save(giris, tr);
+                    MaliHesapHareketBLL.Save(cikis, islemYapanKisiID, tr);
+                    MaliHesapHareketBLL.Save(giris, islemYapanKisiID, tr);
                     tr.Commit();
                 }
                 catch
