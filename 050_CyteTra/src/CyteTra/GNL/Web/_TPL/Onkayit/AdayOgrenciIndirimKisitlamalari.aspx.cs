@@ -56,6 +56,9 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
             }
             catch (Exception hata)
             {
+                System.Diagnostics.Trace.TraceError(hata.ToString());
+                BLabelKaydedildi.Visible = false;
+                BLabelHata.Visible = true;
 
             }
         }
@@ -86,11 +89,14 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
                 // The discount is matched by name through MUH_Indirimler, so every IndirimID that
                 // shares that name is updated at once. Apostrophes in the name are doubled for the
                 // quoted literal.
-                strUpdWhereClausule = @"Update GNL_AdayOgrenciIndirimleri SET isAktif = " + isAktif + " WHERE IndirimID IN (SELECT IndirimID FROM dbo.MUH_Indirimler WHERE Indirim = '" + Indirim.Replace("'", "''") + "') AND SeviyeID = '5'";
+                strUpdWhereClausule = @"Update GNL_AdayOgrenciIndirimleri SET isAktif = " + isAktif + " WHERE IndirimID IN (SELECT IndirimID FROM dbo.MUH_Indirimler WHERE Indirim = '" + Indirim.Replace("'", "''") + "') AND SeviyeID = @SeviyeID";
 
                 // ExecuteNonQuery returns the number of affected rows. If no row matched, the
                 // error label is shown and the grid is not rebound.
-                if (new DAL().DALDatabase.ExecuteNonQuery(CommandType.Text, strUpdWhereClausule) > 0)
+                var db = new DAL().DALDatabase;
+                var cmd = db.GetSqlStringCommand(strUpdWhereClausule);
+                db.AddInParameter(cmd, "@SeviyeID", DbType.String, SeviyeID);
+                if (db.ExecuteNonQuery(cmd) > 0)
                 {
                     BLabelKaydedildi.Visible = true;
                     BLabelHata.Visible = false;
