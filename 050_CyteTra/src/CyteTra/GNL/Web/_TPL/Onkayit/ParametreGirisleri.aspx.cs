@@ -81,19 +81,19 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
         /// </summary>
         private void saveRandevuDetails(OnKayitRandevuParametreler p)
         {
-            // Only slots with no candidate are removed, so booked slots survive regeneration and
-            // the free ones are not doubled; this delete runs on its own command before the
-            // transaction below is opened.
-            var dbSil = new DAL().DALDatabase;
-            var cmdSil = dbSil.GetSqlStringCommand("DELETE FROM ONK_Randevular WHERE DersYiliID=@DersYiliID AND AdayOgrenciID IS NULL");
-            dbSil.AddInParameter(cmdSil, "@DersYiliID", DbType.String, Convert.ToString(CurrentUser.DersYiliID));
-            dbSil.ExecuteDataSet(cmdSil);
-
             OnkayitRandevuDAL dalRandevu = new OnkayitRandevuDAL();
             var transaction = new DAL().getTransaction();
+            bool kaydedildi = false;
 
             try
             {
+                // Only slots with no candidate are removed, so booked slots survive regeneration and
+                // the free ones are not doubled; this delete runs in the same transaction as the
+                // inserts below.
+                var dbSil = new DAL().DALDatabase;
+                var cmdSil = dbSil.GetSqlStringCommand("DELETE FROM ONK_Randevular WHERE DersYiliID=@DersYiliID AND AdayOgrenciID IS NULL");
+                dbSil.AddInParameter(cmdSil, "@DersYiliID", DbType.String, Convert.ToString(CurrentUser.DersYiliID));
+                dbSil.ExecuteDataSet(cmdSil, transaction);
 
 
                 // EachDay yields every calendar date from the start date to the end date
@@ -146,41 +146,36 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
                 // All inserts for every day are committed together, so a failure on any day undoes
                 // the whole batch.
                 transaction.Commit();
+                kaydedildi = true;
 
                 // Saturday hours are handed to PRC_ONK_Randevular_Update_Cumartesi only after the
-                // weekday slots are committed; any error in this step is swallowed and leaves the
-                // committed slots as they are.
-                try
+                // weekday slots are committed; an error in this step leaves the committed slots
+                // as they are and is passed on to the caller.
+                // ToString on an empty nullable gives an empty string, so this call runs only
+                // when both Saturday pickers hold a value.
+                if (!string.IsNullOrEmpty(this.tpBasSaatCtesi.SelectedDate.ToString()))
                 {
-                    // ToString on an empty nullable gives an empty string, so this call runs only
-                    // when both Saturday pickers hold a value.
-                    if (!string.IsNullOrEmpty(this.tpBasSaatCtesi.SelectedDate.ToString()))
+                    if (!string.IsNullOrEmpty(this.tpBitSaatCtesi.SelectedDate.ToString()))
                     {
-                        if (!string.IsNullOrEmpty(this.tpBitSaatCtesi.SelectedDate.ToString()))
-                        {
-                            var dbCtesi = new DAL().DALDatabase;
-                            var cmdCtesi = dbCtesi.GetSqlStringCommand("EXEC PRC_ONK_Randevular_Update_Cumartesi @DersYiliID, @BaslangicSaati, @BitisSaati");
-                            dbCtesi.AddInParameter(cmdCtesi, "@DersYiliID", DbType.String, this.CurrentUser.DersYiliID.ToString());
-                            // Only the time of day is sent, as a string, for both Saturday bounds.
-                            dbCtesi.AddInParameter(cmdCtesi, "@BaslangicSaati", DbType.String, this.tpBasSaatCtesi.SelectedDate.Value.TimeOfDay.ToString());
-                            dbCtesi.AddInParameter(cmdCtesi, "@BitisSaati", DbType.String, this.tpBitSaatCtesi.SelectedDate.Value.TimeOfDay.ToString());
-                            dbCtesi.ExecuteDataSet(cmdCtesi);
-                        }
+                        var dbCtesi = new DAL().DALDatabase;
+                        var cmdCtesi = dbCtesi.GetSqlStringCommand("EXEC PRC_ONK_Randevular_Update_Cumartesi @DersYiliID, @BaslangicSaati, @BitisSaati");
+                        dbCtesi.AddInParameter(cmdCtesi, "@DersYiliID", DbType.String, this.CurrentUser.DersYiliID.ToString());
+                        // Only the time of day is sent, as a string, for both Saturday bounds.
+                        dbCtesi.AddInParameter(cmdCtesi, "@BaslangicSaati", DbType.String, this.tpBasSaatCtesi.SelectedDate.Value.TimeOfDay.ToString());
+                        dbCtesi.AddInParameter(cmdCtesi, "@BitisSaati", DbType.String, this.tpBitSaatCtesi.SelectedDate.Value.TimeOfDay.ToString());
+                        dbCtesi.ExecuteDataSet(cmdCtesi);
                     }
-                }
-                catch
-                {
-                   
                 }
                 
             }
             catch (Exception)
             {
-                // The error is shown but not rethrown, so this method returns normally and Kaydet
-                // goes on to its next statement.
-                transaction.Rollback();
+                // The error is shown and rethrown, so Kaydet reports the failure instead of
+                // success.
+                if (!kaydedildi) transaction.Rollback();
 
                 this.showResultMessage("Randevu Detaylari Kaydedilemedi.", MesajTipleri.EntryLabelError, this.vldResult);
+                throw;
             }
 
         }
@@ -559,9 +554,9 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
             entity.RandevuPeriyodu = (int)(this.txtRandevuPeriyodu.Value.HasValue ? this.txtRandevuPeriyodu.Value.Value : 0);
             entity.MaxOgrSayisi = (int)this.RadNumericTextSayi.Value;
 
-            // Saturday hours are copied only when the Saturday start picker has a value; otherwise
+            // Saturday hours are copied only when both Saturday pickers have a value; otherwise
             // the entity keeps whatever it already held.
-            if (this.tpBasSaatCtesi.SelectedDate.HasValue)
+            if (this.tpBasSaatCtesi.SelectedDate.HasValue && this.tpBitSaatCtesi.SelectedDate.HasValue)
             {
                 entity.HaftaSonuBaslangicSaati = this.tpBasSaatCtesi.SelectedDate.Value;
                 entity.HaftaSonuBitisSaati = this.tpBitSaatCtesi.SelectedDate.Value;
@@ -605,8 +600,8 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
             catch (Exception ex)
             {
 
-                // Only errors from the parameter save or the form refill reach this handler,
-                // because slot generation handles its own errors.
+                // Errors from the parameter save, the form refill or slot generation reach this
+                // handler.
                 showResultMessage(
                     "Kaydetme işlemi yapılamadı. " +
                     "\r\n" +
@@ -652,7 +647,7 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
 
                 // Days before the first or after the last slot are greyed, disabled and made
                 // unselectable, so only days inside the generated range can be picked.
-                if (dt < RandevuStartDate || dt > RandevuEndDate)
+                if (dt < RandevuStartDate.Date || dt > RandevuEndDate)
                 {
                     System.Web.UI.WebControls.TableCell cell = e.Cell;
                     cell.CssClass = "rcOutOfRange";
