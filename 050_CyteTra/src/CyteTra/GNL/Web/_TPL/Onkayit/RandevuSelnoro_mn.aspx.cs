@@ -63,9 +63,9 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
         }
 
         #region Component properties
-        private string hyperlinkAttributeSms(string yakinID, string EntityID, string OgrenciSeviyeID)
+        private string hyperlinkAttributeSms(string yakinID, string EntityID, string OgrenciSeviyeID, string RandevuID)
         {
-            string url = ResolveUrl("~/_SMS/KisiyeOzelMesajGonderme_mn.aspx?ID=" + yakinID + "&OgrenciID=" + EntityID + "&OgrenciSeviyeID=" + OgrenciSeviyeID + "&Aday=1&Master=Window");
+            string url = ResolveUrl("~/_SMS/KisiyeOzelMesajGonderme_mn.aspx?ID=" + yakinID + "&OgrenciID=" + EntityID + "&OgrenciSeviyeID=" + OgrenciSeviyeID + "&RandevuID=" + RandevuID + "&Aday=1&Master=Window");
             string functionDefinition = @"radopen('{0}', 'rwRandevu'); return;";
             return string.Format(functionDefinition, url);
         }
@@ -180,8 +180,8 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
                 sel.AppendLine("                    LEFT JOIN GNL_YakinTurleri y ON bay.YakinTurID = y.YakinTurID ");
                 sel.AppendLine("                    JOIN GNL_Kisiler K ON K.KisiID = O.AdayOgrenciID ");
                 sel.AppendLine("                    JOIN GNL_Seviyeler s ON s.SeviyeID = o.SeviyeID ");
-                sel.AppendLine("                    JOIN GNL_Kisiler ay ON aay.YakinID = ay.KisiID ");
-                sel.AppendLine("                    JOIN GNL_Kisiler bby on bay.YakinID = bby.KisiID) a left join onk_onaylananRandevu b on a.RandevuID = b.RandevuID  ");
+                sel.AppendLine("                    LEFT JOIN GNL_Kisiler ay ON aay.YakinID = ay.KisiID ");
+                sel.AppendLine("                    LEFT JOIN GNL_Kisiler bby on bay.YakinID = bby.KisiID) a left join onk_onaylananRandevu b on a.RandevuID = b.RandevuID  ");
                 var selDatabase = new GNL.Data.DAL().DALDatabase;
                 DbCommand selCommand = selDatabase.GetSqlStringCommand(sel.ToString());
                 selDatabase.AddInParameter(selCommand, "@DersYiliID", DbType.String, CurrentUser.DersYiliID.ToString());
@@ -482,18 +482,18 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
                 bHyperlink sms = new bHyperlink();
                 sms.ToolTip = ResourceManager.getResourceValue("SMS_Gonder");
                 sms.ImageUrl = ResolveUrl(@"~\App_Themes\Default\images\icons\sms.gif");
-                sms.Attributes.Add("onclick", hyperlinkAttributeSms(((GridEditableItem)dataItem)["YakinID"].Text, ((GridEditableItem)dataItem)["column_KisiID"].Text,((GridEditableItem)dataItem)["OgrenciSeviyeID"].Text));
+                sms.Attributes.Add("onclick", hyperlinkAttributeSms(((GridEditableItem)dataItem)["YakinID"].Text, ((GridEditableItem)dataItem)["column_KisiID"].Text,((GridEditableItem)dataItem)["OgrenciSeviyeID"].Text, ((GridEditableItem)dataItem)["RandevuID"].Text));
                 ((GridEditableItem)dataItem)["HyperlinkSms"].Controls.Add(sms);
                 Button btn = (Button)(((GridEditableItem)dataItem)["epostagonder"].Controls[0]);
                 btn.Attributes.Add("OnClick", "eposta('" + ((GridEditableItem)dataItem)["YakinID"].Text + "','" + ((GridEditableItem)dataItem)["RandevuID"].Text + "');return false;");
-                Session["RandevuTarihi"] = ((GridEditableItem)dataItem)["Tarih"].Text;
-                Session["RandevuSaati"] = ((GridEditableItem)dataItem)["Saat"].Text;
+                Session["RandevuTarihi" + ((GridEditableItem)dataItem)["RandevuID"].Text] = ((GridEditableItem)dataItem)["Tarih"].Text;
+                Session["RandevuSaati" + ((GridEditableItem)dataItem)["RandevuID"].Text] = ((GridEditableItem)dataItem)["Saat"].Text;
                 if (((GridEditableItem)dataItem)["Onay"].Text == "1")
                 {
                     btn.BackColor = Color.Green;
                 }
                 Button btn1 = (((GridEditableItem)dataItem)["detay"].Controls[0] as Button);
-                btn1.Attributes.Add("OnClick", "detayGir('" + ((GridEditableItem)dataItem)["SeviyeAdi"].Text + "','" + ((GridEditableItem)dataItem)["AdiSoyadi"].Text + "','" + ((GridEditableItem)dataItem)["Tarih"].Text + " " + ((GridEditableItem)dataItem)["Saat"].Text + "','" + ((GridEditableItem)dataItem)["RandevuID"].Text + "');return false;");
+                btn1.Attributes.Add("OnClick", "detayGir('" + HttpUtility.JavaScriptStringEncode(((GridEditableItem)dataItem)["SeviyeAdi"].Text) + "','" + HttpUtility.JavaScriptStringEncode(((GridEditableItem)dataItem)["AdiSoyadi"].Text) + "','" + ((GridEditableItem)dataItem)["Tarih"].Text + " " + ((GridEditableItem)dataItem)["Saat"].Text + "','" + ((GridEditableItem)dataItem)["RandevuID"].Text + "');return false;");
             }
         }
 
@@ -594,7 +594,7 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
             database.AddInParameter(command, "@RandevuID", DbType.String, RandevuID);
             database.ExecuteNonQuery(command);
 
-            return SendEmail(KisiID, (GNL.Entities.Okul)(new OkulDAL()).convertToEntity((new OkulDAL()).getByID(HttpContext.Current.Session["OkulID"].ToString())), HttpContext.Current.Session["RandevuTarihi"].ToString(), HttpContext.Current.Session["RandevuSaati"].ToString());
+            return SendEmail(KisiID, (GNL.Entities.Okul)(new OkulDAL()).convertToEntity((new OkulDAL()).getByID(HttpContext.Current.Session["OkulID"].ToString())), HttpContext.Current.Session["RandevuTarihi" + RandevuID].ToString(), HttpContext.Current.Session["RandevuSaati" + RandevuID].ToString());
         }
 
         [WebMethod(true)]
