@@ -169,7 +169,9 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
                 // so on, and stored Tarih values must fall on that grid to match a slot start.
                 schRandevu.MinutesPerRow = op.RandevuPeriyodu;
 
-                schRandevu.UtcDayStart(op.TakvimBaslangic);
+                // The calendar opens at the start date on the first load only, so the reloads after a
+                // slot or appointment change keep the week the user moved to.
+                if (!IsPostBack) schRandevu.SelectedDate = op.TakvimBaslangic.Date;
                 
                 StringBuilder qry = new StringBuilder();
 
@@ -371,22 +373,27 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
             AdayOgrenci ogr = new AdayOgrenci();
             MaintainableDAL ogrDAL = new AdayOgrenciDAL();
 
-            // The same AdayOgrenciID is the key for both the candidate and the person record,
-            // matching the K.KisiID = O.AdayOgrenciID join in FillScheduler.
-            DataRow ogrenci = ogrDAL.getByID(randevu.AdayOgrenciID);
-            ogr = (AdayOgrenci)ogrDAL.convertToEntity(ogrenci);
+            blblOgrenciAdi.Text = "";
+            blblOgrenciSinif.Text = "";
+            if (!string.IsNullOrEmpty(randevu.AdayOgrenciID))
+            {
+                // The same AdayOgrenciID is the key for both the candidate and the person record,
+                // matching the K.KisiID = O.AdayOgrenciID join in FillScheduler.
+                DataRow ogrenci = ogrDAL.getByID(randevu.AdayOgrenciID);
+                ogr = (AdayOgrenci)ogrDAL.convertToEntity(ogrenci);
 
-            Kisi kisi = new Kisi();
-            MaintainableDAL kisiDAL = new KisiDAL();
+                Kisi kisi = new Kisi();
+                MaintainableDAL kisiDAL = new KisiDAL();
 
-            DataRow kisiRow = kisiDAL.getByID(randevu.AdayOgrenciID);
-            kisi = (Kisi)kisiDAL.convertToEntity(kisiRow);
-            
-            blblOgrenciAdi.Text = kisi.Adi + " " + kisi.Soyadi + " (" + kisi.TCKimlikNo.ToString() + ")";
+                DataRow kisiRow = kisiDAL.getByID(randevu.AdayOgrenciID);
+                kisi = (Kisi)kisiDAL.convertToEntity(kisiRow);
 
-            DataSet res = ExecuteSql("SELECT SeviyeAdi FROM dbo.GNL_Seviyeler WHERE SeviyeID=@SeviyeID", new SqlParameter("@SeviyeID", ogr.SeviyeID.ToString()));
-            // Reads the first row, so a level ID with no matching row makes this throw.
-            blblOgrenciSinif.Text = res.Tables[0].Rows[0]["SeviyeAdi"].ToString();
+                blblOgrenciAdi.Text = kisi.Adi + " " + kisi.Soyadi + " (" + kisi.TCKimlikNo.ToString() + ")";
+
+                DataSet res = ExecuteSql("SELECT SeviyeAdi FROM dbo.GNL_Seviyeler WHERE SeviyeID=@SeviyeID", new SqlParameter("@SeviyeID", ogr.SeviyeID.ToString()));
+                // Reads the first row, so a level ID with no matching row makes this throw.
+                blblOgrenciSinif.Text = res.Tables[0].Rows[0]["SeviyeAdi"].ToString();
+            }
 
             RandevuZamani = randevu.Tarih;
 
@@ -530,9 +537,11 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
 
         protected void schRandevu_TimeSlotContextMenuItemClicked(object sender, TimeSlotContextMenuItemClickedEventArgs e)
         {
-            // Any slot that already holds an appointment is refused with a message, and the
+            // Any slot whose row already holds a candidate is refused with a message, and the
             // calendar is reloaded.
-            if (e.TimeSlot.Appointments.Count > 0)
+            DataSet dolu = ExecuteSql("SELECT RandevuID FROM ONK_Randevular WHERE AdayOgrenciID IS NOT NULL AND cast( @Tarih as datetime) = Tarih",
+                new SqlParameter("@Tarih", e.TimeSlot.Start.ToString("yyyy-MM-dd HH:mm:ss")));
+            if (dolu.Tables[0].Rows.Count > 0)
             {
                 bMessageBox mb1 = new bMessageBox(this);
                 mb1.showMessage("Bu alanda görüşme kayıtlıdır.");
