@@ -53,7 +53,8 @@ namespace CyteTra.GNL.Web._TPL.VeliRandevu
         public int sayi;
         /// <summary>
         /// Slot length in minutes, copied from SelectedParametreler.RandevuPeriyodu by
-        /// ParametreleriUygula. btnKaydet_Click adds it to the chosen start to get the end time.
+        /// ParametreleriUygula. btnKaydet_Click adds SelectedParametreler.RandevuPeriyodu, which is
+        /// reloaded on every request, to the chosen start to get the end time.
         /// Because it is static it is not kept in ViewState, and postbacks read whatever value
         /// ParametreleriUygula last assigned.
         /// </summary>
@@ -537,9 +538,9 @@ namespace CyteTra.GNL.Web._TPL.VeliRandevu
         }
 
         /// <summary>
-        /// For each selected grid row, reads the booking's OnayOzeti and hands it to the shell, but
-        /// only when it parses as an absolute http or https URI. Other values are skipped with
-        /// continue.
+        /// For each selected grid row, reads the booking's OnayOzeti and opens it in the user's
+        /// browser, but only when it parses as an absolute http or https URI. Other values are
+        /// skipped with continue.
         /// </summary>
         protected void GitBtn_Click(object sender, EventArgs e)
         {
@@ -565,11 +566,11 @@ namespace CyteTra.GNL.Web._TPL.VeliRandevu
                 {
                     continue;
                 }
-                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo
-                {
-                    FileName = onayUri.AbsoluteUri,
-                    UseShellExecute = true
-                });
+                ClientScript.RegisterStartupScript(this.GetType(), "git" + selectedIndex.ToString(),
+                            "<script type=\"text/javascript\">\n" +
+                            "window.open('" + HttpUtility.JavaScriptStringEncode(onayUri.AbsoluteUri) + "');\n" +
+                            "</script>"
+                        );
             }
         }
 
@@ -613,8 +614,13 @@ namespace CyteTra.GNL.Web._TPL.VeliRandevu
             // culture. The end time is start plus RandevuPeriyodu; for example, a 10:00 slot with
             // RandevuPeriyodu 20 ends at 10:20. Both times must lie between dtpBaslangic.MinDate
             // and MaxDate, which ParametreleriUygula sets from the term calendar.
-            DateTime baslangicTarihSaat = Convert.ToDateTime(bRadionButtonListRandevu.Text);
-            DateTime bitisTarihSaat = baslangicTarihSaat.AddMinutes(RandevuPeriyodu);
+            DateTime baslangicTarihSaat;
+            if (!DateTime.TryParse(bRadionButtonListRandevu.Text, out baslangicTarihSaat))
+            {
+                showResultMessage("Randevu saati seçimi yapmadan yeni randevu ekleyemezsiniz.", MesajTipleri.EntryLabelError, vldResultGenel);
+                return;
+            }
+            DateTime bitisTarihSaat = baslangicTarihSaat.AddMinutes(SelectedParametreler.RandevuPeriyodu);
             DateTime aktifBaslangic = dtpBaslangic.MinDate;
             DateTime aktifBitis = dtpBaslangic.MaxDate;
 
@@ -683,7 +689,7 @@ namespace CyteTra.GNL.Web._TPL.VeliRandevu
             // The start is parsed again from the same slot text, so it matches the value checked
             // above.
             SelectedVeliRandevu.BasZamani = Convert.ToDateTime(bRadionButtonListRandevu.Text);
-            SelectedVeliRandevu.BitZamani = Convert.ToDateTime(bRadionButtonListRandevu.Text).AddMinutes(RandevuPeriyodu);
+            SelectedVeliRandevu.BitZamani = Convert.ToDateTime(bRadionButtonListRandevu.Text).AddMinutes(SelectedParametreler.RandevuPeriyodu);
             // Every save, including an edit of an unapproved booking, leaves the booking awaiting
             // approval.
             SelectedVeliRandevu.Onay = false;
@@ -696,8 +702,8 @@ namespace CyteTra.GNL.Web._TPL.VeliRandevu
             // VeliID is the OgrenciYakinID linking this user to the chosen student. It is an empty
             // string when GetOgrenciVeli finds no link.
             SelectedVeliRandevu.VeliID = GetOgrenciVeli(CurrentUser.UserID, cmbOgrenci.SelectedValue);
-            // The push message goes out before save. If it throws, the save is skipped and the
-            // outer catch shows the exception text.
+            // The push message goes out after save, so it is sent only for a stored booking. If
+            // it throws, the outer catch shows the exception text.
             try
             {
                 string Adi = CurrentUser.Kullanici.Adi;
@@ -705,12 +711,12 @@ namespace CyteTra.GNL.Web._TPL.VeliRandevu
 
                 string mesaj = CurrentUser.Kullanici.Adi.ToUpper() + " " + CurrentUser.Kullanici.Soyadi.ToUpper() + "  isimli veliniz randevu talep etmiştir. ";
                 string grupID = CurrentUser.DersYiliID;
-                testOneSignal.OneSignal objPushNotification = new testOneSignal.OneSignal();
-                objPushNotification.SendNotificationWithTag(ogretmenID.ToString(), mesaj);
-
                 // The returned ID goes to ViewState, so a later save on this page updates this row
                 // rather than adding a new one.
                 SelectedVeliRandevuID = MyVeliRandevuDAL.save(SelectedVeliRandevu);
+
+                testOneSignal.OneSignal objPushNotification = new testOneSignal.OneSignal();
+                objPushNotification.SendNotificationWithTag(ogretmenID.ToString(), mesaj);
 
                 showResultMessage("Randevu talebiniz işleme alınmıştır. Onaylandıktan sonra size bilgi verilecektir.", MesajTipleri.EntryLabelSuccess, vldResultGenel);
 
@@ -996,10 +1002,11 @@ namespace CyteTra.GNL.Web._TPL.VeliRandevu
         }
 
         /// <summary>
-        /// Each picker limit is the calendar date plus 23:59:59. For example, a TakvimBitisDonem1
-        /// date gives a MaxDate of 23:59:59 on that day. The time view bounds are built as an
-        /// "H:M:S" string from TakvimBaslangicSaat and TakvimBitisSaat; for example, 8:30:0 parses
-        /// to 08:30:00. A term that is neither Guz nor Bahar leaves the date limits untouched.
+        /// Each picker's MaxDate is the calendar date plus 23:59:59 and its MinDate is the start of
+        /// the calendar date. For example, a TakvimBitisDonem1 date gives a MaxDate of 23:59:59 on
+        /// that day. The time view bounds are built as an "H:M:S" string from TakvimBaslangicSaat
+        /// and TakvimBitisSaat; for example, 8:30:0 parses to 08:30:00. A term that is neither Guz
+        /// nor Bahar leaves the date limits untouched.
         /// </summary>
         private void ParametreleriUygula()
         {
@@ -1008,16 +1015,16 @@ namespace CyteTra.GNL.Web._TPL.VeliRandevu
                 if (CurrentUser.Donem == Donemler.Donem1) // was Donemler.Guz
                 {
                     dtpBaslangic.MaxDate = SelectedParametreler.TakvimBitisDonem1.Date.AddHours(23).AddMinutes(59).AddSeconds(59);
-                    dtpBaslangic.MinDate = SelectedParametreler.TakvimBaslangicDonem1.Date.AddHours(23).AddMinutes(59).AddSeconds(59);
+                    dtpBaslangic.MinDate = SelectedParametreler.TakvimBaslangicDonem1.Date;
                     dtpBitis.MaxDate = SelectedParametreler.TakvimBitisDonem1.Date.AddHours(23).AddMinutes(59).AddSeconds(59);
-                    dtpBitis.MinDate = SelectedParametreler.TakvimBaslangicDonem1.Date.AddHours(23).AddMinutes(59).AddSeconds(59);
+                    dtpBitis.MinDate = SelectedParametreler.TakvimBaslangicDonem1.Date;
                 }
                 if (CurrentUser.Donem == Donemler.Donem2) // was Donemler.Bahar
                 {
                     dtpBaslangic.MaxDate = SelectedParametreler.TakvimBitisDonem2.Date.AddHours(23).AddMinutes(59).AddSeconds(59);
-                    dtpBaslangic.MinDate = SelectedParametreler.TakvimBaslangicDonem2.Date.AddHours(23).AddMinutes(59).AddSeconds(59);
+                    dtpBaslangic.MinDate = SelectedParametreler.TakvimBaslangicDonem2.Date;
                     dtpBitis.MaxDate = SelectedParametreler.TakvimBitisDonem2.Date.AddHours(23).AddMinutes(59).AddSeconds(59);
-                    dtpBitis.MinDate = SelectedParametreler.TakvimBaslangicDonem2.Date.AddHours(23).AddMinutes(59).AddSeconds(59);
+                    dtpBitis.MinDate = SelectedParametreler.TakvimBaslangicDonem2.Date;
                 }
                 dtpBaslangic.TimeView.StartTime = TimeSpan.Parse(SelectedParametreler.TakvimBaslangicSaat.Hour.ToString() + ":" + SelectedParametreler.TakvimBaslangicSaat.Minute.ToString() + ":" + SelectedParametreler.TakvimBaslangicSaat.Second.ToString());
                 dtpBaslangic.TimeView.EndTime = TimeSpan.Parse(SelectedParametreler.TakvimBitisSaat.Hour.ToString() + ":" + SelectedParametreler.TakvimBitisSaat.Minute.ToString() + ":" + SelectedParametreler.TakvimBitisSaat.Second.ToString());
