@@ -108,10 +108,12 @@ namespace CyteTra.GNL.Web._YNL
             OgrenciGenelSonucGorusleriDAL tDAL = new OgrenciGenelSonucGorusleriDAL();
             EgitimYillari vYil = (EgitimYillari)int.Parse(this.cmbEgitimYillari.SelectedValue);
             Seviyeler vSev = (Seviyeler)int.Parse(this.rtsSeviyeler.SelectedTab.Value);
-            string vSinifID = this.rtsSiniflar.SelectedTab.Value;
+            string vSinifID = this.rtsSiniflar.SelectedTab != null ? this.rtsSiniflar.SelectedTab.Value : "0";
 
-            // Choosing Tümü as the class (value 0) loads nothing, and when no rows are returned
-            // the grid is not rebound.
+            // Choosing Tümü as the class (value 0) loads nothing. The grid is emptied first, so
+            // it stays empty when no rows are returned.
+            this.grdNotlar.DataSource = null;
+            this.grdNotlar.DataBind();
             if (vSinifID != "0")
             {
                 DataTable dt = tDAL.Find(CurrentUser.OkulID, vYil, (int)vSev, vSinifID);
