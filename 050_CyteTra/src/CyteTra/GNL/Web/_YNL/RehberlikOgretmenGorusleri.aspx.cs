@@ -128,15 +128,18 @@ namespace CyteTra.GNL.Web._YNL
         }
 
         /// <summary>
-        /// Loads the selected class's students into the grid; it reads both tab strips, so the
-        /// class strip must have a selected tab when this runs.
+        /// Loads the selected class's students into the grid; it reads both tab strips and treats
+        /// a missing class tab as no class chosen.
         /// </summary>
         void Getir()
         {
             YNL.Data.Dal.RehberlikOgretmenGorusleriDAL t = new YNL.Data.Dal.RehberlikOgretmenGorusleriDAL();
             GNL.Entities.EgitimYillari EgitimYilID = (GNL.Entities.EgitimYillari)int.Parse(cmbEgitimYillari.SelectedValue);
             GNL.Entities.Seviyeler SeviyeID = (GNL.Entities.Seviyeler)int.Parse(rtsSeviyeler.SelectedTab.Value);
-            string SinifID = rtsSiniflar.SelectedTab.Value;
+            string SinifID = rtsSiniflar.SelectedTab != null ? rtsSiniflar.SelectedTab.Value : "0";
+
+            grdNotlar.DataSource = null;
+            grdNotlar.DataBind();
 
             // The "0" value of the "Tümü" class tab skips the query.
             if (SinifID != "0")
@@ -149,7 +152,7 @@ namespace CyteTra.GNL.Web._YNL
                     SinifID
                     );
 
-                // Only a non-empty result is bound; otherwise the grid keeps its earlier binding.
+                // Only a non-empty result is bound; otherwise the grid stays empty.
                 if (d != null && d.Rows.Count > 0)
                 {
                     grdNotlar.DataSource = d;
