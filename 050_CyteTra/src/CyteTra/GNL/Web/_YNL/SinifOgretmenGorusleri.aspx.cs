@@ -119,15 +119,18 @@ namespace CyteTra.GNL.Web._YNL
         }
 
         /// <summary>
-        /// Reads the year, level and class selections; it needs a selected class tab, so it runs
-        /// only from the class tab click and after a save.
+        /// Reads the year, level and class selections, treating a missing class tab as no class
+        /// chosen; it runs only from the class tab click and after a save.
         /// </summary>
         void Getir()
         {
             YNL.Data.Dal.SinifOgretmenGorusleriDAL t = new YNL.Data.Dal.SinifOgretmenGorusleriDAL();
             GNL.Entities.EgitimYillari EgitimYilID = (GNL.Entities.EgitimYillari)int.Parse(cmbEgitimYillari.SelectedValue);
             GNL.Entities.Seviyeler SeviyeID = (GNL.Entities.Seviyeler)int.Parse(rtsSeviyeler.SelectedTab.Value);
-            string SinifID = rtsSiniflar.SelectedTab.Value;
+            string SinifID = rtsSiniflar.SelectedTab != null ? rtsSiniflar.SelectedTab.Value : "0";
+
+            grdNotlar.DataSource = null;
+            grdNotlar.DataBind();
 
             // The "0" sentinel of the "Tümü" class tab skips the query.
             if (SinifID != "0")
@@ -140,7 +143,7 @@ namespace CyteTra.GNL.Web._YNL
                     SinifID
                     );
 
-                // An empty or null result leaves the grid as it was last bound.
+                // An empty or null result leaves the grid empty.
                 if (d != null && d.Rows.Count > 0)
                 {
                     grdNotlar.DataSource = d;
