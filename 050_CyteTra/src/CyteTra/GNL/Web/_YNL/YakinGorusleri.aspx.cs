@@ -54,13 +54,16 @@ namespace CyteTra.GNL.Web._YNL
             // int.Parse needs a numeric selected year in the combo.
             GNL.Entities.EgitimYillari EgitimYilID = (GNL.Entities.EgitimYillari)int.Parse(cmbEgitimYillari.SelectedValue);
 
+            grdNotlar.DataSource = null;
+            grdNotlar.DataBind();
+
             System.Data.DataTable d = t.Find(
                 CurrentUser.OkulID,
                 EgitimYilID,
                 CurrentUser.Kullanici.ID
                 );
 
-            // A null or empty result leaves the grid's earlier binding in place.
+            // A null or empty result leaves the grid empty.
             if (d != null && d.Rows.Count > 0)
             {
                 grdNotlar.DataSource = d;
