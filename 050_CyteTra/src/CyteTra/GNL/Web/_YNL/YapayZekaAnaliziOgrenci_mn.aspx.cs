@@ -588,8 +588,12 @@ namespace CyteTra.GNL.Web._YNL
             tdAnalizGecmisi.Visible = true;
             tdAnalizUret.Visible = true;
 
-            ddlSeviye.Enabled = true;
-            ddlSinif.Enabled = SelectedSeviyeID().HasValue;
+            // Students cannot change the cascade, matching the lock set in AutoPreselectForStudentOrParent.
+            var ogrenciKilitli = CurrentUser != null
+                && CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Ogrenci.ToString());
+
+            ddlSeviye.Enabled = !ogrenciKilitli;
+            ddlSinif.Enabled = !ogrenciKilitli && SelectedSeviyeID().HasValue;
             ddlOgrenci.Enabled = ddlSinif.Enabled && !string.IsNullOrEmpty(SelectedSinifID());
             var ogrenciSecili = !string.IsNullOrEmpty(SelectedOgrenciID());
 
