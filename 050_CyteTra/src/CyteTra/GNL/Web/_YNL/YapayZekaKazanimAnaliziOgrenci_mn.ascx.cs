@@ -56,6 +56,11 @@ namespace CyteTra.GNL.Web._YNL
             return (int)CurrentUser.EgitimYili;
         }
 
+        private void ShowHata(string mesaj)
+        {
+            ScriptManager.RegisterStartupScript(this, GetType(), "hata", "alert('" + mesaj + "');", true);
+        }
+
         #endregion
 
         #region Page_Load
@@ -142,6 +147,7 @@ namespace CyteTra.GNL.Web._YNL
             catch
             {
                 ds = null;
+                ShowHata("Sınıf listesi yüklenirken hata oluştu.");
             }
 
             if (ds == null || ds.Tables.Count == 0)
@@ -185,6 +191,7 @@ namespace CyteTra.GNL.Web._YNL
             catch
             {
                 ds = null;
+                ShowHata("Öğrenci listesi yüklenirken hata oluştu.");
             }
 
             if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
@@ -233,6 +240,7 @@ namespace CyteTra.GNL.Web._YNL
             catch
             {
                 ds = null;
+                ShowHata("Sınav listesi yüklenirken hata oluştu.");
             }
 
             if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
