@@ -57,6 +57,11 @@ namespace CyteTra.GNL.Web._YNL
                     grdNotlar.DataSource = notlar;
                     grdNotlar.DataBind();
                 }
+                else
+                {
+                    grdNotlar.DataSource = new DataTable();
+                    grdNotlar.DataBind();
+                }
             }
             catch (Exception)
             {
