@@ -32,8 +32,10 @@ namespace CyteTra.GNL.Web._YNL
                     grdNotlar.DataBind();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError("OgrenciGecmisDevamsizliklari load failed for OgrenciID '{0}': {1}", ogrenciID, ex);
+                ClientScript.RegisterStartupScript(GetType(), "closewindow", "<script>alert('Hata!');self.close();</script>");
             }
         }
 
