@@ -185,7 +185,7 @@ namespace CyteTra.GNL.Web._YTS
                 DateTime tarih = new DateTime(AktifYil, AktifDonem, 1);
                 DataTable dt = _yemekEklentileriDAL.GetYemekEklentisi(CurrentUser.OkulID, tarih);
 
-                if (dt != null && dt.Rows.Count > 0)
+                if (dt != null && dt.Rows.Count > 0 && dt.Rows[0]["Dosya"] != DBNull.Value)
                 {
                     var file = new FileInfo(dt.Rows[0]["DosyaAdi"].ToString());
                     var baslik = dt.Rows[0]["Baslik"].ToString().Replace(" ", "_");
