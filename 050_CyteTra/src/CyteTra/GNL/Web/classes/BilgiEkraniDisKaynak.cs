@@ -100,10 +100,11 @@ namespace CyteTra.GNL.Web.classes
                 return null;
 
             // The cache key rounds coordinates to two decimals, so 39.92077,32.85411 becomes
-            // be:hava:39.92,32.85 and nearby places that resolve to almost the same point share
-            // one entry.
+            // be:hava:39.92,32.85, and the looked-up name is appended so that each place keeps its
+            // own label.
             string onbellek = "be:hava:" + k[0].ToString("0.00", CultureInfo.InvariantCulture)
-                                 + "," + k[1].ToString("0.00", CultureInfo.InvariantCulture);
+                                 + "," + k[1].ToString("0.00", CultureInfo.InvariantCulture)
+                                 + "|" + aranan.ToLower(TR);
 
             // An empty dictionary is the failure marker written by the catch below, and it is
             // turned back into null here.
