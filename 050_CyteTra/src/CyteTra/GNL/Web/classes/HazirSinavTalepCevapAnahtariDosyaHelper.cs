@@ -383,7 +383,7 @@ namespace CyteTra.GNL.Web.classes
         }
 
         /// <summary>
-        /// Reads only the first table the schema returns and joins each row's cells with ';'. Empty
+        /// Reads only the first worksheet the schema returns and joins each row's cells with ';'. Empty
         /// cells are kept so column positions line up, and cells are not trimmed, unlike in
         /// ReadExcelAsText.
         /// </summary>
@@ -414,6 +414,11 @@ namespace CyteTra.GNL.Web.classes
                     }
 
                     string firstSheetName = sheets.Rows[0]["TABLE_NAME"].ToString();
+                    foreach (DataRow sheetRow in sheets.Rows)
+                    {
+                        string candidate = sheetRow["TABLE_NAME"].ToString().Trim('\'');
+                        if (candidate.EndsWith("$")) { firstSheetName = candidate; break; }
+                    }
 
                     using (OleDbDataAdapter adapter = new OleDbDataAdapter("SELECT * FROM [" + firstSheetName + "]", conn))
                     {
