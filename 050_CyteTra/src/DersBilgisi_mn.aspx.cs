@@ -225,7 +225,8 @@ public partial class _GNL_DersBilgisi_mn : MainPage
             Ders ders = (Ders)dersDAL.convertToEntity(dersDAL.getByID(DersBGrid.SelectedIDs[0].ToString()));
             if (ders != null)
             {
-                DersGrubuBDropDownList.SelectedValue = Convert.ToString(ders.DersSabitID);
+                if (DersGrubuBDropDownList.Items.FindByValue(Convert.ToString(ders.DersSabitID)) != null)
+                    DersGrubuBDropDownList.SelectedValue = Convert.ToString(ders.DersSabitID);
                 DersGrubuBDropDownList.Focus();
                 DersAdiBTextBox.Text = ders.DersAdi.ToString();
                 DersAdi2BTextBox.Text = ders.DersAdi2.ToString();
