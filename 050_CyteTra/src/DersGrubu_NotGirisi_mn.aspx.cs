@@ -124,7 +124,7 @@ public partial class _GNL_DersGrubu_NotGirisi_mn : MainPage
         {
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
-                txt = string.Format("{0:10} - {1}", dr["DersKodu"].ToString(), dr["Adi"].ToString());
+                txt = string.Format("{0,-10} - {1}", dr["DersKodu"].ToString(), dr["Adi"].ToString());
                 // Packs both IDs into one value with ';' so that loadGruplar can split them apart
                 // again.
                 val = dr["OgrenciDersGrupTanimID"].ToString() + ";" + dr["DersHavuzuID"].ToString();
@@ -140,7 +140,9 @@ public partial class _GNL_DersGrubu_NotGirisi_mn : MainPage
         else
         {
             // With no groups, the warning is shown and the group panel hidden; the stored group
-            // and pool IDs keep their previous values.
+            // and pool IDs are cleared.
+            _ogrenciDersGrupTanimID = "";
+            _dersHavuzuID = "";
             lbGrupYok.Text = ResourceManager.getResourceValue("DersGrubu_NotGirisi_mn_Uyari");
             pG.Visible = false;
             lbGrupYok.Visible = true;
@@ -189,6 +191,8 @@ public partial class _GNL_DersGrubu_NotGirisi_mn : MainPage
         switch (e.Button.Type)
         {
             case ActionBarButtonType.Save:
+               if (_ogrenciDersGrupTanimID == "")
+                   break;
                if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
                {
                    if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2014_2015) // was FenrarioEgitimYillari.egitimyili2014
@@ -215,6 +219,8 @@ public partial class _GNL_DersGrubu_NotGirisi_mn : MainPage
                 RedirectHomePage();
                 break;
             case ActionBarButtonType.Print:
+                if (_ogrenciDersGrupTanimID == "")
+                    break;
                 printReport();
                 break;
 
