@@ -171,7 +171,7 @@ public partial class _GNL_DersHavuzu_mn : MainPage
     void BDualListBox1_OnNeedData(List<ListItem> dataSource)
     {
         SinifDAL sinifDAL = new SinifDAL();
-        DataSet dsSinif = sinifDAL.find_TumSubeler(CurrentUser.DersYiliID, (Seviyeler)Convert.ToInt32(TabValue));
+        DataSet dsSinif = sinifDAL.find_TumSubeler(CurrentUser.DersYiliID, (Seviyeler)Convert.ToInt32(string.IsNullOrEmpty(TabValue) ? SeviyeBDropDownList.SelectedValue : TabValue));
 
         if (dsSinif != null && dsSinif.Tables.Count > 0)
         {
@@ -268,7 +268,7 @@ public partial class _GNL_DersHavuzu_mn : MainPage
                 HesabaGirsinCheckBox.Checked = dersHavuzuInfo.isPuanNotHesapDahil;
                 SinavSayisiBTextBox.Text = dersHavuzuInfo.SinavSayisi.ToString("#");
                 SinavSekliBDropDownList.SelectedValue = System.Convert.ToString((int)dersHavuzuInfo.SinavSekli);
-                DersAgirligiBTextBox.Text = dersHavuzuInfo.DersAgirligi.ToString("#");
+                DersAgirligiBTextBox.Text = dersHavuzuInfo.DersAgirligi.ToString();
             }
         }
     }
