@@ -552,13 +552,14 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
         }
         catch
         {
-            // Defaults used when the settings cannot be read. TekBildirimGitsin is not set here
-            // and keeps its previous value, which is empty on a first load.
-            Bildirim = "0";
-            Mail = "0";
-            SMS = "0";
+            // Defaults used when the settings cannot be read. The flags are stored as text that
+            // Convert.ToBoolean reads as false.
+            Bildirim = bool.FalseString;
+            Mail = bool.FalseString;
+            SMS = bool.FalseString;
             Sure = "0";
-            DersSirasiOlsun = "0";
+            DersSirasiOlsun = bool.FalseString;
+            TekBildirimGitsin = bool.FalseString;
             this.OgrenciBildirim = false;
             IsGunIciDevamsizlikGirebilsin = false;
             IsNobetciTumSiniflarAyari = false;
@@ -869,7 +870,7 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
         if (dovamsizlikDAL.findDevamsizlikTam(CurrentUser.DersYiliID, dersSirasi, Calendar.SelectedDate.Value,
             DropDownListSinif.SelectedValue.Split(',')[3].ToString()).Tables[0].Rows.Count == 0)
         {
-            dovamsizlikDAL.saveDevamsizlikTam(CurrentUser.DersYiliID, dersSirasi, DateTime.Today.ToShortDateString(),
+            dovamsizlikDAL.saveDevamsizlikTam(CurrentUser.DersYiliID, dersSirasi, Calendar.SelectedDate.Value.ToShortDateString(),
                 DropDownListSinif.SelectedValue.Split(',')[3].ToString(), true);
         }
         dovamsizlikDAL.SaveSinifDevamsizlikKayitlari(CurrentUser.Kullanici.OkulOgretmenID, sinifId, DateTime.Now, DateTime.Now);
@@ -2030,10 +2031,7 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
                             itemOD.DevamsizlikPeriyodu = DevamsizlikPeriyodlari.Haftalik;
                             itemOD.OgrenciID = ((GridEditableItem)item)["OgrenciID"].Text;
                             itemOD.Tarih = Convert.ToDateTime(this.Calendar.SelectedDate);
-                            itemOD.Aciklama = ((TextBox)((bTextBox)((GridEditableItem)item)["TempAciklama"].FindControl("aciklamaTxt"))).Text;
-
-                            if(aciklama != string.Empty)
-                                itemOD.Aciklama += string.Format(aciklama);
+                            itemOD.Aciklama = aciklama;
 
                             itemOD.Tarih = Convert.ToDateTime(this.Calendar.SelectedDate).AddDays(0);
                             OgrenciDevamsizlikDAL.save(itemOD);
