@@ -151,7 +151,7 @@ public partial class Component_DersSaatlerii : MainUserControl
             BLabelHata.Visible = true;
             args.IsValid = false;
         }
-        else
+        else if (grid.Items.Count > 0)
         {
             // Walks adjacent row pairs and stops at the first unchecked row; the previous end must
             // not be later than the current start, so 08:00–08:40 followed by 08:40–09:20 passes,
