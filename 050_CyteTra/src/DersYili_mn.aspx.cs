@@ -492,10 +492,6 @@ public class DersYili_mn : MainPage
         // The year can be changed only on the definition tab, because every other tab edits data
         // of the selected year. OnPreRender applies this again after the event handlers have run.
         EgitimYilIDBDropDownList.Enabled = (SeciliSekme == TAB_DERSYILI);
-        ltAltBaslik.Text = AltBaslik;
-        ltSekmeler.Text = SekmelerHtml;
-        ltAltBar.Text = AltBarMetni;
-        ltTakvimLejant.Text = TakvimLejantHtml;
     }
 
     /// <summary>
@@ -525,6 +521,10 @@ public class DersYili_mn : MainPage
         // button (it does not for SinavMerkezi).
         abGecmisYilIslemleri.Visible = (SeciliSekme == TAB_DERSYILI && abGecmisYilIslemleri.ButtonList.Count > 0);
         EgitimYilIDBDropDownList.Enabled = (SeciliSekme == TAB_DERSYILI);
+        ltAltBaslik.Text = AltBaslik;
+        ltSekmeler.Text = SekmelerHtml;
+        ltAltBar.Text = AltBarMetni;
+        ltTakvimLejant.Text = TakvimLejantHtml;
     }
 
     /// <summary>
@@ -791,7 +791,7 @@ public class DersYili_mn : MainPage
             return;
         }
 
-        if (!Sekmeler[tabIndex].Visible)
+        if (!Sekmeler[tabIndex].Visible || !Sekmeler[tabIndex].Enabled)
         {
             return;
         }
@@ -1109,6 +1109,7 @@ public class DersYili_mn : MainPage
         {
             if (!DersYiliUC.saveDersYiliBilgisi(out errMessage, transaction))
             {
+                transaction.Rollback();
                 BCustomValidator.ErrorMessage = errMessage;
                 BCustomValidator.Text = errMessage;
                 BCustomValidator.IsValid = false;
@@ -1127,6 +1128,7 @@ public class DersYili_mn : MainPage
             // has no calendar rows yet.
             if (!isNew && !new TakvimDAL().saveForDersYiliUpdate(dersYili.ID, transaction))
             {
+                transaction.Rollback();
                 errMessage += "<br>" + ResourceManager.getResourceValue("DersYili_mn_HATA_TakvimBilgileriGuncellenemedi");
                 BCustomValidator.ErrorMessage = errMessage;
                 BCustomValidator.Text = errMessage;
@@ -2052,16 +2054,17 @@ public class DersYili_mn : MainPage
             if (temp.Tables.Count != 0 && temp.Tables[0].Rows.Count != 0)
                 eskiDersyiliid = ((DersYili)(new DersYiliDAL().convertToEntity(temp.Tables[0].Rows[0]))).ID;
 
-            // Any exception from the copy is caught, and only the "saved" label reflects the
-            // result.
+            // Any exception from the copy is caught, hides the "saved" label and is reported as a
+            // system error.
             try
             {
                 new SinifDAL().GecmisYildanSinifAktar(eskiDersyiliid, dersyiliid);
                 setisSavedInfo(true);
             }
-            catch
+            catch (Exception exc)
             {
                 setisSavedInfo(false);
+                SystemError(SystemErrorMessage.generalError, exc);
             }
         }
     }
