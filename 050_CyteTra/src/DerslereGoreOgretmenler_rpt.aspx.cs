@@ -253,6 +253,7 @@ public partial class _GNL_Reports_DerslereGoreOgretmenler_rpt : CyteTra.GNL.UI.W
         // The ID is stored before seviyeDoldur runs, because seviyeDoldur reads SelectedOkulID
         // rather than the combo.
         SelectedOkulID = ddlOkullar.SelectedValue;
+        ddlDersler.Items.Clear();
         clearGrdOgretmenler();
         clearOgretmenlerDDL();        
         seviyeDoldur();
@@ -415,8 +416,7 @@ public partial class _GNL_Reports_DerslereGoreOgretmenler_rpt : CyteTra.GNL.UI.W
     /// <summary>
     /// Builds report options from the same selections as the grid, with the course IDs
     /// comma-joined. The teacher filter stays empty when every teacher item is checked. Otherwise
-    /// the loop overwrites ogretmenID on each pass, so it ends up holding the value of the last
-    /// checked item.
+    /// the checked teacher IDs are comma-joined the same way.
     /// </summary>
     protected override  CyteTra.GNL.Report.BaseReport buildReport()
     {
@@ -447,8 +447,9 @@ public partial class _GNL_Reports_DerslereGoreOgretmenler_rpt : CyteTra.GNL.UI.W
         if (ddlOgretmenler.CheckedItems.Count != ddlOgretmenler.Items.Count)
         {
             foreach (RadComboBoxItem item in comboKoordinator)
-                ogretmenID = item.Value;
-
+                ogretmenID = ogretmenID + item.Value + ",";
+            if (comboKoordinator.Count > 0)
+                ogretmenID = ogretmenID.Substring(0, ogretmenID.Length - 1);
         }
     
         reportOptions.DersID = dersID;
@@ -490,8 +491,9 @@ public partial class _GNL_Reports_DerslereGoreOgretmenler_rpt : CyteTra.GNL.UI.W
         if (ddlOgretmenler.CheckedItems.Count != ddlOgretmenler.Items.Count)
         {
             foreach (RadComboBoxItem item in comboKoordinator)
-                ogretmenID = item.Value;
-
+                ogretmenID = ogretmenID + item.Value + ",";
+            if (comboKoordinator.Count > 0)
+                ogretmenID = ogretmenID.Substring(0, ogretmenID.Length - 1);
         }
        
         reportOptions.DersID = dersID;
@@ -580,8 +582,8 @@ public partial class _GNL_Reports_DerslereGoreOgretmenler_rpt : CyteTra.GNL.UI.W
     }
     /// <summary>
     /// Sends seven parameters in a fixed order. OkulID and SeviyeID come straight from the combos,
-    /// without the "00" mapping. Unlike buildReport, every checked teacher is joined into the comma
-    /// list.
+    /// without the "00" mapping. Every checked teacher is joined into the comma list, even when all
+    /// are checked.
     /// </summary>
     void printReport()
     {
