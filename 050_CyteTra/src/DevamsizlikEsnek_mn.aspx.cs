@@ -118,6 +118,8 @@ public partial class _GNL_DevamsizlikEsnek_mn : ReportMainPage
                     actionBar.ButtonList[actionBar.ButtonList.Count - 1].Visible = Request.QueryString["prePage"] != null;
                 }
                 dsDugmeSiniflari();
+                DevamsizlikPeriyodDDL.DataSourceEnum = typeof(DevamsizlikPeriyodlari);
+                DevamsizlikPeriyodDDL.Items.RemoveAt(0);
                 return;
             }
             else if (CurrentUser.Kullanici.IsInRole(Rol.OgretmenVeli))
@@ -161,6 +163,7 @@ public partial class _GNL_DevamsizlikEsnek_mn : ReportMainPage
 
     protected void araBtn_Click(object sender, EventArgs e)
     {
+        clearSelectedOgrenciState(false);
         araOgrenci();
         link = false;
     }
@@ -461,6 +464,7 @@ public partial class _GNL_DevamsizlikEsnek_mn : ReportMainPage
             }
             else
             {
+                hdnUyari.Value = "false";
                 lblUyari.Text = "Yapilmasi gereken devamsizlik uyarisi bulunmamaktadir!";
                 setLblUyariVisibility(false);
             }
@@ -644,6 +648,8 @@ public partial class _GNL_DevamsizlikEsnek_mn : ReportMainPage
         DataSet ds = new DataSet();
         OgrenciSeviyeDAL ogrencidal = new OgrenciSeviyeDAL();
         ds = ogrencidal.find_byOgrenciIDDersYiliID(OgrenciID, this.CurrentUser.DersYiliID);
+        if (ds.Tables[0].Rows.Count == 0)
+            return null;
         option.Ad = ds.Tables[0].Rows[0]["Adi"].ToString();
         option.Soyad = ds.Tables[0].Rows[0]["Soyadi"].ToString();
         option.OncekiOzurlu1 = (decimal)ds.Tables[0].Rows[0]["OzurluDevamsiz1"];
