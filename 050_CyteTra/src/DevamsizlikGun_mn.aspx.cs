@@ -489,6 +489,7 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
         DataSet DevamsizlikDataSet = OgrenciDevamsizlikDataAccess.find(this.CurrentUser.DersYiliID, (string)OgrenciID.Value, queryDate);
 
         DbTransaction trans = new DAL().getTransaction();
+        bool committed = false;
         try
         {
             for (int i = 0; i <= 1; i++)
@@ -533,13 +534,15 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
             }
 
             trans.Commit();
+            committed = true;
             DevamsizlikTuru((string)OgrenciID.Value, CurrentUser.DersYiliID);
             this.BLabelKaydedildi.Visible = true;
         }
         catch (Exception ex)
         {
             this.BLabelKaydedildi.Visible = false;
-            trans.Rollback();
+            if (!committed)
+                trans.Rollback();
             SetOgrenciNumarasiCustomValidatorDisplayMessage(ResourceManager.getResourceValue("DevamsizlikGun_mn_InvalidDate"));
             OgrenciNumarasiBCustomValidator.IsValid = false;
             this.SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.Unknown
@@ -606,8 +609,11 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
             string OgrenciDevamsizlikID = selectedItem["OgrenciDevamsizlikID"].Text;
 
             OgrenciDevamsizlikDAL od = new OgrenciDevamsizlikDAL();
+            CyteTra.GNL.Entities.OgrenciDevamsizlik silinen = (CyteTra.GNL.Entities.OgrenciDevamsizlik)od.convertToEntity(od.getByID(OgrenciDevamsizlikID));
 
             od.delete(OgrenciDevamsizlikID);
+            if (silinen != null)
+                DevamsizlikTuru((string)silinen.OgrenciID, CurrentUser.DersYiliID);
 
             DevamsizBGrid.DataSource = null;
             DevamsizBGrid.Rebind();
@@ -759,6 +765,7 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
         {
             case "OgrenciNo":
                 OgrenciNumarasiBTextBox.Text = arg;
+                clearControls(false);
                 loadOgrenci(System.Convert.ToInt64(arg));
                 clearDetailGrids();
                 if (OgrenciAdiBTextBox.Text == "")
