@@ -157,7 +157,7 @@ public partial class _GNL_DevamsizlikOncekiToplam_mn : MainPage
             "", "Numarasi", "Numarasi", true, Unit.Percentage(10));
 
         this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikOncekiToplam_mn_Ad", // was bGridColumnType.text
-            "", "Adi", "Adi", true, Unit.Pixel(25));
+            "", "Adi", "Adi", true, Unit.Percentage(25));
 
         this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikOncekiToplam_mn_Soyad", // was bGridColumnType.text
             "", "Soyadi", "Soyadi", true, Unit.Percentage(25));
