@@ -440,9 +440,9 @@ public partial class Component_DevamsizlikSelector : System.Web.UI.UserControl
         while (myForm.GetType() != typeof(HtmlForm))
             myForm = myForm.Parent;
         myForm = myForm.Parent;
-        HtmlGenericControl body = (HtmlGenericControl)myForm;
+        HtmlGenericControl body = myForm as HtmlGenericControl;
 
-        if (myForm != null)
+        if (body != null)
             body.Attributes.Add("onload", body.Attributes["onload"] + "document.getElementById('" + myControl.ClientID + "').focus();");
     }
 
@@ -459,9 +459,9 @@ public partial class Component_DevamsizlikSelector : System.Web.UI.UserControl
     public void clear()
     {
         DevamsizlikBTextBox.Text = string.Empty;
-        // The IsDevamsizlikSelected = false call after this reselects the blank item when the
-        // dropdown is visible, overriding index 0.
-        DevamsizlikDropDownList.SelectedIndex = 0;
+        // The blank item is the last one; the IsDevamsizlikSelected = false call after this
+        // also reselects it when the dropdown is visible.
+        DevamsizlikDropDownList.SelectedIndex = DevamsizlikDropDownList.Items.Count - 1;
         AciklamaBTextBox.Text = string.Empty;
         IsDevamsizlikSelected = false;
     }
