@@ -236,8 +236,6 @@ public partial class _SMS_DevamsizlikUyari_mn : CyteTra.GNL.UI.Web.MainPage
     private string getUyarilarFromCheckBoxList()
     {
         List<string> uyarilarListesi = new List<string>();
-        if (chkUyarilar.Items[1].Selected)
-            uyarilarListesi.Add("");
         int i = 0;
         while (i < 4)
         {
