@@ -265,9 +265,10 @@ public partial class DiplomaDefteri_rpt : ReportMainPage
         switch (e.Button.Type)
         {
             case CyteTra.GNL.UI.Web.ActionBarButtonType.Print: // was ActionBarButtonType.View
-                // With no grid row selected the View button does nothing, so an empty report is
-                // never requested.
-                if (BGrid.SelectedItems.Count > 0)
+                // With no grid row selected, or a first page number that is not a whole number,
+                // the View button does nothing, so no report is requested.
+                int ilkSayfaNo;
+                if (BGrid.SelectedItems.Count > 0 && int.TryParse(ilkSayfaNoTextBox.Text, out ilkSayfaNo))
                 {
                     Preview(this.Page);
                 }
@@ -394,8 +395,7 @@ public partial class DiplomaDefteri_rpt : ReportMainPage
             case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkogretim
                 DiplomaDefteriOptions dipDefOptIlkog = new DiplomaDefteriOptions();
                 dipDefOptIlkog.DiplomaDerecesi = diplomaDerecesiCheck.Checked;
-                // Convert.ToInt32 throws a FormatException if the first page number box holds
-                // anything that is not a whole number.
+                // View has already checked that the box holds a whole number.
                 dipDefOptIlkog.IlkSayfaNo = Convert.ToInt32(ilkSayfaNoTextBox.Text);
                 // The closing note is copied only when its checkbox is ticked; otherwise the
                 // options keep their default for it.
