@@ -60,7 +60,7 @@ public class DirectDownload : System.Web.UI.Page
         {
             try
             {
-                System.IO.FileStream f = new System.IO.FileStream(Server.MapPath(url), System.IO.FileMode.Open);
+                System.IO.FileStream f = new System.IO.FileStream(Server.MapPath(url), System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
                 byte[] f_contents = new byte[f.Length];
                 f.Read(f_contents, 0, (int)f.Length);
                 f.Close();
