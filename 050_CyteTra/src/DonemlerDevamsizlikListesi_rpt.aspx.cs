@@ -136,7 +136,7 @@ public partial class _GNL_Reports_DonemlerDevamsizlikListesi_rpt : ReportMainPag
             new Microsoft.Reporting.WebForms.ReportParameter("OkulAdi",this.CurrentUser.OkulAdi),
             new Microsoft.Reporting.WebForms.ReportParameter("SiniflarXML",m_xmlArray),
             new Microsoft.Reporting.WebForms.ReportParameter("SortKey",m_sortKey.ToString()),
-            new Microsoft.Reporting.WebForms.ReportParameter("Tarih",dtpListeTarihi.SelectedDate.Value.ToString("yyyy-MM-dd")),
+            new Microsoft.Reporting.WebForms.ReportParameter("Tarih",dtpListeTarihi.SelectedDate.HasValue ? dtpListeTarihi.SelectedDate.Value.ToString("yyyy-MM-dd") : null),
             new Microsoft.Reporting.WebForms.ReportParameter("OgrenciArsivTuru",m_ogrenciArsivTuru),
             new Microsoft.Reporting.WebForms.ReportParameter("IsSinifBazinda",m_isSinifBazinda.ToString())
         };
