@@ -484,9 +484,9 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiIsteme_rpt : ReportMainPage
         string Ogrenci = XMLList.getIDListAsXML(OgrenciSelector.SelectedIDList);
 
         // GelisGidisIslemTurID receives the dropdown's SelectedIndex, so "other" sends the last
-        // index. Okul always takes the free-text box, which still holds the prompt text when
-        // untouched. Tarih reads SelectedDate.Value with no empty check, so unlike buildReport it
-        // throws InvalidOperationException when no date is chosen.
+        // index. Okul takes the selected school, or for "other" the free-text box, which still
+        // holds the prompt text when untouched. Tarih is empty when no date is chosen, as in
+        // buildReport.
         reportParams.RptParameters = new Microsoft.Reporting.WebForms.ReportParameter[]
         {
             new Microsoft.Reporting.WebForms.ReportParameter("ConnectionString",DALGlobalVariables.connectionstring),
@@ -495,8 +495,8 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiIsteme_rpt : ReportMainPage
             new Microsoft.Reporting.WebForms.ReportParameter("GelisGidisIslemTurID",okullarBDropDownList.SelectedIndex.ToString()),
             new Microsoft.Reporting.WebForms.ReportParameter("Sayi",sayiBTextBox.Text.ToString()),
             new Microsoft.Reporting.WebForms.ReportParameter("Konu",konuBTextBox.Text.ToString()),
-            new Microsoft.Reporting.WebForms.ReportParameter("Tarih",tarihBDateTimePicker.SelectedDate.Value.ToShortDateString()),
-            new Microsoft.Reporting.WebForms.ReportParameter("Okul",okullarTextBox.Text.ToString()),
+            new Microsoft.Reporting.WebForms.ReportParameter("Tarih",tarihBDateTimePicker.IsEmpty ? string.Empty : tarihBDateTimePicker.SelectedDate.Value.ToShortDateString()),
+            new Microsoft.Reporting.WebForms.ReportParameter("Okul",Int32.Parse(okullarBDropDownList.SelectedItem.Value) > 0 ? okullarBDropDownList.SelectedItem.Text : okullarTextBox.Text.ToString()),
             new Microsoft.Reporting.WebForms.ReportParameter("Il",IlceSelector1.IlAdi.ToString()),
             new Microsoft.Reporting.WebForms.ReportParameter("Ilce",IlceSelector1.IlceAdi.ToString()),
             new Microsoft.Reporting.WebForms.ReportParameter("OkulAdi",CurrentUser.OkulAdi)
