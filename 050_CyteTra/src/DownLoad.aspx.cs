@@ -91,6 +91,12 @@ public partial class _GNL_Download : Page
                 break;
         }
 
+        if (d == null)
+        {
+            Response.ContentType = "text/html";
+            return;
+        }
+
         Response.ClearHeaders();
         Response.AddHeader("Content-Length", d.Length.ToString());
         Response.AddHeader("Content-Disposition", "attachment; filename=" + fileName);
