@@ -161,6 +161,7 @@ public partial class _DurumPuan_DurumPuanTanimlama : MainPage
 
     protected void puanTipRBL_SelectedIndexChanged(object sender, System.EventArgs e)
     {
+        duzensizlikIDHF.Value = string.Empty;
         davranisTxt.Text = string.Empty;
         puanTxt.Text = "0";
 
@@ -301,8 +302,8 @@ public partial class _DurumPuan_DurumPuanTanimlama : MainPage
         DuzensizlikTableAdapter duzensizlikTableAdapter = new DuzensizlikTableAdapter();
 
         Guid? duzensizlikID = Converter.GuidIDConverter(duzensizlikIDHF.Value);
-        // Uses the same ownership check as save.
-        if (duzensizlikID.HasValue && !isOkulDuzensizlik(duzensizlikID))
+        // Stops when no entry is selected, or when the entry is not this school's (as in save).
+        if (!duzensizlikID.HasValue || !isOkulDuzensizlik(duzensizlikID))
         {
             return;
         }
