@@ -218,8 +218,11 @@ public partial class _GNL_EtiketTanimlari_mn : ReportMainPage
     {
         OzelBoyutAyarla();
         DataSet ds = new EtiketKagitBoyutlariDAL().FindByKagitBoyutuID(ddlKagitBoyutu.SelectedValue);
-        txtGenislik.Text = ds.Tables[0].Rows[0]["Genislik"].ToString();
-        txtYukseklik.Text = ds.Tables[0].Rows[0]["Yukseklik"].ToString();
+        if (ds.Tables[0].Rows.Count > 0)
+        {
+            txtGenislik.Text = ds.Tables[0].Rows[0]["Genislik"].ToString();
+            txtYukseklik.Text = ds.Tables[0].Rows[0]["Yukseklik"].ToString();
+        }
     }
 
     protected void ddlBilgiTuru_SelectedIndexChanged(object sender, EventArgs e)
@@ -351,12 +354,21 @@ public partial class _GNL_EtiketTanimlari_mn : ReportMainPage
             eo.KalinMi = chkKalinMi.Checked;
             eo.EgikMi = chkEgikMi.Checked;
             eo.AltCizgiliMi = chkAltiCizgiliMi.Checked;
-            eo.SiraNo = Convert.ToInt32(txtSiraNo.Text);
+            int siraNo;
+            if (!int.TryParse(txtSiraNo.Text, out siraNo))
+            {
+                error.IsValid = false;
+                error.Text = ResourceManager.getResourceValue("Etiket_mn_EksiksizError");
+                return;
+            }
+            eo.SiraNo = siraNo;
 
               EtiketDizaynlariDAL doas = new EtiketDizaynlariDAL();
                DataSet dssiranok=doas.FindEtiketSira(eo.SiraNo, eo.EtiketTanimID);
                if ((dssiranok.Tables[0].Rows.Count > 0) & etiketDizaynIDHdn.Value == string.Empty)
                {
+                   error.IsValid = false;
+                   error.Text = ResourceManager.getResourceValue("Etiket_mn_EksiksizError");
                    return;
                }
 
@@ -418,13 +430,15 @@ public partial class _GNL_EtiketTanimlari_mn : ReportMainPage
                 txtEtiketEni.Text != string.Empty &&
                 txtDikeyBosluk.Text != string.Empty &&
                 txtYatayBosluk.Text != string.Empty &&
-                ddlKagitBoyutu.SelectedIndex > -1 &&
+                ddlKagitBoyutu.SelectedIndex > 0 &&
             txtSolveSagBosluk.Text!=string.Empty&&
             txtUstveAltBosluk.Text!=string.Empty)
         {
             eTanim.EtiketTanimID = etiketTanimIDHdn.Value;
             eTanim.OkulID = CurrentUser.OkulID;
             eTanim.EtiketAciklamasi = txtEtiketAciklama.Text;
+            try
+            {
             eTanim.SatirSayi = int.Parse(txtSatirdakiEtiket.Text);
             eTanim.SutunSayi = int.Parse(txtSutundakiEtiketSayisi.Text);
             eTanim.BaslangicX = int.Parse(txtEtiketBaslangicX.Text);
@@ -436,6 +450,13 @@ public partial class _GNL_EtiketTanimlari_mn : ReportMainPage
             eTanim.YatayBosluk = int.Parse(txtYatayBosluk.Text);
             eTanim.Solvesagbosluk = int.Parse(txtSolveSagBosluk.Text);
             eTanim.Ustvealtbosluk =int.Parse(txtUstveAltBosluk.Text);
+            }
+            catch (FormatException)
+            {
+                error.IsValid = false;
+                error.Text = ResourceManager.getResourceValue("Etiket_mn_EksiksizError");
+                return;
+            }
             eTanim.KullanimAlani = "G";
 
             
