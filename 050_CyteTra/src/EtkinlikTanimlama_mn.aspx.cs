@@ -86,6 +86,8 @@ public partial class _GNL__Etkinlik_EtkinlikTanimlama_mn : MainPage
     protected void doldur()
     {
         DataSet dsEdit = new EtkinlikDAL().GetEtkinlik(EtkinlikID);
+        if (dsEdit == null || dsEdit.Tables.Count == 0 || dsEdit.Tables[0].Rows.Count == 0)
+            return;
         BaslikTxt.Text = dsEdit.Tables[0].Rows[0]["Baslik"].ToString();
         dtpBaslangicTarihi.SelectedDate = Convert.ToDateTime(dsEdit.Tables[0].Rows[0]["BaslangicTarihi"].ToString());
         dtpBitisTarihi.SelectedDate = Convert.ToDateTime(dsEdit.Tables[0].Rows[0]["BitisTarihi"].ToString());
@@ -97,7 +99,7 @@ public partial class _GNL__Etkinlik_EtkinlikTanimlama_mn : MainPage
         foreach (string item in seviyeArr)
         {
             int index = rcmb_Seviye.FindItemIndexByValue(item);
-            if (!string.IsNullOrEmpty(item))
+            if (!string.IsNullOrEmpty(item) && index >= 0)
             {
                 rcmb_Seviye.Items[index].Checked = true;
                 rcmb_Seviye.Items[index].Selected = true;
@@ -110,7 +112,7 @@ public partial class _GNL__Etkinlik_EtkinlikTanimlama_mn : MainPage
         foreach (string item in sinifArr)
         {
             int index = rcmb_Sinif.FindItemIndexByValue(item);
-            if (!string.IsNullOrEmpty(item))
+            if (!string.IsNullOrEmpty(item) && index >= 0)
             {
                 rcmb_Sinif.Items[index].Checked = true;
                 rcmb_Sinif.Items[index].Selected = true;
@@ -122,7 +124,7 @@ public partial class _GNL__Etkinlik_EtkinlikTanimlama_mn : MainPage
         foreach (string item in idareciArr)
         {
             int index = rcmb_Idareci.FindItemIndexByValue(item);
-            if (!string.IsNullOrEmpty(item))
+            if (!string.IsNullOrEmpty(item) && index >= 0)
             {
                 rcmb_Idareci.Items[index].Checked = true;
                 rcmb_Idareci.Items[index].Selected = true;
@@ -134,7 +136,7 @@ public partial class _GNL__Etkinlik_EtkinlikTanimlama_mn : MainPage
         foreach (string item in ogretmenArr)
         {
             int index = rcmb_Ogretmen.FindItemIndexByValue(item);
-            if (!string.IsNullOrEmpty(item))
+            if (!string.IsNullOrEmpty(item) && index >= 0)
             {
                 rcmb_Ogretmen.Items[index].Checked = true;
                 rcmb_Ogretmen.Items[index].Selected = true;
@@ -321,7 +323,7 @@ public partial class _GNL__Etkinlik_EtkinlikTanimlama_mn : MainPage
                 Item.SinifID = secilenSinifIDs;
                 Item.IdareciID = secilenIdareciIDs;
                 Item.OgretmenID = secilenOgretmenIDs;
-                myDAL.save(Item);
+                EtkinlikID = myDAL.save(Item);
                 this.BLabelKaydedildi.Visible = true;
                 Label6.Visible = false;
             }
@@ -336,6 +338,9 @@ public partial class _GNL__Etkinlik_EtkinlikTanimlama_mn : MainPage
         rcmb_Idareci.ClearCheckedItems();
         rcmb_Ogretmen.ClearCheckedItems();
         BaslikTxt.Text = "";
+        radText.Content = "";
+        if (cmb_EtkinlikTuru.Items.Count > 0)
+            cmb_EtkinlikTuru.SelectedIndex = 0;
         BLabelKaydedildi.Visible = false;
         Label6.Visible = false;
         EtkinlikID = "";
