@@ -501,14 +501,11 @@ public partial class Component_Selectors_FormOgrenciSelector : MainUserControl
                           join fr in farkDataTable on c["OgrenciID"].ToString() equals fr.OgrenciID
                           select c).CopyToDataTable();
           }
-          catch (Exception ex)
+          catch (InvalidOperationException)
           {
             // CopyToDataTable throws when the join yields no rows, so an empty table is bound
-            // instead. Any other exception leaves filteredDt as the conflict-filtered copy.
-            if (ex.Message.ToString().Contains("The source contains no DataRows."))
-            {
-              filteredDt = new DataTable();
-            }
+            // instead. Other exceptions pass on.
+            filteredDt = new DataTable();
           }
         }
       }
