@@ -14,7 +14,8 @@ public class fotograf
     }
     public static void yukle(FileUpload fu, int Ksize)
     {
-        KucukBoyut(System.Drawing.Image.FromStream(fu.PostedFile.InputStream), Ksize, fu.FileName);
+        using (System.Drawing.Image kaynakFoto = System.Drawing.Image.FromStream(fu.PostedFile.InputStream))
+            KucukBoyut(kaynakFoto, Ksize, fu.FileName);
     }
 
     protected static void KucukBoyut(System.Drawing.Image orjinalFoto, int boyut, string dosyaAdi)
@@ -32,7 +33,8 @@ public class fotograf
 
         System.Drawing.Bitmap newBitmap = new System.Drawing.Bitmap(yeniGenislik, yeniYukseklik);
         System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(newBitmap);
-        g.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.White), new System.Drawing.Rectangle(0, 0, yeniGenislik, yeniYukseklik));
+        using (System.Drawing.SolidBrush beyazFirca = new System.Drawing.SolidBrush(System.Drawing.Color.White))
+            g.FillRectangle(beyazFirca, new System.Drawing.Rectangle(0, 0, yeniGenislik, yeniYukseklik));
         int xImage = (yeniGenislik - asilYukseklik) / 2;
         int yImage = (yeniYukseklik - asilGenislik) / 2;
         g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
@@ -52,6 +54,8 @@ public class fotograf
         myEncoderParameters.Param[0] = myEncoderParameter;
 
         g.DrawImage(orjinalFoto, xImage, yImage, asilYukseklik, asilGenislik);
+        g.Dispose();
         newBitmap.Save(HttpContext.Current.Server.MapPath("/" + dosyaAdi), myImageCodecInfo, myEncoderParameters);
+        newBitmap.Dispose();
     }
 }
