@@ -188,7 +188,7 @@ public class _KTP_FotografUploader : MainPage
                 // Each value is encoded so ids and URLs stay inside the single-quoted script
                 // literals. ResolveUrl turns the ~ path into an app-rooted one the opener can
                 // load.
-                string strScript = "if(window.opener.document.getElementById('" + HttpUtility.JavaScriptStringEncode(BaseControlID) + "') != null);window.opener.document.getElementById('" + HttpUtility.JavaScriptStringEncode(BaseControlID) + "').src = '" + HttpUtility.JavaScriptStringEncode(Page.ResolveUrl(image.ImageUrl)) + "';";
+                string strScript = "if(window.opener.document.getElementById('" + HttpUtility.JavaScriptStringEncode(BaseControlID) + "') != null)window.opener.document.getElementById('" + HttpUtility.JavaScriptStringEncode(BaseControlID) + "').src = '" + HttpUtility.JavaScriptStringEncode(Page.ResolveUrl(image.ImageUrl)) + "';";
 
                 Page.ClientScript.RegisterStartupScript(GetType(), "ParentSubmit", strScript, true);
             }
@@ -232,7 +232,7 @@ public class _KTP_FotografUploader : MainPage
             ofDAL.delete(ImageID);
 
             image.ImageUrl = DrawDefaultImage(ImageType);
-            string strScript = "if(window.opener.document.getElementById('" + HttpUtility.JavaScriptStringEncode(BaseControlID) + "') != null);window.opener.document.getElementById('" + HttpUtility.JavaScriptStringEncode(BaseControlID) + "').src = '" + HttpUtility.JavaScriptStringEncode(Page.ResolveClientUrl(image.ImageUrl)) + "';";
+            string strScript = "if(window.opener.document.getElementById('" + HttpUtility.JavaScriptStringEncode(BaseControlID) + "') != null)window.opener.document.getElementById('" + HttpUtility.JavaScriptStringEncode(BaseControlID) + "').src = '" + HttpUtility.JavaScriptStringEncode(Page.ResolveUrl(image.ImageUrl)) + "';";
 
             Page.ClientScript.RegisterStartupScript(GetType(), "ParentSubmit", strScript, true);
         }
