@@ -163,6 +163,12 @@ public partial class _GNL_AdayKayitGruplari_mn : MainPage
     /// </summary>
     public void ImageButtonLeft_Click(object sender, ImageClickEventArgs e)
     {
+        if (ogtGrupGrid.SelectedIDs.Count == 0)
+        {
+            cvError.IsValid = false;
+            cvError.Text = ResourceManager.getResourceValue("AdayKayit_GrupSeçiniz");
+            return;
+        }
         List<string> allIDList = allItemsForGruptakiOgrenciler();
         List<string> selectedIDList = getSelectedItemsForGruptakiOgrenciler();
         for (int i = 0; i < selectedIDList.Count; i++)
@@ -238,6 +244,12 @@ public partial class _GNL_AdayKayitGruplari_mn : MainPage
     /// </summary>
     public void ImageButtonLeft1_Click(object sender, ImageClickEventArgs e)
     {
+        if (ogtGrupGrid.SelectedIDs.Count == 0)
+        {
+            cvError.IsValid = false;
+            cvError.Text = ResourceManager.getResourceValue("AdayKayit_GrupSeçiniz");
+            return;
+        }
         List<string> allIDList = allItemsForGruptakiOgretmenler();
         List<string> selectedIDList = getSelectedItemsForGruptakiOgretmenler();
         for (int i = 0; i < selectedIDList.Count; i++)
