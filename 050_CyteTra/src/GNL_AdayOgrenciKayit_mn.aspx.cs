@@ -56,7 +56,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
         {
             if (bRadioButton_Kazanamadi.Checked == true || bRadioButton_Kazandi.Checked == true || bRadioButton_Yedek.Checked == true || bRadioButton_SinavaGirmedi.Checked == true)
             {
-                if (SinavID != "&nbsp;")
+                if (!string.IsNullOrEmpty(SinavID) && SinavID != "&nbsp;")
                 {
                     string sinavSonucID = null;
                     string kazanmaTurID = null;
@@ -590,16 +590,16 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
         {
             case YakinTurleri.Anne: VeliCinsiyetBDropDownList.SelectedIndex = 1; break;
             case YakinTurleri.Baba: VeliCinsiyetBDropDownList.SelectedIndex = 0; break;
-            case YakinTurleri.Dede: VeliCinsiyetBDropDownList.SelectedIndex = 1; break;
+            case YakinTurleri.Dede: VeliCinsiyetBDropDownList.SelectedIndex = 0; break;
             case YakinTurleri.Yenge: VeliCinsiyetBDropDownList.SelectedIndex = 1; break;
             case YakinTurleri.Kardes: VeliCinsiyetBDropDownList.SelectedIndex = 0; break; // was YakinTurleri.Erkekkardes
             case YakinTurleri.EsAnne: VeliCinsiyetBDropDownList.SelectedIndex = 1; break; // was YakinTurleri.Kayinvaide
             case YakinTurleri.KuzenErkek: VeliCinsiyetBDropDownList.SelectedIndex = 0; break;
             case YakinTurleri.YengeErkek: VeliCinsiyetBDropDownList.SelectedIndex = 0; break;
-            case YakinTurleri.KuzenKiz: VeliCinsiyetBDropDownList.SelectedIndex = 0; break;
+            case YakinTurleri.KuzenKiz: VeliCinsiyetBDropDownList.SelectedIndex = 1; break;
             case YakinTurleri.Agabey: VeliCinsiyetBDropDownList.SelectedIndex = 0; break; // was YakinTurleri.AbiErkek
-            case YakinTurleri.Amca: VeliCinsiyetBDropDownList.SelectedIndex = 1; break;
-            case YakinTurleri.Hala: VeliCinsiyetBDropDownList.SelectedIndex = 0; break;
+            case YakinTurleri.Amca: VeliCinsiyetBDropDownList.SelectedIndex = 0; break;
+            case YakinTurleri.Hala: VeliCinsiyetBDropDownList.SelectedIndex = 1; break;
             case YakinTurleri.Eniste: VeliCinsiyetBDropDownList.SelectedIndex = 0; break;
             case YakinTurleri.Teyze: VeliCinsiyetBDropDownList.SelectedIndex = 1; break;
             default: VeliCinsiyetBDropDownList.SelectedIndex = 1; break;
