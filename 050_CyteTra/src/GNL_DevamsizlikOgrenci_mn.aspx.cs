@@ -193,10 +193,10 @@ public partial class _GNL_DevamsizlikOgrenci_mn : MainPage
             DevamsizlikBCalendar.SpecialDays.Add(radCalendarDay);
         }
 
-        // DateTime.Now includes the time of day and is compared with the range bounds as a full
-        // timestamp. Because RangeMinDate is a day before the term start, that earlier day also
+        // DateTime.Today has no time of day, so it is compared with the range bounds as a date.
+        // Because RangeMinDate is a day before the term start, that earlier day also
         // passes this test.
-        if (DateTime.Now >= DevamsizlikBCalendar.RangeMinDate && DateTime.Now <= DevamsizlikBCalendar.RangeMaxDate)
+        if (DateTime.Today >= DevamsizlikBCalendar.RangeMinDate && DateTime.Today <= DevamsizlikBCalendar.RangeMaxDate)
             DevamsizlikBCalendar.SelectedDate = DateTime.Now;
 
         DevamsizlikBCalendar.ShowOtherMonthsDays = false;
@@ -682,6 +682,7 @@ public partial class _GNL_DevamsizlikOgrenci_mn : MainPage
             (dataBoundItem["Adi"]).Text = HttpUtility.HtmlEncode(adi_P);
             (dataBoundItem["Soyadi"]).Text = HttpUtility.HtmlEncode(soyadi_P);
             Component_DevamsizlikSelector selector = (dataBoundItem["SabahDevamsizlik"]).Controls[0] as Component_DevamsizlikSelector;
+            selector.Enabled = true;
 
             Component_DevamsizlikSelector selector_ogle = null;
             // In whole-day mode, a key in the selector calls Save. In split mode it moves focus to
