@@ -195,7 +195,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
             case ActionBarButtonType.Print:
                 CheckForm = false;
                 if (OgrenciListesiBGrid.SelectedIDs.Count == 0) return;
-                OgrenciIDHiddenField.Value = OgrenciListesiBGrid.SelectedIDs[0].ToString();
+                OgrenciSeviyeIDHiddenField.Value = OgrenciListesiBGrid.SelectedIDs[0].ToString();
                 RetrieveOgrenciData();
                 OgrenciNoBTextBox.Focus();
                 break;
@@ -229,7 +229,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
 
     private void RetrieveOgrenciData()
     {
-        if (OgrenciIDHiddenField.Value == null || OgrenciIDHiddenField.Value == string.Empty)
+        if (OgrenciSeviyeIDHiddenField.Value == null || OgrenciSeviyeIDHiddenField.Value == string.Empty)
         {
             EmptyScreen();
             return;
@@ -399,8 +399,10 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
     protected void OgrenciListesiBGrid_ItemCommand(object source, Telerik.WebControls.GridCommandEventArgs e)
     {
         string id = "";
-        id = OgrenciListesiBGrid.Items[e.Item.ItemIndex].Cells[12].Text.ToString();        
-        OgrenciIDHiddenField.Value = id;
+        Telerik.WebControls.GridDataItem dataItem = e.Item as Telerik.WebControls.GridDataItem;
+        if (dataItem == null) return;
+        id = dataItem["OgrenciSeviyeID"].Text.ToString();
+        OgrenciSeviyeIDHiddenField.Value = id;
         FillScreen();
     }
 
@@ -557,6 +559,14 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
             TCBTextBox.Text = new KisiDAL().TCkimlikHazirla().Tables[0].Rows[0]["TCKimlikNo"].ToString();
         }
 
+        long tcNo, ogrNo;
+        if (!long.TryParse(TCBTextBox.Text, out tcNo))
+        {
+            strMessage = string.Format(ResourceManager.getResourceValue("Geçersiz Numara"), TCBTextBox.Text);
+            TCBTextBox.Focus();
+            return strMessage;
+        }
+
         KisiDAL KisiDAL = new KisiDAL();
         DataSet dsKisi = KisiDAL.find_byTCKimlikNo(Convert.ToInt64(TCBTextBox.Text), null);
         if (dsKisi.Tables[0].Rows.Count > 0)
@@ -569,7 +579,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
             }
         }
 
-        if (OgrenciNoBTextBox.Text == "[object Object]")
+        if (OgrenciNoBTextBox.Text == "[object Object]" || !long.TryParse(OgrenciNoBTextBox.Text, out ogrNo))
         {
             strMessage = string.Format(ResourceManager.getResourceValue("Geçersiz Numara"), OgrenciNoBTextBox.Text);
             OgrenciNoBTextBox.Focus();
@@ -745,6 +755,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
             entForSave.Cinsiyeti = (Cinsiyetler)Convert.ToInt32(CmbCinsiyet.SelectedValue);
             entForSave.Numarasi = Convert.ToInt64(OgrenciNoBTextBox.Text);
             entForSave.OgrenciID = OgrenciIDHiddenField.Value;
+            string eskiSinifID = entForSave.SinifID;
             entForSave.SinifID = cmbSinif.SelectedValue;
             entForSave.ID = OgrenciSeviyeIDHiddenField.Value;
             entForSave.TCKimlikNo = Convert.ToInt64(TCBTextBox.Text);
@@ -761,7 +772,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
             {
                 OgrenciDersDAL OgrenciDersDAL = new OgrenciDersDAL();
                 DataSet findDj = OgrenciDersDAL.find_by_OgrenciSeviye(OgrenciSeviyeIDHiddenField.Value, (int)CurrentUser.Donem);
-                if ((entForSave.SinifID != cmbSinif.SelectedValue) && (findDj.Tables[0].Rows.Count > 0))
+                if ((eskiSinifID != cmbSinif.SelectedValue) && (findDj.Tables[0].Rows.Count > 0))
                 {
                     DbTransaction transaction = new OgrenciHizliKayitDAL().getTransaction();
                     new OgrenciDersDAL().deleteAll(OgrenciSeviyeIDHiddenField.Value, transaction);
@@ -784,7 +795,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
             #region Anaokul
             if (CurrentUser.SelectedProgram == Programlar.Program_Anaokulu) // was Programlar.Anaokulu
             {
-                if (OgrenciSeviyeIDHiddenField.Value != string.Empty || BolumuBDropDownList.SelectedValue != "0")
+                if (OgrenciSeviyeIDHiddenField.Value != string.Empty || !string.IsNullOrEmpty(BolumuBDropDownList.SelectedValue))
                 {
                     KRMOgrenciSeviyeDAL KRMOgrenciSeviyeDAL = new KRMOgrenciSeviyeDAL();
                     KRMOgrenciSeviye entKRMOgrenciSeviyeForSave = new KRMOgrenciSeviye();
