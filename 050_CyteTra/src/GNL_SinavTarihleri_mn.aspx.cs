@@ -270,6 +270,10 @@ public partial class _GNL_SinavTarihleri_mn : CyteTra.GNL.UI.Web.MainPage
     {
         fillDropDers();
         fillDropSinif();
+        this.DropSinif.Visible = true;
+        this.DropDersGrup.Visible = false;
+        this.BLabel1.Visible = false;
+        dersGrupTanimID = string.Empty;
         bGrid.Rebind();
     }
 
@@ -302,8 +306,8 @@ public partial class _GNL_SinavTarihleri_mn : CyteTra.GNL.UI.Web.MainPage
     #region -- Methods
     /// <summary>
     /// If the course has groups, fills DropDersGrup with a -1 placeholder followed by one item per
-    /// group, and shows it in place of DropSinif. Otherwise it shows DropSinif again and clears
-    /// dersGrupTanimID.
+    /// group, and shows it in place of DropSinif. Otherwise it shows DropSinif again. Either way
+    /// dersGrupTanimID is cleared.
     /// </summary>
     private void getDersGrup(string dersHavuzuId)
     {
@@ -329,8 +333,8 @@ public partial class _GNL_SinavTarihleri_mn : CyteTra.GNL.UI.Web.MainPage
             this.DropSinif.Visible = true;
             this.DropDersGrup.Visible = false;
             this.BLabel1.Visible = false;
-            dersGrupTanimID = string.Empty;
         }
+        dersGrupTanimID = string.Empty;
     }
 
     /// <summary>
@@ -597,8 +601,9 @@ public partial class _GNL_SinavTarihleri_mn : CyteTra.GNL.UI.Web.MainPage
 
 
         }
-        catch
+        catch (Exception ex)
         {
+            SystemError(SystemErrorMessage.saveError, ex);
         }
 
 
@@ -616,8 +621,9 @@ public partial class _GNL_SinavTarihleri_mn : CyteTra.GNL.UI.Web.MainPage
             this.BLabelKaydedildi.Visible = true;
             this.bGrid.Rebind();
         }
-        catch
+        catch (Exception ex)
         {
+            SystemError(SystemErrorMessage.saveError, ex);
         }
 
 
