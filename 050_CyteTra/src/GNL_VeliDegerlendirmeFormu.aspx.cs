@@ -642,7 +642,7 @@ protected override void OnPreRender(EventArgs e)
 		konuGrid.MasterTableView.ID = "KGT";
 
 		konuGrid.Width = Unit.Pixel(480);
-		konuGrid.AllowSorting = true;
+		konuGrid.AllowSorting = false;
 		konuGrid.AllowPaging = true;
 		konuGrid.ClientSettings.Resizing.AllowColumnResize = true;
 		konuGrid.PageSize = 1000;
