@@ -176,7 +176,7 @@ public partial class _GNL_Reports_GecenlerKalanlarIstatistigi_rpt :ReportMainPag
             string egitimYili = (int)CurrentUser.EgitimYili + "-" + ((int)CurrentUser.EgitimYili +1).ToString();
             // Tarih is sent in the fixed yyyy-MM-dd format here, while the detail branch uses
             // ToShortDateString, which follows the current culture. In both branches
-            // SelectedDate.Value throws if no date is chosen.
+            // a missing date is sent as an empty string.
             reportParams.RptParameters = new Microsoft.Reporting.WebForms.ReportParameter[]
         {
             new Microsoft.Reporting.WebForms.ReportParameter("ConnectionString",DALGlobalVariables.connectionstring),
@@ -184,7 +184,7 @@ public partial class _GNL_Reports_GecenlerKalanlarIstatistigi_rpt :ReportMainPag
             new Microsoft.Reporting.WebForms.ReportParameter("DersYiliID",CurrentUser.DersYiliID),
             new Microsoft.Reporting.WebForms.ReportParameter("RaporTuru",ozetMi.ToString()),
             new Microsoft.Reporting.WebForms.ReportParameter("ArsivTurID",arsivTuru.ToString()),
-            new Microsoft.Reporting.WebForms.ReportParameter("Tarih",dtpListeTarihi.SelectedDate.Value.ToString("yyyy-MM-dd")),
+            new Microsoft.Reporting.WebForms.ReportParameter("Tarih",dtpListeTarihi.SelectedDate.HasValue ? dtpListeTarihi.SelectedDate.Value.ToString("yyyy-MM-dd") : ""),
             new Microsoft.Reporting.WebForms.ReportParameter("EgitimYili",egitimYili),
             new Microsoft.Reporting.WebForms.ReportParameter("OkulAdi",CurrentUser.OkulAdi)
         };
@@ -218,7 +218,7 @@ public partial class _GNL_Reports_GecenlerKalanlarIstatistigi_rpt :ReportMainPag
             new Microsoft.Reporting.WebForms.ReportParameter("DersYiliID",CurrentUser.DersYiliID),
             new Microsoft.Reporting.WebForms.ReportParameter("RaporTuru",ozetMi.ToString()),
             new Microsoft.Reporting.WebForms.ReportParameter("ArsivTurID",arsivTuru.ToString()),
-            new Microsoft.Reporting.WebForms.ReportParameter("Tarih",dtpListeTarihi.SelectedDate.Value.ToShortDateString()),
+            new Microsoft.Reporting.WebForms.ReportParameter("Tarih",dtpListeTarihi.SelectedDate.HasValue ? dtpListeTarihi.SelectedDate.Value.ToShortDateString() : ""),
             new Microsoft.Reporting.WebForms.ReportParameter("EgitimYili",egitimYili),
             new Microsoft.Reporting.WebForms.ReportParameter("OkulAdi",CurrentUser.OkulAdi)
 
