@@ -212,7 +212,10 @@ public class GecenlerKalanlarListesi_rpt : ReportMainPage
     protected void Grid_OnSortCommand(object source, GridSortCommandEventArgs e)
     {
         if (e.SortExpression == "Aciklama")
+        {
             e.Canceled = true;
+            return;
+        }
         // Sorting twice on the same column toggles its direction. For example, OrderStr "Numarasi"
         // becomes "Numarasi DESC", and the next click on Numarasi no longer matches, so it resets
         // to "Numarasi".
@@ -383,12 +386,12 @@ public class GecenlerKalanlarListesi_rpt : ReportMainPage
                 break;
 
             case ActionBarButtonType.Print: // was ActionBarButtonType.Rapor
-                // With no selected IDs, no report is opened; instead the show button's client
-                // click is replaced with a script that shows the class-selection message.
+                // With no selected IDs, no report is opened; instead a startup script shows the
+                // class-selection message.
                 if (BGrid.SelectedIDs.Count == 0)
                 {
                     bMessageBox BMessageBox = new bMessageBox(this);
-                    gosterActionBar.ButtonList[0].ClientOnClick = "if(true){" + BMessageBox.getInformationMessage("KurulaGirecekOgrenciler_aspx_SinifSecinizText", ReportMessageBoxSabitleri.SinifSelectorTitleText, ReportMessageBoxSabitleri.AutoExpireDuration, false) + "}";
+                    ClientScript.RegisterStartupScript(GetType(), "SinifSecinizMessage", "if(true){" + BMessageBox.getInformationMessage("KurulaGirecekOgrenciler_aspx_SinifSecinizText", ReportMessageBoxSabitleri.SinifSelectorTitleText, ReportMessageBoxSabitleri.AutoExpireDuration, false) + "}", true);
                 }
                 else
                 {
