@@ -40,7 +40,7 @@ public partial class _GNL_Reports_IftiharListesi_rpt : ReportMainPage
             if (CurrentUser.Donem == Donemler.Donem1)
                 tarihDateTimePicker.SelectedDate = dersYili.Donem1BitisTarihi;
             else
-                tarihDateTimePicker.SelectedDate = dersYili.Donem1BitisTarihi;
+                tarihDateTimePicker.SelectedDate = dersYili.Donem2BitisTarihi;
 
             actionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Complete
             actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
