@@ -207,7 +207,7 @@ public class _KRM_Reports_GecmisYilOrtalamalarinaGoreOgrenciListesi : ReportMain
         String siniflarXML = XMLList.getIDListAsXML(SinifSelector1.SelectedIDList);
         // ArsivTuru is sent as its underlying integer in text form.
         String arsivTurID = ((Int32)this.CurrentUser.ArsivTuru).ToString();
-        String PolisKoleji = "0";
+        String PolisKoleji = Convert.ToInt32(this.PolisKoleji).ToString();
         // The school year label joins the integer value of EgitimYili with the next number; an
         // underlying value of 2010 gives "2010-2011".
         String egitimYiliText = ((Int32)this.CurrentUser.EgitimYili).ToString() + "-" + ((Int32)this.CurrentUser.EgitimYili + 1);
