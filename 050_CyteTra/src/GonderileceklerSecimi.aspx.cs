@@ -328,8 +328,8 @@ public partial class GonderileceklerSecimi : MainPage {
                 rollerStr += "-" + li.Value + "-";
         }
 
-        ad = "%" + adTB.Text.Trim() == string.Empty ? "" : adTB.Text.Trim() + "%";
-        soyad = "%" + soyadTB.Text.Trim() == string.Empty ? "" : soyadTB.Text.Trim() + "%";
+        ad = "%" + (adTB.Text.Trim() == string.Empty ? "" : adTB.Text.Trim() + "%");
+        soyad = "%" + (soyadTB.Text.Trim() == string.Empty ? "" : soyadTB.Text.Trim() + "%");
 
         // The grid's page index starts at zero while the data layer is passed index plus one, so
         // grid page index 2 requests page 3 of PageSize rows.
