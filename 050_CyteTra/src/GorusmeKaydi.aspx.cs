@@ -124,6 +124,10 @@ public partial class _GNL__VeliGorusme_GorusmeKaydi_mn : CyteTra.GNL.UI.Web.Main
 
     private void GorusmeKAydet()
     {
+        if (BGrid.SelectedIDs.Count == 0)
+        {
+            return;
+        }
         VeliRandevuDAL objData = new VeliRandevuDAL();
         objData.RandevuUpdateByVeliRandevuID(GorusmeTarihSaati.SelectedDate.ToString(), GorusmeBitisTarihSaati.SelectedDate.ToString(), BtxtGorusmeNedeni.Text, BTxtGorusmeOzeti.Text, BGrid.SelectedIDs[0].ToString());
         Ara();
@@ -398,13 +402,14 @@ public partial class _GNL__VeliGorusme_GorusmeKaydi_mn : CyteTra.GNL.UI.Web.Main
 
     protected void ddlSubeler_SelectedIndexChanged(object sender, EventArgs e)
     {
-        string selectedSubeId = ddlSubeler.SelectedItem.Text.Trim();
+        string selectedSubeId = string.IsNullOrEmpty(ddlSubeler.SelectedValue) ? "" : ddlSubeler.SelectedItem.Text.Trim();
         if (!string.IsNullOrEmpty(selectedSubeId))
         {
             LoadOgrencilerSube(selectedSubeId);
         }
         else
         {
+            lstOgrenciler.Items.Clear();
             lstOgrenciler.Items.Insert(0, new RadComboBoxItem("Öğrenci Seçin", ""));
         }
     }
