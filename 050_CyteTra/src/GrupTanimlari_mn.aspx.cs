@@ -315,6 +315,10 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
     protected void grdGrupTanimlari_ItemCommand(object source, GridCommandEventArgs e)
     {
         GridDataItem dataItem = e.Item as GridDataItem;
+        if (dataItem == null)
+        {
+            return;
+        }
         string grupTanimID = "";
 
         grupTanimID = dataItem["GrupTanimID"].Text;
@@ -503,7 +507,7 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
                     GrupKategoriDetaylariDAL kategoriDetaylariDAL = new GrupKategoriDetaylariDAL();
                     GrupKategoriDetaylari kategoriDetaylari = new GrupKategoriDetaylari();
 
-                    kategoriDetaylari.GrupKategoriDetayID = grupKategoriIDHdn.Value;
+                    kategoriDetaylari.GrupKategoriDetayID = string.Empty;
                     kategoriDetaylari.GrupID = grupIDHdn.Value;
                     kategoriDetaylari.KategoriID = ddlKategoriler.SelectedValue;
 
@@ -607,11 +611,11 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
                     // five groups must hold for the save to happen.
                     if (((Convert.ToInt32(txtBaslangicPuan.Text) < (int)ds.Tables[0].Rows[i]["BaslangicPuan"] &&
                           Convert.ToInt32(txtBitisPuan.Text) < (int)ds.Tables[0].Rows[i]["BitisPuan"] &&
-                          Convert.ToInt32(txtBaslangicPuan.Text) < (int)ds.Tables[i].Rows[0]["BitisPuan"] &&
-                          Convert.ToInt32(txtBitisPuan.Text) < (int)ds.Tables[i].Rows[0]["BaslangicPuan"] &&
+                          Convert.ToInt32(txtBaslangicPuan.Text) < (int)ds.Tables[0].Rows[i]["BitisPuan"] &&
+                          Convert.ToInt32(txtBitisPuan.Text) < (int)ds.Tables[0].Rows[i]["BaslangicPuan"] &&
                           Convert.ToInt32(txtBaslangicPuan.Text) < Convert.ToInt32(txtBitisPuan.Text))
                          ||
-                         (Convert.ToInt32(txtBaslangicPuan.Text) > (int)ds.Tables[i].Rows[0]["BaslangicPuan"] &&
+                         (Convert.ToInt32(txtBaslangicPuan.Text) > (int)ds.Tables[0].Rows[i]["BaslangicPuan"] &&
                           Convert.ToInt32(txtBitisPuan.Text) > (int)ds.Tables[0].Rows[i]["BitisPuan"] &&
                           Convert.ToInt32(txtBaslangicPuan.Text) > (int)ds.Tables[0].Rows[i]["BitisPuan"] &&
                           Convert.ToInt32(txtBitisPuan.Text) > (int)ds.Tables[0].Rows[i]["BaslangicPuan"] &&
@@ -665,8 +669,12 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
                           Convert.ToInt32(txtBitisPuan.Text) > (int)ds.Tables[0].Rows[m]["BaslangicPuan"] &&
                           Convert.ToInt32(txtBaslangicPuan.Text) < Convert.ToInt32(txtBitisPuan.Text))))
                     {
-                        // When the comparison holds, the comment is saved and the entry fields
-                        // cleared, and the loop moves on to the next row.
+                        // When the comparison holds, the loop moves on to the next row; after the
+                        // last row the comment is saved and the entry fields cleared.
+                        if (i < rowCount - 1)
+                        {
+                            continue;
+                        }
                         GrupYorumlariDAL grupYorumDAL = new GrupYorumlariDAL();
                         GrupYorumlari grupYorumlari = new GrupYorumlari();
 
@@ -692,20 +700,21 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
                         break;
                     }
                 }
-                catch
+                catch (Exception exc)
                 {
                     // Any exception from the comparison or the save, such as a parse or index
-                    // error, is swallowed here. The grid refreshes and the loop continues with the
-                    // next row.
+                    // error, is reported through SystemError. The grid refreshes and the loop stops.
+                    SystemError(SystemErrorMessage.saveError, exc);
                     grdGrupYorum.Rebind();
+                    break;
                 }
             }
         }
     }
 
     /// <summary>
-    /// Nothing is saved when the category name box is empty. Otherwise a category is stored under
-    /// the current definition with the ID held in grupKategoriIDHdn.
+    /// Nothing is saved when the category name box is empty. Otherwise a new category is stored
+    /// under the current definition.
     /// </summary>
     private void grupKategoriDetayKaydet()
     {
@@ -716,14 +725,14 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
                 GrupKategorileriDAL grupKategorileriDAL = new GrupKategorileriDAL();
                 GrupKategorileri kategorileri = new GrupKategorileri();
 
-                kategorileri.KategoriID = grupKategoriIDHdn.Value;
+                kategorileri.KategoriID = string.Empty;
                 kategorileri.Kategori = txtKategori.Text;
                 kategorileri.GrupTanimID = grupTanimIDHdn.Value;
                 grupKategorileriDAL.save(kategorileri);
                 ddlKategoriler.Items.Clear();
                 fillKategoriler();
-                // Clearing the stored ID after the save stops the next category save from reusing
-                // this record's ID.
+                // Clearing the stored ID after the save stops a later save from reusing a stale
+                // ID.
                 grupKategoriIDHdn.Value = string.Empty;
             }
             catch (Exception exc)
@@ -744,9 +753,6 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
 
         grupTanimlari.GrupTanimID = grupTanimIDHdn.Value;
         grupTanimlari.GrupTanimi = txtGrupTanimi.Text;
-        // Validated as non-empty by the caller, but still parsed here; non-numeric input throws
-        // before the try block, outside the SystemError handling below.
-        grupTanimlari.ElemanSayisi = int.Parse(txtElemanSayisi.Text);
         // Index 0 becomes false and index 1 becomes true, matching the order of the items that
         // fillDropDownLists inserts.
         grupTanimlari.KategoriYorum = Convert.ToBoolean(ddlKategoriYorum.SelectedIndex);
@@ -755,6 +761,9 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
 
         try
         {
+            // Validated as non-empty by the caller, but still parsed here; non-numeric input is
+            // reported through SystemError below.
+            grupTanimlari.ElemanSayisi = int.Parse(txtElemanSayisi.Text);
             grupTanimlariDAL.save(grupTanimlari);
             ekranBosalt();
             BLabelKaydedildi.Visible = true;
