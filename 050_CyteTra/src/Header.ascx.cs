@@ -748,7 +748,7 @@ using CyteTra.GNL.Security.User;
 
 
             // With no school, the combos stay empty and CurrentUser keeps its previous values.
-            if (dsOkullar.Tables.Count == 0 || dsOkullar.Tables[0].Rows.Count == 0) return;
+            if (dsOkullar == null || dsOkullar.Tables.Count == 0 || dsOkullar.Tables[0].Rows.Count == 0) return;
 
             CurrentUser.OkulID = dsOkullar.Tables[0].Rows[0]["OkulID"].ToString();
             KullaniciDAL kullaniciDal = new KullaniciDAL();
@@ -904,9 +904,9 @@ using CyteTra.GNL.Security.User;
 
             if (string.IsNullOrEmpty(Request.QueryString["dy"]))
             {
-                // The active year is looked up by CurrentUser.OkulID rather than by
-                // ddlOkul.SelectedValue.
-                dsDYA = dyDal.findAktifDersYili(CurrentUser.OkulID);
+                // The active year is looked up by ddlOkul.SelectedValue, the same school whose
+                // years were just listed.
+                dsDYA = dyDal.findAktifDersYili(ddlOkul.SelectedValue);
                 if (dsDYA != null)
                 {
                     if (dsDYA.Tables[0].Rows.Count > 0)
