@@ -247,6 +247,7 @@ public partial class Component_IcerikFileUploader : System.Web.UI.UserControl
     }
     public bool save()
     {
+        int startCount = savedFiles.Count;
         try
         {
             // When there are no uploaded files, nothing is added and the result is still true.
@@ -321,10 +322,12 @@ public partial class Component_IcerikFileUploader : System.Web.UI.UserControl
             }
             return true;
         }
-        catch (Exception)
+        catch (Exception ex)
         {
-            // Any exception returns false, and entities added before the exception stay in
-            // SavedFiles.
+            // Any exception is traced and returns false, and entities added by this call before
+            // the exception are removed from SavedFiles.
+            System.Diagnostics.Trace.TraceError(ex.ToString());
+            savedFiles.RemoveRange(startCount, savedFiles.Count - startCount);
             return false;
         }
     }
