@@ -314,6 +314,7 @@ public partial class _OGT_Idareci_mn : MainPage
         if (idareci == null)
             return;
         getOgretmen(idareci.OgretmenID);
+        DersYiliIDHiddenField.Value = idareci.DersYiliID;
         UnvanBTextBox.Text = idareci.Unvani;
         txtUnvanIng.Text = idareci.IngilizceUnvani;
         txtUnvanFra.Text = idareci.FransizcaUnvani;
