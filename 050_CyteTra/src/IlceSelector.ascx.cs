@@ -246,16 +246,9 @@ public partial class Component_IlceSelector : MainUserControl
     }
     protected void IlceBDropDownList_SelectedIndexChanged(object sender, EventArgs e)
     {
-        try
-        {
-            // Going through the IlceID setter also rebuilds the district list and reselects the
-            // province; any exception ends the handler with nothing changed.
-            this.IlceID = Converter.stringToInt32(IlceBDropDownList.SelectedValue);
-        }
-        catch
-        {
-            return;
-        }
+        // Going through the IlceID setter also rebuilds the district list and reselects the
+        // province; any exception is passed on, since the fields may already be partly updated.
+        this.IlceID = Converter.stringToInt32(IlceBDropDownList.SelectedValue);
     }
     protected void IlBDropDownList_SelectedIndexChanged(object sender, EventArgs e)
     {
