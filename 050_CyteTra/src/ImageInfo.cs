@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 
-public class ImageInfo
+public class ImageInfo : IDisposable
 {
     private Bitmap m_bmpRepresentation;
 
@@ -15,6 +15,15 @@ public class ImageInfo
     public ImageInfo(Stream ImageStream)
     {
         m_bmpRepresentation = new Bitmap(ImageStream, false);
+    }
+
+    public void Dispose()
+    {
+        if (m_bmpRepresentation != null)
+        {
+            m_bmpRepresentation.Dispose();
+            m_bmpRepresentation = null;
+        }
     }
 
     public int Height
