@@ -189,6 +189,7 @@ public partial class KLS_KurulKarariIsleme_rpt : CyteTra.GNL.UI.Web.MainPage
         if (e.SortExpression == "Aciklama")
         {
             e.Canceled = true;
+            return;
         }
 
         if (OrderStr == e.SortExpression)
@@ -283,6 +284,9 @@ public partial class KLS_KurulKarariIsleme_rpt : CyteTra.GNL.UI.Web.MainPage
         }
 
         SOKKGirecegiDersler.Items.Clear();
+
+        if (BGridListe.SelectedValue == null)
+            return;
 
         DataSet dsSOKKGirecegiDersler = new OgrenciDersDAL().findOgrenciKaldigiDersler(BGridListe.SelectedValue.ToString(), CurrentUser.DersYiliID);
         SOKKGirecegiDersler.DataTextField = "DersAdi";
@@ -464,6 +468,8 @@ public partial class KLS_KurulKarariIsleme_rpt : CyteTra.GNL.UI.Web.MainPage
         OgrenciSeviyeDAL kurulKDAL = new OgrenciSeviyeDAL();
         kurulKDAL.save_sonucXML(getSonucBilgiAsXML(validOgrenciSeviyeIDList, sonucIDList));
         pendingSonucChanges = null;
+        if (KaydetSonucId != null)
+            KaydetSonucId.Value = string.Empty;
 
     }
 
@@ -503,7 +509,7 @@ public partial class KLS_KurulKarariIsleme_rpt : CyteTra.GNL.UI.Web.MainPage
     private List<string> resolveKaydetOgrenciSeviyeIdsForKararKaydet()
     {
         string posted = getPostedHiddenValue(KaydetOgrenciSeviyeId);
-        if (!string.IsNullOrEmpty(posted))
+        if (!string.IsNullOrEmpty(posted) && getPostedSelectedRowsCount() <= 1)
         {
             return new List<string> { posted.Trim() };
         }
