@@ -46,11 +46,13 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
     {
         private bool _enabled;
         private string _dataFieldName = string.Empty;
+        private int _hedefSutun;
 
-        public SelectColumnTemplate(string dataFieldName, bool enabled)
+        public SelectColumnTemplate(string dataFieldName, bool enabled, int hedefSutun)
         {
             _dataFieldName = dataFieldName;
             _enabled = enabled;
+            _hedefSutun = hedefSutun;
         }
 
         public void InstantiateIn(Control container)
@@ -64,15 +66,15 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
             selectCtrl.ID += "_c";
             selectCtrl.ID=selectCtrl.ID.Replace("ctl", "");
             selectCtrl.Visible = true;
-            // Only these two field names get an onclick handler, and each passes its own fixed
-            // array to the client function chkChg, which must exist on the page.
+            // Only these two field names get an onclick handler, and each passes the index of the
+            // mark column it opens to the client function chkChg, which must exist on the page.
             if (_dataFieldName == "OdevAldi")
             {
-                selectCtrl.Attributes.Add("onclick", "chkChg(this,[17])");
+                selectCtrl.Attributes.Add("onclick", "chkChg(this,[" + _hedefSutun.ToString() + "])");
             }
             if (_dataFieldName == "ProjeAldi")
             {
-                selectCtrl.Attributes.Add("onclick", "chkChg(this,[15])");
+                selectCtrl.Attributes.Add("onclick", "chkChg(this,[" + _hedefSutun.ToString() + "])");
             }
             selectCtrl.Enabled = _enabled;
             // An empty field name leaves the box unbound, so it keeps its default unchecked state.
@@ -613,9 +615,10 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
         }
 
         //Proje Ödev
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_ProjeAldi", "", "T_ProjeAldi", true, W40, new SelectColumnTemplate("ProjeAldi", true), HorizontalAlign.Left);
+        // Each received box opens the mark column added right after it (Proje1, Odev1).
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_ProjeAldi", "", "T_ProjeAldi", true, W40, new SelectColumnTemplate("ProjeAldi", true, BGridTopluNotGirisi.ColumnList.Count + 1), HorizontalAlign.Left);
         _proje1SutunIndeksi = BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_Proje1", "", "T_Proje1", true, W40, new BGridPuanEditColumnTemplate(Puan, "Proje1"), HorizontalAlign.Left);
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_OdevAldi", "", "T_OdevAldi", true, W40, new SelectColumnTemplate("OdevAldi", true), HorizontalAlign.Left);
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_OdevAldi", "", "T_OdevAldi", true, W40, new SelectColumnTemplate("OdevAldi", true, BGridTopluNotGirisi.ColumnList.Count + 1), HorizontalAlign.Left);
         _odev1SutunIndeksi = BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_Odev1", "", "T_Odev1", true, W40, new BGridPuanEditColumnTemplate(Puan, "Odev1"), HorizontalAlign.Left);
 
         //Ortalama, Dönem notu
@@ -927,7 +930,7 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
 
             // The weekly hours fall back to 0 when no course record was found.
             if (dh != null)
-                sb.Append("var HaftalikDersSaati = " + dh.HaftalikDersSaati.ToString("##") + ";");
+                sb.Append("var HaftalikDersSaati = " + dh.HaftalikDersSaati.ToString("0") + ";");
             else
                 sb.Append("var HaftalikDersSaati = 0;");
 
