@@ -30,7 +30,7 @@ public partial class _KRM_OgrenciYSSBilgisi_mn : MainPage
 
     protected void Page_Load(object sender, EventArgs e)
     {
-        if (Request.QueryString[QUERYSTRING_OGRENCISEVIYEID].ToString() == "")
+        if (String.IsNullOrEmpty(Request.QueryString[QUERYSTRING_OGRENCISEVIYEID]))
             RedirectPage(URL_OGRENCIKAYIT);
 
         if (ViewState[VIEWSTATE_OGRENCISEVIYEID] == null)
@@ -135,7 +135,7 @@ public partial class _KRM_OgrenciYSSBilgisi_mn : MainPage
                 break;
             case ActionBarButtonType.Print: // was ActionBarButtonType.PrintPersonal
 
-                String script = "window.open('OgrenciYSSBilgisi_mn.aspx?ID=" + ViewState[VIEWSTATE_OGRENCISEVIYEID].ToString() +
+                String script = "window.open('OgrenciYSSBilgisi_mn.aspx?ID=" + System.Web.HttpUtility.JavaScriptStringEncode(System.Web.HttpUtility.UrlEncode(ViewState[VIEWSTATE_OGRENCISEVIYEID].ToString())) +
                     "&EgitimYili=" + YilDropdown.SelectedValue.ToString() + "&Donem=" + DonemDropdown.SelectedValue.ToString() +
                     "');";
                 Page.ClientScript.RegisterStartupScript(this.GetType(), "NOTFISI", script, true);
@@ -287,6 +287,7 @@ public partial class _KRM_OgrenciYSSBilgisi_mn : MainPage
         catch
         {
             transaction.Rollback();
+            throw;
         }
     }
     private void dersSil(string dersHavuzuID)
@@ -301,6 +302,7 @@ public partial class _KRM_OgrenciYSSBilgisi_mn : MainPage
         catch
         {
             transaction.Rollback();
+            throw;
         }
     }    
 
