@@ -193,9 +193,9 @@ public class Component_Ogretmen_Kadro : MainUserControl
         #region Errors
         catch
         {
-            // Any exception rolls the transaction back and is not rethrown; the built entity is
-            // returned either way.
+            // Any exception rolls the transaction back and is rethrown to the caller.
             trans.Rollback();
+            throw;
         }
         #endregion Errors
 
