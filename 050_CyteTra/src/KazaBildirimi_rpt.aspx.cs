@@ -205,7 +205,7 @@ public partial class _SGL_Reports_KazaBildirimi_rpt : ReportMainPage
         parameters[11] = new ReportParameter("Telefon", TelefonTxt.Text.ToString());
         parameters[12] = new ReportParameter("VeliGorusu", VeliGorusuTxt.Text.ToString());
         parameters[13] = new ReportParameter("Not", NotTxt.Text.ToString());
-        parameters[14] = new ReportParameter("BosForm", pnlDetaylar.ToString());
+        parameters[14] = new ReportParameter("BosForm", bosChb.Checked.ToString());
 
         rprm.RptParameters = parameters;
 
