@@ -190,9 +190,11 @@ public partial class Component_OgretimProgramlari_KazanimSecimi : MainUserContro
                 }
                 catch
                 {
-                    // Any exception in the try block, including a failed delete, lands here and
-                    // builds a message from the records returned for KazanimId.
-                    DataSet ds = KazanimlarBLL.FindForDelete(KazanimId);
+                    // A failed delete lands here. The records that still use the selected row are
+                    // listed as the reason; when there are none, the error is passed on.
+                    DataSet ds = KazanimlarBLL.FindForDelete(grdKazanimlar.SelectedIDs[0].ToString());
+                    if (ds.Tables[0].Rows.Count == 0)
+                        throw;
 
                     String DeleteMSG = ResourceManager.getResourceValue("KazanimIliskilendirme_DeleteMSG") + @"\n";
 
@@ -290,6 +292,7 @@ public partial class Component_OgretimProgramlari_KazanimSecimi : MainUserContro
         // Keyword search stays on for later rebinds, such as paging, until the next first load
         // resets it.
         IsArama = true;
+        grdKazanimlar.CurrentPageIndex = 0;
         grdKazanimlar.Rebind();
     }
 
@@ -309,11 +312,11 @@ public partial class Component_OgretimProgramlari_KazanimSecimi : MainUserContro
             grdKazanimlar.DataSource = IsArama ? KazanimlarBLL.FindByDersIDSeviyeIDKeyword(DersId, ((DersHavuzu)dersHavuzuDAL.convertToEntity(dr)).Seviyesi, txtAranacakKelime.Text) : KazanimlarBLL.Find(DersId, ((DersHavuzu)dersHavuzuDAL.convertToEntity(dr)).Seviyesi);
 
             // On the first load the grid jumps to the page holding KazanimId: row index 19 gives
-            // 19 / 8 = page 2. When the outcome is not in the list, any bind resets to page 0.
+            // 19 / 8 = page 2. When the outcome is not in the list, the first load stays on page 0.
             int index = GetIndex();
             if (!Page.IsPostBack && index != -1)
                 grdKazanimlar.CurrentPageIndex = index / 8;
-            if (index == -1)
+            if (!Page.IsPostBack && index == -1)
                 grdKazanimlar.CurrentPageIndex = 0;
             // Outside search mode the keyword box is cleared so its text is not reused.
             if (!IsArama || txtAranacakKelime.Text == String.Empty)
@@ -357,13 +360,17 @@ public partial class Component_OgretimProgramlari_KazanimSecimi : MainUserContro
 
         KazanimId = ((GridEditableItem)dataItem)[KazanimlarBLL.DAL.FIELD_KAZANIMID].Text;
 
-        // A cell whose decoded text is blank leaves the textbox as it was; otherwise the raw cell
+        // A cell whose decoded text is blank clears the textbox; otherwise the decoded cell
         // text is copied.
         if (Server.HtmlDecode(((GridEditableItem)dataItem)[KazanimlarBLL.DAL.FIELD_KAZANIMACIKLAMA].Text).Trim() != string.Empty)
-            txtKazanim.Text = ((GridEditableItem)dataItem)[KazanimlarBLL.DAL.FIELD_KAZANIMACIKLAMA].Text;
+            txtKazanim.Text = Server.HtmlDecode(((GridEditableItem)dataItem)[KazanimlarBLL.DAL.FIELD_KAZANIMACIKLAMA].Text);
+        else
+            txtKazanim.Text = string.Empty;
 
         if (Server.HtmlDecode(((GridEditableItem)dataItem)[KazanimlarBLL.DAL.FIELD_KAZANILANBECERI].Text).Trim() != string.Empty)
-            txtBeceri.Text = ((GridEditableItem)dataItem)[KazanimlarBLL.DAL.FIELD_KAZANILANBECERI].Text;
+            txtBeceri.Text = Server.HtmlDecode(((GridEditableItem)dataItem)[KazanimlarBLL.DAL.FIELD_KAZANILANBECERI].Text);
+        else
+            txtBeceri.Text = string.Empty;
     }
 
     /// <summary>
