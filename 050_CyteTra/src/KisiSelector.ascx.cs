@@ -689,7 +689,7 @@ public partial class Component_Selectors_KisiSelector : MainUserControl
     {
         KisiSelectorEventArgs e = new KisiSelectorEventArgs();
         KisiSelectorParameters parameters = new KisiSelectorParameters();
-        parameters.DersYiliID = CurrentUser.DersYiliID;
+        parameters.DersYiliID = this.DersYili;
       
         parameters.TCKimlikNumarasi = this.TCKimlikNumarasi;
         parameters.Adi = this.Adi;
@@ -730,7 +730,7 @@ public partial class Component_Selectors_KisiSelector : MainUserControl
         List<string> retList = new List<string>();
         savedCheckedItems =retList;
 
-        if (value)
+        if (value && (TCKimlikNumarasi != 0 || Adi.Length != 0 || Soyadi.Length != 0))
         {
             DataSet ds = getDataSource(1, 0);
             if (ds != null)
