@@ -248,8 +248,8 @@ public partial class Component_Kisi_KisiYakin : MainUserControl
         }
         else
         {
-            ResourceManager.getResourceValue("KisiYakin_YakinAtamaTcOgrenciKayitliDegil");
-            bogrencidurumMesaj.Visible = false;
+            bogrencidurumMesaj.Text = ResourceManager.getResourceValue("KisiYakin_YakinAtamaTcOgrenciKayitliDegil");
+            bogrencidurumMesaj.Visible = true;
         }
     }
 
@@ -356,7 +356,7 @@ public partial class Component_Kisi_KisiYakin : MainUserControl
         {
             kisi.Cinsiyeti = Cinsiyetler.Kiz; // was Cinsiyetler.Kadın
         }
-        this.KisiFotograf.EntityID = this.kisi.ID;
+        this.KisiFotograf.EntityID = EntityID;
         this.KisiFotograf.FotografSahibi = this.kisi.Cinsiyeti == Cinsiyetler.Kiz ? Component_Kisi_Foto.FotografSahipleri.KizBuyuk : Component_Kisi_Foto.FotografSahipleri.ErkekBuyuk; // was Cinsiyetler.Kadın, FotografSahipleri.ÖğrenciAnne, FotografSahipleri.ÖğrenciBaba
         this.KisiFotograf.Enabled = enabled;
         KisiFotograf.ShowPhoto();
