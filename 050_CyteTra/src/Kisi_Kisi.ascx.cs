@@ -242,8 +242,8 @@ public partial class Component_Kisi_Kisi : MainUserControl
         YasamiyorBCheckBox.Enabled = enabled;
         
         KisiFotograf.Enabled = enabled;
-        // Photo upload also stays off while the cached person has no ID.
-        if (kisi.ID.Length == 0)
+        // Photo upload also stays off while no person ID is stored.
+        if (EntityID.Length == 0)
             KisiFotograf.Enabled = false;
 
         if (!enabled)
