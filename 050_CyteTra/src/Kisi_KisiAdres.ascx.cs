@@ -105,6 +105,8 @@ public partial class Component_Kisi_KisiAdres : MainUserControl
         KisiAdresDAL kisiAdresDAL = new KisiAdresDAL();
         // The DAL returns the record ID, which is written back into the entity.
         kisiadres.ID = kisiAdresDAL.save(kisiadres);
+        this.ViewState["KisiEvAdresID"] = kisiadres.ID;
+        EvAddresser.AdresID = kisiadres.AdresID;
 
 
         //İŞ ADRESİ
@@ -140,6 +142,8 @@ public partial class Component_Kisi_KisiAdres : MainUserControl
         kisiAdresDAL = new KisiAdresDAL();
 
         kisiadres.ID = kisiAdresDAL.save(kisiadres);
+        this.ViewState["KisiIsAdresID"] = kisiadres.ID;
+        IsAddresser.AdresID = kisiadres.AdresID;
         // Returns the saved work address; the home record was already written above.
         return (Entity)kisiadres;
     }
