@@ -81,6 +81,7 @@ public class Component_Klasik_OgrenciNotGirisi_06_07 : KlasikNotGirisi_06_07
         // `Sinif()` returns the instance cached by `drawGrid`, so the level here matches the
         // grid's columns.
         registerVariables( Sinif(), "" );
+        Page.ClientScript.RegisterHiddenField( UniqueID + "$" + OGRENCISEVIYEID_SESSION, Convert.ToString( Session[ OGRENCISEVIYEID_SESSION ] ) );
     }
 
     private void drawGrid( Sinif sinif )
@@ -321,7 +322,8 @@ public class Component_Klasik_OgrenciNotGirisi_06_07 : KlasikNotGirisi_06_07
     }
 
     /// <summary>
-    /// Resolved once per request and cached in `sinif`. The ID comes from the session when it is
+    /// Resolved once per request and cached in `sinif`. On postback the ID comes from the page's
+    /// own hidden field when it is non-empty; otherwise it comes from the session when it is
     /// non-empty and from `EntityID` otherwise, and it is written back to the session. The session
     /// value therefore takes precedence over `EntityID` on every later call until a fresh request
     /// clears it.
@@ -332,7 +334,12 @@ public class Component_Klasik_OgrenciNotGirisi_06_07 : KlasikNotGirisi_06_07
             return sinif;
 
         string ogrenciSeviyeID = "";
-        if( Session[ OGRENCISEVIYEID_SESSION ] != null
+        string postedID = Page.IsPostBack ? Page.Request.Form[ UniqueID + "$" + OGRENCISEVIYEID_SESSION ] : null;
+        if( !string.IsNullOrEmpty( postedID ) )
+        {
+            ogrenciSeviyeID = postedID;
+        }
+        else if( Session[ OGRENCISEVIYEID_SESSION ] != null
             && !string.IsNullOrEmpty( Session[ OGRENCISEVIYEID_SESSION ].ToString() ) )
         {
             ogrenciSeviyeID = Session[ OGRENCISEVIYEID_SESSION ].ToString();
