@@ -127,6 +127,7 @@ public partial class KomisyonOnaylari : CyteTra.GNL.UI.Web.MainPage
         {
             lblError.Visible = true;
             lblError.Text = "Etkinlik onaylama kayıt işleminde hata oluştu.<br>" + new ExceptionManager(ex).Message;
+            return;
         }
         #endregion
 
@@ -156,6 +157,8 @@ public partial class KomisyonOnaylari : CyteTra.GNL.UI.Web.MainPage
         try
         {
             etkinlikOnayDal.Delete(etkinlikOnayId);
+            etkinlikOnayId = string.Empty;
+            bindEtkinlikOnaylari();
         }
         catch (Exception ex)
         {
@@ -199,6 +202,7 @@ public partial class KomisyonOnaylari : CyteTra.GNL.UI.Web.MainPage
     {
         etkinlikId = grdEtkinlikler.SelectedItems[0].GetDataKeyValue("EtkinlikID").ToString();
         komisyonUyeId = grdEtkinlikler.SelectedItems[0].GetDataKeyValue("KomisyonUyeID").ToString();
+        etkinlikOnayId = string.Empty;
 
         bindEtkinlikOnaylari();
         editorIslemAciklamasi.Content = string.Empty;
