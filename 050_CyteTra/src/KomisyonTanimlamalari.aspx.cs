@@ -43,7 +43,15 @@ public partial class KomisyonTanimlamalari : CyteTra.GNL.UI.Web.MainPage
 
             komisyonDal.Delete(grdKomisyonlar.SelectedValue.ToString());
             
+            grdKomisyonlar.SelectedIndexes.Clear();
             bindKomisyonlar();
+
+            grdKomisyonUyeleri.DataSource = new System.Data.DataTable();
+            grdKomisyonUyeleri.DataBind();
+            grdKomisyonDersleri.DataSource = new System.Data.DataTable();
+            grdKomisyonDersleri.DataBind();
+            wndKomisyonEdit.NavigateUrl = wndKomisyonDers.NavigateUrl = wndKomisyonUye.NavigateUrl = string.Empty;
+            btnKomisyonEdit.Enabled = btnKomisyonDelete.Enabled = btnMngKomisyonUye.Enabled = btnMngKomisyonDers.Enabled = false;
 
             lblSuccess.Visible = true;
             lblSuccess.Text = ResourceManager.getResourceValue("DDD_DeleteSuccessMsg");
