@@ -83,7 +83,7 @@ public partial class _GNL_KullaniciEkrani_info : MainPage
     }
     protected void RadScheduler1_AppointmentUpdate(object sender, AppointmentUpdateEventArgs e)
     {
-        if (e.Appointment.Subject == string.Empty)
+        if (e.ModifiedAppointment.Subject == string.Empty)
         {
             e.Cancel = true;
             return;
@@ -92,6 +92,11 @@ public partial class _GNL_KullaniciEkrani_info : MainPage
         KisiselTakvimZamanlari kisiselTakvimZaman = new KisiselTakvimZamanlari();
         kisiselTakvimZaman.KisiselTakvimZamanID = e.ModifiedAppointment.ID.ToString();
         DataSet ds = kisiselTakvimZamanDAL.Find(kisiselTakvimZaman.KisiselTakvimZamanID);
+        if (ds.Tables[0].Rows.Count == 0)
+        {
+            e.Cancel = true;
+            return;
+        }
         kisiselTakvimZaman.KisiselTakvimID = ds.Tables[0].Rows[0]["KisiselTakvimID"].ToString();
         if (!kullaniciTakvimiMi(kisiselTakvimZaman.KisiselTakvimID))
         {
