@@ -226,6 +226,8 @@ public partial class _GNL_Kullanici_mn : MainPage {
             return;
 
         Kullanici kullanici = (Kullanici)new KullaniciDAL().convertToEntity(new KullaniciDAL().getByID(KisiID, ddlOkullar.SelectedValue));
+        if (kullanici == null)
+            return;
 
         KullaniciAdiBTextBox.Text = kullanici.KullaniciAdi;
         KisiAdiBTextBox.Text = kullanici.Adi;
@@ -439,6 +441,7 @@ public partial class _GNL_Kullanici_mn : MainPage {
                 } else {
                     try {
                         kullanici.ID = new KullaniciDAL().save(kullanici);
+                        KisiID = kullanici.ID;
 
                         if (CheckKullaniciRolleriForOgretmenOkulOgretmenleri(kullanici.Rolleri)) {
                             // kullanýcýyý ögretmen ve okul ögretmenlerine insert edecez.
@@ -528,7 +531,8 @@ public partial class _GNL_Kullanici_mn : MainPage {
                         if (KullaniciValidator.ErrorMessage == string.Empty) {
                             KullaniciValidator.ErrorMessage = ResourceManager.getResourceValue("Kullanici_mn_Hata_KayitYapilamadi");
                         }
-                        KullaniciValidator.Validate();
+                        KullaniciValidator.Text = KullaniciValidator.ErrorMessage;
+                        KullaniciValidator.IsValid = false;
                         BLabelKaydedildi.Visible = false;
                         break;
                     }
@@ -563,11 +567,16 @@ public partial class _GNL_Kullanici_mn : MainPage {
             message = ResourceManager.getResourceValue("TCKimlik_11Karakter");
         }
 
-        DataSet ds2 = new KisiDAL().find_byTCKimlikNo(Convert.ToInt64(TCKimlikTextBox.Text), null);
-        if (ds2.Tables[0].Rows.Count > 0) {
-            if (KisiID != ds2.Tables[0].Rows[0]["KisiID"].ToString()) {
-                message = ResourceManager.getResourceValue("TCKimlik_Atanmis");
+        long tcKimlikNo;
+        if (long.TryParse(TCKimlikTextBox.Text, out tcKimlikNo)) {
+            DataSet ds2 = new KisiDAL().find_byTCKimlikNo(tcKimlikNo, null);
+            if (ds2.Tables[0].Rows.Count > 0) {
+                if (KisiID != ds2.Tables[0].Rows[0]["KisiID"].ToString()) {
+                    message = ResourceManager.getResourceValue("TCKimlik_Atanmis");
+                }
             }
+        } else {
+            message = ResourceManager.getResourceValue("TCKimlik_11Karakter");
         }
 
         if (SifreSurekliGecerliBCheckBox.Checked == false && SifreSonGecerlilikBTextBox.Text == string.Empty) {
