@@ -118,6 +118,7 @@ public class Component_KursDevamsizlik : System.Web.UI.UserControl
             ViewState["KursDevamsizlik_DersYiliID"] = value;
             // Drops the cached record so the next dersYili read loads the newly chosen year.
             _dersYili = null;
+            ViewState.Remove("KursDevamsizlik_DevamsizlikSabahOgleAyri");
         }
     }
 
@@ -146,9 +147,9 @@ public class Component_KursDevamsizlik : System.Web.UI.UserControl
             if (ViewState["KursDevamsizlik_DevamsizlikPeriyodu"] == null)
             {
                 if (!DevamsizlikSabahOgleAyri)
-                    ViewState["KursDevamsizlik_DevamsizlikPeriyodu"] = DevamsizlikPeriyodlari.TamGun;
+                    return DevamsizlikPeriyodlari.TamGun;
                 else
-                    ViewState["KursDevamsizlik_DevamsizlikPeriyodu"] = DevamsizlikPeriyodlari.Sabah;
+                    return DevamsizlikPeriyodlari.Sabah;
             }
 
             return (DevamsizlikPeriyodlari)ViewState["KursDevamsizlik_DevamsizlikPeriyodu"];
@@ -163,8 +164,8 @@ public class Component_KursDevamsizlik : System.Web.UI.UserControl
     {
         get
         {
-            // Computed once from the year record and kept in view state; it is false when no year
-            // record can be loaded.
+            // Computed from the year record and kept in view state until the year changes; it is
+            // false when no year record can be loaded.
             if (ViewState["KursDevamsizlik_DevamsizlikSabahOgleAyri"] == null)
                 ViewState["KursDevamsizlik_DevamsizlikSabahOgleAyri"] = dersYili != null && dersYili.DevamsizlikSabahOgleAyri;
 
