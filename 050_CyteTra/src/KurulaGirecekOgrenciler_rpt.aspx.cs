@@ -123,7 +123,10 @@ public partial class KLS_KurulaGirecekOgrenciler_rpt : ReportMainPage
         // Aciklama has no stored value to sort on because its text is filled in per row during
         // binding, so sorting on it is cancelled.
         if (e.SortExpression == "Aciklama")
+        {
             e.Canceled = true;
+            return;
+        }
         // Clicking the same column twice toggles the order: "Numarasi" becomes "Numarasi DESC",
         // and a third click resets it to "Numarasi".
         if (this.OrderStr == e.SortExpression)
