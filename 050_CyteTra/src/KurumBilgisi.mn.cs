@@ -202,7 +202,6 @@ public class _GNL_KurumBilgisi_mn : MainPage
         SMSUserNameBTextBox.Text = kurum.SMSUserName;
         DosyaKayitKlasoruTXT.Text = kurum.DosyaKayitKlasoru;
         txtSMSUrl.Text = kurum.SMSUrl;
-        SMSPasswordBTextBox.Attributes["value"] = kurum.SMSPassword;
         KurumKisaAdiTxt.Text = kurum.KurumKisaAdi;
         HizmeteGirisTarihiInput.Value = kurum.HizmeteGirisTarihi.HasValue
             ? kurum.HizmeteGirisTarihi.Value.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture)
@@ -225,6 +224,7 @@ public class _GNL_KurumBilgisi_mn : MainPage
         DbTransaction transaction = dal.getTransaction();
 
         string adresID;
+        string smsSifre;
         try
         {
             adresID = new AdresDAL().save(adresiOku(), transaction);
@@ -245,7 +245,10 @@ public class _GNL_KurumBilgisi_mn : MainPage
             kurum.KoyAdi = KoyAdiBTextBox.Text;
             kurum.SMSUserName = SMSUserNameBTextBox.Text;
             kurum.SMSUrl = txtSMSUrl.Text;
-            kurum.SMSPassword = SMSPasswordBTextBox.Text;
+            smsSifre = SMSPasswordBTextBox.Text != string.Empty
+                ? SMSPasswordBTextBox.Text
+                : ((Kurum)kurumDAL.convertToEntity(kurumDAL.getByID(CurrentUser.KurumID))).SMSPassword;
+            kurum.SMSPassword = smsSifre;
             kurum.KurumKisaAdi = KurumKisaAdiTxt.Text;
             kurum.HizmeteGirisTarihi = tarihOku(HizmeteGirisTarihiInput.Value);
             kurum.Acik = AcikBCheckBox.Checked;
@@ -264,8 +267,8 @@ public class _GNL_KurumBilgisi_mn : MainPage
         }
 
         AdresIDHF.Value = adresID;
-        SMSPasswordBTextBox.Attributes["value"] = SMSPasswordBTextBox.Text;
-        string farkliOkullar = smsHesabiFarkliOkullar(SMSUserNameBTextBox.Text, SMSPasswordBTextBox.Text);
+        SMSPasswordBTextBox.Text = string.Empty;
+        string farkliOkullar = smsHesabiFarkliOkullar(SMSUserNameBTextBox.Text, smsSifre);
         if (farkliOkullar != null)
             mesajGoster(pnlMesaj, ltMesaj, "Kurum bilgisi kaydedildi. Ancak Okul Bilgileri ekranındaki SMS kullanıcı adı / şifresi bundan farklı (" + farkliOkullar + "). Devamsızlık gibi otomatik bildirimler kurum hesabıyla, elle gönderilen mesajlar okul hesabıyla gider; Okul Bilgileri ekranından da aynı SMS bilgilerini girin.", true);
         else
