@@ -33,11 +33,11 @@ public partial class Component_Selectors_KurumSelector : System.Web.UI.UserContr
             this.radioTuru.Attributes["OnClick"] = "changeVisibleControl('" + "turu" + "');";
             this.radioIlIlce.Attributes["OnClick"] = "changeVisibleControl('" + "ililce" + "');";
             ddlKurumTuru.DataSourceEnum = typeof(KurumTurleri);
+            radioAdi.Checked = true;
+            radioAlriniaKodu.Checked = false;
+            radioTuru.Checked = false;
+            radioIlIlce.Checked = false;
         }
-        radioAdi.Checked = true;
-        radioAlriniaKodu.Checked = false;
-        radioTuru.Checked = false;
-        radioIlIlce.Checked = false;
     }
 
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
@@ -113,7 +113,7 @@ public partial class Component_Selectors_KurumSelector : System.Web.UI.UserContr
         if (QueryKey == 1)
         {
             whereStr = " KurumAdi like '%" + escapeSql(this.txtAdi.Text.Trim()) + "%' ";
-            if (this.txtAdi.Text == "")
+            if (this.txtAdi.Text.Trim() == "")
             {
                 whereStr = " 1 = 2 ";
             }
