@@ -41,7 +41,7 @@ public partial class Component_Selectors_MalSelector : CyteTra.GNL.UI.Web.MainUs
     {
         get
         {
-            return getMalzemeler();
+            return malzemeList != null ? malzemeList : getMalzemeler();
         }
         set
         {
