@@ -272,6 +272,7 @@ public partial class Component_Selectors_MalzemeSelector : MainUserControl
         txtMinMiktari.Text = oMalzeme.MinMiktari.ToString();
         txtMaxMiktari.Text = oMalzeme.MaxMiktari.ToString();
         txtSonFiyati.Text = oMalzeme.SonFiyati.ToString();
+        txtKalorisi.Text = oMalzeme.Kalorisi.ToString();
         txtAciklama.Text = oMalzeme.Aciklama.ToString();
         txtMuhasebeKodu.Text = oMalzeme.MuhasebeKodu.ToString();
 
