@@ -118,6 +118,7 @@ public partial class Component_Rehberlik_MatrixSoruSelector : MainUserControl
     {
         SoruPanelTemizle();
         secenekKapa();
+        grdMatrixTestSorulari.Rebind();
     }
 
     protected void btnYeniSoru_Click(object sender, EventArgs e)
@@ -133,7 +134,7 @@ public partial class Component_Rehberlik_MatrixSoruSelector : MainUserControl
 
         DataSet soruDs = soruDAL.FindBySoruNo(Converter.stringToInt32(txtSoruNo.Text), CurrentUser.OkulID);
 
-        if ((soruDuzenle == 2) && (SoruNoKayitliMi(soruDs)))
+        if (SoruNoKayitliMi(soruDs) && ((soruDuzenle == 2) || (soruDs.Tables[0].Columns.Contains("SoruID") && !string.Equals(soruDs.Tables[0].Rows[0]["SoruID"].ToString(), hdnSelectedSoru.Value, StringComparison.OrdinalIgnoreCase))))
 
         {
             cvError.IsValid = false;
@@ -172,13 +173,14 @@ public partial class Component_Rehberlik_MatrixSoruSelector : MainUserControl
             SoruPanelTemizle();
             grdMatrixTestSorulari.Rebind();
         }
-        catch
+        catch (Exception ex)
         {
+            cvError.IsValid = false;
+            cvError.Text = ex.Message;
         }
     }
     protected void grdMatrixTestSorulari_NeedDataSource(object source, GridNeedDataSourceEventArgs e)
     {
-        SoruPanelTemizle();
         MatrixSoruBankSorulariDAL dal = new MatrixSoruBankSorulariDAL();
         grdMatrixTestSorulari.DataSource = dal.FindMatrixSorulari(Converter.stringToInt32(txtSoruNo.Text), txtSoru.Text, Converter.stringToInt32(txtCevaplamaSuresi.Text), Converter.stringToInt32(txtPuan.Text), CurrentUser.OkulID);
     }
@@ -219,16 +221,22 @@ public partial class Component_Rehberlik_MatrixSoruSelector : MainUserControl
 
         if (e.CommandName == "Delete")
         {
-            hdnMatrixResimID.Value = item["MatrixResimID"].Text;
+            string silinecekResimID = item["MatrixResimID"].Text;
             MatrixResimleriDAL dal = new MatrixResimleriDAL();
             try
             {
-                string resimID = hdnMatrixResimID.Value;
+                string resimID = silinecekResimID;
                 dal.delete(resimID);
+                if (hdnMatrixResimID.Value == resimID)
+                {
+                    hdnMatrixResimID.Value = string.Empty;
+                }
                 grdResimler.Rebind();
             }
-            catch
+            catch (Exception ex)
             {
+                cvError.IsValid = false;
+                cvError.Text = ex.Message;
             }
         }
         resimDuzenle = false;
@@ -337,7 +345,7 @@ public partial class Component_Rehberlik_MatrixSoruSelector : MainUserControl
         {
             entity.SecenekID = hdnSelectedSecenek.Value;
         }
-        entity.SecenekImage = hdnMatrixResimID.Value;
+        entity.SecenekImage = (soruyaResimSec == 2) ? hdnMatrixResimID.Value : string.Empty;
         entity.SecenekMetin = txtSecenekMetin.Text;
         if (txtSecenekIndex.Text.Length > 1)
         {
@@ -357,8 +365,10 @@ public partial class Component_Rehberlik_MatrixSoruSelector : MainUserControl
             secenekKapa();
             grdSecenekler.Rebind();
         }
-        catch
+        catch (Exception ex)
         {
+            cvError.IsValid = false;
+            cvError.Text = ex.Message;
         }
     }
 
@@ -519,6 +529,7 @@ public partial class Component_Rehberlik_MatrixSoruSelector : MainUserControl
             imgSoru.Visible = false;
 
             hdnMatrixResimID.Value = (ds.Tables[0].Rows[0]["SoruImage"]).ToString();
+            soruyaResimSec = 0;
             CheckPnlSecenek();
         }
     }
