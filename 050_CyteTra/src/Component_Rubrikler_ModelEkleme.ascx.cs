@@ -171,7 +171,7 @@ public partial class Component_Rubrikler_ModelEkleme : MainUserControl
         // in the tree.
         ltbDuzeylerDoldur();
 
-        ModelID = ddlModelSec.SelectedValue;
+        ModelID = ddlModelSec.SelectedIndex > 0 ? ddlModelSec.SelectedValue : string.Empty;
 
         DuzeyleriGetir();
     }
@@ -193,7 +193,12 @@ public partial class Component_Rubrikler_ModelEkleme : MainUserControl
 
         if (myModel == null) return;
         foreach (ModelDuzeyBLL myModelDuzey in myModel.ModelDuzey)
+        {
+            ListItem listItem = ltbDuzeyler.Items.FindByValue(myModelDuzey.DuzeyID);
+            if (listItem != null)
+                ltbDuzeyler.Items.Remove(listItem);
             AddTreeNodeItem(myModelDuzey.DuzeyAciklama, myModelDuzey.DuzeyID);
+        }
     }
 
     #endregion // end odev ara
@@ -365,7 +370,7 @@ public partial class Component_Rubrikler_ModelEkleme : MainUserControl
         // filter expression.
         DataRow[] result = ModelDuzeyleri.Tables[0].Select(ModelDuzeyBLL.DAL.FIELD_DUZEY_ID + " = '" + duzeyId + "'");
 
-        return (result == null) ? false : Convert.ToBoolean(result[0][ModelDuzeyBLL.DAL.FIELD_ISKAZANIM]);
+        return (result == null || result.Length == 0) ? false : Convert.ToBoolean(result[0][ModelDuzeyBLL.DAL.FIELD_ISKAZANIM]);
     }
 
     private void AddTreeNodeItem(string text, string value)
