@@ -244,6 +244,8 @@ public partial class Component_OgretimProgramlari_ModelEkleme : MainUserControl
 
         foreach (ModelDuzeyBLL item in myModel.ModelDuzey)
         {
+            ListItem listed = this.ltbDuzeyler.Items.FindByValue(item.DuzeyID);
+            if (listed != null) this.ltbDuzeyler.Items.Remove(listed);
             this.AddTreeNodeItem(item.DuzeyAciklama, item.DuzeyID);
 
         }
@@ -264,8 +266,7 @@ public partial class Component_OgretimProgramlari_ModelEkleme : MainUserControl
         {
 
             bMessageBox msg = new bMessageBox(this);
-            string responseScript = "";
-            msg.getInformationMessage("ModelEkleme_SonDuzeyKazanim", "", 0, false);
+            string responseScript = msg.getInformationMessage("ModelEkleme_SonDuzeyKazanim", "", 0, false);
             RAM.ResponseScripts.Add(responseScript);
 
             flag = true;
