@@ -82,7 +82,7 @@ namespace MyPageTemplate
             {
                 #region check query strings
 
-                if (Request.QueryString.HasKeys())
+                if (!string.IsNullOrEmpty(Request.QueryString["ID"]))
                 {
                     // Pick Up Parameters From Query String
 
@@ -347,7 +347,7 @@ namespace MyPageTemplate
 
             string xmlProductStocksID = "";
 
-            if (Request.QueryString.HasKeys())
+            if (!string.IsNullOrEmpty(Request.QueryString["ID"]))
             {
                
                     xmlProductStocksID = XMLList.getIDListAsXML(Request.QueryString["ID"]);
