@@ -17,7 +17,11 @@ namespace MyPageTemplate
     {
         #region Properties
 
-        public int Onay { get; set; }
+        public int Onay
+        {
+            get { return ViewState["Onay"] == null ? 0 : (int)ViewState["Onay"]; }
+            set { ViewState["Onay"] = value; }
+        }
 
         #endregion
 
@@ -125,6 +129,7 @@ namespace MyPageTemplate
             }
             catch
             {
+                BLabelError.Visible = true;
             }
         }
 
@@ -182,6 +187,7 @@ namespace MyPageTemplate
                 }
                 catch
                 {
+                    BLabelError.Visible = true;
                 }
             }
         }
