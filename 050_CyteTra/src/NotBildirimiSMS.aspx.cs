@@ -191,8 +191,8 @@ public partial class _GNL_NotBildirimiSMS : MainPage
         DropDers.Items.Add(new ListItem(ResourceManager.getResourceValue("__GENEL_DersSeciniz"), ""));
         string sinifID = DropSinif.SelectedValue;
 
-        // Only an empty class value stops here, leaving the list with just the placeholder.
-        if (sinifID == "") return;
+        // An empty class value or the placeholder value -1 stops here, leaving the list with just the placeholder.
+        if (sinifID == "" || sinifID == "-1") return;
 
         SinifDersDAL sDal = new SinifDersDAL();
         DataSet ds;
@@ -620,11 +620,11 @@ public partial class _GNL_NotBildirimiSMS : MainPage
         }
         else if (gonderimTipi == MesajGonderimTipleri.HerhangiBirineGonder) // was MesajGonderimTipleri.BabasiVarsaBabasinaDegilseAnnesine
         {
-            // Takes the first non-empty number in the order VeliGSM, AnneGSM, BabaGSM, and sets
+            // Takes the first non-empty number in the order BabaGSM, AnneGSM, VeliGSM, and sets
             // only that one field.
-            if (veliGSM != string.Empty)
+            if (babaGSM != string.Empty)
             {
-                phone.VeliGSM = veliGSM;
+                phone.BabaGSM = babaGSM;
                 return phone;
             }
             else if (anneGSM != string.Empty)
@@ -632,9 +632,9 @@ public partial class _GNL_NotBildirimiSMS : MainPage
                 phone.AnneGSM = anneGSM;
                 return phone;
             }
-            else if (babaGSM != string.Empty)
+            else if (veliGSM != string.Empty)
             {
-                phone.BabaGSM = babaGSM;
+                phone.VeliGSM = veliGSM;
                 return phone;
             }
             else return null;
