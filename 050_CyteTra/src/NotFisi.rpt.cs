@@ -294,20 +294,16 @@ public partial class _KLS_Reports_NotFisi_rpt : ReportMainPage
     }
     /// <summary>
     /// Returns the trimmed parent course ID, or an empty string when there is none. Any exception
-    /// from the lookup is swallowed and also gives an empty string.
+    /// from the lookup is passed on to the caller.
     /// </summary>
     private string UstDersHavuzuID()
     {
-        try
+        DersHavuzuDAL dhDAL = new DersHavuzuDAL();
+        DersHavuzu dh = (DersHavuzu)dhDAL.convertToEntity(dhDAL.getByID(DersHavuzuID));
+        if (dh != null && !string.IsNullOrEmpty(dh.UstDersID) && dh.UstDersID.Trim().Length > 0)
         {
-            DersHavuzuDAL dhDAL = new DersHavuzuDAL();
-            DersHavuzu dh = (DersHavuzu)dhDAL.convertToEntity(dhDAL.getByID(DersHavuzuID));
-            if (dh != null && !string.IsNullOrEmpty(dh.UstDersID) && dh.UstDersID.Trim().Length > 0)
-            {
-                return dh.UstDersID.Trim();
-            }
+            return dh.UstDersID.Trim();
         }
-        catch { }
         return string.Empty;
     }
     private void printReport()
