@@ -192,6 +192,7 @@ public class _OGR_OGRDersBasariGrafigi : MainPage
                       RadTabStripAkademikBasari.Tabs.Add(MyRadTabs);
                   }
                   
+                  RadTabStripAkademikBasari.Tabs[0].Selected = true;
                   //ilk tab açýlmadan grafiði doldur
                   int SeviyeID = Convert.ToInt32(RadTabStripAkademikBasari.SelectedTab.Attributes["seviye"].ToString());
                   DersYiliDAL dersYilidal = new DersYiliDAL();
