@@ -162,7 +162,7 @@ public class _OGR_OGRDnevnikBilgisi : MainPage
     /// </summary>
     protected void DnevnikLeftGrid_ItemDataBound(Object sender, GridItemEventArgs e)
     {
-        if ((e.Item.ItemType == Telerik.WebControls.GridItemType.EditFormItem || e.Item.ItemType == Telerik.WebControls.GridItemType.Item))
+        if ((e.Item.ItemType == Telerik.WebControls.GridItemType.EditFormItem || e.Item.ItemType == Telerik.WebControls.GridItemType.Item || e.Item.ItemType == Telerik.WebControls.GridItemType.AlternatingItem))
         {
             GridDataItem item = (Telerik.WebControls.GridDataItem)e.Item;
             if (item["No"].Text != "&nbsp;")
@@ -237,7 +237,7 @@ public class _OGR_OGRDnevnikBilgisi : MainPage
     /// </summary>
     protected void DnevnikRightGrid_ItemDataBound(Object sender, GridItemEventArgs e)
     {
-        if ((e.Item.ItemType == Telerik.WebControls.GridItemType.EditFormItem || e.Item.ItemType == Telerik.WebControls.GridItemType.Item))
+        if ((e.Item.ItemType == Telerik.WebControls.GridItemType.EditFormItem || e.Item.ItemType == Telerik.WebControls.GridItemType.Item || e.Item.ItemType == Telerik.WebControls.GridItemType.AlternatingItem))
         {
             GridDataItem item = (Telerik.WebControls.GridDataItem)e.Item;
             if (item["No"].Text != "&nbsp;")
