@@ -198,7 +198,10 @@ public class _OGR_OGRNotBilgisi_info : MainPage
         dersYillariDbl.DataBind();
 
         // Preselects the user's current year, so that the first render shows that year's grades.
-        dersYillariDbl.SelectedValue = CurrentUser.DersYiliID;
+        if (dersYillariDbl.Items.FindByValue(CurrentUser.DersYiliID) != null)
+        {
+            dersYillariDbl.SelectedValue = CurrentUser.DersYiliID;
+        }
     }
 
     /// <summary>
@@ -338,8 +341,8 @@ public class _OGR_OGRNotBilgisi_info : MainPage
         addCell(hr2, 1, 1, notColumnWidth, "OGRNotBilgisi_Yazili3", HorizontalAlign.Center, false);
         addCell(hr2, 1, 1, notColumnWidth, "OGRNotBilgisi_Yazili4", HorizontalAlign.Center, false);
 
-        addCell(hr2, 1, 1, notColumnWidth, "OGRNotBilgisi_Yazili1", HorizontalAlign.Center, false);
-        addCell(hr2, 1, 1, notColumnWidth, "OGRNotBilgisi_Yazili1", HorizontalAlign.Center, false);
+        addCell(hr2, 1, 1, notColumnWidth, "OGRNotBilgisi_PerformansOdevi1", HorizontalAlign.Center, false);
+        addCell(hr2, 1, 1, notColumnWidth, "OGRNotBilgisi_Proje1", HorizontalAlign.Center, false);
 
         table.Rows.Add(hr2);
 
