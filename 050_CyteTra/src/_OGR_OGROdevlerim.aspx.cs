@@ -166,11 +166,18 @@ public partial class _OGR_OGROdevlerim : MainPage
             string ad = Convert.ToString(dt.Rows[0]["DosyaAdi"]);
             Response.Clear();
             Response.ContentType = "application/octet-stream";
-            Response.AddHeader("content-disposition", "attachment; filename=" + ad);
+            Response.AddHeader("content-disposition", "attachment; filename=\"" + Uri.EscapeDataString(ad) + "\"; filename*=UTF-8''" + Uri.EscapeDataString(ad));
             Response.BinaryWrite(bytes);
             Response.End();
         }
-        catch { }
+        catch (ThreadAbortException)
+        {
+            throw;
+        }
+        catch (Exception ex)
+        {
+            SystemError(SystemErrorMessage.generalError, ex);
+        }
     }
 
     protected void btnTaslak_Click(object sender, EventArgs e)
@@ -595,11 +602,12 @@ public partial class _OGR_OGROdevlerim : MainPage
             pnlSaveMsg.Visible = true;
             ltSaveMsg.Text = OdevTamamlandiChk.Checked ? "&#10003; Cevabın kaydedildi ve öğretmenine iletildi." : "&#10003; Taslağın kaydedildi.";
         }
-        catch
+        catch (Exception ex)
         {
             tableAdapter.RollbackTransaction();
             con.Close();
             con.Dispose();
+            SystemError(SystemErrorMessage.saveError, ex);
         }
         con.Close();
         con.Dispose();
@@ -610,7 +618,7 @@ public partial class _OGR_OGROdevlerim : MainPage
 
     private void delete()
     {
-        if (!OdevOgrenciyeAitMi(OgrenciOdevID)) return;
+        if (!OdevOgrenciyeAitMi(OgrenciOdevID) || CevapKilitliMi()) return;
         OgrenciOdevleriTableAdapter tableAdapter = new OgrenciOdevleriTableAdapter();
         try
         {
