@@ -314,7 +314,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
 
         bDropDownList_TelNo.Clear();
 
-        if (ogrenciID == null)
+        if (string.IsNullOrEmpty(ogrenciID))
             return;
 
         Kurum kurum = (Kurum) new KurumDAL().convertToEntity(new KurumDAL().getByID(CurrentUser.KurumID));
@@ -747,6 +747,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
         }
         catch (Exception error)
         {
+            ogrenciYakinInfo.Clear();
         }
     }
 
@@ -757,6 +758,9 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
         okul = (Okul)new OkulDAL().convertToEntity(okulDR);
 
         DataSet veliKontrol = new OgrenciYakiniDAL().find_OnlyVeli(ogrenciID);
+
+        if (ogrenciYakinInfo.Count == 0 || veliKontrol.Tables[0].Rows.Count == 0)
+            return;
 
         KisiDAL kisiDal = new KisiDAL();
         DataSet kisiDs = kisiDal.find_byID(ogrenciID);
@@ -789,21 +793,25 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
 
         try
         {
-            System.Net.Mail.MailMessage mail = new System.Net.Mail.MailMessage();
-            mail.IsBodyHtml = true;
-            mail.To.Add(okul.SmtpUserName);
-            mail.From = new System.Net.Mail.MailAddress(okul.SmtpUserName, "schoolmail.example", System.Text.Encoding.UTF8);
-            mail.Subject = "Kullanýcý Bilgi Deðiþikliði";
-            mail.Body = body;
-            mail.IsBodyHtml = true;
-            System.Net.Mail.SmtpClient DT = new System.Net.Mail.SmtpClient();
-            DT.Credentials = new System.Net.NetworkCredential(okul.SmtpUserName, okul.SmtpPassword);
-            DT.Port = okul.SmtpPort;
-            DT.Host = okul.SmtpHost;
-            DT.EnableSsl = okul.SmtpEnableSsl;
-            if (sayac > 0)
+            using (System.Net.Mail.MailMessage mail = new System.Net.Mail.MailMessage())
             {
-                DT.Send(mail);
+                mail.IsBodyHtml = true;
+                mail.To.Add(okul.SmtpUserName);
+                mail.From = new System.Net.Mail.MailAddress(okul.SmtpUserName, "schoolmail.example", System.Text.Encoding.UTF8);
+                mail.Subject = "Kullanýcý Bilgi Deðiþikliði";
+                mail.Body = body;
+                mail.IsBodyHtml = true;
+                using (System.Net.Mail.SmtpClient DT = new System.Net.Mail.SmtpClient())
+                {
+                    DT.Credentials = new System.Net.NetworkCredential(okul.SmtpUserName, okul.SmtpPassword);
+                    DT.Port = okul.SmtpPort;
+                    DT.Host = okul.SmtpHost;
+                    DT.EnableSsl = okul.SmtpEnableSsl;
+                    if (sayac > 0)
+                    {
+                        DT.Send(mail);
+                    }
+                }
             }
         }
         catch (Exception)
@@ -829,7 +837,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
         string _SehirDisiTel = txtTelefonAcil2.Text;
         string _KisiTel = CepTelValueLabel.Text;
 
-        if (txtAdAcil1.Text != "" && _SehirIciTel.Length < 10 && _SehirIciTel.Length >= 1)
+        if ((txtAdAcil1.Text != "" || SehirIciID != "") && _SehirIciTel.Length < 10 && _SehirIciTel.Length >= 1)
         {
             CV.IsValid = false;
             CV.Text = ResourceManager.getResourceValue("Veli_SehirIciTelGir");
@@ -1163,7 +1171,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
         string telefon = string.Empty;
         velidr = new OgrenciYakiniDAL().find_OnlyVeli(ogrenciID);
 
-        if (AnneKisiID == velidr.Tables[0].Rows[0]["KisiID"].ToString())
+        if (velidr.Tables[0].Rows.Count > 0 && AnneKisiID == velidr.Tables[0].Rows[0]["KisiID"].ToString())
         {
             string TelefonKontrolAnne = string.Empty;
             if (velidr.Tables[0].Rows.Count > 0)
@@ -1180,7 +1188,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 ogr.saveVeliBilgiKontrol(velidr.Tables[0].Rows[0]["KisiID"].ToString(), DateTime.Now);
             }
         }
-        else if (BabaKisiID == velidr.Tables[0].Rows[0]["KisiID"].ToString())
+        else if (velidr.Tables[0].Rows.Count > 0 && BabaKisiID == velidr.Tables[0].Rows[0]["KisiID"].ToString())
         {
             string TelefonKontrolBaba = string.Empty;
             if (velidr.Tables[0].Rows.Count > 0)
@@ -1197,7 +1205,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 ogr.saveVeliBilgiKontrol(velidr.Tables[0].Rows[0]["KisiID"].ToString(), DateTime.Now);
             }
         }
-        else
+        else if (velidr.Tables[0].Rows.Count > 0)
         {
             string TelefonKontrolVeli = string.Empty;
             if (velidr.Tables[0].Rows.Count > 0)
@@ -1980,7 +1988,9 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
         BLabelKaydedildi.Visible = true;
         new bMessageBox(this).showMessage("OgrOgrenciBilgisi_Kaydedildi");
         sendInfoMail();
-        Response.Redirect(Page.Request.Url.ToString());
+        ogrenciYukle();
+        ogrenciYakinInfo = new Dictionary<string, string>();
+        IsChangeBas();
     }
 
     private string gizliBilgiYaz()
