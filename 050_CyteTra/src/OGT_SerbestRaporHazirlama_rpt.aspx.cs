@@ -511,7 +511,7 @@ public class _OGT_SerbestRaporHazirlama_rpt : ReportMainPage
             // The school name, a timestamp and ".xls" are joined, and then invalid file-name
             // characters are replaced.
             string fileName = MakeSafeFileName(CurrentUser.OkulAdi + "_SerbestRapor_" + DateTime.Now.ToString("yyyyMMdd_HHmm") + ".xls");
-            Response.AddHeader("content-disposition", "attachment;filename=" + fileName);
+            Response.AddHeader("content-disposition", "attachment; filename=\"" + Uri.EscapeDataString(fileName) + "\"; filename*=UTF-8''" + Uri.EscapeDataString(fileName));
 
             // The UTF-8 byte-order mark goes out before the HTML so the spreadsheet reads Turkish
             // characters correctly.
