@@ -860,7 +860,7 @@ public class OdevTakip_OdevDegerlendirme_mn : MainPage
 
             string ogrenciID = oOdevDT1.Rows[0]["OgrenciID"].ToString();
 
-            if (this.DonemNotunaEtkiEtsin)
+            if (this.DonemNotunaEtkiEtsin && odevNotlariDT.Rows.Count > 0)
             {
                 int donemID = Convert.ToInt32(odevNotlariDT.Rows[0]["DonemID"]);
                 int sinavTanimID = Convert.ToInt32(odevNotlariDT.Rows[0]["SinavTanimID"]);
@@ -993,7 +993,7 @@ public class OdevTakip_OdevDegerlendirme_mn : MainPage
     {
         if (chkAll.Checked)
         {
-            // Tumunu isaretle: tum Repeater satirlarindaki kabulRbl isaretle, degerlendirilmemis/red temizle
+            // Tumunu isaretle: tum Repeater satirlarindaki kabulRbl isaretle, diger secenekleri temizle
             foreach (RepeaterItem ri in rptEval.Items)
             {
                 if (ri.ItemType != ListItemType.Item && ri.ItemType != ListItemType.AlternatingItem)
@@ -1006,6 +1006,10 @@ public class OdevTakip_OdevDegerlendirme_mn : MainPage
                 if (rbN != null) { rbN.Checked = false; }
                 RadioButton rbR = ri.FindControl("redRbl") as RadioButton;
                 if (rbR != null) { rbR.Checked = false; }
+                RadioButton rbYpm = ri.FindControl("yapmadiRbl") as RadioButton;
+                if (rbYpm != null) { rbYpm.Checked = false; }
+                RadioButton rbEks = ri.FindControl("eksikYaptiRbl") as RadioButton;
+                if (rbEks != null) { rbEks.Checked = false; }
             }
         }
         else
@@ -1183,7 +1187,7 @@ public class OdevTakip_OdevDegerlendirme_mn : MainPage
                     detay.SinavTanimi = (SinavTanimlari)sinavTanimID;
                     detayDAL.save(detay);
 
-                    new OgrenciOdevleriTableAdapter().DegerlendirmeSave(Converter.GuidIDConverter(OgrenciOdevID), this.odevText2.Content, Convert.ToByte(1));
+                    new OgrenciOdevleriTableAdapter().DegerlendirmeSave(Converter.GuidIDConverter(OgrenciOdevID), this.odevText2.Content, Convert.ToByte(this.odevOnayDDL.SelectedValue));
                 }
             }
         }
