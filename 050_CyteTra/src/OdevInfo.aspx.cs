@@ -846,6 +846,7 @@ public partial class OdevTakip_OdevInfo : MainPage
     {
         // The level is kept in ViewState so NeedDataSource can read it during the rebind.
         SeviyeID = Convert.ToInt32(ddlSeviyeler.SelectedValue);
+        SinifID = string.Empty;
 
         // Teachers get only their own classes at this level, and others get every class at the
         // level; both then rebind the grid.
@@ -901,8 +902,6 @@ public partial class OdevTakip_OdevInfo : MainPage
             ds.Tables.Add(ddt);
             odevGrid.DataSource = ds;
         }
-        SeviyeID = 0;
-        SinifID = "";
     }
 
     protected void odevGrid_ItemDataBound(object sender, GridItemEventArgs e)
