@@ -840,6 +840,8 @@ public class OdevTakip_OdevAtama : MainPage
                     return;
                 }
                 save();
+                if (ogrenciGrid.SelectedItems.Count == 0)
+                    return;
                 saveOgrenimProgrami();
                 saveOgrenciNotlari();
                 if (string.IsNullOrEmpty(OdevTanimIDHF.Value) ||
@@ -1101,7 +1103,7 @@ public class OdevTakip_OdevAtama : MainPage
             {
 
                 OdevAlanOgrencilerTableAdapter taOdevAlanOgrenciler = new OdevAlanOgrencilerTableAdapter();
-                OdevTakip.OdevAlanOgrencilerDataTable dtOdevAlanOgrenciler = taOdevAlanOgrenciler.FillAll(Converter.GuidIDConverter(odevlerDDL.SelectedValue).Value);
+                OdevTakip.OdevAlanOgrencilerDataTable dtOdevAlanOgrenciler = taOdevAlanOgrenciler.FillAll(Converter.GuidIDConverter(OdevTanimIDHF.Value).Value);
                 for (int i = 0; i < dtOdevAlanOgrenciler.Rows.Count; i++)
                 {
                     foreach (GridDataItem item in ogrenciGrid.Items)
@@ -1114,8 +1116,9 @@ public class OdevTakip_OdevAtama : MainPage
                 }
             }
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+            base.SystemError(SystemErrorMessage.generalError, ex);
         }
 
     }
@@ -1175,7 +1178,7 @@ public class OdevTakip_OdevAtama : MainPage
                 newNode.Expanded = true;
             }
             newNode.ExpandMode = Telerik.WebControls.ExpandMode.ServerSide;
-            newlist.Add(e.NodeClicked.Value.ToString() + "|" + e.NodeClicked.Text.ToString());
+            newlist.Add(newNode.Value.ToString() + "|" + newNode.Text.ToString());
             e.NodeClicked.Nodes.Add(newNode);
 
         }
@@ -1408,6 +1411,7 @@ public class OdevTakip_OdevAtama : MainPage
     {
         RadComboBox_SinifDers.ClearCheckedItems();
         isOgrenimProgramiLoad = false;
+        OgrInitDone = false;
         if (String.IsNullOrEmpty(OdevTanimIDHF.Value))
         {
             OdevTanimIDHF.Value = odevlerDDL.SelectedValue;
@@ -1488,6 +1492,8 @@ public class OdevTakip_OdevAtama : MainPage
         }
         RadComboBox_SinifDers.ClearCheckedItems();
         OdevTanimIDHF.Value = string.Empty;
+        OgrInitDone = false;
+        hfSelectedOgr.Value = string.Empty;
         BekleyenEkTemizle();
         TarihYaz(TarihDTP, DateTime.Now);
         TanimTxt.Text = string.Empty;
@@ -1523,7 +1529,7 @@ public class OdevTakip_OdevAtama : MainPage
         }
         catch (Exception ex)
         {
-
+            base.SystemError(SystemErrorMessage.generalError, ex);
         }
     }
 
@@ -1542,16 +1548,6 @@ public class OdevTakip_OdevAtama : MainPage
         {
             new bMessageBox(this).showMessage("Ödev kaydedilmedi: en az bir öğrenci seçmelisiniz. Lütfen 'Öğrenci Seçimi' adımına dönüp öğrenci işaretleyin.");
             return;
-        }
-
-        if (chkSms.Checked)
-        {
-            SmsGonder();
-        }
-
-        if (chkEPosta.Checked)
-        {
-            EpostaGonder();
         }
 
         byte[] ekBytes = BekleyenEkIcerik; string ekFileAdi = BekleyenEkAdi;
@@ -1593,11 +1589,8 @@ public class OdevTakip_OdevAtama : MainPage
 
             foreach (GridDataItem list in ogrenciGrid.SelectedItems)
             {
-                if (string.IsNullOrEmpty(ddlDersGrubu.SelectedValue) || ddlDersGrubu.SelectedValue == "-1")
-                {
-                    root = xml.Add("MessageBoxes", "");
-                    xml.Add(root, "KisiID", list["OgrenciID"].Text);
-                }
+                root = xml.Add("MessageBoxes", "");
+                xml.Add(root, "KisiID", list["OgrenciID"].Text);
             }
 
             if (xml.ToString() != "<Table />")
@@ -1693,7 +1686,7 @@ public class OdevTakip_OdevAtama : MainPage
 
                 context.Save(ref id,
                     Converter.GuidIDConverter(this.SinifDersID),
-                    Converter.GuidIDConverter(((Kisi)CurrentUser.Kullanici).ID),
+                    Converter.GuidIDConverter(isYonetici && !string.IsNullOrEmpty(ddlOgretmenSec.SelectedValue) ? ddlOgretmenSec.SelectedValue : ((Kisi)CurrentUser.Kullanici).ID),
                     TarihOku(TarihDTP),
                     TanimTxt.Text,
                     odevText2.Content,
@@ -1745,6 +1738,15 @@ public class OdevTakip_OdevAtama : MainPage
         }
         connection.Close();
         connection.Dispose();
+        if (chkSms.Checked && !isSentSms)
+        {
+            SmsGonder();
+        }
+
+        if (chkEPosta.Checked && !isSentEposta)
+        {
+            EpostaGonder();
+        }
         readOdevler();
         pnlDetay.Visible = false;
     }
@@ -1808,7 +1810,7 @@ public class OdevTakip_OdevAtama : MainPage
                             if (sonuc != "")
                             {
                                 new bMessageBox(this).showMessage(sonuc);
-                                return;
+                                continue;
                             }
                         }
                         else
@@ -2471,6 +2473,8 @@ public class OdevTakip_OdevAtama : MainPage
             return;
         }
         save();
+        if (ogrenciGrid.SelectedItems.Count == 0)
+            return;
         saveOgrenimProgrami();
         saveOgrenciNotlari();
         if (string.IsNullOrEmpty(OdevTanimIDHF.Value) || OdevTanimIDHF.Value == "\t&nbsp;")
