@@ -145,8 +145,8 @@ public partial class OgrBelgeKayMahsusBelge_rpt : ReportMainPage
         //2. Ortak Seçenklern
         options.KayipBelgeTuru = KayipBelgeTurleri.Diploma; // was KayipBelgeTurleri.DiplomaKaybeden
 
-        // KLS and MTAL put the field into EgitimYili and use RaporOgrBelKaybedenBelgesi; KRM puts
-        // it into BelgeSeriNo and uses RaporTasdiknameKaybedenBelgesi.
+        // KRM puts the field into BelgeSeriNo and uses RaporTasdiknameKaybedenBelgesi; every other
+        // group puts it into EgitimYili and uses RaporOgrBelKaybedenBelgesi.
         switch (CurrentUser.OkulGrubu)
         {
             case KurumGruplari.KLS:
@@ -154,14 +154,13 @@ public partial class OgrBelgeKayMahsusBelge_rpt : ReportMainPage
                 rapor = new RaporOgrBelKaybedenBelgesi(CurrentUser.DersYiliID, options);
                 break;
             case KurumGruplari.MTAL:
+            default:
                 options.EgitimYili = ogrDonemiSeriNoBTextBox.Text;
                 rapor = new RaporOgrBelKaybedenBelgesi(CurrentUser.DersYiliID, options);
                 break;
             case KurumGruplari.KRM:
                 options.BelgeSeriNo = ogrDonemiSeriNoBTextBox.Text;
                 rapor = new RaporTasdiknameKaybedenBelgesi(CurrentUser.DersYiliID, options);
-                break;
-            default:
                 break;
         }
 
@@ -205,8 +204,8 @@ public partial class OgrBelgeKayMahsusBelge_rpt : ReportMainPage
         var IDListAsXML = CyteTra.GNL.Business.XMLList.getIDListAsXML(OgrenciSelector.SelectedIDList);
         // The report receives the enum's integer value as text, not its name.
         string kayipBelgeTuru = ((int)KayipBelgeTurleri.Diploma).ToString(); // was KayipBelgeTurleri.DiplomaKaybeden
-        // BelgeTarih reads SelectedDate.Value directly with no empty-date branch, so a date must
-        // be selected; BelgeSeri takes the shared field whether it holds a term or a serial
+        // BelgeTarih is sent as an empty string when no date is selected; BelgeSeri takes the
+        // shared field whether it holds a term or a serial
         // number.
         parameters.RptParameters = new ReportParameter[]
         {
@@ -214,7 +213,7 @@ public partial class OgrBelgeKayMahsusBelge_rpt : ReportMainPage
             new ReportParameter("DersYiliID",CurrentUser.DersYiliID),
             new ReportParameter("OgrenciSeviyeIDXML",IDListAsXML),
             new ReportParameter("KayipBelgeTuru", kayipBelgeTuru),
-            new ReportParameter("BelgeTarih",belgeTarihiBDateTimePicker.SelectedDate.Value.ToString("yyyy-MM-dd")),
+            new ReportParameter("BelgeTarih",belgeTarihiBDateTimePicker.IsEmpty ? string.Empty : belgeTarihiBDateTimePicker.SelectedDate.Value.ToString("yyyy-MM-dd")),
             new ReportParameter("BelgeSayi",sayiBTextBox.Text.ToString()),
             new ReportParameter("BelgeSeri",ogrDonemiSeriNoBTextBox.Text.ToString()),
             new ReportParameter("OkulAdi", CurrentUser.OkulAdi)
