@@ -176,6 +176,7 @@ public partial class _GNL_OgreciSifreVerme : ReportMainPage
 
             int sifirlanan = 0;
             int atlanan = 0;
+            int hatali = 0;
 
             for (int i = 0; i < seciliKisiIDs.Count; i++)
             {
@@ -204,8 +205,8 @@ public partial class _GNL_OgreciSifreVerme : ReportMainPage
                 }
                 catch (Exception)
                 {
-                    // An exception for one student is absorbed into the skipped count.
-                    atlanan++;
+                    // An exception for one student is counted as an error, separately from skips.
+                    hatali++;
                 }
             }
 
@@ -220,6 +221,13 @@ public partial class _GNL_OgreciSifreVerme : ReportMainPage
             if (atlanan > 0)
             {
                 BLabelHata.Text = string.Format(ResourceManager.getResourceValue("OgrenciVeliSifreVerme_TcGecersizAtlandi"), atlanan);
+                BLabelHata.Visible = true;
+            }
+
+            if (hatali > 0)
+            {
+                string hataMetni = ResourceManager.getResourceValue("_HataliKayit");
+                BLabelHata.Text = atlanan > 0 ? BLabelHata.Text + " " + hataMetni : hataMetni;
                 BLabelHata.Visible = true;
             }
         }
