@@ -89,6 +89,8 @@ public partial class _KTP_OgrenciBazindaYayinListesi_mn : ReportMainPage
         catch (Exception Ex)
         {
             string hata = Ex.Message;
+            lbAramaHata.Text = hata;
+            lbAramaHata.Visible = true;
         }
     }
     protected void btnKisiAra_Click(object sender, EventArgs e)
