@@ -135,13 +135,14 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
             sbJavaScript.Append("document.getElementById(\"" + __KonuSayiChecked.ClientID + "\" ).value = 'false' ;\n");
             sbJavaScript.Append("} \n");
             konuSayiBilgisiBCheckBox.Attributes["OnClick"] = sbJavaScript.ToString();
+            sbJavaScript.Length = 0;
 
             sbJavaScript.Append("checkBox = document.getElementById(\"" + konudaOgrIsmiBCheckBox.ClientID + "\" );\n");
             sbJavaScript.Append("if (checkBox.checked == true) \n");
             sbJavaScript.Append("{\n;");
             sbJavaScript.Append("document.getElementById(\"" + __KonudaOgrenciChecked.ClientID + "\" ).value = 'true' ;\n");
             sbJavaScript.Append("document.getElementById(\"" + this.konuBTextBox.ClientID + "\").value = '" + KonudaOgrenciIsmiText + "' ; \n");           
-            sbJavaScript.Append("}\n;");
+            sbJavaScript.Append("}\n");
             sbJavaScript.Append("else \n");
             sbJavaScript.Append("{\n;");
             sbJavaScript.Append("document.getElementById(\"" + __KonudaOgrenciChecked.ClientID + "\" ).value = 'false' ;\n");
@@ -246,7 +247,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
 
         options.Istegi = belgeIstegiBDropDownList.SelectedItem.Text;
 
-        options.IkinciMudurYardimcisi = cmbMudurYardimci.SelectedItem.Text;
+        options.IkinciMudurYardimcisi = (cmbMudurYardimci.SelectedItem != null) ? cmbMudurYardimci.SelectedItem.Text : string.Empty;
         bool thumbnali = false;
         if (belgeTuruBDropDownList.SelectedIndex == 0) 
         { thumbnali = true; }
@@ -267,7 +268,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
         if (rbOnay3.Checked) izinVermeTuru = 4;
         if (rbOnay4.Checked) izinVermeTuru = 5;
         options.IngilizceOnay = izinVermeTuru;
-        options.IkinciMudurYardimcisi =  cmbMudurYardimci.SelectedItem.Text;
+        options.IkinciMudurYardimcisi =  (cmbMudurYardimci.SelectedItem != null) ? cmbMudurYardimci.SelectedItem.Text : string.Empty;
         options.ImzalarCiksin = chkImzaGoster.Checked;
 
 
@@ -499,7 +500,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
         parameters[5] = new ReportParameter("Sayi", sayiBTextBox.Text);
         parameters[6] = new ReportParameter("BelgeIstegi", belgeIstegiBDropDownList.SelectedItem.ToString());
         parameters[7] = new ReportParameter("Fotografli", belgeTuruBDropDownList.SelectedIndex.ToString());
-        parameters[8] = new ReportParameter("Tarih",  belgeTarihiBDateTimePicker.SelectedDate.Value.ToString("yyyy-MM-dd")); 
+        parameters[8] = new ReportParameter("Tarih",  belgeTarihiBDateTimePicker.IsEmpty ? string.Empty : belgeTarihiBDateTimePicker.SelectedDate.Value.ToString("yyyy-MM-dd")); 
         parameters[9] = new ReportParameter("Dil", message.ToString());
         parameters[10] = new ReportParameter("Aciklama1", Aciklama1BTextBox.Text);
         parameters[11] = new ReportParameter("Aciklama2", Aciklama2BTextBox.Text);
