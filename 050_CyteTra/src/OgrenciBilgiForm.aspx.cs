@@ -154,6 +154,10 @@ public partial class OgrenciBilgiForm : MainPage
 
         OgrenciBilgiFormu ogrenci = new OgrenciBilgiFormu();
         OgrenciBilgiFormuDAL ogrenciDal = new OgrenciBilgiFormuDAL();
+        OgrenciSeviyeDAL oDal = new OgrenciSeviyeDAL();
+        OgrenciSeviye ogr = (OgrenciSeviye)oDal.convertToEntity(oDal.getByID(HiddenField_OgrenciSeviyeID.Value));
+        if (ogr == null || new OgrenciOkulBilgileriDAL().getOgrenci(ogr.OgrenciID, this.CurrentUser.OkulID).Tables[0].Rows.Count == 0)
+            return;
         ogrenci.OgrenciSeviyeID = HiddenField_OgrenciSeviyeID.Value;
         ogrenci.AnneOlu = chkAnneOlu.Checked;
         ogrenci.AnneOz = chkAnneOz.Checked;
