@@ -94,8 +94,8 @@ public class _KTP_OgrenciBilgisiKutuphane : MainPage
                 {
                     SelectedDersYiliID = CurrentUser.DersYiliID;
                 }
-                OgrenciYayinBilgileriDoldur();
                 ogrenciYukle();
+                OgrenciYayinBilgileriDoldur();
             }
             else
             {
@@ -128,8 +128,8 @@ public class _KTP_OgrenciBilgisiKutuphane : MainPage
             OkulID = drSinif["OkulID"].ToString();
             Ogrenci ogrenci = (OgrenciOkulBilgileri)new OgrenciOkulBilgileriDAL().convertToEntity(new OgrenciOkulBilgileriDAL().getOgrenci(drSeviye["OgrenciID"].ToString(), OkulID).Tables[0].Rows[0]);
             this.ogrenciID = ogrenci.ID;
-            OgrenciYayinBilgileriDoldur();
             ogrenciYukle();
+            OgrenciYayinBilgileriDoldur();
 
         }
     }
@@ -162,7 +162,7 @@ public class _KTP_OgrenciBilgisiKutuphane : MainPage
             this.ogrenciID = CurrentUser.AktifOgrenciID;
         }
 
-        if (this.ogrenciID == null)
+        if (string.IsNullOrEmpty(this.ogrenciID))
                 return;
 
         MaintainableDAL mdUniversite = (MaintainableDAL)new KurumDAL();
