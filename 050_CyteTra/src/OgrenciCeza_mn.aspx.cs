@@ -255,6 +255,7 @@ public class _KRM_OgrenciCeza_mn : MainPage
     {
         HF_OgrenciCezaID.Value = string.Empty;
         dropCezaTuru.SelectedIndex = 0;
+        setCezaDetayBCB(Convert.ToInt32(dropCezaTuru.SelectedValue));
         TarihBDTP.SelectedDate = DateTime.Today;
         dateIade.SelectedDate = null;
         dateKarar.SelectedDate = DateTime.Today;
@@ -376,11 +377,6 @@ public class _KRM_OgrenciCeza_mn : MainPage
             ogrenciCeza.DavranisPuaniIadeEdildiMi = true;
             ogrenciSeviye.DavranisPuani += ogrenciCeza.DusulenDavranisPuani;
         }
-        else if(ogrenciCeza.DavranisPuaniIadeEdildiMi && HF_OgrenciCezaID.Value == string.Empty 
-            && ogrenciCeza.DusulenDavranisPuani == Convert.ToDecimal(txtDusulenDP.Text))
-        {
-            ogrenciSeviye.DavranisPuani += ogrenciCeza.DusulenDavranisPuani;
-        }
         else
         {
             if(ogrenciCeza.DavranisPuaniIadeEdildiMi && chkIadeEdildiMi.Checked
@@ -430,7 +426,7 @@ public class _KRM_OgrenciCeza_mn : MainPage
             if (_errorMessage != string.Empty) _errorMessage += "<br>";
             _errorMessage += "Düşülen davranış puanı geçerli bir sayı olmalıdır.";
         }
-        else if (dusulenPuan > Convert.ToDecimal(txtDavranisPuani.Text))
+        else if (dusulenPuan > Convert.ToDecimal(txtDavranisPuani.Text) + oncekiDusulenPuan())
         {
             _errorMessage += ResourceManager.getResourceValue("OgrenciCeza_mn_HATA_DusulenDavranisPuaniKalanPuandanBuyukOlamaz");
         }
@@ -455,6 +451,14 @@ public class _KRM_OgrenciCeza_mn : MainPage
             }
         }
         return _errorMessage == string.Empty;
+    }
+
+    private decimal oncekiDusulenPuan()
+    {
+        if (HF_OgrenciCezaID.Value == string.Empty) return 0;
+        KRMOgrenciCezaDAL dal = new KRMOgrenciCezaDAL();
+        KRMOgrenciCeza kayit = (KRMOgrenciCeza)dal.convertToEntity(dal.getByID(HF_OgrenciCezaID.Value));
+        return kayit.DavranisPuaniIadeEdildiMi ? 0 : kayit.DusulenDavranisPuani;
     }
 
     private void delete()
