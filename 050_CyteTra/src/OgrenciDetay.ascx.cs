@@ -245,6 +245,17 @@ public partial class Component_Ogrenci_OgrenciDetay : MainUserControl
         {
         }
     }
+    private bool OgrencininKulubu(DataSet data, string kulupID, int donemID)
+    {
+        for (int i = 0; i < data.Tables[0].Rows.Count; i++)
+        {
+            if (data.Tables[0].Rows[i]["KulupID"].ToString() == kulupID && (int)data.Tables[0].Rows[i]["DonemID"] == donemID)
+            {
+                return true;
+            }
+        }
+        return false;
+    }
     /// <summary>
     /// Reads the existing record inside the transaction, or starts a new one, overwrites it with
     /// the control values and saves it, then saves the club list. On any exception, the transaction
@@ -269,6 +280,7 @@ public partial class Component_Ogrenci_OgrenciDetay : MainUserControl
             ogrenciDetay.AnneBabaAyri=AnneBabaAyriKayitYenilemeBCheckBox.Checked;
             ogrenciDetay.KarnemNetBilgiGonderimi = KarnemNetBilgiGonderimiBCheckBox.Checked;
             ogrenciDetay.KarnemNetSifresi=KarnemNetSifresiBTextBox.Text;
+            ogrenciDetay.KarnemNetSifreTarihi = KarnemNetSifreTarihiBDateTimePicker.SelectedDate;
             ogrenciDetay.SabahServisAdresi = txtSabahServisAdresi.Text;
             ogrenciDetay.AksamServisAdresi = txtAksamServisAdresi.Text;
             ogrenciDetay.DinMuaf = DinMuafBCheckBox.Checked;
@@ -278,6 +290,16 @@ public partial class Component_Ogrenci_OgrenciDetay : MainUserControl
             ogrenciDetay.ID=dal.save(ogrenciDetay, tr);
 
             //Kulupler
+            if (OgrenciSeviyeID == "")
+            {
+                // load() stops before FillKulupler when the student has no detail record yet.
+                DataSet seviyeData = new OgrenciSeviyeDAL().find_byOgrenciIDDersYiliID(EntityID, CurrentUser.DersYiliID);
+                if (seviyeData.Tables[0].Rows.Count > 0)
+                    OgrenciSeviyeID = seviyeData.Tables[0].Rows[0]["OgrenciSeviyeID"].ToString();
+                else if (OgrenciKulupleri1.SeciliKulupler.Length > 0 || OgrenciKulupleri2.SeciliKulupler.Length > 0)
+                    throw new InvalidOperationException("OgrenciSeviyeID");
+            }
+            DataSet mevcutKulupler = (new OgrenciKulupDAL()).find(OgrenciSeviyeID);
             //1.dönem
             CyteTra.GNL.Business.XMLParameter xml = new CyteTra.GNL.Business.XMLParameter();
             System.Xml.XmlElement node;
@@ -291,11 +313,15 @@ public partial class Component_Ogrenci_OgrenciDetay : MainUserControl
                 string kulupID = OgrenciKulupleri1.SeciliKulupler[i];
                 ogrenciKulupData = (new OgrenciKulupDAL()).findOgrencilerByKlupID(CurrentUser.DersYiliID, kulupID, 1);
                 int ogrenciKulupSayisi = ogrenciKulupData.Tables[0].Rows.Count;
+                if (OgrencininKulubu(mevcutKulupler, kulupID, 1))
+                {
+                    ogrenciKulupSayisi--;
+                }
                 Kulup kulup = (Kulup)kulupDal.convertToEntity(kulupDal.getByID(kulupID));
                 int kContenjan = kulup.Kontenjan;
                 string kulupAdi = kulup.KulupAdi;
-                // A club is accepted only while its capacity exceeds the students already in it
-                // for this term and school year. With Kontenjan 20, 19 existing rows is accepted
+                // A club is accepted only while its capacity exceeds the other students already in
+                // it for this term and school year. With Kontenjan 20, 19 existing rows is accepted
                 // and 20 is rejected. Rejected clubs are left out of the XML and only make ErrorLb
                 // visible; the save still continues.
                 if (kContenjan > ogrenciKulupSayisi)
@@ -327,6 +353,10 @@ public partial class Component_Ogrenci_OgrenciDetay : MainUserControl
                 string kulupID = OgrenciKulupleri2.SeciliKulupler[i];
                 ogrenciKulupData = (new OgrenciKulupDAL()).findOgrencilerByKlupID(CurrentUser.DersYiliID, kulupID, 2);
                 int ogrenciKulupSayisi = ogrenciKulupData.Tables[0].Rows.Count;
+                if (OgrencininKulubu(mevcutKulupler, kulupID, 2))
+                {
+                    ogrenciKulupSayisi--;
+                }
                 Kulup kulup = (Kulup)kulupDal.convertToEntity(kulupDal.getByID(kulupID));
                 int kContenjan = kulup.Kontenjan;
                 string kulupAdi = kulup.KulupAdi;
@@ -355,7 +385,8 @@ public partial class Component_Ogrenci_OgrenciDetay : MainUserControl
             {
                 // One XML holds both terms' clubs for this level row. FillKulupler then reloads
                 // what was stored, so the screen drops clubs rejected for capacity.
-                ogrenciKulupDAL.saveXML(OgrenciSeviyeID, xml.ToString());
+                if (OgrenciSeviyeID != "")
+                    ogrenciKulupDAL.saveXML(OgrenciSeviyeID, xml.ToString());
                 FillKulupler(); // burada secilen kulupleri toparladigimiz icin ekrana kaydedilen kulupler geri yaziliyor.
             }
             catch (Exception ex)
