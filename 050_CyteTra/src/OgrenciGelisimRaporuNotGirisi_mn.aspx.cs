@@ -122,13 +122,13 @@ public partial class _KLS_OgrenciGelisimRaporuNotGirisi_mn : MainPage
     #region Events
     protected void Page_Load(object sender, System.EventArgs e)
     {
-        // Reset to 0 on every request before the student grid is rebuilt; the header checkbox and
-        // the row binding treat 1 as select all.
-        secilimiHiddenField.Value = "0";
         // First load only: open on the class tab with the student tab disabled, record the user's
-        // education year and build the entry action bar.
+        // education year and build the entry action bar. The select-all flag is reset to 0 here
+        // only, so a posted value survives postbacks; the header checkbox and the row binding
+        // treat 1 as select all.
         if (!IsPostBack)
         {
+            secilimiHiddenField.Value = "0";
             BTabStript1.SelectedIndex = 0;
             BTabStript1.Tabs[0].Enabled = true;
             BTabStript1.Tabs[1].Enabled = false;
@@ -300,6 +300,7 @@ public partial class _KLS_OgrenciGelisimRaporuNotGirisi_mn : MainPage
                                 oElm = oPrm.Add("Gelisimler", null);
                                 oPrm.AddAttribute(oElm, "OgrenciSeviyeID", item["OgrenciSeviyeID"].Text);
                                 oPrm.AddAttribute(oElm, "DonemID", "1");
+                                oPrm.AddAttribute(oElm, "GelisimRaporuNotTanimID", item2["GelisimRaporuNotTanimID"].Text);
 
                                 if ((((bTextBox)item2["notD1Text"].Controls[0]).Text != "") && ((bTextBox)item2["notD1Text"].Controls[0] != null))
                                 {
@@ -322,6 +323,7 @@ public partial class _KLS_OgrenciGelisimRaporuNotGirisi_mn : MainPage
                                 oElm = oPrm.Add("GelisimLAR", null);
                                 oPrm.AddAttribute(oElm, "OgrenciSeviyeID", item["OgrenciSeviyeID"].Text);
                                 oPrm.AddAttribute(oElm, "DonemID", "2");
+                                oPrm.AddAttribute(oElm, "GelisimRaporuNotTanimID", item2["GelisimRaporuNotTanimID"].Text);
 
                                 if ((((bTextBox)item2["notD2Text"].Controls[0]).Text != "") && ((bTextBox)item2["notD2Text"].Controls[0] != null))
                                 {
