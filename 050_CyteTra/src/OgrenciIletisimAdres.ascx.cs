@@ -732,12 +732,12 @@ public class Component_Ogrenci_OgrenciIletisimAdres : MainUserControl
         string smsUrl = ResolveUrl("~/_SMS/KisiyeOzelMesajGonderme_mn.aspx?ID="
                                    + Convert.ToString(ogrenciYakinID)
                                    + "&OgrenciID=" + EntityID
-                                   + "&OgrenciSeviyeID=" + seviyeID
+                                   + "&OgrenciSeviyeID=" + HttpUtility.UrlEncode(seviyeID)
                                    + "&Master=Window");
         // The whole onclick script is attribute-encoded, because the URL sits inside quotes within
         // the attribute.
         string onclick = HttpUtility.HtmlAttributeEncode(
-            "RadShowWindow('" + smsUrl + "',640,480);return false;");
+            "RadShowWindow('" + HttpUtility.JavaScriptStringEncode(smsUrl) + "',640,480);return false;");
         return "<button type=\"button\" class=\"btn btn-secondary ogk-sms\" onclick=\"" + onclick + "\">&#9993; SMS</button>";
     }
 
