@@ -222,7 +222,17 @@ public partial class _SGL_Reports_OgrenciIstirahatRaporu_rpt : ReportMainPage
         ReportParameters rprm = new ReportParameters();
         rprm.ReportPath = @"/CyteTra.GNL.Reports/OgrenciIstirahatRaporu";
         int fotografli = 0;
-        string ogrenciseviyexml = CyteTra.GNL.Business.XMLList.getIDListAsXML(this.OgrenciSelector.SelectedIDList);
+        string ogrenciseviyexml;
+        if (this.OgrenciSelector.Visible)
+        {
+            ogrenciseviyexml = CyteTra.GNL.Business.XMLList.getIDListAsXML(this.OgrenciSelector.SelectedIDList);
+        }
+        else
+        {
+            List<string> seviyeList = new List<string>();
+            seviyeList.Add(this.OgrenciSeviyeID);
+            ogrenciseviyexml = CyteTra.GNL.Business.XMLList.getIDListAsXML(seviyeList);
+        }
 
         string strEgitimYili = Convert.ToString((int)CurrentUser.EgitimYili) + "-" + Convert.ToString((int)(CurrentUser.EgitimYili + 1));
 
