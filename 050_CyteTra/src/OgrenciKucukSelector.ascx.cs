@@ -217,12 +217,12 @@ public partial class Component_Selectors_OgrenciKucukSelector : MainUserControl
             fillDataIntoDropDown(dropBasSinif, dt, "SinifKodu", true);
             fillDataIntoDropDown(dropBitisSinif, dt, "SinifKodu", true);
         }
-        // Runs on every request, so after each postback the rendered check mark returns to
-        // radioAdi whatever hdnQueryKey holds.
-        radioAdi.Checked = true;
-        radioSinifi.Checked = false;
-        radioNumarasi.Checked = false;
-        radioSoyadi.Checked = false;                
+        // Runs on every request, so after each postback the rendered check mark follows the
+        // criterion held in hdnQueryKey.
+        radioAdi.Checked = hdnQueryKey.Value == "" || hdnQueryKey.Value == "1";
+        radioSinifi.Checked = hdnQueryKey.Value == "4";
+        radioNumarasi.Checked = hdnQueryKey.Value == "3";
+        radioSoyadi.Checked = hdnQueryKey.Value == "2";
     }
 
     /// <summary>
