@@ -400,7 +400,7 @@ public partial class _KLS_Reports_OgrenciNakilBelgesi_rpt : ReportMainPage
 
         if (int.Parse(this.kayitTuruBDropDownList.SelectedItem.Value) < 0)
         {
-            if (kayitTuruBDropDownList.Text != ResourceManager.getResourceValue("Rpt_OkulGirText"))
+            if (this.kayitTuruBTextBox.Text != ResourceManager.getResourceValue("Rpt_OkulGirText"))
             {
                 options.KayitTuru = this.kayitTuruBTextBox.Text;
             }
