@@ -45,7 +45,7 @@ public partial class _KLS_OgrenciNotBilgisi_mn : MainPage
     protected void Page_Load(object sender, EventArgs e)
     {
         // An empty ID value sends the user back to the student registration page.
-        if (Request.QueryString[QUERYSTRING_OGRENCISEVIYEID].ToString() == "")
+        if (string.IsNullOrEmpty(Request.QueryString[QUERYSTRING_OGRENCISEVIYEID]))
         RedirectPage(URL_OGRENCIKAYIT);
 
         // The ID is taken from the query string only on the first request. After that ViewState
@@ -454,17 +454,18 @@ public partial class _KLS_OgrenciNotBilgisi_mn : MainPage
     private void tumDersleriSil()
     {
         OgrenciDersDAL ogrenciDB = new OgrenciDersDAL();
-        // The delete runs in a transaction. On any exception it is rolled back, the exception is
-        // not rethrown, and the caller reloads anyway.
+        // The delete runs in a transaction. On any exception it is rolled back and the delete error
+        // is shown, so the reload that follows does not pass for a success.
         System.Data.Common.DbTransaction transaction = ogrenciDB.getTransaction();
         try
         {
             ogrenciDB.deleteAll(this.ViewState[VIEWSTATE_OGRENCISEVIYEID].ToString(), transaction);
             transaction.Commit();
         }
-        catch
+        catch (Exception ex)
         {
             transaction.Rollback();
+            this.SystemError(SystemErrorMessage.deleteError, ex);
         }
     }
     private void dersSil(string dersHavuzuID)
@@ -477,9 +478,10 @@ public partial class _KLS_OgrenciNotBilgisi_mn : MainPage
             ogrenciDB.delete(this.ViewState[VIEWSTATE_OGRENCISEVIYEID].ToString(), dersHavuzuID, transaction);
             transaction.Commit();
         }
-        catch
+        catch (Exception ex)
         {
             transaction.Rollback();
+            this.SystemError(SystemErrorMessage.deleteError, ex);
         }
     }
 
