@@ -71,7 +71,7 @@ public partial class Component_Karma_OgrenciNotGirisi : KarmaNotGirisi
         {
             // On postback the grid is recreated during Init, so it is in the control tree before
             // view state and posted form values are loaded. EntityID's ViewState is not restored
-            // yet at this point, which is why Sinif() reads the ID from Session here.
+            // yet at this point, which is why Sinif() reads the ID from this page's posted form here.
             drawGrid(Sinif());
         }
            
@@ -524,8 +524,9 @@ public partial class Component_Karma_OgrenciNotGirisi : KarmaNotGirisi
 
 	/// <summary>
 	/// Resolves the class of the student level once per control instance and caches it in the sinif
-	/// field, so later calls in the same request skip the database. The ID comes from Session when
-	/// present, otherwise from EntityID, and is written back to Session so postbacks can rebuild
+	/// field, so later calls in the same request skip the database. The ID comes from this page's
+	/// posted hidden field on postback, else from Session when present, otherwise from EntityID,
+	/// and is written back to Session and the hidden field so postbacks can rebuild
 	/// the grid during Init. That ID loads the student level, and the level's SinifID then loads
 	/// the class.
 	/// </summary>
@@ -536,7 +537,12 @@ public partial class Component_Karma_OgrenciNotGirisi : KarmaNotGirisi
 			return sinif;
 		}
 		string ogrenciSeviyeID = "";
-		if ( Session[ OGRENCISEVIYEID_SESSION ] != null )
+		string formKey = UniqueID + "$" + OGRENCISEVIYEID_SESSION;
+		if ( Page.IsPostBack && Request.Form[ formKey ] != null )
+		{
+			ogrenciSeviyeID = Request.Form[ formKey ];
+		}
+		else if ( Session[ OGRENCISEVIYEID_SESSION ] != null )
 		{
 			ogrenciSeviyeID = Session[ OGRENCISEVIYEID_SESSION ].ToString( );
 		}
@@ -547,6 +553,7 @@ public partial class Component_Karma_OgrenciNotGirisi : KarmaNotGirisi
 		// Written back even when it was just read from Session, so after the first call the
 		// session entry always reflects the ID this request used.
 		Session[ OGRENCISEVIYEID_SESSION ] = ogrenciSeviyeID;
+		Page.ClientScript.RegisterHiddenField( formKey, ogrenciSeviyeID );
 
 		OgrenciSeviyeDAL o_seviye_dal = new OgrenciSeviyeDAL();
 		OgrenciSeviye o_seviye = (OgrenciSeviye)o_seviye_dal.convertToEntity( o_seviye_dal.getByID( ogrenciSeviyeID ) );
