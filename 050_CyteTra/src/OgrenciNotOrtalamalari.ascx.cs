@@ -177,71 +177,71 @@ public partial class Component_Ogrenci_OgrenciNotOrtalamalari : System.Web.UI.Us
             KLS.Data.KLSYilsonuOrtalamalariDAL klsDal = new KLS.Data.KLSYilsonuOrtalamalariDAL();
             DataRow klsRecord = klsDal.getByID(OgrenciSeviyeID);
 
-            // A missing KLS row returns from the whole method, so the certificate and result cells
-            // further down keep whatever the markup holds.
-            if (klsRecord == null)
-                return;
+            // A missing KLS row skips only the KLS cells; the certificate and result cells
+            // further down are still filled.
+            if (klsRecord != null)
+            {
+                KLS.Entities.KLSYilsonuOrtalamalari klsOrtalama = (KLS.Entities.KLSYilsonuOrtalamalari)klsDal.convertToEntity(klsRecord);
 
-            KLS.Entities.KLSYilsonuOrtalamalari klsOrtalama = (KLS.Entities.KLSYilsonuOrtalamalari)klsDal.convertToEntity(klsRecord);
+                KlsPuanOrtalamaDonem1Cell.InnerText =
+                    Business.Puanlar.ToStringWithDecimals4(klsOrtalama.Donem1PuanAgirlikliOrtalama);
 
-            KlsPuanOrtalamaDonem1Cell.InnerText =
-                Business.Puanlar.ToStringWithDecimals4(klsOrtalama.Donem1PuanAgirlikliOrtalama);
+                KlsPuanOrtalamaDonem2Cell.InnerText =
+                    Business.Puanlar.ToStringWithDecimals4(klsOrtalama.Donem2PuanAgirlikliOrtalama);
 
-            KlsPuanOrtalamaDonem2Cell.InnerText =
-                Business.Puanlar.ToStringWithDecimals4(klsOrtalama.Donem2PuanAgirlikliOrtalama);
-
-            KlsPuanOrtalamaYilSonuCell.InnerText =
-                Business.Puanlar.ToStringWithDecimals4(klsOrtalama.YilsonuPuanAgirlikliOrtalama);
+                KlsPuanOrtalamaYilSonuCell.InnerText =
+                    Business.Puanlar.ToStringWithDecimals4(klsOrtalama.YilsonuPuanAgirlikliOrtalama);
+            }
         }
 
         // Lise reads the KRM record, which fills the field-course and point-weight rows. A missing
-        // KRM row returns early in the same way and also skips the certificate and result cells.
+        // KRM row skips only those rows; the certificate and result cells are still filled.
         if (KurumGrubu == Entities.KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
         {
             KRM.Data.KRMYilSonuOrtalamaDAL krmDal = new KRM.Data.KRMYilSonuOrtalamaDAL();
             DataRow krmRecord = krmDal.getByID(OgrenciSeviyeID);
 
-            if (krmRecord == null)
-                return;
+            if (krmRecord != null)
+            {
+                KRM.Entities.KRMYilSonuOrtalama krmOrtalama = new KRM.Entities.KRMYilSonuOrtalama();
+                krmOrtalama = (KRM.Entities.KRMYilSonuOrtalama)krmDal.convertToEntity(krmRecord);
 
-            KRM.Entities.KRMYilSonuOrtalama krmOrtalama = new KRM.Entities.KRMYilSonuOrtalama();
-            krmOrtalama = (KRM.Entities.KRMYilSonuOrtalama)krmDal.convertToEntity(krmRecord);
+                AlanDersOrtalamaDonem1Cell.InnerText =
+                    Business.Puanlar.ToStringWithDecimals4(krmOrtalama.Donem1AlanDalOrtalamasi);
 
-            AlanDersOrtalamaDonem1Cell.InnerText =
-                Business.Puanlar.ToStringWithDecimals4(krmOrtalama.Donem1AlanDalOrtalamasi);
+                AlanDersOrtalamaDonem2Cell.InnerText =
+                    Business.Puanlar.ToStringWithDecimals4(krmOrtalama.Donem2AlanDalOrtalamasi);
 
-            AlanDersOrtalamaDonem2Cell.InnerText =
-                Business.Puanlar.ToStringWithDecimals4(krmOrtalama.Donem2AlanDalOrtalamasi);
+                AlanDersOrtalamaYilSonuCell.InnerText =
+                    Business.Puanlar.ToStringWithDecimals4(krmOrtalama.YilsonuAlanDalOrtalamasi);
 
-            AlanDersOrtalamaYilSonuCell.InnerText =
-                Business.Puanlar.ToStringWithDecimals4(krmOrtalama.YilsonuAlanDalOrtalamasi);
+                AgirlikPuanToplamiDonem1Cell.InnerText =
+                    Business.Puanlar.ToStringWithDecimals4(krmOrtalama.Donem1PuanAgirliklariToplami);
 
-            AgirlikPuanToplamiDonem1Cell.InnerText =
-                Business.Puanlar.ToStringWithDecimals4(krmOrtalama.Donem1PuanAgirliklariToplami);
+                AgirlikPuanToplamiDonem2Cell.InnerText =
+                    Business.Puanlar.ToStringWithDecimals4(krmOrtalama.Donem2PuanAgirliklariToplami);
 
-            AgirlikPuanToplamiDonem2Cell.InnerText =
-                Business.Puanlar.ToStringWithDecimals4(krmOrtalama.Donem2PuanAgirliklariToplami);
+                AgirlikPuanToplamiYilSonuCell.InnerText =
+                    Business.Puanlar.ToStringWithDecimals4(krmOrtalama.YilSonuPuanAgirliklariToplami);
 
-            AgirlikPuanToplamiYilSonuCell.InnerText =
-                Business.Puanlar.ToStringWithDecimals4(krmOrtalama.YilSonuPuanAgirliklariToplami);
+                AgirlikliPuanOrtalamaDonem1Cell.InnerText =
+                    Business.Puanlar.ToStringWithDecimals4(krmOrtalama.Donem1PuanAgirliklariOrtalamasi);
 
-            AgirlikliPuanOrtalamaDonem1Cell.InnerText =
-                Business.Puanlar.ToStringWithDecimals4(krmOrtalama.Donem1PuanAgirliklariOrtalamasi);
+                AgirlikliPuanOrtalamaDonem2Cell.InnerText =
+                    Business.Puanlar.ToStringWithDecimals4(krmOrtalama.Donem2PuanAgirliklariOrtalamasi);
 
-            AgirlikliPuanOrtalamaDonem2Cell.InnerText =
-                Business.Puanlar.ToStringWithDecimals4(krmOrtalama.Donem2PuanAgirliklariOrtalamasi);
+                AgirlikliPuanOrtalamaYilSonuCell.InnerText =
+                    Business.Puanlar.ToStringWithDecimals4(krmOrtalama.YilSonuPuanAgirliklariOrtalamasi);
 
-            AgirlikliPuanOrtalamaYilSonuCell.InnerText =
-                Business.Puanlar.ToStringWithDecimals4(krmOrtalama.YilSonuPuanAgirliklariOrtalamasi);
+                AlanDersPuanOrtalamaDonem1Cell.InnerText =
+                    Business.Puanlar.ToStringWithDecimals4(krmOrtalama.Donem1AlanDalPuanAgirliklariOrtalamasi);
 
-            AlanDersPuanOrtalamaDonem1Cell.InnerText =
-                Business.Puanlar.ToStringWithDecimals4(krmOrtalama.Donem1AlanDalPuanAgirliklariOrtalamasi);
+                AlanDersPuanOrtalamaDonem2Cell.InnerText =
+                    Business.Puanlar.ToStringWithDecimals4(krmOrtalama.Donem2AlanDalPuanAgirliklariOrtalamasi);
 
-            AlanDersPuanOrtalamaDonem2Cell.InnerText =
-                Business.Puanlar.ToStringWithDecimals4(krmOrtalama.Donem2AlanDalPuanAgirliklariOrtalamasi);
-
-            AlanDersPuanOrtalamaYilSonuCell.InnerText =
-                Business.Puanlar.ToStringWithDecimals4(krmOrtalama.YilSonuAlanDalPuanAgirliklariOrtalamasi);
+                AlanDersPuanOrtalamaYilSonuCell.InnerText =
+                    Business.Puanlar.ToStringWithDecimals4(krmOrtalama.YilSonuAlanDalPuanAgirliklariOrtalamasi);
+            }
         }
 
         // Each certificate cell is first set to a non-breaking space so that an empty cell still
