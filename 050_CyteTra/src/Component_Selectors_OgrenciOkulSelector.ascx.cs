@@ -808,7 +808,7 @@ public class Component_Selectors_OgrenciOkulSelector : MainUserControl
         OgrenciOkulSelectorEventArgs args = new OgrenciOkulSelectorEventArgs();
         OgrenciOkulSelectorParameters parameters = new OgrenciOkulSelectorParameters();
         parameters.DersYiliID = okulds.Tables[0].Rows[0]["DersYiliID"].ToString();
-        parameters.OgrenciArsivTuru = CurrentUser.ArsivTuru;
+        parameters.OgrenciArsivTuru = OgrenciArsivTuru;
         parameters.SinifXML = SinifXml;
         parameters.Seviye =  (Seviyeler)Convert.ToInt32(seviyeDdl.SelectedValue); 
         parameters.TCKimlikNumarasi = TCKimlikNumarasi;
