@@ -33,7 +33,7 @@ public partial class _GNL__Rehberlik_OgrenciRehberlikGorusmeleri_mn : CyteTra.GN
 
     /// <summary>
     /// Starts empty on every request, because the page object is rebuilt each time. On a postback
-    /// it holds an ID only after the selector's row event has set it.
+    /// it is restored from view state, and the selector's row event replaces it.
     /// </summary>
     private string _OgrenciID = "";
 
@@ -50,6 +50,7 @@ public partial class _GNL__Rehberlik_OgrenciRehberlikGorusmeleri_mn : CyteTra.GN
             {
                 _OgrenciID = Request.QueryString["OgrenciID"];
             }
+            ViewState["OgrenciID"] = _OgrenciID;
 
             bMessageBox objMessage = new bMessageBox(this);
             string Message = objMessage.getInformationMessage(CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.OgrenciSelectorMessageText, CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.OgrenciSelectorTitleText, CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.AutoExpireDuration, false);
@@ -57,6 +58,11 @@ public partial class _GNL__Rehberlik_OgrenciRehberlikGorusmeleri_mn : CyteTra.GN
             // the browser.
             btnRapor.OnClientClick = " if(OgrenciSelectedRowsCount() == 0)\n{" + Message + "}";
 
+            fillDataTable();
+        }
+        else
+        {
+            _OgrenciID = ViewState["OgrenciID"] as string ?? "";
             fillDataTable();
         }
     }
@@ -69,6 +75,7 @@ public partial class _GNL__Rehberlik_OgrenciRehberlikGorusmeleri_mn : CyteTra.GN
     protected void OgrenciKucukSelector1_rowSelected(string ogrenciid)
     {
         _OgrenciID = ogrenciid;
+        ViewState["OgrenciID"] = _OgrenciID;
         fillDataTable();
     }
 
