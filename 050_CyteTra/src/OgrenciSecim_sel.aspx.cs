@@ -597,7 +597,8 @@ public partial class _GNL_OgrenciSecim_sel : CyteTra.GNL.UI.Web.MainPage
                             // does not start a new list. It goes into the initial empty list
                             // instead, which the indexer assignment below stores under its Seviye
                             // anyway.
-                            selectedSeviyeID = int.Parse(dsSiniflar.Tables[0].Rows[0]["SeviyeID"].ToString());
+                            if (dsSiniflar.Tables[0].Rows.Count > 0)
+                                selectedSeviyeID = int.Parse(dsSiniflar.Tables[0].Rows[0]["SeviyeID"].ToString());
                         }
                     }
         }
@@ -840,6 +841,8 @@ public partial class _GNL_OgrenciSecim_sel : CyteTra.GNL.UI.Web.MainPage
         if (AdaySecimEnabled)
         {
             dsDersYili = new DersYiliDAL().find_byOkulEgitimYil(ddlOkullar.SelectedValue, Convert.ToInt32(CurrentUser.EgitimYili));
+            if (dsDersYili.Tables[0].Rows.Count == 0)
+                clear = true;
         }
 
 
