@@ -374,7 +374,7 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
             fillDersGrubu();
         }
         // Runs on every request. Its selection settings are reapplied each time, while the columns
-        // are added only on the initial request.
+        // are added only on the first load of this control.
         createGrid();
 
         // 9901: Moodle türünde etüde atanabilecek öğrenci numarası bilgisi gelmektedir.
@@ -452,10 +452,11 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
                                  select row).CopyToDataTable().Copy();
                     } catch (Exception ex) {
                         // CopyToDataTable throws when the join yields no rows, and that case
-                        // becomes an empty table. For any other exception, newDt keeps the rows
-                        // left after the deletions.
-                        if (ex.Message.ToString().Contains("The source contains no DataRows.")) {
+                        // becomes an empty table. Any other exception is rethrown.
+                        if (!result.Any() || ex.Message.ToString().Contains("The source contains no DataRows.")) {
                             newDt = new DataTable();
+                        } else {
+                            throw;
                         }
                     }
                 }
@@ -518,10 +519,11 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
             }
         }
         // The settings above apply on every request; the column setup below runs only on the
-        // initial request.
-        if (Page.IsPostBack) {
+        // first load of this control.
+        if (ViewState["IsOgrenciSelectorGridCreated"] != null) {
             return;
         }
+        ViewState["IsOgrenciSelectorGridCreated"] = true;
         // Selected IDs are read from the key column that is added last.
         BGrid.SelectedIDUniqueName = SelectorIDField.ToString();
         BGrid.MasterTableView.Columns[0].UniqueName = "SiraCol";
@@ -654,10 +656,10 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
         string sinifIDXML = getCheckedSinifIDListAsXML();
         OgrenciSelectorEventArgs ev = new OgrenciSelectorEventArgs();
         OgrenciSelectorParameters param = new OgrenciSelectorParameters();
-        // The year and archive type come straight from CurrentUser, not from the DersYili and
-        // OgrenciArsivTuru properties.
-        param.DersYiliID = this.CurrentUser.DersYiliID;
-        param.OgrenciArsivTuru = this.CurrentUser.ArsivTuru;
+        // The year and archive type come from the DersYili and OgrenciArsivTuru properties,
+        // which default to the current user's values.
+        param.DersYiliID = this.DersYili;
+        param.OgrenciArsivTuru = this.OgrenciArsivTuru;
         param.SinifXML = sinifIDXML;
         param.Seviye = (Seviyeler)Convert.ToInt32(seviyeDdl.SelectedValue);
         param.TCKimlikNumarasi = TCKimlikNumarasi;
