@@ -519,7 +519,9 @@ public partial class Component_Selectors_OgrenciSelectorNakilOnayli : MainUserCo
         BGrid.MasterTableView.AllowCustomSorting = true;
         BGrid.ClientSettings.Scrolling.UseStaticHeaders = true;
 
-        BGrid.AllowPaging = false;
+        BGrid.AllowPaging = true;
+        BGrid.AllowCustomPaging = true;
+        BGrid.PageSize = recordPerPage;
 
         // Multi-select takes 10% width for column 1; the first data column below gives up the same
         // amount.
