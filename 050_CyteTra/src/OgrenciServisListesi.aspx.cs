@@ -112,6 +112,8 @@ public partial class _GNL_Reports_OgrenciServisListesi : MainPage
     protected void CmbKurum_SelectedIndexChanged(object sender, EventArgs e)
     {
         RefreshCmbOkul();
+        SelectedOkulID = "";
+        RefreshCmbSinif();
     }
 
     protected void CmbSeviye_SelectedIndexChanged(object sender, EventArgs e)
@@ -174,10 +176,13 @@ public partial class _GNL_Reports_OgrenciServisListesi : MainPage
             // The level combo's value is the numeric ID of a Seviyeler member.
             Seviyeler seviyeID = (Seviyeler)Convert.ToInt32(CmbSeviye.SelectedValue);
             SinifDAL SinifDAL = new SinifDAL();
-            cmbSinif.DataSource = SinifDAL.find(ds.Tables[0].Rows[0]["DersYiliID"].ToString(), seviyeID);
-            cmbSinif.DataTextField = "SinifAdi";
-            cmbSinif.DataValueField = "SinifID";
-            cmbSinif.DataBind();
+            if (ds.Tables[0].Rows.Count > 0)
+            {
+                cmbSinif.DataSource = SinifDAL.find(ds.Tables[0].Rows[0]["DersYiliID"].ToString(), seviyeID);
+                cmbSinif.DataTextField = "SinifAdi";
+                cmbSinif.DataValueField = "SinifID";
+                cmbSinif.DataBind();
+            }
         }
         cmbSinif.Items.Insert(0, new RadComboBoxItem(ResourceManager.getResourceValue("__GENEL_SinifSeciniz"), ""));
         if (cmbSinif.Items.Count > 0)
@@ -226,6 +231,7 @@ public partial class _GNL_Reports_OgrenciServisListesi : MainPage
             SelectedKurumGrupID = 0;
         }
         RefreshCmbSeviye();
+        RefreshCmbSinif();
     }
 
     /// <summary>
