@@ -324,8 +324,11 @@ public partial class Component_Ogrenci_OgrenciSeviye : CyteTra.GNL.UI.Web.MainUs
                 btnSil2.Visible = false;
             }
         }
-        catch
-        { }
+        catch (Exception ex)
+        {
+            ErrorLb.Visible = true;
+            ErrorLb.Text = HttpUtility.HtmlEncode(ex.Message);
+        }
     }
 
     private static DataSet potansiyelOgrenciIDleriGetir(string ogrenciID)
