@@ -68,9 +68,10 @@ public partial class Component_Selectors_OgrenciSeviyeDersSelector : MainUserCon
 
     protected void ddlSeviyeler_SelectedIndexChanged(object sender, EventArgs e)
     {
-        // The selected year must have a stored pair. The "-1" placeholder has none, so Find
-        // returns null for it.
-        hdnSinifID.Value = OgrenciSiniflari.Find(o => o.DersYiliID == ddlSeviyeler.SelectedValue).SinifID;
+        // The "-1" placeholder has no stored pair, so Find returns null for it and the class is
+        // left empty.
+        OgrenciSinif seciliSinif = OgrenciSiniflari.Find(o => o.DersYiliID == ddlSeviyeler.SelectedValue);
+        hdnSinifID.Value = seciliSinif != null ? seciliSinif.SinifID : string.Empty;
         fillDersler();
     }
 
@@ -97,7 +98,7 @@ public partial class Component_Selectors_OgrenciSeviyeDersSelector : MainUserCon
             OgrenciSiniflari.Add(new OgrenciSinif { DersYiliID = row["DersYiliID"].ToString(), SinifID = row["SinifID"].ToString() });
         }
         // hdnSinifID is aligned with the first row, but courses stay empty until the year changes.
-        ddlSeviyeler.SelectedValue = Converter.DersYiliIDToEgitimYili(dt.Rows[0]["DersYiliID"].ToString());
+        ddlSeviyeler.SelectedValue = dt.Rows[0]["DersYiliID"].ToString();
         hdnSinifID.Value = dt.Rows[0]["SinifID"].ToString();
     }
 
