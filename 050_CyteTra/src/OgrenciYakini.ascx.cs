@@ -540,7 +540,7 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
 
     /// <summary>
     /// Loads the user account of the person in the sub-control. When triggered from outside (flag
-    /// true), it also stores that person's ID in id and reloads this form through load().
+    /// true), it also clears id and reloads this form through load(), which finds the link.
     /// </summary>
     void YakinKisiBilgisi_callExternalLoad()
     {
@@ -549,7 +549,7 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
 
         if (ValCallotherLoad) 
         {
-            id = kullaniciBilgi.EntityID;
+            id = "";
             load();
         }
 
@@ -793,10 +793,10 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
                      _ogrenciyaki.OgrenimDurumu = (OgrenimDurumlari)Convert.ToInt32(OgrenimDurumuBDropDownList.SelectedValue);
                      _ogrenciyaki.GelirDurumu = (GelirDurumlari)Convert.ToInt32(GelirDurumuBDropDownList.SelectedValue);
                      _ogrenciyaki.MeslekID = Convert.ToInt32(MeslekBDropDownList.SelectedValue);
-                     _OgrenciYakini.CalismaStatusu = (CalismaStatuleri)Convert.ToInt32(CalismaStatusuBDropDownList.SelectedValue);
-                     _OgrenciYakini.IsyeriUnvani = IsyeriUnvaniBTextBox.Text;
-                     _OgrenciYakini.VergiNo = VergiNoBTextBox.Text;
-                     _OgrenciYakini.MezunOlunanOkul = txtMezun.Text;
+                     _ogrenciyaki.CalismaStatusu = (CalismaStatuleri)Convert.ToInt32(CalismaStatusuBDropDownList.SelectedValue);
+                     _ogrenciyaki.IsyeriUnvani = IsyeriUnvaniBTextBox.Text;
+                     _ogrenciyaki.VergiNo = VergiNoBTextBox.Text;
+                     _ogrenciyaki.MezunOlunanOkul = txtMezun.Text;
 
                      if (_ogrenciyaki.ID == "")
                          _ogrenciyaki.ID = Guid.NewGuid().ToString();
