@@ -55,8 +55,9 @@ public partial class Component_Ogrenci_OgrenciYakiniBilgi : System.Web.UI.UserCo
             string meslekID = yakinDA.Tables[0].Rows[0]["MeslekID"].ToString();
             MeslekDAL meslekDAL = new MeslekDAL();
             // Convert.ToInt32 throws a FormatException when MeslekID converts to an empty string,
-            // as a DBNull column does.
-            lblMeslek.Text = meslekDAL.getByID(Convert.ToInt32(meslekID))["Meslek"].ToString();
+            // as a DBNull column does, so the lookup runs only when an occupation is stored.
+            if (!string.IsNullOrEmpty(meslekID))
+                lblMeslek.Text = meslekDAL.getByID(Convert.ToInt32(meslekID))["Meslek"].ToString();
         }
 
 
