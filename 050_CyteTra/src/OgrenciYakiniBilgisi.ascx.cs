@@ -23,9 +23,10 @@ public partial class Component_Yakin_OgrenciYakiniBilgisi : MainUserControl
 
     protected void Page_Load(object sender, EventArgs e)
     {
-        // Binds the lists on every request, postbacks included; the SelectedValue assignments in
-        // load need these items to be present.
-        fillDropDownList();
+        // Binds the lists on the first request; view state keeps the items for postbacks, and the
+        // SelectedValue assignments in load need these items to be present.
+        if (!IsPostBack)
+            fillDropDownList();
     }
 
     private string ogrenciID = "";
@@ -95,7 +96,8 @@ public partial class Component_Yakin_OgrenciYakiniBilgisi : MainUserControl
         {
             Yakin yakin = new Yakin();
             YakinDAL yakinDAL = new YakinDAL();
-            yakin.ID = yakin.ID;
+            if (ViewState["YakinID"] != null)
+                yakin.ID = ViewState["YakinID"].ToString();
             yakin.Adi = YakinKisiBilgisi.Kisi.Adi;
             yakin.Soyadi = YakinKisiBilgisi.Kisi.Soyadi;
             yakin.TCKimlikNo = YakinKisiBilgisi.Kisi.TCKimlikNo;
@@ -130,9 +132,9 @@ public partial class Component_Yakin_OgrenciYakiniBilgisi : MainUserControl
         }
         catch
         {
-            // Rollback undoes both saves; a new exception is then thrown to the caller.
+            // Rollback undoes both saves; the exception is then rethrown to the caller.
             trans.Rollback();
-            throw new Exception();
+            throw;
         }
 
     }
