@@ -268,7 +268,10 @@ public partial class OgrenciYakini_mn : CyteTra.GNL.UI.Web.MainPage
 
             bool sonuc = dal.delete(ogrenciYakinID, transaction);
 
-            transaction.Commit();
+            if (sonuc)
+                transaction.Commit();
+            else
+                transaction.Rollback();
             return sonuc;
         }
         catch
