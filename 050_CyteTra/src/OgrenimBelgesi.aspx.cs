@@ -70,9 +70,9 @@ using CyteTra.KLS.Report;
                 this.mektupMetinBTextBox.Text = metin;
 
                 bMessageBox msg = new bMessageBox(this);
-                // Adds client script to the second button in ButtonList that shows an information
+                // Adds client script to the first button in ButtonList that shows an information
                 // box when no student row is selected.
-                this.raporActionBar.ButtonList[1].ClientOnClick = "if(OgrenciSelectedRowsCount() == 0)\n" +
+                this.raporActionBar.ButtonList[0].ClientOnClick = "if(OgrenciSelectedRowsCount() == 0)\n" +
                       "{" + msg.getInformationMessage(ReportSayfaSabitleri.ReportMessageBoxSabitleri.OgrenciSelectorMessageText, ReportSayfaSabitleri.ReportMessageBoxSabitleri.OgrenciSelectorTitleText, ReportSayfaSabitleri.ReportMessageBoxSabitleri.AutoExpireDuration, false) + "}\n";
  
             }
@@ -258,13 +258,12 @@ using CyteTra.KLS.Report;
             rptParams[3] = new Microsoft.Reporting.WebForms.ReportParameter("Tarih",this.belgeTarihiBDateTimePicker.SelectedDate.ToString());
 
             rptParams[4] = new Microsoft.Reporting.WebForms.ReportParameter("BelgeNo",this.belgeNumarasiBTextBox.Text);
-            // For a dropdown's selected item, ToString returns its display text. KayitTuru,
-            // IstekTuru and Fotografli therefore receive the shown labels, and Fotografli gets the
-            // label, not a true/false value.
+            // For a dropdown's selected item, ToString returns its display text. KayitTuru and
+            // IstekTuru therefore receive the shown labels, and Fotografli gets a true/false value.
             rptParams[5] = new Microsoft.Reporting.WebForms.ReportParameter("KayitTuru", this.kayitTuruBDropDownList.SelectedItem.ToString());
             rptParams[6] = new Microsoft.Reporting.WebForms.ReportParameter("KayitliSinif", this.kayitliSinifiBTextBox.Text);
             rptParams[7] = new Microsoft.Reporting.WebForms.ReportParameter("IstekTuru", this.istekBDropdownList.SelectedItem.ToString());
-            rptParams[8] = new Microsoft.Reporting.WebForms.ReportParameter("Fotografli", this.belgeTuruBDropDownList.SelectedItem.ToString());
+            rptParams[8] = new Microsoft.Reporting.WebForms.ReportParameter("Fotografli", acikli.ToString());
             rptParams[9] = new Microsoft.Reporting.WebForms.ReportParameter("DigerBilgiler1", this.digerBilgiler1BTextBox.Text);
             rptParams[10] = new Microsoft.Reporting.WebForms.ReportParameter("DigerBilgiler2", this.digerBilgiler2BTextBox.Text);
             rptParams[11] = new Microsoft.Reporting.WebForms.ReportParameter("DigerBilgiler3", this.digerBilgiler3BTextBox.Text);
