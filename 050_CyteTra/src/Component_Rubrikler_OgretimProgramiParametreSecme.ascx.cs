@@ -157,7 +157,7 @@ public partial class Component_Rubrikler_OgretimProgramiParametreSecme : MainUse
     #region ddlModelSec_SelectedIndexChanged
     protected void ddlModelSec_SelectedIndexChanged(object sender, EventArgs e)
     {
-        if (ddlModelSec.SelectedIndex != 0)
+        if (ddlModelSec.SelectedIndex >= 0)
         {
             DdlDuzeyLoad();
             lblDuzeySureGir.Enabled = true;
@@ -165,7 +165,7 @@ public partial class Component_Rubrikler_OgretimProgramiParametreSecme : MainUse
         }
         else
         {
-            // Going back to the first model empties and locks the level list.
+            // With no model selected, the level list is emptied and locked.
             ddlDuzey.Items.Clear();
             lblDuzeySureGir.Enabled = false;
             ddlDuzey.Enabled = false;
@@ -267,6 +267,7 @@ public partial class Component_Rubrikler_OgretimProgramiParametreSecme : MainUse
                 {
                     ogt.ConvertToEntity(ds.Tables[0].Rows[0]);
                     ddlModelSec.SelectedValue = ogt.ModelID;
+                    DdlDuzeyLoad();
                     OgretimProgramiId = ogt.OgretimProgramiID;
                     // Format "#.00" gives 36 as "36.00", and 0.5 as ".50" because # shows no
                     // leading zero.
