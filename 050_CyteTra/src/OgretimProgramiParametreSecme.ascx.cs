@@ -123,9 +123,9 @@ public partial class Component_OgretimProgramlari_OgretimProgramiParametreSecme 
 
     protected void ddlModelSec_SelectedIndexChanged(object sender, EventArgs e)
     {
-        // ModelleriGetir adds no placeholder, so index 0 here is the first real model; choosing it
-        // clears and disables the stage list.
-        if (ddlModelSec.SelectedIndex != 0)
+        // ModelleriGetir adds no placeholder, so index 0 here is the first real model; the stage
+        // list is cleared and disabled only when no model is selected.
+        if (ddlModelSec.SelectedIndex >= 0)
         {
             DdlDuzeyLoad();
             lblDuzeySureGir.Enabled = true;
@@ -265,9 +265,9 @@ public partial class Component_OgretimProgramlari_OgretimProgramiParametreSecme 
         {
             ogretimProgrami.ConvertToEntity(ds.Tables[0].Rows[0]);
 
-            // The stored model is selected here, but the stage list was filled by ModelleriGetir
-            // for the model that was selected when it ran.
+            // The stored model is selected here, and the stage list is reloaded for that model.
             ddlModelSec.SelectedValue = ogretimProgrami.ModelID;
+            DdlDuzeyLoad();
             this.OgretimProgramiId = ogretimProgrami.OgretimProgramiID;
 
             // The "#.00" format always gives two decimals, for example 36 becomes "36.00" and 0.5
