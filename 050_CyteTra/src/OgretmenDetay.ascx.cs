@@ -252,20 +252,19 @@ System.Globalization.CultureInfo("en-US");//ingilizce
         MebsisNoBTextBox.Text = ogretmen.MebsisNumarasi;
         OgrenimDurumuBDropDownList.SelectedValue = ((int)ogretmen.OgrenimDurumu).ToString();
         GorevDurumuBDropDownList.SelectedValue = ((int)ogretmen.GorevDurumu).ToString();
-        // Which service class field is shown and which position category fills GorevBDropDownList
-        // depend on program and school type, and must match the choice made in
-        // HizmetSinifiBDropDownList_SelectedIndexChanged.
+        // Which position category fills GorevBDropDownList depends on program and school type, and
+        // must match the choice made in HizmetSinifiBDropDownList_SelectedIndexChanged.
         if (CurrentUser.SelectedProgram == Programlar.OzelDurum)
         {
             if (CurrentUser.OkulTuru == KurumTurleri.IlMilliEgitimMudurlugu)
             {
-                HizmetSinifiBDropDownList.SelectedValue = ((int)ogretmen.IlHizmetSinifi).ToString();
+                HizmetSinifiBDropDownList.SelectedValue = ((int)ogretmen.HizmetSinifi).ToString();
                 GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.BelirtilmemisIL); // was OgretmenGorevleri.IL_IKINCIALTGRUP
                 GorevBDropDownList.DataSourceEnumCategory = typeof(OgretmenGorevleri);
             }
             if (CurrentUser.OkulTuru == KurumTurleri.IlceMilliEgitimMudurlugu)
             {
-                HizmetSinifiBDropDownList.SelectedValue = ((int)ogretmen.IlceHizmetSinifi).ToString();
+                HizmetSinifiBDropDownList.SelectedValue = ((int)ogretmen.HizmetSinifi).ToString();
                 GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.BelirtilmemisILCE); // was OgretmenGorevleri.ILCE_IKINCIALTGRUP
                 GorevBDropDownList.DataSourceEnumCategory = typeof(OgretmenGorevleri);
             }
@@ -502,8 +501,8 @@ System.Globalization.CultureInfo("en-US");//ingilizce
             // lists needs a selected item.
             ogretmen.OgrenimDurumu = (OgretmenOgrenimDurumlari)Convert.ToInt32(OgrenimDurumuBDropDownList.SelectedValue);
             ogretmen.GorevDurumu = (OgretmenGorevDurumlari)Convert.ToInt32(GorevDurumuBDropDownList.SelectedValue);
-            // Only HizmetSinifi is written from the list; IlHizmetSinifi and IlceHizmetSinifi,
-            // which load reads for the OzelDurum program, are not set here.
+            // Only HizmetSinifi is stored (OgretmenDAL has no column for IlHizmetSinifi or
+            // IlceHizmetSinifi), so the list value goes there for every program; load reads it back.
             ogretmen.HizmetSinifi = (HizmetSiniflari)Convert.ToInt32(HizmetSinifiBDropDownList.SelectedValue);
             ogretmen.GoreviID = Convert.ToInt32(GorevBDropDownList.SelectedValue);
             ogretmen.EskiGoreviID = Convert.ToInt32(EskiGorevBDropDownList.SelectedValue);
@@ -526,6 +525,7 @@ System.Globalization.CultureInfo("en-US");//ingilizce
             {
                 ogretmen.EOkulIslemYetkilisi = true;
             }
+            bool yeniOgretmen = string.IsNullOrEmpty(ogretmen.ID);
             try
             {
                 // EntityID takes the key returned by the DAL even when it is empty, just before
@@ -626,10 +626,9 @@ System.Globalization.CultureInfo("en-US");//ingilizce
                 }
                 
 
-                // && binds tighter than ||, and EntityID was just set to a non-empty key, so this
-                // block runs only when both the passive teacher lookup and the Yakin lookup
-                // returned rows.
-                if (this.EntityID == string.Empty || this.EntityID != "" && ds1.Tables[0].Rows.Count > 0 && ds2.Tables[0].Rows.Count > 0)
+                // Runs for a teacher that had no key before this save, or when the passive teacher
+                // lookup and the Yakin lookup both returned rows or both returned none.
+                if (yeniOgretmen || this.EntityID != "" && (ds1.Tables[0].Rows.Count > 0) == (ds2.Tables[0].Rows.Count > 0))
                 {
                     if (BGrid.SelectedItems.Count > 0)
                     {
@@ -982,7 +981,7 @@ System.Globalization.CultureInfo("en-US");//ingilizce
             }
             else if (ds_kisi.Tables[0].Rows.Count == 0)
             {
-                args.IsValid = true;
+                args.IsValid = Kisi1.Kisi.TCKimlikNo != 0;
             }
         }
     }
@@ -1021,6 +1020,10 @@ System.Globalization.CultureInfo("en-US");//ingilizce
             // Returns to the teacher list page after the change has been saved.
             Response.Redirect("~/_OGT/OgretmenBilgisi_mn.aspx");
         }
+        catch (System.Threading.ThreadAbortException)
+        {
+            throw;
+        }
         catch (Exception exc)
         {
             (this.Page as MainPage).SystemError(SystemErrorMessage.saveError, exc); // was SystemErrorMessage.SaveError
@@ -1047,7 +1050,7 @@ System.Globalization.CultureInfo("en-US");//ingilizce
             }
         }
 
-        BGrid.DataSource = ds;
+        ((Telerik.Web.UI.RadGrid)sender).DataSource = ds;
     }
 
     protected void gridKullaniciYetki_ItemDataBound(object sender, Telerik.Web.UI.GridItemEventArgs e)
