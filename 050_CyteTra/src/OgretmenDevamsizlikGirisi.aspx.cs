@@ -126,6 +126,9 @@ public class _OGT_OgretmenDevamsizlikGirisi_mn : MainPage
     {
         // Both dropdown values must parse as integers, and each is cast to its enum. ID is left
         // empty, and the school year comes from the current user rather than from the page.
+        if (String.IsNullOrEmpty(_ogretmenID) || ddlDevamsizlikTuru.SelectedItem == null || ddlDevamsizlikPeriyodu.SelectedItem == null)
+            return;
+
         OgretmenDevamsizlik od = new OgretmenDevamsizlik();
 
         od.OgretmenID = _ogretmenID;
