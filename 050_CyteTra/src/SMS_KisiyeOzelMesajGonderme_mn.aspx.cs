@@ -183,7 +183,7 @@ public partial class _SMS_KisiyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
             #region Randevu SMS Mesaj Şablonu
             ddlMesajGondermeSecenekleri.Items.Insert(0, new ListItem("Aday Kayıt", "0"));
             txtMsgHeader.Text = CurrentUser.OkulAdi + " NORBEREN Sistemi Randevu Bilgileriniz: ";
-            txtMsjBody.Text = "“Sayın Aday Öğrenci Velimiz, " + Session["RandevuTarihi"]?.ToString() + " Tarihinde saat " + Session["RandevuSaati"]?.ToString() + " Kurumumuzda ön görüşme randevunuz onaylanmıştır.\n Ön görüşme için sizleri belirtilen saat ve günde beklemekteyiz “ \nÖRNEK ÖZEL LİSESİ, ORTAOKULU VE İLKOKULU";
+            txtMsjBody.Text = "“Sayın Aday Öğrenci Velimiz, " + Session["RandevuTarihi" + Request.QueryString["RandevuID"]]?.ToString() + " Tarihinde saat " + Session["RandevuSaati" + Request.QueryString["RandevuID"]]?.ToString() + " Kurumumuzda ön görüşme randevunuz onaylanmıştır.\n Ön görüşme için sizleri belirtilen saat ve günde beklemekteyiz “ \nÖRNEK ÖZEL LİSESİ, ORTAOKULU VE İLKOKULU";
             #endregion
         }
         else
