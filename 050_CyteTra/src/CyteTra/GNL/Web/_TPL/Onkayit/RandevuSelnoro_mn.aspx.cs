@@ -331,21 +331,26 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
             DataRow dr = randDAL.getByID(randevuID);
             randentity = (OnKayitRandevu)randDAL.convertToEntity(dr);
 
-            AdayOgrenci ogr = new AdayOgrenci();
-            AdayOgrenciDAL ogrDAL = new AdayOgrenciDAL();
-            DataRow drOgr = ogrDAL.getByID(randentity.AdayOgrenciID);
-            ogr = (AdayOgrenci)ogrDAL.convertToEntity(drOgr);
-            GNL.Entities.Kisi kisi = new GNL.Entities.Kisi();
-            KisiDAL kisiDAL = new KisiDAL();
-            DataRow drKisi = kisiDAL.getByID(randentity.AdayOgrenciID);
-            kisi = (GNL.Entities.Kisi)kisiDAL.convertToEntity(drKisi);
+            blblOgrenciAdi.Text = "";
+            blblOgrenciSinif.Text = "";
+            if (!string.IsNullOrEmpty(randentity.AdayOgrenciID))
+            {
+                AdayOgrenci ogr = new AdayOgrenci();
+                AdayOgrenciDAL ogrDAL = new AdayOgrenciDAL();
+                DataRow drOgr = ogrDAL.getByID(randentity.AdayOgrenciID);
+                ogr = (AdayOgrenci)ogrDAL.convertToEntity(drOgr);
+                GNL.Entities.Kisi kisi = new GNL.Entities.Kisi();
+                KisiDAL kisiDAL = new KisiDAL();
+                DataRow drKisi = kisiDAL.getByID(randentity.AdayOgrenciID);
+                kisi = (GNL.Entities.Kisi)kisiDAL.convertToEntity(drKisi);
 
-            blblOgrenciAdi.Text = kisi.Adi + " " + kisi.Soyadi + " (" + kisi.TCKimlikNo.ToString() + ")";
-            var seviyeDatabase = new GNL.Data.DAL().DALDatabase;
-            DbCommand seviyeCommand = seviyeDatabase.GetSqlStringCommand("SELECT SeviyeAdi FROM dbo.GNL_Seviyeler WHERE SeviyeID=@SeviyeID");
-            seviyeDatabase.AddInParameter(seviyeCommand, "@SeviyeID", DbType.String, ogr.SeviyeID.ToString());
-            DataSet ds = seviyeDatabase.ExecuteDataSet(seviyeCommand);
-            blblOgrenciSinif.Text = ds.Tables[0].Rows[0]["SeviyeAdi"].ToString();
+                blblOgrenciAdi.Text = kisi.Adi + " " + kisi.Soyadi + " (" + kisi.TCKimlikNo.ToString() + ")";
+                var seviyeDatabase = new GNL.Data.DAL().DALDatabase;
+                DbCommand seviyeCommand = seviyeDatabase.GetSqlStringCommand("SELECT SeviyeAdi FROM dbo.GNL_Seviyeler WHERE SeviyeID=@SeviyeID");
+                seviyeDatabase.AddInParameter(seviyeCommand, "@SeviyeID", DbType.String, ogr.SeviyeID.ToString());
+                DataSet ds = seviyeDatabase.ExecuteDataSet(seviyeCommand);
+                blblOgrenciSinif.Text = ds.Tables[0].Rows[0]["SeviyeAdi"].ToString();
+            }
 
             RandevuZamani = randentity.Tarih;
             txtOgrenciGorusleri.Text = randentity.GorusmeNotlari;
@@ -409,7 +414,10 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
 
         protected void schRandevu_TimeSlotContextMenuItemClicked(object sender, TimeSlotContextMenuItemClickedEventArgs e)
         {
-            if (e.TimeSlot.Appointments.Count > 0)
+            var doluDatabase = new GNL.Data.DAL().DALDatabase;
+            DbCommand doluCommand = doluDatabase.GetSqlStringCommand("SELECT RandevuID FROM ONK_Randevular WHERE AdayOgrenciID IS NOT NULL AND cast( @Tarih as datetime) = Tarih");
+            doluDatabase.AddInParameter(doluCommand, "@Tarih", DbType.String, e.TimeSlot.Start.ToString("yyyy-MM-dd HH:mm:ss"));
+            if (doluDatabase.ExecuteDataSet(doluCommand).Tables[0].Rows.Count > 0)
             {
                 new bMessageBox(this).showMessage("Bu alanda görüşme kayıtlıdır.");
                 FillScheduler();
