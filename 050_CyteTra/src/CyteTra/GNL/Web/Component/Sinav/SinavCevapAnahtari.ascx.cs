@@ -670,6 +670,11 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     }
 
                     string firstSheetName = schemaTable.Rows[0]["TABLE_NAME"].ToString();
+                    foreach (DataRow sheetRow in schemaTable.Rows)
+                    {
+                        string candidate = sheetRow["TABLE_NAME"].ToString().Trim('\'');
+                        if (candidate.EndsWith("$")) { firstSheetName = candidate; break; }
+                    }
 
                     using (System.Data.OleDb.OleDbDataAdapter adapter = new System.Data.OleDb.OleDbDataAdapter("SELECT * FROM [" + firstSheetName + "]", cnn))
                     {
