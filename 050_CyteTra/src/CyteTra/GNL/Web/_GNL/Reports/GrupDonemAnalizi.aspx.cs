@@ -124,7 +124,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             {
                 foreach (DataRow myRow in ds.Tables[0].Rows)
                 {
-                    myText = string.Format("{0:10} - {1}", myRow["DersKodu"].ToString(), myRow["Adi"].ToString());
+                    myText = string.Format("{0,-10} - {1}", myRow["DersKodu"].ToString(), myRow["Adi"].ToString());
                     // The value joins two IDs with a semicolon; for example, group 12 and course
                     // pool 7 give "12;7".
                     myValue = myRow["OgrenciDersGrupTanimID"].ToString() + ";" + myRow["DersHavuzuID"].ToString();
