@@ -221,7 +221,7 @@ public partial class FotografUploader : MainPage
 
             this.image.ImageUrl = DrawDefaultImage(ImageType);
 
-            String startupScript = "if(window.opener.document.getElementById('" + HttpUtility.JavaScriptStringEncode(this.BaseControlID) + "') != null)window.opener.document.getElementById('" + HttpUtility.JavaScriptStringEncode(this.BaseControlID) + "').src = '" + HttpUtility.JavaScriptStringEncode(this.Page.ResolveClientUrl(this.image.ImageUrl)) + "';";
+            String startupScript = "if(window.opener.document.getElementById('" + HttpUtility.JavaScriptStringEncode(this.BaseControlID) + "') != null)window.opener.document.getElementById('" + HttpUtility.JavaScriptStringEncode(this.BaseControlID) + "').src = '" + HttpUtility.JavaScriptStringEncode(this.Page.ResolveUrl(this.image.ImageUrl)) + "';";
             Page.ClientScript.RegisterStartupScript(this.GetType(), "ParentSubmit", startupScript, true);       
         }
     }
