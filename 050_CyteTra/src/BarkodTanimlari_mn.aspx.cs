@@ -427,7 +427,14 @@ public partial class _KTP_BarkodTanimlari_mn : CyteTra.GNL.UI.Web.ReportMainPage
                 enEtiketDizaynlari.KalinMi = this.chkKalinMi.Checked;
                 enEtiketDizaynlari.EgikMi = this.chkEgikMi.Checked;
                 enEtiketDizaynlari.AltCizgiliMi = this.chkAltiCizgiliMi.Checked;
-                enEtiketDizaynlari.SiraNo = Convert.ToInt32(this.txtSiraNo.Text);
+                int siraNo;
+                if (!int.TryParse(this.txtSiraNo.Text, out siraNo))
+                {
+                    this.error.IsValid = false;
+                    this.error.Text = Res.getResourceValue("Etiket_mn_EksiksizError");
+                    return;
+                }
+                enEtiketDizaynlari.SiraNo = siraNo;
 
                 enEtiketDizaynlari.EtiketBarkodTipID = (this.ddlBarCodeTipi.SelectedValue == "") ? (int?)null : Convert.ToInt32(this.ddlBarCodeTipi.SelectedValue);
 
@@ -436,6 +443,8 @@ public partial class _KTP_BarkodTanimlari_mn : CyteTra.GNL.UI.Web.ReportMainPage
 
                 if (dsEtiketDizayni.Tables[0].Rows.Count > 0 && etiketDizaynIDHdn.Value == string.Empty)
                 {
+                    this.error.IsValid = false;
+                    this.error.Text = Res.getResourceValue("Etiket_mn_EksiksizError");
                     return;
                 }
 
@@ -494,6 +503,8 @@ public partial class _KTP_BarkodTanimlari_mn : CyteTra.GNL.UI.Web.ReportMainPage
             enEtiketTanimlari.EtiketTanimID = etiketTanimIDHdn.Value;
             enEtiketTanimlari.OkulID = CurrentUser.OkulID;
             enEtiketTanimlari.EtiketAciklamasi = this.txtBarkodAciklama.Text;
+            try
+            {
             enEtiketTanimlari.SatirSayi = int.Parse(this.txtSatirdakiBarkod.Text);
             enEtiketTanimlari.SutunSayi = int.Parse(this.txtSutundakiBarkodSayisi.Text);
 
@@ -507,6 +518,13 @@ public partial class _KTP_BarkodTanimlari_mn : CyteTra.GNL.UI.Web.ReportMainPage
 
             enEtiketTanimlari.Solvesagbosluk = int.Parse(this.txtSolveSagBosluk.Text);
             enEtiketTanimlari.Ustvealtbosluk = int.Parse(this.txtUstveAltBosluk.Text);
+            }
+            catch (FormatException)
+            {
+                this.error.IsValid = false;
+                this.error.Text = Res.getResourceValue("Etiket_mn_EksiksizError");
+                return;
+            }
             enEtiketTanimlari.KullanimAlani = "K";
 
             try
