@@ -375,7 +375,7 @@ public partial class _GNL_VeliDegerlendirmeFormu_mn : ReportMainPage
                 konuGrid.Width = Unit.Pixel(450);
                 konuGrid.MasterTableView.Width = Unit.Pixel(430);
 
-                konuGrid.AllowSorting = true;
+                konuGrid.AllowSorting = false;
                 // Paging is on, but with a page size of 1000 every topic fits on one page.
                 konuGrid.AllowPaging = true;
                 konuGrid.ClientSettings.Resizing.AllowColumnResize = true;
