@@ -45,14 +45,14 @@ public partial class _GNL_Reports_OnurBelgesi_rpt : ReportMainPage
             DersYiliDAL dersYiliDAL = new DersYiliDAL();
             DersYili dersYili = (DersYili)dersYiliDAL.convertToEntity(dersYiliDAL.getByID(CurrentUser.DersYiliID));
 
-            // Both branches use the first term end date as the default certificate date.
+            // The default certificate date is the end of the current term.
             if (CurrentUser.Donem == Donemler.Donem1) // was Donemler.Birinci_Donem
             {
                 tarihDateTimePicker.SelectedDate = dersYili.Donem1BitisTarihi;
             }
             else
             {
-                tarihDateTimePicker.SelectedDate = dersYili.Donem1BitisTarihi;
+                tarihDateTimePicker.SelectedDate = dersYili.Donem2BitisTarihi;
             }
 
             belowActionBar.add(ActionBarButtonType.Custom2, "Rpt_Onay"); // was ActionBarButtonType.Confirm
