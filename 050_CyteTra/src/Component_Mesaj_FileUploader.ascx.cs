@@ -168,6 +168,7 @@ public class Component_Mesaj_FileUploader : System.Web.UI.UserControl
 
     public bool save()
     {
+        int startCount = savedFiles.Count;
         try
         {
             if (uploader.UploadedFiles.Count > 0)
@@ -197,8 +198,10 @@ public class Component_Mesaj_FileUploader : System.Web.UI.UserControl
             }
             return true;
         }
-        catch
+        catch (Exception ex)
         {
+            System.Diagnostics.Trace.TraceError(ex.ToString());
+            savedFiles.RemoveRange(startCount, savedFiles.Count - startCount);
             return false;
         }
 
