@@ -1447,9 +1447,11 @@ public class _GNL_OkulBilgisi_mn : MainPage
 
             try
             {
-                ImageInfo inf = new ImageInfo(new MemoryStream(new DosyalarTableAdapter().Find(Converter.GuidIDConverter(logoDosyaID))[0].Dosya));
-                logoAciklamaLbl.Text = inf.Format + " · " + inf.Width + " × " + inf.Height + " px · "
-                    + inf.WidthMM.ToString("#0") + " × " + inf.HeightMM.ToString("#0") + " mm";
+                using (ImageInfo inf = new ImageInfo(new MemoryStream(new DosyalarTableAdapter().Find(Converter.GuidIDConverter(logoDosyaID))[0].Dosya)))
+                {
+                    logoAciklamaLbl.Text = inf.Format + " · " + inf.Width + " × " + inf.Height + " px · "
+                        + inf.WidthMM.ToString("#0") + " × " + inf.HeightMM.ToString("#0") + " mm";
+                }
             }
             catch
             {
