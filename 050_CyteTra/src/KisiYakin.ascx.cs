@@ -330,7 +330,7 @@ public partial class Component_Kisi_KisiYakin : MainUserControl
 
         YasamiyorBCheckBox.Enabled = enabled;
         KisiFotograf.Enabled = enabled;
-        if (kisi.ID.Length == 0)
+        if (EntityID.Length == 0)
         {
             KisiFotograf.Enabled = false;
         }
