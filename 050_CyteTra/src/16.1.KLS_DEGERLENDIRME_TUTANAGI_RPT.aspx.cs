@@ -336,10 +336,11 @@ public partial class KLS_DegerlendirmeTutanagi_rpt : ReportMainPage
 
     protected void Grid_OnSortCommand(object source, GridSortCommandEventArgs e)
     {
-        // Only the grid's own sort is cancelled for Aciklama; OrderStr is still updated below.
+        // Aciklama is not sorted: the grid's sort is cancelled and OrderStr stays as it was.
         if (e.SortExpression == "Aciklama")
         {
             e.Canceled = true;
+            return;
         }
 
         // Clicking the same column again adds " DESC": "Numarasi" becomes "Numarasi DESC". A third
