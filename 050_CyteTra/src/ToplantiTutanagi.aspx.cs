@@ -202,6 +202,7 @@ public partial class KLS_ToplantiTutanagi_rpt : ReportMainPage
         {
             // Sorting on the Aciklama column is canceled at the grid.
             e.Canceled = true;
+            return;
         }
         // Clicking the same column twice appends DESC, so "Numarasi" becomes "Numarasi DESC"; a
         // third click no longer matches and goes back to "Numarasi".
