@@ -77,6 +77,7 @@ public class Component_Klasik_OgrenciNotGirisi : KlasikNotGirisi
 
         registerScriptFiles();
         registerVariables(Sinif(), "");
+        Page.ClientScript.RegisterHiddenField(UniqueID + "$" + OGRENCISEVIYEID_SESSION, Convert.ToString(this.Session[OGRENCISEVIYEID_SESSION]));
     }
 
     private void drawGrid(CyteTra.GNL.Entities.Sinif sinif)
@@ -317,9 +318,13 @@ public class Component_Klasik_OgrenciNotGirisi : KlasikNotGirisi
 
         string OgrenciSeviyeID = "";
 
-        // A non-empty session value wins over EntityID. On the first request the session was
-        // cleared in OnInit, so EntityID is used and then stored for later postbacks.
-        if (this.Session[OGRENCISEVIYEID_SESSION] != null && !String.IsNullOrEmpty(this.Session[OGRENCISEVIYEID_SESSION].ToString()))
+        // On postback the page's own hidden field wins; else a non-empty session value wins over
+        // EntityID. On the first request the session was cleared in OnInit, so EntityID is used
+        // and then stored for later postbacks.
+        string postedID = Page.IsPostBack ? Page.Request.Form[UniqueID + "$" + OGRENCISEVIYEID_SESSION] : null;
+        if (!String.IsNullOrEmpty(postedID))
+            OgrenciSeviyeID = postedID;
+        else if (this.Session[OGRENCISEVIYEID_SESSION] != null && !String.IsNullOrEmpty(this.Session[OGRENCISEVIYEID_SESSION].ToString()))
             OgrenciSeviyeID = this.Session[OGRENCISEVIYEID_SESSION].ToString();
         else
             OgrenciSeviyeID = this.EntityID;
