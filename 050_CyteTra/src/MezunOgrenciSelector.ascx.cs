@@ -593,28 +593,16 @@ public partial class Component_Selectors_MezunOgrenciSelector : MainUserControl
                 var inFirstTable =
                 _studentIDs.Except(_studentsInEtut);
 
-                try
-                {
-                    // Joining the remaining IDs back to Ogrenciler restores full rows; for
-                    // example, with A and C left after the clash check and A already enrolled,
-                    // only C's row is bound, and clashing students stay out because their IDs are
-                    // not in the set.
-                    FirstTable = (from a in Ogrenciler.AsEnumerable()
-                                  join ab in inFirstTable
-                                  on a["OgrenciID"].ToString() equals ab.OgrenciID
-                                  select a).CopyToDataTable().Copy();
-                                  
-                }
-                catch (Exception ex)
-                {
-                    // CopyToDataTable throws when the join yields no rows, which happens when
-                    // every remaining student is already enrolled; that case becomes an empty
-                    // table with no columns.
-                    if (ex.Message.ToString().Contains("The source contains no DataRows."))
-                    {
-                        FirstTable = new DataTable();
-                    }
-                }
+                // Joining the remaining IDs back to Ogrenciler restores full rows; for example, with
+                // A and C left after the clash check and A already enrolled, only C's row is bound,
+                // and clashing students stay out because their IDs are not in the set.
+                var joinedRows = (from a in Ogrenciler.AsEnumerable()
+                              join ab in inFirstTable
+                              on a["OgrenciID"].ToString() equals ab.OgrenciID
+                              select a).ToList();
+                // An empty join, which happens when every remaining student is already enrolled,
+                // becomes an empty table with no columns.
+                FirstTable = joinedRows.Count > 0 ? joinedRows.CopyToDataTable().Copy() : new DataTable();
 
             }
 
