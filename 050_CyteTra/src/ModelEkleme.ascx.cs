@@ -225,7 +225,7 @@ public partial class Component_OgretimProgramlari_ModelEkleme : MainUserControl
         this.rTreeViewYeniModelDuzeyleri.Nodes.Clear();
         this.ltbDuzeylerDoldur();
 
-        this.ModelID = this.ddlModelSec.SelectedValue;
+        this.ModelID = this.ddlModelSec.SelectedIndex > 0 ? this.ddlModelSec.SelectedValue : string.Empty;
         this.DuzeyleriGetir();
         
     }
