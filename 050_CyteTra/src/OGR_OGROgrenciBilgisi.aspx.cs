@@ -843,7 +843,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
             CV.Text = ResourceManager.getResourceValue("Veli_SehirIciTelGir");
             return;
         }
-        if (txtAdAcil2.Text != "" && _SehirDisiTel.Length < 10 && _SehirDisiTel.Length >= 1)
+        if ((txtAdAcil2.Text != "" || SehirDisiID != "") && _SehirDisiTel.Length < 10 && _SehirDisiTel.Length >= 1)
         {
             CV.IsValid = false;
             CV.Text = ResourceManager.getResourceValue("Veli_SehirDisiTelGir");
