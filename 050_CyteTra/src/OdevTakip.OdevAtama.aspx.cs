@@ -1395,7 +1395,7 @@ public class OdevTakip_OdevAtama : MainPage
                 string dosyaAdi = Convert.ToString(dtEkleri.Rows[0]["DosyaAdi"]);
                 Response.Clear();
                 Response.ContentType = "application/octet-stream";
-                Response.AddHeader("content-disposition", "attachment; filename=" + dosyaAdi);
+                Response.AddHeader("content-disposition", "attachment; filename=\"" + Uri.EscapeDataString(dosyaAdi) + "\"; filename*=UTF-8''" + Uri.EscapeDataString(dosyaAdi));
                 Response.BinaryWrite(data);
                 Response.End();
             }
