@@ -73,7 +73,7 @@ public class Component_OdevInfo : CyteTra.GNL.UI.Web.MainUserControl
             Response.ContentType = "application/octet-stream";
 
             Response.AddHeader
-              ("content-disposition", "attachment; filename=" + strFileName);
+              ("content-disposition", "attachment; filename=\"" + Uri.EscapeDataString(strFileName) + "\"; filename*=UTF-8''" + Uri.EscapeDataString(strFileName));
 
             Response.BinaryWrite(imageContent);
             Response.End();
