@@ -237,7 +237,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
 
                 Response.Clear();
                 Response.ContentType = "application/octet-stream";
-                Response.AddHeader("content-disposition", "attachment; filename=" + fileName);
+                Response.AddHeader("content-disposition", "attachment; filename=\"" + Uri.EscapeDataString(fileName) + "\"; filename*=UTF-8''" + Uri.EscapeDataString(fileName));
                 Response.BinaryWrite(buffer2);
 
                 Response.End();
