@@ -305,6 +305,7 @@ public class _GNL_OgretmenSifreVerme : ReportMainPage
 
             int islenen = 0;
             int gecersiz = 0;
+            int hatali = 0;
             for (int i = 0; i < grid.SelectedItems.Count; i++)
             {
                 Telerik.WebControls.GridDataItem item = grid.SelectedItems[i] as Telerik.WebControls.GridDataItem;
@@ -341,7 +342,7 @@ public class _GNL_OgretmenSifreVerme : ReportMainPage
                     }
                     catch (Exception exc)
                     {
-                        gecersiz++;
+                        hatali++;
                     }
 
                 }
@@ -353,6 +354,13 @@ public class _GNL_OgretmenSifreVerme : ReportMainPage
             if (gecersiz > 0)
             {
                 BLabelHata.Text = string.Format(ResourceManager.getResourceValue("OgrenciVeliSifreVerme_TcGecersizAtlandi"), gecersiz);
+                BLabelHata.Visible = true;
+            }
+
+            if (hatali > 0)
+            {
+                string hataMetni = ResourceManager.getResourceValue("_HataliKayit");
+                BLabelHata.Text = gecersiz > 0 ? BLabelHata.Text + " " + hataMetni : hataMetni;
                 BLabelHata.Visible = true;
             }
 
