@@ -147,6 +147,7 @@ namespace CyteTra.GNL.Web
                 KullaniciDAL dal = new KullaniciDAL();
                 int topSifre = 0;
                 int hataSayisi = 0;
+                int hatali = 0;
 
                 for (int i = 0; i < this.grid.SelectedItems.Count; i++)
                 {
@@ -184,7 +185,7 @@ namespace CyteTra.GNL.Web
 
                         // Each row adds to exactly one counter, or to none if it was skipped. For
                         // example, with 5 rows where 3 succeed, 1 fails validation and 1 throws,
-                        // the labels show 3 and 2.
+                        // the labels show 3 and 1, followed by the error text.
                         if (r == KullaniciDAL.SifreSifirlamaSonucu.Basarili)
                             topSifre++;
                         else
@@ -192,7 +193,7 @@ namespace CyteTra.GNL.Web
                     }
                     catch (Exception)
                     {
-                        hataSayisi++;
+                        hatali++;
                     }
                 }
 
@@ -203,6 +204,13 @@ namespace CyteTra.GNL.Web
                 if (hataSayisi > 0)
                 {
                     this.BLabelHata.Text = string.Format(ResourceManager.getResourceValue("OgrenciVeliSifreVerme_TcGecersizAtlandi"), hataSayisi);
+                    this.BLabelHata.Visible = true;
+                }
+
+                if (hatali > 0)
+                {
+                    string hataMetni = ResourceManager.getResourceValue("_HataliKayit");
+                    this.BLabelHata.Text = hataSayisi > 0 ? this.BLabelHata.Text + " " + hataMetni : hataMetni;
                     this.BLabelHata.Visible = true;
                 }
 
