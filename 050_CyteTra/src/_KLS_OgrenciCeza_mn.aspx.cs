@@ -349,6 +349,7 @@ public class _KLS_OgrenciCeza_mn : MainPage
     {
         HF_OgrenciCezaID.Value = string.Empty;
         dropCezaTuru.SelectedIndex = 0;
+        setCezaDetayBCB(Convert.ToInt32(dropCezaTuru.SelectedValue));
         TarihBDTP.SelectedDate = DateTime.Today;
         dateIade.SelectedDate = null;
         dateKarar.SelectedDate = DateTime.Today;
@@ -476,10 +477,6 @@ public class _KLS_OgrenciCeza_mn : MainPage
             entity.DavranisPuaniIadeEdildiMi = true;
             ogrenci.DavranisPuani += entity.DusulenDavranisPuani;
         }
-        else if (entity.DavranisPuaniIadeEdildiMi && HF_OgrenciCezaID.Value == string.Empty && entity.DusulenDavranisPuani == Convert.ToDecimal(txtDusulenDP.Text))
-        {
-            ogrenci.DavranisPuani += entity.DusulenDavranisPuani;
-        }
         else if (entity.DavranisPuaniIadeEdildiMi && chkIadeEdildiMi.Checked && HF_OgrenciCezaID.Value != string.Empty && entity.DusulenDavranisPuani != Convert.ToDecimal(txtDusulenDP.Text))
         {
             CV.IsValid = false;
@@ -533,7 +530,7 @@ public class _KLS_OgrenciCeza_mn : MainPage
 
             _errorMessage += "Düşülen davranış puanı geçerli bir sayı olmalıdır.";
         }
-        else if (dusulenDavranisPuani > Convert.ToDecimal(txtDavranisPuani.Text))
+        else if (dusulenDavranisPuani > Convert.ToDecimal(txtDavranisPuani.Text) + oncekiDusulenPuan())
         {
             if (_errorMessage != string.Empty)
             {
@@ -737,6 +734,22 @@ public class _KLS_OgrenciCeza_mn : MainPage
 
         OgrenciCeza_mn_BActionBar.ApplytoForm();
         Ceza_BActionBar.ApplytoForm();
+    }
+
+    /// <summary>
+    /// The points that the edited penalty already took off (none for a new or a returned one), which
+    /// the remaining points are checked against as well.
+    /// </summary>
+    private decimal oncekiDusulenPuan()
+    {
+        if (HF_OgrenciCezaID.Value == string.Empty)
+        {
+            return 0;
+        }
+
+        KLSOgrenciCezaDAL dal = new KLSOgrenciCezaDAL();
+        KLSOgrenciCeza kayit = (KLSOgrenciCeza)dal.convertToEntity(dal.getByID(HF_OgrenciCezaID.Value));
+        return kayit.DavranisPuaniIadeEdildiMi ? 0 : kayit.DusulenDavranisPuani;
     }
 
     protected override void OnPreRender(EventArgs e)
