@@ -31,6 +31,19 @@
                             <uc:Component_Kisi_Foto ID="OgrenciFotograf" runat="server" />
                         </ItemTemplate>
                     </rad:GridTemplateColumn>
+                    <rad:GridBoundColumn UniqueName="KisiID" DataField="kisiID" Display="false" />
+                    <rad:GridBoundColumn UniqueName="column_KisiID" DataField="kisiID" Display="false" />
+                    <rad:GridBoundColumn UniqueName="YakinID" DataField="YakinID" Display="false" />
+                    <rad:GridBoundColumn UniqueName="OgrenciSeviyeID" DataField="OgrenciSeviyeID" Display="false" />
+                    <rad:GridBoundColumn UniqueName="RandevuID" DataField="RandevuID" Display="false" />
+                    <rad:GridBoundColumn UniqueName="Onay" DataField="onay" Display="false" />
+                    <rad:GridBoundColumn UniqueName="SeviyeAdi" DataField="SeviyeAdi" />
+                    <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                    <rad:GridBoundColumn UniqueName="Tarih" DataField="Tarih" />
+                    <rad:GridBoundColumn UniqueName="Saat" DataField="Saat" />
+                    <rad:GridTemplateColumn UniqueName="HyperlinkSms" />
+                    <rad:GridButtonColumn UniqueName="epostagonder" ButtonType="PushButton" />
+                    <rad:GridButtonColumn UniqueName="detay" ButtonType="PushButton" />
                 </Columns>
             </MasterTableView>
         </gnl:bGrid>
