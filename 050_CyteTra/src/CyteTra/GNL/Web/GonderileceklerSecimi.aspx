@@ -6,6 +6,9 @@
                 <rad:GridTemplateColumn UniqueName="Column0" />
                 <rad:GridTemplateColumn UniqueName="Column1" />
                 <rad:GridTemplateColumn UniqueName="Column2" />
+                <rad:GridBoundColumn UniqueName="AdSoyad" DataField="AdSoyad" />
+                <rad:GridBoundColumn UniqueName="RolID" DataField="RolID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Rol" DataField="RolID" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
