@@ -26,7 +26,7 @@ END //
 CREATE PROCEDURE PRC_RHB_GrupYorumlari_Find(IN YorumID CHAR(36))
 BEGIN
   SELECT T.* FROM RHB_GrupYorumlari T
-    WHERE (YorumID IS NULL OR T.YorumID = YorumID)
+    WHERE T.YorumID = YorumID
     ORDER BY T.BaslangicPuan;
 END //
 
