@@ -296,7 +296,7 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
             Calendar.SpecialDays.Add(SelectableDay);
         }
 
-        if (DateTime.Now >= Calendar.RangeMinDate && DateTime.Now <= Calendar.RangeMaxDate)
+        if (DateTime.Today >= Calendar.RangeMinDate && DateTime.Today <= Calendar.RangeMaxDate)
             Calendar.SelectedDate = DateTime.Now;
         Calendar.FocusedDate = Calendar.SelectedDate.Value;
         Calendar.ShowRowHeaders = false;
