@@ -1762,9 +1762,9 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
         r.Repeatable = Telerik.WebControls.Base.Calendar.Enumerations.RecurringEvents.Today;
         Calendar.Calendar.SpecialDays.Add(r);
 
-        // The selection moves from Today to the current time only when now lies within the
+        // The selection moves from Today to the current time only when today lies within the
         // school-year range.
-        if(DateTime.Now >= Calendar.Calendar.RangeMinDate && DateTime.Now <= Calendar.Calendar.RangeMaxDate)
+        if(DateTime.Today >= Calendar.Calendar.RangeMinDate && DateTime.Today <= Calendar.Calendar.RangeMaxDate)
             Calendar.SelectedDate = DateTime.Now;
 
         Calendar.Calendar.ShowRowHeaders = false;
