@@ -733,9 +733,9 @@ namespace CyteTra.GNL.Web._GNL
             Today.Repeatable = Telerik.WebControls.Base.Calendar.Enumerations.RecurringEvents.Today;
             Calendar.Calendar.SpecialDays.Add(Today);
 
-            // Moves the selection to today only when the current moment falls inside the allowed
+            // Moves the selection to today only when today falls inside the allowed
             // range. Otherwise the Today value set above remains.
-            if (DateTime.Now >= Calendar.Calendar.RangeMinDate && DateTime.Now <= Calendar.Calendar.RangeMaxDate)
+            if (DateTime.Today >= Calendar.Calendar.RangeMinDate && DateTime.Today <= Calendar.Calendar.RangeMaxDate)
             {
                 Calendar.SelectedDate = DateTime.Today;
             }
