@@ -586,7 +586,7 @@ namespace CyteTra.GNL.Web._GNL
             Calendar.Calendar.SpecialDays.Add(day);
             // Inside the allowed range the selection becomes DateTime.Now with its time of day,
             // replacing the DateTime.Today value set earlier.
-            if (DateTime.Now >= Calendar.Calendar.RangeMinDate && DateTime.Now <= Calendar.Calendar.RangeMaxDate)
+            if (DateTime.Today >= Calendar.Calendar.RangeMinDate && DateTime.Today <= Calendar.Calendar.RangeMaxDate)
                 Calendar.SelectedDate = DateTime.Now;
             Calendar.Calendar.ShowRowHeaders = false;
         }
