@@ -17,23 +17,23 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue111adaTests
+    public class Issue111PreRegistrationAppointmentsTests
     {
         [Fact]
         public void TheAppointmentGridListsACandidateWithoutRelatives()
         {
-            Assert.Equal(new[] { "Zeynep Çelik" }, SiteDomain.Run((SiteIssue111ada s) => s.GridCandidates()));
+            Assert.Equal(new[] { "Zeynep Çelik" }, SiteDomain.Run((SiteIssue111PreRegistrationAppointments s) => s.GridCandidates()));
         }
 
         [Fact]
         public void AnEmptyOpenedSlotOpensInTheEditor()
         {
-            Assert.Equal(new[] { "editor", "", "2026-04-06 09:00" }, SiteDomain.Run((SiteIssue111ada s) => s.EditEmptySlot()));
+            Assert.Equal(new[] { "editor", "", "2026-04-06 09:00" }, SiteDomain.Run((SiteIssue111PreRegistrationAppointments s) => s.EditEmptySlot()));
         }
     }
 
     /// <summary>Runs in the site's application domain, with the head signed in.</summary>
-    public class SiteIssue111ada : SiteObject
+    public class SiteIssue111PreRegistrationAppointments : SiteObject
     {
         /// <summary>RandevuSelnoro_mn's first load; answers the candidates its grid was given.</summary>
         public string[] GridCandidates()

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue111gulTests
+    public class Issue111PenaltiesTests
     {
         [Fact]
         public void ANewPenaltyTickedAsReturnedIsRefusedAndTheScoreStays()

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue111boraTests
+    public class Issue111AbsenceTests
     {
         [Fact]
         public void TheTermAbsenceListPrintsWithItsDateCleared()

@@ -1,5 +1,5 @@
 /*
- * Issue 111, helper cem. The behaviour scores page (/_DurumPuan/DurumPuanTanimlama.aspx) adds a new
+ * Issue 111, this part. The behaviour scores page (/_DurumPuan/DurumPuanTanimlama.aspx) adds a new
  * entry when the user picks an entry, switches the category and saves, and leaves the picked entry as
  * it was. The candidate registration page (/_GNL/AdayOgrenciKayit_mn.aspx) gives a grandfather the
  * male gender. The pages run in an application domain set up for the site (SiteDomain.cs).
@@ -12,7 +12,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue111cemTests
+    public class Issue111ScoresAndCandidatesTests
     {
         [Fact]
         public void SwitchingTheCategoryAfterPickingAnEntryAddsANewEntry()

@@ -9,20 +9,20 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue111hakanTests
+    public class Issue111StudentCardTests
     {
         // Elif Arslan (one school year, 2025-2026 / 9-A): her lesson year is selected, not her
         // education year, which no item has.
         [Fact]
         public void TheYearSelectorOpensOnTheStudentsLessonYear()
         {
-            string[] r = SiteDomain.Run((SiteIssue111hakan s) => s.SelectorLoadedFor("5a1e0000-0000-4000-8000-000000000802"));
+            string[] r = SiteDomain.Run((SiteIssue111StudentCard s) => s.SelectorLoadedFor("5a1e0000-0000-4000-8000-000000000802"));
             Assert.Equal(r[1], r[0]);
         }
     }
 
     /// <summary>Runs in the site's application domain, with the head signed in.</summary>
-    public class SiteIssue111hakan : SiteObject
+    public class SiteIssue111StudentCard : SiteObject
     {
         /// <summary>The selector's load for the student; answers the selected year and her first lesson year.</summary>
         public string[] SelectorLoadedFor(string ogrenciID)

@@ -1,5 +1,5 @@
 /*
- * Issue 111 (helper deniz): /GonderileceklerSecimi.aspx's person search sent "ahm%" for "ahm", so a
+ * Issue 111: /GonderileceklerSecimi.aspx's person search sent "ahm%" for "ahm", so a
  * part from inside a name ("hme" of Ahmet) found nobody; it now sends "%hme%".
  * /_GNL/Reports/IftiharListesi_rpt.aspx preset its date to the first term's end also for a user in
  * the second term; it now takes the current term's end. The pages run in an application domain set
@@ -13,7 +13,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue111denizTests
+    public class Issue111PersonSearchAndHonourListTests
     {
         [Fact]
         public void PersonSearchFindsAPartFromInsideTheName()

@@ -1,5 +1,5 @@
 /*
- * Issue 111 (helper ece). The user page (/_GNL/Kullanici_mn.aspx) saves a new user twice in a row (the
+ * Issue 111. The user page (/_GNL/Kullanici_mn.aspx) saves a new user twice in a row (the
  * second save updates the user instead of refusing its own TC number as taken), and the matrix test's
  * question list (/_RHB/MatrixTestleri_mn.aspx) is filtered by the question number typed for a search.
  * The pages run in an application domain set up for the site (SiteDomain.cs).
@@ -12,7 +12,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue111eceTests
+    public class Issue111UsersAndMatrixQuestionsTests
     {
         [Fact]
         public void ANewUserSavedTwiceIsUpdated()

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue111fikretTests
+    public class Issue111HomeworkTests
     {
         [Fact]
         public void TheHomeworkSummaryKeepsItsLevelAndClass()
