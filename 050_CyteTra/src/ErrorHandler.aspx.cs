@@ -122,7 +122,7 @@ public partial class _GNL_Errors_ErrorHandler : System.Web.UI.Page
             errorLog.ErrorTime = DateTime.Now;
             errorLog.ErrorType = "System.Web.HttpException";
             errorLog.ErrorCode = this.StatusCode;
-            errorLog.ErrorMessage = MsgID + (Server.GetLastError() != null ? Server.GetLastError().Message : "");
+            errorLog.ErrorMessage = MsgID + Server.GetLastError()?.Message;
             errorLog.ErrorUrl = Request.Url.ToString();
 
             MaintainableDAL dal = (MaintainableDAL)new ErrorLogDAL();
