@@ -228,36 +228,30 @@ namespace CyteTra.GNL.Web._RHB
             }
             else
             {
-                // The same entity is built and saved, and the loop stops after its first pass
-                // whether the save succeeds or fails. A failure shows the save error message.
+                // The entity is built and saved once; a failure shows the save error message.
                 if (PuanCount > 0)
                 {
-                    for (int i = 0; i < PuanCount; i++)
+                    try
                     {
-                        try
-                        {
-                            YonelimPuanYorumlariDal PuanYorumDal = new YonelimPuanYorumlariDal();
-                            YonelimPuanYorumlari PuanYorumEntity = new YonelimPuanYorumlari();
+                        YonelimPuanYorumlariDal PuanYorumDal = new YonelimPuanYorumlariDal();
+                        YonelimPuanYorumlari PuanYorumEntity = new YonelimPuanYorumlari();
 
-                            PuanYorumEntity.PuanYorumID = puanYorumIDHdn.Value;
-                            PuanYorumEntity.Yorum = txtPuanYorum.Text;
-                            PuanYorumEntity.BaslangicPuan = int.Parse(txtBaslangicPuan.Text);
-                            PuanYorumEntity.BitisPuan = int.Parse(txtBitisPuan.Text);
-                            PuanYorumEntity.TestTurID = TestTuruID;
-                            PuanYorumEntity.AlanID = int.Parse(ddlAlanlar.SelectedValue);
-                            PuanYorumEntity.CinsiyetID = int.Parse(ddlCinsiyet.SelectedValue);
+                        PuanYorumEntity.PuanYorumID = puanYorumIDHdn.Value;
+                        PuanYorumEntity.Yorum = txtPuanYorum.Text;
+                        PuanYorumEntity.BaslangicPuan = int.Parse(txtBaslangicPuan.Text);
+                        PuanYorumEntity.BitisPuan = int.Parse(txtBitisPuan.Text);
+                        PuanYorumEntity.TestTurID = TestTuruID;
+                        PuanYorumEntity.AlanID = int.Parse(ddlAlanlar.SelectedValue);
+                        PuanYorumEntity.CinsiyetID = int.Parse(ddlCinsiyet.SelectedValue);
 
-                            PuanYorumDal.save(PuanYorumEntity);
-                            TextBoxBosalt();
-                            grdPuanYorum.Rebind();
-                            break;
-                        }
-                        catch (Exception ex)
-                        {
-                            SystemError(SystemErrorMessage.saveError, ex);
-                            grdPuanYorum.Rebind();
-                            break;
-                        }
+                        PuanYorumDal.save(PuanYorumEntity);
+                        TextBoxBosalt();
+                        grdPuanYorum.Rebind();
+                    }
+                    catch (Exception ex)
+                    {
+                        SystemError(SystemErrorMessage.saveError, ex);
+                        grdPuanYorum.Rebind();
                     }
                 }
             }
