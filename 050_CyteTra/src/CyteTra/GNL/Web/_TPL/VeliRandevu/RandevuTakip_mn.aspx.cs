@@ -51,14 +51,6 @@ namespace CyteTra.GNL.Web._TPL.VeliRandevu
         /// </summary>
         private DataSet ds;
         public int sayi;
-        /// <summary>
-        /// Slot length in minutes, copied from SelectedParametreler.RandevuPeriyodu by
-        /// ParametreleriUygula. btnKaydet_Click adds SelectedParametreler.RandevuPeriyodu, which is
-        /// reloaded on every request, to the chosen start to get the end time.
-        /// Because it is static it is not kept in ViewState, and postbacks read whatever value
-        /// ParametreleriUygula last assigned.
-        /// </summary>
-        public static int RandevuPeriyodu;
         #region Nested Enums
         public enum RandevuIslemTipi
         {
@@ -201,7 +193,7 @@ namespace CyteTra.GNL.Web._TPL.VeliRandevu
                 {
                     if (GetIsVeli(CurrentUser.UserID))
                     {
-                        // Date limits, time view bounds and RandevuPeriyodu are applied before the
+                        // Date limits and time view bounds are applied before the
                         // student combo is filled. FillcmbOgrenci may select a lone student
                         // straight away.
                         ParametreleriUygula();
@@ -686,10 +678,8 @@ namespace CyteTra.GNL.Web._TPL.VeliRandevu
             SelectedVeliRandevu.SinifOgretmenID = isIdareci ? string.Empty : sinifOgretmenID;
             SelectedVeliRandevu.OgretmenID = ogretmenID;
             SelectedVeliRandevu.Aciklama = txtAciklama.Text;
-            // The start is parsed again from the same slot text, so it matches the value checked
-            // above.
-            SelectedVeliRandevu.BasZamani = Convert.ToDateTime(bRadionButtonListRandevu.Text);
-            SelectedVeliRandevu.BitZamani = Convert.ToDateTime(bRadionButtonListRandevu.Text).AddMinutes(SelectedParametreler.RandevuPeriyodu);
+            SelectedVeliRandevu.BasZamani = baslangicTarihSaat;
+            SelectedVeliRandevu.BitZamani = bitisTarihSaat;
             // Every save, including an edit of an unapproved booking, leaves the booking awaiting
             // approval.
             SelectedVeliRandevu.Onay = false;
@@ -1031,7 +1021,6 @@ namespace CyteTra.GNL.Web._TPL.VeliRandevu
 
                 dtpBitis.TimeView.StartTime = TimeSpan.Parse(SelectedParametreler.TakvimBaslangicSaat.Hour.ToString() + ":" + SelectedParametreler.TakvimBaslangicSaat.Minute.ToString() + ":" + SelectedParametreler.TakvimBaslangicSaat.Second.ToString());
                 dtpBitis.TimeView.EndTime = TimeSpan.Parse(SelectedParametreler.TakvimBitisSaat.Hour.ToString() + ":" + SelectedParametreler.TakvimBitisSaat.Minute.ToString() + ":" + SelectedParametreler.TakvimBitisSaat.Second.ToString());
-                RandevuPeriyodu = SelectedParametreler.RandevuPeriyodu;
             }
         }
 
