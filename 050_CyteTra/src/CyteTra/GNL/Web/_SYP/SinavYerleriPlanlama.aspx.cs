@@ -38,7 +38,6 @@ namespace CyteTra.GNL.Web._SYP
         private DataSet _mekanListesiCache;
         private Dictionary<string, DataRow> _ogrenciAtamaCache;
         private Dictionary<string, string> _gozlemciAtamaCache;
-        private bool _kayitBasarili;
         public string SinavYerleriPlanlamaID
         {
             get
@@ -968,17 +967,17 @@ namespace CyteTra.GNL.Web._SYP
             RadTabStrip.Tabs[4].Enabled = Ac;
             RadTabStrip.Tabs[5].Enabled = Ac;
         }
-        void Kaydet(bool dagit)
+        bool Kaydet(bool dagit)
         {
+            bool kaydedildi = false;
             try
             {
-                _kayitBasarili = false;
                 if (dagit)
                 {
                     if (bTextBox_Adi.Text.Length == 0 || RadGrid_Mekan.SelectedItems.Count == 0 || RadGrid_SinifDers.SelectedItems.Count == 0)
                     {
                         ShowToastrMessage("Lütfen bilgileri giriniz.", "warning");
-                        return;
+                        return false;
                     }
                 }
                 if (string.IsNullOrEmpty(SinavYerleriPlanlamaID) && !string.IsNullOrEmpty(RadComboBox_SinavSaati.SelectedValue))
@@ -998,7 +997,7 @@ namespace CyteTra.GNL.Web._SYP
                 else
                 {
                     ShowToastrMessage("Lütfen sınav saati seçiniz.", "warning");
-                    return;
+                    return false;
                 }
                 Insert.AppendLine("@Sure = @pSure,");
                 Insert.AppendLine("@TamDagit = @pTamDagit, ");
@@ -1010,7 +1009,7 @@ namespace CyteTra.GNL.Web._SYP
                 db.AddInParameter(cmd, "@pSure", DbType.String, bTextBox_SinavSuresi.Text);
                 db.AddInParameter(cmd, "@pTamDagit", DbType.String, bRadioButtonList_TamDagit.SelectedValue);
                 db.ExecuteDataSet(cmd);
-                _kayitBasarili = true;
+                kaydedildi = true;
                 TabAcKapa(true);
 
                 SinaYerileriPlanlamaDoldur();
@@ -1023,6 +1022,7 @@ namespace CyteTra.GNL.Web._SYP
             {
                 ShowToastrMessage("Kayıt sırasında bir hata oluştu!", "error");
             }
+            return kaydedildi;
         }
         void SiniflariKaydet()
         {
@@ -1251,8 +1251,7 @@ namespace CyteTra.GNL.Web._SYP
         protected void RadButton_Kaydet_Click(object sender, EventArgs e)
         {
             // Dağıtım detaylarını kaydet - Aynı bPanel içindeki kontroller kullanılıyor
-            Kaydet(true);
-            if (!_kayitBasarili)
+            if (!Kaydet(true))
                 return;
             OgrencileriKaydet();
             OgrencileriDoldur();
@@ -1279,8 +1278,7 @@ namespace CyteTra.GNL.Web._SYP
         {
             try
             {
-                Kaydet(false);
-                if (!_kayitBasarili)
+                if (!Kaydet(false))
                     return;
                 if (!string.IsNullOrEmpty(SinavYerleriPlanlamaID))
                 {
