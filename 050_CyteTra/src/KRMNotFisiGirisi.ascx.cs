@@ -68,11 +68,7 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
             selectCtrl.Visible = true;
             // Only these two field names get an onclick handler, and each passes the index of the
             // mark column it opens to the client function chkChg, which must exist on the page.
-            if (_dataFieldName == "OdevAldi")
-            {
-                selectCtrl.Attributes.Add("onclick", "chkChg(this,[" + _hedefSutun.ToString() + "])");
-            }
-            if (_dataFieldName == "ProjeAldi")
+            if (_dataFieldName == "OdevAldi" || _dataFieldName == "ProjeAldi")
             {
                 selectCtrl.Attributes.Add("onclick", "chkChg(this,[" + _hedefSutun.ToString() + "])");
             }
