@@ -509,13 +509,13 @@ public partial class KLS_KurulKarariIsleme_rpt : CyteTra.GNL.UI.Web.MainPage
     private List<string> resolveKaydetOgrenciSeviyeIdsForKararKaydet()
     {
         string posted = getPostedHiddenValue(KaydetOgrenciSeviyeId);
-        if (!string.IsNullOrEmpty(posted) && getPostedSelectedRowsCount() <= 1)
-        {
-            return new List<string> { posted.Trim() };
-        }
-
         if (getPostedSelectedRowsCount() <= 1)
         {
+            if (!string.IsNullOrEmpty(posted))
+            {
+                return new List<string> { posted.Trim() };
+            }
+
             string selectedId = resolveSelectedOgrenciSeviyeIdFromGrid();
             if (!string.IsNullOrEmpty(selectedId))
             {
