@@ -150,9 +150,6 @@ public partial class OgrBelgeKayMahsusBelge_rpt : ReportMainPage
         switch (CurrentUser.OkulGrubu)
         {
             case KurumGruplari.KLS:
-                options.EgitimYili = ogrDonemiSeriNoBTextBox.Text;
-                rapor = new RaporOgrBelKaybedenBelgesi(CurrentUser.DersYiliID, options);
-                break;
             case KurumGruplari.MTAL:
             default:
                 options.EgitimYili = ogrDonemiSeriNoBTextBox.Text;
