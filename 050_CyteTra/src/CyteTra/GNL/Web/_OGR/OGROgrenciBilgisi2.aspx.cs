@@ -515,8 +515,7 @@ namespace CyteTra.GNL.Web._OGR
                 return;
 
             // Reads the current institution. An empty SMS address hides the save area, because
-            // saving needs a code sent by SMS. The guardian phone step further down shows divKaydet
-            // only for a non-student user when the institution has an SMS address.
+            // saving needs a code sent by SMS.
             MaintainableDAL kurumDal = new KurumDAL();
             Kurum kurumClstemp = new Kurum();
             kurumClstemp = (Kurum)kurumDal.convertToEntity(kurumDal.getByID(CurrentUser.KurumID));
@@ -726,15 +725,11 @@ namespace CyteTra.GNL.Web._OGR
                     CyteTra.GNL.Data.KisiDAL kisiDal = new CyteTra.GNL.Data.KisiDAL();
                     // The guardian's first mobile number is the only item added to
                     // bDropDownList_TelNo, which bbutton_SendSMS_Click uses as the SMS target.
-                    // Finding one makes the save area visible, unless the user is a student or the
-                    // institution has no SMS address.
                     DataSet dsTel = kisiDal.findTel(ds.Tables[0].Rows[0]["KisiID"].ToString(), (int)CyteTra.GNL.Entities.KisiTelefonTurleri.CepTelefon); // was KisiTelefonTurleri.EvCep
                     if (dsTel.Tables[0].Rows.Count > 0)
                     {
                         string TelNo = dsTel.Tables[0].Rows[0]["Telefon"].ToString();
                         bDropDownList_TelNo.Items.Add(TelNo);
-                        if (!CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) && kurumClstemp.SMSUrl.Trim() != "")
-                            divKaydet.Visible = true;
                     }
                 }
             }
