@@ -516,7 +516,6 @@ namespace CyteTra.GNL.Web._RHB
                 }
 
                 SelectedMatrixTextSoru.MatrixTestID = SelectedMatrixText.MatrixTestID;
-                SelectedMatrixTextSoru.SoruNo = Converter.stringToInt32(this.txtSoruNo.Text);
 
                 try
                 {
