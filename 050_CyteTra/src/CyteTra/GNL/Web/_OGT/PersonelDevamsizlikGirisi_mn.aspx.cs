@@ -1759,29 +1759,22 @@ public class PersonelDevamsizlikGirisi_mn : CyteTra.GNL.UI.Web.MainPage
         Dictionary<string, byte> sozluk = new Dictionary<string, byte>();
         if (string.IsNullOrEmpty(ogretmenId) || string.IsNullOrEmpty(dersYiliId))
             return sozluk;
-        try
+        var dal = new PersonelDersGunDevamsizlikDAL();
+        DataSet ds = dal.FindByAy(ogretmenId, dersYiliId, yil, ay);
+        if (ds == null || ds.Tables.Count == 0)
+            return sozluk;
+        // Keys are built with HucreAnahtari from the stored day, slot, source type and study
+        // id, so they match the grid keys. A later row with the same key overwrites an earlier
+        // one. An exception is passed on to the caller.
+        foreach (DataRow r in ds.Tables[0].Rows)
         {
-            var dal = new PersonelDersGunDevamsizlikDAL();
-            DataSet ds = dal.FindByAy(ogretmenId, dersYiliId, yil, ay);
-            if (ds == null || ds.Tables.Count == 0)
-                return sozluk;
-            // Keys are built with HucreAnahtari from the stored day, slot, source type and study
-            // id, so they match the grid keys. A later row with the same key overwrites an earlier
-            // one. An exception is passed on to the caller.
-            foreach (DataRow r in ds.Tables[0].Rows)
-            {
-                DateTime t = Convert.ToDateTime(r["Tarih"]).Date;
-                int s = Convert.ToInt32(r["DersSirasi"]);
-                byte k = Convert.ToByte(r["KaynakTipi"]);
-                string et = r["EtutID"] == DBNull.Value ? string.Empty : r["EtutID"].ToString();
-                byte durum = Convert.ToByte(r["Durum"]);
-                string key = HucreAnahtari(t, s, k, et);
-                sozluk[key] = durum;
-            }
-        }
-        catch
-        {
-            throw;
+            DateTime t = Convert.ToDateTime(r["Tarih"]).Date;
+            int s = Convert.ToInt32(r["DersSirasi"]);
+            byte k = Convert.ToByte(r["KaynakTipi"]);
+            string et = r["EtutID"] == DBNull.Value ? string.Empty : r["EtutID"].ToString();
+            byte durum = Convert.ToByte(r["Durum"]);
+            string key = HucreAnahtari(t, s, k, et);
+            sozluk[key] = durum;
         }
         return sozluk;
     }
