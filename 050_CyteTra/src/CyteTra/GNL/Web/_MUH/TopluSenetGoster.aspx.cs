@@ -149,17 +149,9 @@ namespace CyteTra.GNL.Web._MUH
             finally
             {
                 stream.Close();
-                try
-                {
-                    // The file is deleted after its stream is closed, whether or not its bytes
-                    // were written to the response.
-                    File.Delete(Path.Combine(outputPath, FileName));
-                }
-                catch (Exception ex)
-                {
-
-                    throw ex;
-                }
+                // The file is deleted after its stream is closed, whether or not its bytes
+                // were written to the response.
+                File.Delete(Path.Combine(outputPath, FileName));
             }
             Response.End();
         }
