@@ -142,69 +142,62 @@ namespace CyteTra.GNL.Web._MUH.Reports
         [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
         public static string GetOgrencilereGoreOdemeListesiData(string okulID, string sinifID, string sozlesmeIDs, string borcTurIDs, string odemePlanIDs, string baslangicTarihi = null, string bitisTarihi = null)
         {
-            try
+            SystemUser user = (SystemUser)HttpContext.Current.Session[SystemUser.SESSIONUSERKEY];
+            if (user == null)
             {
-                SystemUser user = (SystemUser)HttpContext.Current.Session[SystemUser.SESSIONUSERKEY];
-                if (user == null)
+                return "[]";
+            }
+
+            if (!string.IsNullOrEmpty(okulID) && !OkulYetkisiVar(user, okulID))
+            {
+                return "[]";
+            }
+
+            Muh_YapilanOdemelerDAL odemelerDAL = new Muh_YapilanOdemelerDAL();
+            int egitimYiliID = (int)user.EgitimYili;
+
+            // Tarih aralığı - verilmezse varsayılan aralık
+            DateTime baslangic;
+            if (string.IsNullOrEmpty(baslangicTarihi) || !DateTime.TryParse(baslangicTarihi, out baslangic))
+            {
+                baslangic = new DateTime(DateTime.Now.AddYears(-5).Year, DateTime.Now.Month, 1);
+            }
+
+            DateTime bitis;
+            if (string.IsNullOrEmpty(bitisTarihi) || !DateTime.TryParse(bitisTarihi, out bitis))
+            {
+                int bitisYili = DateTime.Now.AddYears(10).Year;
+                bitis = new DateTime(bitisYili, DateTime.Now.Month, DateTime.DaysInMonth(bitisYili, DateTime.Now.Month));
+            }
+
+            string strSozlesmeIDs = QuoteIDs(sozlesmeIDs);
+            string strBorcTurIDs = QuoteIDs(borcTurIDs);
+            string strOdemePlanIDs = QuoteIDs(odemePlanIDs);
+
+            DataSet ds = odemelerDAL.GetOgrenciBazindaYapilanOdemeListesi(egitimYiliID, okulID, sinifID, baslangic, bitis, strSozlesmeIDs, strBorcTurIDs, strOdemePlanIDs);
+            if (ds == null || ds.Tables.Count == 0 || ds.Tables[0] == null)
+            {
+                return "[]";
+            }
+
+            DataTable dt = ds.Tables[0];
+            JavaScriptSerializer serializer = new JavaScriptSerializer();
+            List<Dictionary<string, object>> rows = new List<Dictionary<string, object>>();
+            foreach (DataRow row in dt.Rows)
+            {
+                Dictionary<string, object> item = new Dictionary<string, object>();
+                foreach (DataColumn column in dt.Columns)
                 {
-                    return "[]";
-                }
-
-                if (!string.IsNullOrEmpty(okulID) && !OkulYetkisiVar(user, okulID))
-                {
-                    return "[]";
-                }
-
-                Muh_YapilanOdemelerDAL odemelerDAL = new Muh_YapilanOdemelerDAL();
-                int egitimYiliID = (int)user.EgitimYili;
-
-                // Tarih aralığı - verilmezse varsayılan aralık
-                DateTime baslangic;
-                if (string.IsNullOrEmpty(baslangicTarihi) || !DateTime.TryParse(baslangicTarihi, out baslangic))
-                {
-                    baslangic = new DateTime(DateTime.Now.AddYears(-5).Year, DateTime.Now.Month, 1);
-                }
-
-                DateTime bitis;
-                if (string.IsNullOrEmpty(bitisTarihi) || !DateTime.TryParse(bitisTarihi, out bitis))
-                {
-                    int bitisYili = DateTime.Now.AddYears(10).Year;
-                    bitis = new DateTime(bitisYili, DateTime.Now.Month, DateTime.DaysInMonth(bitisYili, DateTime.Now.Month));
-                }
-
-                string strSozlesmeIDs = QuoteIDs(sozlesmeIDs);
-                string strBorcTurIDs = QuoteIDs(borcTurIDs);
-                string strOdemePlanIDs = QuoteIDs(odemePlanIDs);
-
-                DataSet ds = odemelerDAL.GetOgrenciBazindaYapilanOdemeListesi(egitimYiliID, okulID, sinifID, baslangic, bitis, strSozlesmeIDs, strBorcTurIDs, strOdemePlanIDs);
-                if (ds == null || ds.Tables.Count == 0 || ds.Tables[0] == null)
-                {
-                    return "[]";
-                }
-
-                DataTable dt = ds.Tables[0];
-                JavaScriptSerializer serializer = new JavaScriptSerializer();
-                List<Dictionary<string, object>> rows = new List<Dictionary<string, object>>();
-                foreach (DataRow row in dt.Rows)
-                {
-                    Dictionary<string, object> item = new Dictionary<string, object>();
-                    foreach (DataColumn column in dt.Columns)
+                    object value = row[column];
+                    if (value == DBNull.Value)
                     {
-                        object value = row[column];
-                        if (value == DBNull.Value)
-                        {
-                            value = null;
-                        }
-                        item.Add(column.ColumnName, value);
+                        value = null;
                     }
-                    rows.Add(item);
+                    item.Add(column.ColumnName, value);
                 }
-                return serializer.Serialize(rows);
+                rows.Add(item);
             }
-            catch (Exception)
-            {
-                throw;
-            }
+            return serializer.Serialize(rows);
         }
 
         private static bool OkulYetkisiVar(SystemUser user, string okulID)
