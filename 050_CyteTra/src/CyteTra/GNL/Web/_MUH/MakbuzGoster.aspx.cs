@@ -164,7 +164,6 @@ namespace CyteTra.GNL.Web._MUH
             {
                 byte[] getContent = StreamToByteArray(sourceFile, (int)sourceFile.Length);
                 Response.OutputStream.Write(getContent, 0, getContent.Length);
-                sourceFile.Close();
             }
             this.MailGonder(true, "", ExportPath, fname);
             try
