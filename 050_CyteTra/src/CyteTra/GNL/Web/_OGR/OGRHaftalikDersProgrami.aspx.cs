@@ -73,7 +73,7 @@ namespace CyteTra.GNL.Web._OGR
         /// Maps each class-subject ID to its subject name, hours and teachers. It lives in Session
         /// under the key ClassSubjects, so it outlasts postbacks and is shared with any page in the
         /// same session that uses that key. planGrid_ItemDataBound reads it on every bind; it is
-        /// rebuilt on first load and when a bound ID is missing from it.
+        /// rebuilt on first load and, at most once per request, when a bound ID is missing from it.
         /// </summary>
         private Dictionary<Guid?, ClassSubjects> ClassSubjectsList
         {
@@ -162,8 +162,11 @@ namespace CyteTra.GNL.Web._OGR
                     foreach (string id in sinifDersIDs)
                     {
                         sinifDersID = Converter.GuidIDConverter(id);
-                        if (sinifDersID.HasValue && !ClassSubjectsList.ContainsKey(sinifDersID))
+                        if (sinifDersID.HasValue && !_haritaYenilendi && !ClassSubjectsList.ContainsKey(sinifDersID))
+                        {
                             fillDataSource();
+                            _haritaYenilendi = true;
+                        }
                         if (sinifDersID.HasValue && ClassSubjectsList.ContainsKey(sinifDersID))
                         {
                             // A cell the grid rendered as &nbsp; counts as empty, so the first
@@ -440,5 +443,10 @@ namespace CyteTra.GNL.Web._OGR
         /// ViewState on postback, and is set while the grid binds.
         /// </summary>
         bool _dersProgramiBos = true;
+
+        /// <summary>
+        /// True once planGrid_ItemDataBound has rebuilt the subject map in this request.
+        /// </summary>
+        bool _haritaYenilendi;
     }
 }
