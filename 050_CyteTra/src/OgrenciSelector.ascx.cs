@@ -445,20 +445,12 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
                     // and C, B conflicts and C is already in the session, so the result is {A}.
                     var result = numbers1.Except(numbers2);
 
-                    try {
-                        // Joining against dt restores the full rows for the remaining IDs.
-                        newDt = (from row in dt.AsEnumerable()
-                                 join c in result on row["OgrenciID"].ToString() equals c.OgrenciID
-                                 select row).CopyToDataTable().Copy();
-                    } catch (Exception ex) {
-                        // CopyToDataTable throws when the join yields no rows, and that case
-                        // becomes an empty table. Any other exception is rethrown.
-                        if (!result.Any() || ex.Message.ToString().Contains("The source contains no DataRows.")) {
-                            newDt = new DataTable();
-                        } else {
-                            throw;
-                        }
-                    }
+                    // Joining against dt restores the full rows for the remaining IDs; an empty
+                    // join becomes an empty table.
+                    var joinedRows = (from row in dt.AsEnumerable()
+                                      join c in result on row["OgrenciID"].ToString() equals c.OgrenciID
+                                      select row).ToList();
+                    newDt = joinedRows.Count > 0 ? joinedRows.CopyToDataTable().Copy() : new DataTable();
                 }
             }
         }
