@@ -839,8 +839,7 @@ public class OdevTakip_OdevAtama : MainPage
                     Response.Redirect("OdevInfo.aspx?msg=yetkisiz");
                     return;
                 }
-                save();
-                if (ogrenciGrid.SelectedItems.Count == 0)
+                if (!save())
                     return;
                 saveOgrenimProgrami();
                 saveOgrenciNotlari();
@@ -1533,7 +1532,7 @@ public class OdevTakip_OdevAtama : MainPage
         }
     }
 
-    private void save()
+    private bool save()
     {
         ogrenciGrid.Rebind();
         // gizli alandaki seçili öğrenci listesi ızgara satırlarına uygulanır
@@ -1547,7 +1546,7 @@ public class OdevTakip_OdevAtama : MainPage
         if (ogrenciGrid.SelectedItems.Count == 0)
         {
             new bMessageBox(this).showMessage("Ödev kaydedilmedi: en az bir öğrenci seçmelisiniz. Lütfen 'Öğrenci Seçimi' adımına dönüp öğrenci işaretleyin.");
-            return;
+            return false;
         }
 
         byte[] ekBytes = BekleyenEkIcerik; string ekFileAdi = BekleyenEkAdi;
@@ -1749,6 +1748,7 @@ public class OdevTakip_OdevAtama : MainPage
         }
         readOdevler();
         pnlDetay.Visible = false;
+        return true;
     }
 
     private void saveOgrenciNotlari()
@@ -2472,8 +2472,7 @@ public class OdevTakip_OdevAtama : MainPage
             Response.Redirect("OdevInfo.aspx?msg=yetkisiz");
             return;
         }
-        save();
-        if (ogrenciGrid.SelectedItems.Count == 0)
+        if (!save())
             return;
         saveOgrenimProgrami();
         saveOgrenciNotlari();
