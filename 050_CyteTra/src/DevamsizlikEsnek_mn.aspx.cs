@@ -163,7 +163,6 @@ public partial class _GNL_DevamsizlikEsnek_mn : ReportMainPage
 
     protected void araBtn_Click(object sender, EventArgs e)
     {
-        clearSelectedOgrenciState(false);
         araOgrenci();
         link = false;
     }
@@ -230,12 +229,10 @@ public partial class _GNL_DevamsizlikEsnek_mn : ReportMainPage
                         break;
                     }
 
-                    clearSelectedOgrenciState(false);
                     OgrenciNoTextBox.Text = ogrenciSeviye.Numarasi.ToString();
                     araOgrenci();
                     break;
                 case "OgrenciNo":
-                    clearSelectedOgrenciState(false);
                     OgrenciNoTextBox.Text = argumentValue;
                     araOgrenci();
                     break;
@@ -260,6 +257,7 @@ public partial class _GNL_DevamsizlikEsnek_mn : ReportMainPage
 
     private void araOgrenci()
     {
+        clearSelectedOgrenciState(false);
         string sinifIDList = "";
         SinifDAL SinifDAL = new SinifDAL();
         DataSet dsSinif = null;
