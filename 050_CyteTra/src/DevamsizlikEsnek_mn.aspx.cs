@@ -103,6 +103,8 @@ public partial class _GNL_DevamsizlikEsnek_mn : ReportMainPage
         if (Page.IsPostBack == false)
         {
             OgrenciFihrist1.isOnlyAnaSinifi = this.Request.QueryString["ANA"] != null;
+            DevamsizlikPeriyodDDL.DataSourceEnum = typeof(DevamsizlikPeriyodlari);
+            DevamsizlikPeriyodDDL.Items.RemoveAt(0);
             if (CurrentUser.Kullanici.IsInRole(Rol.Danismanlik))
             {
                 actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Onizle
@@ -118,8 +120,6 @@ public partial class _GNL_DevamsizlikEsnek_mn : ReportMainPage
                     actionBar.ButtonList[actionBar.ButtonList.Count - 1].Visible = Request.QueryString["prePage"] != null;
                 }
                 dsDugmeSiniflari();
-                DevamsizlikPeriyodDDL.DataSourceEnum = typeof(DevamsizlikPeriyodlari);
-                DevamsizlikPeriyodDDL.Items.RemoveAt(0);
                 return;
             }
             else if (CurrentUser.Kullanici.IsInRole(Rol.OgretmenVeli))
@@ -138,8 +138,6 @@ public partial class _GNL_DevamsizlikEsnek_mn : ReportMainPage
                 configureBackButtonVisibility();
             }
             dsDugmeSiniflari();
-            DevamsizlikPeriyodDDL.DataSourceEnum = typeof(DevamsizlikPeriyodlari);
-            DevamsizlikPeriyodDDL.Items.RemoveAt(0);
             base.EnableCheckForm = true;
             base.CheckForm = false;
             if (Request.QueryString["prePage"] != null)
