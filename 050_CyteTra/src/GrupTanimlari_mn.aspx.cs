@@ -582,33 +582,13 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
         }
         else if (rowCount > 0)
         {
-            // For each stored comment i, j, k, l and m point at the next four rows. Any index past
-            // the end stays 0, so row 0 is compared in its place: with 3 rows and i = 1, j = 2 and
-            // k = l = m = 0.
             for (int i = 0; i < rowCount; i++)
             {
-                int j = 0, k = 0, l = 0, m = 0;
-                if (i + 1 < rowCount)
-                {
-                    j = i + 1;
-                }
-                if (i + 2 < rowCount)
-                {
-                    k = i + 2;
-                }
-                if (i + 3 < rowCount)
-                {
-                    l = i + 3;
-                }
-                if (i + 4 < rowCount)
-                {
-                    m = i + 4;
-                }
                 try
                 {
-                    // Each group of five clauses compares the entered start and end scores with
-                    // one stored row, and every group also requires start to be below end. All
-                    // five groups must hold for the save to happen.
+                    // The two alternatives compare the entered start and end scores with stored
+                    // row i, and both also require start to be below end. Every row must pass
+                    // before the save.
                     if (((Convert.ToInt32(txtBaslangicPuan.Text) < (int)ds.Tables[0].Rows[i]["BaslangicPuan"] &&
                           Convert.ToInt32(txtBitisPuan.Text) < (int)ds.Tables[0].Rows[i]["BitisPuan"] &&
                           Convert.ToInt32(txtBaslangicPuan.Text) < (int)ds.Tables[0].Rows[i]["BitisPuan"] &&
@@ -619,54 +599,6 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
                           Convert.ToInt32(txtBitisPuan.Text) > (int)ds.Tables[0].Rows[i]["BitisPuan"] &&
                           Convert.ToInt32(txtBaslangicPuan.Text) > (int)ds.Tables[0].Rows[i]["BitisPuan"] &&
                           Convert.ToInt32(txtBitisPuan.Text) > (int)ds.Tables[0].Rows[i]["BaslangicPuan"] &&
-                          Convert.ToInt32(txtBaslangicPuan.Text) < Convert.ToInt32(txtBitisPuan.Text)))
-                        &&
-                        ((Convert.ToInt32(txtBaslangicPuan.Text) < (int)ds.Tables[0].Rows[j]["BaslangicPuan"] &&
-                          Convert.ToInt32(txtBitisPuan.Text) < (int)ds.Tables[0].Rows[j]["BitisPuan"] &&
-                          Convert.ToInt32(txtBaslangicPuan.Text) < (int)ds.Tables[0].Rows[j]["BitisPuan"] &&
-                          Convert.ToInt32(txtBitisPuan.Text) < (int)ds.Tables[0].Rows[j]["BaslangicPuan"] &&
-                          Convert.ToInt32(txtBaslangicPuan.Text) < Convert.ToInt32(txtBitisPuan.Text))
-                         ||
-                         (Convert.ToInt32(txtBaslangicPuan.Text) > (int)ds.Tables[0].Rows[j]["BaslangicPuan"] &&
-                          Convert.ToInt32(txtBitisPuan.Text) > (int)ds.Tables[0].Rows[j]["BitisPuan"] &&
-                          Convert.ToInt32(txtBaslangicPuan.Text) > (int)ds.Tables[0].Rows[j]["BitisPuan"] &&
-                          Convert.ToInt32(txtBitisPuan.Text) > (int)ds.Tables[0].Rows[j]["BaslangicPuan"] &&
-                          Convert.ToInt32(txtBaslangicPuan.Text) < Convert.ToInt32(txtBitisPuan.Text)))
-                        &&
-                        ((Convert.ToInt32(txtBaslangicPuan.Text) < (int)ds.Tables[0].Rows[k]["BaslangicPuan"] &&
-                          Convert.ToInt32(txtBitisPuan.Text) < (int)ds.Tables[0].Rows[k]["BitisPuan"] &&
-                          Convert.ToInt32(txtBaslangicPuan.Text) < (int)ds.Tables[0].Rows[k]["BitisPuan"] &&
-                          Convert.ToInt32(txtBitisPuan.Text) < (int)ds.Tables[0].Rows[k]["BaslangicPuan"] &&
-                          Convert.ToInt32(txtBaslangicPuan.Text) < Convert.ToInt32(txtBitisPuan.Text))
-                         ||
-                         (Convert.ToInt32(txtBaslangicPuan.Text) > (int)ds.Tables[0].Rows[k]["BaslangicPuan"] &&
-                          Convert.ToInt32(txtBitisPuan.Text) > (int)ds.Tables[0].Rows[k]["BitisPuan"] &&
-                          Convert.ToInt32(txtBaslangicPuan.Text) > (int)ds.Tables[0].Rows[k]["BitisPuan"] &&
-                          Convert.ToInt32(txtBitisPuan.Text) > (int)ds.Tables[0].Rows[k]["BaslangicPuan"] &&
-                          Convert.ToInt32(txtBaslangicPuan.Text) < Convert.ToInt32(txtBitisPuan.Text)))
-                        &&
-                        ((Convert.ToInt32(txtBaslangicPuan.Text) < (int)ds.Tables[0].Rows[l]["BaslangicPuan"] &&
-                          Convert.ToInt32(txtBitisPuan.Text) < (int)ds.Tables[0].Rows[l]["BitisPuan"] &&
-                          Convert.ToInt32(txtBaslangicPuan.Text) < (int)ds.Tables[0].Rows[l]["BitisPuan"] &&
-                          Convert.ToInt32(txtBitisPuan.Text) < (int)ds.Tables[0].Rows[l]["BaslangicPuan"] &&
-                          Convert.ToInt32(txtBaslangicPuan.Text) < Convert.ToInt32(txtBitisPuan.Text))
-                         ||
-                         (Convert.ToInt32(txtBaslangicPuan.Text) > (int)ds.Tables[0].Rows[l]["BaslangicPuan"] &&
-                          Convert.ToInt32(txtBitisPuan.Text) > (int)ds.Tables[0].Rows[l]["BitisPuan"] &&
-                          Convert.ToInt32(txtBaslangicPuan.Text) > (int)ds.Tables[0].Rows[l]["BitisPuan"] &&
-                          Convert.ToInt32(txtBitisPuan.Text) > (int)ds.Tables[0].Rows[l]["BaslangicPuan"] &&
-                          Convert.ToInt32(txtBaslangicPuan.Text) < Convert.ToInt32(txtBitisPuan.Text)))
-                        &&
-                        ((Convert.ToInt32(txtBaslangicPuan.Text) < (int)ds.Tables[0].Rows[m]["BaslangicPuan"] &&
-                          Convert.ToInt32(txtBitisPuan.Text) < (int)ds.Tables[0].Rows[m]["BitisPuan"] &&
-                          Convert.ToInt32(txtBaslangicPuan.Text) < (int)ds.Tables[0].Rows[m]["BitisPuan"] &&
-                          Convert.ToInt32(txtBitisPuan.Text) < (int)ds.Tables[0].Rows[m]["BaslangicPuan"] &&
-                          Convert.ToInt32(txtBaslangicPuan.Text) < Convert.ToInt32(txtBitisPuan.Text))
-                         ||
-                         (Convert.ToInt32(txtBaslangicPuan.Text) > (int)ds.Tables[0].Rows[m]["BaslangicPuan"] &&
-                          Convert.ToInt32(txtBitisPuan.Text) > (int)ds.Tables[0].Rows[m]["BitisPuan"] &&
-                          Convert.ToInt32(txtBaslangicPuan.Text) > (int)ds.Tables[0].Rows[m]["BitisPuan"] &&
-                          Convert.ToInt32(txtBitisPuan.Text) > (int)ds.Tables[0].Rows[m]["BaslangicPuan"] &&
                           Convert.ToInt32(txtBaslangicPuan.Text) < Convert.ToInt32(txtBitisPuan.Text))))
                     {
                         // When the comparison holds, the loop moves on to the next row; after the
