@@ -35,7 +35,7 @@ public partial class Component_Ogretmen_OgretmenIletisimAdres : MainUserControl
         KisiAdresDAL kal = new KisiAdresDAL();
         DataSet ds = kal.find(this.EntityID, KisiAdresTurleri.Ev); // was KisiAdresTurleri.İletisim
         // Only the first row is used; when the person has no contact address, the editor is left
-        // as it is and null is returned.
+        // as it is but for its address ID, which is cleared, and null is returned.
         if (ds.Tables[0].Rows.Count > 0)
         {
             KisiAdres ka = new KisiAdres ();
@@ -46,7 +46,11 @@ public partial class Component_Ogretmen_OgretmenIletisimAdres : MainUserControl
             return ka;
         }
         else
+        {
+            ViewState["KisiAdresID"] = null;
+            this.OgretmenAddresser.AdresID = string.Empty;
             return null;
+        }
     }
 
     public override Entity save()
@@ -76,6 +80,8 @@ public partial class Component_Ogretmen_OgretmenIletisimAdres : MainUserControl
     {
         this.EntityID = "";
         ViewState["KisiID"] = null;
+        ViewState["KisiAdresID"] = null;
+        this.OgretmenAddresser.AdresID = string.Empty;
         this.DataBind();
     }
     #endregion
