@@ -340,11 +340,11 @@ public partial class Component_Selectors_OgretmenSelector : MainUserControl
         ArsivTuruBRadioButtonList.SelectedValue = Convert.ToInt32(ArsivTuru).ToString();
         if (Convert.ToInt32(HizmetSinifiBDropDownList.SelectedValue) == (int)HizmetSiniflari.EgitimHizmetleri) // was HizmetSiniflari.Ogretmen
         {
-            Pnl.Text = "OgretmenSelector_Ogretmenler";
+            Pnl.Text = ResourceManager.getResourceValue("OgretmenSelector_Ogretmenler");
         }
         else
         {
-            Pnl.Text = "OgretmenSelector_Personeller";
+            Pnl.Text = ResourceManager.getResourceValue("OgretmenSelector_Personeller");
         }
 
         if (IsMinimizedSelector)
@@ -406,7 +406,11 @@ public partial class Component_Selectors_OgretmenSelector : MainUserControl
         // Runs only when the list is not empty and its first item is not the "all" item, which
         // means at most one school was listed.
         if (ddlOkullar.Items.Count > 0 && ddlOkullar.Items[0].Text != ResourceManager.getResourceValue("DiplomaDefteri_rpt_HepsiRadioText"))
-            ddlOkullar.SelectedItem.Value = CurrentUser.OkulID;
+        {
+            ListItem okulItem = ddlOkullar.Items.FindByValue(CurrentUser.OkulID);
+            if (okulItem != null)
+                ddlOkullar.SelectedValue = okulItem.Value;
+        }
 
     }
     private void createGridStructure()
