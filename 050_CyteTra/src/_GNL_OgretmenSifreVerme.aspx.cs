@@ -57,7 +57,7 @@ public class _GNL_OgretmenSifreVerme : ReportMainPage
 
     protected void Page_Load(object sender, EventArgs e)
     {
-        SifreSifirlaBButton.OnClientClick = "if(!confirm('" + ResourceManager.getResourceValue("OgrenciVeliSifreVerme_SifreSifirlaOnay").Replace("'", "'") + "')) return false;";
+        SifreSifirlaBButton.OnClientClick = "if(!confirm('" + ResourceManager.getResourceValue("OgrenciVeliSifreVerme_SifreSifirlaOnay").Replace("'", "\\'") + "')) return false;";
 
         if (!Page.IsPostBack)
         {
@@ -149,14 +149,8 @@ public class _GNL_OgretmenSifreVerme : ReportMainPage
             ddlOkullar.Items.Insert(0, new RadComboBoxItem(ResourceManager.getResourceValue("DiplomaDefteri_rpt_HepsiRadioText"), ""));
         }
 
-        int j
-            = (ds.Tables[0].Rows.Count > 1)
-            ? 1
-            : 0;
         foreach (DataRow dr in ds.Tables[0].Rows)
-        {
-            ddlOkullar.Items.Insert(j, new RadComboBoxItem(dr["OkulAdi"].ToString(), dr["OkulID"].ToString()));
-        }
+            ddlOkullar.Items.Add(new RadComboBoxItem(dr["OkulAdi"].ToString(), dr["OkulID"].ToString()));
 
         ddlOkullar.SelectedValue = CurrentUser.OkulID;
 
@@ -246,7 +240,7 @@ public class _GNL_OgretmenSifreVerme : ReportMainPage
             DataSet dsSeviye = ogrenciSeviyeDAL.FindSonOgrenciSeviyesi(ogrID);
             for (int ii = 0; ii < dsSeviye.Tables[0].Rows.Count; ii++)
             {
-                if (dsSeviye.Tables[0].Rows[0]["OkulID"].ToString() != "")
+                if (dsSeviye.Tables[0].Rows[ii]["OkulID"].ToString() != "")
                 {
                     kullanici.OkulID = dsSeviye.Tables[0].Rows[ii]["OkulID"].ToString();
 
