@@ -1139,7 +1139,7 @@ public class _GNL_OkulBilgisi_mn : MainPage
             okul.KurumID = CurrentUser.KurumID;
             okul.AlriniaKurumTurID = Convert.ToInt32(AlriniaKurumTuruBDropDownList.SelectedValue);
             okul.OkulAdi = OkulAdiBTextBox.Text;
-            okul.ALRINIAKodu = Convert.ToInt64(AlriniaKoduBTextBox.Text);
+            okul.ALRINIAKodu = AlriniaKoduBTextBox.Text.Trim() == string.Empty ? 0L : Convert.ToInt64(AlriniaKoduBTextBox.Text);
             okul.OgretimSuresi = Convert.ToByte(OgretimSuresiBDropDownList.SelectedValue);
             okul.KasabaKoy = KasabaKoyBTextBox.Text;
             okul.WebAdresi = WebSayfasiBTextBox.Text;
