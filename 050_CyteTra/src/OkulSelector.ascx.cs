@@ -639,7 +639,7 @@ public class Component_Selectors_OkulSelector : MainUserControl
                         node.Value = "KURUM_" + _kurumID;
                         node.PostBack = true;
                         ilceNode.Nodes.Add(node);
-                        ilceNode = node;
+                        RadTreeNode kurumNode = node;
 
                         // The schools of each KURUM_ record are grouped by the group derived from
                         // their type, just as in the non-statistics layout.
@@ -649,7 +649,7 @@ public class Component_Selectors_OkulSelector : MainUserControl
                             kuruluTuru = (KurumTurleri)Convert.ToInt32(dtOkul.Tables[0].Rows[k]["KurumTurID"]);
                             kurumGrubu = (KurumGruplari)Convert.ToInt32(EnumerationManager.getEnumCategory(typeof(KurumTurleri), kuruluTuru));
 
-                            kurumGrubuNode = rootNode.Nodes.FindNodeByValue("GRUP_" + Convert.ToInt32(kurumGrubu));
+                            kurumGrubuNode = kurumNode.Nodes.FindNodeByValue("GRUP_" + Convert.ToInt32(kurumGrubu));
                             if (kurumGrubuNode == null)
                             {
                                 node = new RadTreeNode();
@@ -657,7 +657,7 @@ public class Component_Selectors_OkulSelector : MainUserControl
                                 node.ToolTip = node.Text;
                                 node.Value = "GRUP_" + Convert.ToInt32(kurumGrubu);
                                 node.PostBack = true;
-                                ilceNode.Nodes.Add(node);
+                                kurumNode.Nodes.Add(node);
                                 kurumGrubuNode = node;
                             }
 
@@ -770,7 +770,7 @@ public class Component_Selectors_OkulSelector : MainUserControl
                         kuruluTuru = (KurumTurleri)Convert.ToInt32(bagliOkullar.Tables[0].Rows[jj]["KurumTurID"]);
                         kurumGrubu = (KurumGruplari)Convert.ToInt32(EnumerationManager.getEnumCategory(typeof(KurumTurleri), kuruluTuru));
 
-                        kurumGrubuNode = rootNode.Nodes.FindNodeByValue("GRUP_" + Convert.ToInt32(kurumGrubu));
+                        kurumGrubuNode = ilceNode.Nodes.FindNodeByValue("GRUP_" + Convert.ToInt32(kurumGrubu));
                         if (kurumGrubuNode == null)
                         {
                             node = new RadTreeNode();
