@@ -182,9 +182,9 @@ public partial class _GNL_Reports_Onaylar : MainPage
 
             cookieOnay.Expires = DateTime.Now.AddDays(30);
 
-            // Looks up the name made of school ID and report name alone. When a response cookie by
+            // Looks up the name of the cookie being written. When a response cookie by
             // that name exists Set is used, otherwise Add.
-            if (Response.Cookies.Get(CurrentUser.OkulID + Session["ReportName"].ToString()) != null)
+            if (Array.IndexOf(Response.Cookies.AllKeys, cookieOnay.Name) >= 0)
             {
                 Response.Cookies.Set(cookieOnay);
             }
