@@ -50,8 +50,8 @@ public partial class _SGL_Parametreler : MainPage
         string HataMesajiTanimSecmeden = MB.getInformationMessage("Saglik_Parametreler_TanimSecilmemis", "", 5, false);
         string Onay = MB.getConfirmMessage("Saglik_Parametreler_TanimSilinsinmi", "", 0);
 
-        // With no definition selected the information message script runs, and the confirm script
-        // follows it in either case.
+        // With no definition selected the information message script runs and, as it ends in
+        // return false, no postback happens; otherwise the confirm script follows.
         string msg = "if (" + AciklamaIDHF.ClientID + ".value == '') {" + HataMesajiTanimSecmeden + "}" + Onay;
         SilAciklamaBtn.OnClientClick = msg;
 
@@ -225,12 +225,13 @@ public partial class _SGL_Parametreler : MainPage
 
     protected void grdLst_ItemCommand(object sender, GridCommandEventArgs e)
     {
-        // On filtering, the definition list and text are cleared so entries from the previously
-        // chosen group are not left on screen.
+        // On filtering, the definition list, its text and the chosen definition's ID are cleared,
+        // so entries from the previously chosen group are neither left on screen nor overwritten.
         if (e.CommandName == "Filter")
         {
             AciklamaLst.Items.Clear();
             AciklamaTxt.Text = "";
+            AciklamaIDHF.Value = string.Empty;
         }
     }
 }
