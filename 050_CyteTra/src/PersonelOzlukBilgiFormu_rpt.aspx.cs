@@ -221,9 +221,10 @@ public partial class _OGT_Reports_PersonelOzlukBilgiFormu_rpt : CyteTra.GNL.UI.W
     }
     protected void grdOgretmenListesi_NeedDataSource(object sender, Telerik.Web.UI.GridNeedDataSourceEventArgs e)
     {
-        grdOgretmenListesi.DataSource = getOgretmenler();
-        // Records the grid's item count as it stands right after the data source is assigned.
-        count = grdOgretmenListesi.Items.Count;
+        DataSet ds = getOgretmenler();
+        grdOgretmenListesi.DataSource = ds;
+        // Records the number of rows in the data source assigned to the grid.
+        count = ds.Tables.Count > 0 ? ds.Tables[0].Rows.Count : 0;
     }
 
     private void printReport()
