@@ -112,6 +112,10 @@ public class _KTP_Personel_Sec : MainPage
     
     protected void OgretmenBGrid_ItemCommand(object source, GridCommandEventArgs e)
     {
+        if (!(e.Item is GridDataItem))
+        {
+            return;
+        }
         string userID = ((GridDataItem)e.Item)["KisiID"].Text;
 
 
