@@ -162,6 +162,7 @@ public partial class _RHB_PuanTablolari_mn : MainPage
                     PuanTablolari item = new PuanTablolari();
                     PuanTablolariDAL dal = new PuanTablolariDAL();
                     dal.delete(grdPuanTablosu.SelectedIDs[0].ToString());
+                    grdPuanTablosu.Rebind();
                 }
                 break;
         }
@@ -227,7 +228,10 @@ public partial class _RHB_PuanTablolari_mn : MainPage
             {
                 dProp = new PuanTablolariDAL().FindBaslik2(ddlTestTurleri.SelectedValue);
             }
-            dProp = new PuanTablolariDAL().FindBaslik3(ddlTestTurleri.SelectedValue);
+            else
+            {
+                dProp = new PuanTablolariDAL().FindBaslik3(ddlTestTurleri.SelectedValue);
+            }
             // Reads row 0 of the preset result, so the heading query must return at least one row
             // here; the columns Seviye1 to Seviye25 and PuanTabloAdi must exist.
             txtSeviye1.Text = dProp.Tables[0].Rows[0]["Seviye1"].ToString();
@@ -569,7 +573,7 @@ public partial class _RHB_PuanTablolari_mn : MainPage
             
         // Chooses the record ID, and the branch order decides. With the checkbox checked, group
         // definition counts 16 and 23 each use their own constant ID, and the HesaplamaTurID 4 /
-        // UygulamaTurID 2 case uses a third. With it unchecked, an empty hdnPuanTabloID gets a new
+        // UygulamaTurID 2 case uses a third. Otherwise, an empty hdnPuanTabloID gets a new
         // Guid, for example a fresh record, while a loaded record keeps its ID.
         if(chkBaslikTanimlansin.Checked==true && dtesttur.Tables[0].Rows.Count > 0 && dGrupTanim.Tables[0].Rows.Count > 0 && (int)dGrupTanim.Tables[0].Rows[0]["ElemanSayisi"] == 16 )
         {
@@ -583,11 +587,11 @@ public partial class _RHB_PuanTablolari_mn : MainPage
         {
             item.PuanTabloID = "00000000-0000-0000-0000-000000000002";
         }
-        else if (chkBaslikTanimlansin.Checked == false && hdnPuanTabloID.Value == string.Empty)
+        else if (hdnPuanTabloID.Value == string.Empty)
         {
             item.PuanTabloID = Guid.NewGuid().ToString();
         }
-        else if (chkBaslikTanimlansin.Checked == false && hdnPuanTabloID.Value != string.Empty)
+        else
         {
             item.PuanTabloID = hdnPuanTabloID.Value;
         }
