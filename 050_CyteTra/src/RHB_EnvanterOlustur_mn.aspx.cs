@@ -294,9 +294,12 @@ public partial class _RHB_EnvanterOlustur_mn : ReportMainPage
 
             foreach (DataRow rowOgrenciler in dsOgrenciler.Tables[0].Rows)
             {
-                // One entry is added per detail row, so a student with several tests appears more
-                // than once. For example, two tests for one student give two identical IDs here.
-                SelectOgrList.Add(rowOgrenciler["OgrenciSeviyeID"].ToString());
+                // An ID is added only if it is not already in the list, so a student with several
+                // tests appears once. For example, two tests for one student give one ID here.
+                if (!SelectOgrList.Contains(rowOgrenciler["OgrenciSeviyeID"].ToString()))
+                {
+                    SelectOgrList.Add(rowOgrenciler["OgrenciSeviyeID"].ToString());
+                }
             }
         }
     }
