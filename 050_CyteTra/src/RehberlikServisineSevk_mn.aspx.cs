@@ -126,6 +126,19 @@ public partial class _RHB_RehberlikServisineSevk_mn : CyteTra.GNL.UI.Web.MainPag
 
         try
         {
+            DataTable kapsam = SevkEdilebilirOgrenciler();
+            foreach (string ogrenciID in ogrenciler)
+            {
+                bool izinli = false;
+                foreach (DataRow r in kapsam.Rows)
+                    if (string.Equals(r["OgrenciID"].ToString(), ogrenciID, StringComparison.OrdinalIgnoreCase)) { izinli = true; break; }
+                if (!izinli)
+                {
+                    Mesaj("Seçilen öğrencilerden bazıları sevk edilemez.", false);
+                    return;
+                }
+            }
+
             GorusmeDAL dal = new GorusmeDAL();
 
             foreach (string ogrenciID in ogrenciler)
@@ -377,9 +390,18 @@ public partial class _RHB_RehberlikServisineSevk_mn : CyteTra.GNL.UI.Web.MainPag
 
         DataTable dt = kapsam != null && kapsam.Tables.Count > 0 ? kapsam.Tables[0] : new DataTable();
 
-        // Atanmış özet tablosu OgrenciID taşımıyor; bu durumda tam listeye düş
+        // Atanmış özet tablosu OgrenciID taşımıyor; okul listesinden yalnızca atanmış öğrenci seviyeleri alınır
         if (dt.Rows.Count > 0 && !dt.Columns.Contains("OgrenciID"))
-            dt = TabloAl(yetkiDAL.Find_OkulOgrencileri(CurrentUser.DersYiliID, CurrentUser.ArsivTuru, string.Empty, string.Empty, string.Empty));
+        {
+            List<string> atananlar = new List<string>();
+            foreach (DataRow r in dt.Rows)
+                atananlar.Add(r["OgrenciSeviyeID"].ToString().ToLowerInvariant());
+            DataTable okul = TabloAl(yetkiDAL.Find_OkulOgrencileri(CurrentUser.DersYiliID, CurrentUser.ArsivTuru, string.Empty, string.Empty, string.Empty));
+            dt = okul.Clone();
+            foreach (DataRow r in okul.Rows)
+                if (atananlar.Contains(r["OgrenciSeviyeID"].ToString().ToLowerInvariant()))
+                    dt.ImportRow(r);
+        }
 
         return dt;
     }
