@@ -106,12 +106,10 @@ public partial class _SGL_Reports_RevirDefteri_rpt : ReportMainPage
         {
             SecilenEnum = 1;
         }
-        else
-            if (this.OgtPerCB.Checked == true)
-            {
-                SecilenEnum = 2;
-            }
-            else { SecilenEnum = 3; }
+        if (this.OgtPerCB.Checked == true)
+        {
+            SecilenEnum = SecilenEnum + 2;
+        }
 
         rp[0] = new ReportParameter("ConnectionString", DALGlobalVariables.connectionstring);
         rp[1] = new ReportParameter("OkulID", this.CurrentUser.OkulID);
