@@ -131,6 +131,9 @@ public partial class RevirKagidi_rpt : ReportMainPage
 		// Matches the fixed person type used by fillGrid.
 		int SelectionType = 1;
 
+		if (!BasTarDTP.SelectedDate.HasValue || !BitTarDTP.SelectedDate.HasValue)
+			return;
+
 		ReportParameter[] param = new ReportParameter[7];
 		param[0] = new ReportParameter("ConnectionString", DALGlobalVariables.connectionstring);
 		param[1] = new ReportParameter("OkulID", CurrentUser.OkulID);
