@@ -82,7 +82,7 @@ public partial class _KTP_Rezervasyonlar_mn : ReportMainPage
         options.RezerveTarihIlk=dtpRezerveTarihIlk.SelectedDate;
         options.RezerveTarihSon=dtpRezerveTarihSon.SelectedDate;
         options.RezerveBitisIlk=dtpRezerveBitisIlk.SelectedDate;
-        options.RezerveTarihSon=dtpRezerveTarihSon.SelectedDate;
+        options.RezerveBitisSon=dtpRezerveBitisSon.SelectedDate;
         
          
        
