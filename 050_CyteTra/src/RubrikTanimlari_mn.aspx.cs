@@ -145,7 +145,6 @@ public partial class _PRF_Rubrikler_RubrikTanimlari_mn : ReportMainPage
 			}
 			rubrikKaydet();
 			grdRubrikler.Rebind();
-	        BLabelKaydedildi.Visible = true;
 		}
 	}
 
@@ -526,6 +525,9 @@ public partial class _PRF_Rubrikler_RubrikTanimlari_mn : ReportMainPage
         RubrikDegTipIliskiDAL rubrikDegTipDAL;
         RubrikDegTipIliskileri rubrikDegTipEntity;
 
+        if (!dtpBaslangic.SelectedDate.HasValue || !dtpBitis.SelectedDate.HasValue)
+            return;
+
         if (rubrikIDHdn.Value == string.Empty)
             rubrikIDHdn.Value = Guid.NewGuid().ToString();
 
@@ -634,6 +636,7 @@ public partial class _PRF_Rubrikler_RubrikTanimlari_mn : ReportMainPage
                 rubrikDegTipDAL.save(rubrikDegTipEntity);
             }
         }
+        BLabelKaydedildi.Visible = true;
     }
 
     /// <summary>
