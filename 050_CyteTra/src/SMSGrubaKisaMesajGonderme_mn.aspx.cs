@@ -446,6 +446,9 @@ public class _SMS_SMSGrubaKisaMesajGonderme_mn : MainPage
 
         if (!Page.IsPostBack)
         {
+            // A counter column with no data field; gruptakiOgrencilerGrid_ItemDataBound writes each
+            // row's number into it.
+            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", "SiraCol", true, Unit.Pixel(25), HorizontalAlign.Center);
             //Öğrece Numarası
             gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SMSGrubaKisaMesajGonderme_mn_Numarasi", "", C_GRID_COL_NAME_STUD_NUMBER, C_GRID_COL_NAME_STUD_NUMBER, true, Unit.Percentage(8), HorizontalAlign.Left);
             //Sınıfı
