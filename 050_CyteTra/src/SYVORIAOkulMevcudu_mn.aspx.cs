@@ -208,9 +208,8 @@ data: [
 
     /// <summary>
     /// Saves the ID tables to ViewState when this request built them, and restores them when it did
-    /// not, such as on a postback where the grid was not data bound. The script below needs both
-    /// tables to be non-null, so they must be available from one source or the other before it is
-    /// generated.
+    /// not, such as on a postback where the grid was not data bound. The script below reads both
+    /// tables, so when neither source holds them (no row was ever bound) they start empty.
     /// </summary>
     protected override void OnPreRender(EventArgs e)
     {
@@ -233,6 +232,8 @@ data: [
         {
             sumColumnObjects = (Hashtable)this.ViewState["sumColumnObjects"];
         }
+        if (columnObjects == null) columnObjects = new Hashtable();
+        if (sumColumnObjects == null) sumColumnObjects = new Hashtable();
 
         // The data-row text boxes call keyDown(this) on keydown, so this include has to be on the
         // page for those handlers to find a function.
@@ -242,7 +243,7 @@ data: [
         script.Append("<script language=\"Javascript\">\n");
         // Runs every column total once when the page loads and again after each RadAjax response,
         // so partial updates also show fresh footers.
-        script.Append("window.onload = function(){executeGrandTotal();}\n");
+        script.Append("window.addEventListener('load', function(){executeGrandTotal();});\n");
         script.Append("function OnResponseEnd(){executeGrandTotal();}\n");
         script.Append("function executeGrandTotal(){\n");
         // The loop covers order indexes 3 to 13. grandTotal returns at once for any index that
