@@ -136,7 +136,7 @@ public partial class _SYVORIA_SYVORIAOkulSosyalEtkinlikleri_mn : MainPage
         }
 
         sbuilder.Append("var sumColumnObjects = new Array();\n");
-        foreach (string key in sumColumnObjects.Keys)
+        foreach (string key in (sumColumnObjects ?? new Hashtable()).Keys)
         {
             sbuilder.Append("sumColumnObjects[" + key + "] = '" + sumColumnObjects[key] + "';\n");
         }
@@ -163,7 +163,7 @@ public partial class _SYVORIA_SYVORIAOkulSosyalEtkinlikleri_mn : MainPage
         sbuilder.Append("var objectArr = new Array();\n");
         // Only the first row's box ID is kept per column, because of the ContainsKey checks in
         // addObjectColumns, so grandTotal starts there and walks downward.
-        foreach (string key in columnObjects.Keys)
+        foreach (string key in (columnObjects ?? new Hashtable()).Keys)
         {
             sbuilder.Append("objectArr[" + key + "] = '" + columnObjects[key] + "';\n");
         }
