@@ -125,12 +125,13 @@ public partial class SYVORIAPersonelDurumu_info : ReportMainPage
     }
 
     /// <summary>
-    /// Rebinding reruns BGrid_NeedDataSource, which reads the new selection and refreshes the
-    /// heading, grid and chart.
+    /// Rebinding both grids reruns their NeedDataSource handlers, which read the new selection and
+    /// refresh the heading, both grids and the chart.
     /// </summary>
     private void OkulSelector_NodeClick(OkulSelectorEventArgs e)
     {
         BGrid.Rebind();
+        OgretmenGrid.Rebind();
     }
 
     /// <summary>
