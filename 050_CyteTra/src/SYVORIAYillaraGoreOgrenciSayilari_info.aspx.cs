@@ -88,9 +88,9 @@ public partial class _SYVORIA_SYVORIAYillaraGoreOgrenciSayilari_info : MainPage
 
         int iBaslangicYil;
         int iBitisYil;
-        // The school year is taken to roll over in September: in a month before September of year
-        // Y the window ends at Y+1, otherwise at Y.
-        if (DateTime.Now.Month < 9) { iBitisYil = Convert.ToInt32(DateTime.Now.Year + 1); } else { iBitisYil = Convert.ToInt32(DateTime.Now.Year); }
+        // The school year is taken to roll over in September, and an EgitimYillari value is its
+        // first year: in a month before September of year Y the window ends at Y-1, otherwise at Y.
+        if (DateTime.Now.Month < 9) { iBitisYil = Convert.ToInt32(DateTime.Now.Year - 1); } else { iBitisYil = Convert.ToInt32(DateTime.Now.Year); }
         // Nine less than the end gives ten consecutive years, both ends included; the integers are
         // cast straight to EgitimYillari, so its values are used as year numbers.
         iBaslangicYil = iBitisYil - 9;
