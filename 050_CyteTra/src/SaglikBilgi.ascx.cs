@@ -330,6 +330,8 @@ public partial class SaglikBilgi : MainUserControl
 
             // Filled text fields for recurring, supervised, continuous-medication and congenital
             // conditions are shown with red labels and borders so they stand out.
+            SikTekrarRahatsizlikLb.ForeColor = DevamliGozetimHastLb.ForeColor = SurekliIlacLb.ForeColor = DogustanIrsiHastLb.ForeColor = System.Drawing.Color.Empty;
+            SikTekrarRahatsizlikTxt.BorderColor = DevamliGozetimHastTxt.BorderColor = SurekliIlacTxt.BorderColor = DogustanIrsiHastTxt.BorderColor = System.Drawing.Color.Empty;
             if (SikTekrarRahatsizlikTxt.Text != "")
             {
                 SikTekrarRahatsizlikLb.ForeColor = System.Drawing.Color.Red;
