@@ -128,6 +128,17 @@ public partial class SaglikBoyKilo : MainUserControl
 
     #endregion
 
+    /// <summary>
+    /// A height with a fraction, in metres below 10 ("1.6" is 160) or else in centimetres ("152.5" is
+    /// 153), as whole centimetres.
+    /// </summary>
+    private static short parseBoy(string text)
+    {
+        decimal value = Decimal.Parse(text, System.Globalization.CultureInfo.InvariantCulture);
+        if (value < 10) value = value * 100;
+        return Convert.ToInt16(Math.Round(value, MidpointRounding.AwayFromZero));
+    }
+
     public override Entity load()
     {
         return null;
@@ -162,11 +173,11 @@ public partial class SaglikBoyKilo : MainUserControl
         {
             if (BoyTxt.Text.IndexOf('.') > 0)
             {
-                boy = Int16.Parse(BoyTxt.Text.Replace(".", ""));
+                boy = parseBoy(BoyTxt.Text);
             }
             else if (BoyTxt.Text.IndexOf(',') > 0)
             {
-                boy = Int16.Parse(BoyTxt.Text.Replace(",", ""));
+                boy = parseBoy(BoyTxt.Text.Replace(",", "."));
             }
             else
             {
