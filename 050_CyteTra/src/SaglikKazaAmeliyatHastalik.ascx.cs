@@ -57,7 +57,8 @@ public partial class SaglikKazaAmeliyatHastalik : MainUserControl
         TanimDDL.SelectedValue = grid.Items[Convert.ToInt32(grid.SelectedIndexes[0])]["AKYTanimID"].Text;
         if (grid.Items[Convert.ToInt32(grid.SelectedIndexes[0])]["Tarih"].Text != string.Empty)
             TarihDTP.SelectedDate = Convert.ToDateTime(grid.Items[Convert.ToInt32(grid.SelectedIndexes[0])]["Tarih"].Text);
-        bTextBox_Diger.Text = grid.Items[Convert.ToInt32(grid.SelectedIndexes[0])]["Diger"].Text;
+        string diger = grid.Items[Convert.ToInt32(grid.SelectedIndexes[0])]["Diger"].Text;
+        bTextBox_Diger.Text = diger == "&nbsp;" ? string.Empty : diger;
         action.ButtonList[2].Enabled = true;
     }
     protected void grid_ItemDataBound(object sender, GridItemEventArgs e)
@@ -140,6 +141,7 @@ public partial class SaglikKazaAmeliyatHastalik : MainUserControl
         GrupDDL.SelectedIndex = 0;
         tanimDDL_Reload(GrupDDL.SelectedValue);
         TarihDTP.SelectedDate = null;
+        bTextBox_Diger.Text = string.Empty;
         AmeliyatKazaYaralanmaIDHF.Value = string.Empty;
         action.ButtonList[2].Enabled = false;
     }
