@@ -149,6 +149,11 @@ public partial class Saglik_OgrHastaKayit : MainPage
         DataSet dsSonuc = new DataSet();
 
         DataSet dsdersyili = new DersYiliDAL().find_byOkulEgitimYil(ddlOkullar.SelectedValue, Convert.ToInt32(CurrentUser.EgitimYili));
+        if (dsdersyili.Tables[0].Rows.Count == 0)
+        {
+            KisiSaglikBilgi.EntityID = "";
+            Page.Response.Redirect("~/_SGL/Saglik_OgrHastaKayit.aspx");
+        }
         dsSonuc = ogrenciSeviyeDAL.find_forSearch(dsdersyili.Tables[0].Rows[0]["DersYiliID"].ToString(), CurrentUser.ArsivTuru , "", 0, ogrno, "", "", "");
 
         switch (dsSonuc.Tables[0].Rows.Count)
