@@ -255,8 +255,20 @@ public partial class _GNL_SecmeliDersGelisimRaporuTanimi_sel : MainPage
                 {
                     KLSDersGelisimRaporuTanimiDAL Dal = new KLSDersGelisimRaporuTanimiDAL();
                     DbTransaction dt = new DAL().getTransaction();
-                    Dal.delete(BecerilerBGrid.SelectedIDs[0].ToString(), dt);
-                    dt.Commit();
+                    try
+                    {
+                        Dal.delete(BecerilerBGrid.SelectedIDs[0].ToString(), dt);
+                        dt.Commit();
+                    }
+                    catch
+                    {
+                        dt.Rollback();
+                        throw;
+                    }
+                    finally
+                    {
+                        dt.Dispose();
+                    }
                     BecerilerBGrid.Rebind();
                 }
                 break;
@@ -308,7 +320,6 @@ public partial class _GNL_SecmeliDersGelisimRaporuTanimi_sel : MainPage
                 }
 
                 KLSDersGelisimRaporuTanimiDAL Dal = new KLSDersGelisimRaporuTanimiDAL();
-                DbTransaction dt = new DAL().getTransaction();
                 KLSDersGelisimRaporuTanimi DersGelisimTanimi = new KLSDersGelisimRaporuTanimi();
                 // With a skill selected, the record takes that skill's ID. With no selection its
                 // ID is left unset.
@@ -323,9 +334,21 @@ public partial class _GNL_SecmeliDersGelisimRaporuTanimi_sel : MainPage
                 DersGelisimTanimi.BeceriSirasi = Convert.ToInt32(SirasiBTextBox.Text.Trim());
                 // The skill is tied to the course whose pool ID is in the query string.
                 DersGelisimTanimi.DersHavuzuID = Request.QueryString["SecmeliDersID"];
-                Dal.save(DersGelisimTanimi, dt);
-
-                dt.Commit();
+                DbTransaction dt = new DAL().getTransaction();
+                try
+                {
+                    Dal.save(DersGelisimTanimi, dt);
+                    dt.Commit();
+                }
+                catch
+                {
+                    dt.Rollback();
+                    throw;
+                }
+                finally
+                {
+                    dt.Dispose();
+                }
                 BecerilerBGrid.Rebind();
 
                 // The boxes are emptied after a successful save so the next entry starts blank.
