@@ -357,8 +357,10 @@ public partial class _KLS_Reports_SemtlereGoreTasimaliOgrenciListesi_rpt : Repor
     {
         get
         {
-            // Without a stored list the getter returns a new empty list.
-            return ViewState["BelgeGrid_CheckedItems"] == null ? new List<string>() : (List<string>)ViewState["BelgeGrid_CheckedItems"];
+            // Without a stored list the getter stores and returns a new empty list.
+            if (ViewState["BelgeGrid_CheckedItems"] == null)
+                ViewState["BelgeGrid_CheckedItems"] = new List<string>();
+            return (List<string>)ViewState["BelgeGrid_CheckedItems"];
         }
         set { ViewState["BelgeGrid_CheckedItems"] = value; }
     }
