@@ -155,10 +155,12 @@ public partial class _SGL_Reports_SerbestRaporHazirlama_rpt : ReportMainPage
         SerbestSaglikRapor_ColumnArray sablon = getAllFromHiddenFields();
 
         sablon.Name = TextSablonAdi.Text.Trim();
-        // '+' is the column separator in the serialized layout, so it and '_' are turned into
+        // '+', ';' and '=' are separators in the serialized layout, so they and '_' are turned into
         // spaces; for example "A+B_C" becomes "A B C". A blank name falls back to "newTemplate".
         sablon.Name = sablon.Name.Replace('+', ' ');
         sablon.Name = sablon.Name.Replace('_', ' ');
+        sablon.Name = sablon.Name.Replace(';', ' ');
+        sablon.Name = sablon.Name.Replace('=', ' ');
         if(sablon.Name == "")
         {
             sablon.Name = "newTemplate";
@@ -401,6 +403,7 @@ public partial class _SGL_Reports_SerbestRaporHazirlama_rpt : ReportMainPage
     /// <summary>
     /// Only the first row's Metin text is read. It holds all of the school's templates, each ending
     /// with ';', so the empty piece after the final ';' is skipped; "x;y;" yields two templates.
+    /// A piece without '=' is skipped too.
     /// </summary>
     private List<SerbestSaglikRapor_ColumnArray> getSablonlarFromDB()
     {
@@ -416,6 +419,10 @@ public partial class _SGL_Reports_SerbestRaporHazirlama_rpt : ReportMainPage
 
             for (int i = 0; i < sablon.Length - 1; i++)
             {
+                if (sablon[i].IndexOf("=") < 0)
+                {
+                    continue;
+                }
                 ret.Add(stringtoColumnArray(sablon[i]));
             }
 
