@@ -317,6 +317,7 @@ public class _GNL_Reports_SerbestRaporHazirlama_rpt : ReportMainPage
         Response.BinaryWrite(System.Text.Encoding.UTF8.GetPreamble());
         Response.Write(html);
         Response.Flush();
+        Response.SuppressContent = true;
         // Ends the request pipeline without the ThreadAbortException that Response.End raises.
         System.Web.HttpContext.Current.ApplicationInstance.CompleteRequest();
     }
@@ -1068,7 +1069,7 @@ public class _GNL_Reports_SerbestRaporHazirlama_rpt : ReportMainPage
     {
         RaporSerbestRaporHazirlamaOptions options = new RaporSerbestRaporHazirlamaOptions();
 
-        options.Tarih = this.BDateTimePicker_Tarih.SelectedDate.Value.ToShortDateString();
+        options.Tarih = this.BDateTimePicker_Tarih.SelectedDate.GetValueOrDefault(DateTime.Now).ToShortDateString();
         options.DersYiliID = CurrentUser.DersYiliID;
         options.EgitimYili = CurrentUser.EgitimYili;
         options.Baslik = this.BText_Baslik.Text;
