@@ -36,7 +36,7 @@ public class Component_Selectors_SeviyeSelector : MainUserControl
     public bool MultiSelectEnabled
     {
         get { return multiSelectEnabled; }
-        set { multiSelectEnabled = value; }
+        set { multiSelectEnabled = value; if (BGridSeviye != null) BGridSeviye.AllowMultiRowSelection = value; }
     }
 
     /// <summary>
@@ -76,7 +76,7 @@ public class Component_Selectors_SeviyeSelector : MainUserControl
             BGridSeviye.SelectedIDUniqueName = "SeviyeID";
 
             BGridSeviye.ClientSettings.Selecting.AllowRowSelect = true;
-            BGridSeviye.AllowMultiRowSelection = true;
+            BGridSeviye.AllowMultiRowSelection = multiSelectEnabled;
             BGridSeviye.ClientSettings.Scrolling.UseStaticHeaders = true;
             BGridSeviye.ClientSettings.Scrolling.AllowScroll = true;
             BGridSeviye.ClientSettings.Scrolling.ScrollHeight = Unit.Pixel(160);
