@@ -55,9 +55,10 @@ public partial class _GNL_Reports_SinifBasariAnalizi_rpt : ReportMainPage
     protected void Page_Load(object sender, EventArgs e)
     {
         
-        // Set on every request, first load and postback alike, which keeps SelectedDate non-null
+        // Set on first load, and on any postback where it is empty, which keeps SelectedDate non-null
         // for the Tarih parameter in printReport.
-        dtpListeTarihi.SelectedDate = DateTime.Now;
+        if (!IsPostBack || dtpListeTarihi.SelectedDate == null)
+            dtpListeTarihi.SelectedDate = DateTime.Now;
       
 
         if (!IsPostBack)
