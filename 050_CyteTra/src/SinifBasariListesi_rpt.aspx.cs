@@ -241,7 +241,7 @@ public partial class _GNL_Reports_SinifBasariListesi_rpt : ReportMainPage
                                       new ReportParameter("DersYiliID", CurrentUser.DersYiliID),
                                       new ReportParameter("NotTuru", options.NotTuru.ToString()),
                                       new ReportParameter("ArsivTurID", ((int)CurrentUser.ArsivTuru).ToString()),
-                                      new ReportParameter("NotPuan", "1")
+                                      new ReportParameter("NotPuan", (rbNot.Checked == false ? 1 : 0).ToString())
                                   };
 
 
