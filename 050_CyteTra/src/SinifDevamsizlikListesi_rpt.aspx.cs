@@ -148,6 +148,8 @@ public partial class _GNL_Reports_SinifDevamsizlikListesi_rpt : ReportMainPage {
     {
         ReportParameters rapor = new ReportParameters();
         rapor.ReportPath = "/CyteTra.GNL.Reports/DevamsizlikGenelGunler";
+        if (!tarihDtp.SelectedDate.HasValue)
+            return;
         // Tarih is formatted as dd.MM.yyyy, so tarihDtp must hold a date; calling Value on an
         // empty nullable throws InvalidOperationException.
         rapor.RptParameters =
@@ -166,6 +168,8 @@ public partial class _GNL_Reports_SinifDevamsizlikListesi_rpt : ReportMainPage {
     {
         ReportParameters rapor = new ReportParameters();
         rapor.ReportPath = "/CyteTra.GNL.Reports/DevamsizlikGenelGunlerAyrintili";
+        if (!tarihDtp.SelectedDate.HasValue)
+            return;
         // The day-with-level report takes both the picker date, under the same date rule, and the
         // dropdown level.
         rapor.RptParameters =
