@@ -231,14 +231,14 @@ public class _GNL_Reports_SinifListesi_rpt : ReportMainPage
 
         // Runs on every request, including postbacks, because enabling done by the browser scripts
         // is not otherwise known to the server. When approval is on, both radios are enabled, and
-        // onayButton is enabled only when __SelectedOnay is 'Sinif'. When approval is off, both
+        // onayButton is enabled only when __SelectedOnay is not 'Sinif'. When approval is off, both
         // radios are disabled.
         if (__OnayChecked.Value == "true")
         {
             secilenOnay.Enabled = true;
             sinifOnay.Enabled = true;
 
-            if (__SelectedOnay.Value == "Sinif")
+            if (__SelectedOnay.Value != "Sinif")
                 onayButton.Enabled = true;
         }
         else
