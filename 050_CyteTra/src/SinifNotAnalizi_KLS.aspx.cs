@@ -45,8 +45,8 @@ public partial class _KLS_SinifNotAnalizi_KLS : ReportMainPage
 
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        // Both Preview and Return are ignored while the selected classes give a null XML list.
-        if (XMLList.getIDListAsXML(SinifSelector1.SelectedIDList) != null)
+        // Preview is ignored while the selected classes give a null XML list.
+        if (e.Button.Type != ActionBarButtonType.Print || XMLList.getIDListAsXML(SinifSelector1.SelectedIDList) != null)
         {
             if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Preview
                 Preview(this);
