@@ -501,9 +501,9 @@ public class Component_Selectors_SinifSelector : MainUserControl
 
             // Tutor-program users who hold none of these oversight roles reach this branch; the
             // list omits OlcmeDegerlendirmeOgretmeni, so such a user who is also a tutor lands
-            // here. This query takes CurrentUser.DersYiliID and ArsivTuru directly, not the
-            // Dersyili computed above.
-            ds = new OgretmenYetkileriDAL().FindSiniflar(((Kisi)CurrentUser.Kullanici).ID, CurrentUser.DersYiliID, CurrentUser.ArsivTuru, (Seviyeler?)System.Convert.ToInt32(SeviyeBDropDownList.SelectedValue));
+            // here. This query takes the Dersyili computed above and CurrentUser.ArsivTuru
+            // directly.
+            ds = new OgretmenYetkileriDAL().FindSiniflar(((Kisi)CurrentUser.Kullanici).ID, Dersyili, CurrentUser.ArsivTuru, (Seviyeler?)System.Convert.ToInt32(SeviyeBDropDownList.SelectedValue));
             BGrid.DataSource = ds;
 
         }
