@@ -95,9 +95,8 @@ public partial class _GNL_Reports_SinifaGoreVeliler_rpt : ReportMainPage
             ddlDersYillari.Items.Add(new RadComboBoxItem(CyteTra.GNL.Business.ResourceManager.getEnumDescription(typeof(EgitimYillari), dersyili.EgitimYili), dersyili.ID));
         }
 
-        // The active year is looked up for the logged-in user's own school (CurrentUser.OkulID),
-        // not for the school chosen in ddlOkullar.
-        DataSet dsAktifDersYili = new DersYiliDAL().findAktifDersYili(CurrentUser.OkulID);
+        // The active year is looked up for the school chosen in ddlOkullar.
+        DataSet dsAktifDersYili = new DersYiliDAL().findAktifDersYili(ddlOkullar.SelectedValue);
 
         // With no active-year row the selection is left as the combo box sets it after filling.
         if (dsAktifDersYili != null && dsAktifDersYili.Tables[0].Rows.Count > 0)
