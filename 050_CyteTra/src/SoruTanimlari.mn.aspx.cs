@@ -161,8 +161,7 @@ public partial class _RHB_SoruTanimlari_mn : MainPage
             case ActionBarButtonType.Save:
                 {
                     // All three inputs are checked here; a non-numeric question number still
-                    // passes this check and reaches Convert.ToInt32 in soruKaydet, outside its try
-                    // block.
+                    // passes this check and is reported as a save error by soruKaydet.
                     if (txtSoruNo.Text != "" && edtSoruMetni.Text != "" && ddlTestTurleri.SelectedIndex != 0)
                     {
                         soruKaydet();                            
@@ -554,9 +553,17 @@ public partial class _RHB_SoruTanimlari_mn : MainPage
         TestTurleriDAL testTurleriDAL = new TestTurleriDAL();
         DataSet dsTestTurleri = testTurleriDAL.FindByTestTurID(ddlTestTurleri.SelectedValue);
         sorular.SoruMetni = edtSoruMetni.Text.ToString();
-        // Throws a FormatException for non-numeric text, and since this is before the try block it
-        // is not reported through SystemError.
-        sorular.SoruNo = Convert.ToInt32(txtSoruNo.Text);
+        // Non-numeric text throws a FormatException, which is reported through SystemError and
+        // stops the save.
+        try
+        {
+            sorular.SoruNo = Convert.ToInt32(txtSoruNo.Text);
+        }
+        catch (FormatException ex)
+        {
+            SystemError(SystemErrorMessage.saveError, ex);
+            return;
+        }
         sorular.TestTurID = ddlTestTurleri.SelectedValue;
         // The comment item and reverse score always start empty and false here; per-row values are
         // set separately through sorularKaydet.
