@@ -475,6 +475,7 @@ public partial class _KRM__SNV_TDS_NotGirisi : CyteTra.GNL.UI.Web.ReportMainPage
         // The save and both recalculation calls share this transaction, so they are committed
         // together.
         DbTransaction tran = YSinav.getTransaction();
+        DbConnection conn = tran.Connection;
         try
         {
             YSinav.save(sb.ToString(), tran);
@@ -490,6 +491,13 @@ public partial class _KRM__SNV_TDS_NotGirisi : CyteTra.GNL.UI.Web.ReportMainPage
         }
         catch
         {
+            tran.Rollback();
+            throw;
+        }
+        finally
+        {
+            tran.Dispose();
+            conn.Close();
         }
 
         // Rebinding reloads the rows from storage, so the grid shows the saved IDs and values.
@@ -521,7 +529,7 @@ public partial class _KRM__SNV_TDS_NotGirisi : CyteTra.GNL.UI.Web.ReportMainPage
         ogrencilerGrid.ColumnList.Add(bGridColumnType.Template, "TDS Yazılı", "", "YaziliPuani", true,Unit.Percentage(6), new ColumnTemplate(bNotTextBox.FormatType.Puan, "YaziliPuani", sozluEnable), HorizontalAlign.Center);
 
         // The oral score column is editable only when chkSozluGirisiYapilsin is checked at the
-        // time the grid is built.
+        // time the rows are bound; ItemDataBound applies the current state.
         if (chkSozluGirisiYapilsin.Checked)
         { sozluEnable = true; }
         else { sozluEnable = false; }
@@ -567,6 +575,7 @@ public partial class _KRM__SNV_TDS_NotGirisi : CyteTra.GNL.UI.Web.ReportMainPage
             // 1, 2, 3 in the order they are bound.
             Telerik.WebControls.GridDataItem dataItem = e.Item as Telerik.WebControls.GridDataItem;
             (dataItem[COL_NUMBER] as GridTableCell).Text = Convert.ToString(((sender as bGrid).Items.Count + 1));
+            (dataItem["SozluPuani"].Controls[0] as bNotTextBox).Enabled = chkSozluGirisiYapilsin.Checked;
         }
     }
     private void ogrencilerGrid_NeedDataSource(object source, GridNeedDataSourceEventArgs e)
