@@ -345,9 +345,9 @@ using System.Data;
                 }
             }
 
-            // A parse failure here is swallowed and leaves the later assignments unset. For
-            // example, a non-numeric number box such as "12a" fails at the first BelgeSayi parse,
-            // after every other field is set, so neither object gets BelgeSayi.
+            // A parse failure here shows its message and builds no report, so none is printed with
+            // unset fields. For example, a non-numeric number box such as "12a" fails at the first
+            // BelgeSayi parse, after every other field is set.
             try
             {
                 takdirOptions.BelgeYazi = txtBelgeYazi.Text;
@@ -364,7 +364,11 @@ using System.Data;
                 }
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Page.ClientScript.RegisterStartupScript(GetType(), "BelgeSayi", new CyteTra.GNL.UI.Web.bMessageBox(this).getInformationMessage(ex.Message, true));
+                return null;
+            }
 
             BaseReport objBaseReport = null;
 
