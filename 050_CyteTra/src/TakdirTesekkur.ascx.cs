@@ -224,6 +224,9 @@ public partial class Component_TakdirTesekkur : System.Web.UI.UserControl
 
         dersYili = dersYil.ID;
 
+        TESEKKUR_BASE = AralikTurleri.Tesekkur_Agirlikli;
+        TAKDIR_BASE = AralikTurleri.Takdir_Agirlikli;
+
         if (sysUser.SelectedProgram == Programlar.Program_Lise) // was Programlar.Karma
             XML_FILE_NAME = "~/Sabitler/KarmaTakdirTesekkur.xml";
 
@@ -301,7 +304,7 @@ public partial class Component_TakdirTesekkur : System.Web.UI.UserControl
         // both depend on the year that may have just changed.
         setComponentVariables();
 
-        if (sysUser != null)
+        if (sysUser != null && _IsAvailable)
         {
             #region Tesekkur
 
