@@ -212,9 +212,8 @@ public partial class _GNL_Reports_TarihDevamsizlikListesi_rpt : ReportMainPage
         string ogrenciArsivTuru = ((int)CurrentUser.ArsivTuru).ToString();
         // An `EgitimYili` value n becomes the text "n-(n+1)", built by integer addition.
         string egitimYili = (((int)CurrentUser.EgitimYili)).ToString() + "-" + (((int)CurrentUser.EgitimYili) + 1).ToString();
-        // Stays 0, so `TamGunluOkul` is always sent as "0" here, whatever `CurrentUser.Tedrisat`
-        // holds.
-        int tamGunlu=0;
+        // Is 1 for a full-day school and 0 otherwise, so `TamGunluOkul` follows `CurrentUser.Tedrisat`.
+        int tamGunlu = CurrentUser.Tedrisat == Tedrisatlar.Normal ? 1 : 0;
 
         string data = string.Empty;
 
