@@ -280,7 +280,7 @@ public partial class _KRM_Reports_TasdiknameKaybedenBelgesi_rpt : ReportMainPage
         Microsoft.Reporting.WebForms.ReportParameter Parameter0 = new Microsoft.Reporting.WebForms.ReportParameter("ConnectionString", DALGlobalVariables.connectionstring);
         Microsoft.Reporting.WebForms.ReportParameter Parameter1 = new Microsoft.Reporting.WebForms.ReportParameter("DersYiliID", CurrentUser.DersYiliID);
         Microsoft.Reporting.WebForms.ReportParameter Parameter2 = new Microsoft.Reporting.WebForms.ReportParameter("OgrenciSeviyeIDXML", OgrenciSeviyeID);
-        Microsoft.Reporting.WebForms.ReportParameter Parameter3 = new Microsoft.Reporting.WebForms.ReportParameter("Tarih", belgeTarihiBDateTimePicker.SelectedDate.Value.ToShortDateString());
+        Microsoft.Reporting.WebForms.ReportParameter Parameter3 = new Microsoft.Reporting.WebForms.ReportParameter("Tarih", belgeTarihiBDateTimePicker.SelectedDate.HasValue ? belgeTarihiBDateTimePicker.SelectedDate.Value.ToShortDateString() : string.Empty);
         Microsoft.Reporting.WebForms.ReportParameter Parameter4 = new Microsoft.Reporting.WebForms.ReportParameter("BelgeSayi", belgeSayiBTextBox.Text.ToString());
         Microsoft.Reporting.WebForms.ReportParameter Parameter5 = new Microsoft.Reporting.WebForms.ReportParameter("BelgeSeriNo", belgeSeriNoBTextBox.Text.ToString());
         // Sent as the text form of a bool, "True" or "False".
