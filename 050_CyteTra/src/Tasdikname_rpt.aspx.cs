@@ -355,8 +355,8 @@ public class _KRM_Reports_Tasdikname_rpt : ReportMainPage
     #region #393152
     /// <summary>
     /// Writes the optional records for the first selected row and returns true when every requested
-    /// save completed. It returns false when there is no selection, when no level record exists for
-    /// the ID, or when any save throws, because the catch turns every exception into false.
+    /// save completed. It returns false when there is no selection or when no level record exists
+    /// for the ID; an exception from any save is passed on to the caller.
     /// </summary>
     bool saveRapor()
     {
@@ -405,7 +405,7 @@ public class _KRM_Reports_Tasdikname_rpt : ReportMainPage
         }
         catch
         {
-            return false;
+            throw;
         }
 
         return true;
