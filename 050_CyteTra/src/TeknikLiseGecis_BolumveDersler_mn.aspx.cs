@@ -1,9 +1,10 @@
 /*
  * Maintains the technical high school transition departments for the current academic year, each
  * with a name and a required average, along with the pool courses attached to each department. A
- * single hidden field holds the current department ID. New clears it, Update and Select fill it
- * from the selected grid row, and both department saving and the course grid and course saving
- * read it. Department add, edit and delete run through an action bar. Course add and delete run
+ * hidden field holds the ID of the department being edited. New clears it, Update fills it from
+ * the selected grid row, and department saving reads it. Select keeps the ID of the department whose
+ * courses are shown in view state, and the course grid and course saving read that value.
+ * Department add, edit and delete run through an action bar. Course add and delete run
  * through a drop-down list and the delete column of the course grid, and every change rebinds the
  * affected grid.
  */
@@ -156,9 +157,9 @@ public partial class TeknikLiseGecis_BolumveDersler_mn : MainPage
             case ActionBarButtonType.Custom1: // was ActionBarButtonType.Select
                 derslerDiv.Style.Remove("visibility");
                 derslerDiv.Style.Add("visibility", "visible");
-                // This overwrites the shared department ID, so the course grid and any course
+                // This sets the course department ID, so the course grid and any course
                 // saved afterwards belong to this department.
-                hdnTeknikLiseBolumID.Value = (grdBolumler.SelectedItems[0] as GridDataItem)["TeknikLiseBolumID"].Text;
+                ViewState["DersBolumID"] = (grdBolumler.SelectedItems[0] as GridDataItem)["TeknikLiseBolumID"].Text;
                 grdDersler.Rebind();
                
                
@@ -168,9 +169,9 @@ public partial class TeknikLiseGecis_BolumveDersler_mn : MainPage
 
     protected void grdDersler_NeedDataSource(object source, Telerik.WebControls.GridNeedDataSourceEventArgs e)
     {
-        // The query uses whatever department ID the hidden field holds, which may be empty before
+        // The query uses the department ID kept by Select, which is empty before
         // any department is selected.
-        grdDersler.DataSource = new TeknikLiseGecisDersleriDAL().find_byTeknikLiseBolumID(hdnTeknikLiseBolumID.Value);
+        grdDersler.DataSource = new TeknikLiseGecisDersleriDAL().find_byTeknikLiseBolumID(dersBolumID());
     }
 
     protected void grdDersler_ItemCommand(object source, Telerik.WebControls.GridCommandEventArgs e)
@@ -196,11 +197,15 @@ public partial class TeknikLiseGecis_BolumveDersler_mn : MainPage
     {
         try
         {
+            if (derslerDdl.SelectedValue == "-1")
+            {
+                return;
+            }
             TeknikLiseGecisDersleri teknikLiseGecisDersleri = new TeknikLiseGecisDersleri();
-            // The selected pool course is linked to the department in the hidden field. The
+            // The selected pool course is linked to the department kept by Select. The
             // placeholder entry has the value "-1".
             teknikLiseGecisDersleri.DersHavuzuID = derslerDdl.SelectedValue;
-            teknikLiseGecisDersleri.TeknikLiseBolumID = hdnTeknikLiseBolumID.Value;
+            teknikLiseGecisDersleri.TeknikLiseBolumID = dersBolumID();
             teknikLiseGecisDersleri.ID = new TeknikLiseGecisDersleriDAL().save(teknikLiseGecisDersleri);
             grdDersler.Rebind();
         }
@@ -218,6 +223,11 @@ public partial class TeknikLiseGecis_BolumveDersler_mn : MainPage
     #endregion
 
     #region methods
+
+    private string dersBolumID()
+    {
+        return (string)ViewState["DersBolumID"] ?? string.Empty;
+    }
 
     private void setDivVisibility(bool visible)
     {
