@@ -730,23 +730,23 @@ public partial class Component_Selectors_TelerikOgrenciSelector : MainUserContro
             DataSet dsSinif;
             if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen))
             {
-                dsSinif = new SinifDAL().Find_forDersYiliIDSeviyeIDOgretmenID(ds_dersyili.Tables[0].Rows[0]["DersYiliID"].ToString(),
+                dsSinif = new SinifDAL().Find_forDersYiliIDSeviyeIDOgretmenID(ds_dersyili.Tables[0].Rows[i]["DersYiliID"].ToString(),
                                                        (Seviyeler)Convert.ToInt32(this.seviyeDdl.SelectedValue),
                                                         ((Kisi)CurrentUser.Kullanici).ID);
             }
             else
             {
-                dsSinif = new SinifDAL().find( ds_dersyili.Tables[0].Rows[0]["DersYiliID"].ToString(),
+                dsSinif = new SinifDAL().find( ds_dersyili.Tables[0].Rows[i]["DersYiliID"].ToString(),
                                                       (Seviyeler)Convert.ToInt32(this.seviyeDdl.SelectedValue));
             }
 
 
-            this.chksiniftumu.Attributes.Add("onclick", string.Format("selectallsinif({0});", dsSinif.Tables[0].Rows.Count));
             foreach (DataRow dr in dsSinif.Tables[0].Rows)
             {
                 this.SinifBCheckBoxList.Items.Add(new ListItem(dr[FIELD_SINIF_KODU].ToString(), dr[KEY_SINIF_ID].ToString()));
             }
         }
+        this.chksiniftumu.Attributes.Add("onclick", string.Format("selectallsinif({0});", this.SinifBCheckBoxList.Items.Count));
     }
 
     private void fillSeviyeBox()
@@ -854,13 +854,16 @@ public partial class Component_Selectors_TelerikOgrenciSelector : MainUserContro
         parameters.PageIndex = pageIndex;
         parameters.PageSize = pageSize;
 
-        string whereClause = " WHERE OGRSEVIYE.OgrenciArsivTurID=" + Convert.ToInt32(CurrentUser.ArsivTuru).ToString() + " ";
+        string whereClause = " WHERE OGRSEVIYE.OgrenciArsivTurID=" + Convert.ToInt32(this.OgrenciArsivTuru).ToString() + " ";
 
         if (this.ddlOkullar.SelectedValue != "")
         {
             ds_Dersyili = new DersYiliDAL().find_byOkulEgitimYil(this.ddlOkullar.SelectedValue, Convert.ToInt32(this.cmbEgitimYili.SelectedValue), null);
 
-            whereClause = whereClause + " AND DY.OkulID= '" + this.ddlOkullar.SelectedValue.ToString().Replace("'", "''") + "' AND  SINIF.DersYiliID='" + ds_Dersyili.Tables[0].Rows[0]["DersYiliID"].ToString().Replace("'", "''") + "'";
+            whereClause = whereClause + " AND DY.OkulID= '" + this.ddlOkullar.SelectedValue.ToString().Replace("'", "''") + "'";
+            whereClause = whereClause + (ds_Dersyili.Tables[0].Rows.Count > 0
+                ? " AND  SINIF.DersYiliID='" + ds_Dersyili.Tables[0].Rows[0]["DersYiliID"].ToString().Replace("'", "''") + "'"
+                : " AND DY.EgitimYilID=" + Convert.ToInt32(this.cmbEgitimYili.SelectedValue).ToString());
         }
         else
         {
