@@ -229,7 +229,7 @@ public partial class Component_Selectors_TestSelector : MainUserControl
         GridTestler.ClientSettings.Selecting.AllowRowSelect = true;
         GridTestler.MasterTableView.AllowPaging = true;
         GridTestler.MasterTableView.PageSize = recordPerPage;
-        GridTestler.AllowCustomPaging = false;
+        GridTestler.AllowCustomPaging = true;
         GridTestler.AllowPaging = true;
         GridTestler.AllowSorting = true;
         GridTestler.ClientSettings.Scrolling.AllowScroll = false;
@@ -333,21 +333,19 @@ public partial class Component_Selectors_TestSelector : MainUserControl
         // Outside search mode, only the current user's school and academic year restrict the list.
         // In search mode the type, number, description and the three date inputs are passed as
         // well.
+        DataSet ds;
         if (!Arama)
         {
-            DataSet ds = new TestlerDAL().FindTest(CurrentUser.OkulID, CurrentUser.DersYiliID, null, 0, 
+            ds = new TestlerDAL().FindTest(CurrentUser.OkulID, CurrentUser.DersYiliID, null, 0, 
                                                                             null, null, null, null, currentPage, recordPerPage);
-            GridTestler.DataSource = ds.Tables[0];
-
         }
         else
         {
-            DataSet ds = new TestlerDAL().FindTest(CurrentUser.OkulID, CurrentUser.DersYiliID, ddlTestTurleri.SelectedValue.ToString(), Converter.stringToInt32(txtTestNo.Text),
+            ds = new TestlerDAL().FindTest(CurrentUser.OkulID, CurrentUser.DersYiliID, ddlTestTurleri.SelectedValue.ToString(), Converter.stringToInt32(txtTestNo.Text),
                                                                            TestAciklama, TestTarihi, IlkTestTarihi, SonTestTarihi, currentPage, recordPerPage);
-
-            GridTestler.DataSource = ds.Tables[0]; 
-
         }         
+        GridTestler.DataSource = ds.Tables[0];
+        GridTestler.MasterTableView.VirtualItemCount = (currentPage - 1) * recordPerPage + ds.Tables[0].Rows.Count + (ds.Tables[0].Rows.Count >= recordPerPage ? 1 : 0);
     }
 
     #region EntityUserControl Abstracts
