@@ -1,7 +1,7 @@
 /*
  * Lets a parent or student list the tests tied to one student level record and print a result
- * report for the chosen test. On the first request, kullaniciKontrol resolves the student's level
- * record and class code into ViewState, then the grid rebinds through gridTestler_NeedDataSource.
+ * report for the chosen test. On every request, kullaniciKontrol resolves the student's level
+ * record and class code into ViewState; on the first, the grid then rebinds through gridTestler_NeedDataSource.
  * Selecting a row runs testGoster, which classifies the test by its application and calculation
  * type IDs and stores a report key in raporTuruHdn. The list button later maps that key to
  * raporTuru in raporla and calls Preview, and buildReport picks the matching builder. ViewState
@@ -72,7 +72,7 @@ public partial class _RHB_TestSonuclari_vo : ReportMainPage
     }
     /// <summary>
     /// Report key that testGoster writes on row selection and raporla reads on the later button
-    /// postback. It stays as it was for the testGoster branches that set only raporTuru.
+    /// postback. It stays as it was when no testGoster branch matches.
     /// </summary>
     private string raporTuruHdn
     {
@@ -167,12 +167,12 @@ public partial class _RHB_TestSonuclari_vo : ReportMainPage
     private bool isOgrenci;
     protected void Page_Load(object sender, EventArgs e)
     {
-        // On the first request, the student is resolved before Rebind because NeedDataSource reads
+        // On every request, the student is resolved before any Rebind because NeedDataSource reads
         // ogrenciSeviyeID, isVeli and isOgrenci. The list date defaults to today, so the report
         // builders find a date to read.
+        kullaniciKontrol();
         if (!Page.IsPostBack)
         {
-            kullaniciKontrol();
             dtpListeTarihi.SelectedDate = DateTime.Today;
             this.gridTestler.Rebind();
         }
@@ -304,8 +304,8 @@ public partial class _RHB_TestSonuclari_vo : ReportMainPage
         // The chain is tested in order and the first matching pair of UygulamaTurID and
         // HesaplamaTurID wins. For example, a type row with 6 and 3 whose first group row has
         // ElemanSayisi 16 stores "2", which raporla maps to raporTuru 8 and buildReport to
-        // test2Rapor1. Branches that write raporTuruHdn affect later postbacks, while those
-        // writing only raporTuru affect just the current request.
+        // test2Rapor1. Matching branches write raporTuruHdn, which later postbacks read, while
+        // raporTuru itself lasts only for the current request.
         if ((int)dsTestTurleri.Tables[0].Rows[0]["UygulamaTurID"] == 1 && (int)dsTestTurleri.Tables[0].Rows[0]["HesaplamaTurID"] == 2)//test1 , doğru-yanlış
         {
             pnlListelemeSecenek.Visible = false;
@@ -352,16 +352,19 @@ public partial class _RHB_TestSonuclari_vo : ReportMainPage
             // Only this branch shows the listing options panel; every other outcome, including no
             // match, hides it.
             pnlListelemeSecenek.Visible = true;
+            raporTuruHdn = "3";
             raporTuru = 9;
         }
         else if ((int)dsTestTurleri.Tables[0].Rows[0]["UygulamaTurID"] == 11 && (int)dsTestTurleri.Tables[0].Rows[0]["HesaplamaTurID"] == 4)//test10, anket
         {
             pnlListelemeSecenek.Visible = false;
+            raporTuruHdn = "10";
             raporTuru = 10;
         }
         else if ((int)dsTestTurleri.Tables[0].Rows[0]["UygulamaTurID"] == 10 && (int)dsTestTurleri.Tables[0].Rows[0]["HesaplamaTurID"] == 4)//test11, anket
         {
             pnlListelemeSecenek.Visible = false;
+            raporTuruHdn = "11";
             raporTuru = 11;
         }
 
@@ -374,17 +377,20 @@ public partial class _RHB_TestSonuclari_vo : ReportMainPage
         else if ((int)dsTestTurleri.Tables[0].Rows[0]["UygulamaTurID"] == 4 && (int)dsTestTurleri.Tables[0].Rows[0]["HesaplamaTurID"] == 4)//test13, anket
         {
             pnlListelemeSecenek.Visible = false;
+            raporTuruHdn = "5";
             raporTuru = 13;
         }
 
         else if ((int)dsTestTurleri.Tables[0].Rows[0]["UygulamaTurID"] == 5 && (int)dsTestTurleri.Tables[0].Rows[0]["HesaplamaTurID"] == 4)//test14, anket
         {
             pnlListelemeSecenek.Visible = false;
+            raporTuruHdn = string.Empty;
             raporTuru = 14;
         }
         else if ((int)dsTestTurleri.Tables[0].Rows[0]["UygulamaTurID"] == 1 && (int)dsTestTurleri.Tables[0].Rows[0]["HesaplamaTurID"] == 1)//test15, MKY
         {
             pnlListelemeSecenek.Visible = false;
+            raporTuruHdn = "7";
             raporTuru = 15;
         }
         else
@@ -398,7 +404,7 @@ public partial class _RHB_TestSonuclari_vo : ReportMainPage
     private void raporla()
     {
         // Maps the stored key to a buildReport case: 1 to 1, 2 to 8, 3 to 9, 4 to 12, 5 to 13, 7
-        // to 15, 8 to 16, and 21 and 22 to themselves. Any other key, including an empty one,
+        // to 15, 8 to 16, and 10, 11, 21 and 22 to themselves. Any other key, including an empty one,
         // leaves raporTuru as it is.
         if (raporTuruHdn == "1")
         {
@@ -435,6 +441,14 @@ public partial class _RHB_TestSonuclari_vo : ReportMainPage
         else if (raporTuruHdn == "22")
         {
             raporTuru = 22;
+        }
+        else if (raporTuruHdn == "10")
+        {
+            raporTuru = 10;
+        }
+        else if (raporTuruHdn == "11")
+        {
+            raporTuru = 11;
         }
         // Preview is called only after raporTuru has been assigned, because buildReport switches
         // on it.
