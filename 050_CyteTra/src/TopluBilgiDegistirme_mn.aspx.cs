@@ -153,7 +153,7 @@ public partial class _GNL_TopluBilgiDegistirme_mn : MainPage
 
             bWhereClause = "(" + bWhereClause.Substring(3) + ") AND GelisGidisBilgiID IN (SELECT GG.GelisGidisBilgiID FROM      "
                            + "GNL_GelisGidisBilgileri GG INNER JOIN GNL_OgrenciSeviyeleri OS ON GG.OgrenciID = OS.OgrenciID INNER JOIN GNL_Siniflar S ON OS.SinifID = S.SinifID INNER JOIN "
-                           + " GNL_DersYillari DY ON S.DersYiliID = DY.DersYiliID) AND GelisGidisIslemTurID = " + mType;
+                           + " GNL_DersYillari DY ON S.DersYiliID = DY.DersYiliID WHERE DY.OkulID = '" + CurrentUser.OkulID + "' AND DY.DersYiliID = '" + CurrentUser.DersYiliID + "') AND GelisGidisIslemTurID = " + mType;
 
             oDal = new TopluBilgiIslemeDAL();
             bWhereClause = oDal.save(FNameHashTable[Convert.ToInt16(mType)].ToString().Replace("GG.", ""), "GNL_GelisGidisBilgileri", YeniBilgiBTextBox.Text, bWhereClause);
