@@ -386,8 +386,7 @@ public partial class _GNL_TopluBilgiGirisi_mn : MainPage
                         break;
 
                     case "D":
-                        // oGDropDown is a page-level field, not a local variable;
-                        // oGDropDown_SelectedIndexChanged also reads it.
+                        // oGDropDown is a page-level field, not a local variable.
                         oGDropDown = new bDropDownList();
                         oGDropDown.ID = "Dyn" + alanID + "_BDropDownList";
                         oGDropDown.Visible = true;
@@ -538,7 +537,7 @@ public partial class _GNL_TopluBilgiGirisi_mn : MainPage
     {
         oGDropDown2.Items.Clear();
         oGDropDown2.SelectedIndex = -1;
-        oGDropDown2.DataSource = new KRMDalDAL().find(oGDropDown.SelectedValue);
+        oGDropDown2.DataSource = new KRMDalDAL().find(((bDropDownList)sender).SelectedValue);
         oGDropDown2.DataBind();
         oGDropDown2.Items.Insert(0, bringEmptyItem());
         oGDropDown2.SelectedIndex = 0;
