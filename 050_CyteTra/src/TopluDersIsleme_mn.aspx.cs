@@ -143,14 +143,14 @@ public partial class _GNL_TopluDersIsleme_mn : MainPage
         {
             caption = caption.Substring(0, 15) + "...";
         }
-        return "<nobr>" + caption + "</nobr>";
+        return "<nobr>" + Server.HtmlEncode(caption) + "</nobr>";
     }
     private string getHeaderControl(string haftalikDersSaati, string dersAdi)
     {
         StringBuilder s = new StringBuilder();
         s.Append("<table border='0' width='100%' height='100%'>");
 
-        s.Append("<tr><td title='" + dersAdi + "' style='font-weight:bold;transform: rotate(270deg);'>" + getFormattedCaption(dersAdi) + "</td></tr>");
+        s.Append("<tr><td title='" + Server.HtmlEncode(dersAdi) + "' style='font-weight:bold;transform: rotate(270deg);'>" + getFormattedCaption(dersAdi) + "</td></tr>");
         s.Append("<tr><td>(" + haftalikDersSaati + ")</td></tr>");
 
         s.Append("</table>");
@@ -207,7 +207,7 @@ public partial class _GNL_TopluDersIsleme_mn : MainPage
 
             if (OgrenciDersTable.Columns.Count > 4)
             {
-                double percentage = (100 - totPerc) / (OgrenciDersTable.Columns.Count - 4);
+                double percentage = (100.0 - totPerc) / (OgrenciDersTable.Columns.Count - 4);
                 for (int i = 0; i < OgrenciDersTable.Columns.Count; i++)
                 {
                     if (OgrenciDersTable.Columns[i].ColumnName.StartsWith(dersColumnPrefix))
