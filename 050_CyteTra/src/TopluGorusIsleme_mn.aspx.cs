@@ -1003,11 +1003,16 @@ public partial class _GNL_TopluGorusIsleme_mn : MainPage
 
         divScript += "}";
 
-        // Registered under a single key for this page type, so the block is emitted only once per
-        // response.
+        // Registered under a single key for this page type; a later call in the same response
+        // registers the rebuilt block under a second key, and being emitted last, its function
+        // definition is the one the browser keeps.
         if (!Page.ClientScript.IsClientScriptBlockRegistered(base.GetType(), "divScript"))
         {
             Page.ClientScript.RegisterClientScriptBlock(base.GetType(), "divScript", divScript, true);
+        }
+        else
+        {
+            Page.ClientScript.RegisterClientScriptBlock(base.GetType(), "divScriptGuncel", divScript, true);
         }
     }
 
@@ -1036,7 +1041,7 @@ public partial class _GNL_TopluGorusIsleme_mn : MainPage
     {
         degerlendirmeID = Guid.NewGuid().ToString();
 
-        ddlDegerTuru.SelectedItem.Value = "1";
+        ddlDegerTuru.SelectedValue = "1";
         txtDegerKodu.Text = "";
         txtDeger1.Text = "";
         txtDeger2.Text = "";
