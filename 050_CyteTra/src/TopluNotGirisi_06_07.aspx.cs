@@ -478,6 +478,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
         {
             notGrid.DataSource = new ArrayList();
             notGrid.DataBind();
+            return;
         }
 
         // Filters by class, the current user's archive type and the course, and orders the rows by
@@ -514,7 +515,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
     }
     protected override string Donem2ResourceKey
     {
-        get { return RESOURCEKEY_D1; }
+        get { return RESOURCEKEY_D2; }
     }
 
     /// <summary>
