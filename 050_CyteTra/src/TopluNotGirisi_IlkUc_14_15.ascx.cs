@@ -407,9 +407,10 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_IlkUc_14_15 : KlasikNotGiri
 
     protected void BDropDownListDonem_SelectedIndexChanged(object sender, EventArgs e)
     {
-        // Stores the new term on the base class and then rebinds by class and course pool.
+        // Stores the new term on the base class and then rebinds through load(), which picks the
+        // class-and-course or group query.
         this.Donem = (CyteTra.GNL.Entities.Donemler)Convert.ToInt32(this.BDropDownListDonem.SelectedValue);
-        bindGridData();
+        load();
     }
 
     #region Template Inner Class
