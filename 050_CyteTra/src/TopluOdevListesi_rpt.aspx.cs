@@ -237,7 +237,7 @@ public partial class _GNL_Reports_TopluOdevListesi_rpt : ReportMainPage
                 ((OdevOptions)options).Donem = donem1BRadioButton.Checked == true ? Donemler.Donem1 : Donemler.Donem2; // was Donemler.Birinci // was Donemler.Ikinci
                 break;
             default:
-                break;
+                goto case KurumGruplari.Ozel;
         }
 
         // Shared settings are applied after the branch, so they reach whichever options type was
