@@ -93,11 +93,12 @@ public partial class _KLS_TopluOgrenciNotGirisi_dt : MainPage
     protected override void OnInit(EventArgs e)
     {
         base.OnInit(e);
-        // Clears any student left in Session from an earlier visit, so a fresh page starts with an
-        // empty form.
+        // Clears any student and term left in Session from an earlier visit, so a fresh page
+        // starts with an empty form on the user's current term.
         if (!Page.IsPostBack)
         {
             OgrenciID = string.Empty;
+            Session.Remove("NotGirisi_Donem");
         }
     }
 
