@@ -503,6 +503,8 @@ public partial class _RHB_UygulamaTurleri_mn : MainPage
                 DataSet _ds17 = _UygulamaTurleriDAL.FindSeviye(18);
                 txtSeviye1.Text = _ds17.Tables[0].Rows[0]["Seviye1"].ToString();
                 txtSeviye2.Text = _ds17.Tables[0].Rows[0]["Seviye2"].ToString();
+                txtSeviye3.Text = _ds17.Tables[0].Rows[0]["Seviye3"].ToString();
+                txtSeviye4.Text = _ds17.Tables[0].Rows[0]["Seviye4"].ToString();
                 txtPuan1.Text = _ds17.Tables[0].Rows[0]["Puan1"].ToString();
                 txtPuan2.Text = _ds17.Tables[0].Rows[0]["Puan2"].ToString();
                 txtPuan3.Text = _ds17.Tables[0].Rows[0]["Puan3"].ToString();
