@@ -120,6 +120,7 @@ public partial class VeliyeSerbestMektup_mn : ReportMainPage
              {
 
                   DataSet ds  = new VeliMektupDAL().FindByVeliMektupID(EskiMektupTarihBDDL.SelectedValue);
+                  hdnVeliMektupID.Value = EskiMektupTarihBDDL.SelectedValue;
                   txtAciklama.Content = ds.Tables[0].Rows[0]["Metin"].ToString();
                   txtKonu.Text = ds.Tables[0].Rows[0]["Konu"].ToString();
                   SayiBTB.Text = ds.Tables[0].Rows[0]["Sayi"].ToString();
