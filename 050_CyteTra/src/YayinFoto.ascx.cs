@@ -150,13 +150,14 @@ public partial class Component_Yayin_YayinFoto : MainUserControl
         }
     }
     /// <summary>
-    /// Makes the select button visible and sets its click script to open FotografSecim.aspx in a
-    /// window named PHOTOSELECT. The query string carries the entity ID, the owner type number and
-    /// the image's client ID. The trailing return false stops the button from posting back.
+    /// Shows the select button only when enabled is true, and sets its click script to open
+    /// FotografSecim.aspx in a window named PHOTOSELECT. The query string carries the entity ID,
+    /// the owner type number and the image's client ID. The trailing return false stops the
+    /// button from posting back.
     /// </summary>
     private void fotografEnabled(bool enabled)
     {
-        photoBtn.Visible = true;
+        photoBtn.Visible = enabled;
         // The feature list is wrapped in single quotes because it is pasted into the script as a
         // string literal argument.
         string windowProp = "'width=400,height=300,directories=no,location=no,menubar=no,scrollbars=yes,status=no,toolbar=no,resizeable=no'";
