@@ -39,9 +39,17 @@ public partial class _KTP_YayinSecim_mn : CyteTra.GNL.UI.Web.MainPage
         if (YayinSelector1.SelectedID.ToString() != "")
         {
 
-            durumKontrol();
+            string mesaj = durumKontrol();
 
-            Page.ClientScript.RegisterStartupScript(this.GetType(), "SETVALUE2", "passValueToParent('" + YayinSelector1.SelectedID.ToString() + ",Yayin')", true);
+            if (mesaj != string.Empty)
+            {
+                js = "alert('" + mesaj.Replace("\\", "\\\\").Replace("'", "\\'").Replace("\r", "").Replace("\n", "\\n") + "');";
+                Page.ClientScript.RegisterStartupScript(this.GetType(), "UYARI", js, true);
+            }
+            else
+            {
+                Page.ClientScript.RegisterStartupScript(this.GetType(), "SETVALUE2", "passValueToParent('" + YayinSelector1.SelectedID.ToString() + ",Yayin')", true);
+            }
         }
     }
     private string durumKontrol()
