@@ -538,8 +538,12 @@ public partial class Component_Selectors_YayinSelector : MainUserControl
             kutuphaneUserID = kutuphaneDal.GetGecerliKutuphaneID(CurrentUser.OkulID);
         }
 
-        // Unlike the grid handler, there is no empty check here, so an empty or non-Guid library
-        // ID makes the Guid constructor throw FormatException.
+        // As in the grid handler, no library means nothing is exported; the response continues as
+        // a normal page render.
+        if (String.IsNullOrEmpty(kutuphaneUserID))
+        {
+            return;
+        }
         findParams.OkulID = new Guid(kutuphaneUserID);
 
         // Yayın Filter Parameters
@@ -817,8 +821,11 @@ public partial class Component_Selectors_YayinSelector : MainUserControl
             puan._Yorum = txtYorum.Text;
 
             puanDAL.save(puan);
-            // Rebinds the publication grid after saving.
+            // Rebinds the publication grid and the comments grid after saving, and refreshes the
+            // comment count.
             dataBind();
+            grid.Rebind();
+            this.bLinkYorumlar.Text = ResourceManager.getResourceValue("Component_Selectors_YayinSelector_YorumSayisi").ToString() + " " + puanDAL.Find_Rapor_ByYayinID(SelectedID).Tables[0].Rows.Count.ToString() + " " + ResourceManager.getResourceValue("Component_Selectors_YayinSelector_YorumAciklama").ToString();
 
             this.lbYorumGiriniz.Visible = false;
         }
@@ -1026,7 +1033,7 @@ public partial class Component_Selectors_YayinSelector : MainUserControl
         int virtualItemCount = GridYayinlar.VirtualItemCount;
         int pageSize = GridYayinlar.PageSize;
         int pageCount = (int)Math.Ceiling((double)virtualItemCount / (double)pageSize);
-        int nNewPageIndex = pageCount - 1;
+        int nNewPageIndex = Math.Max(pageCount - 1, 0);
         GridYayinlar.CurrentPageIndex = nNewPageIndex;
         GridYayinlar.Rebind();
     }
