@@ -670,7 +670,8 @@ public partial class Component_Selectors_YayinSelectorYeni : CyteTra.GNL.UI.Web.
             yorum._Yorum = txtYorum.Text;
             yorumDAL.save(yorum);
 
-            dataBind();
+            grid.Rebind();
+            loadValues(SelectedID);
 
             lbYorumGiriniz.Visible = false;
         }
@@ -875,9 +876,11 @@ public partial class Component_Selectors_YayinSelectorYeni : CyteTra.GNL.UI.Web.
                     GridYayinlar1.Rebind();
 
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    GridYayinlar1.Rebind();
+                    lblYayinlar.Text = ex.Message;
+                    lblYayinlar.Visible = true;
                 }
                 break;
             case "Rezerve":
