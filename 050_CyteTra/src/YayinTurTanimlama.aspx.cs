@@ -39,7 +39,7 @@ public partial class _KTP_YayinTurTanimlama : CyteTra.GNL.UI.Web.MainPage
             action.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Save, CyteTra.GNL.Business.ResourceManager.getResourceValue("Kutuphane_YayinTurTanimlama_Kaydet"));
             action.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Delete, CyteTra.GNL.Business.ResourceManager.getResourceValue("Kutuphane_YayinTurTanimlama_Sil"));
 
-            action[1].CausesValidation = false;
+            action[0].CausesValidation = false;
             action[2].CausesValidation = false;
         }
     }
