@@ -579,8 +579,16 @@ public partial class Component_Selectors_YayinSelector : MainUserControl
         findParams.OrderByField = orderField;
         findParams.OrderByDirection = OrderByDirection;
         findParams.YayinArsivTurID = Converter.stringToInt32(this.dropArsiv.SelectedValue);
+        ExportToExcel(findParams);
+    }
 
-
+    /// <summary>Writes every row that findParams matches as an Excel sheet; null writes nothing.</summary>
+    public void ExportToExcel(YayinDAL.YayinFindParameters findParams)
+    {
+        if (findParams == null)
+        {
+            return;
+        }
         findParams.PageNo = 1;
         findParams.PageRecordCount = int.MaxValue;
 

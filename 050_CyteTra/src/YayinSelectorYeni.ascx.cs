@@ -770,15 +770,11 @@ public partial class Component_Selectors_YayinSelectorYeni : CyteTra.GNL.UI.Web.
     }
 
     /// <summary>
-    /// Grid'a veri atanmasýný saðlar.
+    /// The search the grid runs, built from the filters, without a page; null when the school has
+    /// no library. Yayinlar_mn's export runs it too.
     /// </summary>
-    protected void GridYayinlar1_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
+    public YayinDAL.YayinFindParameters FindParameters()
     {
-        GridYayinlar1.CurrentPageIndex = (Convert.ToInt32(txtSayfa.Text) - 1);
-        int pageIndex = GridYayinlar1.CurrentPageIndex + 1;
-
-        DataSet ds;
-        DataTable dt = new DataTable();
         string okulID = CurrentUser.OkulID;
         if (CurrentUser.SelectedProgram != Programlar.Program_Kutuphane) // was Programlar.KOHA
         {
@@ -786,8 +782,7 @@ public partial class Component_Selectors_YayinSelectorYeni : CyteTra.GNL.UI.Web.
         }
         if (okulID == "")
         {
-            Session["ToplamKitap"] = "";
-            return;
+            return null;
         }
 
         YayinDAL.YayinFindParameters param = new YayinDAL.YayinFindParameters();
@@ -817,11 +812,30 @@ public partial class Component_Selectors_YayinSelectorYeni : CyteTra.GNL.UI.Web.
         param.Rezerve = Converter.stringToInt32(dropRezervasyon.SelectedValue);
         param.KayitTarihi = !string.IsNullOrEmpty(dtpKayitTarihi.SelectedDate.ToString()) ? Convert.ToDateTime(dtpKayitTarihi.SelectedDate) : (DateTime?)null;
         param.YayinDurumID = Converter.stringToInt32(dropYayinDurumlari.SelectedValue);
-        param.PageNo = pageIndex;
-        param.PageRecordCount = Convert.ToInt32(dropSonucSayisi.SelectedValue);
         param.OrderByField = orderField;
         param.OrderByDirection = OrderByDirection;
         param.YayinArsivTurID = Converter.stringToInt32(dropArsiv.SelectedValue);
+        return param;
+    }
+
+    /// <summary>
+    /// Grid'a veri atanmasýný saðlar.
+    /// </summary>
+    protected void GridYayinlar1_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
+    {
+        GridYayinlar1.CurrentPageIndex = (Convert.ToInt32(txtSayfa.Text) - 1);
+        int pageIndex = GridYayinlar1.CurrentPageIndex + 1;
+
+        DataSet ds;
+        DataTable dt = new DataTable();
+        YayinDAL.YayinFindParameters param = FindParameters();
+        if (param == null)
+        {
+            Session["ToplamKitap"] = "";
+            return;
+        }
+        param.PageNo = pageIndex;
+        param.PageRecordCount = Convert.ToInt32(dropSonucSayisi.SelectedValue);
 
         YayinDAL dalYayin = new YayinDAL();
         if (emptyStatus == "D")
@@ -852,7 +866,7 @@ public partial class Component_Selectors_YayinSelectorYeni : CyteTra.GNL.UI.Web.
             sayfaGit.Visible = false;
             txtSayfa.Text = pageIndex.ToString();
         }
-        Session["ToplamKitap"] = dalYayin.GetToplamKitapSayisi(okulID);
+        Session["ToplamKitap"] = dalYayin.GetToplamKitapSayisi(param.OkulID.ToString());
         GridYayinlar1.DataSource = dt;
     }
 

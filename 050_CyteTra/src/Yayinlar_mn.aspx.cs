@@ -4,9 +4,9 @@
  * allowed and which person ID to use, and builds the action bar. Every button click arrives at
  * actionBar_ActionBarClick, which dispatches to deleting, opening the detail page, printing
  * through buildReport, exporting, reserving or adding to the reading list. KisiID and EditsAllowed
- * are kept in ViewState so values set on first load survive later postbacks. Delete, export, the
- * reading-list add and the reservation save read the selection from ysEski.SelectedID; Edit uses
- * it too.
+ * are kept in ViewState so values set on first load survive later postbacks. Delete and Edit read
+ * the selection from ysEski.SelectedID; the reading-list add and the reservation read the visible
+ * list's. The export runs the visible list's search.
  */
 using System;
 using System.Configuration;
@@ -192,10 +192,8 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
                 rezervasyonKaydet();
                 break;
             case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom
-                // Unlike Page_Load, there is no presence check here: a missing setting converts to
-                // false, while an empty or non-boolean value throws FormatException.
-                if (Convert.ToBoolean(System.Web.Configuration.WebConfigurationManager.AppSettings["isYayinlarYeniUC"]))
-                    ysEski.ExportToExcel();
+                if (ys.Visible)
+                    ysEski.ExportToExcel(ys.FindParameters());
                 else
                     ysEski.ExportToExcel();
                 break;
@@ -284,9 +282,9 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
     //Öğrenci giriş yaptıktan sonra Yayınlar'da seçince okuma listesine ekleme butonu
     private void OkumaListesineEkle()
     {
-        // The item comes from the ysEski selection and the person from CurrentUser.UserID, not
+        // The item comes from the visible list's selection and the person from CurrentUser.UserID, not
         // KisiID, so a parent's entry is stored under the parent's own user ID.
-        string yayinId = ysEski.SelectedID;
+        string yayinId = ys.Visible ? ys.SelectedID : ysEski.SelectedID;
         
         string kisiId = CurrentUser.UserID;
         int egitimYiliID = (int)CurrentUser.EgitimYili;
@@ -405,9 +403,9 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
                 y = (Yayin)yDAL.convertToEntity(yDAL.get(ysEski.SelectedID).Tables[0].Rows[0]);
             }
             RezervasyonDAL rezDAL = new RezervasyonDAL();
-            // Current reservations are counted for KisiID; the row count of the first returned
+            // Current reservations are counted for CurrentUser.UserID; the row count of the first returned
             // table is taken as the number of reservations.
-            DataSet dR = (DataSet)rezDAL.Find_ByKisiIDForReport(this.KisiID);
+            DataSet dR = (DataSet)rezDAL.Find_ByKisiIDForReport(CurrentUser.UserID);
             // Settings are loaded for the school itself when the Kutuphane program is selected,
             // otherwise for the library that GetGecerliKutuphaneID returns for the school.
             Ayarlar a = (Ayarlar)new AyarDAL().convertToEntity(new AyarDAL().getByID(CurrentUser.SelectedProgram == CyteTra.GNL.Entities.Programlar.Program_Kutuphane ? CurrentUser.OkulID : new KutuphaneOkullariDAL().GetGecerliKutuphaneID(CurrentUser.OkulID))); // was Programlar.Kutuphane
@@ -415,8 +413,8 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
             int rezervasyonLimitiAyar = a.RezervasyonLimiti;
             int currentRezervasyonSayisi = dR.Tables[0].Rows.Count;
              OduncDAL odunc = new OduncDAL();
-            // Penalised loans are looked up for CurrentUser.UserID, while reservations above use
-            // KisiID; for a parent the two can differ.
+            // Penalised loans are looked up for CurrentUser.UserID, the same ID the reservations
+            // above use.
             DataSet dsCeza = odunc.Find_ByKisiIDCezali(CurrentUser.UserID, true);
 
             int cezaliSayisi = dsCeza.Tables[0].Rows.Count;
@@ -519,14 +517,14 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
     }
 
     /// <summary>
-    /// Takes RezerveBitis from the first reservation row returned for the ysEski selection and
+    /// Takes RezerveBitis from the first reservation row returned for the visible list's selection and
     /// caches it in RezBitisTarih. With no rows it returns whatever that field already holds, which
     /// is DateTime.MinValue on a fresh page instance.
     /// </summary>
     private DateTime findRezBitis()
     {
         RezervasyonDAL rezDAL = new RezervasyonDAL();
-        DataSet dsRez = (DataSet)rezDAL.Find_ByYayinID(ysEski.SelectedID);
+        DataSet dsRez = (DataSet)rezDAL.Find_ByYayinID(ys.Visible ? ys.SelectedID : ysEski.SelectedID);
         
         if (dsRez.Tables[0].Rows.Count > 0)
             RezBitisTarih = Convert.ToDateTime(dsRez.Tables[0].Rows[0]["RezerveBitis"]);
@@ -540,7 +538,7 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
     private DateTime findOduncBitis()
     {
         OduncDAL oduncDAL = new OduncDAL();
-        DataSet dsOdunc = (DataSet)oduncDAL.Find_ByYayinIDTarih(ysEski.SelectedID);
+        DataSet dsOdunc = (DataSet)oduncDAL.Find_ByYayinIDTarih(ys.Visible ? ys.SelectedID : ysEski.SelectedID);
         if (dsOdunc.Tables[0].Rows.Count > 0)
             IadeAlinacagiTarih = Convert.ToDateTime(dsOdunc.Tables[0].Rows[0]["IadeAlinacagiTarih"].ToString());
         return IadeAlinacagiTarih;
