@@ -120,14 +120,11 @@ public partial class _KTP_AldigimYayinlar_mn : ReportMainPage
         opt.OkulID = CurrentUser.OkulID;
         opt.DersYiliID = CurrentUser.DersYiliID;
         string ogrenciID="";
-        // Here the parent's student is found through OgrenciYakiniDAL from the parent's own user
-        // ID, while the grid uses AktifOgrenciID. A change to how the student is chosen has to be
-        // made in both places.
+        // Here the parent's student is CurrentUser.AktifOgrenciID, as in the grid. A change to how
+        // the student is chosen has to be made in both places.
         if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.ROL_VELI
         {
-
-            OgrenciYakiniDAL dal = new OgrenciYakiniDAL();
-            ogrenciID = dal.findByOgrenciID(CurrentUser.UserID);
+            ogrenciID = CurrentUser.AktifOgrenciID;
             opt.OgrenciID = ogrenciID;
         }
         else
