@@ -130,6 +130,7 @@ public partial class Component_Popups_Yazar_Sel : MainPage
                 end = "Z";
                 break;
         }
+        grdYazarlar.CurrentPageIndex = 0;
         grdYazarlar.Rebind();
         
     }
@@ -143,6 +144,7 @@ public partial class Component_Popups_Yazar_Sel : MainPage
             YazarKaydet();
             start = "A";
             end = "Ç";
+            grdYazarlar.CurrentPageIndex = 0;
             grdYazarlar.Rebind();
         }
        
