@@ -307,7 +307,7 @@ public class _GNL_Reports_YilSonuNotFisi_rpt : ReportMainPage
 		{
 			ders += (id + ",");
 		}
-		ders = ders.Remove(ders.Length - 1);
+		if (ders.Length > 0) ders = ders.Remove(ders.Length - 1);
 
 		ReportParameters reportParameters = new ReportParameters();
 		// Kursiyer schools get the KRM layout of the report; all other schools get the general
