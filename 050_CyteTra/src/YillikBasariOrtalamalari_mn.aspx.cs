@@ -196,7 +196,6 @@ public partial class _GNL_YillikBasariOrtalamalari_mn : MainPage
     void hesapla()
     {
         OgrenciSeviyeDAL myOgrenciDAL = new OgrenciSeviyeDAL();
-        System.Data.Common.DbTransaction tran = myOgrenciDAL.getTransaction();
         String xml = XMLList.getIDListAsXML(SinifSelector1.SelectedIDList);
 
         DataSet ds = myOgrenciDAL.find_bySinifIDXML(xml, 1, 0, (short)CurrentUser.ArsivTuru, OrderStr);
@@ -209,6 +208,8 @@ public partial class _GNL_YillikBasariOrtalamalari_mn : MainPage
 
         if (idList.Count > 0)
         {
+            System.Data.Common.DbTransaction tran = myOgrenciDAL.getTransaction();
+            System.Data.Common.DbConnection tranConnection = tran.Connection;
             try
             {
                 switch (CurrentUser.OkulGrubu)
@@ -253,6 +254,12 @@ public partial class _GNL_YillikBasariOrtalamalari_mn : MainPage
             catch
             {
                 tran.Rollback();
+                throw;
+            }
+            finally
+            {
+                tran.Dispose();
+                tranConnection.Close();
             }
         }
     }
