@@ -525,7 +525,6 @@ public partial class Component_YillikDevamsizlik : System.Web.UI.UserControl
             ctrl.registerScript("onkeyup", "kU(this);");
             ctrl.registerScript("onfocus", "F(this);");
             ctrl.registerScript("onblur", "B(this);");
-            ctrl.registerScript("onchange", "alert('aa');");
             ctrl.registerScript("onClick", "CopyToClipboard(this.value);");
         }
         ctrl.Enabled = Enabled;
@@ -978,16 +977,16 @@ public partial class Component_YillikDevamsizlik : System.Web.UI.UserControl
         string xml = strBld.ToString();
         OgrenciDevamsizlikDAL dal = new OgrenciDevamsizlikDAL();
         // DevamsizlikTuru runs only after saveXML returns, so the term sums are recomputed from
-        // the stored rows. An exception from either call is replaced by a plain Exception with no
-        // message and no inner exception.
+        // the stored rows. An exception from either call is wrapped in an Exception that keeps its
+        // message and carries it as the inner exception.
         try
         {
             dal.saveXML(this.dersYili.ID, this.OgrenciID, (int)this.DevamsizlikPeriyodu, xml);
             DevamsizlikTuru(this.OgrenciID, this.dersYili.ID);
         }
-        catch (Exception)
+        catch (Exception ex)
         {
-            throw new Exception();
+            throw new Exception(ex.Message, ex);
         }
     }
     /// <summary>
@@ -1124,7 +1123,8 @@ public partial class Component_YillikDevamsizlik : System.Web.UI.UserControl
         {
             textbox.Text = "0";
         }
-        TutuklamaTextBox.Text = KarantinaTextBox.Text = "0";
+        TutuklamaTextBox.Text = KarantinaTextBox.Text = MazaretTextBox.Text = "0";
+        DevamsizGunSayisi.Value = "0";
         TextBox[] DershaneTextboxes = { DershaneGecTextBox, DershaneDevamsizTextBox, DershaneToplamTextBox };
         foreach (TextBox textbox in DershaneTextboxes)
         {
