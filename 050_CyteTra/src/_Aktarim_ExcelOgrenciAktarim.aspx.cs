@@ -671,7 +671,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
                     // recorded, and every later one produces a message naming that value and the
                     // row's parent name.
                     if (seenAnne.ContainsKey(deger))
-                        tekrarMesaj = "- Excel Listesinde ANNE TCKimlikNo tekrarı mevcut - (" + deger + " - " + ExcelAktarimGridCellText(item, uAnneAd) + ")";
+                        tekrarMesaj = tekrarMesaj + (tekrarMesaj != "" ? "<br/>" : "") + "- Excel Listesinde ANNE TCKimlikNo tekrarı mevcut - (" + deger + " - " + ExcelAktarimGridCellText(item, uAnneAd) + ")";
                     else
                         seenAnne.Add(deger, true);
                 }
