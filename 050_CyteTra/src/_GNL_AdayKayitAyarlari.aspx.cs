@@ -50,14 +50,20 @@ public partial class _GNL_AdayKayitAyarlari : MainPage
             DataSet dsRehberOnay = new AdayKayitAyarDAL().FindRehberOnay(this.CurrentUser.OkulID);
             if (dsRehberOnay.Tables[0].Rows.Count > 0)
             {
-                // Any exception inside this block ends the remaining assignments without a
-                // message, so fields after the failing one keep whatever they held.
+                // A range value that fails conversion leaves the range drop-downs after it as they
+                // are, and the limit and checkboxes still load; any other exception inside this
+                // block ends the remaining assignments without a message.
                 try
                 {
-                    this.ddlSeviyeRehber1.SelectedValueInt32 = Convert.ToInt32(dsRehberOnay.Tables[0].Rows[0]["RehberOnaySeviyeBas"]);
-                    this.ddlSeviyeRehber2.SelectedValueInt32 = Convert.ToInt32(dsRehberOnay.Tables[0].Rows[0]["RehberOnaySeviyeBit"]);
-                    this.ddlSeviyeDuzey1.SelectedValueInt32 = Convert.ToInt32(dsRehberOnay.Tables[0].Rows[0]["DuzeySeviyeBas"]);
-                    this.ddlSeviyeDuzey2.SelectedValueInt32 = Convert.ToInt32(dsRehberOnay.Tables[0].Rows[0]["DuzeySeviyeBit"]);
+                    try
+                    {
+                        this.ddlSeviyeRehber1.SelectedValueInt32 = Convert.ToInt32(dsRehberOnay.Tables[0].Rows[0]["RehberOnaySeviyeBas"]);
+                        this.ddlSeviyeRehber2.SelectedValueInt32 = Convert.ToInt32(dsRehberOnay.Tables[0].Rows[0]["RehberOnaySeviyeBit"]);
+                        this.ddlSeviyeDuzey1.SelectedValueInt32 = Convert.ToInt32(dsRehberOnay.Tables[0].Rows[0]["DuzeySeviyeBas"]);
+                        this.ddlSeviyeDuzey2.SelectedValueInt32 = Convert.ToInt32(dsRehberOnay.Tables[0].Rows[0]["DuzeySeviyeBit"]);
+                    }
+                    catch
+                    { }
                     this.txtMaksimumDBSSayi.Text = dsRehberOnay.Tables[0].Rows[0]["MaksimumDBSSayi"].ToString();
                     this.hdnAdayKayitAyarID.Value = dsRehberOnay.Tables[0].Rows[0]["AdayKayitAyarID"].ToString();
 
@@ -202,13 +208,17 @@ public partial class _GNL_AdayKayitAyarlari : MainPage
         {
             // For level value "11", the pre-registration row is shown only when the isBRALATIX app
             // setting is non-empty and true; the empty check matters because Convert.ToBoolean
-            // throws on an empty string. This branch never hides the row, so the row keeps any
-            // visibility set earlier, such as by Page_Load.
+            // throws on an empty string. Otherwise the row is hidden, overriding any visibility set
+            // earlier, such as by Page_Load.
             if (this.ddlSeviye.SelectedValue == "11")
             {
                 if (!string.IsNullOrEmpty(WebConfigurationManager.AppSettings["isBRALATIX"]) && Convert.ToBoolean(WebConfigurationManager.AppSettings["isBRALATIX"]))
                 {
                     tr_9SinifOnKayitDurumu.Visible = true;
+                }
+                else
+                {
+                    tr_9SinifOnKayitDurumu.Visible = false;
                 }
             }
             else
