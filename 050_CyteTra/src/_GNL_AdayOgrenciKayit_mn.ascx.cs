@@ -54,7 +54,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
     protected void silBtn_Click(object sender, EventArgs e)
     {
         YakinDAL yakinDAL = new YakinDAL();
-        DataSet dsYakinlar = yakinDAL.findByMeslekID(Convert.ToInt32(meslekIDHdn.Value));
+        DataSet dsYakinlar = meslekIDHdn.Value != String.Empty ? yakinDAL.findByMeslekID(Convert.ToInt32(meslekIDHdn.Value)) : null;
         if (meslekIDHdn.Value != String.Empty && dsYakinlar.Tables[0].Rows.Count == 0)
         {
             try
@@ -64,8 +64,9 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
                 mDAL.deleteByMeslek(meslekID);
                 fillMeslekler();
             }
-            catch
+            catch (Exception ex)
             {
+                showResultMessage(ex.Message, MesajTipleri.EntryLabelError);
             }
         }
         else
@@ -116,8 +117,9 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
                 meslekIDHdn.Value = string.Empty;
                 fillMeslekler();
             }
-            catch
+            catch (Exception ex)
             {
+                showResultMessage(ex.Message, MesajTipleri.EntryLabelError);
             }
         }
     }
@@ -222,8 +224,10 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
             return;
 
         }
+        BLabelKaydedildi.Visible = false;
         KesinKaydaGonder();
-        SendEmail(hdnYakinID.Value, (Okul)new OkulDAL().convertToEntity(new OkulDAL().getByID(CurrentUser.OkulID)));
+        if (BLabelKaydedildi.Visible)
+            SendEmail(hdnYakinID.Value, (Okul)new OkulDAL().convertToEntity(new OkulDAL().getByID(CurrentUser.OkulID)));
     }
 
 
@@ -388,10 +392,8 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
                         }
                         adayOgrenci.GelecekYilSinifi = gelecekYilSinifi;
                         adayOgrenci.GelecekYilOgrenciNo = bosNumara;
-                        if(!String.IsNullOrEmpty(System.Web.Configuration.WebConfigurationManager.AppSettings["isBRALATIX"])){
-                        if(Convert.ToBoolean(System.Web.Configuration.WebConfigurationManager.AppSettings["isBRALATIX"])){
+                        if(!String.IsNullOrEmpty(System.Web.Configuration.WebConfigurationManager.AppSettings["isBRALATIX"]) && Convert.ToBoolean(System.Web.Configuration.WebConfigurationManager.AppSettings["isBRALATIX"])){
                             new AdayOgrenciDAL().save(adayOgrenci, tran);
-                        }
                         }else if (Convert.ToBoolean(dsSinifYontemi.Tables[0].Rows[0]["isOgrencilerKesinKayittanSonraKaydedilsin"].ToString()))
                         {
                             new AdayOgrenciDAL().save(adayOgrenci, tran);
