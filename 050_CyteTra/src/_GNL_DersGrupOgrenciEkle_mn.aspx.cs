@@ -476,19 +476,18 @@ public class _GNL_DersGrupOgrenciEkle_mn : CyteTra.GNL.UI.Web.MainPage
         string result = "";
         try
         {
-            // Passes the group ID, the XML text and the transaction; a false result only selects
-            // the failure message.
+            // Passes the group ID, the XML text and the transaction; a false result rolls back and
+            // selects the failure message.
             if (!ogrenciDersGrubuDAL.saveXML(HID, xmlp.ToString(), tr))
             {
+                tr.Rollback();
                 result = " alert('Kayıt işleminiz gerçekleştilemedi') ";
             }
             else
             {
+                tr.Commit();
                 result = " alert('Kayıt işleminiz başarıyla gerçekleşmiştir') ";
             }
-            // Commit runs whether saveXML returned true or false, and only an exception reaches
-            // Rollback.
-            tr.Commit();
             dgoBGrid.Rebind();
             // The startup script shows the alert and then calls KaydetSonrasiKapat on the client.
             Page.ClientScript.RegisterStartupScript(this.GetType(), "KaydetSonrasi", result + "; KaydetSonrasiKapat();", true);
