@@ -310,6 +310,8 @@ public partial class _GNL_DiplomaBasimi :ReportMainPage
                    {
                         dogumTarihiTextBox.Text = Convert.ToDateTime( dr["DogumTarihi"]).ToShortDateString();                       
                    }
+                   else
+                       dogumTarihiTextBox.Text = "";
                    tcKimlikNoTextBox.Text = dr["TCKimlikNo"].ToString();
                    yabanciDilTextBox.Text = dr["YabanciDil"].ToString().ToUpper(culture);
                    alaniBolumuTextBox.Text = dr["AlanDal"].ToString().ToUpper(culture);
@@ -324,11 +326,15 @@ public partial class _GNL_DiplomaBasimi :ReportMainPage
                    {
                     diplomaTarihiTextBox.Text = Convert.ToDateTime(  dr["DiplomaTarihi"]).ToShortDateString();
                    }
+                   else
+                       diplomaTarihiTextBox.Text = "";
                   
                    if (!(dr["VerilisTarihi"] is DBNull))
                    {
                     verilisTarihiTextBox.Text = Convert.ToDateTime(dr["VerilisTarihi"]).ToShortDateString();
                    }
+                   else
+                       verilisTarihiTextBox.Text = "";
                    diplomaDerecesiTextBox.Text = dr["DiplomaDerecesi"].ToString();
                    dahaOnceMznOldOkulTextBox.Text = dr["MezunOldOkul"].ToString();
                    // CinsiyetID "1" selects erkek. Any other value, including an empty one,
