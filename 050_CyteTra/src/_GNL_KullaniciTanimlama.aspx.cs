@@ -159,13 +159,13 @@ public partial class _GNL_KullaniciTanimlama : CyteTra.GNL.UI.Web.MainPage
         {
             SifreSonGecerlilikBTextBox.Text = "";
         }
-        else
+        else if (SifreSonGecerlilikBTextBox.Text != string.Empty)
         {
             try
             {
                 // The parsed value is thrown away; the conversion only tests the text in the
                 // current culture's date format. A blank date has already been reported above and
-                // fails here as well, so it yields two messages.
+                // is not tested again here.
                 DateTime d = Convert.ToDateTime(SifreSonGecerlilikBTextBox.Text);
             }
 
@@ -209,7 +209,9 @@ public partial class _GNL_KullaniciTanimlama : CyteTra.GNL.UI.Web.MainPage
 
     protected void KullaniciValidator_ServerValidate(object source, ServerValidateEventArgs args)
     {
-        args.IsValid = false;
+        string ErrorMessage = KullaniciDataValidate();
+        ((CustomValidator)source).ErrorMessage = ErrorMessage;
+        args.IsValid = ErrorMessage == string.Empty;
     }
     #endregion
 
