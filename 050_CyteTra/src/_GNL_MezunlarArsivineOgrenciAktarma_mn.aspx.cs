@@ -130,7 +130,7 @@ public partial class _GNL_MezunlarArsivineOgrenciAktarma_mn : MainPage
 
         DataSet mezuniyetDS = ogrenciSeviyeDAL.find_MezunOlanOgrenciler(CurrentUser.DersYiliID, OgrenciArsivTurleri.Mezunlar, selectedSeviye, selectedClassLevelIDList, false); // was OgrenciArsivTurleri.Mezun
         if (chkMezuniyetBelgesiOlanlar.Checked)
-            grid.DataSource = mezuniyetDS.Tables[0].Select("BelgeTarihi IS NOT NULL");
+            grid.DataSource = new DataView(mezuniyetDS.Tables[0], "BelgeTarihi IS NOT NULL", "", DataViewRowState.CurrentRows);
         else
             grid.DataSource = mezuniyetDS.Tables[0];
 
