@@ -52,10 +52,11 @@ public partial class _GNL__OgrenciGecmisYillar_mn : MainPage
 
         OgrenciDAL ogrenciDAL = new OgrenciDAL();
         // An empty number box sends 0 to find_forGecmisYillar. Text that is not a whole number
-        // makes Convert.ToInt32 throw FormatException, and nothing in this method catches it.
-        if (txtNumarasi.Text != "")
+        // is treated the same way.
+        int numarasi;
+        if (int.TryParse(txtNumarasi.Text, out numarasi))
         {
-            BGrid1.DataSource = new OgrenciOkulBilgileriDAL().find_forGecmisYillar(txtAd.Text,txtSoyad.Text, Convert.ToInt32(txtNumarasi.Text));
+            BGrid1.DataSource = new OgrenciOkulBilgileriDAL().find_forGecmisYillar(txtAd.Text,txtSoyad.Text, numarasi);
         }
         else
         {
