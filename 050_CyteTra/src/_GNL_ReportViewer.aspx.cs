@@ -280,7 +280,8 @@ public partial class _GNL_ReportViewer : CyteTra.GNL.UI.Web.MainPage, IPostBackE
 
     /// <summary>
     /// Serves two roles. It always rebuilds the embed markup, and only when the current URL has a
-    /// non-blank ReturnReport does it run the report and replace the response with binary data.
+    /// non-blank ReturnReport and the session still holds a report does it run the report and
+    /// replace the response with binary data.
     /// </summary>
     private void showReport()
     {
@@ -295,7 +296,7 @@ public partial class _GNL_ReportViewer : CyteTra.GNL.UI.Web.MainPage, IPostBackE
         ViewerPH.Controls.Add(lc);
 
         string strReturnReport = Page.Request.QueryString["ReturnReport"];
-        if (strReturnReport != null && strReturnReport.Trim().Length != 0)
+        if (strReturnReport != null && strReturnReport.Trim().Length != 0 && CurrentReport != null)
         {
 
             ActiveReport3 AReport = null;
@@ -350,6 +351,8 @@ public partial class _GNL_ReportViewer : CyteTra.GNL.UI.Web.MainPage, IPostBackE
             // Run must come before the logo loop and Save, because the document pages exist only
             // after the report has run.
             AReport.Run();
+            System.Drawing.Image img = null;
+            MemoryStream logoStream = null;
 
             if (sa is CyteTra.GNL.Report.NormalSayfaAyarlari)
             {
@@ -369,7 +372,8 @@ public partial class _GNL_ReportViewer : CyteTra.GNL.UI.Web.MainPage, IPostBackE
                     // read from the Dosya bytes of the first row found for that ID.
                     if (Converter.GuidIDConverter(okul.LogoDosyaID).HasValue)
                     {
-                        System.Drawing.Image img = System.Drawing.Image.FromStream(new MemoryStream(new CyteTra.GNL.Data.DosyaTableAdapters.DosyalarTableAdapter().Find(Converter.GuidIDConverter(okul.LogoDosyaID))[0].Dosya));
+                        logoStream = new MemoryStream(new CyteTra.GNL.Data.DosyaTableAdapters.DosyalarTableAdapter().Find(Converter.GuidIDConverter(okul.LogoDosyaID))[0].Dosya);
+                        img = System.Drawing.Image.FromStream(logoStream);
                         foreach (DataDynamics.ActiveReports.Document.Page page in AReport.Document.Pages)
                         {
                             // Positions are divided by 25.4, treating LogoLeft/LogoTop as
@@ -391,6 +395,8 @@ public partial class _GNL_ReportViewer : CyteTra.GNL.UI.Web.MainPage, IPostBackE
             // into one array for BinaryWrite.
             MemoryStream ms = new MemoryStream();
             AReport.Document.Save(ms, DataDynamics.ActiveReports.Document.RdfFormat.ARNet);
+            if (img != null) img.Dispose();
+            if (logoStream != null) logoStream.Dispose();
             ms.Seek(0, SeekOrigin.Begin);
             byte[] byteArray = new byte[ms.Length];
             ms.Read(byteArray, 0, (int)ms.Length);
