@@ -423,7 +423,8 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiGonderme_rpt : ReportMainPa
     {
       GridDataItem gridItem = (GridDataItem)e.Item;
 
-      ((gridItem["GittigiOkulNo"].FindControl("okulNo") as bTextBox)).Text = gridItem["OgrenciNumarasi"].Text.Replace("&nbsp;", "").Replace("0","");
+      string ogrenciNo = gridItem["OgrenciNumarasi"].Text.Replace("&nbsp;", "");
+      ((gridItem["GittigiOkulNo"].FindControl("okulNo") as bTextBox)).Text = ogrenciNo == "0" ? "" : ogrenciNo;
       // The row number is one more than Items.Count at bind time, giving 1, 2, 3 down the grid.
       gridItem["SiraNo"].Text = Convert.ToString(gittigiOkulGrid.Items.Count + 1);
     }
@@ -492,7 +493,7 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiGonderme_rpt : ReportMainPa
 				  new Microsoft.Reporting.WebForms.ReportParameter("GelisGidisIslemTurID", okullarBDropDownList.SelectedIndex.ToString()),
 				  new Microsoft.Reporting.WebForms.ReportParameter("Sayi", sayiBTextBox.Text.ToString()),
 				  new Microsoft.Reporting.WebForms.ReportParameter("Konu", konuBTextBox.Text.ToString()),
-				  new Microsoft.Reporting.WebForms.ReportParameter("Tarih",tarihBDateTimePicker.SelectedDate.Value.ToShortDateString()),
+				  new Microsoft.Reporting.WebForms.ReportParameter("Tarih", tarihBDateTimePicker.IsEmpty ? string.Empty : tarihBDateTimePicker.SelectedDate.Value.ToShortDateString()),
 				  new Microsoft.Reporting.WebForms.ReportParameter("Okul", okullarTextBox.Text.ToString()),
 				  new Microsoft.Reporting.WebForms.ReportParameter("Il", IlceSelector1.IlAdi.ToString()),
 				  new Microsoft.Reporting.WebForms.ReportParameter("Ilce", IlceSelector1.IlceAdi.ToString()),
