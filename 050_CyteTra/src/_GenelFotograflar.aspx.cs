@@ -123,7 +123,7 @@ public partial class _GNL__Etkinlik_GenelFotograflar_mn : MainPage
         
         // The role is checked again here, because hiding the Sil column in OnInit does not by
         // itself stop a posted grid command.
-        if (yetkikontrol())
+        if (yetkikontrol() && e.CommandName == RadGrid.DeleteCommandName && e.Item is GridDataItem)
         {
             GridDataItem dataItem = e.Item as GridDataItem;
             EtkinlikFotografiDAL fotografDal = new EtkinlikFotografiDAL();
@@ -154,6 +154,8 @@ public partial class _GNL__Etkinlik_GenelFotograflar_mn : MainPage
 
     private void save()
     {
+        if (!yetkikontrol())
+            return;
         EtkinlikFotograflari fotograf = new EtkinlikFotograflari();
 
         // Only exactly one file is saved; with two or more files nothing is stored and neither
