@@ -247,8 +247,9 @@ public partial class _KLS_DiplomaKayitOrnegi_mn : ReportMainPage
 
     protected override BaseReport buildReport()
     {
-        // Starts from OrtaOgretimSonSinif. Only the higher-education group changes it here: to the
-        // fourth-year level when OgretimSuresi is above 3, otherwise to the third-year level.
+        // Starts from OrtaOgretimSonSinif. The higher-education group changes it to the fourth-year
+        // level when OgretimSuresi is above 3, otherwise to the third-year level; an IlkOgretimOkulu
+        // in the IlgiliGenelVeKamuMuesseseleri group uses the eighth-grade level, as in refreshGrid.
         Seviyeler sonSinifSeviyesi = Seviyeler.Lise_4; // was Seviyeler.OrtaOgretimSonSinif
         if (CurrentUser.OkulGrubu == KurumGruplari.Universite) // was KurumGruplari.YuksekOgretimKurumlari
         {
@@ -259,6 +260,9 @@ public partial class _KLS_DiplomaKayitOrnegi_mn : ReportMainPage
             else
                 sonSinifSeviyesi = Seviyeler.YuksekOgretimUcuncuSinif;
         }
+        else if (CurrentUser.OkulGrubu == KurumGruplari.IlgiliGenelVeKamuMuesseseleri
+                 && CurrentUser.OkulTuru == KurumTurleri.Ilkokul)
+            sonSinifSeviyesi = Seviyeler.Ortaokul_4;
 
         var optionParameters = new RaporDiplomaKayitOrnegiOptions
         {                        
