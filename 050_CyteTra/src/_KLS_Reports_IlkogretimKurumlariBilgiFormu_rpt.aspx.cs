@@ -253,7 +253,8 @@ public partial class _KLS_Reports_IlkogretimKurumlariBilgiFormu_rpt : ReportMain
         BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Toplam", "", "GND_Toplam", "GND_Toplam", true, Unit.Percentage(7));
         BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Kız", "", "YTL_Kiz", "YTL_Kiz", true, Unit.Percentage(7));
         BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Erkek", "", "YTL_Erkek", "YTL_Erkek", true, Unit.Percentage(7));
-        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Taşınan Öğrenci", "", "YTL_Toplam", "YTL_Toplam", true, Unit.Percentage(7));
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Toplam", "", "YTL_Toplam", "YTL_Toplam", true, Unit.Percentage(7));
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Taşınan Öğrenci", "", "TSM_Toplam", "TSM_Toplam", true, Unit.Percentage(7));
         BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Toplam", "", "Toplam", "Toplam", true, Unit.Percentage(7));
         BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Başarı %si", "", "BasariYuzdesi", "BasariYuzdesi", true, Unit.Percentage(12));
         BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Bir Dersliğe Düşen Öğrenci Sayısı", "", "BirDersligeDusenOgrenciSayisi", "BirDersligeDusenOgrenciSayisi", true, Unit.Percentage(40));
