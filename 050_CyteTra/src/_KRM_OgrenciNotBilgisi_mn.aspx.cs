@@ -165,7 +165,7 @@ public partial class _KRM_OgrenciNotBilgisi_mn : MainPage
                 else
                     RedirectPage(URL_OGRENCIKAYIT + "?ID=" + Request.QueryString[QUERYSTRING_OGRENCISEVIYEID].ToString());; break;
             case ActionBarButtonType.Print: // was ActionBarButtonType.Yazdir
-                string script = "window.open('OgrenciYSSBilgisi_mn.aspx?ID=" + ViewState[VIEWSTATE_OGRENCISEVIYEID].ToString()
+                string script = "window.open('OgrenciYSSBilgisi_mn.aspx?ID=" + System.Web.HttpUtility.JavaScriptStringEncode(System.Web.HttpUtility.UrlEncode(ViewState[VIEWSTATE_OGRENCISEVIYEID].ToString()))
                     + "&EgitimYili=" + YilDropdown.SelectedValue.ToString() + "&Donem=" + DonemDropdown.SelectedValue.ToString() + "');";
                 Page.ClientScript.RegisterStartupScript(GetType(), "NOTFISI", script, true);
                 break;
@@ -323,9 +323,10 @@ public partial class _KRM_OgrenciNotBilgisi_mn : MainPage
             dal.deleteAll(ViewState[VIEWSTATE_OGRENCISEVIYEID].ToString(), trans);
             trans.Commit();
         }
-        catch
+        catch (Exception ex)
         {
             trans.Rollback();
+            this.SystemError(SystemErrorMessage.deleteError, ex);
         }
     }
 
@@ -338,9 +339,10 @@ public partial class _KRM_OgrenciNotBilgisi_mn : MainPage
             dal.delete(ViewState[VIEWSTATE_OGRENCISEVIYEID].ToString(), dersHavuzuID, trans);
             trans.Commit();
         }
-        catch
+        catch (Exception ex)
         {
             trans.Rollback();
+            this.SystemError(SystemErrorMessage.deleteError, ex);
         }
     }
 
