@@ -2,7 +2,7 @@
  * Builds a class grade-analysis report for the classes picked in a class selector, using a chosen
  * term, a list date and, for earlier academic years, a choice of list type. On first load it sets
  * up the Preview and Exit buttons and shows or hides the list-type options according to the user's
- * academic year. A button click acts only when at least one class is selected: Preview passes nine
+ * academic year. Preview acts only when at least one class is selected and passes nine
  * named parameters to the report server, and Exit goes to the home page. buildReport assembles a
  * typed options object from the same controls.
  */
@@ -67,9 +67,8 @@ public partial class _KRM_SinifNotAnalizi_KRM : ReportMainPage
 
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        // Nothing happens unless the selected class IDs produce XML, so neither Preview nor Exit
-        // acts when that XML is null.
-        if (XMLList.getIDListAsXML(SinifSelector1.SelectedIDList) != null)
+        // Preview does nothing unless the selected class IDs produce XML; Exit always acts.
+        if (e.Button.Type != ActionBarButtonType.Print || XMLList.getIDListAsXML(SinifSelector1.SelectedIDList) != null)
         {
             if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Preview
                 printReport();
