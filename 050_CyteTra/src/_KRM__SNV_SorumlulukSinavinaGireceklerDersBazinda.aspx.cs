@@ -453,11 +453,10 @@ public partial class _KRM__SNV_SorumlulukSinavinaGireceklerDersBazinda : ReportM
         prm[3] = new ReportParameter("SiniflarXML", SiniflarXML);
         prm[4] = new ReportParameter("OkulAdi", CurrentUser.OkulAdi);
         prm[5] = new ReportParameter("EgitimYili", EgitimYili);
-        // Sends the dropdown's own SelectedIndex (0 to 4), not the index + 11 value used by the
-        // grid query.
-        prm[6] = new ReportParameter("SeviyeID", ddlSeviyeDers.SelectedIndex.ToString());
-        // Reads the combo's selected item directly, with no fallback to exam 1 as in fillDersler.
-        prm[7] = new ReportParameter("SinavNo", comboSinavNo.SelectedItem.Value.ToString());
+        // Sends the same index + 11 level value used by the grid query, with "Hepsi" sent as 0.
+        prm[6] = new ReportParameter("SeviyeID", (ddlSeviyeDers.SelectedIndex + 11 == 15 ? 0 : ddlSeviyeDers.SelectedIndex + 11).ToString());
+        // Reads the combo's selected item, falling back to exam 1 as in fillDersler.
+        prm[7] = new ReportParameter("SinavNo", comboSinavNo.SelectedItem != null ? comboSinavNo.SelectedItem.Value.ToString() : "1");
 
         // The report receives the class and course IDLIST XML again rather than the checked grid
         // rows.
