@@ -131,7 +131,7 @@ public class _KRM__SNV_SorumlulukSinavinaGireceklerOgrenciBazinda : ReportMainPa
                         ReportMessageBoxSabitleri.OgrenciSelectorTitleText,
                         ReportMessageBoxSabitleri.AutoExpireDuration,
                         false)
-                        + "}";
+                        + "}\nelse\n{changeVisibleControl('goster');}\nreturn false;";
                 BActionBar1.ButtonList[1].ClientOnClick = "if(BGrid.MasterTableView.SelectedRows.length==0)\n{"
                     + bFormMesajKutusu.getInformationMessage(
                         ReportMessageBoxSabitleri.OgrenciSelectorMessageText,
@@ -435,8 +435,8 @@ public class _KRM__SNV_SorumlulukSinavinaGireceklerOgrenciBazinda : ReportMainPa
             string EgitimYili = ((int)CurrentUser.EgitimYili).ToString() + "-" + ((int)CurrentUser.EgitimYili + 1).ToString();
             // Unlike NeedDataSource, this gives 4 when no sort radio is checked.
             var order = rbNumarayaGore.Checked == true ? 1 : rbSoyadaGore.Checked == true ? 2 : rbAdaGore.Checked == true ? 3 : 4;
-            var detayli = rbDetayli.Checked == true ? 2 : rbDetaysiz.Checked == true ? 2 : 3;
-            var isSinifBazinda = 1;
+            var detayli = rbDetayli.Checked == true ? 1 : rbDetaysiz.Checked == true ? 2 : 3;
+            var isSinifBazinda = cbSinifBazinda.Checked == true ? 1 : 2;
 
             rptPrms.RptParameters = new Microsoft.Reporting.WebForms.ReportParameter[]
                                 {
