@@ -125,7 +125,9 @@ public partial class _KTP_AlinanYayinlarSinifBazindaListe_mn : CyteTra.GNL.UI.We
                     SELECT
                         kt.OkulID AS KutuphaneOkulID,
                         o.OkulID AS GenelOkulID,
-                        o.OkulAdi
+                        o.OkulID,
+                        o.OkulAdi,
+                        o.KurumTurID
                     FROM ktp_kutuphaneokullari AS kt
                     INNER JOIN gnl_okullar AS o ON kt.OkulID = o.OkulID
                 ", conn))
