@@ -47,8 +47,8 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
     DateTime RezBitisTarih;
     DateTime IadeAlinacagiTarih;
     /// <summary>
-    /// Set only on the first load, from the picker's initial MinDate. Page fields are rebuilt on
-    /// every request, so on postbacks this field holds default(DateTime).
+    /// Set on the first load from the picker's initial MinDate and kept in view state, so
+    /// postbacks restore it.
     /// </summary>
     DateTime defaultMinDate;
     //***********************************
@@ -120,7 +120,7 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
 
     /// <summary>
     /// Reading this while it is unset stores an empty string and returns it, so callers never get
-    /// null. It is set by kisiGoster and by the Kisi branch of RAM_AjaxRequest.
+    /// null. It is set by kisiGoster, by the Kisi branch of RAM_AjaxRequest and by oduncVer.
     /// </summary>
     protected string KisiID
     {
@@ -161,10 +161,14 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
     }
 
     /// <summary>
-    /// All setup runs only on the first request; postbacks skip this method entirely.
+    /// All setup runs only on the first request; postbacks only restore defaultMinDate.
     /// </summary>
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (Page.IsPostBack && ViewState["defaultMinDate"] != null)
+        {
+            defaultMinDate = (DateTime)ViewState["defaultMinDate"];
+        }
         if (!Page.IsPostBack)
         {
             btnKisiSec.CausesValidation = false;
@@ -193,6 +197,7 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
             // Captures the picker's own initial minimum, so later code can restore it after
             // raising the minimum to a reservation or due date.
             defaultMinDate = dtpRezervasBaslangicTarihi.MinDate;
+            ViewState["defaultMinDate"] = defaultMinDate;
             if (Request.QueryString.HasKeys())
             {
                 #region QueryString
@@ -465,7 +470,9 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
                     // displayed, so the fields and date pickers keep their previous values.
                     if (!Entity.Iceride)
                     {
-                        Page.ClientScript.RegisterStartupScript(GetType(), "SHOWMESSAGE", "showMessage(  'Ödünç verilmiş bir yayın seçtiniz.. Geri Dönüş tarihi :  " + findOduncBitis().ToShortDateString() +  "')", true);
+                        DataSet oduncSet = new OduncDAL().Find_ByYayinIDTarih(YayinID);
+                        DateTime iadeTarihi = oduncSet.Tables[0].Rows.Count > 0 ? Convert.ToDateTime(oduncSet.Tables[0].Rows[0]["IadeAlinacagiTarih"].ToString()) : DateTime.Today;
+                        Page.ClientScript.RegisterStartupScript(GetType(), "SHOWMESSAGE", "showMessage(  'Ödünç verilmiş bir yayın seçtiniz.. Geri Dönüş tarihi :  " + iadeTarihi.ToShortDateString() +  "')", true);
                     }
                     else
                     {
@@ -486,7 +493,7 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
         }
         catch (Exception exc)
         {
-            string a = exc.Message;
+            SystemError(SystemErrorMessage.generalError, exc);
         }
     }
 
@@ -686,6 +693,7 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
             lbOduncLimitiAsildi.Visible = false;
             lbAramaHata.Visible = false;
             BLabelKaydedildi.Visible = true;
+            KisiID = kisiID;
             oduncLimitiAsildimi();
             gridRezervasyonlar.Rebind();
         }
@@ -790,9 +798,10 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
         if (Entity.Rezerve)
         {
             // A reserved copy can only be queued from the exact moment the current reservation
-            // ends. This is a full DateTime equality, so the picker must hold that date with the
-            // same time part.
-            if (findRezBitis() == dtpRezervasBaslangicTarihi.SelectedDate.Value)
+            // ends, or from today if that moment has passed. This is a full DateTime equality, so
+            // the picker must hold that date with the same time part.
+            DateTime rezBitis = findRezBitis();
+            if ((rezBitis <= DateTime.Today ? DateTime.Today : rezBitis) == dtpRezervasBaslangicTarihi.SelectedDate.Value)
             {
                 Rezervasyon RezEntity = (Rezervasyon)rezDal.getInstance();
                 RezEntity.KisiID = kisiID;
