@@ -323,15 +323,15 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
             }
             s += RES_DONEM + " " + RES_KARNESI;
 
-            // Every entry starts with "---", so a real ID match lies at index 3 or later, and a
-            // result of -1 ends the loop. Each pass cuts the string down to start at the next
-            // "---", so the loop moves forward.
-            while (OgrenciNotlari.Length > 0 && OgrenciNotlari.IndexOf(OgrenciSeviyeID) > 0)
+            // Every entry starts with "---", the ID and "//", so searching that whole prefix finds
+            // only this student's entries, and a result of -1 ends the loop. Each pass cuts the
+            // string down to start at the next "---", so the loop moves forward.
+            while (OgrenciNotlari.Length > 0 && OgrenciNotlari.IndexOf("---" + OgrenciSeviyeID + "//") >= 0)
             {
-                // Steps back 3 characters to include the "---" in front of the found ID. Example:
-                // "---A7//MAT//1//D1//85---A7//FEN//…" with ID "A7" found at 3 becomes the same
+                // Cuts the string to start at the "---" of the found entry. Example:
+                // "---A7//MAT//1//D1//85---A7//FEN//…" with ID "A7" found at 0 stays the same
                 // string starting at 0.
-                OgrenciNotlari = OgrenciNotlari.Substring(OgrenciNotlari.IndexOf(OgrenciSeviyeID) - 3);
+                OgrenciNotlari = OgrenciNotlari.Substring(OgrenciNotlari.IndexOf("---" + OgrenciSeviyeID + "//"));
                 // Searches from index 3 so the entry's own leading "---" is skipped. In the
                 // example the next "---" is at 21, giving the entry "---A7//MAT//1//D1//85" and
                 // leaving the rest for the next pass.
@@ -357,8 +357,7 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
                 s1 = s1.Substring(s1.IndexOf("//") + 2);
                 NotFromString = s1;
 
-                // IndexOf can also hit the ID text inside another field, so only entries whose
-                // parsed ID equals the row's ID are used.
+                // Only entries whose parsed ID equals the row's ID are used.
                 if (OgrenciSeviyeID == OgrenciSeviyeIDFromString)
                 {
                     if (rbIlkDonem.Checked)
@@ -388,10 +387,10 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
         }
         else
         {
-            while (OgrenciNotlari.Length > 0 && OgrenciNotlari.IndexOf(OgrenciSeviyeID) > 0)
+            while (OgrenciNotlari.Length > 0 && OgrenciNotlari.IndexOf("---" + OgrenciSeviyeID + "//") >= 0)
             {
                 // Same entry cutting and "//" splitting as the report card loop above.
-                OgrenciNotlari = OgrenciNotlari.Substring(OgrenciNotlari.IndexOf(OgrenciSeviyeID) - 3);
+                OgrenciNotlari = OgrenciNotlari.Substring(OgrenciNotlari.IndexOf("---" + OgrenciSeviyeID + "//"));
                 if (OgrenciNotlari.IndexOf("---", 3) >= 0)
                 {
                     s1 = OgrenciNotlari.Substring(0, OgrenciNotlari.IndexOf("---", 3));
@@ -757,7 +756,7 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
 			{
 				phoneItem.BabaGSM = babaGSM;
 			}
-			if (veliGSM == String.Empty || anneGSM == String.Empty || babaGSM == String.Empty)
+			if (veliGSM == String.Empty && anneGSM == String.Empty && babaGSM == String.Empty)
 			{
 				return null;
 			}
