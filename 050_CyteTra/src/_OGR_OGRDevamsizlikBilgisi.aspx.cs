@@ -130,7 +130,7 @@ public partial class _OGR_OGRDevamsizlikBilgisi : MainPage
         }
 
         // Data is loaded only on the first request; postbacks rely on the page-session table and
-        // ViewState values.
+        // ViewState values, and build again only the absence-code legend, which is not kept.
         if (!Page.IsPostBack)
         {
             rdpFilterDate.SelectedDate = DateTime.Now;
@@ -158,6 +158,10 @@ public partial class _OGR_OGRDevamsizlikBilgisi : MainPage
                     devamsizlikAciklamaYukle();
                 }
             }
+        }
+        else if (!string.IsNullOrEmpty(OgrenciSeviyeID))
+        {
+            devamsizlikAciklamaYukle();
         }
     }
 
@@ -206,14 +210,15 @@ public partial class _OGR_OGRDevamsizlikBilgisi : MainPage
         DersYiliDAL _Bll = new DersYiliDAL();
 
         DataSet ds = _Bll.find_byOgrenciID(OgrenciID);
+        string seciliYil = this.dersYillariDbl.SelectedValue;
         this.dersYillariDbl.Clear();
         this.dersYillariDbl.DataTextField = "EgitimYili";
         this.dersYillariDbl.DataValueField = "DersYiliID";
         this.dersYillariDbl.DataSource = ds;
         this.dersYillariDbl.DataBind();
-        // The selection is reset to the user's current year on every call, not to the last one the
-        // user picked.
-        this.dersYillariDbl.SelectedValue = base.CurrentUser.DersYiliID;
+        // The year the user last picked is kept; when none is picked yet, the user's current year
+        // is selected.
+        this.dersYillariDbl.SelectedValue = string.IsNullOrEmpty(seciliYil) ? base.CurrentUser.DersYiliID : seciliYil;
     }
 
     /// <summary>
@@ -436,7 +441,8 @@ public partial class _OGR_OGRDevamsizlikBilgisi : MainPage
         DataView dv = DtSinifDevamsizlikTablosu.Copy().DefaultView;
         // Only rows that have a code other than -3 are shown, so rows with a null code or -3 are
         // left out of the grid.
-        dv.RowFilter = "DevamsizlikKodID IS NOT NULL AND DevamsizlikKodID <> -3";
+        if (DtSinifDevamsizlikTablosu.Columns.Contains("DevamsizlikKodID"))
+            dv.RowFilter = "DevamsizlikKodID IS NOT NULL AND DevamsizlikKodID <> -3";
 
         this._gridDevamsizOgrenciler.DataSource = dv.ToTable();
     }
