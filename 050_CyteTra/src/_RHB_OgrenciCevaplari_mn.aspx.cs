@@ -240,6 +240,15 @@ public class _RHB_OgrenciCevaplari_mn : MainPage
     {
         // Only boxes left checked are posted; SecilenDegerler drops blank and repeated values.
         List<string> secilenler = SecilenDegerler("cvpOgr");
+        // Only students of the user's school and year may be added, whatever the search box
+        // holds now.
+        List<string> okulIDler = new List<string>();
+        DataTable ogrenciler = TabloAl(new OgretmenYetkileriDAL().Find_OkulOgrencileri(
+            CurrentUser.DersYiliID, CurrentUser.ArsivTuru,
+            string.Empty, string.Empty, string.Empty));
+        foreach (DataRow o in ogrenciler.Rows)
+            okulIDler.Add(Metin(o, "OgrenciSeviyeID").ToUpperInvariant());
+        secilenler.RemoveAll(delegate(string id) { return !okulIDler.Contains(id.ToUpperInvariant()); });
         if (secilenler.Count == 0)
         {
             Mesaj("Eklenecek öğrenci seçilmedi.", false);
@@ -286,7 +295,8 @@ public class _RHB_OgrenciCevaplari_mn : MainPage
     /// </summary>
     private void OgrencileriEkle(List<string> ogrenciSeviyeIDler)
     {
-        if (TestID.Length == 0)
+        // TestBilgisi reads the test within the user's school and year only.
+        if (TestBilgisi() == null)
         {
             Mesaj("Önce bir test açın.", false);
             return;
