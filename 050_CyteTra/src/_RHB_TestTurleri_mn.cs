@@ -769,6 +769,7 @@ public class _RHB_TestTurleri_mn : MainPage
         int adet = SeviyeSayisi(r);
         if (adet == 0)
         {
+            ltSeviyeBilgisi.Text = string.Empty;
             ltSeviyeler.Text = "<div class=\"empty-state\"><div class=\"ico\">🎚</div>"
                              + "<div class=\"msg\">Bu uygulama türünde sabit cevap seçeneği yoktur "
                              + "(soru-cevap, arkadaş seçimi gibi türler); seviye tanımlanmaz.</div></div>";
@@ -1105,13 +1106,19 @@ public class _RHB_TestTurleri_mn : MainPage
 
     private void ArkadasDoldur(int hesTur, string testTurID)
     {
-        // Fills the count boxes only on the first request. On postbacks the text boxes keep their
-        // posted values, so typed numbers are not overwritten.
-        if (IsPostBack) return;
+        // Fills the count boxes when the type or test differs from the one last loaded. On other
+        // postbacks the text boxes keep their posted values, so typed numbers are not overwritten.
+        string anahtar = hesTur + "|" + testTurID;
+        if (IsPostBack && (ViewState["arkadasTest"] as string) == anahtar) return;
+        ViewState["arkadasTest"] = anahtar;
+
+        txtSecilenSayi.Text = string.Empty;
+        txtHnSayi.Text = string.Empty;
+        txtHmSayi.Text = string.Empty;
 
         var dt = TabloAl(new CyteTra.RHB.Data.ArkadasSecimleriDAL().Find(hesTur, testTurID));
-        // Looks up the stored counts for this type and test. With no row, the boxes are left as
-        // they are.
+        // Looks up the stored counts for this type and test. With no row, the boxes stay
+        // empty.
         if (dt.Rows.Count == 0) return;
 
         txtSecilenSayi.Text = Sayi(dt.Rows[0]["SecilenArkadasSayi"]).ToString();
@@ -1274,20 +1281,8 @@ public class _RHB_TestTurleri_mn : MainPage
 
     protected void btnSecim_Click(object sender, EventArgs e)
     {
-        // Acts only on the group tab and only with a selected group. It saves a Gruplar entity
-        // that carries just that group definition key.
-        if (AktifSekme != "grup") return;
-
-        var grupID = hfGrupTanimID.Value;
-        if (grupID.Length == 0) return;
-
-        try
-        {
-            var varlik = new CyteTra.RHB.Entities.Gruplar();
-            varlik.GrupTanimID = grupID;
-            new CyteTra.RHB.Data.GruplarDAL().save(varlik);
-        }
-        catch (Exception ex) { SystemError(SystemErrorMessage.saveError, ex); }
+        // The postback alone is enough: GruplariCiz reads hfGrupTanimID and lists that group's
+        // titles.
     }
 
     private void GruplariCiz()
