@@ -70,9 +70,6 @@ public partial class _SMS_Devamsizlik_mn : MainPage
         Page.ClientScript.RegisterClientScriptInclude(GetType(), "CENTERWINDOWJS", ResolveUrl("~/scripts/tooltip/tip_centerwindow.js"));
         if (!Page.IsPostBack)
         {
-            // At this point the template is chosen from the checkbox states given in markup,
-            // because LoadAyarlar restores the saved checkbox values only later in this block.
-            ApplyMessageTemplate();
             // With morning and afternoon kept apart, the grid shows Sabah and Ogle and hides
             // TamGun; otherwise the reverse. getMessage branches on the same CurrentUser flag, so
             // the visible columns match the message that is built.
@@ -93,10 +90,6 @@ public partial class _SMS_Devamsizlik_mn : MainPage
             actionBar.ButtonList.Add(ActionBarButtonType.Save, "Ayarları Kaydet"); // was ActionBarButtonType.KaydetSimgesi
             bDateTimePicker1.SelectedDate = DateTime.Today;
             bDateTimePicker2.SelectedDate = DateTime.Today;
-            // Overrides the visibility that ApplyMessageTemplate just set, so the start-date
-            // picker is hidden on first load whatever template was chosen.
-            // ogrenciGrid_NeedDataSource copies the end date into it before querying anyway.
-            bDateTimePicker1.Visible = false;
             chkSMS.Text = ResourceManager.getResourceValue("NotBildirimiSMS_dt_SMSGonderme");
             chkMail.Text = ResourceManager.getResourceValue("RaporNakilIcinOgrenimBelgesi_ePosta");
             chkBildirim.Text = ResourceManager.getResourceValue("BildirimGonder");
@@ -136,6 +129,11 @@ public partial class _SMS_Devamsizlik_mn : MainPage
             // GNL_DevamsizlikAyarlari, so its value is the one that stays.
             LoadAyarlar();
             LoadIsOnaysizBildirimGonderilsinFlag();
+            // The template is chosen from the restored checkbox values. The start-date picker is
+            // then hidden whatever template was chosen; ogrenciGrid_NeedDataSource copies the end
+            // date into it before querying anyway.
+            ApplyMessageTemplate();
+            bDateTimePicker1.Visible = false;
             aciklamaLbl.Visible = false;
             // The result panels stay hidden and the grid is bound to nothing until a search passes
             // the checks in gosterBtn_Click.
@@ -252,10 +250,12 @@ public partial class _SMS_Devamsizlik_mn : MainPage
         bool all = false;
         // Only one date is picked in the UI. The start picker is overwritten with the end picker's
         // date, so the query runs from that day to the same day.
-        if (bDateTimePicker2.SelectedDate.HasValue)
+        if (!bDateTimePicker2.SelectedDate.HasValue)
         {
-            bDateTimePicker1.SelectedDate = bDateTimePicker2.SelectedDate.Value;
+            ogrenciGrid.DataSource = null;
+            return;
         }
+        bDateTimePicker1.SelectedDate = bDateTimePicker2.SelectedDate.Value;
         // GetDevamsizlikSabahOgleAyri reads the morning/afternoon split setting from the DersYili
         // record, while Page_Load uses CurrentUser for the columns, so the query and the column
         // layout take the setting from two sources. The approval flag is passed through so the
@@ -479,10 +479,10 @@ public partial class _SMS_Devamsizlik_mn : MainPage
                         }
                         catch (Exception ex)
                         {
-                            // Single quotes in the error text are escaped so that the JavaScript
-                            // alert string is not cut short.
+                            // Backslashes and single quotes in the error text are escaped and line
+                            // breaks are replaced, so that the JavaScript alert string is not cut short.
                             Page.ClientScript.RegisterStartupScript(GetType(), "err",
-                                "alert('Gönderim sırasında bir hata oluştu: " + ex.Message.Replace("'", "\\'") + "');", true);
+                                "alert('Gönderim sırasında bir hata oluştu: " + ex.Message.Replace("\\", "\\\\").Replace("'", "\\'").Replace("\r", " ").Replace("\n", " ") + "');", true);
                         }
                     }
                     break;
@@ -569,8 +569,7 @@ public partial class _SMS_Devamsizlik_mn : MainPage
     /// <summary>
     /// The callers in ResolveEmails pass fixed filter text in extraWhere, which is added to the end
     /// of the SQL. DISTINCT and the non-blank test run in SQL; each address is then trimmed and
-    /// kept only if MailAddress can parse it. A database error is swallowed and returns whatever
-    /// was read before it, often an empty list.
+    /// kept only if MailAddress can parse it. A database error is passed on to the caller.
     /// </summary>
     private System.Collections.Generic.List<string> FetchEmails(string kisiId, string extraWhere)
     {
@@ -607,6 +606,7 @@ public partial class _SMS_Devamsizlik_mn : MainPage
         }
         catch (Exception)
         {
+            throw;
         }
 
         return list;
@@ -815,7 +815,9 @@ public partial class _SMS_Devamsizlik_mn : MainPage
         {
             string safe = sbLog.ToString()
                 .Replace("\\", "\\\\")
-                .Replace("'", "\\'");
+                .Replace("'", "\\'")
+                .Replace("\r", "")
+                .Replace("\n", "\\n");
 
             string script =
                 "console.log('PUSH LOG:\\n" + safe +
