@@ -122,7 +122,7 @@ public partial class _KRM__SNV_NYS_NotGirisi : ReportMainPage
         }
         else
         {
-            string.Concat(" alert('", CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.SinifSelectorMessageText, "!');");
+            Page.ClientScript.RegisterStartupScript(this.GetType(), "SinifSelectorMessage", new bMessageBox(this).getInformationMessage(CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.SinifSelectorMessageText), true);
         }
         
     }
@@ -139,7 +139,7 @@ public partial class _KRM__SNV_NYS_NotGirisi : ReportMainPage
         }
         else
         {
-            string.Concat(" alert('", CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.OgrenciSelectorMessageText, "!');");
+            Page.ClientScript.RegisterStartupScript(this.GetType(), "OgrenciSelectorMessage", new bMessageBox(this).getInformationMessage(CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.OgrenciSelectorMessageText), true);
             
         }
     }
@@ -450,6 +450,7 @@ public partial class _KRM__SNV_NYS_NotGirisi : ReportMainPage
         // The insert and the grade recalculation share this transaction. Commit is reached only if
         // every call before it completes without an exception.
         DbTransaction tran = bdKarmaYilsonuSinav.getTransaction();
+        DbConnection conn = tran.Connection;
         try
         {
                 bdKarmaYilsonuSinav.save(sb.ToString(), tran);
@@ -460,9 +461,15 @@ public partial class _KRM__SNV_NYS_NotGirisi : ReportMainPage
         }
         catch
         {
-            
+            tran.Rollback();
+            throw;
         }
-        // The grid is reloaded whether or not the save went through, so it shows what the query
+        finally
+        {
+            tran.Dispose();
+            conn.Close();
+        }
+        // The grid is reloaded after a successful save, so it shows what the query
         // returns afterwards.
         ogrencilerGrid.Rebind();
     }
