@@ -558,7 +558,14 @@ public partial class _KRM__SNV_SorumlulukSinaviNotGirisi : ReportMainPage
         DataTable dtResult = new DataTable();
         for (int columnIndex = 0; columnIndex < GridOgrenciler.Columns.Count; columnIndex++)
         {
-            dtResult.Columns.Add(this.GridOgrenciler.Columns[columnIndex].UniqueName);
+            if (dtResult.Columns.Contains(this.GridOgrenciler.Columns[columnIndex].UniqueName))
+            {
+                dtResult.Columns.Add();
+            }
+            else
+            {
+                dtResult.Columns.Add(this.GridOgrenciler.Columns[columnIndex].UniqueName);
+            }
         }
         object[] objValue = new object[(dtResult.Columns.Count)];
         foreach (GridDataItem item in GridOgrenciler.Items)
@@ -645,6 +652,8 @@ public partial class _KRM__SNV_SorumlulukSinaviNotGirisi : ReportMainPage
                     yilSonuSinav.SinavBasarisi = true;
                     ogrenciYilsonuNot = new KRMOgrenciYilsonuNot();
                     ogrenciYilsonuNot = (KRMOgrenciYilsonuNot)ogrenciYilsonuNotDAL.convertToEntity(ogrenciYilsonuNotDAL.get(ds.Tables[0].Rows[i]["OgrenciDersID"].ToString()));
+                    if (!ogrenciYilsonuNot.YilsonuBasarili)
+                    {
                     // A negative stored YilSonuPuani is taken as "no earlier score", so the exam
                     // average replaces it. Otherwise the two are averaged: 40 and 70 give 55.
                     if (ogrenciYilsonuNot.YilSonuPuani < 0)
@@ -693,6 +702,7 @@ public partial class _KRM__SNV_SorumlulukSinaviNotGirisi : ReportMainPage
                     temp.YilsonuNotu = ogrenciYilsonuNot.YilsonuNotu;
                     temp.YilsonuBasarili = ogrenciYilsonuNot.YilsonuBasarili;
                     yilsonuNotDAL.save(temp);
+                    }
 
                 }
                 else
