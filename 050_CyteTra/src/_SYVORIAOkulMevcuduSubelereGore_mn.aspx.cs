@@ -128,7 +128,7 @@ public class _SYVORIA_SYVORIAOkulMevcuduSubelereGore_mn : ReportMainPage
         js1.Append("<script language=\"Javascript\">\n");
         // Totals are recomputed once when the page loads and again from OnResponseEnd. This means
         // values bound on the server and never touched in the browser still show correct footers.
-        js1.Append("window.onload = function(){executeGrandTotal();}\n");
+        js1.Append("window.addEventListener('load', function(){executeGrandTotal();});\n");
         js1.Append("function OnResponseEnd(){executeGrandTotal();}\n");
         js1.Append("function executeGrandTotal(){\n");
         // Calls grandTotal for every column order index from 3 to 13. An index with no recorded
@@ -471,20 +471,20 @@ public class _SYVORIA_SYVORIAOkulMevcuduSubelereGore_mn : ReportMainPage
         for (int count = 0; count < dsChart.Tables[0].Rows.Count; count++)
         {
             DataRow dr = dsChart.Tables[0].Rows[count];
-            // The direct casts unbox the values, so both columns must hold int values. For
-            // example, 14 girls and 12 boys produce the point value "26".
-            string totalK = ((int)dr["KizSayisi"] + (int)dr["ErkekSayisi"]).ToString();
+            string sayi = ReturnChartStringValue(dr["KizSayisi"].ToString());
+            string sKiz = ReturnChartStringValue(dr["ErkekSayisi"].ToString());
+            // A missing count is taken as 0. For example, 14 girls and 12 boys produce the point
+            // value "26".
+            string totalK = (Convert.ToInt32(sayi) + Convert.ToInt32(sKiz)).ToString();
 
             totalKiz += "{y:" + totalK + ",label:'" + dr["SinifKodu"].ToString() + "', indexLabel: '" + totalK + "'},";
 
             //Data of girl
-            string sayi = ReturnChartStringValue(dr["KizSayisi"].ToString());
             // totalErkek collects the points of the series named Kız, taken from KizSayisi.
             // beraber collects the points of the Erkek series, taken from ErkekSayisi.
             totalErkek += "{y:" + sayi + ",label:'" + dr["SinifKodu"].ToString() + "', indexLabel: '" + sayi + "'},";
 
             //Data of boy
-            string sKiz = ReturnChartStringValue(dr["ErkekSayisi"].ToString());
             beraber += "{y:" + sKiz + ",label:'" + dr["SinifKodu"].ToString() + "', indexLabel: '" + sKiz + "'},";
         }
         //End of data
