@@ -117,7 +117,7 @@ public partial class _SYVORIA_SYVORIAYillaraGoreOgrenciSayisi_mn : MainPage
         // function, so the totals can be recomputed again after the page is loaded.
         System.Text.StringBuilder s = new System.Text.StringBuilder();
         s.Append("<script language=\"Javascript\">\n");
-        s.Append("window.onload = function(){executeGrandTotal();}\n");
+        s.Append("window.addEventListener('load', function(){executeGrandTotal();});\n");
         // executeGrandTotal first runs grandTotal for column order indexes 2 to 10, where indexes
         // with no recorded textbox return at once, and then recomputes every row triple.
         s.Append("function OnResponseEnd(){executeGrandTotal();}\n");
