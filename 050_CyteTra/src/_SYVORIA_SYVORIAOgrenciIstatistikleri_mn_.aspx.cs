@@ -320,7 +320,7 @@ public partial class _SYVORIA_SYVORIAOgrenciIstatistikleri_mn: MainPage
         sb.Append("}\n");
         sb.Append("var sumColumnObjects = new Array();\n");
 
-        foreach (string key in sumColumnObjects.Keys)
+        foreach (string key in (sumColumnObjects ?? new Hashtable()).Keys)
         {
             // Emits one line per row, e.g. sumColumnObjects[0] = 'totalID,boyID,girlID'.
             sb.Append("sumColumnObjects[" + key + "] = '" + sumColumnObjects[key] + "';\n");
