@@ -466,10 +466,17 @@ public partial class _SYVORIA_SYVORIAOkulButcesi_mn : MainPage
      #region Selector Events
      /// <summary>
      /// After a year change, Rebind makes each grid fire NeedDataSource again, which reads the
-     /// newly selected year from EgitimYiliSelector.
+     /// newly selected year from EgitimYiliSelector. The grids have already bound once in this
+     /// request, so the row counters and ID tables start anew first.
      /// </summary>
      protected void EgitimYiliSelector_SelectedIndexChanged(EgitimYiliEventArgs e)
      {
+         gelirSatirSay = 0;
+         giderSatirSay = 0;
+         gercekGelirColumns = new System.Collections.Hashtable();
+         tahminiGelirColumns = new System.Collections.Hashtable();
+         gercekGiderColumns = new System.Collections.Hashtable();
+         tahminiGiderColumns = new System.Collections.Hashtable();
          OkulButcesiGelirBGrid.Rebind();
          OkulButcesiGiderBGrid.Rebind();
      }
