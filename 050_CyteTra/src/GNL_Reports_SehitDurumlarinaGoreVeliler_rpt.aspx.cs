@@ -119,10 +119,10 @@ public partial class GNL_Reports_SehitDurumlarinaGoreVeliler_rpt : ReportMainPag
     protected override void OnInit(EventArgs e)
     {
         base.OnInit(e);
-        grdVeliListesi.MasterTableView.GetColumn("OgrenciAdiSoyadi").HeaderText = ResourceManager.getResourceValue("SinifaGoreVeliler_rpt_OgrenciNo");
-        grdVeliListesi.MasterTableView.GetColumn("Numarasi").HeaderText = ResourceManager.getResourceValue("SinifaGoreVeliler_rpt_OgrenciAdiSoyadi");
-        grdVeliListesi.MasterTableView.GetColumn("OgrenciOkul").HeaderText = ResourceManager.getResourceValue("SinifaGoreVeliler_rpt_VeliAdiSoyadi");
-        grdVeliListesi.MasterTableView.GetColumn("VeliAdiSoyadi").HeaderText = ResourceManager.getResourceValue("SinifaGoreVeliler_rpt_Yakinligi");
+        grdVeliListesi.MasterTableView.GetColumn("OgrenciAdiSoyadi").HeaderText = ResourceManager.getResourceValue("SinifaGoreVeliler_rpt_OgrenciAdiSoyadi");
+        grdVeliListesi.MasterTableView.GetColumn("Numarasi").HeaderText = ResourceManager.getResourceValue("SinifaGoreVeliler_rpt_OgrenciNo");
+        grdVeliListesi.MasterTableView.GetColumn("OgrenciOkul").HeaderText = ResourceManager.getResourceValue("SinifaGoreVeliler_rpt_OkulAdi");
+        grdVeliListesi.MasterTableView.GetColumn("VeliAdiSoyadi").HeaderText = ResourceManager.getResourceValue("SinifaGoreVeliler_rpt_VeliAdiSoyadi");
 
     }
     protected override BaseReport buildReport()
