@@ -157,7 +157,8 @@ public partial class _GNL_Reports_OnurBelgesi_rpt : ReportMainPage
     {
         // saveByOgrNo returns the student's level ID, or DBNull when no student has that number.
         // An empty certificate number box is sent as 0.
-        object ogrenciSeviyeID = new YilsonuOrtalamaDAL().saveByOgrNo(ulong.Parse(ogrNoTextBox.Text), (short)CurrentUser.ArsivTuru, CurrentUser.DersYiliID
+        ulong ogrNo;
+        object ogrenciSeviyeID = !ulong.TryParse(ogrNoTextBox.Text, out ogrNo) ? DBNull.Value : new YilsonuOrtalamaDAL().saveByOgrNo(ogrNo, (short)CurrentUser.ArsivTuru, CurrentUser.DersYiliID
                                                                     , (int)CurrentUser.Donem, txtBelgeYazi.Text, chkBelgeSayi.Checked
                                                                     , Convert.ToInt32(dropDownSayi.SelectedValue), Convert.ToInt32(txtBelgeSayi.Text.Trim() == string.Empty ? "0" : txtBelgeSayi.Text.Trim()));
         // The warning text is formatted with the typed number. The method returns early, so the
@@ -270,8 +271,11 @@ public partial class _GNL_Reports_OnurBelgesi_rpt : ReportMainPage
                 tho.BelgeSayi = int.Parse(txtBelgeSayi.Text);
             }
         }
-        catch
+        catch (Exception ex)
         {
+            string script = new bMessageBox(this).getInformationMessage(ex.Message, ResourceManager.getResourceValue("OnurBelgesi_MessageBox_UyariTitleText"), ReportMessageBoxSabitleri.AutoExpireDuration, false);
+            RAM.ResponseScripts.Add("function msg2(){" + script + "} msg2();");
+            return null;
         }
 
         BaseReport rapor = null;
