@@ -100,9 +100,9 @@ namespace CyteTra.ETD.Data
             // EtutID is bound InputOutput, so the procedure receives the current ID and can write
             // back a value that is read after execution.
             AddParameter(cmd, FIELD_ETUDID, DbType.Guid, ParameterDirection.InputOutput, FIELD_ETUDID, DataRowVersion.Default, GuidIDConverter(o.EtutID));
-            AddInParameter(cmd, FIELD_OGRETMENID, DbType.String, o.OgretmenID);
-            AddInParameter(cmd, FIELD_DERSHAVUZUID, DbType.String, o.DersHavuzuID);
-            AddInParameter(cmd, FIELD_DERSLIKID, DbType.String, o.DerslikID);
+            AddInParameter(cmd, FIELD_OGRETMENID, DbType.Guid, GuidIDConverter(o.OgretmenID));
+            AddInParameter(cmd, FIELD_DERSHAVUZUID, DbType.Guid, GuidIDConverter(o.DersHavuzuID));
+            AddInParameter(cmd, FIELD_DERSLIKID, DbType.Guid, GuidIDConverter(o.DerslikID));
             AddInParameter(cmd, FIELD_KONU, DbType.String, o.Konu);
             AddInParameter(cmd, FIELD_ISACTIVE, DbType.Boolean, o.isActive);
             AddInParameter(cmd, FIELD_BASLANGIZAMANI, DbType.DateTime, o.BaslangicZamani);
