@@ -273,18 +273,13 @@ namespace CyteTra.ETD.Data
             builder.AppendLine("        INNER JOIN dbo.GNL_Dersler D ON D.DersID = DH.DersID");
             builder.AppendLine("        INNER JOIN dbo.GNL_Kisiler K ON K.KisiID = OS.OgrenciID");
             builder.AppendLine("WHERE   OS.OgrenciSeviyeID = @OgrenciSeviyeID");
-            // AND binds tighter than OR, so each branch means "strictly inside, or exactly equal".
-            // For a target of 10:00–11:00, a session of 09:30–10:30 matches on its start,
-            // 10:30–12:00 matches on its end, and 10:00–10:20 matches on its equal start.
-            builder.AppendLine("        AND ( ( @BaslangicZamani > E.BaslangicZamani");
-            builder.AppendLine("                and @BaslangicZamani < E.BitisZamani OR @BaslangicZamani=E.BaslangicZamani");
-            builder.AppendLine("              )");
-            builder.AppendLine("              OR ( @BitisZamani > E.BaslangicZamani");
-            builder.AppendLine("                   and @BitisZamani < E.BitisZamani OR @BitisZamani=E.BitisZamani");
-            builder.AppendLine("                 )");
+            // A session clashes when it starts before the target ends and ends after the target
+            // starts. For a target of 10:00–11:00, sessions of 09:30–10:30, 10:30–12:00,
+            // 10:00–10:20 and 10:15–10:45 all match.
+            builder.AppendLine("        AND ( @BaslangicZamani < E.BitisZamani");
+            builder.AppendLine("              and @BitisZamani > E.BaslangicZamani");
             builder.AppendLine("            )");
-            // Without this the target session would always match itself through its equal start
-            // time.
+            // Without this the target session would always match itself.
             builder.AppendLine("        AND E.EtutID <> @EtutID");
             // Clashes are listed in time order, earliest start first, ties broken by end time.
             builder.AppendLine("ORDER BY E.BaslangicZamani,E.BitisZamani");
@@ -296,9 +291,9 @@ namespace CyteTra.ETD.Data
         }
 
         /// <summary>
-        /// Counts, for a proposed new start and end of session etutId, the enrolment rows on that
-        /// day whose student has exactly one other overlapping session; the result is a single row
-        /// with column Say.
+        /// Counts, for a proposed new start and end of session etutId, the students of that session
+        /// who have another session overlapping the proposed times on that day; the result is a
+        /// single row with column Say.
         /// </summary>
         public DataSet KontrolByDegisenEtutZamanlama(String etutId,DateTime basTarih,DateTime bitTarih)
         {
@@ -310,15 +305,10 @@ namespace CyteTra.ETD.Data
             builder.AppendLine("                    INNER JOIN dbo.ETD_EtutOgrencileri EO1 ON EO1.OgrenciSeviyeID = OS1.OgrenciSeviyeID");
             builder.AppendLine("                    INNER JOIN dbo.ETD_Etutler E1 ON E1.EtutID = EO1.EtutID");
             builder.AppendLine("          WHERE     EO1.OgrenciSeviyeID = EO.OgrenciSeviyeID");
-            // Only strict comparisons are used here, so a proposed start equal to an existing
-            // start is not counted: for 10:00–11:00 against an existing 10:00–10:30, the start is
-            // not greater than 10:00 and the end is not less than 10:30, giving zero.
-            builder.AppendLine("                    AND ( ( @BaslangicZamani > E1.BaslangicZamani");
-            builder.AppendLine("                            AND @BaslangicZamani < E1.BitisZamani");
-            builder.AppendLine("                          )");
-            builder.AppendLine("                          OR ( @BitisZamani > E1.BaslangicZamani");
-            builder.AppendLine("                               AND @BitisZamani < E1.BitisZamani");
-            builder.AppendLine("                             )");
+            // A session overlaps when it starts before the proposed end and ends after the
+            // proposed start, so shared starts, shared ends and contained sessions are counted.
+            builder.AppendLine("                    AND ( @BaslangicZamani < E1.BitisZamani");
+            builder.AppendLine("                          AND @BitisZamani > E1.BaslangicZamani");
             builder.AppendLine("                        )");
             builder.AppendLine("                    AND E1.EtutID <> @EtutID");
             builder.AppendLine("        ) AS OgrenciDiger ,");
@@ -337,18 +327,17 @@ namespace CyteTra.ETD.Data
             builder.AppendLine("        INNER JOIN dbo.GNL_DersHavuzlari DH ON DH.DersHavuzuID = E.DersHavuzuID");
             builder.AppendLine("        INNER JOIN dbo.GNL_Dersler D ON D.DersID = DH.DersID");
             builder.AppendLine("        INNER JOIN dbo.GNL_Kisiler K ON K.KisiID = OS.OgrenciID");
-            // The outer rows are enrolments in every session other than etutId, not only in
-            // sessions that share its students.
+            // The outer rows are the other enrolments of etutId's own students.
             builder.AppendLine("WHERE   E.EtutID <> @EtutID");
+            builder.AppendLine("AND EO.OgrenciSeviyeID IN ( SELECT OgrenciSeviyeID FROM dbo.ETD_EtutOgrencileri WHERE EtutID = @EtutID )");
             // Style 120 produces yyyy-mm-dd hh:mi:ss, and NVARCHAR(10) keeps just the yyyy-mm-dd
             // part, so any session on the same calendar day as the proposed start is kept,
             // whatever its time.
             builder.AppendLine("AND CONVERT (NVARCHAR(10), @BaslangicZamani, 120) = CONVERT (NVARCHAR(10), e.BaslangicZamani, 120)");
-            builder.AppendLine("SELECT  COUNT(*) as Say");
+            builder.AppendLine("SELECT  COUNT(DISTINCT OgrenciSeviyeID) as Say");
             builder.AppendLine("FROM    #tmp");
-            // Only rows whose student has exactly one overlap are counted; a row whose student has
-            // two or more overlapping sessions is left out.
-            builder.AppendLine("WHERE   OgrenciDiger = 1");
+            // Each student with at least one overlapping session is counted once.
+            builder.AppendLine("WHERE   OgrenciDiger >= 1");
             // The temporary table is dropped in the same batch, so a repeated call on the same
             // connection can create it again.
             builder.AppendLine("DROP TABLE #tmp");
