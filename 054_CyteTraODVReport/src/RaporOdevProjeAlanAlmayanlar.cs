@@ -42,7 +42,8 @@ namespace CyteTra.ODV.Report
         protected override DataSet buildDataset()
         {
             DataSet ds = find();
-            // Fails unless DersHavuzuIDs has an entry, since find returns null otherwise.
+            // find returns null when DersHavuzuIDs is empty; an empty table is used then.
+            if (ds == null) { ds = new DataSet(); ds.Tables.Add(); }
             ds.Tables[0].TableName = TBL_NOTLAR;
             return ds;
         }
@@ -70,7 +71,9 @@ namespace CyteTra.ODV.Report
         {
             string fltr = "";
 
-            // Any FiltreTipi other than Alanlar, not only Almayanlar, tests for 0.
+            // Hepsi sends no filter; any other FiltreTipi than Alanlar tests for 0.
+            if (reportOptions.FiltreTipi == FiltreTuru.Hepsi)
+                return "";
             string result = (reportOptions.FiltreTipi == FiltreTuru.Alanlar) ? "1" : "0";
 
             if (reportOptions.ListeTipi == ListeTuru.Odev)
