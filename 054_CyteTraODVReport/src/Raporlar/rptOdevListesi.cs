@@ -149,13 +149,21 @@ namespace CyteTra.ODV.Report.Raporlar
             ((DataDynamics.ActiveReports.Label)detail.Controls["fldSira"]).Text = this.Sira.ToString();
 
             ((DataDynamics.ActiveReports.RichTextBox)detail.Controls["richTextBox1"]).Text = this.richTextBox1.Text.Replace("|", "\n");
-            ((DataDynamics.ActiveReports.RichTextBox)detail.Controls["richTextBox1"]).Html = ((DataDynamics.ActiveReports.RichTextBox)detail.Controls["richTextBox1"]).Text;
+            ((DataDynamics.ActiveReports.RichTextBox)detail.Controls["richTextBox1"]).Html = toHtml(((DataDynamics.ActiveReports.RichTextBox)detail.Controls["richTextBox1"]).Text);
 
             ((DataDynamics.ActiveReports.RichTextBox)detail.Controls["richTextBox2"]).Text = this.richTextBox2.Text.Replace("|", "\n");
-            ((DataDynamics.ActiveReports.RichTextBox)detail.Controls["richTextBox2"]).Html = ((DataDynamics.ActiveReports.RichTextBox)detail.Controls["richTextBox2"]).Text;
+            ((DataDynamics.ActiveReports.RichTextBox)detail.Controls["richTextBox2"]).Html = toHtml(((DataDynamics.ActiveReports.RichTextBox)detail.Controls["richTextBox2"]).Text);
 
             ((DataDynamics.ActiveReports.RichTextBox)detail.Controls["richTextBox3"]).Text = this.richTextBox3.Text.Replace("|", "\n");
-            ((DataDynamics.ActiveReports.RichTextBox)detail.Controls["richTextBox3"]).Html = ((DataDynamics.ActiveReports.RichTextBox)detail.Controls["richTextBox3"]).Text;
+            ((DataDynamics.ActiveReports.RichTextBox)detail.Controls["richTextBox3"]).Html = toHtml(((DataDynamics.ActiveReports.RichTextBox)detail.Controls["richTextBox3"]).Text);
+        }
+
+        /// <summary>
+        /// Escapes markup characters so they print as text and turns line breaks into HTML breaks.
+        /// </summary>
+        private static string toHtml(string text)
+        {
+            return text.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\n", "<br>");
         }
         #region ActiveReport Designer generated code
 
