@@ -127,7 +127,11 @@ namespace CyteTra.ODV.Report.Raporlar
 
             // Capped at 20 because only lblDersAdi1 to lblDersAdi20 exist. Labels are found by
             // name, so a missing name would give null. A row with null DersAdi still uses up its
-            // column number but adds no ID.
+            // column number and its place in the ID list.
+            for (_n = 1; _n <= 20; _n++)
+            {
+                ((Label)this.detail.Controls["lblDersAdi" + _n.ToString()]).Text = "";
+            }
             for (int _i = 0; _i < _ders.Length && _i < 20; _i++)
             {
                 _n = (_i + 1);
@@ -142,10 +146,10 @@ namespace CyteTra.ODV.Report.Raporlar
                         _lbl.Text = _lbl.Text + " - " + _n.ToString();
                     }
                     _lbl.Style = "text-align:center;vertical-align:bottom;color:Black;font-family:Times New Roman;font-size:8.25pt;";
-                    // Index i in this list is column i+1. The subreport and the teacher mapping
-                    // both rely on that order.
-                    _dersHavuzuIDList.Add(_ders[_i]["DersHavuzuID"].ToString());
                 }
+                // Index i in this list is column i+1. The subreport and the teacher mapping
+                // both rely on that order.
+                _dersHavuzuIDList.Add(_ders[_i]["DersHavuzuID"].ToString());
             }
 
             // A new subreport is built for every detail. Its ID is set to the class before
