@@ -90,6 +90,7 @@ namespace CyteTra.OD.Data
         public DataSet FindBySinavID(string sinavID)
         {
             DbCommand dbCommand = this.GetStoredProcCommand(PROCEDURE_FINDBYSINAVID);
+            this.AddInParameter(dbCommand, SP_FIELD_SINAVID, DbType.Guid, GuidIDConverter(sinavID));
             return this.ExecuteDataSet(dbCommand);
         }
 
