@@ -92,7 +92,7 @@ namespace CyteTra.OD.Data
             DbCommand cmd = GetStoredProcCommand(PROCEDURE_HESAPLA);
             cmd.CommandTimeout = 0;
             AddInParameter(cmd, SP_FIELD_SINAVID, DbType.Guid, GuidIDConverter(sinavID));
-            ExecuteDataSet(cmd);
+            ExecuteDataSet(cmd, transaction);
         }
 
         /// <summary>
@@ -313,11 +313,14 @@ namespace CyteTra.OD.Data
 
                                 //Öğrenci sınavlarının kitapçıklarını silinir.
                                 cmd.Parameters.Clear();
-                                // Booklet assignment is set to NULL for every student in any
-                                // school of this exam, selected by exam ID alone.
+                                // Booklet assignment is set to NULL for every student in the
+                                // schools of this exam, limited to the caller's schools as above.
                                 cmd.CommandText = @"update SNV_SinavOgrencileri set SinavKitapcikID=NULL 
-                                        where SinavOkulID IN (Select SinavOkulID from SNV_SinavOkullari where SinavID = @SinavID)";
+                                        where SinavOkulID IN (Select SinavOkulID from SNV_SinavOkullari where SinavID = @SinavID"
+                                    + (sinaviAcan ? "" : " AND OkulID IN (Select OkulID from GNL_OkulKullanicilari where KisiID = @KisiID)") + ")";
                                 AddInParameter(cmd, SP_FIELD_SINAVID, DbType.Guid, GuidIDConverter(sinavId));
+                                if (!sinaviAcan)
+                                    AddInParameter(cmd, "KisiID", DbType.Guid, GuidIDConverter(kisiId));
                                 cmd.ExecuteNonQuery();
 
                                 #endregion
