@@ -1,7 +1,7 @@
 /*
  * Links people to activities and looks up the activities a person takes part in. save binds the
  * link ID as an in-out parameter, along with the activity and person IDs, to a save procedure
- * within the caller's transaction, and returns the value of the EtkinlikID parameter.
+ * within the caller's transaction, and returns the value of the EtkinlikKisiID parameter.
  * convertToEntity maps a row's three ID columns to an EtkinlikKisileri. find and
  * findToplumsalHizmet each pass one person ID to a procedure and return its raw DataSet.
  */
@@ -53,7 +53,7 @@ namespace CyteTra.ETK.Data
 
             ExecuteNonQuery(dbCommand, transaction);
 
-            return GetParameterValue(dbCommand, FIELD_ETKINLIKID).ToString();
+            return GetParameterValue(dbCommand, FIELD_ETKINLIKKISIID).ToString();
         }
 
         /// <summary>
