@@ -255,9 +255,9 @@ namespace CyteTra.ETK.Data
 		}
 
 		/// <summary>
-		/// Wraps the transactional overload in its own connection and transaction. The rollback
-		/// branch runs only for exceptions that escape, such as from command building or Commit,
-		/// and rethrows them; otherwise the inner result is returned as is.
+		/// Wraps the transactional overload in its own connection and transaction. A false inner
+		/// result is rolled back instead of committed; exceptions that escape, such as from command
+		/// building or Commit, are rolled back and rethrown. The inner result is returned.
 		/// </summary>
 		public bool saveXML(String ogrenciSeviyeID, String dataXML) {
 			bool ba = false;
@@ -268,7 +268,10 @@ namespace CyteTra.ETK.Data
 
 				try {			            
 					ba = saveXML(ogrenciSeviyeID, dataXML, transaction);
-					transaction.Commit();
+					if (ba)
+						transaction.Commit();
+					else
+						transaction.Rollback();
 				}
 				catch {
 					transaction.Rollback();
