@@ -55,7 +55,7 @@ namespace CyteTra.KLS.Data
         {
             DbCommand cmd = GetStoredProcCommand(getGetProcedureName);
 
-            AddInParameter(cmd, FIELD_GELISIMRAPORUTANIMID, DbType.String, GuidIDConverter(gelisimRaporuTanimID));
+            AddInParameter(cmd, FIELD_GELISIMRAPORUTANIMID, DbType.Guid, GuidIDConverter(gelisimRaporuTanimID));
 
             return ExecuteDataSet(cmd);
         }
