@@ -1,6 +1,6 @@
 /*
- * Reads, saves and deletes a school's web service settings, and checks whether an access token
- * exists in GK_WebServisAyarlari. Each method builds a stored procedure or SQL text command
+ * Reads, saves and deletes a school's web service settings, and checks whether an active access
+ * token exists in GK_WebServisAyarlari. Each method builds a stored procedure or SQL text command
  * through the inherited DAL helpers and runs it on its own. The methods therefore share no state
  * and can be called in any order.
  */
@@ -79,9 +79,9 @@ namespace CyteTra.GK.Data
         /// <returns>Token geçerliliði</returns>
         public bool VerifyToken(string token)
         {
-            // Counts every row with this exact token, whatever its IsAktif value. The result is
+            // Counts the active rows (IsAktif = 1) with this exact token. The result is
             // true only when the count is above zero, and a null scalar result gives false.
-            string sqlQuery = "SELECT COUNT(*) FROM GK_WebServisAyarlari WHERE WebServisToken = @WebServisToken";
+            string sqlQuery = "SELECT COUNT(*) FROM GK_WebServisAyarlari WHERE WebServisToken = @WebServisToken AND IsAktif = 1";
             DbCommand dbCmd = GetSqlStringCommand(sqlQuery);
             AddInParameter(dbCmd, "@WebServisToken", DbType.String, token ?? string.Empty);
             object result = ExecuteScalar(dbCmd);
