@@ -72,7 +72,7 @@ namespace CyteTra.POS.Data
                 {
                     HareketID = (Guid)dr[FIELD_HAREKETID],
                     KisiID =(Guid)dr[FIELD_KISIID],
-                    PersonelID =(Guid?)dr[FIELD_PERSONELID],
+                    PersonelID = dr[FIELD_PERSONELID] == DBNull.Value ? (Guid?)null : (Guid)dr[FIELD_PERSONELID],
                     KartID = dr[FIELD_KARTID].ToString(),
                     Tarih = (DateTime)dr[FIELD_TARIH],
                     TerminalID = (Guid)dr[FIELD_TERMINALID],
@@ -362,7 +362,7 @@ namespace CyteTra.POS.Data
         /// <summary>
         /// Returns one row with GunlukSatis, the total of Adet × SatisFiyati across the person's
         /// line items dated today on the database server's clock; ISNULL turns "no sales today"
-        /// into 0 instead of NULL. Unlike the balance query, this filter does not restrict IslemID.
+        /// into 0 instead of NULL. Like the balance query, only IslemID 1 transactions are counted.
         /// </summary>
         public DataRow FindGunlukSatis(string kisiId)
         {
@@ -379,6 +379,7 @@ namespace CyteTra.POS.Data
             // day both match.
             Sql.AppendLine("    CONVERT(NVARCHAR(10), H.Tarih, 104) = CONVERT(NVARCHAR(10), GETDATE(), 104)");
             Sql.AppendLine("    AND H.KisiID = @KisiID");
+            Sql.AppendLine("    AND H.IslemID = 1");
             DbCommand cmd = GetSqlStringCommand(Sql.ToString());
 
             AddInParameter(cmd, FIELD_KISIID, DbType.Guid, GuidIDConverter(kisiId));
@@ -559,14 +560,13 @@ namespace CyteTra.POS.Data
                 Sql.AppendLine("INNER JOIN dbo.POS_Hareketler H ON HD.HareketID = H.HareketID");
                 Sql.AppendLine("INNER JOIN dbo.POS_Islemler I ON I.IslemID = H.IslemID");
                 Sql.AppendLine("WHERE");
-                // The filter compares the argument against HD.HareketID, the owning transaction's
-                // id, so for a transaction with several items the row returned is the one
-                // GetDataRow takes from the result.
-                Sql.AppendLine("    HD.HareketID = @HareketID");
+                // The filter compares the argument against HD.HareketDetayID, the line item's own
+                // id, so at most one line item is returned.
+                Sql.AppendLine("    HD.HareketDetayID = @HareketDetayID");
 
                 DbCommand cmd = GetSqlStringCommand(Sql.ToString());
 
-                AddInParameter(cmd, FIELD_HAREKETID, DbType.String, hareketDetayId);
+                AddInParameter(cmd, FIELD_HAREKETDETAYID, DbType.String, hareketDetayId);
 
                 return GetDataRow(cmd, null);
             }
@@ -801,17 +801,17 @@ namespace CyteTra.POS.Data
             Sql.AppendLine("        INNER JOIN dbo.GNL_Okullar AS OKUL ON OKUL.OkulID = PT.OkulID");
             Sql.AppendLine("        INNER JOIN dbo.POS_Islemler AS POSI ON POSI.IslemID = PH.IslemID");
             Sql.AppendLine("WHERE   PT.OkulID = @OkulID");
-            // BETWEEN is inclusive at both ends, and the bounds are the widened 00:00:00 start and
-            // 23:59:00 end built below from the two dates.
-            Sql.AppendLine("        AND PH.Tarih BETWEEN @BaslangicTarihi");
-            Sql.AppendLine("                     AND     @BitisTarihi");
+            // The range starts at 00:00:00 of the start date and ends before 00:00:00 of the day
+            // after the end date, both built below from the two dates.
+            Sql.AppendLine("        AND PH.Tarih >= @BaslangicTarihi");
+            Sql.AppendLine("        AND PH.Tarih <  @BitisTarihi");
             Sql.AppendLine("ORDER BY Tarih ASC");
 
             DbCommand cmd = GetSqlStringCommand(Sql.ToString());
 
             AddInParameter(cmd, FIELD_OKULID, DbType.Guid, GuidIDConverter(OkulID));
             AddInParameter(cmd, "BaslangicTarihi", DbType.DateTime, Convert.ToDateTime(BaslangicTarihi.ToShortDateString() + " 00:00:00"));
-            AddInParameter(cmd, "BitisTarihi", DbType.DateTime, Convert.ToDateTime(BitisTarihi.ToShortDateString() + " 23:59:00"));
+            AddInParameter(cmd, "BitisTarihi", DbType.DateTime, Convert.ToDateTime(BitisTarihi.ToShortDateString() + " 00:00:00").AddDays(1));
 
             return GetDataTable(cmd, null);
         }
