@@ -244,8 +244,8 @@ namespace CyteTra.POS.Data
                 AddInParameter(command, KisilerDAL.FIELD_POSKISIID, DbType.Guid, kisi.PosKisiID);
                 AddInParameter(command, KisilerDAL.FIELD_KISIID, DbType.Guid, kisi.KisiID);
                 AddInParameter(command, KisilerDAL.FIELD_KARTID, DbType.String, kisi.KartID);
-                AddInParameter(command, KisilerDAL.FIELD_PARMAKIZI1, DbType.Binary, kisi.ParmakIzi1);
-                AddInParameter(command, KisilerDAL.FIELD_PARMAKIZI2, DbType.Binary, kisi.ParmakIzi2);
+                AddInParameter(command, KisilerDAL.FIELD_PARMAKIZI1, DbType.Byte, kisi.ParmakIzi1);
+                AddInParameter(command, KisilerDAL.FIELD_PARMAKIZI2, DbType.Byte, kisi.ParmakIzi2);
                 AddInParameter(command, KisilerDAL.FIELD_GUNLUKLIMIT, DbType.Decimal, kisi.GunlukLimit);
               
 
@@ -255,7 +255,7 @@ namespace CyteTra.POS.Data
                 // Logs operation type 1 for this person and card with the current local time. The
                 // log upserts on person, card and type, so saving the same person with the same
                 // card again only refreshes that log row's date.
-                this.SaveKisiKartKayitlari(Guid.NewGuid().ToString(),kisi.KisiID.ToString(), kisi.KartID, 1, DateTime.Now);
+                this.SaveKisiKartKayitlari(Guid.NewGuid().ToString(),kisi.KisiID.ToString(), kisi.KartID, 1, DateTime.Now, transaction);
 
              }
             catch
@@ -338,17 +338,22 @@ namespace CyteTra.POS.Data
             sbSql.AppendLine("   ISNULL(PK.GunlukLimit,0) AS GunlukLimit");
             sbSql.AppendLine("FROM GNL_Kisiler KISI");
             sbSql.AppendLine("LEFT OUTER JOIN dbo.POS_Kisiler AS PK ON PK.KisiID = KISI.KisiID");
-            // The card filter is added only when a card number is given. The @KartID parameter
-            // below is still always attached.
+            // A card number filters by card; without one, an ID number filters by TCKimlikNo.
+            // Both parameters are always attached.
             if (!String.IsNullOrEmpty(kartId))
             {
                 sbSql.AppendLine("WHERE    PK.KartID = @KartID");
+            }
+            else if (!String.IsNullOrEmpty(tcKimlikNo))
+            {
+                sbSql.AppendLine("WHERE    KISI.TCKimlikNo = @TCKimlikNo");
             }
 
 
             DbCommand command = GetSqlStringCommand(sbSql.ToString());
 
             AddInParameter(command, KisilerDAL.FIELD_KARTID, DbType.String, kartId);
+            AddInParameter(command, "TCKimlikNo", DbType.String, tcKimlikNo);
 
 
             DataRow dr= GetDataRow(command);
@@ -363,6 +368,11 @@ namespace CyteTra.POS.Data
         /// keeps at most one row per type.
         /// </summary>
         public void SaveKisiKartKayitlari(string kartkayitId,string kisiId, string kartId, int islemTipi, DateTime tarih)
+        {
+            SaveKisiKartKayitlari(kartkayitId, kisiId, kartId, islemTipi, tarih, null);
+        }
+
+        private void SaveKisiKartKayitlari(string kartkayitId, string kisiId, string kartId, int islemTipi, DateTime tarih, DbTransaction transaction)
         {
             try
             {
@@ -414,7 +424,7 @@ namespace CyteTra.POS.Data
                 
 
 
-                this.ExecNonQuery(command);
+                this.ExecNonQuery(command, transaction);
 
             }
             catch (Exception)
