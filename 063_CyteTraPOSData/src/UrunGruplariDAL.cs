@@ -78,8 +78,9 @@ namespace CyteTra.POS.Data
             {
                 // The query selects every column, and Get reads four of them by name. If the table
                 // lacks one, the DataRow indexer throws.
-                DbCommand dbCommand = GetSqlStringCommand("SELECT * FROM POS_UrunGruplari WHERE UrunGrupID = @UrunGrupID ");
+                DbCommand dbCommand = GetSqlStringCommand("SELECT * FROM POS_UrunGruplari WHERE UrunGrupID = @UrunGrupID AND OkulID = @OkulID ");
                 AddInParameter(dbCommand, UrunGruplariDAL.FIELD_URUNGRUPID, DbType.String, urunGrupId);
+                AddInParameter(dbCommand, UrunGruplariDAL.FIELD_OKULID, DbType.String, okulId);
                 DataRow dataRow = GetDataRow(dbCommand);
 
                 return dataRow;
