@@ -165,9 +165,9 @@ namespace CyteTra.POS.Data
                 query.AppendLine("ELSE");
                 query.AppendLine("BEGIN");
                 query.AppendLine("   SELECT");
-                // On insert the supplied YuklemeID is replaced by a fresh NEWID(); the parameter
-                // is input only, so the caller's Yukleme object keeps its old ID.
-                query.AppendLine("          @YuklemeID = NEWID()");
+                // On insert an empty YuklemeID is replaced by a fresh NEWID(); the parameter
+                // is input only, so the caller's Yukleme object keeps its empty ID.
+                query.AppendLine("          @YuklemeID = ISNULL(NULLIF(@YuklemeID, '00000000-0000-0000-0000-000000000000'), NEWID())");
                 query.AppendLine("");
                 query.AppendLine("   INSERT INTO POS_Yuklemeler");
                 query.AppendLine("  ( YuklemeID ,  ");
