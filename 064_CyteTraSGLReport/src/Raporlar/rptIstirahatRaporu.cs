@@ -42,7 +42,7 @@ namespace CyteTra.SGL.Report.Raporlar
 			ReportUtilities.SetOnaylar(this.detail , onaylar);
 			if( txtOnay1.Text != null )
 			{
-				if( txtOnay1.Text.Trim() == "" )
+				if( txtOnay1.Text.Trim() == "" && onaylar.Onaylar.Count > 0 )
 				{
 					txtOnay1.Text = onaylar.Onaylar[0]._unvani;
 				}
@@ -57,7 +57,7 @@ namespace CyteTra.SGL.Report.Raporlar
 
 			if( txtOnay2.Text != null )
 			{
-				if( txtOnay2.Text.Trim() == "" )
+				if( txtOnay2.Text.Trim() == "" && onaylar.Onaylar.Count > 1 )
 				{
 					txtOnay2.Text = onaylar.Onaylar[1]._unvani;
 				}
@@ -112,15 +112,16 @@ namespace CyteTra.SGL.Report.Raporlar
 		{
             DataSet ds = DataSource as DataSet;
 			
-			// The resource body text is applied only when the OGRENCI table has at least one row.
-			if (ds.Tables["OGRENCI"].Rows.Count > 0)
+			// The resource body text is applied only in the student layout when the OGRENCI table
+			// has at least one row.
+			if (ds.Tables["OGRENCI"].Rows.Count > 0 && !_options.KonuSayiCiksin)
 			{
 				txtAltYazi.Text = ResourceManager.getResourceValue("rptIstirahatRaporu_Ogr_Yazi");
 			}
 
 			// Only the first principal entry and the first deputy principal entry are read. A box
 			// is filled only while its text is null or blank, so text set in the constructor takes
-			// precedence. The principal box gets the name and the title on separate lines.
+			// precedence. Each box gets the name and the title on separate lines.
 			ReportOkulBilgileri okulBilg = new ReportOkulBilgileri(ds.Tables["OKUL"],ds.Tables[2],ds.Tables[3]);
 			if( txtOnay1.Text != null )
 			{
@@ -157,7 +158,7 @@ namespace CyteTra.SGL.Report.Raporlar
 					{
 						string onay = string.Empty;
                         onay = okulBilg.MudurYardimcisiBilgisi[0].AdSoyad;
-						onay += okulBilg.MudurYardimcisiBilgisi[0].Unvan;
+						onay += "\n"+okulBilg.MudurYardimcisiBilgisi[0].Unvan;
 
 						txtOnay2.Text = onay;
 					}
@@ -169,7 +170,7 @@ namespace CyteTra.SGL.Report.Raporlar
 				{
 					string onay = string.Empty;
 					onay = okulBilg.MudurYardimcisiBilgisi[0].AdSoyad;
-					onay += okulBilg.MudurYardimcisiBilgisi[0].Unvan;
+					onay += "\n"+okulBilg.MudurYardimcisiBilgisi[0].Unvan;
 
 					txtOnay2.Text = onay;
 				}
