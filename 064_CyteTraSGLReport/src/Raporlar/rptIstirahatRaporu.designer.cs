@@ -109,6 +109,7 @@ namespace CyteTra.SGL.Report.Raporlar {
 			this.detail.Height = 3.775F;
 			this.detail.Name = "detail";
 			this.detail.NewPage = DataDynamics.ActiveReports.NewPage.After;
+			this.detail.Format += new System.EventHandler(this.detail_Format);
 			// 
 			// txtOnay1
 			// 
@@ -504,7 +505,7 @@ namespace CyteTra.SGL.Report.Raporlar {
 			this.PageSettings.DefaultPaperSize = false;
 			this.PageSettings.Orientation = DataDynamics.ActiveReports.Document.PageOrientation.Landscape;
 			this.PageSettings.PaperHeight = 8.267716F;
-			this.PageSettings.PaperWidth = 8.267716F;
+			this.PageSettings.PaperWidth = 5.826772F;
 			this.PageSettings.Margins.Bottom = 0.1968504F;
 			this.PageSettings.Margins.Left = 0.5905512F;
 			this.PageSettings.Margins.Right = 0F;
