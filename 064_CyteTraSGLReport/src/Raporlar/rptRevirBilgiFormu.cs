@@ -16,6 +16,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Text;
 
 namespace CyteTra.SGL.Report.Raporlar
 {
@@ -145,13 +146,14 @@ namespace CyteTra.SGL.Report.Raporlar
         /// <summary>
         /// Each "|" becomes five &amp;nbsp; entities, then each "@" becomes one, and the result is
         /// loaded as HTML, so every entity and every "@" renders as a single space character.
-        /// proRAW keeps "@" as one character, so its segment lengths still match the rendered text
-        /// one for one.
+        /// rawText keeps "@" and every escaped character as one character, so its segment lengths
+        /// still match the rendered text one for one.
         /// </summary>
         private void setCheckBoxView(RichTextBox rawRTB)
         {
             //Kutu, kutu sonrasi 5 space
-            string proRAW = rawRTB.Text.Replace("|", "&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;");
+            string rawText = rawRTB.Text.Replace("\r\n", "\n");
+            string proRAW = htmlMetni(rawText).Replace("|", "&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;");
             //space, htmlspace
             rawRTB.Html = proRAW.Replace("@", "&nbsp;");
             // Selecting from 0 across the whole content gives every character Times New Roman 10
@@ -160,10 +162,10 @@ namespace CyteTra.SGL.Report.Raporlar
             rawRTB.SelectionLength = rawRTB.RTF.Length;
             rawRTB.SelectionFont = new Font("Times New Roman", 10, FontStyle.Regular);
            
-            // Splitting on the same five-entity string recovers the segments between "|" markers;
+            // Splitting the unescaped text on "|" recovers the segments between the markers;
             // with no "|" there is one segment and the loop does nothing, leaving only the plain
             // font.
-            string[] proSTR = proRAW.Split(new string[]{"&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;"},StringSplitOptions.None);
+            string[] proSTR = rawText.Split(new string[]{"|"},StringSplitOptions.None);
             // Stops before the last segment, so only segments followed by a separator get a
             // symbol. Example "ab|cd|ef": segments "ab", "cd", "ef"; i=0 marks position 0 ('a'),
             // i=1 marks 2+5=7 ('c'), and 'e' stays in Times New Roman.
@@ -176,6 +178,26 @@ namespace CyteTra.SGL.Report.Raporlar
                 rawRTB.SelectionFont = new Font("Wingdings", 12, FontStyle.Regular);
             }
 
+        }
+
+        /// <summary>
+        /// Escapes the stored text for the Html property so that each character renders as exactly
+        /// one character: "&amp;", "&lt;", line breaks and spaces next to other whitespace or at
+        /// either end are written as entities or tags.
+        /// </summary>
+        private string htmlMetni(string metin)
+        {
+            StringBuilder sb = new StringBuilder();
+            for (int i = 0; i < metin.Length; i++)
+            {
+                char c = metin[i];
+                if (c == '&') sb.Append("&amp;");
+                else if (c == '<') sb.Append("&lt;");
+                else if (c == '\n' || c == '\r') sb.Append("<br>");
+                else if (c == ' ' && (i == 0 || i == metin.Length - 1 || " \r\n".IndexOf(metin[i - 1]) >= 0 || " \r\n".IndexOf(metin[i + 1]) >= 0)) sb.Append("&nbsp;");
+                else sb.Append(c);
+            }
+            return sb.ToString();
         }
 
         /// <summary>
