@@ -125,6 +125,9 @@ namespace CyteTra.SGL.Report.Raporlar {
         /// </summary>
         public int ayracBoyutu = 5;
 
+        private Font regularFont = new Font("Times New Roman", 10, FontStyle.Regular);
+        private Font symbolFont = new Font("Wingdings", 12, FontStyle.Regular);
+
         public rptSaglikFormu() {
             InitializeComponent();
             // localize writes to the label fields, so it must run after InitializeComponent has
@@ -161,7 +164,7 @@ namespace CyteTra.SGL.Report.Raporlar {
             // reaches past the last visible character.
             rawRTB.SelectionStart = 0;
             rawRTB.SelectionLength = rawRTB.RTF.Length;
-            rawRTB.SelectionFont = new Font("Times New Roman", 10, FontStyle.Regular);
+            rawRTB.SelectionFont = regularFont;
 
             // Splitting on the gap string gives one segment per option. For example, Text "Xa|Yb|"
             // splits into ["Xa", "Yb", ""].
@@ -172,7 +175,7 @@ namespace CyteTra.SGL.Report.Raporlar {
             for (int i = 0; i < obj.Length - 1; i++) {
                 rawRTB.SelectionStart = totalCharCounts(obj, i);
                 rawRTB.SelectionLength = 1;
-                rawRTB.SelectionFont = new Font("Wingdings", 12, FontStyle.Regular);
+                rawRTB.SelectionFont = symbolFont;
             }
         }
 
@@ -248,9 +251,13 @@ namespace CyteTra.SGL.Report.Raporlar {
         }
 
         /// <summary>
-        /// Adds nothing beyond the base class disposal.
+        /// Releases the shared fonts, then the base class resources.
         /// </summary>
         protected override void Dispose(bool disposing) {
+          if (disposing) {
+            regularFont.Dispose();
+            symbolFont.Dispose();
+          }
           base.Dispose(disposing);
         }
 
