@@ -3,8 +3,8 @@
  * builds the layout, stores the options, places the approval entries and sets the localized
  * captions. The report-start handler builds school data and recases the name fields of the current
  * record. The page header handler writes the reference number, subject, date and up to three
- * institution blocks from the options. The detail handler sets the body text and, only if the
- * approval box is still empty, writes the principal's name and title there.
+ * institution blocks from the options. The detail handler, only if the approval box is still
+ * empty, writes the principal's name and title there.
  */
 using System;
 using System.Collections.Generic;
@@ -144,21 +144,12 @@ namespace CyteTra.SGL.Report.Raporlar
         }
 
         /// <summary>
-        /// Handles each detail record. ds must be non-null and contain an OGRENCI table, or the
-        /// first access throws.
+        /// Handles each detail record. ds must be non-null, or the first access throws. The body
+        /// text stays the referral text that pageHeader_Format writes.
         /// </summary>
         private void detail_Format(object sender, EventArgs e)
         {
             DataSet ds = this.DataSource as DataSet;
-
-            // Both this handler and pageHeader_Format write txtAltYazi, so whichever runs last for
-            // the page decides the text.
-            if (ds.Tables["OGRENCI"].Rows.Count > 0)
-            {
-                // Yazı alanı ögrenciye atalı.
-                txtAltYazi.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("rptIstirahatRaporu_Ogr_Yazi");
-            }
-            
 
             // Built again for every record from the OKUL table and the tables at positions 2 and
             // 3, so those tables must exist.
@@ -445,6 +436,7 @@ namespace CyteTra.SGL.Report.Raporlar
             this.detail.Height = 9.441667F;
             this.detail.Name = "detail";
             this.detail.NewPage = DataDynamics.ActiveReports.NewPage.After;
+            this.detail.Format += new System.EventHandler(this.detail_Format);
             // 
             // txtOnay1
             // 
