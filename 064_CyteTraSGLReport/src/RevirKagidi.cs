@@ -98,8 +98,8 @@ namespace CyteTra.SGL.Report
         /// </summary>
         public override DataSet find()
         {
-            // Starts as null, so when the empty catch below swallows an exception from the DAL,
-            // find returns null.
+            // Starts as null; an exception from the DAL is passed on to the caller
+            // by the catch below.
             DataSet ds = null;
             try
             {
@@ -107,6 +107,7 @@ namespace CyteTra.SGL.Report
             }
             catch
             {
+                throw;
             }
             return ds;
         }
