@@ -49,6 +49,9 @@ namespace CyteTra.PRF.Report.Raporlar
         {
             OgretmenAdi = Fields["OgretmenAdiSoyadi"].Value.ToString();
             loadResourceValues();
+            subReport1.Report = null;
+            subReport2.Report = null;
+            subReport3.Report = null;
            // textBox7 is hidden and bound to OgrenciID; its value is the student key for the
            // rubric query, and when it is null no panel gets a new sub-report.
            if (((TextBox)(this.detail.Controls["textBox7"])).Value != null)
@@ -112,23 +115,26 @@ namespace CyteTra.PRF.Report.Raporlar
                 System.Data.DataSet tempDs = new CyteTra.PRF.Data.RubrikKazanimDAL().FindByRubrikID(options.RubrikID);
                 System.Data.DataSet dsKazanimComboBrans = new System.Data.DataSet();
                 string MyTextDugumAciklama = "";
+                List<string> eklenenAciklamalar = new List<string>();
                 for (int i = 0; i < tempDs.Tables[0].Rows.Count; i++)
                 {
-                    // Only the first description row per outcome is used, and the Contains test is
-                    // a substring check. For outcomes "A", "B", "A" the text grows "A, " then "A,
+                    // Only the first description row per outcome is used, and the Contains test
+                    // checks the descriptions already added. For outcomes "A", "B", "A" the text grows "A, " then "A,
                     // B, ", and the last "A" is skipped because it is already present.
                     dsKazanimComboBrans = new CyteTra.PRF.Data.DugumDAL().FindDugumAciklama(tempDs.Tables[0].Rows[i]["KazanimID"].ToString());
                     if (i + 1 == tempDs.Tables[0].Rows.Count)
                     {
-                        if (!MyTextDugumAciklama.Contains(dsKazanimComboBrans.Tables[0].Rows[0]["DugumAciklama"].ToString()))
+                        if (!eklenenAciklamalar.Contains(dsKazanimComboBrans.Tables[0].Rows[0]["DugumAciklama"].ToString()))
                         {
+                            eklenenAciklamalar.Add(dsKazanimComboBrans.Tables[0].Rows[0]["DugumAciklama"].ToString());
                             MyTextDugumAciklama = MyTextDugumAciklama + dsKazanimComboBrans.Tables[0].Rows[0]["DugumAciklama"].ToString();
                         }
                     }
                     else
                     {
-                        if (!MyTextDugumAciklama.Contains(dsKazanimComboBrans.Tables[0].Rows[0]["DugumAciklama"].ToString()))
+                        if (!eklenenAciklamalar.Contains(dsKazanimComboBrans.Tables[0].Rows[0]["DugumAciklama"].ToString()))
                         {
+                            eklenenAciklamalar.Add(dsKazanimComboBrans.Tables[0].Rows[0]["DugumAciklama"].ToString());
                             MyTextDugumAciklama = MyTextDugumAciklama + dsKazanimComboBrans.Tables[0].Rows[0]["DugumAciklama"].ToString() + ", ";
                         }
                     }
