@@ -982,7 +982,7 @@ namespace CyteTra.POS.Business
         {
             try
             {
-                new HareketlerDAL().SaveHareketDetay(hareket, null);
+                new HareketlerDAL().SaveHareketDetay(hareket, transaction);
             }
             catch
             {
