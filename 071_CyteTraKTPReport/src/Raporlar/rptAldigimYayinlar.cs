@@ -125,8 +125,8 @@ namespace CyteTra.KTP.Report.Raporlar{
 
         protected void loadResources()
         {
-            this.lblVerildigiTarih.Text = ResourceManager.getResourceValue("Kutuphane_OduncIade_mn_IadeAlinacagiTarih");
-            this.lblIadeAlinacagiTarih.Text = ResourceManager.getResourceValue("Kutuphane_OduncIade_mn_VerildigiTarih");
+            this.lblVerildigiTarih.Text = ResourceManager.getResourceValue("Kutuphane_OduncIade_mn_VerildigiTarih");
+            this.lblIadeAlinacagiTarih.Text = ResourceManager.getResourceValue("Kutuphane_OduncIade_mn_IadeAlinacagiTarih");
             this.lblYayinAdi.Text = ResourceManager.getResourceValue("Kutuphane_Oduncler_mn_YayinAdi");
         }
 
