@@ -70,6 +70,11 @@ namespace CyteTra.KTP.Report.Raporlar
         {
             loadDetailValues();
         }
+
+        private void pageFooter_Format(object sender, EventArgs e)
+        {
+            txtSayfaNo.Text = this.PageNumber.ToString();
+        }
         #endregion
 
         #region Form ve Rapor Metodları
@@ -365,6 +370,7 @@ namespace CyteTra.KTP.Report.Raporlar
             this.txtSayfaNo});
             this.pageFooter.Height = 0.4375F;
             this.pageFooter.Name = "pageFooter";
+            this.pageFooter.Format += new System.EventHandler(this.pageFooter_Format);
             // 
             // txtSayfaNo
             // 
