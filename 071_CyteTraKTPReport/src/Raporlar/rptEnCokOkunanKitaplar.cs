@@ -397,6 +397,7 @@ namespace CyteTra.KTP.Report.Raporlar
             this.txtSayfaNo});
             this.pageFooter.Height = 0.2395833F;
             this.pageFooter.Name = "pageFooter";
+            this.pageFooter.Format += new System.EventHandler(this.pageFooter_Format);
             // 
             // txtSayfaNo
             // 
