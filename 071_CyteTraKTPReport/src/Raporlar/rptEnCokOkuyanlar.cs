@@ -372,6 +372,7 @@ namespace CyteTra.KTP.Report.Raporlar
             this.txtSayfaNo});
             this.pageFooter.Height = 0.25F;
             this.pageFooter.Name = "pageFooter";
+            this.pageFooter.Format += new System.EventHandler(this.pageFooter_Format);
             // 
             // txtSayfaNo
             // 
