@@ -687,6 +687,7 @@ namespace CyteTra.KTP.Report.Raporlar
             this.txtSayfaNo});
             this.pageFooter.Height = 0.1354167F;
             this.pageFooter.Name = "pageFooter";
+            this.pageFooter.Format += new System.EventHandler(this.pageFooter_Format_1);
             // 
             // txtSayfaNo
             // 
