@@ -133,6 +133,8 @@ namespace CyteTra.OD.Business
             List<SinavBolumKategoriSabitleriBLL> list = new List<SinavBolumKategoriSabitleriBLL>();
 
             IDataReader dataReader = DAL.FindBySinavBolumKategoriSabitleriIDUseReader(sinavID);
+            try
+            {
 
             while (dataReader.Read())
             {
@@ -146,10 +148,14 @@ namespace CyteTra.OD.Business
                 list.Add(item);
             }
 
-            // Closes the reader once the loop has ended; the IsClosed check skips the call if the
+            }
+            finally
+            {
+            // Closes the reader however the loop ends; the IsClosed check skips the call if the
             // reader is already closed.
             if (!dataReader.IsClosed)
                 dataReader.Close();
+            }
 
             return list;
 
