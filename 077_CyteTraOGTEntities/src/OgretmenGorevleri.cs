@@ -483,6 +483,7 @@ namespace CyteTra.OGT.Entities
         /// Öðretmen Görevleri - Ýstanbul Valilik Baðlý Saðlýk Meslek Okulu Hastanesi Baþkan Yardýmcýsý
         /// </summary>
         [Description("OgretmenGorevler_IstValidebagSanOgrtHstBskYrd")]
+        [Category("GENIDHIZM")]
         IstValidebagSanOgrtHstBskYrd = 2048,
 
         /// <summary>
