@@ -87,7 +87,7 @@ namespace CyteTra.PRF.Data
 
         public override Entity getInstance()
         {
-            return new RubrikAltGrupIliskileri();
+            return new RubrikDegTipIliskileri();
         }
         /// <summary>
         /// Here DTP is a link ID (DegTipIliskiID), even though RubrikDegerlendirmeTipleriDAL.Find
