@@ -285,6 +285,8 @@ public class _OGT_SerbestRaporHazirlama_rpt : ReportMainPage
             String[] satirlar = sablon.Split(';');
             for (int i = 0; i < satirlar.Length - 1; i++)
             {
+                if (satirlar[i].IndexOf("=") < 0)
+                    continue;
                 list.Add(this.stringtoColumnArray(satirlar[i]));
             }
             return list;
@@ -343,8 +345,8 @@ public class _OGT_SerbestRaporHazirlama_rpt : ReportMainPage
     }
 
     /// <summary>
-    /// Takes the columns from the hidden fields and the name from the text box. '+' and '_' in the
-    /// name become spaces, and a blank name becomes "newTemplate". The list is then reloaded and
+    /// Takes the columns from the hidden fields and the name from the text box. '+', '_', ';' and
+    /// '=' in the name become spaces, and a blank name becomes "newTemplate". The list is then reloaded and
     /// the box cleared.
     /// </summary>
     protected void ButtonTemplateSave2_Click(object sender, EventArgs e)
@@ -353,6 +355,8 @@ public class _OGT_SerbestRaporHazirlama_rpt : ReportMainPage
         srca.Name = this.TextSablonAdi.Text.Trim();
         srca.Name = srca.Name.Replace('+', ' ');
         srca.Name = srca.Name.Replace('_', ' ');
+        srca.Name = srca.Name.Replace(';', ' ');
+        srca.Name = srca.Name.Replace('=', ' ');
         if (srca.Name == "")
             srca.Name = "newTemplate";
 
