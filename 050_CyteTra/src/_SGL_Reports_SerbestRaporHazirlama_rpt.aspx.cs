@@ -486,7 +486,7 @@ public partial class _SGL_Reports_SerbestRaporHazirlama_rpt : ReportMainPage
     protected override BaseReport buildReport()
     {
         RaporSerbestSaglikRaporHazirlamaOptions options = new RaporSerbestSaglikRaporHazirlamaOptions();
-        options.Tarih = BDateTimePicker_Tarih.SelectedDate.Value.ToShortDateString();
+        options.Tarih = BDateTimePicker_Tarih.SelectedDate.GetValueOrDefault(DateTime.Now).ToShortDateString();
         options.DersYiliID = CurrentUser.DersYiliID;
         options.EgitimYili = CurrentUser.EgitimYili;
         options.Baslik = this.BText_Baslik.Text;
