@@ -10,6 +10,7 @@
  */
 using System;
 using System.Drawing;
+using System.Text;
 using DataDynamics.ActiveReports;
 using CyteTra.GNL.Business;
 using System.ComponentModel;
@@ -154,10 +155,12 @@ namespace CyteTra.SGL.Report.Raporlar {
 
         private void setCheckBoxView(RichTextBox rawRTB) {
             // Non-breaking spaces are used because HTML collapses ordinary consecutive spaces,
-            // which would shrink the gap to one and shift every offset computed below.
-            string strChanged = rawRTB.Text.Replace("|", "&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;");
-            // strChanged keeps each raw '@'. That is still one character, just as one rendered
-            // &nbsp; is, so offsets computed from strChanged stay aligned with the rendered text.
+            // which would shrink the gap to one and shift every offset computed below. The text
+            // is escaped first, so each stored character renders as one character.
+            string rawText = rawRTB.Text.Replace("\r\n", "\n");
+            string strChanged = htmlMetni(rawText).Replace("|", "&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;");
+            // Each '@' becomes one rendered &nbsp;, so offsets computed from rawText stay
+            // aligned with the rendered text.
             rawRTB.Html = strChanged.Replace("@", "&nbsp;");
 
             // Sets the base font over all content first. RTF.Length is used only as a length that
@@ -166,9 +169,9 @@ namespace CyteTra.SGL.Report.Raporlar {
             rawRTB.SelectionLength = rawRTB.RTF.Length;
             rawRTB.SelectionFont = regularFont;
 
-            // Splitting on the gap string gives one segment per option. For example, Text "Xa|Yb|"
-            // splits into ["Xa", "Yb", ""].
-            string[] obj = strChanged.Split(new string[] { "&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;" }, StringSplitOptions.None);
+            // Splitting the unescaped text on '|' gives one segment per option. For example, Text
+            // "Xa|Yb|" splits into ["Xa", "Yb", ""].
+            string[] obj = rawText.Split(new string[] { "|" }, StringSplitOptions.None);
             // The segment after the final gap is never marked. With ["Xa", "Yb", ""], i=0 starts
             // at 0 and marks "X", and i=1 starts at 2+5=7 and marks "Y". A trailing '|' is
             // therefore needed for the last option to get its mark.
@@ -177,6 +180,24 @@ namespace CyteTra.SGL.Report.Raporlar {
                 rawRTB.SelectionLength = 1;
                 rawRTB.SelectionFont = symbolFont;
             }
+        }
+
+        /// <summary>
+        /// Escapes the stored text for the Html property so that each character renders as exactly
+        /// one character: "&amp;", "&lt;", line breaks and spaces next to other whitespace or at
+        /// either end are written as entities or tags.
+        /// </summary>
+        private string htmlMetni(string metin) {
+            StringBuilder sb = new StringBuilder();
+            for (int i = 0; i < metin.Length; i++) {
+                char c = metin[i];
+                if (c == '&') sb.Append("&amp;");
+                else if (c == '<') sb.Append("&lt;");
+                else if (c == '\n' || c == '\r') sb.Append("<br>");
+                else if (c == ' ' && (i == 0 || i == metin.Length - 1 || " \r\n".IndexOf(metin[i - 1]) >= 0 || " \r\n".IndexOf(metin[i + 1]) >= 0)) sb.Append("&nbsp;");
+                else sb.Append(c);
+            }
+            return sb.ToString();
         }
 
         /// <summary>
