@@ -120,6 +120,9 @@ namespace CyteTra.SGL.Report.Raporlar
         /// </summary>
         public int ayracBoyutu=5;
 
+        private Font regularFont = new Font("Times New Roman", 10, FontStyle.Regular);
+        private Font symbolFont = new Font("Wingdings", 12, FontStyle.Regular);
+
         public rptRevirBilgiFormu()
 		{
             // InitializeComponent creates the label objects that localize writes to, so it must
@@ -160,7 +163,7 @@ namespace CyteTra.SGL.Report.Raporlar
             // first; the loop below then overrides single characters.
             rawRTB.SelectionStart = 0;
             rawRTB.SelectionLength = rawRTB.RTF.Length;
-            rawRTB.SelectionFont = new Font("Times New Roman", 10, FontStyle.Regular);
+            rawRTB.SelectionFont = regularFont;
            
             // Splitting the unescaped text on "|" recovers the segments between the markers;
             // with no "|" there is one segment and the loop does nothing, leaving only the plain
@@ -175,7 +178,7 @@ namespace CyteTra.SGL.Report.Raporlar
                 // the offset totalCharCounts computes.
                 rawRTB.SelectionStart = totalCharCounts(proSTR, i);
                 rawRTB.SelectionLength = 1;
-                rawRTB.SelectionFont = new Font("Wingdings", 12, FontStyle.Regular);
+                rawRTB.SelectionFont = symbolFont;
             }
 
         }
@@ -266,6 +269,11 @@ namespace CyteTra.SGL.Report.Raporlar
         /// </summary>
         protected override void Dispose( bool disposing )
 		{
+			if( disposing )
+			{
+				regularFont.Dispose();
+				symbolFont.Dispose();
+			}
 			base.Dispose( disposing );
 		}
 
