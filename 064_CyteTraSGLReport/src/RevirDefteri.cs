@@ -3,7 +3,7 @@
  * range through TeshisTedavilerDAL. For any _rol other than 25 it keeps only rows whose
  * isOnlyDoktorGorsun column is 0. buildDataset names the first table DEFTER for setDataMember, and
  * getReport creates rptRevirDefteri without options. Any exception while loading or filtering
- * makes find return null.
+ * is passed on to the caller.
  */
 using System;
 using System.Data;
@@ -116,7 +116,7 @@ namespace CyteTra.SGL.Report
                     DataSet dsFound = new TeshisTedavilerDAL().Find_RevirDefteri(_revirID, _selectionType, this._baslangicTarihi, this._bitisTarihi);
                     DataView dvFound = (dsFound.Tables[0] as DataTable).DefaultView;
                     // Keeps only rows whose isOnlyDoktorGorsun equals 0. The column must exist in
-                    // the first table; otherwise setting the filter throws and find returns null.
+                    // the first table; otherwise setting the filter throws.
                     dvFound.RowFilter = "isOnlyDoktorGorsun = 0";
                     DataSet dsFound2 = new DataSet();
                     // ToTable makes a new table holding only the rows visible through the filter,
@@ -129,8 +129,8 @@ namespace CyteTra.SGL.Report
             }
             catch (Exception)
             {
-                // Any exception, from the DAL or from the filter, becomes a null result.
-                return null;
+                // Any exception, from the DAL or from the filter, is passed on to the caller.
+                throw;
             }
 
         }
