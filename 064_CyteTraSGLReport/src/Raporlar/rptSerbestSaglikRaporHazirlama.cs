@@ -67,6 +67,7 @@ namespace CyteTra.SGL.Report.Raporlar
 			if (options2.IsSinifBazinda && options2.ColumnArray.GetArrayToString().IndexOf("Sinif") != -1)
 			{
 				this.groupHeader1.DataField = "Sinif";
+				this.txtSinif.DataField = "Sinif";
 				this.lbSinif.Visible = true;
 				this.txtSinif.Visible = true;
 			}
@@ -252,8 +253,8 @@ namespace CyteTra.SGL.Report.Raporlar
 				this.lbTarih.Left = lbTarih.Left + 3;
 				this.txtTarih.Left = txtTarih.Left + 3;
 				this.reportInfo1.Left = reportInfo1.Left + 3;
-				this.txtOkulBaslik.Width = this.PageSettings.PaperWidth;
-				this.txtRaporBaslik.Width = this.PageSettings.PaperWidth;
+				this.txtOkulBaslik.Width = this.PrintWidth;
+				this.txtRaporBaslik.Width = this.PrintWidth;
 			}
 
 		}
