@@ -69,6 +69,7 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
 			if (options.IsSinifBazinda && options.ColumnArray.GetArrayToString().IndexOf("Sinif") != -1)
 			{
 				groupHeader1.DataField = "Sinif";
+				txtSinif.DataField = "Sinif";
 				lbSinif.Visible = true;
 				txtSinif.Visible = true;
 			}
@@ -281,10 +282,10 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
 			}
 			PrintWidth = PageSettings.PaperWidth - PageSettings.Margins.Left - PageSettings.Margins.Right;
 
-			// The title boxes span the full paper width, so their centered text centers on the
-			// page in either orientation.
-			txtOkulBaslik.Width = PageSettings.PaperWidth;
-			txtRaporBaslik.Width = PageSettings.PaperWidth;
+			// The title boxes span the printable width, so their centered text centers on the
+			// page in either orientation without overflowing the margins.
+			txtOkulBaslik.Width = PrintWidth;
+			txtRaporBaslik.Width = PrintWidth;
 
 			if (options.IsDikey)
 			{
