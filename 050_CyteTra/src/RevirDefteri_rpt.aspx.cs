@@ -98,6 +98,9 @@ public partial class _SGL_Reports_RevirDefteri_rpt : ReportMainPage
         rprms.ReportPath = "/CyteTra.GNL.Reports/RevirDefteri";
 
 
+        if (!BasTarDTP.SelectedDate.HasValue || !BitTarDTP.SelectedDate.HasValue)
+            return;
+
         ReportParameter[] rp = new ReportParameter[8];
 
         int SecilenEnum = 0;
