@@ -505,17 +505,16 @@ public partial class Component_BelgeGrid : MainUserControl
     }
 
     /// <summary>
-    /// Selected IDs kept in view state; when nothing is stored, the getter returns a new empty list
-    /// without storing it.
+    /// Selected IDs kept in view state; when nothing is stored, the getter stores and returns a new
+    /// empty list.
     /// </summary>
     private List<string> savedCheckedItems
     {
         get
         {
             if (ViewState["BelgeGrid_CheckedItems"] == null)
-                return new List<string>();
-            else
-                return (List<string>)ViewState["BelgeGrid_CheckedItems"];
+                ViewState["BelgeGrid_CheckedItems"] = new List<string>();
+            return (List<string>)ViewState["BelgeGrid_CheckedItems"];
         }
         set
         {
