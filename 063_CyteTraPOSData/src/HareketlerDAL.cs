@@ -703,11 +703,11 @@ namespace CyteTra.POS.Data
                 AddInParameter(cmd, FIELD_TERMINALID, DbType.Guid, null);
             }
 
-            // The same whole-day widening as the terminal totals query is used, except that these
-            // values are bound as DbType.DateTime, so the 00:00:00 and 23:59:00 times reach the
-            // procedure.
+            // The range is widened to whole days; these values are bound as DbType.DateTime, so
+            // the times reach the procedure: 00:00:00 of the start date and the last moment a
+            // datetime holds on the end date (23:59:59.997), so the end day's last minute counts.
             AddInParameter(cmd, "TarihBaslangic", DbType.DateTime, Convert.ToDateTime(tarihBaslangic.ToShortDateString() + " 00:00:00"));
-            AddInParameter(cmd, "TarihBitis", DbType.DateTime, Convert.ToDateTime(tarihBitis.ToShortDateString() + " 23:59:00"));
+            AddInParameter(cmd, "TarihBitis", DbType.DateTime, Convert.ToDateTime(tarihBitis.ToShortDateString() + " 00:00:00").AddDays(1).AddMilliseconds(-3));
             AddInParameter(cmd, "Grupla", DbType.Int32, grupla);
 
             return GetDataTable(cmd, null);
