@@ -245,8 +245,8 @@ public partial class _KLS_DavranisBilgisiGiris_mn : MainPage
                     SinifDAL osinifdal = new SinifDAL();
                     Sinif osinif = new Sinif();
 
-                    // The flags record whether any chosen class has a SeviyeID below 6 or above 6;
-                    // a class with exactly 6 sets neither flag.
+                    // The flags record whether any chosen class has a SeviyeID below 6 or of 6 and
+                    // above.
                     bool ilkgrupmu = false;
                     bool ikincigrupmu = false;
 
@@ -258,7 +258,7 @@ public partial class _KLS_DavranisBilgisiGiris_mn : MainPage
                         {
                             ilkgrupmu = true;
                         }
-                        if ((int)ds.Tables[0].Rows[0]["SeviyeID"] > 6)
+                        if ((int)ds.Tables[0].Rows[0]["SeviyeID"] >= 6)
                         {
                             ikincigrupmu = true;
                         }
@@ -274,7 +274,7 @@ public partial class _KLS_DavranisBilgisiGiris_mn : MainPage
 
                     }
                     // For example, classes with SeviyeID 7 and 8 leave ilkgrupmu false and give
-                    // IkinciGrup, and a single class at 6 also gives IkinciGrup.
+                    // IkinciGrup, and a class at 5 with one at 6 is rejected above.
                     if (ilkgrupmu)
                     {
                         seviyeTurID = ((int)KLSSeviyeTuru.IlkGrup).ToString();
