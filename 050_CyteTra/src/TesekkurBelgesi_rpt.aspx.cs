@@ -293,9 +293,8 @@ public partial class _GNL_Reports_TesekkurBelgesi_rpt : ReportMainPage
         }
 
         
-        // A parse failure stops the block at that point and the report is still built. For
-        // example, if txtBelgeSayi holds "abc", the text, the increasing flag and the width are
-        // already set on both option sets, and BelgeSayi keeps its default.
+        // A parse failure shows its message and builds no report. For example, if txtBelgeSayi
+        // holds "abc", the user is told so instead of getting certificates without their numbers.
         try
         {
             takdir.BelgeYazi = txtBelgeYazi.Text;
@@ -313,9 +312,10 @@ public partial class _GNL_Reports_TesekkurBelgesi_rpt : ReportMainPage
                 hakkazananlar.BelgeSayi = int.Parse(txtBelgeSayi.Text);
             }
         }
-        catch
+        catch (Exception ex)
         {
-
+            Page.ClientScript.RegisterStartupScript(GetType(), "BelgeSayi", new bMessageBox(this).getInformationMessage(ex.Message, true));
+            return null;
         }
         
 
