@@ -109,7 +109,10 @@ public partial class Component_OgretimProgramlari_SablonsuzProgramGirmeYeni : Ma
                 String dugumID = strNodeBilgisi.Substring(strNodeBilgisi.IndexOf("D=") + 2, strNodeBilgisi.IndexOf("||") - strNodeBilgisi.IndexOf("D=") - 2);
                 Int32 silinecekDugumIndex = XmlDugumListesi.FindDugumIndex(dugumID);
                 String isFenrario = (silinecekDugumIndex != -1 && XmlDugumListesi[silinecekDugumIndex].IsFenrario) ? "1" : "0";
-                Boolean isKazanim = Convert.ToBoolean(strNodeBilgisi.Substring(strNodeBilgisi.IndexOf("IK=") + 3, strNodeBilgisi.Length - strNodeBilgisi.IndexOf("IK=") - 3).Substring(0, strNodeBilgisi.Substring(strNodeBilgisi.IndexOf("IK=") + 3, strNodeBilgisi.Length - strNodeBilgisi.IndexOf("IK=") - 3).IndexOf("||")));
+                String strIsKazanim = strNodeBilgisi.Substring(strNodeBilgisi.IndexOf("IK=") + 3, strNodeBilgisi.Length - strNodeBilgisi.IndexOf("IK=") - 3).Substring(0, strNodeBilgisi.Substring(strNodeBilgisi.IndexOf("IK=") + 3, strNodeBilgisi.Length - strNodeBilgisi.IndexOf("IK=") - 3).IndexOf("||"));
+                Boolean isKazanim;
+                if (!Boolean.TryParse(strIsKazanim, out isKazanim))
+                    isKazanim = Convert.ToBoolean(Convert.ToInt32(strIsKazanim));
 
                 if (isKazanim)
                 {
@@ -413,6 +416,11 @@ public partial class Component_OgretimProgramlari_SablonsuzProgramGirmeYeni : Ma
         #region Guncelle
         String strNoceBilgisi = ((HiddenField)t1.SelectedNode.FindControl("H7")).Value;
         String isFenrario = strNoceBilgisi.Substring(strNoceBilgisi.IndexOf("IB=") + 3, 1);
+        if (isFenrario == "1" && !base.CurrentUser.isWorkingFenrario)//Eğer düğüm bilsaya ait ise ve bilsada değil ise düğüm düzenlenemez.
+        {
+            RAM.ResponseScripts.Add(new bMessageBox(this).getInformationMessage("SablonsuzProgramGirmeYeni_FenrarioDugumDegistirilemez"));
+            return;
+        }
         String parentDugumIsFenrario = string.Empty;
         if (t1.SelectedNode.Parent != null)
         {
@@ -1003,7 +1011,7 @@ public partial class Component_OgretimProgramlari_SablonsuzProgramGirmeYeni : Ma
         dr[DugumBLL.DAL.FIELD_ISKAZANIM] = "0";
         dr[DugumBLL.DAL.FIELD_DUGUMSURE] = OgretimProgramiPrm.ToplamDersSaati.ToString("#.00");
         dr[DugumBLL.DAL.FIELD_EGITIMBASLANGICTARIHI] = null;
-        dr["DugumBilgisi"] = "D=" + strDugumId + "||IK=0||DZ=||S=" + OgretimProgramiPrm.ToplamDersSaati.ToString() + "||K=||O=";
+        dr["DugumBilgisi"] = "D=" + strDugumId + "||IK=0||DZ=||S=" + OgretimProgramiPrm.ToplamDersSaati.ToString() + "||K=||O=||IB=" + (base.CurrentUser.isWorkingFenrario ? "1" : "0") + "||IA=1";
         dr[DugumBLL.DAL.FIELD_DUZEYID] = String.Empty;
         dr[DugumBLL.DAL.FIELD_ONCEKIDUGUMID] = String.Empty;
         dr[DugumBLL.DAL.FIELD_ISBILSA] = base.CurrentUser.isWorkingFenrario ? "1" : "0";
