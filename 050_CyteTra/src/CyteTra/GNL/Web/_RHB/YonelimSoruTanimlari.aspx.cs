@@ -258,10 +258,8 @@ namespace CyteTra.GNL.Web._RHB
             }
 
             yonelimSorular.SoruMetni = edtSoruMetni.Text.ToString();
-            // The number is parsed before the try block, so a non-numeric number throws out of
-            // this method instead of reaching SystemError. Answer, points and field list are
-            // passed on as plain text.
-            yonelimSorular.SoruNo = Convert.ToInt32(txtSoruNo.Text);
+            // The number is parsed inside the try block, so a non-numeric number is reported
+            // through SystemError. Answer, points and field list are passed on as plain text.
             yonelimSorular.SoruCevap = txtCevap.Text;
             yonelimSorular.SoruPuan = txtPuan.Text;
             yonelimSorular.SoruAlan = txtAlan.Text;
@@ -269,6 +267,7 @@ namespace CyteTra.GNL.Web._RHB
 
             try
             {
+                yonelimSorular.SoruNo = Convert.ToInt32(txtSoruNo.Text);
                 YonelimSorularDal.SaveSorular(yonelimSorular.SoruID, yonelimSorular.SoruMetni, yonelimSorular.TestTurID, yonelimSorular.SoruCevap,
                     yonelimSorular.SoruPuan, yonelimSorular.SoruAlan, yonelimSorular.SoruNo);
                 ekranBosalt();
