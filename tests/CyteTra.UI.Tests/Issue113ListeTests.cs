@@ -1,11 +1,15 @@
 /*
  * Issue 113. /_GNL/TopluBilgiDegistirme_mn.aspx renamed a school name in the moving records of every
- * school and year; it now renames only those of the head's own school and year. The page runs in the
- * site's application domain (SiteDomain.cs).
+ * school and year; it now renames only those of the head's own school and year.
+ * /_GNL/_Etkinlik/GenelFotograflar_mn.aspx deleted a photo on any grid command (a click on the photo
+ * itself bubbles one with no name); it now deletes only on Sil. The pages run in the site's
+ * application domain (SiteDomain.cs).
  */
 using System;
+using System.Linq;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.UI.Web;
+using Telerik.WebControls;
 using Xunit;
 
 namespace CyteTra.Tests
@@ -16,6 +20,12 @@ namespace CyteTra.Tests
         public void ASchoolRenameLeavesOtherSchoolsRecords()
         {
             Assert.Equal("Cumhuriyet Lisesi|Cumhuriyet Anadolu Lisesi", SiteDomain.Run((SiteListe113Pages s) => s.RenamedAndOtherSchool()));
+        }
+
+        [Fact]
+        public void AClickOnAPhotoLeavesIt()
+        {
+            Assert.Equal("1", SiteDomain.Run((SiteListe113Pages s) => s.PhotosAfterAClickOnOne()));
         }
     }
 
@@ -61,6 +71,37 @@ namespace CyteTra.Tests
             {
                 Scalar("DELETE FROM GNL_GelisGidisBilgileri WHERE GelisGidisBilgiID = '" + Other + "'");
                 Scalar("UPDATE GNL_GelisGidisBilgileri SET Okul = 'Cumhuriyet Anadolu Lisesi' WHERE GelisGidisBilgiID IN ('5a1e0000-0000-4000-8015-000000005033', '5a1e0000-0000-4000-8015-000000005034')");
+            }
+        }
+
+        /// <summary>
+        /// The activities officer (10000058048) clicks the picture of a photo of her list: the grid
+        /// gets a command with no name from that row. The number of such photos left, then it is removed.
+        /// </summary>
+        public string PhotosAfterAClickOnOne()
+        {
+            const string foto = "5a1e0000-0000-4000-8113-000000000002";
+            var context = DataRequest("_GNL/_Etkinlik/GenelFotograflar_mn.aspx");
+            var user = User("10000058048", "Yonetici.1");
+            context.Session[CyteTra.GNL.Security.User.SystemUser.SESSIONUSERKEY] = user;
+            Scalar("INSERT INTO ETK_EtkinlikFotograflari (FotografID, Fotograf, Aciklama, EklenmeTarihi) VALUES ('" + foto + "', X'00', 'Okul gezisi', NOW())");
+            try
+            {
+                var page = new _GNL__Etkinlik_GenelFotograflar_mn();
+                Type t = typeof(_GNL__Etkinlik_GenelFotograflar_mn);
+                typeof(MainPage).GetField("_currentUser", Inst).SetValue(page, user);
+                var grid = new bGrid { ID = "BGrid1" };
+                grid.MasterTableView.Columns.Add(new GridBoundColumn { UniqueName = "FotografID", DataField = "FotografID" });
+                t.GetField("BGrid1", Inst).SetValue(page, grid);
+                grid.NeedDataSource += (s, e) => t.GetMethod("BGrid1_NeedDataSource", Inst).Invoke(page, new object[] { s, e });
+                grid.ItemCommand += (s, e) => t.GetMethod("BGrid1_ItemCommand", Inst).Invoke(page, new object[] { s, e });
+                grid.Rebind();
+                grid.MasterTableView.Items.Cast<GridDataItem>().Single(i => i["FotografID"].Text == foto).FireCommandEvent("", "");
+                return Convert.ToString(Scalar("SELECT COUNT(*) FROM ETK_EtkinlikFotograflari WHERE FotografID = '" + foto + "'"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM ETK_EtkinlikFotograflari WHERE FotografID = '" + foto + "'");
             }
         }
     }
