@@ -230,12 +230,12 @@ public partial class _SYVORIA_SYVORIAYillaraGoreOgrenciSayisi_mn : MainPage
             case ActionBarButtonType.Custom1: // was ActionBarButtonType.Retrieve
                 int EgitimYilBaslangic;
                 int EgitimYilBitis;
-                // The academic year ends in the next calendar year for months before September. In
-                // year Y, a month before September gives end Y+1 and start Y-8; from September on
-                // it gives end Y and start Y-9. Either way the range covers ten years.
+                // The academic year rolls over in September, and an EgitimYillari value is its first
+                // year. In year Y, a month before September gives end Y-1 and start Y-10; from
+                // September on it gives end Y and start Y-9. Either way the range covers ten years.
                 if (DateTime.Now.Month < 9)
                 {
-                    EgitimYilBitis = Convert.ToInt32(DateTime.Now.Year + 1);
+                    EgitimYilBitis = Convert.ToInt32(DateTime.Now.Year - 1);
                 }
                 else
                 {
@@ -489,7 +489,7 @@ public partial class _SYVORIA_SYVORIAYillaraGoreOgrenciSayisi_mn : MainPage
         int EgitimYilBitis;
         if (DateTime.Now.Month < 9)
         {
-            EgitimYilBitis = Convert.ToInt32(DateTime.Now.Year + 1);
+            EgitimYilBitis = Convert.ToInt32(DateTime.Now.Year - 1);
         }
         else
         {
@@ -730,7 +730,7 @@ data: [
 
         if (DateTime.Now.Month < 9)
         {
-            EgitimYilBitis = Convert.ToInt32(DateTime.Now.Year + 1);
+            EgitimYilBitis = Convert.ToInt32(DateTime.Now.Year - 1);
         }
         else
         {
