@@ -441,11 +441,14 @@ data: [
     #region EgitimYiliSelector Methods
 
     /// <summary>
-    /// Rebinding is enough to change years because NeedDataSource reads
-    /// EgitimYiliSelector.EgitimYili each time it runs.
+    /// Rebinding changes years because NeedDataSource reads EgitimYiliSelector.EgitimYili each
+    /// time it runs. The grid has already bound once in this request, so the ID tables start anew
+    /// first; a year without rows then leaves them empty instead of restoring the old boxes' IDs.
     /// </summary>
     protected void EgitimYiliSelector_SelectedIndexChanged(EgitimYiliEventArgs e)
     {
+        columnObjects = new Hashtable();
+        sumColumnObjects = new Hashtable();
         OkulMevcuduBGrid.Rebind();
     }
 
