@@ -349,10 +349,14 @@ public class _SYVORIA_SYVORIAOkulMevcuduSubelereGore_mn : ReportMainPage
     }
 
     /// <summary>
-    /// Rebinding makes the grid show the rows for the newly selected year.
+    /// Rebinding makes the grid show the rows for the newly selected year. The grid has already
+    /// bound once in this request, so the ID tables start anew first; a year without rows then
+    /// leaves them empty instead of restoring the old boxes' IDs.
     /// </summary>
     protected void EgitimYiliSelector_SelectedIndexChanged(EgitimYiliEventArgs e)
     {
+        columnObjects = new Hashtable();
+        sumColumnObjects = new Hashtable();
         OkulMevcuduBGrid.Rebind();
     }
 
