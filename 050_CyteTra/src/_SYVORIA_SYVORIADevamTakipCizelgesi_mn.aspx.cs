@@ -224,7 +224,10 @@ public class _SYVORIA_SYVORIADevamTakipCizelgesi_mn:CyteTra.GNL.UI.Web.MainPage
     #region AL-SELECTORS
     protected void EgitimYiliSelector_SelectedIndexChanged(EgitimYiliEventArgs e)
     {
-        // Rebind raises NeedDataSource, which reads the newly selected year.
+        // Rebind raises NeedDataSource, which reads the newly selected year. The grid has already
+        // bound once in this request, so the box-ID maps start anew first.
+        columnObjects = new Hashtable();
+        sumColumnObjects = new Hashtable();
         DevamTakipCizelgesiBGrid.Rebind();
     }
     #endregion
