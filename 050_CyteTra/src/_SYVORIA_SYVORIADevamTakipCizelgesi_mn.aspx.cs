@@ -107,11 +107,13 @@ public class _SYVORIA_SYVORIADevamTakipCizelgesi_mn:CyteTra.GNL.UI.Web.MainPage
         base.OnPreRender(e);
         // If binding ran in this request, the fresh maps are stored. Otherwise they are restored
         // from the previous request, so the script below can still list every box after a postback
-        // that did not rebind.
+        // that did not rebind; with neither (no row was ever bound) they start empty.
         if(columnObjects != null)this.ViewState["columnObjects"]=columnObjects;
         else if(this.ViewState["columnObjects"] != null)columnObjects=(Hashtable)this.ViewState["columnObjects"];
         if(sumColumnObjects != null)this.ViewState["sumColumnObjects"]=sumColumnObjects;
         else if(this.ViewState["sumColumnObjects"] != null)sumColumnObjects=(Hashtable)this.ViewState["sumColumnObjects"];
+        if(columnObjects == null)columnObjects=new Hashtable();
+        if(sumColumnObjects == null)sumColumnObjects=new Hashtable();
         
         Page.ClientScript.RegisterClientScriptInclude(this.GetType(),"GridNavigation",ResolveUrl("~/scripts/grid/GridNavigation.js"));
         StringBuilder sb = new StringBuilder();
