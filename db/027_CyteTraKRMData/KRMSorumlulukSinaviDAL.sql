@@ -52,7 +52,7 @@ BEGIN
       AND (IFNULL(SeviyeID, 0) = 0 OR SD.DersSeviyeID = SeviyeID)
       AND NOT EXISTS (SELECT 1 FROM KRM_YilSonuSinavlari P WHERE P.OgrenciDersID = SD.OgrenciDersID AND P.YilSonuSinavTurID = 2
                         AND P.SinavBasarisi = 1 AND P.SinavSirasi < IFNULL(SinavNo, 1))
-    ORDER BY IF(IFNULL(isSinifBazinda, 0), V.SinifKodu, ''), CASE WHEN OrderInt = 1 THEN V.AdiSoyadi ELSE '' END,
+    ORDER BY IF(IFNULL(isSinifBazinda, 0) = 1, V.SinifKodu, ''), CASE WHEN OrderInt = 1 THEN V.AdiSoyadi ELSE '' END,
              CAST(V.Numarasi AS UNSIGNED), V.AdiSoyadi, SD.DersAdi;
 END //
 
@@ -79,7 +79,7 @@ BEGIN
       AND NOT EXISTS (SELECT 1 FROM KRM_YilSonuSinavlari P WHERE P.OgrenciDersID = SD.OgrenciDersID AND P.YilSonuSinavTurID = 2
                         AND P.SinavBasarisi = 1 AND P.SinavSirasi < IFNULL(SinavNo, 1))
     GROUP BY V.OgrenciSeviyeID, V.OgrenciID, V.Adi, V.Soyadi, V.AdiSoyadi, V.Numarasi, V.SinifID, V.SinifKodu, SV.SeviyeKodu
-    ORDER BY IF(IFNULL(isSinifBazinda, 0), V.SinifKodu, ''), CASE WHEN OrderInt = 1 THEN V.AdiSoyadi ELSE '' END,
+    ORDER BY IF(IFNULL(isSinifBazinda, 0) = 1, V.SinifKodu, ''), CASE WHEN OrderInt = 1 THEN V.AdiSoyadi ELSE '' END,
              CAST(V.Numarasi AS UNSIGNED), V.AdiSoyadi;
 END //
 
