@@ -89,7 +89,7 @@ public partial class _SYVORIA_SYVORIAOkulSosyalEtkinlikleri_mn : MainPage
 
         // The maps are filled only when rows were bound during this request. In that case they are
         // stored; otherwise the ones from an earlier request are restored, so the script still
-        // names the boxes now on the page.
+        // names the boxes now on the page. With neither (no row was ever bound) they start empty.
         if (columnObjects != null)
         {
             this.ViewState["columnObjects"] = columnObjects;
@@ -107,6 +107,8 @@ public partial class _SYVORIA_SYVORIAOkulSosyalEtkinlikleri_mn : MainPage
         {
             sumColumnObjects = (Hashtable)this.ViewState["sumColumnObjects"];
         }
+        if (columnObjects == null) columnObjects = new Hashtable();
+        if (sumColumnObjects == null) sumColumnObjects = new Hashtable();
 
         Page.ClientScript.RegisterClientScriptInclude(GetType(), "GridNavigation", ResolveUrl("~/scripts/grid/GridNavigation.js"));
 
@@ -136,7 +138,7 @@ public partial class _SYVORIA_SYVORIAOkulSosyalEtkinlikleri_mn : MainPage
         }
 
         sbuilder.Append("var sumColumnObjects = new Array();\n");
-        foreach (string key in (sumColumnObjects ?? new Hashtable()).Keys)
+        foreach (string key in sumColumnObjects.Keys)
         {
             sbuilder.Append("sumColumnObjects[" + key + "] = '" + sumColumnObjects[key] + "';\n");
         }
@@ -163,7 +165,7 @@ public partial class _SYVORIA_SYVORIAOkulSosyalEtkinlikleri_mn : MainPage
         sbuilder.Append("var objectArr = new Array();\n");
         // Only the first row's box ID is kept per column, because of the ContainsKey checks in
         // addObjectColumns, so grandTotal starts there and walks downward.
-        foreach (string key in (columnObjects ?? new Hashtable()).Keys)
+        foreach (string key in columnObjects.Keys)
         {
             sbuilder.Append("objectArr[" + key + "] = '" + columnObjects[key] + "';\n");
         }
