@@ -53,6 +53,14 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
     private DateTime RezBitisTarih;
     private DateTime IadeAlinacagiTarih;
 
+    /// <summary>
+    /// The selection of whichever list is shown, ys or ysEski.
+    /// </summary>
+    private string GorunenSecimID
+    {
+        get { return ys.Visible ? ys.SelectedID : ysEski.SelectedID; }
+    }
+
     protected void Page_Load(object sender, EventArgs e)
     {
         // All setup runs only on the first request. On postbacks nothing here runs, so anything
@@ -284,7 +292,7 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
     {
         // The item comes from the visible list's selection and the person from CurrentUser.UserID, not
         // KisiID, so a parent's entry is stored under the parent's own user ID.
-        string yayinId = ys.Visible ? ys.SelectedID : ysEski.SelectedID;
+        string yayinId = GorunenSecimID;
         
         string kisiId = CurrentUser.UserID;
         int egitimYiliID = (int)CurrentUser.EgitimYili;
@@ -524,7 +532,7 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
     private DateTime findRezBitis()
     {
         RezervasyonDAL rezDAL = new RezervasyonDAL();
-        DataSet dsRez = (DataSet)rezDAL.Find_ByYayinID(ys.Visible ? ys.SelectedID : ysEski.SelectedID);
+        DataSet dsRez = (DataSet)rezDAL.Find_ByYayinID(GorunenSecimID);
         
         if (dsRez.Tables[0].Rows.Count > 0)
             RezBitisTarih = Convert.ToDateTime(dsRez.Tables[0].Rows[0]["RezerveBitis"]);
@@ -538,7 +546,7 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
     private DateTime findOduncBitis()
     {
         OduncDAL oduncDAL = new OduncDAL();
-        DataSet dsOdunc = (DataSet)oduncDAL.Find_ByYayinIDTarih(ys.Visible ? ys.SelectedID : ysEski.SelectedID);
+        DataSet dsOdunc = (DataSet)oduncDAL.Find_ByYayinIDTarih(GorunenSecimID);
         if (dsOdunc.Tables[0].Rows.Count > 0)
             IadeAlinacagiTarih = Convert.ToDateTime(dsOdunc.Tables[0].Rows[0]["IadeAlinacagiTarih"].ToString());
         return IadeAlinacagiTarih;
