@@ -470,9 +470,7 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
                     // displayed, so the fields and date pickers keep their previous values.
                     if (!Entity.Iceride)
                     {
-                        DataSet oduncSet = new OduncDAL().Find_ByYayinIDTarih(YayinID);
-                        DateTime iadeTarihi = oduncSet.Tables[0].Rows.Count > 0 ? Convert.ToDateTime(oduncSet.Tables[0].Rows[0]["IadeAlinacagiTarih"].ToString()) : DateTime.Today;
-                        Page.ClientScript.RegisterStartupScript(GetType(), "SHOWMESSAGE", "showMessage(  'Ödünç verilmiş bir yayın seçtiniz.. Geri Dönüş tarihi :  " + iadeTarihi.ToShortDateString() +  "')", true);
+                        Page.ClientScript.RegisterStartupScript(GetType(), "SHOWMESSAGE", "showMessage(  'Ödünç verilmiş bir yayın seçtiniz.. Geri Dönüş tarihi :  " + findOduncBitis(YayinID).ToShortDateString() +  "')", true);
                     }
                     else
                     {
@@ -1015,6 +1013,16 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
         string barkodNo = txtBarkodNo.Text;
         string YayinID = new YayinDAL().FindYayinProfil(false, barkodNo, string.Empty, string.Empty, string.Empty, this.CurrentUser.OkulID).Tables[0].Rows[0]["YayinID"].ToString();
 
+        return findOduncBitis(YayinID);
+    }
+
+    /// <summary>
+    /// Returns IadeAlinacagiTarih from the first loan row for the publication YayinID, or today
+    /// when it has none.
+    /// </summary>
+    DateTime findOduncBitis(string YayinID)
+    {
+        IadeAlinacagiTarih = DateTime.Today;
         OduncDAL dal = new OduncDAL();
         DataSet foundSet = dal.Find_ByYayinIDTarih(YayinID);
         if (foundSet.Tables[0].Rows.Count > 0)
