@@ -301,6 +301,7 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
 		// Works on a local copy, so shrinking it while scanning never changes the ViewState value.
 		string OgrenciNotlari = OgrenciNotlariListesi;
 		string OgrenciSeviyeID = item["OgrenciSeviyeID"].Text;
+		string kayitBasi = "---" + OgrenciSeviyeID + "//";
 
         s += RES_OGRENCIMIZ + " " + item["AdiSoyadi"].Text;
 
@@ -326,12 +327,12 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
             // Every entry starts with "---", the ID and "//", so searching that whole prefix finds
             // only this student's entries, and a result of -1 ends the loop. Each pass cuts the
             // string down to start at the next "---", so the loop moves forward.
-            while (OgrenciNotlari.Length > 0 && OgrenciNotlari.IndexOf("---" + OgrenciSeviyeID + "//") >= 0)
+            while (OgrenciNotlari.Length > 0 && OgrenciNotlari.IndexOf(kayitBasi) >= 0)
             {
                 // Cuts the string to start at the "---" of the found entry. Example:
                 // "---A7//MAT//1//D1//85---A7//FEN//…" with ID "A7" found at 0 stays the same
                 // string starting at 0.
-                OgrenciNotlari = OgrenciNotlari.Substring(OgrenciNotlari.IndexOf("---" + OgrenciSeviyeID + "//"));
+                OgrenciNotlari = OgrenciNotlari.Substring(OgrenciNotlari.IndexOf(kayitBasi));
                 // Searches from index 3 so the entry's own leading "---" is skipped. In the
                 // example the next "---" is at 21, giving the entry "---A7//MAT//1//D1//85" and
                 // leaving the rest for the next pass.
@@ -387,10 +388,10 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
         }
         else
         {
-            while (OgrenciNotlari.Length > 0 && OgrenciNotlari.IndexOf("---" + OgrenciSeviyeID + "//") >= 0)
+            while (OgrenciNotlari.Length > 0 && OgrenciNotlari.IndexOf(kayitBasi) >= 0)
             {
                 // Same entry cutting and "//" splitting as the report card loop above.
-                OgrenciNotlari = OgrenciNotlari.Substring(OgrenciNotlari.IndexOf("---" + OgrenciSeviyeID + "//"));
+                OgrenciNotlari = OgrenciNotlari.Substring(OgrenciNotlari.IndexOf(kayitBasi));
                 if (OgrenciNotlari.IndexOf("---", 3) >= 0)
                 {
                     s1 = OgrenciNotlari.Substring(0, OgrenciNotlari.IndexOf("---", 3));
