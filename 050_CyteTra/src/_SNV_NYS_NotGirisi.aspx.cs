@@ -122,7 +122,7 @@ public partial class _KRM__SNV_NYS_NotGirisi : ReportMainPage
         }
         else
         {
-            Page.ClientScript.RegisterStartupScript(this.GetType(), "SinifSelectorMessage", new bMessageBox(this).getInformationMessage(CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.SinifSelectorMessageText), true);
+            new bMessageBox(this).showMessage(CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.SinifSelectorMessageText);
         }
         
     }
@@ -139,7 +139,7 @@ public partial class _KRM__SNV_NYS_NotGirisi : ReportMainPage
         }
         else
         {
-            Page.ClientScript.RegisterStartupScript(this.GetType(), "OgrenciSelectorMessage", new bMessageBox(this).getInformationMessage(CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.OgrenciSelectorMessageText), true);
+            new bMessageBox(this).showMessage(CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.OgrenciSelectorMessageText);
             
         }
     }
