@@ -8,6 +8,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Text;
 using DataDynamics.ActiveReports;
 
 using CyteTra.GNL.Business;
@@ -258,6 +259,28 @@ namespace CyteTra.GNL.Report
                 return false;
         }
 
+        #endregion
+
+        #region htmlMetni
+        /// <summary>
+        /// Escapes the stored text for a RichTextBox's Html property so that each character renders
+        /// as exactly one character: "&amp;", "&lt;", line breaks and spaces next to other whitespace
+        /// or at either end are written as entities or tags.
+        /// </summary>
+        public static string htmlMetni(string metin)
+        {
+            StringBuilder sb = new StringBuilder();
+            for (int i = 0; i < metin.Length; i++)
+            {
+                char c = metin[i];
+                if (c == '&') sb.Append("&amp;");
+                else if (c == '<') sb.Append("&lt;");
+                else if (c == '\n' || c == '\r') sb.Append("<br>");
+                else if (c == ' ' && (i == 0 || i == metin.Length - 1 || " \r\n".IndexOf(metin[i - 1]) >= 0 || " \r\n".IndexOf(metin[i + 1]) >= 0)) sb.Append("&nbsp;");
+                else sb.Append(c);
+            }
+            return sb.ToString();
+        }
         #endregion
 
         #region setAdresBilgileri

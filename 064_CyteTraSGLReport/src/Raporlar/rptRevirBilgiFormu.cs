@@ -9,6 +9,7 @@
  * the five-space separator.
  */
 using CyteTra.GNL.Business;
+using CyteTra.GNL.Report;
 using CyteTra.SGL.Data;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
@@ -16,7 +17,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
-using System.Text;
 
 namespace CyteTra.SGL.Report.Raporlar
 {
@@ -156,7 +156,7 @@ namespace CyteTra.SGL.Report.Raporlar
         {
             //Kutu, kutu sonrasi 5 space
             string rawText = rawRTB.Text.Replace("\r\n", "\n");
-            string proRAW = htmlMetni(rawText).Replace("|", "&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;");
+            string proRAW = ReportUtilities.htmlMetni(rawText).Replace("|", "&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;");
             //space, htmlspace
             rawRTB.Html = proRAW.Replace("@", "&nbsp;");
             // Selecting from 0 across the whole content gives every character Times New Roman 10
@@ -181,26 +181,6 @@ namespace CyteTra.SGL.Report.Raporlar
                 rawRTB.SelectionFont = symbolFont;
             }
 
-        }
-
-        /// <summary>
-        /// Escapes the stored text for the Html property so that each character renders as exactly
-        /// one character: "&amp;", "&lt;", line breaks and spaces next to other whitespace or at
-        /// either end are written as entities or tags.
-        /// </summary>
-        private string htmlMetni(string metin)
-        {
-            StringBuilder sb = new StringBuilder();
-            for (int i = 0; i < metin.Length; i++)
-            {
-                char c = metin[i];
-                if (c == '&') sb.Append("&amp;");
-                else if (c == '<') sb.Append("&lt;");
-                else if (c == '\n' || c == '\r') sb.Append("<br>");
-                else if (c == ' ' && (i == 0 || i == metin.Length - 1 || " \r\n".IndexOf(metin[i - 1]) >= 0 || " \r\n".IndexOf(metin[i + 1]) >= 0)) sb.Append("&nbsp;");
-                else sb.Append(c);
-            }
-            return sb.ToString();
         }
 
         /// <summary>

@@ -10,9 +10,9 @@
  */
 using System;
 using System.Drawing;
-using System.Text;
 using DataDynamics.ActiveReports;
 using CyteTra.GNL.Business;
+using CyteTra.GNL.Report;
 using System.ComponentModel;
 using DataDynamics.ActiveReports.Document;
 
@@ -158,7 +158,7 @@ namespace CyteTra.SGL.Report.Raporlar {
             // which would shrink the gap to one and shift every offset computed below. The text
             // is escaped first, so each stored character renders as one character.
             string rawText = rawRTB.Text.Replace("\r\n", "\n");
-            string strChanged = htmlMetni(rawText).Replace("|", "&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;");
+            string strChanged = ReportUtilities.htmlMetni(rawText).Replace("|", "&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;");
             // Each '@' becomes one rendered &nbsp;, so offsets computed from rawText stay
             // aligned with the rendered text.
             rawRTB.Html = strChanged.Replace("@", "&nbsp;");
@@ -180,24 +180,6 @@ namespace CyteTra.SGL.Report.Raporlar {
                 rawRTB.SelectionLength = 1;
                 rawRTB.SelectionFont = symbolFont;
             }
-        }
-
-        /// <summary>
-        /// Escapes the stored text for the Html property so that each character renders as exactly
-        /// one character: "&amp;", "&lt;", line breaks and spaces next to other whitespace or at
-        /// either end are written as entities or tags.
-        /// </summary>
-        private string htmlMetni(string metin) {
-            StringBuilder sb = new StringBuilder();
-            for (int i = 0; i < metin.Length; i++) {
-                char c = metin[i];
-                if (c == '&') sb.Append("&amp;");
-                else if (c == '<') sb.Append("&lt;");
-                else if (c == '\n' || c == '\r') sb.Append("<br>");
-                else if (c == ' ' && (i == 0 || i == metin.Length - 1 || " \r\n".IndexOf(metin[i - 1]) >= 0 || " \r\n".IndexOf(metin[i + 1]) >= 0)) sb.Append("&nbsp;");
-                else sb.Append(c);
-            }
-            return sb.ToString();
         }
 
         /// <summary>
