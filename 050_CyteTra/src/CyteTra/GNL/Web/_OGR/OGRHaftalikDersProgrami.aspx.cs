@@ -73,7 +73,8 @@ namespace CyteTra.GNL.Web._OGR
         /// Maps each class-subject ID to its subject name, hours and teachers. It lives in Session
         /// under the key ClassSubjects, so it outlasts postbacks and is shared with any page in the
         /// same session that uses that key. planGrid_ItemDataBound reads it on every bind; it is
-        /// rebuilt on first load and, at most once per request, when a bound ID is missing from it.
+        /// rebuilt on first load and, when a bound ID is missing from it, unless it was already built
+        /// in this request.
         /// </summary>
         private Dictionary<Guid?, ClassSubjects> ClassSubjectsList
         {
@@ -163,10 +164,7 @@ namespace CyteTra.GNL.Web._OGR
                     {
                         sinifDersID = Converter.GuidIDConverter(id);
                         if (sinifDersID.HasValue && !_haritaYenilendi && !ClassSubjectsList.ContainsKey(sinifDersID))
-                        {
                             fillDataSource();
-                            _haritaYenilendi = true;
-                        }
                         if (sinifDersID.HasValue && ClassSubjectsList.ContainsKey(sinifDersID))
                         {
                             // A cell the grid rendered as &nbsp; counts as empty, so the first
@@ -257,6 +255,7 @@ namespace CyteTra.GNL.Web._OGR
                 ClassSubjectsList[sinifDersID].ClassSubjectTeacherIDs = classSubjectTeacherIDs;
                 ClassSubjectsList[sinifDersID].PersonFullNames = classSubjectTeacherNames;
             }
+            _haritaYenilendi = true;
         }
 
         /// <summary>
@@ -445,7 +444,8 @@ namespace CyteTra.GNL.Web._OGR
         bool _dersProgramiBos = true;
 
         /// <summary>
-        /// True once planGrid_ItemDataBound has rebuilt the subject map in this request.
+        /// True once fillDataSource has built the subject map in this request, on first load or in
+        /// planGrid_ItemDataBound.
         /// </summary>
         bool _haritaYenilendi;
     }
