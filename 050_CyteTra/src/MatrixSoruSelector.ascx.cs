@@ -221,11 +221,10 @@ public partial class Component_Rehberlik_MatrixSoruSelector : MainUserControl
 
         if (e.CommandName == "Delete")
         {
-            string silinecekResimID = item["MatrixResimID"].Text;
+            string resimID = item["MatrixResimID"].Text;
             MatrixResimleriDAL dal = new MatrixResimleriDAL();
             try
             {
-                string resimID = silinecekResimID;
                 dal.delete(resimID);
                 if (hdnMatrixResimID.Value == resimID)
                 {
