@@ -365,7 +365,8 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
     {
         // The ViewState flag, not IsPostBack, marks the first load of this control, so the lists
         // are filled once per control lifetime even when the control first appears on a postback.
-        if (ViewState["IsOgrenciSelectorLoaded"] == null)
+        bool ilkYukleme = ViewState["IsOgrenciSelectorLoaded"] == null;
+        if (ilkYukleme)
         {
             ViewState["IsOgrenciSelectorLoaded"] = true;
             // The level list must be filled first, because fillSinifBox reads the selected level.
@@ -375,7 +376,7 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
         }
         // Runs on every request. Its selection settings are reapplied each time, while the columns
         // are added only on the first load of this control.
-        createGrid();
+        createGrid(ilkYukleme);
 
         // 9901: Moodle türünde etüde atanabilecek öğrenci numarası bilgisi gelmektedir.
         if ((int)CurrentUser.OkulTuru == 9901)
@@ -469,7 +470,7 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
         }
     }
 
-    private void createGrid() {
+    private void createGrid(bool ilkYukleme) {
         // Width taken from the first data column to make room for column 1 in multi-select mode,
         // so the percentages still add up to 100.
         int sinifKoduColWidth = 0;
@@ -512,10 +513,9 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
         }
         // The settings above apply on every request; the column setup below runs only on the
         // first load of this control.
-        if (ViewState["IsOgrenciSelectorGridCreated"] != null) {
+        if (!ilkYukleme) {
             return;
         }
-        ViewState["IsOgrenciSelectorGridCreated"] = true;
         // Selected IDs are read from the key column that is added last.
         BGrid.SelectedIDUniqueName = SelectorIDField.ToString();
         BGrid.MasterTableView.Columns[0].UniqueName = "SiraCol";
