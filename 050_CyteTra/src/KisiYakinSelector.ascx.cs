@@ -303,11 +303,13 @@ public partial class Component_Selectors_KisiYakinSelector : MainUserControl
             ds = DAL.findForYakinlar(ddlOkullar.SelectedValue, CyteTra.GNL.Business.Converter.stringToInt32(txtTCKimlikNo.Text), txtAdi.Text, txtSoyadi.Text);
             BGrid.DataSource = ds;
         }
-        if ((BGrid.DataSource is DataSet) && (this.OrderByStr != string.Empty)
-            && ((DataSet)BGrid.DataSource).Tables[0].Columns.Contains(this.OrderByStr.Replace("ORDER BY ", string.Empty).Replace(" DESC", string.Empty)))
+        DataSet sonuc = BGrid.DataSource as DataSet;
+        string siralama = this.OrderByStr.Replace("ORDER BY ", string.Empty);
+        if (sonuc != null && siralama != string.Empty
+            && sonuc.Tables[0].Columns.Contains(siralama.Replace(" DESC", string.Empty)))
         {
-            DataView dv = ((DataSet)BGrid.DataSource).Tables[0].DefaultView;
-            dv.Sort = this.OrderByStr.Replace("ORDER BY ", string.Empty);
+            DataView dv = sonuc.Tables[0].DefaultView;
+            dv.Sort = siralama;
             BGrid.DataSource = dv;
         }
     }
