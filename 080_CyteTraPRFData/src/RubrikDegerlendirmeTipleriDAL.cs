@@ -81,7 +81,7 @@ namespace CyteTra.PRF.Data
 
         public override Entity getInstance()
         {
-            return new RubrikAltGrupIliskileri();
+            return new RubrikDegerlendirmeTipleri();
         }
         /// <summary>
         /// Here DTP is an evaluation type ID, bound as a Guid. Reads run outside any transaction.
