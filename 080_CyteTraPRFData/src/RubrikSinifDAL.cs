@@ -83,7 +83,7 @@ namespace CyteTra.PRF.Data
         }
         public override Entity getInstance()
         {
-            return new RubrikAltGruplar();
+            return new RubrikSiniflari();
         }
         public DataSet Find(String RubrikSinifID)
         {
