@@ -102,9 +102,9 @@ namespace CyteTra.KRM.Report
         }
 
         /// <summary>
-        /// For Duz, the year-end period uses rptNotFisi_D1_2007 and every other period uses
-        /// rptNotFisi_D2_2007. The UstDers layout receives the fixed archive type Plana, not
-        /// reportOptions.OgrenciArsivTuru.
+        /// For Duz and BasariOrtalamaBilgisiIle, the year-end period uses rptNotFisi_D1_2007 and
+        /// every other period uses rptNotFisi_D2_2007. The UstDers layout receives the fixed
+        /// archive type Plana, not reportOptions.OgrenciArsivTuru.
         /// </summary>
         protected override ActiveReport3 getReport()
         {
@@ -114,7 +114,7 @@ namespace CyteTra.KRM.Report
             {
                 rpt = new Raporlar.rptNotFisi_UstDers(reportOptions, OgrenciArsivTurleri.Normal); // was OgrenciArsivTurleri.Plana
             }
-            else if (reportOptions.FormTipi == RaporTipi.Duz)
+            else if (reportOptions.FormTipi == RaporTipi.Duz || reportOptions.FormTipi == RaporTipi.BasariOrtalamaBilgisiIle)
             {
                 if (reportOptions.Donem == Donemler.Donem2) // was Donemler.YilSonu
                 {
