@@ -320,6 +320,7 @@ namespace CyteTra.KRM.Report.Raporlar
                 lblBasariOrt.Text = ortDegeri.ToString();
 
                 dtTemp = ds.Tables["SINIFORT"];
+                ortDegeri = 0.00m;
                 if ((dtTemp.Rows.Count == 1) && (dtTemp.Rows[0]["Ort"] != null) && (dtTemp.Rows[0]["Ort"] != DBNull.Value))
                 {
                     ortDegeri = Decimal.Round(Convert.ToDecimal(dtTemp.Rows[0]["Ort"]), 2);
@@ -329,6 +330,7 @@ namespace CyteTra.KRM.Report.Raporlar
                 lblSinifOrt.Text = " " + ortDegeri.ToString();
 
                 dtTemp = ds.Tables["SEVIYEORT"];
+                ortDegeri = 0.00m;
                 if ((dtTemp.Rows.Count == 1) && (dtTemp.Rows[0]["Ort"] != null) && (dtTemp.Rows[0]["Ort"] != DBNull.Value))
                 {
                     ortDegeri = Decimal.Round(Convert.ToDecimal(dtTemp.Rows[0]["Ort"]), 2);
