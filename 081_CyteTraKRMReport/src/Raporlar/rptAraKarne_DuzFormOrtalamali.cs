@@ -269,8 +269,9 @@ namespace CyteTra.KRM.Report.Raporlar
 
 				//Ogrencinin basari ortalamasi
 				orTable = ds.Tables["OGRORT"];
-				// Read whatever ShowBasariOrtalamalari says; when averages are hidden, ortalama
-				// still holds 0.00 at this point.
+				// Read whatever ShowBasariOrtalamalari says; ortalama starts again at 0.00, so a
+				// student without a usable OGRORT row prints 0.00, not the class or level average.
+				ortalama = 0.00m;
 				if (orTable.Rows.Count == 1 && orTable.Rows[0]["Ort"] != null && orTable.Rows[0]["Ort"] != System.DBNull.Value)
 				{
 					ortalama = decimal.Round(Convert.ToDecimal(orTable.Rows[0]["Ort"]), 2);
