@@ -152,8 +152,8 @@ namespace CyteTra.KRM.Report.Raporlar
                _raporDevamsizlik.ID = _karneDT.Rows[0]["OgrenciSeviyeID"].ToString();
                subRep = _raporDevamsizlik.Report();
                this.subReportDevamsizlik.Report = subRep;
-               // The prior absence labels are hidden unless both isKlasik and OncekiOzursuz are
-               // true.
+               // The prior absence labels, hidden in the designer, are shown only when both
+               // isKlasik and OncekiOzursuz are true.
                if (!_options.isKlasik || !_options.OncekiOzursuz)
                {
                   lblOncekiDevamsizlikText.Visible = false;
@@ -161,6 +161,8 @@ namespace CyteTra.KRM.Report.Raporlar
                }
                else
                {
+                  lblOncekiDevamsizlikText.Visible = true;
+                  lblOncekiDevamsizliklar.Visible = true;
                   // Decimal.Round uses round-half-to-even, so 3.25 prints as 3.2 and 3.35 as 3.4;
                   // the cast needs the column to hold a decimal.
                   lblOncekiDevamsizliklar.Text = Decimal.Round((decimal)_karneDT.Rows[0]["OncekiOzursuzDevamsizlik"], 1).ToString();  
