@@ -116,9 +116,9 @@ namespace CyteTra.KRM.Report.Raporlar
 
         #region ActiveReport1_ReportStart
         /// <summary>
-        /// Runs for every detail record after ReportStart has set okulBilg and sinifBilg. Boxes are
-        /// only ever set to true here and never cleared, so whatever a record leaves unticked stays
-        /// as the designer set it.
+        /// Runs for every detail record after ReportStart has set okulBilg and sinifBilg. Apart from
+        /// the two attendance boxes, boxes are only ever set to true here and never cleared, so
+        /// whatever a record leaves unticked stays as the designer set it.
         /// </summary>
         private void Detail_Format(object sender, System.EventArgs e)
         {
@@ -158,6 +158,8 @@ namespace CyteTra.KRM.Report.Raporlar
                 // DBNull ticks neither attendance box. A value of 1 ticks Devam_Yoktur, and any
                 // other number, e.g. 0 or 2, ticks Devam_Vardir. Convert.ToInt32 throws on a
                 // non-numeric value.
+                Chk_Devam_Yoktur.Checked = false;
+                Chk_Devam_Vardir.Checked = false;
                 if (this.Fields["Beklemeli"].Value != System.DBNull.Value)
                 {
                     if (Convert.ToInt32(this.Fields["Beklemeli"].Value) == 1)
@@ -186,6 +188,12 @@ namespace CyteTra.KRM.Report.Raporlar
                 // each of the three columns.
                 List<String> ogrtYillari = rapor.getOgrtYilllari();
                 int k;
+                for (k = 1; k <= 11; k++)
+                {
+                    this.Detail.Controls["OGRETIMYILI" + k.ToString()].Text = "";
+                    this.Detail.Controls["SINIFDONEM" + k.ToString()].Text = "";
+                    this.Detail.Controls["BASARIDURUMU" + k.ToString()].Text = "";
+                }
                 for (int i = 0; i < ogrtYillari.Count; i++)
                 {
                     k = i + 1;
