@@ -226,8 +226,8 @@ namespace CyteTra.KRM.Report.Raporlar
 
 		private void groupHeader1_Format(object sender, System.EventArgs eArgs)
 		{
-			// groupHeader1 breaks on SinifID and has zero height, so it prints nothing and only
-			// restarts row numbers for each class.
+			// groupHeader1 breaks on SinifID and has zero height, so it prints nothing; it starts a
+			// new page and restarts row numbers for each class.
 			SiraNo=0;
 		}
 
@@ -1422,6 +1422,7 @@ namespace CyteTra.KRM.Report.Raporlar
 			// groupHeader1
 			// 
 			groupHeader1.DataField = "SinifID";
+			groupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.Before;
 			groupHeader1.Height = 0F;
 			groupHeader1.Name = "groupHeader1";
 			groupHeader1.Format += new System.EventHandler(groupHeader1_Format);
