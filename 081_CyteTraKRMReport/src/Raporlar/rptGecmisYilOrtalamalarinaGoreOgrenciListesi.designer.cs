@@ -64,6 +64,7 @@ namespace CyteTra.KRM.Report.Raporlar
 			this.okulBilgileri = new ReportOkulBilgileri(this.options.DersYiliID);
 			// Required for Windows Form Designer support
 			this.InitializeComponent();
+			this.localizeReport();
 			this.lbBaslik.Text = okulBilgileri.Baslik;
 			this.lbTarih.Text += "  :";
 			this.lbDersYili.Text += "  :";
@@ -74,7 +75,6 @@ namespace CyteTra.KRM.Report.Raporlar
 				this.groupHeader1.DataField = "SinifID";
 				this.groupHeader1.NewPage = NewPage.Before;
 			}
-			this.localizeReport();
 		}
 
 		private string GetResValue(string resValue)
@@ -130,7 +130,7 @@ namespace CyteTra.KRM.Report.Raporlar
 				if (txt.Text != "")
 					txt.Text = Puanlar.ToStringWithDecimals4(GNL.Business.Converter.stringToDecimal(this.Fields["lise" + (i + 1).ToString() + "Puan"].Value.ToString())) ?? "";
 			}
-			if (this.txt_ort.Text != "")
+			if (this.txt_ortPuan.Text != "")
 				this.txt_ortPuan.Text = Puanlar.ToStringWithDecimals4(GNL.Business.Converter.stringToDecimal(this.Fields["OrtalamaPuan"].Value.ToString()));
 			if (this.txt_disiplinPuani.Text != "")
 				this.txt_disiplinPuani.Text = GNL.Business.Converter.stringToDecimal(this.Fields["DisiplinPuani"].Value.ToString()).ToString("0.00");
