@@ -92,7 +92,7 @@ namespace CyteTra.KRM.Report.Raporlar
                 }
                 // Typed handle on the owed-courses subreport for this row.
                 rptSubReportKarne_BasarisizDersler _report = null;
-                if (Fields["OgrenciSeviyeID"].Value != null)
+                if (Fields["OgrenciSeviyeID"].Value != DBNull.Value)
                 {
                     // The constructor argument true is passed through unchanged; its effect is
                     // decided inside the wrapper.
@@ -154,6 +154,7 @@ namespace CyteTra.KRM.Report.Raporlar
                 txtOrtileGecti.Text = "";
                 txtSinifTekrari.Text = "";
                 txtOrtalamaYukseltme.Text = "";
+                txtSorumluGecti.Text = "";
 
                 // Marks are drawn only at term end and only for a non-null, non-zero result; a
                 // zero or null result leaves every mark box empty.
@@ -255,7 +256,7 @@ namespace CyteTra.KRM.Report.Raporlar
                         this.txtMudurYardD2.Text=this.txtMudurYard.Text = this.sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.MudurYardimcisi)[0].AdSoyad;
                     }
                     else
-                        txtSinifOgrt_Donem1.Text = txtSinifOgrt_Donem2.Text = "";
+                        txtSinifOgrt_Donem1.Text = txtSinifOgrt_Donem2.Text = this.txtSinifRehber.Text = this.txtSinifRehberD2.Text = this.txtMudurYard.Text = this.txtMudurYardD2.Text = "";
 
 
                     if (txtOkuduguKitapSayisi.Text == "0")
@@ -267,7 +268,7 @@ namespace CyteTra.KRM.Report.Raporlar
                             || txtOkuduguKitapSayisi.Text == "-999999999.0000")
                         txtOkuduguKitapSayisi.Text = "";
                     else
-                        txtOkuduguKitapSayisi.Text = "";
+                        txtOkuduguKitapSayisi.Text = CyteTra.GNL.Report.ReportUtilities.TruncateDecimal(txtOkuduguKitapSayisi.Text);
 
                     // Term-1 printing blanks the second-term totals, absences and signature boxes
                     // so they do not print.
