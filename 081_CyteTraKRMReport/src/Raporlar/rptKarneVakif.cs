@@ -179,7 +179,7 @@ namespace CyteTra.KRM.Report.Raporlar
                 #region Basarisiz Dersler
 
                 rptSubReportKarne_BasarisizDersler listRaporBDers = null;
-                if (this.Fields["OgrenciSeviyeID"].Value != null)
+                if (this.Fields["OgrenciSeviyeID"].Value != System.DBNull.Value)
                 {
                     if (this._raporSubReportBDersler == null)
                         this._raporSubReportBDersler = new RaporSubReportTasdikname_ListeTuru2_SorumluDersler(true);
