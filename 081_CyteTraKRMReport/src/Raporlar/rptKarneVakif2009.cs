@@ -253,7 +253,7 @@ namespace CyteTra.KRM.Report.Raporlar
     			
                 // Same pattern for the failed-courses subreport, which is keyed by the same
                 // OgrenciSeviyeID.
-                if (Fields["OgrenciSeviyeID"].Value !=null )  
+                if (Fields["OgrenciSeviyeID"].Value != System.DBNull.Value)  
     			{
     				if(_raporSubReportBDersler==null)
     					_raporSubReportBDersler = new RaporSubReportTasdikname_ListeTuru2_SorumluDersler(true);
