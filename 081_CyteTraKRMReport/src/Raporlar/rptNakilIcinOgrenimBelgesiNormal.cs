@@ -493,7 +493,7 @@ namespace CyteTra.KRM.Report.Raporlar
             // NakilOkulAdiTxt
             setBorder(this.NakilOkulAdiTxt);
             this.NakilOkulAdiTxt.CanGrow = false;
-            this.NakilOkulAdiTxt.DataField = "Ogr_Gittigi_Okul";
+            this.NakilOkulAdiTxt.DataField = "";
             this.NakilOkulAdiTxt.Height = 0.1965278f;
             this.NakilOkulAdiTxt.Left = 1.70625f;
             this.NakilOkulAdiTxt.Name = "NakilOkulAdiTxt";
