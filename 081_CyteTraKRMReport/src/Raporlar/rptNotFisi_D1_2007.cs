@@ -323,7 +323,8 @@ namespace CyteTra.KRM.Report.Raporlar
 
             // The field and branch text is built in steps: the level record, then its field name,
             // then " - " and the branch name when a branch ID exists. If no level record is found,
-            // the text box keeps whatever it held before.
+            // the text box is left empty.
+            this.txtAlanDal.Text = string.Empty;
             DataRow drOgrenciSeviye = ogrenciSeviyeDAL.getByID(ReportUtilities.GetFieldValue(this.Fields["OgrenciSeviyeID"]));
             if (drOgrenciSeviye != null)
             {
@@ -376,6 +377,7 @@ namespace CyteTra.KRM.Report.Raporlar
         #region Detail&GroupHeader
         private void groupHeader1_Format(object sender, EventArgs e)
         {
+            siraNo = 0;
         }
 
         /// <summary>
