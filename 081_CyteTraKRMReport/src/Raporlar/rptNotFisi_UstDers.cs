@@ -30,7 +30,7 @@ namespace CyteTra.KRM.Report.Raporlar
 		/// <summary>
 		/// Sub-course averages for the current class and parent course, reloaded on every group
 		/// change; null when the parent course has no sub-courses, which makes
-		/// showOgrenciAltDersNotlari do nothing.
+		/// showOgrenciAltDersNotlari leave the average boxes empty.
 		/// </summary>
 		private DataSet DataSetAltDersNotlari;
 		/// <summary>
@@ -171,10 +171,12 @@ namespace CyteTra.KRM.Report.Raporlar
             string UstDersID = Fields["DersHavuzuID"].Value.ToString();
 			DataSet sinifDersSet = new SinifDersDAL().find(SinifID, true);
 
-			// Clears all seven headers first, so a group with fewer sub-courses shows no names
-			// left over from the previous group.
+			// Clears all seven headers and footer teacher slots first, so a group with fewer
+			// sub-courses shows no names left over from the previous group.
 			for (int index = 1; index <= 7; index++)
 				((Label)((DataDynamics.ActiveReports.Section)this.PageHeader).Controls["lbAltDers" + index.ToString()]).Text = "";
+			for (int index = 1; index <= 7; index++)
+				((TextBox)((DataDynamics.ActiveReports.Section)this.PageFooter).Controls["txtOgretmen" + index.ToString()]).Text = "";
 
 			if (sinifDersSet != null && sinifDersSet.Tables.Count > 0)
 			{
@@ -231,11 +233,14 @@ namespace CyteTra.KRM.Report.Raporlar
 		}
 
 		/// <summary>
-		/// Writes this student's sub-course averages into txtAltDers1 to txtAltDers7 by position in
-		/// DersAdi order, formatted by Puanlar.ToStringWithDecimals4.
+		/// Clears txtAltDers1 to txtAltDers7, then writes this student's sub-course averages into
+		/// them by position in DersAdi order, formatted by Puanlar.ToStringWithDecimals4.
 		/// </summary>
 		private void showOgrenciAltDersNotlari(string ogrenciSeviyeID)
 		{
+			for (int i = 1; i <= 7; i++)
+				((TextBox)((DataDynamics.ActiveReports.Section)this.detail).Controls["txtAltDers" + i.ToString()]).Text = "";
+
 			if (DataSetAltDersNotlari == null)
 				return;
 
