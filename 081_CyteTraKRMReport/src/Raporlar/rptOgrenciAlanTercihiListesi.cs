@@ -107,8 +107,10 @@ namespace CyteTra.KRM.Report.Raporlar
 
         private void groupHeader1_BeforePrint(object sender, EventArgs e)
         {
-            // Runs before each class header prints, so numbering starts again at 1 in every class.
-            sno = 0;
+            // Runs before each class header prints, so numbering starts again at 1 in every class;
+            // the header repeated on a continuation page keeps the class's numbering.
+            if (!groupHeader1.IsRepeating)
+                sno = 0;
         }
 
         private void rptOgrenciAlanTercihiListesi_ReportStart(object sender, EventArgs e)
@@ -155,7 +157,7 @@ namespace CyteTra.KRM.Report.Raporlar
         private void detail_Format(object sender, EventArgs e)
         {
            
-            if (Convert.ToBoolean(Fields["YilsonuBasarili"].Value))
+            if (!(Fields["YilsonuBasarili"].Value is DBNull) && Convert.ToBoolean(Fields["YilsonuBasarili"].Value))
             {
                 txtYilsonuBasarili.Text = "Başarılı";
             }
@@ -164,7 +166,7 @@ namespace CyteTra.KRM.Report.Raporlar
                 txtYilsonuBasarili.Text = "Başarısız";
             }
 
-            if (Convert.ToBoolean(Fields["Haketti"].Value))
+            if (!(Fields["Haketti"].Value is DBNull) && Convert.ToBoolean(Fields["Haketti"].Value))
             {
                 txtHaketti.Text = "Hak Kazandı";
             }
