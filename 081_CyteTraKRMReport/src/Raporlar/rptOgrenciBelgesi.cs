@@ -446,9 +446,9 @@ namespace CyteTra.KRM.Report.Raporlar
 
                             this.txtOnay1.Text = MBtmp;
                             // Title for the second deputy: the head deputy's title if the option
-                            // names that person, otherwise the first deputy's title.
+                            // names that person, otherwise the matching deputy's title, or the
+                            // first deputy's title when no deputy matches.
                             string mya = _options.IkinciMudurYardimcisi == okulBil.MudurBasYardimcisiBilgisi[0].AdSoyad ? okulBil.MudurBasYardimcisiBilgisi[0].Unvan : okulBil.MudurYardimcisiBilgisi[0].Unvan;
-                            this.txtOnay2.Text = toSurnameUpper(UppercaseFirst(toLower(_options.IkinciMudurYardimcisi))) + "\n" + mya;
                             // Looks up the deputy named in the options to load the left signature
                             // image; picture2 is set only on an exact name match.
                             foreach (GNL.Report.IdareciOnay idareci in okulBil.MudurYardimcisiBilgisi)
@@ -463,6 +463,7 @@ namespace CyteTra.KRM.Report.Raporlar
                                     picture2.Image = (idareci.Dosya.Length > 0) ? Image.FromStream(new System.IO.MemoryStream(dosya)) : null;
                                 }
                             }
+                            this.txtOnay2.Text = toSurnameUpper(UppercaseFirst(toLower(_options.IkinciMudurYardimcisi))) + "\n" + mya;
 
                             if (okulBil.MudurBasYardimcisiBilgisi[0].Dosya.Length > 0)
                             {
