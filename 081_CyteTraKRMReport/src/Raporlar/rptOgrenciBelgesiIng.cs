@@ -2,9 +2,9 @@
  * Builds a one-page-per-record certificate on an ActiveReports 3 report from a DataSet: the
  * OGRENCI table supplies the student fields, and OKUL plus the tables at index 2 and 3 feed
  * ReportOkulBilgileri for school and approver data. The constructor sets static captions by
- * options.Dil and toggles the photo and signature pictures. ReportStart then recases names in
- * Fields and builds the shared okulBilg, and FetchData composes the BursluYatili status text for
- * each record. For every page and record, pageHeader_Format writes the subject, number, date and
+ * options.Dil and toggles the photo and signature pictures. ReportStart builds the shared okulBilg,
+ * and FetchData recases names in Fields and composes the BursluYatili status text for each
+ * record. For every page and record, pageHeader_Format writes the subject, number, date and
  * letterhead, and detail_Format writes the body sentence and the approval blocks that
  * options.IngilizceOnay selects. The static helpers toLower, UppercaseFirst and toSurnameUpper
  * shape every printed name.
@@ -193,10 +193,9 @@ namespace CyteTra.KRM.Report.Raporlar
                         ((Fields["AdiSoyadi"].Value.ToString() == string.Empty) ?
                         "____________________" : Fields["AdiSoyadi"].Value.ToString());
                 // Only CinsiyetID 1 selects "him"; any other value selects "her", and French gets
-                // an empty pronoun either way. Convert.ToInt32 throws on DBNull, so the field must
-                // hold a value.
+                // an empty pronoun either way. A missing value counts as 0.
                 int intCinsiyet = 1;
-                int icinsiyet = Convert.ToInt32(this.Fields["CinsiyetID"].Value);
+                int icinsiyet = (this.Fields["CinsiyetID"].Value == DBNull.Value) ? 0 : Convert.ToInt32(this.Fields["CinsiyetID"].Value);
                 string cinsiyetTm = "";
                 if (icinsiyet == intCinsiyet)
                 {if ( _options.Dil == OgrenciBelgesiDili.Ingilizce)
@@ -222,12 +221,16 @@ namespace CyteTra.KRM.Report.Raporlar
                     txtTCKimlikNo.Text = "";
                 }
                 // Formatted with ToShortDateString, so the current culture decides the date
-                // layout; a null birth date leaves whatever text the box already holds.
+                // layout; a null birth date clears the box.
                 if (Fields["DogumTarihi"].Value != DBNull.Value)
                 {
                     txtDogumTarihi1.Text =
 
                                 Convert.ToDateTime(this.Fields["DogumTarihi"].Value).ToShortDateString();
+                }
+                else
+                {
+                    txtDogumTarihi1.Text = "";
                 }
 
                 // Department text is BolumIsimAdi alone, or "BolumIsimAdi/AlanDal" when both
@@ -487,6 +490,40 @@ namespace CyteTra.KRM.Report.Raporlar
             DataSet ds = this.DataSource as DataSet;
             if (ds.Tables["OGRENCI"].Rows.Count > 0)
             {
+                // Each value is lowercased, then every space-separated word gets a capital first
+                // letter, so "AAA BBB" becomes "Aaa Bbb".
+                string babaAdi = this.Fields["BabaAdi"].Value.ToString();
+                babaAdi = toLower(babaAdi);
+                babaAdi = UppercaseFirst(babaAdi);
+                this.Fields["BabaAdi"].Value = babaAdi;
+
+                //--------------------------
+
+                string anaAdi = this.Fields["AnaAdi"].Value.ToString();
+                anaAdi = toLower(anaAdi);
+                anaAdi = UppercaseFirst(anaAdi);
+                this.Fields["AnaAdi"].Value = anaAdi;
+
+                //---------------------------
+                string dogumYeri = this.Fields["DogumYeri"].Value.ToString();
+                dogumYeri = toLower(dogumYeri);
+                dogumYeri = UppercaseFirst(dogumYeri);
+                this.Fields["DogumYeri"].Value = dogumYeri;
+
+                //---------------------
+                string ogrenciAdi = this.Fields["Adi"].Value.ToString();
+                ogrenciAdi = toLower(ogrenciAdi);
+                ogrenciAdi = UppercaseFirst(ogrenciAdi);
+
+                // The surname is fully uppercased with the current culture, so under a Turkish culture
+                // "i" becomes a dotted capital.
+                string ogrenciSoyadi = this.Fields["Soyadi"].Value.ToString();
+                ogrenciSoyadi = ogrenciSoyadi.ToUpper();
+
+                // txtAdiSoyadi1 binds to this field; for example, Adi "aaa bbb" and Soyadi "ccc" give
+                // "Aaa Bbb CCC".
+                this.Fields["AdiSoyadi"].Value = ogrenciAdi + " " + ogrenciSoyadi;
+
                 string val = string.Empty;
                 if (this.Fields["Parali"].Value != DBNull.Value && (bool)this.Fields["Parali"].Value)
                 {
@@ -558,8 +595,7 @@ namespace CyteTra.KRM.Report.Raporlar
 
         /// <summary>
         /// Runs once before the data is read: builds the shared okulBilg when DataSource is a
-        /// DataSet, then rewrites the casing of the parent names, birthplace and composed student
-        /// name in Fields.
+        /// DataSet.
         /// </summary>
         private void rptOgrenciBelgesiIng_ReportStart(System.Object sender, System.EventArgs eArgs)
         {
@@ -568,39 +604,6 @@ namespace CyteTra.KRM.Report.Raporlar
             {
                 okulBilg = new CyteTra.GNL.Report.ReportOkulBilgileri(ds.Tables["OKUL"], ds.Tables[2], ds.Tables[3]);
             }
-            // Each value is lowercased, then every space-separated word gets a capital first
-            // letter, so "AAA BBB" becomes "Aaa Bbb".
-            string babaAdi = this.Fields["BabaAdi"].Value.ToString();
-            babaAdi = toLower(babaAdi);
-            babaAdi = UppercaseFirst(babaAdi);
-            this.Fields["BabaAdi"].Value = babaAdi;
-
-            //--------------------------
-
-            string anaAdi = this.Fields["AnaAdi"].Value.ToString();
-            anaAdi = toLower(anaAdi);
-            anaAdi = UppercaseFirst(anaAdi);
-            this.Fields["AnaAdi"].Value = anaAdi;
-
-            //---------------------------
-            string dogumYeri = this.Fields["DogumYeri"].Value.ToString();
-            dogumYeri = toLower(dogumYeri);
-            dogumYeri = UppercaseFirst(dogumYeri);
-            this.Fields["DogumYeri"].Value = dogumYeri;
-
-            //---------------------
-            string ogrenciAdi = this.Fields["Adi"].Value.ToString();
-            ogrenciAdi = toLower(ogrenciAdi);
-            ogrenciAdi = UppercaseFirst(ogrenciAdi);
-
-            // The surname is fully uppercased with the current culture, so under a Turkish culture
-            // "i" becomes a dotted capital.
-            string ogrenciSoyadi = this.Fields["Soyadi"].Value.ToString();
-            ogrenciSoyadi = ogrenciSoyadi.ToUpper();
-
-            // txtAdiSoyadi1 binds to this field; for example, Adi "aaa bbb" and Soyadi "ccc" give
-            // "Aaa Bbb CCC".
-            this.Fields["AdiSoyadi"].Value = ogrenciAdi + " " + ogrenciSoyadi;
         }
 
         private void pageFooter_Format(object sender, System.EventArgs eArgs)
