@@ -189,9 +189,8 @@ namespace CyteTra.KRM.Report.Raporlar
 
             if (Fields["SinifKodu"].Value != System.DBNull.Value)
                 txtSinifi.Text = Fields["SinifKodu"].Value.ToString();
-
-
-            this.txtSinifi.Text = "";
+            else
+                this.txtSinifi.Text = "";
 
             if (Fields["DersAdi"].Value != System.DBNull.Value)
                 txtDersAdi.Text = Fields["DersAdi"].Value.ToString();
