@@ -383,10 +383,10 @@ namespace CyteTra.KRM.Report.Raporlar
             txtAdiSoyadi.Text = "";
         }
         /// <summary>
-        /// Builds the exam column headings for the student at row ogrenciIndis of the DataMember
-        /// table. It first collects distinct exam keys from YILSONUSINAVLARI in first-seen order,
-        /// then fills at most six columns. ogrenciIndis must still point at the current student, so
-        /// this has to run before the footer increments it.
+        /// Builds the exam column headings for the student of the current bound record. It first
+        /// collects distinct exam keys from YILSONUSINAVLARI in first-seen order, then fills at
+        /// most six columns. The bound fields must still hold the current student, so this has to
+        /// run while that student's group is formatting.
         /// </summary>
         private void setGroupHeaderItems()
         {
@@ -404,7 +404,7 @@ namespace CyteTra.KRM.Report.Raporlar
             {
                 // Only exam rows of the current student are collected. IDs are compared as
                 // strings, so both sides must format the same way.
-                if (srcData.Tables[this.DataMember].Rows[ogrenciIndis]["OgrenciSeviyeID"].ToString()== srcData.Tables["YILSONUSINAVLARI"].Rows[i]["OgrenciSeviyeID"].ToString() )
+                if (this.Fields["OgrenciSeviyeID"].Value.ToString()== srcData.Tables["YILSONUSINAVLARI"].Rows[i]["OgrenciSeviyeID"].ToString() )
                 {
                     // The key joins year, exam order and exam type with "_", e.g. year "Y", order
                     // 2, type 1 gives "Y_2_1". Rows repeating the same three values give one
