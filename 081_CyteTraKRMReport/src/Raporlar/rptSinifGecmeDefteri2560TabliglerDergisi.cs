@@ -45,8 +45,7 @@ namespace CyteTra.KRM.Report.Raporlar
 
         /// <summary>
         /// Row index of the current student. It is used against the OGRENCILER table for identity
-        /// fields and against the DataMember table to pick the student's OgrenciSeviyeID when
-        /// collecting exam keys.
+        /// fields.
         /// </summary>
         private int ogrenciIndis;
         /// <summary>
@@ -349,9 +348,9 @@ namespace CyteTra.KRM.Report.Raporlar
                 clearAllGroupHeaderItems();
             }
 
-            // All fifteen column captions are cleared before they are filled. Without this, a
-            // student with fewer exam keys than the previous one would keep the earlier captions
-            // in the unused columns.
+            // All fifteen column captions and their detail cells' keys are cleared before they
+            // are filled. Without this, a student with fewer exam keys than the previous one
+            // would keep the earlier captions and keys in the unused columns.
             clearSinavBasliklari();
             setGroupHeaderItems();
 
@@ -380,6 +379,8 @@ namespace CyteTra.KRM.Report.Raporlar
                 (this.groupHeader1.Controls["lbSinav" + i.ToString() + "EgitimYili"] as DataDynamics.ActiveReports.Label).Text = "";
                 (this.groupHeader1.Controls["lbYilSonuNotu_" + i.ToString()] as DataDynamics.ActiveReports.Label).Text = "";
                 (this.groupHeader1.Controls["lbSNV_" + i.ToString() + "_Notu"] as DataDynamics.ActiveReports.Label).Text = "";
+                (this.detail.Controls["txtSNV_" + i.ToString() + "_Notu"] as DataDynamics.ActiveReports.TextBox).Value = null;
+                (this.detail.Controls["txtYilSonuNotu_" + i.ToString()] as DataDynamics.ActiveReports.TextBox).Value = null;
             }
         }
 
@@ -396,10 +397,11 @@ namespace CyteTra.KRM.Report.Raporlar
 
             for (int i = 0; i < ds.Tables["YILSONUSINAVLARI"].Rows.Count; i++)
             {
-                // Keeps only exam rows whose OgrenciSeviyeID equals the current student's in the
-                // DataMember table. The key joins EgitimYili, SinavSirasi and YilSonuSinavTurID
-                // with underscores, and the order of first appearance sets the column order.
-                if (ds.Tables[this.DataMember].Rows[ogrenciIndis]["OgrenciSeviyeID"].ToString() == ds.Tables["YILSONUSINAVLARI"].Rows[i]["OgrenciSeviyeID"].ToString())
+                // Keeps only exam rows whose OgrenciSeviyeID equals the bound record's, the
+                // student whose group is formatting. The key joins EgitimYili, SinavSirasi and
+                // YilSonuSinavTurID with underscores, and the order of first appearance sets the
+                // column order.
+                if (this.Fields["OgrenciSeviyeID"].Value.ToString() == ds.Tables["YILSONUSINAVLARI"].Rows[i]["OgrenciSeviyeID"].ToString())
                 {
                     str = ds.Tables["YILSONUSINAVLARI"].Rows[i]["EgitimYili"].ToString() + "_" + ds.Tables["YILSONUSINAVLARI"].Rows[i]["SinavSirasi"].ToString() + "_" + ds.Tables["YILSONUSINAVLARI"].Rows[i]["YilSonuSinavTurID"].ToString();
                     // Duplicate keys are dropped, so several courses sharing the same year,
@@ -712,21 +714,21 @@ namespace CyteTra.KRM.Report.Raporlar
                     txt = getTextBox(ds.Tables["YILSONUSINAVLARI"].Rows[i]["EgitimYili"].ToString() + "_" + ds.Tables["YILSONUSINAVLARI"].Rows[i]["SinavSirasi"].ToString() + "_" + ds.Tables["YILSONUSINAVLARI"].Rows[i]["YilSonuSinavTurID"].ToString(), 1);
                     // Notu goes into the SNV cell (type 1) of the column and SinavNotOrtalamasi
                     // into the YilSonuNotu cell (type 2) of the same column.
-                    if (ds.Tables["YILSONUSINAVLARI"].Rows[i]["Notu"] != null)
+                    if (txt != null && ds.Tables["YILSONUSINAVLARI"].Rows[i]["Notu"] != null)
                     {
                         txt.Text = ds.Tables["YILSONUSINAVLARI"].Rows[i]["Notu"].ToString();
                     }
-                    else
+                    else if (txt != null)
                     {
                         txt.Text = "";
                     }
 
                     txt = getTextBox(ds.Tables["YILSONUSINAVLARI"].Rows[i]["EgitimYili"].ToString() + "_" + ds.Tables["YILSONUSINAVLARI"].Rows[i]["SinavSirasi"].ToString() + "_" + ds.Tables["YILSONUSINAVLARI"].Rows[i]["YilSonuSinavTurID"].ToString(), 2);
-                    if (ds.Tables["YILSONUSINAVLARI"].Rows[i]["SinavNotOrtalamasi"] != null)
+                    if (txt != null && ds.Tables["YILSONUSINAVLARI"].Rows[i]["SinavNotOrtalamasi"] != null)
                     {
                         txt.Text = ds.Tables["YILSONUSINAVLARI"].Rows[i]["SinavNotOrtalamasi"].ToString();
                     }
-                    else
+                    else if (txt != null)
                     {
                         txt.Text = "";
                     }
