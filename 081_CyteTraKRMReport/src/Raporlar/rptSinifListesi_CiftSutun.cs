@@ -54,7 +54,8 @@ namespace CyteTra.KRM.Report.Raporlar
         private bool groupFooterPrinted;
         /// <summary>
         /// Number of rows in the current class, counted from the whole table by SinifID;
-        /// detail_Format uses it to find the class's last row.
+        /// detail_Format uses it to find the class's last row, and pageFooter_Format to keep the
+        /// totals off the pages of a class of more than 72 rows.
         /// </summary>
         private int groupRowCount;
 		public rptSinifListesi_CiftSutun(string dersYiliID, RaporSinifListesiOptions options, OnayList onaylar)
@@ -72,8 +73,8 @@ namespace CyteTra.KRM.Report.Raporlar
 
             //Onay Metinlerini set et
             ReportUtilities.SetOnaylar((Section)this.groupFooter1, onaylar);
-            txtOnay3 = txtOnay1;
-            txtOnay4 = txtOnay2;
+            txtOnay3.Text = txtOnay1.Text;
+            txtOnay4.Text = txtOnay2.Text;
 
             // Every footer caption exists twice, once in groupFooter1 and once in pageFooter, so
             // both copies get the same resource text and read alike whichever footer carries the
@@ -1706,6 +1707,7 @@ namespace CyteTra.KRM.Report.Raporlar
 		/// </summary>
 		private void rptSinifListesi_CiftSutun_FetchData(object sender, FetchEventArgs eArgs)
 		{  
+            Fields["CNS"].Value = string.Empty;
             // Skipped when the table is empty or CinsiyetID is DBNull, which also keeps the enum
             // cast below from running on a null value.
             if ((((DataSet)this.DataSource).Tables[this.DataMember].Rows.Count > 0) && (this.Fields["CinsiyetID"].Value != System.DBNull.Value))
@@ -1809,6 +1811,8 @@ namespace CyteTra.KRM.Report.Raporlar
                 this.groupFooter1.Height = 0f;
                 groupFooterPrinted = false;
             }
+            else
+                this.groupFooter1.Height = 1.78125F;
         }
 
         private void pageHeader_Format(object sender, System.EventArgs e)
@@ -1866,7 +1870,7 @@ namespace CyteTra.KRM.Report.Raporlar
 
         /// <summary>
         /// The page footer always receives the current class counts, and its controls stay visible
-        /// only when the group footer did not print its own totals.
+        /// only when the group footer did not print its own totals and the class has at most 72 rows.
         /// </summary>
         private void pageFooter_Format(object sender, System.EventArgs e)
         {
@@ -1875,16 +1879,22 @@ namespace CyteTra.KRM.Report.Raporlar
             int toplam = erkekSayisi + kizSayisi;
             this.lbSinifMevcut2.Text = toplam.ToString();
 
-            // The row test uses the whole table, not the current class. With more than 72 rows in
-            // total, the page footer's controls are hidden on every page even when groupFooter1
-            // collapsed.
+            // Hidden when groupFooter1 printed the totals, and on every page of a class of more
+            // than 72 rows, whose totals wait for groupFooter1; shown again otherwise.
             if (groupFooterPrinted || (!groupFooterPrinted
-                && ((DataSet)this.DataSource).Tables[this.DataMember].Rows.Count > 72))
+                && groupRowCount > 72))
             {
                 //Group footer basýlmýþsa veya footer basýlmýyor ama 72 den fazla row olacaksa...
                 foreach (ARControl ctrl in this.pageFooter.Controls)
                 {
                     ctrl.Visible = false;
+                }
+            }
+            else
+            {
+                foreach (ARControl ctrl in this.pageFooter.Controls)
+                {
+                    ctrl.Visible = true;
                 }
             }
         }
