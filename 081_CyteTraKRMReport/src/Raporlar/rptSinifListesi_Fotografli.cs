@@ -180,6 +180,7 @@ namespace CyteTra.KRM.Report.Raporlar
             {
 
                 //cinsiyet kisaltmasi
+                this.Fields["CNS"].Value = string.Empty;
                 if (this.Fields["CinsiyetID"].Value != DBNull.Value)
                 {
                     // CNS holds the resource abbreviation of the gender, chosen the same way the
@@ -269,8 +270,9 @@ namespace CyteTra.KRM.Report.Raporlar
                         Fields["Aciklama"].Value = Fields["Aciklama"].Value + " " + ResourceManager.getResourceValue("rptSinifListesi_DevamsizliktanBasarisiz");
                     }
                 }
-                // Any Beklemeli value whose text is not "0" adds the waiting note.
+                // Any non-null Beklemeli value whose text is not "0" adds the waiting note.
                 if (_options.BeklemelilerCiksin &&
+                    this.Fields["Beklemeli"].Value != DBNull.Value &&
                     this.Fields["Beklemeli"].Value.ToString() != "0")
                 {
                     if (this.Fields["Aciklama"].Value.ToString() == string.Empty)
