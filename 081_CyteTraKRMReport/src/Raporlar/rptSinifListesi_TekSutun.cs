@@ -215,6 +215,8 @@ namespace CyteTra.KRM.Report.Raporlar
 						this.Fields["CNS"].Value = CyteTra.GNL.Business.ResourceManager.getEnumAbbreviation(typeof(CyteTra.GNL.Entities.Cinsiyetler), CyteTra.GNL.Entities.Cinsiyetler.Kiz);
 					}
 				}
+				else
+					this.Fields["CNS"].Value = "";
 
 				// Remarks are joined with single spaces in a fixed order: fee-paying, scholarship,
 				// day, boarding. For example, a record with Burslu and Yatili true gets the
@@ -294,6 +296,8 @@ namespace CyteTra.KRM.Report.Raporlar
 					else
 						this.Fields["ShortDil"].Value = this.Fields["YabanciDil"].Value;
 				}
+				else
+					this.Fields["ShortDil"].Value = "";
 			}
 		}
 
