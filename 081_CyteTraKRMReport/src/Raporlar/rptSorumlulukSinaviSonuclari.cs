@@ -22,7 +22,7 @@ namespace CyteTra.KRM.Report.Raporlar
         private int sayfaNo=0;
         /// <summary>
         /// Row number shown beside each new student; it is not reset per class, and the group
-        /// header also advances it.
+        /// header advances it only before the first class.
         /// </summary>
         private int siraNo = 0;
         /// <summary>
@@ -55,7 +55,8 @@ namespace CyteTra.KRM.Report.Raporlar
         {
             // Runs once per SinifID group and also reapplies every caption, including the footer's
             // chair caption.
-            siraNo++;
+            if (siraNo == 0)
+                siraNo++;
             localize();
         }
         private void localize()
