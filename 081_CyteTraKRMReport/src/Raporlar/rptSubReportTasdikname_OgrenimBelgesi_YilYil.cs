@@ -1390,6 +1390,7 @@ namespace CyteTra.KRM.Report.Raporlar
 					}
 				}
 				
+				this.txtYilSonuAgr.Text = null;
 				if (this.Fields["HDS"].Value != System.DBNull.Value
 					&& this.Fields["YilSonuNotu"].Value != System.DBNull.Value && GNL.Report.ReportUtilities.isNot(this.Fields["YilSonuNotu"].Value.ToString()))
 				{
