@@ -23,7 +23,7 @@ namespace CyteTra.KRM.Report.Raporlar
 	public class rptSubReportTasdikname_OgrenimBelgesi_YilYilDetayli : DataDynamics.ActiveReports.ActiveReport3
 	{
         /// <summary>
-        /// Running sum of weekly hours (HDS) over every formatted row whose year-end grade passes
+        /// Running sum of weekly hours (HDS) over the group's rows whose year-end grade passes
         /// ReportUtilities.isNot. It is the divisor of the overall average in the footer.
         /// </summary>
         decimal toplamHDS = 0;
@@ -2165,6 +2165,12 @@ namespace CyteTra.KRM.Report.Raporlar
 		/// </summary>
 		private void groupHeader1_Format(object sender, System.EventArgs e)
 		{
+            toplamHDS = 0;
+            toplamYilSonuAgr = 0;
+            toplamAlanHDS = 0;
+            toplamAlanYilSonuAgr = 0;
+            txtToplamHDS.Text = "";
+            txtToplamYilSonuAgr.Text = "";
             DataSet ds = this.DataSource as DataSet;
             if (ds != null)
             {
@@ -2291,6 +2297,10 @@ namespace CyteTra.KRM.Report.Raporlar
                         // YilSonuAgr whenever the flag is true.
                         AlanYilSonuAgr = Convert.ToDecimal(this.Fields["HDS"].Value) * Convert.ToDecimal(this.Fields["YilSonuNotu"].Value);
                     }
+                }
+                else
+                {
+                    txtYilSonuAgr.Text = "";
                 }
                 #endregion
                 // The unrounded products are accumulated. The footer therefore divides exact sums,
