@@ -28,6 +28,7 @@ namespace CyteTra.KRM.Report.Raporlar
         private string _dersYiliID;
         private ReportOkulBilgileri okulBilg;
         private ReportSinifBilgileri sinifBilg;
+        private string aciklamaYazisi;
         /// <summary>
         /// Page header height used when there is no decision header; it keeps the school and class
         /// lines (ending near 1.107) and cuts off the Karar, Konu and description area that starts
@@ -117,6 +118,7 @@ namespace CyteTra.KRM.Report.Raporlar
                 // "\n" is passed as {0} so the resource text can put a line break where it needs
                 // one.
                 txtAciklamaYazisi.Text = string.Format(ResourceManager.getResourceValue("Rpt_TakdirHakKazananlar_AciklamaYazisiText"), "\n");
+                aciklamaYazisi = txtAciklamaYazisi.Text;
             }
             else
             {
@@ -184,9 +186,9 @@ namespace CyteTra.KRM.Report.Raporlar
         private void PageHeader_Format(object sender, EventArgs e)
         {
             txtOkulAdi.Text = okulBilg.OkulAdi;
-            // Adds leading spaces to whatever text the box currently holds each time the page
-            // header formats.
-            txtAciklamaYazisi.Text = "   " + txtAciklamaYazisi.Text;
+            // Adds leading spaces to the original description text each time the page header
+            // formats.
+            txtAciklamaYazisi.Text = "   " + aciklamaYazisi;
         }
 
         private void GroupHeader1_Format(object sender, EventArgs e)
