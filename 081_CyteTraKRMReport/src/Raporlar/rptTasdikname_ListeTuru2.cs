@@ -431,9 +431,9 @@ namespace CyteTra.KRM.Report.Raporlar
                 {
                     ActiveReport3 rptSubRaporTeslimBelgesi = null;
 
-                    // Only null is tested here, not DBNull, so a DBNull value passes and its
-                    // ToString() result is added to the ID list.
-                    if (this.Fields["OgrenciSeviyeID"].Value != null)
+                    // Both null and DBNull are skipped here, so only a real ID's ToString() result
+                    // is added to the ID list.
+                    if (this.Fields["OgrenciSeviyeID"].Value != null && this.Fields["OgrenciSeviyeID"].Value != System.DBNull.Value)
                     {
                         if (_raporSubReportOgrBel == null)
                         {
