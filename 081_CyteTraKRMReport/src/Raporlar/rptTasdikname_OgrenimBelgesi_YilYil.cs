@@ -39,7 +39,7 @@ namespace CyteTra.KRM.Report.Raporlar
         ReportOkulBilgileri okulBilg;
         bool _detayli;
         /// <summary>
-        /// Counts header formats across the whole run; nothing shown resets it between students.
+        /// Counts header formats for the current student; the group footer resets it.
         /// </summary>
         int sayfaSayisi;
 		#region ActiveReports Designer generated code
@@ -96,6 +96,7 @@ namespace CyteTra.KRM.Report.Raporlar
                     // Assigned even when the column is DBNull, in which case ToString yields an
                     // empty string and the footer sentence has a blank name.
                     _adiSoyadi = dt.Rows[0]["AdiSoyadi"].ToString() ;
+                    this.txtBabaAnaAdi.Text = "";
                     if (dt.Rows[0]["BabaAdi"] != System.DBNull.Value)
                         this.txtBabaAnaAdi.Text = dt.Rows[0]["BabaAdi"].ToString() ;
                     // Appends to whatever the father line left: "X" and "Y" give "X / Y", and a
@@ -110,6 +111,7 @@ namespace CyteTra.KRM.Report.Raporlar
 
                     if (dt.Rows[0]["AlanDal"] != System.DBNull.Value)
                         this.txtAlanDal.Text = dt.Rows[0]["AlanDal"].ToString() ;
+                    this.txtDogumYeriYili.Text = "";
                     if (dt.Rows[0]["DogumYeri"] != System.DBNull.Value)
                         this.txtDogumYeriYili.Text = dt.Rows[0]["DogumYeri"].ToString() ;
 
@@ -205,6 +207,7 @@ namespace CyteTra.KRM.Report.Raporlar
             // The sentence is hard-coded Turkish text rather than a resource value, and it embeds
             // the name saved by the group header.
             lblAltYazi.Text = "   Yukarıda açık kimliği yazılı " + _adiSoyadi + " nın diploma bilgileri ile öğrenimi boyunca aldığı dersler ve notları kayıtlarımıza uygun olarak çıkartılmıştır."; 
+            sayfaSayisi = 0;
 
         }
 
