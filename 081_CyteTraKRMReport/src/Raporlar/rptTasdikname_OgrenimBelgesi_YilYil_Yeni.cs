@@ -203,8 +203,8 @@ namespace CyteTra.KRM.Report.Raporlar
         /// <summary>
         /// Fills one course row from the current record. Each column is set on every call, either
         /// to a value or to an empty string, so text from the previous course does not carry over.
-        /// The exceptions are the OYS and SS loops described below, which only write when a value
-        /// is present or is DBNull.
+        /// The OYS and SS loops described below follow the same rule, clearing a box when its value
+        /// is blank or DBNull.
         /// </summary>
         private void detail_Format(object sender, EventArgs e)
         {
@@ -301,8 +301,8 @@ namespace CyteTra.KRM.Report.Raporlar
             }
 
             // The year-end weighted average is parsed and formatted like the term averages, but it
-            // has no zero or blank check. A blank string here reaches decimal.Parse and throws.
-            if (this.Fields["YilsonuPuani"].Value != DBNull.Value)
+            // has no zero check. A blank string leaves the cell empty.
+            if (this.Fields["YilsonuPuani"].Value != DBNull.Value && this.Fields["YilsonuPuani"].Value.ToString().Trim() != "")
             {
                 txtYilSonuAgirlikliOrt.Text =Puanlar.ToStringWithDecimals4( decimal.Parse(this.Fields["YilsonuPuani"].Value.ToString()));
             }
@@ -378,7 +378,7 @@ namespace CyteTra.KRM.Report.Raporlar
 
                 tempCon += i.ToString();
 
-                if (this.Fields[tempname].Value != DBNull.Value)
+                if (this.Fields[tempname].Value != DBNull.Value && this.Fields[tempname].Value.ToString().Trim() != "")
                 {
                     if (this.Fields[tempname].Value.ToString().Trim() != "")
                     {
@@ -405,7 +405,7 @@ namespace CyteTra.KRM.Report.Raporlar
 
                 tempCon += i.ToString();
 
-                if (this.Fields[tempname].Value != DBNull.Value)
+                if (this.Fields[tempname].Value != DBNull.Value && this.Fields[tempname].Value.ToString().Trim() != "")
                 {
                     if (this.Fields[tempname].Value.ToString().Trim() != "")
                     {
@@ -651,8 +651,9 @@ namespace CyteTra.KRM.Report.Raporlar
 
         /// <summary>
         /// Writes the year-end summary for the group. It relies on tempOgrenciSeviyeID having been
-        /// set by detail_Format for this group's records. When no YILSONU row matches, it returns
-        /// right after setting the captions, and nothing below is filled.
+        /// set by detail_Format for this group's records. When no YILSONU row matches, it empties
+        /// the averages and the pass status and returns; the footnote and signatures below, which
+        /// don't depend on the row, keep what an earlier group gave them.
         /// </summary>
         private void groupFooter1_Format(object sender, EventArgs e)
         {
@@ -661,7 +662,12 @@ namespace CyteTra.KRM.Report.Raporlar
             DataRow row = getActiveYilsonu();
 
             if (row == null)
+            {
+                txtYilSonuBasatiOrtalamasi.Text = "";
+                txtYilSonuAlanBolumOrtalamasi.Text = "";
+                txtYilSonuBasariDurumu.Text = "";
                 return;
+            }
 
 
             // Builds the success line as "NotAgirliklariToplami / ToplamDersSaati = NotOrtalamasi
