@@ -307,14 +307,14 @@ namespace CyteTra.KRM.Report
 
             // --- Toplam satırı ---
             sb.Append("<tr>");
-            // Totals row: label, summed weekly hours, a blank 4-column span, the weighted-grade
+            // Totals row: label, summed weekly hours, a blank 3-column span, the weighted-grade
             // sum, then one blank span over the remaining columns.
             sb.Append("<td style=\"").Append(ThStyle).Append("\">")
               .Append(Enc(Res("rptSinifGecmeDefteri2560TabliglerDergisi_Toplam").ToUpper()))
               .Append("</td>");
             sb.Append("<td style=\"").Append(CellStyle).Append("text-align:center;font-weight:bold;\">")
               .Append(totalHaftalik.ToString()).Append("</td>");
-            sb.Append("<td colspan=\"4\" style=\"").Append(CellStyle).Append("\"></td>");
+            sb.Append("<td colspan=\"3\" style=\"").Append(CellStyle).Append("\"></td>");
             sb.Append("<td style=\"").Append(CellStyle).Append("text-align:center;font-weight:bold;\">")
               .Append(totalStyAgr.ToString()).Append("</td>");
             // Two cells per exam column plus two; for example, 3 exam columns give a span of 8.
@@ -727,9 +727,10 @@ namespace CyteTra.KRM.Report
               .Append(FormatPuanDecimal(totPuanAg, true)).Append("</td>");
             sb.Append("<td style=\"").Append(CellStyle).Append("text-align:center;font-weight:bold;\">")
               .Append(totNotAg.ToString()).Append("</td>");
-            // Four cells per exam column plus two; for example, 2 exam columns give a span of 10.
-            int colCount = sinavKolonlari.Count * 4 + 2;
-            sb.Append("<td colspan=\"").Append(colCount.ToString()).Append("\" style=\"").Append(CellStyle).Append("\"></td>");
+            // Four cells per exam column; for example, 2 exam columns give a span of 8.
+            int colCount = sinavKolonlari.Count * 4;
+            if (colCount > 0)
+                sb.Append("<td colspan=\"").Append(colCount.ToString()).Append("\" style=\"").Append(CellStyle).Append("\"></td>");
             sb.Append("<td style=\"").Append(CellStyle).Append("text-align:center;font-weight:bold;\">")
               .Append(FormatPuanDecimal(totYilSonuPuanAg, true)).Append("</td>");
             sb.Append("<td style=\"").Append(CellStyle).Append("text-align:center;font-weight:bold;\">")
