@@ -28,12 +28,12 @@ namespace CyteTra.GNL.Business
             if (dataRow == null)
                 return null;
 
-            // The ID columns are cast directly. AdiSoyadi, TelefonGsm and TelefonIs go through
-            // ToString(), so a DBNull there becomes an empty string.
+            // AcilKisiID is cast directly; a DBNull OgrenciID becomes null. AdiSoyadi, TelefonGsm and
+            // TelefonIs go through ToString(), so a DBNull there becomes an empty string.
             AcilKisiler aR = new AcilKisiler()
             {
                 AcilKisiID = (Guid)dataRow[DAL.FIELD_ACILKISIID],
-                OgrenciID = (Guid?)dataRow[DAL.FIELD_OGRENCIID],
+                OgrenciID = dataRow[DAL.FIELD_OGRENCIID] == DBNull.Value ? (Guid?)null : (Guid)dataRow[DAL.FIELD_OGRENCIID],
 
 
                 AdiSoyadi = dataRow[DAL.FIELD_ADISOYADI].ToString(),
