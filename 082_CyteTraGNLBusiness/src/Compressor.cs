@@ -84,7 +84,9 @@ public static class Compressor
             ms.Position = 0;
             using (GZipStream zip = new GZipStream(ms, CompressionMode.Decompress))
             {
-                zip.Read(buffer, 0, buffer.Length);
+                int total = 0, n;
+                while (total < buffer.Length && (n = zip.Read(buffer, total, buffer.Length - total)) > 0)
+                    total += n;
             }
 
             return Encoding.UTF8.GetString(buffer);
