@@ -212,7 +212,7 @@ public class Converter
         string strTam = strSayi.Substring(0, strSayi.IndexOf(','));
         string strKurus = strSayi.Substring(strSayi.IndexOf(',') + 1, 2);
         string strYazi = "";
-        string[] birler = { "", "BİR", "İKİ", "Üç", "DÖRT", "BEŞ", "ALTI", "YEDİ", "SEKİZ", "DOKUZ" };
+        string[] birler = { "", "BİR", "İKİ", "ÜÇ", "DÖRT", "BEŞ", "ALTI", "YEDİ", "SEKİZ", "DOKUZ" };
         string[] onlar = { "", "ON", "YİRMİ", "OTUZ", "KIRK", "ELLİ", "ALTMIŞ", "YETMİŞ", "SEKSEN", "DOKSAN" };
         string[] binler = { "KATRİLYON", "TRİLYON", "MİLYAR", "MİLYON", "BİN", "" };
         int grupSayisi = 6;
