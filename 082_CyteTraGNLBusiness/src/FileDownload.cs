@@ -18,7 +18,8 @@ namespace CyteTra.GNL.Business
         public static void Download(HttpResponse Response, FileInfo fileInfo, string displayName)
         {
             Response.Clear();
-            Response.AddHeader("Content-Disposition", "attachment; filename=" + displayName + fileInfo.Extension);
+            string fileName = displayName + fileInfo.Extension;
+            Response.AddHeader("Content-Disposition", "attachment; filename=\"" + fileName.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"; filename*=UTF-8''" + System.Uri.EscapeDataString(fileName));
             Response.AddHeader("Content-Length", fileInfo.Length.ToString());
             Response.ContentType = MimeTypes.GetMimeType(fileInfo.FullName);
             Response.TransmitFile(fileInfo.FullName);
