@@ -368,7 +368,7 @@ namespace CyteTra.GNL.Business
 		Description("FK_KA_ModelDuzeyleri_DuzeyID_KA_Dugumler_DuzeyID")]
 		FK_KA_ModelDuzeyleri_DuzeyID_KA_Dugumler_DuzeyID,
 
-		[Category("KA_TaslakDugumler"),
+		[Category("KA_TaslakDugumleri"),
 		Description("FK_KA_ModelDuzeyleri_DuzeyID_KA_TaslakDugumleri_DuzeyID")]
 		FK_KA_ModelDuzeyleri_DuzeyID_KA_TaslakDugumleri_DuzeyID,
 
@@ -430,7 +430,7 @@ namespace CyteTra.GNL.Business
 		Description("FK_Portal_Users_UserID_Portal_UserRoles_UserID")]
 		FK_Portal_Users_UserID_Portal_UserRoles_UserID,
 
-		[Category("Portal_UserRoles"),
+		[Category("Portal_Users"),
 		Description("FK_GNL_Kurumlar_KurumID_Portal_Users_KurumID")]
 		FK_GNL_Kurumlar_KurumID_Portal_Users_KurumID,
 
@@ -577,7 +577,7 @@ namespace CyteTra.GNL.Business
 		Description("FK_SB_Sorular_SoruID_SB_SoruKaynakcalari_SoruID")]
 		FK_SB_Sorular_SoruID_SB_SoruKaynakcalari_SoruID,
 
-		[Category("SoruKazanimlari"),
+		[Category("SB_SoruKazanimlari"),
 		Description("FK_SB_Sorular_SoruID_SB_SoruKazanimlari_SoruID")]
 		FK_SB_Sorular_SoruID_SB_SoruKazanimlari_SoruID,
 
@@ -762,7 +762,7 @@ namespace CyteTra.GNL.Business
 		Description("FK_SNV_SinavKitapcikSoruCevapSiralari_SinavKitapcikSoruCevapSiraID_SNV_SinavOgrenciSoruCevaplari_SinavKitapcikSoruCevapSiraID")]
 		FK_SNV_SinavKitapcikSoruCevapSiralari_SinavKitapcikSoruCevapSiraID_SNV_SinavOgrenciSoruCevaplari_SinavKitapcikSoruCevapSiraID,
 
-		[Category("NV_SinavKitapcikSoruCevapSiralari"),
+		[Category("SNV_SinavKitapcikSoruCevapSiralari"),
 		Description("FK_SNV_SinavKitapcikSorulari_SinavKitapcikSoruID_SNV_SinavKitapcikSoruCevapSiralari_SinavKitapcikSoruID")]
 		FK_SNV_SinavKitapcikSorulari_SinavKitapcikSoruID_SNV_SinavKitapcikSoruCevapSiralari_SinavKitapcikSoruID,
 
