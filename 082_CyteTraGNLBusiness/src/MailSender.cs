@@ -113,9 +113,10 @@ namespace CyteTra.GNL.Business
 
         public void Send()
         {
-            if (BodyEncoding.ToString() == string.Empty) BodyEncoding = Encoding.UTF8;
-            if (SubjectEncoding.ToString() == string.Empty) SubjectEncoding = Encoding.UTF8;
-            SmtpClient smtpClient = new SmtpClient(_host, _port);
+            if (BodyEncoding == null) BodyEncoding = Encoding.UTF8;
+            if (SubjectEncoding == null) SubjectEncoding = Encoding.UTF8;
+            using (SmtpClient smtpClient = new SmtpClient(_host, _port))
+            {
             // Credentials are always set from the stored user name and password, even when these
             // are empty.
             smtpClient.UseDefaultCredentials = false;
@@ -137,11 +138,12 @@ namespace CyteTra.GNL.Business
             // of the message.
             foreach (Attachment item in Attachments)
             {
-                base.Attachments.Add(item);
+                if (!base.Attachments.Contains(item)) base.Attachments.Add(item);
             }
             // Sends synchronously, and SMTP errors propagate to the caller, unlike errors in the
             // logging code of this layer.
             smtpClient.Send(this);
+            }
         }
 
     }
