@@ -208,6 +208,13 @@ namespace CyteTra.GNL.Business.Pansiyon
 
         public static void AtaVeyaTasi(string okulId, string ogrenciId, string ogrenciSeviyeId, string odaId, int yatakNo, int dolapNo, string aciklama, string kullaniciId)
         {
+            if (String.IsNullOrEmpty(okulId)) { throw new ArgumentException("Okul bilgisi zorunludur."); }
+            if (String.IsNullOrEmpty(ogrenciId)) { throw new ArgumentException("Öğrenci bilgisi zorunludur."); }
+            if (String.IsNullOrEmpty(ogrenciSeviyeId)) { throw new ArgumentException("Öğrenci seviye bilgisi zorunludur."); }
+            if (String.IsNullOrEmpty(odaId)) { throw new ArgumentException("Oda seçilmelidir."); }
+            if (String.IsNullOrEmpty(kullaniciId)) { throw new ArgumentException("Kullanıcı bilgisi zorunludur."); }
+            if (yatakNo < 1) { throw new ArgumentException("Yatak numarası geçersiz."); }
+            if (dolapNo < 1) { throw new ArgumentException("Dolap numarası geçersiz."); }
             DataRow ayrintiAktif = DAL.GetAktifYerlesimByOgrenciSeviye(ogrenciSeviyeId);
             if (ayrintiAktif != null)
             {
@@ -220,7 +227,7 @@ namespace CyteTra.GNL.Business.Pansiyon
                 }
 
                 // The old placement is ended as a separate Cikar call before Ata creates the new
-                // one, so Cikar's own checks, such as the required kullaniciId, apply here.
+                // one, after Ata's checks above have passed.
                 Cikar(ayrintiAktif["YerlesimID"].ToString(), kullaniciId);
             }
 
