@@ -31,7 +31,8 @@ namespace CyteTra.GNL.Business
         /// Returns the mark letter when the value's Int32 conversion equals a mark value, otherwise
         /// formats the value with formatStr. Zero is written as "0" directly, because a pattern
         /// made only of '#', such as "###", prints zero as an empty string; so zero also shows as
-        /// "0", not "0.00", in the decimal patterns. The value must fit in Int32 after rounding, or
+        /// "0", not "0.00", in the decimal patterns. A score that such a pattern rounds to nothing,
+        /// such as 0.3 with "###", also shows as "0". The value must fit in Int32 after rounding, or
         /// Convert.ToInt32 throws.
         /// </summary>
         private static string formatDecimal(decimal puan, string formatStr)
@@ -62,7 +63,7 @@ namespace CyteTra.GNL.Business
                     break;
 
                 default:
-                    ret = (puan == 0) ? "0" : puan.ToString(formatStr);
+                    ret = (puan == 0 || puan.ToString(formatStr) == "") ? "0" : puan.ToString(formatStr);
                     break;
             }
             return ret.Trim();
