@@ -335,25 +335,24 @@ namespace CyteTra.GNL.Business
                     // B-1135 : Personel mesaj gönderimi için eklenmiştir.
                     case MesajGonderimTipleri.PersoneleGonder: if (selectedPhoneItems[i].OgretmenGSM != null) number = selectedPhoneItems[i].OgretmenGSM.Trim(); break;
                     // Fields are tried in the order Veli, Ogrenci, Anne, Baba, and the first
-                    // non-null field decides. If VeliGSM is "  " it trims to "", number stays ""
-                    // and the later fields are not tried.
+                    // non-blank field decides. If VeliGSM is "  " the later fields are tried.
                     case MesajGonderimTipleri.HerhangiBirineGonder:
                         {
-                            if (selectedPhoneItems[i].VeliGSM != null)
+                            if (!string.IsNullOrWhiteSpace(selectedPhoneItems[i].VeliGSM))
                             {
                                 if (selectedPhoneItems[i].VeliGSM.Trim() != "")
                                 {
                                     number = selectedPhoneItems[i].VeliGSM.Trim(); break;
                                 }
                             }
-                            else if (selectedPhoneItems[i].OgrenciGSM != null)
+                            else if (!string.IsNullOrWhiteSpace(selectedPhoneItems[i].OgrenciGSM))
                             {
                                 if (selectedPhoneItems[i].OgrenciGSM.Trim() != "")
                                 {
                                     number = selectedPhoneItems[i].OgrenciGSM.Trim(); break;
                                 }
                             }
-                            else if (selectedPhoneItems[i].AnneGSM != null)
+                            else if (!string.IsNullOrWhiteSpace(selectedPhoneItems[i].AnneGSM))
                             {
                                 if (selectedPhoneItems[i].AnneGSM.Trim() != "")
                                 {
@@ -427,8 +426,8 @@ namespace CyteTra.GNL.Business
 
                 }
 
-                // These lines build the joined strings across all items, and the strings are used
-                // only by the call after the loop; each item adds one number and one text even
+                // These lines build the joined strings across all items, and the call after the
+                // loop rebuilds them from the tables; each item adds one number and one text even
                 // when its number is empty.
                 if (phone != "")
                 {
@@ -445,6 +444,8 @@ namespace CyteTra.GNL.Business
                 // XML of its own single record.
                 if (page.Session["isRET"] == null)
                 {
+                    phone = "";
+                    messageText = "";
                     foreach (string key in keysCol)
                     {
                         if (phone != "")
@@ -455,8 +456,8 @@ namespace CyteTra.GNL.Business
                         {
                             messageText += SMSSeperator;
                         }
-                        phone = numbers[key].ToString();
-                        messageText = messages[key].ToString() + "{0}";
+                        phone += numbers[key].ToString();
+                        messageText += messages[key].ToString() + "{0}";
                     }
 
                     redirectREDHakkiPage(page, kurum.SMSUserName, kurum.SMSPassword, selectedPhoneItems.Count == 1 ? "SEND" : "MULTIPLE", messageType, phone, messageText, 1, XMLConverter.MakeXmlSMSOgrenciMesajlari(lstSmsOgrenciMesajlari));
@@ -472,6 +473,21 @@ namespace CyteTra.GNL.Business
             // with any other value leads to no call here.
             if (page.Session["isRET"] != null && page.Session["isRET"].ToString() == "1")
             {
+                phone = "";
+                messageText = "";
+                foreach (string key in numbers.Keys)
+                {
+                    if (phone != "")
+                    {
+                        phone += SMSSeperator;
+                    }
+                    if (messageText != "")
+                    {
+                        messageText += SMSSeperator;
+                    }
+                    phone += numbers[key].ToString();
+                    messageText += messages[key].ToString() + "{0}";
+                }
                 redirectREDHakkiPage(page, kurum.SMSUserName, kurum.SMSPassword, selectedPhoneItems.Count == 1 ? "SEND" : "MULTIPLE", messageType, phone, messageText, lstSmsOgrenciMesajlari.Count, XMLConverter.MakeXmlSMSOgrenciMesajlari(lstSmsOgrenciMesajlari));
 
             }
@@ -607,10 +623,20 @@ namespace CyteTra.GNL.Business
                 // own single-record XML.
                 if (page.Session["isRET"] == null)
                 {
+                    phone = "";
+                    messageText = "";
                     foreach (string key in keysCol)
                     {                        
-                        phone = numbers[key].ToString();
-                        messageText = messages[key].ToString() + "{0}";
+                        if (phone != "")
+                        {
+                            phone += SMSSeperator;
+                        }
+                        if (messageText != "")
+                        {
+                            messageText += SMSSeperator;
+                        }
+                        phone += numbers[key].ToString();
+                        messageText += messages[key].ToString() + "{0}";
                     }
                     redirectREDHakkiPage(page, kurum.SMSUserName, kurum.SMSPassword, selectedPhoneItems.Count == 1 ? "SEND" : "MULTIPLE", messageType, phone, messageText, 1, XMLConverter.MakeXmlSMSOgrenciMesajlari(lstSmsOgrenciMesajlari));
                     // Clearing the tables in place works here because keysCol is fetched again
