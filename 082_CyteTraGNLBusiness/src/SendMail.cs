@@ -67,12 +67,15 @@ namespace CyteTra.GNL.Business
             try
             {
                 client.Send(ePosta);
-                ePosta.Dispose();
                 basari = true;
             }
             catch
             {
                 basari = false;
+            }
+            finally
+            {
+                ePosta.Dispose();
             }
 
             return basari;
@@ -131,11 +134,14 @@ namespace CyteTra.GNL.Business
             try
             {
                 client.Send(ePosta);
-                ePosta.Dispose();
             }
             catch (Exception ex)
             {
                 basari=ex.Message;
+            }
+            finally
+            {
+                ePosta.Dispose();
             }
 
             return basari;
@@ -181,11 +187,15 @@ namespace CyteTra.GNL.Business
 
             try{               
                 client.Send(ePosta);
-                ePosta.Dispose();
             }
             catch (Exception)
             {
                 basari = "err";
+            }
+            finally
+            {
+                ePosta.Dispose();
+                client.Dispose();
             }
 
             return basari;
