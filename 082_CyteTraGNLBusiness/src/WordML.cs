@@ -47,6 +47,8 @@ public static class WordML
             return "";
         }
 
+        try
+        {
         //Import All Html Pages Into Doc Document
         CreateHtmlChunks(wordPackage, HtmlChunks);
 
@@ -64,7 +66,7 @@ public static class WordML
 
             XmlDocument docDocument = new XmlDocument();
 
-            docDocument.Load(docPackagePart.GetStream(FileMode.Open, FileAccess.Read));
+            using (Stream readStream = docPackagePart.GetStream(FileMode.Open, FileAccess.Read)) docDocument.Load(readStream);
             // Every bookmarkStart is tried; SetBookmarkText skips any that is not followed by
             // bookmarkEnd or whose name is not in Bookmarks.
             foreach (XmlNode node in docDocument.SelectNodes("//w:bookmarkStart", nsManager))
@@ -79,7 +81,7 @@ public static class WordML
                 if (part.ContentType == headerContentType)
                 {
                     XmlDocument headerDocument = new XmlDocument();
-                    headerDocument.Load(part.GetStream(FileMode.Open, FileAccess.Read));
+                    using (Stream readStream = part.GetStream(FileMode.Open, FileAccess.Read)) headerDocument.Load(readStream);
                     XmlNodeList headerTextNodes = headerDocument.SelectNodes("//w:bookmarkStart", nsManager);
 
                     foreach (XmlNode node in headerTextNodes)
@@ -99,7 +101,7 @@ public static class WordML
                 if (part.ContentType == footerContentType)
                 {
                     XmlDocument footerDocument = new XmlDocument();
-                    footerDocument.Load(part.GetStream(FileMode.Open, FileAccess.Read));
+                    using (Stream readStream = part.GetStream(FileMode.Open, FileAccess.Read)) footerDocument.Load(readStream);
                     XmlNodeList footerTextNodes = footerDocument.SelectNodes("//w:bookmarkStart", nsManager);
 
                     foreach (XmlNode node in footerTextNodes)
@@ -123,28 +125,32 @@ public static class WordML
 
         // Flush commits all part changes to the file before Close.
         wordPackage.Flush();
-        wordPackage.Close();
         return targetPath;
+        }
+        finally
+        {
+        wordPackage.Close();
+        }
     }
 
     /// <summary>
     /// Handles only an empty bookmark, that is a bookmarkStart directly followed by bookmarkEnd,
     /// whose w:name is a key in bookmarks. A new w:r holding a w:t with the mapped text is appended
     /// at the end of the parent, after whatever the paragraph already holds. A w:rPr matched by the
-    /// //w:rPr search from a clone of the previous sibling is appended to that run. The start needs
-    /// both a previous and a next sibling, or the calls on them throw. For example, a paragraph
+    /// //w:rPr search from a clone of the previous sibling, if any, is appended to that run. A start
+    /// without a next sibling is skipped. For example, a paragraph
     /// with the run "Ders:" and an empty bookmark "Ders" mapped to "Matematik" ends with a new run
     /// reading "Matematik".
     /// </summary>
     private static bool SetBookmarkText(XmlDocument xdoc, XmlNode node, Dictionary<string, string> bookmarks)
     {
-        if (node.NextSibling.Name.ToString() == "w:bookmarkEnd" && bookmarks.ContainsKey(node.Attributes["w:name"].Value))
+        if (node.NextSibling != null && node.NextSibling.Name.ToString() == "w:bookmarkEnd" && bookmarks.ContainsKey(node.Attributes["w:name"].Value))
         {
-            XmlNode tmpnode = node.PreviousSibling.CloneNode(true);
+            XmlNode tmpnode = node.PreviousSibling != null ? node.PreviousSibling.CloneNode(true) : null;
             XmlNode parentNode = node.ParentNode;
             XmlElement r = xdoc.CreateElement("w:r", nsManager.LookupNamespace("w"));
             parentNode.AppendChild(r);
-            if (tmpnode.SelectSingleNode("//w:rPr", nsManager) != null)
+            if (tmpnode != null && tmpnode.SelectSingleNode("//w:rPr", nsManager) != null)
             {
                 r.AppendChild(tmpnode.SelectSingleNode("//w:rPr", nsManager));
             }
@@ -167,13 +173,13 @@ public static class WordML
     /// </summary>
     private static bool SetBookmarkText(XmlDocument xdoc, XmlNode node, Dictionary<string, string> bookmarks, bool IsFooter)
     {
-        if (node.NextSibling.Name.ToString() == "w:bookmarkEnd" && bookmarks.ContainsKey(node.Attributes["w:name"].Value))
+        if (node.NextSibling != null && node.NextSibling.Name.ToString() == "w:bookmarkEnd" && bookmarks.ContainsKey(node.Attributes["w:name"].Value))
         {
-            XmlNode tmpnode = node.PreviousSibling.CloneNode(true);
+            XmlNode tmpnode = node.PreviousSibling != null ? node.PreviousSibling.CloneNode(true) : null;
             XmlNode parentNode = node.ParentNode;
             XmlElement r = xdoc.CreateElement("w:r", nsManager.LookupNamespace("w"));
             parentNode.AppendChild(r);
-            if (tmpnode.SelectSingleNode("//w:rPr", nsManager) != null)
+            if (tmpnode != null && tmpnode.SelectSingleNode("//w:rPr", nsManager) != null)
             {
                 XmlNode rPrNode = tmpnode.SelectSingleNode("//w:rPr", nsManager);
                 r.AppendChild(rPrNode);
