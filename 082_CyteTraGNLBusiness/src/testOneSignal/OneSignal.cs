@@ -310,6 +310,7 @@ namespace testOneSignal
 
             try
             {
+                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                 var request = WebRequest.Create(string.Format("https://onesignal.com/api/v1/notifications")) as HttpWebRequest;
                 request.KeepAlive = true;
                 request.Method = "POST";
