@@ -248,10 +248,10 @@ namespace CyteTra.KRM.Report.Raporlar
 
 					//Sinif ortalamasi
 					orTable = ds.Tables["SINIFORT"];
-					// All three lookups share ortalama. A table without exactly one non-null Ort
-					// keeps the value from the step before, which starts as 0.00m and prints as
-					// 0.00. decimal.Round rounds halves to even, so an Ort of 78.445 shows as
-					// 78.44 and 78.455 as 78.46.
+					// All three lookups share ortalama, which starts at 0.00 and is set back to
+					// 0.00 before each later lookup, so a table without exactly one non-null Ort
+					// prints 0.00. decimal.Round rounds halves to even, so an Ort of 78.445 shows
+					// as 78.44 and 78.455 as 78.46.
 					if (orTable.Rows.Count == 1 && orTable.Rows[0]["Ort"] != null && orTable.Rows[0]["Ort"] != System.DBNull.Value)
 					{
 						ortalama = decimal.Round(Convert.ToDecimal(orTable.Rows[0]["Ort"]), 2);
@@ -260,6 +260,7 @@ namespace CyteTra.KRM.Report.Raporlar
 
 					//Seviya ortalamasi
 					orTable = ds.Tables["SEVIYEORT"];
+					ortalama = 0.00m;
 					if (orTable.Rows.Count == 1 && orTable.Rows[0]["Ort"] != null && orTable.Rows[0]["Ort"] != System.DBNull.Value)
 					{
 						ortalama = decimal.Round(Convert.ToDecimal(orTable.Rows[0]["Ort"]), 2);
