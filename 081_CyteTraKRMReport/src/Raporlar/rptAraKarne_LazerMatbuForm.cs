@@ -152,16 +152,20 @@ namespace CyteTra.KRM.Report.Raporlar
                     report = _raporDevamsizlik.Report();
                     subReportDevamsizlik.Report = report;
 
-                    // The earlier-absence labels are hidden unless both isKlasik and OncekiOzursuz
-                    // are true. decimal.Round rounds midpoints to even, so 3.45 prints as 3.4 and
-                    // 3.46 prints as 3.5.
+                    // The earlier-absence labels, hidden in the designer, are shown only when both
+                    // isKlasik and OncekiOzursuz are true. decimal.Round rounds midpoints to even,
+                    // so 3.45 prints as 3.4 and 3.46 prints as 3.5.
                     if (!_options.isKlasik || !_options.OncekiOzursuz)
                     {
                         lblOncekiDevamsizlikText.Visible = false;
                         lblOncekiDevamsizliklar.Visible = false;
                     }
                     else
+                    {
+                        lblOncekiDevamsizlikText.Visible = true;
+                        lblOncekiDevamsizliklar.Visible = true;
                         lblOncekiDevamsizliklar.Text = decimal.Round((decimal)table.Rows[0]["OncekiOzursuzDevamsizlik"], 1).ToString(); 
+                    }
                 }
             }
 		}
