@@ -122,8 +122,8 @@ namespace CyteTra.KRM.Report.Raporlar
             }
 
             // Only the wrapper's ID is refreshed here, and its report is built for the current
-            // OgrenciSeviyeID; a null value skips both steps.
-            if (this.Fields["OgrenciSeviyeID"].Value != null)
+            // OgrenciSeviyeID; a DBNull value skips both steps.
+            if (this.Fields["OgrenciSeviyeID"].Value != DBNull.Value)
             {
                 if (this._raporSubReportBDersler == null)
                     this._raporSubReportBDersler = new RaporSubReportTasdikname_ListeTuru2_SorumluDersler(true);
@@ -214,15 +214,16 @@ namespace CyteTra.KRM.Report.Raporlar
 			if( s != DBNull.Value)
 				txtSinifRehber.Text = textBox16.Text = this.sinifBilg.getOgretmenList(s.ToString(), OgretmenTurleri.SinifOgretmeni)[0].AdSoyad;
 			
-			// The else branch belongs only to this second test, so a DBNull SinifID clears the two
-			// per-term teacher boxes and leaves the other boxes with their earlier text.
+			// The else branch belongs only to this second test; a DBNull SinifID clears the two
+			// per-term teacher boxes and the guidance teacher and deputy principal boxes, so no
+			// earlier student's names stay in them.
 			if( s != DBNull.Value) 
 				txtMudurYard.Text = textBox17.Text = this.sinifBilg.getOgretmenList(s.ToString(), OgretmenTurleri.MudurYardimcisi)[0].AdSoyad;
 			else
-                txtSinifOgrt_Donem1.Text = txtSinifOgrt_Donem2.Text = "";
+                txtSinifOgrt_Donem1.Text = txtSinifOgrt_Donem2.Text = txtSinifRehber.Text = textBox16.Text = txtMudurYard.Text = textBox17.Text = "";
 
-			// Every branch ends with empty text, so the book-count box is always blank after this
-			// chain, whatever value was bound.
+			// A zero or -999999999 count is blanked; any other count prints through
+			// TruncateDecimal, without its zero decimals.
 			if(txtOkuduguKitapSayisi.Text=="0") 
 			{
 				txtOkuduguKitapSayisi.Text = "";
@@ -237,7 +238,7 @@ namespace CyteTra.KRM.Report.Raporlar
 					txtOkuduguKitapSayisi.Text = "";
 				}
 				else
-					txtOkuduguKitapSayisi.Text = "";
+					txtOkuduguKitapSayisi.Text = ReportUtilities.TruncateDecimal(txtOkuduguKitapSayisi.Text);
 
             // For a first-term card, the second-term absences and the textBox16/textBox17 copies
             // of the names are cleared, so the names remain only in txtSinifRehber and
