@@ -414,8 +414,9 @@ namespace CyteTra.KRM.Report.Raporlar
 				}
 				else
 				{
-					// Without a class ID, only the two term-teacher boxes are emptied here.
-					txtSinifOgrt_Donem1.Text= txtSinifOgrt_Donem2.Text = "";
+					// Without a class ID, the term-teacher, guidance teacher and deputy principal
+					// boxes are emptied, so no earlier student's names stay in them.
+					txtSinifOgrt_Donem1.Text= txtSinifOgrt_Donem2.Text = txtSinifRehber.Text= txtSinifRehberD2.Text = txtMudurYard.Text = "";
 				}
 
 				// OKUDUĞU KİTAP SAYISI, .9999 olarak tutuluyor, nokta ile virgül arasına kadar alıyoruz.
