@@ -167,7 +167,7 @@ namespace CyteTra.KRM.Report.Raporlar
 
         /// <summary>
         /// Sections are added in the order pageHeader, groupHeader1, detail, groupFooter1,
-        /// pageFooter; groupHeader1 groups on SinifID with NewPage.After, and measurements are in
+        /// pageFooter; groupHeader1 groups on SinifID with NewPage.Before, and measurements are in
         /// inches on an 8.27 by 11.69 page.
         /// </summary>
         private void InitializeComponent()
