@@ -1,7 +1,7 @@
 /*
  * Lays out a report of students with their past grade-level averages and fills it in at run time.
- * The constructor reads the options, loads school details for the chosen year, writes the header
- * values and then overwrites the static labels with localized text. Each detail row is finished in
+ * The constructor reads the options, loads school details for the chosen year, sets the static
+ * labels to localized text and then writes the header values. Each detail row is finished in
  * detail_Format: it numbers the row, builds the full name, and reformats the eight bound averages
  * using the year field in the box placed below each one. It then blanks the columns that the
  * options turn off. The row counter is instance state kept across rows.
@@ -37,6 +37,7 @@ namespace CyteTra.KLS.Report.Raporlar
             // Required for Windows Form Designer support
             //
             InitializeComponent();
+            localizeReport();
             //
             //  //Rapor burada ana basliga buraya yazilmalidir
             //
@@ -45,7 +46,6 @@ namespace CyteTra.KLS.Report.Raporlar
             lbDersYili.Text += "  :";
             txtTarih.Text = options.Tarih;
             txtDersYili.Text = ResourceManager.getEnumDescription(typeof(EgitimYillari), options.EgitimYili);
-            localizeReport();
         }
         string GetResValue(string resValue)
         {
