@@ -321,7 +321,8 @@ namespace CyteTra.KRM.Report.Raporlar
             #region[SınıfOkulTürBilgisiÇekme]
             KRMOgrenciSeviyeDAL _ogrenciseviyeBll = new KRMOgrenciSeviyeDAL();
             // Loads the student-level row for OgrenciSeviyeID; when no row is found, txtAlanDal
-            // keeps whatever text it already had.
+            // is left empty.
+            txtAlanDal.Text = string.Empty;
             System.Data.DataRow _ogrenciseviyeRow = _ogrenciseviyeBll.getByID(ReportUtilities.GetFieldValue(base.Fields["OgrenciSeviyeID"]));
             if (_ogrenciseviyeRow != null)
             {
