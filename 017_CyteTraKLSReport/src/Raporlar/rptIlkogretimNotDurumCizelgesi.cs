@@ -1060,7 +1060,7 @@ namespace CyteTra.KLS.Report.Raporlar
             this.groupHeader1.DataField = "OgrenciID";
             this.groupHeader1.Height = 0F;
             this.groupHeader1.Name = "groupHeader1";
-            this.groupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.After;
+            this.groupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.Before;
             this.groupHeader1.Format += new System.EventHandler(this.groupHeader1_Format);
             // 
             // groupFooter1
