@@ -8,6 +8,9 @@
  *   unwritten boxes kept the Geometri score of the student printed before);
  * - the plain year-end slip (rptNotFisi_D1_2007): each group numbers its students from 1 (the second
  *   group went on from the first one's count).
+ * And the average-raising exam list by lesson (rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda), as
+ * _SNV_OYS_Sinavina_Girecekler_Ders prints it for the ticked students: each row shows the student's
+ * class (the class box was emptied right after it was filled).
  */
 using System.Configuration;
 using System.Data;
@@ -16,6 +19,7 @@ using System.Reflection;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
+using CyteTra.KRM.Entities;
 using CyteTra.KRM.Report;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
@@ -137,6 +141,32 @@ namespace CyteTra.Tests
                 Assert.NotEmpty(siralar);
                 Assert.Equal(Enumerable.Range(1, siralar.Length).Select(n => n.ToString()).ToArray(), siralar);
             }
+        }
+
+        // The students signed up for the average-raising exam (the seed's: 9-A's Can Doğan,
+        // Matematik), printed by lesson: the class column holds each row's class.
+        [Fact]
+        public void AverageRaisingExamListByLessonShowsEachStudentsClass()
+        {
+            DataTable girecekler = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text,
+                "SELECT OgrenciDersID FROM KRM_YilsonuSinavlarinaGirecekler WHERE YilSonuSinavTurID = 1").Tables[0];
+            RaporYilSonuSinavinaGireceklerOptions options = new RaporYilSonuSinavinaGireceklerOptions();
+            options.DersYiliID = DersYiliID;
+            options.EgitimYili = "2025-2026";
+            options.yilSonuSinavTuru = KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi;
+            options.listeTuru = ListeTuruYilSonuSinavinaGirecekler.OYS_DersBazinda;
+            options.OgrenciDersleriXML = XMLList.getIDListAsXML(girecekler.Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToList());
+
+            ResourceManager.getResourceValue("rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_Sinifi");
+            UseAppConfig();
+            ActiveReport3 rpt = new RaporYilSonuSinavinaGirecekler(options).Report();
+            UseAppConfig();
+            rpt.Run();
+
+            DataTable ogrenciler = ((DataSet)rpt.DataSource).Tables[rpt.DataMember];
+            Assert.NotEqual(0, ogrenciler.Rows.Count);
+            string[] siniflar = rpt.Document.Pages.Cast<Page>().SelectMany(p => Texts(p, "txtSinifi")).ToArray();
+            Assert.Equal(ogrenciler.Rows.Cast<DataRow>().Select(r => r["SinifKodu"].ToString()).ToArray(), siniflar);
         }
     }
 }
