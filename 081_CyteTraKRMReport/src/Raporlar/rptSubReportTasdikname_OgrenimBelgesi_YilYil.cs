@@ -1303,6 +1303,12 @@ namespace CyteTra.KRM.Report.Raporlar
 
 		private void groupHeader1_Format(object sender, System.EventArgs eArgs)
 		{
+			toplamHDS = 0;
+			toplamYilSonuAgr = 0;
+			toplamAlanHDS = 0;
+			toplamAlanYilSonuAgr = 0;
+			this.txtToplamHDS.Text = "";
+			this.txtToplamYilSonuAgr.Text = "";
 			// Nothing is filled in when the data source is not a DataSet, so the labels keep their
 			// designer text.
 			System.Data.DataSet dsRenk = this.DataSource as System.Data.DataSet;
