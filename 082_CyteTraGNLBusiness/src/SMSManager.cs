@@ -650,6 +650,21 @@ namespace CyteTra.GNL.Business
             // the number of records.
             if (page.Session["isRET"] != null && page.Session["isRET"].ToString() == "1")
             {
+                phone = "";
+                messageText = "";
+                foreach (string key in numbers.Keys)
+                {
+                    if (phone != "")
+                    {
+                        phone += SMSSeperator;
+                    }
+                    if (messageText != "")
+                    {
+                        messageText += SMSSeperator;
+                    }
+                    phone += numbers[key].ToString();
+                    messageText += messages[key].ToString() + "{0}";
+                }
                 redirectREDHakkiPage(page, kurum.SMSUserName, kurum.SMSPassword, selectedPhoneItems.Count == 1 ? "SEND" : "MULTIPLE", messageType, phone, messageText, lstSmsOgrenciMesajlari.Count, XMLConverter.MakeXmlSMSOgrenciMesajlari(lstSmsOgrenciMesajlari));
             }
         }
@@ -781,25 +796,25 @@ namespace CyteTra.GNL.Business
                     case MesajGonderimTipleri.VeliyeGonder: if (selectedPhoneItems[i].VeliGSM != null) number = selectedPhoneItems[i].VeliGSM.Trim(); break;
                     case MesajGonderimTipleri.OgrenciyeGonder: if (selectedPhoneItems[i].OgrenciGSM != null) number = selectedPhoneItems[i].OgrenciGSM.Trim(); break;
                     case MesajGonderimTipleri.OgretmeneGonder: if (selectedPhoneItems[i].OgretmenGSM != null) number = selectedPhoneItems[i].OgretmenGSM.Trim(); break;
-                    // As in sendSms, the first non-null field in the order Veli, Ogrenci, Anne,
-                    // Baba decides, and if it is blank no later field is tried.
+                    // As in sendSms, the first non-blank field in the order Veli, Ogrenci, Anne,
+                    // Baba decides.
                     case MesajGonderimTipleri.HerhangiBirineGonder:
                         {
-                            if (selectedPhoneItems[i].VeliGSM != null)
+                            if (!string.IsNullOrWhiteSpace(selectedPhoneItems[i].VeliGSM))
                             {
                                 if (selectedPhoneItems[i].VeliGSM.Trim() != "")
                                 {
                                     number = selectedPhoneItems[i].VeliGSM.Trim(); break;
                                 }
                             }
-                            else if (selectedPhoneItems[i].OgrenciGSM != null)
+                            else if (!string.IsNullOrWhiteSpace(selectedPhoneItems[i].OgrenciGSM))
                             {
                                 if (selectedPhoneItems[i].OgrenciGSM.Trim() != "")
                                 {
                                     number = selectedPhoneItems[i].OgrenciGSM.Trim(); break;
                                 }
                             }
-                            else if (selectedPhoneItems[i].AnneGSM != null)
+                            else if (!string.IsNullOrWhiteSpace(selectedPhoneItems[i].AnneGSM))
                             {
                                 if (selectedPhoneItems[i].AnneGSM.Trim() != "")
                                 {
