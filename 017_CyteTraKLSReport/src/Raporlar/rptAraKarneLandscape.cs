@@ -64,7 +64,7 @@ namespace CyteTra.KLS.Report.Raporlar
                 {
                     DataDynamics.ActiveReports.ActiveReport3 _subReport = null;
 
-                    if (this.Fields["OgrenciSeviyeID"].Value != null)
+                    if (this.Fields["OgrenciSeviyeID"].Value != DBNull.Value)
                     {
                         // Only ID and SeviyeID change between rows, so the options given to the
                         // constructor apply to every student.
