@@ -98,7 +98,7 @@ namespace CyteTra.KLS.Report.Raporlar
 				this.subReportOgretmenler.Report = _rptSubReport;
 
                 rptSubReportDegerlendirmeTutanagi_BasarisizDersler sr = null;
-				if(Fields["OgrenciSeviyeID"].Value!=null)
+				if(Fields["OgrenciSeviyeID"].Value!=System.DBNull.Value)
 				{
                     if (_raporSubReportBDersler == null)
 		            {
