@@ -62,7 +62,7 @@ namespace CyteTra.KLS.Report.Raporlar
          if ((this.DataSource as System.Data.DataSet).Tables[this.DataMember].Rows.Count > 0)
          {
             rptSubReportNakilBelgesiOncekiYillarNotCizelgesi report = null;
-            if (this.Fields["OgrenciSeviyeID"].Value != null)
+            if (this.Fields["OgrenciSeviyeID"].Value != DBNull.Value)
             {
                // One builder is created lazily and reused. Each row sets its ID and then builds a
                // new subreport. If the field is null, the control keeps the previous row's report.
