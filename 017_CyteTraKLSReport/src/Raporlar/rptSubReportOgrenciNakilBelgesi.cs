@@ -718,7 +718,7 @@ namespace CyteTra.KLS.Report.Raporlar
                 if (_options.ShowOncekiYillarNotCizelgesi)
                 {
                     ActiveReport3 rptOncekiYillar = null;
-                    if (Fields["OgrenciSeviyeID"].Value != null)
+                    if (Fields["OgrenciSeviyeID"].Value != DBNull.Value)
                     {
                         // The builder is created once and reused on later formats of this header.
                         // IDList keeps the IDs added before, and each pass appends the current
