@@ -203,9 +203,9 @@ namespace CyteTra.KLS.Report
                 // builders.
                 rptKarneVakifNotlarSubReport karneVakifNotlarSubReport = null;
                 rptKarneVakifDavranislarSubReport karneVakifDavranislarSubReport = null;
-                // When OgrenciSeviyeID is null, neither SubReport control gets a new report, so
+                // When OgrenciSeviyeID is DBNull, neither SubReport control gets a new report, so
                 // each keeps whatever Report it already held.
-                if (this.Fields["OgrenciSeviyeID"].Value != null)
+                if (this.Fields["OgrenciSeviyeID"].Value != DBNull.Value)
                 {
                     // Lazy creation, so both builders get the same karneVakifOptions instance and
                     // are built at most once per report.
