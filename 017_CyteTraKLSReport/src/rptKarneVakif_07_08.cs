@@ -151,7 +151,7 @@ namespace CyteTra.KLS.Report
 				Raporlar.rptKarneVakifDavranislarSubReport_07_08 rptKarneVakifDavranislarSubReport_07_08 = null;
 				// When the row has no OgrenciSeviyeID, the step is skipped, and the containers
 				// keep the reports from the previous row.
-				if (Fields["OgrenciSeviyeID"].Value != null)
+				if (Fields["OgrenciSeviyeID"].Value != DBNull.Value)
 				{
 					if (karneVakifNotlarSubReport_07_08 == null)
 						karneVakifNotlarSubReport_07_08 = new RaporKarneVakifNotlarSubReport_07_08(karneVakifOptions_07_08);
