@@ -66,7 +66,7 @@ namespace CyteTra.KLS.Report
                 rptKarneVakifDavranislarSubReport_4_14_15 rptkarneVakifDavranislarSubReport = null;
 
                 //Öðrenci seviye ID'si yoksa oluþmaz.
-                if (this.Fields["OgrenciSeviyeID"].Value != null)
+                if (this.Fields["OgrenciSeviyeID"].Value != DBNull.Value)
                 {
                     // Each generator is created at most once and then shared across rows. Each row
                     // only changes its ID before asking for a new report.
