@@ -232,7 +232,7 @@ namespace CyteTra.KLS.Report
 
                 // The subreports are built only when the row has a level id, because that id is
                 // the builders' only per-row input.
-                if (this.Fields["OgrenciSeviyeID"].Value != null)
+                if (this.Fields["OgrenciSeviyeID"].Value != DBNull.Value)
 				{
                     // Builders are created once and reused for later rows, each receiving the same
                     // options object as this report.
