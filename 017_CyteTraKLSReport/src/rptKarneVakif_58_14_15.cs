@@ -230,7 +230,7 @@ namespace CyteTra.KLS.Report
 
                 // When OgrenciSeviyeID has no value, the two SubReport controls are not
                 // reassigned.
-                if (Fields["OgrenciSeviyeID"].Value != null)
+                if (Fields["OgrenciSeviyeID"].Value != DBNull.Value)
                 {
 
                     
