@@ -84,7 +84,7 @@ namespace CyteTra.KRM.Report.Raporlar
                     // Rows without OgrenciSeviyeID skip this block entirely. The other sub-report
                     // settings come only from the constructor arguments captured on first
                     // creation.
-                    if (base.Fields["OgrenciSeviyeID"].Value != null)
+                    if (base.Fields["OgrenciSeviyeID"].Value != System.DBNull.Value)
                     {
                         if (_raporSubReport == null)
                         {
