@@ -71,7 +71,7 @@ namespace CyteTra.KRM.Report.Raporlar
             if (ds != null && ds.Tables[0].Rows.Count > 0)
             {
                 DataDynamics.ActiveReports.ActiveReport3 report = null;
-                if (Fields["OgrenciSeviyeID"].Value != null)
+                if (Fields["OgrenciSeviyeID"].Value != DBNull.Value)
                 {
                     if (_raporSubReport == null)
                     {
