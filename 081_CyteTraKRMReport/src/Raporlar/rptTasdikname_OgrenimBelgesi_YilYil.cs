@@ -187,7 +187,7 @@ namespace CyteTra.KRM.Report.Raporlar
             {
 
                 ActiveReport3 rptSub = null;
-                if (this.Fields["OgrenciSeviyeID"].Value != null)
+                if (this.Fields["OgrenciSeviyeID"].Value != DBNull.Value)
                 {
                     if (_raporSubReport == null)
                         _raporSubReport = new RaporSubReportTasdikname_OgrenimBelgesi_YilYil(_detayli);
