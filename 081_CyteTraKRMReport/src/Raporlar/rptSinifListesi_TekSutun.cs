@@ -274,9 +274,9 @@ namespace CyteTra.KRM.Report.Raporlar
 						this.Fields["Aciklama"].Value += " " + CyteTra.GNL.Business.ResourceManager.getResourceValue("rptSinifListesi_DevamsizliktanBasarisiz");
 				}
 
-				// Beklemeli is compared as text, so any value other than "0", including an empty
-				// one, adds the pending remark.
-				if (_options.BeklemelilerCiksin && this.Fields["Beklemeli"].Value.ToString() != "0")
+				// Beklemeli is compared as text, so any non-null value other than "0" adds the
+				// pending remark.
+				if (_options.BeklemelilerCiksin && this.Fields["Beklemeli"].Value != System.DBNull.Value && this.Fields["Beklemeli"].Value.ToString() != "0")
 				{
 					if (this.Fields["Aciklama"].Value.ToString() == string.Empty)
 						this.Fields["Aciklama"].Value = CyteTra.GNL.Business.ResourceManager.getResourceValue("rptSinifListesi_Beklemeli");
