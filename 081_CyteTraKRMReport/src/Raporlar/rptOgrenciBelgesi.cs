@@ -2,8 +2,8 @@
  * Builds a printable student certificate with ActiveReports, filling a header, a detail section
  * (identity rows, sentence text, signature blocks) and a hidden-address footer. The constructor
  * sets the static labels and the photo and signature visibility from the options, and gives
- * approval titles as fallbacks. ReportStart reads the school tables and normalises name casing in
- * the fields. FetchData builds the BursluYatili status text for each record. Each page header and
+ * approval titles as fallbacks. ReportStart reads the school tables. FetchData normalises name
+ * casing in the fields and builds the BursluYatili status text for each record. Each page header and
  * detail format then fills the subject, number and date lines, the sentence paragraphs, and the
  * signature names and images chosen by IngilizceOnay. Page header and detail read the shared state
  * kept in _options and okulBilg.
@@ -268,7 +268,7 @@ namespace CyteTra.KRM.Report.Raporlar
             // blocks are filled even for an empty table.
             if (ds.Tables["OGRENCI"].Rows.Count > 0)
             {
-                // Casing is applied again here even though ReportStart already did it; applying it
+                // Casing is applied again here even though FetchData already did it; applying it
                 // twice gives the same result.
                 string babaAdi = Fields["BabaAdi"].Value.ToString();
                 babaAdi = toLower(babaAdi);
@@ -292,7 +292,7 @@ namespace CyteTra.KRM.Report.Raporlar
                 string adiSoyadi1 = (Fields["AdiSoyadi"].Value.ToString() == String.Empty) ? "____________________" : Fields["AdiSoyadi"].Value.ToString();
 
                 int cinsiyetKizIDcL = 1;
-                int cinsiyetOglanIDcL = System.Convert.ToInt32(Fields["CinsiyetID"].Value);
+                int cinsiyetOglanIDcL = (Fields["CinsiyetID"].Value == System.DBNull.Value) ? 0 : System.Convert.ToInt32(Fields["CinsiyetID"].Value);
                 string r1Str = "";
                 // A CinsiyetID of 1 selects "oğlu"; any other value selects "kızı".
                 if (cinsiyetOglanIDcL == cinsiyetKizIDcL)
@@ -314,11 +314,14 @@ namespace CyteTra.KRM.Report.Raporlar
                 {
                     txtTCKimlikNo.Text = "";
                 }
-                // With no birth date the box keeps its designer text, which is null, so nothing is
-                // printed.
+                // With no birth date the box is cleared, so nothing is printed.
                 if (Fields["DogumTarihi"].Value != System.DBNull.Value)
                 {
                     txtDogumTarihi1.Text = System.Convert.ToDateTime(Fields["DogumTarihi"].Value).ToShortDateString();
+                }
+                else
+                {
+                    txtDogumTarihi1.Text = "";
                 }
 
                 // The field of study is written only when BolumIsimAdi is present; AlanDal is
@@ -549,15 +552,41 @@ namespace CyteTra.KRM.Report.Raporlar
         }
 
         /// <summary>
-        /// Builds the status text for each fetched record from five nullable boolean fields, in the
-        /// fixed order Paralı, Burslu, Yemekli, Gündüzlü, Yatılı, separated by spaces. With Burslu
-        /// and Yatılı true it gives "Burslu Yatılı". A DBNull value counts as false, and when none
-        /// are true the text is "Yok".
+        /// Normalises the casing of each fetched record's parent names, birthplace and full name, so
+        /// the bound text boxes show the adjusted values. Then builds the status text from five
+        /// nullable boolean fields, in the fixed order Paralı, Burslu, Yemekli, Gündüzlü, Yatılı,
+        /// separated by spaces. With Burslu and Yatılı true it gives "Burslu Yatılı". A DBNull value
+        /// counts as false, and when none are true the text is "Yok".
         /// </summary>
         private void rptOgrenciBelgesi_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport3.FetchEventArgs eArgs)
         {
             if ((this.DataSource as System.Data.DataSet).Tables["OGRENCI"].Rows.Count > 0)
             {
+                string babaAdi = Fields["BabaAdi"].Value.ToString();
+                babaAdi = toLower(babaAdi);
+                babaAdi = UppercaseFirst(babaAdi);
+                Fields["BabaAdi"].Value = babaAdi;
+
+                string anaAdi = Fields["AnaAdi"].Value.ToString();
+                anaAdi = toLower(anaAdi);
+                anaAdi = UppercaseFirst(anaAdi);
+                Fields["AnaAdi"].Value = anaAdi;
+
+                string dogumYeri = Fields["DogumYeri"].Value.ToString();
+                dogumYeri = toLower(dogumYeri);
+                dogumYeri = UppercaseFirst(dogumYeri);
+                Fields["DogumYeri"].Value = dogumYeri;
+
+                // The student's full name is built here as well as in detail_Format, so
+                // pageHeader_Format can use AdiSoyadi for the subject line.
+                string ogrenciAdi = Fields["Adi"].Value.ToString();
+                ogrenciAdi = toLower(ogrenciAdi);
+                ogrenciAdi = UppercaseFirst(ogrenciAdi);
+
+                string soyadi = Fields["Soyadi"].Value.ToString();
+                soyadi = soyadi.ToUpper();
+                Fields["AdiSoyadi"].Value = ogrenciAdi + " " + soyadi;
+
                 string sonuc = string.Empty;
                 if (this.Fields["Parali"].Value != System.DBNull.Value && (bool)this.Fields["Parali"].Value)
                 {
@@ -606,9 +635,7 @@ namespace CyteTra.KRM.Report.Raporlar
         }
 
         /// <summary>
-        /// Runs once before data is processed. It keeps the school data for the header and
-        /// normalises the casing of parent names, birthplace and full name, so the bound text boxes
-        /// show the adjusted values.
+        /// Runs once before data is processed. It keeps the school data for the header.
         /// </summary>
         private void rptOgrenciBelgesi_ReportStart(object sender, EventArgs e)
         {
@@ -617,31 +644,6 @@ namespace CyteTra.KRM.Report.Raporlar
             {
                 this.okulBilg = new CyteTra.GNL.Report.ReportOkulBilgileri(ds.Tables["OKUL"], ds.Tables[2], ds.Tables[3]);
             }
-
-            string babaAdi = Fields["BabaAdi"].Value.ToString();
-            babaAdi = toLower(babaAdi);
-            babaAdi = UppercaseFirst(babaAdi);
-            Fields["BabaAdi"].Value = babaAdi;
-
-            string anaAdi = Fields["AnaAdi"].Value.ToString();
-            anaAdi = toLower(anaAdi);
-            anaAdi = UppercaseFirst(anaAdi);
-            Fields["AnaAdi"].Value = anaAdi;
-
-            string dogumYeri = Fields["DogumYeri"].Value.ToString();
-            dogumYeri = toLower(dogumYeri);
-            dogumYeri = UppercaseFirst(dogumYeri);
-            Fields["DogumYeri"].Value = dogumYeri;
-
-            // The student's full name is built here as well as in detail_Format, so
-            // pageHeader_Format can use AdiSoyadi for the subject line.
-            string ogrenciAdi = Fields["Adi"].Value.ToString();
-            ogrenciAdi = toLower(ogrenciAdi);
-            ogrenciAdi = UppercaseFirst(ogrenciAdi);
-
-            string soyadi = Fields["Soyadi"].Value.ToString();
-            soyadi = soyadi.ToUpper();
-            Fields["AdiSoyadi"].Value = ogrenciAdi + " " + soyadi;
         }
 
         private void pageFooter_Format(object sender, EventArgs e)
