@@ -352,7 +352,7 @@ namespace CyteTra.KRM.Report.Raporlar
                                     // MYUnvani takes the head deputy's title when
                                     // IkinciMudurYardimcisi names that same person, and otherwise
                                     // the first deputy's title, which needs MudurYardimcisiBilgisi
-                                    // to be non-empty here.
+                                    // to be non-empty here; a deputy matched below replaces it.
                                     if (_options.IkinciMudurYardimcisi == okulBilg.MudurBasYardimcisiBilgisi[0].AdSoyad)
                                     { MYUnvani = (_options.Dil == OgrenciBelgesiDili.Ingilizce) ? okulBilg.MudurBasYardimcisiBilgisi[0].IngilizceUnvani : okulBilg.MudurBasYardimcisiBilgisi[0].FransizcaUnvani; }
                                     else
@@ -360,23 +360,22 @@ namespace CyteTra.KRM.Report.Raporlar
                                         MYUnvani = (_options.Dil == OgrenciBelgesiDili.Ingilizce) ? okulBilg.MudurYardimcisiBilgisi[0].IngilizceUnvani : okulBilg.MudurYardimcisiBilgisi[0].FransizcaUnvani;
                                     }
 
-                                    // This replaces the text written from the record field above,
-                                    // so under value 5 the left box prints the configured second
-                                    // deputy rather than MYAdiSoyadi.
-                                    txtOnay2.Text = toSurnameUpper(UppercaseFirst(toLower(_options.IkinciMudurYardimcisi))) + "\n" + MYUnvani;
-
                                     // picture2 is matched again by the configured name, overriding
                                     // any image chosen from the record field.
                                     foreach (IdareciOnay id in okulBilg.MudurYardimcisiBilgisi)
                                     {
                                         if (_options.IkinciMudurYardimcisi == id.AdSoyad)
                                         {
-                                            MYUnvani = id.Unvan;
+                                            MYUnvani = (_options.Dil == OgrenciBelgesiDili.Ingilizce) ? id.IngilizceUnvani : id.FransizcaUnvani;
                                             if (id.Dosya.Length > 0)
                                                 dosya = id.Dosya;
                                             picture2.Image = (id.Dosya.Length > 0) ? System.Drawing.Image.FromStream(new MemoryStream(dosya)) : null;
                                         }
                                     }
+                                    // This replaces the text written from the record field above,
+                                    // so under value 5 the left box prints the configured second
+                                    // deputy, with the matched deputy's title, rather than MYAdiSoyadi.
+                                    txtOnay2.Text = toSurnameUpper(UppercaseFirst(toLower(_options.IkinciMudurYardimcisi))) + "\n" + MYUnvani;
 
 
                                     // The centre image comes from the head deputy's own signature
