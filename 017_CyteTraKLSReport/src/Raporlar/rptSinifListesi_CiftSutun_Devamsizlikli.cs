@@ -343,7 +343,7 @@ namespace CyteTra.KLS.Report.Raporlar
 
         /// <summary>
         /// Repeats the current tallies for classes whose group footer collapsed. All footer
-        /// controls are hidden when the group footer printed, or when the whole table holds more
+        /// controls are hidden when the group footer printed, or when the current class holds more
         /// than 74 rows.
         /// </summary>
         private void pageFooter_Format(object sender, EventArgs e)
@@ -352,8 +352,7 @@ namespace CyteTra.KLS.Report.Raporlar
             this.lbErkekMevcut2.Text = this.erkekSayisi.ToString();
             int totalSinifMevcut = this.erkekSayisi + this.kizSayisi;
             this.lbSinifMevcut2.Text = (totalSinifMevcut).ToString();
-            DataSet ds = DataSource as DataSet;
-            if (this.groupFooterPrinted || (!this.groupFooterPrinted && ds.Tables[base.DataMember].Rows.Count > 74))
+            if (this.groupFooterPrinted || (!this.groupFooterPrinted && groupRowCount > 74))
             {
                 foreach (DataDynamics.ActiveReports.ARControl c in this.pageFooter.Controls)
                 {
