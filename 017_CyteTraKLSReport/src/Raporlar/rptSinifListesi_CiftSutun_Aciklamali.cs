@@ -655,9 +655,9 @@ namespace CyteTra.KLS.Report.Raporlar
             lbSinifMevcut2.Text = total.ToString();
 
             // Hides every page-footer control when the group footer printed, or when the
-            // DataMember table has more than 68 rows in total across all classes. A single class
-            // of 40 in a 40-row table keeps the page footer visible, with totals 40.
-            if (groupFooterPrinted || (!groupFooterPrinted && ((this.DataSource as DataSet).Tables[this.DataMember].Rows.Count > 68)))
+            // current class has more than 68 rows. A class of 40 keeps the page footer visible,
+            // with totals 40.
+            if (groupFooterPrinted || (!groupFooterPrinted && groupRowCount > 68))
             {
                 foreach (DataDynamics.ActiveReports.ARControl control in pageFooter.Controls)
                 {
