@@ -215,6 +215,8 @@ namespace CyteTra.KRM.Report.Raporlar
 						this.Fields["CNS"].Value = CyteTra.GNL.Business.ResourceManager.getEnumAbbreviation(typeof(CyteTra.GNL.Entities.Cinsiyetler), CyteTra.GNL.Entities.Cinsiyetler.Kiz);
 					}
 				}
+				else
+					this.Fields["CNS"].Value = "";
 
 				// Remarks are joined with single spaces in a fixed order: fee-paying, scholarship,
 				// day, boarding. For example, a record with Burslu and Yatili true gets the
@@ -272,9 +274,9 @@ namespace CyteTra.KRM.Report.Raporlar
 						this.Fields["Aciklama"].Value += " " + CyteTra.GNL.Business.ResourceManager.getResourceValue("rptSinifListesi_DevamsizliktanBasarisiz");
 				}
 
-				// Beklemeli is compared as text, so any value other than "0", including an empty
-				// one, adds the pending remark.
-				if (_options.BeklemelilerCiksin && this.Fields["Beklemeli"].Value.ToString() != "0")
+				// Beklemeli is compared as text, so any non-null value other than "0" adds the
+				// pending remark.
+				if (_options.BeklemelilerCiksin && this.Fields["Beklemeli"].Value != System.DBNull.Value && this.Fields["Beklemeli"].Value.ToString() != "0")
 				{
 					if (this.Fields["Aciklama"].Value.ToString() == string.Empty)
 						this.Fields["Aciklama"].Value = CyteTra.GNL.Business.ResourceManager.getResourceValue("rptSinifListesi_Beklemeli");
@@ -294,6 +296,8 @@ namespace CyteTra.KRM.Report.Raporlar
 					else
 						this.Fields["ShortDil"].Value = this.Fields["YabanciDil"].Value;
 				}
+				else
+					this.Fields["ShortDil"].Value = "";
 			}
 		}
 

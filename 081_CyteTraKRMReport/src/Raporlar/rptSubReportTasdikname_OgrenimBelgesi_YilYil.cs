@@ -1303,6 +1303,12 @@ namespace CyteTra.KRM.Report.Raporlar
 
 		private void groupHeader1_Format(object sender, System.EventArgs eArgs)
 		{
+			toplamHDS = 0;
+			toplamYilSonuAgr = 0;
+			toplamAlanHDS = 0;
+			toplamAlanYilSonuAgr = 0;
+			this.txtToplamHDS.Text = "";
+			this.txtToplamYilSonuAgr.Text = "";
 			// Nothing is filled in when the data source is not a DataSet, so the labels keep their
 			// designer text.
 			System.Data.DataSet dsRenk = this.DataSource as System.Data.DataSet;
@@ -1390,6 +1396,7 @@ namespace CyteTra.KRM.Report.Raporlar
 					}
 				}
 				
+				this.txtYilSonuAgr.Text = null;
 				if (this.Fields["HDS"].Value != System.DBNull.Value
 					&& this.Fields["YilSonuNotu"].Value != System.DBNull.Value && GNL.Report.ReportUtilities.isNot(this.Fields["YilSonuNotu"].Value.ToString()))
 				{
