@@ -268,24 +268,6 @@ namespace CyteTra.KRM.Report.Raporlar
             // blocks are filled even for an empty table.
             if (ds.Tables["OGRENCI"].Rows.Count > 0)
             {
-                // Casing is applied again here even though FetchData already did it; applying it
-                // twice gives the same result.
-                string babaAdi = Fields["BabaAdi"].Value.ToString();
-                babaAdi = toLower(babaAdi);
-                babaAdi = UppercaseFirst(babaAdi);
-                Fields["BabaAdi"].Value = babaAdi;
-
-                string ogrenciAdi = Fields["Adi"].Value.ToString();
-                ogrenciAdi = toLower(ogrenciAdi);
-                ogrenciAdi = UppercaseFirst(ogrenciAdi);
-
-                string soyadi = Fields["Soyadi"].Value.ToString();
-                soyadi = soyadi.ToUpper();
-                
-                // The name is shown as given name in title case plus surname in upper case, e.g.
-                // "AYŞE" and "yılmaz" become "Ayşe YILMAZ" (culture-dependent casing).
-                Fields["AdiSoyadi"].Value = ogrenciAdi + " " + soyadi;
-
                 // Empty names are replaced with underscore lines, so the printed sentence keeps a
                 // blank to fill by hand.
                 string babaAdi1 = (Fields["BabaAdi"].Value.ToString() == String.Empty) ? "_____________" : Fields["BabaAdi"].Value.ToString();
@@ -577,8 +559,9 @@ namespace CyteTra.KRM.Report.Raporlar
                 dogumYeri = UppercaseFirst(dogumYeri);
                 Fields["DogumYeri"].Value = dogumYeri;
 
-                // The student's full name is built here as well as in detail_Format, so
-                // pageHeader_Format can use AdiSoyadi for the subject line.
+                // The name is shown as given name in title case plus surname in upper case, e.g.
+                // "AYŞE" and "yılmaz" become "Ayşe YILMAZ" (culture-dependent casing); both
+                // pageHeader_Format's subject line and detail_Format's sentence use AdiSoyadi.
                 string ogrenciAdi = Fields["Adi"].Value.ToString();
                 ogrenciAdi = toLower(ogrenciAdi);
                 ogrenciAdi = UppercaseFirst(ogrenciAdi);
