@@ -380,11 +380,7 @@ namespace CyteTra.KRM.Report.Raporlar
 
                 if (this.Fields[tempname].Value != DBNull.Value && this.Fields[tempname].Value.ToString().Trim() != "")
                 {
-                    if (this.Fields[tempname].Value.ToString().Trim() != "")
-                    {
-                        (this.detail.Controls[tempCon] as TextBox).Text = Puanlar.ToString(decimal.Parse(this.Fields[tempname].Value.ToString()));
-                    }
-                    
+                    (this.detail.Controls[tempCon] as TextBox).Text = Puanlar.ToString(decimal.Parse(this.Fields[tempname].Value.ToString()));
                 }
                 else
                 {
@@ -407,11 +403,7 @@ namespace CyteTra.KRM.Report.Raporlar
 
                 if (this.Fields[tempname].Value != DBNull.Value && this.Fields[tempname].Value.ToString().Trim() != "")
                 {
-                    if (this.Fields[tempname].Value.ToString().Trim() != "")
-                    {
-                        (this.detail.Controls[tempCon] as TextBox).Text = Puanlar.ToString(decimal.Parse(this.Fields[tempname].Value.ToString()));
-                    }
-                    
+                    (this.detail.Controls[tempCon] as TextBox).Text = Puanlar.ToString(decimal.Parse(this.Fields[tempname].Value.ToString()));
                 }
                 else
                 {
