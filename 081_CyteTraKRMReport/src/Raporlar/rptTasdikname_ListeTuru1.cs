@@ -1147,7 +1147,7 @@ namespace CyteTra.KRM.Report.Raporlar
 
                     // The subreport is built only when the header has an OgrenciSeviyeID value;
                     // otherwise the subreport control keeps whatever report it already holds.
-                    if (this.Fields["OgrenciSeviyeID"].Value != null && this.Fields["OgrenciSeviyeID"].Value != System.DBNull.Value)
+                    if (!ReportUtilities.IsNull(this.Fields["OgrenciSeviyeID"].Value))
                     {
                         // The subreport builder is created once and reused. Each formatted header
                         // adds its ID to the same IDList, so after three students the list holds
