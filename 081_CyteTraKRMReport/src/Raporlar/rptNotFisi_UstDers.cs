@@ -174,9 +174,10 @@ namespace CyteTra.KRM.Report.Raporlar
 			// Clears all seven headers and footer teacher slots first, so a group with fewer
 			// sub-courses shows no names left over from the previous group.
 			for (int index = 1; index <= 7; index++)
+			{
 				((Label)((DataDynamics.ActiveReports.Section)this.PageHeader).Controls["lbAltDers" + index.ToString()]).Text = "";
-			for (int index = 1; index <= 7; index++)
 				((TextBox)((DataDynamics.ActiveReports.Section)this.PageFooter).Controls["txtOgretmen" + index.ToString()]).Text = "";
+			}
 
 			if (sinifDersSet != null && sinifDersSet.Tables.Count > 0)
 			{
