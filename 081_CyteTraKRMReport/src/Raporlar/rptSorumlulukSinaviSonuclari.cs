@@ -21,10 +21,9 @@ namespace CyteTra.KRM.Report.Raporlar
         /// </summary>
         private int sayfaNo=0;
         /// <summary>
-        /// Row number shown beside each new student; it is not reset per class, and the group
-        /// header advances it only before the first class.
+        /// Row number shown beside each new student; it starts at 1 and is not reset per class.
         /// </summary>
-        private int siraNo = 0;
+        private int siraNo = 1;
         /// <summary>
         /// Id of the student whose identity cells were last filled; detail_Format compares each row
         /// against it.
@@ -53,10 +52,8 @@ namespace CyteTra.KRM.Report.Raporlar
 
         private void groupHeader1_Format(object sender, EventArgs e)
         {
-            // Runs once per SinifID group and also reapplies every caption, including the footer's
+            // Runs once per SinifID group and reapplies every caption, including the footer's
             // chair caption.
-            if (siraNo == 0)
-                siraNo++;
             localize();
         }
         private void localize()
