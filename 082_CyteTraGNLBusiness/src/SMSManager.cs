@@ -426,20 +426,6 @@ namespace CyteTra.GNL.Business
 
                 }
 
-                // These lines build the joined strings across all items, and the call after the
-                // loop rebuilds them from the tables; each item adds one number and one text even
-                // when its number is empty.
-                if (phone != "")
-                {
-                    phone += SMSSeperator;
-                }
-                if (messageText != "")
-                {
-                    messageText += SMSSeperator;
-                }
-                phone += number;
-                messageText += selectedPhoneItems[i].Mesaj + "{0}";
-
                 // On the direct path each item is sent as its own call with a count of 1 and an
                 // XML of its own single record.
                 if (page.Session["isRET"] == null)
@@ -609,16 +595,6 @@ namespace CyteTra.GNL.Business
                 {                    
                     string errorString = ResourceManager.getResourceValue("SMSManager_NOMESSAGE");
                 }
-                if (phone != "")
-                {
-                    phone += SMSSeperator;
-                }
-                if (messageText != "")
-                {
-                    messageText += SMSSeperator;
-                }
-                phone += number;
-                messageText += selectedPhoneItems[i].Mesaj + "{0}";
                 // With Session["isRET"] null, each item is sent at once with a count of 1 and its
                 // own single-record XML.
                 if (page.Session["isRET"] == null)
