@@ -70,6 +70,29 @@ namespace CyteTra.GNL.Business
         }
 
         /// <summary>
+        /// Joins the tables' numbers into phone and their texts into messageText, with SMSSeperator
+        /// between entries; each text ends with the "{0}" marker.
+        /// </summary>
+        private void joinTables(Hashtable numbers, Hashtable messages, out string phone, out string messageText)
+        {
+            phone = "";
+            messageText = "";
+            foreach (string key in numbers.Keys)
+            {
+                if (phone != "")
+                {
+                    phone += SMSSeperator;
+                }
+                if (messageText != "")
+                {
+                    messageText += SMSSeperator;
+                }
+                phone += numbers[key].ToString();
+                messageText += messages[key].ToString() + "{0}";
+            }
+        }
+
+        /// <summary>
         /// Sends one message to the guardian number of the first selected item only, from the
         /// institution account; any further items in the list are not read except for the SEND or
         /// MULTIPLE choice.
@@ -430,21 +453,7 @@ namespace CyteTra.GNL.Business
                 // XML of its own single record.
                 if (page.Session["isRET"] == null)
                 {
-                    phone = "";
-                    messageText = "";
-                    foreach (string key in keysCol)
-                    {
-                        if (phone != "")
-                        {
-                            phone += SMSSeperator;
-                        }
-                        if (messageText != "")
-                        {
-                            messageText += SMSSeperator;
-                        }
-                        phone += numbers[key].ToString();
-                        messageText += messages[key].ToString() + "{0}";
-                    }
+                    joinTables(numbers, messages, out phone, out messageText);
 
                     redirectREDHakkiPage(page, kurum.SMSUserName, kurum.SMSPassword, selectedPhoneItems.Count == 1 ? "SEND" : "MULTIPLE", messageType, phone, messageText, 1, XMLConverter.MakeXmlSMSOgrenciMesajlari(lstSmsOgrenciMesajlari));
                     // The tables and the record list are emptied so that the next item's call
@@ -459,21 +468,7 @@ namespace CyteTra.GNL.Business
             // with any other value leads to no call here.
             if (page.Session["isRET"] != null && page.Session["isRET"].ToString() == "1")
             {
-                phone = "";
-                messageText = "";
-                foreach (string key in numbers.Keys)
-                {
-                    if (phone != "")
-                    {
-                        phone += SMSSeperator;
-                    }
-                    if (messageText != "")
-                    {
-                        messageText += SMSSeperator;
-                    }
-                    phone += numbers[key].ToString();
-                    messageText += messages[key].ToString() + "{0}";
-                }
+                joinTables(numbers, messages, out phone, out messageText);
                 redirectREDHakkiPage(page, kurum.SMSUserName, kurum.SMSPassword, selectedPhoneItems.Count == 1 ? "SEND" : "MULTIPLE", messageType, phone, messageText, lstSmsOgrenciMesajlari.Count, XMLConverter.MakeXmlSMSOgrenciMesajlari(lstSmsOgrenciMesajlari));
 
             }
@@ -599,21 +594,7 @@ namespace CyteTra.GNL.Business
                 // own single-record XML.
                 if (page.Session["isRET"] == null)
                 {
-                    phone = "";
-                    messageText = "";
-                    foreach (string key in keysCol)
-                    {                        
-                        if (phone != "")
-                        {
-                            phone += SMSSeperator;
-                        }
-                        if (messageText != "")
-                        {
-                            messageText += SMSSeperator;
-                        }
-                        phone += numbers[key].ToString();
-                        messageText += messages[key].ToString() + "{0}";
-                    }
+                    joinTables(numbers, messages, out phone, out messageText);
                     redirectREDHakkiPage(page, kurum.SMSUserName, kurum.SMSPassword, selectedPhoneItems.Count == 1 ? "SEND" : "MULTIPLE", messageType, phone, messageText, 1, XMLConverter.MakeXmlSMSOgrenciMesajlari(lstSmsOgrenciMesajlari));
                     // Clearing the tables in place works here because keysCol is fetched again
                     // from numbers.Keys on the next pass.
@@ -626,21 +607,7 @@ namespace CyteTra.GNL.Business
             // the number of records.
             if (page.Session["isRET"] != null && page.Session["isRET"].ToString() == "1")
             {
-                phone = "";
-                messageText = "";
-                foreach (string key in numbers.Keys)
-                {
-                    if (phone != "")
-                    {
-                        phone += SMSSeperator;
-                    }
-                    if (messageText != "")
-                    {
-                        messageText += SMSSeperator;
-                    }
-                    phone += numbers[key].ToString();
-                    messageText += messages[key].ToString() + "{0}";
-                }
+                joinTables(numbers, messages, out phone, out messageText);
                 redirectREDHakkiPage(page, kurum.SMSUserName, kurum.SMSPassword, selectedPhoneItems.Count == 1 ? "SEND" : "MULTIPLE", messageType, phone, messageText, lstSmsOgrenciMesajlari.Count, XMLConverter.MakeXmlSMSOgrenciMesajlari(lstSmsOgrenciMesajlari));
             }
         }
