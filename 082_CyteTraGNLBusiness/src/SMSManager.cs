@@ -363,24 +363,15 @@ namespace CyteTra.GNL.Business
                         {
                             if (!string.IsNullOrWhiteSpace(selectedPhoneItems[i].VeliGSM))
                             {
-                                if (selectedPhoneItems[i].VeliGSM.Trim() != "")
-                                {
-                                    number = selectedPhoneItems[i].VeliGSM.Trim(); break;
-                                }
+                                number = selectedPhoneItems[i].VeliGSM.Trim(); break;
                             }
                             else if (!string.IsNullOrWhiteSpace(selectedPhoneItems[i].OgrenciGSM))
                             {
-                                if (selectedPhoneItems[i].OgrenciGSM.Trim() != "")
-                                {
-                                    number = selectedPhoneItems[i].OgrenciGSM.Trim(); break;
-                                }
+                                number = selectedPhoneItems[i].OgrenciGSM.Trim(); break;
                             }
                             else if (!string.IsNullOrWhiteSpace(selectedPhoneItems[i].AnneGSM))
                             {
-                                if (selectedPhoneItems[i].AnneGSM.Trim() != "")
-                                {
-                                    number = selectedPhoneItems[i].AnneGSM.Trim(); break;
-                                }
+                                number = selectedPhoneItems[i].AnneGSM.Trim(); break;
                             }
                             else if (selectedPhoneItems[i].BabaGSM != null)
                             {
@@ -745,24 +736,15 @@ namespace CyteTra.GNL.Business
                         {
                             if (!string.IsNullOrWhiteSpace(selectedPhoneItems[i].VeliGSM))
                             {
-                                if (selectedPhoneItems[i].VeliGSM.Trim() != "")
-                                {
-                                    number = selectedPhoneItems[i].VeliGSM.Trim(); break;
-                                }
+                                number = selectedPhoneItems[i].VeliGSM.Trim(); break;
                             }
                             else if (!string.IsNullOrWhiteSpace(selectedPhoneItems[i].OgrenciGSM))
                             {
-                                if (selectedPhoneItems[i].OgrenciGSM.Trim() != "")
-                                {
-                                    number = selectedPhoneItems[i].OgrenciGSM.Trim(); break;
-                                }
+                                number = selectedPhoneItems[i].OgrenciGSM.Trim(); break;
                             }
                             else if (!string.IsNullOrWhiteSpace(selectedPhoneItems[i].AnneGSM))
                             {
-                                if (selectedPhoneItems[i].AnneGSM.Trim() != "")
-                                {
-                                    number = selectedPhoneItems[i].AnneGSM.Trim(); break;
-                                }
+                                number = selectedPhoneItems[i].AnneGSM.Trim(); break;
                             }
                             else if (selectedPhoneItems[i].BabaGSM != null)
                             {
