@@ -196,17 +196,11 @@ namespace CyteTra.GNL.Business.Pansiyon
         /// </summary>
         public static void Ata(string okulId, string ogrenciId, string ogrenciSeviyeId, string odaId, int yatakNo, int dolapNo, string aciklama, string kullaniciId)
         {
-            if (String.IsNullOrEmpty(okulId)) { throw new ArgumentException("Okul bilgisi zorunludur."); }
-            if (String.IsNullOrEmpty(ogrenciId)) { throw new ArgumentException("Öğrenci bilgisi zorunludur."); }
-            if (String.IsNullOrEmpty(ogrenciSeviyeId)) { throw new ArgumentException("Öğrenci seviye bilgisi zorunludur."); }
-            if (String.IsNullOrEmpty(odaId)) { throw new ArgumentException("Oda seçilmelidir."); }
-            if (String.IsNullOrEmpty(kullaniciId)) { throw new ArgumentException("Kullanıcı bilgisi zorunludur."); }
-            if (yatakNo < 1) { throw new ArgumentException("Yatak numarası geçersiz."); }
-            if (dolapNo < 1) { throw new ArgumentException("Dolap numarası geçersiz."); }
+            AtaKontrol(okulId, ogrenciId, ogrenciSeviyeId, odaId, yatakNo, dolapNo, kullaniciId);
             DAL.Ata(okulId, ogrenciId, ogrenciSeviyeId, odaId, yatakNo, dolapNo, aciklama, kullaniciId);
         }
 
-        public static void AtaVeyaTasi(string okulId, string ogrenciId, string ogrenciSeviyeId, string odaId, int yatakNo, int dolapNo, string aciklama, string kullaniciId)
+        private static void AtaKontrol(string okulId, string ogrenciId, string ogrenciSeviyeId, string odaId, int yatakNo, int dolapNo, string kullaniciId)
         {
             if (String.IsNullOrEmpty(okulId)) { throw new ArgumentException("Okul bilgisi zorunludur."); }
             if (String.IsNullOrEmpty(ogrenciId)) { throw new ArgumentException("Öğrenci bilgisi zorunludur."); }
@@ -215,6 +209,11 @@ namespace CyteTra.GNL.Business.Pansiyon
             if (String.IsNullOrEmpty(kullaniciId)) { throw new ArgumentException("Kullanıcı bilgisi zorunludur."); }
             if (yatakNo < 1) { throw new ArgumentException("Yatak numarası geçersiz."); }
             if (dolapNo < 1) { throw new ArgumentException("Dolap numarası geçersiz."); }
+        }
+
+        public static void AtaVeyaTasi(string okulId, string ogrenciId, string ogrenciSeviyeId, string odaId, int yatakNo, int dolapNo, string aciklama, string kullaniciId)
+        {
+            AtaKontrol(okulId, ogrenciId, ogrenciSeviyeId, odaId, yatakNo, dolapNo, kullaniciId);
             DataRow ayrintiAktif = DAL.GetAktifYerlesimByOgrenciSeviye(ogrenciSeviyeId);
             if (ayrintiAktif != null)
             {
