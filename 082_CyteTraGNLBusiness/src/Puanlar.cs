@@ -63,7 +63,8 @@ namespace CyteTra.GNL.Business
                     break;
 
                 default:
-                    ret = (puan == 0 || puan.ToString(formatStr) == "") ? "0" : puan.ToString(formatStr);
+                    ret = (puan == 0) ? "0" : puan.ToString(formatStr);
+                    if (ret == "") ret = "0";
                     break;
             }
             return ret.Trim();
