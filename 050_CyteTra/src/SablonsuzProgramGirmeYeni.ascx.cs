@@ -109,7 +109,8 @@ public partial class Component_OgretimProgramlari_SablonsuzProgramGirmeYeni : Ma
                 String dugumID = strNodeBilgisi.Substring(strNodeBilgisi.IndexOf("D=") + 2, strNodeBilgisi.IndexOf("||") - strNodeBilgisi.IndexOf("D=") - 2);
                 Int32 silinecekDugumIndex = XmlDugumListesi.FindDugumIndex(dugumID);
                 String isFenrario = (silinecekDugumIndex != -1 && XmlDugumListesi[silinecekDugumIndex].IsFenrario) ? "1" : "0";
-                String strIsKazanim = strNodeBilgisi.Substring(strNodeBilgisi.IndexOf("IK=") + 3, strNodeBilgisi.Length - strNodeBilgisi.IndexOf("IK=") - 3).Substring(0, strNodeBilgisi.Substring(strNodeBilgisi.IndexOf("IK=") + 3, strNodeBilgisi.Length - strNodeBilgisi.IndexOf("IK=") - 3).IndexOf("||"));
+                String ikSonrasi = strNodeBilgisi.Substring(strNodeBilgisi.IndexOf("IK=") + 3);
+                String strIsKazanim = ikSonrasi.Substring(0, ikSonrasi.IndexOf("||"));
                 Boolean isKazanim;
                 if (!Boolean.TryParse(strIsKazanim, out isKazanim))
                     isKazanim = Convert.ToBoolean(Convert.ToInt32(strIsKazanim));
