@@ -833,7 +833,7 @@ public partial class Component_Selectors_YayinSelector : MainUserControl
             // comment count.
             dataBind();
             grid.Rebind();
-            this.bLinkYorumlar.Text = ResourceManager.getResourceValue("Component_Selectors_YayinSelector_YorumSayisi").ToString() + " " + puanDAL.Find_Rapor_ByYayinID(SelectedID).Tables[0].Rows.Count.ToString() + " " + ResourceManager.getResourceValue("Component_Selectors_YayinSelector_YorumAciklama").ToString();
+            yorumSayisiniYaz();
 
             this.lbYorumGiriniz.Visible = false;
         }
@@ -841,6 +841,15 @@ public partial class Component_Selectors_YayinSelector : MainUserControl
         {
             this.lbYorumGiriniz.Visible = true;
         }
+    }
+    /// <summary>
+    /// The comment count is the number of rows in the comment report; for example, 4 rows make
+    /// the link read the count text, then 4, then the description text.
+    /// </summary>
+    private void yorumSayisiniYaz()
+    {
+        string str = new YorumDAL().Find_Rapor_ByYayinID(SelectedID).Tables[0].Rows.Count.ToString();
+        this.bLinkYorumlar.Text = ResourceManager.getResourceValue("Component_Selectors_YayinSelector_YorumSayisi").ToString() + " " + str.ToString() + " " + ResourceManager.getResourceValue("Component_Selectors_YayinSelector_YorumAciklama").ToString();
     }
     /// <summary>
     /// Runs on row selection: loads the publication and fills the filter controls with its values,
@@ -853,13 +862,9 @@ public partial class Component_Selectors_YayinSelector : MainUserControl
         Yayin yayin = new Yayin();
         yayin = (Yayin)dal.convertToEntity(dal.get(SelectedID).Tables[0].Rows[0]);
         hdnSelectedYayinID.Value = SelectedID;
-        YorumDAL yorumDAL = new YorumDAL();
         DataSet ds = new DataSet();
-        // The comment count is the number of rows in the comment report; for example, 4 rows make
-        // the link read the count text, then 4, then the description text.
-        string str = yorumDAL.Find_Rapor_ByYayinID(SelectedID).Tables[0].Rows.Count.ToString();
+        yorumSayisiniYaz();
         bLinkYorumlar.Visible = true;
-        this.bLinkYorumlar.Text = ResourceManager.getResourceValue("Component_Selectors_YayinSelector_YorumSayisi").ToString() + " " + str.ToString() + " " + ResourceManager.getResourceValue("Component_Selectors_YayinSelector_YorumAciklama").ToString();
 
         this.txtBarkodNo.Text = yayin.BarkodNo.ToString();
         this.txtDeweyNo.Text = yayin.DeweyNo.ToString();
