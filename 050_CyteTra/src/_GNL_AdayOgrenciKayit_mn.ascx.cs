@@ -54,8 +54,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
     protected void silBtn_Click(object sender, EventArgs e)
     {
         YakinDAL yakinDAL = new YakinDAL();
-        DataSet dsYakinlar = meslekIDHdn.Value != String.Empty ? yakinDAL.findByMeslekID(Convert.ToInt32(meslekIDHdn.Value)) : null;
-        if (meslekIDHdn.Value != String.Empty && dsYakinlar.Tables[0].Rows.Count == 0)
+        if (meslekIDHdn.Value != String.Empty && yakinDAL.findByMeslekID(Convert.ToInt32(meslekIDHdn.Value)).Tables[0].Rows.Count == 0)
         {
             try
             {
