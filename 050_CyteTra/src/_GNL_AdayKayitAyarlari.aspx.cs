@@ -210,21 +210,8 @@ public partial class _GNL_AdayKayitAyarlari : MainPage
             // setting is non-empty and true; the empty check matters because Convert.ToBoolean
             // throws on an empty string. Otherwise the row is hidden, overriding any visibility set
             // earlier, such as by Page_Load.
-            if (this.ddlSeviye.SelectedValue == "11")
-            {
-                if (!string.IsNullOrEmpty(WebConfigurationManager.AppSettings["isBRALATIX"]) && Convert.ToBoolean(WebConfigurationManager.AppSettings["isBRALATIX"]))
-                {
-                    tr_9SinifOnKayitDurumu.Visible = true;
-                }
-                else
-                {
-                    tr_9SinifOnKayitDurumu.Visible = false;
-                }
-            }
-            else
-            {
-                tr_9SinifOnKayitDurumu.Visible = false;
-            }
+            tr_9SinifOnKayitDurumu.Visible = this.ddlSeviye.SelectedValue == "11"
+                && !string.IsNullOrEmpty(WebConfigurationManager.AppSettings["isBRALATIX"]) && Convert.ToBoolean(WebConfigurationManager.AppSettings["isBRALATIX"]);
 
             // Per-level row, looked up by school and level ID; the hidden field takes its record
             // ID.
