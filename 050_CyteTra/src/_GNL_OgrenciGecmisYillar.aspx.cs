@@ -52,16 +52,10 @@ public partial class _GNL__OgrenciGecmisYillar_mn : MainPage
 
         OgrenciDAL ogrenciDAL = new OgrenciDAL();
         // An empty number box sends 0 to find_forGecmisYillar. Text that is not a whole number
-        // is treated the same way.
+        // is treated the same way: TryParse leaves 0 in numarasi when it fails.
         int numarasi;
-        if (int.TryParse(txtNumarasi.Text, out numarasi))
-        {
-            BGrid1.DataSource = new OgrenciOkulBilgileriDAL().find_forGecmisYillar(txtAd.Text,txtSoyad.Text, numarasi);
-        }
-        else
-        {
-            BGrid1.DataSource = new OgrenciOkulBilgileriDAL().find_forGecmisYillar(txtAd.Text, txtSoyad.Text, 0);
-        }
+        int.TryParse(txtNumarasi.Text, out numarasi);
+        BGrid1.DataSource = new OgrenciOkulBilgileriDAL().find_forGecmisYillar(txtAd.Text,txtSoyad.Text, numarasi);
         // Rebind is needed so the grid shows the new DataSource in this postback.
         BGrid1.Rebind();
     }
