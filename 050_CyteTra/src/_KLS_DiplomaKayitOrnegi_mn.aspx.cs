@@ -178,11 +178,9 @@ public partial class _KLS_DiplomaKayitOrnegi_mn : ReportMainPage
         }
     }
     /// <summary>
-    /// 
-    /// Gerekli parametreler gonderilerek ogrenci listesi getirilmektedir.
-    /// 
+    /// The last-class level whose graduates the list and the report show, from the user's school.
     /// </summary>
-    private void refreshGrid()
+    private Seviyeler getSonSinifSeviyesi()
     {
         // For example, a higher-education school with OgretimSuresi 4 uses the fourth-year level
         // and one with 3 uses the third-year level. In the IlgiliGenelVeKamuMuesseseleri group, an
@@ -206,6 +204,17 @@ public partial class _KLS_DiplomaKayitOrnegi_mn : ReportMainPage
                 sonSinifSeviyesi = Seviyeler.Lise_4; // was Seviyeler.OrtaOgretimSonSinif
 
         }
+        return sonSinifSeviyesi;
+    }
+
+    /// <summary>
+    /// 
+    /// Gerekli parametreler gonderilerek ogrenci listesi getirilmektedir.
+    /// 
+    /// </summary>
+    private void refreshGrid()
+    {
+        Seviyeler sonSinifSeviyesi = getSonSinifSeviyesi();
 
         // All classes chosen in sinifSelector go into one XML list, so a single query returns the
         // graduates of every chosen class.
@@ -247,22 +256,8 @@ public partial class _KLS_DiplomaKayitOrnegi_mn : ReportMainPage
 
     protected override BaseReport buildReport()
     {
-        // Starts from OrtaOgretimSonSinif. The higher-education group changes it to the fourth-year
-        // level when OgretimSuresi is above 3, otherwise to the third-year level; an IlkOgretimOkulu
-        // in the IlgiliGenelVeKamuMuesseseleri group uses the eighth-grade level, as in refreshGrid.
-        Seviyeler sonSinifSeviyesi = Seviyeler.Lise_4; // was Seviyeler.OrtaOgretimSonSinif
-        if (CurrentUser.OkulGrubu == KurumGruplari.Universite) // was KurumGruplari.YuksekOgretimKurumlari
-        {
-            OkulDAL okulDAL = new OkulDAL();
-            Okul okul = (Okul)okulDAL.convertToEntity(okulDAL.getByID(CurrentUser.OkulID));
-            if (okul.OgretimSuresi > 3)
-                sonSinifSeviyesi = Seviyeler.YuksekOgretimDorduncuSinif;
-            else
-                sonSinifSeviyesi = Seviyeler.YuksekOgretimUcuncuSinif;
-        }
-        else if (CurrentUser.OkulGrubu == KurumGruplari.IlgiliGenelVeKamuMuesseseleri
-                 && CurrentUser.OkulTuru == KurumTurleri.Ilkokul)
-            sonSinifSeviyesi = Seviyeler.Ortaokul_4;
+        // The same last-class level as the list in refreshGrid.
+        Seviyeler sonSinifSeviyesi = getSonSinifSeviyesi();
 
         var optionParameters = new RaporDiplomaKayitOrnegiOptions
         {                        
