@@ -122,20 +122,21 @@ namespace CyteTra.PRF.Report.Raporlar
                     // checks the descriptions already added. For outcomes "A", "B", "A" the text grows "A, " then "A,
                     // B, ", and the last "A" is skipped because it is already present.
                     dsKazanimComboBrans = new CyteTra.PRF.Data.DugumDAL().FindDugumAciklama(tempDs.Tables[0].Rows[i]["KazanimID"].ToString());
+                    string dugumAciklama = dsKazanimComboBrans.Tables[0].Rows[0]["DugumAciklama"].ToString();
                     if (i + 1 == tempDs.Tables[0].Rows.Count)
                     {
-                        if (!eklenenAciklamalar.Contains(dsKazanimComboBrans.Tables[0].Rows[0]["DugumAciklama"].ToString()))
+                        if (!eklenenAciklamalar.Contains(dugumAciklama))
                         {
-                            eklenenAciklamalar.Add(dsKazanimComboBrans.Tables[0].Rows[0]["DugumAciklama"].ToString());
-                            MyTextDugumAciklama = MyTextDugumAciklama + dsKazanimComboBrans.Tables[0].Rows[0]["DugumAciklama"].ToString();
+                            eklenenAciklamalar.Add(dugumAciklama);
+                            MyTextDugumAciklama = MyTextDugumAciklama + dugumAciklama;
                         }
                     }
                     else
                     {
-                        if (!eklenenAciklamalar.Contains(dsKazanimComboBrans.Tables[0].Rows[0]["DugumAciklama"].ToString()))
+                        if (!eklenenAciklamalar.Contains(dugumAciklama))
                         {
-                            eklenenAciklamalar.Add(dsKazanimComboBrans.Tables[0].Rows[0]["DugumAciklama"].ToString());
-                            MyTextDugumAciklama = MyTextDugumAciklama + dsKazanimComboBrans.Tables[0].Rows[0]["DugumAciklama"].ToString() + ", ";
+                            eklenenAciklamalar.Add(dugumAciklama);
+                            MyTextDugumAciklama = MyTextDugumAciklama + dugumAciklama + ", ";
                         }
                     }
                 }
