@@ -48,9 +48,21 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
     DateTime IadeAlinacagiTarih;
     /// <summary>
     /// Set on the first load from the picker's initial MinDate and kept in view state, so
-    /// postbacks restore it.
+    /// postbacks restore it. Unset, it reads as default(DateTime).
     /// </summary>
-    DateTime defaultMinDate;
+    DateTime defaultMinDate
+    {
+        get
+        {
+            if (ViewState["defaultMinDate"] != null)
+                return (DateTime)ViewState["defaultMinDate"];
+            return default(DateTime);
+        }
+        set
+        {
+            ViewState["defaultMinDate"] = value;
+        }
+    }
     //***********************************
     #region Aspx Automatic Codes
     protected System.Web.UI.WebControls.Panel updatePnl;
@@ -161,14 +173,10 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
     }
 
     /// <summary>
-    /// All setup runs only on the first request; postbacks only restore defaultMinDate.
+    /// All setup runs only on the first request; postbacks skip this method entirely.
     /// </summary>
     protected void Page_Load(object sender, EventArgs e)
     {
-        if (Page.IsPostBack && ViewState["defaultMinDate"] != null)
-        {
-            defaultMinDate = (DateTime)ViewState["defaultMinDate"];
-        }
         if (!Page.IsPostBack)
         {
             btnKisiSec.CausesValidation = false;
@@ -197,7 +205,6 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
             // Captures the picker's own initial minimum, so later code can restore it after
             // raising the minimum to a reservation or due date.
             defaultMinDate = dtpRezervasBaslangicTarihi.MinDate;
-            ViewState["defaultMinDate"] = defaultMinDate;
             if (Request.QueryString.HasKeys())
             {
                 #region QueryString
