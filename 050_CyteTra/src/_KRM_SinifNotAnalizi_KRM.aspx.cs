@@ -68,15 +68,13 @@ public partial class _KRM_SinifNotAnalizi_KRM : ReportMainPage
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
         // Preview does nothing unless the selected class IDs produce XML; Exit always acts.
-        if (e.Button.Type != ActionBarButtonType.Print || XMLList.getIDListAsXML(SinifSelector1.SelectedIDList) != null)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Preview
         {
-            if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Preview
+            if (XMLList.getIDListAsXML(SinifSelector1.SelectedIDList) != null)
                 printReport();
-            else
-                RedirectHomePage();
         }
         else
-            return;
+            RedirectHomePage();
     }
 
     #endregion
