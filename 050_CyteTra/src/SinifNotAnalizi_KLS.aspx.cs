@@ -46,13 +46,13 @@ public partial class _KLS_SinifNotAnalizi_KLS : ReportMainPage
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
         // Preview is ignored while the selected classes give a null XML list.
-        if (e.Button.Type != ActionBarButtonType.Print || XMLList.getIDListAsXML(SinifSelector1.SelectedIDList) != null)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Preview
         {
-            if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Preview
+            if (XMLList.getIDListAsXML(SinifSelector1.SelectedIDList) != null)
                 Preview(this);
-            else
-                RedirectHomePage();
         }
+        else
+            RedirectHomePage();
     }
 
     #endregion
