@@ -5,7 +5,7 @@
  * OgrenciSeviyeID. groupFooter1_Format then matches that ID against the next row of the
  * YILSONUORTALAMALARI table and fills the result, yearly averages and diploma score. The
  * exam-column helpers build up to six column headings from YILSONUSINAVLARI and clear them again.
- * The shared ogrenciIndis cursor ties the footers, header building and table rows together, so
+ * The shared ogrenciIndis cursor ties the footers and the YILSONUORTALAMALARI rows together, so
  * every group must format in table order.
  */
 #region Using directives
