@@ -889,7 +889,7 @@ INSERT INTO GNL_OgrenciDevamsizliklari (OgrenciDevamsizlikID, DersYiliID, Ogrenc
   ('5a1e0000-0000-4000-8015-000000005067', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000804', '2025-11-19', 2, 1, NULL),
   ('5a1e0000-0000-4000-8015-000000005068', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000804', '2025-11-20', 2, 1, NULL),
   ('5a1e0000-0000-4000-8015-000000005069', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000804', '2025-11-21', 2, 1, NULL);
--- SMS-MOBIL-ADMIN-OTHER (issue 29; keys 5a1e0000-0000-4000-8015-0000000029xx): the modules the
+-- SMS-MOBIL-ADMIN-OTHER (keys 5a1e0000-0000-4000-8015-0000000029xx): the modules the
 -- menus seed uses (4, 9), an installed version, academic-event headings, a council's minutes
 -- with the class teacher's view on Ahmet Çelik, the canteen's meals with Ahmet's passes today and
 -- his credit, and mobile numbers of Ahmet, Elif Arslan's parent and Can Doğan's parent (the SMS

@@ -1,4 +1,4 @@
--- Seed rows of the clubs and activities (058, issue 29; keys 5a1e0000-0000-4000-8058-...).
+-- Seed rows of the clubs and activities (058; keys 5a1e0000-0000-4000-8058-...).
 -- The chess club of the school's 2025 year (base club of the GNL-3 seed), led by Deneme Öğretmen,
 -- with Ahmet Çelik and Elif Arslan in the first term and a meeting day next week.
 INSERT INTO GNL_Kulupler (KulupID, KulupAdi, Sabit, Kontenjan, ElleAtanacak, BazKulupID, OkulID, EgitimYilID) VALUES

@@ -1,4 +1,4 @@
--- Seed rows of the gate system (061, issue 29; keys by INT): the school's service token, with
+-- Seed rows of the gate system (061; keys by INT): the school's service token, with
 -- which the gate and canteen systems call YemekhaneService, and Ahmet Çelik's passes today.
 INSERT INTO GK_WebServisAyarlari (ID, OkulID, WebServisToken, IsAktif) VALUES
  (1, '5a1e0000-0000-4000-8000-000000000001', 'deneme-lisesi-gecis-token', 1);
