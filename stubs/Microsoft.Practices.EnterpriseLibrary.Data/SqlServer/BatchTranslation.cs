@@ -308,7 +308,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
                         .Select(c => alias + "." + c.Column.MultiPartIdentifier.Identifiers.Last().Value + " = " + Text(c.NewValue))));
                 if (insert != null)
                     statements.Add("INSERT INTO " + Text(target.SchemaObject) + " (" + string.Join(", ", insert.Columns.Select(c => c.MultiPartIdentifier.Identifiers.Last().Value))
-                        + ") SELECT " + string.Join(", ", ((ValuesInsertSource)insert.Source).RowValues[0].ColumnValues.Select(Text))
+                        + ") SELECT " + string.Join(", ", insert.Source.RowValues[0].ColumnValues.Select(Text))
                         + " FROM " + source + " WHERE NOT EXISTS (SELECT 1 FROM " + table + " WHERE " + on + ")");
                 return string.Join(";\n", statements);
             });

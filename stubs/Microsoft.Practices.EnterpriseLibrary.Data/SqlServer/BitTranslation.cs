@@ -93,7 +93,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
 
         public override void Visit(UpdateSpecification node)
         {
-            string table = (node.Target as NamedTableReference) is NamedTableReference target && target.Alias == null && node.FromClause == null ? Name(target.SchemaObject) : null;
+            string table = node.Target is NamedTableReference target && target.Alias == null && node.FromClause == null ? Name(target.SchemaObject) : null;
             foreach (AssignmentSetClause set in node.SetClauses.OfType<AssignmentSetClause>())
                 if (set.Column != null && IsBit(set.Column, table)) Meet(set.NewValue);
                 else if (set.Column != null && IsGuid(set.Column, table)) MeetGuid(set.NewValue);
