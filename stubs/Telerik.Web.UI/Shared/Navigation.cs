@@ -473,8 +473,7 @@ namespace Telerik.Web.UI
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
-            RadPanelBar bar = PanelBar;
-            string href = !string.IsNullOrEmpty(NavigateUrl) ? ResolveUrl(NavigateUrl) : Page.ClientScript.GetPostBackClientHyperlink(bar, Path);
+            string href = !string.IsNullOrEmpty(NavigateUrl) ? ResolveUrl(NavigateUrl) : Page.ClientScript.GetPostBackClientHyperlink(PanelBar, Path);
             writer.Write("<a href=\"" + href + "\"" + (string.IsNullOrEmpty(Target) ? "" : " target=\"" + Target + "\"") + (string.IsNullOrEmpty(ToolTip) ? "" : " title=\"" + System.Web.HttpUtility.HtmlAttributeEncode(ToolTip) + "\"") + ">" + (Selected ? "<b>" + Text + "</b>" : Text) + "</a>");
             if (!Expanded) return;
             foreach (Control c in Controls) if (!(c is RadPanelItem)) c.RenderControl(writer);
@@ -585,7 +584,7 @@ namespace Telerik.Web.UI
         public ExpandMode ExpandMode { get; set; }
         public AttributeCollection Attributes { get { return attributes ?? (attributes = new AttributeCollection(new StateBag(true))); } }
         public RadTreeNodeCollection Nodes { get { return nodes ?? (nodes = new RadTreeNodeCollection(this)); } }
-        public RadTreeNode ParentNode { get { return Parent as RadTreeNode; } }
+        public RadTreeNode ParentNode { get { return Parent; } }
         public new RadTreeNode Parent { get { return base.Parent as RadTreeNode; } }
         public IRadTreeNodeContainer Owner { get { return (IRadTreeNodeContainer)base.Parent; } }
         /// <summary>A copy of the node and its child nodes, not yet in a tree.</summary>
