@@ -342,13 +342,13 @@ namespace CyteTra.Stubs.SqlServer
                 using (MySqlDataReader reader = command.ExecuteReader())
                     while (reader.Read())
                     {
-                        if (rows.Count == 0) rows.Add(new object[] { "@RETURN_VALUE", (short)4, (short)8, null, (short)10, (short)0 });
+                        if (rows.Count == 0) rows.Add(new object[] { "@RETURN_VALUE", (short)4, (short)SqlDbType.Int, null, (short)10, (short)0 });
                         if (reader.IsDBNull(0)) continue;
                         string mode = reader.IsDBNull(1) ? null : reader.GetString(1), type = reader.GetString(2), columnType = reader.GetString(3);
                         long length = reader.IsDBNull(4) ? 0 : reader.GetInt64(4);
-                        short dbType = SqlDbTypeOf(type, columnType, length);
-                        rows.Add(new object[] { reader.GetString(0), (short)(mode == "INOUT" ? 2 : mode == "OUT" ? 3 : 1), dbType,
-                            dbType == 12 || dbType == 21 ? (object)(int)(length > 4000 ? 0 : length) : null,
+                        SqlDbType dbType = SqlDbTypeOf(type, columnType, length);
+                        rows.Add(new object[] { reader.GetString(0), (short)(mode == "INOUT" ? 2 : mode == "OUT" ? 3 : 1), (short)dbType,
+                            dbType == SqlDbType.NVarChar || dbType == SqlDbType.VarBinary ? (object)(int)(length > 4000 ? 0 : length) : null,
                             reader.IsDBNull(5) ? (short)0 : (short)reader.GetInt64(5), reader.IsDBNull(6) ? (short)0 : (short)reader.GetInt64(6) });
                     }
             }
@@ -363,25 +363,25 @@ namespace CyteTra.Stubs.SqlServer
             w.Byte(0x79); w.Int(0);
         }
 
-        /// <summary>The SqlDbType (its number) that a MariaDB parameter type stands for; CHAR(36) is a uniqueidentifier.</summary>
-        private static short SqlDbTypeOf(string type, string columnType, long length)
+        /// <summary>The SqlDbType that a MariaDB parameter type stands for; CHAR(36) is a uniqueidentifier.</summary>
+        private static SqlDbType SqlDbTypeOf(string type, string columnType, long length)
         {
             switch (type.ToLowerInvariant())
             {
-                case "bigint": return 0;
-                case "bit": return 2;
-                case "tinyint": return (short)(columnType.StartsWith("tinyint(1)", StringComparison.OrdinalIgnoreCase) ? 2 : 20);
-                case "smallint": return 16;
-                case "int": case "mediumint": return 8;
-                case "decimal": return 5;
-                case "double": return 6;
-                case "float": return 13;
-                case "datetime": case "timestamp": return 4;
-                case "date": return 31;
-                case "time": return 32;
-                case "char": return (short)(length == 36 ? 14 : 12);
-                case "binary": case "varbinary": case "tinyblob": case "blob": case "mediumblob": case "longblob": return 21;
-                default: return 12;
+                case "bigint": return SqlDbType.BigInt;
+                case "bit": return SqlDbType.Bit;
+                case "tinyint": return columnType.StartsWith("tinyint(1)", StringComparison.OrdinalIgnoreCase) ? SqlDbType.Bit : SqlDbType.TinyInt;
+                case "smallint": return SqlDbType.SmallInt;
+                case "int": case "mediumint": return SqlDbType.Int;
+                case "decimal": return SqlDbType.Decimal;
+                case "double": return SqlDbType.Float;
+                case "float": return SqlDbType.Real;
+                case "datetime": case "timestamp": return SqlDbType.DateTime;
+                case "date": return SqlDbType.Date;
+                case "time": return SqlDbType.Time;
+                case "char": return length == 36 ? SqlDbType.UniqueIdentifier : SqlDbType.NVarChar;
+                case "binary": case "varbinary": case "tinyblob": case "blob": case "mediumblob": case "longblob": return SqlDbType.VarBinary;
+                default: return SqlDbType.NVarChar;
             }
         }
 
