@@ -1,4 +1,4 @@
--- Seed rows of the daily state report (030, issue 29; keys 5a1e0000-0000-4000-8030-...): two
+-- Seed rows of the daily state report (030; keys 5a1e0000-0000-4000-8030-...): two
 -- state groups of the school's 2025 year, their states and answers, and Ahmet Çelik's marks for today.
 INSERT INTO GDR_DurumGruplari (ID, OkulID, EgitimYilID, DurumGrubu, Sira) VALUES
  ('5a1e0000-0000-4000-8030-000000000001', '5a1e0000-0000-4000-8000-000000000001', 2025, 'Beslenme', 1),

@@ -1,4 +1,4 @@
--- Seed rows of the message and SMS DALs (042, issue 29; keys 5a1e0000-0000-4000-8042-...).
+-- Seed rows of the message and SMS DALs (042; keys 5a1e0000-0000-4000-8042-...).
 
 -- The school's SMS account (SMSManager.sendSmsByOkulID reads it) points at the SMS gateway
 -- stand-in (stubs/SmsGateway, 127.0.0.1:8094). OkulDAL.sql (GNL-1) adds these columns to the root
