@@ -105,7 +105,7 @@ namespace CyteTra.SB.Business
             // A DateTime value is taken as is, keeping milliseconds; anything else is turned into
             // text and parsed: DBNull gives "" and so null.
             object yuklemeTarihiDegeri = dataRow[DAL.FIELD_YUKLEMETARIHI];
-            this.YuklemeTarihi = yuklemeTarihiDegeri is DateTime ? (Nullable<DateTime>)(DateTime)yuklemeTarihiDegeri : TryParse(yuklemeTarihiDegeri.ToString());
+            this.YuklemeTarihi = yuklemeTarihiDegeri is DateTime ? (DateTime)yuklemeTarihiDegeri : TryParse(yuklemeTarihiDegeri.ToString());
             // Convert.ToBoolean on a string accepts only "True" or "False" (any case); DBNull
             // gives "" and throws FormatException.
             this.IsAktif = Convert.ToBoolean(dataRow[DAL.FIELD_ISAKTIF].ToString());
