@@ -1,5 +1,5 @@
 /*
- * Issue 109. The pupil's teacher and class pages
+ * The pupil's teacher and class pages
  * (/_OGR/OgrenciOgretmenBilgisi_mn.aspx, OgrenciSinifBilgisi_mn.aspx) and the activity detail
  * (/_OGR/OGRSosyalFaaliyetlerDetay.aspx without EtkinlikID) open empty, without failing, when no row
  * is found (the head is neither pupil nor parent); the grade page's no-wrap cells (/_OGR/OGRNotBilgisi)
@@ -14,7 +14,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue109OgrTests
+    public class PupilPagesTests
     {
         [Fact]
         public void ThePupilPagesOpenEmptyWhenNoRowIsFound()

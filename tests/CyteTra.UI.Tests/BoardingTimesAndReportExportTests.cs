@@ -1,5 +1,5 @@
 /*
- * Issue 109, boarding and report pages. The roll-call and QR time boxes take a bare number as an hour
+ * The boarding and report pages. The roll-call and QR time boxes take a bare number as an hour
  * or refuse it, never as a span of days. ShowReport's exporter, a separately created ReportExporter,
  * reads the type from the page it is given, so a request with ?type=PDF gets the exporter's answer
  * instead of an exception. The pages run in an application domain set up for the site (SiteDomain.cs).
@@ -15,7 +15,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue109PnsTests
+    public class BoardingTimesAndReportExportTests
     {
         [Fact]
         public void ABareNumberIsNeverReadAsDays()

@@ -1,5 +1,5 @@
 /*
- * Issue 109, accounting payments. The firm payments page (/_MUH/OdemeBilgileri.aspx) records a cash
+ * The accounting payment pages. The firm payments page (/_MUH/OdemeBilgileri.aspx) records a cash
  * movement when a payment is first saved, not again when it is edited. The student payments page
  * (/_MUH/OdemeVeFaturaIslemleri.aspx) refuses a payment whose amount box is empty, as it refuses 0.
  * The pages run in an application domain set up for the site (SiteDomain.cs).
@@ -14,7 +14,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue109Muh1Tests
+    public class PaymentSaveTests
     {
         [Fact]
         public void EditingAFirmPaymentRecordsNoSecondCashMovement()

@@ -1,7 +1,7 @@
 /*
- * Issue 109, accounting definitions and contract cancel. The bank group page saves a group with only its
- * code filled; the discount page rejects a free-amount discount, whose rate box is hidden and empty; the
- * contract cancel marks a contract cancelled when its cleared date left the instalment list unloaded.
+ * The accounting definitions and contract cancel. The bank group page refuses a group with only its
+ * code filled; the discount page saves a free-amount discount, whose rate box is hidden and empty; the
+ * contract cancel with its date cleared leaves the contract open.
  * The pages run in the site's application domain with the head signed in (SiteDomain.cs).
  */
 using System;
@@ -14,12 +14,12 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue109Muh3Tests
+    public class AccountingDefinitionsAndContractCancelTests
     {
         [Fact]
         public void DefinitionSavesNeedEveryRequiredBox()
         {
-            SiteDomain.Run((SiteMuh3Pages pages) =>
+            SiteDomain.Run((SiteAccountingDefinitionAndCancelPages pages) =>
             {
                 Assert.Equal(1L, pages.FreeAmountDiscountsSaved());
                 Assert.Equal(0L, pages.BankGroupsSavedWithCodeOnly());
@@ -29,14 +29,14 @@ namespace CyteTra.Tests
         [Fact]
         public void CancelWithNoDateLeavesTheContractOpen()
         {
-            SiteDomain.Run((SiteMuh3Pages pages) =>
+            SiteDomain.Run((SiteAccountingDefinitionAndCancelPages pages) =>
             {
                 Assert.Equal(0L, pages.CancelledAfterCancelWithNoDate());
             });
         }
     }
 
-    public class SiteMuh3Pages : SiteObject
+    public class SiteAccountingDefinitionAndCancelPages : SiteObject
     {
         static void Set(object page, string field, object control)
         {

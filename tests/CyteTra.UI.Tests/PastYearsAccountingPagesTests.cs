@@ -1,5 +1,5 @@
 /*
- * Issue 109, accounting reports. A school whose course years are all past ones ("Eski Lise", years 2021-2024,
+ * The accounting reports. A school whose course years are all past ones ("Eski Lise", years 2021-2024,
  * none active) chosen on the pages that look up its course year: the instalment chart's class list
  * (/_MUH/Reports/OgrenciTaksitOdemeListesi.aspx) and, with a level, the bulk invoice print
  * (/_MUH/TopluFaturaBasimi.aspx) and the debtor file (/_MUH/BorcluDosyasiOlusturma.aspx) keep only their
@@ -15,12 +15,12 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue109Muh2Tests
+    public class PastYearsAccountingPagesTests
     {
         [Fact]
         public void ASchoolWithOnlyPastYearsLeavesThePlaceholderInTheClassLists()
         {
-            SiteDomain.Run((SiteMuh2Pages pages) =>
+            SiteDomain.Run((SitePastYearsAccountingPages pages) =>
             {
                 Assert.Equal("Tümü..", pages.InstalmentChartClasses());
                 Assert.Equal(1, pages.InvoicePrintClasses());
@@ -31,12 +31,12 @@ namespace CyteTra.Tests
         [Fact]
         public void TheCommitmentFormListBuildsWithTheStartDateCleared()
         {
-            SiteDomain.Run((SiteMuh2Pages pages) => Assert.True(pages.CommitmentFormListWithoutStart()));
+            SiteDomain.Run((SitePastYearsAccountingPages pages) => Assert.True(pages.CommitmentFormListWithoutStart()));
         }
     }
 
     /// <summary>Runs in the site's application domain, with the head signed in.</summary>
-    public class SiteMuh2Pages : SiteObject
+    public class SitePastYearsAccountingPages : SiteObject
     {
         private static string EskiLise() => Scalar("SELECT OkulID FROM GNL_Okullar WHERE OkulAdi = 'Eski Lise'").ToString();
 
