@@ -1,5 +1,5 @@
 /*
- * Issue 109, the health, question-bank and daily-list pages. The health bulk entry
+ * The health bulk entry and daily-list pages. The health bulk entry
  * (/_SGL/Saglik_TopluBilgiGirisi.aspx) with an allergy ticked for a student who has no health record
  * yet and one who has: the first is skipped with the error label and the second is saved. The daily
  * list (/_Modules_CyteTra.GNL.Web_DurumPuan_LimanAbla_GunlukListe.aspx) prints the status-score list
@@ -17,18 +17,18 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue109SmsTests
+    public class HealthBulkEntryAndDailyListTests
     {
         [Fact]
         public void BulkHealthEntrySkipsAStudentWithoutARecordAndSavesTheNext()
         {
-            Assert.Equal("True|1", SiteDomain.Run((SiteSmsPages s) => s.AllergyForCanAndAhmet()));
+            Assert.Equal("True|1", SiteDomain.Run((SiteHealthBulkEntryAndDailyListPages s) => s.AllergyForCanAndAhmet()));
         }
 
         [Fact]
         public void TheStatusScoreListPrintsWithItsHiddenDatesEmpty()
         {
-            string[] tarihler = SiteDomain.Run((SiteSmsPages s) => s.StatusScoreListDates());
+            string[] tarihler = SiteDomain.Run((SiteHealthBulkEntryAndDailyListPages s) => s.StatusScoreListDates());
             Assert.Equal(DateTime.Now.ToString("dd-MM-yyyy"), tarihler[0]);
             Assert.Equal(tarihler[0], tarihler[1]);
         }
@@ -38,7 +38,7 @@ namespace CyteTra.Tests
     /// Runs in the site's application domain with the head signed in: the pages' controls made as their
     /// markup declares them and the handler the page's button runs called.
     /// </summary>
-    public class SiteSmsPages : SiteObject
+    public class SiteHealthBulkEntryAndDailyListPages : SiteObject
     {
         private const string Ahmet = "5a1e0000-0000-4000-8000-000000000801", Can = "5a1e0000-0000-4000-8000-000000000803";
         private const string Fistik = "5a1e0000-0000-4000-8014-000000000114";

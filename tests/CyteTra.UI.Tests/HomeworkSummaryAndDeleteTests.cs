@@ -1,5 +1,5 @@
 /*
- * Issue 111. The homework summary (/OdevTakip/OdevInfo.aspx) keeps the level and class a head chose
+ * The homework summary (/OdevTakip/OdevInfo.aspx) keeps the level and class a head chose
  * when its grid binds again, and a new level clears the class; a pupil's Delete on
  * /_OGR/OGROdevlerim.aspx leaves an answer that was handed in and graded. The pages run in the
  * site's application domain (SiteDomain.cs).
@@ -12,23 +12,23 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue111HomeworkTests
+    public class HomeworkSummaryAndDeleteTests
     {
         [Fact]
         public void TheHomeworkSummaryKeepsItsLevelAndClass()
         {
-            Assert.Equal("0 0 1", SiteDomain.Run((SiteHomework111Pages s) => s.SummaryRowsForChosenClass()));
+            Assert.Equal("0 0 1", SiteDomain.Run((SiteHomeworkPages s) => s.SummaryRowsForChosenClass()));
         }
 
         [Fact]
         public void APupilsDeleteLeavesAGradedAnswer()
         {
-            Assert.Equal("Sorular çözüldü.", SiteDomain.Run((SiteHomework111Pages s) => s.AnswerAfterDelete()));
+            Assert.Equal("Sorular çözüldü.", SiteDomain.Run((SiteHomeworkPages s) => s.AnswerAfterDelete()));
         }
     }
 
     /// <summary>Runs in the site's application domain.</summary>
-    public class SiteHomework111Pages : SiteObject
+    public class SiteHomeworkPages : SiteObject
     {
         /// <summary>
         /// The head picks level 11 and class 9-B (no homework): the grid's rows on two binds; then

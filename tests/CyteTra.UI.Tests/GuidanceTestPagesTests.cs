@@ -1,10 +1,9 @@
 /*
- * Issue 109, the guidance pages: /_RHB/OnlineRehberlikTesti_Burdon.aspx counted only the ticked
- * target letters, so a student who ticked every letter got the top count; a ticked other letter now
- * takes one off. /_RHB/MatrixTestleri_Uygulama_mn.aspx, opened by a teacher, removed session keys
- * that no code uses, so the test, questions and question index chosen before stayed in the session;
- * it now removes the keys the pages use. The pages run in an application domain set up for the site
- * (SiteDomain.cs).
+ * The guidance pages: /_RHB/OnlineRehberlikTesti_Burdon.aspx counts the ticked target letters less
+ * one for each ticked other letter, so a student who ticks every letter does not get the top count.
+ * /_RHB/MatrixTestleri_Uygulama_mn.aspx, opened by a teacher, removes the session keys the pages use,
+ * so the test, questions and question index chosen before do not stay in the session. The pages run
+ * in an application domain set up for the site (SiteDomain.cs).
  */
 using System;
 using System.Web;
@@ -15,19 +14,19 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue109RhbTests
+    public class GuidanceTestPagesTests
     {
         [Fact]
         public void BurdonCountsTargetLettersLessOtherLetters()
         {
-            Assert.Equal(2, SiteDomain.Run((SiteRhb109Pages s) => s.BurdonFirstSection("a", "b")));
-            Assert.Equal(0, SiteDomain.Run((SiteRhb109Pages s) => s.BurdonFirstSection("a", "b", "e", "k")));
+            Assert.Equal(2, SiteDomain.Run((SiteGuidanceTestPages s) => s.BurdonFirstSection("a", "b")));
+            Assert.Equal(0, SiteDomain.Run((SiteGuidanceTestPages s) => s.BurdonFirstSection("a", "b", "e", "k")));
         }
 
         [Fact]
         public void ATeachersMatrixTestPageClearsTheEarlierChoice()
         {
-            Assert.Equal("", SiteDomain.Run((SiteRhb109Pages s) => s.MatrixSessionKeysLeftByTeacher()));
+            Assert.Equal("", SiteDomain.Run((SiteGuidanceTestPages s) => s.MatrixSessionKeysLeftByTeacher()));
         }
     }
 
@@ -35,7 +34,7 @@ namespace CyteTra.Tests
     /// Runs in the site's application domain: the Burdon page's first section ticked, and the matrix
     /// test list loaded by the head (not a student) with an earlier choice in the session.
     /// </summary>
-    public class SiteRhb109Pages : SiteObject
+    public class SiteGuidanceTestPages : SiteObject
     {
         public int BurdonFirstSection(params string[] ticked)
         {

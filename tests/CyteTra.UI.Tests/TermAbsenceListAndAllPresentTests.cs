@@ -1,5 +1,5 @@
 /*
- * Issue 111, the attendance pages. The term absence list (/_GNL/Reports/DonemlerDevamsizlikListesi_rpt.aspx)
+ * The attendance pages. The term absence list (/_GNL/Reports/DonemlerDevamsizlikListesi_rpt.aspx)
  * prints with its list date cleared; the lesson-hour attendance (/_OGT/DersSaatiDevamsizlik_mn.aspx) marks
  * 9-A's lesson as all present on the date chosen in its calendar, not on today. The pages run in an
  * application domain set up for the site (its Web.config, with the seeded MariaDB), with a request that has
@@ -13,18 +13,18 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue111AbsenceTests
+    public class TermAbsenceListAndAllPresentTests
     {
         [Fact]
         public void TheTermAbsenceListPrintsWithItsDateCleared()
         {
-            Assert.Equal("Tarih:", SiteDomain.Run((SiteBoraPages s) => s.TermAbsenceListWithoutDate()));
+            Assert.Equal("Tarih:", SiteDomain.Run((SiteAbsencePages s) => s.TermAbsenceListWithoutDate()));
         }
 
         [Fact]
         public void AllPresentIsMarkedOnTheChosenPastDate()
         {
-            Assert.Equal("1|0", SiteDomain.Run((SiteBoraPages s) => s.AllPresentOnAPastDate()));
+            Assert.Equal("1|0", SiteDomain.Run((SiteAbsencePages s) => s.AllPresentOnAPastDate()));
         }
     }
 
@@ -32,7 +32,7 @@ namespace CyteTra.Tests
     /// Runs in the site's application domain with the head signed in: the pages' controls made as their
     /// markup declares them and the method the page's button runs called.
     /// </summary>
-    public class SiteBoraPages : SiteObject
+    public class SiteAbsencePages : SiteObject
     {
         private const string Sinif9A = "5a1e0000-0000-4000-8000-000000000601";
 

@@ -1,7 +1,7 @@
 /*
- * Issue 109, the rubric report: /_RUB/common_degerlendirme_raporlari.aspx failed when the class or
- * course list was set back to its "-- Seçiniz --" entry (value "0"), and now empties the lists
- * below it. The page runs in an application domain set up for the site (SiteDomain.cs).
+ * The rubric report: /_RUB/common_degerlendirme_raporlari.aspx, with the class or course list set
+ * back to its "-- Seçiniz --" entry (value "0"), empties the lists below it instead of failing.
+ * The page runs in an application domain set up for the site (SiteDomain.cs).
  */
 using System;
 using System.Web.UI.WebControls;
@@ -10,12 +10,12 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue109SnvTests
+    public class RubricReportPlaceholderTests
     {
         [Fact]
         public void TheRubricReportTakesThePlaceholderOfItsLists()
         {
-            Assert.Equal("1 1", SiteDomain.Run((SiteSnv109Pages s) => s.RubricListsBackToPlaceholder()));
+            Assert.Equal("1 1", SiteDomain.Run((SiteRubricReport s) => s.RubricListsBackToPlaceholder()));
         }
     }
 
@@ -23,7 +23,7 @@ namespace CyteTra.Tests
     /// Runs in the site's application domain: the rubric report's class and course lists set to
     /// their placeholder.
     /// </summary>
-    public class SiteSnv109Pages : SiteObject
+    public class SiteRubricReport : SiteObject
     {
         public string RubricListsBackToPlaceholder()
         {
