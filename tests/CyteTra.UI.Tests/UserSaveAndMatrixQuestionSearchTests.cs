@@ -1,5 +1,5 @@
 /*
- * Issue 111. The user page (/_GNL/Kullanici_mn.aspx) saves a new user twice in a row (the
+ * The user page (/_GNL/Kullanici_mn.aspx) saves a new user twice in a row (the
  * second save updates the user instead of refusing its own TC number as taken), and the matrix test's
  * question list (/_RHB/MatrixTestleri_mn.aspx) is filtered by the question number typed for a search.
  * The pages run in an application domain set up for the site (SiteDomain.cs).
@@ -12,23 +12,23 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue111UsersAndMatrixQuestionsTests
+    public class UserSaveAndMatrixQuestionSearchTests
     {
         [Fact]
         public void ANewUserSavedTwiceIsUpdated()
         {
-            Assert.Equal("True 1 Ecem", SiteDomain.Run((SiteEce111Pages s) => s.NewUserSavedTwice()));
+            Assert.Equal("True 1 Ecem", SiteDomain.Run((SiteUserAndMatrixQuestionPages s) => s.NewUserSavedTwice()));
         }
 
         [Fact]
         public void TheQuestionSearchFiltersByNumber()
         {
-            Assert.Equal("92", SiteDomain.Run((SiteEce111Pages s) => s.QuestionsFoundByNumber()));
+            Assert.Equal("92", SiteDomain.Run((SiteUserAndMatrixQuestionPages s) => s.QuestionsFoundByNumber()));
         }
     }
 
     /// <summary>Runs in the site's application domain, signed in as the head.</summary>
-    public class SiteEce111Pages : SiteObject
+    public class SiteUserAndMatrixQuestionPages : SiteObject
     {
         /// <summary>Gives each control field of owner that has none a new control in parent, with its name as ID.</summary>
         static void Controls(object owner, Control parent)

@@ -1,5 +1,5 @@
 /*
- * Issue 111. The pre-registration appointments: the grid of /_TPL/Onkayit/RandevuSelnoro_mn.aspx lists a
+ * The pre-registration appointments: the grid of /_TPL/Onkayit/RandevuSelnoro_mn.aspx lists a
  * candidate's appointment although the candidate has no mother or other relative on record (the seeded
  * candidate has none), and the calendar of /_TPL/Onkayit/Randevu_mn.aspx opens an opened slot that no
  * candidate holds in its editor. The pages run in the site's application domain (SiteDomain.cs).
@@ -17,23 +17,23 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue111PreRegistrationAppointmentsTests
+    public class AppointmentGridAndSlotEditorTests
     {
         [Fact]
         public void TheAppointmentGridListsACandidateWithoutRelatives()
         {
-            Assert.Equal(new[] { "Zeynep Çelik" }, SiteDomain.Run((SiteIssue111PreRegistrationAppointments s) => s.GridCandidates()));
+            Assert.Equal(new[] { "Zeynep Çelik" }, SiteDomain.Run((SiteAppointmentGridAndSlotEditor s) => s.GridCandidates()));
         }
 
         [Fact]
         public void AnEmptyOpenedSlotOpensInTheEditor()
         {
-            Assert.Equal(new[] { "editor", "", "2026-04-06 09:00" }, SiteDomain.Run((SiteIssue111PreRegistrationAppointments s) => s.EditEmptySlot()));
+            Assert.Equal(new[] { "editor", "", "2026-04-06 09:00" }, SiteDomain.Run((SiteAppointmentGridAndSlotEditor s) => s.EditEmptySlot()));
         }
     }
 
     /// <summary>Runs in the site's application domain, with the head signed in.</summary>
-    public class SiteIssue111PreRegistrationAppointments : SiteObject
+    public class SiteAppointmentGridAndSlotEditor : SiteObject
     {
         /// <summary>RandevuSelnoro_mn's first load; answers the candidates its grid was given.</summary>
         public string[] GridCandidates()

@@ -1,5 +1,5 @@
 /*
- * Issue 111. The year-and-lesson selector of the student card's exam page
+ * The year-and-lesson selector of the student card's exam page
  * (/_GNL/OgrenciAraSinav_mn.aspx, Component/Selectors/OgrenciSeviyeDersSelector) opens on the
  * student's first school year: its list's values are lesson-year IDs, and the load selects one of
  * them. Runs in the site's application domain (SiteDomain.cs).
@@ -9,20 +9,20 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue111StudentCardTests
+    public class StudentCardYearSelectorTests
     {
         // Elif Arslan (one school year, 2025-2026 / 9-A): her lesson year is selected, not her
         // education year, which no item has.
         [Fact]
         public void TheYearSelectorOpensOnTheStudentsLessonYear()
         {
-            string[] r = SiteDomain.Run((SiteIssue111StudentCard s) => s.SelectorLoadedFor("5a1e0000-0000-4000-8000-000000000802"));
+            string[] r = SiteDomain.Run((SiteStudentCardYearSelector s) => s.SelectorLoadedFor("5a1e0000-0000-4000-8000-000000000802"));
             Assert.Equal(r[1], r[0]);
         }
     }
 
     /// <summary>Runs in the site's application domain, with the head signed in.</summary>
-    public class SiteIssue111StudentCard : SiteObject
+    public class SiteStudentCardYearSelector : SiteObject
     {
         /// <summary>The selector's load for the student; answers the selected year and her first lesson year.</summary>
         public string[] SelectorLoadedFor(string ogrenciID)

@@ -1,5 +1,5 @@
 /*
- * Issue 111, the discipline page (/_KRM/OgrenciCeza_mn.aspx). A new penalty saved with "returned" ticked
+ * The discipline page (/_KRM/OgrenciCeza_mn.aspx). A new penalty saved with "returned" ticked
  * is refused and leaves the behaviour score as it was (Mert Aksoy, 100); an existing penalty whose
  * deduction is more than the score now left (Mert's 60, 40 left) passes the save's checks when only its
  * description changes. The page runs in the site's application domain
@@ -12,7 +12,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue111PenaltiesTests
+    public class PenaltySaveTests
     {
         [Fact]
         public void ANewPenaltyTickedAsReturnedIsRefusedAndTheScoreStays()

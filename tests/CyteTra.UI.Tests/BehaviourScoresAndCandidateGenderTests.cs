@@ -1,5 +1,5 @@
 /*
- * Issue 111, this part. The behaviour scores page (/_DurumPuan/DurumPuanTanimlama.aspx) adds a new
+ * The behaviour scores page (/_DurumPuan/DurumPuanTanimlama.aspx) adds a new
  * entry when the user picks an entry, switches the category and saves, and leaves the picked entry as
  * it was. The candidate registration page (/_GNL/AdayOgrenciKayit_mn.aspx) gives a grandfather the
  * male gender. The pages run in an application domain set up for the site (SiteDomain.cs).
@@ -12,23 +12,23 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue111ScoresAndCandidatesTests
+    public class BehaviourScoresAndCandidateGenderTests
     {
         [Fact]
         public void SwitchingTheCategoryAfterPickingAnEntryAddsANewEntry()
         {
-            SiteDomain.Run((SiteCemPages pages) => Assert.Equal("1 Sınıf temizliğine katkı | 2 Derste konuşma", pages.EntriesAfterCategorySwitch()));
+            SiteDomain.Run((SiteBehaviourScoresAndCandidatePages pages) => Assert.Equal("1 Sınıf temizliğine katkı | 2 Derste konuşma", pages.EntriesAfterCategorySwitch()));
         }
 
         [Fact]
         public void AGrandfatherIsGivenTheMaleGender()
         {
-            SiteDomain.Run((SiteCemPages pages) => Assert.Equal(0, pages.GenderIndexOf(4)));
+            SiteDomain.Run((SiteBehaviourScoresAndCandidatePages pages) => Assert.Equal(0, pages.GenderIndexOf(4)));
         }
     }
 
     /// <summary>Runs in the site's application domain, signed in as the head.</summary>
-    public class SiteCemPages : SiteObject
+    public class SiteBehaviourScoresAndCandidatePages : SiteObject
     {
         const string Secilen = "5a1e0000-0000-4000-8015-0000000d0001";
 

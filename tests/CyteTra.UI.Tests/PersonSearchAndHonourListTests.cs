@@ -1,8 +1,8 @@
 /*
- * Issue 111: /GonderileceklerSecimi.aspx's person search sent "ahm%" for "ahm", so a
- * part from inside a name ("hme" of Ahmet) found nobody; it now sends "%hme%".
- * /_GNL/Reports/IftiharListesi_rpt.aspx preset its date to the first term's end also for a user in
- * the second term; it now takes the current term's end. The pages run in an application domain set
+ * /GonderileceklerSecimi.aspx's person search sends "%hme%" for "hme", so a part from inside a
+ * name ("hme" of Ahmet) finds the person, not only a name's start.
+ * /_GNL/Reports/IftiharListesi_rpt.aspx presets its date to the current term's end, for a user in
+ * the second term the second term's end. The pages run in an application domain set
  * up for the site (SiteDomain.cs).
  */
 using System;
@@ -13,18 +13,18 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue111PersonSearchAndHonourListTests
+    public class PersonSearchAndHonourListTests
     {
         [Fact]
         public void PersonSearchFindsAPartFromInsideTheName()
         {
-            Assert.Contains("Ahmet Çelik", SiteDomain.Run((SiteDeniz111Pages s) => s.KisiArama("hme")));
+            Assert.Contains("Ahmet Çelik", SiteDomain.Run((SitePersonSearchAndHonourListPages s) => s.KisiArama("hme")));
         }
 
         [Fact]
         public void HonourListDateIsTheSecondTermsEndInTheSecondTerm()
         {
-            Assert.Equal(new DateTime(2026, 6, 26), SiteDomain.Run((SiteDeniz111Pages s) => s.IftiharTarihi(Donemler.Donem2)));
+            Assert.Equal(new DateTime(2026, 6, 26), SiteDomain.Run((SitePersonSearchAndHonourListPages s) => s.IftiharTarihi(Donemler.Donem2)));
         }
     }
 
@@ -32,7 +32,7 @@ namespace CyteTra.Tests
     /// Runs in the site's application domain: the person tab's search with students ticked and a
     /// first name part typed, and the honour list's first load for the head in a given term.
     /// </summary>
-    public class SiteDeniz111Pages : SiteObject
+    public class SitePersonSearchAndHonourListPages : SiteObject
     {
         public string KisiArama(string ad)
         {
