@@ -1,5 +1,5 @@
 /*
- * Issue 113. On /_RHB/TestTurleri_mn.aspx the group tab's Select of a group lists its titles and
+ * On /_RHB/TestTurleri_mn.aspx the group tab's Select of a group lists its titles and
  * adds none; on /_RHB/SoruTanimlari.mn.aspx a question number that is no number is reported as a
  * save error instead of ending the request. The pages run in the site's application domain
  * (SiteDomain.cs).
@@ -11,23 +11,23 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue113RhbQuestionsTests
+    public class GuidanceGroupsAndQuestionsTests
     {
         [Fact]
         public void SelectingAGroupAddsNoTitle()
         {
-            Assert.Equal("2 2", SiteDomain.Run((SiteRhbQuestions113Pages s) => s.TitlesAroundSelect()));
+            Assert.Equal("2 2", SiteDomain.Run((SiteGuidanceGroupAndQuestionPages s) => s.TitlesAroundSelect()));
         }
 
         [Fact]
         public void AQuestionNumberInWordsIsASaveError()
         {
-            Assert.Equal("saved 0", SiteDomain.Run((SiteRhbQuestions113Pages s) => s.SaveWithWordNumber()));
+            Assert.Equal("saved 0", SiteDomain.Run((SiteGuidanceGroupAndQuestionPages s) => s.SaveWithWordNumber()));
         }
     }
 
     /// <summary>Runs in the site's application domain.</summary>
-    public class SiteRhbQuestions113Pages : SiteObject
+    public class SiteGuidanceGroupAndQuestionPages : SiteObject
     {
         const string KaygiBoyutlari = "5a1e0000-0000-4000-8037-000000000061";
 

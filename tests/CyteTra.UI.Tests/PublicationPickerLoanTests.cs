@@ -1,5 +1,5 @@
 /*
- * Issue 113, the library's publication picker (/_KTP/YayinSecim_mn.aspx, opened by OduncVerme_mn with the
+ * The library's publication picker (/_KTP/YayinSecim_mn.aspx, opened by OduncVerme_mn with the
  * borrower as KisiID): a copy that is out on loan is answered with the loan warning and not handed to the
  * lending page. The page runs in an application domain set up for the site (its Web.config, with the
  * seeded MariaDB), with a request that has a session (SiteDomain.cs).
@@ -16,7 +16,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue113LibraryTests
+    public class PublicationPickerLoanTests
     {
         // Kuyucaklı Yusuf is out on loan to Ahmet Çelik; Elif Arslan is the borrower.
         [Fact]

@@ -1,5 +1,5 @@
 /*
- * Issue 113, the referral page (/_RHB/RehberlikServisineSevk_mn.aspx). The school's counsellor
+ * The referral page (/_RHB/RehberlikServisineSevk_mn.aspx). The school's counsellor
  * Zeynep Demir (10000004038, PDR expert, not a head) may refer only the students assigned to her
  * (db/037_CyteTraRHBData/seed.sql: classes 9-A and 9-B), so the new referral form offers those and
  * no other class of the school. The page runs in the site's application domain (SiteDomain.cs).
@@ -13,7 +13,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue113ReferralTests
+    public class ReferralClassesTests
     {
         [Fact]
         public void TheCounsellorIsOfferedHerAssignedClassesOnly()

@@ -1,5 +1,5 @@
 /*
- * Issue 113. The class-based loans list (/_KTP/AlinanYayinlarSinifBazindaListe_mn.aspx) opened by a
+ * The class-based loans list (/_KTP/AlinanYayinlarSinifBazindaListe_mn.aspx) opened by a
  * user outside the library manager's role (the head): the school combo is filled from the library
  * schools' own SQL, whose rows the page filters on KurumTurID and binds by OkulID, so the combo
  * lists the library's schools under the placeholder. The code runs in the site's application domain
@@ -12,19 +12,19 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue113ClassLoansTests
+    public class ClassLoansSchoolComboTests
     {
         [Fact]
         public void TheHeadGetsTheLibrarySchoolsInTheSchoolCombo()
         {
-            string[] okullar = SiteDomain.Run((SiteLibrary113Pages s) => s.SchoolComboOfTheHead());
+            string[] okullar = SiteDomain.Run((SiteClassLoansPage s) => s.SchoolComboOfTheHead());
             Assert.Equal("-1", okullar[0]);
             Assert.Contains("5a1e0000-0000-4000-8000-000000000001 Deneme Lisesi", okullar);
         }
     }
 
     /// <summary>Runs in the site's application domain.</summary>
-    public class SiteLibrary113Pages : SiteObject
+    public class SiteClassLoansPage : SiteObject
     {
         /// <summary>The head (10000000146) opens the page: the school combo's values and texts.</summary>
         public string[] SchoolComboOfTheHead()

@@ -1,5 +1,5 @@
 /*
- * Issue 113. The height and weight control of the health pages (SaglikBoyKilo on
+ * The height and weight control of the health pages (SaglikBoyKilo on
  * /Saglik/BoyKilo.aspx) stores a height typed in metres with one decimal, or in centimetres with a
  * fraction, as whole centimetres. Runs in the site's application domain (SiteDomain.cs).
  */
@@ -10,19 +10,19 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue113SaglikTests
+    public class HealthHeightTests
     {
         // Can Doğan: "1.6" m is 160 cm, "152,5" cm is 153 cm.
         [Fact]
         public void TheHeightIsStoredInWholeCentimetres()
         {
-            Assert.Equal("160", SiteDomain.Run((SiteIssue113Saglik s) => s.HeightSavedFor("1.6")));
-            Assert.Equal("153", SiteDomain.Run((SiteIssue113Saglik s) => s.HeightSavedFor("152,5")));
+            Assert.Equal("160", SiteDomain.Run((SiteHealthHeight s) => s.HeightSavedFor("1.6")));
+            Assert.Equal("153", SiteDomain.Run((SiteHealthHeight s) => s.HeightSavedFor("152,5")));
         }
     }
 
     /// <summary>Runs in the site's application domain with the head signed in.</summary>
-    public class SiteIssue113Saglik : SiteObject
+    public class SiteHealthHeight : SiteObject
     {
         private const string Can = "5a1e0000-0000-4000-8000-000000000803";
 

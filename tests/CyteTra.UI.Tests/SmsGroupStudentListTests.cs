@@ -1,8 +1,7 @@
 /*
- * Issue 113: /_SMS/SMSGrubaKisaMesajGonderme_mn.aspx's student grid wrote each row's number into a
- * column "SiraCol" that it never defined, so Göster with a group chosen failed instead of listing
- * the group's students; the grid now has that counter column. The page runs in an application
- * domain set up for the site (SiteDomain.cs).
+ * /_SMS/SMSGrubaKisaMesajGonderme_mn.aspx's student grid writes each row's number into its counter
+ * column "SiraCol", so Göster with a group chosen lists the group's students with their row
+ * numbers. The page runs in an application domain set up for the site (SiteDomain.cs).
  */
 using System;
 using CyteTra.GNL.UI.Web;
@@ -10,12 +9,12 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue113SmsGroupTests
+    public class SmsGroupStudentListTests
     {
         [Fact]
         public void ShowListsTheGroupsStudentsWithTheirRowNumbers()
         {
-            Assert.Equal("1 101;2 102;", SiteDomain.Run((SiteSmsGroup113Pages s) => s.GrupOgrencileri()));
+            Assert.Equal("1 101;2 102;", SiteDomain.Run((SiteSmsGroupPage s) => s.GrupOgrencileri()));
         }
     }
 
@@ -23,7 +22,7 @@ namespace CyteTra.Tests
     /// Runs in the site's application domain with the head signed in: the student grid made as the
     /// first request makes it, "9-A Veli Grubu" chosen and Göster clicked.
     /// </summary>
-    public class SiteSmsGroup113Pages : SiteObject
+    public class SiteSmsGroupPage : SiteObject
     {
         private const string VeliGrubu = "5a1e0000-0000-4000-8042-000000000001";
 

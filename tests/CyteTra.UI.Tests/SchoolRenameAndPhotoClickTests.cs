@@ -1,8 +1,8 @@
 /*
- * Issue 113. /_GNL/TopluBilgiDegistirme_mn.aspx renamed a school name in the moving records of every
- * school and year; it now renames only those of the head's own school and year.
- * /_GNL/_Etkinlik/GenelFotograflar_mn.aspx deleted a photo on any grid command (a click on the photo
- * itself bubbles one with no name); it now deletes only on Sil. The pages run in the site's
+ * /_GNL/TopluBilgiDegistirme_mn.aspx renames a school name in the moving records of the head's own
+ * school and year only, not in those of every school and year.
+ * /_GNL/_Etkinlik/GenelFotograflar_mn.aspx deletes a photo only on Sil, not on any grid command (a
+ * click on the photo itself bubbles one with no name). The pages run in the site's
  * application domain (SiteDomain.cs).
  */
 using System;
@@ -14,23 +14,23 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue113ListeTests
+    public class SchoolRenameAndPhotoClickTests
     {
         [Fact]
         public void ASchoolRenameLeavesOtherSchoolsRecords()
         {
-            Assert.Equal("Cumhuriyet Lisesi|Cumhuriyet Anadolu Lisesi", SiteDomain.Run((SiteListe113Pages s) => s.RenamedAndOtherSchool()));
+            Assert.Equal("Cumhuriyet Lisesi|Cumhuriyet Anadolu Lisesi", SiteDomain.Run((SiteSchoolRenameAndPhotoPages s) => s.RenamedAndOtherSchool()));
         }
 
         [Fact]
         public void AClickOnAPhotoLeavesIt()
         {
-            Assert.Equal("1", SiteDomain.Run((SiteListe113Pages s) => s.PhotosAfterAClickOnOne()));
+            Assert.Equal("1", SiteDomain.Run((SiteSchoolRenameAndPhotoPages s) => s.PhotosAfterAClickOnOne()));
         }
     }
 
     /// <summary>Runs in the site's application domain.</summary>
-    public class SiteListe113Pages : SiteObject
+    public class SiteSchoolRenameAndPhotoPages : SiteObject
     {
         const string Other = "5a1e0000-0000-4000-8113-000000000001";
 

@@ -1,5 +1,5 @@
 /*
- * Issue 113, this part. The grades-by-lesson SMS page (/_SMS/NotBildirimiDerslereGoreSMS.aspx) packs
+ * The grades-by-lesson SMS page (/_SMS/NotBildirimiDerslereGoreSMS.aspx) packs
  * every grade into one "---ID//lesson//term//exam//grade" string and cuts each student's message
  * out of it. A student whose ID ends another student's ID (5 and 15) gets only his own grades.
  * The page runs in an application domain set up for the site (SiteDomain.cs).
@@ -12,7 +12,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue113GradeNoticeSmsTests
+    public class GradeNoticeSmsTests
     {
         [Fact]
         public void AReportCardMessageHoldsOnlyTheStudentsOwnGrades()
