@@ -1,5 +1,5 @@
 /*
- * Issue 67, /_GNL/_Kulupler/KulupTanimlama_mn.aspx (clubs): the teachers a user ticks in the club form are
+ * /_GNL/_Kulupler/KulupTanimlama_mn.aspx (clubs): the teachers a user ticks in the club form are
  * saved with the club (SaveOkulOkulOgretmenXML reads cmbOgretmenler.CheckedItems) and come back ticked when
  * the club is opened again (fillOgretmen, cmbOgretmenler_ItemDataBound). The combo is made as the page's
  * markup declares it (its check boxes), the ticks posted as the browser posts them. The page runs in an
@@ -20,7 +20,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue67ComboUiTests
+    public class ClubTeacherComboTests
     {
         [Fact]
         public void ClubFormSavesTheTickedTeachersAndShowsThemWhenReopened()

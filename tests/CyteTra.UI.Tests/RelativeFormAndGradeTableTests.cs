@@ -1,5 +1,5 @@
 /*
- * Issue 68, in the site's application domain (its Web.config, the seeded MariaDB) with a request that has
+ * In the site's application domain (its Web.config, the seeded MariaDB) with a request that has
  * a session (SiteDomain.cs): the relative form's lists filled again by the save (load()) after a
  * profession was chosen, and the student's grade table (Karma, from 2014-2015) writing the homework and
  * project marks under their own headers.
@@ -17,22 +17,22 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue68DataUiTests
+    public class RelativeFormAndGradeTableTests
     {
         // /_GNL/OgrenciYakini_mn.aspx (a new relative): Page_Load fills the lists, the posted profession
         // (1, Öğretmen) is loaded into its list, and the save's load() fills them again; the save itself
-        // read the chosen profession as a number.
+        // reads the chosen profession as a number.
         [Fact]
         public void RelativeFormsListsAreFilledAgainAfterAProfessionWasChosen()
         {
-            Assert.Equal(new[] { "1", "Öğretmen", "0" }, SiteDomain.Run((SiteIssue68 s) => s.ProfessionChosenThenListsFilledAgain("1")));
+            Assert.Equal(new[] { "1", "Öğretmen", "0" }, SiteDomain.Run((SiteRelativeFormAndGradeTable s) => s.ProfessionChosenThenListsFilledAgain("1")));
         }
 
         // /_OGR/OGRNotBilgisi_new.aspx: each mark of a lesson's row stands under the header of its column.
         [Fact]
         public void GradeTableWritesHomeworkAndProjectUnderTheirHeaders()
         {
-            string[] r = SiteDomain.Run((SiteIssue68 s) => s.KarmaHeadersAbove("85", "77"));
+            string[] r = SiteDomain.Run((SiteRelativeFormAndGradeTable s) => s.KarmaHeadersAbove("85", "77"));
             Assert.Equal(r[1], r[0]);
             Assert.Equal(r[3], r[2]);
         }
@@ -42,7 +42,7 @@ namespace CyteTra.Tests
     /// Runs in the site's application domain as the head (10000000146): makes the controls with the
     /// lists and tables their code fills and runs that code.
     /// </summary>
-    public class SiteIssue68 : SiteObject
+    public class SiteRelativeFormAndGradeTable : SiteObject
     {
         public string[] ProfessionChosenThenListsFilledAgain(string meslekID)
         {

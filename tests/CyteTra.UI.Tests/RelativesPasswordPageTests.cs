@@ -1,5 +1,5 @@
 /*
- * Issue 76 (grids, gridsb), in the site's application domain (SiteDomain.cs): the relatives' password page
+ * In the site's application domain (SiteDomain.cs): the relatives' password page
  * (/_GNL/YakinSifreVerme.aspx) lists, for the classes ticked in its class selector, the students' relatives
  * (each with the kind of relative its grid shows and the student its forms take), not the students.
  */
@@ -12,18 +12,18 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue76GridsbUiTests
+    public class RelativesPasswordPageTests
     {
         [Fact]
         public void RelativesPasswordPageListsTheClassesRelatives()
         {
             Assert.Equal(new[] { "Emine Doğan 1", "Fatma Çelik 1", "Hasan Arslan 2" },
-                SiteDomain.Run((SiteIssue76Gridsb s) => s.RelativesOfClass("5a1e0000-0000-4000-8000-000000000601")));
+                SiteDomain.Run((SiteRelativesPasswordPage s) => s.RelativesOfClass("5a1e0000-0000-4000-8000-000000000601")));
         }
     }
 
     /// <summary>Runs in the site's application domain: the class selector with the class ticked, then the page's grid_NeedDataSource.</summary>
-    public class SiteIssue76Gridsb : SiteObject
+    public class SiteRelativesPasswordPage : SiteObject
     {
         public string[] RelativesOfClass(string sinifID)
         {

@@ -1,5 +1,5 @@
 /*
- * Issue 115, the SMS sender (082 SMSManager.sendSms) as the SMS pages call it, the institution's
+ * The SMS sender (082 SMSManager.sendSms) as the SMS pages call it, the institution's
  * account. "Send to all" (TumuneGonder) for Ahmet Çelik with his guardian's mobile (Fatma Çelik,
  * 5325550101) and his own (5325550201): sent at once (the group pages) and through the sending window
  * (Session isRET 1, VeliyeOzelMesajGonderme_mn) the batch holds both numbers, not only the last one
@@ -22,24 +22,24 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue115GnlbTests
+    public class SmsSenderNumbersTests
     {
         [Fact]
         public void SendingToAllReachesTheGuardianAndTheStudent()
         {
-            Assert.Equal(new[] { "5325550101,5325550201" }, SiteDomain.Run((SiteSms115 s) => s.Batches(false, MesajGonderimTipleri.TumuneGonder)));
-            Assert.Equal(new[] { "5325550101,5325550201" }, SiteDomain.Run((SiteSms115 s) => s.Batches(true, MesajGonderimTipleri.TumuneGonder)));
+            Assert.Equal(new[] { "5325550101,5325550201" }, SiteDomain.Run((SiteSmsSender s) => s.Batches(false, MesajGonderimTipleri.TumuneGonder)));
+            Assert.Equal(new[] { "5325550101,5325550201" }, SiteDomain.Run((SiteSmsSender s) => s.Batches(true, MesajGonderimTipleri.TumuneGonder)));
         }
 
         [Fact]
         public void AStudentWithoutANumberSendsNothingToThePreviousOne()
         {
-            Assert.Equal(new[] { "5325550101", "" }, SiteDomain.Run((SiteSms115 s) => s.Batches(false, MesajGonderimTipleri.VeliyeGonder, true)));
+            Assert.Equal(new[] { "5325550101", "" }, SiteDomain.Run((SiteSmsSender s) => s.Batches(false, MesajGonderimTipleri.VeliyeGonder, true)));
         }
     }
 
     /// <summary>Runs in the site's application domain with the head signed in.</summary>
-    public class SiteSms115 : SiteObject
+    public class SiteSmsSender : SiteObject
     {
         private const string Ahmet = "5a1e0000-0000-4000-8000-000000000801", Can = "5a1e0000-0000-4000-8000-000000000803";
 

@@ -1,5 +1,5 @@
 /*
- * Issue 72 (rows that a handler opens), in the site's application domain (SiteDomain.cs): the canteen's
+ * In the site's application domain (SiteDomain.cs): the canteen's
  * product form (/_POS/POS_UrunTanimlari.aspx) saves the product in the group chosen in its group list,
  * so a saved product is listed under that group and opens from its row again.
  */
@@ -12,18 +12,18 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue72Grids2UiTests
+    public class ProductFormGroupTests
     {
         [Fact]
         public void ProductFormTakesTheChosenGroup()
         {
             const string grup = "5a1e0000-0000-4000-8063-000000000011";
-            Assert.Equal(grup, SiteDomain.Run((SiteIssue72Grids2 s) => s.ProductGroupFromForm(grup)));
+            Assert.Equal(grup, SiteDomain.Run((SiteProductForm s) => s.ProductGroupFromForm(grup)));
         }
     }
 
     /// <summary>Runs in the site's application domain: the product form's fields, then its fillUrunFromForm.</summary>
-    public class SiteIssue72Grids2 : SiteObject
+    public class SiteProductForm : SiteObject
     {
         public string ProductGroupFromForm(string grupID)
         {

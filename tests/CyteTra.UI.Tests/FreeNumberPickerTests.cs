@@ -1,5 +1,5 @@
 /*
- * Issue 73 item 2, in the site's application domain (SiteDomain.cs): the free-number picker
+ * In the site's application domain (SiteDomain.cs): the free-number picker
  * (/_GNL/BosOgrenciNumaralari_mn.aspx?Master=Window&ObjID=<box>) rebuilt on a postback for another range
  * gives each button the number its click hands back, not the caption of the last page's button in its place.
  */
@@ -18,7 +18,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue73PickerUiTests
+    public class FreeNumberPickerTests
     {
         [Fact]
         public void PickerRebuiltOnAPostbackCaptionsEachButtonWithItsOwnNumber()

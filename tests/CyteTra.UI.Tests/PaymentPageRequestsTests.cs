@@ -1,5 +1,5 @@
 /*
- * Issue 66, the payment pages' second part: the requests their markup now sends and the card payment's
+ * The payment pages: the requests their markup sends and the card payment's
  * cash movement, through the pages' own code (RAM_AjaxRequest, YapilanOdemeKaydet, FaturaKaydet) on pages
  * made in the site's application domain (its Web.config, the seeded MariaDB) as the head, with a request
  * that has a session (SiteDomain.cs): a TC typed and a student chosen in the student window (TCK,
@@ -29,16 +29,16 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue66MuhPayments2UiTests
+    public class PaymentPageRequestsTests
     {
         // OdemeVeFaturaIslemleri: Can Doğan's TC typed (TCK) and his place chosen in the student window
         // (Ogrenci|<OgrenciSeviyeID>) both show him, his debtor and his year.
         [Fact]
         public void StudentIsShownByTheTcTypedAndByTheWindowsChoice()
         {
-            string[] expected = { "Can Doğan", "Emine Doğan", SiteMuhPay2.Can, SiteMuhPay2.DersYili };
-            Assert.Equal(expected, SiteDomain.Run((SiteMuhPay2 s) => s.Student("TCK", "10000001204")));
-            Assert.Equal(expected, SiteDomain.Run((SiteMuhPay2 s) => s.Student("Ogrenci|5a1e0000-0000-4000-8000-000000000823", "")));
+            string[] expected = { "Can Doğan", "Emine Doğan", SitePaymentPages.Can, SitePaymentPages.DersYili };
+            Assert.Equal(expected, SiteDomain.Run((SitePaymentPages s) => s.Student("TCK", "10000001204")));
+            Assert.Equal(expected, SiteDomain.Run((SitePaymentPages s) => s.Student("Ogrenci|5a1e0000-0000-4000-8000-000000000823", "")));
         }
 
         // SozlesmeBirlestirmeIslemleri, its tabs as its markup gives them: the student window's choice of Ahmet Çelik
@@ -46,8 +46,8 @@ namespace CyteTra.Tests
         [Fact]
         public void MergePageShowsTheStudentWindowsChoice()
         {
-            Assert.Equal(new[] { "Ahmet Çelik", "5a1e0000-0000-4000-8000-000000000801", SiteMuhPay2.DersYili },
-                SiteDomain.Run((SiteMuhPay2 s) => s.MergeStudent("Ogrenci|5a1e0000-0000-4000-8000-000000000821")));
+            Assert.Equal(new[] { "Ahmet Çelik", "5a1e0000-0000-4000-8000-000000000801", SitePaymentPages.DersYili },
+                SiteDomain.Run((SitePaymentPages s) => s.MergeStudent("Ogrenci|5a1e0000-0000-4000-8000-000000000821")));
         }
 
         // OdemeVeFaturaIslemleri, Faturalar: a new invoice's manual box ticked (ElleFatura|1) opens its
@@ -56,15 +56,15 @@ namespace CyteTra.Tests
         [Fact]
         public void ManualInvoiceTickedIsSavedWithItsLine()
         {
-            Assert.Equal(new[] { "ticked True, open True", "Fatura kaydetme işlemi tamamlandı.", "True 5500", "5000 500 10 5500 " + SiteMuhPay2.CanSozlesme },
-                SiteDomain.Run((SiteMuhPay2 s) => s.ManualInvoice()));
+            Assert.Equal(new[] { "ticked True, open True", "Fatura kaydetme işlemi tamamlandı.", "True 5500", "5000 500 10 5500 " + SitePaymentPages.CanSozlesme },
+                SiteDomain.Run((SitePaymentPages s) => s.ManualInvoice()));
         }
 
         // KasaIslemleri: the person chosen in the staff window (Personel|<KisiID>) is named in the form.
         [Fact]
         public void PersonChosenInTheStaffWindowIsNamed()
         {
-            Assert.Equal("Mehmet Kaya", SiteDomain.Run((SiteMuhPay2 s) => s.Person("5a1e0000-0000-4000-8000-000000000542")));
+            Assert.Equal("Mehmet Kaya", SiteDomain.Run((SitePaymentPages s) => s.Person("5a1e0000-0000-4000-8000-000000000542")));
         }
 
         // OdemeVeFaturaIslemleri: a card payment of 1350 in Deneme Bankası's 9 instalments is saved as nine
@@ -73,8 +73,8 @@ namespace CyteTra.Tests
         [Fact]
         public void CardPaymentInInstalmentsWritesItsCashMovement()
         {
-            Assert.Equal(new[] { "Ödeme kaydetme işlemi tamamlandı.", "9 1350", "1350 2025-12-15 2 " + SiteMuhPay2.MerkezKasa + " Can Doğan taksit ödemesi" },
-                SiteDomain.Run((SiteMuhPay2 s) => s.CardPayment()));
+            Assert.Equal(new[] { "Ödeme kaydetme işlemi tamamlandı.", "9 1350", "1350 2025-12-15 2 " + SitePaymentPages.MerkezKasa + " Can Doğan taksit ödemesi" },
+                SiteDomain.Run((SitePaymentPages s) => s.CardPayment()));
         }
     }
 
@@ -82,7 +82,7 @@ namespace CyteTra.Tests
     /// Runs in the site's application domain as the head (10000000146), in the pages' Turkish culture:
     /// makes the pages with a control in each control field, as their markup gives them, and runs their code.
     /// </summary>
-    public class SiteMuhPay2 : SiteObject
+    public class SitePaymentPages : SiteObject
     {
         public const string Can = "5a1e0000-0000-4000-8000-000000000803";
         public const string CanSozlesme = "5a1e0000-0000-4000-8021-000000000603";
