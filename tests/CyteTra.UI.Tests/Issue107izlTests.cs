@@ -68,7 +68,7 @@ namespace CyteTra.Tests
         public string ExcelScoreInTurkish(decimal score)
         {
             DataRequest("_IZL/OgrenciBazindaGelisimIzleme.aspx");
-            return Issue99WebTests.InCulture("tr-TR", () => ((decimal)typeof(OgrenciBazindaGelisimIzleme).GetMethod("ExcelScoreFromObj", Inst)
+            return GradeAndNumberBoxTests.InCulture("tr-TR", () => ((decimal)typeof(OgrenciBazindaGelisimIzleme).GetMethod("ExcelScoreFromObj", Inst)
                 .Invoke(new OgrenciBazindaGelisimIzleme(), new object[] { score })).ToString(CultureInfo.InvariantCulture));
         }
     }

@@ -17,7 +17,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoSnvLiveScoreTests
+    public class LiveScoreSaveTests
     {
         [Fact]
         public void LiveSavedScoreWithDecimalCommaIsStoredAsTyped()

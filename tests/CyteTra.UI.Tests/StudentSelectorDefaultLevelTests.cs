@@ -1,8 +1,8 @@
 /*
- * Issue 81: the student selector (Component_Selectors_OgrenciSelector) picks a default level by the
- * school's kind, which must be in the school's level list. The first commit's IlkOgretim branch, whose
- * level Ilkogretim8 is Ortaokul_4, had been pointed at Ilkokul, so a middle school fell to the last
- * branch's Lise_3 and the selector threw. Runs in an application domain set up for the site (SiteDomain.cs).
+ * The student selector (Component_Selectors_OgrenciSelector) picks a default level by the
+ * school's kind, which must be in the school's level list: a middle school gets the IlkOgretim
+ * branch's level Ilkogretim8, which is Ortaokul_4, not the last branch's Lise_3, on which the
+ * selector throws. Runs in an application domain set up for the site (SiteDomain.cs).
  */
 using System;
 using CyteTra.GNL.Business;
@@ -14,7 +14,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue81SelectorLevelTests
+    public class StudentSelectorDefaultLevelTests
     {
         [Fact]
         public void AMiddleSchoolsHeadGetsOrtaokul4FromHisOwnLevelList()

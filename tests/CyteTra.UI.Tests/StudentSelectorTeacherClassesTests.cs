@@ -1,8 +1,7 @@
 /*
- * Issue 48's sweep of the "// was" rewrites that landed on a member the same code uses for another
- * name. The student selector (Component_Selectors_OgrenciSelector, on the report pages) lists a plain
- * teacher's own classes only: its test "Ogretmen and none of Okul_Yoneticisi, ..., OGRETMENI" had
- * OGRETMENI pointed at Ogretmen, so it never held and every teacher got every class of the level.
+ * The student selector (Component_Selectors_OgrenciSelector, on the report pages) lists a plain
+ * teacher's own classes only: its test "Ogretmen and none of Okul_Yoneticisi, ..., OGRETMENI"
+ * holds for a teacher with no other role, and the head gets every class of the level.
  * Runs in an application domain set up for the site (SiteDomain.cs).
  */
 using System;
@@ -15,7 +14,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RewriteCollisionsTests
+    public class StudentSelectorTeacherClassesTests
     {
         [Fact]
         public void TheStudentSelectorListsAPlainTeachersOwnClassesOnly()

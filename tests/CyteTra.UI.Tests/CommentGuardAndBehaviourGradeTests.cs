@@ -1,8 +1,7 @@
 /*
- * Faults found while re-doing the library (KTP) part's jobs in the browser, on pages made in the site's
- * application domain (its Web.config, the seeded MariaDB), with a request that has a session
- * (SiteDomain.cs): the comment page's save guard, the behaviour grades' mark columns and
- * the grade slip's button that opens them.
+ * On pages made in the site's application domain (its Web.config, the seeded MariaDB), with a
+ * request that has a session (SiteDomain.cs): the comment page's save guard, the behaviour grades'
+ * mark columns and the grade slip's button that opens them.
  */
 using System;
 using System.Data;
@@ -15,14 +14,14 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoKtpTests
+    public class CommentGuardAndBehaviourGradeTests
     {
         // /YorumEkleme.aspx: Save's guard reads the publication selector's hidden field by the client ID
-        // it renders (it named a fixed ID that no control renders).
+        // it renders, not by a fixed ID that no control renders.
         [Fact]
         public void CommentSaveGuardReadsTheSelectorsHiddenField()
         {
-            string guard = SiteDomain.Run((SiteKtp s) => s.CommentSaveGuard());
+            string guard = SiteDomain.Run((SiteCommentAndBehaviourGradePages s) => s.CommentSaveGuard());
             Assert.StartsWith(" if(document.getElementById('yayinSelector_hdnSelectedYayinID').value =='' )", guard);
         }
 
@@ -31,7 +30,7 @@ namespace CyteTra.Tests
         [Fact]
         public void BehaviourGridHasTheTermBoxesWithTheStoredMarks()
         {
-            Assert.Equal(new[] { "4", "" }, SiteDomain.Run((SiteKtp s) => s.BehaviourMarks("4", "-")));
+            Assert.Equal(new[] { "4", "" }, SiteDomain.Run((SiteCommentAndBehaviourGradePages s) => s.BehaviourMarks("4", "-")));
         }
 
         // /_KLS/OgrenciNotBilgisi_mn.aspx: the slip's button opens the student's behaviour grades of the
@@ -39,7 +38,7 @@ namespace CyteTra.Tests
         [Fact]
         public void GradeSlipOpensTheBehaviourGradesOfItsYear()
         {
-            string script = SiteDomain.Run((SiteKtp s) => s.GradeSlipBehaviourButton("5a1e0000-0000-4000-8000-000000000822", "5a1e0000-0000-4000-8000-000000000d01"));
+            string script = SiteDomain.Run((SiteCommentAndBehaviourGradePages s) => s.GradeSlipBehaviourButton("5a1e0000-0000-4000-8000-000000000822", "5a1e0000-0000-4000-8000-000000000d01"));
             Assert.Equal("return RadShowWindow('OgrenicDavranisNotBilgisi_mn.aspx?Master=Window&ID=5a1e0000-0000-4000-8000-000000000822"
                 + "&DersYili=5a1e0000-0000-4000-8000-000000000d01', 700, 450);", script);
         }
@@ -49,7 +48,7 @@ namespace CyteTra.Tests
     /// Runs in the site's application domain as the head (10000000146): makes the pages with the controls
     /// their code uses and runs the code that builds them.
     /// </summary>
-    public class SiteKtp : SiteObject
+    public class SiteCommentAndBehaviourGradePages : SiteObject
     {
         private static T Field<T>(object page, string name, T control) where T : Control
         {
@@ -89,7 +88,7 @@ namespace CyteTra.Tests
             grid.DataSource = table;
             grid.DataBind();
 
-            var row = (Telerik.WebControls.GridDataItem)grid.MasterTableView.Items[0];
+            var row = grid.MasterTableView.Items[0];
             return new[] { ((TextBox)row["notD1Text"].Controls[0]).Text, ((TextBox)row["notD2Text"].Controls[0]).Text };
         }
 

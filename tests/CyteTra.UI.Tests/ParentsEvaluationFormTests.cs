@@ -1,6 +1,6 @@
 /*
- * The gnl part's page mend of issue 62: /_GNL/VeliDegerlendirmeFormu_mn.aspx lists the chosen class's
- * students (ddlSinif_SelectedIndexChanged, which was empty). The page runs in an application domain set
+ * /_GNL/VeliDegerlendirmeFormu_mn.aspx (the parents' evaluation form) lists the chosen class's
+ * students (ddlSinif_SelectedIndexChanged). The page runs in an application domain set
  * up for the site (its Web.config, with the seeded MariaDB; SiteDomain.cs).
  */
 using System;
@@ -11,7 +11,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoGnlJoinsUiTests
+    public class ParentsEvaluationFormTests
     {
         [Fact]
         public void ParentsEvaluationFormListsTheChosenClassesStudents()

@@ -1,5 +1,5 @@
 /*
- * Issue 99, the web controls of 012 (CyteTra.GNL.UI.Web) that the grade grids and forms use: a
+ * The web controls of 012 (CyteTra.GNL.UI.Web) that the grade grids and forms use: a
  * DecimalPuan grade box keeps two decimals (DecimalPuan4 keeps four), blank staying blank; a
  * number box in a culture whose decimal separator is '.' reads a typed fraction as the fraction.
  */
@@ -10,7 +10,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue99WebTests
+    public class GradeAndNumberBoxTests
     {
         [Fact]
         public void DecimalPuanBoxRoundsToTwoDecimalsAndLeavesABlankBlank()

@@ -1,5 +1,5 @@
 /*
- * Issue 81, /_KRM/OgrenciNotFisiGirisi.aspx (the grade slip of 2006-2007 on,
+ * /_KRM/OgrenciNotFisiGirisi.aspx (the grade slip of 2006-2007 on,
  * Component_Karma_OgrenciNotFisiGirisi_06_07, saved by KarmaNotFisiGirisi.save): a row whose marks,
  * grade, average and ticks are all cleared after they were saved sends its stored term result with
  * those cleared values, so no grade, average or tick is left. Runs in the site's application domain
@@ -16,7 +16,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue81MarksTests
+    public class GradeSlipClearedMarksTests
     {
         [Fact]
         public void ClearedMarksOfTheSlipLeaveNoGradeAverageOrTick()
