@@ -1,6 +1,6 @@
 /*
  * The action bar's click for a member other than the seven it captions (Help, HOME, List, ...), which
- * the pages' buttons were pointed at instead of a textless CustomN: bActionBar names such a button
+ * the pages' buttons use in place of a textless CustomN: bActionBar names such a button
  * "<bar>___<Type>" and finds it again by its type alone when it is clicked. The bar reads the session
  * user and builds its DAL as it is created, so it runs in an application domain set up for the site
  * (its Web.config), with a request that has a session (SiteDomain.cs).

@@ -1,5 +1,5 @@
 /*
- * Issue 6: the project's own bGrid on the RadGrid stand-in, hosted in a Page made here (no web
+ * The project's own bGrid on the RadGrid stand-in, hosted in a Page made here (no web
  * server). Columns come from its ColumnList through ApplyColumns, rows from NeedDataSource; each
  * row raises ItemDataBound with its bound cells, and the Select button command raises ItemCommand
  * and marks the row, which bGrid.SelectedIDs reads back from the key column.

@@ -1,9 +1,9 @@
 /*
- * Issue 49, /_GNL/DersHavuzu_dt.aspx (the lesson pool): when the chosen level has no lessons for the year,
+ * /_GNL/DersHavuzu_dt.aspx (the lesson pool): when the chosen level has no lessons for the year,
  * CheckDersHavuzu registers a script that asks at load whether the default lessons are to be loaded and, on
  * OK, posts back as the create button. The question is bMessageBox's confirm statement
  * ("if(!confirm(...)) return false;"), which the script runs as a statement before the postback; put
- * after an "if" it had made a script the browser refuses ("Unexpected token 'if'"). The page runs in an
+ * after an "if" it would make a script the browser refuses ("Unexpected token 'if'"). The page runs in an
  * application domain set up for the site (its Web.config, with the seeded MariaDB), with a request that
  * has a session (SiteDomain.cs).
  */

@@ -1,5 +1,5 @@
 /*
- * Issue 48, /_KRM/OgrenciNotFisiGirisi.aspx (the grade slip): its control
+ * /_KRM/OgrenciNotFisiGirisi.aspx (the grade slip): its control
  * (Component_Karma_OgrenciNotFisiGirisi, KarmaNotFisiGirisi.save) stores the marks of the six
  * Sozlu columns as SinavTanimlari.Sozlu_1..6 (7..12) and those of the Yazili columns as
  * Yazili_1..6 (1..6), so an oral mark and a written mark of the same number are two marks and both

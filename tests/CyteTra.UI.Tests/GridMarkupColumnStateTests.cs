@@ -1,5 +1,5 @@
 /*
- * Issue 54: settings that a page gives a grid's markup columns and its table on the first load only
+ * Settings that a page gives a grid's markup columns and its table on the first load only
  * (BursluOgrenciler_rpt's "#" header, GrupTanimlari_mn's delete confirmation, DersIcerikArama's
  * no-records text) stay after a postback, as the real grid keeps them in its view state: the table
  * saved with them and loaded again into a table made from the markup gives them back.

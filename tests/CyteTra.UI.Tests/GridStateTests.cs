@@ -1,5 +1,5 @@
 /*
- * Issue 54, the grid stand-in as two pages rely on it: a button column's Text that a page sets on
+ * The grid stand-in as two pages rely on it: a button column's Text that a page sets on
  * its first load only (_GNL/DiplomaBasimi's Detay link) comes back after a postback from the table's
  * view state, as the real grid keeps it; rows that a page expands in DataBound, after the bind
  * (_GNL/AlternatifKarne_mn's criteria), bind their detail tables before rendering.

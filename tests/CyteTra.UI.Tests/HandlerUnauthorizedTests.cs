@@ -1,5 +1,5 @@
 /*
- * Issue 48 item 10: the token and key handlers (the scheduler's two jobs, the mobile app's notice log,
+ * The token and key handlers (the scheduler's two jobs, the mobile app's notice log,
  * the uniform shop's sign-in; the boarding QR screen's calls without a signed-in user) answer a wrong
  * token with their own 401 and JSON body, which forms authentication must leave as it is instead of
  * turning it into a redirect to the login page (its module redirects a 401 unless the response says

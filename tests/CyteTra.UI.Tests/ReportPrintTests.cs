@@ -1,5 +1,5 @@
 /*
- * Issue 13: a report page's Print. ReportManager.Execute (the pages' Print) leaves the report and its
+ * A report page's Print. ReportManager.Execute (the pages' Print) leaves the report and its
  * parameters in session for ~/_Reports/ShowReport.aspx, whose ReportExporter has the report server
  * render it and writes the PDF through iTextSharp's PdfStamper into the site's WordDocs. The code
  * runs in an application domain set up as the web host sets one up for the site (its root and its
