@@ -56,7 +56,7 @@ namespace CyteTra.Tests
             if (sendingWindow)
             {
                 context.Session["isRET"] = 1;
-                context.Session["kisiID"] = ((Kisi)user.Kullanici).ID;
+                context.Session["kisiID"] = user.Kullanici.ID;
             }
             var items = new List<PhoneItem> { new PhoneItem(Ahmet, "101", "Ahmet", "Çelik", "9-A") { Mesaj = text, VeliGSM = "5325550101", OgrenciGSM = "5325550201" } };
             if (withCan)
@@ -77,7 +77,7 @@ namespace CyteTra.Tests
             {
                 Run("DELETE FROM GNL_SMSKayitlari WHERE SMSMesajID IN (SELECT SMSMesajID FROM GNL_SMSMesajlari WHERE MesajMetni = @p0)", text);
                 Run("DELETE FROM GNL_SMSMesajlari WHERE MesajMetni = @p0", text);
-                Run("DELETE FROM TMP_TopluMesaj WHERE KisiID = @p0 AND Tarih >= @p1", ((Kisi)user.Kullanici).ID.ToString(), start);
+                Run("DELETE FROM TMP_TopluMesaj WHERE KisiID = @p0 AND Tarih >= @p1", user.Kullanici.ID.ToString(), start);
             }
         }
 
