@@ -1,5 +1,5 @@
 /*
- * Designer half of the version of rptSinifDersBasariAnalizi that builds (rptSinifDersBasariAnalizi.2.cs, the one
+ * Designer half of the version of rptSinifDersBasariAnalizi that builds (rptSinifDersBasariAnalizi.Code.cs, the one
  * that reads the SINIFLAR, ISTATISTIKLER and DERSLER tables RaporSinifDersBasariAnalizi gives): the fields
  * declared beside the other version in rptSinifDersBasariAnalizi.cs, which stays out, and the sections and
  * controls that its code uses, by name or by the built names lbD1.. and the Tag-matched cells.
