@@ -26,10 +26,9 @@ namespace CyteTra.GNL.Report
         {
             foreach (Section section in rpt.Sections)
             {
-                Section s = section;
-                s.BeforePrint += delegate
+                section.BeforePrint += delegate
                 {
-                    foreach (ARControl c in s.Controls)
+                    foreach (ARControl c in section.Controls)
                         if (c is TextBox && c.DataField != null && (c.DataField.Equals("TCKimlikNo", StringComparison.OrdinalIgnoreCase) || c.DataField.Equals("VeliTcNo", StringComparison.OrdinalIgnoreCase)))
                             c.Text = Maskele(c.Text);
                 };
