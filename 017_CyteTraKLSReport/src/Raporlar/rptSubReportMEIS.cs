@@ -337,8 +337,8 @@ namespace CyteTra.KLS.Report.Raporlar {
         private TextBox txtDersYili;
         #endregion
 
-        // InitializeComponent wires the page header Format event to this handler; no file holds a body
-        // for it, so the header prints as laid out.
+        // InitializeComponent wires the page header Format event to this handler; its body is empty,
+        // so the header prints as laid out.
         private void PageHeader_Format(object sender, EventArgs e) {
         }
 

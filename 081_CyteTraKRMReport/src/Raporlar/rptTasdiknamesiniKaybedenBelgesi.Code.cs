@@ -5,7 +5,7 @@
  * txtOnay1/txtOnay2. ReportStart builds the school's heading from the OKUL, TEL and IDARECI tables
  * of RaporTasdiknameKaybedenBelgesi's DataSet; FetchData joins the record's birth place and date
  * and its telephone; Detail_Format writes the school, the document's number, date, type and serial
- * number from the options. Written after the same form's KLS code half (rptOgrBelKaybedenBelgesi).
+ * number from the options. The same form's KLS code half is rptOgrBelKaybedenBelgesi.
  */
 using System;
 using DataDynamics.ActiveReports;
