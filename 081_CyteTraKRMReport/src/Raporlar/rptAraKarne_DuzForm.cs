@@ -262,9 +262,9 @@ namespace CyteTra.KRM.Report.Raporlar
             // principal box for 2, 4 or 6, and the principal box for 3, 5 or 6. For example, 4
             // leaves only the principal box, 6 leaves only this one, and any other value such as 7
             // shows all three.
-            this.subeOgretmenToogle.Visible = ((options.imzaGoster != 0) && (((options.imzaGoster != 1) && (options.imzaGoster != 4)) && (options.imzaGoster != 5)));
-            this.mudurYardimciToogle.Visible = ((options.imzaGoster != 0) && (((options.imzaGoster != 2) && (options.imzaGoster != 4)) && (options.imzaGoster != 6)));
-            this.mudurToogle.Visible = ((options.imzaGoster != 0) && (((options.imzaGoster != 3) && (options.imzaGoster != 5)) && (options.imzaGoster != 6)));
+            this.subeOgretmenToogle.Visible = ((options.imzaGoster != (int)CommonCyteTra.ImzaShow.GosterimYOK) && (((options.imzaGoster != (int)CommonCyteTra.ImzaShow.SubeOgretmeni) && (options.imzaGoster != (int)CommonCyteTra.ImzaShow.SubeOgretmeni_MudurYardimcisi)) && (options.imzaGoster != (int)CommonCyteTra.ImzaShow.SubeOgretmeni_Mudur)));
+            this.mudurYardimciToogle.Visible = ((options.imzaGoster != (int)CommonCyteTra.ImzaShow.GosterimYOK) && (((options.imzaGoster != (int)CommonCyteTra.ImzaShow.XMudurYardimcisi) && (options.imzaGoster != (int)CommonCyteTra.ImzaShow.SubeOgretmeni_MudurYardimcisi)) && (options.imzaGoster != (int)CommonCyteTra.ImzaShow.XMudurYardimcisi_Mudur)));
+            this.mudurToogle.Visible = ((options.imzaGoster != (int)CommonCyteTra.ImzaShow.GosterimYOK) && (((options.imzaGoster != (int)CommonCyteTra.ImzaShow.Mudur) && (options.imzaGoster != (int)CommonCyteTra.ImzaShow.SubeOgretmeni_Mudur)) && (options.imzaGoster != (int)CommonCyteTra.ImzaShow.XMudurYardimcisi_Mudur)));
         }
 
         /// <summary>

@@ -208,9 +208,9 @@ namespace CyteTra.KRM.Report.Raporlar
             // subeOgretmenToogle and mudurToogle, and 3 shows subeOgretmenToogle and
             // mudurYardimciToogle. 4 shows only mudurToogle, 5 only mudurYardimciToogle and 6 only
             // subeOgretmenToogle. Any value outside 0 to 6 shows all three.
-            subeOgretmenToogle.Visible = !(options.imzaGoster == 0 || options.imzaGoster == 1 || options.imzaGoster == 4 || options.imzaGoster == 5);
-            mudurYardimciToogle.Visible = !(options.imzaGoster == 0 || options.imzaGoster == 2 || options.imzaGoster == 4 || options.imzaGoster == 6);
-            mudurToogle.Visible = !(options.imzaGoster == 0 || options.imzaGoster == 3 || options.imzaGoster == 5 || options.imzaGoster == 6);
+            subeOgretmenToogle.Visible = !(options.imzaGoster == (int)CommonCyteTra.ImzaShow.GosterimYOK || options.imzaGoster == (int)CommonCyteTra.ImzaShow.SubeOgretmeni || options.imzaGoster == (int)CommonCyteTra.ImzaShow.SubeOgretmeni_MudurYardimcisi || options.imzaGoster == (int)CommonCyteTra.ImzaShow.SubeOgretmeni_Mudur);
+            mudurYardimciToogle.Visible = !(options.imzaGoster == (int)CommonCyteTra.ImzaShow.GosterimYOK || options.imzaGoster == (int)CommonCyteTra.ImzaShow.XMudurYardimcisi || options.imzaGoster == (int)CommonCyteTra.ImzaShow.SubeOgretmeni_MudurYardimcisi || options.imzaGoster == (int)CommonCyteTra.ImzaShow.XMudurYardimcisi_Mudur);
+            mudurToogle.Visible = !(options.imzaGoster == (int)CommonCyteTra.ImzaShow.GosterimYOK || options.imzaGoster == (int)CommonCyteTra.ImzaShow.Mudur || options.imzaGoster == (int)CommonCyteTra.ImzaShow.SubeOgretmeni_Mudur || options.imzaGoster == (int)CommonCyteTra.ImzaShow.XMudurYardimcisi_Mudur);
         }
 
         private void groupHeader1_BeforePrint(object sender, EventArgs e)
