@@ -5573,11 +5573,6 @@ namespace CyteTra.GNL.Web.Component.Izleme
             return null;
         }
 
-/*
- * Loads sinavSelector for the current user's OkulID on the first request only, so postbacks skip
- * the load.
- */
-
         #region IMainUserControl Members
 
         public override CyteTra.GNL.Entities.Entity load()

@@ -1,3 +1,7 @@
+/*
+ * Loads sinavSelector for the current user's OkulID on the first request only, so postbacks skip
+ * the load.
+ */
 using System;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
