@@ -613,7 +613,7 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
 
             od.delete(OgrenciDevamsizlikID);
             if (silinen != null)
-                DevamsizlikTuru((string)silinen.OgrenciID, CurrentUser.DersYiliID);
+                DevamsizlikTuru(silinen.OgrenciID, CurrentUser.DersYiliID);
 
             DevamsizBGrid.DataSource = null;
             DevamsizBGrid.Rebind();
