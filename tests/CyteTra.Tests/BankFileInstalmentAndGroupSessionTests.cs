@@ -1,6 +1,7 @@
 /*
- * Issue 101, files of 021_CyteTraMUHData and 022_CyteTraETUTData: the faults that a run shows, each through
- * the data class on the seeded school (db/021_CyteTraMUHData/seed.sql, db/022_CyteTraETUTData/seed.sql).
+ * Data classes of 021_CyteTraMUHData and 022_CyteTraETUTData on the seeded school
+ * (db/021_CyteTraMUHData/seed.sql, db/022_CyteTraETUTData/seed.sql): a bank file sent stays sent when
+ * saved again, an instalment amount reads as stored, a group session's record loads with its users.
  * A test that writes removes what it wrote.
  */
 using System;
@@ -14,7 +15,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue101MuhTests
+    public class BankFileInstalmentAndGroupSessionTests
     {
         // Ahmet Çelik's education contract and its second instalment.
         private const string AhmetSozlesme = "5a1e0000-0000-4000-8021-000000000601";
@@ -22,7 +23,7 @@ namespace CyteTra.Tests
         // The seeded group study session that takes online applications.
         private const string GrupEtut = "5a1e0000-0000-4000-8022-000000000401";
 
-        public Issue101MuhTests()
+        public BankFileInstalmentAndGroupSessionTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

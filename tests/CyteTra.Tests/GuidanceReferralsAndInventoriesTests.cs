@@ -1,7 +1,8 @@
 /*
- * Issue 101 (037_CyteTraRHBData, EnvanterlerDAL ... YonelimTestlerDAL): the mended faults that a run
- * shows, each through the data class as its callers use it, on the seeded school
- * (db/037_CyteTraRHBData/seed.sql). A test that writes removes what it wrote.
+ * Guidance data classes (037_CyteTraRHBData, EnvanterlerDAL ... YonelimTestlerDAL), each as its callers
+ * use it, on the seeded school (db/037_CyteTraRHBData/seed.sql): the referral history shows the newest
+ * referral's status, an inventory without dates loads, an orientation test converts to its entity.
+ * A test that writes removes what it wrote.
  */
 using System;
 using System.Configuration;
@@ -15,12 +16,12 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue101RhbTests
+    public class GuidanceReferralsAndInventoriesTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
 
-        public Issue101RhbTests()
+        public GuidanceReferralsAndInventoriesTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

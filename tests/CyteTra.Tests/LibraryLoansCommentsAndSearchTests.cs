@@ -1,6 +1,8 @@
 /*
- * Issue 101, helper gnlktp: the mended library DALs (033_CyteTraKTPData) on the seeded library of
- * Deneme Lisesi, each case on the input its listed fault names. Dates come from the seeded rows.
+ * The library data classes (033_CyteTraKTPData) on the seeded library of Deneme Lisesi: a late loan
+ * once returned is not overdue, a returned loan loads its return date and penalty days, a comment is
+ * fetched by its id, and the publication search by registration date finds it in any culture. Dates
+ * come from the seeded rows.
  */
 using System;
 using System.Configuration;
@@ -16,7 +18,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue101GnlKtpTests
+    public class LibraryLoansCommentsAndSearchTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string Kasagi = "5a1e0000-0000-4000-8033-000000000102";
@@ -24,7 +26,7 @@ namespace CyteTra.Tests
         private const string CanDoganOduncu = "5a1e0000-0000-4000-8033-000000000302";
         private const string Yorum = "5a1e0000-0000-4000-8033-000000000501";
 
-        public Issue101GnlKtpTests()
+        public LibraryLoansCommentsAndSearchTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
