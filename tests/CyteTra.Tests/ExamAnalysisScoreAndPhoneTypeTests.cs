@@ -1,8 +1,8 @@
 /*
- * Issue 103, helper web2: mended code-behind of the web site (050_CyteTra), each case on the plain input
- * its listed fault names: the exam analysis reads a score written with a decimal comma as its value, and
- * the phone list's one-number-per-type check on an edit finds the edited number among the relative's
- * numbers of that type (KisiTelefonDAL.findByTur). The test puts back what it changed.
+ * Code-behind of the web site (050_CyteTra) on plain input: the exam analysis reads a score written
+ * with a decimal comma as its value, and the phone list's one-number-per-type check on an edit finds
+ * the edited number among the relative's numbers of that type (KisiTelefonDAL.findByTur). The test puts
+ * back what it changed.
  */
 using System;
 using System.Configuration;
@@ -14,11 +14,11 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue103Web2Tests
+    public class ExamAnalysisScoreAndPhoneTypeTests
     {
         private const string HasanArslan = "5a1e0000-0000-4000-8000-000000000832";
 
-        public Issue103Web2Tests()
+        public ExamAnalysisScoreAndPhoneTypeTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

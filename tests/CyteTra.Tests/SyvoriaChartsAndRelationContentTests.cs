@@ -1,7 +1,7 @@
 /*
- * Issue 103 (042 MSG, 044 SYVORIA, 045 KA data): the mended faults that a run shows, each through
- * the data class as its page uses it, on the seeded school (db/044_CyteTraSYVORIAData/seed.sql).
- * A test that writes removes what it wrote.
+ * Data classes of 042 MSG, 044 SYVORIA and 045 KA, each as its page uses it, on the seeded school
+ * (db/044_CyteTraSYVORIAData/seed.sql): the absence chart by student count, the project chart of the
+ * chosen schools, a curriculum relation's content saved. A test that writes removes what it wrote.
  */
 using System;
 using System.Collections;
@@ -18,13 +18,13 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue103DalTests
+    public class SyvoriaChartsAndRelationContentTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DenemeOrtaokulu = "5a1e0000-0000-4000-8021-000000000b01";
         private static readonly string[] Aylar = { "Ay_9", "Ay_10", "Ay_11", "Ay_12", "Ay_1", "Ay_2", "Ay_3", "Ay_4", "Ay_5", "Ay_6" };
 
-        public Issue103DalTests()
+        public SyvoriaChartsAndRelationContentTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
@@ -54,9 +54,9 @@ namespace CyteTra.Tests
         public void AbsenceChartByStudentCountCountsStudents()
         {
             var dal = new DevamTakipCizelgesiDAL();
-            string liste = Months(dal.GetTopluOkulDataGrafik(new List<string> { Okul }, (EgitimYillari)2025, true), 2025);
-            Assert.Equal(liste, Months(dal.GetGrafikData(Okul, (EgitimYillari)2025, true), 2025));
-            Assert.NotEqual(liste, Months(dal.GetGrafikData(Okul, (EgitimYillari)2025, false), 2025));
+            string liste = Months(dal.GetTopluOkulDataGrafik(new List<string> { Okul }, EgitimYillari.Yil_2025_2026, true), 2025);
+            Assert.Equal(liste, Months(dal.GetGrafikData(Okul, EgitimYillari.Yil_2025_2026, true), 2025));
+            Assert.NotEqual(liste, Months(dal.GetGrafikData(Okul, EgitimYillari.Yil_2025_2026, false), 2025));
         }
 
         // ProjeVeFaaliyet's chart of the chosen schools: another school's activities of the year

@@ -1,7 +1,7 @@
 /*
- * Issue 105, helper sb: the teacher's daily questions (_SB/OgretmenSorulariGunluk_mn, btnAra) searched
- * with a start date and no end date list the teacher's questions from that date on, instead of failing on
- * the empty end date (SoruYasamDongusuDAL passes it as NULL, which the procedure reads as no bound).
+ * The teacher's daily questions (_SB/OgretmenSorulariGunluk_mn, btnAra) searched with a start date and
+ * no end date list the teacher's questions from that date on (SoruYasamDongusuDAL passes the empty end
+ * date as NULL, which the procedure reads as no bound).
  */
 using System;
 using System.Configuration;
@@ -13,11 +13,11 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue105SbTests
+    public class DailyQuestionsSearchTests
     {
         private const string MatematikOgretmeni = "5a1e0000-0000-4000-8000-000000000102";
 
-        public Issue105SbTests()
+        public DailyQuestionsSearchTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

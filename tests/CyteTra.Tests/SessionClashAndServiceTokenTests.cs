@@ -1,9 +1,9 @@
 /*
- * Issue 113 (052 ETD, 061 GK data): the mended faults that a run shows, through the data class as
- * its page or service uses it, on the seeded school: db/052_CyteTraETDData/seed.sql holds Deneme
- * Öğretmen's Matematik session today (101, Ahmet Çelik and Elif Arslan) and its weekly repeat (102),
- * and Ayşe Yıldız's Fizik session tomorrow (104, another student); db/061_CyteTraGKData/seed.sql the
- * school's service token. A test that writes puts back what it changed.
+ * Data classes of 052 ETD and 061 GK, each as its page or service uses it, on the seeded school:
+ * db/052_CyteTraETDData/seed.sql holds Deneme Öğretmen's Matematik session today (101, Ahmet Çelik and
+ * Elif Arslan) and its weekly repeat (102), and Ayşe Yıldız's Fizik session tomorrow (104, another
+ * student); db/061_CyteTraGKData/seed.sql the school's service token. A test that writes puts back what
+ * it changed.
  */
 using System;
 using System.Configuration;
@@ -16,14 +16,14 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue113EtdGkTests
+    public class SessionClashAndServiceTokenTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string MatematikBugun = "5a1e0000-0000-4000-8052-000000000101";
         private const string MatematikHaftaya = "5a1e0000-0000-4000-8052-000000000102";
         private const string FizikYarin = "5a1e0000-0000-4000-8052-000000000104";
 
-        public Issue113EtdGkTests()
+        public SessionClashAndServiceTokenTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,7 +1,7 @@
 /*
- * Issue 113 (063 POS data): the mended faults that a run shows, through the data classes as the
- * canteen service (Services/Kantin.asmx) and _POS/POS_Yuklemeler use them, on the seeded school
- * (db/063_CyteTraPOSData/seed.sql). A test that writes removes what it wrote.
+ * Data classes of 063 POS as the canteen service (Services/Kantin.asmx) and _POS/POS_Yuklemeler use
+ * them, on the seeded school (db/063_CyteTraPOSData/seed.sql): a sale and its line read back, a top-up
+ * stored under the caller's id. A test that writes removes what it wrote.
  */
 using System;
 using System.Configuration;
@@ -12,11 +12,11 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue113PosTests
+    public class CanteenSaleAndTopUpTests
     {
         private const string Ahmet = "5a1e0000-0000-4000-8000-000000000801";
 
-        public Issue113PosTests()
+        public CanteenSaleAndTopUpTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
