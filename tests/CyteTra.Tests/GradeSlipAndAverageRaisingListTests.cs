@@ -1,16 +1,15 @@
 /*
- * Issue 115, the grade slips of 081 (CyteTra.KRM.Report.RaporNotFisi), run as the year-end slip page
+ * The grade slips of 081 (CyteTra.KRM.Report.RaporNotFisi), run as the year-end slip page
  * builds them, on the seeded MariaDB that scripts/db.sh starts, through the ActiveReports stand-in:
  * 10-A's slip of Matematik, whose sub-lesson Geometri (GEO-10) has term averages, and Türk Dili ve
  * Edebiyatı, which has none. Each class-and-lesson group (consecutive rows of one lesson) starts a
  * page.
- * - the compound-lesson slip (rptNotFisi_UstDers): the Türk Dili rows print no sub-lesson score (the
- *   unwritten boxes kept the Geometri score of the student printed before);
- * - the plain year-end slip (rptNotFisi_D1_2007): each group numbers its students from 1 (the second
- *   group went on from the first one's count).
+ * - the compound-lesson slip (rptNotFisi_UstDers): the Türk Dili rows print no sub-lesson score, not
+ *   even that of the student printed before;
+ * - the plain year-end slip (rptNotFisi_D1_2007): each group numbers its students from 1.
  * And the average-raising exam list by lesson (rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda), as
  * _SNV_OYS_Sinavina_Girecekler_Ders prints it for the ticked students: each row shows the student's
- * class (the class box was emptied right after it was filled).
+ * class.
  */
 using System.Configuration;
 using System.Data;
@@ -27,7 +26,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue115NotfisTests : System.IDisposable
+    public class GradeSlipAndAverageRaisingListTests : System.IDisposable
     {
         const string DersYiliID = "5a1e0000-0000-4000-8000-000000000d01";
         const string Sinif10A = "5a1e0000-0000-4000-8000-000000000603";
@@ -37,7 +36,7 @@ namespace CyteTra.Tests
         const string Geo10Ogrenci1 = "5a1e0000-0000-4000-8015-000000006004";
         const string Geo10Ogrenci2 = "5a1e0000-0000-4000-8015-000000006005";
 
-        // As in Issue101NotFisiTests: a layout that reads its captions switches Mono's
+        // As in CyteTra.Report.Tests: a layout that reads its captions switches Mono's
         // ConfigurationManager to the web configuration, so each case starts, and leaves, with the
         // test's own App.config.
         static readonly FieldInfo ConfigSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
@@ -47,7 +46,7 @@ namespace CyteTra.Tests
             ConfigSystem.SetValue(null, System.Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
         }
 
-        public Issue115NotfisTests()
+        public GradeSlipAndAverageRaisingListTests()
         {
             UseAppConfig();
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;

@@ -1,10 +1,9 @@
 /*
- * Issue 115, the secondary school's class-passing book (081), printed as
+ * The secondary school's class-passing book (081), printed as
  * _KRM/Reports/SinifGecmeDefteriGoruntule.aspx prints it (RaporSinifGecmeDefteri's prepared data into
  * SinifGecmeDefteriHtmlBuilder), on the seeded MariaDB that scripts/db.sh starts: each student's
- * totals row is as wide as the lesson grid's column headers, in both forms (the totals row of the
- * 2560 form was one column too wide, that of the 2007 form two, so its totals stood under the wrong
- * columns).
+ * totals row is as wide as the lesson grid's column headers, in both forms (2560 and 2007), so its
+ * totals stand under their own columns.
  */
 using System.Collections.Generic;
 using System.Configuration;
@@ -18,14 +17,14 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue115DlistTests : System.IDisposable
+    public class ClassPassingBookTotalsTests : System.IDisposable
     {
         const string DersYiliID = "5a1e0000-0000-4000-8000-000000000d01";
         // 9-A's Ahmet Çelik and Elif Arslan.
         const string Ahmet = "5a1e0000-0000-4000-8000-000000000821";
         const string Elif = "5a1e0000-0000-4000-8000-000000000822";
 
-        // As Issue101KarneTests: the builder's captions (HttpContext's resources) switch Mono's
+        // As in CyteTra.Report.Tests: the builder's captions (HttpContext's resources) switch Mono's
         // ConfigurationManager to the web configuration, so each case starts, and leaves, with the
         // test's App.config.
         static readonly FieldInfo ConfigSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
@@ -35,7 +34,7 @@ namespace CyteTra.Tests
             ConfigSystem.SetValue(null, System.Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
         }
 
-        public Issue115DlistTests()
+        public ClassPassingBookTotalsTests()
         {
             UseAppConfig();
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;

@@ -1,5 +1,5 @@
 /*
- * Issue 115, the year-by-year education record of the certificate (081), run through the
+ * The year-by-year education record of the certificate (081), run through the
  * ActiveReports stand-in on tables of their own, with the seeded school for the new layout: each
  * year's footer totals only that year's lessons and a lesson without a year-end grade shows no
  * weighted value (both year sub-reports); in the new layout a blank year-end score or exam mark
@@ -18,7 +18,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue115TasdikTests : System.IDisposable
+    public class YearByYearEducationRecordTests : System.IDisposable
     {
         const string DersYiliID = "5a1e0000-0000-4000-8000-000000000d01";
         const string Ogrenci = "5a1e0000-0000-4000-8000-000000000801";
@@ -27,7 +27,7 @@ namespace CyteTra.Tests
         const string Yil10 = "5a1e0000-0000-4000-8000-000000000921";
         const string Yil11 = "5a1e0000-0000-4000-8000-000000000a21";
 
-        // As Issue99RptTests: a layout that reads its captions switches Mono's ConfigurationManager
+        // As in CyteTra.Report.Tests: a layout that reads its captions switches Mono's ConfigurationManager
         // to the web configuration, so each case starts, and leaves, with the test's App.config.
         static readonly FieldInfo ConfigSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
 
@@ -36,7 +36,7 @@ namespace CyteTra.Tests
             ConfigSystem.SetValue(null, System.Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
         }
 
-        public Issue115TasdikTests()
+        public YearByYearEducationRecordTests()
         {
             UseAppConfig();
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;

@@ -1,5 +1,5 @@
 /*
- * Issue 115, the KRM report layouts (081), run as their pages run them, on the seeded MariaDB that
+ * The KRM report layouts (081), run as their pages run them, on the seeded MariaDB that
  * scripts/db.sh starts, through the ActiveReports stand-in. Here and not in CyteTra.Report.Tests,
  * which does not reference 081; as there, a layout that reads its captions switches Mono's
  * ConfigurationManager to the web configuration, so each case starts, and leaves, with the test's
@@ -22,7 +22,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue115ListeTests : System.IDisposable
+    public class TransferTranscriptAndStudentCertificateTests : System.IDisposable
     {
         const string DersYiliID = "5a1e0000-0000-4000-8000-000000000d01";
         // 9-A's Can Doğan; 10-A's Burak Öztürk, with a birth date, and 12-A's Mert Aksoy, whose
@@ -38,7 +38,7 @@ namespace CyteTra.Tests
             ConfigSystem.SetValue(null, System.Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
         }
 
-        public Issue115ListeTests()
+        public TransferTranscriptAndStudentCertificateTests()
         {
             UseAppConfig();
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;

@@ -1,6 +1,6 @@
 /*
- * Issue 115 (082 GNL business): the mended faults that a run shows, through the business classes
- * as their pages call them, on the seeded database.
+ * The GNL business classes (082) as their pages call them, on the seeded database: a merged note's
+ * instalments spelled out in capitals.
  */
 using System;
 using System.Configuration;
@@ -14,12 +14,12 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue115GnlaTests
+    public class MergedNoteInstalmentTextTests
     {
         private const string AhmetSozlesme = "5a1e0000-0000-4000-8021-000000000601";
         private const string AhmetBirlesikSenet = "5a1e0000-0000-4000-8021-000000000c11";
 
-        public Issue115GnlaTests()
+        public MergedNoteInstalmentTextTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
@@ -35,7 +35,7 @@ namespace CyteTra.Tests
                 .First(r => r["BorcluSenetID"].ToString() == AhmetBirlesikSenet);
             DataTable senetler = dal.GetSenetlerFindByBorcluSozlesmeIdSenetNoListForBirlesOdemePlanlari(
                 dal.findBorcluSenetNoByBorcluSenetID(AhmetBirlesikSenet).ToString(), plan["BorcluTopluSenetNo"].ToString(),
-                (EgitimYillari)2025);
+                EgitimYillari.Yil_2025_2026);
 
             Assert.Equal(new[] { "ÜÇBİN TL ", "DOKUZBİN TL " }, senetler.Rows.Cast<DataRow>()
                 .Select(r => Convert.ToDecimal(r["TaksitTutari"].ToString())).OrderBy(x => x).Select(Converter.MoneyToText));

@@ -1,9 +1,9 @@
 /*
- * Issue 115, the KRM military-service certificate (rptAskerlikBelgesi), printed as
+ * The KRM military-service certificate (rptAskerlikBelgesi), printed as
  * _GNL/Reports/AskerlikBelgesi_rpt prints it for several students at once, on the seeded MariaDB
  * that scripts/db.sh starts, through the ActiveReports stand-in: a student with fewer school years
- * than the student printed before them must not show that student's years and classes in the rows
- * their own history leaves empty (the numbered boxes kept the previous record's text).
+ * than the student printed before them shows none of that student's years and classes in the rows
+ * their own history leaves empty.
  */
 using System.Configuration;
 using System.Linq;
@@ -16,7 +16,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue115KarneTests : System.IDisposable
+    public class MilitaryServiceCertificateTests : System.IDisposable
     {
         // The 2024 year of the seeded Eski Lise: 12-A's Deniz Koç (number 401, four years
         // there, 9-A to 12-A) and Can Yılmaz (402, that one year).
@@ -24,7 +24,7 @@ namespace CyteTra.Tests
         const string Deniz = "5a1e0000-0000-4000-8027-e45000000824";
         const string Can = "5a1e0000-0000-4000-8027-e45000000825";
 
-        // As Issue101KarneTests: a layout that reads its captions switches Mono's ConfigurationManager
+        // As in CyteTra.Report.Tests: a layout that reads its captions switches Mono's ConfigurationManager
         // to the web configuration, so each case starts, and leaves, with the test's App.config.
         static readonly FieldInfo ConfigSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
 
@@ -33,7 +33,7 @@ namespace CyteTra.Tests
             ConfigSystem.SetValue(null, System.Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
         }
 
-        public Issue115KarneTests()
+        public MilitaryServiceCertificateTests()
         {
             UseAppConfig();
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
