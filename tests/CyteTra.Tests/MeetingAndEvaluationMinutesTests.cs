@@ -1,6 +1,6 @@
 /*
- * Issue 66 (part tutanak): the two minutes' prints through their report classes, as their pages build
- * them, on the seeded database (the datasets their layouts read, as Issue66KlsTests reads the
+ * The two minutes' prints through their report classes, as their pages build them, on the seeded
+ * database (the datasets their layouts read, as EvaluationMinutesAndPublicationChoiceTests reads the
  * evaluation minutes'; running the KLS layouts here would switch Mono's ConfigurationManager to the web
  * configuration, see ReportTests): the meeting minutes' sub-report (KLS/ToplantiTutanagi_rpt's
  * RaporSubReportToplantiTutanagi, PRC_GNL_Rapor_ToplantiTutanagi_Report) and the evaluation minutes'
@@ -20,14 +20,14 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue66MinutesTests
+    public class MeetingAndEvaluationMinutesTests
     {
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
         private const string DokuzB = "5a1e0000-0000-4000-8000-000000000602";
         private const string CanDogan9A = "5a1e0000-0000-4000-8000-000000000823";
 
-        public Issue66MinutesTests()
+        public MeetingAndEvaluationMinutesTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,7 +1,6 @@
 /*
- * Rows a user can now choose (issue 66, part grids2): the server rules that a grid's row choice
- * reaches and no other test covers, through the data classes the pages call, on the seeded school.
- * A test that writes puts back what it changed.
+ * Rows a user chooses in a grid: the server rules that a grid's row choice reaches, through the data
+ * classes the pages call, on the seeded school. A test that writes puts back what it changed.
  */
 using System;
 using System.Configuration;
@@ -18,7 +17,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue66Grids2Tests
+    public class ChosenGridRowTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string Yonetici = "5a1e0000-0000-4000-8000-000000000101";
@@ -31,7 +30,7 @@ namespace CyteTra.Tests
         private static readonly Guid DikkatAmaci = new Guid("5a1e0000-0000-4000-8015-000000110021");
         private static readonly Guid SoruSorar = new Guid("5a1e0000-0000-4000-8015-000000110032");
 
-        public Issue66Grids2Tests()
+        public ChosenGridRowTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,8 +1,7 @@
 /*
- * Issue 66, jobs 3-6: the server rules that the joined pages run (a student's view of a weekly lesson
- * content, the technical transition's student detail, the profile form's sections and questions from
- * the tree's menus, the lesson plan's concept windows), through the data classes the pages call, on the
- * seeded database.
+ * The server rules that these pages run (a student's view of a weekly lesson content, the technical
+ * transition's student detail, the profile form's sections and questions from the tree's menus, the
+ * lesson plan's concept windows), through the data classes the pages call, on the seeded database.
  */
 using System;
 using System.Configuration;
@@ -21,7 +20,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue66JobsTests
+    public class WeeklyContentFormAndConceptTests
     {
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         private const string AhmetCelik = "5a1e0000-0000-4000-8000-000000000801";
@@ -31,7 +30,7 @@ namespace CyteTra.Tests
         private const string OnurKilicTGA = "5a1e0000-0000-4000-8169-000000000821";
         private const string PlanAdimi = "5a1e0000-0000-4000-8001-000000000411";
 
-        public Issue66JobsTests()
+        public WeeklyContentFormAndConceptTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,5 +1,5 @@
 /*
- * Issue 66, the accounting definitions (_MUH/SabitBilgiler, FirmaCariStok): a row chosen in a
+ * The accounting definitions (_MUH/SabitBilgiler, FirmaCariStok): a row chosen in a
  * definition grid is read back for the form (getByID, as the grid's SelectedIndexChanged reads it)
  * and Sil deletes it through the call its handler makes, or refuses it by the page's rule, through
  * the data classes the pages call, on the seeded school (db/021_CyteTraMUHData/seed.sql). A test
@@ -17,7 +17,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue66MuhDefinitionsTests
+    public class AccountingDefinitionsTests
     {
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         private const string MerkezKampus = "5a1e0000-0000-4000-8015-000000003011";
@@ -32,7 +32,7 @@ namespace CyteTra.Tests
         private const string KardesIndirimi = "5a1e0000-0000-4000-8021-000000000151";
         private const string LezzetYemek = "5a1e0000-0000-4000-8021-000000000171";
 
-        public Issue66MuhDefinitionsTests()
+        public AccountingDefinitionsTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,8 +1,8 @@
 /*
- * Issue 66 (part kls): the server rules that the joined lists run, through the classes their pages
- * call, on the seeded database: the evaluation minutes' student list (KLS/DegerlendirmeTutanagi_rpt's
- * Göster, Grid_NeedDataSource) and its print (buildReport's RaporDegerlendirmeTutanagi), and the
- * publication a library user chooses in YayinSelectorYeni's grid (its SelectedIndexChanged, loadValues).
+ * The server rules that these lists run, through the classes their pages call, on the seeded database:
+ * the evaluation minutes' student list (KLS/DegerlendirmeTutanagi_rpt's Göster, Grid_NeedDataSource) and
+ * its print (buildReport's RaporDegerlendirmeTutanagi), and the publication a library user chooses in
+ * YayinSelectorYeni's grid (its SelectedIndexChanged, loadValues).
  */
 using System;
 using System.Collections;
@@ -22,7 +22,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue66KlsTests
+    public class EvaluationMinutesAndPublicationChoiceTests
     {
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
@@ -32,7 +32,7 @@ namespace CyteTra.Tests
         private const string Kasagi = "5a1e0000-0000-4000-8033-000000000102";
         private const string IcimizdekiSeytan = "5a1e0000-0000-4000-8033-000000000103";
 
-        public Issue66KlsTests()
+        public EvaluationMinutesAndPublicationChoiceTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,8 +1,8 @@
 /*
- * The contract pages' parts that issue 66 joined (_MUH/SozlesmeIslemleri, _DRS/SozlesmeIslemleriDershane),
- * through the data classes their handlers call, on the seeded school: a candidate chosen in the
- * candidate window (RAM_AjaxRequest's "AdayOgrenci|<approval>": the form the approval row fills) and
- * finally registered by the debtor's save (BorcluKaydet: the student in the class and number given on
+ * The contract pages (_MUH/SozlesmeIslemleri, _DRS/SozlesmeIslemleriDershane), through the data classes
+ * their handlers call, on the seeded school: a candidate chosen in the candidate window
+ * (RAM_AjaxRequest's "AdayOgrenci|<approval>": the form the approval row fills) and finally registered
+ * by the debtor's save (BorcluKaydet: the student in the class and number given on
  * AdayOgrenciAtamalari_mn, the relatives, the approval's final registration), and the contract list
  * of the dynamic-discount mode after a discount's delete (IndirimSil). A test that writes removes what
  * it wrote.
@@ -21,7 +21,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue66ContractTests
+    public class CandidateRegistrationAndDynamicDiscountTests
     {
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
@@ -31,7 +31,7 @@ namespace CyteTra.Tests
         private const string KardesIndirimi = "5a1e0000-0000-4000-8021-000000000151";
         private const string Test = "5a1e0000-0000-4000-8066-0000000001";
 
-        public Issue66ContractTests()
+        public CandidateRegistrationAndDynamicDiscountTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,7 +1,7 @@
 /*
- * Issue 66, the payment and invoice pages' rows and requests (OdemeVeFaturaIslemleri,
+ * The payment and invoice pages' rows and requests (OdemeVeFaturaIslemleri,
  * SozlesmeBirlestirmeIslemleri, OdemeBilgileri): the steps that a chosen row's Sil or the invoice
- * window's hand-back now start, through the data classes the pages call, on the seeded school
+ * window's hand-back start, through the data classes the pages call, on the seeded school
  * (db/021_CyteTraMUHData/seed.sql). A test that writes removes what it wrote.
  */
 using System;
@@ -15,7 +15,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue66MuhPaymentsTests
+    public class PaymentAndInvoiceDeleteTests
     {
         private const string AhmetCelik = "5a1e0000-0000-4000-8000-000000000801";
         private const string AhmetBorclu = "5a1e0000-0000-4000-8021-000000000501";
@@ -26,7 +26,7 @@ namespace CyteTra.Tests
         private const string DenemeBankasi = "5a1e0000-0000-4000-8021-000000000021";
         private const string Yonetici = "5a1e0000-0000-4000-8000-000000000101";
 
-        public Issue66MuhPaymentsTests()
+        public PaymentAndInvoiceDeleteTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

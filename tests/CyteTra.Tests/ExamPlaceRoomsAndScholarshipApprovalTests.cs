@@ -1,7 +1,7 @@
 /*
- * The exam-place paths behind the joined grids (issue 66, part snvplace): the room trees of the
- * seating and invigilator controls, a plan's rooms as the plans page saves them, a plan's capacity
- * check for an exam, and the list of the scholarship approvals page, through the data classes the pages call, on the seeded school.
+ * The exam-place paths behind the grids: the room trees of the seating and invigilator controls, a
+ * plan's rooms as the plans page saves them, a plan's capacity check for an exam, and the list of the
+ * scholarship approvals page, through the data classes the pages call, on the seeded school.
  * A test that writes puts back what it changed.
  */
 using System;
@@ -15,7 +15,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue66SnvPlaceTests
+    public class ExamPlaceRoomsAndScholarshipApprovalTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string Ahmet = "5a1e0000-0000-4000-8000-000000000801";
@@ -29,7 +29,7 @@ namespace CyteTra.Tests
         private const string KardesIndirimi = "5a1e0000-0000-4000-8021-000000000151";
         private const string PesinOdeme = "5a1e0000-0000-4000-8021-000000000153";
 
-        public Issue66SnvPlaceTests()
+        public ExamPlaceRoomsAndScholarshipApprovalTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
