@@ -1,10 +1,9 @@
 /*
- * Issue 67 (client functions a page calls and couldn't reach): the server rules that those functions
- * now let a user reach, through the code the pages run on the seeded school. The optical forms'
- * Delete (/_SNV/SinavOptikFormlari_mn.aspx, its check SelectedRowsCount) removes the exam's form with
- * its placings; the reservations' lend (/_KTP/Rezervasyon_mn.aspx, the row's button and showPanel,
- * then the panel's lend: oduncVer) lends the reserved copy to its reader. A test puts back what it
- * changed.
+ * The server rules that two pages' client functions reach, through the code the pages run on the
+ * seeded school. The optical forms' Delete (/_SNV/SinavOptikFormlari_mn.aspx, its check
+ * SelectedRowsCount) removes the exam's form with its placings; the reservations' lend
+ * (/_KTP/Rezervasyon_mn.aspx, the row's button and showPanel, then the panel's lend: oduncVer) lends
+ * the reserved copy to its reader. A test puts back what it changed.
  */
 using System;
 using System.Collections.Generic;
@@ -20,14 +19,14 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue67ClientFunctionsTests
+    public class OpticalFormDeleteAndReservationLendTests
     {
         private const string Mat9T1 = "5a1e0000-0000-4000-8006-e47000000001";
         private const string ElifArslan = "5a1e0000-0000-4000-8000-000000000802";
         private const string Kasagi = "5a1e0000-0000-4000-8033-000000000102";
         private const string Yonetici = "5a1e0000-0000-4000-8000-000000000101";
 
-        public Issue67ClientFunctionsTests()
+        public OpticalFormDeleteAndReservationLendTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

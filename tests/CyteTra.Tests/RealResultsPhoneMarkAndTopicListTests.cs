@@ -1,9 +1,9 @@
 /*
- * Issue 68, data that a job saved or read wrongly, through the calls its page makes on the seeded
- * MariaDB: a correction of a student's real TYT / YGS results (the entry pages pass a new key on each
- * save) replaces the stored rows and the class list shows it; a relative's phone is listed with its
- * contact mark as the bool the phone list's check-box column reads; the answer key's topic list writes
- * each topic after its level (Seviye). A test that writes puts back what it changed.
+ * Data saved and read through the calls its page makes on the seeded MariaDB: a correction of a
+ * student's real TYT / YGS results (the entry pages pass a new key on each save) replaces the stored
+ * rows and the class list shows it; a relative's phone is listed with its contact mark as the bool the
+ * phone list's check-box column reads; the answer key's topic list writes each topic after its level
+ * (Seviye). A test that writes puts back what it changed.
  */
 using System;
 using System.Configuration;
@@ -18,14 +18,14 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue68DataTests
+    public class RealResultsPhoneMarkAndTopicListTests
     {
         private const string Sinif9A = "5a1e0000-0000-4000-8000-000000000601";
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string CanSeviye = "5a1e0000-0000-4000-8000-000000000823";
         private const string HasanArslan = "5a1e0000-0000-4000-8000-000000000832";
 
-        public Issue68DataTests()
+        public RealResultsPhoneMarkAndTopicListTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,5 +1,5 @@
 /*
- * Issue 67, the phone list's Düzenle and Sil (Component/PhoneList.ascx, on a relative's contact tab),
+ * The phone list's Düzenle and Sil (Component/PhoneList.ascx, on a relative's contact tab),
  * through the calls the control makes on the seeded MariaDB: editPhone reads the chosen number with
  * KisiTelefonDAL's getByID and convertToEntity, KaydetBButton_Click saves it under its key once
  * isParentPhone finds the key among the person's numbers (KisiTelefonDAL.find), deletePhone deletes it.
@@ -17,11 +17,11 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue67PhoneListTests
+    public class PhoneListEditAndDeleteTests
     {
         private const string HasanArslan = "5a1e0000-0000-4000-8000-000000000832";
 
-        public Issue67PhoneListTests()
+        public PhoneListEditAndDeleteTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

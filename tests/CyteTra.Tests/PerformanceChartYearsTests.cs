@@ -1,8 +1,8 @@
 /*
- * Issue 73, the SYVORIA performance charts (Disiplin, OkulMevcudu, DevamTakipCizelgesi, AkademikEtkinlik):
+ * The SYVORIA performance charts (Disiplin, OkulMevcudu, DevamTakipCizelgesi, AkademikEtkinlik):
  * each page labels the chosen year and the four before it, oldest first, and adds one item per row in
  * order, so their chart procedures give one row for each of those five years, in that order, on the
- * seeded MariaDB (Deneme Lisesi's figures of 2025-2026; none in 2024-2025: its level row went, issue 77).
+ * seeded MariaDB (Deneme Lisesi's figures of 2025-2026; none in 2024-2025, which has no level row).
  */
 using System;
 using System.Configuration;
@@ -15,11 +15,11 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue73ChartsTests
+    public class PerformanceChartYearsTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
 
-        public Issue73ChartsTests()
+        public PerformanceChartYearsTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
@@ -41,8 +41,8 @@ namespace CyteTra.Tests
             // The saved figures (other tests may add some): only the last year has any.
             foreach (DataTable mevcut in new[] { new OkulMevcuduDAL().GetOkulGrafikData(Okul, 2025), new OkulMevcuduDAL().GetSeviyeGrafikData(Okul, 11, 2025) })
                 Assert.Equal("2021:0 2022:0 2023:0 2024:0 2025:1", string.Join(" ", mevcut.Rows.Cast<DataRow>().Select(r => r["EgitimYilID"] + ":" + Math.Sign(Convert.ToInt32(r["Toplam"])))));
-            Assert.Equal(years + "12.5", YearsAndLast(new DevamTakipCizelgesiDAL().GetGrafikData(Okul, (EgitimYillari)2025, false), "Ay_9"));
-            Assert.Equal(years + "2", YearsAndLast(new AkademikEtkinliklerDAL().GetGrafikData(Okul, (EgitimYillari)2025), "Bilimsel"));
+            Assert.Equal(years + "12.5", YearsAndLast(new DevamTakipCizelgesiDAL().GetGrafikData(Okul, EgitimYillari.Yil_2025_2026, false), "Ay_9"));
+            Assert.Equal(years + "2", YearsAndLast(new AkademikEtkinliklerDAL().GetGrafikData(Okul, EgitimYillari.Yil_2025_2026), "Bilimsel"));
         }
     }
 }

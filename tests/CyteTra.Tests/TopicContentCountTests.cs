@@ -1,5 +1,5 @@
 /*
- * Issue 76, the lesson-content pages: a content that a teacher saves and ties to a topic (DersIcerikEkle:
+ * The lesson-content pages: a content that a teacher saves and ties to a topic (DersIcerikEkle:
  * the content row, then the ticked nodes as XML) is counted beside that topic on the student's content
  * page (_OGR/OGRDersIcerikleri's LoadTreeView reads DersIcerikSayisi of the lesson's curriculum nodes)
  * and listed there for the lesson the page sends (its DersID). The test deletes the content it saved.
@@ -16,7 +16,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue76ContentTests
+    public class TopicContentCountTests
     {
         private const string Matematik = "5a1e0000-0000-4000-8000-000000000611";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
@@ -26,7 +26,7 @@ namespace CyteTra.Tests
         private const string AhmetSeviye = "5a1e0000-0000-4000-8000-000000000821";
         private const string Denklemler = "5a1e0000-0000-4000-8045-000000000108";
 
-        public Issue76ContentTests()
+        public TopicContentCountTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

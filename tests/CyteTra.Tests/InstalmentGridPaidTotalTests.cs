@@ -1,7 +1,7 @@
 /*
- * Issue 76 (gridsb, follow-up): OdemeVeFaturaIslemleri's instalment grid casts the contract's paid total,
- * read by its given SQL, to double; MUH_YapilanOdemeler.OdemeTutari is a float as on SQL Server, so the
- * sum comes as one (on Can Doğan's seeded contract: 4500).
+ * OdemeVeFaturaIslemleri's instalment grid casts the contract's paid total, read by its given SQL, to
+ * double; MUH_YapilanOdemeler.OdemeTutari is a float as on SQL Server, so the sum comes as one (on
+ * Can Doğan's seeded contract: 4500).
  */
 using System.Configuration;
 using System.Data;
@@ -11,7 +11,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue76Gridsb2Tests
+    public class InstalmentGridPaidTotalTests
     {
         [Fact]
         public void PaidTotalOfTheInstalmentGridIsADouble()

@@ -1,8 +1,8 @@
 /*
- * Issue 72, rows that a grid's ItemCommand opens by its Select: a candidate reopened on
+ * A row that a grid's ItemCommand opens by its Select: a candidate reopened on
  * _GNL/AdayOgrenciKayit_mn (OgrenciListesiBGrid_ItemCommand) is read with his approval's key and exam
  * (adayOgrenciGoster reads AdayOgrenciOnayID, SinavID) and his level's entry type as the text "0" (the
- * interview panel; a flag read as "False" took the scholarship path and its missing tables).
+ * interview panel; a flag read as "False" would take the scholarship path).
  */
 using System.Configuration;
 using System.Data;
@@ -11,12 +11,12 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue72Grids1Tests
+    public class ReopenedCandidateTests
     {
         private const string Zeynep = "5a1e0000-0000-4000-8015-000000004001";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
 
-        public Issue72Grids1Tests()
+        public ReopenedCandidateTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
