@@ -1,5 +1,5 @@
 /*
- * Issue 81: a booklet that a teacher saves on _SB/OgretmenSorulariGunluk_mn (SoruIDs only, as the page
+ * A booklet that a teacher saves on _SB/OgretmenSorulariGunluk_mn (SoruIDs only, as the page
  * sends them) stores each question's answer, the letter of the choice the question's content names
  * right, which SoruViewerWord_mn's answer key (CEVAP ANAHTARI) lists; so does the next booklet saved.
  */
@@ -12,7 +12,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue81BookletAnswersTests
+    public class BookletAnswerKeyTests
     {
         [Fact]
         public void ABookletSavedWithSoruIdsOnlyStoresEachQuestionsRightLetter()

@@ -1,5 +1,5 @@
 /*
- * Issue 80 (row commands): AraKarneTanimlari's period Duzenle fills its form from the entity that
+ * AraKarneTanimlari's period Duzenle fills its form from the entity that
  * AraKarneDersDonemleriDAL.convertToEntity makes of FindById's row, so the period keeps its order
  * when it is saved again.
  */
@@ -12,9 +12,9 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue80CommandsTests
+    public class InterimCardPeriodEditTests
     {
-        public Issue80CommandsTests()
+        public InterimCardPeriodEditTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,5 +1,5 @@
 /*
- * Issue 85 (absence): DersYili_mn's calendar save keeps each school day as the row (kind 0, N) that the
+ * DersYili_mn's calendar save keeps each school day as the row (kind 0, N) that the
  * yearly absence grid (Component/YillikDevamsizlik) gives a box; the student directory's number range
  * (OgrenciSecim_sel, OgrenciSeviyeDAL.find_forSearch's NumaraAraligi) lists the students in it;
  * DevamsizlikGun_mn's list reads each absence's period (DevamsizlikPeriyodu).
@@ -16,11 +16,11 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue85AbsenceTests
+    public class AbsenceCalendarAndDirectoryTests
     {
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
 
-        public Issue85AbsenceTests()
+        public AbsenceCalendarAndDirectoryTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

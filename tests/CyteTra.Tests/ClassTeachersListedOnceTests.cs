@@ -1,5 +1,5 @@
 /*
- * Issue 85: the student's teachers page (_OGR/OgrenciOgretmenBilgisi_mn) lists each teacher of the class
+ * The student's teachers page (_OGR/OgrenciOgretmenBilgisi_mn) lists each teacher of the class
  * once (OgretmenDAL.find_BySinifID), with his lessons, though he stands in the class in several roles.
  */
 using System.Configuration;
@@ -11,7 +11,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue85ClassTeachersOnceTests
+    public class ClassTeachersListedOnceTests
     {
         [Fact]
         public void ClassTeacherWithSeveralRolesIsListedOnceWithHisLesson()

@@ -1,5 +1,5 @@
 /*
- * Row commands joined to their data (issue 80): _GNL/DersDefteri's odevAta hands the homework wizard
+ * A logbook row's command and its data: _GNL/DersDefteri's odevAta hands the homework wizard
  * (OdevTakip/OdevAtama, RadComboBox_SinifDers.SelectedValue = SinifDersKey) the logbook row's class
  * lesson key (OdevArgumani reads the row's SinifDersKey), which must be a key the wizard's list holds.
  */
@@ -13,7 +13,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue80RowCommandsTests
+    public class LogbookHomeworkKeyTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
@@ -21,7 +21,7 @@ namespace CyteTra.Tests
         private const string Sinif9A = "5a1e0000-0000-4000-8000-000000000601";
         private const string Matematik = "5a1e0000-0000-4000-8000-000000000621";
 
-        public Issue80RowCommandsTests()
+        public LogbookHomeworkKeyTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,5 +1,5 @@
 /*
- * Issue 81, /_OGR/OGRDersIcerikleri.aspx: the count beside a topic of the student's tree (LoadTreeView:
+ * /_OGR/OGRDersIcerikleri.aspx: the count beside a topic of the student's tree (LoadTreeView:
  * DugumBLL.FindByDersIDDersYiliIDSeviyeID's DersIcerikSayisi) leaves out a content that the teacher saved
  * without letting students see it (OgrenciGormeIzni 0), as the student's list for the topic
  * (Find_DersIcerikleri_ByFilters) does. The test deletes the contents it saved.
@@ -16,7 +16,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue81ContentCountTests
+    public class HiddenContentCountTests
     {
         private const string Matematik = "5a1e0000-0000-4000-8000-000000000611";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
@@ -26,7 +26,7 @@ namespace CyteTra.Tests
         private const string AhmetSeviye = "5a1e0000-0000-4000-8000-000000000821";
         private const string Sayilar = "5a1e0000-0000-4000-8045-000000000101";
 
-        public Issue81ContentCountTests()
+        public HiddenContentCountTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,6 +1,6 @@
 /*
- * Issue 80 (fihrist): DevamsizlikGun_mn's total grid, shown once a student is chosen, reads each kind
- * of absence (DevamsizlikTurID) with its days (TOPLAM) from OgrenciDevamsizlikDAL.findByTur: Zehra Koç's
+ * DevamsizlikGun_mn's total grid, shown once a student is chosen, reads each kind of absence
+ * (DevamsizlikTurID) with its days (TOPLAM) from OgrenciDevamsizlikDAL.findByTur: Zehra Koç's
  * five seeded full days of unexcused absence are one row, 5.
  */
 using System;
@@ -11,7 +11,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue80FihristTests
+    public class AbsenceTotalsByKindTests
     {
         [Fact]
         public void TotalGridGetsTheDaysPerKind()

@@ -1,7 +1,7 @@
 /*
- * Issue 77, item 1: the seeded students whose school record and place in the year lacked the values the
- * student page saves (first foreign language, conduct score, ...) open on /_GNL/OgrenciKayit_mn.aspx,
- * which reads them through OgrenciSeviyeDAL.convertToEntity (OgrenciOkulBilgileriDAL's first).
+ * The seeded students' school record and place in the year carry the values the student page saves
+ * (first foreign language, conduct score, ...), so they open on /_GNL/OgrenciKayit_mn.aspx, which
+ * reads them through OgrenciSeviyeDAL.convertToEntity (OgrenciOkulBilgileriDAL's first).
  */
 using System.Configuration;
 using CyteTra.GNL.Data;
@@ -10,7 +10,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue77StudentsSeedTests
+    public class SeededStudentRecordsTests
     {
         [Fact]
         public void SeededStudentsReadAsThePageReadsThem()

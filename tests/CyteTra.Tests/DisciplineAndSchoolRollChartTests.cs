@@ -1,9 +1,9 @@
 /*
- * Issue 77 (items 2 and 3), the SYVORIA performance pages Disiplin and OkulMevcudu on the seeded
- * MariaDB: a save row with an empty SinifID (the "Tümü" tab's level rows) is refused, as SQL Server's
- * uniqueidentifier conversion refused it; each year of the discipline chart is the sum of the
- * classes' rows the Tümü grid reads (the seed has no level row); the school roll's chart gives each
- * year's saved figures, boarders and scholarship holders too, as its grid (find) reads them.
+ * The SYVORIA performance pages Disiplin and OkulMevcudu on the seeded MariaDB: a save row with an
+ * empty SinifID (the "Tümü" tab's level rows) is refused, as SQL Server's uniqueidentifier conversion
+ * refused it; each year of the discipline chart is the sum of the classes' rows the Tümü grid reads
+ * (the seed has no level row); the school roll's chart gives each year's saved figures, boarders and
+ * scholarship holders too, as its grid (find) reads them.
  */
 using System;
 using System.Configuration;
@@ -16,11 +16,11 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue77SyvoriaTests
+    public class DisciplineAndSchoolRollChartTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
 
-        public Issue77SyvoriaTests()
+        public DisciplineAndSchoolRollChartTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
