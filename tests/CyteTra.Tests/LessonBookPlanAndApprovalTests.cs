@@ -1,3 +1,8 @@
+/*
+ * Data classes of the DDD, SB and SGL parts on the seeded school: the lesson book's topic of the current
+ * lesson, the plan's steps, an activity's approvals, the health record's emergency institution and a
+ * question's words. A test that writes removes what it wrote.
+ */
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -16,9 +21,9 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue99DddTests
+    public class LessonBookPlanAndApprovalTests
     {
-        public Issue99DddTests()
+        public LessonBookPlanAndApprovalTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,10 +1,10 @@
 /*
- * Issue 99, the exam data classes (006): each case takes the path that a listed fault broke, on the
- * seeded school, through the data class the page or business class calls: the optical form field
- * saved without an id, an exam's plan link saved and deleted, the exam's classroom with no room, the
- * teachers of two groups added to an exam, a teacher's exams of one school year, a plan's room list,
- * a ready-made exam request without a date. A test that writes puts back what it changed; the rows it
- * adds hang on exams of its own (a new SinavID), so the seeded exams stay as the other tests read them.
+ * The exam data classes (006), on the seeded school, through the data class the page or business class
+ * calls: the optical form field saved without an id, an exam's plan link saved and deleted, the exam's
+ * classroom with no room, the teachers of two groups added to an exam, a teacher's exams of one school
+ * year, a plan's room list, a ready-made exam request without a date. A test that writes puts back what
+ * it changed; the rows it adds hang on exams of its own (a new SinavID), so the seeded exams stay as the
+ * other tests read them.
  */
 using System;
 using System.Collections;
@@ -20,7 +20,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue99SnvTests
+    public class ExamFormsPlansAndRequestsTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string MAT9_Y1 = "5a1e0000-0000-4000-8006-000000000101";
@@ -31,7 +31,7 @@ namespace CyteTra.Tests
         private const string Plan = "5a1e0000-0000-4000-8006-000000000007";
         private const string Sinif9A = "5a1e0000-0000-4000-8006-000000000005";
 
-        public Issue99SnvTests()
+        public ExamFormsPlansAndRequestsTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
@@ -141,8 +141,8 @@ namespace CyteTra.Tests
                 + OkulOgretmenMehmet + "', 1, 11, 3, 1, 'MAT9-Y1-24', '9. Sınıf Matematik 1. Yazılı', '2024-10-21 09:00', 40, 1, 0, 2024, 1)");
             try
             {
-                string[] ids = new SinavlarDAL().FindByOkulIdOkulOgretmenIdEgitimYiliSinavTuruSinavIdSeviyeId(Okul, OkulOgretmenMehmet, (EgitimYillari)2025,
-                    (CyteTra.SNV.Enumeration.SinavTurleri)1, null, (Seviyeler)11).Tables[0].Rows.Cast<DataRow>().Select(r => r["SinavID"].ToString()).ToArray();
+                string[] ids = new SinavlarDAL().FindByOkulIdOkulOgretmenIdEgitimYiliSinavTuruSinavIdSeviyeId(Okul, OkulOgretmenMehmet, EgitimYillari.Yil_2025_2026,
+                    CyteTra.SNV.Enumeration.SinavTurleri.Yazili, null, Seviyeler.Lise_1).Tables[0].Rows.Cast<DataRow>().Select(r => r["SinavID"].ToString()).ToArray();
                 Assert.Contains(MAT9_Y1, ids);
                 Assert.DoesNotContain(onceki, ids);
             }

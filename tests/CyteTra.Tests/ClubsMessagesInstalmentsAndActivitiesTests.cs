@@ -1,10 +1,10 @@
 /*
- * Issues 66 and 67, the jobs joined on other helpers' pages: a club's timetable saved as
- * KulupZamanTablosu builds it, a club reopened and its classes listed as KulupTanimlama_mn's Duzenle
- * and Ekle read them, the message recipients' search of MesajGonderileceklerSecimi, the instalment
- * chart of OgrenciTaksitOdemeListesi's Excel export, a student's academic activity saved and listed with
- * its documents (AkademikEtkinlikAyrintilar) and an exam announcement (SinavDuyurulari), each through the
- * code the page calls, on the seeded school. A test that writes removes what it wrote.
+ * A club's timetable saved as KulupZamanTablosu builds it, a club reopened and its classes listed as
+ * KulupTanimlama_mn's Duzenle and Ekle read them, the message recipients' search of
+ * MesajGonderileceklerSecimi, the instalment chart of OgrenciTaksitOdemeListesi's Excel export, a
+ * student's academic activity saved and listed with its documents (AkademikEtkinlikAyrintilar) and an
+ * exam announcement (SinavDuyurulari), each through the code the page calls, on the seeded school. A
+ * test that writes removes what it wrote.
  */
 using System;
 using System.Collections.Generic;
@@ -28,7 +28,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class IssueExtrasTests
+    public class ClubsMessagesInstalmentsAndActivitiesTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
@@ -41,7 +41,7 @@ namespace CyteTra.Tests
         private const string DNM9_1 = "5a1e0000-0000-4000-8006-000000000201";
         private const string YemekUcreti = "5a1e0000-0000-4000-8021-000000000102";
 
-        public IssueExtrasTests()
+        public ClubsMessagesInstalmentsAndActivitiesTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

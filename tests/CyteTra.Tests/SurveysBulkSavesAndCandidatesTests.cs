@@ -1,6 +1,8 @@
 /*
- * Issue 99, files of 015_CyteTraGNLData (AdayKayitAyarDAL … DersYiliDAL): the faults that a run shows,
- * each through the data class on the seeded school. A test that writes removes what it wrote.
+ * Data classes of 015_CyteTraGNLData (AdayKayitAyarDAL … DersYiliDAL) on the seeded school: surveys
+ * and their questions, choices and answers saved, bulk grade and criterion saves that keep the stored
+ * rows when they fail, candidate settings and relatives read back, course pages in name order. A test
+ * that writes removes what it wrote.
  */
 using System;
 using System.Configuration;
@@ -14,7 +16,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue99Gnl1Tests
+    public class SurveysBulkSavesAndCandidatesTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string Anket = "5a1e0000-0000-4000-8015-0000000a0001";
@@ -25,7 +27,7 @@ namespace CyteTra.Tests
         private const string AtfKriter = "5a1e0000-0000-4000-8015-0000000b0101";
         private const string AhmetCelikSeviye = "5a1e0000-0000-4000-8000-000000000821";
 
-        public Issue99Gnl1Tests()
+        public SurveysBulkSavesAndCandidatesTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,7 +1,8 @@
 /*
- * Issue 99 (015_CyteTraGNLData, OgrenciTanimaFormlariSonucDAL ... YakinDAL): the mended faults that a
- * run shows, each through the data class as its callers use it, on the seeded school. A test that
- * writes removes what it wrote.
+ * Data classes of 015_CyteTraGNLData (OgrenciTanimaFormlariSonucDAL ... YakinDAL), each as its callers
+ * use it, on the seeded school: form answers cleared for one student, bulk information entry, teacher
+ * remarks, teachers' classes, sent messages, school lists, parent evaluations, relatives and
+ * pre-registration page settings. A test that writes removes what it wrote.
  */
 using System;
 using System.Collections.Generic;
@@ -21,12 +22,12 @@ using SokOgretmenGorusleriDAL = CyteTra.GNL.Data.SubeOgretmenleriKurulu.Ogretmen
 
 namespace CyteTra.Tests
 {
-    public class Issue99Gnl3Tests
+    public class FormAnswersRemarksAndRelativesTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
 
-        public Issue99Gnl3Tests()
+        public FormAnswersRemarksAndRelativesTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
@@ -185,15 +186,15 @@ namespace CyteTra.Tests
         [Fact]
         public void NewPreRegistrationPageSettingReturnsItsKey()
         {
-            string id = new OnKayitSayfalariAyarlariDAL().save(new OnKayitSayfalariAyarlari { OKS_ID = "", SayfaAdi = "Issue99", SayfaURL = "Issue99.aspx",
+            string id = new OnKayitSayfalariAyarlariDAL().save(new OnKayitSayfalariAyarlari { OKS_ID = "", SayfaAdi = "OnKayitDeneme", SayfaURL = "OnKayitDeneme.aspx",
                 GosterilmeDurumu = true, DegistirilmeTarihi = DateTime.Now });
             try
             {
-                Assert.Equal("Issue99", Scalar("SELECT SayfaAdi FROM GNL_OnKayitSayfalariAyarlari WHERE OKS_ID = '" + id + "'"));
+                Assert.Equal("OnKayitDeneme", Scalar("SELECT SayfaAdi FROM GNL_OnKayitSayfalariAyarlari WHERE OKS_ID = '" + id + "'"));
             }
             finally
             {
-                Scalar("DELETE FROM GNL_OnKayitSayfalariAyarlari WHERE SayfaAdi = 'Issue99'");
+                Scalar("DELETE FROM GNL_OnKayitSayfalariAyarlari WHERE SayfaAdi = 'OnKayitDeneme'");
             }
         }
     }

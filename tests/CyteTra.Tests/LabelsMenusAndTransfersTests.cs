@@ -1,6 +1,8 @@
 /*
- * Issue 99, helper gnl2: the mended data classes of 015_CyteTraGNLData on the seeded school, each
- * case on the input its listed fault names. A test that writes removes what it wrote.
+ * Data classes of 015_CyteTraGNLData on the seeded school: a person saved again by TC number, label
+ * lines and paper sizes read back, news rows as entities, the second term's first week, a read inside
+ * a transaction, menu roles, a transfer application read back, the students without a scholarship.
+ * A test that writes removes what it wrote.
  */
 using System;
 using System.Configuration;
@@ -16,7 +18,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue99Gnl2Tests
+    public class LabelsMenusAndTransfersTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
@@ -27,7 +29,7 @@ namespace CyteTra.Tests
         private const string AhmetSeviye = "5a1e0000-0000-4000-8000-000000000821";
         private const string OgrenciEtiketi = "5a1e0000-0000-4000-8015-000200000072";
 
-        public Issue99Gnl2Tests()
+        public LabelsMenusAndTransfersTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
