@@ -1,9 +1,9 @@
 /*
- * Issue 101, the exam business classes (020): the online exam's question text, as Services/Sinav.asmx's
+ * The exam business classes (020): the online exam's question text, as Services/Sinav.asmx's
  * GetSoruIcerik gives it to the student's page, keeps its capital dotted I (İ) as the entity &#304;,
- * like the other Turkish letters, instead of turning it into a lowercase plain i. The question hangs on
- * a booklet of its own (new keys), so the seeded exams stay as the other tests read them; the service
- * runs in an application domain set up for the site (SiteDomain.cs).
+ * like the other Turkish letters, not as a lowercase plain i. The question hangs on a booklet of its
+ * own (new keys), so the seeded exams stay as the other tests read them; the service runs in an
+ * application domain set up for the site (SiteDomain.cs).
  */
 using System;
 using System.Text;
@@ -12,7 +12,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue101SnvTests
+    public class OnlineExamQuestionTextTests
     {
         [Fact]
         public void AnOnlineExamQuestionKeepsItsCapitalDottedI()
