@@ -1,9 +1,9 @@
 /*
- * Issue 103, /KLS/DegerlendirmeTutanagi_rpt.aspx (the evaluation minutes): with two classes ticked, the
+ * /KLS/DegerlendirmeTutanagi_rpt.aspx (the evaluation minutes): with two classes ticked, the
  * voting-teacher grid gives each class's lesson row the lesson's teachers of that class only
  * (oylamaGrid_ItemDataBound), so 9-A's Matematik row names Deneme Öğretmen once, not once more for
  * 9-B, which he also teaches. /BursluOgrenciler_rpt.aspx (the scholarship and boarding list) with no
- * status ticked, which lists every student of the classes, prints an empty status line instead of
+ * status ticked, which lists every student of the classes, prints an empty status line without
  * failing on cutting its last comma. The pages run in an application domain set up for the site (its
  * Web.config, with the seeded MariaDB), with a request that has a session (SiteDomain.cs).
  */
@@ -20,7 +20,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue103Web1Tests
+    public class EvaluationMinutesAndScholarshipListTests
     {
         [Fact]
         public void EachClassLessonRowNamesTheTeachersOfThatClassOnly()
