@@ -1,11 +1,11 @@
 /*
- * Issue 103, the web user controls (050): a teacher's weekly timetable (Component/Ogretmen/OgretmenDersProgrami)
+ * The web user controls (050): a teacher's weekly timetable (Component/Ogretmen/OgretmenDersProgrami)
  * heads its day columns Monday first in the site's own UI culture (tr-TR, not the bare "tr"), as its data
  * Gun1..Gun7 and its edit panel's day combos run Monday first; and the ready-made exam request's CSV
  * answer key (Component/Sinav/HazirSinavTalepCevapAnahtari.ashx) writes a topic holding the separator as
  * one quoted cell; the measurement selector's school/class tree (OlcmeDegerlendirme/Selectors/
- * OkulSeviyeSinifSelector) is filled for two schools one of which has no class of the level in the
- * user's year (the seeded Eski Lise's level-11 class is of 2021), which threw InvalidOperationException.
+ * OkulSeviyeSinifSelector) is filled, without an InvalidOperationException, for two schools one of
+ * which has no class of the level in the user's year (the seeded Eski Lise's level-11 class is of 2021).
  * The controls run in an application domain set up for the site (SiteDomain.cs).
  */
 using System;
@@ -25,7 +25,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue103Web3Tests
+    public class TimetableAnswerKeyAndSchoolTreeTests
     {
         [Fact]
         public void ATeachersTimetableHeadsItsFirstDayColumnMondayInTheSitesCulture()
