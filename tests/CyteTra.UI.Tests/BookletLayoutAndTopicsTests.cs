@@ -1,9 +1,9 @@
 /*
- * Issue 103, the exam and booklet controls (Component/Sinav): the booklet viewer
- * (SinavKitapcikViewer.getTableRow) copies the first row of an answer-layout table written with line
- * breaks between its tags, as Word HTML is, instead of failing on the text node before the row; and
- * the booklet wizard's topic choice (SinavKitapcigiOlusturma_SinavKonulariSecimi.UpdateSelectedDugums)
- * lists a stored topic that is a child node of the tree once, and leaves it out when it is unticked.
+ * The exam and booklet controls (Component/Sinav): the booklet viewer (SinavKitapcikViewer.getTableRow)
+ * copies the first row of an answer-layout table written with line breaks between its tags, as Word HTML
+ * is, without failing on the text node before the row; and the booklet wizard's topic choice
+ * (SinavKitapcigiOlusturma_SinavKonulariSecimi.UpdateSelectedDugums) lists a stored topic that is a
+ * child node of the tree once, and leaves it out when it is unticked.
  * Runs in the site's application domain (SiteDomain.cs).
  */
 using System.Text.RegularExpressions;
@@ -16,7 +16,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue103Web4Tests
+    public class BookletLayoutAndTopicsTests
     {
         [Fact]
         public void TheViewerCopiesTheRowOfALayoutTableWithLineBreaks()
