@@ -1,7 +1,7 @@
 /*
- * Issue 105, the academic tracking form page (_ATF/Formlar_ONLINE): its row filter (getFilteredRows) on a
+ * The academic tracking form page (_ATF/Formlar_ONLINE): its row filter (getFilteredRows) on a
  * student's stored rows with the form list on its prompt ("-1") filters by the student alone, as the
- * prompt names no form, instead of comparing the form id column with "-1".
+ * prompt names no form, not by comparing the form id column with "-1".
  * Runs in the site's application domain (SiteDomain.cs).
  */
 using System;
@@ -11,7 +11,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue105AnkTests
+    public class AcademicTrackingFormFilterTests
     {
         [Fact]
         public void TheFormPromptFiltersAStudentsRowsByTheStudentAlone()
