@@ -1,5 +1,5 @@
 /*
- * Issue 105, the lesson plan and unit pages (_DDD): the plan step's note (_ODP/Aciklamalar) saved twice
+ * The lesson plan and unit pages (_DDD): the plan step's note (_ODP/Aciklamalar) saved twice
  * is stored once; an image of a step's process (_ODP/OgrenmeOgretmeSureci) whose description alone is
  * changed keeps its image; a unit's web address (_UNITE/GenelBakis) opened for editing and saved stays
  * a web address with its address. Runs in the site's application domain (SiteDomain.cs), with the
@@ -21,29 +21,29 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue105DddTests
+    public class LessonPlanAndUnitSaveTests
     {
         [Fact]
         public void APlanStepsNoteSavedTwiceIsStoredOnce()
         {
-            Assert.Equal(1, SiteDomain.Run((SiteDdd105 s) => s.NotesAfterTwoSaves()));
+            Assert.Equal(1, SiteDomain.Run((SiteLessonPlanPages s) => s.NotesAfterTwoSaves()));
         }
 
         [Fact]
         public void AnImageWhoseDescriptionAloneIsChangedKeepsItsImage()
         {
-            Assert.Equal("iVBORw0KGgo=|Bölünebilme kartları", SiteDomain.Run((SiteDdd105 s) => s.ImageAfterDescriptionSave()));
+            Assert.Equal("iVBORw0KGgo=|Bölünebilme kartları", SiteDomain.Run((SiteLessonPlanPages s) => s.ImageAfterDescriptionSave()));
         }
 
         [Fact]
         public void AUnitsWebAddressSavedFromEditingStaysAWebAddress()
         {
-            Assert.Equal("2|http://ornek.example/sayilar", SiteDomain.Run((SiteDdd105 s) => s.WebAddressAfterEditSave()));
+            Assert.Equal("2|http://ornek.example/sayilar", SiteDomain.Run((SiteLessonPlanPages s) => s.WebAddressAfterEditSave()));
         }
     }
 
     /// <summary>The pages made as the head (10000000146) for the given query, their handlers called as their buttons call them.</summary>
-    public class SiteDdd105 : SiteObject
+    public class SiteLessonPlanPages : SiteObject
     {
         private const string Iliski = "5a1e0000-0000-4000-8001-000000000411";
         private const string YeniIliski = "5a1e0000-0000-4000-8105-000000000001";
