@@ -1,8 +1,8 @@
 /*
- * Issue 105, the study-session pages: /_ETD/EtutOgrenciDevamsizlik.aspx looks up the parent's mobile
- * phone of each absent student while it saves the attendance; the seeded student 824 has a parent
- * with no phone, which threw and stopped the save for the remaining students, and now gives no phone
- * item. /_GDR/FormTanimlama.aspx refills its two state-group combos from the chosen education year
+ * The study-session pages: /_ETD/EtutOgrenciDevamsizlik.aspx looks up the parent's mobile phone of
+ * each absent student while it saves the attendance; the seeded student 824 has a parent with no
+ * phone, who gets no phone item, without an error that would stop the save for the remaining students.
+ * /_GDR/FormTanimlama.aspx refills its two state-group combos from the chosen education year
  * also when that year has no groups (the seeded groups are of 2025), so no status is saved under the
  * previous year's group. The pages run in an application domain set up for the site (SiteDomain.cs).
  */
@@ -17,7 +17,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue105EtutTests
+    public class AttendancePhoneAndStateGroupTests
     {
         [Fact]
         public void AnAbsentStudentWhoseParentHasNoPhoneGetsNoPhoneItem()
