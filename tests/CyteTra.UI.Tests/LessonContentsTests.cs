@@ -1,5 +1,5 @@
 /*
- * Issue 105, lesson contents: the content entry page (/_GNL/DersIcerikEkle.aspx) keeps a ticked topic's
+ * Lesson contents: the content entry page (/_GNL/DersIcerikEkle.aspx) keeps a ticked topic's
  * whole description after its order number, so "3/Kuvvet/Hareket" is stored as "Kuvvet/Hareket", not
  * cut at the second slash (OdevDugumXML). The content image page (/_GNL/DersIcerikDosyaImage.aspx)
  * asked for a file ID that has no row answers without failing. The pages run in an application domain
@@ -17,7 +17,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue105Gnl1Tests
+    public class LessonContentsTests
     {
         [Fact]
         public void ATickedTopicKeepsTheWholeTextAfterItsOrderNumber()
