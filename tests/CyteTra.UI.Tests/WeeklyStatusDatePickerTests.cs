@@ -1,8 +1,8 @@
 /*
- * Issue 105, _GNL/OgrenciHaftalikDurum.aspx (a student's weekly status): the user clears the start date
+ * _GNL/OgrenciHaftalikDurum.aspx (a student's weekly status): the user clears the start date
  * picker, whose AutoPostBack fires rdBasTarih_SelectedDateChanged with no date; the page keeps its
- * pickers as they were instead of moving DateTime.MinValue back seven days, which threw
- * ArgumentOutOfRangeException. The page runs in an application domain set up for the site (SiteDomain.cs).
+ * pickers as they were, without moving DateTime.MinValue back seven days (an
+ * ArgumentOutOfRangeException). The page runs in an application domain set up for the site (SiteDomain.cs).
  */
 using System;
 using System.Web.UI.WebControls;
@@ -12,7 +12,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue105Gnl2Tests
+    public class WeeklyStatusDatePickerTests
     {
         [Fact]
         public void ClearingTheWeeklyStatusStartDateKeepsTheEndDate()
