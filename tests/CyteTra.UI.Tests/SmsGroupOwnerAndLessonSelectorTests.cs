@@ -1,10 +1,10 @@
 /*
- * Issue 105, helper root: mended web code-behind (050), each case on the plain input its listed fault
- * names. /SMSGrupOlusturma_mn.aspx: a group added with the add button (btnYeniGrupEkle) is saved with the
- * signed-in user as its owner, so the page's own group list (getDataSource, the user's groups of the year)
- * shows it. The level/lesson selector (Component/Selectors/SeviyeDersSelector) binds its lesson grid when
- * the level list is empty (SelectedValue ""), instead of failing on int.Parse. The controls run in an
- * application domain set up for the site (SiteDomain.cs); the test deletes the group it adds.
+ * Web code-behind (050). /SMSGrupOlusturma_mn.aspx: a group added with the add button (btnYeniGrupEkle)
+ * is saved with the signed-in user as its owner, so the page's own group list (getDataSource, the user's
+ * groups of the year) shows it. The level/lesson selector (Component/Selectors/SeviyeDersSelector) binds
+ * its lesson grid when the level list is empty (SelectedValue ""), without failing on int.Parse. The
+ * controls run in an application domain set up for the site (SiteDomain.cs); the test deletes the group
+ * it adds.
  */
 using System;
 using System.Data;
@@ -18,7 +18,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue105RootTests
+    public class SmsGroupOwnerAndLessonSelectorTests
     {
         [Fact]
         public void ANewSmsGroupIsListedForTheUserWhoAddedIt()
