@@ -1,7 +1,7 @@
 /*
- * Issue 105, helper sb: the question bank's controls (Component/SoruBankasi). The Word question viewer
+ * The question bank's controls (Component/SoruBankasi). The Word question viewer
  * (SoruViewerWord.returnSutunluTdString) writes a body cell of the column layouts with an empty answer
- * alignment as top-aligned, as its valign property does, instead of failing on the empty number; and the
+ * alignment as top-aligned, as its valign property does, without failing on the empty number; and the
  * teacher's daily questions (OgretmenSorulariGunluk.findTable) find the answer-layout table inside an
  * element that carries another id. Runs in the site's application domain (SiteDomain.cs).
  */
@@ -14,7 +14,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue105SbTests
+    public class QuestionBankAnswerLayoutTests
     {
         [Fact]
         public void AColumnLayoutCellWithNoAlignmentSetIsTopAligned()
