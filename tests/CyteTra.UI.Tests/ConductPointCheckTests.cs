@@ -1,5 +1,5 @@
 /*
- * Issue 105, the conduct points page (/_DurumPuan_DavranisIsleme.aspx): a point typed as a negative
+ * The conduct points page (/_DurumPuan_DavranisIsleme.aspx): a point typed as a negative
  * number is refused by the page's check, as its message says the point must be greater than zero, so it
  * is not saved. The page runs in an application domain set up for the site (SiteDomain.cs).
  */
@@ -10,7 +10,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue105SvcTests
+    public class ConductPointCheckTests
     {
         [Fact]
         public void ANegativeConductPointIsRefused()
