@@ -1,10 +1,10 @@
 /*
- * Issue 107, helper kls: mended web code-behind, each case on the plain input its listed fault names.
- * The quick book entry (/_KTP/KTP_Kutuphane_HizliKitap_Kayit.aspx) stores the inventory number typed in
- * its box. The reading list (/_KTP/OkumaListem_mn.aspx) shows a title borrowed twice by the member once,
- * with the open loan's status. The pre-school observation form (/_KLS/_ANA/OgrenciGozlemFormuBilgisi_mn.aspx)
- * opened without its ID sends the user to the register page. The pages run in an application domain set
- * up for the site (SiteDomain.cs); the tests delete the rows they add.
+ * Library and pre-school pages. The quick book entry (/_KTP/KTP_Kutuphane_HizliKitap_Kayit.aspx) stores
+ * the inventory number typed in its box. The reading list (/_KTP/OkumaListem_mn.aspx) shows a title
+ * borrowed twice by the member once, with the open loan's status. The pre-school observation form
+ * (/_KLS/_ANA/OgrenciGozlemFormuBilgisi_mn.aspx) opened without its ID sends the user to the register
+ * page. The pages run in an application domain set up for the site (SiteDomain.cs); the tests delete
+ * the rows they add.
  */
 using System;
 using System.Data;
@@ -21,7 +21,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue107KlsTests
+    public class QuickBookReadingListAndObservationFormTests
     {
         [Fact]
         public void AQuickEntryStoresTheTypedInventoryNumber()
