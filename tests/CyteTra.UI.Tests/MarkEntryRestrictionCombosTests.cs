@@ -1,5 +1,5 @@
 /*
- * Issue 107: the mark entry restrictions page (/_GNL/TopluNotGirisKisitlama.aspx) binds its level and
+ * The mark entry restrictions page (/_GNL/TopluNotGirisKisitlama.aspx) binds its level and
  * section combos again after a save (RebindComboboxes) and selects the level and section chosen before,
  * each under the "all" item the bind puts first. Runs in the site's application domain (SiteDomain.cs).
  */
@@ -10,7 +10,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue107LeadTests
+    public class MarkEntryRestrictionCombosTests
     {
         [Fact]
         public void ASaveKeepsTheChosenLevelAndSection()
