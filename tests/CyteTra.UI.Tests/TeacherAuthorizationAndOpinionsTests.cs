@@ -1,5 +1,5 @@
 /*
- * Issue 107, ready-made mends (helper gnla). The teacher authorization page (/_GNL/OgretmenYetkilendirme.aspx)
+ * Teacher pages. The teacher authorization page (/_GNL/OgretmenYetkilendirme.aspx)
  * saves the teacher's whole stored list when its grid shows one page of it, so the arrows don't delete
  * the students on the other pages. The teacher opinions page (/_GNL/OgretmenGorusleri.aspx) lists
  * nothing, without failing, for a user who is no class teacher (the head). The pages run in an
@@ -15,7 +15,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue107gnlaTests
+    public class TeacherAuthorizationAndOpinionsTests
     {
         [Fact]
         public void TheAuthorizationArrowsKeepTheStudentsOnOtherGridPages()
