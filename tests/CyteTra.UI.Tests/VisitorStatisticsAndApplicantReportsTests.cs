@@ -1,10 +1,10 @@
 /*
- * Issue 107, the visitor statistics page (/_GNL/ZiyaretDefteri_statistikleri.aspx): the per-staff list
+ * The visitor statistics page (/_GNL/ZiyaretDefteri_statistikleri.aspx): the per-staff list
  * merges the rows of one person and branch; a second role whose name is part of the first
  * ("Müdür" after "Müdür Yardımcısı") is listed too, not taken as already there. The applicant reports
  * (/_GNL/Reports/AdayOgrenciRaporlari_rpt.aspx) listed for all schools of an institution that has no
  * school of the user's group (the school list holds only the all-schools item) answer an empty list
- * instead of failing on a second item. The pages run in an application domain set up for the site
+ * without failing on a second item. The pages run in an application domain set up for the site
  * (SiteDomain.cs).
  */
 using System;
@@ -20,7 +20,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue107gnlbTests
+    public class VisitorStatisticsAndApplicantReportsTests
     {
         [Fact]
         public void AShorterSecondRoleIsKeptInTheMergedRoles()
