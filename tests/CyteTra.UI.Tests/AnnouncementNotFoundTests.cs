@@ -1,6 +1,6 @@
 /*
- * Issue 107, announcements: the announcement page (/_GNL/_Duyurular/Duyuru.aspx) opened with the ID of an
- * announcement that no longer exists answers "not found" (HTTP 404) instead of failing on the first row of
+ * Announcements: the announcement page (/_GNL/_Duyurular/Duyuru.aspx) opened with the ID of an
+ * announcement that no longer exists answers "not found" (HTTP 404) without failing on the first row of
  * an empty table. The page runs in an application domain set up for the site (SiteDomain.cs).
  */
 using System;
@@ -13,7 +13,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue107gnlcTests
+    public class AnnouncementNotFoundTests
     {
         [Fact]
         public void ADeletedAnnouncementIsNotFound()
