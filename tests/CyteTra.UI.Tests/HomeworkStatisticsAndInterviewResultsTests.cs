@@ -1,9 +1,8 @@
 /*
- * Issue 107, helper gnld: mended web code-behind, each case on the plain input its listed fault names.
  * /_GNL/_OdevTakip/Reports/OgrenciOdevIstatistikleri.aspx: a parent (10000002058, Fatma Çelik) with her
- * child Ahmet Çelik as the active student gets the child's enrolment, not none (her own ID found none).
+ * child Ahmet Çelik as the active student gets the child's enrolment, not none (as her own ID would give).
  * /_GNL/_OnKayit/OnKayitAdayOgrenciGorusmeBasvulariSonuclari.aspx: selecting a row of the grid (its
- * SelectedIndexChanged) keeps the page instead of failing on a cast of the page's Telerik.Web.UI grid to the
+ * SelectedIndexChanged) keeps the page without failing on a cast of the page's Telerik.Web.UI grid to the
  * older Telerik.WebControls grid. The pages run in an application domain set up for the site (SiteDomain.cs).
  */
 using System;
@@ -16,18 +15,18 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue107gnldTests
+    public class HomeworkStatisticsAndInterviewResultsTests
     {
         [Fact]
         public void AParentsHomeworkStatisticsUseTheActiveChild()
         {
-            Assert.Single(SiteDomain.Run((SiteGnld s) => s.ParentsOwnEnrolments()));
+            Assert.Single(SiteDomain.Run((SiteHomeworkAndInterviewPages s) => s.ParentsOwnEnrolments()));
         }
 
         [Fact]
         public void SelectingAnInterviewResultsRowKeepsThePage()
         {
-            Assert.Null(SiteDomain.Run((SiteGnld s) => s.InterviewResultsRowSelected()));
+            Assert.Null(SiteDomain.Run((SiteHomeworkAndInterviewPages s) => s.InterviewResultsRowSelected()));
         }
     }
 
@@ -35,7 +34,7 @@ namespace CyteTra.Tests
     /// Runs in the site's application domain: the statistics page's own-record list for the signed-in parent
     /// with her child active; the interview results grid's row selection.
     /// </summary>
-    public class SiteGnld : SiteObject
+    public class SiteHomeworkAndInterviewPages : SiteObject
     {
         public string[] ParentsOwnEnrolments()
         {
