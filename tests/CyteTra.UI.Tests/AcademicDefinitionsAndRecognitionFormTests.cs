@@ -1,7 +1,7 @@
 /*
- * Issue 107, helper gnle: the academic follow-up definitions (/_GNL/_OzelSayfalar/_AkademikTakipFormu/
+ * The academic follow-up definitions (/_GNL/_OzelSayfalar/_AkademikTakipFormu/
  * AkademikTakipFormuTanimlari.aspx) answer a click on the criterion count button with an empty box with
- * their error label instead of failing; the student recognition form (/_GNL/_OzelSayfalar/
+ * their error label, without failing; the student recognition form (/_GNL/_OzelSayfalar/
  * _OgrenciTanimaFormu/FormGoster.aspx) refuses a second submit that leaves empty a required question
  * answered in the first one. Runs in the site's application domain (SiteDomain.cs).
  */
@@ -17,7 +17,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue107gnleTests
+    public class AcademicDefinitionsAndRecognitionFormTests
     {
         [Fact]
         public void TheCriterionCountButtonWithAnEmptyBoxShowsTheError()
