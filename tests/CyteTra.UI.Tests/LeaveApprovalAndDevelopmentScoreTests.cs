@@ -1,10 +1,9 @@
 /*
- * Issue 107, the leave and development pages: a parent approving a leave whose end is stored
- * without a time of day, on its last day, was refused as a past leave by /_IZN/_zinOnaylama.aspx,
- * and now records the approval. /_IZL/OgrenciBazindaGelisimIzleme.aspx read a stored decimal score
- * with a fraction in the Turkish culture as if its dot were a group separator (85.5 became 855),
- * and now keeps its value. The pages run in an application domain set up for the site
- * (SiteDomain.cs).
+ * The leave and development pages: a parent approving a leave whose end is stored without a time of
+ * day, on its last day, gets the approval recorded by /_IZN/_zinOnaylama.aspx, not refused as a past
+ * leave. /_IZL/OgrenciBazindaGelisimIzleme.aspx reads a stored decimal score with a fraction in the
+ * Turkish culture with its value kept, not as if its dot were a group separator (85.5 as 855).
+ * The pages run in an application domain set up for the site (SiteDomain.cs).
  */
 using System;
 using System.Globalization;
@@ -17,18 +16,18 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue107izlTests
+    public class LeaveApprovalAndDevelopmentScoreTests
     {
         [Fact]
         public void AParentApprovesALeaveOnItsLastDay()
         {
-            Assert.Equal("İzin onaylandı. Yönetici tarafında onay bekleniyor.", SiteDomain.Run((SiteIzl107Pages s) => s.ParentApprovesLeaveEndingToday()));
+            Assert.Equal("İzin onaylandı. Yönetici tarafında onay bekleniyor.", SiteDomain.Run((SiteLeaveAndDevelopmentPages s) => s.ParentApprovesLeaveEndingToday()));
         }
 
         [Fact]
         public void AScoreWithAFractionKeepsItsValueInTheTurkishCulture()
         {
-            Assert.Equal("85.5", SiteDomain.Run((SiteIzl107Pages s) => s.ExcelScoreInTurkish(85.5m)));
+            Assert.Equal("85.5", SiteDomain.Run((SiteLeaveAndDevelopmentPages s) => s.ExcelScoreInTurkish(85.5m)));
         }
     }
 
@@ -37,7 +36,7 @@ namespace CyteTra.Tests
     /// ends today (stored as a date alone, removed again afterwards), answering the page's message;
     /// and the development page's reading of a stored score with the Turkish culture current.
     /// </summary>
-    public class SiteIzl107Pages : SiteObject
+    public class SiteLeaveAndDevelopmentPages : SiteObject
     {
         public string ParentApprovesLeaveEndingToday()
         {
