@@ -1,5 +1,5 @@
 /*
- * Issue 107, accounting pages. The discount list (/_MUH/IndirimListesi-mn.aspx) built with its date range
+ * Accounting pages. The discount list (/_MUH/IndirimListesi-mn.aspx) built with its date range
  * set, as it opens, and the fixed discount types of the seeded settings gives the report a condition
  * with no second AND after the date clause's. The file templates page (/_MUH/DosyaSablonlari.aspx) deletes
  * a template that a bank is linked to, not only its links and fields. The pages run in an application
@@ -17,7 +17,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue107muhTests
+    public class DiscountListAndFileTemplateTests
     {
         [Fact]
         public void TheDiscountListWithItsDateRangeHasNoDoubleAnd()
