@@ -64,13 +64,13 @@ namespace CyteTra.Tests
         {
             SignIn("_MUH/DosyaSablonlari.aspx");
             string sablon = Guid.NewGuid().ToString(), link = Guid.NewGuid().ToString();
-            Scalar("INSERT INTO MUH_DosyaSablonlari (SablonID, SablonAdi, DosyaTipi) VALUES ('" + sablon + "', 'Issue 107', 2)");
+            Scalar("INSERT INTO MUH_DosyaSablonlari (SablonID, SablonAdi, DosyaTipi) VALUES ('" + sablon + "', 'Bankalı Şablon', 2)");
             Scalar("INSERT INTO MUH_BankaDosyaSablonlari (BankaSablonID, BankaID, SablonID) VALUES ('" + link + "', '5a1e0000-0000-4000-8021-000000000021', '" + sablon + "')");
             try
             {
                 var page = new DosyaSablonlari();
                 var combo = new RadComboBox { ID = "cbSablonlar" };
-                combo.Items.Add(new RadComboBoxItem("Issue 107", sablon));
+                combo.Items.Add(new RadComboBoxItem("Bankalı Şablon", sablon));
                 combo.SelectedValue = sablon;
                 typeof(DosyaSablonlari).GetField("cbSablonlar", Inst).SetValue(page, combo);
                 typeof(DosyaSablonlari).GetMethod("btnSablonSil_Click", Inst).Invoke(page, new object[] { null, EventArgs.Empty });

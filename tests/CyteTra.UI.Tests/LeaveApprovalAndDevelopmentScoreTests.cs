@@ -42,7 +42,7 @@ namespace CyteTra.Tests
         {
             const string id = "5a1e0000-0000-4000-8062-000000107001";
             Scalar("INSERT INTO IZN_IzinDetayOgrenci (IzinDetayOgrenciID, OgrenciID, BaslangicTarihi, BitisTarihi, IzinAciklama, IsOnay, DersYiliID, KayitTarihi) VALUES ('"
-                + id + "', '5a1e0000-0000-4000-8000-000000000801', CURDATE(), CURDATE(), 'Issue 107', NULL, '5a1e0000-0000-4000-8000-000000000d01', CURDATE())");
+                + id + "', '5a1e0000-0000-4000-8000-000000000801', CURDATE(), CURDATE(), 'Son gün izni', NULL, '5a1e0000-0000-4000-8000-000000000d01', CURDATE())");
             try
             {
                 SignIn("_IZN/_zinOnaylama.aspx");

@@ -56,18 +56,18 @@ namespace CyteTra.Tests
             typeof(MainPage).GetField("_currentUser", Inst).SetValue(page, user);
             foreach (var f in typeof(HizliKitap_Kayit).GetFields(Inst).Where(f => typeof(Control).IsAssignableFrom(f.FieldType) && f.DeclaringType == typeof(HizliKitap_Kayit)))
                 f.SetValue(page, Activator.CreateInstance(f.FieldType));
-            ((bTextBox)typeof(HizliKitap_Kayit).GetField("txtYayinAdi", Inst).GetValue(page)).Text = "Issue107 Kitabı";
+            ((bTextBox)typeof(HizliKitap_Kayit).GetField("txtYayinAdi", Inst).GetValue(page)).Text = "Hızlı Kayıt Kitabı";
             ((bTextBox)typeof(HizliKitap_Kayit).GetField("txtZimmetNo", Inst).GetValue(page)).Text = zimmetNo;
             try
             {
                 typeof(HizliKitap_Kayit).GetMethod("btnKaydet_Click", Inst).Invoke(page, new object[] { null, EventArgs.Empty });
                 // The stored number, or the page's message when nothing was stored.
-                return Convert.ToString(Scalar("SELECT ZimmetNo FROM KTP_Yayinlar WHERE YayinAdi = 'Issue107 Kitabı'")
+                return Convert.ToString(Scalar("SELECT ZimmetNo FROM KTP_Yayinlar WHERE YayinAdi = 'Hızlı Kayıt Kitabı'")
                     ?? ((bLabel)typeof(HizliKitap_Kayit).GetField("BLabelKaydedildi", Inst).GetValue(page)).Text);
             }
             finally
             {
-                Scalar("DELETE FROM KTP_Yayinlar WHERE YayinAdi = 'Issue107 Kitabı'");
+                Scalar("DELETE FROM KTP_Yayinlar WHERE YayinAdi = 'Hızlı Kayıt Kitabı'");
             }
         }
     }

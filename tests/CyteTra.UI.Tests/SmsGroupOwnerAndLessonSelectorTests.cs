@@ -23,8 +23,8 @@ namespace CyteTra.Tests
         [Fact]
         public void ANewSmsGroupIsListedForTheUserWhoAddedIt()
         {
-            string[] gruplar = SiteDomain.Run((SiteSmsGroups s) => s.AddAndList("Issue105 Grubu"));
-            Assert.Contains("Issue105 Grubu", gruplar);
+            string[] gruplar = SiteDomain.Run((SiteSmsGroups s) => s.AddAndList("Yeni Eklenen Grup"));
+            Assert.Contains("Yeni Eklenen Grup", gruplar);
         }
 
         [Fact]
