@@ -1,9 +1,9 @@
 /*
- * Issue 101, the grade slips of 017 (RaporNotFisi), run as their print pages build them, on the seeded
+ * The grade slips of 017 (RaporNotFisi), run as their print pages build them, on the seeded
  * MariaDB that scripts/db.sh starts, through the ActiveReports stand-in: the compound-lesson slip
  * (rptNotFisi_BilesikDers, each curriculum's layout) of 10-A for Matematik, whose sub-lesson Geometri (GEO-10)
  * has term averages, and Türk Dili ve Edebiyatı, which has none: the Türk Dili rows print no sub-lesson
- * score (the unbound score boxes kept the Geometri score of the student printed before).
+ * score (not the Geometri score of the student printed before).
  */
 using System.Configuration;
 using System.Data;
@@ -19,7 +19,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue101NotFisiTests : System.IDisposable
+    public class CompoundLessonGradeSlipReportTests : System.IDisposable
     {
         const string DersYiliID = "5a1e0000-0000-4000-8000-000000000d01";
         const string Sinif10A = "5a1e0000-0000-4000-8000-000000000603";
@@ -29,7 +29,7 @@ namespace CyteTra.Tests
         const string Geo10Ogrenci1 = "5a1e0000-0000-4000-8015-000000006004";
         const string Geo10Ogrenci2 = "5a1e0000-0000-4000-8015-000000006005";
 
-        // As in Issue99RptTests: a layout that reads its captions switches Mono's ConfigurationManager
+        // As in SupplierQuestionAndTransferReportTests: a layout that reads its captions switches Mono's ConfigurationManager
         // to the web configuration, so each case starts, and leaves, with the test's own App.config.
         static readonly FieldInfo ConfigSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
 
@@ -38,7 +38,7 @@ namespace CyteTra.Tests
             ConfigSystem.SetValue(null, System.Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
         }
 
-        public Issue101NotFisiTests()
+        public CompoundLessonGradeSlipReportTests()
         {
             UseAppConfig();
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;

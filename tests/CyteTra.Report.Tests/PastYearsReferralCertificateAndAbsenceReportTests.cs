@@ -1,5 +1,5 @@
 /*
- * Issue 103, 041 report layouts: each case runs a layout as its page does, on the seeded MariaDB that
+ * The 041 report layouts: each case runs a layout as its page does, on the seeded MariaDB that
  * scripts/db.sh starts or on a table of its own, through the ActiveReports stand-in: the past years'
  * average list formats a score average whose earlier year is missing, a referral letter of a day
  * student printed after a boarder shows no parent lines, a certificate's school year ends in two
@@ -19,7 +19,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue103RepTests : System.IDisposable
+    public class PastYearsReferralCertificateAndAbsenceReportTests : System.IDisposable
     {
         const string DersYiliID = "5a1e0000-0000-4000-8000-000000000d01";
         // 9-A's Ahmet Çelik (year-end average 84.25, no earlier year at the school) and Elif; 9-B's Emre
@@ -28,7 +28,7 @@ namespace CyteTra.Tests
         const string Elif = "5a1e0000-0000-4000-8000-000000000822";
         const string Emre = "5a1e0000-0000-4000-8000-000000000825";
 
-        // As Issue99RptTests: a layout that reads its captions switches Mono's ConfigurationManager
+        // As SupplierQuestionAndTransferReportTests: a layout that reads its captions switches Mono's ConfigurationManager
         // to the web configuration, so each case starts, and leaves, with the test's App.config.
         static readonly FieldInfo ConfigSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
 
@@ -37,7 +37,7 @@ namespace CyteTra.Tests
             ConfigSystem.SetValue(null, System.Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
         }
 
-        public Issue103RepTests()
+        public PastYearsReferralCertificateAndAbsenceReportTests()
         {
             UseAppConfig();
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;

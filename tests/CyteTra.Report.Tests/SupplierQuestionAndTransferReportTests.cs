@@ -1,9 +1,8 @@
 /*
- * Issue 99, report layouts (002, 003, 017): each case runs a report as its page does, on the seeded
+ * Report layouts (002, 003, 017): each case runs a report as its page does, on the seeded
  * MariaDB that scripts/db.sh starts, through the ActiveReports stand-in: the supplier list prints
- * (its page header set a caption on a label no line created), the question list numbers its pages
- * (its page header handler was wired to no event), and the transfer certificate's page builds its
- * tables with the behaviour grades asked for (the procedure was told not to send them).
+ * with its page header's caption, the question list numbers its pages, and
+ * the transfer certificate's page builds its tables with the behaviour grades asked for.
  */
 using System.Configuration;
 using System.Data;
@@ -25,7 +24,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue99RptTests : System.IDisposable
+    public class SupplierQuestionAndTransferReportTests : System.IDisposable
     {
         const string OkulID = "5a1e0000-0000-4000-8000-000000000001";
         const string DersYiliID = "5a1e0000-0000-4000-8000-000000000d01";
@@ -39,7 +38,7 @@ namespace CyteTra.Tests
             ConfigSystem.SetValue(null, System.Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
         }
 
-        public Issue99RptTests()
+        public SupplierQuestionAndTransferReportTests()
         {
             UseAppConfig();
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;

@@ -1,5 +1,5 @@
 /*
- * Issue 101, 041 report layouts: each case runs a layout as its page does, on the seeded MariaDB that
+ * The 041 report layouts: each case runs a layout as its page does, on the seeded MariaDB that
  * scripts/db.sh starts or on the tables its Rapor class hands it, through the ActiveReports stand-in:
  * a class's grade list shows only its own lessons after a class with more lessons, an absence
  * letter for a student without a parent row greets no other student's parent, and the observation
@@ -20,11 +20,11 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue101GnlRptTests : System.IDisposable
+    public class GradeListAbsenceLetterAndObservationReportTests : System.IDisposable
     {
         const string DersYiliID = "5a1e0000-0000-4000-8000-000000000d01";
         // A layout that reads its captions makes Mono's ConfigurationManager answer from the web
-        // configuration (see Issue99RptTests), so each case starts, and leaves, with App.config.
+        // configuration (see SupplierQuestionAndTransferReportTests), so each case starts, and leaves, with App.config.
         static readonly FieldInfo ConfigSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
 
         static void UseAppConfig()
@@ -32,7 +32,7 @@ namespace CyteTra.Tests
             ConfigSystem.SetValue(null, System.Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
         }
 
-        public Issue101GnlRptTests()
+        public GradeListAbsenceLetterAndObservationReportTests()
         {
             UseAppConfig();
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;

@@ -1,9 +1,8 @@
 /*
- * Issue 101, the KLS report layouts (017): the English student certificate, printed as
+ * The KLS report layouts (017): the English student certificate, printed as
  * _GNL/OgrenciBelgesi_rpt prints it for several students at once, on the seeded MariaDB that
  * scripts/db.sh starts, through the ActiveReports stand-in: a student without a birth date in the
- * population register must not get the birth date of the student printed before them (the
- * unbound date box kept the previous row's text).
+ * population register must not get the birth date of the student printed before them.
  */
 using System.Collections.Generic;
 using System.Configuration;
@@ -19,14 +18,14 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Issue101KarneTests : System.IDisposable
+    public class EnglishStudentCertificateReportTests : System.IDisposable
     {
         const string DersYiliID = "5a1e0000-0000-4000-8000-000000000d01";
         // 10-A's Burak Öztürk, with a birth date, and 12-A's Mert Aksoy, whose register row has none.
         const string Burak = "5a1e0000-0000-4000-8000-000000000827";
         const string Mert = "5a1e0000-0000-4000-8027-000000000821";
 
-        // As Issue99RptTests: a layout that reads its captions switches Mono's ConfigurationManager
+        // As SupplierQuestionAndTransferReportTests: a layout that reads its captions switches Mono's ConfigurationManager
         // to the web configuration, so each case starts, and leaves, with the test's App.config.
         static readonly FieldInfo ConfigSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
 
@@ -35,7 +34,7 @@ namespace CyteTra.Tests
             ConfigSystem.SetValue(null, System.Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
         }
 
-        public Issue101KarneTests()
+        public EnglishStudentCertificateReportTests()
         {
             UseAppConfig();
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
