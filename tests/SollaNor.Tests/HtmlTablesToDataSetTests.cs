@@ -1,5 +1,5 @@
 /*
- * Issue 103, SollaNor's HTML-to-DataSet conversions: a table whose header row is made of <th> cells
+ * SollaNor's HTML-to-DataSet conversions: a table whose header row is made of <th> cells
  * takes its columns from those headers and copies each data cell into its own column
  * (clsEOkulSiniflar, which the class-list form calls, with no row or column skipped); each table takes
  * its columns from its own first row, not from the first table's (clsWebSayfasi, with the class list's
@@ -12,7 +12,7 @@ using Xunit;
 
 namespace SollaNor.Tests
 {
-    public class Issue103Web1Tests
+    public class HtmlTablesToDataSetTests
     {
         [Fact]
         public void AHeaderRowOfThCellsNamesTheColumnsAndEachCellFillsItsOwn()
