@@ -1,6 +1,6 @@
 /*
- * Faults found while re-doing the site-root pages' jobs in the browser, through the data classes on
- * the seeded database.
+ * The site-root pages' institution statistics (SYVORIAPersonelDurumu_info), through the data classes
+ * on the seeded database.
  */
 using System;
 using System.Configuration;
@@ -14,16 +14,15 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoRootTests
+    public class InstitutionStaffPostsTests
     {
-        public RedoRootTests()
+        public InstitutionStaffPostsTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
 
         // SYVORIAPersonelDurumu_info's grid and bars ask for the posts (Kadro) of every task; the
-        // teachers' posts of Deneme Lisesi are among them (the list was empty: Kadro counted as a
-        // non-teaching kind).
+        // teachers' posts of Deneme Lisesi are among them.
         [Fact]
         public void PostsOfTheInstitutionListTheTeachersPosts()
         {

@@ -11,11 +11,11 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoOkulBilgisiTests
+    public class OkulBilgisiTests
     {
         private const string OkulID = "5a1e0000-0000-4000-8000-000000000001";
 
-        public RedoOkulBilgisiTests()
+        public OkulBilgisiTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

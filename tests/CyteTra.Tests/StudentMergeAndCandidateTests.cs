@@ -1,5 +1,5 @@
 /*
- * The gnl part's mends of issues 62/63: the student merge's comparison counts and the removed record's
+ * The gnl part's student merge and candidates: the merge's comparison counts and the removed record's
  * user account that the kept student takes (OgrenciBirlestirmeDAL, as OgrenciBirlestirme calls it); the
  * approved candidates that AdayOgrenciAtamalari_mn places, and a candidate's relative as the candidate
  * registration page's relative form reads it.
@@ -13,7 +13,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoGnlJoinsTests
+    public class StudentMergeAndCandidateTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string CanDogan = "5a1e0000-0000-4000-8000-000000000803";
@@ -21,7 +21,7 @@ namespace CyteTra.Tests
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         private const string Zeynep = "5a1e0000-0000-4000-8015-000000004001"; // a candidate of the year
 
-        public RedoGnlJoinsTests()
+        public StudentMergeAndCandidateTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,5 +1,5 @@
 /*
- * Study hours (ETUT) on the seeded database: the server rules mended for issue 61's study-hour jobs.
+ * Study hours (ETUT) on the seeded database: a saved study hour's students with their level.
  */
 using System.Configuration;
 using System.Data;
@@ -10,9 +10,9 @@ using EtutOgrenciDAL = CyteTra.ETUT.Data.EtutOgrenciDAL;
 
 namespace CyteTra.Tests
 {
-    public class RedoEtutTests
+    public class StudyHourStudentLevelTests
     {
-        public RedoEtutTests()
+        public StudyHourStudentLevelTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

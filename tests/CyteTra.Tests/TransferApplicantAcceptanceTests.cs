@@ -1,6 +1,6 @@
 /*
- * The rules of the server that the first half of README's _GNL jobs rest on, where re-doing them in
- * the browser found a fault: each through the first commit's own data classes on the seeded school.
+ * The transfer applicants' acceptance (_GNL/_Nakil/NakilGelenKabulu), through the first commit's own
+ * data classes on the seeded school.
  * A test that writes removes what it wrote.
  */
 using System;
@@ -14,12 +14,12 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoGnl1Tests
+    public class TransferApplicantAcceptanceTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DokuzB = "5a1e0000-0000-4000-8000-000000000602";
 
-        public RedoGnl1Tests()
+        public TransferApplicantAcceptanceTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,5 +1,5 @@
 /*
- * GNL job lines re-done in the browser (issue 54): the exam mark sheet (_GNL/Reports/SinavNotCizelgesi)
+ * GNL pages on the seeded school: the exam mark sheet (_GNL/Reports/SinavNotCizelgesi)
  * prints through SinavNotCizelgesiDAL.find, whose own SQL names the terms' table GNL_Donemler and the
  * class lesson's teachers' function; a student's details row that holds the student alone (the seed's,
  * or the one the bus assignment page inserts) reads back through OgrenciDetayDAL, as the student page
@@ -15,13 +15,13 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoGnlTests
+    public class ExamMarkSheetAndStudentDetailsTests
     {
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         private const string Ahmet = "5a1e0000-0000-4000-8000-000000000801";
         private const string Fizik = "5a1e0000-0000-4000-8000-000000000613";
 
-        public RedoGnlTests()
+        public ExamMarkSheetAndStudentDetailsTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,6 +1,6 @@
 /*
- * Server rules under README's _GNL jobs that re-doing them in the browser found at fault (third pass):
- * the student duty table's day cells and the lesson-content search's curriculum tree.
+ * Server rules under README's _GNL jobs: the student duty table's day cells and the lesson-content
+ * search's curriculum tree.
  */
 using System;
 using System.Configuration;
@@ -14,11 +14,11 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoGnl3Tests
+    public class DutyTableAndCurriculumTreeTests
     {
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
 
-        public RedoGnl3Tests()
+        public DutyTableAndCurriculumTreeTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
