@@ -1,6 +1,6 @@
 /*
- * Faults found while re-doing the library (KTP) part's jobs in the browser, through the data classes on
- * the seeded database.
+ * The library (KTP) part's jobs, through the data classes on the seeded database: the reading
+ * statistics by sex and the technical transition level's class and students.
  */
 using System;
 using System.Configuration;
@@ -14,12 +14,12 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoKtpTests
+    public class LibraryStatisticsAndTechnicalTransitionTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string OrtaokulDersYili = "5a1e0000-0000-4000-8021-000000000b02";
 
-        public RedoKtpTests()
+        public LibraryStatisticsAndTechnicalTransitionTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,5 +1,5 @@
 /*
- * The accounting rules that the re-done MUH job lines rest on, through the data classes the pages
+ * The accounting rules that the MUH job lines rest on, through the data classes the pages
  * call, on the seeded school (db/021_CyteTraMUHData/seed.sql): the unpaid/paid instalment report's
  * listing modes as its combo sends them (0 unpaid, 1 paid, 2 all).
  */
@@ -12,9 +12,9 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoMuhTests
+    public class UnpaidInstalmentReportTests
     {
-        public RedoMuhTests()
+        public UnpaidInstalmentReportTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

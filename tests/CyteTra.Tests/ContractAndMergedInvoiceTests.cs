@@ -1,5 +1,5 @@
 /*
- * The accounting rules mended for the contract and invoice jobs of part muh, through the data
+ * The accounting rules of the contract and invoice jobs of part muh, through the data
  * classes and given SQL the pages run, on the seeded school (db/021_CyteTraMUHData/seed.sql): the
  * contract page's paid-instalment check (SozlesmeIslemleri), and TopluFaturaOlustur's merged
  * contract line and its invoice header. A test that writes removes what it wrote.
@@ -14,14 +14,14 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoMuhSyvoriaTests
+    public class ContractAndMergedInvoiceTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         private const string AhmetCelik = "5a1e0000-0000-4000-8000-000000000801";
         private const string ZehraSozlesme = "5a1e0000-0000-4000-8021-000000000604";
 
-        public RedoMuhSyvoriaTests()
+        public ContractAndMergedInvoiceTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,6 +1,6 @@
 /*
- * The rules under README's _KRM entry-page jobs that re-doing them found at fault, through the data
- * classes the pages call on the seeded school.
+ * The rules under README's _KRM entry-page jobs, through the data classes the pages call on the
+ * seeded school.
  */
 using System.Configuration;
 using System.Data;
@@ -12,18 +12,18 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoKrmEntryTests
+    public class AverageRaisingExamLessonsTests
     {
         private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
         private const string DokuzB = "5a1e0000-0000-4000-8000-000000000602";
 
-        public RedoKrmEntryTests()
+        public AverageRaisingExamLessonsTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
 
         // _SNV_OYS_Sinavina_Girecekler_Ders: with 9-A and 9-B ticked, whose lessons share their pools,
-        // each lesson is offered once (it was listed once per class, Matematik twice).
+        // each lesson is offered once (not once per class, Matematik twice).
         [Fact]
         public void AverageRaisingExamLessonListOffersEachPoolOnce()
         {

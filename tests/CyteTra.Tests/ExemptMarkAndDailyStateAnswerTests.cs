@@ -1,6 +1,6 @@
 /*
- * The rules under README's _KRM/_KLS/_KTP/_IZN/_GK/_GDR jobs that re-doing them found at fault, through
- * the code the pages run on the seeded school. A test that writes puts back what it changed.
+ * The rules under README's _KRM/_KLS/_KTP/_IZN/_GK/_GDR jobs, through the code the pages run on the
+ * seeded school. A test that writes puts back what it changed.
  */
 using System;
 using System.Configuration;
@@ -13,12 +13,12 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoKrmKlsTests
+    public class ExemptMarkAndDailyStateAnswerTests
     {
         private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
         private const string Kimya9 = "5a1e0000-0000-4000-8000-000000000624";
 
-        public RedoKrmKlsTests()
+        public ExemptMarkAndDailyStateAnswerTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
@@ -35,7 +35,7 @@ namespace CyteTra.Tests
 
         // A grade grid's M (exempt) in the term score is saved as the marker -666666666
         // (KlasikBaseNotGirisi.GetPuanOrtalamasiXmlForSave) and read back as it was written, so the
-        // slip and the reports see M again (the column, DECIMAL(6,2), clipped it to -9999.99).
+        // slip and the reports see M again (a DECIMAL(6,2) column would clip it to -9999.99).
         [Fact]
         public void ExemptMarkerIsStoredWhole()
         {
