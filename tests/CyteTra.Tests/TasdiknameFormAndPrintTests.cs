@@ -1,5 +1,5 @@
 /*
- * Issue 63 item 6, /_KRM/Reports/Tasdikname_rpt.aspx: a student's row selected fills the certificate form
+ * /_KRM/Reports/Tasdikname_rpt.aspx: a student's row selected fills the certificate form
  * from TasdiknameEkranBilgisi's procedure (seven result sets, one row each, read by position), and Print
  * builds the certificate from RaporTasdikname's tables (ListeTuru1: TASDIKNAME, LISEORT, HAZIRLIK,
  * SORUMLUDERSLER, NOTLAR and the school's three), on the seeded school: 9-A's Ahmet Çelik.
@@ -14,12 +14,12 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoTelerikTests
+    public class TasdiknameFormAndPrintTests
     {
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         private const string AhmetCelik9A = "5a1e0000-0000-4000-8000-000000000821";
 
-        public RedoTelerikTests() { DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString; }
+        public TasdiknameFormAndPrintTests() { DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString; }
 
         [Fact]
         public void CertificateFormGivesSevenOneRowTablesOfTheStudent()

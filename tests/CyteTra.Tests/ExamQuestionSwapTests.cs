@@ -11,7 +11,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoSbTests
+    public class ExamQuestionSwapTests
     {
         private const string SinavSoruID = "5a1e0000-0000-4000-8006-000000000241";
 

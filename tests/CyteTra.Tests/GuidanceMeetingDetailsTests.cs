@@ -12,9 +12,9 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoRhbMeetingsTests
+    public class GuidanceMeetingDetailsTests
     {
-        public RedoRhbMeetingsTests()
+        public GuidanceMeetingDetailsTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

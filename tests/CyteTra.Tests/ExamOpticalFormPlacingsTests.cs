@@ -14,7 +14,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoSnvTests
+    public class ExamOpticalFormPlacingsTests
     {
         [Fact]
         public void ExamFormPlacingsComeWithTheirLengths()

@@ -15,13 +15,13 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoSmsTeacherStaffTests
+    public class SmsTeacherAndStaffListTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         private const string Sinif9A = "5a1e0000-0000-4000-8000-000000000601";
 
-        public RedoSmsTeacherStaffTests()
+        public SmsTeacherAndStaffListTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -14,7 +14,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class RedoSnvOptikFormTests
+    public class OpticalFormLayoutFieldsTests
     {
         [Fact]
         public void LayoutFieldsComeWithTheirLengthsForTheExam()
