@@ -1,10 +1,9 @@
 /*
- * The exam jobs that came into the web site with the left-out exam components (issue 13), on the
- * seeded database (db/006_CyteTraSNVData/seed.sql): the written exam MAT9-Y1 has one lesson of 4
- * questions and holds 4 questions. The primary schools' information form (/_KLS/Reports/
- * IlkogretimKurumlariBilgiFormu_rpt.aspx) on the seeded year: 9. Sınıf has 6 students in 2 classes
- * (4 passed), 10. Sınıf 2 in 1, all 8 registered at the school since the year began; its four teachers
- * are in Matematik, Fizik, Kimya and Türk Dili ve Edebiyatı.
+ * The exam components' jobs on the seeded database (db/006_CyteTraSNVData/seed.sql): the written exam
+ * MAT9-Y1 has one lesson of 4 questions and holds 4 questions. The primary schools' information form
+ * (/_KLS/Reports/IlkogretimKurumlariBilgiFormu_rpt.aspx) on the seeded year: 9. Sınıf has 6 students
+ * in 2 classes (4 passed), 10. Sınıf 2 in 1, all 8 registered at the school since the year began; its
+ * four teachers are in Matematik, Fizik, Kimya and Türk Dili ve Edebiyatı.
  */
 using System.Configuration;
 using System.Data;
@@ -16,13 +15,13 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class LeftOutenumTests
+    public class ExamQuestionCountAndInformationFormTests
     {
         private const string YaziliSinav = "5a1e0000-0000-4000-8006-000000000101";
         private const string YaziliSinavDersi = "5a1e0000-0000-4000-8006-000000000131";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
 
-        public LeftOutenumTests()
+        public ExamQuestionCountAndInformationFormTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

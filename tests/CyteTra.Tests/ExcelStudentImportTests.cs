@@ -1,5 +1,5 @@
 /*
- * Issue 13, _Aktarim/ExcelOgrenciAktarim.aspx (the Excel student import): its save sends the new
+ * _Aktarim/ExcelOgrenciAktarim.aspx (the Excel student import): its save sends the new
  * students of a chunk to AktarimDAL as XMLParameter documents, SaveXML for a family met for the
  * first time and SAVEXMLFORAYNIANNE for a sibling of one met before. The page's own save can't run
  * on MariaDB (its given SQL names dbo. tables), so the test builds the two documents as the page
@@ -15,7 +15,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class LeftOutaktarimTests
+    public class ExcelStudentImportTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
@@ -23,7 +23,7 @@ namespace CyteTra.Tests
         private const string Anne = "aaaa0000-0000-4000-8000-000000000003";
         private const string Kardes = "aaaa0000-0000-4000-8000-000000000021";
 
-        public LeftOutaktarimTests()
+        public ExcelStudentImportTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
