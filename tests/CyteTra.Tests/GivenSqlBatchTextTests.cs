@@ -1,6 +1,7 @@
 /*
- * Given SQL once joined to SQL Server only (issue 38, second sweep): each job through the data class
- * its page calls, on the seeded MariaDB.
+ * Given SQL in SQL Server's dialect: ";WITH" counts, DECLARE / IF EXISTS / SET batches,
+ * CONVERT style 120, SET NOCOUNT ON and EXEC texts, each job through the data class its page calls, on
+ * the seeded MariaDB.
  */
 using System;
 using System.Configuration;
@@ -15,13 +16,13 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class GivenSqlSweep2Tests
+    public class GivenSqlBatchTextTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         private const string Ogretmen = "5a1e0000-0000-4000-8000-000000000102";
 
-        public GivenSqlSweep2Tests()
+        public GivenSqlBatchTextTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

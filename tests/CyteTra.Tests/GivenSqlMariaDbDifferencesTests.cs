@@ -1,5 +1,5 @@
 /*
- * Given SQL that MariaDB took otherwise than SQL Server (issue 55's leftovers), each through the first commit's
+ * Given SQL that MariaDB takes otherwise than SQL Server, each through the first commit's
  * own code on the seeded MariaDB: BursBasvuru's former-student query adds 1 to an int column and the page unboxes
  * the sum as int; KlasikSinav's save links the exam to its school with a text command that carries an InputOutput
  * key; its group-based save deletes the exam's teachers through temporary tables filled from the page's XML.
@@ -16,7 +16,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class GivenSqlLeftoversTests
+    public class GivenSqlMariaDbDifferencesTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string Anaokulu = "5a1e0000-0000-4000-8050-000000000201";
@@ -26,7 +26,7 @@ namespace CyteTra.Tests
         private const string Sinif9A = "5a1e0000-0000-4000-8000-000000000601";
         private const string GorselSanatlar9 = "5a1e0000-0000-4000-8015-000000004032";
 
-        public GivenSqlLeftoversTests()
+        public GivenSqlMariaDbDifferencesTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,6 +1,7 @@
 /*
- * Given SQL (issue 38), README's "joined to SQL Server only" jobs tried again: each through the data
- * class the page calls, on the seeded MariaDB. A test that writes removes what it wrote.
+ * Given SQL in SQL Server's dialect: T-SQL names, TOP, ISNULL, `+` joining strings, BEGIN ... END
+ * and DECLARE batches, COLLATE and SET LANGUAGE, each through the data class the page calls, on the
+ * seeded MariaDB. A test that writes removes what it wrote.
  */
 using System;
 using System.Configuration;
@@ -27,14 +28,14 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class GivenSqlSweep1Tests
+    public class GivenSqlDialectTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         private const string Ogretmen = "5a1e0000-0000-4000-8000-000000000102";
         private const string AhmetSeviye = "5a1e0000-0000-4000-8000-000000000821";
 
-        public GivenSqlSweep1Tests()
+        public GivenSqlDialectTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
