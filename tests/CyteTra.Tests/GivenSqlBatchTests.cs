@@ -1,5 +1,5 @@
 /*
- * Given SQL, family "batches and control flow" (issue 38): jobs whose text commands are T-SQL
+ * Given SQL, family "batches and control flow": jobs whose text commands are T-SQL
  * batches (several statements, DECLARE / IF / BEGIN...END) or read COUNT as int, each through the
  * data class the program calls, on the seeded MariaDB. A test that writes removes what it wrote.
  */

@@ -1,5 +1,5 @@
 /*
- * Issue 38, the SQL Server stand-in's functions, types and expressions: jobs whose given SQL uses
+ * The SQL Server stand-in's functions, types and expressions: jobs whose given SQL uses
  * T-SQL functions, CONVERT styles, TRY_CAST or `+` joining strings, through the first commit's data
  * classes as the pages call them, on the seeded school (year d01; Ahmet Çelik, number 101).
  */

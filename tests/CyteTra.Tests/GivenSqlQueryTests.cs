@@ -1,5 +1,5 @@
 /*
- * Issue 38, construct family "query shapes": jobs whose given SQL reads an OUTER or CROSS APPLY
+ * Construct family "query shapes": jobs whose given SQL reads an OUTER or CROSS APPLY
  * subquery, a PIVOT, T-SQL's UPDATE alias SET ... FROM ... JOIN, "SELECT a, *" or begins with
  * ";WITH", each through the first commit's DAL as the program calls it, on the seeded school.
  */

@@ -1,5 +1,5 @@
 /*
- * Given SQL that the SQL Server stand-in takes since issue 45: text 'True' / 'False' meeting bit columns,
+ * Given SQL that the SQL Server stand-in takes: text 'True' / 'False' meeting bit columns,
  * T-SQL built in a batch and run by EXEC sp_executesql, text on a command made from the connection
  * itself, EXEC with named arguments that leaves some out, DB_ID() with the mobile catalog's procedure,
  * and a DELETE through a CTE. Each through the data class (or page method) the program calls, on the

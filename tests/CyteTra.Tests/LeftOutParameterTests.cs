@@ -1,6 +1,6 @@
 /*
  * A filter that a DAL method leaves out is no filter: SQL Server gave such procedure parameters a
- * NULL default, and the Enterprise Library stand-in now adds each parameter that the procedure
+ * NULL default, and the Enterprise Library stand-in adds each parameter that the procedure
  * declares and the command lacks as NULL. SinifOgretmenDAL.find_byOgretmenIDTurID adds
  * OgretmenTurID only for a role other than -1; on the seeded school (db/015_CyteTraGNLData) the
  * Matematik teacher is class teacher of 9-A and teaches Matematik in 9-A, 9-B and 10-A.
