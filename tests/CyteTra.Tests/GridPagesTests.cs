@@ -1,5 +1,5 @@
 /*
- * Grid pages (issue 40): the data the pages' grids are given holds the columns their item events
+ * Grid pages: the data the pages' grids are given holds the columns their item events
  * read, each through the data class the page calls, on the seeded MariaDB.
  */
 using System;

@@ -1,5 +1,5 @@
 /*
- * Pages that failed for the users they are made for (issue 50): the student's and parent's timetable,
+ * Pages for the users they are made for: the student's and parent's timetable,
  * grades, absences, appointments and card top-ups, and the year page's default grade tables, each
  * through the data classes the page calls, on the seeded school (Ahmet Çelik, 9-A, level 821).
  */

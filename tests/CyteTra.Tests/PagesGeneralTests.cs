@@ -1,6 +1,5 @@
 /*
- * Issue 40, the general pages: each job that now runs, through the classes its page calls, on the
- * seeded school.
+ * The general pages: each job through the classes its page calls, on the seeded school.
  */
 using System;
 using System.Configuration;

@@ -1,5 +1,5 @@
 /*
- * Issue 40, pages that stopped on a missing row, procedure or construct: the calendar's summary pages
+ * Pages that need a row, procedure or construct to be there: the calendar's summary pages
  * (_GNL/_TakvimSayfalari/*Ozet.aspx) opened with an item of the calendar, the study-hour page's room
  * pick, the timetables that the class book (_GNL/DersDefteriHaftalikDersProgrami) and the lesson-hour
  * attendance page (_OGT/DersSaatiDevamsizlik_mn) read through INSERT INTO #tmp EXEC, and that page's

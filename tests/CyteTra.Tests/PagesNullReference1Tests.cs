@@ -1,6 +1,6 @@
 /*
- * Issue 40, first half of the pages that ended in a NullReferenceException: each job that now runs,
- * through the data classes the page calls, on the seeded school.
+ * Pages whose jobs read rows that must be there (NullReferenceException otherwise), first group: each
+ * job through the data classes the page calls, on the seeded school.
  */
 using System;
 using System.Configuration;

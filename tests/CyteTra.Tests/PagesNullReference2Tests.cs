@@ -1,8 +1,8 @@
 /*
- * Issue 40's second half of the pages that ended in a NullReferenceException, each job through the
- * first commit's data classes as its page calls them, on the seeded database: the student's
- * year-end grade page (_KRM/OgrenciYSSBilgisi_mn), the printed invoice (_MUH/FaturaGoster), the
- * written-exam calendar (_SNV/SinavTakvimi_mn), the school's academic activity counts
+ * Pages whose jobs read rows that must be there (NullReferenceException otherwise), second group, each
+ * job through the first commit's data classes as its page calls them, on the seeded database: the
+ * student's year-end grade page (_KRM/OgrenciYSSBilgisi_mn), the printed invoice (_MUH/FaturaGoster),
+ * the written-exam calendar (_SNV/SinavTakvimi_mn), the school's academic activity counts
  * (_SYVORIA/Performans/AkademikEtkinlik) and the merged promissory note's print
  * (_MUH/SenetGoster_BirlestirilmisOdemePlanlari).
  */

@@ -1,6 +1,6 @@
 /*
- * Pages that ended in an error of their own (issue 40): the jobs that now run, each through the
- * data classes the page calls, on the seeded school.
+ * Other pages: the teachers' password list, the year's make-up exams, the staff
+ * report and the upgrade list, each job through the data classes the page calls, on the seeded school.
  */
 using System;
 using System.Configuration;

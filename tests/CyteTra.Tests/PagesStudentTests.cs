@@ -1,6 +1,6 @@
 /*
- * Student, leave, grade and performance pages that ended in an error of their own (issue 40): the
- * jobs that now run, each through the data classes the page calls, on the seeded schools.
+ * Student, leave, grade and performance pages: the jobs they do, each through the data classes the
+ * page calls, on the seeded schools.
  */
 using System;
 using System.Configuration;
