@@ -1,5 +1,5 @@
 /*
- * Issue 46, the rest: the absence notices page (_SMS/Devamsizlik_mn) lists the day's absent students
+ * The absence notices page (_SMS/Devamsizlik_mn) lists the day's absent students
  * through OgrenciDevamsizlikDAL.Find_SMS_BelirliBirTarihtekiDevamsizlik as the page calls it, and
  * the payments page (_MUH/OdemeVeFaturaIslemleri) opens with the student's talk notes, read by its
  * own EXEC texts, and a payment's cash movement is written before the debtor's notice is sent.

@@ -1,5 +1,5 @@
 /*
- * Issue 49, the site in a browser: the definition page's Turkish text (/_MUH/FirmaCariStok/
+ * The site in a browser: the definition page's Turkish text (/_MUH/FirmaCariStok/
  * CariGrupTanimlamalari.aspx) through the DAL calls its Kaydet, grid and delete make. (The grade
  * slip's averages run in the browser: tests/Scripts.Tests; the confirmed delete of
  * /_DurumPuan/DurumPuanTanimlama is DurumPuanTests.KindIsDefinedListedAndRemoved.)

@@ -1,5 +1,5 @@
 /*
- * _MUH/TopluSozlesmeKaydi and TopluIndirimKaydi (issue 92 item 5), through the data classes their saves
+ * _MUH/TopluSozlesmeKaydi and TopluIndirimKaydi, through the data classes their saves
  * call: the one payment kind the contract page lists (OdemeSekliID 9), a contract on it for a ticked
  * student of 9-A, then a discount for the debt group of that contract alone. The test removes what it wrote.
  */

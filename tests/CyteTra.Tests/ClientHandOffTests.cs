@@ -1,7 +1,6 @@
 /*
  * What a page's client script hands on to the server, taken as the server code takes it: a
- * popup's choice read by the page that opened it (issue 49, the client functions that no file
- * held), on the seeded school.
+ * popup's choice read by the page that opened it, on the seeded school.
  */
 using System;
 using System.Configuration;

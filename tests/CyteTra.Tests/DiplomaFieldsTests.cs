@@ -1,5 +1,5 @@
 /*
- * Issue 92 item 6: the diploma print (/_GNL/DiplomaBasimi.aspx) takes the school's active form's fields
+ * The diploma print (/_GNL/DiplomaBasimi.aspx) takes the school's active form's fields
  * (/_GNL/DiplomaParametreleri.aspx) through OkulDiplomaParametreDAL and the print's DiplomaParametreleri,
  * on the seeded school. The test removes what it wrote.
  */

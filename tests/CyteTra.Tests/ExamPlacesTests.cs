@@ -1,5 +1,5 @@
 /*
- * The exam places of issue 92 (part snv), through the data and business classes the pages call, on the
+ * The exam places, through the data and business classes the pages call, on the
  * seeded school: what /_SNV/SinavYeriDagitim's distribution reads once a plan is given to an exam, and a
  * room saved as /_SNV/SinavYerleriTanimlama_mn's tree saves it. A test that writes puts back what it changed.
  */

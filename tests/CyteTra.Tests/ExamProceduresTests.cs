@@ -1,5 +1,5 @@
 /*
- * Issue 55, the exam pages' own SQL: each test runs the EXEC text that its page sends, as the page
+ * The exam pages' own SQL: each test runs the EXEC text that its page sends, as the page
  * builds it, on the seeded MariaDB (the SqlClient ones through the TDS endpoint that scripts/test.sh
  * starts). The shortcut-score coefficient pages (_SNV/LYS|TYT|YKSKisaYoldanPuanHesaplamaKatsayilari)
  * list and update a coefficient; the result sheets (_OD/OkulSonucBelgesi_TYT, _LGS) read the seeded

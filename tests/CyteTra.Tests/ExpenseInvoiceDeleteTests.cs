@@ -1,5 +1,5 @@
 /*
- * Issue 93, _MUH/GiderFaturaGirisi: btnSil, once confirmed, sends RAM "FaturaSil", which deletes the
+ * _MUH/GiderFaturaGirisi: btnSil, once confirmed, sends RAM "FaturaSil", which deletes the
  * expense invoice chosen in the grid through MuhGiderFaturaGirisiDAL as the page calls it, on the
  * seeded firm and expense type (db/021_CyteTraMUHData/seed.sql). The test removes what it wrote.
  */

@@ -1,5 +1,5 @@
 /*
- * Issue 40, the handlers and services: the jobs of Services/MobilBildirimLog.ashx,
+ * The handlers and services: the jobs of Services/MobilBildirimLog.ashx,
  * _GNL/_Mesajlar/GecikenOdemeBildirimJob.ashx and _KGS/Services/KartOkuyucu.asmx through the DALs they
  * call, on the seeded rows (the mobile app's key of db/015_CyteTraGNLData/seed.sql, the instalments of
  * db/021_CyteTraMUHData, Ahmet Çelik's card KGS0001 of db/005_CyteTraKGSData). A test that writes

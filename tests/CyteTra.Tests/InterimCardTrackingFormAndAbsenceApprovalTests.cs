@@ -1,5 +1,5 @@
 /*
- * Issues 92 and 93 (gnlforms): the saves their pages now send, through the data classes the pages call
+ * The gnl forms' saves, as their pages send them, through the data classes the pages call
  * them with: AraKarne's Kaydet (a student's mark by its type and a comment, written over by the next
  * save), DersSaatiDevamsizlikOnay_mn's approval of the seeded lesson-hour absence (the hour column's
  * person and gender, the list's number and names, the day's record the approval writes) and

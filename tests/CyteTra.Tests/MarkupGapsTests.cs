@@ -1,5 +1,5 @@
 /*
- * Issue 54's server faults, through the code the pages run on the seeded school: the teacher
+ * Server rules of three pages, through the code the pages run on the seeded school: the teacher
  * permission grid's question counts (_OGT/OgretmenDersYetkileri), a grade slip's blank term score
  * (_KLS/OgrenciNotBilgisi_mn), the pre-registration settings' receipt levels
  * (_TPL/Onkayit/KurumBazindaParametreGirisleri_mn). A test that writes puts back what it changed.

@@ -1,5 +1,5 @@
 /*
- * Issue 93 item 3 on MariaDB: the steps that now get their sender. The guidance meetings page
+ * Two pages' steps on MariaDB, each with its sender. The guidance meetings page
  * (OgrenciRehberlikGorusmeleri_mn) lists the student picked in its selector through
  * GorusmeDAL.Find_ByOgrenciID and reads each row's term, reason, counsellor and year; the student
  * form (FormGoster, action=giris) saves a parent's text answer for the parent's student and draws it

@@ -1,5 +1,5 @@
 /*
- * The pre-school observation form (_KLS/_ANA/OgrenciGozlemFormuBilgisi_mn, issue 40): the teacher rates
+ * The pre-school observation form (_KLS/_ANA/OgrenciGozlemFormuBilgisi_mn): the teacher rates
  * the pupil Mert Arslan on a learning goal's outcome at an observation date, through the data classes
  * the page calls, on the seeded pre-school (Deneme Anaokulu).
  */

@@ -1,5 +1,5 @@
 /*
- * Issue 46, push notifications: the jobs that send through testOneSignal.OneSignal, through the DALs
+ * Push notifications: the jobs that send through testOneSignal.OneSignal, through the DALs
  * and the notification log they call, on the seeded rows (Zehra Koç's iron syrup and her parent
  * Murat Koç of db/014_CyteTraSGLData/seed.sql, the overdue instalments of db/021_CyteTraMUHData). The
  * push service's answer is written as the service gives it ({"id", "recipients"}). A test that writes

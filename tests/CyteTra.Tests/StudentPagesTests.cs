@@ -1,5 +1,5 @@
 /*
- * Pages made for the student that failed for him (issue 50, second part): the study-hour pages
+ * Pages made for the student: the study-hour pages
  * (_ETD/OgrenciEtutleri, _ETD/OgrenciEtutKayit) and the other pages that hold the student selector.
  * The selector fills its level list from the session's school kind and group and picks the kind's
  * default level in it; the header's student path sets only the school's ID, so the kind and group

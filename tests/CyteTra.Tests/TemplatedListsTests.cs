@@ -1,5 +1,5 @@
 /*
- * Lists whose item templates were written from what the code binds (issue 54, sweep c): each
+ * Lists whose item templates show what the code binds: each
  * template's fields (Eval / SafeEval in the page's markup) are columns of the data that the page's
  * code binds to it, through the data classes the page calls on the seeded school; a field the data
  * lacks stops the page's binding.

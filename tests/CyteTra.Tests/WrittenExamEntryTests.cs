@@ -1,5 +1,5 @@
 /*
- * Issue 47: the written exam page's bulk answer entry and grade transfer
+ * The written exam page's bulk answer entry and grade transfer
  * (/_SNV/KlasikSinav_mn.aspx?page=TopluOgrenciCevapGirisi|SinavNotAktarimi&sid=<exam>) and the grade SMS by
  * lesson (/_SMS/NotBildirimiDerslereGoreSMS.aspx), through the classes those pages call, on the seeded
  * exams MAT9-Y1 (9-A's written Matematik exam, points 80, 95 and 30) and MAT9-T1 (the single-lesson optical
