@@ -422,7 +422,7 @@ namespace CyteTra.Tests
             Assert.Equal(4, ds.Tables[0].Rows.Count);
             Assert.Equal(6, (int)ds.Tables[1].Rows[0][0]);
         }
-            // Jobs recorded as "no error", checked again (sixth pass): the data calls under the pages' actions.
+            // The data calls under the pages' actions.
 
         // _GNL/TopluKulupAtama: a row's Kaydet assigns the student to the chosen club for the chosen term
         // (SaveOgrenciKulup; MariaDB refused the key passed as a plain input to the procedure's INOUT).
