@@ -306,7 +306,7 @@ namespace CyteTra.Tests
             const string bina = "5a1e0000-0000-4000-8052-000000000001";
             var dal = new CyteTra.ETD.Data.DersliklerDAL();
             var derslik = new CyteTra.ETD.Entities.Derslikler { DerslikID = Guid.Empty.ToString(), DerslikBinaID = bina, Aciklama = "Etüt Salonu 3", Kapasite = 15 };
-            string id = ((CyteTra.GNL.Data.MaintainableDAL)dal).save((CyteTra.GNL.Entities.Entity)derslik);
+            string id = dal.save(derslik);
             try
             {
                 Assert.NotEqual(Guid.Empty.ToString(), id);

@@ -91,7 +91,7 @@ namespace CyteTra.Tests
         {
             var dal = new GelisGidisBilgisiDAL();
             string xml = IdList(AhmetCelik9A);
-            DbTransaction t = ((DAL)dal).getTransaction();
+            DbTransaction t = dal.getTransaction();
             try
             {
                 Assert.True(dal.saveXML_forArsivlerArasiAktarim(xml, OgrenciArsivTurleri.AyrilmaArsivi, t));
@@ -270,7 +270,7 @@ namespace CyteTra.Tests
             var detay = new OgrenciDonemNotDetayDAL();
             Action<string> kaydet = items =>
             {
-                DbTransaction t = ((DAL)detay).getTransaction();
+                DbTransaction t = detay.getTransaction();
                 DbConnection c = t.Connection;
                 detay.save("<root>" + items + "</root>", Programlar.Program_Lise, t);
                 t.Commit();

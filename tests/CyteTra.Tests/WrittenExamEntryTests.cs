@@ -141,7 +141,7 @@ namespace CyteTra.Tests
             for (int i = 0; i < satirlar.Rows.Count; i++)
                 liste.Add(new SinavOgrenciSoruCevaplariBLL { SinavOgrenciSoruCevapID = satirlar.Rows[i][0].ToString(), SinavOgrenciID = CanDoganYazilida,
                     SinavSoruID = satirlar.Rows[i][1].ToString(), AldigiPuan = puan[i], IsDogru = puan[i] == 25m });
-            using (var tr = ((CyteTra.GNL.Data.DAL)SinavOgrencileriBLL.DAL).getTransaction())
+            using (var tr = SinavOgrencileriBLL.DAL.getTransaction())
             {
                 SinavOgrenciSoruCevaplariBLL.SaveDersCevaplari(SNV_XMLConverter.MakeXmlForSinavOgrenciSoruCevaplari(liste, SinavUygulamaSekilleri.YaziliKlasik), tr);
                 tr.Commit();
