@@ -1,5 +1,5 @@
 /*
- * Group GNL-1: the jobs of the general pages whose data classes GNL-1 wrote (db/015_CyteTraGNLData:
+ * Group GNL-1: the jobs of the general pages on these data classes (db/015_CyteTraGNLData:
  * buildings, the interim report card, students' places in classes, schools, teachers' comments,
  * the duty roster, the calendar, parents' evaluations), each through the data classes the pages
  * call, on the seeded school. A test that writes removes what it wrote.

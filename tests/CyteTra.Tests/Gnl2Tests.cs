@@ -1,5 +1,5 @@
 /*
- * Group GNL-2: the jobs of the general pages whose data classes GNL-2 wrote (db/015_CyteTraGNLData:
+ * Group GNL-2: the jobs of the general pages on these data classes (db/015_CyteTraGNLData:
  * announcements and news, lesson groups, labels, class and student lessons, absences, outgoing
  * transfers, lesson contents), each through the data classes the pages call, on the seeded school.
  * A test that writes removes what it wrote.

@@ -1,5 +1,5 @@
 /*
- * Group GNL-3: the jobs of the general pages whose data classes GNL-3 wrote (db/015_CyteTraGNLData:
+ * Group GNL-3: the jobs of the general pages on these data classes (db/015_CyteTraGNLData:
  * the person, class, school year, student selector, merge, card, club, note, absence limit,
  * grade-entry permission and school user DALs), each through the data classes the pages call, on
  * the seeded school. A test that writes removes what it wrote.

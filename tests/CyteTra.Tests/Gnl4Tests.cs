@@ -1,5 +1,5 @@
 /*
- * Group GNL-4: the jobs whose data classes GNL-4 wrote (db/015_CyteTraGNLData: the teacher's
+ * Group GNL-4: the jobs on these data classes (db/015_CyteTraGNLData: the teacher's
  * student assignment, arrivals and departures, diplomas, scholarship applications, the score-to-grade
  * table), each through the data classes the pages call, on the seeded school. A test that writes
  * removes what it wrote or rolls its transaction back.

@@ -1,5 +1,5 @@
 /*
- * Group GNL-5: the jobs of the general pages whose data classes GNL-5 wrote (db/015_CyteTraGNLData:
+ * Group GNL-5: the jobs of the general pages on these data classes (db/015_CyteTraGNLData:
  * the relatives, users, meal lists, documents, photos, bulk changes ...), each through the data
  * classes the pages call, on the seeded school. A test that writes removes what it wrote.
  */
