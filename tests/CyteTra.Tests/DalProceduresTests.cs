@@ -126,8 +126,7 @@ namespace CyteTra.Tests
         }
 
         // The grade slip's DataBound turns each exam-date row into a SinavTarih: the entry-control
-        // flag is read as a bool (an INT column threw "Specified cast is not valid" and the slip
-        // didn't load).
+        // flag is read as the bool the entity casts it to.
         [Fact]
         public void SlipsExamDatesBecomeEntities()
         {

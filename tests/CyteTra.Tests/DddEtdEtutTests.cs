@@ -182,7 +182,7 @@ namespace CyteTra.Tests
         }
 
         // _ETUT/EtutOgrenciSecimi.aspx (the session's student picker) and EtutOgrenciBazli: a search by
-        // school number finds the student with class and name (failed on a collation mix before).
+        // school number finds the student with class and name.
         [Fact]
         public void StudyStudentPickerFindsAStudentByNumber()
         {

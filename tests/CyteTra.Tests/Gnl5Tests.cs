@@ -229,8 +229,7 @@ namespace CyteTra.Tests
         }
     
         // SYVORIAPersonelDurumu_info (the staff figures of the institution's schools): the teachers'
-        // posts summed over the schools, with the total of teachers in post (it stopped on the
-        // collations of a text comparison before).
+        // posts summed over the schools, with the total of teachers in post.
         [Fact]
         public void StaffFiguresOfTheInstitutionAreSummedPerPost()
         {

@@ -190,8 +190,7 @@ namespace CyteTra.Tests
 
         // The slip's grid (Component_Karma_OgrenciNotFisiGirisi_06_07) opens each mark's input through
         // Functions.NotKontrol on the row's K<n> code: open while the class lesson has no entry dates,
-        // shut once its exam is closed, open again inside an entry window (threw IndexOutOfRange on
-        // the marks' own values before).
+        // shut once its exam is closed, open again inside an entry window.
         [Fact]
         public void SlipMarkInputFollowsTheLessonsEntryDates()
         {
