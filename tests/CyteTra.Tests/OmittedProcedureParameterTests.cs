@@ -14,11 +14,11 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class LeftOutParameterTests
+    public class OmittedProcedureParameterTests
     {
         private const string MatematikOgretmeni = "5a1e0000-0000-4000-8000-000000000102";
 
-        public LeftOutParameterTests()
+        public OmittedProcedureParameterTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
