@@ -56,7 +56,7 @@ namespace CyteTra.Tests
             var user = SignIn("_MUH/OdemeBilgileri.aspx");
             string odeme = Guid.NewGuid().ToString();
             Scalar("INSERT INTO MUH_OdemeBilgileri (OdemeID, FirmaID, OdemeTarihi, OdemeTutari, OdemeSekliID, OdemeAciklamasi, OdemeBelgeNo) VALUES ('"
-                + odeme + "', '5a1e0000-0000-4000-8021-000000000172', '2025-11-25', 700, 1, 'Issue 109', 'W109')");
+                + odeme + "', '5a1e0000-0000-4000-8021-000000000172', '2025-11-25', 700, 1, 'Deneme ödemesi', 'W109')");
             const string hareketler = "SELECT GelirGiderHareketID FROM MUH_Gelir_Gider_Hareketleri WHERE Aciklama = 'Firma ödemesi'";
             DataTable once = Table(hareketler);
             try

@@ -48,7 +48,7 @@ namespace CyteTra.Tests
             Set(page, "HF_OgrenciCezaID", new HiddenField { Value = cezaID });
             Set(page, "txtDavranisPuani", new bTextBox { Text = puan });
             Set(page, "txtDusulenDP", new bTextBox { Text = dusulen });
-            Set(page, "AciklamaBTB", new bTextBox { Text = "Issue 111" });
+            Set(page, "AciklamaBTB", new bTextBox { Text = "Deneme cezası" });
             var detay = new bDropDownList();
             detay.Items.Add(new ListItem("1", "101"));
             Set(page, "CezaDetayBDDL", detay);
@@ -76,7 +76,7 @@ namespace CyteTra.Tests
             }
             finally
             {
-                Scalar("DELETE FROM KRM_OgrenciCezalari WHERE OgrenciID = '" + Mert + "' AND Aciklama = 'Issue 111'");
+                Scalar("DELETE FROM KRM_OgrenciCezalari WHERE OgrenciID = '" + Mert + "' AND Aciklama = 'Deneme cezası'");
                 Scalar("UPDATE GNL_OgrenciSeviyeleri SET DavranisPuani = 100 WHERE OgrenciSeviyeID = '" + MertYeri + "'");
             }
         }

@@ -51,7 +51,7 @@ namespace CyteTra.Tests
         {
             SystemUser user = SignIn("_SMS/VeliyeOzelMesajGonderme_mn.aspx");
             HttpContext context = HttpContext.Current;
-            string text = "Issue 115 " + Guid.NewGuid();
+            string text = "Deneme mesajı " + Guid.NewGuid();
             DateTime start = DateTime.Now.AddSeconds(-1);
             if (sendingWindow)
             {

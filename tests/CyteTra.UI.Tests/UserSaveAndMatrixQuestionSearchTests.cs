@@ -96,7 +96,7 @@ namespace CyteTra.Tests
             string[] ids = { Guid.NewGuid().ToString(), Guid.NewGuid().ToString() };
             for (int i = 0; i < 2; i++)
                 Scalar("INSERT INTO RHB_MatrixSoruBankSorulari (SoruID, SoruNo, Soru, CevaplamaSuresi, Puan, OkulID, DersYiliID, OlusmaTarihi) VALUES ('"
-                    + ids[i] + "', " + (91 + i) + ", 'Issue 111', 30, 5, '" + user.OkulID + "', '" + user.DersYiliID + "', NOW())");
+                    + ids[i] + "', " + (91 + i) + ", 'Deneme sorusu', 30, 5, '" + user.OkulID + "', '" + user.DersYiliID + "', NOW())");
             try
             {
                 var control = new Component_Rehberlik_MatrixSoruSelector { ID = "matrixSoruSelector", CurrentUser = user };
