@@ -1323,7 +1323,7 @@ namespace Telerik.Web.UI
         public GridDataItemCollection Items { get { EnsureChildControls(); return master.Items; } }
         public GridDataItemCollection SelectedItems { get { return master.SelectedItems; } }
         /// <summary>The key values of the first selected item, or null when none is selected.</summary>
-        public Hashtable SelectedValues { get { GridDataItem i = master.Items.FirstOrDefault(x => x.Selected); return i?.KeyValuesTable; } }
+        public Hashtable SelectedValues { get { return master.Items.FirstOrDefault(x => x.Selected)?.KeyValuesTable; } }
         public GridTableCellCollection SelectedCells { get; } = new GridTableCellCollection();
         public GridFilterMenu FilterMenu { get; } = new GridFilterMenu();
         public System.Globalization.CultureInfo Culture { get; set; }

@@ -588,7 +588,7 @@ namespace Telerik.Web.UI
         public new RadTreeNode Parent { get { return base.Parent as RadTreeNode; } }
         public IRadTreeNodeContainer Owner { get { return (IRadTreeNodeContainer)base.Parent; } }
         /// <summary>A copy of the node and its child nodes, not yet in a tree.</summary>
-        public RadTreeNode Clone() { RadTreeNodeCollection c = new RadTreeNodeCollection(); return LoadState(SaveState(), c); }
+        public RadTreeNode Clone() { return LoadState(SaveState(), new RadTreeNodeCollection()); }
         public void InsertBefore(RadTreeNode node) { Owner.Nodes.Insert(Index, node); }
         public void InsertAfter(RadTreeNode node) { Owner.Nodes.Insert(Index + 1, node); }
         public RadTreeView TreeView { get { Control c = base.Parent; while (c != null && !(c is RadTreeView)) c = c.Parent; return (RadTreeView)c; } }
