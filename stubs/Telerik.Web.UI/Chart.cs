@@ -338,7 +338,7 @@ namespace Telerik.Web.UI
         public Telerik.Web.UI.HtmlChart.PlotArea.FillStyle MajorGridLines { get; } = new Telerik.Web.UI.HtmlChart.PlotArea.FillStyle();
     }
     public class AxisTickMarks { public bool Visible { get; set; } = true; public int Size { get; set; } }
-    public class ChartAppearance2 { [PersistenceMode(PersistenceMode.InnerProperty)] public Telerik.Web.UI.HtmlChart.PlotArea.FillStyle FillStyle { get; } = new Telerik.Web.UI.HtmlChart.PlotArea.FillStyle(); }
+    public class HtmlChartAppearance { [PersistenceMode(PersistenceMode.InnerProperty)] public Telerik.Web.UI.HtmlChart.PlotArea.FillStyle FillStyle { get; } = new Telerik.Web.UI.HtmlChart.PlotArea.FillStyle(); }
     public class PlotArea
     {
         public SeriesCollection Series { get; } = new SeriesCollection();
@@ -347,9 +347,9 @@ namespace Telerik.Web.UI
         public SeriesAppearance Appearance { get; } = new SeriesAppearance();
     }
     public class ChartTitleAppearance { public ChartTitlePosition Position { get; set; } public ChartTitleAlign Align { get; set; } public bool Visible { get; set; } = true; public Telerik.Web.UI.HtmlChart.PlotArea.TooltipsAppearance TextStyle { get; } = new TooltipsAppearance(); }
-    public class ChartTitle2 { public string Text { get; set; } public ChartTitleAppearance Appearance { get; } = new ChartTitleAppearance(); }
+    public class HtmlChartTitle { public string Text { get; set; } public ChartTitleAppearance Appearance { get; } = new ChartTitleAppearance(); }
     public class ChartLegendAppearance { public ChartLegendPosition Position { get; set; } public bool Visible { get; set; } = true; }
-    public class ChartLegend2 { public ChartLegendAppearance Appearance { get; } = new ChartLegendAppearance(); }
+    public class HtmlChartLegend { public ChartLegendAppearance Appearance { get; } = new ChartLegendAppearance(); }
 
     /// <summary>A chart declared with series; renders the series values as a table.</summary>
     [ParseChildren(true), PersistChildren(false)]
@@ -359,14 +359,14 @@ namespace Telerik.Web.UI
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public PlotArea PlotArea { get; } = new PlotArea();
         [PersistenceMode(PersistenceMode.InnerProperty)]
-        public ChartTitle2 ChartTitle { get; } = new ChartTitle2();
+        public HtmlChartTitle ChartTitle { get; } = new HtmlChartTitle();
         [PersistenceMode(PersistenceMode.InnerProperty)]
-        public ChartLegend2 Legend { get; } = new ChartLegend2();
+        public HtmlChartLegend Legend { get; } = new HtmlChartLegend();
         public SeriesOrientation SeriesOrientation { get; set; }
         public object DataSource { get; set; }
         public string DataSourceID { get; set; }
         [PersistenceMode(PersistenceMode.InnerProperty)]
-        public ChartAppearance2 Appearance { get; } = new ChartAppearance2();
+        public HtmlChartAppearance Appearance { get; } = new HtmlChartAppearance();
 
         private List<object> rows;
         public override void DataBind()
