@@ -65,7 +65,7 @@ namespace Telerik.Web.UI
             {
                 writer.AddAttribute(HtmlTextWriterAttribute.Href, ResolveUrl(NavigateUrl));
                 if (!string.IsNullOrEmpty(Target)) writer.AddAttribute(HtmlTextWriterAttribute.Target, Target);
-                AddAttributesToRender2(writer);
+                AddCommonAttributes(writer);
                 writer.RenderBeginTag(HtmlTextWriterTag.A);
                 writer.WriteEncodedText(Text);
                 writer.RenderEndTag();
@@ -85,12 +85,12 @@ namespace Telerik.Web.UI
                 // AutoPostBack false leaves the click to the onclick attribute the code adds.
                 writer.AddAttribute(HtmlTextWriterAttribute.Onclick, clicked + (OnClientClick ?? "") + (AutoPostBack ? Page.ClientScript.GetPostBackEventReference(o, true) : Attributes["onclick"]) + ";return false;");
             }
-            AddAttributesToRender2(writer);
+            AddCommonAttributes(writer);
             writer.RenderBeginTag(HtmlTextWriterTag.Input);
             writer.RenderEndTag();
         }
 
-        private void AddAttributesToRender2(HtmlTextWriter writer)
+        private void AddCommonAttributes(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
             if (!string.IsNullOrEmpty(CssClass)) writer.AddAttribute(HtmlTextWriterAttribute.Class, CssClass);
