@@ -280,8 +280,8 @@ namespace Telerik.Web.UI
                 writer.Write("<tr" + (string.IsNullOrEmpty(slot.CssClass) ? "" : " class=\"" + slot.CssClass + "\"") + "><th>" + d.ToString("ddd dd.MM") + "</th><td>");
                 foreach (Appointment a in slot.Appointments.OrderBy(x => x.Start))
                 {
-                    string color = a.BackColor.IsEmpty ? "" : " style=\"background-color:" + ColorTranslator.ToHtml(a.BackColor) + "\"";
-                    writer.Write("<div data-apt=\"" + HttpUtility.HtmlAttributeEncode(Convert.ToString(a.ID)) + "\"" + color + ">" + a.Start.ToString("HH:mm") + "-" + a.End.ToString("HH:mm") + " " + HttpUtility.HtmlEncode(a.Subject ?? ""));
+                    string style = a.BackColor.IsEmpty ? "" : " style=\"background-color:" + ColorTranslator.ToHtml(a.BackColor) + "\"";
+                    writer.Write("<div data-apt=\"" + HttpUtility.HtmlAttributeEncode(Convert.ToString(a.ID)) + "\"" + style + ">" + a.Start.ToString("HH:mm") + "-" + a.End.ToString("HH:mm") + " " + HttpUtility.HtmlEncode(a.Subject ?? ""));
                     if (AllowDelete && a.AllowDelete != false)
                         writer.Write(" <a href=\"" + Page.ClientScript.GetPostBackClientHyperlink(this, "d" + a.ID) + "\">x</a>");
                     writer.Write("</div>");
