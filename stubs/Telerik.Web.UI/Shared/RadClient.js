@@ -309,18 +309,17 @@
     // "m<item>|<node>"; findNodeByValue(v).startEdit() puts an editable node's text (li[data-edit]) in a box,
     // posted as "e<node>|<text>" on Enter or when the box is left changed (Escape gives the text back).
     C.tree = function (id, uid) {
-        var el = d.getElementById(id), target = null;
+        var el = d.getElementById(id);
         var t = w[id] = C.objects[id] = { Control: el, AllNodes: el ? [].slice.call(el.querySelectorAll('li')) : [] };
         if (!el) return;
         el.addEventListener('contextmenu', function (e) {
             var li = e.target.closest('li[data-menu]'), m = li && w[li.getAttribute('data-menu')];
             if (!m) return;
-            target = li.getAttribute('data-node');
             if (!m.tree) m.Control.addEventListener('click', function (ev) {
                 var a = ev.target.closest('[data-arg]');
                 if (a) { ev.preventDefault(); m.Hide(); w.__doPostBack(m.tree, 'm' + a.getAttribute('data-arg') + '|' + m.node); }
             });
-            m.tree = uid; m.node = target;
+            m.tree = uid; m.node = li.getAttribute('data-node');
             m.Show(e);
         });
         function node(li) {
