@@ -132,8 +132,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         /// <summary>Asks the provider's command builder for the procedure's parameters.</summary>
         public void DiscoverParameters(DbCommand command)
         {
-            bool open = command.Connection.State != ConnectionState.Open;
-            if (open) command.Connection.Open();
+            bool mustOpen = command.Connection.State != ConnectionState.Open;
+            if (mustOpen) command.Connection.Open();
             try
             {
                 DbCommand provider = Provider(command);
@@ -144,7 +144,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             }
             finally
             {
-                if (open) command.Connection.Close();
+                if (mustOpen) command.Connection.Close();
             }
         }
 
@@ -419,12 +419,12 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         private sealed class Parameters : DbParameterCollection
         {
             private readonly DbCommand command;
-            private readonly Type provider; // the provider's own parameter type
-            public Parameters(DbCommand command) { this.command = command; provider = command.CreateParameter().GetType(); }
+            private readonly Type ownParameterType; // the provider's own parameter type
+            public Parameters(DbCommand command) { this.command = command; ownParameterType = command.CreateParameter().GetType(); }
             private DbParameterCollection Inner => command.Parameters;
             private object Own(object value)
             {
-                if (!(value is DbParameter given) || value.GetType() == provider) return value;
+                if (!(value is DbParameter given) || value.GetType() == ownParameterType) return value;
                 DbParameter own = command.CreateParameter();
                 own.ParameterName = given.ParameterName;
                 own.DbType = given.DbType;
@@ -540,10 +540,10 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                     dynamic.Transaction = command.Transaction;
                     for (int i = 0; i < part.Parameters.Count; i++)
                     {
-                        DbParameter value = dynamic.CreateParameter();
-                        value.ParameterName = part.Parameters[i];
-                        value.Value = built.Rows[0][i + 1];
-                        dynamic.Parameters.Add(value);
+                        DbParameter parameter = dynamic.CreateParameter();
+                        parameter.ParameterName = part.Parameters[i];
+                        parameter.Value = built.Rows[0][i + 1];
+                        dynamic.Parameters.Add(parameter);
                     }
                     Prepare(dynamic);
                     Translation translation = Translated(dynamic);
