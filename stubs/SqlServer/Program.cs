@@ -308,9 +308,9 @@ namespace CyteTra.Stubs.SqlServer
                     string bare = d.ParameterName.TrimStart('@', '?');
                     int given = parameters.FindIndex(x => string.Equals(x.Name.TrimStart('@'), bare, StringComparison.OrdinalIgnoreCase));
                     if (given >= 0 && Schema.IsGuidParameter(db.Database + "." + procedure, bare)) parameters[given].Value = Translation.GuidValue(parameters[given].Value);
-                    var value = new MySqlParameter(bare, given < 0 ? DBNull.Value : Translation.BitValue(parameters[given].Value, d.DbType == DbType.Boolean) ?? DBNull.Value) { Direction = d.Direction };
-                    command.Parameters.Add(value);
-                    if (given >= 0 && parameters[given].Output) outputs.Add(new KeyValuePair<int, MySqlParameter>(given, value));
+                    var parameter = new MySqlParameter(bare, given < 0 ? DBNull.Value : Translation.BitValue(parameters[given].Value, d.DbType == DbType.Boolean) ?? DBNull.Value) { Direction = d.Direction };
+                    command.Parameters.Add(parameter);
+                    if (given >= 0 && parameters[given].Output) outputs.Add(new KeyValuePair<int, MySqlParameter>(given, parameter));
                 }
                 Execute(command, new HashSet<string>(), w, true);
                 w.Byte(0x79); w.Int(0);
