@@ -64,7 +64,7 @@ namespace CuteEditor
             if (!Enabled) { writer.AddAttribute(System.Web.UI.HtmlTextWriterAttribute.Id, ClientID); writer.RenderBeginTag(System.Web.UI.HtmlTextWriterTag.Div); writer.Write(Text); writer.RenderEndTag(); return; }
             if (toolbar.HasControls()) { writer.Write("<div><style>.CuteEditorButton{width:22px;height:22px;border:1px solid #bbb;margin-right:2px}</style>"); toolbar.RenderControl(writer); writer.Write("</div>"); }
             base.RenderBeginTag(writer);
-            System.Web.HttpUtility.HtmlEncode(System.Environment.NewLine + Text, writer); // as TextBox: a WriteLine indented the text, the box posted tabs
+            System.Web.HttpUtility.HtmlEncode(System.Environment.NewLine + Text, writer); // as TextBox writes it: a plain newline, then the text unindented
             base.RenderEndTag(writer);
         }
         public override void RenderEndTag(System.Web.UI.HtmlTextWriter writer) { }
