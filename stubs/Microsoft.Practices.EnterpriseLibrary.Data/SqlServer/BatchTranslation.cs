@@ -326,9 +326,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.SqlServer
         public override void ExplicitVisit(WithCtesAndXmlNamespaces node)
         {
             base.ExplicitVisit(node);
-            var names = new Finder();
-            foreach (CommonTableExpression cte in node.CommonTableExpressions) cte.QueryExpression.Accept(names);
-            if (!node.CommonTableExpressions.Any(cte => names.Names.Any(t => string.Equals(t, cte.ExpressionName.Value, StringComparison.OrdinalIgnoreCase)))) return;
+            var finder = new Finder();
+            foreach (CommonTableExpression cte in node.CommonTableExpressions) cte.QueryExpression.Accept(finder);
+            if (!node.CommonTableExpressions.Any(cte => finder.Names.Any(t => string.Equals(t, cte.ExpressionName.Value, StringComparison.OrdinalIgnoreCase)))) return;
             int with = node.FirstTokenIndex;
             while (node.ScriptTokenStream[with].TokenType != TSqlTokenType.With) with++;
             Replace(node.ScriptTokenStream[with].Offset, node.ScriptTokenStream[with].Offset + 4, () => "WITH RECURSIVE");
