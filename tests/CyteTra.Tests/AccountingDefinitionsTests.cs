@@ -4,7 +4,7 @@
  * and Sil deletes it through the call its handler makes, or refuses it by the page's rule, through
  * the data classes the pages call, on the seeded school (db/021_CyteTraMUHData/seed.sql). A test
  * that writes removes what it wrote. Bank groups, account groups, contract templates, kinds of debt
- * and note templates are covered in MuhTests, BrowserJobsTests and ExposedGapsTests.
+ * and note templates are covered in MuhTests, AccountGroupTurkishTextTests and PageDatabaseObjectsTests.
  */
 using System;
 using System.Configuration;

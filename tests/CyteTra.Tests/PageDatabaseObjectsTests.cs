@@ -1,6 +1,8 @@
 /*
- * The database's gaps that the translated T-SQL reached (tables, procedures and functions that db/
- * lacked), each through the first commit's DAL as its page calls it, on the seeded school.
+ * The tables, procedures and functions that pages read (pre-registration settings, quick registration,
+ * note templates, the T-SQL name and time functions, absence lesson hours, overdue payments, e-mail
+ * events, exam seating plans, group meetings, the study-hour timetable), each through the DAL as its
+ * page calls it, on the seeded school.
  */
 using System;
 using System.Configuration;
@@ -12,12 +14,12 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class ExposedGapsTests
+    public class PageDatabaseObjectsTests
     {
         private const string OkulID = "5a1e0000-0000-4000-8000-000000000001";
         private const string DersYiliID = "5a1e0000-0000-4000-8000-000000000d01";
 
-        public ExposedGapsTests()
+        public PageDatabaseObjectsTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,8 +1,6 @@
 /*
- * The site in a browser: the definition page's Turkish text (/_MUH/FirmaCariStok/
- * CariGrupTanimlamalari.aspx) through the DAL calls its Kaydet, grid and delete make. (The grade
- * slip's averages run in the browser: tests/Scripts.Tests; the confirmed delete of
- * /_DurumPuan/DurumPuanTanimlama is DurumPuanTests.KindIsDefinedListedAndRemoved.)
+ * The account group definitions (/_MUH/FirmaCariStok/CariGrupTanimlamalari.aspx) keep Turkish text as
+ * typed, through the DAL calls the page's Kaydet, grid and delete make.
  */
 using System.Configuration;
 using System.Data;
@@ -14,9 +12,9 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class BrowserJobsTests
+    public class AccountGroupTurkishTextTests
     {
-        public BrowserJobsTests()
+        public AccountGroupTurkishTextTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
