@@ -17,12 +17,12 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class MarkupGapsTests
+    public class QuestionCountsBlankScoreAndReceiptLevelsTests
     {
         private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
         private const string Kimya9 = "5a1e0000-0000-4000-8000-000000000624";
 
-        public MarkupGapsTests()
+        public QuestionCountsBlankScoreAndReceiptLevelsTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

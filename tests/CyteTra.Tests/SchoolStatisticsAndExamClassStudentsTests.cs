@@ -1,9 +1,8 @@
 /*
- * Jobs that stopped on database pieces no db/ file held: the school statistics pages' procedures,
- * sent the text their pages build from the filter controls (the students' page through DbTools, the
- * HDD pages through SqlClient and the SQL Server stand-in's TDS endpoint, catalog FENRARIO_HDD_MA),
- * and the exam service's students of an exam class with their booklets (Sinav.asmx
- * GetSinavSinifOgrencileri, through SinavOgrencileriBLL on the seeded exam DNM9-1).
+ * The school statistics pages' procedures, sent the text their pages build from the filter controls
+ * (the students' page through DbTools, the HDD pages through SqlClient and the SQL Server stand-in's
+ * TDS endpoint, catalog FENRARIO_HDD_MA), and the exam service's students of an exam class with their
+ * booklets (Sinav.asmx GetSinavSinifOgrencileri, through SinavOgrencileriBLL on the seeded exam DNM9-1).
  */
 using System.Configuration;
 using System.Data;
@@ -16,12 +15,12 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class MissingDbPiecesTests
+    public class SchoolStatisticsAndExamClassStudentsTests
     {
         // DNM9-1's exam school (Deneme Lisesi).
         private const string Dnm91Okulu = "5a1e0000-0000-4000-8006-000000000211";
 
-        public MissingDbPiecesTests()
+        public SchoolStatisticsAndExamClassStudentsTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

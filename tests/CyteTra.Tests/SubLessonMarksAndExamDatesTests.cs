@@ -1,9 +1,9 @@
 /*
- * The procedures that the grade slips' data classes name and db/ lacked: the parent lesson's written
- * exams recomputed from its sub-lessons (OgrenciDonemNotDAL.UpdateUstDersNotlari, which the KRM bulk
- * grade page runs after a sub-lesson's slip is saved), and the slip's exam dates (SinavTarihDAL) that
- * the grid's DataBound turns into entities. On the seeded 10-A, whose Matematik (MAT-10) has the
- * sub-lesson Geometri (GEO-10); each test removes the marks it wrote.
+ * The grade slips' procedures: the parent lesson's written exams recomputed from its sub-lessons
+ * (OgrenciDonemNotDAL.UpdateUstDersNotlari, which the KRM bulk grade page runs after a sub-lesson's
+ * slip is saved), and the slip's exam dates (SinavTarihDAL) that the grid's DataBound turns into
+ * entities. On the seeded 10-A, whose Matematik (MAT-10) has the sub-lesson Geometri (GEO-10); each
+ * test removes the marks it wrote.
  */
 using System;
 using System.Configuration;
@@ -17,7 +17,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class DalProceduresTests
+    public class SubLessonMarksAndExamDatesTests
     {
         private const string Sinif10A = "5a1e0000-0000-4000-8000-000000000603";
         private const string Matematik10 = "5a1e0000-0000-4000-8000-000000000625";
@@ -25,7 +25,7 @@ namespace CyteTra.Tests
         private const string BurakOzturk10A = "5a1e0000-0000-4000-8000-000000000827";
         private const string DeryaKurt10A = "5a1e0000-0000-4000-8000-000000000828";
 
-        public DalProceduresTests()
+        public SubLessonMarksAndExamDatesTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
