@@ -1,7 +1,7 @@
 /*
- * Group GNL-5: the jobs of the general pages on these data classes (db/015_CyteTraGNLData:
- * the relatives, users, meal lists, documents, photos, bulk changes ...), each through the data
- * classes the pages call, on the seeded school. A test that writes removes what it wrote.
+ * The general pages' jobs on the data classes of db/015_CyteTraGNLData (the relatives, users, meal
+ * lists, documents, photos, bulk changes ...), each through the data classes the pages call, on the
+ * seeded school. A test that writes removes what it wrote.
  */
 using System;
 using System.Collections;
@@ -19,7 +19,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Gnl5Tests
+    public class RelativesMealListsAndBulkChangesTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
@@ -28,7 +28,7 @@ namespace CyteTra.Tests
         private const string AhmetCelikSeviye = "5a1e0000-0000-4000-8000-000000000821";
         private const string Yonetici = "5a1e0000-0000-4000-8000-000000000101";
 
-        public Gnl5Tests()
+        public RelativesMealListsAndBulkChangesTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

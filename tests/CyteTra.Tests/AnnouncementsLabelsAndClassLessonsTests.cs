@@ -1,8 +1,8 @@
 /*
- * Group GNL-2: the jobs of the general pages on these data classes (db/015_CyteTraGNLData:
- * announcements and news, lesson groups, labels, class and student lessons, absences, outgoing
- * transfers, lesson contents), each through the data classes the pages call, on the seeded school.
- * A test that writes removes what it wrote.
+ * The general pages' jobs on the data classes of db/015_CyteTraGNLData (announcements and news, lesson
+ * groups, labels, class and student lessons, absences, outgoing transfers, lesson contents), each
+ * through the data classes the pages call, on the seeded school. A test that writes removes what it
+ * wrote.
  */
 using System;
 using System.Configuration;
@@ -17,7 +17,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Gnl2Tests
+    public class AnnouncementsLabelsAndClassLessonsTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
@@ -28,7 +28,7 @@ namespace CyteTra.Tests
         private const string Yonetici = "5a1e0000-0000-4000-8000-000000000101";
         private const string OgrenciEtiketi = "5a1e0000-0000-4000-8015-000200000072";
 
-        public Gnl2Tests()
+        public AnnouncementsLabelsAndClassLessonsTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

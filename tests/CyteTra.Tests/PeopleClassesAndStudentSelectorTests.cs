@@ -1,8 +1,8 @@
 /*
- * Group GNL-3: the jobs of the general pages on these data classes (db/015_CyteTraGNLData:
- * the person, class, school year, student selector, merge, card, club, note, absence limit,
- * grade-entry permission and school user DALs), each through the data classes the pages call, on
- * the seeded school. A test that writes removes what it wrote.
+ * The general pages' jobs on the data classes of db/015_CyteTraGNLData (the person, class, school year,
+ * student selector, merge, card, club, note, absence limit, grade-entry permission and school user
+ * DALs), each through the data classes the pages call, on the seeded school. A test that writes
+ * removes what it wrote.
  */
 using System;
 using System.Collections.Generic;
@@ -16,7 +16,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Gnl3Tests
+    public class PeopleClassesAndStudentSelectorTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
@@ -26,7 +26,7 @@ namespace CyteTra.Tests
         private const string FatmaCelik = "5a1e0000-0000-4000-8000-000000000831";
         private const string Yonetici = "5a1e0000-0000-4000-8000-000000000101";
 
-        public Gnl3Tests()
+        public PeopleClassesAndStudentSelectorTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,8 +1,8 @@
 /*
- * Group GNL-4: the jobs on these data classes (db/015_CyteTraGNLData: the teacher's
- * student assignment, arrivals and departures, diplomas, scholarship applications, the score-to-grade
- * table), each through the data classes the pages call, on the seeded school. A test that writes
- * removes what it wrote or rolls its transaction back.
+ * The jobs on the data classes of db/015_CyteTraGNLData (the teacher's student assignment, arrivals and
+ * departures, diplomas, scholarship applications, the score-to-grade table), each through the data
+ * classes the pages call, on the seeded school. A test that writes removes what it wrote or rolls its
+ * transaction back.
  */
 using System;
 using System.Configuration;
@@ -16,7 +16,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Gnl4Tests
+    public class DeparturesDiplomasAndScholarshipsTests
     {
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         private const string AhmetCelik = "5a1e0000-0000-4000-8000-000000000801";
@@ -30,7 +30,7 @@ namespace CyteTra.Tests
         private const string ElifArslan = "5a1e0000-0000-4000-8000-000000000802";
         private const string MehmetOgretmen = "5a1e0000-0000-4000-8000-000000000542";
 
-        public Gnl4Tests()
+        public DeparturesDiplomasAndScholarshipsTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,8 +1,8 @@
 /*
- * Group GNL-1: the jobs of the general pages on these data classes (db/015_CyteTraGNLData:
- * buildings, the interim report card, students' places in classes, schools, teachers' comments,
- * the duty roster, the calendar, parents' evaluations), each through the data classes the pages
- * call, on the seeded school. A test that writes removes what it wrote.
+ * The general pages' jobs on the data classes of db/015_CyteTraGNLData (buildings, the interim report
+ * card, students' places in classes and archives, schools, teachers' comments, the duty roster, the
+ * calendar, parents' evaluations), each through the data classes the pages call, on the seeded
+ * school. A test that writes removes what it wrote.
  */
 using System;
 using System.Collections;
@@ -22,7 +22,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class Gnl1Tests
+    public class BuildingsClassListsAndArchivesTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string Kurum = "5a1e0000-0000-4000-8000-0000000000a1";
@@ -34,7 +34,7 @@ namespace CyteTra.Tests
         private const string DokuzAMatematik = "5a1e0000-0000-4000-8000-000000000642";
         private const string Yonetici = "5a1e0000-0000-4000-8000-000000000101";
 
-        public Gnl1Tests()
+        public BuildingsClassListsAndArchivesTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
