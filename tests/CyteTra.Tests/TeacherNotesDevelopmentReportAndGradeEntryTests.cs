@@ -1,6 +1,7 @@
 /*
- * Pages whose jobs read rows that must be there (NullReferenceException otherwise), first group: each
- * job through the data classes the page calls, on the seeded school.
+ * Three pages' jobs on the rows they read: the teachers' notes page's class students, the development
+ * report's social tab and a student's grade entry, each through the data classes the page calls, on
+ * the seeded school.
  */
 using System;
 using System.Configuration;
@@ -14,14 +15,14 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class PagesNullReference1Tests
+    public class TeacherNotesDevelopmentReportAndGradeEntryTests
     {
         private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
         private const string AhmetCelikSeviye = "5a1e0000-0000-4000-8000-000000000821";
         private const string ElifArslan = "5a1e0000-0000-4000-8000-000000000802";
         private const string ElifArslanSeviye = "5a1e0000-0000-4000-8000-000000000822";
 
-        public PagesNullReference1Tests()
+        public TeacherNotesDevelopmentReportAndGradeEntryTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,6 +1,6 @@
 /*
- * Other pages: the teachers' password list, the year's make-up exams, the staff
- * report and the upgrade list, each job through the data classes the page calls, on the seeded school.
+ * The teachers' password list, the year's make-up exams, the staff report and the upgrade list, each
+ * job through the data classes the page calls, on the seeded school.
  */
 using System;
 using System.Configuration;
@@ -14,13 +14,13 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class PagesOtherErrorsTests
+    public class TeacherListsMakeUpExamsAndUpgradeListTests
     {
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DenemeOgretmen = "5a1e0000-0000-4000-8000-000000000102";
 
-        public PagesOtherErrorsTests()
+        public TeacherListsMakeUpExamsAndUpgradeListTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,9 +1,9 @@
 /*
- * Pages that need a row, procedure or construct to be there: the calendar's summary pages
- * (_GNL/_TakvimSayfalari/*Ozet.aspx) opened with an item of the calendar, the study-hour page's room
- * pick, the timetables that the class book (_GNL/DersDefteriHaftalikDersProgrami) and the lesson-hour
- * attendance page (_OGT/DersSaatiDevamsizlik_mn) read through INSERT INTO #tmp EXEC, and that page's
- * roll call of the day, each as the program calls it, on the seeded MariaDB.
+ * The calendar's summary pages (_GNL/_TakvimSayfalari/*Ozet.aspx) opened with an item of the calendar,
+ * the study-hour page's room pick, the timetables that the class book
+ * (_GNL/DersDefteriHaftalikDersProgrami) and the lesson-hour attendance page
+ * (_OGT/DersSaatiDevamsizlik_mn) read through INSERT INTO #tmp EXEC, and that page's roll call of the
+ * day, each as the program calls it, on the seeded MariaDB.
  */
 using System.Configuration;
 using System.Data;
@@ -13,7 +13,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class PagesMissingObjectsTests
+    public class CalendarSummariesAndTimetablesTests
     {
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         private const string Ogretmen = "5a1e0000-0000-4000-8000-000000000102";
@@ -27,7 +27,7 @@ namespace CyteTra.Tests
             + "DersBaslangicBitisSaati NVARCHAR(200), SinifOgretmenID UNIQUEIDENTIFIER, DersHavuzuID UNIQUEIDENTIFIER, "
             + "SinifID UNIQUEIDENTIFIER, DersID UNIQUEIDENTIFIER)\n";
 
-        public PagesMissingObjectsTests()
+        public CalendarSummariesAndTimetablesTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,9 +1,8 @@
 /*
- * Pages whose jobs read rows that must be there (NullReferenceException otherwise), second group, each
- * job through the first commit's data classes as its page calls them, on the seeded database: the
- * student's year-end grade page (_KRM/OgrenciYSSBilgisi_mn), the printed invoice (_MUH/FaturaGoster),
- * the written-exam calendar (_SNV/SinavTakvimi_mn), the school's academic activity counts
- * (_SYVORIA/Performans/AkademikEtkinlik) and the merged promissory note's print
+ * Pages' jobs on the rows they read, each through the data classes its page calls, on the seeded
+ * database: the student's year-end grade page (_KRM/OgrenciYSSBilgisi_mn), the printed invoice
+ * (_MUH/FaturaGoster), the written-exam calendar (_SNV/SinavTakvimi_mn), the school's academic activity
+ * counts (_SYVORIA/Performans/AkademikEtkinlik) and the merged promissory note's print
  * (_MUH/SenetGoster_BirlestirilmisOdemePlanlari).
  */
 using System;
@@ -21,7 +20,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class PagesNullReference2Tests
+    public class YearEndGradesInvoicePrintAndExamCalendarTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
@@ -35,7 +34,7 @@ namespace CyteTra.Tests
         private const string SenetDizayni = "5a1e0000-0000-4000-8021-000000000c01";
         private const string AhmetBirlesikSenet = "5a1e0000-0000-4000-8021-000000000c11";
 
-        public PagesNullReference2Tests()
+        public YearEndGradesInvoicePrintAndExamCalendarTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
