@@ -28,7 +28,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class LongProcedureNames1Tests
+    public class LongProcedureNamesExamsAndGeneralPagesTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
@@ -44,7 +44,7 @@ namespace CyteTra.Tests
         private const string OptikSinavFizik = "5a1e0000-0000-4000-8006-000000000232";
         private const string SoruBankasi = "5a1e0000-0000-4000-8036-000000000001";
 
-        public LongProcedureNames1Tests()
+        public LongProcedureNamesExamsAndGeneralPagesTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }

@@ -1,7 +1,9 @@
 /*
  * The jobs whose procedures have names over MariaDB's 64 characters (db/ creates each under the
- * stand-in's mapped name), each through the first commit's DAL or report class as its page calls it,
- * on the MariaDB that scripts/db.sh starts with its seed.
+ * stand-in's mapped name): the study sessions' list, the written exam's answer entry and statistics,
+ * exam coefficients, club deputies, the monitoring analyses (IZL), rubrics and the average-raising
+ * exam's list, each through the DAL or report class as its page calls it, on the MariaDB that
+ * scripts/db.sh starts with its seed.
  */
 using System;
 using System.Configuration;
@@ -18,7 +20,7 @@ using Xunit;
 
 namespace CyteTra.Tests
 {
-    public class LongProcedureNames2Tests
+    public class LongProcedureNamesAnswerEntryAndMonitoringTests
     {
         const string Okul = "5a1e0000-0000-4000-8000-000000000001";
         const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
@@ -33,7 +35,7 @@ namespace CyteTra.Tests
         const string TekDersSinavi = "5a1e0000-0000-4000-8006-e47000000001";
         const EgitimYillari Yil = (EgitimYillari)2025;
 
-        public LongProcedureNames2Tests()
+        public LongProcedureNamesAnswerEntryAndMonitoringTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
