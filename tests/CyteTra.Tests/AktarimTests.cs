@@ -1,5 +1,5 @@
 /*
- * Group GNL-4, AktarimDAL: the written-exam score imports, through the data class as the web
+ * AktarimDAL: the written-exam score imports, through the data class as the web
  * service SinavPuaniAktar (NotGirisi) and TopluNotGirisi_dt's Excel import (saveXls) call it, on
  * the seeded school (10-A, Kimya, second term, exam 6, which no other test writes). Each test
  * removes the scores it wrote.

@@ -1,5 +1,5 @@
 /*
- * Group AMB-OGT-POS-TPL: the jobs of the canteen and stock pages (AMB), the teachers' pages (OGT), the
+ * The jobs of the canteen and stock pages (AMB), the teachers' pages (OGT), the
  * canteen card report (POS) and the appointments (TPL), each through the data classes the pages call,
  * on the seeded school (db/026_CyteTraAMBData, db/009_CyteTraOGTData, db/019_CyteTraTPLData,
  * db/063_CyteTraPOSData). A test that writes removes what it wrote.

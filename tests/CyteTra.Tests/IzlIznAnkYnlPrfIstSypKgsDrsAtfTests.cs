@@ -1,5 +1,5 @@
 /*
- * Group IZL-IZN-ANK-YNL-PRF-IST-SYP-KGS-DRS-ATF: the jobs of the entry gates (KGS), leave (IZN),
+ * The jobs of the entry gates (KGS), leave (IZN),
  * surveys (ANK), guidance views (YNL), academic tracking forms (ATF), rubrics (PRF) and monitoring
  * (IZL) pages, each through the data classes the pages call, on the seeded school (db/005_..., 
  * db/062_..., db/072_..., db/074_..., db/080_..., the ANK and ATF rows of db/015_.../seed.sql).

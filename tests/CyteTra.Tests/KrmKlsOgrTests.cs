@@ -1,6 +1,6 @@
 /*
- * Group KRM-KLS-OGR: the jobs whose data classes the group wrote (db/027_CyteTraKRMData,
- * db/059_CyteTraKLSData, the group's report procedures in db/081_CyteTraKRMReport), each through the
+ * The KRM, KLS and OGR jobs on the data classes of db/027_CyteTraKRMData,
+ * db/059_CyteTraKLSData and the report procedures of db/081_CyteTraKRMReport, each through the
  * data, business and report classes the pages call, on the seeded school. A test that writes removes
  * what it wrote.
  */

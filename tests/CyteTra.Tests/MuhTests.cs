@@ -1,5 +1,5 @@
 /*
- * Group MUH: the jobs of the accounting pages (definitions, debtor contracts, instalments,
+ * The jobs of the accounting pages (definitions, debtor contracts, instalments,
  * payments, invoices, firms, cash and money accounts, reports), each through the data classes the
  * pages call, on the seeded school (db/021_CyteTraMUHData/seed.sql). A test that writes removes what
  * it wrote.

@@ -1,5 +1,5 @@
 /*
- * Group RHB-SGL-PNS on MariaDB: the jobs of the boarding (PNS), health (SGL) and guidance (RHB)
+ * The jobs of the boarding (PNS), health (SGL) and guidance (RHB)
  * pages, each through the business and data classes the page calls, on the seeded school
  * (db/015_CyteTraGNLData/seed.sql: boarding students, buildings 1 "Erkek Pansiyonu" and 2 "Kız
  * Pansiyonu", placements, duties, roll calls). A test that writes removes its rows afterwards.

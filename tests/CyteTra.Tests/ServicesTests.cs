@@ -1,5 +1,5 @@
 /*
- * Group SERVICES: the handlers' jobs through the classes the handlers call, on the seeded rows
+ * The handlers' jobs through the classes the handlers call, on the seeded rows
  * (the question media of db/036_CyteTraSBData/seed.sql, the exam booklet of db/050_CyteTra/seed.sql).
  */
 using System.Configuration;

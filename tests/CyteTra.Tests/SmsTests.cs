@@ -1,8 +1,8 @@
 /*
- * Group SMS-MOBIL-ADMIN-OTHER: the jobs of the SMS, message, daily state report, gate and canteen
+ * The jobs of the SMS, message, daily state report, gate and canteen
  * service, council minutes and administration pages, each through the data classes the pages
  * and services call (db/042_CyteTraMSGData, 030_CyteTraGDRData, 061_CyteTraGKData, 058_CyteTraETKData
- * and the group's files in 015_CyteTraGNLData), on the seeded school. A test that writes removes
+ * and their files in 015_CyteTraGNLData), on the seeded school. A test that writes removes
  * what it wrote.
  */
 using System;
