@@ -451,7 +451,7 @@ namespace CyteTra.Tests
         }
 
         // _GNL/OgrenciBursOnaylama: the re-enrolment applications list; the page writes "False" into the parents'
-        // empty Yasamiyor cells, which a non-boolean column refuses (the grid then stayed empty).
+        // empty Yasamiyor cells, which a non-boolean column refuses.
         [Fact]
         public void ScholarshipRenewalListTakesThePagesFalseFlags()
         {

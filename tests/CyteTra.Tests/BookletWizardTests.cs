@@ -1,7 +1,7 @@
 /*
  * The booklet wizard (Component/Sinav/SinavKitapcigiOlusturma) of the teacher's written exam MAT9-K1.
  * Its topics step ticks the curriculum's top nodes, and the bank's questions stand on the outcomes below them:
- * the questions step lists those (it listed only questions standing on a chosen node itself, so none), once
+ * the questions step lists those, once
  * each when an outcome is ticked with its topic; the booklet step's grid shows each booklet question's code
  * and classification number.
  */

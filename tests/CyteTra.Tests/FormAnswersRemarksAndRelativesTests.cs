@@ -46,7 +46,7 @@ namespace CyteTra.Tests
         }
 
         // The student form's clean-up of one student's and one parent's answers leaves the answers
-        // of the other students and parents (it removed every answer).
+        // of the other students and parents.
         [Fact]
         public void ClearingOneStudentsFormAnswersKeepsTheOthers()
         {
@@ -91,7 +91,7 @@ namespace CyteTra.Tests
         }
 
         // A teacher's remark that the database refuses (no teacher of the school): the database's
-        // error reaches the caller, without a transaction (it was a NullReferenceException) and
+        // error reaches the caller, without a transaction and
         // with the caller's, which the caller then rolls back itself (OgretmenDersSoklarDAL.Save).
         [Fact]
         public void RefusedTeacherRemarkGivesTheDatabaseError()

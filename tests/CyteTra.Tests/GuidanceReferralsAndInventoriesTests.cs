@@ -66,7 +66,7 @@ namespace CyteTra.Tests
             }
         }
 
-        // The seeded inventory, which has no start or end date, loads (the null dates threw).
+        // The seeded inventory, which has no start or end date, loads.
         [Fact]
         public void InventoryWithoutDatesLoads()
         {
@@ -77,8 +77,7 @@ namespace CyteTra.Tests
             Assert.False(envanter.IsVeli);
         }
 
-        // YonelimOgrenciCevaplariOgrenci's chosen test: the orientation test converts to its entity
-        // (getInstance made a Testler, which the conversion's cast refused).
+        // YonelimOgrenciCevaplariOgrenci's chosen test: the orientation test converts to its entity.
         [Fact]
         public void OrientationTestConvertsToItsEntity()
         {

@@ -50,7 +50,7 @@ namespace CyteTra.Tests
         }
 
         // The grade grids send a blank term score as Puanlar.Null (-999999999); it is stored as no
-        // score, so the slip shows it blank (the column held -9999.99).
+        // score, so the slip shows it blank.
         [Fact]
         public void BlankTermScoreIsStoredAsNoScore()
         {

@@ -60,7 +60,7 @@ namespace CyteTra.Tests
         }
 
         // ProjeVeFaaliyet's chart of the chosen schools: another school's activities of the year
-        // stay out (they came in as an extra group without a definition).
+        // stay out.
         [Fact]
         public void ProjectChartLeavesOutSchoolsNotChosen()
         {

@@ -77,8 +77,7 @@ namespace CyteTra.Tests
 
         // _GNL/Reports/OgrenciBelgesi_rpt for a high school, in English (rptOgrenciBelgesiIng) and in
         // Turkish (rptOgrenciBelgesi): two students' certificates, a dated one and an undated one;
-        // each shows its own student's name, and only the first a birth date (the names were recased
-        // once before any record was read, which stopped the run).
+        // each shows its own student's name, and only the first a birth date.
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
