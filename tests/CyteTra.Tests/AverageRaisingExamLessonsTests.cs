@@ -1,6 +1,6 @@
 /*
- * The rules under README's _KRM entry-page jobs, through the data classes the pages call on the
- * seeded school.
+ * The average-raising exam's lesson list (_SNV_OYS_Sinavina_Girecekler_Ders), through the data classes
+ * the page calls on the seeded school.
  */
 using System.Configuration;
 using System.Data;

@@ -1,5 +1,5 @@
 /*
- * Server rules under README's _GNL jobs: the student duty table's day cells and the lesson-content
+ * Server rules of the _GNL pages: the student duty table's day cells and the lesson-content
  * search's curriculum tree.
  */
 using System;

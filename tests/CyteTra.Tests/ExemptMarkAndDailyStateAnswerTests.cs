@@ -1,6 +1,6 @@
 /*
- * The rules under README's _KRM/_KLS/_KTP/_IZN/_GK/_GDR jobs, through the code the pages run on the
- * seeded school. A test that writes puts back what it changed.
+ * A grade grid's exempt mark and the daily state report's answers, through the code the pages run on
+ * the seeded school. A test that writes puts back what it changed.
  */
 using System;
 using System.Configuration;

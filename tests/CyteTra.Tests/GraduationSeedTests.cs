@@ -1,5 +1,5 @@
 /*
- * The jobs that wait for seed rows: the graduates of the final-year class 12-A (the graduation page's
+ * The jobs on seeded rows: the graduates of the final-year class 12-A (the graduation page's
  * list and its diploma save), a certificate recorded as the certificate page records it (the
  * lost-certificate page's selector), and the activities officer who deletes general photos. Through
  * the classes the pages call, on the seeded school; a test that writes removes what it wrote.

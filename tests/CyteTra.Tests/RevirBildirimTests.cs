@@ -1,5 +1,5 @@
 /*
- * A report this work brought in, through its own code as its page (_SGL/Reports/RevirBildirim_rpt)
+ * The infirmary notice report, through its own code as its page (_SGL/Reports/RevirBildirim_rpt)
  * runs it: the infirmary notice's options carry the nurse and her telephone number, the page's XML
  * lists two of the seeded people, the report reads them with PRC_GNL_Kisi_FindByKisiXML from the
  * MariaDB that scripts/db.sh starts (db/064_CyteTraSGLReport/RevirBildirim.sql), binds them to its

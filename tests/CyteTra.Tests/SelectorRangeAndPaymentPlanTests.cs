@@ -1,5 +1,5 @@
 /*
- * Follow-up jobs on MariaDB. The small student selector (OgrenciKucukSelector) searches through
+ * Two jobs on MariaDB. The small student selector (OgrenciKucukSelector) searches through
  * OgrenciOkulBilgileriDAL.Find_BetweenNameSurnameNumberClass with the criterion its hdnQueryKey holds
  * (1 name, 2 surname), as getDataSource calls it for the counsellor; the plan window
  * (BorcluOdemePlaniTanimlama) fills its amount boxes from getOdemePlaniByBorcluSozlesmeId, and its

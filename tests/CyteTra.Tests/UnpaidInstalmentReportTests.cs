@@ -1,5 +1,5 @@
 /*
- * The accounting rules that the MUH job lines rest on, through the data classes the pages
+ * The accounting rules of the MUH pages, through the data classes the pages
  * call, on the seeded school (db/021_CyteTraMUHData/seed.sql): the unpaid/paid instalment report's
  * listing modes as its combo sends them (0 unpaid, 1 paid, 2 all).
  */
