@@ -1,6 +1,6 @@
 /*
  * The SQL Server stand-in's functions, types and expressions: jobs whose given SQL uses
- * T-SQL functions, CONVERT styles, TRY_CAST or `+` joining strings, through the first commit's data
+ * T-SQL functions, CONVERT styles, TRY_CAST or `+` joining strings, through the program's data
  * classes as the pages call them, on the seeded school (year d01; Ahmet Çelik, number 101).
  */
 using System;

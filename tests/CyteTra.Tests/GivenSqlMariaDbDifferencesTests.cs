@@ -1,5 +1,5 @@
 /*
- * Given SQL that MariaDB takes otherwise than SQL Server, each through the first commit's
+ * Given SQL that MariaDB takes otherwise than SQL Server, each through the program's
  * own code on the seeded MariaDB: BursBasvuru's former-student query adds 1 to an int column and the page unboxes
  * the sum as int; KlasikSinav's save links the exam to its school with a text command that carries an InputOutput
  * key; its group-based save deletes the exam's teachers through temporary tables filled from the page's XML.

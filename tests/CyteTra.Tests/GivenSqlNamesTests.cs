@@ -1,8 +1,8 @@
 /*
  * Construct family "names, hints, TOP": jobs whose given SQL names tables and functions
  * as dbo.X or [dbo].[X], reads WITH (NOLOCK), takes TOP 1 (also in an IN subquery), ends in a
- * "--comment" or looks a table up in INFORMATION_SCHEMA under schema dbo, each through the first
- * commit's DAL as the program calls it, on the seeded school.
+ * "--comment" or looks a table up in INFORMATION_SCHEMA under schema dbo, each through the
+ * DAL as the program calls it, on the seeded school.
  */
 using System;
 using System.Configuration;

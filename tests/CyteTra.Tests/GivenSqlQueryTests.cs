@@ -1,7 +1,7 @@
 /*
  * Construct family "query shapes": jobs whose given SQL reads an OUTER or CROSS APPLY
  * subquery, a PIVOT, T-SQL's UPDATE alias SET ... FROM ... JOIN, "SELECT a, *" or begins with
- * ";WITH", each through the first commit's DAL as the program calls it, on the seeded school.
+ * ";WITH", each through the DAL as the program calls it, on the seeded school.
  */
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 /*
  * Pages of the accounts, messages and pre-registration modules opened as their callers open them,
- * each job through the first commit's classes as the page calls them, on the seeded school.
+ * each job through the program's classes as the page calls them, on the seeded school.
  */
 using System;
 using System.Collections;

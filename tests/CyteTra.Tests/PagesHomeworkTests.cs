@@ -1,5 +1,5 @@
 /*
- * The homework, comment and library-title pages, each job through the first commit's data
+ * The homework, comment and library-title pages, each job through the program's data
  * classes as its page calls them, on the seeded database: the homework report that OdevInfo,
  * _GNL/_OdevTakip/Listeler and its two reports list (OdevTanimlariDAL.FindOdevRapor, whose filters
  * are SqlParameters), the publication search of the selector on _KTP/Yayinlar_mn, YorumEkleme and

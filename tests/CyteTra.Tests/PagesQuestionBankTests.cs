@@ -1,5 +1,5 @@
 /*
- * Question bank and exam pages: the jobs their pages do, through the first commit's
+ * Question bank and exam pages: the jobs their pages do, through the program's
  * business classes and the pages' own SQL (DAL().DALDatabase, or SqlClient through the SQL Server
  * stand-in where the page opens its own connection), on the seeded school (its rooms 101, 102, Z-01
  * of db/006_CyteTraSNVData/seed.sql, classes 9-A and 9-B with three students each).

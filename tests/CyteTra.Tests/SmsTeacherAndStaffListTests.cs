@@ -1,6 +1,6 @@
 /*
- * _SMS/VeliyeOzelMesajGonderme_mn's teacher and staff sends: the grids list, through the first
- * commit's own SinifOgretmenDAL queries as the page calls them, the people the send reads by
+ * _SMS/VeliyeOzelMesajGonderme_mn's teacher and staff sends: the grids list, through the
+ * program's own SinifOgretmenDAL queries as the page calls them, the people the send reads by
  * OgretmenID/KisiID, Adi, Soyadi and the mobile (OgretmenGSM, PersonelGSM). Seeded rows: the
  * mobiles of Deneme Öğretmen (class teacher of 9-A) and Nihan Ergin (the coordinator) in
  * db/015_CyteTraGNLData/seed.sql.

@@ -1,5 +1,5 @@
 /*
- * The transfer applicants' acceptance (_GNL/_Nakil/NakilGelenKabulu), through the first commit's own
+ * The transfer applicants' acceptance (_GNL/_Nakil/NakilGelenKabulu), through the program's own
  * data classes on the seeded school.
  * A test that writes removes what it wrote.
  */
