@@ -543,7 +543,7 @@ namespace CyteTra.GNL.Data
             {
                 AddInParameter(cmd, FIELD_OGRETMENID, DbType.Guid, null);
             }
-            AddInParameter(cmd, "OkulID", DbType.Guid, string.IsNullOrEmpty(okulId) ? null : (object)GuidIDConverter(okulId));
+            AddInParameter(cmd, "OkulID", DbType.Guid, string.IsNullOrEmpty(okulId) ? null : GuidIDConverter(okulId));
             return ExecuteDataSet(cmd);
         }
 
