@@ -1,7 +1,7 @@
 /*
  * Layout of the 2014-2015 plain-form interim report card for the first three grades
- * (AraKarneTurleri.DuzFormIlkUc_14_15 in RaporSubReportAraKarne). No layout of its own is known,
- * so it is the card of the same grades, rptAraKarne_DuzFormIlkUc, on the same data (table KARNE).
+ * (AraKarneTurleri.DuzFormIlkUc_14_15 in RaporSubReportAraKarne). It reuses the card of the same
+ * grades, rptAraKarne_DuzFormIlkUc, on the same data (table KARNE).
  */
 using CyteTra.GNL.Report;
 
