@@ -31,7 +31,7 @@ public enum AraKarneTurleri
     DuzForm2YatayIlkUc = 17,
     DuzForm2KLS = 18,
     // The KLS student-document report cards (RaporOgrenimBelgesi) and the landscape card name
-    // these; no value is known for them, so they take the next free ones.
+    // these; they follow on from DuzForm2KLS.
     DuzFormIlkOkulLandscape = 19,
     DuzFormOrtaOkulForklasik = 20,
     LazerMatbuFormOrtaOkul = 21,
