@@ -568,7 +568,7 @@ namespace CyteTra.KLS.Report.Raporlar {
         /// <summary>
         /// Writes the section and student count caption and keeps table 1, the per-grade section
         /// counts (SinifSeviyeID, SubeSayisi), which the age and gender block hands on as
-        /// sinifSayilari. Its own body is in no file; this is what its callers need of it.
+        /// sinifSayilari.
         /// </summary>
         private void setSubeOgrenciSayilari() {
             lbSubeVeOgrSayBaslik.Text = ResourceManager.getResourceValue("rptSubReportMEIS_SubeVeOgrSayBaslik");
