@@ -47,7 +47,7 @@ namespace CyteTra.KRM.Report
         Duz = 1,
         LazerMatbu = 2,
         UstDersNotFisi = 3,
-        BasariOrtalamaBilgisiIle = 4, // named by RaporNotFisi; no other member means it
+        BasariOrtalamaBilgisiIle = 4, // RaporNotFisi prints it with the same layouts as Duz
     } 
    
     public enum SinifGecmeDefteriCiktiTurleri

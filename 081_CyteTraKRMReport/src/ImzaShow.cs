@@ -1,5 +1,5 @@
 /*
- * Values of RaporAraKarneOptions.imzaGoster, as rptAraKarne_DuzFormYatay tests them by number: each
+ * Values of RaporAraKarneOptions.imzaGoster, which the KRM interim report cards test: each
  * name lists the signatures (class teacher, deputy head, head) whose toggle the card hides, and
  * GosterimYOK hides all three toggles.
  */
