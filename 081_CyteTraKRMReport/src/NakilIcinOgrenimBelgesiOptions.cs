@@ -28,10 +28,9 @@ namespace CyteTra.KRM.Report
         }
 
         /// <summary>
-        /// The default is the integer 1990 cast to EgitimYillari; an enum cast succeeds whether or
-        /// not a member carries that value.
+        /// The default is 1990 - 1991, the first year EgitimYillari defines.
         /// </summary>
-        private EgitimYillari egitimYili = (EgitimYillari)1990;
+        private EgitimYillari egitimYili = EgitimYillari.Yil_1990_1991;
         public EgitimYillari EgitimYili
         {
             get { return egitimYili; }
