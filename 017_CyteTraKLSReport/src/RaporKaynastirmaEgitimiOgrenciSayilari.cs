@@ -1,8 +1,8 @@
 /*
  * Prints, for the MEIS form, the counts of students in inclusive education for one DersYiliID and
  * archive type. The options class carries both values. find passes them to KLSMEISDAL and names
- * the first returned table LISTE, which setDataMember binds. Built like the form's other count
- * reports (RaporAnasinifiOgrenciSayilari).
+ * the first returned table LISTE, which setDataMember binds, as the form's other count reports
+ * (RaporAnasinifiOgrenciSayilari) do.
  */
 using System.Data;
 using CyteTra.GNL.Report;
