@@ -20,7 +20,7 @@ namespace CyteTra.GNL.Report.GNL
         private RaporNakilGidenOgrencilerOptions options;
 
         public RaporNakilGidenOgrenciler(RaporNakilGidenOgrencilerOptions rptOptions)
-            : base("NakilGelenOgrencilerListesi_PageDescription") {
+            : base(reportName) {
             options = rptOptions;
         }
 
