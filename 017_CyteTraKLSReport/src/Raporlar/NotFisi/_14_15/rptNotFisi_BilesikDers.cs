@@ -154,7 +154,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
 
                 DataRow[] rowresult = dsGrup.Tables[0].Select("UstDersID='" + ustDersID + "'", "DersAdi");
                 for (int j = 1; j <= 7; j++)
-                    ((Label)((PageHeader)this.PageHeader).Controls["lbAltDers" + j.ToString()]).Text = "";
+                    ((Label)this.PageHeader.Controls["lbAltDers" + j.ToString()]).Text = "";
                 int i = 0;
                 foreach (DataRow row in rowresult)
                 {
@@ -201,7 +201,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
         private void showOgrenciAltDersNotlari(string ogrenciSeviyeID)
         {
             for (int j = 1; j <= 7; j++)
-                ((TextBox)((Detail)this.detail).Controls["txtAltDers" + j.ToString()]).Text = "";
+                ((TextBox)this.detail.Controls["txtAltDers" + j.ToString()]).Text = "";
             // Null when the current course has no sub-courses; the totals are then cleared.
             if (DataSetAltDersNotlari == null)
             {
