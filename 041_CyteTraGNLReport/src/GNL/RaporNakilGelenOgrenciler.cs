@@ -21,7 +21,7 @@ namespace CyteTra.GNL.Report.GNL
 
 
         public RaporNakilGelenOgrenciler(RaporNakilGelenOgrencilerOptions rptOptions)
-            : base("NakilGelenOgrencilerListesi_PageDescription") {
+            : base(reportName) {
             options = rptOptions;
         }
 
