@@ -517,7 +517,7 @@ public partial class Component_DevamsizlikSelector : System.Web.UI.UserControl
 /// </summary>
 public class EgitimYiliEventArgs : EventArgs
 {
-    private EgitimYillari egitimYili = (EgitimYillari)1990;
+    private EgitimYillari egitimYili = EgitimYillari.Yil_1990_1991;
 
     public EgitimYillari EgitimYili
     {

@@ -11,7 +11,7 @@ public partial class _KLS_OgrenciNotBilgisi_Madde42_mn : MainPage
 {
     public const int PAGE_ID = 0;
 
-    EgitimYillari ey= (EgitimYillari)1990;
+    EgitimYillari ey= EgitimYillari.Yil_1990_1991;
 
     protected void Page_Load(object sender, EventArgs e)
     {
