@@ -1,8 +1,8 @@
 /*
  * The text of an exam booklet's Word file, which the booklet wizard's last step and the booklet viewer's
  * export ask for by address (SinavKitapcigiOlusturma_KitapcikSorulari.PrepairWordFile,
- * SinavKitapcikViewer.PrepairWordFile: ID the booklet, OG, SNB, TN, R) and no file held; written from those
- * callers after _SB/SoruViewerWord_mn, the question bank's booklet text: each of the booklet's questions in
+ * SinavKitapcikViewer.PrepairWordFile: ID the booklet, OG, SNB, TN, R) and no file held; it works like
+ * _SB/SoruViewerWord_mn, the question bank's booklet text: each of the booklet's questions in
  * its order, through SoruViewerWord with the booklet's choices (SinavKitapcikSoruID); with R (the zip file)
  * their pictures go to R's Images folder.
  */

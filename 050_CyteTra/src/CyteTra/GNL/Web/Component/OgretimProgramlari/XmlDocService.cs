@@ -1,7 +1,7 @@
 /*
  * SOAP client of the curriculum service (XmlDocService.asmx) that YeniOgretimProgramlari asks for
- * new and changed curriculum nodes. It is written from its callers in the form of the site's other
- * web-service clients (net/dravitor/ws/Information); its address is the application setting
+ * new and changed curriculum nodes. It has the form of the site's other web-service clients
+ * (net/dravitor/ws/Information); its address is the application setting
  * CyteTra_GNL_Web_ws_dravitor_net_XmlDocService.
  */
 namespace CyteTra.GNL.Web.ws.dravitor.net

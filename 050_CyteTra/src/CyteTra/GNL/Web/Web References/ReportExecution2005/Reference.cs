@@ -1,6 +1,6 @@
 /*
- * The SOAP client of the report server's execution service (ReportExecution2005.asmx), written from
- * its one caller, _REPORTS/ReportExporter: LoadReport (a report by its server path), then
+ * The SOAP client of the report server's execution service (ReportExecution2005.asmx), with what
+ * its one caller, _REPORTS/ReportExporter, uses: LoadReport (a report by its server path), then
  * SetExecutionParameters (name and value of each parameter) and Render (the document in the format
  * asked, with its extension, encoding and MIME type), and the types it names. The server ties the
  * three calls together by the execution ID that LoadReport sends back in the ExecutionHeader, which

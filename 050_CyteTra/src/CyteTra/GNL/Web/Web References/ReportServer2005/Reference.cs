@@ -1,6 +1,6 @@
 /*
- * The SOAP client of the report server's catalogue service (ReportService2005.asmx), written from its
- * one caller, _REPORTS/ReportExporter: only GetReportParameters, which ReportExporter calls before it
+ * The SOAP client of the report server's catalogue service (ReportService2005.asmx), with what its
+ * one caller, _REPORTS/ReportExporter, uses: only GetReportParameters, which ReportExporter calls before it
  * loads a report and whose answer it doesn't read, and the two types it passes (as null). The address
  * is the setting CyteTra_GNL_Web_ReportServer2005_ReportingService2005 until the caller sets Url
  * (appSettings ReportServerUrl + "/ReportService2005.asmx"). Here the server is the stand-in
