@@ -91,7 +91,7 @@ public class _KRM_Reports_Tasdikname_rpt : ReportMainPage
 
         if (!IsPostBack)
         {
-            #region #393152 
+            #region ActionBar ve OgrenimBelgesi Kutusu
             // Preview is added before Close, so it is ButtonList[0], which the client check set up
             // further down relies on.
             raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Onizle
@@ -126,7 +126,7 @@ public class _KRM_Reports_Tasdikname_rpt : ReportMainPage
             OgrenimBelgesiBCheckBox.Attributes["OnClick"] = javascript.ToString();
             #endregion
 
-            #region #464831
+            #region OgrenimBelgesi Secenekleri
             // Each option button writes its own name into the option hidden field, and these
             // strings must match the cases in the switch further down. Only Genel shows the
             // school-type label and box; the other three hide them, so the school-type box is
@@ -137,7 +137,7 @@ public class _KRM_Reports_Tasdikname_rpt : ReportMainPage
             YilYilYeniBRadioButton.Attributes["OnClick"] = " toggleControlVisibility(\"" + okulTuruBLabel.ClientID + "\",false )  ;\ntoggleControlVisibility(\"" + okulTuruBTextBox.ClientID + "\",false )  ;\ndocument.getElementById(\"" + __OgrenimBelgesiOption.ClientID + "\" ).value = 'YilYilYeni' ;";
             #endregion
 
-            #region #473436
+            #region Ogrenci Secimi Kontrolu
             bMessageBox mb;
             mb = new bMessageBox(this);
             // When no student row is selected, a preview click shows an information message in the
@@ -146,7 +146,7 @@ public class _KRM_Reports_Tasdikname_rpt : ReportMainPage
             #endregion
         }
 
-        #region #464831 Postback den sonra OkulTuru Kontrolu.
+        #region Postback den sonra OkulTuru Kontrolu.
         // Runs on every request. When the learning record was ticked, the four buttons are enabled
         // again and the option last chosen in the browser is checked, so tasdiknameAl reads the
         // same choice the user saw. An empty or unknown option value matches no case and leaves
@@ -263,14 +263,14 @@ public class _KRM_Reports_Tasdikname_rpt : ReportMainPage
         // Education years earlier than Y_2007_2008 use the two behaviour grades. Later years
         // switch to a separate template with the behaviour score shown with at least two integer
         // digits and two decimals: 85.5 gives "85.50" and 7 gives "07.00".
-        if (CurrentUser.EgitimYili < EgitimYillari.Yil_2007_2008)  //#819296 // was EgitimYillari.Y_2007_2008
+        if (CurrentUser.EgitimYili < EgitimYillari.Yil_2007_2008) // was EgitimYillari.Y_2007_2008
         {
             aciklamalarBTextBox.Text += "4. " + String.Format(aciklamalar4, ekranBilgi.Davranis1, ekranBilgi.Davranis2);
         }
         else
         {
-            aciklamalar4 = CyteTra.GNL.Business.ResourceManager.getResourceValue("Rpt_Tasdikname_Aciklamalar4TextPuan");//#119720
-            aciklamalarBTextBox.Text += "4. " + String.Format(aciklamalar4, ekranBilgi.DavranisPuani.ToString("00.00"));//#119720
+            aciklamalar4 = CyteTra.GNL.Business.ResourceManager.getResourceValue("Rpt_Tasdikname_Aciklamalar4TextPuan");
+            aciklamalarBTextBox.Text += "4. " + String.Format(aciklamalar4, ekranBilgi.DavranisPuani.ToString("00.00"));
         }
     }
 
@@ -352,7 +352,7 @@ public class _KRM_Reports_Tasdikname_rpt : ReportMainPage
         return rapor;
     }
 
-    #region #393152
+    #region Rapor Kaydi
     /// <summary>
     /// Writes the optional records for the first selected row and returns true when every requested
     /// save completed. It returns false when there is no selection or when no level record exists

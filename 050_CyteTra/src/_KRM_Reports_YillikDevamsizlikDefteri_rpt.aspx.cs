@@ -107,7 +107,7 @@ public class _KRM_Reports_YillikDevamsizlikDefteri_rpt : ReportMainPage
         parameters.ReportPath = "/CyteTra.GNL.Reports/YillikDevamsizlikDefteri";
 
         string SiniflarXMLString = XMLList.getIDListAsXML(this.SinifSelector.SelectedIDList);
-        string krmArsivTuru = ((int)CurrentUser.ArsivTuru).ToString(); // #452595
+        string krmArsivTuru = ((int)CurrentUser.ArsivTuru).ToString();
 
         Microsoft.Reporting.WebForms.ReportParameter[] rp = new Microsoft.Reporting.WebForms.ReportParameter[8];
         rp[0] = new Microsoft.Reporting.WebForms.ReportParameter("ConnectionString", DALGlobalVariables.connectionstring);
@@ -115,7 +115,7 @@ public class _KRM_Reports_YillikDevamsizlikDefteri_rpt : ReportMainPage
         rp[2] = new Microsoft.Reporting.WebForms.ReportParameter("DersYiliID", CurrentUser.DersYiliID);
         rp[3] = new Microsoft.Reporting.WebForms.ReportParameter("SortKey", ddlSiralama.SelectedValue.ToString());
         rp[4] = new Microsoft.Reporting.WebForms.ReportParameter("OkulAdi", CurrentUser.OkulAdi);
-        rp[5] = new Microsoft.Reporting.WebForms.ReportParameter("SiniflarXML", SiniflarXMLString); // #452595
+        rp[5] = new Microsoft.Reporting.WebForms.ReportParameter("SiniflarXML", SiniflarXMLString);
         rp[6] = new Microsoft.Reporting.WebForms.ReportParameter("Tarih", txtTarih.Text.ToString());
         rp[7] = new Microsoft.Reporting.WebForms.ReportParameter("ArsivTuru", krmArsivTuru);
 
