@@ -104,8 +104,8 @@ namespace CyteTra.GNL.Web.Component.DockPanel
                 OkulDAL okulDAL = new OkulDAL();
                 // The school is fetched by its ID and turned into an Okul entity to read
                 // KurumTuru.
-                DataRow okolDS = okulDAL.getByID(this.drpOkul.SelectedValue);
-                Okul tempOkul = (Okul)okulDAL.convertToEntity(okolDS);
+                DataRow drOkul = okulDAL.getByID(this.drpOkul.SelectedValue);
+                Okul tempOkul = (Okul)okulDAL.convertToEntity(drOkul);
                 if ((int)tempOkul.KurumTuru < 50) { okulGrubu = 1; }
                 if ((int)tempOkul.KurumTuru >= 50 && (int)tempOkul.KurumTuru <= 59) { okulGrubu = 2; }
                 if ((int)tempOkul.KurumTuru == 100) { okulGrubu = 3; }

@@ -328,8 +328,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
             Okul okulList = new Okul();
 
             // The school is read through OkulDAL only to put its OkulAdi into the report.
-            DataRow args1 = new OkulDAL().getByID(SelectedOkulID);
-            okulList = (Okul)new OkulDAL().convertToEntity(args1);
+            DataRow drOkul = new OkulDAL().getByID(SelectedOkulID);
+            okulList = (Okul)new OkulDAL().convertToEntity(drOkul);
 
 
 
