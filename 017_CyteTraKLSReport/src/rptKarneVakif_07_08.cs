@@ -168,8 +168,8 @@ namespace CyteTra.KLS.Report
 
 					// The containers are typed as ActiveReport3, so the typed reports are cast
 					// back to the base class.
-					NotlarSubReport.Report = (ActiveReport3)rptKarneVakifNotlarSubReport_07_08;
-					DavranislarSubReport.Report = (ActiveReport3)rptKarneVakifDavranislarSubReport_07_08;
+					NotlarSubReport.Report = rptKarneVakifNotlarSubReport_07_08;
+					DavranislarSubReport.Report = rptKarneVakifDavranislarSubReport_07_08;
 				}
 			}
 		}

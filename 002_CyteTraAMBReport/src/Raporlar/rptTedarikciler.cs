@@ -124,7 +124,7 @@ namespace CyteTra.AMB.Report.Raporlar
         private void detail_BeforePrint(object sender, EventArgs e)
         {
             float maxHeight = findMaxHeight();
-            foreach (ARControl c in ((Section)detail).Controls)
+            foreach (ARControl c in detail.Controls)
             {
                 if (c is TextBox)
                 {
@@ -137,7 +137,7 @@ namespace CyteTra.AMB.Report.Raporlar
         {
             // Starts at 0, so a section with no text boxes yields 0.
             float maxHeight = 0;
-            foreach (ARControl c in ((Section)detail).Controls)
+            foreach (ARControl c in detail.Controls)
             {
                 if (c is TextBox && ((TextBox)c).Height > maxHeight)
                 {

@@ -109,7 +109,7 @@ namespace CyteTra.KLS.Report.Raporlar
 			{
 				showBottomBorders(false);
 			}
-            ((DataDynamics.ActiveReports.Section)this.detail).Height = this.txtSiraNo.Size.Height;
+            this.detail.Height = this.txtSiraNo.Size.Height;
             groupFooterHeight = this.groupFooter1.Height;
             DataSet ds = DataSource as DataSet;
             if (ds != null)

@@ -514,14 +514,14 @@ namespace CyteTra.KLS.Report.Raporlar
                 for (int i = 0; i < DT.Rows.Count; i++)
                 {
                     int j = i + 1;
-                    Label fieldLabel = (Label)((GroupHeader)groupHeader1).Controls["lblDersAdi" + j.ToString()];
+                    Label fieldLabel = (Label)groupHeader1.Controls["lblDersAdi" + j.ToString()];
                     fieldLabel.Text = DT.Rows[i]["DersAdi"].ToString();
                     // Assigning Style replaces the label's whole style string, so any style set in
                     // the designer is overwritten rather than merged.
                     fieldLabel.Style = "text-align:center;vertical-align:bottom;color:Black;font-family:Times New Roman;font-size:8.25pt;font-weight:bold;";
 
-                    (((Label)((GroupHeader)groupHeader1).Controls["lblDers" + j.ToString() + "Yariyil1Notu"])).Text = DT.Rows[i]["DonemNotu1"].ToString();
-                    (((Label)((GroupHeader)groupHeader1).Controls["lblDers" + j.ToString() + "Yariyil2Notu"])).Text = DT.Rows[i]["DonemNotu2"].ToString();
+                    (((Label)groupHeader1.Controls["lblDers" + j.ToString() + "Yariyil1Notu"])).Text = DT.Rows[i]["DonemNotu1"].ToString();
+                    (((Label)groupHeader1.Controls["lblDers" + j.ToString() + "Yariyil2Notu"])).Text = DT.Rows[i]["DonemNotu2"].ToString();
 
                     // Each score cell is turned into text first, where DBNull gives an empty
                     // string, and then passed through GNL.Business.Puanlar.ToString. The exam cell
@@ -538,7 +538,7 @@ namespace CyteTra.KLS.Report.Raporlar
                     strYazili5 = GNL.Business.Puanlar.ToString(strYazili5);
                     string strYazili6 = DT.Rows[i]["Yazili6Notu"].ToString();
                     strYazili6 = GNL.Business.Puanlar.ToString(strYazili6);
-                    (((Label)((GroupHeader)groupHeader1).Controls["lblDers" + j.ToString() + "Sinavlar"])).Text =
+                    (((Label)groupHeader1.Controls["lblDers" + j.ToString() + "Sinavlar"])).Text =
                             strYazili1 + "\n" + strYazili2 + "\n" + strYazili3 + "\n" + strYazili4;
 
                     // Project scores are joined three per cell, one per line, into a TextBox
@@ -556,7 +556,7 @@ namespace CyteTra.KLS.Report.Raporlar
                     strProje5 = GNL.Business.Puanlar.ToString(strProje5);
                     string strProje6 = DT.Rows[i]["Proje6Notu"].ToString();
                     strProje6 = GNL.Business.Puanlar.ToString(strProje6);
-                    (((TextBox)((GroupHeader)groupHeader1).Controls["lblDers" + j.ToString() + "Projeler"])).Text =
+                    (((TextBox)groupHeader1.Controls["lblDers" + j.ToString() + "Projeler"])).Text =
                             strProje1 + "\n" + strProje2 + "\n" + strProje3;
 
                     // Performance scores follow the same pattern and go into the matching
@@ -573,7 +573,7 @@ namespace CyteTra.KLS.Report.Raporlar
                     strPerformans5 = GNL.Business.Puanlar.ToString(strPerformans5);
                     string strPerformans6 = DT.Rows[i]["Performans6Notu"].ToString();
                     strPerformans6 = GNL.Business.Puanlar.ToString(strPerformans6);
-                    (((TextBox)((GroupHeader)groupHeader1).Controls["lblDers" + j.ToString() + "Performanslar"])).Text =
+                    (((TextBox)groupHeader1.Controls["lblDers" + j.ToString() + "Performanslar"])).Text =
                             strPerformans1 + "\n" + strPerformans2 + "\n" + strPerformans3;
 
                     // Assignment scores come from the PerfOdevi columns and go into
@@ -591,7 +591,7 @@ namespace CyteTra.KLS.Report.Raporlar
                     string strOdev6 = DT.Rows[i]["PerfOdevi6Notu"].ToString();
                     strOdev6 = GNL.Business.Puanlar.ToString(strOdev6);
                     
-                    (((TextBox)((GroupHeader)groupHeader1).Controls["lblDers" + j.ToString() + "PerfOdevler"])).Text =
+                    (((TextBox)groupHeader1.Controls["lblDers" + j.ToString() + "PerfOdevler"])).Text =
                             strOdev1 + "\n" + strOdev2 + "\n" + strOdev3;
                 }
 

@@ -615,32 +615,32 @@ namespace CyteTra.KLS.Report.Raporlar
 
 						// Controls are found by names built from the slot number, so the layout
 						// needs boxes numbered from 1 up to the number of distinct courses.
-						TextBox _dersAdi = (TextBox)((DataDynamics.ActiveReports.Section)this.groupHeader1).Controls["txtDersAdi" + dersIdx.ToString()];
+						TextBox _dersAdi = (TextBox)this.groupHeader1.Controls["txtDersAdi" + dersIdx.ToString()];
 						_dersAdi.Text = dt.Rows[i]["DersAdi"].ToString();
 						_dersAdi.Style = "text-align:center;vertical-align:bottom;font-family:Arial;font-size:9.5pt;color:Black;";
 
-						TextBox _dersAdiGF = (TextBox)((DataDynamics.ActiveReports.Section)this.groupFooter1).Controls["txtKaraDersAdi" + dersIdx.ToString()];
+						TextBox _dersAdiGF = (TextBox)this.groupFooter1.Controls["txtKaraDersAdi" + dersIdx.ToString()];
 						_dersAdiGF.Text = " " + dt.Rows[i]["DersAdi"].ToString();
 
-						TextBox _ogrt = (TextBox)((DataDynamics.ActiveReports.Section)this.groupFooter1).Controls["txtKaraOgrt" + dersIdx.ToString()];
+						TextBox _ogrt = (TextBox)this.groupFooter1.Controls["txtKaraOgrt" + dersIdx.ToString()];
 						_ogrt.Text = " " + dt.Rows[i]["OgrtAdiSoyadi"].ToString();
 
-						TextBox _hdd = (TextBox)((DataDynamics.ActiveReports.Section)this.groupHeader1).Controls["txtDers" + dersIdx.ToString() + "HDD"];
+						TextBox _hdd = (TextBox)this.groupHeader1.Controls["txtDers" + dersIdx.ToString() + "HDD"];
 						_hdd.Text = ReportUtilities.TruncateDecimal(dt.Rows[i]["HDD"].ToString());
 						// Hours and weighted year-end grades are summed only on a course's first
 						// row, so extra teacher rows do not raise the totals.
 						toplamHDD += Convert.ToDouble(dt.Rows[i]["HDD"]);
 
-						TextBox _d1 = (TextBox)((DataDynamics.ActiveReports.Section)this.groupHeader1).Controls["txtDers" + dersIdx.ToString() + "Donem1Notu"];
+						TextBox _d1 = (TextBox)this.groupHeader1.Controls["txtDers" + dersIdx.ToString() + "Donem1Notu"];
 						_d1.Text = dt.Rows[i]["DonemNotu1"].ToString();
-						TextBox _d2 = (TextBox)((DataDynamics.ActiveReports.Section)this.groupHeader1).Controls["txtDers" + dersIdx.ToString() + "Donem2Notu"];
+						TextBox _d2 = (TextBox)this.groupHeader1.Controls["txtDers" + dersIdx.ToString() + "Donem2Notu"];
 						_d2.Text = dt.Rows[i]["DonemNotu2"].ToString();
-						TextBox _yskNot = (TextBox)((DataDynamics.ActiveReports.Section)this.groupHeader1).Controls["txtDers" + dersIdx.ToString() + "YetisKursNotu"];
+						TextBox _yskNot = (TextBox)this.groupHeader1.Controls["txtDers" + dersIdx.ToString() + "YetisKursNotu"];
 						_yskNot.Text = dt.Rows[i]["YetistirmeKursuNotu"].ToString();
-						TextBox _ySNot = (TextBox)((DataDynamics.ActiveReports.Section)this.groupHeader1).Controls["txtDers" + dersIdx.ToString() + "YilsonuNotu"];
+						TextBox _ySNot = (TextBox)this.groupHeader1.Controls["txtDers" + dersIdx.ToString() + "YilsonuNotu"];
 						_ySNot.Text = dt.Rows[i]["YilsonuNotu"].ToString();
 
-						TextBox _ysANot = (TextBox)((DataDynamics.ActiveReports.Section)this.groupHeader1).Controls["txtDers" + dersIdx.ToString() + "AgirYSNotu"];
+						TextBox _ysANot = (TextBox)this.groupHeader1.Controls["txtDers" + dersIdx.ToString() + "AgirYSNotu"];
 						_ysANot.Text = ReportUtilities.TruncateDecimal(dt.Rows[i]["YilsonuToplamAgirligi"].ToString());
 
 						toplamYSAgirNot += Convert.ToDouble(dt.Rows[i]["YilsonuToplamAgirligi"]);
@@ -649,7 +649,7 @@ namespace CyteTra.KLS.Report.Raporlar
 					{
 						// A repeated course only appends its teacher to the footer box of the
 						// current slot.
-						TextBox _ogrt = (TextBox)((DataDynamics.ActiveReports.Section)this.groupFooter1).Controls["txtKaraOgrt" + dersIdx.ToString()];
+						TextBox _ogrt = (TextBox)this.groupFooter1.Controls["txtKaraOgrt" + dersIdx.ToString()];
 						_ogrt.Text += " - " + dt.Rows[i]["OgrtAdiSoyadi"].ToString();
 					}
 

@@ -794,7 +794,7 @@ namespace CyteTra.KLS.Report.Raporlar {
         /// </summary>
         private void toplamdoldur(DataRow[] dr, string fieldname, string labelname, int i)
         {
-            DataDynamics.ActiveReports.TextBox tbx = ((DataDynamics.ActiveReports.Section)detail).Controls[(labelname + (i - 8).ToString())] as DataDynamics.ActiveReports.TextBox;
+            DataDynamics.ActiveReports.TextBox tbx = detail.Controls[(labelname + (i - 8).ToString())] as DataDynamics.ActiveReports.TextBox;
             object val = dr[i-1][fieldname];
             if (val != null && val != DBNull.Value)
             {
@@ -834,7 +834,7 @@ namespace CyteTra.KLS.Report.Raporlar {
                         devamsizlikTipi = ResourceManager.getEnumAbbreviation(typeof(CyteTra.GNL.Entities.DevamsizlikKodlari), (CyteTra.GNL.Entities.DevamsizlikKodlari)int.Parse(devamsizlikTipi));
                     }
                     else devamsizlikTipi = "";
-                    ((DataDynamics.ActiveReports.TextBox)((DataDynamics.ActiveReports.Section)detail).Controls["fld_" + (r - 8).ToString() + "gun" + c.ToString()]).Text = devamsizlikTipi;
+                    ((DataDynamics.ActiveReports.TextBox)detail.Controls["fld_" + (r - 8).ToString() + "gun" + c.ToString()]).Text = devamsizlikTipi;
                 }
                 // One call per absence type, each with the blank-on-zero rule, for this month's
                 // display row.
@@ -886,14 +886,14 @@ namespace CyteTra.KLS.Report.Raporlar {
                         devamsizlikTipi = ResourceManager.getEnumAbbreviation(typeof(CyteTra.GNL.Entities.DevamsizlikKodlari), (CyteTra.GNL.Entities.DevamsizlikKodlari)int.Parse(devamsizlikTipi));
                     }
                     else devamsizlikTipi = "";
-                    ((DataDynamics.ActiveReports.TextBox)((DataDynamics.ActiveReports.Section)detail).Controls["fld_" + (r + 4).ToString() + "gun" + c.ToString()]).Text = devamsizlikTipi;
+                    ((DataDynamics.ActiveReports.TextBox)detail.Controls["fld_" + (r + 4).ToString() + "gun" + c.ToString()]).Text = devamsizlikTipi;
                 }
                 // toplamdoldur can't serve these rows because its box suffix is fixed at i-8,
                 // which would give -7 for month 1; the counts are written inline with the same
                 // blank-on-zero rule and suffix r+4, for the ten types below.
                 DataDynamics.ActiveReports.TextBox tbx;
                 object val;
-                tbx = (DataDynamics.ActiveReports.TextBox)((DataDynamics.ActiveReports.Section)detail).Controls["fld_izinli_" + (r + 4).ToString()];
+                tbx = (DataDynamics.ActiveReports.TextBox)detail.Controls["fld_izinli_" + (r + 4).ToString()];
                 val = drOgr[r - 1]["IZINLI"];
                 if (val != null && val != DBNull.Value)
                 {
@@ -903,7 +903,7 @@ namespace CyteTra.KLS.Report.Raporlar {
                 }
                 else tbx.Text = "";
 
-                tbx = (DataDynamics.ActiveReports.TextBox)((DataDynamics.ActiveReports.Section)detail).Controls["fld_gec_" + (r + 4).ToString()];
+                tbx = (DataDynamics.ActiveReports.TextBox)detail.Controls["fld_gec_" + (r + 4).ToString()];
                 val = drOgr[r - 1]["GEC"];
                 if (val != null && val != DBNull.Value)
                 {
@@ -913,7 +913,7 @@ namespace CyteTra.KLS.Report.Raporlar {
                 }
                 else tbx.Text = "";
 
-                tbx = (DataDynamics.ActiveReports.TextBox)((DataDynamics.ActiveReports.Section)detail).Controls["fld_mazeret_" + (r + 4).ToString()];
+                tbx = (DataDynamics.ActiveReports.TextBox)detail.Controls["fld_mazeret_" + (r + 4).ToString()];
                 val = drOgr[r - 1]["MAZERET"];
                 if (val != null && val != DBNull.Value)
                 {
@@ -923,7 +923,7 @@ namespace CyteTra.KLS.Report.Raporlar {
                 }
                 else tbx.Text = "";
 
-                tbx = (DataDynamics.ActiveReports.TextBox)((DataDynamics.ActiveReports.Section)detail).Controls["fld_nobet_" + (r + 4).ToString()];
+                tbx = (DataDynamics.ActiveReports.TextBox)detail.Controls["fld_nobet_" + (r + 4).ToString()];
                 val = drOgr[r - 1]["NOBETCI"];
                 if (val != null && val != DBNull.Value)
                 {
@@ -933,7 +933,7 @@ namespace CyteTra.KLS.Report.Raporlar {
                 }
                 else tbx.Text = "";
 
-                tbx = (DataDynamics.ActiveReports.TextBox)((DataDynamics.ActiveReports.Section)detail).Controls["fld_ozursuz_" + (r + 4).ToString()];
+                tbx = (DataDynamics.ActiveReports.TextBox)detail.Controls["fld_ozursuz_" + (r + 4).ToString()];
                 val = drOgr[r - 1]["OZURSUZ"];
                 if (val != null && val != DBNull.Value)
                 {
@@ -943,7 +943,7 @@ namespace CyteTra.KLS.Report.Raporlar {
                 }
                 else tbx.Text = "";
 
-                tbx = (DataDynamics.ActiveReports.TextBox)((DataDynamics.ActiveReports.Section)detail).Controls["fld_rapor_" + (r + 4).ToString()];
+                tbx = (DataDynamics.ActiveReports.TextBox)detail.Controls["fld_rapor_" + (r + 4).ToString()];
                 val = drOgr[r - 1]["RAPORLU"];
                 if (val != null && val != DBNull.Value)
                 {
@@ -953,7 +953,7 @@ namespace CyteTra.KLS.Report.Raporlar {
                 }
                 else tbx.Text = "";
 
-                tbx = (DataDynamics.ActiveReports.TextBox)((DataDynamics.ActiveReports.Section)detail).Controls["fld_sevk_" + (r + 4).ToString()];
+                tbx = (DataDynamics.ActiveReports.TextBox)detail.Controls["fld_sevk_" + (r + 4).ToString()];
                 val = drOgr[r - 1]["SEVKLI"];
                 if (val != null && val != DBNull.Value)
                 {
@@ -963,7 +963,7 @@ namespace CyteTra.KLS.Report.Raporlar {
                 }
                 else tbx.Text = "";
 
-                tbx = (DataDynamics.ActiveReports.TextBox)((DataDynamics.ActiveReports.Section)detail).Controls["fld_ceza_" + (r + 4).ToString()];
+                tbx = (DataDynamics.ActiveReports.TextBox)detail.Controls["fld_ceza_" + (r + 4).ToString()];
                 val = drOgr[r - 1]["CEZALI"];
                 if (val != null && val != DBNull.Value)
                 {
@@ -973,7 +973,7 @@ namespace CyteTra.KLS.Report.Raporlar {
                 }
                 else tbx.Text = "";
 
-                tbx = (DataDynamics.ActiveReports.TextBox)((DataDynamics.ActiveReports.Section)detail).Controls["fld_faaliyet_" + (r + 4).ToString()];
+                tbx = (DataDynamics.ActiveReports.TextBox)detail.Controls["fld_faaliyet_" + (r + 4).ToString()];
                 val = drOgr[r - 1]["FAALIYET"];
                 if (val != null && val != DBNull.Value)
                 {
@@ -983,7 +983,7 @@ namespace CyteTra.KLS.Report.Raporlar {
                 }
                 else tbx.Text = "";
 
-                tbx = (DataDynamics.ActiveReports.TextBox)((DataDynamics.ActiveReports.Section)detail).Controls["fld_toplam_" + (r + 4).ToString()];
+                tbx = (DataDynamics.ActiveReports.TextBox)detail.Controls["fld_toplam_" + (r + 4).ToString()];
                 val = drOgr[r - 1]["TOPLAM"];
                 if (val != null && val != DBNull.Value)
                 {
@@ -1023,7 +1023,7 @@ namespace CyteTra.KLS.Report.Raporlar {
             // every student, and the += on the excused lines would otherwise append to the
             // previous student's text.
             for (int i = 1; i < 11; i++)
-                ((DataDynamics.ActiveReports.TextBox)((DataDynamics.ActiveReports.Section)detail).Controls["fld_dusunce_" + i.ToString()]).Text = "";
+                ((DataDynamics.ActiveReports.TextBox)detail.Controls["fld_dusunce_" + i.ToString()]).Text = "";
             val1 = System.Convert.ToDecimal(ReportUtilities.GetFieldValue(Fields["OzursuzDevamsiz1"], 0));
             // A zero count prints nothing and leaves its holder at 0; a non-zero one prints the
             // label, "1: " and its TruncateDecimal text.
@@ -1058,7 +1058,7 @@ namespace CyteTra.KLS.Report.Raporlar {
                 if (row < 11)
                 {
                     fld_dusunce_3.Text = uyariTarihleriText;
-                    ((DataDynamics.ActiveReports.TextBox)((DataDynamics.ActiveReports.Section)detail).Controls["fld_dusunce_" + row.ToString()]).Text = item["Aciklama"].ToString() + " : " + ((DateTime)item["Tarih"]).ToShortDateString();
+                    ((DataDynamics.ActiveReports.TextBox)detail.Controls["fld_dusunce_" + row.ToString()]).Text = item["Aciklama"].ToString() + " : " + ((DateTime)item["Tarih"]).ToShortDateString();
                     row++;
                 }
             }
@@ -1120,14 +1120,14 @@ namespace CyteTra.KLS.Report.Raporlar {
                     // description must be at least nine characters long or Substring throws
                     // ArgumentOutOfRangeException.
                     dersyili = dersyili.Substring(5, 4);
-                    ((DataDynamics.ActiveReports.TextBox)((DataDynamics.ActiveReports.Section)detail).Controls["fld_ay_" + (i + 4).ToString()]).Text = dersyili + "\t" + GetResValue("__Genel_Ay" + i.ToString());
+                    ((DataDynamics.ActiveReports.TextBox)detail.Controls["fld_ay_" + (i + 4).ToString()]).Text = dersyili + "\t" + GetResValue("__Genel_Ay" + i.ToString());
                 }
                 else if (i > 8 && i < 13)
                 {
                     dersyili = ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Entities.EgitimYillari), (CyteTra.GNL.Entities.EgitimYillari)options.EgitimYili);
                     // The first four characters give the year for months 9 to 12.
                     dersyili = dersyili.Substring(0, 4);
-                    ((DataDynamics.ActiveReports.TextBox)((DataDynamics.ActiveReports.Section)detail).Controls["fld_ay_" + (i - 8).ToString()]).Text = dersyili + "\t" + GetResValue("__Genel_Ay" + i.ToString());
+                    ((DataDynamics.ActiveReports.TextBox)detail.Controls["fld_ay_" + (i - 8).ToString()]).Text = dersyili + "\t" + GetResValue("__Genel_Ay" + i.ToString());
                 }
             }
 

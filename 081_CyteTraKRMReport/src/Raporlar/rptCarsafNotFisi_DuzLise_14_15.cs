@@ -391,11 +391,11 @@ namespace CyteTra.KRM.Report.Raporlar
         /// </summary>
         private void clearNotDetaylar()
         {
-            for (int i = 0; i < ((Section)Detail).Controls.Count; i++)
+            for (int i = 0; i < Detail.Controls.Count; i++)
             {
-                if (((Section)Detail).Controls[i] is TextBox)
+                if (Detail.Controls[i] is TextBox)
                 {
-                    ((TextBox)((Section)Detail).Controls[i]).Text = "";
+                    ((TextBox)Detail.Controls[i]).Text = "";
                 }
             }
         }
@@ -1073,7 +1073,7 @@ namespace CyteTra.KRM.Report.Raporlar
             // Loads the DersYili record by DersYiliID and shows the description of its EgitimYili
             // enum value as the school year.
             txt_Ogretim_Yili.Text = ResourceManager.getEnumDescription(typeof(EgitimYillari),
-                                ((DersYili)((MaintainableDAL)dersYil).convertToEntity(((MaintainableDAL)dersYil).getByID(raporOptions.DersYiliID))).EgitimYili);
+                                ((DersYili)dersYil.convertToEntity(dersYil.getByID(raporOptions.DersYiliID))).EgitimYili);
             txt_Donem.Text = raporOptions.Donem == Donemler.Donem1 ? ResourceManager.getResourceValue("Rpt_CarsafNotFisi_LazerMatbu_Header_Donem1") : ResourceManager.getResourceValue("Rpt_CarsafNotFisi_LazerMatbu_Header_Donem2"); // was Donemler.Birinci_Donem
 
             ReportOkulBilgileri okul = new ReportOkulBilgileri(raporOptions.DersYiliID);

@@ -175,8 +175,8 @@ namespace CyteTra.KRM.Report.Raporlar
 			// sub-courses shows no names left over from the previous group.
 			for (int index = 1; index <= 7; index++)
 			{
-				((Label)((DataDynamics.ActiveReports.Section)this.PageHeader).Controls["lbAltDers" + index.ToString()]).Text = "";
-				((TextBox)((DataDynamics.ActiveReports.Section)this.PageFooter).Controls["txtOgretmen" + index.ToString()]).Text = "";
+				((Label)this.PageHeader.Controls["lbAltDers" + index.ToString()]).Text = "";
+				((TextBox)this.PageFooter.Controls["txtOgretmen" + index.ToString()]).Text = "";
 			}
 
 			if (sinifDersSet != null && sinifDersSet.Tables.Count > 0)
@@ -195,7 +195,7 @@ namespace CyteTra.KRM.Report.Raporlar
 
 					List_AltDersIDler.Add(row["DersHavuzuID"].ToString());
 
-					((Label)((DataDynamics.ActiveReports.Section)this.PageHeader).Controls["lbAltDers" + index.ToString()]).Text = row["DersAdi"].ToString();
+					((Label)this.PageHeader.Controls["lbAltDers" + index.ToString()]).Text = row["DersAdi"].ToString();
 				}
 			}
 
@@ -210,7 +210,7 @@ namespace CyteTra.KRM.Report.Raporlar
 					if (index > 7)
 						break;
 
-					TextBox txtOgretmen = (TextBox)((DataDynamics.ActiveReports.Section)this.PageFooter).Controls["txtOgretmen" + index.ToString()];
+					TextBox txtOgretmen = (TextBox)this.PageFooter.Controls["txtOgretmen" + index.ToString()];
 					// Teacher names are joined by newlines; when the user is not a kurum
 					// yöneticisi, the lookup also receives options.OgretmenID.
 					if (options.IsKurumYoneticisi)
@@ -228,7 +228,7 @@ namespace CyteTra.KRM.Report.Raporlar
 			else
 			{
 				for (int index = 1; index <= 7; index++)
-					((Label)((DataDynamics.ActiveReports.Section)this.PageHeader).Controls["lbAltDers" + index.ToString()]).Text = "";
+					((Label)this.PageHeader.Controls["lbAltDers" + index.ToString()]).Text = "";
 				DataSetAltDersNotlari = null;
 			}
 		}
@@ -240,7 +240,7 @@ namespace CyteTra.KRM.Report.Raporlar
 		private void showOgrenciAltDersNotlari(string ogrenciSeviyeID)
 		{
 			for (int i = 1; i <= 7; i++)
-				((TextBox)((DataDynamics.ActiveReports.Section)this.detail).Controls["txtAltDers" + i.ToString()]).Text = "";
+				((TextBox)this.detail.Controls["txtAltDers" + i.ToString()]).Text = "";
 
 			if (DataSetAltDersNotlari == null)
 				return;
@@ -255,7 +255,7 @@ namespace CyteTra.KRM.Report.Raporlar
 				if (index > 7)
 					break;
 
-				((TextBox)((DataDynamics.ActiveReports.Section)this.detail).Controls["txtAltDers" + index.ToString()]).Text
+				((TextBox)this.detail.Controls["txtAltDers" + index.ToString()]).Text
 					= Puanlar.ToStringWithDecimals4(row["PuanOrtalamasi"].ToString());
 			}
 		}

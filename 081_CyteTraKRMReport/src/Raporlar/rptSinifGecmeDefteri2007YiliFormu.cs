@@ -440,37 +440,37 @@ namespace CyteTra.KRM.Report.Raporlar
                 sinav = sinav.Substring(sinav.IndexOf("_") + 1);
                 string Yilsonu = sinav;
                 
-                ((Label)((Section)this.groupHeader1).Controls["lbOgretimYili" + i.ToString()]).Text = getResourceValue("rptSinifGecmeDefteri2560TabliglerDergisi_OgretimYili");
-                ((Label)((Section)this.groupHeader1).Controls["lbOgretimYili" + i.ToString()]).Text += "\n " + ogretimYili;
+                ((Label)this.groupHeader1.Controls["lbOgretimYili" + i.ToString()]).Text = getResourceValue("rptSinifGecmeDefteri2560TabliglerDergisi_OgretimYili");
+                ((Label)this.groupHeader1.Controls["lbOgretimYili" + i.ToString()]).Text += "\n " + ogretimYili;
 
-                ((Label)((Section)this.groupHeader1).Controls["lbSnv" + i.ToString() + "Puan"]).Text = sinavSirasi + ".";
-                ((Label)((Section)this.groupHeader1).Controls["lbSnv" + i.ToString() + "Not"]).Text = sinavSirasi + ".";
+                ((Label)this.groupHeader1.Controls["lbSnv" + i.ToString() + "Puan"]).Text = sinavSirasi + ".";
+                ((Label)this.groupHeader1.Controls["lbSnv" + i.ToString() + "Not"]).Text = sinavSirasi + ".";
                 // Type "1" uses the OYSSinavi resource text. Every other type uses SSSinavi. The
                 // caption is then completed with the Puani or Notu suffix.
                 if (Yilsonu == "1")
                 {
-                    ((Label)((Section)this.groupHeader1).Controls["lbSnv" + i.ToString() + "Puan"]).Text += getResourceValue("rptSinifGecmeDefteri2007YiliFormu_OYSSinavi");
-                    ((Label)((Section)this.groupHeader1).Controls["lbSnv" + i.ToString() + "Not"]).Text += getResourceValue("rptSinifGecmeDefteri2007YiliFormu_OYSSinavi");
+                    ((Label)this.groupHeader1.Controls["lbSnv" + i.ToString() + "Puan"]).Text += getResourceValue("rptSinifGecmeDefteri2007YiliFormu_OYSSinavi");
+                    ((Label)this.groupHeader1.Controls["lbSnv" + i.ToString() + "Not"]).Text += getResourceValue("rptSinifGecmeDefteri2007YiliFormu_OYSSinavi");
                 }
                 else 
                 {
-                    ((Label)((Section)this.groupHeader1).Controls["lbSnv" + i.ToString() + "Puan"]).Text += getResourceValue("rptSinifGecmeDefteri2007YiliFormu_SSSinavi");
-                    ((Label)((Section)this.groupHeader1).Controls["lbSnv" + i.ToString() + "Not"]).Text += getResourceValue("rptSinifGecmeDefteri2007YiliFormu_SSSinavi");
+                    ((Label)this.groupHeader1.Controls["lbSnv" + i.ToString() + "Puan"]).Text += getResourceValue("rptSinifGecmeDefteri2007YiliFormu_SSSinavi");
+                    ((Label)this.groupHeader1.Controls["lbSnv" + i.ToString() + "Not"]).Text += getResourceValue("rptSinifGecmeDefteri2007YiliFormu_SSSinavi");
                 }
-                ((Label)((Section)this.groupHeader1).Controls["lbSnv" + i.ToString() + "Puan"]).Text += getResourceValue("rptSinifGecmeDefteri2007YiliFormu_Puani");
-                ((Label)((Section)this.groupHeader1).Controls["lbSnv" + i.ToString() + "Not"]).Text += getResourceValue("rptSinifGecmeDefteri2007YiliFormu_Notu");
+                ((Label)this.groupHeader1.Controls["lbSnv" + i.ToString() + "Puan"]).Text += getResourceValue("rptSinifGecmeDefteri2007YiliFormu_Puani");
+                ((Label)this.groupHeader1.Controls["lbSnv" + i.ToString() + "Not"]).Text += getResourceValue("rptSinifGecmeDefteri2007YiliFormu_Notu");
                 
 
 
-                ((TextBox)((Section)this.detail).Controls["txtSnv" + i.ToString() + "Puan"]).Value = deger;
-                ((TextBox)((Section)this.detail).Controls["txtSnv" + i.ToString() + "Not"]).Value = deger;
+                ((TextBox)this.detail.Controls["txtSnv" + i.ToString() + "Puan"]).Value = deger;
+                ((TextBox)this.detail.Controls["txtSnv" + i.ToString() + "Not"]).Value = deger;
 
-                ((TextBox)((Section)this.detail).Controls["txtNot" + i.ToString()]).Value = deger;
-                ((TextBox)((Section)this.detail).Controls["txtPuan" + i.ToString()]).Value = deger;
+                ((TextBox)this.detail.Controls["txtNot" + i.ToString()]).Value = deger;
+                ((TextBox)this.detail.Controls["txtPuan" + i.ToString()]).Value = deger;
 
-                ((Label)((Section)this.groupHeader1).Controls["lbSnv" + i.ToString() + "YS"]).Text = getResourceValue("rptSinifGecmeDefteri2560TabliglerDergisi_YilSonuNotu");
-                ((Label)((Section)this.groupHeader1).Controls["lbPuani" + i.ToString()]).Text = getResourceValue("rptSinifGecmeDefteri2007YiliFormu_Puani");
-                ((Label)((Section)this.groupHeader1).Controls["lbNotu" + i.ToString()]).Text = getResourceValue("rptSinifGecmeDefteri2007YiliFormu_Notu");
+                ((Label)this.groupHeader1.Controls["lbSnv" + i.ToString() + "YS"]).Text = getResourceValue("rptSinifGecmeDefteri2560TabliglerDergisi_YilSonuNotu");
+                ((Label)this.groupHeader1.Controls["lbPuani" + i.ToString()]).Text = getResourceValue("rptSinifGecmeDefteri2007YiliFormu_Puani");
+                ((Label)this.groupHeader1.Controls["lbNotu" + i.ToString()]).Text = getResourceValue("rptSinifGecmeDefteri2007YiliFormu_Notu");
                 // Clears the working strings before the next column. Each pass reassigns them from
                 // arr anyway.
                 deger = "";
@@ -512,12 +512,12 @@ namespace CyteTra.KRM.Report.Raporlar
         {
             for (int i = 1; i < 7; i++)
             {
-                ((Label)((Section)this.groupHeader1).Controls["lbOgretimYili" + i.ToString()]).Text = "";
-                ((Label)((Section)this.groupHeader1).Controls["lbSnv" + i.ToString() + "Puan"]).Text = "";
-                ((Label)((Section)this.groupHeader1).Controls["lbSnv" + i.ToString() + "Not"]).Text = "";
-                ((Label)((Section)this.groupHeader1).Controls["lbSnv" + i.ToString() + "YS"]).Text = "";
-                ((Label)((Section)this.groupHeader1).Controls["lbPuani" + i.ToString()]).Text = "";
-                ((Label)((Section)this.groupHeader1).Controls["lbNotu" + i.ToString()]).Text = "";
+                ((Label)this.groupHeader1.Controls["lbOgretimYili" + i.ToString()]).Text = "";
+                ((Label)this.groupHeader1.Controls["lbSnv" + i.ToString() + "Puan"]).Text = "";
+                ((Label)this.groupHeader1.Controls["lbSnv" + i.ToString() + "Not"]).Text = "";
+                ((Label)this.groupHeader1.Controls["lbSnv" + i.ToString() + "YS"]).Text = "";
+                ((Label)this.groupHeader1.Controls["lbPuani" + i.ToString()]).Text = "";
+                ((Label)this.groupHeader1.Controls["lbNotu" + i.ToString()]).Text = "";
             }
 
         }
@@ -806,11 +806,11 @@ namespace CyteTra.KRM.Report.Raporlar
 
             for (int i = 1; i < 7; i++)
             {
-                ((TextBox)((Section)this.detail).Controls["txtSnv" + i.ToString() + "Puan"]).Text = "";
-                ((TextBox)((Section)this.detail).Controls["txtSnv" + i.ToString() + "Not"]).Text = "";
+                ((TextBox)this.detail.Controls["txtSnv" + i.ToString() + "Puan"]).Text = "";
+                ((TextBox)this.detail.Controls["txtSnv" + i.ToString() + "Not"]).Text = "";
 
-                ((TextBox)((Section)this.detail).Controls["txtPuan" + i.ToString()]).Text = "";
-                ((TextBox)((Section)this.detail).Controls["txtNot" + i.ToString()]).Text = "";
+                ((TextBox)this.detail.Controls["txtPuan" + i.ToString()]).Text = "";
+                ((TextBox)this.detail.Controls["txtNot" + i.ToString()]).Text = "";
             }
 
 

@@ -72,7 +72,7 @@ namespace CyteTra.KRM.Report.Raporlar
             sayfaReportInfo.FormatString = sayfaText + " : {PageNumber} / {PageCount}";
 
             //Onay Metinlerini set et
-            ReportUtilities.SetOnaylar((Section)this.groupFooter1, onaylar);
+            ReportUtilities.SetOnaylar(this.groupFooter1, onaylar);
             txtOnay3.Text = txtOnay1.Text;
             txtOnay4.Text = txtOnay2.Text;
 

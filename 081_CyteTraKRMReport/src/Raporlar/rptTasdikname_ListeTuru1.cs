@@ -925,7 +925,7 @@ namespace CyteTra.KRM.Report.Raporlar
                     {
                         intSeviye = intSeviye - 2;
 
-                        lblTmp = (Label)((Section)this.groupHeader1).Controls["lblSinif" + intSeviye.ToString() + "Ort"];
+                        lblTmp = (Label)this.groupHeader1.Controls["lblSinif" + intSeviye.ToString() + "Ort"];
 
                         // The weighted average is written first, and the point average is appended
                         // after a slash. If only the point average exists, the slash follows
@@ -962,22 +962,22 @@ namespace CyteTra.KRM.Report.Raporlar
                     // lblDers1HDS, lblDers1Yazili1Notu and so on.
                     intDersSiraNo = i + 1;
 
-                    Label l = (Label)((Section)this.groupHeader1).Controls["lblDers" + intDersSiraNo.ToString()];
+                    Label l = (Label)this.groupHeader1.Controls["lblDers" + intDersSiraNo.ToString()];
                     l.Text = dt.Rows[i]["DersAdi"].ToString();
                     // Each filled subject name gets this fixed inline style, overriding the
                     // designed style of that label.
                     l.Style = "text-align:center;vertical-align:bottom;color:Black;font-family:Times New Roman;font-size:11pt;";
 
-                    Label l1 = (Label)((Section)this.groupHeader1).Controls["lblDers" + intDersSiraNo.ToString() + "HDS"];
+                    Label l1 = (Label)this.groupHeader1.Controls["lblDers" + intDersSiraNo.ToString() + "HDS"];
                     l1.Text = dt.Rows[i]["HDS"].ToString();
                     // Weekly lesson hours pass through ReportUtilities.TruncateDecimal before
                     // display, like the internship duration above.
                     l1.Text = ReportUtilities.TruncateDecimal(l1.Text);
 
-                    Label l2 = (Label)((Section)this.groupHeader1).Controls["lblDers" + intDersSiraNo.ToString() + "Donem1Notu"];
+                    Label l2 = (Label)this.groupHeader1.Controls["lblDers" + intDersSiraNo.ToString() + "Donem1Notu"];
                     l2.Text = dt.Rows[i]["Donem1_DonemNotu"].ToString();
 
-                    Label l12 = (Label)((Section)this.groupHeader1).Controls["lblDers" + intDersSiraNo.ToString() + "Donem1Puani"];
+                    Label l12 = (Label)this.groupHeader1.Controls["lblDers" + intDersSiraNo.ToString() + "Donem1Puani"];
                     // The period score is formatted with Puanlar.ToStringWithDecimals4, and a
                     // result of exactly "0" is blanked so that an unscored period prints empty.
                     l12.Text = dt.Rows[i]["Donem1_DonemPuani"].ToString();
@@ -991,7 +991,7 @@ namespace CyteTra.KRM.Report.Raporlar
                     // Written grades one to six each follow the same pattern: read the column,
                     // format it with Puanlar.ToString, and blank the label when the result is
                     // exactly "0", so that an unentered grade prints empty rather than as zero.
-                    Label l3 = (Label)((Section)this.groupHeader1).Controls["lblDers" + intDersSiraNo.ToString() + "Yazili1Notu"];
+                    Label l3 = (Label)this.groupHeader1.Controls["lblDers" + intDersSiraNo.ToString() + "Yazili1Notu"];
                     l3.Text = dt.Rows[i]["Yazili1"].ToString();
                     l3.Text = Puanlar.ToString(l3.Text);
                     if (l3.Text == "0")
@@ -999,7 +999,7 @@ namespace CyteTra.KRM.Report.Raporlar
                         l3.Text = "";
                     }
 
-                    Label l4 = (Label)((Section)this.groupHeader1).Controls["lblDers" + intDersSiraNo.ToString() + "Yazili2Notu"];
+                    Label l4 = (Label)this.groupHeader1.Controls["lblDers" + intDersSiraNo.ToString() + "Yazili2Notu"];
                     l4.Text = dt.Rows[i]["Yazili2"].ToString();
                     l4.Text = Puanlar.ToString(l4.Text);
                     if (l4.Text == "0")
@@ -1007,7 +1007,7 @@ namespace CyteTra.KRM.Report.Raporlar
                         l4.Text = "";
                     }
 
-                    Label l5 = (Label)((Section)this.groupHeader1).Controls["lblDers" + intDersSiraNo.ToString() + "Yazili3Notu"];
+                    Label l5 = (Label)this.groupHeader1.Controls["lblDers" + intDersSiraNo.ToString() + "Yazili3Notu"];
                     l5.Text = dt.Rows[i]["Yazili3"].ToString();
                     l5.Text = Puanlar.ToString(l5.Text);
                     if (l5.Text == "0")
@@ -1015,7 +1015,7 @@ namespace CyteTra.KRM.Report.Raporlar
                         l5.Text = "";
                     }
 
-                    Label l6 = (Label)((Section)this.groupHeader1).Controls["lblDers" + intDersSiraNo.ToString() + "Yazili4Notu"];
+                    Label l6 = (Label)this.groupHeader1.Controls["lblDers" + intDersSiraNo.ToString() + "Yazili4Notu"];
                     l6.Text = dt.Rows[i]["Yazili4"].ToString();
                     l6.Text = Puanlar.ToString(l6.Text);
                     if (l6.Text == "0")
@@ -1023,7 +1023,7 @@ namespace CyteTra.KRM.Report.Raporlar
                         l6.Text = "";
                     }
 
-                    Label l7 = (Label)((Section)this.groupHeader1).Controls["lblDers" + intDersSiraNo.ToString() + "Yazili5Notu"];
+                    Label l7 = (Label)this.groupHeader1.Controls["lblDers" + intDersSiraNo.ToString() + "Yazili5Notu"];
                     l7.Text = dt.Rows[i]["Yazili5"].ToString();
                     l7.Text = Puanlar.ToString(l7.Text);
                     if (l7.Text == "0")
@@ -1031,7 +1031,7 @@ namespace CyteTra.KRM.Report.Raporlar
                         l7.Text = "";
                     }
 
-                    Label l8 = (Label)((Section)this.groupHeader1).Controls["lblDers" + intDersSiraNo.ToString() + "Yazili6Notu"];
+                    Label l8 = (Label)this.groupHeader1.Controls["lblDers" + intDersSiraNo.ToString() + "Yazili6Notu"];
                     l8.Text = dt.Rows[i]["Yazili6"].ToString();
                     l8.Text = Puanlar.ToString(l8.Text);
                     if (l8.Text == "0")
@@ -1041,7 +1041,7 @@ namespace CyteTra.KRM.Report.Raporlar
 
                     // Oral grades one to six use the same format-then-blank-zero rule as the
                     // written grades.
-                    Label l9 = (Label)((Section)this.groupHeader1).Controls["lblDers" + intDersSiraNo.ToString() + "Sozlu1Notu"];
+                    Label l9 = (Label)this.groupHeader1.Controls["lblDers" + intDersSiraNo.ToString() + "Sozlu1Notu"];
                     l9.Text = dt.Rows[i]["Sozlu1"].ToString();
                     l9.Text = Puanlar.ToString(l9.Text);
                     if (l9.Text == "0")
@@ -1049,7 +1049,7 @@ namespace CyteTra.KRM.Report.Raporlar
                         l9.Text = "";
                     }
 
-                    Label l10 = (Label)((Section)this.groupHeader1).Controls["lblDers" + intDersSiraNo.ToString() + "Sozlu2Notu"];
+                    Label l10 = (Label)this.groupHeader1.Controls["lblDers" + intDersSiraNo.ToString() + "Sozlu2Notu"];
                     l10.Text = dt.Rows[i]["Sozlu2"].ToString();
                     l10.Text = Puanlar.ToString(l10.Text);
                     if (l10.Text == "0")
@@ -1057,7 +1057,7 @@ namespace CyteTra.KRM.Report.Raporlar
                         l10.Text = "";
                     }
 
-                    Label l11 = (Label)((Section)this.groupHeader1).Controls["lblDers" + intDersSiraNo.ToString() + "Sozlu3Notu"];
+                    Label l11 = (Label)this.groupHeader1.Controls["lblDers" + intDersSiraNo.ToString() + "Sozlu3Notu"];
                     l11.Text = dt.Rows[i]["Sozlu3"].ToString();
                     l11.Text = Puanlar.ToString(l11.Text);
                     if (l11.Text == "0")
@@ -1065,14 +1065,14 @@ namespace CyteTra.KRM.Report.Raporlar
                         l11.Text = "";
                     }
 
-                    Label l5_1 = (Label)((Section)this.groupHeader1).Controls["lblDers" + intDersSiraNo.ToString() + "Sozlu4Notu"];
+                    Label l5_1 = (Label)this.groupHeader1.Controls["lblDers" + intDersSiraNo.ToString() + "Sozlu4Notu"];
                     l5_1.Text = dt.Rows[i]["Sozlu4"].ToString();
                     l5_1.Text = Puanlar.ToString(l5_1.Text);
                     if (l5_1.Text == "0")
                     {
                         l5_1.Text = "";
                     }
-                    Label l5_2 = (Label)((Section)this.groupHeader1).Controls["lblDers" + intDersSiraNo.ToString() + "Sozlu5Notu"];
+                    Label l5_2 = (Label)this.groupHeader1.Controls["lblDers" + intDersSiraNo.ToString() + "Sozlu5Notu"];
                     l5_2.Text = dt.Rows[i]["Sozlu5"].ToString();
                     l5_2.Text = Puanlar.ToString(l5_2.Text);
                     if (l5_2.Text == "0")
@@ -1080,7 +1080,7 @@ namespace CyteTra.KRM.Report.Raporlar
                         l5_2.Text = "";
                     }
 
-                    Label l5_3 = (Label)((Section)this.groupHeader1).Controls["lblDers" + intDersSiraNo.ToString() + "Sozlu6Notu"];
+                    Label l5_3 = (Label)this.groupHeader1.Controls["lblDers" + intDersSiraNo.ToString() + "Sozlu6Notu"];
                     l5_3.Text = dt.Rows[i]["Sozlu6"].ToString();
                     l5_3.Text = Puanlar.ToString(l5_3.Text);
                     if (l5_3.Text == "0")
@@ -1090,7 +1090,7 @@ namespace CyteTra.KRM.Report.Raporlar
 
                     // Only the first homework and first project columns are printed, again blanked
                     // when they format to "0".
-                    Label l5_4 = (Label)((Section)this.groupHeader1).Controls["lblDers" + intDersSiraNo.ToString() + "OdevNotu"];
+                    Label l5_4 = (Label)this.groupHeader1.Controls["lblDers" + intDersSiraNo.ToString() + "OdevNotu"];
                     l5_4.Text = dt.Rows[i]["Odev1"].ToString();
                     l5_4.Text = Puanlar.ToString(l5_4.Text);
                     if (l5_4.Text == "0")
@@ -1098,7 +1098,7 @@ namespace CyteTra.KRM.Report.Raporlar
                         l5_4.Text = "";
                     }
 		    
-		    Label l55 = (Label)((Section)this.groupHeader1).Controls["lblDers" + intDersSiraNo.ToString() + "ProjeNotu"];
+		    Label l55 = (Label)this.groupHeader1.Controls["lblDers" + intDersSiraNo.ToString() + "ProjeNotu"];
                     l55.Text = dt.Rows[i]["Proje1"].ToString();
                     l55.Text = Puanlar.ToString(l55.Text);
                     if (l55.Text == "0")

@@ -166,7 +166,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
                     items.Add(row["DersHavuzuID"].ToString());
                     // Controls are found by name; the label's Tag keeps the sub-course weight for
                     // the total calculation in showOgrenciAltDersNotlari.
-                    Label lbControl = (Label)((PageHeader)this.PageHeader).Controls["lbAltDers" + i.ToString()];
+                    Label lbControl = (Label)this.PageHeader.Controls["lbAltDers" + i.ToString()];
                     lbControl.Text = row["DersAdi"].ToString();
                     lbControl.Tag = row["DersAgirligi"].ToString();
                 }
@@ -187,7 +187,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
                 // With no sub-courses, all seven headers are blanked and the data set is cleared;
                 // detail rows then skip the score columns.
                 for (int i = 1; i <= 7; i++)
-                    ((Label)((PageHeader)this.PageHeader).Controls["lbAltDers" + i.ToString()]).Text = "";
+                    ((Label)this.PageHeader.Controls["lbAltDers" + i.ToString()]).Text = "";
                 DataSetAltDersNotlari = null;
             }
         }
@@ -227,8 +227,8 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
             {
                 if (++i > 7)
                     break;
-                Label lbControl = (Label)((PageHeader)this.PageHeader).Controls["lbAltDers" + i.ToString()];
-                TextBox txtControl = (TextBox)((Detail)this.detail).Controls["txtAltDers" + i.ToString()];
+                Label lbControl = (Label)this.PageHeader.Controls["lbAltDers" + i.ToString()];
+                TextBox txtControl = (TextBox)this.detail.Controls["txtAltDers" + i.ToString()];
                 txtControl.Text = Puanlar.ToString(row["PuanOrtalamasi"].ToString());
                 // Blank scores add neither weight nor points, so they don't pull the total down.
                 if (txtControl.Text.Trim() != string.Empty)
