@@ -100,7 +100,7 @@ namespace CyteTra.SB.Business
             dictionary.Add(DAL.FIELD_SORUYASAMDONGUSUID, this.SoruYasamDongusuID);
             dictionary.Add(DAL.FIELD_SORUID, this.SoruID);
             dictionary.Add(DAL.FIELD_SORUYASAMDONGUSUDURUMID, this.SoruYasamDongusuDurumID);
-            dictionary.Add(DAL.FIELD_TARIH, (DateTime)this.Tarih);
+            dictionary.Add(DAL.FIELD_TARIH, this.Tarih);
             dictionary.Add(DAL.FIELD_ACIKLAMA, this.Aciklama);
             dictionary.Add(DAL.FIELD_SORUKULLANIMYERIID, this.SoruKullanimYeriID);
             dictionary.Add(DAL.FIELD_KISIID, this.KisiID);

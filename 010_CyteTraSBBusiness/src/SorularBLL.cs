@@ -305,7 +305,7 @@ namespace CyteTra.SB.Business
             dictionary.Add(DAL.FIELD_ISAKTIF, IsAktif);
             dictionary.Add(DAL.FIELD_ZORLUKDERECESI, (decimal)this.ZorlukDerecesi);
             dictionary.Add(DAL.FIELD_AYIRTETMEGUCLUGU, (decimal)this.AyirtEtmeGuclugu);
-            dictionary.Add(DAL.FIELD_SORUTARIHI, (DateTime)this.SoruTarihi);
+            dictionary.Add(DAL.FIELD_SORUTARIHI, this.SoruTarihi);
             dictionary.Add(DAL.FIELD_SORUKODU, (string)this.SoruKodu);
             dictionary.Add(DAL.FIELD_ANAHTARKELIMELER, (string)this.AnahtarKelimeler);
             dictionary.Add(DAL.FIELD_SORUTASNIFNO, (string)this.SoruTasnifNo);

@@ -524,7 +524,7 @@ namespace CyteTra.GNL.Data
             }
             // This has to come before the ID parameter is bound, because the bound value is the ID
             // that base.save just returned.
-            kTelefon.ID = base.save(entity, (DbTransaction)transaction);
+            kTelefon.ID = base.save(entity, transaction);
             AddParameter(dbCommand, FIELD_KISITELEFONID, DbType.Guid, ParameterDirection.InputOutput, FIELD_KISITELEFONID, DataRowVersion.Default, GuidIDConverter(kTelefon.ID));
             AddInParameter(dbCommand, FIELD_KISIID, DbType.Guid, GuidIDConverter(kTelefon.KisiID));
             // The enum is cast to int but bound as Int16, so its values must fit that range.

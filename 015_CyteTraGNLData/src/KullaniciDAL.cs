@@ -225,7 +225,7 @@ namespace CyteTra.GNL.Data
         public override string save(Entity entity, DbTransaction transaction)
         {
             Kullanici kullanici = (Kullanici)entity;
-            kullanici.ID = base.save((Entity)kullanici, transaction);
+            kullanici.ID = base.save(kullanici, transaction);
 
             _Sifre = Crypto.Encrypt(kullanici.Sifre);
             _SifreSurekliGecerli = Crypto.Encrypt(Convert.ToInt32(kullanici.SifreSurekliGecerli).ToString());

@@ -915,7 +915,7 @@ namespace CyteTra.SNV.Business
             foreach (XmlNode soruNodeLoop in soruNodes)
             {
                 // xmlDoc'tan Soru elemanının DersAdi alt elemanını bul. Böylece her sorunun kendine ait dersAdi ve DersID değerini alıyoruz.
-                XmlNode dersAdiNode = ((XmlNode)soruNodeLoop).SelectSingleNode("DersAdi");
+                XmlNode dersAdiNode = soruNodeLoop.SelectSingleNode("DersAdi");
                 if (dersAdiNode != null && !string.IsNullOrEmpty(dersAdiNode.InnerText.Trim()))
                 {
                     string dersAdi = dersAdiNode.InnerText.Trim();

@@ -207,7 +207,7 @@ namespace CyteTra.SNV.Business
         {
             // Casts to the MaintainableDALK12KDS base type to reach GetByID. The returned row
             // fills this same instance in place.
-            this.ConvertToEntity(((GNL.Data.MaintainableDALK12KDS)DAL).GetByID(sinavOgrenciID));
+            this.ConvertToEntity(DAL.GetByID(sinavOgrenciID));
         }
         /// <summary>
         /// Returns the DAL's int unchanged; this layer gives no meaning to its values.
@@ -278,7 +278,7 @@ namespace CyteTra.SNV.Business
         /// </summary>
         public string Save(DbTransaction dbtransaction)
         {
-            return ((GNL.Data.MaintainableDALK12KDS)DAL).Save(this.ConvertToParameterArray(), dbtransaction);
+            return DAL.Save(this.ConvertToParameterArray(), dbtransaction);
         }
         /// <summary>
         /// Without a transaction argument, the save goes through the DAL's own non-transactional
@@ -286,7 +286,7 @@ namespace CyteTra.SNV.Business
         /// </summary>
         public string Save()
         {
-            return ((GNL.Data.MaintainableDALK12KDS)DAL).Save(this.ConvertToParameterArray());
+            return DAL.Save(this.ConvertToParameterArray());
         }
         public static void SaveDagitim(string sinavID, string okulID)
         {
@@ -440,7 +440,7 @@ namespace CyteTra.SNV.Business
         }
         public static void Delete(string sinavOgrenciID)
         {
-            ((GNL.Data.MaintainableDALK12KDS)DAL).Delete(sinavOgrenciID);
+            DAL.Delete(sinavOgrenciID);
         }
         /// <summary>
         /// Takes only the exam ID; which students count as not having sat the exam is decided in

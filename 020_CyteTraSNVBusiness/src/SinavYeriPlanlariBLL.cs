@@ -41,7 +41,7 @@ namespace CyteTra.SNV.Business
         {
             // The cast sends the call to MaintainableDALK12KDS's Save, which takes the field-keyed
             // dictionary; its string result is returned unchanged.
-            return ((MaintainableDALK12KDS)DAL).Save(ConvertToParameterArray(sinavYeriPlani));
+            return DAL.Save(ConvertToParameterArray(sinavYeriPlani));
         }
     }
 }
