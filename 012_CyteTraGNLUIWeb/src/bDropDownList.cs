@@ -474,7 +474,7 @@ namespace CyteTra.GNL.UI.Web {
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
-            bDropDownList owner = (bDropDownList)this;
+            bDropDownList owner = this;
             List<string> set = new List<string>();
             foreach (ListItem item in owner.Items)
             {

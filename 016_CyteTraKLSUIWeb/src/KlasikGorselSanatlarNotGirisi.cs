@@ -152,9 +152,9 @@ namespace CyteTra.KLS.UI.Web
             // Holds each OgrenciSeviyeID once, in first-seen order, so the year-end recalculation
             // runs per student rather than per row.
             List<string> seviyeIDs = new List<string>();
-            for (int i = 0; i < ((RadGrid)notGrid).MasterTableView.Items.Count; i++)
+            for (int i = 0; i < notGrid.MasterTableView.Items.Count; i++)
             {
-                GridDataItem dataItem = ((RadGrid)notGrid).MasterTableView.Items[i];
+                GridDataItem dataItem = notGrid.MasterTableView.Items[i];
 
                 // Cell text is HTML-encoded, so it is decoded and trimmed; an encoded blank such
                 // as &nbsp; becomes an empty string and counts as a missing ID.

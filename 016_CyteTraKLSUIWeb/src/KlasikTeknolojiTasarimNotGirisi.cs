@@ -147,9 +147,9 @@ namespace CyteTra.KLS.UI.Web
 
             // Each student's OgrenciSeviyeID is kept once for the year-end recalculation.
             List<string> seviyeIDs = new List<string>();
-            for (int i = 0; i < ((RadGrid)notGrid).MasterTableView.Items.Count; i++)
+            for (int i = 0; i < notGrid.MasterTableView.Items.Count; i++)
             {
-                GridDataItem dataItem = ((RadGrid)notGrid).MasterTableView.Items[i];
+                GridDataItem dataItem = notGrid.MasterTableView.Items[i];
 
                 // Decoding and trimming turn an encoded blank such as &nbsp; into an empty string,
                 // so it counts as a missing ID.
