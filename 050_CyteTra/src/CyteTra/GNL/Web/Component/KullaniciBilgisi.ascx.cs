@@ -312,7 +312,7 @@ namespace CyteTra.GNL.Web.Component
                             {
                                 if ((Convert.ToInt32(rol) >= 1 && Convert.ToInt32(rol) < 3 || Convert.ToInt32(rol) > 32 && Convert.ToInt32(rol) < 42) && Convert.ToInt32(rol) != 28 && Convert.ToInt32(rol) != 29 && Convert.ToInt32(rol) != (int)Rol.SeantAmiri)
                                 {
-                                    var item = new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(Rol), (Rol)rol), Convert.ToInt32(rol).ToString());
+                                    var item = new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(Rol), rol), Convert.ToInt32(rol).ToString());
                                     cmRoller.Items.Add(item);
                                 }
 

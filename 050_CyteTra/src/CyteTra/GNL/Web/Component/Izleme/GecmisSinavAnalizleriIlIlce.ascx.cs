@@ -83,7 +83,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
             reportParams.RptParameters = param;
             // ReportManager receives the hosting page plus the path and parameters, and Execute
             // starts the report request.
-            ReportManager report = new ReportManager((Page)this.Page, reportParams);
+            ReportManager report = new ReportManager(this.Page, reportParams);
             report.Execute();
         }
 
@@ -107,7 +107,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
             param[4] = new ReportParameter("ConnectionString", DALGlobalVariables.connectionstring);
             reportParams.ReportPath = "/CyteTra.IZL.Reports/IlceListeleri_SinavDersleri_RPT";
             reportParams.RptParameters = param;
-            ReportManager report = new ReportManager((Page)this.Page, reportParams);
+            ReportManager report = new ReportManager(this.Page, reportParams);
             report.Execute();
         }
 

@@ -107,7 +107,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
             param[5] = new ReportParameter("BasariTuru", cmbBasariTuru.SelectedValue);
             param[6] = new ReportParameter("ConnectionString", DALGlobalVariables.connectionstring);
             reportParams.RptParameters = param;
-            ReportManager report = new ReportManager((Page)this.Page, reportParams);
+            ReportManager report = new ReportManager(this.Page, reportParams);
             report.Execute();
         }
 
@@ -158,7 +158,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
             param[5] = new ReportParameter("BasariTuru", cmbBasariTuru.SelectedValue);
             param[6] = new ReportParameter("ConnectionString", DALGlobalVariables.connectionstring);
             reportParams.RptParameters = param;
-            ReportManager report = new ReportManager((Page)this.Page, reportParams);
+            ReportManager report = new ReportManager(this.Page, reportParams);
             report.Execute();
         }
 
@@ -186,7 +186,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
             param[3] = new ReportParameter("EgitimYiliID", ((int)CurrentUser.EgitimYili).ToString());
             param[4] = new ReportParameter("ConnectionString", DALGlobalVariables.connectionstring);
             reportParams.RptParameters = param;
-            ReportManager report = new ReportManager((Page)this.Page, reportParams);
+            ReportManager report = new ReportManager(this.Page, reportParams);
             report.Execute();
         }
 

@@ -283,7 +283,7 @@ namespace CyteTra.GNL.Web.Component.Rehberlik
             // labels.
             load();
             // return
-            return (Entity)ogrenciSeviye;
+            return ogrenciSeviye;
         }
         protected void fillChart()
         {

@@ -653,7 +653,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 }
 
             }
-            ((TextBox)txtAciklama).Text = "";
+            txtAciklama.Text = "";
             // The text is cleared and the hidden Value gets a fresh GUID. Save writes under this
             // key, so every New produces a new record key, while Edit puts the node's existing key
             // here.
@@ -675,7 +675,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // of item into another.
             HiddenField hdnTIP = ((HiddenField)tvBinalar.SelectedNode.FindControl("hdnTIP"));
 
-            ((TextBox)txtAciklama).Text = tvBinalar.SelectedNode.Text.Trim();
+            txtAciklama.Text = tvBinalar.SelectedNode.Text.Trim();
             // key de burda hiden da ki..
             txtAciklama.Value = tvBinalar.SelectedNode.Value;
 
@@ -698,12 +698,12 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         // level fields.
                         MekanlarBLL Mekan = new MekanlarBLL();
                         Mekan.Get(tvBinalar.SelectedNode.Value);
-                        ((TextBox)txtAciklama).Text = Mekan.MekanAciklama;
-                        ((TextBox)txtAciklama).Text = Mekan.MekanKodu;
-                        ((TextBox)bTextBox_MekanKapasitesi).Text = Mekan.Kapasite.ToString();
-                        ((TextBox)bTextBox_ArkaSiraSayisi).Text = Mekan.ArkaSiraSayisi.ToString();
-                        ((TextBox)bTextBox_YanSiraSayisi).Text = Mekan.YanSiraSayisi.ToString();
-                        ((TextBox)bTextBox_SiraOgrenciSayisi).Text = Mekan.SiraOgrenciSayisi.ToString();
+                        txtAciklama.Text = Mekan.MekanAciklama;
+                        txtAciklama.Text = Mekan.MekanKodu;
+                        bTextBox_MekanKapasitesi.Text = Mekan.Kapasite.ToString();
+                        bTextBox_ArkaSiraSayisi.Text = Mekan.ArkaSiraSayisi.ToString();
+                        bTextBox_YanSiraSayisi.Text = Mekan.YanSiraSayisi.ToString();
+                        bTextBox_SiraOgrenciSayisi.Text = Mekan.SiraOgrenciSayisi.ToString();
                         bDropDownListMekanTurleri.SelectedValueInt32 = (int)Mekan.MekanTurID;
                         chkONK.Checked = Mekan.isONK;
                         seviyeleriGetir(Mekan.isONKSeviyeleri);
@@ -734,7 +734,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         BinalarBLL bina = new BinalarBLL();
                         bina.BinaID = txtAciklama.Value;
                         bina.OkulID = SelectedOkulID;
-                        bina.Aciklama = ((TextBox)txtAciklama).Text;
+                        bina.Aciklama = txtAciklama.Text;
                         bina.Save();
                     }
                     break;
@@ -744,7 +744,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         KatlarBLL kat = new KatlarBLL();
                         kat.KatID = txtAciklama.Value;
                         kat.BinaID = ParentKey;
-                        kat.Aciklama = ((TextBox)txtAciklama).Text;
+                        kat.Aciklama = txtAciklama.Text;
                         kat.Save();
                     }
                     break;
@@ -756,16 +756,16 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         mekan.MekanID = txtAciklama.Value;
                         mekan.KatID = ParentKey;
                         mekan.MekanTurID = (MekanTurleri)bDropDownListMekanTurleri.SelectedValueInt32;
-                        mekan.MekanKodu = ((TextBox)txtAciklama).Text.Trim();
-                        mekan.MekanAciklama = ((TextBox)txtAciklama).Text.Trim(); 
+                        mekan.MekanKodu = txtAciklama.Text.Trim();
+                        mekan.MekanAciklama = txtAciklama.Text.Trim(); 
                         // Capacity is computed from the layout, not taken from the capacity
                         // textbox: 5 back rows × 6 side rows × 2 students per desk = 60.
                         // Non-numeric text throws FormatException, and a value or product above
                         // 32767 throws OverflowException.
-                        mekan.Kapasite = Convert.ToInt16(Convert.ToInt16(((TextBox)bTextBox_ArkaSiraSayisi).Text.Trim()) * Convert.ToInt16(((TextBox)bTextBox_YanSiraSayisi).Text.Trim()) * Convert.ToInt16(((TextBox)bTextBox_SiraOgrenciSayisi).Text.Trim()));
-                        mekan.ArkaSiraSayisi = Convert.ToInt16(((TextBox)bTextBox_ArkaSiraSayisi).Text.Trim());
-                        mekan.YanSiraSayisi = Convert.ToInt16(((TextBox)bTextBox_YanSiraSayisi).Text.Trim());
-                        mekan.SiraOgrenciSayisi = Convert.ToInt16(((TextBox)bTextBox_SiraOgrenciSayisi).Text.Trim());
+                        mekan.Kapasite = Convert.ToInt16(Convert.ToInt16(bTextBox_ArkaSiraSayisi.Text.Trim()) * Convert.ToInt16(bTextBox_YanSiraSayisi.Text.Trim()) * Convert.ToInt16(bTextBox_SiraOgrenciSayisi.Text.Trim()));
+                        mekan.ArkaSiraSayisi = Convert.ToInt16(bTextBox_ArkaSiraSayisi.Text.Trim());
+                        mekan.YanSiraSayisi = Convert.ToInt16(bTextBox_YanSiraSayisi.Text.Trim());
+                        mekan.SiraOgrenciSayisi = Convert.ToInt16(bTextBox_SiraOgrenciSayisi.Text.Trim());
                         mekan.isONK=Convert.ToBoolean(chkONK.Checked);
                         mekan.isONKSeviyeleri = secilenSeviyeler();
                         mekan.Save();

@@ -1063,7 +1063,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                 sinav.IsDersGrubuSecimi = ddlDersGrubu.CheckedItems.Count > 0;
 
-                sinav.IsOnlineSinavSonucuOgrenciyeGosterilsin = ((CheckBox)chkOnlineSinavSonucuOgrenciyeGosterilsin).Checked;
+                sinav.IsOnlineSinavSonucuOgrenciyeGosterilsin = chkOnlineSinavSonucuOgrenciyeGosterilsin.Checked;
                 sinav.IsOnKayitSinavi = this.BCheckBox_isOnKayitSinavi.Checked;
 
                 if (loadedSonucuEtkileyenAlanlar != null && loadedSonucuEtkileyenAlanlar != sinav.SonucuEtkileyenAlanlar())

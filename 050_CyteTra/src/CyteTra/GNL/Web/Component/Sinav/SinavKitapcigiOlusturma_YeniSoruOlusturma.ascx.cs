@@ -425,7 +425,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         sinavDersId = ((GridEditableItem)item)[SinavDersleriBLL.DAL.FIELD_SINAVDERSID].Text;
                         // Hidden or empty boxes are skipped. Non-numeric text makes
                         // Convert.ToInt32 throw a FormatException.
-                        if (((WebControl)txtSoruSayi).Style[HtmlTextWriterStyle.Display] != "none" && txtSoruSayi.Text != string.Empty)
+                        if (txtSoruSayi.Style[HtmlTextWriterStyle.Display] != "none" && txtSoruSayi.Text != string.Empty)
                         {
                             newSoruSayi = Convert.ToInt32(txtSoruSayi.Text);
                             // A count of 0 is not written, so an existing node keeps its earlier
@@ -436,8 +436,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                 // The new remainder is written into the course cell and read back,
                                 // so it becomes the starting point for the next topic.
                                 Toplam += newSoruSayi;
-                                ((GridEditableItem)((GridDataItem)item).OwnerTableView.ParentItem)["EksikDersSoruSayisi"].Text = (ToplamKalanSoruSayisi - Toplam).ToString();
-                                ToplamKalanSoruSayisi = Convert.ToInt32(((GridEditableItem)((GridDataItem)item).OwnerTableView.ParentItem)["EksikDersSoruSayisi"].Text);
+                                ((GridEditableItem)item.OwnerTableView.ParentItem)["EksikDersSoruSayisi"].Text = (ToplamKalanSoruSayisi - Toplam).ToString();
+                                ToplamKalanSoruSayisi = Convert.ToInt32(((GridEditableItem)item.OwnerTableView.ParentItem)["EksikDersSoruSayisi"].Text);
                             }
                         }
                     }

@@ -637,7 +637,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 TableCell cell = item["Sira"];
                 // The row number is the count of items already in the grid plus one, so it follows
                 // binding order: the first data row gets 1 and the third gets 3.
-                cell.Text = (((RadGrid)grdSinavOgrencileri).Items.Count + 1).ToString();
+                cell.Text = (grdSinavOgrencileri.Items.Count + 1).ToString();
 
                 // column_Girmedi values "0" and "1" each give all cells black text on their own
                 // background colour; any other value keeps the grid's default styling.

@@ -379,7 +379,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             foreach (GridDataItem item in ((bGrid)source).Items)
             {
-                CheckBox chk = (CheckBox)((GridDataItem)item)[SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_ISDEGISTIREBILIR].FindControl("chkSec");
+                CheckBox chk = (CheckBox)(item)[SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_ISDEGISTIREBILIR].FindControl("chkSec");
                 if (chk.Enabled)
                 {
                     chk.Checked = chkReferansu;

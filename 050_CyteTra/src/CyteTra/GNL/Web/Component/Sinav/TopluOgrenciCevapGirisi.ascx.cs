@@ -2702,7 +2702,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                 if (decimal.TryParse(Puan.Text, out sinavOgrenciSoruCevapID))
                                 {
 
-                                    sinavOgrenciSoruCevaplari.AldigiPuan = (System.Decimal)sinavOgrenciSoruCevapID;
+                                    sinavOgrenciSoruCevaplari.AldigiPuan = sinavOgrenciSoruCevapID;
                                     sinavOgrenciSoruCevaplari.IsDogru = Convert.ToDecimal(SoruCevap) == sinavOgrenciSoruCevaplari.AldigiPuan;
 
                                 }

@@ -155,7 +155,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            LinkButton lb = (LinkButton)lnkDuzenle;
+            LinkButton lb = lnkDuzenle;
             lb.OnClientClick = lb.OnClientClick + "return showEdit('" + e1.ClientID + "'); return false;";
 
             if (Width != "")
