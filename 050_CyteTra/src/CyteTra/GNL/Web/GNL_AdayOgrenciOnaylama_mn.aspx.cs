@@ -288,7 +288,7 @@ namespace CyteTra.GNL.Web
       Label lblAdaySoyadi = ((GridEditableItem) item)["Soyadi"].FindControl("lblAdaySoyadi") as Label;
       if (lblAdayAdi == null || lblAdaySoyadi == null)
         return;
-      DataRowView dataItem = ((GridItem) item).DataItem as DataRowView;
+      DataRowView dataItem = item.DataItem as DataRowView;
       if (dataItem == null)
         return;
       DataRow row = dataItem.Row;
@@ -334,7 +334,7 @@ namespace CyteTra.GNL.Web
       else
       {
         this.CvError.IsValid = false;
-        ((Label) this.CvError).Text = ResourceManager.getResourceValue("Ogrenci_Aday_SinifAc");
+        this.CvError.Text = ResourceManager.getResourceValue("Ogrenci_Aday_SinifAc");
         return;
       }
       if (!(e.Item is GridDataItem))
@@ -366,14 +366,14 @@ namespace CyteTra.GNL.Web
       ddlOkulTercihi2.DataTextField = "OkulAdi";
       ddlOkulTercihi2.DataValueField = "OkulID";
       ddlOkulTercihi2.DataSource = (object) this.dsLiseler;
-      ((Control) ddlOkulTercihi2).DataBind();
+      ddlOkulTercihi2.DataBind();
       ddlOkulTercihi2.Items.Insert(0, new ListItem("", "-1"));
       ddlOkulTercihi2.SelectedValue = DataBinder.Eval(gridDataItem.DataItem, "EkOkulTercihID").ToString();
       bDropDownList ddlOkulTercihi = ((GridEditableItem) gridDataItem)["OkulTercihID"].FindControl("ddlOkulTercihi") as bDropDownList;
       ddlOkulTercihi.DataTextField = "OkulAdi";
       ddlOkulTercihi.DataValueField = "OkulID";
       ddlOkulTercihi.DataSource = (object) this.dsLiseler;
-      ((Control) ddlOkulTercihi).DataBind();
+      ddlOkulTercihi.DataBind();
       ddlOkulTercihi.Items.Insert(0, new ListItem("", "-1"));
       ddlOkulTercihi.SelectedValue = DataBinder.Eval(gridDataItem.DataItem, "OkulTercihID").ToString();
       if (this.dsGenelLiseMi.Tables.Count > 0 && this.dsFenLisesiMi.Tables.Count > 0 && (this.dsAnadoluLisesiMi.Tables.Count > 0 && this.dsGenelLiseMi.Tables[0].Rows.Count > 0) && (this.dsFenLisesiMi.Tables[0].Rows.Count == 0 && this.dsAnadoluLisesiMi.Tables[0].Rows.Count == 0))
@@ -500,14 +500,14 @@ namespace CyteTra.GNL.Web
       ddlBursKazandigiOkul.DataTextField = "OkulAdi";
       ddlBursKazandigiOkul.DataValueField = "OkulID";
       ddlBursKazandigiOkul.DataSource = (object) this.dsLiseler;
-      ((Control) ddlBursKazandigiOkul).DataBind();
+      ddlBursKazandigiOkul.DataBind();
       ddlBursKazandigiOkul.Items.Insert(0, new ListItem("", "-1"));
       ddlBursKazandigiOkul.SelectedValue = DataBinder.Eval(gridDataItem.DataItem, "BursKazandigiOkul").ToString();
       bDropDownList ddlKesinKayitEdildigiOkul = ((GridEditableItem) gridDataItem)["KesinKayitEdildigiOkul"].FindControl("ddlKesinKayitEdildigiOkul") as bDropDownList;
       ddlKesinKayitEdildigiOkul.DataTextField = "OkulAdi";
       ddlKesinKayitEdildigiOkul.DataValueField = "OkulID";
       ddlKesinKayitEdildigiOkul.DataSource = (object) this.dsLiseler;
-      ((Control) ddlKesinKayitEdildigiOkul).DataBind();
+      ddlKesinKayitEdildigiOkul.DataBind();
       ddlKesinKayitEdildigiOkul.Items.Insert(0, new ListItem("", "-1"));
       if (this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
         ddlKesinKayitEdildigiOkul.SelectedValue = DataBinder.Eval(gridDataItem.DataItem, "KesinKayitEdildigiOkul").ToString();
@@ -583,9 +583,9 @@ namespace CyteTra.GNL.Web
         if (DataBinder.Eval(gridDataItem.DataItem, "EkOkulTercihID") != DBNull.Value)
           ddlOkulTercihi2.SelectedValue = DataBinder.Eval(gridDataItem.DataItem, "EkOkulTercihID").ToString();
         if (DataBinder.Eval(gridDataItem.DataItem, "HazirlikAtlamaSinavinaGirecekMi").ToString() != string.Empty)
-          ((CheckBox) chkHazirlikAtlamaSinavinaGirecekMi).Checked = (bool) DataBinder.Eval(gridDataItem.DataItem, "HazirlikAtlamaSinavinaGirecekMi");
+          chkHazirlikAtlamaSinavinaGirecekMi.Checked = (bool) DataBinder.Eval(gridDataItem.DataItem, "HazirlikAtlamaSinavinaGirecekMi");
         if (DataBinder.Eval(gridDataItem.DataItem, "HazirlikOkuduMu").ToString() != string.Empty)
-          ((CheckBox) chkHazirlikOkuduMu).Checked = (bool) DataBinder.Eval(gridDataItem.DataItem, "HazirlikOkuduMu");
+          chkHazirlikOkuduMu.Checked = (bool) DataBinder.Eval(gridDataItem.DataItem, "HazirlikOkuduMu");
         if (DataBinder.Eval(gridDataItem.DataItem, "HazirlikAtlamaSinavDonemi") != DBNull.Value)
           ddlHazirlikAtlamaSinavDonemi.SelectedValue = DataBinder.Eval(gridDataItem.DataItem, "HazirlikAtlamaSinavDonemi").ToString();
         if (DataBinder.Eval(gridDataItem.DataItem, "HazirlikAtlamaSinavSonucu") != DBNull.Value)
@@ -615,7 +615,7 @@ namespace CyteTra.GNL.Web
         {
           DateTime time = Convert.ToDateTime(DataBinder.Eval(gridDataItem.DataItem, "RehberRandevuTarihiSaati"));
           dtpRandevuTarihi.SelectedDate = new DateTime?(time);
-          ((TextBox) tflRandevuSaati).Text = time.ToShortTimeString();
+          tflRandevuSaati.Text = time.ToShortTimeString();
         }
       }
       txtRehberOgretmenGorusu.Text = DataBinder.Eval(gridDataItem.DataItem, "RehberOgretmenGorusu").ToString();
@@ -631,312 +631,312 @@ namespace CyteTra.GNL.Web
       {
         DateTime time = Convert.ToDateTime(DataBinder.Eval(gridDataItem.DataItem, "RehberRandevuTarihiSaati"));
         dtpRandevuTarihi.SelectedDate = new DateTime?(time);
-        ((TextBox) tflRandevuSaati).Text = time.ToShortTimeString();
+        tflRandevuSaati.Text = time.ToShortTimeString();
       }
       if (DataBinder.Eval(gridDataItem.DataItem, "OnayYapilacakMi") != DBNull.Value)
-        ((CheckBox) chkOnayYapilacakMi).Checked = (bool) DataBinder.Eval(gridDataItem.DataItem, "OnayYapilacakMi");
+        chkOnayYapilacakMi.Checked = (bool) DataBinder.Eval(gridDataItem.DataItem, "OnayYapilacakMi");
       if (DataBinder.Eval(gridDataItem.DataItem, "IptalMi") != DBNull.Value)
-        ((CheckBox) chkIptalMi).Checked = (bool) DataBinder.Eval(gridDataItem.DataItem, "IptalMi");
-      ((TextBox) txtIptalAciklamasi).Text = DataBinder.Eval(gridDataItem.DataItem, "IptalAciklamasi").ToString();
-      ((TextBox) txtIptalGittigiOkul).Text = DataBinder.Eval(gridDataItem.DataItem, "IptalGittigiOkul").ToString();
-      ((TextBox) txtNot).Text = DataBinder.Eval(gridDataItem.DataItem, "TemsilciNotu").ToString();
+        chkIptalMi.Checked = (bool) DataBinder.Eval(gridDataItem.DataItem, "IptalMi");
+      txtIptalAciklamasi.Text = DataBinder.Eval(gridDataItem.DataItem, "IptalAciklamasi").ToString();
+      txtIptalGittigiOkul.Text = DataBinder.Eval(gridDataItem.DataItem, "IptalGittigiOkul").ToString();
+      txtNot.Text = DataBinder.Eval(gridDataItem.DataItem, "TemsilciNotu").ToString();
       if (DataBinder.Eval(gridDataItem.DataItem, "KazanmaTurID") != DBNull.Value)
         ddlKazanmaTuru.SelectedIndex = Convert.ToInt32(DataBinder.Eval(gridDataItem.DataItem, "KazanmaTurID"));
       if (this.CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi) && !this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && (!this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) && this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count == 0) && this.ddlSinavTipi.SelectedIndex == 0 && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi)) // was KurumGruplari.Lise, Rol.AdayOgrenciOnaylama, Rol.AdayKayit, KurumGruplari.İlkokul, KurumGruplari.Anaokulu, Rol.OkulMuduru
       {
-        ((WebControl) chkOnayYapilacakMi).Enabled = false;
-        ((WebControl) dtpRandevuTarihi).Enabled = true;
-        ((WebControl) tflRandevuSaati).Enabled = true;
-        ((WebControl) txtRehberOgretmenGorusu).Enabled = true;
-        ((WebControl) ddlRehberOgretmenGorusTipi).Enabled = true;
-        ((WebControl) ddlOgrenciGorusmeTipi).Enabled = false;
-        ((WebControl) ddlOgrenciGorusmeTipiBireysel).Enabled = false;
-        ((WebControl) ddlKararTuru).Enabled = false;
-        ((WebControl) chkIptalMi).Enabled = false;
-        ((WebControl) txtIptalAciklamasi).Enabled = false;
-        ((WebControl) txtIptalGittigiOkul).Enabled = false;
-        ((WebControl) chkOnayYapilacakMi).Enabled = false;
+        chkOnayYapilacakMi.Enabled = false;
+        dtpRandevuTarihi.Enabled = true;
+        tflRandevuSaati.Enabled = true;
+        txtRehberOgretmenGorusu.Enabled = true;
+        ddlRehberOgretmenGorusTipi.Enabled = true;
+        ddlOgrenciGorusmeTipi.Enabled = false;
+        ddlOgrenciGorusmeTipiBireysel.Enabled = false;
+        ddlKararTuru.Enabled = false;
+        chkIptalMi.Enabled = false;
+        txtIptalAciklamasi.Enabled = false;
+        txtIptalGittigiOkul.Enabled = false;
+        chkOnayYapilacakMi.Enabled = false;
         ((WebControl) ((GridEditableItem) gridDataItem)["Not"].FindControl("txtNot") as bTextBox).Enabled = false;
       }
       else if (this.CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi) && (this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count == 0 && (this.ddlSinavTipi.SelectedIndex == 0 && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi)))) // was KurumGruplari.Lise, Rol.AdayOgrenciOnaylama, Rol.AdayKayit, KurumGruplari.İlkokul, KurumGruplari.Anaokulu, Rol.OkulMuduru
       {
         if (ddlOgrenciGorusmeTipi.SelectedValue == "0")
-          ((WebControl) ddlOgrenciGorusmeTipiBireysel).Enabled = true;
+          ddlOgrenciGorusmeTipiBireysel.Enabled = true;
         else
-          ((WebControl) ddlOgrenciGorusmeTipiBireysel).Enabled = false;
-        ((WebControl) dtpRandevuTarihi).Enabled = true;
-        ((WebControl) tflRandevuSaati).Enabled = true;
-        ((WebControl) txtRehberOgretmenGorusu).Enabled = true;
-        ((WebControl) ddlRehberOgretmenGorusTipi).Enabled = true;
-        ((WebControl) chkIptalMi).Enabled = true;
-        ((WebControl) txtIptalAciklamasi).Enabled = true;
-        ((WebControl) txtIptalGittigiOkul).Enabled = true;
-        ((WebControl) chkOnayYapilacakMi).Enabled = false;
+          ddlOgrenciGorusmeTipiBireysel.Enabled = false;
+        dtpRandevuTarihi.Enabled = true;
+        tflRandevuSaati.Enabled = true;
+        txtRehberOgretmenGorusu.Enabled = true;
+        ddlRehberOgretmenGorusTipi.Enabled = true;
+        chkIptalMi.Enabled = true;
+        txtIptalAciklamasi.Enabled = true;
+        txtIptalGittigiOkul.Enabled = true;
+        chkOnayYapilacakMi.Enabled = false;
         ((WebControl) ((GridEditableItem) gridDataItem)["Not"].FindControl("txtNot") as bTextBox).Enabled = true;
       }
       else if (this.CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi) && (this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (this.ddlSinavTipi.SelectedIndex == 0 && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi)))) // was KurumGruplari.Lise, Rol.AdayOgrenciOnaylama, Rol.AdayKayit, KurumGruplari.İlkokul, KurumGruplari.Anaokulu, Rol.OkulMuduru
       {
         if (ddlOgrenciGorusmeTipi.SelectedValue == "0")
-          ((WebControl) ddlOgrenciGorusmeTipiBireysel).Enabled = true;
+          ddlOgrenciGorusmeTipiBireysel.Enabled = true;
         else
-          ((WebControl) ddlOgrenciGorusmeTipiBireysel).Enabled = false;
-        ((WebControl) dtpRandevuTarihi).Enabled = true;
-        ((WebControl) tflRandevuSaati).Enabled = true;
-        ((WebControl) txtRehberOgretmenGorusu).Enabled = true;
-        ((WebControl) ddlRehberOgretmenGorusTipi).Enabled = true;
-        ((WebControl) dtpRandevuTarihi).Enabled = true;
-        ((WebControl) tflRandevuSaati).Enabled = true;
-        ((WebControl) chkIptalMi).Enabled = true;
-        ((WebControl) txtIptalAciklamasi).Enabled = true;
-        ((WebControl) txtIptalGittigiOkul).Enabled = true;
+          ddlOgrenciGorusmeTipiBireysel.Enabled = false;
+        dtpRandevuTarihi.Enabled = true;
+        tflRandevuSaati.Enabled = true;
+        txtRehberOgretmenGorusu.Enabled = true;
+        ddlRehberOgretmenGorusTipi.Enabled = true;
+        dtpRandevuTarihi.Enabled = true;
+        tflRandevuSaati.Enabled = true;
+        chkIptalMi.Enabled = true;
+        txtIptalAciklamasi.Enabled = true;
+        txtIptalGittigiOkul.Enabled = true;
         ((WebControl) ((GridEditableItem) gridDataItem)["Not"].FindControl("txtNot") as bTextBox).Enabled = true;
-        if (ddlRehberOgretmenGorusTipi.SelectedValue == "-1" || ((CheckBox) chkIptalMi).Checked || ddlRehberOgretmenGorusTipi.SelectedValue == "2")
-          ((WebControl) chkOnayYapilacakMi).Enabled = false;
+        if (ddlRehberOgretmenGorusTipi.SelectedValue == "-1" || chkIptalMi.Checked || ddlRehberOgretmenGorusTipi.SelectedValue == "2")
+          chkOnayYapilacakMi.Enabled = false;
         else
-          ((WebControl) chkOnayYapilacakMi).Enabled = true;
+          chkOnayYapilacakMi.Enabled = true;
       }
       else if ((this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && (this.ddlSinavTipi.SelectedIndex == 0 && this.dsTemsilci.Tables.Count > 0 && (this.dsTemsilci.Tables[0].Rows.Count == 0 && !this.CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi))) && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi)) // was KurumGruplari.Lise, Rol.AdayOgrenciOnaylama, Rol.AdayKayit, KurumGruplari.İlkokul, KurumGruplari.Anaokulu, Rol.OkulMuduru
       {
         if (ddlOgrenciGorusmeTipi.SelectedValue == "0")
-          ((WebControl) ddlOgrenciGorusmeTipiBireysel).Enabled = true;
+          ddlOgrenciGorusmeTipiBireysel.Enabled = true;
         else
-          ((WebControl) ddlOgrenciGorusmeTipiBireysel).Enabled = false;
-        ((WebControl) txtRehberOgretmenGorusu).Enabled = false;
-        ((WebControl) ddlRehberOgretmenGorusTipi).Enabled = false;
-        ((WebControl) dtpRandevuTarihi).Enabled = true;
-        ((WebControl) tflRandevuSaati).Enabled = true;
-        ((WebControl) chkIptalMi).Enabled = true;
-        ((WebControl) txtIptalAciklamasi).Enabled = true;
-        ((WebControl) txtIptalGittigiOkul).Enabled = true;
-        ((WebControl) chkOnayYapilacakMi).Enabled = false;
+          ddlOgrenciGorusmeTipiBireysel.Enabled = false;
+        txtRehberOgretmenGorusu.Enabled = false;
+        ddlRehberOgretmenGorusTipi.Enabled = false;
+        dtpRandevuTarihi.Enabled = true;
+        tflRandevuSaati.Enabled = true;
+        chkIptalMi.Enabled = true;
+        txtIptalAciklamasi.Enabled = true;
+        txtIptalGittigiOkul.Enabled = true;
+        chkOnayYapilacakMi.Enabled = false;
         ((WebControl) ((GridEditableItem) gridDataItem)["Not"].FindControl("txtNot") as bTextBox).Enabled = true;
       }
       else if ((this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && (this.ddlSinavTipi.SelectedIndex == 0 && this.dsTemsilci.Tables.Count > 0 && (this.dsTemsilci.Tables[0].Rows.Count > 0 && !this.CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi))) && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi)) // was KurumGruplari.Lise, Rol.AdayOgrenciOnaylama, Rol.AdayKayit, KurumGruplari.İlkokul, KurumGruplari.Anaokulu, Rol.OkulMuduru
       {
         if (ddlOgrenciGorusmeTipi.SelectedValue == "0")
-          ((WebControl) ddlOgrenciGorusmeTipiBireysel).Enabled = true;
+          ddlOgrenciGorusmeTipiBireysel.Enabled = true;
         else
-          ((WebControl) ddlOgrenciGorusmeTipiBireysel).Enabled = false;
-        ((WebControl) txtRehberOgretmenGorusu).Enabled = false;
-        ((WebControl) ddlRehberOgretmenGorusTipi).Enabled = false;
-        ((WebControl) dtpRandevuTarihi).Enabled = true;
-        ((WebControl) tflRandevuSaati).Enabled = true;
-        ((WebControl) chkIptalMi).Enabled = true;
-        ((WebControl) txtIptalAciklamasi).Enabled = true;
-        ((WebControl) txtIptalGittigiOkul).Enabled = true;
+          ddlOgrenciGorusmeTipiBireysel.Enabled = false;
+        txtRehberOgretmenGorusu.Enabled = false;
+        ddlRehberOgretmenGorusTipi.Enabled = false;
+        dtpRandevuTarihi.Enabled = true;
+        tflRandevuSaati.Enabled = true;
+        chkIptalMi.Enabled = true;
+        txtIptalAciklamasi.Enabled = true;
+        txtIptalGittigiOkul.Enabled = true;
         ((WebControl) ((GridEditableItem) gridDataItem)["Not"].FindControl("txtNot") as bTextBox).Enabled = true;
-        if (ddlRehberOgretmenGorusTipi.SelectedValue == "-1" || ((CheckBox) chkIptalMi).Checked || ddlRehberOgretmenGorusTipi.SelectedValue == "2")
-          ((WebControl) chkOnayYapilacakMi).Enabled = false;
+        if (ddlRehberOgretmenGorusTipi.SelectedValue == "-1" || chkIptalMi.Checked || ddlRehberOgretmenGorusTipi.SelectedValue == "2")
+          chkOnayYapilacakMi.Enabled = false;
         else
-          ((WebControl) chkOnayYapilacakMi).Enabled = true;
+          chkOnayYapilacakMi.Enabled = true;
       }
       else if (!this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) && (this.ddlSinavTipi.SelectedIndex == 0 && this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0) && (!this.CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi) && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi))) // was KurumGruplari.Lise, Rol.AdayOgrenciOnaylama, Rol.AdayKayit, KurumGruplari.İlkokul, KurumGruplari.Anaokulu, Rol.OkulMuduru
       {
-        ((WebControl) ddlOgrenciGorusmeTipi).Enabled = false;
-        ((WebControl) ddlOgrenciGorusmeTipiBireysel).Enabled = false;
-        ((WebControl) txtRehberOgretmenGorusu).Enabled = false;
-        ((WebControl) ddlRehberOgretmenGorusTipi).Enabled = false;
-        ((WebControl) dtpRandevuTarihi).Enabled = false;
-        ((WebControl) tflRandevuSaati).Enabled = false;
-        ((WebControl) chkIptalMi).Enabled = false;
-        ((WebControl) ddlKararTuru).Enabled = false;
-        ((WebControl) txtIptalAciklamasi).Enabled = false;
-        ((WebControl) txtIptalGittigiOkul).Enabled = false;
+        ddlOgrenciGorusmeTipi.Enabled = false;
+        ddlOgrenciGorusmeTipiBireysel.Enabled = false;
+        txtRehberOgretmenGorusu.Enabled = false;
+        ddlRehberOgretmenGorusTipi.Enabled = false;
+        dtpRandevuTarihi.Enabled = false;
+        tflRandevuSaati.Enabled = false;
+        chkIptalMi.Enabled = false;
+        ddlKararTuru.Enabled = false;
+        txtIptalAciklamasi.Enabled = false;
+        txtIptalGittigiOkul.Enabled = false;
         ((WebControl) ((GridEditableItem) gridDataItem)["Not"].FindControl("txtNot") as bTextBox).Enabled = true;
-        if (ddlRehberOgretmenGorusTipi.SelectedValue == "-1" || ((CheckBox) chkIptalMi).Checked || ddlRehberOgretmenGorusTipi.SelectedValue == "2")
-          ((WebControl) chkOnayYapilacakMi).Enabled = false;
+        if (ddlRehberOgretmenGorusTipi.SelectedValue == "-1" || chkIptalMi.Checked || ddlRehberOgretmenGorusTipi.SelectedValue == "2")
+          chkOnayYapilacakMi.Enabled = false;
         else
-          ((WebControl) chkOnayYapilacakMi).Enabled = true;
+          chkOnayYapilacakMi.Enabled = true;
       }
       else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (this.ddlSinavTipi.SelectedIndex == 0 && this.CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi) && (!this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi))) && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi)) // was KurumGruplari.Lise, Rol.AdayOgrenciOnaylama, Rol.AdayKayit, KurumGruplari.İlkokul, KurumGruplari.Anaokulu, Rol.OkulMuduru
       {
-        ((WebControl) txtRehberOgretmenGorusu).Enabled = true;
-        ((WebControl) ddlRehberOgretmenGorusTipi).Enabled = true;
-        ((WebControl) ddlKararTuru).Enabled = false;
-        ((WebControl) ddlOgrenciGorusmeTipi).Enabled = false;
-        ((WebControl) ddlOgrenciGorusmeTipiBireysel).Enabled = false;
-        ((WebControl) dtpRandevuTarihi).Enabled = true;
-        ((WebControl) tflRandevuSaati).Enabled = true;
-        ((WebControl) chkIptalMi).Enabled = false;
-        ((WebControl) txtIptalAciklamasi).Enabled = false;
-        ((WebControl) txtIptalGittigiOkul).Enabled = false;
-        if (ddlRehberOgretmenGorusTipi.SelectedValue == "-1" || ((CheckBox) chkIptalMi).Checked || ddlRehberOgretmenGorusTipi.SelectedValue == "2")
+        txtRehberOgretmenGorusu.Enabled = true;
+        ddlRehberOgretmenGorusTipi.Enabled = true;
+        ddlKararTuru.Enabled = false;
+        ddlOgrenciGorusmeTipi.Enabled = false;
+        ddlOgrenciGorusmeTipiBireysel.Enabled = false;
+        dtpRandevuTarihi.Enabled = true;
+        tflRandevuSaati.Enabled = true;
+        chkIptalMi.Enabled = false;
+        txtIptalAciklamasi.Enabled = false;
+        txtIptalGittigiOkul.Enabled = false;
+        if (ddlRehberOgretmenGorusTipi.SelectedValue == "-1" || chkIptalMi.Checked || ddlRehberOgretmenGorusTipi.SelectedValue == "2")
         {
-          ((WebControl) chkOnayYapilacakMi).Enabled = false;
+          chkOnayYapilacakMi.Enabled = false;
           ((WebControl) ((GridEditableItem) gridDataItem)["Not"].FindControl("txtNot") as bTextBox).Enabled = false;
         }
         else
-          ((WebControl) chkOnayYapilacakMi).Enabled = true;
+          chkOnayYapilacakMi.Enabled = true;
       }
       else if ((this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && (this.ddlSinavTipi.SelectedIndex == 1 && this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count == 0) && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi)) // was KurumGruplari.Lise, KurumGruplari.Anaokulu, KurumGruplari.İlkokul, Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
-        ((WebControl) chkOnayYapilacakMi).Enabled = false;
+        chkOnayYapilacakMi.Enabled = false;
       else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (!this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) && this.ddlSinavTipi.SelectedIndex == 1) // was KurumGruplari.Lise, KurumGruplari.Anaokulu, KurumGruplari.İlkokul, Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
-        if (((CheckBox) chkIptalMi).Checked || ddlKayitYaptirdiMi.SelectedIndex == 2)
+        if (chkIptalMi.Checked || ddlKayitYaptirdiMi.SelectedIndex == 2)
         {
-          ((WebControl) chkOnayYapilacakMi).Enabled = false;
-          ((WebControl) txtNot).Enabled = false;
+          chkOnayYapilacakMi.Enabled = false;
+          txtNot.Enabled = false;
         }
       }
       else if ((this.dsTemsilci.Tables.Count <= 0 || this.dsTemsilci.Tables[0].Rows.Count <= 0) && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) && this.ddlSinavTipi.SelectedIndex == 1) // was KurumGruplari.Lise, KurumGruplari.Anaokulu, KurumGruplari.İlkokul
       {
-        ((WebControl) ddlDBSSinav1Sonucu).Enabled = false;
-        ((WebControl) ddlKazanmaTuru).Enabled = false;
-        ((WebControl) chkIptalMi).Enabled = false;
-        ((WebControl) txtIptalAciklamasi).Enabled = false;
-        ((WebControl) txtIptalGittigiOkul).Enabled = false;
-        if (((CheckBox) chkIptalMi).Checked || ddlKayitYaptirdiMi.SelectedIndex == 2)
+        ddlDBSSinav1Sonucu.Enabled = false;
+        ddlKazanmaTuru.Enabled = false;
+        chkIptalMi.Enabled = false;
+        txtIptalAciklamasi.Enabled = false;
+        txtIptalGittigiOkul.Enabled = false;
+        if (chkIptalMi.Checked || ddlKayitYaptirdiMi.SelectedIndex == 2)
         {
-          ((WebControl) chkOnayYapilacakMi).Enabled = false;
-          ((WebControl) txtNot).Enabled = false;
+          chkOnayYapilacakMi.Enabled = false;
+          txtNot.Enabled = false;
         }
       }
       else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (!this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && this.ddlSinavTipi.SelectedIndex == 1) // was Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
-        ((WebControl) ddlKazanmaTuru).Enabled = false;
-        ((WebControl) chkIptalMi).Enabled = false;
-        ((WebControl) txtIptalAciklamasi).Enabled = false;
-        ((WebControl) txtIptalGittigiOkul).Enabled = false;
-        ((WebControl) txtSBSPuani).Enabled = false;
-        ((WebControl) ddlOkulTercihi).Enabled = false;
-        ((WebControl) ddlKayitTuru).Enabled = false;
-        ((WebControl) chkHazirlikOkuduMu).Enabled = false;
-        ((WebControl) chkHazirlikAtlamaSinavinaGirecekMi).Enabled = false;
-        ((WebControl) ddlHazirlikAtlamaSinavDonemi).Enabled = false;
-        ((WebControl) ddlHazirlikAtlamaSinavSonucu).Enabled = false;
-        ((WebControl) ddlDBSSinav1Donemi).Enabled = false;
-        ((WebControl) ddlDBSSinav1Sonucu).Enabled = false;
-        ((WebControl) dtpDBSSinav1Tarihi).Enabled = false;
-        ((WebControl) ddlDBSSinav2Donemi).Enabled = false;
-        ((WebControl) ddlDBSSinav2Sonucu).Enabled = false;
-        ((WebControl) dtpDBSSinav2Tarihi).Enabled = false;
-        ((WebControl) ddlDBSSinav3Donemi).Enabled = false;
-        ((WebControl) ddlDBSSinav3Sonucu).Enabled = false;
-        ((WebControl) dtpDBSSinav3Tarihi).Enabled = false;
-        ((WebControl) ddlKayitYaptirdiMi).Enabled = false;
-        if (((CheckBox) chkIptalMi).Checked || ddlKayitYaptirdiMi.SelectedIndex == 2)
+        ddlKazanmaTuru.Enabled = false;
+        chkIptalMi.Enabled = false;
+        txtIptalAciklamasi.Enabled = false;
+        txtIptalGittigiOkul.Enabled = false;
+        txtSBSPuani.Enabled = false;
+        ddlOkulTercihi.Enabled = false;
+        ddlKayitTuru.Enabled = false;
+        chkHazirlikOkuduMu.Enabled = false;
+        chkHazirlikAtlamaSinavinaGirecekMi.Enabled = false;
+        ddlHazirlikAtlamaSinavDonemi.Enabled = false;
+        ddlHazirlikAtlamaSinavSonucu.Enabled = false;
+        ddlDBSSinav1Donemi.Enabled = false;
+        ddlDBSSinav1Sonucu.Enabled = false;
+        dtpDBSSinav1Tarihi.Enabled = false;
+        ddlDBSSinav2Donemi.Enabled = false;
+        ddlDBSSinav2Sonucu.Enabled = false;
+        dtpDBSSinav2Tarihi.Enabled = false;
+        ddlDBSSinav3Donemi.Enabled = false;
+        ddlDBSSinav3Sonucu.Enabled = false;
+        dtpDBSSinav3Tarihi.Enabled = false;
+        ddlKayitYaptirdiMi.Enabled = false;
+        if (chkIptalMi.Checked || ddlKayitYaptirdiMi.SelectedIndex == 2)
         {
-          ((WebControl) chkOnayYapilacakMi).Enabled = false;
-          ((WebControl) txtNot).Enabled = false;
+          chkOnayYapilacakMi.Enabled = false;
+          txtNot.Enabled = false;
         }
       }
       else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count == 0 && (this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && this.ddlSinavTipi.SelectedIndex == 1) // was Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
-        ((WebControl) chkOnayYapilacakMi).Enabled = false;
-        ((WebControl) txtNot).Enabled = false;
+        chkOnayYapilacakMi.Enabled = false;
+        txtNot.Enabled = false;
       }
       else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && this.ddlSinavTipi.SelectedIndex == 1) // was Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
-        if (((CheckBox) chkIptalMi).Checked || ddlKayitYaptirdiMi.SelectedIndex == 2)
+        if (chkIptalMi.Checked || ddlKayitYaptirdiMi.SelectedIndex == 2)
         {
-          ((WebControl) chkOnayYapilacakMi).Enabled = false;
-          ((WebControl) txtNot).Enabled = false;
+          chkOnayYapilacakMi.Enabled = false;
+          txtNot.Enabled = false;
         }
         else
         {
-          ((WebControl) chkOnayYapilacakMi).Enabled = true;
-          ((WebControl) txtNot).Enabled = true;
+          chkOnayYapilacakMi.Enabled = true;
+          txtNot.Enabled = true;
         }
       }
       else if ((this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count == 0 && this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && (this.ddlSinavTipi.SelectedIndex == 2 || this.ddlSinavTipi.SelectedIndex == 3)) // was Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
-        ((WebControl) chkOnayYapilacakMi).Enabled = false;
-        ((WebControl) txtNot).Enabled = false;
+        chkOnayYapilacakMi.Enabled = false;
+        txtNot.Enabled = false;
       }
       else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (!this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && (this.ddlSinavTipi.SelectedIndex == 2 || this.ddlSinavTipi.SelectedIndex == 3)) // was Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
-        ((WebControl) txtSBSPuani).Enabled = false;
-        ((WebControl) txtOYPPuani).Enabled = false;
-        ((WebControl) txtTMNetPuani).Enabled = false;
-        ((WebControl) txtFMNetPuani).Enabled = false;
-        ((WebControl) txtYuzdelikDilimi).Enabled = false;
-        ((WebControl) txtOkulSiralamasi).Enabled = false;
-        ((WebControl) ddlKayitTuru).Enabled = false;
-        ((WebControl) ddlGenelBursSartUygunMu).Enabled = false;
-        ((WebControl) ddlFenBursSartUygunMu).Enabled = false;
-        ((WebControl) ddlBursKazandigiOkul).Enabled = false;
-        ((WebControl) ddlKesinKayitEdildigiOkul).Enabled = false;
-        ((WebControl) ddlAnadoluBursSartUygunMu).Enabled = false;
-        ((WebControl) ddlGenelBursTalebi).Enabled = false;
-        ((WebControl) ddlFenBursTalebi).Enabled = false;
-        ((WebControl) ddlAnadoluBursTalebi).Enabled = false;
-        ((WebControl) ddlOkulTercihi).Enabled = false;
-        ((WebControl) ddlOkulTercihi2).Enabled = false;
-        ((WebControl) ddlKazanmaTuru).Enabled = false;
-        ((WebControl) chkHazirlikAtlamaSinavinaGirecekMi).Enabled = false;
-        ((WebControl) chkHazirlikOkuduMu).Enabled = false;
-        ((WebControl) ddlKayitYaptirdiMi).Enabled = false;
-        ((WebControl) ddlHazirlikAtlamaSinavDonemi).Enabled = false;
-        ((WebControl) ddlHazirlikAtlamaSinavSonucu).Enabled = false;
-        ((WebControl) chkIptalMi).Enabled = false;
-        ((WebControl) txtIptalAciklamasi).Enabled = false;
-        ((WebControl) txtIptalGittigiOkul).Enabled = false;
-        if (((CheckBox) chkIptalMi).Checked)
+        txtSBSPuani.Enabled = false;
+        txtOYPPuani.Enabled = false;
+        txtTMNetPuani.Enabled = false;
+        txtFMNetPuani.Enabled = false;
+        txtYuzdelikDilimi.Enabled = false;
+        txtOkulSiralamasi.Enabled = false;
+        ddlKayitTuru.Enabled = false;
+        ddlGenelBursSartUygunMu.Enabled = false;
+        ddlFenBursSartUygunMu.Enabled = false;
+        ddlBursKazandigiOkul.Enabled = false;
+        ddlKesinKayitEdildigiOkul.Enabled = false;
+        ddlAnadoluBursSartUygunMu.Enabled = false;
+        ddlGenelBursTalebi.Enabled = false;
+        ddlFenBursTalebi.Enabled = false;
+        ddlAnadoluBursTalebi.Enabled = false;
+        ddlOkulTercihi.Enabled = false;
+        ddlOkulTercihi2.Enabled = false;
+        ddlKazanmaTuru.Enabled = false;
+        chkHazirlikAtlamaSinavinaGirecekMi.Enabled = false;
+        chkHazirlikOkuduMu.Enabled = false;
+        ddlKayitYaptirdiMi.Enabled = false;
+        ddlHazirlikAtlamaSinavDonemi.Enabled = false;
+        ddlHazirlikAtlamaSinavSonucu.Enabled = false;
+        chkIptalMi.Enabled = false;
+        txtIptalAciklamasi.Enabled = false;
+        txtIptalGittigiOkul.Enabled = false;
+        if (chkIptalMi.Checked)
         {
-          ((WebControl) chkOnayYapilacakMi).Enabled = false;
-          ((WebControl) txtNot).Enabled = false;
+          chkOnayYapilacakMi.Enabled = false;
+          txtNot.Enabled = false;
         }
       }
       else if ((this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && (this.ddlSinavTipi.SelectedIndex == 2 || this.ddlSinavTipi.SelectedIndex == 3)) // was Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
-        if (((CheckBox) chkIptalMi).Checked)
+        if (chkIptalMi.Checked)
         {
-          ((WebControl) chkOnayYapilacakMi).Enabled = false;
-          ((WebControl) txtNot).Enabled = false;
+          chkOnayYapilacakMi.Enabled = false;
+          txtNot.Enabled = false;
         }
       }
       else if (this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
       {
-        ((WebControl) txtSBSPuani).Enabled = false;
-        ((WebControl) txtOYPPuani).Enabled = false;
-        ((WebControl) txtTMNetPuani).Enabled = false;
-        ((WebControl) txtFMNetPuani).Enabled = false;
-        ((WebControl) txtYuzdelikDilimi).Enabled = false;
-        ((WebControl) txtOkulSiralamasi).Enabled = false;
-        ((WebControl) ddlKayitTuru).Enabled = false;
-        ((WebControl) ddlGenelBursSartUygunMu).Enabled = false;
-        ((WebControl) ddlFenBursSartUygunMu).Enabled = false;
-        ((WebControl) ddlBursKazandigiOkul).Enabled = false;
-        ((WebControl) ddlKesinKayitEdildigiOkul).Enabled = false;
-        ((WebControl) ddlAnadoluBursSartUygunMu).Enabled = false;
-        ((WebControl) ddlSosyalBursSartUygunMu).Enabled = false;
-        ((WebControl) ddlGenelBursTalebi).Enabled = false;
-        ((WebControl) ddlFenBursTalebi).Enabled = false;
-        ((WebControl) ddlAnadoluBursTalebi).Enabled = false;
-        ((WebControl) ddlSosyalBursTalebi).Enabled = false;
-        ((WebControl) ddlOkulTercihi).Enabled = false;
-        ((WebControl) ddlOkulTercihi2).Enabled = false;
-        ((WebControl) ddlKazanmaTuru).Enabled = false;
-        ((WebControl) chkOnayYapilacakMi).Enabled = false;
-        ((WebControl) chkHazirlikAtlamaSinavinaGirecekMi).Enabled = false;
-        ((WebControl) chkHazirlikOkuduMu).Enabled = false;
-        ((WebControl) ddlKayitYaptirdiMi).Enabled = false;
-        ((WebControl) ddlHazirlikAtlamaSinavDonemi).Enabled = false;
-        ((WebControl) ddlHazirlikAtlamaSinavSonucu).Enabled = false;
-        ((WebControl) ddlDBSSinav1Sonucu).Enabled = false;
-        ((WebControl) ddlDBSSinav1Donemi).Enabled = false;
-        ((WebControl) ddlDBSSinav2Sonucu).Enabled = false;
-        ((WebControl) ddlDBSSinav2Donemi).Enabled = false;
-        ((WebControl) ddlDBSSinav3Sonucu).Enabled = false;
-        ((WebControl) ddlDBSSinav3Donemi).Enabled = false;
+        txtSBSPuani.Enabled = false;
+        txtOYPPuani.Enabled = false;
+        txtTMNetPuani.Enabled = false;
+        txtFMNetPuani.Enabled = false;
+        txtYuzdelikDilimi.Enabled = false;
+        txtOkulSiralamasi.Enabled = false;
+        ddlKayitTuru.Enabled = false;
+        ddlGenelBursSartUygunMu.Enabled = false;
+        ddlFenBursSartUygunMu.Enabled = false;
+        ddlBursKazandigiOkul.Enabled = false;
+        ddlKesinKayitEdildigiOkul.Enabled = false;
+        ddlAnadoluBursSartUygunMu.Enabled = false;
+        ddlSosyalBursSartUygunMu.Enabled = false;
+        ddlGenelBursTalebi.Enabled = false;
+        ddlFenBursTalebi.Enabled = false;
+        ddlAnadoluBursTalebi.Enabled = false;
+        ddlSosyalBursTalebi.Enabled = false;
+        ddlOkulTercihi.Enabled = false;
+        ddlOkulTercihi2.Enabled = false;
+        ddlKazanmaTuru.Enabled = false;
+        chkOnayYapilacakMi.Enabled = false;
+        chkHazirlikAtlamaSinavinaGirecekMi.Enabled = false;
+        chkHazirlikOkuduMu.Enabled = false;
+        ddlKayitYaptirdiMi.Enabled = false;
+        ddlHazirlikAtlamaSinavDonemi.Enabled = false;
+        ddlHazirlikAtlamaSinavSonucu.Enabled = false;
+        ddlDBSSinav1Sonucu.Enabled = false;
+        ddlDBSSinav1Donemi.Enabled = false;
+        ddlDBSSinav2Sonucu.Enabled = false;
+        ddlDBSSinav2Donemi.Enabled = false;
+        ddlDBSSinav3Sonucu.Enabled = false;
+        ddlDBSSinav3Donemi.Enabled = false;
       }
       else
       {
-        ((WebControl) txtRehberOgretmenGorusu).Enabled = false;
-        ((WebControl) ddlRehberOgretmenGorusTipi).Enabled = false;
-        ((WebControl) dtpRandevuTarihi).Enabled = false;
-        ((WebControl) tflRandevuSaati).Enabled = false;
-        ((WebControl) chkIptalMi).Enabled = false;
-        ((WebControl) txtIptalAciklamasi).Enabled = false;
-        ((WebControl) txtIptalGittigiOkul).Enabled = false;
-        ((WebControl) ddlKazanmaTuru).Enabled = false;
-        ((WebControl) chkOnayYapilacakMi).Enabled = false;
-        ((WebControl) txtNot).Enabled = false;
+        txtRehberOgretmenGorusu.Enabled = false;
+        ddlRehberOgretmenGorusTipi.Enabled = false;
+        dtpRandevuTarihi.Enabled = false;
+        tflRandevuSaati.Enabled = false;
+        chkIptalMi.Enabled = false;
+        txtIptalAciklamasi.Enabled = false;
+        txtIptalGittigiOkul.Enabled = false;
+        ddlKazanmaTuru.Enabled = false;
+        chkOnayYapilacakMi.Enabled = false;
+        txtNot.Enabled = false;
       }
       if (this.dsTemsilci.Tables.Count <= 0 || this.dsTemsilci.Tables[0].Rows.Count <= 0)
         return;
-      ((WebControl) chkOnayYapilacakMi).Enabled = true;
-      ((WebControl) chkIptalMi).Enabled = true;
+      chkOnayYapilacakMi.Enabled = true;
+      chkIptalMi.Enabled = true;
     }
 
     protected void OgrenciAraActionBar_ActionBarClick(ActionBarEventArgs e)
@@ -976,7 +976,7 @@ namespace CyteTra.GNL.Web
       if (this.dsAyar.Tables[0].Rows.Count != 0)
         return;
       this.CvError.IsValid = false;
-      ((Label) this.CvError).Text = ResourceManager.getResourceValue("Ogrenci_Aday_SinifAc");
+      this.CvError.Text = ResourceManager.getResourceValue("Ogrenci_Aday_SinifAc");
     }
 
     private void ogrenciOnayla()
@@ -1074,18 +1074,18 @@ namespace CyteTra.GNL.Web
           xmlParameter.AddAttribute(parentRef, "FMNetPuani", Converter.SeperatorToSqlSeperator(Converter.stringToDecimal(txtFMNetPuani.Text).ToString()));
         if (txtYuzdelikDilimi.Text != string.Empty)
           xmlParameter.AddAttribute(parentRef, "YuzdelikDilimi", Converter.SeperatorToSqlSeperator(Converter.stringToDecimal(txtYuzdelikDilimi.Text).ToString()));
-        if (ddlGenelBursSartUygunMu.SelectedValue != null && ((ListControl) ddlGenelBursSartUygunMu).SelectedIndex != 0)
-          xmlParameter.AddAttribute(parentRef, "GenelBursSartUygunMu", ((ListControl) ddlGenelBursSartUygunMu).SelectedIndex == 1 ? "True" : "False");
-        if (ddlFenBursSartUygunMu.SelectedValue != null && ((ListControl) ddlFenBursSartUygunMu).SelectedIndex != 0)
-          xmlParameter.AddAttribute(parentRef, "FenBursSartUygunMu", ((ListControl) ddlFenBursSartUygunMu).SelectedIndex == 1 ? "True" : "False");
-        if (ddlAnadoluBursSartUygunMu.SelectedValue != null && ((ListControl) ddlAnadoluBursSartUygunMu).SelectedIndex != 0)
-          xmlParameter.AddAttribute(parentRef, "AnadoluBursSartUygunMu", ((ListControl) ddlAnadoluBursSartUygunMu).SelectedIndex == 1 ? "True" : "False");
-        if (ddlGenelBursTalebi.SelectedValue != null && ((ListControl) ddlGenelBursTalebi).SelectedIndex != 0)
-          xmlParameter.AddAttribute(parentRef, "GenelBursTalebi", ((ListControl) ddlGenelBursTalebi).SelectedIndex == 1 ? "True" : "False");
-        if (ddlFenBursTalebi.SelectedValue != null && ((ListControl) ddlFenBursTalebi).SelectedIndex != 0)
-          xmlParameter.AddAttribute(parentRef, "FenBursTalebi", ((ListControl) ddlFenBursTalebi).SelectedIndex == 1 ? "True" : "False");
-        if (ddlAnadoluBursTalebi.SelectedValue != null && ((ListControl) ddlAnadoluBursTalebi).SelectedIndex != 0)
-          xmlParameter.AddAttribute(parentRef, "AnadoluBursTalebi", ((ListControl) ddlAnadoluBursTalebi).SelectedIndex == 1 ? "True" : "False");
+        if (ddlGenelBursSartUygunMu.SelectedValue != null && ddlGenelBursSartUygunMu.SelectedIndex != 0)
+          xmlParameter.AddAttribute(parentRef, "GenelBursSartUygunMu", ddlGenelBursSartUygunMu.SelectedIndex == 1 ? "True" : "False");
+        if (ddlFenBursSartUygunMu.SelectedValue != null && ddlFenBursSartUygunMu.SelectedIndex != 0)
+          xmlParameter.AddAttribute(parentRef, "FenBursSartUygunMu", ddlFenBursSartUygunMu.SelectedIndex == 1 ? "True" : "False");
+        if (ddlAnadoluBursSartUygunMu.SelectedValue != null && ddlAnadoluBursSartUygunMu.SelectedIndex != 0)
+          xmlParameter.AddAttribute(parentRef, "AnadoluBursSartUygunMu", ddlAnadoluBursSartUygunMu.SelectedIndex == 1 ? "True" : "False");
+        if (ddlGenelBursTalebi.SelectedValue != null && ddlGenelBursTalebi.SelectedIndex != 0)
+          xmlParameter.AddAttribute(parentRef, "GenelBursTalebi", ddlGenelBursTalebi.SelectedIndex == 1 ? "True" : "False");
+        if (ddlFenBursTalebi.SelectedValue != null && ddlFenBursTalebi.SelectedIndex != 0)
+          xmlParameter.AddAttribute(parentRef, "FenBursTalebi", ddlFenBursTalebi.SelectedIndex == 1 ? "True" : "False");
+        if (ddlAnadoluBursTalebi.SelectedValue != null && ddlAnadoluBursTalebi.SelectedIndex != 0)
+          xmlParameter.AddAttribute(parentRef, "AnadoluBursTalebi", ddlAnadoluBursTalebi.SelectedIndex == 1 ? "True" : "False");
         if (this.CurrentUser.OkulGrubu != KurumGruplari.Ortaokul)
           xmlParameter.AddAttribute(parentRef, "OkulTercihID", this.CurrentUser.OkulID);
         else if (ddlOkulTercihi.SelectedValue != null && ddlOkulTercihi.SelectedValue != "-1")
@@ -1117,7 +1117,7 @@ namespace CyteTra.GNL.Web
         }
         if (txtNot.Text != string.Empty)
           xmlParameter.AddAttribute(parentRef, "TemsilciNotu", txtNot.Text);
-        if (!((CheckBox) chkOnayYapilacakMi).Checked)
+        if (!chkOnayYapilacakMi.Checked)
         {
           if (((GridEditableItem) gridDataItem)["OnayYapilacakMiKontrol"].Text == "False")
             xmlParameter.AddAttribute(parentRef, "OnayYapilacakMi", "0");
@@ -1138,7 +1138,7 @@ namespace CyteTra.GNL.Web
           xmlParameter.AddAttribute(parentRef, "KesinKayitYapildiMi", "0");
         if (ddlOkulTercihi2.SelectedValue != "-1")
           xmlParameter.AddAttribute(parentRef, "EkOkulTercihID", ddlOkulTercihi2.SelectedValue);
-        if (!((CheckBox) chkIptalMi).Checked)
+        if (!chkIptalMi.Checked)
           xmlParameter.AddAttribute(parentRef, "IptalMi", "0");
         else
           xmlParameter.AddAttribute(parentRef, "IptalMi", "1");
@@ -1146,11 +1146,11 @@ namespace CyteTra.GNL.Web
           xmlParameter.AddAttribute(parentRef, "IptalAciklamasi", txtIptalAciklamasi.Text);
         if (txtIptalGittigiOkul.Text != "&nbsp;" && txtIptalGittigiOkul.Text != "")
           xmlParameter.AddAttribute(parentRef, "IptalGittigiOkul", txtIptalGittigiOkul.Text);
-        if (!((CheckBox) chkHazirlikOkuduMu).Checked)
+        if (!chkHazirlikOkuduMu.Checked)
           xmlParameter.AddAttribute(parentRef, "HazirlikOkuduMu", "0");
         else
           xmlParameter.AddAttribute(parentRef, "HazirlikOkuduMu", "1");
-        if (!((CheckBox) chkHazirlikAtlamaSinavinaGirecekMi).Checked)
+        if (!chkHazirlikAtlamaSinavinaGirecekMi.Checked)
           xmlParameter.AddAttribute(parentRef, "HazirlikAtlamaSinavinaGirecekMi", "0");
         else
           xmlParameter.AddAttribute(parentRef, "HazirlikAtlamaSinavinaGirecekMi", "1");
@@ -1205,12 +1205,12 @@ namespace CyteTra.GNL.Web
           xmlParameter.AddAttribute(parentRef, "DBSSinav3Donemi", ddlDBSSinav3Donemi.SelectedValue);
         if (ddlDBSSinav3Sonucu.SelectedValue != "-1")
           xmlParameter.AddAttribute(parentRef, "DBSSinav3Sonucu", ddlDBSSinav3Sonucu.SelectedValue);
-        if (ddlKayitYaptirdiMi.SelectedValue != null && ((ListControl) ddlKayitYaptirdiMi).SelectedIndex != 0)
-          xmlParameter.AddAttribute(parentRef, "KayitYaptirdiMi", ((ListControl) ddlKayitYaptirdiMi).SelectedIndex == 1 ? "True" : "False");
-        if (ddlSosyalBursSartUygunMu.SelectedValue != null && ((ListControl) ddlSosyalBursSartUygunMu).SelectedIndex != 0)
-          xmlParameter.AddAttribute(parentRef, "SosyalBursSartUygunMu", ((ListControl) ddlSosyalBursSartUygunMu).SelectedIndex == 1 ? "True" : "False");
-        if (ddlSosyalBursTalebi.SelectedValue != null && ((ListControl) ddlSosyalBursTalebi).SelectedIndex != 0)
-          xmlParameter.AddAttribute(parentRef, "SosyalBursTalebi", ((ListControl) ddlSosyalBursTalebi).SelectedIndex == 1 ? "True" : "False");
+        if (ddlKayitYaptirdiMi.SelectedValue != null && ddlKayitYaptirdiMi.SelectedIndex != 0)
+          xmlParameter.AddAttribute(parentRef, "KayitYaptirdiMi", ddlKayitYaptirdiMi.SelectedIndex == 1 ? "True" : "False");
+        if (ddlSosyalBursSartUygunMu.SelectedValue != null && ddlSosyalBursSartUygunMu.SelectedIndex != 0)
+          xmlParameter.AddAttribute(parentRef, "SosyalBursSartUygunMu", ddlSosyalBursSartUygunMu.SelectedIndex == 1 ? "True" : "False");
+        if (ddlSosyalBursTalebi.SelectedValue != null && ddlSosyalBursTalebi.SelectedIndex != 0)
+          xmlParameter.AddAttribute(parentRef, "SosyalBursTalebi", ddlSosyalBursTalebi.SelectedIndex == 1 ? "True" : "False");
       }
       ogrenciOnaylariDal.SaveXML(xmlParameter.ToString());
       this.BLabelKaydedildi.Visible = true;
@@ -1221,9 +1221,9 @@ namespace CyteTra.GNL.Web
       if (e.Item is GridDataItem)
       {
         GridDataItem gridDataItem = (GridDataItem) e.Item;
-        bDropDownList ddlOgrenciGorusmeTipi = (bDropDownList) ((Control) gridDataItem).FindControl("ddlOgrenciGorusmeTipi");
+        bDropDownList ddlOgrenciGorusmeTipi = (bDropDownList) gridDataItem.FindControl("ddlOgrenciGorusmeTipi");
         if (ddlOgrenciGorusmeTipi != null)
-          ((WebControl) ddlOgrenciGorusmeTipi).Attributes.Add("onChange", "RegisterClass('" + ((GridItem) gridDataItem).ItemIndex.ToString() + "');return false;");
+          ddlOgrenciGorusmeTipi.Attributes.Add("onChange", "RegisterClass('" + gridDataItem.ItemIndex.ToString() + "');return false;");
       }
       if (!(e.Item is GridHeaderItem))
         return;

@@ -854,7 +854,7 @@ namespace CyteTra.GNL.Web
             
 
             RAM.ResponseScripts.Add("setVisibleDugum();");
-            ((WebControl)bActionBarOgrPrg).Attributes.Add("style", "display:block;");
+            bActionBarOgrPrg.Attributes.Add("style", "display:block;");
             string ClickedNodeInfo = ((HiddenField)t1.SelectedNode.FindControl("H7")).Value;
             string IsKazanim = ClickedNodeInfo.Substring(ClickedNodeInfo.IndexOf("|K=") + 3, ClickedNodeInfo.IndexOf("||", ClickedNodeInfo.IndexOf("|K=")) - ClickedNodeInfo.IndexOf("|K=") - 3);
             string DugumId = ClickedNodeInfo.Substring(ClickedNodeInfo.IndexOf("D=") + 2, ClickedNodeInfo.IndexOf("||", ClickedNodeInfo.IndexOf("D=")) - ClickedNodeInfo.IndexOf("D=") - 2);
@@ -1130,7 +1130,7 @@ namespace CyteTra.GNL.Web
             RadTreeNode childNode = new RadTreeNode();
             tvTaslak.Nodes.Clear();
             childNode.Text = DsModelDetaylari.Tables[0].Rows[0][ModelDuzeyBLL.DAL.FIELD_DUZEYACIKLAMA].ToString();
-            ((WebControl)childNode).Enabled = false;
+            childNode.Enabled = false;
             childNode.Value = DsModelDetaylari.Tables[0].Rows[0][ModelDuzeyBLL.DAL.FIELD_DUZEY_ID].ToString();
             ((WebControl)childNode).Attributes.Add("IsKazanim", DsModelDetaylari.Tables[0].Rows[0][ModelDuzeyBLL.DAL.FIELD_ISKAZANIM].ToString());
             tvTaslak.Nodes.Add(childNode);
@@ -1140,7 +1140,7 @@ namespace CyteTra.GNL.Web
                 childNode = new RadTreeNode();
                 childNode.Value = DsModelDetaylari.Tables[0].Rows[i][ModelDuzeyBLL.DAL.FIELD_DUZEY_ID].ToString();
                 childNode.Text = DsModelDetaylari.Tables[0].Rows[i][ModelDuzeyBLL.DAL.FIELD_DUZEYACIKLAMA].ToString();
-                ((WebControl)childNode).Enabled = false;
+                childNode.Enabled = false;
                 ((WebControl)childNode).Attributes.Add("IsKazanim", DsModelDetaylari.Tables[0].Rows[i][ModelDuzeyBLL.DAL.FIELD_ISKAZANIM].ToString());
                 lv.Nodes.Add(childNode);
                 lv = childNode;

@@ -2018,7 +2018,7 @@ namespace CyteTra.GNL.Web._DRS
             if (string.IsNullOrEmpty(SelectedBorcluSozlesmesiID))
             {
                 ((RadAjaxManager)RadAjaxManager.GetCurrent(Page)).ResponseScripts
-                    .Add(new bMessageBox((Control)Page)
+                    .Add(new bMessageBox(Page)
                         .getInformationMessage("Peşinat makbuzu için önce sözleşmeyi kaydediniz."));
                 return;
             }
@@ -2026,7 +2026,7 @@ namespace CyteTra.GNL.Web._DRS
             if (!chkPesinatAlindi.Checked || (txtPesinat.Value ?? 0) <= 0)
             {
                 ((RadAjaxManager)RadAjaxManager.GetCurrent(Page)).ResponseScripts
-                    .Add(new bMessageBox((Control)Page)
+                    .Add(new bMessageBox(Page)
                         .getInformationMessage("Makbuz basılabilmesi için peşinat tutarı girilmiş ve 'Peşinat Alındı' işaretlenmiş olmalıdır."));
                 return;
             }
@@ -2034,7 +2034,7 @@ namespace CyteTra.GNL.Web._DRS
             if (string.IsNullOrEmpty(cmbPesinatMakbuzu.SelectedValue))
             {
                 ((RadAjaxManager)RadAjaxManager.GetCurrent(Page)).ResponseScripts
-                    .Add(new bMessageBox((Control)Page)
+                    .Add(new bMessageBox(Page)
                         .getInformationMessage("Lütfen makbuz dizaynı seçiniz."));
                 return;
             }
@@ -4777,7 +4777,7 @@ namespace CyteTra.GNL.Web._DRS
                     if (CheckAuthorization == true)
                     {
                         if (Authorization.IsCreate || Authorization.IsUpdate)
-                            btnYeniYakin.OnClientClicked = "function(s,e){" + string.Format("WindowOpenUrl('wndYakinEkle', '../_GNL/OgrenciYakini_mn.aspx?ID=&OgrenciID={0}&OgrenciSeviyeID=&Master=Window&isMuhYakinEkle=y&AuthorizationPageUrl=_MUH/SozlesmeIslemleri.aspx');", ((Ogrenci)SelectedOgrenci).OgrenciID) + "}";
+                            btnYeniYakin.OnClientClicked = "function(s,e){" + string.Format("WindowOpenUrl('wndYakinEkle', '../_GNL/OgrenciYakini_mn.aspx?ID=&OgrenciID={0}&OgrenciSeviyeID=&Master=Window&isMuhYakinEkle=y&AuthorizationPageUrl=_MUH/SozlesmeIslemleri.aspx');", SelectedOgrenci.OgrenciID) + "}";
                         else
                         {
                             RadAjaxManager.GetCurrent(this.Page).ResponseScripts.Add(new bMessageBox(this.Parent).getInformationMessage("Authorization_Message"));
@@ -4786,7 +4786,7 @@ namespace CyteTra.GNL.Web._DRS
                     }
                     else
                     {
-                        btnYeniYakin.OnClientClicked = "function(s,e){" + string.Format("WindowOpenUrl('wndYakinEkle', '../_GNL/OgrenciYakini_mn.aspx?ID=&OgrenciID={0}&OgrenciSeviyeID=&Master=Window&isMuhYakinEkle=y&AuthorizationPageUrl=_MUH/SozlesmeIslemleri.aspx');", ((Ogrenci)SelectedOgrenci).OgrenciID) + "}";
+                        btnYeniYakin.OnClientClicked = "function(s,e){" + string.Format("WindowOpenUrl('wndYakinEkle', '../_GNL/OgrenciYakini_mn.aspx?ID=&OgrenciID={0}&OgrenciSeviyeID=&Master=Window&isMuhYakinEkle=y&AuthorizationPageUrl=_MUH/SozlesmeIslemleri.aspx');", SelectedOgrenci.OgrenciID) + "}";
                     }
                 }
                 catch

@@ -188,7 +188,7 @@ namespace CyteTra.GNL.Web._ETD
                         dberslik.Aciklama = txtDerslikBinasiAciklama.Text.Trim();
                         dberslik.OkulID = ddlOkulListe.SelectedValue;
                         dberslik.DerslikBinaID =
-                            ((MaintainableDAL) new DerslikBinalariDAL()).save((Entity) dberslik);
+                            ((MaintainableDAL) new DerslikBinalariDAL()).save(dberslik);
                         kaydId = dberslik.DerslikBinaID;
                     }
                 }
@@ -208,7 +208,7 @@ namespace CyteTra.GNL.Web._ETD
                     dberslik.DerslikBinaID = cmbDerslikBinalari.SelectedValue;
                     dberslik.Aciklama = txtDerslikBinasiAciklama.Text.Trim();
                     dberslik.OkulID = ddlOkulListe.SelectedValue;
-                    maintableDerslik.save((Entity) dberslik);
+                    maintableDerslik.save(dberslik);
                     kaydId = cmbDerslikBinalari.SelectedValue;
                 }
             }
@@ -296,7 +296,7 @@ namespace CyteTra.GNL.Web._ETD
                     derslik.DerslikBinaID = bina_Id;
                     derslik.Aciklama = txtDerslikAciklama.Text;
                     derslik.Kapasite = Convert.ToInt16(txtDerslikKapasite.Text);
-                    derslik.DerslikID = ((MaintainableDAL) new DersliklerDAL()).save((Entity) derslik);
+                    derslik.DerslikID = ((MaintainableDAL) new DersliklerDAL()).save(derslik);
                 }
                 catch (Exception exp)
                 {
@@ -311,7 +311,7 @@ namespace CyteTra.GNL.Web._ETD
                 derslik.DerslikBinaID = cmbDerslikBinalari.SelectedValue;
                 derslik.Aciklama = txtDerslikAciklama.Text.Trim();
                 derslik.Kapasite = Convert.ToInt16(txtDerslikKapasite.Text);
-                derslikDataAccess.save((Entity) derslik);
+                derslikDataAccess.save(derslik);
             }
             grdDerslikler.Rebind();
             DerslikIDHF.Value = "";

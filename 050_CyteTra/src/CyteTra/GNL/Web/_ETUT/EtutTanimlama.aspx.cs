@@ -6016,7 +6016,7 @@ namespace CyteTra.GNL.Web._ETUT
             try
             {
                 DersDAL dersDal = new DersDAL();
-                DataRow drDers = ((MaintainableDAL)dersDal).getByID(dersId);
+                DataRow drDers = dersDal.getByID(dersId);
                 if (drDers == null) return;
                 string dersAdi = Convert.ToString(drDers["DersAdi"]);
                 if (string.IsNullOrEmpty(dersAdi)) dersAdi = "(ders)";
@@ -6215,7 +6215,7 @@ namespace CyteTra.GNL.Web._ETUT
             OgrenciSeviye ogrenciSeviye = new OgrenciSeviye();
             OgrenciSeviyeDAL os7dal = new OgrenciSeviyeDAL();
             // Loads the student-level record by ID and converts it into an OgrenciSeviye entity.
-            ogrenciSeviye = (OgrenciSeviye)((MaintainableDAL)os7dal).convertToEntity(((MaintainableDAL)os7dal).getByID(ogrenciSeviyeID));
+            ogrenciSeviye = (OgrenciSeviye)os7dal.convertToEntity(os7dal.getByID(ogrenciSeviyeID));
             PhoneItem item = null;
 
             item = new PhoneItem(ogrenciSeviye.OgrenciID, ogrenciSeviye.Numarasi.ToString(), ogrenciSeviye.Adi, ogrenciSeviye.Soyadi, "");

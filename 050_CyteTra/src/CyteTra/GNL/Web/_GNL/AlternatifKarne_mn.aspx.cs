@@ -605,7 +605,7 @@ namespace CyteTra.GNL.Web._GNL
             foreach (GridDataItem item in grdOgrenciler.MasterTableView.Items)
             {
                 CyteTra.GNL.Entities.AlternatifKarneOgrenci eAKO;
-                Guid ogrenciID = new Guid(((GridEditableItem)item).GetDataKeyValue("OgrenciID").ToString());
+                Guid ogrenciID = new Guid(item.GetDataKeyValue("OgrenciID").ToString());
                 foreach (GridDataItem itemx in item.ChildItem.NestedTableViews[0].Items)
                 {
                     

@@ -682,7 +682,7 @@ namespace CyteTra.GNL.Web._GNL
 
             OgrenciSeviyeDAL ogrenciDAL = new OgrenciSeviyeDAL();
             GelisGidisBilgisiDAL gelisGidisBilgisiDAL = new GelisGidisBilgisiDAL();
-            DbTransaction t = ((DAL)ogrenciDAL).getTransaction();
+            DbTransaction t = ogrenciDAL.getTransaction();
             DbConnection connection = t.Connection;
 
             try

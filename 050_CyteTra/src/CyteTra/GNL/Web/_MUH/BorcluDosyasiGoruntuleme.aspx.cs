@@ -79,7 +79,7 @@ namespace CyteTra.GNL.Web._MUH
             Muh_Bankalar ent = new Muh_Bankalar();
             MUH_BankalarDAL dal = new MUH_BankalarDAL();
             MaintainableDAL Maint;
-            Maint = (MaintainableDAL)dal;
+            Maint = dal;
             ent = (Muh_Bankalar)Maint.convertToEntity(Maint.getByID(cbBankalar.SelectedValue));
             txtFtpAdresi.Text = ent.FtpAdresi;
             txtFtpSifre.Text = "";

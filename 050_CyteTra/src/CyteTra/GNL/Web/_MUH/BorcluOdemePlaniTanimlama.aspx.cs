@@ -873,7 +873,7 @@ namespace CyteTra.GNL.Web._MUH
                     // Each grid row is matched to its record by the BorcluOdemePlaniId data key
                     // and reloaded, so columns not on the grid keep their stored values.
                     Muh_BorcluOdemePlani item = (Muh_BorcluOdemePlani)SelectedBorcluOdemePlaniDAL.
-                        convertToEntity(SelectedBorcluOdemePlaniDAL.getByID(((GridEditableItem)dataItem).GetDataKeyValue("BorcluOdemePlaniId").ToString()));
+                        convertToEntity(SelectedBorcluOdemePlaniDAL.getByID(dataItem.GetDataKeyValue("BorcluOdemePlaniId").ToString()));
 
                     item.TaksitTutari = (float)Convert.ToDecimal(_taksitTutari.Value);
                     item.Odendi = _odendi.Checked;

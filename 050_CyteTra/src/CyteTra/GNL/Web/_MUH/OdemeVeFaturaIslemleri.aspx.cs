@@ -2025,7 +2025,7 @@ namespace CyteTra.GNL.Web._MUH
                     if (!string.IsNullOrEmpty(Server.HtmlDecode(((GridEditableItem)item)["BorcluSenetID"].Text).Trim()))
                         muhBorcluSenetleri.BorcluSenetId = new Guid(((GridEditableItem)item)["BorcluSenetID"].Text);
 
-                    muhBorcluSenetleri.BorcluOdemePlaniId = new Guid(((GridEditableItem)item).GetDataKeyValue("BorcluOdemePlaniID").ToString());
+                    muhBorcluSenetleri.BorcluOdemePlaniId = new Guid(item.GetDataKeyValue("BorcluOdemePlaniID").ToString());
 
                     if (!string.IsNullOrEmpty(Server.HtmlDecode(((GridEditableItem)item)["BorcluSenetNo"].Text).Trim()))
                         muhBorcluSenetleri.BorcluSenetNo = Convert.ToInt32(((GridEditableItem)item)["BorcluSenetNo"].Text);
@@ -2288,7 +2288,7 @@ namespace CyteTra.GNL.Web._MUH
 
                 foreach (GridDataItem item in grdSozlesmeler.MasterTableView.Items)
                     {
-                    object val = ((GridEditableItem)item).GetDataKeyValue("BorcluSozlesmeId");
+                    object val = item.GetDataKeyValue("BorcluSozlesmeId");
                     if (val != null && String.Equals(val.ToString(), borcluSozlesmeID, StringComparison.OrdinalIgnoreCase))
                         return Server.HtmlDecode(((GridEditableItem)item)["KalanTutar"].Text).Trim();
                     }

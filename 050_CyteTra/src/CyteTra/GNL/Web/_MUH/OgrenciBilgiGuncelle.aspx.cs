@@ -222,7 +222,7 @@ namespace CyteTra.GNL.Web._MUH
         {
             try
             {
-                Response.Redirect("SozlesmeIslemleri.aspx?Tc=" + ((Kisi)SelectedOgrenciSeviyeleri).TCKimlikNo);
+                Response.Redirect("SozlesmeIslemleri.aspx?Tc=" + SelectedOgrenciSeviyeleri.TCKimlikNo);
             }
             catch
             {

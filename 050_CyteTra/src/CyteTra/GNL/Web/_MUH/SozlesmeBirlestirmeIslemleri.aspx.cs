@@ -132,12 +132,12 @@ namespace CyteTra.GNL.Web._MUH
 
         protected void btnCikis_Click(object sender, EventArgs e)
         {
-            ((Page)this).Response.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
+            this.Response.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
         }
 
         protected void btnFaturaCikis_Click(object sender, EventArgs e)
         {
-            ((Page)this).Response.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
+            this.Response.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
         }
 
         protected void btnMakbuzYazdir_Click(object sender, EventArgs e)
@@ -1514,7 +1514,7 @@ namespace CyteTra.GNL.Web._MUH
                         {
                             if (itemCheckBox.Checked)
                             {
-                                selectOdemeTipi = ((GridEditableItem)item).GetDataKeyValue("BorcluSozlesmeId").ToString();
+                                selectOdemeTipi = item.GetDataKeyValue("BorcluSozlesmeId").ToString();
                                 DataSet ds = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, "SELECT  BS.OdemeSekliID, OP.Aciklama AS OdemeSekli , OS.Aciklama FROM MUH_BorcluSozlesmeleri BS INNER JOIN dbo.MUH_OdemePlanlari OP ON OP.OdemePlanID = BS.OdemePlanID INNER JOIN MUH_OdemeSekilleri OS ON OS.OdemeSekliID = BS.OdemeSekliID WHERE BS.BorcluSozlesmeID='" + selectOdemeTipi + "'");
                                 int paramOdemeTipi = Convert.ToInt32(ds.Tables[0].Rows[0]["OdemeSekliID"].ToString());
                                 if (userSelectedOdemeTipi == 0)
@@ -1557,7 +1557,7 @@ namespace CyteTra.GNL.Web._MUH
                     {
                         if (itemCheckBox.Checked)
                         {
-                            selectedVal = ((GridEditableItem)item).GetDataKeyValue("BorcluSozlesmeId").ToString();
+                            selectedVal = item.GetDataKeyValue("BorcluSozlesmeId").ToString();
                             selectedIDs.Add(selectedVal);
                         }
                     }
@@ -1607,7 +1607,7 @@ namespace CyteTra.GNL.Web._MUH
                     {
                         bs.BorcluSenetId = Guid.NewGuid();
                     }
-                    bs.BorcluOdemePlaniId = new Guid(((GridEditableItem)item).GetDataKeyValue("BorcluOdemePlaniID").ToString());
+                    bs.BorcluOdemePlaniId = new Guid(item.GetDataKeyValue("BorcluOdemePlaniID").ToString());
 
                     if (!string.IsNullOrEmpty(Server.HtmlDecode(((GridEditableItem)item)["BorcluSenetNo"].Text).Trim()))
                     {
@@ -1636,7 +1636,7 @@ namespace CyteTra.GNL.Web._MUH
                     bs.OdemeSekliID = 3;
 
                     at.taksitNo = Convert.ToInt32(((GridEditableItem)item)["TaksitNo"].Text);
-                    at.BorcluOpID = new Guid(((GridEditableItem)item).GetDataKeyValue("BorcluOdemePlaniID").ToString());
+                    at.BorcluOpID = new Guid(item.GetDataKeyValue("BorcluOdemePlaniID").ToString());
                     at.BorcluSenetID = GBorcluSenetID;
                     borcluSenetleri.Add(bs);
                     ListeAyniTaksitNo.Add(at);
@@ -1707,19 +1707,19 @@ namespace CyteTra.GNL.Web._MUH
             if (dtpOdemeTarihi.SelectedDate == null)
             {
                 showResultMessage("Ödeme Tarihi Seçiniz...", MesajTipleri.EntryLabelWarning, this.vldYapilanOdemeler);
-                ((Control)this.dtpOdemeTarihi).Focus();
+                this.dtpOdemeTarihi.Focus();
                 return sonuc;
             }
             if (txtOdemeTutari.Value == 0 || txtOdemeTutari.Value == null)
             {
                 showResultMessage("Ödeme Tutarı girilmedi !", MesajTipleri.EntryLabelWarning, this.vldYapilanOdemeler);
-                ((Control)this.txtOdemeTutari).Focus();
+                this.txtOdemeTutari.Focus();
                 return sonuc;
             }
             if (cmbOdemeSekli.SelectedIndex == 0)
             {
                 showResultMessage("Ödeme Şekli Seçiniz...", MesajTipleri.EntryLabelWarning, this.vldYapilanOdemeler);
-                ((Control)this.cmbOdemeSekli).Focus();
+                this.cmbOdemeSekli.Focus();
                 return sonuc;
             }
             #region "Taksit Ödemeleri" sekmesinde ise
@@ -1783,7 +1783,7 @@ namespace CyteTra.GNL.Web._MUH
                 if (cmb_Odeme_KapatmaSekli.SelectedValue == "")
                 {
                     showResultMessage("Kapatılacak taksit şeklini seçmelisiniz...", MesajTipleri.EntryLabelWarning, this.vldYapilanOdemeler);
-                    ((Control)this.cmb_Odeme_KapatmaSekli).Focus();
+                    this.cmb_Odeme_KapatmaSekli.Focus();
                     return sonuc;
                 }
 
@@ -1806,7 +1806,7 @@ namespace CyteTra.GNL.Web._MUH
                          "<br/><br/><span style='font-size:11px'>&nbsp; - Taksit Toplamları: " + dtListesiToplamları + " " +
                          "<br/>&nbsp; - Girilen Tutar: " + txtOdemeTutari.Value + "</span>",
                             MesajTipleri.EntryLabelWarning, this.vldYapilanOdemeler);
-                    ((Control)this.txtOdemeTutari).Focus();
+                    this.txtOdemeTutari.Focus();
                     return sonuc;
                 }
 
@@ -2478,7 +2478,7 @@ namespace CyteTra.GNL.Web._MUH
             var dal = new MuhBorcluSenetleriDAL();
             foreach (GridDataItem item in grdBirlestirilmisOdemePlanlari.Items)
             {
-                var senetID = ((GridEditableItem)item).GetDataKeyValue("BorcluSenetID").ToString();
+                var senetID = item.GetDataKeyValue("BorcluSenetID").ToString();
                 var odemeTuru = ((RadComboBox)((GridEditableItem)item)["OdemeTuru"].FindControl("ddlOdemeTuru")).SelectedValue;
 
                 dal.UpdateBOPOdemeTuru(senetID, Convert.ToInt32(odemeTuru));
@@ -2520,7 +2520,7 @@ namespace CyteTra.GNL.Web._MUH
 
             foreach (GridDataItem item in grdBirlestirilmisOdemePlanlari.Items)
             {
-                var BorcluSenetIds = ((GridEditableItem)item).GetDataKeyValue("BorcluSenetID").ToString();
+                var BorcluSenetIds = item.GetDataKeyValue("BorcluSenetID").ToString();
                 selectedOP.Append("'" + BorcluSenetIds + "'" + ",");
             }
 

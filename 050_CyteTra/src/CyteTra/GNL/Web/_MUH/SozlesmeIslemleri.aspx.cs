@@ -1185,7 +1185,7 @@ namespace CyteTra.GNL.Web._MUH
                         if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Save)) return;
                         if (BorcluKaydet() == true)
                         {
-                            ((RadAjaxManager)RadAjaxManager.GetCurrent(Page)).ResponseScripts.Add(new bMessageBox((System.Web.UI.Control)Page).getInformationMessage("İşlem yapılan öğrenci aday havuzundan alınarak başvurulan eğitim yılının normal havuzuna atılmıştır. Sözleşme Bilgilerini kaydetme işlemini yapmayı unutmayınız..")); // was RadAjaxManager.GetCurrent((System.Web.UI.Control)Page)
+                            ((RadAjaxManager)RadAjaxManager.GetCurrent(Page)).ResponseScripts.Add(new bMessageBox(Page).getInformationMessage("İşlem yapılan öğrenci aday havuzundan alınarak başvurulan eğitim yılının normal havuzuna atılmıştır. Sözleşme Bilgilerini kaydetme işlemini yapmayı unutmayınız..")); // was RadAjaxManager.GetCurrent((System.Web.UI.Control)Page)
                             if (!string.IsNullOrEmpty(WebConfigurationManager.AppSettings["isBRALATIX"]))
                             {
                                 if (Convert.ToBoolean(WebConfigurationManager.AppSettings["isBRALATIX"]))
@@ -5062,7 +5062,7 @@ namespace CyteTra.GNL.Web._MUH
                         ogrenciSeviye.OgrenciID = kisi.ID;
                     }
                     ogrenciSeviye.OkulID = new Guid(aktifDersyili.OkulID);
-                    ogrenciSeviye.ID = ogrenciSeviyeDal.save((Entity)ogrenciSeviye, trans);
+                    ogrenciSeviye.ID = ogrenciSeviyeDal.save(ogrenciSeviye, trans);
 
                     // Adres yoksa İrtibat adresi olarak ekliyoruz.
 
@@ -5080,7 +5080,7 @@ namespace CyteTra.GNL.Web._MUH
                         irtibatAdresi.Irtibat = gelenOgrenciBilgileri.Tables[0].Rows[0]["Irtibat"].ToString() == "" ? false : Convert.ToBoolean(gelenOgrenciBilgileri.Tables[0].Rows[0]["Irtibat"].ToString());
                         irtibatAdresi.PostaKodu = gelenOgrenciBilgileri.Tables[0].Rows[0]["PostaKodu"].ToString();
                         irtibatAdresi.Semt = gelenOgrenciBilgileri.Tables[0].Rows[0]["Semt"].ToString();
-                        irtibatAdresi.ID = adresDAL.save((Entity)irtibatAdresi, trans);
+                        irtibatAdresi.ID = adresDAL.save(irtibatAdresi, trans);
                     }
 
                     AdayOgrenciYakinlariDAL adayDAL = new AdayOgrenciYakinlariDAL();
@@ -5167,7 +5167,7 @@ namespace CyteTra.GNL.Web._MUH
                             ogrenciYakini.TCKimlikNo = Convert.ToInt64(adayOgrenciYakinu["TCKimlikNo"].ToString());
 
 
-                            ogrenciYakini.ID = ogrenciYakiniDAL.save((Entity)ogrenciYakini, trans);
+                            ogrenciYakini.ID = ogrenciYakiniDAL.save(ogrenciYakini, trans);
 
                         }
 
@@ -5272,7 +5272,7 @@ namespace CyteTra.GNL.Web._MUH
             KullaniciDAL oKullaniciDAL = new KullaniciDAL();
             ogrKullanici = (Kullanici)oKullaniciDAL.convertToEntity(oKullaniciDAL.getByID(SelectedOgrenciID));
 
-            if (((Kisi)ogrKullanici).TCKimlikNo == 0 && SelectedOgrenciID != "")
+            if (ogrKullanici.TCKimlikNo == 0 && SelectedOgrenciID != "")
             {
                 OgrenciKullaniciKaydiYarat(SelectedOgrenciID);
             }

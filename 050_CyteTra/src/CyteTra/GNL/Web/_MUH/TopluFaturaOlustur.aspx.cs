@@ -774,7 +774,7 @@ namespace CyteTra.GNL.Web._MUH
                             if (chk != null && chk.Checked)
                             {
                                 Adet++;
-                                string BorcluOdemePlaniId = ((GridEditableItem)item).GetDataKeyValue("BorcluOdemePlaniId").ToString();
+                                string BorcluOdemePlaniId = item.GetDataKeyValue("BorcluOdemePlaniId").ToString();
                                 OdemeDAL.delete(BorcluOdemePlaniId);
                             }
                         }
@@ -1709,8 +1709,8 @@ namespace CyteTra.GNL.Web._MUH
                     var belirlenenCheckBox = ((GridEditableItem)(item))["SeciliMi"].FindControl("chkSeciliMi") as GNL.UI.Web.bCheckBox;
                     if (belirlenenCheckBox != null && belirlenenCheckBox.Checked)
                     {
-                        string ogrenciID = ((GridEditableItem)item).GetDataKeyValue("OgrenciID").ToString();
-                        string borcluBilgiId = ((GridEditableItem)item).GetDataKeyValue("BorcluBilgiID").ToString();
+                        string ogrenciID = item.GetDataKeyValue("OgrenciID").ToString();
+                        string borcluBilgiId = item.GetDataKeyValue("BorcluBilgiID").ToString();
                         string key = string.Format("{0}|{1}", ogrenciID, borcluBilgiId);
                         selectedRecords++;
 
@@ -1722,7 +1722,7 @@ namespace CyteTra.GNL.Web._MUH
                         myFaturaDetay.ToplamTutar = Convert.ToSingle(item["DonemEgitimTutari"].Text);
 
                         myFaturaDetay.Aciklama = string.Format("{0} (DÖNEM: {1})", item["OdemePlaniAciklama"].Text, item["Donem"].Text);
-                        myFaturaDetay.BorcluSozlesmeID = new Guid(((GridEditableItem)item).GetDataKeyValue("BorcluSozlesmeID").ToString());
+                        myFaturaDetay.BorcluSozlesmeID = new Guid(item.GetDataKeyValue("BorcluSozlesmeID").ToString());
 
                         if (!_faturalar.ContainsKey(key))
                             _faturalar[key] = null;

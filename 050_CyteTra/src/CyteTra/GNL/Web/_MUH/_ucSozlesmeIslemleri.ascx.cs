@@ -207,14 +207,14 @@ namespace CyteTra.GNL.Web._MUH
                     btnSozlesmeYazdir.OnClientClicked =
                         "function(s,e){" +
                         string.Format(
-                            "window.open('SozlesmeGoster.aspx?BorcluSozlesmeID={0}&P=1&DersYiliID={1}&SinifKodu={2}','SozlesmeYazdir');", SelectedBorcluSozlesmesiID, SelectedDersYiliID, urlParametresi(((RadInputControl)txtSinifi).Text)) +
+                            "window.open('SozlesmeGoster.aspx?BorcluSozlesmeID={0}&P=1&DersYiliID={1}&SinifKodu={2}','SozlesmeYazdir');", SelectedBorcluSozlesmesiID, SelectedDersYiliID, urlParametresi(txtSinifi.Text)) +
                         "}";
                     break;
                 case "rdbPreview":
                     btnSozlesmeYazdir.OnClientClicked =
                                              "function(s,e){" +
                         string.Format(
-                            "window.open('SozlesmeGoster.aspx?BorcluSozlesmeID={0}&P=2&DersYiliID={1}&SinifKodu={2}','SozlesmeYazdir');", SelectedBorcluSozlesmesiID, SelectedDersYiliID, urlParametresi(((RadInputControl)txtSinifi).Text)) +
+                            "window.open('SozlesmeGoster.aspx?BorcluSozlesmeID={0}&P=2&DersYiliID={1}&SinifKodu={2}','SozlesmeYazdir');", SelectedBorcluSozlesmesiID, SelectedDersYiliID, urlParametresi(txtSinifi.Text)) +
                         "}";
                     break;
                 case "rdbWordDocument":
@@ -222,7 +222,7 @@ namespace CyteTra.GNL.Web._MUH
            "function(s,e){" +
            string.Format(
                "window.open('SozlesmeGoster.aspx?BorcluSozlesmeID={0}&P=3&DersYiliID={1}&SinifKodu={2}','SozlesmeYazdir');",
-               SelectedBorcluSozlesmesiID, SelectedDersYiliID, urlParametresi(((RadInputControl)txtSinifi).Text)) +
+               SelectedBorcluSozlesmesiID, SelectedDersYiliID, urlParametresi(txtSinifi.Text)) +
            "}";
                     break;
                 default:
@@ -230,7 +230,7 @@ namespace CyteTra.GNL.Web._MUH
            "function(s,e){" +
            string.Format(
                "window.open('SozlesmeGoster.aspx?BorcluSozlesmeID={0}&P=3&DersYiliID={1}&SinifKodu={2}','SozlesmeYazdir');",
-               SelectedBorcluSozlesmesiID, SelectedDersYiliID, urlParametresi(((RadInputControl)txtSinifi).Text)) +
+               SelectedBorcluSozlesmesiID, SelectedDersYiliID, urlParametresi(txtSinifi.Text)) +
            "}";
                     break;
             }

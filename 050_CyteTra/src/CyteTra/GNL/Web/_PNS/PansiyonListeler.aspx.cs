@@ -711,7 +711,7 @@ namespace CyteTra.GNL.Web._PNS
                 OkulDAL okulDal = new OkulDAL();
                 // getByID is called through MaintainableDAL. The returned row must carry a
                 // LogoDosyaID column with a non-DBNull value, or no logo is shown.
-                DataRow okul = ((MaintainableDAL)okulDal).getByID(CurrentUser.OkulID);
+                DataRow okul = okulDal.getByID(CurrentUser.OkulID);
                 if (okul == null || okul.Table == null ||
                     !okul.Table.Columns.Contains("LogoDosyaID") ||
                     okul["LogoDosyaID"] == DBNull.Value)

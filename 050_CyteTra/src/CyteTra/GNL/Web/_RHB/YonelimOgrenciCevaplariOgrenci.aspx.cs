@@ -687,7 +687,7 @@ namespace CyteTra.GNL.Web._RHB
                     var classDAL = new OgrenciSeviyeDAL();
                     var classDTable = (OgrenciSeviye)classDAL.convertToEntity(classDAL.getByID(OgrenciSeviyeID));
 
-                    OgrenciNoTextBox.Text = ((OgrenciOkulBilgileri)classDTable).Numarasi.ToString();
+                    OgrenciNoTextBox.Text = classDTable.Numarasi.ToString();
                     araOgrenci();
 
 

@@ -1288,7 +1288,7 @@ namespace CyteTra.GNL.Web._SYP
                         GridDataItem item = RadGrid_SinavYerleriPlanlamari.Items[i];
                         if (item != null)
                         {
-                            string planID = ((GridEditableItem)item).GetDataKeyValue("SinavYerleriPlanlamaID").ToString();
+                            string planID = item.GetDataKeyValue("SinavYerleriPlanlamaID").ToString();
                             if (planID == SinavYerleriPlanlamaID)
                             {
                                 item.Selected = true;
@@ -1518,7 +1518,7 @@ namespace CyteTra.GNL.Web._SYP
         {
             if (e.Item is GridDataItem dataItem)
             {
-                GridDataItem currentItem = (GridDataItem)dataItem;
+                GridDataItem currentItem = dataItem;
 
                 // Dağıtım durumunu kontrol et ve satırı renklendir
                 bool dagitildi = false;

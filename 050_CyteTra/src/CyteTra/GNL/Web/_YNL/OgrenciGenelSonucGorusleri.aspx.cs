@@ -162,8 +162,8 @@ namespace CyteTra.GNL.Web._YNL
                 for (int i = 0; i < grdNotlar.MasterTableView.Items.Count; i++)
                 {
                     GridDataItem item = grdNotlar.MasterTableView.Items[i];
-                    p1 = ((GridEditableItem)item).GetDataKeyValue("OgrenciGenelSonucGorusID").ToString();
-                    p2 = ((GridEditableItem)item).GetDataKeyValue("OgrenciSeviyeID").ToString();
+                    p1 = item.GetDataKeyValue("OgrenciGenelSonucGorusID").ToString();
+                    p2 = item.GetDataKeyValue("OgrenciSeviyeID").ToString();
                     p3 = ((RadTextBox)item.FindControl("txtOgrenciGenelSonucGorusu")).Text;
 
                     // A row whose comment ID is empty is given a new Guid, so every element the

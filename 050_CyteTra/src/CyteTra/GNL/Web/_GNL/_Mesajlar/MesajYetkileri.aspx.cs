@@ -72,7 +72,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                                 ID = Guid.NewGuid().ToString(),
                                 OkulID = CurrentUser.OkulID, 
                                 MesajRolID = this.SelectedRolId, 
-                                YetkiliMesajRolID = Convert.ToInt32(((Telerik.Web.UI.GridEditableItem)gridItem).GetDataKeyValue("ID").ToString())
+                                YetkiliMesajRolID = Convert.ToInt32(gridItem.GetDataKeyValue("ID").ToString())
                             };
                             mesajYetkileriList.Add(ent);
                         }

@@ -280,7 +280,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
 
             if (IlBDropDownList.Items.Count == 0)
             {
-                IlBDropDownList.DataSource = ((LookupDAL)ilDal).find();
+                IlBDropDownList.DataSource = ilDal.find();
                 IlBDropDownList.DataBind();
             }
 
@@ -982,7 +982,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                     nativeData.GeldigiDal = DalDdl.SelectedValue;
                 }
                            
-                string strID = ((MaintainableDAL)nativeDAL).save((Entity)nativeData);
+                string strID = nativeDAL.save(nativeData);
                 NakilGelenIDHiddenNew.Value = strID;
 
                 // Reset State

@@ -98,7 +98,7 @@ namespace CyteTra.GNL.Web._KRM.Reports
 
                 // This report is read with find, through the BaseReport type, rather than with
                 // GetPreparedDataSet.
-                var data = ((CyteTra.GNL.Report.BaseReport)rapor).find();
+                var data = rapor.find();
 
                 if (data == null || data.Tables.Count == 0 || data.Tables[0].Rows.Count == 0)
                 {

@@ -118,7 +118,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
         /// </summary>
         private void SozlesmeFiltreleme1_OnOkulSelected(object sender, Telerik.Web.UI.RadComboBoxSelectedIndexChangedEventArgs e)
         {
-            CmbOkul_SelectedIndexChanged(sender, (EventArgs)e);
+            CmbOkul_SelectedIndexChanged(sender, e);
             btnListele_Click(null, null);
         }
 

@@ -68,7 +68,7 @@ namespace CyteTra.GNL.Web._RHB.VeliRandevu
                 string randevuId = grdOnaylananlar.Items[i.ToString()].GetDataKeyValue("VeliRandevuId").ToString();
                 VeliRandevu veliRandevu = new VeliRandevu();
                 VeliRandevuDAL t = new VeliRandevuDAL();
-                MaintainableDAL dal = (MaintainableDAL)t;
+                MaintainableDAL dal = t;
                 veliRandevu = (VeliRandevu)dal.convertToEntity(dal.getByID(randevuId));
                 var tExecute = new DAL();
                 var sb = new StringBuilder();
@@ -92,7 +92,7 @@ namespace CyteTra.GNL.Web._RHB.VeliRandevu
             {
                 string randevuId = grdOnayBekleyenler.Items[i.ToString()].GetDataKeyValue("VeliRandevuId").ToString();
                 VeliRandevu veliRandevu = new VeliRandevu();
-                MaintainableDAL dal = (MaintainableDAL)t;
+                MaintainableDAL dal = t;
                 veliRandevu = (VeliRandevu)dal.convertToEntity(dal.getByID(randevuId));
                 if (!veliRandevu.Onay)
                 {
@@ -133,7 +133,7 @@ namespace CyteTra.GNL.Web._RHB.VeliRandevu
             foreach (string s in normalRandevuListesi)
             {
                 VeliRandevu veliRandevu = new VeliRandevu();
-                MaintainableDAL dal = (MaintainableDAL)t;
+                MaintainableDAL dal = t;
                 veliRandevu = (VeliRandevu)dal.convertToEntity(dal.getByID(s));
                 if (!veliRandevu.Onay)
                 {
@@ -167,7 +167,7 @@ namespace CyteTra.GNL.Web._RHB.VeliRandevu
                 Okul okul = (Okul)okuldal.convertToEntity(drOkul);
 
                 KisiDAL kisiDAL = new KisiDAL();
-                dal = (MaintainableDAL)kisiDAL;
+                dal = kisiDAL;
                 Kisi yakin = (Kisi)dal.convertToEntity(dal.getByID(ds.Tables[0].Rows[0]["YakinID"].ToString()));
                 Kisi ogretmen = (Kisi)dal.convertToEntity(dal.getByID(ds.Tables[0].Rows[0]["OgretmenID"].ToString()));
                 string message = "Sayın " + yakin.Adi + " " + yakin.Soyadi + ", " + veliRandevu.BasZamani.ToString() + " tarihine almış olduğunuz online randevu, Öğretmenimiz " + ogretmen.Adi + " " + ogretmen.Soyadi + " tarafından onaylanmıştır. Toplantı linki: "+ veliRandevu.OnayOzeti;
@@ -213,7 +213,7 @@ namespace CyteTra.GNL.Web._RHB.VeliRandevu
                 Okul okul = (Okul)okuldal.convertToEntity(drOkul);
 
                 KisiDAL kisiDAL = new KisiDAL();
-                dal = (MaintainableDAL)kisiDAL;
+                dal = kisiDAL;
                 Kisi yakin = (Kisi)dal.convertToEntity(dal.getByID(ds.Tables[0].Rows[0]["YakinID"].ToString()));
                 Kisi ogretmen = (Kisi)dal.convertToEntity(dal.getByID(ds.Tables[0].Rows[0]["OgretmenID"].ToString()));
                 string message = "Sayın " + yakin.Adi + " " + yakin.Soyadi + ", " + veliRandevu.BasZamani.ToString() + " tarihine almış olduğunuz randevu, Öğretmenimiz " + ogretmen.Adi + " " + ogretmen.Soyadi + " tarafından onaylanmıştır.";
@@ -246,7 +246,7 @@ namespace CyteTra.GNL.Web._RHB.VeliRandevu
                 string randevuId = ViewState["SecilenIptalRandevuId"].ToString();
                 VeliRandevu veliRandevu = new VeliRandevu();
                 VeliRandevuDAL t = new VeliRandevuDAL();
-                MaintainableDAL dal = (MaintainableDAL)t;
+                MaintainableDAL dal = t;
                 veliRandevu = (VeliRandevu)dal.convertToEntity(dal.getByID(randevuId));
                 
                 if (!veliRandevu.IptalOnay)
@@ -276,7 +276,7 @@ namespace CyteTra.GNL.Web._RHB.VeliRandevu
 
                 KisiDAL kisiDAL = new KisiDAL();
                 Kisi yakin = new Kisi();
-                MaintainableDAL x = (MaintainableDAL)kisiDAL;
+                MaintainableDAL x = kisiDAL;
                 DataRow drYakin = x.getByID(ds.Tables[0].Rows[0]["YakinID"].ToString());
                 yakin = (Kisi)x.convertToEntity(drYakin);
 
@@ -318,7 +318,7 @@ namespace CyteTra.GNL.Web._RHB.VeliRandevu
                 string randevuId = ViewState["SecilenRandevuId"].ToString();
                 VeliRandevu veliRandevu = new VeliRandevu();
                 VeliRandevuDAL t = new VeliRandevuDAL();
-                MaintainableDAL dal = (MaintainableDAL)t;
+                MaintainableDAL dal = t;
                 veliRandevu = (VeliRandevu)dal.convertToEntity(dal.getByID(randevuId));
                 if (!veliRandevu.Onay)
                 {

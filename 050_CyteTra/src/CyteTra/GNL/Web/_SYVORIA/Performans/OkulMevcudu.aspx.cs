@@ -605,31 +605,31 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
 
           cs1.Items.Add(new SeriesItem(EgitimYilID, ErkekSayisi));
 
-          ((BarSeries)cs1).LabelsAppearance.DataFormatString = "{0}";
+          cs1.LabelsAppearance.DataFormatString = "{0}";
 
           if (row["KizSayisi"] != System.DBNull.Value)
             KizSayisi = Convert.ToInt32(row["KizSayisi"]);
 
           cs2.Items.Add(new SeriesItem(EgitimYilID, KizSayisi));
-          ((BarSeries)cs2).LabelsAppearance.DataFormatString = "{0}";
+          cs2.LabelsAppearance.DataFormatString = "{0}";
 
           if (row["YatiliErkekSayisi"] != System.DBNull.Value)
             YatiliErkekSayisi = Convert.ToInt32(row["YatiliErkekSayisi"]);
 
           cs3.Items.Add(new SeriesItem(EgitimYilID, YatiliErkekSayisi));
-          ((BarSeries)cs3).LabelsAppearance.DataFormatString = "{0}";
+          cs3.LabelsAppearance.DataFormatString = "{0}";
 
           if (row["YatiliKizSayisi"] != System.DBNull.Value)
             YatiliKizSayisi = Convert.ToInt32(row["YatiliKizSayisi"]);
 
           cs4.Items.Add(new SeriesItem(EgitimYilID, YatiliKizSayisi));
-          ((BarSeries)cs4).LabelsAppearance.DataFormatString = "{0}";
+          cs4.LabelsAppearance.DataFormatString = "{0}";
 
           if (row["BursluErkekSayisi"] != System.DBNull.Value)
             BursluErkekSayisi = Convert.ToInt32(row["BursluErkekSayisi"]);
 
           cs5.Items.Add(new SeriesItem(EgitimYilID, BursluErkekSayisi));
-          ((BarSeries)cs5).LabelsAppearance.DataFormatString = "{0}";
+          cs5.LabelsAppearance.DataFormatString = "{0}";
 
 
 
@@ -637,7 +637,7 @@ namespace CyteTra.GNL.Web._SYVORIA.Performans
             BursluKizSayisi = Convert.ToInt32(row["BursluKizSayisi"]);
 
           cs6.Items.Add(new SeriesItem(EgitimYilID, BursluKizSayisi));
-          ((BarSeries)cs6).LabelsAppearance.DataFormatString = "{0}";
+          cs6.LabelsAppearance.DataFormatString = "{0}";
         }
 
         grafik.PlotArea.Series.Add(cs1);

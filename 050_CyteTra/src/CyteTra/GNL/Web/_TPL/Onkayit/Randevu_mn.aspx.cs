@@ -203,7 +203,7 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
                 foreach (DataRow r in ds.Tables[0].Rows)
                 {
                     DateTime key = (DateTime)r["Tarih"];
-                    if (!dict.ContainsKey((DateTime)key))
+                    if (!dict.ContainsKey(key))
                     {
                         dict.Add(key, "1");
                     }

@@ -132,28 +132,28 @@ namespace CyteTra.GNL.Web.Webpages.Olcme.Ana
             {
                 GridHeaderItem HeaderItem = (GridHeaderItem)e.Item;
 
-                ((GridHeaderItem)HeaderItem)["DravitoreGirebilirMi"].Text = ResourceManager.getResourceValue("Aktarim_K12KDSOgrenciVarmi");
-                ((GridHeaderItem)HeaderItem)["DravitorleAyniMi"].Text = ResourceManager.getResourceValue("Aktarim_K12KDSdravitorleAyniMi");
+                (HeaderItem)["DravitoreGirebilirMi"].Text = ResourceManager.getResourceValue("Aktarim_K12KDSOgrenciVarmi");
+                (HeaderItem)["DravitorleAyniMi"].Text = ResourceManager.getResourceValue("Aktarim_K12KDSdravitorleAyniMi");
 
-                ((GridHeaderItem)HeaderItem)["OKTCKimlikNo"].Text = ResourceManager.getResourceValue("Diploma_TCKimlikNo");
-                ((GridHeaderItem)HeaderItem)["OkAdiSoyadi"].Text = ResourceManager.getResourceValue("GonderileceklerSecimi_AdSoyad");
-                ((GridHeaderItem)HeaderItem)["OKNumarasi"].Text = ResourceManager.getResourceValue("RaporNakilIcinOgrenimBelgesi_OgrenciOkulNumarasi");
-                ((GridHeaderItem)HeaderItem)["OkSinifi"].Text = ResourceManager.getResourceValue("GonderileceklerSecimi_SinifGrid_SinifKodu");
-                ((GridHeaderItem)HeaderItem)["OKKullaniciAdi"].Text = ResourceManager.getResourceValue("Login_KullaniciAdi");
-                ((GridHeaderItem)HeaderItem)["OKSifre"].Text = ResourceManager.getResourceValue("Login_Sifre");
-                ((GridHeaderItem)HeaderItem)["OKDogumTarihi"].Text = ResourceManager.getResourceValue("Nufus_DogumTarihi");
-                ((GridHeaderItem)HeaderItem)["OKCepTel"].Text = ResourceManager.getResourceValue("OGTSerbest_CepTelefon");
-                ((GridHeaderItem)HeaderItem)["OKEPosta"].Text = ResourceManager.getResourceValue("RaporNakilIcinOgrenimBelgesi_ePosta");
+                (HeaderItem)["OKTCKimlikNo"].Text = ResourceManager.getResourceValue("Diploma_TCKimlikNo");
+                (HeaderItem)["OkAdiSoyadi"].Text = ResourceManager.getResourceValue("GonderileceklerSecimi_AdSoyad");
+                (HeaderItem)["OKNumarasi"].Text = ResourceManager.getResourceValue("RaporNakilIcinOgrenimBelgesi_OgrenciOkulNumarasi");
+                (HeaderItem)["OkSinifi"].Text = ResourceManager.getResourceValue("GonderileceklerSecimi_SinifGrid_SinifKodu");
+                (HeaderItem)["OKKullaniciAdi"].Text = ResourceManager.getResourceValue("Login_KullaniciAdi");
+                (HeaderItem)["OKSifre"].Text = ResourceManager.getResourceValue("Login_Sifre");
+                (HeaderItem)["OKDogumTarihi"].Text = ResourceManager.getResourceValue("Nufus_DogumTarihi");
+                (HeaderItem)["OKCepTel"].Text = ResourceManager.getResourceValue("OGTSerbest_CepTelefon");
+                (HeaderItem)["OKEPosta"].Text = ResourceManager.getResourceValue("RaporNakilIcinOgrenimBelgesi_ePosta");
 
-                ((GridHeaderItem)HeaderItem)["K12TCKimlikNo"].Text = ResourceManager.getResourceValue("Diploma_TCKimlikNo");
-                ((GridHeaderItem)HeaderItem)["K12AdiSoyadi"].Text = ResourceManager.getResourceValue("GonderileceklerSecimi_AdSoyad");
-                ((GridHeaderItem)HeaderItem)["K12Numarasi"].Text = ResourceManager.getResourceValue("RaporNakilIcinOgrenimBelgesi_OgrenciOkulNumarasi");
-                ((GridHeaderItem)HeaderItem)["K12Sinifi"].Text = ResourceManager.getResourceValue("GonderileceklerSecimi_SinifGrid_SinifKodu");
-                ((GridHeaderItem)HeaderItem)["K12DogumTarihi"].Text = ResourceManager.getResourceValue("Nufus_DogumTarihi");
-                ((GridHeaderItem)HeaderItem)["K12CepTel"].Text = ResourceManager.getResourceValue("OGTSerbest_CepTelefon");
-                ((GridHeaderItem)HeaderItem)["K12EPosta"].Text = ResourceManager.getResourceValue("RaporNakilIcinOgrenimBelgesi_ePosta");
-                ((GridHeaderItem)HeaderItem)["K12KullaniciAdi"].Text = ResourceManager.getResourceValue("Login_KullaniciAdi");
-                ((GridHeaderItem)HeaderItem)["K12Sifre"].Text = ResourceManager.getResourceValue("Login_Sifre");
+                (HeaderItem)["K12TCKimlikNo"].Text = ResourceManager.getResourceValue("Diploma_TCKimlikNo");
+                (HeaderItem)["K12AdiSoyadi"].Text = ResourceManager.getResourceValue("GonderileceklerSecimi_AdSoyad");
+                (HeaderItem)["K12Numarasi"].Text = ResourceManager.getResourceValue("RaporNakilIcinOgrenimBelgesi_OgrenciOkulNumarasi");
+                (HeaderItem)["K12Sinifi"].Text = ResourceManager.getResourceValue("GonderileceklerSecimi_SinifGrid_SinifKodu");
+                (HeaderItem)["K12DogumTarihi"].Text = ResourceManager.getResourceValue("Nufus_DogumTarihi");
+                (HeaderItem)["K12CepTel"].Text = ResourceManager.getResourceValue("OGTSerbest_CepTelefon");
+                (HeaderItem)["K12EPosta"].Text = ResourceManager.getResourceValue("RaporNakilIcinOgrenimBelgesi_ePosta");
+                (HeaderItem)["K12KullaniciAdi"].Text = ResourceManager.getResourceValue("Login_KullaniciAdi");
+                (HeaderItem)["K12Sifre"].Text = ResourceManager.getResourceValue("Login_Sifre");
 
             }
         }

@@ -529,10 +529,10 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             // Cell text is HTML-encoded, and an empty RadGrid cell renders as &nbsp;. Decoding
             // turns that into a non-breaking space, which Trim removes, so an empty cell compares
             // equal to String.Empty.
-            string ogrenciCepTelefonu = ((Page)this).Server.HtmlDecode(item["CepTelefonu"].Text).Trim();
-            string veliCepTelefonu = ((Page)this).Server.HtmlDecode(item["VeliCepTelefonu"].Text).Trim();
-            string anneCepTelefonu = ((Page)this).Server.HtmlDecode(item["AnneCepTelefonu"].Text).Trim();
-            string babaCepTelefonu = ((Page)this).Server.HtmlDecode(item["BabaCepTelefonu"].Text).Trim();
+            string ogrenciCepTelefonu = this.Server.HtmlDecode(item["CepTelefonu"].Text).Trim();
+            string veliCepTelefonu = this.Server.HtmlDecode(item["VeliCepTelefonu"].Text).Trim();
+            string anneCepTelefonu = this.Server.HtmlDecode(item["AnneCepTelefonu"].Text).Trim();
+            string babaCepTelefonu = this.Server.HtmlDecode(item["BabaCepTelefonu"].Text).Trim();
 
             if (gonderimTipi == MesajGonderimTipleri.OgrenciyeGonder) // was MesajGonderimTipleri.Ogrenci
             {
@@ -624,12 +624,12 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             // example the student's name with 'in appended. The Herhangi_Birisi and Hepsi types
             // also get it.
             string gonderilmesiIcinIyelikEki = gonderimTipi != MesajGonderimTipleri.OgrenciyeGonder // was MesajGonderimTipleri.Ogrenci
-            ? findIyelikEki(((GridDataItem)item)["OgrenciAdiSoyadi"].Text)
+            ? findIyelikEki((item)["OgrenciAdiSoyadi"].Text)
             : "";
 
             // The due date cell text is parsed with the current culture and shortened to a date
             // without the time.
-            string teslimTarihi = Convert.ToDateTime(((GridDataItem)item)["TeslimTarihi"].Text).ToShortDateString();
+            string teslimTarihi = Convert.ToDateTime((item)["TeslimTarihi"].Text).ToShortDateString();
 
             // Parent phone, mother and father use the parent template and every other type uses
             // the student template. The placeholders are {0} the name plus suffix, {1} the due
@@ -637,10 +637,10 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             string message = String.Format((gonderimTipi == MesajGonderimTipleri.VeliyeGonder || gonderimTipi == MesajGonderimTipleri.AnneyeGonder || gonderimTipi == MesajGonderimTipleri.BabayaGonder) // was MesajGonderimTipleri.Anne, MesajGonderimTipleri.Baba, MesajGonderimTipleri.VeliCep
                                             ? GetResValue("SMSOdev_mn_VeliMesaj")
                                             : GetResValue("SMSOdev_mn_OgrenciMesaj")
-                        , ((GridDataItem)item)["OgrenciAdiSoyadi"].Text + gonderilmesiIcinIyelikEki
+                        , (item)["OgrenciAdiSoyadi"].Text + gonderilmesiIcinIyelikEki
                         , teslimTarihi
-                        , ((GridDataItem)item)["DersAdi"].Text
-                        , ((GridDataItem)item)["Tanim"].Text);
+                        , (item)["DersAdi"].Text
+                        , (item)["Tanim"].Text);
             return message;
         }
 
@@ -1305,7 +1305,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
                 // doubled. Two students give 'id1','id2', and no selection gives an empty string.
                 foreach (var item in ogrenciGrid.SelectedItems)
                 {
-                    ids += "'" + ((GridDataItem)item).GetDataKeyValue("OgrenciID").ToString().Replace("'", "''") + "',";
+                    ids += "'" + item.GetDataKeyValue("OgrenciID").ToString().Replace("'", "''") + "',";
                 }
                 ids = ids.TrimEnd(',');
                 // Fetches the chosen students' records for this homework, and the report is built
@@ -1356,8 +1356,8 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
                     // e-mail and any other value picks the student's. The text is decoded and
                     // trimmed like the phone cells.
                     string to = ddlEmailGondermeSecenekleri.SelectedValue == "1"
-                       ? ((Page)this).Server.HtmlDecode(item["EPostaVeli"].Text).Trim()
-                       : ((Page)this).Server.HtmlDecode(item["EPosta"].Text).Trim();
+                       ? this.Server.HtmlDecode(item["EPostaVeli"].Text).Trim()
+                       : this.Server.HtmlDecode(item["EPosta"].Text).Trim();
 
                     MesajGonderimTipleri gonderimTipi = (MesajGonderimTipleri)Convert.ToInt32(ddlEmailGondermeSecenekleri.SelectedValue);
 
