@@ -430,7 +430,7 @@ public partial class KLS_DegerlendirmeTutanagi_rpt : ReportMainPage
         // pages stay untouched, so the table holds the selection across paging.
         foreach (GridDataItem item in BGrid.Items)
         {
-            key = ((TableRow)item).Cells[columnIndex].Text;
+            key = item.Cells[columnIndex].Text;
             string sonuc = item["SonucID"].Text;
             if (item.Selected)
             {

@@ -374,7 +374,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
             {
                 // The row's data key is stored before binding so PreRender can mark the same row
                 // as selected.
-                AdayOgrenciYakinID = ((GridEditableItem)dataItem).GetDataKeyValue("AdayOgrenciYakinID").ToString();
+                AdayOgrenciYakinID = dataItem.GetDataKeyValue("AdayOgrenciYakinID").ToString();
                 bindOgrenciYakini();
             }
         }
@@ -480,7 +480,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
     {
         foreach (GridDataItem item in GrdOgrenciYakinlari.MasterTableView.Items)
         {
-            if (((GridEditableItem)item).GetDataKeyValue("AdayOgrenciYakinID").ToString() == AdayOgrenciYakinID)
+            if (item.GetDataKeyValue("AdayOgrenciYakinID").ToString() == AdayOgrenciYakinID)
             {
                 item.Selected = true;
             }

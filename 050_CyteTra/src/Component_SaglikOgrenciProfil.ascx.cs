@@ -57,9 +57,9 @@ using CyteTra.GNL.Business;
 		public DateTime? DogumTarihi { get { return (DateTime?) this._dogumTarihi; } set { this._dogumTarihi = value; } }
 		public string DogumYeri { get { return (string) this._dogumYeri; } set { this._dogumYeri = value; } }
 		public string Telefon { get { return (string) this._telefon; } set { this._telefon = value; } }
-		public KanGruplari KanGrubu { get { return (KanGruplari) this._kanGrubu; } set { this._kanGrubu = value; } }
+		public KanGruplari KanGrubu { get { return this._kanGrubu; } set { this._kanGrubu = value; } }
 		public string EvAdres { get { return (string) this._evAdres; } set { this._evAdres = value; } }
-		public Cinsiyetler Cinsiyeti { get { return (Cinsiyetler) this._cinsiyeti; } set { this._cinsiyeti = value; } }
+		public Cinsiyetler Cinsiyeti { get { return this._cinsiyeti; } set { this._cinsiyeti = value; } }
 
 		/// <summary>
 		/// The value is kept in ViewState so that one set on an earlier request survives postbacks.

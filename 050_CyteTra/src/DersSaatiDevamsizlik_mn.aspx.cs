@@ -935,11 +935,11 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
             //fotolarını gösteriyor
             ((Component_Kisi_Foto)((GridEditableItem)item)["OgrenciResim"].FindControl("OgrenciFotograf")).EntityID = ((GridEditableItem)item)["OgrenciID"].Text;
             ((Component_Kisi_Foto)((GridEditableItem)item)["OgrenciResim"].FindControl("OgrenciFotograf")).ShowPhoto();
-            ((CyteTra.GNL.UI.Web.bTextBox)((GridEditableItem)item)["TempAciklama"].FindControl("aciklamaTxt")).Text = DataBinder.Eval(((GridItem)item).DataItem, "Aciklama").ToString();
+            ((CyteTra.GNL.UI.Web.bTextBox)((GridEditableItem)item)["TempAciklama"].FindControl("aciklamaTxt")).Text = DataBinder.Eval(item.DataItem, "Aciklama").ToString();
             
             // The grid row's own code picks the starting radio. Late, absent and permitted map to
             // their radios, and any other code, including missing or 0, selects the present radio.
-            DevamsizlikKodlari kod = (DevamsizlikKodlari)Converter.stringToInt32(DataBinder.Eval(((GridItem)item).DataItem, "DevamsizlikKodID").ToString());
+            DevamsizlikKodlari kod = (DevamsizlikKodlari)Converter.stringToInt32(DataBinder.Eval(item.DataItem, "DevamsizlikKodID").ToString());
             if (kod == DevamsizlikKodlari.Gec)
                 ((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("gecRbl")).Checked = true;
             else if (kod == DevamsizlikKodlari.Devamsiz_Tam) // was DevamsizlikKodlari.Yok

@@ -555,7 +555,7 @@ public partial class _GNL_DevamsizlikOgrenci_mn : MainPage
             // keeps the first whose abbreviation equals the cell text. If none matches,
             // DevamsizlikKodu is left unchanged.
             for (DevamsizlikKodlari kod = DevamsizlikKodlari.Devamsiz_Tam; kod <= DevamsizlikKodlari.OdYurtDisiSınavHakkı; kod++) // was DevamsizlikKodlari.FenrarioDevamsiz
-              if (ResourceManager.getEnumAbbreviation(kod.GetType(), (Enum)kod) == devamsizlikKisaltma)
+              if (ResourceManager.getEnumAbbreviation(kod.GetType(), kod) == devamsizlikKisaltma)
               {
                 DevamsizlikEntity.DevamsizlikKodu = kod;
                 break;
@@ -570,7 +570,7 @@ public partial class _GNL_DevamsizlikOgrenci_mn : MainPage
             devamsizlikKisaltma = HttpUtility.HtmlDecode(DevamsizlikGrid.MasterTableView.Items[i].Cells[8].Text);
 
             for (DevamsizlikKodlari kod = DevamsizlikKodlari.Devamsiz_Tam; kod <= DevamsizlikKodlari.OdYurtDisiSınavHakkı; kod++) // was DevamsizlikKodlari.FenrarioDevamsiz
-              if (ResourceManager.getEnumAbbreviation(kod.GetType(), (Enum)kod) == devamsizlikKisaltma)
+              if (ResourceManager.getEnumAbbreviation(kod.GetType(), kod) == devamsizlikKisaltma)
               {
                 DevamsizlikEntity.DevamsizlikKodu = kod;
                 break;
@@ -584,7 +584,7 @@ public partial class _GNL_DevamsizlikOgrenci_mn : MainPage
           DevamsizlikEntity.DevamsizlikPeriyodu = DevamsizlikPeriyodlari.TamGun; // was DevamsizlikPeriyodlari.TumGun
           devamsizlikKisaltma = HttpUtility.HtmlDecode(DevamsizlikGrid.MasterTableView.Items[i].Cells[7].Text);
           for (DevamsizlikKodlari kod = DevamsizlikKodlari.Devamsiz_Tam; kod <= DevamsizlikKodlari.OdYurtDisiSınavHakkı; kod++) // was DevamsizlikKodlari.FenrarioDevamsiz
-            if (ResourceManager.getEnumAbbreviation(kod.GetType(), (Enum)kod) == devamsizlikKisaltma)
+            if (ResourceManager.getEnumAbbreviation(kod.GetType(), kod) == devamsizlikKisaltma)
             {
               DevamsizlikEntity.DevamsizlikKodu = kod;
               break;

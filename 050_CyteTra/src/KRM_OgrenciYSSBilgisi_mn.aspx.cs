@@ -122,7 +122,7 @@ public partial class _KRM_OgrenciYSSBilgisi_mn : MainPage
         switch (e.Button.Type)
         {
             case ActionBarButtonType.Save:
-                ((MainUserControl)Not).save();
+                Not.save();
                 ogrenciYukle();
                 break;
 

@@ -420,7 +420,7 @@ public partial class Component_Selectors_KisiYakinSelector : MainUserControl
                     }
                 }
                 //NumaraCol (1...) Degeri
-                item["SiraCol"].Text = Convert.ToString(BGrid.CurrentPageIndex * recordPerPage + ((Telerik.WebControls.RadGrid)BGrid).Items.Count + 1);
+                item["SiraCol"].Text = Convert.ToString(BGrid.CurrentPageIndex * recordPerPage + BGrid.Items.Count + 1);
             }
         }
     }
@@ -657,7 +657,7 @@ public partial class Component_Selectors_KisiYakinSelector : MainUserControl
         int savedItemIndex = BGrid.Columns.FindByUniqueName(BGrid.SelectedIDUniqueName).OrderIndex;
         List<string> savedItemList = savedCheckedItems;
         string key = String.Empty;
-        for (int i = 0; i < ((Telerik.WebControls.RadGrid)BGrid).Items.Count; i++)
+        for (int i = 0; i < BGrid.Items.Count; i++)
         {
             key = BGrid.Items[i].Cells[savedItemIndex].Text;
             if (BGrid.Items[i].Selected)

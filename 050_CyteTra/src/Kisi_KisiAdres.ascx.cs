@@ -145,7 +145,7 @@ public partial class Component_Kisi_KisiAdres : MainUserControl
         this.ViewState["KisiIsAdresID"] = kisiadres.ID;
         IsAddresser.AdresID = kisiadres.AdresID;
         // Returns the saved work address; the home record was already written above.
-        return (Entity)kisiadres;
+        return kisiadres;
     }
 
     public override string EntityID

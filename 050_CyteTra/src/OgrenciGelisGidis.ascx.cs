@@ -419,7 +419,7 @@ public class Component_Ogrenci_OgrenciGelisGidis : MainUserControl
             OgrenciOkulBilgileri okulBilgisi = (OgrenciOkulBilgileri)ogrenciOkulBilgileriDAL.convertToEntity(okulSatiri);
             // The student ID is read through the Ogrenci cast of the loaded enrolment entity and
             // kept in ViewState for later saves.
-            OgrenciID = ((Ogrenci)okulBilgisi).OgrenciID.ToString();
+            OgrenciID = okulBilgisi.OgrenciID.ToString();
         }
 
         return kayitlariYukle();

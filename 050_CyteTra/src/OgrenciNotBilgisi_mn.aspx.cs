@@ -137,7 +137,7 @@ public partial class _KLS_OgrenciNotBilgisi_mn : MainPage
                 OgrenciNot.EgitimYili = yil;
                 OgrenciNot.EntityID = ogrenci.ID;
                 OgrenciNot.EnableViewState = true;
-                ((BaseNotGirisi)OgrenciNot).ShowContextMenu = true;
+                OgrenciNot.ShowContextMenu = true;
 
                 // The placeholder is cleared first because ogrenciYukle can run twice in one
                 // request (in Page_Load and again after a save or delete). Without the clear, a
@@ -156,7 +156,7 @@ public partial class _KLS_OgrenciNotBilgisi_mn : MainPage
                 OgrenciNot.EgitimYili = yil;
                 OgrenciNot.EntityID = ogrenci.ID;
                 OgrenciNot.EnableViewState = true;
-                ((BaseNotGirisi)OgrenciNot).ShowContextMenu = true;
+                OgrenciNot.ShowContextMenu = true;
 
                 Not_14_15_PlaceHolder.Controls.Clear();
                 Not_14_15_PlaceHolder.Controls.Add(OgrenciNot);
@@ -170,7 +170,7 @@ public partial class _KLS_OgrenciNotBilgisi_mn : MainPage
                 OgrenciNot.EgitimYili = yil;
                 OgrenciNot.EntityID = ogrenci.ID;
                 OgrenciNot.EnableViewState = true;
-                ((BaseNotGirisi)OgrenciNot).ShowContextMenu = true;
+                OgrenciNot.ShowContextMenu = true;
 
                 Not_14_15_PlaceHolder.Controls.Clear();
                 Not_14_15_PlaceHolder.Controls.Add(OgrenciNot);
@@ -185,7 +185,7 @@ public partial class _KLS_OgrenciNotBilgisi_mn : MainPage
             OgrenciNot.EgitimYili = yil;
             OgrenciNot.EntityID = ogrenci.ID;
             OgrenciNot.EnableViewState = true;
-            ((BaseNotGirisi)OgrenciNot).ShowContextMenu = true;
+            OgrenciNot.ShowContextMenu = true;
 
             Not_06_07_PlaceHolder.Controls.Clear();
             Not_06_07_PlaceHolder.Controls.Add(OgrenciNot);
@@ -201,7 +201,7 @@ public partial class _KLS_OgrenciNotBilgisi_mn : MainPage
             OgrenciNot.EgitimYili = yil;
             OgrenciNot.EntityID = ogrenci.ID;
             OgrenciNot.EnableViewState = true;
-            ((BaseNotGirisi)OgrenciNot).ShowContextMenu = true;
+            OgrenciNot.ShowContextMenu = true;
 
             NotPlaceHolder.Controls.Clear();
             NotPlaceHolder.Controls.Add(OgrenciNot);
@@ -423,7 +423,7 @@ public partial class _KLS_OgrenciNotBilgisi_mn : MainPage
     private void yilDropdownDoldur()
     {
         DersYiliDAL ders = new DersYiliDAL();
-        DataSet dt = ((DersYiliDAL)ders).find_byOgrenciSeviyeID(this.ViewState[VIEWSTATE_OGRENCISEVIYEID].ToString());
+        DataSet dt = ders.find_byOgrenciSeviyeID(this.ViewState[VIEWSTATE_OGRENCISEVIYEID].ToString());
         YilDropdown.DataSource = dt;
         YilDropdown.DataValueField = "EgitimYilID";
         YilDropdown.DataTextField = QUERYSTRING_EGITIMYILI;

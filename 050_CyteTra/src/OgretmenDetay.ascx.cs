@@ -388,7 +388,7 @@ System.Globalization.CultureInfo("en-US");//ingilizce
             foreach (GridDataItem item in BGrid.MasterTableView.Items)
             {
                 if (((GridEditableItem)item)["OkulID"].Text.ToString() == SelectedOkulID)
-                    ((GridItem)item).Selected = true;
+                    item.Selected = true;
             }
         }
 
@@ -726,7 +726,7 @@ System.Globalization.CultureInfo("en-US");//ingilizce
             foreach (GridDataItem item in BGrid.MasterTableView.Items)
             {
                 if (((GridEditableItem)item)["OkulID"].Text.ToString() == SelectedOkulID)
-                    ((GridItem)item).Selected = true;
+                    item.Selected = true;
             }
             kullaniciBilgi.EntityID = this.EntityID;
             kullaniciBilgi.load();

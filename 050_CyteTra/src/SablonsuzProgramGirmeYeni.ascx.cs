@@ -1242,7 +1242,7 @@ public partial class Component_OgretimProgramlari_SablonsuzProgramGirmeYeni : Ma
         string strData = ((HiddenField)node.FindControl("H7")).Value;
         string nodeDugumID = strData.Substring(strData.IndexOf("D=") + 2, strData.IndexOf("||") - strData.IndexOf("D=") - 2);
         RadTreeNode nodeParent = (RadTreeNode)node.Parent;
-        strData = ((HiddenField)((RadTreeView)this.t1).Nodes[0].FindControl("H7")).Value;
+        strData = ((HiddenField)this.t1.Nodes[0].FindControl("H7")).Value;
         strData = strData.Substring(strData.IndexOf("D=") + 2, strData.IndexOf("||") - strData.IndexOf("D=") - 2);
         bool isRoot = strData == nodeDugumID;
         //Eğer seçilen node'un bulunduğu seviye, başladığımız levelden büyük ise (durdurduğum yerden geri dönüyordur)

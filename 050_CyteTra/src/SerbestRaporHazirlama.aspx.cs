@@ -167,7 +167,7 @@ public class _GNL_Reports_SerbestRaporHazirlama_rpt : ReportMainPage
             listBoxRight.Items.Clear();
             BindLeftListItemsFromReportFields();
 
-            ((CheckBox)chkExcelExport).Checked = true;
+            chkExcelExport.Checked = true;
         }
         else
         {

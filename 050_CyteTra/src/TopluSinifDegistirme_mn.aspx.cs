@@ -312,7 +312,7 @@ public partial class _GNL_TopluSinifDegistirme_mn : MainPage
         grid.AllowMultiRowSelection = true;
         grid.ClientSettings.Resizing.ClipCellContentOnResize = false;
 
-        ((RadGrid)grid).ItemDataBound += new GridItemEventHandler(grid_ItemDataBound);
+        grid.ItemDataBound += new GridItemEventHandler(grid_ItemDataBound);
     }
 
 

@@ -562,7 +562,7 @@ public class _GNL_IlkokulaGecirme_dt : MainPage
             }
             else
             {
-                ((GridEditableItem)item)["SeviyeID"].Text = ResourceManager.getEnumDescription(typeof(Seviyeler), (Seviyeler)seviye);
+                ((GridEditableItem)item)["SeviyeID"].Text = ResourceManager.getEnumDescription(typeof(Seviyeler), seviye);
             }
 
             if (cbKalanlar != null)

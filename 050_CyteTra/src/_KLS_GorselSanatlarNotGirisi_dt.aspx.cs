@@ -141,12 +141,12 @@ public partial class _KLS_GorselSanatlarNotGirisi_dt : MainPage
             // values map back to it.
             tmp.ID = "P";
             tmp.EnableViewState = true;
-            k = (KlasikBaseNotGirisi)tmp;
+            k = tmp;
 
             k.SinifID = SinifID;
             k.DersHavuzuID = DersID;
             nPH.Controls.Add(tmp);
-            m = (MainUserControl)tmp;
+            m = tmp;
             // load runs only on the first build after a class is chosen. Later postbacks re-add
             // the control without reloading, so grades that were typed but not saved are kept from
             // ViewState.
@@ -162,12 +162,12 @@ public partial class _KLS_GorselSanatlarNotGirisi_dt : MainPage
 
             tmp.ID = "P";
             tmp.EnableViewState = true;
-            k = (KlasikBaseNotGirisi)tmp;
+            k = tmp;
 
             k.SinifID = SinifID;
             k.DersHavuzuID = DersID;
             nPH.Controls.Add(tmp);
-            m = (MainUserControl)tmp;
+            m = tmp;
             if (NotGirisiLoaded == null)
             {
                 NotGirisiLoaded = true;

@@ -42,7 +42,7 @@ public class _KRM_Reports_YillikDevamsizlikDefteri_rpt : ReportMainPage
                 ReportMessageBoxSabitleri.SinifSelectorTitleText, ReportMessageBoxSabitleri.AutoExpireDuration, false) + "}";
         }
 
-        ((CyteTra.GNL.UI.Web.bTextBox)txtTarih).Text = DateTime.Today.ToShortDateString();
+        txtTarih.Text = DateTime.Today.ToShortDateString();
     }
 
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)

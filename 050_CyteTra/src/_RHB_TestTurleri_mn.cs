@@ -890,7 +890,7 @@ public class _RHB_TestTurleri_mn : MainPage
 
             // İşaretlenmemiş onay kutusu/radyo düğmesi formda hiç gönderilmez;
             // sıra tipi alanı geldiyse form çizilmiş demektir.
-            bool ozetDegisti = ((System.Web.UI.Page)this).Request.Form["ttSira"] != null;
+            bool ozetDegisti = this.Request.Form["ttSira"] != null;
             // The posted radio value is preferred, then the hidden field. An empty result defaults
             // to "alfabetik".
             string sira = ((Request.Form["ttSira"] ?? hfSiraTipi.Value) ?? string.Empty).Trim();

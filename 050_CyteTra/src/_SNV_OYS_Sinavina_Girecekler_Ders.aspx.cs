@@ -426,7 +426,7 @@ public class _KRM__SNV_OYS_Sinavina_Girecekler_Ders : CyteTra.GNL.UI.Web.ReportM
         // The panel is cleared first so that it holds only this grid instance, the one created in
         // this request.
         PanelOgrenciDersleri.Controls.Clear();
-        PanelOgrenciDersleri.Controls.Add((Control)ogrencilerGrid);
+        PanelOgrenciDersleri.Controls.Add(ogrencilerGrid);
 
 
         // The handlers are attached on every init because the grid object is new in each request.
