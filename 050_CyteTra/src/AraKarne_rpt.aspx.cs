@@ -229,7 +229,7 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
             case KurumGruplari.Ilkokul:
                 options.isKlasik = true;
                 options.OncekiOzursuz = OncekiDevamsizlikBCheckBox.Checked;
-                if ((int)base.CurrentUser.EgitimYili < 2014)
+                if (base.CurrentUser.EgitimYili < EgitimYillari.Yil_2014_2015)
                 {
                     if (seviye > Seviyeler.AnaSinifi) // was Seviyeler.AnaOkulu
                     {
@@ -248,7 +248,7 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
                             turu = AraKarneTurleri.DuzFormKLS; // was AraKarneTurleri.DuzFormB
                     }
                 }
-                else if ((int)base.CurrentUser.EgitimYili >= 2014)
+                else if (base.CurrentUser.EgitimYili >= EgitimYillari.Yil_2014_2015)
                 {
                     if (seviye > Seviyeler.AnaSinifi) // was Seviyeler.AnaOkulu
                     {

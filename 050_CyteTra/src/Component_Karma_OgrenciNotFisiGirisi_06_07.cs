@@ -288,7 +288,7 @@ public class Component_Karma_OgrenciNotFisiGirisi_06_07 : KarmaNotFisiGirisi
 
         // Only the header resource key depends on EgitimYili. The bound field Yazili6 and its
         // format stay the same on both branches.
-        if ((int)EgitimYili >= 2014)
+        if (EgitimYili >= EgitimYillari.Yil_2014_2015)
             notGrid.ColumnList.Add(bGridColumnType.Template, "SinavYerleriTanimlama_OrtakSinavlar", "", "Yazili6", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili6"), HorizontalAlign.Center); // was FormatType.ToGrid3
         else
             notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_Y6", "", "Yazili6", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili6"), HorizontalAlign.Center); // was FormatType.ToGrid3
@@ -301,7 +301,7 @@ public class Component_Karma_OgrenciNotFisiGirisi_06_07 : KarmaNotFisiGirisi
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_S3", "", "Sozlu3", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Sozlu3"), HorizontalAlign.Center); // was FormatType.ToGrid3
         // There are always six oral columns, so s1–s6 stay 9–14 on both branches; only the labels
         // of Sozlu4–6 change. The header groups below match this split as 6, or as 3 + 3.
-        if ((int)EgitimYili < 2013)
+        if (EgitimYili < EgitimYillari.Yil_2013_2014)
         {
             s4Column = ++i;
             notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_S4", "", "Sozlu4", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Sozlu4"), HorizontalAlign.Center); // was FormatType.ToGrid3
@@ -326,7 +326,7 @@ public class Component_Karma_OgrenciNotFisiGirisi_06_07 : KarmaNotFisiGirisi
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_ProjeAldi", "", "ProjeAldi", true, unitProje, new SelectColumnTemplate("ProjeAldi", true, notGirisTipi));
         projeColumn = ++i;
 
-        if ((int)EgitimYili >= 2014)
+        if (EgitimYili >= EgitimYillari.Yil_2014_2015)
             notGrid.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_Proje1", "", "Proje1", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Proje1"), HorizontalAlign.Center); // was FormatType.ToGrid3
         else
             notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_ProjeTPU", "", "Proje1", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Proje1"), HorizontalAlign.Center); // was FormatType.ToGrid3
@@ -385,7 +385,7 @@ public class Component_Karma_OgrenciNotFisiGirisi_06_07 : KarmaNotFisiGirisi
         notGrid.HeaderColumnList.Add("Karma_OgrenciNotGirisi_Header_Ders", 3);
         notGrid.HeaderColumnList.Add("Karma_OgrenciNotGirisi_Header_Yazili", 6);
 
-        if ((int)EgitimYili < 2013)
+        if (EgitimYili < EgitimYillari.Yil_2013_2014)
             notGrid.HeaderColumnList.Add("Karma_OgrenciNotGirisi_Header_Sozlu", 6);
         else
         {
@@ -393,7 +393,7 @@ public class Component_Karma_OgrenciNotFisiGirisi_06_07 : KarmaNotFisiGirisi
             notGrid.HeaderColumnList.Add("KarmaNotFisiGirisi_HeaderGroup_Uygulama", 3);
         }
 
-        if ((int)EgitimYili >= 2014)
+        if (EgitimYili >= EgitimYillari.Yil_2014_2015)
             notGrid.HeaderColumnList.Add("KLSGorselSanatlarCiz_D2Proje", 2);
         else
             notGrid.HeaderColumnList.Add("Karma_OgrenciNotGirisi_Header_Proje", 2);
@@ -404,7 +404,7 @@ public class Component_Karma_OgrenciNotFisiGirisi_06_07 : KarmaNotFisiGirisi
         // average. The flag is written to both the grid column and the bGridColumn list entry at
         // the same index.
         bool donemNotHeaderDisplay = true;
-        if ((int)EgitimYili < 2013)
+        if (EgitimYili < EgitimYillari.Yil_2013_2014)
             notGrid.HeaderColumnList.Add("Karma_OgrenciNotGirisi_Header_Ozet", 2);
         else
         {

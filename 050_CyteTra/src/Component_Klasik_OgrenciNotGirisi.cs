@@ -88,7 +88,7 @@ public class Component_Klasik_OgrenciNotGirisi : KlasikNotGirisi
 
         // The year picks the score format for the oral, written and homework columns. A year of
         // 2003 gives Donem1NotRakam and 2004 or later gives Donem2NotRakam.
-        if ((int)EgitimYili < 2004)
+        if (EgitimYili < EgitimYillari.Yil_2004_2005)
             puanFormat = bNotTextBox.FormatType.Donem1NotRakam;
         else
             puanFormat = bNotTextBox.FormatType.Donem2NotRakam;

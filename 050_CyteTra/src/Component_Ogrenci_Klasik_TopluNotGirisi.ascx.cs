@@ -98,7 +98,7 @@ using CyteTra.KLS.UI.Web;
 			// Oral, written and homework cells share one input format chosen by education year:
 			// Sozlu before 2004, YKS from 2004 on. The other grade columns pass their format as a
 			// fixed number.
-			bNotTextBox.FormatType format = (int)CurrentUser.EgitimYili < 2004 ? bNotTextBox.FormatType.Not : bNotTextBox.FormatType.Puan ; // was FormatType.Sozlu, FormatType.YKS
+			bNotTextBox.FormatType format = CurrentUser.EgitimYili < EgitimYillari.Yil_2004_2005 ? bNotTextBox.FormatType.Not : bNotTextBox.FormatType.Puan ; // was FormatType.Sozlu, FormatType.YKS
 
 			notGrid = new bGrid();
 			notGrid.ID = "G";

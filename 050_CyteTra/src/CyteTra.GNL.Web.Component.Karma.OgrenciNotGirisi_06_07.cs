@@ -434,7 +434,7 @@ public class Component_Karma_OgrenciNotGirisi_06_07 : KarmaNotGirisi_06_07
         // For years before 2013, D1, D2, OY1, OY2 and YS are shown. From 2013 on those five are
         // hidden. Display is set on both the applied grid column and its ColumnList definition so
         // the two stay in step.
-        bool showOldColumns = (int)EgitimYili < 2013;
+        bool showOldColumns = EgitimYili < EgitimYillari.Yil_2013_2014;
         notGrid.Columns[d1Column + 1].Display = showOldColumns;
         notGrid.Columns[d2Column + 1].Display = showOldColumns;
         notGrid.Columns[oy1Column + 1].Display = showOldColumns;
@@ -453,7 +453,7 @@ public class Component_Karma_OgrenciNotGirisi_06_07 : KarmaNotGirisi_06_07
         notGrid.HeaderColumnList.Add("Karma_OgrenciNotGirisi_Header_Ders", 2);
         // The term group has four columns, D1 puan, D1, D2 puan and D2. From 2013 on only the two
         // puan columns remain visible.
-        notGrid.HeaderColumnList.Add("Karma_OgrenciNotGirisi_Header_Donem", (int)EgitimYili < 2013 ? 4 : 2);
+        notGrid.HeaderColumnList.Add("Karma_OgrenciNotGirisi_Header_Donem", EgitimYili < EgitimYillari.Yil_2013_2014 ? 4 : 2);
 
         if (BeceriGizle)
         {
@@ -463,14 +463,14 @@ public class Component_Karma_OgrenciNotGirisi_06_07 : KarmaNotGirisi_06_07
         {
             notGrid.HeaderColumnList.Add("Karma_OgrenciNotGirisi_Header_DersKesimi", 2); //bc nt staj alanları
         }
-        if ((int)EgitimYili < 2013)
+        if (EgitimYili < EgitimYillari.Yil_2013_2014)
         {
             notGrid.HeaderColumnList.Add("Karma_OgrenciNotGirisi_Header_OYS", 2);
         }
         notGrid.HeaderColumnList.Add("Karma_OgrenciNotGirisi_Header_SS", 10);
         // The year-end group is year-end puan, YS, total weight and result, or three columns once
         // YS is hidden.
-        notGrid.HeaderColumnList.Add("Karma_OgrenciNotGirisi_Header_YilSonu", (int)EgitimYili < 2013 ? 4 : 3);
+        notGrid.HeaderColumnList.Add("Karma_OgrenciNotGirisi_Header_YilSonu", EgitimYili < EgitimYillari.Yil_2013_2014 ? 4 : 3);
         notGrid.HeaderColumnList.Add("Karma_OgrenciNotGirisi_Header_Ozet", 5);
 
         // The placeholder is cleared first, so a rebuilt grid with the same ID "G" never sits

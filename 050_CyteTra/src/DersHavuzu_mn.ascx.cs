@@ -320,7 +320,7 @@ public partial class _GNL_DersHavuzu_mn : MainPage
             dersHavuzuInfo.isWebServiceVisible = false;
             try
             {
-                if ((int)CurrentUser.EgitimYili >= 2007 && CurrentUser.OkulGrubu == KurumGruplari.ALRINIA)
+                if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2007_2008 && CurrentUser.OkulGrubu == KurumGruplari.ALRINIA)
                 {
                     dersHavuzuInfo.SinifGecmePuani = Convert.ToDecimal(SGNBTextBox.Text);
                     dersHavuzuInfo.TakdirTesekkurPuani = Convert.ToDecimal(TTNBTextBox.Text);

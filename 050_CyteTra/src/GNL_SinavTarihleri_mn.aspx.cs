@@ -154,7 +154,7 @@ public partial class _GNL_SinavTarihleri_mn : CyteTra.GNL.UI.Web.MainPage
             // The order of these checks matters. The PERF rewrites run first, so a SÖZLÜ 1 that
             // the Anadolu block later turns into PERF. 1 keeps that text and is not rewritten
             // again.
-            if ((int)CurrentUser.EgitimYili >= 2014)
+            if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2014_2015)
             {
                 if (dataItem["SinavTanim"].Text == "PERF. 1") dataItem["SinavTanim"].Text = ResourceManager.getResourceValue("Klasik_OgrenciNotGirisi_Header_Performans2014") + " " + ResourceManager.getResourceValue("Klasik_OgrenciNotGirisi_DersEtkinlikKatilim1");
                 if (dataItem["SinavTanim"].Text == "PERF. 2") dataItem["SinavTanim"].Text = ResourceManager.getResourceValue("Klasik_OgrenciNotGirisi_Header_Performans2014") + " " + ResourceManager.getResourceValue("Klasik_OgrenciNotGirisi_DersEtkinlikKatilim2");

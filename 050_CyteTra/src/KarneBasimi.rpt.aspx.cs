@@ -41,9 +41,9 @@ public partial class _KLS_Reports_KarneBasimi_rpt : ReportMainPage
             YilsonuNotlari.Visible = true;
             alriniaKarne.Visible = true;
 
-            // The enum value cast to int is compared as a year. For 2014 and later it hides the
+            // From the 2014-2015 school year on, it hides the
             // old-style grade and card panels that were just made visible.
-            if ((int)this.CurrentUser.EgitimYili >= 2014)
+            if (this.CurrentUser.EgitimYili >= CyteTra.GNL.Entities.EgitimYillari.Yil_2014_2015)
             {
                 DersNotlari.Visible = false;
                 YilsonuNotlari.Visible = false;

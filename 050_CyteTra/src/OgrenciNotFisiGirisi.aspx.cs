@@ -299,7 +299,7 @@ public class _KRM_OgrenciNotFisiGirisi : MainPage
 
     public override string PageDescription()
     {
-        if ((int)this.CurrentUser.EgitimYili >= 2014)
+        if (this.CurrentUser.EgitimYili >= EgitimYillari.Yil_2014_2015)
             return "OgrenciNotFisiGirisi_mn_PageDescription2014";
         else
             return "OgrenciNotFisiGirisi_mn_PageDescription";

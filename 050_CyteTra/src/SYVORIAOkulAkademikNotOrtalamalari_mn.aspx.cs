@@ -111,7 +111,7 @@ public partial class _SYVORIA_SYVORIAOkulAkademikNotOrtalamalari_mn : CyteTra.GN
         {
             // Compares the year's integer value with 2011; both outcomes give the same
             // OkuloncesiSinif1 to OkuloncesiSinif3 range.
-            if((int)CurrentUser.EgitimYili > 2011)
+            if(CurrentUser.EgitimYili > EgitimYillari.Yil_2011_2012)
             {
                 baslangic = Seviyeler.OkuloncesiSinif1;
                 bitis = Seviyeler.OkuloncesiSinif3;
@@ -126,7 +126,7 @@ public partial class _SYVORIA_SYVORIAOkulAkademikNotOrtalamalari_mn : CyteTra.GN
         {
             if (CurrentUser.OkulTuru == KurumTurleri.Ilkokul) // was KurumTurleri.ilkokul
             {
-                if ((int)CurrentUser.EgitimYili > 2011)
+                if (CurrentUser.EgitimYili > EgitimYillari.Yil_2011_2012)
                 {
                     baslangic = Seviyeler.Ilkokul_1; // was Seviyeler.Sinif1
                     bitis = Seviyeler.Ilkokul_4; // was Seviyeler.Sinif4

@@ -83,7 +83,7 @@ public partial class _GNL_Reports_SinifBasariAnalizi_rpt : ReportMainPage
             // Dersane and the year's numeric value is 2013 or later.
             rwbasariKabul.Visible = false;
             rwbasariKabulLabel.Visible = false;
-            if (CurrentUser.OkulGrubu == KurumGruplari.Dershane && (int)CurrentUser.EgitimYili >= 2013) // was KurumGruplari.Dersane
+            if (CurrentUser.OkulGrubu == KurumGruplari.Dershane && CurrentUser.EgitimYili >= EgitimYillari.Yil_2013_2014) // was KurumGruplari.Dersane
             {
                 rwbasariKabul.Visible = true;
                 rwbasariKabulLabel.Visible = true;

@@ -61,9 +61,9 @@ public partial class _GNL_Reports_SinifBasariListesi_rpt : ReportMainPage
             lblNotPuan.Visible = true;
             rwNotPuan.Visible = true;
             // The acceptance row replaces the grade/score choice only for the Ogretim school group
-            // when the education year, cast to int, is 2013 or later. For example, 2012 keeps the
+            // when the education year is 2013-2014 or later. For example, 2012 keeps the
             // grade/score row and hides the acceptance row.
-            if (CurrentUser.OkulGrubu == KurumGruplari.Ogretim && (int)CurrentUser.EgitimYili >= 2013)
+            if (CurrentUser.OkulGrubu == KurumGruplari.Ogretim && CurrentUser.EgitimYili >= EgitimYillari.Yil_2013_2014)
             {
                 rwbasariKabul.Visible = true;
                 rwbasariKabulLabel.Visible = true;

@@ -43,7 +43,7 @@ public partial class _GNL_Reports_SinifDersBasariAnalizi_rpt :ReportMainPage
             raporTarihiDateTimePicker.SelectedDate = System.DateTime.Today;
             rwbasariKabul.Visible = false;
             rwbasariKabulLabel.Visible = false;
-            if (CurrentUser.OkulGrubu == KurumGruplari.Ogretim && (int)CurrentUser.EgitimYili >= 2013)
+            if (CurrentUser.OkulGrubu == KurumGruplari.Ogretim && CurrentUser.EgitimYili >= EgitimYillari.Yil_2013_2014)
             {
                 rwbasariKabul.Visible = true;
                 rwbasariKabulLabel.Visible = true;

@@ -253,7 +253,7 @@ public partial class _KLS_TeknolojiTasarimNotGirisi_dt : MainPage
     {
         // Education years from 2007 on get the _07_08 control and earlier years get the older one;
         // both branches configure their control the same way.
-        if ((int)CurrentUser.EgitimYili >= 2007)
+        if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2007_2008)
         {
             Component_Ogrenci_Klasik_TeknolojiTasarimNotGirisi_07_08 notGirisi = (Component_Ogrenci_Klasik_TeknolojiTasarimNotGirisi_07_08)LoadControl("~/Component/Klasik/TeknolojiTasarimNotGirisi_07_08.ascx");
             // A constant ID lets the control rebuilt on each postback pick up its own view state
@@ -290,7 +290,7 @@ public partial class _KLS_TeknolojiTasarimNotGirisi_dt : MainPage
 
     private void DetectAndSaveNotGirisi()
     {
-        if ((int)CurrentUser.EgitimYili >= 2007)
+        if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2007_2008)
         {
             // Uses the same year test as DetectAndLoadNotGirisi so the cast matches the control
             // OnInit added; load() follows save() so the control is filled again after each save.

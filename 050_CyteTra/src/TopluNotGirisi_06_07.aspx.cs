@@ -420,7 +420,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
         // Display is true only for school years before 2013, so from 2013 on the two term notes,
         // the four OYS scores and the year-end note are not displayed. The same flag is set on the
         // matching bGridColumn entries in ColumnList at the same +2 offsets, so both lists agree.
-        bool hideNotFisi = (int)EgitimYili < 2013;
+        bool hideNotFisi = EgitimYili < EgitimYillari.Yil_2013_2014;
         notGrid.Columns[d1Column + 2].Display = hideNotFisi;
         notGrid.Columns[d2Column + 2].Display = hideNotFisi;
         notGrid.Columns[oy1Column + 2].Display = hideNotFisi;
@@ -441,17 +441,17 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
         // column shown this gives 2+2+2+12+2 = 20. Before 2013 it gives 2+4+2+4+12+3 = 27, which
         // is every non-key column.
         notGrid.HeaderColumnList.Add("Karma_TopluNotGirisi_Header_Ogrenci", 2);
-        notGrid.HeaderColumnList.Add("Karma_TopluNotGirisi_Header_Donem", (int)EgitimYili >= 2013 ? 2 : 4);
+        notGrid.HeaderColumnList.Add("Karma_TopluNotGirisi_Header_Donem", EgitimYili >= EgitimYillari.Yil_2013_2014 ? 2 : 4);
         if (b_VisibleBecEnabled)
             notGrid.HeaderColumnList.Add("Karma_TopluNotGirisi_Header_DersKesimi", 2);
         else
             notGrid.HeaderColumnList.Add("Karma_TopluNotGirisi_Header_DersKesimi", 1);
 
-        if ((int)EgitimYili < 2013)
+        if (EgitimYili < EgitimYillari.Yil_2013_2014)
             notGrid.HeaderColumnList.Add("Karma_TopluNotGirisi_Header_OYS", 4);
 
         notGrid.HeaderColumnList.Add("Karma_TopluNotGirisi_Header_SS", 12);
-        notGrid.HeaderColumnList.Add("Karma_TopluNotGirisi_Header_YilSonu", (int)EgitimYili >= 2013 ? 2 : 3);
+        notGrid.HeaderColumnList.Add("Karma_TopluNotGirisi_Header_YilSonu", EgitimYili >= EgitimYillari.Yil_2013_2014 ? 2 : 3);
 
         // Clearing first ensures the placeholder holds only the grid just built.
         ucPH.Controls.Clear();

@@ -671,9 +671,9 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_14_15 : CyteTra.KLS.UI.Web.
             this.notGrid.HeaderColumnList.Add("KlasikTopluNotGirisi_HeaderGroup2008_Yazili", 4);
         }
         this.notGrid.HeaderColumnList.Add("KlasikTopluNotGirisi_HeaderGroup2008_Proje", 3 + (check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(dn)) ? 1 : 0));
-        // The enum value is compared as a year number: courses before 2014 use the 2008 activity
+        // The school year is compared with 2014-2015: courses before it use the 2008 activity
         // header with a fixed span of 5.
-        if ((int)EgitimYili < 2014)
+        if (EgitimYili < EgitimYillari.Yil_2014_2015)
             this.notGrid.HeaderColumnList.Add("KlasikTopluNotGirisi_HeaderGroup2008_DersEtkKatilim", 5);
         else
             this.notGrid.HeaderColumnList.Add("KlasikTopluNotGirisi_HeaderGroup2014_DersEtkKatilim", 5 + (check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(dn)) ? 1 : 0));

@@ -258,15 +258,15 @@ public partial class _KLS_TopluOgrenciNotGirisi_dt : MainPage
         // Examples: EgitimYili 2010 gives the 07_08 control; 2016 with level 3 gives the
         // IlkUcSeviye control; 2023 with level 6 gives the 14_15 control with is2022AndLater set
         // to true.
-        if ((int)CurrentUser.EgitimYili < 2006)
+        if (CurrentUser.EgitimYili < EgitimYillari.Yil_2006_2007)
         {
             notGirisi = (Component_Klasik_OgrenciNotGirisi)LoadControl("~/Component/Klasik/OgrenciNotGirisi.ascx");
         }
-        else if ((int)CurrentUser.EgitimYili == 2006)
+        else if (CurrentUser.EgitimYili == EgitimYillari.Yil_2006_2007)
         {
             notGirisi = (Component_Klasik_OgrenciNotGirisi_06_07)LoadControl("~/Component/Klasik/OgrenciNotGirisi_06_07.ascx");
         }
-        else if ((int)CurrentUser.EgitimYili < 2014)
+        else if (CurrentUser.EgitimYili < EgitimYillari.Yil_2014_2015)
         {
             notGirisi = (Component_Klasik_OgrenciNotGirisi_07_08)LoadControl("~/Component/Klasik/OgrenciNotGirisi_07_08.ascx");
         }
@@ -275,7 +275,7 @@ public partial class _KLS_TopluOgrenciNotGirisi_dt : MainPage
             if (seviyeId > 4)
             {
                 notGirisi = (Component_Klasik_OgrenciNotGirisi_14_15)LoadControl("~/Component/Klasik/OgrenciNotGirisi_14_15.ascx");
-                (notGirisi as Component_Klasik_OgrenciNotGirisi_14_15).is2022AndLater = (int)CurrentUser.EgitimYili >= 2022;
+                (notGirisi as Component_Klasik_OgrenciNotGirisi_14_15).is2022AndLater = CurrentUser.EgitimYili >= EgitimYillari.Yil_2022_2023;
             }
             else if (seviyeId > 0 && seviyeId < 5)
             {
@@ -284,7 +284,7 @@ public partial class _KLS_TopluOgrenciNotGirisi_dt : MainPage
             else
             {
                 notGirisi = (Component_Klasik_OgrenciNotGirisi_14_15)LoadControl("~/Component/Klasik/OgrenciNotGirisi_14_15.ascx");
-                (notGirisi as Component_Klasik_OgrenciNotGirisi_14_15).is2022AndLater = (int)CurrentUser.EgitimYili >= 2022;
+                (notGirisi as Component_Klasik_OgrenciNotGirisi_14_15).is2022AndLater = CurrentUser.EgitimYili >= EgitimYillari.Yil_2022_2023;
             }
         }
         

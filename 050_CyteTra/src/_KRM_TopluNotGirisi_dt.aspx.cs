@@ -854,7 +854,7 @@ public class _KRM_TopluNotGirisi_dt : MainPage
         {
             // School years from 2006 on use the newer control; earlier years use the older one
             // with the same properties.
-            if ((int)CurrentUser.EgitimYili >= 2006)
+            if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2006_2007)
             {
                 nPh.Controls.Clear();
 
@@ -981,7 +981,7 @@ public class _KRM_TopluNotGirisi_dt : MainPage
             {
                 // Expects the Yss control as the first child of the placeholder, as
                 // DetectAndLoadNotGirisi places it.
-                if ((int)CurrentUser.EgitimYili >= 2006)
+                if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2006_2007)
                     ((Component_Karma_TopluNotGirisi_06_07)nPh.Controls[0]).save();
                 else
                     ((Component_Karma_TopluNotGirisi)nPh.Controls[0]).save();
@@ -1161,7 +1161,7 @@ public class _KRM_TopluNotGirisi_dt : MainPage
     {
         if (FormTipi == NotFormTipi.Yss)
             return "KRMTopluNotGirisi_dt_PageDescriptionYss";
-        else if ((int)CurrentUser.EgitimYili >= 2014)
+        else if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2014_2015)
             return "KRMTopluNotGirisi_dt_PageDescription2014";
         else
             return "KRMTopluNotGirisi_dt_PageDescription";

@@ -4679,7 +4679,7 @@ namespace CyteTra.GNL.Web._DRS
                         try
                         {
                             DataSet _dsBursBasvurusu;
-                            if ((int)CurrentUser.EgitimYili < 2019)
+                            if (CurrentUser.EgitimYili < EgitimYillari.Yil_2019_2020)
                             {
                                 _dsBursBasvurusu = new BursBasvurusuDAL().find_BursDurumu_By_OgrenciID_And_EgitimYiliID(SelectedOgrenciBorcluBilgileri.OgrenciID, (int)CurrentUser.EgitimYili);
                                 string _BursDuruBasvuru = ResourceManager.getEnumDescription(typeof(BursTipleri), (BursTipleri)Convert.ToInt32(_dsBursBasvurusu.Tables[0].Rows[0]["BursBasvuruTipi"].ToString()));

@@ -169,9 +169,9 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
             if (!IsPostBack || ViewState["Yuklendi"] == null)
             {
                 ViewState["Yuklendi"] = true;
-                // The school year is cast to int and compared with 2019 to pick the form. For
+                // The school year is compared with 2019-2020 to pick the form. For
                 // example, 2018 shows the amount form and 2019 shows the discount dropdowns.
-                if ((int)CurrentUser.EgitimYili < 2019)
+                if (CurrentUser.EgitimYili < EgitimYillari.Yil_2019_2020)
                 {
                     pnl2019.Visible = false;
                     VS_AdayOgrenciID = EntityID;
@@ -225,7 +225,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
         {
             try
             {
-                if ((int)CurrentUser.EgitimYili < 2019)
+                if (CurrentUser.EgitimYili < EgitimYillari.Yil_2019_2020)
                 {
                     int egitim, yemek;
                     // TryParse leaves 0 when the text is not a whole number. For example, "1500"

@@ -47,7 +47,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 // When the year value is at least 2014 and the school group is Ilkokul, rbYazili
                 // keeps all its items with the sixth relabelled, and the second list gets the
                 // performance header.
-                if ((int)CurrentUser.EgitimYili >= 2014 && CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
+                if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2014_2015 && CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
                 {
                     rbYazili.Items[5].Text = "OS";
                     BLabel2.Text = ResourceManager.getResourceValue("KarmaNotFisiGirisi_HeaderGroup_Performans");
@@ -59,7 +59,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                     // For a year value of at least 2014 outside that group, rbYazili loses two
                     // items and rbSozlu is relabelled; lower year values keep the markup's items
                     // and only change the header.
-                    if ((int)CurrentUser.EgitimYili >= 2014)
+                    if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2014_2015)
                     {
                         BLabel2.Text = ResourceManager.getResourceValue("KlasikTopluNotGirisi_HeaderGroup2014_DersEtkKatilim") + "/ " + ResourceManager.getResourceValue("KlasikTopluNotGirisi_HeaderGroup2008_Proje");
                         // Removing index 4 twice drops the items first at indexes 4 and 5, since

@@ -49,7 +49,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 tarihDtp.SelectedDate = DateTime.Today;
                 rwbasariKabul.Visible = false;
                 rwbasariKabulLabel.Visible = false;
-                if (CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && (int)CurrentUser.EgitimYili >= 2013)
+                if (CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && CurrentUser.EgitimYili >= EgitimYillari.Yil_2013_2014)
                 {
                     rwbasariKabul.Visible = true;
                     rwbasariKabulLabel.Visible = true;
