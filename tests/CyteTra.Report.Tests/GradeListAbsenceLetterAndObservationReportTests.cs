@@ -57,6 +57,10 @@ namespace CyteTra.Tests
             options.IsSinifBazinda = true;
             options.SortKey = NotFisiSiralamaTurleri.Numarasi;
 
+            // The first caption read switches the configuration once; the layout builds DALs after
+            // its captions, so that happens before it runs.
+            CyteTra.GNL.Business.ResourceManager.getResourceValue("rptSubeNotListeleri_Not_Baslik");
+            UseAppConfig();
             ActiveReport3 rpt = new RaporSubeNotListeleri(options).Report();
             rpt.Run();
 
