@@ -241,7 +241,7 @@ namespace CyteTra.KRM.Data
             
             // Unlike DersKesimiSonucID, this result is optional. A row with DBNull keeps the
             // default (Sonuclar)0, while a row holding 3 becomes (Sonuclar)3.
-            yso.YetistirmeKursuSonuc = (Sonuclar)0;
+            yso.YetistirmeKursuSonuc = Sonuclar.Belirtilmemis;
             if (DbNulltoNull(dataRow[KRMYilSonuOrtalamaDAL.FIELD_YETISTIRMEKURSUSONUC]) != null)
             {
                 yso.YetistirmeKursuSonuc = (Sonuclar)dataRow[KRMYilSonuOrtalamaDAL.FIELD_YETISTIRMEKURSUSONUC];  
