@@ -32,7 +32,7 @@ public partial class _OGR_Belgelerim : MainPage
 		litAciklama.Text = ResourceManager.getResourceValue("Belgelerim_Aciklama");
 		// Being in either role is enough; a user in neither role is redirected before any data is
 		// read.
-		if (!(base.CurrentUser.Kullanici.IsInRole((Rol)8) || base.CurrentUser.Kullanici.IsInRole((Rol)9)))
+		if (!(base.CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || base.CurrentUser.Kullanici.IsInRole(Rol.Yakin)))
 		{
 			base.Response.Redirect("~/401.aspx");
 			return;
@@ -49,7 +49,7 @@ public partial class _OGR_Belgelerim : MainPage
 	/// </summary>
 	private string AktifOgrenciIdStr()
 	{
-		if (base.CurrentUser.Kullanici.IsInRole((Rol)8))
+		if (base.CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))
 		{
 			return ((Kisi)base.CurrentUser.Kullanici).ID;
 		}

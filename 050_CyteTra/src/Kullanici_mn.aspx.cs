@@ -161,7 +161,7 @@ public partial class _GNL_Kullanici_mn : MainPage {
                         rollerCH.Items[rollerCH.Items.Count - 1].Value = i.ToString();
                     }
                 }
-                rollerCH.Items.Add(ResourceManager.getEnumDescription(typeof(Rol), (Rol)37));
+                rollerCH.Items.Add(ResourceManager.getEnumDescription(typeof(Rol), Rol.Ilce_Sube_Muduru));
                 rollerCH.Items[rollerCH.Items.Count - 1].Value = 37.ToString();
             }
         } else {
@@ -327,9 +327,9 @@ public partial class _GNL_Kullanici_mn : MainPage {
                         }
                     }
                 }
-                rollerCH.Items.Add(ResourceManager.getEnumDescription(typeof(Rol), (Rol)37));
+                rollerCH.Items.Add(ResourceManager.getEnumDescription(typeof(Rol), Rol.Ilce_Sube_Muduru));
                 rollerCH.Items[rollerCH.Items.Count - 1].Value = 37.ToString();
-                if (kullanici.Rolleri.IndexOf((Rol)37) > -1) {
+                if (kullanici.Rolleri.IndexOf(Rol.Ilce_Sube_Muduru) > -1) {
                     rollerCH.Items[rollerCH.Items.Count - 1].Selected = true;
                 } else {
                     rollerCH.Items[rollerCH.Items.Count - 1].Selected = false;

@@ -776,9 +776,9 @@ public class Component_Ogrenci_OgrenciGelisGidis : MainUserControl
     {
         // True only when every field is at the value an untouched, cleared form produces: zero
         // enum values, empty texts, null dates, zero numbers and an unchecked box.
-        return bilgi.GelisGidisBelgeTuru == (GelisGidisBelgeTurleri)0
-            && bilgi.TasdiknameNedenleri == (TasdiknameNedenleri)0
-            && bilgi.DiplomaDerecesi == (DiplomaDereceleri)0
+        return bilgi.GelisGidisBelgeTuru == GelisGidisBelgeTurleri.Belirtilmemis
+            && bilgi.TasdiknameNedenleri == TasdiknameNedenleri.Belirtilmemis
+            && bilgi.DiplomaDerecesi == DiplomaDereceleri.Belirtilmemis
             && bilgi.BelgeSayi.Length == 0
             && bilgi.Okul.Length == 0
             && bilgi.ALRINIAKodu.Length == 0

@@ -623,7 +623,7 @@ namespace CyteTra.GNL.Web
 
             // Holds the integer value 0 and is never changed; both DiplomaDereceID and DiplomaNotu
             // are written from it.
-            DiplomaDereceleri noDerecesi = (DiplomaDereceleri)0;
+            DiplomaDereceleri noDerecesi = DiplomaDereceleri.Belirtilmemis;
             StringBuilder stringBuilder = new StringBuilder();
             // XmlWriter writes into the StringBuilder, and the XML is read from the builder only
             // after the using block has closed the writer.

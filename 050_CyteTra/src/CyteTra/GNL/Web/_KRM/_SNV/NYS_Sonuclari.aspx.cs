@@ -73,7 +73,7 @@ namespace CyteTra.GNL.Web._KRM._SNV
                 EgitimYili=CurrentUser.EgitimYili,
                 SinavSirasi=1,
                 ListeTarihi=listeTarihiDtp.SelectedDate, 
-                SinavTuru = (KRMYilsonuSinavTurleri)1 
+                SinavTuru = KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi 
             });
         }
 

@@ -87,7 +87,7 @@ namespace CyteTra.GNL.Web._KRM._SNV
                 EgitimYili=CurrentUser.EgitimYili,
                 SinavSirasi=Convert.ToInt32(ddlSinavSirasi.SelectedValue),
                 ListeTarihi=listeTarihiDtp.SelectedDate, 
-                SinavTuru = (KRMYilsonuSinavTurleri)1 
+                SinavTuru = KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi 
             });
         }
 

@@ -74,7 +74,7 @@ namespace CyteTra.GNL.Web._KRM._SNV
                 EgitimYili=CurrentUser.EgitimYili,
                 SinavSirasi=2,
                 ListeTarihi=listeTarihiDtp.SelectedDate, 
-                SinavTuru = (KRMYilsonuSinavTurleri)1 
+                SinavTuru = KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi 
             });
         }
 
