@@ -77,7 +77,7 @@ public partial class Component_DersYili : System.Web.UI.UserControl
             YetkilendirmeAktifMi.Visible = true;
            
         }
-        if ((int)sysUser.OkulTuru == 9901)
+        if (sysUser.OkulTuru == KurumTurleri.Dershane)
         {
             AktifDonemRow.Visible = false;
             ParametreRow.Visible = false;

@@ -292,9 +292,9 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
                 gridDropDown.Items.Add(new ListItem(ResourceManager.getResourceValue("DersGrupOgrenciEkle_mn_AdiSoyadi"), "3"));
                 // The two branches differ only in the caption of item 4. Its value stays 4, so
                 // preselection and any use of the value work the same either way.
-                if ((int)CurrentUser.OkulTuru != 200)
+                if (CurrentUser.OkulTuru != KurumTurleri.MILEVIO)
                 {
-                    // Shown when OkulTuru is anything other than 200. It uses the same resource
+                    // Shown when OkulTuru is anything other than MILEVIO. It uses the same resource
                     // key that the pre-scan and the identity branch of the chain test against.
                     gridDropDown.Items.Add(new ListItem(ResourceManager.getResourceValue("Rehberlik_OgrenciProfil_TcKimlikNo"), "4"));
                 }
@@ -318,7 +318,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
                 // Items 16 to 18 keep their values in both branches, and only their captions
                 // change. The chain relies on this when it maps the Bolge and Sube captions to 17
                 // and 18.
-                if ((int)CurrentUser.OkulTuru != 200)
+                if (CurrentUser.OkulTuru != KurumTurleri.MILEVIO)
                 {
                     gridDropDown.Items.Add(new ListItem(ResourceManager.getResourceValue("Addresser_Semt"), "16"));
                     gridDropDown.Items.Add(new ListItem(ResourceManager.getResourceValue("DiplomaBasimi_IlLabelText"), "17"));

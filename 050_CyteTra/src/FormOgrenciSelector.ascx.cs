@@ -733,7 +733,7 @@ public partial class Component_Selectors_FormOgrenciSelector : MainUserControl
         {
           seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.None).ToString()).Value; // was Seviyeler.OGRENCI_TUMU
         }
-        else if ((int)CurrentUser.OkulTuru == 200)
+        else if (CurrentUser.OkulTuru == KurumTurleri.MILEVIO)
         {
           seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Anaokulu_6_Yas).ToString()).Value; // was Seviyeler.ALTI_YASINDAKILER_TUMU
         }
@@ -758,7 +758,7 @@ public partial class Component_Selectors_FormOgrenciSelector : MainUserControl
         {
           seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.MEZUNLAR).ToString()).Value; // was Seviyeler.OGRENCI_MEZUN
         }
-        else if ((int)CurrentUser.OkulTuru == 200)
+        else if (CurrentUser.OkulTuru == KurumTurleri.MILEVIO)
         {
           seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.MEZUNLAR).ToString()).Value;
         }

@@ -850,7 +850,7 @@ public partial class Component_Selectors_MezunOgrenciSelector : MainUserControl
                 {
                     seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.KPSS_15).ToString()).Value;
                 }
-                else if ((int)CurrentUser.OkulTuru == 200)
+                else if (CurrentUser.OkulTuru == KurumTurleri.MILEVIO)
                 {
                     seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.SeviyesizOkulAditNot_101).ToString()).Value;
                 }
@@ -873,7 +873,7 @@ public partial class Component_Selectors_MezunOgrenciSelector : MainUserControl
                 {
                     seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.KPSS_Mezun_16).ToString()).Value;
                 }
-                else if ((int)CurrentUser.OkulTuru == 200)
+                else if (CurrentUser.OkulTuru == KurumTurleri.MILEVIO)
                 {
                     seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.SeviyesizOkulAditNot_Mezun_113).ToString()).Value;
                 }

@@ -1005,9 +1005,9 @@ public partial class OdevTakip_OdevInfo : MainPage
             ddlSeviyeler.SelectedValue = ddlSeviyeler.Items.FindByValue(Convert.ToInt32(Seviyeler.Ilkokul_1).ToString()).Value; // was Seviyeler.Ilkokul_1_Sınıf
         else if (CurrentUser.OkulTuru == KurumTurleri.Ortaokul)
             ddlSeviyeler.SelectedValue = ddlSeviyeler.Items.FindByValue(Convert.ToInt32(Seviyeler.Ortaokul_2).ToString()).Value; // was Seviyeler.Ortaokul_2_Sınıf
-        else if ((int)CurrentUser.OkulTuru == 200)
+        else if (CurrentUser.OkulTuru == KurumTurleri.MILEVIO)
             ddlSeviyeler.SelectedValue = ddlSeviyeler.Items.FindByValue(Convert.ToInt32(Seviyeler.Ilkokul_4).ToString()).Value; // was Seviyeler.İlkokul_4_Sınıf
-        else if ((int)CurrentUser.OkulTuru == 9901)
+        else if (CurrentUser.OkulTuru == KurumTurleri.Dershane)
             ddlSeviyeler.SelectedValue = ddlSeviyeler.Items.FindByValue(Convert.ToInt32(Seviyeler.Eğitimsel_Psikoloji).ToString()).Value;
         else
             ddlSeviyeler.SelectedValue = ddlSeviyeler.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_1).ToString()).Value; // was Seviyeler.Lise_9_Sınıf

@@ -379,7 +379,7 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
         createGrid(ilkYukleme);
 
         // 9901: Moodle türünde etüde atanabilecek öğrenci numarası bilgisi gelmektedir.
-        if ((int)CurrentUser.OkulTuru == 9901)
+        if (CurrentUser.OkulTuru == KurumTurleri.Dershane)
         {
             OgrenciNumarasiBLabel.Text = "Öğrenci No";
 

@@ -215,13 +215,13 @@ public partial class _GNL_Reports_OgrenciServisListesi : MainPage
                 SelectedKurumGrupID = 2;
             if (okul.KurumTuru == KurumTurleri.KiYurdu) // was KurumTurleri.Yurtlar
                 SelectedKurumGrupID = 3;
-            if (((int)okul.KurumTuru == 150) | ((int)okul.KurumTuru == 151))
+            if ((okul.KurumTuru == KurumTurleri.IlMilliEgitimMudurlugu) | (okul.KurumTuru == KurumTurleri.IlceMilliEgitimMudurlugu))
                 SelectedKurumGrupID = 4;
-            if ((int)okul.KurumTuru == 500)
+            if (okul.KurumTuru == KurumTurleri.KurumlarGenelMudurlugu)
                 SelectedKurumGrupID = 5;
             if ((int)okul.KurumTuru >= 9000)
                 SelectedKurumGrupID = 99;
-            if ((int)okul.KurumTuru == 200)
+            if (okul.KurumTuru == KurumTurleri.MILEVIO)
                 SelectedKurumGrupID = 6;
         }
         else

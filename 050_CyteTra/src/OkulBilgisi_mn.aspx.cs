@@ -686,7 +686,7 @@ public class _GNL_OkulBilgisi_mn : MainPage
         bLabelOkulSayisiLimiti.Text = okulSayisi + " / " + CurrentUser.lisans.maxOkulSayisi;
         lisansDolu = okulSayisi >= CurrentUser.lisans.maxOkulSayisi;
 
-        TelefonAlanKoduBTextBox.MaxLength = (int)CurrentUser.OkulTuru == 200 ? 5 : 3;
+        TelefonAlanKoduBTextBox.MaxLength = CurrentUser.OkulTuru == KurumTurleri.MILEVIO ? 5 : 3;
 
         if (CurrentUser.OkulTuru == KurumTurleri.AMINLIK_YONETICI)
         {
@@ -1377,7 +1377,7 @@ public class _GNL_OkulBilgisi_mn : MainPage
         {
             OgretimSuresiBDropDownList.Items.Add("2");
         }
-        else if ((int)okul.KurumTuru == 200)
+        else if (okul.KurumTuru == KurumTurleri.MILEVIO)
         {
             OgretimSuresiBDropDownList.Items.Add("13");
         }

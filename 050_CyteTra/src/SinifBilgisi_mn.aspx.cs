@@ -262,7 +262,7 @@ public partial class _GNL_SinifBilgisi_mn : ReportMainPage
 
     private bool IsDershane()
     {
-        return (int)CurrentUser.OkulTuru == 9901;
+        return CurrentUser.OkulTuru == KurumTurleri.Dershane;
     }
 
     private void ApplyDershaneGridVisibility()

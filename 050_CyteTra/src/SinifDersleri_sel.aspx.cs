@@ -68,7 +68,7 @@ public partial class _GNL_SinifDersleri_sel : MainPage{
 
     private bool IsDershane()
 {
-    return ((int)CurrentUser.OkulTuru == 9901);
+    return (CurrentUser.OkulTuru == KurumTurleri.Dershane);
 }
 
     private void ApplyDershaneColumnVisibility()
@@ -89,7 +89,7 @@ public partial class _GNL_SinifDersleri_sel : MainPage{
 
         try
         {
-            if ((int)CurrentUser.OkulTuru != 200)
+            if (CurrentUser.OkulTuru != KurumTurleri.MILEVIO)
             {
                 new SinifDersDAL().find(SinifID, true);
                 foreach (object o in DerslerBGrid.SelectedIDs)

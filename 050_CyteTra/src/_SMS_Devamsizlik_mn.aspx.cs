@@ -145,8 +145,8 @@ public partial class _SMS_Devamsizlik_mn : MainPage
             ogrenciGrid.Rebind();
         }
         // Runs on every request, postbacks included, and only relabels the Numarasi column header
-        // when OkulTuru equals 9901.
-        if ((int)CurrentUser.OkulTuru == 9901)
+        // when OkulTuru is Dershane.
+        if (CurrentUser.OkulTuru == KurumTurleri.Dershane)
         {
             GridColumn column = ogrenciGrid.MasterTableView.GetColumn("Numarasi");
             if (column != null)

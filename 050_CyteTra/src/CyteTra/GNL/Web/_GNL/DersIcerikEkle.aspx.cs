@@ -218,9 +218,9 @@ namespace CyteTra.GNL.Web._GNL
 
         private bool IsDershane()
         {
-            // Casts the user's OkulTuru to int and compares it with 9901;
+            // Compares the user's OkulTuru with Dershane;
             // HideSharingOptionsForDershane acts only when they match.
-            return (int)CurrentUser.OkulTuru == 9901;
+            return CurrentUser.OkulTuru == KurumTurleri.Dershane;
         }
 
         private void HideSharingOptionsForDershane()

@@ -2844,9 +2844,9 @@ namespace CyteTra.GNL.Web._IZL
                 string sinif = string.IsNullOrEmpty(card.SinifKodu) ? "-" : HttpUtility.HtmlEncode(card.SinifKodu);
                 string line2 = "Numara: " + no + "  •  Sınıf: " + sinif;
                 // The course part is added only for users in
-                // KurumGruplari.KoordinatorluklarHighSchool whose OkulTuru equals 9901; all other
+                // KurumGruplari.KoordinatorluklarHighSchool whose OkulTuru is Dershane; all other
                 // users see number and class only.
-                if (CurrentUser != null && CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim && (int)CurrentUser.OkulTuru == 9901) // was KurumGruplari.KoordinatorluklarHighSchool
+                if (CurrentUser != null && CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim && CurrentUser.OkulTuru == KurumTurleri.Dershane) // was KurumGruplari.KoordinatorluklarHighSchool
                 {
                     string kurs = string.IsNullOrEmpty(card.KursAdi) ? "-" : HttpUtility.HtmlEncode(card.KursAdi);
                     line2 += "  •  Kurs: " + kurs;

@@ -178,7 +178,7 @@ namespace CyteTra.GNL.Web._IZL
         }
 
         /// <summary>Ölçme Değerlendirme kullanıcısı mı? (Okullarım seçimi olan).</summary>
-        private bool IsOlcmeDegerlendirme => CurrentUser != null && (int)CurrentUser.OkulTuru == 9906;
+        private bool IsOlcmeDegerlendirme => CurrentUser != null && CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.OlcmeDegerlendirmeBirimi;
 
         private string SelectedOkulID()
         {

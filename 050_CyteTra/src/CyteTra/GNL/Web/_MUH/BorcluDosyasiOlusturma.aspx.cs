@@ -251,7 +251,7 @@ namespace CyteTra.GNL.Web._MUH
                 if ((int)_okul.KurumTuru >= 50 && (int)_okul.KurumTuru <= 59) SelectedKurumGrupID = 2;
                 if (_okul.KurumTuru == CyteTra.GNL.Entities.KurumTurleri.Mesleki_Ve_Teknik_Egitim_Uygulayan_Lise) SelectedKurumGrupID = 3; // was KurumTurleri.MTAL
                 if (_okul.KurumTuru == CyteTra.GNL.Entities.KurumTurleri.Ortaokul || _okul.KurumTuru == CyteTra.GNL.Entities.KurumTurleri.Ortaokul) SelectedKurumGrupID = 4; // was KurumTurleri.GÜNDÜZLÜBÖLGEOKULU, KurumTurleri.YATILIBÖLGEOKULU
-                if ((int)_okul.KurumTuru == 500) SelectedKurumGrupID = 5;
+                if (_okul.KurumTuru == KurumTurleri.KurumlarGenelMudurlugu) SelectedKurumGrupID = 5;
                 if ((int)_okul.KurumTuru >= 9000) SelectedKurumGrupID = 99;
                 if (_okul.KurumTuru == KurumTurleri.Diger) SelectedKurumGrupID = 6; // was KurumTurleri.KIZMESLEKYÜKSEKOKULU
             }

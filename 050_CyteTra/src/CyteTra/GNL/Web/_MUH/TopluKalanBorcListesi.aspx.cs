@@ -274,19 +274,19 @@ namespace CyteTra.GNL.Web._MUH
                     SelectedKurumGrupID = 1;
                 if ((int)_okul.KurumTuru >= 50 && (int)_okul.KurumTuru <= 59)
                     SelectedKurumGrupID = 2;
-                if ((int)_okul.KurumTuru == 100)
+                if (_okul.KurumTuru == KurumTurleri.AnaOkulu)
                     SelectedKurumGrupID = 3;
-                if ((int)_okul.KurumTuru == 150 || (int)_okul.KurumTuru == 151)
+                if (_okul.KurumTuru == KurumTurleri.IlMilliEgitimMudurlugu || _okul.KurumTuru == KurumTurleri.IlceMilliEgitimMudurlugu)
                     SelectedKurumGrupID = 4;
-                if ((int)_okul.KurumTuru == 500)
+                if (_okul.KurumTuru == KurumTurleri.KurumlarGenelMudurlugu)
                     SelectedKurumGrupID = 5;
                 if ((int)_okul.KurumTuru >= 9000)
                     SelectedKurumGrupID = 99;
-                if ((int)_okul.KurumTuru == 200)
+                if (_okul.KurumTuru == KurumTurleri.MILEVIO)
                     SelectedKurumGrupID = 6;
                 // This test runs after the 9000-or-more test, so 9901 first becomes 99 and is then
                 // overwritten with 100. Moving this test earlier would leave 9901 at 99.
-                if ((int)_okul.KurumTuru == 9901)
+                if (_okul.KurumTuru == KurumTurleri.Dershane)
                     SelectedKurumGrupID = 100;
             }
             else

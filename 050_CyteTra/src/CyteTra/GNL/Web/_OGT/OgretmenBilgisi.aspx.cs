@@ -307,7 +307,7 @@ namespace CyteTra.GNL.Web._OGT
 
                         Component_Kisi_Kisi kisicomp = (Component_Kisi_Kisi)ogretmenDetay.FindControl("Kisi1");
 
-                        if ((int)CurrentUser.OkulTuru != 200)
+                        if (CurrentUser.OkulTuru != KurumTurleri.MILEVIO)
                         {
 
                             if (kisicomp.Kisi.TCKimlikNo.ToString().Length != 11)

@@ -108,11 +108,11 @@ namespace CyteTra.GNL.Web.Component.DockPanel
                 Okul tempOkul = (Okul)okulDAL.convertToEntity(drOkul);
                 if ((int)tempOkul.KurumTuru < 50) { okulGrubu = 1; }
                 if ((int)tempOkul.KurumTuru >= 50 && (int)tempOkul.KurumTuru <= 59) { okulGrubu = 2; }
-                if ((int)tempOkul.KurumTuru == 100) { okulGrubu = 3; }
-                if ((int)tempOkul.KurumTuru == 150 || (int)tempOkul.KurumTuru == 151) { okulGrubu = 4; }
-                if ((int)tempOkul.KurumTuru == 500) { okulGrubu = 5; }
+                if (tempOkul.KurumTuru == KurumTurleri.AnaOkulu) { okulGrubu = 3; }
+                if (tempOkul.KurumTuru == KurumTurleri.IlMilliEgitimMudurlugu || tempOkul.KurumTuru == KurumTurleri.IlceMilliEgitimMudurlugu) { okulGrubu = 4; }
+                if (tempOkul.KurumTuru == KurumTurleri.KurumlarGenelMudurlugu) { okulGrubu = 5; }
                 if ((int)tempOkul.KurumTuru >= 9000) { okulGrubu = 99; }
-                if ((int)tempOkul.KurumTuru == 200) { okulGrubu = 6; }
+                if (tempOkul.KurumTuru == KurumTurleri.MILEVIO) { okulGrubu = 6; }
             }
             else
             {

@@ -167,7 +167,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
             get
             {
                 // Compares the numeric value of OkulTuru; a null CurrentUser yields false.
-                return CurrentUser != null && (int)CurrentUser.OkulTuru == 9906;
+                return CurrentUser != null && CurrentUser.OkulTuru == KurumTurleri.OlcmeDegerlendirmeBirimi;
             }
         }
 

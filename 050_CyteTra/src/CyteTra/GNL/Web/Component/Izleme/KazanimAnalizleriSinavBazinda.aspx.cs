@@ -122,7 +122,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
         {
             get
             {
-                return CurrentUser != null && (int)CurrentUser.OkulTuru == 9906;
+                return CurrentUser != null && CurrentUser.OkulTuru == KurumTurleri.OlcmeDegerlendirmeBirimi;
             }
         }
 

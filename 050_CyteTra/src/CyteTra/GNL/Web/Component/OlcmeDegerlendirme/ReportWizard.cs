@@ -333,7 +333,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                 // Only CurrentUser.OkulTuru 9906 receives the district and per-school groups. Any
                 // other value stops after the whole-exam group and continues with the
                 // school-internal group.
-                if ((int)CurrentUser.OkulTuru == 9906)
+                if (CurrentUser.OkulTuru == KurumTurleri.OlcmeDegerlendirmeBirimi)
                 {
                     // District group (@100). Its score, lesson, combined and top-student leaves
                     // (100 to 103) share six categories that include neither EThalesGenel nor

@@ -76,7 +76,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 s.Get(this.Request.QueryString["sid"]);
                 this.lblSinavSecimAciklama.Text = s.SinavKodu + " -> " + s.SinavAciklamasi + " -> " + s.SinavTarihi.ToString() + " (" + s.SinavSuresi.ToString() + ")";
 
-                if ((int)this.CurrentUser.OkulTuru == 9906)
+                if (this.CurrentUser.OkulTuru == KurumTurleri.OlcmeDegerlendirmeBirimi)
 				{
 					this.grdKurumOkullariSinavOkullari.DataSource = SinavOkullariBLL.FindBySinavIDForOrtakSinavDagitim(this.Request.QueryString["sid"]);
 					this.grdKurumOkullariSinavOkullari.DataBind();

@@ -262,7 +262,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         /// </summary>
         private bool IsDershaneModu()
         {
-            return (int)CurrentUser.OkulTuru == 9901;
+            return CurrentUser.OkulTuru == KurumTurleri.Dershane;
         }
 
         private void CreateKurumlarGrid()
@@ -344,7 +344,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         /// </summary>
         private void BGridKurumlarNeedDataSource(object source, GridNeedDataSourceEventArgs e)
         {
-             if( (int)CurrentUser.OkulTuru == 9901 ){
+             if( CurrentUser.OkulTuru == KurumTurleri.Dershane ){
                  BGridKurumlar.DataSource = SinavOkullariBLL.ChoiseToRegisterForSinav(CurrentUser.KurumID, KisiID, CyteTra.GNL.Entities.KurumGruplari.Dershane, CurrentUser.OkulID, CurrentUser.AktifSinavID);
             } else { BGridKurumlar.DataSource = SinavOkullariBLL.ChoiseToRegisterForSinav(CurrentUser.KurumID, KisiID, CurrentUser.OkulGrubu, CurrentUser.OkulID, CurrentUser.AktifSinavID); }
         }

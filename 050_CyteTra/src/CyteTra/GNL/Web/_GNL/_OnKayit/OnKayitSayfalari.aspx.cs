@@ -47,7 +47,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
             {
                 // One flag drives both the column visibility and the row filter below, so the two
                 // always agree.
-                bool isTopHatMeslekiDegil = (int)CurrentUser.OkulTuru == 9901;
+                bool isTopHatMeslekiDegil = CurrentUser.OkulTuru == KurumTurleri.Dershane;
 
                 // The column is found by UniqueName, so if the markup has no such column nothing
                 // is hidden and no error is raised.

@@ -18,7 +18,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 FillSinavlar();
             }
 
-            if ((int)CurrentUser.OkulTuru == 9901)
+            if (CurrentUser.OkulTuru == KurumTurleri.Dershane)
             {
 
                 var masterTable = RadGrid_SinavSonuclariListesi.MasterTableView;

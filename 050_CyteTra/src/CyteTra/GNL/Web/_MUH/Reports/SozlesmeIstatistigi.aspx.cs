@@ -455,15 +455,15 @@ namespace CyteTra.GNL.Web._MUH.Reports
                     SelectedKurumGrupID = 1;
                 if ((int)np.KurumTuru >= 50 && (int)np.KurumTuru <= 59)
                     SelectedKurumGrupID = 2;
-                if ((int)np.KurumTuru == 100)
+                if (np.KurumTuru == KurumTurleri.AnaOkulu)
                     SelectedKurumGrupID = 3;
-                if ((int)np.KurumTuru == 150 || (int)np.KurumTuru == 151)
+                if (np.KurumTuru == KurumTurleri.IlMilliEgitimMudurlugu || np.KurumTuru == KurumTurleri.IlceMilliEgitimMudurlugu)
                     SelectedKurumGrupID = 4;
-                if ((int)np.KurumTuru == 500)
+                if (np.KurumTuru == KurumTurleri.KurumlarGenelMudurlugu)
                     SelectedKurumGrupID = 5;
                 if ((int)np.KurumTuru >= 9000)
                     SelectedKurumGrupID = 99;
-                if ((int)np.KurumTuru == 200)
+                if (np.KurumTuru == KurumTurleri.MILEVIO)
                     SelectedKurumGrupID = 6;
             }
             else

@@ -151,7 +151,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
                 // an earlier one. A value of 150 first gets 1 here, then 4 below, and can still be
                 // changed by the Etutmerkezi and Surucukursu tests. Because Surucukursu is checked
                 // last, it always wins.
-                if ((int)seciliOkul.KurumTuru < 50 || (int)seciliOkul.KurumTuru == 150 || (int)seciliOkul.KurumTuru == 151)
+                if ((int)seciliOkul.KurumTuru < 50 || seciliOkul.KurumTuru == KurumTurleri.IlMilliEgitimMudurlugu || seciliOkul.KurumTuru == KurumTurleri.IlceMilliEgitimMudurlugu)
                     KurumGrupID = 1;
 
                 if ((int)seciliOkul.KurumTuru >= 50 && (int)seciliOkul.KurumTuru <= 59)
@@ -160,10 +160,10 @@ namespace CyteTra.GNL.Web._MUH.Reports
                 if (seciliOkul.KurumTuru == KurumTurleri.Dershane) // was KurumTurleri.Sinavkursu
                     KurumGrupID = 3;
 
-                if ((int)seciliOkul.KurumTuru == 150 || (int)seciliOkul.KurumTuru == 151)
+                if (seciliOkul.KurumTuru == KurumTurleri.IlMilliEgitimMudurlugu || seciliOkul.KurumTuru == KurumTurleri.IlceMilliEgitimMudurlugu)
                     KurumGrupID = 4;
 
-                if ((int)seciliOkul.KurumTuru == 500)
+                if (seciliOkul.KurumTuru == KurumTurleri.KurumlarGenelMudurlugu)
                     KurumGrupID = 5;
 
                 if (seciliOkul.KurumTuru >= KurumTurleri.Dershane) // was KurumTurleri.Etutmerkezi

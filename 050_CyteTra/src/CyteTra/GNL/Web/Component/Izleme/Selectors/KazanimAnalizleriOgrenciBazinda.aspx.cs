@@ -100,7 +100,7 @@ namespace CyteTra.GNL.Web.Component.Izleme.Selectors
                 // True only when a user is set and their OkulTuru casts to 9906. The flag shows
                 // the school picker, and it makes the report school come from bDropDownList_Okul
                 // instead of CurrentUser.OkulID.
-                return (CurrentUser != null) && (int)CurrentUser.OkulTuru == 9906;
+                return (CurrentUser != null) && CurrentUser.OkulTuru == KurumTurleri.OlcmeDegerlendirmeBirimi;
             }
         }
 
