@@ -240,7 +240,7 @@ namespace CyteTra.KRM.Data
             yso.DersKesimiSonuc = (Sonuclar)dataRow[KRMYilSonuOrtalamaDAL.FIELD_DERSKESIMISONUC];
             
             // Unlike DersKesimiSonucID, this result is optional. A row with DBNull keeps the
-            // default (Sonuclar)0, while a row holding 3 becomes (Sonuclar)3.
+            // default Sonuclar.Belirtilmemis (0), while a row holding 3 becomes (Sonuclar)3.
             yso.YetistirmeKursuSonuc = Sonuclar.Belirtilmemis;
             if (DbNulltoNull(dataRow[KRMYilSonuOrtalamaDAL.FIELD_YETISTIRMEKURSUSONUC]) != null)
             {
