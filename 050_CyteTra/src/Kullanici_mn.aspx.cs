@@ -162,7 +162,7 @@ public partial class _GNL_Kullanici_mn : MainPage {
                     }
                 }
                 rollerCH.Items.Add(ResourceManager.getEnumDescription(typeof(Rol), Rol.Ilce_Sube_Muduru));
-                rollerCH.Items[rollerCH.Items.Count - 1].Value = 37.ToString();
+                rollerCH.Items[rollerCH.Items.Count - 1].Value = ((int)Rol.Ilce_Sube_Muduru).ToString();
             }
         } else {
             for (int i = 5; i < 37; i++) {
@@ -328,7 +328,7 @@ public partial class _GNL_Kullanici_mn : MainPage {
                     }
                 }
                 rollerCH.Items.Add(ResourceManager.getEnumDescription(typeof(Rol), Rol.Ilce_Sube_Muduru));
-                rollerCH.Items[rollerCH.Items.Count - 1].Value = 37.ToString();
+                rollerCH.Items[rollerCH.Items.Count - 1].Value = ((int)Rol.Ilce_Sube_Muduru).ToString();
                 if (kullanici.Rolleri.IndexOf(Rol.Ilce_Sube_Muduru) > -1) {
                     rollerCH.Items[rollerCH.Items.Count - 1].Selected = true;
                 } else {
