@@ -134,7 +134,7 @@ public partial class _KLS_GorselSanatlarNotGirisi_dt : MainPage
 
         // EgitimYili chooses the grade control: from the threshold year on, the _07_08 control is
         // used, and before it the older control. Both get the same ID, class and course pool.
-        if (((int)(CurrentUser.EgitimYili)) >= 2007)
+        if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2007_2008)
         {
             Component_Ogrenci_Klasik_GorselSanatlarNotGirisi_07_08 tmp = (Component_Ogrenci_Klasik_GorselSanatlarNotGirisi_07_08)LoadControl("~/Component/Klasik/GorselSanatlarNotGirisi_07_08.ascx");
             // ID "P" stays the same across requests, so the control's ViewState and posted grade
@@ -178,7 +178,7 @@ public partial class _KLS_GorselSanatlarNotGirisi_dt : MainPage
 
     private void DetectAndSaveNotGirisi()
     {
-        if (((int)(CurrentUser.EgitimYili)) < 2007)
+        if (CurrentUser.EgitimYili < EgitimYillari.Yil_2007_2008)
         {
             // Controls[0] is the grade control that DetectAndLoadNotGirisi added in this request;
             // the cast repeats the same year test. Calling load after save shows the stored

@@ -35,8 +35,8 @@ public partial class _KRM_Reports_SinifGecmeDefteri_rpt : ReportMainPage
             #endregion
 
             // The two radios are set as opposites, so exactly one is checked. The 2560 bulletin
-            // form wins when EgitimYili converts to a number below 2007.
-            rbt2560TebliglerDergisi.Checked =  Convert.ToInt32(CurrentUser.EgitimYili) < 2007;
+            // form wins when EgitimYili is before 2007-2008.
+            rbt2560TebliglerDergisi.Checked =  CurrentUser.EgitimYili < EgitimYillari.Yil_2007_2008;
             rbt2007YiliFormu.Checked = !rbt2560TebliglerDergisi.Checked;
 		}
 	}

@@ -2333,11 +2333,11 @@ namespace CyteTra.GNL.Web._DRS
                 cmbOdemePlani.SelectedValue = SelectedBorcluSozlesmesi.OdemePlanID.ToString();
                 SelectedOdemePlani = (CyteTra.MUH.Entities.Muh_OdemePlanlari)SelectedOdemePlaniDAL.convertToEntity(SelectedOdemePlaniDAL.getByID(SelectedBorcluSozlesmesi.OdemePlanID.ToString()));
 
-                bool Dershane = (Convert.ToInt32(CurrentUser.OkulTuru) == 9901) ? true : false;
+                bool Dershane = (CurrentUser.OkulTuru == KurumTurleri.Dershane) ? true : false;
 
                 // A saved contract always keeps its own stored total and instalment count. An
                 // unsaved one takes the plan's values when the plan is not Serbest, or when
-                // OkulTuru converts to 9901. Otherwise it keeps the contract's values.
+                // OkulTuru is Dershane. Otherwise it keeps the contract's values.
                 if (!string.IsNullOrEmpty(SelectedBorcluSozlesmesiID) && SelectedBorcluSozlesmesi != null)
                 {
                     txtToplamTutar.Value = SelectedBorcluSozlesmesi.ToplamTutar;
@@ -2364,9 +2364,9 @@ namespace CyteTra.GNL.Web._DRS
             {
                 cmbOdemePlani.SelectedValue = Guid.Empty.ToString();
 
-                // When OkulTuru converts to 9901 and no plan is stored, the total, instalment
+                // When OkulTuru is Dershane and no plan is stored, the total, instalment
                 // count and interest rate keep whatever the controls already held.
-                if (Convert.ToInt32(CurrentUser.OkulTuru) != 9901)
+                if (CurrentUser.OkulTuru != KurumTurleri.Dershane)
                 {
                     txtToplamTutar.Value = 0;
                     txtTaksitSayisi.Value = 0;
@@ -2382,9 +2382,9 @@ namespace CyteTra.GNL.Web._DRS
             else
             {
                 cmbOdemeSekli.SelectedIndex = 0;
-                if (Convert.ToInt32(CurrentUser.OkulTuru) == 9901)
+                if (CurrentUser.OkulTuru == KurumTurleri.Dershane)
                 {
-                    // For OkulTuru 9901, index -1 leaves no payment method selected, replacing the
+                    // For a Dershane, index -1 leaves no payment method selected, replacing the
                     // index 0 chosen just above.
                     cmbOdemeSekli.SelectedIndex = -1;
                 }
@@ -6897,7 +6897,7 @@ namespace CyteTra.GNL.Web._DRS
 
             // The template is chosen from the user's own EgitimYili, not the possibly incremented
             // one. With 2018 and next year selected, the report gets "2019" but uses BRALATIX_Sozlesme.
-            if (Convert.ToInt32(CurrentUser.EgitimYili) < 2019)
+            if (CurrentUser.EgitimYili < EgitimYillari.Yil_2019_2020)
             {
                 paramaters.ReportPath = "/CyteTra.MUH.Reports/BRALATIX_Sozlesme";
             }

@@ -1377,7 +1377,7 @@ namespace CyteTra.GNL.Web._MUH
                     DataSet bursBasvurusu;
 
                     //Burs başvuruları iki seneliğine değiştiği için.. 2019-2020 dersyılı başlayacak...
-                    if (Convert.ToInt32(CurrentUser.EgitimYili) < 2019)
+                    if (CurrentUser.EgitimYili < EgitimYillari.Yil_2019_2020)
                         bursBasvurusu = new BursBasvurusuDAL().find_BursDurumu_By_OgrenciID_And_EgitimYiliID(SelectedOgrenciBorcluBilgileri.OgrenciID, (int)CurrentUser.EgitimYili);
                     else
                     {

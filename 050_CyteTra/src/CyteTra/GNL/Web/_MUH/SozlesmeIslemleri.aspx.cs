@@ -4392,7 +4392,7 @@ namespace CyteTra.GNL.Web._MUH
                         try
                         {
                             DataSet ds;
-                            if (Convert.ToInt32(CurrentUser.EgitimYili) < 2019)
+                            if (CurrentUser.EgitimYili < EgitimYillari.Yil_2019_2020)
                             {
                                 BursBasvurusuDAL BursBasvurusuDAL = new BursBasvurusuDAL();
                                 ds = BursBasvurusuDAL.find_BursDurumu_By_OgrenciID_And_EgitimYiliID(SelectedOgrenciBorcluBilgileri.OgrenciID, Convert.ToInt32(CurrentUser.EgitimYili));
@@ -6513,7 +6513,7 @@ namespace CyteTra.GNL.Web._MUH
             // The report template is chosen from the user's current education year, not from
             // rDersYiliID. Years before 2019 use BRALATIX_Sozlesme and later years use
             // BRALATIX_Sozlesme2019.
-            if (Convert.ToInt32(CurrentUser.EgitimYili) < 2019)
+            if (CurrentUser.EgitimYili < EgitimYillari.Yil_2019_2020)
                 Params.ReportPath = "/CyteTra.MUH.Reports/BRALATIX_Sozlesme";
             else
                 Params.ReportPath = "/CyteTra.MUH.Reports/BRALATIX_Sozlesme2019";
