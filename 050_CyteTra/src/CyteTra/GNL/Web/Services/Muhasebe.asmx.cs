@@ -42,12 +42,21 @@ namespace CyteTra.GNL.Web.Services
                 return false;
         }
 
+        bool OkulControl(string OkulkullaniciID, string okulID)
+        {
+            DataRow kullanici = new OkulKullaniciDAL().getByID(OkulkullaniciID);
+            if (kullanici != null && new OkulKullaniciDAL().Find_ByOkulIDKisiID(okulID, kullanici["KisiID"].ToString()).Tables[0].Rows.Count > 0)
+                return true;
+            else
+                return false;
+        }
+
         [WebMethod(Description="Kantin; Tarihler arası istenilen okuldaki kantin hareketlerini döndürür.")]
         public DataTable Kantin(string okulID, string BaslangicTarihi, string BitisTarihi, string OkulKullaniciID)
         {
             try
             {
-                if (KullaniciControl(OkulKullaniciID))
+                if (KullaniciControl(OkulKullaniciID) && OkulControl(OkulKullaniciID, okulID))
                     return new KantinBLL().HAREKETLER_FindByParameter(okulID, Convert.ToDateTime(BaslangicTarihi), Convert.ToDateTime(BitisTarihi));
                 else
                     return null;
@@ -60,7 +69,7 @@ namespace CyteTra.GNL.Web.Services
         {
             try
             {
-                if (KullaniciControl(OkulKullaniciID))
+                if (KullaniciControl(OkulKullaniciID) && OkulControl(OkulKullaniciID, okulID))
                     return new OgrenciBLL().find_byOkulID(okulID, egitimYili);
                 else
                     return null;
@@ -73,7 +82,7 @@ namespace CyteTra.GNL.Web.Services
         {
             try
             {
-                if (KullaniciControl(OkulKullaniciID))
+                if (KullaniciControl(OkulKullaniciID) && OkulControl(OkulKullaniciID, okulID))
                     return new YapilanOdemelerBLL().findbyOkulIDEgitimYilID(okulID, egitimYili, Convert.ToDateTime(BaslangicTarihi), Convert.ToDateTime(BitisTarihi));
                 else
                     return null;
@@ -86,7 +95,7 @@ namespace CyteTra.GNL.Web.Services
         {
             try
             {
-                if (KullaniciControl(OkulKullaniciID))
+                if (KullaniciControl(OkulKullaniciID) && OkulControl(OkulKullaniciID, okulID))
                     return new MuhFaturalarBLL().findbyOkulIDEgitimYilID(okulID, egitimYili, OgrenciTC, Convert.ToDateTime(BaslangicTarihi), Convert.ToDateTime(BitisTarihi));
                 else
                     return null;
