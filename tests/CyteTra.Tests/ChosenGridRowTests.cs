@@ -6,11 +6,13 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using CyteTra.DDD.Data;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Data.AnaOkuluTableAdapters;
 using CyteTra.GNL.Data.SinifBaskanligiSecimiTableAdapters;
 using CyteTra.GNL.Entities;
+using CyteTra.GNL.Security.User;
 using CyteTra.MSG.Data;
 using CyteTra.SNV.Data;
 using Xunit;
@@ -45,6 +47,20 @@ namespace CyteTra.Tests
             DataRow detay = dal.FindMesajDetaylari(mesaj["MesajID"].ToString()).Tables[0].Rows[0];
             Assert.Equal("Deneme Öğretmen", detay["Kime"].ToString());
             Assert.Equal("Birinci dönem sınav takvimini ekte bulabilirsiniz.", detay["Mesaj"].ToString());
+        }
+
+        // _GNL/_Mesajlar/YoneticiGidenMesajlar: the chosen message's file link (MesajEklentiIndirUtil, with the
+        // page's school and sender) opens Deneme Öğretmen's file for Nihan Ergin, whose page lists Deneme Lisesi,
+        // and not for Kemal Şahin, head of Deneme Ortaokulu, whose page lists his own institution's schools.
+        [Fact]
+        public void AChosenSentMessagesFileOpensForTheUsersWhosePageListsItsSchool()
+        {
+            MethodInfo erisim = SiteAssembly.Type("CyteTra.GNL.Web._GNL._Mesajlar.MesajEklentiIndirUtil").GetMethod("CurrentUserCanAccessMesaj");
+            const string mesaj = "5a1e0000-0000-4000-8042-000000000101", ogretmen = "5a1e0000-0000-4000-8000-000000000102";
+            SystemUser nihan = new SystemUser("10000006018", "Yonetici.1", 999001);
+            SystemUser kemal = new SystemUser("10000050332", "Yonetici.1", 999004);
+            Assert.True((bool)erisim.Invoke(null, new object[] { nihan, mesaj, Okul, ogretmen }));
+            Assert.False((bool)erisim.Invoke(null, new object[] { kemal, mesaj, Okul, ogretmen }));
         }
 
         // _DDD/_ETKINLIK/OnayaGonderilenEtkinlikler: an activity chosen lists its approvals, an approval

@@ -108,7 +108,26 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
             }
             if (string.IsNullOrEmpty(okulId) || string.IsNullOrEmpty(gonderenKisiId))
                 return false;
-            return MesajListedInYoneticiGidenOkulKullanici(okulId, gonderenKisiId, mesajId);
+            return OkulListedInYoneticiGidenMesajlar(user, okulId) && MesajListedInYoneticiGidenOkulKullanici(okulId, gonderenKisiId, mesajId);
+        }
+
+        /// <summary>Okul, YoneticiGidenMesajlar ekranının bu kullanıcıya listelediği okullardan biri olmalı: okul tarafı (OKUL programı, okul yöneticisi ve yardımcısı) kurumunun ve bağlı kurumlarının okullarını, diğerleri kurumunda kullanıcısı olduğu okulları görür.</summary>
+        private static bool OkulListedInYoneticiGidenMesajlar(SystemUser user, string okulId)
+        {
+            DataSet ds = user.SelectedProgram == Programlar.OKUL ||
+                user.Kullanici.IsInRole(Rol.Okul_Yoneticisi) ||
+                user.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi)
+                ? new KurumDAL().GetBagliKurumOkullari(user.KurumID)
+                : new KullaniciDAL().FindOkulByKullaniciMesajKime(user.UserID, user.KurumID);
+            if (ds == null || ds.Tables.Count == 0)
+                return false;
+            DataTable dt = ds.Tables[0];
+            for (int i = 0; i < dt.Rows.Count; i++)
+            {
+                if (string.Equals(dt.Rows[i]["OkulID"].ToString(), okulId, StringComparison.OrdinalIgnoreCase))
+                    return true;
+            }
+            return false;
         }
 
         private static bool MesajListedInYoneticiGidenOkulKullanici(string okulId, string gonderenKisiId, string mesajId)
