@@ -2,7 +2,9 @@
  * The lesson plan and unit pages (_DDD): the plan step's note (_ODP/Aciklamalar) saved twice
  * is stored once; an image of a step's process (_ODP/OgrenmeOgretmeSureci) whose description alone is
  * changed keeps its image; a unit's web address (_UNITE/GenelBakis) opened for editing and saved stays
- * a web address with its address. Runs in the site's application domain (SiteDomain.cs), with the
+ * a web address with its address; the plan step's topic page (_ODP/DersPlaniBilgisi) opened from the
+ * lesson book's link (IsDersDefteri) with a teacher's ids and plan step by another, non-student user loads no
+ * step of that teacher's plan. Runs in the site's application domain (SiteDomain.cs), with the
  * pages' own handlers on pages given a control in each control field.
  */
 using System;
@@ -39,6 +41,12 @@ namespace CyteTra.Tests
         public void AUnitsWebAddressSavedFromEditingStaysAWebAddress()
         {
             Assert.Equal("2|http://ornek.example/sayilar", SiteDomain.Run((SiteLessonPlanPages s) => s.WebAddressAfterEditSave()));
+        }
+
+        [Fact]
+        public void TheLessonBookLinkWithAnotherTeachersIdsLoadsNoStepOfHisPlan()
+        {
+            Assert.Equal("0|", SiteDomain.Run((SiteLessonPlanPages s) => s.TopicsOfAnotherTeachersStep()));
         }
     }
 
@@ -119,6 +127,16 @@ namespace CyteTra.Tests
             {
                 Scalar("DELETE FROM DDD_OgretmenDersPlaniOgrenmeOgretmeSurecDetaylari WHERE SurecDetayID = '" + Resim + "'");
             }
+        }
+
+        /// <summary>DersPlaniBilgisi as the lesson book frames it, with Deneme Öğretmen's ids and step: the lessons listed and the topic shown.</summary>
+        public string TopicsOfAnotherTeachersStep()
+        {
+            DersPlaniBilgisi page = Make<DersPlaniBilgisi>("_DDD/_ODP/DersPlaniBilgisi.aspx", "OgretmenDersPlaniIliskiID=" + Iliski
+                + "&OgretmenID=5a1e0000-0000-4000-8000-000000000102&OkulOgretmenID=5a1e0000-0000-4000-8000-000000000551&IsDersDefteri=1");
+            Call(page, "Page_Load");
+            RadComboBox konular = Get<RadComboBox>(page, "cmbKonular");
+            return Get<RadComboBox>(page, "cmbDersHavuzu").Items.Count + "|" + (konular.Items.Count > 0 ? konular.Items[0].Text : "");
         }
 
         public string WebAddressAfterEditSave()

@@ -198,6 +198,11 @@ namespace CyteTra.GNL.Web._DDD._ODP
                 {
                     btnNew.Visible = btnSave.Visible = btnDelete.Visible = btnDersPlaniSearch.Visible = false;
                 }
+                else
+                {
+                    okulOgretmenId = CurrentUser.Kullanici.OkulOgretmenID;
+                    ogretmenId = ((Kisi)CurrentUser.Kullanici).ID;
+                }
                 knAdi.Attributes.Add("class", "EntryLabelBoldLightBlueLeft");
                 sd.Attributes.Add("class", "EntryLabelBoldLightBlueLeft");
                 kznmlr.Attributes.Add("class", "EntryLabelBoldLightBlueLeft");
