@@ -299,7 +299,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
 
                 #region "Sayfanın açık veya Kapalı Olduğunu Kontrol Eden Blok"
 
-                if (Request.QueryString.Count == 0)
+                if (Request.QueryString.Count == 0 || CurrentUser.Kullanici.isOnlyVeliOrOgrenci())
                 { 
                     try
                     {
@@ -336,7 +336,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                     return;
                 }
                 #endregion
-                if (Request.QueryString.Count > 0)
+                if (Request.QueryString.Count > 0 && !CurrentUser.Kullanici.isOnlyVeliOrOgrenci())
                 {
                     OKisiID = Request.QueryString["OgrenciID"];
                     OEPosta = Request.QueryString["OgrenciEposta"];
@@ -808,7 +808,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
                 catch { }
                 #endregion
 
-                if (Request.QueryString.Count == 0)
+                if (Request.QueryString.Count == 0 || CurrentUser.Kullanici.isOnlyVeliOrOgrenci())
                 {
                     GuncelleyebilmeDurumunuKontrolEt();
                 }
