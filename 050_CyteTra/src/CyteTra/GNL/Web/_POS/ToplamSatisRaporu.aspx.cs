@@ -120,7 +120,7 @@ namespace CyteTra.GNL.Web._POS
                 SatislarGRD.MasterTableView.Columns[11].Visible = false;
                 SatislarGRD.MasterTableView.Columns[12].Visible = false;
             }
-            else
+            else if (CurrentUser.Kullanici.IsInRole(Rol.Muhasebe_Yoneticisi))
             {
                 SatislarGRD.MasterTableView.Columns[11].Visible = true;
                 SatislarGRD.MasterTableView.Columns[12].Visible = true;
