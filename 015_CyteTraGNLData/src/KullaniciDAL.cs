@@ -592,7 +592,7 @@ namespace CyteTra.GNL.Data
             DataSet dsItems = ExecuteDataSet(cmd);
             for (int i = 0; i < dsItems.Tables[0].Rows.Count; i++)
             {
-                dsItems.Tables[0].Rows[i][FIELD_SIFRE] = Crypto.Decrypt(dsItems.Tables[0].Rows[i][FIELD_SIFRE].ToString());
+                dsItems.Tables[0].Rows[i][FIELD_SIFRE] = DBNull.Value;
                 dsItems.Tables[0].Rows[i][FIELD_SIFRESUREKLIGECERLI] = (Crypto.Decrypt(dsItems.Tables[0].Rows[i][FIELD_SIFRESUREKLIGECERLI].ToString()) == "1");
                 dsItems.Tables[0].Rows[i][FIELD_SIFRESONKULLANIMTARIHI] = DateTime.FromBinary(Convert.ToInt64(Crypto.Decrypt(dsItems.Tables[0].Rows[i][FIELD_SIFRESONKULLANIMTARIHI].ToString())));
                 dsItems.Tables[0].Rows[i][FIELD_SONLOGINTARIHI] = DateTime.FromBinary(Convert.ToInt64(Crypto.Decrypt(dsItems.Tables[0].Rows[i][FIELD_SONLOGINTARIHI].ToString())));
@@ -680,7 +680,7 @@ namespace CyteTra.GNL.Data
             {
                 try
                 {
-                    dsItems.Tables[0].Rows[i][FIELD_SIFRE] = Crypto.Decrypt(dsItems.Tables[0].Rows[i][FIELD_SIFRE].ToString());
+                    dsItems.Tables[0].Rows[i][FIELD_SIFRE] = DBNull.Value;
                     dsItems.Tables[0].Rows[i][FIELD_SIFRESUREKLIGECERLI] = (Crypto.Decrypt(dsItems.Tables[0].Rows[i][FIELD_SIFRESUREKLIGECERLI].ToString()) == "1");
                     dsItems.Tables[0].Rows[i][FIELD_SIFRESONKULLANIMTARIHI] = DateTime.FromBinary(Convert.ToInt64(Crypto.Decrypt(dsItems.Tables[0].Rows[i][FIELD_SIFRESONKULLANIMTARIHI].ToString())));
                     dsItems.Tables[0].Rows[i][FIELD_SONLOGINTARIHI] = DateTime.FromBinary(Convert.ToInt64(Crypto.Decrypt(dsItems.Tables[0].Rows[i][FIELD_SONLOGINTARIHI].ToString())));
@@ -702,7 +702,7 @@ namespace CyteTra.GNL.Data
             DataSet dsItems = ExecuteDataSet(cmd);
             for (int i = 0; i < dsItems.Tables[0].Rows.Count; i++)
             {
-                dsItems.Tables[0].Rows[i][FIELD_SIFRE] = Crypto.Decrypt(dsItems.Tables[0].Rows[i][FIELD_SIFRE].ToString());
+                dsItems.Tables[0].Rows[i][FIELD_SIFRE] = DBNull.Value;
                 dsItems.Tables[0].Rows[i][FIELD_SIFRESUREKLIGECERLI] = (Crypto.Decrypt(dsItems.Tables[0].Rows[i][FIELD_SIFRESUREKLIGECERLI].ToString()) == "1");
                 dsItems.Tables[0].Rows[i][FIELD_SIFRESONKULLANIMTARIHI] = DateTime.FromBinary(Convert.ToInt64(Crypto.Decrypt(dsItems.Tables[0].Rows[i][FIELD_SIFRESONKULLANIMTARIHI].ToString())));
                 dsItems.Tables[0].Rows[i][FIELD_SONLOGINTARIHI] = DateTime.FromBinary(Convert.ToInt64(Crypto.Decrypt(dsItems.Tables[0].Rows[i][FIELD_SONLOGINTARIHI].ToString())));
@@ -719,7 +719,7 @@ namespace CyteTra.GNL.Data
             DataSet dsItems = ExecuteDataSet(cmd);
             for (int i = 0; i < dsItems.Tables[0].Rows.Count; i++)
             {
-                dsItems.Tables[0].Rows[i][FIELD_SIFRE] = Crypto.Decrypt(dsItems.Tables[0].Rows[i][FIELD_SIFRE].ToString());
+                dsItems.Tables[0].Rows[i][FIELD_SIFRE] = DBNull.Value;
                 dsItems.Tables[0].Rows[i][FIELD_SIFRESUREKLIGECERLI] = (Crypto.Decrypt(dsItems.Tables[0].Rows[i][FIELD_SIFRESUREKLIGECERLI].ToString()) == "1");
                 dsItems.Tables[0].Rows[i][FIELD_SIFRESONKULLANIMTARIHI] = DateTime.FromBinary(Convert.ToInt64(Crypto.Decrypt(dsItems.Tables[0].Rows[i][FIELD_SIFRESONKULLANIMTARIHI].ToString())));
                 dsItems.Tables[0].Rows[i][FIELD_SONLOGINTARIHI] = DateTime.FromBinary(Convert.ToInt64(Crypto.Decrypt(dsItems.Tables[0].Rows[i][FIELD_SONLOGINTARIHI].ToString())));

@@ -409,6 +409,18 @@ namespace CyteTra.Tests
             Assert.Equal(new[] { "5" }, Column(new KullaniciDAL().Find_ByOkul(Okul, 1, 0).Tables[0].Select("KisiID = '" + Yonetici + "'").CopyToDataTable(), "Rolleri"));
         }
 
+        // Kullanici_dt's list shows no password, and the user lists give none: the head's row holds
+        // no "Yonetici.1" (the password pages, which show it, read Find_ByOrigin).
+        [Fact]
+        public void UserListGivesNoPassword()
+        {
+            DataRow kurum = new KullaniciDAL().Find_ByKurum("5a1e0000-0000-4000-8000-0000000000a1", 1, 0).Tables[0].Select("KisiID = '" + Yonetici + "'").Single();
+            DataRow okul = new KullaniciDAL().Find_ByOkul(Okul, 1, 0).Tables[0].Select("KisiID = '" + Yonetici + "'").Single();
+
+            Assert.NotEqual("Yonetici.1", kurum["Sifre"].ToString());
+            Assert.NotEqual("Yonetici.1", okul["Sifre"].ToString());
+        }
+
         // OgrenciOdevListesi_rpt's student list of a homework by status: 0 all (with the student's and the
         // parents' mobile numbers), 1 not seen, 6 handed in.
         [Fact]
