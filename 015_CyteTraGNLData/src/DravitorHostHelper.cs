@@ -24,10 +24,10 @@ namespace CyteTra.GNL.Data {
 		};
 
 		/// <summary>
-		/// {0} receives the normalized subdomain, so every hosted school gets its own
-		/// CYTETRA_-prefixed database on the same server.
+		/// The appSettings value FenrarioHostedConnectionString; {0} receives the normalized
+		/// subdomain, so every hosted school gets its own CYTETRA_-prefixed database on the same server.
 		/// </summary>
-		private const string FenrarioHostedConnectionStringFormat = "Server=sqlserver.example\\DRAVITOR;Database=CYTETRA_{0};Integrated Security=False;User ID=sa;Password=<password>;";
+		private static readonly string FenrarioHostedConnectionStringFormat = System.Configuration.ConfigurationManager.AppSettings["FenrarioHostedConnectionString"]; // was "Server=sqlserver.example\\DRAVITOR;Database=CYTETRA_{0};..." (the database administrator's login in the code: a setting holds the login)
 
 		/// <summary>
 		/// Host barındırılan bir okul sitesine aitse true döner.
