@@ -3,15 +3,18 @@
  * the school's kind and group read from the school's row: the student selector's level list reads
  * them, and the header's student path sets only the school's ID. The page runs in an application
  * domain set up for the site (its Web.config, with the seeded MariaDB), with a request that has a
- * session (SiteDomain.cs).
+ * session (SiteDomain.cs). The verification-code page that follows a sign-in by e-mail code
+ * (~/EmailGiris.aspx) reads the TC number and password from the session and keeps the password there.
  */
 using System;
 using System.Reflection;
 using System.Threading;
 using System.Web;
+using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Security.User;
+using CyteTra.GNL.Web;
 using Xunit;
 
 namespace CyteTra.Tests
@@ -27,6 +30,14 @@ namespace CyteTra.Tests
                 Assert.Equal(new[] { KurumTurleri.Genel_Lise.ToString(), KurumGruplari.OrtaOgretim.ToString() },
                     login.SignIn("10000001068", "Ogrenci.1"));
             });
+        }
+
+        [Fact]
+        public void TheVerificationCodePageWritesNoPasswordIntoThePage()
+        {
+            // Fatma Çelik, a parent with an e-mail address, after her TC number and password.
+            Assert.Equal(new[] { "10000002058", "", "Veli.1" },
+                SiteDomain.Run((SiteLogin login) => login.VerificationCodePage("10000002058", "Veli.1")));
         }
     }
 
@@ -58,6 +69,26 @@ namespace CyteTra.Tests
 
             SystemUser user = (SystemUser)context.Session[SystemUser.SESSIONUSERKEY];
             return new[] { user.OkulTuru.ToString(), user.OkulGrubu.ToString() };
+        }
+
+        /// <summary>
+        /// The e-mail verification-code page opened with the TC number and password in the session;
+        /// answers the values of its hidden TC number and password fields and the password the session keeps.
+        /// </summary>
+        public string[] VerificationCodePage(string tcKimlikNo, string sifre)
+        {
+            HttpContext context = DataRequest("EmailGiris.aspx");
+            context.Session["tcKimlik"] = tcKimlikNo;
+            context.Session["passWord"] = sifre;
+            context.Session["girisTur"] = "eMailGiris";
+
+            EmailGiris page = new EmailGiris();
+            HtmlInputHidden hfTcKimlik = new HtmlInputHidden(), hfPassword = new HtmlInputHidden();
+            typeof(EmailGiris).GetField("hfTcKimlik", Inst).SetValue(page, hfTcKimlik);
+            typeof(EmailGiris).GetField("hfPassword", Inst).SetValue(page, hfPassword);
+            typeof(EmailGiris).GetField("lblInfo", Inst).SetValue(page, new Label());
+            typeof(EmailGiris).GetMethod("Page_Load", Inst).Invoke(page, new object[] { null, EventArgs.Empty });
+            return new[] { hfTcKimlik.Value, hfPassword.Value, (string)context.Session["passWord"] };
         }
     }
 }

@@ -35,7 +35,7 @@ namespace CyteTra.GNL.Web
                 }
 
                 hfTcKimlik.Value = Session["tcKimlik"].ToString();
-                hfPassword.Value = Session["passWord"].ToString();
+                // the password stays in the session (Session["passWord"]), not in the page
                 girisTur = Session["girisTur"].ToString();
 
                 lblInfo.Font.Size = 15;
