@@ -60,7 +60,12 @@ public class DirectDownload : System.Web.UI.Page
         {
             try
             {
-                System.IO.FileStream f = new System.IO.FileStream(Server.MapPath(url), System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
+                // Only the collection and debtor files under ~/UserFiles/OTTS are served; any other
+                // path is answered as a missing file.
+                string yol = System.IO.Path.GetFullPath(Server.MapPath(url));
+                if (!yol.StartsWith(System.IO.Path.GetFullPath(Server.MapPath("~/UserFiles/OTTS")) + System.IO.Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
+                    throw new System.IO.FileNotFoundException();
+                System.IO.FileStream f = new System.IO.FileStream(yol, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
                 byte[] f_contents = new byte[f.Length];
                 f.Read(f_contents, 0, (int)f.Length);
                 f.Close();

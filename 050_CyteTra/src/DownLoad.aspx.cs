@@ -120,6 +120,10 @@ public partial class _GNL_Download : Page
             if (Request.QueryString["FN"] == null) return;
 
             FileInfo fileInfo = new FileInfo(Server.MapPath(Request.QueryString["FN"].ToString()));
+            // Only the report exports and the backups that ReportViewer and Backup hand here are
+            // sent (and then deleted).
+            if (!string.Equals(fileInfo.DirectoryName, Path.GetFullPath(Server.MapPath("~/ReportExports")), StringComparison.OrdinalIgnoreCase)
+                && !string.Equals(fileInfo.DirectoryName, Path.GetFullPath(Server.MapPath("~/DraviTorBackUp")), StringComparison.OrdinalIgnoreCase)) return;
 
             string fileName = Request.QueryString["DN"] == null ? fileInfo.Name : Request.QueryString["DN"].ToString();
             FileDownload.Download(Response, fileInfo, fileName);

@@ -70,7 +70,8 @@ namespace CyteTra.GNL.Web._SB
                 isKazanimWrite = true;
             }
 
-            if (Request.QueryString["R"] != null)
+            // R is the ~/WordDocs work folder that the booklet pages create; another folder is ignored.
+            if (Request.QueryString["R"] != null && Path.GetFullPath(Request.QueryString["R"]).StartsWith(Path.GetFullPath(Server.MapPath("~/WordDocs")) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
             {
                 isZipFile = true;
                 zipFilePath = Request.QueryString["R"].ToString();

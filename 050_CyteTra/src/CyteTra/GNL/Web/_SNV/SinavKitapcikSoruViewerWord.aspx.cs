@@ -24,7 +24,8 @@ namespace CyteTra.GNL.Web._SNV
         protected override void OnInit(EventArgs e)
         {
             base.OnInit(e);
-            string resimler = Request.QueryString["R"] == null ? "" : Path.Combine(Request.QueryString["R"], "Images");
+            // R is the ~/WordDocs work folder that the booklet pages create; another folder is ignored.
+            string resimler = Request.QueryString["R"] == null || !Path.GetFullPath(Request.QueryString["R"]).StartsWith(Path.GetFullPath(Server.MapPath("~/WordDocs")) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase) ? "" : Path.Combine(Request.QueryString["R"], "Images");
             if (resimler != "") Directory.CreateDirectory(resimler);
 
             DataTable dt = SinavKitapcikSorulariBLL.Find(Request.QueryString["ID"]).Tables[0];

@@ -90,7 +90,9 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 fontTypeDdl.Items.Add("bold");
                 fontTypeDdl.Items.Add("italic");
                 
-                if (Request.QueryString["galleryPath"] != null)
+                // The gallery is the user's own institution folder (/KurumID/...) that SoruGoster creates.
+                if (Request.QueryString["galleryPath"] != null && CurrentUser != null && !Request.QueryString["galleryPath"].Contains("..")
+                    && (Request.QueryString["galleryPath"].TrimEnd('/') + "/").StartsWith("/" + CurrentUser.KurumID + "/"))
                 {
                     this.GalleryPath = Request.QueryString["galleryPath"].ToString();
                 }
