@@ -217,7 +217,25 @@ public partial class OgrenciBilgiForm : MainPage
 
     protected void btnGeri_Click(object sender, EventArgs e)
     {
-        this.RedirectPage(Request.QueryString["prePage"].ToString());
+        if (isLocalUrl(Request.QueryString["prePage"]))
+            this.RedirectPage(Request.QueryString["prePage"].ToString());
+    }
+
+    private static bool isLocalUrl(string url)
+    {
+        if (String.IsNullOrEmpty(url))
+            return false;
+        if (url.StartsWith("~/"))
+            url = url.Substring(1);
+        foreach (char c in url)
+            if (Char.IsControl(c) || c == '\\')
+                return false;
+        if (url.StartsWith("//"))
+            return false;
+        if (url.StartsWith("/"))
+            return true;
+        Uri uri;
+        return !Uri.TryCreate(url, UriKind.Absolute, out uri);
     }
 
     protected void pdfButton_Click(object sender, EventArgs e)

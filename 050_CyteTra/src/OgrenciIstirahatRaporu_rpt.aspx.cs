@@ -187,7 +187,7 @@ public partial class _SGL_Reports_OgrenciIstirahatRaporu_rpt : ReportMainPage
         switch (e.Button.Type)
         {
             case ActionBarButtonType.Back:
-                if (Request.QueryString["prePage"] != null)
+                if (Request.QueryString["prePage"] != null && isLocalUrl(Request.QueryString["prePage"]))
                 {
                     base.RedirectPage(Request.QueryString["prePage"].ToString());
                 }
@@ -206,6 +206,23 @@ public partial class _SGL_Reports_OgrenciIstirahatRaporu_rpt : ReportMainPage
             default:
                 break;
         }
+    }
+
+    private static bool isLocalUrl(string url)
+    {
+        if (String.IsNullOrEmpty(url))
+            return false;
+        if (url.StartsWith("~/"))
+            url = url.Substring(1);
+        foreach (char c in url)
+            if (Char.IsControl(c) || c == '\\')
+                return false;
+        if (url.StartsWith("//"))
+            return false;
+        if (url.StartsWith("/"))
+            return true;
+        Uri uri;
+        return !Uri.TryCreate(url, UriKind.Absolute, out uri);
     }
     protected override void OnPreRender(EventArgs e)
     {

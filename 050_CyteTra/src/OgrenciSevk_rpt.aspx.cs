@@ -156,7 +156,7 @@ public partial class _SGL_Reports_OgrenciSevk_rpt : ReportMainPage
         switch (e.Button.Type)
         {
             case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
-                if (Request.QueryString["prePage"] != null)
+                if (Request.QueryString["prePage"] != null && isLocalUrl(Request.QueryString["prePage"]))
                 {
                     RedirectPage(Request.QueryString["prePage"].ToString());
                 }
@@ -172,6 +172,23 @@ public partial class _SGL_Reports_OgrenciSevk_rpt : ReportMainPage
                 this.OnayShow(PopUpLiteralPanel);
                 break;
         }
+    }
+
+    private static bool isLocalUrl(string url)
+    {
+        if (String.IsNullOrEmpty(url))
+            return false;
+        if (url.StartsWith("~/"))
+            url = url.Substring(1);
+        foreach (char c in url)
+            if (Char.IsControl(c) || c == '\\')
+                return false;
+        if (url.StartsWith("//"))
+            return false;
+        if (url.StartsWith("/"))
+            return true;
+        Uri uri;
+        return !Uri.TryCreate(url, UriKind.Absolute, out uri);
     }
 
 

@@ -154,13 +154,30 @@ public partial class _GNL_Reports_Transkript_rpt : ReportMainPage
                 TransKript4();
                 break;
             case CyteTra.GNL.UI.Web.ActionBarButtonType.Back: // was ActionBarButtonType.Geri
-                if (Request.QueryString["prePage"] != null)
+                if (Request.QueryString["prePage"] != null && isLocalUrl(Request.QueryString["prePage"]))
                     RedirectPage(Request.QueryString["prePage"].ToString());
                 else
                     RedirectPage("~/_GNL/OgrenciKayit_mn.aspx?ID=" + OgrenciSeviyeID);
 
                 break;
         }
+    }
+
+    private static bool isLocalUrl(string url)
+    {
+        if (String.IsNullOrEmpty(url))
+            return false;
+        if (url.StartsWith("~/"))
+            url = url.Substring(1);
+        foreach (char c in url)
+            if (Char.IsControl(c) || c == '\\')
+                return false;
+        if (url.StartsWith("//"))
+            return false;
+        if (url.StartsWith("/"))
+            return true;
+        Uri uri;
+        return !Uri.TryCreate(url, UriKind.Absolute, out uri);
     }
 
     public override int PageID()
