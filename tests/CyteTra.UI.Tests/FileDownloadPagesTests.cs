@@ -2,7 +2,8 @@
  * The pages that send or write files by a path in the request keep to the folder their callers use:
  * Download.aspx sends (and deletes) a report export, DirectDownload.aspx sends a collection file under
  * ~/UserFiles/OTTS, the booklet's Word viewer makes its Images folder in the ~/WordDocs work folder,
- * the formula editor keeps its image gallery in the user's own institution folder. A file elsewhere
+ * the formula editor keeps its image gallery in the user's own institution folder, and a guidance test's
+ * optical file goes only to a signed-in user of the test's school. A file elsewhere
  * under the site stays unsent and in place, and another institution's gallery isn't taken. The pages run in the site's domain (SiteDomain.cs).
  */
 using System;
@@ -36,6 +37,14 @@ namespace CyteTra.Tests
             // The content type the response got: the text file's, or the page's own when nothing is sent.
             Assert.Equal(new[] { "text/plain", "text/html" },
                 SiteDomain.Run((SiteDownloads s) => new[] { s.DirectDownloadType("UserFiles/OTTS/TahsilatDosyalari"), s.DirectDownloadType("UserFiles") }));
+        }
+
+        [Fact]
+        public void TheGuidanceOpticalFileGoesOnlyToASignedInUserOfItsTestsSchool()
+        {
+            // The head, for the seeded test of her school; nobody signed in; the head, for a test of another school.
+            Assert.Equal(new[] { "application/octet-stream", "text/html", "text/html" },
+                SiteDomain.Run((SiteDownloads s) => new[] { s.OpticalFileType(true, true), s.OpticalFileType(false, true), s.OpticalFileType(true, false) }));
         }
 
         [Fact]
@@ -76,6 +85,30 @@ namespace CyteTra.Tests
             HttpContext context = Request(new SimpleWorkerRequest("_GNL/DirectDownload.aspx", "url=~/" + folder + "/" + name + "&filename=" + name, new StringWriter()));
             Run(new DirectDownload(), context, "Page_Load");
             File.Delete(path);
+            return context.Response.ContentType;
+        }
+
+        /// <summary>
+        /// /_RHB/DownloadOptikDosya.aspx for a new optical file of the seeded guidance test of the head's school
+        /// or of a new test of another school, with the head signed in or not; answers the response's content type.
+        /// </summary>
+        public string OpticalFileType(bool signedIn, bool ownSchool)
+        {
+            string test = "5a1e0000-0000-4000-8037-0000000000e6", form = Guid.NewGuid().ToString(), file = Guid.NewGuid().ToString();
+            if (!ownSchool)
+            {
+                test = Guid.NewGuid().ToString();
+                Scalar("INSERT INTO RHB_YNL_Testler (TestID, OkulID) VALUES ('" + test + "', '" + Guid.NewGuid() + "')");
+            }
+            Scalar("INSERT INTO RHB_TestOptikFormlari (TestOptikFormID, TestID) VALUES ('" + form + "', '" + test + "')");
+            Scalar("INSERT INTO RHB_TestOptikDosyalari (TestOptikDosyaID, TestOptikFormID, OptikDosyaAdi, OptikDosya, isDegerlendirildi) VALUES ('" + file + "', '" + form + "', 'optik.txt', 'Liste', 0)");
+            DataRequest("_RHB/DownloadOptikDosya.aspx");
+            HttpContext context = Request(new SimpleWorkerRequest("_RHB/DownloadOptikDosya.aspx", "ID=" + file, new StringWriter()));
+            if (signedIn) context.Session[SystemUser.SESSIONUSERKEY] = User("10000000146", "Yonetici.1");
+            Run(new _RHB_DownloadOptikDosya(), context, "Page_Load");
+            Scalar("DELETE FROM RHB_TestOptikDosyalari WHERE TestOptikDosyaID = '" + file + "'");
+            Scalar("DELETE FROM RHB_TestOptikFormlari WHERE TestOptikFormID = '" + form + "'");
+            if (!ownSchool) Scalar("DELETE FROM RHB_YNL_Testler WHERE TestID = '" + test + "'");
             return context.Response.ContentType;
         }
 
