@@ -41,7 +41,7 @@ namespace CyteTra.SGL.Data
         /// <summary>
         /// PROCEDURE_FIND, SGL_TanimGruplari_Find metodunun ismi
         /// </summary>
-        private const string PROCEDURE_FIND = "PRC_SGL_TanimGrupları_Find";
+        private const string PROCEDURE_FIND = "PRC_SGL_TanimGruplari_Find";
         /// <summary>
         /// PROCEDURE_FINDFORAYK, SGL_TanimGruplari_Find_ForAYK metodunun ismi
         /// </summary>

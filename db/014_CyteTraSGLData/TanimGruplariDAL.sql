@@ -38,7 +38,7 @@ INSERT IGNORE INTO SGL_TanimGruplari (GrupID, GrupNo, GrupAdi, Parametre) VALUES
 DELIMITER //
 
 -- Find: the groups whose definitions the parameters page keeps (_SGL_Parametreler's grid).
-CREATE PROCEDURE PRC_SGL_TanimGrupları_Find()
+CREATE PROCEDURE PRC_SGL_TanimGruplari_Find()
 BEGIN
   SELECT G.GrupID, G.GrupNo, G.GrupAdi, G.Parametre FROM SGL_TanimGruplari G WHERE G.Parametre = 1 ORDER BY G.GrupNo;
 END //
