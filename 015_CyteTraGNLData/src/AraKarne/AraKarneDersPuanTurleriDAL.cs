@@ -179,7 +179,7 @@ namespace CyteTra.GNL.Data.AraKarne
 
         public override string getIDFieldName
         {
-            get { return PROCEDURE_GETBYID; }
+            get { return FIELD_ID; }
         }
 
         public override string getTableName
