@@ -26,7 +26,7 @@ namespace CyteTra.SNV.Data
         private const string PROCEDURE_GET = "";
         private const string PROCEDURE_FINDBAYSINAVID = "PRC_SNV_SinavKategorileri_Find_BySinavID";
         private const string PROCEDURE_DELETE = "";
-        private const string PROCEDURE_SAVE = "";
+        private const string PROCEDURE_SAVE = "PRC_SNV_SinavKategorileri_Save";
         private const string PROCEDURE_SAVE_XML = "PRC_SNV_SinavKategorileri_SaveXML";
         private const string PROCEDURE_SAVE_WITHDEFAULTVALUESBYSINAVIDSINAVTURID = "PRC_SNV_SinavKategorileri_SaveWithDefaultValuesBySinavIDSinavTurID";
         private const string PROCEDURE_UPDATE_WITHDEFAULTVALUESBYSINAVID = "PRC_SNV_SinavKategorileri_UpdatedWithDefaultValuesBySinavID";

@@ -1,6 +1,6 @@
 -- SinavKategorileriDAL (SNV_SinavKategorileri): the section categories an exam uses (one row per
 -- BolumKategoriID of its type), with the exam's own mean and standard deviation; the exam's
--- lessons (SNV_SinavDersleri) hang below them. (Its save procedure name is empty in the DAL.)
+-- lessons (SNV_SinavDersleri) hang below them.
 
 CREATE TABLE IF NOT EXISTS SNV_SinavKategorileri (
   SinavKategoriID CHAR(36) NOT NULL PRIMARY KEY,
@@ -23,6 +23,17 @@ BEGIN
     LEFT JOIN SNV_BolumSabitleri BS ON BS.BolumSabitID = BK.BolumSabitID
     WHERE SK.SinavID = SinavID
     ORDER BY BK.BolumSabitID, SK.BolumKategoriID;
+END //
+
+-- Save: one exam category; a new one (no ID) gets its ID here, an existing one takes the new values.
+CREATE PROCEDURE PRC_SNV_SinavKategorileri_Save(INOUT SinavKategoriID CHAR(36), IN SinavID CHAR(36), IN BolumKategoriID INT,
+  IN AritmetikOrtalama DECIMAL(9,3), IN StandartSapma DECIMAL(9,3))
+BEGIN
+  IF SinavKategoriID IS NULL THEN SET SinavKategoriID = UUID(); END IF;
+  INSERT INTO SNV_SinavKategorileri (SinavKategoriID, SinavID, BolumKategoriID, AritmetikOrtalama, StandartSapma)
+    VALUES (SinavKategoriID, SinavID, BolumKategoriID, AritmetikOrtalama, StandartSapma)
+    ON DUPLICATE KEY UPDATE SinavID = VALUES(SinavID), BolumKategoriID = VALUES(BolumKategoriID),
+      AritmetikOrtalama = VALUES(AritmetikOrtalama), StandartSapma = VALUES(StandartSapma);
 END //
 
 -- UpdateWithDefaultValuesBySinavID: the exam's categories take back their default mean and deviation.

@@ -89,6 +89,24 @@ namespace CyteTra.Tests
             }
         }
 
+        // SinavKategorileriBLL.Save: a new category of an exam is written with its mean and deviation,
+        // and Save returns its new ID.
+        [Fact]
+        public void ExamCategorySaveWritesTheRow()
+        {
+            string sinav = Guid.NewGuid().ToString();
+            try
+            {
+                var kategori = new SinavKategorileriBLL { SinavKategoriID = "", SinavID = sinav, BolumKategoriID = 1, AritmetikOrtalama = "12.5", StandartSapma = "3" };
+                string id = kategori.Save();
+                Assert.Equal("12.500", Convert.ToDecimal(Scalar("SELECT AritmetikOrtalama FROM SNV_SinavKategorileri WHERE SinavKategoriID = '" + id + "' AND SinavID = '" + sinav + "'")).ToString("0.000", System.Globalization.CultureInfo.InvariantCulture));
+            }
+            finally
+            {
+                Scalar("DELETE FROM SNV_SinavKategorileri WHERE SinavID = '" + sinav + "'");
+            }
+        }
+
         // SinavKitapcigiOlusturma: a question added to the optical exam goes into its booklet after
         // the others, with the bank question's four choices; the exam keeps the numbering scheme.
         [Fact]
