@@ -223,10 +223,9 @@ namespace CyteTra.SNV.Data
         #region Get
         
         /// <summary>
-        /// Looks up one row through the base GetByID, using an integer ID where the file data class
-        /// uses a string.
+        /// Looks up one row through the base GetByID by its Guid ID, as a string.
         /// </summary>
-        public DataRow Get(int sinavOptikFormDetayID)
+        public DataRow Get(string sinavOptikFormDetayID)
         {
             return base.GetByID(sinavOptikFormDetayID);
         }
