@@ -836,7 +836,7 @@ namespace CyteTra.RHB.Report.Raporlar
             this.txtIsi.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtIsi.Border.TopColor = System.Drawing.Color.Black;
             this.txtIsi.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.txtIsi.DataField = "SinifiNumarasi";
+            this.txtIsi.DataField = "Meslek";
             this.txtIsi.Height = 0.8125F;
             this.txtIsi.Left = 4.8125F;
             this.txtIsi.Name = "txtIsi";
