@@ -2636,7 +2636,7 @@ namespace CyteTra.RHB.Report.Raporlar
 			this.PageSettings.Margins.Bottom = 0.1F;
 			this.PageSettings.Margins.Left = 0.2F;
 			this.PageSettings.Margins.Right = 0.2F;
-			this.PageSettings.Orientation = DataDynamics.ActiveReports.Document.PageOrientation.Portrait;
+			this.PageSettings.Orientation = DataDynamics.ActiveReports.Document.PageOrientation.Landscape;
 			this.PageSettings.PaperHeight = 11F;
 			this.PageSettings.PaperWidth = 8.5F;
 			this.PrintWidth = 11.04166F;
