@@ -53,8 +53,7 @@ namespace CyteTra.SYVORIA.Report
         public override DataSet find()
         {
             DataSet ds = null;
-            // The calculating branch handles only Kurum, KurumGrubu, KurumTuru and Okul; Il and
-            // Ilce are handled only when IsWithCalculation is false.
+            // Il and Ilce have no calculating query: both branches take the province and district totals.
             if (options.IsWithCalculation)
             {
                 switch (options.RaporTipi)
@@ -62,6 +61,12 @@ namespace CyteTra.SYVORIA.Report
                     // Arguments run in the order institution, group, type, school. Each case fills
                     // only the slots its scope needs and leaves the rest null: for example,
                     // KurumGrubu passes KurumID plus the group, while Okul passes only OkulID.
+                    case RaporOkulMevcuduType.Il:
+                        ds = new OkulMevcuduDAL().findIlIstatistik(options.KurumID, options.EgitimYili);
+                        break;
+                    case RaporOkulMevcuduType.Ilce:
+                        ds = new OkulMevcuduDAL().findIlceIstatistik(options.KurumID, options.EgitimYili);
+                        break;
                     case RaporOkulMevcuduType.Kurum:
                         ds = new OkulMevcuduDAL().FindIstatistikByCalculation(options.KurumID, null, null, null, options.EgitimYili, options.IsGeneralReport);
                         break;

@@ -157,6 +157,16 @@ namespace CyteTra.Tests
             }
         }
 
+        // The roll statistics report with calculation on, for the province scope, takes the same
+        // province totals as without it.
+        [Fact]
+        public void CalculatedProvinceRollReportGivesTheProvinceTotals()
+        {
+            var options = new CyteTra.SYVORIA.Report.RaporOkulMevcuduIstatistikOptions { IsWithCalculation = true, RaporTipi = CyteTra.SYVORIA.Report.RaporOkulMevcuduType.Il, EgitimYili = EgitimYillari.Yil_2025_2026 };
+            DataTable dt = new CyteTra.SYVORIA.Report.RaporOkulMevcuduIstatistik(options).find().Tables["MEMBER"];
+            Assert.Equal(Rows(new OkulMevcuduDAL().findIlIstatistik(null, EgitimYillari.Yil_2025_2026)).Select(r => r["Toplam"].ToString()).ToArray(), dt.Rows.Cast<DataRow>().Select(r => r["Toplam"].ToString()).ToArray());
+        }
+
         // _SYVORIA/SYVORIAOkulMevcuduSubelereGore_mn.aspx: the class chart adds each class's girls
         // and boys unboxed as int.
         [Fact]
