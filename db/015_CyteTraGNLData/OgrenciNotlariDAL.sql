@@ -9,7 +9,8 @@
 
 DELIMITER //
 
--- find: the class's students (of the archive) in the lessons listed, for the term.
+-- find: the class's students (of the archive) in the lessons listed, for the term, with the lesson's pass mark
+-- (SinifGecmePuani) that the slips count passes against.
 CREATE PROCEDURE PRC_GNL_NotFisi_Find(IN SinifID CHAR(36), IN DonemID INT, IN OgrenciArsivTurID INT, IN DersHavuzuClause VARCHAR(8000),
   IN SortKey INT)
 BEGIN
@@ -22,7 +23,7 @@ BEGIN
     INNER JOIN GNL_OgrenciDersleri OD ON OD.OgrenciSeviyeID = OS.OgrenciSeviyeID
    WHERE OS.SinifID = SinifID AND OS.OgrenciArsivTurID = IFNULL(OgrenciArsivTurID, 1) AND FIND_IN_SET(OD.DersHavuzuID, dersler) > 0;
   SELECT OS.OgrenciID, OS.OgrenciSeviyeID, SN.SinifID, SN.SinifKodu, SN.SinifAdi, OD.DersHavuzuID, OD.OgrenciDersID, OOB.Numarasi, K.Adi, K.Soyadi,
-         CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, DH.DersKodu, DRS.DersAdi, DH.HaftalikDersSaati, DY.EgitimYilID, DH.Sira,
+         CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, DH.DersKodu, DRS.DersAdi, DH.HaftalikDersSaati, DH.SinifGecmePuani, DY.EgitimYilID, DH.Sira,
          T.DonemID, DN.OgrenciDonemNotID, DN.KanaatNotu, DN.PuanOrtalamasi, DN.OdevAldi, DN.ProjeAldi, OD.YillikProjeAldi,
          DN.Perf1OdevAldi, DN.Perf2OdevAldi, DN.Perf3OdevAldi,
          D1.DonemNotu AS Donem1_DonemNotu, D2.DonemNotu AS Donem2_DonemNotu,

@@ -3,7 +3,9 @@
  * MariaDB that scripts/db.sh starts, through the ActiveReports stand-in: the compound-lesson slip
  * (rptNotFisi_BilesikDers, each curriculum's layout) of 10-A for Matematik, whose sub-lesson Geometri (GEO-10)
  * has term averages, and Türk Dili ve Edebiyatı, which has none: the Türk Dili rows print no sub-lesson
- * score (not the Geometri score of the student printed before).
+ * score (not the Geometri score of the student printed before); the plain slip of the 2007-08
+ * curriculum counts a term average below the lesson's pass mark as failed; the printed (LazerMatbu)
+ * slip's vice-principal box holds the class's vice principal.
  */
 using System.Configuration;
 using System.Data;
@@ -108,6 +110,82 @@ namespace CyteTra.Tests
             finally
             {
                 db.ExecuteNonQuery(CommandType.Text, "DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDonemNotID IN ('5a1e0000-0000-4000-8015-e10100000001', '5a1e0000-0000-4000-8015-e10100000002')");
+            }
+        }
+
+        // 10-A's slip of Matematik, built and run as the print page does it.
+        static Page[] Run(RaporTipi formTipi, Seviyeler seviye)
+        {
+            RaporNotFisiOptions options = new RaporNotFisiOptions();
+            options.DersYiliID = DersYiliID;
+            options.DersYili = EgitimYillari.Yil_2007_2008;
+            options.SinifID = Sinif10A;
+            options.SinifSeviyesi = seviye;
+            options.DersHavuzuIDList.Add(Mat10);
+            options.Donem = Donemler.Donem1;
+            options.ListeTarihi = System.DateTime.Today;
+            options.OgrenciArsivTuru = OgrenciArsivTurleri.Normal;
+            options.IsKurumYoneticisi = true;
+            options.FormTipi = formTipi;
+
+            ResourceManager.getResourceValue("KLSNotFisiBilesikDers_Toplam");
+            UseAppConfig();
+            ActiveReport3 rpt = new RaporNotFisi(options).Report();
+            DataTable notlar = ((DataSet)rpt.DataSource).Tables[rpt.DataMember];
+            foreach (DataColumn c in notlar.Columns)
+                (rpt.Fields[c.ColumnName] ?? rpt.Fields.Add(c.ColumnName)).Value = notlar.Rows[0][c];
+            rpt.Run();
+            return rpt.Document.Pages.Cast<Page>().ToArray();
+        }
+
+        static string[] Texts(Page sayfa, string control)
+        {
+            return sayfa.Items.Cast<PageItem>().Where(i => i.Control == control && !string.IsNullOrEmpty(i.Text)).Select(i => i.Text).ToArray();
+        }
+
+        // First-term Matematik averages 40 and 90 against its pass mark of 50: the plain slip
+        // (rptNotFisi_Duz_48) counts one passed and one failed.
+        [Fact]
+        public void PlainSlipCountsAnAverageBelowThePassMarkAsFailed()
+        {
+            var db = new DAL().DALDatabase;
+            DataTable dersler10A = db.ExecuteDataSet(CommandType.Text, "SELECT OD.OgrenciDersID FROM GNL_OgrenciDersleri OD INNER JOIN GNL_OgrenciSeviyeleri S ON S.OgrenciSeviyeID = OD.OgrenciSeviyeID " +
+                "WHERE S.SinifID = '" + Sinif10A + "' AND OD.DersHavuzuID = '" + Mat10 + "' ORDER BY OD.OgrenciDersID").Tables[0];
+            try
+            {
+                db.ExecuteNonQuery(CommandType.Text, "INSERT INTO GNL_OgrenciDonemNotlari (OgrenciDonemNotID, OgrenciDersID, DonemID, PuanOrtalamasi) VALUES " +
+                    "('5a1e0000-0000-4000-8015-e10200000001', '" + dersler10A.Rows[0][0] + "', 1, 40), ('5a1e0000-0000-4000-8015-e10200000002', '" + dersler10A.Rows[1][0] + "', 1, 90)");
+                Page[] sayfalar = Run(RaporTipi.Duz, Seviyeler.Ilkokul_1);
+                Page matematik = sayfalar.Last();
+                Assert.Equal(new[] { "1" }, Texts(matematik, "txtBasarili"));
+                Assert.Equal(new[] { "1" }, Texts(matematik, "txtBasarisiz"));
+            }
+            finally
+            {
+                db.ExecuteNonQuery(CommandType.Text, "DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDonemNotID IN ('5a1e0000-0000-4000-8015-e10200000001', '5a1e0000-0000-4000-8015-e10200000002')");
+            }
+        }
+
+        // 10-A given a vice principal (the Matematik teacher): the printed slip of the lower levels
+        // (rptNotFisi_LazerMatbu_13) prints that teacher's name under the vice-principal title.
+        [Fact]
+        public void PrintedSlipShowsTheVicePrincipal()
+        {
+            var db = new DAL().DALDatabase;
+            try
+            {
+                db.ExecuteNonQuery(CommandType.Text, "INSERT INTO GNL_SinifOgretmenleri (SinifOgretmenID, SinifID, OgretmenID, OgretmenTurID) " +
+                    "SELECT '5a1e0000-0000-4000-8015-e10200000003', SinifID, OgretmenID, 2 FROM GNL_SinifOgretmenleri WHERE SinifID = '" + Sinif10A + "' AND DersHavuzuID = '" + Mat10 + "'");
+                string mudurYardimcisi = db.ExecuteScalar(CommandType.Text, "SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID " +
+                    "WHERE SO.SinifOgretmenID = '5a1e0000-0000-4000-8015-e10200000003'").ToString();
+                Page[] sayfalar = Run(RaporTipi.LazerMatbu, Seviyeler.Ilkokul_1);
+                Assert.NotEmpty(sayfalar);
+                foreach (Page sayfa in sayfalar)
+                    Assert.Equal(new[] { mudurYardimcisi }, Texts(sayfa, "txtMudurYardimcisi"));
+            }
+            finally
+            {
+                db.ExecuteNonQuery(CommandType.Text, "DELETE FROM GNL_SinifOgretmenleri WHERE SinifOgretmenID = '5a1e0000-0000-4000-8015-e10200000003'");
             }
         }
     }

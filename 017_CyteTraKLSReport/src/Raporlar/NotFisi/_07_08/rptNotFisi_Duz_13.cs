@@ -166,6 +166,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
             txtSinif.Text = sinif.SinifKodu;
             txtDersAdi.Text =  GNL.Report.ReportUtilities.GetFieldValue(Fields["DersAdi"]);
             txtHDS.Text = GNL.Report.ReportUtilities.GetFieldValue(Fields["HaftalikDersSaati"],"0");
+            _sinifGecmePuani = Convert.ToDecimal(Fields["SinifGecmePuani"].Value);
             // Course teacher for this class and course, looked up by the class ID and
             // DersHavuzuID.
             txtDersOgretmeni.Text = sinifBilgileri.getOgretmenAdi(sinif.ID, GNL.Report.ReportUtilities.GetFieldValue(Fields["DersHavuzuID"]),"\n");

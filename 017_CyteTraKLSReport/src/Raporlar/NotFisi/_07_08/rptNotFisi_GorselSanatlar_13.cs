@@ -269,6 +269,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
             this.txtSinif.Text = sinif.SinifKodu;
             this.txtDersAdi.Text = ReportUtilities.GetFieldValue(this.Fields["DersAdi"]);
             this.txtHDS.Text = ReportUtilities.GetFieldValue(this.Fields["HaftalikDersSaati"], "0");
+            _sinifGecmePuani = Convert.ToDecimal(this.Fields["SinifGecmePuani"].Value);
             // The teacher is found by class ID together with the record's DersHavuzuID, and the
             // vice principal by class alone. Several names are joined with a newline.
             this.txtDersOgretmeni.Text = sinifBilgileri.getOgretmenAdi(sinif.ID, ReportUtilities.GetFieldValue(this.Fields["DersHavuzuID"]), "\n");

@@ -170,6 +170,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
 			txtDersAdi.Text		= ReportUtilities.GetFieldValue(Fields["DersAdi"]);
 			// "0" is passed as the second argument to GetFieldValue for the weekly hours.
 			txtHDS.Text			= ReportUtilities.GetFieldValue(Fields["HaftalikDersSaati"], "0");
+			_sinifGecmePuani = Convert.ToDecimal(Fields["SinifGecmePuani"].Value);
 			// Teacher names are fetched for this class and subject pool, and the deputy comes from
 			// the BolumSefi teacher type. Both are joined with "\n".
 			txtDersOgretmeni.Text		= sinifBilgileri.getOgretmenAdi(sinif.ID, ReportUtilities.GetFieldValue(Fields["DersHavuzuID"]), "\n" ); 

@@ -196,6 +196,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
 
             txtDersAdi.Text = ReportUtilities.GetFieldValue(Fields["DersAdi"]);
             txtHDS.Text = ReportUtilities.GetFieldValue(Fields["HaftalikDersSaati"], "0");
+            _sinifGecmePuani = Convert.ToDecimal(Fields["SinifGecmePuani"].Value);
             // The teacher lookup takes the class and the course pool ID, while the deputy
             // principal lookup below takes the class ID and a teacher type; both use "\n" as a
             // separator.

@@ -168,6 +168,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
             txtSinif.Text = sinif.SinifKodu;
             txtDersAdi.Text = CyteTra.GNL.Report.ReportUtilities.GetFieldValue(Fields["DersAdi"]);
             txtHDS.Text = CyteTra.GNL.Report.ReportUtilities.GetFieldValue(Fields["HaftalikDersSaati"], "0");
+            _sinifGecmePuani = Convert.ToDecimal(Fields["SinifGecmePuani"].Value);
             // Both branches list the teacher names joined by a line break; the branch for
             // non-administrators also passes options.OgretmenID.
             if (options.IsKurumYoneticisi)
@@ -218,8 +219,8 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
                 sonucDegeri = txtDonem2_RK.Text.Trim();
             }
 
-            // A numeric result passes only if it is strictly above _sinifGecmePuani, which stays 0
-            // in this class: "0" counts as failing and "45" as passing.
+            // A numeric result passes only if it is strictly above _sinifGecmePuani, the lesson's
+            // pass mark: with 50, "50" counts as failing and "50.5" as passing.
             if (CyteTra.GNL.Business.Puanlar.IsNumber(sonucDegeri))
             {
                 if (decimal.Parse(sonucDegeri) > _sinifGecmePuani)
