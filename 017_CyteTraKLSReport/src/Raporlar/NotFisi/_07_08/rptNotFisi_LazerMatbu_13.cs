@@ -124,9 +124,9 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
             
 
             txtDersOgretmeni.Text = sinifBilgileri.getOgretmenAdi(sinif.ID, ReportUtilities.GetFieldValue(Fields["DersHavuzuID"]), "\n");
-            // The box under the vice principal title is filled from the SinifOgretmeni teacher of
+            // The box under the vice principal title is filled from the MudurYardimcisi teacher of
             // this class.
-            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(Fields["SinifID"]), OgretmenTurleri.SinifOgretmeni, "\n");
+            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(Fields["SinifID"]), OgretmenTurleri.MudurYardimcisi, "\n");
         }
 
         private void groupHeader1_Format(object sender, EventArgs e)
