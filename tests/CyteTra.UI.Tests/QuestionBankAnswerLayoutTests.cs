@@ -3,7 +3,8 @@
  * (SoruViewerWord.returnSutunluTdString) writes a body cell of the column layouts with an empty answer
  * alignment as top-aligned, as its valign property does, without failing on the empty number; and the
  * teacher's daily questions (OgretmenSorulariGunluk.findTable) find the answer-layout table inside an
- * element that carries another id. Runs in the site's application domain (SiteDomain.cs).
+ * element that carries another id; the question viewer (bViever) raises its Load handlers. Runs in the
+ * site's application domain (SiteDomain.cs).
  */
 using System;
 using System.Reflection;
@@ -27,6 +28,16 @@ namespace CyteTra.Tests
         {
             Assert.Equal("CevapYerlesimSekilleriTekSatirda", SiteDomain.Run((SiteDailyQuestionsTable s) => s.FoundId(
                 "<div id=\"soru\"><table id=\"CevapYerlesimSekilleriTekSatirda\"><tr><td>A)</td></tr></table></div>")));
+        }
+
+        [Fact]
+        public void TheQuestionViewerRaisesItsLoadHandlers()
+        {
+            var viewer = new CyteTra.GNL.UI.Web.Component.Editor.bViever { ChangeCtrl = false };
+            bool loaded = false;
+            viewer.Load += (o, e) => loaded = true;
+            typeof(System.Web.UI.Control).GetMethod("OnLoad", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, new object[] { EventArgs.Empty });
+            Assert.True(loaded);
         }
     }
 

@@ -173,6 +173,8 @@ namespace CyteTra.GNL.UI.Web.Component.Editor
 
         protected override void OnLoad(EventArgs e)
         {
+            base.OnLoad(e);
+
             if (ChangeCtrl)
             {
                 // The contains check stops repeated loads from adding OnChgFrm(); again, and any
