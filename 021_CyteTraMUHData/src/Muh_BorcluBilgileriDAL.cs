@@ -137,7 +137,8 @@ namespace CyteTra.MUH.Data
             this.AddInParameter(cmd, FIELD_CARIKODU, DbType.String, ent.CariKodu);
             this.AddInParameter(cmd, FIELD_BANKAID, DbType.Guid, this.GuidIDConverter(ent.BankaID));
             this.AddInParameter(cmd, FIELD_KREDIKARTISKT, DbType.String, ent.KrediKartiSKT);
-            this.AddInParameter(cmd, FIELD_KREDIKARTICVC2, DbType.String, ent.KrediKartiCVC2);
+            // The card security code is never stored: the column is saved empty.
+            this.AddInParameter(cmd, FIELD_KREDIKARTICVC2, DbType.String, null);
             // Runs under the caller's transaction, and the output parameter can only be read after
             // execution, so this call must come before the read below.
             this.ExecuteNonQuery(cmd, transaction);

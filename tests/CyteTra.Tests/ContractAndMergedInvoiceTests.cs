@@ -2,7 +2,8 @@
  * The accounting rules of the contract and invoice jobs of part muh, through the data
  * classes and given SQL the pages run, on the seeded school (db/021_CyteTraMUHData/seed.sql): the
  * contract page's paid-instalment check (SozlesmeIslemleri), and TopluFaturaOlustur's merged
- * contract line and its invoice header. A test that writes removes what it wrote.
+ * contract line and its invoice header, and the debtor saved with a card (its security code stays
+ * unstored). A test that writes removes what it wrote.
  */
 using System;
 using System.Configuration;
@@ -66,6 +67,28 @@ namespace CyteTra.Tests
             finally
             {
                 new DAL().DALDatabase.ExecuteNonQuery(CommandType.Text, "DELETE FROM MUH_FaturaBaslik WHERE FaturaBaslikID = '" + id + "'");
+            }
+        }
+
+        // The contract page's debtor saved with a card: the expiry is kept, the security code is not.
+        [Fact]
+        public void DebtorSavedWithACardKeepsNoSecurityCode()
+        {
+            string id = new Muh_BorcluBilgileriDAL().save(new Muh_BorcluBilgileri
+            {
+                BorcluBilgiID = "", OgrenciID = AhmetCelik, TCKimlikNo = "10000000000", Adi = "Kart", Soyadi = "Sahibi",
+                KrediKartNo = "4111111111111111", KrediKartiSKT = "12/30", KrediKartiCVC2 = "123"
+            });
+            try
+            {
+                DataRow row = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text,
+                    "SELECT KrediKartiSKT, KrediKartiCVC2 FROM Muh_BorcluBilgileri WHERE BorcluBilgiID = '" + id + "'").Tables[0].Rows[0];
+                Assert.Equal("12/30", row["KrediKartiSKT"]);
+                Assert.Equal(DBNull.Value, row["KrediKartiCVC2"]);
+            }
+            finally
+            {
+                new DAL().DALDatabase.ExecuteNonQuery(CommandType.Text, "DELETE FROM Muh_BorcluBilgileri WHERE BorcluBilgiID = '" + id + "'");
             }
         }
     }

@@ -4661,7 +4661,7 @@ namespace CyteTra.GNL.Web._DRS
                 txtVergiNo.Text = SelectedOgrenciBorcluBilgileri.VergiNo;
                 txtBorcluKrediKartNo.Text = SelectedOgrenciBorcluBilgileri.KrediKartNo;
                 txtKrediKartiSKT.Text = SelectedOgrenciBorcluBilgileri.KrediKartiSKT;
-                txtKrediKartiCVC2.Text = SelectedOgrenciBorcluBilgileri.KrediKartiCVC2;
+                txtKrediKartiCVC2.Text = string.Empty;
                 txtmaas.Value = SelectedOgrenciBorcluBilgileri.Maas;
                 if (!string.IsNullOrEmpty(SelectedOgrenciBorcluBilgileri.BankaID))
                     cmbBanka.SelectedValue = SelectedOgrenciBorcluBilgileri.BankaID.ToString();

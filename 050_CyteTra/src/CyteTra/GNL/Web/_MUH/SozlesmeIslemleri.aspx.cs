@@ -4369,7 +4369,7 @@ namespace CyteTra.GNL.Web._MUH
                 txtVergiNo.Text = SelectedOgrenciBorcluBilgileri.VergiNo;
                 txtBorcluKrediKartNo.Text = SelectedOgrenciBorcluBilgileri.KrediKartNo;
                 txtKrediKartiSKT.Text = SelectedOgrenciBorcluBilgileri.KrediKartiSKT;
-                txtKrediKartiCVC2.Text = SelectedOgrenciBorcluBilgileri.KrediKartiCVC2;
+                txtKrediKartiCVC2.Text = string.Empty;
                 txtmaas.Value = SelectedOgrenciBorcluBilgileri.Maas;
 
                 if (!String.IsNullOrEmpty(SelectedOgrenciBorcluBilgileri.BankaID))
