@@ -920,7 +920,7 @@ public class OdevTakip_OdevDegerlendirme_mn : MainPage
                 TeslimTarihiInfo.Text = string.Format("{0:00}", oOdevDT[0].OgrenciTeslimTarihi.Day) + "/" + string.Format("{0:00}", oOdevDT[0].OgrenciTeslimTarihi.Month) + "/" + oOdevDT[0].OgrenciTeslimTarihi.Year.ToString();
                 ltStuMeta.Text += " · Teslim: " + base.Server.HtmlEncode(TeslimTarihiInfo.Text);
             }
-            odevAciklamaL.Text = oOdevDT[0].OgrenciCevap;
+            odevAciklamaL.Text = new Ganss.Xss.HtmlSanitizer().Sanitize(oOdevDT[0].OgrenciCevap);
             if (string.IsNullOrEmpty(odevAciklamaL.Text))
             {
                 odevAciklamaL.Text = "<span class=\"muted\">Öğrenci henüz cevap yüklemedi.</span>";

@@ -470,7 +470,7 @@ public partial class _OGR_OGROdevlerim : MainPage
         {
             OdevBilgisiDoldur(tableOData[0].OdevTanimID.ToString());
 
-            OdevVeliAciklamaInfo.Text = tableOData[0].OgrenciCevap;
+            OdevVeliAciklamaInfo.Text = new Ganss.Xss.HtmlSanitizer().Sanitize(tableOData[0].OgrenciCevap);
             if (string.IsNullOrEmpty(OdevVeliAciklamaInfo.Text))
                 OdevVeliAciklamaInfo.Text = "<span class=\"muted\">Öğrenci henüz cevap yüklemedi.</span>";
 
