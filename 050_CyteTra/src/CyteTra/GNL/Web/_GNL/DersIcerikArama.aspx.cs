@@ -348,7 +348,7 @@ namespace CyteTra.GNL.Web._GNL
                     string dosyaUrl = "http://" + dataBoundItem["DosyaUrl"].Text;
                     dosyaUrl = dosyaUrl.Replace("http://https://", "https://");
                     imgDosyaURL = "~/App_Themes/Default/images/fileimages/HTTP.png";
-                    dosyaImage.Attributes.Add("onclick", "openPopUp('" + dosyaUrl + "');");
+                    dosyaImage.Attributes.Add("onclick", "openPopUp('" + HttpUtility.JavaScriptStringEncode(dosyaUrl) + "');");
                     dosyaImage.Width = Unit.Pixel(32);
                     dosyaImage.Height = Unit.Pixel(32);
                 }
