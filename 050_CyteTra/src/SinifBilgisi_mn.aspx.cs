@@ -1271,7 +1271,7 @@ public partial class _GNL_SinifBilgisi_mn : ReportMainPage
                 _ogretmenIDleri += dt.Rows[i]["OgretmenID"].ToString() + valueSeperator;
                 string isim = dt.Rows[i]["Adi"].ToString().Trim();
                 isim += " " + dt.Rows[i]["Soyadi"].ToString().Trim();
-                _ogretmenIsimleri += isim + textSeperator;
+                _ogretmenIsimleri += Server.HtmlEncode(isim) + textSeperator;
             }
         }
         _ogretmenIDleri = _ogretmenIDleri.TrimEnd(valueSeperator.ToCharArray());
