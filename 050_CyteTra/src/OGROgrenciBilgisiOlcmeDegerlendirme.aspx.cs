@@ -71,10 +71,10 @@ public partial class _OGR_OGROgrenciBilgisiOlcmeDegerlendirme : MainPage
                 DataSet ds = ogrenciOkulBilgileriDAL.getOgrenci(seviyerow["OgrenciID"].ToString(), okulID);
                 OgrenciOkulBilgileri ogrenci = (OgrenciOkulBilgileri)ogrenciOkulBilgileriDAL.convertToEntity(ds.Tables[0].Rows[0]);
                 ogrenciID = ogrenci.ID;
+                ogrenciYukle();
                 OgrSinav.EntityID = ogrenciID;
                 OgrSinav.load();
                 OgrSinav.Visible = true;
-                ogrenciYukle();
                 if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.Ilkokul) // was CyteTra.GNL.Entities.OkulTuru.Ilkokul
                 {
                     TRMuhasebeBilgileri1.Visible = true;
@@ -166,10 +166,10 @@ public partial class _OGR_OGROgrenciBilgisiOlcmeDegerlendirme : MainPage
             DataSet ds = ogrenciOkulBilgileriDAL.getOgrenci(seviyerow["OgrenciID"].ToString(), okulID);
             OgrenciOkulBilgileri ogrenci = (OgrenciOkulBilgileri)ogrenciOkulBilgileriDAL.convertToEntity(ds.Tables[0].Rows[0]);
             ogrenciID = ogrenci.ID;
+            ogrenciYukle();
             OgrSinav.EntityID = ogrenciID;
             OgrSinav.load();
             OgrSinav.Visible = true;
-            ogrenciYukle();
             if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.Ilkokul) { // was CyteTra.GNL.Entities.OkulTuru.Ilkokul
                 TRMuhasebeBilgileri1.Visible = true;
                 TRMuhasebeBilgileri2.Visible = true;
