@@ -60,8 +60,8 @@ namespace CyteTra.KLS.Report
             // DataMember table is empty, no sub-reports are attached.
             if ((DataSource as DataSet).Tables[DataMember].Rows.Count > 0)
             {
-                // These start as null, so the sub-report controls are only reassigned when
-                // OgrenciSeviyeID is present.
+                // These start as null, so a row without an OgrenciSeviyeID clears the sub-report
+                // controls.
                 rptKarneVakifNotlarSubReport_13_14_15 rptkarneVakifNotlarSubReport = null;
                 rptKarneVakifDavranislarSubReport_4_14_15 rptkarneVakifDavranislarSubReport = null;
 
@@ -91,13 +91,12 @@ namespace CyteTra.KLS.Report
                     // sub-report, so both describe the same row.
                     karneVakifDavranislarSubReport.ID = this.Fields["OgrenciSeviyeID"].Value.ToString();
                     rptkarneVakifDavranislarSubReport = (rptKarneVakifDavranislarSubReport_4_14_15)karneVakifDavranislarSubReport.Report();
-
-                    // The freshly generated reports replace whatever the controls held for the
-                    // previous row.
-                    this.NotlarSubReport.Report = rptkarneVakifNotlarSubReport;
-                    this.DavranislarSubReport.Report = rptkarneVakifDavranislarSubReport;
-                    
                 }
+
+                // The freshly generated reports, or null, replace whatever the controls held for
+                // the previous row.
+                this.NotlarSubReport.Report = rptkarneVakifNotlarSubReport;
+                this.DavranislarSubReport.Report = rptkarneVakifDavranislarSubReport;
             }
         }
 
