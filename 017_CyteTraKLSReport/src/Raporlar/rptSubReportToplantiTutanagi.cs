@@ -592,7 +592,7 @@ namespace CyteTra.KLS.Report.Raporlar
 				}
 				if (this.Fields["DogumTarihi"].Value != DBNull.Value)
 				{
-					txtDgmYerTar.Text = "/" + Convert.ToDateTime(this.Fields["DogumTarihi"].Value).ToShortDateString();
+					txtDgmYerTar.Text += "/" + Convert.ToDateTime(this.Fields["DogumTarihi"].Value).ToShortDateString();
 				}
 
 				// Courses are read from the whole DERSLER table, not from the current record, so
