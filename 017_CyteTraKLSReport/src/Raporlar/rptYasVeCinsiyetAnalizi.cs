@@ -596,7 +596,7 @@ namespace CyteTra.KLS.Report.Raporlar
             SetupField(Field59, "Field59", "Eğitilebilir Zihinsel Öğrenme Yetersizliği", HeaderBottomStyle, ColumnLefts[2], 0.2229167f, ColumnWidths[2], 0.5909722f, false, false, true, false);
             SetupField(Field60, "Field60", "Bağımlı Otistik Çocuklar", HeaderBottomStyle, ColumnLefts[3], 0.2229167f, ColumnWidths[3], 0.5909722f, false, false, true, false);
             SetupField(Field61, "Field61", "1. Sınıf", HeaderBottomStyle, ColumnLefts[4], 0.01319444f, ColumnWidths[4], 0.8006945f, false, true, true, false);
-            SetupField(Field62, "Field62", null, HeaderBottomStyle, ColumnLefts[5], 0.01319444f, ColumnWidths[5], 0.8006945f, false, true, true, false);
+            SetupField(Field62, "Field62", "2. Sınıf", HeaderBottomStyle, ColumnLefts[5], 0.01319444f, ColumnWidths[5], 0.8006945f, false, true, true, false);
             SetupField(Field63, "Field63", "3. Sınıf", HeaderBottomStyle, ColumnLefts[6], 0.01319444f, ColumnWidths[6], 0.8006945f, false, true, true, false);
             SetupField(Field64, "Field64", "4. Sınıf", HeaderBottomStyle, ColumnLefts[7], 0.01319444f, ColumnWidths[7], 0.8006945f, false, true, true, false);
             SetupField(Field65, "Field65", "5. Sınıf", HeaderBottomStyle, ColumnLefts[8], 0.01319444f, ColumnWidths[8], 0.8006945f, false, true, true, false);
