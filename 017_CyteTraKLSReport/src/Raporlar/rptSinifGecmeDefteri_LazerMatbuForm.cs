@@ -1255,6 +1255,10 @@ namespace CyteTra.KLS.Report.Raporlar
                         lblDers.Style = "text-align:center;vertical-align:bottom;color:Black;font-family:Times New Roman;font-size:8.25pt;";
                     }
                 }
+                // Labels beyond this class's lessons are emptied, so they keep no lesson name of the
+                // class laid out before.
+                for (int i = dRows.Length + 1; this.GroupHeader1.Controls["lblDersAdi" + i.ToString()] != null; i++)
+                    ((DataDynamics.ActiveReports.Label)this.GroupHeader1.Controls["lblDersAdi" + i.ToString()]).Text = "";
             }
         }
 
