@@ -721,10 +721,11 @@ namespace CyteTra.KLS.Report.Raporlar
                     if (Fields["OgrenciSeviyeID"].Value != DBNull.Value)
                     {
                         // The builder is created once and reused on later formats of this header.
-                        // IDList keeps the IDs added before, and each pass appends the current
-                        // OgrenciSeviyeID before Report() builds the subreport.
+                        // Each pass sets IDList to the current OgrenciSeviyeID alone before
+                        // Report() builds the subreport.
                         if (_raporSubReport == null)
                             _raporSubReport = new RaporNakilBelgesiOncekiYillarNotCizelgesi(_dersYiliID, _onaylist);
+                        _raporSubReport.IDList.Clear();
                         _raporSubReport.IDList.Add(Fields["OgrenciSeviyeID"].Value.ToString());
                         rptOncekiYillar= _raporSubReport.Report();
                         subReportOncekiYillar.Report = rptOncekiYillar;
