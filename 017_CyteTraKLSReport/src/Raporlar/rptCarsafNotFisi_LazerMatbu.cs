@@ -811,7 +811,7 @@ namespace CyteTra.KLS.Report.Raporlar
                 }
             }
             if ((hasNotBeenIntedAtAll) || (list.Count == 0)) return "";
-            else return Convert.ToInt32(decimal.Round((Decimal)top / list.Count)).ToString();
+            else return Convert.ToInt32(decimal.Round((Decimal)top / counter)).ToString();
         }
 
         private void formatScreen()
