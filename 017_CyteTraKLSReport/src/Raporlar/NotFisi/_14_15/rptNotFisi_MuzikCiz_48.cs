@@ -2818,7 +2818,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
             this.txtD2Yazili1.Border.TopColor = System.Drawing.Color.Black;
             this.txtD2Yazili1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtD2Yazili1.CanGrow = false;
-            this.txtD2Yazili1.DataField = "Proje1";
+            this.txtD2Yazili1.DataField = "D2_Yazili1";
             this.txtD2Yazili1.Height = 0.15625F;
             this.txtD2Yazili1.Left = 5.433071F;
             this.txtD2Yazili1.Name = "txtD2Yazili1";
