@@ -295,8 +295,8 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi {
             // Names of the teachers for this class and DersHavuzuID are joined with line breaks so
             // that several teachers stack in one box.
             txtDersOgretmeni.Text = sinifBilgileri.getOgretmenAdi(sinif.ID, ReportUtilities.GetFieldValue(Fields["DersHavuzuID"]), "\n");
-            // This box is filled by the overload that selects teachers of type BRANS_OGRETMENI for
-            // the class.
+            // The box under the vice principal title is filled from the MudurYardimcisi teacher of
+            // this class.
             txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(
                                                             ReportUtilities.GetFieldValue(Fields["SinifID"]),
                                                             OgretmenTurleri.MudurYardimcisi, // was OgretmenTurleri.BRANS_OGRETMENI
