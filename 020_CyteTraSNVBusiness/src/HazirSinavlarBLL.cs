@@ -1656,7 +1656,6 @@ namespace CyteTra.SNV.Business
                 if (dbRow["SoruTurID"] != null && dbRow["SoruTurID"].ToString() == "5")
                 {
                     nodesWriter.WriteAttributeString("DugumAciklama", konuAdi);
-                    nodesWriter.WriteAttributeString("A_CVP", "1");
 
                     XmlNodeList kitapcikListesi = soruNode.SelectNodes("Kitapcik");
                     // Holds booklet A's order, whatever its source, so booklet B can reuse it when
@@ -1727,8 +1726,8 @@ namespace CyteTra.SNV.Business
                             // The first character of the answer is turned into a 1-based choice
                             // number counted from DallanoAdBitis. The letter at DallanoAdBitis gives 1,
                             // and the letter two after it gives 3.
-                            if (!string.IsNullOrEmpty(kitapcikCvp))
-                                nodesWriter.WriteAttributeString("A_CVP", (kitapcikCvp[0] - DallanoAdBitis + 1).ToString());
+                            // Booklet A without an answer gets choice 1.
+                            nodesWriter.WriteAttributeString("A_CVP", string.IsNullOrEmpty(kitapcikCvp) ? "1" : (kitapcikCvp[0] - DallanoAdBitis + 1).ToString());
                             if (kitapcikHasQuestionSira)
                             {
                                 lastExplicitQuestionSira = kitapcikQuestionSira;
