@@ -556,7 +556,6 @@ namespace CyteTra.SNV.Business
                         // in one SaveXML call.
                         foreach (DataRow dr in dsOkullar.Tables[0].Rows)
                         {
-                            xmlWriter.WriteStartElement("ID");
                             string kurumIdStr = dr["OkulID"].ToString();
                             if (!string.IsNullOrEmpty(kurumIdStr))
                             {
@@ -569,6 +568,7 @@ namespace CyteTra.SNV.Business
                                     continue; // Geçersiz GUID'leri atla
                                 }
                                 
+                                xmlWriter.WriteStartElement("ID");
                                 xmlWriter.WriteAttributeString("OkulID", kurumIdStr);
                                 xmlWriter.WriteAttributeString("SinavOkulID", Guid.NewGuid().ToString());
                                 xmlWriter.WriteEndElement();
