@@ -7998,21 +7998,36 @@ namespace CyteTra.SNV.Business
                 // checked against the detected blocks right after creation, before the file is
                 // stored.
                 string sinavID = CreateSinavFromHazirSinav(hazirSinavID, okulID, okulOgretmenID, egitimYiliID, kurumID, kullaniciID, okulGrubu, okulTuru, okulSoruBankaID, ogretmenID, tytSinavID, messageCallback);
-                DogrulaSinavDersleriOptikBloklari(sinavID, analiz.DersBloklari);
-                result.SinavID = sinavID;
+                try
+                {
+                    DogrulaSinavDersleriOptikBloklari(sinavID, analiz.DersBloklari);
+                    result.SinavID = sinavID;
 
-                // 5. Optik dosya ve form ile sınav ilişkilerini kaydet
-                progressCallback("Veritabanına kaydediliyor... %95");
-                messageCallback("Veritabanına kaydediliyor...", false);
+                    // 5. Optik dosya ve form ile sınav ilişkilerini kaydet
+                    progressCallback("Veritabanına kaydediliyor... %95");
+                    messageCallback("Veritabanına kaydediliyor...", false);
 
-                // The stored bytes are rebuilt from analiz.Satirlar, which may have been padded,
-                // with the original upload passed alongside.
-                byte[] satirlarBytes = ConvertSatirlarToByteArray(analiz.Satirlar, dosyaBytes, messageCallback);
-                SaveOptikFormAndFile(sinavID, optikFormID, satirlarBytes, dosyaAdi, okulID, messageCallback);
-                // The preview lookup searches stored form links by exam ID. It therefore has to
-                // run after SaveOptikFormAndFile; otherwise no link is found and the preview
-                // fields stay empty.
-                FillSinavOptikFormVeOnizleme(result, analiz, sinavID, optikFormID);
+                    // The stored bytes are rebuilt from analiz.Satirlar, which may have been padded,
+                    // with the original upload passed alongside.
+                    byte[] satirlarBytes = ConvertSatirlarToByteArray(analiz.Satirlar, dosyaBytes, messageCallback);
+                    SaveOptikFormAndFile(sinavID, optikFormID, satirlarBytes, dosyaAdi, okulID, messageCallback);
+                    // The preview lookup searches stored form links by exam ID. It therefore has to
+                    // run after SaveOptikFormAndFile; otherwise no link is found and the preview
+                    // fields stay empty.
+                    FillSinavOptikFormVeOnizleme(result, analiz, sinavID, optikFormID);
+                }
+                catch
+                {
+                    // Yarım kalan sınavı temizle (temizlik başarısız olursa yok sayılır).
+                    try
+                    {
+                        MapDAL.DeleteBySinavID(sinavID);
+                        SinavlarBLL.Delete(sinavID);
+                    }
+                    catch { }
+                    result.SinavID = null;
+                    throw;
+                }
 
                 progressCallback("İşlem tamamlandı! %100");
                 messageCallback("✓ Optik form analizi tamamlandı. Sınav oluşturuluyor...", false);
