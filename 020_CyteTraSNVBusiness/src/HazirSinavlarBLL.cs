@@ -11376,14 +11376,14 @@ namespace CyteTra.SNV.Business
                 // From here on a database exam exists. Failures in the inner try below remove it
                 // again.
                 olusanSinavID = CreateSinavFromHazirSinav(hazirSinavID, okulID, okulOgretmenID, egitimYiliID, kurumID, kullaniciID, okulGrubu, okulTuru, okulSoruBankaID, ogretmenID, tytSinavID, messageCallback);
-                // Checks that the created exam's courses agree with the optical course blocks
-                // built from the file.
-                DogrulaSinavDersleriOptikBloklari(olusanSinavID, analiz.DersBloklari);
-                result.SinavID = olusanSinavID;
-
-                progressCallback("Veritabanına kaydediliyor... %90");
                 try
                 {
+                    // Checks that the created exam's courses agree with the optical course blocks
+                    // built from the file.
+                    DogrulaSinavDersleriOptikBloklari(olusanSinavID, analiz.DersBloklari);
+                    result.SinavID = olusanSinavID;
+
+                    progressCallback("Veritabanına kaydediliyor... %90");
                     int optikFormID = CreateOptikFormFromAnalysis(selectedHazirSinav, analiz.AlanPozisyonlari, analiz.DersBloklari, formKodu, sinavAdi, messageCallback);
                     result.OptikFormID = optikFormID.ToString();
                     result.DosyaAdi = analiz.DosyaAdi;
