@@ -2953,7 +2953,7 @@ namespace CyteTra.SNV.Business
                 bool sabitHataYazildi = false;
                 bool benzersizHataYazildi = false;
                 // Pencereyi soldan daralt: kaydırma yalnız kırpılan ön ek satırlar arasında sabitse yapılır.
-                for (int pencereBaslangic0 = runStart; runEnd - pencereBaslangic0 >= minUzunluk; pencereBaslangic0++)
+                for (int pencereBaslangic0 = runStart; bulunan == null && runEnd - pencereBaslangic0 >= minUzunluk; pencereBaslangic0++)
                 {
                     // A break rather than continue: the first start whose trimmed prefix is not
                     // constant ends all further shifting in this run.

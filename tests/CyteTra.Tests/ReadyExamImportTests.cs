@@ -1,0 +1,65 @@
+/*
+ * The ready-made exam import (HazirSinavlarBLL, 020) on the seeded school: the school-number field found
+ * in an optical file's lines, and the rows of such a file matched to the school's students. The private
+ * steps are called through reflection; a test that writes deletes what it added.
+ */
+using System;
+using System.Collections;
+using System.Configuration;
+using System.Linq;
+using System.Reflection;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Entities;
+using CyteTra.SNV.Business;
+using MySqlConnector;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class ReadyExamImportTests
+    {
+        private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
+
+        public ReadyExamImportTests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        private static object Call(string name, params object[] args)
+        {
+            return typeof(HazirSinavlarBLL).GetMethod(name, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, args);
+        }
+
+        private static object Get(object o, string name)
+        {
+            return o.GetType().GetProperty(name).GetValue(o);
+        }
+
+        // Field positions by name (1-based, inclusive), as the import's analysis keeps them.
+        private static IDictionary Fields(params (string Ad, int Baslangic, int Bitis)[] alanlar)
+        {
+            Type pos = typeof(HazirSinavlarBLL).GetNestedType("FieldPosition", BindingFlags.NonPublic);
+            var d = (IDictionary)Activator.CreateInstance(typeof(System.Collections.Generic.Dictionary<,>).MakeGenericType(typeof(string), pos));
+            foreach (var a in alanlar)
+            {
+                object p = Activator.CreateInstance(pos, true);
+                pos.GetProperty("Baslangic").SetValue(p, a.Baslangic);
+                pos.GetProperty("Bitis").SetValue(p, a.Bitis);
+                d[a.Ad] = p;
+            }
+            return d;
+        }
+
+        // The school number of lines X10001..X10005: the whole digit run (2-6) is the first window
+        // accepted, and the narrower windows right of it (whose trimmed prefix "1" is the same in every
+        // line) do not replace it.
+        [Fact]
+        public void TheFirstAcceptedSchoolNumberWindowStands()
+        {
+            string[] satirlar = Enumerable.Range(1, 5).Select(n => "X1000" + n).ToArray();
+            object bulunan = Call("DetectNumericFieldNonConstant", satirlar, satirlar[0], 1, 10, "OgrenciNo", Fields(), null);
+            Assert.Equal(2, Get(bulunan, "Baslangic"));
+            Assert.Equal(6, Get(bulunan, "Bitis"));
+        }
+    }
+}
