@@ -5917,10 +5917,11 @@ namespace CyteTra.SNV.Business
                 }
                 // A repeated school number rejects the row before any ID lookup, so the first row
                 // to match with a number keeps it. The rejected row joins the unmatched list with
-                // only its school number filled in.
+                // only its row index and school number filled in.
                 if (!string.IsNullOrEmpty(ogrenciNoIlkKoordinat) && kullanilanOgrenciNoValues.Contains(ogrenciNoIlkKoordinat))
                 {
                     messageCallback($"⚠ Satır {i + 1}: Öğrenci No {ogrenciNoIlkKoordinat} daha önceki bir satırda zaten kullanıldı (aynı okul numarası birden fazla olamaz); satır eşleşmemiş sayıldı.", false);
+                    unmatchedInfo.SatirIndex = i;
                     result.UnmatchedStudents.Add(unmatchedInfo);
                     eslestirilemeyenSayisi++;
                     continue;

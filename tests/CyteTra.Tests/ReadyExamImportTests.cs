@@ -61,5 +61,17 @@ namespace CyteTra.Tests
             Assert.Equal(2, Get(bulunan, "Baslangic"));
             Assert.Equal(6, Get(bulunan, "Bitis"));
         }
+
+        // Two rows with school number 101: the first matches Ahmet by his TC number, the second is left
+        // unmatched as row 1 (its manual match is applied to that row, not to row 0).
+        [Fact]
+        public void ARowWithAnAlreadyUsedSchoolNumberKeepsItsRowIndex()
+        {
+            string[] satirlar = { "10000001068101", "00000000000101" };
+            object sonuc = Call("MatchStudentsFromOptikForm", satirlar, Fields(("TCKimlikNo", 1, 11), ("OgrenciNo", 12, 14)),
+                Okul, EgitimYillari.Yil_2025_2026, Guid.NewGuid().ToString(), (Action<string, bool>)((m, e) => { }));
+            Assert.Equal("5a1e0000-0000-4000-8000-000000000801", ((IDictionary)Get(sonuc, "MatchedStudents"))[0]);
+            Assert.Equal(1, ((HazirSinavlarBLL.UnmatchedStudentInfo)((IList)Get(sonuc, "UnmatchedStudents")).Cast<object>().Single()).SatirIndex);
+        }
     }
 }
