@@ -1,7 +1,8 @@
 /*
  * The ready-made exam import (HazirSinavlarBLL, 020) on the seeded school: the school-number field found
- * in an optical file's lines, and the rows of such a file matched to the school's students. The private
- * steps are called through reflection; a test that writes deletes what it added.
+ * in an optical file's lines, the rows of such a file matched to the school's students, and an answer key
+ * imported into an exam. The private steps are called through reflection; a test that writes deletes
+ * what it added.
  */
 using System;
 using System.Collections;
@@ -19,10 +20,20 @@ namespace CyteTra.Tests
     public class ReadyExamImportTests
     {
         private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
+        private const string GorselSanatlar9 = "5a1e0000-0000-4000-8015-000000004032";
 
         public ReadyExamImportTests()
         {
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        private static object Scalar(string text)
+        {
+            using (var c = new MySqlConnection(DALGlobalVariables.connectionstring))
+            {
+                c.Open();
+                return new MySqlCommand(text, c).ExecuteScalar();
+            }
         }
 
         private static object Call(string name, params object[] args)
@@ -72,6 +83,36 @@ namespace CyteTra.Tests
                 Okul, EgitimYillari.Yil_2025_2026, Guid.NewGuid().ToString(), (Action<string, bool>)((m, e) => { }));
             Assert.Equal("5a1e0000-0000-4000-8000-000000000801", ((IDictionary)Get(sonuc, "MatchedStudents"))[0]);
             Assert.Equal(1, ((HazirSinavlarBLL.UnmatchedStudentInfo)((IList)Get(sonuc, "UnmatchedStudents")).Cast<object>().Single()).SatirIndex);
+        }
+
+        // An answer key whose Görsel Sanatlar question is of type 5 (booklet A's answer C) is imported
+        // into an exam of its own: the booklet question takes C as its right answer.
+        [Fact]
+        public void ATypeFiveQuestionTakesBookletAsAnswer()
+        {
+            string sinav = Guid.NewGuid().ToString(), soru = Guid.NewGuid().ToString(), sinavSoru = Guid.NewGuid().ToString(),
+                kitapcik = Guid.NewGuid().ToString();
+            Scalar("INSERT INTO SNV_Sinavlar (SinavID, OkulID, SinavTurID, KitapcikSayisi) VALUES ('" + sinav + "', '" + Okul + "', 1, 1);"
+                + "INSERT INTO SNV_SinavKategorileri (SinavKategoriID, SinavID, BolumKategoriID) VALUES ('" + sinav + "', '" + sinav + "', 1);"
+                + "INSERT INTO SNV_SinavDersleri (SinavDersID, SinavKategoriID, DersHavuzuID) VALUES ('" + sinav + "', '" + sinav + "', '" + GorselSanatlar9 + "');"
+                + "INSERT INTO SB_Sorular (SoruID, SoruTurID) VALUES ('" + soru + "', 5);"
+                + "INSERT INTO SNV_SinavSorulari (SinavSoruID, SinavID, SinavDersID, SoruID, Sira) VALUES ('" + sinavSoru + "', '" + sinav + "', '" + sinav + "', '" + soru + "', 1);"
+                + "INSERT INTO SNV_SinavKitapciklari (SinavKitapcikID, SinavID, KitapcikTurID) VALUES ('" + kitapcik + "', '" + sinav + "', 1);"
+                + "INSERT INTO SNV_SinavKitapcikSorulari (SinavKitapcikSoruID, SinavKitapcikID, SinavSoruID) VALUES (UUID(), '" + kitapcik + "', '" + sinavSoru + "')");
+            try
+            {
+                var xml = new System.Xml.XmlDocument();
+                xml.LoadXml("<CevapAnahtari><Soru><DersAdi>Görsel Sanatlar</DersAdi><Kitapcik Adi=\"A\" Cevap=\"C\" /></Soru></CevapAnahtari>");
+                Call("SaveCevapAnahtariFromXMLUsingCSVLogic", sinav, xml, 1);
+                Assert.Equal("C", Scalar("SELECT DogruCevap FROM SNV_SinavKitapcikSorulari WHERE SinavKitapcikID = '" + kitapcik + "'"));
+            }
+            finally
+            {
+                Scalar("DELETE FROM SNV_SinavKitapcikSorulari WHERE SinavKitapcikID = '" + kitapcik + "'; DELETE FROM SNV_SinavKitapciklari WHERE SinavID = '" + sinav
+                    + "'; DELETE FROM SNV_SinavSorulari WHERE SinavID = '" + sinav + "'; DELETE FROM SB_Sorular WHERE SoruID = '" + soru
+                    + "'; DELETE FROM SNV_SinavDersleri WHERE SinavDersID = '" + sinav + "'; DELETE FROM SNV_SinavKategorileri WHERE SinavID = '" + sinav
+                    + "'; DELETE FROM SNV_Sinavlar WHERE SinavID = '" + sinav + "'");
+            }
         }
     }
 }
