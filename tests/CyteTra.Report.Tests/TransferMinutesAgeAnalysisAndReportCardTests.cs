@@ -1,9 +1,12 @@
 /*
  * Report layouts of 017 run on the seeded MariaDB through the ActiveReports stand-in: the board
  * meeting minutes (rptSubReportToplantiTutanagi) of Ahmet, born in Ankara on 14.03.2010, print
- * both his birthplace and his birth date.
+ * both his birthplace and his birth date; the list of students sent to the board
+ * (rptKurulaGonderilecekOgrenciler) gives each student's row one line per failed course.
  */
+using System.Collections.Generic;
 using System.Configuration;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using CyteTra.GNL.Business;
@@ -20,6 +23,9 @@ namespace CyteTra.Tests
     {
         const string DersYiliID = "5a1e0000-0000-4000-8000-000000000d01";
         const string AhmetSeviye = "5a1e0000-0000-4000-8000-000000000821";
+        const string ElifSeviye = "5a1e0000-0000-4000-8000-000000000822";
+        // Matematik and Fizik of Ahmet and Elif (9-A).
+        const string KaldigiDersler = "'5a1e0000-0000-4000-8015-3b01255dafc2', '5a1e0000-0000-4000-8015-3508621b12fe', '5a1e0000-0000-4000-8015-3fc3b46daef4', '5a1e0000-0000-4000-8015-3efa488c198a'";
 
         // As in CompoundLessonGradeSlipReportTests: a layout that reads its captions switches Mono's
         // ConfigurationManager to the web configuration, so each case starts, and leaves, with App.config.
@@ -55,6 +61,33 @@ namespace CyteTra.Tests
             string[] kutu = rpt.Document.Pages.Cast<Page>().SelectMany(p => p.Items.Cast<PageItem>())
                 .Where(i => i.Control == "txtDgmYerTar").Select(i => i.Text).ToArray();
             Assert.Equal(new[] { "Ankara/" + new System.DateTime(2010, 3, 14).ToShortDateString() }, kutu);
+        }
+
+        // Ahmet and Elif each failed Matematik and Fizik at year end: the page's report of the two
+        // gives each row two lines, the second row no taller than the first.
+        [Fact]
+        public void BoardListGivesEachStudentOneLinePerFailedCourse()
+        {
+            var db = new DAL().DALDatabase;
+            try
+            {
+                db.ExecuteNonQuery(CommandType.Text, "INSERT INTO GNL_OgrenciYilsonuNotlari (OgrenciDersID, YilsonuNotu, YilsonuPuani) " +
+                    "SELECT OgrenciDersID, '1', 30 FROM GNL_OgrenciDersleri WHERE OgrenciDersID IN (" + KaldigiDersler + ")");
+                ResourceManager.getResourceValue("Rpt_SayfaText");
+                UseAppConfig();
+                RaporKurulaGirecekOgrenciler report = new RaporKurulaGirecekOgrenciler("2025 - 2026", DersYiliID);
+                report.IDList.AddRange(new[] { AhmetSeviye, ElifSeviye });
+                ActiveReport3 rpt = report.Report();
+                List<float> yukseklikler = new List<float>();
+                rpt.Sections.Cast<Section>().OfType<Detail>().Single().Format += (s, e) => yukseklikler.Add(((Section)s).Height);
+                rpt.Run();
+
+                Assert.Equal(new[] { 2 * 0.1979167F, 2 * 0.1979167F }, yukseklikler);
+            }
+            finally
+            {
+                db.ExecuteNonQuery(CommandType.Text, "DELETE FROM GNL_OgrenciYilsonuNotlari WHERE OgrenciDersID IN (" + KaldigiDersler + ")");
+            }
         }
     }
 }

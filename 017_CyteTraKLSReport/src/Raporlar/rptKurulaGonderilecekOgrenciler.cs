@@ -83,9 +83,9 @@ namespace CyteTra.KLS.Report.Raporlar
                 _raporSubReport.ID = this.Fields["OgrenciSeviyeID"].Value.ToString();
                 _rptSubReport = (rptSubReportKurulaKalanOgrenciler)_raporSubReport.Report();
                 this.dersAdisubReport.Report = _rptSubReport;
-                // Gives one line per course row: for the first student, 0.1979167 times three rows
-                // gives 0.59375. Later rows start from txtSinif's height as set by the line below.
-                this.dersAdisubReport.Height = this.txtSinif.Height * ((DataSet)_rptSubReport.DataSource).Tables[0].Rows.Count;
+                // Gives one line per course row: the designer's row height, 0.1979167, times three
+                // rows gives 0.59375.
+                this.dersAdisubReport.Height = 0.1979167F * ((DataSet)_rptSubReport.DataSource).Tables[0].Rows.Count;
             }
             // The chained assignment gives the band and all four boxes one height so their borders
             // line up; zero course rows makes them zero high.
