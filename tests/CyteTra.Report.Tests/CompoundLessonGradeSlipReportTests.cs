@@ -5,7 +5,8 @@
  * has term averages, and Türk Dili ve Edebiyatı, which has none: the Türk Dili rows print no sub-lesson
  * score (not the Geometri score of the student printed before); the plain slip of the 2007-08
  * curriculum counts a term average below the lesson's pass mark as failed; the printed (LazerMatbu)
- * slip's vice-principal box holds the class's vice principal.
+ * slip's vice-principal box holds the class's vice principal; the music chart's second-term exam 1
+ * cell holds that exam's grade.
  */
 using System.Configuration;
 using System.Data;
@@ -113,8 +114,9 @@ namespace CyteTra.Tests
             }
         }
 
-        // 10-A's slip of Matematik, built and run as the print page does it.
-        static Page[] Run(RaporTipi formTipi, Seviyeler seviye)
+        // 10-A's slip of Matematik, built and run as the print page does it (or in the given layout,
+        // with the data that RaporNotFisi reads for it).
+        static Page[] Run(RaporTipi formTipi, Seviyeler seviye, System.Func<RaporNotFisiOptions, ActiveReport3> layout = null)
         {
             RaporNotFisiOptions options = new RaporNotFisiOptions();
             options.DersYiliID = DersYiliID;
@@ -131,6 +133,13 @@ namespace CyteTra.Tests
             ResourceManager.getResourceValue("KLSNotFisiBilesikDers_Toplam");
             UseAppConfig();
             ActiveReport3 rpt = new RaporNotFisi(options).Report();
+            if (layout != null)
+            {
+                ActiveReport3 verilen = layout(options);
+                verilen.DataSource = rpt.DataSource;
+                verilen.DataMember = rpt.DataMember;
+                rpt = verilen;
+            }
             DataTable notlar = ((DataSet)rpt.DataSource).Tables[rpt.DataMember];
             foreach (DataColumn c in notlar.Columns)
                 (rpt.Fields[c.ColumnName] ?? rpt.Fields.Add(c.ColumnName)).Value = notlar.Rows[0][c];
@@ -186,6 +195,34 @@ namespace CyteTra.Tests
             finally
             {
                 db.ExecuteNonQuery(CommandType.Text, "DELETE FROM GNL_SinifOgretmenleri WHERE SinifOgretmenID = '5a1e0000-0000-4000-8015-e10200000003'");
+            }
+        }
+
+        // A 10-A student's first-term project 77 and second-term exam 1 55: the music chart of the
+        // 2007-08 curriculum (rptNotFisi_MuzikCiz_48), and that of 2014-15, which RaporNotFisi no
+        // longer picks, print 55 in the second-term exam 1 cell.
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void MusicChartPrintsTheSecondTermExamOne(bool mufredat1415)
+        {
+            var db = new DAL().DALDatabase;
+            object ogrenciDers = db.ExecuteScalar(CommandType.Text, "SELECT OD.OgrenciDersID FROM GNL_OgrenciDersleri OD INNER JOIN GNL_OgrenciSeviyeleri S ON S.OgrenciSeviyeID = OD.OgrenciSeviyeID " +
+                "WHERE S.SinifID = '" + Sinif10A + "' AND OD.DersHavuzuID = '" + Mat10 + "' ORDER BY OD.OgrenciDersID LIMIT 1");
+            try
+            {
+                db.ExecuteNonQuery(CommandType.Text, "INSERT INTO GNL_OgrenciDonemNotlari (OgrenciDonemNotID, OgrenciDersID, DonemID) VALUES " +
+                    "('5a1e0000-0000-4000-8015-e10300000001', '" + ogrenciDers + "', 1), ('5a1e0000-0000-4000-8015-e10300000002', '" + ogrenciDers + "', 2)");
+                db.ExecuteNonQuery(CommandType.Text, "INSERT INTO GNL_OgrenciDonemNotDetaylari (OgrenciDonemNotDetayID, OgrenciDonemNotID, SinavTanimID, Puan) VALUES " +
+                    "('5a1e0000-0000-4000-8015-e10300000003', '5a1e0000-0000-4000-8015-e10300000001', 19, 77), ('5a1e0000-0000-4000-8015-e10300000004', '5a1e0000-0000-4000-8015-e10300000002', 1, 55)");
+                Page[] sayfalar = Run(RaporTipi.MuzikNotCizelgesi, Seviyeler.Lise_2,
+                    mufredat1415 ? o => new KLS.Report.Raporlar.NotFisi._14_15.rptNotFisi_MuzikCiz_48(o) : (System.Func<RaporNotFisiOptions, ActiveReport3>)null);
+                Assert.Equal(new[] { "55" }, sayfalar.SelectMany(p => Texts(p, "txtD2Yazili1")).ToArray());
+            }
+            finally
+            {
+                db.ExecuteNonQuery(CommandType.Text, "DELETE FROM GNL_OgrenciDonemNotDetaylari WHERE OgrenciDonemNotID IN ('5a1e0000-0000-4000-8015-e10300000001', '5a1e0000-0000-4000-8015-e10300000002')");
+                db.ExecuteNonQuery(CommandType.Text, "DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDonemNotID IN ('5a1e0000-0000-4000-8015-e10300000001', '5a1e0000-0000-4000-8015-e10300000002')");
             }
         }
     }
