@@ -2,7 +2,8 @@
  * Report layouts of 017 run on the seeded MariaDB through the ActiveReports stand-in: the board
  * meeting minutes (rptSubReportToplantiTutanagi) of Ahmet, born in Ankara on 14.03.2010, print
  * both his birthplace and his birth date; the list of students sent to the board
- * (rptKurulaGonderilecekOgrenciler) gives each student's row one line per failed course.
+ * (rptKurulaGonderilecekOgrenciler) gives each student's row one line per failed course; the age and
+ * gender analysis (rptYasVeCinsiyetAnalizi) heads its second-grade column "2. Sınıf".
  */
 using System.Collections.Generic;
 using System.Configuration;
@@ -88,6 +89,27 @@ namespace CyteTra.Tests
             {
                 db.ExecuteNonQuery(CommandType.Text, "DELETE FROM GNL_OgrenciYilsonuNotlari WHERE OgrenciDersID IN (" + KaldigiDersler + ")");
             }
+        }
+
+        // The analysis of 2025 - 2026 for a school with no grade sections listed: the grade columns
+        // keep their layout captions, so the second one reads "2. Sınıf" like the others.
+        [Fact]
+        public void AgeAnalysisHeadsTheSecondGradeColumn()
+        {
+            DataTable sinifSayilari = new DataTable();
+            sinifSayilari.Columns.Add("SinifSeviyeID");
+            sinifSayilari.Columns.Add("SubeSayisi");
+            RaporYasVeCinsiyetAnaliziOptions options = new RaporYasVeCinsiyetAnaliziOptions { DersYiliID = DersYiliID, sinifSayilari = sinifSayilari, egitimYili = 2025 };
+            // The report class is internal to its assembly; the MEIS report creates it just so.
+            BaseReport report = (BaseReport)System.Activator.CreateInstance(typeof(RaporYasVeCinsiyetAnaliziOptions).Assembly.GetType("CyteTra.KLS.Report.RaporYasVeCinsiyetAnalizi"), options);
+            ResourceManager.getResourceValue("rptYasVeCinsiyetAnalizi_Sinif");
+            UseAppConfig();
+            ActiveReport3 rpt = report.Report();
+            rpt.Run();
+
+            string[] basliklar = rpt.Document.Pages.Cast<Page>().SelectMany(p => p.Items.Cast<PageItem>())
+                .Where(i => i.Control == "Field61" || i.Control == "Field62" || i.Control == "Field63").Select(i => i.Text).ToArray();
+            Assert.Equal(new[] { "1. Sınıf", "2. Sınıf", "3. Sınıf" }, basliklar);
         }
     }
 }
