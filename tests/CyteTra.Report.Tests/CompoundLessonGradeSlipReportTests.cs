@@ -6,10 +6,12 @@
  * score (not the Geometri score of the student printed before); the plain slip of the 2007-08
  * curriculum counts a term average below the lesson's pass mark as failed; the printed (LazerMatbu)
  * slip's vice-principal box holds the class's vice principal; the music chart's second-term exam 1
- * cell holds that exam's grade.
+ * cell holds that exam's grade; the laser class grade sheet (RaporCarsafNotFisi) averages performance
+ * grades over those it sums.
  */
 using System.Configuration;
 using System.Data;
+using System.Data.Common;
 using System.Linq;
 using System.Reflection;
 using CyteTra.GNL.Business;
@@ -223,6 +225,56 @@ namespace CyteTra.Tests
             {
                 db.ExecuteNonQuery(CommandType.Text, "DELETE FROM GNL_OgrenciDonemNotDetaylari WHERE OgrenciDonemNotID IN ('5a1e0000-0000-4000-8015-e10300000001', '5a1e0000-0000-4000-8015-e10300000002')");
                 db.ExecuteNonQuery(CommandType.Text, "DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDonemNotID IN ('5a1e0000-0000-4000-8015-e10300000001', '5a1e0000-0000-4000-8015-e10300000002')");
+            }
+        }
+
+        // A 10-A student's first-term Matematik performance grades 80 and 85.5 (the fractional one is
+        // left out of the sum): the laser class grade sheet with automatic choice and the performance
+        // average prints 80 in the student's first Matematik cell, not 80 / 2.
+        [Fact]
+        public void ClassGradeSheetAveragesPerformanceOverTheWholeGrades()
+        {
+            var db = new DAL().DALDatabase;
+            object ogrenciDers = db.ExecuteScalar(CommandType.Text, "SELECT OD.OgrenciDersID FROM GNL_OgrenciDersleri OD INNER JOIN GNL_OgrenciSeviyeleri S ON S.OgrenciSeviyeID = OD.OgrenciSeviyeID " +
+                "WHERE S.SinifID = '" + Sinif10A + "' AND OD.DersHavuzuID = '" + Mat10 + "' ORDER BY OD.OgrenciDersID LIMIT 1");
+            try
+            {
+                db.ExecuteNonQuery(CommandType.Text, "INSERT INTO GNL_OgrenciDonemNotlari (OgrenciDonemNotID, OgrenciDersID, DonemID) VALUES ('5a1e0000-0000-4000-8015-e10400000001', '" + ogrenciDers + "', 1)");
+                DbCommand cmd = db.GetSqlStringCommand("INSERT INTO GNL_OgrenciDonemNotDetaylari (OgrenciDonemNotDetayID, OgrenciDonemNotID, SinavTanimID, Puan) VALUES " +
+                    "('5a1e0000-0000-4000-8015-e10400000002', '5a1e0000-0000-4000-8015-e10400000001', @Tanim1, @Puan1), ('5a1e0000-0000-4000-8015-e10400000003', '5a1e0000-0000-4000-8015-e10400000001', @Tanim2, @Puan2)");
+                db.AddInParameter(cmd, "@Tanim1", DbType.Int32, (int)SinavTanimlari.Performans_1);
+                db.AddInParameter(cmd, "@Puan1", DbType.Decimal, 80m);
+                db.AddInParameter(cmd, "@Tanim2", DbType.Int32, (int)SinavTanimlari.Performans_2);
+                db.AddInParameter(cmd, "@Puan2", DbType.Decimal, 85.5m);
+                db.ExecuteNonQuery(cmd);
+
+                // As CarsafNotFisi_rpt builds them: a year before 2014-15 takes the average boxes.
+                RaporCarsafNotFisiOptions options = new RaporCarsafNotFisiOptions();
+                options.SinifID = Sinif10A;
+                options.DersYiliID = DersYiliID;
+                options.Donem = Donemler.Donem1;
+                options.OgrenciArsivTuru = OgrenciArsivTurleri.Normal;
+                options.EgitimYilID = (int)EgitimYillari.Yil_2007_2008;
+                options.OkulGrubu = 1;
+                options.OrderBy = NotFisiSiralamaTurleri.Numarasi;
+                options.RaporTipi = RaporTipi.LazerMatbu;
+                options.OtomatikSecim = true;
+                options.DersiciPerOrtalamasi = true;
+                RaporCarsafNotFisi rapor = new RaporCarsafNotFisi(options);
+                rapor.IDList = new System.Collections.Generic.List<string> { Sinif10A };
+
+                ResourceManager.getResourceValue("Rpt_CarsafNotFisi_LazerMatbu_Header_Baslik");
+                UseAppConfig();
+                ActiveReport3 rpt = rapor.Report();
+                DataTable dersler = ((DataSet)rpt.DataSource).Tables[RaporCarsafNotFisi.TBL_DERSLER];
+                int sira = dersler.Rows.IndexOf(dersler.Select("DersHavuzuID = '" + Mat10 + "'")[0]);
+                rpt.Run();
+                Assert.Equal(new[] { "80" }, rpt.Document.Pages.Cast<Page>().SelectMany(p => Texts(p, "D" + (sira % 6 + 1) + "_1")).ToArray());
+            }
+            finally
+            {
+                db.ExecuteNonQuery(CommandType.Text, "DELETE FROM GNL_OgrenciDonemNotDetaylari WHERE OgrenciDonemNotID = '5a1e0000-0000-4000-8015-e10400000001'");
+                db.ExecuteNonQuery(CommandType.Text, "DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDonemNotID = '5a1e0000-0000-4000-8015-e10400000001'");
             }
         }
     }
