@@ -30,6 +30,9 @@ namespace CyteTra.Tests
         const string Sinif10A = "5a1e0000-0000-4000-8000-000000000603";
         const string Mat10 = "5a1e0000-0000-4000-8000-000000000625";
         const string Tde10 = "5a1e0000-0000-4000-8000-000000000626";
+        // The Matematik lesson of 10-A's first student, which the grade-row cases hang their rows on.
+        const string Mat10IlkOgrenciDersi = "SELECT OD.OgrenciDersID FROM GNL_OgrenciDersleri OD INNER JOIN GNL_OgrenciSeviyeleri S ON S.OgrenciSeviyeID = OD.OgrenciSeviyeID " +
+            "WHERE S.SinifID = '" + Sinif10A + "' AND OD.DersHavuzuID = '" + Mat10 + "' ORDER BY OD.OgrenciDersID LIMIT 1";
         // GEO-10 (under MAT-10) of 10-A's two students.
         const string Geo10Ogrenci1 = "5a1e0000-0000-4000-8015-000000006004";
         const string Geo10Ogrenci2 = "5a1e0000-0000-4000-8015-000000006005";
@@ -209,8 +212,7 @@ namespace CyteTra.Tests
         public void MusicChartPrintsTheSecondTermExamOne(bool mufredat1415)
         {
             var db = new DAL().DALDatabase;
-            object ogrenciDers = db.ExecuteScalar(CommandType.Text, "SELECT OD.OgrenciDersID FROM GNL_OgrenciDersleri OD INNER JOIN GNL_OgrenciSeviyeleri S ON S.OgrenciSeviyeID = OD.OgrenciSeviyeID " +
-                "WHERE S.SinifID = '" + Sinif10A + "' AND OD.DersHavuzuID = '" + Mat10 + "' ORDER BY OD.OgrenciDersID LIMIT 1");
+            object ogrenciDers = db.ExecuteScalar(CommandType.Text, Mat10IlkOgrenciDersi);
             try
             {
                 db.ExecuteNonQuery(CommandType.Text, "INSERT INTO GNL_OgrenciDonemNotlari (OgrenciDonemNotID, OgrenciDersID, DonemID) VALUES " +
@@ -235,8 +237,7 @@ namespace CyteTra.Tests
         public void ClassGradeSheetAveragesPerformanceOverTheWholeGrades()
         {
             var db = new DAL().DALDatabase;
-            object ogrenciDers = db.ExecuteScalar(CommandType.Text, "SELECT OD.OgrenciDersID FROM GNL_OgrenciDersleri OD INNER JOIN GNL_OgrenciSeviyeleri S ON S.OgrenciSeviyeID = OD.OgrenciSeviyeID " +
-                "WHERE S.SinifID = '" + Sinif10A + "' AND OD.DersHavuzuID = '" + Mat10 + "' ORDER BY OD.OgrenciDersID LIMIT 1");
+            object ogrenciDers = db.ExecuteScalar(CommandType.Text, Mat10IlkOgrenciDersi);
             try
             {
                 db.ExecuteNonQuery(CommandType.Text, "INSERT INTO GNL_OgrenciDonemNotlari (OgrenciDonemNotID, OgrenciDersID, DonemID) VALUES ('5a1e0000-0000-4000-8015-e10400000001', '" + ogrenciDers + "', 1)");
